@@ -1,0 +1,69 @@
+// info:
+// This code has been generated with a tool(PDBGenerator).
+// Do NOT edit this code. Manual changes will be overwritten.
+
+using System;
+
+using MELMENEX.jaltaLor.ProductData;
+using MELMENEX.jaltaLor.PDBEnums;
+
+namespace MELMENEX.jaltaLor.ProductDatabase
+{
+	public partial class App_RTC_unified_01_6351 : GenericApplication
+	{
+
+		public partial class Pag_Extd_Temperature_Acquisition : Parameter
+		{
+
+			public partial class Par_CFWeight_ExternalRoomTemp_2_without_internal : Parameter
+			{
+
+				private Par_CFWeight_ExternalRoomTemp_2_without_internal(Parameter parameter)
+				{
+					base.ParentParameter = parameter;
+					base.Initialize(232, AddressAttribute.byaddress, 1, 255, 0, 50, ParameterType.integer,
+								Var_CFWeight_ExternalRoomTemp_2_without_internal.Create(),
+								0, true, 0, "Text_GewichtungderexternenMessung20100Prozent", null);
+				}
+
+				static public Par_CFWeight_ExternalRoomTemp_2_without_internal Create(Parameter parameter)
+				{
+					return new Par_CFWeight_ExternalRoomTemp_2_without_internal(parameter);
+				}
+
+				public override bool Exists
+				{
+					get
+					{
+						if((this.Application.Parameters[60].Parameters[4].Exists && Convert.ToInt64(this.Application.Parameters[60].Parameters[4].ParameterValue) == 1)
+							|| (this.Application.Parameters[60].Parameters[1].Exists && Convert.ToInt64(this.Application.Parameters[60].Parameters[1].ParameterValue) == 2
+								&& this.Application.Parameters[60].Parameters[8].Exists && Convert.ToInt64(this.Application.Parameters[60].Parameters[8].ParameterValue) == 1))
+						{
+							return true;
+						}
+						return false;
+					}
+				}
+
+				public partial class Var_CFWeight_ExternalRoomTemp_2_without_internal : VariableUnSigned
+				{
+
+					/////////////
+					// Options //
+					/////////////
+					
+					private Var_CFWeight_ExternalRoomTemp_2_without_internal()
+					{
+						base.Initialize(0,100);
+					}
+
+					static public Var_CFWeight_ExternalRoomTemp_2_without_internal Create()
+					{
+						return new Var_CFWeight_ExternalRoomTemp_2_without_internal();
+					}
+
+				}
+			}
+		}
+	}
+}
