@@ -109,6 +109,11 @@ namespace MELMENEX.jaltaLor.ProductData
             HelpTextResourceID = helpTextResourceID;
         }
 
+        protected void Initialize(uint version, AppType type, ushort funcCode, ushort devConfOffs, string nameResourceID)
+        {
+            Initialize(version, type, funcCode, devConfOffs, nameResourceID, null);
+        }
+
         public virtual void CompileImage(CreateImageContext ctxt, int channelNumber, ChangeHint changeHint)
         {
             if (IsSmartTouchApplication)

@@ -279,6 +279,13 @@ namespace MELMENEX.jaltaLor.ProductData
 		/// <param name="nameResourceID">Resource id to the name of the datapoint.</param>
 		/// <param name="helpTextResourceID">Resource id to the helptext for this datapoint.</param>
 		protected void Initialize(int position, bool visible, bool responseUpdateEnable, bool transmitEnable, bool readOnInitEnable, bool writeEnable,
+			bool readEnable, bool communicationEnable, byte priority, ObjectType objectType, int displayOrder, string nameResourceID)
+		{
+			Initialize(position, visible, responseUpdateEnable, transmitEnable, readOnInitEnable, writeEnable, readEnable,
+				communicationEnable, priority, objectType, displayOrder, nameResourceID, null);
+		}
+
+		protected void Initialize(int position, bool visible, bool responseUpdateEnable, bool transmitEnable, bool readOnInitEnable, bool writeEnable,
 			bool readEnable, bool communicationEnable, byte priority, ObjectType objectType, int displayOrder,
 			string nameResourceID, string helpTextResourceID)
 		{

@@ -42,6 +42,14 @@ namespace MELMENEX.jaltaLor.ProductData
 			}
 		}
 
+		/// <summary>
+		/// Appends like the key indexer; lets collection initialisers list { key, value } pairs.
+		/// </summary>
+		public void Add(string key, long value)
+		{
+			options.Add(new Option(key, value));
+		}
+
 		public Option this[int index]
 		{
 			get

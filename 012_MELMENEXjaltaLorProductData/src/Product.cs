@@ -1045,6 +1045,11 @@ namespace MELMENEX.jaltaLor.ProductData
       this.HelpTextResourceID = helpTextResourcID;
     }
 
+    protected void Initialize(uint address, AddressAttribute addressAttribute, uint size, ulong mask, byte shift, object defaultValue, ParameterType parameterType, Variable variable, byte applicationIndex, bool visible, int displayOrder, string nameResourceID)
+    {
+      Initialize(address, addressAttribute, size, mask, shift, defaultValue, parameterType, variable, applicationIndex, visible, displayOrder, nameResourceID, null);
+    }
+
     public static void SetLongValue(Parameter parameter, long value) 
     {
       try 
