@@ -398,20 +398,25 @@ namespace MELMENEX.jaltaLor.ProductData
 				stringBlock = addr;
 				stringSlots.Clear();
 			}
+			ApplyStdParameters(addr, size, parameters, true);
+		}
+
+		private void ApplyStdParameters(uint addr, uint size, Parameter[] parameters, bool topLevel)
+		{
 			foreach (Parameter param in parameters)
 			{
 				if (param.AddressAttribute == AddressAttribute.None && param.Exists)
 				{
-					ApplyStdParameter(addr, size, param);
+					ApplyStdParameter(addr, size, param, topLevel);
 				}
 				if (param.Parameters.Length > 0)
 				{
-					ApplyStdParameters(addr, size, param.Parameters, changeHint);
+					ApplyStdParameters(addr, size, param.Parameters, false);
 				}
 			}
 		}
 
-		private void ApplyStdParameter(uint addr, uint size, Parameter param)
+		private void ApplyStdParameter(uint addr, uint size, Parameter param, bool topLevel)
 		{
 			if (param.Size == 0)
 			{
@@ -426,7 +431,7 @@ namespace MELMENEX.jaltaLor.ProductData
 			uint pos = addr + param.Address;
 			if (param.ParameterType == ParameterType.PtrString)
 			{
-				ApplyString(seg, addr, param, Convert.ToString(value));
+				ApplyString(seg, addr, param, Convert.ToString(value), topLevel);
 				return;
 			}
 			if (param.Address + param.Size > size)
@@ -442,7 +447,8 @@ namespace MELMENEX.jaltaLor.ProductData
 				}
 				return;
 			}
-			if (value is float || value is double || value is decimal)
+			if (value is float || value is double || value is decimal
+				|| param.ParameterType == ParameterType.V_FLOAT || param.ParameterType == ParameterType.ParameterTypeFloat)
 			{
 				float f = Convert.ToSingle(value);
 				if (param.Size == 2)
@@ -485,9 +491,11 @@ namespace MELMENEX.jaltaLor.ProductData
 		/// <summary>
 		/// A string pointer parameter: the text (zero-terminated, cut to the parameter's size) goes
 		/// into a slot behind the block, and the word at the parameter's address holds the slot's
-		/// offset from the block start. Parameters sharing an address share the slot.
+		/// offset from the block start. Parameters sharing an address share the slot. Slots of
+		/// top-level parameters count into SmartTouchStringSize, as the application's
+		/// PtrStringLength counts only those.
 		/// </summary>
-		private void ApplyString(Segment seg, uint addr, Parameter param, string text)
+		private void ApplyString(Segment seg, uint addr, Parameter param, string text, bool topLevel)
 		{
 			byte[] bytes = Latin1.GetBytes(text);
 			uint slotSize = param.Size;
@@ -496,7 +504,7 @@ namespace MELMENEX.jaltaLor.ProductData
 			{
 				slot = AllocParameters(slotSize);
 				stringSlots[param.Address] = slot;
-				if (IsSmartTouch)
+				if (IsSmartTouch && topLevel)
 				{
 					SmartTouchStringSize += slotSize;
 				}
