@@ -465,7 +465,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                     associationLast = pair.Value[0];
                     try
                     {
-                        addressItems.Add(new AddressItem(associationLast.Address.ID, associationLast.Address.Number, associationLast.Send, associationLast.GroupSpeaker, (ushort)associationLast.Address.ObjectType, AddressStatus.Compatible, associationLast.Address.Name));
+                        addressItems.Add(new AddressItem(associationLast.Address.ID, associationLast.Address.Number, associationLast.Send, associationLast.GroupSpeaker, GetSizeInBits(associationLast.Address.ObjectType), AddressStatus.Compatible, associationLast.Address.Name));
                     }
                     catch (Exception)
                     {
@@ -510,7 +510,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                     if(association.Address.IsInternal) continue;
                     if(!coSizeList.TryGetValue(association.Address.Number, out item))
                     {
-                        item = new AddressItem(association.ID, association.Address.Number, association.Send, association.GroupSpeaker, CommunicationObject.GetSizeInBits(association.Address.ObjectType), AddressStatus.Compatible, association.Address.Name);
+                        item = new AddressItem(association.ID, association.Address.Number, association.Send, association.GroupSpeaker, ProductData.CommunicationObject.GetSizeInBits(association.Address.ObjectType), AddressStatus.Compatible, association.Address.Name);
                         coSizeList.Add(association.Address.Number, item);
                     }
                 }
@@ -529,7 +529,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 
         private static ushort GetSizeInBits(ObjectType type)
         {
-            return CommunicationObject.GetSizeInBits(type);
+            return ProductData.CommunicationObject.GetSizeInBits(type);
         }
 
         /// <summary>

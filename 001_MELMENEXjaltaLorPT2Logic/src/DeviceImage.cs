@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 
         private Project                   project;
         /// <summary>
-        /// Selects a full build (Event None) or an incremental change. InitSegments,
+        /// Selects a full build (Event Complete) or an incremental change. InitSegments,
         /// CreateAddressTable, the text-file decision in CreateImage and the applications' compile
         /// calls all branch on it.
         /// </summary>
@@ -175,9 +175,9 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 string createImageFile = System.Configuration.ConfigurationSettings.AppSettings["DeviceImage:CreateImageFile"];
                 // The setting counts as on for any value except a missing one, an empty string or
                 // "0", so "1" or "yes" both turn the text dump on. It is written only on a full
-                // build (Event None), never for incremental hints.
+                // build (Event Complete), never for incremental hints.
                 bool generateImageFile = (createImageFile != null && createImageFile != "" && createImageFile != "0");
-                if (generateImageFile && this.changeHint.Event == ChangeHint.EventType.None)
+                if (generateImageFile && this.changeHint.Event == ChangeHint.EventType.Complete)
                 {
                     // The file goes into the folder of the executing assembly and is named after
                     // the device's physical address, so each build of the same device overwrites
@@ -612,9 +612,9 @@ namespace MELMENEX.jaltaLor.PT2Logic
             switch (this.changeHint.Event)
             {
                 // Adding or removing an address is handled as a full rebuild of the table.
-                case ChangeHint.EventType.None:
-                case ChangeHint.EventType.GroupAddressAdded:
-                case ChangeHint.EventType.GroupAddressRemoved:
+                case ChangeHint.EventType.Complete:
+                case ChangeHint.EventType.AddedAssociation:
+                case ChangeHint.EventType.DeletedAssociation:
                     if (this.addresses != null)
                     {
                         // Entries follow the order of this.addresses, which matters because
@@ -636,7 +636,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 // Arg1 holds the old address number and Arg2 the new one. Only the first
                 // non-internal entry with the old number is renamed, and internal entries are
                 // never changed. Trace.Assert reports when nothing matched.
-                case ChangeHint.EventType.GroupAddressChanged:
+                case ChangeHint.EventType.ChangedGroupAddress:
                     {
                         ushort oldAddrVal = (ushort) this.changeHint.Arg1;
                         ushort newAddrVal = (ushort) this.changeHint.Arg2;
@@ -657,7 +657,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                     break;
                 // Arg1 is the address number and Arg2 the new speaker state, where any non-zero
                 // value means on. As above, only the first non-internal match is changed.
-                case ChangeHint.EventType.GroupAddressSpeakerChanged:
+                case ChangeHint.EventType.ChangedGroupSpeaker:
                     {
                         ushort addr = (ushort) this.changeHint.Arg1;
                         bool newTx = this.changeHint.Arg2 != 0;
@@ -1427,10 +1427,10 @@ namespace MELMENEX.jaltaLor.PT2Logic
         private void InitSegments()
         {
             // init the resources for allocation
-            if (this.changeHint.Event == ChangeHint.EventType.None ||
-                this.changeHint.Event == ChangeHint.EventType.FullReload)
+            if (this.changeHint.Event == ChangeHint.EventType.Complete ||
+                this.changeHint.Event == ChangeHint.EventType.ChangedApplication)
             {
-                // Resources and segments are created only for Event None or FullReload; for other
+                // Resources and segments are created only for Event Complete or ChangedApplication; for other
                 // hints MemResources is not assigned here. Eight slots are made but only five are
                 // filled, and every loop over MemResources skips the null slots. The property
                 // values at the end are set on every call.

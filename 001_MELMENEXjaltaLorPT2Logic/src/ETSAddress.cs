@@ -101,7 +101,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 			// InitAddress sets Parent first. The range check below reads Project, which, for a
 			// node without its own project, resolves through the parent chain.
 			InitAddress(groupLevel, parent, guid, name, number, null);
-			_objectType = CommunicationObject.GetObjectType(objectSize);
+			_objectType = ProductData.CommunicationObject.GetObjectType(objectSize);
 
 			// Two-level projects allow 0 to 2047 and three-level projects allow 0 to 255. The
 			// fields are already set when the exception is thrown.
@@ -214,7 +214,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 
 			set
 			{
-				if (GroupLevel == ETSGroupLevel.Main || GroupLevel == ETSGroupLevel.Root)
+				if (GroupLevel == ETSGroupLevel.Main || GroupLevel == ETSGroupLevel.None)
 					project = value;
 			}
 		}

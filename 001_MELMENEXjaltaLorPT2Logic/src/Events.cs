@@ -4,7 +4,6 @@
  * plugin, selection and UI command events.
  */
 using System;
-using MELMENEX.jaltaLor.PT2Logic.Environment;
 using MELMENEX.jaltaLor.ProductData;
 
 namespace MELMENEX.jaltaLor.PT2Logic

@@ -550,13 +550,13 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 switch (step)
                 {
                     case TimeStep.Actual:
-                        ((FreeTimer)PDParameter).CalculateTime(ref time, options, factors.Min, factors.Max, ref factor, ref range);
+                        ((FreeTimer)PDParameter).CalculateTime(ref time, options, factors.Min, factors.Max, out factor, out range);
                         break;
                     case TimeStep.Next:
-                        ((FreeTimer)PDParameter).NextStep(ref time, ref deltaTimeValue, options, factors.Min, factors.Max, ref factor, ref range);
+                        ((FreeTimer)PDParameter).NextStep(ref time, out deltaTimeValue, options, factors.Min, factors.Max, out factor, out range);
                         break;
                     case TimeStep.Previous:
-                        ((FreeTimer)PDParameter).PreviousStep(ref time, ref deltaTimeValue, options, factors.Min, factors.Max, ref factor, ref range);
+                        ((FreeTimer)PDParameter).PreviousStep(ref time, out deltaTimeValue, options, factors.Min, factors.Max, out factor, out range);
                         break;
                 }
                 timeValue = time;

@@ -4,7 +4,6 @@
  */
 using System;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.PT2Logic.ETSImporterExporter;
 
 namespace MELMENEX.jaltaLor.PT2Logic
 {

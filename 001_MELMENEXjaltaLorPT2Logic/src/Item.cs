@@ -503,7 +503,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 
 		private Size CustomImageSize
 		{
-			get { return Size.Empty; }
+			get { return System.Drawing.Size.Empty; }
 		}
 
 

@@ -290,11 +290,11 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 // THIS IS AN ASSUMPTION
                 if (item.ParameterType == MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FOLDER)
                 {
-                    parentItem.ShowAsViewType = (parentItem.ShowAsViewType == UIViewType.TreeView) ? UIViewType.Both : UIViewType.TreeView;
+                    parentItem.ShowAsViewType = (parentItem.ShowAsViewType == UIViewType.TreeView) ? UIViewType.TreeAndMatrixView : UIViewType.TreeView;
                 }
                 else
                 {
-                    parentItem.ShowAsViewType = (parentItem.ShowAsViewType == UIViewType.MatrixView) ? UIViewType.Both : UIViewType.MatrixView;
+                    parentItem.ShowAsViewType = (parentItem.ShowAsViewType == UIViewType.MatrixView) ? UIViewType.TreeAndMatrixView : UIViewType.MatrixView;
                 }
             }
         }

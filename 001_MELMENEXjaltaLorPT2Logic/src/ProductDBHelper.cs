@@ -10,8 +10,6 @@ using System.IO;
 using System.Diagnostics;
 using MELMENEX.jaltaLor.ProductData;
 using System.Collections.Generic;
-using MELMENEX.jaltaLor.PT2Logic.ProductDB;
-using MELMENEX.jaltaLor.PT2Logic.Sqm;
 
 
 namespace MELMENEX.jaltaLor.PT2Logic

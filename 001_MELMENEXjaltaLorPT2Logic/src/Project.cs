@@ -555,7 +555,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 
             foreach (Channel channel in channels)
             {
-                MELMENEX.jaltaLor.ProductData.Application a = channel.Application;
+                Application a = channel.Application;
                 CommunicationObject[] commObs = a.CommunicationObjects;
                 for (int c = 0; c < commObs.Length; c++)
                 {
@@ -1452,7 +1452,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 			}
 			if (parent.GroupLevel == etsAddress.GroupLevel)
 				return parent.Parent as ETSAddress;
-			if (AddressLevel == Address.Level.TwoLevel)
+			if (AddressLevel == Address.Level.Two)
 				return parent;
 
 			addresses = parent.SubAddresses;
@@ -1499,7 +1499,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 				{
 					if (address.GroupLevel == searched.GroupLevel)
 						return address;
-					ETSGroupLevel nextLevel = AddressLevel == Address.Level.TwoLevel ? ETSGroupLevel.Sub : level + 1;
+					ETSGroupLevel nextLevel = AddressLevel == Address.Level.Two ? ETSGroupLevel.Sub : level + 1;
 					return GetAddress(address.SubAddresses, nextLevel, searched);
 				}
 			}

@@ -5,7 +5,6 @@
 using System;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
-using MELMENEX.jaltaLor.Global;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
 

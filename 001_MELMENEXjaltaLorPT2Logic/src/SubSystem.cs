@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
-using MELMENEX.jaltaLor.Global;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
 using MELMENEX.jaltaLor.PT2Logic.Undo;

@@ -1,5 +1,4 @@
 using System;
-using MELMENEX.jaltaLor.ProductDatabase;
 
 namespace MELMENEX.jaltaLor.PT2Logic
 {

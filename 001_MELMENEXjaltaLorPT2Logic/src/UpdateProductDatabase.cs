@@ -275,6 +275,89 @@ namespace MELMENEX.jaltaLor.PT2Logic
 
 
       /// <summary>
+      /// Realigns a deserialized collection with the collection of the current product database:
+      /// the definitions for the parent type and object kind remove entries at their old positions
+      /// (Removed) and create entries at their new positions (Added); entries the database now has
+      /// beyond the saved ones are created, saved entries beyond the database's are removed. The
+      /// remove delegate may be null.
+      /// </summary>
+      public static void UpdateCollection<T, P>(string parentTypeName, ChangedObjectType objectType,
+                                                ref T[] serialized, P[] productDatabaseObjects,
+                                                Create<T, P> create, Remove<T> remove)
+      {
+         List<T> list = new List<T>(serialized);
+         List<UpdateDefinition> definitions = OldPDBVersion == null ? null : GetUpdateDefinitions(parentTypeName, objectType);
+         if (definitions != null)
+         {
+            foreach (UpdateDefinition updateDefinition in definitions)
+            {
+               if (updateDefinition.Description != ChangeDescription.Removed && updateDefinition.Description != ChangeDescription.Added)
+               {
+                  throw new NotSupportedException(string.Format("Unsupported kind of update: '{0}'.", updateDefinition.Description));
+               }
+               int[] atIndices = (int[])updateDefinition.AtIndices.Clone();
+               Array.Sort(atIndices);
+               if (updateDefinition.Description == ChangeDescription.Removed)
+               {
+                  Array.Reverse(atIndices);
+               }
+               foreach (int atIndex in atIndices)
+               {
+                  if (updateDefinition.Description == ChangeDescription.Removed && atIndex < list.Count)
+                  {
+                     RemoveAt(list, atIndex, parentTypeName, objectType, remove);
+                  }
+                  else if (updateDefinition.Description == ChangeDescription.Added && atIndex <= list.Count && atIndex < productDatabaseObjects.Length)
+                  {
+                     list.Insert(atIndex, CreateAt(productDatabaseObjects, atIndex, parentTypeName, objectType, create));
+                  }
+               }
+            }
+         }
+         while (list.Count < productDatabaseObjects.Length)
+         {
+            list.Add(CreateAt(productDatabaseObjects, list.Count, parentTypeName, objectType, create));
+         }
+         while (list.Count > productDatabaseObjects.Length)
+         {
+            RemoveAt(list, list.Count - 1, parentTypeName, objectType, remove);
+         }
+         serialized = list.ToArray();
+      }
+
+      private static T CreateAt<T, P>(P[] productDatabaseObjects, int index, string parentTypeName, ChangedObjectType objectType, Create<T, P> create)
+      {
+         P o = productDatabaseObjects[index];
+         Element element = o as Element;
+         Report(string.Format("{0} - on index {1}, {2} {3}: {4}{5}{6}", parentTypeName, index, ChangeDescription.Added, objectType,
+            element != null ? GetFullName(element) : string.Empty, GetValue(objectType, o), Environment.NewLine));
+         return create(o);
+      }
+
+      private static void RemoveAt<T>(List<T> list, int index, string parentTypeName, ChangedObjectType objectType, Remove<T> remove)
+      {
+         Report(string.Format("{0} - on index {1}, {2} {3}{4}", parentTypeName, index, ChangeDescription.Removed, objectType, Environment.NewLine));
+         if (remove != null)
+         {
+            remove(list[index]);
+         }
+         list.RemoveAt(index);
+      }
+
+      private static void Report(string message)
+      {
+         if (Logging != null)
+         {
+            Logging(message);
+         }
+         if (UpdateMessages != null)
+         {
+            UpdateMessages.Append(message);
+         }
+         Updated = true;
+      }
+
+      /// <summary>
       /// Builds the path by recursion up the Parent chain; three levels give "Root - Child - Leaf".
       /// </summary>
       private static string GetFullName(Element element)

@@ -55,6 +55,34 @@ namespace MELMENEX.jaltaLor.PT2Logic
         }
 
         /// <summary>
+        /// Position of option in options, compared by Equals (product data options are equal by
+        /// type); throws when the option is not in the list.
+        /// </summary>
+        public static ushort GetOptionIndex<T>( T option, T[] options )
+        {
+            for ( int i = 0; i < options.Length; i++ )
+            {
+                if ( options[i] != null && options[i].Equals( option ) )
+                {
+                    return (ushort)i;
+                }
+            }
+            throw new ArgumentException( "Option not in list." );
+        }
+
+        public static bool IsOptionInList<T>( T option, T[] options )
+        {
+            foreach ( T o in options )
+            {
+                if ( o != null && o.Equals( option ) )
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
         /// Cuts the namespace and its dot off the full name, so nested types keep their outer
         /// class: FullName A.B.Outer+Inner in namespace A.B gives Outer+Inner.
         /// </summary>
