@@ -84,7 +84,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
             IInitialTypes initialTypes = GetInitialTypes( path);
             
             initialTypes.InitializeProductDB( productType );
-            StarterProduct product = GetInitialTypes(path).InitDeviceConfiguration();
+            StarterProduct product = initialTypes.InitDeviceConfiguration();
 
             return product.PID_Version;
         }

@@ -1803,7 +1803,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 				{
 					GetPdbInfos();
 				}
-				return _productDbVersion ?? (_productDbVersion = new Version("0, 0, 0, 0"));
+				return _productDbVersion ?? (_productDbVersion = new Version("0.0.0.0"));
 
 			}
 		}

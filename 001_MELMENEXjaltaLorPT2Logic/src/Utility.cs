@@ -330,15 +330,15 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 }
                 if ( sourceVersion.Minor == destinationVersion.Minor )
                 {
-                    if ( sourceVersion.Revision < destinationVersion.Revision )
+                    if ( sourceVersion.Build < destinationVersion.Build )
                     {
                         Logging.WriteLine( string.Format( "{0}Mismatch of versions! Source version: {1}, destination version: {2}",
                             "{1EF466FA-1318-411d-9A4E-C615257E72AD}", sourceVersion, destinationVersion ) );
                         return false;
                     }
-                    if ( sourceVersion.Revision == destinationVersion.Revision )
+                    if ( sourceVersion.Build == destinationVersion.Build )
                     {
-                        if ( sourceVersion.Build < destinationVersion.Build )
+                        if ( sourceVersion.Revision < destinationVersion.Revision )
                         {
                             Logging.WriteLine( string.Format( "{0}Mismatch of versions! Source version: {1}, destination version: {2}",
                                 "{12290892-9E6A-467b-8568-BAFE064CB1FF}", sourceVersion, destinationVersion ) );
