@@ -55,6 +55,34 @@ namespace MELMENEX.jaltaLor.PT2Logic
         }
 
         /// <summary>
+        /// Position of option in options, compared by Equals (product data options are equal by
+        /// type); throws when the option is not in the list.
+        /// </summary>
+        public static ushort GetOptionIndex<T>( T option, T[] options )
+        {
+            for ( int i = 0; i < options.Length; i++ )
+            {
+                if ( options[i] != null && options[i].Equals( option ) )
+                {
+                    return (ushort)i;
+                }
+            }
+            throw new ArgumentException( "Option not in list." );
+        }
+
+        public static bool IsOptionInList<T>( T option, T[] options )
+        {
+            foreach ( T o in options )
+            {
+                if ( o != null && o.Equals( option ) )
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
         /// Cuts the namespace and its dot off the full name, so nested types keep their outer
         /// class: FullName A.B.Outer+Inner in namespace A.B gives Outer+Inner.
         /// </summary>
@@ -302,15 +330,15 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 }
                 if ( sourceVersion.Minor == destinationVersion.Minor )
                 {
-                    if ( sourceVersion.Revision < destinationVersion.Revision )
+                    if ( sourceVersion.Build < destinationVersion.Build )
                     {
                         Logging.WriteLine( string.Format( "{0}Mismatch of versions! Source version: {1}, destination version: {2}",
                             "{1EF466FA-1318-411d-9A4E-C615257E72AD}", sourceVersion, destinationVersion ) );
                         return false;
                     }
-                    if ( sourceVersion.Revision == destinationVersion.Revision )
+                    if ( sourceVersion.Build == destinationVersion.Build )
                     {
-                        if ( sourceVersion.Build < destinationVersion.Build )
+                        if ( sourceVersion.Revision < destinationVersion.Revision )
                         {
                             Logging.WriteLine( string.Format( "{0}Mismatch of versions! Source version: {1}, destination version: {2}",
                                 "{12290892-9E6A-467b-8568-BAFE064CB1FF}", sourceVersion, destinationVersion ) );
