@@ -341,6 +341,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                         parameter = new FreeTimerParameter(); 
                     }
                     break;
+                case MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM:
                 case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_ENUM: parameter = new EnumParameter(); break;
                 case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_SYMBOL: parameter = new SymbolParameter(); break;
                 default:
