@@ -7,13 +7,14 @@ public class EtsHostDouble : IETS
 {
 	public AssociationItem[] SavedAssociations;
 	public byte[] SavedBlob;
+	public AddressItem[] CheckedAddresses;
 	public List<ETSAddress> SavedAddresses = new List<ETSAddress>();
 	public Project Project;
 
 	public bool SaveAssociations(AssociationItem[] associations) { SavedAssociations = associations; return true; }
 	public AssociationFlags[] GetAssociationsWithSendFlagAndGroupSpeaker() { return new AssociationFlags[0]; }
 	public bool SaveBlob(byte[] blob) { SavedBlob = blob; return true; }
-	public bool CheckAddressSizes(AddressItem[] addresses, bool all) { return true; }
+	public bool CheckAddressSizes(AddressItem[] addresses, bool all) { CheckedAddresses = addresses; return true; }
 	public bool SaveOuterDeviceSettings(bool save) { return true; }
 	public void Exit() { }
 	public void SetProject(Project project) { Project = project; }
