@@ -7,7 +7,8 @@ namespace MELMENEX.jaltaLor.PDBEnums
 		Display, Timesswitches, SmartTouchControlTRGC, SmartTouchControlAHCL, Room, Page, LinkingOfGroupscenes,
 		LinkingOfChannels, LIGHT, Homepage, FloorOrRoom, Control, Audio, AppTypeSwitchActuator, AppTypeDimmingActuator,
 		AppTypeSCBlindsActuator, AppTypeBlindsActuator, AppTypeJalousieActuator, SmartShading, OnOffShading, SHUTTER,
-		EnOceanGeneric, DALIGroup, AddressingControllerTemperature, AV
+		EnOceanGeneric, DALIGroup, AddressingControllerTemperature, AV,
+		Widgets, Service, PushButton, AC
 	}
 
 	public enum ParameterType
@@ -24,7 +25,8 @@ namespace MELMENEX.jaltaLor.PDBEnums
 	public enum ParameterTypeExtension
 	{
 		ParameterDeviceConfigOffline, SmartBeginning, ValueBeginning, RGValueBeginning, ControlType, InOut, ChannelID,
-		Heat_Cool, Name, V_ST_CONTROLNAME, V_ST_ROOM_NO, V_ST_FLOOR_NO, ChannelLabe, Page, MoodCombination, Destinations
+		Heat_Cool, Name, V_ST_CONTROLNAME, V_ST_ROOM_NO, V_ST_FLOOR_NO, ChannelLabe, Page, MoodCombination, Destinations,
+		PinCode, NetworkFunction, Modem, Server
 	}
 
 	/// <summary>Datapoint kind of a communication object or group address; stored as ushort.</summary>

@@ -3,7 +3,7 @@
  * so that a grid smaller than its control fills it. Nothing changes when the content already fills
  * the area or when no column or row may stretch.
  */
-using MELMENEX.jaltaLor.SourceGrid2;
+using SourceGrid2;
 namespace MELMENEX.jaltaLor.PT2UIControls
 {
 	public class DefaultGrid : Grid 
@@ -18,7 +18,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 					int autoSizedColumnCount = 0;
 					for (int i = 0; i < this.ColumnsCount; i++) 
 					{
-						if ((this.Columns[i].AutoSizeMode & AutoSizeMode.EnableStretch) == AutoSizeMode.EnableStretch) 
+						if ((this.Columns[i].AutoSizeMode & SourceGrid2.AutoSizeMode.EnableStretch) == SourceGrid2.AutoSizeMode.EnableStretch) 
 						{
 							autoSizedColumnCount++;
 						}
@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 						int incrementWidth = (this.DisplayRectangle.Width - valueWidth) / autoSizedColumnCount;
 						for (int i = 0; i < this. ColumnsCount; i++) 
 						{
-							if ((this.Columns[i].AutoSizeMode & AutoSizeMode.EnableStretch) == AutoSizeMode.EnableStretch) 
+							if ((this.Columns[i].AutoSizeMode & SourceGrid2.AutoSizeMode.EnableStretch) == SourceGrid2.AutoSizeMode.EnableStretch) 
 							{
 								this.Columns[i].Width += incrementWidth;
 							}
@@ -51,7 +51,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 					int autoSizedRowsCount = 0;
 					for (int i = 0; i < this.RowsCount; i++) 
 					{
-						if ((this.Rows[i].AutoSizeMode & AutoSizeMode.EnableStretch) == AutoSizeMode.EnableStretch) 
+						if ((this.Rows[i].AutoSizeMode & SourceGrid2.AutoSizeMode.EnableStretch) == SourceGrid2.AutoSizeMode.EnableStretch) 
 						{
 							autoSizedRowsCount++;
 						}
@@ -63,7 +63,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 						int incrementHeight = (this.DisplayRectangle.Height - valueHeight) / autoSizedRowsCount;
 						for (int i = 0; i < this. RowsCount; i++) 
 						{
-							if ((this.Rows[i].AutoSizeMode & AutoSizeMode.EnableStretch) == AutoSizeMode.EnableStretch) 
+							if ((this.Rows[i].AutoSizeMode & SourceGrid2.AutoSizeMode.EnableStretch) == SourceGrid2.AutoSizeMode.EnableStretch) 
 							{
 								this.Rows[i].Height += incrementHeight;
 							}

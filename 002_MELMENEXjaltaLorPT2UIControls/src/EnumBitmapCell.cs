@@ -9,15 +9,14 @@ using System;
 using System.Drawing ;
 using System.Windows.Forms ;
 using MELMENEX.jaltaLor.PT2Logic;
-using MELMENEX.jaltaLor.SourceGrid2;
-using MELMENEX.jaltaLor.SourceGrid2.Cells.Editors;
-using MELMENEX.jaltaLor.SourceGrid2.VisualModels;
-using MELMENEX.jaltaLor.SourceGrid2.DataModels;
-using MELMENEX.jaltaLor.SourceGrid2.Cells.Real;
+using SourceGrid2;
+using SourceGrid2.VisualModels;
+using SourceGrid2.DataModels;
+using SourceGrid2.Cells.Real;
 
 namespace MELMENEX.jaltaLor.PT2UIControls
 {
-	public class EnumBitmapCell : MELMENEX.jaltaLor.SourceGrid2.Cells.Real.Cell
+	public class EnumBitmapCell : SourceGrid2.Cells.Real.Cell
 	{
 		/// <summary>
 		/// Stays set while EndEdit runs, so a nested call made during the commit returns true at
@@ -39,7 +38,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 			// scrollable panel by the base StartEdit.
 			if (((EditorEnumBitmaps)DataModel).IsAttached(Grid.ScrollablePanel) )
 			{
-				BitmapComboBox comboBox = ((EditorEnumBitmaps)DataModel).GetEditorComboBox((MELMENEX.jaltaLor.SourceGrid2.Grid)Grid);
+				BitmapComboBox comboBox = ((EditorEnumBitmaps)DataModel).GetEditorComboBox((SourceGrid2.Grid)Grid);
 				comboBox.DropDownClosed += new EventHandler(cb_DropDownClosed);
 				comboBox.ShowListBox();
 				comboBox.DropDownClosed -= new EventHandler(cb_DropDownClosed);
@@ -74,7 +73,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     		// Focus moves to the column left of this cell before the image, row
                     		// height and value are changed.
                     		treeGrid.SetFocusCell(treeGrid[Row, Column-1]);
-                    		BitmapComboBox editorComboBox = ((EditorEnumBitmaps)DataModel).GetEditorComboBox((MELMENEX.jaltaLor.SourceGrid2.Grid)Grid);
+                    		BitmapComboBox editorComboBox = ((EditorEnumBitmaps)DataModel).GetEditorComboBox((SourceGrid2.Grid)Grid);
                     		((Common)VisualModel).Image = (Image)((SymbolParameter)Tag).Symbols[editorComboBox.SelectedIndex];
                     		((GridVirtual)treeGrid).Rows[Row].Height = Height;
                     		// Text is cleared so only the symbol image is shown in the cell.

@@ -7,14 +7,12 @@
  * favourite to the project through FavouritDeleted. The static search-mode flag of
  * GroupAddressesBase is read when context menus are built and written by the search-mode command.
  */
-using ProductData.DataDefinition;
 using System;
 using System.Drawing;
 using MELMENEX.jaltaLor.PT2Logic;
 using MELMENEX.jaltaLor.PDBEnums;
 using SourceLibrary.ComponentModel.Validator;
 using System.Windows.Forms;
-using ProductData;
 
 namespace MELMENEX.jaltaLor.PT2UIControls
 {
@@ -151,7 +149,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     return from;
                 }
             }
-            else if ((from.Tag is ETSAddress) && (address is Address) && (((ETSAddress)from.Tag).GroupLevel == ETSGroupLevel.Group) && Address.GetNumber((ETSAddress)from.Tag) == ((Address)(address as Address)).Number)
+            else if ((from.Tag is ETSAddress) && (address is Address) && (((ETSAddress)from.Tag).GroupLevel == ETSGroupLevel.Sub) && Address.GetNumber((ETSAddress)from.Tag) == ((Address)(address as Address)).Number)
             {
                 return from;
             }
@@ -190,14 +188,14 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     // to this control's UICommandHandler.
                     foreach (MELMENEX.jaltaLor.PT2Logic.MenuItemCommand menu in _cm.MenuItems)
                     {
-                        menu.OnUICommand += new UICommandHandler(this.UICommandHandler);
+                        menu.OnUICommand += new UICommand(this.UICommandHandler);
                         // Sorting is disabled on a node with no children, and the search-mode
                         // item's check mark mirrors the static flag.
-                        if (menu.Command == Command.Sort && node.Nodes.Count == 0)
+                        if (menu.Command == Command.SortAddresses && node.Nodes.Count == 0)
                         {
                             ((MenuItem)menu).Enabled = false;
                         }
-                        if (menu.Command == Command.SearchMode)
+                        if (menu.Command == Command.SearchAddress)
                         {
                             if (GroupAddressesBase.IsSearchMode)
                             {
@@ -251,18 +249,18 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             // dialog is not closed with OK.
             switch (commandEventArgs.Command)
             {
-                case Command.Sort:
+                case Command.SortAddresses:
                     UpdateAfterSort(item);
                     break;
 
-                case Command.SearchMode:
+                case Command.SearchAddress:
                     // The flag is static and therefore shared by every GroupAddressesBase tree;
                     // the command is passed on through FireOnUICommand after the flag is set.
                     GroupAddressesBase.IsSearchMode = commandEventArgs.Checked;
                     this.FireOnUICommand(item, commandEventArgs);
                     break;
 
-                case Command.Properties:
+                case Command.PreChangeAddress:
                     Form dlg;
                     // ETS addresses and plain addresses open the same change dialog, but with a
                     // different third argument.
@@ -280,18 +278,13 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     }
                     break;
 
-                case Command.Delete:
-                    // Cancel takes PreDelete's result; the PreDelete shown here reports the
-                    // deletion and returns true.
-                    commandEventArgs.Cancel = PreDelete(item);
+                case Command.PreDeleteAddress:
+                    // The delete goes ahead when PreDelete agrees; the PreDelete shown here reports
+                    // the deletion and returns true.
+                    commandEventArgs.Cancel = !PreDelete(item);
                     break;
 
-                // Sequence and Logic are accepted without any action.
-                case Command.Sequence:
-                case Command.Logic:
-                    break;
-
-                case Command.Rename:
+                case Command.ChangeAddress:
                     this.FireOnUICommand(item, commandEventArgs);
                     break;
             }

@@ -13,8 +13,8 @@ using System.Windows.Forms;
 using System.Drawing.Design;
 using System.Resources;
 
-using MELMENEX.jaltaLor.SourceGrid2;
-using MELMENEX.jaltaLor.SourceGrid2.DataModels;
+using SourceGrid2;
+using SourceGrid2.DataModels;
 
 using MELMENEX.jaltaLor.PT2Logic;
 using MELMENEX.jaltaLor.PT2Logic.SmartTouch;
@@ -132,9 +132,9 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 		{
 			switch (eventArgs.ChangeEventDescription.Specifier)
 			{
-				case ChangeEventSpecifier.Products :
+				case ChangeEventSpecifier.AreaTypeInitialized :
 					break;
-				case ChangeEventSpecifier.ProductGroups :
+				case ChangeEventSpecifier.SearchAddressModeCanceled :
 					break;
 				default:
 					if (!ForMe(device)) return;
@@ -149,7 +149,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
 				switch (eventArgs.ChangeEventDescription.Specifier)
 				{
-					case ChangeEventSpecifier.SubSystemReplacement:
+					case ChangeEventSpecifier.PartnerChangedInSubSystem:
 						SubSystem oldSubSystem = eventArgs.ChangeEventDescription.LastValue as SubSystem;
 						// The old subsystem's row is collapsed and expanded again so its children
 						// are rebuilt from the current model; nothing happens when it has no row.
@@ -162,8 +162,8 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 							ExpandNode(ref rowNumber, treeItem);
 						}
 						break;
-					case ChangeEventSpecifier.DevicesReplacement :
-					case ChangeEventSpecifier.DeviceReplacement :
+					case ChangeEventSpecifier.AttachedDeviceInSubSystem :
+					case ChangeEventSpecifier.AttachedDevice :
 						rowNumber = GetRow(device);
 						// If the device has no row, it is handled only when it carries a device
 						// list. In that case the whole grid is emptied and refilled from row 0
@@ -178,7 +178,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 							        Rows.RemoveRange(0, Rows.Count);
 							        // LostFocusRow is reset only for a single-device replacement,
 							        // not for DevicesReplacement.
-							        if (eventArgs.ChangeEventDescription.Specifier == ChangeEventSpecifier.DeviceReplacement) LostFocusRow = -1;
+							        if (eventArgs.ChangeEventDescription.Specifier == ChangeEventSpecifier.AttachedDevice) LostFocusRow = -1;
 							    }
 
 								rowNumber = 0;
@@ -197,11 +197,11 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 							// below it.
 							Device oldDevice = eventArgs.ChangeEventDescription.LastValue as Device;
 							Remove(rowNumber, oldDevice, 0);
-							if (eventArgs.ChangeEventDescription.Specifier == ChangeEventSpecifier.DeviceReplacement) LostFocusRow = -1;
+							if (eventArgs.ChangeEventDescription.Specifier == ChangeEventSpecifier.AttachedDevice) LostFocusRow = -1;
 							TreeItem treeItem = GetTreeItem(rowNumber);
 							Item item = treeItem.Item;
 
-							TreeItemState newState = item.HasChildren ? TreeItemState.Expanded : TreeItemState.None;
+							TreeItemState newState = item.HasChildren ? TreeItemState.Open : TreeItemState.None;
 							SetOption(rowNumber);
 							SetState(rowNumber, newState);
 							if (device.AttachedDevice.SubSystems.Length > 0)
@@ -215,7 +215,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                             {
                                 // Here the state is taken from the device itself rather than from
                                 // the row's item.
-                                newState = ((Item)device).HasChildren ? TreeItemState.Expanded : TreeItemState.None;
+                                newState = ((Item)device).HasChildren ? TreeItemState.Open : TreeItemState.None;
 								SetOption(rowNumber);
 								SetState(rowNumber, newState);
 								rowNumber++;
@@ -228,8 +228,8 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 							project.OnSelectionChanged(device.AttachedDevice, e);
 						}
 						break;
-					case ChangeEventSpecifier.Enabled:
-					case ChangeEventSpecifier.IsVisible:
+					case ChangeEventSpecifier.AreaTypeChanged:
+					case ChangeEventSpecifier.SubSystemCopied:
 				    	// For enabled or visibility changes, the subsystem row's option is
 				    	// refreshed, and the row is collapsed and re-expanded when it has
 				    	// children, so its child rows reflect the change.
@@ -241,10 +241,10 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 							Item item = treeItem.Item;
 							SetOption(rowNumber);
 							TreeItemState oldState = treeItem.State;
-							TreeItemState newState = item.HasChildren ? TreeItemState.Expanded : TreeItemState.None;
-							if (oldState == TreeItemState.Expanded) InternalCollapseNode(rowNumber, treeItem, false);
+							TreeItemState newState = item.HasChildren ? TreeItemState.Open : TreeItemState.None;
+							if (oldState == TreeItemState.Open) InternalCollapseNode(rowNumber, treeItem, false);
 							SetState(rowNumber, newState);
-							if (newState==TreeItemState.Expanded) ExpandNode(ref rowNumber, treeItem);
+							if (newState==TreeItemState.Open) ExpandNode(ref rowNumber, treeItem);
 						}
 						// Listeners are notified with the subsystem's attached device even when
 						// the subsystem has no row.
@@ -294,7 +294,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 							SetColor(rowNumber, treeItem.NameColumn, color, treeItem.Item);
 							// Children are searched when the row is expanded, or when it has no
 							// expander but its device is a product selection.
-							if (treeItem.State==TreeItemState.Expanded || (treeItem.State==TreeItemState.None && ((Device)treeItem.Item).IsProductSelection)) 
+							if (treeItem.State==TreeItemState.Open || (treeItem.State==TreeItemState.None && ((Device)treeItem.Item).IsProductSelection)) 
 							{
 								SetColor(rowNumber, this.RowsCount, association, treeItem.Item, color, true);
 							}
@@ -321,8 +321,8 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             {
                 if (channel.Number == number)
                 {
-                    if ((channel.Application.Type == PDBEnums.AppType.Light || 
-                         channel.Application.Type == PDBEnums.AppType.Shade || 
+                    if ((channel.Application.Type == PDBEnums.AppType.LIGHT || 
+                         channel.Application.Type == PDBEnums.AppType.SHUTTER || 
                          channel.Application.Type == PDBEnums.AppType.AC)) 
                     {
                         return channel;

@@ -30,7 +30,6 @@ using MELMENEX.jaltaLor.PT2Logic;
 using SourceGrid2;
 using SourceGrid2.Cells.Real;
 using SourceGrid2.Cells.Virtual;
-using SourceGrid2.PopupCellControls;
 using SourceGrid2.VisualModels;
 
 using TreeGrid = MELMENEX.jaltaLor.PT2UIControls.TreeGrid;
@@ -173,7 +172,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             {
                 // While an assistant works, the highlight is removed and parked; a later
                 // ParameterChanged or AssociationChanged brings it back through ActivateSearch.
-                case ChangeEventSpecifier.DeviceAssistant:
+                case ChangeEventSpecifier.AttachedDevice:
 
                     if (this.SearchedGroupAddress != null)
                     {
@@ -183,7 +182,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     }
                     break;
 
-                case ChangeEventSpecifier.ParameterChanged:
+                case ChangeEventSpecifier.ParameterValueChanged:
 
                     // LastValue carries the Parameter that changed.
                     Parameter parameter = eventArgs.ChangeEventDescription.LastValue as Parameter;
@@ -238,8 +237,8 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                         {
                             //Change of name
                             if (
-                                (!OuterDevice.SmartTouch && parameter.ParameterType == ParameterType.Name && parameter.ParameterTypeExtension == ParameterTypeExtension.Off) || 
-                                (OuterDevice.SmartTouch && parameter.ParameterType == ParameterType.DName && parameter.ParameterTypeExtension == ParameterTypeExtension.Off)
+                                (!OuterDevice.SmartTouch && parameter.ParameterType == ParameterType.V_STRING && parameter.ParameterTypeExtension == ParameterTypeExtension.Name) || 
+                                (OuterDevice.SmartTouch && parameter.ParameterType == ParameterType.V_STRING && parameter.ParameterTypeExtension == ParameterTypeExtension.V_ST_CONTROLNAME)
                                 )
                             {
                                 channel = GetTreeItem(row).Item as Channel;
@@ -256,18 +255,18 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                         // becomes NotExpandable and is not expanded.
                         treeItem = GetTreeItem(row);
 
-                        if (treeItem.State == TreeItemState.Expanded)
+                        if (treeItem.State == TreeItemState.Open)
                         {
                             InternalCollapseNode(row, treeItem, false); 
                         }
 
                         TreeItemState treeItemState = treeItem.Item.HasChildren ? 
-                            TreeItemState.Expanded : 
-                            TreeItemState.NotExpandable;
+                            TreeItemState.Open : 
+                            TreeItemState.None;
 
                         SetState(row, treeItemState);
 
-                        if (treeItem.State == TreeItemState.Expanded)
+                        if (treeItem.State == TreeItemState.Open)
                         {
                             ExpandNode(ref row, treeItem);
                         }
@@ -287,7 +286,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                                 {
                                     //Row 0 has always Device
                                     treeItem = GetTreeItem(row);
-                                    if (treeItem.State == TreeItemState.NotExpandable)
+                                    if (treeItem.State == TreeItemState.None)
                                     { 
                                         if (treeItem.Item is Device)
                                         {
@@ -332,8 +331,8 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     ActivateSearch();
                     break;
 
-                case ChangeEventSpecifier.ChannelChanged:
-                case ChangeEventSpecifier.ApplicationChanged:
+                case ChangeEventSpecifier.AttachedApplication:
+                case ChangeEventSpecifier.ChannelAdded:
 
                     Item parent;
                     // The row that owns the channel is its device's SubSystem when there is one,
@@ -407,8 +406,8 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
                     {
                         TreeItemState treeItemState = treeItem.Item.HasChildren ? 
-                            TreeItemState.Expanded : 
-                            TreeItemState.NotExpandable;
+                            TreeItemState.Open : 
+                            TreeItemState.None;
                         SetState(row, treeItemState);
 
                         row += 1;
@@ -435,7 +434,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
                         // An application change also appends the device's last channel as an
                         // indent-0 row at the very end of the grid.
-                        if (eventArgs.ChangeEventDescription.Specifier == ChangeEventSpecifier.ApplicationChanged)
+                        if (eventArgs.ChangeEventDescription.Specifier == ChangeEventSpecifier.ChannelAdded)
                         {
                             Channel[] chans = channel.Device.Channels;
                             row = RowsCount;
@@ -464,7 +463,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
                     break;
 
-                case ChangeEventSpecifier.ParameterAssistant:
+                case ChangeEventSpecifier.ObjectSettingsChanged:
 
                     // Parent names the node whose children the assistant changed; it is made
                     // expandable if needed and then collapsed and rebuilt.
@@ -472,12 +471,12 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
                     treeItem = GetTreeItem(row);
 
-                    if (treeItem.State == TreeItemState.NotExpandable)
+                    if (treeItem.State == TreeItemState.None)
                     {
-                        SetState(row, TreeItemState.Collapsed);
+                        SetState(row, TreeItemState.Closed);
                     }
 
-                    if (treeItem.State == TreeItemState.Expanded)
+                    if (treeItem.State == TreeItemState.Open)
                     {
                         CollapseNode(row, treeItem);
                     }
@@ -499,7 +498,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                         this.ActivateContextMenu(row);
                     }
                     break;
-                case ChangeEventSpecifier.GroupAddressChanged:
+                case ChangeEventSpecifier.PreDeleteAddress:
                     AddressBase address = eventArgs.ChangeEventDescription.LastValue as AddressBase;
 
                     // Only a change to the address currently searched matters: the highlight is
@@ -510,10 +509,10 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     }
 
                     this.SearchedAddress(this.Project, null);
-                    Project.DeviceChanged(null, new ChangeEventDescription(null, ChangeEventSpecifier.SearchChanged));
+                    Project.DeviceChanged(null, new ChangeEventDescription(null, ChangeEventSpecifier.SearchAddressModeCanceled));
                     break;
 
-                case ChangeEventSpecifier.AssociationChanged:
+                case ChangeEventSpecifier.AssociationDeleted:
 
                     // Parent names the association row to remove; nothing happens when that row is
                     // not shown.
@@ -535,7 +534,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                         int i = this.GetRow(association.CommunicationObject);
 
                         treeItem = GetTreeItem(i);
-                        SetState(i, TreeItemState.NotExpandable);
+                        SetState(i, TreeItemState.None);
                     }
 
                     RemoveLine(row);
@@ -555,7 +554,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
                     ActivateSearch();
                     break;
-                case ChangeEventSpecifier.Undo:
+                case ChangeEventSpecifier.None:
                     // An undo can change anything, so the whole tree is collapsed and expanded
                     // again.
                     this.InternalCollapseAll(false);
@@ -819,7 +818,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
         {
             switch (commandEventArgs.Command)
             {
-                case Command.Delete:
+                case Command.PreReset:
 
                     // Answering No cancels the delete.
                     if (MessageBox.Show(
@@ -846,11 +845,11 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     this.AutoSizeAll();
                     break;
 
-                case Command.Cut:
-                case Command.Copy:
+                case Command.Connect:
+                case Command.ConnectInternal:
                 // These commands are only forwarded to OnUICommand subscribers, and their Cancel
                 // result is not checked here.
-                case Command.OpenAssistant:
+                case Command.Favourites:
 
                     FireOnUICommand(item, commandEventArgs);
                     break;
@@ -874,7 +873,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
                     break;
 
-                case Command.Detach:
+                case Command.PreDisconnect:
 
                     if (MessageBox.Show(
                         StringResources.LoadString("{D7B71491-0B46-422f-A357-DE83047851B5}"), //"Detach group address?",
@@ -898,14 +897,14 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
                     break;
 
-                case Command.Assistant:
+                case Command.ChangeAddress:
 
                     // Opens the rename dialog for the association's address; closing it without OK
                     // cancels the command.
                     commandEventArgs.Cancel = !this.ChangeAddress(((Association)item).Address);
                     break;
 
-                case Command.Attach:
+                case Command.SetSend:
 
                     Association assoc = (item as Association);
 
@@ -917,9 +916,9 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     this.ExpandNode(ref rowA, treeItemA);
                     break;
 
-                case Command.Undo:
+                case Command.Reset:
 
-                    Project.ProjectChanged(null, new ChangeEventDescription(null, ChangeEventSpecifier.Undo));
+                    Project.ProjectChanged(null, new ChangeEventDescription(null, ChangeEventSpecifier.None));
                     break;
 
                 default:
@@ -955,7 +954,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
             // Hovering a collapsed row starts or keeps the expand timer, and any other row stops
             // it.
-            if (treeItem.State == TreeItemState.Collapsed) 
+            if (treeItem.State == TreeItemState.Closed) 
             {
 
                 if (timer == null)
@@ -1088,7 +1087,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
             if (treeItem != null)
             {
-                if (treeItem.IndentLevel != position.Column || treeItem.State == TreeItemState.NotExpandable)
+                if (treeItem.IndentLevel != position.Column || treeItem.State == TreeItemState.None)
                 {
                     if (treeItem.Item != null && treeItem.Item.CanDrag())
                     {
@@ -1337,7 +1336,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
             TreeItem treeItem = GetTreeItem(cell.Row);
 
-            if (treeItem.State == TreeItemState.Collapsed)
+            if (treeItem.State == TreeItemState.Closed)
             {
                 int row = cell.Row;
                 Cell cell1 = (Cell)this[row, TagColumn];
@@ -1611,7 +1610,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
                 SetColor(i, treeItem.NameColumn, color, treeItem.Item);
 
-                if (goDeeper && treeItem.State == TreeItemState.Expanded)
+                if (goDeeper && treeItem.State == TreeItemState.Open)
                 {
                     this.SetColor(i, endRow, association, treeItem.Item, color, goDeeper);
                 }

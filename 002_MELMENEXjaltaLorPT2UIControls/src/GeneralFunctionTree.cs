@@ -11,8 +11,8 @@ using System.Windows.Forms;
 using System.Drawing.Design;
 using System.Resources;
 
-using MELMENEX.jaltaLor.SourceGrid2;
-using MELMENEX.jaltaLor.SourceGrid2.DataModels;
+using SourceGrid2;
+using SourceGrid2.DataModels;
 
 using MELMENEX.jaltaLor.PT2Logic;
 
@@ -45,9 +45,9 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 			// other change is dropped unless the device is special.
 			switch (eventArgs.ChangeEventDescription.Specifier)
 			{
-				case ChangeEventSpecifier.Products :
+				case ChangeEventSpecifier.AreaTypeInitialized :
 					break;
-				case ChangeEventSpecifier.ProductGroups :
+				case ChangeEventSpecifier.SearchAddressModeCanceled :
 					break;
 				default:
 					if (!ForMe(device)) return;
@@ -67,10 +67,10 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 					// An expanded channel is collapsed first so its child rows go with it before
 					// the channel row is removed; selection listeners then receive the removed
 					// channel.
-					case ChangeEventSpecifier.ActRemoveTableEntry:
+					case ChangeEventSpecifier.ChannelDeleted:
 						rowNumber = GetRow(channel);
 						TreeItem treeItem = GetTreeItem(rowNumber);
-						if (treeItem.State==TreeItemState.Expanded) 
+						if (treeItem.State==TreeItemState.Open) 
 						{
 							CollapseNode(rowNumber, treeItem);
 						}
@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 					SetColor(rowNumber, treeItem.NameColumn, color, treeItem.Item);
 					// A channel's child rows exist only while it is expanded, so only then is the
 					// grid from that row down searched for matches.
-					if (treeItem.State==TreeItemState.Expanded) 
+					if (treeItem.State==TreeItemState.Open) 
 					{
 
 						SetColor(rowNumber, this.RowsCount, association, treeItem.Item, color, true);

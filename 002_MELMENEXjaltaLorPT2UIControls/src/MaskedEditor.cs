@@ -10,11 +10,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MELMENEX.jaltaLor.SourceGrid2;
-using MELMENEX.jaltaLor.SourceGrid2.Cells;
-using MELMENEX.jaltaLor.SourceGrid2.Cells.Real;
-using MELMENEX.jaltaLor.SourceGrid2.DataModels;
-using MELMENEX.jaltaLor.SourceGrid2.VisualModels;
+using SourceGrid2;
+using SourceGrid2.Cells;
+using SourceGrid2.Cells.Real;
+using SourceGrid2.DataModels;
+using SourceGrid2.VisualModels;
 using MELMENEX.jaltaLor.PT2Logic;
 using System.Resources;
 using System.Windows.Forms.Design;
@@ -48,7 +48,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
         }
 
         
-        public virtual MaskedTextBox GetEditorTextBox(MELMENEX.jaltaLor.SourceGrid2.GridSubPanel gridSubPanel)
+        public virtual MaskedTextBox GetEditorTextBox(SourceGrid2.GridSubPanel gridSubPanel)
         {
             return (MaskedTextBox)GetEditorControl(gridSubPanel);
         }
@@ -61,7 +61,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
         }
     }
 
-    public class FloatCell : MELMENEX.jaltaLor.SourceGrid2.Cells.Real.Cell
+    public class FloatCell : SourceGrid2.Cells.Real.Cell
     {
 
         Point mousePosition;

@@ -41,7 +41,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
     {
       if (OuterDevice.SmartTouch)
       {
-        if (parameter.ParameterType == ParameterType.UnSigned)
+        if (parameter.ParameterType == ParameterType.V_UNSIGNED)
         {
           var p = (UnSignedParameter) parameter;
           if (p.Max == 99999)

@@ -43,19 +43,19 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
             switch (parameter.ParameterType)
             {
-                case ParameterType.Enum:
+                case ParameterType.V_ENUM:
                     editorCell = new EnumCell(parameter, editor);
                     break;
-                case ParameterType.Symbol:
+                case ParameterType.V_SYMBOL:
                     editorCell = new EnumBitmapCell((SymbolParameter)parameter, editor);
                     break;
-                case ParameterType.FloatParameter:
+                case ParameterType.V_FLOAT:
                     editorCell = new FloatCell(parameter.FloatValue, editor);
                     break;
-                case ParameterType.Parameter:
+                case ParameterType.V_SIGNED:
                     editorCell = new NumericCell(parameter, editor);
                     break;
-                case ParameterType.SingleBit:
+                case ParameterType.V_UNSIGNED:
                     // With SmartTouch, single-bit parameters whose extension is NetworkFunction,
                     // Modem or Server are shown as a choice list. GetEditor tests the same
                     // condition, so the two checks must be changed together.
@@ -69,8 +69,8 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     }
 
                     break;
-                case ParameterType.String:
-                case ParameterType.MilestoneText:
+                case ParameterType.V_STRING:
+                case ParameterType.V_STRING_HASH:
                     editorCell = new StringCell(parameter.StringValue, editor);
                     // On SmartTouch a null or empty string makes the cell read-only, so no text
                     // can be typed into a parameter that has no value yet.
@@ -80,29 +80,29 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     }
 
                     break;
-                case ParameterType.Timer:
-                case ParameterType.SimpleDeltaTime:
+                case ParameterType.V_TIME:
+                case ParameterType.V_DYN_FREETIMER:
                     // Timer and SimpleDeltaTime use TimerCell, and the four time kinds below use
                     // SimpleTimeCell; GetEditor gives all six the same MaskedEditor.
                     editorCell = new TimerCell(parameter.StringValue, editor);
 
                     break;
-                case ParameterType.SimpleTimePoint:
+                case ParameterType.V_SHORTTIME:
                     editorCell = new SimpleTimeCell(parameter.StringValue, editor);
 
                     break;
 
-                case ParameterType.SimpleTimeSpan:
+                case ParameterType.V_SSTDTIME:
                     editorCell = new SimpleTimeCell(parameter.StringValue, editor);
 
                     break;
 
-                case ParameterType.TimeOfDayTime:
+                case ParameterType.V_SLONGTIME:
                     editorCell = new SimpleTimeCell(parameter.StringValue, editor);
 
                     break;
 
-                case ParameterType.TimeSpanTime:
+                case ParameterType.V_SVERYLONGTIME:
                     editorCell = new SimpleTimeCell(parameter.StringValue, editor);
 
                     break;
@@ -150,24 +150,24 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             // Returns null for a type without a case, and for an Enum whose option list is null.
             switch (parameter.ParameterType)
             {
-                case ParameterType.Enum:
+                case ParameterType.V_ENUM:
                     string[] options = ((Item)parameter).GetOptionList();
                     if (options != null)
                     {
-                        return new SourceGrid2.DataModels.EditorEnum(typeof(string), options, true);
+                        return new EditorEnum(typeof(string), options, true);
                     }
                     break;
-                case ParameterType.Symbol:
+                case ParameterType.V_SYMBOL:
                     SymbolParameter symbolParameter = parameter as SymbolParameter;
                     // Symbol parameters use the bitmap enum editor over the parameter's Symbols
                     // array, the same array that the cell and BitmapComboBox draw from.
                     return new EditorEnumBitmaps(typeof(Bitmap), symbolParameter.Symbols, true);
-                case ParameterType.FloatParameter:
+                case ParameterType.V_FLOAT:
                     return new FloatEditor();
-                case ParameterType.Parameter:
+                case ParameterType.V_SIGNED:
                     // The allowed range comes straight from the signed parameter's Min and Max.
                     return new NumericEditor(typeof(long), (decimal)((SignedParameter)parameter).Min, (decimal)((SignedParameter)parameter).Max, 1);
-                case ParameterType.SingleBit:
+                case ParameterType.V_UNSIGNED:
                     if (OuterDevice.SmartTouch && (parameter.ParameterTypeExtension == ParameterTypeExtension.NetworkFunction || parameter.ParameterTypeExtension == ParameterTypeExtension.Modem || parameter.ParameterTypeExtension == ParameterTypeExtension.Server))
                     {
                         UnSignedParameter unsignedParameter = parameter as UnSignedParameter;
@@ -176,7 +176,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                         // instead of returning an enum editor.
                         if (optionList != null)
                         {
-                            return new SourceGrid2.DataModels.EditorEnum(typeof(string), optionList, true);
+                            return new EditorEnum(typeof(string), optionList, true);
                         }
                     }
 
@@ -193,16 +193,16 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
                     return new NumericEditor(typeof(long), min, max, 1);
 
-                case ParameterType.String:
-                case ParameterType.MilestoneText:
+                case ParameterType.V_STRING:
+                case ParameterType.V_STRING_HASH:
                     // The string editor is limited to the parameter's MaxCountOfCharacters.
                     return new StringEditor(((StringParameter)parameter).MaxCountOfCharacters);
-                case ParameterType.Timer:
-                case ParameterType.SimpleDeltaTime:
-                case ParameterType.SimpleTimePoint:
-                case ParameterType.SimpleTimeSpan:
-                case ParameterType.TimeOfDayTime:
-                case ParameterType.TimeSpanTime:
+                case ParameterType.V_TIME:
+                case ParameterType.V_DYN_FREETIMER:
+                case ParameterType.V_SHORTTIME:
+                case ParameterType.V_SSTDTIME:
+                case ParameterType.V_SLONGTIME:
+                case ParameterType.V_SVERYLONGTIME:
                     return new MaskedEditor(typeof(string));
             }
 

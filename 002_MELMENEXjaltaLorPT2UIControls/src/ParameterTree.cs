@@ -2,7 +2,7 @@
  * Lists a device's parameters in a SourceGrid2 tree grid. Each parameter gets one row under a
  * header line, and a parameter with an editor gets an extra editor row directly beneath it.
  * Assigning Parameters rebuilds the grid; once a Project is set, the grid also rebuilds whenever
- * the project reports a ParameterInternalChanged device change. Expand, collapse and state changes
+ * the project reports a ParameterValueChanged device change. Expand, collapse and state changes
  * step over editor rows so they act on the parameter row they belong to. StringCell writes an
  * edited string back to its Parameter when editing ends.
  */
@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             // matching change on any device rebuilds the grid.
             ChangeEventSpecifier eventSpecifier = eventArgs.ChangeEventDescription.Specifier;
 
-            if (eventSpecifier != ChangeEventSpecifier.ParameterInternalChanged)
+            if (eventSpecifier != ChangeEventSpecifier.ParameterValueChanged)
                 return;
             ShowParameters();
         }
@@ -177,12 +177,12 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     if (OuterDevice.SmartTouch
                         && parameter.PDParameter.GetType().Name.EndsWith(SpecialParameter.ControlSizeRow))
                     {
-                        parameter.Device.StSpecialParameterChanged(new ChangeEventDescription(parameter.Application.Channel, ChangeEventSpecifier.LoadedNodes));
+                        parameter.Device.StSpecialParameterChanged(new ChangeEventDescription(parameter.Application.Channel, ChangeEventSpecifier.FloorRoomPageStructureChanged));
                         if (parameter.Exists && !PrsDynamicOptions.CanResize(parameter, true))
                             MessageBox.Show(StringResources.LoadString("{C4632A8C-4DDE-4b41-8851-2A16955DC926}"), StringResources.LoadString("{55E95F3E-BC8D-4ebd-BF5A-0902D8D2F575}"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
-                        if (parameter.ParameterType != PDBEnums.ParameterType.Linknumber)
+                        if (parameter.ParameterType != PDBEnums.ParameterType.ParameterTypeAddressAssignment)
                             InsertLine(ref rowNumber, parameter, i);
                 }
                 // Cleared after the loop, so the automatic start of numeric editing in InsertLine
@@ -216,8 +216,8 @@ namespace MELMENEX.jaltaLor.PT2UIControls
         {
             // Uninitialized items count as expanded, so a parameter shows its children the first
             // time it appears.
-            return Nodes[item.ID] == TreeItemState.Expanded
-                || Nodes[item.ID] == TreeItemState.Uninitialized
+            return Nodes[item.ID] == TreeItemState.Open
+                || Nodes[item.ID] == TreeItemState.None
                 || ExpandAllNodes;
 
         }
@@ -255,7 +255,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             // The tag holds a copy of the parameter's tree item marked Child, which is how
             // ExpandNode, CollapseNode and SetState recognise editor rows.
             TreeItem eTreeItem = new TreeItem(treeItem);
-            eTreeItem.State = TreeItemState.Child;
+            eTreeItem.State = TreeItemState.EditorRow;
             eTreeItem.IndentLevel = (ushort)(eTreeItem.IndentLevel + 2);
             eTreeItem.EditorColumn = eTreeItem.IndentLevel;
             this[rowNumber, TagColumn].Tag = eTreeItem;
@@ -277,15 +277,15 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                 {
                     switch (par.ParameterType)
                     {
-                        case PDBEnums.ParameterType.String:
-                        case PDBEnums.ParameterType.Word:
-                        case PDBEnums.ParameterType.Complex:
-                        case PDBEnums.ParameterType.DWord:
-                        case PDBEnums.ParameterType.Char:
-                        case PDBEnums.ParameterType.Enum:
-                        case PDBEnums.ParameterType.Float:
-                        case PDBEnums.ParameterType.Long:
-                        case PDBEnums.ParameterType.Numeric:
+                        case PDBEnums.ParameterType.V_STRING:
+                        case PDBEnums.ParameterType.V_UNSIGNED:
+                        case PDBEnums.ParameterType.V_STRING_HASH:
+                        case PDBEnums.ParameterType.V_TIME:
+                        case PDBEnums.ParameterType.V_SYMBOL:
+                        case PDBEnums.ParameterType.V_ENUM:
+                        case PDBEnums.ParameterType.V_FLOAT:
+                        case PDBEnums.ParameterType.V_SIGNED:
+                        case PDBEnums.ParameterType.V_DYN_FREETIMER:
                             return true;
                     }
                 }
@@ -318,7 +318,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             if ((row + 1) < RowsCount)
             {
                 TreeItem nextItem = GetTreeItem(row + 1);
-                if (nextItem.State == TreeItemState.Child)
+                if (nextItem.State == TreeItemState.EditorRow)
                     ++row;
             }
             bool redraw = Redraw;
@@ -338,7 +338,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             if ((row + 1) < RowsCount)
             {
                 TreeItem nextItem = GetTreeItem(row + 1);
-                if (nextItem.State == TreeItemState.Child)
+                if (nextItem.State == TreeItemState.EditorRow)
                     ++row;
             }
             bool redraw = Redraw;
@@ -355,7 +355,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
         {
             // Relies on each editor row sitting directly below its parameter row, as InsertEditor
             // places it.
-            if (GetTreeItem(row).State == TreeItemState.Child)
+            if (GetTreeItem(row).State == TreeItemState.EditorRow)
                 --row;//if we press the button in a special editor, always the main parameter should be the current one.
             base.SetState(row, newState);
         }

@@ -56,10 +56,10 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 		  // leaves the mask null.
 		  switch (pm.ParameterType)
 		  {
-        case PDBEnums.ParameterType.SHORT_INTERVAL:
-        case PDBEnums.ParameterType.LONG_INTERVAL:
-        case PDBEnums.ParameterType.DELTA_INTERVAL:
-        case PDBEnums.ParameterType.PERSONALITY:
+        case PDBEnums.ParameterType.V_SHORTTIME:
+        case PDBEnums.ParameterType.V_SLONGTIME:
+        case PDBEnums.ParameterType.V_SSTDTIME:
+        case PDBEnums.ParameterType.V_SVERYLONGTIME:
           sstr = (pm as SimpleTimeParameter).InputFormat;
 		      break;
 		  }

@@ -57,14 +57,14 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 			// Types other than Time and FreeTimer are not checked here.
 			switch (param.ParameterType)
 			{
-				case ParameterType.Time:
+				case ParameterType.V_TIME:
 				TimeParameter timeParam = param as TimeParameter;
 				if ( !timeParam.CheckValue(e.NewValue, false) )
 				{
 					e.Cancel = true;
 				}
 				break;
-				case ParameterType.FreeTimer:
+				case ParameterType.V_DYN_FREETIMER:
 				FreeTimerParameter freeTimerParam = param as FreeTimerParameter;
 				if ( !freeTimerParam.CheckValue(e.NewValue, false) )
 				{
@@ -100,10 +100,10 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
 			switch (param.ParameterType)
 			{
-				case ParameterType.Time:
+				case ParameterType.V_TIME:
 					maskedTextBox.Mask = timerMask;
 					break;
-				case ParameterType.FreeTimer:
+				case ParameterType.V_DYN_FREETIMER:
 					FreeTimerParameter freeTimerParam = param as FreeTimerParameter;
 					switch (freeTimerParam.FormatType)
 					{
@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 						// timer only when CheckCalculatedValue accepts the value.
 						if ( !param.StringValue.Equals(Value) )
 						{
-							if ( param.ParameterType == ParameterType.FreeTimer )
+							if ( param.ParameterType == ParameterType.V_DYN_FREETIMER )
 							{
 								FreeTimerParameter freeTimerParam = param as FreeTimerParameter;
 							

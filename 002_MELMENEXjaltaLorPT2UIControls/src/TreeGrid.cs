@@ -13,8 +13,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using MELMENEX.jaltaLor.PDBEnums;
 using MELMENEX.jaltaLor.PT2Logic;
-using MELMENEX.jaltaLor.SourceLibrary;
-using MELMENEX.jaltaLor.SourceLibrary.SortableSearchableController;
+using SourceLibrary;
 using SourceGrid2;
 
 using SourceGrid2.BehaviorModels;
@@ -560,7 +559,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
         /// </summary>
         protected virtual bool ShowChildren(Item item)
         {
-            return (Nodes[item.ID] == TreeItemState.expanded) || ExpandAllNodes;
+            return (Nodes[item.ID] == TreeItemState.Open) || ExpandAllNodes;
         }
 
         /// <summary>
@@ -626,20 +625,20 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     {
                         // From the neutral state, this gives the node cell the collapsed icon and
                         // attaches Node_Click.
-                        SetState(rowNumber, TreeItemState.collapsed);
+                        SetState(rowNumber, TreeItemState.Closed);
                     }
                 }
                 else
                 {
                     // Leaf rows must not keep a click handler, so any handler from a non-neutral
                     // state is detached before the state is forced to neutral.
-                    if (treeItem.State != TreeItemState.neutral)
+                    if (treeItem.State != TreeItemState.None)
                     {
                         CustomEvents ceNodeCell = GetCustomEvents(nodeCell);
                         ceNodeCell.Click -=
                             new PositionEventHandler(Node_Click);
                     }
-                    treeItem.State = TreeItemState.neutral;
+                    treeItem.State = TreeItemState.None;
                     ((Cell)this[rowNumber, indentLevel]).VisualModel = GetVisualModel(treeItem.Item,
                         TreeGrid.VisualModelType.neutral);
                 }
@@ -720,7 +719,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
         {
             // Only subsystems and devices carry an area type; every other item type counts as none
             // and always passes.
-            AreaType areaType = AreaType.none;
+            AreaType areaType = AreaType.Undefined;
             if (item is SubSystem)
             {
                 areaType = (item as SubSystem).PDSubSystem.AreaType;
@@ -729,7 +728,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             {
                 areaType = (item as Device).Product.AreaType;
             }
-            if (areaType == AreaType.none || areaType == Project.AreaType)
+            if (areaType == AreaType.Undefined || areaType == Project.AreaType)
             {
                 return true;
             }
@@ -800,13 +799,13 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             TreeGrid.VisualModelType visualModelType;
             switch (newState)
             {
-                case TreeItemState.neutral:
+                case TreeItemState.None:
                     visualModelType = TreeGrid.VisualModelType.neutral;
                     break;
-                case TreeItemState.collapsed:
+                case TreeItemState.Closed:
                     visualModelType = TreeGrid.VisualModelType.collapsed;
                     break;
-                case TreeItemState.expanded:
+                case TreeItemState.Open:
                     visualModelType = TreeGrid.VisualModelType.expanded;
                     break;
                 default:
@@ -818,7 +817,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             // going to neutral removes it, so the handler never gets attached twice.
             switch (ti.State) // old state -> new state
             {
-                case TreeItemState.neutral:
+                case TreeItemState.None:
                     nodeCell.VisualModel = GetVisualModel(
                         ti.Item, visualModelType);
                     CustomEvents ce =
@@ -826,9 +825,9 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     ce.Click +=
                         new PositionEventHandler(Node_Click);
                     break;
-                case TreeItemState.collapsed:
-                case TreeItemState.expanded:
-                    if (newState == TreeItemState.neutral)
+                case TreeItemState.Closed:
+                case TreeItemState.Open:
+                    if (newState == TreeItemState.None)
                     {
                         CustomEvents ceNodeCell =
                             GetCustomEvents(nodeCell);
@@ -879,7 +878,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                 }
                 // The state is set after the children exist, because SetState only swaps the icon
                 // and the click handler.
-                SetState(row, TreeItemState.expanded);
+                SetState(row, TreeItemState.Open);
                 row = insertAt; // This causes the calling loop to startup asike the expanded node
             }
             finally
@@ -963,7 +962,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     while (GetNextNode(ref row, HighestNodeLevel))
                     {
                         TreeItem ti = GetTreeItem(row);
-                        if (expandWithOpenStateOnly && ti.State ==  TreeItemState.collapsed)
+                        if (expandWithOpenStateOnly && ti.State ==  TreeItemState.Closed)
                         {
                             row++;
                         }
@@ -1009,13 +1008,13 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     return -1;
                 }
 
-                if ((ti.State == TreeItemState.collapsed) ||
-                     ti.State == TreeItemState.expanded)
+                if ((ti.State == TreeItemState.Closed) ||
+                     ti.State == TreeItemState.Open)
                 {
                     return 0;
                 }
 
-                // So we still have states: TreeItemState.neutral
+                // So we still have states: TreeItemState.None
 
                 Item item = ti.Item;
                 if (item is Device)
@@ -1063,8 +1062,8 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                 {
                     if (ti.IndentLevel == indentLevel)
                     {
-                        if (ti.State == TreeItemState.collapsed ||
-                            ti.State == TreeItemState.expanded)
+                        if (ti.State == TreeItemState.Closed ||
+                            ti.State == TreeItemState.Open)
                         {
                             row = r;
                             return true;
@@ -1162,13 +1161,13 @@ namespace MELMENEX.jaltaLor.PT2UIControls
         /// </summary>
         protected void InternalCollapseNode(int row, TreeItem treeItem, bool changeNodeState)
         {
-            if (treeItem.State == TreeItemState.collapsed ||
-                treeItem.State == TreeItemState.neutral) { return; }
+            if (treeItem.State == TreeItemState.Closed ||
+                treeItem.State == TreeItemState.None) { return; }
 
             Remove(row, treeItem.Item, treeItem.IndentLevel);
             if (changeNodeState)
             {
-                SetState(row, TreeItemState.collapsed);
+                SetState(row, TreeItemState.Closed);
             }
             if (Redraw)
             {
@@ -1257,12 +1256,12 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                 TreeItem ti = GetTreeItem(cell.Row);
                 switch (ti.State)
                 {
-                    case TreeItemState.collapsed:
+                    case TreeItemState.Closed:
                         System.Diagnostics.Trace.WriteLine("2#Expand node");
                         ExpandNode(ref row, ti);
                         this.AutoSizeAll();
                         break;
-                    case TreeItemState.expanded:
+                    case TreeItemState.Open:
                         System.Diagnostics.Trace.WriteLine("2#Collapse node");
                         CollapseNode(row, ti);
                         this.AutoSizeAll();
@@ -1313,7 +1312,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             // InsertLine places the node cell.
             if (!ctrlKeyDown && !_onNodeClick && ti.IndentLevel == cell.Column)
             {
-                if (ti.State == TreeItemState.expanded || ti.State == TreeItemState.collapsed)
+                if (ti.State == TreeItemState.Open || ti.State == TreeItemState.Closed)
                 {
                     HandleClick(cell);
                     return;

@@ -1,0 +1,125 @@
+/*
+ * Dialogs around group addresses and communication objects:
+ * ChooseAddress lists the addresses of a group-address tree with check boxes; the checked ones that
+ * the communication object can be associated with are returned as addresses to connect.
+ * AddChangeGroupAddressDlg edits the name of an address; OK writes it.
+ * ObjectSettings shows the communication object's settings for editing; OK keeps the changes.
+ */
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using MELMENEX.jaltaLor.PT2Logic;
+
+namespace MELMENEX.jaltaLor.PT2UIControls
+{
+    /// <summary>A dialog body with OK and Cancel buttons under a main control.</summary>
+    public class OkCancelForm : Form
+    {
+        protected OkCancelForm(Control body)
+        {
+            Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Right };
+            Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Dock = DockStyle.Right };
+            Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 28 };
+            buttons.Controls.Add(ok);
+            buttons.Controls.Add(cancel);
+            body.Dock = DockStyle.Fill;
+            Controls.Add(body);
+            Controls.Add(buttons);
+            AcceptButton = ok;
+            CancelButton = cancel;
+            StartPosition = FormStartPosition.CenterParent;
+            MinimizeBox = MaximizeBox = false;
+            ShowInTaskbar = false;
+        }
+    }
+
+    public class ChooseAddress : OkCancelForm
+    {
+        private readonly TreeView tree;
+        private readonly CommunicationObject communicationObject;
+
+        public ChooseAddress(GroupAddressesBase addresses, CommunicationObject communicationObject)
+            : this(new TreeView { CheckBoxes = true }, addresses, communicationObject) { }
+
+        private ChooseAddress(TreeView tree, GroupAddressesBase addresses, CommunicationObject communicationObject) : base(tree)
+        {
+            this.tree = tree;
+            this.communicationObject = communicationObject;
+            Size = new System.Drawing.Size(320, 400);
+            Text = communicationObject.Name;
+            foreach (TreeNode node in addresses.Nodes) tree.Nodes.Add((TreeNode)node.Clone());
+            tree.ExpandAll();
+        }
+
+        /// <summary>The checked addresses (sub groups of external addresses as addresses) the object can be associated with.</summary>
+        public Address[] ToConnectedAddresses
+        {
+            get
+            {
+                List<Address> list = new List<Address>();
+                Collect(tree.Nodes, list);
+                return list.ToArray();
+            }
+        }
+
+        private void Collect(TreeNodeCollection nodes, List<Address> list)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                if (node.Checked)
+                {
+                    Address address = node.Tag as Address;
+                    ETSAddress etsAddress = node.Tag as ETSAddress;
+                    if (address == null && etsAddress != null && !etsAddress.IsRoot && etsAddress.GroupLevel == ETSGroupLevel.Sub)
+                        address = new Address(etsAddress);
+                    if (address != null && !address.IsRoot && address.CanDrop(communicationObject, DropAction.DropAssociation))
+                        list.Add(address);
+                }
+                Collect(node.Nodes, list);
+            }
+        }
+    }
+
+    public class AddChangeGroupAddressDlg : OkCancelForm
+    {
+        private readonly AddressBase address;
+        private readonly TextBox name;
+
+        public AddChangeGroupAddressDlg(AddressBase address, DlgAction action, bool isInternal) : this(new TextBox(), address, action, isInternal) { }
+        public AddChangeGroupAddressDlg(Address address, DlgAction action, bool isInternal) : this((AddressBase)address, action, isInternal) { }
+        public AddChangeGroupAddressDlg(ETSAddress address, DlgAction action, bool isInternal) : this((AddressBase)address, action, isInternal) { }
+
+        private AddChangeGroupAddressDlg(TextBox name, AddressBase address, DlgAction action, bool isInternal) : base(name)
+        {
+            this.address = address;
+            this.name = name;
+            name.Text = address.Name;
+            Text = address.FormattedNumber;
+            ClientSize = new System.Drawing.Size(300, 50);
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+            if (DialogResult == DialogResult.OK && name.Text != address.Name) address.SetName(name.Text);
+        }
+    }
+
+    public class ObjectSettings : OkCancelForm
+    {
+        private static CommunicationObject communicationObject;
+
+        /// <summary>The object the next dialog shows.</summary>
+        public static CommunicationObject CommunicationObject
+        {
+            set { communicationObject = value; }
+        }
+
+        public ObjectSettings() : base(new PropertyGrid { SelectedObject = communicationObject, ToolbarVisible = false })
+        {
+            Size = new System.Drawing.Size(360, 420);
+            if (communicationObject != null) Text = communicationObject.Name;
+        }
+    }
+}
