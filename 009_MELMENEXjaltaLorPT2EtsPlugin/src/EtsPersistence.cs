@@ -270,7 +270,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
             {
                 switch (etsAddress.Level)
                 {
-                    case ETSGroupLevel.MainGroupAddress:
+                    case ETSGroupLevel.Main:
                         // Main groups are keyed by their own number in the mirror root.
                         ExternalMainGroup mGroup = _externalAddresses.ExternalMainGroup(etsAddress.Number);
                         if (null != mGroup)
@@ -283,7 +283,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                             }
                         }
                         break;
-                    case ETSGroupLevel.MiddleGroupAddress:
+                    case ETSGroupLevel.Middle:
                         // For a middle group the parent number is the main group it belongs to.
                         mGroup = _externalAddresses.ExternalMainGroup(etsAddress.ParentNumber);
                         if (null != mGroup)
@@ -300,7 +300,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                             }
                         }
                         break;
-                    case ETSGroupLevel.GroupAddress:
+                    case ETSGroupLevel.Sub:
                         ushort mgroup, mmgroup;
                         // GroupParentAddresses returns the sub number and fills main and middle
                         // according to the address level; in two-level mode the middle is taken
@@ -340,7 +340,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
             bool numberChanged = ((oldNumber >= 0) && (etsAddress.Number != oldNumber));
             switch (etsAddress.GroupLevel)
             {
-                case ETSGroupLevel.MainGroupAddress:
+                case ETSGroupLevel.Main:
                     if (numberChanged)
                     {
                         // change addresses of appropriate objects and affected associations	
@@ -354,7 +354,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                         ChangeExternalMainGroupName(etsAddress);
                     }
                     break;
-                case ETSGroupLevel.MiddleGroupAddress:
+                case ETSGroupLevel.Middle:
                     if (numberChanged)
                     {
                         // A middle group's Parent must be its main group ETSAddress; the cast
@@ -375,7 +375,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                         ChangeExternalMiddleGroupName(etsAddress);
                     }
                     break;
-                case ETSGroupLevel.GroupAddress:
+                case ETSGroupLevel.Sub:
                     ushort mgroup;
                     ushort mMGroup;
                     // In three-level mode sgroup equals etsAddress.Number; in two-level mode it is
@@ -426,7 +426,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
         {
             switch (etsAddress.GroupLevel)
             {
-                case ETSGroupLevel.MainGroupAddress:
+                case ETSGroupLevel.Main:
                     try
                     {
                         SaveExternalMainGroup(etsAddress);
@@ -437,7 +437,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                         throw;
                     }
                     break;
-                case ETSGroupLevel.MiddleGroupAddress:
+                case ETSGroupLevel.Middle:
                     try
                     {
                         // A middle group's parent is cast to ETSAddress to read the main group
@@ -450,7 +450,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                         throw;
                     }
                     break;
-                case ETSGroupLevel.GroupAddress:
+                case ETSGroupLevel.Sub:
                     try
                     {
                         ushort mgroup, mMGroup;
@@ -747,7 +747,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                 foreach (CommunicationObject comObject in channel.Application.CommunicationObjects)
                 {
                     // Private objects are included only when visible; non-private ones always are.
-                    if (comObject.Visible || (comObject.Type != PDBEnums.ObjectType.Private))
+                    if (comObject.Visible || (comObject.Type != PDBEnums.ObjectType.OriginalData))
                     {
                         list.Add(comObject);
                     }
@@ -774,7 +774,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                     int etsObjectSizeIndex = Convert.ToInt32(controlParameter.Value);
                     int objectSizeIndex = 0;
                     // Maps the plugin object size to the host's size index: Bit1..Bit3 give 1..3,
-                    // Byte1..Byte4 give 4..7, Byte14 gives 8, anything else 0. Example: Byte2
+                    // U8..U32 give 4..7, Char14 gives 8, anything else 0. Example: U16
                     // gives 5. The same table is in ControlParameterValue.
                     switch (comObject.Size)
                     {
@@ -788,19 +788,19 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                         case PDBEnums.ObjectSize.Bit3:
                             objectSizeIndex = 3;
                             break;
-                        case PDBEnums.ObjectSize.Byte1:
+                        case PDBEnums.ObjectSize.U8:
                             objectSizeIndex = 4;
                             break;
-                        case PDBEnums.ObjectSize.Byte2:
+                        case PDBEnums.ObjectSize.U16:
                             objectSizeIndex = 5;
                             break;
-                        case PDBEnums.ObjectSize.Byte3:
+                        case PDBEnums.ObjectSize.U24:
                             objectSizeIndex = 6;
                             break;
-                        case PDBEnums.ObjectSize.Byte4:
+                        case PDBEnums.ObjectSize.U32:
                             objectSizeIndex = 7;
                             break;
-                        case PDBEnums.ObjectSize.Byte14:
+                        case PDBEnums.ObjectSize.Char14:
                             objectSizeIndex = 8;
                             break;
                         default:
@@ -935,15 +935,15 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
         {
             List<ETSAddress> addresses = new List<ETSAddress>();
 
-            if (groupLevel == ETSGroupLevel.MainGroupAddress)
+            if (groupLevel == ETSGroupLevel.Main)
             {
                 LoadExternalMainGroups(addresses);
             }
-            if (groupLevel == ETSGroupLevel.MiddleGroupAddress)
+            if (groupLevel == ETSGroupLevel.Middle)
             {
                 LoadExternalMiddleGroups(addresses, main);
             }
-            if (groupLevel == ETSGroupLevel.GroupAddress)
+            if (groupLevel == ETSGroupLevel.Sub)
             {
                 LoadExternalGroupAddresses(addresses, main, middle);
             }
@@ -1018,33 +1018,33 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                     short size = Convert.ToInt16(iGroupAddress.CommunicationObjectLength);
                     // A host address matches by ID, or by number when its object length equals the
                     // plugin size or is -1. Example: same ID, different number and same size gives
-                    // HasNewNumber with NewNumber set.
+                    // ChangedAddress with NewNumber set.
                     if ((id == t.ID) || ((address == t.Number) &&
                                          ((size == (short)CommunicationObject.GetSize((PDBEnums.ObjectType)t.SizeInBits))
                                           || (size == -1))))
                     {
                         findAddress = true;
                         // Checked again because an ID match may have an incompatible size, which
-                        // yields SizeError.
+                        // yields Incompatible.
                         if ((size == (short)CommunicationObject.GetSize((PDBEnums.ObjectType)t.SizeInBits))||(-1 == size))
                         {
-                            t.Status = AddressStatus.OK;
+                            t.Status = AddressStatus.Compatible;
                             if (address != t.Number)
                             {
-                                t.Status = AddressStatus.HasNewNumber;
+                                t.Status = AddressStatus.ChangedAddress;
                                 t.NewNumber = address;
                             }
-                            // A name change after a number change becomes HasNewNumberAndName;
+                            // A name change after a number change becomes ChangedAddressAndName;
                             // NewName is set in both cases.
                             if (iGroupAddress.Name != t.Name)
                             {
-                                if (t.Status == AddressStatus.OK)
+                                if (t.Status == AddressStatus.Compatible)
                                 {
-                                    t.Status = AddressStatus.HasNewName;
+                                    t.Status = AddressStatus.ChangedName;
                                 }
                                 else
                                 {
-                                    t.Status = AddressStatus.HasNewNumberAndName;
+                                    t.Status = AddressStatus.ChangedAddressAndName;
                                 }
                                 t.NewName = iGroupAddress.Name;
                             }
@@ -1052,13 +1052,13 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                             // NewNumber and NewName keep their values.
                             if (!id.Equals(t.ID))
                             {
-                                t.Status = AddressStatus.HasNewID;
+                                t.Status = AddressStatus.ChangedAddressGuid;
                                 t.NewID = id;
                             }
                         }
                         else
                         {
-                            t.Status = AddressStatus.SizeError;
+                            t.Status = AddressStatus.Incompatible;
                         }
                         // The first matching host address wins; later candidates are not checked.
                         break;
@@ -1067,7 +1067,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                 if (!findAddress)
                 {
                     // No ID and no number-with-size match anywhere in the project.
-                    t.Status = AddressStatus.NoSuchAddress;
+                    t.Status = AddressStatus.Deleted;
                 }
             }
             return true;
@@ -1128,13 +1128,13 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
         {
             switch (address.GroupLevel)
             {
-                case ETSGroupLevel.MainGroupAddress:
+                case ETSGroupLevel.Main:
                     DeleteExternalMainGroup(address);
                     break;
-                case ETSGroupLevel.MiddleGroupAddress:
+                case ETSGroupLevel.Middle:
                     DeleteExternalMiddleGroup(address);
                     break;
-                case ETSGroupLevel.GroupAddress:
+                case ETSGroupLevel.Sub:
                     DeleteExternalGroupAddress(address);
                     break;
                 default:
@@ -1162,7 +1162,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
             if (null == iDeviceComObj)
             {
                 comObject = association.CommunicationObject;
-                if (comObject.Type != PDBEnums.ObjectType.Private)
+                if (comObject.Type != PDBEnums.ObjectType.OriginalData)
                 {
                     // Marked visited so SaveCommunicationObjectContext.Finish does not reset its
                     // control parameter to 0.
@@ -1347,7 +1347,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                 {
                     // Private objects are skipped and not recorded as handled, so the hiding loop
                     // below hides them.
-                    if (comObject.Type == PDBEnums.ObjectType.Private)
+                    if (comObject.Type == PDBEnums.ObjectType.OriginalData)
                     {
                         Logging.WriteLine(String.Format("the communicateobject \"{0}\" doesn't have type and cann't display in ets3.",
                                                         comObject.DisplayName));
@@ -1501,7 +1501,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
 
         void IETS.Move(ETSAddress address, ushort oldAddress, ETSAddress newParent)
         {
-            if (address.GroupLevel != ETSGroupLevel.MainGroupAddress)
+            if (address.GroupLevel != ETSGroupLevel.Main)
             {
                 switch (newParent.GroupLevel)
                 {
@@ -1510,9 +1510,9 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
         }
 
         /// <summary>
-        /// Host size index for a plugin object size: Bit1..Bit3 give 1..3, Byte1..Byte4 give 4..7,
-        /// Byte14 gives 8. Any other size gives 0, the same value the hiding code writes. Example:
-        /// Byte4 gives 7.
+        /// Host size index for a plugin object size: Bit1..Bit3 give 1..3, U8..U32 give 4..7,
+        /// Char14 gives 8. Any other size gives 0, the same value the hiding code writes. Example:
+        /// U32 gives 7.
         /// </summary>
         private int ControlParameterValue(PDBEnums.ObjectSize size)
         {
@@ -1528,19 +1528,19 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                 case PDBEnums.ObjectSize.Bit3:
                     objectSizeIndex = 3;
                     break;
-                case PDBEnums.ObjectSize.Byte1:
+                case PDBEnums.ObjectSize.U8:
                     objectSizeIndex = 4;
                     break;
-                case PDBEnums.ObjectSize.Byte2:
+                case PDBEnums.ObjectSize.U16:
                     objectSizeIndex = 5;
                     break;
-                case PDBEnums.ObjectSize.Byte3:
+                case PDBEnums.ObjectSize.U24:
                     objectSizeIndex = 6;
                     break;
-                case PDBEnums.ObjectSize.Byte4:
+                case PDBEnums.ObjectSize.U32:
                     objectSizeIndex = 7;
                     break;
-                case PDBEnums.ObjectSize.Byte14:
+                case PDBEnums.ObjectSize.Char14:
                     objectSizeIndex = 8;
                     break;
                 default:
@@ -1813,19 +1813,19 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
         }
 
         /// <summary>
-        /// Medium ID 0 gives TP1, any other ID gives PL110; only ID 1 also reads the line's domain
-        /// address. Without a line or medium the result is TP1 and domainAddress is unchanged.
+        /// Medium ID 0 gives TP, any other ID gives PL_132; only ID 1 also reads the line's domain
+        /// address. Without a line or medium the result is TP and domainAddress is unchanged.
         /// </summary>
         private PDBEnums.MediaType GetMediumType(ref ushort domainAddress)
         {
-            PDBEnums.MediaType type = PDBEnums.MediaType.TP1;
+            PDBEnums.MediaType type = PDBEnums.MediaType.TP;
             ILine pLine = _clEtsDevice.Line;
             if (null != pLine)
             {
                 IMediumType pMedium = pLine.MediumType;
                 if (null != pMedium)
                 {
-                    type = (0 == pMedium.ID) ? PDBEnums.MediaType.TP1 : PDBEnums.MediaType.PL110;
+                    type = (0 == pMedium.ID) ? PDBEnums.MediaType.TP : PDBEnums.MediaType.PL_132;
                     if (1 == pMedium.ID)
                     {
                         domainAddress = Convert.ToUInt16(pLine.DomainAddress);
@@ -1838,14 +1838,14 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
         }
 
         /// <summary>
-        /// Only for PL110: scans every line of every area with medium ID 1 and the same domain
+        /// Only for PL_132: scans every line of every area with medium ID 1 and the same domain
         /// address, and returns true as soon as one device there has a ReNumber above 0. Any other
         /// medium gives false without touching the project.
         /// </summary>
         private bool RepeaterPresent(PDBEnums.MediaType mediaType, ushort domainAddress)
         {
             bool repearerPresent = false;
-            if (PDBEnums.MediaType.PL110 == mediaType)
+            if (PDBEnums.MediaType.PL_132 == mediaType)
             {
                 IAreas areas = _clEtsDevice.Project.Areas;
                 if (null != areas)
@@ -1910,7 +1910,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                 foreach (IMainGroup mg in mainGroups)
                 {
                     // Main groups have no parent; the last argument leaves the object size unset.
-                    ETSAddress mainGroupAddress = new ETSAddress(ETSGroupLevel.MainGroupAddress, null, new Guid(mg.UniqueName), mg.Name, 
+                    ETSAddress mainGroupAddress = new ETSAddress(ETSGroupLevel.Main, null, new Guid(mg.UniqueName), mg.Name, 
                                                                  Convert.ToUInt16(mg.Address),null);
                     mainGroupAddress.GroupSpeakerBlocked = false;
                     mainAddresses.Add(mainGroupAddress);
@@ -1951,8 +1951,8 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                         ushort number = Convert.ToUInt16(mg.Address);
                         // The parent comes from the project's address tree rather than from the
                         // mirror, so it is null when the project does not hold that main group.
-                        ETSAddress middleGroupAddress = new ETSAddress(ETSGroupLevel.MiddleGroupAddress, 
-                                                                       EtsAddressParent(ETSGroupLevel.MiddleGroupAddress, extMainGroup.Address, number),
+                        ETSAddress middleGroupAddress = new ETSAddress(ETSGroupLevel.Middle, 
+                                                                       EtsAddressParent(ETSGroupLevel.Middle, extMainGroup.Address, number),
                                                                        id, mg.Name, number, null);
                         middleGroupAddress.GroupSpeakerBlocked = false;
                         middleAddresses.Add(middleGroupAddress);
@@ -2040,8 +2040,8 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                                     }
                                     // A length of -1 is cast into ObjectSize as a marker for an
                                     // unknown size.
-                                    ETSAddress groupAddress = new ETSAddress(ETSGroupLevel.GroupAddress, 
-                                                                                EtsAddressParent(ETSGroupLevel.GroupAddress, extMainGroup.Address, extMainMiddlGroup.Address),
+                                    ETSAddress groupAddress = new ETSAddress(ETSGroupLevel.Sub, 
+                                                                                EtsAddressParent(ETSGroupLevel.Sub, extMainGroup.Address, extMainMiddlGroup.Address),
                                                                                 id, name, number, 
                                                                                 objLength >= 0 ? (PDBEnums.ObjectSize)objLength : (PDBEnums.ObjectSize)(-1));
                                     groupAddress.GroupSpeakerBlocked = false;
@@ -2101,8 +2101,8 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                                 }
                                 // Middle 0 is passed because EtsAddressParent returns the main
                                 // group itself for group addresses in two-level mode.
-                                ETSAddress groupAddress = new ETSAddress(ETSGroupLevel.GroupAddress,
-                                                                        EtsAddressParent(ETSGroupLevel.GroupAddress, extMainGroup.Address, 0),
+                                ETSAddress groupAddress = new ETSAddress(ETSGroupLevel.Sub,
+                                                                        EtsAddressParent(ETSGroupLevel.Sub, extMainGroup.Address, 0),
                                                                         id, name, realNumber, 
                                                                         objLength >= 0 ? (PDBEnums.ObjectSize)objLength : (PDBEnums.ObjectSize)(-1));
                                 
@@ -2142,12 +2142,12 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                 {
                     if (mm.Number == main)
                     {
-                        if ((groupLevel == ETSGroupLevel.MiddleGroupAddress) || 
-                            (_project.OuterDevice.AddressLevel == Address.Level.Two && (groupLevel == ETSGroupLevel.GroupAddress)))
+                        if ((groupLevel == ETSGroupLevel.Middle) || 
+                            (_project.OuterDevice.AddressLevel == Address.Level.Two && (groupLevel == ETSGroupLevel.Sub)))
                         {
                             return mm;
                         }
-                        if (_project.OuterDevice.AddressLevel == Address.Level.Three && groupLevel == ETSGroupLevel.GroupAddress)
+                        if (_project.OuterDevice.AddressLevel == Address.Level.Three && groupLevel == ETSGroupLevel.Sub)
                         {
                             ETSAddress[] mms = mm.SubAddresses;
                             if (null != mms && mms.Length > 0)
@@ -2177,7 +2177,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
         {
             foreach (ETSAddress etsAddress in _project.ETSAddresses)
             {
-                if (etsAddress.GroupLevel == ETSGroupLevel.MainGroupAddress && etsAddress.Number == mainAddress)
+                if (etsAddress.GroupLevel == ETSGroupLevel.Main && etsAddress.Number == mainAddress)
                 {
                     if (null == etsAddress.SubAddresses || 0 == etsAddress.SubAddresses.Length)
                     {
@@ -2319,7 +2319,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                         Logging.WriteLine(string.Format("TransferAssociations: found an object \"{0}\"\n", clObj.Name));
                         // Non-private objects whose size differs from the host length are only
                         // logged and keep their project values and associations.
-                        if ((clObj.Type != PDBEnums.ObjectType.Private) && ((byte)clObj.Size != obj.CommunicationObjectLength))
+                        if ((clObj.Type != PDBEnums.ObjectType.OriginalData) && ((byte)clObj.Size != obj.CommunicationObjectLength))
                         {
                             Logging.WriteLine(String.Format("Inconsistent communication object data: Index={0}, Length(Plugin)={1}, Length(ETS)={2}", nr, (byte)clObj.Size, obj.CommunicationObjectLength));
                         }

@@ -73,7 +73,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
             uint dwOptions, 
             out IMAGE_SEGMENTS pImageOut, 
             out IStream ppProcedureStream, 
-            object pPidImage);
+            byte[] pPidImage); // the image bytes; Mono marshals no object (VARIANT) argument
 
         [DllImport("PT2ImageHelper.dll", CharSet = CharSet.Auto, SetLastError = true)]
         protected static extern int MultiPassFirmwareVersion(

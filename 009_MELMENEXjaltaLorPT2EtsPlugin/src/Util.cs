@@ -73,7 +73,8 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
             uint lcid = 1033;
 
             // The COM object is released in finally even if GetDefaultLCID throws; the exception
-            // itself still reaches the caller.
+            // itself still reaches the caller. The guarded release skips a host object that is
+            // no COM wrapper.
             EIBA.Interop.EtecFwk.ILocalise localize = new EIBA.Interop.EtecFwk.LocaliseClass();
             try
             {
@@ -81,7 +82,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
             }
             finally
             {
-                Marshal.ReleaseComObject(localize);
+                Util.ReleaseComObject(localize);
             }
 
             return lcid;
@@ -110,21 +111,21 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
         {
             switch (enLength)
             {
-                case PDBEnums.ObjectSize.SIZE_1Bit: return 1;
-                case PDBEnums.ObjectSize.SIZE_2Bit: return 2;
-                case PDBEnums.ObjectSize.SIZE_3Bit: return 3;
-                case PDBEnums.ObjectSize.SIZE_4Bit: return 4;
-                case PDBEnums.ObjectSize.SIZE_5Bit: return 5;
-                case PDBEnums.ObjectSize.SIZE_6Bit: return 6;
-                case PDBEnums.ObjectSize.SIZE_7Bit: return 7;
-                case PDBEnums.ObjectSize.SIZE_1Byte: return 8;
-                case PDBEnums.ObjectSize.SIZE_2Byte: return 16;
-                case PDBEnums.ObjectSize.SIZE_3Byte: return 24;
-                case PDBEnums.ObjectSize.SIZE_4Byte: return 32;
-                case PDBEnums.ObjectSize.SIZE_6Byte: return 48;
-                case PDBEnums.ObjectSize.SIZE_8Byte: return 64;
-                case PDBEnums.ObjectSize.SIZE_10Byte: return 80;
-                case PDBEnums.ObjectSize.SIZE_14Byte: return 112;
+                case PDBEnums.ObjectSize.Bit1: return 1;
+                case PDBEnums.ObjectSize.Bit2: return 2;
+                case PDBEnums.ObjectSize.Bit3: return 3;
+                case PDBEnums.ObjectSize.Bit4: return 4;
+                case PDBEnums.ObjectSize.Bit5: return 5;
+                case PDBEnums.ObjectSize.Bit6: return 6;
+                case PDBEnums.ObjectSize.Bit7: return 7;
+                case PDBEnums.ObjectSize.U8: return 8;
+                case PDBEnums.ObjectSize.U16: return 16;
+                case PDBEnums.ObjectSize.U24: return 24;
+                case PDBEnums.ObjectSize.U32: return 32;
+                case PDBEnums.ObjectSize.Char6: return 48;
+                case PDBEnums.ObjectSize.U64: return 64;
+                case PDBEnums.ObjectSize.Char10: return 80;
+                case PDBEnums.ObjectSize.Char14: return 112;
             }
 
             // Any size not listed above yields -1, so callers must treat a negative result as
