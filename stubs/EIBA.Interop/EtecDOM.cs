@@ -39,6 +39,7 @@ namespace EIBA.Interop.EtecDOM
 
 	public interface IDeviceTemplate : IDomBaseObject { }
 
+	[ComVisible(true), Guid("9d4f7c1e-5b2a-4e8f-a6d3-2c1b0e9f8a71"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IDevice : IDomBaseObject
 	{
 		string Name { get; set; }
