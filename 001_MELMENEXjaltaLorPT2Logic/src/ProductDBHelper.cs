@@ -10,8 +10,6 @@ using System.IO;
 using System.Diagnostics;
 using MELMENEX.jaltaLor.ProductData;
 using System.Collections.Generic;
-using MELMENEX.jaltaLor.PT2Logic.ProductDB;
-using MELMENEX.jaltaLor.PT2Logic.Sqm;
 
 
 namespace MELMENEX.jaltaLor.PT2Logic
@@ -86,7 +84,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
             IInitialTypes initialTypes = GetInitialTypes( path);
             
             initialTypes.InitializeProductDB( productType );
-            StarterProduct product = GetInitialTypes(path).InitDeviceConfiguration();
+            StarterProduct product = initialTypes.InitDeviceConfiguration();
 
             return product.PID_Version;
         }
