@@ -17,7 +17,7 @@ namespace EtsHost
 
 		public DeviceFile(string path)
 		{
-			lines = File.ReadAllLines(path).Select(l => l.Split('#')[0].Trim()).Where(l => l.Length > 0).ToArray();
+			lines = File.ReadAllLines(path).Select(l => l.Trim()).Where(l => l.Length > 0 && !l.StartsWith("#")).ToArray();
 			Project = new HostProject(Value("project", "Project"));
 			LocaliseClass.DefaultLCID = (uint)Number(Value("language", "1033"));
 			FormatterParserClass.GroupAddressLevels = Number(Value("levels", "3"));
