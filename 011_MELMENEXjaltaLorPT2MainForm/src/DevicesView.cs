@@ -66,15 +66,15 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 				case DockState.DockRight:
 					switch (Project.AreaType)
 					{
-						case PDBEnums.AreaType.SLC:
+						case PDBEnums.AreaType.Standard:
 							DockHandler.TabText = StringResources.LoadString("{C36D9141-0C7E-4e10-9818-12C87872C814}");
 							break;
 
-						case PDBEnums.AreaType.HAMMS:
+						case PDBEnums.AreaType.Bau:
 							DockHandler.TabText = StringResources.LoadString("{13E8B491-4C0E-4259-9BAC-67897247A600}");
 							break;
 
-						case PDBEnums.AreaType.RMMS:
+						case PDBEnums.AreaType.App:
 							DockHandler.TabText = StringResources.LoadString("{3369BBB5-E5ED-43c2-BD8F-EEEC357163DB}");
 							break;
 					}

@@ -155,7 +155,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm {
 
 	        // Search is enabled only for an ETSAddress at the GroupAddress level; every other
 	        // selected item disables it.
-	        if (SelectedAddress is ETSAddress && ((ETSAddress)SelectedAddress).GroupLevel == ETSGroupLevel.GroupAddress)
+	        if (SelectedAddress is ETSAddress && ((ETSAddress)SelectedAddress).GroupLevel == ETSGroupLevel.Sub)
 	            ChangeSearchButtonEnable(true, null);
 	        else
                 ChangeSearchButtonEnable(false, null);

@@ -101,7 +101,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
             // Only a subsub-level ETS address, or an internal address that is not the root, sends
             // true. Any other item sends false; an internal root address, for example, sends
             // false.
-            if ((this.SelectedAddress is ETSAddress && ((ETSAddress)this.SelectedAddress).GroupLevel == ETSGroupLevel.SUBSUB) ||
+            if ((this.SelectedAddress is ETSAddress && ((ETSAddress)this.SelectedAddress).GroupLevel == ETSGroupLevel.Sub) ||
                 (this.SelectedAddress is Address && ((Address)this.SelectedAddress).IsInternal && !((Address)this.SelectedAddress).IsRoot))
             {
                 this.ChangeSearchButtonEnable(true, null);

@@ -172,7 +172,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                             // the device view. Search mode is turned off only when it is found
                             // there, and in this branch the views' SearchedAddress values are left
                             // as they are.
-                            System.Windows.Forms.TreeNode checkNode = commandEventArgs.AddressTree.FindTreeNode(treeNode, deviceView.SearchedAddress);
+                            System.Windows.Forms.TreeNode checkNode = ((PT2UIControls.GroupAddressesBase)commandEventArgs.AddressTree).FindTreeNode(treeNode, deviceView.SearchedAddress);
                             if (checkNode != null)  // node does contain it
                             {
                                 ChangeSearchMode(false);
@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                     break;
 
                 // handle searching main menu command
-                case MELMENEX.jaltaLor.PT2Logic.Command.Search:
+                case MELMENEX.jaltaLor.PT2Logic.Command.SearchAddress:
                     if (deviceView != null)
                     {   // combine both next steps for different commands
                         // The event's Checked flag drives the menu check mark and the caption
@@ -225,7 +225,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                     break;
 
                 // handle creation of favourite menu command
-                case MELMENEX.jaltaLor.PT2Logic.Command.CreateFavourite:
+                case MELMENEX.jaltaLor.PT2Logic.Command.Favourites:
                     MELMENEX.jaltaLor.PT2Logic.Logging.WriteLine("{6BC63F04-41AA-41fc-BDD0-BAB8DB511A3B}Activating Favourites.");
                     // ActivateView shows the favourites view if it is not docked yet, then
                     // activates it if it is hidden or inactive.
@@ -248,12 +248,12 @@ namespace MELMENEX.jaltaLor.PT2MainForm
             switch (commandEventArgs.Command)
             {
                 // handle main menu command to create favourites
-                case MELMENEX.jaltaLor.PT2Logic.Command.CreateFavourite:
+                case MELMENEX.jaltaLor.PT2Logic.Command.Favourites:
                     ActivateView(this.favourites);
                     break;
 
                 // handle context menu command to connect an internal address
-                case MELMENEX.jaltaLor.PT2Logic.Command.ContextConnectInternal:
+                case MELMENEX.jaltaLor.PT2Logic.Command.ConnectInternal:
                     MELMENEX.jaltaLor.PT2Logic.Logging.WriteLine("{DFB64A47-9E68-4509-81DA-E17442F89A82}Opening ChooseAddress dialog for internal addresses via context menu.");
 
                     // The same internal address collection both fills the dialog and performs
@@ -281,7 +281,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                     break;
 
                 // handle context menu command to connect an external address
-                case MELMENEX.jaltaLor.PT2Logic.Command.ContextConnectExternal:
+                case MELMENEX.jaltaLor.PT2Logic.Command.Connect:
                     MELMENEX.jaltaLor.PT2Logic.Logging.WriteLine("{77914A69-5B2A-4bc5-A378-9948A79CB450}Opening ChooseAddress dialog for external addresses via context menu.");
 
                     // This mirrors the internal case, but uses the external address collection for
@@ -324,7 +324,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                         {   // find if node to query contains the addresses to show
                             // As in the group-address handler, search mode is turned off only if
                             // the collapsed node contains the address searched in the device view.
-                            System.Windows.Forms.TreeNode checkNode = commandEventArgs.AddressTree.FindTreeNode(treeNode, deviceView.SearchedAddress);
+                            System.Windows.Forms.TreeNode checkNode = ((PT2UIControls.GroupAddressesBase)commandEventArgs.AddressTree).FindTreeNode(treeNode, deviceView.SearchedAddress);
                             if (checkNode != null)  // node does contain it
                             {
                                 ChangeSearchMode(false);
@@ -345,7 +345,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                     break;
 
                 // handle search command
-                case MELMENEX.jaltaLor.PT2Logic.Command.Search:
+                case MELMENEX.jaltaLor.PT2Logic.Command.SearchAddress:
                     if (deviceView != null)
                     {   // combine both next steps for different commands
                         // The menu check and caption colour are updated from Checked before

@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
-            Application.EnableVisualStyles();
+            System.Windows.Forms.Application.EnableVisualStyles();
 
             Logging.WriteLine("{019EB5FE-512D-4acd-9B6E-B04A35F14D83}MainForm: start loading (OnLoad-Event).");
 
@@ -291,15 +291,15 @@ namespace MELMENEX.jaltaLor.PT2MainForm
         {
             
             // With the Simple address level the middle group symbol is removed from the toolbar.
-            if (Project.AddressLevel == Address.Level.Simple)
+            if (Project.AddressLevel == Address.Level.Two)
             {
                 DeleteSymbolFromToolBar(toolStripLabelMiddleGroup.Name);
             }
             EnableUpdateDowngradeButtons();
 
             // AreaType holds one value, so at most one of the actor and sensor labels is visible.
-            toolStripLabelActor.Visible = Project.AreaType == MELMENEX.jaltaLor.PDBEnums.AreaType.Actor;
-            toolStripLabelSensor.Visible = Project.AreaType == MELMENEX.jaltaLor.PDBEnums.AreaType.Sensor;
+            toolStripLabelActor.Visible = Project.AreaType == MELMENEX.jaltaLor.PDBEnums.AreaType.Upper;
+            toolStripLabelSensor.Visible = Project.AreaType == MELMENEX.jaltaLor.PDBEnums.AreaType.Lower;
 
             SetDeviceViewIcon();
 
@@ -639,7 +639,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                 {
                     // An undo command built from the current Project is recorded before the
                     // plugins are unloaded and the project is replaced.
-                    Undo.UndoManager.Instance.AddCommand(Undo.BlobCommand.Create(Project));
+                    PT2Logic.Undo.UndoManager.Instance.AddCommand(PT2Logic.Undo.BlobCommand.Create(Project));
 
                     #region unload loaded Plugins
                     UnloadAllPlugins();
@@ -672,8 +672,8 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                     parameterMatrixView.Project = Project;
                     Project.ProjectDataChanged = true;
 
-                    toolStripLabelActor.Visible = Project.AreaType == MELMENEX.jaltaLor.PDBEnums.AreaType.Actor;
-                    toolStripLabelSensor.Visible = Project.AreaType == MELMENEX.jaltaLor.PDBEnums.AreaType.Sensor;
+                    toolStripLabelActor.Visible = Project.AreaType == MELMENEX.jaltaLor.PDBEnums.AreaType.Upper;
+                    toolStripLabelSensor.Visible = Project.AreaType == MELMENEX.jaltaLor.PDBEnums.AreaType.Lower;
 
                     Logging.WriteLine("{F4F5DF62-186E-4af4-B411-3E22675B5E50}Project was successfully opened from template file.");
                     // Plugins are loaded and started again for the new project, matching the
@@ -811,8 +811,8 @@ namespace MELMENEX.jaltaLor.PT2MainForm
             // restored.
             parameterMatrixView.Project = this.Project;
             this.Project.ProjectDataChanged = true;
-            toolStripLabelActor.Visible = this.Project.AreaType == MELMENEX.jaltaLor.PDBEnums.AreaType.Actor;
-            toolStripLabelSensor.Visible = this.Project.AreaType == MELMENEX.jaltaLor.PDBEnums.AreaType.Sensor;
+            toolStripLabelActor.Visible = this.Project.AreaType == MELMENEX.jaltaLor.PDBEnums.AreaType.Upper;
+            toolStripLabelSensor.Visible = this.Project.AreaType == MELMENEX.jaltaLor.PDBEnums.AreaType.Lower;
 
 
             EnableUpdateDowngradeButtons();
@@ -911,6 +911,8 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                 externalGroupAddresses.Project = Project;
                 favourites.Project = Project;
                 functionsView.Project = Project;
+                parameterView.Project = Project;
+                parameterMatrixView.Project = Project;
 				Project.ProjectDataChanged = true;
                 Logging.WriteLine("{0A94D551-DFB6-4eac-B8F5-5608D466C944}Project was successfully opened from archive file.");
             }

@@ -231,7 +231,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
     private string ReadPrinterSettingFromRegistry()
     {
         RegistryKey userRoot = Registry.CurrentUser;
-        RegistryKey powerTool = userRoot.OpenSubKey(@"Software\Garrolin Jaeger Elektro\Power-Tool", true);
+        RegistryKey powerTool = userRoot.OpenSubKey(@"Software\BelveRix Elektro\Power-Tool", true);
         string printerSettings = null;
         if (powerTool != null)
         {
@@ -248,7 +248,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
       private void WritePrinterSettingToRegistry(Margins margins)
       {
           RegistryKey userRoot = Registry.CurrentUser;
-          RegistryKey powerTool = userRoot.OpenSubKey(@"Software\Garrolin Jaeger Elektro\Power-Tool", true);
+          RegistryKey powerTool = userRoot.OpenSubKey(@"Software\BelveRix Elektro\Power-Tool", true);
           if (powerTool != null)
           {
               powerTool.SetValue("PrinterSettings", string.Format("{0},{1},{2},{3},{4}", printDocument.PrinterSettings.PrinterName, margins.Left.ToString(), margins.Top.ToString(), margins.Right.ToString(), margins.Bottom.ToString()));
@@ -378,14 +378,14 @@ namespace MELMENEX.jaltaLor.PT2MainForm
     }
 
     /// <summary>
-    /// Sets the static search flag shared by all group address views, runs the copypaste command,
+    /// Sets the static search flag shared by all group address views, runs the search-address command,
     /// then recolours the captions.
     /// </summary>
     private void ChangeSearchMode(bool isSearchMode)
     {
       this.MenuItemEditSearch.Checked = isSearchMode;
       MELMENEX.jaltaLor.PT2UIControls.GroupAddressesBase.IsSearchMode = MenuItemEditSearch.Checked;
-      ExecuteMenuCommand(PT2Logic.Command.copypaste);
+      ExecuteMenuCommand(PT2Logic.Command.SearchAddress);
       ChangeCaptionColor(isSearchMode);
     }
     /// <summary>
@@ -407,16 +407,16 @@ namespace MELMENEX.jaltaLor.PT2MainForm
         favourites.ChangeCaptionColor(isSearchMode);
     }
     /// <summary>
-    /// Runs the same download command as OnAddInternalGroupAddress.
+    /// Runs the same add-address command as OnAddInternalGroupAddress.
     /// </summary>
     private void OnAddExternalGroupAddress(object sender, System.EventArgs e)
     {
-      ExecuteMenuCommand(PT2Logic.Command.download);
+      ExecuteMenuCommand(PT2Logic.Command.AddNewAddress);
     }
 
     private void OnAddInternalGroupAddress(object sender, System.EventArgs e)
     {
-      ExecuteMenuCommand(PT2Logic.Command.download);
+      ExecuteMenuCommand(PT2Logic.Command.AddNewAddress);
     }
     /// <summary>
     /// Restores the standard layout from PT2Standard.config next to the assembly.
@@ -626,7 +626,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
     
     private void OnLineHelp(object sender, System.EventArgs e)
     {
-      Help.ShowHelp(this, onLineHelpProvider.HelpNamespace);
+      System.Windows.Forms.Help.ShowHelp(this, onLineHelpProvider.HelpNamespace);
     }
 
     /// <summary>
@@ -967,8 +967,8 @@ namespace MELMENEX.jaltaLor.PT2MainForm
         // uses only the matrix, PARAMETER_AND_MATRIX fills both, and any other type throws.
         switch ((sender as PT2Logic.Item).ShowAsViewType)
         {
-            case PT2Logic.Item.UIViewType.PARAMETER:
-            case PT2Logic.Item.UIViewType.MEMORY:
+            case PT2Logic.Item.UIViewType.TreeView:
+            case PT2Logic.Item.UIViewType.None:
                 {
                     ActivateView(parameterView);
                     DeactivateView(parameterMatrixView);
@@ -976,7 +976,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                     InitParameterControl(parameterView.parameterTree, parameters, functionView);
                     break;
                 }
-            case PT2Logic.Item.UIViewType.PARAMETER_MATRIX:
+            case PT2Logic.Item.UIViewType.MatrixView:
                 {
                     DeactivateView(parameterView);
                     ActivateView(parameterMatrixView);
@@ -984,7 +984,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                     InitParameterControl(parameterMatrixView.parameterMatrix, parameters, functionView);
                     break;
                 }
-            case PT2Logic.Item.UIViewType.PARAMETER_AND_MATRIX:
+            case PT2Logic.Item.UIViewType.TreeAndMatrixView:
                 {
                     ActivateView(parameterView);
                     ActivateView(parameterMatrixView);

@@ -116,8 +116,8 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 						{
 							switch(((ETSAddress)externalGroupAddresses.SelectedAddress).GroupLevel)
 							{
-								case ETSGroupLevel.LINE:
-									if(Project.AddressLevel == Address.Level.TWO_LEVEL)
+								case ETSGroupLevel.Main:
+									if(Project.AddressLevel == Address.Level.Two)
 									{
 										// Add n:m group address
 										//
@@ -131,13 +131,13 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 									}
 									break;
 
-								case ETSGroupLevel.REGION:
+								case ETSGroupLevel.None:
 									// Add main group address
 									//
 									MenuItemEditAddExternalGroupAddress.Text = StringResources.LoadString("{B52637DB-F5A6-439c-B9F9-62C0E2C6AA97}");
 									break;
 
-								case ETSGroupLevel.N_LEVEL:
+								case ETSGroupLevel.Middle:
 									// Add middle group address
 									//
 									MenuItemEditAddExternalGroupAddress.Text = StringResources.LoadString("{810A05EC-4CE0-4eb5-A4AC-54EC874561B5}");
@@ -152,7 +152,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 					}
 
 					if(externalGroupAddresses.SelectedAddress is ETSAddress &&
-						((ETSAddress)externalGroupAddresses.SelectedAddress).GroupLevel == ETSGroupLevel.N_LEVEL && 
+						((ETSAddress)externalGroupAddresses.SelectedAddress).GroupLevel == ETSGroupLevel.Middle && 
 						!((AddressBase)externalGroupAddresses.SelectedAddress).IsRoot)
 					{
 						MenuItemEditSearch.Enabled = true;
@@ -332,7 +332,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 				string filename = string.Format(@"{0}\{1}_{2}_{3}.bak", Path.GetTempPath(), ReplacePoorChars(HostProjectName), OrderNumber, HostDeviceAddress);
 				Logging.WriteLineStartTimeAndBlock(string.Format("{0}Auto saving project to file {1}.", "{751E381E-168F-4135-881C-DFEA662972E7}", filename));
 				Project.Save(filename);
-				Project.ProjectDataChangedForAutoSave = true;
+				Project.ProjectDataChangedForAutoSave = false;
 
 			}
 			finally
@@ -455,7 +455,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 			//when the steel disk drive is plugged in, GetDriveType() returns DRIVE_FIXED (3). 
 			//USB mass storage device is recognized as DRIVE_FIXED (3).
 			
-			int driveType = GetDriveType(driveLetter + ":\\");
+			int driveType = (int)GetDriveType(driveLetter + ":\\");
 			switch(driveType)
 			{
 				case 2:		// DRIVE_REMOVABLE
@@ -765,7 +765,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 			foreach(Association association in associations)
 			{
 				line = new string(Convert.ToChar(" "), indent);
-				line += string.Format("[{0}] {1}", association.Address.IsInternal? association.Address.Number.ToString() : ConvertGroupadressToString(association.Address.Number, Project.AddressLevel == Address.Level.ONE_LEVEL? 2:3), association.Address.Name);
+				line += string.Format("[{0}] {1}", association.Address.IsInternal? association.Address.Number.ToString() : ConvertGroupadressToString(association.Address.Number, Project.AddressLevel == Address.Level.Two? 2:3), association.Address.Name);
 				line = line.Replace("\n", " ");
 				streamWriter.WriteLine(line);
 				LinesCount++;

@@ -55,7 +55,8 @@ namespace MELMENEX.jaltaLor.PT2MainForm
             dockPanel.RightToLeftLayout = true;
             dockPanel.Size = new Size(816, 419);
             dockPanel.TabIndex = 0;
-            dockPanel.Extender.FloatWindowFactory = new FloatWindowFactory();
+            dockPanel.Theme = new DockPanelTheme.MinimalTheme();
+            dockPanel.Theme.Extender.FloatWindowFactory = new FloatWindowFactory();
             this.Controls.Add(dockPanel);
          }
       }
@@ -190,7 +191,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
             // The flag is raised only while AreaType is assigned and the labels toggled. The
             // finally block lowers it even if either step throws.
             blockEventSetAreaType = true;
-            Project.AreaType = AreaType.Actor;
+            Project.AreaType = AreaType.Upper;
             ToggleAreaType();
          }
          finally
@@ -204,7 +205,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
          try
          {
             blockEventSetAreaType = true;
-            Project.AreaType = AreaType.Sensor;
+            Project.AreaType = AreaType.Lower;
             ToggleAreaType();
          }
          finally
@@ -225,7 +226,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
       }
 
       /// <summary>
-      /// Does nothing without a Project. With AreaType.None it hides the tab icon and returns
+      /// Does nothing without a Project. With AreaType.Undefined it hides the tab icon and returns
       /// early, so the function tree is then left selected.
       /// </summary>
       private void SetDeviceViewIcon()
@@ -238,7 +239,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
          // set icon in deviceview
          if (deviceView != null)
          {
-            if (Project.AreaType == AreaType.None)
+            if (Project.AreaType == AreaType.Undefined)
             {
                deviceView.DockPanel.ShowDocumentIcon = false;
                deviceView.SetTabText();
@@ -574,8 +575,8 @@ namespace MELMENEX.jaltaLor.PT2MainForm
          Project.ProjectDataChanged = true;
          // Each label offers the other role, matching what ToggleAreaType keeps; for a Sensor
          // project the actor label is shown.
-         toolStripLabelActor.Visible = (Project.AreaType == AreaType.Sensor);
-         toolStripLabelSensor.Visible = (Project.AreaType == AreaType.Actor);
+         toolStripLabelActor.Visible = (Project.AreaType == AreaType.Lower);
+         toolStripLabelSensor.Visible = (Project.AreaType == AreaType.Upper);
          Logging.WriteLine("{450733C2-F383-40a0-811B-6360D81BCB8A}Project was successfully restored from the backup created before the last upgrade to product database.");
       }
 
@@ -623,7 +624,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
             // The template folder comes from the LastOpenedTemplateDirectory value; without that
             // key or value the path stays empty and Directory.Exists below fails, so nothing is
             // written.
-            RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\Example Vendor\\Power-Tool", true);
+            RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\BelveRix Elektro\\Power-Tool", true);
             if (key != null)
             {
                object lastOpenedTemplateDirectory = key.GetValue("LastOpenedTemplateDirectory");
@@ -697,8 +698,8 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                               parameterView.Project = Project;
                               parameterMatrixView.Project = Project;
                               Project.ProjectDataChanged = true;
-                              toolStripLabelActor.Visible = (Project.AreaType == AreaType.Sensor);
-                              toolStripLabelSensor.Visible = (Project.AreaType == AreaType.Actor);
+                              toolStripLabelActor.Visible = (Project.AreaType == AreaType.Lower);
+                              toolStripLabelSensor.Visible = (Project.AreaType == AreaType.Upper);
                               Logging.WriteLine("{F4F5DF62-186E-4af4-B411-3E22675B5E50}Project was successfully opened from template file.");
 
                               // restart plugin

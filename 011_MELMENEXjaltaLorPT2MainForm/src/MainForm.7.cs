@@ -20,6 +20,9 @@ using MELMENEX.jaltaLor.PluginInterface;
 using MELMENEX.jaltaLor.PT2Logic;
 using MELMENEX.jaltaLor.PT2UIControls;
 using MELMENEX.jaltaLor.ProductData;
+using Parameter = MELMENEX.jaltaLor.ProductData.Parameter;
+using Channel = MELMENEX.jaltaLor.PT2Logic.Channel;
+using SubSystem = MELMENEX.jaltaLor.PT2Logic.SubSystem;
 
 namespace MELMENEX.jaltaLor.PT2MainForm
 {

@@ -390,22 +390,22 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 			}
 
 			switch (eventArgs.ChangeEventDescription.Specifier) {
-				case ChangeEventSpecifier.Insert:
-				case ChangeEventSpecifier.Update:
+				case ChangeEventSpecifier.AreaTypeInitialized:
+				case ChangeEventSpecifier.AreaTypeChanged:
 					if (!blockEventSetAreaType) {
 						// Common hides both labels, Sensor shows only the sensor label, and Actor
 						// shows only the actor label. Any other AreaType leaves both labels as
 						// they were, but the icon is still refreshed.
 						switch (Project.AreaType) {
-							case AreaType.Common:
+							case AreaType.Both:
 								toolStripLabelSensor.Visible = false;
 								toolStripLabelActor.Visible = false;
 								break;
-							case AreaType.Sensor:
+							case AreaType.Lower:
 								toolStripLabelSensor.Visible = true;
 								toolStripLabelActor.Visible = false;
 								break;
-							case AreaType.Actor:
+							case AreaType.Upper:
 								toolStripLabelSensor.Visible = false;
 								toolStripLabelActor.Visible = true;
 								break;
@@ -415,7 +415,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 						SetDeviceViewIcon();
 					}
 					break;
-				case ChangeEventSpecifier.ParameterValue:
+				case ChangeEventSpecifier.ParameterValueChanged:
 					// the change of the value of a dynamic parameter changes the size of the required
 					// object table. This must be checked at the end of each change of an
 					// dynamic parameter value.
@@ -426,17 +426,11 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 						CheckObjectTableSize();
 					}
 					break;
-				case ChangeEventSpecifier.ParameterNotch:
-				case ChangeEventSpecifier.ParameterNotchVisible:
-				case ChangeEventSpecifier.ObjectNotch:
-				case ChangeEventSpecifier.ObjectNotchVisible:
-				case ChangeEventSpecifier.ObjectValue:
-					break;
 				// The table size is checked first. Then, for a software product class, the
 				// attached device's name is copied into the name box and into
 				// OuterDevice.DeviceName, but only when that device has children or its product
 				// differs from the first newly selected product.
-				case ChangeEventSpecifier.ProductSelection:
+				case ChangeEventSpecifier.AttachedDevice:
 					CheckObjectTableSize();
 					if (device.IsProductSelection) {
 						// if the new selected product contains children or differs from the product
@@ -450,15 +444,17 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 						}
 					}
 					break;
-				case ChangeEventSpecifier.ChannelCount:
-				case ChangeEventSpecifier.ParameterCount:
-				case ChangeEventSpecifier.ObjectCount:
-				case ChangeEventSpecifier.IndividualAddressCount:
+				case ChangeEventSpecifier.ChannelAdded:
+				case ChangeEventSpecifier.ChannelDeleted:
+				case ChangeEventSpecifier.AttachedApplication:
+				case ChangeEventSpecifier.ObjectSettingsChanged:
+				case ChangeEventSpecifier.AssociationAdded:
+				case ChangeEventSpecifier.AssociationDeleted:
 					CheckObjectTableSize();
 					break;
 				// A change in the number of connection points switches the search mode with false
 				// as its argument, and nothing else is refreshed.
-				case ChangeEventSpecifier.ConnectionPointCount:
+				case ChangeEventSpecifier.SearchAddressModeCanceled:
 					ChangeSearchMode(false);
 					break;
 

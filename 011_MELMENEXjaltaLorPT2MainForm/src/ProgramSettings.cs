@@ -58,7 +58,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
         {
             LocalizeStrings();
 
-            string keyName = @"Software\Example Vendor\Power-Tool";
+            string keyName = @"Software\BelveRix Elektro\Power-Tool";
             // The key is opened read-only. A missing key means first use, so it is created and
             // every value is seeded with 1: all options on, and both intervals at the spin boxes'
             // minimum.
@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
         {
             // The key is opened writable. If it is missing nothing is saved, but the dialog still
             // closes with OK.
-            RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\Example Vendor\Power-Tool", true);
+            RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\BelveRix Elektro\Power-Tool", true);
             if (key != null)
             {
                 key.SetValue("AutoSave", chbxAutoSave.Checked ? 1 : 0);
