@@ -12,7 +12,6 @@ using Microsoft.Win32;
 using MELMENEX.jaltaLor.PluginInterface;
 
 using SourceGrid2;
-using MELMENEX.jaltaLor.ProductData.Repository;
 
 
 namespace MELMENEX.jaltaLor.PT2MainForm

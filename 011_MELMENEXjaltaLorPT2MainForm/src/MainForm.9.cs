@@ -5,7 +5,6 @@
 using System.Windows.Forms;
 using MELMENEX.jaltaLor.PluginInterface;
 using MELMENEX.jaltaLor.PT2Logic;
-using MELMENEX.jaltaLor.PT2Logic.DataProvider;
 using WeifenLuo.WinFormsUI.Docking;
 
 namespace MELMENEX.jaltaLor.PT2MainForm
