@@ -10,7 +10,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using MELMENEX.jaltaLor.PT2Logic;
 using MELMENEX.jaltaLor.PT2UIControls;
-using MELMENEX.jaltaLor.PT2UIControls.UserControls;
 using WeifenLuo.WinFormsUI.Docking;
 
 namespace MELMENEX.jaltaLor.PT2MainForm {

@@ -15,7 +15,6 @@ using MELMENEX.jaltaLor.PT2Logic;
 using MELMENEX.jaltaLor.PT2UIControls;
 using MELMENEX.jaltaLor.PT2UIControls.SmartTouch;
 using WeifenLuo.WinFormsUI.Docking;
-using MELMENEX.jaltaLor.PT2UIControls.UserControls;
 using MELMENEX.jaltaLor.PT2Logic.SmartTouch;
 
 namespace MELMENEX.jaltaLor.PT2MainForm {
