@@ -7,7 +7,8 @@ namespace MELMENEX.jaltaLor.PDBEnums
 		Display, Timesswitches, SmartTouchControlTRGC, SmartTouchControlAHCL, Room, Page, LinkingOfGroupscenes,
 		LinkingOfChannels, LIGHT, Homepage, FloorOrRoom, Control, Audio, AppTypeSwitchActuator, AppTypeDimmingActuator,
 		AppTypeSCBlindsActuator, AppTypeBlindsActuator, AppTypeJalousieActuator, SmartShading, OnOffShading, SHUTTER,
-		EnOceanGeneric, DALIGroup, AddressingControllerTemperature, AV
+		EnOceanGeneric, DALIGroup, AddressingControllerTemperature, AV,
+		Standard
 	}
 
 	public enum ParameterType
@@ -24,7 +25,8 @@ namespace MELMENEX.jaltaLor.PDBEnums
 	public enum ParameterTypeExtension
 	{
 		ParameterDeviceConfigOffline, SmartBeginning, ValueBeginning, RGValueBeginning, ControlType, InOut, ChannelID,
-		Heat_Cool, Name, V_ST_CONTROLNAME, V_ST_ROOM_NO, V_ST_FLOOR_NO, ChannelLabe, Page, MoodCombination, Destinations
+		Heat_Cool, Name, V_ST_CONTROLNAME, V_ST_ROOM_NO, V_ST_FLOOR_NO, ChannelLabe, Page, MoodCombination, Destinations,
+		None
 	}
 
 	/// <summary>Datapoint kind of a communication object or group address; stored as ushort.</summary>
@@ -46,9 +48,20 @@ namespace MELMENEX.jaltaLor.PDBEnums
 
 	public enum AreaType { Undefined = 0, Both, Upper, Lower, Standard, Bau, App }
 
-	public enum AddressAttribute { None }
+	public enum AddressAttribute
+	{
+		None,
+		NoAddress
+	}
 
-	public enum ProductClass { }
+	public enum ProductClass
+	{
+		Sensor,
+		Actuator,
+		RoomController,
+		PresenceDetector,
+		MultiFunction
+	}
 
 	public enum MediaType { TP, Twisted_Pair = TP, PL_132, RF, IP, Dali, Usb, Ir, Undefined, All }
 

@@ -20,7 +20,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// The channel is assigned before Initialize so that initialization and
 			// CalcParamBlockSize can already see it.
 			this.Channel = channel;
-			Initialize(1, AppType.TueAuf, 0, (ushort)CalcParamBlockSize(),"Text_Aktiv", null);
+			Initialize(1, AppType.Standard, 0, (ushort)CalcParamBlockSize(),"Text_Aktiv", null);
 			// Set after Initialize, so the application stays inactive whatever Initialize set.
 			IsInactiv = true;
 		}

@@ -55,7 +55,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Sensors 5 to 8 share the byte at offset 28 and each uses a single bit. The masks
                 // 16, 32, 64 and 128 line up with bit positions 4, 5, 6 and 7. The mask and the
                 // position have to change together, or another sensor's bit would be overwritten.
-                Initialize(28, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 1, 16, 4, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_EnableSensor5.Create(), 0x00, true, 0, "Text_Sensor5", null);
+                Initialize(28, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 16, 4, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_EnableSensor5.Create(), 0x00, true, 0, "Text_Sensor5", null);
             }
             public static Par_EnableSensor5 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
             {
@@ -113,7 +113,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 ParentParameter = parameter;
                 // Bit 5 of byte 28 (mask 32 equals 1 shifted left by 5). It sits next to Sensor5
                 // at bit 4 and Sensor7 at bit 6.
-                Initialize(28, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 1, 32, 5, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_EnableSensor6.Create(), 0x00, true, 0, "Text_Sensor6", null);
+                Initialize(28, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 32, 5, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_EnableSensor6.Create(), 0x00, true, 0, "Text_Sensor6", null);
             }
             public static Par_EnableSensor6 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
             {
@@ -160,7 +160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 ParentParameter = parameter;
                 // Bit 6 of byte 28 (mask 64 equals 1 shifted left by 6).
-                Initialize(28, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 1, 64, 6, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_EnableSensor7.Create(), 0x00, true, 0, "Text_Sensor7", null);
+                Initialize(28, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 64, 6, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_EnableSensor7.Create(), 0x00, true, 0, "Text_Sensor7", null);
             }
             public static Par_EnableSensor7 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
             {
@@ -208,7 +208,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 ParentParameter = parameter;
                 // Bit 7 of byte 28 (mask 128 equals 1 shifted left by 7). It is the top bit, so no
                 // higher sensor can share this byte.
-                Initialize(28, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 1, 128, 7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_EnableSensor8.Create(), 0x00, true, 0, "Text_Sensor8", null);
+                Initialize(28, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 128, 7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_EnableSensor8.Create(), 0x00, true, 0, "Text_Sensor8", null);
             }
             public static Par_EnableSensor8 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
             {
@@ -270,7 +270,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // This is a Group with no variable. It is a container whose children hold the real values
         // at offset 44.
-        Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Area, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Group, null, 0x00, true, 0, "Text_Freigabe", null);
+        Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0x00, true, 0, "Text_Freigabe", null);
       }
       public static Pag_EnableObject Create(MELMENEX.jaltaLor.ProductData.Application application)
       {
@@ -308,7 +308,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Bit 0 of byte 44 (mask 1). Every other release option reads this bit through
                 // Parameters[5].Parameters[0]. This means the page must stay at index 5 in the
                 // application and this entry must stay first in the array below.
-                Initialize(44, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_EnableEnableObject.Create(), 0x00, true, 0, "Text_Freigabeobjekt", null);
+                Initialize(44, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_EnableEnableObject.Create(), 0x00, true, 0, "Text_Freigabeobjekt", null);
             }
             public static Par_EnableEnableObject Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
             {
@@ -339,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 ParentParameter = parameter;
                 // Bit 1 of byte 44 (mask 2). It sits directly above the enable bit.
-                Initialize(44, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_EnableLogic.Create(), 0x00, true, 0, "Text_LogikderFreigabe", null);
+                Initialize(44, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_EnableLogic.Create(), 0x00, true, 0, "Text_LogikderFreigabe", null);
             }
             public static Par_EnableLogic Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
             {
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 ParentParameter = parameter;
                 // Bit 2 of byte 44 (mask 4). It sets the release state after bus voltage returns.
-                Initialize(44, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_Enable.Create(), 0x00, true, 0, "Text_FreigabenachBusspannungswiederkehr", null);
+                Initialize(44, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Enable.Create(), 0x00, true, 0, "Text_FreigabenachBusspannungswiederkehr", null);
             }
             public static Par_EnableDefault Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
             {
@@ -427,7 +427,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The mask 24 is binary 11000, which covers bits 3 and 4. Position 3 is the lowest
                 // of those bits, so this field takes the values 0 to 3. The three listed options
                 // use 0 to 2. The default given in Initialize is 1.
-                Initialize(44, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 1, 24, 3, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_DisableConfig.Create(), 0x00, true, 0, "Text_VerhaltendesAusgangsbeiSperrung", null);
+                Initialize(44, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 24, 3, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_DisableConfig.Create(), 0x00, true, 0, "Text_VerhaltendesAusgangsbeiSperrung", null);
             }
             public static Par_DisableConfig Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
             {
@@ -472,7 +472,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 ParentParameter = parameter;
                 // Bit 5 of byte 44 (mask 32). It sits just above the two-bit blocking field.
-                Initialize(44, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 1, 32, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_EnableConfig.Create(), 0x00, true, 0, "Text_VerhaltendesAusgangsbeiFreigabe", null);
+                Initialize(44, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 32, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_EnableConfig.Create(), 0x00, true, 0, "Text_VerhaltendesAusgangsbeiFreigabe", null);
             }
             public static Par_EnableConfig Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
             {
@@ -515,7 +515,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 ParentParameter = parameter;
                 // Bit 6 of byte 44 (mask 64). Together the fields of byte 44 use bits 0 to 6, and
                 // bit 7 is left free.
-                Initialize(44, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 1, 64, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_EnableStartOfControl.Create(), 0x00, true, 0, "Text_StartderRegelung", null);
+                Initialize(44, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 64, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_EnableStartOfControl.Create(), 0x00, true, 0, "Text_StartderRegelung", null);
             }
             public static Par_EnableStartOfControl Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
             {

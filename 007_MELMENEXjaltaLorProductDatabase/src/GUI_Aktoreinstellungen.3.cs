@@ -7,7 +7,7 @@ namespace  MELMENEX.jaltaLor.ProductDatabase
     /// <summary>
     /// GUI: Aktoreinstellungen
     /// </summary>
-    public class GUI_Aktoreinstellungen : MELMENEX.jaltaLor.ProductData.GenericApplication
+    public partial class GUI_Aktoreinstellungen : MELMENEX.jaltaLor.ProductData.GenericApplication
     {
         #region "Identification"
 
@@ -27,7 +27,7 @@ namespace  MELMENEX.jaltaLor.ProductDatabase
                         // Var_StepWidth_4ByteUnsigned, which allows 0 to 4294967295. The default
                         // of 1 keeps the step width from starting at zero, unlike the
                         // minimum-value entries, which default to 0.
-                        Initialize ( 105 , (AddressAttribute)0, 4 , 4294967295 , 0 , (object)1 , (MELMENEX.jaltaLor.PDBEnums.ParameterType)4  , Var_StepWidth_4ByteUnsigned.Create () , 0 , true , 90 , "Text_Schrittweite" );
+                        Initialize ( 105 , (AddressAttribute)0, 4 , 4294967295 , 0 , (object)1 , ParameterType.V_CONST, Var_StepWidth_4ByteUnsigned.Create () , 0 , true , 90 , "Text_Schrittweite" );
                     }
                     /// <summary>
                     /// Factory used in place of the private constructor. Each call builds a new
@@ -74,7 +74,7 @@ namespace  MELMENEX.jaltaLor.ProductDatabase
                         // Var_MinimumValue_1Byte0_255. All minimum-value entries share the label
                         // "Text_Minimalwert", and only one of them is shown for any selector
                         // value.
-                        Initialize ( 92 , (AddressAttribute)0, 1 , 255 , 0 , (object)0 , (MELMENEX.jaltaLor.PDBEnums.ParameterType)4  , Var_MinimumValue_1Byte0_255.Create () , 0 , true , 93 , "Text_Minimalwert" );
+                        Initialize ( 92 , (AddressAttribute)0, 1 , 255 , 0 , (object)0 , ParameterType.V_CONST, Var_MinimumValue_1Byte0_255.Create () , 0 , true , 93 , "Text_Minimalwert" );
                     }
                     public static Par_MinimumValue_1Byte0_255 Create ( Parameter parameter ) {
                         return new Par_MinimumValue_1Byte0_255 ( parameter );
@@ -109,7 +109,7 @@ namespace  MELMENEX.jaltaLor.ProductDatabase
                         // The limit 65535 is the raw 2-byte width, not the float range. The float
                         // range is set in Var_MinimumValue_2ByteFloat, and the default is the
                         // double 0.0 rather than the integer 0 used by the whole-number entries.
-                        Initialize ( 91 , (AddressAttribute)0, 2 , 65535 , 0 , (object)0.0 , (MELMENEX.jaltaLor.PDBEnums.ParameterType)6  , Var_MinimumValue_2ByteFloat.Create () , 0 , true , 94 , "Text_Minimalwert" );
+                        Initialize ( 91 , (AddressAttribute)0, 2 , 65535 , 0 , (object)0.0 , ParameterType.DPT, Var_MinimumValue_2ByteFloat.Create () , 0 , true , 94 , "Text_Minimalwert" );
                     }
                     public static Par_MinimumValue_2ByteFloat Create ( Parameter parameter ) {
                         return new Par_MinimumValue_2ByteFloat ( parameter );
@@ -143,7 +143,7 @@ namespace  MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // The limit 65535 covers the raw 2-byte field. The signed range of -32768
                         // to 32767 comes from the variable class.
-                        Initialize ( 91 , (AddressAttribute)0, 2 , 65535 , 0 , (object)0 , (MELMENEX.jaltaLor.PDBEnums.ParameterType)3  , Var_MinimumValue_2ByteSigned.Create () , 0 , true , 95 , "Text_Minimalwert" );
+                        Initialize ( 91 , (AddressAttribute)0, 2 , 65535 , 0 , (object)0 , ParameterType.V_CONST, Var_MinimumValue_2ByteSigned.Create () , 0 , true , 95 , "Text_Minimalwert" );
                     }
                     public static Par_MinimumValue_2ByteSigned Create ( Parameter parameter ) {
                         return new Par_MinimumValue_2ByteSigned ( parameter );
@@ -176,7 +176,7 @@ namespace  MELMENEX.jaltaLor.ProductDatabase
                         // The same cast type value 4 is used by every unsigned entry in this
                         // class, and 3 by every signed entry. Changing the type without also
                         // changing the variable class would mix the two.
-                        Initialize ( 91 , (AddressAttribute)0, 2 , 65535 , 0 , (object)0 , (MELMENEX.jaltaLor.PDBEnums.ParameterType)4  , Var_MinimumValue_2ByteUnsigned.Create () , 0 , true , 96 , "Text_Minimalwert" );
+                        Initialize ( 91 , (AddressAttribute)0, 2 , 65535 , 0 , (object)0 , ParameterType.V_CONST, Var_MinimumValue_2ByteUnsigned.Create () , 0 , true , 96 , "Text_Minimalwert" );
                     }
                     public static Par_MinimumValue_2ByteUnsigned Create ( Parameter parameter ) {
                         return new Par_MinimumValue_2ByteUnsigned ( parameter );
@@ -205,7 +205,7 @@ namespace  MELMENEX.jaltaLor.ProductDatabase
                 {
                     private Par_MinimumValue_4ByteFloat ( Parameter parameter ) {
                         ParentParameter = parameter;
-                        Initialize ( 89 , (AddressAttribute)0, 4 , 4294967295 , 0 , (object)0.0 , (MELMENEX.jaltaLor.PDBEnums.ParameterType)6  , Var_MinimumValue_4ByteFloat.Create () , 0 , true , 97 , "Text_Minimalwert" );
+                        Initialize ( 89 , (AddressAttribute)0, 4 , 4294967295 , 0 , (object)0.0 , ParameterType.DPT, Var_MinimumValue_4ByteFloat.Create () , 0 , true , 97 , "Text_Minimalwert" );
                     }
                     public static Par_MinimumValue_4ByteFloat Create ( Parameter parameter ) {
                         return new Par_MinimumValue_4ByteFloat ( parameter );
@@ -235,7 +235,7 @@ namespace  MELMENEX.jaltaLor.ProductDatabase
                 {
                     private Par_MinimumValue_4ByteSigned ( Parameter parameter ) {
                         ParentParameter = parameter;
-                        Initialize ( 89 , (AddressAttribute)0, 4 , 4294967295 , 0 , (object)0 , (MELMENEX.jaltaLor.PDBEnums.ParameterType)3  , Var_MinimumValue_4ByteSigned.Create () , 0 , true , 98 , "Text_Minimalwert" );
+                        Initialize ( 89 , (AddressAttribute)0, 4 , 4294967295 , 0 , (object)0 , ParameterType.V_CONST, Var_MinimumValue_4ByteSigned.Create () , 0 , true , 98 , "Text_Minimalwert" );
                     }
                     public static Par_MinimumValue_4ByteSigned Create ( Parameter parameter ) {
                         return new Par_MinimumValue_4ByteSigned ( parameter );
@@ -265,7 +265,7 @@ namespace  MELMENEX.jaltaLor.ProductDatabase
                 {
                     private Par_MinimumValue_4ByteUnsigned ( Parameter parameter ) {
                         ParentParameter = parameter;
-                        Initialize ( 89 , (AddressAttribute)0, 4 , 4294967295 , 0 , (object)0 , (MELMENEX.jaltaLor.PDBEnums.ParameterType)4  , Var_MinimumValue_4ByteUnsigned.Create () , 0 , true , 99 , "Text_Minimalwert" );
+                        Initialize ( 89 , (AddressAttribute)0, 4 , 4294967295 , 0 , (object)0 , ParameterType.V_CONST, Var_MinimumValue_4ByteUnsigned.Create () , 0 , true , 99 , "Text_Minimalwert" );
                     }
                     public static Par_MinimumValue_4ByteUnsigned Create ( Parameter parameter ) {
                         return new Par_MinimumValue_4ByteUnsigned ( parameter );
@@ -299,7 +299,7 @@ namespace  MELMENEX.jaltaLor.ProductDatabase
                         // The visible minimum mirrors Par_MinimumValue_1Byte0_255: same size,
                         // range and selector value 0. It carries its own label,
                         // "Text_anzeigbarerMinimalwert".
-                        Initialize ( 100 , (AddressAttribute)0, 1 , 255 , 0 , (object)0 , (MELMENEX.jaltaLor.PDBEnums.ParameterType)4  , Var_MinimumVisibleValue_1Byte0_255.Create () , 0 , true , 101 , "Text_anzeigbarerMinimalwert" );
+                        Initialize ( 100 , (AddressAttribute)0, 1 , 255 , 0 , (object)0 , ParameterType.V_CONST, Var_MinimumVisibleValue_1Byte0_255.Create () , 0 , true , 101 , "Text_anzeigbarerMinimalwert" );
                     }
                     public static Par_MinimumVisibleValue_1Byte0_255 Create ( Parameter parameter ) {
                         return new Par_MinimumVisibleValue_1Byte0_255 ( parameter );
@@ -327,7 +327,7 @@ namespace  MELMENEX.jaltaLor.ProductDatabase
                 {
                     private Par_MinimumVisibleValue_2ByteFloat ( Parameter parameter ) {
                         ParentParameter = parameter;
-                        Initialize ( 99 , (AddressAttribute)0, 2 , 65535 , 0 , (object)0.0 , (MELMENEX.jaltaLor.PDBEnums.ParameterType)6  , Var_MinimumVisibleValue_2ByteFloat.Create () , 0 , true , 102 , "Text_anzeigbarerMinimalwert" );
+                        Initialize ( 99 , (AddressAttribute)0, 2 , 65535 , 0 , (object)0.0 , ParameterType.DPT, Var_MinimumVisibleValue_2ByteFloat.Create () , 0 , true , 102 , "Text_anzeigbarerMinimalwert" );
                     }
                     public static Par_MinimumVisibleValue_2ByteFloat Create ( Parameter parameter ) {
                         return new Par_MinimumVisibleValue_2ByteFloat ( parameter );
@@ -356,7 +356,7 @@ namespace  MELMENEX.jaltaLor.ProductDatabase
                 {
                     private Par_MinimumVisibleValue_2ByteSigned ( Parameter parameter ) {
                         ParentParameter = parameter;
-                        Initialize ( 99 , (AddressAttribute)0, 2 , 65535 , 0 , (object)0 , (MELMENEX.jaltaLor.PDBEnums.ParameterType)3  , Var_MinimumVisibleValue_2ByteSigned.Create () , 0 , true , 103 , "Text_anzeigbarerMinimalwert" );
+                        Initialize ( 99 , (AddressAttribute)0, 2 , 65535 , 0 , (object)0 , ParameterType.V_CONST, Var_MinimumVisibleValue_2ByteSigned.Create () , 0 , true , 103 , "Text_anzeigbarerMinimalwert" );
                     }
                     public static Par_MinimumVisibleValue_2ByteSigned Create ( Parameter parameter ) {
                         return new Par_MinimumVisibleValue_2ByteSigned ( parameter );
@@ -384,7 +384,7 @@ namespace  MELMENEX.jaltaLor.ProductDatabase
                 {
                     private Par_MinimumVisibleValue_2ByteUnsigned ( Parameter parameter ) {
                         ParentParameter = parameter;
-                        Initialize ( 99 , (AddressAttribute)0, 2 , 65535 , 0 , (object)0 , (MELMENEX.jaltaLor.PDBEnums.ParameterType)4  , Var_MinimumVisibleValue_2ByteUnsigned.Create () , 0 , true , 104 , "Text_anzeigbarerMinimalwert" );
+                        Initialize ( 99 , (AddressAttribute)0, 2 , 65535 , 0 , (object)0 , ParameterType.V_CONST, Var_MinimumVisibleValue_2ByteUnsigned.Create () , 0 , true , 104 , "Text_anzeigbarerMinimalwert" );
                     }
                     public static Par_MinimumVisibleValue_2ByteUnsigned Create ( Parameter parameter ) {
                         return new Par_MinimumVisibleValue_2ByteUnsigned ( parameter );
@@ -412,7 +412,7 @@ namespace  MELMENEX.jaltaLor.ProductDatabase
                 {
                     private Par_MinimumVisibleValue_4ByteFloat ( Parameter parameter ) {
                         ParentParameter = parameter;
-                        Initialize ( 97 , (AddressAttribute)0, 4 , 4294967295 , 0 , (object)0.0 , (MELMENEX.jaltaLor.PDBEnums.ParameterType)6  , Var_MinimumVisibleValue_4ByteFloat.Create () , 0 , true , 105 , "Text_anzeigbarerMinimalwert" );
+                        Initialize ( 97 , (AddressAttribute)0, 4 , 4294967295 , 0 , (object)0.0 , ParameterType.DPT, Var_MinimumVisibleValue_4ByteFloat.Create () , 0 , true , 105 , "Text_anzeigbarerMinimalwert" );
                     }
                     public static Par_MinimumVisibleValue_4ByteFloat Create ( Parameter parameter ) {
                         return new Par_MinimumVisibleValue_4ByteFloat ( parameter );
@@ -441,7 +441,7 @@ namespace  MELMENEX.jaltaLor.ProductDatabase
                 {
                     private Par_MinimumVisibleValue_4ByteSigned ( Parameter parameter ) {
                         ParentParameter = parameter;
-                        Initialize ( 97 , (AddressAttribute)0, 4 , 4294967295 , 0 , (object)0 , (MELMENEX.jaltaLor.PDBEnums.ParameterType)3  , Var_MinimumVisibleValue_4ByteSigned.Create () , 0 , true , 106 , "Text_anzeigbarerMinimalwert" );
+                        Initialize ( 97 , (AddressAttribute)0, 4 , 4294967295 , 0 , (object)0 , ParameterType.V_CONST, Var_MinimumVisibleValue_4ByteSigned.Create () , 0 , true , 106 , "Text_anzeigbarerMinimalwert" );
                     }
                     public static Par_MinimumVisibleValue_4ByteSigned Create ( Parameter parameter ) {
                         return new Par_MinimumVisibleValue_4ByteSigned ( parameter );

@@ -68,7 +68,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(ulong)4294967295, // ULongLengthParameter
 							(byte)0, // DefaultValue
 							(object)0, // ObjectDefaultValue
-							(ParameterType)4/*UnSigned*/, // ParameterType
+							ParameterType.V_CONST/*UnSigned*/, // ParameterType
 							(Variable)Var_MinimumVisibleValue_4ByteUnsigned.Create(), // Variable
 							(byte)0, // VersionNumberOfIntroduction
 							(bool)true, // SerializeElement
@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(ulong)255, // ULongLengthParameter
 							(byte)0, // DefaultValue
 							(object)255, // ObjectDefaultValue
-							(ParameterType)4/*UnSigned*/, // ParameterType
+							ParameterType.V_CONST/*UnSigned*/, // ParameterType
 							(Variable)Var_MaximumValue_1Byte0_255.Create(), // Variable
 							(byte)0, // VersionNumberOfIntroduction
 							(bool)true, // SerializeElement
@@ -232,7 +232,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(ulong)65535, // ULongLengthParameter
 							(byte)0, // DefaultValue
 							(object)1.0, // ObjectDefaultValue
-							(ParameterType)6/*Float*/, // ParameterType
+							ParameterType.DPT/*Float*/, // ParameterType
 							(Variable)Var_MaximumValue_2ByteFloat.Create(), // Variable
 							(byte)0, // VersionNumberOfIntroduction
 							(bool)true, // SerializeElement
@@ -308,7 +308,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(ulong)65535, // ULongLengthParameter
 							(byte)0, // DefaultValue
 							(object)1, // ObjectDefaultValue
-							(ParameterType)3/*Signed*/, // ParameterType
+							ParameterType.V_CONST/*Signed*/, // ParameterType
 							(Variable)Var_MaximumValue_2ByteSigned.Create(), // Variable
 							(byte)0, // VersionNumberOfIntroduction
 							(bool)true, // SerializeElement
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(ulong)65535, // ULongLengthParameter
 							(byte)0, // DefaultValue
 							(object)65535, // ObjectDefaultValue
-							(ParameterType)4/*UnSigned*/, // ParameterType
+							ParameterType.V_CONST/*UnSigned*/, // ParameterType
 							(Variable)Var_MaximumValue_2ByteUnsigned.Create(), // Variable
 							(byte)0, // VersionNumberOfIntroduction
 							(bool)true, // SerializeElement
@@ -456,7 +456,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(ulong)4294967295, // ULongLengthParameter
 							(byte)0, // DefaultValue
 							(object)1.0, // ObjectDefaultValue
-							(ParameterType)6/*Float*/, // ParameterType
+							ParameterType.DPT/*Float*/, // ParameterType
 							(Variable)Var_MaximumValue_4ByteFloat.Create(), // Variable
 							(byte)0, // VersionNumberOfIntroduction
 							(bool)true, // SerializeElement
@@ -531,7 +531,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(ulong)4294967295, // ULongLengthParameter
 							(byte)0, // DefaultValue
 							(object)1, // ObjectDefaultValue
-							(ParameterType)3/*Signed*/, // ParameterType
+							ParameterType.V_CONST/*Signed*/, // ParameterType
 							(Variable)Var_MaximumValue_4ByteSigned.Create(), // Variable
 							(byte)0, // VersionNumberOfIntroduction
 							(bool)true, // SerializeElement
@@ -605,7 +605,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(ulong)4294967295, // ULongLengthParameter
 							(byte)0, // DefaultValue
 							(object)4294967295, // ObjectDefaultValue
-							(ParameterType)4/*UnSigned*/, // ParameterType
+							ParameterType.V_CONST/*UnSigned*/, // ParameterType
 							(Variable)Var_MaximumValue_4ByteUnsigned.Create(), // Variable
 							(byte)0, // VersionNumberOfIntroduction
 							(bool)true, // SerializeElement
@@ -679,7 +679,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(ulong)255, // ULongLengthParameter
 							(byte)0, // DefaultValue
 							(object)255, // ObjectDefaultValue
-							(ParameterType)4/*UnSigned*/, // ParameterType
+							ParameterType.V_CONST/*UnSigned*/, // ParameterType
 							(Variable)Var_MaximumVisibleValue_1Byte0_255.Create(), // Variable
 							(byte)0, // VersionNumberOfIntroduction
 							(bool)true, // SerializeElement
@@ -752,7 +752,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(ulong)65535, // ULongLengthParameter
 							(byte)0, // DefaultValue
 							(object)1.0, // ObjectDefaultValue
-							(ParameterType)6/*Float*/, // ParameterType
+							ParameterType.DPT/*Float*/, // ParameterType
 							(Variable)Var_MaximumVisibleValue_2ByteFloat.Create(), // Variable
 							(byte)0, // VersionNumberOfIntroduction
 							(bool)true, // SerializeElement
@@ -825,7 +825,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(ulong)65535, // ULongLengthParameter
 							(byte)0, // DefaultValue
 							(object)1, // ObjectDefaultValue
-							(ParameterType)3/*Signed*/, // ParameterType
+							ParameterType.V_CONST/*Signed*/, // ParameterType
 							(Variable)Var_MaximumVisibleValue_2ByteSigned.Create(), // Variable
 							(byte)0, // VersionNumberOfIntroduction
 							(bool)true, // SerializeElement
@@ -897,7 +897,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(ulong)65535, // ULongLengthParameter
 							(byte)0, // DefaultValue
 							(object)65535, // ObjectDefaultValue
-							(ParameterType)4/*UnSigned*/, // ParameterType
+							ParameterType.V_CONST/*UnSigned*/, // ParameterType
 							(Variable)Var_MaximumVisibleValue_2ByteUnsigned.Create(), // Variable
 							(byte)0, // VersionNumberOfIntroduction
 							(bool)true, // SerializeElement
@@ -969,7 +969,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(ulong)4294967295, // ULongLengthParameter
 							(byte)0, // DefaultValue
 							(object)1.0, // ObjectDefaultValue
-							(ParameterType)6/*Float*/, // ParameterType
+							ParameterType.DPT/*Float*/, // ParameterType
 							(Variable)Var_MaximumVisibleValue_4ByteFloat.Create(), // Variable
 							(byte)0, // VersionNumberOfIntroduction
 							(bool)true, // SerializeElement
@@ -1043,7 +1043,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(ulong)4294967295, // ULongLengthParameter
 							(byte)0, // DefaultValue
 							(object)1, // ObjectDefaultValue
-							(ParameterType)3/*Signed*/, // ParameterType
+							ParameterType.V_CONST/*Signed*/, // ParameterType
 							(Variable)Var_MaximumVisibleValue_4ByteSigned.Create(), // Variable
 							(byte)0, // VersionNumberOfIntroduction
 							(bool)true, // SerializeElement

@@ -113,12 +113,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 					(
 						119,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UnspecifiedOther,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						1,
 						1,
 						0,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						Var_Freigabefunktion.Create(),
 						0,
 						true,
@@ -207,12 +207,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 					(
 						119,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UnspecifiedOther,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						1,
 						2,
 						1,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						Var_Logik_Freigabefunktion.Create(),
 						0,
 						true,
@@ -321,12 +321,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 					(
 						119,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UnspecifiedOther,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						1,
 						4,
 						2,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						Var_Freigabe_nach_Reset.Create(),
 						0,
 						true,
@@ -429,12 +429,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 					(
 						139,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UnspecifiedOther,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						1,
 						255,
 						0,
 						1,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.DefaultType,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 						Var_StepWidth_1Byte0_255.Create(),
 						0,
 						true,
@@ -534,12 +534,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 					(
 						138,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UnspecifiedOther,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						2,
 						65535,
 						0,
 						1,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Float,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,
 						Var_StepWidth_2ByteFloat.Create(),
 						0,
 						true,
@@ -635,12 +635,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 					(
 						138,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UnspecifiedOther,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						2,
 						65535,
 						0,
 						1,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Signed,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 						Var_StepWidth_2ByteSigned.Create(),
 						0,
 						true,
@@ -736,12 +736,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 					(
 						138,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UnspecifiedOther,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						2,
 						65535,
 						0,
 						1,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.DefaultType,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 						Var_StepWidth_2ByteUnsigned.Create(),
 						0,
 						true,
@@ -831,12 +831,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 					(
 						136,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UnspecifiedOther,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						4,
 						4294967295,
 						0,
 						1,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Float,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,
 						Var_StepWidth_4ByteFloat.Create(),
 						0,
 						true,
@@ -925,12 +925,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 					(
 						136,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UnspecifiedOther,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						4,
 						4294967295,
 						0,
 						1,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Signed,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 						Var_StepWidth_4ByteSigned.Create(),
 						0,
 						true,
@@ -1021,12 +1021,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 					(
 						136,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UnspecifiedOther,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						4,
 						4294967295,
 						0,
 						1,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.DefaultType,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 						Var_StepWidth_4ByteUnsigned.Create(),
 						0,
 						true,
@@ -1120,12 +1120,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 					(
 						123,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UnspecifiedOther,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						1,
 						255,
 						0,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.DefaultType,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 						Var_MinimumValue_1Byte0_255.Create(),
 						0,
 						true,
@@ -1221,12 +1221,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 					(
 						122,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UnspecifiedOther,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						2,
 						65535,
 						0,
 						0.0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Float,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,
 						Var_MinimumValue_2ByteFloat.Create(),
 						0,
 						true,

@@ -62,7 +62,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Occupies four bytes from 0x97 (0x97 to 0x9A). The Unsigned sibling uses
 						// the same address, so only one of the two may be active at a time. The
 						// Exists checks keep them apart (selector 5 here, 6 there).
-						Initialize(0x97, AddressAttribute.Linear, 4, 0xffffffff, 0, 0, ParameterType.Int32, Var_MinimumValue_4ByteSigned.Create(), 0, true, 0xd0, "Text_Minimalwert");
+						Initialize(0x97, AddressAttribute.None, 4, 0xffffffff, 0, 0, ParameterType.V_CONST, Var_MinimumValue_4ByteSigned.Create(), 0, true, 0xd0, "Text_Minimalwert");
 					}
 
 					/// <summary>
@@ -142,7 +142,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Same address and size as Par_MinimumValue_4ByteSigned, but typed UInt32.
 						// The shared bytes only make sense because Exists allows just one of the
 						// two for a given selector.
-						Initialize(0x97, AddressAttribute.Linear, 4, 0xffffffff, 0, 0, ParameterType.UInt32, Var_MinimumValue_4ByteUnsigned.Create(), 0, true, 0xd1, "Text_Minimalwert");
+						Initialize(0x97, AddressAttribute.None, 4, 0xffffffff, 0, 0, ParameterType.V_CONST, Var_MinimumValue_4ByteUnsigned.Create(), 0, true, 0xd1, "Text_Minimalwert");
 					}
 
 					public static Par_MinimumValue_4ByteUnsigned Create(Parameter parameter)
@@ -205,7 +205,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// form is 0xA2 alone, the 2-byte forms are 0xA1 to 0xA2, and the 4-byte
 						// forms are 0x9F to 0xA2. Moving one address without the others breaks
 						// that shared layout.
-						Initialize(0xa2, AddressAttribute.Linear, 1, 0xff, 0, 0, ParameterType.UInt32, Var_MinimumVisibleValue_1Byte0_255.Create(), 0, true, 0xd3, "Text_anzeigbarerMinimalwert");
+						Initialize(0xa2, AddressAttribute.None, 1, 0xff, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_1Byte0_255.Create(), 0, true, 0xd3, "Text_anzeigbarerMinimalwert");
 					}
 
 					public static Par_MinimumVisibleValue_1Byte0_255 Create(Parameter parameter)
@@ -266,7 +266,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The 2-byte float, signed and unsigned forms share 0xA1 with size 2. Only
 						// the ParameterType and the variable range tell them apart, and the
 						// selector in Exists picks which one is live.
-						Initialize(0xa1, AddressAttribute.Linear, 2, 0xffff, 0, 0d, ParameterType.Type06, Var_MinimumVisibleValue_2ByteFloat.Create(), 0, true, 0xd4, "Text_anzeigbarerMinimalwert");
+						Initialize(0xa1, AddressAttribute.None, 2, 0xffff, 0, 0d, ParameterType.DPT, Var_MinimumVisibleValue_2ByteFloat.Create(), 0, true, 0xd4, "Text_anzeigbarerMinimalwert");
 					}
 
 					public static Par_MinimumVisibleValue_2ByteFloat Create(Parameter parameter)
@@ -323,7 +323,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MinimumVisibleValue_2ByteSigned(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(0xa1, AddressAttribute.Linear, 2, 0xffff, 0, 0, ParameterType.Int32, Var_MinimumVisibleValue_2ByteSigned.Create(), 0, true, 0xd5, "Text_anzeigbarerMinimalwert");
+						Initialize(0xa1, AddressAttribute.None, 2, 0xffff, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_2ByteSigned.Create(), 0, true, 0xd5, "Text_anzeigbarerMinimalwert");
 					}
 
 					public static Par_MinimumVisibleValue_2ByteSigned Create(Parameter parameter)
@@ -381,7 +381,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MinimumVisibleValue_2ByteUnsigned(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(0xa1, AddressAttribute.Linear, 2, 0xffff, 0, 0, ParameterType.UInt32, Var_MinimumVisibleValue_2ByteUnsigned.Create(), 0, true, 0xd6, "Text_anzeigbarerMinimalwert");
+						Initialize(0xa1, AddressAttribute.None, 2, 0xffff, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_2ByteUnsigned.Create(), 0, true, 0xd6, "Text_anzeigbarerMinimalwert");
 					}
 
 					public static Par_MinimumVisibleValue_2ByteUnsigned Create(Parameter parameter)
@@ -441,7 +441,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Four bytes from 0x9F, so this overlaps the 2-byte and 1-byte
 						// minimum-visible entries at 0xA1 and 0xA2.
-						Initialize(0x9f, AddressAttribute.Linear, 4, 0xffffffff, 0, 0d, ParameterType.Type06, Var_MinimumVisibleValue_4ByteFloat.Create(), 0, true, 0xd7, "Text_anzeigbarerMinimalwert");
+						Initialize(0x9f, AddressAttribute.None, 4, 0xffffffff, 0, 0d, ParameterType.DPT, Var_MinimumVisibleValue_4ByteFloat.Create(), 0, true, 0xd7, "Text_anzeigbarerMinimalwert");
 					}
 
 					public static Par_MinimumVisibleValue_4ByteFloat Create(Parameter parameter)
@@ -501,7 +501,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MinimumVisibleValue_4ByteSigned(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(0x9f, AddressAttribute.Linear, 4, 0xffffffff, 0, 0, ParameterType.Int32, Var_MinimumVisibleValue_4ByteSigned.Create(), 0, true, 0xd8, "Text_anzeigbarerMinimalwert");
+						Initialize(0x9f, AddressAttribute.None, 4, 0xffffffff, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_4ByteSigned.Create(), 0, true, 0xd8, "Text_anzeigbarerMinimalwert");
 					}
 
 					public static Par_MinimumVisibleValue_4ByteSigned Create(Parameter parameter)
@@ -559,7 +559,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MinimumVisibleValue_4ByteUnsigned(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(0x9f, AddressAttribute.Linear, 4, 0xffffffff, 0, 0, ParameterType.UInt32, Var_MinimumVisibleValue_4ByteUnsigned.Create(), 0, true, 0xd9, "Text_anzeigbarerMinimalwert");
+						Initialize(0x9f, AddressAttribute.None, 4, 0xffffffff, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_4ByteUnsigned.Create(), 0, true, 0xd9, "Text_anzeigbarerMinimalwert");
 					}
 
 					public static Par_MinimumVisibleValue_4ByteUnsigned Create(Parameter parameter)
@@ -621,7 +621,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// is 0x9E, the 2-byte forms are 0x9D to 0x9E, and the 4-byte form is 0x9B
 						// to 0x9E. The default here is 0xFF, the top of the 0..255 range, unlike
 						// the minimum entries, which default to 0.
-						Initialize(0x9e, AddressAttribute.Linear, 1, 0xff, 0, 0xff, ParameterType.UInt32, Var_MaximumValue_1Byte0_255.Create(), 0, true, 0xdb, "Text_Maximalwert");
+						Initialize(0x9e, AddressAttribute.None, 1, 0xff, 0, 0xff, ParameterType.V_CONST, Var_MaximumValue_1Byte0_255.Create(), 0, true, 0xdb, "Text_Maximalwert");
 					}
 
 					public static Par_MaximumValue_1Byte0_255 Create(Parameter parameter)
@@ -683,7 +683,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// type's upper bound as in the unsigned forms. The id 220 equals 0xDC and
 						// continues the sequence 0xDB, 0xDC, 0xDD used by the neighbouring
 						// entries.
-						Initialize(0x9d, AddressAttribute.Linear, 2, 0xffff, 0, 1d, ParameterType.Type06, Var_MaximumValue_2ByteFloat.Create(), 0, true, 220, "Text_Maximalwert");
+						Initialize(0x9d, AddressAttribute.None, 2, 0xffff, 0, 1d, ParameterType.DPT, Var_MaximumValue_2ByteFloat.Create(), 0, true, 220, "Text_Maximalwert");
 					}
 
 					public static Par_MaximumValue_2ByteFloat Create(Parameter parameter)
@@ -742,7 +742,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MaximumValue_2ByteSigned(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(0x9d, AddressAttribute.Linear, 2, 0xffff, 0, 1, ParameterType.Int32, Var_MaximumValue_2ByteSigned.Create(), 0, true, 0xdd, "Text_Maximalwert");
+						Initialize(0x9d, AddressAttribute.None, 2, 0xffff, 0, 1, ParameterType.V_CONST, Var_MaximumValue_2ByteSigned.Create(), 0, true, 0xdd, "Text_Maximalwert");
 					}
 
 					public static Par_MaximumValue_2ByteSigned Create(Parameter parameter)
@@ -802,7 +802,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// The default 0xFFFF is the upper bound of the 0..65535 range set in
 						// Var_MaximumValue_2ByteUnsigned.
-						Initialize(0x9d, AddressAttribute.Linear, 2, 0xffff, 0, 0xffff, ParameterType.UInt32, Var_MaximumValue_2ByteUnsigned.Create(), 0, true, 0xde, "Text_Maximalwert");
+						Initialize(0x9d, AddressAttribute.None, 2, 0xffff, 0, 0xffff, ParameterType.V_CONST, Var_MaximumValue_2ByteUnsigned.Create(), 0, true, 0xde, "Text_Maximalwert");
 					}
 
 					public static Par_MaximumValue_2ByteUnsigned Create(Parameter parameter)
@@ -862,7 +862,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Four bytes from 0x9B up to 0x9E, with a default of 1 like the other
 						// float maximum. This part of the class declares no Exists override.
-						Initialize(0x9b, AddressAttribute.Linear, 4, 0xffffffff, 0, 1d, ParameterType.Type06, Var_MaximumValue_4ByteFloat.Create(), 0, true, 0xdf, "Text_Maximalwert");
+						Initialize(0x9b, AddressAttribute.None, 4, 0xffffffff, 0, 1d, ParameterType.DPT, Var_MaximumValue_4ByteFloat.Create(), 0, true, 0xdf, "Text_Maximalwert");
 					}
 
 					public static Par_MaximumValue_4ByteFloat Create(Parameter parameter)

@@ -23,12 +23,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The mask 65535 covers exactly the 2 bytes given as byte count. If the byte count
             // changes, the mask must change with it, or the upper bits are cut off or foreign bits
             // are read.
-            Initialize(200, AddressAttribute.Unused/*GroupAttribute for Address*/,
+            Initialize(200, AddressAttribute.None/*GroupAttribute for Address*/,
               2, // Byte count
               65535, // Mask
               (byte)0, // default BitRightShift
               1, // default Offset
-              ParameterType.VariableSigned, // Param type
+              ParameterType.V_CONST, // Param type
               Var_StepWidth_2ByteSigned.Create(), //  the variable creation function
               0, // no bitposition
               true, // visible
@@ -106,12 +106,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             ParentParameter                                            = parameter;
             // Same storage layout as the signed 2-byte step width. The only difference is
             // ParameterType.VariableUnSigned, so the same two bytes are read without a sign.
-            Initialize(200, AddressAttribute.Unused/*GroupAttribute for Address*/,
+            Initialize(200, AddressAttribute.None/*GroupAttribute for Address*/,
               2, // Byte count
               65535, // Mask
               (byte)0, // default BitRightShift
               1, // default Offset
-              ParameterType.VariableUnSigned, // Param type
+              ParameterType.V_CONST, // Param type
               Var_StepWidth_2ByteUnsigned.Create(), //  the variable creation function
               0, // no bitposition
               true, // visible
@@ -175,12 +175,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             ParentParameter                                            = parameter;
             // The mask 4294967295 covers all 4 bytes. This literal does not fit in int, so the
             // mask parameter must accept a wider type.
-            Initialize(198, AddressAttribute.Unused/*GroupAttribute for Address*/,
+            Initialize(198, AddressAttribute.None/*GroupAttribute for Address*/,
               4, // Byte count
               4294967295, // Mask
               (byte)0, // default BitRightShift
               1, // default Offset
-              ParameterType.VariableFloat, // Param type
+              ParameterType.DPT, // Param type
               Var_StepWidth_4ByteFloat.Create(), //  the variable creation function
               0, // no bitposition
               true, // visible
@@ -242,12 +242,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_StepWidth_4ByteSigned(Parameter parameter)
           {
             ParentParameter                                            = parameter;
-            Initialize(198, AddressAttribute.Unused/*GroupAttribute for Address*/,
+            Initialize(198, AddressAttribute.None/*GroupAttribute for Address*/,
               4, // Byte count
               4294967295, // Mask
               (byte)0, // default BitRightShift
               1, // default Offset
-              ParameterType.VariableSigned, // Param type
+              ParameterType.V_CONST, // Param type
               Var_StepWidth_4ByteSigned.Create(), //  the variable creation function
               0, // no bitposition
               true, // visible
@@ -308,12 +308,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_StepWidth_4ByteUnsigned(Parameter parameter)
           {
             ParentParameter                                            = parameter;
-            Initialize(198, AddressAttribute.Unused/*GroupAttribute for Address*/,
+            Initialize(198, AddressAttribute.None/*GroupAttribute for Address*/,
               4, // Byte count
               4294967295, // Mask
               (byte)0, // default BitRightShift
               1, // default Offset
-              ParameterType.VariableUnSigned, // Param type
+              ParameterType.V_CONST, // Param type
               Var_StepWidth_4ByteUnsigned.Create(), //  the variable creation function
               0, // no bitposition
               true, // visible
@@ -377,12 +377,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             ParentParameter                                            = parameter;
             // The default offset here is 0, while every step width class passes 1. Callers that
             // compare step width and minimum value must not assume a common offset.
-            Initialize(185, AddressAttribute.Unused/*GroupAttribute for Address*/,
+            Initialize(185, AddressAttribute.None/*GroupAttribute for Address*/,
               1, // Byte count
               255, // Mask
               (byte)0, // default BitRightShift
               0, // default Offset
-              ParameterType.VariableUnSigned, // Param type
+              ParameterType.V_CONST, // Param type
               Var_MinimumValue_1Byte0_255.Create(), //  the variable creation function
               0, // no bitposition
               true, // visible
@@ -446,12 +446,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             ParentParameter                                            = parameter;
             // The offset is written as 0d here and in the other float classes, and as the integer
             // 0 elsewhere. Both give the same value once converted to double.
-            Initialize(184, AddressAttribute.Unused/*GroupAttribute for Address*/,
+            Initialize(184, AddressAttribute.None/*GroupAttribute for Address*/,
               2, // Byte count
               65535, // Mask
               (byte)0, // default BitRightShift
               0d, // default Offset
-              ParameterType.VariableFloat, // Param type
+              ParameterType.DPT, // Param type
               Var_MinimumValue_2ByteFloat.Create(), //  the variable creation function
               0, // no bitposition
               true, // visible
@@ -513,12 +513,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_MinimumValue_2ByteSigned(Parameter parameter)
           {
             ParentParameter                                            = parameter;
-            Initialize(184, AddressAttribute.Unused/*GroupAttribute for Address*/,
+            Initialize(184, AddressAttribute.None/*GroupAttribute for Address*/,
               2, // Byte count
               65535, // Mask
               (byte)0, // default BitRightShift
               0, // default Offset
-              ParameterType.VariableSigned, // Param type
+              ParameterType.V_CONST, // Param type
               Var_MinimumValue_2ByteSigned.Create(), //  the variable creation function
               0, // no bitposition
               true, // visible
@@ -579,12 +579,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_MinimumValue_2ByteUnsigned(Parameter parameter)
           {
             ParentParameter                                            = parameter;
-            Initialize(184, AddressAttribute.Unused/*GroupAttribute for Address*/,
+            Initialize(184, AddressAttribute.None/*GroupAttribute for Address*/,
               2, // Byte count
               65535, // Mask
               (byte)0, // default BitRightShift
               0, // default Offset
-              ParameterType.VariableUnSigned, // Param type
+              ParameterType.V_CONST, // Param type
               Var_MinimumValue_2ByteUnsigned.Create(), //  the variable creation function
               0, // no bitposition
               true, // visible
@@ -645,12 +645,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_MinimumValue_4ByteFloat(Parameter parameter)
           {
             ParentParameter                                            = parameter;
-            Initialize(182, AddressAttribute.Unused/*GroupAttribute for Address*/,
+            Initialize(182, AddressAttribute.None/*GroupAttribute for Address*/,
               4, // Byte count
               4294967295, // Mask
               (byte)0, // default BitRightShift
               0d, // default Offset
-              ParameterType.VariableFloat, // Param type
+              ParameterType.DPT, // Param type
               Var_MinimumValue_4ByteFloat.Create(), //  the variable creation function
               0, // no bitposition
               true, // visible
@@ -711,12 +711,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_MinimumValue_4ByteSigned(Parameter parameter)
           {
             ParentParameter                                            = parameter;
-            Initialize(182, AddressAttribute.Unused/*GroupAttribute for Address*/,
+            Initialize(182, AddressAttribute.None/*GroupAttribute for Address*/,
               4, // Byte count
               4294967295, // Mask
               (byte)0, // default BitRightShift
               0, // default Offset
-              ParameterType.VariableSigned, // Param type
+              ParameterType.V_CONST, // Param type
               Var_MinimumValue_4ByteSigned.Create(), //  the variable creation function
               0, // no bitposition
               true, // visible
@@ -776,12 +776,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_MinimumValue_4ByteUnsigned(Parameter parameter)
           {
             ParentParameter                                            = parameter;
-            Initialize(182, AddressAttribute.Unused/*GroupAttribute for Address*/,
+            Initialize(182, AddressAttribute.None/*GroupAttribute for Address*/,
               4, // Byte count
               4294967295, // Mask
               (byte)0, // default BitRightShift
               0, // default Offset
-              ParameterType.VariableUnSigned, // Param type
+              ParameterType.V_CONST, // Param type
               Var_MinimumValue_4ByteUnsigned.Create(), //  the variable creation function
               0, // no bitposition
               true, // visible
@@ -843,12 +843,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_MinimumVisibleValue_1Byte0_255(Parameter parameter)
           {
             ParentParameter                                            = parameter;
-            Initialize(193, AddressAttribute.Unused/*GroupAttribute for Address*/,
+            Initialize(193, AddressAttribute.None/*GroupAttribute for Address*/,
               1, // Byte count
               255, // Mask
               (byte)0, // default BitRightShift
               0, // default Offset
-              ParameterType.VariableUnSigned, // Param type
+              ParameterType.V_CONST, // Param type
               Var_MinimumVisibleValue_1Byte0_255.Create(), //  the variable creation function
               0, // no bitposition
               true, // visible
@@ -910,12 +910,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_MinimumVisibleValue_2ByteFloat(Parameter parameter)
           {
             ParentParameter                                            = parameter;
-            Initialize(192, AddressAttribute.Unused/*GroupAttribute for Address*/,
+            Initialize(192, AddressAttribute.None/*GroupAttribute for Address*/,
               2, // Byte count
               65535, // Mask
               (byte)0, // default BitRightShift
               0d, // default Offset
-              ParameterType.VariableFloat, // Param type
+              ParameterType.DPT, // Param type
               Var_MinimumVisibleValue_2ByteFloat.Create(), //  the variable creation function
               0, // no bitposition
               true, // visible

@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The width of 2 goes with the ceiling 65535 (2^16 - 1). Each 2-byte
                         // sibling uses this same pair, and each 4-byte sibling uses 4 with
                         // 4294967295. Change the width and the ceiling together.
-                        base.Initialize(192, AddressAttribute.NotAddressable, 2, 65535, 0, 0, ParameterType.INTEGER_SIGNED,Var_MinimumVisibleValue_2ByteSigned.Create(), 0, true, 268, "Text_anzeigbarerMinimalwert", null);
+                        base.Initialize(192, AddressAttribute.NoAddress, 2, 65535, 0, 0, ParameterType.V_CONST,Var_MinimumVisibleValue_2ByteSigned.Create(), 0, true, 268, "Text_anzeigbarerMinimalwert", null);
                     }
 
                     /// <summary>
@@ -137,7 +137,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         // The default of 0 sits at the bottom of 0..65535, so a fresh minimum does
                         // not narrow the displayed range.
-                        base.Initialize(192, AddressAttribute.NotAddressable, 2, 65535, 0, 0, ParameterType.INTEGER_UNSIGNED, Var_MinimumVisibleValue_2ByteUnsigned.Create(), 0, true, 269, "Text_anzeigbarerMinimalwert", null);
+                        base.Initialize(192, AddressAttribute.NoAddress, 2, 65535, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_2ByteUnsigned.Create(), 0, true, 269, "Text_anzeigbarerMinimalwert", null);
                     }
 
                     /// <summary>
@@ -228,7 +228,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         // The default 0.0 is given as a double because the type is FLOAT. The
                         // integer siblings pass 0 instead.
-                        base.Initialize(190, AddressAttribute.NotAddressable, 4, 4294967295, 0, 0.0, ParameterType.FLOAT, Var_MinimumVisibleValue_4ByteFloat.Create(), 0, true, 270, "Text_anzeigbarerMinimalwert", null);
+                        base.Initialize(190, AddressAttribute.NoAddress, 4, 4294967295, 0, 0.0, ParameterType.DPT, Var_MinimumVisibleValue_4ByteFloat.Create(), 0, true, 270, "Text_anzeigbarerMinimalwert", null);
                     }
 
                     /// <summary>
@@ -319,7 +319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         // The ceiling 4294967295 is 2^32 - 1, matching the width of 4. Even for
                         // signed types, the ceiling is the unsigned span of that width.
-                        base.Initialize(190, AddressAttribute.NotAddressable, 4, 4294967295, 0, 0, ParameterType.INTEGER_SIGNED, Var_MinimumVisibleValue_4ByteSigned.Create(), 0, true, 271, "Text_anzeigbarerMinimalwert", null);
+                        base.Initialize(190, AddressAttribute.NoAddress, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_4ByteSigned.Create(), 0, true, 271, "Text_anzeigbarerMinimalwert", null);
                     }
 
                     /// <summary>
@@ -406,7 +406,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
 
 
-                        base.Initialize(190, AddressAttribute.NotAddressable, 4, 4294967295, 0, 0, ParameterType.INTEGER_UNSIGNED, Var_MinimumVisibleValue_4ByteUnsigned.Create(), 0, true, 272, "Text_anzeigbarerMinimalwert", null);
+                        base.Initialize(190, AddressAttribute.NoAddress, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_4ByteUnsigned.Create(), 0, true, 272, "Text_anzeigbarerMinimalwert", null);
                     }
 
                     /// <summary>
@@ -497,7 +497,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         // The width of 1 goes with the ceiling 255 (2^8 - 1). The default of 255
                         // starts the maximum at the top of the range.
-                        base.Initialize(189, AddressAttribute.NotAddressable, 1, 255, 0, 255, ParameterType.INTEGER_UNSIGNED, Var_MaximumValue_1Byte0_255.Create(), 0, true, 274, "Text_Maximalwert", null);
+                        base.Initialize(189, AddressAttribute.NoAddress, 1, 255, 0, 255, ParameterType.V_CONST, Var_MaximumValue_1Byte0_255.Create(), 0, true, 274, "Text_Maximalwert", null);
                     }
 
                     /// <summary>
@@ -587,7 +587,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         // The default 1.0 is not at the top of the range, unlike the unsigned
                         // maximums. It lies inside the float bounds set below.
-                        base.Initialize(188, AddressAttribute.NotAddressable, 2, 65535, 0, 1.0, ParameterType.FLOAT, Var_MaximumValue_2ByteFloat.Create(), 0, true, 275, "Text_Maximalwert", null);
+                        base.Initialize(188, AddressAttribute.NoAddress, 2, 65535, 0, 1.0, ParameterType.DPT, Var_MaximumValue_2ByteFloat.Create(), 0, true, 275, "Text_Maximalwert", null);
                     }
 
                     /// <summary>
@@ -679,7 +679,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         // The default of 1 is inside -32768..32767. Unlike the unsigned maximum,
                         // it does not start at the top of the range.
-                        base.Initialize(188, AddressAttribute.NotAddressable, 2, 65535, 0, 1, ParameterType.INTEGER_SIGNED, Var_MaximumValue_2ByteSigned.Create(), 0, true, 276, "Text_Maximalwert", null);
+                        base.Initialize(188, AddressAttribute.NoAddress, 2, 65535, 0, 1, ParameterType.V_CONST, Var_MaximumValue_2ByteSigned.Create(), 0, true, 276, "Text_Maximalwert", null);
                     }
 
                     /// <summary>
@@ -768,7 +768,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         // The default of 65535 is the top of the range, so a fresh maximum leaves
                         // the full span open.
-                        base.Initialize(188, AddressAttribute.NotAddressable, 2, 65535, 0, 65535, ParameterType.INTEGER_UNSIGNED, Var_MaximumValue_2ByteUnsigned.Create(), 0, true, 277, "Text_Maximalwert", null);
+                        base.Initialize(188, AddressAttribute.NoAddress, 2, 65535, 0, 65535, ParameterType.V_CONST, Var_MaximumValue_2ByteUnsigned.Create(), 0, true, 277, "Text_Maximalwert", null);
                     }
 
                     /// <summary>
@@ -857,7 +857,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         // The default is 1.0, while the matching minimum defaults to 0.0. With
                         // both defaults the minimum stays below the maximum.
-                        base.Initialize(186, AddressAttribute.NotAddressable, 4, 4294967295, 0, 1.0, ParameterType.FLOAT, Var_MaximumValue_4ByteFloat.Create(), 0, true, 278, "Text_Maximalwert", null);
+                        base.Initialize(186, AddressAttribute.NoAddress, 4, 4294967295, 0, 1.0, ParameterType.DPT, Var_MaximumValue_4ByteFloat.Create(), 0, true, 278, "Text_Maximalwert", null);
                     }
 
                     /// <summary>
@@ -946,7 +946,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 
                         // The default of 1 stays above the minimum's default of 0.
-                        base.Initialize(186, AddressAttribute.NotAddressable, 4, 4294967295, 0, 1, ParameterType.INTEGER_SIGNED, Var_MaximumValue_4ByteSigned.Create(), 0, true, 279, "Text_Maximalwert", null);
+                        base.Initialize(186, AddressAttribute.NoAddress, 4, 4294967295, 0, 1, ParameterType.V_CONST, Var_MaximumValue_4ByteSigned.Create(), 0, true, 279, "Text_Maximalwert", null);
                     }
 
                     /// <summary>
@@ -1035,7 +1035,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         // The default of 4294967295 is the top of the UInt32 range, matching the
                         // ceiling argument.
-                        base.Initialize(186, AddressAttribute.NotAddressable, 4, 4294967295, 0, 4294967295, ParameterType.INTEGER_UNSIGNED, Var_MaximumValue_4ByteUnsigned.Create(), 0, true, 280, "Text_Maximalwert", null);
+                        base.Initialize(186, AddressAttribute.NoAddress, 4, 4294967295, 0, 4294967295, ParameterType.V_CONST, Var_MaximumValue_4ByteUnsigned.Create(), 0, true, 280, "Text_Maximalwert", null);
                     }
 
                     /// <summary>
@@ -1125,7 +1125,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         // The default of 255 starts the displayable maximum at the top of the byte
                         // range.
-                        base.Initialize(197, AddressAttribute.NotAddressable, 1, 255, 0, 255, ParameterType.INTEGER_UNSIGNED, Var_MaximumVisibleValue_1Byte0_255.Create(), 0, true, 282, "Text_anzeigbarerMaximalwert", null);
+                        base.Initialize(197, AddressAttribute.NoAddress, 1, 255, 0, 255, ParameterType.V_CONST, Var_MaximumVisibleValue_1Byte0_255.Create(), 0, true, 282, "Text_anzeigbarerMaximalwert", null);
                     }
 
                     /// <summary>
@@ -1213,7 +1213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 
                         // Both 2-byte float maximums use the same default of 1.0.
-                        base.Initialize(196, AddressAttribute.NotAddressable, 2, 65535, 0, 1.0, ParameterType.FLOAT, Var_MaximumVisibleValue_2ByteFloat.Create(), 0, true, 283, "Text_anzeigbarerMaximalwert", null);
+                        base.Initialize(196, AddressAttribute.NoAddress, 2, 65535, 0, 1.0, ParameterType.DPT, Var_MaximumVisibleValue_2ByteFloat.Create(), 0, true, 283, "Text_anzeigbarerMaximalwert", null);
                     }
 
                     /// <summary>

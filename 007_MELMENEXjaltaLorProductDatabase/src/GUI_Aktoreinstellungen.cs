@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             0xFFFF,
                             (Byte)0x00,
                             1,
-                            (ParameterType)0x0003,
+                            ParameterType.V_CONST,
                             Var_StepWidth_2ByteSigned.Create(),   //Variable
                             (Byte)0x00,
                             true, // isApplicationSpecificID
@@ -130,7 +130,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             0xFFFF,
                             (Byte)0x00,
                             1,
-                            (ParameterType)0x0004,
+                            ParameterType.V_CONST,
                             Var_StepWidth_2ByteUnsigned.Create(),   //Variable
                             (Byte)0x00,
                             true, // isApplicationSpecificID
@@ -223,7 +223,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             0xFFFFFFFF,
                             (Byte)0x00,
                             1,
-                            (ParameterType)0x0006,
+                            ParameterType.DPT,
                             Var_StepWidth_4ByteFloat.Create(),   //Variable
                             (Byte)0x00,
                             true, // isApplicationSpecificID
@@ -312,7 +312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             0xFFFFFFFF,
                             (Byte)0x00,
                             1,
-                            (ParameterType)0x0003,
+                            ParameterType.V_CONST,
                             Var_StepWidth_4ByteSigned.Create(),   //Variable
                             (Byte)0x00,
                             true, // isApplicationSpecificID
@@ -402,7 +402,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             0xFFFFFFFF,
                             (Byte)0x00,
                             1,
-                            (ParameterType)0x0004,
+                            ParameterType.V_CONST,
                             Var_StepWidth_4ByteUnsigned.Create(),   //Variable
                             (Byte)0x00,
                             true, // isApplicationSpecificID
@@ -496,7 +496,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             0xFF,
                             (Byte)0x00,
                             0,
-                            (ParameterType)0x0004,
+                            ParameterType.V_CONST,
                             Var_MinimumValue_1Byte0_255.Create(),   //Variable
                             (Byte)0x00,
                             true, // isApplicationSpecificID
@@ -588,7 +588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             0xFFFF,
                             (Byte)0x00,
                             0.000000,
-                            (ParameterType)0x0006,
+                            ParameterType.DPT,
                             Var_MinimumValue_2ByteFloat.Create(),   //Variable
                             (Byte)0x00,
                             true, // isApplicationSpecificID
@@ -678,7 +678,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             0xFFFF,
                             (Byte)0x00,
                             0,
-                            (ParameterType)0x0003,
+                            ParameterType.V_CONST,
                             Var_MinimumValue_2ByteSigned.Create(),   //Variable
                             (Byte)0x00,
                             true, // isApplicationSpecificID
@@ -767,7 +767,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             0xFFFF,
                             (Byte)0x00,
                             0,
-                            (ParameterType)0x0004,
+                            ParameterType.V_CONST,
                             Var_MinimumValue_2ByteUnsigned.Create(),   //Variable
                             (Byte)0x00,
                             true, // isApplicationSpecificID
@@ -854,7 +854,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             0xFFFFFFFF,
                             (Byte)0x00,
                             0.000000,
-                            (ParameterType)0x0006,
+                            ParameterType.DPT,
                             Var_MinimumValue_4ByteFloat.Create(),   //Variable
                             (Byte)0x00,
                             true, // isApplicationSpecificID
@@ -941,7 +941,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             0xFFFFFFFF,
                             (Byte)0x00,
                             0,
-                            (ParameterType)0x0003,
+                            ParameterType.V_CONST,
                             Var_MinimumValue_4ByteSigned.Create(),   //Variable
                             (Byte)0x00,
                             true, // isApplicationSpecificID
@@ -1029,7 +1029,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             0xFFFFFFFF,
                             (Byte)0x00,
                             0,
-                            (ParameterType)0x0004,
+                            ParameterType.V_CONST,
                             Var_MinimumValue_4ByteUnsigned.Create(),   //Variable
                             (Byte)0x00,
                             true, // isApplicationSpecificID
@@ -1117,7 +1117,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             0xFF,
                             (Byte)0x00,
                             0,
-                            (ParameterType)0x0004,
+                            ParameterType.V_CONST,
                             Var_MinimumVisibleValue_1Byte0_255.Create(),   //Variable
                             (Byte)0x00,
                             true, // isApplicationSpecificID
@@ -1209,7 +1209,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             0xFFFF,
                             (Byte)0x00,
                             0.000000,
-                            (ParameterType)0x0006,
+                            ParameterType.DPT,
                             Var_MinimumVisibleValue_2ByteFloat.Create(),   //Variable
                             (Byte)0x00,
                             true, // isApplicationSpecificID

@@ -42,7 +42,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This shares offset 180 with the percent and 0-255 byte settings of group B.
                     // The shared offset holds because their value-type codes exclude each other,
                     // so only one of them is ever written.
-                    base.Initialize((uint)180, AddressAttribute.NoAddress, (uint)1, (ulong)1, (byte)0, ((object)(0)), ParameterType.Parameter10Bit, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorB_Jalousie.Var_Wert_Szene3_AktorB_Jalousie.Create(), (byte)0, (bool)true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_Jalousie");
+                    base.Initialize((uint)180, AddressAttribute.NoAddress, (uint)1, (ulong)1, (byte)0, ((object)(0)), ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorB_Jalousie.Var_Wert_Szene3_AktorB_Jalousie.Create(), (byte)0, (bool)true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_Jalousie");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorB_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -92,7 +92,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The raw range is 0 to 255 because the stored value is a full byte, while the
                     // user enters 0 to 100 percent.
-                    base.Initialize((uint)180, AddressAttribute.NoAddress, (uint)1, (ulong)255, (byte)0, ((object)(0)), ParameterType.Parameter1Byte, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorB_1ByteProzent.Var_Wert_Szene3_AktorB_1ByteProzent.Create(), (byte)0, (bool)true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_1ByteProzent");
+                    base.Initialize((uint)180, AddressAttribute.NoAddress, (uint)1, (ulong)255, (byte)0, ((object)(0)), ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorB_1ByteProzent.Var_Wert_Szene3_AktorB_1ByteProzent.Create(), (byte)0, (bool)true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_1ByteProzent");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorB_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -139,7 +139,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Par_Wert_Szene3_AktorB_1Byte0_255(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    base.Initialize((uint)180, AddressAttribute.NoAddress, (uint)1, (ulong)255, (byte)0, ((object)(0)), ParameterType.Parameter1Byte, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorB_1Byte0_255.Var_Wert_Szene3_AktorB_1Byte0_255.Create(), (byte)0, (bool)true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_1Byte0_255");
+                    base.Initialize((uint)180, AddressAttribute.NoAddress, (uint)1, (ulong)255, (byte)0, ((object)(0)), ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorB_1Byte0_255.Var_Wert_Szene3_AktorB_1Byte0_255.Create(), (byte)0, (bool)true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_1Byte0_255");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorB_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The size is 2 with a maximum of 65535 and it starts at offset 179, so it
                     // spans a different area than the one-byte variants at 180. The same holds for
                     // the two temperature variants.
-                    base.Initialize((uint)179, AddressAttribute.NoAddress, (uint)2, (ulong)65535, (byte)0, ((object)(0)), ParameterType.Parameter1Byte, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorB_2ByteUnsigned.Var_Wert_Szene3_AktorB_2ByteUnsigned.Create(), (byte)0, (bool)true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_2ByteUnsigned");
+                    base.Initialize((uint)179, AddressAttribute.NoAddress, (uint)2, (ulong)65535, (byte)0, ((object)(0)), ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorB_2ByteUnsigned.Var_Wert_Szene3_AktorB_2ByteUnsigned.Create(), (byte)0, (bool)true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_2ByteUnsigned");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorB_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -225,7 +225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The float type is set here, while the size-2 storage is shared with the
                     // two-byte variant. Both can share it because only one value-type code can be
                     // active.
-                    base.Initialize((uint)179, AddressAttribute.NoAddress, (uint)2, (ulong)65535, (byte)0, ((object)(0)), ParameterType.ParameterFloat, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorB_TempRel.Var_Wert_Szene3_AktorB_TempRel.Create(), (byte)0, (bool)true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_TempRel");
+                    base.Initialize((uint)179, AddressAttribute.NoAddress, (uint)2, (ulong)65535, (byte)0, ((object)(0)), ParameterType.DPT, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorB_TempRel.Var_Wert_Szene3_AktorB_TempRel.Create(), (byte)0, (bool)true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_TempRel");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorB_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -266,7 +266,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The default of 20 lies inside the 0 to 45 range set on the variable. Any new
                     // default must also stay inside that range.
-                    base.Initialize((uint)179, AddressAttribute.NoAddress, (uint)2, (ulong)65535, (byte)0, ((object)(20)), ParameterType.ParameterFloat, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorB_TempAbs.Var_Wert_Szene3_AktorB_TempAbs.Create(), (byte)0, (bool)true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_TempAbs");
+                    base.Initialize((uint)179, AddressAttribute.NoAddress, (uint)2, (ulong)65535, (byte)0, ((object)(20)), ParameterType.DPT, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorB_TempAbs.Var_Wert_Szene3_AktorB_TempAbs.Create(), (byte)0, (bool)true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_TempAbs");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorB_TempAbs Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -307,7 +307,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The maximum of 4 and the bit value 2 differ from the value settings. They
                     // are left exactly as given because other entries use this same offset 176.
-                    base.Initialize((uint)176, AddressAttribute.NoAddress, (uint)1, (ulong)4, (byte)2, ((object)(0)), ParameterType.Parameter10Bit, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_AktorC_Szene3.Var_AktorC_Szene3.Create(), (byte)0, (bool)true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene3");
+                    base.Initialize((uint)176, AddressAttribute.NoAddress, (uint)1, (ulong)4, (byte)2, ((object)(0)), ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_AktorC_Szene3.Var_AktorC_Szene3.Create(), (byte)0, (bool)true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene3");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_AktorC_Szene3 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -355,7 +355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // The default here is 1, which is Ein. The other value settings default to 0.
-                    base.Initialize((uint)182, AddressAttribute.NoAddress, (uint)1, (ulong)1, (byte)0, ((object)(1)), ParameterType.Parameter10Bit, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorC_Schalten.Var_Wert_Szene3_AktorC_Schalten.Create(), (byte)0, (bool)true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_Schalten");
+                    base.Initialize((uint)182, AddressAttribute.NoAddress, (uint)1, (ulong)1, (byte)0, ((object)(1)), ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorC_Schalten.Var_Wert_Szene3_AktorC_Schalten.Create(), (byte)0, (bool)true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_Schalten");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorC_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -404,7 +404,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // This is the same offset 182 as the switch, percent and byte variants of
                     // group C. Their value-type codes exclude each other.
-                    base.Initialize((uint)182, AddressAttribute.NoAddress, (uint)1, (ulong)1, (byte)0, ((object)(0)), ParameterType.Parameter10Bit, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorC_Jalousie.Var_Wert_Szene3_AktorC_Jalousie.Create(), (byte)0, (bool)true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_Jalousie");
+                    base.Initialize((uint)182, AddressAttribute.NoAddress, (uint)1, (ulong)1, (byte)0, ((object)(0)), ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorC_Jalousie.Var_Wert_Szene3_AktorC_Jalousie.Create(), (byte)0, (bool)true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_Jalousie");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorC_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -448,7 +448,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Par_Wert_Szene3_AktorC_1ByteProzent(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    base.Initialize((uint)182, AddressAttribute.NoAddress, (uint)1, (ulong)255, (byte)0, ((object)(0)), ParameterType.Parameter1Byte, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorC_1ByteProzent.Var_Wert_Szene3_AktorC_1ByteProzent.Create(), (byte)0, (bool)true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_1ByteProzent");
+                    base.Initialize((uint)182, AddressAttribute.NoAddress, (uint)1, (ulong)255, (byte)0, ((object)(0)), ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorC_1ByteProzent.Var_Wert_Szene3_AktorC_1ByteProzent.Create(), (byte)0, (bool)true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_1ByteProzent");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorC_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -489,7 +489,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Par_Wert_Szene3_AktorC_1Byte0_255(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    base.Initialize((uint)182, AddressAttribute.NoAddress, (uint)1, (ulong)255, (byte)0, ((object)(0)), ParameterType.Parameter1Byte, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorC_1Byte0_255.Var_Wert_Szene3_AktorC_1Byte0_255.Create(), (byte)0, (bool)true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_1Byte0_255");
+                    base.Initialize((uint)182, AddressAttribute.NoAddress, (uint)1, (ulong)255, (byte)0, ((object)(0)), ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorC_1Byte0_255.Var_Wert_Szene3_AktorC_1Byte0_255.Create(), (byte)0, (bool)true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_1Byte0_255");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorC_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -530,7 +530,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The size is 2, starting at offset 181, just below the one-byte variants at
                     // 182. This mirrors group B, which uses 179 and 180.
-                    base.Initialize((uint)181, AddressAttribute.NoAddress, (uint)2, (ulong)65535, (byte)0, ((object)(0)), ParameterType.Parameter1Byte, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorC_2ByteUnsigned.Var_Wert_Szene3_AktorC_2ByteUnsigned.Create(), (byte)0, (bool)true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_2ByteUnsigned");
+                    base.Initialize((uint)181, AddressAttribute.NoAddress, (uint)2, (ulong)65535, (byte)0, ((object)(0)), ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorC_2ByteUnsigned.Var_Wert_Szene3_AktorC_2ByteUnsigned.Create(), (byte)0, (bool)true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_2ByteUnsigned");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorC_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {

@@ -104,11 +104,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.ParentParameter = parameter;
         this.Initialize(
-          186,AddressAttribute.AbsoluteAddress,
+          186,AddressAttribute.None,
           1,
           (ulong)255,(byte)0,
           (object)0,
-          ParameterType.InOut,
+          ParameterType.V_CONST,
           Var_Wert_Szene3_AktorE_1ByteProzent.Create(),(byte)0,
           true,
           1103,
@@ -176,11 +176,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.ParentParameter = parameter;
         this.Initialize(
-          186,AddressAttribute.AbsoluteAddress,
+          186,AddressAttribute.None,
           1,
           (ulong)255,(byte)0,
           (object)0,
-          ParameterType.InOut,
+          ParameterType.V_CONST,
           Var_Wert_Szene3_AktorE_1Byte0_255.Create(),(byte)0,
           true,
           1104,
@@ -247,11 +247,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.ParentParameter = parameter;
         this.Initialize(
-          185,AddressAttribute.AbsoluteAddress,
+          185,AddressAttribute.None,
           2,
           (ulong)65535,(byte)0,
           (object)0,
-          ParameterType.InOut,
+          ParameterType.V_CONST,
           Var_Wert_Szene3_AktorE_2ByteUnsigned.Create(),(byte)0,
           true,
           1105,
@@ -318,11 +318,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.ParentParameter = parameter;
         this.Initialize(
-          185,AddressAttribute.AbsoluteAddress,
+          185,AddressAttribute.None,
           2,
           (ulong)65535,(byte)0,
           (object)0,
-          ParameterType.Output,
+          ParameterType.DPT,
           Var_Wert_Szene3_AktorE_TempRel.Create(),(byte)0,
           true,
           1106,
@@ -389,11 +389,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.ParentParameter = parameter;
         this.Initialize(
-          185,AddressAttribute.AbsoluteAddress,
+          185,AddressAttribute.None,
           2,
           (ulong)65535,(byte)0,
           (object)20,
-          ParameterType.Output,
+          ParameterType.DPT,
           Var_Wert_Szene3_AktorE_TempAbs.Create(),(byte)0,
           true,
           1107,
@@ -455,12 +455,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.ParentParameter = parameter;
         this.Initialize(
-          176,AddressAttribute.AbsoluteAddress,
+          176,AddressAttribute.None,
           1,
           (ulong)32,
           (byte)5,
           (object)0,
-          ParameterType.Input,
+          ParameterType.ENUM,
           Var_AktorF_Szene3.Create(),
           (byte)0,
           true,
@@ -531,11 +531,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.ParentParameter = parameter;
         this.Initialize(
-          188,AddressAttribute.AbsoluteAddress,
+          188,AddressAttribute.None,
           1,
           (ulong)1,(byte)0,
           (object)1,
-          ParameterType.Input,
+          ParameterType.ENUM,
           Var_Wert_Szene3_AktorF_Schalten.Create(),(byte)0,
           true,
           1101,
@@ -605,11 +605,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.ParentParameter = parameter;
         this.Initialize(
-          188,AddressAttribute.AbsoluteAddress,
+          188,AddressAttribute.None,
           1,
           (ulong)1,(byte)0,
           (object)0,
-          ParameterType.Input,
+          ParameterType.ENUM,
           Var_Wert_Szene3_AktorF_Jalousie.Create(),(byte)0,
           true,
           1102,
@@ -679,11 +679,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.ParentParameter = parameter;
         this.Initialize(
-          188,AddressAttribute.AbsoluteAddress,
+          188,AddressAttribute.None,
           1,
           (ulong)255,(byte)0,
           (object)0,
-          ParameterType.InOut,
+          ParameterType.V_CONST,
           Var_Wert_Szene3_AktorF_1ByteProzent.Create(),(byte)0,
           true,
           1103,
@@ -751,11 +751,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.ParentParameter = parameter;
         this.Initialize(
-          188,AddressAttribute.AbsoluteAddress,
+          188,AddressAttribute.None,
           1,
           (ulong)255,(byte)0,
           (object)0,
-          ParameterType.InOut,
+          ParameterType.V_CONST,
           Var_Wert_Szene3_AktorF_1Byte0_255.Create(),(byte)0,
           true,
           1104,
@@ -822,11 +822,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.ParentParameter = parameter;
         this.Initialize(
-          187,AddressAttribute.AbsoluteAddress,
+          187,AddressAttribute.None,
           2,
           (ulong)65535,(byte)0,
           (object)0,
-          ParameterType.InOut,
+          ParameterType.V_CONST,
           Var_Wert_Szene3_AktorF_2ByteUnsigned.Create(),(byte)0,
           true,
           1105,
@@ -870,11 +870,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.ParentParameter = parameter;
         this.Initialize(
-          187,AddressAttribute.AbsoluteAddress,
+          187,AddressAttribute.None,
           2,
           (ulong)65535,(byte)0,
           (object)0,
-          ParameterType.Output,
+          ParameterType.DPT,
           Var_Wert_Szene3_AktorF_TempRel.Create(),(byte)0,
           true,
           1106,

@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Group F's absolute temperature is a 2-byte value at address 187, with a mask
 					// of 65535 and a default of 20. It shares the 1107 entry with group G's
 					// absolute temperature and differs only in its address.
-					Initialize(187, PDBEnums.AddressAttribute.Unknown, 2, 65535, (byte)( 0 ), 20, PDBEnums.ParameterType.Float, Var_Wert_Szene3_AktorF_TempAbs.Create(), (byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorF_TempAbs");
+					Initialize(187, PDBEnums.AddressAttribute.None, 2, 65535, (byte)( 0 ), 20, PDBEnums.ParameterType.DPT, Var_Wert_Szene3_AktorF_TempAbs.Create(), (byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorF_TempAbs");
 				}
 				public static Par_Wert_Szene3_AktorF_TempAbs Create(Parameter parameter) {
 					return new Par_Wert_Szene3_AktorF_TempAbs(parameter);
@@ -83,7 +83,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Group G's enable flag is bit 6 of byte 176, with mask 64 = 1 << 6. Group H
 					// uses bit 7 of the same byte (mask 128), so the two flags must keep distinct
 					// masks and bit positions.
-					Initialize(176, PDBEnums.AddressAttribute.Unknown, 1, 64, (byte)6, 0, PDBEnums.ParameterType.Enum, Var_AktorG_Szene3.Create(), (byte)0, true, 1020, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene3");
+					Initialize(176, PDBEnums.AddressAttribute.None, 1, 64, (byte)6, 0, PDBEnums.ParameterType.ENUM, Var_AktorG_Szene3.Create(), (byte)0, true, 1020, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene3");
 				}
 				public static Par_AktorG_Szene3 Create(Parameter parameter) {
 					return new Par_AktorG_Szene3(parameter);
@@ -125,7 +125,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// 1Byte0_255 use the same byte, and the 2-byte values at 189 overlap it. This
 					// is safe only because each one requires a different mode value at [25][13],
 					// so at most one is visible.
-					Initialize(190, PDBEnums.AddressAttribute.Unknown, 1, 1, (byte)0, 1, PDBEnums.ParameterType.Enum, Var_Wert_Szene3_AktorG_Schalten.Create(), (byte)0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_Schalten");
+					Initialize(190, PDBEnums.AddressAttribute.None, 1, 1, (byte)0, 1, PDBEnums.ParameterType.ENUM, Var_Wert_Szene3_AktorG_Schalten.Create(), (byte)0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_Schalten");
 				}
 				public static Par_Wert_Szene3_AktorG_Schalten Create(Parameter parameter) {
 					return new Par_Wert_Szene3_AktorG_Schalten(parameter);
@@ -165,7 +165,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// This uses the same byte and mask as Schalten. Its default is 0, which maps
 					// to Auf.
-					Initialize(190, PDBEnums.AddressAttribute.Unknown, 1, 1, (byte)0, 0, PDBEnums.ParameterType.Enum, Var_Wert_Szene3_AktorG_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_Jalousie");
+					Initialize(190, PDBEnums.AddressAttribute.None, 1, 1, (byte)0, 0, PDBEnums.ParameterType.ENUM, Var_Wert_Szene3_AktorG_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_Jalousie");
 				}
 				public static Par_Wert_Szene3_AktorG_Jalousie Create(Parameter parameter) {
 					return new Par_Wert_Szene3_AktorG_Jalousie(parameter);
@@ -200,7 +200,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				Par_Wert_Szene3_AktorG_1ByteProzent(Parameter parameter) : base() {
 					ParentParameter = parameter;
 					// A full byte at 190 holds a percentage that has been scaled to 0–255.
-					Initialize(190, PDBEnums.AddressAttribute.Unknown, 1, 255, (byte)0, 0, PDBEnums.ParameterType.UnSigned, Var_Wert_Szene3_AktorG_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_1ByteProzent");
+					Initialize(190, PDBEnums.AddressAttribute.None, 1, 255, (byte)0, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene3_AktorG_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_1ByteProzent");
 				}
 				public static Par_Wert_Szene3_AktorG_1ByteProzent Create(Parameter parameter) {
 					return new Par_Wert_Szene3_AktorG_1ByteProzent(parameter);
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			public class Par_Wert_Szene3_AktorG_1Byte0_255 : Parameter {
 				Par_Wert_Szene3_AktorG_1Byte0_255(Parameter parameter) : base() {
 					ParentParameter = parameter;
-					Initialize(190, PDBEnums.AddressAttribute.Unknown, 1, 255, (byte)0, 0, PDBEnums.ParameterType.UnSigned, Var_Wert_Szene3_AktorG_1Byte0_255.Create(), (byte)0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_1Byte0_255");
+					Initialize(190, PDBEnums.AddressAttribute.None, 1, 255, (byte)0, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene3_AktorG_1Byte0_255.Create(), (byte)0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_1Byte0_255");
 				}
 				public static Par_Wert_Szene3_AktorG_1Byte0_255 Create(Parameter parameter) {
 					return new Par_Wert_Szene3_AktorG_1Byte0_255(parameter);
@@ -270,7 +270,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// This is a 2-byte value starting at 189, so it covers byte 190 as well. It
 					// must stay mode-exclusive with the 1-byte variants.
-					Initialize(189, PDBEnums.AddressAttribute.Unknown, 2, 65535, (byte)0, 0, PDBEnums.ParameterType.UnSigned, Var_Wert_Szene3_AktorG_2ByteUnsigned.Create(), (byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_2ByteUnsigned");
+					Initialize(189, PDBEnums.AddressAttribute.None, 2, 65535, (byte)0, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene3_AktorG_2ByteUnsigned.Create(), (byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_2ByteUnsigned");
 				}
 				public static Par_Wert_Szene3_AktorG_2ByteUnsigned Create(Parameter parameter) {
 					return new Par_Wert_Szene3_AktorG_2ByteUnsigned(parameter);
@@ -303,7 +303,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// This is a relative temperature in the same 2 bytes at 189. It shares the
 					// 1106 entry with group F's relative value.
-					Initialize(189, PDBEnums.AddressAttribute.Unknown, 2, 65535, (byte)0, 0, PDBEnums.ParameterType.Float, Var_Wert_Szene3_AktorG_TempRel.Create(), (byte)0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_TempRel");
+					Initialize(189, PDBEnums.AddressAttribute.None, 2, 65535, (byte)0, 0, PDBEnums.ParameterType.DPT, Var_Wert_Szene3_AktorG_TempRel.Create(), (byte)0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_TempRel");
 				}
 				public static Par_Wert_Szene3_AktorG_TempRel Create(Parameter parameter) {
 					return new Par_Wert_Szene3_AktorG_TempRel(parameter);
@@ -335,7 +335,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				Par_Wert_Szene3_AktorG_TempAbs(Parameter parameter) : base() {
 					ParentParameter = parameter;
 					// The default is 20, the same as group F's absolute temperature.
-					Initialize(189, PDBEnums.AddressAttribute.Unknown, 2, 65535, (byte)0, 20, PDBEnums.ParameterType.Float, Var_Wert_Szene3_AktorG_TempAbs.Create(), (byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_TempAbs");
+					Initialize(189, PDBEnums.AddressAttribute.None, 2, 65535, (byte)0, 20, PDBEnums.ParameterType.DPT, Var_Wert_Szene3_AktorG_TempAbs.Create(), (byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_TempAbs");
 				}
 				public static Par_Wert_Szene3_AktorG_TempAbs Create(Parameter parameter) {
 					return new Par_Wert_Szene3_AktorG_TempAbs(parameter);
@@ -369,7 +369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// Group H's enable flag is bit 7 of byte 176 (mask 128). It is shown only when
 					// at least 8 groups are configured.
-					Initialize(176, PDBEnums.AddressAttribute.Unknown, 1, 128, (byte)7, 0, PDBEnums.ParameterType.Enum, Var_AktorH_Szene3.Create(), (byte)0, true, 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene3");
+					Initialize(176, PDBEnums.AddressAttribute.None, 1, 128, (byte)7, 0, PDBEnums.ParameterType.ENUM, Var_AktorH_Szene3.Create(), (byte)0, true, 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene3");
 				}
 				public static Par_AktorH_Szene3 Create(Parameter parameter) {
 					return new Par_AktorH_Szene3(parameter);
@@ -403,7 +403,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// Group H's value byte is 192, bit mask 1, default 1 (Ein). The Jalousie
 					// variant shares it and is told apart by the mode at [25][15].
-					Initialize(192, PDBEnums.AddressAttribute.Unknown, 1, 1, (byte)0, 1, PDBEnums.ParameterType.Enum, Var_Wert_Szene3_AktorH_Schalten.Create(), (byte)0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorH_Schalten");
+					Initialize(192, PDBEnums.AddressAttribute.None, 1, 1, (byte)0, 1, PDBEnums.ParameterType.ENUM, Var_Wert_Szene3_AktorH_Schalten.Create(), (byte)0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorH_Schalten");
 				}
 				public static Par_Wert_Szene3_AktorH_Schalten Create(Parameter parameter) {
 					return new Par_Wert_Szene3_AktorH_Schalten(parameter);
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// This uses the same byte and mask as group H's Schalten. Its default of 0
 					// maps to Auf.
-					Initialize(192, PDBEnums.AddressAttribute.Unknown, 1, 1, (byte)0, 0, PDBEnums.ParameterType.Enum, Var_Wert_Szene3_AktorH_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorH_Jalousie");
+					Initialize(192, PDBEnums.AddressAttribute.None, 1, 1, (byte)0, 0, PDBEnums.ParameterType.ENUM, Var_Wert_Szene3_AktorH_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorH_Jalousie");
 				}
 				public static Par_Wert_Szene3_AktorH_Jalousie Create(Parameter parameter) {
 					return new Par_Wert_Szene3_AktorH_Jalousie(parameter);

@@ -63,7 +63,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The fifth argument is 2 here and 3 for group D, with the fourth argument 4 and 8. Each
           // group uses its own bit under the same first argument (199), so changing these values
           // could make two groups overwrite each other.
-          this.Initialize( (uint)199, (AddressAttribute)0, (uint)( 1 ), (ulong)4, (byte)2, (object)0, (ParameterType)1, Var_AktorC_Szene4.Create(), (byte)0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene4") ;
+          this.Initialize( (uint)199, (AddressAttribute)0, (uint)( 1 ), (ulong)4, (byte)2, (object)0, ParameterType.ENUM, Var_AktorC_Szene4.Create(), (byte)0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene4") ;
           #endregion
         }
 
@@ -119,7 +119,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           #region Eigenschaften
-          this.Initialize( (uint)205, (AddressAttribute)0, (uint)( 1 ), (ulong)1, (byte)0, (object)1, (ParameterType)1, Var_Wert_Szene4_AktorC_Schalten.Create(), (byte)0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_Schalten") ;
+          this.Initialize( (uint)205, (AddressAttribute)0, (uint)( 1 ), (ulong)1, (byte)0, (object)1, ParameterType.ENUM, Var_Wert_Szene4_AktorC_Schalten.Create(), (byte)0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_Schalten") ;
           #endregion
         }
 
@@ -180,7 +180,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           #region Eigenschaften
-          this.Initialize( (uint)205, (AddressAttribute)0, (uint)( 1 ), (ulong)1, (byte)0, (object)0, (ParameterType)1, Var_Wert_Szene4_AktorC_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_Jalousie") ;
+          this.Initialize( (uint)205, (AddressAttribute)0, (uint)( 1 ), (ulong)1, (byte)0, (object)0, ParameterType.ENUM, Var_Wert_Szene4_AktorC_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_Jalousie") ;
           #endregion
         }
 
@@ -234,7 +234,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           #region Eigenschaften
-          this.Initialize( (uint)205, (AddressAttribute)0, (uint)( 1 ), (ulong)255, (byte)0, (object)0, (ParameterType)4, Var_Wert_Szene4_AktorC_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_1ByteProzent") ;
+          this.Initialize( (uint)205, (AddressAttribute)0, (uint)( 1 ), (ulong)255, (byte)0, (object)0, ParameterType.V_CONST, Var_Wert_Szene4_AktorC_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_1ByteProzent") ;
           #endregion
         }
 
@@ -286,7 +286,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           #region Eigenschaften
-          this.Initialize( (uint)205, (AddressAttribute)0, (uint)( 1 ), (ulong)255, (byte)0, (object)0, (ParameterType)4, Var_Wert_Szene4_AktorC_1Byte0_255.Create(), (byte)0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_1Byte0_255") ;
+          this.Initialize( (uint)205, (AddressAttribute)0, (uint)( 1 ), (ulong)255, (byte)0, (object)0, ParameterType.V_CONST, Var_Wert_Szene4_AktorC_1Byte0_255.Create(), (byte)0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_1Byte0_255") ;
           #endregion
         }
 
@@ -338,7 +338,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           #region Eigenschaften
           // The 2-byte forms use the first argument 204 and a size of 2, not 205 and 1 like the
           // 1-byte forms. Any change here must move both the size and the 65535 together.
-          this.Initialize( (uint)204, (AddressAttribute)0, (uint)( 2 ), (ulong)65535, (byte)0, (object)0, (ParameterType)4, Var_Wert_Szene4_AktorC_2ByteUnsigned.Create(), (byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_2ByteUnsigned") ;
+          this.Initialize( (uint)204, (AddressAttribute)0, (uint)( 2 ), (ulong)65535, (byte)0, (object)0, ParameterType.V_CONST, Var_Wert_Szene4_AktorC_2ByteUnsigned.Create(), (byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_2ByteUnsigned") ;
           #endregion
         }
 
@@ -390,7 +390,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           #region Eigenschaften
           // The relative and absolute temperature forms share ParameterType 6 and first argument
           // 204 with the 2-byte form. The type selector values 4, 5 and 6 keep them apart.
-          this.Initialize( (uint)204, (AddressAttribute)0, (uint)( 2 ), (ulong)65535, (byte)0, (object)0, (ParameterType)6, Var_Wert_Szene4_AktorC_TempRel.Create(), (byte)0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_TempRel") ;
+          this.Initialize( (uint)204, (AddressAttribute)0, (uint)( 2 ), (ulong)65535, (byte)0, (object)0, ParameterType.DPT, Var_Wert_Szene4_AktorC_TempRel.Create(), (byte)0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_TempRel") ;
           #endregion
         }
 
@@ -441,7 +441,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           #region Eigenschaften
           // The default is 20, which lies inside the -33.5 to 93.5 range set on its variable.
-          this.Initialize( (uint)204, (AddressAttribute)0, (uint)( 2 ), (ulong)65535, (byte)0, (object)20, (ParameterType)6, Var_Wert_Szene4_AktorC_TempAbs.Create(), (byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_TempAbs") ;
+          this.Initialize( (uint)204, (AddressAttribute)0, (uint)( 2 ), (ulong)65535, (byte)0, (object)20, ParameterType.DPT, Var_Wert_Szene4_AktorC_TempAbs.Create(), (byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_TempAbs") ;
           #endregion
         }
 
@@ -492,7 +492,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           #region Eigenschaften
           // Group D appears only when the group count is at least 4. It uses the same first
           // argument (199) as group C but a different bit position.
-          this.Initialize( (uint)199, (AddressAttribute)0, (uint)( 1 ), (ulong)8, (byte)3, (object)0, (ParameterType)1, Var_AktorD_Szene4.Create(), (byte)0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene4") ;
+          this.Initialize( (uint)199, (AddressAttribute)0, (uint)( 1 ), (ulong)8, (byte)3, (object)0, ParameterType.ENUM, Var_AktorD_Szene4.Create(), (byte)0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene4") ;
           #endregion
         }
 
@@ -544,7 +544,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           #region Eigenschaften
           // The default is 1, which selects "Text_Ein" in the options below.
-          this.Initialize( (uint)207, (AddressAttribute)0, (uint)( 1 ), (ulong)1, (byte)0, (object)1, (ParameterType)1, Var_Wert_Szene4_AktorD_Schalten.Create(), (byte)0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_Schalten") ;
+          this.Initialize( (uint)207, (AddressAttribute)0, (uint)( 1 ), (ulong)1, (byte)0, (object)1, ParameterType.ENUM, Var_Wert_Szene4_AktorD_Schalten.Create(), (byte)0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_Schalten") ;
           #endregion
         }
 
@@ -598,7 +598,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           #region Eigenschaften
           // The default is 0, which selects "Text_Auf".
-          this.Initialize( (uint)207, (AddressAttribute)0, (uint)( 1 ), (ulong)1, (byte)0, (object)0, (ParameterType)1, Var_Wert_Szene4_AktorD_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_Jalousie") ;
+          this.Initialize( (uint)207, (AddressAttribute)0, (uint)( 1 ), (ulong)1, (byte)0, (object)0, ParameterType.ENUM, Var_Wert_Szene4_AktorD_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_Jalousie") ;
           #endregion
         }
 
@@ -649,7 +649,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           #region Eigenschaften
-          this.Initialize( (uint)207, (AddressAttribute)0, (uint)( 1 ), (ulong)255, (byte)0, (object)0, (ParameterType)4, Var_Wert_Szene4_AktorD_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_1ByteProzent") ;
+          this.Initialize( (uint)207, (AddressAttribute)0, (uint)( 1 ), (ulong)255, (byte)0, (object)0, ParameterType.V_CONST, Var_Wert_Szene4_AktorD_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_1ByteProzent") ;
           #endregion
         }
 

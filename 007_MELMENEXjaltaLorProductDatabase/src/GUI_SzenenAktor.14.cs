@@ -60,7 +60,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public new static Par_Wert_Szene4_AktorD_1Byte0_255 Create( Parameter parameter ) {
 					Par_Wert_Szene4_AktorD_1Byte0_255 par = new Par_Wert_Szene4_AktorD_1Byte0_255();
 					par.ParentParameter = parameter;
-					par.Initialize( 207, AddressAttribute.Unused, 1, 255, 0, 0, ParameterType.HexadecimalUnsigned, Var_Wert_Szene4_AktorD_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_1Byte0_255" );
+					par.Initialize( 207, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorD_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_1Byte0_255" );
 					return par;
 				} // Create
 
@@ -109,7 +109,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public new static Par_Wert_Szene4_AktorD_2ByteUnsigned Create( Parameter parameter ) {
 					Par_Wert_Szene4_AktorD_2ByteUnsigned par = new Par_Wert_Szene4_AktorD_2ByteUnsigned();
 					par.ParentParameter = parameter;
-					par.Initialize( 206, AddressAttribute.Unused, 2, 65535, 0, 0, ParameterType.HexadecimalUnsigned, Var_Wert_Szene4_AktorD_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_2ByteUnsigned" );
+					par.Initialize( 206, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorD_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_2ByteUnsigned" );
 					return par;
 				} // Create
 
@@ -151,7 +151,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public new static Par_Wert_Szene4_AktorD_TempRel Create( Parameter parameter ) {
 					Par_Wert_Szene4_AktorD_TempRel par = new Par_Wert_Szene4_AktorD_TempRel();
 					par.ParentParameter = parameter;
-					par.Initialize( 206, AddressAttribute.Unused, 2, 65535, 0, 0, ParameterType.Relative, Var_Wert_Szene4_AktorD_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_TempRel" );
+					par.Initialize( 206, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene4_AktorD_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_TempRel" );
 					return par;
 				} // Create
 
@@ -192,7 +192,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public new static Par_Wert_Szene4_AktorD_TempAbs Create( Parameter parameter ) {
 					Par_Wert_Szene4_AktorD_TempAbs par = new Par_Wert_Szene4_AktorD_TempAbs();
 					par.ParentParameter = parameter;
-					par.Initialize( 206, AddressAttribute.Unused, 2, 65535, 0, 20, ParameterType.Relative, Var_Wert_Szene4_AktorD_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_TempAbs" );
+					par.Initialize( 206, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene4_AktorD_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_TempAbs" );
 					return par;
 				} // Create
 
@@ -237,7 +237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					par.ParentParameter = parameter;
 					// Takes a 4 in the fifth Initialize argument, where the value parameters take
 					// 0, and 16 as its limit. These are taken as given here.
-					par.Initialize( 199, AddressAttribute.Unused, 1, 16, 4, 0, ParameterType.Enumeration, Var_AktorE_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene4" );
+					par.Initialize( 199, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_AktorE_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene4" );
 					return par;
 				} // Create
 
@@ -281,7 +281,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					par.ParentParameter = parameter;
 					// The sixth argument is 1 here and 0 for the blind variant, which shares the
 					// same first argument 209.
-					par.Initialize( 209, AddressAttribute.Unused, 1, 1, 0, 1, ParameterType.Enumeration, Var_Wert_Szene4_AktorE_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_Schalten" );
+					par.Initialize( 209, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene4_AktorE_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_Schalten" );
 					return par;
 				} // Create
 
@@ -327,7 +327,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public new static Par_Wert_Szene4_AktorE_Jalousie Create( Parameter parameter ) {
 					Par_Wert_Szene4_AktorE_Jalousie par = new Par_Wert_Szene4_AktorE_Jalousie();
 					par.ParentParameter = parameter;
-					par.Initialize( 209, AddressAttribute.Unused, 1, 1, 0, 0, ParameterType.Enumeration, Var_Wert_Szene4_AktorE_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_Jalousie" );
+					par.Initialize( 209, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene4_AktorE_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_Jalousie" );
 					return par;
 				} // Create
 
@@ -369,7 +369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// The one-byte group E values all use 209, and the two-byte ones use 208. The
 					// selector values 0 to 6 keep exactly one of the seven group E parameters
 					// visible.
-					par.Initialize( 209, AddressAttribute.Unused, 1, 255, 0, 0, ParameterType.HexadecimalUnsigned, Var_Wert_Szene4_AktorE_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_1ByteProzent" );
+					par.Initialize( 209, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorE_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_1ByteProzent" );
 					return par;
 				} // Create
 
@@ -406,7 +406,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public new static Par_Wert_Szene4_AktorE_1Byte0_255 Create( Parameter parameter ) {
 					Par_Wert_Szene4_AktorE_1Byte0_255 par = new Par_Wert_Szene4_AktorE_1Byte0_255();
 					par.ParentParameter = parameter;
-					par.Initialize( 209, AddressAttribute.Unused, 1, 255, 0, 0, ParameterType.HexadecimalUnsigned, Var_Wert_Szene4_AktorE_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_1Byte0_255" );
+					par.Initialize( 209, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorE_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_1Byte0_255" );
 					return par;
 				} // Create
 
@@ -443,7 +443,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public new static Par_Wert_Szene4_AktorE_2ByteUnsigned Create( Parameter parameter ) {
 					Par_Wert_Szene4_AktorE_2ByteUnsigned par = new Par_Wert_Szene4_AktorE_2ByteUnsigned();
 					par.ParentParameter = parameter;
-					par.Initialize( 208, AddressAttribute.Unused, 2, 65535, 0, 0, ParameterType.HexadecimalUnsigned, Var_Wert_Szene4_AktorE_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_2ByteUnsigned" );
+					par.Initialize( 208, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorE_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_2ByteUnsigned" );
 					return par;
 				} // Create
 
@@ -480,7 +480,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public new static Par_Wert_Szene4_AktorE_TempRel Create( Parameter parameter ) {
 					Par_Wert_Szene4_AktorE_TempRel par = new Par_Wert_Szene4_AktorE_TempRel();
 					par.ParentParameter = parameter;
-					par.Initialize( 208, AddressAttribute.Unused, 2, 65535, 0, 0, ParameterType.Relative, Var_Wert_Szene4_AktorE_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_TempRel" );
+					par.Initialize( 208, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene4_AktorE_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_TempRel" );
 					return par;
 				} // Create
 
@@ -518,7 +518,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public new static Par_Wert_Szene4_AktorE_TempAbs Create( Parameter parameter ) {
 					Par_Wert_Szene4_AktorE_TempAbs par = new Par_Wert_Szene4_AktorE_TempAbs();
 					par.ParentParameter = parameter;
-					par.Initialize( 208, AddressAttribute.Unused, 2, 65535, 0, 20, ParameterType.Relative, Var_Wert_Szene4_AktorE_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_TempAbs" );
+					par.Initialize( 208, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene4_AktorE_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_TempAbs" );
 					return par;
 				} // Create
 

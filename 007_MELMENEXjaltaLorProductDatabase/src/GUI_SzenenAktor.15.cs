@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Group F's enable switch. The mask 32 and the 5 after it agree, since 32 is 1
                     // << 5. Every value parameter for group F on this page depends on this switch
                     // being set to 1.
-                    this.Initialize(199, AddressAttribute.Newline, 1, 32, 5, 0, ParameterType.Number, Var_AktorF_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene4");
+                    this.Initialize(199, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_AktorF_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene4");
                 }
                 
                 /// <summary>
@@ -92,7 +92,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // All one-byte group F values pass 211, and only one of them exists at any
                     // time because each one requires a different type value.
-                    this.Initialize(211, AddressAttribute.Newline, 1, 1, 0, 1, ParameterType.Number, Var_Wert_Szene4_AktorF_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_Schalten");
+                    this.Initialize(211, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene4_AktorF_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_Schalten");
                 }
                 
                 public static Par_Wert_Szene4_AktorF_Schalten Create(Parameter parameter) {
@@ -158,7 +158,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 /// </summary>
                 private Par_Wert_Szene4_AktorF_Jalousie(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    this.Initialize(211, AddressAttribute.Newline, 1, 1, 0, 0, ParameterType.Number, Var_Wert_Szene4_AktorF_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_Jalousie");
+                    this.Initialize(211, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene4_AktorF_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_Jalousie");
                 }
                 
                 public static Par_Wert_Szene4_AktorF_Jalousie Create(Parameter parameter) {
@@ -213,7 +213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 private Par_Wert_Szene4_AktorF_1ByteProzent(Parameter parameter) {
                     this.ParentParameter = parameter;
                     // The 255 bound matches the variable's percent range: 100 × 2.55 = 255.
-                    this.Initialize(211, AddressAttribute.Newline, 1, 255, 0, 0, ParameterType.HexInteger, Var_Wert_Szene4_AktorF_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_1ByteProzent");
+                    this.Initialize(211, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorF_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_1ByteProzent");
                 }
                 
                 public static Par_Wert_Szene4_AktorF_1ByteProzent Create(Parameter parameter) {
@@ -269,7 +269,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // The 255 bound matches the variable range of 0 to 255 one to one, because no
                     // Factor is set.
-                    this.Initialize(211, AddressAttribute.Newline, 1, 255, 0, 0, ParameterType.HexInteger, Var_Wert_Szene4_AktorF_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_1Byte0_255");
+                    this.Initialize(211, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorF_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_1Byte0_255");
                 }
                 
                 public static Par_Wert_Szene4_AktorF_1Byte0_255 Create(Parameter parameter) {
@@ -320,7 +320,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // The two-byte values pass 210 instead of 211, together with the size 2 and
                     // the bound 65535.
-                    this.Initialize(210, AddressAttribute.Newline, 2, 65535, 0, 0, ParameterType.HexInteger, Var_Wert_Szene4_AktorF_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_2ByteUnsigned");
+                    this.Initialize(210, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorF_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_2ByteUnsigned");
                 }
                 
                 public static Par_Wert_Szene4_AktorF_2ByteUnsigned Create(Parameter parameter) {
@@ -372,7 +372,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // This uses the same 210, size 2 and 65535 bound as the unsigned two-byte
                     // value, but with ParameterType.FloatEvery.
-                    this.Initialize(210, AddressAttribute.Newline, 2, 65535, 0, 0, ParameterType.FloatEvery, Var_Wert_Szene4_AktorF_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_TempRel");
+                    this.Initialize(210, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene4_AktorF_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_TempRel");
                 }
                 
                 public static Par_Wert_Szene4_AktorF_TempRel Create(Parameter parameter) {
@@ -424,7 +424,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Unlike the relative value, this one passes 20 in the position where the
                     // relative value passes 0. Within the shown range of -33.5 to 93.5, 20 lies
                     // inside it.
-                    this.Initialize(210, AddressAttribute.Newline, 2, 65535, 0, 20, ParameterType.FloatEvery, Var_Wert_Szene4_AktorF_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_TempAbs");
+                    this.Initialize(210, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene4_AktorF_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_TempAbs");
                 }
                 
                 public static Par_Wert_Szene4_AktorF_TempAbs Create(Parameter parameter) {
@@ -476,7 +476,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Group G's enable switch. The mask 64 and the 6 after it agree, since 64 is 1
                     // << 6. This places it one step above group F's 32 and 5, and both pass 199.
-                    this.Initialize(199, AddressAttribute.Newline, 1, 64, 6, 0, ParameterType.Number, Var_AktorG_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene4");
+                    this.Initialize(199, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_AktorG_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene4");
                 }
                 
                 public static Par_AktorG_Szene4 Create(Parameter parameter) {
@@ -532,7 +532,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 private Par_Wert_Szene4_AktorG_Schalten(Parameter parameter) {
                     this.ParentParameter = parameter;
                     // Group G values pass 213 where the matching group F values pass 211.
-                    this.Initialize(213, AddressAttribute.Newline, 1, 1, 0, 1, ParameterType.Number, Var_Wert_Szene4_AktorG_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_Schalten");
+                    this.Initialize(213, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene4_AktorG_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_Schalten");
                 }
                 
                 public static Par_Wert_Szene4_AktorG_Schalten Create(Parameter parameter) {
@@ -590,7 +590,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 /// </summary>
                 private Par_Wert_Szene4_AktorG_Jalousie(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    this.Initialize(213, AddressAttribute.Newline, 1, 1, 0, 0, ParameterType.Number, Var_Wert_Szene4_AktorG_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_Jalousie");
+                    this.Initialize(213, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene4_AktorG_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_Jalousie");
                 }
                 
                 public static Par_Wert_Szene4_AktorG_Jalousie Create(Parameter parameter) {
@@ -644,7 +644,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 private Par_Wert_Szene4_AktorG_1ByteProzent(Parameter parameter) {
                     this.ParentParameter = parameter;
                     // The 255 bound matches 100 × 2.55 from the variable, as for group F.
-                    this.Initialize(213, AddressAttribute.Newline, 1, 255, 0, 0, ParameterType.HexInteger, Var_Wert_Szene4_AktorG_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_1ByteProzent");
+                    this.Initialize(213, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorG_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_1ByteProzent");
                 }
                 
                 public static Par_Wert_Szene4_AktorG_1ByteProzent Create(Parameter parameter) {
@@ -705,7 +705,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // This one-byte value passes 213 and a bound of 255, like the group G percent
                     // value, but it has its own help text key and the number 1104.
-                    this.Initialize(213, AddressAttribute.Newline, 1, 255, 0, 0, ParameterType.HexInteger, Var_Wert_Szene4_AktorG_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_1Byte0_255");
+                    this.Initialize(213, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorG_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_1Byte0_255");
                 }
                 
                 public static Par_Wert_Szene4_AktorG_1Byte0_255 Create(Parameter parameter) {

@@ -76,7 +76,7 @@
 					// Shares address 212 with the other two-byte group G values, TempRel and
 					// TempAbs. Visibility keeps only one of them active.
 					Initialize(
-						212, AddressAttribute.NumericAddress, 2, 65535, 0, 0, ParameterType.Time,
+						212, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST,
 						Var_Wert_Szene4_AktorG_2ByteUnsigned.Create(), 0, true,
 						(short)1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_2ByteUnsigned"
 					);
@@ -131,7 +131,7 @@
 					#region Initialisierung von Par_Wert_Szene4_AktorG_TempRel
 					ParentParameter = parameter;
 					Initialize(
-						212, AddressAttribute.NumericAddress, 2, 65535, 0, 0, ParameterType.FloatTempAbs,
+						212, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT,
 						Var_Wert_Szene4_AktorG_TempRel.Create(), 0, true,
 						(short)1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_TempRel"
 					);
@@ -188,7 +188,7 @@
 					// Default 20 lies inside the -33.5 to 93.5 range set on the variable. A new
 					// default must stay within those limits.
 					Initialize(
-						212, AddressAttribute.NumericAddress, 2, 65535, 0, 20, ParameterType.FloatTempAbs,
+						212, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT,
 						Var_Wert_Szene4_AktorG_TempAbs.Create(), 0, true,
 						(short)1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_TempAbs"
 					);
@@ -249,7 +249,7 @@
 					#region Initialisierung von Par_AktorH_Szene4
 					ParentParameter = parameter;
 					Initialize(
-						199, AddressAttribute.NumericAddress, 1, 128, 7, 0, ParameterType.MultiStateOnOff,
+						199, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM,
 						Var_AktorH_Szene4.Create(), 0, true,
 						(short)1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene4"
 					);
@@ -312,7 +312,7 @@
 					// Default 1 corresponds to the option "Text_Ein" defined on this parameter's
 					// variable.
 					Initialize(
-						215, AddressAttribute.NumericAddress, 1, 1, 0, 1, ParameterType.MultiStateOnOff,
+						215, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM,
 						Var_Wert_Szene4_AktorH_Schalten.Create(), 0, true,
 						(short)1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_Schalten"
 					);
@@ -373,7 +373,7 @@
 					ParentParameter = parameter;
 					// Default 0 corresponds to the option "Text_Auf".
 					Initialize(
-						215, AddressAttribute.NumericAddress, 1, 1, 0, 0, ParameterType.MultiStateOnOff,
+						215, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM,
 						Var_Wert_Szene4_AktorH_Jalousie.Create(), 0, true,
 						(short)1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_Jalousie"
 					);
@@ -433,7 +433,7 @@
 					// The 255 here is the byte range, not the 0 to 100 percent range the user
 					// sees. The Factor on the variable bridges the two.
 					Initialize(
-						215, AddressAttribute.NumericAddress, 1, 255, 0, 0, ParameterType.Time,
+						215, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST,
 						Var_Wert_Szene4_AktorH_1ByteProzent.Create(), 0, true,
 						(short)1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_1ByteProzent"
 					);
@@ -487,7 +487,7 @@
 					// Shares address 215 with the other group H one-byte values. The selector
 					// ensures only one is shown and written.
 					Initialize(
-						215, AddressAttribute.NumericAddress, 1, 255, 0, 0, ParameterType.Time,
+						215, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST,
 						Var_Wert_Szene4_AktorH_1Byte0_255.Create(), 0, true,
 						(short)1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_1Byte0_255"
 					);
@@ -541,7 +541,7 @@
 					// The two-byte values of group H live at 214, while the one-byte ones are at
 					// 215. The size argument 2 matches the 0 to 65535 range.
 					Initialize(
-						214, AddressAttribute.NumericAddress, 2, 65535, 0, 0, ParameterType.Time,
+						214, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST,
 						Var_Wert_Szene4_AktorH_2ByteUnsigned.Create(), 0, true,
 						(short)1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_2ByteUnsigned"
 					);
@@ -594,7 +594,7 @@
 					#region Initialisierung von Par_Wert_Szene4_AktorH_TempRel
 					ParentParameter = parameter;
 					Initialize(
-						214, AddressAttribute.NumericAddress, 2, 65535, 0, 0, ParameterType.FloatTempAbs,
+						214, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT,
 						Var_Wert_Szene4_AktorH_TempRel.Create(), 0, true,
 						(short)1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_TempRel"
 					);
@@ -650,7 +650,7 @@
 					// Default 20 lies inside the -33.5 to 93.5 range of the variable, as for group
 					// G.
 					Initialize(
-						214, AddressAttribute.NumericAddress, 2, 65535, 0, 20, ParameterType.FloatTempAbs,
+						214, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT,
 						Var_Wert_Szene4_AktorH_TempAbs.Create(), 0, true,
 						(short)1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_TempAbs"
 					);
@@ -709,7 +709,7 @@
 					// 64 equals 1<<6, which matches the 6 that follows. Changing one of the pair
 					// without the other would make them disagree.
 					Initialize(
-						198, AddressAttribute.NumericAddress, 1, 64, 6, 0, ParameterType.MultiStateOnOff,
+						198, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM,
 						Var_AktorI_Szene4.Create(), 0, true,
 						(short)1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene4"
 					);

@@ -18,7 +18,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene4_AktorI_Schalten (Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize((uint)217, AddressAttribute.DefaultAddress, (uint) 1, (ulong) 1, (byte) 0, (object) 1, ParameterType.Enumeration, Var_Wert_Szene4_AktorI_Schalten.Create(), (byte) 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_Schalten");
+					Initialize((uint)217, AddressAttribute.None, (uint) 1, (ulong) 1, (byte) 0, (object) 1, ParameterType.ENUM, Var_Wert_Szene4_AktorI_Schalten.Create(), (byte) 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_Schalten");
 				}
 				public static Par_Wert_Szene4_AktorI_Schalten Create (Parameter parameter)
 				{
@@ -69,7 +69,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same address as the switch value, so the two must stay mutually exclusive
 					// through [25][17]. The default of 0 selects "Text_Auf".
-					Initialize((uint)217, AddressAttribute.DefaultAddress, (uint) 1, (ulong) 1, (byte) 0, (object) 0, ParameterType.Enumeration, Var_Wert_Szene4_AktorI_Jalousie.Create(), (byte) 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_Jalousie");
+					Initialize((uint)217, AddressAttribute.None, (uint) 1, (ulong) 1, (byte) 0, (object) 0, ParameterType.ENUM, Var_Wert_Szene4_AktorI_Jalousie.Create(), (byte) 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_Jalousie");
 				}
 				public static Par_Wert_Szene4_AktorI_Jalousie Create (Parameter parameter)
 				{
@@ -116,7 +116,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The stored byte may go up to 255, while the variable limits user input to
 					// 0..100. The two ranges differ on purpose, because of the Factor set in the
 					// variable.
-					Initialize((uint)217, AddressAttribute.DefaultAddress, (uint) 1, (ulong) 255, (byte) 0, (object) 0, ParameterType.UnSigned, Var_Wert_Szene4_AktorI_1ByteProzent.Create(), (byte) 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_1ByteProzent");
+					Initialize((uint)217, AddressAttribute.None, (uint) 1, (ulong) 255, (byte) 0, (object) 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorI_1ByteProzent.Create(), (byte) 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_1ByteProzent");
 				}
 				public static Par_Wert_Szene4_AktorI_1ByteProzent Create (Parameter parameter)
 				{
@@ -161,7 +161,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene4_AktorI_1Byte0_255 (Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize((uint)217, AddressAttribute.DefaultAddress, (uint) 1, (ulong) 255, (byte) 0, (object) 0, ParameterType.UnSigned, Var_Wert_Szene4_AktorI_1Byte0_255.Create(), (byte) 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_1Byte0_255");
+					Initialize((uint)217, AddressAttribute.None, (uint) 1, (ulong) 255, (byte) 0, (object) 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorI_1Byte0_255.Create(), (byte) 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_1Byte0_255");
 				}
 				public static Par_Wert_Szene4_AktorI_1Byte0_255 Create (Parameter parameter)
 				{
@@ -203,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Two-byte values use address 216 and size 2, unlike the one-byte values at
 					// 217. The switch, blind, percent and byte values use type codes 0 to 3; type
 					// codes 4 to 6 select the two-byte values.
-					Initialize((uint)216, AddressAttribute.DefaultAddress, (uint) 2, (ulong) 65535, (byte) 0, (object) 0, ParameterType.UnSigned, Var_Wert_Szene4_AktorI_2ByteUnsigned.Create(), (byte) 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_2ByteUnsigned");
+					Initialize((uint)216, AddressAttribute.None, (uint) 2, (ulong) 65535, (byte) 0, (object) 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorI_2ByteUnsigned.Create(), (byte) 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_2ByteUnsigned");
 				}
 				public static Par_Wert_Szene4_AktorI_2ByteUnsigned Create (Parameter parameter)
 				{
@@ -244,7 +244,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Stored as a float in two bytes, with the user range limited to -5..5 by the
 					// variable. Type code 5 at [25][17] selects it.
-					Initialize((uint)216, AddressAttribute.DefaultAddress, (uint) 2, (ulong) 65535, (byte) 0, (object) 0, ParameterType.Float, Var_Wert_Szene4_AktorI_TempRel.Create(), (byte) 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_TempRel");
+					Initialize((uint)216, AddressAttribute.None, (uint) 2, (ulong) 65535, (byte) 0, (object) 0, ParameterType.DPT, Var_Wert_Szene4_AktorI_TempRel.Create(), (byte) 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_TempRel");
 				}
 				public static Par_Wert_Szene4_AktorI_TempRel Create (Parameter parameter)
 				{
@@ -287,7 +287,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The default of 20 lies inside the -33.5..93.5 range set by the variable.
 					// Changing the range must keep the default inside it.
-					Initialize((uint)216, AddressAttribute.DefaultAddress, (uint) 2, (ulong) 65535, (byte) 0, (object) 20, ParameterType.Float, Var_Wert_Szene4_AktorI_TempAbs.Create(), (byte) 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_TempAbs");
+					Initialize((uint)216, AddressAttribute.None, (uint) 2, (ulong) 65535, (byte) 0, (object) 20, ParameterType.DPT, Var_Wert_Szene4_AktorI_TempAbs.Create(), (byte) 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_TempAbs");
 				}
 				public static Par_Wert_Szene4_AktorI_TempAbs Create (Parameter parameter)
 				{
@@ -329,7 +329,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// offset 7. Its maximum of 128 is the raw byte value with that bit set. It
 					// only needs the version check, so the enable shows even when the group is
 					// off.
-					Initialize((uint)198, AddressAttribute.DefaultAddress, (uint) 1, (ulong) 128, (byte) 7, (object) 0, ParameterType.Enumeration, Var_AktorJ_Szene4.Create(), (byte) 0, true, 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene4");
+					Initialize((uint)198, AddressAttribute.None, (uint) 1, (ulong) 128, (byte) 7, (object) 0, ParameterType.ENUM, Var_AktorJ_Szene4.Create(), (byte) 0, true, 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene4");
 				}
 				public static Par_AktorJ_Szene4 Create (Parameter parameter)
 				{
@@ -373,7 +373,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene4_AktorJ_Schalten (Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize((uint)219, AddressAttribute.DefaultAddress, (uint) 1, (ulong) 1, (byte) 0, (object) 1, ParameterType.Enumeration, Var_Wert_Szene4_AktorJ_Schalten.Create(), (byte) 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorJ_Schalten");
+					Initialize((uint)219, AddressAttribute.None, (uint) 1, (ulong) 1, (byte) 0, (object) 1, ParameterType.ENUM, Var_Wert_Szene4_AktorJ_Schalten.Create(), (byte) 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorJ_Schalten");
 				}
 				public static Par_Wert_Szene4_AktorJ_Schalten Create (Parameter parameter)
 				{
@@ -421,7 +421,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Shares address 219 with the other group J one-byte values. Only the value
 					// type at [25][19] keeps them apart.
-					Initialize((uint)219, AddressAttribute.DefaultAddress, (uint) 1, (ulong) 1, (byte) 0, (object) 0, ParameterType.Enumeration, Var_Wert_Szene4_AktorJ_Jalousie.Create(), (byte) 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorJ_Jalousie");
+					Initialize((uint)219, AddressAttribute.None, (uint) 1, (ulong) 1, (byte) 0, (object) 0, ParameterType.ENUM, Var_Wert_Szene4_AktorJ_Jalousie.Create(), (byte) 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorJ_Jalousie");
 				}
 				public static Par_Wert_Szene4_AktorJ_Jalousie Create (Parameter parameter)
 				{
@@ -465,7 +465,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same scaling pairing as group I: input range 0..100 with factor 2.55 maps
 					// onto the 255 storage maximum.
-					Initialize((uint)219, AddressAttribute.DefaultAddress, (uint) 1, (ulong) 255, (byte) 0, (object) 0, ParameterType.UnSigned, Var_Wert_Szene4_AktorJ_1ByteProzent.Create(), (byte) 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorJ_1ByteProzent");
+					Initialize((uint)219, AddressAttribute.None, (uint) 1, (ulong) 255, (byte) 0, (object) 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorJ_1ByteProzent.Create(), (byte) 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorJ_1ByteProzent");
 				}
 				public static Par_Wert_Szene4_AktorJ_1ByteProzent Create (Parameter parameter)
 				{
@@ -508,7 +508,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The full byte range is used directly, with no factor. The stored maximum and
 					// the input maximum are both 255.
-					Initialize((uint)219, AddressAttribute.DefaultAddress, (uint) 1, (ulong) 255, (byte) 0, (object) 0, ParameterType.UnSigned, Var_Wert_Szene4_AktorJ_1Byte0_255.Create(), (byte) 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorJ_1Byte0_255");
+					Initialize((uint)219, AddressAttribute.None, (uint) 1, (ulong) 255, (byte) 0, (object) 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorJ_1Byte0_255.Create(), (byte) 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorJ_1Byte0_255");
 				}
 				public static Par_Wert_Szene4_AktorJ_1Byte0_255 Create (Parameter parameter)
 				{

@@ -41,7 +41,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// All group B one-byte value classes share offset 226 and all two-byte ones
 					// share 225. This works because Exists lets only one type show at a time, so
 					// changing one offset without the others breaks that sharing.
-					base.Initialize(226, AddressAttribute.NoBackBinding, 1, (ulong)1, 0, (object)0, ParameterType.ENUM, Var_Wert_Szene5_AktorB_Jalousie.Create(), 0, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_Jalousie");
+					base.Initialize(226, AddressAttribute.None, 1, (ulong)1, 0, (object)0, ParameterType.ENUM, Var_Wert_Szene5_AktorB_Jalousie.Create(), 0, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_Jalousie");
 				}
 
 				public static Par_Wert_Szene5_AktorB_Jalousie Create(Parameter parameter)
@@ -83,7 +83,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene5_AktorB_1ByteProzent(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(226, AddressAttribute.NoBackBinding, 1, (ulong)255, 0, (object)0, ParameterType.SIGNED, Var_Wert_Szene5_AktorB_1ByteProzent.Create(), 0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_1ByteProzent");
+					base.Initialize(226, AddressAttribute.None, 1, (ulong)255, 0, (object)0, ParameterType.V_CONST, Var_Wert_Szene5_AktorB_1ByteProzent.Create(), 0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_1ByteProzent");
 				}
 
 				public static Par_Wert_Szene5_AktorB_1ByteProzent Create(Parameter parameter)
@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene5_AktorB_1Byte0_255(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(226, AddressAttribute.NoBackBinding, 1, (ulong)255, 0, (object)0, ParameterType.SIGNED, Var_Wert_Szene5_AktorB_1Byte0_255.Create(), 0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_1Byte0_255");
+					base.Initialize(226, AddressAttribute.None, 1, (ulong)255, 0, (object)0, ParameterType.V_CONST, Var_Wert_Szene5_AktorB_1Byte0_255.Create(), 0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_1Byte0_255");
 				}
 
 				public static Par_Wert_Szene5_AktorB_1Byte0_255 Create(Parameter parameter)
@@ -161,7 +161,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The two-byte value and the two temperature values share offset 225 with size
 					// 2 and maximum 65535. They are told apart only by the B type code checked in
 					// Exists.
-					base.Initialize(225, AddressAttribute.NoBackBinding, 2, (ulong)65535, 0, (object)0, ParameterType.SIGNED, Var_Wert_Szene5_AktorB_2ByteUnsigned.Create(), 0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_2ByteUnsigned");
+					base.Initialize(225, AddressAttribute.None, 2, (ulong)65535, 0, (object)0, ParameterType.V_CONST, Var_Wert_Szene5_AktorB_2ByteUnsigned.Create(), 0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_2ByteUnsigned");
 				}
 
 				public static Par_Wert_Szene5_AktorB_2ByteUnsigned Create(Parameter parameter)
@@ -196,7 +196,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// This is stored as FLOAT in two bytes at the shared offset 225. The variable
 					// limits the entry to -5 to 5.
-					base.Initialize(225, AddressAttribute.NoBackBinding, 2, (ulong)65535, 0, (object)0, ParameterType.FLOAT, Var_Wert_Szene5_AktorB_TempRel.Create(), 0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_TempRel");
+					base.Initialize(225, AddressAttribute.None, 2, (ulong)65535, 0, (object)0, ParameterType.DPT, Var_Wert_Szene5_AktorB_TempRel.Create(), 0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_TempRel");
 				}
 
 				public static Par_Wert_Szene5_AktorB_TempRel Create(Parameter parameter)
@@ -232,7 +232,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// This is the only group B value whose default is 20 rather than 0. That
 					// default lies inside the 0 to 45 range set by the variable.
-					base.Initialize(225, AddressAttribute.NoBackBinding, 2, (ulong)65535, 0, (object)20, ParameterType.FLOAT, Var_Wert_Szene5_AktorB_TempAbs.Create(), 0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_TempAbs");
+					base.Initialize(225, AddressAttribute.None, 2, (ulong)65535, 0, (object)20, ParameterType.DPT, Var_Wert_Szene5_AktorB_TempAbs.Create(), 0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_TempAbs");
 				}
 
 				public static Par_Wert_Szene5_AktorB_TempAbs Create(Parameter parameter)
@@ -269,7 +269,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The group C active flag is set up differently from the value parameters. It
 					// is at offset 222 with maximum 4 and the fifth argument set to 2, where every
 					// value parameter uses 0.
-					base.Initialize(222, AddressAttribute.NoBackBinding, 1, (ulong)4, 2, (object)0, ParameterType.ENUM, Var_AktorC_Szene5.Create(), 0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene5");
+					base.Initialize(222, AddressAttribute.None, 1, (ulong)4, 2, (object)0, ParameterType.ENUM, Var_AktorC_Szene5.Create(), 0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene5");
 				}
 
 				public static Par_AktorC_Szene5 Create(Parameter parameter)
@@ -314,7 +314,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Group C one-byte values share offset 228 and two-byte values use 227. This
 					// switch value defaults to 1, while the group B blind value shown above
 					// defaults to 0.
-					base.Initialize(228, AddressAttribute.NoBackBinding, 1, (ulong)1, 0, (object)1, ParameterType.ENUM, Var_Wert_Szene5_AktorC_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_Schalten");
+					base.Initialize(228, AddressAttribute.None, 1, (ulong)1, 0, (object)1, ParameterType.ENUM, Var_Wert_Szene5_AktorC_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_Schalten");
 				}
 
 				public static Par_Wert_Szene5_AktorC_Schalten Create(Parameter parameter)
@@ -354,7 +354,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene5_AktorC_Jalousie(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(228, AddressAttribute.NoBackBinding, 1, (ulong)1, 0, (object)0, ParameterType.ENUM, Var_Wert_Szene5_AktorC_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_Jalousie");
+					base.Initialize(228, AddressAttribute.None, 1, (ulong)1, 0, (object)0, ParameterType.ENUM, Var_Wert_Szene5_AktorC_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_Jalousie");
 				}
 
 				public static Par_Wert_Szene5_AktorC_Jalousie Create(Parameter parameter)
@@ -392,7 +392,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Of all the parameters on this page, this one alone passes null as its help
 					// text key.
-					base.Initialize(228, AddressAttribute.NoBackBinding, 1, (ulong)255, 0, (object)0, ParameterType.SIGNED, Var_Wert_Szene5_AktorC_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", null);
+					base.Initialize(228, AddressAttribute.None, 1, (ulong)255, 0, (object)0, ParameterType.V_CONST, Var_Wert_Szene5_AktorC_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", null);
 				}
 
 				public static Par_Wert_Szene5_AktorC_1ByteProzent Create(Parameter parameter)
@@ -428,7 +428,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene5_AktorC_1Byte0_255(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(228, AddressAttribute.NoBackBinding, 1, (ulong)255, 0, (object)0, ParameterType.SIGNED, Var_Wert_Szene5_AktorC_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_1Byte0_255");
+					base.Initialize(228, AddressAttribute.None, 1, (ulong)255, 0, (object)0, ParameterType.V_CONST, Var_Wert_Szene5_AktorC_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_1Byte0_255");
 				}
 
 				public static Par_Wert_Szene5_AktorC_1Byte0_255 Create(Parameter parameter)
@@ -464,7 +464,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This class has no Create factory, unlike its siblings, and the constructor
 					// is private. Any instance has to come from the other part of this partial
 					// class.
-					base.Initialize(227, AddressAttribute.NoBackBinding, 2, (ulong)65535, 0, (object)0, ParameterType.SIGNED, Var_Wert_Szene5_AktorC_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_2ByteUnsigned");
+					base.Initialize(227, AddressAttribute.None, 2, (ulong)65535, 0, (object)0, ParameterType.V_CONST, Var_Wert_Szene5_AktorC_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_2ByteUnsigned");
 				}
 
 				public static Par_Wert_Szene5_AktorC_2ByteUnsigned Create(Parameter parameter)

@@ -106,7 +106,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // holder.
                     Initialize((System.UInt32) 233, (AddressAttribute) 0,
                                (System.UInt32) 2, (System.UInt64) 65535, (System.Byte) 0, (System.Object) 20,
-                               (ParameterType) 6, (Variable) Var_Wert_Szene5_AktorF_TempAbs.Create(),
+                               ParameterType.DPT, (Variable) Var_Wert_Szene5_AktorF_TempAbs.Create(),
                                (System.Byte) 0, true, 1107,
                                "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorF_TempAbs");
 
@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize((System.UInt32) 222, (AddressAttribute) 0,
                                (System.UInt32) 1, (System.UInt64) 64,
                                (System.Byte) 6, (System.Object) 0,
-                               (ParameterType) 1, (Variable) Var_AktorG_Szene5.Create(), (System.Byte) 0, true, 1020,
+                               ParameterType.ENUM, (Variable) Var_AktorG_Szene5.Create(), (System.Byte) 0, true, 1020,
                                "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene5");
 
                     #endregion
@@ -284,7 +284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize((System.UInt32) 236, (AddressAttribute) 0,
                                (System.UInt32) 1, (System.UInt64) 1,
                                (System.Byte) 0, (System.Object) 1,
-                               (ParameterType) 1, (Variable) Var_Wert_Szene5_AktorG_Schalten.Create(),
+                               ParameterType.ENUM, (Variable) Var_Wert_Szene5_AktorG_Schalten.Create(),
                                (System.Byte) 0, true, 1101,
                                "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_Schalten");
 
@@ -375,7 +375,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize((System.UInt32) 236, (AddressAttribute) 0,
                                (System.UInt32) 1, 1,
                                (System.Byte) 0, (System.Object) 0,
-                               (ParameterType) 1, (Variable) Var_Wert_Szene5_AktorG_Jalousie.Create(),
+                               ParameterType.ENUM, (Variable) Var_Wert_Szene5_AktorG_Jalousie.Create(),
                                (System.Byte) 0, true, 1102,
                                "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_Jalousie");
 
@@ -461,7 +461,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize((System.UInt32) 236, (AddressAttribute) 0,
                                (System.UInt32) 1, ((System.UInt64) 0xff),
                                (System.Byte) 0, (System.Object) 0,
-                               (ParameterType) 4, (Variable) Var_Wert_Szene5_AktorG_1ByteProzent.Create(),
+                               ParameterType.V_CONST, (Variable) Var_Wert_Szene5_AktorG_1ByteProzent.Create(),
                                (System.Byte) 0, true, 1103,
                                "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_1ByteProzent");
 
@@ -542,7 +542,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize((System.UInt32) 236, (AddressAttribute) 0,
                                (System.UInt32) 1, ((System.UInt64) 0xff),
                                (System.Byte) 0, (System.Object) 0,
-                               (ParameterType) 4, (Variable) Var_Wert_Szene5_AktorG_1Byte0_255.Create(),
+                               ParameterType.V_CONST, (Variable) Var_Wert_Szene5_AktorG_1Byte0_255.Create(),
                                (System.Byte) 0, true, 1104,
                                "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_1Byte0_255");
 
@@ -620,7 +620,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize((System.UInt32) 235, (AddressAttribute) 0,
                                (System.UInt32) 2, ((System.UInt64) 0xffff),
                                (System.Byte) 0, (System.Object) 0,
-                               (ParameterType) 4, (Variable) Var_Wert_Szene5_AktorG_2ByteUnsigned.Create(),
+                               ParameterType.V_CONST, (Variable) Var_Wert_Szene5_AktorG_2ByteUnsigned.Create(),
                                (System.Byte) 0, true, 1105,
                                "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_2ByteUnsigned");
 
@@ -699,7 +699,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize((System.UInt32) 235, (AddressAttribute) 0,
                                (System.UInt32) 2, (System.UInt64) 65535,
                                (System.Byte) 0, (System.Object) 0,
-                               (ParameterType) 6, (Variable) Var_Wert_Szene5_AktorG_TempRel.Create(),
+                               ParameterType.DPT, (Variable) Var_Wert_Szene5_AktorG_TempRel.Create(),
                                (System.Byte) 0, true, 1106,
                                "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_TempRel");
 
@@ -780,7 +780,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize((System.UInt32) 235, (AddressAttribute) 0,
                                (System.UInt32) 2, (System.UInt64) 65535,
                                (System.Byte) 0, (System.Object) 20,
-                               (ParameterType) 6, (Variable) Var_Wert_Szene5_AktorG_TempAbs.Create(),
+                               ParameterType.DPT, (Variable) Var_Wert_Szene5_AktorG_TempAbs.Create(),
                                (System.Byte) 0, true, 1107,
                                "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_TempAbs");
 
@@ -858,7 +858,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize((System.UInt32) 222, (AddressAttribute) 0,
                                (System.UInt32) 1, (System.UInt64) 128,
                                (System.Byte) 7, (System.Object) 0,
-                               (ParameterType) 1, (Variable) Var_AktorH_Szene5.Create(), (System.Byte) 0, true, 1020,
+                               ParameterType.ENUM, (Variable) Var_AktorH_Szene5.Create(), (System.Byte) 0, true, 1020,
                                "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene5");
 
                     #endregion
@@ -937,7 +937,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize((System.UInt32) 238, (AddressAttribute) 0,
                                (System.UInt32) 1, (System.UInt64) 1,
                                (System.Byte) 0, (System.Object) 1,
-                               (ParameterType) 1, (Variable) Var_Wert_Szene5_AktorH_Schalten.Create(),
+                               ParameterType.ENUM, (Variable) Var_Wert_Szene5_AktorH_Schalten.Create(),
                                (System.Byte) 0, true, 1101,
                                "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_Schalten");
 
@@ -1024,7 +1024,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize((System.UInt32) 238, (AddressAttribute) 0,
                                (System.UInt32) 1, 1,
                                (System.Byte) 0, (System.Object) 0,
-                               (ParameterType) 1, (Variable) Var_Wert_Szene5_AktorH_Jalousie.Create(),
+                               ParameterType.ENUM, (Variable) Var_Wert_Szene5_AktorH_Jalousie.Create(),
                                (System.Byte) 0, true, 1102,
                                "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_Jalousie");
 

@@ -58,7 +58,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						0xFFFF,
 						0,
 						20,
-						ParameterType.Absolute,
+						ParameterType.DPT,
 						Var_Wert_Szene1_AktorC_TempAbs.Create(),
 						0, //UpdateFlags
 						true, //Visible
@@ -112,7 +112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						0x08,
 						0x03, //Bit3 //Bitposition
 						0,
-						ParameterType.Enum,
+						ParameterType.ENUM,
 						Var_AktorD_Szene1.Create(),
 						0, //UpdateFlags
 						true, //Visible
@@ -171,7 +171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						0x01,
 						0x00, //Bit0 //Bitposition
 						1,
-						ParameterType.Enum,
+						ParameterType.ENUM,
 						Var_Wert_Szene1_AktorD_Schalten.Create(),
 						0, //UpdateFlags
 						true, //Visible
@@ -225,7 +225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						0x01,
 						0x00, //Bit0 //Bitposition
 						0,
-						ParameterType.Enum,
+						ParameterType.ENUM,
 						Var_Wert_Szene1_AktorD_Jalousie.Create(),
 						0, //UpdateFlags
 						true, //Visible
@@ -280,7 +280,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						0xFF,
 						0,
 						0,
-						ParameterType.UnSigned,
+						ParameterType.V_CONST,
 						Var_Wert_Szene1_AktorD_1ByteProzent.Create(),
 						0, //UpdateFlags
 						true, //Visible
@@ -333,7 +333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						0xFF,
 						0,
 						0,
-						ParameterType.UnSigned,
+						ParameterType.V_CONST,
 						Var_Wert_Szene1_AktorD_1Byte0_255.Create(),
 						0, //UpdateFlags
 						true, //Visible
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						0xFFFF,
 						0,
 						0,
-						ParameterType.UnSigned,
+						ParameterType.V_CONST,
 						Var_Wert_Szene1_AktorD_2ByteUnsigned.Create(),
 						0, //UpdateFlags
 						true, //Visible
@@ -434,7 +434,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						0xFFFF,
 						0,
 						0,
-						ParameterType.Absolute,
+						ParameterType.DPT,
 						Var_Wert_Szene1_AktorD_TempRel.Create(),
 						0, //UpdateFlags
 						true, //Visible
@@ -483,7 +483,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						0xFFFF,
 						0,
 						20,
-						ParameterType.Absolute,
+						ParameterType.DPT,
 						Var_Wert_Szene1_AktorD_TempAbs.Create(),
 						0, //UpdateFlags
 						true, //Visible
@@ -533,7 +533,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						0x10,
 						0x04, //Bit4 //Bitposition
 						0,
-						ParameterType.Enum,
+						ParameterType.ENUM,
 						Var_AktorE_Szene1.Create(),
 						0, //UpdateFlags
 						true, //Visible
@@ -585,7 +585,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						0x01,
 						0x00, //Bit0 //Bitposition
 						1,
-						ParameterType.Enum,
+						ParameterType.ENUM,
 						Var_Wert_Szene1_AktorE_Schalten.Create(),
 						0, //UpdateFlags
 						true, //Visible
@@ -639,7 +639,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						0x01,
 						0x00, //Bit0 //Bitposition
 						0,
-						ParameterType.Enum,
+						ParameterType.ENUM,
 						Var_Wert_Szene1_AktorE_Jalousie.Create(),
 						0, //UpdateFlags
 						true, //Visible

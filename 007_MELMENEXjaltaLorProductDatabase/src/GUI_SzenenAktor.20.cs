@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Their Exists conditions need different selector values (2 and 3), so at most one of
           // them exists at a time. A new variant that shares it needs a selector value no other
           // variant uses.
-          Initialize(238, default(AddressAttribute), 1, 255, 0,0, ParameterType.ET_Value, Var_Wert_Szene5_AktorH_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_1ByteProzent");
+          Initialize(238, default(AddressAttribute), 1, 255, 0,0, ParameterType.V_CONST, Var_Wert_Szene5_AktorH_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_1ByteProzent");
         }
         public static Par_Wert_Szene5_AktorH_1ByteProzent Create(Parameter parameter) { return new Par_Wert_Szene5_AktorH_1ByteProzent(parameter); }
         public override Boolean Exists
@@ -68,7 +68,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Wert_Szene5_AktorH_1Byte0_255(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(238, default(AddressAttribute), 1, 255, 0, 0, ParameterType.ET_Value, Var_Wert_Szene5_AktorH_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_1Byte0_255");
+          Initialize(238, default(AddressAttribute), 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorH_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_1Byte0_255");
         }
         public static Par_Wert_Szene5_AktorH_1Byte0_255 Create(Parameter parameter) { return new Par_Wert_Szene5_AktorH_1Byte0_255(parameter); }
         public override Boolean Exists
@@ -101,7 +101,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The 2-byte, relative and absolute temperature variants of group H share this first
           // Initialize argument. Selector values 4, 5 and 6 keep them mutually exclusive.
-          Initialize(237, default(AddressAttribute), 2, 65535, 0, 0, ParameterType.ET_Value, Var_Wert_Szene5_AktorH_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_2ByteUnsigned");
+          Initialize(237, default(AddressAttribute), 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorH_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_2ByteUnsigned");
         }
         public static Par_Wert_Szene5_AktorH_2ByteUnsigned Create(Parameter parameter) { return new Par_Wert_Szene5_AktorH_2ByteUnsigned(parameter); }
         public override Boolean Exists
@@ -137,7 +137,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // This is an ET_ConfValue, not an ET_Value like the integer variants, and it is stored
           // in the same 2-byte slot as the other 2-byte variants.
-          Initialize(237, default(AddressAttribute), 2, 65535, 0, 0, ParameterType.ET_ConfValue, Var_Wert_Szene5_AktorH_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_TempRel");
+          Initialize(237, default(AddressAttribute), 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene5_AktorH_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_TempRel");
         }
         public static Par_Wert_Szene5_AktorH_TempRel Create(Parameter parameter) { return new Par_Wert_Szene5_AktorH_TempRel(parameter); }
         public override Boolean Exists
@@ -170,7 +170,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // This is the only variant here that passes 20 instead of 0 in that Initialize position.
-          Initialize(237, default(AddressAttribute), 2, 65535, 0, 20, ParameterType.ET_ConfValue, Var_Wert_Szene5_AktorH_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_TempAbs");
+          Initialize(237, default(AddressAttribute), 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene5_AktorH_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_TempAbs");
         }
         public static Par_Wert_Szene5_AktorH_TempAbs Create(Parameter parameter) { return new Par_Wert_Szene5_AktorH_TempAbs(parameter); }
         public override Boolean Exists
@@ -203,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_AktorI_Szene5(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(221, default(AddressAttribute), 1, 64, 6, 0, ParameterType.ET_Enum, Var_AktorI_Szene5.Create(), 0, true, 1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene5");
+          Initialize(221, default(AddressAttribute), 1, 64, 6, 0, ParameterType.ENUM, Var_AktorI_Szene5.Create(), 0, true, 1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene5");
         }
         public static Par_AktorI_Szene5 Create(Parameter parameter) { return new Par_AktorI_Szene5(parameter); }
         public override Boolean Exists
@@ -237,7 +237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The group I 1-byte variants share this first Initialize argument with each other, but
           // not with group H, which uses 238. Selector values 0 to 3 keep them exclusive.
-          Initialize(240, default(AddressAttribute), 1, 1, 0, 1, ParameterType.ET_Enum, Var_Wert_Szene5_AktorI_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_Schalten");
+          Initialize(240, default(AddressAttribute), 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene5_AktorI_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_Schalten");
         }
         public static Par_Wert_Szene5_AktorI_Schalten Create(Parameter parameter) { return new Par_Wert_Szene5_AktorI_Schalten(parameter); }
         public override Boolean Exists
@@ -271,7 +271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Wert_Szene5_AktorI_Jalousie(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(240, default(AddressAttribute), 1, 1, 0, 0, ParameterType.ET_Enum, Var_Wert_Szene5_AktorI_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_Jalousie");
+          Initialize(240, default(AddressAttribute), 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene5_AktorI_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_Jalousie");
         }
         public static Par_Wert_Szene5_AktorI_Jalousie Create(Parameter parameter) { return new Par_Wert_Szene5_AktorI_Jalousie(parameter); }
         public override Boolean Exists
@@ -305,7 +305,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Wert_Szene5_AktorI_1ByteProzent(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(240, default(AddressAttribute), 1, 255, 0, 0, ParameterType.ET_Value, Var_Wert_Szene5_AktorI_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_1ByteProzent");
+          Initialize(240, default(AddressAttribute), 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorI_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_1ByteProzent");
         }
         public static Par_Wert_Szene5_AktorI_1ByteProzent Create(Parameter parameter) { return new Par_Wert_Szene5_AktorI_1ByteProzent(parameter); }
         public override Boolean Exists
@@ -336,7 +336,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Wert_Szene5_AktorI_1Byte0_255(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(240, default(AddressAttribute), 1, 255, 0, 0, ParameterType.ET_Value, Var_Wert_Szene5_AktorI_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_1Byte0_255");
+          Initialize(240, default(AddressAttribute), 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorI_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_1Byte0_255");
         }
         public static Par_Wert_Szene5_AktorI_1Byte0_255 Create(Parameter parameter) { return new Par_Wert_Szene5_AktorI_1Byte0_255(parameter); }
         public override Boolean Exists
@@ -368,7 +368,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The group I 2-byte variants share this first argument (239), kept apart from group H's
           // 237.
-          Initialize(239, default(AddressAttribute), 2, 65535, 0, 0, ParameterType.ET_Value, Var_Wert_Szene5_AktorI_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_2ByteUnsigned");
+          Initialize(239, default(AddressAttribute), 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorI_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_2ByteUnsigned");
         }
         public static Par_Wert_Szene5_AktorI_2ByteUnsigned Create(Parameter parameter) { return new Par_Wert_Szene5_AktorI_2ByteUnsigned(parameter); }
         public override Boolean Exists
@@ -398,7 +398,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Wert_Szene5_AktorI_TempRel(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(239, default(AddressAttribute), 2, 65535, 0, 0, ParameterType.ET_ConfValue, Var_Wert_Szene5_AktorI_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_TempRel");
+          Initialize(239, default(AddressAttribute), 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene5_AktorI_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_TempRel");
         }
         public static Par_Wert_Szene5_AktorI_TempRel Create(Parameter parameter) { return new Par_Wert_Szene5_AktorI_TempRel(parameter); }
         public override Boolean Exists

@@ -135,12 +135,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 						(
 						parentAddressOffset:		83,
-						parentAddressAttribute:		AddressAttribute.AtKbyteOffset,
+						parentAddressAttribute:		AddressAttribute.None,
 						parentAddressBitSize:		80,
 						parentBitShift:				0,
 						parentPriority:				0,
 						parentCommObjectID:			"Text_Szene6",
-						parentParameterType:		ParameterType.varchar_11,
+						parentParameterType:		ParameterType.STRING,
 						parentVariable:				null,
 						parentApplicationPriority:	0,
 						parentDynamic:				true,
@@ -176,12 +176,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 						(
 						parentAddressOffset:		243,
-						parentAddressAttribute:		AddressAttribute.AtKbyteOffset,
+						parentAddressAttribute:		AddressAttribute.None,
 						parentAddressBitSize:		1,
 						parentBitShift:				63,
 						parentPriority:				0,
 						parentCommObjectID:			5,
-						parentParameterType:		ParameterType.bit1,
+						parentParameterType:		ParameterType.ENUM,
 						parentVariable:				Var_Szene6_SzenenNr.Create(),
 						parentApplicationPriority:	0,
 						parentDynamic:				true,
@@ -298,12 +298,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 						(
 						parentAddressOffset:		244,
-						parentAddressAttribute:		AddressAttribute.AtKbyteOffset,
+						parentAddressAttribute:		AddressAttribute.None,
 						parentAddressBitSize:		1,
 						parentBitShift:				1,
 						parentPriority:				0,
 						parentCommObjectID:			0,
-						parentParameterType:		ParameterType.bit1,
+						parentParameterType:		ParameterType.ENUM,
 						parentVariable:				Var_Status_Szene6.Create(),
 						parentApplicationPriority:	0,
 						parentDynamic:				true,
@@ -356,12 +356,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 						(
 						parentAddressOffset:		244,
-						parentAddressAttribute:		AddressAttribute.AtKbyteOffset,
+						parentAddressAttribute:		AddressAttribute.None,
 						parentAddressBitSize:		1,
 						parentBitShift:				2,
 						parentPriority:				1,
 						parentCommObjectID:			0,
-						parentParameterType:		ParameterType.bit1,
+						parentParameterType:		ParameterType.ENUM,
 						parentVariable:				Var_FreigabeReset_Szene6.Create(),
 						parentApplicationPriority:	0,
 						parentDynamic:				true,
@@ -407,12 +407,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 						(
 						parentAddressOffset:		244,
-						parentAddressAttribute:		AddressAttribute.AtKbyteOffset,
+						parentAddressAttribute:		AddressAttribute.None,
 						parentAddressBitSize:		1,
 						parentBitShift:				4,
 						parentPriority:				2,
 						parentCommObjectID:			0,
-						parentParameterType:		ParameterType.bit1,
+						parentParameterType:		ParameterType.ENUM,
 						parentVariable:				Var_UeberschreibenTelegramm_Szene6.Create(),
 						parentApplicationPriority:	0,
 						parentDynamic:				true,
@@ -458,12 +458,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 						(
 						parentAddressOffset:		244,
-						parentAddressAttribute:		AddressAttribute.AtKbyteOffset,
+						parentAddressAttribute:		AddressAttribute.None,
 						parentAddressBitSize:		1,
 						parentBitShift:				8,
 						parentPriority:				3,
 						parentCommObjectID:			0,
-						parentParameterType:		ParameterType.bit1,
+						parentParameterType:		ParameterType.ENUM,
 						parentVariable:				Var_UeberschreibenDialog_Szene6.Create(),
 						parentApplicationPriority:	0,
 						parentDynamic:				true,
@@ -513,12 +513,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 						(
 						parentAddressOffset:		245,
-						parentAddressAttribute:		AddressAttribute.AtKbyteOffset,
+						parentAddressAttribute:		AddressAttribute.None,
 						parentAddressBitSize:		1,
 						parentBitShift:				1,
 						parentPriority:				0,
 						parentCommObjectID:			0,
-						parentParameterType:		ParameterType.bit1,
+						parentParameterType:		ParameterType.ENUM,
 						parentVariable:				Var_AktorA_Szene6.Create(),
 						parentApplicationPriority:	0,
 						parentDynamic:				true,
@@ -586,12 +586,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 						(
 						parentAddressOffset:		247,
-						parentAddressAttribute:		AddressAttribute.AtKbyteOffset,
+						parentAddressAttribute:		AddressAttribute.None,
 						parentAddressBitSize:		1,
 						parentBitShift:				1,
 						parentPriority:				0,
 						parentCommObjectID:			1,
-						parentParameterType:		ParameterType.bit1,
+						parentParameterType:		ParameterType.ENUM,
 						parentVariable:				Var_Wert_Szene6_AktorA_Schalten.Create(),
 						parentApplicationPriority:	0,
 						parentDynamic:				true,
@@ -663,12 +663,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize
 						(
 						parentAddressOffset:		247,
-						parentAddressAttribute:		AddressAttribute.AtKbyteOffset,
+						parentAddressAttribute:		AddressAttribute.None,
 						parentAddressBitSize:		1,
 						parentBitShift:				1,
 						parentPriority:				0,
 						parentCommObjectID:			0,
-						parentParameterType:		ParameterType.bit1,
+						parentParameterType:		ParameterType.ENUM,
 						parentVariable:				Var_Wert_Szene6_AktorA_Jalousie.Create(),
 						parentApplicationPriority:	0,
 						parentDynamic:				true,

@@ -87,7 +87,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Group D puts its one-byte value at 253 and its two-byte values at 252. A
 					// change to either address must stay clear of the bytes used by the group E
 					// values.
-					Initialize(253, 0, 1, 255, 0, 0, ParameterType.UnSigned, Var_Wert_Szene6_AktorD_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_1Byte0_255");
+					Initialize(253, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorD_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_1Byte0_255");
 				}
 				
 				public static Par_Wert_Szene6_AktorD_1Byte0_255 Create(Parameter parameter)
@@ -150,7 +150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter=parameter;
 					// This shares its two-byte slot at 252 with the relative and absolute
 					// temperature values. The selector at [25][7] keeps only one of them shown.
-					Initialize(252, 0, 2, 65535, 0, 0, ParameterType.UnSigned, Var_Wert_Szene6_AktorD_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_2ByteUnsigned");
+					Initialize(252, 0, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorD_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_2ByteUnsigned");
 				}
 				
 				public static Par_Wert_Szene6_AktorD_2ByteUnsigned Create(Parameter parameter)
@@ -206,7 +206,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter=parameter;
 					// This is a float parameter stored in two bytes at 252, and the variable
 					// limits it to -5 through 5.
-					Initialize(252, 0, 2, 65535, 0, 0, ParameterType.Float, Var_Wert_Szene6_AktorD_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_TempRel");
+					Initialize(252, 0, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene6_AktorD_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_TempRel");
 				}
 				
 				public static Par_Wert_Szene6_AktorD_TempRel Create(Parameter parameter)
@@ -264,7 +264,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter=parameter;
 					// The default of 20 falls inside the -33.5 to 93.5 range. A change to either
 					// the default or the limits must keep it inside.
-					Initialize(252, 0, 2, 65535, 0, 20, ParameterType.Float, Var_Wert_Szene6_AktorD_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_TempAbs");
+					Initialize(252, 0, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene6_AktorD_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_TempAbs");
 				}
 				
 				public static Par_Wert_Szene6_AktorD_TempAbs Create(Parameter parameter)
@@ -324,7 +324,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter=parameter;
 					// Takes one bit of byte 245, at position 4 with mask 16 (1<<4). Another
 					// setting that uses the same byte must keep clear of that bit.
-					Initialize(245, 0, 1, 16, 4, 0, ParameterType.Enum, Var_AktorE_Szene6.Create(), 0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene6");
+					Initialize(245, 0, 1, 16, 4, 0, ParameterType.ENUM, Var_AktorE_Szene6.Create(), 0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene6");
 				}
 				
 				public static Par_AktorE_Szene6 Create(Parameter parameter)
@@ -387,7 +387,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter=parameter;
 					// This defaults to 1, not 0, so a new scene switches the group on unless it is
 					// changed.
-					Initialize(255, 0, 1, 1, 0, 1, ParameterType.Enum, Var_Wert_Szene6_AktorE_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_Schalten");
+					Initialize(255, 0, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene6_AktorE_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_Schalten");
 				}
 				
 				public static Par_Wert_Szene6_AktorE_Schalten Create(Parameter parameter)
@@ -447,7 +447,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorE_Jalousie(Parameter parameter)
 				{
 					ParentParameter=parameter;
-					Initialize(255, 0, 1, 1, 0, 0, ParameterType.Enum, Var_Wert_Szene6_AktorE_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_Jalousie");
+					Initialize(255, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene6_AktorE_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_Jalousie");
 				}
 				
 				public static Par_Wert_Szene6_AktorE_Jalousie Create(Parameter parameter)
@@ -506,7 +506,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The percent value and the other one-byte group E values all use byte 255,
 					// which is also used by the switching and blind values. Only one of them is
 					// shown at a time, and that is what makes the shared byte work.
-					Initialize(255, 0, 1, 255, 0, 0, ParameterType.UnSigned, Var_Wert_Szene6_AktorE_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_1ByteProzent");
+					Initialize(255, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorE_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_1ByteProzent");
 				}
 				
 				public static Par_Wert_Szene6_AktorE_1ByteProzent Create(Parameter parameter)
@@ -560,7 +560,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorE_1Byte0_255(Parameter parameter)
 				{
 					ParentParameter=parameter;
-					Initialize(255, 0, 1, 255, 0, 0, ParameterType.UnSigned, Var_Wert_Szene6_AktorE_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_1Byte0_255");
+					Initialize(255, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorE_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_1Byte0_255");
 				}
 				
 				public static Par_Wert_Szene6_AktorE_1Byte0_255 Create(Parameter parameter)
@@ -617,7 +617,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The group E two-byte values sit at 254, and with two bytes they also reach
 					// 255. This overlaps the one-byte group E address, and the selector keeps the
 					// two kinds from being shown together.
-					Initialize(254, 0, 2, 65535, 0, 0, ParameterType.UnSigned, Var_Wert_Szene6_AktorE_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_2ByteUnsigned");
+					Initialize(254, 0, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorE_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_2ByteUnsigned");
 				}
 				
 				public static Par_Wert_Szene6_AktorE_2ByteUnsigned Create(Parameter parameter)
@@ -672,7 +672,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorE_TempRel(Parameter parameter)
 				{
 					ParentParameter=parameter;
-					Initialize(254, 0, 2, 65535, 0, 0, ParameterType.Float, Var_Wert_Szene6_AktorE_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_TempRel");
+					Initialize(254, 0, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene6_AktorE_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_TempRel");
 				}
 				
 				public static Par_Wert_Szene6_AktorE_TempRel Create(Parameter parameter)
@@ -728,7 +728,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter=parameter;
 					// The absolute temperature defaults to 20, as in group D, and must stay within
 					// -33.5 through 93.5.
-					Initialize(254, 0, 2, 65535, 0, 20, ParameterType.Float, Var_Wert_Szene6_AktorE_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_TempAbs");
+					Initialize(254, 0, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene6_AktorE_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_TempAbs");
 				}
 				
 				public static Par_Wert_Szene6_AktorE_TempAbs Create(Parameter parameter)

@@ -1,8 +1,6 @@
 using System;
-using MELMENEX.jaltaLor.Miscellaneous;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.Backup;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
@@ -41,7 +39,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This switch shares 0xF5 with the group G switch. Mask 0x20 and shift 5
                     // select bit 5 here, while group G uses mask 0x40 and shift 6 for bit 6, so
                     // the two flags must keep separate bits.
-                    Initialize(0x000000F5, AddressAttribute.Undefined, 0x00000001, 0x0000000000000020, 0x05, 0, ParameterType.RunTime, Var_AktorF_Szene6.Create(), 0x00, true, 0x000003FC, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene6");
+                    Initialize(0x000000F5, AddressAttribute.None, 0x00000001, 0x0000000000000020, 0x05, 0, ParameterType.ENUM, Var_AktorF_Szene6.Create(), 0x00, true, 0x000003FC, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene6");
                 }
 
                 public static Par_AktorF_Szene6 Create(Parameter parameter)
@@ -98,7 +96,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // All group F values use 0x101, and only one of them is shown at a time
                     // because of the value-type selection. The switching and blind values are 1
                     // bit wide with mask 0x01. The default of 1 means On.
-                    Initialize(0x00000101, AddressAttribute.Undefined, 0x00000001, 0x0000000000000001, 0x00, 1, ParameterType.RunTime, Var_Wert_Szene6_AktorF_Schalten.Create(), 0x00, true, 0x0000044D, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_Schalten");
+                    Initialize(0x00000101, AddressAttribute.None, 0x00000001, 0x0000000000000001, 0x00, 1, ParameterType.ENUM, Var_Wert_Szene6_AktorF_Schalten.Create(), 0x00, true, 0x0000044D, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_Schalten");
                 }
 
                 public static Par_Wert_Szene6_AktorF_Schalten Create(Parameter parameter)
@@ -154,7 +152,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // The default of 0 means Up in the Auf/Ab list.
-                    Initialize(0x00000101, AddressAttribute.Undefined, 0x00000001, 0x0000000000000001, 0x00, 0, ParameterType.RunTime, Var_Wert_Szene6_AktorF_Jalousie.Create(), 0x00, true, 0x0000044E, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_Jalousie");
+                    Initialize(0x00000101, AddressAttribute.None, 0x00000001, 0x0000000000000001, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene6_AktorF_Jalousie.Create(), 0x00, true, 0x0000044E, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_Jalousie");
                 }
 
                 public static Par_Wert_Szene6_AktorF_Jalousie Create(Parameter parameter)
@@ -209,7 +207,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This is one byte with mask 0xFF. The stored value is the percent scaled by
                     // the variable's factor.
-                    Initialize(0x00000101, AddressAttribute.Undefined, 0x00000001, 0x00000000000000FF, 0x00, 0, ParameterType.Int, Var_Wert_Szene6_AktorF_1ByteProzent.Create(), 0x00, true, 0x0000044F, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_1ByteProzent");
+                    Initialize(0x00000101, AddressAttribute.None, 0x00000001, 0x00000000000000FF, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorF_1ByteProzent.Create(), 0x00, true, 0x0000044F, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_1ByteProzent");
                 }
 
                 public static Par_Wert_Szene6_AktorF_1ByteProzent Create(Parameter parameter)
@@ -259,7 +257,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // This is one byte with mask 0xFF, and values 0 to 255 are stored unscaled.
-                    Initialize(0x00000101, AddressAttribute.Undefined, 0x00000001, 0x00000000000000FF, 0x00, 0, ParameterType.Int, Var_Wert_Szene6_AktorF_1Byte0_255.Create(), 0x00, true, 0x00000450, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_1Byte0_255");
+                    Initialize(0x00000101, AddressAttribute.None, 0x00000001, 0x00000000000000FF, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorF_1Byte0_255.Create(), 0x00, true, 0x00000450, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_1Byte0_255");
                 }
 
                 public static Par_Wert_Szene6_AktorF_1Byte0_255 Create(Parameter parameter)
@@ -308,7 +306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The 2-byte values start at 0x100, one below the 1-byte values at 0x101, so a
                     // 2-byte value covers 0x100 and 0x101. The mask 0xFFFF matches the range up to
                     // 65535.
-                    Initialize(0x00000100, AddressAttribute.Undefined, 0x00000002, 0x000000000000FFFF, 0x00, 0, ParameterType.Int, Var_Wert_Szene6_AktorF_2ByteUnsigned.Create(), 0x00, true, 0x00000451, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_2ByteUnsigned");
+                    Initialize(0x00000100, AddressAttribute.None, 0x00000002, 0x000000000000FFFF, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorF_2ByteUnsigned.Create(), 0x00, true, 0x00000451, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_2ByteUnsigned");
                 }
 
                 public static Par_Wert_Szene6_AktorF_2ByteUnsigned Create(Parameter parameter)
@@ -357,7 +355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The relative temperature is stored as a 2-byte value and limited to -5 to
                     // +5.
-                    Initialize(0x00000100, AddressAttribute.Undefined, 0x00000002, 0x000000000000FFFF, 0x00, 0, ParameterType.Byte2, Var_Wert_Szene6_AktorF_TempRel.Create(), 0x00, true, 0x00000452, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_TempRel");
+                    Initialize(0x00000100, AddressAttribute.None, 0x00000002, 0x000000000000FFFF, 0x00, 0, ParameterType.DPT, Var_Wert_Szene6_AktorF_TempRel.Create(), 0x00, true, 0x00000452, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_TempRel");
                 }
 
                 public static Par_Wert_Szene6_AktorF_TempRel Create(Parameter parameter)
@@ -404,7 +402,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // The default of 0x14 is 20. The range is limited to -33.5 to 93.5.
-                    Initialize(0x00000100, AddressAttribute.Undefined, 0x00000002, 0x000000000000FFFF, 0x00, 0x14, ParameterType.Byte2, Var_Wert_Szene6_AktorF_TempAbs.Create(), 0x00, true, 0x00000453, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_TempAbs");
+                    Initialize(0x00000100, AddressAttribute.None, 0x00000002, 0x000000000000FFFF, 0x00, 0x14, ParameterType.DPT, Var_Wert_Szene6_AktorF_TempAbs.Create(), 0x00, true, 0x00000453, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_TempAbs");
                 }
 
                 public static Par_Wert_Szene6_AktorF_TempAbs Create(Parameter parameter)
@@ -455,7 +453,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // This flag is bit 6 of the same byte that holds group F's bit 5.
-                    Initialize(0x000000F5, AddressAttribute.Undefined, 0x00000001, 0x0000000000000040, 0x06, 0, ParameterType.RunTime, Var_AktorG_Szene6.Create(), 0x00, true, 0x000003FC, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene6");
+                    Initialize(0x000000F5, AddressAttribute.None, 0x00000001, 0x0000000000000040, 0x06, 0, ParameterType.ENUM, Var_AktorG_Szene6.Create(), 0x00, true, 0x000003FC, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene6");
                 }
 
                 public static Par_AktorG_Szene6 Create(Parameter parameter)
@@ -508,7 +506,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Group G values use 0x103 in place of group F's 0x101, and otherwise use the
                     // same layout and the same text IDs as group F.
-                    Initialize(0x00000103, AddressAttribute.Undefined, 0x00000001, 0x0000000000000001, 0x00, 1, ParameterType.RunTime, Var_Wert_Szene6_AktorG_Schalten.Create(), 0x00, true, 0x0000044D, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_Schalten");
+                    Initialize(0x00000103, AddressAttribute.None, 0x00000001, 0x0000000000000001, 0x00, 1, ParameterType.ENUM, Var_Wert_Szene6_AktorG_Schalten.Create(), 0x00, true, 0x0000044D, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_Schalten");
                 }
 
                 public static Par_Wert_Szene6_AktorG_Schalten Create(Parameter parameter)
@@ -563,7 +561,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // The default of 0 means Up, as it does for group F.
-                    Initialize(0x00000103, AddressAttribute.Undefined, 0x00000001, 0x0000000000000001, 0x00, 0, ParameterType.RunTime, Var_Wert_Szene6_AktorG_Jalousie.Create(), 0x00, true, 0x0000044E, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_Jalousie");
+                    Initialize(0x00000103, AddressAttribute.None, 0x00000001, 0x0000000000000001, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene6_AktorG_Jalousie.Create(), 0x00, true, 0x0000044E, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_Jalousie");
                 }
 
                 public static Par_Wert_Szene6_AktorG_Jalousie Create(Parameter parameter)
@@ -614,7 +612,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // This is the percent byte for group G, with mask 0xFF.
-                    Initialize(0x00000103, AddressAttribute.Undefined, 0x00000001, 0x00000000000000FF, 0x00, 0, ParameterType.Int, Var_Wert_Szene6_AktorG_1ByteProzent.Create(), 0x00, true, 0x0000044F, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_1ByteProzent");
+                    Initialize(0x00000103, AddressAttribute.None, 0x00000001, 0x00000000000000FF, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorG_1ByteProzent.Create(), 0x00, true, 0x0000044F, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_1ByteProzent");
                 }
 
                 public static Par_Wert_Szene6_AktorG_1ByteProzent Create(Parameter parameter)
@@ -648,7 +646,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // The Var_ type used here is declared in the other part of this partial class.
-                    Initialize(0x00000103, AddressAttribute.Undefined, 0x00000001, 0x00000000000000FF, 0x00, 0, ParameterType.Int, Var_Wert_Szene6_AktorG_1Byte0_255.Create(), 0x00, true, 0x00000450, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_1Byte0_255");
+                    Initialize(0x00000103, AddressAttribute.None, 0x00000001, 0x00000000000000FF, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorG_1Byte0_255.Create(), 0x00, true, 0x00000450, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_1Byte0_255");
                 }
 
                 public static Par_Wert_Szene6_AktorG_1Byte0_255 Create(Parameter parameter)

@@ -25,7 +25,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This field shares its first argument, 263, with the Jalousie, percent and
 					// 0-255 fields of Aktor I. Their Exists conditions exclude each other, so only
 					// one of them is active at once. The sixth argument makes Ein (1) the default.
-					this.Initialize(263, PDBEnums.AddressAttribute.None, 1, 1, 0, 1, PDBEnums.ParameterType.Enum, Var_Wert_Szene6_AktorI_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_Schalten");
+					this.Initialize(263, PDBEnums.AddressAttribute.None, 1, 1, 0, 1, PDBEnums.ParameterType.ENUM, Var_Wert_Szene6_AktorI_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_Schalten");
 				}
 
 				public override bool Exists
@@ -83,7 +83,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorI_Jalousie(ProductData.Parameter parameter) : base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(263, PDBEnums.AddressAttribute.None, 1, 1, 0, 0, PDBEnums.ParameterType.Enum, Var_Wert_Szene6_AktorI_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_Jalousie");
+					this.Initialize(263, PDBEnums.AddressAttribute.None, 1, 1, 0, 0, PDBEnums.ParameterType.ENUM, Var_Wert_Szene6_AktorI_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_Jalousie");
 				}
 
 				public override bool Exists
@@ -135,7 +135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorI_1ByteProzent(ProductData.Parameter parameter) : base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(263, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.Unsigned, Var_Wert_Szene6_AktorI_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_1ByteProzent");
+					this.Initialize(263, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene6_AktorI_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_1ByteProzent");
 				}
 
 				public override bool Exists
@@ -188,7 +188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorI_1Byte0_255(ProductData.Parameter parameter) : base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(263, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.Unsigned, Var_Wert_Szene6_AktorI_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_1Byte0_255");
+					this.Initialize(263, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene6_AktorI_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_1Byte0_255");
 				}
 
 				public override bool Exists
@@ -237,7 +237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorI_2ByteUnsigned(ProductData.Parameter parameter) : base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(262, PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, PDBEnums.ParameterType.Unsigned, Var_Wert_Szene6_AktorI_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_2ByteUnsigned");
+					this.Initialize(262, PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene6_AktorI_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_2ByteUnsigned");
 				}
 
 				public override bool Exists
@@ -287,7 +287,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The value uses the KNX two-byte float encoding, not a plain unsigned number.
 					// The 65535 mask covers the whole two-byte word.
-					this.Initialize(262, PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, PDBEnums.ParameterType._2ByteSignedFloatKnxFloat, Var_Wert_Szene6_AktorI_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_TempRel");
+					this.Initialize(262, PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, PDBEnums.ParameterType.DPT, Var_Wert_Szene6_AktorI_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_TempRel");
 				}
 
 				public override bool Exists
@@ -338,7 +338,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The default here is 20, where the other value fields default to 0. It lies
 					// inside the -33.5 to 93.5 range set by this field's variable.
-					this.Initialize(262, PDBEnums.AddressAttribute.None, 2, 65535, 0, 20, PDBEnums.ParameterType._2ByteSignedFloatKnxFloat, Var_Wert_Szene6_AktorI_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_TempAbs");
+					this.Initialize(262, PDBEnums.AddressAttribute.None, 2, 65535, 0, 20, PDBEnums.ParameterType.DPT, Var_Wert_Szene6_AktorI_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_TempAbs");
 				}
 
 				public override bool Exists
@@ -390,7 +390,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The mask 128 is 1 << 7, which matches the 7 that follows it. This enable
 					// setting therefore takes a single bit of its byte, while the value fields use
 					// the whole byte or word.
-					this.Initialize(244, PDBEnums.AddressAttribute.None, 1, 128, 7, 0, PDBEnums.ParameterType.Enum, Var_AktorJ_Szene6.Create(), 0, true, 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene6");
+					this.Initialize(244, PDBEnums.AddressAttribute.None, 1, 128, 7, 0, PDBEnums.ParameterType.ENUM, Var_AktorJ_Szene6.Create(), 0, true, 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene6");
 				}
 
 				public override bool Exists
@@ -437,7 +437,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorJ_Schalten(ProductData.Parameter parameter) : base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(265, PDBEnums.AddressAttribute.None, 1, 1, 0, 1, PDBEnums.ParameterType.Enum, Var_Wert_Szene6_AktorJ_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorJ_Schalten");
+					this.Initialize(265, PDBEnums.AddressAttribute.None, 1, 1, 0, 1, PDBEnums.ParameterType.ENUM, Var_Wert_Szene6_AktorJ_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorJ_Schalten");
 				}
 
 				public override bool Exists
@@ -490,7 +490,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// The default 0 selects Auf.
-					this.Initialize(265, PDBEnums.AddressAttribute.None, 1, 1, 0, 0, PDBEnums.ParameterType.Enum, Var_Wert_Szene6_AktorJ_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorJ_Jalousie");
+					this.Initialize(265, PDBEnums.AddressAttribute.None, 1, 1, 0, 0, PDBEnums.ParameterType.ENUM, Var_Wert_Szene6_AktorJ_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorJ_Jalousie");
 				}
 
 				public override bool Exists
@@ -541,7 +541,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorJ_1ByteProzent(ProductData.Parameter parameter) : base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(265, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.Unsigned, Var_Wert_Szene6_AktorJ_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorJ_1ByteProzent");
+					this.Initialize(265, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene6_AktorJ_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorJ_1ByteProzent");
 				}
 
 				public override bool Exists
@@ -592,7 +592,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorJ_1Byte0_255(ProductData.Parameter parameter) : base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(265, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.Unsigned, Var_Wert_Szene6_AktorJ_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorJ_1Byte0_255");
+					this.Initialize(265, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene6_AktorJ_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorJ_1Byte0_255");
 				}
 
 				public override bool Exists

@@ -35,7 +35,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The arguments 272u and 1u place this one-byte value at the same 272 as the other
           // one-byte B settings. That works only because their Exists conditions exclude one
           // another, so at most one of them is shown at a time.
-          base.Initialize(272u, AddressAttribute.None, 1u, 1uL, 0, 0, ParameterType.Enum, Var_Wert_Szene7_AktorB_Jalousie.Create(), 0, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_Jalousie");
+          base.Initialize(272u, AddressAttribute.None, 1u, 1uL, 0, 0, ParameterType.ENUM, Var_Wert_Szene7_AktorB_Jalousie.Create(), 0, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_Jalousie");
         }
         public static Par_Wert_Szene7_AktorB_Jalousie Create(Parameter parameter)
         {
@@ -75,7 +75,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Wert_Szene7_AktorB_1ByteProzent(Parameter parameter)
         {
           base.ParentParameter = parameter;
-          base.Initialize(272u, AddressAttribute.None, 1u, 255uL, 0, 0, ParameterType.UnSigned, Var_Wert_Szene7_AktorB_1ByteProzent.Create(), 0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_1ByteProzent");
+          base.Initialize(272u, AddressAttribute.None, 1u, 255uL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorB_1ByteProzent.Create(), 0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_1ByteProzent");
         }
         public static Par_Wert_Szene7_AktorB_1ByteProzent Create(Parameter parameter)
         {
@@ -113,7 +113,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Wert_Szene7_AktorB_1Byte0_255(Parameter parameter)
         {
           base.ParentParameter = parameter;
-          base.Initialize(272u, AddressAttribute.None, 1u, 255uL, 0, 0, ParameterType.UnSigned, Var_Wert_Szene7_AktorB_1Byte0_255.Create(), 0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_1Byte0_255");
+          base.Initialize(272u, AddressAttribute.None, 1u, 255uL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorB_1Byte0_255.Create(), 0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_1Byte0_255");
         }
         public static Par_Wert_Szene7_AktorB_1Byte0_255 Create(Parameter parameter)
         {
@@ -146,7 +146,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           base.ParentParameter = parameter;
           // The two-byte B settings share 271 with size 2u, and their maximum of 65535 matches two
           // bytes. Only one of them can exist at a time, since each needs a different value type.
-          base.Initialize(271u, AddressAttribute.None, 2u, 65535uL, 0, 0, ParameterType.UnSigned, Var_Wert_Szene7_AktorB_2ByteUnsigned.Create(), 0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_2ByteUnsigned");
+          base.Initialize(271u, AddressAttribute.None, 2u, 65535uL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorB_2ByteUnsigned.Create(), 0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_2ByteUnsigned");
         }
         public static Par_Wert_Szene7_AktorB_2ByteUnsigned Create(Parameter parameter)
         {
@@ -178,7 +178,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           base.ParentParameter = parameter;
           // This is a float parameter stored in two bytes. Its limits of -5..5 come from the
           // variable below, not from the 65535 passed here.
-          base.Initialize(271u, AddressAttribute.None, 2u, 65535uL, 0, 0, ParameterType.Float, Var_Wert_Szene7_AktorB_TempRel.Create(), 0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_TempRel");
+          base.Initialize(271u, AddressAttribute.None, 2u, 65535uL, 0, 0, ParameterType.DPT, Var_Wert_Szene7_AktorB_TempRel.Create(), 0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_TempRel");
         }
         public static Par_Wert_Szene7_AktorB_TempRel Create(Parameter parameter)
         {
@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           base.ParentParameter = parameter;
           // This call differs from the relative temperature setting in its sixth argument, 20
           // rather than 0. The variable limits this setting to 0..45.
-          base.Initialize(271u, AddressAttribute.None, 2u, 65535uL, 0, 20, ParameterType.Float, Var_Wert_Szene7_AktorB_TempAbs.Create(), 0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_TempAbs");
+          base.Initialize(271u, AddressAttribute.None, 2u, 65535uL, 0, 20, ParameterType.DPT, Var_Wert_Szene7_AktorB_TempAbs.Create(), 0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_TempAbs");
         }
         public static Par_Wert_Szene7_AktorB_TempAbs Create(Parameter parameter)
         {
@@ -244,7 +244,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           base.ParentParameter = parameter;
           // The group C enable switch is stored at 268. Its variable offers only 0 (deactivated)
           // and 1 (activated), even though 4 is passed as the maximum here.
-          base.Initialize(268u, AddressAttribute.None, 1u, 4uL, 2, 0, ParameterType.Enum, Var_AktorC_Szene7.Create(), 0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene7");
+          base.Initialize(268u, AddressAttribute.None, 1u, 4uL, 2, 0, ParameterType.ENUM, Var_AktorC_Szene7.Create(), 0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene7");
         }
         public static Par_AktorC_Szene7 Create(Parameter parameter)
         {
@@ -282,7 +282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           base.ParentParameter = parameter;
           // The C-group one-byte values share 274, and only the one whose Exists condition holds
           // is shown. This switch setting passes 1 where its sibling settings pass 0.
-          base.Initialize(274u, AddressAttribute.None, 1u, 1uL, 0, 1, ParameterType.Enum, Var_Wert_Szene7_AktorC_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_Schalten");
+          base.Initialize(274u, AddressAttribute.None, 1u, 1uL, 0, 1, ParameterType.ENUM, Var_Wert_Szene7_AktorC_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_Schalten");
         }
         public static Par_Wert_Szene7_AktorC_Schalten Create(Parameter parameter)
         {
@@ -320,7 +320,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Wert_Szene7_AktorC_Jalousie(Parameter parameter)
         {
           base.ParentParameter = parameter;
-          base.Initialize(274u, AddressAttribute.None, 1u, 1uL, 0, 0, ParameterType.Enum, Var_Wert_Szene7_AktorC_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_Jalousie");
+          base.Initialize(274u, AddressAttribute.None, 1u, 1uL, 0, 0, ParameterType.ENUM, Var_Wert_Szene7_AktorC_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_Jalousie");
         }
         public static Par_Wert_Szene7_AktorC_Jalousie Create(Parameter parameter)
         {
@@ -353,7 +353,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Wert_Szene7_AktorC_1ByteProzent(Parameter parameter)
         {
           base.ParentParameter = parameter;
-          base.Initialize(274u, AddressAttribute.None, 1u, 255uL, 0, 0, ParameterType.UnSigned, Var_Wert_Szene7_AktorC_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_1ByteProzent");
+          base.Initialize(274u, AddressAttribute.None, 1u, 255uL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorC_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_1ByteProzent");
         }
         public static Par_Wert_Szene7_AktorC_1ByteProzent Create(Parameter parameter)
         {
@@ -385,7 +385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Wert_Szene7_AktorC_1Byte0_255(Parameter parameter)
         {
           base.ParentParameter = parameter;
-          base.Initialize(274u, AddressAttribute.None, 1u, 255uL, 0, 0, ParameterType.UnSigned, Var_Wert_Szene7_AktorC_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_1Byte0_255");
+          base.Initialize(274u, AddressAttribute.None, 1u, 255uL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorC_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_1Byte0_255");
         }
         public static Par_Wert_Szene7_AktorC_1Byte0_255 Create(Parameter parameter)
         {
@@ -416,7 +416,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           base.ParentParameter = parameter;
           // The two-byte C value sits at 273, next to the one-byte C values at 274.
-          base.Initialize(273u, AddressAttribute.None, 2u, 65535uL, 0, 0, ParameterType.UnSigned, Var_Wert_Szene7_AktorC_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_2ByteUnsigned");
+          base.Initialize(273u, AddressAttribute.None, 2u, 65535uL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorC_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_2ByteUnsigned");
         }
         public static Par_Wert_Szene7_AktorC_2ByteUnsigned Create(Parameter parameter)
         {

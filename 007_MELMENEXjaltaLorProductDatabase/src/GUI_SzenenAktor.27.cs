@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Gets the same 273, size 2 and 0xFFFF arguments as
 					// Par_Wert_Szene7_AktorC_TempAbs. Only type 5 versus type 6 in the Exists
 					// checks keeps the two from being shown together.
-					base.Initialize(273,AddressAttribute.NONE,2,0xFFFF,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.SLIDER,Var_Wert_Szene7_AktorC_TempRel.Create(),0,true,1106,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_TempRel");
+					base.Initialize(273,AddressAttribute.None,2,0xFFFF,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,Var_Wert_Szene7_AktorC_TempRel.Create(),0,true,1106,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_TempRel");
 				}
 				public static Par_Wert_Szene7_AktorC_TempRel Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -72,7 +72,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Differs from the relative variant only in the sixth argument (20 instead of
 					// 0), the ID 1107 and the variable's range. Everything else is the same 273
 					// slot.
-					base.Initialize(273,AddressAttribute.NONE,2,0xFFFF,0,20,MELMENEX.jaltaLor.PDBEnums.ParameterType.SLIDER,Var_Wert_Szene7_AktorC_TempAbs.Create(),0,true,1107,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_TempAbs");
+					base.Initialize(273,AddressAttribute.None,2,0xFFFF,0,20,MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,Var_Wert_Szene7_AktorC_TempAbs.Create(),0,true,1107,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_TempAbs");
 				}
 				public static Par_Wert_Szene7_AktorC_TempAbs Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -112,7 +112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Gets 0x08 with 3 here, and the E group gets 0x10 with 4 at the same 268. So
 					// each group's enable pairs a single bit with that bit's index, and a new
 					// group must not reuse a bit.
-					base.Initialize(268,AddressAttribute.NONE,1,0x08,0x03,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Var_AktorD_Szene7.Create(),0,true,1020,"Text_AktorgruppeD","hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene7");
+					base.Initialize(268,AddressAttribute.None,1,0x08,0x03,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Var_AktorD_Szene7.Create(),0,true,1020,"Text_AktorgruppeD","hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene7");
 				}
 				public static Par_AktorD_Szene7 Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -153,7 +153,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The switching and blind entries both pass 276, size 1 and mask 0x01. They
 					// differ in the sixth argument: 1 here, 0 for the blind entry.
-					base.Initialize(276,AddressAttribute.NONE,1,0x01,0,1,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Var_Wert_Szene7_AktorD_Schalten.Create(),0,true,1101,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_Schalten");
+					base.Initialize(276,AddressAttribute.None,1,0x01,0,1,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Var_Wert_Szene7_AktorD_Schalten.Create(),0,true,1101,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_Schalten");
 				}
 				public static Par_Wert_Szene7_AktorD_Schalten Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene7_AktorD_Jalousie( MELMENEX.jaltaLor.ProductData.Parameter parameter ) : base()
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(276,AddressAttribute.NONE,1,0x01,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Var_Wert_Szene7_AktorD_Jalousie.Create(),0,true,1102,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_Jalousie");
+					base.Initialize(276,AddressAttribute.None,1,0x01,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Var_Wert_Szene7_AktorD_Jalousie.Create(),0,true,1102,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_Jalousie");
 				}
 				public static Par_Wert_Szene7_AktorD_Jalousie Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The percent and 0..255 entries share 276 with mask 0xFF. The one-bit entries
 					// share the same 276 with mask 0x01, and type 7 picks which one is shown.
-					base.Initialize(276,AddressAttribute.NONE,1,0xFF,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.UPDOWN,Var_Wert_Szene7_AktorD_1ByteProzent.Create(),0,true,1103,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_1ByteProzent");
+					base.Initialize(276,AddressAttribute.None,1,0xFF,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,Var_Wert_Szene7_AktorD_1ByteProzent.Create(),0,true,1103,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_1ByteProzent");
 				}
 				public static Par_Wert_Szene7_AktorD_1ByteProzent Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -274,7 +274,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene7_AktorD_1Byte0_255( MELMENEX.jaltaLor.ProductData.Parameter parameter ) : base()
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(276,AddressAttribute.NONE,1,0xFF,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.UPDOWN,Var_Wert_Szene7_AktorD_1Byte0_255.Create(),0,true,1104,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_1Byte0_255");
+					base.Initialize(276,AddressAttribute.None,1,0xFF,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,Var_Wert_Szene7_AktorD_1Byte0_255.Create(),0,true,1104,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_1Byte0_255");
 				}
 				public static Par_Wert_Szene7_AktorD_1Byte0_255 Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -312,7 +312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The two-byte D entries use 275 instead of 276, with size 2 and mask 0xFFFF.
 					// They are told apart only by types 4, 5 and 6 in entry 7 under parameter 25.
-					base.Initialize(275,AddressAttribute.NONE,2,0xFFFF,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.UPDOWN,Var_Wert_Szene7_AktorD_2ByteUnsigned.Create(),0,true,1105,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_2ByteUnsigned");
+					base.Initialize(275,AddressAttribute.None,2,0xFFFF,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,Var_Wert_Szene7_AktorD_2ByteUnsigned.Create(),0,true,1105,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_2ByteUnsigned");
 				}
 				public static Par_Wert_Szene7_AktorD_2ByteUnsigned Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -349,7 +349,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Shares 275, size 2 and 0xFFFF with the unsigned and absolute D entries, so
 					// only the type check keeps them apart.
-					base.Initialize(275,AddressAttribute.NONE,2,0xFFFF,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.SLIDER,Var_Wert_Szene7_AktorD_TempRel.Create(),0,true,1106,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_TempRel");
+					base.Initialize(275,AddressAttribute.None,2,0xFFFF,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,Var_Wert_Szene7_AktorD_TempRel.Create(),0,true,1106,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_TempRel");
 				}
 				public static Par_Wert_Szene7_AktorD_TempRel Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene7_AktorD_TempAbs( MELMENEX.jaltaLor.ProductData.Parameter parameter ) : base()
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(275,AddressAttribute.NONE,2,0xFFFF,0,20,MELMENEX.jaltaLor.PDBEnums.ParameterType.SLIDER,Var_Wert_Szene7_AktorD_TempAbs.Create(),0,true,1107,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_TempAbs");
+					base.Initialize(275,AddressAttribute.None,2,0xFFFF,0,20,MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,Var_Wert_Szene7_AktorD_TempAbs.Create(),0,true,1107,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_TempAbs");
 				}
 				public static Par_Wert_Szene7_AktorD_TempAbs Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -418,7 +418,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// Bit 0x10 with index 4 follows D's 0x08 and 3 in the same 268.
-					base.Initialize(268,AddressAttribute.NONE,1,0x10,0x04,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Var_AktorE_Szene7.Create(),0,true,1020,"Text_AktorgruppeE","hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene7");
+					base.Initialize(268,AddressAttribute.None,1,0x10,0x04,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Var_AktorE_Szene7.Create(),0,true,1020,"Text_AktorgruppeE","hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene7");
 				}
 				public static Par_AktorE_Szene7 Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -461,7 +461,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// E values use 278 and D uses 276. The switching and blind E entries share
 					// mask 0x01.
-					base.Initialize(278,AddressAttribute.NONE,1,0x01,0,1,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Var_Wert_Szene7_AktorE_Schalten.Create(),0,true,1101,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_Schalten");
+					base.Initialize(278,AddressAttribute.None,1,0x01,0,1,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Var_Wert_Szene7_AktorE_Schalten.Create(),0,true,1101,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_Schalten");
 				}
 				public static Par_Wert_Szene7_AktorE_Schalten Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -505,7 +505,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The sixth argument is 0 here, as for the D blind entry, against 1 for
 					// switching.
-					base.Initialize(278,AddressAttribute.NONE,1,0x01,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Var_Wert_Szene7_AktorE_Jalousie.Create(),0,true,1102,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_Jalousie");
+					base.Initialize(278,AddressAttribute.None,1,0x01,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Var_Wert_Szene7_AktorE_Jalousie.Create(),0,true,1102,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_Jalousie");
 				}
 			}
 		}

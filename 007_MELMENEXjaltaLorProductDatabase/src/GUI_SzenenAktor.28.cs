@@ -80,7 +80,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     //     GroupValueWrite
                     //           |     GroupValueResponse
                     //           |           |   BitBreak _____Datenlänge______________    Wertebereich_____________   Defaultwert   P A W C U T R  Numerierung     Label 1       Label 2     
-                    Initialize(278,          0,  1,                  255,               0,                              0,        ParameterType.UnsignedInteger, Var_Wert_Szene7_AktorE_1ByteProzent.Create(), 0, true,  1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_1ByteProzent");
+                    Initialize(278,          0,  1,                  255,               0,                              0,        ParameterType.V_CONST, Var_Wert_Szene7_AktorE_1ByteProzent.Create(), 0, true,  1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_1ByteProzent");
                 }
 
                 public static Par_Wert_Szene7_AktorE_1ByteProzent Create(Parameter parameter)
@@ -144,7 +144,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     //     GroupValueWrite
                     //           |     GroupValueResponse
                     //           |           |   BitBreak _____Datenlänge______________    Wertebereich_____________   Defaultwert   P A W C U T R  Numerierung     Label 1       Label 2     
-                    Initialize(278,          0,  1,                  255,               0,                              0,        ParameterType.UnsignedInteger, Var_Wert_Szene7_AktorE_1Byte0_255.Create(), 0, true,  1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_1Byte0_255");
+                    Initialize(278,          0,  1,                  255,               0,                              0,        ParameterType.V_CONST, Var_Wert_Szene7_AktorE_1Byte0_255.Create(), 0, true,  1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_1Byte0_255");
                 }
 
                 public static Par_Wert_Szene7_AktorE_1Byte0_255 Create(Parameter parameter)
@@ -203,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     //     GroupValueWrite
                     //           |     GroupValueResponse
                     //           |           |   BitBreak _____Datenlänge______________    Wertebereich_____________   Defaultwert   P A W C U T R  Numerierung     Label 1       Label 2     
-                    Initialize(277,          0,  2,                65535,               0,                              0,        ParameterType.UnsignedInteger, Var_Wert_Szene7_AktorE_2ByteUnsigned.Create(), 0, true,  1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_2ByteUnsigned");
+                    Initialize(277,          0,  2,                65535,               0,                              0,        ParameterType.V_CONST, Var_Wert_Szene7_AktorE_2ByteUnsigned.Create(), 0, true,  1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_2ByteUnsigned");
                 }
 
                 public static Par_Wert_Szene7_AktorE_2ByteUnsigned Create(Parameter parameter)
@@ -262,7 +262,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     //     GroupValueWrite
                     //           |     GroupValueResponse
                     //           |           |   BitBreak _____Datenlänge______________    Wertebereich_____________   Defaultwert   P A W C U T R  Numerierung     Label 1       Label 2     
-                    Initialize(277,          0,  2,                65535,               0,                              0,        ParameterType.Float, Var_Wert_Szene7_AktorE_TempRel.Create(), 0, true,  1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_TempRel");
+                    Initialize(277,          0,  2,                65535,               0,                              0,        ParameterType.DPT, Var_Wert_Szene7_AktorE_TempRel.Create(), 0, true,  1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_TempRel");
                 }
 
                 public static Par_Wert_Szene7_AktorE_TempRel Create(Parameter parameter)
@@ -321,7 +321,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     //     GroupValueWrite
                     //           |     GroupValueResponse
                     //           |           |   BitBreak _____Datenlänge______________    Wertebereich_____________   Defaultwert   P A W C U T R  Numerierung     Label 1       Label 2     
-                    Initialize(277,          0,  2,                65535,               0,                              20,        ParameterType.Float, Var_Wert_Szene7_AktorE_TempAbs.Create(), 0, true,  1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_TempAbs");
+                    Initialize(277,          0,  2,                65535,               0,                              20,        ParameterType.DPT, Var_Wert_Szene7_AktorE_TempAbs.Create(), 0, true,  1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_TempAbs");
                 }
 
                 public static Par_Wert_Szene7_AktorE_TempAbs Create(Parameter parameter)
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     //     GroupValueWrite
                     //           |     GroupValueResponse
                     //           |           |   BitBreak _____Datenlänge______________    Wertebereich_____________   Defaultwert   P A W C U T R  Numerierung     Label 1       Label 2     
-                    Initialize(268,          0,  1,                  32,               5,                              0,        ParameterType.Enumeration, Var_AktorF_Szene7.Create(), 0, true,  1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene7");
+                    Initialize(268,          0,  1,                  32,               5,                              0,        ParameterType.ENUM, Var_AktorF_Szene7.Create(), 0, true,  1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene7");
                 }
 
                 public static Par_AktorF_Szene7 Create(Parameter parameter)
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     //     GroupValueWrite
                     //           |     GroupValueResponse
                     //           |           |   BitBreak _____Datenlänge______________    Wertebereich_____________   Defaultwert   P A W C U T R  Numerierung     Label 1       Label 2     
-                    Initialize(280,          0,  1,                   1,               0,                              1,        ParameterType.Enumeration, Var_Wert_Szene7_AktorF_Schalten.Create(), 0, true,  1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_Schalten");
+                    Initialize(280,          0,  1,                   1,               0,                              1,        ParameterType.ENUM, Var_Wert_Szene7_AktorF_Schalten.Create(), 0, true,  1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_Schalten");
                 }
 
                 public static Par_Wert_Szene7_AktorF_Schalten Create(Parameter parameter)
@@ -504,7 +504,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     //     GroupValueWrite
                     //           |     GroupValueResponse
                     //           |           |   BitBreak _____Datenlänge______________    Wertebereich_____________   Defaultwert   P A W C U T R  Numerierung     Label 1       Label 2     
-                    Initialize(280,          0,  1,                   1,               0,                              0,        ParameterType.Enumeration, Var_Wert_Szene7_AktorF_Jalousie.Create(), 0, true,  1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_Jalousie");
+                    Initialize(280,          0,  1,                   1,               0,                              0,        ParameterType.ENUM, Var_Wert_Szene7_AktorF_Jalousie.Create(), 0, true,  1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_Jalousie");
                 }
 
                 public static Par_Wert_Szene7_AktorF_Jalousie Create(Parameter parameter)
@@ -565,7 +565,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     //     GroupValueWrite
                     //           |     GroupValueResponse
                     //           |           |   BitBreak _____Datenlänge______________    Wertebereich_____________   Defaultwert   P A W C U T R  Numerierung     Label 1       Label 2     
-                    Initialize(280,          0,  1,                  255,               0,                              0,        ParameterType.UnsignedInteger, Var_Wert_Szene7_AktorF_1ByteProzent.Create(), 0, true,  1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_1ByteProzent");
+                    Initialize(280,          0,  1,                  255,               0,                              0,        ParameterType.V_CONST, Var_Wert_Szene7_AktorF_1ByteProzent.Create(), 0, true,  1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_1ByteProzent");
                 }
 
                 public static Par_Wert_Szene7_AktorF_1ByteProzent Create(Parameter parameter)
@@ -623,7 +623,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     //     GroupValueWrite
                     //           |     GroupValueResponse
                     //           |           |   BitBreak _____Datenlänge______________    Wertebereich_____________   Defaultwert   P A W C U T R  Numerierung     Label 1       Label 2     
-                    Initialize(280,          0,  1,                  255,               0,                              0,        ParameterType.UnsignedInteger, Var_Wert_Szene7_AktorF_1Byte0_255.Create(), 0, true,  1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_1Byte0_255");
+                    Initialize(280,          0,  1,                  255,               0,                              0,        ParameterType.V_CONST, Var_Wert_Szene7_AktorF_1Byte0_255.Create(), 0, true,  1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_1Byte0_255");
                 }
 
                 public static Par_Wert_Szene7_AktorF_1Byte0_255 Create(Parameter parameter)
@@ -678,7 +678,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     //     GroupValueWrite
                     //           |     GroupValueResponse
                     //           |           |   BitBreak _____Datenlänge______________    Wertebereich_____________   Defaultwert   P A W C U T R  Numerierung     Label 1       Label 2     
-                    Initialize(279,          0,  2,                65535,               0,                              0,        ParameterType.UnsignedInteger, Var_Wert_Szene7_AktorF_2ByteUnsigned.Create(), 0, true,  1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_2ByteUnsigned");
+                    Initialize(279,          0,  2,                65535,               0,                              0,        ParameterType.V_CONST, Var_Wert_Szene7_AktorF_2ByteUnsigned.Create(), 0, true,  1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_2ByteUnsigned");
                 }
 
                 public static Par_Wert_Szene7_AktorF_2ByteUnsigned Create(Parameter parameter)
@@ -735,7 +735,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     //     GroupValueWrite
                     //           |     GroupValueResponse
                     //           |           |   BitBreak _____Datenlänge______________    Wertebereich_____________   Defaultwert   P A W C U T R  Numerierung     Label 1       Label 2     
-                    Initialize(279,          0,  2,                65535,               0,                              0,        ParameterType.Float, Var_Wert_Szene7_AktorF_TempRel.Create(), 0, true,  1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_TempRel");
+                    Initialize(279,          0,  2,                65535,               0,                              0,        ParameterType.DPT, Var_Wert_Szene7_AktorF_TempRel.Create(), 0, true,  1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_TempRel");
                 }
 
                 /// <summary>

@@ -60,7 +60,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Shares help ID 0x453 with the group G absolute-temperature value. Both are
                     // stored as two bytes with mask 0xffff.
-                    this.Initialize(279, 0, 2, 0xffffL, 0, 20, ParameterType.TypeUnsigned2Byte, Var_Wert_Szene7_AktorF_TempAbs.Create(), 0, true, 0x453, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_TempAbs");
+                    this.Initialize(279, 0, 2, 0xffffL, 0, 20, ParameterType.DPT, Var_Wert_Szene7_AktorF_TempAbs.Create(), 0, true, 0x453, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_TempAbs");
                 }
 
                 public static Par_Wert_Szene7_AktorF_TempAbs Create(Parameter parameter)
@@ -118,7 +118,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Mask 0x40 is bit 6, matching bit position 6. Group H uses 0x80 (bit 7) in
                     // the same byte 268. The two masks must stay disjoint, or toggling one group
                     // would overwrite the other.
-                    this.Initialize(268, 0, 1, 0x40L, 6, 0, ParameterType.TypeUnsigned1Bit, Var_AktorG_Szene7.Create(), 0, true, 0x3fc, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene7");
+                    this.Initialize(268, 0, 1, 0x40L, 6, 0, ParameterType.ENUM, Var_AktorG_Szene7.Create(), 0, true, 0x3fc, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene7");
                 }
 
                 public static Par_AktorG_Szene7 Create(Parameter parameter)
@@ -174,7 +174,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The one-bit editors (switch and blind) use offset 282, as do the one-byte
                     // editors. The two-byte editors use offset 281. Only one of them exists at a
                     // time, so the overlapping storage is never offered twice.
-                    this.Initialize(282, 0, 1, 1L, 0, 1, ParameterType.TypeUnsigned1Bit, Var_Wert_Szene7_AktorG_Schalten.Create(), 0, true, 0x44d, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_Schalten");
+                    this.Initialize(282, 0, 1, 1L, 0, 1, ParameterType.ENUM, Var_Wert_Szene7_AktorG_Schalten.Create(), 0, true, 0x44d, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_Schalten");
                 }
 
                 public static Par_Wert_Szene7_AktorG_Schalten Create(Parameter parameter)
@@ -228,7 +228,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Same byte and mask as the switch editor. It differs only in its help ID and
                     // its last numeric argument.
-                    this.Initialize(282, 0, 1, 1L, 0, 0, ParameterType.TypeUnsigned1Bit, Var_Wert_Szene7_AktorG_Jalousie.Create(), 0, true, 0x44e, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_Jalousie");
+                    this.Initialize(282, 0, 1, 1L, 0, 0, ParameterType.ENUM, Var_Wert_Szene7_AktorG_Jalousie.Create(), 0, true, 0x44e, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_Jalousie");
                 }
 
                 public static Par_Wert_Szene7_AktorG_Jalousie Create(Parameter parameter)
@@ -281,7 +281,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Same byte as the 0..255 editor. The type value decides whether the user
                     // enters a percentage or a raw byte.
-                    this.Initialize(282, 0, 1, 0xffL, 0, 0, ParameterType.TypeScaling, Var_Wert_Szene7_AktorG_1ByteProzent.Create(), 0, true, 0x44f, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_1ByteProzent");
+                    this.Initialize(282, 0, 1, 0xffL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorG_1ByteProzent.Create(), 0, true, 0x44f, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_1ByteProzent");
                 }
 
                 public static Par_Wert_Szene7_AktorG_1ByteProzent Create(Parameter parameter)
@@ -331,7 +331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene7_AktorG_1Byte0_255(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(282, 0, 1, 0xffL, 0, 0, ParameterType.TypeScaling, Var_Wert_Szene7_AktorG_1Byte0_255.Create(), 0, true, 0x450, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_1Byte0_255");
+                    this.Initialize(282, 0, 1, 0xffL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorG_1Byte0_255.Create(), 0, true, 0x450, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_1Byte0_255");
                 }
 
                 public static Par_Wert_Szene7_AktorG_1Byte0_255 Create(Parameter parameter)
@@ -380,7 +380,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Two bytes starting at 281, mask 0xffff. The temperature editors of group G
                     // use this same location.
-                    this.Initialize(281, 0, 2, 0xffffL, 0, 0, ParameterType.TypeScaling, Var_Wert_Szene7_AktorG_2ByteUnsigned.Create(), 0, true, 0x451, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_2ByteUnsigned");
+                    this.Initialize(281, 0, 2, 0xffffL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorG_2ByteUnsigned.Create(), 0, true, 0x451, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_2ByteUnsigned");
                 }
 
                 public static Par_Wert_Szene7_AktorG_2ByteUnsigned Create(Parameter parameter)
@@ -429,7 +429,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Stored as two unsigned bytes while edited as a float in -5..5. Converting
                     // between the two is left to the variable type.
-                    this.Initialize(281, 0, 2, 0xffffL, 0, 0, ParameterType.TypeUnsigned2Byte, Var_Wert_Szene7_AktorG_TempRel.Create(), 0, true, 0x452, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_TempRel");
+                    this.Initialize(281, 0, 2, 0xffffL, 0, 0, ParameterType.DPT, Var_Wert_Szene7_AktorG_TempRel.Create(), 0, true, 0x452, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_TempRel");
                 }
 
                 public static Par_Wert_Szene7_AktorG_TempRel Create(Parameter parameter)
@@ -478,7 +478,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Same two-byte location as the group G word and relative editors. Only one of
                     // them exists at a time.
-                    this.Initialize(281, 0, 2, 0xffffL, 0, 20, ParameterType.TypeUnsigned2Byte, Var_Wert_Szene7_AktorG_TempAbs.Create(), 0, true, 0x453, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_TempAbs");
+                    this.Initialize(281, 0, 2, 0xffffL, 0, 20, ParameterType.DPT, Var_Wert_Szene7_AktorG_TempAbs.Create(), 0, true, 0x453, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_TempAbs");
                 }
 
                 public static Par_Wert_Szene7_AktorG_TempAbs Create(Parameter parameter)
@@ -531,7 +531,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Mask 0x80 is bit 7. It must not overlap group G's 0x40.
-                    this.Initialize(268, 0, 1, 0x80L, 7, 0, ParameterType.TypeUnsigned1Bit, Var_AktorH_Szene7.Create(), 0, true, 0x3fc, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene7");
+                    this.Initialize(268, 0, 1, 0x80L, 7, 0, ParameterType.ENUM, Var_AktorH_Szene7.Create(), 0, true, 0x3fc, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene7");
                 }
 
                 public static Par_AktorH_Szene7 Create(Parameter parameter)
@@ -582,7 +582,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene7_AktorH_Schalten(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(284, 0, 1, 1L, 0, 1, ParameterType.TypeUnsigned1Bit, Var_Wert_Szene7_AktorH_Schalten.Create(), 0, true, 0x44d, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorH_Schalten");
+                    this.Initialize(284, 0, 1, 1L, 0, 1, ParameterType.ENUM, Var_Wert_Szene7_AktorH_Schalten.Create(), 0, true, 0x44d, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorH_Schalten");
                 }
 
                 public static Par_Wert_Szene7_AktorH_Schalten Create(Parameter parameter)
@@ -635,7 +635,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Same byte 284 and mask 1 as the group H switch editor. Their type conditions
                     // keep them from both existing at once.
-                    this.Initialize(284, 0, 1, 1L, 0, 0, ParameterType.TypeUnsigned1Bit, Var_Wert_Szene7_AktorH_Jalousie.Create(), 0, true, 0x44e, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorH_Jalousie");
+                    this.Initialize(284, 0, 1, 1L, 0, 0, ParameterType.ENUM, Var_Wert_Szene7_AktorH_Jalousie.Create(), 0, true, 0x44e, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorH_Jalousie");
                 }
 
                 public static Par_Wert_Szene7_AktorH_Jalousie Create(Parameter parameter)

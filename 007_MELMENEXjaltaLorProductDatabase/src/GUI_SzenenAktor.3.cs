@@ -36,7 +36,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The percent and the 0 to 255 variants of group E both pass 140 as the first
                     // argument. Their Exists conditions need different type values (2 and 3), so
                     // at most one of them is active at a time.
-                    Initialize( 140, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.TypeInt, Var_Wert_Szene1_AktorE_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_1ByteProzent");
+                    Initialize( 140, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorE_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_1ByteProzent");
 				}
 					
 				public static Par_Wert_Szene1_AktorE_1ByteProzent Create(Parameter parameter) { return new Par_Wert_Szene1_AktorE_1ByteProzent(parameter); }					
@@ -80,7 +80,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene1_AktorE_1Byte0_255(Parameter parameter) 
                 { 
                     ParentParameter = parameter; 
-                    Initialize( 140, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.TypeInt, Var_Wert_Szene1_AktorE_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_1Byte0_255");
+                    Initialize( 140, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorE_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_1Byte0_255");
 				}
 					
 				public static Par_Wert_Szene1_AktorE_1Byte0_255 Create(Parameter parameter) { return new Par_Wert_Szene1_AktorE_1Byte0_255(parameter); }					
@@ -117,7 +117,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The 2-byte unsigned and both temperature variants of group E pass 139 as the
                     // first argument with size 2. Their type values 4, 5 and 6 exclude each other,
                     // so only one of them exists at a time.
-                    Initialize( 139, (AddressAttribute)0, 2, 65535, 0, 0, ParameterType.TypeInt, Var_Wert_Szene1_AktorE_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_2ByteUnsigned");
+                    Initialize( 139, (AddressAttribute)0, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorE_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_2ByteUnsigned");
 				}
 					
 				public static Par_Wert_Szene1_AktorE_2ByteUnsigned Create(Parameter parameter) { return new Par_Wert_Szene1_AktorE_2ByteUnsigned(parameter); }					
@@ -152,7 +152,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene1_AktorE_TempRel(Parameter parameter) 
                 { 
                     ParentParameter = parameter; 
-                    Initialize( 139, (AddressAttribute)0, 2, 65535, 0, 0, ParameterType.TypeTemperature, Var_Wert_Szene1_AktorE_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_TempRel");
+                    Initialize( 139, (AddressAttribute)0, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene1_AktorE_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_TempRel");
 				}
 					
 				public static Par_Wert_Szene1_AktorE_TempRel Create(Parameter parameter) { return new Par_Wert_Szene1_AktorE_TempRel(parameter); }					
@@ -189,7 +189,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter; 
                     // The sixth argument is 20 here, where the relative variant uses 0. That value
                     // lies inside the -33.5 to 93.5 range set on the variable.
-                    Initialize( 139, (AddressAttribute)0, 2, 65535, 0, 20, ParameterType.TypeTemperature, Var_Wert_Szene1_AktorE_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_TempAbs");
+                    Initialize( 139, (AddressAttribute)0, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene1_AktorE_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_TempAbs");
 				}
 					
 				public static Par_Wert_Szene1_AktorE_TempAbs Create(Parameter parameter) { return new Par_Wert_Szene1_AktorE_TempAbs(parameter); }					
@@ -227,7 +227,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This is the on/off switch for group F. Its arguments 32 and 5 match 1 << 5,
                     // the same pattern as 255/0 for a full byte and 1/0 for the lowest bit. That
                     // fits a one-bit flag at bit 5 of byte 130.
-                    Initialize( 130, (AddressAttribute)0, 1, 32, 5, 0, ParameterType.TypeRawData, Var_AktorF_Szene1.Create(), 0, true, 1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene1");
+                    Initialize( 130, (AddressAttribute)0, 1, 32, 5, 0, ParameterType.ENUM, Var_AktorF_Szene1.Create(), 0, true, 1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene1");
 				}
 					
 				public static Par_AktorF_Szene1 Create(Parameter parameter) { return new Par_AktorF_Szene1(parameter); }					
@@ -269,7 +269,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter; 
                     // Mask 1 and shift 0 keep only the lowest bit of byte 142. The sixth argument
                     // is 1 here, where the blinds variant uses 0; 1 is the value of "Text_Ein".
-                    Initialize( 142, (AddressAttribute)0, 1, 1, 0, 1, ParameterType.TypeRawData, Var_Wert_Szene1_AktorF_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_Schalten");
+                    Initialize( 142, (AddressAttribute)0, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene1_AktorF_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_Schalten");
 				}
 					
 				public static Par_Wert_Szene1_AktorF_Schalten Create(Parameter parameter) { return new Par_Wert_Szene1_AktorF_Schalten(parameter); }					
@@ -312,7 +312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene1_AktorF_Jalousie(Parameter parameter) 
                 { 
                     ParentParameter = parameter; 
-                    Initialize( 142, (AddressAttribute)0, 1, 1, 0, 0, ParameterType.TypeRawData, Var_Wert_Szene1_AktorF_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_Jalousie");
+                    Initialize( 142, (AddressAttribute)0, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene1_AktorF_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_Jalousie");
 				}
 					
 				public static Par_Wert_Szene1_AktorF_Jalousie Create(Parameter parameter) { return new Par_Wert_Szene1_AktorF_Jalousie(parameter); }					
@@ -352,7 +352,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene1_AktorF_1ByteProzent(Parameter parameter) 
                 { 
                     ParentParameter = parameter; 
-                    Initialize( 142, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.TypeInt, Var_Wert_Szene1_AktorF_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_1ByteProzent");
+                    Initialize( 142, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorF_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_1ByteProzent");
 				}
 					
 				public static Par_Wert_Szene1_AktorF_1ByteProzent Create(Parameter parameter) { return new Par_Wert_Szene1_AktorF_1ByteProzent(parameter); }					
@@ -387,7 +387,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene1_AktorF_1Byte0_255(Parameter parameter) 
                 { 
                     ParentParameter = parameter; 
-                    Initialize( 142, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.TypeInt, Var_Wert_Szene1_AktorF_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_1Byte0_255");
+                    Initialize( 142, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorF_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_1Byte0_255");
 				}
 					
 				public static Par_Wert_Szene1_AktorF_1Byte0_255 Create(Parameter parameter) { return new Par_Wert_Szene1_AktorF_1Byte0_255(parameter); }					
@@ -422,7 +422,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Group F passes 141 for its 2-byte values and 142 for its 1-byte values,
                     // where group E passes 139 and 140. Changing one of these arguments moves that
                     // value independently of the other group.
-                    Initialize( 141, (AddressAttribute)0, 2, 65535, 0, 0, ParameterType.TypeInt, Var_Wert_Szene1_AktorF_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_2ByteUnsigned");
+                    Initialize( 141, (AddressAttribute)0, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorF_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_2ByteUnsigned");
 				}
 					
 				public static Par_Wert_Szene1_AktorF_2ByteUnsigned Create(Parameter parameter) { return new Par_Wert_Szene1_AktorF_2ByteUnsigned(parameter); }					
@@ -455,7 +455,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene1_AktorF_TempRel(Parameter parameter) 
                 { 
                     ParentParameter = parameter; 
-                    Initialize( 141, (AddressAttribute)0, 2, 65535, 0, 0, ParameterType.TypeTemperature, Var_Wert_Szene1_AktorF_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_TempRel");
+                    Initialize( 141, (AddressAttribute)0, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene1_AktorF_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_TempRel");
 				}
 					
 				public static Par_Wert_Szene1_AktorF_TempRel Create(Parameter parameter) { return new Par_Wert_Szene1_AktorF_TempRel(parameter); }					

@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares storage 293 with Par_Wert_Szene8_AktorA_1Byte0_255. The two never
                     // show together, because their Exists checks require different values at
                     // [25][1] (2 here, 3 there).
-                    this.Initialize(293, AddressAttribute.ADR_sfpi, 1, 255, 0, 0, ParameterType.TYP_Byte, Var_Wert_Szene8_AktorA_1ByteProzent.Create(), 0x00, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_1ByteProzent"); 
+                    this.Initialize(293, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorA_1ByteProzent.Create(), 0x00, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_1ByteProzent"); 
                 }
 
                 static public Par_Wert_Szene8_AktorA_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -73,7 +73,7 @@ Application.Parameters[24].Parameters[1].Exists &&  Convert.ToInt64( Application
                     this.ParentParameter = parameter;
                     // Shares storage 293 with the percent variant. Only one of the two can exist
                     // at a time.
-                    this.Initialize(293, AddressAttribute.ADR_sfpi, 1, 255, 0, 0, ParameterType.TYP_Byte, Var_Wert_Szene8_AktorA_1Byte0_255.Create(), 0x00, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_1Byte0_255"); 
+                    this.Initialize(293, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorA_1Byte0_255.Create(), 0x00, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_1Byte0_255"); 
                 }
 
                 static public Par_Wert_Szene8_AktorA_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -119,7 +119,7 @@ Application.Parameters[24].Parameters[1].Exists &&  Convert.ToInt64( Application
                     // relative-temperature and absolute-temperature values of group A. Their
                     // Exists checks require types 4, 5 and 6 at [25][1], so at most one of them is
                     // active.
-                    this.Initialize(292, AddressAttribute.ADR_sfpi, 2, 65535, 0, 0, ParameterType.TYP_Byte, Var_Wert_Szene8_AktorA_2ByteUnsigned.Create(), 0x00, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_2ByteUnsigned"); 
+                    this.Initialize(292, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorA_2ByteUnsigned.Create(), 0x00, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_2ByteUnsigned"); 
                 }
 
                 static public Par_Wert_Szene8_AktorA_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -163,7 +163,7 @@ Application.Parameters[24].Parameters[1].Exists &&  Convert.ToInt64( Application
                     this.ParentParameter = parameter;
                     // Uses the same storage 292 as the 2-byte and absolute values. It differs in
                     // using the decimal type, with the float range set in its variable.
-                    this.Initialize(292, AddressAttribute.ADR_sfpi, 2, 65535, 0, 0, ParameterType.TYP_Dec, Var_Wert_Szene8_AktorA_TempRel.Create(), 0x00, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_TempRel"); 
+                    this.Initialize(292, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene8_AktorA_TempRel.Create(), 0x00, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_TempRel"); 
                 }
 
                 static public Par_Wert_Szene8_AktorA_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -208,7 +208,7 @@ Application.Parameters[24].Parameters[1].Exists &&  Convert.ToInt64( Application
                     this.ParentParameter = parameter;
                     // Storage 292 again. This variant is the only group A value with 20 in this
                     // argument position, where the others have 0.
-                    this.Initialize(292, AddressAttribute.ADR_sfpi, 2, 65535, 0, 20, ParameterType.TYP_Dec, Var_Wert_Szene8_AktorA_TempAbs.Create(), 0x00, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_TempAbs"); 
+                    this.Initialize(292, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene8_AktorA_TempAbs.Create(), 0x00, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_TempAbs"); 
                 }
 
                 static public Par_Wert_Szene8_AktorA_TempAbs Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -251,7 +251,7 @@ Application.Parameters[24].Parameters[1].Exists &&  Convert.ToInt64( Application
                     this.ParentParameter = parameter;
                     // The group B enable switch is stored at 291. The values for group B are gated
                     // by the switch at [33][14], not by this parameter directly.
-                    this.Initialize(291, AddressAttribute.ADR_sfpi, 1, 2, 1, 0, ParameterType.TYP_Enum, Var_AktorB_Szene8.Create(), 0x00, true, 1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene8"); 
+                    this.Initialize(291, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_AktorB_Szene8.Create(), 0x00, true, 1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene8"); 
                 }
 
                 static public Par_AktorB_Szene8 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -301,7 +301,7 @@ Application.Parameters[24].Parameters[1].Exists &&  Convert.ToInt64( Application
                     this.ParentParameter = parameter;
                     // Storage 295 is one byte, shared by the switching, blind, percent and 0..255
                     // values of group B. Types 0..3 at [25][3] keep them mutually exclusive.
-                    this.Initialize(295, AddressAttribute.ADR_sfpi, 1, 1, 0, 1, ParameterType.TYP_Enum, Var_Wert_Szene8_AktorB_Schalten.Create(), 0x00, true, 1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_Schalten"); 
+                    this.Initialize(295, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene8_AktorB_Schalten.Create(), 0x00, true, 1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_Schalten"); 
                 }
 
                 static public Par_Wert_Szene8_AktorB_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -352,7 +352,7 @@ Application.Parameters[24].Parameters[1].Exists &&  Convert.ToInt64( Application
                 private Par_Wert_Szene8_AktorB_Jalousie(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(295, AddressAttribute.ADR_sfpi, 1, 1, 0, 0, ParameterType.TYP_Enum, Var_Wert_Szene8_AktorB_Jalousie.Create(), 0x00, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_Jalousie"); 
+                    this.Initialize(295, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene8_AktorB_Jalousie.Create(), 0x00, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_Jalousie"); 
                 }
 
                 static public Par_Wert_Szene8_AktorB_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -400,7 +400,7 @@ Application.Parameters[24].Parameters[1].Exists &&  Convert.ToInt64( Application
                 private Par_Wert_Szene8_AktorB_1ByteProzent(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(295, AddressAttribute.ADR_sfpi, 1, 255, 0, 0, ParameterType.TYP_Byte, Var_Wert_Szene8_AktorB_1ByteProzent.Create(), 0x00, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_1ByteProzent"); 
+                    this.Initialize(295, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorB_1ByteProzent.Create(), 0x00, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_1ByteProzent"); 
                 }
 
                 static public Par_Wert_Szene8_AktorB_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -443,7 +443,7 @@ Application.Parameters[24].Parameters[1].Exists &&  Convert.ToInt64( Application
                 private Par_Wert_Szene8_AktorB_1Byte0_255(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(295, AddressAttribute.ADR_sfpi, 1, 255, 0, 0, ParameterType.TYP_Byte, Var_Wert_Szene8_AktorB_1Byte0_255.Create(), 0x00, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_1Byte0_255"); 
+                    this.Initialize(295, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorB_1Byte0_255.Create(), 0x00, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_1Byte0_255"); 
                 }
 
                 static public Par_Wert_Szene8_AktorB_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -486,7 +486,7 @@ Application.Parameters[24].Parameters[1].Exists &&  Convert.ToInt64( Application
                     this.ParentParameter = parameter;
                     // Storage 294 is two bytes, shared by the 2-byte and temperature values of
                     // group B. They are selected by types 4..6 at [25][3].
-                    this.Initialize(294, AddressAttribute.ADR_sfpi, 2, 65535, 0, 0, ParameterType.TYP_Byte, Var_Wert_Szene8_AktorB_2ByteUnsigned.Create(), 0x00, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_2ByteUnsigned"); 
+                    this.Initialize(294, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorB_2ByteUnsigned.Create(), 0x00, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_2ByteUnsigned"); 
                 }
 
                 static public Par_Wert_Szene8_AktorB_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -527,7 +527,7 @@ Application.Parameters[24].Parameters[1].Exists &&  Convert.ToInt64( Application
                 private Par_Wert_Szene8_AktorB_TempRel(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(294, AddressAttribute.ADR_sfpi, 2, 65535, 0, 0, ParameterType.TYP_Dec, Var_Wert_Szene8_AktorB_TempRel.Create(), 0x00, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_TempRel"); 
+                    this.Initialize(294, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene8_AktorB_TempRel.Create(), 0x00, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_TempRel"); 
                 }
 
                 static public Par_Wert_Szene8_AktorB_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -572,7 +572,7 @@ Application.Parameters[24].Parameters[1].Exists &&  Convert.ToInt64( Application
                     // Storage 294 is shared with the other two-byte group B values. This variant
                     // carries 20 in the same argument position as the group A absolute-temperature
                     // value.
-                    this.Initialize(294, AddressAttribute.ADR_sfpi, 2, 65535, 0, 20, ParameterType.TYP_Dec, Var_Wert_Szene8_AktorB_TempAbs.Create(), 0x00, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_TempAbs"); 
+                    this.Initialize(294, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene8_AktorB_TempAbs.Create(), 0x00, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_TempAbs"); 
                 }
             } // End Par instance
         }

@@ -57,7 +57,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// mask and bit position (4 at bit 2 for C, 8 at bit 3 for D). Each therefore
 					// stores a single enable bit in a shared byte. Changing either mask or shift
 					// without the other can make the two flags overwrite each other.
-					base.Initialize(291, AddressAttribute.RemanentAddress, 1, 4, 2, 0, ParameterType.Enum, Var_AktorC_Szene8.Create(), 0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene8");
+					base.Initialize(291, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_AktorC_Szene8.Create(), 0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene8");
 				}				
 
 				public static Par_AktorC_Szene8 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -108,7 +108,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// width. The switch and blind entries use mask 1, so they write only the
 					// lowest bit. The one-byte entries use mask 255. Because only one of them
 					// exists at a time, they never compete for the byte.
-					base.Initialize(297, AddressAttribute.RemanentAddress, 1, 1, 0, 1, ParameterType.Enum, Var_Wert_Szene8_AktorC_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_Schalten");
+					base.Initialize(297, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene8_AktorC_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_Schalten");
 				}				
 
 				public static Par_Wert_Szene8_AktorC_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -159,7 +159,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The default value is 0, which means up. The switch entry uses default 1,
 					// which means on.
-					base.Initialize(297, AddressAttribute.RemanentAddress, 1, 1, 0, 0, ParameterType.Enum, Var_Wert_Szene8_AktorC_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_Jalousie");
+					base.Initialize(297, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene8_AktorC_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_Jalousie");
 				}				
 
 				public static Par_Wert_Szene8_AktorC_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -205,7 +205,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The stored byte covers the range 0 to 255, and the user edits a percentage.
 					// The variable's Factor of 2.55 maps between the two. For example, 50 percent
 					// corresponds to about 127.5, and 100 percent corresponds to 255.
-					base.Initialize(297, AddressAttribute.RemanentAddress, 1, 255, 0, 0, ParameterType.Unsigned, Var_Wert_Szene8_AktorC_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_1ByteProzent");
+					base.Initialize(297, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorC_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_1ByteProzent");
 				}				
 
 				public static Par_Wert_Szene8_AktorC_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -246,7 +246,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorC_1Byte0_255(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
 				{
 					ParentParameter = parameter;
-					base.Initialize(297, AddressAttribute.RemanentAddress, 1, 255, 0, 0, ParameterType.Unsigned, Var_Wert_Szene8_AktorC_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_1Byte0_255");
+					base.Initialize(297, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorC_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_1Byte0_255");
 				}				
 
 				public static Par_Wert_Szene8_AktorC_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -287,7 +287,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Two-byte values use location 296, one address below the one-byte entries.
 					// They share that location with the temperature entries, which are never
 					// visible at the same time because they require a different value type.
-					base.Initialize(296, AddressAttribute.RemanentAddress, 2, 65535, 0, 0, ParameterType.Unsigned, Var_Wert_Szene8_AktorC_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_2ByteUnsigned");
+					base.Initialize(296, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorC_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_2ByteUnsigned");
 				}				
 
 				public static Par_Wert_Szene8_AktorC_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -327,7 +327,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The two bytes are stored as a ShortFloat rather than a plain integer. The
 					// allowed editing range is set by the variable, not by the mask of 65535.
-					base.Initialize(296, AddressAttribute.RemanentAddress, 2, 65535, 0, 0, ParameterType.ShortFloat, Var_Wert_Szene8_AktorC_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_TempRel");
+					base.Initialize(296, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene8_AktorC_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_TempRel");
 				}				
 
 				public static Par_Wert_Szene8_AktorC_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -368,7 +368,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The default value is 20, which lies inside the editing range of -33.5 to
 					// 93.5 set on the variable.
-					base.Initialize(296, AddressAttribute.RemanentAddress, 2, 65535, 0, 20, ParameterType.ShortFloat, Var_Wert_Szene8_AktorC_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_TempAbs");
+					base.Initialize(296, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene8_AktorC_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_TempAbs");
 				}				
 
 				public static Par_Wert_Szene8_AktorC_TempAbs Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -410,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses the same location as the group C enable flag, one bit higher. See the
 					// note on group C.
-					base.Initialize(291, AddressAttribute.RemanentAddress, 1, 8, 3, 0, ParameterType.Enum, Var_AktorD_Szene8.Create(), 0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene8");
+					base.Initialize(291, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_AktorD_Szene8.Create(), 0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene8");
 				}				
 
 				public static Par_AktorD_Szene8 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -453,7 +453,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Group D's value entries use location 299, with the same layout rules as
 					// group C's entries at 297.
-					base.Initialize(299, AddressAttribute.RemanentAddress, 1, 1, 0, 1, ParameterType.Enum, Var_Wert_Szene8_AktorD_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorD_Schalten");
+					base.Initialize(299, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene8_AktorD_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorD_Schalten");
 				}				
 
 				public static Par_Wert_Szene8_AktorD_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -496,7 +496,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorD_Jalousie(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
 				{
 					ParentParameter = parameter;
-					base.Initialize(299, AddressAttribute.RemanentAddress, 1, 1, 0, 0, ParameterType.Enum, Var_Wert_Szene8_AktorD_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorD_Jalousie");
+					base.Initialize(299, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene8_AktorD_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorD_Jalousie");
 				}				
 
 				public static Par_Wert_Szene8_AktorD_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -537,7 +537,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorD_1ByteProzent(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
 				{
 					ParentParameter = parameter;
-					base.Initialize(299, AddressAttribute.RemanentAddress, 1, 255, 0, 0, ParameterType.Unsigned, Var_Wert_Szene8_AktorD_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorD_1ByteProzent");
+					base.Initialize(299, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorD_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorD_1ByteProzent");
 				}				
 
 				public static Par_Wert_Szene8_AktorD_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

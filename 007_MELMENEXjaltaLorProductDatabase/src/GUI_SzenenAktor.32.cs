@@ -57,12 +57,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Address 299 is the second byte of the two-byte values at 298. Changing the
                     // address or size here must keep the variants mutually exclusive in Exists.
                     Initialize ( /* address       */ 299,
-                                 /* addressAttr   */ AddressAttribute.parameterAddress,
+                                 /* addressAttr   */ AddressAttribute.None,
                                  /* size          */ 1,
                                  /* maximumSize   */ 255,
                                  /* bitoffset     */ 0,
                                  /* defaultValue  */ 0,
-                                 /* parametertype */ ParameterType.UnsignedInt,
+                                 /* parametertype */ ParameterType.V_CONST,
                                  /* variable      */ Var_Wert_Szene8_AktorD_1Byte0_255.Create(),
                                  /* useIndex      */ 0,
                                  /* visible       */ true,
@@ -124,12 +124,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // temperature variants use the same location and are told apart only by the
                     // selector value.
                     Initialize ( /* address       */ 298,
-                                 /* addressAttr   */ AddressAttribute.parameterAddress,
+                                 /* addressAttr   */ AddressAttribute.None,
                                  /* size          */ 2,
                                  /* maximumSize   */ 65535,
                                  /* bitoffset     */ 0,
                                  /* defaultValue  */ 0,
-                                 /* parametertype */ ParameterType.UnsignedInt,
+                                 /* parametertype */ ParameterType.V_CONST,
                                  /* variable      */ Var_Wert_Szene8_AktorD_2ByteUnsigned.Create(),
                                  /* useIndex      */ 0,
                                  /* visible       */ true,
@@ -182,12 +182,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The default of 0 lies in the middle of the allowed range of -5 to 5.
                     Initialize ( /* address       */ 298,
-                                 /* addressAttr   */ AddressAttribute.parameterAddress,
+                                 /* addressAttr   */ AddressAttribute.None,
                                  /* size          */ 2,
                                  /* maximumSize   */ 65535,
                                  /* bitoffset     */ 0,
                                  /* defaultValue  */ 0,
-                                 /* parametertype */ ParameterType.Float,
+                                 /* parametertype */ ParameterType.DPT,
                                  /* variable      */ Var_Wert_Szene8_AktorD_TempRel.Create(),
                                  /* useIndex      */ 0,
                                  /* visible       */ true,
@@ -242,12 +242,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The default of 20 lies within the allowed range of -33.5 to 93.5.
                     Initialize ( /* address       */ 298,
-                                 /* addressAttr   */ AddressAttribute.parameterAddress,
+                                 /* addressAttr   */ AddressAttribute.None,
                                  /* size          */ 2,
                                  /* maximumSize   */ 65535,
                                  /* bitoffset     */ 0,
                                  /* defaultValue  */ 20,
-                                 /* parametertype */ ParameterType.Float,
+                                 /* parametertype */ ParameterType.DPT,
                                  /* variable      */ Var_Wert_Szene8_AktorD_TempAbs.Create(),
                                  /* useIndex      */ 0,
                                  /* visible       */ true,
@@ -302,12 +302,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // It uses the bits from offset 4 upward in byte 291, so other data can share
                     // the lower bits of that byte.
                     Initialize ( /* address       */ 291,
-                                 /* addressAttr   */ AddressAttribute.parameterAddress,
+                                 /* addressAttr   */ AddressAttribute.None,
                                  /* size          */ 1,
                                  /* maximumSize   */ 16,
                                  /* bitoffset     */ 4,
                                  /* defaultValue  */ 0,
-                                 /* parametertype */ ParameterType.Enum,
+                                 /* parametertype */ ParameterType.ENUM,
                                  /* variable      */ Var_AktorE_Szene8.Create(),
                                  /* useIndex      */ 0,
                                  /* visible       */ true,
@@ -362,12 +362,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The default of 1 maps to Text_Ein in the options below.
                     Initialize ( /* address       */ 301,
-                                 /* addressAttr   */ AddressAttribute.parameterAddress,
+                                 /* addressAttr   */ AddressAttribute.None,
                                  /* size          */ 1,
                                  /* maximumSize   */ 1,
                                  /* bitoffset     */ 0,
                                  /* defaultValue  */ 1,
-                                 /* parametertype */ ParameterType.Enum,
+                                 /* parametertype */ ParameterType.ENUM,
                                  /* variable      */ Var_Wert_Szene8_AktorE_Schalten.Create(),
                                  /* useIndex      */ 0,
                                  /* visible       */ true,
@@ -424,12 +424,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The default of 0 maps to Text_Auf.
                     Initialize ( /* address       */ 301,
-                                 /* addressAttr   */ AddressAttribute.parameterAddress,
+                                 /* addressAttr   */ AddressAttribute.None,
                                  /* size          */ 1,
                                  /* maximumSize   */ 1,
                                  /* bitoffset     */ 0,
                                  /* defaultValue  */ 0,
-                                 /* parametertype */ ParameterType.Enum,
+                                 /* parametertype */ ParameterType.ENUM,
                                  /* variable      */ Var_Wert_Szene8_AktorE_Jalousie.Create(),
                                  /* useIndex      */ 0,
                                  /* visible       */ true,
@@ -483,12 +483,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     Initialize ( /* address       */ 301,
-                                 /* addressAttr   */ AddressAttribute.parameterAddress,
+                                 /* addressAttr   */ AddressAttribute.None,
                                  /* size          */ 1,
                                  /* maximumSize   */ 255,
                                  /* bitoffset     */ 0,
                                  /* defaultValue  */ 0,
-                                 /* parametertype */ ParameterType.UnsignedInt,
+                                 /* parametertype */ ParameterType.V_CONST,
                                  /* variable      */ Var_Wert_Szene8_AktorE_1ByteProzent.Create(),
                                  /* useIndex      */ 0,
                                  /* visible       */ true,
@@ -543,12 +543,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Address 301 is the second byte of the two-byte group E values at 300. Only
                     // the selector keeps them from being used together.
                     Initialize ( /* address       */ 301,
-                                 /* addressAttr   */ AddressAttribute.parameterAddress,
+                                 /* addressAttr   */ AddressAttribute.None,
                                  /* size          */ 1,
                                  /* maximumSize   */ 255,
                                  /* bitoffset     */ 0,
                                  /* defaultValue  */ 0,
-                                 /* parametertype */ ParameterType.UnsignedInt,
+                                 /* parametertype */ ParameterType.V_CONST,
                                  /* variable      */ Var_Wert_Szene8_AktorE_1Byte0_255.Create(),
                                  /* useIndex      */ 0,
                                  /* visible       */ true,
@@ -601,12 +601,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Both bytes of this value are at 300 and 301. The relative and absolute
                     // temperature variants use the same location.
                     Initialize ( /* address       */ 300,
-                                 /* addressAttr   */ AddressAttribute.parameterAddress,
+                                 /* addressAttr   */ AddressAttribute.None,
                                  /* size          */ 2,
                                  /* maximumSize   */ 65535,
                                  /* bitoffset     */ 0,
                                  /* defaultValue  */ 0,
-                                 /* parametertype */ ParameterType.UnsignedInt,
+                                 /* parametertype */ ParameterType.V_CONST,
                                  /* variable      */ Var_Wert_Szene8_AktorE_2ByteUnsigned.Create(),
                                  /* useIndex      */ 0,
                                  /* visible       */ true,
@@ -657,12 +657,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     Initialize ( /* address       */ 300,
-                                 /* addressAttr   */ AddressAttribute.parameterAddress,
+                                 /* addressAttr   */ AddressAttribute.None,
                                  /* size          */ 2,
                                  /* maximumSize   */ 65535,
                                  /* bitoffset     */ 0,
                                  /* defaultValue  */ 0,
-                                 /* parametertype */ ParameterType.Float,
+                                 /* parametertype */ ParameterType.DPT,
                                  /* variable      */ Var_Wert_Szene8_AktorE_TempRel.Create(),
                                  /* useIndex      */ 0,
                                  /* visible       */ true,
@@ -714,12 +714,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     Initialize ( /* address       */ 300,
-                                 /* addressAttr   */ AddressAttribute.parameterAddress,
+                                 /* addressAttr   */ AddressAttribute.None,
                                  /* size          */ 2,
                                  /* maximumSize   */ 65535,
                                  /* bitoffset     */ 0,
                                  /* defaultValue  */ 20,
-                                 /* parametertype */ ParameterType.Float,
+                                 /* parametertype */ ParameterType.DPT,
                                  /* variable      */ Var_Wert_Szene8_AktorE_TempAbs.Create(),
                                  /* useIndex      */ 0,
                                  /* visible       */ true,

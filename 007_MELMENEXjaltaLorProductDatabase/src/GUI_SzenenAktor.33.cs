@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using MELMENEX.jaltaLor;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.PluginInterface;
 using MELMENEX.jaltaLor.PDBEnums;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
@@ -20,7 +19,7 @@ public partial class GUI_SzenenAktor:GenericApplication
                 // 291, and BitOffset 5 together with DefaultParameter 32 (1 << 5) select it. Group
                 // G uses bit 6 of the same byte, so the bit positions must stay unique within
                 // offset 291.
-                Initialize( 291, AddressAttribute.None, Elements: 1, DefaultParameter: 32, BitOffset: 5, DefaultValue: 0, ParameterType: ParameterType.Selection, Variable: Par_AktorF_Szene8.Var_AktorF_Szene8.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1020, DesignationIdString: "Text_AktorgruppeF", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene8" );
+                Initialize( 291, AddressAttribute.None, Elements: 1, DefaultParameter: 32, BitOffset: 5, DefaultValue: 0, ParameterType: ParameterType.ENUM, Variable: Par_AktorF_Szene8.Var_AktorF_Szene8.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1020, DesignationIdString: "Text_AktorgruppeF", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene8" );
             }
             public static Par_AktorF_Szene8 Create(Parameter parameter) { return new Par_AktorF_Szene8(parameter); }
             /// <summary>
@@ -53,7 +52,7 @@ public partial class GUI_SzenenAktor:GenericApplication
                 // overlaps, and only the one whose type selector matches in Exists is visible at a
                 // time. Changing the offset of one of them without the others would make the
                 // variants disagree about where the scene value lives.
-                Initialize( 303, AddressAttribute.None, Elements: 1, DefaultParameter: 1, BitOffset: 0, DefaultValue: 1, ParameterType: ParameterType.Selection, Variable: Par_Wert_Szene8_AktorF_Schalten.Var_Wert_Szene8_AktorF_Schalten.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1101, DesignationIdString: "Text_Wert", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_Schalten" );
+                Initialize( 303, AddressAttribute.None, Elements: 1, DefaultParameter: 1, BitOffset: 0, DefaultValue: 1, ParameterType: ParameterType.ENUM, Variable: Par_Wert_Szene8_AktorF_Schalten.Var_Wert_Szene8_AktorF_Schalten.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1101, DesignationIdString: "Text_Wert", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_Schalten" );
             }
             public static Par_Wert_Szene8_AktorF_Schalten Create(Parameter parameter) { return new Par_Wert_Szene8_AktorF_Schalten(parameter); }
             /// <summary>
@@ -82,7 +81,7 @@ public partial class GUI_SzenenAktor:GenericApplication
             private Par_Wert_Szene8_AktorF_Jalousie(Parameter parameter)
             {
                 ParentParameter = parameter;
-                Initialize( 303, AddressAttribute.None, Elements: 1, DefaultParameter: 1, BitOffset: 0, DefaultValue: 0, ParameterType: ParameterType.Selection, Variable: Par_Wert_Szene8_AktorF_Jalousie.Var_Wert_Szene8_AktorF_Jalousie.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1102, DesignationIdString: "Text_Wert", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_Jalousie" );
+                Initialize( 303, AddressAttribute.None, Elements: 1, DefaultParameter: 1, BitOffset: 0, DefaultValue: 0, ParameterType: ParameterType.ENUM, Variable: Par_Wert_Szene8_AktorF_Jalousie.Var_Wert_Szene8_AktorF_Jalousie.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1102, DesignationIdString: "Text_Wert", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_Jalousie" );
             }
             public static Par_Wert_Szene8_AktorF_Jalousie Create(Parameter parameter) { return new Par_Wert_Szene8_AktorF_Jalousie(parameter); }
             /// <summary>
@@ -110,7 +109,7 @@ public partial class GUI_SzenenAktor:GenericApplication
                 ParentParameter = parameter;
                 // The 1-byte value types use offset 303 and mask 255. The 2-byte types below use
                 // offset 302, so they reach one byte lower and cover offset 303 as well.
-                Initialize( 303, AddressAttribute.None, Elements: 1, DefaultParameter: 255, BitOffset: 0, DefaultValue: 0, ParameterType: ParameterType.UnSigned, Variable: Par_Wert_Szene8_AktorF_1ByteProzent.Var_Wert_Szene8_AktorF_1ByteProzent.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1103, DesignationIdString: "Text_WertProzent", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_1ByteProzent" );
+                Initialize( 303, AddressAttribute.None, Elements: 1, DefaultParameter: 255, BitOffset: 0, DefaultValue: 0, ParameterType: ParameterType.V_CONST, Variable: Par_Wert_Szene8_AktorF_1ByteProzent.Var_Wert_Szene8_AktorF_1ByteProzent.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1103, DesignationIdString: "Text_WertProzent", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_1ByteProzent" );
             }
             public static Par_Wert_Szene8_AktorF_1ByteProzent Create(Parameter parameter) { return new Par_Wert_Szene8_AktorF_1ByteProzent(parameter); }
             public override bool Exists => (Application.Parameters[33].Parameters[46].Exists && Convert.ToInt64(Application.Parameters[33].Parameters[46].ParameterValue) == 1) && (Application.Parameters[25].Parameters[11].Exists && Convert.ToInt64(Application.Parameters[25].Parameters[11].ParameterValue) == 2) && (Application.Parameters[24].Parameters[1].Exists && (Convert.ToInt64(Application.Parameters[24].Parameters[1].ParameterValue) >= (6L << Application.Parameters[24].Parameters[1].Shift)) );
@@ -132,7 +131,7 @@ public partial class GUI_SzenenAktor:GenericApplication
             private Par_Wert_Szene8_AktorF_1Byte0_255(Parameter parameter)
             {
                 ParentParameter = parameter;
-                Initialize( 303, AddressAttribute.None, Elements: 1, DefaultParameter: 255, BitOffset: 0, DefaultValue: 0, ParameterType: ParameterType.UnSigned, Variable: Par_Wert_Szene8_AktorF_1Byte0_255.Var_Wert_Szene8_AktorF_1Byte0_255.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1104, DesignationIdString: "Text_Wert", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_1Byte0_255" );
+                Initialize( 303, AddressAttribute.None, Elements: 1, DefaultParameter: 255, BitOffset: 0, DefaultValue: 0, ParameterType: ParameterType.V_CONST, Variable: Par_Wert_Szene8_AktorF_1Byte0_255.Var_Wert_Szene8_AktorF_1Byte0_255.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1104, DesignationIdString: "Text_Wert", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_1Byte0_255" );
             }
             public static Par_Wert_Szene8_AktorF_1Byte0_255 Create(Parameter parameter) { return new Par_Wert_Szene8_AktorF_1Byte0_255(parameter); }
             public override bool Exists => (Application.Parameters[33].Parameters[46].Exists && Convert.ToInt64(Application.Parameters[33].Parameters[46].ParameterValue) == 1) && (Application.Parameters[25].Parameters[11].Exists && Convert.ToInt64(Application.Parameters[25].Parameters[11].ParameterValue) == 3) && (Application.Parameters[24].Parameters[1].Exists && (Convert.ToInt64(Application.Parameters[24].Parameters[1].ParameterValue) >= (6L << Application.Parameters[24].Parameters[1].Shift)) );
@@ -154,7 +153,7 @@ public partial class GUI_SzenenAktor:GenericApplication
                 ParentParameter = parameter;
                 // This takes two elements at offset 302 with mask 65535. IsBigEndian false sets
                 // the byte order of the 16-bit value.
-                Initialize( 302, AddressAttribute.None, Elements: 2, DefaultParameter: 65535, BitOffset: 0, DefaultValue: 0, ParameterType: ParameterType.UnSigned, Variable: Par_Wert_Szene8_AktorF_2ByteUnsigned.Var_Wert_Szene8_AktorF_2ByteUnsigned.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1105, DesignationIdString: "Text_Wert", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_2ByteUnsigned" );
+                Initialize( 302, AddressAttribute.None, Elements: 2, DefaultParameter: 65535, BitOffset: 0, DefaultValue: 0, ParameterType: ParameterType.V_CONST, Variable: Par_Wert_Szene8_AktorF_2ByteUnsigned.Var_Wert_Szene8_AktorF_2ByteUnsigned.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1105, DesignationIdString: "Text_Wert", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_2ByteUnsigned" );
             }
             public static Par_Wert_Szene8_AktorF_2ByteUnsigned Create(Parameter parameter) { return new Par_Wert_Szene8_AktorF_2ByteUnsigned(parameter); }
             public override bool Exists => (Application.Parameters[33].Parameters[46].Exists && Convert.ToInt64(Application.Parameters[33].Parameters[46].ParameterValue) == 1) && (Application.Parameters[25].Parameters[11].Exists && Convert.ToInt64(Application.Parameters[25].Parameters[11].ParameterValue) == 4) && (Application.Parameters[24].Parameters[1].Exists && (Convert.ToInt64(Application.Parameters[24].Parameters[1].ParameterValue) >= (6L << Application.Parameters[24].Parameters[1].Shift)) );
@@ -175,7 +174,7 @@ public partial class GUI_SzenenAktor:GenericApplication
                 ParentParameter = parameter;
                 // Type selector 5 stores a relative temperature as a 2-byte float in the same
                 // location as the other 2-byte variants. DefaultParameter 65535 spans both bytes.
-                Initialize( 302, AddressAttribute.None, Elements: 2, DefaultParameter: 65535, BitOffset: 0, DefaultValue: 0, ParameterType: ParameterType.Float, Variable: Par_Wert_Szene8_AktorF_TempRel.Var_Wert_Szene8_AktorF_TempRel.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1106, DesignationIdString: "Text_Wert", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_TempRel" );
+                Initialize( 302, AddressAttribute.None, Elements: 2, DefaultParameter: 65535, BitOffset: 0, DefaultValue: 0, ParameterType: ParameterType.DPT, Variable: Par_Wert_Szene8_AktorF_TempRel.Var_Wert_Szene8_AktorF_TempRel.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1106, DesignationIdString: "Text_Wert", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_TempRel" );
             }
             public static Par_Wert_Szene8_AktorF_TempRel Create(Parameter parameter) { return new Par_Wert_Szene8_AktorF_TempRel(parameter); }
             public override bool Exists => (Application.Parameters[33].Parameters[46].Exists && Convert.ToInt64(Application.Parameters[33].Parameters[46].ParameterValue) == 1) && (Application.Parameters[25].Parameters[11].Exists && Convert.ToInt64(Application.Parameters[25].Parameters[11].ParameterValue) == 5) && (Application.Parameters[24].Parameters[1].Exists && (Convert.ToInt64(Application.Parameters[24].Parameters[1].ParameterValue) >= (6L << Application.Parameters[24].Parameters[1].Shift)) );
@@ -197,7 +196,7 @@ public partial class GUI_SzenenAktor:GenericApplication
                 ParentParameter = parameter;
                 // The absolute temperature defaults to 20. That default must stay inside the range
                 // set on the variable below.
-                Initialize( 302, AddressAttribute.None, Elements: 2, DefaultParameter: 65535, BitOffset: 0, DefaultValue: 20, ParameterType: ParameterType.Float, Variable: Par_Wert_Szene8_AktorF_TempAbs.Var_Wert_Szene8_AktorF_TempAbs.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1107, DesignationIdString: "Text_Wert", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_TempAbs" );
+                Initialize( 302, AddressAttribute.None, Elements: 2, DefaultParameter: 65535, BitOffset: 0, DefaultValue: 20, ParameterType: ParameterType.DPT, Variable: Par_Wert_Szene8_AktorF_TempAbs.Var_Wert_Szene8_AktorF_TempAbs.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1107, DesignationIdString: "Text_Wert", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_TempAbs" );
             }
             public static Par_Wert_Szene8_AktorF_TempAbs Create(Parameter parameter) { return new Par_Wert_Szene8_AktorF_TempAbs(parameter); }
             public override bool Exists => (Application.Parameters[33].Parameters[46].Exists && Convert.ToInt64(Application.Parameters[33].Parameters[46].ParameterValue) == 1) && (Application.Parameters[25].Parameters[11].Exists && Convert.ToInt64(Application.Parameters[25].Parameters[11].ParameterValue) == 6) && (Application.Parameters[24].Parameters[1].Exists && (Convert.ToInt64(Application.Parameters[24].Parameters[1].ParameterValue) >= (6L << Application.Parameters[24].Parameters[1].Shift)) );
@@ -220,7 +219,7 @@ public partial class GUI_SzenenAktor:GenericApplication
                 // This is the on/off flag for group G at bit 6 of offset 291, with
                 // DefaultParameter 64 = 1 << 6. Par_AktorF_Szene8 also uses Id 1020, so Id alone
                 // does not tell the two groups apart.
-                Initialize( 291, AddressAttribute.None, Elements: 1, DefaultParameter: 64, BitOffset: 6, DefaultValue: 0, ParameterType: ParameterType.Selection, Variable: Par_AktorG_Szene8.Var_AktorG_Szene8.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1020, DesignationIdString: "Text_AktorgruppeG", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene8" );
+                Initialize( 291, AddressAttribute.None, Elements: 1, DefaultParameter: 64, BitOffset: 6, DefaultValue: 0, ParameterType: ParameterType.ENUM, Variable: Par_AktorG_Szene8.Var_AktorG_Szene8.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1020, DesignationIdString: "Text_AktorgruppeG", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene8" );
             }
             public static Par_AktorG_Szene8 Create(Parameter parameter) { return new Par_AktorG_Szene8(parameter); }
             /// <summary>
@@ -247,7 +246,7 @@ public partial class GUI_SzenenAktor:GenericApplication
                 ParentParameter = parameter;
                 // The group G value settings share offset 305 and reuse the Ids 1101 to 1107 of
                 // the group F settings. They are told apart by type, not by Id.
-                Initialize( 305, AddressAttribute.None, Elements: 1, DefaultParameter: 1, BitOffset: 0, DefaultValue: 1, ParameterType: ParameterType.Selection, Variable: Par_Wert_Szene8_AktorG_Schalten.Var_Wert_Szene8_AktorG_Schalten.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1101, DesignationIdString: "Text_Wert", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_Schalten" );
+                Initialize( 305, AddressAttribute.None, Elements: 1, DefaultParameter: 1, BitOffset: 0, DefaultValue: 1, ParameterType: ParameterType.ENUM, Variable: Par_Wert_Szene8_AktorG_Schalten.Var_Wert_Szene8_AktorG_Schalten.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1101, DesignationIdString: "Text_Wert", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_Schalten" );
             }
             public static Par_Wert_Szene8_AktorG_Schalten Create(Parameter parameter) { return new Par_Wert_Szene8_AktorG_Schalten(parameter); }
             /// <summary>
@@ -273,7 +272,7 @@ public partial class GUI_SzenenAktor:GenericApplication
             private Par_Wert_Szene8_AktorG_Jalousie(Parameter parameter)
             {
                 ParentParameter = parameter;
-                Initialize( 305, AddressAttribute.None, Elements: 1, DefaultParameter: 1, BitOffset: 0, DefaultValue: 0, ParameterType: ParameterType.Selection, Variable: Par_Wert_Szene8_AktorG_Jalousie.Var_Wert_Szene8_AktorG_Jalousie.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1102, DesignationIdString: "Text_Wert", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_Jalousie" );
+                Initialize( 305, AddressAttribute.None, Elements: 1, DefaultParameter: 1, BitOffset: 0, DefaultValue: 0, ParameterType: ParameterType.ENUM, Variable: Par_Wert_Szene8_AktorG_Jalousie.Var_Wert_Szene8_AktorG_Jalousie.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1102, DesignationIdString: "Text_Wert", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_Jalousie" );
             }
             public static Par_Wert_Szene8_AktorG_Jalousie Create(Parameter parameter) { return new Par_Wert_Szene8_AktorG_Jalousie(parameter); }
             public override bool Exists => (Application.Parameters[33].Parameters[54].Exists && Convert.ToInt64(Application.Parameters[33].Parameters[54].ParameterValue) == 1) && (Application.Parameters[25].Parameters[13].Exists && Convert.ToInt64(Application.Parameters[25].Parameters[13].ParameterValue) == 1) && (Application.Parameters[24].Parameters[1].Exists && (Convert.ToInt64(Application.Parameters[24].Parameters[1].ParameterValue) >= (7L << Application.Parameters[24].Parameters[1].Shift)) );
@@ -294,7 +293,7 @@ public partial class GUI_SzenenAktor:GenericApplication
             private Par_Wert_Szene8_AktorG_1ByteProzent(Parameter parameter)
             {
                 ParentParameter = parameter;
-                Initialize( 305, AddressAttribute.None, Elements: 1, DefaultParameter: 255, BitOffset: 0, DefaultValue: 0, ParameterType: ParameterType.UnSigned, Variable: Par_Wert_Szene8_AktorG_1ByteProzent.Var_Wert_Szene8_AktorG_1ByteProzent.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1103, DesignationIdString: "Text_WertProzent", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_1ByteProzent" );
+                Initialize( 305, AddressAttribute.None, Elements: 1, DefaultParameter: 255, BitOffset: 0, DefaultValue: 0, ParameterType: ParameterType.V_CONST, Variable: Par_Wert_Szene8_AktorG_1ByteProzent.Var_Wert_Szene8_AktorG_1ByteProzent.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1103, DesignationIdString: "Text_WertProzent", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_1ByteProzent" );
             }
             public static Par_Wert_Szene8_AktorG_1ByteProzent Create(Parameter parameter) { return new Par_Wert_Szene8_AktorG_1ByteProzent(parameter); }
             public override bool Exists => (Application.Parameters[33].Parameters[54].Exists && Convert.ToInt64(Application.Parameters[33].Parameters[54].ParameterValue) == 1) && (Application.Parameters[25].Parameters[13].Exists && Convert.ToInt64(Application.Parameters[25].Parameters[13].ParameterValue) == 2) && (Application.Parameters[24].Parameters[1].Exists && (Convert.ToInt64(Application.Parameters[24].Parameters[1].ParameterValue) >= (7L << Application.Parameters[24].Parameters[1].Shift)) );
@@ -316,7 +315,7 @@ public partial class GUI_SzenenAktor:GenericApplication
                 ParentParameter = parameter;
                 // Group G's raw 1-byte value is stored at offset 305 with mask 255 and is chosen
                 // by type selector 3.
-                Initialize( 305, AddressAttribute.None, Elements: 1, DefaultParameter: 255, BitOffset: 0, DefaultValue: 0, ParameterType: ParameterType.UnSigned, Variable: Par_Wert_Szene8_AktorG_1Byte0_255.Var_Wert_Szene8_AktorG_1Byte0_255.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1104, DesignationIdString: "Text_Wert", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_1Byte0_255" );
+                Initialize( 305, AddressAttribute.None, Elements: 1, DefaultParameter: 255, BitOffset: 0, DefaultValue: 0, ParameterType: ParameterType.V_CONST, Variable: Par_Wert_Szene8_AktorG_1Byte0_255.Var_Wert_Szene8_AktorG_1Byte0_255.Create(), IsBigEndian: false, HiddenParameter: true, Id: 1104, DesignationIdString: "Text_Wert", HelpIdString: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_1Byte0_255" );
             }
             public static Par_Wert_Szene8_AktorG_1Byte0_255 Create(Parameter parameter) { return new Par_Wert_Szene8_AktorG_1Byte0_255(parameter); }
         }

@@ -95,12 +95,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           Initialize
             (
              304, //ComObjNumber
-             AddressAttribute.GroupAddress, //AddressAttribute
+             AddressAttribute.None, //AddressAttribute
              2, //DataSize
              (ulong)65535, //Upper
              (byte)0, //Shift
              (object)0, //Value
-             ParameterType.Unsigned, //ParameterType
+             ParameterType.V_CONST, //ParameterType
              Var_Wert_Szene8_AktorG_2ByteUnsigned.Create(),
              (byte)0, //DataOffset
              true, //Suppress Double Display
@@ -172,12 +172,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           Initialize
             (
              304, //ComObjNumber
-             AddressAttribute.GroupAddress, //AddressAttribute
+             AddressAttribute.None, //AddressAttribute
              2, //DataSize
              (ulong)65535, //Upper
              (byte)0, //Shift
              (object)0, //Value
-             ParameterType.Float, //ParameterType
+             ParameterType.DPT, //ParameterType
              Var_Wert_Szene8_AktorG_TempRel.Create(),
              (byte)0, //DataOffset
              true, //Suppress Double Display
@@ -246,12 +246,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           Initialize
             (
              304, //ComObjNumber
-             AddressAttribute.GroupAddress, //AddressAttribute
+             AddressAttribute.None, //AddressAttribute
              2, //DataSize
              (ulong)65535, //Upper
              (byte)0, //Shift
              (object)20, //Value
-             ParameterType.Float, //ParameterType
+             ParameterType.DPT, //ParameterType
              Var_Wert_Szene8_AktorG_TempAbs.Create(),
              (byte)0, //DataOffset
              true, //Suppress Double Display
@@ -324,12 +324,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           Initialize
           (
             291, //ComObjNumber
-            AddressAttribute.GroupAddress, //AddressAttributes
+            AddressAttribute.None, //AddressAttributes
             1, //DataSize
             (ulong)128, //Upper
             (byte)0x07, //Shift
             (object)0, //Value
-            ParameterType.Enum, //ParameterType
+            ParameterType.ENUM, //ParameterType
             Var_AktorH_Szene8.Create(), //Enumeration
             0, //DataOffset
             true, //Suppress Double Display
@@ -404,12 +404,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           Initialize
             (
              307, //ComObjNumber
-             AddressAttribute.GroupAddress, //AddressAttribute
+             AddressAttribute.None, //AddressAttribute
              1, //DataSize
              (ulong)1, //Upper
              (byte)0, //Shift
              (object)1, //Value
-             ParameterType.Enum, //ParameterType
+             ParameterType.ENUM, //ParameterType
              Var_Wert_Szene8_AktorH_Schalten.Create(),
              (byte)0, //DataOffset
              true, //Suppress Double Display
@@ -482,12 +482,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           Initialize
             (
              307, //ComObjNumber
-             AddressAttribute.GroupAddress, //AddressAttribute
+             AddressAttribute.None, //AddressAttribute
              1, //DataSize
              (ulong)1, //Upper
              (byte)0, //Shift
              (object)0, //Value
-             ParameterType.Enum, //ParameterType
+             ParameterType.ENUM, //ParameterType
              Var_Wert_Szene8_AktorH_Jalousie.Create(),
              (byte)0, //DataOffset
              true, //Suppress Double Display
@@ -559,12 +559,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           Initialize
             (
              307, //ComObjNumber
-             AddressAttribute.GroupAddress, //AddressAttribute
+             AddressAttribute.None, //AddressAttribute
              1, //DataSize
              (ulong)255, //Upper
              (byte)0, //Shift
              (object)0, //Value
-             ParameterType.Unsigned, //ParameterType
+             ParameterType.V_CONST, //ParameterType
              Var_Wert_Szene8_AktorH_1ByteProzent.Create(),
              (byte)0, //DataOffset
              true, //Suppress Double Display
@@ -633,12 +633,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           Initialize
             (
              307, //ComObjNumber
-             AddressAttribute.GroupAddress, //AddressAttribute
+             AddressAttribute.None, //AddressAttribute
              1, //DataSize
              (ulong)255, //Upper
              (byte)0, //Shift
              (object)0, //Value
-             ParameterType.Unsigned, //ParameterType
+             ParameterType.V_CONST, //ParameterType
              Var_Wert_Szene8_AktorH_1Byte0_255.Create(),
              (byte)0, //DataOffset
              true, //Suppress Double Display
@@ -706,12 +706,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           Initialize
             (
              306, //ComObjNumber
-             AddressAttribute.GroupAddress, //AddressAttribute
+             AddressAttribute.None, //AddressAttribute
              2, //DataSize
              (ulong)65535, //Upper
              (byte)0, //Shift
              (object)0, //Value
-             ParameterType.Unsigned, //ParameterType
+             ParameterType.V_CONST, //ParameterType
              Var_Wert_Szene8_AktorH_2ByteUnsigned.Create(),
              (byte)0, //DataOffset
              true, //Suppress Double Display
@@ -777,12 +777,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           Initialize
             (
              306, //ComObjNumber
-             AddressAttribute.GroupAddress, //AddressAttribute
+             AddressAttribute.None, //AddressAttribute
              2, //DataSize
              (ulong)65535, //Upper
              (byte)0, //Shift
              (object)0, //Value
-             ParameterType.Float, //ParameterType
+             ParameterType.DPT, //ParameterType
              Var_Wert_Szene8_AktorH_TempRel.Create(),
              (byte)0, //DataOffset
              true, //Suppress Double Display
@@ -849,12 +849,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           Initialize
             (
              306, //ComObjNumber
-             AddressAttribute.GroupAddress, //AddressAttribute
+             AddressAttribute.None, //AddressAttribute
              2, //DataSize
              (ulong)65535, //Upper
              (byte)0, //Shift
              (object)20, //Value
-             ParameterType.Float, //ParameterType
+             ParameterType.DPT, //ParameterType
              Var_Wert_Szene8_AktorH_TempAbs.Create(),
              (byte)0, //DataOffset
              true, //Suppress Double Display
@@ -926,12 +926,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           Initialize
           (
             290, //ComObjNumber
-            AddressAttribute.GroupAddress, //AddressAttributes
+            AddressAttribute.None, //AddressAttributes
             1, //DataSize
             (ulong)64, //Upper
             (byte)0x06, //Shift
             (object)0, //Value
-            ParameterType.Enum, //ParameterType
+            ParameterType.ENUM, //ParameterType
             Var_AktorI_Szene8.Create(), //Enumeration
             0, //DataOffset
             true, //Suppress Double Display

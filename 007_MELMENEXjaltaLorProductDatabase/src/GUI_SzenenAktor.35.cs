@@ -18,7 +18,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_Wert_Szene8_AktorI_Schalten(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(0x135, AddressAttribute.Write, 1, 1, 0x0, 1, ParameterType.Enumeration, Var_Wert_Szene8_AktorI_Schalten.Create(), 0x0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_Schalten");
+                    Initialize(0x135, AddressAttribute.None, 1, 1, 0x0, 1, ParameterType.ENUM, Var_Wert_Szene8_AktorI_Schalten.Create(), 0x0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_Schalten");
                 }
 
                 public static Par_Wert_Szene8_AktorI_Schalten Create(Parameter parameter) {
@@ -76,7 +76,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_Wert_Szene8_AktorI_Jalousie(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(0x135, AddressAttribute.Write, 1, 1, 0x0, 0, ParameterType.Enumeration, Var_Wert_Szene8_AktorI_Jalousie.Create(), 0x0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_Jalousie");
+                    Initialize(0x135, AddressAttribute.None, 1, 1, 0x0, 0, ParameterType.ENUM, Var_Wert_Szene8_AktorI_Jalousie.Create(), 0x0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_Jalousie");
                 }
 
                 public static Par_Wert_Szene8_AktorI_Jalousie Create(Parameter parameter) {
@@ -130,7 +130,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_Wert_Szene8_AktorI_1ByteProzent(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(0x135, AddressAttribute.Write, 1, 0xFF, 0x0, 0, ParameterType.Unsigned, Var_Wert_Szene8_AktorI_1ByteProzent.Create(), 0x0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_1ByteProzent");
+                    Initialize(0x135, AddressAttribute.None, 1, 0xFF, 0x0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorI_1ByteProzent.Create(), 0x0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_1ByteProzent");
                 }
 
                 public static Par_Wert_Szene8_AktorI_1ByteProzent Create(Parameter parameter) {
@@ -187,7 +187,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_Wert_Szene8_AktorI_1Byte0_255(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(0x135, AddressAttribute.Write, 1, 0xFF, 0x0, 0, ParameterType.Unsigned, Var_Wert_Szene8_AktorI_1Byte0_255.Create(), 0x0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_1Byte0_255");
+                    Initialize(0x135, AddressAttribute.None, 1, 0xFF, 0x0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorI_1Byte0_255.Create(), 0x0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_1Byte0_255");
                 }
 
                 public static Par_Wert_Szene8_AktorI_1Byte0_255 Create(Parameter parameter) {
@@ -238,7 +238,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_Wert_Szene8_AktorI_2ByteUnsigned(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(0x134, AddressAttribute.Write, 2, 0xFFFF, 0x0, 0, ParameterType.Unsigned, Var_Wert_Szene8_AktorI_2ByteUnsigned.Create(), 0x0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_2ByteUnsigned");
+                    Initialize(0x134, AddressAttribute.None, 2, 0xFFFF, 0x0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorI_2ByteUnsigned.Create(), 0x0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_2ByteUnsigned");
                 }
 
                 public static Par_Wert_Szene8_AktorI_2ByteUnsigned Create(Parameter parameter) {
@@ -293,7 +293,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_Wert_Szene8_AktorI_TempRel(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(0x134, AddressAttribute.Write, 2, 0xFFFF, 0x0, 0, ParameterType.Float, Var_Wert_Szene8_AktorI_TempRel.Create(), 0x0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_TempRel");
+                    Initialize(0x134, AddressAttribute.None, 2, 0xFFFF, 0x0, 0, ParameterType.DPT, Var_Wert_Szene8_AktorI_TempRel.Create(), 0x0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_TempRel");
                 }
 
                 public static Par_Wert_Szene8_AktorI_TempRel Create(Parameter parameter) {
@@ -344,7 +344,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_Wert_Szene8_AktorI_TempAbs(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(0x134, AddressAttribute.Write, 2, 0xFFFF, 0x0, 20, ParameterType.Float, Var_Wert_Szene8_AktorI_TempAbs.Create(), 0x0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_TempAbs");
+                    Initialize(0x134, AddressAttribute.None, 2, 0xFFFF, 0x0, 20, ParameterType.DPT, Var_Wert_Szene8_AktorI_TempAbs.Create(), 0x0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_TempAbs");
                 }
 
                 public static Par_Wert_Szene8_AktorI_TempAbs Create(Parameter parameter) {
@@ -399,7 +399,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_AktorJ_Szene8(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(0x122, AddressAttribute.Write, 1, 128, 0x7, 0, ParameterType.Enumeration, Var_AktorJ_Szene8.Create(), 0x0, true, 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene8");
+                    Initialize(0x122, AddressAttribute.None, 1, 128, 0x7, 0, ParameterType.ENUM, Var_AktorJ_Szene8.Create(), 0x0, true, 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene8");
                 }
 
                 public static Par_AktorJ_Szene8 Create(Parameter parameter) {
@@ -455,7 +455,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_Wert_Szene8_AktorJ_Schalten(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(0x137, AddressAttribute.Write, 1, 1, 0x0, 1, ParameterType.Enumeration, Var_Wert_Szene8_AktorJ_Schalten.Create(), 0x0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_Schalten");
+                    Initialize(0x137, AddressAttribute.None, 1, 1, 0x0, 1, ParameterType.ENUM, Var_Wert_Szene8_AktorJ_Schalten.Create(), 0x0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_Schalten");
                 }
 
                 public static Par_Wert_Szene8_AktorJ_Schalten Create(Parameter parameter) {
@@ -510,7 +510,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_Wert_Szene8_AktorJ_Jalousie(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(0x137, AddressAttribute.Write, 1, 1, 0x0, 0, ParameterType.Enumeration, Var_Wert_Szene8_AktorJ_Jalousie.Create(), 0x0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_Jalousie");
+                    Initialize(0x137, AddressAttribute.None, 1, 1, 0x0, 0, ParameterType.ENUM, Var_Wert_Szene8_AktorJ_Jalousie.Create(), 0x0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_Jalousie");
                 }
 
                 public static Par_Wert_Szene8_AktorJ_Jalousie Create(Parameter parameter) {
@@ -568,7 +568,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_Wert_Szene8_AktorJ_1ByteProzent(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(0x137, AddressAttribute.Write, 1, 0xFF, 0x0, 0, ParameterType.Unsigned, Var_Wert_Szene8_AktorJ_1ByteProzent.Create(), 0x0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_1ByteProzent");
+                    Initialize(0x137, AddressAttribute.None, 1, 0xFF, 0x0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorJ_1ByteProzent.Create(), 0x0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_1ByteProzent");
                 }
 
                 public static Par_Wert_Szene8_AktorJ_1ByteProzent Create(Parameter parameter) {
@@ -623,7 +623,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_Wert_Szene8_AktorJ_1Byte0_255(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(0x137, AddressAttribute.Write, 1, 0xFF, 0x0, 0, ParameterType.Unsigned, Var_Wert_Szene8_AktorJ_1Byte0_255.Create(), 0x0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_1Byte0_255");
+                    Initialize(0x137, AddressAttribute.None, 1, 0xFF, 0x0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorJ_1Byte0_255.Create(), 0x0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_1Byte0_255");
                 }
 
                 public static Par_Wert_Szene8_AktorJ_1Byte0_255 Create(Parameter parameter) {

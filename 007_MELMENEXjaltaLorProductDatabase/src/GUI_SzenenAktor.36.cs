@@ -25,12 +25,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 					(
 						313U, 
-						AddressAttribute.Adresse, 
+						AddressAttribute.None, 
 						1U, 
 						1UL,
 						(byte)0, 
 						0, 
-						ParameterType.Enumerationswert,
+						ParameterType.ENUM,
 						Var_Status_Szene9.Create(),
 						(byte)0, 
 						true, 
@@ -76,12 +76,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 					(
 						313U, 
-						AddressAttribute.Adresse, 
+						AddressAttribute.None, 
 						1U, 
 						2UL,
 						(byte)1, 
 						0, 
-						ParameterType.Enumerationswert,
+						ParameterType.ENUM,
 						Var_FreigabeReset_Szene9.Create(),
 						(byte)0, 
 						true, 
@@ -124,12 +124,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 					(
 						313U, 
-						AddressAttribute.Adresse, 
+						AddressAttribute.None, 
 						1U, 
 						4UL,
 						(byte)2, 
 						0, 
-						ParameterType.Enumerationswert,
+						ParameterType.ENUM,
 						Var_UeberschreibenTelegramm_Szene9.Create(),
 						(byte)0, 
 						true, 
@@ -173,12 +173,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 					(
 						313U, 
-						AddressAttribute.Adresse, 
+						AddressAttribute.None, 
 						1U, 
 						8UL,
 						(byte)3, 
 						0, 
-						ParameterType.Enumerationswert,
+						ParameterType.ENUM,
 						Var_UeberschreibenDialog_Szene9.Create(),
 						(byte)0, 
 						true, 
@@ -225,12 +225,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 					(
 						314U, 
-						AddressAttribute.Adresse, 
+						AddressAttribute.None, 
 						1U, 
 						1UL,
 						(byte)0, 
 						0, 
-						ParameterType.Enumerationswert,
+						ParameterType.ENUM,
 						Var_AktorA_Szene9.Create(),
 						(byte)0, 
 						true, 
@@ -306,12 +306,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 					(
 						316U, 
-						AddressAttribute.Adresse, 
+						AddressAttribute.None, 
 						1U, 
 						1UL,
 						(byte)0, 
 						1, 
-						ParameterType.Enumerationswert,
+						ParameterType.ENUM,
 						Var_Wert_Szene9_AktorA_Schalten.Create(),
 						(byte)0, 
 						true, 
@@ -401,12 +401,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 					(
 						316U, 
-						AddressAttribute.Adresse, 
+						AddressAttribute.None, 
 						1U, 
 						1UL,
 						(byte)0, 
 						0, 
-						ParameterType.Enumerationswert,
+						ParameterType.ENUM,
 						Var_Wert_Szene9_AktorA_Jalousie.Create(),
 						(byte)0, 
 						true, 
@@ -486,12 +486,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 					(
 						316U, 
-						AddressAttribute.Adresse, 
+						AddressAttribute.None, 
 						1U, 
 						255UL,
 						(byte)0, 
 						0, 
-						ParameterType.Numerisch,
+						ParameterType.V_CONST,
 						Var_Wert_Szene9_AktorA_1ByteProzent.Create(),
 						(byte)0, 
 						true, 
@@ -569,12 +569,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 					(
 						316U, 
-						AddressAttribute.Adresse, 
+						AddressAttribute.None, 
 						1U, 
 						255UL,
 						(byte)0, 
 						0, 
-						ParameterType.Numerisch,
+						ParameterType.V_CONST,
 						Var_Wert_Szene9_AktorA_1Byte0_255.Create(),
 						(byte)0, 
 						true, 
@@ -650,12 +650,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 					(
 						315U, 
-						AddressAttribute.Adresse, 
+						AddressAttribute.None, 
 						2U, 
 						65535UL,
 						(byte)0, 
 						0, 
-						ParameterType.Numerisch,
+						ParameterType.V_CONST,
 						Var_Wert_Szene9_AktorA_2ByteUnsigned.Create(),
 						(byte)0, 
 						true, 
@@ -728,12 +728,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 					(
 						315U, 
-						AddressAttribute.Adresse, 
+						AddressAttribute.None, 
 						2U, 
 						65535UL,
 						(byte)0, 
 						0, 
-						ParameterType.Temperatur,
+						ParameterType.DPT,
 						Var_Wert_Szene9_AktorA_TempRel.Create(),
 						(byte)0, 
 						true, 
@@ -808,12 +808,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 					(
 						315U, 
-						AddressAttribute.Adresse, 
+						AddressAttribute.None, 
 						2U, 
 						65535UL,
 						(byte)0, 
 						20, 
-						ParameterType.Temperatur,
+						ParameterType.DPT,
 						Var_Wert_Szene9_AktorA_TempAbs.Create(),
 						(byte)0, 
 						true, 
@@ -889,12 +889,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 					(
 						314U, 
-						AddressAttribute.Adresse, 
+						AddressAttribute.None, 
 						1U, 
 						2UL,
 						(byte)1, 
 						0, 
-						ParameterType.Enumerationswert,
+						ParameterType.ENUM,
 						Var_AktorB_Szene9.Create(),
 						(byte)0, 
 						true, 
@@ -967,12 +967,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 					(
 						318U, 
-						AddressAttribute.Adresse, 
+						AddressAttribute.None, 
 						1U, 
 						1UL,
 						(byte)0, 
 						1, 
-						ParameterType.Enumerationswert,
+						ParameterType.ENUM,
 						Var_Wert_Szene9_AktorB_Schalten.Create(),
 						(byte)0, 
 						true, 

@@ -36,7 +36,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             : base()
           {
             this.ParentParameter = parameter;
-            base.Initialize(318, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UseDestAddr, 1, 1, 0, (System.Object)0, jaltaLor.PDBEnums.ParameterType.VariableWithVariableOnlyVisibility, Var_Wert_Szene9_AktorB_Jalousie.Create(),
+            base.Initialize(318, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, (System.Object)0, jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene9_AktorB_Jalousie.Create(),
                0, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_Jalousie");
           }
 
@@ -89,7 +89,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             : base()
           {
             this.ParentParameter = parameter;
-            base.Initialize(318, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UseDestAddr, 1, 255, 0, (System.Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ComboBox, Var_Wert_Szene9_AktorB_1ByteProzent.Create(),
+            base.Initialize(318, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (System.Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene9_AktorB_1ByteProzent.Create(),
               0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_1ByteProzent");
           }
 
@@ -138,7 +138,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             : base()
           {
             this.ParentParameter = parameter;
-            base.Initialize(318, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UseDestAddr, 1, 255, 0, (System.Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ComboBox, Var_Wert_Szene9_AktorB_1Byte0_255.Create(),
+            base.Initialize(318, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (System.Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene9_AktorB_1Byte0_255.Create(),
                0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_1Byte0_255");
           }
 
@@ -186,7 +186,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Two-byte values use offset 317, while the one-byte values for this group use 318.
             // Values of different sizes are therefore stored at different places, and only one of
             // them is visible at a time.
-            base.Initialize(317, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UseDestAddr, 2, 65535, 0, (System.Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ComboBox, Var_Wert_Szene9_AktorB_2ByteUnsigned.Create(),
+            base.Initialize(317, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, (System.Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene9_AktorB_2ByteUnsigned.Create(),
                0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_2ByteUnsigned");
           }
 
@@ -234,7 +234,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The display range is -5.0 to 5.0, while the stored field is declared as two bytes
             // with a maximum of 65535. The conversion between the float and the stored form takes
             // place in VariableFloat.
-            base.Initialize(317, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UseDestAddr, 2, 65535, 0, (System.Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Variable, Var_Wert_Szene9_AktorB_TempRel.Create(),
+            base.Initialize(317, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, (System.Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene9_AktorB_TempRel.Create(),
                0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_TempRel");
           }
 
@@ -279,7 +279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The default is 20, which lies inside the 0.0 to 45.0 range set by
             // Var_Wert_Szene9_AktorB_TempAbs. This is the only value parameter in this file whose
             // default is not 0.
-            base.Initialize(317, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UseDestAddr, 2, 65535, 0, (System.Object)20, MELMENEX.jaltaLor.PDBEnums.ParameterType.Variable, Var_Wert_Szene9_AktorB_TempAbs.Create(),
+            base.Initialize(317, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, (System.Object)20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene9_AktorB_TempAbs.Create(),
                0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_TempAbs");
           }
 
@@ -327,7 +327,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Declared with size 1, maximum 4 and third numeric argument 2, at offset 314. The
             // activation flag thus shares a stored location with other settings, and
             // Var_AktorC_Szene9 limits the values to 0 and 1.
-            base.Initialize(314, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UseDestAddr, 1, 4, 2, (System.Object)0, jaltaLor.PDBEnums.ParameterType.VariableWithVariableOnlyVisibility, Var_AktorC_Szene9.Create(),
+            base.Initialize(314, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 4, 2, (System.Object)0, jaltaLor.PDBEnums.ParameterType.ENUM, Var_AktorC_Szene9.Create(),
                0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene9");
           }
 
@@ -379,7 +379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             // The default is 1, so switching in group C starts as on. The matching group B
             // switching variable uses the same option values: on is 1 and off is 0.
-            base.Initialize(320, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UseDestAddr, 1, 1, 0, (System.Object)1, jaltaLor.PDBEnums.ParameterType.VariableWithVariableOnlyVisibility, Var_Wert_Szene9_AktorC_Schalten.Create(),
+            base.Initialize(320, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, (System.Object)1, jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene9_AktorC_Schalten.Create(),
                0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_Schalten");
           }
 
@@ -426,7 +426,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             : base()
           {
             this.ParentParameter = parameter;
-            base.Initialize(320, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UseDestAddr, 1, 1, 0, (System.Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableWithVariableOnlyVisibility, Var_Wert_Szene9_AktorC_Jalousie.Create(),
+            base.Initialize(320, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, (System.Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene9_AktorC_Jalousie.Create(),
                0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_Jalousie");
           }
 
@@ -474,7 +474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             : base()
           {
             this.ParentParameter = parameter;
-            base.Initialize(320, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UseDestAddr, 1, 255, 0, (System.Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ComboBox, Var_Wert_Szene9_AktorC_1ByteProzent.Create(),
+            base.Initialize(320, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (System.Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene9_AktorC_1ByteProzent.Create(),
                0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_1ByteProzent");
           }
 
@@ -518,7 +518,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             : base()
           {
             this.ParentParameter = parameter;
-            base.Initialize(320, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UseDestAddr, 1, 255, 0, (System.Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ComboBox, Var_Wert_Szene9_AktorC_1Byte0_255.Create(),
+            base.Initialize(320, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (System.Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene9_AktorC_1Byte0_255.Create(),
                0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_1Byte0_255");
           }
 
@@ -562,7 +562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             this.ParentParameter = parameter;
             // Group C two-byte values use offset 319, while its one-byte values use offset 320.
-            base.Initialize(319, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.UseDestAddr, 2, 65535, 0, (System.Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ComboBox, Var_Wert_Szene9_AktorC_2ByteUnsigned.Create(),
+            base.Initialize(319, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, (System.Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene9_AktorC_2ByteUnsigned.Create(),
                0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_2ByteUnsigned");
           }
 

@@ -56,7 +56,7 @@ public partial class GUI_SzenenAktor:GenericApplication
 				// This shares field 324 with the other one-byte value for this group, so only one
 				// of them may exist at a time. The Exists checks make sure of that by using
 				// different selector values.
-				Initialize(324, (AddressAttribute)0, (byte)1, (byte)255, 0, 0, (ParameterType)4, Var_Wert_Szene9_AktorE_1ByteProzent.Create(), (byte)0, true, 1103, (string)"Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_1ByteProzent");
+				Initialize(324, (AddressAttribute)0, (byte)1, (byte)255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorE_1ByteProzent.Create(), (byte)0, true, 1103, (string)"Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_1ByteProzent");
 				}
 
 			public static Par_Wert_Szene9_AktorE_1ByteProzent Create(Parameter parameter)
@@ -95,7 +95,7 @@ public partial class GUI_SzenenAktor:GenericApplication
 			private Par_Wert_Szene9_AktorE_1Byte0_255(Parameter parameter)
 				{
 				ParentParameter = parameter;
-				Initialize(324, (AddressAttribute)0, (byte)1, (byte)255, 0, 0, (ParameterType)4, Var_Wert_Szene9_AktorE_1Byte0_255.Create(), (byte)0, true, 1104, (string)"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_1Byte0_255");
+				Initialize(324, (AddressAttribute)0, (byte)1, (byte)255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorE_1Byte0_255.Create(), (byte)0, true, 1104, (string)"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_1Byte0_255");
 				}
 
 			public static Par_Wert_Szene9_AktorE_1Byte0_255 Create(Parameter parameter)
@@ -126,7 +126,7 @@ public partial class GUI_SzenenAktor:GenericApplication
 				// Field 323 is two bytes wide with a mask of 65535. The relative and absolute
 				// temperature parameters reuse this same field, and the selector value decides
 				// which meaning applies.
-				Initialize(323, (AddressAttribute)0, (byte)2, (ushort)65535, 0, 0, (ParameterType)4, Var_Wert_Szene9_AktorE_2ByteUnsigned.Create(), (byte)0, true, 1105, (string)"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_2ByteUnsigned");
+				Initialize(323, (AddressAttribute)0, (byte)2, (ushort)65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorE_2ByteUnsigned.Create(), (byte)0, true, 1105, (string)"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_2ByteUnsigned");
 				}
 
 			public static Par_Wert_Szene9_AktorE_2ByteUnsigned Create(Parameter parameter)
@@ -156,7 +156,7 @@ public partial class GUI_SzenenAktor:GenericApplication
 				ParentParameter = parameter;
 				// Type 6 is used here instead of type 4, and the float variable below has its own
 				// range. The bytes are stored in the same field as the 16-bit value.
-				Initialize(323, (AddressAttribute)0, (byte)2, (ushort)65535, 0, 0, (ParameterType)6, Var_Wert_Szene9_AktorE_TempRel.Create(), (byte)0, true, 1106, (string)"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_TempRel");
+				Initialize(323, (AddressAttribute)0, (byte)2, (ushort)65535, 0, 0, ParameterType.DPT, Var_Wert_Szene9_AktorE_TempRel.Create(), (byte)0, true, 1106, (string)"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_TempRel");
 				}
 
 			public static Par_Wert_Szene9_AktorE_TempRel Create(Parameter parameter)
@@ -187,7 +187,7 @@ public partial class GUI_SzenenAktor:GenericApplication
 				ParentParameter = parameter;
 				// This is the only value parameter whose default is 20 instead of 0. The default
 				// must stay inside the range -33.5 to 93.5 set below.
-				Initialize(323, (AddressAttribute)0, (byte)2, (ushort)65535, 0, 20, (ParameterType)6, Var_Wert_Szene9_AktorE_TempAbs.Create(), (byte)0, true, 1107, (string)"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_TempAbs");
+				Initialize(323, (AddressAttribute)0, (byte)2, (ushort)65535, 0, 20, ParameterType.DPT, Var_Wert_Szene9_AktorE_TempAbs.Create(), (byte)0, true, 1107, (string)"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_TempAbs");
 				}
 
 			public static Par_Wert_Szene9_AktorE_TempAbs Create(Parameter parameter)
@@ -220,7 +220,7 @@ public partial class GUI_SzenenAktor:GenericApplication
 				// This enables actuator group F for this scene. It is one byte in field 314, and
 				// the argument 5 comes before the default 0, unlike the value parameters, which
 				// pass 0 there.
-				Initialize(314, (AddressAttribute)0, (byte)1, (byte)32, 5, 0, (ParameterType)1, Var_AktorF_Szene9.Create(), (byte)0, true, 1020, (string)"Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene9");
+				Initialize(314, (AddressAttribute)0, (byte)1, (byte)32, 5, 0, ParameterType.ENUM, Var_AktorF_Szene9.Create(), (byte)0, true, 1020, (string)"Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene9");
 				}
 
 			public static Par_AktorF_Szene9 Create(Parameter parameter)
@@ -257,7 +257,7 @@ public partial class GUI_SzenenAktor:GenericApplication
 				{
 				ParentParameter = parameter;
 				// Default 1 means a new scene starts with the group F switch value set to On.
-				Initialize(326, (AddressAttribute)0, (byte)1, (byte)1, 0, 1, (ParameterType)1, Var_Wert_Szene9_AktorF_Schalten.Create(), (byte)0, true, 1101, (string)"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_Schalten");
+				Initialize(326, (AddressAttribute)0, (byte)1, (byte)1, 0, 1, ParameterType.ENUM, Var_Wert_Szene9_AktorF_Schalten.Create(), (byte)0, true, 1101, (string)"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_Schalten");
 				}
 
 			public static Par_Wert_Szene9_AktorF_Schalten Create(Parameter parameter)
@@ -296,7 +296,7 @@ public partial class GUI_SzenenAktor:GenericApplication
 			private Par_Wert_Szene9_AktorF_Jalousie(Parameter parameter)
 				{
 				ParentParameter = parameter;
-				Initialize(326, (AddressAttribute)0, (byte)1, (byte)1, 0, 0, (ParameterType)1, Var_Wert_Szene9_AktorF_Jalousie.Create(), (byte)0, true, 1102, (string)"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_Jalousie");
+				Initialize(326, (AddressAttribute)0, (byte)1, (byte)1, 0, 0, ParameterType.ENUM, Var_Wert_Szene9_AktorF_Jalousie.Create(), (byte)0, true, 1102, (string)"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_Jalousie");
 				}
 
 			public static Par_Wert_Szene9_AktorF_Jalousie Create(Parameter parameter)
@@ -329,7 +329,7 @@ public partial class GUI_SzenenAktor:GenericApplication
 				ParentParameter = parameter;
 				// This is field 326, shared with the group F switch, blind and byte values. Only
 				// the selector decides which of them is written there.
-				Initialize(326, (AddressAttribute)0, (byte)1, (byte)255, 0, 0, (ParameterType)4, Var_Wert_Szene9_AktorF_1ByteProzent.Create(), (byte)0, true, 1103, (string)"Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_1ByteProzent");
+				Initialize(326, (AddressAttribute)0, (byte)1, (byte)255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorF_1ByteProzent.Create(), (byte)0, true, 1103, (string)"Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_1ByteProzent");
 				}
 
 			public static Par_Wert_Szene9_AktorF_1ByteProzent Create(Parameter parameter)
@@ -358,7 +358,7 @@ public partial class GUI_SzenenAktor:GenericApplication
 			private Par_Wert_Szene9_AktorF_1Byte0_255(Parameter parameter)
 				{
 				ParentParameter = parameter;
-				Initialize(326, (AddressAttribute)0, (byte)1, (byte)255, 0, 0, (ParameterType)4, Var_Wert_Szene9_AktorF_1Byte0_255.Create(), (byte)0, true, 1104, (string)"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_1Byte0_255");
+				Initialize(326, (AddressAttribute)0, (byte)1, (byte)255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorF_1Byte0_255.Create(), (byte)0, true, 1104, (string)"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_1Byte0_255");
 				}
 
 			public static Par_Wert_Szene9_AktorF_1Byte0_255 Create(Parameter parameter)
@@ -388,7 +388,7 @@ public partial class GUI_SzenenAktor:GenericApplication
 				ParentParameter = parameter;
 				// The two-byte values for group F use field 325, while the one-byte values use
 				// 326. Keep them in separate fields so the wider value does not overlap them.
-				Initialize(325, (AddressAttribute)0, (byte)2, (ushort)65535, 0, 0, (ParameterType)4, Var_Wert_Szene9_AktorF_2ByteUnsigned.Create(), (byte)0, true, 1105, (string)"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_2ByteUnsigned");
+				Initialize(325, (AddressAttribute)0, (byte)2, (ushort)65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorF_2ByteUnsigned.Create(), (byte)0, true, 1105, (string)"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_2ByteUnsigned");
 				}
 
 			public static Par_Wert_Szene9_AktorF_2ByteUnsigned Create(Parameter parameter)
@@ -418,7 +418,7 @@ public partial class GUI_SzenenAktor:GenericApplication
 				ParentParameter = parameter;
 				// This shares field 325 with the group F 16-bit value, using type 6 in the same
 				// way as the group E relative temperature.
-				Initialize(325, (AddressAttribute)0, (byte)2, (ushort)65535, 0, 0, (ParameterType)6, Var_Wert_Szene9_AktorF_TempRel.Create(), (byte)0, true, 1106, (string)"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_TempRel");
+				Initialize(325, (AddressAttribute)0, (byte)2, (ushort)65535, 0, 0, ParameterType.DPT, Var_Wert_Szene9_AktorF_TempRel.Create(), (byte)0, true, 1106, (string)"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_TempRel");
 				}
 
 			public static Par_Wert_Szene9_AktorF_TempRel Create(Parameter parameter)

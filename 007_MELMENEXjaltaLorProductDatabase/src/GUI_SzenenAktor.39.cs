@@ -83,7 +83,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // their Exists conditions exclude one another, so only one of them at a time is
                // active for this storage. Width 2 with mask 65535 covers a two-byte value. The
                // value 20 in the sixth slot lies inside the -33.5 to 93.5 range of its variable.
-               Initialize(325, (AddressAttribute)0, 2, 65535, 0, 20, ParameterType.Item6, Var_Wert_Szene9_AktorF_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_TempAbs");
+               Initialize(325, (AddressAttribute)0, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene9_AktorF_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_TempAbs");
             }
 
             /// <summary>
@@ -153,7 +153,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Bit flag inside offset 314. Mask 64 with shift 6 holds a single bit, and 64
                // equals 1 << 6, so the mask and the shift must change together. Group H uses mask
                // 128 with shift 7 in the same byte.
-               Initialize(314, (AddressAttribute)0, 1, 64, 6, 0, ParameterType.Item1, Var_AktorG_Szene9.Create(), 0, true, 1020, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene9");
+               Initialize(314, (AddressAttribute)0, 1, 64, 6, 0, ParameterType.ENUM, Var_AktorG_Szene9.Create(), 0, true, 1020, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene9");
             }
 
             /// <summary>
@@ -222,7 +222,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Shares offset 328 with the blind and one-byte entries. The selector keeps only
                // one of them visible. Mask 1 limits this entry to the lowest bit, and its sixth
                // slot is 1 where the blind entry has 0.
-               Initialize(328, (AddressAttribute)0, 1, 1, 0, 1, ParameterType.Item1, Var_Wert_Szene9_AktorG_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_Schalten");
+               Initialize(328, (AddressAttribute)0, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene9_AktorG_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_Schalten");
             }
 
             /// <summary>
@@ -296,7 +296,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // Same storage as the switch entry but with 0 in the sixth slot. If the shown value
                // were 0, that would map to the "Text_Auf" option.
-               Initialize(328, (AddressAttribute)0, 1, 1, 0, 0, ParameterType.Item1, Var_Wert_Szene9_AktorG_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_Jalousie");
+               Initialize(328, (AddressAttribute)0, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene9_AktorG_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_Jalousie");
             }
 
             /// <summary>
@@ -364,7 +364,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // Full byte at offset 328, mask 255, shared with the switch, blind and 0 to 255
                // entries under the type selector.
-               Initialize(328, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.Item4, Var_Wert_Szene9_AktorG_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_1ByteProzent");
+               Initialize(328, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorG_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_1ByteProzent");
             }
 
             /// <summary>
@@ -430,7 +430,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                : base()
             {
                ParentParameter = parameter;
-               Initialize(328, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.Item4, Var_Wert_Szene9_AktorG_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_1Byte0_255");
+               Initialize(328, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorG_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_1Byte0_255");
             }
 
             /// <summary>
@@ -497,7 +497,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Two bytes at offset 327 with mask 65535. The one-byte group G entries start one
                // byte later, at 328, so this word overlaps them. This only works because the
                // selector never makes a word entry and a byte entry active together.
-               Initialize(327, (AddressAttribute)0, 2, 65535, 0, 0, ParameterType.Item4, Var_Wert_Szene9_AktorG_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_2ByteUnsigned");
+               Initialize(327, (AddressAttribute)0, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorG_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_2ByteUnsigned");
             }
 
             /// <summary>
@@ -563,7 +563,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // Same two-byte storage at offset 327 as the unsigned word entry. Shown only when
                // the selector is 5.
-               Initialize(327, (AddressAttribute)0, 2, 65535, 0, 0, ParameterType.Item6, Var_Wert_Szene9_AktorG_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_TempRel");
+               Initialize(327, (AddressAttribute)0, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene9_AktorG_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_TempRel");
             }
 
             /// <summary>
@@ -628,7 +628,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // The value 20 in the sixth slot matches the group F absolute temperature entry and
                // lies within -33.5 to 93.5.
-               Initialize(327, (AddressAttribute)0, 2, 65535, 0, 20, ParameterType.Item6, Var_Wert_Szene9_AktorG_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_TempAbs");
+               Initialize(327, (AddressAttribute)0, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene9_AktorG_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_TempAbs");
             }
 
             /// <summary>
@@ -695,7 +695,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Mask 128 equals 1 << 7, the top bit of offset 314. It sits next to group G's bit
                // 6 in that byte, so each group's enable flag uses its own bit and neither
                // overwrites the other.
-               Initialize(314, (AddressAttribute)0, 1, 128, 7, 0, ParameterType.Item1, Var_AktorH_Szene9.Create(), 0, true, 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene9");
+               Initialize(314, (AddressAttribute)0, 1, 128, 7, 0, ParameterType.ENUM, Var_AktorH_Szene9.Create(), 0, true, 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene9");
             }
 
             /// <summary>
@@ -760,7 +760,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // Group H values start at offset 330. That is two past group G's 328, so each group
                // has its own bytes.
-               Initialize(330, (AddressAttribute)0, 1, 1, 0, 1, ParameterType.Item1, Var_Wert_Szene9_AktorH_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_Schalten");
+               Initialize(330, (AddressAttribute)0, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene9_AktorH_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_Schalten");
             }
 
             /// <summary>
@@ -830,7 +830,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // Same byte and bit as the group H switch entry, separated from it only by the
                // selector value, 1 here.
-               Initialize(330, (AddressAttribute)0, 1, 1, 0, 0, ParameterType.Item1, Var_Wert_Szene9_AktorH_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_Jalousie");
+               Initialize(330, (AddressAttribute)0, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene9_AktorH_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_Jalousie");
             }
 
             /// <summary>

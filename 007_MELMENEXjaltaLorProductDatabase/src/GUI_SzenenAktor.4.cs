@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase{
 						0,
 						0,
 						"Text_Szene2",
-						(ParameterType)11,
+						ParameterType.V_PAGE,
 						null,
 						0,true,
 						24,"Text_Szenenname2","hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle2");
@@ -135,7 +135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase{
 						0x3f,/*mem mask*/
 						0,
 						1,
-						(ParameterType)1,
+						ParameterType.ENUM,
 						Par_Szene2_SzenenNr.Var_Szene2_SzenenNr.Create(),0,true,
 						1000,"Text_Szenennummer","hlpTxt$GUI_SzenenAktor$Par_Szene2_SzenenNr");
 				}
@@ -228,7 +228,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase{
 						0x01,/*mem mask*/
 						0,
 						0,
-						(ParameterType)1,
+						ParameterType.ENUM,
 						Par_Status_Szene2.Var_Status_Szene2.Create(),0,true,
 						1011,"Text_StatusderSzene","hlpTxt$GUI_SzenenAktor$Par_Status_Szene2");
 				}
@@ -258,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase{
 						0x02,/*mem mask*/
 						1,
 						0,
-						(ParameterType)1,
+						ParameterType.ENUM,
 						Par_FreigabeReset_Szene2.Var_FreigabeReset_Szene2.Create(),0,true,
 						1012,"Text_FreigabestatussendennachReset","hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene2");
 				}
@@ -285,7 +285,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase{
 						0x04,/*mem mask*/
 						2,
 						0,
-						(ParameterType)1,
+						ParameterType.ENUM,
 						Par_UeberschreibenTelegramm_Szene2.Var_UeberschreibenTelegramm_Szene2.Create(),0,true,
 						1013,"Text_SzenenwerteueberschreibendurchSpeichertelegramm","hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene2");
 				}
@@ -312,7 +312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase{
 						0x08,/*mem mask*/
 						3,
 						0,
-						(ParameterType)1,
+						ParameterType.ENUM,
 						Par_UeberschreibenDialog_Szene2.Var_UeberschreibenDialog_Szene2.Create(),0,true,
 						1014,"Text_SzenenwerteueberschreibendurchBearbeitendialog","hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene2");
 				}
@@ -341,7 +341,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase{
 						0x01,/*mem mask*/
 						0,
 						0,
-						(ParameterType)1,
+						ParameterType.ENUM,
 						Par_AktorA_Szene2.Var_AktorA_Szene2.Create(),0,true,
 						1020,"Text_AktorgruppeA","hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene2");
 				}
@@ -378,7 +378,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase{
 						0x01,/*mem mask*/
 						0,
 						1,
-						(ParameterType)1,
+						ParameterType.ENUM,
 						Par_Wert_Szene2_AktorA_Schalten.Var_Wert_Szene2_AktorA_Schalten.Create(),0,true,
 						1101,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_Schalten");
 				}
@@ -422,7 +422,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase{
 						0x01,/*mem mask*/
 						0,
 						0,
-						(ParameterType)1,
+						ParameterType.ENUM,
 						Par_Wert_Szene2_AktorA_Jalousie.Var_Wert_Szene2_AktorA_Jalousie.Create(),0,true,
 						1102,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_Jalousie");
 				}

@@ -24,7 +24,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares address 0x014a with the 0..255 variant. Only one of them can exist at
 					// a time because each needs a different value-type selection (2 versus 3), so
 					// they never write the same byte together.
-					Initialize((ushort)0x014a, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, (byte)1, (ulong)255, (byte)0x00, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter, Var_Wert_Szene9_AktorH_1ByteProzent.Create(), (byte)0x00, true, (ushort)1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_1ByteProzent");
+					Initialize((ushort)0x014a, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (byte)1, (ulong)255, (byte)0x00, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene9_AktorH_1ByteProzent.Create(), (byte)0x00, true, (ushort)1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_1ByteProzent");
 				}
 
 				public static Par_Wert_Szene9_AktorH_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene9_AktorH_1ByteProzent(parameter); }
@@ -61,7 +61,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene9_AktorH_1Byte0_255(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize((ushort)0x014a, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, (byte)1, (ulong)255, (byte)0x00, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter, Var_Wert_Szene9_AktorH_1Byte0_255.Create(), (byte)0x00, true, (ushort)1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_1Byte0_255");
+					Initialize((ushort)0x014a, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (byte)1, (ulong)255, (byte)0x00, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene9_AktorH_1Byte0_255.Create(), (byte)0x00, true, (ushort)1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_1Byte0_255");
 				}
 
 				public static Par_Wert_Szene9_AktorH_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene9_AktorH_1Byte0_255(parameter); }
@@ -95,7 +95,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This two-byte value starts at 0x0149 and so also covers 0x014a, where the
 					// one-byte variants live. They are kept apart only because each needs a
 					// different value type (4, 5 or 6 versus 2 or 3).
-					Initialize((ushort)0x0149, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, (byte)2, (ulong)65535, (byte)0x00, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter, Var_Wert_Szene9_AktorH_2ByteUnsigned.Create(), (byte)0x00, true, (ushort)1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_2ByteUnsigned");
+					Initialize((ushort)0x0149, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (byte)2, (ulong)65535, (byte)0x00, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene9_AktorH_2ByteUnsigned.Create(), (byte)0x00, true, (ushort)1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_2ByteUnsigned");
 				}
 
 				public static Par_Wert_Szene9_AktorH_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene9_AktorH_2ByteUnsigned(parameter); }
@@ -129,7 +129,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Same address and size as the 2-byte unsigned value, but as a Timeslot-type
 					// parameter. It appears only for value type 5.
-					Initialize((ushort)0x0149, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, (byte)2, (ulong)65535, (byte)0x00, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Timeslot, Var_Wert_Szene9_AktorH_TempRel.Create(), (byte)0x00, true, (ushort)1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_TempRel");
+					Initialize((ushort)0x0149, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (byte)2, (ulong)65535, (byte)0x00, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene9_AktorH_TempRel.Create(), (byte)0x00, true, (ushort)1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_TempRel");
 				}
 
 				public static Par_Wert_Szene9_AktorH_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene9_AktorH_TempRel(parameter); }
@@ -160,7 +160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Unlike the other values, the default is 20, not 0, so a newly shown absolute
 					// temperature starts at 20.
-					Initialize((ushort)0x0149, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, (byte)2, (ulong)65535, (byte)0x00, (object)20, MELMENEX.jaltaLor.PDBEnums.ParameterType.Timeslot, Var_Wert_Szene9_AktorH_TempAbs.Create(), (byte)0x00, true, (ushort)1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_TempAbs");
+					Initialize((ushort)0x0149, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (byte)2, (ulong)65535, (byte)0x00, (object)20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene9_AktorH_TempAbs.Create(), (byte)0x00, true, (ushort)1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_TempAbs");
 				}
 
 				public static Par_Wert_Szene9_AktorH_TempAbs Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene9_AktorH_TempAbs(parameter); }
@@ -192,7 +192,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_AktorI_Szene9(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize((ushort)0x0139, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, (byte)1, (ulong)64, (byte)0x06, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Logic, Var_AktorI_Szene9.Create(), (byte)0x00, true, (ushort)1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene9");
+					Initialize((ushort)0x0139, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (byte)1, (ulong)64, (byte)0x06, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_AktorI_Szene9.Create(), (byte)0x00, true, (ushort)1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene9");
 				}
 
 				public static Par_AktorI_Szene9 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_AktorI_Szene9(parameter); }
@@ -226,7 +226,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// All one-byte group-I values share address 0x014c. The default of 1 here
 					// means a new switch scene value starts as on.
-					Initialize((ushort)0x014c, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, (byte)1, (ulong)1, (byte)0x00, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Logic, Var_Wert_Szene9_AktorI_Schalten.Create(), (byte)0x00, true, (ushort)1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_Schalten");
+					Initialize((ushort)0x014c, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (byte)1, (ulong)1, (byte)0x00, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene9_AktorI_Schalten.Create(), (byte)0x00, true, (ushort)1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_Schalten");
 				}
 
 				public static Par_Wert_Szene9_AktorI_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene9_AktorI_Schalten(parameter); }
@@ -261,7 +261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Same byte as the switch value, used for value type 1. The default of 0 means
 					// up.
-					Initialize((ushort)0x014c, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, (byte)1, (ulong)1, (byte)0x00, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Logic, Var_Wert_Szene9_AktorI_Jalousie.Create(), (byte)0x00, true, (ushort)1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_Jalousie");
+					Initialize((ushort)0x014c, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (byte)1, (ulong)1, (byte)0x00, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene9_AktorI_Jalousie.Create(), (byte)0x00, true, (ushort)1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_Jalousie");
 				}
 
 				public static Par_Wert_Szene9_AktorI_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene9_AktorI_Jalousie(parameter); }
@@ -296,7 +296,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// For value type 2, the same percent scaling applies as for group H. Entering
 					// 100 stores 255.
-					Initialize((ushort)0x014c, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, (byte)1, (ulong)255, (byte)0x00, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter, Var_Wert_Szene9_AktorI_1ByteProzent.Create(), (byte)0x00, true, (ushort)1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_1ByteProzent");
+					Initialize((ushort)0x014c, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (byte)1, (ulong)255, (byte)0x00, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene9_AktorI_1ByteProzent.Create(), (byte)0x00, true, (ushort)1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_1ByteProzent");
 				}
 
 				public static Par_Wert_Szene9_AktorI_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene9_AktorI_1ByteProzent(parameter); }
@@ -329,7 +329,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// For value type 3, the raw byte is stored at the same address as the other
 					// one-byte group-I values.
-					Initialize((ushort)0x014c, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, (byte)1, (ulong)255, (byte)0x00, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter, Var_Wert_Szene9_AktorI_1Byte0_255.Create(), (byte)0x00, true, (ushort)1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_1Byte0_255");
+					Initialize((ushort)0x014c, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (byte)1, (ulong)255, (byte)0x00, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene9_AktorI_1Byte0_255.Create(), (byte)0x00, true, (ushort)1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_1Byte0_255");
 				}
 
 				public static Par_Wert_Szene9_AktorI_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene9_AktorI_1Byte0_255(parameter); }
@@ -359,7 +359,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The two-byte group-I values start at 0x014b, so they also cover 0x014c. Only
 					// the value-type selection keeps them from clashing with the one-byte values.
-					Initialize((ushort)0x014b, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, (byte)2, (ulong)65535, (byte)0x00, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter, Var_Wert_Szene9_AktorI_2ByteUnsigned.Create(), (byte)0x00, true, (ushort)1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_2ByteUnsigned");
+					Initialize((ushort)0x014b, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (byte)2, (ulong)65535, (byte)0x00, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene9_AktorI_2ByteUnsigned.Create(), (byte)0x00, true, (ushort)1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_2ByteUnsigned");
 				}
 
 				public static Par_Wert_Szene9_AktorI_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene9_AktorI_2ByteUnsigned(parameter); }
@@ -388,7 +388,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene9_AktorI_TempRel(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize((ushort)0x014b, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, (byte)2, (ulong)65535, (byte)0x00, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Timeslot, Var_Wert_Szene9_AktorI_TempRel.Create(), (byte)0x00, true, (ushort)1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_TempRel");
+					Initialize((ushort)0x014b, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (byte)2, (ulong)65535, (byte)0x00, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene9_AktorI_TempRel.Create(), (byte)0x00, true, (ushort)1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_TempRel");
 				}
 
 				public static Par_Wert_Szene9_AktorI_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene9_AktorI_TempRel(parameter); }

@@ -137,7 +137,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// No variable is attached, so this parameter offers no list of choices.
-					base.Initialize( 91, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 80, 0, 0, "Text_Szene10", (MELMENEX.jaltaLor.PDBEnums.ParameterType) 11, (MELMENEX.jaltaLor.ProductData.Variable) null, 0, true, 24, "Text_Szenenname10", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle10");
+					base.Initialize( 91, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 80, 0, 0, "Text_Szene10", ParameterType.V_PAGE, (MELMENEX.jaltaLor.ProductData.Variable) null, 0, true, 24, "Text_Szenenname10", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle10");
 				}
 				
 				/// <summary>
@@ -160,7 +160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Mask 63 with shift 0 holds six bits, which is exactly the range 0 to 63
 					// offered below. The default of 9 selects the option "Text_10".
-					base.Initialize( 335, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1, 63, 0, 9, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (MELMENEX.jaltaLor.ProductData.Variable)Var_Szene10_SzenenNr.Create(), 0, true, 1000, "Text_Szenennummer", "hlpTxt$GUI_SzenenAktor$Par_Szene10_SzenenNr");
+					base.Initialize( 335, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1, 63, 0, 9, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Szene10_SzenenNr.Create(), 0, true, 1000, "Text_Szenennummer", "hlpTxt$GUI_SzenenAktor$Par_Szene10_SzenenNr");
 				}
 				
 				/// <summary>
@@ -272,7 +272,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// one uses its own bit: mask 1/shift 0, 2/1, 4/2 and 8/3, so in every case the
 					// mask equals 1 shifted by the shift. A new flag at this location needs a bit
 					// that is still free.
-					base.Initialize( 336, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1, 1, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (MELMENEX.jaltaLor.ProductData.Variable)Var_Status_Szene10.Create(), 0, true, 1011, "Text_StatusderSzene", "hlpTxt$GUI_SzenenAktor$Par_Status_Szene10");
+					base.Initialize( 336, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1, 1, 0, 0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Status_Szene10.Create(), 0, true, 1011, "Text_StatusderSzene", "hlpTxt$GUI_SzenenAktor$Par_Status_Szene10");
 				}
 				
 				/// <summary>
@@ -315,7 +315,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Bit 1 of location 336, read as mask 2 shifted right by 1, gives 0 or 1. This
 					// matches the two options below.
-					base.Initialize( 336, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1, 2, 1, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (MELMENEX.jaltaLor.ProductData.Variable)Var_FreigabeReset_Szene10.Create(), 0, true, 1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene10");
+					base.Initialize( 336, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1, 2, 1, 0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_FreigabeReset_Szene10.Create(), 0, true, 1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene10");
 				}
 				
 				/// <summary>
@@ -355,7 +355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// Bit 2 of location 336 (mask 4, shift 2).
-					base.Initialize( 336, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1, 4, 2, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (MELMENEX.jaltaLor.ProductData.Variable)Var_UeberschreibenTelegramm_Szene10.Create(), 0, true, 1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene10");
+					base.Initialize( 336, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1, 4, 2, 0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_UeberschreibenTelegramm_Szene10.Create(), 0, true, 1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene10");
 				}
 				
 				/// <summary>
@@ -395,7 +395,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// Bit 3 of location 336 (mask 8, shift 3).
-					base.Initialize( 336, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1, 8, 3, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (MELMENEX.jaltaLor.ProductData.Variable)Var_UeberschreibenDialog_Szene10.Create(), 0, true, 1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene10");
+					base.Initialize( 336, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1, 8, 3, 0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_UeberschreibenDialog_Szene10.Create(), 0, true, 1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene10");
 				}
 				
 				/// <summary>
@@ -436,7 +436,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The group A enable flag sits in bit 0 of location 337 and defaults to 0,
 					// which is "deaktiviert".
-					base.Initialize( 337, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1, 1, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (MELMENEX.jaltaLor.ProductData.Variable)Var_AktorA_Szene10.Create(), 0, true, 1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene10");
+					base.Initialize( 337, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1, 1, 0, 0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_AktorA_Szene10.Create(), 0, true, 1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene10");
 				}
 				
 				/// <summary>
@@ -501,7 +501,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares location 339, mask 1 and shift 0 with the Jalousie parameter, so both
 					// read and write one bit. Only the default differs: 1 here and 0 there. Which
 					// default applies depends on which of the two is visible.
-					base.Initialize( 339, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1, 1, 0, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene10_AktorA_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_Schalten");
+					base.Initialize( 339, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1, 1, 0, 1, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene10_AktorA_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_Schalten");
 				}
 				
 				/// <summary>
@@ -565,7 +565,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Same storage as the Schalten value above. Changing the address, mask or
 					// shift here without changing it there would split values that the visibility
 					// rules treat as one slot.
-					base.Initialize( 339, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1, 1, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene10_AktorA_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_Jalousie");
+					base.Initialize( 339, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1, 1, 0, 0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene10_AktorA_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_Jalousie");
 				}
 				
 				/// <summary>

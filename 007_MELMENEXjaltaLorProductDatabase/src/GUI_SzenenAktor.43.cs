@@ -38,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Group D raw byte at 345. Maximum 255 matches the 1-byte size and the 0..255 range of
           // the variable below.
-          this.Initialize((UInt32) 345, AddressAttribute.None, 1, (UInt64) 255, 0, 0, ParameterType.Value, Var_Wert_Szene10_AktorD_1Byte0_255.Create(), 0x00, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_1Byte0_255");
+          this.Initialize((UInt32) 345, AddressAttribute.None, 1, (UInt64) 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene10_AktorD_1Byte0_255.Create(), 0x00, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_1Byte0_255");
         }
 
         public static Par_Wert_Szene10_AktorD_1Byte0_255 Create(Parameter parameter)
@@ -85,7 +85,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Shares location 344 and size 2 with the TempRel and TempAbs parameters of group D.
           // Only the function value (4, 5 or 6) decides which of them is shown and written.
-          this.Initialize((UInt32) 344, AddressAttribute.None, 2, (UInt64) 65535, 0, 0, ParameterType.Value, Var_Wert_Szene10_AktorD_2ByteUnsigned.Create(), 0x00, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_2ByteUnsigned");
+          this.Initialize((UInt32) 344, AddressAttribute.None, 2, (UInt64) 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene10_AktorD_2ByteUnsigned.Create(), 0x00, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_2ByteUnsigned");
         }
 
         public static Par_Wert_Szene10_AktorD_2ByteUnsigned Create(Parameter parameter)
@@ -128,7 +128,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Same location and size as the 2-byte unsigned value. ParameterType.FloatValue makes
           // the two bytes hold a float value instead of a plain integer.
-          this.Initialize((UInt32) 344, AddressAttribute.None, 2, (UInt64) 65535, 0, 0, ParameterType.FloatValue, Var_Wert_Szene10_AktorD_TempRel.Create(), 0x00, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_TempRel");
+          this.Initialize((UInt32) 344, AddressAttribute.None, 2, (UInt64) 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene10_AktorD_TempRel.Create(), 0x00, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_TempRel");
         }
 
         public static Par_Wert_Szene10_AktorD_TempRel Create(Parameter parameter)
@@ -171,7 +171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Unlike the other group D values, this one starts at 20 instead of 0. The float range
           // below contains it.
-          this.Initialize((UInt32) 344, AddressAttribute.None, 2, (UInt64) 65535, 0, 20, ParameterType.FloatValue, Var_Wert_Szene10_AktorD_TempAbs.Create(), 0x00, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_TempAbs");
+          this.Initialize((UInt32) 344, AddressAttribute.None, 2, (UInt64) 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene10_AktorD_TempAbs.Create(), 0x00, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_TempAbs");
         }
 
         public static Par_Wert_Szene10_AktorD_TempAbs Create(Parameter parameter)
@@ -214,7 +214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Enable switch for group E. Its options below are 0 and 1, yet the maximum passed here
           // is 16. The 4 in this call is not used by any other parameter in this scene.
-          this.Initialize((UInt32) 337, AddressAttribute.None, 1, (UInt64) 16, 4, 0, ParameterType.Function, Var_AktorE_Szene10.Create(), 0x00, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene10");
+          this.Initialize((UInt32) 337, AddressAttribute.None, 1, (UInt64) 16, 4, 0, ParameterType.ENUM, Var_AktorE_Szene10.Create(), 0x00, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene10");
         }
 
         public static Par_AktorE_Szene10 Create(Parameter parameter)
@@ -265,7 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // One-bit range (maximum 1) with default 1. The switching value therefore starts at the
           // option mapped to 1.
-          this.Initialize((UInt32) 347, AddressAttribute.None, 1, (UInt64) 1, 0, 1, ParameterType.Function, Var_Wert_Szene10_AktorE_Schalten.Create(), 0x00, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_Schalten");
+          this.Initialize((UInt32) 347, AddressAttribute.None, 1, (UInt64) 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene10_AktorE_Schalten.Create(), 0x00, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_Schalten");
         }
 
         public static Par_Wert_Szene10_AktorE_Schalten Create(Parameter parameter)
@@ -312,7 +312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Same location 347 as the other 1-byte group E values, but with default 0. Function 1
           // keeps it exclusive of the switching value.
-          this.Initialize((UInt32) 347, AddressAttribute.None, 1, (UInt64) 1, 0, 0, ParameterType.Function, Var_Wert_Szene10_AktorE_Jalousie.Create(), 0x00, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_Jalousie");
+          this.Initialize((UInt32) 347, AddressAttribute.None, 1, (UInt64) 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene10_AktorE_Jalousie.Create(), 0x00, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_Jalousie");
         }
 
         public static Par_Wert_Szene10_AktorE_Jalousie Create(Parameter parameter)
@@ -358,7 +358,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Raw byte maximum 255 while the variable accepts 0..100. The factor below connects the
           // two ranges.
-          this.Initialize((UInt32) 347, AddressAttribute.None, 1, (UInt64) 255, 0, 0, ParameterType.Value, Var_Wert_Szene10_AktorE_1ByteProzent.Create(), 0x00, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_1ByteProzent");
+          this.Initialize((UInt32) 347, AddressAttribute.None, 1, (UInt64) 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene10_AktorE_1ByteProzent.Create(), 0x00, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_1ByteProzent");
         }
 
         public static Par_Wert_Szene10_AktorE_1ByteProzent Create(Parameter parameter)
@@ -402,7 +402,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Shares location 347 with the switching, blind and percent values of group E. Function
           // 3 selects this one.
-          this.Initialize((UInt32) 347, AddressAttribute.None, 1, (UInt64) 255, 0, 0, ParameterType.Value, Var_Wert_Szene10_AktorE_1Byte0_255.Create(), 0x00, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_1Byte0_255");
+          this.Initialize((UInt32) 347, AddressAttribute.None, 1, (UInt64) 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene10_AktorE_1Byte0_255.Create(), 0x00, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_1Byte0_255");
         }
 
         public static Par_Wert_Szene10_AktorE_1Byte0_255 Create(Parameter parameter)
@@ -444,7 +444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Group E's 2-byte values share location 346. The function values 4, 5 and 6 keep them
           // apart.
-          this.Initialize((UInt32) 346, AddressAttribute.None, 2, (UInt64) 65535, 0, 0, ParameterType.Value, Var_Wert_Szene10_AktorE_2ByteUnsigned.Create(), 0x00, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_2ByteUnsigned");
+          this.Initialize((UInt32) 346, AddressAttribute.None, 2, (UInt64) 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene10_AktorE_2ByteUnsigned.Create(), 0x00, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_2ByteUnsigned");
         }
 
         public static Par_Wert_Szene10_AktorE_2ByteUnsigned Create(Parameter parameter)
@@ -486,7 +486,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // FloatValue over the same 2 bytes as the unsigned variant. The type changes how
           // location 346 is interpreted.
-          this.Initialize((UInt32) 346, AddressAttribute.None, 2, (UInt64) 65535, 0, 0, ParameterType.FloatValue, Var_Wert_Szene10_AktorE_TempRel.Create(), 0x00, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_TempRel");
+          this.Initialize((UInt32) 346, AddressAttribute.None, 2, (UInt64) 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene10_AktorE_TempRel.Create(), 0x00, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_TempRel");
         }
 
         public static Par_Wert_Szene10_AktorE_TempRel Create(Parameter parameter)
@@ -528,7 +528,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           // Default 20, the same as group D's absolute value, inside the range -33.5..93.5.
-          this.Initialize((UInt32) 346, AddressAttribute.None, 2, (UInt64) 65535, 0, 20, ParameterType.FloatValue, Var_Wert_Szene10_AktorE_TempAbs.Create(), 0x00, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_TempAbs");
+          this.Initialize((UInt32) 346, AddressAttribute.None, 2, (UInt64) 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene10_AktorE_TempAbs.Create(), 0x00, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_TempAbs");
         }
 
         public static Par_Wert_Szene10_AktorE_TempAbs Create(Parameter parameter)

@@ -32,12 +32,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// together. Group G uses bit 6 of the same byte and must not move onto this
 					// bit.
 					Initialize(337,										// KONether EF
-						AddressAttribute.BitAddress,					// AddressType
+						AddressAttribute.None,					// AddressType
 						1,												// Length in Bytes
 						32,												// maxValue
 						5,												// Shift
 						0,												// Default
-						ParameterType.Enum,								// Parametertype
+						ParameterType.ENUM,								// Parametertype
 						Var_AktorF_Szene10.Create(),								// Variable
 						0,												// Decimals
 						true,											// Visible
@@ -119,12 +119,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// one of these addresses is reused by a sibling setting, so only the
 					// output-type check keeps them apart.
 					Initialize(349,											// KONether EF
-						AddressAttribute.BitAddress,							// AddressType
+						AddressAttribute.None,							// AddressType
 						1,														// Length in Bytes
 						1,														// maxValue
 						0,														// Shift
 						1,														// Default
-						ParameterType.Enum,										// Parametertype
+						ParameterType.ENUM,										// Parametertype
 						Var_Wert_Szene10_AktorF_Schalten.Create(),			// Variable
 						0,														// Decimals
 						true,													// Visible
@@ -203,12 +203,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 
 					Initialize(349,											// KONether EF
-						AddressAttribute.BitAddress,							// AddressType
+						AddressAttribute.None,							// AddressType
 						1,														// Length in Bytes
 						1,														// maxValue
 						0,														// Shift
 						0,														// Default
-						ParameterType.Enum,										// Parametertype
+						ParameterType.ENUM,										// Parametertype
 						Var_Wert_Szene10_AktorF_Jalousie.Create(),			// Variable
 						0,														// Decimals
 						true,													// Visible
@@ -281,12 +281,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 
 					Initialize(349,											// KONether EF
-						AddressAttribute.BitAddress,							// AddressType
+						AddressAttribute.None,							// AddressType
 						1,														// Length in Bytes
 						255,														// maxValue
 						0,														// Shift
 						0,														// Default
-						ParameterType.UnSigned,										// Parametertype
+						ParameterType.V_CONST,										// Parametertype
 						Var_Wert_Szene10_AktorF_1ByteProzent.Create(),			// Variable
 						0,														// Decimals
 						true,													// Visible
@@ -357,12 +357,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 
 					Initialize(349,											// KONether EF
-						AddressAttribute.BitAddress,							// AddressType
+						AddressAttribute.None,							// AddressType
 						1,														// Length in Bytes
 						255,														// maxValue
 						0,														// Shift
 						0,														// Default
-						ParameterType.UnSigned,										// Parametertype
+						ParameterType.V_CONST,										// Parametertype
 						Var_Wert_Szene10_AktorF_1Byte0_255.Create(),			// Variable
 						0,														// Decimals
 						true,													// Visible
@@ -433,12 +433,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// the one-byte value settings. It must stay exclusive with them through the
 					// output-type value 4.
 					Initialize(348,											// KONether EF
-						AddressAttribute.BitAddress,							// AddressType
+						AddressAttribute.None,							// AddressType
 						2,														// Length in Bytes
 						65535,														// maxValue
 						0,														// Shift
 						0,														// Default
-						ParameterType.UnSigned,										// Parametertype
+						ParameterType.V_CONST,										// Parametertype
 						Var_Wert_Szene10_AktorF_2ByteUnsigned.Create(),			// Variable
 						0,														// Decimals
 						true,													// Visible
@@ -505,12 +505,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 
 					Initialize(348,											// KONether EF
-						AddressAttribute.BitAddress,							// AddressType
+						AddressAttribute.None,							// AddressType
 						2,														// Length in Bytes
 						65535,														// maxValue
 						0,														// Shift
 						0,														// Default
-						ParameterType.Float,										// Parametertype
+						ParameterType.DPT,										// Parametertype
 						Var_Wert_Szene10_AktorF_TempRel.Create(),			// Variable
 						0,														// Decimals
 						true,													// Visible
@@ -578,12 +578,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 
 					Initialize(348,											// KONether EF
-						AddressAttribute.BitAddress,							// AddressType
+						AddressAttribute.None,							// AddressType
 						2,														// Length in Bytes
 						65535,														// maxValue
 						0,														// Shift
 						20,														// Default
-						ParameterType.Float,										// Parametertype
+						ParameterType.DPT,										// Parametertype
 						Var_Wert_Szene10_AktorF_TempAbs.Create(),			// Variable
 						0,														// Decimals
 						true,													// Visible
@@ -654,12 +654,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// to group F's bit 5 in the same byte, so the two flags have to stay on
 					// distinct bits.
 					Initialize(337,										// KONether EF
-						AddressAttribute.BitAddress,					// AddressType
+						AddressAttribute.None,					// AddressType
 						1,												// Length in Bytes
 						64,												// maxValue
 						6,												// Shift
 						0,												// Default
-						ParameterType.Enum,								// Parametertype
+						ParameterType.ENUM,								// Parametertype
 						Var_AktorG_Szene10.Create(),								// Variable
 						0,												// Decimals
 						true,											// Visible
@@ -736,12 +736,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Group G's one-byte value settings all share the byte at 351. Only one of
 					// them exists at a time, chosen by the group G output type.
 					Initialize(351,											// KONether EF
-						AddressAttribute.BitAddress,							// AddressType
+						AddressAttribute.None,							// AddressType
 						1,														// Length in Bytes
 						1,														// maxValue
 						0,														// Shift
 						1,														// Default
-						ParameterType.Enum,										// Parametertype
+						ParameterType.ENUM,										// Parametertype
 						Var_Wert_Szene10_AktorG_Schalten.Create(),			// Variable
 						0,														// Decimals
 						true,													// Visible
@@ -815,12 +815,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 
 					Initialize(351,											// KONether EF
-						AddressAttribute.BitAddress,							// AddressType
+						AddressAttribute.None,							// AddressType
 						1,														// Length in Bytes
 						1,														// maxValue
 						0,														// Shift
 						0,														// Default
-						ParameterType.Enum,										// Parametertype
+						ParameterType.ENUM,										// Parametertype
 						Var_Wert_Szene10_AktorG_Jalousie.Create(),			// Variable
 						0,														// Decimals
 						true,													// Visible
@@ -891,12 +891,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 
 					Initialize(351,											// KONether EF
-						AddressAttribute.BitAddress,							// AddressType
+						AddressAttribute.None,							// AddressType
 						1,														// Length in Bytes
 						255,														// maxValue
 						0,														// Shift
 						0,														// Default
-						ParameterType.UnSigned,										// Parametertype
+						ParameterType.V_CONST,										// Parametertype
 						Var_Wert_Szene10_AktorG_1ByteProzent.Create(),			// Variable
 						0,														// Decimals
 						true,													// Visible
@@ -963,12 +963,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Raw byte scene value for group G, stored in the shared byte at 351.
 					Initialize(351,											// KONether EF
-						AddressAttribute.BitAddress,							// AddressType
+						AddressAttribute.None,							// AddressType
 						1,														// Length in Bytes
 						255,														// maxValue
 						0,														// Shift
 						0,														// Default
-						ParameterType.UnSigned,										// Parametertype
+						ParameterType.V_CONST,										// Parametertype
 						Var_Wert_Szene10_AktorG_1Byte0_255.Create(),			// Variable
 						0,														// Decimals
 						true,													// Visible

@@ -52,7 +52,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorG_2ByteUnsigned(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					ParentParameter = parameter;
-					Initialize(350, AddressAttribute.None, 2, 65535U, 0, 0, ParameterType.Unsigned, Var_Wert_Szene10_AktorG_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorG_2ByteUnsigned");
+					Initialize(350, AddressAttribute.None, 2, 65535U, 0, 0, ParameterType.V_CONST, Var_Wert_Szene10_AktorG_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorG_2ByteUnsigned");
 				}
 				public static Par_Wert_Szene10_AktorG_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -92,7 +92,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorG_TempRel(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					ParentParameter = parameter;
-					Initialize(350, AddressAttribute.None, 2, 65535U, 0, 0, ParameterType.Float, Var_Wert_Szene10_AktorG_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorG_TempRel");
+					Initialize(350, AddressAttribute.None, 2, 65535U, 0, 0, ParameterType.DPT, Var_Wert_Szene10_AktorG_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorG_TempRel");
 				}
 				public static Par_Wert_Szene10_AktorG_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -131,7 +131,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorG_TempAbs(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					ParentParameter = parameter;
-					Initialize(350, AddressAttribute.None, 2, 65535U, 0, 20, ParameterType.Float, Var_Wert_Szene10_AktorG_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorG_TempAbs");
+					Initialize(350, AddressAttribute.None, 2, 65535U, 0, 20, ParameterType.DPT, Var_Wert_Szene10_AktorG_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorG_TempAbs");
 				}
 				public static Par_Wert_Szene10_AktorG_TempAbs Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -169,7 +169,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_AktorH_Szene10(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					ParentParameter = parameter;
-					Initialize(337, AddressAttribute.None, 1, 128U, 7, 0, ParameterType.Enum, Var_AktorH_Szene10.Create(), 0, true, 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene10");
+					Initialize(337, AddressAttribute.None, 1, 128U, 7, 0, ParameterType.ENUM, Var_AktorH_Szene10.Create(), 0, true, 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene10");
 				}
 				public static Par_AktorH_Szene10 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorH_Schalten(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					ParentParameter = parameter;
-					Initialize(353, AddressAttribute.None, 1, 1U, 0, 1, ParameterType.Enum, Var_Wert_Szene10_AktorH_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorH_Schalten");
+					Initialize(353, AddressAttribute.None, 1, 1U, 0, 1, ParameterType.ENUM, Var_Wert_Szene10_AktorH_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorH_Schalten");
 				}
 				public static Par_Wert_Szene10_AktorH_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -255,7 +255,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorH_Jalousie(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					ParentParameter = parameter;
-					Initialize(353, AddressAttribute.None, 1, 1U, 0, 0, ParameterType.Enum, Var_Wert_Szene10_AktorH_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorH_Jalousie");
+					Initialize(353, AddressAttribute.None, 1, 1U, 0, 0, ParameterType.ENUM, Var_Wert_Szene10_AktorH_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorH_Jalousie");
 				}
 				public static Par_Wert_Szene10_AktorH_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -292,7 +292,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorH_1ByteProzent(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					ParentParameter = parameter;
-					Initialize(353, AddressAttribute.None, 1, 255U, 0, 0, ParameterType.Unsigned, Var_Wert_Szene10_AktorH_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorH_1ByteProzent");
+					Initialize(353, AddressAttribute.None, 1, 255U, 0, 0, ParameterType.V_CONST, Var_Wert_Szene10_AktorH_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorH_1ByteProzent");
 				}
 				public static Par_Wert_Szene10_AktorH_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -332,7 +332,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorH_1Byte0_255(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					ParentParameter = parameter;
-					Initialize(353, AddressAttribute.None, 1, 255U, 0, 0, ParameterType.Unsigned, Var_Wert_Szene10_AktorH_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorH_1Byte0_255");
+					Initialize(353, AddressAttribute.None, 1, 255U, 0, 0, ParameterType.V_CONST, Var_Wert_Szene10_AktorH_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorH_1Byte0_255");
 				}
 				public static Par_Wert_Szene10_AktorH_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -367,7 +367,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorH_2ByteUnsigned(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					ParentParameter = parameter;
-					Initialize(352, AddressAttribute.None, 2, 65535U, 0, 0, ParameterType.Unsigned, Var_Wert_Szene10_AktorH_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorH_2ByteUnsigned");
+					Initialize(352, AddressAttribute.None, 2, 65535U, 0, 0, ParameterType.V_CONST, Var_Wert_Szene10_AktorH_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorH_2ByteUnsigned");
 				}
 				public static Par_Wert_Szene10_AktorH_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -402,7 +402,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorH_TempRel(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					ParentParameter = parameter;
-					Initialize(352, AddressAttribute.None, 2, 65535U, 0, 0, ParameterType.Float, Var_Wert_Szene10_AktorH_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorH_TempRel");
+					Initialize(352, AddressAttribute.None, 2, 65535U, 0, 0, ParameterType.DPT, Var_Wert_Szene10_AktorH_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorH_TempRel");
 				}
 				public static Par_Wert_Szene10_AktorH_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -437,7 +437,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorH_TempAbs(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					ParentParameter = parameter;
-					Initialize(352, AddressAttribute.None, 2, 65535U, 0, 20, ParameterType.Float, Var_Wert_Szene10_AktorH_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorH_TempAbs");
+					Initialize(352, AddressAttribute.None, 2, 65535U, 0, 20, ParameterType.DPT, Var_Wert_Szene10_AktorH_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorH_TempAbs");
 				}
 				public static Par_Wert_Szene10_AktorH_TempAbs Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -468,7 +468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_AktorI_Szene10(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					ParentParameter = parameter;
-					Initialize(336, AddressAttribute.None, 1, 64U, 6, 0, ParameterType.Enum, Var_AktorI_Szene10.Create(), 0, true, 1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene10");
+					Initialize(336, AddressAttribute.None, 1, 64U, 6, 0, ParameterType.ENUM, Var_AktorI_Szene10.Create(), 0, true, 1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene10");
 				}
 				public static Par_AktorI_Szene10 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{

@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The percent and the 0..255 variants share the first argument 155 with the
                     // same size 1. They can share it only because Exists lets just one of them be
                     // active at once.
-                    Initialize(155, AddressAttribute.None, 1, 255, 0, 0,ParameterType.UnSigned,Var_Wert_Szene2_AktorA_1ByteProzent.Create(),0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_1ByteProzent");
+                    Initialize(155, AddressAttribute.None, 1, 255, 0, 0,ParameterType.V_CONST,Var_Wert_Szene2_AktorA_1ByteProzent.Create(),0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_1ByteProzent");
                 }
                 public class Var_Wert_Szene2_AktorA_1ByteProzent : VariableUnSigned
                 {
@@ -86,7 +86,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This uses the same first argument 155 as the percent variant but has no
                     // Factor, so the raw byte 0..255 is entered directly.
-                    Initialize(155, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_Wert_Szene2_AktorA_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_1Byte0_255");
+                    Initialize(155, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorA_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_1Byte0_255");
                 }
                 public class Var_Wert_Szene2_AktorA_1Byte0_255 : VariableUnSigned
                 {
@@ -132,7 +132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The two-byte variants share 154 among themselves, kept apart from the
                     // one-byte 155. The size argument 2 and the maximum 65535 must stay in step
                     // with the variable range 0..65535.
-                    Initialize(154, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.UnSigned, Var_Wert_Szene2_AktorA_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_2ByteUnsigned");
+                    Initialize(154, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorA_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_2ByteUnsigned");
                 }
                 public class Var_Wert_Szene2_AktorA_2ByteUnsigned : VariableUnSigned
                 {
@@ -177,7 +177,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This is a relative temperature limited to -5..5 and stored in the same
                     // two-byte slot 154 as the other two-byte variants for group A.
-                    Initialize(154, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Temperatur, Var_Wert_Szene2_AktorA_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_TempRel");
+                    Initialize(154, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene2_AktorA_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_TempRel");
                 }
                 public class Var_Wert_Szene2_AktorA_TempRel : VariableFloat
                 {
@@ -224,7 +224,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Unlike the relative variant, the sixth argument is 20 here. The value range
                     // -33.5..93.5 is set on the variable below.
-                    Initialize(154, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.Temperatur, Var_Wert_Szene2_AktorA_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_TempAbs");
+                    Initialize(154, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene2_AktorA_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_TempAbs");
                 }
                 public class Var_Wert_Szene2_AktorA_TempAbs : VariableFloat
                 {
@@ -271,7 +271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This is an enum with maximum 2 and the fourth argument 1. The options below
                     // only define 0 (deactivated) and 1 (activated).
-                    Initialize(153, AddressAttribute.None, 1, 2, 1, 0, ParameterType.Enum, Var_AktorB_Szene2.Create(), 0, true, 1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene2");
+                    Initialize(153, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_AktorB_Szene2.Create(), 0, true, 1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene2");
                 }
                 public class Var_AktorB_Szene2 : VariableEnum
                 {
@@ -320,7 +320,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The sixth argument is 1 here and 0 for the blind variant. Both share slot
                     // 157 with the one-byte group B variants.
-                    Initialize(157, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Enum, Var_Wert_Szene2_AktorB_Schalten.Create(), 0, true, 1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_Schalten");
+                    Initialize(157, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene2_AktorB_Schalten.Create(), 0, true, 1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_Schalten");
                 }
                 public class Var_Wert_Szene2_AktorB_Schalten : VariableEnum
                 {
@@ -376,7 +376,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene2_AktorB_Jalousie(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(157, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Wert_Szene2_AktorB_Jalousie.Create(), 0, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_Jalousie");
+                    Initialize(157, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene2_AktorB_Jalousie.Create(), 0, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_Jalousie");
                 }
                 public class Var_Wert_Szene2_AktorB_Jalousie : VariableEnum
                 {
@@ -427,7 +427,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This is the group B counterpart of the group A percent field, stored in 157
                     // instead of 155 and scaled by the same 2.55.
-                    Initialize(157, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_Wert_Szene2_AktorB_1ByteProzent.Create(), 0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_1ByteProzent");
+                    Initialize(157, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorB_1ByteProzent.Create(), 0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_1ByteProzent");
                 }
                 public class Var_Wert_Szene2_AktorB_1ByteProzent : VariableUnSigned
                 {
@@ -474,7 +474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene2_AktorB_1Byte0_255(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(157, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_Wert_Szene2_AktorB_1Byte0_255.Create(), 0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_1Byte0_255");
+                    Initialize(157, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorB_1Byte0_255.Create(), 0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_1Byte0_255");
                 }
                 public class Var_Wert_Szene2_AktorB_1Byte0_255 : VariableUnSigned
                 {
@@ -519,7 +519,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This is the group B two-byte slot 156, paired with the one-byte slot 157 as
                     // 154 was with 155 for group A.
-                    Initialize(156, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.UnSigned, Var_Wert_Szene2_AktorB_2ByteUnsigned.Create(), 0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_2ByteUnsigned");
+                    Initialize(156, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorB_2ByteUnsigned.Create(), 0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_2ByteUnsigned");
                 }
                 public class Var_Wert_Szene2_AktorB_2ByteUnsigned : VariableUnSigned
                 {
@@ -565,7 +565,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This is the relative temperature for group B, with the same -5..5 range as
                     // group A but stored in 156.
-                    Initialize(156, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Temperatur, Var_Wert_Szene2_AktorB_TempRel.Create(), 0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_TempRel");
+                    Initialize(156, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene2_AktorB_TempRel.Create(), 0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_TempRel");
                 }
                 public class Var_Wert_Szene2_AktorB_TempRel : VariableFloat
                 {
@@ -610,7 +610,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This is the absolute temperature for group B. The class is partial, so its
                     // variable and visibility rule are defined elsewhere in the class.
-                    Initialize(156, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.Temperatur, Var_Wert_Szene2_AktorB_TempAbs.Create(), 0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_TempAbs");
+                    Initialize(156, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene2_AktorB_TempAbs.Create(), 0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_TempAbs");
                 }
             }
             #endregion

@@ -99,7 +99,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Byte 153 with mask 4 and shift 2 puts this enum in bit 2 of a byte it shares
 					// with the group D switch (mask 8, shift 3). If the mask or shift changes, one
 					// group's setting would overwrite the other's.
-					base.Initialize((uint) 153, AddressAttribute.New, (uint) 1, (ulong) 4, (byte) shift, (object) value, ParameterType.Enum, Var_AktorC_Szene2.Create(), (byte) 0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene2");
+					base.Initialize((uint) 153, AddressAttribute.None, (uint) 1, (ulong) 4, (byte) shift, (object) value, ParameterType.ENUM, Var_AktorC_Szene2.Create(), (byte) 0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene2");
 				}
 
 				public static Par_AktorC_Szene2 Create(Parameter parameter)
@@ -166,7 +166,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Switching, blind and the two 1-byte entries all write to byte 159. This
 					// works only because their Exists conditions exclude each other, so only the
 					// visible entry's value is meaningful.
-					base.Initialize((uint) 159, AddressAttribute.New, (uint) 1, (ulong) 1, (byte) shift, (object) value, ParameterType.Enum, Var_Wert_Szene2_AktorC_Schalten.Create(), (byte) 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorC_Schalten");
+					base.Initialize((uint) 159, AddressAttribute.None, (uint) 1, (ulong) 1, (byte) shift, (object) value, ParameterType.ENUM, Var_Wert_Szene2_AktorC_Schalten.Create(), (byte) 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorC_Schalten");
 				}
 
 				public static Par_Wert_Szene2_AktorC_Schalten Create(Parameter parameter)
@@ -232,7 +232,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					/// DefaultValue for parameter
 					/// </summary>
 					int? value = 0;
-					base.Initialize((uint) 159, AddressAttribute.New, (uint) 1, (ulong) 1, (byte) shift, (object) value, ParameterType.Enum, Var_Wert_Szene2_AktorC_Jalousie.Create(), (byte) 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorC_Jalousie");
+					base.Initialize((uint) 159, AddressAttribute.None, (uint) 1, (ulong) 1, (byte) shift, (object) value, ParameterType.ENUM, Var_Wert_Szene2_AktorC_Jalousie.Create(), (byte) 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorC_Jalousie");
 				}
 
 				public static Par_Wert_Szene2_AktorC_Jalousie Create(Parameter parameter)
@@ -295,7 +295,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					int? value = 0;
 					// Mask 255 lets the full byte hold the scaled bus value. The 0–100 limits come
 					// from the variable, not from this mask.
-					base.Initialize((uint) 159, AddressAttribute.New, (uint) 1, (ulong) 255, (byte) shift, (object) value, ParameterType.UnSigned, Var_Wert_Szene2_AktorC_1ByteProzent.Create(), (byte) 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorC_1ByteProzent");
+					base.Initialize((uint) 159, AddressAttribute.None, (uint) 1, (ulong) 255, (byte) shift, (object) value, ParameterType.V_CONST, Var_Wert_Szene2_AktorC_1ByteProzent.Create(), (byte) 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorC_1ByteProzent");
 				}
 
 				public static Par_Wert_Szene2_AktorC_1ByteProzent Create(Parameter parameter)
@@ -355,7 +355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					/// DefaultValue for parameter
 					/// </summary>
 					int? value = 0;
-					base.Initialize((uint) 159, AddressAttribute.New, (uint) 1, (ulong) 255, (byte) shift, (object) value, ParameterType.UnSigned, Var_Wert_Szene2_AktorC_1Byte0_255.Create(), (byte) 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorC_1Byte0_255");
+					base.Initialize((uint) 159, AddressAttribute.None, (uint) 1, (ulong) 255, (byte) shift, (object) value, ParameterType.V_CONST, Var_Wert_Szene2_AktorC_1Byte0_255.Create(), (byte) 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorC_1Byte0_255");
 				}
 
 				public static Par_Wert_Szene2_AktorC_1Byte0_255 Create(Parameter parameter)
@@ -414,7 +414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Two bytes starting at 158 cover the whole 0–65535 range. This span overlaps
 					// byte 159, which the 1-byte entries use. The overlap is harmless only while
 					// the value type keeps those entries hidden.
-					base.Initialize((uint) 158, AddressAttribute.New, (uint) 2, (ulong) 65535, (byte) shift, (object) value, ParameterType.UnSigned, Var_Wert_Szene2_AktorC_2ByteUnsigned.Create(), (byte) 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorC_2ByteUnsigned");
+					base.Initialize((uint) 158, AddressAttribute.None, (uint) 2, (ulong) 65535, (byte) shift, (object) value, ParameterType.V_CONST, Var_Wert_Szene2_AktorC_2ByteUnsigned.Create(), (byte) 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorC_2ByteUnsigned");
 				}
 
 				public static Par_Wert_Szene2_AktorC_2ByteUnsigned Create(Parameter parameter)
@@ -473,7 +473,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Stored as Float16 in the same two bytes as the unsigned entry. The value
 					// type selects which encoding is active, so the same raw bytes must not be
 					// read under both types.
-					base.Initialize((uint) 158, AddressAttribute.New, (uint) 2, (ulong) 65535, (byte) shift, (object) value, ParameterType.Float16, Var_Wert_Szene2_AktorC_TempRel.Create(), (byte) 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorC_TempRel");
+					base.Initialize((uint) 158, AddressAttribute.None, (uint) 2, (ulong) 65535, (byte) shift, (object) value, ParameterType.DPT, Var_Wert_Szene2_AktorC_TempRel.Create(), (byte) 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorC_TempRel");
 				}
 
 				public static Par_Wert_Szene2_AktorC_TempRel Create(Parameter parameter)
@@ -528,7 +528,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					int? value = 20;
 					// The default of 20 lies inside the −33.5 to 93.5 range set by the variable.
 					// If that range is narrowed, this default must stay inside it.
-					base.Initialize((uint) 158, AddressAttribute.New, (uint) 2, (ulong) 65535, (byte) shift, (object) value, ParameterType.Float16, Var_Wert_Szene2_AktorC_TempAbs.Create(), (byte) 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorC_TempAbs");
+					base.Initialize((uint) 158, AddressAttribute.None, (uint) 2, (ulong) 65535, (byte) shift, (object) value, ParameterType.DPT, Var_Wert_Szene2_AktorC_TempAbs.Create(), (byte) 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorC_TempAbs");
 				}
 
 				public static Par_Wert_Szene2_AktorC_TempAbs Create(Parameter parameter)
@@ -587,7 +587,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares byte 153 with group C. Mask 8 and shift 3 put this switch in bit 3.
 					// The shift has to match the mask, or the stored 0/1 would land outside the
 					// masked bit.
-					base.Initialize((uint) 153, AddressAttribute.New, (uint) 1, (ulong) 8, (byte) shift, (object) value, ParameterType.Enum, Var_AktorD_Szene2.Create(), (byte) 0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene2");
+					base.Initialize((uint) 153, AddressAttribute.None, (uint) 1, (ulong) 8, (byte) shift, (object) value, ParameterType.ENUM, Var_AktorD_Szene2.Create(), (byte) 0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene2");
 				}
 
 				public static Par_AktorD_Szene2 Create(Parameter parameter)
@@ -650,7 +650,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Group D's value entries use byte 161, keeping them apart from group C's
 					// bytes 158 and 159. Each group must keep its own slot so that both groups can
 					// be active at once.
-					base.Initialize((uint) 161, AddressAttribute.New, (uint) 1, (ulong) 1, (byte) shift, (object) value, ParameterType.Enum, Var_Wert_Szene2_AktorD_Schalten.Create(), (byte) 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorD_Schalten");
+					base.Initialize((uint) 161, AddressAttribute.None, (uint) 1, (ulong) 1, (byte) shift, (object) value, ParameterType.ENUM, Var_Wert_Szene2_AktorD_Schalten.Create(), (byte) 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorD_Schalten");
 				}
 
 				public static Par_Wert_Szene2_AktorD_Schalten Create(Parameter parameter)
@@ -712,7 +712,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					/// DefaultValue for parameter
 					/// </summary>
 					int? value = 0;
-					base.Initialize((uint) 161, AddressAttribute.New, (uint) 1, (ulong) 1, (byte) shift, (object) value, ParameterType.Enum, Var_Wert_Szene2_AktorD_Jalousie.Create(), (byte) 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorD_Jalousie");
+					base.Initialize((uint) 161, AddressAttribute.None, (uint) 1, (ulong) 1, (byte) shift, (object) value, ParameterType.ENUM, Var_Wert_Szene2_AktorD_Jalousie.Create(), (byte) 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorD_Jalousie");
 				}
 
 				public static Par_Wert_Szene2_AktorD_Jalousie Create(Parameter parameter)
@@ -773,7 +773,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					int? value = 0;
 					// This uses the same percent layout as group C but at byte 161, with shared
 					// text and help key 1103.
-					base.Initialize((uint) 161, AddressAttribute.New, (uint) 1, (ulong) 255, (byte) shift, (object) value, ParameterType.UnSigned, Var_Wert_Szene2_AktorD_1ByteProzent.Create(), (byte) 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorD_1ByteProzent");
+					base.Initialize((uint) 161, AddressAttribute.None, (uint) 1, (ulong) 255, (byte) shift, (object) value, ParameterType.V_CONST, Var_Wert_Szene2_AktorD_1ByteProzent.Create(), (byte) 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorD_1ByteProzent");
 				}
 
 				public static Par_Wert_Szene2_AktorD_1ByteProzent Create(Parameter parameter)

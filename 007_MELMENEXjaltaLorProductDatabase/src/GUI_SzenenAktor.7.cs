@@ -1,7 +1,6 @@
 using System;
 using MELMENEX.jaltaLor.PDBEnums;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.ProductDatabase.PopUps;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
@@ -103,12 +102,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 						(
 							0x00A6,
-							AddressAttribute.Normal,
+							AddressAttribute.None,
 							2,
 							65535,
 							0,
 							0,
-							ParameterType.Normal,
+							ParameterType.V_CONST,
 							Var_Wert_Szene2_AktorG_2ByteUnsigned.Create(),
 							0x00,
 							true,
@@ -182,12 +181,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 						(
 							0x00A6,
-							AddressAttribute.Normal,
+							AddressAttribute.None,
 							2,
 							65535,
 							0,
 							0,
-							ParameterType.Two_ComplementsNumber,
+							ParameterType.DPT,
 							Var_Wert_Szene2_AktorG_TempRel.Create(),
 							0x00,
 							true,
@@ -259,12 +258,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 						(
 							0x00A6,
-							AddressAttribute.Normal,
+							AddressAttribute.None,
 							2,
 							65535,
 							0,
 							20,
-							ParameterType.Two_ComplementsNumber,
+							ParameterType.DPT,
 							Var_Wert_Szene2_AktorG_TempAbs.Create(),
 							0x00,
 							true,
@@ -341,12 +340,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 						(
 							0x0099,
-							AddressAttribute.Normal,
+							AddressAttribute.None,
 							1,
 							128,
 							7,
 							0,
-							ParameterType.Enumeration_General,
+							ParameterType.ENUM,
 							Var_AktorH_Szene2.Create(),
 							0x00,
 							true,
@@ -419,12 +418,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 						(
 							0x00A9,
-							AddressAttribute.Normal,
+							AddressAttribute.None,
 							1,
 							1,
 							0,
 							1,
-							ParameterType.Enumeration_General,
+							ParameterType.ENUM,
 							Var_Wert_Szene2_AktorH_Schalten.Create(),
 							0x00,
 							true,
@@ -501,12 +500,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 						(
 							0x00A9,
-							AddressAttribute.Normal,
+							AddressAttribute.None,
 							1,
 							1,
 							0,
 							0,
-							ParameterType.Enumeration_General,
+							ParameterType.ENUM,
 							Var_Wert_Szene2_AktorH_Jalousie.Create(),
 							0x00,
 							true,
@@ -580,12 +579,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 						(
 							0x00A9,
-							AddressAttribute.Normal,
+							AddressAttribute.None,
 							1,
 							255,
 							0,
 							0,
-							ParameterType.Normal,
+							ParameterType.V_CONST,
 							Var_Wert_Szene2_AktorH_1ByteProzent.Create(),
 							0x00,
 							true,
@@ -655,12 +654,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 						(
 							0x00A9,
-							AddressAttribute.Normal,
+							AddressAttribute.None,
 							1,
 							255,
 							0,
 							0,
-							ParameterType.Normal,
+							ParameterType.V_CONST,
 							Var_Wert_Szene2_AktorH_1Byte0_255.Create(),
 							0x00,
 							true,
@@ -732,12 +731,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 						(
 							0x00A8,
-							AddressAttribute.Normal,
+							AddressAttribute.None,
 							2,
 							65535,
 							0,
 							0,
-							ParameterType.Normal,
+							ParameterType.V_CONST,
 							Var_Wert_Szene2_AktorH_2ByteUnsigned.Create(),
 							0x00,
 							true,
@@ -809,12 +808,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 						(
 							0x00A8,
-							AddressAttribute.Normal,
+							AddressAttribute.None,
 							2,
 							65535,
 							0,
 							0,
-							ParameterType.Two_ComplementsNumber,
+							ParameterType.DPT,
 							Var_Wert_Szene2_AktorH_TempRel.Create(),
 							0x00,
 							true,
@@ -885,12 +884,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 						(
 							0x00A8,
-							AddressAttribute.Normal,
+							AddressAttribute.None,
 							2,
 							65535,
 							0,
 							20,
-							ParameterType.Two_ComplementsNumber,
+							ParameterType.DPT,
 							Var_Wert_Szene2_AktorH_TempAbs.Create(),
 							0x00,
 							true,
@@ -962,12 +961,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.Initialize
 						(
 							0x0098,
-							AddressAttribute.Normal,
+							AddressAttribute.None,
 							1,
 							64,
 							6,
 							0,
-							ParameterType.Enumeration_General,
+							ParameterType.ENUM,
 							Var_AktorI_Szene2.Create(),
 							0x00,
 							true,

@@ -22,12 +22,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 1101, so texts are shared across groups.
                     Initialize(
 						0xAB, 									// [KO:171]
-						AddressAttribute.Zero,
+						AddressAttribute.None,
 						1,
 						1,
 						0,
 						1, 										// [Default: 1]
-						(ParameterType) 1,
+						ParameterType.ENUM,
 						Var_Wert_Szene2_AktorI_Schalten.Create(),
 						0,
 						true,
@@ -86,12 +86,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Default 0 matches "Text_Auf" in the option list below.
                     Initialize(
 						0xAB, 									// [KO:171]
-						AddressAttribute.Zero,
+						AddressAttribute.None,
 						1,
 						1,
 						0,
 						0, 										// [Default: 0]
-						(ParameterType) 1,
+						ParameterType.ENUM,
 						Var_Wert_Szene2_AktorI_Jalousie.Create(),
 						0,
 						true,
@@ -149,12 +149,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     Initialize(
 						0xAB, 									// [KO:171]
-						AddressAttribute.Zero,
+						AddressAttribute.None,
 						1,
 						255,
 						0,
 						0, 										// [Default: 0]
-						(ParameterType) 4,
+						ParameterType.V_CONST,
 						Var_Wert_Szene2_AktorI_1ByteProzent.Create(),
 						0,
 						true,
@@ -211,12 +211,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     Initialize(
 						0xAB, 									// [KO:171]
-						AddressAttribute.Zero,
+						AddressAttribute.None,
 						1,
 						255,
 						0,
 						0, 										// [Default: 0]
-						(ParameterType) 4,
+						ParameterType.V_CONST,
 						Var_Wert_Szene2_AktorI_1Byte0_255.Create(),
 						0,
 						true,
@@ -274,12 +274,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // hold.
                     Initialize(
 						0xAA, 									// [KO:170]
-						AddressAttribute.Zero,
+						AddressAttribute.None,
 						2,
 						65535,
 						0,
 						0, 										// [Default: 0]
-						(ParameterType) 4,
+						ParameterType.V_CONST,
 						Var_Wert_Szene2_AktorI_2ByteUnsigned.Create(),
 						0,
 						true,
@@ -334,12 +334,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     Initialize(
 						0xAA, 									// [KO:170]
-						AddressAttribute.Zero,
+						AddressAttribute.None,
 						2,
 						65535,
 						0,
 						0, 										// [Default: 0]
-						(ParameterType) 6,
+						ParameterType.DPT,
 						Var_Wert_Szene2_AktorI_TempRel.Create(),
 						0,
 						true,
@@ -399,12 +399,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // within the float range set below.
                     Initialize(
 						0xAA, 									// [KO:170]
-						AddressAttribute.Zero,
+						AddressAttribute.None,
 						2,
 						65535,
 						0,
 						20, 										// [Default: 20]
-						(ParameterType) 6,
+						ParameterType.DPT,
 						Var_Wert_Szene2_AktorI_TempAbs.Create(),
 						0,
 						true,
@@ -461,12 +461,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // bound 128, so "aktiviert" (1) is held as 1 shifted to bit 7, i.e. 128.
                     Initialize(
 						0x98, 									// [KO:152]
-						AddressAttribute.Zero,
+						AddressAttribute.None,
 						1,
 						128,
 						7,
 						0, 										// [Default: 0]
-						(ParameterType) 1,
+						ParameterType.ENUM,
 						Var_AktorJ_Szene2.Create(),
 						0,
 						true,
@@ -524,12 +524,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     Initialize(
 						0xAD, 									// [KO:173]
-						AddressAttribute.Zero,
+						AddressAttribute.None,
 						1,
 						1,
 						0,
 						1, 										// [Default: 1]
-						(ParameterType) 1,
+						ParameterType.ENUM,
 						Var_Wert_Szene2_AktorJ_Schalten.Create(),
 						0,
 						true,
@@ -585,12 +585,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     Initialize(
 						0xAD, 									// [KO:173]
-						AddressAttribute.Zero,
+						AddressAttribute.None,
 						1,
 						1,
 						0,
 						0, 										// [Default: 0]
-						(ParameterType) 1,
+						ParameterType.ENUM,
 						Var_Wert_Szene2_AktorJ_Jalousie.Create(),
 						0,
 						true,
@@ -646,12 +646,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     Initialize(
 						0xAD, 									// [KO:173]
-						AddressAttribute.Zero,
+						AddressAttribute.None,
 						1,
 						255,
 						0,
 						0, 										// [Default: 0]
-						(ParameterType) 4,
+						ParameterType.V_CONST,
 						Var_Wert_Szene2_AktorJ_1ByteProzent.Create(),
 						0,
 						true,
@@ -708,12 +708,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     Initialize(
 						0xAD, 									// [KO:173]
-						AddressAttribute.Zero,
+						AddressAttribute.None,
 						1,
 						255,
 						0,
 						0, 										// [Default: 0]
-						(ParameterType) 4,
+						ParameterType.V_CONST,
 						Var_Wert_Szene2_AktorJ_1Byte0_255.Create(),
 						0,
 						true,

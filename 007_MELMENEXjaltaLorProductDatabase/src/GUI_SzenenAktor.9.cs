@@ -19,7 +19,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// Mask 0x01 with shift 0 puts this flag in bit 0 of byte 175; changing mask or
 				// shift here can overlap a neighbouring flag in the same byte.
-				Initialize (175, 0, 1, 0x00000001, 0x00, 0, ParameterType.Enum, Var_Status_Szene3.Create(), 0x00, true, 1011, "Text_StatusderSzene", "hlpTxt$GUI_SzenenAktor$Par_Status_Szene3");
+				Initialize (175, 0, 1, 0x00000001, 0x00, 0, ParameterType.ENUM, Var_Status_Szene3.Create(), 0x00, true, 1011, "Text_StatusderSzene", "hlpTxt$GUI_SzenenAktor$Par_Status_Szene3");
 			}
 
 			public static Par_Status_Szene3 Create (Parameter parameter)
@@ -52,7 +52,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				ParentParameter = parameter;
 				// Bit 1 of byte 175 (mask 0x02, shift 1), so the mask must stay 1 << shift.
-				Initialize (175, 0, 1, 0x00000002, 0x01, 0, ParameterType.Enum, Var_FreigabeReset_Szene3.Create(), 0x00, true, 1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene3");
+				Initialize (175, 0, 1, 0x00000002, 0x01, 0, ParameterType.ENUM, Var_FreigabeReset_Szene3.Create(), 0x00, true, 1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene3");
 			}
 
 			public static Par_FreigabeReset_Szene3 Create (Parameter parameter)
@@ -86,7 +86,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// Bit 2 of byte 175 (mask 0x04, shift 2); keep the mask and shift paired or the
 				// stored value lands in another flag's bit.
-				Initialize (175, 0, 1, 0x00000004, 0x02, 0, ParameterType.Enum, Var_UeberschreibenTelegramm_Szene3.Create(), 0x00, true, 1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene3");
+				Initialize (175, 0, 1, 0x00000004, 0x02, 0, ParameterType.ENUM, Var_UeberschreibenTelegramm_Szene3.Create(), 0x00, true, 1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene3");
 			}
 
 			public static Par_UeberschreibenTelegramm_Szene3 Create (Parameter parameter)
@@ -120,7 +120,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// Bit 3 of byte 175 (mask 0x08, shift 3), the last of the four scene 3 flags
 				// packed into this byte.
-				Initialize (175, 0, 1, 0x00000008, 0x03, 0, ParameterType.Enum, Var_UeberschreibenDialog_Szene3.Create(), 0x00, true, 1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene3");
+				Initialize (175, 0, 1, 0x00000008, 0x03, 0, ParameterType.ENUM, Var_UeberschreibenDialog_Szene3.Create(), 0x00, true, 1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene3");
 			}
 
 			public static Par_UeberschreibenDialog_Szene3 Create (Parameter parameter)
@@ -154,7 +154,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// Group A enable uses bit 0 of byte 176; group B below uses bit 1 of the same
 				// byte.
-				Initialize (176, 0, 1, 0x00000001, 0x00, 0, ParameterType.Enum, Var_AktorA_Szene3.Create(), 0x00, true, 1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene3");
+				Initialize (176, 0, 1, 0x00000001, 0x00, 0, ParameterType.ENUM, Var_AktorA_Szene3.Create(), 0x00, true, 1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene3");
 			}
 
 			public static Par_AktorA_Szene3 Create (Parameter parameter)
@@ -212,7 +212,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				ParentParameter = parameter;
 				// Default 1 selects the option mapped to 1, which is "Text_Ein" in the list below.
-				Initialize (178, 0, 1, 0x00000001, 0x00, 1, ParameterType.Enum, Var_Wert_Szene3_AktorA_Schalten.Create(), 0x00, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorA_Schalten");
+				Initialize (178, 0, 1, 0x00000001, 0x00, 1, ParameterType.ENUM, Var_Wert_Szene3_AktorA_Schalten.Create(), 0x00, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorA_Schalten");
 			}
 
 			public static Par_Wert_Szene3_AktorA_Schalten Create (Parameter parameter)
@@ -267,7 +267,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// Uses the same byte 178, bit 0 as the switch value; only the type check in Exists
 				// keeps the two apart.
-				Initialize (178, 0, 1, 0x00000001, 0x00, 0, ParameterType.Enum, Var_Wert_Szene3_AktorA_Jalousie.Create(), 0x00, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorA_Jalousie");
+				Initialize (178, 0, 1, 0x00000001, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene3_AktorA_Jalousie.Create(), 0x00, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorA_Jalousie");
 			}
 
 			public static Par_Wert_Szene3_AktorA_Jalousie Create (Parameter parameter)
@@ -321,7 +321,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// Mask 0xFF covers all eight bits, so this value and the one-bit entries in byte
 				// 178 overwrite each other; the type selection keeps only one visible.
-				Initialize (178, 0, 1, 0x000000FF, 0x00, 0, ParameterType.UnSigned, Var_Wert_Szene3_AktorA_1ByteProzent.Create(), 0x00, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorA_1ByteProzent");
+				Initialize (178, 0, 1, 0x000000FF, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene3_AktorA_1ByteProzent.Create(), 0x00, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorA_1ByteProzent");
 			}
 
 			public static Par_Wert_Szene3_AktorA_1ByteProzent Create (Parameter parameter)
@@ -373,7 +373,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert_Szene3_AktorA_1Byte0_255(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize (178, 0, 1, 0x000000FF, 0x00, 0, ParameterType.UnSigned, Var_Wert_Szene3_AktorA_1Byte0_255.Create(), 0x00, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorA_1Byte0_255");
+				Initialize (178, 0, 1, 0x000000FF, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene3_AktorA_1Byte0_255.Create(), 0x00, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorA_1Byte0_255");
 			}
 
 			public static Par_Wert_Szene3_AktorA_1Byte0_255 Create (Parameter parameter)
@@ -422,7 +422,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert_Szene3_AktorA_2ByteUnsigned(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize (177, 0, 2, 0x0000FFFF, 0x00, 0, ParameterType.UnSigned, Var_Wert_Szene3_AktorA_2ByteUnsigned.Create(), 0x00, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorA_2ByteUnsigned");
+				Initialize (177, 0, 2, 0x0000FFFF, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene3_AktorA_2ByteUnsigned.Create(), 0x00, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorA_2ByteUnsigned");
 			}
 
 			public static Par_Wert_Szene3_AktorA_2ByteUnsigned Create (Parameter parameter)
@@ -471,7 +471,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// Same two bytes as the unsigned form, but read and written as
 				// ParameterType.Float.
-				Initialize (177, 0, 2, 0x0000FFFF, 0x00, 0, ParameterType.Float, Var_Wert_Szene3_AktorA_TempRel.Create(), 0x00, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorA_TempRel");
+				Initialize (177, 0, 2, 0x0000FFFF, 0x00, 0, ParameterType.DPT, Var_Wert_Szene3_AktorA_TempRel.Create(), 0x00, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorA_TempRel");
 			}
 
 			public static Par_Wert_Szene3_AktorA_TempRel Create (Parameter parameter)
@@ -520,7 +520,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// Default 20 lies inside the range set below; a default outside that range would
 				// fail the variable's own limits.
-				Initialize (177, 0, 2, 0x0000FFFF, 0x00, 20, ParameterType.Float, Var_Wert_Szene3_AktorA_TempAbs.Create(), 0x00, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorA_TempAbs");
+				Initialize (177, 0, 2, 0x0000FFFF, 0x00, 20, ParameterType.DPT, Var_Wert_Szene3_AktorA_TempAbs.Create(), 0x00, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorA_TempAbs");
 			}
 
 			public static Par_Wert_Szene3_AktorA_TempAbs Create (Parameter parameter)
@@ -570,7 +570,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_AktorB_Szene3(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize (176, 0, 1, 0x00000002, 0x01, 0, ParameterType.Enum, Var_AktorB_Szene3.Create(), 0x00, true, 1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene3");
+				Initialize (176, 0, 1, 0x00000002, 0x01, 0, ParameterType.ENUM, Var_AktorB_Szene3.Create(), 0x00, true, 1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene3");
 			}
 
 			public static Par_AktorB_Szene3 Create (Parameter parameter)
@@ -626,7 +626,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// Default 1 chooses the "on" option as in group A; the option list is defined in
 				// the other part of this partial class.
-				Initialize (180, 0, 1, 0x00000001, 0x00, 1, ParameterType.Enum, Var_Wert_Szene3_AktorB_Schalten.Create(), 0x00, true, 1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_Schalten");
+				Initialize (180, 0, 1, 0x00000001, 0x00, 1, ParameterType.ENUM, Var_Wert_Szene3_AktorB_Schalten.Create(), 0x00, true, 1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_Schalten");
 			}
 
 			public static Par_Wert_Szene3_AktorB_Schalten Create (Parameter parameter)

@@ -27,12 +27,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // index, 0 to 3. A new flag on this byte needs a free bit and the matching
                     // index, or it will overlap an existing flag.
                     this.Initialize(0x010B,
-                        AddressAttribute.NONE,
+                        AddressAttribute.None,
                         1,
                         0x00000001,
                         0x00,
                         0,
-                        ParameterType.Enumeration,
+                        ParameterType.ENUM,
                         Var_Status_Szene7.Create(),
                         0,
                         true,
@@ -80,12 +80,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // This takes bit 0x02 at index 1 of the same byte as the scene status.
                     this.Initialize(0x010B,
-                        AddressAttribute.NONE,
+                        AddressAttribute.None,
                         1,
                         0x00000002,
                         0x01,
                         0,
-                        ParameterType.Enumeration,
+                        ParameterType.ENUM,
                         Var_FreigabeReset_Szene7.Create(),
                         0,
                         true,
@@ -126,12 +126,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // This takes bit 0x04 at index 2. The bit value always equals 1 << index.
                     this.Initialize(0x010B,
-                        AddressAttribute.NONE,
+                        AddressAttribute.None,
                         1,
                         0x00000004,
                         0x02,
                         0,
-                        ParameterType.Enumeration,
+                        ParameterType.ENUM,
                         Var_UeberschreibenTelegramm_Szene7.Create(),
                         0,
                         true,
@@ -172,12 +172,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // This takes bit 0x08 at index 3, the highest of the four flags in this byte.
                     this.Initialize(0x010B,
-                        AddressAttribute.NONE,
+                        AddressAttribute.None,
                         1,
                         0x00000008,
                         0x03,
                         0,
-                        ParameterType.Enumeration,
+                        ParameterType.ENUM,
                         Var_UeberschreibenDialog_Szene7.Create(),
                         0,
                         true,
@@ -220,12 +220,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The group enable flags use first argument 0x010C. Group A takes bit 0x01 at
                     // index 0, and group B takes 0x02 at index 1.
                     this.Initialize(0x010C,
-                        AddressAttribute.NONE,
+                        AddressAttribute.None,
                         1,
                         0x00000001,
                         0x00,
                         0,
-                        ParameterType.Enumeration,
+                        ParameterType.ENUM,
                         Var_AktorA_Szene7.Create(),
                         0,
                         true,
@@ -289,12 +289,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // therefore starts as switching on, while the blind value starts as 0, which
                     // is "Text_Auf".
                     this.Initialize(0x010E,
-                        AddressAttribute.NONE,
+                        AddressAttribute.None,
                         1,
                         0x00000001,
                         0x00,
                         1,
-                        ParameterType.Enumeration,
+                        ParameterType.ENUM,
                         Var_Wert_Szene7_AktorA_Schalten.Create(),
                         0,
                         true,
@@ -362,12 +362,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     this.Initialize(0x010E,
-                        AddressAttribute.NONE,
+                        AddressAttribute.None,
                         1,
                         0x00000001,
                         0x00,
                         0,
-                        ParameterType.Enumeration,
+                        ParameterType.ENUM,
                         Var_Wert_Szene7_AktorA_Jalousie.Create(),
                         0,
                         true,
@@ -435,12 +435,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The sixth argument is 0, so the default is the lowest value. The entry range
                     // and its scaling are set in the variable class below.
                     this.Initialize(0x010E,
-                        AddressAttribute.NONE,
+                        AddressAttribute.None,
                         1,
                         0x000000FF,
                         0x00,
                         0,
-                        ParameterType.Numeric,
+                        ParameterType.V_CONST,
                         Var_Wert_Szene7_AktorA_1ByteProzent.Create(),
                         0,
                         true,
@@ -507,12 +507,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     this.Initialize(0x010E,
-                        AddressAttribute.NONE,
+                        AddressAttribute.None,
                         1,
                         0x000000FF,
                         0x00,
                         0,
-                        ParameterType.Numeric,
+                        ParameterType.V_CONST,
                         Var_Wert_Szene7_AktorA_1Byte0_255.Create(),
                         0,
                         true,
@@ -578,12 +578,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This is the first two-byte value. The size is 2 and the 0xFFFF argument
                     // covers both bytes, matching the 0..65535 range below.
                     this.Initialize(0x010D,
-                        AddressAttribute.NONE,
+                        AddressAttribute.None,
                         2,
                         0x0000FFFF,
                         0x00,
                         0,
-                        ParameterType.Numeric,
+                        ParameterType.V_CONST,
                         Var_Wert_Szene7_AktorA_2ByteUnsigned.Create(),
                         0,
                         true,
@@ -649,12 +649,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The type is Fix16, not Numeric. It stores a fractional temperature in the
                     // same two bytes the unsigned value uses, and the default 0 falls inside ±5.
                     this.Initialize(0x010D,
-                        AddressAttribute.NONE,
+                        AddressAttribute.None,
                         2,
                         0x0000FFFF,
                         0x00,
                         0,
-                        ParameterType.Fix16,
+                        ParameterType.DPT,
                         Var_Wert_Szene7_AktorA_TempRel.Create(),
                         0,
                         true,
@@ -719,12 +719,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The default is 20, inside the permitted range -33.5..93.5 below. If the
                     // range is changed, it must still include 20.
                     this.Initialize(0x010D,
-                        AddressAttribute.NONE,
+                        AddressAttribute.None,
                         2,
                         0x0000FFFF,
                         0x00,
                         20,
-                        ParameterType.Fix16,
+                        ParameterType.DPT,
                         Var_Wert_Szene7_AktorA_TempAbs.Create(),
                         0,
                         true,
@@ -788,12 +788,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // This takes bit 0x02 at index 1 of 0x010C, next to group A's bit 0x01.
                     this.Initialize(0x010C,
-                        AddressAttribute.NONE,
+                        AddressAttribute.None,
                         1,
                         0x00000002,
                         0x01,
                         0,
-                        ParameterType.Enumeration,
+                        ParameterType.ENUM,
                         Var_AktorB_Szene7.Create(),
                         0,
                         true,
@@ -855,12 +855,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     this.Initialize(0x0110,
-                        AddressAttribute.NONE,
+                        AddressAttribute.None,
                         1,
                         0x00000001,
                         0x00,
                         1,
-                        ParameterType.Enumeration,
+                        ParameterType.ENUM,
                         Var_Wert_Szene7_AktorB_Schalten.Create(),
                         0,
                         true,

@@ -1,6 +1,5 @@
 using System;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.Common;
 using MELMENEX.jaltaLor.ProductData;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
@@ -21,7 +20,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Across the bit flags in this class, the fourth and fifth arguments always
                     // pair as 1 shifted by n and n (0x2 with 1, 0x4 with 2, 0x8 with 3). If one of
                     // them changes, the other must change with it, or two flags may share a bit.
-                    Initialize((ushort)0x81, (AddressAttribute)0x0, (uint)0x1, (ulong)0x2, (byte)1, (object)0, (ParameterType)MelmenexBaseDataType.UnsignedValue8Bit, Var_FreigabeReset_Szene1.Create(), (byte)0x0, true, (ushort)1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene1");
+                    Initialize((ushort)0x81, (AddressAttribute)0x0, (uint)0x1, (ulong)0x2, (byte)1, (object)0, ParameterType.ENUM, Var_FreigabeReset_Szene1.Create(), (byte)0x0, true, (ushort)1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene1");
                 }
                 public static Par_FreigabeReset_Szene1 Create(
                     Parameter parameter)
@@ -58,7 +57,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_UeberschreibenTelegramm_Szene1(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize((ushort)0x81, (AddressAttribute)0x0, (uint)0x1, (ulong)0x4, (byte)2, (object)0, (ParameterType)MelmenexBaseDataType.UnsignedValue8Bit, Var_UeberschreibenTelegramm_Szene1.Create(), (byte)0x0, true, (ushort)1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene1");
+                    Initialize((ushort)0x81, (AddressAttribute)0x0, (uint)0x1, (ulong)0x4, (byte)2, (object)0, ParameterType.ENUM, Var_UeberschreibenTelegramm_Szene1.Create(), (byte)0x0, true, (ushort)1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene1");
                 }
                 public static Par_UeberschreibenTelegramm_Szene1 Create(
                     Parameter parameter)
@@ -95,7 +94,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_UeberschreibenDialog_Szene1(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize((ushort)0x81, (AddressAttribute)0x0, (uint)0x1, (ulong)0x8, (byte)3, (object)0, (ParameterType)MelmenexBaseDataType.UnsignedValue8Bit, Var_UeberschreibenDialog_Szene1.Create(), (byte)0x0, true, (ushort)1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene1");
+                    Initialize((ushort)0x81, (AddressAttribute)0x0, (uint)0x1, (ulong)0x8, (byte)3, (object)0, ParameterType.ENUM, Var_UeberschreibenDialog_Szene1.Create(), (byte)0x0, true, (ushort)1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene1");
                 }
                 public static Par_UeberschreibenDialog_Szene1 Create(
                     Parameter parameter)
@@ -134,7 +133,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The group flags use 0x82, so bit 0 here with mask 0x1, and bit 1 for group B
                     // with mask 0x2, are apart from the 0x81 reset and overwrite flags.
-                    Initialize((ushort)0x82, (AddressAttribute)0x0, (uint)0x1, (ulong)0x1, (byte)0, (object)0, (ParameterType)MelmenexBaseDataType.UnsignedValue8Bit, Var_AktorA_Szene1.Create(), (byte)0x0, true, (ushort)1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene1");
+                    Initialize((ushort)0x82, (AddressAttribute)0x0, (uint)0x1, (ulong)0x1, (byte)0, (object)0, ParameterType.ENUM, Var_AktorA_Szene1.Create(), (byte)0x0, true, (ushort)1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene1");
                 }
                 public static Par_AktorA_Szene1 Create(
                     Parameter parameter)
@@ -186,7 +185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The default is 1, which is Ein in the variable below. The enum lists Ein
                     // before Aus, so it is the stored numbers that matter, not the order.
-                    Initialize((ushort)0x84, (AddressAttribute)0x0, (uint)0x1, (ulong)0x1, (byte)0, (object)1, (ParameterType)MelmenexBaseDataType.UnsignedValue8Bit, Var_Wert_Szene1_AktorA_Schalten.Create(), (byte)0x0, true, (ushort)1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_Schalten");
+                    Initialize((ushort)0x84, (AddressAttribute)0x0, (uint)0x1, (ulong)0x1, (byte)0, (object)1, ParameterType.ENUM, Var_Wert_Szene1_AktorA_Schalten.Create(), (byte)0x0, true, (ushort)1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_Schalten");
                 }
                 public static Par_Wert_Szene1_AktorA_Schalten Create(
                     Parameter parameter)
@@ -235,7 +234,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // The default is 0, which is Auf in the variable below.
-                    Initialize((ushort)0x84, (AddressAttribute)0x0, (uint)0x1, (ulong)0x1, (byte)0, (object)0, (ParameterType)MelmenexBaseDataType.UnsignedValue8Bit, Var_Wert_Szene1_AktorA_Jalousie.Create(), (byte)0x0, true, (ushort)1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_Jalousie");
+                    Initialize((ushort)0x84, (AddressAttribute)0x0, (uint)0x1, (ulong)0x1, (byte)0, (object)0, ParameterType.ENUM, Var_Wert_Szene1_AktorA_Jalousie.Create(), (byte)0x0, true, (ushort)1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_Jalousie");
                 }
                 public static Par_Wert_Szene1_AktorA_Jalousie Create(
                     Parameter parameter)
@@ -282,7 +281,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This shares the 0xff value argument and the UnsignedValue255 type with the
                     // raw 0 to 255 parameter. Only the variable's range and factor differ, so both
                     // must stay in line with one byte.
-                    Initialize((ushort)0x84, (AddressAttribute)0x0, (uint)0x1, (ulong)0xff, (byte)0, (object)0, (ParameterType)MelmenexBaseDataType.UnsignedValue255, Var_Wert_Szene1_AktorA_1ByteProzent.Create(), (byte)0x0, true, (ushort)1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_1ByteProzent");
+                    Initialize((ushort)0x84, (AddressAttribute)0x0, (uint)0x1, (ulong)0xff, (byte)0, (object)0, ParameterType.V_CONST, Var_Wert_Szene1_AktorA_1ByteProzent.Create(), (byte)0x0, true, (ushort)1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_1ByteProzent");
                 }
                 public static Par_Wert_Szene1_AktorA_1ByteProzent Create(
                     Parameter parameter)
@@ -328,7 +327,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene1_AktorA_1Byte0_255(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize((ushort)0x84, (AddressAttribute)0x0, (uint)0x1, (ulong)0xff, (byte)0, (object)0, (ParameterType)MelmenexBaseDataType.UnsignedValue255, Var_Wert_Szene1_AktorA_1Byte0_255.Create(), (byte)0x0, true, (ushort)1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_1Byte0_255");
+                    Initialize((ushort)0x84, (AddressAttribute)0x0, (uint)0x1, (ulong)0xff, (byte)0, (object)0, ParameterType.V_CONST, Var_Wert_Szene1_AktorA_1Byte0_255.Create(), (byte)0x0, true, (ushort)1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_1Byte0_255");
                 }
                 public static Par_Wert_Szene1_AktorA_1Byte0_255 Create(
                     Parameter parameter)
@@ -372,7 +371,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This differs from the one-byte values in three arguments: 0x83 instead of
                     // 0x84, a size of 2 instead of 1, and 0xffff. The range 0 to 65535 set in the
                     // variable must fit that 16-bit value argument.
-                    Initialize((ushort)0x83, (AddressAttribute)0x0, (uint)0x2, (ulong)0xffff, (byte)0, (object)0, (ParameterType)MelmenexBaseDataType.UnsignedValue255, Var_Wert_Szene1_AktorA_2ByteUnsigned.Create(), (byte)0x0, true, (ushort)1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_2ByteUnsigned");
+                    Initialize((ushort)0x83, (AddressAttribute)0x0, (uint)0x2, (ulong)0xffff, (byte)0, (object)0, ParameterType.V_CONST, Var_Wert_Szene1_AktorA_2ByteUnsigned.Create(), (byte)0x0, true, (ushort)1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_2ByteUnsigned");
                 }
                 public static Par_Wert_Szene1_AktorA_2ByteUnsigned Create(
                     Parameter parameter)
@@ -415,7 +414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This uses FloatValue16 with a size of 2, so any value allowed by the
                     // variable must fit a two-byte float.
-                    Initialize((ushort)0x83, (AddressAttribute)0x0, (uint)0x2, (ulong)0xffff, (byte)0, (object)0, (ParameterType)MelmenexBaseDataType.FloatValue16, Var_Wert_Szene1_AktorA_TempRel.Create(), (byte)0x0, true, (ushort)1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_TempRel");
+                    Initialize((ushort)0x83, (AddressAttribute)0x0, (uint)0x2, (ulong)0xffff, (byte)0, (object)0, ParameterType.DPT, Var_Wert_Szene1_AktorA_TempRel.Create(), (byte)0x0, true, (ushort)1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_TempRel");
                 }
                 public static Par_Wert_Szene1_AktorA_TempRel Create(
                     Parameter parameter)
@@ -461,7 +460,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The default is 20, unlike 0 for the other value types. It is the only
                     // non-zero float default here.
-                    Initialize((ushort)0x83, (AddressAttribute)0x0, (uint)0x2, (ulong)0xffff, (byte)0, (object)20, (ParameterType)MelmenexBaseDataType.FloatValue16, Var_Wert_Szene1_AktorA_TempAbs.Create(), (byte)0x0, true, (ushort)1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_TempAbs");
+                    Initialize((ushort)0x83, (AddressAttribute)0x0, (uint)0x2, (ulong)0xffff, (byte)0, (object)20, ParameterType.DPT, Var_Wert_Szene1_AktorA_TempAbs.Create(), (byte)0x0, true, (ushort)1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_TempAbs");
                 }
                 public static Par_Wert_Szene1_AktorA_TempAbs Create(
                     Parameter parameter)
@@ -506,7 +505,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_AktorB_Szene1(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize((ushort)0x82, (AddressAttribute)0x0, (uint)0x1, (ulong)0x2, (byte)1, (object)0, (ParameterType)MelmenexBaseDataType.UnsignedValue8Bit, Var_AktorB_Szene1.Create(), (byte)0x0, true, (ushort)1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene1");
+                    Initialize((ushort)0x82, (AddressAttribute)0x0, (uint)0x1, (ulong)0x2, (byte)1, (object)0, ParameterType.ENUM, Var_AktorB_Szene1.Create(), (byte)0x0, true, (ushort)1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene1");
                 }
                 public static Par_AktorB_Szene1 Create(
                     Parameter parameter)
@@ -553,7 +552,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Group B values use 0x86 where group A uses 0x84, so the same bit settings do
                     // not collide between the groups.
-                    Initialize((ushort)0x86, (AddressAttribute)0x0, (uint)0x1, (ulong)0x1, (byte)0, (object)1, (ParameterType)MelmenexBaseDataType.UnsignedValue8Bit, Var_Wert_Szene1_AktorB_Schalten.Create(), (byte)0x0, true, (ushort)1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_Schalten");
+                    Initialize((ushort)0x86, (AddressAttribute)0x0, (uint)0x1, (ulong)0x1, (byte)0, (object)1, ParameterType.ENUM, Var_Wert_Szene1_AktorB_Schalten.Create(), (byte)0x0, true, (ushort)1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_Schalten");
                 }
                 public static Par_Wert_Szene1_AktorB_Schalten Create(
                     Parameter parameter)
@@ -600,7 +599,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This is the group B counterpart of Par_Wert_Szene1_AktorA_Jalousie and has
                     // the same default of 0 (Auf).
-                    Initialize((ushort)0x86, (AddressAttribute)0x0, (uint)0x1, (ulong)0x1, (byte)0, (object)0, (ParameterType)MelmenexBaseDataType.UnsignedValue8Bit, Var_Wert_Szene1_AktorB_Jalousie.Create(), (byte)0x0, true, (ushort)1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_Jalousie");
+                    Initialize((ushort)0x86, (AddressAttribute)0x0, (uint)0x1, (ulong)0x1, (byte)0, (object)0, ParameterType.ENUM, Var_Wert_Szene1_AktorB_Jalousie.Create(), (byte)0x0, true, (ushort)1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_Jalousie");
                 }
                 public static Par_Wert_Szene1_AktorB_Jalousie Create(
                     Parameter parameter)

@@ -58,7 +58,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// 284. All H variants therefore share storage, which only works because their
 					// Exists tests exclude each other. If a new type value is added, it needs its
 					// own selector value so that two variants never exist together.
-					Initialize((uint)284, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorH_1ByteProzent.Var_Wert_Szene7_AktorH_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorH_1ByteProzent");
+					Initialize((uint)284, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorH_1ByteProzent.Var_Wert_Szene7_AktorH_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorH_1ByteProzent");
 				}
 				public static Par_Wert_Szene7_AktorH_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -113,7 +113,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same offset, size and mask as the percent variant, with no scaling factor.
 					// The stored byte equals the entered value 0 to 255.
-					Initialize((uint)284, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorH_1Byte0_255.Var_Wert_Szene7_AktorH_1Byte0_255.Create(), (byte)0, true, 1104, "Text_Wert", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorH_1Byte0_255");
+					Initialize((uint)284, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorH_1Byte0_255.Var_Wert_Szene7_AktorH_1Byte0_255.Create(), (byte)0, true, 1104, "Text_Wert", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorH_1Byte0_255");
 				}
 				public static Par_Wert_Szene7_AktorH_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -165,7 +165,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Two bytes at 283 with mask 65535. This overlaps the one-byte H variants at
 					// 284.
-					Initialize((uint)283, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, (uint)2, (ulong)65535, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorH_2ByteUnsigned.Var_Wert_Szene7_AktorH_2ByteUnsigned.Create(), (byte)0, true, 1105, "Text_Wert", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorH_2ByteUnsigned");
+					Initialize((uint)283, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)2, (ulong)65535, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorH_2ByteUnsigned.Var_Wert_Szene7_AktorH_2ByteUnsigned.Create(), (byte)0, true, 1105, "Text_Wert", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorH_2ByteUnsigned");
 				}
 				public static Par_Wert_Szene7_AktorH_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -217,7 +217,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// TwosComplement lets the negative half of the -5 to 5 range be stored in the
 					// two-byte field. The other H variants at this offset use
 					// ParameterType.Parameter.
-					Initialize((uint)283, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, (uint)2, (ulong)65535, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.TwosComplement, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorH_TempRel.Var_Wert_Szene7_AktorH_TempRel.Create(), (byte)0, true, 1106, "Text_Wert", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorH_TempRel");
+					Initialize((uint)283, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)2, (ulong)65535, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorH_TempRel.Var_Wert_Szene7_AktorH_TempRel.Create(), (byte)0, true, 1106, "Text_Wert", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorH_TempRel");
 				}
 				public static Par_Wert_Szene7_AktorH_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -269,7 +269,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The default is 20, which lies inside the variable's range of -33.5 to 93.5.
 					// Any change to the default must stay inside that range. The value is stored
 					// as two's complement because the range goes below zero.
-					Initialize((uint)283, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, (uint)2, (ulong)65535, (byte)0, (object)20, MELMENEX.jaltaLor.PDBEnums.ParameterType.TwosComplement, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorH_TempAbs.Var_Wert_Szene7_AktorH_TempAbs.Create(), (byte)0, true, 1107, "Text_Wert", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorH_TempAbs");
+					Initialize((uint)283, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)2, (ulong)65535, (byte)0, (object)20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorH_TempAbs.Var_Wert_Szene7_AktorH_TempAbs.Create(), (byte)0, true, 1107, "Text_Wert", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorH_TempAbs");
 				}
 				public static Par_Wert_Szene7_AktorH_TempAbs Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -326,7 +326,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// A single bit of the byte at offset 267: mask 64 with shift 6 is bit 6.
 					// Selecting "Text_aktiviert" (1) therefore sets that bit to 64, and the other
 					// bits of the byte stay with other parameters.
-					Initialize((uint)267, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, (uint)1, (ulong)64, (byte)6, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Selector, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_AktorI_Szene7.Var_AktorI_Szene7.Create(), (byte)0, true, 1020, "Text_AktorgruppeI", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_AktorI_Szene7");
+					Initialize((uint)267, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)1, (ulong)64, (byte)6, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_AktorI_Szene7.Var_AktorI_Szene7.Create(), (byte)0, true, 1020, "Text_AktorgruppeI", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_AktorI_Szene7");
 				}
 				public static Par_AktorI_Szene7 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -379,7 +379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// One bit, mask 1, at offset 286. The default 1 means "Text_Ein" is
 					// preselected, unlike blind, whose default 0 is "Text_Auf".
-					Initialize((uint)286, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, (uint)1, (ulong)1, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Selector, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorI_Schalten.Var_Wert_Szene7_AktorI_Schalten.Create(), (byte)0, true, 1101, "Text_Wert", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorI_Schalten");
+					Initialize((uint)286, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)1, (ulong)1, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorI_Schalten.Var_Wert_Szene7_AktorI_Schalten.Create(), (byte)0, true, 1101, "Text_Wert", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorI_Schalten");
 				}
 				public static Par_Wert_Szene7_AktorI_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -432,7 +432,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Shares offset 286 and mask 1 with the on/off variant. The default 0 maps to
 					// "Text_Auf".
-					Initialize((uint)286, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, (uint)1, (ulong)1, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Selector, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorI_Jalousie.Var_Wert_Szene7_AktorI_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorI_Jalousie");
+					Initialize((uint)286, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)1, (ulong)1, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorI_Jalousie.Var_Wert_Szene7_AktorI_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorI_Jalousie");
 				}
 				public static Par_Wert_Szene7_AktorI_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -482,7 +482,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					// Constructor must call init method
 					ParentParameter = parameter;
-					Initialize((uint)286, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorI_1ByteProzent.Var_Wert_Szene7_AktorI_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorI_1ByteProzent");
+					Initialize((uint)286, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorI_1ByteProzent.Var_Wert_Szene7_AktorI_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorI_1ByteProzent");
 				}
 				public static Par_Wert_Szene7_AktorI_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -531,7 +531,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					// Constructor must call init method
 					ParentParameter = parameter;
-					Initialize((uint)286, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorI_1Byte0_255.Var_Wert_Szene7_AktorI_1Byte0_255.Create(), (byte)0, true, 1104, "Text_Wert", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorI_1Byte0_255");
+					Initialize((uint)286, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorI_1Byte0_255.Var_Wert_Szene7_AktorI_1Byte0_255.Create(), (byte)0, true, 1104, "Text_Wert", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorI_1Byte0_255");
 				}
 				public static Par_Wert_Szene7_AktorI_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -579,7 +579,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					// Constructor must call init method
 					ParentParameter = parameter;
-					Initialize((uint)285, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, (uint)2, (ulong)65535, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorI_2ByteUnsigned.Var_Wert_Szene7_AktorI_2ByteUnsigned.Create(), (byte)0, true, 1105, "Text_Wert", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorI_2ByteUnsigned");
+					Initialize((uint)285, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)2, (ulong)65535, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorI_2ByteUnsigned.Var_Wert_Szene7_AktorI_2ByteUnsigned.Create(), (byte)0, true, 1105, "Text_Wert", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorI_2ByteUnsigned");
 				}
 				public static Par_Wert_Szene7_AktorI_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -629,7 +629,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// TwosComplement allows the negative half of the -5 to 5 range. The two-byte
 					// unsigned variant at this offset uses ParameterType.Parameter.
-					Initialize((uint)285, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, (uint)2, (ulong)65535, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.TwosComplement, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorI_TempRel.Var_Wert_Szene7_AktorI_TempRel.Create(), (byte)0, true, 1106, "Text_Wert", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorI_TempRel");
+					Initialize((uint)285, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)2, (ulong)65535, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorI_TempRel.Var_Wert_Szene7_AktorI_TempRel.Create(), (byte)0, true, 1106, "Text_Wert", "hlpTxt$" + "GUI_SzenenAktor" + "$" + "Par_Wert_Szene7_AktorI_TempRel");
 				}
 				public static Par_Wert_Szene7_AktorI_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{

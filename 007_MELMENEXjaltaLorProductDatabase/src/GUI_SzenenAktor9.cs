@@ -25,7 +25,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				ParentParameter = parameter;
 				// Uses the same first argument, 319, as the C absolute-temperature parameter. Only
 				// one of the two can exist at a time, because they need selector values 5 and 6.
-				Initialize(319, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Text1, Var_Wert_Szene9_AktorC_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_TempRel");
+				Initialize(319, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene9_AktorC_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_TempRel");
 			}
 			
 			public static GUI_SzenenAktor.Pag_Szene9.Par_Wert_Szene9_AktorC_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -73,7 +73,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				ParentParameter = parameter;
 				// Passes 20 where the relative variant passes 0. This is the default shown for a
 				// new absolute temperature.
-				Initialize(319, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.Text1, Var_Wert_Szene9_AktorC_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_TempAbs");
+				Initialize(319, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene9_AktorC_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_TempAbs");
 			}
 			
 			public static GUI_SzenenAktor.Pag_Szene9.Par_Wert_Szene9_AktorC_TempAbs Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -114,7 +114,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				// Shares 314 with the E enable parameter. D passes 8 and 3 where E passes 16 and
 				// 4, so the two groups stay distinct within the same block. Keep each pair
 				// together when editing.
-				Initialize(314, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Value, Var_AktorD_Szene9.Create(), 0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene9");
+				Initialize(314, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_AktorD_Szene9.Create(), 0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene9");
 			}
 			
 			public static GUI_SzenenAktor.Pag_Szene9.Par_AktorD_Szene9 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				ParentParameter = parameter;
 				// Uses 322, the same as the other 1-byte D values (blind and both byte types).
 				// Their selector values 0 to 3 keep them mutually exclusive.
-				Initialize(322, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Value, Var_Wert_Szene9_AktorD_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_Schalten");
+				Initialize(322, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene9_AktorD_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_Schalten");
 			}
 			
 			public static GUI_SzenenAktor.Pag_Szene9.Par_Wert_Szene9_AktorD_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -197,7 +197,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 		public class Par_Wert_Szene9_AktorD_Jalousie : MELMENEX.jaltaLor.ProductData.Parameter {
 			private Par_Wert_Szene9_AktorD_Jalousie(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 				ParentParameter = parameter;
-				Initialize(322, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Value, Var_Wert_Szene9_AktorD_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_Jalousie");
+				Initialize(322, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene9_AktorD_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_Jalousie");
 			}
 			
 			public static GUI_SzenenAktor.Pag_Szene9.Par_Wert_Szene9_AktorD_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -237,7 +237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				ParentParameter = parameter;
 				// The stored range is 0 to 255, while the user edits 0 to 100. The variable's
 				// Factor maps between the two.
-				Initialize(322, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedText2, Var_Wert_Szene9_AktorD_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_1ByteProzent");
+				Initialize(322, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene9_AktorD_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_1ByteProzent");
 			}
 			
 			public static GUI_SzenenAktor.Pag_Szene9.Par_Wert_Szene9_AktorD_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -277,7 +277,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 		public class Par_Wert_Szene9_AktorD_1Byte0_255 : MELMENEX.jaltaLor.ProductData.Parameter {
 			private Par_Wert_Szene9_AktorD_1Byte0_255(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 				ParentParameter = parameter;
-				Initialize(322, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedText2, Var_Wert_Szene9_AktorD_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_1Byte0_255");
+				Initialize(322, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene9_AktorD_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_1Byte0_255");
 			}
 			
 			public static GUI_SzenenAktor.Pag_Szene9.Par_Wert_Szene9_AktorD_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -313,7 +313,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 		public class Par_Wert_Szene9_AktorD_2ByteUnsigned : MELMENEX.jaltaLor.ProductData.Parameter {
 			private Par_Wert_Szene9_AktorD_2ByteUnsigned(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 				ParentParameter = parameter;
-				Initialize(321, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedText2, Var_Wert_Szene9_AktorD_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_2ByteUnsigned");
+				Initialize(321, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene9_AktorD_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_2ByteUnsigned");
 			}
 			
 			public static GUI_SzenenAktor.Pag_Szene9.Par_Wert_Szene9_AktorD_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -349,7 +349,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 		public class Par_Wert_Szene9_AktorD_TempRel : MELMENEX.jaltaLor.ProductData.Parameter {
 			private Par_Wert_Szene9_AktorD_TempRel(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 				ParentParameter = parameter;
-				Initialize(321, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Text1, Var_Wert_Szene9_AktorD_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_TempRel");
+				Initialize(321, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene9_AktorD_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_TempRel");
 			}
 			
 			public static GUI_SzenenAktor.Pag_Szene9.Par_Wert_Szene9_AktorD_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -385,7 +385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 		public class Par_Wert_Szene9_AktorD_TempAbs : MELMENEX.jaltaLor.ProductData.Parameter {
 			private Par_Wert_Szene9_AktorD_TempAbs(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 				ParentParameter = parameter;
-				Initialize(321, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.Text1, Var_Wert_Szene9_AktorD_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_TempAbs");
+				Initialize(321, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene9_AktorD_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_TempAbs");
 			}
 			
 			public static GUI_SzenenAktor.Pag_Szene9.Par_Wert_Szene9_AktorD_TempAbs Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -421,7 +421,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 		public class Par_AktorE_Szene9 : MELMENEX.jaltaLor.ProductData.Parameter {
 			private Par_AktorE_Szene9(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 				ParentParameter = parameter;
-				Initialize(314, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Value, Var_AktorE_Szene9.Create(), 0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene9");
+				Initialize(314, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_AktorE_Szene9.Create(), 0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene9");
 			}
 			
 			public static GUI_SzenenAktor.Pag_Szene9.Par_AktorE_Szene9 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -462,7 +462,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				ParentParameter = parameter;
 				// Uses 324 for group E's 1-byte values, just as D uses 322. The default of 1
 				// selects On.
-				Initialize(324, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Value, Var_Wert_Szene9_AktorE_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_Schalten");
+				Initialize(324, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene9_AktorE_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_Schalten");
 			}
 			
 			public static GUI_SzenenAktor.Pag_Szene9.Par_Wert_Szene9_AktorE_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -501,7 +501,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			/// </summary>
 			private Par_Wert_Szene9_AktorE_Jalousie(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 				ParentParameter = parameter;
-				Initialize(324, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Undefined, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Value, Var_Wert_Szene9_AktorE_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_Jalousie");
+				Initialize(324, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene9_AktorE_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_Jalousie");
 			}
 	}
 	}

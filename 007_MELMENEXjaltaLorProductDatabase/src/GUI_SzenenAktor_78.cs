@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Offset 134 with size 1 is the same byte that the group B 1Byte0_255 setting
                     // uses. Both can share it because their data-type conditions exclude each
                     // other.
-                    Initialize(134, 0, 1, 255, 0, 0, (ParameterType)4, Var_Wert_Szene1_AktorB_1ByteProzent.Create(), 0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_1ByteProzent");
+                    Initialize(134, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorB_1ByteProzent.Create(), 0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_1ByteProzent");
                 }
 
                 public static Par_Wert_Szene1_AktorB_1ByteProzent Create(Parameter parameter) { return new Par_Wert_Szene1_AktorB_1ByteProzent(parameter); }
@@ -82,7 +82,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             public class Par_Wert_Szene1_AktorB_1Byte0_255 : Parameter {
                 private Par_Wert_Szene1_AktorB_1Byte0_255(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(134, 0, 1, 255, 0, 0, (ParameterType)4, Var_Wert_Szene1_AktorB_1Byte0_255.Create(), 0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_1Byte0_255");
+                    Initialize(134, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorB_1Byte0_255.Create(), 0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_1Byte0_255");
                 }
 
                 public static Par_Wert_Szene1_AktorB_1Byte0_255 Create(Parameter parameter) { return new Par_Wert_Szene1_AktorB_1Byte0_255(parameter); }
@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Offset 133 with size 2 is shared by the group B word and both temperature
                     // settings. Their data-type values 4, 5 and 6 keep them from appearing
                     // together.
-                    Initialize(133, 0, 2, 65535, 0, 0, (ParameterType)4, Var_Wert_Szene1_AktorB_2ByteUnsigned.Create(), 0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_2ByteUnsigned");
+                    Initialize(133, 0, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorB_2ByteUnsigned.Create(), 0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_2ByteUnsigned");
                 }
 
                 public static Par_Wert_Szene1_AktorB_2ByteUnsigned Create(Parameter parameter) { return new Par_Wert_Szene1_AktorB_2ByteUnsigned(parameter); }
@@ -146,7 +146,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Uses type 6 with a float variable. The range -5 to 5 is relative, so it is
                     // an offset from the current value, while the storage field still spans 0 to
                     // 65535.
-                    Initialize(133, 0, 2, 65535, 0, 0, (ParameterType)6, Var_Wert_Szene1_AktorB_TempRel.Create(), 0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_TempRel");
+                    Initialize(133, 0, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene1_AktorB_TempRel.Create(), 0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_TempRel");
                 }
 
                 public static Par_Wert_Szene1_AktorB_TempRel Create(Parameter parameter) { return new Par_Wert_Szene1_AktorB_TempRel(parameter); }
@@ -180,7 +180,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // The argument in the position that is 0 for the other settings here is 20,
                     // which makes the absolute temperature start at a different value than its
                     // siblings. The float range is 0 to 45.
-                    Initialize(133, 0, 2, 65535, 0, 20, (ParameterType)6, Var_Wert_Szene1_AktorB_TempAbs.Create(), 0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_TempAbs");
+                    Initialize(133, 0, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene1_AktorB_TempAbs.Create(), 0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_TempAbs");
                 }
 
                 public static Par_Wert_Szene1_AktorB_TempAbs Create(Parameter parameter) { return new Par_Wert_Szene1_AktorB_TempAbs(parameter); }
@@ -214,7 +214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Group C on/off switch. Its arguments 4 and 2 differ from the value settings,
                     // which use 255 or 65535 and 0, so it is read from a different place in the
                     // byte.
-                    Initialize(130, 0, 1, 4, 2, 0, (ParameterType)1, Var_AktorC_Szene1.Create(), 0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene1");
+                    Initialize(130, 0, 1, 4, 2, 0, ParameterType.ENUM, Var_AktorC_Szene1.Create(), 0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene1");
                 }
 
                 public static Par_AktorC_Szene1 Create(Parameter parameter) { return new Par_AktorC_Szene1(parameter); }
@@ -248,7 +248,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // The switch defaults to 1, while the blind setting on the same byte defaults
                     // to 0, which is "Auf".
-                    Initialize(136, 0, 1, 1, 0, 1, (ParameterType)1, Var_Wert_Szene1_AktorC_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_Schalten");
+                    Initialize(136, 0, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene1_AktorC_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_Schalten");
                 }
 
                 public static Par_Wert_Szene1_AktorC_Schalten Create(Parameter parameter) { return new Par_Wert_Szene1_AktorC_Schalten(parameter); }
@@ -283,7 +283,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             public class Par_Wert_Szene1_AktorC_Jalousie : Parameter {
                 private Par_Wert_Szene1_AktorC_Jalousie(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(136, 0, 1, 1, 0, 0, (ParameterType)1, Var_Wert_Szene1_AktorC_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_Jalousie");
+                    Initialize(136, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene1_AktorC_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_Jalousie");
                 }
 
                 public static Par_Wert_Szene1_AktorC_Jalousie Create(Parameter parameter) { return new Par_Wert_Szene1_AktorC_Jalousie(parameter); }
@@ -316,7 +316,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // Offset 136 with size 1 is shared by the group C switch, blind, percentage
                     // and raw-byte settings, and only one of them is visible at a time.
-                    Initialize(136, 0, 1, 255, 0, 0, (ParameterType)4, Var_Wert_Szene1_AktorC_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_1ByteProzent");
+                    Initialize(136, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorC_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_1ByteProzent");
                 }
 
                 public static Par_Wert_Szene1_AktorC_1ByteProzent Create(Parameter parameter) { return new Par_Wert_Szene1_AktorC_1ByteProzent(parameter); }
@@ -347,7 +347,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             public class Par_Wert_Szene1_AktorC_1Byte0_255 : Parameter {
                 private Par_Wert_Szene1_AktorC_1Byte0_255(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(136, 0, 1, 255, 0, 0, (ParameterType)4, Var_Wert_Szene1_AktorC_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_1Byte0_255");
+                    Initialize(136, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorC_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_1Byte0_255");
                 }
 
                 public static Par_Wert_Szene1_AktorC_1Byte0_255 Create(Parameter parameter) { return new Par_Wert_Szene1_AktorC_1Byte0_255(parameter); }
@@ -377,7 +377,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // Offset 135 with size 2 is shared by the group C word and temperature
                     // settings.
-                    Initialize(135, 0, 2, 65535, 0, 0, (ParameterType)4, Var_Wert_Szene1_AktorC_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_2ByteUnsigned");
+                    Initialize(135, 0, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorC_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_2ByteUnsigned");
                 }
 
                 public static Par_Wert_Szene1_AktorC_2ByteUnsigned Create(Parameter parameter) { return new Par_Wert_Szene1_AktorC_2ByteUnsigned(parameter); }
@@ -409,7 +409,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 /// </summary>
                 private Par_Wert_Szene1_AktorC_TempRel(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(135, 0, 2, 65535, 0, 0, (ParameterType)6, Var_Wert_Szene1_AktorC_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_TempRel");
+                    Initialize(135, 0, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene1_AktorC_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_TempRel");
                 }
 
                 public static Par_Wert_Szene1_AktorC_TempRel Create(Parameter parameter) { return new Par_Wert_Szene1_AktorC_TempRel(parameter); }

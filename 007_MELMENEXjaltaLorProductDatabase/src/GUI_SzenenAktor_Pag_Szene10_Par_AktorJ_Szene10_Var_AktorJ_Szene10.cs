@@ -16,7 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = ( parameter );
 					// One byte at offset 336 with mask 128 and bit position 7, so only the top bit
 					// is used and other bits of that byte can hold other settings.
-					base.Initialize( 336, 0, 1 , 128 , 7, 0 , ParameterType.Enum , Var_AktorJ_Szene10.Create () , 0, true , 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene10");
+					base.Initialize( 336, 0, 1 , 128 , 7, 0 , ParameterType.ENUM , Var_AktorJ_Szene10.Create () , 0, true , 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene10");
 				}
 
 				public static Par_AktorJ_Szene10 Create(Parameter parameter)

@@ -19,7 +19,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = ( parameter );
 					// Stored as one byte at offset 355 with a raw maximum of 255, while the shown
 					// value runs 0 to 100.
-					base.Initialize( 355, 0, 1 , 255 , 0, 0 , ParameterType.Float , Var_Wert_Szene10_AktorI_1ByteProzent.Create () , 0, true , 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorI_1ByteProzent");
+					base.Initialize( 355, 0, 1 , 255 , 0, 0 , ParameterType.V_CONST , Var_Wert_Szene10_AktorI_1ByteProzent.Create () , 0, true , 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorI_1ByteProzent");
 				}
 
 				public static Par_Wert_Szene10_AktorI_1ByteProzent Create(Parameter parameter)

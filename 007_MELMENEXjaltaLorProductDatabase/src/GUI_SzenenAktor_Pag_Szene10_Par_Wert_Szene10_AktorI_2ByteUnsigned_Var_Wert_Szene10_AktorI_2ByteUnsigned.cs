@@ -19,7 +19,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = ( parameter );
 					// Two bytes starting at offset 354, so this also covers byte 355 used by the
 					// one-byte variants; the variants must stay mutually exclusive.
-					base.Initialize( 354, 0, 2 , 65535 , 0, 0 , ParameterType.Float , Var_Wert_Szene10_AktorI_2ByteUnsigned.Create () , 0, true , 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorI_2ByteUnsigned");
+					base.Initialize( 354, 0, 2 , 65535 , 0, 0 , ParameterType.V_CONST , Var_Wert_Szene10_AktorI_2ByteUnsigned.Create () , 0, true , 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorI_2ByteUnsigned");
 				}
 
 				public static Par_Wert_Szene10_AktorI_2ByteUnsigned Create(Parameter parameter)

@@ -20,7 +20,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = ( parameter );
 					// Same offset 355 and size 1 as the switching value; default 0 selects
 					// Text_Auf.
-					base.Initialize( 355, 0, 1 , 1 , 0, 0 , ParameterType.Enum , Var_Wert_Szene10_AktorI_Jalousie.Create () , 0, true , 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorI_Jalousie");
+					base.Initialize( 355, 0, 1 , 1 , 0, 0 , ParameterType.ENUM , Var_Wert_Szene10_AktorI_Jalousie.Create () , 0, true , 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorI_Jalousie");
 				}
 
 				public static Par_Wert_Szene10_AktorI_Jalousie Create(Parameter parameter)

@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorI_Schalten(Parameter parameter)
 				{
 					base.ParentParameter = ( parameter );
-					base.Initialize( 355, 0, 1 , 1 , 0, 1 , ParameterType.Enum , Var_Wert_Szene10_AktorI_Schalten.Create () , 0, true , 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorI_Schalten");
+					base.Initialize( 355, 0, 1 , 1 , 0, 1 , ParameterType.ENUM , Var_Wert_Szene10_AktorI_Schalten.Create () , 0, true , 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorI_Schalten");
 				}
 
 				public static Par_Wert_Szene10_AktorI_Schalten Create(Parameter parameter)

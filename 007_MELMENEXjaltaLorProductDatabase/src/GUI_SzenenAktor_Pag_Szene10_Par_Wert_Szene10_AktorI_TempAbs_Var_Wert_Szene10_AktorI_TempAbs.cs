@@ -19,7 +19,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = ( parameter );
 					// Default 20 applies when this variant becomes visible; the other two-byte
 					// variants default to 0.
-					base.Initialize( 354, 0, 2 , 65535 , 0, 20 , ParameterType.Temperature , Var_Wert_Szene10_AktorI_TempAbs.Create () , 0, true , 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorI_TempAbs");
+					base.Initialize( 354, 0, 2 , 65535 , 0, 20 , ParameterType.DPT , Var_Wert_Szene10_AktorI_TempAbs.Create () , 0, true , 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorI_TempAbs");
 				}
 
 				public static Par_Wert_Szene10_AktorI_TempAbs Create(Parameter parameter)

@@ -19,7 +19,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = ( parameter );
 					// Temperature type over the same two bytes at 354; the displayed range is set
 					// by the variable, not by the raw maximum 65535.
-					base.Initialize( 354, 0, 2 , 65535 , 0, 0 , ParameterType.Temperature , Var_Wert_Szene10_AktorI_TempRel.Create () , 0, true , 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorI_TempRel");
+					base.Initialize( 354, 0, 2 , 65535 , 0, 0 , ParameterType.DPT , Var_Wert_Szene10_AktorI_TempRel.Create () , 0, true , 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorI_TempRel");
 				}
 
 				public static Par_Wert_Szene10_AktorI_TempRel Create(Parameter parameter)

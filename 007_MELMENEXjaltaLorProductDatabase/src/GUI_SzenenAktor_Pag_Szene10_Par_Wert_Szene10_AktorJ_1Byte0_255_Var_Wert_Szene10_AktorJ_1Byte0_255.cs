@@ -17,7 +17,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorJ_1Byte0_255(Parameter parameter)
 				{
 					base.ParentParameter = ( parameter );
-					base.Initialize( 357, 0, 1 , 255 , 0, 0 , ParameterType.Float , Var_Wert_Szene10_AktorJ_1Byte0_255.Create () , 0, true , 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorJ_1Byte0_255");
+					base.Initialize( 357, 0, 1 , 255 , 0, 0 , ParameterType.V_CONST , Var_Wert_Szene10_AktorJ_1Byte0_255.Create () , 0, true , 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorJ_1Byte0_255");
 				}
 
 				public static Par_Wert_Szene10_AktorJ_1Byte0_255 Create(Parameter parameter)

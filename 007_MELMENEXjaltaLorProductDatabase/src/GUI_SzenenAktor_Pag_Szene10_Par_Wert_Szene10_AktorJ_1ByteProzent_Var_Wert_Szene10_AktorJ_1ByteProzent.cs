@@ -17,7 +17,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorJ_1ByteProzent(Parameter parameter)
 				{
 					base.ParentParameter = ( parameter );
-					base.Initialize( 357, 0, 1 , 255 , 0, 0 , ParameterType.Float , Var_Wert_Szene10_AktorJ_1ByteProzent.Create () , 0, true , 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorJ_1ByteProzent");
+					base.Initialize( 357, 0, 1 , 255 , 0, 0 , ParameterType.V_CONST , Var_Wert_Szene10_AktorJ_1ByteProzent.Create () , 0, true , 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorJ_1ByteProzent");
 				}
 
 				public static Par_Wert_Szene10_AktorJ_1ByteProzent Create(Parameter parameter)

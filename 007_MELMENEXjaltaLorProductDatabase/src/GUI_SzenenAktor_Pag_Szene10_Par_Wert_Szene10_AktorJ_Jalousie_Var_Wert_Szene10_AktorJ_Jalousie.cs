@@ -17,7 +17,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorJ_Jalousie(Parameter parameter)
 				{
 					base.ParentParameter = ( parameter );
-					base.Initialize( 357, 0, 1 , 1 , 0, 0 , ParameterType.Enum , Var_Wert_Szene10_AktorJ_Jalousie.Create () , 0, true , 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorJ_Jalousie");
+					base.Initialize( 357, 0, 1 , 1 , 0, 0 , ParameterType.ENUM , Var_Wert_Szene10_AktorJ_Jalousie.Create () , 0, true , 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorJ_Jalousie");
 				}
 
 				public static Par_Wert_Szene10_AktorJ_Jalousie Create(Parameter parameter)

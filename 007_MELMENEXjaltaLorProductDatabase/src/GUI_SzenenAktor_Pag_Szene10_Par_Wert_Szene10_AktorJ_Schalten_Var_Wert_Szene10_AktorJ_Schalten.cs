@@ -14,7 +14,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorJ_Schalten(Parameter parameter)
 				{
 					base.ParentParameter = ( parameter );
-					base.Initialize( 357, 0, 1 , 1 , 0, 1 , ParameterType.Enum , Var_Wert_Szene10_AktorJ_Schalten.Create () , 0, true , 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorJ_Schalten");
+					base.Initialize( 357, 0, 1 , 1 , 0, 1 , ParameterType.ENUM , Var_Wert_Szene10_AktorJ_Schalten.Create () , 0, true , 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorJ_Schalten");
 				}
 
 				public static Par_Wert_Szene10_AktorJ_Schalten Create(Parameter parameter)

@@ -20,7 +20,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public class Par_WP3_Block1_Friday_active : Parameter {
 					private Par_WP3_Block1_Friday_active(Parameter parameter) {
 						this.ParentParameter = parameter;
-						Initialize(119U, AddressAttribute.ASAP, 1U, (UInt64)16, (Byte)4, 0, ParameterType.VARENUM, Var_WP3_Block1_Friday_active.Create(), 0, true, 20U, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Friday_active");
+						Initialize(119U, AddressAttribute.None, 1U, (UInt64)16, (Byte)4, 0, ParameterType.ENUM, Var_WP3_Block1_Friday_active.Create(), 0, true, 20U, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Friday_active");
 					}
 					public static Par_WP3_Block1_Friday_active Create(Parameter parameter) {
 						return new Par_WP3_Block1_Friday_active(parameter);
@@ -44,7 +44,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						this.ParentParameter = parameter;
 						// Bit 5 (32) of the same byte that holds Friday's bit 4 and Sunday's bit
 						// 6.
-						Initialize(119U, AddressAttribute.ASAP, 1U, (UInt64)32, (Byte)5, 0, ParameterType.VARENUM, Var_WP3_Block1_Saturday_active.Create(), 0, true, 19U, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Saturday_active");
+						Initialize(119U, AddressAttribute.None, 1U, (UInt64)32, (Byte)5, 0, ParameterType.ENUM, Var_WP3_Block1_Saturday_active.Create(), 0, true, 19U, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Saturday_active");
 					}
 					public static Par_WP3_Block1_Saturday_active Create(Parameter parameter) {
 						return new Par_WP3_Block1_Saturday_active(parameter);
@@ -66,7 +66,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						this.ParentParameter = parameter;
 						// Bit 6 (64). Of the weekday bits shown here, this is the highest in the
 						// byte at 119.
-						Initialize(119U, AddressAttribute.ASAP, 1U, (UInt64)64, (Byte)6, 0, ParameterType.VARENUM, Var_WP3_Block1_Sunday_active.Create(), 0, true, 18U, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Sunday_active");
+						Initialize(119U, AddressAttribute.None, 1U, (UInt64)64, (Byte)6, 0, ParameterType.ENUM, Var_WP3_Block1_Sunday_active.Create(), 0, true, 18U, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Sunday_active");
 					}
 					public static Par_WP3_Block1_Sunday_active Create(Parameter parameter) {
 						return new Par_WP3_Block1_Sunday_active(parameter);
@@ -92,7 +92,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						this.ParentParameter = parameter;
 						// Mask 3 with shift 0 gives two bits. That fits exactly the four options
 						// 0-3 below, so a fifth option would not fit.
-						Initialize(120U, AddressAttribute.ASAP, 1U, (UInt64)3, (Byte)0, 0, ParameterType.VARENUM, Var_WP3_Block1_Schaltblockstatus.Create(), 0, true, 27U, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Schaltblockstatus");
+						Initialize(120U, AddressAttribute.None, 1U, (UInt64)3, (Byte)0, 0, ParameterType.ENUM, Var_WP3_Block1_Schaltblockstatus.Create(), 0, true, 27U, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Schaltblockstatus");
 					}
 					public static Par_WP3_Block1_Schaltblockstatus Create(Parameter parameter) {
 						return new Par_WP3_Block1_Schaltblockstatus(parameter);
@@ -120,7 +120,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					private Par_WP3_Block1_Schalten(Parameter parameter) {
 						this.ParentParameter = parameter;
 						// Uses mask 1, so only bit 0 of byte 124 is written for on/off.
-						Initialize(124U, AddressAttribute.ASAP, 1U, (UInt64)1, (Byte)0, 0, ParameterType.VARENUM, Var_WP3_Block1_Schalten.Create(), 0, true, 28U, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Schalten");
+						Initialize(124U, AddressAttribute.None, 1U, (UInt64)1, (Byte)0, 0, ParameterType.ENUM, Var_WP3_Block1_Schalten.Create(), 0, true, 28U, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Schalten");
 					}
 					public static Par_WP3_Block1_Schalten Create(Parameter parameter) {
 						return new Par_WP3_Block1_Schalten(parameter);
@@ -153,7 +153,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						this.ParentParameter = parameter;
 						// Same byte and mask as the switch value. Exists keeps the two from being
 						// active at once.
-						Initialize(124U, AddressAttribute.ASAP, 1U, (UInt64)1, (Byte)0, 0, ParameterType.VARENUM, Var_WP3_Block1_Jalousie.Create(), 0, true, 29U, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Jalousie");
+						Initialize(124U, AddressAttribute.None, 1U, (UInt64)1, (Byte)0, 0, ParameterType.ENUM, Var_WP3_Block1_Jalousie.Create(), 0, true, 29U, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Jalousie");
 					}
 					public static Par_WP3_Block1_Jalousie Create(Parameter parameter) {
 						return new Par_WP3_Block1_Jalousie(parameter);
@@ -181,7 +181,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						this.ParentParameter = parameter;
 						// Mask 63 covers bits 0-5, which is 64 values. That matches the 64 scene
 						// options below.
-						Initialize(124U, AddressAttribute.ASAP, 1U, (UInt64)63, (Byte)0, 0, ParameterType.VARENUM, Var_WP3_Block1_LSZ.Create(), 0, true, 30U, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_LSZ");
+						Initialize(124U, AddressAttribute.None, 1U, (UInt64)63, (Byte)0, 0, ParameterType.ENUM, Var_WP3_Block1_LSZ.Create(), 0, true, 30U, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_LSZ");
 					}
 					public static Par_WP3_Block1_LSZ Create(Parameter parameter) {
 						return new Par_WP3_Block1_LSZ(parameter);
@@ -273,7 +273,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						this.ParentParameter = parameter;
 						// The full byte (mask 255) holds the scaled value, not the percent the
 						// user types.
-						Initialize(124U, AddressAttribute.ASAP, 1U, (UInt64)255, (Byte)0, 0, ParameterType.DOUBLE, Var_WP3_Block1_1ByteProzent.Create(), 0, true, 31U, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_1ByteProzent");
+						Initialize(124U, AddressAttribute.None, 1U, (UInt64)255, (Byte)0, 0, ParameterType.V_CONST, Var_WP3_Block1_1ByteProzent.Create(), 0, true, 31U, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_1ByteProzent");
 					}
 					public static Par_WP3_Block1_1ByteProzent Create(Parameter parameter) {
 						return new Par_WP3_Block1_1ByteProzent(parameter);
@@ -300,7 +300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					private Par_WP3_Block1_1Byte0_255(Parameter parameter) {
 						this.ParentParameter = parameter;
 						// Same byte as the percent value, but it is stored without scaling.
-						Initialize(124U, AddressAttribute.ASAP, 1U, (UInt64)255, (Byte)0, 0, ParameterType.DOUBLE, Var_WP3_Block1_1Byte0_255.Create(), 0, true, 32U, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_1Byte0_255");
+						Initialize(124U, AddressAttribute.None, 1U, (UInt64)255, (Byte)0, 0, ParameterType.V_CONST, Var_WP3_Block1_1Byte0_255.Create(), 0, true, 32U, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_1Byte0_255");
 					}
 					public static Par_WP3_Block1_1Byte0_255 Create(Parameter parameter) {
 						return new Par_WP3_Block1_1Byte0_255(parameter);
@@ -328,7 +328,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public class Par_WP3_Block1_RelTemp : Parameter {
 					private Par_WP3_Block1_RelTemp(Parameter parameter) {
 						this.ParentParameter = parameter;
-						Initialize(123U, AddressAttribute.ASAP, 2U, (UInt64)65535, (Byte)0, 0, ParameterType.FLOAT, Var_WP3_Block1_RelTemp.Create(), 0, true, 33U, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_RelTemp");
+						Initialize(123U, AddressAttribute.None, 2U, (UInt64)65535, (Byte)0, 0, ParameterType.DPT, Var_WP3_Block1_RelTemp.Create(), 0, true, 33U, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_RelTemp");
 					}
 					public static Par_WP3_Block1_RelTemp Create(Parameter parameter) {
 						return new Par_WP3_Block1_RelTemp(parameter);
@@ -354,7 +354,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						this.ParentParameter = parameter;
 						// Unlike the relative temperature, this passes 20 where the other value
 						// parameters pass 0, and its sixth argument differs in form.
-						Initialize(123U, AddressAttribute.ASAP, 2U, (UInt64)65535, 0, 20, ParameterType.FLOAT, Var_WP3_Block1_AbsTemp.Create(), 0, true, 33U, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_AbsTemp");
+						Initialize(123U, AddressAttribute.None, 2U, (UInt64)65535, 0, 20, ParameterType.DPT, Var_WP3_Block1_AbsTemp.Create(), 0, true, 33U, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_AbsTemp");
 					}
 					public static Par_WP3_Block1_AbsTemp Create(Parameter parameter) {
 						return new Par_WP3_Block1_AbsTemp(parameter);
@@ -378,7 +378,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public class Par_WP3_Block1_2ByteUnsigned : Parameter {
 					private Par_WP3_Block1_2ByteUnsigned(Parameter parameter) {
 						this.ParentParameter = parameter;
-						Initialize(123U, AddressAttribute.ASAP, 2U, (UInt64)65535, (Byte)0, 0, ParameterType.DOUBLE, Var_WP3_Block1_2ByteUnsigned.Create(), 0, true, 34U, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_2ByteUnsigned");
+						Initialize(123U, AddressAttribute.None, 2U, (UInt64)65535, (Byte)0, 0, ParameterType.V_CONST, Var_WP3_Block1_2ByteUnsigned.Create(), 0, true, 34U, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_2ByteUnsigned");
 					}
 					public static Par_WP3_Block1_2ByteUnsigned Create(Parameter parameter) {
 						return new Par_WP3_Block1_2ByteUnsigned(parameter);
@@ -407,7 +407,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						// Mask 4 with shift 2 is bit 2 of byte 120, just above the two status
 						// bits. It has no Exists override, so it shows whenever its parent does,
 						// whatever the output type.
-						Initialize(120U, AddressAttribute.ASAP, 1U, (UInt64)4, (Byte)2, 0, ParameterType.VARENUM, Var_WP3_Block1_Astrofunktion.Create(), 0, true, 26U, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Astrofunktion");
+						Initialize(120U, AddressAttribute.None, 1U, (UInt64)4, (Byte)2, 0, ParameterType.ENUM, Var_WP3_Block1_Astrofunktion.Create(), 0, true, 26U, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Astrofunktion");
 					}
 					public static Par_WP3_Block1_Astrofunktion Create(Parameter parameter) {
 						return new Par_WP3_Block1_Astrofunktion(parameter);

@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Mask 3 covers exactly the four option values 0 to 3 below. Adding a
 						// fifth option would need a wider mask.
-						Initialize(130u, AddressAttribute.None, 1u, 3ul, 0, 0, ParameterType.Enum, Var_WP3_Block2_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Schaltblockstatus");
+						Initialize(130u, AddressAttribute.None, 1u, 3ul, 0, 0, ParameterType.ENUM, Var_WP3_Block2_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Schaltblockstatus");
 					}
 
 					public static Par_WP3_Block2_Schaltblockstatus Create(Parameter parameter)
@@ -68,7 +68,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_WP3_Block2_Schalten(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(134u, AddressAttribute.None, 1u, 1ul, 0, 0, ParameterType.Enum, Var_WP3_Block2_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Schalten");
+						Initialize(134u, AddressAttribute.None, 1u, 1ul, 0, 0, ParameterType.ENUM, Var_WP3_Block2_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Schalten");
 					}
 
 					public static Par_WP3_Block2_Schalten Create(Parameter parameter)
@@ -117,7 +117,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Same offset, mask and sort index neighbourhood as the switch value. Only
 						// the selector value (1 here, 0 there) decides which of the two is
 						// written.
-						Initialize(134u, AddressAttribute.None, 1u, 1ul, 0, 0, ParameterType.Enum, Var_WP3_Block2_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Jalousie");
+						Initialize(134u, AddressAttribute.None, 1u, 1ul, 0, 0, ParameterType.ENUM, Var_WP3_Block2_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Jalousie");
 					}
 
 					public static Par_WP3_Block2_Jalousie Create(Parameter parameter)
@@ -159,7 +159,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						// Mask 63 holds stored values 0 to 63, matching the 64 scene options.
-						Initialize(134u, AddressAttribute.None, 1u, 63ul, 0, 0, ParameterType.Enum, Var_WP3_Block2_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_LSZ");
+						Initialize(134u, AddressAttribute.None, 1u, 63ul, 0, 0, ParameterType.ENUM, Var_WP3_Block2_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_LSZ");
 					}
 
 					public static Par_WP3_Block2_LSZ Create(Parameter parameter)
@@ -207,7 +207,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// The user enters 0 to 100 percent, while the mask allows the full 0 to
 						// 255 range that the factor maps onto.
-						Initialize(134u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.UnSigned, Var_WP3_Block2_1ByteProzent.Create(), 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_1ByteProzent");
+						Initialize(134u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Var_WP3_Block2_1ByteProzent.Create(), 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_1ByteProzent");
 					}
 
 					public static Par_WP3_Block2_1ByteProzent Create(Parameter parameter)
@@ -248,7 +248,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_WP3_Block2_1Byte0_255(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(134u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.UnSigned, Var_WP3_Block2_1Byte0_255.Create(), 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_1Byte0_255");
+						Initialize(134u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Var_WP3_Block2_1Byte0_255.Create(), 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_1Byte0_255");
 					}
 
 					public static Par_WP3_Block2_1Byte0_255 Create(Parameter parameter)
@@ -289,7 +289,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Relative and absolute temperature share offset 133 and sort index 33.
 						// They never appear together, because the selector must be 5 for this one
 						// and 6 for the absolute one.
-						Initialize(133u, AddressAttribute.None, 2u, 65535ul, 0, 0, ParameterType.Float, Var_WP3_Block2_RelTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_RelTemp");
+						Initialize(133u, AddressAttribute.None, 2u, 65535ul, 0, 0, ParameterType.DPT, Var_WP3_Block2_RelTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_RelTemp");
 					}
 
 					public static Par_WP3_Block2_RelTemp Create(Parameter parameter)
@@ -330,7 +330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Unlike the relative temperature, this one passes 20 in the sixth
 						// argument; everything else in the call matches.
-						Initialize(133u, AddressAttribute.None, 2u, 65535ul, 0, 20, ParameterType.Float, Var_WP3_Block2_AbsTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_AbsTemp");
+						Initialize(133u, AddressAttribute.None, 2u, 65535ul, 0, 20, ParameterType.DPT, Var_WP3_Block2_AbsTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_AbsTemp");
 					}
 
 					public static Par_WP3_Block2_AbsTemp Create(Parameter parameter)
@@ -372,7 +372,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Offset 133 is also used by both temperatures. Here the two bytes are
 						// read as an unsigned value instead of a float, again chosen by the
 						// selector (7).
-						Initialize(133u, AddressAttribute.None, 2u, 65535ul, 0, 0, ParameterType.UnSigned, Var_WP3_Block2_2ByteUnsigned.Create(), 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_2ByteUnsigned");
+						Initialize(133u, AddressAttribute.None, 2u, 65535ul, 0, 0, ParameterType.V_CONST, Var_WP3_Block2_2ByteUnsigned.Create(), 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_2ByteUnsigned");
 					}
 
 					public static Par_WP3_Block2_2ByteUnsigned Create(Parameter parameter)
@@ -415,7 +415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						// Mask 4 is a single bit, which fits the two options 0 and 1 below.
-						Initialize(130u, AddressAttribute.None, 1u, 4ul, 2, 0, ParameterType.Enum, Var_WP3_Block2_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Astrofunktion");
+						Initialize(130u, AddressAttribute.None, 1u, 4ul, 2, 0, ParameterType.ENUM, Var_WP3_Block2_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Astrofunktion");
 					}
 
 					public static Par_WP3_Block2_Astrofunktion Create(Parameter parameter)
@@ -452,7 +452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Mask 48 is 3 shifted left by 4, giving room for values 0 to 3. Only 0 to
 						// 2 are offered below.
-						Initialize(130u, AddressAttribute.None, 1u, 48ul, 4, 0, ParameterType.Enum, Var_WP3_Block2_Sperrstatus.Create(), 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Sperrstatus");
+						Initialize(130u, AddressAttribute.None, 1u, 48ul, 4, 0, ParameterType.ENUM, Var_WP3_Block2_Sperrstatus.Create(), 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Sperrstatus");
 					}
 
 					public static Par_WP3_Block2_Sperrstatus Create(Parameter parameter)
@@ -497,7 +497,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_WP3_Block2_Astro_Lock_Hour(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(135u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.UnSigned, Var_WP3_Block2_Astro_Lock_Hour.Create(), 0, true, 35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Astro_Lock_Hour");
+						Initialize(135u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Var_WP3_Block2_Astro_Lock_Hour.Create(), 0, true, 35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Astro_Lock_Hour");
 					}
 
 					public static Par_WP3_Block2_Astro_Lock_Hour Create(Parameter parameter)
@@ -539,7 +539,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_WP3_Block2_Astro_Lock_Minute(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(136u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.UnSigned, Var_WP3_Block2_Astro_Lock_Minute.Create(), 0, true, 36, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Astro_Lock_Minute");
+						Initialize(136u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Var_WP3_Block2_Astro_Lock_Minute.Create(), 0, true, 36, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Astro_Lock_Minute");
 					}
 
 					public static Par_WP3_Block2_Astro_Lock_Minute Create(Parameter parameter)

@@ -69,8 +69,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Hour and minute use the mask 255 with no shift. The accepted range comes
                         // from the variable instead, which allows 0..23 for the hour.
-                        Initialize(168, AddressAttribute.DontCare, 1, System.Convert.ToUInt64(255), 0x0,
-                            12, ParameterType.UInteger, Var_WP4_Block2_Hour.Create(), 0x0, true, 16, "Text_Zeitpunkth",
+                        Initialize(168, AddressAttribute.None, 1, System.Convert.ToUInt64(255), 0x0,
+                            12, ParameterType.V_CONST, Var_WP4_Block2_Hour.Create(), 0x0, true, 16, "Text_Zeitpunkth",
                             "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Hour");
                     }
 
@@ -107,8 +107,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Par_WP4_Block2_Minute(Parameter parameter)
                     {
                         ParentParameter = parameter;
-                        Initialize(169, AddressAttribute.DontCare, 1, System.Convert.ToUInt64(255), 0x0,
-                            0, ParameterType.UInteger, Var_WP4_Block2_Minute.Create(), 0x0, true, 17,
+                        Initialize(169, AddressAttribute.None, 1, System.Convert.ToUInt64(255), 0x0,
+                            0, ParameterType.V_CONST, Var_WP4_Block2_Minute.Create(), 0x0, true, 17,
                             "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Minute");
                     }
 
@@ -149,8 +149,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // a single-bit mask with a matching shift: Monday 1 with 0, Tuesday 2 with
                         // 1, and so on up to Sunday 64 with 6. Each day therefore owns one bit,
                         // and a changed mask or shift would overlap another day.
-                        Initialize(170, AddressAttribute.DontCare, 1, System.Convert.ToUInt64(1), 0x0,
-                            0, ParameterType.Boolean, Var_WP4_Block2_Monday_active.Create(), 0x0, true, 24,
+                        Initialize(170, AddressAttribute.None, 1, System.Convert.ToUInt64(1), 0x0,
+                            0, ParameterType.ENUM, Var_WP4_Block2_Monday_active.Create(), 0x0, true, 24,
                             "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Monday_active");
                     }
 
@@ -191,8 +191,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Par_WP4_Block2_Tuesday_active(Parameter parameter)
                     {
                         ParentParameter = parameter;
-                        Initialize(170, AddressAttribute.DontCare, 1, System.Convert.ToUInt64(2), 0x1,
-                            0, ParameterType.Boolean, Var_WP4_Block2_Tuesday_active.Create(), 0x0, true, 23,
+                        Initialize(170, AddressAttribute.None, 1, System.Convert.ToUInt64(2), 0x1,
+                            0, ParameterType.ENUM, Var_WP4_Block2_Tuesday_active.Create(), 0x0, true, 23,
                             "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Tuesday_active");
                     }
 
@@ -231,8 +231,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Par_WP4_Block2_Wednesday_active(Parameter parameter)
                     {
                         ParentParameter = parameter;
-                        Initialize(170, AddressAttribute.DontCare, 1, System.Convert.ToUInt64(4), 0x2,
-                            0, ParameterType.Boolean, Var_WP4_Block2_Wednesday_active.Create(), 0x0, true, 22,
+                        Initialize(170, AddressAttribute.None, 1, System.Convert.ToUInt64(4), 0x2,
+                            0, ParameterType.ENUM, Var_WP4_Block2_Wednesday_active.Create(), 0x0, true, 22,
                             "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Wednesday_active");
                     }
 
@@ -271,8 +271,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Par_WP4_Block2_Thursday_active(Parameter parameter)
                     {
                         ParentParameter = parameter;
-                        Initialize(170, AddressAttribute.DontCare, 1, System.Convert.ToUInt64(8), 0x3,
-                            0, ParameterType.Boolean, Var_WP4_Block2_Thursday_active.Create(), 0x0, true, 21,
+                        Initialize(170, AddressAttribute.None, 1, System.Convert.ToUInt64(8), 0x3,
+                            0, ParameterType.ENUM, Var_WP4_Block2_Thursday_active.Create(), 0x0, true, 21,
                             "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Thursday_active");
                     }
 
@@ -311,8 +311,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Par_WP4_Block2_Friday_active(Parameter parameter)
                     {
                         ParentParameter = parameter;
-                        Initialize(170, AddressAttribute.DontCare, 1, System.Convert.ToUInt64(16), 0x4,
-                            0, ParameterType.Boolean, Var_WP4_Block2_Friday_active.Create(), 0x0, true, 20,
+                        Initialize(170, AddressAttribute.None, 1, System.Convert.ToUInt64(16), 0x4,
+                            0, ParameterType.ENUM, Var_WP4_Block2_Friday_active.Create(), 0x0, true, 20,
                             "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Friday_active");
                     }
 
@@ -351,8 +351,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Par_WP4_Block2_Saturday_active(Parameter parameter)
                     {
                         ParentParameter = parameter;
-                        Initialize(170, AddressAttribute.DontCare, 1, System.Convert.ToUInt64(32), 0x5,
-                            0, ParameterType.Boolean, Var_WP4_Block2_Saturday_active.Create(), 0x0, true, 19,
+                        Initialize(170, AddressAttribute.None, 1, System.Convert.ToUInt64(32), 0x5,
+                            0, ParameterType.ENUM, Var_WP4_Block2_Saturday_active.Create(), 0x0, true, 19,
                             "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Saturday_active");
                     }
 
@@ -391,8 +391,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Par_WP4_Block2_Sunday_active(Parameter parameter)
                     {
                         ParentParameter = parameter;
-                        Initialize(170, AddressAttribute.DontCare, 1, System.Convert.ToUInt64(64), 0x6,
-                            0, ParameterType.Boolean, Var_WP4_Block2_Sunday_active.Create(), 0x0, true, 18,
+                        Initialize(170, AddressAttribute.None, 1, System.Convert.ToUInt64(64), 0x6,
+                            0, ParameterType.ENUM, Var_WP4_Block2_Sunday_active.Create(), 0x0, true, 18,
                             "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Sunday_active");
                     }
 
@@ -433,8 +433,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // The mask 3 gives two bits, which hold exactly the four options 0..3
                         // below.
-                        Initialize(171, AddressAttribute.DontCare, 1, System.Convert.ToUInt64(3), 0x0,
-                            0, ParameterType.Boolean, Var_WP4_Block2_Schaltblockstatus.Create(), 0x0, true, 27,
+                        Initialize(171, AddressAttribute.None, 1, System.Convert.ToUInt64(3), 0x0,
+                            0, ParameterType.ENUM, Var_WP4_Block2_Schaltblockstatus.Create(), 0x0, true, 27,
                             "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Schaltblockstatus");
                     }
 
@@ -476,8 +476,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Par_WP4_Block2_Schalten(Parameter parameter)
                     {
                         ParentParameter = parameter;
-                        Initialize(175, AddressAttribute.DontCare, 1, System.Convert.ToUInt64(1), 0x0,
-                            0, ParameterType.Boolean, Var_WP4_Block2_Schalten.Create(), 0x0, true, 28,
+                        Initialize(175, AddressAttribute.None, 1, System.Convert.ToUInt64(1), 0x0,
+                            0, ParameterType.ENUM, Var_WP4_Block2_Schalten.Create(), 0x0, true, 28,
                             "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Schalten");
                     }
 
@@ -549,8 +549,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Par_WP4_Block2_Jalousie(Parameter parameter)
                     {
                         ParentParameter = parameter;
-                        Initialize(175, AddressAttribute.DontCare, 1, System.Convert.ToUInt64(1), 0x0,
-                            0, ParameterType.Boolean, Var_WP4_Block2_Jalousie.Create(), 0x0, true, 29,
+                        Initialize(175, AddressAttribute.None, 1, System.Convert.ToUInt64(1), 0x0,
+                            0, ParameterType.ENUM, Var_WP4_Block2_Jalousie.Create(), 0x0, true, 29,
                             "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Jalousie");
                     }
 
@@ -618,8 +618,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         ParentParameter = parameter;
                         // The mask 63 allows scene numbers 0..63.
-                        Initialize(175, AddressAttribute.DontCare, 1, System.Convert.ToUInt64(63), 0x0,
-                            0, ParameterType.Boolean, Var_WP4_Block2_LSZ.Create(), 0x0, true, 30,
+                        Initialize(175, AddressAttribute.None, 1, System.Convert.ToUInt64(63), 0x0,
+                            0, ParameterType.ENUM, Var_WP4_Block2_LSZ.Create(), 0x0, true, 30,
                             "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_LSZ");
                     }
 

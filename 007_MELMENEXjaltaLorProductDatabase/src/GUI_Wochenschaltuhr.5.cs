@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Every weekday shares the first argument 190, and the mask equals 1
                         // shifted left by the fifth argument (4 = 1 << 2). Wednesday therefore
                         // occupies its own single bit within that shared value.
-                        Initialize(190, AddressAttribute.ComObject, 1,  4, 2, 0, ParameterType.Enumeration, Var_WP4_Block4_Wednesday_active.Create(), 0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Wednesday_active");
+                        Initialize(190, AddressAttribute.None, 1,  4, 2, 0, ParameterType.ENUM, Var_WP4_Block4_Wednesday_active.Create(), 0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Wednesday_active");
  
                     }
 
@@ -83,7 +83,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Mask 8 = 1 << 3, so Thursday uses the next bit after Wednesday at the
                         // same 190.
-                        Initialize(190, AddressAttribute.ComObject, 1,  8, 3, 0, ParameterType.Enumeration, Var_WP4_Block4_Thursday_active.Create(), 0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Thursday_active");
+                        Initialize(190, AddressAttribute.None, 1,  8, 3, 0, ParameterType.ENUM, Var_WP4_Block4_Thursday_active.Create(), 0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Thursday_active");
  
                     }
 
@@ -124,7 +124,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Mask 16 = 1 << 4. Mask and shift must change together, or two days would
                         // write the same bit.
-                        Initialize(190, AddressAttribute.ComObject, 1,  16, 4, 0, ParameterType.Enumeration, Var_WP4_Block4_Friday_active.Create(), 0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Friday_active");
+                        Initialize(190, AddressAttribute.None, 1,  16, 4, 0, ParameterType.ENUM, Var_WP4_Block4_Friday_active.Create(), 0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Friday_active");
  
                     }
 
@@ -164,7 +164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         ParentParameter = parameter;
                         // Mask 32 = 1 << 5 for Saturday.
-                        Initialize(190, AddressAttribute.ComObject, 1,  32, 5, 0, ParameterType.Enumeration, Var_WP4_Block4_Saturday_active.Create(), 0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Saturday_active");
+                        Initialize(190, AddressAttribute.None, 1,  32, 5, 0, ParameterType.ENUM, Var_WP4_Block4_Saturday_active.Create(), 0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Saturday_active");
  
                     }
 
@@ -205,7 +205,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Mask 64 = 1 << 6 for Sunday, the highest of the bits used by the
                         // weekdays shown here.
-                        Initialize(190, AddressAttribute.ComObject, 1,  64, 6, 0, ParameterType.Enumeration, Var_WP4_Block4_Sunday_active.Create(), 0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Sunday_active");
+                        Initialize(190, AddressAttribute.None, 1,  64, 6, 0, ParameterType.ENUM, Var_WP4_Block4_Sunday_active.Create(), 0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Sunday_active");
  
                     }
 
@@ -250,7 +250,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Mask 3 holds the four block states 0..3 in two bits at 191. A fifth
                         // option would need a wider mask.
-                        Initialize(191, AddressAttribute.ComObject, 1,  3, 0, 0, ParameterType.Enumeration, Var_WP4_Block4_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Schaltblockstatus");
+                        Initialize(191, AddressAttribute.None, 1,  3, 0, 0, ParameterType.ENUM, Var_WP4_Block4_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Schaltblockstatus");
  
                     }
 
@@ -298,7 +298,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Mask 1 fits the two switch values. It is the same address and mask as
                         // the blind parameter, so only the selector decides which texts are shown.
-                        Initialize(195, AddressAttribute.ComObject, 1,  1, 0, 0, ParameterType.Enumeration, Var_WP4_Block4_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Schalten");
+                        Initialize(195, AddressAttribute.None, 1,  1, 0, 0, ParameterType.ENUM, Var_WP4_Block4_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Schalten");
  
                     }
 
@@ -368,7 +368,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Shares address 195 and mask 1 with Par_WP4_Block4_Schalten. Only the
                         // Exists check below separates them.
-                        Initialize(195, AddressAttribute.ComObject, 1,  1, 0, 0, ParameterType.Enumeration, Var_WP4_Block4_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Jalousie");
+                        Initialize(195, AddressAttribute.None, 1,  1, 0, 0, ParameterType.ENUM, Var_WP4_Block4_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Jalousie");
  
                     }
 
@@ -435,7 +435,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Mask 63 covers the stored values 0..63 of the 64 scene options. Adding a
                         // 65th option would need a wider mask.
-                        Initialize(195, AddressAttribute.ComObject, 1,  63, 0, 0, ParameterType.Enumeration, Var_WP4_Block4_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_LSZ");
+                        Initialize(195, AddressAttribute.None, 1,  63, 0, 0, ParameterType.ENUM, Var_WP4_Block4_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_LSZ");
  
                     }
 
@@ -562,7 +562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Par_WP4_Block4_1ByteProzent(Parameter parameter)
                     {
                         ParentParameter = parameter;
-                        Initialize(195, AddressAttribute.ComObject, 1,  255, 0, 0, ParameterType.UnsignedValue, Var_WP4_Block4_1ByteProzent.Create(), 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_1ByteProzent");
+                        Initialize(195, AddressAttribute.None, 1,  255, 0, 0, ParameterType.V_CONST, Var_WP4_Block4_1ByteProzent.Create(), 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_1ByteProzent");
  
                     }
 
@@ -627,7 +627,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Par_WP4_Block4_1Byte0_255(Parameter parameter)
                     {
                         ParentParameter = parameter;
-                        Initialize(195, AddressAttribute.ComObject, 1,  255, 0, 0, ParameterType.UnsignedValue, Var_WP4_Block4_1Byte0_255.Create(), 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_1Byte0_255");
+                        Initialize(195, AddressAttribute.None, 1,  255, 0, 0, ParameterType.V_CONST, Var_WP4_Block4_1Byte0_255.Create(), 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_1Byte0_255");
  
                     }
 
@@ -690,7 +690,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Size 2 with mask 65535 stores the float in two bytes. The variable
                         // limits input to -5..5.
-                        Initialize(194, AddressAttribute.ComObject, 2,  65535, 0, 0, ParameterType.FloatValue, Var_WP4_Block4_RelTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_RelTemp");
+                        Initialize(194, AddressAttribute.None, 2,  65535, 0, 0, ParameterType.DPT, Var_WP4_Block4_RelTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_RelTemp");
  
                     }
 
@@ -753,7 +753,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Identical to the relative temperature except for 20 in the sixth
                         // argument, where the relative variant has 0, and its own range of 0..45.
-                        Initialize(194, AddressAttribute.ComObject, 2,  65535, 0, 20, ParameterType.FloatValue, Var_WP4_Block4_AbsTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_AbsTemp");
+                        Initialize(194, AddressAttribute.None, 2,  65535, 0, 20, ParameterType.DPT, Var_WP4_Block4_AbsTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_AbsTemp");
  
                     }
 
@@ -818,7 +818,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Uses the full 16-bit range 0..65535 at the same address 194 as both
                         // temperature parameters, so the stored two bytes are read as an unsigned
                         // value here.
-                        Initialize(194, AddressAttribute.ComObject, 2,  65535, 0, 0, ParameterType.UnsignedValue, Var_WP4_Block4_2ByteUnsigned.Create(), 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_2ByteUnsigned");
+                        Initialize(194, AddressAttribute.None, 2,  65535, 0, 0, ParameterType.V_CONST, Var_WP4_Block4_2ByteUnsigned.Create(), 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_2ByteUnsigned");
  
                     }
 

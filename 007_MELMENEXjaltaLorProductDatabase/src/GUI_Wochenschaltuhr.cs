@@ -1,6 +1,5 @@
 using System;
 
-using MELMENEX.PluginInterface;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
 
@@ -20,7 +19,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Pag_Programm1Block3(Parameter parameter)
         {
           this.ParentParameter = parameter;
-          this.Initialize(0, AddressAttribute.VisuOffset, 1, 255, 0, null, ParameterType.applicationType, null, 0, true, 2300, "Text_Zeitblock3", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm1Block3");
+          this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 2300, "Text_Zeitblock3", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm1Block3");
         }
 
         public static Pag_Programm1Block3 Create(Parameter parameter)
@@ -84,7 +83,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             // The value after the shift is 16, while the minute uses 0 in the same position. With
             // the 0 to 23 range below, this reads as the hour a new block starts with.
-            this.Initialize(55, AddressAttribute.AddressOffset, 1, 255, 0, 16, ParameterType.UCHAR, Var_WP1_Block3_Hour.Create(), 0, true, 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Hour");
+            this.Initialize(55, AddressAttribute.None, 1, 255, 0, 16, ParameterType.V_CONST, Var_WP1_Block3_Hour.Create(), 0, true, 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Hour");
           }
 
           public static Par_WP1_Block3_Hour Create(Parameter parameter)
@@ -119,7 +118,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_WP1_Block3_Minute(Parameter parameter)
           {
             this.ParentParameter = parameter;
-            this.Initialize(56, AddressAttribute.AddressOffset, 1, 255, 0, 0, ParameterType.UCHAR, Var_WP1_Block3_Minute.Create(), 0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Minute");
+            this.Initialize(56, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP1_Block3_Minute.Create(), 0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Minute");
           }
 
           public static Par_WP1_Block3_Minute Create(Parameter parameter)
@@ -159,7 +158,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             // Bit 0 of offset 57. Example: Monday, Wednesday and Friday active give 1 + 4 + 16 =
             // 21 in that byte.
-            this.Initialize(57, AddressAttribute.AddressOffset, 1, 1, 0, 0, ParameterType.Bit, Var_WP1_Block3_Monday_active.Create(), 0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Monday_active");
+            this.Initialize(57, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_WP1_Block3_Monday_active.Create(), 0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Monday_active");
           }
 
           public static Par_WP1_Block3_Monday_active Create(Parameter parameter)
@@ -196,7 +195,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             this.ParentParameter = parameter;
             // Bit 1 of offset 57, mask 2 with shift 1.
-            this.Initialize(57, AddressAttribute.AddressOffset, 1, 2, 1, 0, ParameterType.Bit, Var_WP1_Block3_Tuesday_active.Create(), 0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Tuesday_active");
+            this.Initialize(57, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_WP1_Block3_Tuesday_active.Create(), 0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Tuesday_active");
           }
 
           public static Par_WP1_Block3_Tuesday_active Create(Parameter parameter)
@@ -231,7 +230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             this.ParentParameter = parameter;
             // Bit 2 of offset 57, mask 4 with shift 2.
-            this.Initialize(57, AddressAttribute.AddressOffset, 1, 4, 2, 0, ParameterType.Bit, Var_WP1_Block3_Wednesday_active.Create(), 0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Wednesday_active");
+            this.Initialize(57, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_WP1_Block3_Wednesday_active.Create(), 0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Wednesday_active");
           }
 
           public static Par_WP1_Block3_Wednesday_active Create(Parameter parameter)
@@ -266,7 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             this.ParentParameter = parameter;
             // Bit 3 of offset 57, mask 8 with shift 3.
-            this.Initialize(57, AddressAttribute.AddressOffset, 1, 8, 3, 0, ParameterType.Bit, Var_WP1_Block3_Thursday_active.Create(), 0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Thursday_active");
+            this.Initialize(57, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_WP1_Block3_Thursday_active.Create(), 0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Thursday_active");
           }
 
           public static Par_WP1_Block3_Thursday_active Create(Parameter parameter)
@@ -301,7 +300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             this.ParentParameter = parameter;
             // Bit 4 of offset 57, mask 16 with shift 4.
-            this.Initialize(57, AddressAttribute.AddressOffset, 1, 16, 4, 0, ParameterType.Bit, Var_WP1_Block3_Friday_active.Create(), 0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Friday_active");
+            this.Initialize(57, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_WP1_Block3_Friday_active.Create(), 0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Friday_active");
           }
 
           public static Par_WP1_Block3_Friday_active Create(Parameter parameter)
@@ -336,7 +335,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             this.ParentParameter = parameter;
             // Bit 5 of offset 57, mask 32 with shift 5.
-            this.Initialize(57, AddressAttribute.AddressOffset, 1, 32, 5, 0, ParameterType.Bit, Var_WP1_Block3_Saturday_active.Create(), 0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Saturday_active");
+            this.Initialize(57, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_WP1_Block3_Saturday_active.Create(), 0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Saturday_active");
           }
 
           public static Par_WP1_Block3_Saturday_active Create(Parameter parameter)
@@ -372,7 +371,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             // Bit 6 of offset 57, mask 64 with shift 6. Bit 7 of this byte is left unused, so with
             // every day active the byte holds 127.
-            this.Initialize(57, AddressAttribute.AddressOffset, 1, 64, 6, 0, ParameterType.Bit, Var_WP1_Block3_Sunday_active.Create(), 0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Sunday_active");
+            this.Initialize(57, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_WP1_Block3_Sunday_active.Create(), 0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Sunday_active");
           }
 
           public static Par_WP1_Block3_Sunday_active Create(Parameter parameter)
@@ -411,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             // Mask 3 at offset 58 gives two bits, exactly enough for the four options 0 to 3.
             // Adding a fifth option would need a wider mask.
-            this.Initialize(58, AddressAttribute.AddressOffset, 1, 3, 0, 0, ParameterType.Bit, Var_WP1_Block3_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Schaltblockstatus");
+            this.Initialize(58, AddressAttribute.None, 1, 3, 0, 0, ParameterType.ENUM, Var_WP1_Block3_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Schaltblockstatus");
           }
 
           public static Par_WP1_Block3_Schaltblockstatus Create(Parameter parameter)
@@ -451,7 +450,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_WP1_Block3_Schalten(Parameter parameter)
           {
             this.ParentParameter = parameter;
-            this.Initialize(62, AddressAttribute.AddressOffset, 1, 1, 0, 0, ParameterType.Bit, Var_WP1_Block3_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Schalten");
+            this.Initialize(62, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_WP1_Block3_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Schalten");
           }
 
           public static Par_WP1_Block3_Schalten Create(Parameter parameter)
@@ -508,7 +507,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_WP1_Block3_Jalousie(Parameter parameter)
           {
             this.ParentParameter = parameter;
-            this.Initialize(62, AddressAttribute.AddressOffset, 1, 1, 0, 0, ParameterType.Bit, Var_WP1_Block3_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Jalousie");
+            this.Initialize(62, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_WP1_Block3_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Jalousie");
           }
 
           public static Par_WP1_Block3_Jalousie Create(Parameter parameter)
@@ -566,7 +565,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The mask includes bit 0, the bit used by the switch and blind values. A scene number
             // left in the byte after the type changes therefore shows up as the new type's value.
             // Example: scene 5 (binary 101) has bit 0 set, so it reads as on or down.
-            this.Initialize(62, AddressAttribute.AddressOffset, 1, 63, 0, 0, ParameterType.Bit, Var_WP1_Block3_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_LSZ");
+            this.Initialize(62, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_WP1_Block3_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_LSZ");
           }
 
           public static Par_WP1_Block3_LSZ Create(Parameter parameter)

@@ -72,7 +72,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This is an enable switch with a maximum of 4 and a third value of 2. Group D
                     // uses 8 and 3 instead, so each group uses its own distinct value for this
                     // pair.
-                    Initialize(245u, AddressAttribute.None, 1u, 4ul, 2, 0, ParameterType.StandardEnum, Var_AktorC_Szene6.Create(), 0, true, 1020,
+                    Initialize(245u, AddressAttribute.None, 1u, 4ul, 2, 0, ParameterType.ENUM, Var_AktorC_Szene6.Create(), 0, true, 1020,
                         "Text_AktorgruppeC",
                         "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene6");
                 }
@@ -127,7 +127,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // All group C value parameters share the first argument, 251 for the 1-byte
                     // kinds and 250 for the 2-byte kinds. Only the one selected by Exists is
                     // shown.
-                    Initialize(251u, AddressAttribute.None, 1u, 1ul, 0, 1, ParameterType.StandardEnum, Var_Wert_Szene6_AktorC_Schalten.Create(), 0, true, 1101,
+                    Initialize(251u, AddressAttribute.None, 1u, 1ul, 0, 1, ParameterType.ENUM, Var_Wert_Szene6_AktorC_Schalten.Create(), 0, true, 1101,
                         "Text_Wert",
                         "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_Schalten");
                 }
@@ -184,7 +184,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
 
-                    Initialize(251u, AddressAttribute.None, 1u, 1ul, 0, 0, ParameterType.StandardEnum, Var_Wert_Szene6_AktorC_Jalousie.Create(), 0, true, 1102,
+                    Initialize(251u, AddressAttribute.None, 1u, 1ul, 0, 0, ParameterType.ENUM, Var_Wert_Szene6_AktorC_Jalousie.Create(), 0, true, 1102,
                         "Text_Wert",
                         "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_Jalousie");
                 }
@@ -239,7 +239,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The stored maximum is 255 even though the entered value is at most 100. The
                     // factor below bridges the two.
-                    Initialize(251u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.UnsignedInteger, Var_Wert_Szene6_AktorC_1ByteProzent.Create(), 0, true, 1103,
+                    Initialize(251u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorC_1ByteProzent.Create(), 0, true, 1103,
                         "Text_WertProzent",
                         "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_1ByteProzent");
                 }
@@ -292,7 +292,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
 
-                    Initialize(251u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.UnsignedInteger, Var_Wert_Szene6_AktorC_1Byte0_255.Create(), 0, true, 1104,
+                    Initialize(251u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorC_1Byte0_255.Create(), 0, true, 1104,
                         "Text_Wert",
                         "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_1Byte0_255");
                 }
@@ -342,7 +342,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The range 0 to 65535 covers the full unsigned 16-bit space, matching the 2u
                     // width and the 65535 maximum.
-                    Initialize(250u, AddressAttribute.None, 2u, 65535ul, 0, 0, ParameterType.UnsignedInteger, Var_Wert_Szene6_AktorC_2ByteUnsigned.Create(), 0, true, 1105,
+                    Initialize(250u, AddressAttribute.None, 2u, 65535ul, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorC_2ByteUnsigned.Create(), 0, true, 1105,
                         "Text_Wert",
                         "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_2ByteUnsigned");
                 }
@@ -391,7 +391,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The parameter uses 2 units and a maximum of 65535, like the 2-byte unsigned
                     // setting, but it is typed as FloatValue. The same storage therefore holds the
                     // relative temperature.
-                    Initialize(250u, AddressAttribute.None, 2u, 65535ul, 0, 0, ParameterType.FloatValue, Var_Wert_Szene6_AktorC_TempRel.Create(), 0, true, 1106,
+                    Initialize(250u, AddressAttribute.None, 2u, 65535ul, 0, 0, ParameterType.DPT, Var_Wert_Szene6_AktorC_TempRel.Create(), 0, true, 1106,
                         "Text_Wert",
                         "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_TempRel");
                 }
@@ -442,7 +442,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This shares the storage of the other 2-byte C settings. Its sixth argument
                     // is 20 where the others pass 0, and 20 lies inside the -33.5 to 93.5 range of
                     // its variable.
-                    Initialize(250u, AddressAttribute.None, 2u, 65535ul, 0, 20, ParameterType.FloatValue, Var_Wert_Szene6_AktorC_TempAbs.Create(), 0, true, 1107,
+                    Initialize(250u, AddressAttribute.None, 2u, 65535ul, 0, 20, ParameterType.DPT, Var_Wert_Szene6_AktorC_TempAbs.Create(), 0, true, 1107,
                         "Text_Wert",
                         "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_TempAbs");
                 }
@@ -495,7 +495,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // The arguments 8 and 3 follow the group C entry, which uses 4 and 2.
-                    Initialize(245u, AddressAttribute.None, 1u, 8ul, 3, 0, ParameterType.StandardEnum, Var_AktorD_Szene6.Create(), 0, true, 1020,
+                    Initialize(245u, AddressAttribute.None, 1u, 8ul, 3, 0, ParameterType.ENUM, Var_AktorD_Szene6.Create(), 0, true, 1020,
                         "Text_AktorgruppeD",
                         "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene6");
                 }
@@ -544,7 +544,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The group D value parameters use 253 where group C uses 251. Their other
                     // arguments match their group C counterparts.
-                    Initialize(253u, AddressAttribute.None, 1u, 1ul, 0, 1, ParameterType.StandardEnum, Var_Wert_Szene6_AktorD_Schalten.Create(), 0, true, 1101,
+                    Initialize(253u, AddressAttribute.None, 1u, 1ul, 0, 1, ParameterType.ENUM, Var_Wert_Szene6_AktorD_Schalten.Create(), 0, true, 1101,
                         "Text_Wert",
                         "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_Schalten");
                 }
@@ -597,7 +597,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
 
-                    Initialize(253u, AddressAttribute.None, 1u, 1ul, 0, 0, ParameterType.StandardEnum, Var_Wert_Szene6_AktorD_Jalousie.Create(), 0, true, 1102,
+                    Initialize(253u, AddressAttribute.None, 1u, 1ul, 0, 0, ParameterType.ENUM, Var_Wert_Szene6_AktorD_Jalousie.Create(), 0, true, 1102,
                         "Text_Wert",
                         "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_Jalousie");
                 }
@@ -648,7 +648,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
 
-                    Initialize(253u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.UnsignedInteger, Var_Wert_Szene6_AktorD_1ByteProzent.Create(), 0, true, 1103,
+                    Initialize(253u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorD_1ByteProzent.Create(), 0, true, 1103,
                         "Text_WertProzent",
                         "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_1ByteProzent");
                 }

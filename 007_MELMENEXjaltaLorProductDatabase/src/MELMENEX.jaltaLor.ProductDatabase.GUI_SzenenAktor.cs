@@ -59,7 +59,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses the same storage as the other group C value types and differs from
 					// TempAbs only in its default and value range. Only one of them can exist at a
 					// time because the value-type selector is tested with ==.
-					Initialize(181, 0, 2, 65535, 0, 0, ParameterType.Value, Var_Wert_Szene3_AktorC_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_TempRel");
+					Initialize(181, 0, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene3_AktorC_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_TempRel");
 				}
 
 				/// <summary>
@@ -124,7 +124,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// The default of 20 falls inside the -33.5 to 93.5 range set on the variable.
-					Initialize(181, 0, 2, 65535, 0, 20, ParameterType.Value, Var_Wert_Szene3_AktorC_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_TempAbs");
+					Initialize(181, 0, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene3_AktorC_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_TempAbs");
 				}
 
 				/// <summary>
@@ -187,7 +187,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Shares 176 with the group E toggle and differs only in 8/3 versus 16/4.
 					// Those two arguments keep the two toggles apart within that storage.
-					Initialize(176, 0, 1, 8, 3, 0, ParameterType.Status, Var_AktorD_Szene3.Create(), 0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene3");
+					Initialize(176, 0, 1, 8, 3, 0, ParameterType.ENUM, Var_AktorD_Szene3.Create(), 0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene3");
 				}
 
 				/// <summary>
@@ -255,7 +255,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Every one-byte group D value type is placed at 184, so only the one whose
 					// Exists is true should be edited. Switch defaults to 1, while blind, percent
 					// and byte default to 0.
-					Initialize(184, 0, 1, 1, 0, 1, ParameterType.Status, Var_Wert_Szene3_AktorD_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_Schalten");
+					Initialize(184, 0, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene3_AktorD_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_Schalten");
 				}
 
 				/// <summary>
@@ -323,7 +323,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene3_AktorD_Jalousie(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(184, 0, 1, 1, 0, 0, ParameterType.Status, Var_Wert_Szene3_AktorD_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_Jalousie");
+					Initialize(184, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene3_AktorD_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_Jalousie");
 				}
 
 				/// <summary>
@@ -387,7 +387,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene3_AktorD_1ByteProzent(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(184, 0, 1, 255, 0, 0, ParameterType.Percentage, Var_Wert_Szene3_AktorD_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_1ByteProzent");
+					Initialize(184, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene3_AktorD_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_1ByteProzent");
 				}
 
 				/// <summary>
@@ -451,7 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene3_AktorD_1Byte0_255(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(184, 0, 1, 255, 0, 0, ParameterType.Percentage, Var_Wert_Szene3_AktorD_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_1Byte0_255");
+					Initialize(184, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene3_AktorD_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_1Byte0_255");
 				}
 
 				/// <summary>
@@ -512,7 +512,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// The two-byte types sit at 183, one below the one-byte types at 184.
-					Initialize(183, 0, 2, 65535, 0, 0, ParameterType.Percentage, Var_Wert_Szene3_AktorD_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_2ByteUnsigned");
+					Initialize(183, 0, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene3_AktorD_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_2ByteUnsigned");
 				}
 
 				/// <summary>
@@ -572,7 +572,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene3_AktorD_TempRel(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(183, 0, 2, 65535, 0, 0, ParameterType.Value, Var_Wert_Szene3_AktorD_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_TempRel");
+					Initialize(183, 0, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene3_AktorD_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_TempRel");
 				}
 
 				/// <summary>
@@ -631,7 +631,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene3_AktorD_TempAbs(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(183, 0, 2, 65535, 0, 20, ParameterType.Value, Var_Wert_Szene3_AktorD_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_TempAbs");
+					Initialize(183, 0, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene3_AktorD_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_TempAbs");
 				}
 
 				/// <summary>
@@ -694,7 +694,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The group E toggle sits beside group D's in the same storage. It appears
 					// once the group count is at least 5.
-					Initialize(176, 0, 1, 16, 4, 0, ParameterType.Status, Var_AktorE_Szene3.Create(), 0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene3");
+					Initialize(176, 0, 1, 16, 4, 0, ParameterType.ENUM, Var_AktorE_Szene3.Create(), 0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene3");
 				}
 
 				/// <summary>
@@ -758,7 +758,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Group E's one-byte values are at 186. Switch defaults to on.
-					Initialize(186, 0, 1, 1, 0, 1, ParameterType.Status, Var_Wert_Szene3_AktorE_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorE_Schalten");
+					Initialize(186, 0, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene3_AktorE_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorE_Schalten");
 				}
 
 				/// <summary>
@@ -824,7 +824,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// This shares 186 with the switch value. It defaults to 0, which is up.
-					Initialize(186, 0, 1, 1, 0, 0, ParameterType.Status, Var_Wert_Szene3_AktorE_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorE_Jalousie");
+					Initialize(186, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene3_AktorE_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorE_Jalousie");
 				}
 			}
 

@@ -20,7 +20,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       // Both PEI types are set to the same value.
       PeiType0     = 10;
       PeiType1     = 10;
-      ProductClass = ProductClass.Bridge;
+      ProductClass = ProductClass.MultiFunction;
     }
     #endregion
 

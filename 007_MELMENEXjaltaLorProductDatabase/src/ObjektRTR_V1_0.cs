@@ -14,7 +14,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Initialize(null, 0, null, 0, 0, 0, "Text_Objekt_Raumtemperaturregler", null);
             this.PeiType0 = 255;
             this.PeiType1 = 255;
-            this.ProductClass = ProductClass.cTerminal;
+            this.ProductClass = ProductClass.RoomController;
         }
 
         /// <summary />

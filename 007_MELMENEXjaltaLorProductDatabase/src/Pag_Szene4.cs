@@ -11,7 +11,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// Parameter page for scene 4. It groups the value parameters that actuator group A can
         /// send for this scene; each nested parameter decides its own visibility in Exists.
         /// </summary>
-        public class Pag_Szene4 : Parameter 
+        public partial class Pag_Szene4 : Parameter 
         {
             /// <summary>
             /// Percent value for group A in scene 4. The user enters 0 to 100 and the stored byte
@@ -26,7 +26,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This shares the leading address 253 with the 0 to 255 byte value below. That
                     // works because their Exists conditions require different value types, so at
                     // most one of them is shown at a time.
-                    this.Initialize(253, 0, 1, 255, 0, 0, ParameterType.UnsignedValue, Var_Wert_Szene4_AktorA_1ByteProzent.Create(), 0, true, 1135, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_1ByteProzent");
+                    this.Initialize(253, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorA_1ByteProzent.Create(), 0, true, 1135, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_1ByteProzent");
                 } // Par_Wert_Szene4_AktorA_1ByteProzent
 
                 public static Par_Wert_Szene4_AktorA_1ByteProzent Create(Parameter parameter)
@@ -78,7 +78,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // This uses the same address and size as the percent variant but stores the
                     // raw byte with no factor.
-                    this.Initialize(253, 0, 1, 255, 0, 0, ParameterType.UnsignedValue, Var_Wert_Szene4_AktorA_1Byte0_255.Create(), 0, true, 1136, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_1Byte0_255");
+                    this.Initialize(253, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorA_1Byte0_255.Create(), 0, true, 1136, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_1Byte0_255");
                 } // Par_Wert_Szene4_AktorA_1Byte0_255
 
                 public static Par_Wert_Szene4_AktorA_1Byte0_255 Create(Parameter parameter)
@@ -120,7 +120,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene4_AktorA_2ByteUnsigned(Parameter parameter)
                  {
                     this.ParentParameter = parameter;
-                    this.Initialize(254, 0, 2, 65535, 0, 0, ParameterType.UnsignedValue, Var_Wert_Szene4_AktorA_2ByteUnsigned.Create(), 0, true, 1137, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_2ByteUnsigned");
+                    this.Initialize(254, 0, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorA_2ByteUnsigned.Create(), 0, true, 1137, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_2ByteUnsigned");
                 } // Par_Wert_Szene4_AktorA_2ByteUnsigned
 
                 public static Par_Wert_Szene4_AktorA_2ByteUnsigned Create(Parameter parameter)
@@ -164,7 +164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This uses ParameterType.Temperature at the same two-byte address as the
                     // unsigned value. The value type selector decides which interpretation is
                     // active.
-                    this.Initialize(254, 0, 2, 65535, 0, 0, ParameterType.Temperature, Var_Wert_Szene4_AktorA_TempRel.Create(), 0, true, 1138, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_TempRel");
+                    this.Initialize(254, 0, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene4_AktorA_TempRel.Create(), 0, true, 1138, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_TempRel");
                 } // Par_Wert_Szene4_AktorA_TempRel
 
                 public static Par_Wert_Szene4_AktorA_TempRel Create(Parameter parameter)
@@ -205,7 +205,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // This differs from the relative variant only in the sixth argument, 20, at
                     // the same address 254.
-                    this.Initialize(254, 0, 2, 65535, 0, 20, ParameterType.Temperature, Var_Wert_Szene4_AktorA_TempAbs.Create(), 0, true, 1139, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_TempAbs");
+                    this.Initialize(254, 0, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene4_AktorA_TempAbs.Create(), 0, true, 1139, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_TempAbs");
                 } // Par_Wert_Szene4_AktorA_TempAbs
 
                 public static Par_Wert_Szene4_AktorA_TempAbs Create(Parameter parameter)

@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Address 247 is shared with the 0 to 255 variant. Only one of them can exist
                     // at a time because each requires a different value type.
-                    this.Initialize(247, 0, 1, 255, 0, 0, ParameterType.UnsignedValue, Var_Wert_Szene6_AktorA_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_1ByteProzent");
+                    this.Initialize(247, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorA_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_1ByteProzent");
                 } // Par_Wert_Szene6_AktorA_1ByteProzent
 
                 public static Par_Wert_Szene6_AktorA_1ByteProzent Create(Parameter parameter)
@@ -66,7 +66,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene6_AktorA_1Byte0_255(Parameter parameter)
                  {
                     this.ParentParameter = parameter;
-                    this.Initialize(247, 0, 1, 255, 0, 0, ParameterType.UnsignedValue, Var_Wert_Szene6_AktorA_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_1Byte0_255");
+                    this.Initialize(247, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorA_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_1Byte0_255");
                 } // Par_Wert_Szene6_AktorA_1Byte0_255
 
                 public static Par_Wert_Szene6_AktorA_1Byte0_255 Create(Parameter parameter)
@@ -106,7 +106,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // This uses address 246, one below the one-byte address 247. Being two bytes,
                     // its span reaches into 247.
-                    this.Initialize(246, 0, 2, 65535, 0, 0, ParameterType.UnsignedValue, Var_Wert_Szene6_AktorA_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_2ByteUnsigned");
+                    this.Initialize(246, 0, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorA_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_2ByteUnsigned");
                 } // Par_Wert_Szene6_AktorA_2ByteUnsigned
 
                 public static Par_Wert_Szene6_AktorA_2ByteUnsigned Create(Parameter parameter)
@@ -148,7 +148,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // This is the relative temperature at address 246 and is exclusive with the
                     // other two-byte variants through the value type selector.
-                    this.Initialize(246, 0, 2, 65535, 0, 0, ParameterType.Temperature, Var_Wert_Szene6_AktorA_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_TempRel");
+                    this.Initialize(246, 0, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene6_AktorA_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_TempRel");
                 } // Par_Wert_Szene6_AktorA_TempRel
 
                 public static Par_Wert_Szene6_AktorA_TempRel Create(Parameter parameter)
@@ -187,7 +187,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                  {
                     this.ParentParameter = parameter;
                     // The sixth argument is 20 here, where the relative variant has 0.
-                    this.Initialize(246, 0, 2, 65535, 0, 20, ParameterType.Temperature, Var_Wert_Szene6_AktorA_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_TempAbs");
+                    this.Initialize(246, 0, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene6_AktorA_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_TempAbs");
                 } // Par_Wert_Szene6_AktorA_TempAbs
 
                 public static Par_Wert_Szene6_AktorA_TempAbs Create(Parameter parameter)
@@ -232,7 +232,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Address 245, size 1, maximum 2. The fifth argument is 1 here, where the
                     // value parameters use 0.
-                    this.Initialize(245, 0, 1, 2, 1, 0, ParameterType.Switch, Var_AktorB_Szene6.Create(), 0, true, 1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene6");
+                    this.Initialize(245, 0, 1, 2, 1, 0, ParameterType.ENUM, Var_AktorB_Szene6.Create(), 0, true, 1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene6");
                 } // Par_AktorB_Szene6
 
                 public static Par_AktorB_Szene6 Create(Parameter parameter)
@@ -284,7 +284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                  {
                     this.ParentParameter = parameter;
                     // The maximum is 1 because only on or off is stored.
-                    this.Initialize(249, 0, 1, 1, 0, 1, ParameterType.Switch, Var_Wert_Szene6_AktorB_Schalten.Create(), 0, true, 1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_Schalten");
+                    this.Initialize(249, 0, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene6_AktorB_Schalten.Create(), 0, true, 1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_Schalten");
                 } // Par_Wert_Szene6_AktorB_Schalten
 
                 public static Par_Wert_Szene6_AktorB_Schalten Create(Parameter parameter)
@@ -332,7 +332,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The sixth argument is 0 here and 1 for the switching variant at the same
                     // address.
-                    this.Initialize(249, 0, 1, 1, 0, 0, ParameterType.Switch, Var_Wert_Szene6_AktorB_Jalousie.Create(), 0, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_Jalousie");
+                    this.Initialize(249, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene6_AktorB_Jalousie.Create(), 0, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_Jalousie");
                 } // Par_Wert_Szene6_AktorB_Jalousie
 
                 public static Par_Wert_Szene6_AktorB_Jalousie Create(Parameter parameter)
@@ -378,7 +378,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Percent uses the same address 249 as the switching and blinds values, but
                     // here the maximum is 255.
-                    this.Initialize(249, 0, 1, 255, 0, 0, ParameterType.UnsignedValue, Var_Wert_Szene6_AktorB_1ByteProzent.Create(), 0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_1ByteProzent");
+                    this.Initialize(249, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorB_1ByteProzent.Create(), 0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_1ByteProzent");
                 } // Par_Wert_Szene6_AktorB_1ByteProzent
 
                 public static Par_Wert_Szene6_AktorB_1ByteProzent Create(Parameter parameter)
@@ -420,7 +420,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene6_AktorB_1Byte0_255(Parameter parameter)
                  {
                     this.ParentParameter = parameter;
-                    this.Initialize(249, 0, 1, 255, 0, 0, ParameterType.UnsignedValue, Var_Wert_Szene6_AktorB_1Byte0_255.Create(), 0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_1Byte0_255");
+                    this.Initialize(249, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorB_1Byte0_255.Create(), 0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_1Byte0_255");
                 } // Par_Wert_Szene6_AktorB_1Byte0_255
 
                 public static Par_Wert_Szene6_AktorB_1Byte0_255 Create(Parameter parameter)
@@ -462,7 +462,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Group B's two-byte values use address 248, just below the one-byte address
                     // 249.
-                    this.Initialize(248, 0, 2, 65535, 0, 0, ParameterType.UnsignedValue, Var_Wert_Szene6_AktorB_2ByteUnsigned.Create(), 0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_2ByteUnsigned");
+                    this.Initialize(248, 0, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorB_2ByteUnsigned.Create(), 0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_2ByteUnsigned");
                 } // Par_Wert_Szene6_AktorB_2ByteUnsigned
 
                 public static Par_Wert_Szene6_AktorB_2ByteUnsigned Create(Parameter parameter)
@@ -503,7 +503,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                  {
                     this.ParentParameter = parameter;
                     // This is the relative temperature at address 248.
-                    this.Initialize(248, 0, 2, 65535, 0, 0, ParameterType.Temperature, Var_Wert_Szene6_AktorB_TempRel.Create(), 0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_TempRel");
+                    this.Initialize(248, 0, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene6_AktorB_TempRel.Create(), 0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_TempRel");
                 } // Par_Wert_Szene6_AktorB_TempRel
 
                 public static Par_Wert_Szene6_AktorB_TempRel Create(Parameter parameter)
@@ -546,7 +546,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // This is the absolute temperature at address 248, and the sixth argument is
                     // 20, as in the group A variants.
-                    this.Initialize(248, 0, 2, 65535, 0, 20, ParameterType.Temperature, Var_Wert_Szene6_AktorB_TempAbs.Create(), 0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_TempAbs");
+                    this.Initialize(248, 0, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene6_AktorB_TempAbs.Create(), 0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_TempAbs");
                 } // Par_Wert_Szene6_AktorB_TempAbs
             } // Par_Wert_Szene6_AktorB_TempAbs
         } // Pag_Szene6

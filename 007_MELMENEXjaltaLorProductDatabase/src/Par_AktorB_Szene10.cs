@@ -25,8 +25,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
 
                     /* initializes the object */
-                    base.Initialize(337, AddressAttribute.VALUE, 1, 2, (byte)0x01, parent: (int?)0,
-                                    ParameterType: ParameterType.Enum, parameterValue: Var_AktorB_Szene10.Create(), stepsToMax: 0x00, fill: true, resourceKey: 1021, 
+                    base.Initialize(337, AddressAttribute.None, 1, 2, (byte)0x01, parent: (int?)0,
+                                    ParameterType: ParameterType.ENUM, parameterValue: Var_AktorB_Szene10.Create(), stepsToMax: 0x00, fill: true, resourceKey: 1021, 
                                     captionResourceId: "Text_AktorgruppeB", 
                                     helpTopicName: "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene10");
                 }

@@ -27,8 +27,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
 
                     /* initializes the object */
-                    base.Initialize(339, AddressAttribute.VALUE, 1, 255, (byte)0x00, parent: (int?)0,
-                                    ParameterType: ParameterType.Slider, parameterValue: Var_Wert_Szene10_AktorA_1ByteProzent.Create(), stepsToMax: 0x00, fill: true, resourceKey: 1103, 
+                    base.Initialize(339, AddressAttribute.None, 1, 255, (byte)0x00, parent: (int?)0,
+                                    ParameterType: ParameterType.V_CONST, parameterValue: Var_Wert_Szene10_AktorA_1ByteProzent.Create(), stepsToMax: 0x00, fill: true, resourceKey: 1103, 
                                     captionResourceId: "Text_WertProzent", 
                                     helpTopicName: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_1ByteProzent");
                 }

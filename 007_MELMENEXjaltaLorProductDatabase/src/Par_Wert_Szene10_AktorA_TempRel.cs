@@ -25,8 +25,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
 
                     /* initializes the object */
-                    base.Initialize(338, AddressAttribute.VALUE, 2, 65535, (byte)0x00, parent: (int?)0,
-                                    ParameterType: ParameterType.TempDif, parameterValue: Var_Wert_Szene10_AktorA_TempRel.Create(), stepsToMax: 0x00, fill: true, resourceKey: 1106, 
+                    base.Initialize(338, AddressAttribute.None, 2, 65535, (byte)0x00, parent: (int?)0,
+                                    ParameterType: ParameterType.DPT, parameterValue: Var_Wert_Szene10_AktorA_TempRel.Create(), stepsToMax: 0x00, fill: true, resourceKey: 1106, 
                                     captionResourceId: "Text_Wert", 
                                     helpTopicName: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_TempRel");
                 }

@@ -22,8 +22,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
 
                     /* initializes the object */
-                    base.Initialize(341, AddressAttribute.VALUE, 1, 255, (byte)0x00, parent: (int?)0,
-                                    ParameterType: ParameterType.Slider, parameterValue: Var_Wert_Szene10_AktorB_1Byte0_255.Create(), stepsToMax: 0x00, fill: true, resourceKey: 1114, 
+                    base.Initialize(341, AddressAttribute.None, 1, 255, (byte)0x00, parent: (int?)0,
+                                    ParameterType: ParameterType.V_CONST, parameterValue: Var_Wert_Szene10_AktorB_1Byte0_255.Create(), stepsToMax: 0x00, fill: true, resourceKey: 1114, 
                                     captionResourceId: "Text_Wert", 
                                     helpTopicName: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorB_1Byte0_255");
                 }

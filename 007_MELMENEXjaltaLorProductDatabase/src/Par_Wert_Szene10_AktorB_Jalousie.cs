@@ -26,8 +26,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
 
                     /* initializes the object */
-                    base.Initialize(341, AddressAttribute.VALUE, 1, 1, (byte)0x00, parent: (int?)0,
-                                    ParameterType: ParameterType.Enum, parameterValue: Var_Wert_Szene10_AktorB_Jalousie.Create(), stepsToMax: 0x00, fill: true, resourceKey: 1112, 
+                    base.Initialize(341, AddressAttribute.None, 1, 1, (byte)0x00, parent: (int?)0,
+                                    ParameterType: ParameterType.ENUM, parameterValue: Var_Wert_Szene10_AktorB_Jalousie.Create(), stepsToMax: 0x00, fill: true, resourceKey: 1112, 
                                     captionResourceId: "Text_Wert", 
                                     helpTopicName: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorB_Jalousie");
                 }

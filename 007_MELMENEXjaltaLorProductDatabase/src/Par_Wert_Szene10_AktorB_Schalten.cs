@@ -22,8 +22,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
 
                     /* initializes the object */
-                    base.Initialize(341, AddressAttribute.VALUE, 1, 1, (byte)0x00, parent: (int?)1,
-                                    ParameterType: ParameterType.Enum, parameterValue: Var_Wert_Szene10_AktorB_Schalten.Create(), stepsToMax: 0x00, fill: true, resourceKey: 1111, 
+                    base.Initialize(341, AddressAttribute.None, 1, 1, (byte)0x00, parent: (int?)1,
+                                    ParameterType: ParameterType.ENUM, parameterValue: Var_Wert_Szene10_AktorB_Schalten.Create(), stepsToMax: 0x00, fill: true, resourceKey: 1111, 
                                     captionResourceId: "Text_Wert", 
                                     helpTopicName: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorB_Schalten");
                 }

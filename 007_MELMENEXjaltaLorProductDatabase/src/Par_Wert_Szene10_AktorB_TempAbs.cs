@@ -24,8 +24,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
 
                     /* initializes the object */
-                    base.Initialize(340, AddressAttribute.VALUE, 2, 65535, (byte)0x00, parent: (int?)20,
-                                    ParameterType: ParameterType.TempDif, parameterValue: Var_Wert_Szene10_AktorB_TempAbs.Create(), stepsToMax: 0x00, fill: true, resourceKey: 1117, 
+                    base.Initialize(340, AddressAttribute.None, 2, 65535, (byte)0x00, parent: (int?)20,
+                                    ParameterType: ParameterType.DPT, parameterValue: Var_Wert_Szene10_AktorB_TempAbs.Create(), stepsToMax: 0x00, fill: true, resourceKey: 1117, 
                                     captionResourceId: "Text_Wert", 
                                     helpTopicName: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorB_TempAbs");
                 }

@@ -11,7 +11,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Only the second argument and the display-text key are set here; every other
             // Initialize value is left null or zero.
             Initialize(null, 1, null, 0, 0, 0, "Text_Multichanneldimmer4fach", null);
-            AreaType = AreaType.RIGHT;
+            AreaType = AreaType.Bau;
         }
 
         public static PrLst_MultiChannel_4 Create()
@@ -41,7 +41,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     // The single entry is created at address 208, on the right area and visible.
                     productList = new Product[] {
-                        Pr_BAUB_6197_4.Create(208, AreaType.RIGHT, true)
+                        Pr_BAUB_6197_4.Create(208, AreaType.Bau, true)
                     };
                 }
 

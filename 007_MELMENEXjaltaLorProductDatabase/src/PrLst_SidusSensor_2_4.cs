@@ -16,7 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Only the display-text key is set here; the remaining arguments keep null or zero,
             // and the area is assigned separately below.
             base.Initialize(null, 1U, null, 0, 0, 0U, "Text_TastsensorSidusKNX2_4_fach", null);
-            base.AreaType = PDBEnums.AreaType.Bereich2;
+            base.AreaType = PDBEnums.AreaType.Standard;
         }
 
         #region V Factory Creation
@@ -68,7 +68,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     productList = new Product[] {
                         // starred
                         Pr_BAUB_6126_01.Create(
-                            0xbe, PDBEnums.AreaType.Bereich2, true)
+                            0xbe, PDBEnums.AreaType.Standard, true)
                     };
                 return productList;
             }

@@ -14,7 +14,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private PrLst_SoloKomfortWaechter()
         {
             base.Initialize(null, 0, null, 0, 0, 0, "Text_soloKomfortBewegungsmelder", null);
-            base.AreaType = AreaType.Raum;
+            base.AreaType = AreaType.Standard;
         }
 
         public static PrLst_SoloKomfortWaechter Create()
@@ -38,8 +38,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Built once on first read; later reads return the cached array and the same child
 				// products.
 				if (productList == null)
-                    productList = new Product[]  {   Pr_BAUB_6122_02.Create(190, AreaType.Raum, true)
-	                                                ,Pr_BAUB_6120_101.Create(62, AreaType.UP, false)};
+                    productList = new Product[]  {   Pr_BAUB_6122_02.Create(190, AreaType.Standard, true)
+	                                                ,Pr_BAUB_6120_101.Create(62, AreaType.Bau, false)};
 
                 return productList;
             }

@@ -17,7 +17,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     PrLst_SoloRTR2()
     {
       Initialize(null, 0, null, 0, 0, 0, "Text_Raumtemperaturregler", null);
-      AreaType = AreaType.Indoor;
+      AreaType = AreaType.Standard;
     }
     #endregion
 
@@ -56,8 +56,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         return productList ??
                (productList = new Product[]
                {
-                 Pr_BAUB_6124_03.Create(0xBE, AreaType.Indoor, true),
-                 Pr_BAUB_6120_101.Create(0x3E, AreaType.Outdoor, false),
+                 Pr_BAUB_6124_03.Create(0xBE, AreaType.Standard, true),
+                 Pr_BAUB_6120_101.Create(0x3E, AreaType.Bau, false),
                });
       }
     }

@@ -15,7 +15,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		{
 			base.Initialize (null, 1, null, 0, 0, 0, "Text_2fachBedienelementmitRaumtemperaturregler", null);
 
-			base.AreaType = MELMENEX.jaltaLor.PDBEnums.AreaType.Stb;
+			base.AreaType = MELMENEX.jaltaLor.PDBEnums.AreaType.Standard;
 		}
 
 		public static PrLst_SoloRTR_2fach Create ()
@@ -45,7 +45,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				if (productList == null) {
 					productList
                     = new Product[] {
-	                   Pr_BAUB_6128.Create(190, AreaType.Stb, true)
+	                   Pr_BAUB_6128.Create(190, AreaType.Standard, true)
                   };
 				}
 

@@ -14,7 +14,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private PrLst_SoloSensorStd_2()
         {
             base.Initialize(null, 0, null, 0, 0, 0, "Text_soloStandardTastsensor2fach", null);
-            base.AreaType = AreaType.Raum;
+            base.AreaType = AreaType.Standard;
         }
 
         public static PrLst_SoloSensorStd_2 Create()
@@ -41,8 +41,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The list is built once on first access and then reused, so every read returns
                 // the same array and the same child instances.
                 if (productList == null)
-	                productList = new Product[]  {   Pr_BAUB_6126_03.Create(190, AreaType.Raum, true) 
-	                                                ,Pr_BAUB_6120_101.Create(62, AreaType.UP, false)};
+	                productList = new Product[]  {   Pr_BAUB_6126_03.Create(190, AreaType.Standard, true) 
+	                                                ,Pr_BAUB_6120_101.Create(62, AreaType.Bau, false)};
 
                 return productList;
             }

@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                        );
             //Bei dieser Produkt-Liste, die nur die Busankoppler-Kombination anzeigt 
             //muss der Bereich auf neue Geberadresse gestellt werden
-            base.AreaType = AreaType.NEW_ADD_AREA;
+            base.AreaType = AreaType.Bau;
         }
 
         public static PrLst_TasterBA1Fach Create()
@@ -56,7 +56,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     productList = new Product[]
                     {
                         //----- Anfang Produkt Initialisierung -----
-                        Pr_BAUB_6108_01.Create(62, AreaType.NEW_ADD_AREA, true)          //<<<  Busankoppler
+                        Pr_BAUB_6108_01.Create(62, AreaType.Bau, true)          //<<<  Busankoppler
                         //----- Ende Produkt Initialisierung -----
                     };
                 }

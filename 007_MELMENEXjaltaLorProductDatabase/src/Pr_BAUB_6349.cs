@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using MELMENEX.jaltaLor.Globals;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.Plugins;
 using MELMENEX.jaltaLor.ProductData;
 
 

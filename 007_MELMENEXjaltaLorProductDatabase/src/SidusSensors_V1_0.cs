@@ -13,7 +13,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             base.Initialize(null, 1U, null, 0, 0, 0U, "Text_TastsensorenSidusKNX", null);
             base.PeiType0 = 10;
             base.PeiType1 = 10;
-            base.ProductClass = PDBEnums.ProductClass.PCTastsensoren;
+            base.ProductClass = PDBEnums.ProductClass.Sensor;
 		}
 
 		#region V Factory Creation

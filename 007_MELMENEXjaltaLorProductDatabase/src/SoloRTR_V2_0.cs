@@ -15,7 +15,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// Both PeiType values are set to the same number, 10.
 			base.PeiType0 = 10;
 			base.PeiType1 = 10;
-			base.ProductClass = ProductClass.Starterprodukt;
+			base.ProductClass = ProductClass.RoomController;
 		}
 
         /// <summary>

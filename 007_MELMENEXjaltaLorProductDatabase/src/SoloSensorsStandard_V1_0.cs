@@ -13,7 +13,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Initialize(null, 0, null, 0, 0, 0, "Text_soloStandard_Tastsensoren", null);
             PeiType0 = 10;
             PeiType1 = 10;
-            ProductClass = ProductClass.R;
+            ProductClass = ProductClass.Sensor;
         }
 
         public static SoloSensorsStandard_V1_0 Create()

@@ -81,29 +81,29 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             {
                                 // ID 152
                                 new SubSystem(152, tmp_Pr_BAUB_Abschluss_Sub_Mul_1fach, pia152, "Text_Abschlussleisteoben"
-                                              , null, AreaType.rahmenFolge)
+                                              , null, AreaType.Standard)
                                 ,
 
                                 // ID 190
                                 new SubSystem(190, tmp_Pr_BAUB_Bedienelement_Sub_Mul_1fach, null, "Text_Bedienelement"
-                                              , null, AreaType.rahmenFolge)
+                                              , null, AreaType.Standard)
                                 ,
 
                                 // ID 200
                                 new SubSystem(200, tmp_Pr_BAUB_Rahmenelement_Sub_Mul_1fach, null, "Text_Abschlussleisteunten"
-                                              , null, AreaType.rahmenFolge)
+                                              , null, AreaType.Standard)
                                 ,
 
                                 // ID 8
-                                new SubSystem(8, tmp_Pr_GRUs8, null, "Text_Abschlussleisteoben", null, AreaType.regular)
+                                new SubSystem(8, tmp_Pr_GRUs8, null, "Text_Abschlussleisteoben", null, AreaType.Bau)
                                 ,
 
                                 // ID 94
-                                new SubSystem(94, tmp_Pr_BAUB_UPEinsatz_Sub_Mul_1fach, null, "Text_UP_Einsatz", null, AreaType.regular)
+                                new SubSystem(94, tmp_Pr_BAUB_UPEinsatz_Sub_Mul_1fach, null, "Text_UP_Einsatz", null, AreaType.Bau)
                                 ,
 
                                 // ID 248
-                                new SubSystem(248, tmp_Pr_GRUs248, null, "Text_Abschlussleisteunten", null, AreaType.regular)
+                                new SubSystem(248, tmp_Pr_GRUs248, null, "Text_Abschlussleisteunten", null, AreaType.Bau)
                             };
                 }
 

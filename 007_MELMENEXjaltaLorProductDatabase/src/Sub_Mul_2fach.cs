@@ -101,28 +101,28 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     subSystems = new SubSystem[]
                     {
                         // Abschlussleiste oben (AWL)
-                        new SubSystem(152, products00, partner02, "Text_Abschlussleisteoben", null, AreaType.LEFT),
+                        new SubSystem(152, products00, partner02, "Text_Abschlussleisteoben", null, AreaType.Standard),
 
                         // Bedienelement oben (AWL)
-                        new SubSystem(188, products01, partner03, "Text_Bedienelementoben", null, AreaType.LEFT),
+                        new SubSystem(188, products01, partner03, "Text_Bedienelementoben", null, AreaType.Standard),
 
                         // Bedienelement unten (AWL)
-                        new SubSystem(190, products02, partner04, "Text_Bedienelementunten", null, AreaType.LEFT),
+                        new SubSystem(190, products02, partner04, "Text_Bedienelementunten", null, AreaType.Standard),
 
                         // Abschlussleiste unten (AWL)
-                        new SubSystem(200, products03, null, "Text_Abschlussleisteunten", null, AreaType.LEFT),
+                        new SubSystem(200, products03, null, "Text_Abschlussleisteunten", null, AreaType.Standard),
 
                         // Abschlussleiste oben (Unterputzeinsatz)
-                        new SubSystem(8, products04, null, "Text_Abschlussleisteoben", null, AreaType.RIGHT),
+                        new SubSystem(8, products04, null, "Text_Abschlussleisteoben", null, AreaType.Bau),
 
                         // Unterputzeinsatz oben
-                        new SubSystem(92, products05, null, "Text_UP_Einsatzoben", null, AreaType.RIGHT),
+                        new SubSystem(92, products05, null, "Text_UP_Einsatzoben", null, AreaType.Bau),
 
                         // Unterputzeinsatz unten
-                        new SubSystem(94, products06, null, "Text_UP_Einsatzunten", null, AreaType.RIGHT),
+                        new SubSystem(94, products06, null, "Text_UP_Einsatzunten", null, AreaType.Bau),
 
                         // Abschlussleiste unten (Unterputzeinsatz)
-                        new SubSystem(248, products07, null, "Text_Abschlussleisteunten", null, AreaType.RIGHT),
+                        new SubSystem(248, products07, null, "Text_Abschlussleisteunten", null, AreaType.Bau),
 
                     };
                 }

@@ -129,70 +129,70 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 								grundaufbauObenPartners,
 								"Text_Abschlussleisteoben",
 								null,
-								PdbData.AreaType.InvBlock
+								PdbData.AreaType.Standard
 							),
 							new SubSystem (186 /* PDBData.BED_EinsatzOben */,
 								bedEinsatzOben,
 								bedEinsatzObenPartners,
 								"Text_Bedienelementoben",
 								null,
-								PdbData.AreaType.InvBlock
+								PdbData.AreaType.Standard
 							),
 							new SubSystem (188 /* PDBData.BED_EinsatzMittig */,
 								bedEinsatzMittig,
 								bedEinsatzMittigPartners,
 								"Text_Bedienelementmittig",
 								null,
-								PdbData.AreaType.InvBlock
+								PdbData.AreaType.Standard
 							),
 							new SubSystem (190 /* PDBData.BED_EinsatzUnten */,
 								bedEinsatzUnten,
 								null,
 								"Text_Bedienelementunten",
 								null,
-								PdbData.AreaType.InvBlock
+								PdbData.AreaType.Standard
 							),
 							new SubSystem (200 /* PDBData.GrundaufbauUnten */,
 								grundaufbauUnten,
 								null,
 								"Text_Abschlussleisteunten",
 								null,
-								PdbData.AreaType.InvBlock
+								PdbData.AreaType.Standard
 							),
 							new SubSystem (8 /* PDBData.UP_Oben */,
 								upOben,
 								null,
 								"Text_Abschlussleisteoben",
 								null,
-								PdbData.AreaType.UnderPlaster
+								PdbData.AreaType.Bau
 							),
 							new SubSystem (90 /* PDBData.UP_EinsatzOben */,
 								upEinsatzOben,
 								null,
 								"Text_UP_Einsatzoben",
 								null,
-								PdbData.AreaType.UnderPlaster
+								PdbData.AreaType.Bau
 							),
 							new SubSystem (92 /* PDBData.UP_EinsatzMittig */,
 								upEinsatzMittig,
 								null,
 								"Text_UP_Einsatzmittig",
 								null,
-								PdbData.AreaType.UnderPlaster
+								PdbData.AreaType.Bau
 							),
 							new SubSystem (94 /* PDBData.UP_EinsatzUnten */,
 								upEinsatzUnten,
 								null,
 								"Text_UP_Einsatzunten",
 								null,
-								PdbData.AreaType.UnderPlaster
+								PdbData.AreaType.Bau
 							),
 							new SubSystem (248 /* PDBData.UP_Unten */,
 								upUnten,
 								null,
 								"Text_Abschlussleisteunten",
 								null,
-								PdbData.AreaType.UnderPlaster
+								PdbData.AreaType.Bau
 							)
 						};
 					}
@@ -215,7 +215,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// Both PeiType values are set to the same value, 10.
 			base.PeiType0 = 10; // PeiType
 			base.PeiType1 = 10; // PeiType
-			base.ProductClass = ProductClass.KNXProduct;
+			base.ProductClass = ProductClass.RoomController;
 		}
 
 		public static SidusRTR_V1_0 Create ()

@@ -38,8 +38,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Address 190 is the operating part in the room and 62 the flush-mounted
                     // insert in UP, matching the other devices of this range.
-                    subSystems =  new SubSystem[]   {    new SubSystem(190, productsSubSystem0340, null, "Text_Bedienelement", null, PDBEnums.AreaType.Raum),
-	                                                    new SubSystem(62, productsSubSystem0380, null, "Text_UP_Einsatz", null, PDBEnums.AreaType.UP),};
+                    subSystems =  new SubSystem[]   {    new SubSystem(190, productsSubSystem0340, null, "Text_Bedienelement", null, PDBEnums.AreaType.Standard),
+	                                                    new SubSystem(62, productsSubSystem0380, null, "Text_UP_Einsatz", null, PDBEnums.AreaType.Bau),};
 				}
 
                 return subSystems;

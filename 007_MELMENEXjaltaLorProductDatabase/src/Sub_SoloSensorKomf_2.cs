@@ -44,10 +44,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     subSystems = new SubSystem[]
                     {
                         // Bedienelement unten (Solo-Element)
-                        new SubSystem(190, product01, null, "Text_Bedienelement", null, AreaType.LEFT),
+                        new SubSystem(190, product01, null, "Text_Bedienelement", null, AreaType.Standard),
 
                         // Unterputzeinsatz unten (Solo-Element)
-                        new SubSystem(62, product02, null, "Text_UP_Einsatz", null, AreaType.RIGHT),
+                        new SubSystem(62, product02, null, "Text_UP_Einsatz", null, AreaType.Bau),
 					};
                 }
 

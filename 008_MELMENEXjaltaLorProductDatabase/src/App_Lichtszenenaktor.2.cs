@@ -12,7 +12,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Page node for scene 2, with no data type or variable; it is a container and
                 // stores no value itself.
-                Initialize(0, AddressAttribute.MinimumDataSize, 1, 255, 0, null, ParameterType.NotSpecified, null, 0, true, 100, "Text_KonfigurationderSzene2", null);
+                Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 100, "Text_KonfigurationderSzene2", null);
             }
 
             public static Pag_Szene2 Create(Application application)

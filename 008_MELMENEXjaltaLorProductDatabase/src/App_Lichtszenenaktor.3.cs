@@ -158,8 +158,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares address 137 with the Jalousie and 1ByteProzent values of this
                     // actuator. Only one of them exists at a time because each Exists checks a
                     // different selector value, so they never compete for the byte.
-                    base.Initialize(137, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 1, 1, 0, 0,
-                                    MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Wert_Szene7_Aktor8_Schalten.Create(), 0, true,
+                    base.Initialize(137, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0,
+                                    MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene7_Aktor8_Schalten.Create(), 0, true,
                                     98, "Text_Wert", (string)null);
                 }
                 new public static Par_Wert_Szene7_Aktor8_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -210,8 +210,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Same address, size, mask and shift as the Schalten value. Only the selector
                     // value tested in Exists differs.
-                    base.Initialize(137, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 1, 1, 0, 0,
-                                    MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Wert_Szene7_Aktor8_Jalousie.Create(), 0, true,
+                    base.Initialize(137, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0,
+                                    MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene7_Aktor8_Jalousie.Create(), 0, true,
                                     98, "Text_Wert", (string)null);
                 }
                 new public static Par_Wert_Szene7_Aktor8_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -259,8 +259,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // The mask is 255, so the whole byte at 137 holds the value, unlike the
                     // one-bit enums that share this address.
-                    base.Initialize(137, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 1, 255, 0, 0,
-                                    MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Wert_Szene7_Aktor8_1ByteProzent.Create(),
+                    base.Initialize(137, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0,
+                                    MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene7_Aktor8_1ByteProzent.Create(),
                                     0, true, 98, "Text_WertProzent", (string)null);
                 }
                 new public static Par_Wert_Szene7_Aktor8_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -309,8 +309,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Temperature uses two bytes starting at 136, so it overlaps address 137 used
                     // by the other value types. This works only because Exists lets just one type
                     // be active per selector value. The default is 20.
-                    base.Initialize(136, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 2, 65535, 0, 20,
-                                    MELMENEX.jaltaLor.PDBEnums.ParameterType.Float, Var_Wert_Szene7_Aktor8_Temperatur.Create(),
+                    base.Initialize(136, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 20,
+                                    MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene7_Aktor8_Temperatur.Create(),
                                     0, true,98, "Text_Temperatur", (string)null);
                 }
                 new public static Par_Wert_Szene7_Aktor8_Temperatur Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -363,8 +363,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Bits 0 to 5 (mask 63) of byte 25 hold the number, and bit 7 of the same byte
                     // holds the store flag. The default raw value 7 shows as "Text_8".
-                    base.Initialize(25, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 1, 63, 0, 7,
-                                    MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Szene_8_SzenenNr.Create(), 0, true,
+                    base.Initialize(25, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 63, 0, 7,
+                                    MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Szene_8_SzenenNr.Create(), 0, true,
                                     97, "Text_Szenennummer", (string)null);
                 }
                 new public static Par_Szene_8_SzenenNr Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -465,8 +465,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Mask 128 with shift 7 means only the top bit of byte 25 is used. This leaves
                     // bits 0 to 5 for the scene number stored in the same byte, so changing either
                     // mask can corrupt the other field.
-                    base.Initialize(25, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 1, 128, 7, 0,
-                                    MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Szene_8_speichern.Create(), 0, true,
+                    base.Initialize(25, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 128, 7, 0,
+                                    MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Szene_8_speichern.Create(), 0, true,
                                     95, "Text_Szenekanngespeichertwerden", (string)null);
                 }
                 new public static Par_Szene_8_speichern Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -497,8 +497,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Pag_Szene8(MELMENEX.jaltaLor.ProductData.Application application) : base()
             {
                 base.Application = application;
-                base.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Parameter, 1, 255, 0, null,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.Unknown, null, 0, true,100, "Text_KonfigurationderSzene8", null);
+                base.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true,100, "Text_KonfigurationderSzene8", null);
             }
             public static Pag_Szene8 Create(MELMENEX.jaltaLor.ProductData.Application application)
             {

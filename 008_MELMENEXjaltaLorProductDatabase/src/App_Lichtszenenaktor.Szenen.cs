@@ -25,7 +25,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // setting. It appears as soon as at least eight actuator groups are
                     // configured, so the user can turn the group on before any target value is
                     // shown.
-                    base.Initialize(24, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.none, 1, 128, 7, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.enumerated, MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Aktorgruppe_8_Szene_8.Var_Aktorgruppe_8_Szene_8.Create(), 0, true, (int)87, "Text_AktorgruppeH", null);
+                    base.Initialize(24, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 128, 7, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Aktorgruppe_8_Szene_8.Var_Aktorgruppe_8_Szene_8.Create(), 0, true, (int)87, "Text_AktorgruppeH", null);
                 }
                 /// <summary>
                 /// Publicmethod to initialize the database parameter
@@ -94,7 +94,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This has the same leading argument, 153, as the on/off, blind and percent
                     // values. Only the selector conditions in Exists keep these parameters from
                     // appearing together.
-                    base.Initialize(153, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.none, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.enumerated, MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Wert_Szene8_Aktor8_LSZ.Var_Wert_Szene8_Aktor8_LSZ.Create(), 0, true, (int)98, "Text_Lichtszenennummer", null);
+                    base.Initialize(153, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Wert_Szene8_Aktor8_LSZ.Var_Wert_Szene8_Aktor8_LSZ.Create(), 0, true, (int)98, "Text_Lichtszenennummer", null);
                 }
                 /// <summary>
                 /// Publicmethod to initialize the database parameter
@@ -216,7 +216,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene8_Aktor8_Schalten(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    base.Initialize(153, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.none, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.enumerated, MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Wert_Szene8_Aktor8_Schalten.Var_Wert_Szene8_Aktor8_Schalten.Create(), 0, true, (int)98, "Text_Wert", null);
+                    base.Initialize(153, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Wert_Szene8_Aktor8_Schalten.Var_Wert_Szene8_Aktor8_Schalten.Create(), 0, true, (int)98, "Text_Wert", null);
                 }
                 /// <summary>
                 /// Publicmethod to initialize the database parameter
@@ -273,7 +273,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene8_Aktor8_Jalousie(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    base.Initialize(153, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.none, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.enumerated, MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Wert_Szene8_Aktor8_Jalousie.Var_Wert_Szene8_Aktor8_Jalousie.Create(), 0, true, (int)98, "Text_Wert", null);
+                    base.Initialize(153, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Wert_Szene8_Aktor8_Jalousie.Var_Wert_Szene8_Aktor8_Jalousie.Create(), 0, true, (int)98, "Text_Wert", null);
                 }
                 /// <summary>
                 /// Publicmethod to initialize the database parameter
@@ -331,7 +331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Unlike the other values, this one is unsigned rather than enumerated. The
                     // 255 here is the top of the scaled range that Factor in the variable
                     // produces.
-                    base.Initialize(153, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.none, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.unsigned, MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Wert_Szene8_Aktor8_1ByteProzent.Var_Wert_Szene8_Aktor8_1ByteProzent.Create(), 0, true, (int)98, "Text_WertProzent", null);
+                    base.Initialize(153, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Wert_Szene8_Aktor8_1ByteProzent.Var_Wert_Szene8_Aktor8_1ByteProzent.Create(), 0, true, (int)98, "Text_WertProzent", null);
                 }
                 /// <summary>
                 /// Publicmethod to initialize the database parameter
@@ -387,7 +387,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Unlike the other values, this is a float value with a size argument of 2 and
                     // a leading argument of 152 rather than 153. It also passes 20 where the other
                     // values pass 0.
-                    base.Initialize(152, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.none, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.float_, MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Wert_Szene8_Aktor8_Temperatur.Var_Wert_Szene8_Aktor8_Temperatur.Create(), 0, true, (int)98, "Text_Temperatur", null);
+                    base.Initialize(152, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Wert_Szene8_Aktor8_Temperatur.Var_Wert_Szene8_Aktor8_Temperatur.Create(), 0, true, (int)98, "Text_Temperatur", null);
                 }
                 /// <summary>
                 /// Publicmethod to initialize the database parameter

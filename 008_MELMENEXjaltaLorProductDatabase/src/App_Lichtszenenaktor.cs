@@ -69,7 +69,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // One byte with a range of 1 fits the two enum values 0 and 1; default 0
                     // selects the first option.
-                    Initialize(39, AddressAttribute.None, 1, 1, 0, 0, ParameterType.UByte, Var_Wert_Szene1_Aktor7_Jalousie.Create(), 0, true, 98, "Text_Wert", null);
+                    Initialize(39, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene1_Aktor7_Jalousie.Create(), 0, true, 98, "Text_Wert", null);
                 }
 
                 public static Par_Wert_Szene1_Aktor7_Jalousie Create(Parameter parameter)
@@ -120,7 +120,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Stored in one byte with range 255 even though the user enters 0 to 100; the
                     // variable's factor scales between them.
-                    Initialize(39, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnsignedInteger, Var_Wert_Szene1_Aktor7_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", null);
+                    Initialize(39, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene1_Aktor7_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", null);
                 }
 
                 public static Par_Wert_Szene1_Aktor7_1ByteProzent Create(Parameter parameter)
@@ -170,7 +170,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Two bytes at position 38, one below the one-byte values at 39, so this
                     // 16-bit float spans both positions; a default of 20 sets the initial
                     // temperature.
-                    Initialize(38, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.Float16, Var_Wert_Szene1_Aktor7_Temperatur.Create(), 0, true, 98, "Text_Temperatur", null);
+                    Initialize(38, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene1_Aktor7_Temperatur.Create(), 0, true, 98, "Text_Temperatur", null);
                 }
 
                 public static Par_Wert_Szene1_Aktor7_Temperatur Create(Parameter parameter)
@@ -217,7 +217,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Enable flag for actuator group 8 at position 10; the size argument of 1 and
                     // the 128 and 7 that follow set it up as a single bit inside that shared byte,
                     // so other groups' flags must use different bit positions.
-                    Initialize(10, AddressAttribute.None, 1, 128, 7, 0, ParameterType.UByte, Var_Aktorgruppe_8_Szene_1.Create(), 0, true, 10, "Text_AktorgruppeH", null);
+                    Initialize(10, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_Aktorgruppe_8_Szene_1.Create(), 0, true, 10, "Text_AktorgruppeH", null);
                 }
 
                 public static Par_Aktorgruppe_8_Szene_1 Create(Parameter parameter)
@@ -265,7 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Group 8 value parameters use position 41, or 40 for the two-byte
                     // temperature, so they stay clear of group 7's 38 and 39.
-                    Initialize(41, AddressAttribute.None, 1, 63, 0, 0, ParameterType.UByte, Var_Wert_Szene1_Aktor8_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", null);
+                    Initialize(41, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_Wert_Szene1_Aktor8_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", null);
                 }
 
                 public static Par_Wert_Szene1_Aktor8_LSZ Create(Parameter parameter)
@@ -377,7 +377,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene1_Aktor8_Schalten(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(41, AddressAttribute.None, 1, 1, 0, 0, ParameterType.UByte, Var_Wert_Szene1_Aktor8_Schalten.Create(), 0, true, 98, "Text_Wert", null);
+                    Initialize(41, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene1_Aktor8_Schalten.Create(), 0, true, 98, "Text_Wert", null);
                 }
 
                 public static Par_Wert_Szene1_Aktor8_Schalten Create(Parameter parameter)
@@ -423,7 +423,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene1_Aktor8_Jalousie(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(41, AddressAttribute.None, 1, 1, 0, 0, ParameterType.UByte, Var_Wert_Szene1_Aktor8_Jalousie.Create(), 0, true, 98, "Text_Wert", null);
+                    Initialize(41, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene1_Aktor8_Jalousie.Create(), 0, true, 98, "Text_Wert", null);
                 }
 
                 public static Par_Wert_Szene1_Aktor8_Jalousie Create(Parameter parameter)
@@ -469,7 +469,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene1_Aktor8_1ByteProzent(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(41, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnsignedInteger, Var_Wert_Szene1_Aktor8_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", null);
+                    Initialize(41, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene1_Aktor8_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", null);
                 }
 
                 public static Par_Wert_Szene1_Aktor8_1ByteProzent Create(Parameter parameter)
@@ -516,7 +516,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Two-byte float at 40, overlapping position 41 used by the one-byte forms;
                     // this is fine only because the type selector shows just one of them.
-                    Initialize(40, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.Float16, Var_Wert_Szene1_Aktor8_Temperatur.Create(), 0, true, 98, "Text_Temperatur", null);
+                    Initialize(40, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene1_Aktor8_Temperatur.Create(), 0, true, 98, "Text_Temperatur", null);
                 }
 
                 public static Par_Wert_Szene1_Aktor8_Temperatur Create(Parameter parameter)

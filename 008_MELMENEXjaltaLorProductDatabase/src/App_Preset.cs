@@ -56,7 +56,7 @@ using System;
 				base.Application = application;
 				// The input object takes 1-bit off and on telegrams, and each value triggers its
 				// own configured reaction.
-				base.Initialize(0, true, false, false, false, true, false, true, 3, ObjectType.ot1Bit, 0, "Text_Eingang", null);
+				base.Initialize(0, true, false, false, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Eingang", null);
 			}
 
 			public static Obj_Eingang Create(Application application)
@@ -80,7 +80,7 @@ using System;
 				base.Application = application;
 				// ot1Byte passed here is only the base setting. The Type override below decides
 				// the actual type from Par_Objekttyp.
-				base.Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.ot1Byte, 1, "Text_Ausgang", null);
+				base.Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.U8, 1, "Text_Ausgang", null);
 			}
 
 			public static Obj_Ausgang Create(Application application)
@@ -102,13 +102,13 @@ using System;
 					if(Application.Parameters[(int)ParameterIndex.Par_Objekttyp].Exists == true
 						&& Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_Objekttyp].ParameterValue) == 1)
 					{
-						ObjectType ret_val = ObjectType.ot1Count;
-						if(ret_val != ObjectType.NOT_SET) return ret_val;
+						ObjectType ret_val = ObjectType.U8;
+						if(ret_val != ObjectType.Unknown) return ret_val;
 						return base.Type;
 					}
 					else
 					{
-						return ObjectType.ot1Byte;
+						return ObjectType.U8;
 					}
 				}
 			}
@@ -171,9 +171,9 @@ using System;
 			private Par_ChannelName(Application application)
 			{
 				base.Application = application;
-				base.Initialize(0, AddressAttribute.MemoryAndFlashAddress, 30, 255, 0, "Text_Kanal", ParameterType.Text, null, 0, true, 18, "Text_Kanalname", null);
+				base.Initialize(0, AddressAttribute.None, 30, 255, 0, "Text_Kanal", ParameterType.STRING, null, 0, true, 18, "Text_Kanalname", null);
 				// The channel name is a text parameter stored as UTF-8.
-				ParameterTypeExtension = ParameterTypeExtension.UTF8;
+				ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 
 			public static Par_ChannelName Create(Application application)
@@ -200,7 +200,7 @@ using System;
 			{
 				base.Application = application;
 
-				base.Initialize(0, AddressAttribute.MemoryAndFlashAddress, 1, 255, 0, 0, ParameterType.Enum, Var_Objekttyp.Create(), 0, true, 6, "Text_ObjekttypAusgang", null);
+				base.Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_Objekttyp.Create(), 0, true, 6, "Text_ObjekttypAusgang", null);
 			}
 
 			public static Par_Objekttyp Create(Application application)
@@ -277,7 +277,7 @@ using System;
 				// The off and on reaction switches share the first argument 7 but pass 64 and 6
 				// here against 128 and 7 for the on switch. Changing these numbers on one must not
 				// make it overlap the other.
-				base.Initialize(7, AddressAttribute.MemoryAddress, 1, 64, 6, 1, ParameterType.Enum, Var_ReaktionAufEingangswert0.Create(), 0, true, 0, "Text_ReaktionbeiEmpfangAus_Telegramm", null);
+				base.Initialize(7, AddressAttribute.None, 1, 64, 6, 1, ParameterType.ENUM, Var_ReaktionAufEingangswert0.Create(), 0, true, 0, "Text_ReaktionbeiEmpfangAus_Telegramm", null);
 			}
 
 			public static Par_ReaktionAufEingangswert0 Create(Application application)
@@ -332,7 +332,7 @@ using System;
 				// This shares its first Initialize argument with Par_AusgabeLSZBeiEingangswert0.
 				// The two Exists rules are mutually exclusive, which keeps only one of the pair
 				// active.
-				base.Initialize(5, AddressAttribute.MemoryAddress, 1, 255, 0, 0, ParameterType.Type1U8Bit, Var_AusgabewertBeiEingangswert0.Create(), 0, true, 2, "Text_AusgangswertfuerAus_TelegrammProzent", null);
+				base.Initialize(5, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_AusgabewertBeiEingangswert0.Create(), 0, true, 2, "Text_AusgangswertfuerAus_TelegrammProzent", null);
 			}
 
 			public static Par_AusgabewertBeiEingangswert0 Create(Application application)
@@ -403,7 +403,7 @@ using System;
 			private Par_AusgabeLSZBeiEingangswert0(Application application)
 			{
 				base.Application = application;
-				base.Initialize(5, AddressAttribute.MemoryAddress, 1, 63, 0, 0, ParameterType.Enum, Var_AusgabeLSZBeiEingangswert0.Create(), 0, true, 4, "Text_LichtszenennummerfuerAus_Telegramm", null);
+				base.Initialize(5, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_AusgabeLSZBeiEingangswert0.Create(), 0, true, 4, "Text_LichtszenennummerfuerAus_Telegramm", null);
 			}
 
 			public static Par_AusgabeLSZBeiEingangswert0 Create(Application application)
@@ -540,7 +540,7 @@ using System;
 				base.Application = application;
 				// This is the counterpart of the off reaction switch and uses the values 128 and 7
 				// instead of 64 and 6.
-				base.Initialize(7, AddressAttribute.MemoryAddress, 1, 128, 7, 1, ParameterType.Enum, Var_ReaktionAufEingangswert1.Create(), 0, true, 1, "Text_ReaktionbeiEmpfangEin_Telegramm", null);
+				base.Initialize(7, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Var_ReaktionAufEingangswert1.Create(), 0, true, 1, "Text_ReaktionbeiEmpfangEin_Telegramm", null);
 			}
 
 			public static Par_ReaktionAufEingangswert1 Create(Application application)
@@ -593,7 +593,7 @@ using System;
 				// This is the on-telegram percent, with a default of 100 where the off-telegram
 				// one defaults to 0. It shares its first argument 6 with the on-telegram scene
 				// parameter.
-				base.Initialize(6, AddressAttribute.MemoryAddress, 1, 255, 0, 100, ParameterType.Type1U8Bit, Var_AusgabewertBeiEingangswert1.Create(), 0, true, 3, "Text_AusgangswertfuerEin_TelegrammProzent", null);
+				base.Initialize(6, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_AusgabewertBeiEingangswert1.Create(), 0, true, 3, "Text_AusgangswertfuerEin_TelegrammProzent", null);
 			}
 
 			public static Par_AusgabewertBeiEingangswert1 Create(Application application)
@@ -663,7 +663,7 @@ using System;
 			{
 				base.Application = application;
 				// The default value 1 stores scene "Text_2", because stored values are zero-based.
-				base.Initialize(6, AddressAttribute.MemoryAddress, 1, 63, 0, 1, ParameterType.Enum, Var_AusgabeLSZBeiEingangswert1.Create(), 0, true, 5, "Text_LichtszenennummerfuerEin_Telegramm", null);
+				base.Initialize(6, AddressAttribute.None, 1, 63, 0, 1, ParameterType.ENUM, Var_AusgabeLSZBeiEingangswert1.Create(), 0, true, 5, "Text_LichtszenennummerfuerEin_Telegramm", null);
 			}
 
 			public static Par_AusgabeLSZBeiEingangswert1 Create(Application application)

@@ -1,4 +1,3 @@
-using MELMENEX.jaltaLor.Settings;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
 
@@ -30,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             
             Initialize(
                 1,
-                AppType.NoBinaryDataFormats,
+                AppType.Standard,
                 53252,
                 5,
                 "Text_Prioritaet",
@@ -95,7 +94,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.Switch,
+                    ObjectType.Bit,
                     0,
                     "Text_EingangSchalten",
                     null);
@@ -125,7 +124,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Unlike the other two objects, the priority input is given
-                // ObjectType.ShutterAndBlindStop instead of Switch.
+                // ObjectType.Bit instead of Switch.
                 Initialize(
                     1,
                     true,
@@ -136,7 +135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.ShutterAndBlindStop,
+                    ObjectType.Bit,
                     1,
                     "Text_EingangPrioritaet",
                     null);
@@ -175,7 +174,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.Switch,
+                    ObjectType.Bit,
                     2,
                     "Text_Ausgang",
                     null);
@@ -237,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     255,
                     0,
                     "Text_Kanal",
-                    ParameterType.Text,
+                    ParameterType.STRING,
                     null,
                     0,
                     true,
@@ -246,7 +245,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     null);
                 // Set after Initialize so the text field shows the full channel name rather than
                 // the default text.
-                ParameterTypeExtension = ParameterTypeExtension.FullChannelName; // 0 = Default text, 1 = Full channel name
+                ParameterTypeExtension = ParameterTypeExtension.None; // 0 = Default text, 1 = Full channel name
             }
 
         /// <summary>

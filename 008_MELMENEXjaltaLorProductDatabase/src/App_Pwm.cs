@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Channel = channel;
             // ApplicationNo and Version identify this application in the product database. Text is
             // a resource key, not display text.
-            Initialize(MagicNo: 1, Type: PDBEnums.AppType.AppNorm, ApplicationNo: 53278, Version: 11, Text: @"Text_PWM_Umsetzer", HelpFilePath: null);
+            Initialize(MagicNo: 1, Type: PDBEnums.AppType.Standard, ApplicationNo: 53278, Version: 11, Text: @"Text_PWM_Umsetzer", HelpFilePath: null);
         }
         #endregion
 
@@ -268,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // SortNumber 100 places this page before the advanced page (200).
-                Initialize(Address: 0, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 255, Offset: 0, Default: null, ParameterType: PDBEnums.ParameterType.Page, Variable: null, VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 100, Text: @"Text_AllgemeineParameter", Uoid: null);
+                Initialize(Address: 0, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 255, Offset: 0, Default: null, ParameterType: PDBEnums.ParameterType.V_PAGE, Variable: null, VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 100, Text: @"Text_AllgemeineParameter", Uoid: null);
             }
             #endregion
 
@@ -308,8 +308,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Address 0 with AddressAttribute.None means this value is not placed at a
                     // parameter offset, unlike the Offset-addressed parameters below.
-                    Initialize(Address: 0, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 30, Variant: 255, Offset: 0, Default: @"Text_Kanal", ParameterType: PDBEnums.ParameterType.CharacterString, Variable: null, VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 18, Text: @"Text_Kanalname", Uoid: null);
-                    ParameterTypeExtension = PDBEnums.ParameterTypeExtension.CText;
+                    Initialize(Address: 0, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 30, Variant: 255, Offset: 0, Default: @"Text_Kanal", ParameterType: PDBEnums.ParameterType.STRING, Variable: null, VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 18, Text: @"Text_Kanalname", Uoid: null);
+                    ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
                 }
                 #endregion
 
@@ -330,7 +330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Here that is 2 = 1 << 1. Each flag in that byte takes its own bit: offsets 1
                     // to 7 are used by this file, and bit 0 is used by none. A new flag at address
                     // 7 needs an unused bit, with Variant and Offset changed together.
-                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.Offset, NumberOfParameters: 1, Variant: 2, Offset: 1, Default: 0, ParameterType: PDBEnums.ParameterType.Enum, Variable: App_Pwm.Pag_Allgemein.Par_AusgabeFormat.Var_AusgabeFormat.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 7, Text: @"Text_ObjekttypAusgabe", Uoid: null);
+                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 2, Offset: 1, Default: 0, ParameterType: PDBEnums.ParameterType.ENUM, Variable: App_Pwm.Pag_Allgemein.Par_AusgabeFormat.Var_AusgabeFormat.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 7, Text: @"Text_ObjekttypAusgabe", Uoid: null);
                 }
                 #endregion
 
@@ -370,7 +370,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Bit 4 of address 7: 16 = 1 << 4.
-                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.Offset, NumberOfParameters: 1, Variant: 16, Offset: 4, Default: 0, ParameterType: PDBEnums.ParameterType.Enum, Variable: App_Pwm.Pag_Allgemein.Par_AusgabeWert.Var_AusgabeWert.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 4, Text: @"Text_AusgabewertbeischaltenderStellgroeße", Uoid: null);
+                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 16, Offset: 4, Default: 0, ParameterType: PDBEnums.ParameterType.ENUM, Variable: App_Pwm.Pag_Allgemein.Par_AusgabeWert.Var_AusgabeWert.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 4, Text: @"Text_AusgabewertbeischaltenderStellgroeße", Uoid: null);
                 }
                 #endregion
 
@@ -422,7 +422,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Default 300 lies within the 1 to 65535 range that Var_Zykluszeit sets.
-                    Initialize(Address: 5, AddressAttributes: PDBEnums.AddressAttribute.Offset, NumberOfParameters: 2, Variant: 65535, Offset: 0, Default: 300, ParameterType: PDBEnums.ParameterType.Unsigned, Variable: App_Pwm.Pag_Allgemein.Par_Zykluszeit.Var_Zykluszeit.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 0, Text: @"Text_PWM_Zykluszeits", Uoid: null);
+                    Initialize(Address: 5, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 2, Variant: 65535, Offset: 0, Default: 300, ParameterType: PDBEnums.ParameterType.V_CONST, Variable: App_Pwm.Pag_Allgemein.Par_Zykluszeit.Var_Zykluszeit.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 0, Text: @"Text_PWM_Zykluszeits", Uoid: null);
                 }
                 #endregion
 
@@ -476,7 +476,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // SortNumber 200 places this page after the general page.
-                Initialize(Address: 0, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 255, Offset: 0, Default: null, ParameterType: PDBEnums.ParameterType.Page, Variable: null, VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 200, Text: @"Text_ErweiterteParameter", Uoid: null);
+                Initialize(Address: 0, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 255, Offset: 0, Default: null, ParameterType: PDBEnums.ParameterType.V_PAGE, Variable: null, VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 200, Text: @"Text_ErweiterteParameter", Uoid: null);
             }
             #endregion
 
@@ -517,7 +517,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_FreigabeObjekt(Parameter parameter) : base()
                 {
                     ParentParameter = parameter;
-                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.Offset, NumberOfParameters: 1, Variant: 128, Offset: 7, Default: 0, ParameterType: PDBEnums.ParameterType.Enum, Variable: App_Pwm.Pag_Erweitert.Par_FreigabeObjekt.Var_FreigabeObjekt.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 1, Text: @"Text_Freigabeobjekt", Uoid: null);
+                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 128, Offset: 7, Default: 0, ParameterType: PDBEnums.ParameterType.ENUM, Variable: App_Pwm.Pag_Erweitert.Par_FreigabeObjekt.Var_FreigabeObjekt.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 1, Text: @"Text_Freigabeobjekt", Uoid: null);
                 }
                 #endregion
 
@@ -552,7 +552,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_FreigabeLogik(Parameter parameter) : base()
                 {
                     ParentParameter = parameter;
-                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.Offset, NumberOfParameters: 1, Variant: 64, Offset: 6, Default: 0, ParameterType: PDBEnums.ParameterType.Enum, Variable: App_Pwm.Pag_Erweitert.Par_FreigabeLogik.Var_FreigabeLogik.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 2, Text: @"Text_ObjektwertFreigabe", Uoid: null);
+                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 64, Offset: 6, Default: 0, ParameterType: PDBEnums.ParameterType.ENUM, Variable: App_Pwm.Pag_Erweitert.Par_FreigabeLogik.Var_FreigabeLogik.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 2, Text: @"Text_ObjektwertFreigabe", Uoid: null);
                 }
                 #endregion
 
@@ -603,7 +603,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_FreigabeNachBusWiederkehr(Parameter parameter) : base()
                 {
                     ParentParameter = parameter;
-                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.Offset, NumberOfParameters: 1, Variant: 32, Offset: 5, Default: 0, ParameterType: PDBEnums.ParameterType.Enum, Variable: App_Pwm.Pag_Erweitert.Par_FreigabeNachBusWiederkehr.Var_FreigabeNachBusWiederkehr.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 3, Text: @"Text_VerhaltenFreigabenachSpannungswiederkehr", Uoid: null);
+                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 32, Offset: 5, Default: 0, ParameterType: PDBEnums.ParameterType.ENUM, Variable: App_Pwm.Pag_Erweitert.Par_FreigabeNachBusWiederkehr.Var_FreigabeNachBusWiederkehr.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 3, Text: @"Text_VerhaltenFreigabenachSpannungswiederkehr", Uoid: null);
                 }
                 #endregion
 
@@ -655,7 +655,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Stoerung(Parameter parameter) : base()
                 {
                     ParentParameter = parameter;
-                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.Offset, NumberOfParameters: 1, Variant: 8, Offset: 3, Default: 0, ParameterType: PDBEnums.ParameterType.Enum, Variable: App_Pwm.Pag_Erweitert.Par_Stoerung.Var_Stoerung.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 5, Text: @"Text_StoerungsueberwachungderEingangsgroeße", Uoid: null);
+                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 8, Offset: 3, Default: 0, ParameterType: PDBEnums.ParameterType.ENUM, Variable: App_Pwm.Pag_Erweitert.Par_Stoerung.Var_Stoerung.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 5, Text: @"Text_StoerungsueberwachungderEingangsgroeße", Uoid: null);
                 }
                 #endregion
 
@@ -691,7 +691,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Default 3 is the lower limit. With the default cycle time of 300, that gives
                     // 3 × 300 = 900 in cycle-time units. The upper limit of 10 gives 3000.
-                    Initialize(Address: 9, AddressAttributes: PDBEnums.AddressAttribute.Offset, NumberOfParameters: 1, Variant: 255, Offset: 0, Default: 3, ParameterType: PDBEnums.ParameterType.Unsigned, Variable: App_Pwm.Pag_Erweitert.Par_UeberwachungsZeit.Var_UeberwachungsZeit.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 9, Text: @"Text_UeberwachungszeitalsVielfachesderPWM_Zykluszeit", Uoid: null);
+                    Initialize(Address: 9, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 255, Offset: 0, Default: 3, ParameterType: PDBEnums.ParameterType.V_CONST, Variable: App_Pwm.Pag_Erweitert.Par_UeberwachungsZeit.Var_UeberwachungsZeit.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 9, Text: @"Text_UeberwachungszeitalsVielfachesderPWM_Zykluszeit", Uoid: null);
                 }
                 #endregion
 
@@ -739,7 +739,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_StoerungsWert(Parameter parameter) : base()
                 {
                     ParentParameter = parameter;
-                    Initialize(Address: 8, AddressAttributes: PDBEnums.AddressAttribute.Offset, NumberOfParameters: 1, Variant: 255, Offset: 0, Default: 50, ParameterType: PDBEnums.ParameterType.Unsigned, Variable: App_Pwm.Pag_Erweitert.Par_StoerungsWert.Var_StoerungsWert.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 8, Text: @"Text_WertbeiStoerungProzent", Uoid: null);
+                    Initialize(Address: 8, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 255, Offset: 0, Default: 50, ParameterType: PDBEnums.ParameterType.V_CONST, Variable: App_Pwm.Pag_Erweitert.Par_StoerungsWert.Var_StoerungsWert.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 8, Text: @"Text_WertbeiStoerungProzent", Uoid: null);
                 }
                 #endregion
 
@@ -791,7 +791,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Zwangsstellung(Parameter parameter) : base()
                 {
                     ParentParameter = parameter;
-                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.Offset, NumberOfParameters: 1, Variant: 4, Offset: 2, Default: 0, ParameterType: PDBEnums.ParameterType.Enum, Variable: App_Pwm.Pag_Erweitert.Par_Zwangsstellung.Var_Zwangsstellung.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 6, Text: @"Text_ZwangsstellungueberObjekt", Uoid: null);
+                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 4, Offset: 2, Default: 0, ParameterType: PDBEnums.ParameterType.ENUM, Variable: App_Pwm.Pag_Erweitert.Par_Zwangsstellung.Var_Zwangsstellung.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 6, Text: @"Text_ZwangsstellungueberObjekt", Uoid: null);
                 }
                 #endregion
 
@@ -825,7 +825,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_ZwangsWert(Parameter parameter) : base()
                 {
                     ParentParameter = parameter;
-                    Initialize(Address: 10, AddressAttributes: PDBEnums.AddressAttribute.Offset, NumberOfParameters: 1, Variant: 255, Offset: 0, Default: 50, ParameterType: PDBEnums.ParameterType.Unsigned, Variable: App_Pwm.Pag_Erweitert.Par_ZwangsWert.Var_ZwangsWert.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 10, Text: @"Text_WertbeiZwangsstellungProzent", Uoid: null);
+                    Initialize(Address: 10, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 255, Offset: 0, Default: 50, ParameterType: PDBEnums.ParameterType.V_CONST, Variable: App_Pwm.Pag_Erweitert.Par_ZwangsWert.Var_ZwangsWert.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 10, Text: @"Text_WertbeiZwangsstellungProzent", Uoid: null);
                 }
                 #endregion
 

@@ -3,7 +3,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     using System;
 
     using MELMENEX.jaltaLor;
-    using MELMENEX.jaltaLor.ApplicationLayerValueParser.DatapointTypes;
     using MELMENEX.jaltaLor.ProductData;
     using MELMENEX.jaltaLor.PDBEnums;
 
@@ -22,12 +21,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     Initialize(
                         56, // byteOffset
-                        0, // AddressAttribute.Address
+                        0, // AddressAttribute.None
                         2, // size
                         65535, // maximumValue
                         0, // factor
                         1, // startValue
-                        ParameterType.Editable, // parameterType 
+                        ParameterType.V_CONST, // parameterType 
                         Var_Dauer12.Create (), // variable
                         0, // defaultValue
                         true, // visible

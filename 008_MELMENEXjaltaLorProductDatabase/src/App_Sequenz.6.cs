@@ -3,7 +3,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     using System;
 
     using MELMENEX.jaltaLor;
-    using MELMENEX.jaltaLor.ApplicationLayerValueParser.DatapointTypes;
     using MELMENEX.jaltaLor.ProductData;
     using MELMENEX.jaltaLor.PDBEnums;
 
@@ -23,12 +22,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     Initialize(
                         55, // byteOffset
-                        0, // AddressAttribute.Address
+                        0, // AddressAttribute.None
                         1, // size
                         255, // maximumValue
                         0, // factor
                         0, // startValue
-                        ParameterType.Editable, // parameterType 
+                        ParameterType.V_CONST, // parameterType 
                         Var_Wert12_1Byte0_255.Create (), // variable
                         0, // defaultValue
                         true, // visible

@@ -3,7 +3,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     using System;
 
     using MELMENEX.jaltaLor;
-    using MELMENEX.jaltaLor.ApplicationLayerValueParser.DatapointTypes;
     using MELMENEX.jaltaLor.ProductData;
     using MELMENEX.jaltaLor.PDBEnums;
 
@@ -22,12 +21,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     Initialize(
                         55, // byteOffset
-                        0, // AddressAttribute.Address
+                        0, // AddressAttribute.None
                         1, // size
                         255, // maximumValue
                         0, // factor
                         0, // startValue
-                        ParameterType.String1Bit, // parameterType 
+                        ParameterType.ENUM, // parameterType 
                         Var_Wert12_LSZN.Create (), // variable
                         0, // defaultValue
                         true, // visible

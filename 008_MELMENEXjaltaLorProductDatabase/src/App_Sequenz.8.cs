@@ -3,7 +3,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     using System;
 
     using MELMENEX.jaltaLor;
-    using MELMENEX.jaltaLor.ApplicationLayerValueParser.DatapointTypes;
     using MELMENEX.jaltaLor.ProductData;
     using MELMENEX.jaltaLor.PDBEnums;
 
@@ -23,12 +22,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     Initialize(
                         54, // byteOffset
-                        0, // AddressAttribute.Address
+                        0, // AddressAttribute.None
                         2, // size
                         65535, // maximumValue
                         0, // factor
                         0.0, // startValue
-                        ParameterType.EditableFloat, // parameterType 
+                        ParameterType.DPT, // parameterType 
                         Var_Wert12_2ByteFloat.Create (), // variable
                         0, // defaultValue
                         true, // visible

@@ -1,6 +1,5 @@
 using System;
 
-using MELMENEX.jaltaLor.Settings;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
 
@@ -35,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             
             Initialize(
                 1,
-                AppType.NoBinaryDataFormats,
+                AppType.Standard,
                 53275,
                 12,
                 "Text_Treppenhauslicht",
@@ -102,7 +101,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.Switch,
+                    ObjectType.Bit,
                     0,
                     "Text_Eingang",
                     null);
@@ -153,11 +152,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // value. Otherwise it stays a 1-bit switch.
                     if (Application.Parameters[0].Parameters[1].Exists && System.Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 2)
                     {
-                        return ObjectType.UnsignedValue1Byte;
+                        return ObjectType.U8;
                     }
                     else
                     {
-                        return ObjectType.Switch;
+                        return ObjectType.Bit;
                     }
                 }
             }
@@ -186,7 +185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.Switch,
+                    ObjectType.Bit,
                     0,
                     "Text_Eingang_Ausgang",
                     null);
@@ -248,7 +247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     true,
                     true,
                     3,
-                    ObjectType.UnsignedValue2Bytes,
+                    ObjectType.U16,
                     1,
                     "Text_Nachlaufzeit",
                     null);
@@ -286,7 +285,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     true,
                     true,
                     3,
-                    ObjectType.UnsignedValue2Bytes,
+                    ObjectType.U16,
                     2,
                     "Text_Ausschaltvorwarnzeit",
                     null);
@@ -349,7 +348,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.Switch,
+                    ObjectType.Bit,
                     3,
                     "Text_Ausgang",
                     null);
@@ -399,11 +398,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // values and otherwise both are switches.
                     if (Application.Parameters[0].Parameters[1].Exists && System.Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 2)
                     {
-                        return ObjectType.UnsignedValue1Byte;
+                        return ObjectType.U8;
                     }
                     else
                     {
-                        return ObjectType.Switch;
+                        return ObjectType.Bit;
                     }
                 }
             }
@@ -467,7 +466,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     255,
                     0,
                     null,
-                    ParameterType.None,
+                    ParameterType.V_PAGE,
                     null,
                     0,
                     true,
@@ -528,7 +527,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         255,
                         0,
                         "Text_Kanal",
-                        ParameterType.Text,
+                        ParameterType.STRING,
                         null,
                         0,
                         true,
@@ -537,7 +536,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         null);
                     // Set after Initialize so the text field shows the full channel name rather
                     // than the default text.
-                    ParameterTypeExtension = ParameterTypeExtension.FullChannelName; // 0 = Default text, 1 = Full channel name
+                    ParameterTypeExtension = ParameterTypeExtension.None; // 0 = Default text, 1 = Full channel name
                 }
 
         /// <summary>
@@ -565,12 +564,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     Initialize(
                         10,
-                        AddressAttribute.Individual,
+                        AddressAttribute.None,
                         1,
                         48,
                         4,
                         0,
-                        ParameterType.Enum,
+                        ParameterType.ENUM,
                         Var_Objektgroesse_Anzahl.Create(),
                         0,
                         true,
@@ -637,12 +636,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     Initialize(
                         5,
-                        AddressAttribute.Individual,
+                        AddressAttribute.None,
                         2,
                         255,
                         8,
                         180000,
-                        ParameterType.Timer,
+                        ParameterType.V_DYN_FREETIMER,
                         Var_Nachlaufzeit.Create(),
                         0,
                         true,
@@ -734,7 +733,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     255,
                     0,
                     null,
-                    ParameterType.None,
+                    ParameterType.V_PAGE,
                     null,
                     0,
                     true,
@@ -792,12 +791,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     Initialize(
                         10,
-                        AddressAttribute.Individual,
+                        AddressAttribute.None,
                         1,
                         128,
                         7,
                         0,
-                        ParameterType.Enum,
+                        ParameterType.ENUM,
                         Var_Retriggerung.Create(),
                         0,
                         true,
@@ -860,12 +859,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     Initialize(
                         10,
-                        AddressAttribute.Individual,
+                        AddressAttribute.None,
                         1,
                         64,
                         6,
                         0,
-                        ParameterType.Enum,
+                        ParameterType.ENUM,
                         Var_Ausschaltvorwarnung.Create(),
                         0,
                         true,
@@ -931,12 +930,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     Initialize(
                         7,
-                        AddressAttribute.Individual,
+                        AddressAttribute.None,
                         2,
                         65535,
                         0,
                         5,
-                        ParameterType.Timespan,
+                        ParameterType.V_CONST,
                         Var_Zeit_Ausschaltvorwarnung.Create(),
                         0,
                         true,
@@ -1021,12 +1020,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     Initialize(
                         9,
-                        AddressAttribute.Individual,
+                        AddressAttribute.None,
                         1,
                         255,
                         0,
                         10,
-                        ParameterType.Timespan,
+                        ParameterType.V_CONST,
                         Var_Wert_Ausschaltvorwarnung.Create(),
                         0,
                         true,
@@ -1115,12 +1114,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     Initialize(
                         10,
-                        AddressAttribute.Individual,
+                        AddressAttribute.None,
                         1,
                         8,
                         3,
                         1,
-                        ParameterType.Enum,
+                        ParameterType.ENUM,
                         Var_Vorwarnzeit_ueberschreiben.Create(),
                         0,
                         true,

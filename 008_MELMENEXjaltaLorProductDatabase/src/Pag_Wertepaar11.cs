@@ -1,7 +1,6 @@
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
     using MELMENEX.jaltaLor;
-    using MELMENEX.jaltaLor.ApplicationLayerValueParser.DatapointTypes;
     using MELMENEX.jaltaLor.ProductData;
     using MELMENEX.jaltaLor.PDBEnums;
 

@@ -3,7 +3,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     using System;
 
     using MELMENEX.jaltaLor;
-    using MELMENEX.jaltaLor.ApplicationLayerValueParser.DatapointTypes;
     using MELMENEX.jaltaLor.ProductData;
     using MELMENEX.jaltaLor.PDBEnums;
 
@@ -20,12 +19,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     0, // byteOffset
-                    AddressAttribute.UnspecificPatameter, // AddressAttribute.Address
+                    AddressAttribute.None, // AddressAttribute.None
                     1, // size
                     255, // maximumValue
                     0, // factor
                     null, // startValue
-                    ParameterType.OptionMenu, // parameterType 
+                    ParameterType.V_PAGE, // parameterType 
                     null, // variable
                     0, // defaultValue
                     true, // visible

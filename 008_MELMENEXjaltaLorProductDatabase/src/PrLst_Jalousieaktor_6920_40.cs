@@ -18,7 +18,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 0, // bcuType
                 "Text_JalousieaktorohneBedienteil", // hardwareTextID
                 null); // toolTipTextID
-            AreaType = AreaType.Area1; // Bereich
+            AreaType = AreaType.Standard; // Bereich
         }
 
         public static PrLst_Jalousieaktor_6920_40 Create()
@@ -52,7 +52,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // A single product entry at address 0x3E in Area1, visible.
                     productList = new Product[] {
                         Pr_BAUB_6920_40_ohne_Bedienteil.Create (0x3E, // address
-                                                         AreaType.Area1, // areaType
+                                                         AreaType.Standard, // areaType
                                                          true)}; // visible
                 }
                 return productList;

@@ -1,8 +1,5 @@
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.Plugin.Calculator;
-using MELMENEX.jaltaLor.PluginInterface.PIProductData;
-using MELMENEX.jaltaLor.JaltaLorInterface;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {

@@ -39,7 +39,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// the Variable, the number 1102 and the help key differ. ParentParameter is assigned
         /// before Initialize runs, so the parent is already set during that call.
         /// </summary>
-        private Par_Wert_Szene4_AktorI_Jalousie(Parameter parameter) { ParentParameter = parameter; Initialize(217, 0, 1, 1, 0, 0, ParameterType.Enum, Par_Wert_Szene4_AktorI_Jalousie.Var_Wert_Szene4_AktorI_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_Jalousie");  } // lokaler Konstruktor 
+        private Par_Wert_Szene4_AktorI_Jalousie(Parameter parameter) { ParentParameter = parameter; Initialize(217, 0, 1, 1, 0, 0, ParameterType.ENUM, Par_Wert_Szene4_AktorI_Jalousie.Var_Wert_Szene4_AktorI_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_Jalousie");  } // lokaler Konstruktor 
         /// <summary>
         /// The only way to build this parameter, because the constructor is private. The caller
         /// supplies the parent, and each call returns a new instance.
@@ -74,7 +74,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// Uses the UnSigned type and passes 255 where the switching and blind values pass 1. The
         /// text key is Text_WertProzent rather than Text_Wert, and the first argument stays 217.
         /// </summary>
-        private Par_Wert_Szene4_AktorI_1ByteProzent(Parameter parameter) { ParentParameter = parameter; Initialize(217, 0, 1, 255, 0, 0, ParameterType.UnSigned, Par_Wert_Szene4_AktorI_1ByteProzent.Var_Wert_Szene4_AktorI_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_1ByteProzent");  } // lokaler Konstruktor 
+        private Par_Wert_Szene4_AktorI_1ByteProzent(Parameter parameter) { ParentParameter = parameter; Initialize(217, 0, 1, 255, 0, 0, ParameterType.V_CONST, Par_Wert_Szene4_AktorI_1ByteProzent.Var_Wert_Szene4_AktorI_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_1ByteProzent");  } // lokaler Konstruktor 
         public static Par_Wert_Szene4_AktorI_1ByteProzent Create(Parameter parameter) { return new Par_Wert_Szene4_AktorI_1ByteProzent(parameter); }
         public override bool Exists
         {
@@ -97,7 +97,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// Sets no Factor, so the variable's upper bound of 255 equals the 255 passed to
         /// Initialize. The first argument 217 is shared with the other one-byte values of group I.
         /// </summary>
-        private Par_Wert_Szene4_AktorI_1Byte0_255(Parameter parameter) { ParentParameter = parameter; Initialize(217, 0, 1, 255, 0, 0, ParameterType.UnSigned, Par_Wert_Szene4_AktorI_1Byte0_255.Var_Wert_Szene4_AktorI_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_1Byte0_255");  } // lokaler Konstruktor 
+        private Par_Wert_Szene4_AktorI_1Byte0_255(Parameter parameter) { ParentParameter = parameter; Initialize(217, 0, 1, 255, 0, 0, ParameterType.V_CONST, Par_Wert_Szene4_AktorI_1Byte0_255.Var_Wert_Szene4_AktorI_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_1Byte0_255");  } // lokaler Konstruktor 
         public static Par_Wert_Szene4_AktorI_1Byte0_255 Create(Parameter parameter) { return new Par_Wert_Szene4_AktorI_1Byte0_255(parameter); }
         public override bool Exists
         {
@@ -121,7 +121,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// The first argument drops to 216 and the third rises to 2, where the one-byte values pass
         /// 217 and 1. The two temperature entries below pass the same 216, 2 and 65535.
         /// </summary>
-        private Par_Wert_Szene4_AktorI_2ByteUnsigned(Parameter parameter) { ParentParameter = parameter; Initialize(216, 0, 2, 65535, 0, 0, ParameterType.UnSigned, Par_Wert_Szene4_AktorI_2ByteUnsigned.Var_Wert_Szene4_AktorI_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_2ByteUnsigned");  } // lokaler Konstruktor 
+        private Par_Wert_Szene4_AktorI_2ByteUnsigned(Parameter parameter) { ParentParameter = parameter; Initialize(216, 0, 2, 65535, 0, 0, ParameterType.V_CONST, Par_Wert_Szene4_AktorI_2ByteUnsigned.Var_Wert_Szene4_AktorI_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_2ByteUnsigned");  } // lokaler Konstruktor 
         public static Par_Wert_Szene4_AktorI_2ByteUnsigned Create(Parameter parameter) { return new Par_Wert_Szene4_AktorI_2ByteUnsigned(parameter); }
         public override bool Exists
         {
@@ -145,7 +145,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// Its float range is -5 to 5. Apart from the Float type, the Variable, the number 1106 and
         /// the help key, the arguments match the two-byte entry.
         /// </summary>
-        private Par_Wert_Szene4_AktorI_TempRel(Parameter parameter) { ParentParameter = parameter; Initialize(216, 0, 2, 65535, 0, 0, ParameterType.Float, Par_Wert_Szene4_AktorI_TempRel.Var_Wert_Szene4_AktorI_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_TempRel");  } // lokaler Konstruktor 
+        private Par_Wert_Szene4_AktorI_TempRel(Parameter parameter) { ParentParameter = parameter; Initialize(216, 0, 2, 65535, 0, 0, ParameterType.DPT, Par_Wert_Szene4_AktorI_TempRel.Var_Wert_Szene4_AktorI_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_TempRel");  } // lokaler Konstruktor 
         public static Par_Wert_Szene4_AktorI_TempRel Create(Parameter parameter) { return new Par_Wert_Szene4_AktorI_TempRel(parameter); }
         public override bool Exists
         {
@@ -165,7 +165,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         { private Var_Wert_Szene4_AktorI_TempAbs() : base() { Initialize(-33.5F, 93.5F); } // lokaler Konstruktor 
           public static Var_Wert_Szene4_AktorI_TempAbs Create() { return new Var_Wert_Szene4_AktorI_TempAbs(); }
         } // Ende Klasse Var_Wert_Szene4_AktorI_TempAbs 
-        private Par_Wert_Szene4_AktorI_TempAbs(Parameter parameter) { ParentParameter = parameter; Initialize(216, 0, 2, 65535, 0, 20, ParameterType.Float, Par_Wert_Szene4_AktorI_TempAbs.Var_Wert_Szene4_AktorI_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_TempAbs");  } // lokaler Konstruktor 
+        private Par_Wert_Szene4_AktorI_TempAbs(Parameter parameter) { ParentParameter = parameter; Initialize(216, 0, 2, 65535, 0, 20, ParameterType.DPT, Par_Wert_Szene4_AktorI_TempAbs.Var_Wert_Szene4_AktorI_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_TempAbs");  } // lokaler Konstruktor 
         public static Par_Wert_Szene4_AktorI_TempAbs Create(Parameter parameter) { return new Par_Wert_Szene4_AktorI_TempAbs(parameter); }
         public override bool Exists
         {
@@ -189,7 +189,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// Its arguments 198, 128 and 7 differ from every value parameter here. Its number 1020 and
         /// its text key Text_AktorgruppeJ are also its own.
         /// </summary>
-        private Par_AktorJ_Szene4(Parameter parameter) { ParentParameter = parameter; Initialize(198, 0, 1, 128, 7, 0, ParameterType.Enum, Par_AktorJ_Szene4.Var_AktorJ_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene4");  } // lokaler Konstruktor 
+        private Par_AktorJ_Szene4(Parameter parameter) { ParentParameter = parameter; Initialize(198, 0, 1, 128, 7, 0, ParameterType.ENUM, Par_AktorJ_Szene4.Var_AktorJ_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene4");  } // lokaler Konstruktor 
         public static Par_AktorJ_Szene4 Create(Parameter parameter) { return new Par_AktorJ_Szene4(parameter); }
         public override bool Exists
         {
@@ -208,7 +208,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         { private Var_Wert_Szene4_AktorJ_Schalten() { Options optionen = new Options(); optionen["Text_Ein"] = 1; optionen["Text_Aus"] = 0; Initialize(optionen); } // lokaler Konstruktor 
           public static Var_Wert_Szene4_AktorJ_Schalten Create() { return new Var_Wert_Szene4_AktorJ_Schalten(); }
         } // Ende Klasse Var_Wert_Szene4_AktorJ_Schalten 
-        private Par_Wert_Szene4_AktorJ_Schalten(Parameter parameter) { ParentParameter = parameter; Initialize(219, 0, 1, 1, 0, 1, ParameterType.Enum, Par_Wert_Szene4_AktorJ_Schalten.Var_Wert_Szene4_AktorJ_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorJ_Schalten");  } // lokaler Konstruktor 
+        private Par_Wert_Szene4_AktorJ_Schalten(Parameter parameter) { ParentParameter = parameter; Initialize(219, 0, 1, 1, 0, 1, ParameterType.ENUM, Par_Wert_Szene4_AktorJ_Schalten.Var_Wert_Szene4_AktorJ_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorJ_Schalten");  } // lokaler Konstruktor 
         public static Par_Wert_Szene4_AktorJ_Schalten Create(Parameter parameter) { return new Par_Wert_Szene4_AktorJ_Schalten(parameter); }
         public override bool Exists
         {
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// Same arguments as the group J switching value, except the sixth argument is 0 and the
         /// number is 1102.
         /// </summary>
-        private Par_Wert_Szene4_AktorJ_Jalousie(Parameter parameter) { ParentParameter = parameter; Initialize(219, 0, 1, 1, 0, 0, ParameterType.Enum, Par_Wert_Szene4_AktorJ_Jalousie.Var_Wert_Szene4_AktorJ_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorJ_Jalousie");  } // lokaler Konstruktor 
+        private Par_Wert_Szene4_AktorJ_Jalousie(Parameter parameter) { ParentParameter = parameter; Initialize(219, 0, 1, 1, 0, 0, ParameterType.ENUM, Par_Wert_Szene4_AktorJ_Jalousie.Var_Wert_Szene4_AktorJ_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorJ_Jalousie");  } // lokaler Konstruktor 
         public static Par_Wert_Szene4_AktorJ_Jalousie Create(Parameter parameter) { return new Par_Wert_Szene4_AktorJ_Jalousie(parameter); }
         public override bool Exists
         {
@@ -256,7 +256,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         { private Var_Wert_Szene4_AktorJ_1ByteProzent() : base() { Initialize(0, 100); Factor = 2.55F; } // lokaler Konstruktor 
           public static Var_Wert_Szene4_AktorJ_1ByteProzent Create() { return new Var_Wert_Szene4_AktorJ_1ByteProzent(); }
         } // Ende Klasse Var_Wert_Szene4_AktorJ_1ByteProzent 
-        private Par_Wert_Szene4_AktorJ_1ByteProzent(Parameter parameter) { ParentParameter = parameter; Initialize(219, 0, 1, 255, 0, 0, ParameterType.UnSigned, Par_Wert_Szene4_AktorJ_1ByteProzent.Var_Wert_Szene4_AktorJ_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorJ_1ByteProzent");  } // lokaler Konstruktor 
+        private Par_Wert_Szene4_AktorJ_1ByteProzent(Parameter parameter) { ParentParameter = parameter; Initialize(219, 0, 1, 255, 0, 0, ParameterType.V_CONST, Par_Wert_Szene4_AktorJ_1ByteProzent.Var_Wert_Szene4_AktorJ_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorJ_1ByteProzent");  } // lokaler Konstruktor 
         public static Par_Wert_Szene4_AktorJ_1ByteProzent Create(Parameter parameter) { return new Par_Wert_Szene4_AktorJ_1ByteProzent(parameter); }
         public override bool Exists
         {
@@ -276,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         { private Var_Wert_Szene4_AktorJ_1Byte0_255() : base() { Initialize(0, 255); } // lokaler Konstruktor 
           public static Var_Wert_Szene4_AktorJ_1Byte0_255 Create() { return new Var_Wert_Szene4_AktorJ_1Byte0_255(); }
         } // Ende Klasse Var_Wert_Szene4_AktorJ_1Byte0_255 
-        private Par_Wert_Szene4_AktorJ_1Byte0_255(Parameter parameter) { ParentParameter = parameter; Initialize(219, 0, 1, 255, 0, 0, ParameterType.UnSigned, Par_Wert_Szene4_AktorJ_1Byte0_255.Var_Wert_Szene4_AktorJ_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorJ_1Byte0_255");  } // lokaler Konstruktor 
+        private Par_Wert_Szene4_AktorJ_1Byte0_255(Parameter parameter) { ParentParameter = parameter; Initialize(219, 0, 1, 255, 0, 0, ParameterType.V_CONST, Par_Wert_Szene4_AktorJ_1Byte0_255.Var_Wert_Szene4_AktorJ_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorJ_1Byte0_255");  } // lokaler Konstruktor 
         public static Par_Wert_Szene4_AktorJ_1Byte0_255 Create(Parameter parameter) { return new Par_Wert_Szene4_AktorJ_1Byte0_255(parameter); }
         public override bool Exists
         {
@@ -296,7 +296,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           /// </summary>
           public static Var_Wert_Szene4_AktorJ_2ByteUnsigned Create() { return new Var_Wert_Szene4_AktorJ_2ByteUnsigned(); }
         } // Ende Klasse Var_Wert_Szene4_AktorJ_2ByteUnsigned 
-        private Par_Wert_Szene4_AktorJ_2ByteUnsigned(Parameter parameter) { ParentParameter = parameter; Initialize(218, 0, 2, 65535, 0, 0, ParameterType.UnSigned, Par_Wert_Szene4_AktorJ_2ByteUnsigned.Var_Wert_Szene4_AktorJ_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorJ_2ByteUnsigned");  } // lokaler Konstruktor 
+        private Par_Wert_Szene4_AktorJ_2ByteUnsigned(Parameter parameter) { ParentParameter = parameter; Initialize(218, 0, 2, 65535, 0, 0, ParameterType.V_CONST, Par_Wert_Szene4_AktorJ_2ByteUnsigned.Var_Wert_Szene4_AktorJ_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorJ_2ByteUnsigned");  } // lokaler Konstruktor 
         public static Par_Wert_Szene4_AktorJ_2ByteUnsigned Create(Parameter parameter) { return new Par_Wert_Szene4_AktorJ_2ByteUnsigned(parameter); }
       }
     } // Ende Klasse Pag_Szene4 

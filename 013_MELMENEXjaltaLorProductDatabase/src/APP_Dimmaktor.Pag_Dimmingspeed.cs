@@ -86,8 +86,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_DS_ON_7_Wert_Prozent(Parameter parameter)
           {
             ParentParameter = parameter;
-            Initialize(124, AddressAttribute.Nothing, 1, 255, 0, 100,
-                       ParameterType.UnSigned, Var_DS_ON_7_Wert_Prozent.Create(), 0, true, 119, "Text_WertProzentfuerBereich7", "hlpTxt$App_Dimmaktor$Par_DS_ON_7_Wert_Prozent");
+            Initialize(124, AddressAttribute.None, 1, 255, 0, 100,
+                       ParameterType.V_CONST, Var_DS_ON_7_Wert_Prozent.Create(), 0, true, 119, "Text_WertProzentfuerBereich7", "hlpTxt$App_Dimmaktor$Par_DS_ON_7_Wert_Prozent");
           }
 
           public static Par_DS_ON_7_Wert_Prozent Create(Parameter parameter)
@@ -140,8 +140,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_DS_ON_7_Wert_0_255(Parameter parameter)
           {
             ParentParameter = parameter;
-            Initialize(124, AddressAttribute.Nothing, 1, 255, 0, 255,
-                       ParameterType.UnSigned, Var_DS_ON_7_Wert_0_255.Create(), 0, true, 119, "Text_WertfuerBereich7", "hlpTxt$App_Dimmaktor$Par_DS_ON_7_Wert_0_255");
+            Initialize(124, AddressAttribute.None, 1, 255, 0, 255,
+                       ParameterType.V_CONST, Var_DS_ON_7_Wert_0_255.Create(), 0, true, 119, "Text_WertfuerBereich7", "hlpTxt$App_Dimmaktor$Par_DS_ON_7_Wert_0_255");
           }
 
           public static Par_DS_ON_7_Wert_0_255 Create(Parameter parameter)
@@ -192,8 +192,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             ParentParameter = parameter;
             // Size 2 with 65535, the largest 16-bit unsigned value, as its fourth argument. That
             // leaves room for the 60000 the variable reaches after its factor.
-            Initialize(125, AddressAttribute.Nothing, 2, 65535, 0, 1,
-                       ParameterType.UnSigned, Var_DS_ON_8_Zeit.Create(), 0, true, 121, "Text_ZeitsfuerBereich8", "hlpTxt$App_Dimmaktor$Par_DS_ON_8_Zeit");
+            Initialize(125, AddressAttribute.None, 2, 65535, 0, 1,
+                       ParameterType.V_CONST, Var_DS_ON_8_Zeit.Create(), 0, true, 121, "Text_ZeitsfuerBereich8", "hlpTxt$App_Dimmaktor$Par_DS_ON_8_Zeit");
           }
 
           public static Par_DS_ON_8_Zeit Create(Parameter parameter)
@@ -242,8 +242,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_DS_ON_8_Wert_Prozent(Parameter parameter)
           {
             ParentParameter = parameter;
-            Initialize(127, AddressAttribute.Nothing, 1, 255, 0, 100,
-                       ParameterType.UnSigned, Var_DS_ON_8_Wert_Prozent.Create(), 0, true, 122, "Text_WertProzentfuerBereich8", "hlpTxt$App_Dimmaktor$Par_DS_ON_8_Wert_Prozent");
+            Initialize(127, AddressAttribute.None, 1, 255, 0, 100,
+                       ParameterType.V_CONST, Var_DS_ON_8_Wert_Prozent.Create(), 0, true, 122, "Text_WertProzentfuerBereich8", "hlpTxt$App_Dimmaktor$Par_DS_ON_8_Wert_Prozent");
           }
 
           public static Par_DS_ON_8_Wert_Prozent Create(Parameter parameter)
@@ -286,8 +286,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_DS_ON_8_Wert_0_255(Parameter parameter)
           {
             ParentParameter = parameter;
-            Initialize(127, AddressAttribute.Nothing, 1, 255, 0, 255,
-                       ParameterType.UnSigned, Var_DS_ON_8_Wert_0_255.Create(), 0, true, 122, "Text_WertfuerBereich8", "hlpTxt$App_Dimmaktor$Par_DS_ON_8_Wert_0_255");
+            Initialize(127, AddressAttribute.None, 1, 255, 0, 255,
+                       ParameterType.V_CONST, Var_DS_ON_8_Wert_0_255.Create(), 0, true, 122, "Text_WertfuerBereich8", "hlpTxt$App_Dimmaktor$Par_DS_ON_8_Wert_0_255");
           }
 
           public static Par_DS_ON_8_Wert_0_255 Create(Parameter parameter)
@@ -339,8 +339,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_CF23_Dimmenmodus_Schalten_OFF(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(168, AddressAttribute.Nothing, 1, 16, 4, 0,
-                     ParameterType.Enumeration, Var_CF23_Dimmenmodus_Schalten_OFF.Create(), 0, true, 179, "Text_DimmmodusbeimAusschalten", "hlpTxt$App_Dimmaktor$Par_CF23_Dimmenmodus_Schalten_OFF");
+          Initialize(168, AddressAttribute.None, 1, 16, 4, 0,
+                     ParameterType.ENUM, Var_CF23_Dimmenmodus_Schalten_OFF.Create(), 0, true, 179, "Text_DimmmodusbeimAusschalten", "hlpTxt$App_Dimmaktor$Par_CF23_Dimmenmodus_Schalten_OFF");
         }
 
         public static Par_CF23_Dimmenmodus_Schalten_OFF Create(Parameter parameter)
@@ -374,8 +374,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_CF24_Dimmgeschwindigkeit_fuer_Schalten_OFF(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(167, AddressAttribute.Nothing, 1, 16, 4, 1,
-                     ParameterType.Enumeration, Var_CF24_Dimmgeschwindigkeit_fuer_Schalten_OFF.Create(), 0, true, 173, "Text_DimmgeschwindigkeitfuerdasAusschaltenueberDatenpunktveraenderbar", "hlpTxt$App_Dimmaktor$Par_CF24_Dimmgeschwindigkeit_fuer_Schalten_OFF");
+          Initialize(167, AddressAttribute.None, 1, 16, 4, 1,
+                     ParameterType.ENUM, Var_CF24_Dimmgeschwindigkeit_fuer_Schalten_OFF.Create(), 0, true, 173, "Text_DimmgeschwindigkeitfuerdasAusschaltenueberDatenpunktveraenderbar", "hlpTxt$App_Dimmaktor$Par_CF24_Dimmgeschwindigkeit_fuer_Schalten_OFF");
         }
 
         public static Par_CF24_Dimmgeschwindigkeit_fuer_Schalten_OFF Create(Parameter parameter)
@@ -402,7 +402,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
       /// <summary>
       /// Status setting with the same two options as CF24. Unlike the range settings, it passes
-      /// AddressAttribute.Write instead of AddressAttribute.Nothing.
+      /// AddressAttribute.None instead of AddressAttribute.None.
       /// </summary>
       public class Par_Status_Dimmgeschwindigkeit_fuer_Schalten_OFF : Parameter
       {
@@ -425,8 +425,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Status_Dimmgeschwindigkeit_fuer_Schalten_OFF(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0, AddressAttribute.Write, 1, 255, 0, 1,
-                     ParameterType.Enumeration, Var_Status_Dimmgeschwindigkeit_fuer_Schalten_OFF.Create(), 0, true, 173, "Text_StatusdesDatenpunktes", "hlpTxt$App_Dimmaktor$Par_Status_Dimmgeschwindigkeit_fuer_Schalten_OFF");
+          Initialize(0, AddressAttribute.None, 1, 255, 0, 1,
+                     ParameterType.ENUM, Var_Status_Dimmgeschwindigkeit_fuer_Schalten_OFF.Create(), 0, true, 173, "Text_StatusdesDatenpunktes", "hlpTxt$App_Dimmaktor$Par_Status_Dimmgeschwindigkeit_fuer_Schalten_OFF");
         }
 
         public static Par_Status_Dimmgeschwindigkeit_fuer_Schalten_OFF Create(Parameter parameter)
@@ -454,7 +454,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // ParameterType.Empty with a null variable means the page holds no value of its own and
           // only groups the settings returned by Parameters.
-          Initialize(0, AddressAttribute.Write, 1, 255, 0, null, ParameterType.Empty,
+          Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE,
                      null, 0, true, 3, "Text_DimmgeschwindigkeitbeimAusschalten", "hlpTxt$App_Dimmaktor$Pag_Dimmingspeed_SwitchOff");
         }
 
@@ -495,7 +495,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             ParentParameter = parameter;
             // Passes 15 where the range values pass 255, and 1 as the argument the value settings
             // set to 0, 100 or 255.
-            Initialize(169, AddressAttribute.Nothing, 1, 15, 0, 1, ParameterType.UnSigned
+            Initialize(169, AddressAttribute.None, 1, 15, 0, 1, ParameterType.V_CONST
                        , Var_CF22_DS_Bereiche_Schalten_OFF.Create(), 0, true, 185, "Text_AnzahlderBereichebeimAusschalten", "hlpTxt$App_Dimmaktor$Par_CF22_DS_Bereiche_Schalten_OFF");
           }
 
@@ -514,8 +514,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_DS_OFF_1_Zeit(Parameter parameter)
           {
             ParentParameter = parameter;
-            Initialize(128, AddressAttribute.Nothing, 2, 65535, 0, 4,
-                       ParameterType.UnSigned, Var_DS_OFF_1_Zeit.Create(), 0, true, 124, "Text_ZeitsfuerBereich1", "hlpTxt$App_Dimmaktor$Par_DS_OFF_1_Zeit");
+            Initialize(128, AddressAttribute.None, 2, 65535, 0, 4,
+                       ParameterType.V_CONST, Var_DS_OFF_1_Zeit.Create(), 0, true, 124, "Text_ZeitsfuerBereich1", "hlpTxt$App_Dimmaktor$Par_DS_OFF_1_Zeit");
           }
         }
 

@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		/// </summary>
 		App_Tor( Channel channel ) {
 			Channel = channel;
-			Initialize( 1, AppType.Application, 53260, 7,"Text_Tor","hlpTxt$App_Tor");
+			Initialize( 1, AppType.Standard, 53260, 7,"Text_Tor","hlpTxt$App_Tor");
 		}
 
 		/// <summary>
@@ -118,105 +118,105 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			public override MELMENEX.jaltaLor.PDBEnums.ObjectType Type    { 
 				get{
 				if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 0) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type0 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Boolean;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type0 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit;
 					if (__type0 != ObjectType.Unknown) {
 						return __type0;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 1) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type1 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit1;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type1 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit;
 					if (__type1 != ObjectType.Unknown) {
 						return __type1;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 2) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type2 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit1Step;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type2 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit;
 					if (__type2 != ObjectType.Unknown) {
 						return __type2;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 3) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type3 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit2;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type3 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Bits2;
 					if (__type3 != ObjectType.Unknown) {
 						return __type3;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 4) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type4 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit4;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type4 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Control4;
 					if (__type4 != ObjectType.Unknown) {
 						return __type4;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 5) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type5 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Percent;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type5 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;
 					if (__type5 != ObjectType.Unknown) {
 						return __type5;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 6) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type6 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Byte;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type6 = MELMENEX.jaltaLor.PDBEnums.ObjectType.U8;
 					if (__type6 != ObjectType.Unknown) {
 						return __type6;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 7) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type7 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Float16;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type7 = MELMENEX.jaltaLor.PDBEnums.ObjectType.F16;
 					if (__type7 != ObjectType.Unknown) {
 						return __type7;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 8) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type8 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Signet16;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type8 = MELMENEX.jaltaLor.PDBEnums.ObjectType.S16;
 					if (__type8 != ObjectType.Unknown) {
 						return __type8;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 9) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type9 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Unsigned16;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type9 = MELMENEX.jaltaLor.PDBEnums.ObjectType.U16;
 					if (__type9 != ObjectType.Unknown) {
 						return __type9;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 10) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type10 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Time;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type10 = MELMENEX.jaltaLor.PDBEnums.ObjectType.TimeSetting;
 					if (__type10 != ObjectType.Unknown) {
 						return __type10;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 11) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type11 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Date;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type11 = MELMENEX.jaltaLor.PDBEnums.ObjectType.U24;
 					if (__type11 != ObjectType.Unknown) {
 						return __type11;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 12) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type12 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Float32;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type12 = MELMENEX.jaltaLor.PDBEnums.ObjectType.F32;
 					if (__type12 != ObjectType.Unknown) {
 						return __type12;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 13) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type13 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Signet32;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type13 = MELMENEX.jaltaLor.PDBEnums.ObjectType.S32;
 					if (__type13 != ObjectType.Unknown) {
 						return __type13;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 14) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type14 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Unsigned32;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type14 = MELMENEX.jaltaLor.PDBEnums.ObjectType.U32;
 					if (__type14 != ObjectType.Unknown) {
 						return __type14;
 					} else {
@@ -297,105 +297,105 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			public override MELMENEX.jaltaLor.PDBEnums.ObjectType Type    { 
 				get{
 				if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 0) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type0 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Boolean;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type0 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit;
 					if (__type0 != ObjectType.Unknown) {
 						return __type0;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 1) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type1 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit1;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type1 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit;
 					if (__type1 != ObjectType.Unknown) {
 						return __type1;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 2) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type2 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit1Step;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type2 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit;
 					if (__type2 != ObjectType.Unknown) {
 						return __type2;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 3) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type3 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit2;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type3 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Bits2;
 					if (__type3 != ObjectType.Unknown) {
 						return __type3;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 4) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type4 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit4;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type4 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Control4;
 					if (__type4 != ObjectType.Unknown) {
 						return __type4;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 5) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type5 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Percent;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type5 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;
 					if (__type5 != ObjectType.Unknown) {
 						return __type5;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 6) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type6 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Byte;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type6 = MELMENEX.jaltaLor.PDBEnums.ObjectType.U8;
 					if (__type6 != ObjectType.Unknown) {
 						return __type6;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 7) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type7 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Float16;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type7 = MELMENEX.jaltaLor.PDBEnums.ObjectType.F16;
 					if (__type7 != ObjectType.Unknown) {
 						return __type7;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 8) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type8 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Signet16;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type8 = MELMENEX.jaltaLor.PDBEnums.ObjectType.S16;
 					if (__type8 != ObjectType.Unknown) {
 						return __type8;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 9) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type9 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Unsigned16;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type9 = MELMENEX.jaltaLor.PDBEnums.ObjectType.U16;
 					if (__type9 != ObjectType.Unknown) {
 						return __type9;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 10) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type10 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Time;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type10 = MELMENEX.jaltaLor.PDBEnums.ObjectType.TimeSetting;
 					if (__type10 != ObjectType.Unknown) {
 						return __type10;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 11) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type11 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Date;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type11 = MELMENEX.jaltaLor.PDBEnums.ObjectType.U24;
 					if (__type11 != ObjectType.Unknown) {
 						return __type11;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 12) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type12 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Float32;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type12 = MELMENEX.jaltaLor.PDBEnums.ObjectType.F32;
 					if (__type12 != ObjectType.Unknown) {
 						return __type12;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 13) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type13 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Signet32;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type13 = MELMENEX.jaltaLor.PDBEnums.ObjectType.S32;
 					if (__type13 != ObjectType.Unknown) {
 						return __type13;
 					} else {
 						return base.Type;
 					}
 				} else if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 14) {
-					MELMENEX.jaltaLor.PDBEnums.ObjectType __type14 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Unsigned32;
+					MELMENEX.jaltaLor.PDBEnums.ObjectType __type14 = MELMENEX.jaltaLor.PDBEnums.ObjectType.U32;
 					if (__type14 != ObjectType.Unknown) {
 						return __type14;
 					} else {
@@ -461,9 +461,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		{
 			Obj_Steuereingang( Application application ) {
 				Application = application;
-				// Unlike the two data objects, this object passes a concrete ObjectType.Boolean to
+				// Unlike the two data objects, this object passes a concrete ObjectType.Bit to
 				// Initialize instead of ObjectType.Unknown.
-				Initialize( 2, true, false, false, false, true, false, true, 3, ObjectType.Boolean, 2,"Text_Steuereingang", null);
+				Initialize( 2, true, false, false, false, true, false, true, 3, ObjectType.Bit, 2,"Text_Steuereingang", null);
 			}
 
 			public static Obj_Steuereingang Create( Application application ) {
@@ -511,7 +511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Pag_Allgemein( Application application ) {
 				Application = application;
-				Initialize( 0, AddressAttribute.ParameterBlockStart, 1, 255, 0x00, null, ParameterType.Unknown, null, 0, true, 10,"Text_AllgemeineParameter", "hlpTxt$App_Tor$Pag_Allgemein");
+				Initialize( 0, AddressAttribute.None, 1, 255, 0x00, null, ParameterType.V_PAGE, null, 0, true, 10,"Text_AllgemeineParameter", "hlpTxt$App_Tor$Pag_Allgemein");
 			}
 
 			public static Pag_Allgemein Create( Application application ) {
@@ -544,8 +544,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Par_ChannelName( Parameter parameter ) {
 					ParentParameter = parameter;
-					Initialize( 0, AddressAttribute.ParameterBlockStart, 30, 255, 0x00,"Text_Kanal", ParameterType.StringUnicode, null, 0, true, 18,"Text_Kanalname", "hlpTxt$App_Tor$Par_ChannelName");
-					ParameterTypeExtension = ParameterTypeExtension.StringShowDefault;
+					Initialize( 0, AddressAttribute.None, 30, 255, 0x00,"Text_Kanal", ParameterType.STRING, null, 0, true, 18,"Text_Kanalname", "hlpTxt$App_Tor$Par_ChannelName");
+					ParameterTypeExtension = ParameterTypeExtension.None;
 				}
 
 				public static Par_ChannelName Create( Parameter parameter ) {
@@ -562,7 +562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Par_Objekttyp( Parameter parameter ) {
 					ParentParameter = parameter;
-					Initialize( 5, AddressAttribute.Mask, 1, 32, 0x05,15, ParameterType.Unsigned, Var_Objekttyp.Create(), 0, true, 3,"Text_Objekttyp", "hlpTxt$App_Tor$Par_Objekttyp");
+					Initialize( 5, AddressAttribute.None, 1, 32, 0x05,15, ParameterType.ENUM, Var_Objekttyp.Create(), 0, true, 3,"Text_Objekttyp", "hlpTxt$App_Tor$Par_Objekttyp");
 				}
 
 				public static Par_Objekttyp Create( Parameter parameter ) {
@@ -629,7 +629,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			Pag_Erweitert( Application application ) {
 				Application = application;
-				Initialize( 0, AddressAttribute.ParameterBlockStart, 1, 255, 0x00, null, ParameterType.Unknown, null, 0, true, 20,"Text_ErweiterteParameter", "hlpTxt$App_Tor$Pag_Erweitert");
+				Initialize( 0, AddressAttribute.None, 1, 255, 0x00, null, ParameterType.V_PAGE, null, 0, true, 20,"Text_ErweiterteParameter", "hlpTxt$App_Tor$Pag_Erweitert");
 			}
 
 			public static Pag_Erweitert Create( Application application ) {
@@ -668,7 +668,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Par_Filterfunktion( Parameter parameter ) {
 					ParentParameter = parameter;
-					Initialize( 5, AddressAttribute.Mask, 1, 12, 0x02,0, ParameterType.Unsigned, Var_Filterfunktion.Create(), 0, true, 1,"Text_Filterfunktion", "hlpTxt$App_Tor$Par_Filterfunktion");
+					Initialize( 5, AddressAttribute.None, 1, 12, 0x02,0, ParameterType.ENUM, Var_Filterfunktion.Create(), 0, true, 1,"Text_Filterfunktion", "hlpTxt$App_Tor$Par_Filterfunktion");
 				}
 
 				public static Par_Filterfunktion Create( Parameter parameter ) {
@@ -713,7 +713,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Par_Datenflussrichtung( Parameter parameter ) {
 					ParentParameter = parameter;
-					Initialize( 5, AddressAttribute.Mask, 1, 3, 0x00,0, ParameterType.Unsigned, Var_Datenflussrichtung.Create(), 0, true, 0,"Text_Datenflussrichtung", "hlpTxt$App_Tor$Par_Datenflussrichtung");
+					Initialize( 5, AddressAttribute.None, 1, 3, 0x00,0, ParameterType.ENUM, Var_Datenflussrichtung.Create(), 0, true, 0,"Text_Datenflussrichtung", "hlpTxt$App_Tor$Par_Datenflussrichtung");
 				}
 
 				public static Par_Datenflussrichtung Create( Parameter parameter ) {
@@ -748,7 +748,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Par_InvertAusgang( Parameter parameter ) {
 					ParentParameter = parameter;
-					Initialize( 5, AddressAttribute.Mask, 1, 64, 0x06,0, ParameterType.Unsigned, Var_InvertAusgang.Create(), 0, true, 2,"Text_WertAusgang", "hlpTxt$App_Tor$Par_InvertAusgang");
+					Initialize( 5, AddressAttribute.None, 1, 64, 0x06,0, ParameterType.ENUM, Var_InvertAusgang.Create(), 0, true, 2,"Text_WertAusgang", "hlpTxt$App_Tor$Par_InvertAusgang");
 				}
 
 				public static Par_InvertAusgang Create( Parameter parameter ) {
@@ -793,7 +793,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Par_FreigabeObjekt( Parameter parameter ) {
 					ParentParameter = parameter;
-					Initialize( 6, AddressAttribute.Mask, 1, 1, 0x00,0, ParameterType.Unsigned, Var_FreigabeObjekt.Create(), 0, true, 2,"Text_Freigabeobjekt", "hlpTxt$App_Tor$Par_FreigabeObjekt");
+					Initialize( 6, AddressAttribute.None, 1, 1, 0x00,0, ParameterType.ENUM, Var_FreigabeObjekt.Create(), 0, true, 2,"Text_Freigabeobjekt", "hlpTxt$App_Tor$Par_FreigabeObjekt");
 				}
 
 				public static Par_FreigabeObjekt Create( Parameter parameter ) {
@@ -826,7 +826,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Par_FreigabeLogik( Parameter parameter ) {
 					ParentParameter = parameter;
-					Initialize( 6, AddressAttribute.Mask, 1, 2, 0x01,0, ParameterType.Unsigned, Var_FreigabeLogik.Create(), 0, true, 1,"Text_ObjektwertFreigabeobjekt", "hlpTxt$App_Tor$Par_FreigabeLogik");
+					Initialize( 6, AddressAttribute.None, 1, 2, 0x01,0, ParameterType.ENUM, Var_FreigabeLogik.Create(), 0, true, 1,"Text_ObjektwertFreigabeobjekt", "hlpTxt$App_Tor$Par_FreigabeLogik");
 				}
 
 				public static Par_FreigabeLogik Create( Parameter parameter ) {
@@ -870,7 +870,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Par_FreigabeNachBusWiederkehr( Parameter parameter ) {
 					ParentParameter = parameter;
-					Initialize( 6, AddressAttribute.Mask, 1, 4, 0x02,0, ParameterType.Unsigned, Var_FreigabeNachBusWiederkehr.Create(), 0, true, 0,"Text_FreigabeobjektnachSpannungswiederkehr", "hlpTxt$App_Tor$Par_FreigabeNachBusWiederkehr");
+					Initialize( 6, AddressAttribute.None, 1, 4, 0x02,0, ParameterType.ENUM, Var_FreigabeNachBusWiederkehr.Create(), 0, true, 0,"Text_FreigabeobjektnachSpannungswiederkehr", "hlpTxt$App_Tor$Par_FreigabeNachBusWiederkehr");
 				}
 
 				public static Par_FreigabeNachBusWiederkehr Create( Parameter parameter ) {
@@ -914,7 +914,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Par_EinSignalSave( Parameter parameter ) {
 					ParentParameter = parameter;
-					Initialize( 5, AddressAttribute.Mask, 1, 16, 0x04,0, ParameterType.Unsigned, Var_EinSignalSave.Create(), 0, true, 2,"Text_Eingangssignalspeichern", "hlpTxt$App_Tor$Par_EinSignalSave");
+					Initialize( 5, AddressAttribute.None, 1, 16, 0x04,0, ParameterType.ENUM, Var_EinSignalSave.Create(), 0, true, 2,"Text_Eingangssignalspeichern", "hlpTxt$App_Tor$Par_EinSignalSave");
 				}
 
 				public static Par_EinSignalSave Create( Parameter parameter ) {

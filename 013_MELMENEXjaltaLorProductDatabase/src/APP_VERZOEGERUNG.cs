@@ -120,58 +120,58 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 1)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Inc_8_Bit_vz;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.U8;							
 					}
 					else if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 2)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Inc_8_Bit_ohne_Vz;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.U8;							
 					}
 					else if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 3)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Hexa_8_Bit;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.U8;							
 					}
 					else if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 4)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.One_out_of_Eight;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.U8;							
 					}
 					else if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 5)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.DimmValue;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;							
 					}
 					else if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 6)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Prozentwert;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;							
 					}
 					else if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 7)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Winkelwert;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;							
 					}
 					else if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 8)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Real2_Float;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.F16;							
 					}
 					else if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 9)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Inc_2_Byte_Wert_mit_Vz;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.S16;							
 					}
 					else if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 10)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Inc_2_Byte_Wert_ohne_Vz;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.U16;							
 					}
 					else
 					{
 						// Reached for 0, for any value outside 1 to 10, and whenever the
 						// object-size parameter does not exist.
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Logical;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit;
 					}
 				}
 			}
@@ -210,57 +210,57 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 1)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Inc_8_Bit_vz;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.U8;							
 					}
 					else if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 2)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Inc_8_Bit_ohne_Vz;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.U8;							
 					}
 					else if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 3)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Hexa_8_Bit;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.U8;							
 					}
 					else if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 4)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.One_out_of_Eight;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.U8;							
 					}
 					else if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 5)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.DimmValue;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;							
 					}
 					else if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 6)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Prozentwert;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;							
 					}
 					else if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 7)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Winkelwert;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;							
 					}
 					else if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 8)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Real2_Float;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.F16;							
 					}
 					else if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 9)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Inc_2_Byte_Wert_mit_Vz;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.S16;							
 					}
 					else if (base.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(base.Application.Parameters[0].Parameters[1].ParameterValue) == 10)
 					{
                     	
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Inc_2_Byte_Wert_ohne_Vz;							
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.U16;							
 					}
 
 					else
 					{
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Logical;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit;
 					}
 				}
 			}
@@ -293,7 +293,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Allgemein(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				base.Application = application;
-					base.Initialize((uint)0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)1, (uint)1, (uint)255, (byte)0, (object)null, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 10, "Text_AllgemeineParameter", "hlpTxt$App_Verzoegerung$Pag_Allgemein");
+					base.Initialize((uint)0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)1, (uint)1, (uint)255, (byte)0, (object)null, ParameterType.V_PAGE, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 10, "Text_AllgemeineParameter", "hlpTxt$App_Verzoegerung$Pag_Allgemein");
 			}	
 			
 						/// <summary>
@@ -336,10 +336,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ChannelName(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-						base.Initialize((uint)0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)1, (uint)30, (uint)255, (byte)0, "Text_Kanal", (MELMENEX.jaltaLor.PDBEnums.ParameterType)5, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 20, "Text_Kanalname", "hlpTxt$App_Verzoegerung$Par_ChannelName");
+						base.Initialize((uint)0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)1, (uint)30, (uint)255, (byte)0, "Text_Kanal", ParameterType.V_PAGE, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 20, "Text_Kanalname", "hlpTxt$App_Verzoegerung$Par_ChannelName");
 					// Assigned after Initialize, so it is applied on top of whatever state
 					// Initialize set up.
-					base.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.Device;
+					base.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.None;
 				}				
 								public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Allgemein.Par_ChannelName Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -356,7 +356,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Objektgroesse(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize((uint)11, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)48, (byte)4, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Allgemein.Par_Objektgroesse.Var_Objektgroesse.Create(), (byte)0, true, 4, "Text_Objekttyp", "hlpTxt$App_Verzoegerung$Par_Objektgroesse");
+					base.Initialize((uint)11, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)48, (byte)4, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Allgemein.Par_Objektgroesse.Var_Objektgroesse.Create(), (byte)0, true, 4, "Text_Objekttyp", "hlpTxt$App_Verzoegerung$Par_Objektgroesse");
 				}
 								public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Allgemein.Par_Objektgroesse Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -412,7 +412,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					
 				// The default of 1000 is the same number as the first value given to
 				// Var_Verzoegerungszeit.Initialize.
-				base.Initialize((uint)5, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)2, (uint)255, (byte)8, (object)1000, (MELMENEX.jaltaLor.PDBEnums.ParameterType)7, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Allgemein.Par_Verzoegerungszeit.Var_Verzoegerungszeit.Create(), (byte)0, true, 0, "Text_Verzoegerungszeitminsecmsec", "hlpTxt$App_Verzoegerung$Par_Verzoegerungszeit");
+				base.Initialize((uint)5, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)2, (uint)255, (byte)8, (object)1000, ParameterType.V_DYN_FREETIMER, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Allgemein.Par_Verzoegerungszeit.Var_Verzoegerungszeit.Create(), (byte)0, true, 0, "Text_Verzoegerungszeitminsecmsec", "hlpTxt$App_Verzoegerung$Par_Verzoegerungszeit");
 
       // Factor and Range come from fresh Create calls for each instance. The explicit casts
       // require those calls to return a VariableUnSigned and a VariableEnum; any other runtime
@@ -463,7 +463,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Erweitert(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				base.Application = application;
-					base.Initialize((uint)0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)1, (uint)1, (uint)255, (byte)0, (object)null, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 11, "Text_ErweiterteParameter", "hlpTxt$App_Verzoegerung$Pag_Erweitert");
+					base.Initialize((uint)0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)1, (uint)1, (uint)255, (byte)0, (object)null, ParameterType.V_PAGE, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 11, "Text_ErweiterteParameter", "hlpTxt$App_Verzoegerung$Pag_Erweitert");
 			}				
 			
 				public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -530,7 +530,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_Retriggerung(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						base.ParentParameter = parameter;
-						base.Initialize((uint)11, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)128, (byte)7, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Retriggerung.Var_Retriggerung.Create(), (byte)0, true, 2, "Text_Retriggerung", "hlpTxt$App_Verzoegerung$Par_Retriggerung");
+						base.Initialize((uint)11, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)128, (byte)7, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Retriggerung.Var_Retriggerung.Create(), (byte)0, true, 2, "Text_Retriggerung", "hlpTxt$App_Verzoegerung$Par_Retriggerung");
 					}
 									public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Retriggerung Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
@@ -567,7 +567,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_Filter_aktiv(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						base.ParentParameter = parameter;
-						base.Initialize((uint)11, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)64, (byte)6, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filter_aktiv.Var_Filter_aktiv.Create(), (byte)0, true, 3, "Text_Filteraktiv", "hlpTxt$App_Verzoegerung$Par_Filter_aktiv");
+						base.Initialize((uint)11, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)64, (byte)6, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filter_aktiv.Var_Filter_aktiv.Create(), (byte)0, true, 3, "Text_Filteraktiv", "hlpTxt$App_Verzoegerung$Par_Filter_aktiv");
 					}
 									public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filter_aktiv Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
@@ -599,7 +599,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_Filterfunktion(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						base.ParentParameter = parameter;
-						base.Initialize((uint)11, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)3, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterfunktion.Var_Filterfunktion.Create(), (byte)0, true, 6, "Text_Filterfunktion", "hlpTxt$App_Verzoegerung$Par_Filterfunktion");
+						base.Initialize((uint)11, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)3, (byte)0, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterfunktion.Var_Filterfunktion.Create(), (byte)0, true, 6, "Text_Filterfunktion", "hlpTxt$App_Verzoegerung$Par_Filterfunktion");
 					}
 									public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterfunktion Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
@@ -654,7 +654,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_Filterwert_1BitSchalten(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						base.ParentParameter = parameter;
-						base.Initialize((uint)10, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)1, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_1BitSchalten.Var_Filterwert_1BitSchalten.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_1BitSchalten");
+						base.Initialize((uint)10, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)1, (byte)0, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_1BitSchalten.Var_Filterwert_1BitSchalten.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_1BitSchalten");
 					}
 									public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_1BitSchalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
@@ -707,7 +707,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_Filterwert_1BitFahren(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						base.ParentParameter = parameter;
-						base.Initialize((uint)10, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)1, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_1BitFahren.Var_Filterwert_1BitFahren.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_1BitFahren");
+						base.Initialize((uint)10, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)1, (byte)0, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_1BitFahren.Var_Filterwert_1BitFahren.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_1BitFahren");
 					}
 									public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_1BitFahren Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
@@ -756,7 +756,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_Filterwert_1BitVerstellen(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						base.ParentParameter = parameter;
-						base.Initialize((uint)10, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)1, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_1BitVerstellen.Var_Filterwert_1BitVerstellen.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_1BitVerstellen");
+						base.Initialize((uint)10, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)1, (byte)0, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_1BitVerstellen.Var_Filterwert_1BitVerstellen.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_1BitVerstellen");
 					}
 									public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_1BitVerstellen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
@@ -803,7 +803,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_Filterwert_1ByteProzent(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						base.ParentParameter = parameter;
-						base.Initialize((uint)10, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)255, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_1ByteProzent.Var_Filterwert_1ByteProzent.Create(), (byte)0, true, 1, "Text_FilterwertProzent", "hlpTxt$App_Verzoegerung$Par_Filterwert_1ByteProzent");
+						base.Initialize((uint)10, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)255, (byte)0, (object)0, ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_1ByteProzent.Var_Filterwert_1ByteProzent.Create(), (byte)0, true, 1, "Text_FilterwertProzent", "hlpTxt$App_Verzoegerung$Par_Filterwert_1ByteProzent");
 					}
 									public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
@@ -853,7 +853,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_Filterwert_1Byte0_255(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						base.ParentParameter = parameter;
-						base.Initialize((uint)10, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)255, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_1Byte0_255.Var_Filterwert_1Byte0_255.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_1Byte0_255");
+						base.Initialize((uint)10, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)255, (byte)0, (object)0, ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_1Byte0_255.Var_Filterwert_1Byte0_255.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_1Byte0_255");
 					}
 									public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
@@ -899,7 +899,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_Filterwert_2ByteFloat(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						base.ParentParameter = parameter;
-						base.Initialize((uint)9, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)2, (uint)65535, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)6, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_2ByteFloat.Var_Filterwert_2ByteFloat.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_2ByteFloat");
+						base.Initialize((uint)9, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)2, (uint)65535, (byte)0, (object)0, ParameterType.DPT, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_2ByteFloat.Var_Filterwert_2ByteFloat.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_2ByteFloat");
 					}
 									public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_2ByteFloat Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
@@ -946,7 +946,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_Filterwert_2ByteSigned(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						base.ParentParameter = parameter;
-						base.Initialize((uint)9, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)2, (uint)65535, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)3, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_2ByteSigned.Var_Filterwert_2ByteSigned.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_2ByteSigned");
+						base.Initialize((uint)9, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)2, (uint)65535, (byte)0, (object)0, ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_2ByteSigned.Var_Filterwert_2ByteSigned.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_2ByteSigned");
 					}
 									public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_2ByteSigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
@@ -992,7 +992,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_Filterwert_2ByteUnsigned(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						base.ParentParameter = parameter;
-						base.Initialize((uint)9, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)2, (uint)65535, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_2ByteUnsigned.Var_Filterwert_2ByteUnsigned.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_2ByteUnsigned");
+						base.Initialize((uint)9, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)2, (uint)65535, (byte)0, (object)0, ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_2ByteUnsigned.Var_Filterwert_2ByteUnsigned.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_2ByteUnsigned");
 					}
 									public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
@@ -1038,7 +1038,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_Filterwert_4ByteFloat(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						base.ParentParameter = parameter;
-						base.Initialize((uint)7, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)4, (uint)4294967295, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)6, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_4ByteFloat.Var_Filterwert_4ByteFloat.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_4ByteFloat");
+						base.Initialize((uint)7, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)4, (uint)4294967295, (byte)0, (object)0, ParameterType.DPT, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_4ByteFloat.Var_Filterwert_4ByteFloat.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_4ByteFloat");
 					}
 									public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_4ByteFloat Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
@@ -1084,7 +1084,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_Filterwert_4ByteSigned(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						base.ParentParameter = parameter;
-						base.Initialize((uint)7, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)4, (uint)4294967295, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)3, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_4ByteSigned.Var_Filterwert_4ByteSigned.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_4ByteSigned");
+						base.Initialize((uint)7, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)4, (uint)4294967295, (byte)0, (object)0, ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_4ByteSigned.Var_Filterwert_4ByteSigned.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_4ByteSigned");
 					}
 									public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_4ByteSigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
@@ -1130,7 +1130,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_Filterwert_4ByteUnsigned(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						base.ParentParameter = parameter;
-						base.Initialize((uint)7, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)4, (uint)4294967295, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_4ByteUnsigned.Var_Filterwert_4ByteUnsigned.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_4ByteUnsigned");
+						base.Initialize((uint)7, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)4, (uint)4294967295, (byte)0, (object)0, ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_4ByteUnsigned.Var_Filterwert_4ByteUnsigned.Create(), (byte)0, true, 1, "Text_Filterwert", "hlpTxt$App_Verzoegerung$Par_Filterwert_4ByteUnsigned");
 					}
 									public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Filterwert_4ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
@@ -1178,7 +1178,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_Verzoegerungszeit_ueberschreiben(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						base.ParentParameter = parameter;
-						base.Initialize((uint)11, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)8, (byte)3, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Verzoegerungszeit_ueberschreiben.Var_Verzoegerungszeit_ueberschreiben.Create(), (byte)0, true, 5, "Text_beiDownloadVerzoegerungszeitueberschreiben", "hlpTxt$App_Verzoegerung$Par_Verzoegerungszeit_ueberschreiben");
+						base.Initialize((uint)11, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)8, (byte)3, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Verzoegerungszeit_ueberschreiben.Var_Verzoegerungszeit_ueberschreiben.Create(), (byte)0, true, 5, "Text_beiDownloadVerzoegerungszeitueberschreiben", "hlpTxt$App_Verzoegerung$Par_Verzoegerungszeit_ueberschreiben");
 					}
 									public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Pag_Erweitert.Par_Verzoegerungszeit_ueberschreiben Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{

@@ -95,14 +95,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize
 						(
 							58, 										// EEPROM-Address
-							AddressAttribute.Undefined, 					// Attribute
+							AddressAttribute.None, 					// Attribute
 							1, 											// StructSize
 							255,			 								// Length
 							0,											// Addresstype	KO, EEPROM or V-Param
 							255,											// Master-Parameter: hidden Parameter, not visible on Interface
 
 							// Default Value: 0 (0x00) until 255 (0xFF)  Wertebereich: 0 bis 255; Gew?hlter Wert: 255
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedValue, 	// Type
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 	// Type
 							App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_ASC_UP.Par_ASC_DS_UP_1_Wert_0_255.Var_ASC_DS_UP_1_Wert_0_255.Create(),	// Variable
 							0,												// Version
 							true,											// Module Indivual EEPROM Storage (fast download)
@@ -261,14 +261,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize
 						(
 							59, 										// EEPROM-Address
-							AddressAttribute.Undefined, 					// Attribute
+							AddressAttribute.None, 					// Attribute
 							2, 											// StructSize
 							65535,		 								// Length
 							0,											// Addresstype	KO, EEPROM or V-Param
 							1,											// Master-Parameter: hidden Parameter, not visible on Interface
 
 							// Default Value: 0 (0x00) until 65535 (0xFFFF)  Wertebereich: 0 bis 6000 Schritt 1; Gew?hlter Wert: 1
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedValue, 	// Type
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 	// Type
 							App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_ASC_UP.Par_ASC_DS_UP_2_Zeit.Var_ASC_DS_UP_2_Zeit.Create(),	// Variable
 							0,												// Version
 							true,											// Module Indivual EEPROM Storage (fast download)
@@ -362,14 +362,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize
 						(
 							61, 										// EEPROM-Address
-							AddressAttribute.Undefined, 					// Attribute
+							AddressAttribute.None, 					// Attribute
 							1, 											// StructSize
 							255,		 								// Length
 							0,											// Addresstype	KO, EEPROM or V-Param
 							100,											// Master-Parameter: hidden Parameter, not visible on Interface
 
 							// Default Value: 0 (0x00) until 100 (0x64)  Wertebereich: 0 bis 100 Prozent; Gew?hlter Wert: 100
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedValue, 	// Type
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 	// Type
 							App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_ASC_UP.Par_ASC_DS_UP_2_Wert_Prozent.Var_ASC_DS_UP_2_Wert_Prozent.Create(),	// Variable
 							0,												// Version
 							true,											// Module Indivual EEPROM Storage (fast download)
@@ -457,14 +457,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize
 						(
 							61, 										// EEPROM-Address
-							AddressAttribute.Undefined, 					// Attribute
+							AddressAttribute.None, 					// Attribute
 							1, 											// StructSize
 							255,		 								// Length
 							0,											// Addresstype	KO, EEPROM or V-Param
 							255,											// Master-Parameter: hidden Parameter, not visible on Interface
 
 							// Default Value: 0 (0x00) until 255 (0xFF)  Wertebereich: 0 bis 255; Gew?hlter Wert: 255
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedValue, 	// Type
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 	// Type
 							App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_ASC_UP.Par_ASC_DS_UP_2_Wert_0_255.Var_ASC_DS_UP_2_Wert_0_255.Create(),	// Variable
 							0,												// Version
 							true,											// Module Indivual EEPROM Storage (fast download)
@@ -596,14 +596,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize
 						(
 							62, 										// EEPROM-Address
-							AddressAttribute.Undefined, 					// Attribute
+							AddressAttribute.None, 					// Attribute
 							2, 											// StructSize
 							65535,		 								// Length
 							0,											// Addresstype	KO, EEPROM or V-Param
 							1,											// Master-Parameter: hidden Parameter, not visible on Interface
 
 							// Default Value: 0 (0x00) until 65535 (0xFFFF)  Wertebereich: 0 bis 6000 Schritt 1; Gew?hlter Wert: 1
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedValue, 	// Type
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 	// Type
 							App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_ASC_UP.Par_ASC_DS_UP_3_Zeit.Var_ASC_DS_UP_3_Zeit.Create(),	// Variable
 							0,												// Version
 							true,											// Module Indivual EEPROM Storage (fast download)
@@ -690,14 +690,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize
 						(
 							64, 										// EEPROM-Address
-							AddressAttribute.Undefined, 					// Attribute
+							AddressAttribute.None, 					// Attribute
 							1, 											// StructSize
 							255,		 								// Length
 							0,											// Addresstype	KO, EEPROM or V-Param
 							100,											// Master-Parameter: hidden Parameter, not visible on Interface
 
 							// Default Value: 0 (0x00) until 100 (0x64)  Wertebereich: 0 bis 100 Prozent; Gew?hlter Wert: 100
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedValue, 	// Type
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 	// Type
 							App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_ASC_UP.Par_ASC_DS_UP_3_Wert_Prozent.Var_ASC_DS_UP_3_Wert_Prozent.Create(),	// Variable
 							0,												// Version
 							true,											// Module Indivual EEPROM Storage (fast download)
@@ -774,14 +774,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize
 						(
 							64, 										// EEPROM-Address
-							AddressAttribute.Undefined, 					// Attribute
+							AddressAttribute.None, 					// Attribute
 							1, 											// StructSize
 							255,		 								// Length
 							0,											// Addresstype	KO, EEPROM or V-Param
 							255,											// Master-Parameter: hidden Parameter, not visible on Interface
 
 							// Default Value: 0 (0x00) until 255 (0xFF)  Wertebereich: 0 bis 255; Gew?hlter Wert: 255
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedValue, 	// Type
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 	// Type
 							App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_ASC_UP.Par_ASC_DS_UP_3_Wert_0_255.Var_ASC_DS_UP_3_Wert_0_255.Create(),	// Variable
 							0,												// Version
 							true,											// Module Indivual EEPROM Storage (fast download)
@@ -901,14 +901,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize
 						(
 							65, 										// EEPROM-Address
-							AddressAttribute.Undefined, 					// Attribute
+							AddressAttribute.None, 					// Attribute
 							2, 											// StructSize
 							65535,		 								// Length
 							0,											// Addresstype	KO, EEPROM or V-Param
 							1,											// Master-Parameter: hidden Parameter, not visible on Interface
 
 							// Default Value: 0 (0x00) until 65535 (0xFFFF)  Wertebereich: 0 bis 6000 Schritt 1; Gew?hlter Wert: 1
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedValue, 	// Type
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 	// Type
 							App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_ASC_UP.Par_ASC_DS_UP_4_Zeit.Var_ASC_DS_UP_3_Zeit.Create(),	// Variable
 							0,												// Version
 							true,											// Module Indivual EEPROM Storage (fast download)
@@ -997,14 +997,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize
 						(
 							67, 										// EEPROM-Address
-							AddressAttribute.Undefined, 					// Attribute
+							AddressAttribute.None, 					// Attribute
 							1, 											// StructSize
 							255,		 								// Length
 							0,											// Addresstype	KO, EEPROM or V-Param
 							100,											// Master-Parameter: hidden Parameter, not visible on Interface
 
 							// Default Value: 0 (0x00) until 100 (0x64)  Wertebereich: 0 bis 100 Prozent; Gew?hlter Wert: 100
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedValue, 	// Type
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 	// Type
 							App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_ASC_UP.Par_ASC_DS_UP_4_Wert_Prozent.Var_ASC_DS_UP_4_Wert_Prozent.Create(),	// Variable
 							0,												// Version
 							true,											// Module Indivual EEPROM Storage (fast download)
@@ -1081,14 +1081,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize
 						(
 							67, 										// EEPROM-Address
-							AddressAttribute.Undefined, 					// Attribute
+							AddressAttribute.None, 					// Attribute
 							1, 											// StructSize
 							255,		 								// Length
 							0,											// Addresstype	KO, EEPROM or V-Param
 							255,											// Master-Parameter: hidden Parameter, not visible on Interface
 
 							// Default Value: 0 (0x00) until 255 (0xFF)  Wertebereich: 0 bis 255; Gew?hlter Wert: 255
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedValue, 	// Type
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 	// Type
 							App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_ASC_UP.Par_ASC_DS_UP_4_Wert_0_255.Var_ASC_DS_UP_4_Wert_0_255.Create(),	// Variable
 							0,												// Version
 							true,											// Module Indivual EEPROM Storage (fast download)
@@ -1193,14 +1193,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize
 						(
 							68, 										// EEPROM-Address
-							AddressAttribute.Undefined, 					// Attribute
+							AddressAttribute.None, 					// Attribute
 							2, 											// StructSize
 							65535,		 								// Length
 							0,											// Addresstype	KO, EEPROM or V-Param
 							1,											// Master-Parameter: hidden Parameter, not visible on Interface
 
 							// Default Value: 0 (0x00) until 65535 (0xFFFF)  Wertebereich: 0 bis 6000 Schritt 1; Gew?hlter Wert: 1
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedValue, 	// Type
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 	// Type
 							App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_ASC_UP.Par_ASC_DS_UP_5_Zeit.Var_ASC_DS_UP_5_Zeit.Create(),	// Variable
 							0,												// Version
 							true,											// Module Indivual EEPROM Storage (fast download)
@@ -1285,14 +1285,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize
 						(
 							70, 										// EEPROM-Address
-							AddressAttribute.Undefined, 					// Attribute
+							AddressAttribute.None, 					// Attribute
 							1, 											// StructSize
 							255,		 								// Length
 							0,											// Addresstype	KO, EEPROM or V-Param
 							100,											// Master-Parameter: hidden Parameter, not visible on Interface
 
 							// Default Value: 0 (0x00) until 100 (0x64)  Wertebereich: 0 bis 100 Prozent; Gew?hlter Wert: 100
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedValue, 	// Type
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 	// Type
 							App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_ASC_UP.Par_ASC_DS_UP_5_Wert_Prozent.Var_ASC_DS_UP_5_Wert_Prozent.Create(),	// Variable
 							0,												// Version
 							true,											// Module Indivual EEPROM Storage (fast download)

@@ -103,7 +103,7 @@ Application.Parameters[0].
 
             // The fifth and sixth arguments, 0 and 255, repeat the limits of the nested variable.
             // The variable is made here through its own Create and cast to the base Variable type.
-            base.Initialize(70, (AddressAttribute)0, 1, 255, 0, 255, (ParameterType)4, (Variable)Var_ASC_DS_UP_5_Wert_0_255.Create(), (byte)0, true, 65,
+            base.Initialize(70, (AddressAttribute)0, 1, 255, 0, 255, ParameterType.V_CONST, (Variable)Var_ASC_DS_UP_5_Wert_0_255.Create(), (byte)0, true, 65,
               "Text_WertfuerBereich5", "hlpTxt$App_Dimmaktor$Par_ASC_DS_UP_5_Wert_0_255");
           }
           /// <summary>
@@ -181,7 +181,7 @@ Application.Parameters[0].
 
             // Time settings pass 2 and 65535 where the value settings pass 1 and 255. The nested
             // 0-6000 variable times its Factor 10 gives at most 60000, which stays under 65535.
-            base.Initialize(71, (AddressAttribute)0, 2, 65535, 0, 1, (ParameterType)4, (Variable)Var_ASC_DS_UP_6_Zeit.Create(), (byte)0, true, 67,
+            base.Initialize(71, (AddressAttribute)0, 2, 65535, 0, 1, ParameterType.V_CONST, (Variable)Var_ASC_DS_UP_6_Zeit.Create(), (byte)0, true, 67,
               "Text_ZeitsfuerBereich6", "hlpTxt$App_Dimmaktor$Par_ASC_DS_UP_6_Zeit");
           }
           /// <summary>
@@ -260,7 +260,7 @@ Application.Parameters[0].
             // Shares 73 and 68 with Par_ASC_DS_UP_6_Wert_0_255, but its own limits are 0 and 100.
             // The pair never shows together, because their selector tests need 0 and 1
             // respectively.
-            base.Initialize(73, (AddressAttribute)0, 1, 255, 0, 100, (ParameterType)4, (Variable)Var_ASC_DS_UP_6_Wert_Prozent.Create(), (byte)0, true, 68,
+            base.Initialize(73, (AddressAttribute)0, 1, 255, 0, 100, ParameterType.V_CONST, (Variable)Var_ASC_DS_UP_6_Wert_Prozent.Create(), (byte)0, true, 68,
               "Text_WertProzentfuerBereich6", "hlpTxt$App_Dimmaktor$Par_ASC_DS_UP_6_Wert_Prozent");
           }
           /// <summary>
@@ -337,7 +337,7 @@ Application.Parameters[0].
 
             // Same leading argument 73 and same 68 as the percent form of range 6, but with limits
             // 0 and 255. Only the selector decides which of the two is shown.
-            base.Initialize(73, (AddressAttribute)0, 1, 255, 0, 255, (ParameterType)4, (Variable)Var_ASC_DS_UP_6_Wert_0_255.Create(), (byte)0, true, 68,
+            base.Initialize(73, (AddressAttribute)0, 1, 255, 0, 255, ParameterType.V_CONST, (Variable)Var_ASC_DS_UP_6_Wert_0_255.Create(), (byte)0, true, 68,
               "Text_WertfuerBereich6", "hlpTxt$App_Dimmaktor$Par_ASC_DS_UP_6_Wert_0_255");
           }
           /// <summary>
@@ -416,7 +416,7 @@ Application.Parameters[0].
 
             // Same layout as the other time settings: 2 and 65535, then limits 0 and 1, with the
             // time variable made here.
-            base.Initialize(74, (AddressAttribute)0, 2, 65535, 0, 1, (ParameterType)4, (Variable)Var_ASC_DS_UP_7_Zeit.Create(), (byte)0, true, 70,
+            base.Initialize(74, (AddressAttribute)0, 2, 65535, 0, 1, ParameterType.V_CONST, (Variable)Var_ASC_DS_UP_7_Zeit.Create(), (byte)0, true, 70,
               "Text_ZeitsfuerBereich7", "hlpTxt$App_Dimmaktor$Par_ASC_DS_UP_7_Zeit");
           }
           /// <summary>
@@ -490,7 +490,7 @@ Application.Parameters[0].
 
             // Shares 76 and 71 with Par_ASC_DS_UP_7_Wert_0_255. Their opposite selector tests keep
             // them from being shown together.
-            base.Initialize(76, (AddressAttribute)0, 1, 255, 0, 100, (ParameterType)4, (Variable)Var_ASC_DS_UP_7_Wert_Prozent.Create(), (byte)0, true, 71,
+            base.Initialize(76, (AddressAttribute)0, 1, 255, 0, 100, ParameterType.V_CONST, (Variable)Var_ASC_DS_UP_7_Wert_Prozent.Create(), (byte)0, true, 71,
               "Text_WertProzentfuerBereich7", "hlpTxt$App_Dimmaktor$Par_ASC_DS_UP_7_Wert_Prozent");
           }
 
@@ -571,7 +571,7 @@ Application.Parameters[0].
             ParentParameter = parameter;
 
             // Same 76 and 71 as the percent form, but with 0-255 limits.
-            base.Initialize(76, (AddressAttribute)0, 1, 255, 0, 255, (ParameterType)4, (Variable)Var_ASC_DS_UP_7_Wert_0_255.Create(), (byte)0, true, 71,
+            base.Initialize(76, (AddressAttribute)0, 1, 255, 0, 255, ParameterType.V_CONST, (Variable)Var_ASC_DS_UP_7_Wert_0_255.Create(), (byte)0, true, 71,
               "Text_WertfuerBereich7", "hlpTxt$App_Dimmaktor$Par_ASC_DS_UP_7_Wert_0_255");
           }
 
@@ -649,7 +649,7 @@ Application.Parameters[0].
             ParentParameter = parameter;
 
             // Last time setting, with the same 2 and 65535 layout as ranges 6 and 7.
-            base.Initialize(77, (AddressAttribute)0, 2, 65535, 0, 1, (ParameterType)4, (Variable)Var_ASC_DS_UP_8_Zeit.Create(), (byte)0, true, 73,
+            base.Initialize(77, (AddressAttribute)0, 2, 65535, 0, 1, ParameterType.V_CONST, (Variable)Var_ASC_DS_UP_8_Zeit.Create(), (byte)0, true, 73,
               "Text_ZeitsfuerBereich8", "hlpTxt$App_Dimmaktor$Par_ASC_DS_UP_8_Zeit");
           }
           /// <summary>
@@ -722,7 +722,7 @@ Application.Parameters[0].
 
             // Shares 79 and 74 with Par_ASC_DS_UP_8_Wert_0_255. The selector keeps only one of
             // them visible.
-            base.Initialize(79, (AddressAttribute)0, 1, 255, 0, 100, (ParameterType)4, (Variable)Var_ASC_DS_UP_8_Wert_Prozent.Create(), (byte)0, true, 74,
+            base.Initialize(79, (AddressAttribute)0, 1, 255, 0, 100, ParameterType.V_CONST, (Variable)Var_ASC_DS_UP_8_Wert_Prozent.Create(), (byte)0, true, 74,
               "Text_WertProzentfuerBereich8", "hlpTxt$App_Dimmaktor$Par_ASC_DS_UP_8_Wert_Prozent");
           }
           /// <summary>
@@ -800,7 +800,7 @@ Application.Parameters[0].
             ParentParameter = parameter;
 
             // Same 79 and 74 as the range 8 percent form, with 0-255 limits.
-            base.Initialize(79, (AddressAttribute)0, 1, 255, 0, 255, (ParameterType)4, (Variable)Var_ASC_DS_UP_8_Wert_0_255.Create(), (byte)0, true, 74,
+            base.Initialize(79, (AddressAttribute)0, 1, 255, 0, 255, ParameterType.V_CONST, (Variable)Var_ASC_DS_UP_8_Wert_0_255.Create(), (byte)0, true, 74,
               "Text_WertfuerBereich8", "hlpTxt$App_Dimmaktor$Par_ASC_DS_UP_8_Wert_0_255");
           }
           /// <summary>

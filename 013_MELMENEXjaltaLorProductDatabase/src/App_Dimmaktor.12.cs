@@ -44,7 +44,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Combobox setting numbered 168 whose choices come from the variable built
                     // here. It has no Exists override, so unlike its siblings on this page its
                     // visibility is left entirely to the base class.
-                    this.Initialize(168,AddressAttribute.None,1,1,0,0,ParameterType.Combobox,Var_CF23_Dimmenmodus_Werteinstellungen_DOWN.Create(),0,true,183,"Text_DimmmodusbeimabsolutenDunklerdimmen","hlpTxt$App_Dimmaktor$Par_CF23_Dimmenmodus_Werteinstellungen_DOWN");
+                    this.Initialize(168,AddressAttribute.None,1,1,0,0,ParameterType.ENUM,Var_CF23_Dimmenmodus_Werteinstellungen_DOWN.Create(),0,true,183,"Text_DimmmodusbeimabsolutenDunklerdimmen","hlpTxt$App_Dimmaktor$Par_CF23_Dimmenmodus_Werteinstellungen_DOWN");
 
                 }
 
@@ -120,9 +120,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Numbered 167 with AddressAttribute.None. Par_Status below uses the same
-                    // choices and the same 177, but it uses 0 and AddressAttribute.Default
+                    // choices and the same 177, but it uses 0 and AddressAttribute.None
                     // instead.
-                    this.Initialize(167,AddressAttribute.None,1,1,0,1,ParameterType.Combobox,Var_CF24_Dimmgeschwindigkeit_Werteinstellungen_DOWN.Create(),0,true,177,"Text_DimmgeschwindigkeitfuerdasabsoluteDunklerdimmenueberDatenpunktveraenderbar","hlpTxt$App_Dimmaktor$Par_CF24_Dimmgeschwindigkeit_Werteinstellungen_DOWN");
+                    this.Initialize(167,AddressAttribute.None,1,1,0,1,ParameterType.ENUM,Var_CF24_Dimmgeschwindigkeit_Werteinstellungen_DOWN.Create(),0,true,177,"Text_DimmgeschwindigkeitfuerdasabsoluteDunklerdimmenueberDatenpunktveraenderbar","hlpTxt$App_Dimmaktor$Par_CF24_Dimmgeschwindigkeit_Werteinstellungen_DOWN");
 
                 }
 
@@ -213,9 +213,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
 
-                    // Number 0 with AddressAttribute.Default. Its fifth and sixth numeric
+                    // Number 0 with AddressAttribute.None. Its fifth and sixth numeric
                     // arguments, 0 and 1, match those of the 167 entry.
-                    this.Initialize(0,AddressAttribute.Default,1,255,0,1,ParameterType.Combobox,Var_Status_Dimmgeschwindigkeit_Werteinstellungen_DOWN.Create(),0,true,177,"Text_StatusdesDatenpunktes","hlpTxt$App_Dimmaktor$Par_Status_Dimmgeschwindigkeit_Werteinstellungen_DOWN");
+                    this.Initialize(0,AddressAttribute.None,1,255,0,1,ParameterType.ENUM,Var_Status_Dimmgeschwindigkeit_Werteinstellungen_DOWN.Create(),0,true,177,"Text_StatusdesDatenpunktes","hlpTxt$App_Dimmaktor$Par_Status_Dimmgeschwindigkeit_Werteinstellungen_DOWN");
 
                 }
 
@@ -309,7 +309,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // ParameterType.None and a null variable mean no input is attached. The page
                     // matters only through Exists and the children returned by Parameters.
-                    this.Initialize(0,AddressAttribute.Default,1,255,0,null,ParameterType.None,null,0,true,3,"Text_DimmgeschwindigkeitbeimabsolutenDunklerdimmen","hlpTxt$App_Dimmaktor$Pag_Dimmingspeed_ASC_DOWN");
+                    this.Initialize(0,AddressAttribute.None,1,255,0,null,ParameterType.V_PAGE,null,0,true,3,"Text_DimmgeschwindigkeitbeimabsolutenDunklerdimmen","hlpTxt$App_Dimmaktor$Pag_Dimmingspeed_ASC_DOWN");
 
                 }
 
@@ -416,7 +416,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         // Number 171, of input type rather than combobox. The accepted values come
                         // from the variable created here.
-                        this.Initialize(171,AddressAttribute.None,1,15,0,1,ParameterType.Input,Var_CF20_DS_Bereiche_ASC_DOWN.Create(),0,true,189,"Text_AnzahlderBereichebeimabsolutenDunklerdimmen","hlpTxt$App_Dimmaktor$Par_CF20_DS_Bereiche_ASC_DOWN");
+                        this.Initialize(171,AddressAttribute.None,1,15,0,1,ParameterType.V_CONST,Var_CF20_DS_Bereiche_ASC_DOWN.Create(),0,true,189,"Text_AnzahlderBereichebeimabsolutenDunklerdimmen","hlpTxt$App_Dimmaktor$Par_CF20_DS_Bereiche_ASC_DOWN");
 
                     }
 
@@ -483,7 +483,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         // Number 80 with 2 and 65535 where the one-byte entries pass 1 and 255. It
                         // has no Exists override.
-                        this.Initialize(80,AddressAttribute.Default,2,65535,0,4,ParameterType.Input,Var_ASC_DS_DOWN_1_Zeit.Create(),0,true,76,"Text_ZeitsfuerBereich1","hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_1_Zeit");
+                        this.Initialize(80,AddressAttribute.None,2,65535,0,4,ParameterType.V_CONST,Var_ASC_DS_DOWN_1_Zeit.Create(),0,true,76,"Text_ZeitsfuerBereich1","hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_1_Zeit");
 
                     }
 
@@ -594,7 +594,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Shares 82 and the help key with its first-range twin. It differs in
                         // passing false where the twin passes true, in its label, and in its fixed
                         // range.
-                        this.Initialize(82,AddressAttribute.Default,1,255,0,100,ParameterType.Input,Var_ASC_DS_DOWN_1_Wert_Prozent_gesBereich.Create(),0,false,77,"Text_WertProzentfuergesamtenBereich","hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_1_Wert_Prozent");
+                        this.Initialize(82,AddressAttribute.None,1,255,0,100,ParameterType.V_CONST,Var_ASC_DS_DOWN_1_Wert_Prozent_gesBereich.Create(),0,false,77,"Text_WertProzentfuergesamtenBereich","hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_1_Wert_Prozent");
 
                     }
 
@@ -698,7 +698,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         // Same arguments as the whole-range percent entry, except for true in
                         // place of false and its own label and variable.
-                        this.Initialize(82,AddressAttribute.Default,1,255,0,100,ParameterType.Input,Var_ASC_DS_DOWN_1_Wert_Prozent.Create(),0,true,77,"Text_WertProzentfuerBereich1","hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_1_Wert_Prozent");
+                        this.Initialize(82,AddressAttribute.None,1,255,0,100,ParameterType.V_CONST,Var_ASC_DS_DOWN_1_Wert_Prozent.Create(),0,true,77,"Text_WertProzentfuerBereich1","hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_1_Wert_Prozent");
 
                     }
 
@@ -801,7 +801,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         // Shares 82 with the percent entries but passes 255 where they pass 100.
                         // Like the whole-range percent entry, it passes false.
-                        this.Initialize(82,AddressAttribute.Default,1,255,0,255,ParameterType.Input,Var_ASC_DS_DOWN_1_Wert_0_255_gesBereich.Create(),0,false,77,"Text_WertfuergesamtenBereich","hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_1_Wert_0_255");
+                        this.Initialize(82,AddressAttribute.None,1,255,0,255,ParameterType.V_CONST,Var_ASC_DS_DOWN_1_Wert_0_255_gesBereich.Create(),0,false,77,"Text_WertfuergesamtenBereich","hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_1_Wert_0_255");
 
                     }
 
@@ -900,7 +900,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         // Matches the whole-range 0–255 entry except for true in place of false,
                         // its label, and its adjustable variable.
-                        this.Initialize(82,AddressAttribute.Default,1,255,0,255,ParameterType.Input,Var_ASC_DS_DOWN_1_Wert_0_255.Create(),0,true,77,"Text_WertfuerBereich1","hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_1_Wert_0_255");
+                        this.Initialize(82,AddressAttribute.None,1,255,0,255,ParameterType.V_CONST,Var_ASC_DS_DOWN_1_Wert_0_255.Create(),0,true,77,"Text_WertfuerBereich1","hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_1_Wert_0_255");
 
                     }
 

@@ -69,7 +69,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Unlike the child settings, the page entry has address 0, the application
 				// attribute, a null default and no variable object, and is typed as Text.
-				Initialize(0x0, AddressAttribute.application, 0x1, 0xff, 0x0, null, ParameterType.Text, null, 0x0, true, 3, "Text_Kennlinien", "hlpTxt$App_Dimmaktor$Pag_Kennlinien");
+				Initialize(0x0, AddressAttribute.None, 0x1, 0xff, 0x0, null, ParameterType.STRING, null, 0x0, true, 3, "Text_Kennlinien", "hlpTxt$App_Dimmaktor$Pag_Kennlinien");
 			}
 			
 			#region Create
@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// 2), the pair count uses mask 0x1, so the two fields do not overlap. The
 					// fifth argument, 1, is the lowest bit of the mask, as it is for every setting
 					// here (0x10 with 4, 0x80 with 7). Default 0 is the deactivated option.
-					Initialize(0xac, AddressAttribute.dynamic, 0x1, 0x6, 0x1, 0x0, ParameterType.VariableEnum, Var_CF3_Dimmkennlinienkorrektur.Create(), 0x0, true, 190, "Text_Dimmkennlinienkorrektur", "hlpTxt$App_Dimmaktor$Par_CF3_Dimmkennlinienkorrektur");
+					Initialize(0xac, AddressAttribute.None, 0x1, 0x6, 0x1, 0x0, ParameterType.ENUM, Var_CF3_Dimmkennlinienkorrektur.Create(), 0x0, true, 190, "Text_Dimmkennlinienkorrektur", "hlpTxt$App_Dimmaktor$Par_CF3_Dimmkennlinienkorrektur");
 				}
 				
 				#region Create
@@ -176,7 +176,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Bit 0 of byte 0xac (mask 0x1). Default 1 is the three-pair option of
 					// Var_CF3_Anzahl_Wertepaare.
-					Initialize(0xac, AddressAttribute.dynamic, 0x1, 0x1, 0x0, 1, ParameterType.VariableEnum, Var_CF3_Anzahl_Wertepaare.Create(), 0x0, true, 192, "Text_AnzahlderWertepaarefuerdielineareKennlinie", "hlpTxt$App_Dimmaktor$Par_CF3_Anzahl_Wertepaare");
+					Initialize(0xac, AddressAttribute.None, 0x1, 0x1, 0x0, 1, ParameterType.ENUM, Var_CF3_Anzahl_Wertepaare.Create(), 0x0, true, 192, "Text_AnzahlderWertepaarefuerdielineareKennlinie", "hlpTxt$App_Dimmaktor$Par_CF3_Anzahl_Wertepaare");
 				}
 				
 				#region Create
@@ -245,7 +245,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// X0 owns the whole byte at 0x9f (mask 0xff, default 0). The six curve points
 					// take consecutive addresses 0x9f to 0xa4 in the order X0, Y0, X1, Y1, X2, Y2.
-					Initialize(0x9f, AddressAttribute.dynamic, 0x1, 0xff, 0x0, 0x0, ParameterType.VariableNumber, Var_Kennlinie_X0.Create(), 0x0, true, 154, "Text_DimmwertX0", "hlpTxt$App_Dimmaktor$Par_Kennlinie_X0");
+					Initialize(0x9f, AddressAttribute.None, 0x1, 0xff, 0x0, 0x0, ParameterType.V_CONST, Var_Kennlinie_X0.Create(), 0x0, true, 154, "Text_DimmwertX0", "hlpTxt$App_Dimmaktor$Par_Kennlinie_X0");
 				}
 				
 				#region Create
@@ -304,7 +304,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Byte 0xa0, directly after X0, so each X/Y pair sits in two adjacent bytes.
-					Initialize(0xa0, AddressAttribute.dynamic, 0x1, 0xff, 0x0, 0x0, ParameterType.VariableNumber, Var_Kennlinie_Y0.Create(), 0x0, true, 155, "Text_StellwertY0", "hlpTxt$App_Dimmaktor$Par_Kennlinie_Y0");
+					Initialize(0xa0, AddressAttribute.None, 0x1, 0xff, 0x0, 0x0, ParameterType.V_CONST, Var_Kennlinie_Y0.Create(), 0x0, true, 155, "Text_StellwertY0", "hlpTxt$App_Dimmaktor$Par_Kennlinie_Y0");
 				}
 				
 				#region Create
@@ -357,7 +357,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// The second pair starts at 0xa1, and its Y value follows at 0xa2.
-					Initialize(0xa1, AddressAttribute.dynamic, 0x1, 0xff, 0x0, 0x0, ParameterType.VariableNumber, Var_Kennlinie_X1.Create(), 0x0, true, 157, "Text_DimmwertX1", "hlpTxt$App_Dimmaktor$Par_Kennlinie_X1");
+					Initialize(0xa1, AddressAttribute.None, 0x1, 0xff, 0x0, 0x0, ParameterType.V_CONST, Var_Kennlinie_X1.Create(), 0x0, true, 157, "Text_DimmwertX1", "hlpTxt$App_Dimmaktor$Par_Kennlinie_X1");
 				}
 				
 				#region Create
@@ -409,7 +409,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Kennlinie_Y1(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0xa2, AddressAttribute.dynamic, 0x1, 0xff, 0x0, 0x0, ParameterType.VariableNumber, Var_Kennlinie_Y1.Create(), 0x0, true, 158, "Text_StellwertY1", "hlpTxt$App_Dimmaktor$Par_Kennlinie_Y1");
+					Initialize(0xa2, AddressAttribute.None, 0x1, 0xff, 0x0, 0x0, ParameterType.V_CONST, Var_Kennlinie_Y1.Create(), 0x0, true, 158, "Text_StellwertY1", "hlpTxt$App_Dimmaktor$Par_Kennlinie_Y1");
 				}
 				
 				#region Create
@@ -463,7 +463,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The third pair at 0xa3/0xa4 is the only one with a second visibility
 					// condition.
-					Initialize(0xa3, AddressAttribute.dynamic, 0x1, 0xff, 0x0, 0x0, ParameterType.VariableNumber, Var_Kennlinie_X2.Create(), 0x0, true, 160, "Text_DimmwertX2", "hlpTxt$App_Dimmaktor$Par_Kennlinie_X2");
+					Initialize(0xa3, AddressAttribute.None, 0x1, 0xff, 0x0, 0x0, ParameterType.V_CONST, Var_Kennlinie_X2.Create(), 0x0, true, 160, "Text_DimmwertX2", "hlpTxt$App_Dimmaktor$Par_Kennlinie_X2");
 				}
 				
 				#region Create
@@ -518,7 +518,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Kennlinie_Y2(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0xa4, AddressAttribute.dynamic, 0x1, 0xff, 0x0, 0x0, ParameterType.VariableNumber, Var_Kennlinie_Y2.Create(), 0x0, true, 161, "Text_StellwertY2", "hlpTxt$App_Dimmaktor$Par_Kennlinie_Y2");
+					Initialize(0xa4, AddressAttribute.None, 0x1, 0xff, 0x0, 0x0, ParameterType.V_CONST, Var_Kennlinie_Y2.Create(), 0x0, true, 161, "Text_StellwertY2", "hlpTxt$App_Dimmaktor$Par_Kennlinie_Y2");
 				}
 				
 				#region Create
@@ -595,7 +595,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Rueckmeldung(Application application)
 			{
 				Application = application;
-				Initialize(0x0, AddressAttribute.application, 0x1, 0xff, 0x0, null, ParameterType.Text, null, 0x0, true, 3, "Text_Rueckmeldeobjekte", "hlpTxt$App_Dimmaktor$Pag_Rueckmeldung");
+				Initialize(0x0, AddressAttribute.None, 0x1, 0xff, 0x0, null, ParameterType.STRING, null, 0x0, true, 3, "Text_Rueckmeldeobjekte", "hlpTxt$App_Dimmaktor$Pag_Rueckmeldung");
 			}
 			
 			#region Create
@@ -632,7 +632,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Bit 4 of byte 0xa6 (mask 0x10). Default 1 is the second option. It shares
 					// the byte with the next setting, which uses bit 3.
-					Initialize(0xa6, AddressAttribute.dynamic, 0x1, 0x10, 0x4, 1, ParameterType.VariableEnum, Var_CF10_IOO_im_SOO_implementiert.Create(), 0x0, true, 168, "Text_StatusSchalten", "hlpTxt$App_Dimmaktor$Par_CF10_IOO_im_SOO_implementiert");
+					Initialize(0xa6, AddressAttribute.None, 0x1, 0x10, 0x4, 1, ParameterType.ENUM, Var_CF10_IOO_im_SOO_implementiert.Create(), 0x0, true, 168, "Text_StatusSchalten", "hlpTxt$App_Dimmaktor$Par_CF10_IOO_im_SOO_implementiert");
 				}
 				
 				#region Create
@@ -674,7 +674,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Bit 3 of byte 0xa6 (mask 0x8). Default 0 is the first option. Its bit is
 					// separate from the previous setting, so each can take either value
 					// independently.
-					Initialize(0xa6, AddressAttribute.dynamic, 0x1, 0x8, 0x3, 0x0, ParameterType.VariableEnum, Var_CF10_ADV_im_ASC_implementiert.Create(), 0x0, true, 169, "Text_StatusDimmwert", "hlpTxt$App_Dimmaktor$Par_CF10_ADV_im_ASC_implementiert");
+					Initialize(0xa6, AddressAttribute.None, 0x1, 0x8, 0x3, 0x0, ParameterType.ENUM, Var_CF10_ADV_im_ASC_implementiert.Create(), 0x0, true, 169, "Text_StatusDimmwert", "hlpTxt$App_Dimmaktor$Par_CF10_ADV_im_ASC_implementiert");
 				}
 				
 				#region Create
@@ -713,7 +713,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Bit 2 of byte 0xa5 (mask 0x4). Default 0 is the deactivated option.
-					Initialize(0xa5, AddressAttribute.dynamic, 0x1, 0x4, 0x2, 0x0, ParameterType.VariableEnum, Var_CF11_Fehler_aktiv.Create(), 0x0, true, 163, "Text_Fehlermeldung", "hlpTxt$App_Dimmaktor$Par_CF11_Fehler_aktiv");
+					Initialize(0xa5, AddressAttribute.None, 0x1, 0x4, 0x2, 0x0, ParameterType.ENUM, Var_CF11_Fehler_aktiv.Create(), 0x0, true, 163, "Text_Fehlermeldung", "hlpTxt$App_Dimmaktor$Par_CF11_Fehler_aktiv");
 				}
 				
 				#region Create
@@ -768,7 +768,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Freigabe(Application application)
 			{
 				Application = application;
-				Initialize(0x0, AddressAttribute.application, 0x1, 0xff, 0x0, null, ParameterType.Text, null, 0x0, true, 3, "Text_Freigabe", "hlpTxt$App_Dimmaktor$Pag_Freigabe");
+				Initialize(0x0, AddressAttribute.None, 0x1, 0xff, 0x0, null, ParameterType.STRING, null, 0x0, true, 3, "Text_Freigabe", "hlpTxt$App_Dimmaktor$Pag_Freigabe");
 			}
 			
 			#region Create
@@ -811,7 +811,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Bit 7 of byte 0xad (mask 0x80). Default 0 is the deactivated option. The
 					// next setting uses bit 6 of the same byte.
-					Initialize(0xad, AddressAttribute.dynamic, 0x1, 0x80, 0x7, 0x0, ParameterType.VariableEnum, Var_CF4_Geraetesperre_aktiv.Create(), 0x0, true, 193, "Text_Freigabeobjekt", "hlpTxt$App_Dimmaktor$Par_CF4_Geraetesperre_aktiv");
+					Initialize(0xad, AddressAttribute.None, 0x1, 0x80, 0x7, 0x0, ParameterType.ENUM, Var_CF4_Geraetesperre_aktiv.Create(), 0x0, true, 193, "Text_Freigabeobjekt", "hlpTxt$App_Dimmaktor$Par_CF4_Geraetesperre_aktiv");
 				}
 				
 				#region Create
@@ -851,7 +851,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Bit 6 of byte 0xad (mask 0x40), default 1. As with every setting here, its
 					// variable object is created fresh by Create for each Parameter instance.
-					Initialize(0xad, AddressAttribute.dynamic, 0x1, 0x40, 0x6, 1, ParameterType.VariableEnum, Var_CF4_Geraetesperre_invers.Create(), 0x0, true, 194, "Text_ObjektwertFreigabe", "hlpTxt$App_Dimmaktor$Par_CF4_Geraetesperre_invers");
+					Initialize(0xad, AddressAttribute.None, 0x1, 0x40, 0x6, 1, ParameterType.ENUM, Var_CF4_Geraetesperre_invers.Create(), 0x0, true, 194, "Text_ObjektwertFreigabe", "hlpTxt$App_Dimmaktor$Par_CF4_Geraetesperre_invers");
 				}
 				
 				#region Create

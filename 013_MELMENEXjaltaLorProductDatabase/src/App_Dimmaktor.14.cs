@@ -100,7 +100,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    // set while Initialize runs. Every constructor in this page follows the same
 				    // order.
 				    ParentParameter = parameter;
-				    Initialize (173, AddressAttribute.None, 1, 56, 3, 2, ParameterType.Enum, Var_CF4_Verhalten_bei_Geraetesperre.Create(), 0, true, 195, "Text_VerhaltenbeientzogenerFreigabe", "hlpTxt$App_Dimmaktor$Par_CF4_Verhalten_bei_Geraetesperre");
+				    Initialize (173, AddressAttribute.None, 1, 56, 3, 2, ParameterType.ENUM, Var_CF4_Verhalten_bei_Geraetesperre.Create(), 0, true, 195, "Text_VerhaltenbeientzogenerFreigabe", "hlpTxt$App_Dimmaktor$Par_CF4_Verhalten_bei_Geraetesperre");
 				}
 
 				/// <summary>
@@ -165,7 +165,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Stellwert_Geraetesperre_Prozent (MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 				    ParentParameter = parameter;
-				    Initialize (152, AddressAttribute.None, 1, 255, 0, 0, ParameterType.List, Var_Stellwert_Geraetesperre_Prozent.Create(), 0, true, 147, "Text_WertbeientzogenerFreigabeProzent", "hlpTxt$App_Dimmaktor$Par_Stellwert_Geraetesperre_Prozent");
+				    Initialize (152, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Stellwert_Geraetesperre_Prozent.Create(), 0, true, 147, "Text_WertbeientzogenerFreigabeProzent", "hlpTxt$App_Dimmaktor$Par_Stellwert_Geraetesperre_Prozent");
 				}
 
 				public static  Par_Stellwert_Geraetesperre_Prozent Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -223,7 +223,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Stellwert_Geraetesperre_0_255 (MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 				    ParentParameter = parameter;
-				    Initialize (152, AddressAttribute.None, 1, 255, 0, 0, ParameterType.List, Var_Stellwert_Geraetesperre_0_255.Create(), 0, true, 147, "Text_WertbeientzogenerFreigabe", "hlpTxt$App_Dimmaktor$Par_Stellwert_Geraetesperre_0_255");
+				    Initialize (152, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Stellwert_Geraetesperre_0_255.Create(), 0, true, 147, "Text_WertbeientzogenerFreigabe", "hlpTxt$App_Dimmaktor$Par_Stellwert_Geraetesperre_0_255");
 				}
 
 				public static  Par_Stellwert_Geraetesperre_0_255 Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -282,7 +282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_CF4_Verhalten_bei_Geraetefreigabe (MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 				    ParentParameter = parameter;
-				    Initialize (173, AddressAttribute.None, 1, 7, 0, 2, ParameterType.Enum, Var_CF4_Verhalten_bei_Geraetefreigabe.Create(), 0, true, 196, "Text_VerhaltenbeiGeraetefreigabe", "hlpTxt$App_Dimmaktor$Par_CF4_Verhalten_bei_Geraetefreigabe");
+				    Initialize (173, AddressAttribute.None, 1, 7, 0, 2, ParameterType.ENUM, Var_CF4_Verhalten_bei_Geraetefreigabe.Create(), 0, true, 196, "Text_VerhaltenbeiGeraetefreigabe", "hlpTxt$App_Dimmaktor$Par_CF4_Verhalten_bei_Geraetefreigabe");
 				}
 
 				public static  Par_CF4_Verhalten_bei_Geraetefreigabe Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -343,7 +343,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Stellwert_Geraetefreigabe_Prozent (MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 				    ParentParameter = parameter;
-				    Initialize (153, AddressAttribute.None, 1, 255, 0, 0, ParameterType.List, Var_Stellwert_Geraetefreigabe_Prozent.Create(), 0, true, 148, "Text_WertbeierteilterFreigabeProzent", "hlpTxt$App_Dimmaktor$Par_Stellwert_Geraetefreigabe_Prozent");
+				    Initialize (153, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Stellwert_Geraetefreigabe_Prozent.Create(), 0, true, 148, "Text_WertbeierteilterFreigabeProzent", "hlpTxt$App_Dimmaktor$Par_Stellwert_Geraetefreigabe_Prozent");
 				}
 
 				public static  Par_Stellwert_Geraetefreigabe_Prozent Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -399,7 +399,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Stellwert_Geraetefreigabe_0_255 (MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 				    ParentParameter = parameter;
-				    Initialize (153, AddressAttribute.None, 1, 255, 0, 0, ParameterType.List, Var_Stellwert_Geraetefreigabe_0_255.Create(), 0, true, 148, "Text_WertbeierteilterFreigabe", "hlpTxt$App_Dimmaktor$Par_Stellwert_Geraetefreigabe_0_255");
+				    Initialize (153, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Stellwert_Geraetefreigabe_0_255.Create(), 0, true, 148, "Text_WertbeierteilterFreigabe", "hlpTxt$App_Dimmaktor$Par_Stellwert_Geraetefreigabe_0_255");
 				}
 
 				public static  Par_Stellwert_Geraetefreigabe_0_255 Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -456,7 +456,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_CF11_Freigabe_nach_BSW (MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 				    ParentParameter = parameter;
-				    Initialize (165, AddressAttribute.None, 1, 128, 7, 0, ParameterType.Enum, Var_CF11_Freigabe_nach_BSW.Create(), 0, true, 199, "Text_VerhaltenFreigabenachBusspannungswiederkehr", "hlpTxt$App_Dimmaktor$Par_CF11_Freigabe_nach_BSW");
+				    Initialize (165, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_CF11_Freigabe_nach_BSW.Create(), 0, true, 199, "Text_VerhaltenFreigabenachBusspannungswiederkehr", "hlpTxt$App_Dimmaktor$Par_CF11_Freigabe_nach_BSW");
 				}
 
 				public static  Par_CF11_Freigabe_nach_BSW Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)

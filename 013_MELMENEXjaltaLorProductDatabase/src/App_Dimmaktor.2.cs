@@ -58,7 +58,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_MIN_Stellwert_Prozent(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					base.Initialize( 5, 0, 1, 255, 0, 1, ParameterType.DynamicEnum, Var_MIN_Stellwert_Prozent.Create(), 0x0, true, 0, "Text_untereDimmgrenzeProzent", "hlpTxt$App_Dimmaktor$Par_MIN_Stellwert_Prozent");
+					base.Initialize( 5, 0, 1, 255, 0, 1, ParameterType.V_CONST, Var_MIN_Stellwert_Prozent.Create(), 0x0, true, 0, "Text_untereDimmgrenzeProzent", "hlpTxt$App_Dimmaktor$Par_MIN_Stellwert_Prozent");
 				}
 			
 				/// <summary>
@@ -116,7 +116,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_MIN_Stellwert_0_255(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					base.Initialize( 5, 0, 1, 255, 0, 1, ParameterType.DynamicEnum, Var_MIN_Stellwert_0_255.Create(), 0x0, true, 0, "Text_untereDimmgrenze", "hlpTxt$App_Dimmaktor$Par_MIN_Stellwert_0_255");
+					base.Initialize( 5, 0, 1, 255, 0, 1, ParameterType.V_CONST, Var_MIN_Stellwert_0_255.Create(), 0x0, true, 0, "Text_untereDimmgrenze", "hlpTxt$App_Dimmaktor$Par_MIN_Stellwert_0_255");
 				}
 			
 				public static Par_MIN_Stellwert_0_255 Create(Parameter parameter)
@@ -163,7 +163,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The sixth argument is 100 here and 255 in the 0–255 variant, matching the
 					// top of each variable's range, whereas the lower-limit pair passes 1 in that
 					// position.
-					base.Initialize( 6, 0, 1, 255, 0, 100, ParameterType.DynamicEnum, Var_MAX_Stellwert_Prozent.Create(), 0x0, true, 1, "Text_obereDimmgrenzeProzent", "hlpTxt$App_Dimmaktor$Par_MAX_Stellwert_Prozent");
+					base.Initialize( 6, 0, 1, 255, 0, 100, ParameterType.V_CONST, Var_MAX_Stellwert_Prozent.Create(), 0x0, true, 1, "Text_obereDimmgrenzeProzent", "hlpTxt$App_Dimmaktor$Par_MAX_Stellwert_Prozent");
 				}
 			
 				public static Par_MAX_Stellwert_Prozent Create(Parameter parameter)
@@ -210,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_MAX_Stellwert_0_255(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					base.Initialize( 6, 0, 1, 255, 0, 255, ParameterType.DynamicEnum, Var_MAX_Stellwert_0_255.Create(), 0x0, true, 1, "Text_obereDimmgrenze", "hlpTxt$App_Dimmaktor$Par_MAX_Stellwert_0_255");
+					base.Initialize( 6, 0, 1, 255, 0, 255, ParameterType.V_CONST, Var_MAX_Stellwert_0_255.Create(), 0x0, true, 1, "Text_obereDimmgrenze", "hlpTxt$App_Dimmaktor$Par_MAX_Stellwert_0_255");
 				}
 			
 				public static Par_MAX_Stellwert_0_255 Create(Parameter parameter)
@@ -260,7 +260,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_CF11_Einschaltverhalten(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					base.Initialize( 165, 0, 1, 2, 1, 0, ParameterType.Enum, Var_CF11_Einschaltverhalten.Create(), 0x0, true, 164, "Text_HelligkeitswertbeiEin_Telegramm", "hlpTxt$App_Dimmaktor$Par_CF11_Einschaltverhalten");
+					base.Initialize( 165, 0, 1, 2, 1, 0, ParameterType.ENUM, Var_CF11_Einschaltverhalten.Create(), 0x0, true, 164, "Text_HelligkeitswertbeiEin_Telegramm", "hlpTxt$App_Dimmaktor$Par_CF11_Einschaltverhalten");
 				}
 			
 				public static Par_CF11_Einschaltverhalten Create(Parameter parameter)
@@ -290,7 +290,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Anschalt_Stellwert_Prozent(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					base.Initialize( 7, 0, 1, 255, 0, 100, ParameterType.DynamicEnum, Var_Anschalt_Stellwert_Prozent.Create(), 0x0, true, 2, "Text_EinschalthelligkeitProzent", "hlpTxt$App_Dimmaktor$Par_Anschalt_Stellwert_Prozent");
+					base.Initialize( 7, 0, 1, 255, 0, 100, ParameterType.V_CONST, Var_Anschalt_Stellwert_Prozent.Create(), 0x0, true, 2, "Text_EinschalthelligkeitProzent", "hlpTxt$App_Dimmaktor$Par_Anschalt_Stellwert_Prozent");
 				}
 				
 				public static Par_Anschalt_Stellwert_Prozent Create(Parameter parameter)
@@ -339,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Anschalt_Stellwert_0_255(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					base.Initialize( 7, 0, 1, 255, 0, 255, ParameterType.DynamicEnum, Var_Anschalt_Stellwert_0_255.Create(), 0x0, true, 2, "Text_Einschalthelligkeit", "hlpTxt$App_Dimmaktor$Par_Anschalt_Stellwert_0_255");
+					base.Initialize( 7, 0, 1, 255, 0, 255, ParameterType.V_CONST, Var_Anschalt_Stellwert_0_255.Create(), 0x0, true, 2, "Text_Einschalthelligkeit", "hlpTxt$App_Dimmaktor$Par_Anschalt_Stellwert_0_255");
 				}
 				
 				public static Par_Anschalt_Stellwert_0_255 Create(Parameter parameter)
@@ -389,7 +389,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// ist uebereinstimmend mit Anschalt_StellWert_0_255, halt nur Anzeige_versteckt
-					base.Initialize( 7, 0, 1, 255, 0, 255, ParameterType.DynamicEnum, Var_Anschalt_Stellwert_versteckt.Create(), 0x0, false, 2, "Text_Einschalthelligkeitversteckt", "hlpTxt$App_Dimmaktor$Par_Anschalt_Stellwert_0_255");
+					base.Initialize( 7, 0, 1, 255, 0, 255, ParameterType.V_CONST, Var_Anschalt_Stellwert_versteckt.Create(), 0x0, false, 2, "Text_Einschalthelligkeitversteckt", "hlpTxt$App_Dimmaktor$Par_Anschalt_Stellwert_0_255");
 				}
 				
 				public static Par_Anschalt_Stellwert_versteckt Create(Parameter parameter)
@@ -442,7 +442,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_CF10_Einschalten_durch_Aktordimmen(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					base.Initialize( 166, 0, 1, 128, 7, 1, ParameterType.Enum, Var_CF10_Einschalten_durch_Aktordimmen.Create(), 0x0, true, 166, "Text_EinschaltenueberrelativDimmen", "hlpTxt$App_Dimmaktor$Par_CF10_Einschalten_durch_Aktordimmen");
+					base.Initialize( 166, 0, 1, 128, 7, 1, ParameterType.ENUM, Var_CF10_Einschalten_durch_Aktordimmen.Create(), 0x0, true, 166, "Text_EinschaltenueberrelativDimmen", "hlpTxt$App_Dimmaktor$Par_CF10_Einschalten_durch_Aktordimmen");
 				}
 			
 				public static Par_CF10_Einschalten_durch_Aktordimmen Create(Parameter parameter)
@@ -476,7 +476,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_CF11_Ausschalten_bei_rel_Dimmen(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					base.Initialize( 165, 0, 1, 1, 0, 0, ParameterType.Enum, Var_CF11_Ausschalten_bei_rel_Dimmen.Create(), 0x0, true, 165, "Text_AusschaltenueberrelativDimmen", "hlpTxt$App_Dimmaktor$Par_CF11_Ausschalten_bei_rel_Dimmen");
+					base.Initialize( 165, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_CF11_Ausschalten_bei_rel_Dimmen.Create(), 0x0, true, 165, "Text_AusschaltenueberrelativDimmen", "hlpTxt$App_Dimmaktor$Par_CF11_Ausschalten_bei_rel_Dimmen");
 				}
 			
 				public static Par_CF11_Ausschalten_bei_rel_Dimmen Create(Parameter parameter)
@@ -533,7 +533,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Pag_Erweitert(Application application)
 			{
 				Application = application;
-				base.Initialize( 0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.None, null, 0x0, true, 3, "Text_ErweiterteParameter", "hlpTxt$App_Dimmaktor$Pag_Erweitert");
+				base.Initialize( 0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0x0, true, 3, "Text_ErweiterteParameter", "hlpTxt$App_Dimmaktor$Pag_Erweitert");
 			}
 		
 			public static Pag_Erweitert Create(Application application)
@@ -579,7 +579,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_CF10_bei_Busspannungswiederkehr(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					base.Initialize( 166, 0, 1, 3, 0, 1, ParameterType.Enum, Var_CF10_bei_Busspannungswiederkehr.Create(), 0x0, false, 171, "Text_VerhaltenbeiBusspannungswiederkehr", "hlpTxt$App_Dimmaktor$Par_CF10_bei_Busspannungswiederkehr");
+					base.Initialize( 166, 0, 1, 3, 0, 1, ParameterType.ENUM, Var_CF10_bei_Busspannungswiederkehr.Create(), 0x0, false, 171, "Text_VerhaltenbeiBusspannungswiederkehr", "hlpTxt$App_Dimmaktor$Par_CF10_bei_Busspannungswiederkehr");
 				}
 			
 				public static Par_CF10_bei_Busspannungswiederkehr Create(Parameter parameter)
@@ -612,7 +612,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Bus_Power_Up_Setvalue_Prozent(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					base.Initialize( 157, 0, 1, 255, 0, 0, ParameterType.DynamicEnum, Var_Bus_Power_Up_Setvalue_Prozent.Create(), 0x0, true, 151, "Text_WertnachBusspanungswiederkehrProzent", "hlpTxt$App_Dimmaktor$Par_Bus_Power_Up_Setvalue_Prozent");
+					base.Initialize( 157, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Bus_Power_Up_Setvalue_Prozent.Create(), 0x0, true, 151, "Text_WertnachBusspanungswiederkehrProzent", "hlpTxt$App_Dimmaktor$Par_Bus_Power_Up_Setvalue_Prozent");
 				}
 			
 				public static Par_Bus_Power_Up_Setvalue_Prozent Create(Parameter parameter)
@@ -664,7 +664,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Bus_Power_Up_Setvalue_0_255(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					base.Initialize( 157, 0, 1, 255, 0, 0, ParameterType.DynamicEnum, Var_Bus_Power_Up_Setvalue_0_255.Create(), 0x0, true, 151, "Text_WertnachBusspanungswiederkehr", "hlpTxt$App_Dimmaktor$Par_Bus_Power_Up_Setvalue_0_255");
+					base.Initialize( 157, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Bus_Power_Up_Setvalue_0_255.Create(), 0x0, true, 151, "Text_WertnachBusspanungswiederkehr", "hlpTxt$App_Dimmaktor$Par_Bus_Power_Up_Setvalue_0_255");
 				}
 			
 				public static Par_Bus_Power_Up_Setvalue_0_255 Create(Parameter parameter)
@@ -714,7 +714,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares the first argument 166 with the return behaviour, but passes true in
 					// the position where that parameter passes false. It sits third in the page's
 					// list and has no Exists override, so the base class decides its visibility.
-					base.Initialize( 166, 0, 1, 4, 2, 0, ParameterType.Enum, Var_CF10_bei_Busspannungsausfall.Create(), 0x0, true, 170, "Text_VerhaltenbeiBusspannungsausfall", "hlpTxt$App_Dimmaktor$Par_CF10_bei_Busspannungsausfall");
+					base.Initialize( 166, 0, 1, 4, 2, 0, ParameterType.ENUM, Var_CF10_bei_Busspannungsausfall.Create(), 0x0, true, 170, "Text_VerhaltenbeiBusspannungsausfall", "hlpTxt$App_Dimmaktor$Par_CF10_bei_Busspannungsausfall");
 				}
 			
 				public static Par_CF10_bei_Busspannungsausfall Create(Parameter parameter)

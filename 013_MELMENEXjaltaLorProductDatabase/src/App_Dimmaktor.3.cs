@@ -117,7 +117,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							255,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							100,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_1_Wert_Prozent_gesBereich.Create(), //VariableInterface
 							0,						//DefaultDimension
 							false,					//Oberflaeche
@@ -198,7 +198,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							255,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							100,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_1_Wert_Prozent.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche
@@ -273,7 +273,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							255,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							255,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_1_Wert_0_255_gesBereich.Create(), //VariableInterface
 							0,						//DefaultDimension
 							false,					//Oberflaeche
@@ -344,7 +344,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							255,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							255,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_1_Wert_0_255.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche
@@ -411,7 +411,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							65535,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							1,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_2_Zeit.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche
@@ -482,7 +482,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							255,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							100,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_2_Wert_Prozent.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche
@@ -552,7 +552,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							255,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							255,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_2_Wert_0_255.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche
@@ -617,7 +617,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							65535,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							1,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_3_Zeit.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche
@@ -683,7 +683,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							255,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							100,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_3_Wert_Prozent.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche
@@ -751,7 +751,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							255,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							255,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_3_Wert_0_255.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche
@@ -820,7 +820,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							65535,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							1,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_3_Zeit.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche

@@ -54,7 +54,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// The 255 here equals the variable's upper bound times its factor, 100 ×
 						// 2.55 = 255, so the percent form spans the same range as the raw form.
-						Initialize( 139, AddressAttribute.Reset, 1, 255, 0, 100, ParameterType.HelpString, Var_DS_OFF_4_Wert_Prozent.Create(), 0, true, 134, "Text_WertProzentfuerBereich4", "hlpTxt$App_Dimmaktor$Par_DS_OFF_4_Wert_Prozent" );
+						Initialize( 139, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_DS_OFF_4_Wert_Prozent.Create(), 0, true, 134, "Text_WertProzentfuerBereich4", "hlpTxt$App_Dimmaktor$Par_DS_OFF_4_Wert_Prozent" );
 					}
 
 					public static Par_DS_OFF_4_Wert_Prozent Create( Parameter parameter )
@@ -126,7 +126,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Same first argument and same 134 as the percent form; only the 100
 						// becomes 255, because the variable sets no factor and uses 0 to 255
 						// directly.
-						Initialize( 139, AddressAttribute.Reset, 1, 255, 0, 255, ParameterType.HelpString, Var_DS_OFF_4_Wert_0_255.Create(), 0, true, 134, "Text_WertfuerBereich4", "hlpTxt$App_Dimmaktor$Par_DS_OFF_4_Wert_0_255" );
+						Initialize( 139, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_DS_OFF_4_Wert_0_255.Create(), 0, true, 134, "Text_WertfuerBereich4", "hlpTxt$App_Dimmaktor$Par_DS_OFF_4_Wert_0_255" );
 					}
 
 					public static Par_DS_OFF_4_Wert_0_255 Create( Parameter parameter )
@@ -187,7 +187,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// leave room for the scaled time: 6000 × 10 = 60000, below 65535. The
 						// first argument 140 is one past range 4's 139, and range 5's brightness
 						// starts at 142, two past 140.
-						Initialize( 140, AddressAttribute.Reset, 2, 65535, 0, 1, ParameterType.HelpString, Var_DS_OFF_5_Zeit.Create(), 0, true, 136, "Text_ZeitsfuerBereich5", "hlpTxt$App_Dimmaktor$Par_DS_OFF_5_Zeit" );
+						Initialize( 140, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_DS_OFF_5_Zeit.Create(), 0, true, 136, "Text_ZeitsfuerBereich5", "hlpTxt$App_Dimmaktor$Par_DS_OFF_5_Zeit" );
 					}
 
 					public static Par_DS_OFF_5_Zeit Create( Parameter parameter )
@@ -245,7 +245,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						// As with range 4, 100 × 2.55 = 255 matches the 255 bound passed here.
-						Initialize( 142, AddressAttribute.Reset, 1, 255, 0, 100, ParameterType.HelpString, Var_DS_OFF_5_Wert_Prozent.Create(), 0, true, 137, "Text_WertProzentfuerBereich5", "hlpTxt$App_Dimmaktor$Par_DS_OFF_5_Wert_Prozent" );
+						Initialize( 142, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_DS_OFF_5_Wert_Prozent.Create(), 0, true, 137, "Text_WertProzentfuerBereich5", "hlpTxt$App_Dimmaktor$Par_DS_OFF_5_Wert_Prozent" );
 					}
 
 					public static Par_DS_OFF_5_Wert_Prozent Create( Parameter parameter )
@@ -300,7 +300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_DS_OFF_5_Wert_0_255( Parameter parameter )
 					{
 						ParentParameter = parameter;
-						Initialize( 142, AddressAttribute.Reset, 1, 255, 0, 255, ParameterType.HelpString, Var_DS_OFF_5_Wert_0_255.Create(), 0, true, 137, "Text_WertfuerBereich5", "hlpTxt$App_Dimmaktor$Par_DS_OFF_5_Wert_0_255" );
+						Initialize( 142, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_DS_OFF_5_Wert_0_255.Create(), 0, true, 137, "Text_WertfuerBereich5", "hlpTxt$App_Dimmaktor$Par_DS_OFF_5_Wert_0_255" );
 					}
 
 					public static Par_DS_OFF_5_Wert_0_255 Create( Parameter parameter )
@@ -355,7 +355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						// Two units from 143 ends before 145, where range 6's brightness begins.
-						Initialize( 143, AddressAttribute.Reset, 2, 65535, 0, 1, ParameterType.HelpString, Var_DS_OFF_6_Zeit.Create(), 0, true, 139, "Text_ZeitsfuerBereich6", "hlpTxt$App_Dimmaktor$Par_DS_OFF_6_Zeit" );
+						Initialize( 143, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_DS_OFF_6_Zeit.Create(), 0, true, 139, "Text_ZeitsfuerBereich6", "hlpTxt$App_Dimmaktor$Par_DS_OFF_6_Zeit" );
 					}
 
 					public static Par_DS_OFF_6_Zeit Create( Parameter parameter )
@@ -409,7 +409,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_DS_OFF_6_Wert_Prozent( Parameter parameter )
 					{
 						ParentParameter = parameter;
-						Initialize( 145, AddressAttribute.Reset, 1, 255, 0, 100, ParameterType.HelpString, Var_DS_OFF_6_Wert_Prozent.Create(), 0, true, 140, "Text_WertProzentfuerBereich6", "hlpTxt$App_Dimmaktor$Par_DS_OFF_6_Wert_Prozent" );
+						Initialize( 145, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_DS_OFF_6_Wert_Prozent.Create(), 0, true, 140, "Text_WertProzentfuerBereich6", "hlpTxt$App_Dimmaktor$Par_DS_OFF_6_Wert_Prozent" );
 					}
 
 					public static Par_DS_OFF_6_Wert_Prozent Create( Parameter parameter )
@@ -463,7 +463,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_DS_OFF_6_Wert_0_255( Parameter parameter )
 					{
 						ParentParameter = parameter;
-						Initialize( 145, AddressAttribute.Reset, 1, 255, 0, 255, ParameterType.HelpString, Var_DS_OFF_6_Wert_0_255.Create(), 0, true, 140, "Text_WertfuerBereich6", "hlpTxt$App_Dimmaktor$Par_DS_OFF_6_Wert_0_255" );
+						Initialize( 145, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_DS_OFF_6_Wert_0_255.Create(), 0, true, 140, "Text_WertfuerBereich6", "hlpTxt$App_Dimmaktor$Par_DS_OFF_6_Wert_0_255" );
 					}
 
 					public static Par_DS_OFF_6_Wert_0_255 Create( Parameter parameter )
@@ -517,7 +517,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						// 146 plus two units reaches 148, where range 7's brightness starts.
-						Initialize( 146, AddressAttribute.Reset, 2, 65535, 0, 1, ParameterType.HelpString, Var_DS_OFF_7_Zeit.Create(), 0, true, 142, "Text_ZeitsfuerBereich7", "hlpTxt$App_Dimmaktor$Par_DS_OFF_7_Zeit" );
+						Initialize( 146, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_DS_OFF_7_Zeit.Create(), 0, true, 142, "Text_ZeitsfuerBereich7", "hlpTxt$App_Dimmaktor$Par_DS_OFF_7_Zeit" );
 					}
 
 					public static Par_DS_OFF_7_Zeit Create( Parameter parameter )
@@ -569,7 +569,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_DS_OFF_7_Wert_Prozent( Parameter parameter )
 					{
 						ParentParameter = parameter;
-						Initialize( 148, AddressAttribute.Reset, 1, 255, 0, 100, ParameterType.HelpString, Var_DS_OFF_7_Wert_Prozent.Create(), 0, true, 143, "Text_WertProzentfuerBereich7", "hlpTxt$App_Dimmaktor$Par_DS_OFF_7_Wert_Prozent" );
+						Initialize( 148, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_DS_OFF_7_Wert_Prozent.Create(), 0, true, 143, "Text_WertProzentfuerBereich7", "hlpTxt$App_Dimmaktor$Par_DS_OFF_7_Wert_Prozent" );
 					}
 
 					public static Par_DS_OFF_7_Wert_Prozent Create( Parameter parameter )
@@ -622,7 +622,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_DS_OFF_7_Wert_0_255( Parameter parameter )
 					{
 						ParentParameter = parameter;
-						Initialize( 148, AddressAttribute.Reset, 1, 255, 0, 255, ParameterType.HelpString, Var_DS_OFF_7_Wert_0_255.Create(), 0, true, 143, "Text_WertfuerBereich7", "hlpTxt$App_Dimmaktor$Par_DS_OFF_7_Wert_0_255" );
+						Initialize( 148, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_DS_OFF_7_Wert_0_255.Create(), 0, true, 143, "Text_WertfuerBereich7", "hlpTxt$App_Dimmaktor$Par_DS_OFF_7_Wert_0_255" );
 					}
 
 					public static Par_DS_OFF_7_Wert_0_255 Create( Parameter parameter )
@@ -677,7 +677,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Same 2 and 65535 as the other time settings, so range 8's time follows
 						// the same storage pattern.
-						Initialize( 149, AddressAttribute.Reset, 2, 65535, 0, 1, ParameterType.HelpString, Var_DS_OFF_8_Zeit.Create(), 0, true, 145, "Text_ZeitsfuerBereich8", "hlpTxt$App_Dimmaktor$Par_DS_OFF_8_Zeit" );
+						Initialize( 149, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_DS_OFF_8_Zeit.Create(), 0, true, 145, "Text_ZeitsfuerBereich8", "hlpTxt$App_Dimmaktor$Par_DS_OFF_8_Zeit" );
 					}
 
 					/// <summary>

@@ -122,7 +122,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Par_RSC_DS_UP_1_Wert_0_255 below, differing in the boolean argument
 						// (false here, true there). The two never show together: this one needs
 						// the count at or below 1<<Shift, and that one needs it above.
-						Initialize(10, AddressAttribute.None, 1, 255, 0, 255, ParameterType.Value, Var_RSC_DS_UP_1_Wert_0_255_gesBereich.Create(), 0, false, 5, "Text_WertfuergesamtenBereich", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_1_Wert_0_255");
+						Initialize(10, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_RSC_DS_UP_1_Wert_0_255_gesBereich.Create(), 0, false, 5, "Text_WertfuergesamtenBereich", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_1_Wert_0_255");
 					}
 
 					/// <summary>
@@ -201,7 +201,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Same leading argument 10 as the whole-range variant above. Mode 1
 						// selects this class over the range-1 percent variant, which uses mode 0
 						// with the same count test.
-						Initialize(10, AddressAttribute.None, 1, 255, 0, 255, ParameterType.Value, Var_RSC_DS_UP_1_Wert_0_255.Create(), 0, true, 5, "Text_WertfuerBereich1", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_1_Wert_0_255");
+						Initialize(10, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_RSC_DS_UP_1_Wert_0_255.Create(), 0, true, 5, "Text_WertfuerBereich1", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_1_Wert_0_255");
 					}
 
 					/// <summary>
@@ -279,7 +279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Range-2 time at leading argument 11, between the range-1 values (10) and
 						// the range-2 values (13). The time variants pass 2 and 65535 where the
 						// value variants pass 1 and 255.
-						Initialize(11, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.Value, Var_RSC_DS_UP_2_Zeit.Create(), 0, true, 7, "Text_ZeitsfuerBereich2", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_2_Zeit");
+						Initialize(11, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_RSC_DS_UP_2_Zeit.Create(), 0, true, 7, "Text_ZeitsfuerBereich2", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_2_Zeit");
 					}
 
 					/// <summary>
@@ -358,7 +358,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Percent value for range 2. It shares leading argument 13 with
 						// Par_RSC_DS_UP_2_Wert_0_255 and differs in the limit passed (100 here,
 						// 255 there) and in the variable class; the mode decides which one exists.
-						Initialize(13, AddressAttribute.None, 1, 255, 0, 100, ParameterType.Value, Var_RSC_DS_UP_2_Wert_Prozent.Create(), 0, true, 8, "Text_WertProzentfuerBereich2", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_2_Wert_Prozent");
+						Initialize(13, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_RSC_DS_UP_2_Wert_Prozent.Create(), 0, true, 8, "Text_WertProzentfuerBereich2", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_2_Wert_Prozent");
 					}
 
 					/// <summary>
@@ -433,7 +433,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Par_RSC_DS_UP_2_Wert_0_255(Parameter parameter) : base()
 					{
 						ParentParameter				= parameter;	
-						Initialize(13, AddressAttribute.None, 1, 255, 0, 255, ParameterType.Value, Var_RSC_DS_UP_2_Wert_0_255.Create(), 0, true, 8, "Text_WertfuerBereich2", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_2_Wert_0_255");
+						Initialize(13, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_RSC_DS_UP_2_Wert_0_255.Create(), 0, true, 8, "Text_WertfuerBereich2", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_2_Wert_0_255");
 					}
 
 					/// <summary>
@@ -508,7 +508,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Range-3 time at leading argument 14. The leading arguments step by
 						// range: 11 and 13 for range 2, 14 and 16 for range 3, 17 and 19 for range
 						// 4.
-						Initialize(14, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.Value, Var_RSC_DS_UP_3_Zeit.Create(), 0, true, 10, "Text_ZeitsfuerBereich3", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_3_Zeit");
+						Initialize(14, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_RSC_DS_UP_3_Zeit.Create(), 0, true, 10, "Text_ZeitsfuerBereich3", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_3_Zeit");
 					}
 
 					/// <summary>
@@ -581,7 +581,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Percent value of range 3, sharing leading argument 16 with
 						// Par_RSC_DS_UP_3_Wert_0_255; the two differ in the limit passed, 100 here
 						// and 255 there.
-						Initialize(16, AddressAttribute.None, 1, 255, 0, 100, ParameterType.Value, Var_RSC_DS_UP_3_Wert_Prozent.Create(), 0, true, 11, "Text_WertProzentfuerBereich3", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_3_Wert_Prozent");
+						Initialize(16, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_RSC_DS_UP_3_Wert_Prozent.Create(), 0, true, 11, "Text_WertProzentfuerBereich3", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_3_Wert_Prozent");
 					}
 
 					/// <summary>
@@ -656,7 +656,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter				= parameter;	
 						// Mode 1 partner of the range-3 percent value, at the same leading
 						// argument 16 and with the same value-prompt argument 11.
-						Initialize(16, AddressAttribute.None, 1, 255, 0, 255, ParameterType.Value, Var_RSC_DS_UP_3_Wert_0_255.Create(), 0, true, 11, "Text_WertfuerBereich3", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_3_Wert_0_255");
+						Initialize(16, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_RSC_DS_UP_3_Wert_0_255.Create(), 0, true, 11, "Text_WertfuerBereich3", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_3_Wert_0_255");
 					}
 
 					/// <summary>
@@ -731,7 +731,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Par_RSC_DS_UP_4_Zeit, because C# searches the enclosing class before
 						// outer scopes. It is a separate type from the range-3 one, so editing
 						// either leaves the other unchanged.
-						Initialize(17, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.Value, Var_RSC_DS_UP_3_Zeit.Create(), 0, true, 13, "Text_ZeitsfuerBereich4", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_4_Zeit");
+						Initialize(17, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_RSC_DS_UP_3_Zeit.Create(), 0, true, 13, "Text_ZeitsfuerBereich4", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_4_Zeit");
 					}
 
 					/// <summary>
@@ -806,7 +806,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter				= parameter;	
 						// Percent value of range 4 at leading argument 19, which it shares with
 						// Par_RSC_DS_UP_4_Wert_0_255.
-						Initialize(19, AddressAttribute.None, 1, 255, 0, 100, ParameterType.Value, Var_RSC_DS_UP_4_Wert_Prozent.Create(), 0, true, 14, "Text_WertProzentfuerBereich4", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_4_Wert_Prozent");
+						Initialize(19, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_RSC_DS_UP_4_Wert_Prozent.Create(), 0, true, 14, "Text_WertProzentfuerBereich4", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_4_Wert_Prozent");
 					}
 
 					/// <summary>
@@ -883,7 +883,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Mode 1 partner of the range-4 percent value. It uses the same leading
 						// argument 19 and the same other arguments, apart from the 255 limit, the
 						// variable class and the text keys.
-						Initialize(19, AddressAttribute.None, 1, 255, 0, 255, ParameterType.Value, Var_RSC_DS_UP_4_Wert_0_255.Create(), 0, true, 14, "Text_WertfuerBereich4", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_4_Wert_0_255");
+						Initialize(19, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_RSC_DS_UP_4_Wert_0_255.Create(), 0, true, 14, "Text_WertfuerBereich4", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_4_Wert_0_255");
 					}
 
 					/// <summary>

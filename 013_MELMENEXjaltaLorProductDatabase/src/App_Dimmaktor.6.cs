@@ -105,7 +105,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// covers 20 and 21, so the step-5 value starts right after it at 22. A
 						// changed location or width has to be checked against the neighbouring
 						// steps so that fields do not overlap.
-						base.Initialize(20u, AddressAttribute.NoAddress, 2, 65535uL, 0, 1, ParameterType.Unsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_5_Zeit.Var_RSC_DS_UP_5_Zeit.Create(), 0, true, 16, "Text_ZeitsfuerBereich5", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_5_Zeit");
+						base.Initialize(20u, AddressAttribute.NoAddress, 2, 65535uL, 0, 1, ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_5_Zeit.Var_RSC_DS_UP_5_Zeit.Create(), 0, true, 16, "Text_ZeitsfuerBereich5", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_5_Zeit");
 					}
 
 					/// <summary>
@@ -166,7 +166,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Location 22 and the 17 argument are the same as in the raw twin, so both
 						// forms describe one byte; only the 100 and the text keys differ. The
 						// Exists checks keep just one of them visible at a time.
-						base.Initialize(22u, AddressAttribute.NoAddress, 1, 255uL, 0, 100, ParameterType.Unsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_5_Wert_Prozent.Var_RSC_DS_UP_5_Wert_Prozent.Create(), 0, true, 17, "Text_WertProzentfuerBereich5", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_5_Wert_Prozent");
+						base.Initialize(22u, AddressAttribute.NoAddress, 1, 255uL, 0, 100, ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_5_Wert_Prozent.Var_RSC_DS_UP_5_Wert_Prozent.Create(), 0, true, 17, "Text_WertProzentfuerBereich5", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_5_Wert_Prozent");
 					}
 
 					public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_5_Wert_Prozent Create(Parameter parameter)
@@ -221,7 +221,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						base.ParentParameter = parameter;
 						// Same location 22 and ceiling as the percent form; here the 255 replaces
 						// the 100.
-						base.Initialize(22u, AddressAttribute.NoAddress, 1, 255uL, 0, 255, ParameterType.Unsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_5_Wert_0_255.Var_RSC_DS_UP_5_Wert_0_255.Create(), 0, true, 17, "Text_WertfuerBereich5", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_5_Wert_0_255");
+						base.Initialize(22u, AddressAttribute.NoAddress, 1, 255uL, 0, 255, ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_5_Wert_0_255.Var_RSC_DS_UP_5_Wert_0_255.Create(), 0, true, 17, "Text_WertfuerBereich5", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_5_Wert_0_255");
 					}
 
 					public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_5_Wert_0_255 Create(Parameter parameter)
@@ -274,7 +274,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Location 23 follows the one-byte step-5 value at 22; each step spans
 						// three bytes, with times at 20, 23, 26 and 29 and values at 22, 25, 28
 						// and 31.
-						base.Initialize(23u, AddressAttribute.NoAddress, 2, 65535uL, 0, 1, ParameterType.Unsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_6_Zeit.Var_RSC_DS_UP_6_Zeit.Create(), 0, true, 19, "Text_ZeitsfuerBereich6", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_6_Zeit");
+						base.Initialize(23u, AddressAttribute.NoAddress, 2, 65535uL, 0, 1, ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_6_Zeit.Var_RSC_DS_UP_6_Zeit.Create(), 0, true, 19, "Text_ZeitsfuerBereich6", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_6_Zeit");
 					}
 
 					public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_6_Zeit Create(Parameter parameter)
@@ -326,7 +326,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						base.ParentParameter = parameter;
 						// Location 25 and the 20 argument match the raw step-6 form, so both forms
 						// overlay one byte.
-						base.Initialize(25u, AddressAttribute.NoAddress, 1, 255uL, 0, 100, ParameterType.Unsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_6_Wert_Prozent.Var_RSC_DS_UP_6_Wert_Prozent.Create(), 0, true, 20, "Text_WertProzentfuerBereich6", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_6_Wert_Prozent");
+						base.Initialize(25u, AddressAttribute.NoAddress, 1, 255uL, 0, 100, ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_6_Wert_Prozent.Var_RSC_DS_UP_6_Wert_Prozent.Create(), 0, true, 20, "Text_WertProzentfuerBereich6", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_6_Wert_Prozent");
 					}
 
 					public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_6_Wert_Prozent Create(Parameter parameter)
@@ -374,7 +374,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_RSC_DS_UP_6_Wert_0_255(Parameter parameter)
 					{
 						base.ParentParameter = parameter;
-						base.Initialize(25u, AddressAttribute.NoAddress, 1, 255uL, 0, 255, ParameterType.Unsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_6_Wert_0_255.Var_RSC_DS_UP_6_Wert_0_255.Create(), 0, true, 20, "Text_WertfuerBereich6", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_6_Wert_0_255");
+						base.Initialize(25u, AddressAttribute.NoAddress, 1, 255uL, 0, 255, ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_6_Wert_0_255.Var_RSC_DS_UP_6_Wert_0_255.Create(), 0, true, 20, "Text_WertfuerBereich6", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_6_Wert_0_255");
 					}
 
 					public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_6_Wert_0_255 Create(Parameter parameter)
@@ -421,7 +421,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						base.ParentParameter = parameter;
 						// Location 26 sits right after the step-6 value at 25.
-						base.Initialize(26u, AddressAttribute.NoAddress, 2, 65535uL, 0, 1, ParameterType.Unsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_7_Zeit.Var_RSC_DS_UP_7_Zeit.Create(), 0, true, 22, "Text_ZeitsfuerBereich7", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_7_Zeit");
+						base.Initialize(26u, AddressAttribute.NoAddress, 2, 65535uL, 0, 1, ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_7_Zeit.Var_RSC_DS_UP_7_Zeit.Create(), 0, true, 22, "Text_ZeitsfuerBereich7", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_7_Zeit");
 					}
 
 					public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_7_Zeit Create(Parameter parameter)
@@ -469,7 +469,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						base.ParentParameter = parameter;
 						// Location 28 and the 23 argument are shared with the raw step-7 form.
-						base.Initialize(28u, AddressAttribute.NoAddress, 1, 255uL, 0, 100, ParameterType.Unsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_7_Wert_Prozent.Var_RSC_DS_UP_7_Wert_Prozent.Create(), 0, true, 23, "Text_WertProzentfuerBereich7", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_7_Wert_Prozent");
+						base.Initialize(28u, AddressAttribute.NoAddress, 1, 255uL, 0, 100, ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_7_Wert_Prozent.Var_RSC_DS_UP_7_Wert_Prozent.Create(), 0, true, 23, "Text_WertProzentfuerBereich7", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_7_Wert_Prozent");
 					}
 
 					public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_7_Wert_Prozent Create(Parameter parameter)
@@ -516,7 +516,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						base.ParentParameter = parameter;
 						// Raw step-7 value on byte 28, with the 255 taking the place of the
 						// percent form's 100.
-						base.Initialize(28u, AddressAttribute.NoAddress, 1, 255uL, 0, 255, ParameterType.Unsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_7_Wert_0_255.Var_RSC_DS_UP_7_Wert_0_255.Create(), 0, true, 23, "Text_WertfuerBereich7", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_7_Wert_0_255");
+						base.Initialize(28u, AddressAttribute.NoAddress, 1, 255uL, 0, 255, ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_7_Wert_0_255.Var_RSC_DS_UP_7_Wert_0_255.Create(), 0, true, 23, "Text_WertfuerBereich7", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_7_Wert_0_255");
 					}
 
 					public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_7_Wert_0_255 Create(Parameter parameter)
@@ -564,7 +564,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						base.ParentParameter = parameter;
 						// Location 29 follows the step-7 value at 28; this two-byte field covers
 						// 29 and 30.
-						base.Initialize(29u, AddressAttribute.NoAddress, 2, 65535uL, 0, 1, ParameterType.Unsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_8_Zeit.Var_RSC_DS_UP_8_Zeit.Create(), 0, true, 25, "Text_ZeitsfuerBereich8", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_8_Zeit");
+						base.Initialize(29u, AddressAttribute.NoAddress, 2, 65535uL, 0, 1, ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_8_Zeit.Var_RSC_DS_UP_8_Zeit.Create(), 0, true, 25, "Text_ZeitsfuerBereich8", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_8_Zeit");
 					}
 
 					public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_8_Zeit Create(Parameter parameter)
@@ -613,7 +613,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						base.ParentParameter = parameter;
 						// Location 31 lies directly after the step-8 time at 29 and 30, and its 26
 						// argument continues the rise of three per step seen in 17, 20 and 23.
-						base.Initialize(31u, AddressAttribute.NoAddress, 1, 255uL, 0, 100, ParameterType.Unsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_8_Wert_Prozent.Var_RSC_DS_UP_8_Wert_Prozent.Create(), 0, true, 26, "Text_WertProzentfuerBereich8", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_8_Wert_Prozent");
+						base.Initialize(31u, AddressAttribute.NoAddress, 1, 255uL, 0, 100, ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_8_Wert_Prozent.Var_RSC_DS_UP_8_Wert_Prozent.Create(), 0, true, 26, "Text_WertProzentfuerBereich8", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_8_Wert_Prozent");
 					}
 
 					public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_UP.Par_RSC_DS_UP_8_Wert_Prozent Create(Parameter parameter)

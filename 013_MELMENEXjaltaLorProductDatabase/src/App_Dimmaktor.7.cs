@@ -95,7 +95,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                           255,  //max
                           0, //step
                           255,  //default
-                          ParameterType.UnSigned,
+                          ParameterType.V_CONST,
                           Var_RSC_DS_UP_8_Wert_0_255.Create(),
                           0,   //options
                           true, //visible
@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                           4,  //max
                           2, //step
                           0,  //default
-                          ParameterType.Enum,
+                          ParameterType.ENUM,
                           Var_CF23_Dimmenmodus_rel_Dimmen_DOWN.Create(),
                           0,   //options
                           true, //visible
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                           4,  //max
                           2, //step
                           1,  //default
-                          ParameterType.Enum,
+                          ParameterType.ENUM,
                           Var_CF24_Dimmgeschwindigkeit_rel_Dimmen_DOWN.Create(),
                           0,   //options
                           true, //visible
@@ -321,7 +321,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       #region Parameter Par_Status_Dimmgeschwindigkeit_rel_Dimmen_DOWN
           /// <summary>
           /// Status enum with the same two choices as the switch above; it has no real memory slot
-          /// of its own, since its offset is 0 and AddressAttribute.Enable is passed as the bit
+          /// of its own, since its offset is 0 and AddressAttribute.None is passed as the bit
           /// offset.
           /// </summary>
           public class Par_Status_Dimmgeschwindigkeit_rel_Dimmen_DOWN : Parameter
@@ -331,12 +331,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               ParentParameter = parameter;
               // This offset and bit-offset pair is the same one the DOWN page group uses.
               Initialize( 0,  //offset
-                          AddressAttribute.Enable,   //bitoffset
+                          AddressAttribute.None,   //bitoffset
                           1,  //bitlength
                           255,  //max
                           0, //step
                           1,  //default
-                          ParameterType.Enum,
+                          ParameterType.ENUM,
                           Var_Status_Dimmgeschwindigkeit_rel_Dimmen_DOWN.Create(),
                           0,   //options
                           true, //visible
@@ -409,12 +409,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               ParentParameter = parameter;
               // parameter group
               Initialize( 0,    //offset
-                          AddressAttribute.Enable, //bitoffset
+                          AddressAttribute.None, //bitoffset
                           1,   //bitlength
                           255,  //max
                           0,  //step
                           null, //default
-                          ParameterType.Unknown,
+                          ParameterType.V_PAGE,
                           null,
                           0,   //options
                           true, //visible
@@ -524,7 +524,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             15,  //max
                             0, //step
                             1,  //default
-                            ParameterType.UnSigned,
+                            ParameterType.V_CONST,
                             Var_CF21_DS_Bereiche_RSC_DOWN.Create(),
                             0,   //options
                             true, //visible
@@ -574,7 +574,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             65535,  //max
                             0, //step
                             4,  //default
-                            ParameterType.UnSigned,
+                            ParameterType.V_CONST,
                             Var_RSC_DS_DOWN_1_Zeit.Create(),
                             0,   //options
                             true, //visible
@@ -665,7 +665,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             255,  //max
                             0, //step
                             100,  //default
-                            ParameterType.UnSigned,
+                            ParameterType.V_CONST,
                             Var_RSC_DS_DOWN_1_Wert_Prozent_gesBereich.Create(),
                             0,   //options
                             false, //visible
@@ -748,7 +748,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             255,  //max
                             0, //step
                             100,  //default
-                            ParameterType.UnSigned,
+                            ParameterType.V_CONST,
                             Var_RSC_DS_DOWN_1_Wert_Prozent.Create(),
                             0,   //options
                             true, //visible
@@ -830,7 +830,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             255,  //max
                             0, //step
                             255,  //default
-                            ParameterType.UnSigned,
+                            ParameterType.V_CONST,
                             Var_RSC_DS_DOWN_1_Wert_0_255_gesBereich.Create(),
                             0,   //options
                             false, //visible

@@ -128,7 +128,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Passes the same 46 and 41 as Par_RSC_DS_DOWN_5_Wert_0_255. The 100 here
 						// equals the percent variable's upper bound, where the raw setting passes
 						// 255.
-						Initialize(46u, (AddressAttribute)0, 1u, 255uL, (byte)0, 100, (ParameterType)4, Var_RSC_DS_DOWN_5_Wert_Prozent.Create(), (byte)0, ExcludeFromSize: true, 41, "Text_WertProzentfuerBereich5", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_5_Wert_Prozent");
+						Initialize(46u, (AddressAttribute)0, 1u, 255uL, (byte)0, 100, ParameterType.V_CONST, Var_RSC_DS_DOWN_5_Wert_Prozent.Create(), (byte)0, ExcludeFromSize: true, 41, "Text_WertProzentfuerBereich5", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_5_Wert_Prozent");
 					}
 
 					public static Par_RSC_DS_DOWN_5_Wert_Prozent Create(Parameter parameter)
@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						((Element)this).ParentParameter = parameter;
 						// Passes 255 where the percent setting passes 100, matching this
 						// variable's upper bound.
-						Initialize(46u, (AddressAttribute)0, 1u, 255uL, (byte)0, 255, (ParameterType)4, Var_RSC_DS_DOWN_5_Wert_0_255.Create(), (byte)0, ExcludeFromSize: true, 41, "Text_WertfuerBereich5", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_5_Wert_0_255");
+						Initialize(46u, (AddressAttribute)0, 1u, 255uL, (byte)0, 255, ParameterType.V_CONST, Var_RSC_DS_DOWN_5_Wert_0_255.Create(), (byte)0, ExcludeFromSize: true, 41, "Text_WertfuerBereich5", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_5_Wert_0_255");
 					}
 
 					public static Par_RSC_DS_DOWN_5_Wert_0_255 Create(Parameter parameter)
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Passes 2 and 65535 where the value settings pass 1 and 255. That 65535
 						// bound leaves room for the 60000 that 6000 times the factor of 10 can
 						// reach.
-						Initialize(47u, (AddressAttribute)0, 2u, 65535uL, (byte)0, 1, (ParameterType)4, Var_RSC_DS_DOWN_6_Zeit.Create(), (byte)0, ExcludeFromSize: true, 43, "Text_ZeitsfuerBereich6", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_6_Zeit");
+						Initialize(47u, (AddressAttribute)0, 2u, 65535uL, (byte)0, 1, ParameterType.V_CONST, Var_RSC_DS_DOWN_6_Zeit.Create(), (byte)0, ExcludeFromSize: true, 43, "Text_ZeitsfuerBereich6", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_6_Zeit");
 					}
 
 					public static Par_RSC_DS_DOWN_6_Zeit Create(Parameter parameter)
@@ -288,7 +288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						((Element)this).ParentParameter = parameter;
 						// Shares 49 and 44 with Par_RSC_DS_DOWN_6_Wert_0_255, just as each percent
 						// and raw pair shares its numbers in ranges 5, 7 and 8.
-						Initialize(49u, (AddressAttribute)0, 1u, 255uL, (byte)0, 100, (ParameterType)4, Var_RSC_DS_DOWN_6_Wert_Prozent.Create(), (byte)0, ExcludeFromSize: true, 44, "Text_WertProzentfuerBereich6", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_6_Wert_Prozent");
+						Initialize(49u, (AddressAttribute)0, 1u, 255uL, (byte)0, 100, ParameterType.V_CONST, Var_RSC_DS_DOWN_6_Wert_Prozent.Create(), (byte)0, ExcludeFromSize: true, 44, "Text_WertProzentfuerBereich6", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_6_Wert_Prozent");
 					}
 
 					public static Par_RSC_DS_DOWN_6_Wert_Prozent Create(Parameter parameter)
@@ -337,7 +337,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_RSC_DS_DOWN_6_Wert_0_255(Parameter parameter)
 					{
 						((Element)this).ParentParameter = parameter;
-						Initialize(49u, (AddressAttribute)0, 1u, 255uL, (byte)0, 255, (ParameterType)4, Var_RSC_DS_DOWN_6_Wert_0_255.Create(), (byte)0, ExcludeFromSize: true, 44, "Text_WertfuerBereich6", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_6_Wert_0_255");
+						Initialize(49u, (AddressAttribute)0, 1u, 255uL, (byte)0, 255, ParameterType.V_CONST, Var_RSC_DS_DOWN_6_Wert_0_255.Create(), (byte)0, ExcludeFromSize: true, 44, "Text_WertfuerBereich6", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_6_Wert_0_255");
 					}
 
 					public static Par_RSC_DS_DOWN_6_Wert_0_255 Create(Parameter parameter)
@@ -388,7 +388,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						((Element)this).ParentParameter = parameter;
 						// Follows the range 5 and 6 time settings: 2 and 65535 here, against 1 and
 						// 255 for the value settings of the same range.
-						Initialize(50u, (AddressAttribute)0, 2u, 65535uL, (byte)0, 1, (ParameterType)4, Var_RSC_DS_DOWN_7_Zeit.Create(), (byte)0, ExcludeFromSize: true, 46, "Text_ZeitsfuerBereich7", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_7_Zeit");
+						Initialize(50u, (AddressAttribute)0, 2u, 65535uL, (byte)0, 1, ParameterType.V_CONST, Var_RSC_DS_DOWN_7_Zeit.Create(), (byte)0, ExcludeFromSize: true, 46, "Text_ZeitsfuerBereich7", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_7_Zeit");
 					}
 
 					public static Par_RSC_DS_DOWN_7_Zeit Create(Parameter parameter)
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						((Element)this).ParentParameter = parameter;
 						// Shares 52 and 47 with the raw-scale setting of range 7.
-						Initialize(52u, (AddressAttribute)0, 1u, 255uL, (byte)0, 100, (ParameterType)4, Var_RSC_DS_DOWN_7_Wert_Prozent.Create(), (byte)0, ExcludeFromSize: true, 47, "Text_WertProzentfuerBereich7", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_7_Wert_Prozent");
+						Initialize(52u, (AddressAttribute)0, 1u, 255uL, (byte)0, 100, ParameterType.V_CONST, Var_RSC_DS_DOWN_7_Wert_Prozent.Create(), (byte)0, ExcludeFromSize: true, 47, "Text_WertProzentfuerBereich7", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_7_Wert_Prozent");
 					}
 
 					public static Par_RSC_DS_DOWN_7_Wert_Prozent Create(Parameter parameter)
@@ -488,7 +488,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_RSC_DS_DOWN_7_Wert_0_255(Parameter parameter)
 					{
 						((Element)this).ParentParameter = parameter;
-						Initialize(52u, (AddressAttribute)0, 1u, 255uL, (byte)0, 255, (ParameterType)4, Var_RSC_DS_DOWN_7_Wert_0_255.Create(), (byte)0, ExcludeFromSize: true, 47, "Text_WertfuerBereich7", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_7_Wert_0_255");
+						Initialize(52u, (AddressAttribute)0, 1u, 255uL, (byte)0, 255, ParameterType.V_CONST, Var_RSC_DS_DOWN_7_Wert_0_255.Create(), (byte)0, ExcludeFromSize: true, 47, "Text_WertfuerBereich7", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_7_Wert_0_255");
 					}
 
 					public static Par_RSC_DS_DOWN_7_Wert_0_255 Create(Parameter parameter)
@@ -541,7 +541,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						((Element)this).ParentParameter = parameter;
 						// Same pattern as the other time settings, with its own 53 and 49 and the
 						// range 8 text keys.
-						Initialize(53u, (AddressAttribute)0, 2u, 65535uL, (byte)0, 1, (ParameterType)4, Var_RSC_DS_DOWN_8_Zeit.Create(), (byte)0, ExcludeFromSize: true, 49, "Text_ZeitsfuerBereich8", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_8_Zeit");
+						Initialize(53u, (AddressAttribute)0, 2u, 65535uL, (byte)0, 1, ParameterType.V_CONST, Var_RSC_DS_DOWN_8_Zeit.Create(), (byte)0, ExcludeFromSize: true, 49, "Text_ZeitsfuerBereich8", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_8_Zeit");
 					}
 
 					public static Par_RSC_DS_DOWN_8_Zeit Create(Parameter parameter)
@@ -591,7 +591,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						((Element)this).ParentParameter = parameter;
 						// Passes 55 and 50, the same numbers as the raw-scale setting of range 8.
-						Initialize(55u, (AddressAttribute)0, 1u, 255uL, (byte)0, 100, (ParameterType)4, Var_RSC_DS_DOWN_8_Wert_Prozent.Create(), (byte)0, ExcludeFromSize: true, 50, "Text_WertProzentfuerBereich8", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_8_Wert_Prozent");
+						Initialize(55u, (AddressAttribute)0, 1u, 255uL, (byte)0, 100, ParameterType.V_CONST, Var_RSC_DS_DOWN_8_Wert_Prozent.Create(), (byte)0, ExcludeFromSize: true, 50, "Text_WertProzentfuerBereich8", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_8_Wert_Prozent");
 					}
 
 					public static Par_RSC_DS_DOWN_8_Wert_Prozent Create(Parameter parameter)
@@ -611,7 +611,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						((Element)this).ParentParameter = parameter;
 						// Passes 255 where the range 8 percent setting passes 100, and uses the
 						// raw-scale variable with its 0..255 bounds.
-						Initialize(55u, (AddressAttribute)0, 1u, 255uL, (byte)0, 255, (ParameterType)4, Var_RSC_DS_DOWN_8_Wert_0_255.Create(), (byte)0, ExcludeFromSize: true, 50, "Text_WertfuerBereich8", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_8_Wert_0_255");
+						Initialize(55u, (AddressAttribute)0, 1u, 255uL, (byte)0, 255, ParameterType.V_CONST, Var_RSC_DS_DOWN_8_Wert_0_255.Create(), (byte)0, ExcludeFromSize: true, 50, "Text_WertfuerBereich8", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_8_Wert_0_255");
 					}
 
 					/// <summary>

@@ -102,7 +102,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_CF23_Dimmenmodus_Werteinstellungen_UP(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(168, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Function, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.APInt32, Var_CF23_Dimmenmodus_Werteinstellungen_UP.Create(), 0, true, 182, "Text_DimmmodusbeimabsolutenHellerdimmen", "hlpTxt$App_Dimmaktor$Par_CF23_Dimmenmodus_Werteinstellungen_UP");
+					Initialize(168, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_CF23_Dimmenmodus_Werteinstellungen_UP.Create(), 0, true, 182, "Text_DimmmodusbeimabsolutenHellerdimmen", "hlpTxt$App_Dimmaktor$Par_CF23_Dimmenmodus_Werteinstellungen_UP");
 				}
 				/// <summary>
 				/// The constructor is private, so instances come only from this factory. Parent
@@ -139,7 +139,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_CF24_Dimmgeschwindigkeit_Werteinstellungen_UP(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(167, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Function, 1, 2, 1, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.APInt32, Var_CF24_Dimmgeschwindigkeit_Werteinstellungen_UP.Create(), 0, true, 176, "Text_DimmgeschwindigkeitfuerdasabsoluteHellerdimmenueberDatenpunktveraenderbar", "hlpTxt$App_Dimmaktor$Par_CF24_Dimmgeschwindigkeit_Werteinstellungen_UP");
+					Initialize(167, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 2, 1, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_CF24_Dimmgeschwindigkeit_Werteinstellungen_UP.Create(), 0, true, 176, "Text_DimmgeschwindigkeitfuerdasabsoluteHellerdimmenueberDatenpunktveraenderbar", "hlpTxt$App_Dimmaktor$Par_CF24_Dimmgeschwindigkeit_Werteinstellungen_UP");
 				}
 				public static new Par_CF24_Dimmgeschwindigkeit_Werteinstellungen_UP Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -186,7 +186,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Status_Dimmgeschwindigkeit_Werteinstellungen_UP(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Fix, 1, 0xff, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.APInt32, Var_Status_Dimmgeschwindigkeit_Werteinstellungen_UP.Create(), 0, true, 176, "Text_StatusdesDatenpunktes", "hlpTxt$App_Dimmaktor$Par_Status_Dimmgeschwindigkeit_Werteinstellungen_UP");
+					Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0xff, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Status_Dimmgeschwindigkeit_Werteinstellungen_UP.Create(), 0, true, 176, "Text_StatusdesDatenpunktes", "hlpTxt$App_Dimmaktor$Par_Status_Dimmgeschwindigkeit_Werteinstellungen_UP");
 				}
 				public static new Par_Status_Dimmgeschwindigkeit_Werteinstellungen_UP Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -227,7 +227,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// A group with no variable: it holds child settings instead of a value of its
 					// own.
-					Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Fix, 1, 0xff, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Group, null, 0, true, 3, "Text_DimmgeschwindigkeitbeimabsolutenHellerdimmen", "hlpTxt$App_Dimmaktor$Pag_Dimmingspeed_ASC_UP");
+					Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0xff, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 3, "Text_DimmgeschwindigkeitbeimabsolutenHellerdimmen", "hlpTxt$App_Dimmaktor$Pag_Dimmingspeed_ASC_UP");
 				}
 				public static new Pag_Dimmingspeed_ASC_UP Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -303,7 +303,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Holds the number of dimming ranges. Visibility rules elsewhere compare
 						// this value shifted by its Shift.
-						Initialize(171, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Function, 1, 0xf0, 4, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Dimension_Maske, Var_CF20_DS_Bereiche_ASC_UP.Create(), 0, true, 188, "Text_AnzahlderBereichebeimabsolutenHellerdimmen", "hlpTxt$App_Dimmaktor$Par_CF20_DS_Bereiche_ASC_UP");
+						Initialize(171, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0xf0, 4, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_CF20_DS_Bereiche_ASC_UP.Create(), 0, true, 188, "Text_AnzahlderBereichebeimabsolutenHellerdimmen", "hlpTxt$App_Dimmaktor$Par_CF20_DS_Bereiche_ASC_UP");
 					}
 					public static new Par_CF20_DS_Bereiche_ASC_UP Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
@@ -329,7 +329,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_ASC_DS_UP_1_Zeit(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(56, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Function, 2, 0xffff, 0, 4, MELMENEX.jaltaLor.PDBEnums.ParameterType.Dimension_Maske, Var_ASC_DS_UP_1_Zeit.Create(), 0, true, 52, "Text_ZeitsfuerBereich1", "hlpTxt$App_Dimmaktor$Par_ASC_DS_UP_1_Zeit");
+						Initialize(56, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 0xffff, 0, 4, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ASC_DS_UP_1_Zeit.Create(), 0, true, 52, "Text_ZeitsfuerBereich1", "hlpTxt$App_Dimmaktor$Par_ASC_DS_UP_1_Zeit");
 					}
 					public static new Par_ASC_DS_UP_1_Zeit Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
@@ -385,7 +385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// percent setting. Their Exists rules exclude each other, so only one of
 						// them is shown at a time. It differs from that setting in passing false
 						// where the other passes true.
-						Initialize(58, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Function, 1, 0xff, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.Dimension_Maske, Var_ASC_DS_UP_1_Wert_Prozent_gesBereich.Create(), 0, false, 53, "Text_WertProzentfuergesamtenBereich", "hlpTxt$App_Dimmaktor$Par_ASC_DS_UP_1_Wert_Prozent");
+						Initialize(58, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0xff, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ASC_DS_UP_1_Wert_Prozent_gesBereich.Create(), 0, false, 53, "Text_WertProzentfuergesamtenBereich", "hlpTxt$App_Dimmaktor$Par_ASC_DS_UP_1_Wert_Prozent");
 					}
 					public static new Par_ASC_DS_UP_1_Wert_Prozent_gesBereich Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
@@ -430,7 +430,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_ASC_DS_UP_1_Wert_Prozent(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(58, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Function, 1, 0xff, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.Dimension_Maske, Var_ASC_DS_UP_1_Wert_Prozent.Create(), 0, true, 53, "Text_WertProzentfuerBereich1", "hlpTxt$App_Dimmaktor$Par_ASC_DS_UP_1_Wert_Prozent");
+						Initialize(58, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0xff, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ASC_DS_UP_1_Wert_Prozent.Create(), 0, true, 53, "Text_WertProzentfuerBereich1", "hlpTxt$App_Dimmaktor$Par_ASC_DS_UP_1_Wert_Prozent");
 					}
 					public static new Par_ASC_DS_UP_1_Wert_Prozent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
@@ -470,7 +470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_ASC_DS_UP_1_Wert_0_255_gesBereich(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(58, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Function, 1, 0xff, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.Dimension_Maske, Var_ASC_DS_UP_1_Wert_0_255_gesBereich.Create(), 0, false, 53, "Text_WertfuergesamtenBereich", "hlpTxt$App_Dimmaktor$Par_ASC_DS_UP_1_Wert_0_255");
+						Initialize(58, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0xff, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ASC_DS_UP_1_Wert_0_255_gesBereich.Create(), 0, false, 53, "Text_WertfuergesamtenBereich", "hlpTxt$App_Dimmaktor$Par_ASC_DS_UP_1_Wert_0_255");
 					}
 					public static new Par_ASC_DS_UP_1_Wert_0_255_gesBereich Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{

@@ -109,7 +109,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_DS_OFF_8_Wert_Prozent(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						ParentParameter = parameter;
-						this.Initialize(151, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ApplicationParameter, 1, 255, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.Numeric, Var_DS_OFF_8_Wert_Prozent.Create(), 0, true, 146, "Text_WertProzentfuerBereich8", "hlpTxt$App_Dimmaktor$Par_DS_OFF_8_Wert_Prozent");
+						this.Initialize(151, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DS_OFF_8_Wert_Prozent.Create(), 0, true, 146, "Text_WertProzentfuerBereich8", "hlpTxt$App_Dimmaktor$Par_DS_OFF_8_Wert_Prozent");
 
 
 					}
@@ -166,7 +166,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_DS_OFF_8_Wert_0_255(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						ParentParameter = parameter;
-						this.Initialize(151, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ApplicationParameter, 1, 255, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.Numeric, Var_DS_OFF_8_Wert_0_255.Create(), 0, true, 146, "Text_WertfuerBereich8", "hlpTxt$App_Dimmaktor$Par_DS_OFF_8_Wert_0_255");
+						this.Initialize(151, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DS_OFF_8_Wert_0_255.Create(), 0, true, 146, "Text_WertfuerBereich8", "hlpTxt$App_Dimmaktor$Par_DS_OFF_8_Wert_0_255");
 
 
 					}
@@ -221,7 +221,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_CF23_Dimmenmodus_rel_Dimmen_UP(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					this.Initialize(168, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ApplicationParameter, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Boolean, Var_CF23_Dimmenmodus_rel_Dimmen_UP.Create(), 0, true, 180, "Text_DimmmodusbeimrelativenHellerdimmen", "hlpTxt$App_Dimmaktor$Par_CF23_Dimmenmodus_rel_Dimmen_UP");
+					this.Initialize(168, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_CF23_Dimmenmodus_rel_Dimmen_UP.Create(), 0, true, 180, "Text_DimmmodusbeimrelativenHellerdimmen", "hlpTxt$App_Dimmaktor$Par_CF23_Dimmenmodus_rel_Dimmen_UP");
 
 
 				}
@@ -266,7 +266,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_CF24_Dimmgeschwindigkeit_rel_Dimmen_UP(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					this.Initialize(167, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ApplicationParameter, 1, 8, 3, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Boolean, Var_CF24_Dimmgeschwindigkeit_rel_Dimmen_UP.Create(), 0, true, 174, "Text_DimmgeschwindigkeitfuerdasrelativeHellerdimmenueberDatenpunktveraenderbar", "hlpTxt$App_Dimmaktor$Par_CF24_Dimmgeschwindigkeit_rel_Dimmen_UP");
+					this.Initialize(167, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 8, 3, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_CF24_Dimmgeschwindigkeit_rel_Dimmen_UP.Create(), 0, true, 174, "Text_DimmgeschwindigkeitfuerdasrelativeHellerdimmenueberDatenpunktveraenderbar", "hlpTxt$App_Dimmaktor$Par_CF24_Dimmgeschwindigkeit_rel_Dimmen_UP");
 
 
 				}
@@ -321,7 +321,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Status_Dimmgeschwindigkeit_rel_Dimmen_UP(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Status, 1, 255, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Boolean, Var_Status_Dimmgeschwindigkeit_rel_Dimmen_UP.Create(), 0, true, 174, "Text_StatusdesDatenpunktes", "hlpTxt$App_Dimmaktor$Par_Status_Dimmgeschwindigkeit_rel_Dimmen_UP");
+					this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Status_Dimmgeschwindigkeit_rel_Dimmen_UP.Create(), 0, true, 174, "Text_StatusdesDatenpunktes", "hlpTxt$App_Dimmaktor$Par_Status_Dimmgeschwindigkeit_rel_Dimmen_UP");
 
 
 				}
@@ -376,7 +376,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Pag_Dimmingspeed_RSC_UP(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Status, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.None, null, 0, true, 3, "Text_DimmgeschwindigkeitbeimrelativenHellerdimmen", null);
+					this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 3, "Text_DimmgeschwindigkeitbeimrelativenHellerdimmen", null);
 
 
 				}
@@ -416,7 +416,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_CF21_DS_Bereiche_RSC_UP(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						ParentParameter = parameter;
-						this.Initialize(170, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ApplicationParameter, 1, 240, 4, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Numeric, Var_CF21_DS_Bereiche_RSC_UP.Create(), 0, true, 186, "Text_AnzahlderBereichebeimrelativenHellerdimmen", "hlpTxt$App_Dimmaktor$Par_CF21_DS_Bereiche_RSC_UP");
+						this.Initialize(170, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 240, 4, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_CF21_DS_Bereiche_RSC_UP.Create(), 0, true, 186, "Text_AnzahlderBereichebeimrelativenHellerdimmen", "hlpTxt$App_Dimmaktor$Par_CF21_DS_Bereiche_RSC_UP");
 
 
 					}
@@ -457,7 +457,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_RSC_DS_UP_1_Zeit(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						ParentParameter = parameter;
-						this.Initialize(8, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ApplicationParameter, 2, 65535, 0, 4, MELMENEX.jaltaLor.PDBEnums.ParameterType.Numeric, Var_RSC_DS_UP_1_Zeit.Create(), 0, true, 4, "Text_ZeitsfuerBereich1", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_1_Zeit");
+						this.Initialize(8, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 4, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_RSC_DS_UP_1_Zeit.Create(), 0, true, 4, "Text_ZeitsfuerBereich1", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_1_Zeit");
 
 
 					}
@@ -515,7 +515,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_RSC_DS_UP_1_Wert_Prozent_gesBereich(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						ParentParameter = parameter;
-						this.Initialize(10, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ApplicationParameter, 1, 255, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.Numeric, Var_RSC_DS_UP_1_Wert_Prozent_gesBereich.Create(), 0, false, 5, "Text_WertProzentfuergesamtenBereich", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_1_Wert_Prozent");
+						this.Initialize(10, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_RSC_DS_UP_1_Wert_Prozent_gesBereich.Create(), 0, false, 5, "Text_WertProzentfuergesamtenBereich", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_1_Wert_Prozent");
 
 
 					}
@@ -572,7 +572,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_RSC_DS_UP_1_Wert_Prozent(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						ParentParameter = parameter;
-						this.Initialize(10, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ApplicationParameter, 1, 255, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.Numeric, Var_RSC_DS_UP_1_Wert_Prozent.Create(), 0, true, 5, "Text_WertProzentfuerBereich1", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_1_Wert_Prozent");
+						this.Initialize(10, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_RSC_DS_UP_1_Wert_Prozent.Create(), 0, true, 5, "Text_WertProzentfuerBereich1", "hlpTxt$App_Dimmaktor$Par_RSC_DS_UP_1_Wert_Prozent");
 
 
 					}

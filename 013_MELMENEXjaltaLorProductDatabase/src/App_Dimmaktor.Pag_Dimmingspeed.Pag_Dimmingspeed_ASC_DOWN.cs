@@ -72,7 +72,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             // Shares its ninth argument, 89, with nothing else shown. The 0 to 255 in the middle
             // arguments matches the range its variable gets.
-            Initialize(94, AddressAttribute.NONE, 1, 255, 0, 255, ParameterType.SService, Var_ASC_DS_DOWN_5_Wert_0_255.Create(), 0, true, 89, "Text_WertfuerBereich5", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_5_Wert_0_255");
+            Initialize(94, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_ASC_DS_DOWN_5_Wert_0_255.Create(), 0, true, 89, "Text_WertfuerBereich5", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_5_Wert_0_255");
           }
           
           /// <summary>
@@ -138,7 +138,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             // Uses two as its third argument where the value settings use one, and 65535 where
             // they use 255.
-            Initialize(95, AddressAttribute.NONE, 2, 65535, 0, 1, ParameterType.SService, Var_ASC_DS_DOWN_6_Zeit.Create(), 0, true, 91, "Text_ZeitsfuerBereich6", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_6_Zeit");
+            Initialize(95, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_ASC_DS_DOWN_6_Zeit.Create(), 0, true, 91, "Text_ZeitsfuerBereich6", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_6_Zeit");
           }
           
           public static Par_ASC_DS_DOWN_6_Zeit Create(Parameter parameter)
@@ -195,7 +195,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             // Shares 97 and 92 with the raw variant of stage 6. Only the text keys and the 100
             // versus 255 differ.
-            Initialize(97, AddressAttribute.NONE, 1, 255, 0, 100, ParameterType.SService, Var_ASC_DS_DOWN_6_Wert_Prozent.Create(), 0, true, 92, "Text_WertProzentfuerBereich6", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_6_Wert_Prozent");
+            Initialize(97, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_ASC_DS_DOWN_6_Wert_Prozent.Create(), 0, true, 92, "Text_WertProzentfuerBereich6", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_6_Wert_Prozent");
           }
           
           public static Par_ASC_DS_DOWN_6_Wert_Prozent Create(Parameter parameter)
@@ -250,7 +250,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             // Shares 97 and 92 with the percent variant. The two differ only in the mode value
             // their Exists demands.
-            Initialize(97, AddressAttribute.NONE, 1, 255, 0, 255, ParameterType.SService, Var_ASC_DS_DOWN_6_Wert_0_255.Create(), 0, true, 92, "Text_WertfuerBereich6", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_6_Wert_0_255");
+            Initialize(97, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_ASC_DS_DOWN_6_Wert_0_255.Create(), 0, true, 92, "Text_WertfuerBereich6", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_6_Wert_0_255");
           }
           
           public static Par_ASC_DS_DOWN_6_Wert_0_255 Create(Parameter parameter)
@@ -300,7 +300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             this.ParentParameter = parameter;
             // Follows the stage 6 time pattern: 95 and 91 there, 98 and 94 here.
-            Initialize(98, AddressAttribute.NONE, 2, 65535, 0, 1, ParameterType.SService, Var_ASC_DS_DOWN_7_Zeit.Create(), 0, true, 94, "Text_ZeitsfuerBereich7", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_7_Zeit");
+            Initialize(98, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_ASC_DS_DOWN_7_Zeit.Create(), 0, true, 94, "Text_ZeitsfuerBereich7", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_7_Zeit");
           }
           
           public static Par_ASC_DS_DOWN_7_Zeit Create(Parameter parameter)
@@ -349,7 +349,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             this.ParentParameter = parameter;
             // First and ninth arguments 100 and 95, shared with the raw stage 7 value.
-            Initialize(100, AddressAttribute.NONE, 1, 255, 0, 100, ParameterType.SService, Var_ASC_DS_DOWN_7_Wert_Prozent.Create(), 0, true, 95, "Text_WertProzentfuerBereich7", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_7_Wert_Prozent");
+            Initialize(100, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_ASC_DS_DOWN_7_Wert_Prozent.Create(), 0, true, 95, "Text_WertProzentfuerBereich7", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_7_Wert_Prozent");
           }
           
           public static Par_ASC_DS_DOWN_7_Wert_Prozent Create(Parameter parameter)
@@ -399,7 +399,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             this.ParentParameter = parameter;
             // Shares 100 and 95 with the stage 7 percent setting.
-            Initialize(100, AddressAttribute.NONE, 1, 255, 0, 255, ParameterType.SService, Var_ASC_DS_DOWN_7_Wert_0_255.Create(), 0, true, 95, "Text_WertfuerBereich7", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_7_Wert_0_255");
+            Initialize(100, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_ASC_DS_DOWN_7_Wert_0_255.Create(), 0, true, 95, "Text_WertfuerBereich7", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_7_Wert_0_255");
           }
           
           public static Par_ASC_DS_DOWN_7_Wert_0_255 Create(Parameter parameter)
@@ -447,7 +447,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             this.ParentParameter = parameter;
             // Uses 101 and 97, continuing the steps of three seen for stages 6 and 7.
-            Initialize(101, AddressAttribute.NONE, 2, 65535, 0, 1, ParameterType.SService, Var_ASC_DS_DOWN_8_Zeit.Create(), 0, true, 97, "Text_ZeitsfuerBereich8", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_8_Zeit");
+            Initialize(101, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_ASC_DS_DOWN_8_Zeit.Create(), 0, true, 97, "Text_ZeitsfuerBereich8", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_8_Zeit");
           }
           
           public static Par_ASC_DS_DOWN_8_Zeit Create(Parameter parameter)
@@ -495,7 +495,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             this.ParentParameter = parameter;
             // Shares 103 and 98 with the raw stage 8 value.
-            Initialize(103, AddressAttribute.NONE, 1, 255, 0, 100, ParameterType.SService, Var_ASC_DS_DOWN_8_Wert_Prozent.Create(), 0, true, 98, "Text_WertProzentfuerBereich8", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_8_Wert_Prozent");
+            Initialize(103, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_ASC_DS_DOWN_8_Wert_Prozent.Create(), 0, true, 98, "Text_WertProzentfuerBereich8", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_8_Wert_Prozent");
           }
           
           public static Par_ASC_DS_DOWN_8_Wert_Prozent Create(Parameter parameter)
@@ -545,7 +545,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             // Same first and ninth arguments as the stage 8 percent setting; their Exists checks
             // keep them apart.
-            Initialize(103, AddressAttribute.NONE, 1, 255, 0, 255, ParameterType.SService, Var_ASC_DS_DOWN_8_Wert_0_255.Create(), 0, true, 98, "Text_WertfuerBereich8", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_8_Wert_0_255");
+            Initialize(103, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_ASC_DS_DOWN_8_Wert_0_255.Create(), 0, true, 98, "Text_WertfuerBereich8", "hlpTxt$App_Dimmaktor$Par_ASC_DS_DOWN_8_Wert_0_255");
           }
           
           public static Par_ASC_DS_DOWN_8_Wert_0_255 Create(Parameter parameter)

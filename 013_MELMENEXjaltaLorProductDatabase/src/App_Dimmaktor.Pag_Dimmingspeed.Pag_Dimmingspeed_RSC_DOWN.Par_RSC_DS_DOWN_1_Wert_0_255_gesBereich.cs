@@ -91,7 +91,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // 0x2c. Width 1 goes with mask 0xff, and the pair 0 and 0xff after the
                         // mask matches this variable's bounds. The Text_ key picks the label and
                         // the hlpTxt$ key the help text.
-                        this.Initialize(0x22, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 1, 0xff, 0, 0xff, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterTypeUnsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_1_Wert_0_255.Var_RSC_DS_DOWN_1_Wert_0_255.Create(), 0, true, 29, "Text_WertfuerBereich1", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_1_Wert_0_255");
+                        this.Initialize(0x22, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 1, 0xff, 0, 0xff, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_1_Wert_0_255.Var_RSC_DS_DOWN_1_Wert_0_255.Create(), 0, true, 29, "Text_WertfuerBereich1", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_1_Wert_0_255");
                     }
                     public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_1_Wert_0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -141,7 +141,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Starts at 0x23 with width 2 and mask 0xffff, so the next setting, the
                         // range 2 value, starts at 0x25. Moving this location or changing the
                         // width shifts that arithmetic for every later setting.
-                        this.Initialize(0x23, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 2, 0xffffL, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterTypeUnsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_2_Zeit.Var_RSC_DS_DOWN_2_Zeit.Create(), 0, true, 31, "Text_ZeitsfuerBereich2", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_2_Zeit");
+                        this.Initialize(0x23, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 2, 0xffffL, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_2_Zeit.Var_RSC_DS_DOWN_2_Zeit.Create(), 0, true, 31, "Text_ZeitsfuerBereich2", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_2_Zeit");
                     }
                     public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_2_Zeit Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -195,7 +195,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // both address the same location, and any change to one must be made to
                         // the other. The pair 0 and 100 after the mask matches the percent bounds
                         // of its variable.
-                        this.Initialize(0x25, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 1, 0xff, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterTypeUnsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_2_Wert_Prozent.Var_RSC_DS_DOWN_2_Wert_Prozent.Create(), 0, true, 32, "Text_WertProzentfuerBereich2", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_2_Wert_Prozent");
+                        this.Initialize(0x25, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 1, 0xff, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_2_Wert_Prozent.Var_RSC_DS_DOWN_2_Wert_Prozent.Create(), 0, true, 32, "Text_WertProzentfuerBereich2", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_2_Wert_Prozent");
                     }
                     public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_2_Wert_Prozent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -246,7 +246,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Same location 0x25 and number 32 as the percent variant. The mask 0xff
                         // and the pair 0 and 0xff match this variable's bounds.
-                        this.Initialize(0x25, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 1, 0xff, 0, 0xff, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterTypeUnsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_2_Wert_0_255.Var_RSC_DS_DOWN_2_Wert_0_255.Create(), 0, true, 32, "Text_WertfuerBereich2", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_2_Wert_0_255");
+                        this.Initialize(0x25, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 1, 0xff, 0, 0xff, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_2_Wert_0_255.Var_RSC_DS_DOWN_2_Wert_0_255.Create(), 0, true, 32, "Text_WertfuerBereich2", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_2_Wert_0_255");
                     }
                     public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_2_Wert_0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -293,7 +293,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Location 0x26 with width 2 covers 0x26–0x27, which is why range 3's
                         // value settings sit at 0x28.
-                        this.Initialize(0x26, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 2, 0xffffL, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterTypeUnsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_3_Zeit.Var_RSC_DS_DOWN_3_Zeit.Create(), 0, true, 34, "Text_ZeitsfuerBereich3", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_3_Zeit");
+                        this.Initialize(0x26, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 2, 0xffffL, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_3_Zeit.Var_RSC_DS_DOWN_3_Zeit.Create(), 0, true, 34, "Text_ZeitsfuerBereich3", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_3_Zeit");
                     }
                     public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_3_Zeit Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -341,7 +341,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Location 0x28 and number 35 are shared with
                         // Par_RSC_DS_DOWN_3_Wert_0_255.
-                        this.Initialize(0x28, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 1, 0xff, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterTypeUnsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_3_Wert_Prozent.Var_RSC_DS_DOWN_3_Wert_Prozent.Create(), 0, true, 35, "Text_WertProzentfuerBereich3", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_3_Wert_Prozent");
+                        this.Initialize(0x28, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 1, 0xff, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_3_Wert_Prozent.Var_RSC_DS_DOWN_3_Wert_Prozent.Create(), 0, true, 35, "Text_WertProzentfuerBereich3", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_3_Wert_Prozent");
                     }
                     public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_3_Wert_Prozent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -386,7 +386,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentParameter = parameter;
                         // Same location 0x28 and number 35 as the percent variant of range 3.
-                        this.Initialize(0x28, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 1, 0xff, 0, 0xff, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterTypeUnsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_3_Wert_0_255.Var_RSC_DS_DOWN_3_Wert_0_255.Create(), 0, true, 35, "Text_WertfuerBereich3", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_3_Wert_0_255");
+                        this.Initialize(0x28, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 1, 0xff, 0, 0xff, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_3_Wert_0_255.Var_RSC_DS_DOWN_3_Wert_0_255.Create(), 0, true, 35, "Text_WertfuerBereich3", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_3_Wert_0_255");
                     }
                     public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_3_Wert_0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -432,7 +432,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Par_RSC_DS_DOWN_3_Zeit. They are separate types with the same simple
                         // name, so a rename must update this call, the nested class and its Create
                         // return type together.
-                        this.Initialize(0x29, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 2, 0xffffL, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterTypeUnsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_4_Zeit.Var_RSC_DS_DOWN_3_Zeit.Create(), 0, true, 37, "Text_ZeitsfuerBereich4", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_4_Zeit");
+                        this.Initialize(0x29, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 2, 0xffffL, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_4_Zeit.Var_RSC_DS_DOWN_3_Zeit.Create(), 0, true, 37, "Text_ZeitsfuerBereich4", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_4_Zeit");
                     }
                     public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_4_Zeit Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -484,7 +484,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Location 0x2b follows the range 4 time at 0x29–0x2a. The location and
                         // the number 38 are shared with the 0–255 variant.
-                        this.Initialize(0x2b, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 1, 0xff, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterTypeUnsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_4_Wert_Prozent.Var_RSC_DS_DOWN_4_Wert_Prozent.Create(), 0, true, 38, "Text_WertProzentfuerBereich4", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_4_Wert_Prozent");
+                        this.Initialize(0x2b, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 1, 0xff, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_4_Wert_Prozent.Var_RSC_DS_DOWN_4_Wert_Prozent.Create(), 0, true, 38, "Text_WertProzentfuerBereich4", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_4_Wert_Prozent");
                     }
                     public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_4_Wert_Prozent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -529,7 +529,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentParameter = parameter;
                         // Same location 0x2b and number 38 as the percent variant.
-                        this.Initialize(0x2b, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 1, 0xff, 0, 0xff, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterTypeUnsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_4_Wert_0_255.Var_RSC_DS_DOWN_4_Wert_0_255.Create(), 0, true, 38, "Text_WertfuerBereich4", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_4_Wert_0_255");
+                        this.Initialize(0x2b, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 1, 0xff, 0, 0xff, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_4_Wert_0_255.Var_RSC_DS_DOWN_4_Wert_0_255.Create(), 0, true, 38, "Text_WertfuerBereich4", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_4_Wert_0_255");
                     }
                     public static App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_4_Wert_0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -576,7 +576,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Location 0x2c follows the range 4 value at 0x2b directly. Width 2, mask
                         // 0xffff and the pair 0 and 1 match the other time settings, and its
                         // number 40 continues after range 4's 37 and 38.
-                        this.Initialize(0x2c, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 2, 0xffffL, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterTypeUnsigned, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_5_Zeit.Var_RSC_DS_DOWN_5_Zeit.Create(), 0, true, 40, "Text_ZeitsfuerBereich5", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_5_Zeit");
+                        this.Initialize(0x2c, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), 2, 0xffffL, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_RSC_DOWN.Par_RSC_DS_DOWN_5_Zeit.Var_RSC_DS_DOWN_5_Zeit.Create(), 0, true, 40, "Text_ZeitsfuerBereich5", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_5_Zeit");
                     }
                 }
 #endregion

@@ -102,7 +102,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // page's list. The nested variable is created fresh for each parameter and
                         // handed to Initialize together with the text key and the help key.
                         this.Initialize(169, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 240, 4, 1, 
-                            (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, 
+                            ParameterType.V_CONST, 
                             MELMENEX.jaltaLor.ProductDatabase.App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_SwitchOn.Par_CF22_DS_Bereiche_Schalten_ON.Var_CF22_DS_Bereiche_Schalten_ON.Create()
                             , 0, true, 184, "Text_AnzahlderBereichebeimEinschalten", "hlpTxt$App_Dimmaktor$Par_CF22_DS_Bereiche_Schalten_ON");
                     }
@@ -147,7 +147,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The time parameters pass 2 and 65535 where the value parameters pass 1
                         // and 255.
                         this.Initialize(104, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 4, 
-                            (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, 
+                            ParameterType.V_CONST, 
                             MELMENEX.jaltaLor.ProductDatabase.App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_SwitchOn.Par_DS_ON_1_Zeit.Var_DS_ON_1_Zeit.Create()
                             , 0, true, 100, "Text_ZeitsfuerBereich1", "hlpTxt$App_Dimmaktor$Par_DS_ON_1_Zeit");
                     }
@@ -212,7 +212,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // false where the per-range variants pass true, and it reuses the help key
                         // of Par_DS_ON_1_Wert_Prozent rather than having its own.
                         this.Initialize(106, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 100, 
-                            (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, 
+                            ParameterType.V_CONST, 
                             MELMENEX.jaltaLor.ProductDatabase.App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_SwitchOn.Par_DS_ON_1_Wert_Prozent_gesBereich.Var_DS_ON_1_Wert_Prozent_gesBereich.Create()
                             , 0, false, 101, "Text_WertProzentfuergesamtenBereich", "hlpTxt$App_Dimmaktor$Par_DS_ON_1_Wert_Prozent");
                     }
@@ -282,7 +282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // and its own text key. Which of the two shows is decided only by the
                         // Exists comparisons.
                         this.Initialize(106, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 100, 
-                            (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, 
+                            ParameterType.V_CONST, 
                             MELMENEX.jaltaLor.ProductDatabase.App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_SwitchOn.Par_DS_ON_1_Wert_Prozent.Var_DS_ON_1_Wert_Prozent.Create()
                             , 0, true, 101, "Text_WertProzentfuerBereich1", "hlpTxt$App_Dimmaktor$Par_DS_ON_1_Wert_Prozent");
                     }
@@ -339,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // matching the variable's 0–255 range. It also reuses the help key of
                         // Par_DS_ON_1_Wert_0_255.
                         this.Initialize(106, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 255, 
-                            (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, 
+                            ParameterType.V_CONST, 
                             MELMENEX.jaltaLor.ProductDatabase.App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_SwitchOn.Par_DS_ON_1_Wert_0_255_gesBereich.Var_DS_ON_1_Wert_0_255_gesBereich.Create()
                             , 0, false, 101, "Text_WertfuergesamtenBereich", "hlpTxt$App_Dimmaktor$Par_DS_ON_1_Wert_0_255");
                     }
@@ -388,7 +388,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentParameter = parameter;
                         this.Initialize(106, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 255, 
-                            (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, 
+                            ParameterType.V_CONST, 
                             MELMENEX.jaltaLor.ProductDatabase.App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_SwitchOn.Par_DS_ON_1_Wert_0_255.Var_DS_ON_1_Wert_0_255.Create()
                             , 0, true, 101, "Text_WertfuerBereich1", "hlpTxt$App_Dimmaktor$Par_DS_ON_1_Wert_0_255");
                     }
@@ -437,7 +437,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Offset 107 is three above the range-1 time at 104. It passes 1 at the
                         // sixth position, where the range-1 time passes 4.
                         this.Initialize(107, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 1, 
-                            (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, 
+                            ParameterType.V_CONST, 
                             MELMENEX.jaltaLor.ProductDatabase.App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_SwitchOn.Par_DS_ON_2_Zeit.Var_DS_ON_2_Zeit.Create()
                             , 0, true, 103, "Text_ZeitsfuerBereich2", "hlpTxt$App_Dimmaktor$Par_DS_ON_2_Zeit");
                     }
@@ -489,7 +489,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // have no whole-range variant, because that case is handled only for range
                         // 1.
                         this.Initialize(109, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 100, 
-                            (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, 
+                            ParameterType.V_CONST, 
                             MELMENEX.jaltaLor.ProductDatabase.App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_SwitchOn.Par_DS_ON_2_Wert_Prozent.Var_DS_ON_2_Wert_Prozent.Create()
                             , 0, true, 104, "Text_WertProzentfuerBereich2", "hlpTxt$App_Dimmaktor$Par_DS_ON_2_Wert_Prozent");
                     }
@@ -544,7 +544,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Shares offset 109 with the range-2 percent variant. Their mode tests, 0
                         // versus 1, keep at most one of them visible.
                         this.Initialize(109, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 255, 
-                            (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, 
+                            ParameterType.V_CONST, 
                             MELMENEX.jaltaLor.ProductDatabase.App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_SwitchOn.Par_DS_ON_2_Wert_0_255.Var_DS_ON_2_Wert_0_255.Create()
                             , 0, true, 104, "Text_WertfuerBereich2", "hlpTxt$App_Dimmaktor$Par_DS_ON_2_Wert_0_255");
                     }
@@ -593,7 +593,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Offset 110 continues the step of 3 from 107. Like the range-2 time, it
                         // passes 1 at the sixth position.
                         this.Initialize(110, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 1, 
-                            (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, 
+                            ParameterType.V_CONST, 
                             MELMENEX.jaltaLor.ProductDatabase.App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_SwitchOn.Par_DS_ON_3_Zeit.Var_DS_ON_3_Zeit.Create()
                             , 0, true, 106, "Text_ZeitsfuerBereich3", "hlpTxt$App_Dimmaktor$Par_DS_ON_3_Zeit");
                     }

@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private App_DimmenDrehen(global::MELMENEX.jaltaLor.ProductData.Channel channel)
         {
             Channel = channel;
-            Initialize(1, AppType.Sensor, 0xB021, 7, "Text_DimmenDrueck_Drehbetaetigung", "hlpTxt$App_DimmenDrehen");
+            Initialize(1, AppType.Standard, 0xB021, 7, "Text_DimmenDrueck_Drehbetaetigung", "hlpTxt$App_DimmenDrehen");
         }
 
         public static App_DimmenDrehen Create(global::MELMENEX.jaltaLor.ProductData.Channel channel)
@@ -86,7 +86,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     , false
                     , true
                     , 0x03
-                    , ObjectType.Flag
+                    , ObjectType.Bit
                     , 0
                     , "Text_Schalten", null);
             }
@@ -122,7 +122,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     , false
                     , true
                     , 0x03
-                    , ObjectType.Nibble
+                    , ObjectType.Control4
                     , 1
                     , "Text_Dimmen4Bit", null);
             }
@@ -155,7 +155,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     , false
                     , true
                     , 0x03
-                    , ObjectType.Byte
+                    , ObjectType.U8
                     , 1
                     , "Text_Dimmen1Byte", null);
             }
@@ -189,7 +189,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     , 0xC0
                     , 6
                     , 3
-                    , ParameterType.Enumeration
+                    , ParameterType.ENUM
                     , Var_ArbeitsweiseSchalt.Create()
                     , 0x00
                     , true
@@ -232,7 +232,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     , 0x20
                     , 5
                     , 1
-                    , ParameterType.Enumeration
+                    , ParameterType.ENUM
                     , Var_DimmFunktion.Create()
                     , 0x00
                     , true
@@ -269,7 +269,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     , 0x10
                     , 4
                     , 0
-                    , ParameterType.Enumeration
+                    , ParameterType.ENUM
                     , Var_Dimmart.Create()
                     , 0x00
                     , true
@@ -306,7 +306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     , 0xFF
                     , 0
                     , 1
-                    , ParameterType.Enumeration
+                    , ParameterType.ENUM
                     , Var_Drehwinkel.Create()
                     , 0x00
                     , true

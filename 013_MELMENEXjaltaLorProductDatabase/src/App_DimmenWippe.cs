@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private App_DimmenWippe(Channel channel)
 		{
 			Channel = channel;
-			Initialize(1, AppType.Hardware, 45072, 11, "Text_2_Tasten_Dimmen", "hlpTxt$App_DimmenWippe");
+			Initialize(1, AppType.Standard, 45072, 11, "Text_2_Tasten_Dimmen", "hlpTxt$App_DimmenWippe");
 		}
 		
 		/// <summary>
@@ -97,14 +97,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 		/// <summary>
 		/// The relative-dimming object. It differs from the switching object in several Initialize
-		/// flags and uses ObjectType.Char where the switching object uses ObjectType.Bit.
+		/// flags and uses ObjectType.U8 where the switching object uses ObjectType.Bit.
 		/// </summary>
 		public class Obj_Wert4Bit : CommunicationObject
 		{
 			private Obj_Wert4Bit(Application application)
 			{
 				Application = application;
-				Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.Char, 1, "Text_relativesDimmen", null);
+				Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.U8, 1, "Text_relativesDimmen", null);
 			}
 			
 			public new static Obj_Wert4Bit Create(Application application)
@@ -128,7 +128,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Allgemein(Application application)
 			{
 				Application = application;
-				Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.None, null, 0, true, 10, "Text_AllgemeineParameter", "hlpTxt$App_DimmenWippe$Pag_Allgemein");
+				Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 10, "Text_AllgemeineParameter", "hlpTxt$App_DimmenWippe$Pag_Allgemein");
 			}
 			
 			public new static Pag_Allgemein Create(Application application)
@@ -168,7 +168,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ZeitLangBed(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(5, AddressAttribute.None, 2, 255, 8, 400, ParameterType.FreeTimer, Var_ZeitLangBed.Create(), 0, true, 0, "Text_ZeitfuerLangbedienungs", "hlpTxt$App_DimmenWippe$Par_ZeitLangBed");
+					Initialize(5, AddressAttribute.None, 2, 255, 8, 400, ParameterType.V_DYN_FREETIMER, Var_ZeitLangBed.Create(), 0, true, 0, "Text_ZeitfuerLangbedienungs", "hlpTxt$App_DimmenWippe$Par_ZeitLangBed");
 				Factor = (VariableUnSigned) Global_Var_Factor.Create();
 				Range = (VariableEnum) Global_Var_Range.Create();
 			}
@@ -204,7 +204,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_DimmArt(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, 0, ParameterType.Sinteger, Var_DimmArt.Create(), 0, true, 4, "Text_Dimmart", "hlpTxt$App_DimmenWippe$Par_DimmArt");
+					Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, 0, ParameterType.ENUM, Var_DimmArt.Create(), 0, true, 4, "Text_Dimmart", "hlpTxt$App_DimmenWippe$Par_DimmArt");
 				}
 					
 					public new static Pag_Allgemein.Par_DimmArt Create(Parameter parameter)
@@ -242,7 +242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Schrittweite_StartStopp(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(9, AddressAttribute.None, 1, 7, 0, 0, ParameterType.Sinteger, Var_Schrittweite_StartStopp.Create(), 0, false, 5, "Text_SchrittweitebeimSchrittdimmenProzent", null);
+					Initialize(9, AddressAttribute.None, 1, 7, 0, 0, ParameterType.ENUM, Var_Schrittweite_StartStopp.Create(), 0, false, 5, "Text_SchrittweitebeimSchrittdimmenProzent", null);
 				}
 					
 					public override bool Exists
@@ -287,7 +287,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Schrittweite_Schritt(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(9, AddressAttribute.None, 1, 7, 0, 5, ParameterType.Sinteger, Var_Schrittweite_Schritt.Create(), 0, true, 5, "Text_SchrittweitebeimSchrittdimmenProzent", "hlpTxt$App_DimmenWippe$Par_Schrittweite_Schritt");
+					Initialize(9, AddressAttribute.None, 1, 7, 0, 5, ParameterType.ENUM, Var_Schrittweite_Schritt.Create(), 0, true, 5, "Text_SchrittweitebeimSchrittdimmenProzent", "hlpTxt$App_DimmenWippe$Par_Schrittweite_Schritt");
 				}
 					
 					public override bool Exists
@@ -359,7 +359,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Erweitert(Application application)
 			{
 				Application = application;
-				Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.None, null, 0, true, 11, "Text_ErweiterteParameter", "hlpTxt$App_DimmenWippe$Pag_Erweitert");
+				Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 11, "Text_ErweiterteParameter", "hlpTxt$App_DimmenWippe$Pag_Erweitert");
 			}
 			
 			public new static Pag_Erweitert Create(Application application)
@@ -404,7 +404,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_DimmFunktion(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(9, AddressAttribute.None, 1, 128, 7, 0, ParameterType.Sinteger, Var_DimmFunktion.Create(), 0, true, 1, "Text_Dimmfunktion", "hlpTxt$App_DimmenWippe$Par_DimmFunktion");
+					Initialize(9, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_DimmFunktion.Create(), 0, true, 1, "Text_Dimmfunktion", "hlpTxt$App_DimmenWippe$Par_DimmFunktion");
 				}
 					
 					public override bool Exists
@@ -451,7 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ArbeitsweiseSchalt(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(9, AddressAttribute.None, 1, 96, 5, 0, ParameterType.Sinteger, Var_ArbeitsweiseSchalt.Create(), 0, true, 2, "Text_ArbeitsweisederTastenfuerSchalten", "hlpTxt$App_DimmenWippe$Par_ArbeitsweiseSchalt");
+					Initialize(9, AddressAttribute.None, 1, 96, 5, 0, ParameterType.ENUM, Var_ArbeitsweiseSchalt.Create(), 0, true, 2, "Text_ArbeitsweisederTastenfuerSchalten", "hlpTxt$App_DimmenWippe$Par_ArbeitsweiseSchalt");
 				}
 					
 					public new static Pag_Erweitert.Par_ArbeitsweiseSchalt Create(Parameter parameter)
@@ -487,7 +487,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ArbeitsweiseDimm(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(9, AddressAttribute.None, 1, 16, 4, 1, ParameterType.Sinteger, Var_ArbeitsweiseDimm.Create(), 0, true, 3, "Text_ArbeitsweisederTastenfuerDimmen", "hlpTxt$App_DimmenWippe$Par_ArbeitsweiseDimm");
+					Initialize(9, AddressAttribute.None, 1, 16, 4, 1, ParameterType.ENUM, Var_ArbeitsweiseDimm.Create(), 0, true, 3, "Text_ArbeitsweisederTastenfuerDimmen", "hlpTxt$App_DimmenWippe$Par_ArbeitsweiseDimm");
 				}
 					
 					public new static Pag_Erweitert.Par_ArbeitsweiseDimm Create(Parameter parameter)
@@ -519,7 +519,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_DimmStopp_StartStopp(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(9, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Sinteger, Var_DimmStopp_StartStopp.Create(), 0, false, 4, "Text_Dimm_Stopp_Telegramm", null);
+					Initialize(9, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_DimmStopp_StartStopp.Create(), 0, false, 4, "Text_Dimm_Stopp_Telegramm", null);
 				}
 					
 					public override bool Exists
@@ -561,7 +561,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_DimmStopp_Schritt(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(9, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Sinteger, Var_DimmStopp_Schritt.Create(), 0, true, 4, "Text_Dimm_Stopp_Telegramm", "hlpTxt$App_DimmenWippe$Par_DimmStopp_Schritt");
+					Initialize(9, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_DimmStopp_Schritt.Create(), 0, true, 4, "Text_Dimm_Stopp_Telegramm", "hlpTxt$App_DimmenWippe$Par_DimmStopp_Schritt");
 				}
 					
 					public override bool Exists
@@ -608,7 +608,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_SendenDimmTelegramm(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(10, AddressAttribute.None, 1, 128, 7, 1, ParameterType.Sinteger, Var_SendenDimmTelegramm.Create(), 0, true, 3, "Text_ZyklischesSendenderDimm_Telegramme", "hlpTxt$App_DimmenWippe$Par_SendenDimmTelegramm");
+					Initialize(10, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Var_SendenDimmTelegramm.Create(), 0, true, 3, "Text_ZyklischesSendenderDimm_Telegramme", "hlpTxt$App_DimmenWippe$Par_SendenDimmTelegramm");
 				}
 					
 					public override bool Exists
@@ -652,7 +652,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ZeitTelegrammWiederholung(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(7, AddressAttribute.None, 2, 255, 8, 1000, ParameterType.FreeTimer, Var_ZeitTelegrammWiederholung.Create(), 0, true, 0, "Text_ZeitfuerdieTelegrammwiederholungs", "hlpTxt$App_DimmenWippe$Par_ZeitTelegrammWiederholung");
+					Initialize(7, AddressAttribute.None, 2, 255, 8, 1000, ParameterType.V_DYN_FREETIMER, Var_ZeitTelegrammWiederholung.Create(), 0, true, 0, "Text_ZeitfuerdieTelegrammwiederholungs", "hlpTxt$App_DimmenWippe$Par_ZeitTelegrammWiederholung");
 				Factor = (VariableUnSigned) Global_Var_Factor.Create();
 				Range = (VariableEnum) Global_Var_Range.Create();
 			}

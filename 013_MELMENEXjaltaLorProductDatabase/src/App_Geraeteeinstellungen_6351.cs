@@ -32,7 +32,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // and Bit_1 makes it a one-bit object. Its label key is the same one
                 // Par_Displayhinterleuchtung uses, which ties the object to the backlight setting
                 // it depends on.
-                Initialize(0, true, true, false, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit_1, 0, "Text_Displayhinterleuchtung");
+                Initialize(0, true, true, false, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 0, "Text_Displayhinterleuchtung");
             }
             /// <summary>
             /// This factory is the single construction path. It returns a new instance on every
@@ -80,7 +80,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The leading 1 is this object's position in the CommunicationObjects array, just
                 // after the backlight object. It is also a one-bit object and shares its label key
                 // with Par_TagNachtBetrieb.
-                Initialize(1, true, true, false, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit_1, 1, "Text_Tag_Nachtbetrieb");
+                Initialize(1, true, true, false, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 1, "Text_Tag_Nachtbetrieb");
             }
             public static Obj_TagNachtbetrieb Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Obj_TagNachtbetrieb(application); }
             /// <summary>
@@ -216,7 +216,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // at 5 with size 1, and the next entry starts at 5 + 1 = 6. Its default 2 matches
                 // the two entries in the CommunicationObjects array. If an object is added there,
                 // this default keeps the same count only if it is edited too.
-                Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 255, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte");
+                Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte");
             }
             public static Par_DataPointEntries Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_DataPointEntries(application); }
             /// <summary>
@@ -246,7 +246,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // ConfigBlockOffset 14, and the application's total length is 35, so 35 - 14 = 21.
                 // If a parameter is added after offset 14, this default and the application length
                 // must grow together.
-                Initialize(6, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 2, 65535, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_AnzahlderDatendieandasDisplaygesendetwerden");
+                Initialize(6, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_AnzahlderDatendieandasDisplaygesendetwerden");
             }
             public static Par_SizeOfConfigBlock Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_SizeOfConfigBlock(application); }
             /// <summary>
@@ -272,7 +272,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // This three-byte entry starts at 8, right after the two-byte entry at 6. Its
                 // limit 16777215 is 2^24 - 1, the largest value that fits in three bytes.
-                Initialize(8, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 3, 16777215, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_DataPoint_Displayhinterleuchtung.Create(), 0, false, 0, "Text_");
+                Initialize(8, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3, 16777215, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_Displayhinterleuchtung.Create(), 0, false, 0, "Text_");
             }
             public static Par_DataPoint_Displayhinterleuchtung Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_DataPoint_Displayhinterleuchtung(application); }
             /// <summary>
@@ -300,7 +300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // This entry starts at 11, which is 8 + 3 from the previous three-byte entry, and
                 // has the same size and limit. Only its default differs from the backlight
                 // data-point entry.
-                Initialize(11, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 3, 16777215, 0, 65538, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_DataPoint_TagNachtbetrieb.Create(), 0, false, 0, "Text_");
+                Initialize(11, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3, 16777215, 0, 65538, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_TagNachtbetrieb.Create(), 0, false, 0, "Text_");
             }
             public static Par_DataPoint_TagNachtbetrieb Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_DataPoint_TagNachtbetrieb(application); }
             /// <summary>
@@ -327,7 +327,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // This entry starts at 14, which is 11 + 3, and is the same offset
                 // ConfigBlockOffset returns. The config block counted by Par_SizeOfConfigBlock
                 // therefore starts with this two-byte field.
-                Initialize(14, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 2, 65535, 0, 49203, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_ApplicationID.Create(), 0, false, 0, "Text_");
+                Initialize(14, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 49203, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ApplicationID.Create(), 0, false, 0, "Text_");
             }
             public static Par_ApplicationID Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_ApplicationID(application); }
             /// <summary>
@@ -355,7 +355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // by 7, the fifth argument, so it uses only the top bit. The contrast mask 7
                 // covers bits 0 to 2, and the two fields never overlap. The default 1 selects the
                 // option keyed Text_aktiviert.
-                Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 128, 7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_BeiDownloadUeberschreiben.Create(), 0, true, 0, "Text_EinstellungenbeiDownloadueberschreiben", "hlpTxt$App_Geraeteeinstellungen_6351$Par_BeiDownloadUeberschreiben");
+                Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 128, 7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_BeiDownloadUeberschreiben.Create(), 0, true, 0, "Text_EinstellungenbeiDownloadueberschreiben", "hlpTxt$App_Geraeteeinstellungen_6351$Par_BeiDownloadUeberschreiben");
             }
             public static Par_BeiDownloadUeberschreiben Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_BeiDownloadUeberschreiben(application); }
             /// <summary>
@@ -387,7 +387,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // and the mask leaves room up to 7. The default 1 is the option keyed Text_mittel.
                 // For example, contrast 2 together with the bit-7 setting at 1 would give 128 | 2
                 // = 130 in that byte.
-                Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 7, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_Displaykontrast.Create(), 0, true, 0, "Text_Displaykontrast", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Displaykontrast");
+                Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 7, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Displaykontrast.Create(), 0, true, 0, "Text_Displaykontrast", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Displaykontrast");
             }
             public static Par_Displaykontrast Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_Displaykontrast(application); }
             /// <summary>
@@ -418,7 +418,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // This setting has byte 17 to itself, because its mask 255 covers all eight bits.
                 // The default 1 is the option keyed Text_5s.
-                Initialize(17, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 255, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_Ruecksprungzeit.Create(), 0, true, 0, "Text_Ruecksprungzeit", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Ruecksprungzeit");
+                Initialize(17, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Ruecksprungzeit.Create(), 0, true, 0, "Text_Ruecksprungzeit", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Ruecksprungzeit");
             }
             public static Par_Ruecksprungzeit Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_Ruecksprungzeit(application); }
             /// <summary>
@@ -460,7 +460,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Byte 18, mask 7, shift 0: bits 0 to 2, shared with three single-bit settings
                 // (masks 8, 16 and 32). The default 2 is the option keyed Text_nurbeiBedienungEin,
                 // which leaves both dependents hidden at first.
-                Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 7, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_Displayhinterleuchtung.Create(), 0, true, 0, "Text_Displayhinterleuchtung", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Displayhinterleuchtung");
+                Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 7, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Displayhinterleuchtung.Create(), 0, true, 0, "Text_Displayhinterleuchtung", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Displayhinterleuchtung");
             }
             public static Par_Displayhinterleuchtung Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_Displayhinterleuchtung(application); }
             /// <summary>
@@ -498,7 +498,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Byte 18, mask 8 = 1 << 3, with shift argument 3: bit 3, just above the three
                 // backlight bits. The default 0 is the option keyed Text_Aus.
-                Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_HinterleuchtungNachReset.Create(), 0, true, 0, "Text_ZustandderDisplayhinterleuchtungnachReset", "hlpTxt$App_Geraeteeinstellungen_6351$Par_HinterleuchtungNachReset");
+                Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_HinterleuchtungNachReset.Create(), 0, true, 0, "Text_ZustandderDisplayhinterleuchtungnachReset", "hlpTxt$App_Geraeteeinstellungen_6351$Par_HinterleuchtungNachReset");
             }
             public static Par_HinterleuchtungNachReset Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_HinterleuchtungNachReset(application); }
             /// <summary>
@@ -552,7 +552,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Byte 18, mask 16 = 1 << 4, shift 4: bit 4. The class declares no Exists
                 // override, so whether it shows comes from the base Parameter class and not from
                 // another setting. The default 0 is the option keyed Text_deaktiviert.
-                Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_TagNachtBetrieb.Create(), 0, false, 0, "Text_Tag_Nachtbetrieb");
+                Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_TagNachtBetrieb.Create(), 0, false, 0, "Text_Tag_Nachtbetrieb");
             }
             public static Par_TagNachtBetrieb Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_TagNachtBetrieb(application); }
             /// <summary>
@@ -582,7 +582,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Byte 18, mask 32 = 1 << 5, shift 5: bit 5, the last of the four fields packed
                 // into byte 18 (bits 0-2, 3, 4, 5). The default 0 is the option keyed Text_Tag.
-                Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 32, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_TagNachtNachBSW.Create(), 0, false, 0, "Text_BetriebnachBusspannungswiderkehr");
+                Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 32, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_TagNachtNachBSW.Create(), 0, false, 0, "Text_BetriebnachBusspannungswiderkehr");
             }
             public static Par_TagNachtNachBSW Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_TagNachtNachBSW(application); }
             /// <summary>
@@ -631,7 +631,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The page passes AddressAttribute.None, offset 0, a null default and a null
                 // variable, so it has no memory and no value of its own. Its children carry the
                 // real offsets 19 to 23.
-                Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Page, null, 0, true, 0, "Text_PIN_CodeEinstellungen");
+                Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_PIN_CodeEinstellungen");
             }
             public static Pag_PinCode Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Pag_PinCode(application); }
             /// <summary>
@@ -690,7 +690,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Byte 19, mask 1, shift 0: a one-bit on/off switch. The default 0 is the
                     // option keyed Text_deaktiviert, so the four digit entries start hidden.
-                    Initialize(19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_PinCodeConfig.Create(), 0, true, 0, "Text_PIN_Code", "hlpTxt$App_Geraeteeinstellungen_6351$Par_PinCodeConfig");
+                    Initialize(19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_PinCodeConfig.Create(), 0, true, 0, "Text_PIN_Code", "hlpTxt$App_Geraeteeinstellungen_6351$Par_PinCodeConfig");
                 }
                 public static Par_PinCodeConfig Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_PinCodeConfig(parameter); }
                 /// <summary>
@@ -723,7 +723,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This entry owns byte 20 with mask 255, but its variable limits input to
                     // 0..9, so only one decimal digit is accepted even though the byte could store
                     // more. The default 0 is a valid digit.
-                    Initialize(20, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Codeziffer1.Create(), 0, true, 0, "Text_Codeziffer1", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Codeziffer1");
+                    Initialize(20, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Codeziffer1.Create(), 0, true, 0, "Text_Codeziffer1", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Codeziffer1");
                 }
                 public static Par_Codeziffer1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Codeziffer1(parameter); }
                 /// <summary>
@@ -769,7 +769,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Byte 21, with the same full-byte mask, 0..9 variable range and default 0 as
                     // the first digit.
-                    Initialize(21, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Codeziffer2.Create(), 0, true, 0, "Text_Codeziffer2", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Codeziffer2");
+                    Initialize(21, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Codeziffer2.Create(), 0, true, 0, "Text_Codeziffer2", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Codeziffer2");
                 }
                 public static Par_Codeziffer2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Codeziffer2(parameter); }
                 /// <summary>
@@ -812,7 +812,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Byte 22, same mask, range and default as the other digits.
-                    Initialize(22, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Codeziffer3.Create(), 0, true, 0, "Text_Codeziffer3", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Codeziffer3");
+                    Initialize(22, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Codeziffer3.Create(), 0, true, 0, "Text_Codeziffer3", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Codeziffer3");
                 }
                 public static Par_Codeziffer3 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Codeziffer3(parameter); }
                 /// <summary>
@@ -855,7 +855,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Byte 23 is the last byte of the PIN group. It is followed by the language
                     // setting at 24.
-                    Initialize(23, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Codeziffer4.Create(), 0, true, 0, "Text_Codeziffer4", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Codeziffer4");
+                    Initialize(23, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Codeziffer4.Create(), 0, true, 0, "Text_Codeziffer4", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Codeziffer4");
                 }
                 public static Par_Codeziffer4 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Codeziffer4(parameter); }
                 /// <summary>
@@ -896,7 +896,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // This setting owns byte 24 with mask 255. The default 0 is the option keyed
                 // Text_Deutsch.
-                Initialize(24, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_Sprache.Create(), 0, true, 0, "Text_Sprache", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Sprache");
+                Initialize(24, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Sprache.Create(), 0, true, 0, "Text_Sprache", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Sprache");
             }
             public static Par_Sprache Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_Sprache(application); }
             /// <summary>
@@ -927,7 +927,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Byte 25, mask 1, shift 0: bit 0. This is the first of four single-bit rocker
                 // settings packed into byte 25 (masks 1, 2, 4, 8). The default 0 selects the first
                 // option.
-                Initialize(25, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_WippePlusMinus.Create(), 0, false, 0, "Text_Wippe__");
+                Initialize(25, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WippePlusMinus.Create(), 0, false, 0, "Text_Wippe__");
             }
             public static Par_WippePlusMinus Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_WippePlusMinus(application); }
             /// <summary>
@@ -957,7 +957,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Byte 25, mask 2 = 1 << 1, shift 1: bit 1. The default 0 is the option keyed
                 // Text_linksEscrechtsOK.
-                Initialize(25, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_WippeOKEsc.Create(), 0, false, 0, "Text_WippeOKEsc");
+                Initialize(25, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WippeOKEsc.Create(), 0, false, 0, "Text_WippeOKEsc");
             }
             public static Par_WippeOKEsc Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_WippeOKEsc(application); }
             /// <summary>
@@ -986,7 +986,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Byte 25, mask 4 = 1 << 2, shift 2: bit 2. The default 0 is the option keyed
                 // Text_linksBetriebsartrechtsFanCoil.
-                Initialize(25, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_WippeBetriebsartFanCoil.Create(), 0, false, 0, "Text_WippeBetriebsartFanCoil");
+                Initialize(25, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WippeBetriebsartFanCoil.Create(), 0, false, 0, "Text_WippeBetriebsartFanCoil");
             }
             public static Par_WippeBetriebsartFanCoil Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_WippeBetriebsartFanCoil(application); }
             /// <summary>
@@ -1015,7 +1015,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Byte 25, mask 8 = 1 << 3, shift 3: bit 3, the last field in byte 25. It uses the
                 // same option keys as Par_WippePlusMinus.
-                Initialize(25, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_WippeTextScrollen.Create(), 0, false, 0, "Text_Wippetextscrollen");
+                Initialize(25, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WippeTextScrollen.Create(), 0, false, 0, "Text_Wippetextscrollen");
             }
             public static Par_WippeTextScrollen Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_WippeTextScrollen(application); }
             /// <summary>
@@ -1045,7 +1045,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Byte 26, mask 7, shift 0: bits 0 to 2. The default 1 is the option keyed
                 // Text_Sollwerte__, so the first rocker key starts with that function.
-                Initialize(26, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 7, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_TasterfunktionWippe1.Create(), 0, false, 0, "Text_TastenfunktioneninLevel0Wippe1");
+                Initialize(26, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 7, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_TasterfunktionWippe1.Create(), 0, false, 0, "Text_TastenfunktioneninLevel0Wippe1");
             }
             public static Par_TasterfunktionWippe1 Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_TasterfunktionWippe1(application); }
             /// <summary>
@@ -1078,7 +1078,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Byte 27, same three-bit field. The default 2 is the option keyed
                 // Text_OKEscBetriebsartFanCoil, so the three rocker keys start with the functions
                 // 1, 2 and 3.
-                Initialize(27, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 7, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_TasterfunktionWippe2.Create(), 0, false, 0, "Text_TastenfunktioneninLevel0Wippe2");
+                Initialize(27, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 7, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_TasterfunktionWippe2.Create(), 0, false, 0, "Text_TastenfunktioneninLevel0Wippe2");
             }
             public static Par_TasterfunktionWippe2 Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_TasterfunktionWippe2(application); }
             /// <summary>
@@ -1109,7 +1109,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Byte 28, same three-bit field. The default 3 is the option keyed
                 // Text_Textescrollen.
-                Initialize(28, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 1, 7, 0, 3, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_TasterfunktionWippe3.Create(), 0, false, 0, "Text_TastenfunktioneninLevel0Wippe3");
+                Initialize(28, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 7, 0, 3, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_TasterfunktionWippe3.Create(), 0, false, 0, "Text_TastenfunktioneninLevel0Wippe3");
             }
             public static Par_TasterfunktionWippe3 Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_TasterfunktionWippe3(application); }
             /// <summary>
@@ -1140,7 +1140,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // This entry starts at 29 with size 4, and its limit 4294967295 is 2^32 - 1, the
                 // full four-byte range. 29 + 4 = 33, where the next entry starts.
-                Initialize(29, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 4, 4294967295, 0, 1665269760, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_BedienelementDeviceType.Create(), 0, false, 0, "Text_BedienelementDeviceType");
+                Initialize(29, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 1665269760, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_BedienelementDeviceType.Create(), 0, false, 0, "Text_BedienelementDeviceType");
             }
             public static Par_BedienelementDeviceType Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_BedienelementDeviceType(application); }
             /// <summary>
@@ -1167,7 +1167,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // This entry starts at 33 with size 2, so it ends at 35. That is the length passed
                 // to the application constructor. Adding a field after it would require raising
                 // that length and the config block size default.
-                Initialize(33, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_BedienelementVersion.Create(), 0, false, 0, "Text_BedienelementVersion");
+                Initialize(33, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_BedienelementVersion.Create(), 0, false, 0, "Text_BedienelementVersion");
             }
             public static Par_BedienelementVersion Create(MELMENEX.jaltaLor.ProductData.Application application) { return new Par_BedienelementVersion(application); }
             /// <summary>
@@ -1276,7 +1276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Channel = channel;
             // The 35 here equals the end of the last parameter (33 + 2), and it also equals
             // ConfigBlockOffset 14 plus the config block size default of 21.
-            Initialize(1, MELMENEX.jaltaLor.PDBEnums.AppType.Generic, 45056, 35, "Text_Geraeteeinstellungen", "hlpTxt$App_Geraeteeinstellungen_6351");
+            Initialize(1, MELMENEX.jaltaLor.PDBEnums.AppType.Standard, 45056, 35, "Text_Geraeteeinstellungen", "hlpTxt$App_Geraeteeinstellungen_6351");
         }
         /// <summary>
         /// This is the only way to create the application, because the constructor is private. Each

@@ -188,7 +188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Allgemein(Application application)
 			{
 				this.Application = application;
-				Initialize(0, (AddressAttribute)(1), 1, 255UL, 0, null, (ParameterType)(0), null, (byte)(0), true, 1, "Text_AllgemeineParameter", null);
+				Initialize(0, (AddressAttribute)(1), 1, 255UL, 0, null, ParameterType.V_PAGE, null, (byte)(0), true, 1, "Text_AllgemeineParameter", null);
 			}
 			public static Pag_Allgemein Create(Application application)
 			{
@@ -242,7 +242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// This setting has no Exists override, so no rule in this class hides it. The
 					// sixth argument, 1, is the value of Text_aktiviert.
-					Initialize(13, (AddressAttribute)(0), 1, 64UL, 6, 1, (ParameterType)(1), Var_LangBedienung.Create(), 0, false, 11, "Text_Langbedienung", null);
+					Initialize(13, (AddressAttribute)(0), 1, 64UL, 6, 1, ParameterType.ENUM, Var_LangBedienung.Create(), 0, false, 11, "Text_Langbedienung", null);
 				}
 				public static Par_LangBedienung Create(Parameter parameter)
 				{
@@ -275,7 +275,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The 400 passed here lies inside the bounds 300 to 3000 given by
 					// Var_ZeitLangBed.
-					Initialize(5, (AddressAttribute)(0), 2, 255UL, 8, 400, (ParameterType)(7), Var_ZeitLangBed.Create(), 0, true, 12, "Text_ZeitfuerLangbedienungs", "hlpTxt$App_JalousieTaste$Par_ZeitLangBed");
+					Initialize(5, (AddressAttribute)(0), 2, 255UL, 8, 400, ParameterType.V_DYN_FREETIMER, Var_ZeitLangBed.Create(), 0, true, 12, "Text_ZeitfuerLangbedienungs", "hlpTxt$App_JalousieTaste$Par_ZeitLangBed");
 					// Factor and Range are assigned after Initialize, from shared global variable
 					// objects.
 					Factor =  Global_Var_Factor.Create();
@@ -318,7 +318,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// It shares the arguments 13, 32UL and 5 with
 					// Par_TelegrammWiederholungRolllade and differs in the sixth argument (1 here,
 					// 0 there). Their Exists rules never both hold.
-					Initialize(13, (AddressAttribute)(0), 1, 32UL, 5, 1, (ParameterType)(1), Var_TelegrammWiederholungJalousie.Create(), 0, false, 11, "Text_Telegramm_WiederholungbeiLangbedienung", null);
+					Initialize(13, (AddressAttribute)(0), 1, 32UL, 5, 1, ParameterType.ENUM, Var_TelegrammWiederholungJalousie.Create(), 0, false, 11, "Text_Telegramm_WiederholungbeiLangbedienung", null);
 				}
 				public static Par_TelegrammWiederholungJalousie Create(Parameter parameter)
 				{
@@ -360,7 +360,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The repetition key is the same as in the Jalousie variant, so the user sees
 					// one label whichever variant is shown.
-					Initialize(13, (AddressAttribute)(0), 1, 32UL, 5, 0, (ParameterType)(1), Var_TelegrammWiederholungRolllade.Create(), 0, false, 11, "Text_Telegramm_WiederholungbeiLangbedienung", null);
+					Initialize(13, (AddressAttribute)(0), 1, 32UL, 5, 0, ParameterType.ENUM, Var_TelegrammWiederholungRolllade.Create(), 0, false, 11, "Text_Telegramm_WiederholungbeiLangbedienung", null);
 				}
 				public static Par_TelegrammWiederholungRolllade Create(Parameter parameter)
 				{
@@ -404,7 +404,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The 1000 passed here lies inside the bounds 100 to 5000 of
 					// Var_ZeitTelWiederholung.
-					Initialize(7, (AddressAttribute)(0), 2, 255UL, 8, 1000, (ParameterType)(7), Var_ZeitTelWiederholung.Create(), 0, true, 13, "Text_ZykluszeitderTelegrammwiederholungs", "hlpTxt$App_JalousieTaste$Par_ZeitTelWiederholung");
+					Initialize(7, (AddressAttribute)(0), 2, 255UL, 8, 1000, ParameterType.V_DYN_FREETIMER, Var_ZeitTelWiederholung.Create(), 0, true, 13, "Text_ZykluszeitderTelegrammwiederholungs", "hlpTxt$App_JalousieTaste$Par_ZeitTelWiederholung");
 					Factor =  Global_Var_Factor.Create();
 					Range =  Global_Var_Range.Create();
 				}
@@ -445,7 +445,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The Rollladen and Jalousie object types share every Initialize argument
 					// except the tenth (false here, true there) and share their text and help
 					// keys; Exists decides which one is shown.
-					Initialize(13, (AddressAttribute)(0), 1, 128UL, 7, 0, (ParameterType)(1), Var_ObjekttypRolllade.Create(), 0, false, 14, "Text_Objekttyp", "hlpTxt$App_JalousieTaste$Par_Objekttyp");
+					Initialize(13, (AddressAttribute)(0), 1, 128UL, 7, 0, ParameterType.ENUM, Var_ObjekttypRolllade.Create(), 0, false, 14, "Text_Objekttyp", "hlpTxt$App_JalousieTaste$Par_Objekttyp");
 				}
 				public static Par_ObjekttypRolllade Create(Parameter parameter)
 				{
@@ -487,7 +487,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ObjekttypJalousie(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(13, (AddressAttribute)(0), 1, 128UL, 7, 0, (ParameterType)(1), Var_ObjekttypJalousie.Create(), 0, true, 14, "Text_Objekttyp", "hlpTxt$App_JalousieTaste$Par_Objekttyp");
+					Initialize(13, (AddressAttribute)(0), 1, 128UL, 7, 0, ParameterType.ENUM, Var_ObjekttypJalousie.Create(), 0, true, 14, "Text_Objekttyp", "hlpTxt$App_JalousieTaste$Par_Objekttyp");
 				}
 				public static Par_ObjekttypJalousie Create(Parameter parameter)
 				{
@@ -528,7 +528,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Erweitert(Application application)
 			{
 				this.Application = application;
-				Initialize(0, (AddressAttribute)(1), 1, 255UL, 0, null, (ParameterType)(0), null, (byte)(0), true, 2, "Text_ErweiterteParameter", null);
+				Initialize(0, (AddressAttribute)(1), 1, 255UL, 0, null, ParameterType.V_PAGE, null, (byte)(0), true, 2, "Text_ErweiterteParameter", null);
 			}
 			public static Pag_Erweitert Create(Application application)
 			{
@@ -583,7 +583,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// This setting has no Exists override, so the switch itself is never hidden by
 					// a rule in this class. The sixth argument, 0, is the value of Text_Jalousie.
-					Initialize(0, (AddressAttribute)(1), 1, 255UL, 0, 0, (ParameterType)(1), Var_Funktion.Create(), 0, true, 21, "Text_FunktionsumschaltungJalousieRollladen", "hlpTxt$App_JalousieTaste$Par_Funktion");
+					Initialize(0, (AddressAttribute)(1), 1, 255UL, 0, 0, ParameterType.ENUM, Var_Funktion.Create(), 0, true, 21, "Text_FunktionsumschaltungJalousieRollladen", "hlpTxt$App_JalousieTaste$Par_Funktion");
 				}
 				public static Par_Funktion Create(Parameter parameter)
 				{
@@ -618,7 +618,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The first argument, 9, is also used by Par_PositionAb. This setting needs a
 					// 1-bit object type and that one a 1-byte type, so the two are never visible
 					// together.
-					Initialize(9, (AddressAttribute)(0), 1, 1UL, 0, 0, (ParameterType)(1), Var_FahrenAb.Create(), 0, false, 22, "Text_WertfuerFahrenAb", null);
+					Initialize(9, (AddressAttribute)(0), 1, 1UL, 0, 0, ParameterType.ENUM, Var_FahrenAb.Create(), 0, false, 22, "Text_WertfuerFahrenAb", null);
 				}
 				public static Par_FahrenAb Create(Parameter parameter)
 				{
@@ -661,7 +661,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The first argument, 10, is also used by Par_PositionAuf, whose Exists rule
 					// is the 1-byte counterpart of the one below.
-					Initialize(10, (AddressAttribute)(0), 1, 1UL, 0, 0, (ParameterType)(1), Var_FahrenAuf.Create(), 0, false, 23, "Text_WertfuerFahrenAuf", null);
+					Initialize(10, (AddressAttribute)(0), 1, 1UL, 0, 0, ParameterType.ENUM, Var_FahrenAuf.Create(), 0, false, 23, "Text_WertfuerFahrenAuf", null);
 				}
 				public static Par_FahrenAuf Create(Parameter parameter)
 				{
@@ -701,7 +701,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The first argument, 11, is also used by Par_PositionLamelleAb, which needs
 					// [6] at 1 where this setting needs 0.
-					Initialize(11, (AddressAttribute)(0), 1, 1UL, 0, 0, (ParameterType)(1), Var_VerstellenAb.Create(), 0, false, 24, "Text_WertfuerVerstellenAb", null);
+					Initialize(11, (AddressAttribute)(0), 1, 1UL, 0, 0, ParameterType.ENUM, Var_VerstellenAb.Create(), 0, false, 24, "Text_WertfuerVerstellenAb", null);
 				}
 				public static Par_VerstellenAb Create(Parameter parameter)
 				{
@@ -741,7 +741,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The first argument, 12, is also used by Par_PositionLamelleAuf, with the
 					// same exclusive split on [6].
-					Initialize(12, (AddressAttribute)(0), 1, 1UL, 0, 0, (ParameterType)(1), Var_VerstellenAuf.Create(), 0, false, 25, "Text_WertfuerVerstellenAuf", null);
+					Initialize(12, (AddressAttribute)(0), 1, 1UL, 0, 0, ParameterType.ENUM, Var_VerstellenAuf.Create(), 0, false, 25, "Text_WertfuerVerstellenAuf", null);
 				}
 				public static Par_VerstellenAuf Create(Parameter parameter)
 				{
@@ -781,7 +781,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The sixth argument, 100, is the upper bound of Var_PositionAb;
 					// Par_PositionAuf passes 0, the lower bound.
-					Initialize(9, (AddressAttribute)(0), 1, 255UL, 0, 100, (ParameterType)(4), Var_PositionAb.Create(), 0, true, 26, "Text_WertfuerPositionAbProzent", "hlpTxt$App_JalousieTaste$Par_PositionAb");
+					Initialize(9, (AddressAttribute)(0), 1, 255UL, 0, 100, ParameterType.V_CONST, Var_PositionAb.Create(), 0, true, 26, "Text_WertfuerPositionAbProzent", "hlpTxt$App_JalousieTaste$Par_PositionAb");
 				}
 				public static Par_PositionAb Create(Parameter parameter)
 				{
@@ -821,7 +821,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_PositionAuf(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(10, (AddressAttribute)(0), 1, 255UL, 0, 0, (ParameterType)(4), Var_PositionAuf.Create(), 0, true, 27, "Text_WertfuerPositionAufProzent", "hlpTxt$App_JalousieTaste$Par_PositionAuf");
+					Initialize(10, (AddressAttribute)(0), 1, 255UL, 0, 0, ParameterType.V_CONST, Var_PositionAuf.Create(), 0, true, 27, "Text_WertfuerPositionAufProzent", "hlpTxt$App_JalousieTaste$Par_PositionAuf");
 				}
 				public static Par_PositionAuf Create(Parameter parameter)
 				{
@@ -861,7 +861,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// The sixth argument, 100, is the upper bound; the Auf variant passes 0.
-					Initialize(11, (AddressAttribute)(0), 1, 255UL, 0, 100, (ParameterType)(4), Var_PositionLamelleAb.Create(), 0, true, 8, "Text_WertfuerLamellenpositionAbProzent", "hlpTxt$App_JalousieTaste$Par_PositionLamelleAb");
+					Initialize(11, (AddressAttribute)(0), 1, 255UL, 0, 100, ParameterType.V_CONST, Var_PositionLamelleAb.Create(), 0, true, 8, "Text_WertfuerLamellenpositionAbProzent", "hlpTxt$App_JalousieTaste$Par_PositionLamelleAb");
 				}
 				public static Par_PositionLamelleAb Create(Parameter parameter)
 				{
@@ -898,7 +898,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_PositionLamelleAuf(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(12, (AddressAttribute)(0), 1, 255UL, 0, 0, (ParameterType)(4), Var_PositionLamelleAuf.Create(), 0, true, 9, "Text_WertfuerLamellenpositionAufProzent", "hlpTxt$App_JalousieTaste$Par_PositionLamelleAuf");
+					Initialize(12, (AddressAttribute)(0), 1, 255UL, 0, 0, ParameterType.V_CONST, Var_PositionLamelleAuf.Create(), 0, true, 9, "Text_WertfuerLamellenpositionAufProzent", "hlpTxt$App_JalousieTaste$Par_PositionLamelleAuf");
 				}
 				public static Par_PositionLamelleAuf Create(Parameter parameter)
 				{

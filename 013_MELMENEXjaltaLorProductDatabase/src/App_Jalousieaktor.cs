@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       Channel = channel;
       // The numeric arguments are passed through as given. The help key "hlpTxt$App_Jalousieaktor"
       // is the prefix that every page and page child below extends with its own class name.
-      Initialize(1, AppType.Application, 45064, 23, "Text_Jalousieaktor", "hlpTxt$App_Jalousieaktor");
+      Initialize(1, AppType.Standard, 45064, 23, "Text_Jalousieaktor", "hlpTxt$App_Jalousieaktor");
     }
 
     /// <summary>
@@ -137,7 +137,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // The first and tenth arguments, both 0, match the object's position in
         // CommunicationObjects. The flag pattern after the first true is shared with objects 1 to
         // 7 and 12; status objects 8 to 11 use a different one.
-        Initialize(0,true,false,false,false,true,false,true,3,ObjectType.DPT_UpDown,0,"Text_Fahren",null);
+        Initialize(0,true,false,false,false,true,false,true,3,ObjectType.Bit,0,"Text_Fahren",null);
       }
 
       public static Obj_Fahren Create(Application application)
@@ -155,7 +155,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
         // The first and tenth arguments, both 1, again match the array position.
-        Initialize(1,true,false,false,false,true,false,true,3,ObjectType.DPT_Step,1,"Text_VerstellenStopp",null);
+        Initialize(1,true,false,false,false,true,false,true,3,ObjectType.Bit,1,"Text_VerstellenStopp",null);
       }
 
       public static Obj_Verstellen Create(Application application)
@@ -192,7 +192,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_Stopp(Application application)
       {
         Application = application;
-        Initialize(2,true,false,false,false,true,false,true,3,ObjectType.DPT_Start,2,"Text_Stopp",null);
+        Initialize(2,true,false,false,false,true,false,true,3,ObjectType.Bit,2,"Text_Stopp",null);
       }
 
       public static Obj_Stopp Create(Application application)
@@ -210,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_SAPBP(Application application)
       {
         Application = application;
-        Initialize(3,true,false,false,false,true,false,true,3,ObjectType.DPT_Scaling,3,"Text_PositionFahren",null);
+        Initialize(3,true,false,false,false,true,false,true,3,ObjectType.Scaling,3,"Text_PositionFahren",null);
       }
 
       public static Obj_SAPBP Create(Application application)
@@ -227,7 +227,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_SAPSP(Application application)
       {
         Application = application;
-        Initialize(4,true,false,false,false,true,false,true,3,ObjectType.DPT_Scaling,4,"Text_PositionLamelle",null);
+        Initialize(4,true,false,false,false,true,false,true,3,ObjectType.Scaling,4,"Text_PositionLamelle",null);
       }
 
       public static Obj_SAPSP Create(Application application)
@@ -259,7 +259,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_Wind_Alarm(Application application)
       {
         Application = application;
-        Initialize(5,true,false,false,false,true,false,true,3,ObjectType.DPT_Alarm,5,"Text_Windalarm",null);
+        Initialize(5,true,false,false,false,true,false,true,3,ObjectType.Bit,5,"Text_Windalarm",null);
       }
 
       public static Obj_Wind_Alarm Create(Application application)
@@ -291,7 +291,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_Rain_Alarm(Application application)
       {
         Application = application;
-        Initialize(6,true,false,false,false,true,false,true,3,ObjectType.DPT_Alarm,6,"Text_Regenalarm",null);
+        Initialize(6,true,false,false,false,true,false,true,3,ObjectType.Bit,6,"Text_Regenalarm",null);
       }
 
       public static Obj_Rain_Alarm Create(Application application)
@@ -323,7 +323,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_Frost_Alarm(Application application)
       {
         Application = application;
-        Initialize(7,true,false,false,false,true,false,true,3,ObjectType.DPT_Alarm,7,"Text_Frostalarm",null);
+        Initialize(7,true,false,false,false,true,false,true,3,ObjectType.Bit,7,"Text_Frostalarm",null);
       }
 
       public static Obj_Frost_Alarm Create(Application application)
@@ -357,7 +357,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Position 8, and a flag pattern shared only with objects 9 to 11, all of which depend on
         // feedback switches on Pag_Erweitert.
-        Initialize(8,true,false,true,false,false,true,true,3,ObjectType.DPT_UpDown,8,"Text_StatusFahren",null);
+        Initialize(8,true,false,true,false,false,true,true,3,ObjectType.Bit,8,"Text_StatusFahren",null);
       }
 
       public static Obj_Info_Move Create(Application application)
@@ -389,7 +389,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_CAPBP(Application application)
       {
         Application = application;
-        Initialize(9,true,false,true,false,false,true,true,3,ObjectType.DPT_Scaling,9,"Text_StatusPosition",null);
+        Initialize(9,true,false,true,false,false,true,true,3,ObjectType.Scaling,9,"Text_StatusPosition",null);
       }
 
       public static Obj_CAPBP Create(Application application)
@@ -421,7 +421,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_CAPSP(Application application)
       {
         Application = application;
-        Initialize(10,true,false,true,false,false,true,true,3,ObjectType.DPT_Scaling,10,"Text_StatusLamellenPosition",null);
+        Initialize(10,true,false,true,false,false,true,true,3,ObjectType.Scaling,10,"Text_StatusLamellenPosition",null);
       }
 
       public static Obj_CAPSP Create(Application application)
@@ -453,7 +453,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_VCAP(Application application)
       {
         Application = application;
-        Initialize(11,true,false,true,false,false,true,true,3,ObjectType.DPT_Switch,11,"Text_gueltigePosition",null);
+        Initialize(11,true,false,true,false,false,true,true,3,ObjectType.Bit,11,"Text_gueltigePosition",null);
       }
 
       public static Obj_VCAP Create(Application application)
@@ -484,7 +484,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_FO_In(Application application)
       {
         Application = application;
-        Initialize(12,true,false,false,false,true,false,true,3,ObjectType.DPT_Bool,12,"Text_Zwangssteuerung",null);
+        Initialize(12,true,false,false,false,true,false,true,3,ObjectType.Bit,12,"Text_Zwangssteuerung",null);
       }
 
       public static Obj_FO_In Create(Application application)
@@ -516,11 +516,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
         // First argument 1 with AddressAttribute.None, next to Par_RelaisUmschaltZeitHigh at 2 and
-        // Par_RelaisUmschaltZeitLow at 3; page children use AddressAttribute.Offset instead.
-        Initialize(1,AddressAttribute.None,1,255,0,1,ParameterType.DataType_Byte,Var_Funktionscode.Create(),0,false,0,"Text_Funktionscode",null);
+        // Par_RelaisUmschaltZeitLow at 3; page children use AddressAttribute.None instead.
+        Initialize(1,AddressAttribute.None,1,255,0,1,ParameterType.ENUM,Var_Funktionscode.Create(),0,false,0,"Text_Funktionscode",null);
         // Set after Initialize, as in the two relay-time bytes below, so the unsigned marking
         // applies to the already initialized parameter.
-        ParameterTypeExtension = ParameterTypeExtension.UnSigned;
+        ParameterTypeExtension = ParameterTypeExtension.None;
       }
 
       public static Par_Funktionscode Create(Application application)
@@ -560,8 +560,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Same shape as Par_Funktionscode, at 2. The default argument 1 equals the
         // Text_Jalousieaktor value in this parameter's table.
-        Initialize(2,AddressAttribute.None,1,255,0,1,ParameterType.DataType_Byte,Var_RelaisUmschaltZeitHigh.Create(),0,false,0,"Text_RelaisumschltzeitHigh_Byte",null);
-        ParameterTypeExtension = ParameterTypeExtension.UnSigned;
+        Initialize(2,AddressAttribute.None,1,255,0,1,ParameterType.ENUM,Var_RelaisUmschaltZeitHigh.Create(),0,false,0,"Text_RelaisumschltzeitHigh_Byte",null);
+        ParameterTypeExtension = ParameterTypeExtension.None;
       }
 
       public static Par_RelaisUmschaltZeitHigh Create(Application application)
@@ -601,8 +601,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Same layout as the other two top-level bytes, including the unsigned marking that
         // follows.
-        Initialize(3,AddressAttribute.None,1,255,0,1,ParameterType.DataType_Byte,Var_RelaisUmschaltZeitLow.Create(),0,false,0,"Text_RelaisumschltzeitLow_Byte",null);
-        ParameterTypeExtension = ParameterTypeExtension.UnSigned;
+        Initialize(3,AddressAttribute.None,1,255,0,1,ParameterType.ENUM,Var_RelaisUmschaltZeitLow.Create(),0,false,0,"Text_RelaisumschltzeitLow_Byte",null);
+        ParameterTypeExtension = ParameterTypeExtension.None;
       }
 
       public static Par_RelaisUmschaltZeitLow Create(Application application)
@@ -641,7 +641,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Called with PageChunk, with null for the default and variable arguments where its
         // children pass values. The help key is the application's key with the class name added.
-        Initialize(0,AddressAttribute.None,1,255,0,null,ParameterType.PageChunk,null,0,true,100,"Text_AllgemeineParameter","hlpTxt$App_Jalousieaktor$Pag_Allgemein");
+        Initialize(0,AddressAttribute.None,1,255,0,null,ParameterType.V_PAGE,null,0,true,100,"Text_AllgemeineParameter","hlpTxt$App_Jalousieaktor$Pag_Allgemein");
       }
 
       public static Pag_Allgemein Create(Application application)
@@ -697,7 +697,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Word at 5 with default 180, which lies inside the 1 to 300 range of
           // Var_Jalousie_Laufzeit. The word parameters sit at 5, 7, 9, 11, 13, 15 and 17, two
           // apart, so none of them overlap.
-          Initialize(5,AddressAttribute.Offset,2,65535,0,180,ParameterType.DataType_Word,Var_Jalousie_Laufzeit.Create(),0,true,0,"Text_Jalousielaufzeits","hlpTxt$App_Jalousieaktor$Par_Jalousie_Laufzeit");
+          Initialize(5,AddressAttribute.None,2,65535,0,180,ParameterType.V_CONST,Var_Jalousie_Laufzeit.Create(),0,true,0,"Text_Jalousielaufzeits","hlpTxt$App_Jalousieaktor$Par_Jalousie_Laufzeit");
         }
 
         public static Par_Jalousie_Laufzeit Create(Parameter parameter)
@@ -727,7 +727,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Word at 11. Its default of 500 is the lowest value the variable accepts, so raising
           // the minimum needs the default raised too.
-          Initialize(11,AddressAttribute.Offset,2,65535,0,500,ParameterType.DataType_Word,Var_Reversion_PauseTime.Create(),0,true,2,"Text_PausenzeitbeiRichtungsumkehrms","hlpTxt$App_Jalousieaktor$Par_Reversion_PauseTime");
+          Initialize(11,AddressAttribute.None,2,65535,0,500,ParameterType.V_CONST,Var_Reversion_PauseTime.Create(),0,true,2,"Text_PausenzeitbeiRichtungsumkehrms","hlpTxt$App_Jalousieaktor$Par_Reversion_PauseTime");
         }
 
         public static Par_Reversion_PauseTime Create(Parameter parameter)
@@ -763,7 +763,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // with six Pag_Erweitert children whose fourth arguments 2, 128, 4, 8, 16 and 96 cover
           // the other bits without overlap (1+2+4+8+16+96+128 = 255), so a new setting in this
           // byte has no free bit.
-          Initialize(19,AddressAttribute.Offset,1,1,0,0,ParameterType.DataType_Byte,Var_CF1_Jalousie_Mode_aktiv.Create(),0,true,164,"Text_Lamellenverstellung","hlpTxt$App_Jalousieaktor$Par_CF1_Jalousie_Mode_aktiv");
+          Initialize(19,AddressAttribute.None,1,1,0,0,ParameterType.ENUM,Var_CF1_Jalousie_Mode_aktiv.Create(),0,true,164,"Text_Lamellenverstellung","hlpTxt$App_Jalousieaktor$Par_CF1_Jalousie_Mode_aktiv");
         }
 
         public static Par_CF1_Jalousie_Mode_aktiv Create(Parameter parameter)
@@ -802,7 +802,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Word at 7 with default 1000, inside the 500 to 10000 range of
           // Var_Lamellenverstellzeit.
-          Initialize(7,AddressAttribute.Offset,2,65535,0,1000,ParameterType.DataType_Word,Var_Lamellenverstellzeit.Create(),0,true,1,"Text_Lamellenverstellzeitms","hlpTxt$App_Jalousieaktor$Par_Lamellenverstellzeit");
+          Initialize(7,AddressAttribute.None,2,65535,0,1000,ParameterType.V_CONST,Var_Lamellenverstellzeit.Create(),0,true,1,"Text_Lamellenverstellzeitms","hlpTxt$App_Jalousieaktor$Par_Lamellenverstellzeit");
         }
 
         public static Par_Lamellenverstellzeit Create(Parameter parameter)
@@ -852,7 +852,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Word at 9 with default 250, inside the 50 to 5000 range of Var_Lamellenschrittzeit.
-          Initialize(9,AddressAttribute.Offset,2,65535,0,250,ParameterType.DataType_Word,Var_Lamellenschrittzeit.Create(),0,true,2,"Text_Lamellenschrittzeitms","hlpTxt$App_Jalousieaktor$Par_Lamellenschrittzeit");
+          Initialize(9,AddressAttribute.None,2,65535,0,250,ParameterType.V_CONST,Var_Lamellenschrittzeit.Create(),0,true,2,"Text_Lamellenschrittzeitms","hlpTxt$App_Jalousieaktor$Par_Lamellenschrittzeit");
         }
 
         public static Par_Lamellenschrittzeit Create(Parameter parameter)
@@ -901,7 +901,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
         // Same PageChunk form as Pag_Allgemein, passing 200 where Pag_Allgemein passes 100.
-        Initialize(0,AddressAttribute.None,1,255,0,null,ParameterType.PageChunk,null,0,true,200,"Text_ErweiterteParameter","hlpTxt$App_Jalousieaktor$Pag_Erweitert");
+        Initialize(0,AddressAttribute.None,1,255,0,null,ParameterType.V_PAGE,null,0,true,200,"Text_ErweiterteParameter","hlpTxt$App_Jalousieaktor$Pag_Erweitert");
       }
 
       public static Pag_Erweitert Create(Application application)
@@ -962,7 +962,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Bit 1 of byte 19, since 2 is 1 shifted left by 1. The default of 0 (Text_deaktiviert)
           // leaves the repeat setting visible.
-          Initialize(19,AddressAttribute.Offset,1,2,1,0,ParameterType.DataType_Byte,Var_CF1_Position_ueber_obere_Endlage_anfahren.Create(),0,true,164,"Text_AbsolutePositionueberobereEndlageanfahren","hlpTxt$App_Jalousieaktor$Par_CF1_Position_ueber_obere_Endlage_anfahren");
+          Initialize(19,AddressAttribute.None,1,2,1,0,ParameterType.ENUM,Var_CF1_Position_ueber_obere_Endlage_anfahren.Create(),0,true,164,"Text_AbsolutePositionueberobereEndlageanfahren","hlpTxt$App_Jalousieaktor$Par_CF1_Position_ueber_obere_Endlage_anfahren");
         }
 
         public static Par_CF1_Position_ueber_obere_Endlage_anfahren Create(Parameter parameter)
@@ -996,7 +996,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Top bit of byte 19, since 128 is 1 shifted left by 7.
-          Initialize(19,AddressAttribute.Offset,1,128,7,0,ParameterType.DataType_Byte,Var_CF1_Wiederholung_Referenzfahrt.Create(),0,true,162,"Text_AutomatischeReferenzfahrtwiederholung","hlpTxt$App_Jalousieaktor$Par_CF1_Wiederholung_Referenzfahrt");
+          Initialize(19,AddressAttribute.None,1,128,7,0,ParameterType.ENUM,Var_CF1_Wiederholung_Referenzfahrt.Create(),0,true,162,"Text_AutomatischeReferenzfahrtwiederholung","hlpTxt$App_Jalousieaktor$Par_CF1_Wiederholung_Referenzfahrt");
         }
 
         public static Par_CF1_Wiederholung_Referenzfahrt Create(Parameter parameter)
@@ -1049,7 +1049,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // First argument 22, outside the shared bytes 19 to 21. The default of 50 lies within
           // the 1 to 255 range of its variable.
-          Initialize(22,AddressAttribute.Offset,1,255,0,50,ParameterType.DataType_Word,Var_Positionierungen_vor_Referenzfahrt.Create(),0,true,197,"Text_AnzahlderPositionierungen","hlpTxt$App_Jalousieaktor$Par_Positionierungen_vor_Referenzfahrt");
+          Initialize(22,AddressAttribute.None,1,255,0,50,ParameterType.V_CONST,Var_Positionierungen_vor_Referenzfahrt.Create(),0,true,197,"Text_AnzahlderPositionierungen","hlpTxt$App_Jalousieaktor$Par_Positionierungen_vor_Referenzfahrt");
         }
 
         public static Par_Positionierungen_vor_Referenzfahrt Create(Parameter parameter)
@@ -1097,7 +1097,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Bit 2 of byte 19, since 4 is 1 shifted left by 2. Value 1 makes Obj_Info_Move exist.
-          Initialize(19,AddressAttribute.Offset,1,4,2,0,ParameterType.DataType_Byte,Var_CF1_Rueckeldung_Richtungswechsel.Create(),0,true,164,"Text_StatusFahren","hlpTxt$App_Jalousieaktor$Par_CF1_Rueckeldung_Richtungswechsel");
+          Initialize(19,AddressAttribute.None,1,4,2,0,ParameterType.ENUM,Var_CF1_Rueckeldung_Richtungswechsel.Create(),0,true,164,"Text_StatusFahren","hlpTxt$App_Jalousieaktor$Par_CF1_Rueckeldung_Richtungswechsel");
         }
 
         public static Par_CF1_Rueckeldung_Richtungswechsel Create(Parameter parameter)
@@ -1132,7 +1132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Bit 3 of byte 19, since 8 is 1 shifted left by 3. Value 1 alone shows Obj_CAPBP and
           // Obj_VCAP.
-          Initialize(19,AddressAttribute.Offset,1,8,3,0,ParameterType.DataType_Byte,Var_CF1_Rueckeldung_absolute_Position_Jalousie.Create(),0,true,164,"Text_StatusPosition","hlpTxt$App_Jalousieaktor$Par_CF1_Rueckeldung_absolute_Position_Jalousie");
+          Initialize(19,AddressAttribute.None,1,8,3,0,ParameterType.ENUM,Var_CF1_Rueckeldung_absolute_Position_Jalousie.Create(),0,true,164,"Text_StatusPosition","hlpTxt$App_Jalousieaktor$Par_CF1_Rueckeldung_absolute_Position_Jalousie");
         }
 
         public static Par_CF1_Rueckeldung_absolute_Position_Jalousie Create(Parameter parameter)
@@ -1166,7 +1166,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Bit 4 of byte 19, since 16 is 1 shifted left by 4.
-          Initialize(19,AddressAttribute.Offset,1,16,4,0,ParameterType.DataType_Byte,Var_CF1_Rueckeldung_absolute_Position_Lamellen.Create(),0,true,164,"Text_StatusLamellenPosition","hlpTxt$App_Jalousieaktor$Par_CF1_Rueckeldung_absolute_Position_Lamellen");
+          Initialize(19,AddressAttribute.None,1,16,4,0,ParameterType.ENUM,Var_CF1_Rueckeldung_absolute_Position_Lamellen.Create(),0,true,164,"Text_StatusLamellenPosition","hlpTxt$App_Jalousieaktor$Par_CF1_Rueckeldung_absolute_Position_Lamellen");
         }
 
         public static Par_CF1_Rueckeldung_absolute_Position_Lamellen Create(Parameter parameter)
@@ -1216,7 +1216,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Takes two bits of byte 19, since 96 is 3 shifted left by 5. That covers the option
           // values 0 to 2 below, and value 3 would still fit.
-          Initialize(19,AddressAttribute.Offset,1,96,5,0,ParameterType.DataType_Byte,Var_CF1_bei_Busspannungswiederkehr.Create(),0,true,171,"Text_VerhaltennachBusspannungswiederkehr","hlpTxt$App_Jalousieaktor$Par_CF1_bei_Busspannungswiederkehr");
+          Initialize(19,AddressAttribute.None,1,96,5,0,ParameterType.ENUM,Var_CF1_bei_Busspannungswiederkehr.Create(),0,true,171,"Text_VerhaltennachBusspannungswiederkehr","hlpTxt$App_Jalousieaktor$Par_CF1_bei_Busspannungswiederkehr");
         }
 
         public static Par_CF1_bei_Busspannungswiederkehr Create(Parameter parameter)
@@ -1255,7 +1255,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Top bit of byte 20, since 128 is 1 shifted left by 7. Byte 20 is also used by the
           // three alarm use switches and the rain and frost priorities; their fields 3, 12, 16,
           // 32, 64 and this 128 add up to 255 without overlap.
-          Initialize(20,AddressAttribute.Offset,1,128,7,0,ParameterType.DataType_Byte,Var_CF2_Zwangssteuerung.Create(),0,true,171,"Text_Zwangssteuerung","hlpTxt$App_Jalousieaktor$Par_CF2_Zwangssteuerung");
+          Initialize(20,AddressAttribute.None,1,128,7,0,ParameterType.ENUM,Var_CF2_Zwangssteuerung.Create(),0,true,171,"Text_Zwangssteuerung","hlpTxt$App_Jalousieaktor$Par_CF2_Zwangssteuerung");
         }
 
         public static Par_CF2_Zwangssteuerung Create(Parameter parameter)
@@ -1291,7 +1291,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // The three alarm pages pass the same 300 here. They also share one child layout: a use
         // switch, then priority, action, a cyclic sensor switch and a timeout.
-        Initialize(0,AddressAttribute.None,1,255,0,null,ParameterType.PageChunk,null,0,true,300,"Text_ParameterfuerWindalarm","hlpTxt$App_Jalousieaktor$Pag_WindAlarm");
+        Initialize(0,AddressAttribute.None,1,255,0,null,ParameterType.V_PAGE,null,0,true,300,"Text_ParameterfuerWindalarm","hlpTxt$App_Jalousieaktor$Pag_WindAlarm");
       }
 
       public static Pag_WindAlarm Create(Application application)
@@ -1343,7 +1343,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Bit 4 of byte 20, since 16 is 1 shifted left by 4.
-          Initialize(20,AddressAttribute.Offset,1,16,4,0,ParameterType.DataType_Byte,Var_CF2_WA_benutzen.Create(),0,true,162,"Text_Windalarm","hlpTxt$App_Jalousieaktor$Par_CF2_WA_benutzen");
+          Initialize(20,AddressAttribute.None,1,16,4,0,ParameterType.ENUM,Var_CF2_WA_benutzen.Create(),0,true,162,"Text_Windalarm","hlpTxt$App_Jalousieaktor$Par_CF2_WA_benutzen");
         }
 
         public static Par_CF2_WA_benutzen Create(Parameter parameter)
@@ -1379,7 +1379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Two bits of byte 21, since 192 is 3 shifted left by 6, matching option values 0 to 3.
           // The default of 3 selects Text_sehrhoch; the rain and frost priorities default to 0
           // instead.
-          Initialize(21,AddressAttribute.Offset,1,192,6,3,ParameterType.DataType_Byte,Var_CF3_Prioritaet_Windalarm.Create(),0,true,172,"Text_PrioritaetWindalarm","hlpTxt$App_Jalousieaktor$Par_CF3_Prioritaet_Windalarm");
+          Initialize(21,AddressAttribute.None,1,192,6,3,ParameterType.ENUM,Var_CF3_Prioritaet_Windalarm.Create(),0,true,172,"Text_PrioritaetWindalarm","hlpTxt$App_Jalousieaktor$Par_CF3_Prioritaet_Windalarm");
         }
 
         public static Par_CF3_Prioritaet_Windalarm Create(Parameter parameter)
@@ -1433,7 +1433,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Bit 3 of byte 21, since 8 is 1 shifted left by 3. Byte 21 holds the three alarm
           // actions in bits 3, 4 and 5, the three cyclic switches in bits 0, 1 and 2, and the wind
           // priority in bits 6 and 7.
-          Initialize(21,AddressAttribute.Offset,1,8,3,0,ParameterType.DataType_Byte,Var_CF3_Aktion_bei_Windalarm.Create(),0,true,173,"Text_AktionbeiWindalarm","hlpTxt$App_Jalousieaktor$Par_CF3_Aktion_bei_Windalarm");
+          Initialize(21,AddressAttribute.None,1,8,3,0,ParameterType.ENUM,Var_CF3_Aktion_bei_Windalarm.Create(),0,true,173,"Text_AktionbeiWindalarm","hlpTxt$App_Jalousieaktor$Par_CF3_Aktion_bei_Windalarm");
         }
 
         public static Par_CF3_Aktion_bei_Windalarm Create(Parameter parameter)
@@ -1483,7 +1483,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Bit 0 of byte 21: the fourth argument is 1 and the fifth is 0.
-          Initialize(21,AddressAttribute.Offset,1,1,0,0,ParameterType.DataType_Byte,Var_CF3_Heart_Beat_Windsensor.Create(),0,true,174,"Text_Windsensorsendetzyklisch","hlpTxt$App_Jalousieaktor$Par_CF3_Heart_Beat_Windsensor");
+          Initialize(21,AddressAttribute.None,1,1,0,0,ParameterType.ENUM,Var_CF3_Heart_Beat_Windsensor.Create(),0,true,174,"Text_Windsensorsendetzyklisch","hlpTxt$App_Jalousieaktor$Par_CF3_Heart_Beat_Windsensor");
         }
 
         public static Par_CF3_Heart_Beat_Windsensor Create(Parameter parameter)
@@ -1531,7 +1531,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Word at 13 with default 10, inside the 1 to 720 range of Var_Timeout_Windalarm.
-          Initialize(13,AddressAttribute.Offset,2,65535,0,10,ParameterType.DataType_Word,Var_Timeout_Windalarm.Create(),0,true,2,"Text_ZeitueberschreitungWindalarmueberwachungmin","hlpTxt$App_Jalousieaktor$Par_Timeout_Windalarm");
+          Initialize(13,AddressAttribute.None,2,65535,0,10,ParameterType.V_CONST,Var_Timeout_Windalarm.Create(),0,true,2,"Text_ZeitueberschreitungWindalarmueberwachungmin","hlpTxt$App_Jalousieaktor$Par_Timeout_Windalarm");
         }
 
         public static Par_Timeout_Windalarm Create(Parameter parameter)
@@ -1577,7 +1577,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
         // Same arguments as the wind page apart from its text and help keys.
-        Initialize(0,AddressAttribute.None,1,255,0,null,ParameterType.PageChunk,null,0,true,300,"Text_ParameterfuerRegenalarm","hlpTxt$App_Jalousieaktor$Pag_RegenAlarm");
+        Initialize(0,AddressAttribute.None,1,255,0,null,ParameterType.V_PAGE,null,0,true,300,"Text_ParameterfuerRegenalarm","hlpTxt$App_Jalousieaktor$Pag_RegenAlarm");
       }
 
       public static Pag_RegenAlarm Create(Application application)
@@ -1627,7 +1627,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Bit 5 of byte 20, since 32 is 1 shifted left by 5.
-          Initialize(20,AddressAttribute.Offset,1,32,5,0,ParameterType.DataType_Byte,Var_CF2_RA_benutzen.Create(),0,true,162,"Text_Regenalarm","hlpTxt$App_Jalousieaktor$Par_CF2_RA_benutzen");
+          Initialize(20,AddressAttribute.None,1,32,5,0,ParameterType.ENUM,Var_CF2_RA_benutzen.Create(),0,true,162,"Text_Regenalarm","hlpTxt$App_Jalousieaktor$Par_CF2_RA_benutzen");
         }
 
         public static Par_CF2_RA_benutzen Create(Parameter parameter)
@@ -1662,7 +1662,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The two lowest bits of byte 20: 3 shifted left by 0 covers option values 0 to 3. The
           // default is 0, Text_niedrig.
-          Initialize(20,AddressAttribute.Offset,1,3,0,0,ParameterType.DataType_Byte,Var_CF2_Prioritaet_Regenalarm.Create(),0,true,172,"Text_PrioritaetRegenalarm","hlpTxt$App_Jalousieaktor$Par_CF2_Prioritaet_Regenalarm");
+          Initialize(20,AddressAttribute.None,1,3,0,0,ParameterType.ENUM,Var_CF2_Prioritaet_Regenalarm.Create(),0,true,172,"Text_PrioritaetRegenalarm","hlpTxt$App_Jalousieaktor$Par_CF2_Prioritaet_Regenalarm");
         }
 
         public static Par_CF2_Prioritaet_Regenalarm Create(Parameter parameter)
@@ -1712,7 +1712,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Bit 4 of byte 21, since 16 is 1 shifted left by 4.
-          Initialize(21,AddressAttribute.Offset,1,16,4,0,ParameterType.DataType_Byte,Var_CF3_Aktion_bei_Regenalarm.Create(),0,true,173,"Text_AktionbeiRegenalarm","hlpTxt$App_Jalousieaktor$Par_CF3_Aktion_bei_Regenalarm");
+          Initialize(21,AddressAttribute.None,1,16,4,0,ParameterType.ENUM,Var_CF3_Aktion_bei_Regenalarm.Create(),0,true,173,"Text_AktionbeiRegenalarm","hlpTxt$App_Jalousieaktor$Par_CF3_Aktion_bei_Regenalarm");
         }
 
         public static Par_CF3_Aktion_bei_Regenalarm Create(Parameter parameter)
@@ -1760,7 +1760,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Bit 1 of byte 21, since 2 is 1 shifted left by 1.
-          Initialize(21,AddressAttribute.Offset,1,2,1,0,ParameterType.DataType_Byte,Var_CF3_Heart_Beat_Regensensor.Create(),0,true,174,"Text_Regensensorsendetzyklisch","hlpTxt$App_Jalousieaktor$Par_CF3_Heart_Beat_Regensensor");
+          Initialize(21,AddressAttribute.None,1,2,1,0,ParameterType.ENUM,Var_CF3_Heart_Beat_Regensensor.Create(),0,true,174,"Text_Regensensorsendetzyklisch","hlpTxt$App_Jalousieaktor$Par_CF3_Heart_Beat_Regensensor");
         }
 
         public static Par_CF3_Heart_Beat_Regensensor Create(Parameter parameter)
@@ -1809,7 +1809,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Word at 15 with default 10, inside the 1 to 720 range.
-          Initialize(15,AddressAttribute.Offset,2,65535,0,10,ParameterType.DataType_Word,Var_Timeout_Regenalarm.Create(),0,true,2,"Text_ZeitueberschreitungRegenalarmueberwachungmin","hlpTxt$App_Jalousieaktor$Par_Timeout_Regenalarm");
+          Initialize(15,AddressAttribute.None,2,65535,0,10,ParameterType.V_CONST,Var_Timeout_Regenalarm.Create(),0,true,2,"Text_ZeitueberschreitungRegenalarmueberwachungmin","hlpTxt$App_Jalousieaktor$Par_Timeout_Regenalarm");
         }
 
         public static Par_Timeout_Regenalarm Create(Parameter parameter)
@@ -1854,7 +1854,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
         // Same arguments as the other alarm pages apart from its text and help keys.
-        Initialize(0,AddressAttribute.None,1,255,0,null,ParameterType.PageChunk,null,0,true,300,"Text_ParameterfuerFrostalarm","hlpTxt$App_Jalousieaktor$Pag_FrostAlarm");
+        Initialize(0,AddressAttribute.None,1,255,0,null,ParameterType.V_PAGE,null,0,true,300,"Text_ParameterfuerFrostalarm","hlpTxt$App_Jalousieaktor$Pag_FrostAlarm");
       }
 
       public static Pag_FrostAlarm Create(Application application)
@@ -1899,7 +1899,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Bit 6 of byte 20, since 64 is 1 shifted left by 6.
-          Initialize(20,AddressAttribute.Offset,1,64,6,0,ParameterType.DataType_Byte,Var_CF2_FA_benutzen.Create(),0,true,162,"Text_Frostalarm","hlpTxt$App_Jalousieaktor$Par_CF2_FA_benutzen");
+          Initialize(20,AddressAttribute.None,1,64,6,0,ParameterType.ENUM,Var_CF2_FA_benutzen.Create(),0,true,162,"Text_Frostalarm","hlpTxt$App_Jalousieaktor$Par_CF2_FA_benutzen");
         }
 
         public static Par_CF2_FA_benutzen Create(Parameter parameter)
@@ -1933,7 +1933,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Bits 2 and 3 of byte 20, since 12 is 3 shifted left by 2, for option values 0 to 3.
-          Initialize(20,AddressAttribute.Offset,1,12,2,0,ParameterType.DataType_Byte,Var_CF2_Prioritaet_Frostalarm.Create(),0,true,172,"Text_PrioritaetFrostalarm","hlpTxt$App_Jalousieaktor$Par_CF2_Prioritaet_Frostalarm");
+          Initialize(20,AddressAttribute.None,1,12,2,0,ParameterType.ENUM,Var_CF2_Prioritaet_Frostalarm.Create(),0,true,172,"Text_PrioritaetFrostalarm","hlpTxt$App_Jalousieaktor$Par_CF2_Prioritaet_Frostalarm");
         }
 
         public static Par_CF2_Prioritaet_Frostalarm Create(Parameter parameter)
@@ -1981,7 +1981,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Bit 5 of byte 21, since 32 is 1 shifted left by 5.
-          Initialize(21,AddressAttribute.Offset,1,32,5,0,ParameterType.DataType_Byte,Var_CF3_Aktion_bei_Frostalarm.Create(),0,true,173,"Text_AktionbeiFrostalarm","hlpTxt$App_Jalousieaktor$Par_CF3_Aktion_bei_Frostalarm");
+          Initialize(21,AddressAttribute.None,1,32,5,0,ParameterType.ENUM,Var_CF3_Aktion_bei_Frostalarm.Create(),0,true,173,"Text_AktionbeiFrostalarm","hlpTxt$App_Jalousieaktor$Par_CF3_Aktion_bei_Frostalarm");
         }
 
         public static Par_CF3_Aktion_bei_Frostalarm Create(Parameter parameter)
@@ -2029,7 +2029,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Bit 2 of byte 21, since 4 is 1 shifted left by 2.
-          Initialize(21,AddressAttribute.Offset,1,4,2,0,ParameterType.DataType_Byte,Var_CF3_Heart_Beat_Frostsensor.Create(),0,true,174,"Text_Frostsensorsendetzyklisch","hlpTxt$App_Jalousieaktor$Par_CF3_Heart_Beat_Frostsensor");
+          Initialize(21,AddressAttribute.None,1,4,2,0,ParameterType.ENUM,Var_CF3_Heart_Beat_Frostsensor.Create(),0,true,174,"Text_Frostsensorsendetzyklisch","hlpTxt$App_Jalousieaktor$Par_CF3_Heart_Beat_Frostsensor");
         }
 
         public static Par_CF3_Heart_Beat_Frostsensor Create(Parameter parameter)
@@ -2078,7 +2078,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Word at 17 with default 10. It is the last of the two-apart word parameters that start
           // at 5.
-          Initialize(17,AddressAttribute.Offset,2,65535,0,10,ParameterType.DataType_Word,Var_Timeout_Frostalarm.Create(),0,true,2,"Text_ZeitueberschreitungFrostalarmueberwachungmin","hlpTxt$App_Jalousieaktor$Par_Timeout_Frostalarm");
+          Initialize(17,AddressAttribute.None,2,65535,0,10,ParameterType.V_CONST,Var_Timeout_Frostalarm.Create(),0,true,2,"Text_ZeitueberschreitungFrostalarmueberwachungmin","hlpTxt$App_Jalousieaktor$Par_Timeout_Frostalarm");
         }
 
         public static Par_Timeout_Frostalarm Create(Parameter parameter)

@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Initialize then records the application's fixed identity numbers together with the
             // text key and the help key.
             Channel = channel;
-            Initialize(1, MELMENEX.jaltaLor.PDBEnums.AppType.Schalten, 45069, 24u, "Text_1_Tasten_Kurz_Lang_Bedienung", "hlpTxt$App_KurzLangTaste");
+            Initialize(1, MELMENEX.jaltaLor.PDBEnums.AppType.Standard, 45069, 24u, "Text_1_Tasten_Kurz_Lang_Bedienung", "hlpTxt$App_KurzLangTaste");
         }
 
         /// <summary>
@@ -260,7 +260,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // passes ParameterType.List with no variable; apart from the text key, its call
                 // differs from Pag_Erweitert's only in the eleventh argument, 100 here against
                 // 200.
-                Initialize(0u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Performance, 1, 255u, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.List, null, 0, true, 100, "Text_AllgemeineParameter", null);
+                Initialize(0u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255u, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 100, "Text_AllgemeineParameter", null);
             }
 
             public static Pag_Allgemein Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -308,7 +308,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // three calls differ in the fourth and fifth arguments (12u and 2 here, 192u
                     // and 6, 48u and 4) and in the sixth, which is 0 here and 3 for both reaction
                     // selectors.
-                    Initialize(23u, AddressAttribute.Default, 1, 12u, 2, 0, ParameterType.VariableEnum, Var_Objekttyp.Create(), 0, true, 3, "Text_Objekttyp", "hlpTxt$App_KurzLangTaste$Par_Objekttyp");
+                    Initialize(23u, AddressAttribute.None, 1, 12u, 2, 0, ParameterType.ENUM, Var_Objekttyp.Create(), 0, true, 3, "Text_Objekttyp", "hlpTxt$App_KurzLangTaste$Par_Objekttyp");
                 }
 
                 public static Par_Objekttyp Create(Parameter parameter)
@@ -362,7 +362,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares the first argument 23u with the other two selectors; its sixth
                     // argument, 3, equals the number given to Text_abwechselndWert1Wert2 in
                     // Var_kurzBed.
-                    Initialize(23u, AddressAttribute.Default, 1, 192u, 6, 3, ParameterType.VariableEnum,Var_kurzBed.Create(), 0, true, 1, "Text_ReaktionbeikurzerBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed");
+                    Initialize(23u, AddressAttribute.None, 1, 192u, 6, 3, ParameterType.ENUM,Var_kurzBed.Create(), 0, true, 1, "Text_ReaktionbeikurzerBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed");
                 }
 
                 public static Par_kurzBed Create(Parameter parameter)
@@ -407,7 +407,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter=parameter;
                     // Differs from Par_kurzBed only in the fourth and fifth arguments (48u and 4
                     // against 192u and 6), the eleventh argument and the text and help keys.
-                    Initialize(23u, AddressAttribute.Default, 1, 48u, 4, 3, ParameterType.VariableEnum, Var_langBed.Create(), 0, true, 2, "Text_ReaktionbeilangerBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed");
+                    Initialize(23u, AddressAttribute.None, 1, 48u, 4, 3, ParameterType.ENUM, Var_langBed.Create(), 0, true, 2, "Text_ReaktionbeilangerBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed");
                 }
 
                 public static Par_langBed Create(Parameter parameter)
@@ -451,7 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application=application;
                 // Same call as Pag_Allgemein apart from the eleventh argument, 200, and the text
                 // key.
-                Initialize(0u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Performance, 1, 255u, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.List, null, 0, true, 200, "Text_ErweiterteParameter", null);
+                Initialize(0u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255u, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 200, "Text_ErweiterteParameter", null);
             }
 
             public static Pag_Erweitert Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -568,7 +568,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes ParameterType.Timer with the sixth argument 400, which lies between
                     // the 300 and 3000 given to Var_ZeitLangBed; its eleventh argument, 0, is the
                     // lowest on this page.
-                    Initialize(5u, AddressAttribute.Default, 2, 255u, 8, 400, ParameterType.Timer, Var_ZeitLangBed.Create(), 0, true, 0, "Text_ZeitfuerLangbedienungs", "hlpTxt$App_KurzLangTaste$Par_ZeitLangBed");
+                    Initialize(5u, AddressAttribute.None, 2, 255u, 8, 400, ParameterType.V_DYN_FREETIMER, Var_ZeitLangBed.Create(), 0, true, 0, "Text_ZeitfuerLangbedienungs", "hlpTxt$App_KurzLangTaste$Par_ZeitLangBed");
                     // Factor and Range are taken from the global definitions and set only after
                     // Initialize has returned.
                     Factor= Global_Var_Factor.Create();
@@ -608,7 +608,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The fourth argument 1u is the largest value one bit holds. The sixth
                     // argument 0 equals Text_Aus in Var_KurzBed_Wert1_1Bit, whereas the Wert2
                     // variant passes 1, the value of Text_Ein.
-                    Initialize(10u, AddressAttribute.Default, 1, 1u, 0, 0, ParameterType.VariableEnum, Var_KurzBed_Wert1_1Bit.Create(), 0, true, 5, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_KurzBed_Wert1_1Bit");
+                    Initialize(10u, AddressAttribute.None, 1, 1u, 0, 0, ParameterType.ENUM, Var_KurzBed_Wert1_1Bit.Create(), 0, true, 5, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_KurzBed_Wert1_1Bit");
                 }
 
                 public static Par_KurzBed_Wert1_1Bit Create(Parameter parameter)
@@ -674,7 +674,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // First argument 14u, four above the 10u of the Wert1 variant. All short-press
                     // Wert2 parameters for formats 0 to 2 use 14u, and no two of them exist at
                     // once, because each needs a different format value.
-                    Initialize(14u, AddressAttribute.Default, 1, 1u, 0, 1, ParameterType.VariableEnum, Var_KurzBed_Wert2_1Bit.Create(), 0, true, 6, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_KurzBed_Wert2_1Bit");
+                    Initialize(14u, AddressAttribute.None, 1, 1u, 0, 1, ParameterType.ENUM, Var_KurzBed_Wert2_1Bit.Create(), 0, true, 6, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_KurzBed_Wert2_1Bit");
                 }
 
                 public static Par_KurzBed_Wert2_1Bit Create(Parameter parameter)
@@ -728,7 +728,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter=parameter;
                     // First argument 18u; the four 1-bit parameters use 10u, 14u, 18u and 22u, one
                     // value for each of the four short and long value entries.
-                    Initialize(18u, AddressAttribute.Default, 1, 1u, 0, 0, ParameterType.VariableEnum, Var_langBed_Wert1_1Bit.Create(), 0, true, 7, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert1_1Bit");
+                    Initialize(18u, AddressAttribute.None, 1, 1u, 0, 0, ParameterType.ENUM, Var_langBed_Wert1_1Bit.Create(), 0, true, 7, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert1_1Bit");
                 }
 
                 public static Par_langBed_Wert1_1Bit Create(Parameter parameter)
@@ -783,7 +783,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter=parameter;
                     // First argument 22u, the highest of the 1-bit entries; the sixth argument 1
                     // equals Text_Ein.
-                    Initialize(22u, AddressAttribute.Default, 1, 1u, 0, 1, ParameterType.VariableEnum, Var_langBed_Wert2_1Bit.Create(), 0, true, 8, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBedWert2_1Bit");
+                    Initialize(22u, AddressAttribute.None, 1, 1u, 0, 1, ParameterType.ENUM, Var_langBed_Wert2_1Bit.Create(), 0, true, 8, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBedWert2_1Bit");
                 }
 
                 public static Par_langBedWert2_1Bit Create(Parameter parameter)
@@ -839,7 +839,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same first argument 10u as the 1-bit and 0-to-255 short-press Wert1
                     // parameters. They exclude each other, since each requires a different format
                     // value: 0, 1 or 2.
-                    Initialize(10u, AddressAttribute.Default, 1, 255u, 0, 0, ParameterType.UnsignedValue, Var_kurzBed_Wert1_1ByteProzent.Create(), 0, true, 9, "Text_Wert1fuerkurzeBedienungProzent", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert1_1ByteProzent");
+                    Initialize(10u, AddressAttribute.None, 1, 255u, 0, 0, ParameterType.V_CONST, Var_kurzBed_Wert1_1ByteProzent.Create(), 0, true, 9, "Text_Wert1fuerkurzeBedienungProzent", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert1_1ByteProzent");
                 }
 
                 public static Par_kurzBed_Wert1_1ByteProzent Create(Parameter parameter)
@@ -895,7 +895,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter=parameter;
                     // Sixth argument 100 is the top of the variable's 0 to 100 range, whereas the
                     // Wert1 variant passes 0; the eleventh argument is 10.
-                    Initialize(14u, AddressAttribute.Default, 1, 255u, 0, 100, ParameterType.UnsignedValue, Var_kurzBed_Wert2_1ByteProzent.Create(), 0, true, 10, "Text_Wert2fuerkurzeBedienungProzent", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert2_1ByteProzent");
+                    Initialize(14u, AddressAttribute.None, 1, 255u, 0, 100, ParameterType.V_CONST, Var_kurzBed_Wert2_1ByteProzent.Create(), 0, true, 10, "Text_Wert2fuerkurzeBedienungProzent", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert2_1ByteProzent");
                 }
 
                 /// <summary>
@@ -956,7 +956,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter=parameter;
                     // First argument 18u, shared with the other long-press Wert1 parameters for
                     // formats 0 to 2.
-                    Initialize(18u, AddressAttribute.Default, 1, 255u, 0, 0, ParameterType.UnsignedValue, Var_langBed_Wert1_1ByteProzent.Create(), 0, true, 11, "Text_Wert1fuerlangeBedienungProzent", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert1_1ByteProzent");
+                    Initialize(18u, AddressAttribute.None, 1, 255u, 0, 0, ParameterType.V_CONST, Var_langBed_Wert1_1ByteProzent.Create(), 0, true, 11, "Text_Wert1fuerlangeBedienungProzent", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert1_1ByteProzent");
                 }
 
                 public static Par_langBed_Wert1_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1008,7 +1008,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter=parameter;
                     // First argument 22u and sixth argument 100, paired with
                     // Par_langBed_Wert1_1ByteProzent, which passes 18u and 0.
-                    Initialize(22u, AddressAttribute.Default, 1, 255u, 0, 100, ParameterType.UnsignedValue, Var_langBed_Wert2_1ByteProzent.Create(), 0, true, 12, "Text_Wert2fuerlangeBedienungProzent", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert2_1ByteProzent");
+                    Initialize(22u, AddressAttribute.None, 1, 255u, 0, 100, ParameterType.V_CONST, Var_langBed_Wert2_1ByteProzent.Create(), 0, true, 12, "Text_Wert2fuerlangeBedienungProzent", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert2_1ByteProzent");
                 }
 
                 public static Par_langBed_Wert2_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1062,7 +1062,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter=parameter;
                     // The text key Text_Wert1fuerkurzeBedienung is shared with the two- and
                     // four-byte short Wert1 parameters; only the percent form has its own key.
-                    Initialize(10u, AddressAttribute.Default, 1, 255u, 0, 0, ParameterType.UnsignedValue, Var_kurzBed_Wert1_1Byte0_255.Create(), 0, true, 13, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert1_1Byte0_255");
+                    Initialize(10u, AddressAttribute.None, 1, 255u, 0, 0, ParameterType.V_CONST, Var_kurzBed_Wert1_1Byte0_255.Create(), 0, true, 13, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert1_1Byte0_255");
                 }
 
                 public static Par_kurzBed_Wert1_1Byte0_255 Create(Parameter parameter)
@@ -1114,7 +1114,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter=parameter;
                     // Sixth argument 255, the top of the range, against 0 for Wert1; the percent
                     // parameters pair their sixth arguments the same way, with 0 and 100.
-                    Initialize(14u, AddressAttribute.Default, 1, 255u, 0, 255, ParameterType.UnsignedValue, Var_kurzBed_Wert2_1Byte0_255.Create(), 0, true, 14, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert2_1Byte0_255");
+                    Initialize(14u, AddressAttribute.None, 1, 255u, 0, 255, ParameterType.V_CONST, Var_kurzBed_Wert2_1Byte0_255.Create(), 0, true, 14, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert2_1Byte0_255");
                 }
 
                 public static Par_kurzBed_Wert2_1Byte0_255 Create(Parameter parameter)
@@ -1164,7 +1164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter=parameter;
                     // First argument 18u and sixth argument 0; the text key is shared with the
                     // other long-press Wert1 entries outside the percent form.
-                    Initialize(18u, AddressAttribute.Default, 1, 255u, 0, 0, ParameterType.UnsignedValue, Var_langBed_Wert1_1Byte0_255.Create(), 0, true, 15, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert1_1Byte0_255");
+                    Initialize(18u, AddressAttribute.None, 1, 255u, 0, 0, ParameterType.V_CONST, Var_langBed_Wert1_1Byte0_255.Create(), 0, true, 15, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert1_1Byte0_255");
                 }
 
                 public static Par_langBed_Wert1_1Byte0_255 Create(Parameter parameter)
@@ -1213,7 +1213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter=parameter;
                     // First argument 22u with sixth argument 255, the top of the 0 to 255 range.
-                    Initialize(22u, AddressAttribute.Default, 1, 255u, 0, 255, ParameterType.UnsignedValue, Var_langBed_Wert2_1Byte0_255.Create(), 0, true, 16, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert2_1Byte0_255");
+                    Initialize(22u, AddressAttribute.None, 1, 255u, 0, 255, ParameterType.V_CONST, Var_langBed_Wert2_1Byte0_255.Create(), 0, true, 16, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert2_1Byte0_255");
                 }
 
                 public static Par_langBed_Wert2_1Byte0_255 Create(Parameter parameter)
@@ -1263,7 +1263,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter=parameter;
                     // 65535u is the largest 16-bit unsigned number. The sixth argument is written
                     // as the double 0d, while the Wert2 variant passes 1d.
-                    Initialize(9u, AddressAttribute.Default, 2, 65535u, 0, 0d, ParameterType.FloatValue, Var_kurzBed_Wert1_2ByteFloat.Create(), 0, true, 17, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert1_2ByteFloat");
+                    Initialize(9u, AddressAttribute.None, 2, 65535u, 0, 0d, ParameterType.DPT, Var_kurzBed_Wert1_2ByteFloat.Create(), 0, true, 17, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert1_2ByteFloat");
                 }
 
                 public static Par_kurzBed_Wert1_2ByteFloat Create(Parameter parameter)
@@ -1315,7 +1315,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter=parameter;
                     // First argument 13u and sixth argument 1d, the double counterpart of the 1
                     // used by the signed and unsigned two-byte Wert2 entries.
-                    Initialize(13u, AddressAttribute.Default, 2, 65535u, 0, 1d, ParameterType.FloatValue, Var_kurzBed_Wert2_2ByteFloat.Create(), 0, true, 18, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert2_2ByteFloat");
+                    Initialize(13u, AddressAttribute.None, 2, 65535u, 0, 1d, ParameterType.DPT, Var_kurzBed_Wert2_2ByteFloat.Create(), 0, true, 18, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert2_2ByteFloat");
                 }
 
                 public static Par_kurzBed_Wert2_2ByteFloat Create(Parameter parameter)
@@ -1365,7 +1365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter=parameter;
                     // First argument 17u, shared with the long Wert1 entries of the two-byte
                     // signed and unsigned forms.
-                    Initialize(17u, AddressAttribute.Default, 2, 65535u, 0, 0d, ParameterType.FloatValue, Var_langBed_Wert1_2ByteFloat.Create(), 0, true, 19, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert1_2ByteFloat");
+                    Initialize(17u, AddressAttribute.None, 2, 65535u, 0, 0d, ParameterType.DPT, Var_langBed_Wert1_2ByteFloat.Create(), 0, true, 19, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert1_2ByteFloat");
                 }
 
                 public static Par_langBed_Wert1_2ByteFloat Create(Parameter parameter)
@@ -1414,7 +1414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter=parameter;
                     // First argument 21u and sixth argument 1d.
-                    Initialize(21u, AddressAttribute.Default, 2, 65535u, 0, 1d, ParameterType.FloatValue, Var_langBed_Wert2_2ByteFloat.Create(), 0, true, 20, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert2_2ByteFloat");
+                    Initialize(21u, AddressAttribute.None, 2, 65535u, 0, 1d, ParameterType.DPT, Var_langBed_Wert2_2ByteFloat.Create(), 0, true, 20, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert2_2ByteFloat");
                 }
 
                 public static Par_langBed_Wert2_2ByteFloat Create(Parameter parameter)
@@ -1465,7 +1465,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter=parameter;
                     // Uses ParameterType.SignedValue with an integer sixth argument 0; the other
                     // arguments match the two-byte float entry.
-                    Initialize(9u, AddressAttribute.Default, 2, 65535u, 0, 0, ParameterType.SignedValue, Var_kurzBed_Wert1_2ByteSigned.Create(), 0, true, 21, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert1_2ByteSigned");
+                    Initialize(9u, AddressAttribute.None, 2, 65535u, 0, 0, ParameterType.V_CONST, Var_kurzBed_Wert1_2ByteSigned.Create(), 0, true, 21, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert1_2ByteSigned");
                 }
 
                 public static Par_kurzBed_Wert1_2ByteSigned Create(Parameter parameter)
@@ -1516,7 +1516,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // First argument 13u and sixth argument 1, the same pairing used by the
                     // two-byte float and unsigned Wert2 entries.
-                    Initialize(13u, AddressAttribute.Default, 2, 65535u, 0, 1, ParameterType.SignedValue, Var_kurzBed_Wert2_2ByteSigned.Create(), 0, true, 22, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert2_2ByteSigned");
+                    Initialize(13u, AddressAttribute.None, 2, 65535u, 0, 1, ParameterType.V_CONST, Var_kurzBed_Wert2_2ByteSigned.Create(), 0, true, 22, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert2_2ByteSigned");
                 }
 
                 public static Par_kurzBed_Wert2_2ByteSigned Create(Parameter parameter)
@@ -1565,7 +1565,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter=parameter;
                     // First argument 17u and sixth argument 0.
-                    Initialize(17u, AddressAttribute.Default, 2, 65535u, 0, 0, ParameterType.SignedValue, Var_langBed_Wert1_2ByteSigned.Create(), 0, true, 23, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert1_2ByteSigned");
+                    Initialize(17u, AddressAttribute.None, 2, 65535u, 0, 0, ParameterType.V_CONST, Var_langBed_Wert1_2ByteSigned.Create(), 0, true, 23, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert1_2ByteSigned");
                 }
 
                 public static Par_langBed_Wert1_2ByteSigned Create(Parameter parameter)
@@ -1614,7 +1614,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter=parameter;
                     // First argument 21u and sixth argument 1.
-                    Initialize(21u, AddressAttribute.Default, 2, 65535u, 0, 1, ParameterType.SignedValue, Var_langBed_Wert2_2ByteSigned.Create(), 0, true, 24, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert2_2ByteSigned");
+                    Initialize(21u, AddressAttribute.None, 2, 65535u, 0, 1, ParameterType.V_CONST, Var_langBed_Wert2_2ByteSigned.Create(), 0, true, 24, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert2_2ByteSigned");
                 }
 
                 public static Par_langBed_Wert2_2ByteSigned Create(Parameter parameter)
@@ -1664,7 +1664,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter=parameter;
                     // ParameterType.UnsignedValue with sixth argument 0 and the same first
                     // argument 9u as the other short two-byte Wert1 entries.
-                    Initialize(9u, AddressAttribute.Default, 2, 65535u, 0, 0, ParameterType.UnsignedValue, Var_kurzBed_Wert1_2ByteUnsigned.Create(), 0, true, 25, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert1_2ByteUnsigned");
+                    Initialize(9u, AddressAttribute.None, 2, 65535u, 0, 0, ParameterType.V_CONST, Var_kurzBed_Wert1_2ByteUnsigned.Create(), 0, true, 25, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert1_2ByteUnsigned");
                 }
 
                 public static Par_kurzBed_Wert1_2ByteUnsigned Create(Parameter parameter)
@@ -1714,7 +1714,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter=parameter;
                     // First argument 13u and sixth argument 1.
-                    Initialize(13u, AddressAttribute.Default, 2, 65535u, 0, 1, ParameterType.UnsignedValue, Var_kurzBed_Wert2_2ByteUnsigned.Create(), 0, true, 26, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert2_2ByteUnsigned");
+                    Initialize(13u, AddressAttribute.None, 2, 65535u, 0, 1, ParameterType.V_CONST, Var_kurzBed_Wert2_2ByteUnsigned.Create(), 0, true, 26, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert2_2ByteUnsigned");
                 }
 
                 public static Par_kurzBed_Wert2_2ByteUnsigned Create(Parameter parameter)
@@ -1763,7 +1763,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter=parameter;
                     // First argument 17u and sixth argument 0.
-                    Initialize(17u, AddressAttribute.Default, 2, 65535u, 0, 0, ParameterType.UnsignedValue, Var_langBed_Wert1_2ByteUnsigned.Create(), 0, true, 27, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert1_2ByteUnsigned");
+                    Initialize(17u, AddressAttribute.None, 2, 65535u, 0, 0, ParameterType.V_CONST, Var_langBed_Wert1_2ByteUnsigned.Create(), 0, true, 27, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert1_2ByteUnsigned");
                 }
 
                 public static Par_langBed_Wert1_2ByteUnsigned Create(Parameter parameter)
@@ -1811,7 +1811,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter=parameter;
                     // First argument 21u and sixth argument 1.
-                    Initialize(21u, AddressAttribute.Default, 2, 65535u, 0, 1, ParameterType.UnsignedValue, Var_langBed_Wert2_2ByteUnsigned.Create(), 0, true, 28, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert2_2ByteUnsigned");
+                    Initialize(21u, AddressAttribute.None, 2, 65535u, 0, 1, ParameterType.V_CONST, Var_langBed_Wert2_2ByteUnsigned.Create(), 0, true, 28, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert2_2ByteUnsigned");
                 }
 
                 public static Par_langBed_Wert2_2ByteUnsigned Create(Parameter parameter)
@@ -1863,7 +1863,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter=parameter;
                     // 4294967295 is uint.MaxValue; written without the u suffix it is still a uint
                     // literal, because it does not fit in int.
-                    Initialize(7u, AddressAttribute.Default, 4, 4294967295, 0, 0d, ParameterType.FloatValue, Var_kurzBed_Wert1_4ByteFloat.Create(), 0, true, 29, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert1_4ByteFloat");
+                    Initialize(7u, AddressAttribute.None, 4, 4294967295, 0, 0d, ParameterType.DPT, Var_kurzBed_Wert1_4ByteFloat.Create(), 0, true, 29, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert1_4ByteFloat");
                 }
 
                 public static Par_kurzBed_Wert1_4ByteFloat Create(Parameter parameter)
@@ -1916,7 +1916,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The literals 4u and 4294967295u carry suffixes here, while
                     // Par_kurzBed_Wert1_4ByteFloat writes 4 and 4294967295; both forms denote the
                     // same values.
-                    Initialize(11u, AddressAttribute.Default, 4u, 4294967295u, 0, 1d, ParameterType.FloatValue, Var_kurzBed_Wert2_4ByteFloat.Create(), 0, true, 30, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert2_4ByteFloat");
+                    Initialize(11u, AddressAttribute.None, 4u, 4294967295u, 0, 1d, ParameterType.DPT, Var_kurzBed_Wert2_4ByteFloat.Create(), 0, true, 30, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert2_4ByteFloat");
                 }
 
                 public static Par_kurzBed_Wert2_4ByteFloat Create(Parameter parameter)
@@ -1964,7 +1964,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter=parameter;
                     // First argument 15u and sixth argument 0d.
-                    Initialize(15u, AddressAttribute.Default, 4, 4294967295, 0, 0d, ParameterType.FloatValue, Var_langBed_Wert1_4ByteFloat.Create(), 0, true, 31, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert1_4ByteFloat");
+                    Initialize(15u, AddressAttribute.None, 4, 4294967295, 0, 0d, ParameterType.DPT, Var_langBed_Wert1_4ByteFloat.Create(), 0, true, 31, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert1_4ByteFloat");
                 }
 
                 public static Par_langBed_Wert1_4ByteFloat Create(Parameter parameter)
@@ -2012,7 +2012,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter=parameter;
                     // First argument 19u and sixth argument 1d.
-                    Initialize(19u, AddressAttribute.Default, 4, 4294967295, 0, 1d, ParameterType.FloatValue, Var_langBed_Wert2_4ByteFloat.Create(), 0, true, 32, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert2_4ByteFloat");
+                    Initialize(19u, AddressAttribute.None, 4, 4294967295, 0, 1d, ParameterType.DPT, Var_langBed_Wert2_4ByteFloat.Create(), 0, true, 32, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert2_4ByteFloat");
                 }
 
                 public static Par_langBed_Wert2_4ByteFloat Create(Parameter parameter)
@@ -2063,7 +2063,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter=parameter;
                     // SignedValue with the same first argument 7u as the other short four-byte
                     // Wert1 entries.
-                    Initialize(7u, AddressAttribute.Default, 4, 4294967295, 0, 0, ParameterType.SignedValue, Var_kurzBed_Wert1_4ByteSigned.Create(), 0, true, 33, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert1_4ByteSigned");
+                    Initialize(7u, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_kurzBed_Wert1_4ByteSigned.Create(), 0, true, 33, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert1_4ByteSigned");
                 }
 
                 public static Par_kurzBed_Wert1_4ByteSigned Create(Parameter parameter)
@@ -2112,7 +2112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter=parameter;
                     // First argument 11u and sixth argument 1.
-                    Initialize(11u, AddressAttribute.Default, 4u, 4294967295u, 0, 1, ParameterType.SignedValue, Var_kurzBed_Wert2_4ByteSigned.Create(), 0, true, 34, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert2_4ByteSigned");
+                    Initialize(11u, AddressAttribute.None, 4u, 4294967295u, 0, 1, ParameterType.V_CONST, Var_kurzBed_Wert2_4ByteSigned.Create(), 0, true, 34, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert2_4ByteSigned");
                 }
 
                 public static Par_kurzBed_Wert2_4ByteSigned Create(Parameter parameter)
@@ -2160,7 +2160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter=parameter;
                     // First argument 15u and sixth argument 0.
-                    Initialize(15u, AddressAttribute.Default, 4, 4294967295, 0, 0, ParameterType.SignedValue, Var_langBed_Wert1_4ByteSigned.Create(), 0, true, 35, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert1_4ByteSigned");
+                    Initialize(15u, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_langBed_Wert1_4ByteSigned.Create(), 0, true, 35, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert1_4ByteSigned");
                 }
 
                 public static Par_langBed_Wert1_4ByteSigned Create(Parameter parameter)
@@ -2208,7 +2208,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter=parameter;
                     // First argument 19u and sixth argument 1.
-                    Initialize(19u, AddressAttribute.Default, 4, 4294967295, 0, 1, ParameterType.SignedValue, Var_langBed_Wert2_4ByteSigned.Create(), 0, true, 36, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert2_4ByteSigned");
+                    Initialize(19u, AddressAttribute.None, 4, 4294967295, 0, 1, ParameterType.V_CONST, Var_langBed_Wert2_4ByteSigned.Create(), 0, true, 36, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert2_4ByteSigned");
                 }
 
                 public static Par_langBed_Wert2_4ByteSigned Create(Parameter parameter)
@@ -2258,7 +2258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter=parameter;
                     // UnsignedValue with first argument 7u and sixth argument 0.
-                    Initialize(7u, AddressAttribute.Default, 4u, 4294967295u, 0, 0, ParameterType.UnsignedValue, Var_kurzBed_Wert1_4ByteUnsigned.Create(), 0, true, 37, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert1_4ByteUnsigned");
+                    Initialize(7u, AddressAttribute.None, 4u, 4294967295u, 0, 0, ParameterType.V_CONST, Var_kurzBed_Wert1_4ByteUnsigned.Create(), 0, true, 37, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert1_4ByteUnsigned");
                 }
 
                 public static Par_kurzBed_Wert1_4ByteUnsigned Create(Parameter parameter)
@@ -2307,7 +2307,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter=parameter;
                     // First argument 11u and sixth argument 1.
-                    Initialize(11u, AddressAttribute.Default, 4u, 4294967295u, 0, 1, ParameterType.UnsignedValue, Var_kurzBed_Wert2_4ByteUnsigned.Create(), 0, true, 38, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert2_4ByteUnsigned");
+                    Initialize(11u, AddressAttribute.None, 4u, 4294967295u, 0, 1, ParameterType.V_CONST, Var_kurzBed_Wert2_4ByteUnsigned.Create(), 0, true, 38, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTaste$Par_kurzBed_Wert2_4ByteUnsigned");
                 }
 
                 public static Par_kurzBed_Wert2_4ByteUnsigned Create(Parameter parameter)
@@ -2355,7 +2355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter=parameter;
                     // First argument 15u and sixth argument 0.
-                    Initialize(15u, AddressAttribute.Default, 4u, 4294967295u, 0, 0, ParameterType.UnsignedValue, Var_langBed_Wert1_4ByteUnsigned.Create(), 0, true, 39, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert1_4ByteUnsigned");
+                    Initialize(15u, AddressAttribute.None, 4u, 4294967295u, 0, 0, ParameterType.V_CONST, Var_langBed_Wert1_4ByteUnsigned.Create(), 0, true, 39, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert1_4ByteUnsigned");
                 }
 
                 public static Par_langBed_Wert1_4ByteUnsigned Create(Parameter parameter)
@@ -2405,7 +2405,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter=parameter;
                     // First argument 19u and sixth argument 1, closing the four-byte group that
                     // began with 7u.
-                    Initialize(19u, AddressAttribute.Default, 4u, 4294967295u, 0, 1, ParameterType.UnsignedValue, Var_langBed_Wert2_4ByteUnsigned.Create(), 0, true, 40, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert2_4ByteUnsigned");
+                    Initialize(19u, AddressAttribute.None, 4u, 4294967295u, 0, 1, ParameterType.V_CONST, Var_langBed_Wert2_4ByteUnsigned.Create(), 0, true, 40, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTaste$Par_langBed_Wert2_4ByteUnsigned");
                 }
 
                 public static Par_langBed_Wert2_4ByteUnsigned Create(Parameter parameter)

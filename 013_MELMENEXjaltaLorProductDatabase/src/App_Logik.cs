@@ -10,7 +10,6 @@
  */
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
-    using MELMENEX.jaltaLor.PluginInterface;
     using MELMENEX.jaltaLor.PDBEnums;
     using MELMENEX.jaltaLor.ProductData;
     using System;
@@ -32,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The numbers are passed through unchanged. The last string is the root help key.
             // Every nested page and parameter below builds its own key by appending a dollar sign
             // and its class name, as in hlpTxt$App_Logik$Pag_Allgemein.
-            Initialize(1, AppType.Module, 53253, 13, "Text_Logik_Gatter", "hlpTxt$App_Logik");
+            Initialize(1, AppType.Standard, 53253, 13, "Text_Logik_Gatter", "hlpTxt$App_Logik");
         }
         
         /// <summary>
@@ -157,10 +156,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_Ausgang(Application application)
             {
                 Application = application;
-                // ObjectType.Flag is the starting type handed to the base; the Type override below
+                // ObjectType.Bit is the starting type handed to the base; the Type override below
                 // replaces it on every read. The boolean pattern passed here differs from the one
                 // that every Obj_EingangN passes.
-                Initialize(0, true, false, true, false, false, true, true, 3, ObjectType.Flag, 0, "Text_Ausgang", null);
+                Initialize(0, true, false, true, false, false, true, true, 3, ObjectType.Bit, 0, "Text_Ausgang", null);
             }
             
             /// <summary>
@@ -190,8 +189,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // Only the value 1 selects Byte. The comparison is against the plain value
                         // with no shift applied, unlike the count tests elsewhere in the class.
-                        ObjectType objectType = ObjectType.Byte;
-                        if ((objectType != ObjectType.Undefined))
+                        ObjectType objectType = ObjectType.U8;
+                        if ((objectType != ObjectType.Unknown))
                         {
                             return objectType;
                         }
@@ -200,7 +199,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Reached when the parameter is missing or holds anything other than 1, for
                     // example 0, 2 or 255. Flag is therefore the fallback for every value except
                     // 1.
-                    return ObjectType.Flag;
+                    return ObjectType.Bit;
                 }
             }
         }
@@ -216,7 +215,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Each Obj_EingangN passes its own number in two places in this call, here 1 and
                 // 1. Flag is again only the starting type.
-                Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Flag, 1, "Text_Eingang1", null);
+                Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Bit, 1, "Text_Eingang1", null);
             }
             
             public static Obj_Eingang1 Create(Application application)
@@ -236,15 +235,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // converts to 0 and gives Flag.
                     if ((Application.Parameters[1].Parameters[0].Exists && (Convert.ToInt64(Application.Parameters[1].Parameters[0].ParameterValue) == 1)))
                     {
-                        ObjectType objectType = ObjectType.Byte;
-                        if ((objectType != ObjectType.Undefined))
+                        ObjectType objectType = ObjectType.U8;
+                        if ((objectType != ObjectType.Unknown))
                         {
                             return objectType;
                         }
                         return base.Type;
                     }
                     // A missing parameter or any other value, such as 0, keeps input 1 at Flag.
-                    return ObjectType.Flag;
+                    return ObjectType.Bit;
                 }
             }
         }
@@ -259,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Passes 2 in both number positions, matching its place in the objects array and
                 // its input number.
-                Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Flag, 2, "Text_Eingang2", null);
+                Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Bit, 2, "Text_Eingang2", null);
             }
             
             public static Obj_Eingang2 Create(Application application)
@@ -299,17 +298,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 get
                 {
                     // Each object reads only its own page. If input 2 holds 1 and input 3 holds 0,
-                    // only input 2 becomes ObjectType.Byte.
+                    // only input 2 becomes ObjectType.U8.
                     if ((Application.Parameters[2].Parameters[0].Exists && (Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 1)))
                     {
-                        ObjectType objectType = ObjectType.Byte;
-                        if ((objectType != ObjectType.Undefined))
+                        ObjectType objectType = ObjectType.U8;
+                        if ((objectType != ObjectType.Unknown))
                         {
                             return objectType;
                         }
                         return base.Type;
                     }
-                    return ObjectType.Flag;
+                    return ObjectType.Bit;
                 }
             }
         }
@@ -323,7 +322,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Numbered 3 in both positions, in step with its array slot.
-                Initialize(3, true, true, false, false, true, false, true, 3, ObjectType.Flag, 3, "Text_Eingang3", null);
+                Initialize(3, true, true, false, false, true, false, true, 3, ObjectType.Bit, 3, "Text_Eingang3", null);
             }
             
             public static Obj_Eingang3 Create(Application application)
@@ -357,14 +356,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Application.Parameters[3].Parameters[0].
                     if ((Application.Parameters[3].Parameters[0].Exists && (Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) == 1)))
                     {
-                        ObjectType objectType = ObjectType.Byte;
-                        if ((objectType != ObjectType.Undefined))
+                        ObjectType objectType = ObjectType.U8;
+                        if ((objectType != ObjectType.Unknown))
                         {
                             return objectType;
                         }
                         return base.Type;
                     }
-                    return ObjectType.Flag;
+                    return ObjectType.Bit;
                 }
             }
         }
@@ -378,7 +377,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Numbered 4 in both positions.
-                Initialize(4, true, true, false, false, true, false, true, 3, ObjectType.Flag, 4, "Text_Eingang4", null);
+                Initialize(4, true, true, false, false, true, false, true, 3, ObjectType.Bit, 4, "Text_Eingang4", null);
             }
             
             public static Obj_Eingang4 Create(Application application)
@@ -413,14 +412,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // the object follows another input's setting.
                     if ((Application.Parameters[4].Parameters[0].Exists && (Convert.ToInt64(Application.Parameters[4].Parameters[0].ParameterValue) == 1)))
                     {
-                        ObjectType objectType = ObjectType.Byte;
-                        if ((objectType != ObjectType.Undefined))
+                        ObjectType objectType = ObjectType.U8;
+                        if ((objectType != ObjectType.Unknown))
                         {
                             return objectType;
                         }
                         return base.Type;
                     }
-                    return ObjectType.Flag;
+                    return ObjectType.Bit;
                 }
             }
         }
@@ -434,7 +433,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Numbered 5 in both positions.
-                Initialize(5, true, true, false, false, true, false, true, 3, ObjectType.Flag, 5, "Text_Eingang5", null);
+                Initialize(5, true, true, false, false, true, false, true, 3, ObjectType.Bit, 5, "Text_Eingang5", null);
             }
             
             public static Obj_Eingang5 Create(Application application)
@@ -467,14 +466,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Reads Par_ObjekttypEingang5 on the page at position 5.
                     if ((Application.Parameters[5].Parameters[0].Exists && (Convert.ToInt64(Application.Parameters[5].Parameters[0].ParameterValue) == 1)))
                     {
-                        ObjectType objectType = ObjectType.Byte;
-                        if ((objectType != ObjectType.Undefined))
+                        ObjectType objectType = ObjectType.U8;
+                        if ((objectType != ObjectType.Unknown))
                         {
                             return objectType;
                         }
                         return base.Type;
                     }
-                    return ObjectType.Flag;
+                    return ObjectType.Bit;
                 }
             }
         }
@@ -488,7 +487,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Numbered 6 in both positions.
-                Initialize(6, true, true, false, false, true, false, true, 3, ObjectType.Flag, 6, "Text_Eingang6", null);
+                Initialize(6, true, true, false, false, true, false, true, 3, ObjectType.Bit, 6, "Text_Eingang6", null);
             }
             
             public static Obj_Eingang6 Create(Application application)
@@ -521,14 +520,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Reads Par_ObjekttypEingang6 at Application.Parameters[6].Parameters[0].
                     if ((Application.Parameters[6].Parameters[0].Exists && (Convert.ToInt64(Application.Parameters[6].Parameters[0].ParameterValue) == 1)))
                     {
-                        ObjectType objectType = ObjectType.Byte;
-                        if ((objectType != ObjectType.Undefined))
+                        ObjectType objectType = ObjectType.U8;
+                        if ((objectType != ObjectType.Unknown))
                         {
                             return objectType;
                         }
                         return base.Type;
                     }
-                    return ObjectType.Flag;
+                    return ObjectType.Bit;
                 }
             }
         }
@@ -542,7 +541,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Numbered 7 in both positions.
-                Initialize(7, true, true, false, false, true, false, true, 3, ObjectType.Flag, 7, "Text_Eingang7", null);
+                Initialize(7, true, true, false, false, true, false, true, 3, ObjectType.Bit, 7, "Text_Eingang7", null);
             }
             
             public static Obj_Eingang7 Create(Application application)
@@ -575,14 +574,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Reads the first child of the seventh input page.
                     if ((Application.Parameters[7].Parameters[0].Exists && (Convert.ToInt64(Application.Parameters[7].Parameters[0].ParameterValue) == 1)))
                     {
-                        ObjectType objectType = ObjectType.Byte;
-                        if ((objectType != ObjectType.Undefined))
+                        ObjectType objectType = ObjectType.U8;
+                        if ((objectType != ObjectType.Unknown))
                         {
                             return objectType;
                         }
                         return base.Type;
                     }
-                    return ObjectType.Flag;
+                    return ObjectType.Bit;
                 }
             }
         }
@@ -596,7 +595,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Numbered 8 in both positions.
-                Initialize(8, true, true, false, false, true, false, true, 3, ObjectType.Flag, 8, "Text_Eingang8", null);
+                Initialize(8, true, true, false, false, true, false, true, 3, ObjectType.Bit, 8, "Text_Eingang8", null);
             }
             
             public static Obj_Eingang8 Create(Application application)
@@ -628,14 +627,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Reads Par_ObjekttypEingang8 at position 8.
                     if ((Application.Parameters[8].Parameters[0].Exists && (Convert.ToInt64(Application.Parameters[8].Parameters[0].ParameterValue) == 1)))
                     {
-                        ObjectType objectType = ObjectType.Byte;
-                        if ((objectType != ObjectType.Undefined))
+                        ObjectType objectType = ObjectType.U8;
+                        if ((objectType != ObjectType.Unknown))
                         {
                             return objectType;
                         }
                         return base.Type;
                     }
-                    return ObjectType.Flag;
+                    return ObjectType.Bit;
                 }
             }
         }
@@ -649,7 +648,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Numbered 9 in both positions.
-                Initialize(9, true, true, false, false, true, false, true, 3, ObjectType.Flag, 9, "Text_Eingang9", null);
+                Initialize(9, true, true, false, false, true, false, true, 3, ObjectType.Bit, 9, "Text_Eingang9", null);
             }
             
             public static Obj_Eingang9 Create(Application application)
@@ -680,14 +679,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Reads Par_ObjekttypEingang9 on Pag_Eingang9 at position 9.
                     if ((Application.Parameters[9].Parameters[0].Exists && (Convert.ToInt64(Application.Parameters[9].Parameters[0].ParameterValue) == 1)))
                     {
-                        ObjectType objectType = ObjectType.Byte;
-                        if ((objectType != ObjectType.Undefined))
+                        ObjectType objectType = ObjectType.U8;
+                        if ((objectType != ObjectType.Unknown))
                         {
                             return objectType;
                         }
                         return base.Type;
                     }
-                    return ObjectType.Flag;
+                    return ObjectType.Bit;
                 }
             }
         }
@@ -701,7 +700,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Numbered 10 in both positions, the last slot of the objects array.
-                Initialize(10, true, true, false, false, true, false, true, 3, ObjectType.Flag, 10, "Text_Eingang10", null);
+                Initialize(10, true, true, false, false, true, false, true, 3, ObjectType.Bit, 10, "Text_Eingang10", null);
             }
             
             public static Obj_Eingang10 Create(Application application)
@@ -735,14 +734,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // page, just before Pag_Ausgang at 11.
                     if ((Application.Parameters[10].Parameters[0].Exists && (Convert.ToInt64(Application.Parameters[10].Parameters[0].ParameterValue) == 1)))
                     {
-                        ObjectType objectType = ObjectType.Byte;
-                        if ((objectType != ObjectType.Undefined))
+                        ObjectType objectType = ObjectType.U8;
+                        if ((objectType != ObjectType.Unknown))
                         {
                             return objectType;
                         }
                         return base.Type;
                     }
-                    return ObjectType.Flag;
+                    return ObjectType.Bit;
                 }
             }
         }
@@ -759,7 +758,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The number before the text key rises by 50 from page to page, from 100 here to
                 // 650 on Pag_Ausgang. The help key extends the application root with this class
                 // name.
-                Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, null, ParameterType.Default, null, 0, true, 100, "Text_AllgemeineParameter", "hlpTxt$App_Logik$Pag_Allgemein");
+                Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, null, ParameterType.V_PAGE, null, 0, true, 100, "Text_AllgemeineParameter", "hlpTxt$App_Logik$Pag_Allgemein");
             }
             
             /// <summary>
@@ -817,10 +816,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes ParameterType.Enum together with the text key Text_Kanal and a null
                     // variable. The editable-text behaviour is added on the next line.
-                    Initialize(0, AddressAttribute.Read, 30, ((long)(255)), 0, "Text_Kanal", ParameterType.Enum, null, 0, true, 18, "Text_Kanalname", "hlpTxt$App_Logik$Par_ChannelName");
+                    Initialize(0, AddressAttribute.None, 30, ((long)(255)), 0, "Text_Kanal", ParameterType.V_PAGE, null, 0, true, 18, "Text_Kanalname", "hlpTxt$App_Logik$Par_ChannelName");
                     // Assigned after Initialize, so this is the last value the constructor leaves
                     // in ParameterTypeExtension.
-                    ParameterTypeExtension = ParameterTypeExtension.AdditionalEditableText;
+                    None = ParameterTypeExtension.None;
                 }
                 
                 public static Par_ChannelName Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -840,7 +839,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Its arguments before the variable match Par_FunktionEinEingang's. The Exists
                     // conditions of the two never hold together, so for any count at most one of
                     // them is present.
-                    Initialize(5, AddressAttribute.Default, 1, ((long)(112)), 4, 0, ParameterType.AccessId1, Var_FunktionMehrereEingaenge.Create(), 0, true, 0, "Text_logischeFunktion", "hlpTxt$App_Logik$Par_FunktionMehrereEingaenge");
+                    Initialize(5, AddressAttribute.None, 1, ((long)(112)), 4, 0, ParameterType.ENUM, Var_FunktionMehrereEingaenge.Create(), 0, true, 0, "Text_logischeFunktion", "hlpTxt$App_Logik$Par_FunktionMehrereEingaenge");
                 }
                 
                 /// <summary>
@@ -904,7 +903,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Differs from Par_FunktionMehrereEingaenge only in its variable, in the
                     // number before the shared text key Text_logischeFunktion (1 instead of 0),
                     // and in its help key.
-                    Initialize(5, AddressAttribute.Default, 1, ((long)(112)), 4, 0, ParameterType.AccessId1, Var_FunktionEinEingang.Create(), 0, true, 1, "Text_logischeFunktion", "hlpTxt$App_Logik$Par_FunktionEinEingang");
+                    Initialize(5, AddressAttribute.None, 1, ((long)(112)), 4, 0, ParameterType.ENUM, Var_FunktionEinEingang.Create(), 0, true, 1, "Text_logischeFunktion", "hlpTxt$App_Logik$Par_FunktionEinEingang");
                 }
                 
                 /// <summary>
@@ -963,7 +962,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Unlike the list parameters, it uses ParameterType.Value with an unsigned
                     // variable, so it holds a plain number rather than a choice from options.
-                    Initialize(5, AddressAttribute.Default, 1, ((long)(15)), 0, 2, ParameterType.Value, Var_AnzahlEingaenge.Create(), 0, true, 2, "Text_AnzahlderEingangsobjekte", "hlpTxt$App_Logik$Par_AnzahlEingaenge");
+                    Initialize(5, AddressAttribute.None, 1, ((long)(15)), 0, 2, ParameterType.V_CONST, Var_AnzahlEingaenge.Create(), 0, true, 2, "Text_AnzahlderEingangsobjekte", "hlpTxt$App_Logik$Par_AnzahlEingaenge");
                 }
                 
                 public static Par_AnzahlEingaenge Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1002,7 +1001,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // The number 150 continues the step of 50 after Pag_Allgemein's 100.
-                Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, null, ParameterType.Default, null, 0, true, 150, "Text_ParameterEingang1", "hlpTxt$App_Logik$Pag_Eingang1");
+                Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, null, ParameterType.V_PAGE, null, 0, true, 150, "Text_ParameterEingang1", "hlpTxt$App_Logik$Pag_Eingang1");
             }
             
             /// <summary>
@@ -1049,10 +1048,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_ObjekttypEingang1(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // Passes AddressAttribute.Read and ParameterType.AccessId1, as
+                    // Passes AddressAttribute.None and ParameterType.AccessId1, as
                     // Par_ObjekttypAusgang and the other type parameters do. The number before the
                     // text key, 82, rises by one per input up to 91.
-                    Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, 0, ParameterType.AccessId1, Var_ObjekttypEingang1.Create(), 0, true, 82, "Text_ObjekttypEingang1", "hlpTxt$App_Logik$Par_ObjekttypEingang1");
+                    Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, 0, ParameterType.ENUM, Var_ObjekttypEingang1.Create(), 0, true, 82, "Text_ObjekttypEingang1", "hlpTxt$App_Logik$Par_ObjekttypEingang1");
                 }
                 
                 public static Par_ObjekttypEingang1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1088,7 +1087,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The fourth and fifth numbers follow a pattern that runs through the input
                     // pages: the fourth is 2 raised to the fifth. Here they are 1 and 0, rising to
                     // 128 and 7 on input 8.
-                    Initialize(10, AddressAttribute.Default, 1, ((long)(1)), 0, 0, ParameterType.AccessId1, Var_InitialWertEingang1.Create(), 0, true, 41, "Text_InitialwertEingang1", "hlpTxt$App_Logik$Par_InitialWertEingang1");
+                    Initialize(10, AddressAttribute.None, 1, ((long)(1)), 0, 0, ParameterType.ENUM, Var_InitialWertEingang1.Create(), 0, true, 41, "Text_InitialwertEingang1", "hlpTxt$App_Logik$Par_InitialWertEingang1");
                 }
                 
                 public static Par_InitialWertEingang1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1126,7 +1125,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses the same fourth and fifth numbers as Par_InitialWertEingang1 (1 and 0),
                     // but its first number is 12 instead of 10. Each input's start-value and logic
                     // parameters share the same pair.
-                    Initialize(12, AddressAttribute.Default, 1, ((long)(1)), 0, 0, ParameterType.AccessId1, Var_LogikEingang1.Create(), 0, true, 61, "Text_LogikEingang1", "hlpTxt$App_Logik$Par_LogikEingang1");
+                    Initialize(12, AddressAttribute.None, 1, ((long)(1)), 0, 0, ParameterType.ENUM, Var_LogikEingang1.Create(), 0, true, 61, "Text_LogikEingang1", "hlpTxt$App_Logik$Par_LogikEingang1");
                 }
                 
                 public static Par_LogikEingang1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1163,7 +1162,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // 200, the next step of 50.
-                Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, null, ParameterType.Default, null, 0, true, 200, "Text_ParameterEingang2", "hlpTxt$App_Logik$Pag_Eingang2");
+                Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, null, ParameterType.V_PAGE, null, 0, true, 200, "Text_ParameterEingang2", "hlpTxt$App_Logik$Pag_Eingang2");
             }
             
             public enum ParameterIndex
@@ -1222,7 +1221,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same leading arguments as every other type parameter; only the number before
                     // the text key, 83, changes.
-                    Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, 0, ParameterType.AccessId1, Var_ObjekttypEingang2.Create(), 0, true, 83, "Text_ObjekttypEingang2", "hlpTxt$App_Logik$Par_ObjekttypEingang2");
+                    Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, 0, ParameterType.ENUM, Var_ObjekttypEingang2.Create(), 0, true, 83, "Text_ObjekttypEingang2", "hlpTxt$App_Logik$Par_ObjekttypEingang2");
                 }
                 
                 /// <summary>
@@ -1272,7 +1271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Pattern values 2 and 1 (2 = 2^1); Par_LogikEingang2 uses the same pair.
-                    Initialize(10, AddressAttribute.Default, 1, ((long)(2)), 1, 0, ParameterType.AccessId1, Var_InitialWertEingang2.Create(), 0, true, 42, "Text_InitialwertEingang2", "hlpTxt$App_Logik$Par_InitialWertEingang2");
+                    Initialize(10, AddressAttribute.None, 1, ((long)(2)), 1, 0, ParameterType.ENUM, Var_InitialWertEingang2.Create(), 0, true, 42, "Text_InitialwertEingang2", "hlpTxt$App_Logik$Par_InitialWertEingang2");
                 }
                 
                 /// <summary>
@@ -1322,7 +1321,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // First number 12 with the pair 2 and 1, matching the start-value parameter's
                     // pair.
-                    Initialize(12, AddressAttribute.Default, 1, ((long)(2)), 1, 0, ParameterType.AccessId1, Var_LogikEingang2.Create(), 0, true, 62, "Text_LogikEingang2", "hlpTxt$App_Logik$Par_LogikEingang2");
+                    Initialize(12, AddressAttribute.None, 1, ((long)(2)), 1, 0, ParameterType.ENUM, Var_LogikEingang2.Create(), 0, true, 62, "Text_LogikEingang2", "hlpTxt$App_Logik$Par_LogikEingang2");
                 }
                 
                 public static Par_LogikEingang2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1357,7 +1356,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // 250 in the step of 50.
-                Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, null, ParameterType.Default, null, 0, true, 250, "Text_ParameterEingang3", "hlpTxt$App_Logik$Pag_Eingang3");
+                Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, null, ParameterType.V_PAGE, null, 0, true, 250, "Text_ParameterEingang3", "hlpTxt$App_Logik$Pag_Eingang3");
             }
             
             public enum ParameterIndex
@@ -1416,7 +1415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_ObjekttypEingang3(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, 0, ParameterType.AccessId1, Var_ObjekttypEingang3.Create(), 0, true, 84, "Text_ObjekttypEingang3", "hlpTxt$App_Logik$Par_ObjekttypEingang3");
+                    Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, 0, ParameterType.ENUM, Var_ObjekttypEingang3.Create(), 0, true, 84, "Text_ObjekttypEingang3", "hlpTxt$App_Logik$Par_ObjekttypEingang3");
                 }
                 
                 /// <summary>
@@ -1465,7 +1464,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Pair 4 and 2 (4 = 2^2).
-                    Initialize(10, AddressAttribute.Default, 1, ((long)(4)), 2, 0, ParameterType.AccessId1, Var_InitialWertEingang3.Create(), 0, true, 43, "Text_InitialwertEingang3", "hlpTxt$App_Logik$Par_InitialWertEingang3");
+                    Initialize(10, AddressAttribute.None, 1, ((long)(4)), 2, 0, ParameterType.ENUM, Var_InitialWertEingang3.Create(), 0, true, 43, "Text_InitialwertEingang3", "hlpTxt$App_Logik$Par_InitialWertEingang3");
                 }
                 
                 /// <summary>
@@ -1514,7 +1513,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Pair 4 and 2 again, with first number 12.
-                    Initialize(12, AddressAttribute.Default, 1, ((long)(4)), 2, 0, ParameterType.AccessId1, Var_LogikEingang3.Create(), 0, true, 63, "Text_LogikEingang3", "hlpTxt$App_Logik$Par_LogikEingang3");
+                    Initialize(12, AddressAttribute.None, 1, ((long)(4)), 2, 0, ParameterType.ENUM, Var_LogikEingang3.Create(), 0, true, 63, "Text_LogikEingang3", "hlpTxt$App_Logik$Par_LogikEingang3");
                 }
                 
                 public static Par_LogikEingang3 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1549,7 +1548,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // 300 in the step of 50.
-                Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, null, ParameterType.Default, null, 0, true, 300, "Text_ParameterEingang4", "hlpTxt$App_Logik$Pag_Eingang4");
+                Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, null, ParameterType.V_PAGE, null, 0, true, 300, "Text_ParameterEingang4", "hlpTxt$App_Logik$Pag_Eingang4");
             }
             
             public enum ParameterIndex
@@ -1604,7 +1603,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_ObjekttypEingang4(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, 0, ParameterType.AccessId1, Var_ObjekttypEingang4.Create(), 0, true, 85, "Text_ObjekttypEingang4", "hlpTxt$App_Logik$Par_ObjekttypEingang4");
+                    Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, 0, ParameterType.ENUM, Var_ObjekttypEingang4.Create(), 0, true, 85, "Text_ObjekttypEingang4", "hlpTxt$App_Logik$Par_ObjekttypEingang4");
                 }
                 
                 /// <summary>
@@ -1653,7 +1652,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Pair 8 and 3 (8 = 2^3).
-                    Initialize(10, AddressAttribute.Default, 1, ((long)(8)), 3, 0, ParameterType.AccessId1, Var_InitialWertEingang4.Create(), 0, true, 44, "Text_InitialwertEingang4", "hlpTxt$App_Logik$Par_InitialWertEingang4");
+                    Initialize(10, AddressAttribute.None, 1, ((long)(8)), 3, 0, ParameterType.ENUM, Var_InitialWertEingang4.Create(), 0, true, 44, "Text_InitialwertEingang4", "hlpTxt$App_Logik$Par_InitialWertEingang4");
                 }
                 
                 /// <summary>
@@ -1702,7 +1701,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Pair 8 and 3 with first number 12.
-                    Initialize(12, AddressAttribute.Default, 1, ((long)(8)), 3, 0, ParameterType.AccessId1, Var_LogikEingang4.Create(), 0, true, 64, "Text_LogikEingang4", "hlpTxt$App_Logik$Par_LogikEingang4");
+                    Initialize(12, AddressAttribute.None, 1, ((long)(8)), 3, 0, ParameterType.ENUM, Var_LogikEingang4.Create(), 0, true, 64, "Text_LogikEingang4", "hlpTxt$App_Logik$Par_LogikEingang4");
                 }
                 
                 public static Par_LogikEingang4 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1737,7 +1736,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // 350 in the step of 50.
-                Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, null, ParameterType.Default, null, 0, true, 350, "Text_ParameterEingang5", "hlpTxt$App_Logik$Pag_Eingang5");
+                Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, null, ParameterType.V_PAGE, null, 0, true, 350, "Text_ParameterEingang5", "hlpTxt$App_Logik$Pag_Eingang5");
             }
             
             public enum ParameterIndex
@@ -1792,7 +1791,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_ObjekttypEingang5(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, 0, ParameterType.AccessId1, Var_ObjekttypEingang5.Create(), 0, true, 86, "Text_ObjekttypEingang5", "hlpTxt$App_Logik$Par_ObjekttypEingang5");
+                    Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, 0, ParameterType.ENUM, Var_ObjekttypEingang5.Create(), 0, true, 86, "Text_ObjekttypEingang5", "hlpTxt$App_Logik$Par_ObjekttypEingang5");
                 }
                 
                 /// <summary>
@@ -1841,7 +1840,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Pair 16 and 4 (16 = 2^4).
-                    Initialize(10, AddressAttribute.Default, 1, ((long)(16)), 4, 0, ParameterType.AccessId1, Var_InitialWertEingang5.Create(), 0, true, 45, "Text_InitialwertEingang5", "hlpTxt$App_Logik$Par_InitialWertEingang5");
+                    Initialize(10, AddressAttribute.None, 1, ((long)(16)), 4, 0, ParameterType.ENUM, Var_InitialWertEingang5.Create(), 0, true, 45, "Text_InitialwertEingang5", "hlpTxt$App_Logik$Par_InitialWertEingang5");
                 }
                 
                 /// <summary>
@@ -1890,7 +1889,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Pair 16 and 4 with first number 12.
-                    Initialize(12, AddressAttribute.Default, 1, ((long)(16)), 4, 0, ParameterType.AccessId1, Var_LogikEingang5.Create(), 0, true, 65, "Text_LogikEingang5", "hlpTxt$App_Logik$Par_LogikEingang5");
+                    Initialize(12, AddressAttribute.None, 1, ((long)(16)), 4, 0, ParameterType.ENUM, Var_LogikEingang5.Create(), 0, true, 65, "Text_LogikEingang5", "hlpTxt$App_Logik$Par_LogikEingang5");
                 }
                 
                 public static Par_LogikEingang5 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1925,7 +1924,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // 400 in the step of 50.
-                Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, null, ParameterType.Default, null, 0, true, 400, "Text_ParameterEingang6", "hlpTxt$App_Logik$Pag_Eingang6");
+                Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, null, ParameterType.V_PAGE, null, 0, true, 400, "Text_ParameterEingang6", "hlpTxt$App_Logik$Pag_Eingang6");
             }
             
             public enum ParameterIndex
@@ -1980,7 +1979,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_ObjekttypEingang6(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, 0, ParameterType.AccessId1, Var_ObjekttypEingang6.Create(), 0, true, 87, "Text_ObjekttypEingang6", "hlpTxt$App_Logik$Par_ObjekttypEingang6");
+                    Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, 0, ParameterType.ENUM, Var_ObjekttypEingang6.Create(), 0, true, 87, "Text_ObjekttypEingang6", "hlpTxt$App_Logik$Par_ObjekttypEingang6");
                 }
                 
                 /// <summary>
@@ -2029,7 +2028,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Pair 32 and 5 (32 = 2^5).
-                    Initialize(10, AddressAttribute.Default, 1, ((long)(32)), 5, 0, ParameterType.AccessId1, Var_InitialWertEingang6.Create(), 0, true, 46, "Text_InitialwertEingang6", "hlpTxt$App_Logik$Par_InitialWertEingang6");
+                    Initialize(10, AddressAttribute.None, 1, ((long)(32)), 5, 0, ParameterType.ENUM, Var_InitialWertEingang6.Create(), 0, true, 46, "Text_InitialwertEingang6", "hlpTxt$App_Logik$Par_InitialWertEingang6");
                 }
                 
                 /// <summary>
@@ -2078,7 +2077,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Pair 32 and 5 with first number 12.
-                    Initialize(12, AddressAttribute.Default, 1, ((long)(32)), 5, 0, ParameterType.AccessId1, Var_LogikEingang6.Create(), 0, true, 66, "Text_LogikEingang6", "hlpTxt$App_Logik$Par_LogikEingang6");
+                    Initialize(12, AddressAttribute.None, 1, ((long)(32)), 5, 0, ParameterType.ENUM, Var_LogikEingang6.Create(), 0, true, 66, "Text_LogikEingang6", "hlpTxt$App_Logik$Par_LogikEingang6");
                 }
                 
                 public static Par_LogikEingang6 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -2113,7 +2112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // 450 in the step of 50.
-                Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, null, ParameterType.Default, null, 0, true, 450, "Text_ParameterEingang7", "hlpTxt$App_Logik$Pag_Eingang7");
+                Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, null, ParameterType.V_PAGE, null, 0, true, 450, "Text_ParameterEingang7", "hlpTxt$App_Logik$Pag_Eingang7");
             }
             
             public enum ParameterIndex
@@ -2168,7 +2167,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_ObjekttypEingang7(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, 0, ParameterType.AccessId1, Var_ObjekttypEingang7.Create(), 0, true, 88, "Text_ObjekttypEingang7", "hlpTxt$App_Logik$Par_ObjekttypEingang7");
+                    Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, 0, ParameterType.ENUM, Var_ObjekttypEingang7.Create(), 0, true, 88, "Text_ObjekttypEingang7", "hlpTxt$App_Logik$Par_ObjekttypEingang7");
                 }
                 
                 /// <summary>
@@ -2217,7 +2216,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Pair 64 and 6 (64 = 2^6).
-                    Initialize(10, AddressAttribute.Default, 1, ((long)(64)), 6, 0, ParameterType.AccessId1, Var_InitialWertEingang7.Create(), 0, true, 47, "Text_InitialwertEingang7", "hlpTxt$App_Logik$Par_InitialWertEingang7");
+                    Initialize(10, AddressAttribute.None, 1, ((long)(64)), 6, 0, ParameterType.ENUM, Var_InitialWertEingang7.Create(), 0, true, 47, "Text_InitialwertEingang7", "hlpTxt$App_Logik$Par_InitialWertEingang7");
                 }
                 
                 /// <summary>
@@ -2266,7 +2265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Pair 64 and 6 with first number 12.
-                    Initialize(12, AddressAttribute.Default, 1, ((long)(64)), 6, 0, ParameterType.AccessId1, Var_LogikEingang7.Create(), 0, true, 67, "Text_LogikEingang7", "hlpTxt$App_Logik$Par_LogikEingang7");
+                    Initialize(12, AddressAttribute.None, 1, ((long)(64)), 6, 0, ParameterType.ENUM, Var_LogikEingang7.Create(), 0, true, 67, "Text_LogikEingang7", "hlpTxt$App_Logik$Par_LogikEingang7");
                 }
                 
                 public static Par_LogikEingang7 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -2301,7 +2300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // 500 in the step of 50.
-                Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, null, ParameterType.Default, null, 0, true, 500, "Text_ParameterEingang8", "hlpTxt$App_Logik$Pag_Eingang8");
+                Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, null, ParameterType.V_PAGE, null, 0, true, 500, "Text_ParameterEingang8", "hlpTxt$App_Logik$Pag_Eingang8");
             }
             
             public enum ParameterIndex
@@ -2355,7 +2354,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_ObjekttypEingang8(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, 0, ParameterType.AccessId1, Var_ObjekttypEingang8.Create(), 0, true, 89, "Text_ObjekttypEingang8", "hlpTxt$App_Logik$Par_ObjekttypEingang8");
+                    Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, 0, ParameterType.ENUM, Var_ObjekttypEingang8.Create(), 0, true, 89, "Text_ObjekttypEingang8", "hlpTxt$App_Logik$Par_ObjekttypEingang8");
                 }
                 
                 /// <summary>
@@ -2405,7 +2404,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Pair 128 and 7 (128 = 2^7), the last step of the pattern under first number
                     // 10.
-                    Initialize(10, AddressAttribute.Default, 1, ((long)(128)), 7, 0, ParameterType.AccessId1, Var_InitialWertEingang8.Create(), 0, true, 48, "Text_InitialwertEingang8", "hlpTxt$App_Logik$Par_InitialWertEingang8");
+                    Initialize(10, AddressAttribute.None, 1, ((long)(128)), 7, 0, ParameterType.ENUM, Var_InitialWertEingang8.Create(), 0, true, 48, "Text_InitialwertEingang8", "hlpTxt$App_Logik$Par_InitialWertEingang8");
                 }
                 
                 /// <summary>
@@ -2454,7 +2453,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Pair 128 and 7 with first number 12, the last under that number.
-                    Initialize(12, AddressAttribute.Default, 1, ((long)(128)), 7, 0, ParameterType.AccessId1, Var_LogikEingang8.Create(), 0, true, 68, "Text_LogikEingang8", "hlpTxt$App_Logik$Par_LogikEingang8");
+                    Initialize(12, AddressAttribute.None, 1, ((long)(128)), 7, 0, ParameterType.ENUM, Var_LogikEingang8.Create(), 0, true, 68, "Text_LogikEingang8", "hlpTxt$App_Logik$Par_LogikEingang8");
                 }
                 
                 public static Par_LogikEingang8 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -2489,7 +2488,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // 550 in the step of 50.
-                Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, null, ParameterType.Default, null, 0, true, 550, "Text_ParameterEingang9", "hlpTxt$App_Logik$Pag_Eingang9");
+                Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, null, ParameterType.V_PAGE, null, 0, true, 550, "Text_ParameterEingang9", "hlpTxt$App_Logik$Pag_Eingang9");
             }
             
             public enum ParameterIndex
@@ -2543,7 +2542,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_ObjekttypEingang9(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, 0, ParameterType.AccessId1, Var_ObjekttypEingang9.Create(), 0, true, 90, "Text_ObjekttypEingang9", "hlpTxt$App_Logik$Par_ObjekttypEingang9");
+                    Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, 0, ParameterType.ENUM, Var_ObjekttypEingang9.Create(), 0, true, 90, "Text_ObjekttypEingang9", "hlpTxt$App_Logik$Par_ObjekttypEingang9");
                 }
                 
                 /// <summary>
@@ -2593,7 +2592,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // After input 8 the pair returns to 1 and 0, and the first number drops from
                     // 10 to 9.
-                    Initialize(9, AddressAttribute.Default, 1, ((long)(1)), 0, 0, ParameterType.AccessId1, Var_InitialWertEingang9.Create(), 0, true, 49, "Text_InitialwertEingang9", "hlpTxt$App_Logik$Par_InitialWertEingang9");
+                    Initialize(9, AddressAttribute.None, 1, ((long)(1)), 0, 0, ParameterType.ENUM, Var_InitialWertEingang9.Create(), 0, true, 49, "Text_InitialwertEingang9", "hlpTxt$App_Logik$Par_InitialWertEingang9");
                 }
                 
                 /// <summary>
@@ -2642,7 +2641,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Pair 1 and 0 again, with the first number dropping from 12 to 11.
-                    Initialize(11, AddressAttribute.Default, 1, ((long)(1)), 0, 0, ParameterType.AccessId1, Var_LogikEingang9.Create(), 0, true, 69, "Text_LogikEingang9", "hlpTxt$App_Logik$Par_LogikEingang9");
+                    Initialize(11, AddressAttribute.None, 1, ((long)(1)), 0, 0, ParameterType.ENUM, Var_LogikEingang9.Create(), 0, true, 69, "Text_LogikEingang9", "hlpTxt$App_Logik$Par_LogikEingang9");
                 }
                 
                 public static Par_LogikEingang9 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -2677,7 +2676,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // 600, the last input page in the step of 50.
-                Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, null, ParameterType.Default, null, 0, true, 600, "Text_ParameterEingang10", "hlpTxt$App_Logik$Pag_Eingang10");
+                Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, null, ParameterType.V_PAGE, null, 0, true, 600, "Text_ParameterEingang10", "hlpTxt$App_Logik$Pag_Eingang10");
             }
             
             public enum ParameterIndex
@@ -2731,7 +2730,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_ObjekttypEingang10(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, 0, ParameterType.AccessId1, Var_ObjekttypEingang10.Create(), 0, true, 91, "Text_ObjekttypEingang10", "hlpTxt$App_Logik$Par_ObjekttypEingang10");
+                    Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, 0, ParameterType.ENUM, Var_ObjekttypEingang10.Create(), 0, true, 91, "Text_ObjekttypEingang10", "hlpTxt$App_Logik$Par_ObjekttypEingang10");
                 }
                 
                 /// <summary>
@@ -2780,7 +2779,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Pair 2 and 1 under first number 9, continuing from input 9's 1 and 0.
-                    Initialize(9, AddressAttribute.Default, 1, ((long)(2)), 1, 0, ParameterType.AccessId1, Var_InitialWertEingang10.Create(), 0, true, 50, "Text_InitialwertEingang10", "hlpTxt$App_Logik$Par_InitialWertEingang10");
+                    Initialize(9, AddressAttribute.None, 1, ((long)(2)), 1, 0, ParameterType.ENUM, Var_InitialWertEingang10.Create(), 0, true, 50, "Text_InitialwertEingang10", "hlpTxt$App_Logik$Par_InitialWertEingang10");
                 }
                 
                 /// <summary>
@@ -2830,7 +2829,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Pair 2 and 1 under first number 11, the same pair as the start-value
                     // parameter above.
-                    Initialize(11, AddressAttribute.Default, 1, ((long)(2)), 1, 0, ParameterType.AccessId1, Var_LogikEingang10.Create(), 0, true, 70, "Text_LogikEingang10", "hlpTxt$App_Logik$Par_LogikEingang10");
+                    Initialize(11, AddressAttribute.None, 1, ((long)(2)), 1, 0, ParameterType.ENUM, Var_LogikEingang10.Create(), 0, true, 70, "Text_LogikEingang10", "hlpTxt$App_Logik$Par_LogikEingang10");
                 }
                 
                 public static Par_LogikEingang10 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -2866,7 +2865,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // 650, the last step of 50.
-                Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, null, ParameterType.Default, null, 0, true, 650, "Text_ParameterAusgang", "hlpTxt$App_Logik$Pag_Ausgang");
+                Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, null, ParameterType.V_PAGE, null, 0, true, 650, "Text_ParameterAusgang", "hlpTxt$App_Logik$Pag_Ausgang");
             }
             
             /// <summary>
@@ -2928,7 +2927,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Its stored value splits the value parameters into a branch for 0 (the 1Bit
                     // pair) and a branch for 1 (the 1Byte pair).
-                    Initialize(0, AddressAttribute.Read, 1, ((long)(255)), 0, 0, ParameterType.AccessId1, Var_ObjekttypAusgang.Create(), 0, true, 81, "Text_ObjekttypAusgang", "hlpTxt$App_Logik$Par_ObjekttypAusgang");
+                    Initialize(0, AddressAttribute.None, 1, ((long)(255)), 0, 0, ParameterType.ENUM, Var_ObjekttypAusgang.Create(), 0, true, 81, "Text_ObjekttypAusgang", "hlpTxt$App_Logik$Par_ObjekttypAusgang");
                 }
                 
                 public static Par_ObjekttypAusgang Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -2963,7 +2962,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Pair 64 and 6 under first number 6, the same first number used by the two
                     // value-mode choices below.
-                    Initialize(6, AddressAttribute.Default, 1, ((long)(64)), 6, 1, ParameterType.AccessId1, Var_SendenAusgangObjekt.Create(), 0, true, 13, "Text_Ausgangsobjektsenden", "hlpTxt$App_Logik$Par_SendenAusgangObjekt");
+                    Initialize(6, AddressAttribute.None, 1, ((long)(64)), 6, 1, ParameterType.ENUM, Var_SendenAusgangObjekt.Create(), 0, true, 13, "Text_Ausgangsobjektsenden", "hlpTxt$App_Logik$Par_SendenAusgangObjekt");
                 }
                 
                 public static Par_SendenAusgangObjekt Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -3000,7 +2999,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Pair 32 and 5 under first number 6.
-                    Initialize(6, AddressAttribute.Default, 1, ((long)(32)), 5, 0, ParameterType.AccessId1, Var_ObjektWertTrue.Create(), 0, true, 14, "Text_WertdesAusgangsobjektsbeiLogikwahr", "hlpTxt$App_Logik$Par_ObjektWertTrue");
+                    Initialize(6, AddressAttribute.None, 1, ((long)(32)), 5, 0, ParameterType.ENUM, Var_ObjektWertTrue.Create(), 0, true, 14, "Text_WertdesAusgangsobjektsbeiLogikwahr", "hlpTxt$App_Logik$Par_ObjektWertTrue");
                 }
                 
                 public static Par_ObjektWertTrue Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -3039,7 +3038,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares first number 7 with Par_OutputValueTrue1Byte. Their Exists conditions
                     // need the output type to be 0 and 1 respectively, so at most one of the pair
                     // is present.
-                    Initialize(7, AddressAttribute.Default, 1, ((long)(1)), 0, 1, ParameterType.AccessId1, Var_OutputValueTrue1Bit.Create(), 0, true, 31, "Text_Ausgang_Vorgabewertwahr", "hlpTxt$App_Logik$Par_OutputValueTrue1Bit");
+                    Initialize(7, AddressAttribute.None, 1, ((long)(1)), 0, 1, ParameterType.ENUM, Var_OutputValueTrue1Bit.Create(), 0, true, 31, "Text_Ausgang_Vorgabewertwahr", "hlpTxt$App_Logik$Par_OutputValueTrue1Bit");
                 }
                 
                 /// <summary>
@@ -3099,7 +3098,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // ParameterType.Value with an unsigned variable. Its fourth and sixth numbers
                     // are both 255, against 1 and 1 on the 1Bit sibling.
-                    Initialize(7, AddressAttribute.Default, 1, ((long)(255)), 0, 255, ParameterType.Value, Var_OutputValueTrue1Byte.Create(), 0, true, 33, "Text_Ausgang_Vorgabewertwahr", "hlpTxt$App_Logik$Par_OutputValueTrue1Byte");
+                    Initialize(7, AddressAttribute.None, 1, ((long)(255)), 0, 255, ParameterType.V_CONST, Var_OutputValueTrue1Byte.Create(), 0, true, 33, "Text_Ausgang_Vorgabewertwahr", "hlpTxt$App_Logik$Par_OutputValueTrue1Byte");
                 }
                 
                 public override bool Exists
@@ -3110,7 +3109,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         if ((Application.Parameters[11].Parameters[2].Exists && (Convert.ToInt64(Application.Parameters[11].Parameters[2].ParameterValue) == 1)))
                         {
                             // The only difference is here: the type must be 1. Obj_Ausgang.Type
-                            // turns that same 1 into ObjectType.Byte, so this value appears only
+                            // turns that same 1 into ObjectType.U8, so this value appears only
                             // while the object is byte-sized.
                             if ((Application.Parameters[11].Parameters[0].Exists && (Convert.ToInt64(Application.Parameters[11].Parameters[0].ParameterValue) == 1)))
                             {
@@ -3151,7 +3150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Pair 16 and 4 under first number 6, next to the pairs 64 and 6 and 32 and 5
                     // of the two siblings above.
-                    Initialize(6, AddressAttribute.Default, 1, ((long)(16)), 4, 0, ParameterType.AccessId1, Var_ObjektWertFalse.Create(), 0, true, 15, "Text_WertdesAusgangsobjektsbeiLogikunwahr", "hlpTxt$App_Logik$Par_ObjektWertFalse");
+                    Initialize(6, AddressAttribute.None, 1, ((long)(16)), 4, 0, ParameterType.ENUM, Var_ObjektWertFalse.Create(), 0, true, 15, "Text_WertdesAusgangsobjektsbeiLogikunwahr", "hlpTxt$App_Logik$Par_ObjektWertFalse");
                 }
                 
                 public static Par_ObjektWertFalse Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -3189,7 +3188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Shares first number 8 with Par_OutputValueFalse1Byte and is split by output
                     // type in the same way as the true pair under 7.
-                    Initialize(8, AddressAttribute.Default, 1, ((long)(1)), 0, 0, ParameterType.AccessId1, Var_OutputValueFalse1Bit.Create(), 0, true, 32, "Text_Ausgang_Vorgabewertunwahr", "hlpTxt$App_Logik$Par_OutputValueFalse1Bit");
+                    Initialize(8, AddressAttribute.None, 1, ((long)(1)), 0, 0, ParameterType.ENUM, Var_OutputValueFalse1Bit.Create(), 0, true, 32, "Text_Ausgang_Vorgabewertunwahr", "hlpTxt$App_Logik$Par_OutputValueFalse1Bit");
                 }
                 
                 public override bool Exists
@@ -3244,7 +3243,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Like Par_OutputValueTrue1Byte it uses ParameterType.Value, but its sixth
                     // number is 0 instead of 255.
-                    Initialize(8, AddressAttribute.Default, 1, ((long)(255)), 0, 0, ParameterType.Value, Var_OutputValueFalse1Byte.Create(), 0, true, 34, "Text_Ausgang_Vorgabewertunwahr", "hlpTxt$App_Logik$Par_OutputValueFalse1Byte");
+                    Initialize(8, AddressAttribute.None, 1, ((long)(255)), 0, 0, ParameterType.V_CONST, Var_OutputValueFalse1Byte.Create(), 0, true, 34, "Text_Ausgang_Vorgabewertunwahr", "hlpTxt$App_Logik$Par_OutputValueFalse1Byte");
                 }
                 
                 public override bool Exists

@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// Both strings are text keys, not display text. The help key
 			// 'hlpTxt$App_MehrfachTaste' is the prefix that each parameter below extends with its
 			// own class name.
-			Initialize(0x0001, AppType.Sensor, 0xB017, 31, "Text_1_Tasten_Mehrfachbetaetigung", "hlpTxt$App_MehrfachTaste");
+			Initialize(0x0001, AppType.Standard, 0xB017, 31, "Text_1_Tasten_Mehrfachbetaetigung", "hlpTxt$App_MehrfachTaste");
 		}
 
 		/// <summary>
@@ -124,32 +124,32 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// is read only for a present parameter. Convert.ToInt64 turns a null value
 						// into 0, which matches none of the tests 1 to 8 and falls through to Bit.
 						if (Application.Parameters[1].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[0].ParameterValue) == 1)
-							return ObjectType.Scaling != ObjectType.Enumeration ? ObjectType.Scaling : base.Type;
+							return ObjectType.Scaling != ObjectType.Unknown ? ObjectType.Scaling : base.Type;
 						// Each branch returns its named type unless that type equals
-						// ObjectType.Enumeration, in which case it returns base.Type. The
+						// ObjectType.Unknown, in which case it returns base.Type. The
 						// comparison is between two constants, so it gives the same answer on
 						// every call.
 						if (Application.Parameters[1].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[0].ParameterValue) == 2)
-							return ObjectType.Byte != ObjectType.Enumeration ? ObjectType.Byte : base.Type;
+							return ObjectType.U8 != ObjectType.Unknown ? ObjectType.U8 : base.Type;
 						// Worked case: a stored 3 fails the tests for 1 and 2 and returns
 						// Float_2Byte here. The tests run in order and the first match wins,
 						// although the values exclude one another anyway.
 						if (Application.Parameters[1].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[0].ParameterValue) == 3)
-							return ObjectType.Float_2Byte != ObjectType.Enumeration ? ObjectType.Float_2Byte : base.Type;
+							return ObjectType.F16 != ObjectType.Unknown ? ObjectType.F16 : base.Type;
 						if (Application.Parameters[1].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[0].ParameterValue) == 4)
-							return ObjectType.Value_2Byte != ObjectType.Enumeration ? ObjectType.Value_2Byte : base.Type;
+							return ObjectType.U16 != ObjectType.Unknown ? ObjectType.U16 : base.Type;
 						// Values 4 and 5 select the signed and unsigned 2-byte types; 6, 7 and 8
 						// select the 4-byte float, signed and unsigned types. A type value n pairs
 						// with the value parameter at index n + 2, so 5 pairs with
 						// Par_WertObjekt0_2ByteUnsigned at index 7.
 						if (Application.Parameters[1].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[0].ParameterValue) == 5)
-							return ObjectType.UnsignedValue_2Byte != ObjectType.Enumeration ? ObjectType.UnsignedValue_2Byte : base.Type;
+							return ObjectType.U16 != ObjectType.Unknown ? ObjectType.U16 : base.Type;
 						if (Application.Parameters[1].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[0].ParameterValue) == 6)
-							return ObjectType.Float_4Byte != ObjectType.Enumeration ? ObjectType.Float_4Byte : base.Type;
+							return ObjectType.F32 != ObjectType.Unknown ? ObjectType.F32 : base.Type;
 						if (Application.Parameters[1].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[0].ParameterValue) == 7)
-							return ObjectType.Value_4Byte != ObjectType.Enumeration ? ObjectType.Value_4Byte : base.Type;
+							return ObjectType.U32 != ObjectType.Unknown ? ObjectType.U32 : base.Type;
 						if (Application.Parameters[1].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[0].ParameterValue) == 8)
-							return ObjectType.UnsignedValue_4Byte != ObjectType.Enumeration ? ObjectType.UnsignedValue_4Byte : base.Type;
+							return ObjectType.U32 != ObjectType.Unknown ? ObjectType.U32 : base.Type;
 						// Reached when the type parameter is missing, holds 0, or holds a value
 						// outside 1 to 8. The object then stays 1-bit.
 						return ObjectType.Bit;
@@ -204,21 +204,21 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// fails at Exists and the type stays Bit, even if a type value was stored
 						// earlier.
 						if (Application.Parameters[1].Parameters[11].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[11].ParameterValue) == 1)
-							return ObjectType.Scaling != ObjectType.Enumeration ? ObjectType.Scaling : base.Type;
+							return ObjectType.Scaling != ObjectType.Unknown ? ObjectType.Scaling : base.Type;
 						if (Application.Parameters[1].Parameters[11].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[11].ParameterValue) == 2)
-							return ObjectType.Byte != ObjectType.Enumeration ? ObjectType.Byte : base.Type;
+							return ObjectType.U8 != ObjectType.Unknown ? ObjectType.U8 : base.Type;
 						if (Application.Parameters[1].Parameters[11].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[11].ParameterValue) == 3)
-							return ObjectType.Float_2Byte != ObjectType.Enumeration ? ObjectType.Float_2Byte : base.Type;
+							return ObjectType.F16 != ObjectType.Unknown ? ObjectType.F16 : base.Type;
 						if (Application.Parameters[1].Parameters[11].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[11].ParameterValue) == 4)
-							return ObjectType.Value_2Byte != ObjectType.Enumeration ? ObjectType.Value_2Byte : base.Type;
+							return ObjectType.U16 != ObjectType.Unknown ? ObjectType.U16 : base.Type;
 						if (Application.Parameters[1].Parameters[11].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[11].ParameterValue) == 5)
-							return ObjectType.UnsignedValue_2Byte != ObjectType.Enumeration ? ObjectType.UnsignedValue_2Byte : base.Type;
+							return ObjectType.U16 != ObjectType.Unknown ? ObjectType.U16 : base.Type;
 						if (Application.Parameters[1].Parameters[11].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[11].ParameterValue) == 6)
-							return ObjectType.Float_4Byte != ObjectType.Enumeration ? ObjectType.Float_4Byte : base.Type;
+							return ObjectType.F32 != ObjectType.Unknown ? ObjectType.F32 : base.Type;
 						if (Application.Parameters[1].Parameters[11].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[11].ParameterValue) == 7)
-							return ObjectType.Value_4Byte != ObjectType.Enumeration ? ObjectType.Value_4Byte : base.Type;
+							return ObjectType.U32 != ObjectType.Unknown ? ObjectType.U32 : base.Type;
 						if (Application.Parameters[1].Parameters[11].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[11].ParameterValue) == 8)
-							return ObjectType.UnsignedValue_4Byte != ObjectType.Enumeration ? ObjectType.UnsignedValue_4Byte : base.Type;
+							return ObjectType.U32 != ObjectType.Unknown ? ObjectType.U32 : base.Type;
 						// Fallback for a hidden or unset type parameter, and the same
 						// ObjectType.Bit that was passed to Initialize.
 						return ObjectType.Bit;
@@ -267,21 +267,21 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Worked case: a stored 2 fails this first test, passes the next one and
 						// returns Byte.
 						if (Application.Parameters[1].Parameters[22].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[22].ParameterValue) == 1)
-							return ObjectType.Scaling != ObjectType.Enumeration ? ObjectType.Scaling : base.Type;
+							return ObjectType.Scaling != ObjectType.Unknown ? ObjectType.Scaling : base.Type;
 						if (Application.Parameters[1].Parameters[22].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[22].ParameterValue) == 2)
-							return ObjectType.Byte != ObjectType.Enumeration ? ObjectType.Byte : base.Type;
+							return ObjectType.U8 != ObjectType.Unknown ? ObjectType.U8 : base.Type;
 						if (Application.Parameters[1].Parameters[22].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[22].ParameterValue) == 3)
-							return ObjectType.Float_2Byte != ObjectType.Enumeration ? ObjectType.Float_2Byte : base.Type;
+							return ObjectType.F16 != ObjectType.Unknown ? ObjectType.F16 : base.Type;
 						if (Application.Parameters[1].Parameters[22].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[22].ParameterValue) == 4)
-							return ObjectType.Value_2Byte != ObjectType.Enumeration ? ObjectType.Value_2Byte : base.Type;
+							return ObjectType.U16 != ObjectType.Unknown ? ObjectType.U16 : base.Type;
 						if (Application.Parameters[1].Parameters[22].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[22].ParameterValue) == 5)
-							return ObjectType.UnsignedValue_2Byte != ObjectType.Enumeration ? ObjectType.UnsignedValue_2Byte : base.Type;
+							return ObjectType.U16 != ObjectType.Unknown ? ObjectType.U16 : base.Type;
 						if (Application.Parameters[1].Parameters[22].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[22].ParameterValue) == 6)
-							return ObjectType.Float_4Byte != ObjectType.Enumeration ? ObjectType.Float_4Byte : base.Type;
+							return ObjectType.F32 != ObjectType.Unknown ? ObjectType.F32 : base.Type;
 						if (Application.Parameters[1].Parameters[22].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[22].ParameterValue) == 7)
-							return ObjectType.Value_4Byte != ObjectType.Enumeration ? ObjectType.Value_4Byte : base.Type;
+							return ObjectType.U32 != ObjectType.Unknown ? ObjectType.U32 : base.Type;
 						if (Application.Parameters[1].Parameters[22].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[22].ParameterValue) == 8)
-							return ObjectType.UnsignedValue_4Byte != ObjectType.Enumeration ? ObjectType.UnsignedValue_4Byte : base.Type;
+							return ObjectType.U32 != ObjectType.Unknown ? ObjectType.U32 : base.Type;
 						// Also the result whenever fewer than three presses are configured,
 						// because the type parameter then reports itself missing.
 						return ObjectType.Bit;
@@ -329,21 +329,21 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Worked case: a stored 8 fails seven tests and reaches the last one,
 						// which returns UnsignedValue_4Byte. Each test converts the value again.
 						if (Application.Parameters[1].Parameters[33].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[33].ParameterValue) == 1)
-							return ObjectType.Scaling != ObjectType.Enumeration ? ObjectType.Scaling : base.Type;
+							return ObjectType.Scaling != ObjectType.Unknown ? ObjectType.Scaling : base.Type;
 						if (Application.Parameters[1].Parameters[33].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[33].ParameterValue) == 2)
-							return ObjectType.Byte != ObjectType.Enumeration ? ObjectType.Byte : base.Type;
+							return ObjectType.U8 != ObjectType.Unknown ? ObjectType.U8 : base.Type;
 						if (Application.Parameters[1].Parameters[33].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[33].ParameterValue) == 3)
-							return ObjectType.Float_2Byte != ObjectType.Enumeration ? ObjectType.Float_2Byte : base.Type;
+							return ObjectType.F16 != ObjectType.Unknown ? ObjectType.F16 : base.Type;
 						if (Application.Parameters[1].Parameters[33].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[33].ParameterValue) == 4)
-							return ObjectType.Value_2Byte != ObjectType.Enumeration ? ObjectType.Value_2Byte : base.Type;
+							return ObjectType.U16 != ObjectType.Unknown ? ObjectType.U16 : base.Type;
 						if (Application.Parameters[1].Parameters[33].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[33].ParameterValue) == 5)
-							return ObjectType.UnsignedValue_2Byte != ObjectType.Enumeration ? ObjectType.UnsignedValue_2Byte : base.Type;
+							return ObjectType.U16 != ObjectType.Unknown ? ObjectType.U16 : base.Type;
 						if (Application.Parameters[1].Parameters[33].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[33].ParameterValue) == 6)
-							return ObjectType.Float_4Byte != ObjectType.Enumeration ? ObjectType.Float_4Byte : base.Type;
+							return ObjectType.F32 != ObjectType.Unknown ? ObjectType.F32 : base.Type;
 						if (Application.Parameters[1].Parameters[33].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[33].ParameterValue) == 7)
-							return ObjectType.Value_4Byte != ObjectType.Enumeration ? ObjectType.Value_4Byte : base.Type;
+							return ObjectType.U32 != ObjectType.Unknown ? ObjectType.U32 : base.Type;
 						if (Application.Parameters[1].Parameters[33].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[33].ParameterValue) == 8)
-							return ObjectType.UnsignedValue_4Byte != ObjectType.Enumeration ? ObjectType.UnsignedValue_4Byte : base.Type;
+							return ObjectType.U32 != ObjectType.Unknown ? ObjectType.U32 : base.Type;
 						// Default 1-bit type for a hidden or unset type parameter.
 						return ObjectType.Bit;
 				}
@@ -391,21 +391,21 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Index 44 is the start of the last block. If the extended page had fewer
 						// entries, this read would fail rather than return a default.
 						if (Application.Parameters[1].Parameters[44].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[44].ParameterValue) == 1)
-							return ObjectType.Scaling != ObjectType.Enumeration ? ObjectType.Scaling : base.Type;
+							return ObjectType.Scaling != ObjectType.Unknown ? ObjectType.Scaling : base.Type;
 						if (Application.Parameters[1].Parameters[44].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[44].ParameterValue) == 2)
-							return ObjectType.Byte != ObjectType.Enumeration ? ObjectType.Byte : base.Type;
+							return ObjectType.U8 != ObjectType.Unknown ? ObjectType.U8 : base.Type;
 						if (Application.Parameters[1].Parameters[44].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[44].ParameterValue) == 3)
-							return ObjectType.Float_2Byte != ObjectType.Enumeration ? ObjectType.Float_2Byte : base.Type;
+							return ObjectType.F16 != ObjectType.Unknown ? ObjectType.F16 : base.Type;
 						if (Application.Parameters[1].Parameters[44].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[44].ParameterValue) == 4)
-							return ObjectType.Value_2Byte != ObjectType.Enumeration ? ObjectType.Value_2Byte : base.Type;
+							return ObjectType.U16 != ObjectType.Unknown ? ObjectType.U16 : base.Type;
 						if (Application.Parameters[1].Parameters[44].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[44].ParameterValue) == 5)
-							return ObjectType.UnsignedValue_2Byte != ObjectType.Enumeration ? ObjectType.UnsignedValue_2Byte : base.Type;
+							return ObjectType.U16 != ObjectType.Unknown ? ObjectType.U16 : base.Type;
 						if (Application.Parameters[1].Parameters[44].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[44].ParameterValue) == 6)
-							return ObjectType.Float_4Byte != ObjectType.Enumeration ? ObjectType.Float_4Byte : base.Type;
+							return ObjectType.F32 != ObjectType.Unknown ? ObjectType.F32 : base.Type;
 						if (Application.Parameters[1].Parameters[44].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[44].ParameterValue) == 7)
-							return ObjectType.Value_4Byte != ObjectType.Enumeration ? ObjectType.Value_4Byte : base.Type;
+							return ObjectType.U32 != ObjectType.Unknown ? ObjectType.U32 : base.Type;
 						if (Application.Parameters[1].Parameters[44].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[44].ParameterValue) == 8)
-							return ObjectType.UnsignedValue_4Byte != ObjectType.Enumeration ? ObjectType.UnsignedValue_4Byte : base.Type;
+							return ObjectType.U32 != ObjectType.Unknown ? ObjectType.U32 : base.Type;
 						// Default 1-bit type, returned whenever fewer than five presses are
 						// configured.
 						return ObjectType.Bit;
@@ -428,7 +428,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The page sets Application directly, while its children set only ParentParameter
 				// to this page. The number before the text key (100 here, 200 on the extended
 				// page) differs between the two pages.
-				Initialize (0x0000, AddressAttribute.Virtual, 0x0001, 0x00FF, 0x00, null, ParameterType.None, null, 0x00, true, 100, "Text_AllgemeineParameter", null);
+				Initialize (0x0000, AddressAttribute.NoAddress, 0x0001, 0x00FF, 0x00, null, ParameterType.V_PAGE, null, 0x00, true, 100, "Text_AllgemeineParameter", null);
 			}
 			
 			public static Pag_Allgemein Create (Application application)
@@ -475,7 +475,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The 2 in this call lies inside the 1 to 5 pair of Var_AnzahlObjekte. The
 					// help key extends the application's key with this class name, and renaming
 					// the class does not update the string.
-					Initialize (0x0007, AddressAttribute.None, 0x0001, 0x00E0, 0x05, 2, ParameterType.Word, Var_AnzahlObjekte.Create (), 0x00, true, 1, "Text_AnzahlderObjektebzwBetaetigungen", "hlpTxt$App_MehrfachTaste$Par_AnzahlObjekte");
+					Initialize (0x0007, AddressAttribute.None, 0x0001, 0x00E0, 0x05, 2, ParameterType.V_CONST, Var_AnzahlObjekte.Create (), 0x00, true, 1, "Text_AnzahlderObjektebzwBetaetigungen", "hlpTxt$App_MehrfachTaste$Par_AnzahlObjekte");
 				}
 				public static Par_AnzahlObjekte Create (Parameter parameter)
 				{
@@ -511,7 +511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The 3000 in this call falls inside the 1000 to 5000 pair of
 					// Var_ZeitAuswertung and on its 500 grid: 1000 + 4 × 500 = 3000.
-					Initialize (0x0005, AddressAttribute.None, 0x0002, 0x00FF, 0x08, 3000, ParameterType.FreeTimer, Var_ZeitAuswertung.Create (), 0x00, true, 0, "Text_Auswertezeitraums", "hlpTxt$App_MehrfachTaste$Par_ZeitAuswertung");
+					Initialize (0x0005, AddressAttribute.None, 0x0002, 0x00FF, 0x08, 3000, ParameterType.V_DYN_FREETIMER, Var_ZeitAuswertung.Create (), 0x00, true, 0, "Text_Auswertezeitraums", "hlpTxt$App_MehrfachTaste$Par_ZeitAuswertung");
 					// Factor and Range come from shared Global_Var_ creators rather than from
 					// nested classes, and both are assigned after Initialize has returned.
 					Factor=Global_Var_Factor.Create();
@@ -556,7 +556,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Same container setup as Pag_Allgemein; only the number before the text key and
 				// the key itself differ.
-				Initialize (0x0000, AddressAttribute.Virtual, 0x0001, 0x00FF, 0x00, null, ParameterType.None, null, 0x00, true, 200, "Text_ErweiterteParameter", null);
+				Initialize (0x0000, AddressAttribute.NoAddress, 0x0001, 0x00FF, 0x00, null, ParameterType.V_PAGE, null, 0x00, true, 200, "Text_ErweiterteParameter", null);
 			}
 			
 			public static Pag_Erweitert Create (Application application)
@@ -672,7 +672,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares its leading 0x0008 with Par_Objekt0Funktion and Par_Objekt1Typ. It
 					// differs from Par_Objekt1Typ in the next two numbers: 0x00C0 and 0x06 here,
 					// against 0x000C and 0x02 there.
-					Initialize (0x0008, AddressAttribute.None, 0x0001, 0x00C0, 0x06, 0, ParameterType.Enumeration, Var_Objekt0Typ.Create (), 0x00, true, 12, "Text_ObjekttypfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_Objekt0Typ");
+					Initialize (0x0008, AddressAttribute.None, 0x0001, 0x00C0, 0x06, 0, ParameterType.ENUM, Var_Objekt0Typ.Create (), 0x00, true, 12, "Text_ObjekttypfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_Objekt0Typ");
 				}
 				public static Par_Objekt0Typ Create (Parameter parameter)
 				{
@@ -722,7 +722,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same leading 0x0008 as the type parameter of this block, followed by 0x0020
 					// and 0x05.
-					Initialize (0x0008, AddressAttribute.None, 0x0001, 0x0020, 0x05, 0, ParameterType.Enumeration, Var_Objekt0Funktion.Create (), 0x00, true, 11, "Text_FunktionfuerObjekttyp1_BitfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_Objekt0Funktion");
+					Initialize (0x0008, AddressAttribute.None, 0x0001, 0x0020, 0x05, 0, ParameterType.ENUM, Var_Objekt0Funktion.Create (), 0x00, true, 11, "Text_FunktionfuerObjekttyp1_BitfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_Objekt0Funktion");
 				}
 				public static Par_Objekt0Funktion Create (Parameter parameter)
 				{
@@ -775,7 +775,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// block; the 2-byte ones use 0x000D and the 4-byte ones 0x000B. At most one
 					// value parameter per block exists at a time, because each one needs a
 					// different type value.
-					Initialize (0x000E, AddressAttribute.None, 0x0001, 0x0001, 0x00, 0, ParameterType.Enumeration, Var_WertObjekt0_1Bit.Create (), 0x00, true, 21, "Text_WertfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_WertObjekt0_1Bit");
+					Initialize (0x000E, AddressAttribute.None, 0x0001, 0x0001, 0x00, 0, ParameterType.ENUM, Var_WertObjekt0_1Bit.Create (), 0x00, true, 21, "Text_WertfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_WertObjekt0_1Bit");
 				}
 				public static Par_WertObjekt0_1Bit Create (Parameter parameter)
 				{
@@ -828,7 +828,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// unsigned class, not to the enumeration of the same name in
 					// Par_WertObjekt0_1Bit, because C# looks up nested names in the enclosing
 					// class first.
-					Initialize (0x000E, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.Word, Var_WertObjekt0_1Bit.Create (), 0x00, true, 22, "Text_WertfuerObjekt0Prozent", "hlpTxt$App_MehrfachTaste$Par_WertObjekt0_1ByteProzent");
+					Initialize (0x000E, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.ENUM, Var_WertObjekt0_1Bit.Create (), 0x00, true, 22, "Text_WertfuerObjekt0Prozent", "hlpTxt$App_MehrfachTaste$Par_WertObjekt0_1ByteProzent");
 				}
 				public static Par_WertObjekt0_1ByteProzent Create (Parameter parameter)
 				{
@@ -879,7 +879,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same numbers as the percent parameter, but its variable sets no Factor, so
 					// nothing here scales the entry.
-					Initialize (0x000E, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.Word, Var_WertObjekt0_1Byte0_255.Create (), 0x00, true, 23, "Text_WertfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_WertObjekt0_1Byte0_255");
+					Initialize (0x000E, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt0_1Byte0_255.Create (), 0x00, true, 23, "Text_WertfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_WertObjekt0_1Byte0_255");
 				}
 				public static Par_WertObjekt0_1Byte0_255 Create (Parameter parameter)
 				{
@@ -926,7 +926,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The 0d is a double literal, in the position where the integer variants pass
 					// an int 0, and it sits next to ParameterType.Float.
-					Initialize (0x000D, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0d, ParameterType.Float, Var_WertObjekt0_2ByteFloat.Create (), 0x00, true, 24, "Text_WertfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_WertObjekt0_2ByteFloat");
+					Initialize (0x000D, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0d, ParameterType.DPT, Var_WertObjekt0_2ByteFloat.Create (), 0x00, true, 24, "Text_WertfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_WertObjekt0_2ByteFloat");
 				}
 				public static Par_WertObjekt0_2ByteFloat Create (Parameter parameter)
 				{
@@ -974,7 +974,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// ParameterType.Integer marks the signed variants. The unsigned ones use
 					// ParameterType.Word with the same leading numbers.
-					Initialize (0x000D, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.Integer, Var_WertObjekt0_2ByteSigned.Create (), 0x00, true, 25, "Text_WertfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_WertObjekt0_2ByteSigned");
+					Initialize (0x000D, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt0_2ByteSigned.Create (), 0x00, true, 25, "Text_WertfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_WertObjekt0_2ByteSigned");
 				}
 				public static Par_WertObjekt0_2ByteSigned Create (Parameter parameter)
 				{
@@ -1021,7 +1021,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Identical to the signed variant except for ParameterType.Word, its variable
 					// and its keys.
-					Initialize (0x000D, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.Word, Var_WertObjekt0_2ByteUnsigned.Create (), 0x00, true, 26, "Text_WertfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_WertObjekt0_2ByteUnsigned");
+					Initialize (0x000D, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt0_2ByteUnsigned.Create (), 0x00, true, 26, "Text_WertfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_WertObjekt0_2ByteUnsigned");
 				}
 				public static Par_WertObjekt0_2ByteUnsigned Create (Parameter parameter)
 				{
@@ -1067,7 +1067,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// 0x0004 and 0xFFFFFFFF take the place of the 0x0002 and 0xFFFF used by the
 					// 2-byte parameters, and the leading number drops to 0x000B.
-					Initialize (0x000B, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0d, ParameterType.Float, Var_WertObjekt0_4ByteFloat.Create (), 0x00, true, 27, "Text_WertfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_WertObjekt0_4ByteFloat");
+					Initialize (0x000B, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0d, ParameterType.DPT, Var_WertObjekt0_4ByteFloat.Create (), 0x00, true, 27, "Text_WertfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_WertObjekt0_4ByteFloat");
 				}
 				public static Par_WertObjekt0_4ByteFloat Create (Parameter parameter)
 				{
@@ -1113,7 +1113,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// ParameterType.Integer again marks the signed variant.
-					Initialize (0x000B, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.Integer, Var_WertObjekt0_4ByteSigned.Create (), 0x00, true, 28, "Text_WertfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_WertObjekt0_4ByteSigned");
+					Initialize (0x000B, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt0_4ByteSigned.Create (), 0x00, true, 28, "Text_WertfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_WertObjekt0_4ByteSigned");
 				}
 				public static Par_WertObjekt0_4ByteSigned Create (Parameter parameter)
 				{
@@ -1160,7 +1160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Same layout as the signed 4-byte parameter but with ParameterType.Word.
-					Initialize (0x000B, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.Word, Var_WertObjekt0_4ByteUnsigned.Create (), 0x00, true, 29, "Text_WertfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_WertObjekt0_4ByteUnsigned");
+					Initialize (0x000B, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt0_4ByteUnsigned.Create (), 0x00, true, 29, "Text_WertfuerObjekt0", "hlpTxt$App_MehrfachTaste$Par_WertObjekt0_4ByteUnsigned");
 				}
 				public static Par_WertObjekt0_4ByteUnsigned Create (Parameter parameter)
 				{
@@ -1208,7 +1208,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same leading 0x0008 as Par_Objekt0Typ; the two differ in the following pair,
 					// 0x000C and 0x02 here against 0x00C0 and 0x06.
-					Initialize (0x0008, AddressAttribute.None, 0x0001, 0x000C, 0x02, 0, ParameterType.Enumeration, Var_Objekt1Typ.Create (), 0x00, true, 32, "Text_ObjekttypfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_Objekt1Typ");
+					Initialize (0x0008, AddressAttribute.None, 0x0001, 0x000C, 0x02, 0, ParameterType.ENUM, Var_Objekt1Typ.Create (), 0x00, true, 32, "Text_ObjekttypfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_Objekt1Typ");
 				}
 				public static Par_Objekt1Typ Create (Parameter parameter)
 				{
@@ -1267,7 +1267,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Its third and fourth numbers, 0x0002 and 0x01, differ from those of
 					// Par_Objekt0Funktion, which uses 0x0020 and 0x05.
-					Initialize (0x0008, AddressAttribute.None, 0x0001, 0x0002, 0x01, 0, ParameterType.Enumeration, Var_Objekt1Funktion.Create (), 0x00, true, 31, "Text_FunktionfuerObjekttyp1_BitfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_Objekt1Funktion");
+					Initialize (0x0008, AddressAttribute.None, 0x0001, 0x0002, 0x01, 0, ParameterType.ENUM, Var_Objekt1Funktion.Create (), 0x00, true, 31, "Text_FunktionfuerObjekttyp1_BitfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_Objekt1Funktion");
 				}
 				public static Par_Objekt1Funktion Create (Parameter parameter)
 				{
@@ -1316,7 +1316,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The leading 0x0012 is used by the 1-byte values of block 1, 0x0011 by the
 					// 2-byte values and 0x000F by the 4-byte values. Each is 4 above the matching
 					// number of block 0.
-					Initialize (0x0012, AddressAttribute.None, 0x0001, 0x0001, 0x00, 0, ParameterType.Enumeration, Var_WertObjekt1_1Bit.Create (), 0x00, true, 41, "Text_WertfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_WertObjekt1_1Bit");
+					Initialize (0x0012, AddressAttribute.None, 0x0001, 0x0001, 0x00, 0, ParameterType.ENUM, Var_WertObjekt1_1Bit.Create (), 0x00, true, 41, "Text_WertfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_WertObjekt1_1Bit");
 				}
 				public static Par_WertObjekt1_1Bit Create (Parameter parameter)
 				{
@@ -1364,7 +1364,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Again resolves to this parameter's own nested unsigned Var_WertObjekt1_1Bit,
 					// not to the enumeration in Par_WertObjekt1_1Bit.
-					Initialize (0x0012, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.Word, Var_WertObjekt1_1Bit.Create (), 0x00, true, 42, "Text_WertfuerObjekt1Prozent", "hlpTxt$App_MehrfachTaste$Par_WertObjekt1_1ByteProzent");
+					Initialize (0x0012, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.ENUM, Var_WertObjekt1_1Bit.Create (), 0x00, true, 42, "Text_WertfuerObjekt1Prozent", "hlpTxt$App_MehrfachTaste$Par_WertObjekt1_1ByteProzent");
 				}
 				public static Par_WertObjekt1_1ByteProzent Create (Parameter parameter)
 				{
@@ -1409,7 +1409,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt1_1Byte0_255(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x0012, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.Word, Var_WertObjekt1_1Byte0_255.Create (), 0x00, true, 43, "Text_WertfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_WertObjekt1_1Byte0_255");
+					Initialize (0x0012, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt1_1Byte0_255.Create (), 0x00, true, 43, "Text_WertfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_WertObjekt1_1Byte0_255");
 				}
 				public static Par_WertObjekt1_1Byte0_255 Create (Parameter parameter)
 				{
@@ -1451,7 +1451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Leading 0x0011, one below the 0x0012 of this block's 1-byte values.
-					Initialize (0x0011, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0d, ParameterType.Float, Var_WertObjekt1_2ByteFloat.Create (), 0x00, true, 44, "Text_WertfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_WertObjekt1_2ByteFloat");
+					Initialize (0x0011, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0d, ParameterType.DPT, Var_WertObjekt1_2ByteFloat.Create (), 0x00, true, 44, "Text_WertfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_WertObjekt1_2ByteFloat");
 				}
 				public static Par_WertObjekt1_2ByteFloat Create (Parameter parameter)
 				{
@@ -1492,7 +1492,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt1_2ByteSigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x0011, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.Integer, Var_WertObjekt1_2ByteSigned.Create (), 0x00, true, 45, "Text_WertfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_WertObjekt1_2ByteSigned");
+					Initialize (0x0011, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt1_2ByteSigned.Create (), 0x00, true, 45, "Text_WertfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_WertObjekt1_2ByteSigned");
 				}
 				public static Par_WertObjekt1_2ByteSigned Create (Parameter parameter)
 				{
@@ -1533,7 +1533,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt1_2ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x0011, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.Word, Var_WertObjekt1_2ByteUnsigned.Create (), 0x00, true, 46, "Text_WertfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_WertObjekt1_2ByteUnsigned");
+					Initialize (0x0011, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt1_2ByteUnsigned.Create (), 0x00, true, 46, "Text_WertfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_WertObjekt1_2ByteUnsigned");
 				}
 				public static Par_WertObjekt1_2ByteUnsigned Create (Parameter parameter)
 				{
@@ -1575,7 +1575,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Leading 0x000F, shared by all three 4-byte values of block 1.
-					Initialize (0x000F, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0d, ParameterType.Float, Var_WertObjekt1_4ByteFloat.Create (), 0x00, true, 47, "Text_WertfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_WertObjekt1_4ByteFloat");
+					Initialize (0x000F, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0d, ParameterType.DPT, Var_WertObjekt1_4ByteFloat.Create (), 0x00, true, 47, "Text_WertfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_WertObjekt1_4ByteFloat");
 				}
 				public static Par_WertObjekt1_4ByteFloat Create (Parameter parameter)
 				{
@@ -1616,7 +1616,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt1_4ByteSigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x000F, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.Integer, Var_WertObjekt1_4ByteSigned.Create (), 0x00, true, 48, "Text_WertfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_WertObjekt1_4ByteSigned");
+					Initialize (0x000F, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt1_4ByteSigned.Create (), 0x00, true, 48, "Text_WertfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_WertObjekt1_4ByteSigned");
 				}
 				public static Par_WertObjekt1_4ByteSigned Create (Parameter parameter)
 				{
@@ -1658,7 +1658,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt1_4ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x000F, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.Word, Var_WertObjekt1_4ByteUnsigned.Create (), 0x00, true, 49, "Text_WertfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_WertObjekt1_4ByteUnsigned");
+					Initialize (0x000F, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt1_4ByteUnsigned.Create (), 0x00, true, 49, "Text_WertfuerObjekt1", "hlpTxt$App_MehrfachTaste$Par_WertObjekt1_4ByteUnsigned");
 				}
 				public static Par_WertObjekt1_4ByteUnsigned Create (Parameter parameter)
 				{
@@ -1701,7 +1701,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Leading 0x0009, shared with Par_Objekt3Typ. Its following pair, 0x00C0 and
 					// 0x06, repeats the pair of Par_Objekt0Typ.
-					Initialize (0x0009, AddressAttribute.None, 0x0001, 0x00C0, 0x06, 0, ParameterType.Enumeration, Var_Objekt2Typ.Create (), 0x00, true, 52, "Text_ObjekttypfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_Objekt2Typ");
+					Initialize (0x0009, AddressAttribute.None, 0x0001, 0x00C0, 0x06, 0, ParameterType.ENUM, Var_Objekt2Typ.Create (), 0x00, true, 52, "Text_ObjekttypfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_Objekt2Typ");
 				}
 				public static Par_Objekt2Typ Create (Parameter parameter)
 				{
@@ -1757,7 +1757,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses 0x0020 and 0x05 like Par_Objekt0Funktion, and 0x0009 like the type of
 					// this block.
-					Initialize (0x0009, AddressAttribute.None, 0x0001, 0x0020, 0x05, 0, ParameterType.Enumeration, Var_Objekt2Funktion.Create (), 0x00, true, 51, "Text_FunktionfuerObjekttyp1_BitfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_Objekt2Funktion");
+					Initialize (0x0009, AddressAttribute.None, 0x0001, 0x0020, 0x05, 0, ParameterType.ENUM, Var_Objekt2Funktion.Create (), 0x00, true, 51, "Text_FunktionfuerObjekttyp1_BitfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_Objekt2Funktion");
 				}
 				public static Par_Objekt2Funktion Create (Parameter parameter)
 				{
@@ -1803,7 +1803,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Leading 0x0016 = 0x0012 + 4, continuing the step of 4 per block for the
 					// 1-byte values.
-					Initialize (0x0016, AddressAttribute.None, 0x0001, 0x0001, 0x00, 0, ParameterType.Enumeration, Var_WertObjekt2_1Bit.Create (), 0x00, true, 61, "Text_WertfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_WertObjekt2_1Bit");
+					Initialize (0x0016, AddressAttribute.None, 0x0001, 0x0001, 0x00, 0, ParameterType.ENUM, Var_WertObjekt2_1Bit.Create (), 0x00, true, 61, "Text_WertfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_WertObjekt2_1Bit");
 				}
 				public static Par_WertObjekt2_1Bit Create (Parameter parameter)
 				{
@@ -1850,7 +1850,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Resolves to the nested unsigned class of this parameter, as in the other
 					// blocks.
-					Initialize (0x0016, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.Word, Var_WertObjekt2_1Bit.Create (), 0x00, true, 62, "Text_WertfuerObjekt2Prozent", "hlpTxt$App_MehrfachTaste$Par_WertObjekt2_1ByteProzent");
+					Initialize (0x0016, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.ENUM, Var_WertObjekt2_1Bit.Create (), 0x00, true, 62, "Text_WertfuerObjekt2Prozent", "hlpTxt$App_MehrfachTaste$Par_WertObjekt2_1ByteProzent");
 				}
 				public static Par_WertObjekt2_1ByteProzent Create (Parameter parameter)
 				{
@@ -1892,7 +1892,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt2_1Byte0_255(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x0016, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.Word, Var_WertObjekt2_1Byte0_255.Create (), 0x00, true, 63, "Text_WertfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_WertObjekt2_1Byte0_255");
+					Initialize (0x0016, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt2_1Byte0_255.Create (), 0x00, true, 63, "Text_WertfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_WertObjekt2_1Byte0_255");
 				}
 				public static Par_WertObjekt2_1Byte0_255 Create (Parameter parameter)
 				{
@@ -1933,7 +1933,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Leading 0x0015, the 2-byte number of block 2.
-					Initialize (0x0015, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0d, ParameterType.Float, Var_WertObjekt2_2ByteFloat.Create (), 0x00, true, 64, "Text_WertfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_WertObjekt2_2ByteFloat");
+					Initialize (0x0015, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0d, ParameterType.DPT, Var_WertObjekt2_2ByteFloat.Create (), 0x00, true, 64, "Text_WertfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_WertObjekt2_2ByteFloat");
 				}
 				public static Par_WertObjekt2_2ByteFloat Create (Parameter parameter)
 				{
@@ -1973,7 +1973,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt2_2ByteSigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x0015, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.Integer, Var_WertObjekt2_2ByteSigned.Create (), 0x00, true, 65, "Text_WertfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_WertObjekt2_2ByteSigned");
+					Initialize (0x0015, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt2_2ByteSigned.Create (), 0x00, true, 65, "Text_WertfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_WertObjekt2_2ByteSigned");
 				}
 				public static Par_WertObjekt2_2ByteSigned Create (Parameter parameter)
 				{
@@ -2013,7 +2013,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt2_2ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x0015, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.Word, Var_WertObjekt2_2ByteUnsigned.Create (), 0x00, true, 66, "Text_WertfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_WertObjekt2_2ByteUnsigned");
+					Initialize (0x0015, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt2_2ByteUnsigned.Create (), 0x00, true, 66, "Text_WertfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_WertObjekt2_2ByteUnsigned");
 				}
 				public static Par_WertObjekt2_2ByteUnsigned Create (Parameter parameter)
 				{
@@ -2054,7 +2054,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Leading 0x0013, the 4-byte number of block 2.
-					Initialize (0x0013, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0d, ParameterType.Float, Var_WertObjekt2_4ByteFloat.Create (), 0x00, true, 67, "Text_WertfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_WertObjekt2_4ByteFloat");
+					Initialize (0x0013, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0d, ParameterType.DPT, Var_WertObjekt2_4ByteFloat.Create (), 0x00, true, 67, "Text_WertfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_WertObjekt2_4ByteFloat");
 				}
 				public static Par_WertObjekt2_4ByteFloat Create (Parameter parameter)
 				{
@@ -2094,7 +2094,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt2_4ByteSigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x0013, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.Integer, Var_WertObjekt2_4ByteSigned.Create (), 0x00, true, 68, "Text_WertfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_WertObjekt2_4ByteSigned");
+					Initialize (0x0013, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt2_4ByteSigned.Create (), 0x00, true, 68, "Text_WertfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_WertObjekt2_4ByteSigned");
 				}
 				public static Par_WertObjekt2_4ByteSigned Create (Parameter parameter)
 				{
@@ -2135,7 +2135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt2_4ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x0013, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.Word, Var_WertObjekt2_4ByteUnsigned.Create (), 0x00, true, 69, "Text_WertfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_WertObjekt2_4ByteUnsigned");
+					Initialize (0x0013, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt2_4ByteUnsigned.Create (), 0x00, true, 69, "Text_WertfuerObjekt2", "hlpTxt$App_MehrfachTaste$Par_WertObjekt2_4ByteUnsigned");
 				}
 				public static Par_WertObjekt2_4ByteUnsigned Create (Parameter parameter)
 				{
@@ -2177,7 +2177,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Shares 0x0009 with Par_Objekt2Typ and uses the 0x000C and 0x02 pair of
 					// Par_Objekt1Typ.
-					Initialize (0x0009, AddressAttribute.None, 0x0001, 0x000C, 0x02, 0, ParameterType.Enumeration, Var_Objekt3Typ.Create (), 0x00, true, 72, "Text_ObjekttypfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_Objekt3Typ");
+					Initialize (0x0009, AddressAttribute.None, 0x0001, 0x000C, 0x02, 0, ParameterType.ENUM, Var_Objekt3Typ.Create (), 0x00, true, 72, "Text_ObjekttypfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_Objekt3Typ");
 				}
 				public static Par_Objekt3Typ Create (Parameter parameter)
 				{
@@ -2229,7 +2229,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Uses 0x0002 and 0x01 like Par_Objekt1Funktion.
-					Initialize (0x0009, AddressAttribute.None, 0x0001, 0x0002, 0x01, 0, ParameterType.Enumeration, Var_Objekt3Funktion.Create (), 0x00, true, 71, "Text_FunktionfuerObjekttyp1_BitfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_Objekt3Funktion");
+					Initialize (0x0009, AddressAttribute.None, 0x0001, 0x0002, 0x01, 0, ParameterType.ENUM, Var_Objekt3Funktion.Create (), 0x00, true, 71, "Text_FunktionfuerObjekttyp1_BitfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_Objekt3Funktion");
 				}
 				public static Par_Objekt3Funktion Create (Parameter parameter)
 				{
@@ -2274,7 +2274,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Leading 0x001A = 0x0016 + 4.
-					Initialize (0x001A, AddressAttribute.None, 0x0001, 0x0001, 0x00, 0, ParameterType.Enumeration, Var_WertObjekt3_1Bit.Create (), 0x00, true, 81, "Text_WertfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_WertObjekt3_1Bit");
+					Initialize (0x001A, AddressAttribute.None, 0x0001, 0x0001, 0x00, 0, ParameterType.ENUM, Var_WertObjekt3_1Bit.Create (), 0x00, true, 81, "Text_WertfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_WertObjekt3_1Bit");
 				}
 				public static Par_WertObjekt3_1Bit Create (Parameter parameter)
 				{
@@ -2319,7 +2319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Uses this parameter's own nested unsigned Var_WertObjekt3_1Bit.
-					Initialize (0x001A, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.Word, Var_WertObjekt3_1Bit.Create (), 0x00, true, 82, "Text_WertfuerObjekt3Prozent", "hlpTxt$App_MehrfachTaste$Par_WertObjekt3_1ByteProzent");
+					Initialize (0x001A, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.ENUM, Var_WertObjekt3_1Bit.Create (), 0x00, true, 82, "Text_WertfuerObjekt3Prozent", "hlpTxt$App_MehrfachTaste$Par_WertObjekt3_1ByteProzent");
 				}
 				public static Par_WertObjekt3_1ByteProzent Create (Parameter parameter)
 				{
@@ -2361,7 +2361,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt3_1Byte0_255(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x001A, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.Word, Var_WertObjekt3_1Byte0_255.Create (), 0x00, true, 83, "Text_WertfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_WertObjekt3_1Byte0_255");
+					Initialize (0x001A, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt3_1Byte0_255.Create (), 0x00, true, 83, "Text_WertfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_WertObjekt3_1Byte0_255");
 				}
 				public static Par_WertObjekt3_1Byte0_255 Create (Parameter parameter)
 				{
@@ -2402,7 +2402,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Leading 0x0019, the 2-byte number of block 3.
-					Initialize (0x0019, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0d, ParameterType.Float, Var_WertObjekt3_2ByteFloat.Create (), 0x00, true, 84, "Text_WertfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_WertObjekt3_2ByteFloat");
+					Initialize (0x0019, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0d, ParameterType.DPT, Var_WertObjekt3_2ByteFloat.Create (), 0x00, true, 84, "Text_WertfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_WertObjekt3_2ByteFloat");
 				}
 				public static Par_WertObjekt3_2ByteFloat Create (Parameter parameter)
 				{
@@ -2442,7 +2442,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt3_2ByteSigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x0019, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.Integer, Var_WertObjekt3_2ByteSigned.Create (), 0x00, true, 85, "Text_WertfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_WertObjekt3_2ByteSigned");
+					Initialize (0x0019, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt3_2ByteSigned.Create (), 0x00, true, 85, "Text_WertfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_WertObjekt3_2ByteSigned");
 				}
 				public static Par_WertObjekt3_2ByteSigned Create (Parameter parameter)
 				{
@@ -2482,7 +2482,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt3_2ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x0019, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.Word, Var_WertObjekt3_2ByteUnsigned.Create (), 0x00, true, 86, "Text_WertfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_WertObjekt3_2ByteUnsigned");
+					Initialize (0x0019, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt3_2ByteUnsigned.Create (), 0x00, true, 86, "Text_WertfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_WertObjekt3_2ByteUnsigned");
 				}
 				public static Par_WertObjekt3_2ByteUnsigned Create (Parameter parameter)
 				{
@@ -2523,7 +2523,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Leading 0x0017, the 4-byte number of block 3.
-					Initialize (0x0017, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0d, ParameterType.Float, Var_WertObjekt3_4ByteFloat.Create (), 0x00, true, 87, "Text_WertfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_WertObjekt3_4ByteFloat");
+					Initialize (0x0017, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0d, ParameterType.DPT, Var_WertObjekt3_4ByteFloat.Create (), 0x00, true, 87, "Text_WertfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_WertObjekt3_4ByteFloat");
 				}
 				public static Par_WertObjekt3_4ByteFloat Create (Parameter parameter)
 				{
@@ -2563,7 +2563,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt3_4ByteSigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x0017, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.Integer, Var_WertObjekt3_4ByteSigned.Create (), 0x00, true, 88, "Text_WertfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_WertObjekt3_4ByteSigned");
+					Initialize (0x0017, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt3_4ByteSigned.Create (), 0x00, true, 88, "Text_WertfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_WertObjekt3_4ByteSigned");
 				}
 				public static Par_WertObjekt3_4ByteSigned Create (Parameter parameter)
 				{
@@ -2604,7 +2604,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt3_4ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x0017, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.Word, Var_WertObjekt3_4ByteUnsigned.Create (), 0x00, true, 89, "Text_WertfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_WertObjekt3_4ByteUnsigned");
+					Initialize (0x0017, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt3_4ByteUnsigned.Create (), 0x00, true, 89, "Text_WertfuerObjekt3", "hlpTxt$App_MehrfachTaste$Par_WertObjekt3_4ByteUnsigned");
 				}
 				public static Par_WertObjekt3_4ByteUnsigned Create (Parameter parameter)
 				{
@@ -2646,7 +2646,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Leading 0x000A, shared with Par_Objekt4Funktion. Its pair, 0x00C0 and 0x06,
 					// repeats those of objects 0 and 2.
-					Initialize (0x000A, AddressAttribute.None, 0x0001, 0x00C0, 0x06, 0, ParameterType.Enumeration, Var_Objekt4Typ.Create (), 0x00, true, 92, "Text_ObjekttypfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_Objekt4Typ");
+					Initialize (0x000A, AddressAttribute.None, 0x0001, 0x00C0, 0x06, 0, ParameterType.ENUM, Var_Objekt4Typ.Create (), 0x00, true, 92, "Text_ObjekttypfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_Objekt4Typ");
 				}
 				public static Par_Objekt4Typ Create (Parameter parameter)
 				{
@@ -2698,7 +2698,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Uses 0x0020 and 0x05 like the function parameters of objects 0 and 2.
-					Initialize (0x000A, AddressAttribute.None, 0x0001, 0x0020, 0x05, 0, ParameterType.Enumeration, Var_Objekt4Funktion.Create (), 0x00, true, 91, "Text_FunktionfuerObjekttyp1_BitfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_Objekt4Funktion");
+					Initialize (0x000A, AddressAttribute.None, 0x0001, 0x0020, 0x05, 0, ParameterType.ENUM, Var_Objekt4Funktion.Create (), 0x00, true, 91, "Text_FunktionfuerObjekttyp1_BitfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_Objekt4Funktion");
 				}
 				public static Par_Objekt4Funktion Create (Parameter parameter)
 				{
@@ -2743,7 +2743,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Leading 0x001E = 0x000E + 4 × 4, the 1-byte number of the fifth block.
-					Initialize (0x001E, AddressAttribute.None, 0x0001, 0x0001, 0x00, 0, ParameterType.Enumeration, Var_WertObjekt4_1Bit.Create (), 0x00, true, 101, "Text_WertfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_WertObjekt4_1Bit");
+					Initialize (0x001E, AddressAttribute.None, 0x0001, 0x0001, 0x00, 0, ParameterType.ENUM, Var_WertObjekt4_1Bit.Create (), 0x00, true, 101, "Text_WertfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_WertObjekt4_1Bit");
 				}
 				public static Par_WertObjekt4_1Bit Create (Parameter parameter)
 				{
@@ -2788,7 +2788,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Uses this parameter's own nested unsigned Var_WertObjekt4_1Bit.
-					Initialize (0x001E, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.Word, Var_WertObjekt4_1Bit.Create (), 0x00, true, 102, "Text_WertfuerObjekt4Prozent", "hlpTxt$App_MehrfachTaste$Par_WertObjekt4_1ByteProzent");
+					Initialize (0x001E, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.ENUM, Var_WertObjekt4_1Bit.Create (), 0x00, true, 102, "Text_WertfuerObjekt4Prozent", "hlpTxt$App_MehrfachTaste$Par_WertObjekt4_1ByteProzent");
 				}
 				public static Par_WertObjekt4_1ByteProzent Create (Parameter parameter)
 				{
@@ -2830,7 +2830,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt4_1Byte0_255(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x001E, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.Word, Var_WertObjekt4_1Byte0_255.Create (), 0x00, true, 103, "Text_WertfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_WertObjekt4_1Byte0_255");
+					Initialize (0x001E, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt4_1Byte0_255.Create (), 0x00, true, 103, "Text_WertfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_WertObjekt4_1Byte0_255");
 				}
 				public static Par_WertObjekt4_1Byte0_255 Create (Parameter parameter)
 				{
@@ -2871,7 +2871,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Leading 0x001D, the 2-byte number of block 4.
-					Initialize (0x001D, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0d, ParameterType.Float, Var_WertObjekt4_2ByteFloat.Create (), 0x00, true, 104, "Text_WertfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_WertObjekt4_2ByteFloat");
+					Initialize (0x001D, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0d, ParameterType.DPT, Var_WertObjekt4_2ByteFloat.Create (), 0x00, true, 104, "Text_WertfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_WertObjekt4_2ByteFloat");
 				}
 				public static Par_WertObjekt4_2ByteFloat Create (Parameter parameter)
 				{
@@ -2911,7 +2911,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt4_2ByteSigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x001D, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.Integer, Var_WertObjekt4_2ByteSigned.Create (), 0x00, true, 105, "Text_WertfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_WertObjekt4_2ByteSigned");
+					Initialize (0x001D, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt4_2ByteSigned.Create (), 0x00, true, 105, "Text_WertfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_WertObjekt4_2ByteSigned");
 				}
 				public static Par_WertObjekt4_2ByteSigned Create (Parameter parameter)
 				{
@@ -2951,7 +2951,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt4_2ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x001D, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.Word, Var_WertObjekt4_2ByteUnsigned.Create (), 0x00, true, 106, "Text_WertfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_WertObjekt4_2ByteUnsigned");
+					Initialize (0x001D, AddressAttribute.None, 0x0002, 0xFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt4_2ByteUnsigned.Create (), 0x00, true, 106, "Text_WertfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_WertObjekt4_2ByteUnsigned");
 				}
 				public static Par_WertObjekt4_2ByteUnsigned Create (Parameter parameter)
 				{
@@ -2992,7 +2992,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Leading 0x001B, the 4-byte number of block 4.
-					Initialize (0x001B, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0d, ParameterType.Float, Var_WertObjekt4_4ByteFloat.Create (), 0x00, true, 107, "Text_WertfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_WertObjekt4_4ByteFloat");
+					Initialize (0x001B, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0d, ParameterType.DPT, Var_WertObjekt4_4ByteFloat.Create (), 0x00, true, 107, "Text_WertfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_WertObjekt4_4ByteFloat");
 				}
 				public static Par_WertObjekt4_4ByteFloat Create (Parameter parameter)
 				{
@@ -3032,7 +3032,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt4_4ByteSigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x001B, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.Integer, Var_WertObjekt4_4ByteSigned.Create (), 0x00, true, 108, "Text_WertfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_WertObjekt4_4ByteSigned");
+					Initialize (0x001B, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt4_4ByteSigned.Create (), 0x00, true, 108, "Text_WertfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_WertObjekt4_4ByteSigned");
 				}
 				public static Par_WertObjekt4_4ByteSigned Create (Parameter parameter)
 				{
@@ -3073,7 +3073,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertObjekt4_4ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (0x001B, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.Word, Var_WertObjekt4_4ByteUnsigned.Create (), 0x00, true, 109, "Text_WertfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_WertObjekt4_4ByteUnsigned");
+					Initialize (0x001B, AddressAttribute.None, 0x0004, 0xFFFFFFFF, 0x00, 0, ParameterType.V_CONST, Var_WertObjekt4_4ByteUnsigned.Create (), 0x00, true, 109, "Text_WertfuerObjekt4", "hlpTxt$App_MehrfachTaste$Par_WertObjekt4_4ByteUnsigned");
 				}
 				public static Par_WertObjekt4_4ByteUnsigned Create (Parameter parameter)
 				{

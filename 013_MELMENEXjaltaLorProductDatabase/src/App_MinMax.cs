@@ -9,7 +9,6 @@
 using System;
 using System.Resources;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.ProductData.Interface;
 using MELMENEX.jaltaLor.PDBEnums;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
@@ -714,7 +713,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // It differs from the other four in several arguments: (AddressAttribute)1 instead
                 // of 0, parameter type 5, a text key in the sixth argument where the others pass a
                 // number, and 20 where the others pass 0 to 3.
-                Initialize(0, (AddressAttribute)1, 30, 255, 0, "Text_Kanal", (ParameterType)5, null, 0, true, 20, "Text_Kanalname", "hlpTxt$App_MinMax$Par_ChannelName");
+                Initialize(0, (AddressAttribute)1, 30, 255, 0, "Text_Kanal", ParameterType.V_PAGE, null, 0, true, 20, "Text_Kanalname", "hlpTxt$App_MinMax$Par_ChannelName");
                 // The type extension is assigned as a separate step after Initialize, and only on
                 // this parameter.
                 ParameterTypeExtension = (ParameterTypeExtension)1;
@@ -742,7 +741,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The variable created here supplies the selectable options. The numbers those
                 // options store are the values 0 to 7 that the Type getters test.
-                Initialize(5, (AddressAttribute)0, 1, 112, 4, 0, (ParameterType)1, Var_Objekttyp.Create(), 0, true, 0, "Text_Objekttyp", "hlpTxt$App_MinMax$Par_Objekttyp");
+                Initialize(5, (AddressAttribute)0, 1, 112, 4, 0, ParameterType.ENUM, Var_Objekttyp.Create(), 0, true, 0, "Text_Objekttyp", "hlpTxt$App_MinMax$Par_Objekttyp");
             }
 
             public static Par_Objekttyp Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -800,7 +799,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Unlike the option parameters, it is created with ParameterType 4 and an unsigned
                 // variable rather than an option list.
-                Initialize(5, (AddressAttribute)0, 1, 15, 0, 1, (ParameterType)4, Var_Anzahl_Eingangsobjekte.Create(), 0, true, 1, "Text_AnzahlderEingangsobjekte", "hlpTxt$App_MinMax$Par_Anzahl_Eingangsobjekte");
+                Initialize(5, (AddressAttribute)0, 1, 15, 0, 1, ParameterType.V_CONST, Var_Anzahl_Eingangsobjekte.Create(), 0, true, 1, "Text_AnzahlderEingangsobjekte", "hlpTxt$App_MinMax$Par_Anzahl_Eingangsobjekte");
             }
 
             public static Par_Anzahl_Eingangsobjekte Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -846,7 +845,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Ausgang_sendet(MELMENEX.jaltaLor.ProductData.Application application) : base()
             {
                 Application = application;
-                Initialize(6, (AddressAttribute)0, 1, 4, 2, 0, (ParameterType)1, Var_Ausgang_sendet.Create(), 0, true, 2, "Text_Ausgangsendet", "hlpTxt$App_MinMax$Par_Ausgang_sendet");
+                Initialize(6, (AddressAttribute)0, 1, 4, 2, 0, ParameterType.ENUM, Var_Ausgang_sendet.Create(), 0, true, 2, "Text_Ausgangsendet", "hlpTxt$App_MinMax$Par_Ausgang_sendet");
             }
 
             public static Par_Ausgang_sendet Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -891,7 +890,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Ausgangsobjekt(MELMENEX.jaltaLor.ProductData.Application application) : base()
             {
                 Application = application;
-                Initialize(6, (AddressAttribute)0, 1, 3, 0, 0, (ParameterType)1, Var_Ausgangsobjekt.Create(), 0, true, 3, "Text_Ausgangsobjekt", "hlpTxt$App_MinMax$Par_Ausgangsobjekt");
+                Initialize(6, (AddressAttribute)0, 1, 3, 0, 0, ParameterType.ENUM, Var_Ausgangsobjekt.Create(), 0, true, 3, "Text_Ausgangsobjekt", "hlpTxt$App_MinMax$Par_Ausgangsobjekt");
             }
 
             public static Par_Ausgangsobjekt Create(MELMENEX.jaltaLor.ProductData.Application application)

@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       this.Channel = channel;
       // The channel is assigned before Initialize so the base type already has its owner when it
       // registers the application's metadata.
-      Initialize(1, AppType.Na, 0xb002, 0xa, "Text_Naeherung", "hlpTxt$App_Naeherung_6351");
+      Initialize(1, AppType.Standard, 0xb002, 0xa, "Text_Naeherung", "hlpTxt$App_Naeherung_6351");
     }
 
 
@@ -80,7 +80,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.Application = application;
         Initialize(0, true, false, true, false, true,
-          false, true, 3, ObjectType.Type_1Bit, 0, "Text_Naeherung", null);
+          false, true, 3, ObjectType.Bit, 0, "Text_Naeherung", null);
       }
 
 
@@ -102,23 +102,23 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           if (Application.Parameters[0].Parameters[1].Exists && (Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 1))
           {
-            ObjectType result = ObjectType.Type_1Byte0to100Percent;
+            ObjectType result = ObjectType.Scaling;
             // The result is a fixed non-Undefined constant, so base.Type is never reached on this
             // path.
-            if (result != ObjectType.Undefined)
+            if (result != ObjectType.Unknown)
               return result;
             return base.Type;
           }
           else
           if (Application.Parameters[0].Parameters[1].Exists && (Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 2))
           {
-            ObjectType result2 = ObjectType.Type_1Byte0to255;
-            if (result2 != ObjectType.Undefined)
+            ObjectType result2 = ObjectType.U8;
+            if (result2 != ObjectType.Unknown)
               return result2;
             return base.Type;
           }
           else
-            return ObjectType.Type_1Bit;
+            return ObjectType.Bit;
         }
       }
 
@@ -137,7 +137,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.Application = application;
         Initialize(1, true, false, false, false, true,
-          false, true, 3, ObjectType.Type_1Bit, 1, "Text_Freigabe", null);
+          false, true, 3, ObjectType.Bit, 1, "Text_Freigabe", null);
       }
 
 
@@ -172,8 +172,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Pag_Allgemein(MELMENEX.jaltaLor.ProductData.Application application)
       {
         Application = application;
-        this.Initialize(0, AddressAttribute.Undefined, 1, 0xFF, 0, null,
-          ParameterType.Undefined, null,
+        this.Initialize(0, AddressAttribute.None, 1, 0xFF, 0, null,
+          ParameterType.V_PAGE, null,
           0, true, 100, "Text_AllgemeineParameter", null);
       }
 
@@ -208,8 +208,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Timeout(Parameter parameter)
         {
           this.ParentParameter = parameter;
-          this.Initialize(5, AddressAttribute.Fixed, 2, 0xFF, 8, +0,
-          ParameterType.FreeTimer, Var_Timeout.Create(),
+          this.Initialize(5, AddressAttribute.None, 2, 0xFF, 8, +0,
+          ParameterType.V_DYN_FREETIMER, Var_Timeout.Create(),
           0, true, 0, "Text_Nachlaufzeitmmss", "hlpTxt$App_Naeherung_6351$Par_Timeout");
           // Factor and Range are set after Initialize, so Initialize does not receive them.
           Factor = Global_Var_Factor.Create();
@@ -258,8 +258,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Objekttyp(Parameter parameter)
         {
           this.ParentParameter = parameter;
-          this.Initialize(9, AddressAttribute.Fixed, 1, 0x80, 7, +0,
-          ParameterType.Enumeration, Var_Objekttyp.Create(),
+          this.Initialize(9, AddressAttribute.None, 1, 0x80, 7, +0,
+          ParameterType.ENUM, Var_Objekttyp.Create(),
           0, true, 1, "Text_Objekttyp", "hlpTxt$App_Naeherung_6351$Par_Objekttyp");
         }
 
@@ -322,8 +322,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Pag_Erweitert(MELMENEX.jaltaLor.ProductData.Application application)
       {
         Application = application;
-        this.Initialize(0, AddressAttribute.Undefined, 1, 0xFF, 0, null,
-          ParameterType.Undefined, null,
+        this.Initialize(0, AddressAttribute.None, 1, 0xFF, 0, null,
+          ParameterType.V_PAGE, null,
           0, true, 200, "Text_ErweiterteParameter", null);
       }
 
@@ -363,10 +363,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           // The option list spans 0 to 9, so values 0 through 9 are valid for this enumeration.
-          this.Initialize(2, AddressAttribute.Undefined, 1, 0xFF, 0, 7,
-          ParameterType.Enumeration, Var_Empfindlichkeit.Create(),
+          this.Initialize(2, AddressAttribute.None, 1, 0xFF, 0, 7,
+          ParameterType.ENUM, Var_Empfindlichkeit.Create(),
           0, true, 0, "Text_EmpfindlichkeitderNaeherungsfunktion", "hlpTxt$App_Naeherung_6351$Par_Empfindlichkeit");
-          this.ParameterTypeExtension = ParameterTypeExtension.ExtensionOptionButton;
+          this.ParameterTypeExtension = ParameterTypeExtension.None;
         }
 
 
@@ -418,8 +418,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // The one-bit on and off values share bytes 7 and 8 with the byte variants; only one set
           // exists at a time because each depends on a different object-type value.
-          this.Initialize(7, AddressAttribute.Fixed, 1, 1, 0, 1,
-          ParameterType.Enumeration, Var_WertEin_1Bit.Create(),
+          this.Initialize(7, AddressAttribute.None, 1, 1, 0, 1,
+          ParameterType.ENUM, Var_WertEin_1Bit.Create(),
           0, true, 5, "Text_Einschaltwert", "hlpTxt$App_Naeherung_6351$Par_WertEin_1Bit");
         }
 
@@ -475,8 +475,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_WertAus_1Bit(Parameter parameter)
         {
           this.ParentParameter = parameter;
-          this.Initialize(8, AddressAttribute.Fixed, 1, 1, 0, 0,
-          ParameterType.Enumeration, Var_WertAus_1Bit.Create(),
+          this.Initialize(8, AddressAttribute.None, 1, 1, 0, 0,
+          ParameterType.ENUM, Var_WertAus_1Bit.Create(),
           0, true, 6, "Text_Ausschaltwert", "hlpTxt$App_Naeherung_6351$Par_WertAus_1Bit");
         }
 
@@ -531,8 +531,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_WertEin_1ByteProzent(Parameter parameter)
         {
           this.ParentParameter = parameter;
-          this.Initialize(7, AddressAttribute.Fixed, 1, 0xFF, 0, 100,
-          ParameterType.UnSigned, Var_WertEin_1ByteProzent.Create(),
+          this.Initialize(7, AddressAttribute.None, 1, 0xFF, 0, 100,
+          ParameterType.V_CONST, Var_WertEin_1ByteProzent.Create(),
           0, true, 7, "Text_EinschaltwertProzent", "hlpTxt$App_Naeherung_6351$Par_WertEin_1ByteProzent");
         }
 
@@ -588,8 +588,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_WertAus_1ByteProzent(Parameter parameter)
         {
           this.ParentParameter = parameter;
-          this.Initialize(8, AddressAttribute.Fixed, 1, 0xFF, 0, 0,
-          ParameterType.UnSigned, Var_WertAus_1ByteProzent.Create(),
+          this.Initialize(8, AddressAttribute.None, 1, 0xFF, 0, 0,
+          ParameterType.V_CONST, Var_WertAus_1ByteProzent.Create(),
           0, true, 8, "Text_AusschaltwertProzent", "hlpTxt$App_Naeherung_6351$Par_WertAus_1ByteProzent");
         }
 
@@ -642,8 +642,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_WertEin_1Byte0_255(Parameter parameter)
         {
           this.ParentParameter = parameter;
-          this.Initialize(7, AddressAttribute.Fixed, 1, 0xFF, 0, 0xFF,
-          ParameterType.UnSigned, Var_WertEin_1Byte0_255.Create(),
+          this.Initialize(7, AddressAttribute.None, 1, 0xFF, 0, 0xFF,
+          ParameterType.V_CONST, Var_WertEin_1Byte0_255.Create(),
           0, true, 9, "Text_Einschaltwert", "hlpTxt$App_Naeherung_6351$Par_WertEin_1Byte0_255");
         }
 
@@ -696,8 +696,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_WertAus_1Byte0_255(Parameter parameter)
         {
           this.ParentParameter = parameter;
-          this.Initialize(8, AddressAttribute.Fixed, 1, 0xFF, 0, 0,
-          ParameterType.UnSigned, Var_WertAus_1Byte0_255.Create(),
+          this.Initialize(8, AddressAttribute.None, 1, 0xFF, 0, 0,
+          ParameterType.V_CONST, Var_WertAus_1Byte0_255.Create(),
           0, true, 10, "Text_Ausschaltwert", "hlpTxt$App_Naeherung_6351$Par_WertAus_1Byte0_255");
         }
 
@@ -751,8 +751,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Byte 9, mask 0x40 at bit 6: the switch that Obj_Freigabe and the next two parameters
           // depend on.
-          this.Initialize(9, AddressAttribute.Fixed, 1, 0x40, 6, +0,
-          ParameterType.Enumeration, Var_FreigabeObjekt.Create(),
+          this.Initialize(9, AddressAttribute.None, 1, 0x40, 6, +0,
+          ParameterType.ENUM, Var_FreigabeObjekt.Create(),
           0, true, 2, "Text_Freigabeobjekt", "hlpTxt$App_Naeherung_6351$Par_FreigabeObjekt");
         }
 
@@ -797,8 +797,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // This nested Var_FreigabeObjekt refers to the class inside Par_LogikFreigabe, which
           // offers normal/inverse, not the outer one with the same name.
-          this.Initialize(9, AddressAttribute.Fixed, 1, 0x20, 5, +0,
-          ParameterType.Enumeration, Var_FreigabeObjekt.Create(),
+          this.Initialize(9, AddressAttribute.None, 1, 0x20, 5, +0,
+          ParameterType.ENUM, Var_FreigabeObjekt.Create(),
           0, true, 3, "Text_LogikderFreigabefunktion", "hlpTxt$App_Naeherung_6351$Par_LogikFreigabe");
         }
 
@@ -855,8 +855,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Byte 9, mask 0x10 at bit 4; the options are blocked (0) or enabled (1) after bus
           // voltage returns.
-          this.Initialize(9, AddressAttribute.Fixed, 1, 0x10, 4, +0,
-          ParameterType.Enumeration, Var_FreigabeObjekt.Create(),
+          this.Initialize(9, AddressAttribute.None, 1, 0x10, 4, +0,
+          ParameterType.ENUM, Var_FreigabeObjekt.Create(),
           0, true, 4, "Text_FreigabenachBusspannungswiederkehr", "hlpTxt$App_Naeherung_6351$Par_FreigabeNachBusSpannung");
         }
 

@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private App_RtrBetriebsartTaste(MELMENEX.jaltaLor.ProductData.Channel channel)
 		{
 			this.Channel=channel;
-			Initialize(1, MELMENEX.jaltaLor.PDBEnums.AppType.SlaveApp, 45078, 7, "Text_1_Tasten_BetriebsartRTReinstellen", "hlpTxt$App_RtrBetriebsartTaste");
+			Initialize(1, MELMENEX.jaltaLor.PDBEnums.AppType.Standard, 45078, 7, "Text_1_Tasten_BetriebsartRTReinstellen", "hlpTxt$App_RtrBetriebsartTaste");
 		}
 		/// <summary>
 		/// Each call returns a fresh instance whose object and parameter caches are still empty, so
@@ -91,7 +91,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application=application;
 				// Its run of boolean flags differs from the one shared by the four mode objects
 				// below. It is also the only object whose first and eleventh arguments are 0.
-				Initialize(0, true, true, false, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Binary_1_1_bit, 0, "Text_Freigabe", null);
+				Initialize(0, true, true, false, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 0, "Text_Freigabe", null);
 			}
 			/// <summary>
 			/// The new modifier hides the base Create, so callers get the concrete nested type
@@ -125,7 +125,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Shares its first and eleventh arguments (1) with Obj_BetriebsartKomfort. The two
 				// never exist together, because this one needs output format 1 and the other needs
 				// 0.
-				Initialize(1, true, false, true, false, false, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.HVACMode_1_Byte, 1, "Text_Betriebsmodus", null);
+				Initialize(1, true, false, true, false, false, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.HVAC_ModeSet, 1, "Text_Betriebsmodus", null);
 			}
 			public static new MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Obj_Betriebsart Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -152,7 +152,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application=application;
 				// Uses the same one-bit type as the Freigabe object but the same flag pattern as
 				// Obj_Betriebsart.
-				Initialize(1, true, false, true, false, false, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Binary_1_1_bit, 1, "Text_BetriebsmodusKomfort", null);
+				Initialize(1, true, false, true, false, false, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 1, "Text_BetriebsmodusKomfort", null);
 			}
 			public static new MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Obj_BetriebsartKomfort Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application=application;
 				// Its first and eleventh arguments (2) sit between the Komfort object (1) and the
 				// Frost object (3).
-				Initialize(2, true, false, true, false, false, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Binary_1_1_bit, 2, "Text_BetriebsmodusEco", null);
+				Initialize(2, true, false, true, false, false, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 2, "Text_BetriebsmodusEco", null);
 			}
 			public static new MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Obj_BetriebsartNacht Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application=application;
 				// Its first and eleventh arguments (3) end the sequence 0 to 3 across the five
 				// objects, and the one-byte object reuses 1.
-				Initialize(3, true, false, true, false, false, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Binary_1_1_bit, 3, "Text_BetriebsmodusFrost", null);
+				Initialize(3, true, false, true, false, false, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 3, "Text_BetriebsmodusFrost", null);
 			}
 			public static new MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Obj_BetriebsartFrost Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -243,7 +243,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application=application;
 				// Matches the Pag_Erweitert call except for the value 10 versus 11 and the text
 				// keys. Unlike the enumeration children, it passes null for its variable list.
-				Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.CapabilityBit, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.PGroup, null, 0, true, 10, "Text_AllgemeineParameter", "hlpTxt$App_RtrBetriebsartTaste$Pag_Allgemein");
+				Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 10, "Text_AllgemeineParameter", "hlpTxt$App_RtrBetriebsartTaste$Pag_Allgemein");
 			}
 			public static MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Allgemein Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -289,7 +289,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Has the same third to fifth arguments (1, 128, 7) as Par_Frostobjekt and
 					// Par_Frostobjekt_BtrArtFrost; only the first argument differs, 5 here and 6
 					// there.
-					Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Number, 1, 128, 7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Allgemein.Par_Ausgabeformat.Var_Ausgabeformat.Create(), 0, true, 0, "Text_ObjekttypfuerAusgabe", "hlpTxt$App_RtrBetriebsartTaste$Par_Ausgabeformat");
+					Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 128, 7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Allgemein.Par_Ausgabeformat.Var_Ausgabeformat.Create(), 0, true, 0, "Text_ObjekttypfuerAusgabe", "hlpTxt$App_RtrBetriebsartTaste$Par_Ausgabeformat");
 				}
 				public static new MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Allgemein.Par_Ausgabeformat Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -324,7 +324,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Its arguments equal those of Par_Betriebsart_1Bit apart from the option
 					// list, including the same text and help keys. Only their opposite Exists
 					// conditions keep the two apart.
-					Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Number, 1, 112, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Allgemein.Par_Betriebsart_1Byte.Var_Betriebsart_1Byte.Create(), 0, true, 1, "Text_Betriebsmodus", "hlpTxt$App_RtrBetriebsartTaste$Par_Betriebsart");
+					Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 112, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Allgemein.Par_Betriebsart_1Byte.Var_Betriebsart_1Byte.Create(), 0, true, 1, "Text_Betriebsmodus", "hlpTxt$App_RtrBetriebsartTaste$Par_Betriebsart");
 				}
 				public static new MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Allgemein.Par_Betriebsart_1Byte Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -371,7 +371,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter=parameter;
 					// Shares every number with Par_Betriebsart_1Byte. Since their Exists rules
 					// never overlap, at most one of the two is ever offered for these numbers.
-					Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Number, 1, 112, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Allgemein.Par_Betriebsart_1Bit.Var_Betriebsart_1Bit.Create(), 0, true, 1, "Text_Betriebsmodus", "hlpTxt$App_RtrBetriebsartTaste$Par_Betriebsart");
+					Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 112, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Allgemein.Par_Betriebsart_1Bit.Var_Betriebsart_1Bit.Create(), 0, true, 1, "Text_Betriebsmodus", "hlpTxt$App_RtrBetriebsartTaste$Par_Betriebsart");
 				}
 				public static new MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Allgemein.Par_Betriebsart_1Bit Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -418,7 +418,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application=application;
 				// Same call shape as Pag_Allgemein; only 11 and the text keys differ.
-				Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.CapabilityBit, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.PGroup, null, 0, true, 11, "Text_ErweiterteParameter", "hlpTxt$App_RtrBetriebsartTaste$Pag_Erweitert");
+				Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 11, "Text_ErweiterteParameter", "hlpTxt$App_RtrBetriebsartTaste$Pag_Erweitert");
 			}
 			public static MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -470,7 +470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FreigabeAktiv(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter=parameter;
-					Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Number, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_FreigabeAktiv.Var_FreigabeAktiv.Create(), 0, true, 7, "Text_Freigabeobjekt", "hlpTxt$App_RtrBetriebsartTaste$Par_FreigabeAktiv");
+					Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_FreigabeAktiv.Var_FreigabeAktiv.Create(), 0, true, 7, "Text_Freigabeobjekt", "hlpTxt$App_RtrBetriebsartTaste$Par_FreigabeAktiv");
 				}
 				public static new MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_FreigabeAktiv Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -500,7 +500,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FreigabeInvers(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter=parameter;
-					Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Number, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_FreigabeInvers.Var_FreigabeInvers.Create(), 0, true, 6, "Text_ObjektwertFreigabeobjekt", "hlpTxt$App_RtrBetriebsartTaste$Par_FreigabeInvers");
+					Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_FreigabeInvers.Var_FreigabeInvers.Create(), 0, true, 6, "Text_ObjektwertFreigabeobjekt", "hlpTxt$App_RtrBetriebsartTaste$Par_FreigabeInvers");
 				}
 				public static new MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_FreigabeInvers Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -538,7 +538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FreigabeInit(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter=parameter;
-					Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Number, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_FreigabeInit.Var_FreigabeInit.Create(), 0, true, 2, "Text_FreigabeobjektnachSpannungswiederkehr", "hlpTxt$App_RtrBetriebsartTaste$Par_FreigabeInit");
+					Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_FreigabeInit.Var_FreigabeInit.Create(), 0, true, 2, "Text_FreigabeobjektnachSpannungswiederkehr", "hlpTxt$App_RtrBetriebsartTaste$Par_FreigabeInit");
 				}
 				public static new MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_FreigabeInit Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -580,7 +580,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares the first argument 6 with the other send-object switches. Its fourth
 					// and fifth arguments (32, 5) differ from Par_Nachtobjekt (64, 6) and
 					// Par_Frostobjekt (128, 7).
-					Initialize(6, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Number, 1, 32, 5, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_Komfortobjekt.Var_Komfortobjekt.Create(), 0, true, 5, "Text_Komfortobjektsenden", "hlpTxt$App_RtrBetriebsartTaste$Par_Komfortobjekt");
+					Initialize(6, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 32, 5, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_Komfortobjekt.Var_Komfortobjekt.Create(), 0, true, 5, "Text_Komfortobjektsenden", "hlpTxt$App_RtrBetriebsartTaste$Par_Komfortobjekt");
 				}
 				public static new MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_Komfortobjekt Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -621,7 +621,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Nachtobjekt(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter=parameter;
-					Initialize(6, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Number, 1, 64, 6, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_Nachtobjekt.Var_Nachtobjekt.Create(), 0, true, 4, "Text_Ecoobjektsenden", "hlpTxt$App_RtrBetriebsartTaste$Par_Nachtobjekt");
+					Initialize(6, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 64, 6, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_Nachtobjekt.Var_Nachtobjekt.Create(), 0, true, 4, "Text_Ecoobjektsenden", "hlpTxt$App_RtrBetriebsartTaste$Par_Nachtobjekt");
 				}
 				public static new MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_Nachtobjekt Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -664,7 +664,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Equal to Par_Frostobjekt_BtrArtFrost apart from the tenth argument (true
 					// here, false there) and the option list. Their Exists rules never overlap, so
 					// the two never show at once.
-					Initialize(6, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Number, 1, 128, 7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_Frostobjekt.Var_Frostobjekt.Create(), 0, true, 3, "Text_Frostobjektsenden", "hlpTxt$App_RtrBetriebsartTaste$Par_Frostobjekt");
+					Initialize(6, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 128, 7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_Frostobjekt.Var_Frostobjekt.Create(), 0, true, 3, "Text_Frostobjektsenden", "hlpTxt$App_RtrBetriebsartTaste$Par_Frostobjekt");
 				}
 				public static new MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_Frostobjekt Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -707,7 +707,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter=parameter;
 					// Reuses the text and help keys of Par_Frostobjekt, so the same caption
 					// appears whichever of the two is visible.
-					Initialize(6, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Number, 1, 128, 7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_Frostobjekt_BtrArtFrost.Var_Frostobjekt_BtrArtFrost.Create(), 0, false, 3, "Text_Frostobjektsenden", "hlpTxt$App_RtrBetriebsartTaste$Par_Frostobjekt");
+					Initialize(6, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 128, 7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_Frostobjekt_BtrArtFrost.Var_Frostobjekt_BtrArtFrost.Create(), 0, false, 3, "Text_Frostobjektsenden", "hlpTxt$App_RtrBetriebsartTaste$Par_Frostobjekt");
 				}
 				public static new MELMENEX.jaltaLor.ProductDatabase.App_RtrBetriebsartTaste.Pag_Erweitert.Par_Frostobjekt_BtrArtFrost Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{

@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private App_Schaltaktor(MELMENEX.jaltaLor.ProductData.Channel channel)
         {
             Channel = channel;
-            Initialize(1, AppType.Basic, 0xB006, 6, "Text_Schaltaktor", "hlpTxt$App_Schaltaktor");
+            Initialize(1, AppType.Standard, 0xB006, 6, "Text_Schaltaktor", "hlpTxt$App_Schaltaktor");
         }
 
         /// <summary>
@@ -108,10 +108,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_Eingang(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 Application = application;
-                // Shares ObjectType.BF1 and the value 3 with Obj_Rueckmeldung. The two differ in
+                // Shares ObjectType.Bit and the value 3 with Obj_Rueckmeldung. The two differ in
                 // the first and eleventh arguments (0 here, 1 there) and in the fourth and sixth
                 // flags.
-                Initialize(0, true, false, false, false, true, false, true, 3, ObjectType.BF1, 0, "Text_Schaltobjekt", null);
+                Initialize(0, true, false, false, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Schaltobjekt", null);
             }
 
             public static App_Schaltaktor.Obj_Eingang Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -128,7 +128,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_Rueckmeldung(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 Application = application;
-                Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.BF1, 1, "Text_StatusRueckmeldung", null);
+                Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.Bit, 1, "Text_StatusRueckmeldung", null);
             }
 
             public static App_Schaltaktor.Obj_Rueckmeldung Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -161,7 +161,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         /// <summary>
         /// Offers the two values 0x11 and 0x12. Like the two relay time parameters it uses
-        /// AddressAttribute.InitializeAttribute, unlike the FlashEEPROM parameters further down.
+        /// AddressAttribute.None, unlike the FlashEEPROM parameters further down.
         /// </summary>
         public class Par_Funktionscode : MELMENEX.jaltaLor.ProductData.Parameter
         {
@@ -173,10 +173,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // 0xFF has all eight bits set, enough for both option values. The tenth argument
                 // is false and no help key is given, as for the other two InitializeAttribute
                 // parameters.
-                Initialize(1, AddressAttribute.InitializeAttribute, 1, 0xFF, 0, 0, ParameterType.ParameterType_8Bit, Var_Funktionscode.Create(), 0, false, 0, "Text_Funktionscode", null);
+                Initialize(1, AddressAttribute.None, 1, 0xFF, 0, 0, ParameterType.ENUM, Var_Funktionscode.Create(), 0, false, 0, "Text_Funktionscode", null);
                 // Assigned after Initialize, so this value stays in place whatever Initialize
                 // sets. Only the three InitializeAttribute parameters assign it.
-                ParameterTypeExtension = ParameterTypeExtension.Default;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static App_Schaltaktor.Par_Funktionscode Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -212,8 +212,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Same layout as Par_Funktionscode apart from its first argument 2 and its text
                 // key.
-                Initialize(2, AddressAttribute.InitializeAttribute, 1, 0xFF, 0, 0, ParameterType.ParameterType_8Bit, Var_RelaisUmschaltZeitHigh.Create(), 0, false, 0, "Text_RelaisumschltzeitHigh_Byte", null);
-                ParameterTypeExtension = ParameterTypeExtension.Default;
+                Initialize(2, AddressAttribute.None, 1, 0xFF, 0, 0, ParameterType.ENUM, Var_RelaisUmschaltZeitHigh.Create(), 0, false, 0, "Text_RelaisumschltzeitHigh_Byte", null);
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static App_Schaltaktor.Par_RelaisUmschaltZeitHigh Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -245,8 +245,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same layout again, with first argument 3.
-                Initialize(3, AddressAttribute.InitializeAttribute, 1, 0xFF, 0, 0, ParameterType.ParameterType_8Bit, Var_RelaisUmschaltZeitLow.Create(), 0, false, 0, "Text_RelaisumschltzeitLow_Byte", null);
-                ParameterTypeExtension = ParameterTypeExtension.Default;
+                Initialize(3, AddressAttribute.None, 1, 0xFF, 0, 0, ParameterType.ENUM, Var_RelaisUmschaltZeitLow.Create(), 0, false, 0, "Text_RelaisumschltzeitLow_Byte", null);
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static App_Schaltaktor.Par_RelaisUmschaltZeitLow Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -278,12 +278,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // One of four parameters that share first argument 5 and
-                // AddressAttribute.FlashEEPROM. Their fourth arguments 0x80, 0x0C, 0x02 and 0x01
+                // AddressAttribute.None. Their fourth arguments 0x80, 0x0C, 0x02 and 0x01
                 // have no bits in common. Each fifth argument is the position of the lowest set
                 // bit of the fourth: 7, 2, 1 and 0. Keeping that pattern when adding a parameter
                 // at 5 means using bits none of these take. The option values 0 and 1 need one
                 // bit, as 0x80 has.
-                Initialize(5, AddressAttribute.FlashEEPROM, 1, 0x80, 7, 0, ParameterType.ParameterType_8Bit, Var_RelaisCharakteristik.Create(), 0, true, 0, "Text_RelaisCharakteristik", "hlpTxt$App_Schaltaktor$Par_RelaisCharakteristik");
+                Initialize(5, AddressAttribute.None, 1, 0x80, 7, 0, ParameterType.ENUM, Var_RelaisCharakteristik.Create(), 0, true, 0, "Text_RelaisCharakteristik", "hlpTxt$App_Schaltaktor$Par_RelaisCharakteristik");
             }
 
             public static App_Schaltaktor.Par_RelaisCharakteristik Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -317,7 +317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The fourth argument 12 is 0x0C, two bits with the lowest at 2, and the option
                 // values 1 to 3 all fit in two bits; 0 is not offered. The sixth argument is 1,
                 // where the other Schaltaktor parameters pass 0.
-                Initialize(5, AddressAttribute.FlashEEPROM, 1, 12, 2, 1, ParameterType.ParameterType_8Bit, Var_BusSpannungsWiederkehr.Create(), 0, true, 2, "Text_VerhaltenbeiBusspannungswiederkehr", "hlpTxt$App_Schaltaktor$Par_BusSpannungsWiederkehr");
+                Initialize(5, AddressAttribute.None, 1, 12, 2, 1, ParameterType.ENUM, Var_BusSpannungsWiederkehr.Create(), 0, true, 2, "Text_VerhaltenbeiBusspannungswiederkehr", "hlpTxt$App_Schaltaktor$Par_BusSpannungsWiederkehr");
             }
 
             public static App_Schaltaktor.Par_BusSpannungsWiederkehr Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -353,7 +353,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Uses fourth argument 0x02 with fifth argument 1. Value 1 of this parameter is
                 // what makes Obj_Rueckmeldung and Par_StatusRueckmeldungInvertiert exist through
                 // their Exists checks.
-                Initialize(5, AddressAttribute.FlashEEPROM, 1, 2, 1, 0, ParameterType.ParameterType_8Bit, Var_StatusRueckmeldung.Create(), 0, true, 3, "Text_Statusrueckmeldung_0", "hlpTxt$App_Schaltaktor$Par_StatusRueckmeldung");
+                Initialize(5, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_StatusRueckmeldung.Create(), 0, true, 3, "Text_Statusrueckmeldung_0", "hlpTxt$App_Schaltaktor$Par_StatusRueckmeldung");
             }
 
             public static App_Schaltaktor.Par_StatusRueckmeldung Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -391,7 +391,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Takes 0x01 at position 0, next to Par_StatusRueckmeldung's 0x02 at position 1
                 // under the same first argument 5.
-                Initialize(5, AddressAttribute.FlashEEPROM, 1, 1, 0, 0, ParameterType.ParameterType_8Bit, Var_StatusRueckmeldungInvertiert.Create(), 0, true, 4, "Text_Statusrueckmeldunginvertieren", "hlpTxt$App_Schaltaktor$Par_StatusRueckmeldungInvertiert");
+                Initialize(5, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_StatusRueckmeldungInvertiert.Create(), 0, true, 4, "Text_Statusrueckmeldunginvertieren", "hlpTxt$App_Schaltaktor$Par_StatusRueckmeldungInvertiert");
             }
 
             public static App_Schaltaktor.Par_StatusRueckmeldungInvertiert Create(MELMENEX.jaltaLor.ProductData.Application application)

@@ -38,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The numeric and enum arguments are handed unchanged to the base Application. The two
             // strings follow the same Text_… and hlpTxt$… key pattern that every name and help
             // entry in this file uses.
-            this.Initialize(1, AppType.AppTypeStandard, 53257, 17, "Text_SchwellwertHysterese", "hlpTxt$App_SchwellwertHysterese");
+            this.Initialize(1, AppType.Standard, 53257, 17, "Text_SchwellwertHysterese", "hlpTxt$App_SchwellwertHysterese");
         }
 
         /// <summary>
@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The object type passed here is oneBytePercent, the same type Type returns for
                 // choice 0. Changing one without the other would make the registered type and the
                 // reported type disagree.
-                Initialize(0, true, false, false, false, true, false, true, 3, ObjectType.oneBytePercent, 0, "Text_Eingang");
+                Initialize(0, true, false, false, false, true, false, true, 3, ObjectType.Scaling, 0, "Text_Eingang");
             }
             public static App_SchwellwertHysterese.Obj_Eingang Create(Application application) { return new App_SchwellwertHysterese.Obj_Eingang(application); }
             /// <summary>
@@ -131,22 +131,22 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // every branch to the last line. Example: choice 5 (Text_4ByteFloat) fails the
                     // tests for 1 to 4 and returns fourBytesF32BIT.
                     if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 1L)
-                    { ObjectType result = ObjectType.oneByteUnsigned; if (result != ObjectType.NotChanged) { return result; } else { return base.Type; } }
+                    { ObjectType result = ObjectType.U8; if (result != ObjectType.Unknown) { return result; } else { return base.Type; } }
                     if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 2L)
-                    { ObjectType result = ObjectType.twoBytesF16BIT; if (result != ObjectType.NotChanged) { return result; } else { return base.Type; } }
+                    { ObjectType result = ObjectType.F16; if (result != ObjectType.Unknown) { return result; } else { return base.Type; } }
                     if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 3L)
-                    { ObjectType result = ObjectType.twoBytesSigned; if (result != ObjectType.NotChanged) { return result; } else { return base.Type; } }
+                    { ObjectType result = ObjectType.S16; if (result != ObjectType.Unknown) { return result; } else { return base.Type; } }
                     if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 4L)
-                    { ObjectType result = ObjectType.twoBytesUnsigned; if (result != ObjectType.NotChanged) { return result; } else { return base.Type; } }
+                    { ObjectType result = ObjectType.U16; if (result != ObjectType.Unknown) { return result; } else { return base.Type; } }
                     if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 5L)
-                    { ObjectType result = ObjectType.fourBytesF32BIT; if (result != ObjectType.NotChanged) { return result; } else { return base.Type; } }
+                    { ObjectType result = ObjectType.F32; if (result != ObjectType.Unknown) { return result; } else { return base.Type; } }
                     if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 6L)
-                    { ObjectType result = ObjectType.fourBytesSigned; if (result != ObjectType.NotChanged) { return result; } else { return base.Type; } }
+                    { ObjectType result = ObjectType.S32; if (result != ObjectType.Unknown) { return result; } else { return base.Type; } }
                     if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 7L)
-                    { ObjectType result = ObjectType.fourBytesUnsigned; if (result != ObjectType.NotChanged) { return result; } else { return base.Type; } }
+                    { ObjectType result = ObjectType.U32; if (result != ObjectType.Unknown) { return result; } else { return base.Type; } }
                     // Reached for choice 0 (Text_1Byte0100Prozent), for any value outside 1 to 7,
                     // and whenever the input-type entry does not exist.
-                    return ObjectType.oneBytePercent;
+                    return ObjectType.Scaling;
                 }
             }
         }
@@ -162,7 +162,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Registered with oneBit. Type returns that same type when the output-type choice
                 // is 0, so a fresh channel reports a one-bit output.
-                Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.oneBit, 1, "Text_Ausgang");
+                Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.Bit, 1, "Text_Ausgang");
             }
             public static App_SchwellwertHysterese.Obj_Ausgang Create(Application application) { return new App_SchwellwertHysterese.Obj_Ausgang(application); }
             /// <summary>
@@ -177,12 +177,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // oneBytePercent and value 2 gives oneByteUnsigned, and each branch runs only
                     // while that entry exists.
                     if (Application.Parameters[0].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[2].ParameterValue) == 1L)
-                    { ObjectType result = ObjectType.oneBytePercent; if (result != ObjectType.NotChanged) { return result; } else { return base.Type; } }
+                    { ObjectType result = ObjectType.Scaling; if (result != ObjectType.Unknown) { return result; } else { return base.Type; } }
                     if (Application.Parameters[0].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[2].ParameterValue) == 2L)
-                    { ObjectType result = ObjectType.oneByteUnsigned; if (result != ObjectType.NotChanged) { return result; } else { return base.Type; } }
+                    { ObjectType result = ObjectType.U8; if (result != ObjectType.Unknown) { return result; } else { return base.Type; } }
                     // Value 0 (Text_1BitSchalten), any unlisted value, or a missing entry keeps
                     // the one-bit type.
-                    return ObjectType.oneBit;
+                    return ObjectType.Bit;
                 }
             }
         }
@@ -196,7 +196,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_Freigabe(Application application)
             {
                 this.Application = application;
-                Initialize(2, true, false, false, false, true, false, true, 3, ObjectType.oneBit, 2, "Text_Freigabe");
+                Initialize(2, true, false, false, false, true, false, true, 3, ObjectType.Bit, 2, "Text_Freigabe");
             }
             public static App_SchwellwertHysterese.Obj_Freigabe Create(Application application) { return new App_SchwellwertHysterese.Obj_Freigabe(application); }
             /// <summary>
@@ -242,7 +242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // A grouping entry. It passes null where the entries below pass their own variable
                 // object, and it uses ParameterType.Generic, so its value comes only from its
                 // children.
-                Initialize(0, AddressAttribute.group, 1, 255, 0, null, ParameterType.Generic, null, 0, true, 10, "Text_AllgemeineParameter", "hlpTxt$App_SchwellwertHysterese$Pag_Allgemein");
+                Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 10, "Text_AllgemeineParameter", "hlpTxt$App_SchwellwertHysterese$Pag_Allgemein");
             }
             public static App_SchwellwertHysterese.Pag_Allgemein Create(Application application) { return new App_SchwellwertHysterese.Pag_Allgemein(application); }
             /// <summary>
@@ -280,8 +280,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The only entry in this file typed ParameterType.text, and the only one that
                     // passes null instead of a variable object. Its extension is set to general
                     // right after Initialize.
-                    Initialize(0, AddressAttribute.group, 30, 255, 0, "Text_Kanal", ParameterType.text, null, 0, true, 18, "Text_Kanalname", "hlpTxt$App_SchwellwertHysterese$Par_ChannelName");
-                    ParameterTypeExtension = ParameterTypeExtension.general;
+                    Initialize(0, AddressAttribute.None, 30, 255, 0, "Text_Kanal", ParameterType.STRING, null, 0, true, 18, "Text_Kanalname", "hlpTxt$App_SchwellwertHysterese$Par_ChannelName");
+                    ParameterTypeExtension = ParameterTypeExtension.None;
                 }
                 public static App_SchwellwertHysterese.Pag_Allgemein.Par_ChannelName Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Allgemein.Par_ChannelName(parameter); }
             }
@@ -298,7 +298,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Any new option here needs a matching branch in Obj_Eingang.Type and a new
                     // upper/lower threshold pair whose Exists tests that value. Without them the
                     // input keeps oneBytePercent and no threshold entry shows.
-                    Initialize(5, AddressAttribute.local, 1, 224, 5, 0, ParameterType.Enum, Par_ObjekttypEingang.Var_ObjekttypEingang.Create(), 0, true, 0, "Text_ObjekttypEingang", "hlpTxt$App_SchwellwertHysterese$Par_ObjekttypEingang");
+                    Initialize(5, AddressAttribute.None, 1, 224, 5, 0, ParameterType.ENUM, Par_ObjekttypEingang.Var_ObjekttypEingang.Create(), 0, true, 0, "Text_ObjekttypEingang", "hlpTxt$App_SchwellwertHysterese$Par_ObjekttypEingang");
                 }
                 public static App_SchwellwertHysterese.Pag_Allgemein.Par_ObjekttypEingang Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Allgemein.Par_ObjekttypEingang(parameter); }
                 /// <summary>
@@ -335,7 +335,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_ObjekttypAusgang(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(5, AddressAttribute.local, 1, 16, 4, 0, ParameterType.Enum, Par_ObjekttypAusgang.Var_ObjekttypAusgang.Create(), 0, true, 1, "Text_ObjekttypAusgang", "hlpTxt$App_SchwellwertHysterese$Par_ObjekttypAusgang");
+                    Initialize(5, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Par_ObjekttypAusgang.Var_ObjekttypAusgang.Create(), 0, true, 1, "Text_ObjekttypAusgang", "hlpTxt$App_SchwellwertHysterese$Par_ObjekttypAusgang");
                 }
                 public static App_SchwellwertHysterese.Pag_Allgemein.Par_ObjekttypAusgang Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Allgemein.Par_ObjekttypAusgang(parameter); }
                 /// <summary>
@@ -409,7 +409,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // A grouping entry like Pag_Allgemein. It has no variable of its own, and its
                 // children carry the values.
-                Initialize(0, AddressAttribute.group, 1, 255, 0, null, ParameterType.Generic, null, 0, true, 11, "Text_ErweiterteParameter", "hlpTxt$App_SchwellwertHysterese$Pag_Erweitert");
+                Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 11, "Text_ErweiterteParameter", "hlpTxt$App_SchwellwertHysterese$Pag_Erweitert");
             }
             public static App_SchwellwertHysterese.Pag_Erweitert Create(Application application) { return new App_SchwellwertHysterese.Pag_Erweitert(application); }
             /// <summary>
@@ -471,7 +471,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_FreigabeObjekt(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(6, AddressAttribute.local, 1, 128, 7, 0, ParameterType.Enum, Par_FreigabeObjekt.Var_FreigabeObjekt.Create(), 0, true, 4, "Text_Freigabeobjekt", "hlpTxt$App_SchwellwertHysterese$Par_FreigabeObjekt");
+                    Initialize(6, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Par_FreigabeObjekt.Var_FreigabeObjekt.Create(), 0, true, 4, "Text_Freigabeobjekt", "hlpTxt$App_SchwellwertHysterese$Par_FreigabeObjekt");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_FreigabeObjekt Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_FreigabeObjekt(parameter); }
                 /// <summary>
@@ -499,7 +499,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_FreigabeLogik(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(6, AddressAttribute.local, 1, 64, 6, 0, ParameterType.Enum, Par_FreigabeLogik.Var_FreigabeLogik.Create(), 0, true, 5, "Text_ObjektwertFreigabe", "hlpTxt$App_SchwellwertHysterese$Par_FreigabeLogik");
+                    Initialize(6, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Par_FreigabeLogik.Var_FreigabeLogik.Create(), 0, true, 5, "Text_ObjektwertFreigabe", "hlpTxt$App_SchwellwertHysterese$Par_FreigabeLogik");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_FreigabeLogik Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_FreigabeLogik(parameter); }
                 /// <summary>
@@ -546,7 +546,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // It shares its first argument, 6, with Par_FreigabeObjekt and
                     // Par_FreigabeLogik, while each of the three passes its own fourth and fifth
                     // arguments.
-                    Initialize(6, AddressAttribute.local, 1, 32, 5, 0, ParameterType.Enum, Par_FreigabeNachBusWiederkehr.Var_FreigabeNachBusWiederkehr.Create(), 0, true, 6, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$App_SchwellwertHysterese$Par_FreigabeNachBusWiederkehr");
+                    Initialize(6, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Par_FreigabeNachBusWiederkehr.Var_FreigabeNachBusWiederkehr.Create(), 0, true, 6, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$App_SchwellwertHysterese$Par_FreigabeNachBusWiederkehr");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_FreigabeNachBusWiederkehr Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_FreigabeNachBusWiederkehr(parameter); }
                 /// <summary>
@@ -583,7 +583,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_MerkerFunktion(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(5, AddressAttribute.local, 1, 2, 1, 0, ParameterType.Enum, Par_MerkerFunktion.Var_MerkerFunktion.Create(), 0, true, 3, "Text_UeberwachungEingang", "hlpTxt$App_SchwellwertHysterese$Par_MerkerFunktion");
+                    Initialize(5, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Par_MerkerFunktion.Var_MerkerFunktion.Create(), 0, true, 3, "Text_UeberwachungEingang", "hlpTxt$App_SchwellwertHysterese$Par_MerkerFunktion");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_MerkerFunktion Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_MerkerFunktion(parameter); }
                 /// <summary>
@@ -624,7 +624,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_VerhaltenBusWiederkehr(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(5, AddressAttribute.local, 1, 12, 2, 0, ParameterType.Enum, Par_VerhaltenBusWiederkehr.Var_VerhaltenBusWiederkehr.Create(), 0, true, 2, "Text_VerhaltenAusgangnachSpannungswiederkehr", "hlpTxt$App_SchwellwertHysterese$Par_VerhaltenBusWiederkehr");
+                    Initialize(5, AddressAttribute.None, 1, 12, 2, 0, ParameterType.ENUM, Par_VerhaltenBusWiederkehr.Var_VerhaltenBusWiederkehr.Create(), 0, true, 2, "Text_VerhaltenAusgangnachSpannungswiederkehr", "hlpTxt$App_SchwellwertHysterese$Par_VerhaltenBusWiederkehr");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_VerhaltenBusWiederkehr Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_VerhaltenBusWiederkehr(parameter); }
                 /// <summary>
@@ -656,7 +656,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Among the enum entries in this file, this one passes 1 as its sixth
                     // argument, which matches Text_nurbeiAenderungdesAusgangsobjekts.
-                    Initialize(5, AddressAttribute.local, 1, 1, 0, 1, ParameterType.Enum, Par_Sendeverhalten.Var_Sendeverhalten.Create(), 0, true, 3, "Text_Sendeverhalten", "hlpTxt$App_SchwellwertHysterese$Par_Sendeverhalten");
+                    Initialize(5, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Par_Sendeverhalten.Var_Sendeverhalten.Create(), 0, true, 3, "Text_Sendeverhalten", "hlpTxt$App_SchwellwertHysterese$Par_Sendeverhalten");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_Sendeverhalten Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_Sendeverhalten(parameter); }
                 /// <summary>
@@ -688,7 +688,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The value 80 passed here relates to the 204 passed by the 0 to 255 variant
                     // as 80 × 2.55 = 204. The lower-threshold counterparts use 20 and 51 in the
                     // same way.
-                    Initialize(10, AddressAttribute.local, 1, 255, 0, 80, ParameterType.Unsigned, Par_obereSchwelle_1ByteProzent.Var_obereSchwelle_1ByteProzent.Create(), 0, true, 7, "Text_obereSchwelleProzent", "hlpTxt$App_SchwellwertHysterese$Par_obereSchwelle_1ByteProzent");
+                    Initialize(10, AddressAttribute.None, 1, 255, 0, 80, ParameterType.V_CONST, Par_obereSchwelle_1ByteProzent.Var_obereSchwelle_1ByteProzent.Create(), 0, true, 7, "Text_obereSchwelleProzent", "hlpTxt$App_SchwellwertHysterese$Par_obereSchwelle_1ByteProzent");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_obereSchwelle_1ByteProzent Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_obereSchwelle_1ByteProzent(parameter); }
                 /// <summary>
@@ -731,7 +731,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_obereSchwelle_1Byte0_255(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(10, AddressAttribute.local, 1, 255, 0, 204, ParameterType.Unsigned, Par_obereSchwelle_1Byte0_255.Var_obereSchwelle_1Byte0_255.Create(), 0, true, 8, "Text_obereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_obereSchwelle_1Byte0_255");
+                    Initialize(10, AddressAttribute.None, 1, 255, 0, 204, ParameterType.V_CONST, Par_obereSchwelle_1Byte0_255.Var_obereSchwelle_1Byte0_255.Create(), 0, true, 8, "Text_obereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_obereSchwelle_1Byte0_255");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_obereSchwelle_1Byte0_255 Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_obereSchwelle_1Byte0_255(parameter); }
                 /// <summary>
@@ -768,7 +768,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_obereSchwelle_2ByteFloat(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(9, AddressAttribute.local, 2, 65535, 0, 1d, ParameterType.Float, Par_obereSchwelle_2ByteFloat.Var_obereSchwelle_2ByteFloat.Create(), 0, true, 9, "Text_obereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_obereSchwelle_2ByteFloat");
+                    Initialize(9, AddressAttribute.None, 2, 65535, 0, 1d, ParameterType.DPT, Par_obereSchwelle_2ByteFloat.Var_obereSchwelle_2ByteFloat.Create(), 0, true, 9, "Text_obereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_obereSchwelle_2ByteFloat");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_obereSchwelle_2ByteFloat Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_obereSchwelle_2ByteFloat(parameter); }
                 /// <summary>
@@ -808,7 +808,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_obereSchwelle_2ByteSigned(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(9, AddressAttribute.local, 2, 65535, 0, 1, ParameterType.Signed, Par_obereSchwelle_2ByteSigned.Var_obereSchwelle_2ByteSigned.Create(), 0, true, 10, "Text_obereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_obereSchwelle_2ByteSigned");
+                    Initialize(9, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Par_obereSchwelle_2ByteSigned.Var_obereSchwelle_2ByteSigned.Create(), 0, true, 10, "Text_obereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_obereSchwelle_2ByteSigned");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_obereSchwelle_2ByteSigned Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_obereSchwelle_2ByteSigned(parameter); }
                 /// <summary>
@@ -844,7 +844,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The 52428 passed here is 0.8 × 65535, the same 80 percent share as the
                     // percent variant's 80. The lower counterpart's 13107 is 0.2 × 65535.
-                    Initialize(9, AddressAttribute.local, 2, 65535, 0, 52428, ParameterType.Unsigned, Par_obereSchwelle_2ByteUnsigned.Var_obereSchwelle_2ByteUnsigned.Create(), 0, true, 11, "Text_obereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_obereSchwelle_2ByteUnsigned");
+                    Initialize(9, AddressAttribute.None, 2, 65535, 0, 52428, ParameterType.V_CONST, Par_obereSchwelle_2ByteUnsigned.Var_obereSchwelle_2ByteUnsigned.Create(), 0, true, 11, "Text_obereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_obereSchwelle_2ByteUnsigned");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_obereSchwelle_2ByteUnsigned Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_obereSchwelle_2ByteUnsigned(parameter); }
                 /// <summary>
@@ -878,7 +878,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_obereSchwelle_4ByteFloat(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(7, AddressAttribute.local, 4, 4294967295, 0, 1d, ParameterType.Float, Par_obereSchwelle_4ByteFloat.Var_obereSchwelle_4ByteFloat.Create(), 0, true, 12, "Text_obereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_obereSchwelle_4ByteFloat");
+                    Initialize(7, AddressAttribute.None, 4, 4294967295, 0, 1d, ParameterType.DPT, Par_obereSchwelle_4ByteFloat.Var_obereSchwelle_4ByteFloat.Create(), 0, true, 12, "Text_obereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_obereSchwelle_4ByteFloat");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_obereSchwelle_4ByteFloat Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_obereSchwelle_4ByteFloat(parameter); }
                 /// <summary>
@@ -913,7 +913,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_obereSchwelle_4ByteSigned(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(7, AddressAttribute.local, 4, 4294967295, 0, 1, ParameterType.Signed, Par_obereSchwelle_4ByteSigned.Var_obereSchwelle_4ByteSigned.Create(), 0, true, 13, "Text_obereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_obereSchwelle_4ByteSigned");
+                    Initialize(7, AddressAttribute.None, 4, 4294967295, 0, 1, ParameterType.V_CONST, Par_obereSchwelle_4ByteSigned.Var_obereSchwelle_4ByteSigned.Create(), 0, true, 13, "Text_obereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_obereSchwelle_4ByteSigned");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_obereSchwelle_4ByteSigned Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_obereSchwelle_4ByteSigned(parameter); }
                 /// <summary>
@@ -949,7 +949,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The 3435973836 passed here is 0.8 × 4294967295, again an 80 percent share.
                     // The lower counterpart's 858993459 is 0.2 × 4294967295.
-                    Initialize(7, AddressAttribute.local, 4, 4294967295, 0, 3435973836, ParameterType.Unsigned, Par_obereSchwelle_4ByteUnsigned.Var_obereSchwelle_4ByteUnsigned.Create(), 0, true, 14, "Text_obereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_obereSchwelle_4ByteUnsigned");
+                    Initialize(7, AddressAttribute.None, 4, 4294967295, 0, 3435973836, ParameterType.V_CONST, Par_obereSchwelle_4ByteUnsigned.Var_obereSchwelle_4ByteUnsigned.Create(), 0, true, 14, "Text_obereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_obereSchwelle_4ByteUnsigned");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_obereSchwelle_4ByteUnsigned Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_obereSchwelle_4ByteUnsigned(parameter); }
                 /// <summary>
@@ -985,7 +985,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // It passes 1 as its sixth argument, matching Text_ein_0. The lower-threshold
                     // one-bit counterpart passes 0, matching Text_aus_0.
-                    Initialize(15, AddressAttribute.local, 1, 1, 0, 1, ParameterType.Enum, Par_AusgangUeberObereSchwelle_1Bit.Var_AusgangUeberObereSchwelle_1Bit.Create(), 0, true, 23, "Text_AusgangswertbeiUeberschreitenderoberenSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_AusgangUeberObereSchwelle_1Bit");
+                    Initialize(15, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Par_AusgangUeberObereSchwelle_1Bit.Var_AusgangUeberObereSchwelle_1Bit.Create(), 0, true, 23, "Text_AusgangswertbeiUeberschreitenderoberenSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_AusgangUeberObereSchwelle_1Bit");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_AusgangUeberObereSchwelle_1Bit Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_AusgangUeberObereSchwelle_1Bit(parameter); }
                 /// <summary>
@@ -1027,7 +1027,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The value 100 passed here is the top of the 0 to 100 range below. With the
                     // 2.55 factor that gives 100 × 2.55 = 255.
-                    Initialize(15, AddressAttribute.local, 1, 255, 0, 100, ParameterType.Unsigned, Par_AusgangUeberObereSchwelle_1ByteProzent.Var_AusgangUeberObereSchwelle_1ByteProzent.Create(), 0, true, 24, "Text_AusgangswertbeiUeberschreitenderoberenSchwelleProzent", "hlpTxt$App_SchwellwertHysterese$Par_AusgangUeberObereSchwelle_1ByteProzent");
+                    Initialize(15, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Par_AusgangUeberObereSchwelle_1ByteProzent.Var_AusgangUeberObereSchwelle_1ByteProzent.Create(), 0, true, 24, "Text_AusgangswertbeiUeberschreitenderoberenSchwelleProzent", "hlpTxt$App_SchwellwertHysterese$Par_AusgangUeberObereSchwelle_1ByteProzent");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_AusgangUeberObereSchwelle_1ByteProzent Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_AusgangUeberObereSchwelle_1ByteProzent(parameter); }
                 /// <summary>
@@ -1068,7 +1068,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The value 255 passed here is the top of this entry's range, the byte
                     // equivalent of the percent variant's 100.
-                    Initialize(15, AddressAttribute.local, 1, 255, 0, 255, ParameterType.Unsigned, Par_AusgangUeberObereSchwelle_1Byte0_255.Var_AusgangUeberObereSchwelle_1Byte0_255.Create(), 0, true, 25, "Text_AusgangswertbeiUeberschreitenderoberenSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_AusgangUeberObereSchwelle_1Byte0_255");
+                    Initialize(15, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Par_AusgangUeberObereSchwelle_1Byte0_255.Var_AusgangUeberObereSchwelle_1Byte0_255.Create(), 0, true, 25, "Text_AusgangswertbeiUeberschreitenderoberenSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_AusgangUeberObereSchwelle_1Byte0_255");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_AusgangUeberObereSchwelle_1Byte0_255 Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_AusgangUeberObereSchwelle_1Byte0_255(parameter); }
                 /// <summary>
@@ -1105,7 +1105,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The value 20 passed here pairs with the upper variant's 80. Scaled by 2.55,
                     // it gives 51, the number used by the 0 to 255 lower variant.
-                    Initialize(14, AddressAttribute.local, 1, 255, 0, 20, ParameterType.Unsigned, Par_untereSchwelle_1ByteProzent.Var_untereSchwelle_1ByteProzent.Create(), 0, true, 15, "Text_untereSchwelleProzent", "hlpTxt$App_SchwellwertHysterese$Par_untereSchwelle_1ByteProzent");
+                    Initialize(14, AddressAttribute.None, 1, 255, 0, 20, ParameterType.V_CONST, Par_untereSchwelle_1ByteProzent.Var_untereSchwelle_1ByteProzent.Create(), 0, true, 15, "Text_untereSchwelleProzent", "hlpTxt$App_SchwellwertHysterese$Par_untereSchwelle_1ByteProzent");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_untereSchwelle_1ByteProzent Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_untereSchwelle_1ByteProzent(parameter); }
                 /// <summary>
@@ -1145,7 +1145,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The 51 passed here is 20 × 2.55, the byte equivalent of the percent lower
                     // variant's 20.
-                    Initialize(14, AddressAttribute.local, 1, 255, 0, 51, ParameterType.Unsigned, Par_untereSchwelle_1Byte0_255.Var_untereSchwelle_1Byte0_255.Create(), 0, true, 16, "Text_untereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_untereSchwelle_1Byte0_255");
+                    Initialize(14, AddressAttribute.None, 1, 255, 0, 51, ParameterType.V_CONST, Par_untereSchwelle_1Byte0_255.Var_untereSchwelle_1Byte0_255.Create(), 0, true, 16, "Text_untereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_untereSchwelle_1Byte0_255");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_untereSchwelle_1Byte0_255 Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_untereSchwelle_1Byte0_255(parameter); }
                 /// <summary>
@@ -1178,7 +1178,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_untereSchwelle_2ByteFloat(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(13, AddressAttribute.local, 2, 65535, 0, 0d, ParameterType.Float, Par_untereSchwelle_2ByteFloat.Var_untereSchwelle_2ByteFloat.Create(), 0, true, 17, "Text_untereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_untereSchwelle_2ByteFloat");
+                    Initialize(13, AddressAttribute.None, 2, 65535, 0, 0d, ParameterType.DPT, Par_untereSchwelle_2ByteFloat.Var_untereSchwelle_2ByteFloat.Create(), 0, true, 17, "Text_untereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_untereSchwelle_2ByteFloat");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_untereSchwelle_2ByteFloat Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_untereSchwelle_2ByteFloat(parameter); }
                 /// <summary>
@@ -1214,7 +1214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_untereSchwelle_2ByteSigned(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(13, AddressAttribute.local, 2, 65535, 0, 0, ParameterType.Signed, Par_untereSchwelle_2ByteSigned.Var_untereSchwelle_2ByteSigned.Create(), 0, true, 18, "Text_untereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_untereSchwelle_2ByteSigned");
+                    Initialize(13, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Par_untereSchwelle_2ByteSigned.Var_untereSchwelle_2ByteSigned.Create(), 0, true, 18, "Text_untereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_untereSchwelle_2ByteSigned");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_untereSchwelle_2ByteSigned Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_untereSchwelle_2ByteSigned(parameter); }
                 /// <summary>
@@ -1249,7 +1249,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The 13107 passed here is 0.2 × 65535, the 20 percent share that pairs with
                     // the upper variant's 52428.
-                    Initialize(13, AddressAttribute.local, 2, 65535, 0, 13107, ParameterType.Unsigned, Par_untereSchwelle_2ByteUnsigned.Var_untereSchwelle_2ByteUnsigned.Create(), 0, true, 19, "Text_untereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_untereSchwelle_2ByteUnsigned");
+                    Initialize(13, AddressAttribute.None, 2, 65535, 0, 13107, ParameterType.V_CONST, Par_untereSchwelle_2ByteUnsigned.Var_untereSchwelle_2ByteUnsigned.Create(), 0, true, 19, "Text_untereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_untereSchwelle_2ByteUnsigned");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_untereSchwelle_2ByteUnsigned Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_untereSchwelle_2ByteUnsigned(parameter); }
                 /// <summary>
@@ -1282,7 +1282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_untereSchwelle_4ByteFloat(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(11, AddressAttribute.local, 4, 4294967295, 0, 0d, ParameterType.Float, Par_untereSchwelle_4ByteFloat.Var_untereSchwelle_4ByteFloat.Create(), 0, true, 20, "Text_untereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_untereSchwelle_4ByteFloat");
+                    Initialize(11, AddressAttribute.None, 4, 4294967295, 0, 0d, ParameterType.DPT, Par_untereSchwelle_4ByteFloat.Var_untereSchwelle_4ByteFloat.Create(), 0, true, 20, "Text_untereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_untereSchwelle_4ByteFloat");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_untereSchwelle_4ByteFloat Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_untereSchwelle_4ByteFloat(parameter); }
                 /// <summary>
@@ -1317,7 +1317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_untereSchwelle_4ByteSigned(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(11, AddressAttribute.local, 4, 4294967295, 0, 0, ParameterType.Signed, Par_untereSchwelle_4ByteSigned.Var_untereSchwelle_4ByteSigned.Create(), 0, true, 21, "Text_untereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_untereSchwelle_4ByteSigned");
+                    Initialize(11, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Par_untereSchwelle_4ByteSigned.Var_untereSchwelle_4ByteSigned.Create(), 0, true, 21, "Text_untereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_untereSchwelle_4ByteSigned");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_untereSchwelle_4ByteSigned Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_untereSchwelle_4ByteSigned(parameter); }
                 /// <summary>
@@ -1351,7 +1351,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The 858993459 passed here is 0.2 × 4294967295, the 20 percent share that
                     // pairs with the upper variant's 3435973836.
-                    Initialize(11, AddressAttribute.local, 4, 4294967295, 0, 858993459, ParameterType.Unsigned, Par_untereSchwelle_4ByteUnsigned.Var_untereSchwelle_4ByteUnsigned.Create(), 0, true, 22, "Text_untereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_untereSchwelle_4ByteUnsigned");
+                    Initialize(11, AddressAttribute.None, 4, 4294967295, 0, 858993459, ParameterType.V_CONST, Par_untereSchwelle_4ByteUnsigned.Var_untereSchwelle_4ByteUnsigned.Create(), 0, true, 22, "Text_untereSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_untereSchwelle_4ByteUnsigned");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_untereSchwelle_4ByteUnsigned Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_untereSchwelle_4ByteUnsigned(parameter); }
                 /// <summary>
@@ -1388,7 +1388,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // It passes 0 as its sixth argument, matching Text_aus_0, while the
                     // upper-threshold one-bit variant passes 1.
-                    Initialize(16, AddressAttribute.local, 1, 1, 0, 0, ParameterType.Enum, Par_AusgangUnterUntereSchwelle_1Bit.Var_AusgangUnterUntereSchwelle_1Bit.Create(), 0, true, 26, "Text_AusgangswertbeiUnterschreitenderunterenSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_AusgangUnterUntereSchwelle_1Bit");
+                    Initialize(16, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Par_AusgangUnterUntereSchwelle_1Bit.Var_AusgangUnterUntereSchwelle_1Bit.Create(), 0, true, 26, "Text_AusgangswertbeiUnterschreitenderunterenSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_AusgangUnterUntereSchwelle_1Bit");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_AusgangUnterUntereSchwelle_1Bit Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_AusgangUnterUntereSchwelle_1Bit(parameter); }
                 /// <summary>
@@ -1431,7 +1431,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The 0 passed here is the bottom of the percent range, while the upper
                     // percent variant passes 100.
-                    Initialize(16, AddressAttribute.local, 1, 255, 0, 0, ParameterType.Unsigned, Par_AusgangUnterUntereSchwelle_1ByteProzent.Var_AusgangUnterUntereSchwelle_1ByteProzent.Create(), 0, true, 25, "Text_AusgangswertbeiUnterschreitenderunterenSchwelleProzent", "hlpTxt$App_SchwellwertHysterese$Par_AusgangUnterUntereSchwelle_1ByteProzent");
+                    Initialize(16, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Par_AusgangUnterUntereSchwelle_1ByteProzent.Var_AusgangUnterUntereSchwelle_1ByteProzent.Create(), 0, true, 25, "Text_AusgangswertbeiUnterschreitenderunterenSchwelleProzent", "hlpTxt$App_SchwellwertHysterese$Par_AusgangUnterUntereSchwelle_1ByteProzent");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_AusgangUnterUntereSchwelle_1ByteProzent Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_AusgangUnterUntereSchwelle_1ByteProzent(parameter); }
                 /// <summary>
@@ -1468,7 +1468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_AusgangUnterUntereSchwelle_1Byte0_255(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(16, AddressAttribute.local, 1, 255, 0, 0, ParameterType.Unsigned, Par_AusgangUnterUntereSchwelle_1Byte0_255.Var_AusgangUnterUntereSchwelle_1Byte0_255.Create(), 0, true, 26, "Text_AusgangswertbeiUnterschreitenderunterenSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_AusgangUnterUntereSchwelle_1Byte0_255");
+                    Initialize(16, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Par_AusgangUnterUntereSchwelle_1Byte0_255.Var_AusgangUnterUntereSchwelle_1Byte0_255.Create(), 0, true, 26, "Text_AusgangswertbeiUnterschreitenderunterenSchwelle", "hlpTxt$App_SchwellwertHysterese$Par_AusgangUnterUntereSchwelle_1Byte0_255");
                 }
                 public static App_SchwellwertHysterese.Pag_Erweitert.Par_AusgangUnterUntereSchwelle_1Byte0_255 Create(Parameter parameter) { return new App_SchwellwertHysterese.Pag_Erweitert.Par_AusgangUnterUntereSchwelle_1Byte0_255(parameter); }
                 /// <summary>

@@ -41,7 +41,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // order in line with the base Initialize signature.
             this.Initialize(
                 1,
-                MELMENEX.jaltaLor.PDBEnums.AppType.s,
+                MELMENEX.jaltaLor.PDBEnums.AppType.Standard,
                 45080,
                 8,
                 "Text_2_Tasten_Stufenschalter",
@@ -130,7 +130,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    MELMENEX.jaltaLor.PDBEnums.ObjectType.c_Bool,
+                    MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit,
                     0,
                     "Text_SchaltenStufe1",
                     null);
@@ -162,7 +162,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    MELMENEX.jaltaLor.PDBEnums.ObjectType.c_Bool,
+                    MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit,
                     1,
                     "Text_SchaltenStufe2",
                     null);
@@ -214,7 +214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    MELMENEX.jaltaLor.PDBEnums.ObjectType.c_Bool,
+                    MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit,
                     2,
                     "Text_SchaltenStufe3",
                     null);
@@ -261,7 +261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    MELMENEX.jaltaLor.PDBEnums.ObjectType.c_Bool,
+                    MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit,
                     3,
                     "Text_SchaltenStufe4",
                     null);
@@ -306,7 +306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    MELMENEX.jaltaLor.PDBEnums.ObjectType.c_Bool,
+                    MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit,
                     4,
                     "Text_SchaltenStufe5",
                     null);
@@ -361,12 +361,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // text key.
                 this.Initialize(
                     0,
-                    MELMENEX.jaltaLor.PDBEnums.AddressAttribute.x,
+                    MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                     1,
                     255,
                     0,
                     null,
-                    MELMENEX.jaltaLor.PDBEnums.ParameterType.c_Void,
+                    MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE,
                     null,
                     0,
                     true,
@@ -417,12 +417,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // rather than an Options list.
                     this.Initialize(
                         7,
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.s,
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                         1,
                         224,
                         5,
                         2,
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.e_CEnum,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                         App_StufenschalterWippe.Pag_Allgemein.Par_AnzahlObjekte.Var_AnzahlObjekte.Create(),
                         0,
                         true,
@@ -471,12 +471,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     this.Initialize(
                         5,
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.s,
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                         2,
                         255,
                         8,
                         3000,
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.k_FreeTimer,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.V_DYN_FREETIMER,
                         App_StufenschalterWippe.Pag_Allgemein.Par_ZeitAuswertung.Var_ZeitAuswertung.Create(),
                         0,
                         true,
@@ -539,12 +539,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 this.Initialize(
                     0,
-                    MELMENEX.jaltaLor.PDBEnums.AddressAttribute.x,
+                    MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                     1,
                     255,
                     0,
                     null,
-                    MELMENEX.jaltaLor.PDBEnums.ParameterType.c_Void,
+                    MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE,
                     null,
                     0,
                     true,
@@ -593,12 +593,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // independent.
                     this.Initialize(
                         7,
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.s,
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                         1,
                         8,
                         3,
                         0,
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.c_Enum,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         App_StufenschalterWippe.Pag_Erweitert.Par_Bedienrichtung.Var_Bedienrichtung.Create(),
                         0,
                         true,
@@ -648,12 +648,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // options below, not Par_Bedienrichtung's options.
                     this.Initialize(
                         7,
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.s,
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                         1,
                         4,
                         2,
                         1,
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.c_Enum,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         App_StufenschalterWippe.Pag_Erweitert.Par_ObjektSenden.Var_Bedienrichtung.Create(),
                         0,
                         true,
@@ -698,12 +698,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     this.Initialize(
                         7,
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.s,
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                         1,
                         16,
                         4,
                         0,
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.c_Enum,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         App_StufenschalterWippe.Pag_Erweitert.Par_Objektwerte.Var_Objektwerte.Create(),
                         0,
                         true,
@@ -748,12 +748,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     this.Initialize(
                         7,
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.s,
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                         1,
                         2,
                         1,
                         0,
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.c_Enum,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         App_StufenschalterWippe.Pag_Erweitert.Par_Bitmuster.Var_Bitmuster.Create(),
                         0,
                         true,

@@ -22,7 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private App_TemperaturErfassung ( MELMENEX.jaltaLor.ProductData.Channel channel )
 		{
 			Channel = channel;
-			Initialize(1, PDB.AppType.ATTemperature, 45088, 14, "Text_Temperaturerfassung", "hlpTxt$App_TemperaturErfassung" );
+			Initialize(1, PDB.AppType.Standard, 45088, 14, "Text_Temperaturerfassung", "hlpTxt$App_TemperaturErfassung" );
 		}
 
 		public static App_TemperaturErfassung Create(MELMENEX.jaltaLor.ProductData.Channel channel)
@@ -93,7 +93,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The first argument 0 and the later 0 both equal its slot in
 				// CommunicationObjects; Obj_Alarm, Obj_Eingang1 and Obj_Eingang2 continue with 1,
 				// 2 and 3 in both places.
-				Initialize(0, true, false, true, false, false, false, true, 3, PDB.ObjectType.DPT_Value_Temp, 0, "Text_Ausgang", null );
+				Initialize(0, true, false, true, false, false, false, true, 3, PDB.ObjectType.F16, 0, "Text_Ausgang", null );
 			}
 			
 			public static Obj_Ausgang Create( MELMENEX.jaltaLor.ProductData.Application application )
@@ -111,7 +111,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Alarm ( MELMENEX.jaltaLor.ProductData.Application application )
 			{
 				Application = application;
-				Initialize(1, true, false, true, false, false, false, true, 3, PDB.ObjectType.DPT_Heat, 1, "Text_Alarm", null );
+				Initialize(1, true, false, true, false, false, false, true, 3, PDB.ObjectType.Bit, 1, "Text_Alarm", null );
 			}
 			
 			public static Obj_Alarm Create( MELMENEX.jaltaLor.ProductData.Application application )
@@ -128,7 +128,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Both input objects pass the same boolean pattern to Initialize (true, true,
 				// false, false, true, false, true), which differs from the pattern used by the
 				// output and alarm objects.
-				Initialize(2, true, true, false, false, true, false, true, 3, PDB.ObjectType.DPT_Value_Temp, 2, "Text_Eingang1", null );
+				Initialize(2, true, true, false, false, true, false, true, 3, PDB.ObjectType.F16, 2, "Text_Eingang1", null );
 			}
 			
 			public static Obj_Eingang1 Create( MELMENEX.jaltaLor.ProductData.Application application )
@@ -159,7 +159,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Eingang2 ( MELMENEX.jaltaLor.ProductData.Application application )
 			{
 				Application = application;
-				Initialize(3, true, true, false, false, true, false, true, 3, PDB.ObjectType.DPT_Value_Temp, 3, "Text_Eingang2", null );
+				Initialize(3, true, true, false, false, true, false, true, 3, PDB.ObjectType.F16, 3, "Text_Eingang2", null );
 			}
 			
 			public static Obj_Eingang2 Create( MELMENEX.jaltaLor.ProductData.Application application )
@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Allgemein ( MELMENEX.jaltaLor.ProductData.Application application )
 			{
 				Application = application;
-				Initialize(0, PDB.AddressAttribute.NoAddress, 1, 255, 0, null, PDB.ParameterType.Unknown, null, 0, true, 10, "Text_AllgemeineParameter", null );
+				Initialize(0, PDB.AddressAttribute.NoAddress, 1, 255, 0, null, PDB.ParameterType.V_PAGE, null, 0, true, 10, "Text_AllgemeineParameter", null );
 			}
 
 			public static Pag_Allgemein Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The sixth argument, 1, is one of Var_InterneMessung's option values
 					// (Text_aktiviert).
-					Initialize(7, PDB.AddressAttribute.ATBase, 1, 8, 3, 1, PDB.ParameterType.PT8_Enum, Var_InterneMessung.Create(), 0, true, 2, "Text_InterneTemperaturmessung", "hlpTxt$App_TemperaturErfassung$Par_InterneMessung" );
+					Initialize(7, PDB.AddressAttribute.None, 1, 8, 3, 1, PDB.ParameterType.ENUM, Var_InterneMessung.Create(), 0, true, 2, "Text_InterneTemperaturmessung", "hlpTxt$App_TemperaturErfassung$Par_InterneMessung" );
 				}
 
 				public static Par_InterneMessung Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -276,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// The sixth argument, 25000, equals the first value handed to
 						// Var_Zykluszeit.
-						Initialize(5, PDB.AddressAttribute.ATBase, 2, 255, 8, 25000, PDB.ParameterType.Time, Var_Zykluszeit.Create(), 0, true, 0, "Text_ZykluszeitfuerdasSendenderIst_Temperaturmmss", "hlpTxt$App_TemperaturErfassung$Par_Zykluszeit" );
+						Initialize(5, PDB.AddressAttribute.None, 2, 255, 8, 25000, PDB.ParameterType.V_DYN_FREETIMER, Var_Zykluszeit.Create(), 0, true, 0, "Text_ZykluszeitfuerdasSendenderIst_Temperaturmmss", "hlpTxt$App_TemperaturErfassung$Par_Zykluszeit" );
 					// Factor and Range are set after Initialize, each from a fresh
 					// Global_Var_Factor or Global_Var_Range instance per setting;
 					// Par_Ueberwachungszeit does the same.
@@ -317,7 +317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Erweitert ( MELMENEX.jaltaLor.ProductData.Application application )
 			{
 				Application = application;
-				Initialize(0, PDB.AddressAttribute.NoAddress, 1, 255, 0, null, PDB.ParameterType.Unknown, null, 0, true, 11, "Text_ErweiterteParameter", null );
+				Initialize(0, PDB.AddressAttribute.NoAddress, 1, 255, 0, null, PDB.ParameterType.V_PAGE, null, 0, true, 11, "Text_ErweiterteParameter", null );
 			}
 
 			public static Pag_Erweitert Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -381,7 +381,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_AnzahlExternerObjekte ( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize(7, PDB.AddressAttribute.ATBase, 1, 3, 0, 0, PDB.ParameterType.PT8_Enum, Var_AnzahlExternerObjekte.Create(), 0, true, 4, "Text_AnzahlexternerTemperaturmessungen", "hlpTxt$App_TemperaturErfassung$Par_AnzahlExternerObjekte" );
+					Initialize(7, PDB.AddressAttribute.None, 1, 3, 0, 0, PDB.ParameterType.ENUM, Var_AnzahlExternerObjekte.Create(), 0, true, 4, "Text_AnzahlexternerTemperaturmessungen", "hlpTxt$App_TemperaturErfassung$Par_AnzahlExternerObjekte" );
 				}
 
 				public static Par_AnzahlExternerObjekte Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -422,7 +422,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_GewichtungWertLokal_ohneExtern ( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 					{
 						ParentParameter = parameter;
-						Initialize(11, PDB.AddressAttribute.ATBase, 1, 255, 0, 1, PDB.ParameterType.PT8_Unsigned, Var_GewichtungWertLokal_ohneExtern.Create(), 0, false, 8, "Text_GewichtungWertLokal", "hlpTxt$App_TemperaturErfassung$Par_GewichtungWertLokal" );
+						Initialize(11, PDB.AddressAttribute.None, 1, 255, 0, 1, PDB.ParameterType.V_CONST, Var_GewichtungWertLokal_ohneExtern.Create(), 0, false, 8, "Text_GewichtungWertLokal", "hlpTxt$App_TemperaturErfassung$Par_GewichtungWertLokal" );
 					}
 
 					public static Par_GewichtungWertLokal_ohneExtern Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -468,7 +468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_GewichtungWertLokal_mitExtern ( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 					{
 						ParentParameter = parameter;
-						Initialize(11, PDB.AddressAttribute.ATBase, 1, 255, 0, 1, PDB.ParameterType.PT8_Unsigned, Var_GewichtungWertLokal_mitExtern.Create(), 0, true, 8, "Text_GewichtungWertLokal", "hlpTxt$App_TemperaturErfassung$Par_GewichtungWertLokal" );
+						Initialize(11, PDB.AddressAttribute.None, 1, 255, 0, 1, PDB.ParameterType.V_CONST, Var_GewichtungWertLokal_mitExtern.Create(), 0, true, 8, "Text_GewichtungWertLokal", "hlpTxt$App_TemperaturErfassung$Par_GewichtungWertLokal" );
 					}
 
 					public static Par_GewichtungWertLokal_mitExtern Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -516,7 +516,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Unlike the local weightings, this one ignores the internal-measurement
 						// switch, so it is shown whenever the first input exists.
-						Initialize(12, PDB.AddressAttribute.ATBase, 1, 255, 0, 1, PDB.ParameterType.PT8_Unsigned, Var_GewichtungWertEingang1.Create(), 0, true, 9, "Text_GewichtungWertEingang1", "hlpTxt$App_TemperaturErfassung$Par_GewichtungWertEingang1" );
+						Initialize(12, PDB.AddressAttribute.None, 1, 255, 0, 1, PDB.ParameterType.V_CONST, Var_GewichtungWertEingang1.Create(), 0, true, 9, "Text_GewichtungWertEingang1", "hlpTxt$App_TemperaturErfassung$Par_GewichtungWertEingang1" );
 					}
 
 					public static Par_GewichtungWertEingang1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -559,7 +559,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_GewichtungWertEingang2 ( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 					{
 						ParentParameter = parameter;
-						Initialize(13, PDB.AddressAttribute.ATBase, 1, 255, 0, 1, PDB.ParameterType.PT8_Unsigned, Var_GewichtungWertEingang2.Create(), 0, true, 10, "Text_GewichtungWertEingang2", "hlpTxt$App_TemperaturErfassung$Par_GewichtungWertEingang2" );
+						Initialize(13, PDB.AddressAttribute.None, 1, 255, 0, 1, PDB.ParameterType.V_CONST, Var_GewichtungWertEingang2.Create(), 0, true, 10, "Text_GewichtungWertEingang2", "hlpTxt$App_TemperaturErfassung$Par_GewichtungWertEingang2" );
 					}
 
 					public static Par_GewichtungWertEingang2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -602,7 +602,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_WerteSenden ( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 					{
 						ParentParameter = parameter;
-						Initialize(7, PDB.AddressAttribute.ATBase, 1, 4, 2, 0, PDB.ParameterType.PT8_Enum, Var_WerteSenden.Create(), 0, true, 3, "Text_Messwertesenden", "hlpTxt$App_TemperaturErfassung$Par_WerteSenden" );
+						Initialize(7, PDB.AddressAttribute.None, 1, 4, 2, 0, PDB.ParameterType.ENUM, Var_WerteSenden.Create(), 0, true, 3, "Text_Messwertesenden", "hlpTxt$App_TemperaturErfassung$Par_WerteSenden" );
 					}
 
 					public static Par_WerteSenden Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -634,7 +634,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_TemperaturDifferenz ( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 					{
 						ParentParameter = parameter;
-						Initialize(8, PDB.AddressAttribute.ATBase, 1, 255, 0, 20, PDB.ParameterType.PT8_Unsigned, Var_TemperaturDifferenz.Create(), 0, true, 5, "Text_TemperaturdifferenzfuerSendeninnerhalbZykluszeit*01K", "hlpTxt$App_TemperaturErfassung$Par_TemperaturDifferenz" );
+						Initialize(8, PDB.AddressAttribute.None, 1, 255, 0, 20, PDB.ParameterType.V_CONST, Var_TemperaturDifferenz.Create(), 0, true, 5, "Text_TemperaturdifferenzfuerSendeninnerhalbZykluszeit*01K", "hlpTxt$App_TemperaturErfassung$Par_TemperaturDifferenz" );
 					}
 
 					public static Par_TemperaturDifferenz Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -678,10 +678,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Unlike the other settings, it uses NoAddress, a 16-bit temperature type
 						// and the same display group value (5) as Par_TemperaturDifferenz.
-						Initialize(2, PDB.AddressAttribute.NoAddress, 2, 65535, 0, 0, PDB.ParameterType.PT16_Temperature, Var_TemperaturOffset.Create(), 0, true, 5, "Text_OffsetdesTemperatursensorsK", "hlpTxt$App_TemperaturErfassung$Par_TemperaturOffset" );
+						Initialize(2, PDB.AddressAttribute.NoAddress, 2, 65535, 0, 0, PDB.ParameterType.DPT, Var_TemperaturOffset.Create(), 0, true, 5, "Text_OffsetdesTemperatursensorsK", "hlpTxt$App_TemperaturErfassung$Par_TemperaturOffset" );
 						// Set after Initialize and marks the value as signed, matching the
 						// negative lower bound of Var_TemperaturOffset.
-						ParameterTypeExtension = PDB.ParameterTypeExtension.Signed;
+						ParameterTypeExtension = PDB.ParameterTypeExtension.None;
 					}
 
 					public static Par_TemperaturOffset Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -729,7 +729,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// The sixth argument, 1800000, lies between the 55000 and 5400000 given to
 						// Var_Ueberwachungszeit.
-						Initialize(9, PDB.AddressAttribute.ATBase, 2, 255, 8, 1800000, PDB.ParameterType.Time, Var_Ueberwachungszeit.Create(), 0, true, 6, "Text_ZykluszeitfuerdieTemperaturueberwachungmmss", "hlpTxt$App_TemperaturErfassung$Par_Ueberwachungszeit" );
+						Initialize(9, PDB.AddressAttribute.None, 2, 255, 8, 1800000, PDB.ParameterType.V_DYN_FREETIMER, Var_Ueberwachungszeit.Create(), 0, true, 6, "Text_ZykluszeitfuerdieTemperaturueberwachungmmss", "hlpTxt$App_TemperaturErfassung$Par_Ueberwachungszeit" );
 					Factor = Global_Var_Factor.Create();
 					Range = Global_Var_Range.Create();
 					}
@@ -764,7 +764,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// The sixth argument, 1, is the Text_nurbeiZustandsaenderungsenden option
 						// of Var_AlarmSenden.
-						Initialize(7, PDB.AddressAttribute.ATBase, 1, 16, 4, 1, PDB.ParameterType.PT8_Enum, Var_AlarmSenden.Create(), 0, true, 7, "Text_Alarmobjekt", "hlpTxt$App_TemperaturErfassung$Par_AlarmSenden" );
+						Initialize(7, PDB.AddressAttribute.None, 1, 16, 4, 1, PDB.ParameterType.ENUM, Var_AlarmSenden.Create(), 0, true, 7, "Text_Alarmobjekt", "hlpTxt$App_TemperaturErfassung$Par_AlarmSenden" );
 					}
 
 					public static Par_AlarmSenden Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

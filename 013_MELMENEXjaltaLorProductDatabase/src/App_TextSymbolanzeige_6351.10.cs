@@ -104,7 +104,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_OffsetText1BeiStatisch(Parameter parameter)
 				{
 					ParentParameter = parameter;	
-					Initialize(339, AddressAttribute.Undefined, 80, 0, 0, "Text_Text", ParameterType.STRING, null, 0, true, 0, "Text_Textzeile", null);
+					Initialize(339, AddressAttribute.None, 80, 0, 0, "Text_Text", ParameterType.STRING, null, 0, true, 0, "Text_Textzeile", null);
 				}
 				
 				public static Par_OffsetText1BeiStatisch Create(Parameter parameter)
@@ -140,7 +140,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_OffsetText1Bei1Bit(Parameter parameter)
 				{
 					ParentParameter = parameter;	
-					Initialize(339, AddressAttribute.Undefined, 80, 0, 0, "Text_ausgeschaltet", ParameterType.STRING, null, 0, true, 0, "Text_TextbeiObjektwert0", null);
+					Initialize(339, AddressAttribute.None, 80, 0, 0, "Text_ausgeschaltet", ParameterType.STRING, null, 0, true, 0, "Text_TextbeiObjektwert0", null);
 				}
 				
 				public static Par_OffsetText1Bei1Bit Create(Parameter parameter)
@@ -173,7 +173,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_OffsetText1(Parameter parameter)
 				{
 					ParentParameter = parameter;	
-					Initialize(339, AddressAttribute.Undefined, 80, 0, 0, "Text_Text", ParameterType.STRING, null, 0, true, 0, "Text_Text", null);
+					Initialize(339, AddressAttribute.None, 80, 0, 0, "Text_Text", ParameterType.STRING, null, 0, true, 0, "Text_Text", null);
 				}
 				
 				public static Par_OffsetText1 Create(Parameter parameter)
@@ -208,7 +208,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;	
 					// Shares 338 with Par_Anzeigeskalierung. The fourth and fifth arguments here,
 					// 16 and 4, satisfy 16 == 1 << 4. That parameter uses 8 and 3 (8 == 1 << 3).
-					Initialize(338, AddressAttribute.Undefined, 1, 16, 4, 1, ParameterType.ENUM, Var_Text2.Create(), 0, true, 0, "Text_Einheitenanzeige", null);
+					Initialize(338, AddressAttribute.None, 1, 16, 4, 1, ParameterType.ENUM, Var_Text2.Create(), 0, true, 0, "Text_Einheitenanzeige", null);
 				}
 				
 				public static Par_Text2 Create(Parameter parameter)
@@ -266,7 +266,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_OffsetText2(Parameter parameter)
 				{
 					ParentParameter = parameter;	
-					Initialize(341, AddressAttribute.Undefined, 80, 0, 0, "Text_Text", ParameterType.STRING, null, 0, true, 0, "Text_Einheit", null);
+					Initialize(341, AddressAttribute.None, 80, 0, 0, "Text_Text", ParameterType.STRING, null, 0, true, 0, "Text_Einheit", null);
 				}
 				
 				public static Par_OffsetText2 Create(Parameter parameter)
@@ -299,7 +299,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_OffsetText2Bei1bit(Parameter parameter)
 				{
 					ParentParameter = parameter;	
-					Initialize(341, AddressAttribute.Undefined, 80, 0, 0, "Text_eingeschaltet", ParameterType.STRING, null, 0, true, 0, "Text_TextbeiObjektwert1", null);
+					Initialize(341, AddressAttribute.None, 80, 0, 0, "Text_eingeschaltet", ParameterType.STRING, null, 0, true, 0, "Text_TextbeiObjektwert1", null);
 				}
 				
 				public static Par_OffsetText2Bei1bit Create(Parameter parameter)
@@ -338,7 +338,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Pag_Textdarstellung(Parameter parameter)
 				{
 					ParentParameter = parameter;	
-					Initialize(0, AddressAttribute.Locked, 1, 255, 0, null, ParameterType.PAGE, null, 0, true, 0, "Text_Textdarstellung", null);
+					Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Textdarstellung", null);
 				}
 				
 				public static Pag_Textdarstellung Create(Parameter parameter)
@@ -380,7 +380,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Shares 337 with Par_TextBeiDPUpdate. The fourth and fifth arguments
 						// differ: 64 with 6 here, 128 with 7 there, and 64 == 1 << 6, 128 == 1 <<
 						// 7.
-						Initialize(337, AddressAttribute.Undefined, 1, 64, 6, 1, ParameterType.ENUM, Var_TextScrollen.Create(), 0, true, 202, "Text_ScrollendesTextes", null);
+						Initialize(337, AddressAttribute.None, 1, 64, 6, 1, ParameterType.ENUM, Var_TextScrollen.Create(), 0, true, 202, "Text_ScrollendesTextes", null);
 					}
 					
 					public static Par_TextScrollen Create(Parameter parameter)
@@ -411,7 +411,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_TextBeiDPUpdate(Parameter parameter)
 					{
 						ParentParameter = parameter;	
-						Initialize(337, AddressAttribute.Undefined, 1, 128, 7, 1, ParameterType.ENUM, Var_TextBeiDPUpdate.Create(), 0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes", null);
+						Initialize(337, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Var_TextBeiDPUpdate.Create(), 0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes", null);
 					}
 					
 					public static Par_TextBeiDPUpdate Create(Parameter parameter)
@@ -473,7 +473,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Anzeigeskalierung(Parameter parameter)
 				{
 					ParentParameter = parameter;	
-					Initialize(338, AddressAttribute.Undefined, 1, 8, 3, 0, ParameterType.ENUM, Var_Anzeigeskalierung.Create(), 0, true, 0, "Text_Anzeigeskalierung", null);
+					Initialize(338, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_Anzeigeskalierung.Create(), 0, true, 0, "Text_Anzeigeskalierung", null);
 				}
 				
 				public static Par_Anzeigeskalierung Create(Parameter parameter)
@@ -540,7 +540,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Pag_Anzeigeskalierung(Parameter parameter)
 				{
 					ParentParameter = parameter;	
-					Initialize(0, AddressAttribute.Locked, 1, 255, 0, null, ParameterType.PAGE, null, 0, true, 0, "Text_Anzeigeskalierung", null);
+					Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Anzeigeskalierung", null);
 				}
 				
 				public static Pag_Anzeigeskalierung Create(Parameter parameter)
@@ -598,7 +598,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MinwertDatenpunkt(Parameter parameter)
 					{
 						ParentParameter = parameter;	
-						Initialize(345, AddressAttribute.Undefined, 4, 0xFFFFFFFF, 0, 0d, ParameterType.FLOAT32, Var_MinwertDatenpunkt.Create(), 0, true, 0, "Text_MinimalwertDatenpunkt", null);
+						Initialize(345, AddressAttribute.None, 4, 0xFFFFFFFF, 0, 0d, ParameterType.DPT, Var_MinwertDatenpunkt.Create(), 0, true, 0, "Text_MinimalwertDatenpunkt", null);
 					}
 					
 					public static Par_MinwertDatenpunkt Create(Parameter parameter)
@@ -632,7 +632,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MaxwertDatenpunkt(Parameter parameter)
 					{
 						ParentParameter = parameter;	
-						Initialize(349, AddressAttribute.Undefined, 4, 0xFFFFFFFF, 0, 10000d, ParameterType.FLOAT32, Var_MaxwertDatenpunkt.Create(), 0, true, 0, "Text_MaximalwertDatenpunkt", null);
+						Initialize(349, AddressAttribute.None, 4, 0xFFFFFFFF, 0, 10000d, ParameterType.DPT, Var_MaxwertDatenpunkt.Create(), 0, true, 0, "Text_MaximalwertDatenpunkt", null);
 					}
 					
 					public static Par_MaxwertDatenpunkt Create(Parameter parameter)
@@ -663,7 +663,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MinwertAnzeige(Parameter parameter)
 					{
 						ParentParameter = parameter;	
-						Initialize(353, AddressAttribute.Undefined, 4, 0xFFFFFFFF, 0, 0d, ParameterType.FLOAT32, Var_MinwertAnzeige.Create(), 0, true, 0, "Text_MinimalwertAnzeige", null);
+						Initialize(353, AddressAttribute.None, 4, 0xFFFFFFFF, 0, 0d, ParameterType.DPT, Var_MinwertAnzeige.Create(), 0, true, 0, "Text_MinimalwertAnzeige", null);
 					}
 					
 					public static Par_MinwertAnzeige Create(Parameter parameter)
@@ -694,7 +694,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MaxwertAnzeige(Parameter parameter)
 					{
 						ParentParameter = parameter;	
-						Initialize(357, AddressAttribute.Undefined, 4, 0xFFFFFFFF, 0, 10000d, ParameterType.FLOAT32, Var_MaxwertAnzeige.Create(), 0, true, 0, "Text_MaximalwertAnzeige", null);
+						Initialize(357, AddressAttribute.None, 4, 0xFFFFFFFF, 0, 10000d, ParameterType.DPT, Var_MaxwertAnzeige.Create(), 0, true, 0, "Text_MaximalwertAnzeige", null);
 					}
 					
 					public static Par_MaxwertAnzeige Create(Parameter parameter)
@@ -727,7 +727,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Kanal16(Application application)
 			{
 				Application = application;
-				Initialize(0, AddressAttribute.Locked, 1, 255, 0, null, ParameterType.PAGE, null, 0, true, 0, "Text_Kanal16", null);
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Kanal16", null);
 			}
 			
 			public static Pag_Kanal16 Create(Application application)

@@ -94,7 +94,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Anzahl_Kommastellen(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(362, 0, 1, 3, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UNSIGNED_RANGE, App_TextSymbolanzeige_6351.Pag_Kanal16.Par_Anzahl_Kommastellen.Var_Anzahl_Kommastellen.Create(), 0, true, 0, "Text_AnzahlNachkommastellen", null);
+					Initialize(362, 0, 1, 3, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_TextSymbolanzeige_6351.Pag_Kanal16.Par_Anzahl_Kommastellen.Var_Anzahl_Kommastellen.Create(), 0, true, 0, "Text_AnzahlNachkommastellen", null);
 				}
 
 				public static App_TextSymbolanzeige_6351.Pag_Kanal16.Par_Anzahl_Kommastellen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -212,7 +212,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_SymbolAuswahl(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(367, 0, 2, 65535, 0, 20009, MELMENEX.jaltaLor.PDBEnums.ParameterType.SIGNED_RANGE, App_TextSymbolanzeige_6351.Pag_Kanal16.Par_SymbolAuswahl.Var_SymbolAuswahl.Create(), 0, true, 0, "Text_Symbolauswahl", null);
+					Initialize(367, 0, 2, 65535, 0, 20009, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_TextSymbolanzeige_6351.Pag_Kanal16.Par_SymbolAuswahl.Var_SymbolAuswahl.Create(), 0, true, 0, "Text_Symbolauswahl", null);
 				}
 
 				public static App_TextSymbolanzeige_6351.Pag_Kanal16.Par_SymbolAuswahl Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -526,7 +526,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Pag_Textdarstellung(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NO_ADDRESS, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.GROUP, null, 0, true, 0, "Text_Textdarstellung", null);
+					Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_Textdarstellung", null);
 				}
 
 				public static App_TextSymbolanzeige_6351.Pag_Kanal16.Pag_Textdarstellung Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -713,7 +713,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Pag_Anzeigeskalierung(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NO_ADDRESS, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.GROUP, null, 0, true, 0, "Text_Anzeigeskalierung", null);
+					Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_Anzeigeskalierung", null);
 				}
 
 				public static App_TextSymbolanzeige_6351.Pag_Kanal16.Pag_Anzeigeskalierung Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -754,7 +754,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MinwertDatenpunkt(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(369, 0, 4, 4294967295, 0, 0.0, MELMENEX.jaltaLor.PDBEnums.ParameterType.FLOAT, App_TextSymbolanzeige_6351.Pag_Kanal16.Pag_Anzeigeskalierung.Par_MinwertDatenpunkt.Var_MinwertDatenpunkt.Create(), 0, true, 0, "Text_MinimalwertDatenpunkt", null);
+						Initialize(369, 0, 4, 4294967295, 0, 0.0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, App_TextSymbolanzeige_6351.Pag_Kanal16.Pag_Anzeigeskalierung.Par_MinwertDatenpunkt.Var_MinwertDatenpunkt.Create(), 0, true, 0, "Text_MinimalwertDatenpunkt", null);
 					}
 
 					public static App_TextSymbolanzeige_6351.Pag_Kanal16.Pag_Anzeigeskalierung.Par_MinwertDatenpunkt Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -172,7 +172,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Four bytes at 373 with the full 32-bit mask, stored as a Single with default
             // 10000.0. The siblings use 377 and 381, so with a size of 4 the three float limits
             // sit back to back without overlapping.
-            this.Initialize(373, (PDBEnums.AddressAttribute)0, 4, (ulong)4294967295, 0, (object)10000.0, PDBEnums.ParameterType.Single, (MELMENEX.jaltaLor.ProductData.Variable)Par_MaxwertDatenpunkt.Var_MaxwertDatenpunkt.Create(), (byte)0, true, 0, "Text_MaximalwertDatenpunkt", (string)null);
+            this.Initialize(373, (PDBEnums.AddressAttribute)0, 4, (ulong)4294967295, 0, (object)10000.0, PDBEnums.ParameterType.DPT, (MELMENEX.jaltaLor.ProductData.Variable)Par_MaxwertDatenpunkt.Var_MaxwertDatenpunkt.Create(), (byte)0, true, 0, "Text_MaximalwertDatenpunkt", (string)null);
           }
 
           /// <summary>
@@ -228,7 +228,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             // Four bytes at 377, directly after the four bytes starting at 373, stored as a Single
             // with default 0.0. The full 32-bit mask and shift 0 give it the whole field.
-            this.Initialize(377, (PDBEnums.AddressAttribute)0, 4, (ulong)4294967295, 0, (object)0.0, PDBEnums.ParameterType.Single, (MELMENEX.jaltaLor.ProductData.Variable)Par_MinwertAnzeige.Var_MinwertAnzeige.Create(), (byte)0, true, 0, "Text_MinimalwertAnzeige", (string)null);
+            this.Initialize(377, (PDBEnums.AddressAttribute)0, 4, (ulong)4294967295, 0, (object)0.0, PDBEnums.ParameterType.DPT, (MELMENEX.jaltaLor.ProductData.Variable)Par_MinwertAnzeige.Var_MinwertAnzeige.Create(), (byte)0, true, 0, "Text_MinimalwertAnzeige", (string)null);
           }
 
           /// <summary>
@@ -283,7 +283,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Four bytes at 381, the last of the three back-to-back float fields, stored as a
             // Single with default 10000.0. With the defaults the two maximum values shown here are
             // both 10000.0.
-            this.Initialize(381, (PDBEnums.AddressAttribute)0, 4, (ulong)4294967295, 0, (object)10000.0, PDBEnums.ParameterType.Single, (MELMENEX.jaltaLor.ProductData.Variable)Par_MaxwertAnzeige.Var_MaxwertAnzeige.Create(), (byte)0, true, 0, "Text_MaximalwertAnzeige", (string)null);
+            this.Initialize(381, (PDBEnums.AddressAttribute)0, 4, (ulong)4294967295, 0, (object)10000.0, PDBEnums.ParameterType.DPT, (MELMENEX.jaltaLor.ProductData.Variable)Par_MaxwertAnzeige.Var_MaxwertAnzeige.Create(), (byte)0, true, 0, "Text_MaximalwertAnzeige", (string)null);
           }
 
           /// <summary>
@@ -340,7 +340,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // Set up as an Array with no variable and a null default, so the page carries no value of
         // its own and serves as a container for the settings in Parameters.
-        this.Initialize(0, (PDBEnums.AddressAttribute)1, 1, (ulong)byte.MaxValue, (byte)0, (object)null, PDBEnums.ParameterType.Array, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 0, "Text_Kanal17", (string)null);
+        this.Initialize(0, (PDBEnums.AddressAttribute)1, 1, (ulong)byte.MaxValue, (byte)0, (object)null, PDBEnums.ParameterType.V_PAGE, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 0, "Text_Kanal17", (string)null);
       }
 
       /// <summary>
@@ -430,7 +430,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // One byte at 385 with mask 63 and shift 0, so the low six bits hold the type code. Bit
           // 6 of the same byte is used by Par_TextScrollen through mask 64 and shift 6. The
           // default 1 is the code of Text_1Bit.
-          this.Initialize(385, (PDBEnums.AddressAttribute)0, 1, (ulong)63, 0, (object)1, PDBEnums.ParameterType.Byte, (MELMENEX.jaltaLor.ProductData.Variable)Par_Objekttyp.Var_Objekttyp.Create(), (byte)0, true, 0, "Text_Objekttyp", (string)null);
+          this.Initialize(385, (PDBEnums.AddressAttribute)0, 1, (ulong)63, 0, (object)1, PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Par_Objekttyp.Var_Objekttyp.Create(), (byte)0, true, 0, "Text_Objekttyp", (string)null);
         }
 
         /// <summary>
@@ -496,7 +496,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Byte 386 is shared with Par_Beschreibung and Par_Text2. Mask 3 with shift 0 takes bits
           // 0 and 1, giving 0 to 3, the same range as Var_Anzahl_Kommastellen. The default is 0.
-          this.Initialize(386, (PDBEnums.AddressAttribute)0, 1, (ulong)3, 0, (object)0, PDBEnums.ParameterType.Unsigned, (MELMENEX.jaltaLor.ProductData.Variable)Par_Anzahl_Kommastellen.Var_Anzahl_Kommastellen.Create(), (byte)0, true, 0, "Text_AnzahlNachkommastellen", (string)null);
+          this.Initialize(386, (PDBEnums.AddressAttribute)0, 1, (ulong)3, 0, (object)0, PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Par_Anzahl_Kommastellen.Var_Anzahl_Kommastellen.Create(), (byte)0, true, 0, "Text_AnzahlNachkommastellen", (string)null);
         }
 
         /// <summary>
@@ -578,7 +578,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Byte 386 with mask 4 and shift 2, so bit 2 alone holds the value. It can only be 0 or
           // 1, matching the two options. The default 1 is Text_Symbol.
-          this.Initialize(386, (PDBEnums.AddressAttribute)0, 1, (ulong)4, (byte)2, (object)1, PDBEnums.ParameterType.Byte, (MELMENEX.jaltaLor.ProductData.Variable)Par_Beschreibung.Var_Beschreibung.Create(), (byte)0, true, 0, "Text_Beschreibungdurch", (string)null);
+          this.Initialize(386, (PDBEnums.AddressAttribute)0, 1, (ulong)4, (byte)2, (object)1, PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Par_Beschreibung.Var_Beschreibung.Create(), (byte)0, true, 0, "Text_Beschreibungdurch", (string)null);
         }
 
         /// <summary>
@@ -663,7 +663,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Two bytes at 391 with mask ushort.MaxValue, stored as Unsigned2. The default 20009 is
           // the code paired with the "s" entry in the options below.
-          this.Initialize(391, (PDBEnums.AddressAttribute)0, 2, (ulong)ushort.MaxValue, 0, (object)20009, PDBEnums.ParameterType.Unsigned2, (MELMENEX.jaltaLor.ProductData.Variable)Par_SymbolAuswahl.Var_SymbolAuswahl.Create(), (byte)0, true, 0, "Text_Symbolauswahl", (string)null);
+          this.Initialize(391, (PDBEnums.AddressAttribute)0, 2, (ulong)ushort.MaxValue, 0, (object)20009, PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Par_SymbolAuswahl.Var_SymbolAuswahl.Create(), (byte)0, true, 0, "Text_Symbolauswahl", (string)null);
         }
 
         /// <summary>
@@ -767,7 +767,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // An 80-byte string at 387 with mask 0 and no variable; the default is the key
           // Text_Text. Par_OffsetText1Bei1Bit and Par_OffsetText1 use the same offset, and their
           // Exists rules decide which of them is shown.
-          this.Initialize(387, (PDBEnums.AddressAttribute)0, 80, 0UL, 0, (object)"Text_Text", PDBEnums.ParameterType.String, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 0, "Text_Textzeile", (string)null);
+          this.Initialize(387, (PDBEnums.AddressAttribute)0, 80, 0UL, 0, (object)"Text_Text", PDBEnums.ParameterType.STRING, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 0, "Text_Textzeile", (string)null);
         }
 
         /// <summary>
@@ -816,7 +816,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Uses the same 80 bytes at 387 as the static text. The default is Text_ausgeschaltet,
           // and the label marks it as the text for object value 0.
-          this.Initialize(387, (PDBEnums.AddressAttribute)0, 80, 0UL, 0, (object)"Text_ausgeschaltet", PDBEnums.ParameterType.String, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 0, "Text_TextbeiObjektwert0", (string)null);
+          this.Initialize(387, (PDBEnums.AddressAttribute)0, 80, 0UL, 0, (object)"Text_ausgeschaltet", PDBEnums.ParameterType.STRING, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 0, "Text_TextbeiObjektwert0", (string)null);
         }
 
         /// <summary>
@@ -864,7 +864,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           // The third user of the 80-byte string at 387, again with default Text_Text.
-          this.Initialize(387, (PDBEnums.AddressAttribute)0, 80, 0UL, 0, (object)"Text_Text", PDBEnums.ParameterType.String, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 0, "Text_Text", (string)null);
+          this.Initialize(387, (PDBEnums.AddressAttribute)0, 80, 0UL, 0, (object)"Text_Text", PDBEnums.ParameterType.STRING, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 0, "Text_Text", (string)null);
         }
 
         /// <summary>
@@ -914,7 +914,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Byte 386 with mask 16 and shift 4 takes bit 4, clear of bits 0 and 1 (decimal places)
           // and bit 2 (text or symbol). The default 1 is Text_aktiviert.
-          this.Initialize(386, (PDBEnums.AddressAttribute)0, 1, (ulong)16, (byte)4, (object)1, PDBEnums.ParameterType.Byte, (MELMENEX.jaltaLor.ProductData.Variable)Par_Text2.Var_Text2.Create(), (byte)0, true, 0, "Text_Einheitenanzeige", (string)null);
+          this.Initialize(386, (PDBEnums.AddressAttribute)0, 1, (ulong)16, (byte)4, (object)1, PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Par_Text2.Var_Text2.Create(), (byte)0, true, 0, "Text_Einheitenanzeige", (string)null);
         }
 
         /// <summary>
@@ -998,7 +998,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // An 80-byte string at 389 with default Text_Text, sharing that offset with
           // Par_OffsetText2Bei1bit.
-          this.Initialize(389, (PDBEnums.AddressAttribute)0, 80, 0UL, 0, (object)"Text_Text", PDBEnums.ParameterType.String, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 0, "Text_Einheit", (string)null);
+          this.Initialize(389, (PDBEnums.AddressAttribute)0, 80, 0UL, 0, (object)"Text_Text", PDBEnums.ParameterType.STRING, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 0, "Text_Einheit", (string)null);
         }
 
         /// <summary>
@@ -1047,7 +1047,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // The second user of the 80 bytes at 389. The default is Text_eingeschaltet, and the
           // label marks it as the text for object value 1.
-          this.Initialize(389, (PDBEnums.AddressAttribute)0, 80, 0UL, 0, (object)"Text_eingeschaltet", PDBEnums.ParameterType.String, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 0, "Text_TextbeiObjektwert1", (string)null);
+          this.Initialize(389, (PDBEnums.AddressAttribute)0, 80, 0UL, 0, (object)"Text_eingeschaltet", PDBEnums.ParameterType.STRING, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 0, "Text_TextbeiObjektwert1", (string)null);
         }
 
         /// <summary>
@@ -1095,7 +1095,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // An Array with a null default and no variable, so it holds no value itself and only
           // groups the text display settings.
-          this.Initialize(0, (PDBEnums.AddressAttribute)1, 1, (ulong)byte.MaxValue, 0, (object)null, PDBEnums.ParameterType.Array, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 0, "Text_Textdarstellung", (string)null);
+          this.Initialize(0, (PDBEnums.AddressAttribute)1, 1, (ulong)byte.MaxValue, 0, (object)null, PDBEnums.ParameterType.V_PAGE, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 0, "Text_Textdarstellung", (string)null);
         }
 
         /// <summary>
@@ -1146,7 +1146,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             // Byte 385 with mask 64 and shift 6 takes bit 6, just above the six bits Par_Objekttyp
             // uses in the same byte. The default is 1.
-            this.Initialize(385, (PDBEnums.AddressAttribute)0, 1, (ulong)64, (byte)6, (object)1, PDBEnums.ParameterType.Byte, (MELMENEX.jaltaLor.ProductData.Variable)Par_TextScrollen.Var_TextScrollen.Create(), (byte)0, true, 202, "Text_ScrollendesTextes", (string)null);
+            this.Initialize(385, (PDBEnums.AddressAttribute)0, 1, (ulong)64, (byte)6, (object)1, PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Par_TextScrollen.Var_TextScrollen.Create(), (byte)0, true, 202, "Text_ScrollendesTextes", (string)null);
           }
 
           /// <summary>

@@ -88,7 +88,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // bit. The value argument 0 is the Text_deaktiviert mapping in
                     // Var_Anzeigeskalierung. The option list supplies the allowed values, and
                     // "Text_Anzeigeskalierung" is the text key.
-                    Initialize(386, AddressAttribute.Time, 1, 8, 3, 0, ParameterType.OptionList, Var_Anzeigeskalierung.Create(), 0, true, 0, "Text_Anzeigeskalierung");
+                    Initialize(386, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_Anzeigeskalierung.Create(), 0, true, 0, "Text_Anzeigeskalierung");
                 }
 
                 /// <summary>
@@ -314,10 +314,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Pag_Anzeigeskalierung(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // Address 0 with AddressAttribute.Page, ParameterType.Alpha and a null
+                    // Address 0 with AddressAttribute.None, ParameterType.Alpha and a null
                     // variable. The page itself carries no option list or range; its content is
                     // its children.
-                    Initialize(0, AddressAttribute.Page, 1, 255, 0, null, ParameterType.Alpha, null, 0, true, 0, "Text_Anzeigeskalierung");
+                    Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Anzeigeskalierung");
                 }
 
                 /// <summary>
@@ -392,7 +392,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Uses size argument 4 with 4294967295 (2^32 − 1) as the fourth argument
                         // and 0 as the fifth. The value argument 0d lies inside the ±4,000,000
                         // range that Var_MinwertDatenpunkt sets.
-                        Initialize(393, AddressAttribute.Time, 4, 4294967295, 0, 0d, ParameterType.Float, Var_MinwertDatenpunkt.Create(), 0, true, 0, "Text_MinimalwertDatenpunkt");
+                        Initialize(393, AddressAttribute.None, 4, 4294967295, 0, 0d, ParameterType.DPT, Var_MinwertDatenpunkt.Create(), 0, true, 0, "Text_MinimalwertDatenpunkt");
                     }
 
                     public static Par_MinwertDatenpunkt Create(Parameter parameter)
@@ -441,7 +441,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Same shape as the lower limit apart from the address and the value
                         // argument 10000d. With the shown values, the data-point pair starts as 0
                         // to 10000.
-                        Initialize(397, AddressAttribute.Time, 4, 4294967295, 0, 10000d, ParameterType.Float, Var_MaxwertDatenpunkt.Create(), 0, true, 0, "Text_MaximalwertDatenpunkt");
+                        Initialize(397, AddressAttribute.None, 4, 4294967295, 0, 10000d, ParameterType.DPT, Var_MaxwertDatenpunkt.Create(), 0, true, 0, "Text_MaximalwertDatenpunkt");
                     }
 
                     public static Par_MaxwertDatenpunkt Create(Parameter parameter)
@@ -488,7 +488,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Uses value argument 0d, so the display pair starts as 0 to 10000, the
                         // same as the data-point pair.
-                        Initialize(401, AddressAttribute.Time, 4, 4294967295, 0, 0d, ParameterType.Float, Var_MinwertAnzeige.Create(), 0, true, 0, "Text_MinimalwertAnzeige");
+                        Initialize(401, AddressAttribute.None, 4, 4294967295, 0, 0d, ParameterType.DPT, Var_MinwertAnzeige.Create(), 0, true, 0, "Text_MinimalwertAnzeige");
                     }
 
                     public static Par_MinwertAnzeige Create(Parameter parameter)
@@ -535,7 +535,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Uses value argument 10000d. Together with the other three defaults, the
                         // data-point pair (0, 10000) starts equal to the display pair (0, 10000).
-                        Initialize(405, AddressAttribute.Time, 4, 4294967295, 0, 10000d, ParameterType.Float, Var_MaxwertAnzeige.Create(), 0, true, 0, "Text_MaximalwertAnzeige");
+                        Initialize(405, AddressAttribute.None, 4, 4294967295, 0, 10000d, ParameterType.DPT, Var_MaxwertAnzeige.Create(), 0, true, 0, "Text_MaximalwertAnzeige");
                     }
 
                     public static Par_MaxwertAnzeige Create(Parameter parameter)
@@ -593,7 +593,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // so this is a single bit, like Par_Anzeigeskalierung's 8 and 3. The value
                         // argument 1 maps to Text_aktiviert. 203 is passed where every other
                         // parameter here passes 0.
-                        Initialize(385, AddressAttribute.Time, 1, 128, 7, 1, ParameterType.OptionList,
+                        Initialize(385, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM,
                                    Var_TextBeiDPUpdate.Create(), 0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes");
                     }
 
@@ -719,9 +719,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Application is set before Initialize. Exists reads Application.Parameters, so a
                 // page created without an application cannot evaluate its visibility.
                 Application = application;
-                // Initialized as a page: address 0, AddressAttribute.Page, Alpha type, no
+                // Initialized as a page: address 0, AddressAttribute.None, Alpha type, no
                 // variable. "Text_Kanal18" is its text key.
-                Initialize(0, AddressAttribute.Page, 1, 255, 0, null, ParameterType.Alpha, null, 0, true, 0, "Text_Kanal18");
+                Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Kanal18");
             }
 
             /// <summary>
@@ -823,7 +823,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // fifth arguments: here 3 and 0, which is bits 0–1, and there 4 and 2, which
                     // is bit 2. These bit sets do not overlap. The value argument 0 starts the
                     // count at no decimals.
-                    Initialize(410, AddressAttribute.Time, 1, 3, 0, 0, ParameterType.UnSigned, Var_Anzahl_Kommastellen.Create(), 0, true, 0, "Text_AnzahlNachkommastellen");
+                    Initialize(410, AddressAttribute.None, 1, 3, 0, 0, ParameterType.V_CONST, Var_Anzahl_Kommastellen.Create(), 0, true, 0, "Text_AnzahlNachkommastellen");
                 }
 
                 /// <summary>
@@ -1031,7 +1031,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // is a single bit in the shared byte 410. The value argument 1 is the
                     // Text_Symbol mapping. In that state, Par_SymbolAuswahl's test on position 2
                     // holds.
-                    Initialize(410, AddressAttribute.Time, 1, 4, 2, 1, ParameterType.OptionList, Var_Beschreibung.Create(), 0, true, 0, "Text_Beschreibungdurch");
+                    Initialize(410, AddressAttribute.None, 1, 4, 2, 1, ParameterType.ENUM, Var_Beschreibung.Create(), 0, true, 0, "Text_Beschreibungdurch");
                 }
 
                 /// <summary>
@@ -1240,7 +1240,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses fourth and fifth arguments 63 and 0, which select bits 0–5, enough for
                     // the largest listed value, 13. The value argument 1 is the Text_1Bit mapping,
                     // and this parameter has no Exists override here.
-                    Initialize(409, AddressAttribute.Time, 1, 63, 0, 1, ParameterType.OptionList, Var_Objekttyp.Create(), 0, true, 0, "Text_Objekttyp");
+                    Initialize(409, AddressAttribute.None, 1, 63, 0, 1, ParameterType.ENUM, Var_Objekttyp.Create(), 0, true, 0, "Text_Objekttyp");
                 }
 
                 /// <summary>
@@ -1319,7 +1319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The size argument is 80 and the value argument is the text key
                     // "Text_ausgeschaltet". It passes null instead of a variable object, so there
                     // is no option list or numeric range.
-                    Initialize(411, AddressAttribute.Time, 80, 0, 0, "Text_ausgeschaltet", ParameterType.Text, null, 0,
+                    Initialize(411, AddressAttribute.None, 80, 0, 0, "Text_ausgeschaltet", ParameterType.STRING, null, 0,
                                true, 0, "Text_TextbeiObjektwert0");
                 }
 
@@ -1370,7 +1370,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same layout as Par_OffsetText1Bei1Bit, with the value argument "Text_Text"
                     // and the text key "Text_Textzeile". Both parameters use one address, so
                     // whichever is visible edits the same slot.
-                    Initialize(411, AddressAttribute.Time, 80, 0, 0, "Text_Text", ParameterType.Text, null, 0, true, 0, "Text_Textzeile");
+                    Initialize(411, AddressAttribute.None, 80, 0, 0, "Text_Text", ParameterType.STRING, null, 0, true, 0, "Text_Textzeile");
                 }
 
                 /// <summary>
@@ -1423,7 +1423,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // ParameterType.LimitedRange is used together with an option-list variable.
                     // The value argument 20009 lies within the values 20000 to 20023 that the list
                     // assigns.
-                    Initialize(415, AddressAttribute.Time, 2, 65535, 0, 20009, ParameterType.LimitedRange, Var_SymbolAuswahl.Create(), 0, true, 0, "Text_Symbolauswahl");
+                    Initialize(415, AddressAttribute.None, 2, 65535, 0, 20009, ParameterType.ENUM, Var_SymbolAuswahl.Create(), 0, true, 0, "Text_Symbolauswahl");
                 }
 
                 /// <summary>

@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_OffsetText1(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize(0x19b, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 80, 0, 0, "Text_Text", MELMENEX.jaltaLor.PDBEnums.ParameterType.TextSourceParameter, null, 0, true, 0, "Text_Text", null);
+                    base.Initialize(0x19b, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 80, 0, 0, "Text_Text", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_Text", null);
                 }
 
                 /// <summary>
@@ -74,7 +74,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 6, 128 with 7, and 8 with 3. Par_Anzeigeskalierung uses 8 and 3 at this
                     // address, so changing either pair can make the two switches overlap. It
                     // passes 1, the Text_aktiviert option, where Par_Anzeigeskalierung passes 0.
-                    base.Initialize(0x19a, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 1, 16, 4, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.EnumParameter, App_TextSymbolanzeige_6351.Pag_Kanal18.Par_Text2.Var_Text2.Create(), 0, true, 0, "Text_Einheitenanzeige", null);
+                    base.Initialize(0x19a, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 16, 4, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_TextSymbolanzeige_6351.Pag_Kanal18.Par_Text2.Var_Text2.Create(), 0, true, 0, "Text_Einheitenanzeige", null);
                 }
 
                 public static App_TextSymbolanzeige_6351.Pag_Kanal18.Par_Text2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -132,7 +132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_OffsetText2(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize(0x19d, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 80, 0, 0, "Text_Text", MELMENEX.jaltaLor.PDBEnums.ParameterType.TextSourceParameter, null, 0, true, 0, "Text_Einheit", null);
+                    base.Initialize(0x19d, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 80, 0, 0, "Text_Text", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_Einheit", null);
                 }
 
                 public static App_TextSymbolanzeige_6351.Pag_Kanal18.Par_OffsetText2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -166,7 +166,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_OffsetText2Bei1bit(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize(0x19d, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 80, 0, 0, "Text_eingeschaltet", MELMENEX.jaltaLor.PDBEnums.ParameterType.TextSourceParameter, null, 0, true, 0, "Text_TextbeiObjektwert1", null);
+                    base.Initialize(0x19d, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 80, 0, 0, "Text_eingeschaltet", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_TextbeiObjektwert1", null);
                 }
 
                 public static App_TextSymbolanzeige_6351.Pag_Kanal18.Par_OffsetText2Bei1bit Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -222,7 +222,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // A parent argument is passed like any setting's, so this page is itself a
                     // child of the channel page.
-                    base.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Layout, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Page, null, 0, true, 0, "Text_Textdarstellung", null);
+                    base.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_Textdarstellung", null);
                 }
 
                 public static App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Textdarstellung Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -265,7 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
                         // It passes 1, Text_aktiviert, as its starting value, and 0xca where most
                         // settings here pass 0.
-                        base.Initialize(0x199, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 1, 64, 6, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.EnumParameter, App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Textdarstellung.Par_TextScrollen.Var_TextScrollen.Create(), 0, true, 0xca, "Text_ScrollendesTextes", null);
+                        base.Initialize(0x199, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 64, 6, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Textdarstellung.Par_TextScrollen.Var_TextScrollen.Create(), 0, true, 0xca, "Text_ScrollendesTextes", null);
                     }
 
                     public static App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Textdarstellung.Par_TextScrollen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Par_TextBeiDPUpdate(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
                         base.ParentParameter = parameter;
-                        base.Initialize(0x199, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 1, 128, 7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.EnumParameter, App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Textdarstellung.Par_TextBeiDPUpdate.Var_TextBeiDPUpdate.Create(), 0, true, 0xcb, "Text_TexterscheintbeiUpdatedesDatenpunktes", null);
+                        base.Initialize(0x199, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 128, 7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Textdarstellung.Par_TextBeiDPUpdate.Var_TextBeiDPUpdate.Create(), 0, true, 0xcb, "Text_TexterscheintbeiUpdatedesDatenpunktes", null);
                     }
 
                     public static App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Textdarstellung.Par_TextBeiDPUpdate Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -359,7 +359,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Anzeigeskalierung(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize(0x19a, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.EnumParameter, App_TextSymbolanzeige_6351.Pag_Kanal18.Par_Anzeigeskalierung.Var_Anzeigeskalierung.Create(), 0, true, 0x0, "Text_Anzeigeskalierung", null);
+                    base.Initialize(0x19a, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_TextSymbolanzeige_6351.Pag_Kanal18.Par_Anzeigeskalierung.Var_Anzeigeskalierung.Create(), 0, true, 0x0, "Text_Anzeigeskalierung", null);
                 }
 
                 public static App_TextSymbolanzeige_6351.Pag_Kanal18.Par_Anzeigeskalierung Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -414,7 +414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Layout page at address 0 with no variable. Its visibility comes from the
                     // Exists override below.
-                    base.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Layout, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Page, null, 0, true, 0, "Text_Anzeigeskalierung", null);
+                    base.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_Anzeigeskalierung", null);
                 }
 
                 public static App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Anzeigeskalierung Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -479,7 +479,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // 4294967295 is 2^32 − 1, used with shift 0 across the 4 bytes. This limit
                         // starts at 0d, while both maximums start at 10000d, so by default the
                         // data-point and display ranges are both 0 to 10000.
-                        base.Initialize(0x1a1, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 4, 4294967295, 0, 0d, MELMENEX.jaltaLor.PDBEnums.ParameterType.FloatParameter, App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Anzeigeskalierung.Par_MinwertDatenpunkt.Var_MinwertDatenpunkt.Create(), 0, true, 0x0, "Text_MinimalwertDatenpunkt", null);
+                        base.Initialize(0x1a1, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0d, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Anzeigeskalierung.Par_MinwertDatenpunkt.Var_MinwertDatenpunkt.Create(), 0, true, 0x0, "Text_MinimalwertDatenpunkt", null);
                     }
 
                     public static App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Anzeigeskalierung.Par_MinwertDatenpunkt Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -509,7 +509,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Par_MaxwertDatenpunkt(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
                         base.ParentParameter = parameter;
-                        base.Initialize(0x1a5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 4, 4294967295, 0, 10000d, MELMENEX.jaltaLor.PDBEnums.ParameterType.FloatParameter, App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Anzeigeskalierung.Par_MaxwertDatenpunkt.Var_MaxwertDatenpunkt.Create(), 0, true, 0x0, "Text_MaximalwertDatenpunkt", null);
+                        base.Initialize(0x1a5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 10000d, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Anzeigeskalierung.Par_MaxwertDatenpunkt.Var_MaxwertDatenpunkt.Create(), 0, true, 0x0, "Text_MaximalwertDatenpunkt", null);
                     }
 
                     public static App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Anzeigeskalierung.Par_MaxwertDatenpunkt Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -538,7 +538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Par_MinwertAnzeige(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
                         base.ParentParameter = parameter;
-                        base.Initialize(0x1a9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 4, 4294967295, 0, 0d, MELMENEX.jaltaLor.PDBEnums.ParameterType.FloatParameter, App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Anzeigeskalierung.Par_MinwertAnzeige.Var_MinwertAnzeige.Create(), 0, true, 0x0, "Text_MinimalwertAnzeige", null);
+                        base.Initialize(0x1a9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0d, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Anzeigeskalierung.Par_MinwertAnzeige.Var_MinwertAnzeige.Create(), 0, true, 0x0, "Text_MinimalwertAnzeige", null);
                     }
 
                     public static App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Anzeigeskalierung.Par_MinwertAnzeige Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -567,7 +567,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Par_MaxwertAnzeige(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
                         base.ParentParameter = parameter;
-                        base.Initialize(0x1ad, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 4, 4294967295, 0, 10000d, MELMENEX.jaltaLor.PDBEnums.ParameterType.FloatParameter, App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Anzeigeskalierung.Par_MaxwertAnzeige.Var_MaxwertAnzeige.Create(), 0, true, 0x0, "Text_MaximalwertAnzeige", null);
+                        base.Initialize(0x1ad, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 10000d, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Anzeigeskalierung.Par_MaxwertAnzeige.Var_MaxwertAnzeige.Create(), 0, true, 0x0, "Text_MaximalwertAnzeige", null);
                     }
 
                     public static App_TextSymbolanzeige_6351.Pag_Kanal18.Pag_Anzeigeskalierung.Par_MaxwertAnzeige Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -600,7 +600,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Pag_Kanal19(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 base.Application = application;
-                base.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Layout, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Page, null, 0, true, 0, "Text_Kanal19", null);
+                base.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_Kanal19", null);
             }
 
             /// <summary>
@@ -654,7 +654,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Objekttyp(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize(0x1b1, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 1, 63, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.EnumParameter, App_TextSymbolanzeige_6351.Pag_Kanal19.Par_Objekttyp.Var_Objekttyp.Create(), 0, true, 0x0, "Text_Objekttyp", null);
+                    base.Initialize(0x1b1, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 63, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_TextSymbolanzeige_6351.Pag_Kanal19.Par_Objekttyp.Var_Objekttyp.Create(), 0, true, 0x0, "Text_Objekttyp", null);
                 }
 
                 public static App_TextSymbolanzeige_6351.Pag_Kanal19.Par_Objekttyp Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -699,7 +699,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // It passes 3 with shift 0 and starts at 0. Its number variable comes from
                     // Var_Anzahl_Kommastellen.Create, like the enum settings' option lists.
-                    base.Initialize(0x1b2, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, 1, 3, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.NumberParameter, App_TextSymbolanzeige_6351.Pag_Kanal19.Par_Anzahl_Kommastellen.Var_Anzahl_Kommastellen.Create(), 0, true, 0x0, "Text_AnzahlNachkommastellen", null);
+                    base.Initialize(0x1b2, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_TextSymbolanzeige_6351.Pag_Kanal19.Par_Anzahl_Kommastellen.Var_Anzahl_Kommastellen.Create(), 0, true, 0x0, "Text_AnzahlNachkommastellen", null);
                 }
 
                 public static App_TextSymbolanzeige_6351.Pag_Kanal19.Par_Anzahl_Kommastellen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -10,7 +10,6 @@
 using System;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.Plugins.Interfaces;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
@@ -31,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Objekttyp(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(121, AddressAttribute.None, 1, 63, 0, 1, ParameterType.Enum, Var_Objekttyp.Create(), 0, true, 0, @"Text_Objekttyp", null);
+					base.Initialize(121, AddressAttribute.None, 1, 63, 0, 1, ParameterType.ENUM, Var_Objekttyp.Create(), 0, true, 0, @"Text_Objekttyp", null);
 				}
 				/// <summary>
 				/// Every call returns a new object, and a caller that needs one instance must keep
@@ -73,7 +72,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Anzahl_Kommastellen(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(122, AddressAttribute.None, 1, 3, 0, 0, ParameterType.UnSigned, Var_Anzahl_Kommastellen.Create(), 0, true, 0, @"Text_AnzahlNachkommastellen", null);
+					base.Initialize(122, AddressAttribute.None, 1, 3, 0, 0, ParameterType.V_CONST, Var_Anzahl_Kommastellen.Create(), 0, true, 0, @"Text_AnzahlNachkommastellen", null);
 				}
 				public static Par_Anzahl_Kommastellen Create(Parameter parameter)
 				{
@@ -117,7 +116,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Beschreibung(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(122, AddressAttribute.None, 1, 4, 2, 1, ParameterType.Enum, Var_Beschreibung.Create(), 0, true, 0, @"Text_Beschreibungdurch", null);
+					base.Initialize(122, AddressAttribute.None, 1, 4, 2, 1, ParameterType.ENUM, Var_Beschreibung.Create(), 0, true, 0, @"Text_Beschreibungdurch", null);
 				}
 				public static Par_Beschreibung Create(Parameter parameter)
 				{
@@ -165,7 +164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_SymbolAuswahl(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(127, AddressAttribute.None, 2, 65535, 0, 20009, ParameterType.Bitfield, Var_SymbolAuswahl.Create(), 0, true, 0, @"Text_Symbolauswahl", null);
+					base.Initialize(127, AddressAttribute.None, 2, 65535, 0, 20009, ParameterType.ENUM, Var_SymbolAuswahl.Create(), 0, true, 0, @"Text_Symbolauswahl", null);
 				}
 				public static Par_SymbolAuswahl Create(Parameter parameter)
 				{
@@ -236,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_OffsetText1BeiStatisch(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(123, AddressAttribute.None, 80, 0, 0, @"Text_Text", ParameterType.Text, null, 0, true, 0, @"Text_Textzeile", null);
+					base.Initialize(123, AddressAttribute.None, 80, 0, 0, @"Text_Text", ParameterType.STRING, null, 0, true, 0, @"Text_Textzeile", null);
 				}
 				public static Par_OffsetText1BeiStatisch Create(Parameter parameter)
 				{
@@ -265,7 +264,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_OffsetText1Bei1Bit(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(123, AddressAttribute.None, 80, 0, 0, @"Text_ausgeschaltet", ParameterType.Text, null, 0, true, 0, @"Text_TextbeiObjektwert0", null);
+					base.Initialize(123, AddressAttribute.None, 80, 0, 0, @"Text_ausgeschaltet", ParameterType.STRING, null, 0, true, 0, @"Text_TextbeiObjektwert0", null);
 				}
 				public static Par_OffsetText1Bei1Bit Create(Parameter parameter)
 				{
@@ -293,7 +292,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_OffsetText1(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(123, AddressAttribute.None, 80, 0, 0, @"Text_Text", ParameterType.Text, null, 0, true, 0, @"Text_Text", null);
+					base.Initialize(123, AddressAttribute.None, 80, 0, 0, @"Text_Text", ParameterType.STRING, null, 0, true, 0, @"Text_Text", null);
 				}
 				public static Par_OffsetText1 Create(Parameter parameter)
 				{
@@ -321,7 +320,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Text2(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(122, AddressAttribute.None, 1, 16, 4, 1, ParameterType.Enum, Var_Text2.Create(), 0, true, 0, @"Text_Einheitenanzeige", null);
+					base.Initialize(122, AddressAttribute.None, 1, 16, 4, 1, ParameterType.ENUM, Var_Text2.Create(), 0, true, 0, @"Text_Einheitenanzeige", null);
 				}
 				public static Par_Text2 Create(Parameter parameter)
 				{
@@ -367,7 +366,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_OffsetText2(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(125, AddressAttribute.None, 80, 0, 0, @"Text_Text", ParameterType.Text, null, 0, true, 0, @"Text_Einheit", null);
+					base.Initialize(125, AddressAttribute.None, 80, 0, 0, @"Text_Text", ParameterType.STRING, null, 0, true, 0, @"Text_Einheit", null);
 				}
 				public static Par_OffsetText2 Create(Parameter parameter)
 				{
@@ -397,7 +396,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Holds the text for a value of 1, alongside Par_OffsetText1Bei1Bit's text for
 					// 0.
-					base.Initialize(125, AddressAttribute.None, 80, 0, 0, @"Text_eingeschaltet", ParameterType.Text, null, 0, true, 0, @"Text_TextbeiObjektwert1", null);
+					base.Initialize(125, AddressAttribute.None, 80, 0, 0, @"Text_eingeschaltet", ParameterType.STRING, null, 0, true, 0, @"Text_TextbeiObjektwert1", null);
 				}
 				public static Par_OffsetText2Bei1bit Create(Parameter parameter)
 				{
@@ -426,7 +425,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Pag_Textdarstellung(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(0, AddressAttribute.Address, 1, 255, 0, null, ParameterType.Page, null, 0, true, 0, @"Text_Textdarstellung", null);
+					base.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, @"Text_Textdarstellung", null);
 				}
 				public static Pag_Textdarstellung Create(Parameter parameter)
 				{
@@ -456,7 +455,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_TextScrollen(Parameter parameter)
 					{
 						base.ParentParameter = parameter;
-						base.Initialize(121, AddressAttribute.None, 1, 64, 6, 1, ParameterType.Enum, Var_TextScrollen.Create(), 0, true, 0xca, @"Text_ScrollendesTextes", null);
+						base.Initialize(121, AddressAttribute.None, 1, 64, 6, 1, ParameterType.ENUM, Var_TextScrollen.Create(), 0, true, 0xca, @"Text_ScrollendesTextes", null);
 					}
 					public static Par_TextScrollen Create(Parameter parameter)
 					{
@@ -483,7 +482,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_TextBeiDPUpdate(Parameter parameter)
 					{
 						base.ParentParameter = parameter;
-						base.Initialize(121, AddressAttribute.None, 1, 128, 7, 1, ParameterType.Enum, Var_TextBeiDPUpdate.Create(), 0, true, 0xcb, @"Text_TexterscheintbeiUpdatedesDatenpunktes", null);
+						base.Initialize(121, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Var_TextBeiDPUpdate.Create(), 0, true, 0xcb, @"Text_TexterscheintbeiUpdatedesDatenpunktes", null);
 					}
 					public static Par_TextBeiDPUpdate Create(Parameter parameter)
 					{
@@ -547,7 +546,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Anzeigeskalierung(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(122, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Enum, Var_Anzeigeskalierung.Create(), 0, true, 0, @"Text_Anzeigeskalierung", null);
+					base.Initialize(122, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_Anzeigeskalierung.Create(), 0, true, 0, @"Text_Anzeigeskalierung", null);
 				}
 				public static Par_Anzeigeskalierung Create(Parameter parameter)
 				{
@@ -589,7 +588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Pag_Anzeigeskalierung(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(0, AddressAttribute.Address, 1, 255, 0, null, ParameterType.Page, null, 0, true, 0, @"Text_Anzeigeskalierung", null);
+					base.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, @"Text_Anzeigeskalierung", null);
 				}
 				public static Pag_Anzeigeskalierung Create(Parameter parameter)
 				{
@@ -636,7 +635,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						base.ParentParameter = parameter;
 						// Float parameter initialised with 0d in the position where other
 						// parameters here pass their default.
-						base.Initialize(129, AddressAttribute.None, 4, 0xffffffffL, 0, 0d, ParameterType.Float, Var_MinwertDatenpunkt.Create(), 0, true, 0, @"Text_MinimalwertDatenpunkt", null);
+						base.Initialize(129, AddressAttribute.None, 4, 0xffffffffL, 0, 0d, ParameterType.DPT, Var_MinwertDatenpunkt.Create(), 0, true, 0, @"Text_MinimalwertDatenpunkt", null);
 					}
 					public static Par_MinwertDatenpunkt Create(Parameter parameter)
 					{

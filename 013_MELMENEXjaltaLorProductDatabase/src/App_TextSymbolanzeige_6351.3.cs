@@ -12,7 +12,6 @@
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
     using System;
-    using MELMENEX.jaltaLor.PluginInterface;
     using MELMENEX.jaltaLor.PDBEnums;
     using MELMENEX.jaltaLor.ProductData;
 
@@ -113,12 +112,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // packing. The default of 10000 equals the default of Par_MaxwertAnzeige.
                         this.Initialize(
                             offset: 133U,
-                            addressAttribute: AddressAttribute.Relative,
+                            addressAttribute: AddressAttribute.None,
                             size: 4U,
                             maximum: 0xFFFFFFFFL,
                             shift: 0,
                             defaultValue: (double) 10000.00000000000,
-                            parameterType: ParameterType.Float,
+                            parameterType: ParameterType.DPT,
                             variable: Var_MaxwertDatenpunkt.Create(),
                             offsetAddition: Byte.MinValue,
                             verify: true,
@@ -193,12 +192,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // maximum default of 10000 gives a default display span of 0 to 10000.
                         this.Initialize(
                             offset: 137U,
-                            addressAttribute: AddressAttribute.Relative,
+                            addressAttribute: AddressAttribute.None,
                             size: 4U,
                             maximum: 0xFFFFFFFFL,
                             shift: 0,
                             defaultValue: (double) 0.00000000000,
-                            parameterType: ParameterType.Float,
+                            parameterType: ParameterType.DPT,
                             variable: Var_MinwertAnzeige.Create(),
                             offsetAddition: Byte.MinValue,
                             verify: true,
@@ -269,12 +268,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // and the display maximum are equal.
                         this.Initialize(
                             offset: 141U,
-                            addressAttribute: AddressAttribute.Relative,
+                            addressAttribute: AddressAttribute.None,
                             size: 4U,
                             maximum: 0xFFFFFFFFL,
                             shift: 0,
                             defaultValue: (double) 10000.00000000000,
-                            parameterType: ParameterType.Float,
+                            parameterType: ParameterType.DPT,
                             variable: Var_MaxwertAnzeige.Create(),
                             offsetAddition: Byte.MinValue,
                             verify: true,
@@ -480,12 +479,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // because only its children carry data. The caption key names the channel page.
                 this.Initialize(
                     offset: 0U,
-                    addressAttribute: AddressAttribute.Absolute,
+                    addressAttribute: AddressAttribute.None,
                     size: 1U,
                     maximum: 255L,
                     shift: 0,
                     defaultValue: null,
-                    parameterType: ParameterType.Container,
+                    parameterType: ParameterType.V_PAGE,
                     variable: null,
                     offsetAddition: Byte.MinValue,
                     verify: true,
@@ -561,12 +560,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // since the largest is 13. The default of 1 selects Text_1Bit.
                     this.Initialize(
                         offset: 145U,
-                        addressAttribute: AddressAttribute.Relative,
+                        addressAttribute: AddressAttribute.None,
                         size: 1U,
                         maximum: 63L,
                         shift: 0,
                         defaultValue: 1,
-                        parameterType: ParameterType.Enum,
+                        parameterType: ParameterType.ENUM,
                         variable: Var_Objekttyp.Create(),
                         offsetAddition: Byte.MinValue,
                         verify: true,
@@ -653,12 +652,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // for the values 0 to 3. The default is 0 decimal places.
                     this.Initialize(
                         offset: 146U,
-                        addressAttribute: AddressAttribute.Relative,
+                        addressAttribute: AddressAttribute.None,
                         size: 1U,
                         maximum: 3L,
                         shift: 0,
                         defaultValue: 0,
-                        parameterType: ParameterType.UnSigned,
+                        parameterType: ParameterType.V_CONST,
                         variable: Var_Anzahl_Kommastellen.Create(),
                         offsetAddition: Byte.MinValue,
                         verify: true,
@@ -739,12 +738,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // default of 1 picks Text_Symbol.
                     this.Initialize(
                         offset: 146U,
-                        addressAttribute: AddressAttribute.Relative,
+                        addressAttribute: AddressAttribute.None,
                         size: 1U,
                         maximum: 4L,
                         shift: 2,
                         defaultValue: 1,
-                        parameterType: ParameterType.Enum,
+                        parameterType: ParameterType.ENUM,
                         variable: Var_Beschreibung.Create(),
                         offsetAddition: Byte.MinValue,
                         verify: true,
@@ -846,12 +845,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Text_SYMBOL_WARE_IN option.
                     this.Initialize(
                         offset: 151U,
-                        addressAttribute: AddressAttribute.Relative,
+                        addressAttribute: AddressAttribute.None,
                         size: 2U,
                         maximum: 65535L,
                         shift: 0,
                         defaultValue: 20009,
-                        parameterType: ParameterType.SymbolID,
+                        parameterType: ParameterType.ENUM,
                         variable: Var_SymbolAuswahl.Create(),
                         offsetAddition: Byte.MinValue,
                         verify: true,
@@ -908,12 +907,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // like the option names.
                     this.Initialize(
                         offset: 147U,
-                        addressAttribute: AddressAttribute.Relative,
+                        addressAttribute: AddressAttribute.None,
                         size: 80U,
                         maximum: 0L,
                         shift: 0,
                         defaultValue: "Text_Text",
-                        parameterType: ParameterType.String,
+                        parameterType: ParameterType.STRING,
                         variable: null,
                         offsetAddition: Byte.MinValue,
                         verify: true,
@@ -969,12 +968,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // static-text default.
                     this.Initialize(
                         offset: 147U,
-                        addressAttribute: AddressAttribute.Relative,
+                        addressAttribute: AddressAttribute.None,
                         size: 80U,
                         maximum: 0L,
                         shift: 0,
                         defaultValue: "Text_ausgeschaltet",
-                        parameterType: ParameterType.String,
+                        parameterType: ParameterType.STRING,
                         variable: null,
                         offsetAddition: Byte.MinValue,
                         verify: true,
@@ -1029,12 +1028,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // key differs from Par_OffsetText1BeiStatisch.
                     this.Initialize(
                         offset: 147U,
-                        addressAttribute: AddressAttribute.Relative,
+                        addressAttribute: AddressAttribute.None,
                         size: 80U,
                         maximum: 0L,
                         shift: 0,
                         defaultValue: "Text_Text",
-                        parameterType: ParameterType.String,
+                        parameterType: ParameterType.STRING,
                         variable: null,
                         offsetAddition: Byte.MinValue,
                         verify: true,
@@ -1111,12 +1110,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // unit text on.
                     this.Initialize(
                         offset: 146U,
-                        addressAttribute: AddressAttribute.Relative,
+                        addressAttribute: AddressAttribute.None,
                         size: 1U,
                         maximum: 16L,
                         shift: 4,
                         defaultValue: 1,
-                        parameterType: ParameterType.Enum,
+                        parameterType: ParameterType.ENUM,
                         variable: Var_Text2.Create(),
                         offsetAddition: Byte.MinValue,
                         verify: true,
@@ -1169,12 +1168,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     this.Initialize(
                         offset: 149U,
-                        addressAttribute: AddressAttribute.Relative,
+                        addressAttribute: AddressAttribute.None,
                         size: 80U,
                         maximum: 0L,
                         shift: 0,
                         defaultValue: "Text_Text",
-                        parameterType: ParameterType.String,
+                        parameterType: ParameterType.STRING,
                         variable: null,
                         offsetAddition: Byte.MinValue,
                         verify: true,
@@ -1229,12 +1228,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Text_ausgeschaltet default used for object value 0.
                     this.Initialize(
                         offset: 149U,
-                        addressAttribute: AddressAttribute.Relative,
+                        addressAttribute: AddressAttribute.None,
                         size: 80U,
                         maximum: 0L,
                         shift: 0,
                         defaultValue: "Text_eingeschaltet",
-                        parameterType: ParameterType.String,
+                        parameterType: ParameterType.STRING,
                         variable: null,
                         offsetAddition: Byte.MinValue,
                         verify: true,
@@ -1320,12 +1319,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // 202.
                         this.Initialize(
                             offset: 145U,
-                            addressAttribute: AddressAttribute.Relative,
+                            addressAttribute: AddressAttribute.None,
                             size: 1U,
                             maximum: 64L,
                             shift: 6,
                             defaultValue: 1,
-                            parameterType: ParameterType.Enum,
+                            parameterType: ParameterType.ENUM,
                             variable: Var_TextScrollen.Create(),
                             offsetAddition: Byte.MinValue,
                             verify: true,
@@ -1356,12 +1355,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // children.
                     this.Initialize(
                         offset: 0U,
-                        addressAttribute: AddressAttribute.Absolute,
+                        addressAttribute: AddressAttribute.None,
                         size: 1U,
                         maximum: 255L,
                         shift: 0,
                         defaultValue: null,
-                        parameterType: ParameterType.Container,
+                        parameterType: ParameterType.V_PAGE,
                         variable: null,
                         offsetAddition: Byte.MinValue,
                         verify: true,

@@ -126,7 +126,7 @@ public partial class App_TextSymbolanzeige_6351
 				// Reserves 80 bytes of text at offset 245, with Text_Text as the default argument.
 				// Par_OffsetText2Bei1bit claims the same 80 bytes, which holds together only
 				// because their Exists rules never both return true.
-				base.Initialize(245, AddressAttribute.Generic, 80, 0, 0, "Text_Text", ParameterType.Text, null, 0, true, 0, "Text_Einheit", null );
+				base.Initialize(245, AddressAttribute.None, 80, 0, 0, "Text_Text", ParameterType.STRING, null, 0, true, 0, "Text_Einheit", null );
 			}
 
 			public static Par_OffsetText2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -170,7 +170,7 @@ public partial class App_TextSymbolanzeige_6351
 				base.ParentParameter = parameter;
 				// Uses the same offset 245 and size 80 as Par_OffsetText2, but with
 				// Text_eingeschaltet as the default argument.
-				base.Initialize(245, AddressAttribute.Generic, 80, 0, 0, "Text_eingeschaltet", ParameterType.Text, null, 0, true, 0, "Text_TextbeiObjektwert1", null );
+				base.Initialize(245, AddressAttribute.None, 80, 0, 0, "Text_eingeschaltet", ParameterType.STRING, null, 0, true, 0, "Text_TextbeiObjektwert1", null );
 			}
 
 			public static Par_OffsetText2Bei1bit Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -213,7 +213,7 @@ public partial class App_TextSymbolanzeige_6351
 				base.ParentParameter = parameter;
 				// Control-type entry, addressed as Virtual at offset 0, that groups the scrolling
 				// switch and the update switch.
-				base.Initialize(0, AddressAttribute.Virtual, 1, 255, 0, null, ParameterType.Control, null, 0, true, 0, "Text_Textdarstellung", null );
+				base.Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Textdarstellung", null );
 			}
 
 			public static Pag_Textdarstellung Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -261,7 +261,7 @@ public partial class App_TextSymbolanzeige_6351
 					base.ParentParameter = parameter;
 					// Occupies a single bit of byte 241: the mask 64 equals 1 << 6, matching the
 					// shift argument 6. The default is 1, Text_aktiviert in Var_TextScrollen.
-					base.Initialize(241, AddressAttribute.Generic, 1, 64, 6, 1, ParameterType.Enum, Var_TextScrollen.Create(), 0, true, 202, "Text_ScrollendesTextes", null );
+					base.Initialize(241, AddressAttribute.None, 1, 64, 6, 1, ParameterType.ENUM, Var_TextScrollen.Create(), 0, true, 202, "Text_ScrollendesTextes", null );
 				}
 
 				public static Par_TextScrollen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -304,7 +304,7 @@ public partial class App_TextSymbolanzeige_6351
 					// Occupies bit 7 of byte 241 (128 = 1 << 7), next to the scrolling bit 6, with
 					// default 1. The two switches share a byte but never a bit, so changing either
 					// mask or shift risks overlap.
-					base.Initialize(241, AddressAttribute.Generic, 1, 128, 7, 1, ParameterType.Enum, Var_TextBeiDPUpdate.Create(), 0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes", null );
+					base.Initialize(241, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Var_TextBeiDPUpdate.Create(), 0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes", null );
 				}
 
 				public static Par_TextBeiDPUpdate Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -372,7 +372,7 @@ public partial class App_TextSymbolanzeige_6351
 				// Occupies bit 3 of byte 242 (8 = 1 << 3) with default 0. Scaling therefore starts
 				// off, and Pag_Anzeigeskalierung, which tests this slot for 1, stays hidden until
 				// the user switches it on.
-				base.Initialize(242, AddressAttribute.Generic, 1, 8, 3, 0, ParameterType.Enum, Var_Anzeigeskalierung.Create(), 0, true, 0, "Text_Anzeigeskalierung", null );
+				base.Initialize(242, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_Anzeigeskalierung.Create(), 0, true, 0, "Text_Anzeigeskalierung", null );
 			}
 
 			public static Par_Anzeigeskalierung Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -452,7 +452,7 @@ public partial class App_TextSymbolanzeige_6351
 				base.ParentParameter = parameter;
 				// Control-type grouping entry for the four scaling bounds. It is addressed as
 				// Virtual at offset 0 and shares its text key with the scaling switch.
-				base.Initialize(0, AddressAttribute.Virtual, 1, 255, 0, null, ParameterType.Control, null, 0, true, 0, "Text_Anzeigeskalierung", null );
+				base.Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Anzeigeskalierung", null );
 			}
 
 			public static Pag_Anzeigeskalierung Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -521,7 +521,7 @@ public partial class App_TextSymbolanzeige_6351
 					// A full 4-byte float at offset 249; the mask 4294967295 is 0xFFFFFFFF, all 32
 					// bits. The four bounds sit in consecutive 4-byte steps (249, 253, 257, 261),
 					// so resizing one would run into the next. The default is 0.0.
-					base.Initialize(249, AddressAttribute.Generic, 4, 4294967295, 0, 0.0, ParameterType.Float, Var_MinwertDatenpunkt.Create(), 0, true, 0, "Text_MinimalwertDatenpunkt", null );
+					base.Initialize(249, AddressAttribute.None, 4, 4294967295, 0, 0.0, ParameterType.DPT, Var_MinwertDatenpunkt.Create(), 0, true, 0, "Text_MinimalwertDatenpunkt", null );
 				}
 
 				public static Par_MinwertDatenpunkt Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -562,7 +562,7 @@ public partial class App_TextSymbolanzeige_6351
 					base.ParentParameter = parameter;
 					// Follows Par_MinwertDatenpunkt at offset 253 with default 10000.0. Both bound
 					// pairs default to 0.0 and 10000.0.
-					base.Initialize(253, AddressAttribute.Generic, 4, 4294967295, 0, 10000.0, ParameterType.Float, Var_MaxwertDatenpunkt.Create(), 0, true, 0, "Text_MaximalwertDatenpunkt", null );
+					base.Initialize(253, AddressAttribute.None, 4, 4294967295, 0, 10000.0, ParameterType.DPT, Var_MaxwertDatenpunkt.Create(), 0, true, 0, "Text_MaximalwertDatenpunkt", null );
 				}
 
 				public static Par_MaxwertDatenpunkt Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -600,7 +600,7 @@ public partial class App_TextSymbolanzeige_6351
 				{
 					base.ParentParameter = parameter;
 					// Uses offset 257, four bytes after the data-point maximum, with default 0.0.
-					base.Initialize(257, AddressAttribute.Generic, 4, 4294967295, 0, 0.0, ParameterType.Float, Var_MinwertAnzeige.Create(), 0, true, 0, "Text_MinimalwertAnzeige", null );
+					base.Initialize(257, AddressAttribute.None, 4, 4294967295, 0, 0.0, ParameterType.DPT, Var_MinwertAnzeige.Create(), 0, true, 0, "Text_MinimalwertAnzeige", null );
 				}
 
 				public static Par_MinwertAnzeige Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -638,7 +638,7 @@ public partial class App_TextSymbolanzeige_6351
 				{
 					base.ParentParameter = parameter;
 					// Uses offset 261, the last 4-byte slot of the group, with default 10000.0.
-					base.Initialize(261, AddressAttribute.Generic, 4, 4294967295, 0, 10000.0, ParameterType.Float, Var_MaxwertAnzeige.Create(), 0, true, 0, "Text_MaximalwertAnzeige", null );
+					base.Initialize(261, AddressAttribute.None, 4, 4294967295, 0, 10000.0, ParameterType.DPT, Var_MaxwertAnzeige.Create(), 0, true, 0, "Text_MaximalwertAnzeige", null );
 				}
 
 				public static Par_MaxwertAnzeige Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -682,7 +682,7 @@ public partial class App_TextSymbolanzeige_6351
 			// The Exists rules of all nested settings reach their siblings through that
 			// Application.
 			base.Application = application;
-			base.Initialize( 0, AddressAttribute.Virtual, 1, 255, 0, null, ParameterType.Control, null, 0, true, 0, "Text_Kanal12", null );
+			base.Initialize( 0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Kanal12", null );
 		}
 
 		public static Pag_Kanal12 Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -741,7 +741,7 @@ public partial class App_TextSymbolanzeige_6351
 				base.ParentParameter = parameter;
 				// Uses the low six bits of byte 265 (mask 63, binary 111111), which hold codes 0
 				// to 63, enough for the largest option, 13. The default is 1.
-				base.Initialize(265, AddressAttribute.Generic, 1, 63, 0, 1, ParameterType.Enum, Var_Objekttyp.Create(), 0, true, 0, "Text_Objekttyp", null );
+				base.Initialize(265, AddressAttribute.None, 1, 63, 0, 1, ParameterType.ENUM, Var_Objekttyp.Create(), 0, true, 0, "Text_Objekttyp", null );
 			}
 
 			public static Par_Objekttyp Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -795,7 +795,7 @@ public partial class App_TextSymbolanzeige_6351
 				// Uses the low two bits of byte 266 (mask 3), giving 0 to 3, the same range
 				// Var_Anzahl_Kommastellen enforces, with default 0. Par_Beschreibung keeps bit 2
 				// of the same byte.
-				base.Initialize(266, AddressAttribute.Generic, 1, 3, 0, 0, ParameterType.Int, Var_Anzahl_Kommastellen.Create(), 0, true, 0, "Text_AnzahlNachkommastellen", null );
+				base.Initialize(266, AddressAttribute.None, 1, 3, 0, 0, ParameterType.V_CONST, Var_Anzahl_Kommastellen.Create(), 0, true, 0, "Text_AnzahlNachkommastellen", null );
 			}
 
 			public static Par_Anzahl_Kommastellen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -872,7 +872,7 @@ public partial class App_TextSymbolanzeige_6351
 				base.ParentParameter = parameter;
 				// Occupies bit 2 of byte 266 (4 = 1 << 2), just above the decimal-places bits 0
 				// and 1, with default 1. Widening either field would make them overlap.
-				base.Initialize(266, AddressAttribute.Generic, 1, 4, 2, 1, ParameterType.Enum, Var_Beschreibung.Create(), 0, true, 0, "Text_Beschreibungdurch", null );
+				base.Initialize(266, AddressAttribute.None, 1, 4, 2, 1, ParameterType.ENUM, Var_Beschreibung.Create(), 0, true, 0, "Text_Beschreibungdurch", null );
 			}
 
 			public static Par_Beschreibung Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

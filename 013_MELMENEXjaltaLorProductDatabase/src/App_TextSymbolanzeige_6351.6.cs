@@ -85,7 +85,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						,65535 //maxVal 
 						,(byte)0 //bitOffset
 						,(object)20009 //defaultValue
-						,MELMENEX.jaltaLor.PDBEnums.ParameterType.TypeUnsigned16 //parameterType
+						,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM //parameterType
 						,Var_SymbolAuswahl.Create() //variable
 						,(byte)0 //decimalPlace
 						,true //mapValue
@@ -167,7 +167,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						,0 //maxVal 
 						,(byte)0 //bitOffset
 						,(object)"Text_Text" //defaultValue
-						,MELMENEX.jaltaLor.PDBEnums.ParameterType.TypeString //parameterType
+						,MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING //parameterType
 						,null //variable
 						,(byte)0 //decimalPlace
 						,true //mapValue
@@ -210,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						,0 //maxVal 
 						,(byte)0 //bitOffset
 						,(object)"Text_ausgeschaltet" //defaultValue
-						,MELMENEX.jaltaLor.PDBEnums.ParameterType.TypeString //parameterType
+						,MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING //parameterType
 						,null //variable
 						,(byte)0 //decimalPlace
 						,true //mapValue
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						,0 //maxVal 
 						,(byte)0 //bitOffset
 						,(object)"Text_Text" //defaultValue
-						,MELMENEX.jaltaLor.PDBEnums.ParameterType.TypeString //parameterType
+						,MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING //parameterType
 						,null //variable
 						,(byte)0 //decimalPlace
 						,true //mapValue
@@ -298,7 +298,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						,16 //maxVal 
 						,(byte)4 //bitOffset
 						,(object)1 //defaultValue
-						,MELMENEX.jaltaLor.PDBEnums.ParameterType.TypeUnsigned //parameterType
+						,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM //parameterType
 						,Var_Text2.Create() //variable
 						,(byte)0 //decimalPlace
 						,true //mapValue
@@ -363,7 +363,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						,0 //maxVal 
 						,(byte)0 //bitOffset
 						,(object)"Text_Text" //defaultValue
-						,MELMENEX.jaltaLor.PDBEnums.ParameterType.TypeString //parameterType
+						,MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING //parameterType
 						,null //variable
 						,(byte)0 //decimalPlace
 						,true //mapValue
@@ -405,7 +405,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						,0 //maxVal 
 						,(byte)0 //bitOffset
 						,(object)"Text_eingeschaltet" //defaultValue
-						,MELMENEX.jaltaLor.PDBEnums.ParameterType.TypeString //parameterType
+						,MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING //parameterType
 						,null //variable
 						,(byte)0 //decimalPlace
 						,true //mapValue
@@ -440,12 +440,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					Initialize(0 //memoryAddress
-						,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Reference //addressAttribute	
+						,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None //addressAttribute	
 						,1 //size
 						,255 //maxVal 
 						,(byte)0 //bitOffset
 						,null //defaultValue
-						,MELMENEX.jaltaLor.PDBEnums.ParameterType.TypeReference //parameterType
+						,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE //parameterType
 						,null //variable
 						,(byte)0 //decimalPlace
 						,true //mapValue
@@ -505,7 +505,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							,64 //maxVal 
 							,(byte)6 //bitOffset
 							,(object)1 //defaultValue
-							,MELMENEX.jaltaLor.PDBEnums.ParameterType.TypeUnsigned //parameterType
+							,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM //parameterType
 							,Var_TextScrollen.Create() //variable
 							,(byte)0 //decimalPlace
 							,true //mapValue
@@ -548,7 +548,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							,128 //maxVal 
 							,(byte)7 //bitOffset
 							,(object)1 //defaultValue
-							,MELMENEX.jaltaLor.PDBEnums.ParameterType.TypeUnsigned //parameterType
+							,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM //parameterType
 							,Var_TextBeiDPUpdate.Create() //variable
 							,(byte)0 //decimalPlace
 							,true //mapValue
@@ -614,7 +614,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						,8 //maxVal 
 						,(byte)3 //bitOffset
 						,(object)0 //defaultValue
-						,MELMENEX.jaltaLor.PDBEnums.ParameterType.TypeUnsigned //parameterType
+						,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM //parameterType
 						,Var_Anzeigeskalierung.Create() //variable
 						,(byte)0 //decimalPlace
 						,true //mapValue
@@ -669,12 +669,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					Initialize(0 //memoryAddress
-						,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Reference //addressAttribute	
+						,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None //addressAttribute	
 						,1 //size
 						,255 //maxVal 
 						,(byte)0 //bitOffset
 						,null //defaultValue
-						,MELMENEX.jaltaLor.PDBEnums.ParameterType.TypeReference //parameterType
+						,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE //parameterType
 						,null //variable
 						,(byte)0 //decimalPlace
 						,true //mapValue
@@ -746,7 +746,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							,4294967295 //maxVal 
 							,(byte)0 //bitOffset
 							,(object)0.0 //defaultValue
-							,MELMENEX.jaltaLor.PDBEnums.ParameterType.TypeSingle //parameterType
+							,MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT //parameterType
 							,Var_MinwertDatenpunkt.Create() //variable
 							,(byte)0 //decimalPlace
 							,true //mapValue
@@ -788,7 +788,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							,4294967295 //maxVal 
 							,(byte)0 //bitOffset
 							,(object)10000.0 //defaultValue
-							,MELMENEX.jaltaLor.PDBEnums.ParameterType.TypeSingle //parameterType
+							,MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT //parameterType
 							,Var_MaxwertDatenpunkt.Create() //variable
 							,(byte)0 //decimalPlace
 							,true //mapValue
@@ -830,7 +830,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							,4294967295 //maxVal 
 							,(byte)0 //bitOffset
 							,(object)0.0 //defaultValue
-							,MELMENEX.jaltaLor.PDBEnums.ParameterType.TypeSingle //parameterType
+							,MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT //parameterType
 							,Var_MinwertAnzeige.Create() //variable
 							,(byte)0 //decimalPlace
 							,true //mapValue
@@ -871,7 +871,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							,4294967295 //maxVal 
 							,(byte)0 //bitOffset
 							,(object)10000.0 //defaultValue
-							,MELMENEX.jaltaLor.PDBEnums.ParameterType.TypeSingle //parameterType
+							,MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT //parameterType
 							,Var_MaxwertAnzeige.Create() //variable
 							,(byte)0 //decimalPlace
 							,true //mapValue

@@ -49,13 +49,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
             /// <summary>
             /// The constructor is private, so instances come only from Create. It passes
-            /// AddressAttribute.AddressHidden, ParameterType.None and no variable object, so the
+            /// AddressAttribute.NoAddress, ParameterType.None and no variable object, so the
             /// page holds no value of its own and serves as the container for the settings listed
             /// in Parameters.
             /// </summary>
             private Pag_Kanal13(Application application) {
                 this.Application = application;
-                this.Initialize(0, AddressAttribute.AddressHidden, (uint)1, (uint)255, (byte)0, null, ParameterType.None, null, (byte)0, true, 0, "Text_Kanal13", null);
+                this.Initialize(0, AddressAttribute.NoAddress, (uint)1, (uint)255, (byte)0, null, ParameterType.V_PAGE, null, (byte)0, true, 0, "Text_Kanal13", null);
             }
 
             /// <summary>
@@ -111,7 +111,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Passes 289 as the first Initialize value, as Par_TextScrollen and
                     // Par_TextBeiDPUpdate also do; the three differ in the values that follow. The
                     // (long)1 passed here is one of the option values Var_Objekttyp registers.
-                    this.Initialize(289, AddressAttribute.Address, (uint)1, (uint)63, (byte)0, (long)1, ParameterType.Enumeration, Var_Objekttyp.Create(), (byte)0, true, 0, "Text_Objekttyp", null);
+                    this.Initialize(289, AddressAttribute.None, (uint)1, (uint)63, (byte)0, (long)1, ParameterType.ENUM, Var_Objekttyp.Create(), (byte)0, true, 0, "Text_Objekttyp", null);
                 }
 
                 public static Par_Objekttyp Create(Parameter parameter) {
@@ -159,7 +159,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Passes 290 as the first Initialize value, as Par_Beschreibung, Par_Text2 and
                     // Par_Anzeigeskalierung also do. Each of them passes a different fifth
                     // argument: 0 here, and 2, 4 and 3 there.
-                    this.Initialize(290, AddressAttribute.Address, (uint)1, (uint)3, (byte)0, (long)0, ParameterType.UnSigned, Var_Anzahl_Kommastellen.Create(), (byte)0, true, 0, "Text_AnzahlNachkommastellen", null);
+                    this.Initialize(290, AddressAttribute.None, (uint)1, (uint)3, (byte)0, (long)0, ParameterType.V_CONST, Var_Anzahl_Kommastellen.Create(), (byte)0, true, 0, "Text_AnzahlNachkommastellen", null);
                 }
 
                 public static Par_Anzahl_Kommastellen Create(Parameter parameter) {
@@ -202,7 +202,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Uses the same first Initialize value as Par_Anzahl_Kommastellen, but passes
                     // 2 as the fifth argument where that setting passes 0.
-                    this.Initialize(290, AddressAttribute.Address, (uint)1, (uint)4, (byte)2, (long)1, ParameterType.Enumeration, Var_Beschreibung.Create(), (byte)0, true, 0, "Text_Beschreibungdurch", null);
+                    this.Initialize(290, AddressAttribute.None, (uint)1, (uint)4, (byte)2, (long)1, ParameterType.ENUM, Var_Beschreibung.Create(), (byte)0, true, 0, "Text_Beschreibungdurch", null);
                 }
 
                 public static Par_Beschreibung Create(Parameter parameter) {
@@ -249,7 +249,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Initialized as ParameterType.Words with (long)20009, which is one of the
                     // values Var_SymbolAuswahl registers.
-                    this.Initialize(295, AddressAttribute.Address, (uint)2, (uint)65535, (byte)0, (long)20009, ParameterType.Words, Var_SymbolAuswahl.Create(), (byte)0, true, 0, "Text_Symbolauswahl", null);
+                    this.Initialize(295, AddressAttribute.None, (uint)2, (uint)65535, (byte)0, (long)20009, ParameterType.ENUM, Var_SymbolAuswahl.Create(), (byte)0, true, 0, "Text_Symbolauswahl", null);
                 }
 
                 public static Par_SymbolAuswahl Create(Parameter parameter) {
@@ -320,7 +320,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // A string setting with first value 291. Par_OffsetText1Bei1Bit and
                     // Par_OffsetText1 use the same first value, and each passes its own text key
                     // in the position after the fifth argument.
-                    this.Initialize(291, AddressAttribute.Address, (uint)80, (uint)0, (byte)0, "Text_Text", ParameterType.String, null, (byte)0, true, 0, "Text_Textzeile", null);
+                    this.Initialize(291, AddressAttribute.None, (uint)80, (uint)0, (byte)0, "Text_Text", ParameterType.STRING, null, (byte)0, true, 0, "Text_Textzeile", null);
                 }
 
                 public static Par_OffsetText1BeiStatisch Create(Parameter parameter) {
@@ -349,7 +349,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // The same first value 291 and length arguments as Par_OffsetText1BeiStatisch,
                     // with a different text key passed in the same position.
-                    this.Initialize(291, AddressAttribute.Address, (uint)80, (uint)0, (byte)0, "Text_ausgeschaltet", ParameterType.String, null, (byte)0, true, 0, "Text_TextbeiObjektwert0", null);
+                    this.Initialize(291, AddressAttribute.None, (uint)80, (uint)0, (byte)0, "Text_ausgeschaltet", ParameterType.STRING, null, (byte)0, true, 0, "Text_TextbeiObjektwert0", null);
                 }
 
                 public static Par_OffsetText1Bei1Bit Create(Parameter parameter) {
@@ -376,7 +376,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                 private Par_OffsetText1(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    this.Initialize(291, AddressAttribute.Address, (uint)80, (uint)0, (byte)0, "Text_Text", ParameterType.String, null, (byte)0, true, 0, "Text_Text", null);
+                    this.Initialize(291, AddressAttribute.None, (uint)80, (uint)0, (byte)0, "Text_Text", ParameterType.STRING, null, (byte)0, true, 0, "Text_Text", null);
                 }
 
                 public static Par_OffsetText1 Create(Parameter parameter) {
@@ -406,7 +406,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // A two-value enumeration whose first Initialize value is 290, with 4 as the
                     // fifth argument.
-                    this.Initialize(290, AddressAttribute.Address, (uint)1, (uint)16, (byte)4, (long)1, ParameterType.Enumeration, Var_Text2.Create(), (byte)0, true, 0, "Text_Einheitenanzeige", null);
+                    this.Initialize(290, AddressAttribute.None, (uint)1, (uint)16, (byte)4, (long)1, ParameterType.ENUM, Var_Text2.Create(), (byte)0, true, 0, "Text_Einheitenanzeige", null);
                 }
 
                 public static Par_Text2 Create(Parameter parameter) {
@@ -454,7 +454,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Passes 293 as the first Initialize value, as Par_OffsetText2Bei1bit also
                     // does.
-                    this.Initialize(293, AddressAttribute.Address, (uint)80, (uint)0, (byte)0, "Text_Text", ParameterType.String, null, (byte)0, true, 0, "Text_Einheit", null);
+                    this.Initialize(293, AddressAttribute.None, (uint)80, (uint)0, (byte)0, "Text_Text", ParameterType.STRING, null, (byte)0, true, 0, "Text_Einheit", null);
                 }
 
                 public static Par_OffsetText2 Create(Parameter parameter) {
@@ -480,7 +480,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                 private Par_OffsetText2Bei1bit(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    this.Initialize(293, AddressAttribute.Address, (uint)80, (uint)0, (byte)0, "Text_eingeschaltet", ParameterType.String, null, (byte)0, true, 0, "Text_TextbeiObjektwert1", null);
+                    this.Initialize(293, AddressAttribute.None, (uint)80, (uint)0, (byte)0, "Text_eingeschaltet", ParameterType.STRING, null, (byte)0, true, 0, "Text_TextbeiObjektwert1", null);
                 }
 
                 public static Par_OffsetText2Bei1bit Create(Parameter parameter) {
@@ -511,7 +511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                 private Pag_Textdarstellung(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    this.Initialize(0, AddressAttribute.AddressHidden, (uint)1, (uint)255, (byte)0, null, ParameterType.None, null, (byte)0, true, 0, "Text_Textdarstellung", null);
+                    this.Initialize(0, AddressAttribute.NoAddress, (uint)1, (uint)255, (byte)0, null, ParameterType.V_PAGE, null, (byte)0, true, 0, "Text_Textdarstellung", null);
                 }
 
                 public static Pag_Textdarstellung Create(Parameter parameter) {
@@ -543,7 +543,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Also uses first value 289 and passes 202 where most settings pass 0. It
                         // has no Exists override, so unlike Par_TextBeiDPUpdate it does not check
                         // its parent page itself.
-                        this.Initialize(289, AddressAttribute.Address, (uint)1, (uint)64, (byte)6, (long)1, ParameterType.Enumeration, Var_TextScrollen.Create(), (byte)0, true, 202, "Text_ScrollendesTextes", null);
+                        this.Initialize(289, AddressAttribute.None, (uint)1, (uint)64, (byte)6, (long)1, ParameterType.ENUM, Var_TextScrollen.Create(), (byte)0, true, 202, "Text_ScrollendesTextes", null);
                     }
 
                     public static Par_TextScrollen Create(Parameter parameter) {
@@ -573,7 +573,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         this.ParentParameter = parameter;
                         // Passes 203 where most settings pass 0, next to the 202 of
                         // Par_TextScrollen.
-                        this.Initialize(289, AddressAttribute.Address, (uint)1, (uint)128, (byte)7, (long)1, ParameterType.Enumeration, Var_TextBeiDPUpdate.Create(), (byte)0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes", null);
+                        this.Initialize(289, AddressAttribute.None, (uint)1, (uint)128, (byte)7, (long)1, ParameterType.ENUM, Var_TextBeiDPUpdate.Create(), (byte)0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes", null);
                     }
 
                     public static Par_TextBeiDPUpdate Create(Parameter parameter) {
@@ -623,7 +623,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Passes 290 as the first Initialize value, with 3 as the fifth argument, and
                     // passes (long)0 where most of the enumerations here pass (long)1.
-                    this.Initialize(290, AddressAttribute.Address, (uint)1, (uint)8, (byte)3, (long)0, ParameterType.Enumeration, Var_Anzeigeskalierung.Create(), (byte)0, true, 0, "Text_Anzeigeskalierung", null);
+                    this.Initialize(290, AddressAttribute.None, (uint)1, (uint)8, (byte)3, (long)0, ParameterType.ENUM, Var_Anzeigeskalierung.Create(), (byte)0, true, 0, "Text_Anzeigeskalierung", null);
                 }
 
                 public static Par_Anzeigeskalierung Create(Parameter parameter) {

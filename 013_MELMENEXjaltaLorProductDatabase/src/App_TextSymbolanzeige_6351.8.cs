@@ -97,12 +97,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   // values step by 4, from 297 through 309, in line with their 4-byte size.
                   Initialize(
                      297 /*Parameter Index*/,
-                     AddressAttribute.Datapoint /*Address attribute*/,
+                     AddressAttribute.None /*Address attribute*/,
                      4 /*Size in bytes*/,
                      4294967295 /*Bit mask*/,
                      (byte)0 /*Shift*/,
                      0d /*Default value*/,
-                     ParameterType.Float /*Data type*/,
+                     ParameterType.DPT /*Data type*/,
                      Var_MinwertDatenpunkt.Create() /*Parameter variable*/,
                      (byte)0 /*Parameter index offset*/,
                      true /*Can be enabled/disabled?*/,
@@ -139,12 +139,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   ParentParameter = parameter;
                   Initialize(
                      301 /*Parameter Index*/,
-                     AddressAttribute.Datapoint /*Address attribute*/,
+                     AddressAttribute.None /*Address attribute*/,
                      4 /*Size in bytes*/,
                      4294967295 /*Bit mask*/,
                      (byte)0 /*Shift*/,
                      10000d /*Default value*/,
-                     ParameterType.Float /*Data type*/,
+                     ParameterType.DPT /*Data type*/,
                      Var_MaxwertDatenpunkt.Create() /*Parameter variable*/,
                      (byte)0 /*Parameter index offset*/,
                      true /*Can be enabled/disabled?*/,
@@ -180,12 +180,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   ParentParameter = parameter;
                   Initialize(
                      305 /*Parameter Index*/,
-                     AddressAttribute.Datapoint /*Address attribute*/,
+                     AddressAttribute.None /*Address attribute*/,
                      4 /*Size in bytes*/,
                      4294967295 /*Bit mask*/,
                      (byte)0 /*Shift*/,
                      0d /*Default value*/,
-                     ParameterType.Float /*Data type*/,
+                     ParameterType.DPT /*Data type*/,
                      Var_MinwertAnzeige.Create() /*Parameter variable*/,
                      (byte)0 /*Parameter index offset*/,
                      true /*Can be enabled/disabled?*/,
@@ -220,12 +220,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   ParentParameter = parameter;
                   Initialize(
                      309 /*Parameter Index*/,
-                     AddressAttribute.Datapoint /*Address attribute*/,
+                     AddressAttribute.None /*Address attribute*/,
                      4 /*Size in bytes*/,
                      4294967295 /*Bit mask*/,
                      (byte)0 /*Shift*/,
                      10000d /*Default value*/,
-                     ParameterType.Float /*Data type*/,
+                     ParameterType.DPT /*Data type*/,
                      Var_MaxwertAnzeige.Create() /*Parameter variable*/,
                      (byte)0 /*Parameter index offset*/,
                      true /*Can be enabled/disabled?*/,
@@ -246,12 +246,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                Initialize(
                   0, /*Index of first parameters*/
-                  AddressAttribute.Page /*Address attribute*/,
+                  AddressAttribute.None /*Address attribute*/,
                   1 /*Size in bytes*/,
                   255 /*Bit mask*/,
                   (byte)0 /*Shift*/,
                   null /*Default value*/,
-                  ParameterType.None /*Data type*/,
+                  ParameterType.V_PAGE /*Data type*/,
                   null /*Not applicable*/,
                   (byte)0 /*Parameter index offset*/,
                   true /*Can be enabled/disabled?*/,
@@ -346,12 +346,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // display stay hidden because 1 is outside their 2..8 set.
                Initialize(
                   313 /*Parameter Index*/,
-                  AddressAttribute.Datapoint /*Address attribute*/,
+                  AddressAttribute.None /*Address attribute*/,
                   1 /*Size in bytes*/,
                   63 /*Bit mask*/,
                   (byte)0 /*Shift*/,
                   1 /*Default value*/,
-                  ParameterType.Unsigned /*Data type*/,
+                  ParameterType.ENUM /*Data type*/,
                   Var_Objekttyp.Create() /*Parameter variable*/,
                   (byte)0 /*Parameter index offset*/,
                   true /*Can be enabled/disabled?*/,
@@ -389,12 +389,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // outside 0x17.
                Initialize(
                   314 /*Parameter Index*/,
-                  AddressAttribute.Datapoint /*Address attribute*/,
+                  AddressAttribute.None /*Address attribute*/,
                   1 /*Size in bytes*/,
                   3 /*Bit mask*/,
                   (byte)0 /*Shift*/,
                   0 /*Default value*/,
-                  ParameterType.UnsignedNumber /*Data type*/,
+                  ParameterType.V_CONST /*Data type*/,
                   Var_Anzahl_Kommastellen.Create() /*Parameter variable*/,
                   (byte)0 /*Parameter index offset*/,
                   true /*Can be enabled/disabled?*/,
@@ -448,12 +448,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // or 1. The default of 1 selects the symbol.
                Initialize(
                   314 /*Parameter Index*/,
-                  AddressAttribute.Datapoint /*Address attribute*/,
+                  AddressAttribute.None /*Address attribute*/,
                   1 /*Size in bytes*/,
                   4 /*Bit mask*/,
                   (byte)2 /*Shift*/,
                   1 /*Default value*/,
-                  ParameterType.Unsigned /*Data type*/,
+                  ParameterType.ENUM /*Data type*/,
                   Var_Beschreibung.Create() /*Parameter variable*/,
                   (byte)0 /*Parameter index offset*/,
                   true /*Can be enabled/disabled?*/,
@@ -525,12 +525,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                Initialize(
                   319 /*Parameter Index*/,
-                  AddressAttribute.Datapoint /*Address attribute*/,
+                  AddressAttribute.None /*Address attribute*/,
                   2 /*Size in bytes*/,
                   65535 /*Bit mask*/,
                   (byte)0 /*Shift*/,
                   20009 /*Default value*/,
-                  ParameterType.UnsignedComplement /*Data type*/,
+                  ParameterType.ENUM /*Data type*/,
                   Var_SymbolAuswahl.Create() /*Parameter variable*/,
                   (byte)0 /*Parameter index offset*/,
                   true /*Can be enabled/disabled?*/,
@@ -570,12 +570,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // The UTF-8 text defaults to Text_Text.
                Initialize(
                   315 /*Parameter Index*/,
-                  AddressAttribute.Datapoint /*Address attribute*/,
+                  AddressAttribute.None /*Address attribute*/,
                   80 /*Dimension*/,
                   0 /*Bit mask*/,
                   (byte)0 /*Shift*/,
                   "Text_Text" /*Default value*/,
-                  ParameterType.StringUTF8 /*Data type*/,
+                  ParameterType.STRING /*Data type*/,
                   null /*Not applicable*/,
                   (byte)0 /*Parameter index offset*/,
                   true /*Can be enabled/disabled?*/,
@@ -610,12 +610,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                Initialize(
                   315 /*Parameter Index*/,
-                  AddressAttribute.Datapoint /*Address attribute*/,
+                  AddressAttribute.None /*Address attribute*/,
                   80 /*Dimension*/,
                   0 /*Bit mask*/,
                   (byte)0 /*Shift*/,
                   "Text_ausgeschaltet" /*Default value*/,
-                  ParameterType.StringUTF8 /*Data type*/,
+                  ParameterType.STRING /*Data type*/,
                   null /*Not applicable*/,
                   (byte)0 /*Parameter index offset*/,
                   true /*Can be enabled/disabled?*/,
@@ -650,12 +650,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                Initialize(
                   315 /*Parameter Index*/,
-                  AddressAttribute.Datapoint /*Address attribute*/,
+                  AddressAttribute.None /*Address attribute*/,
                   80 /*Dimension*/,
                   0 /*Bit mask*/,
                   (byte)0 /*Shift*/,
                   "Text_Text" /*Default value*/,
-                  ParameterType.StringUTF8 /*Data type*/,
+                  ParameterType.STRING /*Data type*/,
                   null /*Not applicable*/,
                   (byte)0 /*Parameter index offset*/,
                   true /*Can be enabled/disabled?*/,
@@ -708,12 +708,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // unit display on.
                Initialize(
                   314 /*Parameter Index*/,
-                  AddressAttribute.Datapoint /*Address attribute*/,
+                  AddressAttribute.None /*Address attribute*/,
                   1 /*Size in bytes*/,
                   16 /*Bit mask*/,
                   (byte)4 /*Shift*/,
                   1 /*Default value*/,
-                  ParameterType.Unsigned /*Data type*/,
+                  ParameterType.ENUM /*Data type*/,
                   Var_Text2.Create() /*Parameter variable*/,
                   (byte)0 /*Parameter index offset*/,
                   true /*Can be enabled/disabled?*/,
@@ -748,12 +748,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                Initialize(
                   317 /*Parameter Index*/,
-                  AddressAttribute.Datapoint /*Address attribute*/,
+                  AddressAttribute.None /*Address attribute*/,
                   80 /*Dimension*/,
                   0 /*Bit mask*/,
                   (byte)0 /*Shift*/,
                   "Text_Text" /*Default value*/,
-                  ParameterType.StringUTF8 /*Data type*/,
+                  ParameterType.STRING /*Data type*/,
                   null /*Not applicable*/,
                   (byte)0 /*Parameter index offset*/,
                   true /*Can be enabled/disabled?*/,
@@ -790,12 +790,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                Initialize(
                   317 /*Parameter Index*/,
-                  AddressAttribute.Datapoint /*Address attribute*/,
+                  AddressAttribute.None /*Address attribute*/,
                   80 /*Dimension*/,
                   0 /*Bit mask*/,
                   (byte)0 /*Shift*/,
                   "Text_eingeschaltet" /*Default value*/,
-                  ParameterType.StringUTF8 /*Data type*/,
+                  ParameterType.STRING /*Data type*/,
                   null /*Not applicable*/,
                   (byte)0 /*Parameter index offset*/,
                   true /*Can be enabled/disabled?*/,
@@ -816,12 +816,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Application = application;
             Initialize(
                0, /*Index of first parameters*/
-               AddressAttribute.Page /*Address attribute*/,
+               AddressAttribute.None /*Address attribute*/,
                1 /*Size in bytes*/,
                255 /*Bit mask*/,
                (byte)0 /*Shift*/,
                null /*Default value*/,
-               ParameterType.None /*Data type*/,
+               ParameterType.V_PAGE /*Data type*/,
                null /*Not applicable*/,
                (byte)0 /*Parameter index offset*/,
                true /*Can be enabled/disabled?*/,

@@ -40,42 +40,42 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // when ParameterValue holds something it cannot convert, such as a non-numeric
                     // string.
                     if (Application.Parameters[36].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[36].Parameters[0].ParameterValue) == 2) {
-                        { var r = ObjectType.Countervalue16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.U16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     // Value 3 selects PrioFrac_16. In every branch the inner block returns the
-                    // chosen constant unless it equals ObjectType.Dynamic; in that case it returns
+                    // chosen constant unless it equals ObjectType.Unknown; in that case it returns
                     // the base class's Type instead, so a Dynamic mapping defers to
                     // CommunicationObject.
                     if (Application.Parameters[36].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[36].Parameters[0].ParameterValue) == 3) {
-                        { var r = ObjectType.PrioFrac_16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.U16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     // Value 4 selects SignedValue16. The comparison is made on the Int64 result,
                     // so a 4 stored in any integral type, or the numeric string "4", matches in
                     // the same way.
                     if (Application.Parameters[36].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[36].Parameters[0].ParameterValue) == 4) {
-                        { var r = ObjectType.SignedValue16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.S16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     // Value 5 selects UnsignedValue16, the unsigned counterpart of the branch
                     // above.
                     if (Application.Parameters[36].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[36].Parameters[0].ParameterValue) == 5) {
-                        { var r = ObjectType.UnsignedValue16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.U16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     // Value 6 selects FloatValue, the only non-integer numeric format in the
                     // mapping.
                     if (Application.Parameters[36].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[36].Parameters[0].ParameterValue) == 6) {
-                        { var r = ObjectType.FloatValue; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.F16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     // Codes 7 and 8 are the two text formats; this branch maps 7 to UTF16_16Byte.
                     if (Application.Parameters[36].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[36].Parameters[0].ParameterValue) == 7) {
-                        { var r = ObjectType.UTF16_16Byte; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.Char14; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     // Value 8 selects ISO8859_14Byte, the second text encoding.
                     if (Application.Parameters[36].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[36].Parameters[0].ParameterValue) == 8) {
-                        { var r = ObjectType.ISO8859_14Byte; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.Char14; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     // Value 9 selects Refresh_InfoChannel, the highest mapped code.
                     if (Application.Parameters[36].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[36].Parameters[0].ParameterValue) == 9) {
-                        { var r = ObjectType.Refresh_InfoChannel; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.Unknown; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     // Reached when the parameter is absent or its code lies outside 2 to 9. It
                     // returns the ObjectType with underlying value 0, not base.Type, so unmapped
@@ -146,29 +146,29 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Value 2 selects Countervalue16. Like every branch below, this one re-reads
                     // and re-converts (37,0) on its own.
                     if (Application.Parameters[37].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[37].Parameters[0].ParameterValue) == 2) {
-                        { var r = ObjectType.Countervalue16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.U16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[37].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[37].Parameters[0].ParameterValue) == 3) {
-                        { var r = ObjectType.PrioFrac_16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.U16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[37].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[37].Parameters[0].ParameterValue) == 4) {
-                        { var r = ObjectType.SignedValue16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.S16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[37].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[37].Parameters[0].ParameterValue) == 5) {
-                        { var r = ObjectType.UnsignedValue16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.U16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[37].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[37].Parameters[0].ParameterValue) == 6) {
-                        { var r = ObjectType.FloatValue; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.F16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[37].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[37].Parameters[0].ParameterValue) == 7) {
-                        { var r = ObjectType.UTF16_16Byte; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.Char14; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[37].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[37].Parameters[0].ParameterValue) == 8) {
-                        { var r = ObjectType.ISO8859_14Byte; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.Char14; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     // Value 9 selects Refresh_InfoChannel, the last mapped code for this channel.
                     if (Application.Parameters[37].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[37].Parameters[0].ParameterValue) == 9) {
-                        { var r = ObjectType.Refresh_InfoChannel; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.Unknown; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     // Absent parameter or unmapped code; returns 0 without consulting base.Type.
                     return 0;
@@ -223,28 +223,28 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 get
                 {
                     if (Application.Parameters[38].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[38].Parameters[0].ParameterValue) == 2) {
-                        { var r = ObjectType.Countervalue16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.U16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[38].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[38].Parameters[0].ParameterValue) == 3) {
-                        { var r = ObjectType.PrioFrac_16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.U16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[38].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[38].Parameters[0].ParameterValue) == 4) {
-                        { var r = ObjectType.SignedValue16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.S16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[38].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[38].Parameters[0].ParameterValue) == 5) {
-                        { var r = ObjectType.UnsignedValue16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.U16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[38].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[38].Parameters[0].ParameterValue) == 6) {
-                        { var r = ObjectType.FloatValue; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.F16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[38].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[38].Parameters[0].ParameterValue) == 7) {
-                        { var r = ObjectType.UTF16_16Byte; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.Char14; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[38].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[38].Parameters[0].ParameterValue) == 8) {
-                        { var r = ObjectType.ISO8859_14Byte; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.Char14; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[38].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[38].Parameters[0].ParameterValue) == 9) {
-                        { var r = ObjectType.Refresh_InfoChannel; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.Unknown; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     // Codes 0 and 1, out-of-range codes and an absent parameter end here with 0.
                     return 0;
@@ -297,28 +297,28 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 get
                 {
                     if (Application.Parameters[39].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[39].Parameters[0].ParameterValue) == 2) {
-                        { var r = ObjectType.Countervalue16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.U16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[39].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[39].Parameters[0].ParameterValue) == 3) {
-                        { var r = ObjectType.PrioFrac_16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.U16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[39].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[39].Parameters[0].ParameterValue) == 4) {
-                        { var r = ObjectType.SignedValue16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.S16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[39].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[39].Parameters[0].ParameterValue) == 5) {
-                        { var r = ObjectType.UnsignedValue16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.U16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[39].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[39].Parameters[0].ParameterValue) == 6) {
-                        { var r = ObjectType.FloatValue; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.F16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[39].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[39].Parameters[0].ParameterValue) == 7) {
-                        { var r = ObjectType.UTF16_16Byte; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.Char14; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[39].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[39].Parameters[0].ParameterValue) == 8) {
-                        { var r = ObjectType.ISO8859_14Byte; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.Char14; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[39].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[39].Parameters[0].ParameterValue) == 9) {
-                        { var r = ObjectType.Refresh_InfoChannel; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.Unknown; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     // Unmapped or missing (39,0) gives 0.
                     return 0;
@@ -368,28 +368,28 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 get
                 {
                     if (Application.Parameters[40].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[40].Parameters[0].ParameterValue) == 2) {
-                        { var r = ObjectType.Countervalue16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.U16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[40].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[40].Parameters[0].ParameterValue) == 3) {
-                        { var r = ObjectType.PrioFrac_16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.U16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[40].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[40].Parameters[0].ParameterValue) == 4) {
-                        { var r = ObjectType.SignedValue16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.S16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[40].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[40].Parameters[0].ParameterValue) == 5) {
-                        { var r = ObjectType.UnsignedValue16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.U16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[40].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[40].Parameters[0].ParameterValue) == 6) {
-                        { var r = ObjectType.FloatValue; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.F16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[40].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[40].Parameters[0].ParameterValue) == 7) {
-                        { var r = ObjectType.UTF16_16Byte; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.Char14; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[40].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[40].Parameters[0].ParameterValue) == 8) {
-                        { var r = ObjectType.ISO8859_14Byte; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.Char14; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[40].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[40].Parameters[0].ParameterValue) == 9) {
-                        { var r = ObjectType.Refresh_InfoChannel; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.Unknown; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     // Unmapped or missing (40,0) gives 0.
                     return 0;
@@ -442,28 +442,28 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 get
                 {
                     if (Application.Parameters[41].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[41].Parameters[0].ParameterValue) == 2) {
-                        { var r = ObjectType.Countervalue16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.U16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[41].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[41].Parameters[0].ParameterValue) == 3) {
-                        { var r = ObjectType.PrioFrac_16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.U16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[41].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[41].Parameters[0].ParameterValue) == 4) {
-                        { var r = ObjectType.SignedValue16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.S16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[41].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[41].Parameters[0].ParameterValue) == 5) {
-                        { var r = ObjectType.UnsignedValue16; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.U16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[41].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[41].Parameters[0].ParameterValue) == 6) {
-                        { var r = ObjectType.FloatValue; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.F16; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[41].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[41].Parameters[0].ParameterValue) == 7) {
-                        { var r = ObjectType.UTF16_16Byte; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.Char14; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[41].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[41].Parameters[0].ParameterValue) == 8) {
-                        { var r = ObjectType.ISO8859_14Byte; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.Char14; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     if (Application.Parameters[41].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[41].Parameters[0].ParameterValue) == 9) {
-                        { var r = ObjectType.Refresh_InfoChannel; if(r != ObjectType.Dynamic) return r; else return base.Type;}
+                        { var r = ObjectType.Unknown; if(r != ObjectType.Unknown) return r; else return base.Type;}
                     }
                     // Unmapped or missing (41,0) gives 0.
                     return 0;

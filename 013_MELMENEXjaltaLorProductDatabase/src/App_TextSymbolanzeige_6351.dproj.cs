@@ -32,44 +32,44 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					if ( this.Application.Parameters[30].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[30].Parameters[0].ParameterValue ) == 2 )
 					{
 						// The cast value is returned only when it differs from
-						// ObjectType.UNDEFINED; otherwise the base class's Type is returned. Every
+						// ObjectType.Unknown; otherwise the base class's Type is returned. Every
 						// branch below follows this same two-step pattern with its own value.
-						if ( ( ObjectType ) ( 4 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 4 );
+						if ( ( ObjectType ) ( 4 ) != ObjectType.Unknown ) return ( ObjectType ) ( 4 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[30].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[30].Parameters[0].ParameterValue ) == 3 )
 					{
-						if ( ( ObjectType ) ( 9 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 9 );
+						if ( ( ObjectType ) ( 9 ) != ObjectType.Unknown ) return ( ObjectType ) ( 9 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[30].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[30].Parameters[0].ParameterValue ) == 4 )
 					{
-						if ( ( ObjectType ) ( 8 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 8 );
+						if ( ( ObjectType ) ( 8 ) != ObjectType.Unknown ) return ( ObjectType ) ( 8 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[30].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[30].Parameters[0].ParameterValue ) == 5 )
 					{
-						if ( ( ObjectType ) ( 7 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 7 );
+						if ( ( ObjectType ) ( 7 ) != ObjectType.Unknown ) return ( ObjectType ) ( 7 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[30].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[30].Parameters[0].ParameterValue ) == 6 )
 					{
-						if ( ( ObjectType ) ( 14 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 14 );
+						if ( ( ObjectType ) ( 14 ) != ObjectType.Unknown ) return ( ObjectType ) ( 14 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[30].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[30].Parameters[0].ParameterValue ) == 7 )
 					{
-						if ( ( ObjectType ) ( 13 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 13 );
+						if ( ( ObjectType ) ( 13 ) != ObjectType.Unknown ) return ( ObjectType ) ( 13 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[30].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[30].Parameters[0].ParameterValue ) == 8 )
 					{
-						if ( ( ObjectType ) ( 12 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 12 );
+						if ( ( ObjectType ) ( 12 ) != ObjectType.Unknown ) return ( ObjectType ) ( 12 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[30].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[30].Parameters[0].ParameterValue ) == 9 )
 					{
-						if ( ( ObjectType ) ( 15 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 15 );
+						if ( ( ObjectType ) ( 15 ) != ObjectType.Unknown ) return ( ObjectType ) ( 15 );
 						return base.Type;
 					}
 					// Reached when the selector is missing or its value is 0, 1 or outside 2..9.
@@ -146,42 +146,42 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// the final return without any conversion.
 					if ( this.Application.Parameters[31].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[31].Parameters[0].ParameterValue ) == 2 )
 					{
-						if ( ( ObjectType ) ( 4 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 4 );
+						if ( ( ObjectType ) ( 4 ) != ObjectType.Unknown ) return ( ObjectType ) ( 4 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[31].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[31].Parameters[0].ParameterValue ) == 3 )
 					{
-						if ( ( ObjectType ) ( 9 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 9 );
+						if ( ( ObjectType ) ( 9 ) != ObjectType.Unknown ) return ( ObjectType ) ( 9 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[31].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[31].Parameters[0].ParameterValue ) == 4 )
 					{
-						if ( ( ObjectType ) ( 8 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 8 );
+						if ( ( ObjectType ) ( 8 ) != ObjectType.Unknown ) return ( ObjectType ) ( 8 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[31].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[31].Parameters[0].ParameterValue ) == 5 )
 					{
-						if ( ( ObjectType ) ( 7 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 7 );
+						if ( ( ObjectType ) ( 7 ) != ObjectType.Unknown ) return ( ObjectType ) ( 7 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[31].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[31].Parameters[0].ParameterValue ) == 6 )
 					{
-						if ( ( ObjectType ) ( 14 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 14 );
+						if ( ( ObjectType ) ( 14 ) != ObjectType.Unknown ) return ( ObjectType ) ( 14 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[31].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[31].Parameters[0].ParameterValue ) == 7 )
 					{
-						if ( ( ObjectType ) ( 13 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 13 );
+						if ( ( ObjectType ) ( 13 ) != ObjectType.Unknown ) return ( ObjectType ) ( 13 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[31].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[31].Parameters[0].ParameterValue ) == 8 )
 					{
-						if ( ( ObjectType ) ( 12 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 12 );
+						if ( ( ObjectType ) ( 12 ) != ObjectType.Unknown ) return ( ObjectType ) ( 12 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[31].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[31].Parameters[0].ParameterValue ) == 9 )
 					{
-						if ( ( ObjectType ) ( 15 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 15 );
+						if ( ( ObjectType ) ( 15 ) != ObjectType.Unknown ) return ( ObjectType ) ( 15 );
 						return base.Type;
 					}
 					// Reached for a missing selector, a value of 0 or 1, or any value above 9.
@@ -234,42 +234,42 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				get {
 					if ( this.Application.Parameters[32].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[32].Parameters[0].ParameterValue ) == 2 )
 					{
-						if ( ( ObjectType ) ( 4 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 4 );
+						if ( ( ObjectType ) ( 4 ) != ObjectType.Unknown ) return ( ObjectType ) ( 4 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[32].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[32].Parameters[0].ParameterValue ) == 3 )
 					{
-						if ( ( ObjectType ) ( 9 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 9 );
+						if ( ( ObjectType ) ( 9 ) != ObjectType.Unknown ) return ( ObjectType ) ( 9 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[32].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[32].Parameters[0].ParameterValue ) == 4 )
 					{
-						if ( ( ObjectType ) ( 8 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 8 );
+						if ( ( ObjectType ) ( 8 ) != ObjectType.Unknown ) return ( ObjectType ) ( 8 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[32].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[32].Parameters[0].ParameterValue ) == 5 )
 					{
-						if ( ( ObjectType ) ( 7 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 7 );
+						if ( ( ObjectType ) ( 7 ) != ObjectType.Unknown ) return ( ObjectType ) ( 7 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[32].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[32].Parameters[0].ParameterValue ) == 6 )
 					{
-						if ( ( ObjectType ) ( 14 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 14 );
+						if ( ( ObjectType ) ( 14 ) != ObjectType.Unknown ) return ( ObjectType ) ( 14 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[32].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[32].Parameters[0].ParameterValue ) == 7 )
 					{
-						if ( ( ObjectType ) ( 13 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 13 );
+						if ( ( ObjectType ) ( 13 ) != ObjectType.Unknown ) return ( ObjectType ) ( 13 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[32].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[32].Parameters[0].ParameterValue ) == 8 )
 					{
-						if ( ( ObjectType ) ( 12 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 12 );
+						if ( ( ObjectType ) ( 12 ) != ObjectType.Unknown ) return ( ObjectType ) ( 12 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[32].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[32].Parameters[0].ParameterValue ) == 9 )
 					{
-						if ( ( ObjectType ) ( 15 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 15 );
+						if ( ( ObjectType ) ( 15 ) != ObjectType.Unknown ) return ( ObjectType ) ( 15 );
 						return base.Type;
 					}
 					// Default for a missing selector or one outside 2..9.
@@ -322,42 +322,42 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				get {
 					if ( this.Application.Parameters[33].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[33].Parameters[0].ParameterValue ) == 2 )
 					{
-						if ( ( ObjectType ) ( 4 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 4 );
+						if ( ( ObjectType ) ( 4 ) != ObjectType.Unknown ) return ( ObjectType ) ( 4 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[33].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[33].Parameters[0].ParameterValue ) == 3 )
 					{
-						if ( ( ObjectType ) ( 9 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 9 );
+						if ( ( ObjectType ) ( 9 ) != ObjectType.Unknown ) return ( ObjectType ) ( 9 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[33].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[33].Parameters[0].ParameterValue ) == 4 )
 					{
-						if ( ( ObjectType ) ( 8 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 8 );
+						if ( ( ObjectType ) ( 8 ) != ObjectType.Unknown ) return ( ObjectType ) ( 8 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[33].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[33].Parameters[0].ParameterValue ) == 5 )
 					{
-						if ( ( ObjectType ) ( 7 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 7 );
+						if ( ( ObjectType ) ( 7 ) != ObjectType.Unknown ) return ( ObjectType ) ( 7 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[33].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[33].Parameters[0].ParameterValue ) == 6 )
 					{
-						if ( ( ObjectType ) ( 14 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 14 );
+						if ( ( ObjectType ) ( 14 ) != ObjectType.Unknown ) return ( ObjectType ) ( 14 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[33].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[33].Parameters[0].ParameterValue ) == 7 )
 					{
-						if ( ( ObjectType ) ( 13 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 13 );
+						if ( ( ObjectType ) ( 13 ) != ObjectType.Unknown ) return ( ObjectType ) ( 13 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[33].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[33].Parameters[0].ParameterValue ) == 8 )
 					{
-						if ( ( ObjectType ) ( 12 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 12 );
+						if ( ( ObjectType ) ( 12 ) != ObjectType.Unknown ) return ( ObjectType ) ( 12 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[33].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[33].Parameters[0].ParameterValue ) == 9 )
 					{
-						if ( ( ObjectType ) ( 15 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 15 );
+						if ( ( ObjectType ) ( 15 ) != ObjectType.Unknown ) return ( ObjectType ) ( 15 );
 						return base.Type;
 					}
 					// Default for a missing selector or one outside 2..9.
@@ -409,42 +409,42 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				get {
 					if ( this.Application.Parameters[34].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[34].Parameters[0].ParameterValue ) == 2 )
 					{
-						if ( ( ObjectType ) ( 4 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 4 );
+						if ( ( ObjectType ) ( 4 ) != ObjectType.Unknown ) return ( ObjectType ) ( 4 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[34].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[34].Parameters[0].ParameterValue ) == 3 )
 					{
-						if ( ( ObjectType ) ( 9 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 9 );
+						if ( ( ObjectType ) ( 9 ) != ObjectType.Unknown ) return ( ObjectType ) ( 9 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[34].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[34].Parameters[0].ParameterValue ) == 4 )
 					{
-						if ( ( ObjectType ) ( 8 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 8 );
+						if ( ( ObjectType ) ( 8 ) != ObjectType.Unknown ) return ( ObjectType ) ( 8 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[34].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[34].Parameters[0].ParameterValue ) == 5 )
 					{
-						if ( ( ObjectType ) ( 7 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 7 );
+						if ( ( ObjectType ) ( 7 ) != ObjectType.Unknown ) return ( ObjectType ) ( 7 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[34].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[34].Parameters[0].ParameterValue ) == 6 )
 					{
-						if ( ( ObjectType ) ( 14 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 14 );
+						if ( ( ObjectType ) ( 14 ) != ObjectType.Unknown ) return ( ObjectType ) ( 14 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[34].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[34].Parameters[0].ParameterValue ) == 7 )
 					{
-						if ( ( ObjectType ) ( 13 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 13 );
+						if ( ( ObjectType ) ( 13 ) != ObjectType.Unknown ) return ( ObjectType ) ( 13 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[34].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[34].Parameters[0].ParameterValue ) == 8 )
 					{
-						if ( ( ObjectType ) ( 12 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 12 );
+						if ( ( ObjectType ) ( 12 ) != ObjectType.Unknown ) return ( ObjectType ) ( 12 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[34].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[34].Parameters[0].ParameterValue ) == 9 )
 					{
-						if ( ( ObjectType ) ( 15 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 15 );
+						if ( ( ObjectType ) ( 15 ) != ObjectType.Unknown ) return ( ObjectType ) ( 15 );
 						return base.Type;
 					}
 					// Default for a missing selector or one outside 2..9.
@@ -494,42 +494,42 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				get {
 					if ( this.Application.Parameters[35].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[35].Parameters[0].ParameterValue ) == 2 )
 					{
-						if ( ( ObjectType ) ( 4 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 4 );
+						if ( ( ObjectType ) ( 4 ) != ObjectType.Unknown ) return ( ObjectType ) ( 4 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[35].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[35].Parameters[0].ParameterValue ) == 3 )
 					{
-						if ( ( ObjectType ) ( 9 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 9 );
+						if ( ( ObjectType ) ( 9 ) != ObjectType.Unknown ) return ( ObjectType ) ( 9 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[35].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[35].Parameters[0].ParameterValue ) == 4 )
 					{
-						if ( ( ObjectType ) ( 8 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 8 );
+						if ( ( ObjectType ) ( 8 ) != ObjectType.Unknown ) return ( ObjectType ) ( 8 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[35].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[35].Parameters[0].ParameterValue ) == 5 )
 					{
-						if ( ( ObjectType ) ( 7 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 7 );
+						if ( ( ObjectType ) ( 7 ) != ObjectType.Unknown ) return ( ObjectType ) ( 7 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[35].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[35].Parameters[0].ParameterValue ) == 6 )
 					{
-						if ( ( ObjectType ) ( 14 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 14 );
+						if ( ( ObjectType ) ( 14 ) != ObjectType.Unknown ) return ( ObjectType ) ( 14 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[35].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[35].Parameters[0].ParameterValue ) == 7 )
 					{
-						if ( ( ObjectType ) ( 13 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 13 );
+						if ( ( ObjectType ) ( 13 ) != ObjectType.Unknown ) return ( ObjectType ) ( 13 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[35].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[35].Parameters[0].ParameterValue ) == 8 )
 					{
-						if ( ( ObjectType ) ( 12 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 12 );
+						if ( ( ObjectType ) ( 12 ) != ObjectType.Unknown ) return ( ObjectType ) ( 12 );
 						return base.Type;
 					}
 					else if ( this.Application.Parameters[35].Parameters[0].Exists && Convert.ToInt64 ( this.Application.Parameters[35].Parameters[0].ParameterValue ) == 9 )
 					{
-						if ( ( ObjectType ) ( 15 ) != ObjectType.UNDEFINED ) return ( ObjectType ) ( 15 );
+						if ( ( ObjectType ) ( 15 ) != ObjectType.Unknown ) return ( ObjectType ) ( 15 );
 						return base.Type;
 					}
 					// Default for a missing selector or one outside 2..9.

@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		App_WertTaste(Channel channel)
 		{
 			base.Channel = channel;
-			Initialize(1, AppType.AppTypePrimary, 45068, 14, "Text_1_Tasten_Wertsender", "hlpTxt$App_WertTaste");
+			Initialize(1, AppType.Standard, 45068, 14, "Text_1_Tasten_Wertsender", "hlpTxt$App_WertTaste");
 		}
 
 		public static App_WertTaste Create(Channel channel)
@@ -95,7 +95,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Obj_Wert(Application application)
 			{
 				base.Application = application;
-				Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.ObjectTypeUndefined, 0, "Text_Schalten", null);
+				Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 0, "Text_Schalten", null);
 			}
 
 			public static Obj_Wert Create(Application application)
@@ -119,43 +119,43 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// through eight lookups before it matches.
 					if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 1)
 					{
-						return ObjectType.ObjectType1BytePercentValue;
+						return ObjectType.Scaling;
 					}
 					// Values 2 to 8 map in the same order as the value pairs on Pag_Erweitert.
 					// Selector 2 matches the Exists test of the Par_Wert*_1Byte0_255 pair, and
 					// selector 8 matches the Exists test of the 4-byte unsigned pair.
 					if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 2)
 					{
-						return ObjectType.ObjectType1ByteUnsignedValue;
+						return ObjectType.U8;
 					}
 					if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 3)
 					{
-						return ObjectType.ObjectType2ByteFloatValue;
+						return ObjectType.F16;
 					}
 					if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 4)
 					{
-						return ObjectType.ObjectType2ByteSignedValue;
+						return ObjectType.S16;
 					}
 					if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 5)
 					{
-						return ObjectType.ObjectType2ByteUnsignedValue;
+						return ObjectType.U16;
 					}
 					if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 6)
 					{
-						return ObjectType.ObjectType4ByteFloatValue;
+						return ObjectType.F32;
 					}
 					if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 7)
 					{
-						return ObjectType.ObjectType4ByteSignedValue;
+						return ObjectType.S32;
 					}
 					if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 8)
 					{
-						return ObjectType.ObjectType4ByteUnsignedValue;
+						return ObjectType.U32;
 					}
 					// Reached for any number outside 1 to 8, including 0, and whenever the
 					// selector does not exist. With the selector at 0, where the 1-bit pair
 					// exists, the object therefore reports ObjectTypeUndefined.
-					return ObjectType.ObjectTypeUndefined;
+					return ObjectType.Unknown;
 				}
 			}
 			#endregion
@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Pag_Allgemein(Application application)
 			{
 				base.Application = application;
-				Initialize(0, AddressAttribute.AddressAttributeNone, 1, 255, 0, null, ParameterType.ParameterTypeUndefined, null, 0, true, 10, "Text_AllgemeineParameter", null);
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.ParameterTypeUndefined, null, 0, true, 10, "Text_AllgemeineParameter", null);
 			}
 
 			public static Pag_Allgemein Create(Application application)
@@ -231,7 +231,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// and fifth arguments, 12 and 2, follow the same arithmetic as theirs (192
 					// with 6, 48 with 4): each fourth argument is 3 shifted left by the fifth, and
 					// the three fourth arguments share no bits.
-					Initialize(13, AddressAttribute.AddressAttributeInterfaceObject, 1, 12, 2, 0, ParameterType.ParameterTypeUnSigned, Var_Objekttyp.Create(), 0, true, 0, "Text_Objekttyp", "hlpTxt$App_WertTaste$Par_Objekttyp");
+					Initialize(13, AddressAttribute.None, 1, 12, 2, 0, ParameterType.ENUM, Var_Objekttyp.Create(), 0, true, 0, "Text_Objekttyp", "hlpTxt$App_WertTaste$Par_Objekttyp");
 				}
 
 				public static Par_Objekttyp Create(Parameter parameter)
@@ -288,7 +288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Pag_Erweitert(Application application)
 			{
 				base.Application = application;
-				Initialize(0, AddressAttribute.AddressAttributeNone, 1, 255, 0, null, ParameterType.ParameterTypeUndefined, null, 0, true, 11, "Text_ErweiterteParameter", null);
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.ParameterTypeUndefined, null, 0, true, 11, "Text_ErweiterteParameter", null);
 			}
 
 			public static Pag_Erweitert Create(Application application)
@@ -375,7 +375,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The sixth argument 3 equals the Text_abwechselndWert1Wert2 entry of its
 					// option table. Par_fallende_Flanke passes 0 at this position, the
 					// Text_keineReaktion entry.
-					Initialize(13, AddressAttribute.AddressAttributeInterfaceObject, 1, 192, 6, 3, ParameterType.ParameterTypeUnSigned, Var_steigende_Flanke.Create(), 0, true, 1, "Text_ReaktionaufsteigendeFlanke", "hlpTxt$App_WertTaste$Par_steigende_Flanke");
+					Initialize(13, AddressAttribute.None, 1, 192, 6, 3, ParameterType.ENUM, Var_steigende_Flanke.Create(), 0, true, 1, "Text_ReaktionaufsteigendeFlanke", "hlpTxt$App_WertTaste$Par_steigende_Flanke");
 				}
 
 				public static Par_steigende_Flanke Create(Parameter parameter)
@@ -426,7 +426,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// First argument 13 again. The fourth and fifth arguments, 48 and 4, sit
 					// between those of Par_steigende_Flanke and Par_Objekttyp.
-					Initialize(13, AddressAttribute.AddressAttributeInterfaceObject, 1, 48, 4, 0, ParameterType.ParameterTypeUnSigned, Var_fallende_Flanke.Create(), 0, true, 2, "Text_ReaktionauffallendeFlanke", "hlpTxt$App_WertTaste$Par_fallende_Flanke");
+					Initialize(13, AddressAttribute.None, 1, 48, 4, 0, ParameterType.ENUM, Var_fallende_Flanke.Create(), 0, true, 2, "Text_ReaktionauffallendeFlanke", "hlpTxt$App_WertTaste$Par_fallende_Flanke");
 				}
 
 				public static Par_fallende_Flanke Create(Parameter parameter)
@@ -474,7 +474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// partner: 12 and 8 for the 1-byte and 1-bit pairs, 11 and 7 for 2-byte, 9 and
 					// 5 for 4-byte. The eleventh argument is 3 for every Wert1 and 4 for every
 					// Wert2.
-					Initialize(8, AddressAttribute.AddressAttributeInterfaceObject, 1, 1, 0, 0, ParameterType.ParameterTypeUnSigned, Var_Wert1_1Bit.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_1Bit");
+					Initialize(8, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert1_1Bit.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_1Bit");
 				}
 
 				public static Par_Wert1_1Bit Create(Parameter parameter)
@@ -539,7 +539,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// The sixth argument is 1, where Par_Wert1_1Bit passes 0. Every Wert2
 					// parameter differs from its Wert1 partner at this position.
-					Initialize(12, AddressAttribute.AddressAttributeInterfaceObject, 1, 1, 0, 1, ParameterType.ParameterTypeUnSigned, Var_Wert2_1Bit.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_1Bit");
+					Initialize(12, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert2_1Bit.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_1Bit");
 				}
 
 				public static Par_Wert2_1Bit Create(Parameter parameter)
@@ -598,7 +598,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// the same way: 1 with 255, 2 with 65535 and 4 with 4294967295, the largest
 					// unsigned number that fits in that many bytes. The 1-bit pair, with 1 and 1,
 					// is the exception.
-					Initialize(8, AddressAttribute.AddressAttributeInterfaceObject, 1, 255, 0, 0, ParameterType.ParameterTypeUnSignedValue, Var_Wert1_1ByteProzent.Create(), 0, true, 3, "Text_Wert1Prozent", "hlpTxt$App_WertTaste$Par_Wert1_1ByteProzent");
+					Initialize(8, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert1_1ByteProzent.Create(), 0, true, 3, "Text_Wert1Prozent", "hlpTxt$App_WertTaste$Par_Wert1_1ByteProzent");
 				}
 
 				public static Par_Wert1_1ByteProzent Create(Parameter parameter)
@@ -654,7 +654,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// The sixth argument 100 is the top of the 0 to 100 range set in
 					// Var_Wert2_1ByteProzent, where Par_Wert1_1ByteProzent passes 0, the bottom.
-					Initialize(12, AddressAttribute.AddressAttributeInterfaceObject, 1, 255, 0, 100, ParameterType.ParameterTypeUnSignedValue, Var_Wert2_1ByteProzent.Create(), 0, true, 4, "Text_Wert2Prozent", "hlpTxt$App_WertTaste$Par_Wert2_1ByteProzent");
+					Initialize(12, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_Wert2_1ByteProzent.Create(), 0, true, 4, "Text_Wert2Prozent", "hlpTxt$App_WertTaste$Par_Wert2_1ByteProzent");
 				}
 
 				public static Par_Wert2_1ByteProzent Create(Parameter parameter)
@@ -709,7 +709,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Wert1_1Byte0_255(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					Initialize(8, AddressAttribute.AddressAttributeInterfaceObject, 1, 255, 0, 0, ParameterType.ParameterTypeUnSignedValue, Var_Wert1_1Byte0_255.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_1Byte0_255");
+					Initialize(8, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert1_1Byte0_255.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_1Byte0_255");
 				}
 
 				public static Par_Wert1_1Byte0_255 Create(Parameter parameter)
@@ -761,7 +761,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// The sixth argument 255 is the top of the range, just as 100 is for the
 					// percent pair.
-					Initialize(12, AddressAttribute.AddressAttributeInterfaceObject, 1, 255, 0, 255, ParameterType.ParameterTypeUnSignedValue, Var_Wert2_1Byte0_255.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_1Byte0_255");
+					Initialize(12, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_Wert2_1Byte0_255.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_1Byte0_255");
 				}
 
 				public static Par_Wert2_1Byte0_255 Create(Parameter parameter)
@@ -815,7 +815,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// The sixth argument is written as the double literal 0d, where the integer
 					// pairs pass int literals at this position.
-					Initialize(7, AddressAttribute.AddressAttributeInterfaceObject, 2, 65535, 0, 0d, ParameterType.ParameterTypeFloat, Var_Wert1_2ByteFloat.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_2ByteFloat");
+					Initialize(7, AddressAttribute.None, 2, 65535, 0, 0d, ParameterType.ParameterTypeFloat, Var_Wert1_2ByteFloat.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_2ByteFloat");
 				}
 
 				public static Par_Wert1_2ByteFloat Create(Parameter parameter)
@@ -867,7 +867,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// The double literal 1d against 0d in Par_Wert1_2ByteFloat follows the
 					// Wert1/Wert2 pattern of the integer pairs.
-					Initialize(11, AddressAttribute.AddressAttributeInterfaceObject, 2, 65535, 0, 1d, ParameterType.ParameterTypeFloat, Var_Wert2_2ByteFloat.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_2ByteFloat");
+					Initialize(11, AddressAttribute.None, 2, 65535, 0, 1d, ParameterType.ParameterTypeFloat, Var_Wert2_2ByteFloat.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_2ByteFloat");
 				}
 
 				public static Par_Wert2_2ByteFloat Create(Parameter parameter)
@@ -920,7 +920,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Wert1_2ByteSigned(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					Initialize(7, AddressAttribute.AddressAttributeInterfaceObject, 2, 65535, 0, 0, ParameterType.ParameterTypeSigned, Var_Wert1_2ByteSigned.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_2ByteSigned");
+					Initialize(7, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert1_2ByteSigned.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_2ByteSigned");
 				}
 
 				public static Par_Wert1_2ByteSigned Create(Parameter parameter)
@@ -972,7 +972,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Same first argument 11 as the other 2-byte Wert2 parameters. Only the
 					// parameter type and the Var class set the signed and unsigned variants apart.
-					Initialize(11, AddressAttribute.AddressAttributeInterfaceObject, 2, 65535, 0, 1, ParameterType.ParameterTypeSigned, Var_Wert2_2ByteSigned.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_2ByteSigned");
+					Initialize(11, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_Wert2_2ByteSigned.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_2ByteSigned");
 				}
 
 				public static Par_Wert2_2ByteSigned Create(Parameter parameter)
@@ -1023,7 +1023,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Wert1_2ByteUnsigned(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					Initialize(7, AddressAttribute.AddressAttributeInterfaceObject, 2, 65535, 0, 0, ParameterType.ParameterTypeUnSignedValue, Var_Wert1_2ByteUnsigned.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_2ByteUnsigned");
+					Initialize(7, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert1_2ByteUnsigned.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_2ByteUnsigned");
 				}
 
 				public static Par_Wert1_2ByteUnsigned Create(Parameter parameter)
@@ -1075,7 +1075,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// The sixth argument 1, against 0 for Wert1, stays inside the 0 to 65535 range
 					// of Var_Wert2_2ByteUnsigned.
-					Initialize(11, AddressAttribute.AddressAttributeInterfaceObject, 2, 65535, 0, 1, ParameterType.ParameterTypeUnSignedValue, Var_Wert2_2ByteUnsigned.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_2ByteUnsigned");
+					Initialize(11, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_Wert2_2ByteUnsigned.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_2ByteUnsigned");
 				}
 
 				public static Par_Wert2_2ByteUnsigned Create(Parameter parameter)
@@ -1127,7 +1127,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Wert1_4ByteFloat(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					Initialize(5, AddressAttribute.AddressAttributeInterfaceObject, 4, 4294967295, 0, 0d, ParameterType.ParameterTypeFloat, Var_Wert1_4ByteFloat.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_4ByteFloat");
+					Initialize(5, AddressAttribute.None, 4, 4294967295, 0, 0d, ParameterType.ParameterTypeFloat, Var_Wert1_4ByteFloat.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_4ByteFloat");
 				}
 
 				public static Par_Wert1_4ByteFloat Create(Parameter parameter)
@@ -1179,7 +1179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// First argument 9, shared by all 4-byte Wert2 parameters, and the double
 					// literal 1d as in the 2-byte float pair.
-					Initialize(9, AddressAttribute.AddressAttributeInterfaceObject, 4, 4294967295, 0, 1d, ParameterType.ParameterTypeFloat, Var_Wert2_4ByteFloat.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_4ByteFloat");
+					Initialize(9, AddressAttribute.None, 4, 4294967295, 0, 1d, ParameterType.ParameterTypeFloat, Var_Wert2_4ByteFloat.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_4ByteFloat");
 				}
 
 				public static Par_Wert2_4ByteFloat Create(Parameter parameter)
@@ -1230,7 +1230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Wert1_4ByteSigned(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					Initialize(5, AddressAttribute.AddressAttributeInterfaceObject, 4, 4294967295, 0, 0, ParameterType.ParameterTypeSigned, Var_Wert1_4ByteSigned.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_4ByteSigned");
+					Initialize(5, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_Wert1_4ByteSigned.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_4ByteSigned");
 				}
 
 				public static Par_Wert1_4ByteSigned Create(Parameter parameter)
@@ -1282,7 +1282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Uses ParameterTypeSigned like its Wert1 partner, with the sixth argument 1
 					// instead of 0.
-					Initialize(9, AddressAttribute.AddressAttributeInterfaceObject, 4, 4294967295, 0, 1, ParameterType.ParameterTypeSigned, Var_Wert2_4ByteSigned.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_4ByteSigned");
+					Initialize(9, AddressAttribute.None, 4, 4294967295, 0, 1, ParameterType.V_CONST, Var_Wert2_4ByteSigned.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_4ByteSigned");
 				}
 
 				public static Par_Wert2_4ByteSigned Create(Parameter parameter)
@@ -1334,7 +1334,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Wert1_4ByteUnsigned(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					Initialize(5, AddressAttribute.AddressAttributeInterfaceObject, 4, 4294967295, 0, 0, ParameterType.ParameterTypeUnSignedValue, Var_Wert1_4ByteUnsigned.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_4ByteUnsigned");
+					Initialize(5, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_Wert1_4ByteUnsigned.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_4ByteUnsigned");
 				}
 
 				public static Par_Wert1_4ByteUnsigned Create(Parameter parameter)
@@ -1386,7 +1386,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Last child of Pag_Erweitert, at index 19 of ParameterIndex. Its sixth
 					// argument 1 follows the Wert2 pattern.
-					Initialize(9, AddressAttribute.AddressAttributeInterfaceObject, 4, 4294967295, 0, 1, ParameterType.ParameterTypeUnSignedValue, Var_Wert2_4ByteUnsigned.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_4ByteUnsigned");
+					Initialize(9, AddressAttribute.None, 4, 4294967295, 0, 1, ParameterType.V_CONST, Var_Wert2_4ByteUnsigned.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_4ByteUnsigned");
 				}
 
 				public static Par_Wert2_4ByteUnsigned Create(Parameter parameter)

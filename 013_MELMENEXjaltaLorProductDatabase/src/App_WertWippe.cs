@@ -158,7 +158,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Wert1Bit(Application application)
 			{
 				Application = application;
-				// The constant ObjectType.Switch given here is also what the Type getter returns
+				// The constant ObjectType.Bit given here is also what the Type getter returns
 				// when no value from 1 to 8 matches.
 				Initialize(
 				    0,
@@ -170,7 +170,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    false,
 				    true,
 					3,
-                    ObjectType.Switch,
+                    ObjectType.Bit,
                     0,
                     "Text_WertSchalten",
                     null);
@@ -203,48 +203,48 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ObjectType val = ObjectType.Scaling;
 						// Falls back to base.Type only if the chosen constant equals
-						// ObjectType.Undefined. Otherwise the constant is returned as is, and the
+						// ObjectType.Unknown. Otherwise the constant is returned as is, and the
 						// same pattern repeats in every branch below.
-						return (val == ObjectType.Undefined) ? base.Type : val;
+						return (val == ObjectType.Unknown) ? base.Type : val;
 					}
 					if (Application.Parameters[(int)ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_Objekttyp].ParameterValue) == 2)
 					{
-						ObjectType val = ObjectType.Value_U8;
-						return (val == ObjectType.Undefined) ? base.Type : val;
+						ObjectType val = ObjectType.U8;
+						return (val == ObjectType.Unknown) ? base.Type : val;
 					}
 					if (Application.Parameters[(int)ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_Objekttyp].ParameterValue) == 3)
 					{
-						ObjectType val = ObjectType.Float16;
-						return (val == ObjectType.Undefined) ? base.Type : val;
+						ObjectType val = ObjectType.F16;
+						return (val == ObjectType.Unknown) ? base.Type : val;
 					}
 					if (Application.Parameters[(int)ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_Objekttyp].ParameterValue) == 4)
 					{
-						ObjectType val = ObjectType.Value_S16;
-						return (val == ObjectType.Undefined) ? base.Type : val;
+						ObjectType val = ObjectType.S16;
+						return (val == ObjectType.Unknown) ? base.Type : val;
 					}
 					if (Application.Parameters[(int)ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_Objekttyp].ParameterValue) == 5)
 					{
-						ObjectType val = ObjectType.Value_U16;
-						return (val == ObjectType.Undefined) ? base.Type : val;
+						ObjectType val = ObjectType.U16;
+						return (val == ObjectType.Unknown) ? base.Type : val;
 					}
 					if (Application.Parameters[(int)ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_Objekttyp].ParameterValue) == 6)
 					{
-						ObjectType val = ObjectType.Float32;
-						return (val == ObjectType.Undefined) ? base.Type : val;
+						ObjectType val = ObjectType.F32;
+						return (val == ObjectType.Unknown) ? base.Type : val;
 					}
 					if (Application.Parameters[(int)ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
 					{
-						ObjectType val = ObjectType.Value_S32;
-						return (val == ObjectType.Undefined) ? base.Type : val;
+						ObjectType val = ObjectType.S32;
+						return (val == ObjectType.Unknown) ? base.Type : val;
 					}
 					if (Application.Parameters[(int)ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_Objekttyp].ParameterValue) == 8)
 					{
-						ObjectType val = ObjectType.Value_U32;
-						return (val == ObjectType.Undefined) ? base.Type : val;
+						ObjectType val = ObjectType.U32;
+						return (val == ObjectType.Unknown) ? base.Type : val;
 					}
 					// Reached when Par_Objekttyp does not exist or its value is 0 or outside 1 to
 					// 8. Value 0 is also the value for which the two 1Bit parameters exist.
-					return ObjectType.Switch;
+					return ObjectType.Bit;
 				}
 			}
 
@@ -273,12 +273,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// 1Bit pair exists and Type returns Switch.
 				Initialize(
 					13,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    1,
 					48,
 				    0x04,
 				    0,
-                    ParameterType.Options,
+                    ParameterType.ENUM,
 				    Var_Objekttyp.Create(), 
 				    0x00,
 				    true,
@@ -338,12 +338,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// argument 6 is again the position of the lowest set bit. The sixth argument is 2.
 				Initialize(
 					13,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    1,
 					192,
 				    0x06,
 				    2,
-                    ParameterType.Options,
+                    ParameterType.ENUM,
 				    Var_Arbeitsweise.Create(), 
 				    0x00,
 				    true,
@@ -399,12 +399,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// value-1 partner. The fourth argument 1 matches the two stored numbers 0 and 1.
 				Initialize(
 					8,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    1,
 					1,
 				    0x00,
 				    0,
-                    ParameterType.Options,
+                    ParameterType.ENUM,
 				    Var_Wert1_1Bit.Create(), 
 				    0x00,
 				    true,
@@ -475,12 +475,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// is 1 instead of 0, and the eleventh is 3, its ParameterIndex.
 				Initialize(
 					12,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    1,
 					1,
 				    0x00,
 				    1,
-                    ParameterType.Options,
+                    ParameterType.ENUM,
 				    Var_Wert2_1Bit.Create(), 
 				    0x00,
 				    true,
@@ -549,12 +549,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// bottom of the variable's range.
 				Initialize(
 					8,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    1,
 					255,
 				    0x00,
 				    0,
-                    ParameterType.List16,
+                    ParameterType.V_CONST,
 				    Var_Wert1_1ByteProzent.Create(), 
 				    0x00,
 				    true,
@@ -622,12 +622,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// value-1 partner uses 0.
 				Initialize(
 					12,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    1,
 					255,
 				    0x00,
 				    100,
-                    ParameterType.List16,
+                    ParameterType.V_CONST,
 				    Var_Wert2_1ByteProzent.Create(), 
 				    0x00,
 				    true,
@@ -682,7 +682,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 
 		/// <summary>
-		/// Value 1 when Par_Objekttyp is 2, matching ObjectType.Value_U8 in the Type getter.
+		/// Value 1 when Par_Objekttyp is 2, matching ObjectType.U8 in the Type getter.
 		/// </summary>
 		public class Par_Wert1_1Byte0_255 : Parameter
 		{
@@ -693,12 +693,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// unsigned byte range is allowed. The sixth argument is 0.
 				Initialize(
 					8,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    1,
 					255,
 				    0x00,
 				    0,
-                    ParameterType.List16,
+                    ParameterType.V_CONST,
 				    Var_Wert1_1Byte0_255.Create(), 
 				    0x00,
 				    true,
@@ -762,12 +762,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// starts at 0.
 				Initialize(
 					12,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    1,
 					255,
 				    0x00,
 				    255,
-                    ParameterType.List16,
+                    ParameterType.V_CONST,
 				    Var_Wert2_1Byte0_255.Create(), 
 				    0x00,
 				    true,
@@ -819,7 +819,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 
 		/// <summary>
-		/// Value 1 when Par_Objekttyp is 3, the value for which Type returns ObjectType.Float16.
+		/// Value 1 when Par_Objekttyp is 3, the value for which Type returns ObjectType.F16.
 		/// </summary>
 		public class Par_Wert1_2ByteFloat : Parameter
 		{
@@ -831,12 +831,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// ParameterType.Float.
 				Initialize(
 					7,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    2,
 					65535,
 				    0x00,
 				    0d,
-                    ParameterType.Float,
+                    ParameterType.DPT,
 				    Var_Wert1_2ByteFloat.Create(), 
 				    0x00,
 				    true,
@@ -901,12 +901,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// matches ParameterIndex.Par_Wert2_2ByteFloat.
 				Initialize(
 					11,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    2,
 					65535,
 				    0x00,
 				    1d,
-                    ParameterType.Float,
+                    ParameterType.DPT,
 				    Var_Wert2_2ByteFloat.Create(), 
 				    0x00,
 				    true,
@@ -958,7 +958,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 
 		/// <summary>
-		/// Value 1 when Par_Objekttyp is 4, paired with ObjectType.Value_S16.
+		/// Value 1 when Par_Objekttyp is 4, paired with ObjectType.S16.
 		/// </summary>
 		public class Par_Wert1_2ByteSigned : Parameter
 		{
@@ -969,12 +969,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// size 2 and the fourth argument 65535 are shared by every 2-byte parameter.
 				Initialize(
 					7,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    2,
 					65535,
 				    0x00,
 				    0,
-                    ParameterType.Integer,
+                    ParameterType.V_CONST,
 				    Var_Wert1_2ByteSigned.Create(), 
 				    0x00,
 				    true,
@@ -1037,12 +1037,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// 11.
 				Initialize(
 					11,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    2,
 					65535,
 				    0x00,
 				    1,
-                    ParameterType.Integer,
+                    ParameterType.V_CONST,
 				    Var_Wert2_2ByteSigned.Create(), 
 				    0x00,
 				    true,
@@ -1094,7 +1094,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 
 		/// <summary>
-		/// Value 1 when Par_Objekttyp is 5, paired with ObjectType.Value_U16.
+		/// Value 1 when Par_Objekttyp is 5, paired with ObjectType.U16.
 		/// </summary>
 		public class Par_Wert1_2ByteUnsigned : Parameter
 		{
@@ -1105,12 +1105,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// equals the variable's upper limit 0xFFFF.
 				Initialize(
 					7,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    2,
 					65535,
 				    0x00,
 				    0,
-                    ParameterType.List16,
+                    ParameterType.V_CONST,
 				    Var_Wert1_2ByteUnsigned.Create(), 
 				    0x00,
 				    true,
@@ -1173,12 +1173,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// ParameterIndex.Par_Wert2_2ByteUnsigned.
 				Initialize(
 					11,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    2,
 					65535,
 				    0x00,
 				    1,
-                    ParameterType.List16,
+                    ParameterType.V_CONST,
 				    Var_Wert2_2ByteUnsigned.Create(), 
 				    0x00,
 				    true,
@@ -1230,7 +1230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 
 		/// <summary>
-		/// Value 1 when Par_Objekttyp is 6, paired with ObjectType.Float32.
+		/// Value 1 when Par_Objekttyp is 6, paired with ObjectType.F32.
 		/// </summary>
 		public class Par_Wert1_4ByteFloat : Parameter
 		{
@@ -1241,12 +1241,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// argument 5 plus the size 4 gives the same 9 as the other value-1 parameters.
 				Initialize(
 					5,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    4,
 					4294967295,
 				    0x00,
 				    0d,
-                    ParameterType.Float,
+                    ParameterType.DPT,
 				    Var_Wert1_4ByteFloat.Create(), 
 				    0x00,
 				    true,
@@ -1309,12 +1309,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// 15.
 				Initialize(
 					9,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    4,
 					4294967295,
 				    0x00,
 				    1d,
-                    ParameterType.Float,
+                    ParameterType.DPT,
 				    Var_Wert2_4ByteFloat.Create(), 
 				    0x00,
 				    true,
@@ -1366,7 +1366,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 
 		/// <summary>
-		/// Value 1 when Par_Objekttyp is 7, paired with ObjectType.Value_S32.
+		/// Value 1 when Par_Objekttyp is 7, paired with ObjectType.S32.
 		/// </summary>
 		public class Par_Wert1_4ByteSigned : Parameter
 		{
@@ -1377,12 +1377,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// fourth argument 4294967295.
 				Initialize(
 					5,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    4,
 					4294967295,
 				    0x00,
 				    0,
-                    ParameterType.Integer,
+                    ParameterType.V_CONST,
 				    Var_Wert1_4ByteSigned.Create(), 
 				    0x00,
 				    true,
@@ -1446,12 +1446,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// ParameterIndex.Par_Wert2_4ByteSigned.
 				Initialize(
 					9,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    4,
 					4294967295,
 				    0x00,
 				    1,
-                    ParameterType.Integer,
+                    ParameterType.V_CONST,
 				    Var_Wert2_4ByteSigned.Create(), 
 				    0x00,
 				    true,
@@ -1504,7 +1504,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		/// <summary>
 		/// Value 1 when Par_Objekttyp is 8, the highest selector value checked anywhere in this
-		/// class, paired with ObjectType.Value_U32.
+		/// class, paired with ObjectType.U32.
 		/// </summary>
 		public class Par_Wert1_4ByteUnsigned : Parameter
 		{
@@ -1515,12 +1515,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// eleventh argument 18 is its ParameterIndex.
 				Initialize(
 					5,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    4,
 					4294967295,
 				    0x00,
 				    0,
-                    ParameterType.List16,
+                    ParameterType.V_CONST,
 				    Var_Wert1_4ByteUnsigned.Create(), 
 				    0x00,
 				    true,
@@ -1585,12 +1585,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// value 2 four above value 1.
 				Initialize(
 					9,
-				    AddressAttribute.Memory,
+				    AddressAttribute.None,
 				    4,
 					4294967295,
 				    0x00,
 				    1,
-                    ParameterType.List16,
+                    ParameterType.V_CONST,
 				    Var_Wert2_4ByteUnsigned.Create(), 
 				    0x00,
 				    true,

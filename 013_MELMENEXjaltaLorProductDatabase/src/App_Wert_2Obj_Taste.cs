@@ -123,10 +123,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Passes 0 first, the same number as its slot in CommunicationObjects, and
-				// ObjectType.Undefined. Callers that read the overridden Type property get the
+				// ObjectType.Unknown. Callers that read the overridden Type property get the
 				// computed value instead; they see Undefined only when Par_Objekttyp0 matches none
 				// of the tested values.
-				Initialize(0, true, true, true, false, true, false, true, (Byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Undefined, 0, "Text_SchaltensteigendeFlanke", null);
+				Initialize(0, true, true, true, false, true, false, true, (Byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown, 0, "Text_SchaltensteigendeFlanke", null);
 			}
 
 			/// <summary>
@@ -163,45 +163,45 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					if (Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp0].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp0].ParameterValue) == 2)
 					{
 						// Setting 2 gives Value1Ucount; this is the last of the one-byte results.
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Value1Ucount;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.U8;
 					}
 					// 2 Byte
 					if (Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp0].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp0].ParameterValue) == 3)
 					{
 						// Setting 3 gives Value2Float, the first result of the two-byte group.
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Value2Float;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.F16;
 					}
 					if (Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp0].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp0].ParameterValue) == 4)
 					{
 						// Setting 4 gives Value2Count, the signed two-byte result.
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Value2Count;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.S16;
 					}
 					if (Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp0].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp0].ParameterValue) == 5)
 					{
 						// Setting 5 gives Value2Ucount.
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Value2Ucount;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.U16;
 					}
 					// 4 Byte
 					if (Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp0].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp0].ParameterValue) == 6)
 					{
 						// Setting 6 gives Value4Float, the first result of the four-byte group.
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Value4Float;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.F32;
 					}
 					if (Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp0].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp0].ParameterValue) == 7)
 					{
 						// Setting 7 gives Value4Count.
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Value4Count;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.S32;
 					}
 					if (Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp0].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp0].ParameterValue) == 8)
 					{
 						// Setting 8 gives Value4Ucount, the highest value tested.
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Value4Ucount;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.U32;
 					}
 					// Reached when Par_Objekttyp0 does not exist or holds a value outside 1..8,
 					// including 0 and a null converted to 0. Example: a setting of 0 returns
 					// Undefined here, while the same 0 makes the 1 Bit rising-edge value
 					// parameters visible on Pag_Erweitert.
-					return MELMENEX.jaltaLor.PDBEnums.ObjectType.Undefined;
+					return MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown;
 				}
 			}
 		}
@@ -223,7 +223,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The first and eleventh arguments are 1 where the rising-edge object passes 0.
 				// The first matches slot 1 in CommunicationObjects; the text key names the falling
 				// edge.
-				Initialize(1, true, true, true, false, true, false, true, (Byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Undefined, 1, "Text_SchaltenfallendeFlanke", null);
+				Initialize(1, true, true, true, false, true, false, true, (Byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown, 1, "Text_SchaltenfallendeFlanke", null);
 			}
 
 			/// <summary>
@@ -255,43 +255,43 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					if (Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp1].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp1].ParameterValue) == 2)
 					{
 						// Setting 2 gives Value1Ucount.
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Value1Ucount;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.U8;
 					}
 					// 2 Byte
 					if (Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp1].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp1].ParameterValue) == 3)
 					{
 						// Setting 3 gives Value2Float.
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Value2Float;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.F16;
 					}
 					if (Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp1].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp1].ParameterValue) == 4)
 					{
 						// Setting 4 gives Value2Count.
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Value2Count;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.S16;
 					}
 					if (Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp1].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp1].ParameterValue) == 5)
 					{
 						// Setting 5 gives Value2Ucount.
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Value2Ucount;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.U16;
 					}
 					// 4 Byte
 					if (Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp1].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp1].ParameterValue) == 6)
 					{
 						// Setting 6 gives Value4Float.
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Value4Float;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.F32;
 					}
 					if (Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp1].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp1].ParameterValue) == 7)
 					{
 						// Setting 7 gives Value4Count.
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Value4Count;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.S32;
 					}
 					if (Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp1].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_Wert_2Obj_Taste.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Wert_2Obj_Taste.Pag_Allgemein.ParameterIndex.Par_Objekttyp1].ParameterValue) == 8)
 					{
 						// Setting 8 gives Value4Ucount.
-						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Value4Ucount;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.U32;
 					}
 					// A missing Par_Objekttyp1, or a value of 0 or above 8, leaves the
 					// falling-edge object Undefined.
-					return MELMENEX.jaltaLor.PDBEnums.ObjectType.Undefined;
+					return MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown;
 				}
 			}
 		}
@@ -314,7 +314,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Unlike the leaf parameters, it passes ParameterType.Undefined and no variable
 				// object. The 10 before the text key sits next to Pag_Erweitert's 11.
-				Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Offset, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Undefined, null, 0, true, 10, "Text_AllgemeineParameter", null);
+				Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 10, "Text_AllgemeineParameter", null);
 			}
 
 			/// <summary>
@@ -375,7 +375,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// 192 = 0b11000000, 48 = 0b110000), and each fifth is the position of that
 					// pattern's lowest set bit. No two patterns share a bit, so changing one pair
 					// needs a check against the other three.
-					Initialize(21, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 1, 12, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Objekttyp0.Create(), 0, true, 0, "Text_ObjekttypfuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Objekttyp0");
+					Initialize(21, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 12, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Objekttyp0.Create(), 0, true, 0, "Text_ObjekttypfuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Objekttyp0");
 				}
 
 				/// <summary>
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Same layout as Par_Objekttyp0, except that the fourth and fifth arguments
 					// are 3 and 0 (the lowest two bits) and the number before the text key is 1
 					// instead of 0.
-					Initialize(21, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 1, 3, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Objekttyp1.Create(), 0, true, 1, "Text_ObjekttypfuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Objekttyp1");
+					Initialize(21, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Objekttyp1.Create(), 0, true, 1, "Text_ObjekttypfuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Objekttyp1");
 				}
 
 				/// <summary>
@@ -503,7 +503,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Same arguments as Pag_Allgemein's Initialize except 11 instead of 10 before the
 				// text key.
-				Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Offset, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Undefined, null, 0, true, 11, "Text_ErweiterteParameter", null);
+				Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 11, "Text_ErweiterteParameter", null);
 			}
 
 			/// <summary>
@@ -653,7 +653,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// argument, 3, equals the stored value of Text_abwechselndWert1Wert2 in the
 					// table below, and the 2 before the text key follows the two type selectors' 0
 					// and 1.
-					Initialize(21, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 1, 192, 6, 3, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_steigende_Flanke.Create(), 0, true, 2, "Text_ReaktionaufsteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_steigende_Flanke");
+					Initialize(21, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 192, 6, 3, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_steigende_Flanke.Create(), 0, true, 2, "Text_ReaktionaufsteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_steigende_Flanke");
 				}
 
 				/// <summary>
@@ -716,7 +716,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// different Par_Objekttyp0 values, so at most one of them exists at a time.
 					// The fourth argument 1 grows to 255, 65535 and 4294967295 for the wider
 					// kinds.
-					Initialize(8, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Wert1_1Bit_steigF.Create(), 0, true, 10, "Text_Wert1fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_1Bit_steigF");
+					Initialize(8, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert1_1Bit_steigF.Create(), 0, true, 10, "Text_Wert1fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_1Bit_steigF");
 				}
 
 				/// <summary>
@@ -797,7 +797,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// First argument 12 is shared by every Wert2 rising-edge variant (12 + 1 − 1,
 					// 11 + 2 − 1, 9 + 4 − 1 all give 12). The sixth argument is 1 where Wert1
 					// passes 0, and the 11 before the text key follows Wert1's 10.
-					Initialize(12, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Wert2_1Bit_steigF.Create(), 0, true, 11, "Text_Wert2fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_1Bit_steigF");
+					Initialize(12, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert2_1Bit_steigF.Create(), 0, true, 11, "Text_Wert2fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_1Bit_steigF");
 				}
 
 				/// <summary>
@@ -869,7 +869,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// range differs only in the variable object. In the number 20 before the text
 					// key, the tens digit marks the percent group and the units digit 0 marks
 					// Wert1 on the rising edge. The text key is the percent-specific one.
-					Initialize(8, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Wert1_1ByteProzent_steigF.Create(), 0, true, 20, "Text_Wert1fuersteigendeFlankeProzent", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_1ByteProzent_steigF");
+					Initialize(8, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert1_1ByteProzent_steigF.Create(), 0, true, 20, "Text_Wert1fuersteigendeFlankeProzent", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_1ByteProzent_steigF");
 				}
 
 				/// <summary>
@@ -943,7 +943,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Position 12 like the other Wert2 rising-edge variants. The sixth argument is
 					// 100, the top of the 0..100 range, where Wert1 passes 0, and the 21 before
 					// the text key follows Wert1's 20.
-					Initialize(12, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 1, 255, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Wert2_1ByteProzent_steigF.Create(), 0, true, 21, "Text_Wert2fuersteigendeFlankeProzent", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_1ByteProzent_steigF");
+					Initialize(12, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert2_1ByteProzent_steigF.Create(), 0, true, 21, "Text_Wert2fuersteigendeFlankeProzent", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_1ByteProzent_steigF");
 				}
 
 				/// <summary>
@@ -1011,7 +1011,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// the general Text_Wert1fuersteigendeFlanke key. Among the rising-edge Wert1
 					// variants, only the percent one has its own key. The 30 before the text key
 					// starts the 0..255 group.
-					Initialize(8, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Wert1_1Byte0_255_steigF.Create(), 0, true, 30, "Text_Wert1fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_1Byte0_255_steigF");
+					Initialize(8, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert1_1Byte0_255_steigF.Create(), 0, true, 30, "Text_Wert1fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_1Byte0_255_steigF");
 				}
 
 				/// <summary>
@@ -1078,7 +1078,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 12; the sixth argument is 255, the top of the range, where Wert1
 					// passes 0. The 31 before the text key follows Wert1's 30.
-					Initialize(12, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 1, 255, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Wert2_1Byte0_255_steigF.Create(), 0, true, 31, "Text_Wert2fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_1Byte0_255_steigF");
+					Initialize(12, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert2_1Byte0_255_steigF.Create(), 0, true, 31, "Text_Wert2fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_1Byte0_255_steigF");
 				}
 
 				/// <summary>
@@ -1141,7 +1141,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// one-byte Wert1 variants. The fourth argument 65535 equals 2^16 − 1. The
 					// sixth argument is passed as a Double, and 40 starts the two-byte float
 					// group.
-					Initialize(7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 2 , 65535, 0, (Double)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Float, Var_Wert1_2ByteFloat_steigF.Create(), 0, true, 40, "Text_Wert1fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_2ByteFloat_steigF");
+					Initialize(7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2 , 65535, 0, (Double)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert1_2ByteFloat_steigF.Create(), 0, true, 40, "Text_Wert1fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_2ByteFloat_steigF");
 				}
 
 				/// <summary>
@@ -1210,7 +1210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// First argument 11 with third argument 2 ends at 12 (11 + 2 − 1), like the
 					// other Wert2 rising-edge variants. The sixth argument is (Double)1 where
 					// Wert1 passes (Double)0.
-					Initialize(11, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 2, 65535, 0, (Double)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Float, Var_Wert2_2ByteFloat_steigF.Create(), 0, true, 41, "Text_Wert2fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_2ByteFloat_steigF");
+					Initialize(11, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, (Double)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert2_2ByteFloat_steigF.Create(), 0, true, 41, "Text_Wert2fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_2ByteFloat_steigF");
 				}
 
 				/// <summary>
@@ -1271,7 +1271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same position 7, size 2 and fourth argument 65535 as the float variant, with
 					// ParameterType.Signed; 50 starts the signed two-byte group.
-					Initialize(7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 2 , 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Signed, Var_Wert1_2ByteSigned_steigF.Create(), 0, true, 50, "Text_Wert1fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_2ByteSigned_steigF");
+					Initialize(7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2 , 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert1_2ByteSigned_steigF.Create(), 0, true, 50, "Text_Wert1fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_2ByteSigned_steigF");
 				}
 
 				/// <summary>
@@ -1336,7 +1336,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 11 with size 2, ending at 12; the sixth argument is 1 and the
 					// number before the text key is 51.
-					Initialize(11, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 2, 65535, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Signed, Var_Wert2_2ByteSigned_steigF.Create(), 0, true, 51, "Text_Wert2fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_2ByteSigned_steigF");
+					Initialize(11, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert2_2ByteSigned_steigF.Create(), 0, true, 51, "Text_Wert2fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_2ByteSigned_steigF");
 				}
 
 				/// <summary>
@@ -1397,7 +1397,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 7, size 2, 65535, with ParameterType.Unsigned; 60 starts the
 					// unsigned two-byte group.
-					Initialize(7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 2 , 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Wert1_2ByteUnsigned_steigF.Create(), 0, true, 60, "Text_Wert1fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_2ByteUnsigned_steigF");
+					Initialize(7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2 , 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert1_2ByteUnsigned_steigF.Create(), 0, true, 60, "Text_Wert1fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_2ByteUnsigned_steigF");
 				}
 
 				/// <summary>
@@ -1462,7 +1462,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 11 with size 2; the sixth argument is 1 and the number before the
 					// text key is 61.
-					Initialize(11, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 2, 65535, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Wert2_2ByteUnsigned_steigF.Create(), 0, true, 61, "Text_Wert2fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_2ByteUnsigned_steigF");
+					Initialize(11, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert2_2ByteUnsigned_steigF.Create(), 0, true, 61, "Text_Wert2fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_2ByteUnsigned_steigF");
 				}
 
 				/// <summary>
@@ -1524,7 +1524,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// First argument 5 with third argument 4 ends at 8 (5 + 4 − 1), like every
 					// other Wert1 rising-edge variant. The fourth argument 4294967295 equals 2^32
 					// − 1, and 70 starts the four-byte float group.
-					Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 4, 4294967295, 0, (Double)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Float, Var_Wert1_4ByteFloat_steigF.Create(), 0, true, 70, "Text_Wert1fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_4ByteFloat_steigF");
+					Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, (Double)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert1_4ByteFloat_steigF.Create(), 0, true, 70, "Text_Wert1fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_4ByteFloat_steigF");
 				}
 
 				/// <summary>
@@ -1592,7 +1592,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// First argument 9 with size 4 ends at 12 (9 + 4 − 1). The sixth argument is
 					// (Double)1 and the number before the text key is 71.
-					Initialize(9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 4, 4294967295, 0, (Double)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Float, Var_Wert2_4ByteFloat_steigF.Create(), 0, true, 71, "Text_Wert2fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_4ByteFloat_steigF");
+					Initialize(9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, (Double)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert2_4ByteFloat_steigF.Create(), 0, true, 71, "Text_Wert2fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_4ByteFloat_steigF");
 				}
 
 				/// <summary>
@@ -1653,7 +1653,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 5, size 4, 4294967295, with ParameterType.Signed; 80 starts the
 					// signed four-byte group.
-					Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 4, 4294967295, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Signed, Var_Wert1_4ByteSigned_steigF.Create(), 0, true, 80, "Text_Wert1fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_4ByteSigned_steigF");
+					Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert1_4ByteSigned_steigF.Create(), 0, true, 80, "Text_Wert1fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_4ByteSigned_steigF");
 				}
 
 				/// <summary>
@@ -1720,7 +1720,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 9 with size 4, ending at 12; the sixth argument is 1 and the number
 					// before the text key is 81.
-					Initialize(9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 4, 4294967295, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Signed, Var_Wert2_4ByteSigned_steigF.Create(), 0, true, 81, "Text_Wert2fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_4ByteSigned_steigF");
+					Initialize(9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert2_4ByteSigned_steigF.Create(), 0, true, 81, "Text_Wert2fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_4ByteSigned_steigF");
 				}
 
 				/// <summary>
@@ -1781,7 +1781,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 5, size 4, 4294967295, with ParameterType.Unsigned; 90 starts the
 					// last group.
-					Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 4, 4294967295, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Wert1_4ByteUnsigned_steigF.Create(), 0, true, 90, "Text_Wert1fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_4ByteUnsigned_steigF");
+					Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert1_4ByteUnsigned_steigF.Create(), 0, true, 90, "Text_Wert1fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_4ByteUnsigned_steigF");
 				}
 
 				/// <summary>
@@ -1848,7 +1848,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 9 with size 4, ending at 12; the sixth argument is 1 and the number
 					// before the text key is 91.
-					Initialize(9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 4, 4294967295, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Wert2_4ByteUnsigned_steigF.Create(), 0, true, 91, "Text_Wert2fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_4ByteUnsigned_steigF");
+					Initialize(9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert2_4ByteUnsigned_steigF.Create(), 0, true, 91, "Text_Wert2fuersteigendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_4ByteUnsigned_steigF");
 				}
 
 				/// <summary>
@@ -1915,7 +1915,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses the pattern pair 48/4 in the shared position 21, just below the
 					// rising-edge selector's 192/6. It also passes 3 as the sixth argument, and 3
 					// before the text key, after Par_steigende_Flanke's 2.
-					Initialize(21, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 1, 48, 4, 3, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_fallende_Flanke.Create(), 0, true, 3, "Text_ReaktionauffallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_fallende_Flanke");
+					Initialize(21, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 48, 4, 3, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_fallende_Flanke.Create(), 0, true, 3, "Text_ReaktionauffallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_fallende_Flanke");
 				}
 
 				/// <summary>
@@ -1973,7 +1973,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// First argument 16 is shared by every Wert1 falling-edge variant (16 + 1 − 1,
 					// 15 + 2 − 1, 13 + 4 − 1 all give 16). The 12 before the text key follows the
 					// rising-edge pair's 10 and 11.
-					Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Wert1_1Bit_fallF.Create(), 0, true, 12, "Text_Wert1fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_1Bit_fallF");
+					Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert1_1Bit_fallF.Create(), 0, true, 12, "Text_Wert1fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_1Bit_fallF");
 				}
 
 				/// <summary>
@@ -2046,7 +2046,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// First argument 20 is shared by every Wert2 falling-edge variant (20 + 1 − 1,
 					// 19 + 2 − 1, 17 + 4 − 1 all give 20). The sixth argument is 1 and the number
 					// before the text key is 13.
-					Initialize(20, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Wert2_1Bit_fallF.Create(), 0, true, 13, "Text_Wert2fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_1Bit_fallF");
+					Initialize(20, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert2_1Bit_fallF.Create(), 0, true, 13, "Text_Wert2fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_1Bit_fallF");
 				}
 
 				/// <summary>
@@ -2113,7 +2113,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 16 and fourth argument 255, with the falling-edge percent text key;
 					// the 22 before it continues the percent group after 20 and 21.
-					Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Wert1_1ByteProzent_fallF.Create(), 0, true, 22, "Text_Wert1fuerfallendeFlankeProzent", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_1ByteProzent_fallF");
+					Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert1_1ByteProzent_fallF.Create(), 0, true, 22, "Text_Wert1fuerfallendeFlankeProzent", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_1ByteProzent_fallF");
 				}
 
 				/// <summary>
@@ -2179,7 +2179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 20; the sixth argument is 100, the top of the percent range, and
 					// the number before the text key is 23.
-					Initialize(20, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 1, 255, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Wert2_1ByteProzent_fallF.Create(), 0, true, 23, "Text_Wert2fuerfallendeFlankeProzent", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_1ByteProzent_fallF");
+					Initialize(20, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert2_1ByteProzent_fallF.Create(), 0, true, 23, "Text_Wert2fuerfallendeFlankeProzent", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_1ByteProzent_fallF");
 				}
 
 				/// <summary>
@@ -2240,7 +2240,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 16 and fourth argument 255 like the percent variant, but with the
 					// general falling-edge Wert1 text key; the number before the text key is 32.
-					Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Wert1_1Byte0_255_fallF.Create(), 0, true, 32, "Text_Wert1fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_1Byte0_255_fallF");
+					Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert1_1Byte0_255_fallF.Create(), 0, true, 32, "Text_Wert1fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_1Byte0_255_fallF");
 				}
 
 				/// <summary>
@@ -2302,7 +2302,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 20; the sixth argument is 255 and the number before the text key is
 					// 33.
-					Initialize(20, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 1, 255, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Wert2_1Byte0_255_fallF.Create(), 0, true, 33, "Text_Wert2fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_1Byte0_255_fallF");
+					Initialize(20, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert2_1Byte0_255_fallF.Create(), 0, true, 33, "Text_Wert2fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_1Byte0_255_fallF");
 				}
 
 				/// <summary>
@@ -2363,7 +2363,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// First argument 15 with size 2 ends at 16 (15 + 2 − 1). The fourth argument
 					// is 65535 and the sixth is (Double)0; the number before the text key is 42.
-					Initialize(15, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 2 , 65535, 0, (Double)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Float, Var_Wert1_2ByteFloat_fallF.Create(), 0, true, 42, "Text_Wert1fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_2ByteFloat_fallF");
+					Initialize(15, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2 , 65535, 0, (Double)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert1_2ByteFloat_fallF.Create(), 0, true, 42, "Text_Wert1fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_2ByteFloat_fallF");
 				}
 
 				/// <summary>
@@ -2426,7 +2426,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 19 with size 2, ending at 20; the sixth argument is (Double)1 and
 					// the number before the text key is 43.
-					Initialize(19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 2, 65535, 0, (Double)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Float, Var_Wert2_2ByteFloat_fallF.Create(), 0, true, 43, "Text_Wert2fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_2ByteFloat_fallF");
+					Initialize(19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, (Double)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert2_2ByteFloat_fallF.Create(), 0, true, 43, "Text_Wert2fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_2ByteFloat_fallF");
 				}
 
 				/// <summary>
@@ -2487,7 +2487,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 15, size 2, 65535, with ParameterType.Signed; the number before the
 					// text key is 52.
-					Initialize(15, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 2 , 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Signed, Var_Wert1_2ByteSigned_fallF.Create(), 0, true, 52, "Text_Wert1fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_2ByteSigned_fallF");
+					Initialize(15, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2 , 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert1_2ByteSigned_fallF.Create(), 0, true, 52, "Text_Wert1fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_2ByteSigned_fallF");
 				}
 
 				/// <summary>
@@ -2549,7 +2549,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 19 with size 2; the sixth argument is 1 and the number before the
 					// text key is 53.
-					Initialize(19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 2, 65535, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Signed, Var_Wert2_2ByteSigned_fallF.Create(), 0, true, 53, "Text_Wert2fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_2ByteSigned_fallF");
+					Initialize(19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert2_2ByteSigned_fallF.Create(), 0, true, 53, "Text_Wert2fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_2ByteSigned_fallF");
 				}
 
 				/// <summary>
@@ -2610,7 +2610,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 15, size 2, 65535, with ParameterType.Unsigned; the number before
 					// the text key is 62.
-					Initialize(15, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 2 , 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Wert1_2ByteUnsigned_fallF.Create(), 0, true, 62, "Text_Wert1fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_2ByteUnsigned_fallF");
+					Initialize(15, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2 , 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert1_2ByteUnsigned_fallF.Create(), 0, true, 62, "Text_Wert1fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_2ByteUnsigned_fallF");
 				}
 
 				/// <summary>
@@ -2672,7 +2672,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 19 with size 2; the sixth argument is 1 and the number before the
 					// text key is 63.
-					Initialize(19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 2, 65535, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Wert2_2ByteUnsigned_fallF.Create(), 0, true, 63, "Text_Wert2fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_2ByteUnsigned_fallF");
+					Initialize(19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert2_2ByteUnsigned_fallF.Create(), 0, true, 63, "Text_Wert2fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_2ByteUnsigned_fallF");
 				}
 
 				/// <summary>
@@ -2734,7 +2734,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// First argument 13 with size 4 ends at 16 (13 + 4 − 1). The fourth argument
 					// is 4294967295 and the sixth is (Double)0; the number before the text key is
 					// 72.
-					Initialize(13, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 4, 4294967295, 0, (Double)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Float, Var_Wert1_4ByteFloat_fallF.Create(), 0, true, 72, "Text_Wert1fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_4ByteFloat_fallF");
+					Initialize(13, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, (Double)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert1_4ByteFloat_fallF.Create(), 0, true, 72, "Text_Wert1fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_4ByteFloat_fallF");
 				}
 
 				/// <summary>
@@ -2797,7 +2797,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 17 with size 4, ending at 20 (17 + 4 − 1); the sixth argument is
 					// (Double)1 and the number before the text key is 73.
-					Initialize(17, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 4, 4294967295, 0, (Double)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Float, Var_Wert2_4ByteFloat_fallF.Create(), 0, true, 73, "Text_Wert2fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_4ByteFloat_fallF");
+					Initialize(17, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, (Double)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert2_4ByteFloat_fallF.Create(), 0, true, 73, "Text_Wert2fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_4ByteFloat_fallF");
 				}
 
 				/// <summary>
@@ -2858,7 +2858,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 13, size 4, 4294967295, with ParameterType.Signed; the number
 					// before the text key is 82.
-					Initialize(13, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 4, 4294967295, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Signed, Var_Wert1_4ByteSigned_fallF.Create(), 0, true, 82, "Text_Wert1fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_4ByteSigned_fallF");
+					Initialize(13, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert1_4ByteSigned_fallF.Create(), 0, true, 82, "Text_Wert1fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_4ByteSigned_fallF");
 				}
 
 				/// <summary>
@@ -2920,7 +2920,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 17 with size 4; the sixth argument is 1 and the number before the
 					// text key is 83.
-					Initialize(17, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 4, 4294967295, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Signed, Var_Wert2_4ByteSigned_fallF.Create(), 0, true, 83, "Text_Wert2fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_4ByteSigned_fallF");
+					Initialize(17, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert2_4ByteSigned_fallF.Create(), 0, true, 83, "Text_Wert2fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_4ByteSigned_fallF");
 				}
 
 				/// <summary>
@@ -2981,7 +2981,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 13, size 4, 4294967295, with ParameterType.Unsigned; the number
 					// before the text key is 92.
-					Initialize(13, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 4, 4294967295, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Wert1_4ByteUnsigned_fallF.Create(), 0, true, 92, "Text_Wert1fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_4ByteUnsigned_fallF");
+					Initialize(13, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert1_4ByteUnsigned_fallF.Create(), 0, true, 92, "Text_Wert1fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert1_4ByteUnsigned_fallF");
 				}
 
 				/// <summary>
@@ -3044,7 +3044,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Position 17 with size 4, ending at 20; the sixth argument is 1 and 93 is the
 					// highest number before a text key in this page.
-					Initialize(17, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Bit, 4, 4294967295, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Wert2_4ByteUnsigned_fallF.Create(), 0, true, 93, "Text_Wert2fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_4ByteUnsigned_fallF");
+					Initialize(17, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert2_4ByteUnsigned_fallF.Create(), 0, true, 93, "Text_Wert2fuerfallendeFlanke", "hlpTxt$App_Wert_2Obj_Taste$Par_Wert2_4ByteUnsigned_fallF");
 				}
 
 				/// <summary>

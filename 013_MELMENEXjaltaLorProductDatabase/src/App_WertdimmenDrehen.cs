@@ -24,7 +24,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		{
 			Channel = channel;
 
-			Initialize(1, AppType.Base, 45107, 7, "Text_WertdimmsensorDrueck_Drehbetaetigung", "hlpTxt$App_WertdimmenDrehen");
+			Initialize(1, AppType.Standard, 45107, 7, "Text_WertdimmsensorDrueck_Drehbetaetigung", "hlpTxt$App_WertdimmenDrehen");
 		}
 		#endregion
 
@@ -81,7 +81,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		public class Obj_Wert : CommunicationObject {
 			private Obj_Wert(Application application) {
 				Application = application;
-				Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Custom, 1, "Text_WertDrehen", null);
+				Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 1, "Text_WertDrehen", null);
 			}
 			/// <summary>
 			/// The `new` modifier hides the base class's static Create. The private constructor
@@ -102,9 +102,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Initialize. Convert.ToInt64 compares ParameterValue whatever IConvertible
 					// numeric type it holds.
 					if (Application.Parameters[(int)ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_Objekttyp].ParameterValue) == 1) {
-						return ObjectType.Byte;
+						return ObjectType.U8;
 					}
-					return ObjectType.Custom;
+					return ObjectType.Unknown;
             }
 			}
 		}
@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		public class Obj_Schalten : CommunicationObject {
 			private Obj_Schalten(Application application) {
 				Application = application;
-				Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.Switch, 0, "Text_Schalten", null);
+				Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Schalten", null);
 			}
 			public new static App_WertdimmenDrehen.Obj_Schalten Create(Application application) {
 	         return new App_WertdimmenDrehen.Obj_Schalten(application);
@@ -162,14 +162,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Objekttyp(Application application) {
 				Application = application;
 				// (1 << 8) - 1 evaluates to 255, all eight bits of a byte. Only this parameter
-				// combines AddressAttribute.Flag with Param.
+				// combines AddressAttribute.None with Param.
 				Initialize(0,
-							  AddressAttribute.Flag | AddressAttribute.Param,
+							  AddressAttribute.None | AddressAttribute.None,
 							  1,
 							  (ulong)(1 << 8) - 1,
 							  0,
 							  0,
-							  ParameterType.Enum,
+							  ParameterType.ENUM,
 							  Var_Objekttyp.Create(),
 							  0,
 							  true,
@@ -215,12 +215,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// the lower of those bits. Two bits hold 0 to 3, which is exactly the four option
 				// values below.
 				Initialize(6,
-							  AddressAttribute.Param,
+							  AddressAttribute.None,
 							  1,
 							  (ulong)(1 << 7) + (ulong)(1 << 6),
 							  6,
 							  0,
-							  ParameterType.Enum,
+							  ParameterType.ENUM,
 							  Var_ArbeitsweiseDruecken.Create(),
 							  0,
 							  true,
@@ -267,12 +267,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// with the push-behaviour parameter but does not overlap that parameter's bits 6
 				// and 7. One bit holds the two direction values 0 and 1.
 				Initialize(6,
-							  AddressAttribute.Param,
+							  AddressAttribute.None,
 							  1,
 							  (ulong)(1 << 5),
 							  5,
 							  0,
-							  ParameterType.Enum,
+							  ParameterType.ENUM,
 							  Var_ArbeitsweiseDrehen.Create(),
 							  0,
 							  true,
@@ -315,12 +315,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The value is chosen from the fixed option table below (ParameterType.Enum), not
 				// typed freely, and the full-byte pattern 255 leaves room for every stored option.
 				Initialize(5,
-							  AddressAttribute.Param,
+							  AddressAttribute.None,
 							  1,
 							  (ulong)(1 << 8) - 1,
 							  0,
 							  5,
-							  ParameterType.Enum,
+							  ParameterType.ENUM,
 							  Var_Wert1_1ByteProzent.Create(),
 							  0,
 							  true,
@@ -401,12 +401,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// parameter. Their Exists tests on object type 0 and 1 keep the two from being
 				// present together.
 				Initialize(5, 
-					        AddressAttribute.Param, 
+					        AddressAttribute.None, 
 					        1, 
 					        (ulong)(1 << 8) - 1,
 					        0,
 					        12,
-					        ParameterType.Unsigned,
+					        ParameterType.V_CONST,
 					        Var_Wert1_1Byte0_255.Create(), 
 					        0,
 					        true,

@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          Channel = channel;
          // The last argument starts the "hlpTxt$" key pattern that every page and parameter below
          // extends with "$" and its own class name.
-         Initialize(1, AppType.DynChannel, 53251, 12, "Text_Telegrammzyklisch", "hlpTxt$App_Zyklisch");
+         Initialize(1, AppType.Standard, 53251, 12, "Text_Telegrammzyklisch", "hlpTxt$App_Zyklisch");
       }
 
       /// <summary>
@@ -101,9 +101,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Obj_Eingang(Application application)
          {
             Application = application;
-            // ObjectType.Bit1 passed here is the same type the Type getter falls back to when
+            // ObjectType.Bit passed here is the same type the Type getter falls back to when
             // Par_Objekttyp is 0, out of range or missing.
-            Initialize(0, true, false, false, false, true, false, true, 3, ObjectType.Bit1, 0, "Text_Eingang", null);	
+            Initialize(0, true, false, false, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Eingang", null);	
          }
 
          public static Obj_Eingang Create(Application application)
@@ -122,46 +122,46 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          {
             get
             {
-               // Each branch compares its target type with ObjectType.End and returns base.Type
+               // Each branch compares its target type with ObjectType.Unknown and returns base.Type
                // when they are equal; otherwise it returns the named type. Value 1 therefore gives
                // Bit1Alarm unless Bit1Alarm equals End.
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)
-                  return ObjectType.Bit1Alarm == ObjectType.End ? base.Type : ObjectType.Bit1Alarm;
+                  return ObjectType.Bit == ObjectType.Unknown ? base.Type : ObjectType.Bit;
                // Every test repeats the full path to Par_Objekttyp and reads its value again.
                // Nothing is cached, so the returned type always reflects the current setting, even
                // right after it changes.
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 2)
-                  return ObjectType.Bit8Prozent == ObjectType.End ? base.Type : ObjectType.Bit8Prozent;
+                  return ObjectType.Scaling == ObjectType.Unknown ? base.Type : ObjectType.Scaling;
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 3)
-                  return ObjectType.Bit8Byte == ObjectType.End ? base.Type : ObjectType.Bit8Byte;
+                  return ObjectType.U8 == ObjectType.Unknown ? base.Type : ObjectType.U8;
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)
-                  return ObjectType.Bit2ByteFloat == ObjectType.End ? base.Type : ObjectType.Bit2ByteFloat;
+                  return ObjectType.F16 == ObjectType.Unknown ? base.Type : ObjectType.F16;
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 5)
-                  return ObjectType.Bit2ByteSigned == ObjectType.End ? base.Type : ObjectType.Bit2ByteSigned;
+                  return ObjectType.S16 == ObjectType.Unknown ? base.Type : ObjectType.S16;
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 6)
-                  return ObjectType.Bit2ByteUnsigned == ObjectType.End ? base.Type : ObjectType.Bit2ByteUnsigned;
+                  return ObjectType.U16 == ObjectType.Unknown ? base.Type : ObjectType.U16;
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
-                  return ObjectType.Bit2ByteTemperature == ObjectType.End ? base.Type : ObjectType.Bit2ByteTemperature;
+                  return ObjectType.F16 == ObjectType.Unknown ? base.Type : ObjectType.F16;
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 8)
-                  return ObjectType.Bit4ByteFloat == ObjectType.End ? base.Type : ObjectType.Bit4ByteFloat;
+                  return ObjectType.F32 == ObjectType.Unknown ? base.Type : ObjectType.F32;
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
-                  return ObjectType.Bit4ByteSigned == ObjectType.End ? base.Type : ObjectType.Bit4ByteSigned;
+                  return ObjectType.S32 == ObjectType.Unknown ? base.Type : ObjectType.S32;
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 10)
-                  return ObjectType.Bit4ByteUnsigned == ObjectType.End ? base.Type : ObjectType.Bit4ByteUnsigned;
+                  return ObjectType.U32 == ObjectType.Unknown ? base.Type : ObjectType.U32;
 
                // Reached for value 0, for any number outside 1 to 10, and whenever Par_Objekttyp
                // does not exist. In all of these cases the object is a plain Bit1.
-               return ObjectType.Bit1;
+               return ObjectType.Bit;
             }
          }              
       } // class Obj_Eingang
@@ -177,7 +177,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Differs from Obj_Eingang's call only in its position numbers (1 instead of 0) and in
             // the flags: here the fourth argument is true and the sixth is false, the reverse of
             // the input object.
-            Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.Bit1, 1, "Text_Ausgang", null);	
+            Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.Bit, 1, "Text_Ausgang", null);	
          }
 
          public static Obj_Ausgang Create(Application application)
@@ -196,38 +196,38 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)
-                  return ObjectType.Bit1Alarm == ObjectType.End ? base.Type : ObjectType.Bit1Alarm;
+                  return ObjectType.Bit == ObjectType.Unknown ? base.Type : ObjectType.Bit;
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 2)
-                  return ObjectType.Bit8Prozent == ObjectType.End ? base.Type : ObjectType.Bit8Prozent;
+                  return ObjectType.Scaling == ObjectType.Unknown ? base.Type : ObjectType.Scaling;
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 3)
-                  return ObjectType.Bit8Byte == ObjectType.End ? base.Type : ObjectType.Bit8Byte;
+                  return ObjectType.U8 == ObjectType.Unknown ? base.Type : ObjectType.U8;
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)
-                  return ObjectType.Bit2ByteFloat == ObjectType.End ? base.Type : ObjectType.Bit2ByteFloat;
+                  return ObjectType.F16 == ObjectType.Unknown ? base.Type : ObjectType.F16;
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 5)
-                  return ObjectType.Bit2ByteSigned == ObjectType.End ? base.Type : ObjectType.Bit2ByteSigned;
+                  return ObjectType.S16 == ObjectType.Unknown ? base.Type : ObjectType.S16;
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 6)
-                  return ObjectType.Bit2ByteUnsigned == ObjectType.End ? base.Type : ObjectType.Bit2ByteUnsigned;
+                  return ObjectType.U16 == ObjectType.Unknown ? base.Type : ObjectType.U16;
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
-                  return ObjectType.Bit2ByteTemperature == ObjectType.End ? base.Type : ObjectType.Bit2ByteTemperature;
+                  return ObjectType.F16 == ObjectType.Unknown ? base.Type : ObjectType.F16;
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 8)
-                  return ObjectType.Bit4ByteFloat == ObjectType.End ? base.Type : ObjectType.Bit4ByteFloat;
+                  return ObjectType.F32 == ObjectType.Unknown ? base.Type : ObjectType.F32;
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
-                  return ObjectType.Bit4ByteSigned == ObjectType.End ? base.Type : ObjectType.Bit4ByteSigned;
+                  return ObjectType.S32 == ObjectType.Unknown ? base.Type : ObjectType.S32;
                if (Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                   Convert.ToInt64(Application.Parameters[(int)App_Zyklisch.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 10)
-                  return ObjectType.Bit4ByteUnsigned == ObjectType.End ? base.Type : ObjectType.Bit4ByteUnsigned;
+                  return ObjectType.U32 == ObjectType.Unknown ? base.Type : ObjectType.U32;
 
                // Same fallback as the input object: value 0, any unmatched number, or a missing
                // Par_Objekttyp gives Bit1.
-               return ObjectType.Bit1;
+               return ObjectType.Bit;
             }
          }              
       } // class Obj_Ausgang 
@@ -241,9 +241,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Obj_Freigabe(Application application)
          {
             Application = application;
-            // Passes the same flags and ObjectType.Bit1 as Obj_Eingang, but because there is no
+            // Passes the same flags and ObjectType.Bit as Obj_Eingang, but because there is no
             // Type override its Type stays base.Type whichever value type Par_Objekttyp selects.
-            Initialize(2, true, false, false, false, true, false, true, 3, ObjectType.Bit1, 2, "Text_Freigabe", null);	
+            Initialize(2, true, false, false, false, true, false, true, 3, ObjectType.Bit, 2, "Text_Freigabe", null);	
          }
 
          public static Obj_Freigabe Create(Application application)
@@ -290,7 +290,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Application = application;
             // Same call as Pag_Erweitert's constructor except for the number before the title key
             // (10 here, 11 there) and the text keys themselves.
-            Initialize(0, AddressAttribute.Only, 1, 255, 0, null, ParameterType.Header, null, 0, true, 10, "Text_AllgemeineParameter", "hlpTxt$App_Zyklisch$Pag_Allgemein");
+            Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 10, "Text_AllgemeineParameter", "hlpTxt$App_Zyklisch$Pag_Allgemein");
          }
 
          public static Pag_Allgemein Create(Application application)
@@ -328,8 +328,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // The sixth argument here is a text key, "Text_Kanal", while the numeric parameters
                // pass a number in that position and the pages pass null.
-               Initialize(0, AddressAttribute.Only, 30, 255, 0, "Text_Kanal", ParameterType.String, null, 0, true, 18, "Text_Kanalname", "hlpTxt$App_Zyklisch$Par_ChannelName");
-               ParameterTypeExtension = ParameterTypeExtension.ParameterNumber;
+               Initialize(0, AddressAttribute.None, 30, 255, 0, "Text_Kanal", ParameterType.STRING, null, 0, true, 18, "Text_Kanalname", "hlpTxt$App_Zyklisch$Par_ChannelName");
+               ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_ChannelName Create(Parameter parameter)
@@ -379,7 +379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // The fourth and fifth numbers relate as 192 = 3 << 6, the same pattern the enum
                // parameters on the extended page follow with their own numbers.
-               Initialize(11, AddressAttribute.Prepend, 1, 192, 6, 0, ParameterType.Enum, Var_Objekttyp.Create(), 0, true, 3, "Text_Objekttyp", "hlpTxt$App_Zyklisch$Par_Objekttyp");
+               Initialize(11, AddressAttribute.None, 1, 192, 6, 0, ParameterType.ENUM, Var_Objekttyp.Create(), 0, true, 3, "Text_Objekttyp", "hlpTxt$App_Zyklisch$Par_Objekttyp");
             }
 
             public static Par_Objekttyp Create(Parameter parameter)
@@ -412,7 +412,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // Factor and Range are assigned only after Initialize returns, so Initialize itself
                // runs before either of them is set.
-               Initialize(5, AddressAttribute.Prepend, 2, 255, 8, 600000, ParameterType.FreeTimer, Var_Zykluszeit.Create(), 0, true, 5, "Text_Zykluszeitmmss", "hlpTxt$App_Zyklisch$Par_Zykluszeit");
+               Initialize(5, AddressAttribute.None, 2, 255, 8, 600000, ParameterType.V_DYN_FREETIMER, Var_Zykluszeit.Create(), 0, true, 5, "Text_Zykluszeitmmss", "hlpTxt$App_Zyklisch$Par_Zykluszeit");
                Factor = Global_Var_Factor.Create();
                Range = Global_Var_Range.Create();
             }
@@ -457,7 +457,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Pag_Erweitert(Application application)
          {
             Application = application;
-            Initialize(0, AddressAttribute.Only, 1, 255, 0, null, ParameterType.Header, null, 0, true, 11, "Text_ErweiterteParameter", "hlpTxt$App_Zyklisch$Pag_Erweitert");
+            Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 11, "Text_ErweiterteParameter", "hlpTxt$App_Zyklisch$Pag_Erweitert");
          }
 
          public static Pag_Erweitert Create(Application application)
@@ -525,7 +525,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // at the position given by the fifth: 32 = 1 << 5 here, 16 = 1 << 4, 8 = 1 << 3, 6
                // = 3 << 1 and 1 = 1 << 0. No two of these blocks overlap, and none overlaps
                // Par_Objekttyp's 192 = 3 << 6.
-               Initialize(11, AddressAttribute.Prepend, 1, 32, 5, 0, ParameterType.Enum, Var_FreigabeObjekt.Create(), 0, true, 2, "Text_Freigabeobjekt", "hlpTxt$App_Zyklisch$Par_FreigabeObjekt");
+               Initialize(11, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_FreigabeObjekt.Create(), 0, true, 2, "Text_Freigabeobjekt", "hlpTxt$App_Zyklisch$Par_FreigabeObjekt");
             }
 
             public static Par_FreigabeObjekt Create(Parameter parameter)
@@ -559,7 +559,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                ParentParameter = parameter;
                // 16 = 1 << 4, following the bit pattern described at Par_FreigabeObjekt.
-               Initialize(11, AddressAttribute.Prepend, 1, 16, 4, 0, ParameterType.Enum, Var_FreigabeLogik.Create(), 0, true, 1, "Text_ObjektwertFreigabeobjekt", "hlpTxt$App_Zyklisch$Par_FreigabeLogik");
+               Initialize(11, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_FreigabeLogik.Create(), 0, true, 1, "Text_ObjektwertFreigabeobjekt", "hlpTxt$App_Zyklisch$Par_FreigabeLogik");
             }
 
             public static Par_FreigabeLogik Create(Parameter parameter)
@@ -609,7 +609,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // 8 = 1 << 3, following the same bit pattern as the other enum parameters on this
                // page.
-               Initialize(11, AddressAttribute.Prepend, 1, 8, 3, 0, ParameterType.Enum, Var_FreigabeNachBusWiederkehr.Create(), 0, true, 0, "Text_FreigabeobjektnachSpannungswiederkehr", "hlpTxt$App_Zyklisch$Par_FreigabeNachBusWiederkehr");
+               Initialize(11, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_FreigabeNachBusWiederkehr.Create(), 0, true, 0, "Text_FreigabeobjektnachSpannungswiederkehr", "hlpTxt$App_Zyklisch$Par_FreigabeNachBusWiederkehr");
             }
 
             public static Par_FreigabeNachBusWiederkehr Create(Parameter parameter)
@@ -662,7 +662,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                ParentParameter = parameter;
                // 6 = 3 << 1, a two-bit block, as the third option value 2 needs more than one bit.
-               Initialize(11, AddressAttribute.Prepend, 1, 6, 1, 0, ParameterType.Enum, Var_ZyklischSenden.Create(), 0, true, 4, "Text_ZyklischesSenden", "hlpTxt$App_Zyklisch$Par_ZyklischSenden");
+               Initialize(11, AddressAttribute.None, 1, 6, 1, 0, ParameterType.ENUM, Var_ZyklischSenden.Create(), 0, true, 4, "Text_ZyklischesSenden", "hlpTxt$App_Zyklisch$Par_ZyklischSenden");
             }
 
             public static Par_ZyklischSenden Create(Parameter parameter)
@@ -698,7 +698,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // The value parameters use 10, 9 or 7 as their first number where the enum settings
                // above use 11. Here, 1 = 1 << 0 follows the same bit pattern.
-               Initialize(10, AddressAttribute.Prepend, 1, 1, 0, 0, ParameterType.Enum, Var_1BitSchalten.Create(), 0, true, 6, "Text_WertfuerzyklischesSenden", "hlpTxt$App_Zyklisch$Par_1BitSchalten");
+               Initialize(10, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_1BitSchalten.Create(), 0, true, 6, "Text_WertfuerzyklischesSenden", "hlpTxt$App_Zyklisch$Par_1BitSchalten");
             }
 
             public static Par_1BitSchalten Create(Parameter parameter)
@@ -755,7 +755,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_1BitAlarm(Parameter parameter)
             {
                ParentParameter = parameter;
-               Initialize(10, AddressAttribute.Prepend, 1, 1, 0, 0, ParameterType.Enum, Var_1BitAlarm.Create(), 0, true, 7, "Text_WertfuerzyklischesSenden", "hlpTxt$App_Zyklisch$Par_1BitAlarm");
+               Initialize(10, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_1BitAlarm.Create(), 0, true, 7, "Text_WertfuerzyklischesSenden", "hlpTxt$App_Zyklisch$Par_1BitAlarm");
             }
 
             public static Par_1BitAlarm Create(Parameter parameter)
@@ -809,7 +809,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // Unlike the other value parameters, which pass 0, this one passes 50 as its sixth
                // argument.
-               Initialize(10, AddressAttribute.Prepend, 1, 255, 0, 50, ParameterType.UnsignedInteger, Var_1ByteProzent.Create(), 0, true, 8, "Text_WertfuerzyklischesSendenProzent", "hlpTxt$App_Zyklisch$Par_1ByteProzent");
+               Initialize(10, AddressAttribute.None, 1, 255, 0, 50, ParameterType.V_CONST, Var_1ByteProzent.Create(), 0, true, 8, "Text_WertfuerzyklischesSendenProzent", "hlpTxt$App_Zyklisch$Par_1ByteProzent");
             }
 
             public static Par_1ByteProzent Create(Parameter parameter)
@@ -853,7 +853,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_1Byte0_255(Parameter parameter)
             {
                ParentParameter = parameter;
-               Initialize(10, AddressAttribute.Prepend, 1, 255, 0, 0, ParameterType.UnsignedInteger, Var_1Byte0_255.Create(), 0, true, 9, "Text_WertfuerzyklischesSenden", "hlpTxt$App_Zyklisch$Par_1Byte0_255");
+               Initialize(10, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_1Byte0_255.Create(), 0, true, 9, "Text_WertfuerzyklischesSenden", "hlpTxt$App_Zyklisch$Par_1Byte0_255");
             }
 
             public static Par_1Byte0_255 Create(Parameter parameter)
@@ -899,7 +899,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // 65535 is 2^16 − 1, the largest value 2 bytes hold, matching the 2 before it. The
                // 1-byte parameters pair 1 with 255, and the 4-byte ones pair 4 with 4294967295.
-               Initialize(9, AddressAttribute.Prepend, 2, 65535, 0, 0.00, ParameterType.Float, Var_2ByteFloat.Create(), 0, true, 10, "Text_WertfuerzyklischesSenden", "hlpTxt$App_Zyklisch$Par_2ByteFloat");
+               Initialize(9, AddressAttribute.None, 2, 65535, 0, 0.00, ParameterType.DPT, Var_2ByteFloat.Create(), 0, true, 10, "Text_WertfuerzyklischesSenden", "hlpTxt$App_Zyklisch$Par_2ByteFloat");
             }
 
             public static Par_2ByteFloat Create(Parameter parameter)
@@ -944,7 +944,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_2ByteSigned(Parameter parameter)
             {
                ParentParameter = parameter;
-               Initialize(9, AddressAttribute.Prepend, 2, 65535, 0, 0, ParameterType.SignedInteger, Var_2ByteSigned.Create(), 0, true, 11, "Text_WertfuerzyklischesSenden", "hlpTxt$App_Zyklisch$Par_2ByteSigned");
+               Initialize(9, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_2ByteSigned.Create(), 0, true, 11, "Text_WertfuerzyklischesSenden", "hlpTxt$App_Zyklisch$Par_2ByteSigned");
             }
 
             public static Par_2ByteSigned Create(Parameter parameter)
@@ -989,7 +989,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_2ByteUnsigned(Parameter parameter)
             {
                ParentParameter = parameter;
-               Initialize(9, AddressAttribute.Prepend, 2, 65535, 0, 0, ParameterType.UnsignedInteger, Var_2ByteUnsigned.Create(), 0, true, 12, "Text_WertfuerzyklischesSenden", "hlpTxt$App_Zyklisch$Par_2ByteUnsigned");
+               Initialize(9, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_2ByteUnsigned.Create(), 0, true, 12, "Text_WertfuerzyklischesSenden", "hlpTxt$App_Zyklisch$Par_2ByteUnsigned");
             }
 
             public static Par_2ByteUnsigned Create(Parameter parameter)
@@ -1036,7 +1036,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // Passes 20.0 as the sixth argument where the other float parameters pass 0.00.
                // That number lies inside the -273 to 500 passed to Var_2ByteTemperatur.
-               Initialize(9, AddressAttribute.Prepend, 2, 65535, 0, 20.0, ParameterType.Float, Var_2ByteTemperatur.Create(), 0, true, 13, "Text_WertfuerzyklischesSendenC", "hlpTxt$App_Zyklisch$Par_2ByteTemperatur");
+               Initialize(9, AddressAttribute.None, 2, 65535, 0, 20.0, ParameterType.DPT, Var_2ByteTemperatur.Create(), 0, true, 13, "Text_WertfuerzyklischesSendenC", "hlpTxt$App_Zyklisch$Par_2ByteTemperatur");
             }
 
             public static Par_2ByteTemperatur Create(Parameter parameter)
@@ -1082,7 +1082,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // 4294967295 does not fit in an int, so C# types this literal as uint. The same
                // holds in the two 4-byte parameters below.
-               Initialize(7, AddressAttribute.Prepend, 4, 4294967295, 0, 0.00, ParameterType.Float, Var_4ByteFloat.Create(), 0, true, 14, "Text_WertfuerzyklischesSenden", "hlpTxt$App_Zyklisch$Par_4ByteFloat");
+               Initialize(7, AddressAttribute.None, 4, 4294967295, 0, 0.00, ParameterType.DPT, Var_4ByteFloat.Create(), 0, true, 14, "Text_WertfuerzyklischesSenden", "hlpTxt$App_Zyklisch$Par_4ByteFloat");
             }
 
             public static Par_4ByteFloat Create(Parameter parameter)
@@ -1127,7 +1127,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_4ByteSigned(Parameter parameter)
             {
                ParentParameter = parameter;
-               Initialize(7, AddressAttribute.Prepend, 4, 4294967295, 0, 0, ParameterType.SignedInteger, Var_4ByteSigned.Create(), 0, true, 15, "Text_WertfuerzyklischesSenden", "hlpTxt$App_Zyklisch$Par_4ByteSigned");
+               Initialize(7, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_4ByteSigned.Create(), 0, true, 15, "Text_WertfuerzyklischesSenden", "hlpTxt$App_Zyklisch$Par_4ByteSigned");
             }
 
             public static Par_4ByteSigned Create(Parameter parameter)
@@ -1173,7 +1173,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_4ByteUnsigned(Parameter parameter)
             {
                ParentParameter = parameter;
-               Initialize(7, AddressAttribute.Prepend, 4, 4294967295, 0, 0, ParameterType.UnsignedInteger, Var_4ByteUnsigned.Create(), 0, true, 16, "Text_WertfuerzyklischesSenden", "hlpTxt$App_Zyklisch$Par_4ByteUnsigned");
+               Initialize(7, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_4ByteUnsigned.Create(), 0, true, 16, "Text_WertfuerzyklischesSenden", "hlpTxt$App_Zyklisch$Par_4ByteUnsigned");
             }
 
             public static Par_4ByteUnsigned Create(Parameter parameter)

@@ -13,7 +13,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.IO;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.PluginInterface;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.ProductDatabase;
 // ---  automatically generated class, do not change ---
@@ -110,7 +109,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             
             // initialize Parameter
-            Initialize(120, AddressAttribute.All, 4, 4294967295, 0, 0, ParameterType.UnsignedInt, Var_MinimumValue_4ByteUnsigned.Create(), 0, true, 154, "Text_Minimalwert");
+            Initialize(120, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_MinimumValue_4ByteUnsigned.Create(), 0, true, 154, "Text_Minimalwert");
           }
           
           /// <summary>
@@ -187,7 +186,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             
             // initialize Parameter
-            Initialize(131, AddressAttribute.All, 1, 255, 0, 0, ParameterType.UnsignedInt, Var_MinimumVisibleValue_1Byte0_255.Create(), 0, true, 156, "Text_anzeigbarerMinimalwert");
+            Initialize(131, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_1Byte0_255.Create(), 0, true, 156, "Text_anzeigbarerMinimalwert");
           }
           
           /// <summary>
@@ -259,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             
             // initialize Parameter
-            Initialize(130, AddressAttribute.All, 2, 65535, 0, 0D, ParameterType.Float, Var_MinimumVisibleValue_2ByteFloat.Create(), 0, true, 157, "Text_anzeigbarerMinimalwert");
+            Initialize(130, AddressAttribute.None, 2, 65535, 0, 0D, ParameterType.DPT, Var_MinimumVisibleValue_2ByteFloat.Create(), 0, true, 157, "Text_anzeigbarerMinimalwert");
           }
           
           /// <summary>
@@ -327,7 +326,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             
             // initialize Parameter
-            Initialize(130, AddressAttribute.All, 2, 65535, 0, 0, ParameterType.Int, Var_MinimumVisibleValue_2ByteSigned.Create(), 0, true, 158, "Text_anzeigbarerMinimalwert");
+            Initialize(130, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_2ByteSigned.Create(), 0, true, 158, "Text_anzeigbarerMinimalwert");
           }
           
           /// <summary>
@@ -393,7 +392,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             
             // initialize Parameter
-            Initialize(130, AddressAttribute.All, 2, 65535, 0, 0, ParameterType.UnsignedInt, Var_MinimumVisibleValue_2ByteUnsigned.Create(), 0, true, 159, "Text_anzeigbarerMinimalwert");
+            Initialize(130, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_2ByteUnsigned.Create(), 0, true, 159, "Text_anzeigbarerMinimalwert");
           }
           
           /// <summary>
@@ -460,7 +459,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             
             // initialize Parameter
-            Initialize(128, AddressAttribute.All, 4, 4294967295, 0, 0D, ParameterType.Float, Var_MinimumVisibleValue_4ByteFloat.Create(), 0, true, 160, "Text_anzeigbarerMinimalwert");
+            Initialize(128, AddressAttribute.None, 4, 4294967295, 0, 0D, ParameterType.DPT, Var_MinimumVisibleValue_4ByteFloat.Create(), 0, true, 160, "Text_anzeigbarerMinimalwert");
           }
           
           /// <summary>
@@ -526,7 +525,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             
             // initialize Parameter
-            Initialize(128, AddressAttribute.All, 4, 4294967295, 0, 0, ParameterType.Int, Var_MinimumVisibleValue_4ByteSigned.Create(), 0, true, 161, "Text_anzeigbarerMinimalwert");
+            Initialize(128, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_4ByteSigned.Create(), 0, true, 161, "Text_anzeigbarerMinimalwert");
           }
           
           /// <summary>
@@ -592,7 +591,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             
             // initialize Parameter
-            Initialize(128, AddressAttribute.All, 4, 4294967295, 0, 0, ParameterType.UnsignedInt, Var_MinimumVisibleValue_4ByteUnsigned.Create(), 0, true, 162, "Text_anzeigbarerMinimalwert");
+            Initialize(128, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_4ByteUnsigned.Create(), 0, true, 162, "Text_anzeigbarerMinimalwert");
           }
           
           /// <summary>
@@ -659,7 +658,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             
             // initialize Parameter
-            Initialize(127, AddressAttribute.All, 1, 255, 0, 255, ParameterType.UnsignedInt, Var_MaximumValue_1Byte0_255.Create(), 0, true, 164, "Text_Maximalwert");
+            Initialize(127, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_MaximumValue_1Byte0_255.Create(), 0, true, 164, "Text_Maximalwert");
           }
           
           /// <summary>
@@ -725,7 +724,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             
             // initialize Parameter
-            Initialize(126, AddressAttribute.All, 2, 65535, 0, 1D, ParameterType.Float, Var_MaximumValue_2ByteFloat.Create(), 0, true, 165, "Text_Maximalwert");
+            Initialize(126, AddressAttribute.None, 2, 65535, 0, 1D, ParameterType.DPT, Var_MaximumValue_2ByteFloat.Create(), 0, true, 165, "Text_Maximalwert");
           }
           
           /// <summary>
@@ -790,7 +789,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             
             // initialize Parameter
-            Initialize(126, AddressAttribute.All, 2, 65535, 0, 1, ParameterType.Int, Var_MaximumValue_2ByteSigned.Create(), 0, true, 166, "Text_Maximalwert");
+            Initialize(126, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_MaximumValue_2ByteSigned.Create(), 0, true, 166, "Text_Maximalwert");
           }
           
           /// <summary>
@@ -855,7 +854,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             
             // initialize Parameter
-            Initialize(126, AddressAttribute.All, 2, 65535, 0, 65535, ParameterType.UnsignedInt, Var_MaximumValue_2ByteUnsigned.Create(), 0, true, 167, "Text_Maximalwert");
+            Initialize(126, AddressAttribute.None, 2, 65535, 0, 65535, ParameterType.V_CONST, Var_MaximumValue_2ByteUnsigned.Create(), 0, true, 167, "Text_Maximalwert");
           }
           
           /// <summary>
@@ -920,7 +919,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             
             // initialize Parameter
-            Initialize(124, AddressAttribute.All, 4, 4294967295, 0, 1D, ParameterType.Float, Var_MaximumValue_4ByteFloat.Create(), 0, true, 168, "Text_Maximalwert");
+            Initialize(124, AddressAttribute.None, 4, 4294967295, 0, 1D, ParameterType.DPT, Var_MaximumValue_4ByteFloat.Create(), 0, true, 168, "Text_Maximalwert");
           }
           
           /// <summary>

@@ -44,7 +44,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // matches the full Int32 range of the variable.
                         Initialize(124, AddressAttribute.None,
                             4, (ulong)4294967295, 0,
-                            1, ParameterType.Signed, Var_MaximumValue_4ByteSigned.Create(), 0, true,
+                            1, ParameterType.V_CONST, Var_MaximumValue_4ByteSigned.Create(), 0, true,
                             169, "Text_Maximalwert", null);
                     }
 
@@ -129,7 +129,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // shows.
                         Initialize(124, AddressAttribute.None,
                             4, (ulong)4294967295, 0,
-                            uint.MaxValue, ParameterType.Unsigned, Var_MaximumValue_4ByteUnsigned.Create(), 0, true,
+                            uint.MaxValue, ParameterType.V_CONST, Var_MaximumValue_4ByteUnsigned.Create(), 0, true,
                             170, "Text_Maximalwert", null);
                     }
 
@@ -197,7 +197,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // the sixth argument 255 is that range's top.
                         Initialize(135, AddressAttribute.None,
                             1, (ulong)255, 0,
-                            255, ParameterType.Unsigned, Var_MaximumVisibleValue_1Byte0_255.Create(), 0, true,
+                            255, ParameterType.V_CONST, Var_MaximumVisibleValue_1Byte0_255.Create(), 0, true,
                             172, "Text_anzeigbarerMaximalwert", null);
                     }
 
@@ -265,7 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // with ParameterType.Float.
                         Initialize(134, AddressAttribute.None,
                             2, (ulong)65535, 0,
-                            1d, ParameterType.Float, Var_MaximumVisibleValue_2ByteFloat.Create(), 0, true,
+                            1d, ParameterType.DPT, Var_MaximumVisibleValue_2ByteFloat.Create(), 0, true,
                             173, "Text_anzeigbarerMaximalwert", null);
                     }
 
@@ -333,7 +333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // the type, variable and sixth argument differ.
                         Initialize(134, AddressAttribute.None,
                             2, (ulong)65535, 0,
-                            1, ParameterType.Signed, Var_MaximumVisibleValue_2ByteSigned.Create(), 0, true,
+                            1, ParameterType.V_CONST, Var_MaximumVisibleValue_2ByteSigned.Create(), 0, true,
                             174, "Text_anzeigbarerMaximalwert", null);
                     }
 
@@ -398,7 +398,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // variants pass 1.
                         Initialize(134, AddressAttribute.None,
                             2, (ulong)65535, 0,
-                            65535, ParameterType.Unsigned, Var_MaximumVisibleValue_2ByteUnsigned.Create(), 0, true,
+                            65535, ParameterType.V_CONST, Var_MaximumVisibleValue_2ByteUnsigned.Create(), 0, true,
                             175, "Text_anzeigbarerMaximalwert", null);
                     }
 
@@ -464,7 +464,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // is visible at a time.
                         Initialize(132, AddressAttribute.None,
                             4, (ulong)4294967295, 0,
-                            1d, ParameterType.Float, Var_MaximumVisibleValue_4ByteFloat.Create(), 0, true,
+                            1d, ParameterType.DPT, Var_MaximumVisibleValue_4ByteFloat.Create(), 0, true,
                             176, "Text_anzeigbarerMaximalwert", null);
                     }
 
@@ -530,7 +530,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         Initialize(132, AddressAttribute.None,
                             4, (ulong)4294967295, 0,
-                            1, ParameterType.Signed, Var_MaximumVisibleValue_4ByteSigned.Create(), 0, true,
+                            1, ParameterType.V_CONST, Var_MaximumVisibleValue_4ByteSigned.Create(), 0, true,
                             177, "Text_anzeigbarerMaximalwert", null);
                     }
 
@@ -593,7 +593,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         Initialize(132, AddressAttribute.None,
                             4, (ulong)4294967295, 0,
-                            uint.MaxValue, ParameterType.Unsigned, Var_MaximumVisibleValue_4ByteUnsigned.Create(), 0, true,
+                            uint.MaxValue, ParameterType.V_CONST, Var_MaximumVisibleValue_4ByteUnsigned.Create(), 0, true,
                             178, "Text_anzeigbarerMaximalwert", null);
                     }
 
@@ -706,9 +706,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Passes Unspecified type and a null variable, so this page carries no value
                     // of its own. It only groups the children listed in Parameters.
-                    Initialize(0, AddressAttribute.Phantom,
+                    Initialize(0, AddressAttribute.None,
                         1, (ulong)255, 0,
-                        null, ParameterType.Unspecified, null, 0, true,
+                        null, ParameterType.V_PAGE, null, 0, true,
                         179, "Text_ParameterStatusanzeige", null);
                 }
 
@@ -765,7 +765,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // value.
                         Initialize(119, AddressAttribute.None,
                             1, (ulong)8, 3,
-                            0, ParameterType.Enumeration, Var_Statusanzeige_aktiv.Create(), 0, true,
+                            0, ParameterType.ENUM, Var_Statusanzeige_aktiv.Create(), 0, true,
                             180, "Text_Statusanzeige", null);
                     }
 
@@ -811,7 +811,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // argument 2 is one of those options.
                         Initialize(119, AddressAttribute.None,
                             1, (ulong)48, 4,
-                            2, ParameterType.Enumeration, Var_Nachkommastellen.Create(), 0, true,
+                            2, ParameterType.ENUM, Var_Nachkommastellen.Create(), 0, true,
                             146, "Text_NachkommastellenderStatusanzeigebeiFloat", null);
                     }
 
@@ -920,9 +920,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                 // Like Pag_StatusAnzeige, passes Unspecified type and a null variable, so the page
                 // holds no value of its own.
-                Initialize(0, AddressAttribute.Phantom,
+                Initialize(0, AddressAttribute.None,
                     1, (ulong)255, 0,
-                    null, ParameterType.Unspecified, null, 0, true,
+                    null, ParameterType.V_PAGE, null, 0, true,
                     181, "Text_Eintrag4", null);
             }
 

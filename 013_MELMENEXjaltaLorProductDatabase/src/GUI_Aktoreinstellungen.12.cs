@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The null variable and ParameterType.None show that this entry is a container
 					// page with no value of its own; its content comes from the Parameters getter.
-					Initialize(0,AddressAttribute.Visible,1,255,0,null,ParameterType.None,null,0,true, 189, "Text_ErweiterteParameter", null);
+					Initialize(0,AddressAttribute.None,1,255,0,null,ParameterType.V_PAGE,null,0,true, 189, "Text_ErweiterteParameter", null);
 				}
 
 				/// <summary>
@@ -122,7 +122,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// This call and the two after it pass the same first argument, 150, and
 						// size 1, and differ only in the pairs 1/0, 2/1 and 4/2. Keep these pairs
 						// matched with their siblings when any of the three changes.
-						Initialize(150,AddressAttribute.Write,1,1,0,0,ParameterType.NumericComboBox,Var_Freigabefunktion.Create(),0,true, 190, "Text_Freigabeobjekt", null);
+						Initialize(150,AddressAttribute.None,1,1,0,0,ParameterType.ENUM,Var_Freigabefunktion.Create(),0,true, 190, "Text_Freigabeobjekt", null);
 					}
 
 					public static Par_Freigabefunktion Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -163,7 +163,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// The sixth argument is 0, which Var_Logik_Freigabefunktion maps to
 						// Text_normal.
-						Initialize(150,AddressAttribute.Write,1,2,1,0,ParameterType.NumericComboBox,Var_Logik_Freigabefunktion.Create(),0,true, 191, "Text_ObjektwertFreigabe", null);
+						Initialize(150,AddressAttribute.None,1,2,1,0,ParameterType.ENUM,Var_Logik_Freigabefunktion.Create(),0,true, 191, "Text_ObjektwertFreigabe", null);
 					}
 
 					public static Par_Logik_Freigabefunktion Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -229,7 +229,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// The fourth and fifth arguments are 4 and 2 here, against 1/0 and 2/1 in
 						// the two sibling entries that share 150.
-						Initialize(150,AddressAttribute.Write,1,4,2,0,ParameterType.NumericComboBox,Var_Freigabe_nach_Reset.Create(),0,true, 192, "Text_VerhaltenFreigabenachSpannungswiederkehr", null);
+						Initialize(150,AddressAttribute.None,1,4,2,0,ParameterType.ENUM,Var_Freigabe_nach_Reset.Create(),0,true, 192, "Text_VerhaltenFreigabenachSpannungswiederkehr", null);
 					}
 
 					public static Par_Freigabe_nach_Reset Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -287,7 +287,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_StepWidth_1Byte0_255(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(170,AddressAttribute.Write,1,255,0,1,ParameterType.SpinButton,Var_StepWidth_1Byte0_255.Create(),0,true, 194, "Text_Schrittweite", null);
+						Initialize(170,AddressAttribute.None,1,255,0,1,ParameterType.V_CONST,Var_StepWidth_1Byte0_255.Create(),0,true, 194, "Text_Schrittweite", null);
 					}
 
 					public static Par_StepWidth_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -346,7 +346,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// The two-byte entries pass 169 and size 2 where the one-byte entry passes
 						// 170 and size 1, and they use 65535 in place of 255.
-						Initialize(169,AddressAttribute.Write,2,65535,0,1,ParameterType.FloatParameter,Var_StepWidth_2ByteFloat.Create(),0,true, 195, "Text_Schrittweite", null);
+						Initialize(169,AddressAttribute.None,2,65535,0,1,ParameterType.DPT,Var_StepWidth_2ByteFloat.Create(),0,true, 195, "Text_Schrittweite", null);
 					}
 
 					public static Par_StepWidth_2ByteFloat Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -400,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_StepWidth_2ByteSigned(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(169,AddressAttribute.Write,2,65535,0,1,ParameterType.SignedInteger,Var_StepWidth_2ByteSigned.Create(),0,true, 196, "Text_Schrittweite", null);
+						Initialize(169,AddressAttribute.None,2,65535,0,1,ParameterType.V_CONST,Var_StepWidth_2ByteSigned.Create(),0,true, 196, "Text_Schrittweite", null);
 					}
 
 					public static Par_StepWidth_2ByteSigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -453,7 +453,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Pag_Allgemein(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(0,AddressAttribute.Visible,1,255,0,null,ParameterType.None,null,0,true, 182, "Text_allgemeineParameter_0", null);
+                    Initialize(0,AddressAttribute.None,1,255,0,null,ParameterType.V_PAGE,null,0,true, 182, "Text_allgemeineParameter_0", null);
                 }
 
                 public static Pag_Allgemein Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -516,7 +516,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // The sixth argument, 5068, is one of the numbers assigned in the options
                         // list below.
-                        Initialize(141,AddressAttribute.Write,2,65535,0,5068,ParameterType.EnumParameter,Var_FunctionIcon.Create(),0,true, 183, "Text_SymbolWert", null);
+                        Initialize(141,AddressAttribute.None,2,65535,0,5068,ParameterType.ENUM,Var_FunctionIcon.Create(),0,true, 183, "Text_SymbolWert", null);
                     }
 
                     public static Par_FunctionIcon Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -616,7 +616,7 @@ Initialize(options);
                         ParentParameter = parameter;
                     // The string Text_Aktoreinstellungen sits in the position where the numeric
                     // parameters pass a number.
-                    Initialize(143,AddressAttribute.Write,80,0,0,"Text_Aktoreinstellungen",ParameterType.TextParameter,null,0,true, 184, "Text_TextfuerTitel", null);
+                    Initialize(143,AddressAttribute.None,80,0,0,"Text_Aktoreinstellungen",ParameterType.STRING,null,0,true, 184, "Text_TextfuerTitel", null);
                     }
 
                     public static Par_OffsetTitelText Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -634,7 +634,7 @@ Initialize(options);
                     private Par_OffsetFunctionText(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
                         ParentParameter = parameter;
-                    Initialize(145,AddressAttribute.Write,80,0,0,"Text_Funktion",ParameterType.TextParameter,null,0,true, 185, "Text_TextfuerFunktion", null);
+                    Initialize(145,AddressAttribute.None,80,0,0,"Text_Funktion",ParameterType.STRING,null,0,true, 185, "Text_TextfuerFunktion", null);
                     }
 
                     public static Par_OffsetFunctionText Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -652,7 +652,7 @@ Initialize(options);
                     private Par_OffsetFunctionTextSlider(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
                         ParentParameter = parameter;
-                    Initialize(147,AddressAttribute.Write,80,0,0,"Text_Funktion",ParameterType.TextParameter,null,0,true, 186, "Text_TextfuerSlider", null);
+                    Initialize(147,AddressAttribute.None,80,0,0,"Text_Funktion",ParameterType.STRING,null,0,true, 186, "Text_TextfuerSlider", null);
                     }
 
                     public static Par_OffsetFunctionTextSlider Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -669,7 +669,7 @@ Initialize(options);
                     private Par_ColorScheme(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
                         ParentParameter = parameter;
-                        Initialize(140,AddressAttribute.Write,1,255,0,0,ParameterType.NumericComboBox,Var_ColorScheme.Create(),0,true, 187, "Text_FarbederFunktionsbeleuchtung", null);
+                        Initialize(140,AddressAttribute.None,1,255,0,0,ParameterType.ENUM,Var_ColorScheme.Create(),0,true, 187, "Text_FarbederFunktionsbeleuchtung", null);
                     }
 
                     public static Par_ColorScheme Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -710,7 +710,7 @@ options["Text_blauJalousie"] = 4;
                     private Par_Objekttyp(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
                         ParentParameter = parameter;
-                        Initialize(149,AddressAttribute.Write,1,15,0,0,ParameterType.NumericComboBox,Var_Objekttyp.Create(),0,true, 188, "Text_Objekttyp", null);
+                        Initialize(149,AddressAttribute.None,1,15,0,0,ParameterType.ENUM,Var_Objekttyp.Create(),0,true, 188, "Text_Objekttyp", null);
                     }
 
                     public static Par_Objekttyp Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -48,12 +48,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               // together.
               Initialize
                        ( 169, 
-                          AddressAttribute.none, 
+                          AddressAttribute.None, 
                           2, 
                           65535,
                           0, 
                           1, 
-                          ParameterType.unsignedInteger, 
+                          ParameterType.V_CONST, 
                           Var_StepWidth_2ByteUnsigned.Create(),
                           0,
                           true,
@@ -142,12 +142,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               // every class in this file.
               Initialize
                        ( 167, 
-                          AddressAttribute.none, 
+                          AddressAttribute.None, 
                           4, 
                           4294967295,
                           0, 
                           1, 
-                          ParameterType.floatingPoint, 
+                          ParameterType.DPT, 
                           Var_StepWidth_4ByteFloat.Create(),
                           0,
                           true,
@@ -221,12 +221,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               // second-to-last number.
               Initialize
                        ( 167, 
-                          AddressAttribute.none, 
+                          AddressAttribute.None, 
                           4, 
                           4294967295,
                           0, 
                           1, 
-                          ParameterType.signedInteger, 
+                          ParameterType.V_CONST, 
                           Var_StepWidth_4ByteSigned.Create(),
                           0,
                           true,
@@ -294,12 +294,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               // follow the 4-byte pattern: 4 and 4294967295.
               Initialize
                        ( 167, 
-                          AddressAttribute.none, 
+                          AddressAttribute.None, 
                           4, 
                           4294967295,
                           0, 
                           1, 
-                          ParameterType.unsignedInteger, 
+                          ParameterType.V_CONST, 
                           Var_StepWidth_4ByteUnsigned.Create(),
                           0,
                           true,
@@ -365,12 +365,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               // sixth argument, where the step-width entries pass 1.
               Initialize
                        ( 154, 
-                          AddressAttribute.none, 
+                          AddressAttribute.None, 
                           1, 
                           255,
                           0, 
                           0, 
-                          ParameterType.unsignedInteger, 
+                          ParameterType.V_CONST, 
                           Var_MinimumValue_1Byte0_255.Create(),
                           0,
                           true,
@@ -437,12 +437,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               // count and ceiling still follow the 2-byte pattern: 2 and 65535.
               Initialize
                        ( 153, 
-                          AddressAttribute.none, 
+                          AddressAttribute.None, 
                           2, 
                           65535,
                           0, 
                           0.0, 
-                          ParameterType.floatingPoint, 
+                          ParameterType.DPT, 
                           Var_MinimumValue_2ByteFloat.Create(),
                           0,
                           true,
@@ -509,12 +509,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               // never exist at the same time.
               Initialize
                        ( 153, 
-                          AddressAttribute.none, 
+                          AddressAttribute.None, 
                           2, 
                           65535,
                           0, 
                           0, 
-                          ParameterType.signedInteger, 
+                          ParameterType.V_CONST, 
                           Var_MinimumValue_2ByteSigned.Create(),
                           0,
                           true,
@@ -579,12 +579,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               // the same as the step-width entry for this code.
               Initialize
                        ( 153, 
-                          AddressAttribute.none, 
+                          AddressAttribute.None, 
                           2, 
                           65535,
                           0, 
                           0, 
-                          ParameterType.unsignedInteger, 
+                          ParameterType.V_CONST, 
                           Var_MinimumValue_2ByteUnsigned.Create(),
                           0,
                           true,
@@ -650,12 +650,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               // byte count and ceiling are 4 and 4294967295.
               Initialize
                        ( 151, 
-                          AddressAttribute.none, 
+                          AddressAttribute.None, 
                           4, 
                           4294967295,
                           0, 
                           0.0, 
-                          ParameterType.floatingPoint, 
+                          ParameterType.DPT, 
                           Var_MinimumValue_4ByteFloat.Create(),
                           0,
                           true,
@@ -721,12 +721,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               // second-to-last number sets it apart from the other 4-byte minimum-value variants.
               Initialize
                        ( 151, 
-                          AddressAttribute.none, 
+                          AddressAttribute.None, 
                           4, 
                           4294967295,
                           0, 
                           0, 
-                          ParameterType.signedInteger, 
+                          ParameterType.V_CONST, 
                           Var_MinimumValue_4ByteSigned.Create(),
                           0,
                           true,
@@ -788,12 +788,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     
               Initialize
                        ( 151, 
-                          AddressAttribute.none, 
+                          AddressAttribute.None, 
                           4, 
                           4294967295,
                           0, 
                           0, 
-                          ParameterType.unsignedInteger, 
+                          ParameterType.V_CONST, 
                           Var_MinimumValue_4ByteUnsigned.Create(),
                           0,
                           true,
@@ -858,12 +858,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               // displayed-value entries share 161. The ceiling 255 follows from one byte.
               Initialize
                        ( 162, 
-                          AddressAttribute.none, 
+                          AddressAttribute.None, 
                           1, 
                           255,
                           0, 
                           0, 
-                          ParameterType.unsignedInteger, 
+                          ParameterType.V_CONST, 
                           Var_MinimumVisibleValue_1Byte0_255.Create(),
                           0,
                           true,
@@ -930,12 +930,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               // the 2-byte pattern: 2 and 65535.
               Initialize
                        ( 161, 
-                          AddressAttribute.none, 
+                          AddressAttribute.None, 
                           2, 
                           65535,
                           0, 
                           0.0, 
-                          ParameterType.floatingPoint, 
+                          ParameterType.DPT, 
                           Var_MinimumVisibleValue_2ByteFloat.Create(),
                           0,
                           true,
@@ -999,12 +999,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               // displayed-value variant, which never exists at the same time.
               Initialize
                        ( 161, 
-                          AddressAttribute.none, 
+                          AddressAttribute.None, 
                           2, 
                           65535,
                           0, 
                           0, 
-                          ParameterType.signedInteger, 
+                          ParameterType.V_CONST, 
                           Var_MinimumVisibleValue_2ByteSigned.Create(),
                           0,
                           true,

@@ -58,7 +58,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// address 161, and this one is tied to selector code 3.
 						this.ParentParameter = parameter;
 						// (Adress Nr, AddressAttribute, Length, MaxRange, BitOffset, DefaultValue, ParameterTyp, ValueVariable, MaskValue, Visibility, OnlineStorage, MMI-LineNr, MMI-Line, MMI-Help)
-						Initialize ( 161, AddressAttribute.Configuration, 2, 65535, 0, 0, ParameterType.Unsigned, Var_MinimumVisibleValue_2ByteUnsigned.Create ( ), 0x0000, true, 214, @"Text_anzeigbarerMinimalwert", null );
+						Initialize ( 161, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_2ByteUnsigned.Create ( ), 0x0000, true, 214, @"Text_anzeigbarerMinimalwert", null );
 					}
 
 					/// <summary>
@@ -164,7 +164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// ParameterType.Float, while the integer variants pass 0.
 						this.ParentParameter = parameter;
 						// (Adress Nr, AddressAttribute, Length, MaxRange, BitOffset, DefaultValue, ParameterTyp, ValueVariable, MaskValue, Visibility, OnlineStorage, MMI-LineNr, MMI-Line, MMI-Help)
-						Initialize ( 159, AddressAttribute.Configuration, 4, 4294967295, 0, 0.0, ParameterType.Float, Var_MinimumVisibleValue_4ByteFloat.Create ( ), 0x00, true, 215, @"Text_anzeigbarerMinimalwert", null );
+						Initialize ( 159, AddressAttribute.None, 4, 4294967295, 0, 0.0, ParameterType.DPT, Var_MinimumVisibleValue_4ByteFloat.Create ( ), 0x00, true, 215, @"Text_anzeigbarerMinimalwert", null );
 					}
 
 					/// <summary>
@@ -261,7 +261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// variants that share the address keep separate interface lines.
 						this.ParentParameter = parameter;
 						// (Adress Nr, AddressAttribute, Length, MaxRange, BitOffset, DefaultValue, ParameterTyp, ValueVariable, MaskValue, Visibility, OnlineStorage, MMI-LineNr, MMI-Line, MMI-Help)
-						Initialize ( 159, AddressAttribute.Configuration, 4, 4294967295, 0, 0, ParameterType.Signed, Var_MinimumVisibleValue_4ByteSigned.Create ( ), 0x00, true, 216, @"Text_anzeigbarerMinimalwert", null );
+						Initialize ( 159, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_4ByteSigned.Create ( ), 0x00, true, 216, @"Text_anzeigbarerMinimalwert", null );
 					}
 
 					/// <summary>
@@ -358,7 +358,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// same address.
 						this.ParentParameter = parameter;
 						// (Adress Nr, AddressAttribute, Length, MaxRange, BitOffset, DefaultValue, ParameterTyp, ValueVariable, MaskValue, Visibility, OnlineStorage, MMI-LineNr, MMI-Line, MMI-Help)
-						Initialize ( 159, AddressAttribute.Configuration, 4, 4294967295, 0, 0, ParameterType.Unsigned, Var_MinimumVisibleValue_4ByteUnsigned.Create ( ), 0x00, true, 217, @"Text_anzeigbarerMinimalwert", null );
+						Initialize ( 159, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_4ByteUnsigned.Create ( ), 0x00, true, 217, @"Text_anzeigbarerMinimalwert", null );
 					}
 
 					/// <summary>
@@ -455,7 +455,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// here 219.
 						this.ParentParameter = parameter;
 						// (Adress Nr, AddressAttribute, Length, MaxRange, BitOffset, DefaultValue, ParameterTyp, ValueVariable, MaskValue, Visibility, OnlineStorage, MMI-LineNr, MMI-Line, MMI-Help)
-						Initialize ( 158, AddressAttribute.Configuration, 1, 255, 0, 255, ParameterType.Unsigned, Var_MaximumValue_1Byte0_255.Create ( ), 0x00, true, 219, @"Text_Maximalwert", null );
+						Initialize ( 158, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_MaximumValue_1Byte0_255.Create ( ), 0x00, true, 219, @"Text_Maximalwert", null );
 					}
 
 					/// <summary>
@@ -550,7 +550,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// for ParameterType.Float and lies inside the variable bounds below.
 						this.ParentParameter = parameter;
 						// (Adress Nr, AddressAttribute, Length, MaxRange, BitOffset, DefaultValue, ParameterTyp, ValueVariable, MaskValue, Visibility, OnlineStorage, MMI-LineNr, MMI-Line, MMI-Help)
-						Initialize ( 157, AddressAttribute.Configuration, 2, 65535, 0, 1.0, ParameterType.Float, Var_MaximumValue_2ByteFloat.Create ( ), 0x00, true, 220, @"Text_Maximalwert", null );
+						Initialize ( 157, AddressAttribute.None, 2, 65535, 0, 1.0, ParameterType.DPT, Var_MaximumValue_2ByteFloat.Create ( ), 0x00, true, 220, @"Text_Maximalwert", null );
 					}
 
 					/// <summary>
@@ -646,7 +646,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// parameter in this class passes, even though the value itself is signed.
 						this.ParentParameter = parameter;
 						// (Adress Nr, AddressAttribute, Length, MaxRange, BitOffset, DefaultValue, ParameterTyp, ValueVariable, MaskValue, Visibility, OnlineStorage, MMI-LineNr, MMI-Line, MMI-Help)
-						Initialize ( 157, AddressAttribute.Configuration, 2, 65535, 0, 1, ParameterType.Signed, Var_MaximumValue_2ByteSigned.Create ( ), 0x00, true, 221, @"Text_Maximalwert", null );
+						Initialize ( 157, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_MaximumValue_2ByteSigned.Create ( ), 0x00, true, 221, @"Text_Maximalwert", null );
 					}
 
 					/// <summary>
@@ -740,7 +740,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// unsigned minimum-visible variant, enabled by the same code, starts at 0.
 						this.ParentParameter = parameter;
 						// (Adress Nr, AddressAttribute, Length, MaxRange, BitOffset, DefaultValue, ParameterTyp, ValueVariable, MaskValue, Visibility, OnlineStorage, MMI-LineNr, MMI-Line, MMI-Help)
-						Initialize ( 157, AddressAttribute.Configuration, 2, 65535, 0, 65535, ParameterType.Unsigned, Var_MaximumValue_2ByteUnsigned.Create ( ), 0x00, true, 222, @"Text_Maximalwert", null );
+						Initialize ( 157, AddressAttribute.None, 2, 65535, 0, 65535, ParameterType.V_CONST, Var_MaximumValue_2ByteUnsigned.Create ( ), 0x00, true, 222, @"Text_Maximalwert", null );
 					}
 
 					/// <summary>
@@ -834,7 +834,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// minimum-visible variant enabled by the same code.
 						this.ParentParameter = parameter;
 						// (Adress Nr, AddressAttribute, Length, MaxRange, BitOffset, DefaultValue, ParameterTyp, ValueVariable, MaskValue, Visibility, OnlineStorage, MMI-LineNr, MMI-Line, MMI-Help)
-						Initialize ( 155, AddressAttribute.Configuration, 4, 4294967295, 0, 1.0, ParameterType.Float, Var_MaximumValue_4ByteFloat.Create ( ), 0x00, true, 223, @"Text_Maximalwert", null );
+						Initialize ( 155, AddressAttribute.None, 4, 4294967295, 0, 1.0, ParameterType.DPT, Var_MaximumValue_4ByteFloat.Create ( ), 0x00, true, 223, @"Text_Maximalwert", null );
 					}
 
 					/// <summary>
@@ -927,7 +927,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// enabled by the same code.
 						this.ParentParameter = parameter;
 						// (Adress Nr, AddressAttribute, Length, MaxRange, BitOffset, DefaultValue, ParameterTyp, ValueVariable, MaskValue, Visibility, OnlineStorage, MMI-LineNr, MMI-Line, MMI-Help)
-						Initialize ( 155, AddressAttribute.Configuration, 4, 4294967295, 0, 1, ParameterType.Signed, Var_MaximumValue_4ByteSigned.Create ( ), 0x00, true, 224, @"Text_Maximalwert", null );
+						Initialize ( 155, AddressAttribute.None, 4, 4294967295, 0, 1, ParameterType.V_CONST, Var_MaximumValue_4ByteSigned.Create ( ), 0x00, true, 224, @"Text_Maximalwert", null );
 					}
 
 					/// <summary>
@@ -1020,7 +1020,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// bound (2^32 − 1), so a fresh maximum starts at the top of the range.
 						this.ParentParameter = parameter;
 						// (Adress Nr, AddressAttribute, Length, MaxRange, BitOffset, DefaultValue, ParameterTyp, ValueVariable, MaskValue, Visibility, OnlineStorage, MMI-LineNr, MMI-Line, MMI-Help)
-						Initialize ( 155, AddressAttribute.Configuration, 4, 4294967295, 0, 4294967295, ParameterType.Unsigned, Var_MaximumValue_4ByteUnsigned.Create ( ), 0x00, true, 225, @"Text_Maximalwert", null );
+						Initialize ( 155, AddressAttribute.None, 4, 4294967295, 0, 4294967295, ParameterType.V_CONST, Var_MaximumValue_4ByteUnsigned.Create ( ), 0x00, true, 225, @"Text_Maximalwert", null );
 					}
 
 					/// <summary>
@@ -1114,7 +1114,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Text_anzeigbarerMaximalwert is shared by all maximum-visible variants.
 						this.ParentParameter = parameter;
 						// (Adress Nr, AddressAttribute, Length, MaxRange, BitOffset, DefaultValue, ParameterTyp, ValueVariable, MaskValue, Visibility, OnlineStorage, MMI-LineNr, MMI-Line, MMI-Help)
-						Initialize ( 166, AddressAttribute.Configuration, 1, 255, 0, 255, ParameterType.Unsigned, Var_MaximumVisibleValue_1Byte0_255.Create ( ), 0x00, true, 227, @"Text_anzeigbarerMaximalwert", null );
+						Initialize ( 166, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_MaximumVisibleValue_1Byte0_255.Create ( ), 0x00, true, 227, @"Text_anzeigbarerMaximalwert", null );
 					}
 
 					/// <summary>
@@ -1208,7 +1208,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// by the same code.
 						this.ParentParameter = parameter;
 						// (Adress Nr, AddressAttribute, Length, MaxRange, BitOffset, DefaultValue, ParameterTyp, ValueVariable, MaskValue, Visibility, OnlineStorage, MMI-LineNr, MMI-Line, MMI-Help)
-						Initialize ( 165, AddressAttribute.Configuration, 2, 65535, 0, 1.0, ParameterType.Float, Var_MaximumVisibleValue_2ByteFloat.Create ( ), 0x00, true, 228, @"Text_anzeigbarerMaximalwert", null );
+						Initialize ( 165, AddressAttribute.None, 2, 65535, 0, 1.0, ParameterType.DPT, Var_MaximumVisibleValue_2ByteFloat.Create ( ), 0x00, true, 228, @"Text_anzeigbarerMaximalwert", null );
 					}
 
 					/// <summary>
@@ -1303,7 +1303,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// private, so instances come only from that factory.
 						this.ParentParameter = parameter;
 						// (Adress Nr, AddressAttribute, Length, MaxRange, BitOffset, DefaultValue, ParameterTyp, ValueVariable, MaskValue, Visibility, OnlineStorage, MMI-LineNr, MMI-Line, MMI-Help)
-						Initialize ( 165, AddressAttribute.Configuration, 2, 65535, 0, 1, ParameterType.Signed, Var_MaximumVisibleValue_2ByteSigned.Create ( ), 0x00, true, 229, @"Text_anzeigbarerMaximalwert", null );
+						Initialize ( 165, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_MaximumVisibleValue_2ByteSigned.Create ( ), 0x00, true, 229, @"Text_anzeigbarerMaximalwert", null );
 					}
 
 					/// <summary>

@@ -48,7 +48,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// default 0. The two-byte variants sit at 192 and the four-byte ones
 							// at 190, so every displayable-minimum variant ends at byte 193 and
 							// they overlap; only the selector code keeps them apart.
-							base.Initialize(Convert.ToUInt32(193),AddressAttribute.Offset, Convert.ToUInt32(1),Convert.ToUInt32(255),Convert.ToByte(0),0,ParameterType.UnSigned,Var_MinimumVisibleValue_1Byte0_255.Create(),Convert.ToByte(0),true,266,"Text_anzeigbarerMinimalwert",null);
+							base.Initialize(Convert.ToUInt32(193),AddressAttribute.None, Convert.ToUInt32(1),Convert.ToUInt32(255),Convert.ToByte(0),0,ParameterType.V_CONST,Var_MinimumVisibleValue_1Byte0_255.Create(),Convert.ToByte(0),true,266,"Text_anzeigbarerMinimalwert",null);
 												
 						}
 						
@@ -138,7 +138,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							base.ParentParameter = parameter;
 							// Two bytes at offset 192 cover bytes 192–193. The raw maximum is
 							// 65535 (2^16 − 1) and the default is 0.
-							base.Initialize(Convert.ToUInt32(192),AddressAttribute.Offset, Convert.ToUInt32(2),Convert.ToUInt32(65535),Convert.ToByte(0),0,ParameterType.UnSigned,Var_MinimumVisibleValue_2ByteUnsigned.Create(),Convert.ToByte(0),true,269,"Text_anzeigbarerMinimalwert",null);
+							base.Initialize(Convert.ToUInt32(192),AddressAttribute.None, Convert.ToUInt32(2),Convert.ToUInt32(65535),Convert.ToByte(0),0,ParameterType.V_CONST,Var_MinimumVisibleValue_2ByteUnsigned.Create(),Convert.ToByte(0),true,269,"Text_anzeigbarerMinimalwert",null);
 												
 						}
 						
@@ -209,7 +209,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							base.ParentParameter = parameter;
 							// The raw maximum stays 65535 even though the type is Signed. The
 							// signed limits come from the nested variable instead.
-							base.Initialize(Convert.ToUInt32(192),AddressAttribute.Offset, Convert.ToUInt32(2),Convert.ToUInt32(65535),Convert.ToByte(0),0,ParameterType.Signed,Var_MinimumVisibleValue_2ByteSigned.Create(),Convert.ToByte(0),true,268,"Text_anzeigbarerMinimalwert",null);
+							base.Initialize(Convert.ToUInt32(192),AddressAttribute.None, Convert.ToUInt32(2),Convert.ToUInt32(65535),Convert.ToByte(0),0,ParameterType.V_CONST,Var_MinimumVisibleValue_2ByteSigned.Create(),Convert.ToByte(0),true,268,"Text_anzeigbarerMinimalwert",null);
 												
 						}
 						
@@ -279,7 +279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// The default is the double 0.0 rather than the integer 0 used by the
 							// integer variants, to match ParameterType.Float. Offset and size
 							// match the other two-byte variants.
-							base.Initialize(Convert.ToUInt32(192),AddressAttribute.Offset, Convert.ToUInt32(2),Convert.ToUInt32(65535),Convert.ToByte(0),0.0,ParameterType.Float,Var_MinimumVisibleValue_2ByteFloat.Create(),Convert.ToByte(0),true,267,"Text_anzeigbarerMinimalwert",null);
+							base.Initialize(Convert.ToUInt32(192),AddressAttribute.None, Convert.ToUInt32(2),Convert.ToUInt32(65535),Convert.ToByte(0),0.0,ParameterType.DPT,Var_MinimumVisibleValue_2ByteFloat.Create(),Convert.ToByte(0),true,267,"Text_anzeigbarerMinimalwert",null);
 												
 						}
 						
@@ -349,7 +349,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// Four bytes at offset 190 cover bytes 190–193, so this region
 							// contains the bytes of the one- and two-byte variants. The raw
 							// maximum 4294967295 is 2^32 − 1.
-							base.Initialize(Convert.ToUInt32(190),AddressAttribute.Offset, Convert.ToUInt32(4),Convert.ToUInt32(4294967295),Convert.ToByte(0),0,ParameterType.UnSigned,Var_MinimumVisibleValue_4ByteUnsigned.Create(),Convert.ToByte(0),true,272,"Text_anzeigbarerMinimalwert",null);
+							base.Initialize(Convert.ToUInt32(190),AddressAttribute.None, Convert.ToUInt32(4),Convert.ToUInt32(4294967295),Convert.ToByte(0),0,ParameterType.V_CONST,Var_MinimumVisibleValue_4ByteUnsigned.Create(),Convert.ToByte(0),true,272,"Text_anzeigbarerMinimalwert",null);
 												
 						}
 						
@@ -416,7 +416,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							base.ParentParameter = parameter;
 							// As with the two-byte signed variant, the raw maximum is the unsigned
 							// 4294967295 and the signed limits come from the variable.
-							base.Initialize(Convert.ToUInt32(190),AddressAttribute.Offset, Convert.ToUInt32(4),Convert.ToUInt32(4294967295),Convert.ToByte(0),0,ParameterType.Signed,Var_MinimumVisibleValue_4ByteSigned.Create(),Convert.ToByte(0),true,271,"Text_anzeigbarerMinimalwert",null);
+							base.Initialize(Convert.ToUInt32(190),AddressAttribute.None, Convert.ToUInt32(4),Convert.ToUInt32(4294967295),Convert.ToByte(0),0,ParameterType.V_CONST,Var_MinimumVisibleValue_4ByteSigned.Create(),Convert.ToByte(0),true,271,"Text_anzeigbarerMinimalwert",null);
 												
 						}
 						
@@ -484,7 +484,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							base.ParentParameter = parameter;
 							// Uses the same four bytes at offset 190 as the other four-byte
 							// variants, with the double default 0.0 for the Float type.
-							base.Initialize(Convert.ToUInt32(190),AddressAttribute.Offset, Convert.ToUInt32(4),Convert.ToUInt32(4294967295),Convert.ToByte(0),0.0,ParameterType.Float,Var_MinimumVisibleValue_4ByteFloat.Create(),Convert.ToByte(0),true,270,"Text_anzeigbarerMinimalwert",null);
+							base.Initialize(Convert.ToUInt32(190),AddressAttribute.None, Convert.ToUInt32(4),Convert.ToUInt32(4294967295),Convert.ToByte(0),0.0,ParameterType.DPT,Var_MinimumVisibleValue_4ByteFloat.Create(),Convert.ToByte(0),true,270,"Text_anzeigbarerMinimalwert",null);
 												
 						}
 						
@@ -576,7 +576,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							base.ParentParameter = parameter;
 							// Two bytes at offset 184 cover bytes 184–185. The four-byte minimum
 							// variants at 182 end on the same byte, 185.
-							base.Initialize(Convert.ToUInt32(184),AddressAttribute.Offset, Convert.ToUInt32(2),Convert.ToUInt32(65535),Convert.ToByte(0),0,ParameterType.UnSigned,Var_MinimumValue_2ByteUnsigned.Create(),Convert.ToByte(0),true,261,"Text_Minimalwert",null);
+							base.Initialize(Convert.ToUInt32(184),AddressAttribute.None, Convert.ToUInt32(2),Convert.ToUInt32(65535),Convert.ToByte(0),0,ParameterType.V_CONST,Var_MinimumValue_2ByteUnsigned.Create(),Convert.ToByte(0),true,261,"Text_Minimalwert",null);
 												
 						}
 						
@@ -645,7 +645,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// Shares offset 184 and size 2 with the other two-byte minimum
 							// variants. The signed bounds again come from the variable, not from
 							// the 65535 raw maximum.
-							base.Initialize(Convert.ToUInt32(184),AddressAttribute.Offset, Convert.ToUInt32(2),Convert.ToUInt32(65535),Convert.ToByte(0),0,ParameterType.Signed,Var_MinimumValue_2ByteSigned.Create(),Convert.ToByte(0),true,260,"Text_Minimalwert",null);
+							base.Initialize(Convert.ToUInt32(184),AddressAttribute.None, Convert.ToUInt32(2),Convert.ToUInt32(65535),Convert.ToByte(0),0,ParameterType.V_CONST,Var_MinimumValue_2ByteSigned.Create(),Convert.ToByte(0),true,260,"Text_Minimalwert",null);
 												
 						}
 						
@@ -712,7 +712,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						{
 							base.ParentParameter = parameter;
 							// Float type with the double default 0.0 at the shared offset 184.
-							base.Initialize(Convert.ToUInt32(184),AddressAttribute.Offset, Convert.ToUInt32(2),Convert.ToUInt32(65535),Convert.ToByte(0),0.0,ParameterType.Float,Var_MinimumValue_2ByteFloat.Create(),Convert.ToByte(0),true,259,"Text_Minimalwert",null);
+							base.Initialize(Convert.ToUInt32(184),AddressAttribute.None, Convert.ToUInt32(2),Convert.ToUInt32(65535),Convert.ToByte(0),0.0,ParameterType.DPT,Var_MinimumValue_2ByteFloat.Create(),Convert.ToByte(0),true,259,"Text_Minimalwert",null);
 												
 						}
 						
@@ -780,7 +780,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							base.ParentParameter = parameter;
 							// Four bytes at offset 182 cover bytes 182–185 and overlap the
 							// two-byte minimum variants at 184.
-							base.Initialize(Convert.ToUInt32(182),AddressAttribute.Offset, Convert.ToUInt32(4),Convert.ToUInt32(4294967295),Convert.ToByte(0),0,ParameterType.UnSigned,Var_MinimumValue_4ByteUnsigned.Create(),Convert.ToByte(0),true,264,"Text_Minimalwert",null);
+							base.Initialize(Convert.ToUInt32(182),AddressAttribute.None, Convert.ToUInt32(4),Convert.ToUInt32(4294967295),Convert.ToByte(0),0,ParameterType.V_CONST,Var_MinimumValue_4ByteUnsigned.Create(),Convert.ToByte(0),true,264,"Text_Minimalwert",null);
 												
 						}
 						
@@ -847,7 +847,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							base.ParentParameter = parameter;
 							// Uses the same four bytes at 182 as the other four-byte minimum
 							// variants, typed Signed, with the unsigned raw maximum.
-							base.Initialize(Convert.ToUInt32(182),AddressAttribute.Offset, Convert.ToUInt32(4),Convert.ToUInt32(4294967295),Convert.ToByte(0),0,ParameterType.Signed,Var_MinimumValue_4ByteSigned.Create(),Convert.ToByte(0),true,263,"Text_Minimalwert",null);
+							base.Initialize(Convert.ToUInt32(182),AddressAttribute.None, Convert.ToUInt32(4),Convert.ToUInt32(4294967295),Convert.ToByte(0),0,ParameterType.V_CONST,Var_MinimumValue_4ByteSigned.Create(),Convert.ToByte(0),true,263,"Text_Minimalwert",null);
 												
 						}
 						
@@ -913,7 +913,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						{
 							base.ParentParameter = parameter;
 							// Float type at offset 182 with the double default 0.0.
-							base.Initialize(Convert.ToUInt32(182),AddressAttribute.Offset, Convert.ToUInt32(4),Convert.ToUInt32(4294967295),Convert.ToByte(0),0.0,ParameterType.Float,Var_MinimumValue_4ByteFloat.Create(),Convert.ToByte(0),true,262,"Text_Minimalwert",null);
+							base.Initialize(Convert.ToUInt32(182),AddressAttribute.None, Convert.ToUInt32(4),Convert.ToUInt32(4294967295),Convert.ToByte(0),0.0,ParameterType.DPT,Var_MinimumValue_4ByteFloat.Create(),Convert.ToByte(0),true,262,"Text_Minimalwert",null);
 												
 						}
 						
@@ -982,7 +982,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// One byte at offset 189 with raw maximum 255. Unlike the minimum
 							// limits, which default to 0, this defaults to 255, the top of its
 							// one-byte range.
-							base.Initialize(Convert.ToUInt32(189),AddressAttribute.Offset, Convert.ToUInt32(1),Convert.ToUInt32(255),Convert.ToByte(0),255,ParameterType.UnSigned,Var_MaximumValue_1Byte0_255.Create(),Convert.ToByte(0),true,274,"Text_Maximalwert",null);
+							base.Initialize(Convert.ToUInt32(189),AddressAttribute.None, Convert.ToUInt32(1),Convert.ToUInt32(255),Convert.ToByte(0),255,ParameterType.V_CONST,Var_MaximumValue_1Byte0_255.Create(),Convert.ToByte(0),true,274,"Text_Maximalwert",null);
 												
 						}
 						

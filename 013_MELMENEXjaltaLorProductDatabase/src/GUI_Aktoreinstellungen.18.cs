@@ -116,12 +116,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 289 and the text key set this page apart.
                     Initialize(
                         0,                                // Parameter address
-                        AddressAttribute.ApplicationStart,   // Parameter address type
+                        AddressAttribute.None,   // Parameter address type
                         1,                                // Parameter byte length
                         255,                              // Parameter maximum
                         0,                                // Parameter shift
                         null,                             // Parameter default value
-                        ParameterType.Text,                  // Parameter type
+                        ParameterType.STRING,                  // Parameter type
                         null,                             // Parameter variable
                         0,                                // Parameter flags
                         true,                             // Parameter is used
@@ -193,12 +193,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // byte are left to Par_Nachkommastellen. Default 0 is Text_deaktiviert.
                         Initialize(
                             181,                              // Parameter address
-                            AddressAttribute.Communication,      // Parameter address type
+                            AddressAttribute.None,      // Parameter address type
                             1,                                // Parameter byte length
                             8,                                // Parameter maximum
                             3,                                // Parameter shift
                             0,                                // Parameter default value
-                            ParameterType.Enum,                  // Parameter type
+                            ParameterType.ENUM,                  // Parameter type
                             Var_Statusanzeige_aktiv.Create(),                            // Parameter variable
                             0,                                // Parameter flags
                             true,                             // Parameter is used
@@ -268,12 +268,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // at bit 3. Default 2 matches Text_2 in the option list.
                         Initialize(
                             181,                              // Parameter address
-                            AddressAttribute.Communication,      // Parameter address type
+                            AddressAttribute.None,      // Parameter address type
                             1,                                // Parameter byte length
                             48,                                // Parameter maximum
                             4,                                // Parameter shift
                             2,                                // Parameter default value
-                            ParameterType.Enum,                  // Parameter type
+                            ParameterType.ENUM,                  // Parameter type
                             Var_Nachkommastellen.Create(),                            // Parameter variable
                             0,                                // Parameter flags
                             true,                             // Parameter is used
@@ -400,12 +400,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The usual page-heading layout, with catalog ID 291 and key Text_Eintrag6.
                 Initialize(
                     0,                                // Parameter address
-                    AddressAttribute.ApplicationStart,   // Parameter address type
+                    AddressAttribute.None,   // Parameter address type
                     1,                                // Parameter byte length
                     255,                              // Parameter maximum
                     0,                                // Parameter shift
                     null,                             // Parameter default value
-                    ParameterType.Text,                  // Parameter type
+                    ParameterType.STRING,                  // Parameter type
                     null,                             // Parameter variable
                     0,                                // Parameter flags
                     true,                             // Parameter is used
@@ -484,12 +484,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Page-heading layout with catalog ID 292.
                     Initialize(
                         0,                                // Parameter address
-                        AddressAttribute.ApplicationStart,   // Parameter address type
+                        AddressAttribute.None,   // Parameter address type
                         1,                                // Parameter byte length
                         255,                              // Parameter maximum
                         0,                                // Parameter shift
                         null,                             // Parameter default value
-                        ParameterType.Text,                  // Parameter type
+                        ParameterType.STRING,                  // Parameter type
                         null,                             // Parameter variable
                         0,                                // Parameter flags
                         true,                             // Parameter is used
@@ -566,12 +566,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // word. The default 5068 also appears in Var_FunctionIcon's list.
                         Initialize(
                             203,                              // Parameter address
-                            AddressAttribute.Communication,   // Parameter address type
+                            AddressAttribute.None,   // Parameter address type
                             2,                                // Parameter byte length
                             65535,                              // Parameter maximum
                             0,                                // Parameter shift
                             5068,                                // Parameter default value
-                            ParameterType.Word,                  // Parameter type
+                            ParameterType.ENUM,                  // Parameter type
                             Var_FunctionIcon.Create(),                            // Parameter variable
                             0,                                // Parameter flags
                             true,                             // Parameter is used
@@ -697,12 +697,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // is the text key Text_Aktoreinstellungen.
                         Initialize(
                             205,                              // Parameter address
-                            AddressAttribute.Communication,   // Parameter address type
+                            AddressAttribute.None,   // Parameter address type
                             80,                                // Parameter byte length
                             0,                              // Parameter maximum
                             0,                                // Parameter shift
                             "Text_Aktoreinstellungen",                                // Parameter default value
-                            ParameterType.String,                  // Parameter type
+                            ParameterType.STRING,                  // Parameter type
                             null,                            // Parameter variable
                             0,                                // Parameter flags
                             true,                             // Parameter is used
@@ -734,12 +734,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Default text key Text_Funktion, catalog ID 295.
                         Initialize(
                             207,                              // Parameter address
-                            AddressAttribute.Communication,   // Parameter address type
+                            AddressAttribute.None,   // Parameter address type
                             80,                                // Parameter byte length
                             0,                              // Parameter maximum
                             0,                                // Parameter shift
                             "Text_Funktion",                                // Parameter default value
-                            ParameterType.String,                  // Parameter type
+                            ParameterType.STRING,                  // Parameter type
                             null,                            // Parameter variable
                             0,                                // Parameter flags
                             true,                             // Parameter is used
@@ -772,12 +772,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // address, catalog ID 296 and label differ.
                         Initialize(
                             209,                              // Parameter address
-                            AddressAttribute.Communication,   // Parameter address type
+                            AddressAttribute.None,   // Parameter address type
                             80,                                // Parameter byte length
                             0,                              // Parameter maximum
                             0,                                // Parameter shift
                             "Text_Funktion",                                // Parameter default value
-                            ParameterType.String,                  // Parameter type
+                            ParameterType.STRING,                  // Parameter type
                             null,                            // Parameter variable
                             0,                                // Parameter flags
                             true,                             // Parameter is used
@@ -810,12 +810,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Text_weißneutral.
                         Initialize(
                             202,                              // Parameter address
-                            AddressAttribute.Communication,   // Parameter address type
+                            AddressAttribute.None,   // Parameter address type
                             1,                                // Parameter byte length
                             255,                              // Parameter maximum
                             0,                                // Parameter shift
                             0,                                // Parameter default value
-                            ParameterType.Enum,                  // Parameter type
+                            ParameterType.ENUM,                  // Parameter type
                             Var_ColorScheme.Create(),                            // Parameter variable
                             0,                                // Parameter flags
                             true,                             // Parameter is used
@@ -880,12 +880,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // enough for the largest code, 7. Default 0 is Text_1Byte0255.
                         Initialize(
                             211,                              // Parameter address
-                            AddressAttribute.Communication,   // Parameter address type
+                            AddressAttribute.None,   // Parameter address type
                             1,                                // Parameter byte length
                             15,                              // Parameter maximum
                             0,                                // Parameter shift
                             0,                                // Parameter default value
-                            ParameterType.Enum,                  // Parameter type
+                            ParameterType.ENUM,                  // Parameter type
                             Var_Objekttyp.Create(),                            // Parameter variable
                             0,                                // Parameter flags
                             true,                             // Parameter is used
@@ -957,12 +957,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     Initialize(
                         0,                                // Parameter address
-                        AddressAttribute.ApplicationStart,   // Parameter address type
+                        AddressAttribute.None,   // Parameter address type
                         1,                                // Parameter byte length
                         255,                              // Parameter maximum
                         0,                                // Parameter shift
                         null,                             // Parameter default value
-                        ParameterType.Text,                  // Parameter type
+                        ParameterType.STRING,                  // Parameter type
                         null,                             // Parameter variable
                         0,                                // Parameter flags
                         true,                             // Parameter is used
@@ -1058,12 +1058,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Text_deaktiviert.
                         Initialize(
                             212,                              // Parameter address
-                            AddressAttribute.Communication,   // Parameter address type
+                            AddressAttribute.None,   // Parameter address type
                             1,                                // Parameter byte length
                             1,                              // Parameter maximum
                             0,                                // Parameter shift
                             0,                                // Parameter default value
-                            ParameterType.Enum,                  // Parameter type
+                            ParameterType.ENUM,                  // Parameter type
                             Var_Freigabefunktion.Create(),                            // Parameter variable
                             0,                                // Parameter flags
                             true,                             // Parameter is used
@@ -1129,12 +1129,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // clear of bit 0, or the two settings would overwrite each other's bit.
                         Initialize(
                             212,                              // Parameter address
-                            AddressAttribute.Communication,   // Parameter address type
+                            AddressAttribute.None,   // Parameter address type
                             1,                                // Parameter byte length
                             2,                              // Parameter maximum
                             1,                                // Parameter shift
                             0,                                // Parameter default value
-                            ParameterType.Enum,                  // Parameter type
+                            ParameterType.ENUM,                  // Parameter type
                             Var_Logik_Freigabefunktion.Create(),                            // Parameter variable
                             0,                                // Parameter flags
                             true,                             // Parameter is used

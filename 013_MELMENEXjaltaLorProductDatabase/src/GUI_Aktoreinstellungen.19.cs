@@ -18,19 +18,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	/// Outer application type whose only content is the nested page and parameter classes; it
 	/// declares no fields or methods of its own.
 	/// </summary>
-	public class GUI_Aktoreinstellungen : GenericApplication
+	public partial class GUI_Aktoreinstellungen : GenericApplication
 	{
 		/// <summary>
 		/// Itself a Parameter subtype that adds no members here and only encloses the nested page
 		/// below.
 		/// </summary>
-		public class Pag_Eintrag6 : Parameter
+		public partial class Pag_Eintrag6 : Parameter
 		{
 			/// <summary>
 			/// Groups the release-logic, step-width and minimum-value parameters; each of them
 			/// decides its own visibility through the Exists rules declared in the classes.
 			/// </summary>
-			public class Pag_Erweitert : Parameter
+			public partial class Pag_Erweitert : Parameter
 			{
 				/// <summary>
 				/// Two-option setting shown only when its parent exists and the selector at
@@ -38,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// Par_Freigabe_nach_Reset uses the same rule, so both appear and disappear
 				/// together.
 				/// </summary>
-				public class Par_Logik_Freigabefunktion : Parameter
+				public partial class Par_Logik_Freigabefunktion : Parameter
 				{
 					/// <summary>
 					/// Create Method of class Par_Logik_Freigabefunktion
@@ -49,23 +49,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// parameter; the caller must pass a non-null parent because Exists
 						// dereferences it on every read.
 						return new Par_Logik_Freigabefunktion(parameter) ;
-					}
-					private Par_Logik_Freigabefunktion(Parameter parameter)
-					{
-						// Set before Initialize runs, so the parent link is already in place while
-						// the rest of the setup happens; the Exists getter relies on it on every
-						// evaluation.
-						ParentParameter = parameter ;
-						// The value object is created inline, so each parameter instance owns its
-						// own Var_Logik_Freigabefunktion rather than sharing one; the object
-						// argument 0 equals the number mapped to Text_normal below.
-						Initialize (220, (AddressAttribute)(0),
-							(UInt32)(1), (UInt64)(1), (Byte)(3),
-							(object)(0), 
-							(ParameterType)(1), Par_Logik_Freigabefunktion.Var_Logik_Freigabefunktion.Create(),
-							(Byte)(0), true, (long)(301),
-							(string)("Text_LogikFreigabefunktion"),
-							(string)(null)) ;
 					}
 
 					/// <summary>
@@ -137,7 +120,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize (212, (AddressAttribute)(0),
 							(UInt32)(1), (UInt64)(4), (Byte)(2),
 							(object)(0), 
-							(ParameterType)(1), Par_Freigabe_nach_Reset.Var_Freigabe_nach_Reset.Create(),
+							ParameterType.ENUM, Par_Freigabe_nach_Reset.Var_Freigabe_nach_Reset.Create(),
 							(Byte)(0), true, (long)(302),
 							(string)("Text_VerhaltenFreigabenachSpannungswiederkehr"),
 							(string)(null)) ;
@@ -214,7 +197,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize (232, (AddressAttribute)(0),
 							(UInt32)(1), (UInt64)(255), (Byte)(0),
 							(object)(1), 
-							(ParameterType)(4), Par_StepWidth_1Byte0_255.Var_StepWidth_1Byte0_255.Create(),
+							ParameterType.V_CONST, Par_StepWidth_1Byte0_255.Var_StepWidth_1Byte0_255.Create(),
 							(Byte)(0), true, (long)(304),
 							(string)("Text_Schrittweite"),
 							(string)(null)) ;
@@ -284,7 +267,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize (231, (AddressAttribute)(0),
 							(UInt32)(2), (UInt64)(65535), (Byte)(0),
 							(object)(1), 
-							(ParameterType)(6), Par_StepWidth_2ByteFloat.Var_StepWidth_2ByteFloat.Create(),
+							ParameterType.DPT, Par_StepWidth_2ByteFloat.Var_StepWidth_2ByteFloat.Create(),
 							(Byte)(0), true, (long)(305),
 							(string)("Text_Schrittweite"),
 							(string)(null)) ;
@@ -353,7 +336,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize (231, (AddressAttribute)(0),
 							(UInt32)(2), (UInt64)(65535), (Byte)(0),
 							(object)(1), 
-							(ParameterType)(3), Par_StepWidth_2ByteSigned.Var_StepWidth_2ByteSigned.Create(),
+							ParameterType.V_CONST, Par_StepWidth_2ByteSigned.Var_StepWidth_2ByteSigned.Create(),
 							(Byte)(0), true, (long)(306),
 							(string)("Text_Schrittweite"),
 							(string)(null)) ;
@@ -419,7 +402,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize (231, (AddressAttribute)(0),
 							(UInt32)(2), (UInt64)(65535), (Byte)(0),
 							(object)(1), 
-							(ParameterType)(4), Par_StepWidth_2ByteUnsigned.Var_StepWidth_2ByteUnsigned.Create(),
+							ParameterType.V_CONST, Par_StepWidth_2ByteUnsigned.Var_StepWidth_2ByteUnsigned.Create(),
 							(Byte)(0), true, (long)(307),
 							(string)("Text_Schrittweite"),
 							(string)(null)) ;
@@ -484,7 +467,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize (229, (AddressAttribute)(0),
 							(UInt32)(4), (UInt64)(4294967295), (Byte)(0),
 							(object)(1), 
-							(ParameterType)(6), Par_StepWidth_4ByteFloat.Var_StepWidth_4ByteFloat.Create(),
+							ParameterType.DPT, Par_StepWidth_4ByteFloat.Var_StepWidth_4ByteFloat.Create(),
 							(Byte)(0), true, (long)(308),
 							(string)("Text_Schrittweite"),
 							(string)(null)) ;
@@ -548,7 +531,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize (229, (AddressAttribute)(0),
 							(UInt32)(4), (UInt64)(4294967295), (Byte)(0),
 							(object)(1), 
-							(ParameterType)(3), Par_StepWidth_4ByteSigned.Var_StepWidth_4ByteSigned.Create(),
+							ParameterType.V_CONST, Par_StepWidth_4ByteSigned.Var_StepWidth_4ByteSigned.Create(),
 							(Byte)(0), true, (long)(309),
 							(string)("Text_Schrittweite"),
 							(string)(null)) ;
@@ -614,7 +597,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize (229, (AddressAttribute)(0),
 							(UInt32)(4), (UInt64)(4294967295), (Byte)(0),
 							(object)(1), 
-							(ParameterType)(4), Par_StepWidth_4ByteUnsigned.Var_StepWidth_4ByteUnsigned.Create(),
+							ParameterType.V_CONST, Par_StepWidth_4ByteUnsigned.Var_StepWidth_4ByteUnsigned.Create(),
 							(Byte)(0), true, (long)(310),
 							(string)("Text_Schrittweite"),
 							(string)(null)) ;
@@ -680,7 +663,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize (216, (AddressAttribute)(0),
 							(UInt32)(1), (UInt64)(255), (Byte)(0),
 							(object)(0), 
-							(ParameterType)(4), Par_MinimumValue_1Byte0_255.Var_MinimumValue_1Byte0_255.Create(),
+							ParameterType.V_CONST, Par_MinimumValue_1Byte0_255.Var_MinimumValue_1Byte0_255.Create(),
 							(Byte)(0), true, (long)(313),
 							(string)("Text_Minimalwert"),
 							(string)(null)) ;
@@ -743,7 +726,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize (215, (AddressAttribute)(0),
 							(UInt32)(2), (UInt64)(65535), (Byte)(0),
 							(object)(0d), 
-							(ParameterType)(6), Par_MinimumValue_2ByteFloat.Var_MinimumValue_2ByteFloat.Create(),
+							ParameterType.DPT, Par_MinimumValue_2ByteFloat.Var_MinimumValue_2ByteFloat.Create(),
 							(Byte)(0), true, (long)(314),
 							(string)("Text_Minimalwert"),
 							(string)(null)) ;
@@ -810,7 +793,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize (215, (AddressAttribute)(0),
 							(UInt32)(2), (UInt64)(65535), (Byte)(0),
 							(object)(0), 
-							(ParameterType)(3), Par_MinimumValue_2ByteSigned.Var_MinimumValue_2ByteSigned.Create(),
+							ParameterType.V_CONST, Par_MinimumValue_2ByteSigned.Var_MinimumValue_2ByteSigned.Create(),
 							(Byte)(0), true, (long)(315),
 							(string)("Text_Minimalwert"),
 							(string)(null)) ;
@@ -873,7 +856,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize (215, (AddressAttribute)(0),
 							(UInt32)(2), (UInt64)(65535), (Byte)(0),
 							(object)(0), 
-							(ParameterType)(4), Par_MinimumValue_2ByteUnsigned.Var_MinimumValue_2ByteUnsigned.Create(),
+							ParameterType.V_CONST, Par_MinimumValue_2ByteUnsigned.Var_MinimumValue_2ByteUnsigned.Create(),
 							(Byte)(0), true, (long)(316),
 							(string)("Text_Minimalwert"),
 							(string)(null)) ;
@@ -936,7 +919,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize (213, (AddressAttribute)(0),
 							(UInt32)(4), (UInt64)(4294967295), (Byte)(0),
 							(object)(0d), 
-							(ParameterType)(6), Par_MinimumValue_4ByteFloat.Var_MinimumValue_4ByteFloat.Create(),
+							ParameterType.DPT, Par_MinimumValue_4ByteFloat.Var_MinimumValue_4ByteFloat.Create(),
 							(Byte)(0), true, (long)(317),
 							(string)("Text_Minimalwert"),
 							(string)(null)) ;
@@ -983,7 +966,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// Signed 4-byte minimum value; unlike its siblings this class declares no Exists
 				/// override, so the inherited Exists property decides its visibility.
 				/// </summary>
-				public class Par_MinimumValue_4ByteSigned : Parameter
+				public partial class Par_MinimumValue_4ByteSigned : Parameter
 				{
 					/// <summary>
 					/// Create Method of class Par_MinimumValue_4ByteSigned
@@ -1000,7 +983,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Initialize (213, (AddressAttribute)(0),
 							(UInt32)(4), (UInt64)(4294967295), (Byte)(0),
 							(object)(0), 
-							(ParameterType)(3), Par_MinimumValue_4ByteSigned.Var_MinimumValue_4ByteSigned.Create(),
+							ParameterType.V_CONST, Par_MinimumValue_4ByteSigned.Var_MinimumValue_4ByteSigned.Create(),
 							(Byte)(0), true, (long)(318),
 							(string)("Text_Minimalwert"),
 							(string)(null)) ;

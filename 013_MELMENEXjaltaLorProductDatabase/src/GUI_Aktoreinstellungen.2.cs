@@ -10,7 +10,6 @@
 using System;
 using MELMENEX.jaltaLor.PDBEnums;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.plugins;
 using MELMENEX.jaltaLor.ProductDatabase;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
@@ -61,7 +60,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Same leading arguments as the advanced page (0, Relative, 1, 255, 0, null,
                     // None). The two pages differ only in 17 versus 24 and in the text key.
-                    this.Initialize(0, AddressAttribute.Relative, 1, 255, 0, null, ParameterType.None, null, 0, true, 17, "Text_allgemeineParameter_0", null);
+                    this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 17, "Text_allgemeineParameter_0", null);
                 }
                 /// <summary>
                 /// Called by the entry's Parameters getter, which passes itself, so the entry
@@ -100,7 +99,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     }
                 }
                 /// <summary>
-                /// Icon choice with first argument 48 and AddressAttribute.Absolute. Its third
+                /// Icon choice with first argument 48 and AddressAttribute.None. Its third
                 /// argument 2 matches the two-byte step widths, while the colour scheme and object
                 /// type pass 1 and the texts pass 80.
                 /// </summary>
@@ -111,7 +110,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The sixth argument 5068 is the code listed for Anwender_1 in
                         // Var_FunctionIcon. The fourth argument 65535 equals ushort.MaxValue.
-                        this.Initialize(48, AddressAttribute.Absolute, 2, 65535, 0, 5068, ParameterType.Enumeration, Var_FunctionIcon.Create(), 0, true, 18, "Text_SymbolWert", null);
+                        this.Initialize(48, AddressAttribute.None, 2, 65535, 0, 5068, ParameterType.ENUM, Var_FunctionIcon.Create(), 0, true, 18, "Text_SymbolWert", null);
                     }
                     public static Pag_Eintrag1.Pag_Allgemein.Par_FunctionIcon Create(Parameter parameter)
                     {
@@ -216,7 +215,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // First argument 50. The three text settings use 50, 52 and 54, two apart,
                         // each with third argument 80.
-                        this.Initialize(50, AddressAttribute.Absolute, 80, 0, 0, "Text_Aktoreinstellungen", ParameterType.Text, null, 0, true, 19, "Text_TextfuerTitel", null);
+                        this.Initialize(50, AddressAttribute.None, 80, 0, 0, "Text_Aktoreinstellungen", ParameterType.STRING, null, 0, true, 19, "Text_TextfuerTitel", null);
                     }
                     public static Pag_Eintrag1.Pag_Allgemein.Par_OffsetTitelText Create(Parameter parameter)
                     {
@@ -232,7 +231,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Par_OffsetFunctionText(Parameter parameter)
                     {
                         this.ParentParameter = parameter;
-                        this.Initialize(52, AddressAttribute.Absolute, 80, 0, 0, "Text_Funktion", ParameterType.Text, null, 0, true, 20, "Text_TextfuerFunktion", null);
+                        this.Initialize(52, AddressAttribute.None, 80, 0, 0, "Text_Funktion", ParameterType.STRING, null, 0, true, 20, "Text_TextfuerFunktion", null);
                     }
                     public static Pag_Eintrag1.Pag_Allgemein.Par_OffsetFunctionText Create(Parameter parameter)
                     {
@@ -250,7 +249,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Sixth argument Text_Funktion, the same as Par_OffsetFunctionText. Only
                         // the first argument 54, the number 21 and the label key
                         // Text_TextfuerSlider differ.
-                        this.Initialize(54, AddressAttribute.Absolute, 80, 0, 0, "Text_Funktion", ParameterType.Text, null, 0, true, 21, "Text_TextfuerSlider", null);
+                        this.Initialize(54, AddressAttribute.None, 80, 0, 0, "Text_Funktion", ParameterType.STRING, null, 0, true, 21, "Text_TextfuerSlider", null);
                     }
                     public static Pag_Eintrag1.Pag_Allgemein.Par_OffsetFunctionTextSlider Create(Parameter parameter)
                     {
@@ -268,7 +267,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The fourth argument is 255, while the options only use 0 to 4. The sixth
                         // argument 0 is the value of Text_weißneutral.
-                        this.Initialize(47, AddressAttribute.Absolute, 1, 255, 0, 0, ParameterType.Unsigned, Var_ColorScheme.Create(), 0, true, 22, "Text_FarbederFunktionsbeleuchtung", null);
+                        this.Initialize(47, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_ColorScheme.Create(), 0, true, 22, "Text_FarbederFunktionsbeleuchtung", null);
                     }
                     public static Pag_Eintrag1.Pag_Allgemein.Par_ColorScheme Create(Parameter parameter)
                     {
@@ -307,7 +306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Fourth argument 15 here, against 255 for the colour scheme. The sixth
                         // argument 0 is the value of Text_1Byte0255.
-                        this.Initialize(56, AddressAttribute.Absolute, 1, 15, 0, 0, ParameterType.Unsigned, Var_Objekttyp.Create(), 0, true, 23, "Text_Objekttyp", null);
+                        this.Initialize(56, AddressAttribute.None, 1, 15, 0, 0, ParameterType.ENUM, Var_Objekttyp.Create(), 0, true, 23, "Text_Objekttyp", null);
                     }
                     public static Pag_Eintrag1.Pag_Allgemein.Par_Objekttyp Create(Parameter parameter)
                     {
@@ -364,7 +363,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Differs from the general page only in 24 and the text key. As a page it
                     // carries no value type or variable.
-                    this.Initialize(0, AddressAttribute.Relative, 1, 255, 0, null, ParameterType.None, null, 0, true, 24, "Text_ErweiterteParameter", null);
+                    this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 24, "Text_ErweiterteParameter", null);
                 }
                 public static Pag_Eintrag1.Pag_Erweitert Create(Parameter parameter)
                 {
@@ -442,7 +441,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // First argument 57 is shared with the two dependent settings. Across the
                         // three, the fourth and fifth arguments are 1/0, 2/1 and 4/2, so each
                         // fourth equals 1 shifted left by its fifth.
-                        this.Initialize(57, AddressAttribute.Absolute, 1, 1, 0, 0, ParameterType.Unsigned, Var_Freigabefunktion.Create(), 0, true, 25, "Text_Freigabeobjekt", null);
+                        this.Initialize(57, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Freigabefunktion.Create(), 0, true, 25, "Text_Freigabeobjekt", null);
                     }
                     public static Pag_Eintrag1.Pag_Erweitert.Par_Freigabefunktion Create(Parameter parameter)
                     {
@@ -478,7 +477,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Same first argument 57 as the enable switch, with fourth argument 2 and
                         // fifth argument 1.
-                        this.Initialize(57, AddressAttribute.Absolute, 1, 2, 1, 0, ParameterType.Unsigned, Var_Logik_Freigabefunktion.Create(), 0, true, 26, "Text_ObjektwertFreigabe", null);
+                        this.Initialize(57, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_Logik_Freigabefunktion.Create(), 0, true, 26, "Text_ObjektwertFreigabe", null);
                     }
                     public static Pag_Eintrag1.Pag_Erweitert.Par_Logik_Freigabefunktion Create(Parameter parameter)
                     {
@@ -536,7 +535,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Third of the settings at first argument 57, with fourth argument 4 and
                         // fifth argument 2.
-                        this.Initialize(57, AddressAttribute.Absolute, 1, 4, 2, 0, ParameterType.Unsigned, Var_Freigabe_nach_Reset.Create(), 0, true, 27, "Text_VerhaltenFreigabenachSpannungswiederkehr", null);
+                        this.Initialize(57, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_Freigabe_nach_Reset.Create(), 0, true, 27, "Text_VerhaltenFreigabenachSpannungswiederkehr", null);
                     }
                     public static Pag_Eintrag1.Pag_Erweitert.Par_Freigabe_nach_Reset Create(Parameter parameter)
                     {
@@ -588,7 +587,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // ParameterType.ByteSelection with third argument 1. The two-byte step
                         // widths use first argument 76 instead of 77.
-                        this.Initialize(77, AddressAttribute.Absolute, 1, 255, 0, 1, ParameterType.ByteSelection, Var_StepWidth_1Byte0_255.Create(), 0, true, 29, "Text_Schrittweite", null);
+                        this.Initialize(77, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_StepWidth_1Byte0_255.Create(), 0, true, 29, "Text_Schrittweite", null);
                     }
                     public static Pag_Eintrag1.Pag_Erweitert.Par_StepWidth_1Byte0_255 Create(Parameter parameter)
                     {
@@ -641,7 +640,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentParameter = parameter;
                         // ParameterType.Float with third argument 2 and fourth argument 65535.
-                        this.Initialize(76, AddressAttribute.Absolute, 2, 65535, 0, 1, ParameterType.Float, Var_StepWidth_2ByteFloat.Create(), 0, true, 30, "Text_Schrittweite", null);
+                        this.Initialize(76, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.DPT, Var_StepWidth_2ByteFloat.Create(), 0, true, 30, "Text_Schrittweite", null);
                     }
                     public static Pag_Eintrag1.Pag_Erweitert.Par_StepWidth_2ByteFloat Create(Parameter parameter)
                     {
@@ -691,7 +690,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Same arguments as the float step width except ParameterType.Signed, the
                         // number 31 and the variable.
-                        this.Initialize(76, AddressAttribute.Absolute, 2, 65535, 0, 1, ParameterType.Signed, Var_StepWidth_2ByteSigned.Create(), 0, true, 31, "Text_Schrittweite", null);
+                        this.Initialize(76, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_StepWidth_2ByteSigned.Create(), 0, true, 31, "Text_Schrittweite", null);
                     }
                     public static Pag_Eintrag1.Pag_Erweitert.Par_StepWidth_2ByteSigned Create(Parameter parameter)
                     {

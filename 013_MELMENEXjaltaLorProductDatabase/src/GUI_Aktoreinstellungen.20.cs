@@ -88,38 +88,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     #region "Properties"
 
-                    /// <summary>
-                    /// Holds the value of this entry, limited to the full signed 32-bit range.
-                    /// </summary>
-                    public class Var_MinimumValue_4ByteSigned : VariableSigned
-                    {
-                        #region "Construction, Destruction, and Initialization"
-
-                        /// <summary>
-                        /// Private, so instances come only from Create.
-                        /// </summary>
-                        private Var_MinimumValue_4ByteSigned()
-                        {
-                            // -2147483648 and 2147483647 are Int32.MinValue and Int32.MaxValue,
-                            // that is -2^31 and 2^31 - 1.
-                            Initialize(-2147483648, 2147483647);
-                        }
-
-
-                        #endregion
-
-                        #region Factory
-
-                        /// <summary>
-                        /// Returns a new instance on every call, so no variable is shared between
-                        /// entries.
-                        /// </summary>
-                        public static Var_MinimumValue_4ByteSigned Create()
-                        {
-                            return new Var_MinimumValue_4ByteSigned();
-                        }
-                        #endregion
-                    }
 
                     #endregion
 
@@ -150,7 +118,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // 4294967295. ParameterType.UnSigned and the new
                         // Var_MinimumValue_4ByteUnsigned tie the entry to the 0 to 4294967295
                         // range. The number 319 and the text key differ from entry to entry.
-                        Initialize(213, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.UnSigned, Var_MinimumValue_4ByteUnsigned.Create(), 0, true, 319, "Text_Minimalwert");
+                        Initialize(213, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_MinimumValue_4ByteUnsigned.Create(), 0, true, 319, "Text_Minimalwert");
                     }
 
 
@@ -261,7 +229,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Width 1 and 255, which is 2^8 - 1, mirror the 0 to 255 range of the
                         // variable. The first argument, 224, differs from the 223 and 221 shared
                         // by the wider visible-minimum entries.
-                        Initialize(224, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_MinimumVisibleValue_1Byte0_255.Create(), 0, true, 321, "Text_anzeigbarerMinimalwert");
+                        Initialize(224, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_1Byte0_255.Create(), 0, true, 321, "Text_anzeigbarerMinimalwert");
                     }
 
 
@@ -365,7 +333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The sixth argument is the double 0.0 rather than the integer 0, the form
                         // every Float entry in this file uses. The width 2 and 65535, which is
                         // 2^16 - 1, are the same as for the 2-byte integer entries.
-                        Initialize(223, AddressAttribute.None, 2, 65535, 0, 0.0, ParameterType.Float, Var_MinimumVisibleValue_2ByteFloat.Create(), 0, true, 322, "Text_anzeigbarerMinimalwert");
+                        Initialize(223, AddressAttribute.None, 2, 65535, 0, 0.0, ParameterType.DPT, Var_MinimumVisibleValue_2ByteFloat.Create(), 0, true, 322, "Text_anzeigbarerMinimalwert");
                     }
 
 
@@ -468,7 +436,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Shares 223, width 2 and 65535 with the other 2-byte visible-minimum
                         // entries. ParameterType.Signed and the -32768 to 32767 variable set it
                         // apart from them.
-                        Initialize(223, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Signed, Var_MinimumVisibleValue_2ByteSigned.Create(), 0, true, 323, "Text_anzeigbarerMinimalwert");
+                        Initialize(223, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_2ByteSigned.Create(), 0, true, 323, "Text_anzeigbarerMinimalwert");
                     }
 
 
@@ -571,7 +539,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Same leading numbers as the other 2-byte visible-minimum entries. Here
                         // ParameterType.UnSigned matches the 0 to 65535 range of the variable.
-                        Initialize(223, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.UnSigned, Var_MinimumVisibleValue_2ByteUnsigned.Create(), 0, true, 324, "Text_anzeigbarerMinimalwert");
+                        Initialize(223, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_2ByteUnsigned.Create(), 0, true, 324, "Text_anzeigbarerMinimalwert");
                     }
 
 
@@ -675,7 +643,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Width 4 and 4294967295, which is 2^32 - 1, with 221 shared by all 4-byte
                         // visible-minimum entries. The sixth argument is the double 0.0, as in the
                         // other Float entries.
-                        Initialize(221, AddressAttribute.None, 4, 4294967295, 0, 0.0, ParameterType.Float, Var_MinimumVisibleValue_4ByteFloat.Create(), 0, true, 325, "Text_anzeigbarerMinimalwert");
+                        Initialize(221, AddressAttribute.None, 4, 4294967295, 0, 0.0, ParameterType.DPT, Var_MinimumVisibleValue_4ByteFloat.Create(), 0, true, 325, "Text_anzeigbarerMinimalwert");
                     }
 
 
@@ -776,7 +744,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Same leading numbers as the other 4-byte visible-minimum entries.
                         // ParameterType.Signed pairs with the Int32 range of the variable.
-                        Initialize(221, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.Signed, Var_MinimumVisibleValue_4ByteSigned.Create(), 0, true, 326, "Text_anzeigbarerMinimalwert");
+                        Initialize(221, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_4ByteSigned.Create(), 0, true, 326, "Text_anzeigbarerMinimalwert");
                     }
 
 
@@ -880,7 +848,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Same leading numbers as the other 4-byte visible-minimum entries.
                         // ParameterType.UnSigned pairs with the 0 to 4294967295 range of the
                         // variable.
-                        Initialize(221, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.UnSigned, Var_MinimumVisibleValue_4ByteUnsigned.Create(), 0, true, 327, "Text_anzeigbarerMinimalwert");
+                        Initialize(221, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_4ByteUnsigned.Create(), 0, true, 327, "Text_anzeigbarerMinimalwert");
                     }
 
 
@@ -984,7 +952,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Unlike the minimum entries, which pass 0, the sixth argument here is
                         // 255, equal to the upper bound of the variable. The width 1 and 255
                         // otherwise match the 1-byte visible-minimum entry.
-                        Initialize(220, AddressAttribute.None, 1, 255, 0, 255, ParameterType.UnSigned, Var_MaximumValue_1Byte0_255.Create(), 0, true, 329, "Text_Maximalwert");
+                        Initialize(220, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_MaximumValue_1Byte0_255.Create(), 0, true, 329, "Text_Maximalwert");
                     }
 
 
@@ -1087,7 +1055,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // 219 is shared by the 2-byte maximum entries. The sixth argument is 1.0,
                         // where the float visible-minimum entries pass 0.0.
-                        Initialize(219, AddressAttribute.None, 2, 65535, 0, 1.0, ParameterType.Float, Var_MaximumValue_2ByteFloat.Create(), 0, true, 330, "Text_Maximalwert");
+                        Initialize(219, AddressAttribute.None, 2, 65535, 0, 1.0, ParameterType.DPT, Var_MaximumValue_2ByteFloat.Create(), 0, true, 330, "Text_Maximalwert");
                     }
 
 
@@ -1189,7 +1157,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // The sixth argument is the integer 1, where the signed visible-minimum
                         // entry passes 0.
-                        Initialize(219, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.Signed, Var_MaximumValue_2ByteSigned.Create(), 0, true, 331, "Text_Maximalwert");
+                        Initialize(219, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_MaximumValue_2ByteSigned.Create(), 0, true, 331, "Text_Maximalwert");
                     }
 
 
@@ -1292,7 +1260,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // The sixth argument is 65535, equal to the upper bound of the variable,
                         // in the same way the 1-byte maximum entry passes 255.
-                        Initialize(219, AddressAttribute.None, 2, 65535, 0, 65535, ParameterType.UnSigned, Var_MaximumValue_2ByteUnsigned.Create(), 0, true, 332, "Text_Maximalwert");
+                        Initialize(219, AddressAttribute.None, 2, 65535, 0, 65535, ParameterType.V_CONST, Var_MaximumValue_2ByteUnsigned.Create(), 0, true, 332, "Text_Maximalwert");
                     }
 
 
@@ -1395,7 +1363,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // 217 belongs to this entry alone. The width 4 and 2^32 - 1 match the
                         // other 4-byte entries, and the sixth argument is 1.0, as in the 2-byte
                         // float maximum.
-                        Initialize(217, AddressAttribute.None, 4, 4294967295, 0, 1.0, ParameterType.Float, Var_MaximumValue_4ByteFloat.Create(), 0, true, 333, "Text_Maximalwert");
+                        Initialize(217, AddressAttribute.None, 4, 4294967295, 0, 1.0, ParameterType.DPT, Var_MaximumValue_4ByteFloat.Create(), 0, true, 333, "Text_Maximalwert");
                     }
 
 

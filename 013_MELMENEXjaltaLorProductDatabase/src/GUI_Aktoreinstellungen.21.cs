@@ -124,7 +124,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						// The Var_ object is built fresh by its own Create, so each parameter owns
 						// a separate range instance.
-						this.Initialize(217, AddressAttribute.READ_WRITE,4,4294967295,0,1,ParameterType.SIGNED,Var_MaximumValue_4ByteSigned.Create(),0,true,334,"Text_Maximalwert");
+						this.Initialize(217, AddressAttribute.None,4,4294967295,0,1,ParameterType.V_CONST,Var_MaximumValue_4ByteSigned.Create(),0,true,334,"Text_Maximalwert");
 					}
 					/// <summary>
 					/// Sole public way to build this parameter; the caller passes the page it
@@ -184,7 +184,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 
-						this.Initialize(217, AddressAttribute.READ_WRITE,4,4294967295,0,4294967295,ParameterType.UNSIGNED,Var_MaximumValue_4ByteUnsigned.Create(),0,true,335,"Text_Maximalwert");
+						this.Initialize(217, AddressAttribute.None,4,4294967295,0,4294967295,ParameterType.V_CONST,Var_MaximumValue_4ByteUnsigned.Create(),0,true,335,"Text_Maximalwert");
 					}
 					public static Par_MaximumValue_4ByteUnsigned Create(Parameter parameter)
 					{
@@ -232,7 +232,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 
-						this.Initialize(228, AddressAttribute.READ_WRITE,1,255,0,255,ParameterType.UNSIGNED,Var_MaximumVisibleValue_1Byte0_255.Create(),0,true,337,"Text_anzeigbarerMaximalwert");
+						this.Initialize(228, AddressAttribute.None,1,255,0,255,ParameterType.V_CONST,Var_MaximumVisibleValue_1Byte0_255.Create(),0,true,337,"Text_anzeigbarerMaximalwert");
 					}
 					public static Par_MaximumVisibleValue_1Byte0_255 Create(Parameter parameter)
 					{
@@ -280,7 +280,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 
-						this.Initialize(227, AddressAttribute.READ_WRITE,2,65535,0,1d,ParameterType.FLOAT,Var_MaximumVisibleValue_2ByteFloat.Create(),0,true,338,"Text_anzeigbarerMaximalwert");
+						this.Initialize(227, AddressAttribute.None,2,65535,0,1d,ParameterType.DPT,Var_MaximumVisibleValue_2ByteFloat.Create(),0,true,338,"Text_anzeigbarerMaximalwert");
 					}
 					public static Par_MaximumVisibleValue_2ByteFloat Create(Parameter parameter)
 					{
@@ -324,7 +324,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 
-						this.Initialize(227, AddressAttribute.READ_WRITE,2,65535,0,1,ParameterType.SIGNED,Var_MaximumVisibleValue_2ByteSigned.Create(),0,true,339,"Text_anzeigbarerMaximalwert");
+						this.Initialize(227, AddressAttribute.None,2,65535,0,1,ParameterType.V_CONST,Var_MaximumVisibleValue_2ByteSigned.Create(),0,true,339,"Text_anzeigbarerMaximalwert");
 					}
 					public static Par_MaximumVisibleValue_2ByteSigned Create(Parameter parameter)
 					{
@@ -366,7 +366,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 
-						this.Initialize(227, AddressAttribute.READ_WRITE,2,65535,0,65535,ParameterType.UNSIGNED,Var_MaximumVisibleValue_2ByteUnsigned.Create(),0,true,340,"Text_anzeigbarerMaximalwert");
+						this.Initialize(227, AddressAttribute.None,2,65535,0,65535,ParameterType.V_CONST,Var_MaximumVisibleValue_2ByteUnsigned.Create(),0,true,340,"Text_anzeigbarerMaximalwert");
 					}
 					public static Par_MaximumVisibleValue_2ByteUnsigned Create(Parameter parameter)
 					{
@@ -412,7 +412,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 
-						this.Initialize(225, AddressAttribute.READ_WRITE,4,4294967295,0,1d,ParameterType.FLOAT,Var_MaximumVisibleValue_4ByteFloat.Create(),0,true,341,"Text_anzeigbarerMaximalwert");
+						this.Initialize(225, AddressAttribute.None,4,4294967295,0,1d,ParameterType.DPT,Var_MaximumVisibleValue_4ByteFloat.Create(),0,true,341,"Text_anzeigbarerMaximalwert");
 					}
 					public static Par_MaximumVisibleValue_4ByteFloat Create(Parameter parameter)
 					{
@@ -455,7 +455,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 
-						this.Initialize(225, AddressAttribute.READ_WRITE,4,4294967295,0,1,ParameterType.SIGNED,Var_MaximumVisibleValue_4ByteSigned.Create(),0,true,342,"Text_anzeigbarerMaximalwert");
+						this.Initialize(225, AddressAttribute.None,4,4294967295,0,1,ParameterType.V_CONST,Var_MaximumVisibleValue_4ByteSigned.Create(),0,true,342,"Text_anzeigbarerMaximalwert");
 					}
 					public static Par_MaximumVisibleValue_4ByteSigned Create(Parameter parameter)
 					{
@@ -498,7 +498,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 
-						this.Initialize(225, AddressAttribute.READ_WRITE,4,4294967295,0,4294967295,ParameterType.UNSIGNED,Var_MaximumVisibleValue_4ByteUnsigned.Create(),0,true,343,"Text_anzeigbarerMaximalwert");
+						this.Initialize(225, AddressAttribute.None,4,4294967295,0,4294967295,ParameterType.V_CONST,Var_MaximumVisibleValue_4ByteUnsigned.Create(),0,true,343,"Text_anzeigbarerMaximalwert");
 					}
 					public static Par_MaximumVisibleValue_4ByteUnsigned Create(Parameter parameter)
 					{
@@ -559,7 +559,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 
-					this.Initialize(0,AddressAttribute.NONE,1,255,0,null,ParameterType.GROUP,null,0,true,344,"Text_ParameterStatusanzeige");
+					this.Initialize(0,AddressAttribute.None,1,255,0,null,ParameterType.V_PAGE,null,0,true,344,"Text_ParameterStatusanzeige");
 				}
 				public static Pag_StatusAnzeige Create(Parameter parameter)
 				{
@@ -602,7 +602,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Shares the first Initialize argument 212 with Par_Nachkommastellen, and
 						// unlike the shared arguments on the advanced page both of these can exist
 						// at the same time.
-						this.Initialize(212,AddressAttribute.READ_WRITE,1,8,3,0,ParameterType.ENUM,Var_Statusanzeige_aktiv.Create(),0,true,345,"Text_Statusanzeige");
+						this.Initialize(212,AddressAttribute.None,1,8,3,0,ParameterType.ENUM,Var_Statusanzeige_aktiv.Create(),0,true,345,"Text_Statusanzeige");
 					}
 					public static Par_Statusanzeige_aktiv Create(Parameter parameter)
 					{
@@ -637,7 +637,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 
-						this.Initialize(212,AddressAttribute.READ_WRITE,1,48,4,2,ParameterType.ENUM,Var_Nachkommastellen.Create(),0,true,311,"Text_NachkommastellenderStatusanzeigebeiFloat");
+						this.Initialize(212,AddressAttribute.None,1,48,4,2,ParameterType.ENUM,Var_Nachkommastellen.Create(),0,true,311,"Text_NachkommastellenderStatusanzeigebeiFloat");
 					}
 					public static Par_Nachkommastellen Create(Parameter parameter)
 					{

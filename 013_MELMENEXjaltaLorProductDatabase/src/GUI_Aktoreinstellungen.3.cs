@@ -79,12 +79,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                       // step-width class and runs from 32 to 35.
                       Initialize( 
                       76,
-                      AddressAttribute.Internal,
+                      AddressAttribute.None,
                       2,
                       65535,
                       0,
                       (object) 1,
-                      ParameterType.ULong,
+                      ParameterType.V_CONST,
                       Var_StepWidth_2ByteUnsigned.Create(),
                       0,
                       true,
@@ -190,12 +190,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                       // is the same boxed int 1 as in the integer variants, not a float literal.
                       Initialize( 
                       74,
-                      AddressAttribute.Internal,
+                      AddressAttribute.None,
                       4,
                       4294967295,
                       0,
                       (object) 1,
-                      ParameterType.Float,
+                      ParameterType.DPT,
                       Var_StepWidth_4ByteFloat.Create(),
                       0,
                       true,
@@ -294,12 +294,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                       // narrower signed bounds come from the variable object instead.
                       Initialize( 
                       74,
-                      AddressAttribute.Internal,
+                      AddressAttribute.None,
                       4,
                       4294967295,
                       0,
                       (object) 1,
-                      ParameterType.Long,
+                      ParameterType.V_CONST,
                       Var_StepWidth_4ByteSigned.Create(),
                       0,
                       true,
@@ -397,12 +397,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                       // key. All four step-width classes share the same text key.
                       Initialize( 
                       74,
-                      AddressAttribute.Internal,
+                      AddressAttribute.None,
                       4,
                       4294967295,
                       0,
                       (object) 1,
-                      ParameterType.ULong,
+                      ParameterType.V_CONST,
                       Var_StepWidth_4ByteUnsigned.Create(),
                       0,
                       true,
@@ -498,12 +498,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                       // before it (38 here) runs from 38 to 44 across the group.
                       Initialize( 
                       61,
-                      AddressAttribute.Internal,
+                      AddressAttribute.None,
                       1,
                       255,
                       0,
                       (object) 0,
-                      ParameterType.ULong,
+                      ParameterType.V_CONST,
                       Var_MinimumValue_1Byte0_255.Create(),
                       0,
                       true,
@@ -601,12 +601,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                       // double, for ParameterType.Float.
                       Initialize( 
                       60,
-                      AddressAttribute.Internal,
+                      AddressAttribute.None,
                       2,
                       65535,
                       0,
                       (object) 0.0,
-                      ParameterType.Float,
+                      ParameterType.DPT,
                       Var_MinimumValue_2ByteFloat.Create(),
                       0,
                       true,
@@ -703,12 +703,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                       // object. The default is the boxed int 0.
                       Initialize( 
                       60,
-                      AddressAttribute.Internal,
+                      AddressAttribute.None,
                       2,
                       65535,
                       0,
                       (object) 0,
-                      ParameterType.Long,
+                      ParameterType.V_CONST,
                       Var_MinimumValue_2ByteSigned.Create(),
                       0,
                       true,
@@ -801,12 +801,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                       // before the text key.
                       Initialize( 
                       60,
-                      AddressAttribute.Internal,
+                      AddressAttribute.None,
                       2,
                       65535,
                       0,
                       (object) 0,
-                      ParameterType.ULong,
+                      ParameterType.V_CONST,
                       Var_MinimumValue_2ByteUnsigned.Create(),
                       0,
                       true,
@@ -900,12 +900,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                       // boxed as a double.
                       Initialize( 
                       58,
-                      AddressAttribute.Internal,
+                      AddressAttribute.None,
                       4,
                       4294967295,
                       0,
                       (object) 0.0,
-                      ParameterType.Float,
+                      ParameterType.DPT,
                       Var_MinimumValue_4ByteFloat.Create(),
                       0,
                       true,
@@ -1000,12 +1000,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                       // range.
                       Initialize( 
                       58,
-                      AddressAttribute.Internal,
+                      AddressAttribute.None,
                       4,
                       4294967295,
                       0,
                       (object) 0,
-                      ParameterType.Long,
+                      ParameterType.V_CONST,
                       Var_MinimumValue_4ByteSigned.Create(),
                       0,
                       true,
@@ -1099,12 +1099,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                       // group.
                       Initialize( 
                       58,
-                      AddressAttribute.Internal,
+                      AddressAttribute.None,
                       4,
                       4294967295,
                       0,
                       (object) 0,
-                      ParameterType.ULong,
+                      ParameterType.V_CONST,
                       Var_MinimumValue_4ByteUnsigned.Create(),
                       0,
                       true,
@@ -1197,12 +1197,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                       // across the visible-value classes, all of which share this text key.
                       Initialize( 
                       69,
-                      AddressAttribute.Internal,
+                      AddressAttribute.None,
                       1,
                       255,
                       0,
                       (object) 0,
-                      ParameterType.ULong,
+                      ParameterType.V_CONST,
                       Var_MinimumVisibleValue_1Byte0_255.Create(),
                       0,
                       true,
@@ -1295,12 +1295,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                       // double.
                       Initialize( 
                       68,
-                      AddressAttribute.Internal,
+                      AddressAttribute.None,
                       2,
                       65535,
                       0,
                       (object) 0.0,
-                      ParameterType.Float,
+                      ParameterType.DPT,
                       Var_MinimumVisibleValue_2ByteFloat.Create(),
                       0,
                       true,
@@ -1393,12 +1393,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                       // visible value, with ParameterType.Long, default 0 and the number 48.
                       Initialize( 
                       68,
-                      AddressAttribute.Internal,
+                      AddressAttribute.None,
                       2,
                       65535,
                       0,
                       (object) 0,
-                      ParameterType.Long,
+                      ParameterType.V_CONST,
                       Var_MinimumVisibleValue_2ByteSigned.Create(),
                       0,
                       true,

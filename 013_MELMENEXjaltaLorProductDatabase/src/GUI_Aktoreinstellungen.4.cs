@@ -8,7 +8,6 @@
  * variant tests. Variants of one kind test distinct selector values, so at most one of them passes
  * for a given selection.
  */
-using ProductDatabase.PluginInterface;
 using System;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
@@ -37,7 +36,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The leading 64u is also used by the 2-byte signed maximum. Only one of
                         // the two can pass Exists at a time, because they test selector values 3
                         // and 2. Each instance gets its own newly created range variable.
-                        base.Initialize(64u, (AddressAttribute)0, 2u, 65535u, (byte)0, (object)65535, (ParameterType)4, Var_MaximumValue_2ByteUnsigned.Create(), (byte)0, true, 57, "Text_Maximalwert");
+                        base.Initialize(64u, (AddressAttribute)0, 2u, 65535u, (byte)0, (object)65535, ParameterType.V_CONST, Var_MaximumValue_2ByteUnsigned.Create(), (byte)0, true, 57, "Text_Maximalwert");
                     }
 
                     /// <summary>
@@ -108,7 +107,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // selector value 5, so only one of them is active at a time. The default
                         // is boxed as a uint literal, unlike the int literals used by the smaller
                         // variants.
-                        base.Initialize(63u, (AddressAttribute)0, 4u, 4294967295u, (byte)0, (object)4294967295u, (ParameterType)4, Var_MaximumValue_4ByteUnsigned.Create(), (byte)0, true, 60, "Text_Maximalwert");
+                        base.Initialize(63u, (AddressAttribute)0, 4u, 4294967295u, (byte)0, (object)4294967295u, ParameterType.V_CONST, Var_MaximumValue_4ByteUnsigned.Create(), (byte)0, true, 60, "Text_Maximalwert");
                     }
 
                     public static Par_MaximumValue_4ByteUnsigned Create(Parameter parameter)
@@ -163,7 +162,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The leading 64u is also used by the 2-byte unsigned maximum, but the two
                         // are never active together because they test different selector values.
-                        base.Initialize(64u, (AddressAttribute)0, 2u, 65535u, (byte)0, (object)1, (ParameterType)3, Var_MaximumValue_2ByteSigned.Create(), (byte)0, true, 56, "Text_Maximalwert");
+                        base.Initialize(64u, (AddressAttribute)0, 2u, 65535u, (byte)0, (object)1, ParameterType.V_CONST, Var_MaximumValue_2ByteSigned.Create(), (byte)0, true, 56, "Text_Maximalwert");
                     }
 
                     public static Par_MaximumValue_2ByteSigned Create(Parameter parameter)
@@ -220,7 +219,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The leading 63u is shared with the 4-byte unsigned maximum, which is
                         // selected by 6 instead of 5.
-                        base.Initialize(63u, (AddressAttribute)0, 4u, 4294967295u, (byte)0, (object)1, (ParameterType)3, Var_MaximumValue_4ByteSigned.Create(), (byte)0, true, 59, "Text_Maximalwert");
+                        base.Initialize(63u, (AddressAttribute)0, 4u, 4294967295u, (byte)0, (object)1, ParameterType.V_CONST, Var_MaximumValue_4ByteSigned.Create(), (byte)0, true, 59, "Text_Maximalwert");
                     }
 
                     public static Par_MaximumValue_4ByteSigned Create(Parameter parameter)
@@ -275,7 +274,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The leading 64u matches the other 2-byte maxima, and the selector value
                         // keeps this one exclusive of them.
-                        base.Initialize(64u, (AddressAttribute)0, 2u, 65535u, (byte)0, (object)1.0, (ParameterType)6, Var_MaximumValue_2ByteFloat.Create(), (byte)0, true, 55, "Text_Maximalwert");
+                        base.Initialize(64u, (AddressAttribute)0, 2u, 65535u, (byte)0, (object)1.0, ParameterType.DPT, Var_MaximumValue_2ByteFloat.Create(), (byte)0, true, 55, "Text_Maximalwert");
                     }
 
                     public static Par_MaximumValue_2ByteFloat Create(Parameter parameter)
@@ -332,7 +331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The leading 62u is the only one of its kind among the maximum classes,
                         // whose other variants use 63u, 64u and 65u.
-                        base.Initialize(62u, (AddressAttribute)0, 4u, 4294967295u, (byte)0, (object)1.0, (ParameterType)6, Var_MaximumValue_4ByteFloat.Create(), (byte)0, true, 58, "Text_Maximalwert");
+                        base.Initialize(62u, (AddressAttribute)0, 4u, 4294967295u, (byte)0, (object)1.0, ParameterType.DPT, Var_MaximumValue_4ByteFloat.Create(), (byte)0, true, 58, "Text_Maximalwert");
                     }
 
                     public static Par_MaximumValue_4ByteFloat Create(Parameter parameter)
@@ -387,7 +386,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The leading 65u and a size argument of 1 set this apart from the 2- and
                         // 4-byte maxima.
-                        base.Initialize(65u, (AddressAttribute)0, 1u, 255u, (byte)0, (object)255, (ParameterType)4, Var_MaximumValue_1Byte0_255.Create(), (byte)0, true, 54, "Text_Maximalwert");
+                        base.Initialize(65u, (AddressAttribute)0, 1u, 255u, (byte)0, (object)255, ParameterType.V_CONST, Var_MaximumValue_1Byte0_255.Create(), (byte)0, true, 54, "Text_Maximalwert");
                     }
 
                     public static Par_MaximumValue_1Byte0_255 Create(Parameter parameter)
@@ -442,7 +441,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The leading 66u is shared by all three 4-byte visible-minimum variants,
                         // which test selector values 6, 5 and 4 and therefore never show together.
-                        base.Initialize(66u, (AddressAttribute)0, 4u, 4294967295u, (byte)0, (object)0, (ParameterType)4, Var_MinimumVisibleValue_4ByteUnsigned.Create(), (byte)0, true, 52, "Text_anzeigbarerMinimalwert");
+                        base.Initialize(66u, (AddressAttribute)0, 4u, 4294967295u, (byte)0, (object)0, ParameterType.V_CONST, Var_MinimumVisibleValue_4ByteUnsigned.Create(), (byte)0, true, 52, "Text_anzeigbarerMinimalwert");
                     }
 
                     public static Par_MinimumVisibleValue_4ByteUnsigned Create(Parameter parameter)
@@ -497,7 +496,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The leading 66u is also used by the other 4-byte visible minima, and
                         // they are kept apart only by the selector value tested in Exists.
-                        base.Initialize(66u, (AddressAttribute)0, 4u, 4294967295u, (byte)0, (object)0, (ParameterType)3, Var_MinimumVisibleValue_4ByteSigned.Create(), (byte)0, true, 51, "Text_anzeigbarerMinimalwert");
+                        base.Initialize(66u, (AddressAttribute)0, 4u, 4294967295u, (byte)0, (object)0, ParameterType.V_CONST, Var_MinimumVisibleValue_4ByteSigned.Create(), (byte)0, true, 51, "Text_anzeigbarerMinimalwert");
                     }
 
                     public static Par_MinimumVisibleValue_4ByteSigned Create(Parameter parameter)
@@ -549,7 +548,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentParameter = parameter;
                         // The leading 68u differs from the 66u used by the 4-byte visible minima.
-                        base.Initialize(68u, (AddressAttribute)0, 2u, 65535u, (byte)0, (object)0, (ParameterType)4, Var_MinimumVisibleValue_2ByteUnsigned.Create(), (byte)0, true, 49, "Text_anzeigbarerMinimalwert");
+                        base.Initialize(68u, (AddressAttribute)0, 2u, 65535u, (byte)0, (object)0, ParameterType.V_CONST, Var_MinimumVisibleValue_2ByteUnsigned.Create(), (byte)0, true, 49, "Text_anzeigbarerMinimalwert");
                     }
 
                     public static Par_MinimumVisibleValue_2ByteUnsigned Create(Parameter parameter)
@@ -619,7 +618,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The leading 66u is shared with the other 4-byte visible minima, and the
                         // float type argument 6 matches the float maximum classes.
-                        base.Initialize(66u, (AddressAttribute)0, 4u, 4294967295u, (byte)0, (object)0.0, (ParameterType)6, Var_MinimumVisibleValue_4ByteFloat.Create(), (byte)0, true, 50, "Text_anzeigbarerMinimalwert");
+                        base.Initialize(66u, (AddressAttribute)0, 4u, 4294967295u, (byte)0, (object)0.0, ParameterType.DPT, Var_MinimumVisibleValue_4ByteFloat.Create(), (byte)0, true, 50, "Text_anzeigbarerMinimalwert");
                     }
 
                     public static Par_MinimumVisibleValue_4ByteFloat Create(Parameter parameter)
@@ -673,7 +672,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The leading 72u is shared with the 2-byte float visible maximum. Like
                         // the 2-byte signed maximum, this setting has a boxed int default of 1 and
                         // the signed type argument 3.
-                        base.Initialize(72u, (AddressAttribute)0, 2u, 65535u, (byte)0, (object)1, (ParameterType)3, Var_MaximumVisibleValue_2ByteSigned.Create(), (byte)0, true, 64, "Text_anzeigbarerMaximalwert");
+                        base.Initialize(72u, (AddressAttribute)0, 2u, 65535u, (byte)0, (object)1, ParameterType.V_CONST, Var_MaximumVisibleValue_2ByteSigned.Create(), (byte)0, true, 64, "Text_anzeigbarerMaximalwert");
                     }
 
                     /// <summary>
@@ -695,7 +694,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentParameter = parameter;
                         // The leading 72u is also used by the 2-byte signed visible maximum.
-                        base.Initialize(72u, (AddressAttribute)0, 2u, 65535u, (byte)0, (object)1.0, (ParameterType)6, Var_MaximumVisibleValue_2ByteFloat.Create(), (byte)0, true, 63, "Text_anzeigbarerMaximalwert");
+                        base.Initialize(72u, (AddressAttribute)0, 2u, 65535u, (byte)0, (object)1.0, ParameterType.DPT, Var_MaximumVisibleValue_2ByteFloat.Create(), (byte)0, true, 63, "Text_anzeigbarerMaximalwert");
                     }
 
                     public static Par_MaximumVisibleValue_2ByteFloat Create(Parameter parameter)
@@ -749,7 +748,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The leading 73u and a size argument of 1 distinguish it from the 2-byte
                         // visible maxima, which use 72u.
-                        base.Initialize(73u, (AddressAttribute)0, 1u, 255u, (byte)0, (object)255, (ParameterType)4, Var_MaximumVisibleValue_1Byte0_255.Create(), (byte)0, true, 62, "Text_anzeigbarerMaximalwert");
+                        base.Initialize(73u, (AddressAttribute)0, 1u, 255u, (byte)0, (object)255, ParameterType.V_CONST, Var_MaximumVisibleValue_1Byte0_255.Create(), (byte)0, true, 62, "Text_anzeigbarerMaximalwert");
                     }
 
                     public static Par_MaximumVisibleValue_1Byte0_255 Create(Parameter parameter)

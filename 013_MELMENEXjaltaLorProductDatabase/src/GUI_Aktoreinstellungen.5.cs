@@ -37,12 +37,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Initialize
                     (
                     offset: 0x0000,
-                    address_attribute: AddressAttribute.PAGE,
+                    address_attribute: AddressAttribute.None,
                     numberphysicalbytes: 0x01,
                     maximumphysicalvalue: 0xFF,
                     defaultphysicalvalue: 0x00,
                     value: null,
-                    parametertype: ParameterType.HEX,
+                    parametertype: ParameterType.V_PAGE,
                     variablereference: null,
                     baseoffset: 0x00,
                     settable: true,
@@ -109,12 +109,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // and its contextID.
                     Initialize(
                         offset: 0x0000,
-                        address_attribute: AddressAttribute.PAGE,
+                        address_attribute: AddressAttribute.None,
                         numberphysicalbytes: 0x01,
                         maximumphysicalvalue: 0xFF,
                         defaultphysicalvalue: 0x00,
                         value: null,
-                        parametertype: ParameterType.HEX,
+                        parametertype: ParameterType.V_PAGE,
                         variablereference: null,
                         baseoffset: 0x00,
                         settable: true,
@@ -166,12 +166,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // table, the largest being 5078.
                         Initialize(
                             offset: 0x004F,
-                            address_attribute: AddressAttribute.NONE,
+                            address_attribute: AddressAttribute.None,
                             numberphysicalbytes: 0x02,
                             maximumphysicalvalue: 0xFFFF,
                             defaultphysicalvalue: 0x00,
                             value: 5068,
-                            parametertype: ParameterType.ICON,
+                            parametertype: ParameterType.ENUM,
                             variablereference: Var_FunctionIcon.Create(),
                             baseoffset: 0x00,
                             settable: true,
@@ -288,7 +288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // are what set this text apart from the two text settings that follow.
                         Initialize(
                                 offset: 0x0051,
-                                address_attribute: AddressAttribute.NONE,
+                                address_attribute: AddressAttribute.None,
                                 numberphysicalbytes: 0x50,
                                 maximumphysicalvalue: 0x00,
                                 defaultphysicalvalue: 0x00,
@@ -319,7 +319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         Initialize(
                                 offset: 0x0053,
-                                address_attribute: AddressAttribute.NONE,
+                                address_attribute: AddressAttribute.None,
                                 numberphysicalbytes: 0x50,
                                 maximumphysicalvalue: 0x00,
                                 defaultphysicalvalue: 0x00,
@@ -350,7 +350,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         Initialize(
                                 offset: 0x0055,
-                                address_attribute: AddressAttribute.NONE,
+                                address_attribute: AddressAttribute.None,
                                 numberphysicalbytes: 0x50,
                                 maximumphysicalvalue: 0x00,
                                 defaultphysicalvalue: 0x00,
@@ -385,7 +385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // only uses values 0 to 4.
                         Initialize(
                             offset: 0x004E,
-                            address_attribute: AddressAttribute.NONE,
+                            address_attribute: AddressAttribute.None,
                             numberphysicalbytes: 0x01,
                             maximumphysicalvalue: 0xFF,
                             defaultphysicalvalue: 0x00,
@@ -446,7 +446,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         Initialize(
                             offset: 0x0057,
-                            address_attribute: AddressAttribute.NONE,
+                            address_attribute: AddressAttribute.None,
                             numberphysicalbytes: 0x01,
                             maximumphysicalvalue: 0x0F,
                             defaultphysicalvalue: 0x00,
@@ -582,12 +582,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // setting sits at the upper end of what it allows.
                         Initialize(
                             offset: 0x0048,
-                            address_attribute: AddressAttribute.NONE,
+                            address_attribute: AddressAttribute.None,
                             numberphysicalbytes: 0x02,
                             maximumphysicalvalue: 0xFFFF,
                             defaultphysicalvalue: 0x00,
                             value: 65535,
-                            parametertype: ParameterType.UNSIGNED,
+                            parametertype: ParameterType.V_CONST,
                             variablereference: Var_MaximumVisibleValue_2ByteUnsigned.Create(),
                             baseoffset: 0x00,
                             settable: true,
@@ -647,12 +647,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         Initialize(
                             offset: 0x0046,
-                            address_attribute: AddressAttribute.NONE,
+                            address_attribute: AddressAttribute.None,
                             numberphysicalbytes: 0x04,
                             maximumphysicalvalue: 0xFFFFFFFF,
                             defaultphysicalvalue: 0x00,
                             value: 1.0,
-                            parametertype: ParameterType.FLOAT,
+                            parametertype: ParameterType.DPT,
                             variablereference: Var_MaximumVisibleValue_4ByteFloat.Create(),
                             baseoffset: 0x00,
                             settable: true,
@@ -702,12 +702,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         Initialize(
                             offset: 0x0046,
-                            address_attribute: AddressAttribute.NONE,
+                            address_attribute: AddressAttribute.None,
                             numberphysicalbytes: 0x04,
                             maximumphysicalvalue: 0xFFFFFFFF,
                             defaultphysicalvalue: 0x00,
                             value: 1,
-                            parametertype: ParameterType.SIGNED,
+                            parametertype: ParameterType.V_CONST,
                             variablereference: Var_MaximumVisibleValue_4ByteSigned.Create(),
                             baseoffset: 0x00,
                             settable: true,
@@ -758,12 +758,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Var_MaximumVisibleValue_4ByteUnsigned.
                         Initialize(
                             offset: 0x0046,
-                            address_attribute: AddressAttribute.NONE,
+                            address_attribute: AddressAttribute.None,
                             numberphysicalbytes: 0x04,
                             maximumphysicalvalue: 0xFFFFFFFF,
                             defaultphysicalvalue: 0x00,
                             value: 4294967295,
-                            parametertype: ParameterType.UNSIGNED,
+                            parametertype: ParameterType.V_CONST,
                             variablereference: Var_MaximumVisibleValue_4ByteUnsigned.Create(),
                             baseoffset: 0x00,
                             settable: true,
@@ -828,12 +828,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same page template as the other pages, told apart by descriptorID 69.
                     Initialize(
                         offset: 0x0000,
-                        address_attribute: AddressAttribute.PAGE,
+                        address_attribute: AddressAttribute.None,
                         numberphysicalbytes: 0x01,
                         maximumphysicalvalue: 0xFF,
                         defaultphysicalvalue: 0x00,
                         value: null,
-                        parametertype: ParameterType.HEX,
+                        parametertype: ParameterType.V_PAGE,
                         variablereference: null,
                         baseoffset: 0x00,
                         settable: true,
@@ -878,7 +878,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // against 0x30) and defaultphysicalvalue (0x03 against 0x04).
                         Initialize(
                             offset: 0x0039,
-                            address_attribute: AddressAttribute.NONE,
+                            address_attribute: AddressAttribute.None,
                             numberphysicalbytes: 0x01,
                             maximumphysicalvalue: 0x08,
                             defaultphysicalvalue: 0x03,
@@ -933,7 +933,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // which parameter.
                         Initialize(
                             offset: 0x0039,
-                            address_attribute: AddressAttribute.NONE,
+                            address_attribute: AddressAttribute.None,
                             maximumphysicalvalue: 0x30,
                             numberphysicalbytes: 0x01,
                             defaultphysicalvalue: 0x04,

@@ -92,7 +92,7 @@ public partial class Pag_Erweitert : Parameter
 Pag_Erweitert (Parameter parameter)
 {
 ParentParameter = parameter;
-Initialize (0, AddressAttribute.None, 1, 255, 0, (object)null, ParameterType.None, (Variable)null, 0, true, 0x4F, "Text_ErweiterteParameter", (string)null);
+Initialize (0, AddressAttribute.None, 1, 255, 0, (object)null, ParameterType.V_PAGE, (Variable)null, 0, true, 0x4F, "Text_ErweiterteParameter", (string)null);
 }
 
 
@@ -176,7 +176,7 @@ ParentParameter = parameter;
 // Shares its first Initialize argument, 0x58, with the next two parameters, which differ only in
 // the following pair (1/0, 2/1, 4/2); those pairs have to stay distinct, or the settings would
 // overlap.
-Initialize (0x58, AddressAttribute.Absolute, 1, 1, 0, (object)0, ParameterType.Enum, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_Freigabefunktion.Var_Freigabefunktion.Create (), 0, true, 80, "Text_Freigabeobjekt", (string)null);
+Initialize (0x58, AddressAttribute.None, 1, 1, 0, (object)0, ParameterType.ENUM, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_Freigabefunktion.Var_Freigabefunktion.Create (), 0, true, 80, "Text_Freigabeobjekt", (string)null);
 }
 
 
@@ -216,7 +216,7 @@ Par_Logik_Freigabefunktion (Parameter parameter)
 ParentParameter = parameter;
 // Same first argument, 0x58, as the enable switch, with the pair 2 and 1; the boxed 0 matches the
 // first option in the list below.
-Initialize (0x58, AddressAttribute.Absolute, 1, 2, 1, (object)0, ParameterType.Enum, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_Logik_Freigabefunktion.Var_Logik_Freigabefunktion.Create (), 0, true, 81, "Text_ObjektwertFreigabe", (string)null);
+Initialize (0x58, AddressAttribute.None, 1, 2, 1, (object)0, ParameterType.ENUM, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_Logik_Freigabefunktion.Var_Logik_Freigabefunktion.Create (), 0, true, 81, "Text_ObjektwertFreigabe", (string)null);
 }
 
 
@@ -277,7 +277,7 @@ Par_Freigabe_nach_Reset (Parameter parameter)
 {
 ParentParameter = parameter;
 // Uses the third pair on 0x58, 4 and 2, alongside the two settings above.
-Initialize (0x58, AddressAttribute.Absolute, 1, 4, 2, (object)0, ParameterType.Enum, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_Freigabe_nach_Reset.Var_Freigabe_nach_Reset.Create (), 0, true, 82, "Text_VerhaltenFreigabenachSpannungswiederkehr", (string)null);
+Initialize (0x58, AddressAttribute.None, 1, 4, 2, (object)0, ParameterType.ENUM, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_Freigabe_nach_Reset.Var_Freigabe_nach_Reset.Create (), 0, true, 82, "Text_VerhaltenFreigabenachSpannungswiederkehr", (string)null);
 }
 
 
@@ -332,7 +332,7 @@ Par_StepWidth_1Byte0_255 (Parameter parameter)
 ParentParameter = parameter;
 // The boxed 1 passed here is also used by every step-width entry, while the minimum-value entries
 // pass 0.
-Initialize (0x6C, AddressAttribute.Absolute, 1, 255, 0, (object)1, ParameterType.UnSigned, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_StepWidth_1Byte0_255.Var_StepWidth_1Byte0_255.Create (), 0, true, 84, "Text_Schrittweite", (string)null);
+Initialize (0x6C, AddressAttribute.None, 1, 255, 0, (object)1, ParameterType.V_CONST, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_StepWidth_1Byte0_255.Var_StepWidth_1Byte0_255.Create (), 0, true, 84, "Text_Schrittweite", (string)null);
 }
 
 
@@ -390,7 +390,7 @@ Par_StepWidth_2ByteFloat (Parameter parameter)
 {
 ParentParameter = parameter;
 // The same boxed 1 is given as a float parameter; the float Variable below sets its range.
-Initialize (0x6B, AddressAttribute.Absolute, 2, 65535, 0, (object)1, ParameterType.Float, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_StepWidth_2ByteFloat.Var_StepWidth_2ByteFloat.Create (), 0, true, 85, "Text_Schrittweite", (string)null);
+Initialize (0x6B, AddressAttribute.None, 2, 65535, 0, (object)1, ParameterType.DPT, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_StepWidth_2ByteFloat.Var_StepWidth_2ByteFloat.Create (), 0, true, 85, "Text_Schrittweite", (string)null);
 }
 
 
@@ -441,7 +441,7 @@ public class Par_StepWidth_2ByteSigned : Parameter
 Par_StepWidth_2ByteSigned (Parameter parameter)
 {
 ParentParameter = parameter;
-Initialize (0x6B, AddressAttribute.Absolute, 2, 65535, 0, (object)1, ParameterType.Signed, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_StepWidth_2ByteSigned.Var_StepWidth_2ByteSigned.Create (), 0, true, 86, "Text_Schrittweite", (string)null);
+Initialize (0x6B, AddressAttribute.None, 2, 65535, 0, (object)1, ParameterType.V_CONST, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_StepWidth_2ByteSigned.Var_StepWidth_2ByteSigned.Create (), 0, true, 86, "Text_Schrittweite", (string)null);
 }
 
 
@@ -490,7 +490,7 @@ public class Par_StepWidth_2ByteUnsigned : Parameter
 Par_StepWidth_2ByteUnsigned (Parameter parameter)
 {
 ParentParameter = parameter;
-Initialize (0x6B, AddressAttribute.Absolute, 2, 65535, 0, (object)1, ParameterType.UnSigned, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_StepWidth_2ByteUnsigned.Var_StepWidth_2ByteUnsigned.Create (), 0, true, 87, "Text_Schrittweite", (string)null);
+Initialize (0x6B, AddressAttribute.None, 2, 65535, 0, (object)1, ParameterType.V_CONST, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_StepWidth_2ByteUnsigned.Var_StepWidth_2ByteUnsigned.Create (), 0, true, 87, "Text_Schrittweite", (string)null);
 }
 
 
@@ -539,7 +539,7 @@ public class Par_StepWidth_4ByteFloat : Parameter
 Par_StepWidth_4ByteFloat (Parameter parameter)
 {
 ParentParameter = parameter;
-Initialize (0x69, AddressAttribute.Absolute, 4, 4294967295, 0, (object)1, ParameterType.Float, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_StepWidth_4ByteFloat.Var_StepWidth_4ByteFloat.Create (), 0, true, 88, "Text_Schrittweite", (string)null);
+Initialize (0x69, AddressAttribute.None, 4, 4294967295, 0, (object)1, ParameterType.DPT, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_StepWidth_4ByteFloat.Var_StepWidth_4ByteFloat.Create (), 0, true, 88, "Text_Schrittweite", (string)null);
 }
 
 
@@ -588,7 +588,7 @@ public class Par_StepWidth_4ByteSigned : Parameter
 Par_StepWidth_4ByteSigned (Parameter parameter)
 {
 ParentParameter = parameter;
-Initialize (0x69, AddressAttribute.Absolute, 4, 4294967295, 0, (object)1, ParameterType.Signed, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_StepWidth_4ByteSigned.Var_StepWidth_4ByteSigned.Create (), 0, true, 89, "Text_Schrittweite", (string)null);
+Initialize (0x69, AddressAttribute.None, 4, 4294967295, 0, (object)1, ParameterType.V_CONST, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_StepWidth_4ByteSigned.Var_StepWidth_4ByteSigned.Create (), 0, true, 89, "Text_Schrittweite", (string)null);
 }
 
 
@@ -636,7 +636,7 @@ public class Par_StepWidth_4ByteUnsigned : Parameter
 Par_StepWidth_4ByteUnsigned (Parameter parameter)
 {
 ParentParameter = parameter;
-Initialize (0x69, AddressAttribute.Absolute, 4, 4294967295, 0, (object)1, ParameterType.UnSigned, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_StepWidth_4ByteUnsigned.Var_StepWidth_4ByteUnsigned.Create (), 0, true, 90, "Text_Schrittweite", (string)null);
+Initialize (0x69, AddressAttribute.None, 4, 4294967295, 0, (object)1, ParameterType.V_CONST, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_StepWidth_4ByteUnsigned.Var_StepWidth_4ByteUnsigned.Create (), 0, true, 90, "Text_Schrittweite", (string)null);
 }
 
 
@@ -686,7 +686,7 @@ Par_MinimumValue_1Byte0_255 (Parameter parameter)
 {
 ParentParameter = parameter;
 // Stored under 0x5C, apart from the step widths. The boxed start value is 0 here, not 1.
-Initialize (0x5C, AddressAttribute.Absolute, 1, 255, 0, (object)0, ParameterType.UnSigned, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_MinimumValue_1Byte0_255.Var_MinimumValue_1Byte0_255.Create (), 0, true, 93, "Text_Minimalwert", (string)null);
+Initialize (0x5C, AddressAttribute.None, 1, 255, 0, (object)0, ParameterType.V_CONST, GUI_Aktoreinstellungen.Pag_Eintrag2.Pag_Erweitert.Par_MinimumValue_1Byte0_255.Var_MinimumValue_1Byte0_255.Create (), 0, true, 93, "Text_Minimalwert", (string)null);
 }
 
 

@@ -91,12 +91,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // instance. The eleventh argument, 94, differs for every shown parameter
                         // (94 to 107, then 109).
                         Initialize(91, 
-                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.OFFSET_ATTRIBUTE_UNSIGNED, 
+                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
                                    2, 
                                    65535U, 
                                    0, 
                                    0.0, 
-                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.SingleElementFloat,
+                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,
                                    Var_MinimumValue_2ByteFloat.Create(), 
                                    0, 
                                    true, 
@@ -188,12 +188,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // width 2 and 65535U are the same, and the two variants never both exist
                         // because each needs a different selector value.
                         Initialize(91, 
-                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.OFFSET_ATTRIBUTE_UNSIGNED, 
+                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
                                    2, 
                                    65535U, 
                                    0, 
                                    0, 
-                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.SingleElementSigned,
+                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                    Var_MinimumValue_2ByteSigned.Create(), 
                                    0, 
                                    true, 
@@ -277,12 +277,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // with a VariableUnSigned; the signed variants use SingleElementSigned.
                         // The eleventh argument here is 96.
                         Initialize(91, 
-                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.OFFSET_ATTRIBUTE_UNSIGNED, 
+                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
                                    2, 
                                    65535U, 
                                    0, 
                                    0, 
-                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.SingleElement,
+                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                    Var_MinimumValue_2ByteUnsigned.Create(), 
                                    0, 
                                    true, 
@@ -363,12 +363,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // sum for every shown minimum variant. Float again takes 0.0 as the sixth
                         // argument, and 97 is the eleventh.
                         Initialize(89, 
-                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.OFFSET_ATTRIBUTE_UNSIGNED, 
+                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
                                    4, 
                                    4294967295U, 
                                    0, 
                                    0.0, 
-                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.SingleElementFloat,
+                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,
                                    Var_MinimumValue_4ByteFloat.Create(), 
                                    0, 
                                    true, 
@@ -448,12 +448,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // with SingleElementSigned, an integer 0 as the sixth argument, and 98 as
                         // the eleventh argument.
                         Initialize(89, 
-                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.OFFSET_ATTRIBUTE_UNSIGNED, 
+                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
                                    4, 
                                    4294967295U, 
                                    0, 
                                    0, 
-                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.SingleElementSigned,
+                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                    Var_MinimumValue_4ByteSigned.Create(), 
                                    0, 
                                    true, 
@@ -532,12 +532,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Plain SingleElement with a VariableUnSigned, as for the 2-byte unsigned
                         // variant. The eleventh argument here is 99.
                         Initialize(89, 
-                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.OFFSET_ATTRIBUTE_UNSIGNED, 
+                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
                                    4, 
                                    4294967295U, 
                                    0, 
                                    0, 
-                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.SingleElement,
+                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                    Var_MinimumValue_4ByteUnsigned.Create(), 
                                    0, 
                                    true, 
@@ -618,12 +618,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // variants. All visible-minimum variants share the text key
                         // Text_anzeigbarerMinimalwert, and the eleventh argument here is 101.
                         Initialize(100, 
-                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.OFFSET_ATTRIBUTE_UNSIGNED, 
+                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
                                    1, 
                                    255U, 
                                    0, 
                                    0, 
-                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.SingleElement,
+                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                    Var_MinimumVisibleValue_1Byte0_255.Create(), 
                                    0, 
                                    true, 
@@ -703,12 +703,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // and 65535U. The float type takes 0.0 as the sixth argument, and the
                         // eleventh argument is 102.
                         Initialize(99, 
-                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.OFFSET_ATTRIBUTE_UNSIGNED, 
+                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
                                    2, 
                                    65535U, 
                                    0, 
                                    0.0, 
-                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.SingleElementFloat,
+                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,
                                    Var_MinimumVisibleValue_2ByteFloat.Create(), 
                                    0, 
                                    true, 
@@ -787,12 +787,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // SingleElementSigned, an integer 0 as the sixth argument, and 103 as the
                         // eleventh argument.
                         Initialize(99, 
-                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.OFFSET_ATTRIBUTE_UNSIGNED, 
+                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
                                    2, 
                                    65535U, 
                                    0, 
                                    0, 
-                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.SingleElementSigned,
+                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                    Var_MinimumVisibleValue_2ByteSigned.Create(), 
                                    0, 
                                    true, 
@@ -870,12 +870,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Plain SingleElement with the unsigned variable; the eleventh argument is
                         // 104.
                         Initialize(99, 
-                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.OFFSET_ATTRIBUTE_UNSIGNED, 
+                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
                                    2, 
                                    65535U, 
                                    0, 
                                    0, 
-                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.SingleElement,
+                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                    Var_MinimumVisibleValue_2ByteUnsigned.Create(), 
                                    0, 
                                    true, 
@@ -954,12 +954,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // and 4294967295U. Float takes 0.0 as the sixth argument, and the eleventh
                         // argument is 105.
                         Initialize(97, 
-                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.OFFSET_ATTRIBUTE_UNSIGNED, 
+                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
                                    4, 
                                    4294967295U, 
                                    0, 
                                    0.0, 
-                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.SingleElementFloat,
+                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,
                                    Var_MinimumVisibleValue_4ByteFloat.Create(), 
                                    0, 
                                    true, 
@@ -1037,12 +1037,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // SingleElementSigned, an integer 0 as the sixth argument, and 106 as the
                         // eleventh argument.
                         Initialize(97, 
-                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.OFFSET_ATTRIBUTE_UNSIGNED, 
+                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
                                    4, 
                                    4294967295U, 
                                    0, 
                                    0, 
-                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.SingleElementSigned,
+                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                    Var_MinimumVisibleValue_4ByteSigned.Create(), 
                                    0, 
                                    true, 
@@ -1119,12 +1119,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Plain SingleElement with the unsigned variable; 107 is the highest
                         // eleventh argument among the minimum and visible-minimum parameters.
                         Initialize(97, 
-                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.OFFSET_ATTRIBUTE_UNSIGNED, 
+                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
                                    4, 
                                    4294967295U, 
                                    0, 
                                    0, 
-                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.SingleElement,
+                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                    Var_MinimumVisibleValue_4ByteUnsigned.Create(), 
                                    0, 
                                    true, 
@@ -1184,12 +1184,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // comes from Var_MaximumValue_1Byte0_255.Create, the text key is
                         // Text_Maximalwert, and the eleventh argument is 109.
                         Initialize(96, 
-                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.OFFSET_ATTRIBUTE_UNSIGNED, 
+                                   MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
                                    1, 
                                    255U, 
                                    0, 
                                    255, 
-                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.SingleElement,
+                                   MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                    Var_MaximumValue_1Byte0_255.Create(), 
                                    0, 
                                    true, 

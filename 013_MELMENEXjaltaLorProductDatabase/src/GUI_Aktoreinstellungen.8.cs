@@ -88,12 +88,12 @@ ParentParameter = parameter;
 // ParameterType.Alpha with no option list. Only the id 124 and the text key differ.
 Initialize(
  0u,
- AddressAttribute.Alignment16Bit,
+ AddressAttribute.None,
  1u,
  255ul,
  0,
  null,
- ParameterType.Alpha,
+ ParameterType.V_PAGE,
  null,
  0,
  true,
@@ -139,12 +139,12 @@ public class Par_Statusanzeige_aktiv : Parameter
         // field, since 8 is 1 << 3, so the option values 0 and 1 fit it; the default is 0.
         Initialize(
          88u,
-         AddressAttribute.Alignment8Bit,
+         AddressAttribute.None,
          1u,
          8ul,
          3,
          0,
-         ParameterType.Enum,
+         ParameterType.ENUM,
          Var_Statusanzeige_aktiv.Create(),
          0,
          true,
@@ -187,12 +187,12 @@ public class Par_Nachkommastellen : Parameter
         // flag in the same byte and holds exactly the four options 0 to 3. The default is 2.
         Initialize(
          88u,
-         AddressAttribute.Alignment8Bit,
+         AddressAttribute.None,
          1u,
          48ul,
          4,
          2,
-         ParameterType.Enum,
+         ParameterType.ENUM,
          Var_Nachkommastellen.Create(),
          0,
          true,
@@ -284,12 +284,12 @@ private Pag_Eintrag3(Application application)
 Application = application;
 Initialize(
  0u,
- AddressAttribute.Alignment16Bit,
+ AddressAttribute.None,
  1u,
  255ul,
  0,
  null,
- ParameterType.Alpha,
+ ParameterType.V_PAGE,
  null,
  0,
  true,
@@ -343,12 +343,12 @@ private Pag_Allgemein(Parameter parameter)
 ParentParameter = parameter;
 Initialize(
  0u,
- AddressAttribute.Alignment16Bit,
+ AddressAttribute.None,
  1u,
  255ul,
  0,
  null,
- ParameterType.Alpha,
+ ParameterType.V_PAGE,
  null,
  0,
  true,
@@ -401,12 +401,12 @@ public class Par_FunctionIcon : Parameter
         // of the listed option values.
         Initialize(
          110u,
-         AddressAttribute.Alignment8Bit,
+         AddressAttribute.None,
          2u,
          65535ul,
          0,
          5068,
-         ParameterType.WordEnum,
+         ParameterType.ENUM,
          Var_FunctionIcon.Create(),
          0,
          true,
@@ -505,12 +505,12 @@ public class Par_OffsetTitelText : Parameter
         // are StaticAlpha with mask 0 and take a text key as the default instead of a number.
         Initialize(
          112u,
-         AddressAttribute.Alignment8Bit,
+         AddressAttribute.None,
          80u,
          0ul,
          0,
          "Text_Aktoreinstellungen",
-         ParameterType.StaticAlpha,
+         ParameterType.V_PAGE,
          null,
          0,
          true,
@@ -531,12 +531,12 @@ public class Par_OffsetFunctionText : Parameter
         // Same layout as the title text, one step of 2 further on, with its own default text key.
         Initialize(
          114u,
-         AddressAttribute.Alignment8Bit,
+         AddressAttribute.None,
          80u,
          0ul,
          0,
          "Text_Funktion",
-         ParameterType.StaticAlpha,
+         ParameterType.V_PAGE,
          null,
          0,
          true,
@@ -557,12 +557,12 @@ public class Par_OffsetFunctionTextSlider : Parameter
         // Shares the default text key with Par_OffsetFunctionText but sits at 116 with id 131.
         Initialize(
          116u,
-         AddressAttribute.Alignment8Bit,
+         AddressAttribute.None,
          80u,
          0ul,
          0,
          "Text_Funktion",
-         ParameterType.StaticAlpha,
+         ParameterType.V_PAGE,
          null,
          0,
          true,
@@ -584,12 +584,12 @@ public class Par_ColorScheme : Parameter
         // five options 0 to 4.
         Initialize(
          109u,
-         AddressAttribute.Alignment8Bit,
+         AddressAttribute.None,
          1u,
          255ul,
          0,
          0,
-         ParameterType.Enum,
+         ParameterType.ENUM,
          Var_ColorScheme.Create(),
          0,
          true,
@@ -631,12 +631,12 @@ public class Par_Objekttyp : Parameter
         // Stored at 118 under mask 15, so values up to 15 fit. The default 0 is the 1-byte option.
         Initialize(
          118u,
-         AddressAttribute.Alignment8Bit,
+         AddressAttribute.None,
          1u,
          15ul,
          0,
          0,
-         ParameterType.Enum,
+         ParameterType.ENUM,
          Var_Objekttyp.Create(),
          0,
          true,
@@ -685,12 +685,12 @@ ParentParameter = parameter;
 // Container page with id 134, built like Pag_StatusAnzeige and Pag_Allgemein.
 Initialize(
  0u,
- AddressAttribute.Alignment16Bit,
+ AddressAttribute.None,
  1u,
  255ul,
  0,
  null,
- ParameterType.Alpha,
+ ParameterType.V_PAGE,
  null,
  0,
  true,
@@ -755,50 +755,6 @@ public override Parameter[] Parameters
 }
 
 
-/// <summary>
-/// Values run 0 to 37 and must stay in the same order as the array above.
-/// </summary>
-public enum ParameterIndex
-{
- Par_Freigabefunktion,
- Par_Logik_Freigabefunktion,
- Par_Freigabe_nach_Reset,
- Par_StepWidth_1Byte0_255,
- Par_StepWidth_2ByteFloat,
- Par_StepWidth_2ByteSigned,
- Par_StepWidth_2ByteUnsigned,
- Par_StepWidth_4ByteFloat,
- Par_StepWidth_4ByteSigned,
- Par_StepWidth_4ByteUnsigned,
- Par_MinimumValue_1Byte0_255,
- Par_MinimumValue_2ByteFloat,
- Par_MinimumValue_2ByteSigned,
- Par_MinimumValue_2ByteUnsigned,
- Par_MinimumValue_4ByteFloat,
- Par_MinimumValue_4ByteSigned,
- Par_MinimumValue_4ByteUnsigned,
- Par_MinimumVisibleValue_1Byte0_255,
- Par_MinimumVisibleValue_2ByteFloat,
- Par_MinimumVisibleValue_2ByteSigned,
- Par_MinimumVisibleValue_2ByteUnsigned,
- Par_MinimumVisibleValue_4ByteFloat,
- Par_MinimumVisibleValue_4ByteSigned,
- Par_MinimumVisibleValue_4ByteUnsigned,
- Par_MaximumValue_1Byte0_255,
- Par_MaximumValue_2ByteFloat,
- Par_MaximumValue_2ByteSigned,
- Par_MaximumValue_2ByteUnsigned,
- Par_MaximumValue_4ByteFloat,
- Par_MaximumValue_4ByteSigned,
- Par_MaximumValue_4ByteUnsigned,
- Par_MaximumVisibleValue_1Byte0_255,
- Par_MaximumVisibleValue_2ByteFloat,
- Par_MaximumVisibleValue_2ByteSigned,
- Par_MaximumVisibleValue_2ByteUnsigned,
- Par_MaximumVisibleValue_4ByteFloat,
- Par_MaximumVisibleValue_4ByteSigned,
- Par_MaximumVisibleValue_4ByteUnsigned
-}
 public class Par_Freigabefunktion : Parameter
 {
     private Par_Freigabefunktion(Parameter parameter)
@@ -808,12 +764,12 @@ public class Par_Freigabefunktion : Parameter
         // uses. The default 0 is deaktiviert.
         Initialize(
          119u,
-         AddressAttribute.Alignment8Bit,
+         AddressAttribute.None,
          1u,
          1ul,
          0,
          0,
-         ParameterType.Enum,
+         ParameterType.ENUM,
          Var_Freigabefunktion.Create(),
          0,
          true,
@@ -856,12 +812,12 @@ public partial class Par_Logik_Freigabefunktion : Parameter
         // pack into one byte. The default is 0.
         Initialize(
          119u,
-         AddressAttribute.Alignment8Bit,
+         AddressAttribute.None,
          1u,
          2ul,
          1,
          0,
-         ParameterType.Enum,
+         ParameterType.ENUM,
          Var_Logik_Freigabefunktion.Create(),
          0,
          true,

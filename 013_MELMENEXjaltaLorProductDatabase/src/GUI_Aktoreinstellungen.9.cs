@@ -12,7 +12,6 @@
 using System;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
-using NPlugin;
 
 namespace MELMENEX.jaltaLor.ProductDatabase {
     public partial class GUI_Aktoreinstellungen : GenericApplication {
@@ -115,12 +114,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 										// text key for the label.
 										this.Initialize(
 		119,	// 0x77 
-		AddressAttribute.NoAttribute,
+		AddressAttribute.None,
 		1,
 		4,	// 0x4
 		2,	// 0x2
 		0,	// 0x0
-		ParameterType.ParameterTypeEnum,
+		ParameterType.ENUM,
 		Var_Freigabe_nach_Reset.Create(),
 		0,
 		true,
@@ -194,12 +193,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// "Text_Schrittweite" key.
 					this.Initialize(
 						139,	// 0x8b 
-						AddressAttribute.NoAttribute,
+						AddressAttribute.None,
 						1,
 						255,	// 0xff 
 						0,	// 0x0 
 						1,	// 0x1 
-						ParameterType.ParameterTypeValue,
+						ParameterType.V_CONST,
 						Var_StepWidth_1Byte0_255.Create(),
 						0,
 						true,
@@ -271,12 +270,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// ParameterTypeValueFloat is paired with the VariableFloat subclass below.
 					this.Initialize(
 						138,	// 0x8A 
-						AddressAttribute.NoAttribute,
+						AddressAttribute.None,
 						2,
 						65535,	// 0xffff
 						0,	// 0x0
 						1,	// 0x1 
-						ParameterType.ParameterTypeValueFloat,
+						ParameterType.DPT,
 						Var_StepWidth_2ByteFloat.Create(),
 						0,
 						true,
@@ -344,12 +343,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 	this.ParentParameter = parameter;
 					this.Initialize(
 						138,	// 0x8A 
-						AddressAttribute.NoAttribute,
+						AddressAttribute.None,
 						2,
 						65535,	// 0xffff
 						0,	// 0x0
 						1,	// 0x1 
-						ParameterType.ParameterTypeValueSigned,
+						ParameterType.V_CONST,
 						Var_StepWidth_2ByteSigned.Create(),
 						0,
 						true,
@@ -409,12 +408,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 	this.ParentParameter = parameter;
 					this.Initialize(
 						138,	// 0x8A 
-						AddressAttribute.NoAttribute,
+						AddressAttribute.None,
 						2,
 						65535,	// 0xffff 
 						0,	// 0x0 
 						1,	// 0x1
-						ParameterType.ParameterTypeValue, 
+						ParameterType.V_CONST, 
 						Var_StepWidth_2ByteUnsigned.Create(),
 						0,
 						true,
@@ -472,12 +471,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 	this.ParentParameter = parameter;
 					this.Initialize(
 						136,	// 0x88 
-						AddressAttribute.NoAttribute,
+						AddressAttribute.None,
 						4,
 						4294967295,	// 0xffffffff 
 						0,	// 0x0
 						1,	// 0x1 
-						ParameterType.ParameterTypeValueFloat, 
+						ParameterType.DPT, 
 						Var_StepWidth_4ByteFloat.Create(),
 						0,
 						true,
@@ -535,12 +534,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 	this.ParentParameter = parameter;
 					this.Initialize(
 						136,	// 0x88 
-						AddressAttribute.NoAttribute,
+						AddressAttribute.None,
 						4,
 						4294967295,	// 0xffffffff 
 						0,	// 0x0
 						1,	// 0x1 
-						ParameterType.ParameterTypeValueSigned, 
+						ParameterType.V_CONST, 
 						Var_StepWidth_4ByteSigned.Create(),
 						0,
 						true,
@@ -598,12 +597,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 	this.ParentParameter = parameter;
 					this.Initialize(
 						136,	// 0x88 
-						AddressAttribute.NoAttribute,
+						AddressAttribute.None,
 						4,
 						4294967295,	// 0xffffffff 
 						0,	// 0x0
 						1,	// 0x1 
-						ParameterType.ParameterTypeValue, 
+						ParameterType.V_CONST, 
 						Var_StepWidth_4ByteUnsigned.Create(),
 						0,
 						true,
@@ -667,12 +666,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// "Text_Minimalwert" is shared by all minimum-value variants.
 					this.Initialize(
 						123,	// 0x7B 
-						AddressAttribute.NoAttribute,
+						AddressAttribute.None,
 						1,
 						255,	// 0xff 
 						0,	// 0x0 
 						0,	// 0x0 
-						ParameterType.ParameterTypeValue,
+						ParameterType.V_CONST,
 						Var_MinimumValue_1Byte0_255.Create(),
 						0,
 						true,
@@ -736,12 +735,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// The sixth argument is written as the double literal 0.0 here, while the
 					// integer variants pass 0.
 					this.Initialize(122,	// 0x7A 
-						AddressAttribute.NoAttribute,
+						AddressAttribute.None,
 						2,
 						65535,	// 0xffff
 						0,	// 0x0
 						0.0,	// 0x0 
-						ParameterType.ParameterTypeValueFloat,
+						ParameterType.DPT,
 						Var_MinimumValue_2ByteFloat.Create(),
 						0,
 						true,
@@ -801,12 +800,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             	private Par_MinimumValue_2ByteSigned(Parameter parameter) {
                 	this.ParentParameter = parameter;
 					this.Initialize(122,	// 0x7A 
-						AddressAttribute.NoAttribute,
+						AddressAttribute.None,
 						2,
 						65535,	// 0xffff
 						0,	// 0x0
 						0,	// 0x0 
-						ParameterType.ParameterTypeValueSigned,
+						ParameterType.V_CONST,
 						Var_MinimumValue_2ByteSigned.Create(),
 						0,
 						true,
@@ -864,12 +863,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 	this.ParentParameter = parameter;
 					this.Initialize(122,	// 0x7A 
 						
-						AddressAttribute.NoAttribute,
+						AddressAttribute.None,
 						2,
 						65535,	// 0xffff 
 						0,	// 0x0 
 						0,	// 0x0 
-						ParameterType.ParameterTypeValue, 
+						ParameterType.V_CONST, 
 						Var_MinimumValue_2ByteUnsigned.Create(),
 						0,
 						true,
@@ -925,12 +924,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             	private Par_MinimumValue_4ByteFloat(Parameter parameter) {
                 	this.ParentParameter = parameter;
 					this.Initialize(120,	// 0x78 
-						AddressAttribute.NoAttribute,
+						AddressAttribute.None,
 						4,
 						4294967295,	// 0xffffffff 
 						0,	// 0x0
 						0.0,	// 0x0 
-						ParameterType.ParameterTypeValueFloat, 
+						ParameterType.DPT, 
 						Var_MinimumValue_4ByteFloat.Create(),
 						0,
 						true,
@@ -991,12 +990,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 	// this code starts from ParentParameter.
                 	this.ParentParameter = parameter;
 					this.Initialize(120,	// 0x78 
-						AddressAttribute.NoAttribute,
+						AddressAttribute.None,
 						4,
 						4294967295,	// 0xffffffff 
 						0,	// 0x0
 						0,	// 0x0 
-						ParameterType.ParameterTypeValueSigned, 
+						ParameterType.V_CONST, 
 						Var_MinimumValue_4ByteSigned.Create(),
 						0,
 						true,

@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private GUI_Aktoreinstellungen(Channel channel)
 		{
 			Channel = channel;
-			Initialize(1u, AppType.NotAttachable, 45056, 233, "Text_Aktiv", null);
+			Initialize(1u, AppType.Standard, 45056, 233, "Text_Aktiv", null);
 		}
 		/// <summary>
 		/// Returns a new page on every call; nothing here caches or shares instances between
@@ -125,7 +125,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Passes 0 both first and eleventh, matching its slot in CommunicationObjects; the
 				// flag pattern is shared by all enable objects and differs from the value
 				// objects'.
-				Initialize(0, true, true, false, false, true, false, true, 3, ObjectType._1Bit, 0, "Text_Freigabe1", null);
+				Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Freigabe1", null);
 			}
 			public static Obj_Freigabe1 Create(Application application)
 			{
@@ -155,7 +155,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Wert1(Application application)
 			{
 				Application = application;
-				Initialize(1, true, false, true, false, false, false, true, 3, ObjectType._4Bit, 1, "Text_Wert1_0", null);
+				Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.Control4, 1, "Text_Wert1_0", null);
 			}
 			public static Obj_Wert1 Create(Application application)
 			{
@@ -184,24 +184,24 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				get
 				{
 					// The Undefined comparison returns base.Type instead whenever the mapped
-					// member equals ObjectType.Undefined; the same guard repeats in every branch.
+					// member equals ObjectType.Unknown; the same guard repeats in every branch.
 					if (Application.Parameters[16].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[16].Parameters[0].Parameters[5].ParameterValue) == 0)
-						return ObjectType._1Byte != ObjectType.Undefined ? ObjectType._1Byte : base.Type;
+						return ObjectType.U8 != ObjectType.Unknown ? ObjectType.U8 : base.Type;
 					if (Application.Parameters[16].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[16].Parameters[0].Parameters[5].ParameterValue) == 1)
-						return ObjectType._1BitSwitch != ObjectType.Undefined ? ObjectType._1BitSwitch : base.Type;
+						return ObjectType.Bit != ObjectType.Unknown ? ObjectType.Bit : base.Type;
 					if (Application.Parameters[16].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[16].Parameters[0].Parameters[5].ParameterValue) == 2)
-						return ObjectType._2Bit != ObjectType.Undefined ? ObjectType._2Bit : base.Type;
+						return ObjectType.Bits2 != ObjectType.Unknown ? ObjectType.Bits2 : base.Type;
 					if (Application.Parameters[16].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[16].Parameters[0].Parameters[5].ParameterValue) == 3)
-						return ObjectType._3Bit != ObjectType.Undefined ? ObjectType._3Bit : base.Type;
+						return ObjectType.Control4 != ObjectType.Unknown ? ObjectType.Control4 : base.Type;
 					if (Application.Parameters[16].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[16].Parameters[0].Parameters[5].ParameterValue) == 4)
-						return ObjectType._1ByteUnsigned != ObjectType.Undefined ? ObjectType._1ByteUnsigned : base.Type;
+						return ObjectType.U8 != ObjectType.Unknown ? ObjectType.U8 : base.Type;
 					if (Application.Parameters[16].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[16].Parameters[0].Parameters[5].ParameterValue) == 5)
-						return ObjectType._1ByteScaling != ObjectType.Undefined ? ObjectType._1ByteScaling : base.Type;
+						return ObjectType.Scaling != ObjectType.Unknown ? ObjectType.Scaling : base.Type;
 					if (Application.Parameters[16].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[16].Parameters[0].Parameters[5].ParameterValue) == 6)
-						return ObjectType._1ByteAngle != ObjectType.Undefined ? ObjectType._1ByteAngle : base.Type;
+						return ObjectType.U8 != ObjectType.Unknown ? ObjectType.U8 : base.Type;
 					// Reached when the selector does not exist or holds a value outside 0 to 6,
 					// such as 7; the result then equals the _4Bit passed to Initialize.
-					return ObjectType._4Bit;
+					return ObjectType.Control4;
 				}
 			}
 		}
@@ -214,7 +214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Freigabe2(Application application)
 			{
 				Application = application;
-				Initialize(2, true, true, false, false, true, false, true, 3, ObjectType._1Bit, 2, "Text_Freigabe2", null);
+				Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Bit, 2, "Text_Freigabe2", null);
 			}
 			public static Obj_Freigabe2 Create(Application application)
 			{
@@ -241,7 +241,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Wert2(Application application)
 			{
 				Application = application;
-				Initialize(3, true, false, true, false, false, false, true, 3, ObjectType._4Bit, 3, "Text_Wert2_0", null);
+				Initialize(3, true, false, true, false, false, false, true, 3, ObjectType.Control4, 3, "Text_Wert2_0", null);
 			}
 			public static Obj_Wert2 Create(Application application)
 			{
@@ -265,20 +265,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				get
 				{
 					if (Application.Parameters[17].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].Parameters[5].ParameterValue) == 0)
-						return ObjectType._1Byte != ObjectType.Undefined ? ObjectType._1Byte : base.Type;
+						return ObjectType.U8 != ObjectType.Unknown ? ObjectType.U8 : base.Type;
 					if (Application.Parameters[17].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].Parameters[5].ParameterValue) == 1)
-						return ObjectType._1BitSwitch != ObjectType.Undefined ? ObjectType._1BitSwitch : base.Type;
+						return ObjectType.Bit != ObjectType.Unknown ? ObjectType.Bit : base.Type;
 					if (Application.Parameters[17].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].Parameters[5].ParameterValue) == 2)
-						return ObjectType._2Bit != ObjectType.Undefined ? ObjectType._2Bit : base.Type;
+						return ObjectType.Bits2 != ObjectType.Unknown ? ObjectType.Bits2 : base.Type;
 					if (Application.Parameters[17].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].Parameters[5].ParameterValue) == 3)
-						return ObjectType._3Bit != ObjectType.Undefined ? ObjectType._3Bit : base.Type;
+						return ObjectType.Control4 != ObjectType.Unknown ? ObjectType.Control4 : base.Type;
 					if (Application.Parameters[17].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].Parameters[5].ParameterValue) == 4)
-						return ObjectType._1ByteUnsigned != ObjectType.Undefined ? ObjectType._1ByteUnsigned : base.Type;
+						return ObjectType.U8 != ObjectType.Unknown ? ObjectType.U8 : base.Type;
 					if (Application.Parameters[17].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].Parameters[5].ParameterValue) == 5)
-						return ObjectType._1ByteScaling != ObjectType.Undefined ? ObjectType._1ByteScaling : base.Type;
+						return ObjectType.Scaling != ObjectType.Unknown ? ObjectType.Scaling : base.Type;
 					if (Application.Parameters[17].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].Parameters[5].ParameterValue) == 6)
-						return ObjectType._1ByteAngle != ObjectType.Undefined ? ObjectType._1ByteAngle : base.Type;
-					return ObjectType._4Bit;
+						return ObjectType.U8 != ObjectType.Unknown ? ObjectType.U8 : base.Type;
+					return ObjectType.Control4;
 				}
 			}
 		}
@@ -291,7 +291,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Freigabe3(Application application)
 			{
 				Application = application;
-				Initialize(4, true, true, false, false, true, false, true, 3, ObjectType._1Bit, 4, "Text_Freigabe3", null);
+				Initialize(4, true, true, false, false, true, false, true, 3, ObjectType.Bit, 4, "Text_Freigabe3", null);
 			}
 			public static Obj_Freigabe3 Create(Application application)
 			{
@@ -318,7 +318,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Wert3(Application application)
 			{
 				Application = application;
-				Initialize(5, true, false, true, false, false, false, true, 3, ObjectType._4Bit, 5, "Text_Wert3", null);
+				Initialize(5, true, false, true, false, false, false, true, 3, ObjectType.Control4, 5, "Text_Wert3", null);
 			}
 			public static Obj_Wert3 Create(Application application)
 			{
@@ -342,20 +342,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Format of entry 3 from Parameters[18]; selector 4 yields _1ByteUnsigned, and
 					// any unmatched value falls through to _4Bit.
 					if (Application.Parameters[18].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[18].Parameters[0].Parameters[5].ParameterValue) == 0)
-						return ObjectType._1Byte != ObjectType.Undefined ? ObjectType._1Byte : base.Type;
+						return ObjectType.U8 != ObjectType.Unknown ? ObjectType.U8 : base.Type;
 					if (Application.Parameters[18].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[18].Parameters[0].Parameters[5].ParameterValue) == 1)
-						return ObjectType._1BitSwitch != ObjectType.Undefined ? ObjectType._1BitSwitch : base.Type;
+						return ObjectType.Bit != ObjectType.Unknown ? ObjectType.Bit : base.Type;
 					if (Application.Parameters[18].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[18].Parameters[0].Parameters[5].ParameterValue) == 2)
-						return ObjectType._2Bit != ObjectType.Undefined ? ObjectType._2Bit : base.Type;
+						return ObjectType.Bits2 != ObjectType.Unknown ? ObjectType.Bits2 : base.Type;
 					if (Application.Parameters[18].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[18].Parameters[0].Parameters[5].ParameterValue) == 3)
-						return ObjectType._3Bit != ObjectType.Undefined ? ObjectType._3Bit : base.Type;
+						return ObjectType.Control4 != ObjectType.Unknown ? ObjectType.Control4 : base.Type;
 					if (Application.Parameters[18].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[18].Parameters[0].Parameters[5].ParameterValue) == 4)
-						return ObjectType._1ByteUnsigned != ObjectType.Undefined ? ObjectType._1ByteUnsigned : base.Type;
+						return ObjectType.U8 != ObjectType.Unknown ? ObjectType.U8 : base.Type;
 					if (Application.Parameters[18].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[18].Parameters[0].Parameters[5].ParameterValue) == 5)
-						return ObjectType._1ByteScaling != ObjectType.Undefined ? ObjectType._1ByteScaling : base.Type;
+						return ObjectType.Scaling != ObjectType.Unknown ? ObjectType.Scaling : base.Type;
 					if (Application.Parameters[18].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[18].Parameters[0].Parameters[5].ParameterValue) == 6)
-						return ObjectType._1ByteAngle != ObjectType.Undefined ? ObjectType._1ByteAngle : base.Type;
-					return ObjectType._4Bit;
+						return ObjectType.U8 != ObjectType.Unknown ? ObjectType.U8 : base.Type;
+					return ObjectType.Control4;
 				}
 			}
 		}
@@ -367,7 +367,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Freigabe4(Application application)
 			{
 				Application = application;
-				Initialize(6, true, true, false, false, true, false, true, 3, ObjectType._1Bit, 6, "Text_Freigabe4", null);
+				Initialize(6, true, true, false, false, true, false, true, 3, ObjectType.Bit, 6, "Text_Freigabe4", null);
 			}
 			public static Obj_Freigabe4 Create(Application application)
 			{
@@ -393,7 +393,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Wert4(Application application)
 			{
 				Application = application;
-				Initialize(7, true, false, true, false, false, false, true, 3, ObjectType._4Bit, 7, "Text_Wert4", null);
+				Initialize(7, true, false, true, false, false, false, true, 3, ObjectType.Control4, 7, "Text_Wert4", null);
 			}
 			public static Obj_Wert4 Create(Application application)
 			{
@@ -418,20 +418,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				get
 				{
 					if (Application.Parameters[19].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[19].Parameters[0].Parameters[5].ParameterValue) == 0)
-						return ObjectType._1Byte != ObjectType.Undefined ? ObjectType._1Byte : base.Type;
+						return ObjectType.U8 != ObjectType.Unknown ? ObjectType.U8 : base.Type;
 					if (Application.Parameters[19].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[19].Parameters[0].Parameters[5].ParameterValue) == 1)
-						return ObjectType._1BitSwitch != ObjectType.Undefined ? ObjectType._1BitSwitch : base.Type;
+						return ObjectType.Bit != ObjectType.Unknown ? ObjectType.Bit : base.Type;
 					if (Application.Parameters[19].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[19].Parameters[0].Parameters[5].ParameterValue) == 2)
-						return ObjectType._2Bit != ObjectType.Undefined ? ObjectType._2Bit : base.Type;
+						return ObjectType.Bits2 != ObjectType.Unknown ? ObjectType.Bits2 : base.Type;
 					if (Application.Parameters[19].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[19].Parameters[0].Parameters[5].ParameterValue) == 3)
-						return ObjectType._3Bit != ObjectType.Undefined ? ObjectType._3Bit : base.Type;
+						return ObjectType.Control4 != ObjectType.Unknown ? ObjectType.Control4 : base.Type;
 					if (Application.Parameters[19].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[19].Parameters[0].Parameters[5].ParameterValue) == 4)
-						return ObjectType._1ByteUnsigned != ObjectType.Undefined ? ObjectType._1ByteUnsigned : base.Type;
+						return ObjectType.U8 != ObjectType.Unknown ? ObjectType.U8 : base.Type;
 					if (Application.Parameters[19].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[19].Parameters[0].Parameters[5].ParameterValue) == 5)
-						return ObjectType._1ByteScaling != ObjectType.Undefined ? ObjectType._1ByteScaling : base.Type;
+						return ObjectType.Scaling != ObjectType.Unknown ? ObjectType.Scaling : base.Type;
 					if (Application.Parameters[19].Parameters[0].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[19].Parameters[0].Parameters[5].ParameterValue) == 6)
-						return ObjectType._1ByteAngle != ObjectType.Undefined ? ObjectType._1ByteAngle : base.Type;
-					return ObjectType._4Bit;
+						return ObjectType.U8 != ObjectType.Unknown ? ObjectType.U8 : base.Type;
+					return ObjectType.Control4;
 				}
 			}
 		}
@@ -443,7 +443,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Freigabe5(Application application)
 			{
 				Application = application;
-				Initialize(8, true, true, false, false, true, false, true, 3, ObjectType._1Bit, 8, "Text_Freigabe5", null);
+				Initialize(8, true, true, false, false, true, false, true, 3, ObjectType.Bit, 8, "Text_Freigabe5", null);
 			}
 			public static Obj_Freigabe5 Create(Application application)
 			{
@@ -470,7 +470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Wert5(Application application)
 			{
 				Application = application;
-				Initialize(9, true, false, true, false, false, false, true, 3, ObjectType._4Bit, 9, "Text_Wert5", null);
+				Initialize(9, true, false, true, false, false, false, true, 3, ObjectType.Control4, 9, "Text_Wert5", null);
 			}
 			public static Obj_Wert5 Create(Application application)
 			{

@@ -166,7 +166,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // to 0..65535. The first argument is 165 with CalculatedShared, while the
                         // three 4-byte siblings all pass 163. Because their Exists checks select
                         // different type values, at most one of those three is visible at a time.
-                        Initialize(165, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.CalculatedShared, 2, 65535, 0, 65535, MELMENEX.jaltaLor.PDBEnums.ParameterType.ValueLimits, Par_MaximumVisibleValue_2ByteUnsigned.Var_MaximumVisibleValue_2ByteUnsigned.Create(), 0, true, 230, "Text_anzeigbarerMaximalwert", null);
+                        Initialize(165, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 65535, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_MaximumVisibleValue_2ByteUnsigned.Var_MaximumVisibleValue_2ByteUnsigned.Create(), 0, true, 230, "Text_anzeigbarerMaximalwert", null);
                     } // Par_MaximumVisibleValue_2ByteUnsigned
 
                     /// <summary>
@@ -243,7 +243,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // sixth argument, where the unsigned variants pass whole numbers. It
                         // shares the first argument 163 with the signed and unsigned 4-byte
                         // limits.
-                        Initialize(163, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.CalculatedShared, 4, 4294967295, 0, 1.0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ValueLimitsFloat, Par_MaximumVisibleValue_4ByteFloat.Var_MaximumVisibleValue_4ByteFloat.Create(), 0, true, 231, "Text_anzeigbarerMaximalwert", null);
+                        Initialize(163, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 1.0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Par_MaximumVisibleValue_4ByteFloat.Var_MaximumVisibleValue_4ByteFloat.Create(), 0, true, 231, "Text_anzeigbarerMaximalwert", null);
                     } // Par_MaximumVisibleValue_4ByteFloat
 
                     /// <summary>
@@ -317,7 +317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Uses ValueLimitsSigned and passes 1 as its sixth argument. It sits
                         // alongside the float and unsigned variants on the same first argument
                         // 163.
-                        Initialize(163, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.CalculatedShared, 4, 4294967295, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ValueLimitsSigned, Par_MaximumVisibleValue_4ByteSigned.Var_MaximumVisibleValue_4ByteSigned.Create(), 0, true, 232, "Text_anzeigbarerMaximalwert", null);
+                        Initialize(163, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_MaximumVisibleValue_4ByteSigned.Var_MaximumVisibleValue_4ByteSigned.Create(), 0, true, 232, "Text_anzeigbarerMaximalwert", null);
                     } // Par_MaximumVisibleValue_4ByteSigned
 
                     /// <summary>
@@ -385,7 +385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Unsigned 4-byte limit with ParameterType.ValueLimits. The fourth and
                         // sixth arguments both use 4294967295, the largest 32-bit unsigned value.
-                        Initialize(163, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.CalculatedShared, 4, 4294967295, 0, 4294967295, MELMENEX.jaltaLor.PDBEnums.ParameterType.ValueLimits, Par_MaximumVisibleValue_4ByteUnsigned.Var_MaximumVisibleValue_4ByteUnsigned.Create(), 0, true, 233, "Text_anzeigbarerMaximalwert", null);
+                        Initialize(163, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 4294967295, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_MaximumVisibleValue_4ByteUnsigned.Var_MaximumVisibleValue_4ByteUnsigned.Create(), 0, true, 233, "Text_anzeigbarerMaximalwert", null);
                     } // Par_MaximumVisibleValue_4ByteUnsigned
 
                     /// <summary>
@@ -465,7 +465,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // A Label-type page with no variable. It only groups the status-display
                     // settings under the text key Text_ParameterStatusanzeige.
-                    Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.FullCoverage, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Label, null, 0, true, 234, "Text_ParameterStatusanzeige", null);
+                    Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 234, "Text_ParameterStatusanzeige", null);
                 } // Pag_StatusAnzeige
 
                 /// <summary>
@@ -514,7 +514,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // An Enum-type parameter whose choices come from Var_Statusanzeige_aktiv.
                         // Its first argument, 150, is shared with Par_Nachkommastellen, while the
                         // arguments after it differ between the two.
-                        Initialize(150, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.CalculatedShared, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Par_Statusanzeige_aktiv.Var_Statusanzeige_aktiv.Create(), 0, true, 235, "Text_Statusanzeige", null);
+                        Initialize(150, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_Statusanzeige_aktiv.Var_Statusanzeige_aktiv.Create(), 0, true, 235, "Text_Statusanzeige", null);
                     } // Par_Statusanzeige_aktiv
 
                     /// <summary>
@@ -566,7 +566,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Passes 2 as its sixth argument, which lies inside the 0..3 options of
                         // Var_Nachkommastellen. Its variable is built here through Create, like
                         // the other enum parameters.
-                        Initialize(150, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.CalculatedShared, 1, 48, 4, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Par_Nachkommastellen.Var_Nachkommastellen.Create(), 0, true, 201, "Text_NachkommastellenderStatusanzeigebeiFloat", null);
+                        Initialize(150, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 48, 4, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_Nachkommastellen.Var_Nachkommastellen.Create(), 0, true, 201, "Text_NachkommastellenderStatusanzeigebeiFloat", null);
                     } // Par_Nachkommastellen
 
                     /// <summary>
@@ -652,7 +652,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // A Label-type top-level page with no variable, shown under the text key
                 // Text_Eintrag5.
-                Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.FullCoverage, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Label, null, 0, true, 236, "Text_Eintrag5", null);
+                Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 236, "Text_Eintrag5", null);
             } // Pag_Eintrag5
 
             /// <summary>
@@ -719,7 +719,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // A Label-type page with no variable, grouping the general settings of entry 5
                     // under Text_allgemeineParameter_0.
-                    Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.FullCoverage, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Label, null, 0, true, 237, "Text_allgemeineParameter_0", null);
+                    Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 237, "Text_allgemeineParameter_0", null);
                 } // Pag_Allgemein
 
                 /// <summary>
@@ -770,7 +770,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Declared as ParameterType.Value but given an enum variable of icon
                         // choices. Its sixth argument, 5068, is the value listed for the Haus
                         // option in Var_FunctionIcon.
-                        Initialize(172, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.CalculatedShared, 2, 65535, 0, 5068, MELMENEX.jaltaLor.PDBEnums.ParameterType.Value, Par_FunctionIcon.Var_FunctionIcon.Create(), 0, true, 238, "Text_SymbolWert", null);
+                        Initialize(172, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 5068, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_FunctionIcon.Var_FunctionIcon.Create(), 0, true, 238, "Text_SymbolWert", null);
                     } // Par_FunctionIcon
 
                     /// <summary>
@@ -879,7 +879,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // A String parameter with a size of 80 and the text key
                         // Text_Aktoreinstellungen in its sixth position. Its first argument, 174,
                         // differs from the two function-text parameters (176 and 178).
-                        Initialize(174, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.CalculatedShared, 80, 0, 0, "Text_Aktoreinstellungen", MELMENEX.jaltaLor.PDBEnums.ParameterType.String, null, 0, true, 239, "Text_TextfuerTitel", null);
+                        Initialize(174, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 80, 0, 0, "Text_Aktoreinstellungen", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 239, "Text_TextfuerTitel", null);
                     } // Par_OffsetTitelText
 
                     /// <summary>
@@ -902,7 +902,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Passes the same text key, Text_Funktion, as the slider text, but its own
                         // first argument 176 and its own label key Text_TextfuerFunktion.
-                        Initialize(176, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.CalculatedShared, 80, 0, 0, "Text_Funktion", MELMENEX.jaltaLor.PDBEnums.ParameterType.String, null, 0, true, 240, "Text_TextfuerFunktion", null);
+                        Initialize(176, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 80, 0, 0, "Text_Funktion", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 240, "Text_TextfuerFunktion", null);
                     } // Par_OffsetFunctionText
 
                     /// <summary>
@@ -926,7 +926,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Has the same string size and sixth argument as the function text, but
                         // first argument 178 and the label key Text_TextfuerSlider. This keeps the
                         // slider text separate from the function text.
-                        Initialize(178, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.CalculatedShared, 80, 0, 0, "Text_Funktion", MELMENEX.jaltaLor.PDBEnums.ParameterType.String, null, 0, true, 241, "Text_TextfuerSlider", null);
+                        Initialize(178, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 80, 0, 0, "Text_Funktion", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 241, "Text_TextfuerSlider", null);
                     } // Par_OffsetFunctionTextSlider
 
                     /// <summary>
@@ -950,7 +950,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // An Enum colour setting with five choices from Var_ColorScheme. It passes
                         // 0 in its sixth position, which is the value of the Text_weißneutral
                         // option.
-                        Initialize(171, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.CalculatedShared, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Par_ColorScheme.Var_ColorScheme.Create(), 0, true, 242, "Text_FarbederFunktionsbeleuchtung", null);
+                        Initialize(171, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_ColorScheme.Var_ColorScheme.Create(), 0, true, 242, "Text_FarbederFunktionsbeleuchtung", null);
                     } // Par_ColorScheme
 
                     /// <summary>
@@ -1003,7 +1003,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Par_Objekttyp.Var_Objekttyp.Create. As the child at index 5, its value
                         // is the kind of value the index-5 type checks compare against 1, 3, 4, 5
                         // and 6.
-                        Initialize(180, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.CalculatedShared, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Par_Objekttyp.Var_Objekttyp.Create(), 0, true, 243, "Text_Objekttyp", null);
+                        Initialize(180, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_Objekttyp.Var_Objekttyp.Create(), 0, true, 243, "Text_Objekttyp", null);
                     } // Par_Objekttyp
 
                     /// <summary>

@@ -10,7 +10,6 @@
 using System;
 using System.IO;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.PluginInterface;
 using MELMENEX.jaltaLor.PDBEnums;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
@@ -33,7 +32,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Registers the page as an Element at offset 0 with mask 0xFF, no option
 						// list and a null help key. The stored scene settings are carried by the
 						// child entries listed in Parameters.
-						base.Initialize( 0,AddressAttribute.Address,1,0xFF,0,null,ParameterType.Element,null,0,true,100,"Text_KonfigurationderSzene1",null);
+						base.Initialize( 0,AddressAttribute.None,1,0xFF,0,null,ParameterType.V_PAGE,null,0,true,100,"Text_KonfigurationderSzene1",null);
 					}
 
 					/// <summary>
@@ -192,7 +191,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// A Text entry at offset 73 whose default is the text key Text_Szene1
 							// rather than a number. It has mask 0x0 and no option list, unlike the
 							// enumerated entries that follow.
-							base.Initialize( 73,AddressAttribute.NoAttribute,80,0x0,0,"Text_Szene1",ParameterType.Text,null,0,true,24,"Text_Szenenname1","hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle1");
+							base.Initialize( 73,AddressAttribute.None,80,0x0,0,"Text_Szene1",ParameterType.STRING,null,0,true,24,"Text_Szenenname1","hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle1");
 						}
 
 						public static Par_OffsetSceneTitle1 Create(Parameter parameter)
@@ -212,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// Stored at offset 128 under mask 0x3F, which spans six bits and so
 							// holds exactly the values 0 to 63 defined in Var_Szene1_SzenenNr. The
 							// default 0 selects the option keyed Text_1.
-							base.Initialize( 128,AddressAttribute.NoAttribute,1,0x3F,0,0,ParameterType.Enumerated,Var_Szene1_SzenenNr.Create(),0,true,1000,"Text_Szenennummer","hlpTxt$GUI_SzenenAktor$Par_Szene1_SzenenNr");
+							base.Initialize( 128,AddressAttribute.None,1,0x3F,0,0,ParameterType.ENUM,Var_Szene1_SzenenNr.Create(),0,true,1000,"Text_Szenennummer","hlpTxt$GUI_SzenenAktor$Par_Szene1_SzenenNr");
 						}
 
 						public static Par_Szene1_SzenenNr Create(Parameter parameter)
@@ -326,7 +325,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// from it by mask: this entry uses mask 0x1 and that one 0x2. A byte
 							// value of 0x03 therefore reads as both settings enabled. The default
 							// 0 selects Text_deaktiviert.
-							base.Initialize( 129,AddressAttribute.NoAttribute,1,0x1,0,0,ParameterType.Enumerated,Var_Status_Szene1.Create(),0,true,1011,"Text_StatusderSzene","hlpTxt$GUI_SzenenAktor$Par_Status_Szene1");
+							base.Initialize( 129,AddressAttribute.None,1,0x1,0,0,ParameterType.ENUM,Var_Status_Szene1.Create(),0,true,1011,"Text_StatusderSzene","hlpTxt$GUI_SzenenAktor$Par_Status_Szene1");
 						}
 
 						public static Par_Status_Szene1 Create(Parameter parameter)
@@ -370,7 +369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// Mask 0x2 paired with 1 in the fifth position places this setting in
 							// bit 1 of offset 129. The mask must not overlap the 0x1 of
 							// Par_Status_Szene1, or writing one setting would change the other.
-							base.Initialize( 129,AddressAttribute.NoAttribute,1,0x2,1,0,ParameterType.Enumerated,Var_FreigabeReset_Szene1.Create(),0,true,1012,"Text_FreigabestatussendennachReset","hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene1");
+							base.Initialize( 129,AddressAttribute.None,1,0x2,1,0,ParameterType.ENUM,Var_FreigabeReset_Szene1.Create(),0,true,1012,"Text_FreigabestatussendennachReset","hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene1");
 						}
 
 						public static Par_FreigabeReset_Szene1 Create(Parameter parameter)
@@ -478,7 +477,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						private Par_Typ_AktorH(Parameter parameter)
 						{
 							base.ParentParameter = parameter;
-							base.Initialize( 124,AddressAttribute.NoAttribute,1,0xF,0,0,ParameterType.Enumerated,Var_Typ_AktorH.Create(),0,true,154,"Text_TypAktorgruppeH","hlpTxt$GUI_SzenenAktor$Par_Typ_AktorH");
+							base.Initialize( 124,AddressAttribute.None,1,0xF,0,0,ParameterType.ENUM,Var_Typ_AktorH.Create(),0,true,154,"Text_TypAktorgruppeH","hlpTxt$GUI_SzenenAktor$Par_Typ_AktorH");
 						}
 
 						public static Par_Typ_AktorH Create(Parameter parameter)
@@ -544,7 +543,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							base.ParentParameter = parameter;
 							// Text entry for group I's title at offset 109, with the text key
 							// Text_AktorgruppeI as its default. Group J's title uses offset 111.
-							base.Initialize( 109,AddressAttribute.NoAttribute,80,0x0,0,"Text_AktorgruppeI",ParameterType.Text,null,0,true,142,"Text_TitelAktorgruppeI","hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle9");
+							base.Initialize( 109,AddressAttribute.None,80,0x0,0,"Text_AktorgruppeI",ParameterType.STRING,null,0,true,142,"Text_TitelAktorgruppeI","hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle9");
 						}
 
 						public static Par_OffsetActuatorGroupTitle9 Create(Parameter parameter)
@@ -574,7 +573,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							base.ParentParameter = parameter;
 							// Offset 125, one past group H's type at 124, with the same mask 0xF
 							// and default 0.
-							base.Initialize( 125,AddressAttribute.NoAttribute,1,0xF,0,0,ParameterType.Enumerated,Var_Typ_AktorI.Create(),0,true,155,"Text_TypAktorgruppeI","hlpTxt$GUI_SzenenAktor$Par_Typ_AktorI");
+							base.Initialize( 125,AddressAttribute.None,1,0xF,0,0,ParameterType.ENUM,Var_Typ_AktorI.Create(),0,true,155,"Text_TypAktorgruppeI","hlpTxt$GUI_SzenenAktor$Par_Typ_AktorI");
 						}
 
 						public static Par_Typ_AktorI Create(Parameter parameter)
@@ -638,7 +637,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							base.ParentParameter = parameter;
 							// Title of group J at offset 111, with the text key Text_AktorgruppeJ
 							// as its default.
-							base.Initialize( 111,AddressAttribute.NoAttribute,80,0x0,0,"Text_AktorgruppeJ",ParameterType.Text,null,0,true,143,"Text_TitelAktorgruppeJ","hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle10");
+							base.Initialize( 111,AddressAttribute.None,80,0x0,0,"Text_AktorgruppeJ",ParameterType.STRING,null,0,true,143,"Text_TitelAktorgruppeJ","hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle10");
 						}
 
 						public static Par_OffsetActuatorGroupTitle10 Create(Parameter parameter)
@@ -666,7 +665,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						private Par_Typ_AktorJ(Parameter parameter)
 						{
 							base.ParentParameter = parameter;
-							base.Initialize( 126,AddressAttribute.NoAttribute,1,0xF,0,0,ParameterType.Enumerated,Var_Typ_AktorJ.Create(),0,true,156,"Text_TypAktorgruppeJ","hlpTxt$GUI_SzenenAktor$Par_Typ_AktorJ");
+							base.Initialize( 126,AddressAttribute.None,1,0xF,0,0,ParameterType.ENUM,Var_Typ_AktorJ.Create(),0,true,156,"Text_TypAktorgruppeJ","hlpTxt$GUI_SzenenAktor$Par_Typ_AktorJ");
 						}
 
 						public static Par_Typ_AktorJ Create(Parameter parameter)

@@ -32,7 +32,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                         private GUI_DimmenPrimaer(Channel channel)
                         {
                                 Channel = channel;
-                                Initialize( 1, AppType.Unspecified, 45056, 37, "Text_Dimmenabsolut", "hlpTxt$GUI_Dimmen");
+                                Initialize( 1, AppType.Standard, 45056, 37, "Text_Dimmenabsolut", "hlpTxt$GUI_Dimmen");
                         }
                         /// <summary>
                         /// Returns a new instance on every call and caches nothing. Two calls for
@@ -170,7 +170,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 // that Obj_Schalten passes 1 and 1 and Obj_Wert passes 2 and 2.
                                 // The first argument matches the object's position in
                                 // CommunicationObjects.
-                                Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Undefined, 0, "Text_Freigabe", null);
+                                Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Unknown, 0, "Text_Freigabe", null);
                         }
                         public static Obj_Freigabe Create(Application application)
                         {
@@ -210,7 +210,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                         private Obj_Schalten(Application application)
                         {
                                 Application = application;
-                                Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.Undefined, 1, "Text_Schalten", null);
+                                Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 1, "Text_Schalten", null);
                         }
                         public static Obj_Schalten Create(Application application)
                         {
@@ -222,14 +222,14 @@ using MELMENEX.jaltaLor.PDBEnums;
                 /// <summary>
                 /// Like Obj_Schalten, it carries no visibility rule of its own. It is the only
                 /// object here given a specific ObjectType; the other two pass
-                /// ObjectType.Undefined.
+                /// ObjectType.Unknown.
                 /// </summary>
                 public class Obj_Wert : CommunicationObject
                 {
                         private Obj_Wert(Application application)
                         {
                                 Application = application;
-                                Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.SwitchingValue_3Bit, 2, "Text_Dimmen1Byte_0", null);
+                                Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.Control4, 2, "Text_Dimmen1Byte_0", null);
                         }
                         public static Obj_Wert Create(Application application)
                         {
@@ -253,7 +253,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 // can hold: 1 → 255, 2 → 65535, 3 → 16777215. Each following
                                 // offset is the previous offset plus its width: 5 + 1 = 6, then 6
                                 // + 2 = 8.
-                                Initialize(5, AddressAttribute.Unspecified, (UInt32) 1, (UInt64) 255, 0, 3, ParameterType.Numeric, Par_DataPointEntries.Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte", null);
+                                Initialize(5, AddressAttribute.None, (UInt32) 1, (UInt64) 255, 0, 3, ParameterType.V_CONST, Par_DataPointEntries.Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte", null);
                         }
                         public static Par_DataPointEntries Create(Application application)
                         {
@@ -288,7 +288,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                         private Par_SizeOfConfigBlock(Application application)
                         {
                                 Application = application;
-                                Initialize(6, AddressAttribute.Unspecified, (UInt32) 2, (UInt64) 65535, 0, 20, ParameterType.Numeric, Par_SizeOfConfigBlock.Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
+                                Initialize(6, AddressAttribute.None, (UInt32) 2, (UInt64) 65535, 0, 20, ParameterType.V_CONST, Par_SizeOfConfigBlock.Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
                         }
                         public static Par_SizeOfConfigBlock Create(Application application)
                         {
@@ -326,7 +326,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 // The default is 1, against 66050 and 131843 for the two sibling
                                 // entries. All three lie within the three-byte maximum of
                                 // 16777215.
-                                Initialize(8, AddressAttribute.Unspecified, (UInt32) 3, (UInt64) 16777215, 0, 1, ParameterType.Numeric, Par_DataPoint_Freigabe.Var_DataPoint_Freigabe.Create(), 0, false, 2, "Text_", "hlpTxt$GUI_Dimmen$Par_DataPoint_Freigabe");
+                                Initialize(8, AddressAttribute.None, (UInt32) 3, (UInt64) 16777215, 0, 1, ParameterType.V_CONST, Par_DataPoint_Freigabe.Var_DataPoint_Freigabe.Create(), 0, false, 2, "Text_", "hlpTxt$GUI_Dimmen$Par_DataPoint_Freigabe");
                         }
                         public static Par_DataPoint_Freigabe Create(Application application)
                         {
@@ -360,7 +360,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                         private Par_DataPoint_Schalten(Application application)
                         {
                                 Application = application;
-                                Initialize(11, AddressAttribute.Unspecified, (UInt32) 3, (UInt64) 16777215, 0, 66050, ParameterType.Numeric, Par_DataPoint_Schalten.Var_DataPoint_Schalten.Create(), 0, false, 3, "Text_", null);
+                                Initialize(11, AddressAttribute.None, (UInt32) 3, (UInt64) 16777215, 0, 66050, ParameterType.V_CONST, Par_DataPoint_Schalten.Var_DataPoint_Schalten.Create(), 0, false, 3, "Text_", null);
                         }
                         public static Par_DataPoint_Schalten Create(Application application)
                         {
@@ -394,7 +394,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                         private Par_DataPoint_Wert(Application application)
                         {
                                 Application = application;
-                                Initialize(14, AddressAttribute.Unspecified, (UInt32) 3, (UInt64) 16777215, 0, 131843, ParameterType.Numeric, Par_DataPoint_Wert.Var_DataPoint_Wert.Create(), 0, false, 4, "Text_", "hlpTxt$GUI_Dimmen$Par_DataPoint_Wert");
+                                Initialize(14, AddressAttribute.None, (UInt32) 3, (UInt64) 16777215, 0, 131843, ParameterType.V_CONST, Par_DataPoint_Wert.Var_DataPoint_Wert.Create(), 0, false, 4, "Text_", "hlpTxt$GUI_Dimmen$Par_DataPoint_Wert");
                         }
                         public static Par_DataPoint_Wert Create(Application application)
                         {
@@ -428,7 +428,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                         private Par_ApplicationID(Application application)
                         {
                                 Application = application;
-                                Initialize(17, AddressAttribute.Unspecified, (UInt32) 2, (UInt64) 65535, 0, 49159, ParameterType.Numeric, Par_ApplicationID.Var_ApplicationID.Create(), 0, false, 5, "Text_", null);
+                                Initialize(17, AddressAttribute.None, (UInt32) 2, (UInt64) 65535, 0, 49159, ParameterType.V_CONST, Par_ApplicationID.Var_ApplicationID.Create(), 0, false, 5, "Text_", null);
                         }
                         public static Par_ApplicationID Create(Application application)
                         {
@@ -463,7 +463,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                         private Pag_Allgemein(Application application)
                         {
                                 Application = application;
-                                Initialize(0, AddressAttribute.UnPacked, (UInt32) 1, (UInt64) 255, 0, null, ParameterType.Undefined, null, 0, !false, 100, "Text_allgemeineParameter_0", null);
+                                Initialize(0, AddressAttribute.None, (UInt32) 1, (UInt64) 255, 0, null, ParameterType.V_PAGE, null, 0, !false, 100, "Text_allgemeineParameter_0", null);
                         }
                         public static Pag_Allgemein Create(Application application)
                         {
@@ -527,7 +527,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 private Par_SwitchIcon(Parameter parameter)
                                 {
                                         ParentParameter = parameter;
-                                        Initialize(20, AddressAttribute.Unspecified, (UInt32) 2, (UInt64) 65535, 0, 5075, ParameterType.Options, Par_SwitchIcon.Var_SwitchIcon.Create(), 0, false, 7, "Text_SymbolSchalten", "hlpTxt$GUI_Dimmen$Par_SwitchIcon");
+                                        Initialize(20, AddressAttribute.None, (UInt32) 2, (UInt64) 65535, 0, 5075, ParameterType.ENUM, Par_SwitchIcon.Var_SwitchIcon.Create(), 0, false, 7, "Text_SymbolSchalten", "hlpTxt$GUI_Dimmen$Par_SwitchIcon");
                                 }
                                 public static Par_SwitchIcon Create(Parameter parameter)
                                 {
@@ -579,7 +579,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 private Par_DimmIcon(Parameter parameter)
                                 {
                                         ParentParameter = parameter;
-                                        Initialize(22, AddressAttribute.Unspecified, (UInt32) 2, (UInt64) 65535, 0, 5020, ParameterType.Options, Par_DimmIcon.Var_DimmIcon.Create(), 0, false, 8, "Text_SymbolDimmen", "hlpTxt$GUI_Dimmen$Par_DimmIcon");
+                                        Initialize(22, AddressAttribute.None, (UInt32) 2, (UInt64) 65535, 0, 5020, ParameterType.ENUM, Par_DimmIcon.Var_DimmIcon.Create(), 0, false, 8, "Text_SymbolDimmen", "hlpTxt$GUI_Dimmen$Par_DimmIcon");
                                 }
                                 public static Par_DimmIcon Create(Parameter parameter)
                                 {
@@ -633,7 +633,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                         // The four text entries sit two apart at 26, 28, 30 and
                                         // 32, between the status icon group at 24 and the shared
                                         // offset 34. Moving one means checking the other three.
-                                        Initialize(26, AddressAttribute.Unspecified, (UInt32) 80, (UInt64) 0, 0, "Text_Dimmer", ParameterType.FixedString, null, 0, !false, 10, "Text_TextfuerTitel", "hlpTxt$GUI_Dimmen$Par_TitelText");
+                                        Initialize(26, AddressAttribute.None, (UInt32) 80, (UInt64) 0, 0, "Text_Dimmer", ParameterType.STRING, null, 0, !false, 10, "Text_TextfuerTitel", "hlpTxt$GUI_Dimmen$Par_TitelText");
                                 }
                                 public static Par_TitelText Create(Parameter parameter)
                                 {
@@ -651,7 +651,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 private Par_SwitchOnText(Parameter parameter)
                                 {
                                         ParentParameter = parameter;
-                                        Initialize(28, AddressAttribute.Unspecified, (UInt32) 80, (UInt64) 0, 0, "Text_Einschalten", ParameterType.FixedString, null, 0, false, 11, "Text_TextfuerBedienungEIN", "hlpTxt$GUI_Dimmen$Par_SwitchOnText");
+                                        Initialize(28, AddressAttribute.None, (UInt32) 80, (UInt64) 0, 0, "Text_Einschalten", ParameterType.STRING, null, 0, false, 11, "Text_TextfuerBedienungEIN", "hlpTxt$GUI_Dimmen$Par_SwitchOnText");
                                 }
                                 public static Par_SwitchOnText Create(Parameter parameter)
                                 {
@@ -668,7 +668,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 private Par_SwitchOffText(Parameter parameter)
                                 {
                                         ParentParameter = parameter;
-                                        Initialize(30, AddressAttribute.Unspecified, (UInt32) 80, (UInt64) 0, 0, "Text_Ausschalten", ParameterType.FixedString, null, 0, false, 12, "Text_TextfuerBedienungAUS", "hlpTxt$GUI_Dimmen$Par_SwitchOffText");
+                                        Initialize(30, AddressAttribute.None, (UInt32) 80, (UInt64) 0, 0, "Text_Ausschalten", ParameterType.STRING, null, 0, false, 12, "Text_TextfuerBedienungAUS", "hlpTxt$GUI_Dimmen$Par_SwitchOffText");
                                 }
                                 public static Par_SwitchOffText Create(Parameter parameter)
                                 {
@@ -685,7 +685,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 private Par_DimmText(Parameter parameter)
                                 {
                                         ParentParameter = parameter;
-                                        Initialize(32, AddressAttribute.Unspecified, (UInt32) 80, (UInt64) 0, 0, "Text_Dimmen", ParameterType.FixedString, null, 0, false, 13, "Text_TextfuerBedienungDimmen", "hlpTxt$GUI_Dimmen$Par_DimmText");
+                                        Initialize(32, AddressAttribute.None, (UInt32) 80, (UInt64) 0, 0, "Text_Dimmen", ParameterType.STRING, null, 0, false, 13, "Text_TextfuerBedienungDimmen", "hlpTxt$GUI_Dimmen$Par_DimmText");
                                 }
                                 public static Par_DimmText Create(Parameter parameter)
                                 {
@@ -704,7 +704,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 private Par_ColorScheme(Parameter parameter)
                                 {
                                         ParentParameter = parameter;
-                                        Initialize(19, AddressAttribute.Unspecified, (UInt32) 1, (UInt64) 255, 0, 1, ParameterType.Enum, Par_ColorScheme.Var_ColorSheme.Create(), 0, false, 6, "Text_FarbederFunktionsbeleuchtung", null);
+                                        Initialize(19, AddressAttribute.None, (UInt32) 1, (UInt64) 255, 0, 1, ParameterType.ENUM, Par_ColorScheme.Var_ColorSheme.Create(), 0, false, 6, "Text_FarbederFunktionsbeleuchtung", null);
                                 }
                                 public static Par_ColorScheme Create(Parameter parameter)
                                 {
@@ -744,7 +744,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 private Par_DrehwinkelHelligkeit(Parameter parameter)
                                 {
                                         ParentParameter = parameter;
-                                        Initialize(35, AddressAttribute.Unspecified, (UInt32) 1, (UInt64) 224, 5, 3, ParameterType.Enum, Par_DrehwinkelHelligkeit.Var_DrehwinkelHelligkeit.Create(), 0, !false, 19, "Text_Drehwinkelfuer100ProzentHelligkeit", "hlpTxt$GUI_Dimmen$Par_DrehwinkelHelligkeit");
+                                        Initialize(35, AddressAttribute.None, (UInt32) 1, (UInt64) 224, 5, 3, ParameterType.ENUM, Par_DrehwinkelHelligkeit.Var_DrehwinkelHelligkeit.Create(), 0, !false, 19, "Text_Drehwinkelfuer100ProzentHelligkeit", "hlpTxt$GUI_Dimmen$Par_DrehwinkelHelligkeit");
                                 }
                                 public static Par_DrehwinkelHelligkeit Create(Parameter parameter)
                                 {
@@ -785,7 +785,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 private Par_AnzahlInkremente(Parameter parameter)
                                 {
                                         ParentParameter = parameter;
-                                        Initialize(36, AddressAttribute.Unspecified, (UInt32) 1, (UInt64) 255, 0, 16, ParameterType.Numeric, Par_AnzahlInkremente.Var_AnzahlInkremente.Create(), 0, false, 20, "Text_AnzahlderInkremente360", "hlpTxt$GUI_Dimmen$Par_AnzahlInkremente");
+                                        Initialize(36, AddressAttribute.None, (UInt32) 1, (UInt64) 255, 0, 16, ParameterType.V_CONST, Par_AnzahlInkremente.Var_AnzahlInkremente.Create(), 0, false, 20, "Text_AnzahlderInkremente360", "hlpTxt$GUI_Dimmen$Par_AnzahlInkremente");
                                 }
                                 public static Par_AnzahlInkremente Create(Parameter parameter)
                                 {
@@ -820,7 +820,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                         private Pag_Erweitert(Application application)
                         {
                                 Application = application;
-                                Initialize(0, AddressAttribute.UnPacked, (UInt32) 1, (UInt64) 255, 0, null, ParameterType.Undefined, null, 0, !false, 200, "Text_ErweiterteParameter", null);
+                                Initialize(0, AddressAttribute.None, (UInt32) 1, (UInt64) 255, 0, null, ParameterType.V_PAGE, null, 0, !false, 200, "Text_ErweiterteParameter", null);
                         }
                         public static Pag_Erweitert Create(Application application)
                         {
@@ -877,7 +877,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                         // 3) and Par_StatusContexIcon 16 (bit 4). Example: Aktiv
                                         // 1, Invers 1 and StatusContexIcon 1 give 1 + 2 + 16 = 19
                                         // in that byte.
-                                        Initialize(34, AddressAttribute.Unspecified, (UInt32) 1, (UInt64) 1, 0, 0, ParameterType.Enum, Par_FreigabeAktiv.Var_FreigabeAktiv.Create(), 0, !false, 18, "Text_Freigabeobjekt", "hlpTxt$GUI_Dimmen$Par_FreigabeAktiv");
+                                        Initialize(34, AddressAttribute.None, (UInt32) 1, (UInt64) 1, 0, 0, ParameterType.ENUM, Par_FreigabeAktiv.Var_FreigabeAktiv.Create(), 0, !false, 18, "Text_Freigabeobjekt", "hlpTxt$GUI_Dimmen$Par_FreigabeAktiv");
                                 }
                                 public static Par_FreigabeAktiv Create(Parameter parameter)
                                 {
@@ -911,7 +911,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 private Par_FreigabeInvers(Parameter parameter)
                                 {
                                         ParentParameter = parameter;
-                                        Initialize(34, AddressAttribute.Unspecified, (UInt32) 1, (UInt64) 2, 1, 0, ParameterType.Enum, Par_FreigabeInvers.Var_FreigabeInvers.Create(), 0, !false, 17, "Text_ObjektwertFreigabe", "hlpTxt$GUI_Dimmen$Par_FreigabeInvers");
+                                        Initialize(34, AddressAttribute.None, (UInt32) 1, (UInt64) 2, 1, 0, ParameterType.ENUM, Par_FreigabeInvers.Var_FreigabeInvers.Create(), 0, !false, 17, "Text_ObjektwertFreigabe", "hlpTxt$GUI_Dimmen$Par_FreigabeInvers");
                                 }
                                 public static Par_FreigabeInvers Create(Parameter parameter)
                                 {
@@ -966,7 +966,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 private Par_FreigabeInit(Parameter parameter)
                                 {
                                         ParentParameter = parameter;
-                                        Initialize(34, AddressAttribute.Unspecified, (UInt32) 1, (UInt64) 4, 2, 0, ParameterType.Enum, Par_FreigabeInit.Var_FreigabeInit.Create(), 0, !false, 16, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_Dimmen$Par_FreigabeInit");
+                                        Initialize(34, AddressAttribute.None, (UInt32) 1, (UInt64) 4, 2, 0, ParameterType.ENUM, Par_FreigabeInit.Var_FreigabeInit.Create(), 0, !false, 16, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_Dimmen$Par_FreigabeInit");
                                 }
                                 public static Par_FreigabeInit Create(Parameter parameter)
                                 {
@@ -1022,7 +1022,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                         private Pag_StatusAnzeige(Application application)
                         {
                                 Application = application;
-                                Initialize(0, AddressAttribute.UnPacked, (UInt32) 1, (UInt64) 255, 0, null, ParameterType.Undefined, null, 0, !false, 300, "Text_ParameterStatusanzeige", null);
+                                Initialize(0, AddressAttribute.None, (UInt32) 1, (UInt64) 255, 0, null, ParameterType.V_PAGE, null, 0, !false, 300, "Text_ParameterStatusanzeige", null);
                         }
                         public static Pag_StatusAnzeige Create(Application application)
                         {
@@ -1071,7 +1071,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 private Par_StatusContexIcon(Parameter parameter)
                                 {
                                         ParentParameter = parameter;
-                                        Initialize(34, AddressAttribute.Unspecified, (UInt32) 1, (UInt64) 16, 4, 0, ParameterType.Enum, Par_StatusContexIcon.Var_StatusContexIcon.Create(), 0, !false, 14, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Dimmen$Par_StatusContexIcon");
+                                        Initialize(34, AddressAttribute.None, (UInt32) 1, (UInt64) 16, 4, 0, ParameterType.ENUM, Par_StatusContexIcon.Var_StatusContexIcon.Create(), 0, !false, 14, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Dimmen$Par_StatusContexIcon");
                                 }
                                 public static Par_StatusContexIcon Create(Parameter parameter)
                                 {
@@ -1107,7 +1107,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 private Par_ContexIconGroup(Parameter parameter)
                                 {
                                         ParentParameter = parameter;
-                                        Initialize(24, AddressAttribute.Unspecified, (UInt32) 2, (UInt64) 65535, 0, 15005, ParameterType.Options, Par_ContexIconGroup.Var_ContextIconGroup.Create(), 0, !false, 9, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Dimmen$Par_ContexIcon");
+                                        Initialize(24, AddressAttribute.None, (UInt32) 2, (UInt64) 65535, 0, 15005, ParameterType.ENUM, Par_ContexIconGroup.Var_ContextIconGroup.Create(), 0, !false, 9, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Dimmen$Par_ContexIcon");
                                 }
                                 public static Par_ContexIconGroup Create(Parameter parameter)
                                 {
@@ -1168,7 +1168,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 private Par_StatusProzentWert(Parameter parameter)
                                 {
                                         ParentParameter = parameter;
-                                        Initialize(34, AddressAttribute.Unspecified, (UInt32) 1, (UInt64) 8, 3, 0, ParameterType.Enum, Par_StatusProzentWert.Var_StatusProzentWert.Create(), 0, !false, 15, "Text_StatusanzeigeinProzent", "hlpTxt$GUI_Dimmen$Par_StatusProzentWert");
+                                        Initialize(34, AddressAttribute.None, (UInt32) 1, (UInt64) 8, 3, 0, ParameterType.ENUM, Par_StatusProzentWert.Var_StatusProzentWert.Create(), 0, !false, 15, "Text_StatusanzeigeinProzent", "hlpTxt$GUI_Dimmen$Par_StatusProzentWert");
                                 }
                                 public static Par_StatusProzentWert Create(Parameter parameter)
                                 {

@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		{
 			this.Channel = channel;
 
-			Initialize((uint)1, AppType.APPL, 45056, 39,"Text_Dimmenrelativ","hlpTxt$GUI_DimmenRelativ");
+			Initialize((uint)1, AppType.Standard, 45056, 39,"Text_Dimmenrelativ","hlpTxt$GUI_DimmenRelativ");
 		}
 
 		public static GUI_DimmenRelativPrimaer Create(Channel channel)
@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 
-				Initialize((byte)0, (bool)true, (bool)true, (bool)false, (bool)false, (bool)true, (bool)false, (bool)true, 3, ObjectType.Binary, (ushort)0,"Text_Freigabe",null);
+				Initialize((byte)0, (bool)true, (bool)true, (bool)false, (bool)false, (bool)true, (bool)false, (bool)true, 3, ObjectType.Bit, (ushort)0,"Text_Freigabe",null);
 			}
 
 			public static Obj_Freigabe Create(Application application)
@@ -150,7 +150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 
-				Initialize((byte)1, (bool)true, (bool)true, (bool)true, (bool)false, (bool)true, (bool)false, (bool)true, 3, ObjectType.Binary, (ushort)1,"Text_Schalten",null);
+				Initialize((byte)1, (bool)true, (bool)true, (bool)true, (bool)false, (bool)true, (bool)false, (bool)true, 3, ObjectType.Bit, (ushort)1,"Text_Schalten",null);
 			}
 
 			public static Obj_Schalten Create(Application application)
@@ -170,7 +170,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 
-				Initialize((byte)2, (bool)true, (bool)false, (bool)true, (bool)false, (bool)false, (bool)false, (bool)true, 3, ObjectType.Value2ByteUnsigned, (ushort)2,"Text_relativesDimmen",null);
+				Initialize((byte)2, (bool)true, (bool)false, (bool)true, (bool)false, (bool)false, (bool)false, (bool)true, 3, ObjectType.U16, (ushort)2,"Text_relativesDimmen",null);
 			}
 
 			public static Obj_Dimmen Create(Application application)
@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 
-				Initialize((byte)3, (bool)true, (bool)true, (bool)false, (bool)false, (bool)true, (bool)false, (bool)true, 3, ObjectType.Value1ByteUnsigned, (ushort)3,"Text_StatusDimmen",null);
+				Initialize((byte)3, (bool)true, (bool)true, (bool)false, (bool)false, (bool)true, (bool)false, (bool)true, 3, ObjectType.U8, (ushort)3,"Text_StatusDimmen",null);
 			}
 
 			public static Obj_Wert Create(Application application)
@@ -227,7 +227,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				
 				// Its first argument 5 plus its third argument 1 gives 6, where
 				// Par_SizeOfConfigBlock begins.
-				Initialize(5, AddressAttribute.NONE, 1, 255, 0, (object)4, ParameterType.PT_UNSIGNED, Var_DataPointEntries.Create(),0,false,0,"Text_AnzahlderObjekte",null);
+				Initialize(5, AddressAttribute.None, 1, 255, 0, (object)4, ParameterType.V_CONST, Var_DataPointEntries.Create(),0,false,0,"Text_AnzahlderObjekte",null);
 			}
 
 			public static Par_DataPointEntries Create(Application application)
@@ -257,7 +257,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Its first argument 6 plus its third argument 2 gives 8, where the first
 				// data-point entry begins.
-				Initialize(6, AddressAttribute.NONE, 2, 65535, 0, (object)19, ParameterType.PT_UNSIGNED, Var_SizeOfConfigBlock.Create(),0,false,0,"Text_AnzahlderDatendieandasDisplaygesendetwerden",null);
+				Initialize(6, AddressAttribute.None, 2, 65535, 0, (object)19, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(),0,false,0,"Text_AnzahlderDatendieandasDisplaygesendetwerden",null);
 			}
 
 			public static Par_SizeOfConfigBlock Create(Application application)
@@ -291,7 +291,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				
 				// First arguments 8, 11, 14 and 17 step by the third argument 3. The range ends at
 				// 16777215, which is 2^24 − 1, the largest value that fits in three bytes.
-				Initialize(8, AddressAttribute.NONE, 3, 16777215, 0, (object)1, ParameterType.PT_UNSIGNED, Var_DataPoint_Freigabe.Create(),0,false,0,"Text_","hlpTxt$GUI_DimmenRelativ$Par_DataPoint_Freigabe");
+				Initialize(8, AddressAttribute.None, 3, 16777215, 0, (object)1, ParameterType.V_CONST, Var_DataPoint_Freigabe.Create(),0,false,0,"Text_","hlpTxt$GUI_DimmenRelativ$Par_DataPoint_Freigabe");
 			}
 
 			public static Par_DataPoint_Freigabe Create(Application application)
@@ -322,7 +322,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				
-				Initialize(11, AddressAttribute.NONE, 3, 16777215, 0, (object)66050, ParameterType.PT_UNSIGNED, Var_DataPoint_Schalten.Create(),0,false,0,"Text_",null);
+				Initialize(11, AddressAttribute.None, 3, 16777215, 0, (object)66050, ParameterType.V_CONST, Var_DataPoint_Schalten.Create(),0,false,0,"Text_",null);
 			}
 
 			public static Par_DataPoint_Schalten Create(Application application)
@@ -353,7 +353,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				
-				Initialize(14, AddressAttribute.NONE, 3, 16777215, 0, (object)131840, ParameterType.PT_UNSIGNED, Var_DataPoint_Dimmen.Create(),0,false,0,"Text_",null);
+				Initialize(14, AddressAttribute.None, 3, 16777215, 0, (object)131840, ParameterType.V_CONST, Var_DataPoint_Dimmen.Create(),0,false,0,"Text_",null);
 			}
 
 			public static Par_DataPoint_Dimmen Create(Application application)
@@ -385,7 +385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				
-				Initialize(17, AddressAttribute.NONE, 3, 16777215, 0, (object)196612, ParameterType.PT_UNSIGNED, Var_DataPoint_Wert.Create(),0,false,0,"Text_","hlpTxt$GUI_DimmenRelativ$Par_DataPoint_Wert");
+				Initialize(17, AddressAttribute.None, 3, 16777215, 0, (object)196612, ParameterType.V_CONST, Var_DataPoint_Wert.Create(),0,false,0,"Text_","hlpTxt$GUI_DimmenRelativ$Par_DataPoint_Wert");
 			}
 
 			public static Par_DataPoint_Wert Create(Application application)
@@ -417,7 +417,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				
-				Initialize(20, AddressAttribute.NONE, 2, 65535, 0, (object)49155, ParameterType.PT_UNSIGNED, Var_ApplicationID.Create(),0,false,0,"Text_",null);
+				Initialize(20, AddressAttribute.None, 2, 65535, 0, (object)49155, ParameterType.V_CONST, Var_ApplicationID.Create(),0,false,0,"Text_",null);
 			}
 
 			public static Par_ApplicationID Create(Application application)
@@ -449,7 +449,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 
-				Initialize(0, AddressAttribute.PAGE_ID, 1, 255, 0, null, ParameterType.NONE, null, 0,true,0,"Text_allgemeineParameter_0",null);
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0,true,0,"Text_allgemeineParameter_0",null);
 			}
 
 			public override Parameter[] Parameters
@@ -506,7 +506,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_SwitchIcon(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(23, AddressAttribute.NONE, 2, 65535, 0,(object)5075, ParameterType.PT_ICON, Var_SwitchIcon.Create(),0,false,0,"Text_SymbolSchalten","hlpTxt$GUI_DimmenRelativ$Par_SwitchIcon");
+					Initialize(23, AddressAttribute.None, 2, 65535, 0,(object)5075, ParameterType.ENUM, Var_SwitchIcon.Create(),0,false,0,"Text_SymbolSchalten","hlpTxt$GUI_DimmenRelativ$Par_SwitchIcon");
 				}
 
 				public static Par_SwitchIcon Create(Parameter parameter)
@@ -556,7 +556,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_DimmIcon(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(25, AddressAttribute.NONE, 2, 65535, 0,(object)5020, ParameterType.PT_ICON, Var_DimmIcon.Create(),0,false,0,"Text_SymbolDimmen","hlpTxt$GUI_DimmenRelativ$Par_DimmIcon");
+					Initialize(25, AddressAttribute.None, 2, 65535, 0,(object)5020, ParameterType.ENUM, Var_DimmIcon.Create(),0,false,0,"Text_SymbolDimmen","hlpTxt$GUI_DimmenRelativ$Par_DimmIcon");
 				}
 
 				public static Par_DimmIcon Create(Parameter parameter)
@@ -605,7 +605,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_TitelText(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(29, AddressAttribute.NONE, 80, 0, 0,(object)"Text_Dimmer", ParameterType.PT_DEDICATED, null,0,true,0,"Text_TextfuerTitel","hlpTxt$GUI_DimmenRelativ$Par_TitelText");
+					Initialize(29, AddressAttribute.None, 80, 0, 0,(object)"Text_Dimmer", ParameterType.V_PAGE, null,0,true,0,"Text_TextfuerTitel","hlpTxt$GUI_DimmenRelativ$Par_TitelText");
 				}
 
 				public static Par_TitelText Create(Parameter parameter)
@@ -622,7 +622,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_SwitchOnText(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(31, AddressAttribute.NONE, 80, 0, 0,(object)"Text_Einschalten", ParameterType.PT_DEDICATED, null,0,false,0,"Text_TextfuerBedienungEIN","hlpTxt$GUI_DimmenRelativ$Par_SwitchOnText");
+					Initialize(31, AddressAttribute.None, 80, 0, 0,(object)"Text_Einschalten", ParameterType.V_PAGE, null,0,false,0,"Text_TextfuerBedienungEIN","hlpTxt$GUI_DimmenRelativ$Par_SwitchOnText");
 				}
 
 				public static Par_SwitchOnText Create(Parameter parameter)
@@ -639,7 +639,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_SwitchOffText(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(33, AddressAttribute.NONE, 80, 0, 0,(object)"Text_Ausschalten", ParameterType.PT_DEDICATED, null,0,false,0,"Text_TextfuerBedienungAUS","hlpTxt$GUI_DimmenRelativ$Par_SwitchOffText");
+					Initialize(33, AddressAttribute.None, 80, 0, 0,(object)"Text_Ausschalten", ParameterType.V_PAGE, null,0,false,0,"Text_TextfuerBedienungAUS","hlpTxt$GUI_DimmenRelativ$Par_SwitchOffText");
 				}
 
 				public static Par_SwitchOffText Create(Parameter parameter)
@@ -657,7 +657,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_DimmText(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(35, AddressAttribute.NONE, 80, 0, 0,(object)"Text_Dimmen", ParameterType.PT_DEDICATED, null,0,false,0,"Text_TextfuerBedienungDimmen","hlpTxt$GUI_DimmenRelativ$Par_DimmText");
+					Initialize(35, AddressAttribute.None, 80, 0, 0,(object)"Text_Dimmen", ParameterType.V_PAGE, null,0,false,0,"Text_TextfuerBedienungDimmen","hlpTxt$GUI_DimmenRelativ$Par_DimmText");
 				}
 
 				public static Par_DimmText Create(Parameter parameter)
@@ -676,7 +676,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ColorScheme(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(22, AddressAttribute.NONE, 1, 255, 0,(object)1, ParameterType.PT_ENUM, Var_ColorSheme.Create(),0,false,0,"Text_FarbederFunktionsbeleuchtung",null);
+					Initialize(22, AddressAttribute.None, 1, 255, 0,(object)1, ParameterType.ENUM, Var_ColorSheme.Create(),0,false,0,"Text_FarbederFunktionsbeleuchtung",null);
 				}
 
 				public static Par_ColorScheme Create(Parameter parameter)
@@ -712,7 +712,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Its first argument 38 is the last one used in this class. Its third argument
 					// 1 makes it the one-wide end of the span counted by Par_SizeOfConfigBlock's
 					// default.
-					Initialize(38, AddressAttribute.NONE, 1, 255, 0,(object)2, ParameterType.PT_ENUM, Var_DrehwinkelHelligkeit.Create(),0,true,0,"Text_Drehwinkelfuer100ProzentHelligkeit","hlpTxt$GUI_DimmenRelativ$Par_DrehwinkelHelligkeit");
+					Initialize(38, AddressAttribute.None, 1, 255, 0,(object)2, ParameterType.ENUM, Var_DrehwinkelHelligkeit.Create(),0,true,0,"Text_Drehwinkelfuer100ProzentHelligkeit","hlpTxt$GUI_DimmenRelativ$Par_DrehwinkelHelligkeit");
 				}
 
 				public static Par_DrehwinkelHelligkeit Create(Parameter parameter)
@@ -752,7 +752,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 
-				Initialize(0, AddressAttribute.PAGE_ID, 1, 255, 0, null, ParameterType.NONE, null, 0,true,0,"Text_ErweiterteParameter",null);
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0,true,0,"Text_ErweiterteParameter",null);
 			}
 
 			public override Parameter[] Parameters
@@ -797,7 +797,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Its fourth and fifth arguments are 1 and 0. Across every entry at 37 in this
 					// class the pairs are 1/0, 2/1, 4/2, 8/3, 16/4 and 32/5, the fourth always 2
 					// raised to the fifth, and each pair is used once.
-					Initialize(37, AddressAttribute.NONE, 1, 1, 0,(object)0, ParameterType.PT_ENUM, Var_FreigabeAktiv.Create(),0,true,0,"Text_Freigabeobjekt","hlpTxt$GUI_DimmenRelativ$Par_FreigabeAktiv");
+					Initialize(37, AddressAttribute.None, 1, 1, 0,(object)0, ParameterType.ENUM, Var_FreigabeAktiv.Create(),0,true,0,"Text_Freigabeobjekt","hlpTxt$GUI_DimmenRelativ$Par_FreigabeAktiv");
 				}
 
 				public static Par_FreigabeAktiv Create(Parameter parameter)
@@ -831,7 +831,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FreigabeInvers(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(37, AddressAttribute.NONE, 1, 2, 1,(object)0, ParameterType.PT_ENUM, Var_FreigabeInvers.Create(),0,true,0,"Text_ObjektwertFreigabe","hlpTxt$GUI_DimmenRelativ$Par_FreigabeInvers");
+					Initialize(37, AddressAttribute.None, 1, 2, 1,(object)0, ParameterType.ENUM, Var_FreigabeInvers.Create(),0,true,0,"Text_ObjektwertFreigabe","hlpTxt$GUI_DimmenRelativ$Par_FreigabeInvers");
 				}
 
 				public static Par_FreigabeInvers Create(Parameter parameter)
@@ -881,7 +881,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FreigabeInit(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(37, AddressAttribute.NONE, 1, 4, 2,(object)0, ParameterType.PT_ENUM, Var_FreigabeInit.Create(),0,true,0,"Text_VerhaltenFreigabenachSpannungswiederkehr","hlpTxt$GUI_DimmenRelativ$Par_FreigabeInit");
+					Initialize(37, AddressAttribute.None, 1, 4, 2,(object)0, ParameterType.ENUM, Var_FreigabeInit.Create(),0,true,0,"Text_VerhaltenFreigabenachSpannungswiederkehr","hlpTxt$GUI_DimmenRelativ$Par_FreigabeInit");
 				}
 
 				public static Par_FreigabeInit Create(Parameter parameter)
@@ -935,7 +935,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Unlike the other two pages, it passes 300 rather than 0 as the second-to-last
 				// argument.
-				Initialize(0, AddressAttribute.PAGE_ID, 1, 255, 0, null, ParameterType.NONE, null, 0,true,300,"Text_ParameterStatusanzeige",null);
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0,true,300,"Text_ParameterStatusanzeige",null);
 			}
 
 			public override Parameter[] Parameters
@@ -981,7 +981,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_StatusWertObjekt(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(37, AddressAttribute.NONE, 1, 32, 5,(object)0, ParameterType.PT_ENUM, Var_StatusWertObjekt.Create(),0,true,0,"Text_Wertobjekt","hlpTxt$GUI_DimmenRelativ$Par_StatusWertObjekt");
+					Initialize(37, AddressAttribute.None, 1, 32, 5,(object)0, ParameterType.ENUM, Var_StatusWertObjekt.Create(),0,true,0,"Text_Wertobjekt","hlpTxt$GUI_DimmenRelativ$Par_StatusWertObjekt");
 				}
 
 				public static Par_StatusWertObjekt Create(Parameter parameter)
@@ -1014,7 +1014,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_StatusContexIcon(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(37, AddressAttribute.NONE, 1, 16, 4,(object)0, ParameterType.PT_ENUM, Var_StatusContexIcon.Create(),0,true,0,"Text_SymbolfuerStatusanzeige","hlpTxt$GUI_DimmenRelativ$Par_StatusContexIcon");
+					Initialize(37, AddressAttribute.None, 1, 16, 4,(object)0, ParameterType.ENUM, Var_StatusContexIcon.Create(),0,true,0,"Text_SymbolfuerStatusanzeige","hlpTxt$GUI_DimmenRelativ$Par_StatusContexIcon");
 				}
 
 				public static Par_StatusContexIcon Create(Parameter parameter)
@@ -1063,7 +1063,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ContexIconGroup(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(27, AddressAttribute.NONE, 2, 65535, 0,(object)15005, ParameterType.PT_ICON, Var_ContextIconGroup.Create(),0,true,0,"Text_SymbolfuerStatusanzeige",null);
+					Initialize(27, AddressAttribute.None, 2, 65535, 0,(object)15005, ParameterType.ENUM, Var_ContextIconGroup.Create(),0,true,0,"Text_SymbolfuerStatusanzeige",null);
 				}
 
 				public static Par_ContexIconGroup Create(Parameter parameter)
@@ -1119,7 +1119,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_StatusProzentWert(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(37, AddressAttribute.NONE, 1, 8, 3,(object)0, ParameterType.PT_ENUM, Var_StatusProzentWert.Create(),0,true,0,"Text_StatusanzeigeinProzent","hlpTxt$GUI_DimmenRelativ$Par_StatusProzentWert");
+					Initialize(37, AddressAttribute.None, 1, 8, 3,(object)0, ParameterType.ENUM, Var_StatusProzentWert.Create(),0,true,0,"Text_StatusanzeigeinProzent","hlpTxt$GUI_DimmenRelativ$Par_StatusProzentWert");
 				}
 
 				public static Par_StatusProzentWert Create(Parameter parameter)

@@ -36,7 +36,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          base.Initialize(
             
                         1,
-                        AppType.AddressTable,
+                        AppType.Standard,
                         0xB000,
                         0x000F,
                         "Text_Aktiv",
@@ -141,7 +141,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                0xFF, 
                0x00, 
                0, 
-               ParameterType.Integer, 
+               ParameterType.V_CONST, 
                Var_DataPointEntries.Create(), 
                0x00, 
                false,  
@@ -199,7 +199,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                0xFFFF, 
                0x00, 
                7, 
-               ParameterType.Integer, 
+               ParameterType.V_CONST, 
                Var_SizeOfConfigBlock.Create(), 
                0x00, 
                false,  
@@ -256,7 +256,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                0xFFFF, 
                0x00, 
                0xC004, 
-               ParameterType.Integer, 
+               ParameterType.V_CONST, 
                Var_ApplicationID.Create(), 
                0x00, 
                false,  
@@ -342,7 +342,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   0xFFFF, 
                   0x00, 
                   0, 
-                  ParameterType.Integer, 
+                  ParameterType.V_CONST, 
                   Var_Pin_Code.Create(), 
                   0x00, 
                   true,  
@@ -351,7 +351,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   "hlpTxt$GUI_Geraetesperre$Par_Pin_Code");
                // Set after Initialize, so the Password extension is added on top of the plain
                // integer type that Initialize recorded.
-               this.ParameterTypeExtension = ParameterTypeExtension.Password;
+               this.ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_Pin_Code Create(Parameter parameter)
@@ -373,12 +373,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // page, stays clear of the leaf values 0 to 6.
             this.Initialize(
                0, 
-               AddressAttribute.ParamPage, 
+               AddressAttribute.None, 
                1, 
                255, 
                0x00, 
                null, 
-               ParameterType.None, 
+               ParameterType.V_PAGE, 
                null, 
                0x00, 
                true,  
@@ -463,7 +463,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   0xFF, 
                   0x00, 
                   20, 
-                  ParameterType.Integer, 
+                  ParameterType.V_CONST, 
                   Var_Dauer_Putzsperre.Create(), 
                   0x00, 
                   true,  
@@ -525,7 +525,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   0x01, 
                   0x00, 
                   0, 
-                  ParameterType.Enumeration, 
+                  ParameterType.ENUM, 
                   Var_Aktivierung_Putzsperre.Create(), 
                   0x00, 
                   true,  
@@ -581,7 +581,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   0xFF, 
                   0x00, 
                   3, 
-                  ParameterType.Integer, 
+                  ParameterType.V_CONST, 
                   Var_Tastendruckdauer.Create(), 
                   0x00, 
                   true,  
@@ -628,12 +628,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Same page layout as the PIN page. Its eleventh argument is 200 instead of 100.
             this.Initialize(
                0, 
-               AddressAttribute.ParamPage, 
+               AddressAttribute.None, 
                1, 
                255, 
                0x00, 
                null, 
-               ParameterType.None, 
+               ParameterType.V_PAGE, 
                null, 
                0x00, 
                true,  

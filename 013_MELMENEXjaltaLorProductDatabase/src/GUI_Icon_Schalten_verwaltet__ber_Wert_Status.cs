@@ -32,7 +32,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			 // All arguments are constants, so every instance made through Create gets the same
 			 // identity, title text key and help key; only the Channel passed in differs between
 			 // instances.
-			 Initialize(1U, AppType.standard, 45056, 47, "Text_SchaltenWertmitStatus", "hlpTxt$GUI_WertStatus");
+			 Initialize(1U, AppType.Standard, 45056, 47, "Text_SchaltenWertmitStatus", "hlpTxt$GUI_WertStatus");
 		}
 
  		/// <summary>
@@ -163,9 +163,9 @@ Pag_StatusAnzeige.Create(this)
 		{
 			Application = application;
 			 // Object number 0 and the later argument 0 both match this object's position in
-			 // CommunicationObjects. ObjectType.control is the fixed type, since this class does
+			 // CommunicationObjects. ObjectType.Control4 is the fixed type, since this class does
 			 // not override Type.
-			 Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.control, 0, "Text_Freigabe", null);
+			 Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Control4, 0, "Text_Freigabe", null);
 		}
 
 		public static Obj_Freigabe Create(Application application)
@@ -213,7 +213,7 @@ Pag_StatusAnzeige.Create(this)
 			 // Object number 1 matches its array position. The control type passed here is what
 			 // base.Type returns, and the Type override below replaces it for format values 1 to
 			 // 9.
-			 Initialize(1, true, false, true, false, true, false, true, 3, ObjectType.control, 1, "Text_Wert", null);
+			 Initialize(1, true, false, true, false, true, false, true, 3, ObjectType.Control4, 1, "Text_Wert", null);
 		}
 
 		public static Obj_Wert Create(Application application)
@@ -238,8 +238,8 @@ Pag_StatusAnzeige.Create(this)
 				// a match and returns float32.
 				if (Application.Parameters[6].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[6].Parameters[5].ParameterValue)==1) 
 				{ 
-					ObjectType type = ObjectType.binary_4;
-					if(ObjectType.unknown!=type)
+					ObjectType type = ObjectType.Control4;
+					if(ObjectType.Unknown!=type)
 					{
 						return type;
 					}
@@ -247,8 +247,8 @@ Pag_StatusAnzeige.Create(this)
 				}
 				else if (Application.Parameters[6].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[6].Parameters[5].ParameterValue)==2) 
 				{ 
-					ObjectType type = ObjectType.unsigned_1;
-					if(ObjectType.unknown!=type)
+					ObjectType type = ObjectType.U8;
+					if(ObjectType.Unknown!=type)
 					{
 						return type;
 					}
@@ -256,8 +256,8 @@ Pag_StatusAnzeige.Create(this)
 				}
 				else if (Application.Parameters[6].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[6].Parameters[5].ParameterValue)==3) 
 				{ 
-					ObjectType type = ObjectType.float16;
-					if(ObjectType.unknown!=type)
+					ObjectType type = ObjectType.F16;
+					if(ObjectType.Unknown!=type)
 					{
 						return type;
 					}
@@ -265,8 +265,8 @@ Pag_StatusAnzeige.Create(this)
 				}
 				else if (Application.Parameters[6].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[6].Parameters[5].ParameterValue)==4) 
 				{ 
-					ObjectType type = ObjectType.signed;
-					if(ObjectType.unknown!=type)
+					ObjectType type = ObjectType.S32;
+					if(ObjectType.Unknown!=type)
 					{
 						return type;
 					}
@@ -274,8 +274,8 @@ Pag_StatusAnzeige.Create(this)
 				}
 				else if (Application.Parameters[6].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[6].Parameters[5].ParameterValue)==5) 
 				{ 
-					ObjectType type = ObjectType.unsigned_2;
-					if(ObjectType.unknown!=type)
+					ObjectType type = ObjectType.U16;
+					if(ObjectType.Unknown!=type)
 					{
 						return type;
 					}
@@ -283,8 +283,8 @@ Pag_StatusAnzeige.Create(this)
 				}
 				else if (Application.Parameters[6].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[6].Parameters[5].ParameterValue)==6) 
 				{ 
-					ObjectType type = ObjectType.float32;
-					if(ObjectType.unknown!=type)
+					ObjectType type = ObjectType.F32;
+					if(ObjectType.Unknown!=type)
 					{
 						return type;
 					}
@@ -292,8 +292,8 @@ Pag_StatusAnzeige.Create(this)
 				}
 				else if (Application.Parameters[6].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[6].Parameters[5].ParameterValue)==7) 
 				{ 
-					ObjectType type = ObjectType.signed_4;
-					if(ObjectType.unknown!=type)
+					ObjectType type = ObjectType.S32;
+					if(ObjectType.Unknown!=type)
 					{
 						return type;
 					}
@@ -301,8 +301,8 @@ Pag_StatusAnzeige.Create(this)
 				}
 				else if (Application.Parameters[6].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[6].Parameters[5].ParameterValue)==8) 
 				{ 
-					ObjectType type = ObjectType.unsigned_4;
-					if(ObjectType.unknown!=type)
+					ObjectType type = ObjectType.U32;
+					if(ObjectType.Unknown!=type)
 					{
 						return type;
 					}
@@ -310,8 +310,8 @@ Pag_StatusAnzeige.Create(this)
 				}
 				else if (Application.Parameters[6].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[6].Parameters[5].ParameterValue)==9) 
 				{ 
-					ObjectType type = ObjectType.signed_1;
-					if(ObjectType.unknown!=type)
+					ObjectType type = ObjectType.U8;
+					if(ObjectType.Unknown!=type)
 					{
 						return type;
 					}
@@ -321,7 +321,7 @@ Pag_StatusAnzeige.Create(this)
 				// Reached when Par_FormatWert is hidden or holds a value outside 1 to 9, including
 				// 0. In that case the object falls back to control, the type set in the
 				// constructor.
-				return ObjectType.control;
+				return ObjectType.Control4;
 			}
 		}
 
@@ -338,7 +338,7 @@ Pag_StatusAnzeige.Create(this)
 			Application = application;
 			 // Object number 2 matches its array position; control is the type kept when the
 			 // status format matches neither branch of the Type override.
-			 Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.control, 2, "Text_Status", null);
+			 Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Control4, 2, "Text_Status", null);
 		}
 
 		public static Obj_Status Create(Application application)
@@ -385,8 +385,8 @@ Pag_StatusAnzeige.Create(this)
 				// format value.
 				if (Application.Parameters[8].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[8].Parameters[1].ParameterValue)==1) 
 				{ 
-					ObjectType type = ObjectType.binary_4;
-					if(ObjectType.unknown!=type)
+					ObjectType type = ObjectType.Control4;
+					if(ObjectType.Unknown!=type)
 					{
 						return type;
 					}
@@ -394,8 +394,8 @@ Pag_StatusAnzeige.Create(this)
 				}
 				else if (Application.Parameters[8].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[8].Parameters[1].ParameterValue)==2) 
 				{ 
-					ObjectType type = ObjectType.unsigned_1;
-					if(ObjectType.unknown!=type)
+					ObjectType type = ObjectType.U8;
+					if(ObjectType.Unknown!=type)
 					{
 						return type;
 					}
@@ -404,7 +404,7 @@ Pag_StatusAnzeige.Create(this)
 
 				// Every other format value, or a hidden Par_FormatStatus, leaves the status object
 				// at control.
-				return ObjectType.control;
+				return ObjectType.Control4;
 			}
 		}
 
@@ -422,7 +422,7 @@ Pag_StatusAnzeige.Create(this)
 				 // The default of 3 equals the number of Par_DataPoint_ descriptors in this class,
 				 // one for each communication object. The width 1 and the maximum 255 agree with
 				 // each other, since 255 is the largest value one byte holds.
-				 Initialize(5, AddressAttribute.none, 1, 255, 0, 3, ParameterType.unsigned_value, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte", null);
+				 Initialize(5, AddressAttribute.None, 1, 255, 0, 3, ParameterType.V_CONST, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte", null);
 			}
 
 			public static Par_DataPointEntries Create(Application application)
@@ -464,7 +464,7 @@ Pag_StatusAnzeige.Create(this)
 				 // The default of 30 matches the fields in this class: they run from 17, where
 				 // ConfigBlockOffset points, to 46, the last one-byte switch-off value, and 46 −
 				 // 17 + 1 = 30. A field added after 46 would leave this default behind.
-				 Initialize(6, AddressAttribute.none, 2, 65535, 0, 30, ParameterType.unsigned_value, Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
+				 Initialize(6, AddressAttribute.None, 2, 65535, 0, 30, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
 			}
 
 			public static Par_SizeOfConfigBlock Create(Application application)
@@ -507,7 +507,7 @@ Pag_StatusAnzeige.Create(this)
 				 // The maximum 16777215 is 2^24 − 1, the largest value that three bytes hold, and
 				 // it matches the Var_ range below. The default is a fixed constant and is not
 				 // derived from any other setting.
-				 Initialize(8, AddressAttribute.none, 3, 16777215, 0, 1, ParameterType.unsigned_value, Var_DataPoint_Freigabe.Create(), 0, false, 2, "Text_", "hlpTxt$GUI_WertStatus$Par_DataPoint_Freigabe");
+				 Initialize(8, AddressAttribute.None, 3, 16777215, 0, 1, ParameterType.V_CONST, Var_DataPoint_Freigabe.Create(), 0, false, 2, "Text_", "hlpTxt$GUI_WertStatus$Par_DataPoint_Freigabe");
 			}
 
 			public static Par_DataPoint_Freigabe Create(Application application)
@@ -547,7 +547,7 @@ Pag_StatusAnzeige.Create(this)
 			{
 				Application = application;
 				 // Occupies 11 to 13 by width, directly after the enable descriptor at 8 to 10.
-				 Initialize(11, AddressAttribute.none, 3, 16777215, 0, 66050, ParameterType.unsigned_value, Var_DataPoint_Wert.Create(), 0, false, 3, "Text_", "hlpTxt$GUI_WertStatus$Par_DataPoint_Wert");
+				 Initialize(11, AddressAttribute.None, 3, 16777215, 0, 66050, ParameterType.V_CONST, Var_DataPoint_Wert.Create(), 0, false, 3, "Text_", "hlpTxt$GUI_WertStatus$Par_DataPoint_Wert");
 			}
 
 			public static Par_DataPoint_Wert Create(Application application)
@@ -584,7 +584,7 @@ Pag_StatusAnzeige.Create(this)
 			{
 				Application = application;
 				 // Occupies 14 to 16, ending just before the application ID at 17.
-				 Initialize(14, AddressAttribute.none, 3, 16777215, 0, 131075, ParameterType.unsigned_value, Var_DataPoint_Status.Create(), 0, false, 4, "Text_", "hlpTxt$GUI_WertStatus$Par_DataPoint_Status");
+				 Initialize(14, AddressAttribute.None, 3, 16777215, 0, 131075, ParameterType.V_CONST, Var_DataPoint_Status.Create(), 0, false, 4, "Text_", "hlpTxt$GUI_WertStatus$Par_DataPoint_Status");
 			}
 
 			public static Par_DataPoint_Status Create(Application application)
@@ -621,7 +621,7 @@ Pag_StatusAnzeige.Create(this)
 			{
 				Application = application;
 				 // Two bytes wide, so it covers 17 and 18; Par_ColorScheme follows at 19.
-				 Initialize(17, AddressAttribute.none, 2, 65535, 0, 49158, ParameterType.unsigned_value, Var_ApplicationID.Create(), 0, false, 5, "Text_", null);
+				 Initialize(17, AddressAttribute.None, 2, 65535, 0, 49158, ParameterType.V_CONST, Var_ApplicationID.Create(), 0, false, 5, "Text_", null);
 			}
 
 			public static Par_ApplicationID Create(Application application)
@@ -659,7 +659,7 @@ Pag_StatusAnzeige.Create(this)
 				Application = application;
 				 // A null default and no variable mark it as a container; the prefix address
 				 // attribute differs from the none used by all value parameters.
-				 Initialize(0, AddressAttribute.prefix, 1, 255, 0, null, ParameterType.undefined, null, 0, true, 100, "Text_allgemeineParameter_0", null);
+				 Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 100, "Text_allgemeineParameter_0", null);
 			}
 
 			public static Pag_Allgemein Create(Application application)
@@ -770,7 +770,7 @@ Pag_StatusAnzeige.Create(this)
 				ParentParameter = parameter;
 				 // Occupies 32 and 33 by width; the default 5033 is one of the numbers offered in
 				 // the option list.
-				 Initialize(32, AddressAttribute.none, 2, 65535, 0, 5033, ParameterType.icon_group, Var_FunctionIconGroup.Create(), 0, true, 13, "Text_SymbolSchalten", "hlpTxt$GUI_WertStatus$Par_FunctionIconGroup");
+				 Initialize(32, AddressAttribute.None, 2, 65535, 0, 5033, ParameterType.ENUM, Var_FunctionIconGroup.Create(), 0, true, 13, "Text_SymbolSchalten", "hlpTxt$GUI_WertStatus$Par_FunctionIconGroup");
 			}
 
 			public static Par_FunctionIconGroup Create(Parameter parameter)
@@ -874,7 +874,7 @@ option[""] = 5070;
 				ParentParameter = parameter;
 				 // The text parameters use first arguments 20, 22, 24, 26, 28 and 30, two apart,
 				 // so the icon group at 32 follows the last of them.
-				 Initialize(20, AddressAttribute.none, 80, 0, 0, "Text_Schalten", ParameterType.ansi_char, null, 0, true, 7, "Text_TextfuerTitel", "hlpTxt$GUI_WertStatus$Par_OffsetTitelText");
+				 Initialize(20, AddressAttribute.None, 80, 0, 0, "Text_Schalten", ParameterType.STRING, null, 0, true, 7, "Text_TextfuerTitel", "hlpTxt$GUI_WertStatus$Par_OffsetTitelText");
 			}
 
 			public static Par_OffsetTitelText Create(Parameter parameter)
@@ -899,7 +899,7 @@ option[""] = 5070;
 				ParentParameter = parameter;
 				 // Uses slot 22, right after the title text at 20; its default is the text key
 				 // "Text_Einschalten".
-				 Initialize(22, AddressAttribute.none, 80, 0, 0, "Text_Einschalten", ParameterType.ansi_char, null, 0, false, 8, "Text_TextfuerBedienungEIN", "hlpTxt$GUI_WertStatus$Par_OffsetFunctionTextOn");
+				 Initialize(22, AddressAttribute.None, 80, 0, 0, "Text_Einschalten", ParameterType.STRING, null, 0, false, 8, "Text_TextfuerBedienungEIN", "hlpTxt$GUI_WertStatus$Par_OffsetFunctionTextOn");
 			}
 
 			public static Par_OffsetFunctionTextOn Create(Parameter parameter)
@@ -922,7 +922,7 @@ option[""] = 5070;
 			{
 				ParentParameter = parameter;
 				 // Uses slot 24; its default is the text key "Text_Ausschalten".
-				 Initialize(24, AddressAttribute.none, 80, 0, 0, "Text_Ausschalten", ParameterType.ansi_char, null, 0, false, 9, "Text_TextfuerBedienungAUS", "hlpTxt$GUI_WertStatus$Par_OffsetFunctionTextOff");
+				 Initialize(24, AddressAttribute.None, 80, 0, 0, "Text_Ausschalten", ParameterType.STRING, null, 0, false, 9, "Text_TextfuerBedienungAUS", "hlpTxt$GUI_WertStatus$Par_OffsetFunctionTextOff");
 			}
 
 			public static Par_OffsetFunctionTextOff Create(Parameter parameter)
@@ -946,7 +946,7 @@ option[""] = 5070;
 				ParentParameter = parameter;
 				 // One byte at 19, filling the gap between the application ID at 17 to 18 and the
 				 // first text slot at 20. The default 1 selects the "Text_gelbLicht" option.
-				 Initialize(19, AddressAttribute.none, 1, 255, 0, 1, ParameterType.unsigned_parameter, Var_ColorScheme.Create(), 0, true, 6, "Text_FarbederFunktionsbeleuchtung", "hlpTxt$GUI_WertStatus$Par_ColorScheme");
+				 Initialize(19, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_ColorScheme.Create(), 0, true, 6, "Text_FarbederFunktionsbeleuchtung", "hlpTxt$GUI_WertStatus$Par_ColorScheme");
 			}
 
 			public static Par_ColorScheme Create(Parameter parameter)
@@ -1000,7 +1000,7 @@ option["Text_blauJalousie"] = 4;
 				 // 4/2 and 8/3, and this one is 240/4; 240 is 11110000 in binary, so none of the
 				 // five masks share a bit. With the default 1, Obj_Wert.Type gives binary_4 and
 				 // only the switch values that test for 1 exist.
-				 Initialize(36, AddressAttribute.none, 1, 240, 4, 1, ParameterType.unsigned_parameter, Var_FormatWert.Create(), 0, true, 15, "Text_Objekttyp", "hlpTxt$GUI_WertStatus$Par_FormatWert");
+				 Initialize(36, AddressAttribute.None, 1, 240, 4, 1, ParameterType.ENUM, Var_FormatWert.Create(), 0, true, 15, "Text_Objekttyp", "hlpTxt$GUI_WertStatus$Par_FormatWert");
 			}
 
 			public static Par_FormatWert Create(Parameter parameter)
@@ -1056,7 +1056,7 @@ option["Text_1ByteSigned"] = 1;
 				 // One byte at 42 with the pair 1/0, so only the values 0 and 1 can be stored. It
 				 // shares 42 with the other one-byte switch-on values, which cannot exist at the
 				 // same time.
-				 Initialize(42, AddressAttribute.none, 1, 1, 0, 1, ParameterType.unsigned_parameter, Var_switchOnValue_1BitOnOff.Create(), 0, false, 35, "Text_SchaltwertfuerEIN", "hlpTxt$GUI_WertStatus$Par_switchOnValue_1BitOnOff");
+				 Initialize(42, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_switchOnValue_1BitOnOff.Create(), 0, false, 35, "Text_SchaltwertfuerEIN", "hlpTxt$GUI_WertStatus$Par_switchOnValue_1BitOnOff");
 			}
 
 			public static Par_switchOnValue_1BitOnOff Create(Parameter parameter)
@@ -1124,7 +1124,7 @@ option["Text_Ein"] = 1;
 				ParentParameter = parameter;
 				 // One byte at 42 with a default of 100, the top of the 0 to 100 range that
 				 // Var_switchOnValue_1ByteProzent allows.
-				 Initialize(42, AddressAttribute.none, 1, 255, 0, 100, ParameterType.unsigned_value, Var_switchOnValue_1ByteProzent.Create(), 0, true, 34, "Text_SchaltwertfuerEINProzent", "hlpTxt$GUI_WertStatus$Par_switchOnValue_1ByteProzent");
+				 Initialize(42, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_switchOnValue_1ByteProzent.Create(), 0, true, 34, "Text_SchaltwertfuerEINProzent", "hlpTxt$GUI_WertStatus$Par_switchOnValue_1ByteProzent");
 			}
 
 			public static Par_switchOnValue_1ByteProzent Create(Parameter parameter)
@@ -1181,7 +1181,7 @@ option["Text_Ein"] = 1;
 				ParentParameter = parameter;
 				 // The default 255 is the top of its 0 to 255 range; the value sits at 42 like the
 				 // other one-byte variants.
-				 Initialize(42, AddressAttribute.none, 1, 255, 0, 255, ParameterType.unsigned_value, Var_switchOnValue_1Byte0_255.Create(), 0, true, 26, "Text_SchaltwertfuerEIN", "hlpTxt$GUI_WertStatus$Par_switchOnValue_1Byte0_255");
+				 Initialize(42, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_switchOnValue_1Byte0_255.Create(), 0, true, 26, "Text_SchaltwertfuerEIN", "hlpTxt$GUI_WertStatus$Par_switchOnValue_1Byte0_255");
 			}
 
 			public static Par_switchOnValue_1Byte0_255 Create(Parameter parameter)
@@ -1233,7 +1233,7 @@ option["Text_Ein"] = 1;
 				 // Starts at 41 and is two bytes wide, so it covers 41 and 42 and ends on the same
 				 // byte as the one-byte variants at 42. The default is 1 as a double, because the
 				 // type is float_value.
-				 Initialize(41, AddressAttribute.none, 2, 65535, 0, 1d, ParameterType.float_value, Var_switchOnValue_2ByteFloat.Create(), 0, true, 28, "Text_SchaltwertfuerEIN", "hlpTxt$GUI_WertStatus$Par_switchOnValue_2ByteFloat");
+				 Initialize(41, AddressAttribute.None, 2, 65535, 0, 1d, ParameterType.DPT, Var_switchOnValue_2ByteFloat.Create(), 0, true, 28, "Text_SchaltwertfuerEIN", "hlpTxt$GUI_WertStatus$Par_switchOnValue_2ByteFloat");
 			}
 
 			public static Par_switchOnValue_2ByteFloat Create(Parameter parameter)
@@ -1288,7 +1288,7 @@ option["Text_Ein"] = 1;
 				ParentParameter = parameter;
 				 // Covers 41 and 42 like the other two-byte variants; signed_parameter is the type
 				 // used for every signed width in this class.
-				 Initialize(41, AddressAttribute.none, 2, 65535, 0, 1, ParameterType.signed_parameter, Var_switchOnValue_2ByteSigned.Create(), 0, true, 29, "Text_SchaltwertfuerEIN", "hlpTxt$GUI_WertStatus$Par_switchOnValue_2ByteSigned");
+				 Initialize(41, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_switchOnValue_2ByteSigned.Create(), 0, true, 29, "Text_SchaltwertfuerEIN", "hlpTxt$GUI_WertStatus$Par_switchOnValue_2ByteSigned");
 			}
 
 			public static Par_switchOnValue_2ByteSigned Create(Parameter parameter)
@@ -1340,7 +1340,7 @@ option["Text_Ein"] = 1;
 			{
 				ParentParameter = parameter;
 				 // Covers 41 and 42; the default is 1.
-				 Initialize(41, AddressAttribute.none, 2, 65535, 0, 1, ParameterType.unsigned_value, Var_switchOnValue_2ByteUnsigned.Create(), 0, true, 30, "Text_SchaltwertfuerEIN", "hlpTxt$GUI_WertStatus$Par_switchOnValue_2ByteUnsigned");
+				 Initialize(41, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_switchOnValue_2ByteUnsigned.Create(), 0, true, 30, "Text_SchaltwertfuerEIN", "hlpTxt$GUI_WertStatus$Par_switchOnValue_2ByteUnsigned");
 			}
 
 			public static Par_switchOnValue_2ByteUnsigned Create(Parameter parameter)
@@ -1393,7 +1393,7 @@ option["Text_Ein"] = 1;
 				 // Starts at 39 and is four bytes wide, so it covers 39 to 42. Like the other
 				 // widths it ends on byte 42: 39 + 4 − 1 = 42, 41 + 2 − 1 = 42 and 42 + 1 − 1 =
 				 // 42.
-				 Initialize(39, AddressAttribute.none, 4, 4294967295, 0, 1d, ParameterType.float_value, Var_switchOnValue_4ByteFloat.Create(), 0, true, 31, "Text_SchaltwertfuerEIN", "hlpTxt$GUI_WertStatus$Par_switchOnValue_4ByteFloat");
+				 Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 1d, ParameterType.DPT, Var_switchOnValue_4ByteFloat.Create(), 0, true, 31, "Text_SchaltwertfuerEIN", "hlpTxt$GUI_WertStatus$Par_switchOnValue_4ByteFloat");
 			}
 
 			public static Par_switchOnValue_4ByteFloat Create(Parameter parameter)
@@ -1444,7 +1444,7 @@ option["Text_Ein"] = 1;
 			{
 				ParentParameter = parameter;
 				 // Covers 39 to 42; the default is 1.
-				 Initialize(39, AddressAttribute.none, 4, 4294967295, 0, 1, ParameterType.signed_parameter, Var_switchOnValue_4ByteSigned.Create(), 0, true, 32, "Text_SchaltwertfuerEIN", "hlpTxt$GUI_WertStatus$Par_switchOnValue_4ByteSigned");
+				 Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 1, ParameterType.V_CONST, Var_switchOnValue_4ByteSigned.Create(), 0, true, 32, "Text_SchaltwertfuerEIN", "hlpTxt$GUI_WertStatus$Par_switchOnValue_4ByteSigned");
 			}
 
 			public static Par_switchOnValue_4ByteSigned Create(Parameter parameter)
@@ -1495,7 +1495,7 @@ option["Text_Ein"] = 1;
 			{
 				ParentParameter = parameter;
 				 // Covers 39 to 42; the maximum 4294967295 is 2^32 − 1.
-				 Initialize(39, AddressAttribute.none, 4, 4294967295, 0, 1, ParameterType.unsigned_value, Var_switchOnValue_4ByteUnsigned.Create(), 0, true, 33, "Text_SchaltwertfuerEIN", "hlpTxt$GUI_WertStatus$Par_switchOnValue_4ByteUnsigned");
+				 Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 1, ParameterType.V_CONST, Var_switchOnValue_4ByteUnsigned.Create(), 0, true, 33, "Text_SchaltwertfuerEIN", "hlpTxt$GUI_WertStatus$Par_switchOnValue_4ByteUnsigned");
 			}
 
 			public static Par_switchOnValue_4ByteUnsigned Create(Parameter parameter)
@@ -1548,7 +1548,7 @@ option["Text_Ein"] = 1;
 				ParentParameter = parameter;
 				 // One byte at 42; the declared maximum 255 covers all bit patterns, while
 				 // Var_switchOnValue_1ByteSigned limits the entered value to −128 to 127.
-				 Initialize(42, AddressAttribute.none, 1, 255, 0, 1, ParameterType.signed_parameter, Var_switchOnValue_1ByteSigned.Create(), 0, true, 27, "Text_SchaltwertfuerEIN", "hlpTxt$GUI_WertStatus$Par_switchOnValue_1ByteSigned");
+				 Initialize(42, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_switchOnValue_1ByteSigned.Create(), 0, true, 27, "Text_SchaltwertfuerEIN", "hlpTxt$GUI_WertStatus$Par_switchOnValue_1ByteSigned");
 			}
 
 			public static Par_switchOnValue_1ByteSigned Create(Parameter parameter)
@@ -1604,7 +1604,7 @@ option["Text_Ein"] = 1;
 				 // 45, four-byte at 43. All of them end on byte 46 (43 + 4 − 1 = 46), the last
 				 // byte of the block that Par_SizeOfConfigBlock counts. The default 0 selects
 				 // "Text_Aus".
-				 Initialize(46, AddressAttribute.none, 1, 1, 0, 0, ParameterType.unsigned_parameter, Var_switchOffValue_1BitOnOff.Create(), 0, false, 45, "Text_SchaltwertfuerAUS", "hlpTxt$GUI_WertStatus$Par_switchOffValue_1BitOnOff");
+				 Initialize(46, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_switchOffValue_1BitOnOff.Create(), 0, false, 45, "Text_SchaltwertfuerAUS", "hlpTxt$GUI_WertStatus$Par_switchOffValue_1BitOnOff");
 			}
 
 			public static Par_switchOffValue_1BitOnOff Create(Parameter parameter)
@@ -1667,7 +1667,7 @@ option["Text_Ein"] = 1;
 			{
 				ParentParameter = parameter;
 				 // One byte at 46 with default 0, the bottom of the 0 to 100 range.
-				 Initialize(46, AddressAttribute.none, 1, 255, 0, 0, ParameterType.unsigned_value, Var_switchOffValue_1ByteProzent.Create(), 0, true, 44, "Text_SchaltwertfuerAUSProzent", "hlpTxt$GUI_WertStatus$Par_switchOffValue_1ByteProzent");
+				 Initialize(46, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_switchOffValue_1ByteProzent.Create(), 0, true, 44, "Text_SchaltwertfuerAUSProzent", "hlpTxt$GUI_WertStatus$Par_switchOffValue_1ByteProzent");
 			}
 
 			public static Par_switchOffValue_1ByteProzent Create(Parameter parameter)
@@ -1721,7 +1721,7 @@ option["Text_Ein"] = 1;
 				ParentParameter = parameter;
 				 // One byte at 46; the default 0 is the bottom of its 0 to 255 range, opposite to
 				 // the on variant's default of 255.
-				 Initialize(46, AddressAttribute.none, 1, 255, 0, 0, ParameterType.unsigned_value, Var_switchOffValue_1Byte0_255.Create(), 0, true, 36, "Text_SchaltwertfuerAUS", "hlpTxt$GUI_WertStatus$Par_switchOffValue_1Byte0_255");
+				 Initialize(46, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_switchOffValue_1Byte0_255.Create(), 0, true, 36, "Text_SchaltwertfuerAUS", "hlpTxt$GUI_WertStatus$Par_switchOffValue_1Byte0_255");
 			}
 
 			public static Par_switchOffValue_1Byte0_255 Create(Parameter parameter)
@@ -1772,7 +1772,7 @@ option["Text_Ein"] = 1;
 				ParentParameter = parameter;
 				 // Covers 45 and 46; the default is 0 as a double, because the type is
 				 // float_value.
-				 Initialize(45, AddressAttribute.none, 2, 65535, 0, 0d, ParameterType.float_value, Var_switchOffValue_2ByteFloat.Create(), 0, true, 38, "Text_SchaltwertfuerAUS", "hlpTxt$GUI_WertStatus$Par_switchOffValue_2ByteFloat");
+				 Initialize(45, AddressAttribute.None, 2, 65535, 0, 0d, ParameterType.DPT, Var_switchOffValue_2ByteFloat.Create(), 0, true, 38, "Text_SchaltwertfuerAUS", "hlpTxt$GUI_WertStatus$Par_switchOffValue_2ByteFloat");
 			}
 
 			public static Par_switchOffValue_2ByteFloat Create(Parameter parameter)
@@ -1824,7 +1824,7 @@ option["Text_Ein"] = 1;
 			{
 				ParentParameter = parameter;
 				 // Covers 45 and 46; the default is 0.
-				 Initialize(45, AddressAttribute.none, 2, 65535, 0, 0, ParameterType.signed_parameter, Var_switchOffValue_2ByteSigned.Create(), 0, true, 39, "Text_SchaltwertfuerAUS", "hlpTxt$GUI_WertStatus$Par_switchOffValue_2ByteSigned");
+				 Initialize(45, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_switchOffValue_2ByteSigned.Create(), 0, true, 39, "Text_SchaltwertfuerAUS", "hlpTxt$GUI_WertStatus$Par_switchOffValue_2ByteSigned");
 			}
 
 			public static Par_switchOffValue_2ByteSigned Create(Parameter parameter)
@@ -1874,7 +1874,7 @@ option["Text_Ein"] = 1;
 			{
 				ParentParameter = parameter;
 				 // Covers 45 and 46; the default is 0.
-				 Initialize(45, AddressAttribute.none, 2, 65535, 0, 0, ParameterType.unsigned_value, Var_switchOffValue_2ByteUnsigned.Create(), 0, true, 40, "Text_SchaltwertfuerAUS", "hlpTxt$GUI_WertStatus$Par_switchOffValue_2ByteUnsigned");
+				 Initialize(45, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_switchOffValue_2ByteUnsigned.Create(), 0, true, 40, "Text_SchaltwertfuerAUS", "hlpTxt$GUI_WertStatus$Par_switchOffValue_2ByteUnsigned");
 			}
 
 			public static Par_switchOffValue_2ByteUnsigned Create(Parameter parameter)
@@ -1925,7 +1925,7 @@ option["Text_Ein"] = 1;
 				ParentParameter = parameter;
 				 // Covers 43 to 46, directly after the four-byte on values at 39 to 42, so the two
 				 // never overlap.
-				 Initialize(43, AddressAttribute.none, 4, 4294967295, 0, 0d, ParameterType.float_value, Var_switchOffValue_4ByteFloat.Create(), 0, true, 41, "Text_SchaltwertfuerAUS", "hlpTxt$GUI_WertStatus$Par_switchOffValue_4ByteFloat");
+				 Initialize(43, AddressAttribute.None, 4, 4294967295, 0, 0d, ParameterType.DPT, Var_switchOffValue_4ByteFloat.Create(), 0, true, 41, "Text_SchaltwertfuerAUS", "hlpTxt$GUI_WertStatus$Par_switchOffValue_4ByteFloat");
 			}
 
 			public static Par_switchOffValue_4ByteFloat Create(Parameter parameter)
@@ -1975,7 +1975,7 @@ option["Text_Ein"] = 1;
 			{
 				ParentParameter = parameter;
 				 // Covers 43 to 46; the default is 0.
-				 Initialize(43, AddressAttribute.none, 4, 4294967295, 0, 0, ParameterType.signed_parameter, Var_switchOffValue_4ByteSigned.Create(), 0, true, 42, "Text_SchaltwertfuerAUS", "hlpTxt$GUI_WertStatus$Par_switchOffValue_4ByteSigned");
+				 Initialize(43, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_switchOffValue_4ByteSigned.Create(), 0, true, 42, "Text_SchaltwertfuerAUS", "hlpTxt$GUI_WertStatus$Par_switchOffValue_4ByteSigned");
 			}
 
 			public static Par_switchOffValue_4ByteSigned Create(Parameter parameter)
@@ -2025,7 +2025,7 @@ option["Text_Ein"] = 1;
 			{
 				ParentParameter = parameter;
 				 // Covers 43 to 46; the default is 0.
-				 Initialize(43, AddressAttribute.none, 4, 4294967295, 0, 0, ParameterType.unsigned_value, Var_switchOffValue_4ByteUnsigned.Create(), 0, true, 43, "Text_SchaltwertfuerAUS", "hlpTxt$GUI_WertStatus$Par_switchOffValue_4ByteUnsigned");
+				 Initialize(43, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_switchOffValue_4ByteUnsigned.Create(), 0, true, 43, "Text_SchaltwertfuerAUS", "hlpTxt$GUI_WertStatus$Par_switchOffValue_4ByteUnsigned");
 			}
 
 			public static Par_switchOffValue_4ByteUnsigned Create(Parameter parameter)
@@ -2076,7 +2076,7 @@ option["Text_Ein"] = 1;
 				ParentParameter = parameter;
 				 // One byte at 46; as with the on variant, the declared maximum covers all bit
 				 // patterns and the Var_ class limits input to −128 to 127.
-				 Initialize(46, AddressAttribute.none, 1, 255, 0, 0, ParameterType.signed_parameter, Var_switchOffValue_1ByteSigned.Create(), 0, true, 37, "Text_SchaltwertfuerAUS", "hlpTxt$GUI_WertStatus$Par_switchOffValue_1ByteSigned");
+				 Initialize(46, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_switchOffValue_1ByteSigned.Create(), 0, true, 37, "Text_SchaltwertfuerAUS", "hlpTxt$GUI_WertStatus$Par_switchOffValue_1ByteSigned");
 			}
 
 			public static Par_switchOffValue_1ByteSigned Create(Parameter parameter)
@@ -2130,7 +2130,7 @@ option["Text_Ein"] = 1;
 				Application = application;
 				 // The same container setup as Pag_Allgemein; only the ordering number and the
 				 // title key differ.
-				 Initialize(0, AddressAttribute.prefix, 1, 255, 0, null, ParameterType.undefined, null, 0, true, 200, "Text_ErweiterteParameter", null);
+				 Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 200, "Text_ErweiterteParameter", null);
 			}
 
 			public static Pag_Erweitert Create(Application application)
@@ -2191,7 +2191,7 @@ option["Text_Ein"] = 1;
 				ParentParameter = parameter;
 				 // The pair 1/0 at 36 uses the lowest bit of that byte; the default 0 leaves the
 				 // enable function off.
-				 Initialize(36, AddressAttribute.none, 1, 1, 0, 0, ParameterType.unsigned_parameter, Var_Freigabefunktion_vorhanden.Create(), 0, true, 19, "Text_Freigabeobjekt", "hlpTxt$GUI_WertStatus$Par_Freigabefunktion_vorhanden");
+				 Initialize(36, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Freigabefunktion_vorhanden.Create(), 0, true, 19, "Text_Freigabeobjekt", "hlpTxt$GUI_WertStatus$Par_Freigabefunktion_vorhanden");
 			}
 
 			public static Par_Freigabefunktion_vorhanden Create(Parameter parameter)
@@ -2233,7 +2233,7 @@ option["Text_aktiviert"] = 1;
 				ParentParameter = parameter;
 				 // The pair 2/1 at 36 uses the bit next to the enable switch, so both settings can
 				 // be stored in the same byte.
-				 Initialize(36, AddressAttribute.none, 1, 2, 1, 0, ParameterType.unsigned_parameter, Var_Logik_der_Freigabefunktion.Create(), 0, true, 18, "Text_ObjektwertFreigabe", "hlpTxt$GUI_WertStatus$Par_Logik_der_Freigabefunktion");
+				 Initialize(36, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_Logik_der_Freigabefunktion.Create(), 0, true, 18, "Text_ObjektwertFreigabe", "hlpTxt$GUI_WertStatus$Par_Logik_der_Freigabefunktion");
 			}
 
 			public static Par_Logik_der_Freigabefunktion Create(Parameter parameter)
@@ -2292,7 +2292,7 @@ option["Text_invers"] = 1;
 			{
 				ParentParameter = parameter;
 				 // The pair 4/2 at 36 takes the third bit; the default 0 selects "Text_gesperrt".
-				 Initialize(36, AddressAttribute.none, 1, 4, 2, 0, ParameterType.unsigned_parameter, Var_Freigabe_nach_Reset.Create(), 0, true, 17, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_WertStatus$Par_Freigabe_nach_Reset");
+				 Initialize(36, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_Freigabe_nach_Reset.Create(), 0, true, 17, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_WertStatus$Par_Freigabe_nach_Reset");
 			}
 
 			public static Par_Freigabe_nach_Reset Create(Parameter parameter)
@@ -2350,7 +2350,7 @@ option["Text_freigegeben"] = 1;
 				 // Par_Quelle_für_Statusanzeige (1/0), Par_Statusanzeige_als_Text (2/1),
 				 // Par_Statusanzeige_als_Wert_aktiv (4/2) and Par_FormatStatus (240/4), and none
 				 // of these masks share a bit.
-				 Initialize(37, AddressAttribute.none, 1, 8, 3, 0, ParameterType.unsigned_parameter, Var_Einheitenanzeige.Create(), 0, true, 21, "Text_Einheitenanzeige", "hlpTxt$GUI_WertStatus$Par_Einheitenanzeige");
+				 Initialize(37, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_Einheitenanzeige.Create(), 0, true, 21, "Text_Einheitenanzeige", "hlpTxt$GUI_WertStatus$Par_Einheitenanzeige");
 			}
 
 			public static Par_Einheitenanzeige Create(Parameter parameter)
@@ -2392,7 +2392,7 @@ option["Text_aktiviert"] = 1;
 				ParentParameter = parameter;
 				 // Uses slot 26 of the text slots from 20 to 30; its default is the text key
 				 // "Text_Einheit".
-				 Initialize(26, AddressAttribute.none, 80, 0, 0, "Text_Einheit", ParameterType.ansi_char, null, 0, true, 10, "Text_TextfuerEinheitenbezeichnung", "hlpTxt$GUI_WertStatus$Par_OffsetEinheitStatus");
+				 Initialize(26, AddressAttribute.None, 80, 0, 0, "Text_Einheit", ParameterType.STRING, null, 0, true, 10, "Text_TextfuerEinheitenbezeichnung", "hlpTxt$GUI_WertStatus$Par_OffsetEinheitStatus");
 			}
 
 			public static Par_OffsetEinheitStatus Create(Parameter parameter)
@@ -2434,7 +2434,7 @@ option["Text_aktiviert"] = 1;
 				Application = application;
 				 // The same container setup as the other pages, with its own ordering number and
 				 // title key.
-				 Initialize(0, AddressAttribute.prefix, 1, 255, 0, null, ParameterType.undefined, null, 0, true, 300, "Text_ParameterStatusanzeige", null);
+				 Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 300, "Text_ParameterStatusanzeige", null);
 			}
 
 			public static Pag_StatusAnzeige Create(Application application)
@@ -2506,7 +2506,7 @@ option["Text_aktiviert"] = 1;
 				ParentParameter = parameter;
 				 // The pair 1/0 at 37. The default 0 selects "Text_Wertobjekt", so out of the box
 				 // Obj_Status does not exist.
-				 Initialize(37, AddressAttribute.none, 1, 1, 0, 0, ParameterType.unsigned_parameter, Var_Quelle_für_Statusanzeige.Create(), 0, true, 24, "Text_Statusanzeigeueber", null);
+				 Initialize(37, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Quelle_für_Statusanzeige.Create(), 0, true, 24, "Text_Statusanzeigeueber", null);
 			}
 
 			public static Par_Quelle_für_Statusanzeige Create(Parameter parameter)
@@ -2549,7 +2549,7 @@ option["Text_Statusobjekt"] = 1;
 				ParentParameter = parameter;
 				 // The pair 240/4 at 37, the same bits as Par_FormatWert uses at 36, so each of
 				 // these bytes holds one format and four single-bit settings.
-				 Initialize(37, AddressAttribute.none, 1, 240, 4, 1, ParameterType.unsigned_parameter, Var_FormatStatus.Create(), 0, true, 20, "Text_ObjekttypStatusanzeige", "hlpTxt$GUI_WertStatus$Par_FormatStatus");
+				 Initialize(37, AddressAttribute.None, 1, 240, 4, 1, ParameterType.ENUM, Var_FormatStatus.Create(), 0, true, 20, "Text_ObjekttypStatusanzeige", "hlpTxt$GUI_WertStatus$Par_FormatStatus");
 			}
 
 			public static Par_FormatStatus Create(Parameter parameter)
@@ -2612,7 +2612,7 @@ option["Text_1Byte0255"] = 0;
 				ParentParameter = parameter;
 				 // The pair 8/3 at 36 takes the fourth bit, next to the three enable-function
 				 // bits.
-				 Initialize(36, AddressAttribute.none, 1, 8, 3, 0, ParameterType.unsigned_parameter, Var_Statusanzeige_aktiv.Create(), 0, true, 16, "Text_SymbolderStatusanzeige", "hlpTxt$GUI_WertStatus$Par_Statusanzeige_aktiv");
+				 Initialize(36, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_Statusanzeige_aktiv.Create(), 0, true, 16, "Text_SymbolderStatusanzeige", "hlpTxt$GUI_WertStatus$Par_Statusanzeige_aktiv");
 			}
 
 			public static Par_Statusanzeige_aktiv Create(Parameter parameter)
@@ -2675,7 +2675,7 @@ option["Text_aktiviert"] = 1;
 				ParentParameter = parameter;
 				 // Covers 34 and 35, between the function icon at 32 and byte 36. The default
 				 // 15005 is one of the listed options.
-				 Initialize(34, AddressAttribute.none, 2, 65535, 0, 15005, ParameterType.icon_group, Var_ContextIconGroup_1Bit.Create(), 0, true, 14, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_WertStatus$Par_ContextIconGroup");
+				 Initialize(34, AddressAttribute.None, 2, 65535, 0, 15005, ParameterType.ENUM, Var_ContextIconGroup_1Bit.Create(), 0, true, 14, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_WertStatus$Par_ContextIconGroup");
 			}
 
 			public static Par_ContextIconGroup_1Bit Create(Parameter parameter)
@@ -2750,7 +2750,7 @@ option[""] = 15012;
 				ParentParameter = parameter;
 				 // The same position, width and default as the 1-bit variant; only the option list
 				 // differs.
-				 Initialize(34, AddressAttribute.none, 2, 65535, 0, 15005, ParameterType.icon_group, Var_ContextIconGroup_1Byte.Create(), 0, true, 14, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_WertStatus$Par_ContextIconGroup");
+				 Initialize(34, AddressAttribute.None, 2, 65535, 0, 15005, ParameterType.ENUM, Var_ContextIconGroup_1Byte.Create(), 0, true, 14, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_WertStatus$Par_ContextIconGroup");
 			}
 
 			public static Par_ContextIconGroup_1Byte Create(Parameter parameter)
@@ -2819,7 +2819,7 @@ option[""] = 15012;
 			{
 				ParentParameter = parameter;
 				 // The pair 2/1 at 37, the bit next to the status source.
-				 Initialize(37, AddressAttribute.none, 1, 2, 1, 0, ParameterType.unsigned_parameter, Var_Statusanzeige_als_Text.Create(), 0, true, 23, "Text_StatusanzeigealsText", "hlpTxt$GUI_WertStatus$Par_Statusanzeige_als_Text");
+				 Initialize(37, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_Statusanzeige_als_Text.Create(), 0, true, 23, "Text_StatusanzeigealsText", "hlpTxt$GUI_WertStatus$Par_Statusanzeige_als_Text");
 			}
 
 			public static Par_Statusanzeige_als_Text Create(Parameter parameter)
@@ -2876,7 +2876,7 @@ option["Text_aktiviert"] = 1;
 			{
 				ParentParameter = parameter;
 				 // Uses slot 28; its default is the text key "Text_Ein".
-				 Initialize(28, AddressAttribute.none, 80, 0, 0, "Text_Ein", ParameterType.ansi_char, null, 0, true, 11, "Text_TextfuerStatusEIN", "hlpTxt$GUI_WertStatus$Par_OffsetStatusTextOn");
+				 Initialize(28, AddressAttribute.None, 80, 0, 0, "Text_Ein", ParameterType.STRING, null, 0, true, 11, "Text_TextfuerStatusEIN", "hlpTxt$GUI_WertStatus$Par_OffsetStatusTextOn");
 			}
 
 			public static Par_OffsetStatusTextOn Create(Parameter parameter)
@@ -2916,7 +2916,7 @@ option["Text_aktiviert"] = 1;
 				ParentParameter = parameter;
 				 // Uses slot 30, the last text slot before the icon group at 32; its default is
 				 // the text key "Text_Aus".
-				 Initialize(30, AddressAttribute.none, 80, 0, 0, "Text_Aus", ParameterType.ansi_char, null, 0, true, 12, "Text_TextfuerStatusAUS", "hlpTxt$GUI_WertStatus$Par_OffsetStatusTextOff");
+				 Initialize(30, AddressAttribute.None, 80, 0, 0, "Text_Aus", ParameterType.STRING, null, 0, true, 12, "Text_TextfuerStatusAUS", "hlpTxt$GUI_WertStatus$Par_OffsetStatusTextOff");
 			}
 
 			public static Par_OffsetStatusTextOff Create(Parameter parameter)
@@ -2954,7 +2954,7 @@ option["Text_aktiviert"] = 1;
 			{
 				ParentParameter = parameter;
 				 // The pair 4/2 at 37, the third bit of that byte; the default 0 leaves it off.
-				 Initialize(37, AddressAttribute.none, 1, 4, 2, 0, ParameterType.unsigned_parameter, Var_Statusanzeige_als_Wert_aktiv.Create(), 0, true, 22, "Text_StatusanzeigealsWert", "hlpTxt$GUI_WertStatus$Par_Statusanzeige_als_Wert_aktiv");
+				 Initialize(37, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_Statusanzeige_als_Wert_aktiv.Create(), 0, true, 22, "Text_StatusanzeigealsWert", "hlpTxt$GUI_WertStatus$Par_Statusanzeige_als_Wert_aktiv");
 			}
 
 			public static Par_Statusanzeige_als_Wert_aktiv Create(Parameter parameter)
@@ -2997,7 +2997,7 @@ option["Text_aktiviert"] = 1;
 				ParentParameter = parameter;
 				 // At 38 with the pair 3/0, a two-bit field: 3 is 11 in binary, so the values 0 to
 				 // 3 fit exactly. The default is 2.
-				 Initialize(38, AddressAttribute.none, 1, 3, 0, 2, ParameterType.unsigned_parameter, Var_Nachkommastellen.Create(), 0, true, 18, "Text_NachkommastellenderStatusanzeigebeiFloat", "hlpTxt$GUI_WertStatus$Par_Nachkommastellen");
+				 Initialize(38, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Nachkommastellen.Create(), 0, true, 18, "Text_NachkommastellenderStatusanzeigebeiFloat", "hlpTxt$GUI_WertStatus$Par_Nachkommastellen");
 			}
 
 			public static Par_Nachkommastellen Create(Parameter parameter)

@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// The 42 here is where the last stored field ends: the context icon group occupies
 			// offsets 40 and 41. Adding a field beyond that means raising this value together with
 			// the config block size default.
-			Initialize( 1, AppType.APP_GUI_JALOUSIE_PRIMAER_2, 45056, 42, "Text_JalousieSymbol", "hlpTxt$GUI_Jalousie2");
+			Initialize( 1, AppType.Standard, 45056, 42, "Text_JalousieSymbol", "hlpTxt$GUI_Jalousie2");
 		}
 		public static GUI_JalousiePrimaer2 Create( Channel channel )
 		{
@@ -119,7 +119,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// Shares its flag pattern (true, true, false, false, true) with the status object,
 				// while the two movement objects share a different one.
-				Initialize( 0, true, true, false, false, true, false, true, 3, ObjectType.OBJECT_SWITCH, 0, "Text_Freigabe"); 
+				Initialize( 0, true, true, false, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Freigabe"); 
 			}
 			public static Obj_Freigabe Create( Application application )
 			{
@@ -154,7 +154,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_JalousieFahren( Application application )
 			{
 				this.Application = application;
-				Initialize( 1, true, false, true, false, false, false, true, 3, ObjectType.OBJECT_SHUTTER_UPDOWN, 1, "Text_Jalousiefahren"); 
+				Initialize( 1, true, false, true, false, false, false, true, 3, ObjectType.Bit, 1, "Text_Jalousiefahren"); 
 			}
 			public static Obj_JalousieFahren Create( Application application )
 			{
@@ -174,7 +174,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_JalousieVerstellen( Application application )
 			{
 				this.Application = application;
-				Initialize( 2, true, false, true, false, false, false, true, 3, ObjectType.OBJECT_SHUTTER_STOP_STEP, 2, "Text_JalousieVerstellenStopp"); 
+				Initialize( 2, true, false, true, false, false, false, true, 3, ObjectType.Bit, 2, "Text_JalousieVerstellenStopp"); 
 			}
 			public static Obj_JalousieVerstellen Create( Application application )
 			{
@@ -197,7 +197,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// OBJECT_BLIND_POSITION given here is the same type the Type override returns for
 				// the 1-byte format.
-				Initialize( 3, true, true, false, false, true, false, true, 3, ObjectType.OBJECT_BLIND_POSITION, 3, "Text_StatusJalousie"); 
+				Initialize( 3, true, true, false, false, true, false, true, 3, ObjectType.Scaling, 3, "Text_StatusJalousie"); 
 			}
 			public static Obj_StatusJalousie Create( Application application )
 			{
@@ -231,12 +231,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					if( this.Application.Parameters[(Int32)ParameterIndex.Pag_StatusAnzeige].Parameters[(Int32)Pag_StatusAnzeige.ParameterIndex.Par_StatusFormat].Exists
 					    && Convert.ToInt64( this.Application.Parameters[(Int32)ParameterIndex.Pag_StatusAnzeige].Parameters[(Int32)Pag_StatusAnzeige.ParameterIndex.Par_StatusFormat].ParameterValue ) == 1)
 					{
-						ObjectType type = ObjectType.OBJECT_SWITCH;
-						if( type != ObjectType.OBJECT_AUTO_1BIT )
+						ObjectType type = ObjectType.Bit;
+						if( type != ObjectType.Unknown )
 							return type;
 						return base.Type;
 					}
-					return ObjectType.OBJECT_BLIND_POSITION;
+					return ObjectType.Scaling;
 				}
 			}
 		}
@@ -257,7 +257,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// The 255 here matches the variable's upper bound and the one-byte size, so the
 				// count cannot exceed 255 objects.
-				Initialize( 5, AddressAttribute.ABSOLUTE, 1, 255, 0, 4, ParameterType.PARAM_BIT_ZZZ, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte");
+				Initialize( 5, AddressAttribute.None, 1, 255, 0, 4, ParameterType.V_CONST, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte");
 			}
 			public static Par_DataPointEntries Create( Application application )
 			{
@@ -292,7 +292,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// Default 22 is the config block length, 42 - 20; the allowed range 0 to 65535
 				// fits its two bytes.
-				Initialize( 6, AddressAttribute.ABSOLUTE, 2, 65535, 0, 22, ParameterType.PARAM_BIT_ZZZ, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_AnzahlderDatendieandasDisplaygesendetwerden");
+				Initialize( 6, AddressAttribute.None, 2, 65535, 0, 22, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_AnzahlderDatendieandasDisplaygesendetwerden");
 			}
 			public static Par_SizeOfConfigBlock Create( Application application )
 			{
@@ -329,7 +329,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// 16777215 is 2^24 - 1, the largest value three bytes hold, and matches the
 				// variable range below. Each entry's default is fixed per object and has no option
 				// list.
-				Initialize( 8, AddressAttribute.ABSOLUTE, 3, 16777215, 0, 1, ParameterType.PARAM_BIT_ZZZ, Var_DataPoint_Freigabe.Create(), 0, false, 0, "Text_");
+				Initialize( 8, AddressAttribute.None, 3, 16777215, 0, 1, ParameterType.V_CONST, Var_DataPoint_Freigabe.Create(), 0, false, 0, "Text_");
 			}
 			public static Par_DataPoint_Freigabe Create( Application application )
 			{
@@ -363,7 +363,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_DataPoint_JalousieFahren( Application application )
 			{
 				this.Application = application;
-				Initialize( 11, AddressAttribute.ABSOLUTE, 3, 16777215, 0, 66048, ParameterType.PARAM_BIT_ZZZ, Var_DataPoint_JalousieFahren.Create(), 0, false, 0, "Text_");
+				Initialize( 11, AddressAttribute.None, 3, 16777215, 0, 66048, ParameterType.V_CONST, Var_DataPoint_JalousieFahren.Create(), 0, false, 0, "Text_");
 			}
 			public static Par_DataPoint_JalousieFahren Create( Application application )
 			{
@@ -396,7 +396,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_DataPoint_JalousieVerstellen( Application application )
 			{
 				this.Application = application;
-				Initialize( 14, AddressAttribute.ABSOLUTE, 3, 16777215, 0, 131840, ParameterType.PARAM_BIT_ZZZ, Var_DataPoint_JalousieVerstellen.Create(), 0, false, 0, "Text_");
+				Initialize( 14, AddressAttribute.None, 3, 16777215, 0, 131840, ParameterType.V_CONST, Var_DataPoint_JalousieVerstellen.Create(), 0, false, 0, "Text_");
 			}
 			public static Par_DataPoint_JalousieVerstellen Create( Application application )
 			{
@@ -430,7 +430,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_DataPoint_StatusJalousie( Application application )
 			{
 				this.Application = application;
-				Initialize( 17, AddressAttribute.ABSOLUTE, 3, 16777215, 0, 196612, ParameterType.PARAM_BIT_ZZZ, Var_DataPoint_StatusJalousie.Create(), 0, false, 0, "Text_");
+				Initialize( 17, AddressAttribute.None, 3, 16777215, 0, 196612, ParameterType.V_CONST, Var_DataPoint_StatusJalousie.Create(), 0, false, 0, "Text_");
 			}
 			public static Par_DataPoint_StatusJalousie Create( Application application )
 			{
@@ -466,7 +466,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// A fixed default with an unsigned 0 to 65535 variable; nothing in this file
 				// changes it.
-				Initialize( 20, AddressAttribute.ABSOLUTE, 2, 65535, 0, 49171, ParameterType.PARAM_BIT_ZZZ, Var_ApplicationID.Create(), 0, false, 0, "Text_");
+				Initialize( 20, AddressAttribute.None, 2, 65535, 0, 49171, ParameterType.V_CONST, Var_ApplicationID.Create(), 0, false, 0, "Text_");
 			}
 			public static Par_ApplicationID Create( Application application )
 			{
@@ -520,7 +520,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// VIRTUAL with offset 0 and ParameterType.GROUP: the page only groups its
 				// children, and the real storage belongs to each child's ABSOLUTE offset.
-				Initialize( 0, AddressAttribute.VIRTUAL, 1, 255, 0, null, ParameterType.GROUP, null, 0, true, 0, "Text_allgemeineParameter_0");
+				Initialize( 0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_allgemeineParameter_0");
 			}
 			public static Pag_Allgemein Create( Application application )
 			{
@@ -565,7 +565,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// ParameterType.DEFAULT_VALUE with default 5004, which must stay one of the
 					// option values listed below.
-					Initialize( 38, AddressAttribute.ABSOLUTE, 2, 65535, 0, 5004, ParameterType.DEFAULT_VALUE, Var_FunctionIconGroup.Create(), 0, false, 0, "Text_SymbolJalousie", "hlpTxt$GUI_Jalousie2$Par_FunctionIconGroup");
+					Initialize( 38, AddressAttribute.None, 2, 65535, 0, 5004, ParameterType.ENUM, Var_FunctionIconGroup.Create(), 0, false, 0, "Text_SymbolJalousie", "hlpTxt$GUI_Jalousie2$Par_FunctionIconGroup");
 				}
 				public static Par_FunctionIconGroup Create( Parameter parameter )
 				{
@@ -663,7 +663,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Reads as value 8 with bit index 3 (8 = 1 << 3) in byte 37. The other flags
 					// in that byte use 1, 2, 4, 16 and 32 with indexes 0, 1, 2, 4 and 5, so a new
 					// flag must take a free bit.
-					Initialize( 37, AddressAttribute.ABSOLUTE, 1, 8, 3, 0, ParameterType.PARAM_BIT_8E, Var_Funktion.Create(), 0, true, 0, "Text_FunktiondesBehangs", "hlpTxt$GUI_Jalousie2$Par_Funktion");
+					Initialize( 37, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_Funktion.Create(), 0, true, 0, "Text_FunktiondesBehangs", "hlpTxt$GUI_Jalousie2$Par_Funktion");
 				}
 				public static Par_Funktion Create( Parameter parameter )
 				{
@@ -703,7 +703,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The string parameters sit at offsets 23, 25, 27, 29, 31, 33 and 35, two
 					// apart, even though each is declared with 80. The next free offset after the
 					// last one is 37.
-					Initialize( 23, AddressAttribute.ABSOLUTE, 80, 0, 0, "Text_Jalousie", ParameterType.PARAMETERS_OF_TYPE_STRING, null, 0, true, 0, "Text_TextfuerTitel", "hlpTxt$GUI_Jalousie2$Par_TitelText");
+					Initialize( 23, AddressAttribute.None, 80, 0, 0, "Text_Jalousie", ParameterType.STRING, null, 0, true, 0, "Text_TextfuerTitel", "hlpTxt$GUI_Jalousie2$Par_TitelText");
 				}
 				public static Par_TitelText Create( Parameter parameter )
 				{
@@ -717,7 +717,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FunktionText( Parameter parameter )
 				{
 					this.ParentParameter = parameter;
-					Initialize( 25, AddressAttribute.ABSOLUTE, 80, 0, 0, "Text_Einstellen", ParameterType.PARAMETERS_OF_TYPE_STRING, null, 0, false, 0, "Text_FunktionsText", "hlpTxt$GUI_Jalousie2$Par_FunktionText");
+					Initialize( 25, AddressAttribute.None, 80, 0, 0, "Text_Einstellen", ParameterType.STRING, null, 0, false, 0, "Text_FunktionsText", "hlpTxt$GUI_Jalousie2$Par_FunktionText");
 				}
 				public static Par_FunktionText Create( Parameter parameter )
 				{
@@ -731,7 +731,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MoveUpText( Parameter parameter )
 				{
 					this.ParentParameter = parameter;
-					Initialize( 27, AddressAttribute.ABSOLUTE, 80, 0, 0, "Text_FahrenAuf", ParameterType.PARAMETERS_OF_TYPE_STRING, null, 0, false, 0, "Text_TextfuerFahrenAuf", "hlpTxt$GUI_Jalousie2$Par_MoveUpText");
+					Initialize( 27, AddressAttribute.None, 80, 0, 0, "Text_FahrenAuf", ParameterType.STRING, null, 0, false, 0, "Text_TextfuerFahrenAuf", "hlpTxt$GUI_Jalousie2$Par_MoveUpText");
 				}
 				public static Par_MoveUpText Create( Parameter parameter )
 				{
@@ -748,7 +748,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_StepUpText( Parameter parameter )
 				{
 					this.ParentParameter = parameter;
-					Initialize( 29, AddressAttribute.ABSOLUTE, 80, 0, 0, "Text_SchrittAuf", ParameterType.PARAMETERS_OF_TYPE_STRING, null, 0, false, 0, "Text_TextfuerLamelleverstellenAuf", "hlpTxt$GUI_Jalousie2$Par_StepUpText");
+					Initialize( 29, AddressAttribute.None, 80, 0, 0, "Text_SchrittAuf", ParameterType.STRING, null, 0, false, 0, "Text_TextfuerLamelleverstellenAuf", "hlpTxt$GUI_Jalousie2$Par_StepUpText");
 				}
 				public static Par_StepUpText Create( Parameter parameter )
 				{
@@ -777,7 +777,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_StopText( Parameter parameter )
 				{
 					this.ParentParameter = parameter;
-					Initialize( 31, AddressAttribute.ABSOLUTE, 80, 0, 0, "Text_Stopp", ParameterType.PARAMETERS_OF_TYPE_STRING, null, 0, false, 0, "Text_TextfuerStop", "hlpTxt$GUI_Jalousie2$Par_StopText");
+					Initialize( 31, AddressAttribute.None, 80, 0, 0, "Text_Stopp", ParameterType.STRING, null, 0, false, 0, "Text_TextfuerStop", "hlpTxt$GUI_Jalousie2$Par_StopText");
 				}
 				public static Par_StopText Create( Parameter parameter )
 				{
@@ -794,7 +794,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_StepDownText( Parameter parameter )
 				{
 					this.ParentParameter = parameter;
-					Initialize( 33, AddressAttribute.ABSOLUTE, 80, 0, 0, "Text_SchrittAb", ParameterType.PARAMETERS_OF_TYPE_STRING, null, 0, false, 0, "Text_TextfuerLamelleverstellenAb", "hlpTxt$GUI_Jalousie2$Par_StepDownText");
+					Initialize( 33, AddressAttribute.None, 80, 0, 0, "Text_SchrittAb", ParameterType.STRING, null, 0, false, 0, "Text_TextfuerLamelleverstellenAb", "hlpTxt$GUI_Jalousie2$Par_StepDownText");
 				}
 				public static Par_StepDownText Create( Parameter parameter )
 				{
@@ -820,7 +820,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MoveDownText( Parameter parameter )
 				{
 					this.ParentParameter = parameter;
-					Initialize( 35, AddressAttribute.ABSOLUTE, 80, 0, 0, "Text_FahrenAb", ParameterType.PARAMETERS_OF_TYPE_STRING, null, 0, false, 0, "Text_TextfuerFahrenAb", "hlpTxt$GUI_Jalousie2$Par_MoveDownText");
+					Initialize( 35, AddressAttribute.None, 80, 0, 0, "Text_FahrenAb", ParameterType.STRING, null, 0, false, 0, "Text_TextfuerFahrenAb", "hlpTxt$GUI_Jalousie2$Par_MoveDownText");
 				}
 				public static Par_MoveDownText Create( Parameter parameter )
 				{
@@ -839,7 +839,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// Default 4 selects "Text_blauJalousie" from the options below.
-					Initialize( 22, AddressAttribute.ABSOLUTE, 1, 255, 0, 4, ParameterType.PARAM_BIT_8E, Var_ColorSheme.Create(), 0, false, 0, "Text_FarbederFunktionsbeleuchtung");
+					Initialize( 22, AddressAttribute.None, 1, 255, 0, 4, ParameterType.ENUM, Var_ColorSheme.Create(), 0, false, 0, "Text_FarbederFunktionsbeleuchtung");
 				}
 				public static Par_ColorSheme Create( Parameter parameter )
 				{
@@ -894,7 +894,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Erweitert( Application application )
 			{
 				this.Application = application;
-				Initialize( 0, AddressAttribute.VIRTUAL, 1, 255, 0, null, ParameterType.GROUP, null, 0, true, 0, "Text_ErweiterteParameter");
+				Initialize( 0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_ErweiterteParameter");
 			}
 			public static Pag_Erweitert Create( Application application )
 			{
@@ -933,7 +933,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Bit value 1 at index 0 in byte 37; default 0 ("Text_deaktiviert") leaves the
 					// enable feature off.
-					Initialize( 37, AddressAttribute.ABSOLUTE, 1, 1, 0, 0, ParameterType.PARAM_BIT_8E, Var_FreigabeAktiv.Create(), 0, true, 0, "Text_Freigabeobjekt", "hlpTxt$GUI_Jalousie2$Par_FreigabeAktiv");
+					Initialize( 37, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_FreigabeAktiv.Create(), 0, true, 0, "Text_Freigabeobjekt", "hlpTxt$GUI_Jalousie2$Par_FreigabeAktiv");
 				}
 				public static Par_FreigabeAktiv Create( Parameter parameter )
 				{
@@ -967,7 +967,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FreigabeInvers( Parameter parameter )
 				{
 					this.ParentParameter = parameter;
-					Initialize( 37, AddressAttribute.ABSOLUTE, 1, 2, 1, 0, ParameterType.PARAM_BIT_8E, Var_FreigabeInvers.Create(), 0, true, 0, "Text_ObjektwertFreigabe", "hlpTxt$GUI_Jalousie2$Par_FreigabeInvers");
+					Initialize( 37, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_FreigabeInvers.Create(), 0, true, 0, "Text_ObjektwertFreigabe", "hlpTxt$GUI_Jalousie2$Par_FreigabeInvers");
 				}
 				public static Par_FreigabeInvers Create( Parameter parameter )
 				{
@@ -1015,7 +1015,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FreigabeInit( Parameter parameter )
 				{
 					this.ParentParameter = parameter;
-					Initialize( 37, AddressAttribute.ABSOLUTE, 1, 4, 2, 0, ParameterType.PARAM_BIT_8E, Var_FreigabeInit.Create(), 0, true, 0, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_Jalousie2$Par_FreigabeInit");
+					Initialize( 37, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_FreigabeInit.Create(), 0, true, 0, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_Jalousie2$Par_FreigabeInit");
 				}
 				public static Par_FreigabeInit Create( Parameter parameter )
 				{
@@ -1081,7 +1081,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_StatusAnzeige( Application application )
 			{
 				this.Application = application;
-				Initialize( 0, AddressAttribute.VIRTUAL, 1, 255, 0, null, ParameterType.GROUP, null, 0, true, 0, "Text_ParameterStatusanzeige");
+				Initialize( 0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_ParameterStatusanzeige");
 			}
 			public static Pag_StatusAnzeige Create( Application application )
 			{
@@ -1119,7 +1119,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_StatusRueckmeldungen( Parameter parameter )
 				{
 					this.ParentParameter = parameter;
-					Initialize( 37, AddressAttribute.ABSOLUTE, 1, 16, 4, 0, ParameterType.PARAM_BIT_8E, Var_StatusRueckmeldungen.Create(), 0, true, 0, "Text_Statusrueckmeldungen", "hlpTxt$GUI_Jalousie2$Par_StatusRueckmeldungen");
+					Initialize( 37, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_StatusRueckmeldungen.Create(), 0, true, 0, "Text_Statusrueckmeldungen", "hlpTxt$GUI_Jalousie2$Par_StatusRueckmeldungen");
 				}
 				public static Par_StatusRueckmeldungen Create( Parameter parameter )
 				{
@@ -1153,7 +1153,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_StatusFormat( Parameter parameter )
 				{
 					this.ParentParameter = parameter;
-					Initialize( 37, AddressAttribute.ABSOLUTE, 1, 32, 5, 0, ParameterType.PARAM_BIT_8E, Var_StatusFormat.Create(), 0, true, 0, "Text_FormatderStatusrueckmeldung", "hlpTxt$GUI_Jalousie2$Par_StatusFormat");
+					Initialize( 37, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_StatusFormat.Create(), 0, true, 0, "Text_FormatderStatusrueckmeldung", "hlpTxt$GUI_Jalousie2$Par_StatusFormat");
 				}
 				public static Par_StatusFormat Create( Parameter parameter )
 				{
@@ -1207,7 +1207,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The default 15002 is present in both icon lists, so switching format keeps a
 					// valid default.
-					Initialize( 40, AddressAttribute.ABSOLUTE, 2, 65535, 0, 15002, ParameterType.DEFAULT_VALUE, Var_ContextIconGroup_1Bit.Create(), 0, true, 0, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Jalousie2$Par_ContextIconGroup_1Bit");
+					Initialize( 40, AddressAttribute.None, 2, 65535, 0, 15002, ParameterType.ENUM, Var_ContextIconGroup_1Bit.Create(), 0, true, 0, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Jalousie2$Par_ContextIconGroup_1Bit");
 				}
 				public static Par_ContextIconGroup_1Bit Create( Parameter parameter )
 				{
@@ -1268,7 +1268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ContextIconGroup_1Byte( Parameter parameter )
 				{
 					this.ParentParameter = parameter;
-					Initialize( 40, AddressAttribute.ABSOLUTE, 2, 65535, 0, 15002, ParameterType.DEFAULT_VALUE, Var_ContextIconGroup_1Byte.Create(), 0, true, 0, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Jalousie2$Par_ContextIconGroup_1Byte");
+					Initialize( 40, AddressAttribute.None, 2, 65535, 0, 15002, ParameterType.ENUM, Var_ContextIconGroup_1Byte.Create(), 0, true, 0, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Jalousie2$Par_ContextIconGroup_1Byte");
 				}
 				public static Par_ContextIconGroup_1Byte Create( Parameter parameter )
 				{

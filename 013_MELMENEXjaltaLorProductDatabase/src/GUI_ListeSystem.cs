@@ -25,7 +25,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     private GUI_ListeSystem(Channel channel)
     {
       this.Channel = channel;
-      this.Initialize(1U, AppType.PlugIn, (ushort) 45056, (ushort) 19, "Text_Aktiv", "hlpTxt$GUI_ListeSystem");
+      this.Initialize(1U, AppType.Standard, (ushort) 45056, (ushort) 19, "Text_Aktiv", "hlpTxt$GUI_ListeSystem");
     }
 
     public static GUI_ListeSystem Create(Channel channel)
@@ -90,7 +90,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_DataPointEntries(Application application)
       {
         this.Application = application;
-        this.Initialize(5U, AddressAttribute.Static, 1U, 255UL, (byte) 0, (object) 0, ParameterType.UnSigned, (Variable) GUI_ListeSystem.Par_DataPointEntries.Var_DataPointEntries.Create(), (byte) 0, false, 0, "Text_", (string) null);
+        this.Initialize(5U, AddressAttribute.None, 1U, 255UL, (byte) 0, (object) 0, ParameterType.V_CONST, (Variable) GUI_ListeSystem.Par_DataPointEntries.Var_DataPointEntries.Create(), (byte) 0, false, 0, "Text_", (string) null);
       }
 
       public static GUI_ListeSystem.Par_DataPointEntries Create(Application application)
@@ -121,7 +121,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // Two bytes at offset 6 occupy offsets 6 and 7, so the next field begins at 8. The default
         // size written is 11.
-        this.Initialize(6U, AddressAttribute.Static, 2U, (ulong) ushort.MaxValue, (byte) 0, (object) 11, ParameterType.UnSigned, (Variable) GUI_ListeSystem.Par_SizeOfConfigBlock.Var_SizeOfConfigBlock.Create(), (byte) 0, false, 1, "Text_", (string) null);
+        this.Initialize(6U, AddressAttribute.None, 2U, (ulong) ushort.MaxValue, (byte) 0, (object) 11, ParameterType.V_CONST, (Variable) GUI_ListeSystem.Par_SizeOfConfigBlock.Var_SizeOfConfigBlock.Create(), (byte) 0, false, 1, "Text_", (string) null);
       }
 
       public static GUI_ListeSystem.Par_SizeOfConfigBlock Create(Application application)
@@ -151,7 +151,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // Two bytes at offset 8, the same offset ConfigBlockOffset reports. The default 49177 fits
         // well inside the 65535 maximum.
-        this.Initialize(8U, AddressAttribute.Static, 2U, (ulong) ushort.MaxValue, (byte) 0, (object) 49177, ParameterType.UnSigned, (Variable) GUI_ListeSystem.Par_ApplicationID.Var_ApplicationID.Create(), (byte) 0, false, 2, "Text_", (string) null);
+        this.Initialize(8U, AddressAttribute.None, 2U, (ulong) ushort.MaxValue, (byte) 0, (object) 49177, ParameterType.V_CONST, (Variable) GUI_ListeSystem.Par_ApplicationID.Var_ApplicationID.Create(), (byte) 0, false, 2, "Text_", (string) null);
       }
 
       public static GUI_ListeSystem.Par_ApplicationID Create(Application application)
@@ -184,7 +184,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // Default 1 selects Text_einfacheListe. The maximum of 3 equals the highest option value,
         // so every option is storable.
-        this.Initialize(10U, AddressAttribute.Static, 1U, 3UL, (byte) 0, (object) 1, ParameterType.Enum, (Variable) GUI_ListeSystem.Par_ListType.Var_ListType.Create(), (byte) 0, false, 3, "Text_ListenType", (string) null);
+        this.Initialize(10U, AddressAttribute.None, 1U, 3UL, (byte) 0, (object) 1, ParameterType.ENUM, (Variable) GUI_ListeSystem.Par_ListType.Var_ListType.Create(), (byte) 0, false, 3, "Text_ListenType", (string) null);
       }
 
       public static GUI_ListeSystem.Par_ListType Create(Application application)
@@ -220,7 +220,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // One byte at offset 11 with default 5, which lies inside the 1 to 6 range set by its
         // Variable.
-        this.Initialize(11U, AddressAttribute.Static, 1U, 15UL, (byte) 0, (object) 5, ParameterType.UnSigned, (Variable) GUI_ListeSystem.Par_NumberOfElements.Var_NumberOfElements.Create(), (byte) 0, false, 4, "Text_AnzahlderEintraegeimSystem", (string) null);
+        this.Initialize(11U, AddressAttribute.None, 1U, 15UL, (byte) 0, (object) 5, ParameterType.V_CONST, (Variable) GUI_ListeSystem.Par_NumberOfElements.Var_NumberOfElements.Create(), (byte) 0, false, 4, "Text_AnzahlderEintraegeimSystem", (string) null);
       }
 
       public static GUI_ListeSystem.Par_NumberOfElements Create(Application application)
@@ -254,7 +254,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // Default 3027 is one of the values listed in Var_ListIcon, so the initial selection is a
         // listed option.
-        this.Initialize(12U, AddressAttribute.Static, 2U, (ulong) ushort.MaxValue, (byte) 0, (object) 3027, ParameterType.Bitfield, (Variable) GUI_ListeSystem.Par_ListIcon.Var_ListIcon.Create(), (byte) 0, false, 5, "Text_SymbolfuerListeSystem", (string) null);
+        this.Initialize(12U, AddressAttribute.None, 2U, (ulong) ushort.MaxValue, (byte) 0, (object) 3027, ParameterType.ENUM, (Variable) GUI_ListeSystem.Par_ListIcon.Var_ListIcon.Create(), (byte) 0, false, 5, "Text_SymbolfuerListeSystem", (string) null);
       }
 
       public static GUI_ListeSystem.Par_ListIcon Create(Application application)
@@ -316,7 +316,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // Its default is the key Text_System rather than a number. It has its own help key, like
         // the application itself.
-        this.Initialize(15U, AddressAttribute.Static, 80U, 0UL, (byte) 0, (object) "Text_System", ParameterType.Text, (Variable) null, (byte) 0, false, 8, "Text_Text", "hlpTxt$GUI_ListeSystem$Par_OffsetListtext");
+        this.Initialize(15U, AddressAttribute.None, 80U, 0UL, (byte) 0, (object) "Text_System", ParameterType.STRING, (Variable) null, (byte) 0, false, 8, "Text_Text", "hlpTxt$GUI_ListeSystem$Par_OffsetListtext");
       }
 
       public static GUI_ListeSystem.Par_OffsetListtext Create(Application application)
@@ -332,7 +332,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // Uses offset 14, the same as Par_PinSchutzLevel; the two differ in the byte argument
         // after the maximum, 2 here and 0 there. Default 0 selects Text_weißneutral.
-        this.Initialize(14U, AddressAttribute.Static, 1U, 28UL, (byte) 2, (object) 0, ParameterType.Enum, (Variable) GUI_ListeSystem.Par_ColourMode.Var_ColourMode.Create(), (byte) 0, false, 7, "Text_FarbeFunktionsbeleuchtungDrehbedienelement", "hlpTxt$GUI_ListeSystem$Par_ColourMode");
+        this.Initialize(14U, AddressAttribute.None, 1U, 28UL, (byte) 2, (object) 0, ParameterType.ENUM, (Variable) GUI_ListeSystem.Par_ColourMode.Var_ColourMode.Create(), (byte) 0, false, 7, "Text_FarbeFunktionsbeleuchtungDrehbedienelement", "hlpTxt$GUI_ListeSystem$Par_ColourMode");
       }
 
       public static GUI_ListeSystem.Par_ColourMode Create(Application application)
@@ -369,7 +369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Shares byte offset 14 with Par_ColourMode. Default 0 selects Text_deaktiviert, and the
         // maximum of 1 equals the highest option. The boolean argument is true here, as for
         // Par_LanguageCountryID and for no other parameter.
-        this.Initialize(14U, AddressAttribute.Static, 1U, 1UL, (byte) 0, (object) 0, ParameterType.Enum, (Variable) GUI_ListeSystem.Par_PinSchutzLevel.Var_PinSchutzLevel.Create(), (byte) 0, true, 7, "Text_Bediensperre", "hlpTxt$GUI_ListeSystem$Par_PinSchutzLevel");
+        this.Initialize(14U, AddressAttribute.None, 1U, 1UL, (byte) 0, (object) 0, ParameterType.ENUM, (Variable) GUI_ListeSystem.Par_PinSchutzLevel.Var_PinSchutzLevel.Create(), (byte) 0, true, 7, "Text_Bediensperre", "hlpTxt$GUI_ListeSystem$Par_PinSchutzLevel");
       }
 
       public static GUI_ListeSystem.Par_PinSchutzLevel Create(Application application)
@@ -403,7 +403,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Two bytes at offset 17 with maximum 65535, enough for every option value here, the
         // largest being 32217. Its help key ends in Par_Language rather than the class name, so
         // lookups must use that exact string.
-        this.Initialize(17U, AddressAttribute.Static, 2U, (ulong) ushort.MaxValue, (byte) 0, (object) 3, ParameterType.Enum, (Variable) GUI_ListeSystem.Par_LanguageCountryID.Var_LanguageCountryID.Create(), (byte) 0, true, 6, "Text_SpracheimSystemmenue", "hlpTxt$GUI_ListeSystem$Par_Language");
+        this.Initialize(17U, AddressAttribute.None, 2U, (ulong) ushort.MaxValue, (byte) 0, (object) 3, ParameterType.ENUM, (Variable) GUI_ListeSystem.Par_LanguageCountryID.Var_LanguageCountryID.Create(), (byte) 0, true, 6, "Text_SpracheimSystemmenue", "hlpTxt$GUI_ListeSystem$Par_Language");
       }
 
       public static GUI_ListeSystem.Par_LanguageCountryID Create(Application application)

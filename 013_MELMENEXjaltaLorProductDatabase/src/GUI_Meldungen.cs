@@ -130,7 +130,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			  // Compared with Obj_Quittierung this call differs only in the first argument, the
 			  // second and third Boolean flags (true,false here, false,true there), the eleventh
 			  // argument and the text key.
-			  Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Bool, 0, "Text_Meldung", null);
+			  Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Meldung", null);
 			}
 
 			public static Obj_Meldung Create(Application application)
@@ -146,7 +146,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Obj_Quittierung(Application application)
 			{
 			  Application = application;
-			  Initialize(1, true, false, true, false, true, false, true, 3, ObjectType.Bool, 1, "Text_Quittierung", null);
+			  Initialize(1, true, false, true, false, true, false, true, 3, ObjectType.Bit, 1, "Text_Quittierung", null);
 			}
 
 			public static Obj_Quittierung Create(Application application)
@@ -172,12 +172,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Initialize
                 (
 					5
-                    ,AddressAttribute.Absolute
+                    ,AddressAttribute.None
                     ,1
                     ,255
                     ,0
                     ,2
-                    ,ParameterType.UnsignedInteger
+                    ,ParameterType.V_CONST
                     ,Par_DataPointEntries.Var_DataPointEntries.Create()
                     ,0
                     ,false
@@ -221,12 +221,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Initialize
                 (
 					6
-                    ,AddressAttribute.Absolute
+                    ,AddressAttribute.None
                     ,2
                     ,65535
                     ,0
                     ,12
-                    ,ParameterType.UnsignedInteger
+                    ,ParameterType.V_CONST
                     ,Par_SizeOfConfigBlock.Var_SizeOfConfigBlock.Create()
                     ,0
                     ,false
@@ -269,12 +269,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Initialize
                 (
 					8
-                    ,AddressAttribute.Absolute
+                    ,AddressAttribute.None
                     ,3
                     ,16777215
                     ,0
                     ,1
-                    ,ParameterType.UnsignedInteger
+                    ,ParameterType.V_CONST
                     ,Par_DataPoint_Meldung.Var_DataPoint_Meldung.Create()
                     ,0
                     ,false
@@ -317,12 +317,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Initialize
                 (
 					11
-                    ,AddressAttribute.Absolute
+                    ,AddressAttribute.None
                     ,3
                     ,16777215
                     ,0
                     ,66050
-                    ,ParameterType.UnsignedInteger
+                    ,ParameterType.V_CONST
                     ,Par_DataPoint_Quittierung.Var_DataPoint_Quittierung.Create()
                     ,0
                     ,false
@@ -363,12 +363,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Initialize
                 (
 					14
-                    ,AddressAttribute.Absolute
+                    ,AddressAttribute.None
                     ,2
                     ,65535
                     ,0
                     ,49166
-                    ,ParameterType.UnsignedInteger
+                    ,ParameterType.V_CONST
                     ,Par_ApplicationID.Var_ApplicationID.Create()
                     ,0
                     ,false
@@ -410,12 +410,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Initialize
                 (
 					0
-                    ,AddressAttribute.Relative
+                    ,AddressAttribute.None
                     ,1
                     ,255
                     ,0
                     ,null
-                    ,ParameterType.RelativeOffsetToPage
+                    ,ParameterType.V_PAGE
                     ,null
                     ,0
                     ,true
@@ -477,12 +477,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         21
-                        ,AddressAttribute.Absolute
+                        ,AddressAttribute.None
                         ,2
                         ,65535
                         ,0
                         ,14003
-                        ,ParameterType.Enum
+                        ,ParameterType.ENUM
                         ,Par_MeldungsIcon.Var_MeldungsIcon.Create()
                         ,0
                         ,true
@@ -533,12 +533,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         17
-                        ,AddressAttribute.Absolute
+                        ,AddressAttribute.None
                         ,80
                         ,0
                         ,0
                         ,"Text_Titel"
-                        ,ParameterType.string_
+                        ,ParameterType.STRING
                         ,null
                         ,0
                         ,true
@@ -561,12 +561,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         19
-                        ,AddressAttribute.Absolute
+                        ,AddressAttribute.None
                         ,80
                         ,0
                         ,0
                         ,"Text_Meldung"
-                        ,ParameterType.string_
+                        ,ParameterType.STRING
                         ,null
                         ,0
                         ,true
@@ -594,12 +594,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         16
-                        ,AddressAttribute.Absolute
+                        ,AddressAttribute.None
                         ,1
                         ,28
                         ,2
                         ,0
-                        ,ParameterType.uint8
+                        ,ParameterType.ENUM
                         ,Par_Meldungstyp.Var_Meldungstyp.Create()
                         ,0
                         ,true
@@ -648,12 +648,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Initialize
                 (
 					0
-                    ,AddressAttribute.Relative
+                    ,AddressAttribute.None
                     ,1
                     ,255
                     ,0
                     ,null
-                    ,ParameterType.RelativeOffsetToPage
+                    ,ParameterType.V_PAGE
                     ,null
                     ,0
                     ,true
@@ -718,12 +718,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         16
-                        ,AddressAttribute.Absolute
+                        ,AddressAttribute.None
                         ,1
                         ,2
                         ,1
                         ,0
-                        ,ParameterType.uint8
+                        ,ParameterType.ENUM
                         ,Par_Ruecksetzmodus.Var_Ruecksetzmodus.Create()
                         ,0
                         ,true
@@ -766,12 +766,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         16
-                        ,AddressAttribute.Absolute
+                        ,AddressAttribute.None
                         ,1
                         ,1
                         ,0
                         ,0
-                        ,ParameterType.uint8
+                        ,ParameterType.ENUM
                         ,Par_Meldungslogik.Var_Meldungslogik.Create()
                         ,0
                         ,true
@@ -815,12 +815,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         16
-                        ,AddressAttribute.Absolute
+                        ,AddressAttribute.None
                         ,1
                         ,32
                         ,5
                         ,0
-                        ,ParameterType.uint8
+                        ,ParameterType.ENUM
                         ,Par_Tonausgabe.Var_Tonausgabe.Create()
                         ,0
                         ,true
@@ -863,12 +863,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         23
-                        ,AddressAttribute.Absolute
+                        ,AddressAttribute.None
                         ,1
                         ,255
                         ,0
                         ,1
-                        ,ParameterType.UnsignedInteger
+                        ,ParameterType.V_CONST
                         ,Par_MeldungsSound.Var_MeldungsSound.Create()
                         ,0
                         ,true
@@ -923,12 +923,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         23
-                        ,AddressAttribute.Absolute
+                        ,AddressAttribute.None
                         ,1
                         ,255
                         ,0
                         ,1
-                        ,ParameterType.UnsignedInteger
+                        ,ParameterType.V_CONST
                         ,Par_MeldungsSoundDeaktiviert.Var_MeldungsSoundDeaktiviert.Create()
                         ,0
                         ,false
@@ -981,12 +981,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         24
-                        ,AddressAttribute.Absolute
+                        ,AddressAttribute.None
                         ,2
                         ,255
                         ,8
                         ,2000
-                        ,ParameterType.UINT16
+                        ,ParameterType.V_DYN_FREETIMER
                         ,Par_MeldungsDauer.Var_ZeitLangBed.Create()
                         ,0
                         ,true

@@ -68,7 +68,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// This variant is typed Enum rather than Unsigned. Its value comes from
 					// Var_ConfigFormatWert, whose only option is raw value 1.
-					Initialize(79, AddressAttribute.Small, 1, 255, 0, 0, ParameterType.Enum, Var_ConfigFormatWert.Create(), 0, false, 0, "Text_Schrittweite", "hlpTxt$GUI_SequenzAktor2$Par_StepWidth_1Bit");
+					Initialize(79, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_ConfigFormatWert.Create(), 0, false, 0, "Text_Schrittweite", "hlpTxt$GUI_SequenzAktor2$Par_StepWidth_1Bit");
 				}
 
 				/// <summary>
@@ -142,7 +142,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Same number and sizing as the 1-bit variant, but typed Unsigned. The allowed
 					// values therefore come from the bounds of Var_StepWidth_1Byte0_100 rather
 					// than from an option list.
-					Initialize(79, AddressAttribute.Small, 1, 255, 0, 1, ParameterType.Unsigned, Var_StepWidth_1Byte0_100.Create(),0,true, 0, "Text_Schrittweite", "hlpTxt$GUI_SequenzAktor2$Par_StepWidth_1Byte0_100");
+					Initialize(79, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_StepWidth_1Byte0_100.Create(),0,true, 0, "Text_Schrittweite", "hlpTxt$GUI_SequenzAktor2$Par_StepWidth_1Byte0_100");
 				}
 				
 				/// <summary>
@@ -207,7 +207,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// Identical to the 0-100 variant apart from the value variable. The two can
 					// share number 79 because the selector values 1 and 2 never hold at once.
-					Initialize(79, AddressAttribute.Small, 1, 255, 0, 1, ParameterType.Unsigned, Var_StepWidth_1Byte0_255.Create(),0,true, 0, "Text_Schrittweite", "hlpTxt$GUI_SequenzAktor2$Par_StepWidth_1Byte0_255");
+					Initialize(79, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_StepWidth_1Byte0_255.Create(),0,true, 0, "Text_Schrittweite", "hlpTxt$GUI_SequenzAktor2$Par_StepWidth_1Byte0_255");
 				}
 				
 				/// <summary>
@@ -271,7 +271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// Like the 1-bit variant, an Enum whose value variable offers only raw value
 					// 1.
-					Initialize(79, AddressAttribute.Small, 1, 255, 0, 0, ParameterType.Enum, Var_StepWidth_LSN.Create(), 0, false, 0, "Text_Schrittweite", "hlpTxt$GUI_SequenzAktor2$Par_StepWidth_LSN");
+					Initialize(79, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_StepWidth_LSN.Create(), 0, false, 0, "Text_Schrittweite", "hlpTxt$GUI_SequenzAktor2$Par_StepWidth_LSN");
 				}
 
 				/// <summary>
@@ -337,7 +337,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // The 2-byte variants use number 78 with 2 and 65535 instead of 79 with 1 and
                     // 255. Float and unsigned share that number because their selector values, 4
                     // and 5, exclude each other.
-                    Initialize(78, AddressAttribute.Small, 2, 65535, 0, 67076.09, ParameterType.Float, Var_StepWidth_2ByteFloat.Create(), 0, true, 0, "Text_Schrittweite", "hlpTxt$GUI_SequenzAktor2$Par_StepWidth_2ByteFloat");
+                    Initialize(78, AddressAttribute.None, 2, 65535, 0, 67076.09, ParameterType.DPT, Var_StepWidth_2ByteFloat.Create(), 0, true, 0, "Text_Schrittweite", "hlpTxt$GUI_SequenzAktor2$Par_StepWidth_2ByteFloat");
 				}
 				
 				/// <summary>
@@ -403,7 +403,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
                     // Same number and sizing as the float variant, but typed Unsigned, with bounds
                     // taken from Var_StepWidth_2ByteUnsigned.
-                    Initialize(78, AddressAttribute.Small, 2, 65535, 0, 6554, ParameterType.Unsigned, Var_StepWidth_2ByteUnsigned.Create(), 0, true, 0, "Text_Schrittweite", "hlpTxt$GUI_SequenzAktor2$Par_StepWidth_2ByteUnsigned");
+                    Initialize(78, AddressAttribute.None, 2, 65535, 0, 6554, ParameterType.V_CONST, Var_StepWidth_2ByteUnsigned.Create(), 0, true, 0, "Text_Schrittweite", "hlpTxt$GUI_SequenzAktor2$Par_StepWidth_2ByteUnsigned");
 				}
 				
 				/// <summary>
@@ -468,7 +468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// every pair the fourth equals 2 raised to the fifth. A further setting on
 					// number 26 needs a pair that none of these uses. This setting has no Exists
 					// override, so its presence does not depend on the format selector.
-					Initialize(26, AddressAttribute.Small, 1, 8, 3, 0, ParameterType.Enum, Var_Sequenz_Start_Stopp_Logik.Create(), 0, true, 14, "Text_LogikSequenzstart", "hlpTxt$GUI_SequenzAktor2$Par_Sequenz_Start_Stopp_Logik");
+					Initialize(26, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_Sequenz_Start_Stopp_Logik.Create(), 0, true, 14, "Text_LogikSequenzstart", "hlpTxt$GUI_SequenzAktor2$Par_Sequenz_Start_Stopp_Logik");
 				}
 
 				/// <summary>
@@ -516,7 +516,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Takes the 16/4 pair on number 26. The text key names behaviour after bus
 					// voltage returns, while the class name says reset; both refer to this one
 					// setting.
-					Initialize(26, AddressAttribute.Small, 1, 16, 4, 0, ParameterType.Enum, Var_Sequenz_nach_Reset.Create(), 0, false, 13, "Text_VerhaltennachBusspannungswiederkehr", "hlpTxt$GUI_SequenzAktor2$Par_Sequenz_nach_Reset");
+					Initialize(26, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_Sequenz_nach_Reset.Create(), 0, false, 13, "Text_VerhaltennachBusspannungswiederkehr", "hlpTxt$GUI_SequenzAktor2$Par_Sequenz_nach_Reset");
 				}
 
 				/// <summary>
@@ -562,7 +562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				private Par_Sequenzschleife(Parameter parameter) {
 					ParentParameter = parameter;
 					// Takes the 64/6 pair on number 26.
-					Initialize(26, AddressAttribute.Small, 1, 64, 6, 0, ParameterType.Enum, Var_Sequenzschleife.Create(), 0, true, 11, "Text_Sequenzschleife", "hlpTxt$GUI_SequenzAktor2$Par_Sequenzschleife");
+					Initialize(26, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_Sequenzschleife.Create(), 0, true, 11, "Text_Sequenzschleife", "hlpTxt$GUI_SequenzAktor2$Par_Sequenzschleife");
 				}
 
 				/// <summary>
@@ -610,7 +610,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// Takes the 128/7 pair, the highest on number 26. Its sixth argument is 1,
 					// where the other three settings on this number pass 0.
-					Initialize(26, AddressAttribute.Small, 1, 128, 7, 1, ParameterType.Enum, Var_Sequenz_ueberschreiben.Create(), 0, true, 10, "Text_SequenzbeiDownloadueberschreiben", "hlpTxt$GUI_SequenzAktor2$Par_Sequenz_ueberschreiben");
+					Initialize(26, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Var_Sequenz_ueberschreiben.Create(), 0, true, 10, "Text_SequenzbeiDownloadueberschreiben", "hlpTxt$GUI_SequenzAktor2$Par_Sequenz_ueberschreiben");
 				}
 
 				/// <summary>
@@ -683,7 +683,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				// The page itself is typed Structure with a null value variable, null help text
 				// and number 0. It is the top of this chain: it takes the application directly,
 				// whereas its children receive only this page as ParentParameter.
-				Initialize(0, AddressAttribute.EEprom, 1, 255, 0, null, ParameterType.Structure, null,0,true, 80, "Text_ParameterSequenzfolgeallgemein", null);
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null,0,true, 80, "Text_ParameterSequenzfolgeallgemein", null);
 			}
 
 			/// <summary>
@@ -727,7 +727,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Uses number 29, separate from the end values on 28. It has no Exists
 					// override, so the step count is shown whatever data format the selector
 					// picks.
-					Initialize(29, AddressAttribute.Small, 1, 255, 0, 1, ParameterType.Unsigned, Var_Anzahl_Sequenzschritte.Create(),0,true, 23, "Text_AnzahlderSequenzfolgen", "hlpTxt$GUI_SequenzAktor2$Par_Anzahl_Sequenzschritte");
+					Initialize(29, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_Anzahl_Sequenzschritte.Create(),0,true, 23, "Text_AnzahlderSequenzfolgen", "hlpTxt$GUI_SequenzAktor2$Par_Anzahl_Sequenzschritte");
 				}
 
 				/// <summary>
@@ -773,7 +773,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// The end-value variants all pass number 28 with the same 1, 255, 0 sizing.
 					// Like the step widths, the selector decides which single one of them exists.
-					Initialize(28, AddressAttribute.Small, 1, 255, 0, 0, ParameterType.Enum, Var_WertEndeSequenz_1Bit.Create(), 0, true, 17, "Text_WertamEndederSequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertEndeSequenz_1Bit");
+					Initialize(28, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_WertEndeSequenz_1Bit.Create(), 0, true, 17, "Text_WertamEndederSequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertEndeSequenz_1Bit");
 				}
 
 				/// <summary>
@@ -840,7 +840,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// Typed Enum even though the value is one byte, so only the eleven listed
 					// values can be chosen instead of any value from 0 to 255.
-					Initialize(28, AddressAttribute.Small, 1, 255, 0, 0, ParameterType.Enum, Var_WertEndeSequenz_1ByteProzent.Create(), 0, true, 18, "Text_WertamEndederSequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertEndeSequenz_1ByteProzent");
+					Initialize(28, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_WertEndeSequenz_1ByteProzent.Create(), 0, true, 18, "Text_WertamEndederSequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertEndeSequenz_1ByteProzent");
 				}
 
 				/// <summary>
@@ -916,7 +916,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// Same number and sizing as the percent variant, but typed Unsigned, so any
 					// value within the bounds of Var_WertEndeSequenz_1Byte0_255 can be entered.
-					Initialize(28, AddressAttribute.Small, 1, 255, 0, 0, ParameterType.Unsigned, Var_WertEndeSequenz_1Byte0_255.Create(),0,true, 19, "Text_WertamEndederSequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertEndeSequenz_1Byte0_255");
+					Initialize(28, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WertEndeSequenz_1Byte0_255.Create(),0,true, 19, "Text_WertamEndederSequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertEndeSequenz_1Byte0_255");
 				}
 
 				/// <summary>

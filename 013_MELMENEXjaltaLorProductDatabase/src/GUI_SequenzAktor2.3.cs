@@ -54,12 +54,12 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				// made for each parameter instance.
 				Initialize(
 					28,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					1,						// Byte-Groesse
 					63,						//max
 					0,						//MinValue
 					0,
-					ParameterType.Options,
+					ParameterType.ENUM,
 					Var_WertEndeSequenz_LichtszenenNummer.Create(),
 					0,
 					true,
@@ -197,12 +197,12 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				// while the integer-typed siblings pass the integer 0.
 				Initialize(
 					27,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					2,						// Byte-Groesse
 					0xFFFF,						//max
 					0,						//MinValue
 					(double)0,
-					ParameterType.Float,
+					ParameterType.DPT,
 					Var_WertEndeSequenz_2ByteFloat.Create(),
 					0,
 					true,
@@ -266,12 +266,12 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				// the full range of the 2 bytes declared here.
 				Initialize(
 					27,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					2,						// Byte-Groesse
 					0xFFFF,						//max
 					0,						//MinValue
 					0,
-					ParameterType.Unsigned,
+					ParameterType.V_CONST,
 					Var_WertEndeSequenz_2ByteUnsigned.Create(),
 					0,
 					true,
@@ -353,17 +353,17 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 		{
 			Application = application;
 
-			// The page holds no value of its own. It uses AddressAttribute.Notused,
+			// The page holds no value of its own. It uses AddressAttribute.NoAddress,
 			// ParameterType.Unknown, a null default and no variable, and it passes the Application
 			// rather than a parent parameter.
 			Initialize(
 				0,
-				AddressAttribute.Notused,
+				AddressAttribute.NoAddress,
 				1,						// Byte-Groesse
 				255,						//max
 				0,						//MinValue
 				null,
-				ParameterType.Unknown,
+				ParameterType.V_PAGE,
 				null,
 				0,
 				true,
@@ -439,12 +439,12 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				// one variant of each group is active at a time.
 				Initialize(
 					31,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					1,						// Byte-Groesse
 					1,						//max
 					0,						//min
 					0,
-					ParameterType.Options,
+					ParameterType.ENUM,
 					Var_WertSequenz1_1Bit.Create(),
 					0,
 					true,
@@ -512,12 +512,12 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 
 				Initialize(
 					31,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					1,						// Byte-Groesse
 					255,						//max
 					0,						//min
 					0,
-					ParameterType.Options,
+					ParameterType.ENUM,
 					Var_WertSequenz1_1ByteProzent.Create(),
 					0,
 					true,
@@ -596,12 +596,12 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				// shown as ParameterType.Unsigned with a matching unsigned variable.
 				Initialize(
 					31,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					1,						// Byte-Groesse
 					255,						//max
 					0,						//min
 					0,
-					ParameterType.Unsigned,
+					ParameterType.V_CONST,
 					Var_WertSequenz1_1Byte0_255.Create(),
 					0,
 					true,
@@ -663,12 +663,12 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				// fit the 1-byte parameter.
 				Initialize(
 					31,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					1,						// Byte-Groesse
 					63,						//max
 					0,						//min
 					0,
-					ParameterType.Options,
+					ParameterType.ENUM,
 					Var_WertSequenz1_LichtszenenNummer.Create(),
 					0,
 					true,
@@ -798,12 +798,12 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				// together.
 				Initialize(
 					30,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					2,						// Byte-Groesse
 					0xFFFF,						//max
 					0,						//MinValue
 					(double)0,
-					ParameterType.Float,
+					ParameterType.DPT,
 					Var_WertSequenz1_2ByteFloat.Create(),
 					0,
 					true,
@@ -866,12 +866,12 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				// selector value 5.
 				Initialize(
 					30,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					2,						// Byte-Groesse
 					0xFFFF,						//max
 					0,						//MinValue
 					0,
-					ParameterType.Unsigned,
+					ParameterType.V_CONST,
 					Var_WertSequenz1_2ByteUnsigned.Create(),
 					0,
 					true,
@@ -936,12 +936,12 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				// starts with a valid duration.
 				Initialize(
 					32,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					2,						// Byte-Groesse
 					0xFFFF,						//max
 					0,						//MinValue
 					10,
-					ParameterType.Unsigned,
+					ParameterType.V_CONST,
 					Var_DauerSequenz1.Create(),
 					0,
 					true,
@@ -1006,12 +1006,12 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 			// the text tag differ.
 			Initialize(
 				0,
-				AddressAttribute.Notused,
+				AddressAttribute.NoAddress,
 				1,						// Byte-Groesse
 				255,						//max
 				0,						//MinValue
 				null,
-				ParameterType.Unknown,
+				ParameterType.V_PAGE,
 				null,
 				0,
 				true,

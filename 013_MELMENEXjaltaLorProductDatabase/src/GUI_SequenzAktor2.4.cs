@@ -20,22 +20,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	{
 		public partial class Pag_Wertepaar2 : Parameter
 		{
-			/// <summary>
-			/// Gives each step-two setting a position from 0 to 6, in the same order as the classes
-			/// below. Pag_Wertepaar3 builds its child array in this same order: the six value
-			/// settings by selector code, then the duration.
-			/// </summary>
-			public enum ParameterIndex
-			{
-				Par_WertSequenz2_1Bit,
-				Par_WertSequenz2_1ByteProzent,
-				Par_WertSequenz2_1Byte0_255,
-				Par_WertSequenz2_LichtszenenNummer,
-				Par_WertSequenz2_2ByteFloat,
-				Par_WertSequenz2_2ByteUnsigned,
-				Par_DauerSequenz2
-			}
-
 			public class Par_WertSequenz2_1Bit : Parameter
 			{
 				/// <summary>
@@ -47,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz2_1Bit(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(35, 0, 1, 1, 0, 0, ParameterType.Enum, Var_WertSequenz2_1Bit.Create(), 0, true, 40, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz2_1Bit");
+					Initialize(35, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_WertSequenz2_1Bit.Create(), 0, true, 40, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz2_1Bit");
 				}
 
 				/// <summary>
@@ -106,7 +90,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz2_1ByteProzent(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(35, 0, 1, 255, 0, 0, ParameterType.Enum, Var_WertSequenz2_1ByteProzent.Create(), 0, true, 41, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz2_1ByteProzent");
+					Initialize(35, 0, 1, 255, 0, 0, ParameterType.ENUM, Var_WertSequenz2_1ByteProzent.Create(), 0, true, 41, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz2_1ByteProzent");
 				}
 
 				public static Par_WertSequenz2_1ByteProzent Create(Parameter parameter)
@@ -170,7 +154,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The percentage setting offers eleven fixed choices as an enum. This one
 					// passes ParameterType.Unsigned with a free range instead, but keeps the same
 					// first argument 35 and the same upper 255.
-					Initialize(35, 0, 1, 255, 0, 0, ParameterType.Unsigned, Var_WertSequenz2_1Byte0_255.Create(), 0, true, 42, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz2_1Byte0_255");
+					Initialize(35, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_WertSequenz2_1Byte0_255.Create(), 0, true, 42, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz2_1Byte0_255");
 				}
 
 				public static Par_WertSequenz2_1Byte0_255 Create(Parameter parameter)
@@ -219,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// The 63 here equals the highest stored scene value in the option list below.
-					Initialize(35, 0, 1, 63, 0, 0, ParameterType.Enum, Var_WertSequenz2_LichtszenenNummer.Create(), 0, true, 43, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz2_LichtszenenNummer");
+					Initialize(35, 0, 1, 63, 0, 0, ParameterType.ENUM, Var_WertSequenz2_LichtszenenNummer.Create(), 0, true, 43, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz2_LichtszenenNummer");
 				}
 
 				public static Par_WertSequenz2_LichtszenenNummer Create(Parameter parameter)
@@ -334,7 +318,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Like the two-byte unsigned setting, this one passes 34 as first argument and
 					// 2 as third, where the one-byte settings pass 35 and 1. It also passes the
 					// double literal 0d in the position where the others pass an int 0.
-					Initialize(34, 0, 2, 65535, 0, 0d, ParameterType.Float, Var_WertSequenz2_2ByteFloat.Create(), 0, true, 44, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz2_2ByteFloat");
+					Initialize(34, 0, 2, 65535, 0, 0d, ParameterType.DPT, Var_WertSequenz2_2ByteFloat.Create(), 0, true, 44, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz2_2ByteFloat");
 				}
 
 				public static Par_WertSequenz2_2ByteFloat Create(Parameter parameter)
@@ -381,7 +365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz2_2ByteUnsigned(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(34, 0, 2, 65535, 0, 0, ParameterType.Unsigned, Var_WertSequenz2_2ByteUnsigned.Create(), 0, true, 45, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz2_2ByteUnsigned");
+					Initialize(34, 0, 2, 65535, 0, 0, ParameterType.V_CONST, Var_WertSequenz2_2ByteUnsigned.Create(), 0, true, 45, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz2_2ByteUnsigned");
 				}
 
 				public static Par_WertSequenz2_2ByteUnsigned Create(Parameter parameter)
@@ -432,7 +416,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Uses its own first argument 36 and its own label key. It passes 10 where the
 					// value settings pass 0.
-					Initialize(36, 0, 2, 65535, 0, 10, ParameterType.Unsigned, Var_DauerSequenz2.Create(), 0, true, 46, "Text_Dauerder2Sequenzs", "hlpTxt$GUI_SequenzAktor2$Par_DauerSequenz2");
+					Initialize(36, 0, 2, 65535, 0, 10, ParameterType.V_CONST, Var_DauerSequenz2.Create(), 0, true, 46, "Text_Dauerder2Sequenzs", "hlpTxt$GUI_SequenzAktor2$Par_DauerSequenz2");
 				}
 
 				public static Par_DauerSequenz2 Create(Parameter parameter)
@@ -484,7 +468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Wertepaar3(Application application)
 			{
 				this.Application = application;
-				Initialize(0, AddressAttribute.Static, 1, 255, 0, null, ParameterType.None, null, 0, true, 300, "Text_ParameterSequenzfolge3", null);
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 300, "Text_ParameterSequenzfolge3", null);
 			}
 
 			/// <summary>
@@ -542,7 +526,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// All step-three value settings shown here pass 39 as first argument and share
 					// the step-three label key.
-					Initialize(39, 0, 1, 1, 0, 0, ParameterType.Enum, Var_WertSequenz3_1Bit.Create(), 0, true, 50, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz3_1Bit");
+					Initialize(39, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_WertSequenz3_1Bit.Create(), 0, true, 50, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz3_1Bit");
 				}
 
 				public static Par_WertSequenz3_1Bit Create(Parameter parameter)
@@ -593,7 +577,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz3_1ByteProzent(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(39, 0, 1, 255, 0, 0, ParameterType.Enum, Var_WertSequenz3_1ByteProzent.Create(), 0, true, 51, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz3_1ByteProzent");
+					Initialize(39, 0, 1, 255, 0, 0, ParameterType.ENUM, Var_WertSequenz3_1ByteProzent.Create(), 0, true, 51, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz3_1ByteProzent");
 				}
 
 				public static Par_WertSequenz3_1ByteProzent Create(Parameter parameter)
@@ -652,7 +636,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz3_1Byte0_255(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(39, 0, 1, 255, 0, 0, ParameterType.Unsigned, Var_WertSequenz3_1Byte0_255.Create(), 0, true, 52, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz3_1Byte0_255");
+					Initialize(39, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_WertSequenz3_1Byte0_255.Create(), 0, true, 52, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz3_1Byte0_255");
 				}
 
 				public static Par_WertSequenz3_1Byte0_255 Create(Parameter parameter)
@@ -700,7 +684,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// As with step two's scene setting, the 63 equals the highest stored scene
 					// value, one below the label number 64.
-					Initialize(39, 0, 1, 63, 0, 0, ParameterType.Enum, Var_WertSequenz3_LichtszenenNummer.Create(), 0, true, 53, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz3_LichtszenenNummer");
+					Initialize(39, 0, 1, 63, 0, 0, ParameterType.ENUM, Var_WertSequenz3_LichtszenenNummer.Create(), 0, true, 53, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz3_LichtszenenNummer");
 				}
 
 				public static Par_WertSequenz3_LichtszenenNummer Create(Parameter parameter)

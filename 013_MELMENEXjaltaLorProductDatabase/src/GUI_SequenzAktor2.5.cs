@@ -160,14 +160,14 @@ public class Par_WertSequenz3_2ByteFloat : Parameter
 		(
 			// AdditionalDefinitions
 			  38
-			, AddressAttribute.DualModuleUse		// AddrType
+			, AddressAttribute.None		// AddrType
 			, 2				// AddrSize
 			, 65535			// AddrMaskValue
 // DefaultValue / Voreinstellung
 , (byte)0			// AddrMaskDefaultValue
 			// StartValue
 			, (object)((double)0)			// <value> = <value> * <factor> + <offset>
-			, ParameterType.Float					// ValueType
+			, ParameterType.DPT					// ValueType
 			// ValueRange
 			, (Variable)Par_WertSequenz3_2ByteFloat.Var_WertSequenz3_2ByteFloat.Create() 	// ValueArray
 			, 0    			// ValueShift
@@ -241,14 +241,14 @@ public class Par_WertSequenz3_2ByteUnsigned : Parameter
 		(
 			// AdditionalDefinitions
 			  38
-			, AddressAttribute.DualModuleUse		// AddrType
+			, AddressAttribute.None		// AddrType
 			, 2				// AddrSize
 			, 65535			// AddrMaskValue
 // DefaultValue / Voreinstellung
 , (byte)0			// AddrMaskDefaultValue
 			// StartValue
 			, (object)0			// <value> = <value> * <factor> + <offset>
-			, ParameterType.UnSignedInteger					// ValueType
+			, ParameterType.V_CONST					// ValueType
 			// ValueRange
 			, (Variable)Par_WertSequenz3_2ByteUnsigned.Var_WertSequenz3_2ByteUnsigned.Create() 	// ValueArray
 			, 0    			// ValueShift
@@ -317,14 +317,14 @@ public class Par_DauerSequenz3 : Parameter
 		(
 			// AdditionalDefinitions
 			  40
-			, AddressAttribute.DualModuleUse		// AddrType
+			, AddressAttribute.None		// AddrType
 			, 2				// AddrSize
 			, 65535			// AddrMaskValue
 // DefaultValue / Voreinstellung
 , (byte)0			// AddrMaskDefaultValue
 			// StartValue
 			, (object)10			// <value> = <value> * <factor> + <offset>
-			, ParameterType.UnSignedInteger					// ValueType
+			, ParameterType.V_CONST					// ValueType
 			// ValueRange
 			, (Variable)Par_DauerSequenz3.Var_DauerSequenz3.Create() 	// ValueArray
 			, 0    			// ValueShift
@@ -408,14 +408,14 @@ public class Pag_Wertepaar4 : Parameter
 		Initialize
 		(
 			    0				// ? AddOffset
-			, AddressAttribute.SingleModuleAddress	// AddrType
+			, AddressAttribute.None	// AddrType
 			, 1				// AddrSize
 			, 255			// AddrMaskValue
 // DefaultValue / Voreinstellung
 , (byte)0			// AddrMaskDefaultValue
 			// StartValue
 			, null			// ValueBase.Index
-			, ParameterType.Group					// ValueType
+			, ParameterType.V_PAGE					// ValueType
 			// ValueRange
 			, null 	// ValueArray
 			, 0    			// ValueShift
@@ -494,14 +494,14 @@ public class Par_WertSequenz4_1Bit : Parameter
 		(
 			// AdditionalDefinitions
 			  43
-			, AddressAttribute.DualModuleUse		// AddrType
+			, AddressAttribute.None		// AddrType
 			, 1				// AddrSize
 			, 1			// AddrMaskValue
 // DefaultValue / Voreinstellung
 , (byte)0			// AddrMaskDefaultValue
 			// StartValue
 			, 0		// Ref. ValueBase.Index
-			, ParameterType.UnSignedBoolean					// ValueType
+			, ParameterType.ENUM					// ValueType
 			// ValueRange
 			, (Variable)Par_WertSequenz4_1Bit.Var_WertSequenz4_1Bit.Create() 	// ValueArray
 			, 0    			// ValueShift
@@ -575,14 +575,14 @@ public class Par_WertSequenz4_1ByteProzent : Parameter
 		(
 			// AdditionalDefinitions
 			  43
-			, AddressAttribute.DualModuleUse		// AddrType
+			, AddressAttribute.None		// AddrType
 			, 1				// AddrSize
 			, 255			// AddrMaskValue
 // DefaultValue / Voreinstellung
 , (byte)0			// AddrMaskDefaultValue
 			// StartValue
 			, 0		// Ref. ValueBase.Index
-			, ParameterType.UnSignedBoolean					// ValueType
+			, ParameterType.ENUM					// ValueType
 			// ValueRange
 			, (Variable)Par_WertSequenz4_1ByteProzent.Var_WertSequenz4_1ByteProzent.Create() 	// ValueArray
 			, 0    			// ValueShift
@@ -667,14 +667,14 @@ public class Par_WertSequenz4_1Byte0_255 : Parameter
 		(
 			// AdditionalDefinitions
 			  43
-			, AddressAttribute.DualModuleUse		// AddrType
+			, AddressAttribute.None		// AddrType
 			, 1				// AddrSize
 			, 255			// AddrMaskValue
 // DefaultValue / Voreinstellung
 , (byte)0			// AddrMaskDefaultValue
 			// StartValue
 			, (object)0			// <value> = <value> * <factor> + <offset>
-			, ParameterType.UnSignedInteger					// ValueType
+			, ParameterType.V_CONST					// ValueType
 			// ValueRange
 			, (Variable)Par_WertSequenz4_1Byte0_255.Var_WertSequenz4_1Byte0_255.Create() 	// ValueArray
 			, 0    			// ValueShift
@@ -741,14 +741,14 @@ public class Par_WertSequenz4_LichtszenenNummer : Parameter
 		(
 			// AdditionalDefinitions
 			  43
-			, AddressAttribute.DualModuleUse		// AddrType
+			, AddressAttribute.None		// AddrType
 			, 1				// AddrSize
 			, 63			// AddrMaskValue
 // DefaultValue / Voreinstellung
 , (byte)0			// AddrMaskDefaultValue
 			// StartValue
 			, 0		// Ref. ValueBase.Index
-			, ParameterType.UnSignedBoolean					// ValueType
+			, ParameterType.ENUM					// ValueType
 			// ValueRange
 			, (Variable)Par_WertSequenz4_LichtszenenNummer.Var_WertSequenz4_LichtszenenNummer.Create() 	// ValueArray
 			, 0    			// ValueShift
@@ -884,14 +884,14 @@ public class Par_WertSequenz4_2ByteFloat : Parameter
 		(
 			// AdditionalDefinitions
 			  42
-			, AddressAttribute.DualModuleUse		// AddrType
+			, AddressAttribute.None		// AddrType
 			, 2				// AddrSize
 			, 65535			// AddrMaskValue
 // DefaultValue / Voreinstellung
 , (byte)0			// AddrMaskDefaultValue
 			// StartValue
 			, (object)((double)0)			// <value> = <value> * <factor> + <offset>
-			, ParameterType.Float					// ValueType
+			, ParameterType.DPT					// ValueType
 			// ValueRange
 			, (Variable)Par_WertSequenz4_2ByteFloat.Var_WertSequenz4_2ByteFloat.Create() 	// ValueArray
 			, 0    			// ValueShift
@@ -958,14 +958,14 @@ public class Par_WertSequenz4_2ByteUnsigned : Parameter
 		(
 			// AdditionalDefinitions
 			  42
-			, AddressAttribute.DualModuleUse		// AddrType
+			, AddressAttribute.None		// AddrType
 			, 2				// AddrSize
 			, 65535			// AddrMaskValue
 // DefaultValue / Voreinstellung
 , (byte)0			// AddrMaskDefaultValue
 			// StartValue
 			, (object)0			// <value> = <value> * <factor> + <offset>
-			, ParameterType.UnSignedInteger					// ValueType
+			, ParameterType.V_CONST					// ValueType
 			// ValueRange
 			, (Variable)Par_WertSequenz4_2ByteUnsigned.Var_WertSequenz4_2ByteUnsigned.Create() 	// ValueArray
 			, 0    			// ValueShift
@@ -1032,14 +1032,14 @@ public class Par_DauerSequenz4 : Parameter
 		(
 			// AdditionalDefinitions
 			  44
-			, AddressAttribute.DualModuleUse		// AddrType
+			, AddressAttribute.None		// AddrType
 			, 2				// AddrSize
 			, 65535			// AddrMaskValue
 // DefaultValue / Voreinstellung
 , (byte)0			// AddrMaskDefaultValue
 			// StartValue
 			, (object)10			// <value> = <value> * <factor> + <offset>
-			, ParameterType.UnSignedInteger					// ValueType
+			, ParameterType.V_CONST					// ValueType
 			// ValueRange
 			, (Variable)Par_DauerSequenz4.Var_DauerSequenz4.Create() 	// ValueArray
 			, 0    			// ValueShift

@@ -3,8 +3,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     using System;
     using MELMENEX.jaltaLor.PDBEnums;
     using MELMENEX.jaltaLor.ProductData;
-    using MELMENEX.jaltaLor.ProductData.UI;
-    using MELMENEX.jaltaLor.ProductUIElements;
 #if DEBUG
 #endif
 
@@ -18,7 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
 
-                    this.Initialize(51, AddressAttribute.None, 1, 63, 0, (object)0, ParameterType.Enum, Var_WertSequenz6_LichtszenenNummer.Create(), 0, true, 83, "Text_Wertder6Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz6_LichtszenenNummer");
+                    this.Initialize(51, AddressAttribute.None, 1, 63, 0, (object)0, ParameterType.ENUM, Var_WertSequenz6_LichtszenenNummer.Create(), 0, true, 83, "Text_Wertder6Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz6_LichtszenenNummer");
                 }
         
                 public static Par_WertSequenz6_LichtszenenNummer Create(Parameter parameter)
@@ -126,7 +124,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
 
-                    this.Initialize(50, AddressAttribute.None, 2, 65535, 0, (object)0.0, ParameterType.Float, Var_WertSequenz6_2ByteFloat.Create(), 0, true, 84, "Text_Wertder6Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz6_2ByteFloat");
+                    this.Initialize(50, AddressAttribute.None, 2, 65535, 0, (object)0.0, ParameterType.DPT, Var_WertSequenz6_2ByteFloat.Create(), 0, true, 84, "Text_Wertder6Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz6_2ByteFloat");
                 }
        
                 public static Par_WertSequenz6_2ByteFloat Create(Parameter parameter) 
@@ -167,7 +165,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
 
-                    this.Initialize(50, AddressAttribute.None, 2, 65535, 0, (object)0, ParameterType.UnSigned, Var_WertSequenz6_2ByteUnsigned.Create(), 0, true, 85, "Text_Wertder6Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz6_2ByteUnsigned");
+                    this.Initialize(50, AddressAttribute.None, 2, 65535, 0, (object)0, ParameterType.V_CONST, Var_WertSequenz6_2ByteUnsigned.Create(), 0, true, 85, "Text_Wertder6Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz6_2ByteUnsigned");
                 }
                 
                 public static Par_WertSequenz6_2ByteUnsigned Create(Parameter parameter) 
@@ -208,7 +206,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
 
-                    this.Initialize(52, AddressAttribute.None, 2, 65535, 0, 10, ParameterType.UnSigned, Var_DauerSequenz6.Create(), 0, true, 86, "Text_Dauerder6Sequenzs", "hlpTxt$GUI_SequenzAktor2$Par_DauerSequenz6");
+                    this.Initialize(52, AddressAttribute.None, 2, 65535, 0, 10, ParameterType.V_CONST, Var_DauerSequenz6.Create(), 0, true, 86, "Text_Dauerder6Sequenzs", "hlpTxt$GUI_SequenzAktor2$Par_DauerSequenz6");
                 }
          
                 public static Par_DauerSequenz6 Create(Parameter parameter) 
@@ -261,7 +259,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
 
-                this.Initialize(0, AddressAttribute.Variable, 1, 255, 0, null, ParameterType.Struct, null, 0, true, 700, "Text_ParameterSequenzfolge7", null);
+                this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 700, "Text_ParameterSequenzfolge7", null);
             }
         
             public static Pag_Wertepaar7 Create(Application application) 
@@ -310,7 +308,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
 
-                    this.Initialize(55, AddressAttribute.None, 1, 1, 0, (object)0, ParameterType.Enum, Var_WertSequenz7_1Bit.Create(), 0, true, 90, "Text_Wertder7Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz7_1Bit");
+                    this.Initialize(55, AddressAttribute.None, 1, 1, 0, (object)0, ParameterType.ENUM, Var_WertSequenz7_1Bit.Create(), 0, true, 90, "Text_Wertder7Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz7_1Bit");
                 }
 
                 public static Par_WertSequenz7_1Bit Create(Parameter parameter)
@@ -355,7 +353,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
 
-                    this.Initialize(55, AddressAttribute.None, 1, 255, 0, (object)0, ParameterType.Enum, Var_WertSequenz7_1ByteProzent.Create(), 0, true, 91, "Text_Wertder7Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz7_1ByteProzent");
+                    this.Initialize(55, AddressAttribute.None, 1, 255, 0, (object)0, ParameterType.ENUM, Var_WertSequenz7_1ByteProzent.Create(), 0, true, 91, "Text_Wertder7Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz7_1ByteProzent");
                 }
                 
                 public static Par_WertSequenz7_1ByteProzent Create(Parameter parameter)
@@ -410,7 +408,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
 
-                    this.Initialize(55, AddressAttribute.None, 1, 255, 0, (object)0, ParameterType.UnSigned, Var_WertSequenz7_1Byte0_255.Create(), 0, true, 92, "Text_Wertder7Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz7_1Byte0_255");
+                    this.Initialize(55, AddressAttribute.None, 1, 255, 0, (object)0, ParameterType.V_CONST, Var_WertSequenz7_1Byte0_255.Create(), 0, true, 92, "Text_Wertder7Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz7_1Byte0_255");
                 }
                 
                 public static Par_WertSequenz7_1Byte0_255 Create(Parameter parameter)
@@ -451,7 +449,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
 
-                    this.Initialize(55, AddressAttribute.None, 1, 63, 0, (object)0, ParameterType.Enum, Var_WertSequenz7_LichtszenenNummer.Create(), 0, true, 93, "Text_Wertder7Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz7_LichtszenenNummer");
+                    this.Initialize(55, AddressAttribute.None, 1, 63, 0, (object)0, ParameterType.ENUM, Var_WertSequenz7_LichtszenenNummer.Create(), 0, true, 93, "Text_Wertder7Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz7_LichtszenenNummer");
                 }
         
                 public static Par_WertSequenz7_LichtszenenNummer Create(Parameter parameter)
@@ -559,7 +557,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
 
-                    this.Initialize(54, AddressAttribute.None, 2, 65535, 0, (object)0.0, ParameterType.Float, Var_WertSequenz7_2ByteFloat.Create(), 0, true, 94, "Text_Wertder7Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz7_2ByteFloat");
+                    this.Initialize(54, AddressAttribute.None, 2, 65535, 0, (object)0.0, ParameterType.DPT, Var_WertSequenz7_2ByteFloat.Create(), 0, true, 94, "Text_Wertder7Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz7_2ByteFloat");
                 }
          
                 public static Par_WertSequenz7_2ByteFloat Create(Parameter parameter) 
@@ -600,7 +598,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
 
-                    this.Initialize(54, AddressAttribute.None, 2, 65535, 0, (object)0, ParameterType.UnSigned, Var_WertSequenz7_2ByteUnsigned.Create(), 0, true, 95, "Text_Wertder7Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz7_2ByteUnsigned");
+                    this.Initialize(54, AddressAttribute.None, 2, 65535, 0, (object)0, ParameterType.V_CONST, Var_WertSequenz7_2ByteUnsigned.Create(), 0, true, 95, "Text_Wertder7Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz7_2ByteUnsigned");
                 }
                 
                 public static Par_WertSequenz7_2ByteUnsigned Create(Parameter parameter) 
@@ -641,7 +639,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
 
-                    this.Initialize(56, AddressAttribute.None, 2, 65535, 0, 10, ParameterType.UnSigned, Var_DauerSequenz7.Create(), 0, true, 96, "Text_Dauerder7Sequenzs", "hlpTxt$GUI_SequenzAktor2$Par_DauerSequenz7");
+                    this.Initialize(56, AddressAttribute.None, 2, 65535, 0, 10, ParameterType.V_CONST, Var_DauerSequenz7.Create(), 0, true, 96, "Text_Dauerder7Sequenzs", "hlpTxt$GUI_SequenzAktor2$Par_DauerSequenz7");
                 }
             }
         }

@@ -73,7 +73,7 @@ Pag_Wertepaar8(Application application)
 Application = application;
 // Passes ParameterType.None and a null variable, so the page carries no value of its own and only
 // serves as the ParentParameter of its seven children.
-Initialize(0, AddressAttribute.UseUsage, 1, 255, 0, null, ParameterType.None, null, 0, true, 800, "Text_ParameterSequenzfolge8", null);
+Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 800, "Text_ParameterSequenzfolge8", null);
 }
 public static Pag_Wertepaar8 Create(Application application)
 {return new Pag_Wertepaar8(application);}
@@ -107,7 +107,7 @@ Par_WertSequenz8_1Bit(Parameter parameter)
 ParentParameter=parameter;
 // The first argument, 59, is shared with the percent, 0-255 and scene settings of this step. The
 // selector can equal only one number, so at most one of them exists at a time.
-Initialize(59, AddressAttribute.UseBit, 1, 1, 0, 0, ParameterType.Boolean, Var_WertSequenz8_1Bit.Create(), 0, true, 100, "Text_Wertder8Sequenz", @"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz8_1Bit");
+Initialize(59, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_WertSequenz8_1Bit.Create(), 0, true, 100, "Text_Wertder8Sequenz", @"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz8_1Bit");
 }
 public static Par_WertSequenz8_1Bit Create(Parameter parameter)
 {return new Par_WertSequenz8_1Bit(parameter);}
@@ -141,7 +141,7 @@ Par_WertSequenz8_1ByteProzent(Parameter parameter)
 ParentParameter=parameter;
 // This is the percent variant of step 8's value, chosen by selector 1. It stores one of the
 // percent steps below rather than a free number.
-Initialize(59, AddressAttribute.UseBit, 1, 255, 0, 0, ParameterType.Boolean, Var_WertSequenz8_1ByteProzent.Create(), 0, true, 101, "Text_Wertder8Sequenz", @"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz8_1ByteProzent");
+Initialize(59, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_WertSequenz8_1ByteProzent.Create(), 0, true, 101, "Text_Wertder8Sequenz", @"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz8_1ByteProzent");
 }
 public static Par_WertSequenz8_1ByteProzent Create(Parameter parameter)
 {return new Par_WertSequenz8_1ByteProzent(parameter);}
@@ -186,7 +186,7 @@ Par_WertSequenz8_1Byte0_255(Parameter parameter)
 ParentParameter=parameter;
 // Selector 2 stores a raw byte instead of a percent step, with the same 255 maximum and first
 // argument 59.
-Initialize(59, AddressAttribute.UseBit, 1, 255, 0, 0, ParameterType.UnSigned, Var_WertSequenz8_1Byte0_255.Create(), 0, true, 102, "Text_Wertder8Sequenz", @"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz8_1Byte0_255");
+Initialize(59, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WertSequenz8_1Byte0_255.Create(), 0, true, 102, "Text_Wertder8Sequenz", @"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz8_1Byte0_255");
 }
 public static Par_WertSequenz8_1Byte0_255 Create(Parameter parameter)
 {return new Par_WertSequenz8_1Byte0_255(parameter);}
@@ -215,7 +215,7 @@ Par_WertSequenz8_LichtszenenNummer(Parameter parameter)
 {
 ParentParameter=parameter;
 // The maximum of 63 matches the highest stored scene value defined below.
-Initialize(59, AddressAttribute.UseBit, 1, 63, 0, 0, ParameterType.Boolean, Var_WertSequenz8_LichtszenenNummer.Create(), 0, true, 103, "Text_Wertder8Sequenz", @"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz8_LichtszenenNummer");
+Initialize(59, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_WertSequenz8_LichtszenenNummer.Create(), 0, true, 103, "Text_Wertder8Sequenz", @"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz8_LichtszenenNummer");
 }
 public static Par_WertSequenz8_LichtszenenNummer Create(Parameter parameter)
 {return new Par_WertSequenz8_LichtszenenNummer(parameter);}
@@ -311,7 +311,7 @@ Par_WertSequenz8_2ByteFloat(Parameter parameter)
 ParentParameter=parameter;
 // The two-byte variants use first argument 58 and size 2, unlike the one-byte variants, which use
 // 59 and size 1. Only this variant passes null as its help key.
-Initialize(58, AddressAttribute.UseBit, 2, 65535, 0, 0d, ParameterType.Float, Var_WertSequenz8_2ByteFloat.Create(), 0, true, 104, "Text_Wertder8Sequenz", null);
+Initialize(58, AddressAttribute.None, 2, 65535, 0, 0d, ParameterType.DPT, Var_WertSequenz8_2ByteFloat.Create(), 0, true, 104, "Text_Wertder8Sequenz", null);
 }
 public static Par_WertSequenz8_2ByteFloat Create(Parameter parameter)
 {return new Par_WertSequenz8_2ByteFloat(parameter);}
@@ -341,7 +341,7 @@ Par_WertSequenz8_2ByteUnsigned(Parameter parameter)
 ParentParameter=parameter;
 // Shares first argument 58 with the float variant. Selector values 4 and 5 are exclusive, so the
 // two never exist together.
-Initialize(58, AddressAttribute.UseBit, 2, 65535, 0, 0, ParameterType.UnSigned, Var_WertSequenz8_2ByteUnsigned.Create(), 0, true, 105, "Text_Wertder8Sequenz", @"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz8_2ByteUnsigned");
+Initialize(58, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_WertSequenz8_2ByteUnsigned.Create(), 0, true, 105, "Text_Wertder8Sequenz", @"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz8_2ByteUnsigned");
 }
 public static Par_WertSequenz8_2ByteUnsigned Create(Parameter parameter)
 {return new Par_WertSequenz8_2ByteUnsigned(parameter);}
@@ -371,7 +371,7 @@ Par_DauerSequenz8(Parameter parameter)
 ParentParameter=parameter;
 // Uses first argument 60, distinct from the 58 and 59 used by this step's value settings, and
 // carries its own bounded variable.
-Initialize(60, AddressAttribute.UseBit, 2, 65535, 0, 10, ParameterType.UnSigned, Var_DauerSequenz8.Create(), 0, true, 106, "Text_Dauerder8Sequenzs", @"hlpTxt$GUI_SequenzAktor2$Par_DauerSequenz8");
+Initialize(60, AddressAttribute.None, 2, 65535, 0, 10, ParameterType.V_CONST, Var_DauerSequenz8.Create(), 0, true, 106, "Text_Dauerder8Sequenzs", @"hlpTxt$GUI_SequenzAktor2$Par_DauerSequenz8");
 }
 public static Par_DauerSequenz8 Create(Parameter parameter)
 {return new Par_DauerSequenz8(parameter);}
@@ -416,7 +416,7 @@ Pag_Wertepaar9(Application application)
 {
 Application = application;
 // Same page setup as step 8, with its own display text and 900 in place of 800.
-Initialize(0, AddressAttribute.UseUsage, 1, 255, 0, null, ParameterType.None, null, 0, true, 900, "Text_ParameterSequenzfolge9", null);
+Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 900, "Text_ParameterSequenzfolge9", null);
 }
 public static Pag_Wertepaar9 Create(Application application)
 {return new Pag_Wertepaar9(application);}
@@ -446,7 +446,7 @@ Par_WertSequenz9_1Bit(Parameter parameter)
 {
 ParentParameter=parameter;
 // Step 9's one-byte value settings share first argument 63, where step 8's share 59.
-Initialize(63, AddressAttribute.UseBit, 1, 1, 0, 0, ParameterType.Boolean, Var_WertSequenz9_1Bit.Create(), 0, true, 110, "Text_Wertder9Sequenz", @"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz9_1Bit");
+Initialize(63, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_WertSequenz9_1Bit.Create(), 0, true, 110, "Text_Wertder9Sequenz", @"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz9_1Bit");
 }
 public static Par_WertSequenz9_1Bit Create(Parameter parameter)
 {return new Par_WertSequenz9_1Bit(parameter);}
@@ -478,7 +478,7 @@ public class Par_WertSequenz9_1ByteProzent : Parameter
 Par_WertSequenz9_1ByteProzent(Parameter parameter)
 {
 ParentParameter=parameter;
-Initialize(63, AddressAttribute.UseBit, 1, 255, 0, 0, ParameterType.Boolean, Var_WertSequenz9_1ByteProzent.Create(), 0, true, 111, "Text_Wertder9Sequenz", @"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz9_1ByteProzent");
+Initialize(63, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_WertSequenz9_1ByteProzent.Create(), 0, true, 111, "Text_Wertder9Sequenz", @"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz9_1ByteProzent");
 }
 public static Par_WertSequenz9_1ByteProzent Create(Parameter parameter)
 {return new Par_WertSequenz9_1ByteProzent(parameter);}
@@ -523,7 +523,7 @@ Par_WertSequenz9_1Byte0_255(Parameter parameter)
 {
 ParentParameter=parameter;
 // Shares first argument 63 and the 255 maximum with the other one-byte variants of step 9.
-Initialize(63, AddressAttribute.UseBit, 1, 255, 0, 0, ParameterType.UnSigned, Var_WertSequenz9_1Byte0_255.Create(), 0, true, 112, "Text_Wertder9Sequenz", @"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz9_1Byte0_255");
+Initialize(63, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WertSequenz9_1Byte0_255.Create(), 0, true, 112, "Text_Wertder9Sequenz", @"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz9_1Byte0_255");
 }
 /// <summary>
 /// The page's Parameters getter calls this factory when it builds its child array.

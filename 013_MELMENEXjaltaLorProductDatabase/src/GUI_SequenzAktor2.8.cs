@@ -77,7 +77,7 @@ public partial class GUI_SequenzAktor2 : GenericApplication
         // The first argument 68 is this duration's own value; the step 11 parameters use 70 to 72
         // and the step 12 parameters use 75, so a copy made for a new step must not reuse these
         // blindly.
-        Initialize( 68, AddressAttribute.Virtual, 2, 65535U, (byte)0, 10, ParameterType.Unsigned, Var_DauerSequenz10.Create(), 0, true, 126, "Text_Dauerder10Sequenzs", "hlpTxt$GUI_SequenzAktor2$Par_DauerSequenz10" );
+        Initialize( 68, AddressAttribute.NoAddress, 2, 65535U, (byte)0, 10, ParameterType.V_CONST, Var_DauerSequenz10.Create(), 0, true, 126, "Text_Dauerder10Sequenzs", "hlpTxt$GUI_SequenzAktor2$Par_DauerSequenz10" );
         }
 
       public static Par_DauerSequenz10 Create( Parameter parameter )
@@ -138,7 +138,7 @@ public partial class GUI_SequenzAktor2 : GenericApplication
       Application = application;
       // Declared as a Text parameter with a null variable object, so the page itself holds no
       // ranged value; only its children do.
-      Initialize( 0, AddressAttribute.Application, 1, 255U, (byte)0, null, ParameterType.Text, null, 0, true, 1100, "Text_ParameterSequenzfolge11", null );
+      Initialize( 0, AddressAttribute.None, 1, 255U, (byte)0, null, ParameterType.STRING, null, 0, true, 1100, "Text_ParameterSequenzfolge11", null );
       }
 
     public static Pag_Wertepaar11 Create( Application application )
@@ -221,7 +221,7 @@ public partial class GUI_SequenzAktor2 : GenericApplication
       private Par_WertSequenz11_1Bit( Parameter parameter )
         {
         ParentParameter = parameter;
-        Initialize( 71, AddressAttribute.Virtual, 1, 1U, (byte)0, 0, ParameterType.Enum, (Variable)Var_WertSequenz1_1Bit.Create(), 0, true, 130, "Text_Wertder11Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz11_1Bit" );
+        Initialize( 71, AddressAttribute.NoAddress, 1, 1U, (byte)0, 0, ParameterType.ENUM, (Variable)Var_WertSequenz1_1Bit.Create(), 0, true, 130, "Text_Wertder11Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz11_1Bit" );
         }
 
       public static Par_WertSequenz11_1Bit Create( Parameter parameter )
@@ -285,7 +285,7 @@ public partial class GUI_SequenzAktor2 : GenericApplication
         ParentParameter = parameter;
         // Same first argument 71 and maximum 255 as the free byte variant, but presented as an
         // enum of fixed percentage steps.
-        Initialize( 71, AddressAttribute.Virtual, 1, 255U, (byte)0, 0, ParameterType.Enum, (Variable)Var_WertSequenz1_1ByteProzent.Create(), 0, true, 131, "Text_Wertder11Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz11_1ByteProzent" );
+        Initialize( 71, AddressAttribute.NoAddress, 1, 255U, (byte)0, 0, ParameterType.ENUM, (Variable)Var_WertSequenz1_1ByteProzent.Create(), 0, true, 131, "Text_Wertder11Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz11_1ByteProzent" );
         }
 
       public static Par_WertSequenz11_1ByteProzent Create( Parameter parameter )
@@ -355,7 +355,7 @@ public partial class GUI_SequenzAktor2 : GenericApplication
       private Par_WertSequenz11_1Byte0_255( Parameter parameter )
         {
         ParentParameter = parameter;
-        Initialize( 71, AddressAttribute.Virtual, 1, 255U, (byte)0, 0, ParameterType.Unsigned, (Variable)Var_WertSequenz1_1Byte0_255.Create(), 0, true, 132, "Text_Wertder11Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz11_1Byte0_255" );
+        Initialize( 71, AddressAttribute.NoAddress, 1, 255U, (byte)0, 0, ParameterType.V_CONST, (Variable)Var_WertSequenz1_1Byte0_255.Create(), 0, true, 132, "Text_Wertder11Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz11_1Byte0_255" );
         }
 
       public static Par_WertSequenz11_1Byte0_255 Create( Parameter parameter )
@@ -413,7 +413,7 @@ public partial class GUI_SequenzAktor2 : GenericApplication
         {
         ParentParameter = parameter;
         // The maximum of 63 matches the highest stored value in the scene option list below.
-        Initialize( 71, AddressAttribute.Virtual, 1, 63U, (byte)0, 0, ParameterType.Enum, (Variable)Var_WertSequenz1_LichtszenenNummer.Create(), 0, true, 133, "Text_Wertder11Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz11_LichtszenenNummer" );
+        Initialize( 71, AddressAttribute.NoAddress, 1, 63U, (byte)0, 0, ParameterType.ENUM, (Variable)Var_WertSequenz1_LichtszenenNummer.Create(), 0, true, 133, "Text_Wertder11Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz11_LichtszenenNummer" );
         }
 
       public static Par_WertSequenz11_LichtszenenNummer Create( Parameter parameter )
@@ -538,7 +538,7 @@ public partial class GUI_SequenzAktor2 : GenericApplication
         ParentParameter = parameter;
         // Passes 0.0 where the integer variants pass 0, in line with ParameterType.Float, and
         // shares the first argument 70 with the two-byte unsigned variant.
-        Initialize( 70, AddressAttribute.Virtual, 2, 65535U, (byte)0, 0.0, ParameterType.Float, (Variable)Var_WertSequenz1_2ByteFloat.Create(), 0, true, 134, "Text_Wertder11Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz11_2ByteFloat" );
+        Initialize( 70, AddressAttribute.NoAddress, 2, 65535U, (byte)0, 0.0, ParameterType.DPT, (Variable)Var_WertSequenz1_2ByteFloat.Create(), 0, true, 134, "Text_Wertder11Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz11_2ByteFloat" );
         }
 
       public static Par_WertSequenz11_2ByteFloat Create( Parameter parameter )
@@ -596,7 +596,7 @@ public partial class GUI_SequenzAktor2 : GenericApplication
         ParentParameter = parameter;
         // Shares the first argument 70 and the two-byte width with the float variant; the selector
         // keeps the two from being shown together.
-        Initialize( 70, AddressAttribute.Virtual, 2, 65535U, (byte)0, 0, ParameterType.Unsigned, (Variable)Var_WertSequenz1_2ByteUnsigned.Create(), 0, true, 135, "Text_Wertder11Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz11_2ByteUnsigned" );
+        Initialize( 70, AddressAttribute.NoAddress, 2, 65535U, (byte)0, 0, ParameterType.V_CONST, (Variable)Var_WertSequenz1_2ByteUnsigned.Create(), 0, true, 135, "Text_Wertder11Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz11_2ByteUnsigned" );
         }
 
       public static Par_WertSequenz11_2ByteUnsigned Create( Parameter parameter )
@@ -652,7 +652,7 @@ public partial class GUI_SequenzAktor2 : GenericApplication
         {
         ParentParameter = parameter;
         // The first argument 72 keeps the duration apart from the value variants at 70 and 71.
-        Initialize( 72, AddressAttribute.Virtual, 2, 65535U, (byte)0, 10, ParameterType.Unsigned, (Variable)Var_DauerSequenz1.Create(), 0, true, 136, "Text_Dauerder11Sequenzs", "hlpTxt$GUI_SequenzAktor2$Par_DauerSequenz11" );
+        Initialize( 72, AddressAttribute.NoAddress, 2, 65535U, (byte)0, 10, ParameterType.V_CONST, (Variable)Var_DauerSequenz1.Create(), 0, true, 136, "Text_Dauerder11Sequenzs", "hlpTxt$GUI_SequenzAktor2$Par_DauerSequenz11" );
         }
 
       public static Par_DauerSequenz11 Create( Parameter parameter )
@@ -704,7 +704,7 @@ public partial class GUI_SequenzAktor2 : GenericApplication
       {
       Application = application;
       // Same layout as page 11, with 1200 and its own caption key in place of 1100.
-      Initialize( 0, AddressAttribute.Application, 1, 255U, (byte)0, null, ParameterType.Text, null, 0, true, 1200, "Text_ParameterSequenzfolge12", null );
+      Initialize( 0, AddressAttribute.None, 1, 255U, (byte)0, null, ParameterType.STRING, null, 0, true, 1200, "Text_ParameterSequenzfolge12", null );
       }
 
     public static Pag_Wertepaar12 Create( Application application )
@@ -764,7 +764,7 @@ public partial class GUI_SequenzAktor2 : GenericApplication
         ParentParameter = parameter;
         // All step 12 value variants shown here pass 75 as the first argument; only one of them is
         // visible at a time because each checks a different selector value.
-        Initialize( 75, AddressAttribute.Virtual, 1, 1U, (byte)0, 0, ParameterType.Enum, (Variable)Var_WertSequenz12_1Bit.Create(), 0, true, 140, "Text_Wertder12Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz12_1Bit" );
+        Initialize( 75, AddressAttribute.NoAddress, 1, 1U, (byte)0, 0, ParameterType.ENUM, (Variable)Var_WertSequenz12_1Bit.Create(), 0, true, 140, "Text_Wertder12Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz12_1Bit" );
         }
 
       public static Par_WertSequenz12_1Bit Create( Parameter parameter )
@@ -825,7 +825,7 @@ public partial class GUI_SequenzAktor2 : GenericApplication
         {
         ParentParameter = parameter;
         // Uses the same maximum of 255 and the same Enum type as the step 11 percentage variant.
-        Initialize( 75, AddressAttribute.Virtual, 1, 255U, (byte)0, 0, ParameterType.Enum, (Variable)Var_WertSequenz12_1ByteProzent.Create(), 0, true, 141, "Text_Wertder12Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz12_1ByteProzent" );
+        Initialize( 75, AddressAttribute.NoAddress, 1, 255U, (byte)0, 0, ParameterType.ENUM, (Variable)Var_WertSequenz12_1ByteProzent.Create(), 0, true, 141, "Text_Wertder12Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz12_1ByteProzent" );
         }
 
       public static Par_WertSequenz12_1ByteProzent Create( Parameter parameter )

@@ -131,12 +131,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Parameter Initialisierung
                     this.Initialize(75,                                               // GroupAddress
-                                    AddressAttribute.Write,                           // AddressAttribute
+                                    AddressAttribute.None,                           // AddressAttribute
                                     1,                                                // NumByte
                                     255,                                              // MaximalValue
                                     0,                                                // Shift
                                     0,                                                // DefaultValue
-                                    ParameterType.Unsigned,                           // ParameterType
+                                    ParameterType.V_CONST,                           // ParameterType
                                     Var_WertSequenz12_1Byte0_255.Create(),            // Variable
                                     0,                                                // IndexReferenceParameter
                                     true,                                             // Exists
@@ -235,12 +235,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Parameter Initialisierung
                     this.Initialize(75,                                               // GroupAddress
-                                    AddressAttribute.Write,                           // AddressAttribute
+                                    AddressAttribute.None,                           // AddressAttribute
                                     1,                                                // NumByte
                                     63,                                               // MaximalValue
                                     0,                                                // Shift
                                     0,                                                // DefaultValue
-                                    ParameterType.Enum,                               // ParameterType
+                                    ParameterType.ENUM,                               // ParameterType
                                     Var_WertSequenz12_LichtszenenNummer.Create(),     // Variable
                                     0,                                                // IndexReferenceParameter
                                     true,                                             // Exists
@@ -395,12 +395,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Parameter Initialisierung
                     this.Initialize(74,                                               // GroupAddress
-                                    AddressAttribute.Write,                           // AddressAttribute
+                                    AddressAttribute.None,                           // AddressAttribute
                                     2,                                                // NumByte
                                     65535,                                            // MaximalValue
                                     0,                                                // Shift
                                     0.0,                                              // DefaultValue
-                                    ParameterType.Float,                              // ParameterType
+                                    ParameterType.DPT,                              // ParameterType
                                     Var_WertSequenz12_2ByteFloat.Create(),            // Variable
                                     0,                                                // IndexReferenceParameter
                                     true,                                             // Exists
@@ -489,12 +489,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Parameter Initialisierung
                     this.Initialize(74,                                               // GroupAddress
-                                    AddressAttribute.Write,                           // AddressAttribute
+                                    AddressAttribute.None,                           // AddressAttribute
                                     2,                                                // NumByte
                                     65535,                                            // MaximalValue
                                     0,                                                // Shift
                                     0,                                                // DefaultValue
-                                    ParameterType.Unsigned,                           // ParameterType
+                                    ParameterType.V_CONST,                           // ParameterType
                                     Var_WertSequenz12_2ByteUnsigned.Create(),         // Variable
                                     0,                                                // IndexReferenceParameter
                                     true,                                             // Exists
@@ -581,12 +581,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Parameter Initialisierung
                     this.Initialize(76,                                               // GroupAddress
-                                    AddressAttribute.Write,                           // AddressAttribute
+                                    AddressAttribute.None,                           // AddressAttribute
                                     2,                                                // NumByte
                                     65535,                                            // MaximalValue
                                     0,                                                // Shift
                                     10,                                               // DefaultValue
-                                    ParameterType.Unsigned,                           // ParameterType
+                                    ParameterType.V_CONST,                           // ParameterType
                                     Var_DauerSequenz12.Create(),                      // Variable
                                     0,                                                // IndexReferenceParameter
                                     true,                                             // Exists

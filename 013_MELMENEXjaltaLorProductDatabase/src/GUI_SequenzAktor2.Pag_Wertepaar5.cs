@@ -32,7 +32,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The page is registered with ParameterType.None and a null variable, so it
 				// carries no value of its own and only groups the seven editors listed in
 				// Parameters.
-				Initialize(0, AddressAttribute.SearchRange, 1, 255, 0x00, null, ParameterType.None, null, 0x00, true, 500, "Text_ParameterSequenzfolge5");
+				Initialize(0, AddressAttribute.None, 1, 255, 0x00, null, ParameterType.V_PAGE, null, 0x00, true, 500, "Text_ParameterSequenzfolge5");
 			}
 
 			/// <summary>
@@ -118,7 +118,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// default is 0. The other value editors on this page pass the same text key
 					// and the same first argument, 47 or 46. They never show together, because
 					// each Exists demands a different selector code.
-					Initialize(47, AddressAttribute.Data, 1, 1, 0x00, 0, ParameterType.Enum, Var_WertSequenz5_1Bit.Create(), 0x00, true, 70, "Text_Wertder5Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz5_1Bit");
+					Initialize(47, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_WertSequenz5_1Bit.Create(), 0x00, true, 70, "Text_Wertder5Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz5_1Bit");
 
 				}
 
@@ -204,7 +204,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This editor uses the same first argument as the 1-bit editor but passes 255
 					// as its fourth argument. The value is still picked from a fixed list of
 					// options rather than typed in.
-					Initialize(47, AddressAttribute.Data, 1, 255, 0x00, 0, ParameterType.Enum, Var_WertSequenz5_1ByteProzent.Create(), 0x00, true, 71, "Text_Wertder5Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz5_1ByteProzent");
+					Initialize(47, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.ENUM, Var_WertSequenz5_1ByteProzent.Create(), 0x00, true, 71, "Text_Wertder5Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz5_1ByteProzent");
 
 				}
 
@@ -295,7 +295,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Unlike the percent editor, this one is ParameterType.UnSigned, so the user
 					// enters a number bounded by Var_WertSequenz5_1Byte0_255 instead of picking
 					// from a list.
-					Initialize(47, AddressAttribute.Data, 1, 255, 0x00, 0, ParameterType.UnSigned, Var_WertSequenz5_1Byte0_255.Create(), 0x00, true, 72, "Text_Wertder5Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz5_1Byte0_255");
+					Initialize(47, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_WertSequenz5_1Byte0_255.Create(), 0x00, true, 72, "Text_Wertder5Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz5_1Byte0_255");
 
 				}
 
@@ -370,7 +370,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// This is the scene editor for selector code 3. Its fourth argument, 63,
 					// equals the highest stored option value below.
-					Initialize(47, AddressAttribute.Data, 1, 63, 0x00, 0, ParameterType.Enum, Var_WertSequenz5_LichtszenenNummer.Create(), 0x00, true, 73, "Text_Wertder5Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz5_LichtszenenNummer");
+					Initialize(47, AddressAttribute.None, 1, 63, 0x00, 0, ParameterType.ENUM, Var_WertSequenz5_LichtszenenNummer.Create(), 0x00, true, 73, "Text_Wertder5Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz5_LichtszenenNummer");
 
 				}
 
@@ -512,7 +512,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This two-byte editor serves selector code 4. Its default is the double 0d,
 					// where the integer editors pass the int 0, which matches ParameterType.Float
 					// and the float variable.
-					Initialize(46, AddressAttribute.Data, 2, 65535, 0x00, 0d, ParameterType.Float, Var_WertSequenz5_2ByteFloat.Create(), 0x00, true, 74, "Text_Wertder5Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz5_2ByteFloat");
+					Initialize(46, AddressAttribute.None, 2, 65535, 0x00, 0d, ParameterType.DPT, Var_WertSequenz5_2ByteFloat.Create(), 0x00, true, 74, "Text_Wertder5Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz5_2ByteFloat");
 
 				}
 
@@ -588,7 +588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// This editor serves selector code 5 and holds an unsigned two-byte value
 					// whose bounds come from Var_WertSequenz5_2ByteUnsigned.
-					Initialize(46, AddressAttribute.Data, 2, 65535, 0x00, 0, ParameterType.UnSigned, Var_WertSequenz5_2ByteUnsigned.Create(), 0x00, true, 75, "Text_Wertder5Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz5_2ByteUnsigned");
+					Initialize(46, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.V_CONST, Var_WertSequenz5_2ByteUnsigned.Create(), 0x00, true, 75, "Text_Wertder5Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz5_2ByteUnsigned");
 
 				}
 
@@ -663,7 +663,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// This duration editor is visible for every value type. Its default of 10 lies
 					// inside the variable's range of 1 to 0xA8C0.
-					Initialize(48, AddressAttribute.Data, 2, 65535	, 0x00, 10, ParameterType.UnSigned, Var_DauerSequenz5.Create(), 0x00, true, 76, "Text_Dauerder5Sequenzs", "hlpTxt$GUI_SequenzAktor2$Par_DauerSequenz5");
+					Initialize(48, AddressAttribute.None, 2, 65535	, 0x00, 10, ParameterType.V_CONST, Var_DauerSequenz5.Create(), 0x00, true, 76, "Text_Dauerder5Sequenzs", "hlpTxt$GUI_SequenzAktor2$Par_DauerSequenz5");
 
 				}
 

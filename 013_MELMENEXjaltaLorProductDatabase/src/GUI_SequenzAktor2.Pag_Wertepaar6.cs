@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// The value 600 stands where page five passes 500. Like that page, this one has
 				// ParameterType.None and no variable, so it holds no value of its own.
-				Initialize(0, AddressAttribute.SearchRange, 1, 255, 0x00, null, ParameterType.None, null, 0x00, true, 600, "Text_ParameterSequenzfolge6");
+				Initialize(0, AddressAttribute.None, 1, 255, 0x00, null, ParameterType.V_PAGE, null, 0x00, true, 600, "Text_ParameterSequenzfolge6");
 			}
 
 			/// <summary>
@@ -105,7 +105,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// This is the selector code 0 editor. It uses first argument 51 where page
 					// five uses 47, and its text key names the sixth step.
-					Initialize(51, AddressAttribute.Data, 1, 1, 0x00, 0, ParameterType.Enum, Var_WertSequenz6_1Bit.Create(), 0x00, true, 80, "Text_Wertder6Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz6_1Bit");
+					Initialize(51, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_WertSequenz6_1Bit.Create(), 0x00, true, 80, "Text_Wertder6Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz6_1Bit");
 
 				}
 
@@ -184,7 +184,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// This is the percent editor for selector code 1. It shares first argument 51
 					// and the text key with the other sixth-step value editors.
-					Initialize(51, AddressAttribute.Data, 1, 255, 0x00, 0, ParameterType.Enum, Var_WertSequenz6_1ByteProzent.Create(), 0x00, true, 81, "Text_Wertder6Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz6_1ByteProzent");
+					Initialize(51, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.ENUM, Var_WertSequenz6_1ByteProzent.Create(), 0x00, true, 81, "Text_Wertder6Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz6_1ByteProzent");
 
 				}
 
@@ -273,7 +273,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// This editor takes free numeric input for selector code 2, bounded by
 					// Var_WertSequenz6_1Byte0_255 rather than by a list of options.
-					Initialize(51, AddressAttribute.Data, 1, 255, 0x00, 0, ParameterType.UnSigned, Var_WertSequenz6_1Byte0_255.Create(), 0x00, true, 82, "Text_Wertder6Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz6_1Byte0_255");
+					Initialize(51, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_WertSequenz6_1Byte0_255.Create(), 0x00, true, 82, "Text_Wertder6Sequenz", "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz6_1Byte0_255");
 
 				}
 

@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The 80 passed here is also the third Initialize argument of Par_OffsetSequenceTitel
             // on the general page. The help key "hlpTxt$GUI_SequenzAktor2" is the prefix that
             // every parameter help key in this class extends with "$" and its own class name.
-            this.Initialize(1, AppType.Undefined, 0xB000, 80, "Text_Aktiv", "hlpTxt$GUI_SequenzAktor2") ;
+            this.Initialize(1, AppType.Standard, 0xB000, 80, "Text_Aktiv", "hlpTxt$GUI_SequenzAktor2") ;
         }
 
         /// <summary>
@@ -148,7 +148,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The flag sequence true, false, true, false, false, false, true is also used by
                 // Obj_Wert and Obj_Sequenz_Status. Only Obj_Sequenz_StartStopp passes a different
                 // sequence.
-                this.Initialize(0, true, false, true, false, false, false, true, 3, ObjectType.Undefined, 0, "Text_Freigabe", null) ;
+                this.Initialize(0, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 0, "Text_Freigabe", null) ;
             }
 
             /// <summary>
@@ -175,7 +175,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Obj_Wert( Application application )
             {
                 this.Application = application;
-                this.Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.Undefined, 1, "Text_Sequenzwert", null) ;
+                this.Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 1, "Text_Sequenzwert", null) ;
             }
 
             public static new Obj_Wert Create( Application application )
@@ -203,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     if ( ( this.Application.Parameters[7].Parameters[3].Exists == true ) && ( System.Convert.ToInt64 ( this.Application.Parameters[7].Parameters[3].ParameterValue ) == 1 ) )
                     {
                         // Stored value 1 yields EIS1.
-                        ObjectType objectType = ObjectType.EIS1 ;
+                        ObjectType objectType = ObjectType.Bit ;
                         if ( objectType != ObjectType.None )
                         {
                             return objectType;
@@ -214,7 +214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // Stored value 2 yields EIS2. For example, value 2 fails the first
                         // comparison (2 is not 1) and lands here.
-                        ObjectType objectType2 = ObjectType.EIS2 ;
+                        ObjectType objectType2 = ObjectType.Control4 ;
                         if ( objectType2 != ObjectType.None )
                         {
                             return objectType2;
@@ -225,7 +225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // Stored value 3 yields EIS9, not EIS3; the mapping from stored value to
                         // type is not numeric.
-                        ObjectType objectType2 = ObjectType.EIS9 ;
+                        ObjectType objectType2 = ObjectType.F32 ;
                         if ( objectType2 != ObjectType.None )
                         {
                             return objectType2;
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     else if ( ( this.Application.Parameters[7].Parameters[3].Exists == true ) && ( System.Convert.ToInt64 ( this.Application.Parameters[7].Parameters[3].ParameterValue ) == 4 ) )
                     {
                         // Stored value 4 yields EIS5.
-                        ObjectType objectType3 = ObjectType.EIS5 ;
+                        ObjectType objectType3 = ObjectType.F16 ;
                         if ( objectType3 != ObjectType.None )
                         {
                             return objectType3;
@@ -245,7 +245,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     else if ( ( this.Application.Parameters[7].Parameters[3].Exists == true ) && ( System.Convert.ToInt64 ( this.Application.Parameters[7].Parameters[3].ParameterValue ) == 5 ) )
                     {
                         // Stored value 5 yields EIS14.
-                        ObjectType objectType4 = ObjectType.EIS14 ;
+                        ObjectType objectType4 = ObjectType.U8 ;
                         if ( objectType4 != ObjectType.None )
                         {
                             return objectType4;
@@ -254,7 +254,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     }
                     // Reached when the format parameter does not exist or its stored value is
                     // anything other than 1 to 5.
-                    return ObjectType.Undefined ;
+                    return ObjectType.Unknown ;
                 }
             }
 
@@ -273,7 +273,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Its flag sequence differs from the other three objects: the third argument is
                 // true, the fourth false and the sixth true.
-                this.Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Undefined, 2, "Text_SequenzStart_Stopp", null) ;
+                this.Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Unknown, 2, "Text_SequenzStart_Stopp", null) ;
             }
 
             public static new Obj_Sequenz_StartStopp Create( Application application )
@@ -295,7 +295,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Obj_Sequenz_Status( Application application )
             {
                 this.Application = application;
-                this.Initialize(3, true, false, true, false, false, false, true, 3, ObjectType.Undefined, 3, "Text_SequenzStatus", null) ;
+                this.Initialize(3, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 3, "Text_SequenzStatus", null) ;
             }
 
             public static new Obj_Sequenz_Status Create( Application application )
@@ -324,7 +324,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The third argument 1 goes with the fourth argument 255, which is 2^8−1. The same
                 // pairing holds elsewhere: 2 goes with 65535 (2^16−1) and 3 goes with 16777215
                 // (2^24−1).
-                this.Initialize(5, AddressAttribute.Normal, 1, 255, 0, 4, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte", null) ;
+                this.Initialize(5, AddressAttribute.None, 1, 255, 0, 4, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte", null) ;
             }
 
             public static new Par_DataPointEntries Create( Application application )
@@ -367,7 +367,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // First argument 6 matches ConfigBlockSizeOffset. The third argument 2 pairs with
                 // 65535, and the sixth argument is 60.
-                this.Initialize(6, AddressAttribute.Normal, 2, 65535, 0, 60, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null) ;
+                this.Initialize(6, AddressAttribute.None, 2, 65535, 0, 60, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null) ;
             }
 
             public static new Par_SizeOfConfigBlock Create( Application application )
@@ -412,7 +412,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // and a variable of the same range. They differ only in the first argument (8, 11,
                 // 14, 17), the sixth argument and the eleventh argument (2 to 5). All share the
                 // label key "Text_", while their help keys are distinct.
-                this.Initialize(8, AddressAttribute.Normal, 3, 16777215, 0, 256, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_DataPoint_Freigabe.Create(), 0, false, 2, "Text_", "hlpTxt$GUI_SequenzAktor2$Par_DataPoint_Freigabe") ;
+                this.Initialize(8, AddressAttribute.None, 3, 16777215, 0, 256, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_Freigabe.Create(), 0, false, 2, "Text_", "hlpTxt$GUI_SequenzAktor2$Par_DataPoint_Freigabe") ;
             }
 
             public static new Par_DataPoint_Freigabe Create( Application application )
@@ -454,7 +454,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Second data-point parameter. It starts at 11, right after the 8+3 taken by
                 // Par_DataPoint_Freigabe.
-                this.Initialize(11, AddressAttribute.Normal, 3, 16777215, 0, 66048, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_DataPoint_Wert.Create(), 0, false, 3, "Text_", "hlpTxt$GUI_SequenzAktor2$Par_DataPoint_Wert") ;
+                this.Initialize(11, AddressAttribute.None, 3, 16777215, 0, 66048, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_Wert.Create(), 0, false, 3, "Text_", "hlpTxt$GUI_SequenzAktor2$Par_DataPoint_Wert") ;
             }
 
             public static new Par_DataPoint_Wert Create( Application application )
@@ -494,7 +494,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 // Third data-point parameter, at 14, which is 11+3.
-                this.Initialize(14, AddressAttribute.Normal, 3, 16777215, 0, 131843, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_DataPoint_Sequenz_Start_Stopp.Create(), 0, false, 4, "Text_", "hlpTxt$GUI_SequenzAktor2$Par_DataPoint_Sequenz_Start_Stopp") ;
+                this.Initialize(14, AddressAttribute.None, 3, 16777215, 0, 131843, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_Sequenz_Start_Stopp.Create(), 0, false, 4, "Text_", "hlpTxt$GUI_SequenzAktor2$Par_DataPoint_Sequenz_Start_Stopp") ;
             }
 
             public static new Par_DataPoint_Sequenz_Start_Stopp Create( Application application )
@@ -535,7 +535,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Last data-point parameter, at 17, which is 14+3. The next entry,
                 // Par_ApplicationID, starts at 17+3=20.
-                this.Initialize(17, AddressAttribute.Normal, 3, 16777215, 0, 197632, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_DataPoint_Sequenz_Status.Create(), 0, false, 5, "Text_", "hlpTxt$GUI_SequenzAktor2$Par_DataPoint_Sequenz_Status") ;
+                this.Initialize(17, AddressAttribute.None, 3, 16777215, 0, 197632, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_Sequenz_Status.Create(), 0, false, 5, "Text_", "hlpTxt$GUI_SequenzAktor2$Par_DataPoint_Sequenz_Status") ;
             }
 
             public static new Par_DataPoint_Sequenz_Status Create( Application application )
@@ -577,7 +577,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // First argument 20 equals ConfigBlockOffset. The third argument 2 and the fourth
                 // argument 65535 follow the same width pairing as Par_SizeOfConfigBlock. This is
                 // the last fixed parameter, with eleventh argument 6.
-                this.Initialize(20, AddressAttribute.Normal, 2, 65535, 0, 49172, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_ApplicationID.Create(), 0, false, 6, "Text_", null) ;
+                this.Initialize(20, AddressAttribute.None, 2, 65535, 0, 49172, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ApplicationID.Create(), 0, false, 6, "Text_", null) ;
             }
 
             public static new Par_ApplicationID Create( Application application )
@@ -615,7 +615,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region (Pages)
 
         /// <summary>
-        /// General page. It is created with AddressAttribute.Virtual, an Undefined parameter type
+        /// General page. It is created with AddressAttribute.NoAddress, an Undefined parameter type
         /// and no variable, and it groups five children that receive the page as their
         /// ParentParameter instead of the application.
         /// </summary>
@@ -646,7 +646,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Its eleventh argument is 100, while Pag_Erweitert passes 200 and the children
                 // pass small numbers.
-                this.Initialize(0, AddressAttribute.Virtual, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Undefined, null, 0, true, 100, "Text_allgemeineParameter_0", null) ;
+                this.Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 100, "Text_allgemeineParameter_0", null) ;
             }
 
             public static new Pag_Allgemein Create( Application application )
@@ -689,7 +689,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Multi-line string parameter whose first argument 22 follows the 20+2 of
                     // Par_ApplicationID. It passes no variable, and its sixth argument is a text
                     // key instead of a number.
-                    this.Initialize(22, AddressAttribute.Normal, 80, 0, 0, "Text_Sequenz", MELMENEX.jaltaLor.PDBEnums.ParameterType.StringMultiLine, null, 0, true, 7, "Text_Sequenzname", "hlpTxt$GUI_SequenzAktor2$Par_OffsetSequenceTitel") ;
+                    this.Initialize(22, AddressAttribute.None, 80, 0, 0, "Text_Sequenz", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 7, "Text_Sequenzname", "hlpTxt$GUI_SequenzAktor2$Par_OffsetSequenceTitel") ;
                 }
 
                 public static new Par_OffsetSequenceTitel Create( Parameter parameter )
@@ -709,7 +709,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // First argument 24 and eleventh argument 8, the same eleventh argument used
                     // by Par_FormatSequenzdauer. The sixth argument is 5.
-                    this.Initialize(24, AddressAttribute.Normal, 1, 255, 0, 5, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_FastDelay.Create(), 0, true, 8, "Text_SequenzdauerbeimSchnelldurchlaufs", "hlpTxt$GUI_SequenzAktor2$Par_FastDelay") ;
+                    this.Initialize(24, AddressAttribute.None, 1, 255, 0, 5, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_FastDelay.Create(), 0, true, 8, "Text_SequenzdauerbeimSchnelldurchlaufs", "hlpTxt$GUI_SequenzAktor2$Par_FastDelay") ;
                 }
 
                 public static new Par_FastDelay Create( Parameter parameter )
@@ -754,7 +754,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // fifth arguments are 16 and 4; there they are 15 and 0. 16 is 1<<4, so the
                     // fifth argument is the position of the fourth argument's lowest set bit. 15
                     // covers bits 0 to 3, so the two values have no bit in common.
-                    this.Initialize(25, AddressAttribute.Normal, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_FormatSequenzdauer.Create(), 0, false, 8, "Text_EingabeformatderSequenzdauer", "hlpTxt$GUI_SequenzAktor2$Par_FormatSequenzdauer") ;
+                    this.Initialize(25, AddressAttribute.None, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_FormatSequenzdauer.Create(), 0, false, 8, "Text_EingabeformatderSequenzdauer", "hlpTxt$GUI_SequenzAktor2$Par_FormatSequenzdauer") ;
                 }
 
                 public static new Par_FormatSequenzdauer Create( Parameter parameter )
@@ -800,7 +800,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Enum parameter at 25 with fourth argument 15 and fifth argument 0. Its
                     // stored value is what Obj_Wert.Type compares against 1 to 5.
-                    this.Initialize(25, AddressAttribute.Normal, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_ConfigFormatWert.Create(), 0, true, 9, "Text_Objekttyp", "hlpTxt$GUI_SequenzAktor2$Par_ConfigFormatWert") ;
+                    this.Initialize(25, AddressAttribute.None, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_ConfigFormatWert.Create(), 0, true, 9, "Text_Objekttyp", "hlpTxt$GUI_SequenzAktor2$Par_ConfigFormatWert") ;
                 }
 
                 public static new Par_ConfigFormatWert Create( Parameter parameter )
@@ -853,7 +853,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares first argument 26 with the two reset parameters on Pag_Erweitert.
                     // Their fourth arguments are 32, 1 and 2, which are the distinct bits 5, 0 and
                     // 1. The fifth argument 5 is again the position of that bit.
-                    this.Initialize(26, AddressAttribute.Normal, 1, 32, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_LogikStatusMeldung.Create(), 0, true, 12, "Text_ObjektwertSequenzstatus", "hlpTxt$GUI_SequenzAktor2$Par_LogikStatusMeldung") ;
+                    this.Initialize(26, AddressAttribute.None, 1, 32, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_LogikStatusMeldung.Create(), 0, true, 12, "Text_ObjektwertSequenzstatus", "hlpTxt$GUI_SequenzAktor2$Par_LogikStatusMeldung") ;
                 }
 
                 public static new Par_LogikStatusMeldung Create( Parameter parameter )
@@ -901,7 +901,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Advanced page, built like Pag_Allgemein as a virtual grouping node, with
                 // eleventh argument 200.
-                this.Initialize(0, AddressAttribute.Virtual, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Undefined, null, 0, true, 200, "Text_ErweiterteParameter", null) ;
+                this.Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 200, "Text_ErweiterteParameter", null) ;
             }
 
             public static new Pag_Erweitert Create( Application application )
@@ -948,7 +948,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // First argument 26, fourth argument 1 (bit 0) and fifth argument 0. The sixth
                     // argument 1 equals the stored number of the "Text_aktiviert" option below.
-                    this.Initialize(26, AddressAttribute.Normal, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Freigabe_nach_Reset.Create(), 0, true, 16, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_SequenzAktor2$Par_Freigabe_nach_Reset") ;
+                    this.Initialize(26, AddressAttribute.None, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Freigabe_nach_Reset.Create(), 0, true, 16, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_SequenzAktor2$Par_Freigabe_nach_Reset") ;
                 }
 
                 public static new Par_Freigabe_nach_Reset Create( Parameter parameter )
@@ -994,7 +994,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // First argument 26, fourth argument 2 (bit 1) and fifth argument 1, so it
                     // shares position 26 with the previous parameter without sharing a bit. Its
                     // eleventh argument is 15, while the previous parameter passes 16.
-                    this.Initialize(26, AddressAttribute.Normal, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Freigabe_nach_Reset_senden.Create(), 0, true, 15, "Text_FreigabeSequenzsendennachReset", "hlpTxt$GUI_SequenzAktor2$Par_Freigabe_nach_Reset_senden") ;
+                    this.Initialize(26, AddressAttribute.None, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Freigabe_nach_Reset_senden.Create(), 0, true, 15, "Text_FreigabeSequenzsendennachReset", "hlpTxt$GUI_SequenzAktor2$Par_Freigabe_nach_Reset_senden") ;
                 }
 
                 public static new Par_Freigabe_nach_Reset_senden Create( Parameter parameter )

@@ -30,18 +30,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // it.
                 this.Application = application;
 
-                // The page passes AddressAttribute.Indirect where every child passes Direct, and
+                // The page passes AddressAttribute.None where every child passes Direct, and
                 // null with ParameterType.None where children pass a variable and a type, so the
                 // page carries no value of its own. Its eleventh argument is 1000, apart from the
                 // 120 to 125 run that the value children use in the order of the child array.
                 Initialize(
                              0,
-                             AddressAttribute.Indirect,
+                             AddressAttribute.None,
                              1,
                              255,
                              0,
                              null,
-                             ParameterType.None,
+                             ParameterType.V_PAGE,
                              null,
                              0,
                              true,
@@ -134,12 +134,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // first of the run that rises by one per child.
                     Initialize(
                                  67,
-                                 AddressAttribute.Direct,
+                                 AddressAttribute.None,
                                  1,
                                  1,
                                  0,
                                  0,
-                                 ParameterType.Standard,
+                                 ParameterType.ENUM,
                                  Var_WertSequenz10_1Bit.Create(),
                                  0,
                                  true,
@@ -208,12 +208,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // which is the 100 percent choice.
                     Initialize(
                                  67,
-                                 AddressAttribute.Direct,
+                                 AddressAttribute.None,
                                  1,
                                  255,
                                  0,
                                  0,
-                                 ParameterType.Standard,
+                                 ParameterType.ENUM,
                                  Var_WertSequenz10_1ByteProzent.Create(),
                                  0,
                                  true,
@@ -290,12 +290,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     Initialize(
                                  67,
-                                 AddressAttribute.Direct,
+                                 AddressAttribute.None,
                                  1,
                                  255,
                                  0,
                                  0,
-                                 ParameterType.Normal,
+                                 ParameterType.V_CONST,
                                  Var_WertSequenz10_1Byte0_255.Create(),
                                  0,
                                  true,
@@ -355,12 +355,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // of scenes, because the list below starts storing at 0.
                     Initialize(
                                  67,
-                                 AddressAttribute.Direct,
+                                 AddressAttribute.None,
                                  1,
                                  63,
                                  0,
                                  0,
-                                 ParameterType.Standard,
+                                 ParameterType.ENUM,
                                  Var_WertSequenz10_LichtszenenNummer.Create(),
                                  0,
                                  true,
@@ -489,12 +489,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // argument, 65535, is the same as for the two-byte unsigned entry.
                     Initialize(
                                  66,
-                                 AddressAttribute.Direct,
+                                 AddressAttribute.None,
                                  2,
                                  65535,
                                  0,
                                  0.0,
-                                 ParameterType.Float,
+                                 ParameterType.DPT,
                                  Var_WertSequenz10_2ByteFloat.Create(),
                                  0,
                                  true,
@@ -553,12 +553,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // respectively.
                     Initialize(
                                  66,
-                                 AddressAttribute.Direct,
+                                 AddressAttribute.None,
                                  2,
                                  65535,
                                  0,
                                  0,
-                                 ParameterType.Normal,
+                                 ParameterType.V_CONST,
                                  Var_WertSequenz10_2ByteUnsigned.Create(),
                                  0,
                                  true,

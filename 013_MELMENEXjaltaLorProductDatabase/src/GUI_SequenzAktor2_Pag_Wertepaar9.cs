@@ -102,12 +102,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // tenth step's scene entry at 123.
                     Initialize(
                                  63,
-                                 AddressAttribute.Direct,
+                                 AddressAttribute.None,
                                  1,
                                  63,
                                  0,
                                  0,
-                                 ParameterType.Standard,
+                                 ParameterType.ENUM,
                                  Var_WertSequenz9_LichtszenenNummer.Create(),
                                  0,
                                  true,
@@ -247,12 +247,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // with the two-byte unsigned entry, and type codes 4 and 5 keep the two apart.
                     Initialize(
                                  62,
-                                 AddressAttribute.Direct,
+                                 AddressAttribute.None,
                                  2,
                                  65535,
                                  0,
                                  0.0,
-                                 ParameterType.Float,
+                                 ParameterType.DPT,
                                  Var_WertSequenz9_2ByteFloat.Create(),
                                  0,
                                  true,
@@ -324,12 +324,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // uses ParameterType.Normal and an unsigned variable.
                     Initialize(
                                  62,
-                                 AddressAttribute.Direct,
+                                 AddressAttribute.None,
                                  2,
                                  65535,
                                  0,
                                  0,
-                                 ParameterType.Normal,
+                                 ParameterType.V_CONST,
                                  Var_WertSequenz9_2ByteUnsigned.Create(),
                                  0,
                                  true,
@@ -408,12 +408,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // to 115.
                     Initialize(
                                  64,
-                                 AddressAttribute.Direct,
+                                 AddressAttribute.None,
                                  2,
                                  65535,
                                  0,
                                  10,
-                                 ParameterType.Normal,
+                                 ParameterType.V_CONST,
                                  Var_DauerSequenz9.Create(),
                                  0,
                                  true,

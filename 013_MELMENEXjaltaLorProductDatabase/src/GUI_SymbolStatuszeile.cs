@@ -15,7 +15,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
     private GUI_SymbolStatuszeile(ProductData.Channel channel) {
            Channel = channel;            
-           Initialize(1, AppType.Generic, 0xB000, 19, "Text_Aktiv", "hlpTxt$GUI_SymbolStatuszeile");
+           Initialize(1, AppType.Standard, 0xB000, 19, "Text_Aktiv", "hlpTxt$GUI_SymbolStatuszeile");
         }
 			
 			public static GUI_SymbolStatuszeile Create(ProductData.Channel channel) {
@@ -60,7 +60,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     
             private Obj_Statuszeile(ProductData.Application application) {
                 Application = application;
-                Initialize(0, true, true, false, false, true, false, true, 0x03, ObjectType.Bit1, 0, "Text_Statuszeile");
+                Initialize(0, true, true, false, false, true, false, true, 0x03, ObjectType.Bit, 0, "Text_Statuszeile");
             }        
             
             public static Obj_Statuszeile Create(ProductData.Application application) {
@@ -120,7 +120,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_DataPointEntries(ProductData.Application application)
             {
                 Application = application;
-                Initialize(5, AddressAttribute.Free, 1, 255, 0, 1, ParameterType.UnSigned, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte");
+                Initialize(5, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte");
             }
 
             public static Par_DataPointEntries Create(ProductData.Application application)
@@ -150,7 +150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_SizeOfConfigBlock(ProductData.Application application)
             {
                 Application = application;
-                Initialize(6, AddressAttribute.Free, 2, 65535, 0, 8, ParameterType.UnSigned, Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden");
+                Initialize(6, AddressAttribute.None, 2, 65535, 0, 8, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden");
             }
 
             public static Par_SizeOfConfigBlock Create(ProductData.Application application)
@@ -178,7 +178,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Three-byte value, so its largest value is 16777215, or 2^24 - 1.
-                Initialize(8, AddressAttribute.Free, 3, 16777215, 0, 1, ParameterType.UnSigned, Var_DataPoint_Status.Create(), 0, false, 2, "Text_");
+                Initialize(8, AddressAttribute.None, 3, 16777215, 0, 1, ParameterType.V_CONST, Var_DataPoint_Status.Create(), 0, false, 2, "Text_");
             }
 
             public static Par_DataPoint_Status Create(ProductData.Application application)
@@ -207,7 +207,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Fixed default of 49178; like the other non-editable parameters it is written
                 // into the block without a user choice.
-                Initialize(11, AddressAttribute.Free, 2, 65535, 0, 49178, ParameterType.UnSigned, Var_ApplicationID.Create(), 0, false, 3, "Text_");
+                Initialize(11, AddressAttribute.None, 2, 65535, 0, 49178, ParameterType.V_CONST, Var_ApplicationID.Create(), 0, false, 3, "Text_");
             }
 
             public static Par_ApplicationID Create(ProductData.Application application)
@@ -234,7 +234,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_SymbolIcon(ProductData.Application application)
             {
                 Application = application;
-                Initialize(14, AddressAttribute.Free, 2, 65535, 0, 1017, ParameterType.Icon, Var_SymbolIcon.Create(), 0, true, 6, "Text_Statussymbol", "hlpTxt$GUI_SymbolStatuszeile$Par_SymbolIcon");
+                Initialize(14, AddressAttribute.None, 2, 65535, 0, 1017, ParameterType.ENUM, Var_SymbolIcon.Create(), 0, true, 6, "Text_Statussymbol", "hlpTxt$GUI_SymbolStatuszeile$Par_SymbolIcon");
             }
 
             public static Par_SymbolIcon Create(ProductData.Application application)
@@ -286,7 +286,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // 13 is shared with the sound setting; these two parameters select separate bits,
                 // 1 and 2.
-                Initialize(13, AddressAttribute.Free, 1, 1, 0, 0, ParameterType.ComboBox, Var_Config_Symbolanzeige.Create(), 0, true, 5, "Text_ObjektwertfuerStatussymbol", "hlpTxt$GUI_SymbolStatuszeile$Par_Config_Symbolanzeige");
+                Initialize(13, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Config_Symbolanzeige.Create(), 0, true, 5, "Text_ObjektwertfuerStatussymbol", "hlpTxt$GUI_SymbolStatuszeile$Par_Config_Symbolanzeige");
             }
 
             public static Par_Config_Symbolanzeige Create(ProductData.Application application)
@@ -318,7 +318,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Value 1 shows Par_Sound and Par_Sound_Dauer; value 0 shows their Deaktiviert
                 // counterparts instead.
-                Initialize(13, AddressAttribute.Free, 1, 2, 1, 0, ParameterType.ComboBox, Var_Config_Tonausgabe.Create(), 0, true, 4, "Text_Soundausgabe", "hlpTxt$GUI_SymbolStatuszeile$Par_Config_Tonausgabe");
+                Initialize(13, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_Config_Tonausgabe.Create(), 0, true, 4, "Text_Soundausgabe", "hlpTxt$GUI_SymbolStatuszeile$Par_Config_Tonausgabe");
             }
 
             public static Par_Config_Tonausgabe Create(ProductData.Application application)
@@ -348,7 +348,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Sound(ProductData.Application application)
             {
                 Application = application;
-                Initialize(16, AddressAttribute.Free, 1, 255, 0, 1, ParameterType.UnSigned, Var_Sound.Create(), 0, true, 7, "Text_AuswahlTonsequenz", "hlpTxt$GUI_SymbolStatuszeile$Par_Sound");
+                Initialize(16, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_Sound.Create(), 0, true, 7, "Text_AuswahlTonsequenz", "hlpTxt$GUI_SymbolStatuszeile$Par_Sound");
             }
 
             public static Par_Sound Create(ProductData.Application application)
@@ -395,7 +395,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_SoundDeaktiviert(ProductData.Application application)
             {
                 Application = application;
-                Initialize(16, AddressAttribute.Free, 1, 255, 0, 1, ParameterType.UnSigned, Var_SoundDeaktiviert.Create(), 0, false, 7, "Text_AuswahlTonsequenz");
+                Initialize(16, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_SoundDeaktiviert.Create(), 0, false, 7, "Text_AuswahlTonsequenz");
             }
 
             public static Par_SoundDeaktiviert Create(ProductData.Application application)
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Sound_Dauer(ProductData.Application application)
             {
                 Application = application;
-                Initialize(17, AddressAttribute.Free, 2, 255, 8, 2000, ParameterType.Time, Var_Sound_Dauer.Create(), 0, true, 8, "Text_DauerderTonsequenzminsecmsec_0", "hlpTxt$GUI_SymbolStatuszeile$Par_Sound_Dauer");
+                Initialize(17, AddressAttribute.None, 2, 255, 8, 2000, ParameterType.V_DYN_FREETIMER, Var_Sound_Dauer.Create(), 0, true, 8, "Text_DauerderTonsequenzminsecmsec_0", "hlpTxt$GUI_SymbolStatuszeile$Par_Sound_Dauer");
                 Factor = Global_Var_Factor.Create();
                 Range = Global_Var_Range.Create();
             }
@@ -486,7 +486,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Sound_DauerDeaktiviert(ProductData.Application application)
             {
                 Application = application;
-                Initialize(17, AddressAttribute.Free, 2, 255, 8, 2000, ParameterType.Time, Var_Sound_DauerDeaktiviert.Create(), 0, false, 8, "Text_DauerderTonsequenzs");
+                Initialize(17, AddressAttribute.None, 2, 255, 8, 2000, ParameterType.V_DYN_FREETIMER, Var_Sound_DauerDeaktiviert.Create(), 0, false, 8, "Text_DauerderTonsequenzs");
                 Factor = Global_Var_Factor.Create();
                 Range = Global_Var_Range.Create();
             }

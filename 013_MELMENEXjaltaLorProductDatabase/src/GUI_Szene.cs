@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Channel is set first, then the base is initialized with fixed values. The fourth
             // value, 0x0020, is 32. That is the sum 28 + 4, 30 + 2 and 31 + 1 reached by the first
             // and third values of every value parameter on Pag_Allgemein.
-            base.Initialize(1, AppType.InAppAddr, 0xB000, 0x0020, "Text_Lichtszenen_Nebenstelle", "hlpTxt$GUI_Szene");
+            base.Initialize(1, AppType.Standard, 0xB000, 0x0020, "Text_Lichtszenen_Nebenstelle", "hlpTxt$GUI_Szene");
         }
         /// <summary>
         /// The new modifier hides the inherited static Create of the same name, so GUI_Szene.Create
@@ -155,7 +155,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_Freigabe(Application application)
             {
                 Application = application;
-                base.Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Bit1, 0, "Text_Freigabe");
+                base.Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Freigabe");
             }
             public static Obj_Freigabe Create(Application application)
             {
@@ -184,7 +184,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #endregion
         #region Communication Object: Wert
         /// <summary>
-        /// Object carrying the scene value. Initialize gives it ObjectType.Bit1, and the Type
+        /// Object carrying the scene value. Initialize gives it ObjectType.Bit, and the Type
         /// override below returns Bit1 as well whenever no selector value matches.
         /// </summary>
         public class Obj_Wert : CommunicationObject
@@ -197,7 +197,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_Wert(Application application)
             {
                 Application = application;
-                base.Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.Bit1, 1, "Text_Lichtszenennummer");
+                base.Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.Bit, 1, "Text_Lichtszenennummer");
             }
             public static Obj_Wert Create(Application application)
             {
@@ -221,8 +221,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // the result.
                     if (Application.Parameters[(int)GUI_Szene.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)GUI_Szene.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 2)
                     {
-                        ObjectType type = ObjectType.U16bit;
-                        if (type != ObjectType.none)
+                        ObjectType type = ObjectType.U16;
+                        if (type != ObjectType.Unknown)
                             return type;
                         else
                             return base.Type;
@@ -230,8 +230,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The second test, for 1, runs only when the value was not 2.
                     if (Application.Parameters[(int)GUI_Szene.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)GUI_Szene.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)
                     {
-                        ObjectType type = ObjectType.U8bit;
-                        if (type != ObjectType.none)
+                        ObjectType type = ObjectType.U8;
+                        if (type != ObjectType.Unknown)
                             return type;
                         else
                             return base.Type;
@@ -240,8 +240,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // one returns F16bit.
                     if (Application.Parameters[(int)GUI_Szene.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)GUI_Szene.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 3)
                     {
-                        ObjectType type = ObjectType.F16bit;
-                        if (type != ObjectType.none)
+                        ObjectType type = ObjectType.F16;
+                        if (type != ObjectType.Unknown)
                             return type;
                         else
                             return base.Type;
@@ -249,8 +249,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // A value of 4 is matched here, after the tests for 2, 1 and 3 have failed.
                     if (Application.Parameters[(int)GUI_Szene.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)GUI_Szene.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)
                     {
-                        ObjectType type = ObjectType.F32bit;
-                        if (type != ObjectType.none) 
+                        ObjectType type = ObjectType.F32;
+                        if (type != ObjectType.Unknown) 
                             return type;
                         else
                             return base.Type;
@@ -258,32 +258,32 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Values 5 to 9 follow in ascending order, one test each.
                     if (Application.Parameters[(int)GUI_Szene.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)GUI_Szene.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 5)
                     {
-                        ObjectType type = ObjectType.S16bit;
-                        if (type != ObjectType.none) 
+                        ObjectType type = ObjectType.S16;
+                        if (type != ObjectType.Unknown) 
                             return type;
                         else
                             return base.Type;
                     }
                     if (Application.Parameters[(int)GUI_Szene.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)GUI_Szene.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 6)
                     {
-                        ObjectType type = ObjectType.S32bit;
-                        if (type != ObjectType.none) 
+                        ObjectType type = ObjectType.S32;
+                        if (type != ObjectType.Unknown) 
                             return type;
                         else
                             return base.Type;
                     }
                     if (Application.Parameters[(int)GUI_Szene.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)GUI_Szene.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
                     {
-                        ObjectType type = ObjectType.VU32bit;
-                        if (type != ObjectType.none) 
+                        ObjectType type = ObjectType.U32;
+                        if (type != ObjectType.Unknown) 
                             return type;
                         else
                             return base.Type;
                     }
                     if (Application.Parameters[(int)GUI_Szene.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)GUI_Szene.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 8)
                     {
-                        ObjectType type = ObjectType.V8bit;
-                        if (type != ObjectType.none) 
+                        ObjectType type = ObjectType.U8;
+                        if (type != ObjectType.Unknown) 
                             return type;
                         else
                             return base.Type;
@@ -293,13 +293,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     if (Application.Parameters[(int)GUI_Szene.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)GUI_Szene.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
                     {
                         ObjectType type = ObjectType.Scaling;
-                        if (type != ObjectType.none) 
+                        if (type != ObjectType.Unknown) 
                             return type;
                         else
                             return base.Type;
                     }
                     //default
-                    return ObjectType.Bit1;
+                    return ObjectType.Bit;
                 }
             }
             #endregion
@@ -324,7 +324,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Par_SizeOfConfigBlock. The same first-plus-third sum leads on through 6 + 2 = 8,
                 // 8 + 3 = 11 and 11 + 3 = 14, then to Par_ColorScheme at 14 + 2 = 16 and
                 // Par_FunctionIconGroup at 16 + 1 = 17.
-                base.Initialize(5, AddressAttribute.Parameter, 1, 255, 0, 2, ParameterType.UnSigned, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte");
+                base.Initialize(5, AddressAttribute.None, 1, 255, 0, 2, ParameterType.V_CONST, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte");
             }
             public static Par_DataPointEntries Create(Application application)
             {
@@ -362,7 +362,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Starts at 6, the number ConfigBlockSizeOffset returns. With its third value 2 it
                 // reaches 8, where Par_DataPoint_Freigabe starts.
-                base.Initialize(6, AddressAttribute.Parameter, 2, 65535, 0, 18, ParameterType.UnSigned, Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden");
+                base.Initialize(6, AddressAttribute.None, 2, 65535, 0, 18, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden");
             }
             public static Par_SizeOfConfigBlock Create(Application application)
             {
@@ -401,7 +401,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Starts at 8 = 6 + 2 and, with 3 as third value, reaches 11, where
                 // Par_DataPoint_Wert starts.
-                base.Initialize(8, AddressAttribute.Parameter, 3, 16777215, 0, 1, ParameterType.UnSigned, Var_DataPoint_Freigabe.Create(), 0, false, 2, "Text_", "hlpTxt$GUI_Szene$Par_DataPoint_Freigabe");
+                base.Initialize(8, AddressAttribute.None, 3, 16777215, 0, 1, ParameterType.V_CONST, Var_DataPoint_Freigabe.Create(), 0, false, 2, "Text_", "hlpTxt$GUI_Szene$Par_DataPoint_Freigabe");
             }
             public static Par_DataPoint_Freigabe Create(Application application)
             {
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Starts at 11 = 8 + 3 and, with 3 as third value, reaches 14, where
                 // Par_ApplicationID and the block given by ConfigBlockOffset start.
-                base.Initialize(11, AddressAttribute.Parameter, 3, 16777215, 0, 66048, ParameterType.UnSigned, Var_DataPoint_Wert.Create(), 0, false, 3, "Text_");
+                base.Initialize(11, AddressAttribute.None, 3, 16777215, 0, 66048, ParameterType.V_CONST, Var_DataPoint_Wert.Create(), 0, false, 3, "Text_");
             }
             public static Par_DataPoint_Wert Create(Application application)
             {
@@ -477,7 +477,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Starts at 14 and, with 2 as third value, reaches 16, where Par_ColorScheme on
                 // Pag_Allgemein starts.
-                base.Initialize(14, AddressAttribute.Parameter, 2, 65535, 0, 49157, ParameterType.UnSigned, Var_ApplicationID.Create(), 0, false, 4, "Text_");
+                base.Initialize(14, AddressAttribute.None, 2, 65535, 0, 49157, ParameterType.V_CONST, Var_ApplicationID.Create(), 0, false, 4, "Text_");
             }
             public static Par_ApplicationID Create(Application application)
             {
@@ -504,7 +504,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #endregion
         #region Parameter Page: Pag_Allgemein
         /// <summary>
-        /// Page node rather than a value. Initialize gets AddressAttribute.Pagescope, a null sixth
+        /// Page node rather than a value. Initialize gets AddressAttribute.None, a null sixth
         /// value, ParameterType.none and no Variable, and the page's content is the sub-parameter
         /// list below.
         /// </summary>
@@ -514,7 +514,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Pag_Allgemein(Application application)
             {
                 Application = application;
-                base.Initialize(0, AddressAttribute.Pagescope, 1, 255, 0, null, ParameterType.none, null, 0, true, 100, "Text_allgemeineParameter_0");
+                base.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 100, "Text_allgemeineParameter_0");
             }
             public static Pag_Allgemein Create(Application application)
             {
@@ -596,7 +596,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Starts at 17 = 16 + 1 and passes 5051 as sixth value, which is the number
                     // stored for Symbol_Rollomotor below. Removing that entry would leave this
                     // value without a matching choice.
-                    base.Initialize(17, AddressAttribute.Parameter, 2, 65535, 0, 5051, ParameterType.Icon, Var_FunctionIconGroup.Create(), 0, true, 6, "Text_SymbolSzene", "hlpTxt$GUI_Szene$Par_FunctionIcon");
+                    base.Initialize(17, AddressAttribute.None, 2, 65535, 0, 5051, ParameterType.ENUM, Var_FunctionIconGroup.Create(), 0, true, 6, "Text_SymbolSzene", "hlpTxt$GUI_Szene$Par_FunctionIcon");
                 }
                 public static new Par_FunctionIconGroup Create(Parameter parameter)
                 {
@@ -694,7 +694,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Starts at 23 with 80 as third value; its sixth value is the string
                     // "Text_Szene".
-                    base.Initialize(23, AddressAttribute.Parameter, 80, 0, 0, "Text_Szene", ParameterType.String, null, 0, true, 7, "Text_TextfuerTitel", "hlpTxt$GUI_Szene$Par_TitelText");
+                    base.Initialize(23, AddressAttribute.None, 80, 0, 0, "Text_Szene", ParameterType.STRING, null, 0, true, 7, "Text_TextfuerTitel", "hlpTxt$GUI_Szene$Par_TitelText");
                 }
                 public static new Par_TitelText Create(Parameter parameter)
                 {
@@ -714,7 +714,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_FunktionText(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    base.Initialize(25, AddressAttribute.Parameter, 80, 0, 0, "Text_Szeneaktivieren", ParameterType.String, null, 0, true, 8, "Text_TextfuerFunktion", "hlpTxt$GUI_Szene$Par_FunktionText");
+                    base.Initialize(25, AddressAttribute.None, 80, 0, 0, "Text_Szeneaktivieren", ParameterType.STRING, null, 0, true, 8, "Text_TextfuerFunktion", "hlpTxt$GUI_Szene$Par_FunktionText");
                 }
                 public static new Par_FunktionText Create(Parameter parameter)
                 {
@@ -736,7 +736,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Starts at 16 = 14 + 2. Its sixth value, 3, is the number stored for
                     // Text_violettSzene.
-                    base.Initialize(16, AddressAttribute.Parameter, 1, 255, 0, 3, ParameterType.Options, Var_ColorSheme.Create(), 0, false, 5, "Text_FarbederFunktionsbeleuchtung");
+                    base.Initialize(16, AddressAttribute.None, 1, 255, 0, 3, ParameterType.ENUM, Var_ColorSheme.Create(), 0, false, 5, "Text_FarbederFunktionsbeleuchtung");
                 }
                 public static new Par_ColorScheme Create(Parameter parameter)
                 {
@@ -781,7 +781,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 27 first, as do the three parameters of Pag_Erweitert. The values
                     // these four calls pass after the 1, namely 240, 1, 2 and 4, share no set
                     // bits.
-                    base.Initialize(27, AddressAttribute.Parameter, 1, 240, 4, 1, ParameterType.Options, Var_Objekttyp.Create(), 0, false, 9, "Text_Objekttyp");
+                    base.Initialize(27, AddressAttribute.None, 1, 240, 4, 1, ParameterType.ENUM, Var_Objekttyp.Create(), 0, false, 9, "Text_Objekttyp");
                 }
                 public static Par_Objekttyp Create(Parameter parameter)
                 {
@@ -830,7 +830,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Offers only the choices 0 and 1, with 1 as the fourth value.
-                    base.Initialize(31, AddressAttribute.Parameter, 1, 1, 0, 0, ParameterType.Options, Var_Wert_1Bit.Create(), 0, true, 13, "Text_Wert");
+                    base.Initialize(31, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_1Bit.Create(), 0, true, 13, "Text_Wert");
                 }
                 public static new Par_Wert_1Bit Create(Parameter parameter)
                 {
@@ -886,7 +886,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Its fourth value, 63, equals the highest number Var_Wert_LSZ stores.
-                    base.Initialize(31, AddressAttribute.Parameter, 1, 63, 0, 0, ParameterType.Options, Var_Wert_LSZ.Create(), 0, true, 14, "Text_Lichtszenennummer", "hlpTxt$GUI_Szene$Par_Wert_LSZ");
+                    base.Initialize(31, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_Wert_LSZ.Create(), 0, true, 14, "Text_Lichtszenennummer", "hlpTxt$GUI_Szene$Par_Wert_LSZ");
                 }
                 public static new Par_Wert_LSZ Create(Parameter parameter)
                 {
@@ -1006,7 +1006,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same first, third and fourth values (31, 1, 255) as Par_Wert_1Byte0_255. The
                     // two differ in their Variable and in their Exists condition.
-                    base.Initialize(31, AddressAttribute.Parameter, 1, 255, 0, 0, ParameterType.UnSigned, Var_Wert_1ByteProzent.Create(), 0, true, 14, "Text_WertProzent");
+                    base.Initialize(31, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_1ByteProzent.Create(), 0, true, 14, "Text_WertProzent");
                 }
                 public static new Par_Wert_1ByteProzent Create(Parameter parameter)
                 {
@@ -1059,7 +1059,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_1Byte0_255(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    base.Initialize(31, AddressAttribute.Parameter, 1, 255, 0, 0, ParameterType.UnSigned, Var_Wert_1Byte0_255.Create(), 0, true, 15, "Text_Wert");
+                    base.Initialize(31, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_1Byte0_255.Create(), 0, true, 15, "Text_Wert");
                 }
                 public static new Par_Wert_1Byte0_255 Create(Parameter parameter)
                 {
@@ -1112,7 +1112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Starts at 30 with 2 as third value, so it ends at 32. The sixth value is the
                     // double literal 0.0, not an integer.
-                    base.Initialize(30, AddressAttribute.Parameter, 2, 65535, 0, 0.0, ParameterType.Float, Var_Wert_2ByteFloat.Create(), 0, true, 16, "Text_Wert");
+                    base.Initialize(30, AddressAttribute.None, 2, 65535, 0, 0.0, ParameterType.DPT, Var_Wert_2ByteFloat.Create(), 0, true, 16, "Text_Wert");
                 }
                 public static new Par_Wert_2ByteFloat Create(Parameter parameter)
                 {
@@ -1164,7 +1164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_2ByteSigned(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    base.Initialize(30, AddressAttribute.Parameter, 2, 65535, 0, 0, ParameterType.Signed, Var_Wert_2ByteSigned.Create(), 0, true, 17, "Text_Wert");
+                    base.Initialize(30, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_2ByteSigned.Create(), 0, true, 17, "Text_Wert");
                 }
                 public static new Par_Wert_2ByteSigned Create(Parameter parameter)
                 {
@@ -1213,7 +1213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_2ByteUnsigned(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    base.Initialize(30, AddressAttribute.Parameter, 2, 65535, 0, 0, ParameterType.UnSigned, Var_Wert_2ByteUnsigned.Create(), 0, true, 18, "Text_Wert");
+                    base.Initialize(30, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_2ByteUnsigned.Create(), 0, true, 18, "Text_Wert");
                 }
                 public static new Par_Wert_2ByteUnsigned Create(Parameter parameter)
                 {
@@ -1265,7 +1265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Starts at 28 with 4 as third value, so it ends at 32 like the 1-byte and
                     // 2-byte value parameters. The sixth value is the double 0.0.
-                    base.Initialize(28, AddressAttribute.Parameter, 4, 4294967295u, 0, 0.0, ParameterType.Float, Var_Wert_4ByteFloat.Create(), 0, true, 19, "Text_Wert");
+                    base.Initialize(28, AddressAttribute.None, 4, 4294967295u, 0, 0.0, ParameterType.DPT, Var_Wert_4ByteFloat.Create(), 0, true, 19, "Text_Wert");
                 }
                 public static new Par_Wert_4ByteFloat Create(Parameter parameter)
                 {
@@ -1314,7 +1314,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_4ByteSigned(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    base.Initialize(28, AddressAttribute.Parameter, 4, 4294967295, 0, 0, ParameterType.Signed, Var_Wert_4ByteSigned.Create(), 0, true, 20, "Text_Wert");
+                    base.Initialize(28, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_Wert_4ByteSigned.Create(), 0, true, 20, "Text_Wert");
                 }
                 public static new Par_Wert_4ByteSigned Create(Parameter parameter)
                 {
@@ -1363,7 +1363,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_4ByteUnsigned(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    base.Initialize(28, AddressAttribute.Parameter, 4, 4294967295, 0, 0, ParameterType.UnSigned, Var_Wert_4ByteUnsigned.Create(), 0, true, 21, "Text_Wert");
+                    base.Initialize(28, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_Wert_4ByteUnsigned.Create(), 0, true, 21, "Text_Wert");
                 }
                 public static new Par_Wert_4ByteUnsigned Create(Parameter parameter)
                 {
@@ -1415,7 +1415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Pag_Erweitert(Application application)
             {
                 Application = application;
-                base.Initialize(0, AddressAttribute.Pagescope, 1, 255, 0, null, ParameterType.none, null, 0, true, 200, "Text_ErweiterteParameter");
+                base.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 200, "Text_ErweiterteParameter");
             }
             public static Pag_Erweitert Create(Application application)
             {
@@ -1465,7 +1465,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Passes 27 first with 1 and 0 after the 1. The only choices are 0 and 1.
-                    base.Initialize(27, AddressAttribute.Parameter, 1, 1, 0, 0, ParameterType.Options, Var_FreigabeAktiv.Create(), 0, true, 12, "Text_Freigabeobjekt", "hlpTxt$GUI_Szene$Par_FreigabeAktiv");
+                    base.Initialize(27, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_FreigabeAktiv.Create(), 0, true, 12, "Text_Freigabeobjekt", "hlpTxt$GUI_Szene$Par_FreigabeAktiv");
                 }
                 public static Par_FreigabeAktiv Create(Parameter parameter)
                 {
@@ -1503,7 +1503,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_FreigabeInvers(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    base.Initialize(27, AddressAttribute.Parameter, 1, 2, 1, 0, ParameterType.Options, Var_FreigabeInvers.Create(), 0, true, 11, "Text_ObjektwertFreigabe", "hlpTxt$GUI_Szene$Par_FreigabeInvers");
+                    base.Initialize(27, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_FreigabeInvers.Create(), 0, true, 11, "Text_ObjektwertFreigabe", "hlpTxt$GUI_Szene$Par_FreigabeInvers");
                 }
                 public static Par_FreigabeInvers Create(Parameter parameter)
                 {
@@ -1558,7 +1558,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 27 first with 4 and 2 after the 1. Within the group sharing 27, these
                     // follow Par_FreigabeInvers's 2 and 1.
-                    base.Initialize(27, AddressAttribute.Parameter, 1, 4, 2, 0, ParameterType.Options, Var_FreigabeInit.Create(), 0, true, 10, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_Szene$Par_FreigabeInit");
+                    base.Initialize(27, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_FreigabeInit.Create(), 0, true, 10, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_Szene$Par_FreigabeInit");
                 }
                 public static Par_FreigabeInit Create(Parameter parameter)
                 {

@@ -39,12 +39,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Datenstruktur: ComObjectNo=153 ComObjectSize=0x1(1) Version=0x1(1) CommitPolicy=Cancel SerielPath=CDC176-056 
 					Initialize(
 						153, 
-						AddressAttribute.No,
+						AddressAttribute.None,
 						0x00000001, 
 						0x00000004, 
 						0x2, 
 						0, 
-						ParameterType.Enumeration, 
+						ParameterType.ENUM, 
 						Var_AktorC_Szene2.Create(), 
 						0x0, 
 						true,
@@ -128,12 +128,12 @@ _options["Text_aktiviert"] = 0x01;
 					// Datenstruktur: ComObjectNo=159 ComObjectSize=0x1(1) Version=0x1(1) CommitPolicy=CheckIn SerielPath=CDC176-056 
 					Initialize(
 						159, 
-						AddressAttribute.No,
+						AddressAttribute.None,
 						0x00000001, 
 						0x00000001, 
 						0x0, 
 						1, 
-						ParameterType.Enumeration, 
+						ParameterType.ENUM, 
 						Var_Wert_Szene2_AktorC_Schalten.Create(), 
 						0x0, 
 						true,
@@ -203,12 +203,12 @@ _options["Text_Aus"] = 0x00;
 					// Datenstruktur: ComObjectNo=159 ComObjectSize=0x1(1) Version=0x1(1) CommitPolicy=CheckIn SerielPath=CDC176-056 
 					Initialize(
 						159, 
-						AddressAttribute.No,
+						AddressAttribute.None,
 						0x00000001, 
 						0x00000001, 
 						0x0, 
 						0, 
-						ParameterType.Enumeration, 
+						ParameterType.ENUM, 
 						Var_Wert_Szene2_AktorC_Jalousie.Create(), 
 						0x0, 
 						true,
@@ -270,12 +270,12 @@ _options["Text_Ab"] = 0x01;
 					// Datenstruktur: ComObjectNo=159 ComObjectSize=0x1(1) Version=0x1(1) CommitPolicy=CheckIn SerielPath=CDC176-056 
 					Initialize(
 						159, 
-						AddressAttribute.No,
+						AddressAttribute.None,
 						0x00000001, 
 						0x000000FF, 
 						0x0, 
 						0, 
-						ParameterType.Integer, 
+						ParameterType.V_CONST, 
 						Var_Wert_Szene2_AktorC_1ByteProzent.Create(), 
 						0x0, 
 						true,
@@ -342,12 +342,12 @@ if(Application.Parameters[27].Parameters[22].Exists && (Convert.ToInt64(Applicat
 					// Datenstruktur: ComObjectNo=159 ComObjectSize=0x1(1) Version=0x1(1) CommitPolicy=CheckIn SerielPath=CDC176-056 
 					Initialize(
 						159, 
-						AddressAttribute.No,
+						AddressAttribute.None,
 						0x00000001, 
 						0x000000FF, 
 						0x0, 
 						0, 
-						ParameterType.Integer, 
+						ParameterType.V_CONST, 
 						Var_Wert_Szene2_AktorC_1Byte0_255.Create(), 
 						0x0, 
 						true,
@@ -403,12 +403,12 @@ if(Application.Parameters[27].Parameters[22].Exists && (Convert.ToInt64(Applicat
 					// Datenstruktur: ComObjectNo=158 ComObjectSize=0x2(2) Version=0x1(1) CommitPolicy=CheckIn SerielPath=CDC176-056 
 					Initialize(
 						158, 
-						AddressAttribute.No,
+						AddressAttribute.None,
 						0x00000002, 
 						0x0000FFFF, 
 						0x0, 
 						0, 
-						ParameterType.Integer, 
+						ParameterType.V_CONST, 
 						Var_Wert_Szene2_AktorC_2ByteUnsigned.Create(), 
 						0x0, 
 						true,
@@ -462,12 +462,12 @@ if(Application.Parameters[27].Parameters[22].Exists && (Convert.ToInt64(Applicat
 					// Datenstruktur: ComObjectNo=158 ComObjectSize=0x2(2) Version=0x1(1) CommitPolicy=CheckIn SerielPath=CDC176-056 
 					Initialize(
 						158, 
-						AddressAttribute.No,
+						AddressAttribute.None,
 						0x00000002, 
 						0x0000FFFF, 
 						0x0, 
 						0, 
-						ParameterType.Float, 
+						ParameterType.DPT, 
 						Var_Wert_Szene2_AktorC_TempRel.Create(), 
 						0x0, 
 						true,
@@ -524,12 +524,12 @@ if(Application.Parameters[27].Parameters[22].Exists && (Convert.ToInt64(Applicat
 					// Datenstruktur: ComObjectNo=158 ComObjectSize=0x2(2) Version=0x1(1) CommitPolicy=CheckIn SerielPath=CDC176-056 
 					Initialize(
 						158, 
-						AddressAttribute.No,
+						AddressAttribute.None,
 						0x00000002, 
 						0x0000FFFF, 
 						0x0, 
 						20, 
-						ParameterType.Float, 
+						ParameterType.DPT, 
 						Var_Wert_Szene2_AktorC_TempAbs.Create(), 
 						0x0, 
 						true,
@@ -586,12 +586,12 @@ if(Application.Parameters[27].Parameters[22].Exists && (Convert.ToInt64(Applicat
 					// Datenstruktur: ComObjectNo=153 ComObjectSize=0x1(1) Version=0x1(1) CommitPolicy=Cancel SerielPath=CDC176-056 
 					Initialize(
 						153, 
-						AddressAttribute.No,
+						AddressAttribute.None,
 						0x00000001, 
 						0x00000008, 
 						0x3, 
 						0, 
-						ParameterType.Enumeration, 
+						ParameterType.ENUM, 
 						Var_AktorD_Szene2.Create(), 
 						0x0, 
 						true,
@@ -654,12 +654,12 @@ _options["Text_aktiviert"] = 0x01;
 					// Datenstruktur: ComObjectNo=161 ComObjectSize=0x1(1) Version=0x1(1) CommitPolicy=CheckIn SerielPath=CDC176-056 
 					Initialize(
 						161, 
-						AddressAttribute.No,
+						AddressAttribute.None,
 						0x00000001, 
 						0x00000001, 
 						0x0, 
 						1, 
-						ParameterType.Enumeration, 
+						ParameterType.ENUM, 
 						Var_Wert_Szene2_AktorD_Schalten.Create(), 
 						0x0, 
 						true,
@@ -720,12 +720,12 @@ _options["Text_Aus"] = 0x00;
 					// Datenstruktur: ComObjectNo=161 ComObjectSize=0x1(1) Version=0x1(1) CommitPolicy=CheckIn SerielPath=CDC176-056 
 					Initialize(
 						161, 
-						AddressAttribute.No,
+						AddressAttribute.None,
 						0x00000001, 
 						0x00000001, 
 						0x0, 
 						0, 
-						ParameterType.Enumeration, 
+						ParameterType.ENUM, 
 						Var_Wert_Szene2_AktorD_Jalousie.Create(), 
 						0x0, 
 						true,
@@ -785,12 +785,12 @@ _options["Text_Ab"] = 0x01;
 					// Datenstruktur: ComObjectNo=161 ComObjectSize=0x1(1) Version=0x1(1) CommitPolicy=CheckIn SerielPath=CDC176-056 
 					Initialize(
 						161, 
-						AddressAttribute.No,
+						AddressAttribute.None,
 						0x00000001, 
 						0x000000FF, 
 						0x0, 
 						0, 
-						ParameterType.Integer, 
+						ParameterType.V_CONST, 
 						Var_Wert_Szene2_AktorD_1ByteProzent.Create(), 
 						0x0, 
 						true,
@@ -848,12 +848,12 @@ if(Application.Parameters[27].Parameters[30].Exists && (Convert.ToInt64(Applicat
 					// Datenstruktur: ComObjectNo=161 ComObjectSize=0x1(1) Version=0x1(1) CommitPolicy=CheckIn SerielPath=CDC176-056 
 					Initialize(
 						161, 
-						AddressAttribute.No,
+						AddressAttribute.None,
 						0x00000001, 
 						0x000000FF, 
 						0x0, 
 						0, 
-						ParameterType.Integer, 
+						ParameterType.V_CONST, 
 						Var_Wert_Szene2_AktorD_1Byte0_255.Create(), 
 						0x0, 
 						true,

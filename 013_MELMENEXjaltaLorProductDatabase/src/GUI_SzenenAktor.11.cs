@@ -17,10 +17,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     /// Holds the page type Pag_Szene2 and, inside it, one Parameter subclass per group value. Every
     /// type here is built through its static Create, because all constructors are private.
     /// </summary>
-    public class GUI_SzenenAktor : GenericApplication
+    public partial class GUI_SzenenAktor : GenericApplication
     {
         // ParameterPages
-        public class Pag_Szene2 : Parameter
+        public partial class Pag_Szene2 : Parameter
         {
             // ParameterRefs
             // Parameters
@@ -37,7 +37,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 1Byte0_255 values. This works because each of their Exists rules demands a
                     // different code in Parameters[25].Parameters[11], so at most one of them
                     // exists at a time.
-                    Initialize(165, AddressAttribute.None, 1, 1, 0x00, 1, ParameterType.UnSigned, Var_Wert_Szene2_AktorF_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorF_Schalten");
+                    Initialize(165, AddressAttribute.None, 1, 1, 0x00, 1, ParameterType.ENUM, Var_Wert_Szene2_AktorF_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorF_Schalten");
                     // Variables
                     // SelectionRules
                 }
@@ -102,7 +102,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Apart from its variable, help text and the number 1102, this call differs
                     // from the F switch value only in its sixth argument, 0 instead of 1.
-                    Initialize(165, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.UnSigned, Var_Wert_Szene2_AktorF_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorF_Jalousie");
+                    Initialize(165, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene2_AktorF_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorF_Jalousie");
                     // Variables
                     // SelectionRules
                 }
@@ -166,7 +166,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 0xff where the binary values pass 1, and ParameterType.Factor instead
                     // of UnSigned. It uses the Text_WertProzent label rather than Text_Wert.
-                    Initialize(165, AddressAttribute.None, 1, 0xff, 0x00, 0, ParameterType.Factor, Var_Wert_Szene2_AktorF_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorF_1ByteProzent");
+                    Initialize(165, AddressAttribute.None, 1, 0xff, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorF_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorF_1ByteProzent");
                     // Variables
                     // SelectionRules
                 }
@@ -225,7 +225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same arguments as the percent variant except for the variable, the number
                     // 1104 and the Text_Wert label.
-                    Initialize(165, AddressAttribute.None, 1, 0xff, 0x00, 0, ParameterType.Factor, Var_Wert_Szene2_AktorF_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorF_1Byte0_255");
+                    Initialize(165, AddressAttribute.None, 1, 0xff, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorF_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorF_1Byte0_255");
                     // Variables
                     // SelectionRules
                 }
@@ -279,7 +279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses 164 rather than 165 as first argument, 2 where the one-byte values pass
                     // 1, and 65535 as fourth argument. TempRel and TempAbs share all three, and
                     // selector codes 4 to 6 keep the three apart.
-                    Initialize(164, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.Factor, Var_Wert_Szene2_AktorF_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorF_2ByteUnsigned");
+                    Initialize(164, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorF_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorF_2ByteUnsigned");
                     // Variables
                     // SelectionRules
                 }
@@ -333,7 +333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // ParameterType.Temp_kelvin replaces Factor here, and a float variable defines
                     // the entry range instead of an unsigned one.
-                    Initialize(164, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.Temp_kelvin, Var_Wert_Szene2_AktorF_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorF_TempRel");
+                    Initialize(164, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.DPT, Var_Wert_Szene2_AktorF_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorF_TempRel");
                     // Variables
                     // SelectionRules
                 }
@@ -388,7 +388,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Besides its variable, number and help text, this call differs from TempRel
                     // only in its sixth argument, 20 instead of 0.
-                    Initialize(164, AddressAttribute.None, 2, 65535, 0x00, 20, ParameterType.Temp_kelvin, Var_Wert_Szene2_AktorF_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorF_TempAbs");
+                    Initialize(164, AddressAttribute.None, 2, 65535, 0x00, 20, ParameterType.DPT, Var_Wert_Szene2_AktorF_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorF_TempAbs");
                     // Variables
                     // SelectionRules
                 }
@@ -442,7 +442,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 64 and 0x06 where every value parameter passes its own maximum and
                     // 0x00. Its first argument, 153, is not shared with any other parameter in
                     // this page.
-                    Initialize(153, AddressAttribute.None, 1, 64, 0x06, 0, ParameterType.UnSigned, Var_AktorG_Szene2.Create(), 0, true, 1020, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene2");
+                    Initialize(153, AddressAttribute.None, 1, 64, 0x06, 0, ParameterType.ENUM, Var_AktorG_Szene2.Create(), 0, true, 1020, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene2");
                     // Variables
                     // SelectionRules
                 }
@@ -502,7 +502,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 167 is shared by the G Schalten, Jalousie, 1ByteProzent and 1Byte0_255
                     // values, which are kept apart by codes 0 to 3 of
                     // Parameters[25].Parameters[13].
-                    Initialize(167, AddressAttribute.None, 1, 1, 0x00, 1, ParameterType.UnSigned, Var_Wert_Szene2_AktorG_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorG_Schalten");
+                    Initialize(167, AddressAttribute.None, 1, 1, 0x00, 1, ParameterType.ENUM, Var_Wert_Szene2_AktorG_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorG_Schalten");
                     // Variables
                     // SelectionRules
                 }
@@ -562,7 +562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Matches the G switch call except for the variable, the number 1102, help
                     // text and the sixth argument 0.
-                    Initialize(167, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.UnSigned, Var_Wert_Szene2_AktorG_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorG_Jalousie");
+                    Initialize(167, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene2_AktorG_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorG_Jalousie");
                     // Variables
                     // SelectionRules
                 }
@@ -618,7 +618,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same argument pattern as the F percent value, but with 167 as first
                     // argument.
-                    Initialize(167, AddressAttribute.None, 1, 0xff, 0x00, 0, ParameterType.Factor, Var_Wert_Szene2_AktorG_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorG_1ByteProzent");
+                    Initialize(167, AddressAttribute.None, 1, 0xff, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorG_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorG_1ByteProzent");
                     // Variables
                     // SelectionRules
                 }
@@ -673,7 +673,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same arguments as the G percent variant except for the variable, the number
                     // 1104 and the Text_Wert label.
-                    Initialize(167, AddressAttribute.None, 1, 0xff, 0x00, 0, ParameterType.Factor, Var_Wert_Szene2_AktorG_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorG_1Byte0_255");
+                    Initialize(167, AddressAttribute.None, 1, 0xff, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorG_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorG_1Byte0_255");
                     // Variables
                     // SelectionRules
                 }

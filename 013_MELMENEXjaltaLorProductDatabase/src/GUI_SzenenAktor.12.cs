@@ -24,7 +24,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The fourth argument 65535ul equals the upper bound of the unsigned variable
                     // created here, and Sylebex_16Bit is paired with that 0 to 65535 range.
-                    Initialize(166u, (AddressAttribute)0, 2u, 65535ul, 0, 0, ParameterType.Sylebex_16Bit, Var_Wert_Szene2_AktorG_2ByteUnsigned.Create(), 0, visible: true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorG_2ByteUnsigned");
+                    Initialize(166u, (AddressAttribute)0, 2u, 65535ul, 0, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorG_2ByteUnsigned.Create(), 0, visible: true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorG_2ByteUnsigned");
                 }
 
                 /// <summary>
@@ -90,7 +90,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The same arguments as the 2ByteUnsigned sibling, except for
                     // ParameterType.Sylebex_Float, the float variable and the number 1106.
-                    Initialize(166u, (AddressAttribute)0, 2u, 65535ul, 0, 0, ParameterType.Sylebex_Float, Var_Wert_Szene2_AktorG_TempRel.Create(), 0, visible: true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorG_TempRel");
+                    Initialize(166u, (AddressAttribute)0, 2u, 65535ul, 0, 0, ParameterType.DPT, Var_Wert_Szene2_AktorG_TempRel.Create(), 0, visible: true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorG_TempRel");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene2.Par_Wert_Szene2_AktorG_TempRel Create(Parameter parameter)
@@ -138,7 +138,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Differs from TempRel only in the sixth argument, which is 20 instead of 0,
                     // and in the number 1107.
-                    Initialize(166u, (AddressAttribute)0, 2u, 65535ul, 0, 20, ParameterType.Sylebex_Float, Var_Wert_Szene2_AktorG_TempAbs.Create(), 0, visible: true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorG_TempAbs");
+                    Initialize(166u, (AddressAttribute)0, 2u, 65535ul, 0, 20, ParameterType.DPT, Var_Wert_Szene2_AktorG_TempAbs.Create(), 0, visible: true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorG_TempAbs");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene2.Par_Wert_Szene2_AktorG_TempAbs Create(Parameter parameter)
@@ -185,7 +185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_AktorH_Szene2(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(153u, (AddressAttribute)0, 1u, 128ul, 7, 0, ParameterType.Sylebex_Enum, Var_AktorH_Szene2.Create(), 0, visible: true, 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene2");
+                    Initialize(153u, (AddressAttribute)0, 1u, 128ul, 7, 0, ParameterType.ENUM, Var_AktorH_Szene2.Create(), 0, visible: true, 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene2");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene2.Par_AktorH_Szene2 Create(Parameter parameter)
@@ -238,7 +238,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // two-byte and temperature classes use 168 with 2u. This class alone passes 1
                     // as the sixth argument, and its fourth argument is 1ul, which matches its two
                     // options 0 and 1.
-                    Initialize(169u, (AddressAttribute)0, 1u, 1ul, 0, 1, ParameterType.Sylebex_Enum, Var_Wert_Szene2_AktorH_Schalten.Create(), 0, visible: true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorH_Schalten");
+                    Initialize(169u, (AddressAttribute)0, 1u, 1ul, 0, 1, ParameterType.ENUM, Var_Wert_Szene2_AktorH_Schalten.Create(), 0, visible: true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorH_Schalten");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene2.Par_Wert_Szene2_AktorH_Schalten Create(Parameter parameter)
@@ -289,7 +289,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The same arguments as the switching class, except that the sixth argument is
                     // 0 and the number is 1102.
-                    Initialize(169u, (AddressAttribute)0, 1u, 1ul, 0, 0, ParameterType.Sylebex_Enum, Var_Wert_Szene2_AktorH_Jalousie.Create(), 0, visible: true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorH_Jalousie");
+                    Initialize(169u, (AddressAttribute)0, 1u, 1ul, 0, 0, ParameterType.ENUM, Var_Wert_Szene2_AktorH_Jalousie.Create(), 0, visible: true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorH_Jalousie");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene2.Par_Wert_Szene2_AktorH_Jalousie Create(Parameter parameter)
@@ -338,7 +338,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes Sylebex_16Bit and a fourth argument of 255ul, even though the variable
                     // below only accepts 0 to 100.
-                    Initialize(169u, (AddressAttribute)0, 1u, 255ul, 0, 0, ParameterType.Sylebex_16Bit, Var_Wert_Szene2_AktorH_1ByteProzent.Create(), 0, visible: true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorH_1ByteProzent");
+                    Initialize(169u, (AddressAttribute)0, 1u, 255ul, 0, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorH_1ByteProzent.Create(), 0, visible: true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorH_1ByteProzent");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene2.Par_Wert_Szene2_AktorH_1ByteProzent Create(Parameter parameter)
@@ -388,7 +388,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Identical to the percent class apart from the number 1104 and the label key
                     // Text_Wert.
-                    Initialize(169u, (AddressAttribute)0, 1u, 255ul, 0, 0, ParameterType.Sylebex_16Bit, Var_Wert_Szene2_AktorH_1Byte0_255.Create(), 0, visible: true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorH_1Byte0_255");
+                    Initialize(169u, (AddressAttribute)0, 1u, 255ul, 0, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorH_1Byte0_255.Create(), 0, visible: true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorH_1Byte0_255");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene2.Par_Wert_Szene2_AktorH_1Byte0_255 Create(Parameter parameter)
@@ -435,7 +435,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // 168 and 2u replace the 169 and 1u used by the one-byte group H classes, and
                     // 65535ul matches the wider range.
-                    Initialize(168u, (AddressAttribute)0, 2u, 65535ul, 0, 0, ParameterType.Sylebex_16Bit, Var_Wert_Szene2_AktorH_2ByteUnsigned.Create(), 0, visible: true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorH_2ByteUnsigned");
+                    Initialize(168u, (AddressAttribute)0, 2u, 65535ul, 0, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorH_2ByteUnsigned.Create(), 0, visible: true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorH_2ByteUnsigned");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene2.Par_Wert_Szene2_AktorH_2ByteUnsigned Create(Parameter parameter)
@@ -482,7 +482,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The same arguments as the group G TempRel class, except that the first
                     // argument is 168 instead of 166.
-                    Initialize(168u, (AddressAttribute)0, 2u, 65535ul, 0, 0, ParameterType.Sylebex_Float, Var_Wert_Szene2_AktorH_TempRel.Create(), 0, visible: true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorH_TempRel");
+                    Initialize(168u, (AddressAttribute)0, 2u, 65535ul, 0, 0, ParameterType.DPT, Var_Wert_Szene2_AktorH_TempRel.Create(), 0, visible: true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorH_TempRel");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene2.Par_Wert_Szene2_AktorH_TempRel Create(Parameter parameter)
@@ -527,7 +527,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // As in group G, the absolute variant passes 20 as its sixth argument where
                     // the relative one passes 0.
-                    Initialize(168u, (AddressAttribute)0, 2u, 65535ul, 0, 20, ParameterType.Sylebex_Float, Var_Wert_Szene2_AktorH_TempAbs.Create(), 0, visible: true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorH_TempAbs");
+                    Initialize(168u, (AddressAttribute)0, 2u, 65535ul, 0, 20, ParameterType.DPT, Var_Wert_Szene2_AktorH_TempAbs.Create(), 0, visible: true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorH_TempAbs");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene2.Par_Wert_Szene2_AktorH_TempAbs Create(Parameter parameter)
@@ -570,7 +570,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Built like the group H flag, with 152, 64ul and 6 in place of 153, 128ul and
                     // 7.
-                    Initialize(152u, (AddressAttribute)0, 1u, 64ul, 6, 0, ParameterType.Sylebex_Enum, Var_AktorI_Szene2.Create(), 0, visible: true, 1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene2");
+                    Initialize(152u, (AddressAttribute)0, 1u, 64ul, 6, 0, ParameterType.ENUM, Var_AktorI_Szene2.Create(), 0, visible: true, 1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene2");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene2.Par_AktorI_Szene2 Create(Parameter parameter)
@@ -615,7 +615,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene2_AktorI_Schalten(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(171u, (AddressAttribute)0, 1u, 1ul, 0, 1, ParameterType.Sylebex_Enum, Var_Wert_Szene2_AktorI_Schalten.Create(), 0, visible: true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorI_Schalten");
+                    Initialize(171u, (AddressAttribute)0, 1u, 1ul, 0, 1, ParameterType.ENUM, Var_Wert_Szene2_AktorI_Schalten.Create(), 0, visible: true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorI_Schalten");
                 }
 
                 /// <summary>

@@ -11,7 +11,6 @@ using System;
 
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.Plugin;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
@@ -90,7 +89,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(System.UInt64)			65535, // mask address mask
 						(System.Byte)			0, // bus address space
 						(System.Object)			0, // parameter value
-						(ParameterType)			6, // parameter type
+						ParameterType.DPT, // parameter type
 						(Variable)				Par_Wert_Szene2_AktorJ_TempRel.Var_Wert_Szene2_AktorJ_TempRel.Create(), // variable
 						(System.Byte)			0, // parameter shift
 						(System.Boolean)		true, // handle update
@@ -160,7 +159,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(System.UInt64)			65535, // mask address mask
 						(System.Byte)			0, // bus address space
 						(System.Object)			20, // parameter value
-						(ParameterType)			6, // parameter type
+						ParameterType.DPT, // parameter type
 						(Variable)				Par_Wert_Szene2_AktorJ_TempAbs.Var_Wert_Szene2_AktorJ_TempAbs.Create(), // variable
 						(System.Byte)			0, // parameter shift
 						(System.Boolean)		true, // handle update
@@ -337,7 +336,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(System.UInt64)			255, // mask address mask
 					(System.Byte)			0, // bus address space
 					(System.Object)			null, // parameter value
-					(ParameterType)			0, // parameter type
+					ParameterType.V_PAGE, // parameter type
 					(Variable)				null, // variable
 					(System.Byte)			0, // parameter shift
 					(System.Boolean)		true, // handle update
@@ -502,7 +501,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(System.UInt64)			0, // mask address mask
 						(System.Byte)			0, // bus address space
 						(System.Object)			"Text_Szene3", // parameter value
-						(ParameterType)			11, // parameter type
+						ParameterType.V_PAGE, // parameter type
 						(Variable)				null, // variable
 						(System.Byte)			0, // parameter shift
 						(System.Boolean)		true, // handle update
@@ -534,7 +533,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(System.UInt64)			63, // mask address mask
 						(System.Byte)			0, // bus address space
 						(System.Object)			2, // parameter value
-						(ParameterType)			1, // parameter type
+						ParameterType.ENUM, // parameter type
 						(Variable)				Par_Szene3_SzenenNr.Var_Szene3_SzenenNr.Create(), // variable
 						(System.Byte)			0, // parameter shift
 						(System.Boolean)		true, // handle update
@@ -648,7 +647,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(System.UInt64)			1, // mask address mask
 						(System.Byte)			0, // bus address space
 						(System.Object)			0, // parameter value
-						(ParameterType)			1, // parameter type
+						ParameterType.ENUM, // parameter type
 						(Variable)				Par_Status_Szene3.Var_Status_Szene3.Create(), // variable
 						(System.Byte)			0, // parameter shift
 						(System.Boolean)		true, // handle update
@@ -698,7 +697,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(System.UInt64)			2, // mask address mask
 						(System.Byte)			1, // bus address space
 						(System.Object)			0, // parameter value
-						(ParameterType)			1, // parameter type
+						ParameterType.ENUM, // parameter type
 						(Variable)				Par_FreigabeReset_Szene3.Var_FreigabeReset_Szene3.Create(), // variable
 						(System.Byte)			0, // parameter shift
 						(System.Boolean)		true, // handle update

@@ -55,12 +55,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // differ in those numbers while sharing 175.
           Initialize(
             175,
-            AddressAttribute.NotEditable,
+            AddressAttribute.None,
             1,
             4,
             2,
             0,
-            ParameterType.IndividualAddress,
+            ParameterType.ENUM,
             Var_UeberschreibenTelegramm_Szene3.Create(),
             0,
             true,
@@ -116,12 +116,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Parameter decides.
           Initialize(
             175,
-            AddressAttribute.NotEditable,
+            AddressAttribute.None,
             1,
             8,
             3,
             0,
-            ParameterType.IndividualAddress,
+            ParameterType.ENUM,
             Var_UeberschreibenDialog_Szene3.Create(),
             0,
             true,
@@ -175,12 +175,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // relation holds as for the overwrite settings: 1 = 1 << 0 and 2 = 1 << 1.
           Initialize(
             176,
-            AddressAttribute.NotEditable,
+            AddressAttribute.None,
             1,
             1,
             0,
             0,
-            ParameterType.IndividualAddress,
+            ParameterType.ENUM,
             Var_AktorA_Szene3.Create(),
             0,
             true,
@@ -252,12 +252,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // this one passes 1 as the sixth argument where the others pass 0.
           Initialize(
             178,
-            AddressAttribute.NotEditable,
+            AddressAttribute.None,
             1,
             1,
             0,
             1,
-            ParameterType.IndividualAddress,
+            ParameterType.ENUM,
             Var_Wert_Szene3_AktorA_Schalten.Create(),
             0,
             true,
@@ -324,12 +324,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // text id 1102 and the help key set it apart.
           Initialize(
             178,
-            AddressAttribute.NotEditable,
+            AddressAttribute.None,
             1,
             1,
             0,
             0,
-            ParameterType.IndividualAddress,
+            ParameterType.ENUM,
             Var_Wert_Szene3_AktorA_Jalousie.Create(),
             0,
             true,
@@ -392,12 +392,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // ParameterType.Percent.
           Initialize(
             178,
-            AddressAttribute.NotEditable,
+            AddressAttribute.None,
             1,
             255,
             0,
             0,
-            ParameterType.Percent,
+            ParameterType.V_CONST,
             Var_Wert_Szene3_AktorA_1ByteProzent.Create(),
             0,
             true,
@@ -458,12 +458,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // the full 0 to 255 range with no Factor.
           Initialize(
             178,
-            AddressAttribute.NotEditable,
+            AddressAttribute.None,
             1,
             255,
             0,
             0,
-            ParameterType.Percent,
+            ParameterType.V_CONST,
             Var_Wert_Szene3_AktorA_1Byte0_255.Create(),
             0,
             true,
@@ -522,12 +522,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // which is the same number.
           Initialize(
             177,
-            AddressAttribute.NotEditable,
+            AddressAttribute.None,
             2,
             65535,
             0,
             0,
-            ParameterType.Percent,
+            ParameterType.V_CONST,
             Var_Wert_Szene3_AktorA_2ByteUnsigned.Create(),
             0,
             true,
@@ -584,12 +584,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // the two-byte raw variant.
           Initialize(
             177,
-            AddressAttribute.NotEditable,
+            AddressAttribute.None,
             2,
             0xFFFF,
             0,
             0,
-            ParameterType.Temperature,
+            ParameterType.DPT,
             Var_Wert_Szene3_AktorA_TempRel.Create(),
             0,
             true,
@@ -647,12 +647,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // in text id 1107 and its help key.
           Initialize(
             177,
-            AddressAttribute.NotEditable,
+            AddressAttribute.None,
             2,
             0xFFFF,
             0,
             20,
-            ParameterType.Temperature,
+            ParameterType.DPT,
             Var_Wert_Szene3_AktorA_TempAbs.Create(),
             0,
             true,
@@ -710,12 +710,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Group B uses the same 176 as group A, with 2 and 1 in place of 1 and 0.
           Initialize(
             176,
-            AddressAttribute.NotEditable,
+            AddressAttribute.None,
             1,
             2,
             1,
             0,
-            ParameterType.IndividualAddress,
+            ParameterType.ENUM,
             Var_AktorB_Szene3.Create(),
             0,
             true,
@@ -778,12 +778,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // group A's switch variant.
           Initialize(
             180,
-            AddressAttribute.NotEditable,
+            AddressAttribute.None,
             1,
             1,
             0,
             1,
-            ParameterType.IndividualAddress,
+            ParameterType.ENUM,
             Var_Wert_Szene3_AktorB_Schalten.Create(),
             0,
             true,
@@ -845,12 +845,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Mirrors group A's blind variant, with 180 instead of 178 and text id 1112.
           Initialize(
             180,
-            AddressAttribute.NotEditable,
+            AddressAttribute.None,
             1,
             1,
             0,
             0,
-            ParameterType.IndividualAddress,
+            ParameterType.ENUM,
             Var_Wert_Szene3_AktorB_Jalousie.Create(),
             0,
             true,

@@ -51,7 +51,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					                        // different value-type code, so the two never exist
 					                        // together. The nested variable narrows what can be
 					                        // entered to 0 to 100.
-					                        Initialize(180,0,1,255,0,0,ParameterType.qByte,Var_Wert_Szene3_AktorB_1ByteProzent.Create(),0,true,1113,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_1ByteProzent");
+					                        Initialize(180,0,1,255,0,0,ParameterType.V_CONST,Var_Wert_Szene3_AktorB_1ByteProzent.Create(),0,true,1113,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_1ByteProzent");
 				                    }
 				
 				                /// <summary>
@@ -117,7 +117,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					                        // Same arguments as the percent entry except for the
 					                        // identifier 1114 and the caption key. Here the
 					                        // variable allows the full 0 to 255 range.
-					                        Initialize(180,0,1,255,0,0,ParameterType.qByte,Var_Wert_Szene3_AktorB_1Byte0_255.Create(),0,true,1114,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_1Byte0_255");
+					                        Initialize(180,0,1,255,0,0,ParameterType.V_CONST,Var_Wert_Szene3_AktorB_1Byte0_255.Create(),0,true,1114,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_1Byte0_255");
 				                    }
 				
 				                public static Par_Wert_Szene3_AktorB_1Byte0_255 Create(Parameter parameter)
@@ -168,7 +168,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					                        // temperature entries below also pass 179, and only
 					                        // one of these three can exist because each needs its
 					                        // own value-type code.
-					                        Initialize(179,0,2,65535,0,0,ParameterType.qByte,Var_Wert_Szene3_AktorB_2ByteUnsigned.Create(),0,true,1115,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_2ByteUnsigned");
+					                        Initialize(179,0,2,65535,0,0,ParameterType.V_CONST,Var_Wert_Szene3_AktorB_2ByteUnsigned.Create(),0,true,1115,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_2ByteUnsigned");
 				                    }
 				
 				                public static Par_Wert_Szene3_AktorB_2ByteUnsigned Create(Parameter parameter)
@@ -217,7 +217,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					                        // Same position and size arguments as the 2-byte
 					                        // entry, but typed ParameterType.qFloat and paired
 					                        // with a float variable.
-					                        Initialize(179,0,2,65535,0,0,ParameterType.qFloat,Var_Wert_Szene3_AktorB_TempRel.Create(),0,true,1116,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_TempRel");
+					                        Initialize(179,0,2,65535,0,0,ParameterType.DPT,Var_Wert_Szene3_AktorB_TempRel.Create(),0,true,1116,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_TempRel");
 				                    }
 				
 				                public static Par_Wert_Szene3_AktorB_TempRel Create(Parameter parameter)
@@ -264,7 +264,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					                        // Differs from the relative entry only in the sixth
 					                        // argument (20 instead of 0), the identifier and the
 					                        // help key.
-					                        Initialize(179,0,2,65535,0,20,ParameterType.qFloat,Var_Wert_Szene3_AktorB_TempAbs.Create(),0,true,1117,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_TempAbs");
+					                        Initialize(179,0,2,65535,0,20,ParameterType.DPT,Var_Wert_Szene3_AktorB_TempAbs.Create(),0,true,1117,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorB_TempAbs");
 				                    }
 				
 				                public static Par_Wert_Szene3_AktorB_TempAbs Create(Parameter parameter)
@@ -312,7 +312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					                        // 1, 4, 2) and identifier 1020. That number lies
 					                        // outside the 1101 to 1106 and 1113 to 1117 blocks
 					                        // used by the value entries.
-					                        Initialize(176,0,1,4,2,0,ParameterType.qEnum,Var_AktorC_Szene3.Create(),0,true,1020,"Text_AktorgruppeC","hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene3");
+					                        Initialize(176,0,1,4,2,0,ParameterType.ENUM,Var_AktorC_Szene3.Create(),0,true,1020,"Text_AktorgruppeC","hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene3");
 				                    }
 				
 				                public static Par_AktorC_Szene3 Create(Parameter parameter)
@@ -366,7 +366,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					                        // and 181 for two-byte values, where the group-B
 					                        // entries pass 180 and 179. The sixth argument here is
 					                        // 1, while the blind entry passes 0.
-					                        Initialize(182,0,1,1,0,1,ParameterType.qEnum,Var_Wert_Szene3_AktorC_Schalten.Create(),0,true,1101,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_Schalten");
+					                        Initialize(182,0,1,1,0,1,ParameterType.ENUM,Var_Wert_Szene3_AktorC_Schalten.Create(),0,true,1101,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_Schalten");
 				                    }
 				
 				                public static Par_Wert_Szene3_AktorC_Schalten Create(Parameter parameter)
@@ -419,7 +419,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					                        // Same arguments as the switching entry except that
 					                        // the sixth argument is 0 instead of 1, plus its own
 					                        // identifier and help key.
-					                        Initialize(182,0,1,1,0,0,ParameterType.qEnum,Var_Wert_Szene3_AktorC_Jalousie.Create(),0,true,1102,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_Jalousie");
+					                        Initialize(182,0,1,1,0,0,ParameterType.ENUM,Var_Wert_Szene3_AktorC_Jalousie.Create(),0,true,1102,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_Jalousie");
 				                    }
 				
 				                public static Par_Wert_Szene3_AktorC_Jalousie Create(Parameter parameter)
@@ -469,7 +469,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					                        ParentParameter = parameter;
 					                        // Mirrors the group-B percent entry, with 182 in place
 					                        // of 180 and its own identifier.
-					                        Initialize(182,0,1,255,0,0,ParameterType.qByte,Var_Wert_Szene3_AktorC_1ByteProzent.Create(),0,true,1103,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_1ByteProzent");
+					                        Initialize(182,0,1,255,0,0,ParameterType.V_CONST,Var_Wert_Szene3_AktorC_1ByteProzent.Create(),0,true,1103,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_1ByteProzent");
 				                    }
 				
 				                public static Par_Wert_Szene3_AktorC_1ByteProzent Create(Parameter parameter)
@@ -518,7 +518,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					                        // Shares 182, 1 and 255 with the percent entry; the
 					                        // two never exist together because they need codes 2
 					                        // and 3.
-					                        Initialize(182,0,1,255,0,0,ParameterType.qByte,Var_Wert_Szene3_AktorC_1Byte0_255.Create(),0,true,1104,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_1Byte0_255");
+					                        Initialize(182,0,1,255,0,0,ParameterType.V_CONST,Var_Wert_Szene3_AktorC_1Byte0_255.Create(),0,true,1104,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_1Byte0_255");
 				                    }
 				
 				                public static Par_Wert_Szene3_AktorC_1Byte0_255 Create(Parameter parameter)
@@ -564,7 +564,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					                        // Two-byte arguments: 181 and 2 with bound 65535,
 					                        // still typed ParameterType.qByte; the
 					                        // relative-temperature entry below also passes 181.
-					                        Initialize(181,0,2,65535,0,0,ParameterType.qByte,Var_Wert_Szene3_AktorC_2ByteUnsigned.Create(),0,true,1105,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_2ByteUnsigned");
+					                        Initialize(181,0,2,65535,0,0,ParameterType.V_CONST,Var_Wert_Szene3_AktorC_2ByteUnsigned.Create(),0,true,1105,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_2ByteUnsigned");
 				                    }
 				
 				                public static Par_Wert_Szene3_AktorC_2ByteUnsigned Create(Parameter parameter)
@@ -609,7 +609,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					                        ParentParameter = parameter;
 					                        // Same position and size arguments as the group-C
 					                        // 2-byte entry, but typed ParameterType.qFloat.
-					                        Initialize(181,0,2,65535,0,0,ParameterType.qFloat,Var_Wert_Szene3_AktorC_TempRel.Create(),0,true,1106,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_TempRel");
+					                        Initialize(181,0,2,65535,0,0,ParameterType.DPT,Var_Wert_Szene3_AktorC_TempRel.Create(),0,true,1106,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_TempRel");
 				                    }
 				
 				                public static Par_Wert_Szene3_AktorC_TempRel Create(Parameter parameter)

@@ -41,7 +41,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					65535,
 					0,
 					20,
-					ParameterType.PARAMETERTYPE_VALUE_16BIT_SIGNED,
+					ParameterType.DPT,
 					Par_Wert_Szene3_AktorC_TempAbs.Var_Wert_Szene3_AktorC_TempAbs.Create  (), 0, true, 1107, "Text_Wert" , @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorC_TempAbs");
 				}
 
@@ -111,7 +111,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					8,
 					3,
 					0,
-					ParameterType.PARAMETERTYPE_VALUE_8BIT_ENUM,
+					ParameterType.ENUM,
 					Par_AktorD_Szene3.Var_AktorD_Szene3.Create  (), 0, true, 1020, "Text_AktorgruppeD" , @"hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene3");
 				}
 
@@ -170,7 +170,7 @@ options_Var_AktorD_Szene3["Text_aktiviert"] = 1;
 					1,
 					0,
 					1,
-					ParameterType.PARAMETERTYPE_VALUE_8BIT_ENUM,
+					ParameterType.ENUM,
 					Par_Wert_Szene3_AktorD_Schalten.Var_Wert_Szene3_AktorD_Schalten.Create  (), 0, true, 1101, "Text_Wert" , @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_Schalten");
 				}
 
@@ -225,7 +225,7 @@ options_Var_Wert_Szene3_AktorD_Schalten["Text_Aus"] = 0;
 					1,
 					0,
 					0,
-					ParameterType.PARAMETERTYPE_VALUE_8BIT_ENUM,
+					ParameterType.ENUM,
 					Par_Wert_Szene3_AktorD_Jalousie.Var_Wert_Szene3_AktorD_Jalousie.Create  (), 0, true, 1102, "Text_Wert" , @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_Jalousie");
 				}
 
@@ -284,7 +284,7 @@ options_Var_Wert_Szene3_AktorD_Jalousie["Text_Ab"] = 1;
 					255,
 					0,
 					0,
-					ParameterType.PARAMETERTYPE_VALUE_8BIT_UNSIGNED,
+					ParameterType.V_CONST,
 					Par_Wert_Szene3_AktorD_1ByteProzent.Var_Wert_Szene3_AktorD_1ByteProzent.Create  (), 0, true, 1103, "Text_WertProzent" , @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_1ByteProzent");
 				}
 
@@ -339,7 +339,7 @@ options_Var_Wert_Szene3_AktorD_Jalousie["Text_Ab"] = 1;
 					255,
 					0,
 					0,
-					ParameterType.PARAMETERTYPE_VALUE_8BIT_UNSIGNED,
+					ParameterType.V_CONST,
 					Par_Wert_Szene3_AktorD_1Byte0_255.Var_Wert_Szene3_AktorD_1Byte0_255.Create  (), 0, true, 1104, "Text_Wert" , @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_1Byte0_255");
 				}
 
@@ -393,7 +393,7 @@ options_Var_Wert_Szene3_AktorD_Jalousie["Text_Ab"] = 1;
 					65535,
 					0,
 					0,
-					ParameterType.PARAMETERTYPE_VALUE_8BIT_UNSIGNED,
+					ParameterType.V_CONST,
 					Par_Wert_Szene3_AktorD_2ByteUnsigned.Var_Wert_Szene3_AktorD_2ByteUnsigned.Create  (), 0, true, 1105, "Text_Wert" , @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_2ByteUnsigned");
 				}
 
@@ -446,7 +446,7 @@ options_Var_Wert_Szene3_AktorD_Jalousie["Text_Ab"] = 1;
 					65535,
 					0,
 					0,
-					ParameterType.PARAMETERTYPE_VALUE_16BIT_SIGNED,
+					ParameterType.DPT,
 					Par_Wert_Szene3_AktorD_TempRel.Var_Wert_Szene3_AktorD_TempRel.Create  (), 0, true, 1106, "Text_Wert" , @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_TempRel");
 				}
 
@@ -498,7 +498,7 @@ options_Var_Wert_Szene3_AktorD_Jalousie["Text_Ab"] = 1;
 					65535,
 					0,
 					20,
-					ParameterType.PARAMETERTYPE_VALUE_16BIT_SIGNED,
+					ParameterType.DPT,
 					Par_Wert_Szene3_AktorD_TempAbs.Var_Wert_Szene3_AktorD_TempAbs.Create  (), 0, true, 1107, "Text_Wert" , @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorD_TempAbs");
 				}
 
@@ -550,7 +550,7 @@ options_Var_Wert_Szene3_AktorD_Jalousie["Text_Ab"] = 1;
 					16,
 					4,
 					0,
-					ParameterType.PARAMETERTYPE_VALUE_8BIT_ENUM,
+					ParameterType.ENUM,
 					Par_AktorE_Szene3.Var_AktorE_Szene3.Create  (), 0, true, 1020, "Text_AktorgruppeE" , @"hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene3");
 				}
 
@@ -609,7 +609,7 @@ options_Var_AktorE_Szene3["Text_aktiviert"] = 1;
 					1,
 					0,
 					1,
-					ParameterType.PARAMETERTYPE_VALUE_8BIT_ENUM,
+					ParameterType.ENUM,
 					Par_Wert_Szene3_AktorE_Schalten.Var_Wert_Szene3_AktorE_Schalten.Create  (), 0, true, 1101, "Text_Wert" , @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorE_Schalten");
 				}
 
@@ -665,7 +665,7 @@ options_Var_Wert_Szene3_AktorE_Schalten["Text_Aus"] = 0;
 					1,
 					0,
 					0,
-					ParameterType.PARAMETERTYPE_VALUE_8BIT_ENUM,
+					ParameterType.ENUM,
 					Par_Wert_Szene3_AktorE_Jalousie.Var_Wert_Szene3_AktorE_Jalousie.Create  (), 0, true, 1102, "Text_Wert" , @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorE_Jalousie");
 				}
 
@@ -720,7 +720,7 @@ options_Var_Wert_Szene3_AktorE_Jalousie["Text_Ab"] = 1;
 					255,
 					0,
 					0,
-					ParameterType.PARAMETERTYPE_VALUE_8BIT_UNSIGNED,
+					ParameterType.V_CONST,
 					Par_Wert_Szene3_AktorE_1ByteProzent.Var_Wert_Szene3_AktorE_1ByteProzent.Create  (), 0, true, 1103, "Text_WertProzent" , @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorE_1ByteProzent");
 				}
 

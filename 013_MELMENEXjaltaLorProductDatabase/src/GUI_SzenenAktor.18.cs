@@ -11,7 +11,6 @@
 using System;
 using System.IO;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.PluginInterface;
 using MELMENEX.jaltaLor.ProductData;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
@@ -129,7 +128,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The first argument 0xba belongs to this parameter alone among group E's
 					// values. The upper limit 255 matches the variable's 0–255 range, and the help
 					// key is built from the page class and parameter class names.
-					this.Initialize(0xba, (AddressAttribute)0x00, 1, 255, (byte)0, (object)0, ParameterType.Number8, Var_Wert_Szene3_AktorE_1Byte0_255.Create(), (byte)0, true, 0x0450, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorE_1Byte0_255");
+					this.Initialize(0xba, (AddressAttribute)0x00, 1, 255, (byte)0, (object)0, ParameterType.V_CONST, Var_Wert_Szene3_AktorE_1Byte0_255.Create(), (byte)0, true, 0x0450, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorE_1Byte0_255");
 				}
 
 				public static Par_Wert_Szene3_AktorE_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -200,7 +199,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// group E temperature parameters. They differ only in variable class,
 					// ParameterType, the sixth argument, the numeric key and the help key, and
 					// their Exists checks keep them apart.
-					this.Initialize(0xb9, (AddressAttribute)0x00, 2, 65535, (byte)0, (object)0, ParameterType.Number8, Var_Wert_Szene3_AktorE_2ByteUnsigned.Create(), (byte)0, true, 0x0451, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorE_2ByteUnsigned");
+					this.Initialize(0xb9, (AddressAttribute)0x00, 2, 65535, (byte)0, (object)0, ParameterType.V_CONST, Var_Wert_Szene3_AktorE_2ByteUnsigned.Create(), (byte)0, true, 0x0451, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorE_2ByteUnsigned");
 				}
 
 				public static Par_Wert_Szene3_AktorE_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -269,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Identical to the two-byte unsigned parameter except for ParameterType.Float,
 					// this float variable, the numeric key 0x0452 and the help key. The storage
 					// settings stay the same while the value is handled as a float.
-					this.Initialize(0xb9, (AddressAttribute)0x00, 2, 65535, (byte)0, (object)0, ParameterType.Float, Var_Wert_Szene3_AktorE_TempRel.Create(), (byte)0, true, 0x0452, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorE_TempRel");
+					this.Initialize(0xb9, (AddressAttribute)0x00, 2, 65535, (byte)0, (object)0, ParameterType.DPT, Var_Wert_Szene3_AktorE_TempRel.Create(), (byte)0, true, 0x0452, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorE_TempRel");
 				}
 
 				public static Par_Wert_Szene3_AktorE_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -335,7 +334,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Passes 20 in the sixth position where its group E siblings pass 0; 20 lies
 					// inside the -33.5 to 93.5 range set by its variable.
-					this.Initialize(0xb9, (AddressAttribute)0x00, 2, 65535, (byte)0, 20, ParameterType.Float, Var_Wert_Szene3_AktorE_TempAbs.Create(), (byte)0, true, 0x0453, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorE_TempAbs");
+					this.Initialize(0xb9, (AddressAttribute)0x00, 2, 65535, (byte)0, 20, ParameterType.DPT, Var_Wert_Szene3_AktorE_TempAbs.Create(), (byte)0, true, 0x0453, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorE_TempAbs");
 				}
 
 				public static Par_Wert_Szene3_AktorE_TempAbs Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -411,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Unlike the value parameters, this one uses ParameterType.StringIndex to
 					// match its option-list variable. It also passes 5 in the fifth position and
 					// 32 as the fourth argument, and its label key is Text_AktorgruppeF.
-					this.Initialize(0xb0, (AddressAttribute)0x00, 1, 32, (byte)5, 0, ParameterType.StringIndex, Var_AktorF_Szene3.Create(), (byte)0, true, 0x03fc, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene3");
+					this.Initialize(0xb0, (AddressAttribute)0x00, 1, 32, (byte)5, 0, ParameterType.ENUM, Var_AktorF_Szene3.Create(), (byte)0, true, 0x03fc, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene3");
 				}
 
 				public static Par_AktorF_Szene3 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -483,7 +482,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes 1 in the sixth position, the value of Text_Ein. It shares 0xbc with
 					// the Jalousie, percentage and 0–255 parameters of group F, which are told
 					// apart by the [25][11] values 0 to 3.
-					this.Initialize(0xbc, (AddressAttribute)0x00, 1, 1, (byte)0, 1, ParameterType.StringIndex, Var_Wert_Szene3_AktorF_Schalten.Create(), (byte)0, true, 0x044d, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorF_Schalten");
+					this.Initialize(0xbc, (AddressAttribute)0x00, 1, 1, (byte)0, 1, ParameterType.ENUM, Var_Wert_Szene3_AktorF_Schalten.Create(), (byte)0, true, 0x044d, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorF_Schalten");
 				}
 
 				public static Par_Wert_Szene3_AktorF_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -559,7 +558,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Passes 0 in the sixth position, the value of Text_Auf, while the switch
 					// variant passes 1.
-					this.Initialize(0xbc, (AddressAttribute)0x00, 1, 1, (byte)0, 0, ParameterType.StringIndex, Var_Wert_Szene3_AktorF_Jalousie.Create(), (byte)0, true, 0x044e, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorF_Jalousie");
+					this.Initialize(0xbc, (AddressAttribute)0x00, 1, 1, (byte)0, 0, ParameterType.ENUM, Var_Wert_Szene3_AktorF_Jalousie.Create(), (byte)0, true, 0x044e, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorF_Jalousie");
 				}
 
 				public static Par_Wert_Szene3_AktorF_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -629,7 +628,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The fourth argument 255 equals 100 × 2.55, the variable's top value scaled
 					// by its Factor. The label key Text_WertProzent replaces the Text_Wert used by
 					// the other value parameters.
-					this.Initialize(0xbc, (AddressAttribute)0x00, 1, 255, (byte)0, 0, ParameterType.Number8, Var_Wert_Szene3_AktorF_1ByteProzent.Create(), (byte)0, true, 0x044f, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorF_1ByteProzent");
+					this.Initialize(0xbc, (AddressAttribute)0x00, 1, 255, (byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene3_AktorF_1ByteProzent.Create(), (byte)0, true, 0x044f, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorF_1ByteProzent");
 				}
 
 				public static Par_Wert_Szene3_AktorF_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -695,7 +694,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Uses the same numeric key 0x0450 as group E's 0–255 parameter but a
 					// different first argument: 0xbc here, 0xba there.
-					this.Initialize(0xbc, (AddressAttribute)0x00, 1, 255, (byte)0, 0, ParameterType.Number8, Var_Wert_Szene3_AktorF_1Byte0_255.Create(), (byte)0, true, 0x0450, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorF_1Byte0_255");
+					this.Initialize(0xbc, (AddressAttribute)0x00, 1, 255, (byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene3_AktorF_1Byte0_255.Create(), (byte)0, true, 0x0450, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorF_1Byte0_255");
 				}
 
 				public static Par_Wert_Szene3_AktorF_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -761,7 +760,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Group F's two-byte and temperature parameters share 0xbb, just as group E's
 					// share 0xb9. Type values 4, 5 and 6 keep them apart.
-					this.Initialize(0xbb, (AddressAttribute)0x00, 2, 65535, (byte)0, 0, ParameterType.Number8, Var_Wert_Szene3_AktorF_2ByteUnsigned.Create(), (byte)0, true, 0x0451, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorF_2ByteUnsigned");
+					this.Initialize(0xbb, (AddressAttribute)0x00, 2, 65535, (byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene3_AktorF_2ByteUnsigned.Create(), (byte)0, true, 0x0451, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorF_2ByteUnsigned");
 				}
 
 				public static Par_Wert_Szene3_AktorF_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -827,7 +826,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Same settings as group F's two-byte parameter apart from
 					// ParameterType.Float, the variable, the numeric key and the help key.
-					this.Initialize(0xbb, (AddressAttribute)0x00, 2, 65535, (byte)0, 0, ParameterType.Float, Var_Wert_Szene3_AktorF_TempRel.Create(), (byte)0, true, 0x0452, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorF_TempRel");
+					this.Initialize(0xbb, (AddressAttribute)0x00, 2, 65535, (byte)0, 0, ParameterType.DPT, Var_Wert_Szene3_AktorF_TempRel.Create(), (byte)0, true, 0x0452, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorF_TempRel");
 				}
 
 				public static Par_Wert_Szene3_AktorF_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -876,7 +875,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter=parameter;
 
-					this.Initialize(0xbb, (AddressAttribute)0x00, 2, 65535, (byte)0, 20, ParameterType.Float, Var_Wert_Szene3_AktorF_TempAbs.Create(), (byte)0, true, 0x0453, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorF_TempAbs");
+					this.Initialize(0xbb, (AddressAttribute)0x00, 2, 65535, (byte)0, 20, ParameterType.DPT, Var_Wert_Szene3_AktorF_TempAbs.Create(), (byte)0, true, 0x0453, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorF_TempAbs");
 				}
 
 				public static Par_Wert_Szene3_AktorF_TempAbs Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -10,12 +10,8 @@
  * code, at most one of them exists at a time.
  */
 using System;
-using MELMENEX.jaltaLor.ConfigInfo;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.ConfigXML;
-using MELMENEX.plugInCommon;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.PDBUtils;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
@@ -63,7 +59,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					
 					// Start value 0 is the Text_deaktiviert option, so group G starts disabled for
 					// this scene.
-					Initialize(176, AddressAttribute.NoAttribute, 1, 0x0000000000000040, 6/*shift*/, 0 /*startvalue*/, ParameterType.PR, Var_AktorG_Szene3.Create(), 0, true, 1020, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene3");
+					Initialize(176, AddressAttribute.None, 1, 0x0000000000000040, 6/*shift*/, 0 /*startvalue*/, ParameterType.ENUM, Var_AktorG_Szene3.Create(), 0, true, 1020, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene3");
 				}
 			
 				/// <summary>
@@ -133,7 +129,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Start value 1 is the Text_Ein option, so a new scene entry defaults to on.
 					// The enum-backed values here use ParameterType.PR, while the numeric ones use
 					// Normal or PDT_KNX_FLOAT.
-					Initialize(190, AddressAttribute.NoAttribute, 1, 0x0000000000000001, 0/*shift*/, 1 /*startvalue*/, ParameterType.PR, Var_Wert_Szene3_AktorG_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_Schalten");
+					Initialize(190, AddressAttribute.None, 1, 0x0000000000000001, 0/*shift*/, 1 /*startvalue*/, ParameterType.ENUM, Var_Wert_Szene3_AktorG_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_Schalten");
 				}
 			
 				public static Par_Wert_Szene3_AktorG_Schalten Create(Parameter parameter /*parameter*/)
@@ -205,7 +201,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					
-					Initialize(190, AddressAttribute.NoAttribute, 1, 0x0000000000000001, 0/*shift*/, 0 /*startvalue*/, ParameterType.PR, Var_Wert_Szene3_AktorG_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_Jalousie");
+					Initialize(190, AddressAttribute.None, 1, 0x0000000000000001, 0/*shift*/, 0 /*startvalue*/, ParameterType.ENUM, Var_Wert_Szene3_AktorG_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_Jalousie");
 				}
 			
 				public static Par_Wert_Szene3_AktorG_Jalousie Create(Parameter parameter /*parameter*/)
@@ -274,7 +270,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					
-					Initialize(190, AddressAttribute.NoAttribute, 1, 0x00000000000000FF, 0/*shift*/, 0 /*startvalue*/, ParameterType.Normal, Var_Wert_Szene3_AktorG_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_1ByteProzent");
+					Initialize(190, AddressAttribute.None, 1, 0x00000000000000FF, 0/*shift*/, 0 /*startvalue*/, ParameterType.V_CONST, Var_Wert_Szene3_AktorG_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_1ByteProzent");
 				}
 			
 				public static Par_Wert_Szene3_AktorG_1ByteProzent Create(Parameter parameter /*parameter*/)
@@ -340,7 +336,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					
-					Initialize(190, AddressAttribute.NoAttribute, 1, 0x00000000000000FF, 0/*shift*/, 0 /*startvalue*/, ParameterType.Normal, Var_Wert_Szene3_AktorG_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_1Byte0_255");
+					Initialize(190, AddressAttribute.None, 1, 0x00000000000000FF, 0/*shift*/, 0 /*startvalue*/, ParameterType.V_CONST, Var_Wert_Szene3_AktorG_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_1Byte0_255");
 				}
 			
 				public static Par_Wert_Szene3_AktorG_1Byte0_255 Create(Parameter parameter /*parameter*/)
@@ -402,7 +398,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					
-					Initialize(189, AddressAttribute.NoAttribute, 2, 0x000000000000FFFF, 0/*shift*/, 0 /*startvalue*/, ParameterType.Normal, Var_Wert_Szene3_AktorG_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_2ByteUnsigned");
+					Initialize(189, AddressAttribute.None, 2, 0x000000000000FFFF, 0/*shift*/, 0 /*startvalue*/, ParameterType.V_CONST, Var_Wert_Szene3_AktorG_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_2ByteUnsigned");
 				}
 			
 				public static Par_Wert_Szene3_AktorG_2ByteUnsigned Create(Parameter parameter /*parameter*/)
@@ -465,7 +461,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					
-					Initialize(189, AddressAttribute.NoAttribute, 2, 0x000000000000FFFF, 0/*shift*/, 0 /*startvalue*/, ParameterType.PDT_KNX_FLOAT, Var_Wert_Szene3_AktorG_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_TempRel");
+					Initialize(189, AddressAttribute.None, 2, 0x000000000000FFFF, 0/*shift*/, 0 /*startvalue*/, ParameterType.DPT, Var_Wert_Szene3_AktorG_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_TempRel");
 				}
 			
 				public static Par_Wert_Szene3_AktorG_TempRel Create(Parameter parameter /*parameter*/)
@@ -529,7 +525,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					
-					Initialize(189, AddressAttribute.NoAttribute, 2, 0x000000000000FFFF, 0/*shift*/, 20 /*startvalue*/, ParameterType.PDT_KNX_FLOAT, Var_Wert_Szene3_AktorG_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_TempAbs");
+					Initialize(189, AddressAttribute.None, 2, 0x000000000000FFFF, 0/*shift*/, 20 /*startvalue*/, ParameterType.DPT, Var_Wert_Szene3_AktorG_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorG_TempAbs");
 				}
 			
 				public static Par_Wert_Szene3_AktorG_TempAbs Create(Parameter parameter /*parameter*/)
@@ -592,7 +588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					
-					Initialize(176, AddressAttribute.NoAttribute, 1, 0x0000000000000080, 7/*shift*/, 0 /*startvalue*/, ParameterType.PR, Var_AktorH_Szene3.Create(), 0, true, 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene3");
+					Initialize(176, AddressAttribute.None, 1, 0x0000000000000080, 7/*shift*/, 0 /*startvalue*/, ParameterType.ENUM, Var_AktorH_Szene3.Create(), 0, true, 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene3");
 				}
 			
 				public static Par_AktorH_Szene3 Create(Parameter parameter /*parameter*/)
@@ -652,7 +648,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					
-					Initialize(192, AddressAttribute.NoAttribute, 1, 0x0000000000000001, 0/*shift*/, 1 /*startvalue*/, ParameterType.PR, Var_Wert_Szene3_AktorH_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorH_Schalten");
+					Initialize(192, AddressAttribute.None, 1, 0x0000000000000001, 0/*shift*/, 1 /*startvalue*/, ParameterType.ENUM, Var_Wert_Szene3_AktorH_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorH_Schalten");
 				}
 			
 				public static Par_Wert_Szene3_AktorH_Schalten Create(Parameter parameter /*parameter*/)
@@ -719,7 +715,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					
-					Initialize(192, AddressAttribute.NoAttribute, 1, 0x0000000000000001, 0/*shift*/, 0 /*startvalue*/, ParameterType.PR, Var_Wert_Szene3_AktorH_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorH_Jalousie");
+					Initialize(192, AddressAttribute.None, 1, 0x0000000000000001, 0/*shift*/, 0 /*startvalue*/, ParameterType.ENUM, Var_Wert_Szene3_AktorH_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorH_Jalousie");
 				}
 			
 				public static Par_Wert_Szene3_AktorH_Jalousie Create(Parameter parameter /*parameter*/)
@@ -786,7 +782,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					
-					Initialize(192, AddressAttribute.NoAttribute, 1, 0x00000000000000FF, 0/*shift*/, 0 /*startvalue*/, ParameterType.Normal, Var_Wert_Szene3_AktorH_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorH_1ByteProzent");
+					Initialize(192, AddressAttribute.None, 1, 0x00000000000000FF, 0/*shift*/, 0 /*startvalue*/, ParameterType.V_CONST, Var_Wert_Szene3_AktorH_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorH_1ByteProzent");
 				}
 			
 				public static Par_Wert_Szene3_AktorH_1ByteProzent Create(Parameter parameter /*parameter*/)

@@ -14,7 +14,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 	using MELMENEX.jaltaLor.PDBEnums;
 	using MELMENEX.jaltaLor.ProductData;
-	using MELMENEX.jaltaLor.BindVariable;
 
 	/// <summary>
 	/// Application database class for the application "GUI_SzenenAktor"
@@ -56,7 +55,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// The help key is a literal built from the application name and this class
 					// name joined by '$'; it is plain text and will not follow a rename of the
 					// class.
-					Initialize(127, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NullTerminatedString, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableParameter, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Allgemein.Par_BeiDownloadUeberschreiben.Var_BeiDownloadUeberschreiben.Create(), 0, true, 157, "Text_SzenenbeiDownloadueberschreiben", "hlpTxt$GUI_SzenenAktor$Par_BeiDownloadUeberschreiben");
+					Initialize(127, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Allgemein.Par_BeiDownloadUeberschreiben.Var_BeiDownloadUeberschreiben.Create(), 0, true, 157, "Text_SzenenbeiDownloadueberschreiben", "hlpTxt$GUI_SzenenAktor$Par_BeiDownloadUeberschreiben");
 				}
 
 				/// <summary>
@@ -112,7 +111,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			/// </summary>
 			private Pag_Aktorobjekte(MELMENEX.jaltaLor.ProductData.Application application) : base() {
 				Application = application;
-				Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterTypeAll, null, 0, true, 100, "Text_KonfigurationderAktorobjekte", null);
+				Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 100, "Text_KonfigurationderAktorobjekte", null);
 			}
 
 			/// <summary>
@@ -186,7 +185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				/// </summary>
 				private Par_OffsetActuatorGroupTitle1(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base() {
 					ParentParameter = parameter;
-					Initialize(93, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NullTerminatedString, 80, 0, 0, "Text_AktorgruppeA", MELMENEX.jaltaLor.PDBEnums.ParameterType.StringParameter, null, 0, true, 134, "Text_TitelAktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle1");
+					Initialize(93, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 80, 0, 0, "Text_AktorgruppeA", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 134, "Text_TitelAktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle1");
 				}
 
 				/// <summary>
@@ -233,7 +232,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// Each type parameter creates its own Var_Typ_AktorA instance here and passes
 					// it as its variable, so the enum objects are never shared between groups.
-					Initialize(117, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NullTerminatedString, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableParameter, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorA.Var_Typ_AktorA.Create(), 0, true, 147, "Text_TypAktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_Typ_AktorA");
+					Initialize(117, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorA.Var_Typ_AktorA.Create(), 0, true, 147, "Text_TypAktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_Typ_AktorA");
 				}
 
 				/// <summary>
@@ -305,7 +304,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// Passes the text key "Text_AktorgruppeB", matching the group letter of its
 					// type partner.
-					Initialize(95, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NullTerminatedString, 80, 0, 0, "Text_AktorgruppeB", MELMENEX.jaltaLor.PDBEnums.ParameterType.StringParameter, null, 0, true, 135, "Text_TitelAktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle2");
+					Initialize(95, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 80, 0, 0, "Text_AktorgruppeB", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 135, "Text_TitelAktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle2");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_OffsetActuatorGroupTitle2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -341,7 +340,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 				private Par_Typ_AktorB(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base() {
 					ParentParameter = parameter;
-					Initialize(118, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NullTerminatedString, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableParameter, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorB.Var_Typ_AktorB.Create(), 0, true, 148, "Text_TypAktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_Typ_AktorB");
+					Initialize(118, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorB.Var_Typ_AktorB.Create(), 0, true, 148, "Text_TypAktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_Typ_AktorB");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorB Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -401,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 				private Par_OffsetActuatorGroupTitle3(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base() {
 					ParentParameter = parameter;
-					Initialize(97, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NullTerminatedString, 80, 0, 0, "Text_AktorgruppeC", MELMENEX.jaltaLor.PDBEnums.ParameterType.StringParameter, null, 0, true, 136, "Text_TitelAktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle3");
+					Initialize(97, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 80, 0, 0, "Text_AktorgruppeC", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 136, "Text_TitelAktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle3");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_OffsetActuatorGroupTitle3 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -437,7 +436,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 				private Par_Typ_AktorC(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base() {
 					ParentParameter = parameter;
-					Initialize(119, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NullTerminatedString, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableParameter, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorC.Var_Typ_AktorC.Create(), 0, true, 149, "Text_TypAktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_Typ_AktorC");
+					Initialize(119, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorC.Var_Typ_AktorC.Create(), 0, true, 149, "Text_TypAktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_Typ_AktorC");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorC Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -495,7 +494,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 				private Par_OffsetActuatorGroupTitle4(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base() {
 					ParentParameter = parameter;
-					Initialize(99, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NullTerminatedString, 80, 0, 0, "Text_AktorgruppeD", MELMENEX.jaltaLor.PDBEnums.ParameterType.StringParameter, null, 0, true, 137, "Text_TitelAktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle4");
+					Initialize(99, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 80, 0, 0, "Text_AktorgruppeD", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 137, "Text_TitelAktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle4");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_OffsetActuatorGroupTitle4 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -531,7 +530,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 				private Par_Typ_AktorD(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base() {
 					ParentParameter = parameter;
-					Initialize(120, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NullTerminatedString, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableParameter, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorD.Var_Typ_AktorD.Create(), 0, true, 150, "Text_TypAktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_Typ_AktorD");
+					Initialize(120, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorD.Var_Typ_AktorD.Create(), 0, true, 150, "Text_TypAktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_Typ_AktorD");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorD Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -589,7 +588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 				private Par_OffsetActuatorGroupTitle5(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base() {
 					ParentParameter = parameter;
-					Initialize(101, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NullTerminatedString, 80, 0, 0, "Text_AktorgruppeE", MELMENEX.jaltaLor.PDBEnums.ParameterType.StringParameter, null, 0, true, 138, "Text_TitelAktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle5");
+					Initialize(101, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 80, 0, 0, "Text_AktorgruppeE", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 138, "Text_TitelAktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle5");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_OffsetActuatorGroupTitle5 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -625,7 +624,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 				private Par_Typ_AktorE(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base() {
 					ParentParameter = parameter;
-					Initialize(121, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NullTerminatedString, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableParameter, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorE.Var_Typ_AktorE.Create(), 0, true, 151, "Text_TypAktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_Typ_AktorE");
+					Initialize(121, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorE.Var_Typ_AktorE.Create(), 0, true, 151, "Text_TypAktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_Typ_AktorE");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorE Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -683,7 +682,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 				private Par_OffsetActuatorGroupTitle6(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base() {
 					ParentParameter = parameter;
-					Initialize(103, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NullTerminatedString, 80, 0, 0, "Text_AktorgruppeF", MELMENEX.jaltaLor.PDBEnums.ParameterType.StringParameter, null, 0, true, 139, "Text_TitelAktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle6");
+					Initialize(103, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 80, 0, 0, "Text_AktorgruppeF", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 139, "Text_TitelAktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle6");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_OffsetActuatorGroupTitle6 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -719,7 +718,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 				private Par_Typ_AktorF(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base() {
 					ParentParameter = parameter;
-					Initialize(122, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NullTerminatedString, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableParameter, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorF.Var_Typ_AktorF.Create(), 0, true, 152, "Text_TypAktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_Typ_AktorF");
+					Initialize(122, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorF.Var_Typ_AktorF.Create(), 0, true, 152, "Text_TypAktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_Typ_AktorF");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorF Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -777,7 +776,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 				private Par_OffsetActuatorGroupTitle7(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base() {
 					ParentParameter = parameter;
-					Initialize(105, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NullTerminatedString, 80, 0, 0, "Text_AktorgruppeG", MELMENEX.jaltaLor.PDBEnums.ParameterType.StringParameter, null, 0, true, 140, "Text_TitelAktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle7");
+					Initialize(105, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 80, 0, 0, "Text_AktorgruppeG", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 140, "Text_TitelAktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle7");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_OffsetActuatorGroupTitle7 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -813,7 +812,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 				private Par_Typ_AktorG(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base() {
 					ParentParameter = parameter;
-					Initialize(123, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NullTerminatedString, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableParameter, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorG.Var_Typ_AktorG.Create(), 0, true, 153, "Text_TypAktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_Typ_AktorG");
+					Initialize(123, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorG.Var_Typ_AktorG.Create(), 0, true, 153, "Text_TypAktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_Typ_AktorG");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Aktorobjekte.Par_Typ_AktorG Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -872,7 +871,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				/// </summary>
 				private Par_OffsetActuatorGroupTitle8(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base() {
 					ParentParameter = parameter;
-					Initialize(107, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NullTerminatedString, 80, 0, 0, "Text_AktorgruppeH", MELMENEX.jaltaLor.PDBEnums.ParameterType.StringParameter, null, 0, true, 141, "Text_TitelAktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle8");
+					Initialize(107, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 80, 0, 0, "Text_AktorgruppeH", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 141, "Text_TitelAktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_OffsetActuatorGroupTitle8");
 				}
 			} // Par Par_OffsetActuatorGroupTitle8
 		} // Pag Pag_Aktorobjekte

@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// object allows exactly 0 to 255. The help key is built as "hlpTxt$", the
 					// outer class name, "$" and this class name. Every sibling follows that
 					// pattern, so renaming a class breaks the match unless its key is changed too.
-					Initialize(192, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.NumberOfValues, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorH_1Byte0_255.Var_Wert_Szene3_AktorH_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorH_1Byte0_255");
+					Initialize(192, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorH_1Byte0_255.Var_Wert_Szene3_AktorH_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorH_1Byte0_255");
 				}
 
 				/// <summary>
@@ -102,7 +102,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Location 191 with size 2 spans 191 and 192. That overlaps the one-byte H
 					// variant at 192, and the two temperature variants of group H use the same 191
 					// and size. 65535 is the largest two-byte value, and the default is 0.
-					Initialize(191, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.NumberOfValues, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorH_2ByteUnsigned.Var_Wert_Szene3_AktorH_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorH_2ByteUnsigned");
+					Initialize(191, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorH_2ByteUnsigned.Var_Wert_Szene3_AktorH_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorH_2ByteUnsigned");
 				}
 
 				public static GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorH_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -163,7 +163,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// tagged KNXFloatingPointValue instead of NumberOfValues, and its range comes
 					// from a VariableFloat rather than an unsigned variable. The default is 0 and
 					// the id is 1106.
-					Initialize(191, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.KNXFloatingPointValue, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorH_TempRel.Var_Wert_Szene3_AktorH_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorH_TempRel");
+					Initialize(191, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorH_TempRel.Var_Wert_Szene3_AktorH_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorH_TempRel");
 				}
 
 				public static GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorH_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -221,7 +221,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The only H variant with a non-zero default, 20. It shares location 191 and
 					// size 2 with the other two-byte H fields and is also tagged
 					// KNXFloatingPointValue.
-					Initialize(191, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.KNXFloatingPointValue, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorH_TempAbs.Var_Wert_Szene3_AktorH_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorH_TempAbs");
+					Initialize(191, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorH_TempAbs.Var_Wert_Szene3_AktorH_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorH_TempAbs");
 				}
 
 				public static GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorH_TempAbs Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -281,7 +281,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// uses the same 175 with 128 and 7, and 128 is 1 << 7, so the two toggles sit
 					// on neighbouring bits of one byte. The type is Enumeration with default 0,
 					// the deaktiviert entry. Id 1020 is also passed by group J's toggle.
-					Initialize(175, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 64, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, GUI_SzenenAktor.Pag_Szene3.Par_AktorI_Szene3.Var_AktorI_Szene3.Create(), 0, true, 1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene3");
+					Initialize(175, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 64, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_SzenenAktor.Pag_Szene3.Par_AktorI_Szene3.Var_AktorI_Szene3.Create(), 0, true, 1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene3");
 				}
 
 				public static GUI_SzenenAktor.Pag_Szene3.Par_AktorI_Szene3 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -339,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter=parameter;
 					// Location 194 with size 1, followed by 1 and 0 where the numeric fields pass
 					// 255 and 0. The default of 1 is the Ein entry of the option list.
-					Initialize(194, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_Schalten.Var_Wert_Szene3_AktorI_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorI_Schalten");
+					Initialize(194, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_Schalten.Var_Wert_Szene3_AktorI_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorI_Schalten");
 				}
 
 				public static GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -397,7 +397,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter=parameter;
 					// Same location 194 and numeric layout as the switch variant, but the default
 					// is 0, the Auf entry.
-					Initialize(194, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_Jalousie.Var_Wert_Szene3_AktorI_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorI_Jalousie");
+					Initialize(194, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_Jalousie.Var_Wert_Szene3_AktorI_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorI_Jalousie");
 				}
 
 				public static GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -456,7 +456,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene3_AktorI_1ByteProzent(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					this.ParentParameter=parameter;
-					Initialize(194, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.NumberOfValues, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_1ByteProzent.Var_Wert_Szene3_AktorI_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorI_1ByteProzent");
+					Initialize(194, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_1ByteProzent.Var_Wert_Szene3_AktorI_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorI_1ByteProzent");
 				}
 
 				public static GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -513,7 +513,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene3_AktorI_1Byte0_255(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					this.ParentParameter=parameter;
-					Initialize(194, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.NumberOfValues, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_1Byte0_255.Var_Wert_Szene3_AktorI_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorI_1Byte0_255");
+					Initialize(194, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_1Byte0_255.Var_Wert_Szene3_AktorI_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorI_1Byte0_255");
 				}
 
 				public static GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -564,7 +564,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene3_AktorI_2ByteUnsigned(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					this.ParentParameter=parameter;
-					Initialize(193, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.NumberOfValues, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_2ByteUnsigned.Var_Wert_Szene3_AktorI_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorI_2ByteUnsigned");
+					Initialize(193, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_2ByteUnsigned.Var_Wert_Szene3_AktorI_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorI_2ByteUnsigned");
 				}
 
 				public static GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -616,7 +616,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene3_AktorI_TempRel(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					this.ParentParameter=parameter;
-					Initialize(193, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.KNXFloatingPointValue, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_TempRel.Var_Wert_Szene3_AktorI_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorI_TempRel");
+					Initialize(193, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_TempRel.Var_Wert_Szene3_AktorI_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorI_TempRel");
 				}
 
 				public static GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -669,7 +669,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene3_AktorI_TempAbs(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					this.ParentParameter=parameter;
-					Initialize(193, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.KNXFloatingPointValue, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_TempAbs.Var_Wert_Szene3_AktorI_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorI_TempAbs");
+					Initialize(193, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_TempAbs.Var_Wert_Szene3_AktorI_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorI_TempAbs");
 				}
 
 				public static GUI_SzenenAktor.Pag_Szene3.Par_Wert_Szene3_AktorI_TempAbs Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -726,7 +726,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Location 175 as for group I's toggle, with 128 = 1 << 7 against group I's 64
 					// = 1 << 6. The default is 0 and the id is the same 1020, but the text key is
 					// Text_AktorgruppeJ.
-					Initialize(175, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 128, 7, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, GUI_SzenenAktor.Pag_Szene3.Par_AktorJ_Szene3.Var_AktorJ_Szene3.Create(), 0, true, 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene3");
+					Initialize(175, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 128, 7, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_SzenenAktor.Pag_Szene3.Par_AktorJ_Szene3.Var_AktorJ_Szene3.Create(), 0, true, 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene3");
 				}
 			}
 		}

@@ -11,7 +11,6 @@ using System;
 using System.Resources;
 using System.IO;
 
-using MELMENEX.jaltaLor.ApplicationInterface;
 using MELMENEX.jaltaLor.PDBEnums;
 using MELMENEX.jaltaLor.ProductData;
 
@@ -214,7 +213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The default (object)1 selects the on option. The first argument 196 is
 					// shared with the blind, percent and byte forms, but only one of them exists
 					// at a time because each demands a different selector value at [25][19].
-					base.Initialize(196, AddressAttribute.Bit1Offset0, 1, 1, 0, (object)1, ParameterType.List, Var_Wert_Szene3_AktorJ_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorJ_Schalten"); 
+					base.Initialize(196, AddressAttribute.None, 1, 1, 0, (object)1, ParameterType.ENUM, Var_Wert_Szene3_AktorJ_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorJ_Schalten"); 
 				}
 
 				static public Par_Wert_Szene3_AktorJ_Schalten Create(Parameter parameter)
@@ -279,7 +278,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// The default (object)0 selects up. The layout arguments are identical to the
 					// switch form, so the two forms differ only in options and selector value.
-					base.Initialize(196, AddressAttribute.Bit1Offset0, 1, 1, 0, (object)0, ParameterType.List, Var_Wert_Szene3_AktorJ_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorJ_Jalousie"); 
+					base.Initialize(196, AddressAttribute.None, 1, 1, 0, (object)0, ParameterType.ENUM, Var_Wert_Szene3_AktorJ_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorJ_Jalousie"); 
 				}
 
 				static public Par_Wert_Szene3_AktorJ_Jalousie Create(Parameter parameter)
@@ -340,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Uses ParameterType.Variable with a numeric variable instead of a List with
 					// options. Otherwise it keeps the one-byte layout of 196, 1 and 255.
-					base.Initialize(196, AddressAttribute.Bit1Offset0, 1, 255, 0, (object)0, ParameterType.Variable, Var_Wert_Szene3_AktorJ_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorJ_1ByteProzent"); 
+					base.Initialize(196, AddressAttribute.None, 1, 255, 0, (object)0, ParameterType.V_CONST, Var_Wert_Szene3_AktorJ_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorJ_1ByteProzent"); 
 				}
 
 				static public Par_Wert_Szene3_AktorJ_1ByteProzent Create(Parameter parameter)
@@ -394,7 +393,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene3_AktorJ_1Byte0_255(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(196, AddressAttribute.Bit1Offset0, 1, 255, 0, (object)0, ParameterType.Variable, Var_Wert_Szene3_AktorJ_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorJ_1Byte0_255"); 
+					base.Initialize(196, AddressAttribute.None, 1, 255, 0, (object)0, ParameterType.V_CONST, Var_Wert_Szene3_AktorJ_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorJ_1Byte0_255"); 
 				}
 
 				static public Par_Wert_Szene3_AktorJ_1Byte0_255 Create(Parameter parameter)
@@ -449,7 +448,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Passes 195, 2 and 65535 where the one-byte forms pass 196, 1 and 255. Both
 					// temperature forms below use the same three values.
-					base.Initialize(195, AddressAttribute.Bit1Offset0, 2, 65535, 0, (object)0, ParameterType.Variable, Var_Wert_Szene3_AktorJ_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorJ_2ByteUnsigned"); 
+					base.Initialize(195, AddressAttribute.None, 2, 65535, 0, (object)0, ParameterType.V_CONST, Var_Wert_Szene3_AktorJ_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorJ_2ByteUnsigned"); 
 				}
 
 				static public Par_Wert_Szene3_AktorJ_2ByteUnsigned Create(Parameter parameter)
@@ -506,7 +505,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Same 195/2/65535 layout as the word form, but with ParameterType.Temperature
 					// and a float variable. The selector value 5 keeps the two from ever existing
 					// together.
-					base.Initialize(195, AddressAttribute.Bit1Offset0, 2, 65535, 0, (object)0, ParameterType.Temperature, Var_Wert_Szene3_AktorJ_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorJ_TempRel"); 
+					base.Initialize(195, AddressAttribute.None, 2, 65535, 0, (object)0, ParameterType.DPT, Var_Wert_Szene3_AktorJ_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorJ_TempRel"); 
 				}
 
 				static public Par_Wert_Szene3_AktorJ_TempRel Create(Parameter parameter)
@@ -562,7 +561,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// This is the only form whose default is neither 0 nor 1; (object)20 is boxed
 					// like the other defaults.
-					base.Initialize(195, AddressAttribute.Bit1Offset0, 2, 65535, 0, (object)20, ParameterType.Temperature, Var_Wert_Szene3_AktorJ_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorJ_TempAbs"); 
+					base.Initialize(195, AddressAttribute.None, 2, 65535, 0, (object)20, ParameterType.DPT, Var_Wert_Szene3_AktorJ_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene3_AktorJ_TempAbs"); 
 				}
 
 				static public Par_Wert_Szene3_AktorJ_TempAbs Create(Parameter parameter)
@@ -611,7 +610,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				// this parameter is not active
 				base.Application = application;
-				base.Initialize(0, AddressAttribute.Inactive, 1, 255, 0, null, ParameterType.Pages, null, 0, true, 400, "Text_KonfigurationderSzene4", "hlpTxt$GUI_SzenenAktor$Pag_Szene4"); 
+				base.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 400, "Text_KonfigurationderSzene4", "hlpTxt$GUI_SzenenAktor$Pag_Szene4"); 
 			}
 
 			/// <summary>

@@ -10,7 +10,6 @@
 using System;
 
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.PluginInterface;
 using MELMENEX.jaltaLor.PDBEnums;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
@@ -55,7 +54,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter=parameter;
 					// Unlike the enum settings, this one passes type 11 with a null Variable and
 					// the string key as its default.
-					Initialize(79, (AddressAttribute)0, 80, 0, (byte)0, (object)"Text_Szene4", (ParameterType)11, (Variable)null, (byte)0, true, 24, "Text_Szenenname4", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle4");
+					Initialize(79, (AddressAttribute)0, 80, 0, (byte)0, (object)"Text_Szene4", ParameterType.V_PAGE, (Variable)null, (byte)0, true, 24, "Text_Szenenname4", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle4");
 				}
 				public static Par_OffsetSceneTitle4 Create(Parameter parameter)
 				{
@@ -73,7 +72,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter=parameter;
 					// The default 3 maps to "Text_4" in the option table below, and the 63 equals
 					// the largest stored option value.
-					Initialize(197, (AddressAttribute)0, 1, 63, (byte)((int)0), (object)3, (ParameterType)1, (Variable)Var_Szene4_SzenenNr.Create(), (byte)0, true, 1000, "Text_Szenennummer", "hlpTxt$GUI_SzenenAktor$Par_Szene4_SzenenNr");
+					Initialize(197, (AddressAttribute)0, 1, 63, (byte)((int)0), (object)3, ParameterType.ENUM, (Variable)Var_Szene4_SzenenNr.Create(), (byte)0, true, 1000, "Text_Szenennummer", "hlpTxt$GUI_SzenenAktor$Par_Szene4_SzenenNr");
 				}
 				public static Par_Szene4_SzenenNr Create(Parameter parameter)
 				{
@@ -180,7 +179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares the leading 198 with the next three settings. Here the fourth and
 					// fifth arguments are 1 and 0, one step of the 1<<n pattern that continues as
 					// 2/1, 4/2 and 8/3 below.
-					Initialize(198, (AddressAttribute)0, 1, 1, (byte)((int)0), (object)((int)0), (ParameterType)1, (Variable)Var_Status_Szene4.Create(), (byte)0, true, 1011, "Text_StatusderSzene", "hlpTxt$GUI_SzenenAktor$Par_Status_Szene4");
+					Initialize(198, (AddressAttribute)0, 1, 1, (byte)((int)0), (object)((int)0), ParameterType.ENUM, (Variable)Var_Status_Szene4.Create(), (byte)0, true, 1011, "Text_StatusderSzene", "hlpTxt$GUI_SzenenAktor$Par_Status_Szene4");
 				}
 				public static Par_Status_Szene4 Create(Parameter parameter)
 				{
@@ -215,7 +214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter=parameter;
 					// Uses 2 with 1, which is 1<<1, where the status setting above uses 1 with 0.
-					Initialize(198, (AddressAttribute)0, 1, 2, (byte)((int)1), (object)((int)0), (ParameterType)1, (Variable)Var_FreigabeReset_Szene4.Create(), (byte)0, true, 1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene4");
+					Initialize(198, (AddressAttribute)0, 1, 2, (byte)((int)1), (object)((int)0), ParameterType.ENUM, (Variable)Var_FreigabeReset_Szene4.Create(), (byte)0, true, 1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene4");
 				}
 				public static Par_FreigabeReset_Szene4 Create(Parameter parameter)
 				{
@@ -247,7 +246,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter=parameter;
 					// Uses 4 with 2, which is 1<<2, following the same pattern as the two settings
 					// above.
-					Initialize(198, (AddressAttribute)0, 1, 4, (byte)((int)2), (object)((int)0), (ParameterType)1, (Variable)Var_UeberschreibenTelegramm_Szene4.Create(), (byte)0, true, 1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene4");
+					Initialize(198, (AddressAttribute)0, 1, 4, (byte)((int)2), (object)((int)0), ParameterType.ENUM, (Variable)Var_UeberschreibenTelegramm_Szene4.Create(), (byte)0, true, 1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene4");
 				}
 				public static Par_UeberschreibenTelegramm_Szene4 Create(Parameter parameter)
 				{
@@ -279,7 +278,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter=parameter;
 					// Uses 8 with 3, which is 1<<3. This is the last of the four settings that
 					// share 198.
-					Initialize(198, (AddressAttribute)0, 1, 8, (byte)((int)3), (object)((int)0), (ParameterType)1, (Variable)Var_UeberschreibenDialog_Szene4.Create(), (byte)0, true, 1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene4");
+					Initialize(198, (AddressAttribute)0, 1, 8, (byte)((int)3), (object)((int)0), ParameterType.ENUM, (Variable)Var_UeberschreibenDialog_Szene4.Create(), (byte)0, true, 1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene4");
 				}
 				public static Par_UeberschreibenDialog_Szene4 Create(Parameter parameter)
 				{
@@ -312,7 +311,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter=parameter;
 					// Unlike the four settings above, this one starts with 199 and has 1 and 0 as
 					// its fourth and fifth arguments.
-					Initialize(199, (AddressAttribute)0, 1, 1, (byte)((int)0), (object)((int)0), (ParameterType)1, (Variable)Var_AktorA_Szene4.Create(), (byte)0, true, 1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene4");
+					Initialize(199, (AddressAttribute)0, 1, 1, (byte)((int)0), (object)((int)0), ParameterType.ENUM, (Variable)Var_AktorA_Szene4.Create(), (byte)0, true, 1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene4");
 				}
 				public static Par_AktorA_Szene4 Create(Parameter parameter)
 				{
@@ -370,7 +369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter=parameter;
 					// Defaults to 1, which the table below labels "Text_Ein".
-					Initialize(201, (AddressAttribute)0, 1, 1, (byte)((int)0), (object)((int)1), (ParameterType)1, (Variable)Var_Wert_Szene4_AktorA_Schalten.Create(), (byte)0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_Schalten");
+					Initialize(201, (AddressAttribute)0, 1, 1, (byte)((int)0), (object)((int)1), ParameterType.ENUM, (Variable)Var_Wert_Szene4_AktorA_Schalten.Create(), (byte)0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_Schalten");
 				}
 				public static Par_Wert_Szene4_AktorA_Schalten Create(Parameter parameter)
 				{
@@ -436,7 +435,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter=parameter;
 					// Defaults to 0, which the table below labels "Text_Auf".
-					Initialize(201, (AddressAttribute)0, 1, 1, (byte)((int)0), (object)((int)0), (ParameterType)1, (Variable)Var_Wert_Szene4_AktorA_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_Jalousie");
+					Initialize(201, (AddressAttribute)0, 1, 1, (byte)((int)0), (object)((int)0), ParameterType.ENUM, (Variable)Var_Wert_Szene4_AktorA_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_Jalousie");
 				}
 				public static Par_Wert_Szene4_AktorA_Jalousie Create(Parameter parameter)
 				{
@@ -493,7 +492,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter=parameter;
 					// Passes type 4 and 255 where the enum settings pass type 1 and small numbers,
 					// and the default is 0.
-					Initialize(201, (AddressAttribute)0, 1, 255, (byte)((int)0), (object)((int)0), (ParameterType)4, (Variable)Var_Wert_Szene4_AktorA_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_1ByteProzent");
+					Initialize(201, (AddressAttribute)0, 1, 255, (byte)((int)0), (object)((int)0), ParameterType.V_CONST, (Variable)Var_Wert_Szene4_AktorA_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_1ByteProzent");
 				}
 				public static Par_Wert_Szene4_AktorA_1ByteProzent Create(Parameter parameter)
 				{

@@ -80,7 +80,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                       // A setting shown here. The help key always follows the pattern
                       // hlpTxt$GUI_SzenenAktor$ plus the class name, and the ushort differs per
                       // setting.
-                      base.Initialize(201, (AddressAttribute) 0, 1, (ulong)255, (byte) 0, 0, (ParameterType)4, Var_Wert_Szene4_AktorA_1Byte0_255.Create(), (byte)0, true, (ushort)1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_1Byte0_255");
+                      base.Initialize(201, (AddressAttribute) 0, 1, (ulong)255, (byte) 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorA_1Byte0_255.Create(), (byte)0, true, (ushort)1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_1Byte0_255");
                       }
 
                   /// <summary>
@@ -141,7 +141,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                       // Shares the first argument 200 with both group A temperature settings. Each
                       // of the three requires a different value of Parameters[25].Parameters[1],
                       // so at most one of them exists at a time.
-                      base.Initialize(200, (AddressAttribute) 0, 2, (ulong)65535, (byte) 0, 0, (ParameterType)4, Var_Wert_Szene4_AktorA_2ByteUnsigned.Create(), (byte)0, true, (ushort)1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_2ByteUnsigned");
+                      base.Initialize(200, (AddressAttribute) 0, 2, (ulong)65535, (byte) 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorA_2ByteUnsigned.Create(), (byte)0, true, (ushort)1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_2ByteUnsigned");
                       }
 
                   new public static Par_Wert_Szene4_AktorA_2ByteUnsigned Create(Parameter parameter) {
@@ -189,7 +189,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                       // Keeps size 2 and maximum 65535 from the two-byte setting but passes type
                       // code 6 with a VariableFloat. Every temperature setting here, in both
                       // groups, uses that pairing.
-                      base.Initialize(200, (AddressAttribute) 0, 2, (ulong)65535, (byte) 0, 0, (ParameterType)6, Var_Wert_Szene4_AktorA_TempRel.Create(), (byte)0, true, (ushort)1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_TempRel");
+                      base.Initialize(200, (AddressAttribute) 0, 2, (ulong)65535, (byte) 0, 0, ParameterType.DPT, Var_Wert_Szene4_AktorA_TempRel.Create(), (byte)0, true, (ushort)1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_TempRel");
                       }
 
                   new public static Par_Wert_Szene4_AktorA_TempRel Create(Parameter parameter) {
@@ -231,7 +231,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                       // Differs from the relative temperature call only in the sixth argument (20
                       // instead of 0), the variable, the ushort and the help key. The same 20
                       // appears in group B's absolute setting.
-                      base.Initialize(200, (AddressAttribute) 0, 2, (ulong)65535, (byte) 0, 20, (ParameterType)6, Var_Wert_Szene4_AktorA_TempAbs.Create(), (byte)0, true, (ushort)1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_TempAbs");
+                      base.Initialize(200, (AddressAttribute) 0, 2, (ulong)65535, (byte) 0, 20, ParameterType.DPT, Var_Wert_Szene4_AktorA_TempAbs.Create(), (byte)0, true, (ushort)1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorA_TempAbs");
                       }
 
                   new public static Par_Wert_Szene4_AktorA_TempAbs Create(Parameter parameter) {
@@ -286,7 +286,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                       // Type code 1 goes with every VariableEnum in this class. This call passes 1
                       // in the fifth position, where every other setting here passes 0. It also
                       // uses the label key Text_AktorgruppeB instead of a value label.
-                      base.Initialize(199, (AddressAttribute) 0, 1, (ulong)2, (byte) 1, 0, (ParameterType)1, Var_AktorB_Szene4.Create(), (byte)0, true, (ushort)1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene4");
+                      base.Initialize(199, (AddressAttribute) 0, 1, (ulong)2, (byte) 1, 0, ParameterType.ENUM, Var_AktorB_Szene4.Create(), (byte)0, true, (ushort)1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene4");
                       }
 
                   new public static Par_AktorB_Szene4 Create(Parameter parameter) {
@@ -338,7 +338,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                       // B: on/off, blind, percent and byte. Their Exists tests need different
                       // selector values, so only one of them exists at a time. The sixth argument
                       // is 1 here and 0 for the blind setting.
-                      base.Initialize(203, (AddressAttribute) 0, 1, (ulong)1, (byte) 0, 1, (ParameterType)1, Var_Wert_Szene4_AktorB_Schalten.Create(), (byte)0, true, (ushort)1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorB_Schalten");
+                      base.Initialize(203, (AddressAttribute) 0, 1, (ulong)1, (byte) 0, 1, ParameterType.ENUM, Var_Wert_Szene4_AktorB_Schalten.Create(), (byte)0, true, (ushort)1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorB_Schalten");
                       }
 
                   new public static Par_Wert_Szene4_AktorB_Schalten Create(Parameter parameter) {
@@ -389,7 +389,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                       // Identical to the on/off call except for the sixth argument (0), the enum
                       // variable, the ushort 1112 and the help key.
-                      base.Initialize(203, (AddressAttribute) 0, 1, (ulong)1, (byte) 0, 0, (ParameterType)1, Var_Wert_Szene4_AktorB_Jalousie.Create(), (byte)0, true, (ushort)1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorB_Jalousie");
+                      base.Initialize(203, (AddressAttribute) 0, 1, (ulong)1, (byte) 0, 0, ParameterType.ENUM, Var_Wert_Szene4_AktorB_Jalousie.Create(), (byte)0, true, (ushort)1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorB_Jalousie");
                       }
 
                   new public static Par_Wert_Szene4_AktorB_Jalousie Create(Parameter parameter) {
@@ -432,7 +432,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                       // Only this setting uses the label key Text_WertProzent; every other value
                       // setting in this class uses Text_Wert.
-                      base.Initialize(203, (AddressAttribute) 0, 1, (ulong)255, (byte) 0, 0, (ParameterType)4, Var_Wert_Szene4_AktorB_1ByteProzent.Create(), (byte)0, true, (ushort)1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorB_1ByteProzent");
+                      base.Initialize(203, (AddressAttribute) 0, 1, (ulong)255, (byte) 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorB_1ByteProzent.Create(), (byte)0, true, (ushort)1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorB_1ByteProzent");
                       }
 
                   new public static Par_Wert_Szene4_AktorB_1ByteProzent Create(Parameter parameter) {
@@ -471,7 +471,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                       // Matches group A's byte call apart from the first argument, 203, the ushort
                       // and the help key.
-                      base.Initialize(203, (AddressAttribute) 0, 1, (ulong)255, (byte) 0, 0, (ParameterType)4, Var_Wert_Szene4_AktorB_1Byte0_255.Create(), (byte)0, true, (ushort)1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorB_1Byte0_255");
+                      base.Initialize(203, (AddressAttribute) 0, 1, (ulong)255, (byte) 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorB_1Byte0_255.Create(), (byte)0, true, (ushort)1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorB_1Byte0_255");
                       }
 
                   new public static Par_Wert_Szene4_AktorB_1Byte0_255 Create(Parameter parameter) {
@@ -510,7 +510,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                       // First argument 202 is shared with both group B temperature settings. Their
                       // selector values differ, so at most one of the three exists at a time.
-                      base.Initialize(202, (AddressAttribute) 0, 2, (ulong)65535, (byte) 0, 0, (ParameterType)4, Var_Wert_Szene4_AktorB_2ByteUnsigned.Create(), (byte)0, true, (ushort)1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorB_2ByteUnsigned");
+                      base.Initialize(202, (AddressAttribute) 0, 2, (ulong)65535, (byte) 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorB_2ByteUnsigned.Create(), (byte)0, true, (ushort)1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorB_2ByteUnsigned");
                       }
 
                   new public static Par_Wert_Szene4_AktorB_2ByteUnsigned Create(Parameter parameter) {
@@ -549,7 +549,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                       // Same size, maximum, type code 6 and float variable as group A's relative
                       // setting. Only the first argument, the ushort and the help key differ.
-                      base.Initialize(202, (AddressAttribute) 0, 2, (ulong)65535, (byte) 0, 0, (ParameterType)6, Var_Wert_Szene4_AktorB_TempRel.Create(), (byte)0, true, (ushort)1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorB_TempRel");
+                      base.Initialize(202, (AddressAttribute) 0, 2, (ulong)65535, (byte) 0, 0, ParameterType.DPT, Var_Wert_Szene4_AktorB_TempRel.Create(), (byte)0, true, (ushort)1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorB_TempRel");
                       }
 
                   new public static Par_Wert_Szene4_AktorB_TempRel Create(Parameter parameter) {
@@ -589,7 +589,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                       // Passes 20 in the sixth position, as group A's absolute setting does; all
                       // other value settings here pass 0 or 1.
-                      base.Initialize(202, (AddressAttribute) 0, 2, (ulong)65535, (byte) 0, 20, (ParameterType)6, Var_Wert_Szene4_AktorB_TempAbs.Create(), (byte)0, true, (ushort)1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorB_TempAbs");
+                      base.Initialize(202, (AddressAttribute) 0, 2, (ulong)65535, (byte) 0, 20, ParameterType.DPT, Var_Wert_Szene4_AktorB_TempAbs.Create(), (byte)0, true, (ushort)1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorB_TempAbs");
                       }
 
                   new public static Par_Wert_Szene4_AktorB_TempAbs Create(Parameter parameter) {

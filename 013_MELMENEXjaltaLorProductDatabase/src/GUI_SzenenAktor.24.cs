@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes the same first argument 199 and text id 1020 as Par_AktorD_Szene4,
 					// but 4 and 2 where that class passes 8 and 3. The enum variable supplies the
 					// deactivated/activated choices.
-					Initialize(199, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 1, (uint)4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_AktorC_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene4");
+					Initialize(199, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, (uint)4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_AktorC_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene4");
 				}
 				/// <summary>
 				/// Konstruktor des Parameters
@@ -112,7 +112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares 205 with the blind, percentage and byte values of group C. The sixth
 					// argument is 1 here, while those pass 0, and 1 is the stored value of the
 					// Text_Ein option.
-					Initialize(205, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 1, (uint)1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene4_AktorC_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_Schalten");
+					Initialize(205, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, (uint)1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene4_AktorC_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_Schalten");
 				}
 				/// <summary>
 				/// Konstruktor des Parameters
@@ -202,7 +202,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same first, third and fourth arguments as the switching value, but 0 in the
 					// sixth place and its own text id 1102.
-					Initialize(205, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 1, (uint)1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene4_AktorC_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_Jalousie");
+					Initialize(205, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, (uint)1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene4_AktorC_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_Jalousie");
 				}
 				/// <summary>
 				/// Konstruktor des Parameters
@@ -284,7 +284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// An INT parameter with upper value 255, while its variable takes 0 to 100
 					// with a factor, as set below.
-					Initialize(205, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 1, (uint)255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.INT, Var_Wert_Szene4_AktorC_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_1ByteProzent");
+					Initialize(205, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, (uint)255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene4_AktorC_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_1ByteProzent");
 				}
 				/// <summary>
 				/// Konstruktor des Parameters
@@ -364,7 +364,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same 205 slot and 255 upper value as the percentage value, but with text key
 					// Text_Wert and text id 1104.
-					Initialize(205, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 1, (uint)255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.INT, Var_Wert_Szene4_AktorC_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_1Byte0_255");
+					Initialize(205, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, (uint)255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene4_AktorC_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_1Byte0_255");
 				}
 				/// <summary>
 				/// Konstruktor des Parameters
@@ -441,7 +441,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses 204 instead of 205. The third argument is 2 and the upper value is
 					// 65535, where the one-byte values pass 1 and 255.
-					Initialize(204, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 2, (uint)65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.INT, Var_Wert_Szene4_AktorC_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_2ByteUnsigned");
+					Initialize(204, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, (uint)65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene4_AktorC_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_2ByteUnsigned");
 				}
 				/// <summary>
 				/// Konstruktor des Parameters
@@ -517,7 +517,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same 204, 2 and 65535 as the two-byte value, but of type FLOAT with a float
 					// variable.
-					Initialize(204, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 2, (uint)65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.FLOAT, Var_Wert_Szene4_AktorC_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_TempRel");
+					Initialize(204, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, (uint)65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene4_AktorC_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_TempRel");
 				}
 				/// <summary>
 				/// Konstruktor des Parameters
@@ -593,7 +593,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The sixth argument is 20 here, where the relative temperature passes 0. 20
 					// lies inside the variable range -33.5 to 93.5.
-					Initialize(204, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 2, (uint)65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.FLOAT, Var_Wert_Szene4_AktorC_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_TempAbs");
+					Initialize(204, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, (uint)65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene4_AktorC_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorC_TempAbs");
 				}
 				/// <summary>
 				/// Konstruktor des Parameters
@@ -669,7 +669,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same 199 and 1020 as the group C switch, but 8 and 3 in the fourth and fifth
 					// places instead of 4 and 2.
-					Initialize(199, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 1, (uint)8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_AktorD_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene4");
+					Initialize(199, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, (uint)8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_AktorD_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene4");
 				}
 				/// <summary>
 				/// Konstruktor des Parameters
@@ -740,7 +740,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The group D values use 207 where group C uses 205. The sixth argument 1
 					// again equals the stored value of Text_Ein.
-					Initialize(207, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 1, (uint)1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene4_AktorD_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_Schalten");
+					Initialize(207, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, (uint)1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene4_AktorD_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_Schalten");
 				}
 				/// <summary>
 				/// Konstruktor des Parameters
@@ -824,7 +824,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Same arguments as the group C blind apart from the 207 slot.
-					Initialize(207, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 1, (uint)1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene4_AktorD_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_Jalousie");
+					Initialize(207, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, (uint)1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene4_AktorD_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_Jalousie");
 				}
 				/// <summary>
 				/// Konstruktor des Parameters
@@ -903,7 +903,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// INT with upper value 255, in the 207 slot.
-					Initialize(207, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 1, (uint)255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.INT, Var_Wert_Szene4_AktorD_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_1ByteProzent");
+					Initialize(207, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, (uint)255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene4_AktorD_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_1ByteProzent");
 				}
 				/// <summary>
 				/// Konstruktor des Parameters
@@ -980,7 +980,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same 207 slot and 255 upper value as the group D percentage, with text id
 					// 1104.
-					Initialize(207, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 1, (uint)255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.INT, Var_Wert_Szene4_AktorD_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_1Byte0_255");
+					Initialize(207, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, (uint)255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene4_AktorD_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_1Byte0_255");
 				}
 				/// <summary>
 				/// Konstruktor des Parameters

@@ -10,7 +10,6 @@
 using System;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
-using Plugin;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
@@ -75,7 +74,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // require different selector values, at most one of them exists at a time. The
                     // 2 and 65535 match the 0 to 65535 range of the nested variable. The 1105 is
                     // also passed by the group-E two-byte setting.
-                    Initialize(206, AddressAttribute.Boolean, 2, (uint)65535, 0, 0, ParameterType.Unsigned, Var_Wert_Szene4_AktorD_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_2ByteUnsigned");
+                    Initialize(206, AddressAttribute.None, 2, (uint)65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorD_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_2ByteUnsigned");
                 }
                 /// <summary>
                 /// Builds the parameter. The constructor stores the given parameter as
@@ -126,7 +125,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes the same 206, 2 and 65535 as the two-byte setting; it differs in the
                     // number 1106.
-                    Initialize(206, AddressAttribute.Boolean, 2, (uint)65535, 0, 0, ParameterType.Light_TemperatureAbsolute, Var_Wert_Szene4_AktorD_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_TempRel");
+                    Initialize(206, AddressAttribute.None, 2, (uint)65535, 0, 0, ParameterType.DPT, Var_Wert_Szene4_AktorD_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_TempRel");
                 }
                 public static Par_Wert_Szene4_AktorD_TempRel Create(Parameter parameter)
                 {
@@ -170,7 +169,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Differs from the relative variant in its sixth argument, 20 instead of 0,
                     // and in the number 1107.
-                    Initialize(206, AddressAttribute.Boolean, 2, (uint)65535, 0, 20, ParameterType.Light_TemperatureAbsolute, Var_Wert_Szene4_AktorD_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_TempAbs");
+                    Initialize(206, AddressAttribute.None, 2, (uint)65535, 0, 20, ParameterType.DPT, Var_Wert_Szene4_AktorD_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorD_TempAbs");
                 }
                 public static Par_Wert_Szene4_AktorD_TempAbs Create(Parameter parameter)
                 {
@@ -213,7 +212,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Shares 199 and 1020 with Par_AktorF_Szene4. The pairs differ: 16 with 4
                     // here, 32 with 5 there, where 16 equals 1 << 4 and 32 equals 1 << 5.
-                    Initialize(199, AddressAttribute.Boolean, 1, (uint)16, 4, 0, ParameterType.ENUM, Var_AktorE_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene4"); 
+                    Initialize(199, AddressAttribute.None, 1, (uint)16, 4, 0, ParameterType.ENUM, Var_AktorE_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene4"); 
                 }
                 public static Par_AktorE_Szene4 Create(Parameter parameter)
                 {
@@ -257,7 +256,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The fourth argument, 1, matches the highest option value of the nested enum.
                     // The sixth argument is 1, where the blind variant passes 0.
-                    Initialize(209, AddressAttribute.Boolean, 1, (uint)1, 0, 1, ParameterType.ENUM, Var_Wert_Szene4_AktorE_Schalten.Create(),0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_Schalten");
+                    Initialize(209, AddressAttribute.None, 1, (uint)1, 0, 1, ParameterType.ENUM, Var_Wert_Szene4_AktorE_Schalten.Create(),0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_Schalten");
                 }
                 public static Par_Wert_Szene4_AktorE_Schalten Create(Parameter parameter)
                 {
@@ -305,7 +304,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same 209, 1 and 1 as the switching variant; it differs in its sixth
                     // argument, 0, and in the number 1102.
-                    Initialize(209, AddressAttribute.Boolean, 1, (uint)1, 0, 0, ParameterType.ENUM, Var_Wert_Szene4_AktorE_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_Jalousie");
+                    Initialize(209, AddressAttribute.None, 1, (uint)1, 0, 0, ParameterType.ENUM, Var_Wert_Szene4_AktorE_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_Jalousie");
                 }
                 public static Par_Wert_Szene4_AktorE_Jalousie Create(Parameter parameter)
                 {
@@ -351,7 +350,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 255 as the upper value while the nested variable accepts only 0 to
                     // 100; the variable's Factor relates the two.
-                    Initialize(209, AddressAttribute.Boolean, 1, (uint)255, 0, 0, ParameterType.Unsigned, Var_Wert_Szene4_AktorE_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_1ByteProzent");
+                    Initialize(209, AddressAttribute.None, 1, (uint)255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorE_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_1ByteProzent");
                 }
                 public static Par_Wert_Szene4_AktorE_1ByteProzent Create(Parameter parameter)
                 {
@@ -396,7 +395,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Identical to the percent variant except for 1104 and the text key Text_Wert.
                     // Both pass 209, which all group-E one-byte settings share.
-                    Initialize(209, AddressAttribute.Boolean, 1, (uint)255, 0, 0, ParameterType.Unsigned, Var_Wert_Szene4_AktorE_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_1Byte0_255");
+                    Initialize(209, AddressAttribute.None, 1, (uint)255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorE_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_1Byte0_255");
                 }
                 public static Par_Wert_Szene4_AktorE_1Byte0_255 Create(Parameter parameter)
                 {
@@ -439,7 +438,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Group-E two-byte settings pass 208, where the one-byte ones pass 209 and
                     // group D passes 206. The third argument is 2 here, 1 for the one-byte
                     // settings. The 1105 matches the group-D two-byte setting.
-                    Initialize(208, AddressAttribute.Boolean, 2, (uint)65535, 0, 0, ParameterType.Unsigned, Var_Wert_Szene4_AktorE_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_2ByteUnsigned");
+                    Initialize(208, AddressAttribute.None, 2, (uint)65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorE_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_2ByteUnsigned");
                 }
                 public static Par_Wert_Szene4_AktorE_2ByteUnsigned Create(Parameter parameter)
                 {
@@ -482,7 +481,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same 208, 2 and 65535 as the group-E two-byte setting. The 1106 matches the
                     // group-D relative variant.
-                    Initialize(208, AddressAttribute.Boolean, 2, (uint)65535, 0, 0, ParameterType.Light_TemperatureAbsolute, Var_Wert_Szene4_AktorE_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_TempRel");
+                    Initialize(208, AddressAttribute.None, 2, (uint)65535, 0, 0, ParameterType.DPT, Var_Wert_Szene4_AktorE_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_TempRel");
                 }
                 public static Par_Wert_Szene4_AktorE_TempRel Create(Parameter parameter)
                 {
@@ -525,7 +524,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Sixth argument 20 and number 1107, as in the group-D absolute variant.
-                    Initialize(208, AddressAttribute.Boolean, 2, (uint)65535, 0, 20, ParameterType.Light_TemperatureAbsolute, Var_Wert_Szene4_AktorE_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_TempAbs");
+                    Initialize(208, AddressAttribute.None, 2, (uint)65535, 0, 20, ParameterType.DPT, Var_Wert_Szene4_AktorE_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorE_TempAbs");
                 }
                 public static Par_Wert_Szene4_AktorE_TempAbs Create(Parameter parameter)
                 {
@@ -567,7 +566,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 32 and 5 where the group-E switch passes 16 and 4; the 199, 1020 and
                     // enum type are the same.
-                    Initialize(199, AddressAttribute.Boolean, 1, (uint)32, 5, 0, ParameterType.ENUM, Var_AktorF_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene4"); 
+                    Initialize(199, AddressAttribute.None, 1, (uint)32, 5, 0, ParameterType.ENUM, Var_AktorF_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene4"); 
                 }
                 public static Par_AktorF_Szene4 Create(Parameter parameter)
                 {

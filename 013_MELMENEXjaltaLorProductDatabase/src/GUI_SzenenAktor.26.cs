@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						this.Initialize(211, (AddressAttribute)0, 1, 1UL,
-							(byte)0, 1, ParameterType.Value, Var_Wert_Szene4_AktorF_Schalten.Create(), 0, true, 1101,
+							(byte)0, 1, ParameterType.ENUM, Var_Wert_Szene4_AktorF_Schalten.Create(), 0, true, 1101,
 							"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_Schalten");
 					}
 
@@ -117,7 +117,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						this.Initialize(211, (AddressAttribute)0, 1, 1UL,
-							(byte)0, 0, ParameterType.Value, Var_Wert_Szene4_AktorF_Jalousie.Create(), 0, true, 1102,
+							(byte)0, 0, ParameterType.ENUM, Var_Wert_Szene4_AktorF_Jalousie.Create(), 0, true, 1102,
 							"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_Jalousie");
 					}
 
@@ -185,7 +185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						this.Initialize(211, (AddressAttribute)0, 1, 255UL,
-							(byte)0, 0, ParameterType.Rotation, Var_Wert_Szene4_AktorF_1ByteProzent.Create(), 0, true, 1103,
+							(byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorF_1ByteProzent.Create(), 0, true, 1103,
 							"Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_1ByteProzent");
 					}
 
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						this.Initialize(211, (AddressAttribute)0, 1, 255UL,
-							(byte)0, 0, ParameterType.Rotation, Var_Wert_Szene4_AktorF_1Byte0_255.Create(), 0, true, 1104,
+							(byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorF_1Byte0_255.Create(), 0, true, 1104,
 							"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_1Byte0_255");
 					}
 
@@ -315,7 +315,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						this.Initialize(210, (AddressAttribute)0, 2, 65535UL,
-							(byte)0, 0, ParameterType.Rotation, Var_Wert_Szene4_AktorF_2ByteUnsigned.Create(), 0, true,
+							(byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorF_2ByteUnsigned.Create(), 0, true,
 							1105,
 							"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_2ByteUnsigned");
 					}
@@ -378,7 +378,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						this.Initialize(210, (AddressAttribute)0, 2, 65535UL,
-							(byte)0, 0, ParameterType.FloatingPoint, Var_Wert_Szene4_AktorF_TempRel.Create(), 0, true, 1106,
+							(byte)0, 0, ParameterType.DPT, Var_Wert_Szene4_AktorF_TempRel.Create(), 0, true, 1106,
 							"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_TempRel");
 					}
 
@@ -439,7 +439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						this.Initialize(210, (AddressAttribute)0, 2, 65535UL,
-							(byte)0, 20, ParameterType.FloatingPoint, Var_Wert_Szene4_AktorF_TempAbs.Create(), 0, true, 1107,
+							(byte)0, 20, ParameterType.DPT, Var_Wert_Szene4_AktorF_TempAbs.Create(), 0, true, 1107,
 							"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorF_TempAbs");
 					}
 
@@ -503,7 +503,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						this.Initialize(199, (AddressAttribute)0, 1, 64UL,
-							(byte)6, 0, ParameterType.Value, Var_AktorG_Szene4.Create(), 0, true, 1020,
+							(byte)6, 0, ParameterType.ENUM, Var_AktorG_Szene4.Create(), 0, true, 1020,
 							"Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene4");
 					}
 
@@ -565,7 +565,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						this.Initialize(213, (AddressAttribute)0, 1, 1UL,
-							(byte)0, 1, ParameterType.Value, Var_Wert_Szene4_AktorG_Schalten.Create(), 0, true, 1101,
+							(byte)0, 1, ParameterType.ENUM, Var_Wert_Szene4_AktorG_Schalten.Create(), 0, true, 1101,
 							"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_Schalten");
 					}
 
@@ -635,7 +635,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						this.Initialize(213, (AddressAttribute)0, 1, 1UL,
-							(byte)0, 0, ParameterType.Value, Var_Wert_Szene4_AktorG_Jalousie.Create(), 0, true, 1102,
+							(byte)0, 0, ParameterType.ENUM, Var_Wert_Szene4_AktorG_Jalousie.Create(), 0, true, 1102,
 							"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_Jalousie");
 					}
 
@@ -700,7 +700,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						this.Initialize(213, (AddressAttribute)0, 1, 255UL,
-							(byte)0, 0, ParameterType.Rotation, Var_Wert_Szene4_AktorG_1ByteProzent.Create(), 0, true, 1103,
+							(byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorG_1ByteProzent.Create(), 0, true, 1103,
 							"Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_1ByteProzent");
 					}
 
@@ -762,7 +762,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						this.Initialize(213, (AddressAttribute)0, 1, 255UL,
-							(byte)0, 0, ParameterType.Rotation, Var_Wert_Szene4_AktorG_1Byte0_255.Create(), 0, true, 1104,
+							(byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorG_1Byte0_255.Create(), 0, true, 1104,
 							"Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_1Byte0_255");
 					}
 

@@ -32,7 +32,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// 1105 is also used by the H 2ByteUnsigned entry, as 1106 and 1107 are by both
 					// TempRel and both TempAbs entries, so this number follows the value kind
 					// rather than the group. The help key is built from the class path.
-					Initialize( 212, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Raw, Var_Wert_Szene4_AktorG_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_2ByteUnsigned" );
+					Initialize( 212, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorG_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_2ByteUnsigned" );
 				}
 
 
@@ -88,7 +88,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// The leading arguments are the same as for the two-byte G entry, but the type
 					// is ParameterType.Temperature and the variable is a float.
-					Initialize( 212, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Temperature, Var_Wert_Szene4_AktorG_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_TempRel" );
+					Initialize( 212, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene4_AktorG_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_TempRel" );
 				}
 
 
@@ -136,7 +136,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// The sixth argument is 20 instead of the 0 used by the relative entry, and 20
 					// lies inside the -33.5..93.5 range of the variable below.
-					Initialize( 212, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.Temperature, Var_Wert_Szene4_AktorG_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_TempAbs" );
+					Initialize( 212, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene4_AktorG_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorG_TempAbs" );
 				}
 
 
@@ -181,7 +181,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 				private Par_AktorH_Szene4( Parameter parameter ) {
 					ParentParameter = parameter;
-					Initialize( 199, AddressAttribute.None, 1, 128, 7, 0, ParameterType.Enum, Var_AktorH_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene4" );
+					Initialize( 199, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_AktorH_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene4" );
 				}
 
 
@@ -232,7 +232,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// The one-byte H entries (Schalten, Jalousie, 1ByteProzent, 1Byte0_255) use
 					// 215 with second number 1, and the two-byte ones use 214 with 2. The sixth
 					// argument 1 equals the number given to Text_Ein below.
-					Initialize( 215, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Enum, Var_Wert_Szene4_AktorH_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_Schalten" );
+					Initialize( 215, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene4_AktorH_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_Schalten" );
 				}
 
 
@@ -288,7 +288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// This matches the Schalten entry in every leading argument except the sixth.
 					// That argument is 0 here, the number given to Text_Auf.
-					Initialize( 215, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Wert_Szene4_AktorH_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_Jalousie" );
+					Initialize( 215, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene4_AktorH_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_Jalousie" );
 				}
 
 
@@ -338,7 +338,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// The parameter is a raw one-byte value with limit 255, while its variable
 					// spans 0..100. The Factor set below links the two scales.
-					Initialize( 215, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Raw, Var_Wert_Szene4_AktorH_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_1ByteProzent" );
+					Initialize( 215, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorH_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_1ByteProzent" );
 				}
 
 
@@ -387,7 +387,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// This uses the same raw one-byte layout as the percent entry, but its
 					// variable sets no Factor.
-					Initialize( 215, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Raw, Var_Wert_Szene4_AktorH_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_1Byte0_255" );
+					Initialize( 215, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorH_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_1Byte0_255" );
 				}
 
 
@@ -435,7 +435,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// The first argument 214 differs from the 215 of the one-byte H entries, with
 					// second number 2 and limit 65535.
-					Initialize( 214, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Raw, Var_Wert_Szene4_AktorH_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_2ByteUnsigned" );
+					Initialize( 214, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene4_AktorH_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_2ByteUnsigned" );
 				}
 
 
@@ -481,7 +481,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// This shares 214 and the two-byte layout with the H 2ByteUnsigned entry. Only
 					// ParameterType.Temperature and the float variable differ.
-					Initialize( 214, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Temperature, Var_Wert_Szene4_AktorH_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_TempRel" );
+					Initialize( 214, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene4_AktorH_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_TempRel" );
 				}
 
 
@@ -528,7 +528,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// The sixth argument is 20, as for the absolute G entry, inside the
 					// -33.5..93.5 range below.
-					Initialize( 214, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.Temperature, Var_Wert_Szene4_AktorH_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_TempAbs" );
+					Initialize( 214, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene4_AktorH_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorH_TempAbs" );
 				}
 
 
@@ -575,7 +575,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 				private Par_AktorI_Szene4( Parameter parameter ) {
 					ParentParameter = parameter;
-					Initialize( 198, AddressAttribute.None, 1, 64, 6, 0, ParameterType.Enum, Var_AktorI_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene4" );
+					Initialize( 198, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_AktorI_Szene4.Create(), 0, true, 1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene4" );
 				}
 
 
@@ -628,7 +628,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// The first argument is 217, after the 215 used by the H Schalten entry. The
 					// other leading arguments match that entry, including 1 as the sixth, which
 					// equals the Text_Ein number of the variable.
-					Initialize( 217, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Enum, Var_Wert_Szene4_AktorI_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_Schalten" );
+					Initialize( 217, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene4_AktorI_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene4_AktorI_Schalten" );
 				}
 
 

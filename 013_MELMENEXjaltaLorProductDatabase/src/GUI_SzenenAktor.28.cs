@@ -10,10 +10,7 @@
  */
 using System;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.JaltaLorPlugin;
 using MELMENEX.jaltaLor.ProductData;
-using OA=MELMENEX.jaltaLor.ProductData.OptionArray;
-using EX=MELMENEX.jaltaLor.JaltaLorPlugin.Exceptions;
 
 namespace  MELMENEX.jaltaLor.ProductDatabase {
 public partial class GUI_SzenenAktor : GenericApplication {
@@ -37,21 +34,6 @@ public partial class GUI_SzenenAktor : GenericApplication {
 				return false;
 			}
 		}
-	/// <summary>
-	/// Bounds the two-byte value to the full unsigned 16-bit span, 0 to 65535.
-	/// </summary>
-	public class Var_Wert_Szene4_AktorJ_2ByteUnsigned : VariableUnSigned {
-		/// <summary>
-		/// With no access modifier this constructor is private, so Create below is the only way to
-		/// obtain an instance.
-		/// </summary>
-		Var_Wert_Szene4_AktorJ_2ByteUnsigned () {
-			base.Initialize(0x00000000,65535);
-		}
-		static public Pag_Szene4.Par_Wert_Szene4_AktorJ_2ByteUnsigned.Var_Wert_Szene4_AktorJ_2ByteUnsigned Create () {
-			return new Pag_Szene4.Par_Wert_Szene4_AktorJ_2ByteUnsigned.Var_Wert_Szene4_AktorJ_2ByteUnsigned();
-			}
-		}
 	}
 	public class Par_Wert_Szene4_AktorJ_TempRel : Parameter {
 		Par_Wert_Szene4_AktorJ_TempRel(Parameter parameter) {
@@ -67,7 +49,7 @@ public partial class GUI_SzenenAktor : GenericApplication {
 				65535, // maxValue
 				0, //shift
 				0, // defaultValue
-				ParameterType.Float, // parameterType
+				ParameterType.DPT, // parameterType
 				Var_Wert_Szene4_AktorJ_TempRel.Create(), // variable
 				0, // delta
 				true, // active
@@ -117,7 +99,7 @@ public partial class GUI_SzenenAktor : GenericApplication {
 				65535, // maxValue
 				0, //shift
 				20, // defaultValue
-				ParameterType.Float, // parameterType
+				ParameterType.DPT, // parameterType
 				Var_Wert_Szene4_AktorJ_TempAbs.Create(), // variable
 				0, // delta
 				true, // active
@@ -259,12 +241,12 @@ public partial class GUI_SzenenAktor : GenericApplication {
 			// scene 5 configuration.
 			base.Initialize(
 				0, // address
-				AddressAttribute.ApplicationSolvingEx, // address attribute
+				AddressAttribute.None, // address attribute
 				1, // numBits
 				255, // maxValue
 				0, //shift
 				null, // defaultValue
-				ParameterType.Existing, // parameterType
+				ParameterType.V_PAGE, // parameterType
 				null, // variable
 				0, // delta
 				true, // active
@@ -399,7 +381,7 @@ public partial class GUI_SzenenAktor : GenericApplication {
 				0, // maxValue
 				0, //shift
 				"Text_Szene5", // defaultValue
-				ParameterType.StringValue, // parameterType
+				ParameterType.STRING, // parameterType
 				null, // variable
 				0, // delta
 				true, // active
@@ -423,7 +405,7 @@ public partial class GUI_SzenenAktor : GenericApplication {
 				63, // maxValue
 				0, //shift
 				4, // defaultValue
-				ParameterType.Enum, // parameterType
+				ParameterType.ENUM, // parameterType
 				Var_Szene5_SzenenNr.Create(), // variable
 				0, // delta
 				true, // active
@@ -522,7 +504,7 @@ public partial class GUI_SzenenAktor : GenericApplication {
 				1, // maxValue
 				0, //shift
 				0, // defaultValue
-				ParameterType.Enum, // parameterType
+				ParameterType.ENUM, // parameterType
 				Var_Status_Szene5.Create(), // variable
 				0, // delta
 				true, // active
@@ -558,7 +540,7 @@ public partial class GUI_SzenenAktor : GenericApplication {
 				2, // maxValue
 				1, //shift
 				0, // defaultValue
-				ParameterType.Enum, // parameterType
+				ParameterType.ENUM, // parameterType
 				Var_FreigabeReset_Szene5.Create(), // variable
 				0, // delta
 				true, // active

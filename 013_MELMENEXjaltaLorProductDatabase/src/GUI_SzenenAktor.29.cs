@@ -37,7 +37,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // A new variable is created inside the call, so every parameter instance gets
                     // its own Var_Wert_Szene5_AktorC_TempAbs. The sixth argument, 20, lies inside
                     // the variable's range of -33.50 to 93.50.
-                    Initialize( 227, 0, 2, 65535, 0, 20, ParameterType.Param6Byte, Var_Wert_Szene5_AktorC_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_TempAbs" );
+                    Initialize( 227, 0, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene5_AktorC_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_TempAbs" );
                 }
 
                 /// <summary>
@@ -118,7 +118,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // in the fourth and fifth arguments (8 and 3 here, 16 and 4 there) and in the
                     // caption and help keys, so these must be kept in step when another group is
                     // added.
-                    Initialize(  222, 0, 1,  8, 3, 0, ParameterType.Param1Bit, Var_AktorD_Szene5.Create(), 0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene5" );
+                    Initialize(  222, 0, 1,  8, 3, 0, ParameterType.ENUM, Var_AktorD_Szene5.Create(), 0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene5" );
                 }
 
                 /// <summary>
@@ -187,7 +187,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares its first argument, 230, with the group D blind, percent and 0–255
                     // parameters. They never exist together, because each needs a different mode
                     // value. The sixth argument here is 1, while the blind parameter passes 0.
-                    Initialize( 230, 0, 1,  1, 0, 1, ParameterType.Param1Bit, Var_Wert_Szene5_AktorD_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorD_Schalten" );
+                    Initialize( 230, 0, 1,  1, 0, 1, ParameterType.ENUM, Var_Wert_Szene5_AktorD_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorD_Schalten" );
                 }
 
                 /// <summary>
@@ -253,7 +253,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Matches the on/off parameter's Initialize except for the sixth argument (0
                     // instead of 1), the text id 1102 and the help key.
-                    Initialize( 230, 0, 1,  1, 0, 0, ParameterType.Param1Bit, Var_Wert_Szene5_AktorD_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorD_Jalousie" );
+                    Initialize( 230, 0, 1,  1, 0, 0, ParameterType.ENUM, Var_Wert_Szene5_AktorD_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorD_Jalousie" );
                 }
 
                 public static Par_Wert_Szene5_AktorD_Jalousie Create(Parameter parameter)
@@ -314,7 +314,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Declared as Param1Byte with 255 as its fourth argument, while the variable
                     // limits input to 0 through 100.
-                    Initialize( 230, 0, 1, 255, 0, 0, ParameterType.Param1Byte, Var_Wert_Szene5_AktorD_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorD_1ByteProzent" );
+                    Initialize( 230, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorD_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorD_1ByteProzent" );
                 }
 
                 /// <summary>
@@ -377,7 +377,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same leading arguments as the percent parameter, but with text id 1104 and
                     // the plain Text_Wert caption.
-                    Initialize( 230, 0, 1, 255, 0, 0, ParameterType.Param1Byte, Var_Wert_Szene5_AktorD_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorD_1Byte0_255" );
+                    Initialize( 230, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorD_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorD_1Byte0_255" );
                 }
 
                 public static Par_Wert_Szene5_AktorD_1Byte0_255 Create(Parameter parameter)
@@ -434,7 +434,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // temperature parameters of group D. Only the mode values 4, 5 and 6 in Exists
                     // keep them apart. The 230-based parameters pass 1 as third argument and 255
                     // as fourth.
-                    Initialize( 229, 0, 2, 65535, 0, 0, ParameterType.Param1Byte, Var_Wert_Szene5_AktorD_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorD_2ByteUnsigned" );
+                    Initialize( 229, 0, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorD_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorD_2ByteUnsigned" );
                 }
 
                 public static Par_Wert_Szene5_AktorD_2ByteUnsigned Create(Parameter parameter)
@@ -489,7 +489,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same leading arguments as the two-byte parameter, but typed Param6Byte and
                     // using text id 1106.
-                    Initialize( 229, 0, 2, 65535, 0, 0, ParameterType.Param6Byte, Var_Wert_Szene5_AktorD_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorD_TempRel" );
+                    Initialize( 229, 0, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene5_AktorD_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorD_TempRel" );
                 }
 
                 public static Par_Wert_Szene5_AktorD_TempRel Create(Parameter parameter)
@@ -543,7 +543,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The sixth argument, 20, lies inside the variable's -33.50 to 93.50 range.
                     // The relative parameter passes 0 at this position.
-                    Initialize( 229, 0, 2, 65535, 0, 20, ParameterType.Param6Byte, Var_Wert_Szene5_AktorD_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorD_TempAbs" );
+                    Initialize( 229, 0, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene5_AktorD_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorD_TempAbs" );
                 }
 
                 public static Par_Wert_Szene5_AktorD_TempAbs Create(Parameter parameter)
@@ -597,7 +597,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same first argument, 222, as the group D switch, with 16 and 4 in place of 8
                     // and 3 and its own caption key.
-                    Initialize(  222, 0, 1,  16, 4, 0, ParameterType.Param1Bit, Var_AktorE_Szene5.Create(), 0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene5" );
+                    Initialize(  222, 0, 1,  16, 4, 0, ParameterType.ENUM, Var_AktorE_Szene5.Create(), 0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene5" );
                 }
 
                 public static Par_AktorE_Szene5 Create(Parameter parameter)
@@ -651,7 +651,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Matches the group D on/off Initialize except for the first argument, 232 in
                     // place of 230, and the help key.
-                    Initialize( 232, 0, 1,  1, 0, 1, ParameterType.Param1Bit, Var_Wert_Szene5_AktorE_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorE_Schalten" );
+                    Initialize( 232, 0, 1,  1, 0, 1, ParameterType.ENUM, Var_Wert_Szene5_AktorE_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorE_Schalten" );
                 }
 
                 public static Par_Wert_Szene5_AktorE_Schalten Create(Parameter parameter)
@@ -709,7 +709,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Shares 232 with the other group E value parameters; mode values keep them
                     // apart.
-                    Initialize( 232, 0, 1,  1, 0, 0, ParameterType.Param1Bit, Var_Wert_Szene5_AktorE_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorE_Jalousie" );
+                    Initialize( 232, 0, 1,  1, 0, 0, ParameterType.ENUM, Var_Wert_Szene5_AktorE_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorE_Jalousie" );
                 }
 
                 public static Par_Wert_Szene5_AktorE_Jalousie Create(Parameter parameter)
@@ -767,7 +767,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses Var_Wert_Szene5_AktorE_1ByteProzent, created fresh for this instance,
                     // together with the Text_WertProzent caption and text id 1103.
-                    Initialize( 232, 0, 1, 255, 0, 0, ParameterType.Param1Byte, Var_Wert_Szene5_AktorE_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorE_1ByteProzent" );
+                    Initialize( 232, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorE_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorE_1ByteProzent" );
                 }
 
                 /// <summary>

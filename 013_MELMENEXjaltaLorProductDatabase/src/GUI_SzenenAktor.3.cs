@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     /// every fully qualified Create return type starts from this name, so renaming it means editing
     /// every factory signature below.
     /// </summary>
-    public class GUI_SzenenAktor : MELMENEX.jaltaLor.ProductData.GenericApplication
+    public partial class GUI_SzenenAktor : MELMENEX.jaltaLor.ProductData.GenericApplication
     {
         #region Parameterpage: Szene1
         /// <summary>
@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// each nested Create as the parent. The children are not created in this class, so whoever
         /// calls their factories supplies the page and decides which of them are built.
         /// </summary>
-        public class Pag_Szene1 : MELMENEX.jaltaLor.ProductData.Parameter
+        public partial class Pag_Szene1 : MELMENEX.jaltaLor.ProductData.Parameter
         {
             #region Parameter: Par_UeberschreibenTelegramm_Szene1
             /// <summary>
@@ -49,7 +49,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Create, so no two parameters ever share one variable object. The help key
                     // follows hlpTxt$GUI_SzenenAktor$ plus the class name; renaming the class
                     // leaves this string unchanged, so both must be edited together.
-                    this.Initialize(129, AddressAttribute.Standard, 1, 4, 2,0, ParameterType.Untyped, Var_UeberschreibenTelegramm_Szene1.Create(), 0, true, 1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm","hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene1");
+                    this.Initialize(129, AddressAttribute.None, 1, 4, 2,0, ParameterType.ENUM, Var_UeberschreibenTelegramm_Szene1.Create(), 0, true, 1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm","hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene1");
                 }
 
                 /// <summary>
@@ -106,7 +106,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same argument layout as the first switch; the two differ in several of the
                     // numeric arguments, in the text id 1014 and in the text and help keys. A
                     // fresh enumeration variable comes from the nested Create.
-                    this.Initialize(129, AddressAttribute.Standard, 1, 8, 3,0, ParameterType.Untyped, Var_UeberschreibenDialog_Szene1.Create(), 0, true, 1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog","hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene1");
+                    this.Initialize(129, AddressAttribute.None, 1, 8, 3,0, ParameterType.ENUM, Var_UeberschreibenDialog_Szene1.Create(), 0, true, 1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog","hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene1");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene1.Par_UeberschreibenDialog_Szene1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -158,7 +158,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses a different first argument and text id from the two overwrite switches;
                     // the variable is again a fresh deaktiviert/aktiviert enumeration.
-                    this.Initialize(130, AddressAttribute.Standard, 1, 1, 0,0, ParameterType.Untyped, Var_AktorA_Szene1.Create(), 0, true, 1020, "Text_AktorgruppeA","hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene1");
+                    this.Initialize(130, AddressAttribute.None, 1, 1, 0,0, ParameterType.ENUM, Var_AktorA_Szene1.Create(), 0, true, 1020, "Text_AktorgruppeA","hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene1");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene1.Par_AktorA_Szene1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -233,7 +233,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Together with the blind value below, this shares the first argument 132 used
                     // by the one-byte value parameters. Its sixth numeric argument is 1 where the
                     // blind value has 0.
-                    this.Initialize(132, AddressAttribute.Standard, 1, 1, 0,1, ParameterType.Untyped, Var_Wert_Szene1_AktorA_Schalten.Create(), 0, true, 1101, "Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_Schalten");
+                    this.Initialize(132, AddressAttribute.None, 1, 1, 0,1, ParameterType.ENUM, Var_Wert_Szene1_AktorA_Schalten.Create(), 0, true, 1101, "Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_Schalten");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene1.Par_Wert_Szene1_AktorA_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -310,7 +310,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same first argument and layout as the switching value, with 0 in the sixth
                     // numeric argument and its own text id 1102.
-                    this.Initialize(132, AddressAttribute.Standard, 1, 1, 0,0, ParameterType.Untyped, Var_Wert_Szene1_AktorA_Jalousie.Create(), 0, true, 1102, "Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_Jalousie");
+                    this.Initialize(132, AddressAttribute.None, 1, 1, 0,0, ParameterType.ENUM, Var_Wert_Szene1_AktorA_Jalousie.Create(), 0, true, 1102, "Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_Jalousie");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene1.Par_Wert_Szene1_AktorA_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -376,7 +376,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 255 where the enumeration parameters pass 1. The variable range below
                     // reaches the same 255 once multiplied by its factor.
-                    this.Initialize(132, AddressAttribute.Standard, 1, 255, 0,0, ParameterType.Unsigned, Var_Wert_Szene1_AktorA_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_1ByteProzent");
+                    this.Initialize(132, AddressAttribute.None, 1, 255, 0,0, ParameterType.V_CONST, Var_Wert_Szene1_AktorA_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_1ByteProzent");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene1.Par_Wert_Szene1_AktorA_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -441,7 +441,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same arguments as the percent value except the variable, text id 1104 and
                     // keys. Here no factor is applied, so the entered number and the 255 limit
                     // line up directly.
-                    this.Initialize(132, AddressAttribute.Standard, 1, 255, 0,0, ParameterType.Unsigned, Var_Wert_Szene1_AktorA_1Byte0_255.Create(), 0, true, 1104, "Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_1Byte0_255");
+                    this.Initialize(132, AddressAttribute.None, 1, 255, 0,0, ParameterType.V_CONST, Var_Wert_Szene1_AktorA_1Byte0_255.Create(), 0, true, 1104, "Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_1Byte0_255");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene1.Par_Wert_Szene1_AktorA_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -502,7 +502,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses first argument 131, shared with the two temperature values, and 65535
                     // where the one-byte values use 255.
-                    this.Initialize(131, AddressAttribute.Standard, 2, 65535, 0,0, ParameterType.Unsigned, Var_Wert_Szene1_AktorA_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_2ByteUnsigned");
+                    this.Initialize(131, AddressAttribute.None, 2, 65535, 0,0, ParameterType.V_CONST, Var_Wert_Szene1_AktorA_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_2ByteUnsigned");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene1.Par_Wert_Szene1_AktorA_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -564,7 +564,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same numbers as the two-byte unsigned value apart from the type KnxFloat,
                     // the variable and text id 1106.
-                    this.Initialize(131, AddressAttribute.Standard, 2, 65535, 0,0, ParameterType.KnxFloat, Var_Wert_Szene1_AktorA_TempRel.Create(), 0, true, 1106, "Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_TempRel");
+                    this.Initialize(131, AddressAttribute.None, 2, 65535, 0,0, ParameterType.DPT, Var_Wert_Szene1_AktorA_TempRel.Create(), 0, true, 1106, "Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_TempRel");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene1.Par_Wert_Szene1_AktorA_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -626,7 +626,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Matches the relative temperature's arguments except for the sixth numeric
                     // argument, which is 20 here instead of 0, and text id 1107.
-                    this.Initialize(131, AddressAttribute.Standard, 2, 65535, 0,20, ParameterType.KnxFloat, Var_Wert_Szene1_AktorA_TempAbs.Create(), 0, true, 1107, "Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_TempAbs");
+                    this.Initialize(131, AddressAttribute.None, 2, 65535, 0,20, ParameterType.DPT, Var_Wert_Szene1_AktorA_TempAbs.Create(), 0, true, 1107, "Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorA_TempAbs");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene1.Par_Wert_Szene1_AktorA_TempAbs Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -688,7 +688,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Differs from the group A switch in several numeric arguments and in text id
                     // 1021; the variable is again a fresh deaktiviert/aktiviert enumeration.
-                    this.Initialize(130, AddressAttribute.Standard, 1, 2, 1,0, ParameterType.Untyped, Var_AktorB_Szene1.Create(), 0, true, 1021, "Text_AktorgruppeB","hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene1");
+                    this.Initialize(130, AddressAttribute.None, 1, 2, 1,0, ParameterType.ENUM, Var_AktorB_Szene1.Create(), 0, true, 1021, "Text_AktorgruppeB","hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene1");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene1.Par_AktorB_Szene1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -760,7 +760,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Mirrors the group A switching value, using first argument 134 instead of 132
                     // and text id 1111.
-                    this.Initialize(134, AddressAttribute.Standard, 1, 1, 0,1, ParameterType.Untyped, Var_Wert_Szene1_AktorB_Schalten.Create(), 0, true, 1111, "Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_Schalten");
+                    this.Initialize(134, AddressAttribute.None, 1, 1, 0,1, ParameterType.ENUM, Var_Wert_Szene1_AktorB_Schalten.Create(), 0, true, 1111, "Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_Schalten");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene1.Par_Wert_Szene1_AktorB_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -830,7 +830,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same as the group B switching value except for a 0 in the sixth numeric
                     // argument and text id 1112.
-                    this.Initialize(134, AddressAttribute.Standard, 1, 1, 0,0, ParameterType.Untyped, Var_Wert_Szene1_AktorB_Jalousie.Create(), 0, true, 1112, "Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_Jalousie");
+                    this.Initialize(134, AddressAttribute.None, 1, 1, 0,0, ParameterType.ENUM, Var_Wert_Szene1_AktorB_Jalousie.Create(), 0, true, 1112, "Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_Jalousie");
                 }
 
                 public static GUI_SzenenAktor.Pag_Szene1.Par_Wert_Szene1_AktorB_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

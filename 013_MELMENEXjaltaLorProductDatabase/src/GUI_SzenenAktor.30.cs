@@ -116,7 +116,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// matches the one-byte bounds of the variable, and the help key follows the
 					// form hlpTxt$, application class name, $, parameter class name. A new
 					// variable object is created inline for this parameter only.
-					Initialize((uint) 232, 0, 1, 255, 0, 0, ParameterType.Untyped, Var_Wert_Szene5_AktorE_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorE_1Byte0_255");
+					Initialize((uint) 232, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorE_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorE_1Byte0_255");
 
 				} // end of constructor		
 		
@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Compared with the one-byte E call, 1 becomes 2 and 255 becomes 65535,
 					// matching the two-byte variable bounds, and the first number is 231 instead
 					// of 232.
-					Initialize((uint) 231, 0, 2, 65535, 0, 0, ParameterType.Untyped, Var_Wert_Szene5_AktorE_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorE_2ByteUnsigned");
+					Initialize((uint) 231, 0, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorE_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorE_2ByteUnsigned");
 
 				} // end of constructor		
 		
@@ -298,7 +298,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same numbers as the two-byte parameter, except ParameterType.Value instead
 					// of Untyped and a float variable in place of the unsigned one.
-					Initialize((uint) 231, 0, 2, 65535, 0, 0, ParameterType.Value, Var_Wert_Szene5_AktorE_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorE_TempRel");
+					Initialize((uint) 231, 0, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene5_AktorE_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorE_TempRel");
 
 				} // end of constructor		
 		
@@ -385,7 +385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Differs from the E TempRel call only in its sixth number, 20 instead of 0,
 					// its text number 1107, its help key and the variable it creates.
-					Initialize((uint) 231, 0, 2, 65535, 0, 20, ParameterType.Value, Var_Wert_Szene5_AktorE_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorE_TempAbs");
+					Initialize((uint) 231, 0, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene5_AktorE_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorE_TempAbs");
 
 				} // end of constructor		
 		
@@ -473,7 +473,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// TextRef type with a two-option enum. The first number 222 and the fifth
 					// number 5 differ from all the value parameters in this page, and the text key
 					// names actuator group F.
-					Initialize((uint) 222, 0, 1, 32, 5, 0, ParameterType.TextRef, Var_AktorF_Szene5.Create(), 0, true, 1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene5");
+					Initialize((uint) 222, 0, 1, 32, 5, 0, ParameterType.ENUM, Var_AktorF_Szene5.Create(), 0, true, 1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene5");
 
 				} // end of constructor		
 		
@@ -569,7 +569,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Maximum 1 next to the one-byte size fits the two-entry On/Off enum; the
 					// sixth number here is 1, where the blind parameter passes 0.
-					Initialize((uint) 234, 0, 1, 1, 0, 1, ParameterType.TextRef, Var_Wert_Szene5_AktorF_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorF_Schalten");
+					Initialize((uint) 234, 0, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene5_AktorF_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorF_Schalten");
 
 				} // end of constructor		
 		
@@ -664,7 +664,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same numbers as the switch parameter except the sixth, 0 instead of 1; its
 					// variable is the Auf/Ab enum and its text number is 1102.
-					Initialize((uint) 234, 0, 1, 1, 0, 0, ParameterType.TextRef, Var_Wert_Szene5_AktorF_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorF_Jalousie");
+					Initialize((uint) 234, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene5_AktorF_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorF_Jalousie");
 
 				} // end of constructor		
 		
@@ -760,7 +760,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// its factor. The text key is Text_WertProzent rather than Text_Wert, and the
 					// text number 1103 sits between the blind's 1102 and the one-byte class's
 					// 1104.
-					Initialize((uint) 234, 0, 1, 255, 0, 0, ParameterType.Untyped, Var_Wert_Szene5_AktorF_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorF_1ByteProzent");
+					Initialize((uint) 234, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorF_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorF_1ByteProzent");
 
 				} // end of constructor		
 		
@@ -848,7 +848,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// key Text_Wert, and its text number 1104, which the E one-byte class uses
 					// too; text numbers 1104 to 1107 are shared by the E and F classes of the same
 					// kind.
-					Initialize((uint) 234, 0, 1, 255, 0, 0, ParameterType.Untyped, Var_Wert_Szene5_AktorF_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorF_1Byte0_255");
+					Initialize((uint) 234, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorF_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorF_1Byte0_255");
 
 				} // end of constructor		
 		
@@ -932,7 +932,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The first number 233 differs from the 234 of the F one-byte classes, just as
 					// the E classes use 231 for two-byte values and 232 for one byte.
-					Initialize((uint) 233, 0, 2, 65535, 0, 0, ParameterType.Untyped, Var_Wert_Szene5_AktorF_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorF_2ByteUnsigned");
+					Initialize((uint) 233, 0, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorF_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorF_2ByteUnsigned");
 
 				} // end of constructor		
 		
@@ -1016,7 +1016,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same numbers as the F two-byte call but with ParameterType.Value and a float
 					// variable, just as the E TempRel class differs from its two-byte neighbour.
-					Initialize((uint) 233, 0, 2, 65535, 0, 0, ParameterType.Value, Var_Wert_Szene5_AktorF_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorF_TempRel");
+					Initialize((uint) 233, 0, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene5_AktorF_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorF_TempRel");
 
 				} // end of constructor		
 		
@@ -1100,7 +1100,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Sixth number 20 as in the E TempAbs call, with first number 233 and text
 					// number 1107; Var_Wert_Szene5_AktorF_TempAbs.Create() supplies the variable.
-					Initialize((uint) 233, 0, 2, 65535, 0, 20, ParameterType.Value, Var_Wert_Szene5_AktorF_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorF_TempAbs");
+					Initialize((uint) 233, 0, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene5_AktorF_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorF_TempAbs");
 
 				} // end of constructor		
 		

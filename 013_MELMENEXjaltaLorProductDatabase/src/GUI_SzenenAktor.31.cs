@@ -9,7 +9,6 @@
  * private.
  */
 using System;
-using MELMENEX.jaltaLor.Interfaces;
 using MELMENEX.jaltaLor.PDBEnums;
 using MELMENEX.jaltaLor.ProductData;
 
@@ -61,7 +60,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// group's setting matches its own single bit of that byte. The default 0
 					// selects Text_deaktiviert. The id 1020 and the help key, which copies the
 					// class name as text, must be edited by hand if the class is renamed.
-					Initialize((uint) 0xde, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.Absatzaddr, (uint) 0x1, (UInt64) 0x40, (byte) 0x6, (object) 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Par_AktorG_Szene5.Var_AktorG_Szene5.Create(), (byte) 0, (bool) (true), (int) 1020, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene5");
+					Initialize((uint) 0xde, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.None, (uint) 0x1, (UInt64) 0x40, (byte) 0x6, (object) 0, ParameterType.ENUM, Par_AktorG_Szene5.Var_AktorG_Szene5.Create(), (byte) 0, (bool) (true), (int) 1020, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene5");
 				}
 
 				public static Par_AktorG_Szene5 Create(Parameter parameter)
@@ -124,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Offset 236 with width 1 and 0xff-style masks is also used by the blind,
 					// percent and raw byte parameters for G. Default 1 selects Text_Ein, and id
 					// 1101 recurs for group H's on/off parameter.
-					Initialize((uint) 236, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.Absatzaddr, (uint) 0x1, (UInt64) 1, (byte) 0, (object) 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType) MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Par_Wert_Szene5_AktorG_Schalten.Var_Wert_Szene5_AktorG_Schalten.Create(),(byte) 0, (bool) (true), (int) 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_Schalten");
+					Initialize((uint) 236, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.None, (uint) 0x1, (UInt64) 1, (byte) 0, (object) 1, ParameterType.ENUM, Par_Wert_Szene5_AktorG_Schalten.Var_Wert_Szene5_AktorG_Schalten.Create(),(byte) 0, (bool) (true), (int) 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_Schalten");
 				}
 
 				public static Par_Wert_Szene5_AktorG_Schalten Create(Parameter parameter)
@@ -181,7 +180,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Default 0, which the variable maps to Text_Auf, where the on/off parameter
 					// defaults to 1.
-					Initialize((uint) 236, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.Absatzaddr, (uint) 0x1, (UInt64) 1, (byte) 0, (object) 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Par_Wert_Szene5_AktorG_Jalousie.Var_Wert_Szene5_AktorG_Jalousie.Create(),(byte) 0, (bool) (true), (int) 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_Jalousie");
+					Initialize((uint) 236, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.None, (uint) 0x1, (UInt64) 1, (byte) 0, (object) 0, ParameterType.ENUM, Par_Wert_Szene5_AktorG_Jalousie.Var_Wert_Szene5_AktorG_Jalousie.Create(),(byte) 0, (bool) (true), (int) 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_Jalousie");
 				}
 
 				public static Par_Wert_Szene5_AktorG_Jalousie Create(Parameter parameter)
@@ -231,7 +230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Type UInt8 with the full byte masked by 0xff. The entered percentage is
 					// limited to 0 to 100 by the variable, while the stored byte can hold up to
 					// 255.
-					Initialize((uint) 236, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.Absatzaddr, (uint) 0x1, (UInt64) 0xff, (byte) 0, (object) 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) MELMENEX.jaltaLor.PDBEnums.ParameterType.UInt8, Par_Wert_Szene5_AktorG_1ByteProzent.Var_Wert_Szene5_AktorG_1ByteProzent.Create(),(byte) 0, (bool) (true), (int) 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_1ByteProzent");
+					Initialize((uint) 236, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.None, (uint) 0x1, (UInt64) 0xff, (byte) 0, (object) 0, ParameterType.V_CONST, Par_Wert_Szene5_AktorG_1ByteProzent.Var_Wert_Szene5_AktorG_1ByteProzent.Create(),(byte) 0, (bool) (true), (int) 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_1ByteProzent");
 				}
 
 				public static Par_Wert_Szene5_AktorG_1ByteProzent Create(Parameter parameter)
@@ -283,7 +282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same storage and type as the percentage parameter, but with no factor, so
 					// the entered number covers the full byte directly.
-					Initialize((uint) 236, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.Absatzaddr, (uint) 0x1, (UInt64) 0xff, (byte) 0, (object) 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) MELMENEX.jaltaLor.PDBEnums.ParameterType.UInt8, Par_Wert_Szene5_AktorG_1Byte0_255.Var_Wert_Szene5_AktorG_1Byte0_255.Create(),(byte) 0, (bool) (true), (int) 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_1Byte0_255");
+					Initialize((uint) 236, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.None, (uint) 0x1, (UInt64) 0xff, (byte) 0, (object) 0, ParameterType.V_CONST, Par_Wert_Szene5_AktorG_1Byte0_255.Var_Wert_Szene5_AktorG_1Byte0_255.Create(),(byte) 0, (bool) (true), (int) 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_1Byte0_255");
 				}
 
 				public static Par_Wert_Szene5_AktorG_1Byte0_255 Create(Parameter parameter)
@@ -329,7 +328,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Starts at 235 with width 2 and mask 0xffff, twice the width of the 0xff
 					// values at 236. The selector keeps it from existing alongside them.
-					Initialize((uint) 235, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.Absatzaddr, (uint) 0x2, (UInt64) 0xffff, (byte) 0, (object) 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) MELMENEX.jaltaLor.PDBEnums.ParameterType.UInt8, Par_Wert_Szene5_AktorG_2ByteUnsigned.Var_Wert_Szene5_AktorG_2ByteUnsigned.Create(),(byte) 0, (bool) (true), (int) 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_2ByteUnsigned");
+					Initialize((uint) 235, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.None, (uint) 0x2, (UInt64) 0xffff, (byte) 0, (object) 0, ParameterType.V_CONST, Par_Wert_Szene5_AktorG_2ByteUnsigned.Var_Wert_Szene5_AktorG_2ByteUnsigned.Create(),(byte) 0, (bool) (true), (int) 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_2ByteUnsigned");
 				}
 
 				public static Par_Wert_Szene5_AktorG_2ByteUnsigned Create(Parameter parameter)
@@ -374,7 +373,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Default 0 lies in the middle of the -5 to 5 range.
-					Initialize((uint) 235, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.Absatzaddr, (uint) 0x2, (UInt64) 0xffff, (byte) 0, (object) 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) MELMENEX.jaltaLor.PDBEnums.ParameterType.Float, Par_Wert_Szene5_AktorG_TempRel.Var_Wert_Szene5_AktorG_TempRel.Create(),(byte) 0, (bool) (true), (int) 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_TempRel");
+					Initialize((uint) 235, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.None, (uint) 0x2, (UInt64) 0xffff, (byte) 0, (object) 0, ParameterType.DPT, Par_Wert_Szene5_AktorG_TempRel.Var_Wert_Szene5_AktorG_TempRel.Create(),(byte) 0, (bool) (true), (int) 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_TempRel");
 				}
 
 				public static Par_Wert_Szene5_AktorG_TempRel Create(Parameter parameter)
@@ -420,7 +419,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Default 20 lies inside the -33.5 to 93.5 range set below. Changing the range
 					// must keep it inside.
-					Initialize((uint) 235, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.Absatzaddr, (uint) 0x2, (UInt64) 0xffff, (byte) 0, (object) 20, (MELMENEX.jaltaLor.PDBEnums.ParameterType) MELMENEX.jaltaLor.PDBEnums.ParameterType.Float, Par_Wert_Szene5_AktorG_TempAbs.Var_Wert_Szene5_AktorG_TempAbs.Create(),(byte) 0, (bool) (true), (int) 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_TempAbs");
+					Initialize((uint) 235, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.None, (uint) 0x2, (UInt64) 0xffff, (byte) 0, (object) 20, ParameterType.DPT, Par_Wert_Szene5_AktorG_TempAbs.Var_Wert_Szene5_AktorG_TempAbs.Create(),(byte) 0, (bool) (true), (int) 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorG_TempAbs");
 				}
 
 				public static Par_Wert_Szene5_AktorG_TempAbs Create(Parameter parameter)
@@ -467,7 +466,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Apart from address bits, the label key and the help key, this matches group
 					// G's switch. That includes default 0 and id 1020.
-					Initialize((uint) 0xde, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.Absatzaddr, (uint) 0x1, (UInt64) 0x80, (byte) 0x7, (object) 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Par_AktorH_Szene5.Var_AktorH_Szene5.Create(), (byte) 0, (bool) (true), (int) 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene5");
+					Initialize((uint) 0xde, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.None, (uint) 0x1, (UInt64) 0x80, (byte) 0x7, (object) 0, ParameterType.ENUM, Par_AktorH_Szene5.Var_AktorH_Szene5.Create(), (byte) 0, (bool) (true), (int) 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene5");
 				}
 
 				public static Par_AktorH_Szene5 Create(Parameter parameter)
@@ -516,7 +515,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Offset 238 is shared by H's on/off, blind and percentage values, the same
 					// way 236 is shared for group G. Default 1 selects Text_Ein.
-					Initialize((uint) 238, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.Absatzaddr, (uint) 0x1, (UInt64) 1, (byte) 0, (object) 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType) MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Par_Wert_Szene5_AktorH_Schalten.Var_Wert_Szene5_AktorH_Schalten.Create(),(byte) 0, (bool) (true), (int) 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_Schalten");
+					Initialize((uint) 238, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.None, (uint) 0x1, (UInt64) 1, (byte) 0, (object) 1, ParameterType.ENUM, Par_Wert_Szene5_AktorH_Schalten.Var_Wert_Szene5_AktorH_Schalten.Create(),(byte) 0, (bool) (true), (int) 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_Schalten");
 				}
 
 				public static Par_Wert_Szene5_AktorH_Schalten Create(Parameter parameter)
@@ -564,7 +563,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Default 0, which maps to Text_Auf, just as in group G's blind parameter.
-					Initialize((uint) 238, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.Absatzaddr, (uint) 0x1, (UInt64) 1, (byte) 0, (object) 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Par_Wert_Szene5_AktorH_Jalousie.Var_Wert_Szene5_AktorH_Jalousie.Create(),(byte) 0, (bool) (true), (int) 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_Jalousie");
+					Initialize((uint) 238, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.None, (uint) 0x1, (UInt64) 1, (byte) 0, (object) 0, ParameterType.ENUM, Par_Wert_Szene5_AktorH_Jalousie.Var_Wert_Szene5_AktorH_Jalousie.Create(),(byte) 0, (bool) (true), (int) 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_Jalousie");
 				}
 
 				public static Par_Wert_Szene5_AktorH_Jalousie Create(Parameter parameter)
@@ -612,7 +611,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses the same type, mask and id 1103 as group G's percentage parameter, only
 					// at H's offset.
-					Initialize((uint) 238, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.Absatzaddr, (uint) 0x1, (UInt64) 0xff, (byte) 0, (object) 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) MELMENEX.jaltaLor.PDBEnums.ParameterType.UInt8, Par_Wert_Szene5_AktorH_1ByteProzent.Var_Wert_Szene5_AktorH_1ByteProzent.Create(),(byte) 0, (bool) (true), (int) 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_1ByteProzent");
+					Initialize((uint) 238, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) AddressAttribute.None, (uint) 0x1, (UInt64) 0xff, (byte) 0, (object) 0, ParameterType.V_CONST, Par_Wert_Szene5_AktorH_1ByteProzent.Var_Wert_Szene5_AktorH_1ByteProzent.Create(),(byte) 0, (bool) (true), (int) 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_1ByteProzent");
 				}
 
 				public static Par_Wert_Szene5_AktorH_1ByteProzent Create(Parameter parameter)

@@ -144,7 +144,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 80 as the third argument where every drop list here passes 1, and
                     // ParameterType.Text with null in place of an option variable.
-                    base.Initialize(83, AddressAttribute.Scene, 80, 0, 0, "Text_Szene6", ParameterType.Text, null, 0, true, 24, "Text_Szenenname6", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle6");
+                    base.Initialize(83, AddressAttribute.None, 80, 0, 0, "Text_Szene6", ParameterType.STRING, null, 0, true, 24, "Text_Szenenname6", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle6");
                 }
                 /// <summary>
                 /// The only caller of the private constructor, and the method the page's Parameters
@@ -166,7 +166,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The fourth argument, 0x3F, equals 63, which is the largest stored value in
                     // the option table, so all 64 options fit within it. For example, choosing
                     // Text_64 stores 63 = 0b111111.
-                    Initialize(243, AddressAttribute.Scene, 1, 0x0000000000000000003F, 0, 5, ParameterType.DropList, Var_Szene6_SzenenNr.Create(), 0, true, 1000, "Text_Szenennummer", "hlpTxt$GUI_SzenenAktor$Par_Szene6_SzenenNr");
+                    Initialize(243, AddressAttribute.None, 1, 0x0000000000000000003F, 0, 5, ParameterType.ENUM, Var_Szene6_SzenenNr.Create(), 0, true, 1000, "Text_Szenennummer", "hlpTxt$GUI_SzenenAktor$Par_Szene6_SzenenNr");
                 }
                 public static Par_Szene6_SzenenNr Create(Parameter parameter)
                 {
@@ -268,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // flags. Each of the four takes a different single bit (0x01, 0x02, 0x04,
                     // 0x08), and its fifth argument (0, 1, 2 or 3) is that bit's position, so the
                     // four settings never overlap.
-                    Initialize(244, AddressAttribute.Scene, 1, 0x0000000000000000000001, 0, 0, ParameterType.DropList, Var_Status_Szene6.Create(), 0, true, 1011, "Text_StatusderSzene", "hlpTxt$GUI_SzenenAktor$Par_Status_Szene6");
+                    Initialize(244, AddressAttribute.None, 1, 0x0000000000000000000001, 0, 0, ParameterType.ENUM, Var_Status_Szene6.Create(), 0, true, 1011, "Text_StatusderSzene", "hlpTxt$GUI_SzenenAktor$Par_Status_Szene6");
                 }
                 public static Par_Status_Szene6 Create(Parameter parameter)
                 {
@@ -300,7 +300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Second of the four bits under 244: mask 0x02 with position 1 in the fifth
                     // argument.
-                    Initialize(244, AddressAttribute.Scene, 1, 0x0000000000000000000002, 1, 0, ParameterType.DropList, Var_FreigabeReset_Szene6.Create(), 0, true, 1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene6");
+                    Initialize(244, AddressAttribute.None, 1, 0x0000000000000000000002, 1, 0, ParameterType.ENUM, Var_FreigabeReset_Szene6.Create(), 0, true, 1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene6");
                 }
                 public static Par_FreigabeReset_Szene6 Create(Parameter parameter)
                 {
@@ -331,7 +331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Mask 0x04, whose bit position 2 appears as the fifth argument.
-                    Initialize(244, AddressAttribute.Scene, 1, 0x0000000000000000000004, 2, 0, ParameterType.DropList, Var_UeberschreibenTelegramm_Szene6.Create(), 0, true, 1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene6");
+                    Initialize(244, AddressAttribute.None, 1, 0x0000000000000000000004, 2, 0, ParameterType.ENUM, Var_UeberschreibenTelegramm_Szene6.Create(), 0, true, 1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene6");
                 }
                 public static Par_UeberschreibenTelegramm_Szene6 Create(Parameter parameter)
                 {
@@ -361,7 +361,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_UeberschreibenDialog_Szene6(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(244, AddressAttribute.Scene, 1, 0x0000000000000000000008, 3, 0, ParameterType.DropList, Var_UeberschreibenDialog_Szene6.Create(), 0, true, 1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene6");
+                    Initialize(244, AddressAttribute.None, 1, 0x0000000000000000000008, 3, 0, ParameterType.ENUM, Var_UeberschreibenDialog_Szene6.Create(), 0, true, 1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene6");
                 }
                 public static Par_UeberschreibenDialog_Szene6 Create(Parameter parameter)
                 {
@@ -393,7 +393,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Its first argument is 245 rather than 244, so its mask 0x01 sits apart from
                     // the scene status bit.
-                    Initialize(245, AddressAttribute.Scene, 1, 0x0000000000000000000001, 0, 0, ParameterType.DropList, Var_AktorA_Szene6.Create(), 0, true, 1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene6");
+                    Initialize(245, AddressAttribute.None, 1, 0x0000000000000000000001, 0, 0, ParameterType.ENUM, Var_AktorA_Szene6.Create(), 0, true, 1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene6");
                 }
                 public static Par_AktorA_Szene6 Create(Parameter parameter)
                 {
@@ -451,7 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses bit 0x01 under 247, the same as the blind variant. Their Exists rules
                     // demand different selector values, so at most one of the two exists at a
                     // time.
-                    Initialize(247, AddressAttribute.Scene, 1, 0x0000000000000000000001, 0, 1, ParameterType.DropList, Var_Wert_Szene6_AktorA_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_Schalten");
+                    Initialize(247, AddressAttribute.None, 1, 0x0000000000000000000001, 0, 1, ParameterType.ENUM, Var_Wert_Szene6_AktorA_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_Schalten");
                 }
                 public static Par_Wert_Szene6_AktorA_Schalten Create(Parameter parameter)
                 {
@@ -503,7 +503,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Same first argument and same bit 0x01 as the switch variant.
-                    Initialize(247, AddressAttribute.Scene, 1, 0x0000000000000000000001, 0, 0, ParameterType.DropList, Var_Wert_Szene6_AktorA_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_Jalousie");
+                    Initialize(247, AddressAttribute.None, 1, 0x0000000000000000000001, 0, 0, ParameterType.ENUM, Var_Wert_Szene6_AktorA_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_Jalousie");
                 }
                 public static Par_Wert_Szene6_AktorA_Jalousie Create(Parameter parameter)
                 {
@@ -554,7 +554,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses ParameterType.One_Byte with the full mask 0xFF under 247, the same
                     // first argument as the two one-bit variants, so its mask covers their bit
                     // 0x01. Only one of the three exists for any selector value.
-                    Initialize(247, AddressAttribute.Scene, 1, 0x000000000000000000FF, 0, 0, ParameterType.One_Byte, Var_Wert_Szene6_AktorA_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_1ByteProzent");
+                    Initialize(247, AddressAttribute.None, 1, 0x000000000000000000FF, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorA_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_1ByteProzent");
                 }
                 public static Par_Wert_Szene6_AktorA_1ByteProzent Create(Parameter parameter)
                 {

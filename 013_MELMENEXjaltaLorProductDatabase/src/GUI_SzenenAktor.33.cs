@@ -63,7 +63,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The 1 and 255 here pair with the 0..255 range of the Var_. The two-byte
                     // settings pass 2 and 65535 in the same slots. The help key is built as
                     // hlpTxt$, then the outer class name, then $ and this class name.
-                    Initialize(247, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Value, Var_Wert_Szene6_AktorA_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_1Byte0_255");
+                    Initialize(247, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorA_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_1Byte0_255");
                 }
                 /// <summary>
                 /// Static factory that takes the parent parameter. Because the constructor is
@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // settings. Each of the three Exists getters demands a different value of
                     // Parameters[25].Parameters[1] (4, 5 or 6), so at most one of them is present
                     // at a time.
-                    Initialize(246, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Value, Var_Wert_Szene6_AktorA_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_2ByteUnsigned");
+                    Initialize(246, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorA_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_2ByteUnsigned");
                 }
                 public static Par_Wert_Szene6_AktorA_2ByteUnsigned Create(Parameter parameter)
                 {
@@ -171,7 +171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes ParameterType.Delta instead of Value but keeps the same 2 and 65535
                     // as the two-byte unsigned setting. Its Var_ is a VariableFloat rather than an
                     // unsigned type.
-                    Initialize(246, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Delta, Var_Wert_Szene6_AktorA_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_TempRel");
+                    Initialize(246, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene6_AktorA_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_TempRel");
                 }
                 public static Par_Wert_Szene6_AktorA_TempRel Create(Parameter parameter)
                 {
@@ -218,7 +218,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Unlike TempRel, it passes 20 in the sixth position, where the other group A
                     // value settings pass 0. The value 20 lies inside the −33.5..93.5 range of its
                     // Var_.
-                    Initialize(246, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.Delta, Var_Wert_Szene6_AktorA_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_TempAbs");
+                    Initialize(246, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene6_AktorA_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorA_TempAbs");
                 }
                 public static Par_Wert_Szene6_AktorA_TempAbs Create(Parameter parameter)
                 {
@@ -266,7 +266,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // An Enum parameter whose Var_ is built from an Options table rather than a
                     // numeric range. Its first argument 245 sits below the 246 to 249 used by the
                     // value settings.
-                    Initialize(245, AddressAttribute.None, 1, 2, 1, 0, ParameterType.Enum, Var_AktorB_Szene6.Create(), 0, true, 1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene6");
+                    Initialize(245, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_AktorB_Szene6.Create(), 0, true, 1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene6");
                 }
                 public static Par_AktorB_Szene6 Create(Parameter parameter)
                 {
@@ -320,7 +320,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares the first argument 249 with the Jalousie, percent and 0..255 settings
                     // of group B. Their Exists getters require selector values 0, 1, 2 and 3, so
                     // only one of the four is present at a time.
-                    Initialize(249, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Enum, Var_Wert_Szene6_AktorB_Schalten.Create(), 0, true, 1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_Schalten");
+                    Initialize(249, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene6_AktorB_Schalten.Create(), 0, true, 1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_Schalten");
                 }
                 public static Par_Wert_Szene6_AktorB_Schalten Create(Parameter parameter)
                 {
@@ -370,7 +370,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same arguments as the on/off setting except for 0 instead of 1 in the sixth
                     // position, the id 1112, its own Var_ and its own help key.
-                    Initialize(249, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Wert_Szene6_AktorB_Jalousie.Create(), 0, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_Jalousie");
+                    Initialize(249, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene6_AktorB_Jalousie.Create(), 0, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_Jalousie");
                 }
                 public static Par_Wert_Szene6_AktorB_Jalousie Create(Parameter parameter)
                 {
@@ -416,7 +416,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses the label key Text_WertProzent, where every other value setting here
                     // uses Text_Wert. The 255 in the fourth position equals 100 × 2.55 from its
                     // Var_.
-                    Initialize(249, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Value, Var_Wert_Szene6_AktorB_1ByteProzent.Create(), 0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_1ByteProzent");
+                    Initialize(249, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorB_1ByteProzent.Create(), 0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_1ByteProzent");
                 }
                 public static Par_Wert_Szene6_AktorB_1ByteProzent Create(Parameter parameter)
                 {
@@ -463,7 +463,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The 1 and 255 pair with the 0..255 range of the Var_, as in the group A byte
                     // setting.
-                    Initialize(249, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Value, Var_Wert_Szene6_AktorB_1Byte0_255.Create(), 0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_1Byte0_255");
+                    Initialize(249, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorB_1Byte0_255.Create(), 0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_1Byte0_255");
                 }
                 public static Par_Wert_Szene6_AktorB_1Byte0_255 Create(Parameter parameter)
                 {
@@ -506,7 +506,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The first argument 248 is shared with the two group B temperature settings.
                     // Selector values 4, 5 and 6 make them mutually exclusive.
-                    Initialize(248, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Value, Var_Wert_Szene6_AktorB_2ByteUnsigned.Create(), 0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_2ByteUnsigned");
+                    Initialize(248, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorB_2ByteUnsigned.Create(), 0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_2ByteUnsigned");
                 }
                 public static Par_Wert_Szene6_AktorB_2ByteUnsigned Create(Parameter parameter)
                 {
@@ -549,7 +549,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Delta type with width 2 and 65535, the same as the group A relative
                     // temperature setting.
-                    Initialize(248, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Delta, Var_Wert_Szene6_AktorB_TempRel.Create(), 0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_TempRel");
+                    Initialize(248, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene6_AktorB_TempRel.Create(), 0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_TempRel");
                 }
                 public static Par_Wert_Szene6_AktorB_TempRel Create(Parameter parameter)
                 {
@@ -591,7 +591,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 20 in the sixth position, like the group A absolute setting. The
                     // value 20 lies inside the 0..45 range of its Var_.
-                    Initialize(248, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.Delta, Var_Wert_Szene6_AktorB_TempAbs.Create(), 0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_TempAbs");
+                    Initialize(248, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene6_AktorB_TempAbs.Create(), 0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorB_TempAbs");
                 }
                 public static Par_Wert_Szene6_AktorB_TempAbs Create(Parameter parameter)
                 {

@@ -38,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// in place when initialization runs. The variable comes from a Create call
 					// evaluated as an argument, so each parameter object gets its own variable
 					// instance.
-					Initialize(0x101,AddressAttribute.None,1,1,0,1,ParameterType.Bool,Var_Wert_Szene6_AktorF_Schalten.Create(),0,true,1101,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_Schalten");
+					Initialize(0x101,AddressAttribute.None,1,1,0,1,ParameterType.ENUM,Var_Wert_Szene6_AktorF_Schalten.Create(),0,true,1101,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_Schalten");
 				}
 	
 				/// <summary>
@@ -102,7 +102,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorF_Jalousie(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(0x101,AddressAttribute.None,1,1,0,0,ParameterType.Bool,Var_Wert_Szene6_AktorF_Jalousie.Create(),0,true,1102,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_Jalousie");
+					Initialize(0x101,AddressAttribute.None,1,1,0,0,ParameterType.ENUM,Var_Wert_Szene6_AktorF_Jalousie.Create(),0,true,1102,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_Jalousie");
 				}
 		
 				public static Pag_Szene6.Par_Wert_Szene6_AktorF_Jalousie Create(Parameter parameter)
@@ -157,7 +157,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorF_1ByteProzent(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(0x101,AddressAttribute.None,1,255,0,0,ParameterType.Unsigned8,Var_Wert_Szene6_AktorF_1ByteProzent.Create(),0,true,1103,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_1ByteProzent");
+					Initialize(0x101,AddressAttribute.None,1,255,0,0,ParameterType.V_CONST,Var_Wert_Szene6_AktorF_1ByteProzent.Create(),0,true,1103,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_1ByteProzent");
 				}
 		
 				public static Pag_Szene6.Par_Wert_Szene6_AktorF_1ByteProzent Create(Parameter parameter)
@@ -210,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorF_1Byte0_255(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(0x101,AddressAttribute.None,1,255,0,0,ParameterType.Unsigned8,Var_Wert_Szene6_AktorF_1Byte0_255.Create(),0,true,1104,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_1Byte0_255");
+					Initialize(0x101,AddressAttribute.None,1,255,0,0,ParameterType.V_CONST,Var_Wert_Szene6_AktorF_1Byte0_255.Create(),0,true,1104,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_1Byte0_255");
 				}
 		
 				public static Pag_Szene6.Par_Wert_Szene6_AktorF_1Byte0_255 Create(Parameter parameter)
@@ -259,7 +259,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorF_2ByteUnsigned(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(0x100,AddressAttribute.None,2,65535,0,0,ParameterType.Unsigned8,Var_Wert_Szene6_AktorF_2ByteUnsigned.Create(),0,true,1105,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_2ByteUnsigned");
+					Initialize(0x100,AddressAttribute.None,2,65535,0,0,ParameterType.V_CONST,Var_Wert_Szene6_AktorF_2ByteUnsigned.Create(),0,true,1105,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_2ByteUnsigned");
 				}
 		
 				public static Pag_Szene6.Par_Wert_Szene6_AktorF_2ByteUnsigned Create(Parameter parameter)
@@ -307,7 +307,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorF_TempRel(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(0x100,AddressAttribute.None,2,65535,0,0,ParameterType.KNXFloat,Var_Wert_Szene6_AktorF_TempRel.Create(),0,true,1106,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_TempRel");
+					Initialize(0x100,AddressAttribute.None,2,65535,0,0,ParameterType.DPT,Var_Wert_Szene6_AktorF_TempRel.Create(),0,true,1106,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_TempRel");
 				}
 		
 				public static Pag_Szene6.Par_Wert_Szene6_AktorF_TempRel Create(Parameter parameter)
@@ -356,7 +356,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorF_TempAbs(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(0x100,AddressAttribute.None,2,65535,0,20,ParameterType.KNXFloat,Var_Wert_Szene6_AktorF_TempAbs.Create(),0,true,1107,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_TempAbs");
+					Initialize(0x100,AddressAttribute.None,2,65535,0,20,ParameterType.DPT,Var_Wert_Szene6_AktorF_TempAbs.Create(),0,true,1107,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorF_TempAbs");
 				}
 		
 				public static Pag_Szene6.Par_Wert_Szene6_AktorF_TempAbs Create(Parameter parameter)
@@ -406,7 +406,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_AktorG_Szene6(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(245, AddressAttribute.None, 1, 64, 6, 0, ParameterType.Bool, Var_AktorG_Szene6.Create(), 0, true, 1020, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene6");
+					Initialize(245, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_AktorG_Szene6.Create(), 0, true, 1020, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene6");
 				}
 
 				public static Pag_Szene6.Par_AktorG_Szene6 Create(Parameter parameter)
@@ -459,7 +459,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorG_Schalten(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(0x103, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Bool, Var_Wert_Szene6_AktorG_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_Schalten");
+					Initialize(0x103, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene6_AktorG_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_Schalten");
 				}
 
 				public static Pag_Szene6.Par_Wert_Szene6_AktorG_Schalten Create(Parameter parameter)
@@ -511,7 +511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorG_Jalousie(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(0x103, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Bool, Var_Wert_Szene6_AktorG_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_Jalousie");
+					Initialize(0x103, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene6_AktorG_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_Jalousie");
 				}
 
 				public static Pag_Szene6.Par_Wert_Szene6_AktorG_Jalousie Create(Parameter parameter)
@@ -561,7 +561,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorG_1ByteProzent(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(0x103, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned8, Var_Wert_Szene6_AktorG_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_1ByteProzent");
+					Initialize(0x103, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorG_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_1ByteProzent");
 				}
 
 				public static Pag_Szene6.Par_Wert_Szene6_AktorG_1ByteProzent Create(Parameter parameter)
@@ -610,7 +610,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene6_AktorG_1Byte0_255(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(0x103, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned8, Var_Wert_Szene6_AktorG_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_1Byte0_255");
+					Initialize(0x103, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_AktorG_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_1Byte0_255");
 				}
 
 				public static Pag_Szene6.Par_Wert_Szene6_AktorG_1Byte0_255 Create(Parameter parameter)

@@ -82,8 +82,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                     this.ParentParameter = parameter;
 
-                    this.Initialize(263, AddressAttribute.Master, 1, 1,
-                        0, 0, ParameterType.EnumValue, 
+                    this.Initialize(263, AddressAttribute.None, 1, 1,
+                        0, 0, ParameterType.ENUM, 
                         Var_Wert_Szene6_AktorI_Jalousie.Create(), ApplicationSpecific._ucDisabledInvisibleInfo_Off, true, 1102, "Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_Jalousie");
 
                 }
@@ -144,8 +144,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // the fourth argument instead of 1, the same 255 the Factor reaches at 100.
                     // The label key Text_WertProzent differs from the plain Text_Wert used by the
                     // others.
-                    this.Initialize(263, AddressAttribute.Master, 1, 255,
-                        0, 0, ParameterType.UnSignedValue,
+                    this.Initialize(263, AddressAttribute.None, 1, 255,
+                        0, 0, ParameterType.V_CONST,
                         Var_Wert_Szene6_AktorI_1ByteProzent.Create(), ApplicationSpecific._ucDisabledInvisibleInfo_Off, true, 1103, "Text_WertProzent", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_1ByteProzent");
 
                 }
@@ -195,8 +195,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                     // Shares the one-byte slot at 263 and the 255 fourth argument with the percent
                     // variant; only the variable and text number differ.
-                    this.Initialize(263, AddressAttribute.Master, 1, 255,
-                        0, 0, ParameterType.UnSignedValue,
+                    this.Initialize(263, AddressAttribute.None, 1, 255,
+                        0, 0, ParameterType.V_CONST,
                         Var_Wert_Szene6_AktorI_1Byte0_255.Create(), ApplicationSpecific._ucDisabledInvisibleInfo_Off, true, 1104, "Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_1Byte0_255");
 
                 }
@@ -248,8 +248,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Address 262 with size 2 and 65535 spans 262 and 263, so it overlaps the
                     // one-byte slot at 263 used by selector values 0 to 3; the distinct selector
                     // tests in Exists keep the overlapping variants from existing together.
-                    this.Initialize(262, AddressAttribute.Master, 2, 65535,
-                        0, 0, ParameterType.UnSignedValue,
+                    this.Initialize(262, AddressAttribute.None, 2, 65535,
+                        0, 0, ParameterType.V_CONST,
                         Var_Wert_Szene6_AktorI_2ByteUnsigned.Create(), ApplicationSpecific._ucDisabledInvisibleInfo_Off, true, 1105, "Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_2ByteUnsigned");
 
                 }
@@ -300,8 +300,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                     // Same two-byte slot at 262 as the unsigned variant, but typed FloatValue with
                     // a float variable.
-                    this.Initialize(262, AddressAttribute.Master, 2, 65535,
-                        0, 0, ParameterType.FloatValue,
+                    this.Initialize(262, AddressAttribute.None, 2, 65535,
+                        0, 0, ParameterType.DPT,
                         Var_Wert_Szene6_AktorI_TempRel.Create(), ApplicationSpecific._ucDisabledInvisibleInfo_Off, true, 1106, "Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_TempRel");
 
                 }
@@ -350,8 +350,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                     this.ParentParameter = parameter;
 
-                    this.Initialize(262, AddressAttribute.Master, 2, 65535,
-                        0, 20, ParameterType.FloatValue,
+                    this.Initialize(262, AddressAttribute.None, 2, 65535,
+                        0, 20, ParameterType.DPT,
                         Var_Wert_Szene6_AktorI_TempAbs.Create(), ApplicationSpecific._ucDisabledInvisibleInfo_Off, true, 1107, "Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_TempAbs");
 
                 }
@@ -408,8 +408,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Address 244, size 1, then 128 and 7: 128 equals 1 << 7, the 7 passed next,
                     // while every other parameter here passes 0 in that position with 1, 255 or
                     // 65535 before it.
-                    this.Initialize(244, AddressAttribute.Master, 1, 128,
-                        7, 0, ParameterType.EnumValue,
+                    this.Initialize(244, AddressAttribute.None, 1, 128,
+                        7, 0, ParameterType.ENUM,
                         Var_AktorJ_Szene6.Create(), ApplicationSpecific._ucDisabledInvisibleInfo_Off, true, 1020, "Text_AktorgruppeJ", @"hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene6");
 
                 }
@@ -466,8 +466,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                     // Group J's one-byte slot is 265, two above group I's 263; the sixth argument
                     // is 1 here, where the other group J values pass 0.
-                    this.Initialize(265, AddressAttribute.Master, 1, 1,
-                        0, 1, ParameterType.EnumValue,
+                    this.Initialize(265, AddressAttribute.None, 1, 1,
+                        0, 1, ParameterType.ENUM,
                         Var_Wert_Szene6_AktorJ_Schalten.Create(), ApplicationSpecific._ucDisabledInvisibleInfo_Off, true, 1101, "Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorJ_Schalten");
 
                 }
@@ -527,8 +527,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                     // Same one-byte slot at 265 as the other group J enum variants; text number
                     // 1102 matches group I's blind variant.
-                    this.Initialize(265, AddressAttribute.Master, 1, 1,
-                        0, 0, ParameterType.EnumValue,
+                    this.Initialize(265, AddressAttribute.None, 1, 1,
+                        0, 0, ParameterType.ENUM,
                         Var_Wert_Szene6_AktorJ_Jalousie.Create(), ApplicationSpecific._ucDisabledInvisibleInfo_Off, true, 1102, "Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorJ_Jalousie");
 
                 }
@@ -584,8 +584,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                     // One-byte slot at 265 with 255 as the fourth argument and the
                     // Text_WertProzent label.
-                    this.Initialize(265, AddressAttribute.Master, 1, 255,
-                        0, 0, ParameterType.UnSignedValue,
+                    this.Initialize(265, AddressAttribute.None, 1, 255,
+                        0, 0, ParameterType.V_CONST,
                         Var_Wert_Szene6_AktorJ_1ByteProzent.Create(), ApplicationSpecific._ucDisabledInvisibleInfo_Off, true, 1103, "Text_WertProzent", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorJ_1ByteProzent");
 
                 }
@@ -635,8 +635,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
 
                     // Shares the slot at 265 with the percent variant.
-                    this.Initialize(265, AddressAttribute.Master, 1, 255,
-                        0, 0, ParameterType.UnSignedValue,
+                    this.Initialize(265, AddressAttribute.None, 1, 255,
+                        0, 0, ParameterType.V_CONST,
                         Var_Wert_Szene6_AktorJ_1Byte0_255.Create(), ApplicationSpecific._ucDisabledInvisibleInfo_Off, true, 1104, "Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorJ_1Byte0_255");
 
                 }
@@ -686,8 +686,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                     // Address 264 with size 2 spans 264 and 265, overlapping the group J one-byte
                     // slot, just as 262 overlaps 263 in group I.
-                    this.Initialize(264, AddressAttribute.Master, 2, 65535,
-                        0, 0, ParameterType.UnSignedValue,
+                    this.Initialize(264, AddressAttribute.None, 2, 65535,
+                        0, 0, ParameterType.V_CONST,
                         Var_Wert_Szene6_AktorJ_2ByteUnsigned.Create(), ApplicationSpecific._ucDisabledInvisibleInfo_Off, true, 1105, "Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorJ_2ByteUnsigned");
 
                 }

@@ -134,27 +134,6 @@ Par_Wert_Szene6_AktorJ_TempAbs,
 					}
 				}
 
-				/// <summary>
-				/// Range object for the 2-byte entry; like the other variable classes it can only
-				/// be built through its Create.
-				/// </summary>
-				public class Var_Wert_Szene6_AktorJ_2ByteUnsigned : VariableUnSigned
-				{
-					private Var_Wert_Szene6_AktorJ_2ByteUnsigned()
-					{
-						// Accepts 0 to 65535, the full range of an unsigned 16-bit value.
-						Initialize(0u, 65535u);
-					}
-
-					/// <summary>
-					/// Only way for code outside this class to get an instance, since the
-					/// constructor is private.
-					/// </summary>
-					public static Var_Wert_Szene6_AktorJ_2ByteUnsigned Create()
-					{
-						return new Var_Wert_Szene6_AktorJ_2ByteUnsigned();
-					}
-				} //class
 			} //class
 			public class Par_Wert_Szene6_AktorJ_TempRel : Parameter
 			{
@@ -168,7 +147,7 @@ Par_Wert_Szene6_AktorJ_TempAbs,
 // Default 0 lies inside the -5 to 5 range of Var_Wert_Szene6_AktorJ_TempRel. The arguments 264, 2
 // and 65535 are the same as in Par_Wert_Szene6_AktorJ_TempAbs; the two differ in default, id and
 // text keys.
-Initialize(264u, (AddressAttribute)0, 2u, (65535u), 0x0, 0, ParameterType.FloatNumber, Var_Wert_Szene6_AktorJ_TempRel.Create(), 0x0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorJ_TempRel");
+Initialize(264u, (AddressAttribute)0, 2u, (65535u), 0x0, 0, ParameterType.DPT, Var_Wert_Szene6_AktorJ_TempRel.Create(), 0x0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorJ_TempRel");
 				}
 
 				public static Par_Wert_Szene6_AktorJ_TempRel Create(Parameter parameter)
@@ -213,7 +192,7 @@ Initialize(264u, (AddressAttribute)0, 2u, (65535u), 0x0, 0, ParameterType.FloatN
 					this.ParentParameter = parameter;
 
 // Default 20 lies inside the -33.5 to 93.5 range of Var_Wert_Szene6_AktorJ_TempAbs.
-Initialize(264u, (AddressAttribute)0, 2u, (65535u), 0x0, 20, ParameterType.FloatNumber, Var_Wert_Szene6_AktorJ_TempAbs.Create(), 0x0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorJ_TempAbs");
+Initialize(264u, (AddressAttribute)0, 2u, (65535u), 0x0, 20, ParameterType.DPT, Var_Wert_Szene6_AktorJ_TempAbs.Create(), 0x0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorJ_TempAbs");
 				}
 
 				public static Par_Wert_Szene6_AktorJ_TempAbs Create(Parameter parameter)
@@ -262,7 +241,7 @@ Initialize(264u, (AddressAttribute)0, 2u, (65535u), 0x0, 20, ParameterType.Float
 
 // Passes null for the default and the variable object: this entry is a page holding child
 // settings, not a value of its own.
-Initialize(0u, (AddressAttribute)1, 1u, (255u), 0x0, null, ParameterType.Parameter, null, 0x0, true, 700, "Text_KonfigurationderSzene7", "hlpTxt$GUI_SzenenAktor$Pag_Szene7");
+Initialize(0u, (AddressAttribute)1, 1u, (255u), 0x0, null, ParameterType.V_PAGE, null, 0x0, true, 700, "Text_KonfigurationderSzene7", "hlpTxt$GUI_SzenenAktor$Pag_Szene7");
 			}
 
 			public static Pag_Szene7 Create(Application application)
@@ -398,7 +377,7 @@ Par_Wert_Szene7_AktorJ_TempAbs.Create(this)
 
 // Text setting with no variable object. Its default is the text key "Text_Szene7" rather than a
 // number, and it passes 80 where the single-byte entries below pass 1.
-Initialize(85u, (AddressAttribute)0, 80u, (0u), 0x0, "Text_Szene7", ParameterType.TextParameter, null, 0x0, true, 24, "Text_Szenenname7", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle7");
+Initialize(85u, (AddressAttribute)0, 80u, (0u), 0x0, "Text_Szene7", ParameterType.STRING, null, 0x0, true, 24, "Text_Szenenname7", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle7");
 				}
 
 				public static Par_OffsetSceneTitle7 Create(Parameter parameter)
@@ -414,7 +393,7 @@ Initialize(85u, (AddressAttribute)0, 80u, (0u), 0x0, "Text_Szene7", ParameterTyp
 
 // Default 6 is the stored value that Var_Szene7_SzenenNr labels "Text_7". The fourth argument, 63,
 // equals the largest stored option value.
-Initialize(266u, (AddressAttribute)0, 1u, (63u), 0x0, 6, ParameterType.List, Var_Szene7_SzenenNr.Create(), 0x0, true, 1000, "Text_Szenennummer", "hlpTxt$GUI_SzenenAktor$Par_Szene7_SzenenNr");
+Initialize(266u, (AddressAttribute)0, 1u, (63u), 0x0, 6, ParameterType.ENUM, Var_Szene7_SzenenNr.Create(), 0x0, true, 1000, "Text_Szenennummer", "hlpTxt$GUI_SzenenAktor$Par_Szene7_SzenenNr");
 				}
 
 				public static Par_Szene7_SzenenNr Create(Parameter parameter)
@@ -510,7 +489,7 @@ options["Text_64"] = 63;
 					this.ParentParameter = parameter;
 
 // Default 0 selects "Text_deaktiviert" in Var_Status_Szene7.
-Initialize(267u, (AddressAttribute)0, 1u, (1u), 0x0, 0, ParameterType.List, Var_Status_Szene7.Create(), 0x0, true, 1011, "Text_StatusderSzene", "hlpTxt$GUI_SzenenAktor$Par_Status_Szene7");
+Initialize(267u, (AddressAttribute)0, 1u, (1u), 0x0, 0, ParameterType.ENUM, Var_Status_Szene7.Create(), 0x0, true, 1011, "Text_StatusderSzene", "hlpTxt$GUI_SzenenAktor$Par_Status_Szene7");
 				}
 
 				public static Par_Status_Szene7 Create(Parameter parameter)
@@ -543,7 +522,7 @@ options["Text_aktiviert"] = 1;
 // Passes the same 267 as Par_Status_Szene7, but 2 and 0x1 where that one passes 1 and 0x0, so a
 // change to either pair has to be checked against the other entry. Default 0 selects
 // "Text_deaktiviert".
-Initialize(267u, (AddressAttribute)0, 1u, (2u), 0x1, 0, ParameterType.List, Var_FreigabeReset_Szene7.Create(), 0x0, true, 1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene7");
+Initialize(267u, (AddressAttribute)0, 1u, (2u), 0x1, 0, ParameterType.ENUM, Var_FreigabeReset_Szene7.Create(), 0x0, true, 1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene7");
 				}
 
 				public static Par_FreigabeReset_Szene7 Create(Parameter parameter)

@@ -52,7 +52,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 0x04 equals 1 << 0x02, so the two values describe one bit and its position;
                     // the dialog switch below uses the same 267 with 0x08 and 3, so the two
                     // switches sit on different bits of the same one-byte slot.
-                    this.Initialize(267, PDBEnums.AddressAttribute.None, 1, 0x04, 0x02, 0, PDBEnums.ParameterType.Enum, Var_UeberschreibenTelegramm_Szene7.Create(), 0x00, true, 1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene7");
+                    this.Initialize(267, PDBEnums.AddressAttribute.None, 1, 0x04, 0x02, 0, PDBEnums.ParameterType.ENUM, Var_UeberschreibenTelegramm_Szene7.Create(), 0x00, true, 1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene7");
                     
                 }
                 public static Par_UeberschreibenTelegramm_Szene7 Create(Parameter parameter)
@@ -93,7 +93,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Same 267 and size 1 as the telegram switch but bit 0x08 at shift 3, so
                     // changing either pair here must keep the two bits apart.
-                    this.Initialize(267, PDBEnums.AddressAttribute.None, 1, 0x08, 0x03, 0, PDBEnums.ParameterType.Enum, Var_UeberschreibenDialog_Szene7.Create(), 0x00, true, 1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene7");
+                    this.Initialize(267, PDBEnums.AddressAttribute.None, 1, 0x08, 0x03, 0, PDBEnums.ParameterType.ENUM, Var_UeberschreibenDialog_Szene7.Create(), 0x00, true, 1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene7");
                     
                 }
                 public static Par_UeberschreibenDialog_Szene7 Create(Parameter parameter)
@@ -129,7 +129,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // 268 with 0x01 at shift 0; group B uses 268 with 0x02 at shift 1, so both
                     // group switches share one slot on neighbouring bits.
-                    this.Initialize(268, PDBEnums.AddressAttribute.None, 1, 0x01, 0x00, 0, PDBEnums.ParameterType.Enum, Var_AktorA_Szene7.Create(), 0x00, true, 1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene7");
+                    this.Initialize(268, PDBEnums.AddressAttribute.None, 1, 0x01, 0x00, 0, PDBEnums.ParameterType.ENUM, Var_AktorA_Szene7.Create(), 0x00, true, 1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene7");
                     
                 }
                 public static Par_AktorA_Szene7 Create(Parameter parameter)
@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Unlike the other A fields, the sixth argument here is 1, which is the value
                     // of the Text_Ein option below; the Jalousie field passes 0, the value of
                     // Text_Auf.
-                    this.Initialize(270, PDBEnums.AddressAttribute.None, 1, 0x01, 0x00, 1, PDBEnums.ParameterType.Enum, Var_Wert_Szene7_AktorA_Schalten.Create(), 0x00, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorA_Schalten");
+                    this.Initialize(270, PDBEnums.AddressAttribute.None, 1, 0x01, 0x00, 1, PDBEnums.ParameterType.ENUM, Var_Wert_Szene7_AktorA_Schalten.Create(), 0x00, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorA_Schalten");
                     
                 }
                 public static Par_Wert_Szene7_AktorA_Schalten Create(Parameter parameter)
@@ -231,7 +231,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene7_AktorA_Jalousie(Parameter parameter) 
 				{
                     this.ParentParameter = parameter;
-                    this.Initialize(270, PDBEnums.AddressAttribute.None, 1, 0x01, 0x00, 0, PDBEnums.ParameterType.Enum, Var_Wert_Szene7_AktorA_Jalousie.Create(), 0x00, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorA_Jalousie");
+                    this.Initialize(270, PDBEnums.AddressAttribute.None, 1, 0x01, 0x00, 0, PDBEnums.ParameterType.ENUM, Var_Wert_Szene7_AktorA_Jalousie.Create(), 0x00, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorA_Jalousie");
                     
                 }
                 public static Par_Wert_Szene7_AktorA_Jalousie Create(Parameter parameter)
@@ -277,7 +277,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Type Unsigned with mask 0xff uses all eight bits at 270, unlike the
                     // single-bit enum variants at the same number.
-                    this.Initialize(270, PDBEnums.AddressAttribute.None, 1, 0xff, 0x00, 0, PDBEnums.ParameterType.Unsigned, Var_Wert_Szene7_AktorA_1ByteProzent.Create(), 0x00, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorA_1ByteProzent");
+                    this.Initialize(270, PDBEnums.AddressAttribute.None, 1, 0xff, 0x00, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene7_AktorA_1ByteProzent.Create(), 0x00, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorA_1ByteProzent");
                     
                 }
                 public static Par_Wert_Szene7_AktorA_1ByteProzent Create(Parameter parameter)
@@ -319,7 +319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene7_AktorA_1Byte0_255(Parameter parameter) 
 				{
                     this.ParentParameter = parameter;
-                    this.Initialize(270, PDBEnums.AddressAttribute.None, 1, 0xff, 0x00, 0, PDBEnums.ParameterType.Unsigned, Var_Wert_Szene7_AktorA_1Byte0_255.Create(), 0x00, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorA_1Byte0_255");
+                    this.Initialize(270, PDBEnums.AddressAttribute.None, 1, 0xff, 0x00, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene7_AktorA_1Byte0_255.Create(), 0x00, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorA_1Byte0_255");
                     
                 }
                 public static Par_Wert_Szene7_AktorA_1Byte0_255 Create(Parameter parameter)
@@ -357,7 +357,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene7_AktorA_2ByteUnsigned(Parameter parameter) 
 				{
                     this.ParentParameter = parameter;
-                    this.Initialize(269, PDBEnums.AddressAttribute.None, 2, 0xffff, 0x00, 0, PDBEnums.ParameterType.Unsigned, Var_Wert_Szene7_AktorA_2ByteUnsigned.Create(), 0x00, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorA_2ByteUnsigned");
+                    this.Initialize(269, PDBEnums.AddressAttribute.None, 2, 0xffff, 0x00, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene7_AktorA_2ByteUnsigned.Create(), 0x00, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorA_2ByteUnsigned");
                     
                 }
                 public static Par_Wert_Szene7_AktorA_2ByteUnsigned Create(Parameter parameter)
@@ -398,7 +398,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Same 269, size and mask as the two-byte unsigned field but type Float, so
                     // one slot is read differently depending on which variant exists.
-                    this.Initialize(269, PDBEnums.AddressAttribute.None, 2, 0xffff, 0x00, 0, PDBEnums.ParameterType.Float, Var_Wert_Szene7_AktorA_TempRel.Create(), 0x00, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorA_TempRel");
+                    this.Initialize(269, PDBEnums.AddressAttribute.None, 2, 0xffff, 0x00, 0, PDBEnums.ParameterType.DPT, Var_Wert_Szene7_AktorA_TempRel.Create(), 0x00, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorA_TempRel");
                     
                 }
                 public static Par_Wert_Szene7_AktorA_TempRel Create(Parameter parameter)
@@ -439,7 +439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The sixth argument is 20 here instead of 0, and 20 lies inside the -33.5 to
                     // 93.5 range set by the variable.
-                    this.Initialize(269, PDBEnums.AddressAttribute.None, 2, 0xffff, 0x00, 20, PDBEnums.ParameterType.Float, Var_Wert_Szene7_AktorA_TempAbs.Create(), 0x00, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorA_TempAbs");
+                    this.Initialize(269, PDBEnums.AddressAttribute.None, 2, 0xffff, 0x00, 20, PDBEnums.ParameterType.DPT, Var_Wert_Szene7_AktorA_TempAbs.Create(), 0x00, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorA_TempAbs");
                     
                 }
                 public static Par_Wert_Szene7_AktorA_TempAbs Create(Parameter parameter)
@@ -479,7 +479,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
                     this.ParentParameter = parameter;
                     // 268 with bit 0x02 at shift 1, next to group A's bit 0x01 in the same slot.
-                    this.Initialize(268, PDBEnums.AddressAttribute.None, 1, 0x02, 0x01, 0, PDBEnums.ParameterType.Enum, Var_AktorB_Szene7.Create(), 0x00, true, 1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene7");
+                    this.Initialize(268, PDBEnums.AddressAttribute.None, 1, 0x02, 0x01, 0, PDBEnums.ParameterType.ENUM, Var_AktorB_Szene7.Create(), 0x00, true, 1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene7");
                     
                 }
                 public static Par_AktorB_Szene7 Create(Parameter parameter)
@@ -524,7 +524,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // As in group A's switching field, the sixth argument 1 matches the Text_Ein
                     // value.
-                    this.Initialize(272, PDBEnums.AddressAttribute.None, 1, 0x01, 0x00, 1, PDBEnums.ParameterType.Enum, Var_Wert_Szene7_AktorB_Schalten.Create(), 0x00, true, 1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_Schalten");
+                    this.Initialize(272, PDBEnums.AddressAttribute.None, 1, 0x01, 0x00, 1, PDBEnums.ParameterType.ENUM, Var_Wert_Szene7_AktorB_Schalten.Create(), 0x00, true, 1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_Schalten");
                     
                 }
                 public static Par_Wert_Szene7_AktorB_Schalten Create(Parameter parameter)
@@ -570,7 +570,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Shares 272, size 1 and bit 0x01 with the B switching field; the selector
                     // keeps them from existing together.
-                    this.Initialize(272, PDBEnums.AddressAttribute.None, 1, 0x01, 0x00, 0, PDBEnums.ParameterType.Enum, Var_Wert_Szene7_AktorB_Jalousie.Create(), 0x00, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_Jalousie");
+                    this.Initialize(272, PDBEnums.AddressAttribute.None, 1, 0x01, 0x00, 0, PDBEnums.ParameterType.ENUM, Var_Wert_Szene7_AktorB_Jalousie.Create(), 0x00, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_Jalousie");
                     
                 }
                 public static Par_Wert_Szene7_AktorB_Jalousie Create(Parameter parameter)

@@ -35,7 +35,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Wert_Szene1_AktorB_1ByteProzent(Parameter parameter)
         {
           this.ParentParameter = parameter;
-          this.Initialize(134,AddressAttribute.None,1,255,0,0,ParameterType.Variable,Var_Wert_Szene1_AktorB_1ByteProzent.Create(),(System.Byte)0,true,1113,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_1ByteProzent");
+          this.Initialize(134,AddressAttribute.None,1,255,0,0,ParameterType.V_CONST,Var_Wert_Szene1_AktorB_1ByteProzent.Create(),(System.Byte)0,true,1113,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_1ByteProzent");
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Same first argument, size and limit as the percent parameter. Only the selector in
           // Exists, the number 1114 and the text keys differ.
-          this.Initialize(134,AddressAttribute.None,1,255,0,0,ParameterType.Variable,Var_Wert_Szene1_AktorB_1Byte0_255.Create(),(System.Byte)0,true,1114,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_1Byte0_255");
+          this.Initialize(134,AddressAttribute.None,1,255,0,0,ParameterType.V_CONST,Var_Wert_Szene1_AktorB_1Byte0_255.Create(),(System.Byte)0,true,1114,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_1Byte0_255");
         }
 
         public static Par_Wert_Szene1_AktorB_1Byte0_255 Create(Parameter parameter)
@@ -168,7 +168,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // First argument 133 is shared with the two temperature parameters, which need selectors
           // 5 and 6, so only one of the three exists at once. The 2 and 65535 match a two-byte
           // size and its top value.
-          this.Initialize(133,AddressAttribute.None,2,65535,0,0,ParameterType.Variable,Var_Wert_Szene1_AktorB_2ByteUnsigned.Create(),(System.Byte)0,true,1115,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_2ByteUnsigned");
+          this.Initialize(133,AddressAttribute.None,2,65535,0,0,ParameterType.V_CONST,Var_Wert_Szene1_AktorB_2ByteUnsigned.Create(),(System.Byte)0,true,1115,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_2ByteUnsigned");
         }
 
         public static Par_Wert_Szene1_AktorB_2ByteUnsigned Create(Parameter parameter)
@@ -228,7 +228,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Unlike the unsigned values it passes ParameterType.Value_s16 and a float variable, so
           // negative values in the range below can be held.
-          this.Initialize(133,AddressAttribute.None,2,65535,0,0,ParameterType.Value_s16,Var_Wert_Szene1_AktorB_TempRel.Create(),(System.Byte)0,true,1116,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_TempRel");
+          this.Initialize(133,AddressAttribute.None,2,65535,0,0,ParameterType.DPT,Var_Wert_Szene1_AktorB_TempRel.Create(),(System.Byte)0,true,1116,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_TempRel");
         }
 
         public static Par_Wert_Szene1_AktorB_TempRel Create(Parameter parameter)
@@ -285,7 +285,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Wert_Szene1_AktorB_TempAbs(Parameter parameter)
         {
           this.ParentParameter = parameter;
-          this.Initialize(133,AddressAttribute.None,2,65535,0,20,ParameterType.Value_s16,Var_Wert_Szene1_AktorB_TempAbs.Create(),(System.Byte)0,true,1117,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_TempAbs");
+          this.Initialize(133,AddressAttribute.None,2,65535,0,20,ParameterType.DPT,Var_Wert_Szene1_AktorB_TempAbs.Create(),(System.Byte)0,true,1117,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorB_TempAbs");
         }
 
         public static Par_Wert_Szene1_AktorB_TempAbs Create(Parameter parameter)
@@ -345,7 +345,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Uses ParameterType.Enumeration with the option set built in Var_AktorC_Szene1, instead
           // of a numeric variable.
-          this.Initialize(130,AddressAttribute.None,1,4,2,0,ParameterType.Enumeration,Var_AktorC_Szene1.Create(),(System.Byte)0,true,1020,"Text_AktorgruppeC","hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene1");
+          this.Initialize(130,AddressAttribute.None,1,4,2,0,ParameterType.ENUM,Var_AktorC_Szene1.Create(),(System.Byte)0,true,1020,"Text_AktorgruppeC","hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene1");
         }
 
         public static Par_AktorC_Szene1 Create(Parameter parameter)
@@ -403,7 +403,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The sixth argument is 1, which equals the value of the Text_Ein option below. The
           // first argument 136 is shared with the blind, percent and byte values, which need
           // selectors 1, 2 and 3.
-          this.Initialize(136,AddressAttribute.None,1,1,0,1,ParameterType.Enumeration,Var_Wert_Szene1_AktorC_Schalten.Create(),(System.Byte)0,true,1101,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_Schalten");
+          this.Initialize(136,AddressAttribute.None,1,1,0,1,ParameterType.ENUM,Var_Wert_Szene1_AktorC_Schalten.Create(),(System.Byte)0,true,1101,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_Schalten");
         }
 
         public static Par_Wert_Szene1_AktorC_Schalten Create(Parameter parameter)
@@ -463,7 +463,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Wert_Szene1_AktorC_Jalousie(Parameter parameter)
         {
           this.ParentParameter = parameter;
-          this.Initialize(136,AddressAttribute.None,1,1,0,0,ParameterType.Enumeration,Var_Wert_Szene1_AktorC_Jalousie.Create(),(System.Byte)0,true,1102,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_Jalousie");
+          this.Initialize(136,AddressAttribute.None,1,1,0,0,ParameterType.ENUM,Var_Wert_Szene1_AktorC_Jalousie.Create(),(System.Byte)0,true,1102,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_Jalousie");
         }
 
         public static Par_Wert_Szene1_AktorC_Jalousie Create(Parameter parameter)
@@ -524,7 +524,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Wert_Szene1_AktorC_1ByteProzent(Parameter parameter)
         {
           this.ParentParameter = parameter;
-          this.Initialize(136,AddressAttribute.None,1,255,0,0,ParameterType.Variable,Var_Wert_Szene1_AktorC_1ByteProzent.Create(),(System.Byte)0,true,1103,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_1ByteProzent");
+          this.Initialize(136,AddressAttribute.None,1,255,0,0,ParameterType.V_CONST,Var_Wert_Szene1_AktorC_1ByteProzent.Create(),(System.Byte)0,true,1103,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_1ByteProzent");
         }
 
         public static Par_Wert_Szene1_AktorC_1ByteProzent Create(Parameter parameter)
@@ -583,7 +583,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Wert_Szene1_AktorC_1Byte0_255(Parameter parameter)
         {
           this.ParentParameter = parameter;
-          this.Initialize(136,AddressAttribute.None,1,255,0,0,ParameterType.Variable,Var_Wert_Szene1_AktorC_1Byte0_255.Create(),(System.Byte)0,true,1104,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_1Byte0_255");
+          this.Initialize(136,AddressAttribute.None,1,255,0,0,ParameterType.V_CONST,Var_Wert_Szene1_AktorC_1Byte0_255.Create(),(System.Byte)0,true,1104,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_1Byte0_255");
         }
 
         public static Par_Wert_Szene1_AktorC_1Byte0_255 Create(Parameter parameter)
@@ -644,7 +644,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // First argument 135 is shared with the group C temperature parameters, which need
           // selectors 5 and 6, so the three never appear together.
-          this.Initialize(135,AddressAttribute.None,2,65535,0,0,ParameterType.Variable,Var_Wert_Szene1_AktorC_2ByteUnsigned.Create(),(System.Byte)0,true,1105,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_2ByteUnsigned");
+          this.Initialize(135,AddressAttribute.None,2,65535,0,0,ParameterType.V_CONST,Var_Wert_Szene1_AktorC_2ByteUnsigned.Create(),(System.Byte)0,true,1105,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_2ByteUnsigned");
         }
 
         public static Par_Wert_Szene1_AktorC_2ByteUnsigned Create(Parameter parameter)
@@ -705,7 +705,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Uses Value_s16 with a float variable, matching the group B relative temperature but at
           // 135.
-          this.Initialize(135,AddressAttribute.None,2,65535,0,0,ParameterType.Value_s16,Var_Wert_Szene1_AktorC_TempRel.Create(),(System.Byte)0,true,1106,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_TempRel");
+          this.Initialize(135,AddressAttribute.None,2,65535,0,0,ParameterType.DPT,Var_Wert_Szene1_AktorC_TempRel.Create(),(System.Byte)0,true,1106,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_TempRel");
         }
 
         public static Par_Wert_Szene1_AktorC_TempRel Create(Parameter parameter)
@@ -765,7 +765,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Wert_Szene1_AktorC_TempAbs(Parameter parameter)
         {
           this.ParentParameter = parameter;
-          this.Initialize(135,AddressAttribute.None,2,65535,0,20,ParameterType.Value_s16,Var_Wert_Szene1_AktorC_TempAbs.Create(),(System.Byte)0,true,1107,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_TempAbs");
+          this.Initialize(135,AddressAttribute.None,2,65535,0,20,ParameterType.DPT,Var_Wert_Szene1_AktorC_TempAbs.Create(),(System.Byte)0,true,1107,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorC_TempAbs");
         }
       }
     }

@@ -12,7 +12,6 @@ using System.IO;
 
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
-using PluginInterface;
 
 namespace MELMENEX.jaltaLor.ProductDatabase {
 	public partial class GUI_SzenenAktor : MELMENEX.jaltaLor.ProductData.GenericApplication {
@@ -94,7 +93,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// two-byte entries use 271. The 1 and 255 here match the one-byte range, 1113
 					// is unique among these entries, and the last two strings are the text key and
 					// the help-text key built from the class name.
-					this.Initialize(272, default(AddressAttribute), 1, 255, 0, 0, ParameterType.Input, Par_Wert_Szene7_AktorB_1ByteProzent.Var_Wert_Szene7_AktorB_1ByteProzent.Create(), 0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_1ByteProzent");
+					this.Initialize(272, default(AddressAttribute), 1, 255, 0, 0, ParameterType.V_CONST, Par_Wert_Szene7_AktorB_1ByteProzent.Var_Wert_Szene7_AktorB_1ByteProzent.Create(), 0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_1ByteProzent");
 				}
 				#endregion //Constructors
 
@@ -168,7 +167,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter= parameter;
 					// Shares the one-byte settings 272, 1 and 255 with the percentage entry. Only
 					// the variable, the id 1114 and the text key "Text_Wert" differ.
-					this.Initialize(272, default(AddressAttribute), 1, 255, 0, 0, ParameterType.Input, Par_Wert_Szene7_AktorB_1Byte0_255.Var_Wert_Szene7_AktorB_1Byte0_255.Create(), 0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_1Byte0_255");
+					this.Initialize(272, default(AddressAttribute), 1, 255, 0, 0, ParameterType.V_CONST, Par_Wert_Szene7_AktorB_1Byte0_255.Var_Wert_Szene7_AktorB_1Byte0_255.Create(), 0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_1Byte0_255");
 				}
 				#endregion //Constructors
 
@@ -236,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter= parameter;
 					// Uses 271 and a size argument of 2 with an upper limit of 65535, where the
 					// one-byte entries pass 272, 1 and 255.
-					this.Initialize(271, default(AddressAttribute), 2, 65535, 0, 0, ParameterType.Input, Par_Wert_Szene7_AktorB_2ByteUnsigned.Var_Wert_Szene7_AktorB_2ByteUnsigned.Create(), 0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_2ByteUnsigned");
+					this.Initialize(271, default(AddressAttribute), 2, 65535, 0, 0, ParameterType.V_CONST, Par_Wert_Szene7_AktorB_2ByteUnsigned.Var_Wert_Szene7_AktorB_2ByteUnsigned.Create(), 0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_2ByteUnsigned");
 				}
 				#endregion //Constructors
 
@@ -303,7 +302,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Passes ParameterType.IOInputSend where the integer entries pass Input.
 					// Otherwise it takes the same 271, 2 and 65535 settings as the two-byte
 					// unsigned entry.
-					this.Initialize(271, default(AddressAttribute), 2, 65535, 0, 0, ParameterType.IOInputSend, Par_Wert_Szene7_AktorB_TempRel.Var_Wert_Szene7_AktorB_TempRel.Create(), 0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_TempRel");
+					this.Initialize(271, default(AddressAttribute), 2, 65535, 0, 0, ParameterType.DPT, Par_Wert_Szene7_AktorB_TempRel.Var_Wert_Szene7_AktorB_TempRel.Create(), 0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_TempRel");
 				}
 				#endregion //Constructors
 
@@ -368,7 +367,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Passes 20 where its siblings pass 0 in the sixth position, and 20 lies
 					// inside this variable's 0 to 45 range. It shares IOInputSend and the 271, 2
 					// and 65535 settings with the relative temperature entry.
-					this.Initialize(271, default(AddressAttribute), 2, 65535, 0, 20, ParameterType.IOInputSend, Par_Wert_Szene7_AktorB_TempAbs.Var_Wert_Szene7_AktorB_TempAbs.Create(), 0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_TempAbs");
+					this.Initialize(271, default(AddressAttribute), 2, 65535, 0, 20, ParameterType.DPT, Par_Wert_Szene7_AktorB_TempAbs.Var_Wert_Szene7_AktorB_TempAbs.Create(), 0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorB_TempAbs");
 				}
 				#endregion //Constructors
 
@@ -441,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Uses 268 with the arguments 1, 4 and 2, and ParameterType.Output, which sets
 					// it apart from the value entries. Its id 1020 falls outside the 1101 to 1117
 					// span used by the value entries here.
-					this.Initialize(268, default(AddressAttribute), 1, 4, 2, 0, ParameterType.Output, Par_AktorC_Szene7.Var_AktorC_Szene7.Create(), 0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene7");
+					this.Initialize(268, default(AddressAttribute), 1, 4, 2, 0, ParameterType.ENUM, Par_AktorC_Szene7.Var_AktorC_Szene7.Create(), 0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene7");
 				}
 				#endregion //Constructors
 
@@ -510,7 +509,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter= parameter;
 					// Uses 274 with the arguments 1, 1 and Output. The sixth argument is 1, where
 					// the blind entry passes 0.
-					this.Initialize(274, default(AddressAttribute), 1, 1, 0, 1, ParameterType.Output, Par_Wert_Szene7_AktorC_Schalten.Var_Wert_Szene7_AktorC_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_Schalten");
+					this.Initialize(274, default(AddressAttribute), 1, 1, 0, 1, ParameterType.ENUM, Par_Wert_Szene7_AktorC_Schalten.Var_Wert_Szene7_AktorC_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_Schalten");
 				}
 				#endregion //Constructors
 
@@ -578,7 +577,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter= parameter;
 					// Same arguments as the switch entry except that the sixth is 0 and the id is
 					// 1102.
-					this.Initialize(274, default(AddressAttribute), 1, 1, 0, 0, ParameterType.Output, Par_Wert_Szene7_AktorC_Jalousie.Var_Wert_Szene7_AktorC_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_Jalousie");
+					this.Initialize(274, default(AddressAttribute), 1, 1, 0, 0, ParameterType.ENUM, Par_Wert_Szene7_AktorC_Jalousie.Var_Wert_Szene7_AktorC_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_Jalousie");
 				}
 				#endregion //Constructors
 
@@ -645,7 +644,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter= parameter;
 					// The group C one-byte entries use 274 where the matching group B entries use
 					// 272. The remaining numbers match the group B percentage entry.
-					this.Initialize(274, default(AddressAttribute), 1, 255, 0, 0, ParameterType.Input, Par_Wert_Szene7_AktorC_1ByteProzent.Var_Wert_Szene7_AktorC_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_1ByteProzent");
+					this.Initialize(274, default(AddressAttribute), 1, 255, 0, 0, ParameterType.V_CONST, Par_Wert_Szene7_AktorC_1ByteProzent.Var_Wert_Szene7_AktorC_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_1ByteProzent");
 				}
 				#endregion //Constructors
 
@@ -707,7 +706,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter= parameter;
 					// Same settings as the group C percentage entry apart from the variable, the
 					// id 1104 and the text key.
-					this.Initialize(274, default(AddressAttribute), 1, 255, 0, 0, ParameterType.Input, Par_Wert_Szene7_AktorC_1Byte0_255.Var_Wert_Szene7_AktorC_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_1Byte0_255");
+					this.Initialize(274, default(AddressAttribute), 1, 255, 0, 0, ParameterType.V_CONST, Par_Wert_Szene7_AktorC_1Byte0_255.Var_Wert_Szene7_AktorC_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_1Byte0_255");
 				}
 				#endregion //Constructors
 
@@ -768,7 +767,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter= parameter;
 					// Uses 273 for the group C two-byte entries, paired with a size argument of 2
 					// and an upper limit of 65535.
-					this.Initialize(273, default(AddressAttribute), 2, 65535, 0, 0, ParameterType.Input, Par_Wert_Szene7_AktorC_2ByteUnsigned.Var_Wert_Szene7_AktorC_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_2ByteUnsigned");
+					this.Initialize(273, default(AddressAttribute), 2, 65535, 0, 0, ParameterType.V_CONST, Par_Wert_Szene7_AktorC_2ByteUnsigned.Var_Wert_Szene7_AktorC_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_2ByteUnsigned");
 				}
 				#endregion //Constructors
 
@@ -829,7 +828,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter= parameter;
 					// Takes IOInputSend and 273, 2 and 65535, mirroring the group B relative entry
 					// with the group C number.
-					this.Initialize(273, default(AddressAttribute), 2, 65535, 0, 0, ParameterType.IOInputSend, Par_Wert_Szene7_AktorC_TempRel.Var_Wert_Szene7_AktorC_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_TempRel");
+					this.Initialize(273, default(AddressAttribute), 2, 65535, 0, 0, ParameterType.DPT, Par_Wert_Szene7_AktorC_TempRel.Var_Wert_Szene7_AktorC_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_TempRel");
 				}
 				#endregion //Constructors
 

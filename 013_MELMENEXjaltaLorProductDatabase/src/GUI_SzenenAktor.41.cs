@@ -52,7 +52,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// -33.5 to 93.5 range that the paired float variable sets.
 					// Var_Wert_Szene7_AktorC_TempAbs.Create is evaluated as an argument, so every
 					// construction gets its own new variable object.
-					Initialize(273, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.e_0000, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.e_0006, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorC_TempAbs.Var_Wert_Szene7_AktorC_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_TempAbs");
+					Initialize(273, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorC_TempAbs.Var_Wert_Szene7_AktorC_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorC_TempAbs");
 
 				}
 
@@ -149,7 +149,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// is 1 shifted left by the fifth (1 << 3 = 8), and the group E switch follows
 					// the same rule (1 << 4 = 16), so the two entries differ only in that pair and
 					// in their text key.
-					Initialize(268, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.e_0000, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.e_0001, GUI_SzenenAktor.Pag_Szene7.Par_AktorD_Szene7.Var_AktorD_Szene7.Create(), 0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene7");
+					Initialize(268, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_SzenenAktor.Pag_Szene7.Par_AktorD_Szene7.Var_AktorD_Szene7.Create(), 0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene7");
 
 				}
 
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// 1Byte0_255 entries of group D. Those entries test the same selector against
 					// different values, so only one of them exists at a time. The sixth argument,
 					// 1, equals the value of the Text_Ein option.
-					Initialize(276, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.e_0000, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.e_0001, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorD_Schalten.Var_Wert_Szene7_AktorD_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_Schalten");
+					Initialize(276, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorD_Schalten.Var_Wert_Szene7_AktorD_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_Schalten");
 
 				}
 
@@ -324,7 +324,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Shares the first argument 276 with the other one-byte group D entries. The
 					// sixth argument, 0, equals the value of the Text_Auf option.
-					Initialize(276, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.e_0000, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.e_0001, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorD_Jalousie.Var_Wert_Szene7_AktorD_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_Jalousie");
+					Initialize(276, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorD_Jalousie.Var_Wert_Szene7_AktorD_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_Jalousie");
 
 				}
 
@@ -404,7 +404,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The fourth argument, 255, equals 100 × 2.55, the upper bound of the paired
 					// variable multiplied by its Factor. The text key "Text_WertProzent" differs
 					// from the "Text_Wert" used by the sibling entries.
-					Initialize(276, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.e_0000, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.e_0004, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorD_1ByteProzent.Var_Wert_Szene7_AktorD_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_1ByteProzent");
+					Initialize(276, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorD_1ByteProzent.Var_Wert_Szene7_AktorD_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_1ByteProzent");
 
 				}
 
@@ -486,7 +486,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The Initialize arguments are the same as for the percent entry except the
 					// text key "Text_Wert". Here the paired variable's own bound, 255, already
 					// matches the fourth argument without any Factor.
-					Initialize(276, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.e_0000, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.e_0004, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorD_1Byte0_255.Var_Wert_Szene7_AktorD_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_1Byte0_255");
+					Initialize(276, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorD_1Byte0_255.Var_Wert_Szene7_AktorD_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_1Byte0_255");
 
 				}
 
@@ -566,7 +566,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// use 276 and 1. The fourth argument, 65535, equals the paired variable's
 					// upper bound. TempRel and TempAbs of group D use the same 275 and 2 pair and
 					// are separated by selector values 5 and 6.
-					Initialize(275, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.e_0000, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.e_0004, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorD_2ByteUnsigned.Var_Wert_Szene7_AktorD_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_2ByteUnsigned");
+					Initialize(275, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorD_2ByteUnsigned.Var_Wert_Szene7_AktorD_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_2ByteUnsigned");
 
 				}
 
@@ -646,7 +646,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The same arguments as the 2ByteUnsigned entry except the parameter type,
 					// e_0006 instead of e_0004, and the help key. The sixth argument, 0, lies in
 					// the middle of the -5 to 5 range of the paired variable.
-					Initialize(275, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.e_0000, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.e_0006, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorD_TempRel.Var_Wert_Szene7_AktorD_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_TempRel");
+					Initialize(275, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorD_TempRel.Var_Wert_Szene7_AktorD_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_TempRel");
 
 				}
 
@@ -724,7 +724,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Identical to the TempRel arguments except the sixth, 20 instead of 0, and
 					// the help key. It matches the group C TempAbs entry apart from its first
 					// argument.
-					Initialize(275, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.e_0000, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.e_0006, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorD_TempAbs.Var_Wert_Szene7_AktorD_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_TempAbs");
+					Initialize(275, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorD_TempAbs.Var_Wert_Szene7_AktorD_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorD_TempAbs");
 
 				}
 
@@ -802,7 +802,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses the same first argument, 268, as the group D switch. The fourth and
 					// fifth arguments are 16 and 4, the next step after 8 and 3 (1 << 4 = 16).
-					Initialize(268, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.e_0000, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.e_0001, GUI_SzenenAktor.Pag_Szene7.Par_AktorE_Szene7.Var_AktorE_Szene7.Create(), 0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene7");
+					Initialize(268, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_SzenenAktor.Pag_Szene7.Par_AktorE_Szene7.Var_AktorE_Szene7.Create(), 0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene7");
 
 				}
 
@@ -879,7 +879,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The first argument is 278 where group D's one-byte entries use 276. The
 					// other arguments match the group D Schalten entry, including the sixth
 					// argument 1, which equals the Text_Ein value.
-					Initialize(278, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.e_0000, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.e_0001, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorE_Schalten.Var_Wert_Szene7_AktorE_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_Schalten");
+					Initialize(278, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorE_Schalten.Var_Wert_Szene7_AktorE_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_Schalten");
 
 				}
 
@@ -964,7 +964,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The sixth argument, 0, equals the value of the Text_Auf option. The first
 					// argument, 278, is shared with the group E Schalten entry, which is visible
 					// only for selector value 0.
-					Initialize(278, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.e_0000, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.e_0001, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorE_Jalousie.Var_Wert_Szene7_AktorE_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_Jalousie");
+					Initialize(278, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorE_Jalousie.Var_Wert_Szene7_AktorE_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_Jalousie");
 
 				}
 
@@ -1045,7 +1045,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The arguments match the group D percent entry except the first, 278 instead
 					// of 276, and the help key. The fourth argument, 255, again equals 100 × 2.55.
-					Initialize(278, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.e_0000, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.e_0004, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorE_1ByteProzent.Var_Wert_Szene7_AktorE_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_1ByteProzent");
+					Initialize(278, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, GUI_SzenenAktor.Pag_Szene7.Par_Wert_Szene7_AktorE_1ByteProzent.Var_Wert_Szene7_AktorE_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_1ByteProzent");
 
 				}
 

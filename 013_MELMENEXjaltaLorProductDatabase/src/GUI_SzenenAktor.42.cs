@@ -100,7 +100,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The first argument, 0x116, differs from the 0x115 used by the other group E
                     // value fields in this document. The third argument is 1 here and 2 for those
                     // fields. The variable from Create supplies the 0 to 0xFF limits.
-                    Initialize (0x116, AddressAttribute.None, 1, 0xFF, 0x00, 0, ParameterType.UnSigned, Var_Wert_Szene7_AktorE_1Byte0_255.Create (), 0x00, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_1Byte0_255");
+                    Initialize (0x116, AddressAttribute.None, 1, 0xFF, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorE_1Byte0_255.Create (), 0x00, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_1Byte0_255");
                 }
 
                 public static Par_Wert_Szene7_AktorE_1Byte0_255 Create (Parameter parameter)
@@ -157,7 +157,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This shares first argument 0x115 with the relative and absolute temperature
                     // fields of group E. Each of the three is gated on a different selector value
                     // (4, 5 or 6), so only one of them exists at a time.
-                    Initialize (0x115, AddressAttribute.None, 2, 0xFFFF, 0x00, 0, ParameterType.UnSigned, Var_Wert_Szene7_AktorE_2ByteUnsigned.Create (), 0x00, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_2ByteUnsigned");
+                    Initialize (0x115, AddressAttribute.None, 2, 0xFFFF, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorE_2ByteUnsigned.Create (), 0x00, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_2ByteUnsigned");
                 }
 
                 public static Par_Wert_Szene7_AktorE_2ByteUnsigned Create (Parameter parameter)
@@ -213,7 +213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // unsigned field, but ParameterType.Float. The Float variable here sets the -5
                     // to 5 limits, not 0xFFFF. The sixth argument is 0, which lies inside that
                     // range.
-                    Initialize (0x115, AddressAttribute.None, 2, 0xFFFF, 0x00, 0, ParameterType.Float, Var_Wert_Szene7_AktorE_TempRel.Create (), 0x00, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_TempRel");
+                    Initialize (0x115, AddressAttribute.None, 2, 0xFFFF, 0x00, 0, ParameterType.DPT, Var_Wert_Szene7_AktorE_TempRel.Create (), 0x00, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_TempRel");
                 }
 
                 public static Par_Wert_Szene7_AktorE_TempRel Create (Parameter parameter)
@@ -267,7 +267,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The sixth argument is 20 here, while the relative field passes 0. Both lie
                     // inside their variable's range: 20 is within -33.5 to 93.5.
-                    Initialize (0x115, AddressAttribute.None, 2, 0xFFFF, 0x00, 20, ParameterType.Float, Var_Wert_Szene7_AktorE_TempAbs.Create (), 0x00, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_TempAbs");
+                    Initialize (0x115, AddressAttribute.None, 2, 0xFFFF, 0x00, 20, ParameterType.DPT, Var_Wert_Szene7_AktorE_TempAbs.Create (), 0x00, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorE_TempAbs");
                 }
 
                 public static Par_Wert_Szene7_AktorE_TempAbs Create (Parameter parameter)
@@ -328,7 +328,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses the enum type and the variable built above. The first argument, 0x10C,
                     // is distinct from the 0x115 to 0x118 used by the value fields.
-                    Initialize (0x10C, AddressAttribute.None, 1, 0x20, 0x05, 0, ParameterType.Enum, Var_AktorF_Szene7.Create (), 0x00, true, 1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene7");
+                    Initialize (0x10C, AddressAttribute.None, 1, 0x20, 0x05, 0, ParameterType.ENUM, Var_AktorF_Szene7.Create (), 0x00, true, 1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene7");
                 }
 
                 public static Par_AktorF_Szene7 Create (Parameter parameter)
@@ -384,7 +384,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // First argument 0x118 is shared with the blind, percent and 0 to 255 fields
                     // of group F, which are gated on other selector values. The sixth argument is
                     // 1 here, where those siblings pass 0.
-                    Initialize (0x118, AddressAttribute.None, 1, 0x01, 0x00, 1, ParameterType.Enum, Var_Wert_Szene7_AktorF_Schalten.Create (), 0x00, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_Schalten");
+                    Initialize (0x118, AddressAttribute.None, 1, 0x01, 0x00, 1, ParameterType.ENUM, Var_Wert_Szene7_AktorF_Schalten.Create (), 0x00, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_Schalten");
                 }
 
                 public static Par_Wert_Szene7_AktorF_Schalten Create (Parameter parameter)
@@ -444,7 +444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same first argument and limits as the switch field. It differs in its
                     // variable, and in passing 0 as the sixth argument where the switch passes 1.
-                    Initialize (0x118, AddressAttribute.None, 1, 0x01, 0x00, 0, ParameterType.Enum, Var_Wert_Szene7_AktorF_Jalousie.Create (), 0x00, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_Jalousie");
+                    Initialize (0x118, AddressAttribute.None, 1, 0x01, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene7_AktorF_Jalousie.Create (), 0x00, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_Jalousie");
                 }
 
                 public static Par_Wert_Szene7_AktorF_Jalousie Create (Parameter parameter)
@@ -503,7 +503,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Unlike the other value fields, which use "Text_Wert", this one uses the
                     // label key "Text_WertProzent". The first argument, 0x118, is shared with the
                     // other one-byte group F fields.
-                    Initialize (0x118, AddressAttribute.None, 1, 0xFF, 0x00, 0, ParameterType.UnSigned, Var_Wert_Szene7_AktorF_1ByteProzent.Create (), 0x00, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_1ByteProzent");
+                    Initialize (0x118, AddressAttribute.None, 1, 0xFF, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorF_1ByteProzent.Create (), 0x00, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_1ByteProzent");
                 }
 
                 public static Par_Wert_Szene7_AktorF_1ByteProzent Create (Parameter parameter)
@@ -555,7 +555,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same first argument, size and 0xFF bound as the percent field. Only the
                     // variable, which has no factor, the help key and the 1104 differ.
-                    Initialize (0x118, AddressAttribute.None, 1, 0xFF, 0x00, 0, ParameterType.UnSigned, Var_Wert_Szene7_AktorF_1Byte0_255.Create (), 0x00, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_1Byte0_255");
+                    Initialize (0x118, AddressAttribute.None, 1, 0xFF, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorF_1Byte0_255.Create (), 0x00, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_1Byte0_255");
                 }
 
                 public static Par_Wert_Szene7_AktorF_1Byte0_255 Create (Parameter parameter)
@@ -608,7 +608,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The first argument is 0x117 for all two-byte group F fields, in the way
                     // group E uses 0x115.
-                    Initialize (0x117, AddressAttribute.None, 2, 0xFFFF, 0x00, 0, ParameterType.UnSigned, Var_Wert_Szene7_AktorF_2ByteUnsigned.Create (), 0x00, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_2ByteUnsigned");
+                    Initialize (0x117, AddressAttribute.None, 2, 0xFFFF, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorF_2ByteUnsigned.Create (), 0x00, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_2ByteUnsigned");
                 }
 
                 public static Par_Wert_Szene7_AktorF_2ByteUnsigned Create (Parameter parameter)
@@ -661,7 +661,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares first argument 0x117, size 2 and the 0xFFFF bound with the two-byte
                     // unsigned field. ParameterType.Float together with the ±5 variable sets the
                     // entry range.
-                    Initialize (0x117, AddressAttribute.None, 2, 0xFFFF, 0x00, 0, ParameterType.Float, Var_Wert_Szene7_AktorF_TempRel.Create (), 0x00, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_TempRel");
+                    Initialize (0x117, AddressAttribute.None, 2, 0xFFFF, 0x00, 0, ParameterType.DPT, Var_Wert_Szene7_AktorF_TempRel.Create (), 0x00, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_TempRel");
                 }
 
                 public static Par_Wert_Szene7_AktorF_TempRel Create (Parameter parameter)
@@ -699,7 +699,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 20 as the sixth argument, like the group E absolute field, and shares
                     // 0x117 with the other two-byte group F fields.
-                    Initialize (0x117, AddressAttribute.None, 2, 0xFFFF, 0x00, 20, ParameterType.Float, Var_Wert_Szene7_AktorF_TempAbs.Create (), 0x00, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_TempAbs");
+                    Initialize (0x117, AddressAttribute.None, 2, 0xFFFF, 0x00, 20, ParameterType.DPT, Var_Wert_Szene7_AktorF_TempAbs.Create (), 0x00, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorF_TempAbs");
                 }
 
                 public static Par_Wert_Szene7_AktorF_TempAbs Create (Parameter parameter)

@@ -38,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// sixth argument 0 equals the Vorgabewert in the variable's summary. 1104 fits
 					// the pattern seen throughout the page: 1101 plus the selector value this
 					// setting requires, here 3.
-					base.Initialize(284, AddressAttribute.Eprom, 1, 255, 0, 0, ParameterType.DataUnsigned, Var_Wert_Szene7_AktorH_1Byte0_255.Create(), 0, true, 1104, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorH_1Byte0_255");
+					base.Initialize(284, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorH_1Byte0_255.Create(), 0, true, 1104, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorH_1Byte0_255");
 				}
 
 				/// <summary>
@@ -110,7 +110,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares first argument 283 with group H's TempRel and TempAbs. They do not
 					// clash because their Exists tests require selector values 4, 5 and 6, so only
 					// one of the three applies at a time. 1105 is 1101 plus selector 4.
-					base.Initialize(283, AddressAttribute.Eprom, 2, 65535, 0, 0, ParameterType.DataUnsigned, Var_Wert_Szene7_AktorH_2ByteUnsigned.Create(), 0, true, 1105, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorH_2ByteUnsigned");
+					base.Initialize(283, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorH_2ByteUnsigned.Create(), 0, true, 1105, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorH_2ByteUnsigned");
 				}
 
 				public new static Par_Wert_Szene7_AktorH_2ByteUnsigned Create(Parameter parameter)
@@ -167,7 +167,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Same numbers as the unsigned two-byte setting apart from
 					// ParameterType.DataFloat and 1106. The value therefore goes through a
 					// VariableFloat instead of a VariableUnSigned.
-					base.Initialize(283, AddressAttribute.Eprom, 2, 65535, 0, 0, ParameterType.DataFloat, Var_Wert_Szene7_AktorH_TempRel.Create(), 0, true, 1106, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorH_TempRel");
+					base.Initialize(283, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene7_AktorH_TempRel.Create(), 0, true, 1106, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorH_TempRel");
 				}
 
 				public new static Par_Wert_Szene7_AktorH_TempRel Create(Parameter parameter)
@@ -222,7 +222,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The sixth argument is 20 here, matching the summary's Vorgabewert of 20. The
 					// other temperature and unsigned settings of the group use 0.
-					base.Initialize(283, AddressAttribute.Eprom, 2, 65535, 0, 20, ParameterType.DataFloat, Var_Wert_Szene7_AktorH_TempAbs.Create(), 0, true, 1107, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorH_TempAbs");
+					base.Initialize(283, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene7_AktorH_TempAbs.Create(), 0, true, 1107, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorH_TempAbs");
 				}
 
 				public new static Par_Wert_Szene7_AktorH_TempAbs Create(Parameter parameter)
@@ -279,7 +279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Group I's enable flag is DataBool with fourth and fifth arguments 64 and 6,
 					// and 64 = 1 << 6. Par_AktorJ_Szene7 uses the same first argument 267 with 128
 					// and 7, where 128 = 1 << 7, so the two differ only in these paired numbers.
-					base.Initialize(267, AddressAttribute.Eprom, 1, 64, 6, 0, ParameterType.DataBool, Var_AktorI_Szene7.Create(), 0, true, 1020, @"Text_AktorgruppeI", @"hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene7");
+					base.Initialize(267, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_AktorI_Szene7.Create(), 0, true, 1020, @"Text_AktorgruppeI", @"hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene7");
 				}
 
 				public new static Par_AktorI_Szene7 Create(Parameter parameter)
@@ -338,7 +338,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Fourth argument 1 limits the stored value to 0 or 1. The sixth argument 1
 					// equals Text_Ein (1), the default named in the variable's summary.
-					base.Initialize(286, AddressAttribute.Eprom, 1, 1, 0, 1, ParameterType.DataBool, Var_Wert_Szene7_AktorI_Schalten.Create(), 0, true, 1101, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorI_Schalten");
+					base.Initialize(286, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene7_AktorI_Schalten.Create(), 0, true, 1101, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorI_Schalten");
 				}
 
 				public new static Par_Wert_Szene7_AktorI_Schalten Create(Parameter parameter)
@@ -394,7 +394,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same first argument 286 and length as the switching value, but the sixth
 					// argument is 0, matching the default Text_Auf (0).
-					base.Initialize(286, AddressAttribute.Eprom, 1, 1, 0, 0, ParameterType.DataBool, Var_Wert_Szene7_AktorI_Jalousie.Create(), 0, true, 1102, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorI_Jalousie");
+					base.Initialize(286, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene7_AktorI_Jalousie.Create(), 0, true, 1102, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorI_Jalousie");
 				}
 
 				public new static Par_Wert_Szene7_AktorI_Jalousie Create(Parameter parameter)
@@ -454,7 +454,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses Text_WertProzent instead of Text_Wert. The fourth argument stays 255
 					// even though the variable's range is 0..100; the Factor set in the variable
 					// links the two.
-					base.Initialize(286, AddressAttribute.Eprom, 1, 255, 0, 0, ParameterType.DataUnsigned, Var_Wert_Szene7_AktorI_1ByteProzent.Create(), 0, true, 1103, @"Text_WertProzent", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorI_1ByteProzent");
+					base.Initialize(286, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorI_1ByteProzent.Create(), 0, true, 1103, @"Text_WertProzent", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorI_1ByteProzent");
 				}
 
 				public new static Par_Wert_Szene7_AktorI_1ByteProzent Create(Parameter parameter)
@@ -510,7 +510,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Same first argument 286 as the switching, blind and percentage settings;
 					// selectors 0 to 3 keep the four apart. As in group H, 1104 pairs with
 					// selector 3.
-					base.Initialize(286, AddressAttribute.Eprom, 1, 255, 0, 0, ParameterType.DataUnsigned, Var_Wert_Szene7_AktorI_1Byte0_255.Create(), 0, true, 1104, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorI_1Byte0_255");
+					base.Initialize(286, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorI_1Byte0_255.Create(), 0, true, 1104, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorI_1Byte0_255");
 				}
 
 				public new static Par_Wert_Szene7_AktorI_1Byte0_255 Create(Parameter parameter)
@@ -562,7 +562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// First argument 285 for group I's two-byte settings, where the one-byte ones
 					// use 286. This mirrors group H's 283 and 284.
-					base.Initialize(285, AddressAttribute.Eprom, 2, 65535, 0, 0, ParameterType.DataUnsigned, Var_Wert_Szene7_AktorI_2ByteUnsigned.Create(), 0, true, 1105, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorI_2ByteUnsigned");
+					base.Initialize(285, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorI_2ByteUnsigned.Create(), 0, true, 1105, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorI_2ByteUnsigned");
 				}
 
 				public new static Par_Wert_Szene7_AktorI_2ByteUnsigned Create(Parameter parameter)
@@ -613,7 +613,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Float counterpart on 285. Only the type, the variable class and 1106 differ
 					// from the unsigned two-byte setting.
-					base.Initialize(285, AddressAttribute.Eprom, 2, 65535, 0, 0, ParameterType.DataFloat, Var_Wert_Szene7_AktorI_TempRel.Create(), 0, true, 1106, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorI_TempRel");
+					base.Initialize(285, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene7_AktorI_TempRel.Create(), 0, true, 1106, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorI_TempRel");
 				}
 
 				public new static Par_Wert_Szene7_AktorI_TempRel Create(Parameter parameter)
@@ -666,7 +666,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The sixth argument 20 again matches the summary's default, unlike the 0 of
 					// the neighbouring settings on 285.
-					base.Initialize(285, AddressAttribute.Eprom, 2, 65535, 0, 20, ParameterType.DataFloat, Var_Wert_Szene7_AktorI_TempAbs.Create(), 0, true, 1107, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorI_TempAbs");
+					base.Initialize(285, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene7_AktorI_TempAbs.Create(), 0, true, 1107, @"Text_Wert", @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorI_TempAbs");
 				}
 
 				public new static Par_Wert_Szene7_AktorI_TempAbs Create(Parameter parameter)
@@ -720,7 +720,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same first argument 267, text pattern and 1020 as group I's enable flag,
 					// with 128 and 7 in place of 64 and 6.
-					base.Initialize(267, AddressAttribute.Eprom, 1, 128, 7, 0, ParameterType.DataBool, Var_AktorJ_Szene7.Create(), 0, true, 1020, @"Text_AktorgruppeJ", @"hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene7");
+					base.Initialize(267, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_AktorJ_Szene7.Create(), 0, true, 1020, @"Text_AktorgruppeJ", @"hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene7");
 				}
 			}
 		}

@@ -133,7 +133,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						1,                   //ParameterMax: Maximalwert, der diese Grˆﬂe annehmen kann
 					    0,                   //ParameterMin: Minimalwert, der diese Grˆﬂe annehmen kann (bei Checkboxen = 0 !!! )
 						1,                   //ParameterDefault: Defaultwert
-						ParameterType.Variance, //scaled sind einstellbare Parameter auf der Seite, Info=Text Paramter ist nicht einstellbar, read-only Text
+						ParameterType.ENUM, //scaled sind einstellbare Parameter auf der Seite, Info=Text Paramter ist nicht einstellbar, read-only Text
 						Par_Wert_Szene7_AktorJ_Schalten.Var_Wert_Szene7_AktorJ_Schalten.Create(), //Variable die als druckbares Ergebnis bereitsteht (ermoeglicht aufrufe aus den Suchmaske)
 						0,                   //ParameterShiftBy: wann auf den n‰chstkorrekten Wert gesetzt wird
 						true,                //ParameterVisible: n‰chste Addresse benutzen
@@ -241,7 +241,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						1,                   //ParameterMax: Maximalwert, der diese Grˆﬂe annehmen kann
 					    0,                   //ParameterMin: Minimalwert, der diese Grˆﬂe annehmen kann (bei Checkboxen = 0 !!! )
 						0,                   //ParameterDefault: Defaultwert
-						ParameterType.Variance, //scaled sind einstellbare Parameter auf der Seite, Info=Text Paramter ist nicht einstellbar, read-only Text
+						ParameterType.ENUM, //scaled sind einstellbare Parameter auf der Seite, Info=Text Paramter ist nicht einstellbar, read-only Text
 						Par_Wert_Szene7_AktorJ_Jalousie.Var_Wert_Szene7_AktorJ_Jalousie.Create(), //Variable die als druckbares Ergebnis bereitsteht (ermoeglicht aufrufe aus den Suchmaske)
 						0,                   //ParameterShiftBy: wann auf den n‰chstkorrekten Wert gesetzt wird
 						true,                //ParameterVisible: n‰chste Addresse benutzen
@@ -338,7 +338,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						255,                   //ParameterMax: Maximalwert, der diese Grˆﬂe annehmen kann
 					    0,                   //ParameterMin: Minimalwert, der diese Grˆﬂe annehmen kann (bei Checkboxen = 0 !!! )
 						0,                   //ParameterDefault: Defaultwert
-						ParameterType.UnSign, //scaled sind einstellbare Parameter auf der Seite, Info=Text Paramter ist nicht einstellbar, read-only Text
+						ParameterType.V_CONST, //scaled sind einstellbare Parameter auf der Seite, Info=Text Paramter ist nicht einstellbar, read-only Text
 						Par_Wert_Szene7_AktorJ_1ByteProzent.Var_Wert_Szene7_AktorJ_1ByteProzent.Create(), //Variable die als druckbares Ergebnis bereitsteht (ermoeglicht aufrufe aus den Suchmaske)
 						0,                   //ParameterShiftBy: wann auf den n‰chstkorrekten Wert gesetzt wird
 						true,                //ParameterVisible: n‰chste Addresse benutzen
@@ -437,7 +437,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						255,                   //ParameterMax: Maximalwert, der diese Grˆﬂe annehmen kann
 					    0,                   //ParameterMin: Minimalwert, der diese Grˆﬂe annehmen kann (bei Checkboxen = 0 !!! )
 						0,                   //ParameterDefault: Defaultwert
-						ParameterType.UnSign, //scaled sind einstellbare Parameter auf der Seite, Info=Text Paramter ist nicht einstellbar, read-only Text
+						ParameterType.V_CONST, //scaled sind einstellbare Parameter auf der Seite, Info=Text Paramter ist nicht einstellbar, read-only Text
 						Par_Wert_Szene7_AktorJ_1Byte0_255.Var_Wert_Szene7_AktorJ_1Byte0_255.Create(), //Variable die als druckbares Ergebnis bereitsteht (ermoeglicht aufrufe aus den Suchmaske)
 						0,                   //ParameterShiftBy: wann auf den n‰chstkorrekten Wert gesetzt wird
 						true,                //ParameterVisible: n‰chste Addresse benutzen
@@ -529,7 +529,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						65535,                   //ParameterMax: Maximalwert, der diese Grˆﬂe annehmen kann
 					    0,                   //ParameterMin: Minimalwert, der diese Grˆﬂe annehmen kann (bei Checkboxen = 0 !!! )
 						0,                   //ParameterDefault: Defaultwert
-						ParameterType.UnSign, //scaled sind einstellbare Parameter auf der Seite, Info=Text Paramter ist nicht einstellbar, read-only Text
+						ParameterType.V_CONST, //scaled sind einstellbare Parameter auf der Seite, Info=Text Paramter ist nicht einstellbar, read-only Text
 						Par_Wert_Szene7_AktorJ_2ByteUnsigned.Var_Wert_Szene7_AktorJ_2ByteUnsigned.Create(), //Variable die als druckbares Ergebnis bereitsteht (ermoeglicht aufrufe aus den Suchmaske)
 						0,                   //ParameterShiftBy: wann auf den n‰chstkorrekten Wert gesetzt wird
 						true,                //ParameterVisible: n‰chste Addresse benutzen
@@ -623,7 +623,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						65535,                   //ParameterMax: Maximalwert, der diese Grˆﬂe annehmen kann
 					    0,                   //ParameterMin: Minimalwert, der diese Grˆﬂe annehmen kann (bei Checkboxen = 0 !!! )
 						0,                   //ParameterDefault: Defaultwert
-						ParameterType.Temp, //scaled sind einstellbare Parameter auf der Seite, Info=Text Paramter ist nicht einstellbar, read-only Text, ParameterType.Temprel braucht negative Zahlen wie min
+						ParameterType.DPT, //scaled sind einstellbare Parameter auf der Seite, Info=Text Paramter ist nicht einstellbar, read-only Text, ParameterType.V_PAGE braucht negative Zahlen wie min
 						Par_Wert_Szene7_AktorJ_TempRel.Var_Wert_Szene7_AktorJ_TempRel.Create(), //Variable die als druckbares Ergebnis bereitsteht (ermoeglicht aufrufe aus den Suchmaske)
 						0,                   //ParameterShiftBy: wann auf den n‰chstkorrekten Wert gesetzt wird
 						true,                //ParameterVisible: n‰chste Addresse benutzen
@@ -719,7 +719,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						65535,                   //ParameterMax: Maximalwert, der diese Grˆﬂe annehmen kann
 					    0,                   //ParameterMin: Minimalwert, der diese Grˆﬂe annehmen kann (bei Checkboxen = 0 !!! )
 						20,                   //ParameterDefault: Defaultwert
-						ParameterType.Temp, //scaled sind einstellbare Parameter auf der Seite, Info=Text Paramter ist nicht einstellbar, read-only Text, ParameterType.Temprel braucht negative Zahlen wie min
+						ParameterType.DPT, //scaled sind einstellbare Parameter auf der Seite, Info=Text Paramter ist nicht einstellbar, read-only Text, ParameterType.V_PAGE braucht negative Zahlen wie min
 						Par_Wert_Szene7_AktorJ_TempAbs.Var_Wert_Szene7_AktorJ_TempAbs.Create(), //Variable die als druckbares Ergebnis bereitsteht (ermoeglicht aufrufe aus den Suchmaske)
 						0,                   //ParameterShiftBy: wann auf den n‰chstkorrekten Wert gesetzt wird
 						true,                //ParameterVisible: n‰chste Addresse benutzen
@@ -926,12 +926,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						#region Parameterbeschreibung
 
 						0, //Adresspointer
-						AddressAttribute.PRAM, //AddressInfos: innerhalb vom PRAM, standard Datenformat big-endian
+						AddressAttribute.None, //AddressInfos: innerhalb vom PRAM, standard Datenformat big-endian
 						1,                   //ParameterSize: 1 BIT oder 1 BYTE oder 2 BYTE oder 3 BYTE oder 4 BYTE ... gross ist der Parameter
 						255,                   //ParameterMax: Maximalwert (normalerweise limitiert), der diese Groeße annehmen kann
 						0,                   //ParameterMin: Minimalwert (normalerweise limitiert), der diese Groeße annehmen kann (bei Checkboxen = 0)
 						null,                    //ParameterDefault: Defaultwert
-						ParameterType.None,//scaled sind einstellbare Parameter auf der Seite, Info=Text Paramter ist nicht einstellbar, read-only Text
+						ParameterType.V_PAGE,//scaled sind einstellbare Parameter auf der Seite, Info=Text Paramter ist nicht einstellbar, read-only Text
 						null, //Variable, die als druckbares Ergebnis bereitsteht (ermoeglicht aufrufe aus den Suchmaske)
 						0,                   //ParameterShiftBy: wie weit zu shiften ist (rechts und links)
 						true,                //ParameterVisible: z.B. allgemeine ff wird nur angezeigt, wenn Staircase nicht gesetzt ist

@@ -154,7 +154,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // parameter's class name, and every entry in this page repeats that pattern
                     // with its own name. Renaming a class without editing this string leaves the
                     // key carrying the old name.
-                    Initialize((uint)87, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)80, (uint)0, (byte)0, (object)"Text_Szene8", (MELMENEX.jaltaLor.PDBEnums.ParameterType)11, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, (bool)true, (int)24, "Text_Szenenname8", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle8");
+                    Initialize((uint)87, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)80, (uint)0, (byte)0, (object)"Text_Szene8", ParameterType.V_PAGE, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, (bool)true, (int)24, "Text_Szenenname8", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle8");
                 }
                 /// <summary>
                 /// The static factory the page's array uses; it forwards the page it receives to
@@ -178,7 +178,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // pass 1, 2, 4 or 8; 63 is also the highest value in Var_Szene8_SzenenNr. The
                     // object argument 7 is the value of the option labelled Text_8, because each
                     // label's number is its value plus one.
-                    Initialize((uint)289, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)63, (byte)0, (object)7, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Szene8_SzenenNr.Var_Szene8_SzenenNr.Create(), (byte)0, (bool)true, (int)1000, "Text_Szenennummer", "hlpTxt$GUI_SzenenAktor$Par_Szene8_SzenenNr");
+                    Initialize((uint)289, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)63, (byte)0, (object)7, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Szene8_SzenenNr.Var_Szene8_SzenenNr.Create(), (byte)0, (bool)true, (int)1000, "Text_Szenennummer", "hlpTxt$GUI_SzenenAktor$Par_Szene8_SzenenNr");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Szene8_SzenenNr Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -280,7 +280,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // differ in the fourth and fifth. The pairs are (1, 0), (2, 1), (4, 2) and (8,
                     // 3), so each fourth value equals 1 shifted left by the fifth and no two pairs
                     // coincide. The object argument 0 selects the option Text_deaktiviert.
-                    Initialize((uint)290, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)1, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Status_Szene8.Var_Status_Szene8.Create(), (byte)0, (bool)true, (int)1011, "Text_StatusderSzene", "hlpTxt$GUI_SzenenAktor$Par_Status_Szene8");
+                    Initialize((uint)290, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)1, (byte)0, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Status_Szene8.Var_Status_Szene8.Create(), (byte)0, (bool)true, (int)1011, "Text_StatusderSzene", "hlpTxt$GUI_SzenenAktor$Par_Status_Szene8");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Status_Szene8 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -319,7 +319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The second entry sharing 290, with fourth value 2 and fifth value 1,
                     // following the 1 << fifth pattern; the object argument 0 again selects
                     // Text_deaktiviert.
-                    Initialize((uint)290, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)2, (byte)1, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_FreigabeReset_Szene8.Var_FreigabeReset_Szene8.Create(), (byte)0, (bool)true, (int)1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene8");
+                    Initialize((uint)290, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)2, (byte)1, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_FreigabeReset_Szene8.Var_FreigabeReset_Szene8.Create(), (byte)0, (bool)true, (int)1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene8");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_FreigabeReset_Szene8 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -347,7 +347,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // The third entry sharing 290, with fourth value 4 and fifth value 2. Like the
                     // status and reset entries it inherits Exists from the base Parameter.
-                    Initialize((uint)290, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)4, (byte)2, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_UeberschreibenTelegramm_Szene8.Var_UeberschreibenTelegramm_Szene8.Create(), (byte)0, (bool)true, (int)1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene8");
+                    Initialize((uint)290, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)4, (byte)2, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_UeberschreibenTelegramm_Szene8.Var_UeberschreibenTelegramm_Szene8.Create(), (byte)0, (bool)true, (int)1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene8");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_UeberschreibenTelegramm_Szene8 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -376,7 +376,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The last entry sharing 290, with fourth value 8 and fifth value 3. None of
                     // the four entries on 290 overrides Exists, so their visibility does not
                     // depend on the group checks the entries below add.
-                    Initialize((uint)290, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)8, (byte)3, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_UeberschreibenDialog_Szene8.Var_UeberschreibenDialog_Szene8.Create(), (byte)0, (bool)true, (int)1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene8");
+                    Initialize((uint)290, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)8, (byte)3, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_UeberschreibenDialog_Szene8.Var_UeberschreibenDialog_Szene8.Create(), (byte)0, (bool)true, (int)1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene8");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_UeberschreibenDialog_Szene8 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -408,7 +408,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     base.ParentParameter = parameter;
                     // The object argument 0 selects Text_deaktiviert in Var_AktorA_Szene8.
-                    Initialize((uint)291, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)1, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_AktorA_Szene8.Var_AktorA_Szene8.Create(), (byte)0, (bool)true, (int)1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene8");
+                    Initialize((uint)291, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)1, (byte)0, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_AktorA_Szene8.Var_AktorA_Szene8.Create(), (byte)0, (bool)true, (int)1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene8");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_AktorA_Szene8 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -468,7 +468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // The object argument 1 selects Text_Ein in Var_Wert_Szene8_AktorA_Schalten;
                     // the entry uses type code 1 like the other two-way choices.
-                    Initialize((uint)293, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)1, (byte)0, (object)1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorA_Schalten.Var_Wert_Szene8_AktorA_Schalten.Create(), (byte)0, (bool)true, (int)1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_Schalten");
+                    Initialize((uint)293, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)1, (byte)0, (object)1, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorA_Schalten.Var_Wert_Szene8_AktorA_Schalten.Create(), (byte)0, (bool)true, (int)1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_Schalten");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorA_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -528,7 +528,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Same first value 293, fourth value 1 and type code 1 as the Schalten entry.
                     // The object argument 0 here selects Text_Auf.
-                    Initialize((uint)293, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)1, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorA_Jalousie.Var_Wert_Szene8_AktorA_Jalousie.Create(), (byte)0, (bool)true, (int)1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_Jalousie");
+                    Initialize((uint)293, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)1, (byte)0, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorA_Jalousie.Var_Wert_Szene8_AktorA_Jalousie.Create(), (byte)0, (bool)true, (int)1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_Jalousie");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorA_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -576,7 +576,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Type code 4 and fourth value 255 set this entry apart from the two-way
                     // choices, which use type code 1 with fourth value 1. The object argument is
                     // 0.
-                    Initialize((uint)293, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)255, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorA_1ByteProzent.Var_Wert_Szene8_AktorA_1ByteProzent.Create(), (byte)0, (bool)true, (int)1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_1ByteProzent");
+                    Initialize((uint)293, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (uint)255, (byte)0, (object)0, ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorA_1ByteProzent.Var_Wert_Szene8_AktorA_1ByteProzent.Create(), (byte)0, (bool)true, (int)1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_1ByteProzent");
                 }
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorA_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {

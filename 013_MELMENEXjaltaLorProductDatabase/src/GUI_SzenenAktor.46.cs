@@ -9,7 +9,6 @@
  */
 using System;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.PluginInterface;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.ProductDatabase;
 
@@ -70,7 +69,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Builds a fresh variable through the nested factory. The fourth argument 255 matches
           // the variable's 0–255 range. The first argument 293 differs from the 292 shared by
           // group A's two-byte parameters.
-          this.Initialize(293, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorA_1Byte0_255.Var_Wert_Szene8_AktorA_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_1Byte0_255");
+          this.Initialize(293, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 0, ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorA_1Byte0_255.Var_Wert_Szene8_AktorA_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_1Byte0_255");
         }
 
 
@@ -146,7 +145,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The size 2 and bound 65535 match the variable's range. The first argument 292 is
           // shared with group A's TempRel and TempAbs, which need selector values 5 and 6, so they
           // are never visible together with this one.
-          this.Initialize(292, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorA_2ByteUnsigned.Var_Wert_Szene8_AktorA_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_2ByteUnsigned");
+          this.Initialize(292, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 0, ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorA_2ByteUnsigned.Var_Wert_Szene8_AktorA_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_2ByteUnsigned");
         }
 
 
@@ -214,7 +213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Has the same first argument, size and bound as the two-byte unsigned parameter, but a
           // different ParameterType cast and a float variable.
-          this.Initialize(292, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)6, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorA_TempRel.Var_Wert_Szene8_AktorA_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_TempRel");
+          this.Initialize(292, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 0, ParameterType.DPT, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorA_TempRel.Var_Wert_Szene8_AktorA_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_TempRel");
         }
 
 
@@ -280,7 +279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Differs from TempRel's Initialize only in the sixth argument (20 instead of 0), the
           // variable it creates, and the text number 1107.
-          this.Initialize(292, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 20, (MELMENEX.jaltaLor.PDBEnums.ParameterType)6, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorA_TempAbs.Var_Wert_Szene8_AktorA_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_TempAbs");
+          this.Initialize(292, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 20, ParameterType.DPT, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorA_TempAbs.Var_Wert_Szene8_AktorA_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorA_TempAbs");
         }
 
 
@@ -348,7 +347,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Uses the two-option enum variable below. Its first argument 291 is not shared with any
           // value parameter on this page.
-          this.Initialize(291, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 2, 1, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_AktorB_Szene8.Var_AktorB_Szene8.Create(), 0, true, 1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene8");
+          this.Initialize(291, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 2, 1, 0, ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_AktorB_Szene8.Var_AktorB_Szene8.Create(), 0, true, 1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene8");
         }
 
 
@@ -417,7 +416,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // First argument 295 is shared with group B's blind, percentage and one-byte parameters.
           // Their different selector values mean only one of them exists at a time.
-          this.Initialize(295, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 1, 0, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorB_Schalten.Var_Wert_Szene8_AktorB_Schalten.Create(), 0, true, 1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_Schalten");
+          this.Initialize(295, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 1, 0, 1, ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorB_Schalten.Var_Wert_Szene8_AktorB_Schalten.Create(), 0, true, 1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_Schalten");
         }
 
 
@@ -488,7 +487,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Same arguments as the switch parameter except the sixth (0 here, 1 there), the
           // variable and the text number.
-          this.Initialize(295, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 1, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorB_Jalousie.Var_Wert_Szene8_AktorB_Jalousie.Create(), 0, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_Jalousie");
+          this.Initialize(295, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 1, 0, 0, ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorB_Jalousie.Var_Wert_Szene8_AktorB_Jalousie.Create(), 0, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_Jalousie");
         }
 
 
@@ -553,7 +552,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Passes Text_WertProzent where the other value parameters pass Text_Wert. The bound 255
           // equals 100 × 2.55 from its variable's range and factor.
-          this.Initialize(295, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorB_1ByteProzent.Var_Wert_Szene8_AktorB_1ByteProzent.Create(), 0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_1ByteProzent");
+          this.Initialize(295, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 0, ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorB_1ByteProzent.Var_Wert_Szene8_AktorB_1ByteProzent.Create(), 0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_1ByteProzent");
         }
 
 
@@ -617,7 +616,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Shares first argument 295 with the other one-byte parameters of group B, which other
           // selector values keep hidden while this one shows.
-          this.Initialize(295, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorB_1Byte0_255.Var_Wert_Szene8_AktorB_1Byte0_255.Create(), 0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_1Byte0_255");
+          this.Initialize(295, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 0, ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorB_1Byte0_255.Var_Wert_Szene8_AktorB_1Byte0_255.Create(), 0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_1Byte0_255");
         }
 
 
@@ -673,7 +672,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // First argument 294 is shared with group B's TempRel and TempAbs, which require
           // selector values 5 and 6.
-          this.Initialize(294, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorB_2ByteUnsigned.Var_Wert_Szene8_AktorB_2ByteUnsigned.Create(), 0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_2ByteUnsigned");
+          this.Initialize(294, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 0, ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorB_2ByteUnsigned.Var_Wert_Szene8_AktorB_2ByteUnsigned.Create(), 0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_2ByteUnsigned");
         }
 
 
@@ -730,7 +729,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Same first argument, size and bound as group B's two-byte unsigned parameter, but a
           // different ParameterType cast and a float variable.
-          this.Initialize(294, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)6, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorB_TempRel.Var_Wert_Szene8_AktorB_TempRel.Create(), 0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_TempRel");
+          this.Initialize(294, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 0, ParameterType.DPT, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorB_TempRel.Var_Wert_Szene8_AktorB_TempRel.Create(), 0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_TempRel");
         }
 
 
@@ -786,7 +785,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Like group A's absolute temperature, the sixth argument is 20 where the relative one
           // passes 0.
-          this.Initialize(294, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 20, (MELMENEX.jaltaLor.PDBEnums.ParameterType)6, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorB_TempAbs.Var_Wert_Szene8_AktorB_TempAbs.Create(), 0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_TempAbs");
+          this.Initialize(294, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 20, ParameterType.DPT, MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorB_TempAbs.Var_Wert_Szene8_AktorB_TempAbs.Create(), 0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorB_TempAbs");
         }
 
 

@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares address 0x123 with the group D enable entry. Here the fourth and
 					// fifth arguments are 0x4 and 2, and 1 << 2 == 0x4; group D passes 0x8 and 3,
 					// and 1 << 3 == 0x8. Both enable entries pass 1020.
-					Initialize( 0x123, AddressAttribute.None, 0x1, 0x4, 2, 0, ParameterType.Enum, Var_AktorC_Szene8.Create(), 0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene8" );									
+					Initialize( 0x123, AddressAttribute.None, 0x1, 0x4, 2, 0, ParameterType.ENUM, Var_AktorC_Szene8.Create(), 0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene8" );									
 				}
 
 				/// <summary>
@@ -96,7 +96,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorC_Schalten(Parameter parameter) : base ()
 				{
 					ParentParameter = parameter;
-					Initialize( 0x129, AddressAttribute.None, 0x1, 0x1, 0, 0x1, ParameterType.Enum, Var_Wert_Szene8_AktorC_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_Schalten" );								
+					Initialize( 0x129, AddressAttribute.None, 0x1, 0x1, 0, 0x1, ParameterType.ENUM, Var_Wert_Szene8_AktorC_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_Schalten" );								
 				}
 
 				new public static Par_Wert_Szene8_AktorC_Schalten Create( Parameter parameter ) 
@@ -152,7 +152,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorC_Jalousie(Parameter parameter) : base ()
 				{
 					ParentParameter = parameter;
-					Initialize( 0x129, AddressAttribute.None, 0x1, 0x1, 0, 0, ParameterType.Enum, Var_Wert_Szene8_AktorC_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_Jalousie" );								
+					Initialize( 0x129, AddressAttribute.None, 0x1, 0x1, 0, 0, ParameterType.ENUM, Var_Wert_Szene8_AktorC_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_Jalousie" );								
 				}
 
 				new public static Par_Wert_Szene8_AktorC_Jalousie Create( Parameter parameter ) 
@@ -204,7 +204,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorC_1ByteProzent(Parameter parameter) : base ()
 				{
 					ParentParameter = parameter;
-					Initialize( 0x129, AddressAttribute.None, 0x1, 0xFF, 0, 0, ParameterType.MultiVariable, Var_Wert_Szene8_AktorC_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_1ByteProzent" );								
+					Initialize( 0x129, AddressAttribute.None, 0x1, 0xFF, 0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorC_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_1ByteProzent" );								
 				}
 
 				new public static Par_Wert_Szene8_AktorC_1ByteProzent Create( Parameter parameter ) 
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorC_1Byte0_255(Parameter parameter) : base ()
 				{
 					ParentParameter = parameter;
-					Initialize( 0x129, AddressAttribute.None, 0x1, 0xFF, 0, 0, ParameterType.MultiVariable, Var_Wert_Szene8_AktorC_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_1Byte0_255" );								
+					Initialize( 0x129, AddressAttribute.None, 0x1, 0xFF, 0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorC_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_1Byte0_255" );								
 				}
 
 				new public static Par_Wert_Szene8_AktorC_1Byte0_255 Create( Parameter parameter ) 
@@ -297,7 +297,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorC_2ByteUnsigned(Parameter parameter) : base ()
 				{
 					ParentParameter = parameter;
-					Initialize( 0x128, AddressAttribute.None, 0x2, 0xFFFF, 0, 0, ParameterType.MultiVariable, Var_Wert_Szene8_AktorC_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_2ByteUnsigned" );								
+					Initialize( 0x128, AddressAttribute.None, 0x2, 0xFFFF, 0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorC_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_2ByteUnsigned" );								
 				}
 
 				new public static Par_Wert_Szene8_AktorC_2ByteUnsigned Create( Parameter parameter ) 
@@ -342,7 +342,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorC_TempRel(Parameter parameter) : base ()
 				{
 					ParentParameter = parameter;
-					Initialize( 0x128, AddressAttribute.None, 0x2, 0xFFFF, 0, 0, ParameterType.Float, Var_Wert_Szene8_AktorC_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_TempRel" );								
+					Initialize( 0x128, AddressAttribute.None, 0x2, 0xFFFF, 0, 0, ParameterType.DPT, Var_Wert_Szene8_AktorC_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_TempRel" );								
 				}
 
 				new public static Par_Wert_Szene8_AktorC_TempRel Create( Parameter parameter ) 
@@ -388,7 +388,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorC_TempAbs(Parameter parameter) : base ()
 				{
 					ParentParameter = parameter;
-					Initialize( 0x128, AddressAttribute.None, 0x2, 0xFFFF, 0, 20, ParameterType.Float, Var_Wert_Szene8_AktorC_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_TempAbs" );								
+					Initialize( 0x128, AddressAttribute.None, 0x2, 0xFFFF, 0, 20, ParameterType.DPT, Var_Wert_Szene8_AktorC_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorC_TempAbs" );								
 				}
 
 				new public static Par_Wert_Szene8_AktorC_TempAbs Create( Parameter parameter ) 
@@ -436,7 +436,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_AktorD_Szene8(Parameter parameter) : base ()
 				{
 					ParentParameter = parameter;
-					Initialize( 0x123, AddressAttribute.None, 0x1, 0x8, 3, 0, ParameterType.Enum, Var_AktorD_Szene8.Create(), 0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene8" );									
+					Initialize( 0x123, AddressAttribute.None, 0x1, 0x8, 3, 0, ParameterType.ENUM, Var_AktorD_Szene8.Create(), 0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene8" );									
 				}
 
 				new public static Par_AktorD_Szene8 Create( Parameter parameter ) 
@@ -491,7 +491,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorD_Schalten(Parameter parameter) : base ()
 				{
 					ParentParameter = parameter;
-					Initialize( 0x12B, AddressAttribute.None, 0x1, 0x1, 0, 0x1, ParameterType.Enum, Var_Wert_Szene8_AktorD_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorD_Schalten" );								
+					Initialize( 0x12B, AddressAttribute.None, 0x1, 0x1, 0, 0x1, ParameterType.ENUM, Var_Wert_Szene8_AktorD_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorD_Schalten" );								
 				}
 
 				new public static Par_Wert_Szene8_AktorD_Schalten Create( Parameter parameter ) 
@@ -540,7 +540,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorD_Jalousie(Parameter parameter) : base ()
 				{
 					ParentParameter = parameter;
-					Initialize( 0x12B, AddressAttribute.None, 0x1, 0x1, 0, 0, ParameterType.Enum, Var_Wert_Szene8_AktorD_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorD_Jalousie" );								
+					Initialize( 0x12B, AddressAttribute.None, 0x1, 0x1, 0, 0, ParameterType.ENUM, Var_Wert_Szene8_AktorD_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorD_Jalousie" );								
 				}
 
 				new public static Par_Wert_Szene8_AktorD_Jalousie Create( Parameter parameter ) 
@@ -589,7 +589,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorD_1ByteProzent(Parameter parameter) : base ()
 				{
 					ParentParameter = parameter;
-					Initialize( 0x12B, AddressAttribute.None, 0x1, 0xFF, 0, 0, ParameterType.MultiVariable, Var_Wert_Szene8_AktorD_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorD_1ByteProzent" );								
+					Initialize( 0x12B, AddressAttribute.None, 0x1, 0xFF, 0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorD_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorD_1ByteProzent" );								
 				}
 
 				new public static Par_Wert_Szene8_AktorD_1ByteProzent Create( Parameter parameter ) 
@@ -637,7 +637,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorD_1Byte0_255(Parameter parameter) : base ()
 				{
 					ParentParameter = parameter;
-					Initialize( 0x12B, AddressAttribute.None, 0x1, 0xFF, 0, 0, ParameterType.MultiVariable, Var_Wert_Szene8_AktorD_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorD_1Byte0_255" );								
+					Initialize( 0x12B, AddressAttribute.None, 0x1, 0xFF, 0, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorD_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorD_1Byte0_255" );								
 				}
 
 				/// <summary>

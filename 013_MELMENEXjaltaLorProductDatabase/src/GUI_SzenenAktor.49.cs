@@ -170,7 +170,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Stored at address 310 as two bytes (mask 65535, shift 0) with default 0. The
 					// absolute entry below uses the same address and size. Their Exists conditions
 					// exclude each other because they need selector values 5 and 6.
-					Initialize(310, AddressAttribute.Keine, 2u, 65535uL, 0, 0, ParameterType.Eingabe, GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorJ_TempRel.Var_Wert_Szene8_AktorJ_TempRel.Create(), 0, visible: true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_TempRel");
+					Initialize(310, AddressAttribute.None, 2u, 65535uL, 0, 0, ParameterType.DPT, GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorJ_TempRel.Var_Wert_Szene8_AktorJ_TempRel.Create(), 0, visible: true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_TempRel");
 				}
 				/// <summary>
 				/// Builds the entry with the given page as its parent. The constructor is private,
@@ -214,7 +214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same address 310 and two-byte field as the relative entry, but with default
 					// 20, which lies inside this entry's range of -33.5 to 93.5.
-					Initialize(310, AddressAttribute.Keine, 2u, 65535uL, 0, 20, ParameterType.Eingabe, GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorJ_TempAbs.Var_Wert_Szene8_AktorJ_TempAbs.Create(), 0, visible: true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_TempAbs");
+					Initialize(310, AddressAttribute.None, 2u, 65535uL, 0, 20, ParameterType.DPT, GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorJ_TempAbs.Var_Wert_Szene8_AktorJ_TempAbs.Create(), 0, visible: true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_TempAbs");
 				}
 				public static GUI_SzenenAktor.Pag_Szene8.Par_Wert_Szene8_AktorJ_TempAbs Create(Parameter parameter)
 				{
@@ -353,9 +353,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				base.Application = application;
 				// The page is a container with address 0, no default, ParameterType.Keine and no
-				// variable. Unlike its children, which pass AddressAttribute.Keine, it passes
-				// AddressAttribute.Sichtbar.
-				Initialize(0, AddressAttribute.Sichtbar, 1u, 255uL, 0, null, ParameterType.Keine, null, 0, visible: true, 900, "Text_KonfigurationderSzene9", "hlpTxt$GUI_SzenenAktor$Pag_Szene9");
+				// variable. Unlike its children, which pass AddressAttribute.None, it passes
+				// AddressAttribute.None.
+				Initialize(0, AddressAttribute.None, 1u, 255uL, 0, null, ParameterType.V_PAGE, null, 0, visible: true, 900, "Text_KonfigurationderSzene9", "hlpTxt$GUI_SzenenAktor$Pag_Szene9");
 			}
 			/// <summary>
 			/// Only way to create the page. It returns a new instance on every call, so the caller
@@ -493,7 +493,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Display-only title entry at address 89 with size 80, mask 0, shift 0 and no
 					// variable. Its default slot holds the text key Text_Szene9 instead of a
 					// number.
-					Initialize(89, AddressAttribute.Keine, 80u, 0uL, 0, "Text_Szene9", ParameterType.Anzeige, null, 0, visible: true, 24, "Text_Szenenname9", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle9");
+					Initialize(89, AddressAttribute.None, 80u, 0uL, 0, "Text_Szene9", ParameterType.V_PAGE, null, 0, visible: true, 24, "Text_Szenenname9", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle9");
 				}
 				public static GUI_SzenenAktor.Pag_Szene9.Par_OffsetSceneTitle9 Create(Parameter parameter)
 				{
@@ -510,7 +510,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Stored in the low six bits of address 312 (mask 63, shift 0), which hold
 					// exactly the option values 0–63. Default 8 selects the option keyed Text_9.
-					Initialize(312, AddressAttribute.Keine, 1u, 63uL, 0, 8, ParameterType.Bit_Feld, GUI_SzenenAktor.Pag_Szene9.Par_Szene9_SzenenNr.Var_Szene9_SzenenNr.Create(), 0, visible: true, 1000, "Text_Szenennummer", "hlpTxt$GUI_SzenenAktor$Par_Szene9_SzenenNr");
+					Initialize(312, AddressAttribute.None, 1u, 63uL, 0, 8, ParameterType.ENUM, GUI_SzenenAktor.Pag_Szene9.Par_Szene9_SzenenNr.Var_Szene9_SzenenNr.Create(), 0, visible: true, 1000, "Text_Szenennummer", "hlpTxt$GUI_SzenenAktor$Par_Szene9_SzenenNr");
 				}
 				public static GUI_SzenenAktor.Pag_Szene9.Par_Szene9_SzenenNr Create(Parameter parameter)
 				{
@@ -607,7 +607,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses bit 0 of address 313 (mask 1, shift 0), and default 0 is
 					// Text_deaktiviert.
-					Initialize(313, AddressAttribute.Keine, 1u, 1uL, 0, 0, ParameterType.Bit_Feld, GUI_SzenenAktor.Pag_Szene9.Par_Status_Szene9.Var_Status_Szene9.Create(), 0, visible: true, 1011, "Text_StatusderSzene", "hlpTxt$GUI_SzenenAktor$Par_Status_Szene9");
+					Initialize(313, AddressAttribute.None, 1u, 1uL, 0, 0, ParameterType.ENUM, GUI_SzenenAktor.Pag_Szene9.Par_Status_Szene9.Var_Status_Szene9.Create(), 0, visible: true, 1011, "Text_StatusderSzene", "hlpTxt$GUI_SzenenAktor$Par_Status_Szene9");
 				}
 				public static GUI_SzenenAktor.Pag_Szene9.Par_Status_Szene9 Create(Parameter parameter)
 				{
@@ -639,7 +639,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Mask 2 with shift 1 puts the option value into bit 1, so Text_aktiviert (1)
 					// is stored as 2. With the status also activated, the byte at 313 reads 1 + 2
 					// = 3. Any field added to this byte needs a mask that overlaps neither bit.
-					Initialize(313, AddressAttribute.Keine, 1u, 2uL, 1, 0, ParameterType.Bit_Feld, GUI_SzenenAktor.Pag_Szene9.Par_FreigabeReset_Szene9.Var_FreigabeReset_Szene9.Create(), 0, visible: true, 1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene9");
+					Initialize(313, AddressAttribute.None, 1u, 2uL, 1, 0, ParameterType.ENUM, GUI_SzenenAktor.Pag_Szene9.Par_FreigabeReset_Szene9.Var_FreigabeReset_Szene9.Create(), 0, visible: true, 1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene9");
 				}
 				public static GUI_SzenenAktor.Pag_Szene9.Par_FreigabeReset_Szene9 Create(Parameter parameter)
 				{

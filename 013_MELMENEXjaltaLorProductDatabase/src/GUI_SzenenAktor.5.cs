@@ -72,7 +72,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// pairs 16 with 4 the same way, and both use the leading value 130 and 1020,
 					// so the enable switches of the groups differ only in these two arguments and
 					// their labels.
-					Initialize(130, AddressAttribute.None, 1, 8, (Byte)3, 0, ParameterType.Enumeration, Var_AktorD_Szene1.Create(), 0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene1");
+					Initialize(130, AddressAttribute.None, 1, 8, (Byte)3, 0, ParameterType.ENUM, Var_AktorD_Szene1.Create(), 0, true, 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene1");
 				}
 				
 				public static Par_AktorD_Szene1 Create(Parameter parameter)
@@ -121,7 +121,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// The sixth argument is 1 here while the blinds setting passes 0, so a new
 					// switching value starts at the option registered as on.
-					Initialize(138, AddressAttribute.None, 1, 1, (Byte)0, 1, ParameterType.Enumeration, Var_Wert_Szene1_AktorD_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorD_Schalten");
+					Initialize(138, AddressAttribute.None, 1, 1, (Byte)0, 1, ParameterType.ENUM, Var_Wert_Szene1_AktorD_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorD_Schalten");
 				}
 				
 				public static Par_Wert_Szene1_AktorD_Schalten Create(Parameter parameter)
@@ -173,7 +173,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Shares 138, 1 and 1 with the switching setting, so both use the same
 					// one-byte slot, and the mutually exclusive Exists conditions keep only one
 					// visible at a time.
-					Initialize(138, AddressAttribute.None, 1, 1, (Byte)0, 0, ParameterType.Enumeration, Var_Wert_Szene1_AktorD_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorD_Jalousie");
+					Initialize(138, AddressAttribute.None, 1, 1, (Byte)0, 0, ParameterType.ENUM, Var_Wert_Szene1_AktorD_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorD_Jalousie");
 				}
 				
 				public static Par_Wert_Szene1_AktorD_Jalousie Create(Parameter parameter)
@@ -218,7 +218,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// Declared as an unsigned integer with 255 as its fourth argument, while its
 					// variable limits input to 0 to 100.
-					Initialize(138, AddressAttribute.None, 1, 255, (Byte)0, 0, ParameterType.UnsignedInteger, Var_Wert_Szene1_AktorD_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorD_1ByteProzent");
+					Initialize(138, AddressAttribute.None, 1, 255, (Byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorD_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorD_1ByteProzent");
 				}
 				
 				public static Par_Wert_Szene1_AktorD_1ByteProzent Create(Parameter parameter)
@@ -264,7 +264,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				private Par_Wert_Szene1_AktorD_1Byte0_255(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(138, AddressAttribute.None, 1, 255, (Byte)0, 0, ParameterType.UnsignedInteger, Var_Wert_Szene1_AktorD_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorD_1Byte0_255");
+					Initialize(138, AddressAttribute.None, 1, 255, (Byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorD_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorD_1Byte0_255");
 				}
 				
 				public static Par_Wert_Szene1_AktorD_1Byte0_255 Create(Parameter parameter)
@@ -304,7 +304,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Uses 137 with a third argument of 2 and 65535 instead of 138, 1 and 255, so
 					// the two-byte settings of group D share one slot apart from the one-byte
 					// settings.
-					Initialize(137, AddressAttribute.None, 2, 65535, (Byte)0, 0, ParameterType.UnsignedInteger, Var_Wert_Szene1_AktorD_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorD_2ByteUnsigned");
+					Initialize(137, AddressAttribute.None, 2, 65535, (Byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorD_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorD_2ByteUnsigned");
 				}
 				
 				public static Par_Wert_Szene1_AktorD_2ByteUnsigned Create(Parameter parameter)
@@ -346,7 +346,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// Declared as Float over the same two-byte slot 137 as the other wide
 					// settings, while its variable allows only -5 to 5.
-					Initialize(137, AddressAttribute.None, 2, 65535, (Byte)0, 0, ParameterType.Float, Var_Wert_Szene1_AktorD_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorD_TempRel");
+					Initialize(137, AddressAttribute.None, 2, 65535, (Byte)0, 0, ParameterType.DPT, Var_Wert_Szene1_AktorD_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorD_TempRel");
 				}
 				
 				public static Par_Wert_Szene1_AktorD_TempRel Create(Parameter parameter)
@@ -385,7 +385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// The sixth argument is 20 here and 0 for the relative temperature, and 20
 					// lies inside the -33.5 to 93.5 range of the variable.
-					Initialize(137, AddressAttribute.None, 2, 65535, (Byte)0, 20, ParameterType.Float, Var_Wert_Szene1_AktorD_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorD_TempAbs");
+					Initialize(137, AddressAttribute.None, 2, 65535, (Byte)0, 20, ParameterType.DPT, Var_Wert_Szene1_AktorD_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorD_TempAbs");
 				}
 				
 				public static Par_Wert_Szene1_AktorD_TempAbs Create(Parameter parameter)
@@ -422,7 +422,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				private Par_AktorE_Szene1(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(130, AddressAttribute.None, 1, 16, (Byte)4, 0, ParameterType.Enumeration, Var_AktorE_Szene1.Create(), 0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene1");
+					Initialize(130, AddressAttribute.None, 1, 16, (Byte)4, 0, ParameterType.ENUM, Var_AktorE_Szene1.Create(), 0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene1");
 				}
 				
 				public static Par_AktorE_Szene1 Create(Parameter parameter)
@@ -466,7 +466,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// Uses 140 where group D uses 138, so a group E setting never shares a slot
 					// with a group D setting.
-					Initialize(140, AddressAttribute.None, 1, 1, (Byte)0, 1, ParameterType.Enumeration, Var_Wert_Szene1_AktorE_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_Schalten");
+					Initialize(140, AddressAttribute.None, 1, 1, (Byte)0, 1, ParameterType.ENUM, Var_Wert_Szene1_AktorE_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_Schalten");
 				}
 				
 				public static Par_Wert_Szene1_AktorE_Schalten Create(Parameter parameter)
@@ -509,7 +509,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				private Par_Wert_Szene1_AktorE_Jalousie(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(140, AddressAttribute.None, 1, 1, (Byte)0, 0, ParameterType.Enumeration, Var_Wert_Szene1_AktorE_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_Jalousie");
+					Initialize(140, AddressAttribute.None, 1, 1, (Byte)0, 0, ParameterType.ENUM, Var_Wert_Szene1_AktorE_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_Jalousie");
 				}
 				
 				public static Par_Wert_Szene1_AktorE_Jalousie Create(Parameter parameter)
@@ -554,7 +554,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter = parameter;
 					// Same arguments as the group D percent setting apart from 140, including 255
 					// and the percent label.
-					Initialize(140, AddressAttribute.None, 1, 255, (Byte)0, 0, ParameterType.UnsignedInteger, Var_Wert_Szene1_AktorE_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_1ByteProzent");
+					Initialize(140, AddressAttribute.None, 1, 255, (Byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorE_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_1ByteProzent");
 				}
 				
 				public static Par_Wert_Szene1_AktorE_1ByteProzent Create(Parameter parameter)

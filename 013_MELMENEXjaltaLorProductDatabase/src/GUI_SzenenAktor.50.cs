@@ -17,7 +17,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
             public partial class Par_FreigabeReset_Szene9 : Parameter
             {
-                public class Var_FreigabeReset_Szene9 : VariableEnum
+                public partial class Var_FreigabeReset_Szene9 : VariableEnum
                 {
                     /// <summary>
                     /// Hides the base Create with a factory typed to this variable. Every call
@@ -71,7 +71,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // argument equals 1 shifted left by the fifth. The help key follows the
                     // pattern hlpTxt$ plus application class plus parameter class, so it must
                     // change together with a class rename.
-                    Initialize(0x139, 0, 1, 4, 2, 0, ParameterType.Parameter, Var_UeberschreibenTelegramm_Szene9.Create(), 0, true, 0x3f5, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene9");
+                    Initialize(0x139, 0, 1, 4, 2, 0, ParameterType.ENUM, Var_UeberschreibenTelegramm_Szene9.Create(), 0, true, 0x3f5, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene9");
                 }
                 /// <summary>
                 /// The typed factory hides the base Create; the caller supplies the parent
@@ -111,7 +111,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Differs from the telegram-overwrite parameter only in its fourth and fifth
                     // arguments (8 and 3 rather than 4 and 2), its 0x3f6 argument, its text key
                     // and its help key.
-                    Initialize(0x139, 0, 1, 8, 3, 0, ParameterType.Parameter, Var_UeberschreibenDialog_Szene9.Create(), 0, true, 0x3f6, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene9");
+                    Initialize(0x139, 0, 1, 8, 3, 0, ParameterType.ENUM, Var_UeberschreibenDialog_Szene9.Create(), 0, true, 0x3f6, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene9");
                 }
                 public static new Par_UeberschreibenDialog_Szene9 Create(Parameter parameter)
                 {
@@ -146,7 +146,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Shares 0x13a with the group-B switch; A passes the pair 1 and 0, B passes 2
                     // and 1, and again the fourth argument is 1 shifted left by the fifth.
-                    Initialize(0x13a, 0, 1, 1, 0, 0, ParameterType.Parameter, Var_AktorA_Szene9.Create(), 0, true, 0x3fc, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene9");
+                    Initialize(0x13a, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_AktorA_Szene9.Create(), 0, true, 0x3fc, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene9");
                 }
                 public static new Par_AktorA_Szene9 Create(Parameter parameter)
                 {
@@ -205,7 +205,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // parameters. Because their Exists rules exclude each other, at most one of
                     // them is active at a time. The sixth argument is 1 here but 0 in the blind
                     // parameter.
-                    Initialize(0x13c, 0, 1, 1, 0, 1, ParameterType.Parameter, Var_Wert_Szene9_AktorA_Schalten.Create(), 0, true, 0x44d, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorA_Schalten");
+                    Initialize(0x13c, 0, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene9_AktorA_Schalten.Create(), 0, true, 0x44d, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorA_Schalten");
                 }
                 public static new Par_Wert_Szene9_AktorA_Schalten Create(Parameter parameter)
                 {
@@ -258,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene9_AktorA_Jalousie(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(0x13c, 0, 1, 1, 0, 0, ParameterType.Parameter, Var_Wert_Szene9_AktorA_Jalousie.Create(), 0, true, 0x44e, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorA_Jalousie");
+                    Initialize(0x13c, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene9_AktorA_Jalousie.Create(), 0, true, 0x44e, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorA_Jalousie");
                 }
                 public static new Par_Wert_Szene9_AktorA_Jalousie Create(Parameter parameter)
                 {
@@ -307,7 +307,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses ParameterType.Value rather than Parameter, like the other numeric value
                     // parameters, and shares 0x13c with the other one-byte siblings.
-                    Initialize(0x13c, 0, 1, 0xffL, 0, 0, ParameterType.Value, Var_Wert_Szene9_AktorA_1ByteProzent.Create(), 0, true, 0x44f, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorA_1ByteProzent");
+                    Initialize(0x13c, 0, 1, 0xffL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorA_1ByteProzent.Create(), 0, true, 0x44f, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorA_1ByteProzent");
                 }
                 public static new Par_Wert_Szene9_AktorA_1ByteProzent Create(Parameter parameter)
                 {
@@ -352,7 +352,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene9_AktorA_1Byte0_255(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(0x13c, 0, 1, 0xffL, 0, 0, ParameterType.Value, Var_Wert_Szene9_AktorA_1Byte0_255.Create(), 0, true, 0x450, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorA_1Byte0_255");
+                    Initialize(0x13c, 0, 1, 0xffL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorA_1Byte0_255.Create(), 0, true, 0x450, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorA_1Byte0_255");
                 }
                 public static new Par_Wert_Szene9_AktorA_1Byte0_255 Create(Parameter parameter)
                 {
@@ -398,7 +398,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses first argument 0x13b and third argument 2, where the one-byte siblings
                     // use 0x13c and 1. It shares 0x13b with both temperature parameters.
-                    Initialize(0x13b, 0, 2, 0xffffL, 0, 0, ParameterType.Value, Var_Wert_Szene9_AktorA_2ByteUnsigned.Create(), 0, true, 0x451, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorA_2ByteUnsigned");
+                    Initialize(0x13b, 0, 2, 0xffffL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorA_2ByteUnsigned.Create(), 0, true, 0x451, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorA_2ByteUnsigned");
                 }
                 public static new Par_Wert_Szene9_AktorA_2ByteUnsigned Create(Parameter parameter)
                 {
@@ -445,7 +445,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same first four arguments as the two-byte unsigned value, but typed as
                     // ParameterType.Temperature.
-                    Initialize(0x13b, 0, 2, 0xffffL, 0, 0, ParameterType.Temperature, Var_Wert_Szene9_AktorA_TempRel.Create(), 0, true, 0x452, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorA_TempRel");
+                    Initialize(0x13b, 0, 2, 0xffffL, 0, 0, ParameterType.DPT, Var_Wert_Szene9_AktorA_TempRel.Create(), 0, true, 0x452, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorA_TempRel");
                 }
                 public static new Par_Wert_Szene9_AktorA_TempRel Create(Parameter parameter)
                 {
@@ -492,7 +492,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Differs from the relative-temperature parameter only in the variable it
                     // creates, its sixth argument of 20 instead of 0, and its 0x453, text and
                     // help-key arguments.
-                    Initialize(0x13b, 0, 2, 0xffffL, 0, 20, ParameterType.Temperature, Var_Wert_Szene9_AktorA_TempAbs.Create(), 0, true, 0x453, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorA_TempAbs");
+                    Initialize(0x13b, 0, 2, 0xffffL, 0, 20, ParameterType.DPT, Var_Wert_Szene9_AktorA_TempAbs.Create(), 0, true, 0x453, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorA_TempAbs");
                 }
                 public static new Par_Wert_Szene9_AktorA_TempAbs Create(Parameter parameter)
                 {
@@ -541,7 +541,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Shares 0x13a with the group-A switch and uses the pair 2 and 1.
-                    Initialize(0x13a, 0, 1, 2, 1, 0, ParameterType.Parameter, Var_AktorB_Szene9.Create(), 0, true, 0x3fd, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene9");
+                    Initialize(0x13a, 0, 1, 2, 1, 0, ParameterType.ENUM, Var_AktorB_Szene9.Create(), 0, true, 0x3fd, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene9");
                 }
                 public static new Par_AktorB_Szene9 Create(Parameter parameter)
                 {
@@ -593,7 +593,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses 0x13e where the group-A one-byte values use 0x13c. Otherwise it matches
                     // the group-A switching value, including the sixth argument of 1.
-                    Initialize(0x13e, 0, 1, 1, 0, 1, ParameterType.Parameter, Var_Wert_Szene9_AktorB_Schalten.Create(), 0, true, 0x457, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_Schalten");
+                    Initialize(0x13e, 0, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene9_AktorB_Schalten.Create(), 0, true, 0x457, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_Schalten");
                 }
                 public static new Par_Wert_Szene9_AktorB_Schalten Create(Parameter parameter)
                 {
@@ -638,7 +638,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Matches the group-A blind value except for the first argument 0x13e, the
                     // 0x458 argument and the help key.
-                    Initialize(0x13e, 0, 1, 1, 0, 0, ParameterType.Parameter, Var_Wert_Szene9_AktorB_Jalousie.Create(), 0, true, 0x458, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_Jalousie");
+                    Initialize(0x13e, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene9_AktorB_Jalousie.Create(), 0, true, 0x458, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_Jalousie");
                 }
                 public static new Par_Wert_Szene9_AktorB_Jalousie Create(Parameter parameter)
                 {

@@ -57,7 +57,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // 317. The third and fourth arguments track the size: 1 and 255 here, 2 and 65535 for
           // the word and temperature values. Only the percent variants use the label key
           // Text_WertProzent.
-          this.Initialize(318, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.TypeNumeric, Var_Wert_Szene9_AktorB_1ByteProzent.Create(), 0x00, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_1ByteProzent");
+          this.Initialize(318, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorB_1ByteProzent.Create(), 0x00, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_1ByteProzent");
         } // Par_Wert_Szene9_AktorB_1ByteProzent
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Matches the percent parameter's call except for the variable, the number 1114 and the
           // label key Text_Wert.
-          this.Initialize(318, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.TypeNumeric, Var_Wert_Szene9_AktorB_1Byte0_255.Create(), 0x00, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_1Byte0_255");
+          this.Initialize(318, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorB_1Byte0_255.Create(), 0x00, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_1Byte0_255");
         } // Par_Wert_Szene9_AktorB_1Byte0_255
 
         /// <summary>
@@ -189,7 +189,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Uses 317, shared with the other two-byte group B values, with size argument 2 and
           // upper bound 65535.
-          this.Initialize(317, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.TypeNumeric, Var_Wert_Szene9_AktorB_2ByteUnsigned.Create(), 0x00, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_2ByteUnsigned");
+          this.Initialize(317, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorB_2ByteUnsigned.Create(), 0x00, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_2ByteUnsigned");
         } // Par_Wert_Szene9_AktorB_2ByteUnsigned
 
         /// <summary>
@@ -248,7 +248,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Same two-byte settings as the word parameter, but with ParameterType.TypeFloat and a
           // VariableFloat in place of the numeric type.
-          this.Initialize(317, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.TypeFloat, Var_Wert_Szene9_AktorB_TempRel.Create(), 0x00, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_TempRel");
+          this.Initialize(317, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.DPT, Var_Wert_Szene9_AktorB_TempRel.Create(), 0x00, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_TempRel");
         } // Par_Wert_Szene9_AktorB_TempRel
 
         /// <summary>
@@ -308,7 +308,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // The sixth argument is 20 here, whereas the other group B values pass 0. The value 20
           // lies inside this variable's 0..45 range.
-          this.Initialize(317, AddressAttribute.None, 2, 65535, 0x00, 20, ParameterType.TypeFloat, Var_Wert_Szene9_AktorB_TempAbs.Create(), 0x00, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_TempAbs");
+          this.Initialize(317, AddressAttribute.None, 2, 65535, 0x00, 20, ParameterType.DPT, Var_Wert_Szene9_AktorB_TempAbs.Create(), 0x00, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorB_TempAbs");
         } // Par_Wert_Szene9_AktorB_TempAbs
 
         /// <summary>
@@ -368,7 +368,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Its settings differ from the value parameters: first argument 314, upper bound 4,
           // fifth argument 0x02, enum type and number 1020.
-          this.Initialize(314, AddressAttribute.None, 1, 4, 0x02, 0, ParameterType.TypeENUM, Var_AktorC_Szene9.Create(), 0x00, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene9");
+          this.Initialize(314, AddressAttribute.None, 1, 4, 0x02, 0, ParameterType.ENUM, Var_AktorC_Szene9.Create(), 0x00, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene9");
         } // Par_AktorC_Szene9
 
         public override bool Exists
@@ -428,7 +428,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The one-byte group C values share 320. Third and fourth arguments of 1 and 1 fit a
           // two-option enum. This is the only group C value whose sixth argument is 1 rather than
           // 0.
-          this.Initialize(320, AddressAttribute.None, 1, 1, 0x00, 1, ParameterType.TypeENUM, Var_Wert_Szene9_AktorC_Schalten.Create(), 0x00, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_Schalten");
+          this.Initialize(320, AddressAttribute.None, 1, 1, 0x00, 1, ParameterType.ENUM, Var_Wert_Szene9_AktorC_Schalten.Create(), 0x00, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_Schalten");
         } // Par_Wert_Szene9_AktorC_Schalten
 
         public override bool Exists
@@ -490,7 +490,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Identical to the switch parameter's call except for the sixth argument 0, the variable
           // and the number 1102.
-          this.Initialize(320, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.TypeENUM, Var_Wert_Szene9_AktorC_Jalousie.Create(), 0x00, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_Jalousie");
+          this.Initialize(320, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene9_AktorC_Jalousie.Create(), 0x00, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_Jalousie");
         } // Par_Wert_Szene9_AktorC_Jalousie
 
         public override bool Exists
@@ -549,7 +549,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           // Same as the group B percent call except for 320 in place of 318 and the number 1103.
-          this.Initialize(320, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.TypeNumeric, Var_Wert_Szene9_AktorC_1ByteProzent.Create(), 0x00, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_1ByteProzent");
+          this.Initialize(320, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorC_1ByteProzent.Create(), 0x00, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_1ByteProzent");
         } // Par_Wert_Szene9_AktorC_1ByteProzent
 
         public override bool Exists
@@ -606,7 +606,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           // Shares 320 with the other one-byte group C values, with upper bound 255.
-          this.Initialize(320, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.TypeNumeric, Var_Wert_Szene9_AktorC_1Byte0_255.Create(), 0x00, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_1Byte0_255");
+          this.Initialize(320, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorC_1Byte0_255.Create(), 0x00, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_1Byte0_255");
         } // Par_Wert_Szene9_AktorC_1Byte0_255
 
         public override bool Exists
@@ -661,7 +661,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           // Uses 319 for the two-byte group C values, the counterpart of 317 in group B.
-          this.Initialize(319, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.TypeNumeric, Var_Wert_Szene9_AktorC_2ByteUnsigned.Create(), 0x00, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_2ByteUnsigned");
+          this.Initialize(319, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorC_2ByteUnsigned.Create(), 0x00, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_2ByteUnsigned");
         } // Par_Wert_Szene9_AktorC_2ByteUnsigned
 
         public override bool Exists
@@ -716,7 +716,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           // Float type on the two-byte settings shared with the group C word parameter.
-          this.Initialize(319, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.TypeFloat, Var_Wert_Szene9_AktorC_TempRel.Create(), 0x00, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_TempRel");
+          this.Initialize(319, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.DPT, Var_Wert_Szene9_AktorC_TempRel.Create(), 0x00, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_TempRel");
         } // Par_Wert_Szene9_AktorC_TempRel
 
         public override bool Exists

@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// The variable object is made here and handed to Initialize, so each parameter
 					// gets its own instance; the help key is built from the application name and
 					// this class name.
-					this.Initialize(319,AddressAttribute.Group18,2,65535,0,20, ParameterType.Float,Var_Wert_Szene9_AktorC_TempAbs.Create(),0,true,1107,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_TempAbs");
+					this.Initialize(319,AddressAttribute.None,2,65535,0,20, ParameterType.DPT,Var_Wert_Szene9_AktorC_TempAbs.Create(),0,true,1107,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorC_TempAbs");
 				}
 				/// <summary>
 				/// Returns a new instance on every call; nothing is shared between calls.
@@ -83,7 +83,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Shares first argument 314 with the group E enable entry. They differ in the
 					// fourth and fifth arguments, 8 with 3 here and 16 with 4 there, and in each
 					// pair the first is 1 shifted by the second (1 << 3 = 8, 1 << 4 = 16).
-					this.Initialize(314,AddressAttribute.Group18,1,8,3,0, ParameterType.Enumeration,Var_AktorD_Szene9.Create(),0,true,1020,"Text_AktorgruppeD","hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene9");
+					this.Initialize(314,AddressAttribute.None,1,8,3,0, ParameterType.ENUM,Var_AktorD_Szene9.Create(),0,true,1020,"Text_AktorgruppeD","hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene9");
 				}
 				public static Par_AktorD_Szene9 Create(Parameter parameter) 
 				{
@@ -131,7 +131,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Shares first argument 322 with group D's Jalousie, 1ByteProzent and
 					// 1Byte0_255 entries. Their Exists conditions need selector values 0, 1, 2 and
 					// 3 respectively, so at most one of the four exists at any time.
-					this.Initialize(322,AddressAttribute.Group18,1,1,0,1, ParameterType.Enumeration,Var_Wert_Szene9_AktorD_Schalten.Create(),0,true,1101,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_Schalten");
+					this.Initialize(322,AddressAttribute.None,1,1,0,1, ParameterType.ENUM,Var_Wert_Szene9_AktorD_Schalten.Create(),0,true,1101,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_Schalten");
 				}
 				public static Par_Wert_Szene9_AktorD_Schalten Create(Parameter parameter) 
 				{
@@ -179,7 +179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter = parameter;
 					// Matches the switching entry except for the sixth argument, 0, the number
 					// 1102 and the Auf/Ab variable; selector value 1 in Exists picks this one.
-					this.Initialize(322,AddressAttribute.Group18,1,1,0,0, ParameterType.Enumeration,Var_Wert_Szene9_AktorD_Jalousie.Create(),0,true,1102,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_Jalousie");
+					this.Initialize(322,AddressAttribute.None,1,1,0,0, ParameterType.ENUM,Var_Wert_Szene9_AktorD_Jalousie.Create(),0,true,1102,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_Jalousie");
 				}
 				public static Par_Wert_Szene9_AktorD_Jalousie Create(Parameter parameter) 
 				{
@@ -224,7 +224,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter = parameter;
 					// Declared UnSigned_1Bit like the 0–255 entry, but with the Text_WertProzent
 					// key and a variable limited to 0–100.
-					this.Initialize(322,AddressAttribute.Group18,1,255,0,0, ParameterType.UnSigned_1Bit,Var_Wert_Szene9_AktorD_1ByteProzent.Create(),0,true,1103,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_1ByteProzent");
+					this.Initialize(322,AddressAttribute.None,1,255,0,0, ParameterType.V_CONST,Var_Wert_Szene9_AktorD_1ByteProzent.Create(),0,true,1103,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_1ByteProzent");
 				}
 				public static Par_Wert_Szene9_AktorD_1ByteProzent Create(Parameter parameter) 
 				{
@@ -268,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter = parameter;
 					// Identical to the percent entry's call except for 1104 and the Text_Wert key;
 					// selector value 3 in Exists decides which of the two is shown.
-					this.Initialize(322,AddressAttribute.Group18,1,255,0,0, ParameterType.UnSigned_1Bit,Var_Wert_Szene9_AktorD_1Byte0_255.Create(),0,true,1104,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_1Byte0_255");
+					this.Initialize(322,AddressAttribute.None,1,255,0,0, ParameterType.V_CONST,Var_Wert_Szene9_AktorD_1Byte0_255.Create(),0,true,1104,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_1Byte0_255");
 				}
 				public static Par_Wert_Szene9_AktorD_1Byte0_255 Create(Parameter parameter) 
 				{
@@ -309,7 +309,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Shares 321, third argument 2 and fourth 65535 with TempRel and TempAbs.
 					// Those need selector values 5 and 6 where this one needs 4, so only one of
 					// the three exists at a time.
-					this.Initialize(321,AddressAttribute.Group18,2,65535,0,0, ParameterType.UnSigned_1Bit,Var_Wert_Szene9_AktorD_2ByteUnsigned.Create(),0,true,1105,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_2ByteUnsigned");
+					this.Initialize(321,AddressAttribute.None,2,65535,0,0, ParameterType.V_CONST,Var_Wert_Szene9_AktorD_2ByteUnsigned.Create(),0,true,1105,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_2ByteUnsigned");
 				}
 				public static Par_Wert_Szene9_AktorD_2ByteUnsigned Create(Parameter parameter) 
 				{
@@ -353,7 +353,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter = parameter;
 					// Type Float with the same 2 and 65535 as the unsigned entry on 321; the
 					// allowed values come from the variable below.
-					this.Initialize(321,AddressAttribute.Group18,2,65535,0,0, ParameterType.Float,Var_Wert_Szene9_AktorD_TempRel.Create(),0,true,1106,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_TempRel");
+					this.Initialize(321,AddressAttribute.None,2,65535,0,0, ParameterType.DPT,Var_Wert_Szene9_AktorD_TempRel.Create(),0,true,1106,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_TempRel");
 				}
 				public static Par_Wert_Szene9_AktorD_TempRel Create(Parameter parameter) 
 				{
@@ -397,7 +397,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter = parameter;
 					// Only the TempAbs entries, here and in group C, pass 20 as the sixth
 					// argument; 20 lies inside their −33.5 to 93.5 bounds.
-					this.Initialize(321,AddressAttribute.Group18,2,65535,0,20, ParameterType.Float,Var_Wert_Szene9_AktorD_TempAbs.Create(),0,true,1107,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_TempAbs");
+					this.Initialize(321,AddressAttribute.None,2,65535,0,20, ParameterType.DPT,Var_Wert_Szene9_AktorD_TempAbs.Create(),0,true,1107,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorD_TempAbs");
 				}
 				public static Par_Wert_Szene9_AktorD_TempAbs Create(Parameter parameter) 
 				{
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter = parameter;
 					// Enable entry for group E, sharing 314 with group D's; 16 and 4 replace 8 and
 					// 3.
-					this.Initialize(314,AddressAttribute.Group18,1,16,4,0, ParameterType.Enumeration,Var_AktorE_Szene9.Create(),0,true,1020,"Text_AktorgruppeE","hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene9");
+					this.Initialize(314,AddressAttribute.None,1,16,4,0, ParameterType.ENUM,Var_AktorE_Szene9.Create(),0,true,1020,"Text_AktorgruppeE","hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene9");
 				}
 				public static Par_AktorE_Szene9 Create(Parameter parameter) 
 				{
@@ -487,7 +487,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Group E's value entries share 324 and read Parameters[34].Parameters[38] and
 					// Parameters[25].Parameters[9]. The indices step by 8 and 2 per group: 22 and
 					// 5 for C, 30 and 7 for D, 38 and 9 here.
-					this.Initialize(324,AddressAttribute.Group18,1,1,0,1, ParameterType.Enumeration,Var_Wert_Szene9_AktorE_Schalten.Create(),0,true,1101,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_Schalten");
+					this.Initialize(324,AddressAttribute.None,1,1,0,1, ParameterType.ENUM,Var_Wert_Szene9_AktorE_Schalten.Create(),0,true,1101,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_Schalten");
 				}
 				public static Par_Wert_Szene9_AktorE_Schalten Create(Parameter parameter) 
 				{
@@ -533,7 +533,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter = parameter;
 					// Differs from the group E switching entry only in its sixth argument, its
 					// number 1102 and its variable, so selector value 1 alone separates them.
-					this.Initialize(324,AddressAttribute.Group18,1,1,0,0, ParameterType.Enumeration,Var_Wert_Szene9_AktorE_Jalousie.Create(),0,true,1102,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_Jalousie");
+					this.Initialize(324,AddressAttribute.None,1,1,0,0, ParameterType.ENUM,Var_Wert_Szene9_AktorE_Jalousie.Create(),0,true,1102,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_Jalousie");
 				}
 				public static Par_Wert_Szene9_AktorE_Jalousie Create(Parameter parameter) 
 				{
@@ -581,7 +581,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter = parameter;
 					// Same arguments as group D's percent entry apart from the first, 324, which
 					// it shares with group E's other value entries.
-					this.Initialize(324,AddressAttribute.Group18,1,255,0,0, ParameterType.UnSigned_1Bit,Var_Wert_Szene9_AktorE_1ByteProzent.Create(),0,true,1103,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_1ByteProzent");
+					this.Initialize(324,AddressAttribute.None,1,255,0,0, ParameterType.V_CONST,Var_Wert_Szene9_AktorE_1ByteProzent.Create(),0,true,1103,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_1ByteProzent");
 				}
 				/// <summary>
 				/// Each call returns a new instance with its own percent variable.

@@ -120,7 +120,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The first argument is 324, while the two-byte E variants below use 323. The
                     // size argument 1 and the maximum 255UL match the 0..255 range of the
                     // variable.
-                    base.Initialize(324, (AddressAttribute)0, 1, 255UL,(byte)0, 0, ParameterType.UnsignedValue, Var_Wert_Szene9_AktorE_1Byte0_255.Create(), (byte)0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_1Byte0_255");
+                    base.Initialize(324, (AddressAttribute)0, 1, 255UL,(byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorE_1Byte0_255.Create(), (byte)0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_1Byte0_255");
                 }
 
                 public static Par_Wert_Szene9_AktorE_1Byte0_255 Create(Parameter parameter)
@@ -180,7 +180,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares 323 with both E temperature variants. Each of the three requires a
                     // different [25][9] code, so at most one of them is visible at a time. The
                     // size 2 and the maximum 65535UL match the variable range.
-                    base.Initialize(323, (AddressAttribute)0, 2, 65535UL,(byte)0, 0, ParameterType.UnsignedValue, Var_Wert_Szene9_AktorE_2ByteUnsigned.Create(), (byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_2ByteUnsigned");
+                    base.Initialize(323, (AddressAttribute)0, 2, 65535UL,(byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorE_2ByteUnsigned.Create(), (byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_2ByteUnsigned");
                 }
 
                 public static Par_Wert_Szene9_AktorE_2ByteUnsigned Create(Parameter parameter)
@@ -237,7 +237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The size, the maximum, the parameter type and the number 323 equal those of
                     // the absolute variant. The differences are the variable's range, the sixth
                     // argument (0 here, 20 there) and the text id 1106 instead of 1107.
-                    base.Initialize(323, (AddressAttribute)0, 2, 65535UL,(byte)0, 0, ParameterType.AbslouteTemperature, Var_Wert_Szene9_AktorE_TempRel.Create(), (byte)0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_TempRel");
+                    base.Initialize(323, (AddressAttribute)0, 2, 65535UL,(byte)0, 0, ParameterType.DPT, Var_Wert_Szene9_AktorE_TempRel.Create(), (byte)0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_TempRel");
                 }
 
                 public static Par_Wert_Szene9_AktorE_TempRel Create(Parameter parameter)
@@ -295,7 +295,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // The sixth argument is 20 here, while every other E value passes 0. 20 lies
                     // inside the -33.5..93.5 range of the variable.
-                    base.Initialize(323, (AddressAttribute)0, 2, 65535UL,(byte)0, 20, ParameterType.AbslouteTemperature, Var_Wert_Szene9_AktorE_TempAbs.Create(), (byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_TempAbs");
+                    base.Initialize(323, (AddressAttribute)0, 2, 65535UL,(byte)0, 20, ParameterType.DPT, Var_Wert_Szene9_AktorE_TempAbs.Create(), (byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorE_TempAbs");
                 }
 
                 public static Par_Wert_Szene9_AktorE_TempAbs Create(Parameter parameter)
@@ -359,7 +359,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses 314, the maximum 32UL and (byte)5 in the places where the value
                     // parameters pass their own number, their maximum and 0. The text is
                     // Text_AktorgruppeF rather than a value text.
-                    base.Initialize(314, (AddressAttribute)0, 1, 32UL, (byte)5, 0, ParameterType.Enum, Var_AktorF_Szene9.Create() , (byte)0, true, 1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene9");
+                    base.Initialize(314, (AddressAttribute)0, 1, 32UL, (byte)5, 0, ParameterType.ENUM, Var_AktorF_Szene9.Create() , (byte)0, true, 1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene9");
                 }
 
                 public static Par_AktorF_Szene9 Create(Parameter parameter)
@@ -423,7 +423,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The maximum 1UL matches the two options, 0 and 1. The sixth argument 1
                     // equals the value of Text_Ein, while the blind variant passes 0, the value of
                     // Text_Auf.
-                    base.Initialize(326, (AddressAttribute)0, 1, 1UL,(byte)0, 1, ParameterType.Enum, Var_Wert_Szene9_AktorF_Schalten.Create(), (byte)0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_Schalten");
+                    base.Initialize(326, (AddressAttribute)0, 1, 1UL,(byte)0, 1, ParameterType.ENUM, Var_Wert_Szene9_AktorF_Schalten.Create(), (byte)0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_Schalten");
                 }
 
                 public static Par_Wert_Szene9_AktorF_Schalten Create(Parameter parameter)
@@ -487,7 +487,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Shares 326 with the on/off, percent and 0..255 F variants. Each requires a
                     // different [25][11] code (0, 1, 2, 3), so only one of the four is visible.
-                    base.Initialize(326, (AddressAttribute)0, 1, 1UL,(byte)0, 0, ParameterType.Enum, Var_Wert_Szene9_AktorF_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_Jalousie");
+                    base.Initialize(326, (AddressAttribute)0, 1, 1UL,(byte)0, 0, ParameterType.ENUM, Var_Wert_Szene9_AktorF_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_Jalousie");
                 }
 
                 public static Par_Wert_Szene9_AktorF_Jalousie Create(Parameter parameter)
@@ -547,7 +547,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // The only value parameter here that passes Text_WertProzent instead of
                     // Text_Wert, together with text id 1103.
-                    base.Initialize(326, (AddressAttribute)0, 1, 255UL,(byte)0, 0, ParameterType.UnsignedValue, Var_Wert_Szene9_AktorF_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_1ByteProzent");
+                    base.Initialize(326, (AddressAttribute)0, 1, 255UL,(byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorF_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_1ByteProzent");
                 }
 
                 public static Par_Wert_Szene9_AktorF_1ByteProzent Create(Parameter parameter)
@@ -603,7 +603,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Passes 326 where the matching E variant passes 324. The other arguments,
                     // including text id 1104, equal those of the E variant.
-                    base.Initialize(326, (AddressAttribute)0, 1, 255UL,(byte)0, 0, ParameterType.UnsignedValue, Var_Wert_Szene9_AktorF_1Byte0_255.Create(), (byte)0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_1Byte0_255");
+                    base.Initialize(326, (AddressAttribute)0, 1, 255UL,(byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorF_1Byte0_255.Create(), (byte)0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_1Byte0_255");
                 }
 
                 public static Par_Wert_Szene9_AktorF_1Byte0_255 Create(Parameter parameter)
@@ -659,7 +659,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Shares 325 with both F temperature variants, kept apart by type codes 4, 5
                     // and 6. The one-byte F variants use 326.
-                    base.Initialize(325, (AddressAttribute)0, 2, 65535UL,(byte)0, 0, ParameterType.UnsignedValue, Var_Wert_Szene9_AktorF_2ByteUnsigned.Create(), (byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_2ByteUnsigned");
+                    base.Initialize(325, (AddressAttribute)0, 2, 65535UL,(byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorF_2ByteUnsigned.Create(), (byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_2ByteUnsigned");
                 }
 
                 public static Par_Wert_Szene9_AktorF_2ByteUnsigned Create(Parameter parameter)
@@ -716,7 +716,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Mirrors the E relative variant, with 325 in place of 323. The sixth argument
                     // is 0, while the absolute variant passes 20.
-                    base.Initialize(325, (AddressAttribute)0, 2, 65535UL,(byte)0, 0, ParameterType.AbslouteTemperature, Var_Wert_Szene9_AktorF_TempRel.Create(), (byte)0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_TempRel");
+                    base.Initialize(325, (AddressAttribute)0, 2, 65535UL,(byte)0, 0, ParameterType.DPT, Var_Wert_Szene9_AktorF_TempRel.Create(), (byte)0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_TempRel");
                 }
 
                 public static Par_Wert_Szene9_AktorF_TempRel Create(Parameter parameter)
@@ -762,7 +762,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Uses 325, size 2 and maximum 65535UL like the other two-byte F variants,
                     // with text id 1107.
-                    base.Initialize(325, (AddressAttribute)0, 2, 65535UL,(byte)0, 20, ParameterType.AbslouteTemperature, Var_Wert_Szene9_AktorF_TempAbs.Create(), (byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_TempAbs");
+                    base.Initialize(325, (AddressAttribute)0, 2, 65535UL,(byte)0, 20, ParameterType.DPT, Var_Wert_Szene9_AktorF_TempAbs.Create(), (byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorF_TempAbs");
                 }
 
                 public static Par_Wert_Szene9_AktorF_TempAbs Create(Parameter parameter)

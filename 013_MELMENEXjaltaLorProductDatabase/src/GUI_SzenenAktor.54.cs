@@ -105,7 +105,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // bits of one byte and setting one leaves the other untouched. Default 0 maps to
             // Text_deaktiviert in Var_AktorG_Szene9.
             Initialize(byteposition:314U
-                , addressAttribure: AddressAttribute.NONE
+                , addressAttribure: AddressAttribute.None
                 , length:1U
                 , mask:0x40UL
                 , bitposition:6
@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // layout stays consistent only because the Exists conditions let just one of them show
             // at a time. Default 1 corresponds to Text_Ein.
             Initialize(byteposition:328U
-                , addressAttribure: AddressAttribute.NONE
+                , addressAttribure: AddressAttribute.None
                 , length:1U
                 , mask:0x1UL
                 , bitposition:0
@@ -320,7 +320,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // byteposition, mask and bitposition in step with the siblings, since only visibility
             // separates them.
             Initialize(byteposition:328U
-                , addressAttribure: AddressAttribute.NONE
+                , addressAttribure: AddressAttribute.None
                 , length:1U
                 , mask:0x1UL
                 , bitposition:0
@@ -425,12 +425,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // A full byte (mask 0xFF) at 328 overlaps the one-bit siblings at the same address.
             // The stored byte can span 0 to 255, while the variable limits entry to 0 to 100.
             Initialize(byteposition:328U
-                , addressAttribure: AddressAttribute.NONE
+                , addressAttribure: AddressAttribute.None
                 , length:1U
                 , mask:0xFFUL
                 , bitposition:0
                 , defaultValue: 0
-                , parameterType: ParameterType.UNSIGNED
+                , parameterType: ParameterType.V_CONST
                 , variable: Var_Wert_Szene9_AktorG_1ByteProzent.Create()
                 , shift: 0
                 , calvisible: true
@@ -530,12 +530,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Same byte 328 and mask 0xFF as the percentage form, but with no factor, so the value
             // entered is the byte itself. Selector 3 shows it in place of the percentage.
             Initialize(byteposition:328U
-                , addressAttribure: AddressAttribute.NONE
+                , addressAttribure: AddressAttribute.None
                 , length:1U
                 , mask:0xFFUL
                 , bitposition:0
                 , defaultValue: 0
-                , parameterType: ParameterType.UNSIGNED
+                , parameterType: ParameterType.V_CONST
                 , variable: Var_Wert_Szene9_AktorG_1Byte0_255.Create()
                 , shift: 0
                 , calvisible: true
@@ -629,12 +629,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // 327 and 328 and overlaps every one-byte sibling at 328. Selector 4 makes it the one
             // shown.
             Initialize(byteposition:327U
-                , addressAttribure: AddressAttribute.NONE
+                , addressAttribure: AddressAttribute.None
                 , length:2U
                 , mask:0xFFFFUL
                 , bitposition:0
                 , defaultValue: 0
-                , parameterType: ParameterType.UNSIGNED
+                , parameterType: ParameterType.V_CONST
                 , variable: Var_Wert_Szene9_AktorG_2ByteUnsigned.Create()
                 , shift: 0
                 , calvisible: true
@@ -730,12 +730,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The same two bytes at 327 as the unsigned form, but typed SIGNED so negative values
             // can be stored. Default 0 sits in the middle of the variable's -5 to 5 range.
             Initialize(byteposition:327U
-                , addressAttribure: AddressAttribute.NONE
+                , addressAttribure: AddressAttribute.None
                 , length:2U
                 , mask:0xFFFFUL
                 , bitposition:0
                 , defaultValue: 0
-                , parameterType: ParameterType.SIGNED
+                , parameterType: ParameterType.DPT
                 , variable: Var_Wert_Szene9_AktorG_TempRel.Create()
                 , shift: 0
                 , calvisible: true
@@ -831,12 +831,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Shares the signed two-byte layout at 327 with the relative form. It differs only in
             // its selector, its range and its default of 20, which lies inside -33.5 to 93.5.
             Initialize(byteposition:327U
-                , addressAttribure: AddressAttribute.NONE
+                , addressAttribure: AddressAttribute.None
                 , length:2U
                 , mask:0xFFFFUL
                 , bitposition:0
                 , defaultValue: 20
-                , parameterType: ParameterType.SIGNED
+                , parameterType: ParameterType.DPT
                 , variable: Var_Wert_Szene9_AktorG_TempAbs.Create()
                 , shift: 0
                 , calvisible: true
@@ -931,7 +931,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // masks do not overlap, so both flags can be set at once. Default 0 is
             // Text_deaktiviert.
             Initialize(byteposition:314U
-                , addressAttribure: AddressAttribute.NONE
+                , addressAttribure: AddressAttribute.None
                 , length:1U
                 , mask:0x80UL
                 , bitposition:7
@@ -1027,7 +1027,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Group H values live at byte 330, two bytes past group G's 328, with the same one-bit
             // layout. Default 1 corresponds to Text_Ein.
             Initialize(byteposition:330U
-                , addressAttribure: AddressAttribute.NONE
+                , addressAttribure: AddressAttribute.None
                 , length:1U
                 , mask:0x1UL
                 , bitposition:0
@@ -1126,7 +1126,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             // Byte 330, bit 0, shared with the other group H values. Default 0 selects Text_Auf.
             Initialize(byteposition:330U
-                , addressAttribure: AddressAttribute.NONE
+                , addressAttribure: AddressAttribute.None
                 , length:1U
                 , mask:0x1UL
                 , bitposition:0
@@ -1228,12 +1228,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // A full byte at 330 overlaps the one-bit group H siblings. The entry range is 0 to
             // 100, while the stored byte spans 0 to 255.
             Initialize(byteposition:330U
-                , addressAttribure: AddressAttribute.NONE
+                , addressAttribure: AddressAttribute.None
                 , length:1U
                 , mask:0xFFUL
                 , bitposition:0
                 , defaultValue: 0
-                , parameterType: ParameterType.UNSIGNED
+                , parameterType: ParameterType.V_CONST
                 , variable: Var_Wert_Szene9_AktorH_1ByteProzent.Create()
                 , shift: 0
                 , calvisible: true

@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The 1 and 255 match the 1Byte name and the 0..255 range of the nested
                     // variable. The default is 0, which lies inside that range.
-                    Initialize(330, AddressAttribute.Parameter, 1, 255, 0, (Object)0, ParameterType.ConstUnSigned, Par_Wert_Szene9_AktorH_1Byte0_255.Var_Wert_Szene9_AktorH_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_1Byte0_255");
+                    Initialize(330, AddressAttribute.None, 1, 255, 0, (Object)0, ParameterType.V_CONST, Par_Wert_Szene9_AktorH_1Byte0_255.Var_Wert_Szene9_AktorH_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_1Byte0_255");
                 }
 
                 /// <summary>
@@ -106,7 +106,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The 2 and 65535 match the 0..65535 range set in the nested variable. The
                     // default of 0 is the lower bound.
-                    Initialize(329, AddressAttribute.Parameter, 2, 65535, 0, (Object)0, ParameterType.ConstUnSigned, Par_Wert_Szene9_AktorH_2ByteUnsigned.Var_Wert_Szene9_AktorH_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_2ByteUnsigned");
+                    Initialize(329, AddressAttribute.None, 2, 65535, 0, (Object)0, ParameterType.V_CONST, Par_Wert_Szene9_AktorH_2ByteUnsigned.Var_Wert_Szene9_AktorH_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_2ByteUnsigned");
                 }
 
                 public static Par_Wert_Szene9_AktorH_2ByteUnsigned Create(Parameter parameter)
@@ -166,7 +166,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // The default is 0, the centre of the −5..5 range of its variable.
-                    Initialize(329, AddressAttribute.Parameter, 2, 65535, 0, (Object)0, ParameterType.Temperature, Par_Wert_Szene9_AktorH_TempRel.Var_Wert_Szene9_AktorH_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_TempRel");
+                    Initialize(329, AddressAttribute.None, 2, 65535, 0, (Object)0, ParameterType.DPT, Par_Wert_Szene9_AktorH_TempRel.Var_Wert_Szene9_AktorH_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_TempRel");
                 }
 
                 public static Par_Wert_Szene9_AktorH_TempRel Create(Parameter parameter)
@@ -223,7 +223,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // This is the only group H class with a non-zero default: 20. That value lies
                     // inside −33.5..93.5.
-                    Initialize(329, AddressAttribute.Parameter, 2, 65535, 0, (Object)20, ParameterType.Temperature, Par_Wert_Szene9_AktorH_TempAbs.Var_Wert_Szene9_AktorH_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_TempAbs");
+                    Initialize(329, AddressAttribute.None, 2, 65535, 0, (Object)20, ParameterType.DPT, Par_Wert_Szene9_AktorH_TempAbs.Var_Wert_Szene9_AktorH_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_TempAbs");
                 }
 
                 public static Par_Wert_Szene9_AktorH_TempAbs Create(Parameter parameter)
@@ -277,7 +277,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes slot 313, like Par_AktorJ_Szene9. Here the pair is 64 and 6, and 64 =
                     // 1 << 6; group J passes 128 and 7, and 128 = 1 << 7.
-                    Initialize(313, AddressAttribute.Parameter, 1, 64, 6, (Object)0, ParameterType.ConstEnum, Par_AktorI_Szene9.Var_AktorI_Szene9.Create(), 0, true, 1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene9");
+                    Initialize(313, AddressAttribute.None, 1, 64, 6, (Object)0, ParameterType.ENUM, Par_AktorI_Szene9.Var_AktorI_Szene9.Create(), 0, true, 1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene9");
                 }
 
                 public static Par_AktorI_Szene9 Create(Parameter parameter)
@@ -332,7 +332,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The default is 1, which is the Text_Ein option of its enum. It shares slot
                     // 332 with the Jalousie, percent and 0..255 classes.
-                    Initialize(332, AddressAttribute.Parameter, 1, 1, 0, (Object)1, ParameterType.ConstEnum, Par_Wert_Szene9_AktorI_Schalten.Var_Wert_Szene9_AktorI_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_Schalten");
+                    Initialize(332, AddressAttribute.None, 1, 1, 0, (Object)1, ParameterType.ENUM, Par_Wert_Szene9_AktorI_Schalten.Var_Wert_Szene9_AktorI_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_Schalten");
                 }
 
                 public static Par_Wert_Szene9_AktorI_Schalten Create(Parameter parameter)
@@ -392,7 +392,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Uses the same slot and size arguments as the switch class. Only one of the
                     // two exists at a time, because one needs selector 0 and the other selector 1.
-                    Initialize(332, AddressAttribute.Parameter, 1, 1, 0, (Object)0, ParameterType.ConstEnum, Par_Wert_Szene9_AktorI_Jalousie.Var_Wert_Szene9_AktorI_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_Jalousie");
+                    Initialize(332, AddressAttribute.None, 1, 1, 0, (Object)0, ParameterType.ENUM, Par_Wert_Szene9_AktorI_Jalousie.Var_Wert_Szene9_AktorI_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_Jalousie");
                 }
 
                 public static Par_Wert_Szene9_AktorI_Jalousie Create(Parameter parameter)
@@ -451,7 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The 255 passed here is the byte maximum. The variable itself limits entries
                     // to 0..100.
-                    Initialize(332, AddressAttribute.Parameter, 1, 255, 0, (Object)0, ParameterType.ConstUnSigned, Par_Wert_Szene9_AktorI_1ByteProzent.Var_Wert_Szene9_AktorI_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_1ByteProzent");
+                    Initialize(332, AddressAttribute.None, 1, 255, 0, (Object)0, ParameterType.V_CONST, Par_Wert_Szene9_AktorI_1ByteProzent.Var_Wert_Szene9_AktorI_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_1ByteProzent");
                 }
 
                 public static Par_Wert_Szene9_AktorI_1ByteProzent Create(Parameter parameter)
@@ -511,7 +511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Same slot 332 as the switch, blind and percent classes. The selector values
                     // 0 to 3 keep these four mutually exclusive.
-                    Initialize(332, AddressAttribute.Parameter, 1, 255, 0, (Object)0, ParameterType.ConstUnSigned, Par_Wert_Szene9_AktorI_1Byte0_255.Var_Wert_Szene9_AktorI_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_1Byte0_255");
+                    Initialize(332, AddressAttribute.None, 1, 255, 0, (Object)0, ParameterType.V_CONST, Par_Wert_Szene9_AktorI_1Byte0_255.Var_Wert_Szene9_AktorI_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_1Byte0_255");
                 }
 
                 public static Par_Wert_Szene9_AktorI_1Byte0_255 Create(Parameter parameter)
@@ -563,7 +563,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Mirrors the group H 2-byte class, except that it uses slot 331 instead of
                     // 329.
-                    Initialize(331, AddressAttribute.Parameter, 2, 65535, 0, (Object)0, ParameterType.ConstUnSigned, Par_Wert_Szene9_AktorI_2ByteUnsigned.Var_Wert_Szene9_AktorI_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_2ByteUnsigned");
+                    Initialize(331, AddressAttribute.None, 2, 65535, 0, (Object)0, ParameterType.V_CONST, Par_Wert_Szene9_AktorI_2ByteUnsigned.Var_Wert_Szene9_AktorI_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_2ByteUnsigned");
                 }
 
                 public static Par_Wert_Szene9_AktorI_2ByteUnsigned Create(Parameter parameter)
@@ -616,7 +616,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // ParameterType.Temperature with a default of 0, like group H's relative
                     // class. Only the slot differs (331 versus 329).
-                    Initialize(331, AddressAttribute.Parameter, 2, 65535, 0, (Object)0, ParameterType.Temperature, Par_Wert_Szene9_AktorI_TempRel.Var_Wert_Szene9_AktorI_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_TempRel");
+                    Initialize(331, AddressAttribute.None, 2, 65535, 0, (Object)0, ParameterType.DPT, Par_Wert_Szene9_AktorI_TempRel.Var_Wert_Szene9_AktorI_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_TempRel");
                 }
 
                 public static Par_Wert_Szene9_AktorI_TempRel Create(Parameter parameter)
@@ -673,7 +673,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Slot 331, shared with the 2-byte and relative classes. Selectors 4, 5 and 6
                     // decide which one of the three is shown.
-                    Initialize(331, AddressAttribute.Parameter, 2, 65535, 0, (Object)20, ParameterType.Temperature, Par_Wert_Szene9_AktorI_TempAbs.Var_Wert_Szene9_AktorI_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_TempAbs");
+                    Initialize(331, AddressAttribute.None, 2, 65535, 0, (Object)20, ParameterType.DPT, Par_Wert_Szene9_AktorI_TempAbs.Var_Wert_Szene9_AktorI_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorI_TempAbs");
                 }
 
                 public static Par_Wert_Szene9_AktorI_TempAbs Create(Parameter parameter)
@@ -729,7 +729,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_AktorJ_Szene9(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    Initialize(313, AddressAttribute.Parameter, 1, 128, 7, (Object)0, ParameterType.ConstEnum, Par_AktorJ_Szene9.Var_AktorJ_Szene9.Create(), 0, true, 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene9");
+                    Initialize(313, AddressAttribute.None, 1, 128, 7, (Object)0, ParameterType.ENUM, Par_AktorJ_Szene9.Var_AktorJ_Szene9.Create(), 0, true, 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene9");
                 }
             }
         }

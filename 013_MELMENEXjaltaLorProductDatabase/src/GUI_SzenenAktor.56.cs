@@ -32,9 +32,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Unlike the value settings, the page is initialised with
-				// AddressAttribute.Virtual, ParameterType.None and no variable, so it holds no
+				// AddressAttribute.NoAddress, ParameterType.None and no variable, so it holds no
 				// editable value of its own and only groups its children.
-				Initialize(0, AddressAttribute.Virtual, 1, 255, 0, null, ParameterType.None, null, 0, true, 1000, "Text_KonfigurationderSzene10", "hlpTxt$GUI_SzenenAktor$Pag_Szene10");
+				Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 1000, "Text_KonfigurationderSzene10", "hlpTxt$GUI_SzenenAktor$Pag_Szene10");
 			}
 			
 			public static Pag_Szene10 Create(Application application)
@@ -126,7 +126,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// with the enum variable, so only the listed option values can be stored. In
 					// the sixth argument, this setting passes 1, the blind setting passes 0 and
 					// the absolute-temperature setting passes 20.
-					Initialize(334, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Assign, Var_Wert_Szene9_AktorJ_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorJ_Schalten");
+					Initialize(334, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene9_AktorJ_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorJ_Schalten");
 				}
 				
 				public static Par_Wert_Szene9_AktorJ_Schalten Create(Parameter parameter)
@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// This constructor matches the switch setting except for the variable, the
 					// number 1102 and a 0 in the sixth argument.
-					Initialize(334, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Assign, Var_Wert_Szene9_AktorJ_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorJ_Jalousie");
+					Initialize(334, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene9_AktorJ_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorJ_Jalousie");
 				}
 				
 				public static Par_Wert_Szene9_AktorJ_Jalousie Create(Parameter parameter)
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This setting is ParameterType.Unsigned with 1 and 255 in the size and
 					// maximum slots. The two-byte settings pass 2 and 65535 there, so this entry
 					// is sized as one byte.
-					Initialize(334, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_Wert_Szene9_AktorJ_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorJ_1ByteProzent");
+					Initialize(334, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorJ_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorJ_1ByteProzent");
 				}
 				
 				public static Par_Wert_Szene9_AktorJ_1ByteProzent Create(Parameter parameter)
@@ -288,7 +288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// This setting has the same one-byte layout as the percentage setting, but its
 					// variable has no factor, so the entered number is used as it stands.
-					Initialize(334, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_Wert_Szene9_AktorJ_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorJ_1Byte0_255");
+					Initialize(334, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorJ_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorJ_1Byte0_255");
 				}
 				
 				public static Par_Wert_Szene9_AktorJ_1Byte0_255 Create(Parameter parameter)
@@ -338,7 +338,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This setting passes 333 as the first argument where the one-byte settings
 					// pass 334, and 2 and 65535 as the size and maximum. The same numbers recur in
 					// both temperature settings.
-					Initialize(333, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Unsigned, Var_Wert_Szene9_AktorJ_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorJ_2ByteUnsigned");
+					Initialize(333, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene9_AktorJ_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorJ_2ByteUnsigned");
 				}
 				
 				public static Par_Wert_Szene9_AktorJ_2ByteUnsigned Create(Parameter parameter)
@@ -388,7 +388,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The layout is the same as for the two-byte unsigned setting, but with
 					// ParameterType.Float, so the two bytes are read and written through the float
 					// variable and not as an integer.
-					Initialize(333, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Float, Var_Wert_Szene9_AktorJ_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorJ_TempRel");
+					Initialize(333, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene9_AktorJ_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorJ_TempRel");
 				}
 				
 				public static Par_Wert_Szene9_AktorJ_TempRel Create(Parameter parameter)
@@ -439,7 +439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This setting has the same float layout as the relative temperature setting.
 					// It differs in the variable, in the number 1107 and in the 20 in the sixth
 					// argument, where the relative setting passes 0.
-					Initialize(333, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.Float, Var_Wert_Szene9_AktorJ_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorJ_TempAbs");
+					Initialize(333, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene9_AktorJ_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorJ_TempAbs");
 				}
 				
 				public static Par_Wert_Szene9_AktorJ_TempAbs Create(Parameter parameter)
@@ -482,109 +482,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// ------------------------------------------------------------------------------------------
 			// GUI_Parameters
 			// ------------------------------------------------------------------------------------------
-			public enum ParameterIndex
-			{
-				/// <summary>
-				/// The members take implicit values from 0 in order of declaration. The six
-				/// scene-wide entries are 0 to 5, and each actuator then takes a block of eight:
-				/// the switch and its seven value settings. Inserting, removing or reordering any
-				/// member shifts every member after it.
-				/// </summary>
-				Par_OffsetSceneTitle9, 
-				Par_Szene9_SzenenNr, 
-				Par_Status_Szene9, 
-				Par_FreigabeReset_Szene9, 
-				Par_UeberschreibenTelegramm_Szene9, 
-				Par_UeberschreibenDialog_Szene9, 
-				Par_AktorA_Szene9, 
-				Par_Wert_Szene9_AktorA_Schalten, 
-				Par_Wert_Szene9_AktorA_Jalousie, 
-				Par_Wert_Szene9_AktorA_1ByteProzent, 
-				Par_Wert_Szene9_AktorA_1Byte0_255, 
-				Par_Wert_Szene9_AktorA_2ByteUnsigned, 
-				Par_Wert_Szene9_AktorA_TempRel, 
-				Par_Wert_Szene9_AktorA_TempAbs, 
-				Par_AktorB_Szene9, 
-				Par_Wert_Szene9_AktorB_Schalten, 
-				Par_Wert_Szene9_AktorB_Jalousie, 
-				Par_Wert_Szene9_AktorB_1ByteProzent, 
-				Par_Wert_Szene9_AktorB_1Byte0_255, 
-				Par_Wert_Szene9_AktorB_2ByteUnsigned, 
-				Par_Wert_Szene9_AktorB_TempRel, 
-				Par_Wert_Szene9_AktorB_TempAbs, 
-				Par_AktorC_Szene9, 
-				Par_Wert_Szene9_AktorC_Schalten, 
-				Par_Wert_Szene9_AktorC_Jalousie, 
-				Par_Wert_Szene9_AktorC_1ByteProzent, 
-				Par_Wert_Szene9_AktorC_1Byte0_255, 
-				Par_Wert_Szene9_AktorC_2ByteUnsigned, 
-				Par_Wert_Szene9_AktorC_TempRel, 
-				Par_Wert_Szene9_AktorC_TempAbs, 
-				Par_AktorD_Szene9, 
-				Par_Wert_Szene9_AktorD_Schalten, 
-				Par_Wert_Szene9_AktorD_Jalousie, 
-				Par_Wert_Szene9_AktorD_1ByteProzent, 
-				Par_Wert_Szene9_AktorD_1Byte0_255, 
-				Par_Wert_Szene9_AktorD_2ByteUnsigned, 
-				Par_Wert_Szene9_AktorD_TempRel, 
-				Par_Wert_Szene9_AktorD_TempAbs, 
-				Par_AktorE_Szene9, 
-				Par_Wert_Szene9_AktorE_Schalten, 
-				Par_Wert_Szene9_AktorE_Jalousie, 
-				Par_Wert_Szene9_AktorE_1ByteProzent, 
-				Par_Wert_Szene9_AktorE_1Byte0_255, 
-				Par_Wert_Szene9_AktorE_2ByteUnsigned, 
-				Par_Wert_Szene9_AktorE_TempRel, 
-				Par_Wert_Szene9_AktorE_TempAbs, 
-				Par_AktorF_Szene9, 
-				Par_Wert_Szene9_AktorF_Schalten, 
-				Par_Wert_Szene9_AktorF_Jalousie, 
-				Par_Wert_Szene9_AktorF_1ByteProzent, 
-				Par_Wert_Szene9_AktorF_1Byte0_255, 
-				Par_Wert_Szene9_AktorF_2ByteUnsigned, 
-				Par_Wert_Szene9_AktorF_TempRel, 
-				Par_Wert_Szene9_AktorF_TempAbs, 
-				Par_AktorG_Szene9, 
-				Par_Wert_Szene9_AktorG_Schalten, 
-				Par_Wert_Szene9_AktorG_Jalousie, 
-				Par_Wert_Szene9_AktorG_1ByteProzent, 
-				Par_Wert_Szene9_AktorG_1Byte0_255, 
-				Par_Wert_Szene9_AktorG_2ByteUnsigned, 
-				Par_Wert_Szene9_AktorG_TempRel, 
-				Par_Wert_Szene9_AktorG_TempAbs, 
-				Par_AktorH_Szene9, 
-				Par_Wert_Szene9_AktorH_Schalten, 
-				Par_Wert_Szene9_AktorH_Jalousie, 
-				Par_Wert_Szene9_AktorH_1ByteProzent, 
-				Par_Wert_Szene9_AktorH_1Byte0_255, 
-				Par_Wert_Szene9_AktorH_2ByteUnsigned, 
-				Par_Wert_Szene9_AktorH_TempRel, 
-				Par_Wert_Szene9_AktorH_TempAbs, 
-				Par_AktorI_Szene9, 
-				Par_Wert_Szene9_AktorI_Schalten, 
-				Par_Wert_Szene9_AktorI_Jalousie, 
-				Par_Wert_Szene9_AktorI_1ByteProzent, 
-				Par_Wert_Szene9_AktorI_1Byte0_255, 
-				Par_Wert_Szene9_AktorI_2ByteUnsigned, 
-				Par_Wert_Szene9_AktorI_TempRel, 
-				Par_Wert_Szene9_AktorI_TempAbs, 
-				/// <summary>
-				/// With six leading entries and eight per actuator, this member's value is 6 + 9 ×
-				/// 8 = 78. This equals the child index 78 that the value settings' Exists tests
-				/// read under Parameters[34].
-				/// </summary>
-				Par_AktorJ_Szene9, 
-				Par_Wert_Szene9_AktorJ_Schalten, 
-				Par_Wert_Szene9_AktorJ_Jalousie, 
-				Par_Wert_Szene9_AktorJ_1ByteProzent, 
-				Par_Wert_Szene9_AktorJ_1Byte0_255, 
-				Par_Wert_Szene9_AktorJ_2ByteUnsigned, 
-				Par_Wert_Szene9_AktorJ_TempRel, 
-				/// <summary>
-				/// This is the last member, with the value 78 + 7 = 85.
-				/// </summary>
-				Par_Wert_Szene9_AktorJ_TempAbs
-			}
 		} // Class
     }
 }

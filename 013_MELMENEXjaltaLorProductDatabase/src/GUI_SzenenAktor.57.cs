@@ -9,7 +9,6 @@
  */
 using System;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.PluginInterface;
 using MELMENEX.jaltaLor.PDBEnums;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
@@ -150,7 +149,7 @@ public partial class Pag_Szene10 : Parameter
                 // where the others pass 1 as the third argument, and passes a string,
                 // Text_Szene10, in the place where the others pass a number. It also passes null
                 // instead of an option object, because a String parameter has no VariableEnum.
-                Initialize(91, AddressAttribute.None, 80, 0, 0, "Text_Szene10", ParameterType.String, null, 0, true, 24, "Text_Szenenname10", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle10");
+                Initialize(91, AddressAttribute.None, 80, 0, 0, "Text_Szene10", ParameterType.STRING, null, 0, true, 24, "Text_Szenenname10", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle10");
             }
             /// <summary>
             /// Static factory used by the page's array; each call makes a new instance, so the
@@ -179,7 +178,7 @@ public partial class Pag_Szene10 : Parameter
                 // Offset 335, with 0X3F (63) as the fourth argument: the largest stored option
                 // below is 63, so all 64 choices fit in the six low bits. The sixth argument, 9,
                 // is the stored value of the option labelled Text_10.
-                Initialize(335, AddressAttribute.None, 1, 0X3F, 0, 9, ParameterType.Enumeration, Var_Szene10_SzenenNr.Create(), 0, true, 1000, "Text_Szenennummer", "hlpTxt$GUI_SzenenAktor$Par_Szene10_SzenenNr");
+                Initialize(335, AddressAttribute.None, 1, 0X3F, 0, 9, ParameterType.ENUM, Var_Szene10_SzenenNr.Create(), 0, true, 1000, "Text_Szenennummer", "hlpTxt$GUI_SzenenAktor$Par_Szene10_SzenenNr");
             }
             public static Par_Szene10_SzenenNr Create(Parameter parameter)
             {
@@ -285,7 +284,7 @@ public partial class Pag_Szene10 : Parameter
                 // here and as 2/1, 4/2 and 8/3 in the next three classes. Each fourth value is 1
                 // shifted left by the fifth, so the four flags take separate bits of the same
                 // byte.
-                Initialize(336, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enumeration, Var_Status_Szene10.Create(), 0, true, 1011, "Text_StatusderSzene", "hlpTxt$GUI_SzenenAktor$Par_Status_Szene10");
+                Initialize(336, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Status_Szene10.Create(), 0, true, 1011, "Text_StatusderSzene", "hlpTxt$GUI_SzenenAktor$Par_Status_Szene10");
             }
             public static Par_Status_Szene10 Create(Parameter parameter)
             {
@@ -324,7 +323,7 @@ public partial class Pag_Szene10 : Parameter
                 ParentParameter = parameter;
                 // Second flag in byte 336, with 2 paired with 1, so it uses the bit above
                 // Status_Szene10 and both can be set at the same time.
-                Initialize(336, AddressAttribute.None, 1, 2, 1, 0, ParameterType.Enumeration, Var_FreigabeReset_Szene10.Create(), 0, true, 1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene10");
+                Initialize(336, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_FreigabeReset_Szene10.Create(), 0, true, 1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene10");
             }
             public static Par_FreigabeReset_Szene10 Create(Parameter parameter)
             {
@@ -358,7 +357,7 @@ public partial class Pag_Szene10 : Parameter
                 ParentParameter = parameter;
                 // Third flag, with 4 paired with 2. Under this bit layout a byte of 0b0101 has
                 // Status_Szene10 and this flag on and the other two off.
-                Initialize(336, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Enumeration, Var_UeberschreibenTelegramm_Szene10.Create(), 0, true, 1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene10");
+                Initialize(336, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_UeberschreibenTelegramm_Szene10.Create(), 0, true, 1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene10");
             }
             public static Par_UeberschreibenTelegramm_Szene10 Create(Parameter parameter)
             {
@@ -393,7 +392,7 @@ public partial class Pag_Szene10 : Parameter
                 // Fourth and last flag of byte 336, with 8 paired with 3, the highest of the four
                 // bits. A fifth flag in this byte would need 16 paired with 4 to avoid overlapping
                 // these.
-                Initialize(336, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Enumeration, Var_UeberschreibenDialog_Szene10.Create(), 0, true, 1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene10");
+                Initialize(336, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_UeberschreibenDialog_Szene10.Create(), 0, true, 1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene10");
             }
             public static Par_UeberschreibenDialog_Szene10 Create(Parameter parameter)
             {
@@ -427,7 +426,7 @@ public partial class Pag_Szene10 : Parameter
                 ParentParameter = parameter;
                 // Group A switch at offset 337, using 1 paired with 0 like the first scene-wide
                 // flag; the group's value entries below keep their data at offset 339.
-                Initialize(337, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enumeration, Var_AktorA_Szene10.Create(), 0, true, 1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene10");
+                Initialize(337, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_AktorA_Szene10.Create(), 0, true, 1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene10");
             }
             public static Par_AktorA_Szene10 Create(Parameter parameter)
             {
@@ -489,7 +488,7 @@ public partial class Pag_Szene10 : Parameter
                 // require different values of Application.Parameters[25].Parameters[1]: 0 here, 1
                 // for Jalousie and 2 for the percent entry. At most one of them is therefore shown
                 // at a time. The sixth argument, 1, equals the stored value of the Ein option.
-                Initialize(339, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Enumeration, Var_Wert_Szene10_AktorA_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_Schalten");
+                Initialize(339, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene10_AktorA_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_Schalten");
             }
             public static Par_Wert_Szene10_AktorA_Schalten Create(Parameter parameter)
             {
@@ -555,7 +554,7 @@ public partial class Pag_Szene10 : Parameter
                 ParentParameter = parameter;
                 // Same byte 339 and the same 1 as the fourth argument as the switching value, but
                 // the sixth argument is 0, which matches the stored value of the Auf option.
-                Initialize(339, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enumeration, Var_Wert_Szene10_AktorA_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_Jalousie");
+                Initialize(339, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene10_AktorA_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_Jalousie");
             }
             public static Par_Wert_Szene10_AktorA_Jalousie Create(Parameter parameter)
             {
@@ -620,7 +619,7 @@ public partial class Pag_Szene10 : Parameter
                 // Still byte 339, but the fourth argument is 255 where the two entries above pass
                 // 1, so this value spans the whole byte. Its type is Percent rather than
                 // Enumeration, and the sixth argument is 0.
-                Initialize(339, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Percent, Var_Wert_Szene10_AktorA_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_1ByteProzent");
+                Initialize(339, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene10_AktorA_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_1ByteProzent");
             }
             public static Par_Wert_Szene10_AktorA_1ByteProzent Create(Parameter parameter)
             {

@@ -105,7 +105,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The first argument is 140, where the two-byte group E settings use 139. The
                     // fourth argument, 255, equals the variable's upper limit.
-                    this.Initialize((UInt32)140, AddressAttribute.CO_ADDR, (UInt32)1, (UInt64)255, (Byte)0, 0, ParameterType.PARTYPE_STANDARD , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorE_1Byte0_255.Create(), (Byte)0, true, (UInt16)1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_1Byte0_255");
+                    this.Initialize((UInt32)140, AddressAttribute.None, (UInt32)1, (UInt64)255, (Byte)0, 0, ParameterType.V_CONST , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorE_1Byte0_255.Create(), (Byte)0, true, (UInt16)1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_1Byte0_255");
                 }
             }
             /// <summary>
@@ -150,7 +150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Uses PARTYPE_STANDARD with size 2 and maximum 65535. TempRel and TempAbs
                     // pass the same 139, 2 and 65535 but use PARTYPE_TWO_BYTE.
-                    this.Initialize((UInt32)139, AddressAttribute.CO_ADDR, (UInt32)2, (UInt64)65535, (Byte)0, 0, ParameterType.PARTYPE_STANDARD , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorE_2ByteUnsigned.Create(), (Byte)0, true, (UInt16)1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_2ByteUnsigned");
+                    this.Initialize((UInt32)139, AddressAttribute.None, (UInt32)2, (UInt64)65535, (Byte)0, 0, ParameterType.V_CONST , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorE_2ByteUnsigned.Create(), (Byte)0, true, (UInt16)1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_2ByteUnsigned");
                 }
             }
             /// <summary>
@@ -195,7 +195,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The sixth argument is 0 here, while TempAbs passes 20 in that place with
                     // otherwise the same storage arguments.
-                    this.Initialize((UInt32)139, AddressAttribute.CO_ADDR, (UInt32)2, (UInt64)65535, (Byte)0, 0, ParameterType.PARTYPE_TWO_BYTE , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorE_TempRel.Create(), (Byte)0, true, (UInt16)1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_TempRel");
+                    this.Initialize((UInt32)139, AddressAttribute.None, (UInt32)2, (UInt64)65535, (Byte)0, 0, ParameterType.DPT , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorE_TempRel.Create(), (Byte)0, true, (UInt16)1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_TempRel");
                 }
             }
             /// <summary>
@@ -239,7 +239,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Matches the TempRel call except for the sixth argument, 20, and the label
                     // id, 1107.
-                    this.Initialize((UInt32)139, AddressAttribute.CO_ADDR, (UInt32)2, (UInt64)65535, (Byte)0, 20, ParameterType.PARTYPE_TWO_BYTE , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorE_TempAbs.Create(), (Byte)0, true, (UInt16)1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_TempAbs");
+                    this.Initialize((UInt32)139, AddressAttribute.None, (UInt32)2, (UInt64)65535, (Byte)0, 20, ParameterType.DPT , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorE_TempAbs.Create(), (Byte)0, true, (UInt16)1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorE_TempAbs");
                 }
             }
             /// <summary>
@@ -291,7 +291,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Stored as PARTYPE_BIT with first argument 130. The fourth argument, 32,
                     // equals 1 << 5, which lines up with the (Byte)5 argument after it.
-                    this.Initialize((UInt32)130, AddressAttribute.CO_ADDR, (UInt32)1, (UInt64)32, (Byte)5, 0, ParameterType.PARTYPE_BIT , (MELMENEX.jaltaLor.ProductData.Variable)Var_AktorF_Szene1.Create(), (Byte)0, true, (UInt16)1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene1");
+                    this.Initialize((UInt32)130, AddressAttribute.None, (UInt32)1, (UInt64)32, (Byte)5, 0, ParameterType.ENUM , (MELMENEX.jaltaLor.ProductData.Variable)Var_AktorF_Szene1.Create(), (Byte)0, true, (UInt16)1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene1");
                 }
             }
             /// <summary>
@@ -341,7 +341,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // maximum 1 and PARTYPE_BIT. Only the sixth argument (1 here, 0 there) and the
                     // label id differ. The two can share 142 because their selector values, 0 and
                     // 1, exclude each other.
-                    this.Initialize((UInt32)142, AddressAttribute.CO_ADDR, (UInt32)1, (UInt64)1, (Byte)0, 1, ParameterType.PARTYPE_BIT , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorF_Schalten.Create(), (Byte)0, true, (UInt16)1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_Schalten");
+                    this.Initialize((UInt32)142, AddressAttribute.None, (UInt32)1, (UInt64)1, (Byte)0, 1, ParameterType.ENUM , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorF_Schalten.Create(), (Byte)0, true, (UInt16)1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_Schalten");
                 }
             }
             /// <summary>
@@ -388,7 +388,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Shares first argument 142, size 1 and maximum 1 with the switch setting. The
                     // mutually exclusive selector values keep only one of them visible.
-                    this.Initialize((UInt32)142, AddressAttribute.CO_ADDR, (UInt32)1, (UInt64)1, (Byte)0, 0, ParameterType.PARTYPE_BIT , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorF_Jalousie.Create(), (Byte)0, true, (UInt16)1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_Jalousie");
+                    this.Initialize((UInt32)142, AddressAttribute.None, (UInt32)1, (UInt64)1, (Byte)0, 0, ParameterType.ENUM , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorF_Jalousie.Create(), (Byte)0, true, (UInt16)1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_Jalousie");
                 }
             }
             /// <summary>
@@ -434,7 +434,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Uses the label Text_WertProzent instead of Text_Wert, with a maximum of 255
                     // to match 100 times 2.55.
-                    this.Initialize((UInt32)142, AddressAttribute.CO_ADDR, (UInt32)1, (UInt64)255, (Byte)0, 0, ParameterType.PARTYPE_STANDARD , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorF_1ByteProzent.Create(), (Byte)0, true, (UInt16)1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_1ByteProzent");
+                    this.Initialize((UInt32)142, AddressAttribute.None, (UInt32)1, (UInt64)255, (Byte)0, 0, ParameterType.V_CONST , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorF_1ByteProzent.Create(), (Byte)0, true, (UInt16)1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_1ByteProzent");
                 }
             }
             /// <summary>
@@ -478,7 +478,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes 142, as the switch, blind and percent settings of group F do. Their
                     // selector values, 0 to 3, mean at most one of these four exists at a time.
-                    this.Initialize((UInt32)142, AddressAttribute.CO_ADDR, (UInt32)1, (UInt64)255, (Byte)0, 0, ParameterType.PARTYPE_STANDARD , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorF_1Byte0_255.Create(), (Byte)0, true, (UInt16)1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_1Byte0_255");
+                    this.Initialize((UInt32)142, AddressAttribute.None, (UInt32)1, (UInt64)255, (Byte)0, 0, ParameterType.V_CONST , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorF_1Byte0_255.Create(), (Byte)0, true, (UInt16)1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_1Byte0_255");
                 }
             }
             /// <summary>
@@ -522,7 +522,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // First argument 141 is shared with TempRel and TempAbs of group F, while the
                     // one-byte group F settings use 142. Group E splits 139 and 140 the same way.
-                    this.Initialize((UInt32)141, AddressAttribute.CO_ADDR, (UInt32)2, (UInt64)65535, (Byte)0, 0, ParameterType.PARTYPE_STANDARD , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorF_2ByteUnsigned.Create(), (Byte)0, true, (UInt16)1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_2ByteUnsigned");
+                    this.Initialize((UInt32)141, AddressAttribute.None, (UInt32)2, (UInt64)65535, (Byte)0, 0, ParameterType.V_CONST , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorF_2ByteUnsigned.Create(), (Byte)0, true, (UInt16)1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_2ByteUnsigned");
                 }
             }
             /// <summary>
@@ -567,7 +567,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // PARTYPE_TWO_BYTE with size 2 and maximum 65535. The sixth argument is 0,
                     // where TempAbs passes 20.
-                    this.Initialize((UInt32)141, AddressAttribute.CO_ADDR, (UInt32)2, (UInt64)65535, (Byte)0, 0, ParameterType.PARTYPE_TWO_BYTE , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorF_TempRel.Create(), (Byte)0, true, (UInt16)1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_TempRel");
+                    this.Initialize((UInt32)141, AddressAttribute.None, (UInt32)2, (UInt64)65535, (Byte)0, 0, ParameterType.DPT , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorF_TempRel.Create(), (Byte)0, true, (UInt16)1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_TempRel");
                 }
             }
             /// <summary>
@@ -612,7 +612,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Matches the group F TempRel call except for the sixth argument, 20, and the
                     // label id, 1107. These are the same differences that separate the two group E
                     // temperature settings.
-                    this.Initialize((UInt32)141, AddressAttribute.CO_ADDR, (UInt32)2, (UInt64)65535, (Byte)0, 20, ParameterType.PARTYPE_TWO_BYTE , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorF_TempAbs.Create(), (Byte)0, true, (UInt16)1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_TempAbs");
+                    this.Initialize((UInt32)141, AddressAttribute.None, (UInt32)2, (UInt64)65535, (Byte)0, 20, ParameterType.DPT , (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_AktorF_TempAbs.Create(), (Byte)0, true, (UInt16)1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorF_TempAbs");
                 }
             }
         }

@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The help key repeats the outer class name and this class name as literal
                     // text, so renaming either class does not change the key. The same applies to
                     // every help key in these classes.
-                    base.Initialize(0x15d, AddressAttribute.None, 1, 1L, 0, 1, ParameterType.Enum, Var_Wert_Szene10_AktorF_Schalten.Create(), 0, true, 0x44d, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorF_Schalten");
+                    base.Initialize(0x15d, AddressAttribute.None, 1, 1L, 0, 1, ParameterType.ENUM, Var_Wert_Szene10_AktorF_Schalten.Create(), 0, true, 0x44d, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorF_Schalten");
                 }
 
                 /// <summary>
@@ -91,7 +91,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene10_AktorF_Jalousie(Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize(0x15d, AddressAttribute.None, 1, 1L, 0, 0, ParameterType.Enum, Var_Wert_Szene10_AktorF_Jalousie.Create(), 0, true, 0x44e, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorF_Jalousie");
+                    base.Initialize(0x15d, AddressAttribute.None, 1, 1L, 0, 0, ParameterType.ENUM, Var_Wert_Szene10_AktorF_Jalousie.Create(), 0, true, 0x44e, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorF_Jalousie");
                 }
 
                 public static Pag_Szene10.Par_Wert_Szene10_AktorF_Jalousie Create(Parameter parameter)
@@ -140,7 +140,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Uses the same first Initialize argument as the other one-byte F values, and
                     // the text key Text_WertProzent instead of Text_Wert.
-                    base.Initialize(0x15d, AddressAttribute.None, 1, 0xffL, 0, 0, ParameterType.UnSigned, Var_Wert_Szene10_AktorF_1ByteProzent.Create(), 0, true, 0x44f, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorF_1ByteProzent");
+                    base.Initialize(0x15d, AddressAttribute.None, 1, 0xffL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene10_AktorF_1ByteProzent.Create(), 0, true, 0x44f, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorF_1ByteProzent");
                 }
 
                 public static Pag_Szene10.Par_Wert_Szene10_AktorF_1ByteProzent Create(Parameter parameter)
@@ -184,7 +184,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene10_AktorF_1Byte0_255(Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize(0x15d, AddressAttribute.None, 1, 0xffL, 0, 0, ParameterType.UnSigned, Var_Wert_Szene10_AktorF_1Byte0_255.Create(), 0, true, 0x450, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorF_1Byte0_255");
+                    base.Initialize(0x15d, AddressAttribute.None, 1, 0xffL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene10_AktorF_1Byte0_255.Create(), 0, true, 0x450, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorF_1Byte0_255");
                 }
 
                 public static Pag_Szene10.Par_Wert_Szene10_AktorF_1Byte0_255 Create(Parameter parameter)
@@ -227,7 +227,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     base.ParentParameter = parameter;
                     // The 0xffffL here matches the upper bound of the variable's range.
-                    base.Initialize(0x15c, AddressAttribute.None, 2, 0xffffL, 0, 0, ParameterType.UnSigned, Var_Wert_Szene10_AktorF_2ByteUnsigned.Create(), 0, true, 0x451, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorF_2ByteUnsigned");
+                    base.Initialize(0x15c, AddressAttribute.None, 2, 0xffffL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene10_AktorF_2ByteUnsigned.Create(), 0, true, 0x451, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorF_2ByteUnsigned");
                 }
 
                 public static Pag_Szene10.Par_Wert_Szene10_AktorF_2ByteUnsigned Create(Parameter parameter)
@@ -270,7 +270,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // The layout arguments are the same as the two-byte unsigned value. Only the
                     // parameter type and the variable differ.
-                    base.Initialize(0x15c, AddressAttribute.None, 2, 0xffffL, 0, 0, ParameterType.Float, Var_Wert_Szene10_AktorF_TempRel.Create(), 0, true, 0x452, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorF_TempRel");
+                    base.Initialize(0x15c, AddressAttribute.None, 2, 0xffffL, 0, 0, ParameterType.DPT, Var_Wert_Szene10_AktorF_TempRel.Create(), 0, true, 0x452, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorF_TempRel");
                 }
 
                 public static Pag_Szene10.Par_Wert_Szene10_AktorF_TempRel Create(Parameter parameter)
@@ -312,7 +312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     base.ParentParameter = parameter;
                     // The other arguments match the relative temperature parameter.
-                    base.Initialize(0x15c, AddressAttribute.None, 2, 0xffffL, 0, 20, ParameterType.Float, Var_Wert_Szene10_AktorF_TempAbs.Create(), 0, true, 0x453, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorF_TempAbs");
+                    base.Initialize(0x15c, AddressAttribute.None, 2, 0xffffL, 0, 20, ParameterType.DPT, Var_Wert_Szene10_AktorF_TempAbs.Create(), 0, true, 0x453, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorF_TempAbs");
                 }
 
                 public static Pag_Szene10.Par_Wert_Szene10_AktorF_TempAbs Create(Parameter parameter)
@@ -356,7 +356,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Unlike the value parameters, this one passes 0x40L and 6 in the fourth and
                     // fifth arguments.
-                    base.Initialize(0x151, AddressAttribute.None, 1, 0x40L, 6, 0, ParameterType.Enum, Var_AktorG_Szene10.Create(), 0, true, 0x3f4, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene10");
+                    base.Initialize(0x151, AddressAttribute.None, 1, 0x40L, 6, 0, ParameterType.ENUM, Var_AktorG_Szene10.Create(), 0, true, 0x3f4, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene10");
                 }
 
                 public static Pag_Szene10.Par_AktorG_Szene10 Create(Parameter parameter)
@@ -402,7 +402,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene10_AktorG_Schalten(Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize(0x15f, AddressAttribute.None, 1, 1L, 0, 1, ParameterType.Enum, Var_Wert_Szene10_AktorG_Schalten.Create(), 0, true, 0x44d, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorG_Schalten");
+                    base.Initialize(0x15f, AddressAttribute.None, 1, 1L, 0, 1, ParameterType.ENUM, Var_Wert_Szene10_AktorG_Schalten.Create(), 0, true, 0x44d, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorG_Schalten");
                 }
 
                 public static Pag_Szene10.Par_Wert_Szene10_AktorG_Schalten Create(Parameter parameter)
@@ -445,7 +445,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene10_AktorG_Jalousie(Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize(0x15f, AddressAttribute.None, 1, 1L, 0, 0, ParameterType.Enum, Var_Wert_Szene10_AktorG_Jalousie.Create(), 0, true, 0x44e, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorG_Jalousie");
+                    base.Initialize(0x15f, AddressAttribute.None, 1, 1L, 0, 0, ParameterType.ENUM, Var_Wert_Szene10_AktorG_Jalousie.Create(), 0, true, 0x44e, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorG_Jalousie");
                 }
 
                 public static Pag_Szene10.Par_Wert_Szene10_AktorG_Jalousie Create(Parameter parameter)
@@ -489,7 +489,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene10_AktorG_1ByteProzent(Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize(0x15f, AddressAttribute.None, 1, 0xffL, 0, 0, ParameterType.UnSigned, Var_Wert_Szene10_AktorG_1ByteProzent.Create(), 0, true, 0x44f, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorG_1ByteProzent");
+                    base.Initialize(0x15f, AddressAttribute.None, 1, 0xffL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene10_AktorG_1ByteProzent.Create(), 0, true, 0x44f, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorG_1ByteProzent");
                 }
 
                 public static Pag_Szene10.Par_Wert_Szene10_AktorG_1ByteProzent Create(Parameter parameter)
@@ -532,7 +532,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene10_AktorG_1Byte0_255(Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize(0x15f, AddressAttribute.None, 1, 0xffL, 0, 0, ParameterType.UnSigned, Var_Wert_Szene10_AktorG_1Byte0_255.Create(), 0, true, 0x450, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorG_1Byte0_255");
+                    base.Initialize(0x15f, AddressAttribute.None, 1, 0xffL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene10_AktorG_1Byte0_255.Create(), 0, true, 0x450, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorG_1Byte0_255");
                 }
 
                 public static Pag_Szene10.Par_Wert_Szene10_AktorG_1Byte0_255 Create(Parameter parameter)

@@ -78,7 +78,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorI_Jalousie(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(355, PDBEnums.AddressAttribute.None, 1, 1, 0x00, 0, PDBEnums.ParameterType.Num, Var_Wert_Szene10_AktorI_Jalousie.Create(), 0x00, true, 1102, "Text_Wert",
+					Initialize(355, PDBEnums.AddressAttribute.None, 1, 1, 0x00, 0, PDBEnums.ParameterType.ENUM, Var_Wert_Szene10_AktorI_Jalousie.Create(), 0x00, true, 1102, "Text_Wert",
 						"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorI_Jalousie");
 				}
 
@@ -155,7 +155,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorI_1ByteProzent(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(355, PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, PDBEnums.ParameterType.Num4, Var_Wert_Szene10_AktorI_1ByteProzent.Create(), 0x00, true, 1103, "Text_WertProzent",
+					Initialize(355, PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene10_AktorI_1ByteProzent.Create(), 0x00, true, 1103, "Text_WertProzent",
 						"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorI_1ByteProzent");
 				}
 
@@ -219,7 +219,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorI_1Byte0_255(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(355, PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, PDBEnums.ParameterType.Num4, Var_Wert_Szene10_AktorI_1Byte0_255.Create(), 0x00, true, 1104, "Text_Wert",
+					Initialize(355, PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene10_AktorI_1Byte0_255.Create(), 0x00, true, 1104, "Text_Wert",
 						"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorI_1Byte0_255");
 				}
 
@@ -284,7 +284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Here the first argument is 354, which the two-byte and temperature values
 					// share, while the one-byte values use 355. The third argument is 2 where the
 					// one-byte classes pass 1, and 65535 matches the Variable's upper bound.
-					Initialize(354, PDBEnums.AddressAttribute.None, 2, 65535, 0x00, 0, PDBEnums.ParameterType.Num4, Var_Wert_Szene10_AktorI_2ByteUnsigned.Create(), 0x00, true, 1105, "Text_Wert",
+					Initialize(354, PDBEnums.AddressAttribute.None, 2, 65535, 0x00, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene10_AktorI_2ByteUnsigned.Create(), 0x00, true, 1105, "Text_Wert",
 						"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorI_2ByteUnsigned");
 				}
 
@@ -353,7 +353,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Same first argument 354 and two-byte size as the unsigned value. The Float
 					// type together with the float Variable is what distinguishes it from that
 					// value.
-					Initialize(354, PDBEnums.AddressAttribute.None, 2, 65535, 0x00, 0, PDBEnums.ParameterType.Float, Var_Wert_Szene10_AktorI_TempRel.Create(), 0x00, true, 1106, "Text_Wert",
+					Initialize(354, PDBEnums.AddressAttribute.None, 2, 65535, 0x00, 0, PDBEnums.ParameterType.DPT, Var_Wert_Szene10_AktorI_TempRel.Create(), 0x00, true, 1106, "Text_Wert",
 						"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorI_TempRel");
 				}
 
@@ -415,7 +415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorI_TempAbs(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(354, PDBEnums.AddressAttribute.None, 2, 65535, 0x00, 20, PDBEnums.ParameterType.Float, Var_Wert_Szene10_AktorI_TempAbs.Create(), 0x00, true, 1107, "Text_Wert",
+					Initialize(354, PDBEnums.AddressAttribute.None, 2, 65535, 0x00, 20, PDBEnums.ParameterType.DPT, Var_Wert_Szene10_AktorI_TempAbs.Create(), 0x00, true, 1107, "Text_Wert",
 						"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorI_TempAbs");
 				}
 
@@ -478,7 +478,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_AktorJ_Szene10(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(336, PDBEnums.AddressAttribute.None, 1, 128, 0x07, 0, PDBEnums.ParameterType.Num, Var_AktorJ_Szene10.Create(), 0x00, true, 1020, "Text_AktorgruppeJ",
+					Initialize(336, PDBEnums.AddressAttribute.None, 1, 128, 0x07, 0, PDBEnums.ParameterType.ENUM, Var_AktorJ_Szene10.Create(), 0x00, true, 1020, "Text_AktorgruppeJ",
 						"hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene10");
 				}
 
@@ -546,7 +546,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorJ_Schalten(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(357, PDBEnums.AddressAttribute.None, 1, 1, 0x00, 1, PDBEnums.ParameterType.Num, Var_Wert_Szene10_AktorJ_Schalten.Create(), 0x00, true, 1101, "Text_Wert",
+					Initialize(357, PDBEnums.AddressAttribute.None, 1, 1, 0x00, 1, PDBEnums.ParameterType.ENUM, Var_Wert_Szene10_AktorJ_Schalten.Create(), 0x00, true, 1101, "Text_Wert",
 						"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorJ_Schalten");
 				}
 
@@ -618,7 +618,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorJ_Jalousie(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(357, PDBEnums.AddressAttribute.None, 1, 1, 0x00, 0, PDBEnums.ParameterType.Num, Var_Wert_Szene10_AktorJ_Jalousie.Create(), 0x00, true, 1102, "Text_Wert",
+					Initialize(357, PDBEnums.AddressAttribute.None, 1, 1, 0x00, 0, PDBEnums.ParameterType.ENUM, Var_Wert_Szene10_AktorJ_Jalousie.Create(), 0x00, true, 1102, "Text_Wert",
 						"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorJ_Jalousie");
 				}
 
@@ -688,7 +688,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorJ_1ByteProzent(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(357, PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, PDBEnums.ParameterType.Num4, Var_Wert_Szene10_AktorJ_1ByteProzent.Create(), 0x00, true, 1103, "Text_WertProzent",
+					Initialize(357, PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene10_AktorJ_1ByteProzent.Create(), 0x00, true, 1103, "Text_WertProzent",
 						"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorJ_1ByteProzent");
 				}
 
@@ -751,7 +751,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorJ_1Byte0_255(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(357, PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, PDBEnums.ParameterType.Num4, Var_Wert_Szene10_AktorJ_1Byte0_255.Create(), 0x00, true, 1104, "Text_Wert",
+					Initialize(357, PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene10_AktorJ_1Byte0_255.Create(), 0x00, true, 1104, "Text_Wert",
 						"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorJ_1Byte0_255");
 				}
 
@@ -816,7 +816,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene10_AktorJ_2ByteUnsigned(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(356, PDBEnums.AddressAttribute.None, 2, 65535, 0x00, 0, PDBEnums.ParameterType.Num4, Var_Wert_Szene10_AktorJ_2ByteUnsigned.Create(), 0x00, true, 1105, "Text_Wert",
+					Initialize(356, PDBEnums.AddressAttribute.None, 2, 65535, 0x00, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene10_AktorJ_2ByteUnsigned.Create(), 0x00, true, 1105, "Text_Wert",
 						"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorJ_2ByteUnsigned");
 				}
 

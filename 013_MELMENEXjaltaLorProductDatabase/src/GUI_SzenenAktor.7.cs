@@ -92,7 +92,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// different selector value (4, 5 or 6) at [25][15], so at most one of
 							// them exists at a time. The 2U width pairs with the 65535UL bound and
 							// with the variable's 0..65535 range.
-							Initialize(145, AddressAttribute.Customkernel, 2U, 65535UL, 0, 0, ParameterType._0_65535, Var_Wert_Szene1_AktorH_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorH_2ByteUnsigned");
+							Initialize(145, AddressAttribute.None, 2U, 65535UL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorH_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorH_2ByteUnsigned");
 						}
 
 						/// <summary> 
@@ -164,7 +164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// entry, but uses ParameterType.Floatingpoint_4 and a VariableFloat,
 							// so the float variable, not the integer bound, sets the user-facing
 							// range.
-							Initialize(145, AddressAttribute.Customkernel, 2U, 65535UL, 0, 0, ParameterType.Floatingpoint_4, Var_Wert_Szene1_AktorH_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorH_TempRel");
+							Initialize(145, AddressAttribute.None, 2U, 65535UL, 0, 0, ParameterType.DPT, Var_Wert_Szene1_AktorH_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorH_TempRel");
 						}
 
 						/// <summary> 
@@ -234,7 +234,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// Differs from the TempRel call only in the sixth argument, 20 here
 							// against 0 there, in the number 1107 instead of 1106, and in its help
 							// key.
-							Initialize(145, AddressAttribute.Customkernel, 2U, 65535UL, 0, 20, ParameterType.Floatingpoint_4, Var_Wert_Szene1_AktorH_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorH_TempAbs");
+							Initialize(145, AddressAttribute.None, 2U, 65535UL, 0, 20, ParameterType.DPT, Var_Wert_Szene1_AktorH_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorH_TempAbs");
 						}
 
 						/// <summary> 
@@ -306,7 +306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// repeats the pattern with 128 = 1 << 7. Both flags pass the same
 							// first argument 129 and width 1U, so that pair, the text key and the
 							// help key are what set them apart.
-							Initialize(129, AddressAttribute.Customkernel, 1U, 64UL, 6, 0, ParameterType.Enum__, Var_AktorI_Szene1.Create(), 0, true, 1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene1");
+							Initialize(129, AddressAttribute.None, 1U, 64UL, 6, 0, ParameterType.ENUM, Var_AktorI_Szene1.Create(), 0, true, 1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene1");
 						}
 
 						/// <summary> 
@@ -373,7 +373,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// The bound 1UL matches the two options 0 and 1. The sixth argument is
 							// 1 here and 0 for the blind entry, which otherwise shares the first
 							// argument 148 and the 1U/1UL pair.
-							Initialize(148, AddressAttribute.Customkernel, 1U, 1UL, 0, 1, ParameterType.Enum__, Var_Wert_Szene1_AktorI_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorI_Schalten");
+							Initialize(148, AddressAttribute.None, 1U, 1UL, 0, 1, ParameterType.ENUM, Var_Wert_Szene1_AktorI_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorI_Schalten");
 						}
 
 						/// <summary> 
@@ -441,7 +441,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// Shares the first argument 148 with the switch, percent and 0..255
 							// entries; their Exists checks require distinct selector values, so
 							// only one of them exists at a time.
-							Initialize(148, AddressAttribute.Customkernel, 1U, 1UL, 0, 0, ParameterType.Enum__, Var_Wert_Szene1_AktorI_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorI_Jalousie");
+							Initialize(148, AddressAttribute.None, 1U, 1UL, 0, 0, ParameterType.ENUM, Var_Wert_Szene1_AktorI_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorI_Jalousie");
 						}
 
 						/// <summary> 
@@ -508,7 +508,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							ParentParameter = parameter;
 							// Passes 255UL as its bound while its variable accepts only 0..100;
 							// the Factor set in the variable relates the two ranges.
-							Initialize(148, AddressAttribute.Customkernel, 1U, 255UL, 0, 0, ParameterType._0_65535, Var_Wert_Szene1_AktorI_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorI_1ByteProzent");
+							Initialize(148, AddressAttribute.None, 1U, 255UL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorI_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorI_1ByteProzent");
 						}
 
 						/// <summary> 
@@ -578,7 +578,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// Same first argument 148 and 255UL bound as the percent entry but
 							// with no Factor, so values are entered directly in 0..255. Selector
 							// value 3 rather than 2 separates the two.
-							Initialize(148, AddressAttribute.Customkernel, 1U, 255UL, 0, 0, ParameterType._0_65535, Var_Wert_Szene1_AktorI_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorI_1Byte0_255");
+							Initialize(148, AddressAttribute.None, 1U, 255UL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorI_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorI_1Byte0_255");
 						}
 
 						/// <summary> 
@@ -645,7 +645,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// Group I's two-byte and temperature entries pass 147, while its
 							// one-byte entries pass 148. Within each first argument, the selector
 							// at [25][17] keeps at most one entry existing.
-							Initialize(147, AddressAttribute.Customkernel, 2U, 65535UL, 0, 0, ParameterType._0_65535, Var_Wert_Szene1_AktorI_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorI_2ByteUnsigned");
+							Initialize(147, AddressAttribute.None, 2U, 65535UL, 0, 0, ParameterType.V_CONST, Var_Wert_Szene1_AktorI_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorI_2ByteUnsigned");
 						}
 
 						/// <summary> 
@@ -710,7 +710,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							ParentParameter = parameter;
 							// Mirrors the group H relative temperature call, with 147 in place of
 							// 145 and the same number 1106.
-							Initialize(147, AddressAttribute.Customkernel, 2U, 65535UL, 0, 0, ParameterType.Floatingpoint_4, Var_Wert_Szene1_AktorI_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorI_TempRel");
+							Initialize(147, AddressAttribute.None, 2U, 65535UL, 0, 0, ParameterType.DPT, Var_Wert_Szene1_AktorI_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorI_TempRel");
 						}
 
 						/// <summary> 
@@ -777,7 +777,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							ParentParameter = parameter;
 							// Like group H's absolute entry, this call passes 20 as the sixth
 							// argument where the relative entry passes 0.
-							Initialize(147, AddressAttribute.Customkernel, 2U, 65535UL, 0, 20, ParameterType.Floatingpoint_4, Var_Wert_Szene1_AktorI_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorI_TempAbs");
+							Initialize(147, AddressAttribute.None, 2U, 65535UL, 0, 20, ParameterType.DPT, Var_Wert_Szene1_AktorI_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorI_TempAbs");
 						}
 
 						/// <summary> 
@@ -839,7 +839,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						private Par_AktorJ_Szene1(Parameter parameter)
 						{
 							ParentParameter = parameter;
-							Initialize(129, AddressAttribute.Customkernel, 1U, 128UL, 7, 0, ParameterType.Enum__, Var_AktorJ_Szene1.Create(), 0, true, 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene1");
+							Initialize(129, AddressAttribute.None, 1U, 128UL, 7, 0, ParameterType.ENUM, Var_AktorJ_Szene1.Create(), 0, true, 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene1");
 						}
 
 						/// <summary> 

@@ -140,7 +140,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The third argument is 80 here, while the numeric entries below pass 1. The
 					// sixth argument is a text key rather than a number, matching the TEXT type,
 					// and the variable argument is null because no VariableEnum applies.
-					Initialize(75, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ADR_AUTO, 80, Convert.ToUInt64(0), Convert.ToByte(0), "Text_Szene2", MELMENEX.jaltaLor.PDBEnums.ParameterType.TEXT, null, Convert.ToByte(0), true, 24, "Text_Szenenname2", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle2");
+					Initialize(75, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 80, Convert.ToUInt64(0), Convert.ToByte(0), "Text_Szene2", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, Convert.ToByte(0), true, 24, "Text_Szenenname2", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle2");
 				}
 				/// <summary>
 				/// Because the constructor is private, this factory is the only way to build the
@@ -163,7 +163,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The fourth argument 63 equals the largest stored value offered by
 					// Var_Szene2_SzenenNr (Text_64 maps to 63). Read as a stored value, the sixth
 					// argument 1 corresponds to Text_2 in that list.
-					Initialize(151, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ADR_AUTO, 1, Convert.ToUInt64(63), Convert.ToByte(0), 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.UNSIGNED, Var_Szene2_SzenenNr.Create(), Convert.ToByte(0), true, 1000, "Text_Szenennummer", "hlpTxt$GUI_SzenenAktor$Par_Szene2_SzenenNr");
+					Initialize(151, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, Convert.ToUInt64(63), Convert.ToByte(0), 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Szene2_SzenenNr.Create(), Convert.ToByte(0), true, 1000, "Text_Szenennummer", "hlpTxt$GUI_SzenenAktor$Par_Szene2_SzenenNr");
 				}
 				public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene2.Par_Szene2_SzenenNr Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -274,7 +274,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// fourth value equals 1 shifted left by the fifth (for example 1<<3 = 8), so
 					// changing one number of a pair without the other breaks that pattern. The
 					// sixth argument 0 corresponds to Text_deaktiviert.
-					Initialize(152, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ADR_AUTO, 1, Convert.ToUInt64(1), Convert.ToByte(0), 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UNSIGNED, Var_Status_Szene2.Create(), Convert.ToByte(0), true, 1011, "Text_StatusderSzene", "hlpTxt$GUI_SzenenAktor$Par_Status_Szene2");
+					Initialize(152, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, Convert.ToUInt64(1), Convert.ToByte(0), 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Status_Szene2.Create(), Convert.ToByte(0), true, 1011, "Text_StatusderSzene", "hlpTxt$GUI_SzenenAktor$Par_Status_Szene2");
 				}
 				public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene2.Par_Status_Szene2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -306,7 +306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter	= parameter;
 					// Second option at 152: fourth argument 2 with fifth argument 1, since 1<<1 =
 					// 2.
-					Initialize(152, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ADR_AUTO, 1, Convert.ToUInt64(2), Convert.ToByte(1), 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UNSIGNED, Var_FreigabeReset_Szene2.Create(), Convert.ToByte(0), true, 1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene2");
+					Initialize(152, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, Convert.ToUInt64(2), Convert.ToByte(1), 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_FreigabeReset_Szene2.Create(), Convert.ToByte(0), true, 1012, "Text_FreigabestatussendennachReset", "hlpTxt$GUI_SzenenAktor$Par_FreigabeReset_Szene2");
 				}
 				public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene2.Par_FreigabeReset_Szene2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -336,7 +336,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter	= parameter;
 					// Third option at 152: fourth argument 4 with fifth argument 2, since 1<<2 =
 					// 4.
-					Initialize(152, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ADR_AUTO, 1, Convert.ToUInt64(4), Convert.ToByte(2), 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UNSIGNED, Var_UeberschreibenTelegramm_Szene2.Create(), Convert.ToByte(0), true, 1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene2");
+					Initialize(152, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, Convert.ToUInt64(4), Convert.ToByte(2), 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_UeberschreibenTelegramm_Szene2.Create(), Convert.ToByte(0), true, 1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene2");
 				}
 				public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene2.Par_UeberschreibenTelegramm_Szene2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -365,7 +365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter	= parameter;
 					// Last option at 152: fourth argument 8 with fifth argument 3, since 1<<3 = 8.
-					Initialize(152, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ADR_AUTO, 1, Convert.ToUInt64(8), Convert.ToByte(3), 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UNSIGNED, Var_UeberschreibenDialog_Szene2.Create(), Convert.ToByte(0), true, 1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene2");
+					Initialize(152, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, Convert.ToUInt64(8), Convert.ToByte(3), 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_UeberschreibenDialog_Szene2.Create(), Convert.ToByte(0), true, 1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene2");
 				}
 				public static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene2.Par_UeberschreibenDialog_Szene2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -399,7 +399,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter	= parameter;
 					// The first argument 153 lies between the 152 shared by the scene options and
 					// the 155 used by group A's value entries.
-					Initialize(153, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ADR_AUTO, 1, Convert.ToUInt64(1), Convert.ToByte(0), 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UNSIGNED, Var_AktorA_Szene2.Create(), Convert.ToByte(0), true, 1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene2");
+					Initialize(153, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, Convert.ToUInt64(1), Convert.ToByte(0), 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_AktorA_Szene2.Create(), Convert.ToByte(0), true, 1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene2");
 				}
 				public override bool Exists
 				{
@@ -458,7 +458,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// fourth argument 1 and the percent entry uses 255. The sixth argument 1 here
 					// corresponds to Text_Ein, while the blind entry passes 0, which corresponds
 					// to Text_Auf.
-					Initialize(155, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ADR_AUTO, 1, Convert.ToUInt64(1), Convert.ToByte(0), 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.UNSIGNED, Var_Wert_Szene2_AktorA_Schalten.Create(), Convert.ToByte(0), true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_Schalten");
+					Initialize(155, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, Convert.ToUInt64(1), Convert.ToByte(0), 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene2_AktorA_Schalten.Create(), Convert.ToByte(0), true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_Schalten");
 				}
 				public override bool Exists
 				{
@@ -510,7 +510,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					: base()
 				{
 					this.ParentParameter	= parameter;
-					Initialize(155, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ADR_AUTO, 1, Convert.ToUInt64(1), Convert.ToByte(0), 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UNSIGNED, Var_Wert_Szene2_AktorA_Jalousie.Create(), Convert.ToByte(0), true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_Jalousie");
+					Initialize(155, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, Convert.ToUInt64(1), Convert.ToByte(0), 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene2_AktorA_Jalousie.Create(), Convert.ToByte(0), true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_Jalousie");
 				}
 				public override bool Exists
 				{
@@ -559,7 +559,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter	= parameter;
 					// This is the only group A entry with type SIGNED and fourth argument 255. Its
 					// ID 1103 continues the 1101 and 1102 of the switching and blind entries.
-					Initialize(155, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ADR_AUTO, 1, Convert.ToUInt64(255), Convert.ToByte(0), 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.SIGNED, Var_Wert_Szene2_AktorA_1ByteProzent.Create(), Convert.ToByte(0), true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_1ByteProzent");
+					Initialize(155, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, Convert.ToUInt64(255), Convert.ToByte(0), 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene2_AktorA_1ByteProzent.Create(), Convert.ToByte(0), true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_1ByteProzent");
 				}
 				public override bool Exists
 				{

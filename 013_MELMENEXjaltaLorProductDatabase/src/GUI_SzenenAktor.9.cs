@@ -14,7 +14,6 @@ using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
 using System.Windows.Forms;
 using System.IO;
-using MELMENEX.jaltaLor.PluginInterface;
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
     public partial class GUI_SzenenAktor : GenericApplication
@@ -75,7 +74,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // numbers 1104 to 1107 for group A and 1111 to 1117 for group B differ for
                     // each class, the label key Text_Wert repeats across settings, and the help
                     // key embeds the class name.
-                    this.Initialize((Byte)155, (AddressAttribute)0U, (Byte)1, (ulong)255, (Byte)0, 0, ParameterType.InputField, Var_Wert_Szene2_AktorA_1Byte0_255.Create(), (Byte)0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_1Byte0_255");
+                    this.Initialize((Byte)155, (AddressAttribute)0U, (Byte)1, (ulong)255, (Byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorA_1Byte0_255.Create(), (Byte)0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_1Byte0_255");
                 }
                 public static Par_Wert_Szene2_AktorA_1Byte0_255 Create(Parameter parameter)
                 {
@@ -132,7 +131,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Leading code 154 is shared with group A's relative and absolute temperature
                     // settings. Their conditions require selector values 5 and 6 instead of 4, so
                     // the three never exist together.
-                    this.Initialize((Byte)154, (AddressAttribute)0U, (Byte)2, (ulong)65535, (Byte)0, 0, ParameterType.InputField, Var_Wert_Szene2_AktorA_2ByteUnsigned.Create(), (Byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_2ByteUnsigned");
+                    this.Initialize((Byte)154, (AddressAttribute)0U, (Byte)2, (ulong)65535, (Byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorA_2ByteUnsigned.Create(), (Byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_2ByteUnsigned");
                 }
                 public static Par_Wert_Szene2_AktorA_2ByteUnsigned Create(Parameter parameter)
                 {
@@ -184,7 +183,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // unsigned one. The remaining arguments equal those of the unsigned two-byte
                     // setting, and the sixth argument stays 0 while the absolute setting passes
                     // 20.
-                    this.Initialize((Byte)154, (AddressAttribute)0U, (Byte)2, (ulong)65535, (Byte)0, 0, ParameterType.InputFieldMultiplied, Var_Wert_Szene2_AktorA_TempRel.Create(), (Byte)0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_TempRel");
+                    this.Initialize((Byte)154, (AddressAttribute)0U, (Byte)2, (ulong)65535, (Byte)0, 0, ParameterType.DPT, Var_Wert_Szene2_AktorA_TempRel.Create(), (Byte)0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_TempRel");
                 }
                 public static Par_Wert_Szene2_AktorA_TempRel Create(Parameter parameter)
                 {
@@ -233,7 +232,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Differs from the relative setting only in its sixth argument (20 instead of
                     // 0), its variable, its per-class number 1107 and its help key.
-                    this.Initialize((Byte)154, (AddressAttribute)0U, (Byte)2, (ulong)65535, (Byte)0, 20, ParameterType.InputFieldMultiplied, Var_Wert_Szene2_AktorA_TempAbs.Create(), (Byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_TempAbs");
+                    this.Initialize((Byte)154, (AddressAttribute)0U, (Byte)2, (ulong)65535, (Byte)0, 20, ParameterType.DPT, Var_Wert_Szene2_AktorA_TempAbs.Create(), (Byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_TempAbs");
                 }
                 public static Par_Wert_Szene2_AktorA_TempAbs Create(Parameter parameter)
                 {
@@ -285,7 +284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Leading code 153 appears nowhere else in this document. The fifth argument
                     // is 1 here, while every value setting passes 0.
-                    this.Initialize((Byte)153, (AddressAttribute)0U, (Byte)1, (ulong)2, (Byte)1, 0, ParameterType.ComboBox, Var_AktorB_Szene2.Create(), (Byte)0, true, 1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene2");
+                    this.Initialize((Byte)153, (AddressAttribute)0U, (Byte)1, (ulong)2, (Byte)1, 0, ParameterType.ENUM, Var_AktorB_Szene2.Create(), (Byte)0, true, 1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene2");
                 }
                 public static Par_AktorB_Szene2 Create(Parameter parameter)
                 {
@@ -334,7 +333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // percent and raw byte). Those need selector values 0 to 3, so only one of
                     // them is present at a time. The maximum of 1 covers both option values, and
                     // the sixth argument is 1 here but 0 for the blind setting.
-                    this.Initialize((Byte)157, (AddressAttribute)0U, (Byte)1, (ulong)1, (Byte)0, 1, ParameterType.ComboBox, Var_Wert_Szene2_AktorB_Schalten.Create(), (Byte)0, true, 1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_Schalten");
+                    this.Initialize((Byte)157, (AddressAttribute)0U, (Byte)1, (ulong)1, (Byte)0, 1, ParameterType.ENUM, Var_Wert_Szene2_AktorB_Schalten.Create(), (Byte)0, true, 1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_Schalten");
                 }
                 public static Par_Wert_Szene2_AktorB_Schalten Create(Parameter parameter)
                 {
@@ -384,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene2_AktorB_Jalousie(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize((Byte)157, (AddressAttribute)0U, (Byte)1, (ulong)1, (Byte)0, 0, ParameterType.ComboBox, Var_Wert_Szene2_AktorB_Jalousie.Create(), (Byte)0, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_Jalousie");
+                    this.Initialize((Byte)157, (AddressAttribute)0U, (Byte)1, (ulong)1, (Byte)0, 0, ParameterType.ENUM, Var_Wert_Szene2_AktorB_Jalousie.Create(), (Byte)0, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_Jalousie");
                 }
                 public static Par_Wert_Szene2_AktorB_Jalousie Create(Parameter parameter)
                 {
@@ -434,7 +433,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses Text_WertProzent as its label key where the other value settings use
                     // Text_Wert, and shares leading code 157 with the other one-byte group-B
                     // settings.
-                    this.Initialize((Byte)157, (AddressAttribute)0U, (Byte)1, (ulong)255, (Byte)0, 0, ParameterType.InputField, Var_Wert_Szene2_AktorB_1ByteProzent.Create(), (Byte)0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_1ByteProzent");
+                    this.Initialize((Byte)157, (AddressAttribute)0U, (Byte)1, (ulong)255, (Byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorB_1ByteProzent.Create(), (Byte)0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_1ByteProzent");
                 }
                 public static Par_Wert_Szene2_AktorB_1ByteProzent Create(Parameter parameter)
                 {
@@ -482,7 +481,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same arguments as the percent setting apart from its variable, label key,
                     // number 1114 and help key, so the entry is bounded to 0 through 255 directly
                     // instead of through a percent factor.
-                    this.Initialize((Byte)157, (AddressAttribute)0U, (Byte)1, (ulong)255, (Byte)0, 0, ParameterType.InputField, Var_Wert_Szene2_AktorB_1Byte0_255.Create(), (Byte)0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_1Byte0_255");
+                    this.Initialize((Byte)157, (AddressAttribute)0U, (Byte)1, (ulong)255, (Byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorB_1Byte0_255.Create(), (Byte)0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_1Byte0_255");
                 }
                 public static Par_Wert_Szene2_AktorB_1Byte0_255 Create(Parameter parameter)
                 {
@@ -530,7 +529,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Code 156 is shared with group B's relative and absolute temperature
                     // settings, which need selector values 5 and 6, so only one of the three
                     // exists at a time.
-                    this.Initialize((Byte)156, (AddressAttribute)0U, (Byte)2, (ulong)65535, (Byte)0, 0, ParameterType.InputField, Var_Wert_Szene2_AktorB_2ByteUnsigned.Create(), (Byte)0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_2ByteUnsigned");
+                    this.Initialize((Byte)156, (AddressAttribute)0U, (Byte)2, (ulong)65535, (Byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene2_AktorB_2ByteUnsigned.Create(), (Byte)0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_2ByteUnsigned");
                 }
                 public static Par_Wert_Szene2_AktorB_2ByteUnsigned Create(Parameter parameter)
                 {
@@ -577,7 +576,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Like the group-A relative setting, it reuses the code, size and maximum of
                     // its group's unsigned two-byte setting and swaps in InputFieldMultiplied with
                     // a float variable.
-                    this.Initialize((Byte)156, (AddressAttribute)0U, (Byte)2, (ulong)65535, (Byte)0, 0, ParameterType.InputFieldMultiplied, Var_Wert_Szene2_AktorB_TempRel.Create(), (Byte)0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_TempRel");
+                    this.Initialize((Byte)156, (AddressAttribute)0U, (Byte)2, (ulong)65535, (Byte)0, 0, ParameterType.DPT, Var_Wert_Szene2_AktorB_TempRel.Create(), (Byte)0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_TempRel");
                 }
                 public static Par_Wert_Szene2_AktorB_TempRel Create(Parameter parameter)
                 {
@@ -624,7 +623,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes 20 as its sixth argument, like group A's absolute setting, whereas
                     // the relative and unsigned settings with code 156 pass 0.
-                    this.Initialize((Byte)156, (AddressAttribute)0U, (Byte)2, (ulong)65535, (Byte)0, 20, ParameterType.InputFieldMultiplied, Var_Wert_Szene2_AktorB_TempAbs.Create(), (Byte)0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_TempAbs");
+                    this.Initialize((Byte)156, (AddressAttribute)0U, (Byte)2, (ulong)65535, (Byte)0, 20, ParameterType.DPT, Var_Wert_Szene2_AktorB_TempAbs.Create(), (Byte)0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorB_TempAbs");
                 }
                 public static Par_Wert_Szene2_AktorB_TempAbs Create(Parameter parameter)
                 {

@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // (ushort)(1 << 8) + 102 is 256 + 102 = 358, because the cast applies only to the
             // shift and the addition follows it. The two strings are text keys passed on
             // unchanged.
-            this.Initialize((uint)1, AppType.Lighting, (ushort)(0x0B << 12), (ushort)(1 << 8) + 102, "Text_Aktiv", "hlpTxt$GUI_SzenenAktor");
+            this.Initialize((uint)1, AppType.Standard, (ushort)(0x0B << 12), (ushort)(1 << 8) + 102, "Text_Aktiv", "hlpTxt$GUI_SzenenAktor");
         } 
         #endregion
 
@@ -138,7 +138,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Set up with number 0 and data type Integer; compared with the group objects its
                 // third flag is false, and its int argument is 0 rather than twice a group number.
-                this.Initialize((uint)0, true, true, false, false, true, false, true, (byte)0x03, ObjectType.Integer, 0, "Text_Lichtszenennummer");
+                this.Initialize((uint)0, true, true, false, false, true, false, true, (byte)0x03, ObjectType.U8, 0, "Text_Lichtszenennummer");
             }
             #endregion
 
@@ -176,7 +176,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Group A passes 0x02 and 2. Each later group passes twice its letter position,
                 // with B at 0x04 and 4 up to G at 0x0E and 14, so these two numbers stay in step.
                 this.Initialize((uint)0x02, true, true, true, false, true, false, true, 
-                    (byte)0x03, ObjectType.Bool, 2, "Text_AktorgruppeA");
+                    (byte)0x03, ObjectType.Bit, 2, "Text_AktorgruppeA");
             }
             /// <summary>
             /// Statische Methode Create
@@ -248,30 +248,30 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                           Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 1)
                     {
-                        ObjectType WWurz = ObjectType.Value;
-                        // Selector value 1 yields ObjectType.Value, unless that equals
+                        ObjectType WWurz = ObjectType.U8;
+                        // Selector value 1 yields ObjectType.U8, unless that equals
                         // DefaultError.
                         return WWurz == (ObjectType)DefaultError ? base.Type : WWurz;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                         Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 2)
                     {
-                        ObjectType 	W_lang = ObjectType.Percent;
-                        // Selector value 2 yields ObjectType.Percent.
+                        ObjectType 	W_lang = ObjectType.Scaling;
+                        // Selector value 2 yields ObjectType.Scaling.
                         return W_lang == (ObjectType)DefaultError ? base.Type : W_lang;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                         Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 3)
                     {
-                        ObjectType 	W_kurz = ObjectType.Angle;
-                        // Selector value 3 yields ObjectType.Angle.
+                        ObjectType 	W_kurz = ObjectType.U8;
+                        // Selector value 3 yields ObjectType.U8.
                         return W_kurz == (ObjectType)DefaultError ? base.Type : W_kurz;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                         Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 4)
                     {
-                        ObjectType 	RGB = ObjectType.VarString;
-                        // Selector value 4 yields ObjectType.VarString.
+                        ObjectType 	RGB = ObjectType.Char14;
+                        // Selector value 4 yields ObjectType.Char14.
                         return RGB == (ObjectType)DefaultError ? base.Type : RGB;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
@@ -292,7 +292,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     }
                     // Fallback when the selector does not exist, holds 0, or holds any number
                     // above 6; it matches the Bool base type from the constructor.
-                    return ObjectType.Bool;
+                    return ObjectType.Bit;
                 }
             }	
             #endregion
@@ -308,7 +308,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize((uint)0x04, true, true, true, false, true, false, true, 
-                    (byte)0x03, ObjectType.Bool, 4, "Text_AktorgruppeB");
+                    (byte)0x03, ObjectType.Bit, 4, "Text_AktorgruppeB");
             }
             /// <summary>
             /// Statische Methode Create
@@ -358,25 +358,25 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                           Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 1)
                     {
-                        ObjectType WWurz = ObjectType.Value;
+                        ObjectType WWurz = ObjectType.U8;
                         return WWurz == (ObjectType)DefaultError ? base.Type : WWurz;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                         Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 2)
                     {
-                        ObjectType 	W_lang = ObjectType.Percent;
+                        ObjectType 	W_lang = ObjectType.Scaling;
                         return W_lang == (ObjectType)DefaultError ? base.Type : W_lang;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                         Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 3)
                     {
-                        ObjectType 	W_kurz = ObjectType.Angle;
+                        ObjectType 	W_kurz = ObjectType.U8;
                         return W_kurz == (ObjectType)DefaultError ? base.Type : W_kurz;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                         Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 4)
                     {
-                        ObjectType 	RGB = ObjectType.VarString;
+                        ObjectType 	RGB = ObjectType.Char14;
                         return RGB == (ObjectType)DefaultError ? base.Type : RGB;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
@@ -391,7 +391,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ObjectType	WS_6Bit = (ObjectType)9;
                         return WS_6Bit == (ObjectType)DefaultError ? base.Type : WS_6Bit;
                     }
-                    return ObjectType.Bool;
+                    return ObjectType.Bit;
                 }
             }	
             #endregion
@@ -406,7 +406,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize((uint)0x06, true, true, true, false, true, false, true, 
-                    (byte)0x03, ObjectType.Bool, 6, "Text_AktorgruppeC");
+                    (byte)0x03, ObjectType.Bit, 6, "Text_AktorgruppeC");
             }
             /// <summary>
             /// Statische Methode Create
@@ -454,25 +454,25 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                           Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 1)
                     {
-                        ObjectType WWurz = ObjectType.Value;
+                        ObjectType WWurz = ObjectType.U8;
                         return WWurz == (ObjectType)DefaultError ? base.Type : WWurz;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                         Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 2)
                     {
-                        ObjectType 	W_lang = ObjectType.Percent;
+                        ObjectType 	W_lang = ObjectType.Scaling;
                         return W_lang == (ObjectType)DefaultError ? base.Type : W_lang;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                         Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 3)
                     {
-                        ObjectType 	W_kurz = ObjectType.Angle;
+                        ObjectType 	W_kurz = ObjectType.U8;
                         return W_kurz == (ObjectType)DefaultError ? base.Type : W_kurz;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                         Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 4)
                     {
-                        ObjectType 	RGB = ObjectType.VarString;
+                        ObjectType 	RGB = ObjectType.Char14;
                         return RGB == (ObjectType)DefaultError ? base.Type : RGB;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
@@ -487,7 +487,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ObjectType	WS_6Bit = (ObjectType)9;
                         return WS_6Bit == (ObjectType)DefaultError ? base.Type : WS_6Bit;
                     }
-                    return ObjectType.Bool;
+                    return ObjectType.Bit;
                 }
             }	
             #endregion
@@ -502,7 +502,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize((uint)0x08, true, true, true, false, true, false, true, 
-                    (byte)0x03, ObjectType.Bool, 8, "Text_AktorgruppeD");
+                    (byte)0x03, ObjectType.Bit, 8, "Text_AktorgruppeD");
             }
             /// <summary>
             /// Statische Methode Create
@@ -550,25 +550,25 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                           Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 1)
                     {
-                        ObjectType WWurz = ObjectType.Value;
+                        ObjectType WWurz = ObjectType.U8;
                         return WWurz == (ObjectType)DefaultError ? base.Type : WWurz;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                         Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 2)
                     {
-                        ObjectType 	W_lang = ObjectType.Percent;
+                        ObjectType 	W_lang = ObjectType.Scaling;
                         return W_lang == (ObjectType)DefaultError ? base.Type : W_lang;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                         Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 3)
                     {
-                        ObjectType 	W_kurz = ObjectType.Angle;
+                        ObjectType 	W_kurz = ObjectType.U8;
                         return W_kurz == (ObjectType)DefaultError ? base.Type : W_kurz;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                         Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 4)
                     {
-                        ObjectType 	RGB = ObjectType.VarString;
+                        ObjectType 	RGB = ObjectType.Char14;
                         return RGB == (ObjectType)DefaultError ? base.Type : RGB;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
@@ -583,7 +583,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ObjectType	WS_6Bit = (ObjectType)9;
                         return WS_6Bit == (ObjectType)DefaultError ? base.Type : WS_6Bit;
                     }
-                    return ObjectType.Bool;
+                    return ObjectType.Bit;
                 }
             }	
             #endregion
@@ -598,7 +598,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize((uint)0x0A, true, true, true, false, true, false, true, 
-                    (byte)0x03, ObjectType.Bool, 10, "Text_AktorgruppeE");
+                    (byte)0x03, ObjectType.Bit, 10, "Text_AktorgruppeE");
             }
             /// <summary>
             /// Statische Methode Create
@@ -645,25 +645,25 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                           Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 1)
                     {
-                        ObjectType WWurz = ObjectType.Value;
+                        ObjectType WWurz = ObjectType.U8;
                         return WWurz == (ObjectType)DefaultError ? base.Type : WWurz;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                         Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 2)
                     {
-                        ObjectType 	W_lang = ObjectType.Percent;
+                        ObjectType 	W_lang = ObjectType.Scaling;
                         return W_lang == (ObjectType)DefaultError ? base.Type : W_lang;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                         Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 3)
                     {
-                        ObjectType 	W_kurz = ObjectType.Angle;
+                        ObjectType 	W_kurz = ObjectType.U8;
                         return W_kurz == (ObjectType)DefaultError ? base.Type : W_kurz;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                         Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 4)
                     {
-                        ObjectType 	RGB = ObjectType.VarString;
+                        ObjectType 	RGB = ObjectType.Char14;
                         return RGB == (ObjectType)DefaultError ? base.Type : RGB;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
@@ -678,7 +678,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ObjectType	WS_6Bit = (ObjectType)9;
                         return WS_6Bit == (ObjectType)DefaultError ? base.Type : WS_6Bit;
                     }
-                    return ObjectType.Bool;
+                    return ObjectType.Bit;
                 }
             }	
             #endregion
@@ -693,7 +693,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize((uint)0x0C, true, true, true, false, true, false, true, 
-                    (byte)0x03, ObjectType.Bool, 12, "Text_AktorgruppeF");
+                    (byte)0x03, ObjectType.Bit, 12, "Text_AktorgruppeF");
             }
             /// <summary>
             /// Statische Methode Create
@@ -741,25 +741,25 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                           Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 1)
                     {
-                        ObjectType WWurz = ObjectType.Value;
+                        ObjectType WWurz = ObjectType.U8;
                         return WWurz == (ObjectType)DefaultError ? base.Type : WWurz;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                         Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 2)
                     {
-                        ObjectType 	W_lang = ObjectType.Percent;
+                        ObjectType 	W_lang = ObjectType.Scaling;
                         return W_lang == (ObjectType)DefaultError ? base.Type : W_lang;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                         Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 3)
                     {
-                        ObjectType 	W_kurz = ObjectType.Angle;
+                        ObjectType 	W_kurz = ObjectType.U8;
                         return W_kurz == (ObjectType)DefaultError ? base.Type : W_kurz;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
                         Convert.ToInt64(this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter].ParameterValue) == 4)
                     {
-                        ObjectType 	RGB = ObjectType.VarString;
+                        ObjectType 	RGB = ObjectType.Char14;
                         return RGB == (ObjectType)DefaultError ? base.Type : RGB;
                     }
                     else if ((this.Application.Parameters[RGBWParameterKO].Parameters[RGBWParameter]).Exists &&
@@ -774,7 +774,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ObjectType	WS_6Bit = (ObjectType)9;
                         return WS_6Bit == (ObjectType)DefaultError ? base.Type : WS_6Bit;
                     }
-                    return ObjectType.Bool;
+                    return ObjectType.Bit;
                 }
             }	
             #endregion
@@ -790,7 +790,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize((uint)0x0E, true, true, true, false, true, false, true, 
-                    (byte)0x03, ObjectType.Bool, 14, "Text_AktorgruppeG");
+                    (byte)0x03, ObjectType.Bit, 14, "Text_AktorgruppeG");
             }
             /// <summary>
             /// Statische Methode Create

@@ -9,7 +9,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         public partial class Pag_Szene2 : Parameter
         {
             private Pag_Szene2(Application application) {this.Application = application;
-                    Initialize(0u,(AddressAttribute)1,1u,255UL,(byte)0,null,(ParameterType)0,
+                    Initialize(0u,(AddressAttribute)1,1u,255UL,(byte)0,null,ParameterType.V_PAGE,
                                null,(byte)0,true,200,"Text_KonfigurationderSzene2",null);}
             public static Pag_Szene2 Create(Application application) {return new Pag_Szene2(application);}
             
@@ -119,7 +119,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_Wert_Szene1_AktorJ_Schalten(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    Initialize(150u,(AddressAttribute)0,1u,1UL,(byte)0,1,(ParameterType)1,
+                    Initialize(150u,(AddressAttribute)0,1u,1UL,(byte)0,1,ParameterType.ENUM,
                                Var_Wert_Szene1_AktorJ_Schalten.Create(),(byte)0,true,1101,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorJ_Schalten");}
                 public static Par_Wert_Szene1_AktorJ_Schalten Create(Parameter parameter) {return new Par_Wert_Szene1_AktorJ_Schalten(parameter);}
                 
@@ -150,7 +150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_Wert_Szene1_AktorJ_Jalousie(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    Initialize(150u,(AddressAttribute)0,1u,1UL,(byte)0,0,(ParameterType)1,
+                    Initialize(150u,(AddressAttribute)0,1u,1UL,(byte)0,0,ParameterType.ENUM,
                                Var_Wert_Szene1_AktorJ_Jalousie.Create(),(byte)0,true,1102,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorJ_Jalousie");}
                 public static Par_Wert_Szene1_AktorJ_Jalousie Create(Parameter parameter) {return new Par_Wert_Szene1_AktorJ_Jalousie(parameter);}
                 
@@ -181,7 +181,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_Wert_Szene1_AktorJ_1ByteProzent(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    Initialize(150u,(AddressAttribute)0,1u,255UL,(byte)0,0,(ParameterType)4,
+                    Initialize(150u,(AddressAttribute)0,1u,255UL,(byte)0,0,ParameterType.V_CONST,
                                Var_Wert_Szene1_AktorJ_1ByteProzent.Create(),(byte)0,true,1103,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorJ_1ByteProzent");}
                 public static Par_Wert_Szene1_AktorJ_1ByteProzent Create(Parameter parameter) {return new Par_Wert_Szene1_AktorJ_1ByteProzent(parameter);}
                 
@@ -210,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_Wert_Szene1_AktorJ_1Byte0_255(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    Initialize(150u,(AddressAttribute)0,1u,255UL,(byte)0,0,(ParameterType)4,
+                    Initialize(150u,(AddressAttribute)0,1u,255UL,(byte)0,0,ParameterType.V_CONST,
                                Var_Wert_Szene1_AktorJ_1Byte0_255.Create(),(byte)0,true,1104,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorJ_1Byte0_255");}
                 public static Par_Wert_Szene1_AktorJ_1Byte0_255 Create(Parameter parameter) {return new Par_Wert_Szene1_AktorJ_1Byte0_255(parameter);}
                 
@@ -238,7 +238,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_Wert_Szene1_AktorJ_2ByteUnsigned(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    Initialize(149u,(AddressAttribute)0,2u,65535UL,(byte)0,0,(ParameterType)4,
+                    Initialize(149u,(AddressAttribute)0,2u,65535UL,(byte)0,0,ParameterType.V_CONST,
                                Var_Wert_Szene1_AktorJ_2ByteUnsigned.Create(),(byte)0,true,1105,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorJ_2ByteUnsigned");}
                 public static Par_Wert_Szene1_AktorJ_2ByteUnsigned Create(Parameter parameter) {return new Par_Wert_Szene1_AktorJ_2ByteUnsigned(parameter);}
                 
@@ -266,7 +266,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_Wert_Szene1_AktorJ_TempRel(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    Initialize(149u,(AddressAttribute)0,2u,65535UL,(byte)0,0,(ParameterType)6,
+                    Initialize(149u,(AddressAttribute)0,2u,65535UL,(byte)0,0,ParameterType.DPT,
                                Var_Wert_Szene1_AktorJ_TempRel.Create(),(byte)0,true,1106,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorJ_TempRel");}
                 public static Par_Wert_Szene1_AktorJ_TempRel Create(Parameter parameter) {return new Par_Wert_Szene1_AktorJ_TempRel(parameter);}
                 
@@ -294,7 +294,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Par_Wert_Szene1_AktorJ_TempAbs(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    Initialize(149u,(AddressAttribute)0,2u,65535UL,(byte)0,20,(ParameterType)6,
+                    Initialize(149u,(AddressAttribute)0,2u,65535UL,(byte)0,20,ParameterType.DPT,
                                Var_Wert_Szene1_AktorJ_TempAbs.Create(),(byte)0,true,1107,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene1_AktorJ_TempAbs");}
                 public static Par_Wert_Szene1_AktorJ_TempAbs Create(Parameter parameter) {return new Par_Wert_Szene1_AktorJ_TempAbs(parameter);}
                 

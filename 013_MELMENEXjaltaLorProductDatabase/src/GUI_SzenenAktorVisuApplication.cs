@@ -66,7 +66,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(20, AddressAttribute.Free, 3, 16777215, 0, 263429, ParameterType.uns, GUI_SzenenAktor.Par_DataPoint_Memoobjekt2.Var_DataPoint_Memoobjekt2.Create(), 0, false, 6, "Text_", null);
+            Initialize(20, AddressAttribute.None, 3, 16777215, 0, 263429, ParameterType.V_CONST, GUI_SzenenAktor.Par_DataPoint_Memoobjekt2.Var_DataPoint_Memoobjekt2.Create(), 0, false, 6, "Text_", null);
          }// End of constructor of Par_DataPoint_Memoobjekt2
          /// <summary>
          /// Create the Par_DataPoint_Memoobjekt2 object
@@ -121,7 +121,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(23, AddressAttribute.Free, 3, 16777215, 0, 329222, ParameterType.uns, GUI_SzenenAktor.Par_DataPoint_FreigabeSzene3.Var_DataPoint_FreigabeSzene3.Create(), 0, false, 7, "Text_", null);
+            Initialize(23, AddressAttribute.None, 3, 16777215, 0, 329222, ParameterType.V_CONST, GUI_SzenenAktor.Par_DataPoint_FreigabeSzene3.Var_DataPoint_FreigabeSzene3.Create(), 0, false, 7, "Text_", null);
          }// End of constructor of Par_DataPoint_FreigabeSzene3
          /// <summary>
          /// Create the Par_DataPoint_FreigabeSzene3 object
@@ -173,7 +173,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(26, AddressAttribute.Free, 3, 16777215, 0, 395015, ParameterType.uns, GUI_SzenenAktor.Par_DataPoint_Memoobjekt3.Var_DataPoint_Memoobjekt3.Create(), 0, false, 8, "Text_", null);
+            Initialize(26, AddressAttribute.None, 3, 16777215, 0, 395015, ParameterType.V_CONST, GUI_SzenenAktor.Par_DataPoint_Memoobjekt3.Var_DataPoint_Memoobjekt3.Create(), 0, false, 8, "Text_", null);
          }// End of constructor of Par_DataPoint_Memoobjekt3
          /// <summary>
          /// Create the Par_DataPoint_Memoobjekt3 object
@@ -224,7 +224,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(29, AddressAttribute.Free, 3, 16777215, 0, 460808, ParameterType.uns, GUI_SzenenAktor.Par_DataPoint_FreigabeSzene4.Var_DataPoint_FreigabeSzene4.Create(), 0, false, 9, "Text_", null);
+            Initialize(29, AddressAttribute.None, 3, 16777215, 0, 460808, ParameterType.V_CONST, GUI_SzenenAktor.Par_DataPoint_FreigabeSzene4.Var_DataPoint_FreigabeSzene4.Create(), 0, false, 9, "Text_", null);
          }// End of constructor of Par_DataPoint_FreigabeSzene4
          /// <summary>
          /// Create the Par_DataPoint_FreigabeSzene4 object
@@ -276,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(32, AddressAttribute.Free, 3, 16777215, 0, 526601, ParameterType.uns, GUI_SzenenAktor.Par_DataPoint_Memoobjekt4.Var_DataPoint_Memoobjekt4.Create(), 0, false, 10, "Text_", null);
+            Initialize(32, AddressAttribute.None, 3, 16777215, 0, 526601, ParameterType.V_CONST, GUI_SzenenAktor.Par_DataPoint_Memoobjekt4.Var_DataPoint_Memoobjekt4.Create(), 0, false, 10, "Text_", null);
          }// End of constructor of Par_DataPoint_Memoobjekt4
          /// <summary>
          /// Create the Par_DataPoint_Memoobjekt4 object
@@ -327,7 +327,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(35, AddressAttribute.Free, 3, 16777215, 0, 592394, ParameterType.uns, GUI_SzenenAktor.Par_DataPoint_FreigabeSzene5.Var_DataPoint_FreigabeSzene5.Create(), 0, false, 11, "Text_", null);
+            Initialize(35, AddressAttribute.None, 3, 16777215, 0, 592394, ParameterType.V_CONST, GUI_SzenenAktor.Par_DataPoint_FreigabeSzene5.Var_DataPoint_FreigabeSzene5.Create(), 0, false, 11, "Text_", null);
          }// End of constructor of Par_DataPoint_FreigabeSzene5
          /// <summary>
          /// Create the Par_DataPoint_FreigabeSzene5 object
@@ -378,7 +378,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(38, AddressAttribute.Free, 3, 16777215, 0, 658187, ParameterType.uns, GUI_SzenenAktor.Par_DataPoint_Memoobjekt5.Var_DataPoint_Memoobjekt5.Create(), 0, false, 12, "Text_", null);
+            Initialize(38, AddressAttribute.None, 3, 16777215, 0, 658187, ParameterType.V_CONST, GUI_SzenenAktor.Par_DataPoint_Memoobjekt5.Var_DataPoint_Memoobjekt5.Create(), 0, false, 12, "Text_", null);
          }// End of constructor of Par_DataPoint_Memoobjekt5
          /// <summary>
          /// Create the Par_DataPoint_Memoobjekt5 object
@@ -429,7 +429,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(41, AddressAttribute.Free, 3, 16777215, 0, 723980, ParameterType.uns, GUI_SzenenAktor.Par_DataPoint_FreigabeSzene6.Var_DataPoint_FreigabeSzene6.Create(), 0, false, 13, "Text_", null);
+            Initialize(41, AddressAttribute.None, 3, 16777215, 0, 723980, ParameterType.V_CONST, GUI_SzenenAktor.Par_DataPoint_FreigabeSzene6.Var_DataPoint_FreigabeSzene6.Create(), 0, false, 13, "Text_", null);
          }// End of constructor of Par_DataPoint_FreigabeSzene6
          /// <summary>
          /// Create the Par_DataPoint_FreigabeSzene6 object
@@ -479,7 +479,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(44, AddressAttribute.Free, 3, 16777215, 0, 789773, ParameterType.uns, GUI_SzenenAktor.Par_DataPoint_Memoobjekt6.Var_DataPoint_Memoobjekt6.Create(), 0, false, 14, "Text_", null);
+            Initialize(44, AddressAttribute.None, 3, 16777215, 0, 789773, ParameterType.V_CONST, GUI_SzenenAktor.Par_DataPoint_Memoobjekt6.Var_DataPoint_Memoobjekt6.Create(), 0, false, 14, "Text_", null);
          }// End of constructor of Par_DataPoint_Memoobjekt6
          /// <summary>
          /// Create the Par_DataPoint_Memoobjekt6 object
@@ -530,7 +530,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(47, AddressAttribute.Free, 3, 16777215, 0, 855566, ParameterType.uns, GUI_SzenenAktor.Par_DataPoint_FreigabeSzene7.Var_DataPoint_FreigabeSzene7.Create(), 0, false, 15, "Text_", null);
+            Initialize(47, AddressAttribute.None, 3, 16777215, 0, 855566, ParameterType.V_CONST, GUI_SzenenAktor.Par_DataPoint_FreigabeSzene7.Var_DataPoint_FreigabeSzene7.Create(), 0, false, 15, "Text_", null);
          }// End of constructor of Par_DataPoint_FreigabeSzene7
          /// <summary>
          /// Create the Par_DataPoint_FreigabeSzene7 object
@@ -580,7 +580,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(50, AddressAttribute.Free, 3, 16777215, 0, 921359, ParameterType.uns, GUI_SzenenAktor.Par_DataPoint_Memoobjekt7.Var_DataPoint_Memoobjekt7.Create(), 0, false, 16, "Text_", null);
+            Initialize(50, AddressAttribute.None, 3, 16777215, 0, 921359, ParameterType.V_CONST, GUI_SzenenAktor.Par_DataPoint_Memoobjekt7.Var_DataPoint_Memoobjekt7.Create(), 0, false, 16, "Text_", null);
          }// End of constructor of Par_DataPoint_Memoobjekt7
          /// <summary>
          /// Create the Par_DataPoint_Memoobjekt7 object
@@ -631,7 +631,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(53, AddressAttribute.Free, 3, 16777215, 0, 987152, ParameterType.uns, GUI_SzenenAktor.Par_DataPoint_FreigabeSzene8.Var_DataPoint_FreigabeSzene8.Create(), 0, false, 17, "Text_", null);
+            Initialize(53, AddressAttribute.None, 3, 16777215, 0, 987152, ParameterType.V_CONST, GUI_SzenenAktor.Par_DataPoint_FreigabeSzene8.Var_DataPoint_FreigabeSzene8.Create(), 0, false, 17, "Text_", null);
          }// End of constructor of Par_DataPoint_FreigabeSzene8
          /// <summary>
          /// Create the Par_DataPoint_FreigabeSzene8 object
@@ -680,7 +680,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(56, AddressAttribute.Free, 3, 16777215, 0, 1052945, ParameterType.uns, GUI_SzenenAktor.Par_DataPoint_Memoobjekt8.Var_DataPoint_Memoobjekt8.Create(), 0, false, 18, "Text_", null);
+            Initialize(56, AddressAttribute.None, 3, 16777215, 0, 1052945, ParameterType.V_CONST, GUI_SzenenAktor.Par_DataPoint_Memoobjekt8.Var_DataPoint_Memoobjekt8.Create(), 0, false, 18, "Text_", null);
          }// End of constructor of Par_DataPoint_Memoobjekt8
          /// <summary>
          /// Create the Par_DataPoint_Memoobjekt8 object
@@ -731,7 +731,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(59, AddressAttribute.Free, 3, 16777215, 0, 1118738, ParameterType.uns, GUI_SzenenAktor.Par_DataPoint_FreigabeSzene9.Var_DataPoint_FreigabeSzene9.Create(), 0, false, 19, "Text_", null);
+            Initialize(59, AddressAttribute.None, 3, 16777215, 0, 1118738, ParameterType.V_CONST, GUI_SzenenAktor.Par_DataPoint_FreigabeSzene9.Var_DataPoint_FreigabeSzene9.Create(), 0, false, 19, "Text_", null);
          }// End of constructor of Par_DataPoint_FreigabeSzene9
          /// <summary>
          /// Create the Par_DataPoint_FreigabeSzene9 object
@@ -781,7 +781,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(62, AddressAttribute.Free, 3, 16777215, 0, 1184531, ParameterType.uns, GUI_SzenenAktor.Par_DataPoint_Memoobjekt9.Var_DataPoint_Memoobjekt9.Create(), 0, false, 20, "Text_", null);
+            Initialize(62, AddressAttribute.None, 3, 16777215, 0, 1184531, ParameterType.V_CONST, GUI_SzenenAktor.Par_DataPoint_Memoobjekt9.Var_DataPoint_Memoobjekt9.Create(), 0, false, 20, "Text_", null);
          }// End of constructor of Par_DataPoint_Memoobjekt9
          /// <summary>
          /// Create the Par_DataPoint_Memoobjekt9 object
@@ -831,7 +831,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(65, AddressAttribute.Free, 3, 16777215, 0, 1250324, ParameterType.uns, GUI_SzenenAktor.Par_DataPoint_FreigabeSzene10.Var_DataPoint_FreigabeSzene10.Create(), 0, false, 21, "Text_", null);
+            Initialize(65, AddressAttribute.None, 3, 16777215, 0, 1250324, ParameterType.V_CONST, GUI_SzenenAktor.Par_DataPoint_FreigabeSzene10.Var_DataPoint_FreigabeSzene10.Create(), 0, false, 21, "Text_", null);
          }// End of constructor of Par_DataPoint_FreigabeSzene10
          /// <summary>
          /// Create the Par_DataPoint_FreigabeSzene10 object
@@ -881,7 +881,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(68, AddressAttribute.Free, 3, 16777215, 0, 1316117, ParameterType.uns, GUI_SzenenAktor.Par_DataPoint_Memoobjekt10.Var_DataPoint_Memoobjekt10.Create(), 0, false, 22, "Text_", null);
+            Initialize(68, AddressAttribute.None, 3, 16777215, 0, 1316117, ParameterType.V_CONST, GUI_SzenenAktor.Par_DataPoint_Memoobjekt10.Var_DataPoint_Memoobjekt10.Create(), 0, false, 22, "Text_", null);
          }// End of constructor of Par_DataPoint_Memoobjekt10
          /// <summary>
          /// Create the Par_DataPoint_Memoobjekt10 object
@@ -931,7 +931,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(71, AddressAttribute.Free, 2, 65535, 0, 49174, ParameterType.uns, GUI_SzenenAktor.Par_ApplicationID.Var_ApplicationID.Create(), 0, false, 23, "Text_", null);
+            Initialize(71, AddressAttribute.None, 2, 65535, 0, 49174, ParameterType.V_CONST, GUI_SzenenAktor.Par_ApplicationID.Var_ApplicationID.Create(), 0, false, 23, "Text_", null);
          }// End of constructor of Par_ApplicationID
          /// <summary>
          /// Create the Par_ApplicationID object
@@ -978,7 +978,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             
             // Call Parameter.Initialize method 
-            Initialize(0, AddressAttribute.Group, 1, 255, 0, null, ParameterType.grp, null, 0, true, 100, "Text_allgemeineParameter_0", "hlpTxt$GUI_SzenenAktor$Pag_Allgemein");
+            Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 100, "Text_allgemeineParameter_0", "hlpTxt$GUI_SzenenAktor$Pag_Allgemein");
          }// End of constructor of Pag_Allgemein
          /// <summary>
          /// Create the Pag_Allgemein object
@@ -1036,7 +1036,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Keep Pag_Allgemein parameter
                base.ParentParameter = parameter;
                // Call Parameter.Initialize method 
-               Initialize(115, AddressAttribute.Free, 1, 15, 0, 1, ParameterType.uns, GUI_SzenenAktor.Pag_Allgemein.Par_Anzahl_Szenen.Var_Anzahl_Szenen.Create(), 0, true, 145, "Text_AnzahlSzenen", "hlpTxt$GUI_SzenenAktor$Par_Anzahl_Szenen");
+               Initialize(115, AddressAttribute.None, 1, 15, 0, 1, ParameterType.V_CONST, GUI_SzenenAktor.Pag_Allgemein.Par_Anzahl_Szenen.Var_Anzahl_Szenen.Create(), 0, true, 145, "Text_AnzahlSzenen", "hlpTxt$GUI_SzenenAktor$Par_Anzahl_Szenen");
             }// End of constructor of Par_Anzahl_Szenen
             /// <summary>
             /// Create the Par_Anzahl_Szenen object
@@ -1089,7 +1089,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Keep Pag_Allgemein parameter
                base.ParentParameter = parameter;
                // Call Parameter.Initialize method 
-               Initialize(116, AddressAttribute.Free, 1, 15, 0, 1, ParameterType.uns, GUI_SzenenAktor.Pag_Allgemein.Par_Anzahl_Aktorgruppen.Var_Anzahl_Aktorgruppen.Create(), 0, true, 146, "Text_AnzahlAktorgruppen", "hlpTxt$GUI_SzenenAktor$Par_Anzahl_Aktorgruppen");
+               Initialize(116, AddressAttribute.None, 1, 15, 0, 1, ParameterType.V_CONST, GUI_SzenenAktor.Pag_Allgemein.Par_Anzahl_Aktorgruppen.Var_Anzahl_Aktorgruppen.Create(), 0, true, 146, "Text_AnzahlAktorgruppen", "hlpTxt$GUI_SzenenAktor$Par_Anzahl_Aktorgruppen");
             }// End of constructor of Par_Anzahl_Aktorgruppen
             /// <summary>
             /// Create the Par_Anzahl_Aktorgruppen object
@@ -1141,7 +1141,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Keep Pag_Allgemein parameter
                base.ParentParameter = parameter;
                // Call Parameter.Initialize method 
-               Initialize(113, AddressAttribute.Free, 2, 255, 8, 1500, ParameterType.var, GUI_SzenenAktor.Pag_Allgemein.Par_Verzoegerung.Var_Verzoegerung.Create(), 0, true, 144, "Text_ZeitfuerTelegrammverzoegerungminsecmsec", "hlpTxt$GUI_SzenenAktor$Par_Verzoegerung");
+               Initialize(113, AddressAttribute.None, 2, 255, 8, 1500, ParameterType.V_DYN_FREETIMER, GUI_SzenenAktor.Pag_Allgemein.Par_Verzoegerung.Var_Verzoegerung.Create(), 0, true, 144, "Text_ZeitfuerTelegrammverzoegerungminsecmsec", "hlpTxt$GUI_SzenenAktor$Par_Verzoegerung");
                // Keep Factor and Range
                base.Factor = Global_Var_Factor.Create();
                // Range is assigned after Factor, and both come from shared Create calls. As a

@@ -11,7 +11,6 @@
 using System;
 using MELMENEX.jaltaLor.PDBEnums;
 using MELMENEX.jaltaLor.ProductData;
-using DocAttribute = MELMENEX.jaltaLor.PDBEnums.DocAttribute;
 
 
 
@@ -62,7 +61,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Shares its first argument, 226, and the 1/255 pair with the 0..255 variant below. The
           // two differ in variable, in the number 1113 versus 1114, in caption and in help key.
           // Their Exists rules want selector values 2 and 3, so they are never shown together.
-          Initialize(226, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Complex, Var_Wert_Szene5_AktorB_1ByteProzent.Create(), 0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_1ByteProzent");
+          Initialize(226, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorB_1ByteProzent.Create(), 0, true, 1113, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_1ByteProzent");
         }
         /// <summary>
         /// Erzeuge Parameter Par_Wert_Szene5_AktorB_1ByteProzent
@@ -131,7 +130,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Same first argument and 1/255 pair as the percent variant, but its variable spans the
           // whole 0..255 with no Factor, so the value entered is the value kept.
-          Initialize(226, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Complex, Var_Wert_Szene5_AktorB_1Byte0_255.Create(), 0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_1Byte0_255");
+          Initialize(226, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorB_1Byte0_255.Create(), 0, true, 1114, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_1Byte0_255");
         }
         /// <summary>
         /// Erzeuge Parameter Par_Wert_Szene5_AktorB_1Byte0_255
@@ -192,7 +191,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The 2-byte variants of channel B pass 225 and the 2/65535 pair, where the 1-byte ones
           // pass 226 and 1/255. 65535 is the largest value two unsigned bytes can hold.
-          Initialize(225, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Complex, Var_Wert_Szene5_AktorB_2ByteUnsigned.Create(), 0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_2ByteUnsigned");
+          Initialize(225, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorB_2ByteUnsigned.Create(), 0, true, 1115, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_2ByteUnsigned");
         }
         /// <summary>
         /// Erzeuge Parameter Par_Wert_Szene5_AktorB_2ByteUnsigned
@@ -249,7 +248,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Uses ParameterType.Float instead of Complex, yet passes the same 225 and 2/65535
           // figures as the 2-byte unsigned variant.
-          Initialize(225, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Float, Var_Wert_Szene5_AktorB_TempRel.Create(), 0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_TempRel");
+          Initialize(225, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene5_AktorB_TempRel.Create(), 0, true, 1116, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_TempRel");
         }
         /// <summary>
         /// Erzeuge Parameter Par_Wert_Szene5_AktorB_TempRel
@@ -306,7 +305,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The one channel B value setting whose sixth argument is 20 rather than 0; 20 lies
           // inside the 0..45 range its variable sets.
-          Initialize(225, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.Float, Var_Wert_Szene5_AktorB_TempAbs.Create(), 0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_TempAbs");
+          Initialize(225, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene5_AktorB_TempAbs.Create(), 0, true, 1117, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_TempAbs");
         }
         /// <summary>
         /// Erzeuge Parameter Par_Wert_Szene5_AktorB_TempAbs
@@ -363,7 +362,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // An option parameter: its variable lists deaktiviert 0 and aktiviert 1. It passes 222
           // and the numbers 1, 4, 2, 0, and caption Text_AktorgruppeC.
-          Initialize(222, AddressAttribute.None, 1, 4, 2, 0, ParameterType.OptionValue, Var_AktorC_Szene5.Create(), 0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene5");
+          Initialize(222, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_AktorC_Szene5.Create(), 0, true, 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene5");
         }
         /// <summary>
         /// Erzeuge Parameter Par_AktorC_Szene5
@@ -425,7 +424,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The channel C 1-byte settings share 228 and differ from one another in variable,
           // number and help key; the switching setting passes 1 as its sixth argument where the
           // blind setting passes 0.
-          Initialize(228, AddressAttribute.None, 1, 1, 0, 1, ParameterType.OptionValue, Var_Wert_Szene5_AktorC_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_Schalten");
+          Initialize(228, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene5_AktorC_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_Schalten");
         }
         /// <summary>
         /// Erzeuge Parameter Par_Wert_Szene5_AktorC_Schalten
@@ -490,7 +489,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Same 228 and 1/1 figures as the switching setting, with sixth argument 0; the Exists
           // rules keep the two apart.
-          Initialize(228, AddressAttribute.None, 1, 1, 0, 0, ParameterType.OptionValue, Var_Wert_Szene5_AktorC_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_Jalousie");
+          Initialize(228, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene5_AktorC_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_Jalousie");
         }
         /// <summary>
         /// Erzeuge Parameter Par_Wert_Szene5_AktorC_Jalousie
@@ -549,7 +548,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Same 228 and 1/255 pair as the 0..255 variant of channel C; the help argument here is
           // null rather than a help key.
-          Initialize(228, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Complex, Var_Wert_Szene5_AktorC_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", null);
+          Initialize(228, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorC_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", null);
         }
         /// <summary>
         /// Erzeuge Parameter Par_Wert_Szene5_AktorC_1ByteProzent
@@ -607,7 +606,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Shares 228 and the 1/255 pair with the percent variant; with no Factor, the value
           // entered is the value kept.
-          Initialize(228, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Complex, Var_Wert_Szene5_AktorC_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_1Byte0_255");
+          Initialize(228, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorC_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_1Byte0_255");
         }
         /// <summary>
         /// Erzeuge Parameter Par_Wert_Szene5_AktorC_1Byte0_255
@@ -663,7 +662,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The 2-byte variants of channel C pass 227 and the 2/65535 pair, where the 1-byte ones
           // use 228.
-          Initialize(227, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Complex, Var_Wert_Szene5_AktorC_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_2ByteUnsigned");
+          Initialize(227, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_AktorC_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_2ByteUnsigned");
         }
         /// <summary>
         /// Erzeuge Parameter Par_Wert_Szene5_AktorC_2ByteUnsigned
@@ -720,7 +719,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Float type with the same 227 and 2/65535 figures as the 2-byte unsigned variant; only
           // one of the two is visible at a time.
-          Initialize(227, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Float, Var_Wert_Szene5_AktorC_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_TempRel");
+          Initialize(227, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene5_AktorC_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorC_TempRel");
         }
         /// <summary>
         /// Erzeuge Parameter Par_Wert_Szene5_AktorC_TempRel

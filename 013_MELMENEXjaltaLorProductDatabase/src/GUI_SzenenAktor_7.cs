@@ -63,7 +63,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares the first argument 268 and the id 1020 with Par_AktorH_Szene7. That
 					// type passes 128 and 7 where this one passes 64 and 6, and the two labels
 					// differ.
-					Initialize ( 268, AddressAttribute.None, 1, 64, 6, 0, ParameterType.Enumeration, Var_AktorG_Szene7.Create( ), 0, true, 1020, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene7");
+					Initialize ( 268, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_AktorG_Szene7.Create( ), 0, true, 1020, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene7");
 				}
 
 			    /// <summary>
@@ -134,7 +134,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes 1 as the range limit and ParameterType.Enumeration, and it shares the
 					// first argument 282 with the other one-byte G values. Because each G value
 					// tests a different selector constant, at most one of them exists at once.
-					Initialize ( 282, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Enumeration, Var_Wert_Szene7_AktorG_Schalten.Create( ), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_Schalten");
+					Initialize ( 282, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene7_AktorG_Schalten.Create( ), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_Schalten");
 				}
 
 			    public static new Par_Wert_Szene7_AktorG_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -205,7 +205,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same arguments as the switch value except the id 1102 and a 0 where the
 					// switch passes 1.
-					Initialize ( 282, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enumeration, Var_Wert_Szene7_AktorG_Jalousie.Create( ), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_Jalousie");
+					Initialize ( 282, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene7_AktorG_Jalousie.Create( ), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_Jalousie");
 				}
 
 			    public static new Par_Wert_Szene7_AktorG_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -270,7 +270,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The limit passed here is 255, while the variable allows only 0 to 100.
 					// Factor connects the two, because 100 times 2.55 is 255.
-					Initialize ( 282, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_Wert_Szene7_AktorG_1ByteProzent.Create( ), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_1ByteProzent");
+					Initialize ( 282, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorG_1ByteProzent.Create( ), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_1ByteProzent");
 				}
 
 			    public static new Par_Wert_Szene7_AktorG_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -336,7 +336,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The limit 255 matches the variable's 0 to 255 range directly, so entered
 					// numbers need no scaling.
-					Initialize ( 282, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_Wert_Szene7_AktorG_1Byte0_255.Create( ), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_1Byte0_255");
+					Initialize ( 282, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorG_1Byte0_255.Create( ), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_1Byte0_255");
 				}
 
 			    public static new Par_Wert_Szene7_AktorG_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -396,7 +396,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses 281 and a size of 2 with limit 65535, where the one-byte G values use
 					// 282, 1 and 255. This and the two temperature parameters share 281.
-					Initialize ( 281, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Unsigned, Var_Wert_Szene7_AktorG_2ByteUnsigned.Create( ), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_2ByteUnsigned");
+					Initialize ( 281, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorG_2ByteUnsigned.Create( ), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_2ByteUnsigned");
 				}
 
 			    public static new Par_Wert_Szene7_AktorG_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -458,7 +458,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Has the same size and limit as the two-byte unsigned value, but is declared
 					// as Float. Value checks therefore use the float variable's range rather than
 					// 0 to 65535.
-					Initialize ( 281, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Float, Var_Wert_Szene7_AktorG_TempRel.Create( ), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_TempRel");
+					Initialize ( 281, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_Wert_Szene7_AktorG_TempRel.Create( ), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_TempRel");
 				}
 
 			    public static new Par_Wert_Szene7_AktorG_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -520,7 +520,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Differs from the relative temperature only in its id, 1107, and in passing
 					// 20 where the relative one passes 0.
-					Initialize ( 281, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.Float, Var_Wert_Szene7_AktorG_TempAbs.Create( ), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_TempAbs");
+					Initialize ( 281, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene7_AktorG_TempAbs.Create( ), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorG_TempAbs");
 				}
 
 			    public static new Par_Wert_Szene7_AktorG_TempAbs Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -582,7 +582,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes 128 and 7 where the group G switch passes 64 and 6. The id 1020 is
 					// shared, and the label is Text_AktorgruppeH.
-					Initialize ( 268, AddressAttribute.None, 1, 128, 7, 0, ParameterType.Enumeration, Var_AktorH_Szene7.Create( ), 0, true, 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene7");
+					Initialize ( 268, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_AktorH_Szene7.Create( ), 0, true, 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene7");
 				}
 
 			    public static new Par_AktorH_Szene7 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -643,7 +643,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses 284 where group G's one-byte values use 282. The remaining arguments
 					// match the group G switch value.
-					Initialize ( 284, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Enumeration, Var_Wert_Szene7_AktorH_Schalten.Create( ), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorH_Schalten");
+					Initialize ( 284, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Wert_Szene7_AktorH_Schalten.Create( ), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorH_Schalten");
 				}
 
 			    public static new Par_Wert_Szene7_AktorH_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -707,7 +707,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The same arguments as the group H switch value except the id 1102 and a 0
 					// where the switch passes 1.
-					Initialize ( 284, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enumeration, Var_Wert_Szene7_AktorH_Jalousie.Create( ), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorH_Jalousie");
+					Initialize ( 284, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene7_AktorH_Jalousie.Create( ), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorH_Jalousie");
 				}
 
 			    public static new Par_Wert_Szene7_AktorH_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -770,7 +770,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The limit 255 again pairs with a 0 to 100 input range through a 2.55 factor,
 					// as in the group G percent parameter.
-					Initialize ( 284, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_Wert_Szene7_AktorH_1ByteProzent.Create( ), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorH_1ByteProzent");
+					Initialize ( 284, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_AktorH_1ByteProzent.Create( ), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene7_AktorH_1ByteProzent");
 				}
 
 			    public static new Par_Wert_Szene7_AktorH_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

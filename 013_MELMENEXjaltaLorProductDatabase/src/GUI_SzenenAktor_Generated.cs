@@ -109,7 +109,7 @@ Shift)) {
                ParentParameter = parameter;
                // The help key is built as hlpTxt$, the application class name, $ and this
                // parameter's class name; every parameter on the page follows the same pattern.
-               Initialize ( 344, 0, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PTSigned, Var_Wert_Szene10_AktorD_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_2ByteUnsigned");
+               Initialize ( 344, 0, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene10_AktorD_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_2ByteUnsigned");
             }
             /// <summary>
             /// Factory in the same pattern as all other parameters here: the private constructor is
@@ -171,7 +171,7 @@ Shift)) {
                ParentParameter = parameter;
                // Arguments match the two-byte value except for the parameter type, the variable
                // and the number 1106.
-               Initialize ( 344, 0, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PTCombobox, Var_Wert_Szene10_AktorD_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_TempRel");
+               Initialize ( 344, 0, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene10_AktorD_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_TempRel");
             }
             public static new Par_Wert_Szene10_AktorD_TempRel Create (Parameter parameter) {
                return new Par_Wert_Szene10_AktorD_TempRel(parameter);
@@ -226,7 +226,7 @@ Shift)) {
                ParentParameter = parameter;
                // Matches the TempRel arguments except the sixth, which is 20 here instead of 0,
                // and the variable and number 1107.
-               Initialize ( 344, 0, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.PTCombobox, Var_Wert_Szene10_AktorD_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_TempAbs");
+               Initialize ( 344, 0, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene10_AktorD_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_TempAbs");
             }
             public static new Par_Wert_Szene10_AktorD_TempAbs Create (Parameter parameter) {
                return new Par_Wert_Szene10_AktorD_TempAbs(parameter);
@@ -290,7 +290,7 @@ Shift)) {
                // Group E's and group F's enable switches share the first argument 337 and differ
                // in the fourth and fifth: 16 and 4 here, 32 and 5 for group F. Note that 16 is 1
                // << 4 and 32 is 1 << 5.
-               Initialize ( 337, 0, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.EnumClassic, Var_AktorE_Szene10.Create(), 0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene10");
+               Initialize ( 337, 0, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_AktorE_Szene10.Create(), 0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene10");
             }
             public static new Par_AktorE_Szene10 Create (Parameter parameter) {
                return new Par_AktorE_Szene10(parameter);
@@ -334,7 +334,7 @@ Shift)) {
                ParentParameter = parameter;
                // The sixth argument is 1 here and 0 for group E's blind parameter; other arguments
                // match apart from the variable and number 1101.
-               Initialize ( 347, 0, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.EnumClassic, Var_Wert_Szene10_AktorE_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_Schalten");
+               Initialize ( 347, 0, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene10_AktorE_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_Schalten");
             }
             public static new Par_Wert_Szene10_AktorE_Schalten Create (Parameter parameter) {
                return new Par_Wert_Szene10_AktorE_Schalten(parameter);
@@ -395,7 +395,7 @@ Shift)) {
             }
             private  Par_Wert_Szene10_AktorE_Jalousie (Parameter parameter) {
                ParentParameter = parameter;
-               Initialize ( 347, 0, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.EnumClassic, Var_Wert_Szene10_AktorE_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_Jalousie");
+               Initialize ( 347, 0, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene10_AktorE_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_Jalousie");
             }
             public static new Par_Wert_Szene10_AktorE_Jalousie Create (Parameter parameter) {
                return new Par_Wert_Szene10_AktorE_Jalousie(parameter);
@@ -454,7 +454,7 @@ Shift)) {
                ParentParameter = parameter;
                // Shares the first argument 347 with group E's switch, blind and 0–255 parameters.
                // Its text id is Text_WertProzent instead of Text_Wert.
-               Initialize ( 347, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PTSigned, Var_Wert_Szene10_AktorE_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_1ByteProzent");
+               Initialize ( 347, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene10_AktorE_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_1ByteProzent");
             }
             public static new Par_Wert_Szene10_AktorE_1ByteProzent Create (Parameter parameter) {
                return new Par_Wert_Szene10_AktorE_1ByteProzent(parameter);
@@ -509,7 +509,7 @@ Shift)) {
                ParentParameter = parameter;
                // Same arguments as the percent parameter apart from the variable, the number 1104
                // and the text id.
-               Initialize ( 347, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PTSigned, Var_Wert_Szene10_AktorE_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_1Byte0_255");
+               Initialize ( 347, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene10_AktorE_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_1Byte0_255");
             }
             public static new Par_Wert_Szene10_AktorE_1Byte0_255 Create (Parameter parameter) {
                return new Par_Wert_Szene10_AktorE_1Byte0_255(parameter);
@@ -563,7 +563,7 @@ Shift)) {
                ParentParameter = parameter;
                // Group E's two-byte and temperature values use first argument 346, against 347 for
                // its one-byte values and 344 for group D's two-byte and temperature values.
-               Initialize ( 346, 0, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PTSigned, Var_Wert_Szene10_AktorE_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_2ByteUnsigned");
+               Initialize ( 346, 0, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene10_AktorE_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_2ByteUnsigned");
             }
             public static new Par_Wert_Szene10_AktorE_2ByteUnsigned Create (Parameter parameter) {
                return new Par_Wert_Szene10_AktorE_2ByteUnsigned(parameter);
@@ -618,7 +618,7 @@ Shift)) {
                ParentParameter = parameter;
                // Shares 346 with group E's two-byte and absolute temperature values; the selector
                // test keeps only one of them visible.
-               Initialize ( 346, 0, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PTCombobox, Var_Wert_Szene10_AktorE_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_TempRel");
+               Initialize ( 346, 0, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene10_AktorE_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_TempRel");
             }
             public static new Par_Wert_Szene10_AktorE_TempRel Create (Parameter parameter) {
                return new Par_Wert_Szene10_AktorE_TempRel(parameter);
@@ -673,7 +673,7 @@ Shift)) {
                ParentParameter = parameter;
                // As for group D, the sixth argument is 20 here against 0 for the relative
                // temperature.
-               Initialize ( 346, 0, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.PTCombobox, Var_Wert_Szene10_AktorE_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_TempAbs");
+               Initialize ( 346, 0, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene10_AktorE_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorE_TempAbs");
             }
             public static new Par_Wert_Szene10_AktorE_TempAbs Create (Parameter parameter) {
                return new Par_Wert_Szene10_AktorE_TempAbs(parameter);
@@ -734,7 +734,7 @@ Shift)) {
             private  Par_AktorF_Szene10 (Parameter parameter) {
                ParentParameter = parameter;
                // Shares 337 with group E's switch; 32 and 5 take the place of 16 and 4.
-               Initialize ( 337, 0, 1, 32, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.EnumClassic, Var_AktorF_Szene10.Create(), 0, true, 1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene10");
+               Initialize ( 337, 0, 1, 32, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_AktorF_Szene10.Create(), 0, true, 1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene10");
             }
             public static new Par_AktorF_Szene10 Create (Parameter parameter) {
                return new Par_AktorF_Szene10(parameter);

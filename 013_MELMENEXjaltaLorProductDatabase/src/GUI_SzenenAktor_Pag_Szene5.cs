@@ -35,7 +35,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // is initialised with.
           this.Initialize(
 #region gallery
-                          238, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.UnSigned, 
+                          238, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, 
                           Var_Wert_Szene5_AktorH_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", 
                           @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_1Byte0_255"
 #endregion
@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // 1105. The remaining arguments are the same.
           this.Initialize(
 #region gallery
-                          237, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.UnSigned, 
+                          237, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.V_CONST, 
                           Var_Wert_Szene5_AktorH_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", 
                           @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_2ByteUnsigned"
 #endregion
@@ -187,7 +187,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // of UnSigned, and text ID 1106.
           this.Initialize(
 #region gallery
-                          237, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.Float, 
+                          237, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.DPT, 
                           Var_Wert_Szene5_AktorH_TempRel.Create(), 0, true, 1106, "Text_Wert", 
                           @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_TempRel"
 #endregion
@@ -259,7 +259,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // that position.
           this.Initialize(
 #region gallery
-                          237, AddressAttribute.None, 2, 65535, 0x00, 20, ParameterType.Float, 
+                          237, AddressAttribute.None, 2, 65535, 0x00, 20, ParameterType.DPT, 
                           Var_Wert_Szene5_AktorH_TempAbs.Create(), 0, true, 1107, "Text_Wert", 
                           @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorH_TempAbs"
 #endregion
@@ -330,7 +330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // and 0x06 here differ from the 128 and 0x07 used there.
           this.Initialize(
 #region gallery
-                          221, AddressAttribute.None, 1, 64, 0x06, 0, ParameterType.Enum, 
+                          221, AddressAttribute.None, 1, 64, 0x06, 0, ParameterType.ENUM, 
                           Var_AktorI_Szene5.Create(), 0, true, 1020, "Text_AktorgruppeI", 
                           @"hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene5"
 #endregion
@@ -397,7 +397,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           this.Initialize(
 #region gallery
-                          240, AddressAttribute.None, 1, 1, 0x00, 1, ParameterType.Enum, 
+                          240, AddressAttribute.None, 1, 1, 0x00, 1, ParameterType.ENUM, 
                           Var_Wert_Szene5_AktorI_Schalten.Create(), 0, true, 1101, "Text_Wert", 
                           @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_Schalten"
 #endregion
@@ -470,7 +470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // has 1, and text ID 1102.
           this.Initialize(
 #region gallery
-                          240, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.Enum, 
+                          240, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, 
                           Var_Wert_Szene5_AktorI_Jalousie.Create(), 0, true, 1102, "Text_Wert", 
                           @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_Jalousie"
 #endregion
@@ -540,7 +540,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           this.Initialize(
 #region gallery
-                          240, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.UnSigned, 
+                          240, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, 
                           Var_Wert_Szene5_AktorI_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", 
                           @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_1ByteProzent"
 #endregion
@@ -607,7 +607,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Text_Wert.
           this.Initialize(
 #region gallery
-                          240, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.UnSigned, 
+                          240, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, 
                           Var_Wert_Szene5_AktorI_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", 
                           @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_1Byte0_255"
 #endregion
@@ -673,7 +673,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           this.Initialize(
 #region gallery
-                          239, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.UnSigned, 
+                          239, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.V_CONST, 
                           Var_Wert_Szene5_AktorI_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", 
                           @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_2ByteUnsigned"
 #endregion
@@ -737,7 +737,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Float-typed like the H relative setting, but with 239 in place of 237.
           this.Initialize(
 #region gallery
-                          239, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.Float, 
+                          239, AddressAttribute.None, 2, 65535, 0x00, 0, ParameterType.DPT, 
                           Var_Wert_Szene5_AktorI_TempRel.Create(), 0, true, 1106, "Text_Wert", 
                           @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_TempRel"
 #endregion
@@ -799,7 +799,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Passes 20 in the sixth position, like the group H absolute setting.
           this.Initialize(
 #region gallery
-                          239, AddressAttribute.None, 2, 65535, 0x00, 20, ParameterType.Float, 
+                          239, AddressAttribute.None, 2, 65535, 0x00, 20, ParameterType.DPT, 
                           Var_Wert_Szene5_AktorI_TempAbs.Create(), 0, true, 1107, "Text_Wert", 
                           @"hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorI_TempAbs"
 #endregion
@@ -860,7 +860,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           this.Initialize(
 #region gallery
-                          221, AddressAttribute.None, 1, 128, 0x07, 0, ParameterType.Enum, 
+                          221, AddressAttribute.None, 1, 128, 0x07, 0, ParameterType.ENUM, 
                           Var_AktorJ_Szene5.Create(), 0, true, 1020, "Text_AktorgruppeJ", 
                           @"hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene5"
 #endregion

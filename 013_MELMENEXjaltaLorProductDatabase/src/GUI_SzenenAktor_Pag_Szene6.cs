@@ -17,7 +17,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
                 // Exists reads Application.Parameters, so Application has to be set, and the
                 // constructor assigns it first.
-                Application = application; base.Initialize(0, AddressAttribute.Unknown, 1, 0xFF, 0, null, 0, null, 0x0, true, 600, "Text_KonfigurationderSzene6", "hlpTxt$GUI_SzenenAktor$Pag_Szene6");
+                Application = application; base.Initialize(0, AddressAttribute.None, 1, 0xFF, 0, null, 0, null, 0x0, true, 600, "Text_KonfigurationderSzene6", "hlpTxt$GUI_SzenenAktor$Pag_Szene6");
 			}
 			
 			public static Pag_Szene6 Create(Application application)

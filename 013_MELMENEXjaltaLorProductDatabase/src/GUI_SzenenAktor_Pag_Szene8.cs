@@ -13,7 +13,6 @@ using System;
 using System.Drawing;
 using MELMENEX.jaltaLor.ProductData;
 using PDBEnums = MELMENEX.jaltaLor.PDBEnums;
-using LanguageID = MELMENEX.jaltaLor.PDBEnums.LanguageID;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
@@ -121,7 +120,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorI_Jalousie(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(309, (PDBEnums.AddressAttribute)0, 1, 1, (byte)0, 0, (PDBEnums.ParameterType)1, Par_Wert_Szene8_AktorI_Jalousie.Var_Wert_Szene8_AktorI_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_Jalousie");
+					Initialize(309, (PDBEnums.AddressAttribute)0, 1, 1, (byte)0, 0, ParameterType.ENUM, Par_Wert_Szene8_AktorI_Jalousie.Var_Wert_Szene8_AktorI_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_Jalousie");
 				}
 
 				/// <summary>
@@ -209,7 +208,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// classes, and the text key is Text_WertProzent instead of Text_Wert. The
 					// offset stays 309, the same as the switch, blind and 0 to 255 classes of
 					// group I.
-					Initialize(309, (PDBEnums.AddressAttribute)0, 1, 255, (byte)0, 0, (PDBEnums.ParameterType)4, Par_Wert_Szene8_AktorI_1ByteProzent.Var_Wert_Szene8_AktorI_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_1ByteProzent");
+					Initialize(309, (PDBEnums.AddressAttribute)0, 1, 255, (byte)0, 0, ParameterType.V_CONST, Par_Wert_Szene8_AktorI_1ByteProzent.Var_Wert_Szene8_AktorI_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_1ByteProzent");
 				}
 
 				public static Par_Wert_Szene8_AktorI_1ByteProzent Create(Parameter parameter)
@@ -289,7 +288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Same offset 309 and fourth argument 255 as the percent class, but with id
 					// 1104 and a variable without a factor. The selector value alone decides which
 					// of the two is visible.
-					Initialize(309, (PDBEnums.AddressAttribute)0, 1, 255, (byte)0, 0, (PDBEnums.ParameterType)4, Par_Wert_Szene8_AktorI_1Byte0_255.Var_Wert_Szene8_AktorI_1Byte0_255.Create(), (byte)0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_1Byte0_255");
+					Initialize(309, (PDBEnums.AddressAttribute)0, 1, 255, (byte)0, 0, ParameterType.V_CONST, Par_Wert_Szene8_AktorI_1Byte0_255.Var_Wert_Szene8_AktorI_1Byte0_255.Create(), (byte)0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_1Byte0_255");
 				}
 
 				public static Par_Wert_Szene8_AktorI_1Byte0_255 Create(Parameter parameter)
@@ -366,7 +365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Offset 308 with size argument 2 and 65535 as the fourth argument, matching
 					// the header's byte offset 308 and length 2. The temperature classes below use
 					// the same offset 308.
-					Initialize(308, (PDBEnums.AddressAttribute)0, 2, 65535, (byte)0, 0, (PDBEnums.ParameterType)4, Par_Wert_Szene8_AktorI_2ByteUnsigned.Var_Wert_Szene8_AktorI_2ByteUnsigned.Create(), (byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_2ByteUnsigned");
+					Initialize(308, (PDBEnums.AddressAttribute)0, 2, 65535, (byte)0, 0, ParameterType.V_CONST, Par_Wert_Szene8_AktorI_2ByteUnsigned.Var_Wert_Szene8_AktorI_2ByteUnsigned.Create(), (byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_2ByteUnsigned");
 				}
 
 				public static Par_Wert_Szene8_AktorI_2ByteUnsigned Create(Parameter parameter)
@@ -439,7 +438,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses offset 308 like the 16-bit class, but passes parameter type 6 instead
 					// of 4, with a float variable. The default stays 0.
-					Initialize(308, (PDBEnums.AddressAttribute)0, 2, 65535, (byte)0, 0, (PDBEnums.ParameterType)6, Par_Wert_Szene8_AktorI_TempRel.Var_Wert_Szene8_AktorI_TempRel.Create(), (byte)0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_TempRel");
+					Initialize(308, (PDBEnums.AddressAttribute)0, 2, 65535, (byte)0, 0, ParameterType.DPT, Par_Wert_Szene8_AktorI_TempRel.Var_Wert_Szene8_AktorI_TempRel.Create(), (byte)0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_TempRel");
 				}
 
 				public static Par_Wert_Szene8_AktorI_TempRel Create(Parameter parameter)
@@ -510,7 +509,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorI_TempAbs(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(308, (PDBEnums.AddressAttribute)0, 2, 65535, (byte)0, 20, (PDBEnums.ParameterType)6, Par_Wert_Szene8_AktorI_TempAbs.Var_Wert_Szene8_AktorI_TempAbs.Create(), (byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_TempAbs");
+					Initialize(308, (PDBEnums.AddressAttribute)0, 2, 65535, (byte)0, 20, ParameterType.DPT, Par_Wert_Szene8_AktorI_TempAbs.Var_Wert_Szene8_AktorI_TempAbs.Create(), (byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_TempAbs");
 				}
 
 				public static Par_Wert_Szene8_AktorI_TempAbs Create(Parameter parameter)
@@ -585,7 +584,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Offset 290 and bit offset 7, given as the fifth argument, match the header.
 					// The fourth argument is 128, which equals 1 << 7, the same 7. The value
 					// classes, by contrast, use 1, 255 or 65535 with bit offset 0.
-					Initialize(290, (PDBEnums.AddressAttribute)0, 1, 128, (byte)7, 0, (PDBEnums.ParameterType)1, Par_AktorJ_Szene8.Var_AktorJ_Szene8.Create(), (byte)0, true, 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene8");
+					Initialize(290, (PDBEnums.AddressAttribute)0, 1, 128, (byte)7, 0, ParameterType.ENUM, Par_AktorJ_Szene8.Var_AktorJ_Szene8.Create(), (byte)0, true, 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene8");
 				}
 
 				public static Par_AktorJ_Szene8 Create(Parameter parameter)
@@ -655,7 +654,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Offset 311, compared with 309 for group I. The sixth argument is 1, matching
 					// the header default, so a new J switch value starts as Text_Ein, unlike the 0
 					// defaults of the other switch and blind values.
-					Initialize(311, (PDBEnums.AddressAttribute)0, 1, 1, (byte)0, 1, (PDBEnums.ParameterType)1, Par_Wert_Szene8_AktorJ_Schalten.Var_Wert_Szene8_AktorJ_Schalten.Create(), (byte)0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_Schalten");
+					Initialize(311, (PDBEnums.AddressAttribute)0, 1, 1, (byte)0, 1, ParameterType.ENUM, Par_Wert_Szene8_AktorJ_Schalten.Var_Wert_Szene8_AktorJ_Schalten.Create(), (byte)0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_Schalten");
 				}
 
 				public static Par_Wert_Szene8_AktorJ_Schalten Create(Parameter parameter)
@@ -727,7 +726,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorJ_Jalousie(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(311, (PDBEnums.AddressAttribute)0, 1, 1, (byte)0, 0, (PDBEnums.ParameterType)1, Par_Wert_Szene8_AktorJ_Jalousie.Var_Wert_Szene8_AktorJ_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_Jalousie");
+					Initialize(311, (PDBEnums.AddressAttribute)0, 1, 1, (byte)0, 0, ParameterType.ENUM, Par_Wert_Szene8_AktorJ_Jalousie.Var_Wert_Szene8_AktorJ_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_Jalousie");
 				}
 
 				public static Par_Wert_Szene8_AktorJ_Jalousie Create(Parameter parameter)
@@ -804,7 +803,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorJ_1ByteProzent(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(311, (PDBEnums.AddressAttribute)0, 1, 255, (byte)0, 0, (PDBEnums.ParameterType)4, Par_Wert_Szene8_AktorJ_1ByteProzent.Var_Wert_Szene8_AktorJ_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_1ByteProzent");
+					Initialize(311, (PDBEnums.AddressAttribute)0, 1, 255, (byte)0, 0, ParameterType.V_CONST, Par_Wert_Szene8_AktorJ_1ByteProzent.Var_Wert_Szene8_AktorJ_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_1ByteProzent");
 				}
 
 				public static Par_Wert_Szene8_AktorJ_1ByteProzent Create(Parameter parameter)
@@ -882,7 +881,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Shares offset 311 and fourth argument 255 with the J percent class. Only the
 					// J selector value decides which one is shown.
-					Initialize(311, (PDBEnums.AddressAttribute)0, 1, 255, (byte)0, 0, (PDBEnums.ParameterType)4, Par_Wert_Szene8_AktorJ_1Byte0_255.Var_Wert_Szene8_AktorJ_1Byte0_255.Create(), (byte)0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_1Byte0_255");
+					Initialize(311, (PDBEnums.AddressAttribute)0, 1, 255, (byte)0, 0, ParameterType.V_CONST, Par_Wert_Szene8_AktorJ_1Byte0_255.Var_Wert_Szene8_AktorJ_1Byte0_255.Create(), (byte)0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_1Byte0_255");
 				}
 
 				public static Par_Wert_Szene8_AktorJ_1Byte0_255 Create(Parameter parameter)
@@ -956,7 +955,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_AktorJ_2ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(310, (PDBEnums.AddressAttribute)0, 2, 65535, (byte)0, 0, (PDBEnums.ParameterType)4, Par_Wert_Szene8_AktorJ_2ByteUnsigned.Var_Wert_Szene8_AktorJ_2ByteUnsigned.Create(), (byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_2ByteUnsigned");
+					Initialize(310, (PDBEnums.AddressAttribute)0, 2, 65535, (byte)0, 0, ParameterType.V_CONST, Par_Wert_Szene8_AktorJ_2ByteUnsigned.Var_Wert_Szene8_AktorJ_2ByteUnsigned.Create(), (byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorJ_2ByteUnsigned");
 				}
 
 				/// <summary>

@@ -95,7 +95,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 1101 where the Jalousie parameter passes 1102. Apart from that number
                     // and the help key, it differs from the Jalousie parameter only in the sixth
                     // argument, which is 1 here and 0 there.
-                    base.Initialize(242,0x0,1,1,0,1,ParameterType.Bolean,Par_Wert_Szene5_AktorJ_Schalten.Var_Wert_Szene5_AktorJ_Schalten.Create(),(byte)0,true,1101,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorJ_Schalten");
+                    base.Initialize(242,0x0,1,1,0,1,ParameterType.ENUM,Par_Wert_Szene5_AktorJ_Schalten.Var_Wert_Szene5_AktorJ_Schalten.Create(),(byte)0,true,1101,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorJ_Schalten");
                 }
 
                 public class Var_Wert_Szene5_AktorJ_Schalten : VariableEnum
@@ -160,7 +160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene5_AktorJ_Jalousie(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    base.Initialize(242,0x0,1,1,0,0,ParameterType.Bolean,Par_Wert_Szene5_AktorJ_Jalousie.Var_Wert_Szene5_AktorJ_Jalousie.Create(),(byte)0,true,1102,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorJ_Jalousie");
+                    base.Initialize(242,0x0,1,1,0,0,ParameterType.ENUM,Par_Wert_Szene5_AktorJ_Jalousie.Var_Wert_Szene5_AktorJ_Jalousie.Create(),(byte)0,true,1102,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorJ_Jalousie");
                 }
 
                 public class Var_Wert_Szene5_AktorJ_Jalousie : VariableEnum
@@ -217,7 +217,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The parameter's upper bound is 255, while the value class limits entries to
                     // 0 through 100.
-                    base.Initialize(242,0x0,1,255,0,0,ParameterType.VariableUnsigned,Par_Wert_Szene5_AktorJ_1ByteProzent.Var_Wert_Szene5_AktorJ_1ByteProzent.Create(),(byte)0,true,1103,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorJ_1ByteProzent");
+                    base.Initialize(242,0x0,1,255,0,0,ParameterType.V_CONST,Par_Wert_Szene5_AktorJ_1ByteProzent.Var_Wert_Szene5_AktorJ_1ByteProzent.Create(),(byte)0,true,1103,"Text_WertProzent","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorJ_1ByteProzent");
                 }
 
                 public class Var_Wert_Szene5_AktorJ_1ByteProzent : VariableUnSigned
@@ -272,7 +272,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene5_AktorJ_1Byte0_255(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    base.Initialize(242,0x0,1,255,0,0,ParameterType.VariableUnsigned,Par_Wert_Szene5_AktorJ_1Byte0_255.Var_Wert_Szene5_AktorJ_1Byte0_255.Create(),(byte)0,true,1104,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorJ_1Byte0_255");
+                    base.Initialize(242,0x0,1,255,0,0,ParameterType.V_CONST,Par_Wert_Szene5_AktorJ_1Byte0_255.Var_Wert_Szene5_AktorJ_1Byte0_255.Create(),(byte)0,true,1104,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorJ_1Byte0_255");
                 }
 
                 public class Var_Wert_Szene5_AktorJ_1Byte0_255 : VariableUnSigned
@@ -325,7 +325,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene5_AktorJ_2ByteUnsigned(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    base.Initialize(241,0x0,2,65535,0,0,ParameterType.VariableUnsigned,Par_Wert_Szene5_AktorJ_2ByteUnsigned.Var_Wert_Szene5_AktorJ_2ByteUnsigned.Create(),(byte)0,true,1105,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorJ_2ByteUnsigned");
+                    base.Initialize(241,0x0,2,65535,0,0,ParameterType.V_CONST,Par_Wert_Szene5_AktorJ_2ByteUnsigned.Var_Wert_Szene5_AktorJ_2ByteUnsigned.Create(),(byte)0,true,1105,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorJ_2ByteUnsigned");
                 }
 
                 public class Var_Wert_Szene5_AktorJ_2ByteUnsigned : VariableUnSigned
@@ -377,7 +377,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene5_AktorJ_TempRel(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    base.Initialize(241,0x0,2,65535,0,0,ParameterType.Float,Par_Wert_Szene5_AktorJ_TempRel.Var_Wert_Szene5_AktorJ_TempRel.Create(),(byte)0,true,1106,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorJ_TempRel");
+                    base.Initialize(241,0x0,2,65535,0,0,ParameterType.DPT,Par_Wert_Szene5_AktorJ_TempRel.Var_Wert_Szene5_AktorJ_TempRel.Create(),(byte)0,true,1106,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorJ_TempRel");
                 }
 
                 public class Var_Wert_Szene5_AktorJ_TempRel : VariableFloat
@@ -430,7 +430,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Only this value parameter passes 20 as the sixth argument, where the
                     // relative temperature option passes 0.
-                    base.Initialize(241,0x0,2,65535,0,20,ParameterType.Float,Par_Wert_Szene5_AktorJ_TempAbs.Var_Wert_Szene5_AktorJ_TempAbs.Create(),(byte)0,true,1107,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorJ_TempAbs");
+                    base.Initialize(241,0x0,2,65535,0,20,ParameterType.DPT,Par_Wert_Szene5_AktorJ_TempAbs.Var_Wert_Szene5_AktorJ_TempAbs.Create(),(byte)0,true,1107,"Text_Wert","hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorJ_TempAbs");
                 }
 
                 public class Var_Wert_Szene5_AktorJ_TempAbs : VariableFloat

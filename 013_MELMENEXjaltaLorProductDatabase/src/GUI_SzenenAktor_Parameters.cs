@@ -49,7 +49,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// 2, matching the 0x02 after it. The dialog entry's 0x0008 equals 1 << 3,
 					// matching its 0x03. So the two switches use distinct bits under the same
 					// first argument.
-					this.Initialize( 0x00DD, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x0004, (byte)0x02, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x01, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_UeberschreibenTelegramm_Szene5.Var_UeberschreibenTelegramm_Szene5.Create(), (byte)0, true, 1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene5" );
+					this.Initialize( 0x00DD, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x0004, (byte)0x02, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_UeberschreibenTelegramm_Szene5.Var_UeberschreibenTelegramm_Szene5.Create(), (byte)0, true, 1013, "Text_SzenenwerteueberschreibendurchSpeichertelegramm", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenTelegramm_Szene5" );
 				}	
 				/// <summary>
 				/// The new modifier hides the base type's static Create, so the call must name this
@@ -90,7 +90,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Same layout as the telegram entry, but on the next bit: 0x0008 = 1 << 3
 					// together with 0x03.
-					this.Initialize( 0x00DD, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x0008, (byte)0x03, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x01, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_UeberschreibenDialog_Szene5.Var_UeberschreibenDialog_Szene5.Create(), (byte)0, true, 1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene5" );
+					this.Initialize( 0x00DD, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x0008, (byte)0x03, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_UeberschreibenDialog_Szene5.Var_UeberschreibenDialog_Szene5.Create(), (byte)0, true, 1014, "Text_SzenenwerteueberschreibendurchBearbeitendialog", "hlpTxt$GUI_SzenenAktor$Par_UeberschreibenDialog_Szene5" );
 				}	
 				public new static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_UeberschreibenDialog_Szene5 Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -124,7 +124,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Group A uses 0x0001 with 0x00 and group B uses 0x0002 with 0x01 under the
 					// shared 0x00DE. That is the same 1 << n pattern, so each group's on/off
 					// switch sits on its own bit.
-					this.Initialize( 0x00DE, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x0001, (byte)0x00, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x01, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_AktorA_Szene5.Var_AktorA_Szene5.Create(), (byte)0, true, 1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene5" );
+					this.Initialize( 0x00DE, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x0001, (byte)0x00, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_AktorA_Szene5.Var_AktorA_Szene5.Create(), (byte)0, true, 1020, "Text_AktorgruppeA", "hlpTxt$GUI_SzenenAktor$Par_AktorA_Szene5" );
 				}	
 				public new static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_AktorA_Szene5 Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -185,7 +185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// (object)1 lines up with Text_Ein below. The blind entry under the same
 					// 0x00E0 passes 0, which is its Text_Auf.
-					this.Initialize( 0x00E0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x0001, (byte)0x00, (object)1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x01, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_Schalten.Var_Wert_Szene5_AktorA_Schalten.Create(), (byte)0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorA_Schalten" );
+					this.Initialize( 0x00E0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x0001, (byte)0x00, (object)1, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_Schalten.Var_Wert_Szene5_AktorA_Schalten.Create(), (byte)0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorA_Schalten" );
 				}	
 				public new static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_Schalten Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -242,7 +242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Same first argument, 0x0001 and 0x00 as the switching entry. Only the
 					// (object)0 and the option texts differ, and Exists keeps the two from showing
 					// together.
-					this.Initialize( 0x00E0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x0001, (byte)0x00, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x01, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_Jalousie.Var_Wert_Szene5_AktorA_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorA_Jalousie" );
+					this.Initialize( 0x00E0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x0001, (byte)0x00, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_Jalousie.Var_Wert_Szene5_AktorA_Jalousie.Create(), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorA_Jalousie" );
 				}	
 				public new static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_Jalousie Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -290,7 +290,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Parameter type 0x04 pairs with a VariableUnSigned, as in the 0–255 and
 					// two-byte entries. The enum entries pass 0x01 and the temperature entries
 					// pass 0x06.
-					this.Initialize( 0x00E0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x00FF, (byte)0x00, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x04, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_1ByteProzent.Var_Wert_Szene5_AktorA_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorA_1ByteProzent" );
+					this.Initialize( 0x00E0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x00FF, (byte)0x00, (object)0, ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_1ByteProzent.Var_Wert_Szene5_AktorA_1ByteProzent.Create(), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorA_1ByteProzent" );
 				}	
 				public new static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_1ByteProzent Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -340,7 +340,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Same first argument and 0x00FF as the percent entry, but its variable sets
 					// no Factor, so the number entered is used across the whole 0–255 span.
-					this.Initialize( 0x00E0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x00FF, (byte)0x00, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x04, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_1Byte0_255.Var_Wert_Szene5_AktorA_1Byte0_255.Create(), (byte)0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorA_1Byte0_255" );
+					this.Initialize( 0x00E0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x00FF, (byte)0x00, (object)0, ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_1Byte0_255.Var_Wert_Szene5_AktorA_1Byte0_255.Create(), (byte)0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorA_1Byte0_255" );
 				}	
 				public new static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_1Byte0_255 Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Passes 0x00DF, 2 and 0xFFFF, where the one-byte entries pass 0x00E0, 1 and
 					// 0x00FF. This one is shown only for type selector value 4.
-					this.Initialize( 0x00DF, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 2, (ulong)0xFFFF, (byte)0x00, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x04, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_2ByteUnsigned.Var_Wert_Szene5_AktorA_2ByteUnsigned.Create(), (byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorA_2ByteUnsigned" );
+					this.Initialize( 0x00DF, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 2, (ulong)0xFFFF, (byte)0x00, (object)0, ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_2ByteUnsigned.Var_Wert_Szene5_AktorA_2ByteUnsigned.Create(), (byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorA_2ByteUnsigned" );
 				}	
 				public new static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_2ByteUnsigned Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -427,7 +427,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Same first argument, 2 and 0xFFFF as the two-byte unsigned entry, but with
 					// parameter type 0x06 and a float variable instead of 0x04 and an unsigned
 					// one.
-					this.Initialize( 0x00DF, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 2, (ulong)0xFFFF, (byte)0x00, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x06, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_TempRel.Var_Wert_Szene5_AktorA_TempRel.Create(), (byte)0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorA_TempRel" );
+					this.Initialize( 0x00DF, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 2, (ulong)0xFFFF, (byte)0x00, (object)0, ParameterType.DPT, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_TempRel.Var_Wert_Szene5_AktorA_TempRel.Create(), (byte)0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorA_TempRel" );
 				}	
 				public new static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_TempRel Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -470,7 +470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// (object)20 lies inside the -33.5 to 93.5 range set by its variable, unlike
 					// the (object)0 used by the other value entries.
-					this.Initialize( 0x00DF, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 2, (ulong)0xFFFF, (byte)0x00, (object)20, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x06, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_TempAbs.Var_Wert_Szene5_AktorA_TempAbs.Create(), (byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorA_TempAbs" );
+					this.Initialize( 0x00DF, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 2, (ulong)0xFFFF, (byte)0x00, (object)20, ParameterType.DPT, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_TempAbs.Var_Wert_Szene5_AktorA_TempAbs.Create(), (byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorA_TempAbs" );
 				}	
 				public new static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorA_TempAbs Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -511,7 +511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_AktorB_Szene5( MELMENEX.jaltaLor.ProductData.Parameter parameter ) 
 				{
 					this.ParentParameter = parameter;
-					this.Initialize( 0x00DE, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x0002, (byte)0x01, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x01, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_AktorB_Szene5.Var_AktorB_Szene5.Create(), (byte)0, true, 1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene5" );
+					this.Initialize( 0x00DE, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x0002, (byte)0x01, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_AktorB_Szene5.Var_AktorB_Szene5.Create(), (byte)0, true, 1021, "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene5" );
 				}	
 				public new static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_AktorB_Szene5 Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -566,7 +566,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Group B values pass 0x00E2 instead of 0x00E0. They read
 					// Parameters[30].Parameters[14] and Parameters[25].Parameters[3] where group A
 					// reads Parameters[30].Parameters[6] and Parameters[25].Parameters[1].
-					this.Initialize( 0x00E2, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x0001, (byte)0x00, (object)1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x01, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorB_Schalten.Var_Wert_Szene5_AktorB_Schalten.Create(), (byte)0, true, 1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_Schalten" );
+					this.Initialize( 0x00E2, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x0001, (byte)0x00, (object)1, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorB_Schalten.Var_Wert_Szene5_AktorB_Schalten.Create(), (byte)0, true, 1111, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_Schalten" );
 				}	
 				public new static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorB_Schalten Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{
@@ -614,7 +614,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// (object)0 matches Text_Auf, mirroring group A's blind entry at 0x00E0.
-					this.Initialize( 0x00E2, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x0001, (byte)0x00, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x01, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorB_Jalousie.Var_Wert_Szene5_AktorB_Jalousie.Create(), (byte)0, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_Jalousie" );
+					this.Initialize( 0x00E2, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x00, 1, (ulong)0x0001, (byte)0x00, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorB_Jalousie.Var_Wert_Szene5_AktorB_Jalousie.Create(), (byte)0, true, 1112, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene5_AktorB_Jalousie" );
 				}	
 				public new static MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene5.Par_Wert_Szene5_AktorB_Jalousie Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 				{

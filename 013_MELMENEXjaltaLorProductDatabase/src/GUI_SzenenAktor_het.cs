@@ -32,7 +32,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // figures 2 and 65535. The number before the text key, 1105, runs in step with
                     // the selector: across the value parameters 1101 to 1107 match selector values
                     // 0 to 6, so 1105 pairs with selector value 4.
-                    this.Initialize(304, AddressAttribute.Undefined, 2, 65535, 0, 0, ParameterType.UnSignedByte, Par_Wert_Szene8_AktorG_2ByteUnsigned.Var_Wert_Szene8_AktorG_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_2ByteUnsigned");
+                    this.Initialize(304, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Par_Wert_Szene8_AktorG_2ByteUnsigned.Var_Wert_Szene8_AktorG_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_2ByteUnsigned");
                 }
 
                 /// <summary>
@@ -96,7 +96,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same storage number 304 and size as the unsigned AktorG parameter; the
                     // selector check in Exists keeps the two from existing together. 1106 pairs
                     // with selector value 5.
-                    this.Initialize(304, AddressAttribute.Undefined, 2, 65535, 0, 0, ParameterType.FloatingPoint, Par_Wert_Szene8_AktorG_TempRel.Var_Wert_Szene8_AktorG_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_TempRel");
+                    this.Initialize(304, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Par_Wert_Szene8_AktorG_TempRel.Var_Wert_Szene8_AktorG_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_TempRel");
                 }
 
                 public static Par_Wert_Szene8_AktorG_TempRel Create(Parameter parameter)
@@ -145,7 +145,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Differs from the relative variant in its sixth argument, 20 instead of 0,
                     // which lies inside the -33.5 to 93.5 range of its variable. 1107 pairs with
                     // selector value 6.
-                    this.Initialize(304, AddressAttribute.Undefined, 2, 65535, 0, 20, ParameterType.FloatingPoint, Par_Wert_Szene8_AktorG_TempAbs.Var_Wert_Szene8_AktorG_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_TempAbs");
+                    this.Initialize(304, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Par_Wert_Szene8_AktorG_TempAbs.Var_Wert_Szene8_AktorG_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_TempAbs");
                 }
 
                 public static Par_Wert_Szene8_AktorG_TempAbs Create(Parameter parameter)
@@ -196,7 +196,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_AktorH_Szene8(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(291, AddressAttribute.Undefined, 1, 128, 7, 0, ParameterType.ByteEnum, Par_AktorH_Szene8.Var_AktorH_Szene8.Create(), 0, true, 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene8");
+                    this.Initialize(291, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Par_AktorH_Szene8.Var_AktorH_Szene8.Create(), 0, true, 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene8");
                 }
 
                 public static Par_AktorH_Szene8 Create(Parameter parameter)
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // below passes 0, the value of Text_Auf. 1101 pairs with selector value 0.
                     // Storage number 307 is shared with the other one-bit and one-byte group H
                     // values.
-                    this.Initialize(307, AddressAttribute.Undefined, 1, 1, 0, 1, ParameterType.ByteEnum, Par_Wert_Szene8_AktorH_Schalten.Var_Wert_Szene8_AktorH_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorH_Schalten");
+                    this.Initialize(307, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Par_Wert_Szene8_AktorH_Schalten.Var_Wert_Szene8_AktorH_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorH_Schalten");
                 }
 
                 public static Par_Wert_Szene8_AktorH_Schalten Create(Parameter parameter)
@@ -303,7 +303,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same storage number and size as the switching variant. The two differ only
                     // in selector value (1 instead of 0), option names and the sixth argument 0.
                     // 1102 pairs with selector value 1.
-                    this.Initialize(307, AddressAttribute.Undefined, 1, 1, 0, 0, ParameterType.ByteEnum, Par_Wert_Szene8_AktorH_Jalousie.Var_Wert_Szene8_AktorH_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorH_Jalousie");
+                    this.Initialize(307, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Par_Wert_Szene8_AktorH_Jalousie.Var_Wert_Szene8_AktorH_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorH_Jalousie");
                 }
 
                 public static Par_Wert_Szene8_AktorH_Jalousie Create(Parameter parameter)
@@ -354,7 +354,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The raw limit 255 covers a full byte, while the variable lets the user pick
                     // 0 to 100. 1103 pairs with selector value 2, and the label key is
                     // Text_WertProzent instead of Text_Wert.
-                    this.Initialize(307, AddressAttribute.Undefined, 1, 255, 0, 0, ParameterType.UnSignedByte, Par_Wert_Szene8_AktorH_1ByteProzent.Var_Wert_Szene8_AktorH_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorH_1ByteProzent");
+                    this.Initialize(307, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Par_Wert_Szene8_AktorH_1ByteProzent.Var_Wert_Szene8_AktorH_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorH_1ByteProzent");
                 }
 
                 public static Par_Wert_Szene8_AktorH_1ByteProzent Create(Parameter parameter)
@@ -405,7 +405,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Same storage number and size as the percent variant, but the user enters the
                     // raw byte directly, with no factor. 1104 pairs with selector value 3.
-                    this.Initialize(307, AddressAttribute.Undefined, 1, 255, 0, 0, ParameterType.UnSignedByte, Par_Wert_Szene8_AktorH_1Byte0_255.Var_Wert_Szene8_AktorH_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorH_1Byte0_255");
+                    this.Initialize(307, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Par_Wert_Szene8_AktorH_1Byte0_255.Var_Wert_Szene8_AktorH_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorH_1Byte0_255");
                 }
 
                 public static Par_Wert_Szene8_AktorH_1Byte0_255 Create(Parameter parameter)
@@ -450,7 +450,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Group H's two-byte values use storage number 306, one below the 307 of its
                     // one-bit and one-byte values. Group G's two-byte values use 304.
-                    this.Initialize(306, AddressAttribute.Undefined, 2, 65535, 0, 0, ParameterType.UnSignedByte, Par_Wert_Szene8_AktorH_2ByteUnsigned.Var_Wert_Szene8_AktorH_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorH_2ByteUnsigned");
+                    this.Initialize(306, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Par_Wert_Szene8_AktorH_2ByteUnsigned.Var_Wert_Szene8_AktorH_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorH_2ByteUnsigned");
                 }
 
                 public static Par_Wert_Szene8_AktorH_2ByteUnsigned Create(Parameter parameter)
@@ -494,7 +494,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // 1106 pairs with selector value 5, as it does for group G.
-                    this.Initialize(306, AddressAttribute.Undefined, 2, 65535, 0, 0, ParameterType.FloatingPoint, Par_Wert_Szene8_AktorH_TempRel.Var_Wert_Szene8_AktorH_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorH_TempRel");
+                    this.Initialize(306, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Par_Wert_Szene8_AktorH_TempRel.Var_Wert_Szene8_AktorH_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorH_TempRel");
                 }
 
                 public static Par_Wert_Szene8_AktorH_TempRel Create(Parameter parameter)
@@ -538,7 +538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // The sixth argument is 20 again, inside the variable's -33.5 to 93.5 range.
-                    this.Initialize(306, AddressAttribute.Undefined, 2, 65535, 0, 20, ParameterType.FloatingPoint, Par_Wert_Szene8_AktorH_TempAbs.Var_Wert_Szene8_AktorH_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorH_TempAbs");
+                    this.Initialize(306, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Par_Wert_Szene8_AktorH_TempAbs.Var_Wert_Szene8_AktorH_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorH_TempAbs");
                 }
 
                 public static Par_Wert_Szene8_AktorH_TempAbs Create(Parameter parameter)
@@ -588,7 +588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // 64 and 6 sit one bit below group H's 128 and 7 (1 << 6 = 64), and 290 is one
                     // below group H's 291.
-                    this.Initialize(290, AddressAttribute.Undefined, 1, 64, 6, 0, ParameterType.ByteEnum, Par_AktorI_Szene8.Var_AktorI_Szene8.Create(), 0, true, 1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene8");
+                    this.Initialize(290, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Par_AktorI_Szene8.Var_AktorI_Szene8.Create(), 0, true, 1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene8");
                 }
 
                 public static Par_AktorI_Szene8 Create(Parameter parameter)
@@ -643,7 +643,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 309 is two above group H's 307. The sixth argument is again 1 and the number
                     // before the text key is again 1101, as for group H's switching value, which
                     // pairs with selector value 0.
-                    this.Initialize(309, AddressAttribute.Undefined, 1, 1, 0, 1, ParameterType.ByteEnum, Par_Wert_Szene8_AktorI_Schalten.Var_Wert_Szene8_AktorI_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_Schalten");
+                    this.Initialize(309, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Par_Wert_Szene8_AktorI_Schalten.Var_Wert_Szene8_AktorI_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorI_Schalten");
                 }
 
                 /// <summary>

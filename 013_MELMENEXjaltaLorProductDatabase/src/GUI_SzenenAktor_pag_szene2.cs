@@ -86,7 +86,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // in the variable and in the ids 1105, 1106 and 1107. The help key follows the
                     // pattern hlpTxt$GUI_SzenenAktor$ plus the class name; keep that pattern when
                     // adding a class.
-                    base.Initialize( 160, 0, 2, 65535, 0, 0, ParameterType.IsUInt, 
+                    base.Initialize( 160, 0, 2, 65535, 0, 0, ParameterType.V_CONST, 
                                      Var_Wert_Szene2_AktorD_2ByteUnsigned.Create(), 0, true, 1105, 
                                      "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorD_2ByteUnsigned" );
                 }
@@ -149,7 +149,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses the same width and upper argument as the word parameter. Only the type
                     // switches to ParameterType.IsFloatP8P8Bit, paired with a VariableFloat
                     // instead of a VariableUnSigned.
-                    base.Initialize( 160, 0, 2, 65535, 0, 0, ParameterType.IsFloatP8P8Bit, 
+                    base.Initialize( 160, 0, 2, 65535, 0, 0, ParameterType.DPT, 
                                      Var_Wert_Szene2_AktorD_TempRel.Create(), 0, true, 1106, 
                                      "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorD_TempRel" );
                 }
@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Differs from the relative temperature only in the id 1107, the variable, and
                     // the sixth argument, which is 20 here and 0 there. 20 lies inside this
                     // variable's range of -33.5 to 93.5.
-                    base.Initialize( 160, 0, 2, 65535, 0, 20, ParameterType.IsFloatP8P8Bit, 
+                    base.Initialize( 160, 0, 2, 65535, 0, 20, ParameterType.DPT, 
                                      Var_Wert_Szene2_AktorD_TempAbs.Create(), 0, true, 1107, 
                                      "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorD_TempAbs" );
                 }
@@ -274,7 +274,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The fourth argument 16 equals 1 << 4, with 4 passed as the fifth argument.
                     // Group F passes 32 and 5, the same relation, so keep it when adding a group.
                     // E and F share the id 1020 and ParameterType.IsCombined.
-                    base.Initialize( 153, 0, 1, 16, 4, 0, ParameterType.IsCombined, 
+                    base.Initialize( 153, 0, 1, 16, 4, 0, ParameterType.ENUM, 
                                      Var_AktorE_Szene2.Create(), 0, true, 1020, 
                                      "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene2" );
                 }
@@ -337,7 +337,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The first argument 163 is shared with the blinds, percent and byte values of
                     // group E. The sixth argument is 1 here but 0 for the blinds value, and both
                     // limit the value to 1.
-                    base.Initialize( 163, 0, 1, 1, 0, 1, ParameterType.IsCombined, 
+                    base.Initialize( 163, 0, 1, 1, 0, 1, ParameterType.ENUM, 
                                      Var_Wert_Szene2_AktorE_Schalten.Create(), 0, true, 1101, 
                                      "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorE_Schalten" );
                 }
@@ -401,7 +401,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same arguments as the switching value except the id 1102 and a sixth
                     // argument of 0.
-                    base.Initialize( 163, 0, 1, 1, 0, 0, ParameterType.IsCombined, 
+                    base.Initialize( 163, 0, 1, 1, 0, 0, ParameterType.ENUM, 
                                      Var_Wert_Szene2_AktorE_Jalousie.Create(), 0, true, 1102, 
                                      "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorE_Jalousie" );
                 }
@@ -454,7 +454,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The arguments match the byte value below except the id 1103 and the label
                     // key Text_WertProzent. Both use an upper argument of 255 and width 1.
-                    base.Initialize( 163, 0, 1, 255, 0, 0, ParameterType.IsUInt, 
+                    base.Initialize( 163, 0, 1, 255, 0, 0, ParameterType.V_CONST, 
                                      Var_Wert_Szene2_AktorE_1ByteProzent.Create(), 0, true, 1103, 
                                      "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorE_1ByteProzent" );
                 }
@@ -507,7 +507,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 { 
                     ParentParameter = parameter;
                     // Same shape as the group D byte value, but with first argument 163.
-                    base.Initialize( 163, 0, 1, 255, 0, 0, ParameterType.IsUInt, 
+                    base.Initialize( 163, 0, 1, 255, 0, 0, ParameterType.V_CONST, 
                                      Var_Wert_Szene2_AktorE_1Byte0_255.Create(), 0, true, 1104, 
                                      "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorE_1Byte0_255" );
                 }
@@ -556,7 +556,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The first argument 162 is shared with the E temperature values. The E
                     // one-byte values use 163 and group D's word values use 160, so each group and
                     // width keeps its own first argument.
-                    base.Initialize( 162, 0, 2, 65535, 0, 0, ParameterType.IsUInt, 
+                    base.Initialize( 162, 0, 2, 65535, 0, 0, ParameterType.V_CONST, 
                                      Var_Wert_Szene2_AktorE_2ByteUnsigned.Create(), 0, true, 1105, 
                                      "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorE_2ByteUnsigned" );
                 }
@@ -604,7 +604,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same arguments as the E word value apart from the float type and the id
                     // 1106.
-                    base.Initialize( 162, 0, 2, 65535, 0, 0, ParameterType.IsFloatP8P8Bit, 
+                    base.Initialize( 162, 0, 2, 65535, 0, 0, ParameterType.DPT, 
                                      Var_Wert_Szene2_AktorE_TempRel.Create(), 0, true, 1106, 
                                      "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorE_TempRel" );
                 }
@@ -652,7 +652,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Differs from the E relative temperature in its id, and in a sixth argument
                     // of 20, which lies inside its range.
-                    base.Initialize( 162, 0, 2, 65535, 0, 20, ParameterType.IsFloatP8P8Bit, 
+                    base.Initialize( 162, 0, 2, 65535, 0, 20, ParameterType.DPT, 
                                      Var_Wert_Szene2_AktorE_TempAbs.Create(), 0, true, 1107, 
                                      "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorE_TempAbs" );
                 }
@@ -700,7 +700,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // 32 equals 1 << 5, with 5 as the fifth argument, continuing the pattern of
                     // group E's 16 and 4.
-                    base.Initialize( 153, 0, 1, 32, 5, 0, ParameterType.IsCombined, 
+                    base.Initialize( 153, 0, 1, 32, 5, 0, ParameterType.ENUM, 
                                      Var_AktorF_Szene2.Create(), 0, true, 1020, 
                                      "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene2" );
                 }

@@ -20,7 +20,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			this.Channel = channel;
 			this.Initialize(
 				1, /*objectVersion*/
-				AppType.Functional,
+				AppType.Standard,
 				0,
 				(ushort)this.CalcParamBlockSize(), /*AdressBlockTotalSize. Redundanter Inhalt. Nur fuer DataHandling notwendig. Wird waehrend des Zusammenbaus in der ProductDB dynamisch errechnet*/
 				"Text_Aktiv",
@@ -92,7 +92,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 								255, /*MaxAbs */
 								(byte)0, /*ObjectBitPosOffset */
 								1, /*DefaultValue*/
-   								ParameterType.CLASS_UNSIGNED, 
+   								ParameterType.V_CONST, 
 								Par_StatussymbolEintraege.Var_StatussymbolEintraege.Create(), 
 								(byte)0,
     							true, /*RelevantForPrgRelease*/
@@ -148,7 +148,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 								255, /*MaxAbs */
 								(byte)0, /*ObjectBitPosOffset */
 								1, /*DefaultValue*/
-   								ParameterType.CLASS_UNSIGNED, 
+   								ParameterType.V_CONST, 
 								Par_MeldungenEintraege.Var_MeldungenEintraege.Create(), 
 								(byte)0,
     							true, /*RelevantForPrgRelease*/

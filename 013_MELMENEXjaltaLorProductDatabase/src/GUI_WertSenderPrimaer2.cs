@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private GUI_WertSenderPrimaer2(Channel channel)
 		{
 			Channel = channel;
-			Initialize(1, AppType.None, 0xB000, 0x0033, "Text_WertsendereinstellbarStatus", "hlpTxt$GUI_WertSender2");
+			Initialize(1, AppType.Standard, 0xB000, 0x0033, "Text_WertsendereinstellbarStatus", "hlpTxt$GUI_WertSender2");
 		}
 		
 		/// <summary>
@@ -159,11 +159,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Freigabe(Application application)
 			{
 				Application = application;
-				// Passes ObjectType.Variable with no Type override, so this object's type is
+				// Passes ObjectType.Unknown with no Type override, so this object's type is
 				// fixed, unlike Obj_Wert.
 				Initialize(0, true, true, false, false
 					, true, false, true
-					, 0x03, ObjectType.Variable, 0
+					, 0x03, ObjectType.Unknown, 0
 					, "Text_Freigabe", null);
 			}
 			
@@ -226,25 +226,25 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// stored 3 fails the tests for 0, 1 and 2 and returns UInt2Byte, while a
 					// stored 7 falls through to Unknown.
 					if (Application.Parameters[5].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[5].Parameters[5].ParameterValue) == 0)
-						return ObjectType.Byte;
+						return ObjectType.U8;
 					else
 						if (Application.Parameters[5].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[5].Parameters[5].ParameterValue) == 1)
-						return ObjectType.Word2Byte;
+						return ObjectType.U16;
 					else
 						if (Application.Parameters[5].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[5].Parameters[5].ParameterValue) == 2)
-						return ObjectType.Int2Byte;
+						return ObjectType.S16;
 					else
 						if (Application.Parameters[5].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[5].Parameters[5].ParameterValue) == 3)
-						return ObjectType.UInt2Byte;
+						return ObjectType.U16;
 					else
 						if (Application.Parameters[5].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[5].Parameters[5].ParameterValue) == 4)
-						return ObjectType.Word4Byte;
+						return ObjectType.U32;
 					else
 						if (Application.Parameters[5].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[5].Parameters[5].ParameterValue) == 5)
-						return ObjectType.Int4Byte;
+						return ObjectType.S32;
 					else
 						if (Application.Parameters[5].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[5].Parameters[5].ParameterValue) == 6)
-						return ObjectType.UInt4Byte;
+						return ObjectType.U32;
 					else
 						return ObjectType.Unknown;
 				}
@@ -262,8 +262,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Arguments read as offset 5, one byte, upper value 255, bit position 0 and
 				// default 2; the Var class below bounds the edited value to 0..255.
-				Initialize(5, AddressAttribute.ConfigBlockAddress, 1, 255, 0x00, 2
-					, ParameterType.VisibleUnsigned, Var_DataPointEntries.Create(), 0x00, false, 0
+				Initialize(5, AddressAttribute.None, 1, 255, 0x00, 2
+					, ParameterType.V_CONST, Var_DataPointEntries.Create(), 0x00, false, 0
 					, "Text_AnzahlderObjekte", null);
 			}
 			
@@ -301,8 +301,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Default 0x25 is 37, the span from ConfigBlockOffset 14 up to the last byte 50;
 				// adding a parameter past byte 50 would leave this default too small.
-				Initialize(6, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 0x25
-					, ParameterType.VisibleUnsigned, Var_SizeOfConfigBlock.Create(), 0x00, false, 1
+				Initialize(6, AddressAttribute.None, 2, 65535, 0x00, 0x25
+					, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0x00, false, 1
 					, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
 			}
 			
@@ -335,8 +335,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Upper bound 16777215 is 2^24 − 1, the largest value that fits the three bytes
 				// given as the size.
-				Initialize(8, AddressAttribute.ConfigBlockAddress, 3, 16777215, 0x00, 0x01
-					, ParameterType.VisibleUnsigned, Var_DataPoint_Freigabe.Create(), 0x00, false, 2
+				Initialize(8, AddressAttribute.None, 3, 16777215, 0x00, 0x01
+					, ParameterType.V_CONST, Var_DataPoint_Freigabe.Create(), 0x00, false, 2
 					, "Text_", "hlpTxt$GUI_WertSender2$Par_DataPoint_Freigabe");
 			}
 			
@@ -369,8 +369,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Same three-byte width and 16777215 bound as Par_DataPoint_Freigabe; the default
 				// is a fixed value passed as is.
-				Initialize(11, AddressAttribute.ConfigBlockAddress, 3, 16777215, 0x00, 0x010202
-					, ParameterType.VisibleUnsigned, Var_DataPoint_Wert.Create(), 0x00, false, 3
+				Initialize(11, AddressAttribute.None, 3, 16777215, 0x00, 0x010202
+					, ParameterType.V_CONST, Var_DataPoint_Wert.Create(), 0x00, false, 3
 					, "Text_", null);
 			}
 			
@@ -402,8 +402,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ApplicationID(Application application)
 			{
 				Application = application;
-				Initialize(14, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 0xC00F
-					, ParameterType.VisibleUnsigned, Var_ApplicationID.Create(), 0x00, false, 4
+				Initialize(14, AddressAttribute.None, 2, 65535, 0x00, 0xC00F
+					, ParameterType.V_CONST, Var_ApplicationID.Create(), 0x00, false, 4
 					, "Text_", null);
 			}
 			
@@ -437,8 +437,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Page tags use offset 0 and the group-object table address, so they take no space
 				// in the config block.
-				Initialize(0x0000, AddressAttribute.GroupObjectTableAddress, 1, 255, 0x00, null
-					, ParameterType.Pagetag, null, 0x00, true, 100
+				Initialize(0x0000, AddressAttribute.None, 1, 255, 0x00, null
+					, ParameterType.V_PAGE, null, 0x00, true, 100
 					, "Text_allgemeineParameter_0", null);
 			}
 			
@@ -509,8 +509,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Default 0x13CC is one of the option values listed in Var_FunctionIconGroup,
 					// so the initial choice is a valid entry.
-					Initialize(17, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 0x13CC
-						, ParameterType.VisibleEnum, Var_FunctionIconGroup.Create(), 0x00, false, 6
+					Initialize(17, AddressAttribute.None, 2, 65535, 0x00, 0x13CC
+						, ParameterType.ENUM, Var_FunctionIconGroup.Create(), 0x00, false, 6
 						, "Text_SymbolWert", "hlpTxt$GUI_WertSender2$Par_FunctionIcon");
 				}
 				
@@ -608,8 +608,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Default is a text key rather than a number, and ParameterType.None with a
 					// null variable means no numeric range is applied.
-					Initialize(19, AddressAttribute.ConfigBlockAddress, 80, 0, 0x00, "Text_Wertsender"
-						, ParameterType.None, null, 0x00, true, 7
+					Initialize(19, AddressAttribute.None, 80, 0, 0x00, "Text_Wertsender"
+						, ParameterType.V_PAGE, null, 0x00, true, 7
 						, "Text_TextfuerTitel", "hlpTxt$GUI_WertSender2$Par_OffsetTitelText");
 				}
 				
@@ -628,8 +628,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_OffsetFunctionText(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(21, AddressAttribute.ConfigBlockAddress, 80, 0, 0x00, "Text_Funktion"
-						, ParameterType.None, null, 0x00, false, 8
+					Initialize(21, AddressAttribute.None, 80, 0, 0x00, "Text_Funktion"
+						, ParameterType.V_PAGE, null, 0x00, false, 8
 						, "Text_TextfuerFunktion", "hlpTxt$GUI_WertSender2$Par_OffsetFunctionText");
 				}
 				
@@ -647,8 +647,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_OffsetFunctionTextSlider(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(23, AddressAttribute.ConfigBlockAddress, 80, 0, 0x00, "Text_Funktion"
-						, ParameterType.None, null, 0x00, false, 9
+					Initialize(23, AddressAttribute.None, 80, 0, 0x00, "Text_Funktion"
+						, ParameterType.V_PAGE, null, 0x00, false, 9
 						, "Text_TextfuerSlider", "hlpTxt$GUI_WertSender2$Par_OffsetFunctionTextSlider");
 				}
 				
@@ -668,8 +668,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Default 0 selects the first option, Text_weißneutral, of Var_ColorScheme.
-					Initialize(16, AddressAttribute.ConfigBlockAddress, 1, 255, 0x00, 0
-						, ParameterType.Enum, Var_ColorScheme.Create(), 0x00, true, 5
+					Initialize(16, AddressAttribute.None, 1, 255, 0x00, 0
+						, ParameterType.ENUM, Var_ColorScheme.Create(), 0x00, true, 5
 						, "Text_FarbederFunktionsbeleuchtung", "hlpTxt$GUI_WertSender2$Par_ColorScheme");
 				}
 				
@@ -709,8 +709,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// One byte at offset 25 with 15 in the fourth position and bit position 0, so
 					// the stored value is confined to the low four bits; default 0.
-					Initialize(25, AddressAttribute.ConfigBlockAddress, 1, 15, 0x00, 0
-						, ParameterType.Enum, Var_Objekttyp.Create(), 0x00, true, 50
+					Initialize(25, AddressAttribute.None, 1, 15, 0x00, 0
+						, ParameterType.ENUM, Var_Objekttyp.Create(), 0x00, true, 50
 						, "Text_Objekttyp", "hlpTxt$GUI_WertSender2$Par_Objekttyp");
 				}
 				
@@ -755,8 +755,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Erweitert(Application application)
 			{
 				Application = application;
-				Initialize(0x0000, AddressAttribute.GroupObjectTableAddress, 1, 255, 0x00, null
-					, ParameterType.Pagetag, null, 0x00, true, 200
+				Initialize(0x0000, AddressAttribute.None, 1, 255, 0x00, null
+					, ParameterType.V_PAGE, null, 0x00, true, 200
 					, "Text_ErweiterteParameter", null);
 			}
 			
@@ -957,8 +957,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares byte 26 with six other flags; its fourth and fifth arguments 1 and 0
 					// line up as the lowest bit, while the others use 2/1, 4/2, 8/3, 48/4, 64/6
 					// and 128/7, so each keeps its own bits.
-					Initialize(26, AddressAttribute.ConfigBlockAddress, 1, 1, 0x00, 0
-						, ParameterType.Enum, Var_Freigabefunktion.Create(), 0x00, true, 54
+					Initialize(26, AddressAttribute.None, 1, 1, 0x00, 0
+						, ParameterType.ENUM, Var_Freigabefunktion.Create(), 0x00, true, 54
 						, "Text_Freigabeobjekt", "hlpTxt$GUI_WertSender2$Par_Freigabefunktion");
 				}
 				
@@ -995,8 +995,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses bit 1 of byte 26 (2 with position 1), next to the release switch's bit
 					// 0.
-					Initialize(26, AddressAttribute.ConfigBlockAddress, 1, 2, 0x01, 0
-						, ParameterType.Enum, Var_Logik_Freigabefunktion.Create(), 0x00, true, 53
+					Initialize(26, AddressAttribute.None, 1, 2, 0x01, 0
+						, ParameterType.ENUM, Var_Logik_Freigabefunktion.Create(), 0x00, true, 53
 						, "Text_ObjektwertFreigabe", "hlpTxt$GUI_WertSender2$Par_Logik_Freigabefunktion");
 				}
 				
@@ -1045,8 +1045,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Uses bit 2 of byte 26 (4 with position 2); default 0 selects Text_gesperrt.
-					Initialize(26, AddressAttribute.ConfigBlockAddress, 1, 4, 0x02, 0
-						, ParameterType.Enum, Var_Freigabe_nach_Reset.Create(), 0x00, true, 52
+					Initialize(26, AddressAttribute.None, 1, 4, 0x02, 0
+						, ParameterType.ENUM, Var_Freigabe_nach_Reset.Create(), 0x00, true, 52
 						, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_WertSender2$Par_Freigabe_nach_Reset");
 				}
 				
@@ -1096,8 +1096,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Default 25 is within the 0..255 range and about a tenth of it.
-					Initialize(46, AddressAttribute.ConfigBlockAddress, 1, 255, 0x00, 25
-						, ParameterType.VisibleUnsigned, Var_StepWidth_1Byte0_255.Create(), 0x00, true, 43
+					Initialize(46, AddressAttribute.None, 1, 255, 0x00, 25
+						, ParameterType.V_CONST, Var_StepWidth_1Byte0_255.Create(), 0x00, true, 43
 						, "Text_Schrittweite", "hlpTxt$GUI_WertSender2$Par_StepWidth_1Byte0_255");
 				}
 				
@@ -1143,8 +1143,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_StepWidth_2ByteFloat(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(45, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 67076.09
-						, ParameterType.Float, Var_StepWidth_2ByteFloat.Create(), 0x00, true, 44
+					Initialize(45, AddressAttribute.None, 2, 65535, 0x00, 67076.09
+						, ParameterType.DPT, Var_StepWidth_2ByteFloat.Create(), 0x00, true, 44
 						, "Text_Schrittweite", "hlpTxt$GUI_WertSender2$Par_StepWidth_2ByteFloat");
 				}
 				
@@ -1195,8 +1195,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Default 0x0CCD is 3277, about a tenth of the 32767 upper bound set by the
 					// Var class.
-					Initialize(45, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 0x0CCD
-						, ParameterType.Signed, Var_StepWidth_2ByteSigned.Create(), 0x00, true, 45
+					Initialize(45, AddressAttribute.None, 2, 65535, 0x00, 0x0CCD
+						, ParameterType.V_CONST, Var_StepWidth_2ByteSigned.Create(), 0x00, true, 45
 						, "Text_Schrittweite", "hlpTxt$GUI_WertSender2$Par_StepWidth_2ByteSigned");
 				}
 				
@@ -1241,8 +1241,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Default 0x199A is 6554, about a tenth of the 65535 upper bound.
-					Initialize(45, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 0x199A
-						, ParameterType.VisibleUnsigned, Var_StepWidth_2ByteUnsigned.Create(), 0x00, true, 46
+					Initialize(45, AddressAttribute.None, 2, 65535, 0x00, 0x199A
+						, ParameterType.V_CONST, Var_StepWidth_2ByteUnsigned.Create(), 0x00, true, 46
 						, "Text_Schrittweite", "hlpTxt$GUI_WertSender2$Par_StepWidth_2ByteUnsigned");
 				}
 				
@@ -1289,8 +1289,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Default 400000.0 lies inside the 0..4000000 range set by
 					// Var_StepWidth_4ByteFloat.
-					Initialize(43, AddressAttribute.ConfigBlockAddress, 4, 4294967295, 0x00, 400000.0
-						, ParameterType.Float, Var_StepWidth_4ByteFloat.Create(), 0x00, true, 47
+					Initialize(43, AddressAttribute.None, 4, 4294967295, 0x00, 400000.0
+						, ParameterType.DPT, Var_StepWidth_4ByteFloat.Create(), 0x00, true, 47
 						, "Text_Schrittweite", "hlpTxt$GUI_WertSender2$Par_StepWidth_4ByteFloat");
 				}
 				
@@ -1336,8 +1336,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Default 0x0CCCCCCC is 214748364, about a tenth of the 2147483647 upper
 					// bound.
-					Initialize(43, AddressAttribute.ConfigBlockAddress, 4, 4294967295, 0x00, 0x0CCCCCCC
-						, ParameterType.Signed, Var_StepWidth_4ByteSigned.Create(), 0x00, true, 48
+					Initialize(43, AddressAttribute.None, 4, 4294967295, 0x00, 0x0CCCCCCC
+						, ParameterType.V_CONST, Var_StepWidth_4ByteSigned.Create(), 0x00, true, 48
 						, "Text_Schrittweite", "hlpTxt$GUI_WertSender2$Par_StepWidth_4ByteSigned");
 				}
 				
@@ -1385,8 +1385,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Default 0x19999999 is 429496729, about a tenth of the 4294967295 upper
 					// bound.
-					Initialize(43, AddressAttribute.ConfigBlockAddress, 4, 4294967295, 0x00, 0x19999999
-						, ParameterType.VisibleUnsigned, Var_StepWidth_4ByteUnsigned.Create(), 0x00, true, 49
+					Initialize(43, AddressAttribute.None, 4, 4294967295, 0x00, 0x19999999
+						, ParameterType.V_CONST, Var_StepWidth_4ByteUnsigned.Create(), 0x00, true, 49
 						, "Text_Schrittweite", "hlpTxt$GUI_WertSender2$Par_StepWidth_4ByteUnsigned");
 				}
 				
@@ -1430,8 +1430,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MinimumValue_1Byte0_255(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(30, AddressAttribute.ConfigBlockAddress, 1, 255, 0x00, 0
-						, ParameterType.VisibleUnsigned, Var_MinimumValue_1Byte0_255.Create(), 0x00, true, 11
+					Initialize(30, AddressAttribute.None, 1, 255, 0x00, 0
+						, ParameterType.V_CONST, Var_MinimumValue_1Byte0_255.Create(), 0x00, true, 11
 						, "Text_gesendeterMinimalwert", "hlpTxt$GUI_WertSender2$Par_MinimumValue_1Byte0_255");
 				}
 				
@@ -1475,8 +1475,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MinimumValue_2ByteFloat(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(29, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 0.0
-						, ParameterType.Float, Var_MinimumValue_2ByteFloat.Create(), 0x00, true, 12
+					Initialize(29, AddressAttribute.None, 2, 65535, 0x00, 0.0
+						, ParameterType.DPT, Var_MinimumValue_2ByteFloat.Create(), 0x00, true, 12
 						, "Text_gesendeterMinimalwert", "hlpTxt$GUI_WertSender2$Par_MinimumValue_2ByteFloat");
 				}
 				
@@ -1519,8 +1519,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MinimumValue_2ByteSigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(29, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 0
-						, ParameterType.Signed, Var_MinimumValue_2ByteSigned.Create(), 0x00, true, 13
+					Initialize(29, AddressAttribute.None, 2, 65535, 0x00, 0
+						, ParameterType.V_CONST, Var_MinimumValue_2ByteSigned.Create(), 0x00, true, 13
 						, "Text_gesendeterMinimalwert", "hlpTxt$GUI_WertSender2$Par_MinimumValue_2ByteSigned");
 				}
 				
@@ -1563,8 +1563,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MinimumValue_2ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(29, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 0
-						, ParameterType.VisibleUnsigned, Var_MinimumValue_2ByteUnsigned.Create(), 0x00, true, 14
+					Initialize(29, AddressAttribute.None, 2, 65535, 0x00, 0
+						, ParameterType.V_CONST, Var_MinimumValue_2ByteUnsigned.Create(), 0x00, true, 14
 						, "Text_gesendeterMinimalwert", "hlpTxt$GUI_WertSender2$Par_MinimumValue_2ByteUnsigned");
 				}
 				
@@ -1606,8 +1606,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MinimumValue_4ByteFloat(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(27, AddressAttribute.ConfigBlockAddress, 4, 4294967295, 0x00, 0.0
-						, ParameterType.Float, Var_MinimumValue_4ByteFloat.Create(), 0x00, true, 15
+					Initialize(27, AddressAttribute.None, 4, 4294967295, 0x00, 0.0
+						, ParameterType.DPT, Var_MinimumValue_4ByteFloat.Create(), 0x00, true, 15
 						, "Text_gesendeterMinimalwert", "hlpTxt$GUI_WertSender2$Par_MinimumValue_4ByteFloat");
 				}
 				
@@ -1650,8 +1650,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MinimumValue_4ByteSigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(27, AddressAttribute.ConfigBlockAddress, 4, 4294967295, 0x00, 0
-						, ParameterType.Signed, Var_MinimumValue_4ByteSigned.Create(), 0x00, true, 16
+					Initialize(27, AddressAttribute.None, 4, 4294967295, 0x00, 0
+						, ParameterType.V_CONST, Var_MinimumValue_4ByteSigned.Create(), 0x00, true, 16
 						, "Text_gesendeterMinimalwert", "hlpTxt$GUI_WertSender2$Par_MinimumValue_4ByteSigned");
 				}
 				
@@ -1692,8 +1692,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MinimumValue_4ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(27, AddressAttribute.ConfigBlockAddress, 4, 4294967295, 0x00, 0
-						, ParameterType.VisibleUnsigned, Var_MinimumValue_4ByteUnsigned.Create(), 0x00, true, 17
+					Initialize(27, AddressAttribute.None, 4, 4294967295, 0x00, 0
+						, ParameterType.V_CONST, Var_MinimumValue_4ByteUnsigned.Create(), 0x00, true, 17
 						, "Text_gesendeterMinimalwert", "hlpTxt$GUI_WertSender2$Par_MinimumValue_4ByteUnsigned");
 				}
 				
@@ -1734,8 +1734,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MinimumVisibleValue_1Byte0_255(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(38, AddressAttribute.ConfigBlockAddress, 1, 255, 0x00, 0
-						, ParameterType.VisibleUnsigned, Var_MinimumVisibleValue_1Byte0_255.Create(), 0x00, true, 27
+					Initialize(38, AddressAttribute.None, 1, 255, 0x00, 0
+						, ParameterType.V_CONST, Var_MinimumVisibleValue_1Byte0_255.Create(), 0x00, true, 27
 						, "Text_anzeigbarerMinimalwert", "hlpTxt$GUI_WertSender2$Par_MinimumVisibleValue_1Byte0_255");
 				}
 				
@@ -1777,8 +1777,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MinimumVisibleValue_2ByteFloat(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(37, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 0.0
-						, ParameterType.Float, Var_MinimumVisibleValue_2ByteFloat.Create(), 0x00, true, 28
+					Initialize(37, AddressAttribute.None, 2, 65535, 0x00, 0.0
+						, ParameterType.DPT, Var_MinimumVisibleValue_2ByteFloat.Create(), 0x00, true, 28
 						, "Text_anzeigbarerMinimalwert", "hlpTxt$GUI_WertSender2$Par_MinimumVisibleValue_2ByteFloat");
 				}
 				
@@ -1819,8 +1819,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MinimumVisibleValue_2ByteSigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(37, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 0
-						, ParameterType.Signed, Var_MinimumVisibleValue_2ByteSigned.Create(), 0x00, true, 29
+					Initialize(37, AddressAttribute.None, 2, 65535, 0x00, 0
+						, ParameterType.V_CONST, Var_MinimumVisibleValue_2ByteSigned.Create(), 0x00, true, 29
 						, "Text_anzeigbarerMinimalwert", "hlpTxt$GUI_WertSender2$Par_MinimumVisibleValue_2ByteSigned");
 				}
 				
@@ -1861,8 +1861,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MinimumVisibleValue_2ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(37, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 0
-						, ParameterType.VisibleUnsigned, Var_MinimumVisibleValue_2ByteUnsigned.Create(), 0x00, true, 30
+					Initialize(37, AddressAttribute.None, 2, 65535, 0x00, 0
+						, ParameterType.V_CONST, Var_MinimumVisibleValue_2ByteUnsigned.Create(), 0x00, true, 30
 						, "Text_anzeigbarerMinimalwert", "hlpTxt$GUI_WertSender2$Par_MinimumVisibleValue_2ByteUnsigned");
 				}
 				
@@ -1903,8 +1903,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MinimumVisibleValue_4ByteFloat(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(35, AddressAttribute.ConfigBlockAddress, 4, 4294967295, 0x00, 0.0
-						, ParameterType.Float, Var_MinimumVisibleValue_4ByteFloat.Create(), 0x00, true, 31
+					Initialize(35, AddressAttribute.None, 4, 4294967295, 0x00, 0.0
+						, ParameterType.DPT, Var_MinimumVisibleValue_4ByteFloat.Create(), 0x00, true, 31
 						, "Text_anzeigbarerMinimalwert", "hlpTxt$GUI_WertSender2$Par_MinimumVisibleValue_4ByteFloat");
 				}
 				
@@ -1945,8 +1945,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MinimumVisibleValue_4ByteSigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(35, AddressAttribute.ConfigBlockAddress, 4, 4294967295, 0x00, 0
-						, ParameterType.Signed, Var_MinimumVisibleValue_4ByteSigned.Create(), 0x00, true, 32
+					Initialize(35, AddressAttribute.None, 4, 4294967295, 0x00, 0
+						, ParameterType.V_CONST, Var_MinimumVisibleValue_4ByteSigned.Create(), 0x00, true, 32
 						, "Text_anzeigbarerMinimalwert", "hlpTxt$GUI_WertSender2$Par_MinimumVisibleValue_4ByteSigned");
 				}
 				
@@ -1987,8 +1987,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MinimumVisibleValue_4ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(35, AddressAttribute.ConfigBlockAddress, 4, 4294967295, 0x00, 0
-						, ParameterType.VisibleUnsigned, Var_MinimumVisibleValue_4ByteUnsigned.Create(), 0x00, true, 33
+					Initialize(35, AddressAttribute.None, 4, 4294967295, 0x00, 0
+						, ParameterType.V_CONST, Var_MinimumVisibleValue_4ByteUnsigned.Create(), 0x00, true, 33
 						, "Text_anzeigbarerMinimalwert", "hlpTxt$GUI_WertSender2$Par_MinimumVisibleValue_4ByteUnsigned");
 				}
 				
@@ -2031,8 +2031,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Default 0xFF is 255, the top of the 0..255 range, so by default the sent
 					// range spans the whole byte.
-					Initialize(34, AddressAttribute.ConfigBlockAddress, 1, 255, 0x00, 0xFF
-						, ParameterType.VisibleUnsigned, Var_MaximumValue_1Byte0_255.Create(), 0x00, true, 19
+					Initialize(34, AddressAttribute.None, 1, 255, 0x00, 0xFF
+						, ParameterType.V_CONST, Var_MaximumValue_1Byte0_255.Create(), 0x00, true, 19
 						, "Text_gesendeterMaximalwert", "hlpTxt$GUI_WertSender2$Par_MaximumValue_1Byte0_255");
 				}
 				
@@ -2073,8 +2073,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MaximumValue_2ByteFloat(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(33, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 1.0
-						, ParameterType.Float, Var_MaximumValue_2ByteFloat.Create(), 0x00, true, 20
+					Initialize(33, AddressAttribute.None, 2, 65535, 0x00, 1.0
+						, ParameterType.DPT, Var_MaximumValue_2ByteFloat.Create(), 0x00, true, 20
 						, "Text_gesendeterMaximalwert", "hlpTxt$GUI_WertSender2$Par_MaximumValue_2ByteFloat");
 				}
 				
@@ -2116,8 +2116,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MaximumValue_2ByteSigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(33, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 0x01
-						, ParameterType.Signed, Var_MaximumValue_2ByteSigned.Create(), 0x00, true, 21
+					Initialize(33, AddressAttribute.None, 2, 65535, 0x00, 0x01
+						, ParameterType.V_CONST, Var_MaximumValue_2ByteSigned.Create(), 0x00, true, 21
 						, "Text_gesendeterMaximalwert", "hlpTxt$GUI_WertSender2$Par_MaximumValue_2ByteSigned");
 				}
 				
@@ -2159,8 +2159,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MaximumValue_2ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(33, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 0xFFFF
-						, ParameterType.VisibleUnsigned, Var_MaximumValue_2ByteUnsigned.Create(), 0x00, true, 22
+					Initialize(33, AddressAttribute.None, 2, 65535, 0x00, 0xFFFF
+						, ParameterType.V_CONST, Var_MaximumValue_2ByteUnsigned.Create(), 0x00, true, 22
 						, "Text_gesendeterMaximalwert", "hlpTxt$GUI_WertSender2$Par_MaximumValue_2ByteUnsigned");
 				}
 				
@@ -2201,8 +2201,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MaximumValue_4ByteFloat(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(31, AddressAttribute.ConfigBlockAddress, 4, 4294967295, 0x00, 1.0
-						, ParameterType.Float, Var_MaximumValue_4ByteFloat.Create(), 0x00, true, 23
+					Initialize(31, AddressAttribute.None, 4, 4294967295, 0x00, 1.0
+						, ParameterType.DPT, Var_MaximumValue_4ByteFloat.Create(), 0x00, true, 23
 						, "Text_gesendeterMaximalwert", "hlpTxt$GUI_WertSender2$Par_MaximumValue_4ByteFloat");
 				}
 				
@@ -2243,8 +2243,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MaximumValue_4ByteSigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(31, AddressAttribute.ConfigBlockAddress, 4, 4294967295, 0x00, 0x01
-						, ParameterType.Signed, Var_MaximumValue_4ByteSigned.Create(), 0x00, true, 24
+					Initialize(31, AddressAttribute.None, 4, 4294967295, 0x00, 0x01
+						, ParameterType.V_CONST, Var_MaximumValue_4ByteSigned.Create(), 0x00, true, 24
 						, "Text_gesendeterMaximalwert", "hlpTxt$GUI_WertSender2$Par_MaximumValue_4ByteSigned");
 				}
 				
@@ -2286,8 +2286,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MaximumValue_4ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(31, AddressAttribute.ConfigBlockAddress, 4, 4294967295, 0x00, 0xFFFFFFFF
-						, ParameterType.VisibleUnsigned, Var_MaximumValue_4ByteUnsigned.Create(), 0x00, true, 25
+					Initialize(31, AddressAttribute.None, 4, 4294967295, 0x00, 0xFFFFFFFF
+						, ParameterType.V_CONST, Var_MaximumValue_4ByteUnsigned.Create(), 0x00, true, 25
 						, "Text_gesendeterMaximalwert", "hlpTxt$GUI_WertSender2$Par_MaximumValue_4ByteUnsigned");
 				}
 				
@@ -2329,8 +2329,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MaximumVisibleValue_1Byte0_255(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(42, AddressAttribute.ConfigBlockAddress, 1, 255, 0x00, 0xFF
-						, ParameterType.VisibleUnsigned, Var_MaximumVisibleValue_1Byte0_255.Create(), 0x00, true, 35
+					Initialize(42, AddressAttribute.None, 1, 255, 0x00, 0xFF
+						, ParameterType.V_CONST, Var_MaximumVisibleValue_1Byte0_255.Create(), 0x00, true, 35
 						, "Text_anzeigbarerMaximalwert", "hlpTxt$GUI_WertSender2$Par_MaximumVisibleValue_1Byte0_255");
 				}
 				
@@ -2371,8 +2371,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MaximumVisibleValue_2ByteFloat(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(41, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 1.0
-						, ParameterType.Float, Var_MaximumVisibleValue_2ByteFloat.Create(), 0x00, true, 36
+					Initialize(41, AddressAttribute.None, 2, 65535, 0x00, 1.0
+						, ParameterType.DPT, Var_MaximumVisibleValue_2ByteFloat.Create(), 0x00, true, 36
 						, "Text_anzeigbarerMaximalwert", "hlpTxt$GUI_WertSender2$Par_MaximumVisibleValue_2ByteFloat");
 				}
 				
@@ -2413,8 +2413,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MaximumVisibleValue_2ByteSigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(41, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 0x01
-						, ParameterType.Signed, Var_MaximumVisibleValue_2ByteSigned.Create(), 0x00, true, 37
+					Initialize(41, AddressAttribute.None, 2, 65535, 0x00, 0x01
+						, ParameterType.V_CONST, Var_MaximumVisibleValue_2ByteSigned.Create(), 0x00, true, 37
 						, "Text_anzeigbarerMaximalwert", "hlpTxt$GUI_WertSender2$Par_MaximumVisibleValue_2ByteSigned");
 				}
 				
@@ -2455,8 +2455,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MaximumVisibleValue_2ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(41, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 0xFFFF
-						, ParameterType.VisibleUnsigned, Var_MaximumVisibleValue_2ByteUnsigned.Create(), 0x00, true, 38
+					Initialize(41, AddressAttribute.None, 2, 65535, 0x00, 0xFFFF
+						, ParameterType.V_CONST, Var_MaximumVisibleValue_2ByteUnsigned.Create(), 0x00, true, 38
 						, "Text_anzeigbarerMaximalwert", "hlpTxt$GUI_WertSender2$Par_MaximumVisibleValue_2ByteUnsigned");
 				}
 				
@@ -2497,8 +2497,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MaximumVisibleValue_4ByteFloat(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(39, AddressAttribute.ConfigBlockAddress, 4, 4294967295, 0x00, 1.0
-						, ParameterType.Float, Var_MaximumVisibleValue_4ByteFloat.Create(), 0x00, true, 39
+					Initialize(39, AddressAttribute.None, 4, 4294967295, 0x00, 1.0
+						, ParameterType.DPT, Var_MaximumVisibleValue_4ByteFloat.Create(), 0x00, true, 39
 						, "Text_anzeigbarerMaximalwert", "hlpTxt$GUI_WertSender2$Par_MaximumVisibleValue_4ByteFloat");
 				}
 				
@@ -2539,8 +2539,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MaximumVisibleValue_4ByteSigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(39, AddressAttribute.ConfigBlockAddress, 4, 4294967295, 0x00, 0x01
-						, ParameterType.Signed, Var_MaximumVisibleValue_4ByteSigned.Create(), 0x00, true, 40
+					Initialize(39, AddressAttribute.None, 4, 4294967295, 0x00, 0x01
+						, ParameterType.V_CONST, Var_MaximumVisibleValue_4ByteSigned.Create(), 0x00, true, 40
 						, "Text_anzeigbarerMaximalwert", "hlpTxt$GUI_WertSender2$Par_MaximumVisibleValue_4ByteSigned");
 				}
 				
@@ -2581,8 +2581,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_MaximumVisibleValue_4ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(39, AddressAttribute.ConfigBlockAddress, 4, 4294967295, 0x00, 0xFFFFFFFF
-						, ParameterType.VisibleUnsigned, Var_MaximumVisibleValue_4ByteUnsigned.Create(), 0x00, true, 41
+					Initialize(39, AddressAttribute.None, 4, 4294967295, 0x00, 0xFFFFFFFF
+						, ParameterType.V_CONST, Var_MaximumVisibleValue_4ByteUnsigned.Create(), 0x00, true, 41
 						, "Text_anzeigbarerMaximalwert", "hlpTxt$GUI_WertSender2$Par_MaximumVisibleValue_4ByteUnsigned");
 				}
 				
@@ -2625,8 +2625,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_StatusAnzeige(Application application)
 			{
 				Application = application;
-				Initialize(0x0000, AddressAttribute.GroupObjectTableAddress, 1, 255, 0x00, null
-					, ParameterType.Pagetag, null, 0x00, true, 0x00
+				Initialize(0x0000, AddressAttribute.None, 1, 255, 0x00, null
+					, ParameterType.V_PAGE, null, 0x00, true, 0x00
 					, "Text_ParameterStatusanzeige", null);
 			}
 			
@@ -2695,8 +2695,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses bit 3 of byte 26 (8 with position 3), alongside the release flags in
 					// bits 0 to 2.
-					Initialize(26, AddressAttribute.ConfigBlockAddress, 1, 8, 0x03, 0
-						, ParameterType.Enum, Var_SymbolStatusanzeige_aktiv.Create(), 0x00, true, 0
+					Initialize(26, AddressAttribute.None, 1, 8, 0x03, 0
+						, ParameterType.ENUM, Var_SymbolStatusanzeige_aktiv.Create(), 0x00, true, 0
 						, "Text_SymbolderStatusanzeige", "hlpTxt$GUI_WertSender2$Par_SymbolStatusanzeige_aktiv");
 				}
 				
@@ -2732,8 +2732,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Default 0x3A9D is one of the values listed in Var_ContextIconGroup.
-					Initialize(49, AddressAttribute.ConfigBlockAddress, 2, 65535, 0x00, 0x3A9D
-						, ParameterType.VisibleEnum, Var_ContextIconGroup.Create(), 0x00, true, 0
+					Initialize(49, AddressAttribute.None, 2, 65535, 0x00, 0x3A9D
+						, ParameterType.ENUM, Var_ContextIconGroup.Create(), 0x00, true, 0
 						, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_WertSender2$Par_ContextIconGroup");
 				}
 				
@@ -2787,8 +2787,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Uses bit 6 of byte 26 (64 with position 6).
-					Initialize(26, AddressAttribute.ConfigBlockAddress, 1, 64, 0x06, 0
-						, ParameterType.Enum, Var_Statusanzeige_als_Wert_aktiv.Create(), 0x00, true, 0
+					Initialize(26, AddressAttribute.None, 1, 64, 0x06, 0
+						, ParameterType.ENUM, Var_Statusanzeige_als_Wert_aktiv.Create(), 0x00, true, 0
 						, "Text_StatusanzeigealsWert", "hlpTxt$GUI_WertSender2$Par_Statusanzeige_als_Wert_aktiv");
 				}
 				
@@ -2824,8 +2824,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// 48 with position 4 covers bits 4 and 5, room for the four options 0..3;
 					// default 2 selects Text_2.
-					Initialize(26, AddressAttribute.ConfigBlockAddress, 1, 48, 0x04, 2
-						, ParameterType.Enum, Var_Nachkommastellen.Create(), 0x00, true, 0
+					Initialize(26, AddressAttribute.None, 1, 48, 0x04, 2
+						, ParameterType.ENUM, Var_Nachkommastellen.Create(), 0x00, true, 0
 						, "Text_NachkommastellenderStatusanzeigebeiFloat", "hlpTxt$GUI_WertSender2$Par_Nachkommastellen");
 				}
 				
@@ -2884,8 +2884,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Einheitenanzeige_aktiv(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(26, AddressAttribute.ConfigBlockAddress, 1, 128, 0x07, 0
-						, ParameterType.Enum, Var_Einheitenanzeige_aktiv.Create(), 0x00, true, 0
+					Initialize(26, AddressAttribute.None, 1, 128, 0x07, 0
+						, ParameterType.ENUM, Var_Einheitenanzeige_aktiv.Create(), 0x00, true, 0
 						, "Text_Einheitenanzeige", "hlpTxt$GUI_WertSender2$Par_Einheitenanzeige_aktiv");
 				}
 				
@@ -2933,8 +2933,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_OffsetUnitState(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(47, AddressAttribute.ConfigBlockAddress, 80, 0, 0x00, "Text_Einheit"
-						, ParameterType.None, null, 0x00, true, 0
+					Initialize(47, AddressAttribute.None, 80, 0, 0x00, "Text_Einheit"
+						, ParameterType.V_PAGE, null, 0x00, true, 0
 						, "Text_Einheitenanzeige", "hlpTxt$GUI_WertSender2$Par_OffsetUnitState");
 				}
 				

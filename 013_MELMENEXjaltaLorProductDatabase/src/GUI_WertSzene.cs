@@ -191,7 +191,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// The third argument 1 and the fourth argument 255 agree with
 				// Var_DataPointEntries' range of 0 to 255.
-				this.Initialize((UInt32) 5, (AddressAttribute) 0, (UInt32) 1, (UInt64) 255, (Byte)  0x00, (object) 2, (ParameterType) 4, (Variable) Var_DataPointEntries.Create(), (Byte) 0, false, 0, "Text_AnzahlderObjekte", null);
+				this.Initialize((UInt32) 5, (AddressAttribute) 0, (UInt32) 1, (UInt64) 255, (Byte)  0x00, (object) 2, ParameterType.V_CONST, (Variable) Var_DataPointEntries.Create(), (Byte) 0, false, 0, "Text_AnzahlderObjekte", null);
 			}
 
 			public static Par_DataPointEntries Create( Application application)
@@ -226,7 +226,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// The fourth argument, 65535, is the largest two-byte value. It matches the third
 				// argument 2 and the upper bound of Var_SizeOfConfigBlock.
-				this.Initialize((UInt32) 6, (AddressAttribute) 0, (UInt32) 2, (UInt64) 65535, (Byte)  0x00, (object) 18, (ParameterType) 4, (Variable) Var_SizeOfConfigBlock.Create(), (Byte) 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
+				this.Initialize((UInt32) 6, (AddressAttribute) 0, (UInt32) 2, (UInt64) 65535, (Byte)  0x00, (object) 18, ParameterType.V_CONST, (Variable) Var_SizeOfConfigBlock.Create(), (Byte) 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
 
 			}
 			public static Par_SizeOfConfigBlock Create( Application application)
@@ -257,7 +257,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// The default is 1. Unlike the two parameters above, it passes a hlpTxt$ string as
 				// its last argument.
-				this.Initialize((UInt32) 8, (AddressAttribute) 0, (UInt32) 3, (UInt64) 16777215, (Byte)  0x00, (object) 1, (ParameterType) 4, (Variable) Var_DataPoint_Freigabe.Create(), (Byte) 0, false, 2, "Text_GAAdresseFreigabeobjekt", "hlpTxt$GUI_WertSzene$Par_DataPoint_Freigabe");
+				this.Initialize((UInt32) 8, (AddressAttribute) 0, (UInt32) 3, (UInt64) 16777215, (Byte)  0x00, (object) 1, ParameterType.V_CONST, (Variable) Var_DataPoint_Freigabe.Create(), (Byte) 0, false, 2, "Text_GAAdresseFreigabeobjekt", "hlpTxt$GUI_WertSzene$Par_DataPoint_Freigabe");
 
 			}
 			public static Par_DataPoint_Freigabe Create( Application application)
@@ -286,7 +286,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_DataPoint_Wert( Application application)
 			{
 				this.Application = application;
-				this.Initialize((UInt32) 11, (AddressAttribute) 0, (UInt32) 3, (UInt64) 16777215, (Byte)  0x00, (object) 66048, (ParameterType) 4, (Variable) Var_DataPoint_Wert.Create(), (Byte) 0, false, 3, "Text_GAAdresseWert", "hlpTxt$GUI_WertSzene$Par_DataPoint_Wert");
+				this.Initialize((UInt32) 11, (AddressAttribute) 0, (UInt32) 3, (UInt64) 16777215, (Byte)  0x00, (object) 66048, ParameterType.V_CONST, (Variable) Var_DataPoint_Wert.Create(), (Byte) 0, false, 3, "Text_GAAdresseWert", "hlpTxt$GUI_WertSzene$Par_DataPoint_Wert");
 
 			}
 			public static Par_DataPoint_Wert Create( Application application)
@@ -316,7 +316,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ApplicationID( Application application)
 			{
 				this.Application = application;
-				this.Initialize((UInt32) 14, (AddressAttribute) 0, (UInt32) 2, (UInt64) 65535, (Byte)  0x00, (object) 49157, (ParameterType) 4, (Variable) Var_ApplicationID.Create(), (Byte) 0, false, 4, "Text_ApplicationID", null);
+				this.Initialize((UInt32) 14, (AddressAttribute) 0, (UInt32) 2, (UInt64) 65535, (Byte)  0x00, (object) 49157, ParameterType.V_CONST, (Variable) Var_ApplicationID.Create(), (Byte) 0, false, 4, "Text_ApplicationID", null);
 
 			}
 			public static Par_ApplicationID Create( Application application)
@@ -372,7 +372,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Allgemein( Application application)
 			{
 				this.Application = application;
-				this.Initialize((UInt32) 0, (AddressAttribute) 1, (UInt32) 1, (UInt64) 255, (Byte)  0x00, (object) null, (ParameterType) 0, (Variable) null, (Byte) 0, true, 100, "Text_allgemeineParameter_0", null);
+				this.Initialize((UInt32) 0, (AddressAttribute) 1, (UInt32) 1, (UInt64) 255, (Byte)  0x00, (object) null, ParameterType.V_PAGE, (Variable) null, (Byte) 0, true, 100, "Text_allgemeineParameter_0", null);
 			}
 			public static Pag_Allgemein Create( Application application)
 			{
@@ -421,7 +421,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FunctionIconGroup( Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize((UInt32) 17, (AddressAttribute) 0, (UInt32) 2, (UInt64) 65535, (Byte)  0x00, (object) 5068, (ParameterType) 2, (Variable) Var_FunctionIconGroup.Create(), (Byte) 0, true, 6, "Text_SymbolWert", "hlpTxt$GUI_WertSzene$Par_FunctionIcon");
+					this.Initialize((UInt32) 17, (AddressAttribute) 0, (UInt32) 2, (UInt64) 65535, (Byte)  0x00, (object) 5068, ParameterType.ENUM, (Variable) Var_FunctionIconGroup.Create(), (Byte) 0, true, 6, "Text_SymbolWert", "hlpTxt$GUI_WertSzene$Par_FunctionIcon");
 				}
 				public static Par_FunctionIconGroup Create( Parameter parameter)
 				{
@@ -513,7 +513,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_TitelText( Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize((UInt32) 23, (AddressAttribute) 0, (UInt32) 80, (UInt64) 0, (Byte)  0x00, (object) "Text_Wertsender", (ParameterType) 11, (Variable) null, (Byte) 0, true, 7, "Text_TextfuerTitel", "hlpTxt$GUI_WertSzene$Par_TitelText");
+					this.Initialize((UInt32) 23, (AddressAttribute) 0, (UInt32) 80, (UInt64) 0, (Byte)  0x00, (object) "Text_Wertsender", ParameterType.V_PAGE, (Variable) null, (Byte) 0, true, 7, "Text_TextfuerTitel", "hlpTxt$GUI_WertSzene$Par_TitelText");
 
 				}
 				public static Par_TitelText Create( Parameter parameter)
@@ -531,7 +531,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FunktionText( Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize((UInt32) 25, (AddressAttribute) 0, (UInt32) 80, (UInt64) 0, (Byte)  0x00, (object) "Text_Funktion", (ParameterType) 11, (Variable) null, (Byte) 0, true, 8, "Text_TextfuerFunktion", "hlpTxt$GUI_WertSzene$Par_FunktionText");
+					this.Initialize((UInt32) 25, (AddressAttribute) 0, (UInt32) 80, (UInt64) 0, (Byte)  0x00, (object) "Text_Funktion", ParameterType.V_PAGE, (Variable) null, (Byte) 0, true, 8, "Text_TextfuerFunktion", "hlpTxt$GUI_WertSzene$Par_FunktionText");
 
 				}
 				public static Par_FunktionText Create( Parameter parameter)
@@ -549,7 +549,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ColorScheme( Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize((UInt32) 16, (AddressAttribute) 0, (UInt32) 1, (UInt64) 255, (Byte)  0x00, (object) 0, (ParameterType) 1, (Variable) Var_ColorSheme.Create(), (Byte) 0, true, 5, "Text_FarbederFunktionsbeleuchtung", "hlpTxt$GUI_WertSzene$Par_ColorScheme");
+					this.Initialize((UInt32) 16, (AddressAttribute) 0, (UInt32) 1, (UInt64) 255, (Byte)  0x00, (object) 0, ParameterType.ENUM, (Variable) Var_ColorSheme.Create(), (Byte) 0, true, 5, "Text_FarbederFunktionsbeleuchtung", "hlpTxt$GUI_WertSzene$Par_ColorScheme");
 
 				}
 				public static Par_ColorScheme Create( Parameter parameter)
@@ -588,7 +588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Objekttyp( Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize((UInt32) 27, (AddressAttribute) 0, (UInt32) 1, (UInt64) 240, (Byte)  0x04, (object) 0, (ParameterType) 1, (Variable) Var_Objekttyp.Create(), (Byte) 0, true, 9, "Text_Objekttyp", "hlpTxt$GUI_WertSzene$Par_Objekttyp");
+					this.Initialize((UInt32) 27, (AddressAttribute) 0, (UInt32) 1, (UInt64) 240, (Byte)  0x04, (object) 0, ParameterType.ENUM, (Variable) Var_Objekttyp.Create(), (Byte) 0, true, 9, "Text_Objekttyp", "hlpTxt$GUI_WertSzene$Par_Objekttyp");
 
 				}
 				public static Par_Objekttyp Create( Parameter parameter)
@@ -633,7 +633,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_1Bit( Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize((UInt32) 31, (AddressAttribute) 0, (UInt32) 1, (UInt64) 1, (Byte)  0x00, (object) 0, (ParameterType) 1, (Variable) Var_Wert_1Bit.Create(), (Byte) 0, true, 13, "Text_Wert", "hlpTxt$GUI_WertSzene$Par_Wert_1Bit");
+					this.Initialize((UInt32) 31, (AddressAttribute) 0, (UInt32) 1, (UInt64) 1, (Byte)  0x00, (object) 0, ParameterType.ENUM, (Variable) Var_Wert_1Bit.Create(), (Byte) 0, true, 13, "Text_Wert", "hlpTxt$GUI_WertSzene$Par_Wert_1Bit");
 
 				}
 				public static Par_Wert_1Bit Create( Parameter parameter)
@@ -675,7 +675,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_1ByteProzent( Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize((UInt32) 31, (AddressAttribute) 0, (UInt32) 1, (UInt64) 255, (Byte)  0x00, (object) 0, (ParameterType) 4, (Variable) Var_Wert_1ByteProzent.Create(), (Byte) 0, true, 14, "Text_WertProzent", "hlpTxt$GUI_WertSzene$Par_Wert_1ByteProzent");
+					this.Initialize((UInt32) 31, (AddressAttribute) 0, (UInt32) 1, (UInt64) 255, (Byte)  0x00, (object) 0, ParameterType.V_CONST, (Variable) Var_Wert_1ByteProzent.Create(), (Byte) 0, true, 14, "Text_WertProzent", "hlpTxt$GUI_WertSzene$Par_Wert_1ByteProzent");
 
 				}
 				public static Par_Wert_1ByteProzent Create( Parameter parameter)
@@ -716,7 +716,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_1Byte0_255( Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize((UInt32) 31, (AddressAttribute) 0, (UInt32) 1, (UInt64) 255, (Byte)  0x00, (object) 0, (ParameterType) 4, (Variable) Var_Wert_1Byte0_255.Create(), (Byte) 0, true, 15, "Text_Wert", "hlpTxt$GUI_WertSzene$Par_Wert_1Byte0_255");
+					this.Initialize((UInt32) 31, (AddressAttribute) 0, (UInt32) 1, (UInt64) 255, (Byte)  0x00, (object) 0, ParameterType.V_CONST, (Variable) Var_Wert_1Byte0_255.Create(), (Byte) 0, true, 15, "Text_Wert", "hlpTxt$GUI_WertSzene$Par_Wert_1Byte0_255");
 
 				}
 				public static Par_Wert_1Byte0_255 Create( Parameter parameter)
@@ -758,7 +758,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_2ByteFloat( Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize((UInt32) 30, (AddressAttribute) 0, (UInt32) 2, (UInt64) 65535, (Byte)  0x00, (object) 0d, (ParameterType) 6, (Variable) Var_Wert_2ByteFloat.Create(), (Byte) 0, true, 16, "Text_Wert", "hlpTxt$GUI_WertSzene$Par_Wert_2ByteFloat");
+					this.Initialize((UInt32) 30, (AddressAttribute) 0, (UInt32) 2, (UInt64) 65535, (Byte)  0x00, (object) 0d, ParameterType.DPT, (Variable) Var_Wert_2ByteFloat.Create(), (Byte) 0, true, 16, "Text_Wert", "hlpTxt$GUI_WertSzene$Par_Wert_2ByteFloat");
 
 				}
 				public static Par_Wert_2ByteFloat Create( Parameter parameter)
@@ -797,7 +797,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_2ByteSigned( Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize((UInt32) 30, (AddressAttribute) 0, (UInt32) 2, (UInt64) 65535, (Byte)  0x00, (object) 0, (ParameterType) 3, (Variable) Var_Wert_2ByteSigned.Create(), (Byte) 0, true, 17, "Text_Wert", "hlpTxt$GUI_WertSzene$Par_Wert_2ByteSigned");
+					this.Initialize((UInt32) 30, (AddressAttribute) 0, (UInt32) 2, (UInt64) 65535, (Byte)  0x00, (object) 0, ParameterType.V_CONST, (Variable) Var_Wert_2ByteSigned.Create(), (Byte) 0, true, 17, "Text_Wert", "hlpTxt$GUI_WertSzene$Par_Wert_2ByteSigned");
 
 				}
 				public static Par_Wert_2ByteSigned Create( Parameter parameter)
@@ -831,7 +831,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_2ByteUnsigned( Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize((UInt32) 30, (AddressAttribute) 0, (UInt32) 2, (UInt64) 65535, (Byte)  0x00, (object) 0, (ParameterType) 4, (Variable) Var_Wert_2ByteUnsigned.Create(), (Byte) 0, true, 18, "Text_Wert", "hlpTxt$GUI_WertSzene$Par_Wert_2ByteUnsigned");
+					this.Initialize((UInt32) 30, (AddressAttribute) 0, (UInt32) 2, (UInt64) 65535, (Byte)  0x00, (object) 0, ParameterType.V_CONST, (Variable) Var_Wert_2ByteUnsigned.Create(), (Byte) 0, true, 18, "Text_Wert", "hlpTxt$GUI_WertSzene$Par_Wert_2ByteUnsigned");
 
 				}
 				public static Par_Wert_2ByteUnsigned Create( Parameter parameter)
@@ -868,7 +868,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_4ByteFloat( Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize((UInt32) 28, (AddressAttribute) 0, (UInt32) 4, (UInt64) 4294967295, (Byte)  0x00, (object) 0d, (ParameterType) 6, (Variable) Var_Wert_4ByteFloat.Create(), (Byte) 0, true, 19, "Text_Wert", "hlpTxt$GUI_WertSzene$Par_Wert_4ByteFloat");
+					this.Initialize((UInt32) 28, (AddressAttribute) 0, (UInt32) 4, (UInt64) 4294967295, (Byte)  0x00, (object) 0d, ParameterType.DPT, (Variable) Var_Wert_4ByteFloat.Create(), (Byte) 0, true, 19, "Text_Wert", "hlpTxt$GUI_WertSzene$Par_Wert_4ByteFloat");
 
 				}
 				public static Par_Wert_4ByteFloat Create( Parameter parameter)
@@ -901,7 +901,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_4ByteSigned( Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize((UInt32) 28, (AddressAttribute) 0, (UInt32) 4, (UInt64) 4294967295, (Byte)  0x00, (object) 0, (ParameterType) 3, (Variable) Var_Wert_4ByteSigned.Create(), (Byte) 0, true, 20, "Text_Wert", "hlpTxt$GUI_WertSzene$Par_Wert_4ByteSigned");
+					this.Initialize((UInt32) 28, (AddressAttribute) 0, (UInt32) 4, (UInt64) 4294967295, (Byte)  0x00, (object) 0, ParameterType.V_CONST, (Variable) Var_Wert_4ByteSigned.Create(), (Byte) 0, true, 20, "Text_Wert", "hlpTxt$GUI_WertSzene$Par_Wert_4ByteSigned");
 
 				}
 				public static Par_Wert_4ByteSigned Create( Parameter parameter)
@@ -935,7 +935,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_4ByteUnsigned( Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize((UInt32) 28, (AddressAttribute) 0, (UInt32) 4, (UInt64) 4294967295, (Byte)  0x00, (object) 0, (ParameterType) 4, (Variable) Var_Wert_4ByteUnsigned.Create(), (Byte) 0, true, 21, "Text_Wert", "hlpTxt$GUI_WertSzene$Par_Wert_4ByteUnsigned");
+					this.Initialize((UInt32) 28, (AddressAttribute) 0, (UInt32) 4, (UInt64) 4294967295, (Byte)  0x00, (object) 0, ParameterType.V_CONST, (Variable) Var_Wert_4ByteUnsigned.Create(), (Byte) 0, true, 21, "Text_Wert", "hlpTxt$GUI_WertSzene$Par_Wert_4ByteUnsigned");
 
 				}
 				public static Par_Wert_4ByteUnsigned Create( Parameter parameter)
@@ -993,7 +993,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Erweitert( Application application)
 			{
 				this.Application = application;
-				this.Initialize((UInt32) 0, (AddressAttribute) 1, (UInt32) 1, (UInt64) 255, (Byte)  0x00, (object) null, (ParameterType) 0, (Variable) null, (Byte) 0, true, 200, "Text_ErweiterteParameter", null);
+				this.Initialize((UInt32) 0, (AddressAttribute) 1, (UInt32) 1, (UInt64) 255, (Byte)  0x00, (object) null, ParameterType.V_PAGE, (Variable) null, (Byte) 0, true, 200, "Text_ErweiterteParameter", null);
 			}
 			public static Pag_Erweitert Create( Application application)
 			{
@@ -1031,7 +1031,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FreigabeAktiv( Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize((UInt32) 27, (AddressAttribute) 0, (UInt32) 1, (UInt64) 1, (Byte)  0x00, (object) 0, (ParameterType) 1, (Variable) Var_FreigabeAktiv.Create(), (Byte) 0, true, 12, "Text_Freigabeobjekt", "hlpTxt$GUI_WertSzene$Par_FreigabeAktiv");
+					this.Initialize((UInt32) 27, (AddressAttribute) 0, (UInt32) 1, (UInt64) 1, (Byte)  0x00, (object) 0, ParameterType.ENUM, (Variable) Var_FreigabeAktiv.Create(), (Byte) 0, true, 12, "Text_Freigabeobjekt", "hlpTxt$GUI_WertSzene$Par_FreigabeAktiv");
 
 				}
 				public static Par_FreigabeAktiv Create( Parameter parameter)
@@ -1061,7 +1061,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Fourth argument 2 and fifth argument 0x01: the second of the four disjoint
 					// patterns that share the first argument 27.
-					this.Initialize((UInt32) 27, (AddressAttribute) 0, (UInt32) 1, (UInt64) 2, (Byte)  0x01, (object) 0, (ParameterType) 1, (Variable) Var_FreigabeInvers.Create(), (Byte) 0, true, 11, "Text_ObjektwertFreigabe", "hlpTxt$GUI_WertSzene$Par_FreigabeInvers");
+					this.Initialize((UInt32) 27, (AddressAttribute) 0, (UInt32) 1, (UInt64) 2, (Byte)  0x01, (object) 0, ParameterType.ENUM, (Variable) Var_FreigabeInvers.Create(), (Byte) 0, true, 11, "Text_ObjektwertFreigabe", "hlpTxt$GUI_WertSzene$Par_FreigabeInvers");
 
 				}
 				public static Par_FreigabeInvers Create( Parameter parameter)
@@ -1099,7 +1099,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Fourth argument 4 and fifth argument 0x02: the third of the disjoint
 					// patterns that share the first argument 27.
-					this.Initialize((UInt32) 27, (AddressAttribute) 0, (UInt32) 1, (UInt64) 4, (Byte)  0x02, (object) 0, (ParameterType) 1, (Variable) Var_FreigabeInit.Create(), (Byte) 0, true, 10, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_WertSzene$Par_FreigabeInit");
+					this.Initialize((UInt32) 27, (AddressAttribute) 0, (UInt32) 1, (UInt64) 4, (Byte)  0x02, (object) 0, ParameterType.ENUM, (Variable) Var_FreigabeInit.Create(), (Byte) 0, true, 10, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_WertSzene$Par_FreigabeInit");
 
 				}
 				public static Par_FreigabeInit Create( Parameter parameter)

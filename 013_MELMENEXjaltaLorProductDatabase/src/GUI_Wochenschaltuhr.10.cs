@@ -53,7 +53,7 @@ public partial class GUI_Wochenschaltuhr : GenericApplication
 					// The fourth argument, 8, equals 1 << 3, with 3 as the fifth argument. Friday
 					// to Sunday continue with 16/4, 32/5 and 64/6, so the four flags share the
 					// first argument 98 while no two of them use the same single-bit value.
-					this.Initialize(98u, (AddressAttribute)0, 1u, 8L, 3, 0, (ParameterType)1, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Thursday_active.Var_WP2_Block3_Thursday_active.Create(), 0, true, (short)21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Thursday_active");
+					this.Initialize(98u, (AddressAttribute)0, 1u, 8L, 3, 0, ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Thursday_active.Var_WP2_Block3_Thursday_active.Create(), 0, true, (short)21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Thursday_active");
 				}
 				/// <summary>
 				/// The only public way to get an instance; each call returns a new object tied to
@@ -92,7 +92,7 @@ public partial class GUI_Wochenschaltuhr : GenericApplication
 					this.ParentParameter = parameter;
 					// Same call as Thursday's, with 16 = 1 << 4 and fifth argument 4; the short
 					// value drops from 21 to 20.
-					this.Initialize(98u, (AddressAttribute)0, 1u, 16L, 4, 0, (ParameterType)1, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Friday_active.Var_WP2_Block3_Friday_active.Create(), 0, true, (short)20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Friday_active");
+					this.Initialize(98u, (AddressAttribute)0, 1u, 16L, 4, 0, ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Friday_active.Var_WP2_Block3_Friday_active.Create(), 0, true, (short)20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Friday_active");
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Friday_active Create(Parameter parameter)
 				{
@@ -120,7 +120,7 @@ public partial class GUI_Wochenschaltuhr : GenericApplication
 				{
 					this.ParentParameter = parameter;
 					// Saturday uses 32 = 1 << 5 with fifth argument 5, and the short value 19.
-					this.Initialize(98u, (AddressAttribute)0, 1u, 32L, 5, 0, (ParameterType)1, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Saturday_active.Var_WP2_Block3_Saturday_active.Create(), 0, true, (short)19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Saturday_active");
+					this.Initialize(98u, (AddressAttribute)0, 1u, 32L, 5, 0, ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Saturday_active.Var_WP2_Block3_Saturday_active.Create(), 0, true, (short)19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Saturday_active");
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Saturday_active Create(Parameter parameter)
 				{
@@ -149,7 +149,7 @@ public partial class GUI_Wochenschaltuhr : GenericApplication
 					this.ParentParameter = parameter;
 					// Sunday uses 64 = 1 << 6 with fifth argument 6, and the short value 18,
 					// ending the downward steps 21, 20, 19, 18 from Thursday.
-					this.Initialize(98u, (AddressAttribute)0, 1u, 64L, 6, 0, (ParameterType)1, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Sunday_active.Var_WP2_Block3_Sunday_active.Create(), 0, true, (short)18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Sunday_active");
+					this.Initialize(98u, (AddressAttribute)0, 1u, 64L, 6, 0, ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Sunday_active.Var_WP2_Block3_Sunday_active.Create(), 0, true, (short)18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Sunday_active");
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Sunday_active Create(Parameter parameter)
 				{
@@ -182,7 +182,7 @@ public partial class GUI_Wochenschaltuhr : GenericApplication
 					this.ParentParameter = parameter;
 					// The first argument 99 differs from the weekday flags' 98. The fourth
 					// argument 3 equals the largest stored number among the options below.
-					this.Initialize(99u, (AddressAttribute)0, 1u, 3L, 0, 0, (ParameterType)1, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Schaltblockstatus.Var_WP2_Block3_Schaltblockstatus.Create(), 0, true, (short)27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Schaltblockstatus");
+					this.Initialize(99u, (AddressAttribute)0, 1u, 3L, 0, 0, ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Schaltblockstatus.Var_WP2_Block3_Schaltblockstatus.Create(), 0, true, (short)27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Schaltblockstatus");
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Schaltblockstatus Create(Parameter parameter)
 				{
@@ -220,7 +220,7 @@ public partial class GUI_Wochenschaltuhr : GenericApplication
 					this.ParentParameter = parameter;
 					// The fourth argument 1 equals the larger of the two stored option numbers
 					// below.
-					this.Initialize(103u, (AddressAttribute)0, 1u, 1L, 0, 0, (ParameterType)1, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Schalten.Var_WP2_Block3_Schalten.Create(), 0, true, (short)28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Schalten");
+					this.Initialize(103u, (AddressAttribute)0, 1u, 1L, 0, 0, ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Schalten.Var_WP2_Block3_Schalten.Create(), 0, true, (short)28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Schalten");
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Schalten Create(Parameter parameter)
 				{
@@ -281,7 +281,7 @@ public partial class GUI_Wochenschaltuhr : GenericApplication
 				private Par_WP2_Block3_Jalousie(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(103u, (AddressAttribute)0, 1u, 1L, 0, 0, (ParameterType)1, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Jalousie.Var_WP2_Block3_Jalousie.Create(), 0, true, (short)29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Jalousie");
+					this.Initialize(103u, (AddressAttribute)0, 1u, 1L, 0, 0, ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Jalousie.Var_WP2_Block3_Jalousie.Create(), 0, true, (short)29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Jalousie");
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_Jalousie Create(Parameter parameter)
 				{
@@ -339,7 +339,7 @@ public partial class GUI_Wochenschaltuhr : GenericApplication
 					this.ParentParameter = parameter;
 					// The fourth argument 63 equals the highest stored number among the options
 					// below.
-					this.Initialize(103u, (AddressAttribute)0, 1u, 63L, 0, 0, (ParameterType)1, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_LSZ.Var_WP2_Block3_LSZ.Create(), 0, true, (short)30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_LSZ");
+					this.Initialize(103u, (AddressAttribute)0, 1u, 63L, 0, 0, ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_LSZ.Var_WP2_Block3_LSZ.Create(), 0, true, (short)30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_LSZ");
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_LSZ Create(Parameter parameter)
 				{
@@ -460,7 +460,7 @@ public partial class GUI_Wochenschaltuhr : GenericApplication
 					// Passes (ParameterType)4, like the other parameters built on
 					// VariableUnSigned. The enumeration-based parameters use (ParameterType)1. The
 					// fourth argument here is 255.
-					this.Initialize(103u, (AddressAttribute)0, 1u, 255L, 0, 0, (ParameterType)4, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_1ByteProzent.Var_WP2_Block3_1ByteProzent.Create(), 0, true, (short)31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_1ByteProzent");
+					this.Initialize(103u, (AddressAttribute)0, 1u, 255L, 0, 0, ParameterType.V_CONST, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_1ByteProzent.Var_WP2_Block3_1ByteProzent.Create(), 0, true, (short)31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_1ByteProzent");
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_1ByteProzent Create(Parameter parameter)
 				{
@@ -518,7 +518,7 @@ public partial class GUI_Wochenschaltuhr : GenericApplication
 				private Par_WP2_Block3_1Byte0_255(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(103u, (AddressAttribute)0, 1u, 255L, 0, 0, (ParameterType)4, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_1Byte0_255.Var_WP2_Block3_1Byte0_255.Create(), 0, true, (short)32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_1Byte0_255");
+					this.Initialize(103u, (AddressAttribute)0, 1u, 255L, 0, 0, ParameterType.V_CONST, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_1Byte0_255.Var_WP2_Block3_1Byte0_255.Create(), 0, true, (short)32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_1Byte0_255");
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_1Byte0_255 Create(Parameter parameter)
 				{
@@ -576,7 +576,7 @@ public partial class GUI_Wochenschaltuhr : GenericApplication
 					// fourth argument, and passes (ParameterType)6 for a VariableFloat. The same
 					// 102/2/65535 trio appears on the other two selector-dependent parameters
 					// after it.
-					this.Initialize(102u, (AddressAttribute)0, 2u, 65535L, 0, 0, (ParameterType)6, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_RelTemp.Var_WP2_Block3_RelTemp.Create(), 0, true, (short)33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_RelTemp");
+					this.Initialize(102u, (AddressAttribute)0, 2u, 65535L, 0, 0, ParameterType.DPT, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_RelTemp.Var_WP2_Block3_RelTemp.Create(), 0, true, (short)33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_RelTemp");
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_RelTemp Create(Parameter parameter)
 				{
@@ -632,7 +632,7 @@ public partial class GUI_Wochenschaltuhr : GenericApplication
 					// Differs from the RelTemp call only in the sixth argument, 20 instead of 0,
 					// and in the created variable and help key. Both pass the short value 33, but
 					// Exists never lets both exist at once.
-					this.Initialize(102u, (AddressAttribute)0, 2u, 65535L, 0, 20, (ParameterType)6, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_AbsTemp.Var_WP2_Block3_AbsTemp.Create(), 0, true, (short)33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_AbsTemp");
+					this.Initialize(102u, (AddressAttribute)0, 2u, 65535L, 0, 20, ParameterType.DPT, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_AbsTemp.Var_WP2_Block3_AbsTemp.Create(), 0, true, (short)33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_AbsTemp");
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_AbsTemp Create(Parameter parameter)
 				{
@@ -688,7 +688,7 @@ public partial class GUI_Wochenschaltuhr : GenericApplication
 					this.ParentParameter = parameter;
 					// The fourth argument 65535 is the largest 16-bit unsigned number and equals
 					// the upper bound of the variable below.
-					this.Initialize(102u, (AddressAttribute)0, 2u, 65535L, 0, 0, (ParameterType)4, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_2ByteUnsigned.Var_WP2_Block3_2ByteUnsigned.Create(), 0, true, (short)34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_2ByteUnsigned");
+					this.Initialize(102u, (AddressAttribute)0, 2u, 65535L, 0, 0, ParameterType.V_CONST, GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_2ByteUnsigned.Var_WP2_Block3_2ByteUnsigned.Create(), 0, true, (short)34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_2ByteUnsigned");
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block3.Par_WP2_Block3_2ByteUnsigned Create(Parameter parameter)
 				{

@@ -110,12 +110,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // string on the old name unless it is edited too.
                         Initialize(
                             105,                    //int size
-                            AddressAttribute.NotAllocated,	//AddressAttribute addressAttribute
+                            AddressAttribute.None,	//AddressAttribute addressAttribute
                             1,			//ulong repetitions
                             255,    //ulong bitmaks
                             0,       //byte shiftValue
                             0,                      //object parameterValue
-                            ParameterType.SignedInt,//ParameterType parameterType
+                            ParameterType.V_CONST,//ParameterType parameterType
                             Var_WP2_Block3_Astro_Lock_Minute.Create(), //Variable variable
                             (byte)0,           //byte dataOffset
                             true,                   //bool rewrite
@@ -222,12 +222,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // to the minute's 36.
                         Initialize(
                             104,                    //int size
-                            AddressAttribute.NotAllocated,	//AddressAttribute addressAttribute
+                            AddressAttribute.None,	//AddressAttribute addressAttribute
                             1,			//ulong repetitions
                             255,    //ulong bitmaks
                             0,       //byte shiftValue
                             0,                      //object parameterValue
-                            ParameterType.SignedInt,//ParameterType parameterType
+                            ParameterType.V_CONST,//ParameterType parameterType
                             Var_WP2_Block3_Astro_Lock_Hour.Create(), //Variable variable
                             (byte)0,           //byte dataOffset
                             true,                   //bool rewrite
@@ -331,12 +331,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // 2.
                         Initialize(
                             99,                    //int size
-                            AddressAttribute.NotAllocated,	//AddressAttribute addressAttribute
+                            AddressAttribute.None,	//AddressAttribute addressAttribute
                             1,			//ulong repetitions
                             48,    //ulong bitmaks
                             4,       //byte shiftValue
                             0,                      //object parameterValue
-                            ParameterType.Enum,//ParameterType parameterType
+                            ParameterType.ENUM,//ParameterType parameterType
                             Var_WP2_Block3_Sperrstatus.Create(), //Variable variable
                             (byte)0,           //byte dataOffset
                             true,                   //bool rewrite
@@ -451,12 +451,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // shared slot.
                         Initialize(
                             99,                    //int size
-                            AddressAttribute.NotAllocated,	//AddressAttribute addressAttribute
+                            AddressAttribute.None,	//AddressAttribute addressAttribute
                             1,			//ulong repetitions
                             4,    //ulong bitmaks
                             2,       //byte shiftValue
                             0,                      //object parameterValue
-                            ParameterType.Enum,//ParameterType parameterType
+                            ParameterType.ENUM,//ParameterType parameterType
                             Var_WP2_Block3_Astrofunktion.Create(), //Variable variable
                             (byte)0,           //byte dataOffset
                             true,                   //bool rewrite
@@ -537,12 +537,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // its children use.
                     Initialize(
                         0,                      //offset
-                        AddressAttribute.Allocated,	//memoryAttribute
+                        AddressAttribute.None,	//memoryAttribute
                         (ulong)1,                      //repetition
                         255,       //bitmask
                         (byte)0,                      //shiftValue
                         null,                          //parameterValue
-                        ParameterType.Block,                  //parameterType
+                        ParameterType.V_PAGE,                  //parameterType
                         null,           //variable
                         (byte)0,                      //dataOffset
                         true,                      //rewrite
@@ -633,12 +633,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // lies inside the 0 to 23 range of Var_WP2_Block4_Hour.
                         Initialize(
                             106,                    //int size
-                            AddressAttribute.NotAllocated,	//AddressAttribute addressAttribute
+                            AddressAttribute.None,	//AddressAttribute addressAttribute
                             1,			//ulong repetitions
                             255,    //ulong bitmaks
                             0,       //byte shiftValue
                             20,                      //object parameterValue
-                            ParameterType.SignedInt,//ParameterType parameterType
+                            ParameterType.V_CONST,//ParameterType parameterType
                             Var_WP2_Block4_Hour.Create(), //Variable variable
                             (byte)0,           //byte dataOffset
                             true,                   //bool rewrite
@@ -712,12 +712,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // start value 0 pairs with the hour default of 20 to give 20:00.
                         Initialize(
                             107,                    //int size
-                            AddressAttribute.NotAllocated,	//AddressAttribute addressAttribute
+                            AddressAttribute.None,	//AddressAttribute addressAttribute
                             1,			//ulong repetitions
                             255,    //ulong bitmaks
                             0,       //byte shiftValue
                             0,                      //object parameterValue
-                            ParameterType.SignedInt,//ParameterType parameterType
+                            ParameterType.V_CONST,//ParameterType parameterType
                             Var_WP2_Block4_Minute.Create(), //Variable variable
                             (byte)0,           //byte dataOffset
                             true,                   //bool rewrite
@@ -794,12 +794,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // the five days in between.
                         Initialize(
                             108,                    //int size
-                            AddressAttribute.NotAllocated,	//AddressAttribute addressAttribute
+                            AddressAttribute.None,	//AddressAttribute addressAttribute
                             1,			//ulong repetitions
                             1,    //ulong bitmaks
                             0,       //byte shiftValue
                             0,                      //object parameterValue
-                            ParameterType.Enum,//ParameterType parameterType
+                            ParameterType.ENUM,//ParameterType parameterType
                             Var_WP2_Block4_Monday_active.Create(), //Variable variable
                             (byte)0,           //byte dataOffset
                             true,                   //bool rewrite
@@ -875,12 +875,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // and Tuesday, and a raw 2 reads 1 for Tuesday alone.
                         Initialize(
                             108,                    //int size
-                            AddressAttribute.NotAllocated,	//AddressAttribute addressAttribute
+                            AddressAttribute.None,	//AddressAttribute addressAttribute
                             1,			//ulong repetitions
                             2,    //ulong bitmaks
                             1,       //byte shiftValue
                             0,                      //object parameterValue
-                            ParameterType.Enum,//ParameterType parameterType
+                            ParameterType.ENUM,//ParameterType parameterType
                             Var_WP2_Block4_Tuesday_active.Create(), //Variable variable
                             (byte)0,           //byte dataOffset
                             true,                   //bool rewrite
@@ -955,12 +955,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // every other day, and a raw 6 adds Tuesday.
                         Initialize(
                             108,                    //int size
-                            AddressAttribute.NotAllocated,	//AddressAttribute addressAttribute
+                            AddressAttribute.None,	//AddressAttribute addressAttribute
                             1,			//ulong repetitions
                             4,    //ulong bitmaks
                             2,       //byte shiftValue
                             0,                      //object parameterValue
-                            ParameterType.Enum,//ParameterType parameterType
+                            ParameterType.ENUM,//ParameterType parameterType
                             Var_WP2_Block4_Wednesday_active.Create(), //Variable variable
                             (byte)0,           //byte dataOffset
                             true,                   //bool rewrite
@@ -1035,12 +1035,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // options below.
                         Initialize(
                             108,                    //int size
-                            AddressAttribute.NotAllocated,	//AddressAttribute addressAttribute
+                            AddressAttribute.None,	//AddressAttribute addressAttribute
                             1,			//ulong repetitions
                             8,    //ulong bitmaks
                             3,       //byte shiftValue
                             0,                      //object parameterValue
-                            ParameterType.Enum,//ParameterType parameterType
+                            ParameterType.ENUM,//ParameterType parameterType
                             Var_WP2_Block4_Thursday_active.Create(), //Variable variable
                             (byte)0,           //byte dataOffset
                             true,                   //bool rewrite
@@ -1115,12 +1115,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // so Monday through Friday read 1 and both weekend days read 0.
                         Initialize(
                             108,                    //int size
-                            AddressAttribute.NotAllocated,	//AddressAttribute addressAttribute
+                            AddressAttribute.None,	//AddressAttribute addressAttribute
                             1,			//ulong repetitions
                             16,    //ulong bitmaks
                             4,       //byte shiftValue
                             0,                      //object parameterValue
-                            ParameterType.Enum,//ParameterType parameterType
+                            ParameterType.ENUM,//ParameterType parameterType
                             Var_WP2_Block4_Friday_active.Create(), //Variable variable
                             (byte)0,           //byte dataOffset
                             true,                   //bool rewrite
@@ -1193,12 +1193,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Saturday and Sunday, a weekend-only block.
                         Initialize(
                             108,                    //int size
-                            AddressAttribute.NotAllocated,	//AddressAttribute addressAttribute
+                            AddressAttribute.None,	//AddressAttribute addressAttribute
                             1,			//ulong repetitions
                             32,    //ulong bitmaks
                             5,       //byte shiftValue
                             0,                      //object parameterValue
-                            ParameterType.Enum,//ParameterType parameterType
+                            ParameterType.ENUM,//ParameterType parameterType
                             Var_WP2_Block4_Saturday_active.Create(), //Variable variable
                             (byte)0,           //byte dataOffset
                             true,                   //bool rewrite
@@ -1274,12 +1274,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // 1111111) turns on all seven days.
                         Initialize(
                             108,                    //int size
-                            AddressAttribute.NotAllocated,	//AddressAttribute addressAttribute
+                            AddressAttribute.None,	//AddressAttribute addressAttribute
                             1,			//ulong repetitions
                             64,    //ulong bitmaks
                             6,       //byte shiftValue
                             0,                      //object parameterValue
-                            ParameterType.Enum,//ParameterType parameterType
+                            ParameterType.ENUM,//ParameterType parameterType
                             Var_WP2_Block4_Sunday_active.Create(), //Variable variable
                             (byte)0,           //byte dataOffset
                             true,                   //bool rewrite

@@ -81,7 +81,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // first argument. They differ in the fourth and fifth arguments (3 and 0
                         // here, 4 and 2, 48 and 4) and in the eleventh. Every parameter instance
                         // receives its own newly created status variable.
-                        Initialize(109, AddressAttribute.None, 1, 3, 0, 0, ParameterType.DPT_1_U8, Var_WP2_Block4_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_Schaltblockstatus");
+                        Initialize(109, AddressAttribute.None, 1, 3, 0, 0, ParameterType.ENUM, Var_WP2_Block4_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_Schaltblockstatus");
                     }
 
                     /// <summary>
@@ -150,7 +150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // first argument and 1 as the third. Their Exists conditions require
                         // different selector values, 0 to 4, so no two of them are ever visible
                         // together.
-                        Initialize(113, AddressAttribute.None, 1, 1, 0, 0, ParameterType.DPT_1_U8, Var_WP2_Block4_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_Schalten");
+                        Initialize(113, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_WP2_Block4_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_Schalten");
                     }
 
                     /// <summary>
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // It differs only in the eleventh argument (29 instead of 28), the
                         // variable type and the help key. The two never show together because they
                         // need selector values 1 and 0.
-                        Initialize(113, AddressAttribute.None, 1, 1, 0, 0, ParameterType.DPT_1_U8, Var_WP2_Block4_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_Jalousie");
+                        Initialize(113, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_WP2_Block4_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_Jalousie");
                     }
 
                     /// <summary>
@@ -317,7 +317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The fourth argument, 63, equals the highest stored scene value;
                         // otherwise the call matches the other one-byte enum settings except for
                         // its eleventh argument, 30.
-                        Initialize(113, AddressAttribute.None, 1, 63, 0, 0, ParameterType.DPT_1_U8, Var_WP2_Block4_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_LSZ");
+                        Initialize(113, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_WP2_Block4_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_LSZ");
                     }
 
                     /// <summary>
@@ -463,7 +463,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Uses ParameterType.U_8BIT with a fourth argument of 255, where the enum
                         // settings that share first argument 113 use DPT_1_U8 with smaller fourth
                         // arguments.
-                        Initialize(113, AddressAttribute.None, 1, 255, 0, 0, ParameterType.U_8BIT, Var_WP2_Block4_1ByteProzent.Create(), 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_1ByteProzent");
+                        Initialize(113, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP2_Block4_1ByteProzent.Create(), 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_1ByteProzent");
                     }
 
                     /// <summary>
@@ -540,7 +540,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Matches the percent call except for the eleventh argument (32 instead of
                         // 31), the display text and the variable, which here has no factor.
-                        Initialize(113, AddressAttribute.None, 1, 255, 0, 0, ParameterType.U_8BIT, Var_WP2_Block4_1Byte0_255.Create(), 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_1Byte0_255");
+                        Initialize(113, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP2_Block4_1Byte0_255.Create(), 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_1Byte0_255");
                     }
 
                     /// <summary>
@@ -611,7 +611,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // RelTemp, AbsTemp and 2ByteUnsigned pass 112 as the first argument and 2
                         // as the third, where the one-byte settings pass 113 and 1. Selector
                         // values 5, 6 and 7 keep these three apart.
-                        Initialize(112, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT_9, Var_WP2_Block4_RelTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_RelTemp");
+                        Initialize(112, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_WP2_Block4_RelTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_RelTemp");
                     }
 
                     /// <summary>
@@ -683,7 +683,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Matches the relative-temperature call except for the sixth argument (20
                         // instead of 0) and the help key; both pass 33 as the eleventh argument.
                         // The variable's range is 0 to 45 rather than −5 to 5.
-                        Initialize(112, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT_9, Var_WP2_Block4_AbsTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_AbsTemp");
+                        Initialize(112, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_WP2_Block4_AbsTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_AbsTemp");
                     }
 
                     /// <summary>
@@ -753,7 +753,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // The third argument is 2 and the fourth 65535, and the variable created
                         // here accepts 0 to 65535.
-                        Initialize(112, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.U_8BIT, Var_WP2_Block4_2ByteUnsigned.Create(), 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_2ByteUnsigned");
+                        Initialize(112, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_WP2_Block4_2ByteUnsigned.Create(), 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_2ByteUnsigned");
                     }
 
                     /// <summary>
@@ -826,7 +826,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Shares first argument 109 with the status and lock settings, with third
                         // to fifth arguments 1, 4 and 2. It has no Exists override, so no selector
                         // check applies in this class.
-                        Initialize(109, AddressAttribute.None, 1, 4, 2, 0, ParameterType.DPT_1_U8, Var_WP2_Block4_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_Astrofunktion");
+                        Initialize(109, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_WP2_Block4_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_Astrofunktion");
                     }
 
                     /// <summary>
@@ -885,7 +885,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // The third to fifth arguments are 1, 48 and 4, and the first, 109, is
                         // also used by the status and astro settings.
-                        Initialize(109, AddressAttribute.None, 1, 48, 4, 0, ParameterType.DPT_1_U8, Var_WP2_Block4_Sperrstatus.Create(), 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_Sperrstatus");
+                        Initialize(109, AddressAttribute.None, 1, 48, 4, 0, ParameterType.ENUM, Var_WP2_Block4_Sperrstatus.Create(), 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_Sperrstatus");
                     }
 
                     /// <summary>
@@ -966,7 +966,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // The first argument, 114, is used by no other parameter in this block;
                         // the eleventh is 35.
-                        Initialize(114, AddressAttribute.None, 1, 255, 0, 0, ParameterType.U_8BIT, Var_WP2_Block4_Astro_Lock_Hour.Create(), 0, true, 35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_Astro_Lock_Hour");
+                        Initialize(114, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP2_Block4_Astro_Lock_Hour.Create(), 0, true, 35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_Astro_Lock_Hour");
                     }
 
                     /// <summary>

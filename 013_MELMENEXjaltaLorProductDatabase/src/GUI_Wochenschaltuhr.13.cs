@@ -87,7 +87,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The first argument is 115 here, while the block's hour and minute in
 						// program 3 use 117 and 118. The range itself comes from the Var_ class
 						// passed in, not from the 0xFF argument.
-						Initialize(115, AddressAttribute.Undefined, 1, 0xFF, 0, 0, ParameterType.UnSigned,
+						Initialize(115, AddressAttribute.None, 1, 0xFF, 0, 0, ParameterType.V_CONST,
 							Var_WP2_Block4_Astro_Lock_Minute.Create(), 0, true, 36, "Text_ZeitpunktSperrzeitmin",
 							"hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block4_Astro_Lock_Minute");
 					}
@@ -168,9 +168,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Folders pass ParameterType.Folder, no variable, a null sixth argument and
-				// AddressAttribute.Each. Value parameters pass AddressAttribute.Undefined and a
+				// AddressAttribute.None. Value parameters pass AddressAttribute.None and a
 				// Var_ instance.
-				Initialize(0, AddressAttribute.Each, 1, 0xFF, 0, null, ParameterType.Folder, null, 0, true, 3000, "Text_Programm3",
+				Initialize(0, AddressAttribute.None, 1, 0xFF, 0, null, ParameterType.V_PAGE, null, 0, true, 3000, "Text_Programm3",
 					"hlpTxt$GUI_Wochenschaltuhr$Pag_Programm3");
 
 			}
@@ -256,7 +256,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// A text parameter: its third argument is 80 where every other parameter
 					// passes 1, and its sixth argument is a text key rather than a number. It
 					// takes no Var_ object.
-					Initialize(29, AddressAttribute.Undefined, 80, 0, 0, "Text_Funktion3", ParameterType.Text, null, 0, true, 10, "Text_TextfuerFunktion3",
+					Initialize(29, AddressAttribute.None, 80, 0, 0, "Text_Funktion3", ParameterType.STRING, null, 0, true, 10, "Text_TextfuerFunktion3",
 						"hlpTxt$GUI_Wochenschaltuhr$Par_OffsetFunctionText3");
 
 				}
@@ -287,7 +287,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The fourth arguments of the three parameters at 116 are 15, 16 and 32, which
 					// have no set bit in common. The 15 with fifth argument 0 covers positions 0
 					// to 3, and this parameter's option values, 0 to 7, all fit within 15.
-					Initialize(116, AddressAttribute.Undefined, 1, 15, 0, 0, ParameterType.Variable,
+					Initialize(116, AddressAttribute.None, 1, 15, 0, 0, ParameterType.ENUM,
 						Var_WP3_Wertetyp.Create(), 0, true, 15, "Text_Objekttyp",
 						"hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Wertetyp");
 
@@ -347,7 +347,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The fourth argument 16 equals 1 shifted left by the fifth argument 4, the
 					// same single-bit pairing the weekday parameters use.
-					Initialize(116, AddressAttribute.Undefined, 1, 16, 4, 0, ParameterType.Variable,
+					Initialize(116, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM,
 						Var_WP3_Wochenprogramm.Create(), 0, true, 14, "Text_Wochenprogramm",
 						"hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Wochenprogramm");
 
@@ -395,7 +395,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The fourth argument 32 equals 1 shifted left by 5, so this entry pairs a
 					// single bit with its position, like the week-program entry above it at 116.
-					Initialize(116, AddressAttribute.Undefined, 1, 32, 5, 0, ParameterType.Variable,
+					Initialize(116, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM,
 						Var_WP3_Zufallsfunktion.Create(), 0, true, 13, "Text_Zufallsfunktion",
 						"hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Zufallsfunktion");
 
@@ -444,7 +444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Pag_Programm3Block1(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0, AddressAttribute.Each, 1, 0xFF, 0, null, ParameterType.Folder, null, 0, true, 2100, "Text_Zeitblock1",
+					Initialize(0, AddressAttribute.None, 1, 0xFF, 0, null, ParameterType.V_PAGE, null, 0, true, 2100, "Text_Zeitblock1",
 						"hlpTxt$GUI_Wochenschaltuhr$Pag_Programm3Block1");
 
 				}
@@ -513,7 +513,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The sixth argument is 8 here, while the minute and the weekday
 						// parameters pass 0. The allowed range comes from Var_WP3_Block1_Hour, not
 						// from the 0xFF argument.
-						Initialize(117, AddressAttribute.Undefined, 1, 0xFF, 0, 8, ParameterType.UnSigned,
+						Initialize(117, AddressAttribute.None, 1, 0xFF, 0, 8, ParameterType.V_CONST,
 							Var_WP3_Block1_Hour.Create(), 0, true, 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Hour");
 					}
 					#endregion
@@ -550,7 +550,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// The first argument is 118, one more than the hour's 117, and the lock
 						// minute of program 2 uses 115.
-						Initialize(118, AddressAttribute.Undefined, 1, 0xFF, 0, 0, ParameterType.UnSigned,
+						Initialize(118, AddressAttribute.None, 1, 0xFF, 0, 0, ParameterType.V_CONST,
 							Var_WP3_Block1_Minute.Create(), 0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Minute");
 					}
 					#endregion
@@ -592,7 +592,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Monday passes 1 with position 0. Each later day doubles the fourth
 						// argument and adds one to the fifth, giving 1, 2, 4, 8, 16 and 32 at
 						// positions 0 to 5 for Monday through Saturday.
-						Initialize(119, AddressAttribute.Undefined, 1, 1, 0, 0, ParameterType.Variable,
+						Initialize(119, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM,
 							Var_WP3_Block1_Monday_active.Create(), 0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Monday_active");
 					}
 					#endregion
@@ -631,7 +631,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						// Tuesday: 2 equals 1 shifted left by 1.
-						Initialize(119, AddressAttribute.Undefined, 1, 2, 1, 0, ParameterType.Variable,
+						Initialize(119, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM,
 							Var_WP3_Block1_Tuesday_active.Create(), 0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Tuesday_active");
 					}
 					#endregion
@@ -670,7 +670,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						// Wednesday: 4 equals 1 shifted left by 2.
-						Initialize(119, AddressAttribute.Undefined, 1, 4, 2, 0, ParameterType.Variable,
+						Initialize(119, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM,
 							Var_WP3_Block1_Wednesday_active.Create(), 0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Wednesday_active");
 					}
 					#endregion
@@ -709,7 +709,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						// Thursday: 8 equals 1 shifted left by 3.
-						Initialize(119, AddressAttribute.Undefined, 1, 8, 3, 0, ParameterType.Variable,
+						Initialize(119, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM,
 							Var_WP3_Block1_Thursday_active.Create(), 0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Thursday_active");
 					}
 					#endregion
@@ -748,7 +748,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						// Friday: 16 equals 1 shifted left by 4.
-						Initialize(119, AddressAttribute.Undefined, 1, 16, 4, 0, ParameterType.Variable,
+						Initialize(119, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM,
 							Var_WP3_Block1_Friday_active.Create(), 0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Friday_active");
 					}
 					#endregion
@@ -792,7 +792,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// 32 equals 1 shifted left by 5, so Saturday stays distinct from the five
 						// weekday bits 1 to 16 at the shared value 119.
-						Initialize(119, AddressAttribute.Undefined, 1, 32, 5, 0, ParameterType.Variable,
+						Initialize(119, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM,
 							Var_WP3_Block1_Saturday_active.Create(), 0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Saturday_active");
 					}
 					#endregion

@@ -198,12 +198,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// variable created just before. The text key and the help key passed at
 						// the end are string identifiers, not the displayed text itself.
 						Initialize(0x7d,
-							AddressAttribute.Unspecified,
+							AddressAttribute.None,
 							1,
 							255,
 							0,
 							0,
-							ParameterType.ParameterValue,
+							ParameterType.V_CONST,
 							Var_WP3_Block1_Astro_Lock_Hour.Create(),
 							0x00,
 							true,
@@ -319,12 +319,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The first argument 0x7e is one past the lock hour's 0x7d. The second
 						// block's hour and minute continue the run with 0x7f and 0x80.
 						Initialize(0x7e,
-							AddressAttribute.Unspecified,
+							AddressAttribute.None,
 							1,
 							255,
 							0,
 							0,
-							ParameterType.ParameterValue,
+							ParameterType.V_CONST,
 							Var_WP3_Block1_Astro_Lock_Minute.Create(),
 							0x00,
 							true,
@@ -373,15 +373,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Declared as ParameterType.ParameterGroup with a null variable, because the
 					// group carries no value of its own and only contains the children listed in
-					// Parameters. It uses AddressAttribute.Virtual, while every leaf in this file
-					// passes AddressAttribute.Unspecified.
+					// Parameters. It uses AddressAttribute.NoAddress, while every leaf in this file
+					// passes AddressAttribute.None.
 					Initialize(0x00,
-						AddressAttribute.Virtual,
+						AddressAttribute.NoAddress,
 						1,
 						255,
 						0,
 						null,
-						ParameterType.ParameterGroup,
+						ParameterType.V_PAGE,
 						null,
 						0x00,
 						true,
@@ -552,12 +552,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Unlike the astro lock hour, this passes 12 rather than 0 in the sixth
 						// position, while its minute companion passes 0 there.
 						Initialize(0x7f,
-							AddressAttribute.Unspecified,
+							AddressAttribute.None,
 							1,
 							255,
 							0,
 							12,
-							ParameterType.ParameterValue,
+							ParameterType.V_CONST,
 							Var_WP3_Block2_Hour.Create(),
 							0x00,
 							true,
@@ -635,12 +635,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						Initialize(0x80,
-							AddressAttribute.Unspecified,
+							AddressAttribute.None,
 							1,
 							255,
 							0,
 							0,
-							ParameterType.ParameterValue,
+							ParameterType.V_CONST,
 							Var_WP3_Block2_Minute.Create(),
 							0x00,
 							true,
@@ -729,12 +729,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// the fourth equals 1 shifted left by the fifth, so that pairing has to be
 						// kept when a day is edited.
 						Initialize(0x81,
-							AddressAttribute.Unspecified,
+							AddressAttribute.None,
 							1,
 							1,
 							0,
 							0,
-							ParameterType.ParameterRef,
+							ParameterType.ENUM,
 							Var_WP3_Block2_Monday_active.Create(),
 							0x00,
 							true,
@@ -814,12 +814,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Tuesday passes 2 and 1, and 1 << 1 is 2.
 						Initialize(0x81,
-							AddressAttribute.Unspecified,
+							AddressAttribute.None,
 							1,
 							2,
 							1,
 							0,
-							ParameterType.ParameterRef,
+							ParameterType.ENUM,
 							Var_WP3_Block2_Tuesday_active.Create(),
 							0x00,
 							true,
@@ -899,12 +899,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Wednesday passes 4 and 2, and 1 << 2 is 4.
 						Initialize(0x81,
-							AddressAttribute.Unspecified,
+							AddressAttribute.None,
 							1,
 							4,
 							2,
 							0,
-							ParameterType.ParameterRef,
+							ParameterType.ENUM,
 							Var_WP3_Block2_Wednesday_active.Create(),
 							0x00,
 							true,
@@ -984,12 +984,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Thursday passes 8 and 3, and 1 << 3 is 8.
 						Initialize(0x81,
-							AddressAttribute.Unspecified,
+							AddressAttribute.None,
 							1,
 							8,
 							3,
 							0,
-							ParameterType.ParameterRef,
+							ParameterType.ENUM,
 							Var_WP3_Block2_Thursday_active.Create(),
 							0x00,
 							true,
@@ -1069,12 +1069,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Friday passes 16 and 4, and 1 << 4 is 16.
 						Initialize(0x81,
-							AddressAttribute.Unspecified,
+							AddressAttribute.None,
 							1,
 							16,
 							4,
 							0,
-							ParameterType.ParameterRef,
+							ParameterType.ENUM,
 							Var_WP3_Block2_Friday_active.Create(),
 							0x00,
 							true,
@@ -1154,12 +1154,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Saturday passes 32 and 5, and 1 << 5 is 32.
 						Initialize(0x81,
-							AddressAttribute.Unspecified,
+							AddressAttribute.None,
 							1,
 							32,
 							5,
 							0,
-							ParameterType.ParameterRef,
+							ParameterType.ENUM,
 							Var_WP3_Block2_Saturday_active.Create(),
 							0x00,
 							true,
@@ -1241,12 +1241,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// fourth arguments 1 through 64 add up to 127, with no two of them sharing
 						// a set bit.
 						Initialize(0x81,
-							AddressAttribute.Unspecified,
+							AddressAttribute.None,
 							1,
 							64,
 							6,
 							0,
-							ParameterType.ParameterRef,
+							ParameterType.ENUM,
 							Var_WP3_Block2_Sunday_active.Create(),
 							0x00,
 							true,
@@ -1338,12 +1338,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// and 0 as the fifth. The weekday settings instead pass a single power of
 						// two there.
 						Initialize(0x82,
-							AddressAttribute.Unspecified,
+							AddressAttribute.None,
 							1,
 							3,
 							0,
 							0,
-							ParameterType.ParameterRef,
+							ParameterType.ENUM,
 							Var_WP3_Block2_Schaltblockstatus.Create(),
 							0x00,
 							true,
@@ -1429,12 +1429,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The first argument 0x86 breaks the run of consecutive values used by the
 						// parameters above, which end at the status parameter's 0x82.
 						Initialize(0x86,
-							AddressAttribute.Unspecified,
+							AddressAttribute.None,
 							1,
 							1,
 							0,
 							0,
-							ParameterType.ParameterRef,
+							ParameterType.ENUM,
 							Var_WP3_Block2_Schalten.Create(),
 							0x00,
 							true,

@@ -59,7 +59,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_WP3_Block2_Jalousie(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(134, AddressAttribute.Group368Group369Group370Data0, 1, 1, 0, 0, ParameterType.ENUM8, Var_WP3_Block2_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Jalousie");
+						Initialize(134, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_WP3_Block2_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Jalousie");
 					}
 					/// <summary>
 					/// Only way to obtain the item, because the constructor is private; every
@@ -116,7 +116,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_WP3_Block2_LSZ(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(134, AddressAttribute.Group368Group369Group370Data0, 1, 63, 0, 0, ParameterType.ENUM8, Var_WP3_Block2_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_LSZ");
+						Initialize(134, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_WP3_Block2_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_LSZ");
 					}
 					public static Par_WP3_Block2_LSZ Create(Parameter parameter)
 					{
@@ -228,7 +228,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_WP3_Block2_1ByteProzent(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(134, AddressAttribute.Group368Group369Group370Data0, 1, 255, 0, 0, ParameterType.PERCENT, Var_WP3_Block2_1ByteProzent.Create(), 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_1ByteProzent");
+						Initialize(134, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP3_Block2_1ByteProzent.Create(), 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_1ByteProzent");
 					}
 					public static Par_WP3_Block2_1ByteProzent Create(Parameter parameter)
 					{
@@ -273,7 +273,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Its Initialize arguments are the same as the percentage item's, apart
 						// from its variable, its 32 and its help key.
-						Initialize(134, AddressAttribute.Group368Group369Group370Data0, 1, 255, 0, 0, ParameterType.PERCENT, Var_WP3_Block2_1Byte0_255.Create(), 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_1Byte0_255");
+						Initialize(134, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP3_Block2_1Byte0_255.Create(), 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_1Byte0_255");
 					}
 					public static Par_WP3_Block2_1Byte0_255 Create(Parameter parameter)
 					{
@@ -318,7 +318,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_WP3_Block2_RelTemp(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(133, AddressAttribute.Group368Group369Group370Data0, 2, 65535, 0, 0, ParameterType.FLOAT, Var_WP3_Block2_RelTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_RelTemp");
+						Initialize(133, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_WP3_Block2_RelTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_RelTemp");
 					}
 					public static Par_WP3_Block2_RelTemp Create(Parameter parameter)
 					{
@@ -361,7 +361,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// It matches the relative item's arguments, including 33, except for the
 						// sixth argument, which is 20 here and 0 there.
-						Initialize(133, AddressAttribute.Group368Group369Group370Data0, 2, 65535, 0, 20, ParameterType.FLOAT, Var_WP3_Block2_AbsTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_AbsTemp");
+						Initialize(133, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_WP3_Block2_AbsTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_AbsTemp");
 					}
 					public static Par_WP3_Block2_AbsTemp Create(Parameter parameter)
 					{
@@ -405,7 +405,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Two-byte item. It uses the same 133, 2 and 65535 arguments as the
 						// temperature items, but is declared ParameterType.PERCENT instead of
 						// FLOAT.
-						Initialize(133, AddressAttribute.Group368Group369Group370Data0, 2, 65535, 0, 0, ParameterType.PERCENT, Var_WP3_Block2_2ByteUnsigned.Create(), 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_2ByteUnsigned");
+						Initialize(133, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_WP3_Block2_2ByteUnsigned.Create(), 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_2ByteUnsigned");
 					}
 					public static Par_WP3_Block2_2ByteUnsigned Create(Parameter parameter)
 					{
@@ -452,7 +452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// It passes 130 as its first argument, like the lock-status item, but its
 						// fourth and fifth arguments differ (4 and 2 here, 48 and 4 there).
-						Initialize(130, AddressAttribute.Group368Group369Group370Data0, 1, 4, 2, 0, ParameterType.ENUM8, Var_WP3_Block2_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Astrofunktion");
+						Initialize(130, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_WP3_Block2_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Astrofunktion");
 					}
 					public static Par_WP3_Block2_Astrofunktion Create(Parameter parameter)
 					{
@@ -484,7 +484,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_WP3_Block2_Sperrstatus(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(130, AddressAttribute.Group368Group369Group370Data0, 1, 48, 4, 0, ParameterType.ENUM8, Var_WP3_Block2_Sperrstatus.Create(), 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Sperrstatus");
+						Initialize(130, AddressAttribute.None, 1, 48, 4, 0, ParameterType.ENUM, Var_WP3_Block2_Sperrstatus.Create(), 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Sperrstatus");
 					}
 					public static Par_WP3_Block2_Sperrstatus Create(Parameter parameter)
 					{
@@ -532,7 +532,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// The hour item passes 135 as its first argument and the minute item
 						// passes 136; both use PERCENT with a fourth argument of 255.
-						Initialize(135, AddressAttribute.Group368Group369Group370Data0, 1, 255, 0, 0, ParameterType.PERCENT, Var_WP3_Block2_Astro_Lock_Hour.Create(), 0, true, 35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Astro_Lock_Hour");
+						Initialize(135, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP3_Block2_Astro_Lock_Hour.Create(), 0, true, 35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Astro_Lock_Hour");
 					}
 					public static Par_WP3_Block2_Astro_Lock_Hour Create(Parameter parameter)
 					{
@@ -575,7 +575,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_WP3_Block2_Astro_Lock_Minute(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(136, AddressAttribute.Group368Group369Group370Data0, 1, 255, 0, 0, ParameterType.PERCENT, Var_WP3_Block2_Astro_Lock_Minute.Create(), 0, true, 36, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Astro_Lock_Minute");
+						Initialize(136, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP3_Block2_Astro_Lock_Minute.Create(), 0, true, 36, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block2_Astro_Lock_Minute");
 					}
 					public static Par_WP3_Block2_Astro_Lock_Minute Create(Parameter parameter)
 					{
@@ -611,36 +611,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						}
 					}
 				}
-				/// <summary>
-				/// Values count up from 0 in declaration order, so Par_WP3_Block2_Schalten is 10,
-				/// Par_WP3_Block2_Jalousie is 11 and Par_WP3_Block2_Astro_Lock_Minute is 21.
-				/// Inserting or reordering an entry shifts every later value.
-				/// </summary>
-				public enum ParameterIndex
-				{
-					Par_WP3_Block2_Hour = 0,
-					Par_WP3_Block2_Minute,
-					Par_WP3_Block2_Monday_active,
-					Par_WP3_Block2_Tuesday_active,
-					Par_WP3_Block2_Wednesday_active,
-					Par_WP3_Block2_Thursday_active,
-					Par_WP3_Block2_Friday_active,
-					Par_WP3_Block2_Saturday_active,
-					Par_WP3_Block2_Sunday_active,
-					Par_WP3_Block2_Schaltblockstatus,
-					Par_WP3_Block2_Schalten,
-					Par_WP3_Block2_Jalousie,
-					Par_WP3_Block2_LSZ,
-					Par_WP3_Block2_1ByteProzent,
-					Par_WP3_Block2_1Byte0_255,
-					Par_WP3_Block2_RelTemp,
-					Par_WP3_Block2_AbsTemp,
-					Par_WP3_Block2_2ByteUnsigned,
-					Par_WP3_Block2_Astrofunktion,
-					Par_WP3_Block2_Sperrstatus,
-					Par_WP3_Block2_Astro_Lock_Hour,
-					Par_WP3_Block2_Astro_Lock_Minute,
-				}
 			}
 			public partial class Pag_Programm3Block3 : Parameter
 			{
@@ -651,10 +621,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Pag_Programm3Block3(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					// Unlike the value items, it passes AddressAttribute.Root, null for both
+					// Unlike the value items, it passes AddressAttribute.None, null for both
 					// variable arguments and ParameterType.Invalid. It also has no Exists
 					// override, so its visibility is left to the base class.
-					Initialize(0, AddressAttribute.Root, 1, 255, 0, (Variable)null, ParameterType.Invalid, (Variable)null, 0, true, 2300, "Text_Zeitblock3", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm3Block3");
+					Initialize(0, AddressAttribute.None, 1, 255, 0, (Variable)null, ParameterType.V_PAGE, (Variable)null, 0, true, 2300, "Text_Zeitblock3", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm3Block3");
 				}
 				public static Pag_Programm3Block3 Create(Parameter parameter)
 				{

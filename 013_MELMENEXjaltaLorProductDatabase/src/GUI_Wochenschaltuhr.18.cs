@@ -36,7 +36,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               0xFFUL,
               (byte)0,
               null,
-              ParameterType.Parameter,
+              ParameterType.V_PAGE,
               null,
               0,
               true,
@@ -130,8 +130,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             ParentParameter = parameter;
             // This call uses a 1-byte size and 255 as its fourth argument, the same shape as the
             // lock-time parameters, but its sixth argument is 20 where theirs is 0.
-            Initialize(147, AddressAttribute.NotAvailable, 1, 
-                255, 0, 20, ParameterType.UnSigned, 
+            Initialize(147, AddressAttribute.None, 1, 
+                255, 0, 20, ParameterType.V_CONST, 
                 Var_WP3_Block4_Hour.Create(), 0, true, 16, "Text_Zeitpunkth",
                 "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_Hour");
           }
@@ -319,12 +319,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // (3 and 4) never hold at once, so only one of the two is visible at a time.
             Initialize(
               144,
-              AddressAttribute.NotAvailable,
+              AddressAttribute.None,
               1,
               255,
               (byte)0,
               0,
-              ParameterType.UnSigned,
+              ParameterType.V_CONST,
               Var_WP3_Block3_1ByteProzent.Create(),
               0,
               true,
@@ -414,12 +414,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             Initialize(
               144,
-              AddressAttribute.NotAvailable,
+              AddressAttribute.None,
               1,
               255,
               (byte)0,
               0,
-              ParameterType.UnSigned,
+              ParameterType.V_CONST,
               Var_WP3_Block3_1Byte0_255.Create(),
               0,
               true,
@@ -488,12 +488,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // 5, 6 and 7 keep those three mutually exclusive.
             Initialize(
               143,
-              AddressAttribute.NotAvailable,
+              AddressAttribute.None,
               2,
               0xFFFF,
               (byte)0,
               0,
-              ParameterType.Signed,
+              ParameterType.DPT,
               Var_WP3_Block3_RelTemp.Create(),
               0,
               true,
@@ -566,12 +566,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // variable it creates and its help key.
             Initialize(
               143,
-              AddressAttribute.NotAvailable,
+              AddressAttribute.None,
               2,
               0xFFFF,
               (byte)0,
               20,
-              ParameterType.Signed,
+              ParameterType.DPT,
               Var_WP3_Block3_AbsTemp.Create(),
               0,
               true,
@@ -638,12 +638,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             Initialize(
               143,
-              AddressAttribute.NotAvailable,
+              AddressAttribute.None,
               2,
               0xffff,
               (byte)0,
               0,
-              ParameterType.UnSigned,
+              ParameterType.V_CONST,
               Var_WP3_Block3_2ByteUnsigned.Create(),
               0,
               true,
@@ -715,12 +715,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // and fifth arguments (4 and 2 here, 48 and 4 there).
             Initialize(
               140,
-              AddressAttribute.NotAvailable,
+              AddressAttribute.None,
               1,
               4,
               (byte)2,
               0,
-              ParameterType.Enum,
+              ParameterType.ENUM,
               Var_WP3_Block3_Astrofunktion.Create(),
               0,
               true,
@@ -775,12 +775,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             Initialize(
               140,
-              AddressAttribute.NotAvailable,
+              AddressAttribute.None,
               1,
               48,
               (byte)4,
               0,
-              ParameterType.Enum,
+              ParameterType.ENUM,
               Var_WP3_Block3_Sperrstatus.Create(),
               0,
               true,
@@ -857,12 +857,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             Initialize(
               145,
-              AddressAttribute.NotAvailable,
+              AddressAttribute.None,
               1,
               255,
               (byte)0,
               0,
-              ParameterType.UnSigned,
+              ParameterType.V_CONST,
               Var_WP3_Block3_Astro_Lock_Hour.Create(),
               0,
               true,
@@ -933,12 +933,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             Initialize(
               146,
-              AddressAttribute.NotAvailable,
+              AddressAttribute.None,
               1,
               255,
               (byte)0,
               0,
-              ParameterType.UnSigned,
+              ParameterType.V_CONST,
               Var_WP3_Block3_Astro_Lock_Minute.Create(),
               0,
               true,

@@ -36,7 +36,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					Par_WP3_Block4_Minute(Parameter parameter) {
 						ParentParameter = parameter;
 						Initialize(
-							148, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.Byte,
+							148, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST,
 							Var_WP3_Block4_Minute.Create(), 0x00, true, 17,
 							"Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_Minute"
 						);
@@ -76,7 +76,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					Par_WP3_Block4_Monday_active(Parameter parameter) {
 						ParentParameter = parameter;
 						Initialize(
-							149, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.Bit,
+							149, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM,
 							Var_WP3_Block4_Monday_active.Create(), 0x00, true, 24,
 							"Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_Monday_active"
 						);
@@ -112,7 +112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					Par_WP3_Block4_Tuesday_active(Parameter parameter) {
 						ParentParameter = parameter;
 						Initialize(
-							149, AddressAttribute.None, 1, 2, 1, 0, ParameterType.Bit,
+							149, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM,
 							Var_WP3_Block4_Tuesday_active.Create(), 0x00, true, 23,
 							"Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_Tuesday_active"
 						);
@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					Par_WP3_Block4_Wednesday_active(Parameter parameter) {
 						ParentParameter = parameter;
 						Initialize(
-							149, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Bit,
+							149, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM,
 							Var_WP3_Block4_Wednesday_active.Create(), 0x00, true, 22,
 							"Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_Wednesday_active"
 						);
@@ -174,7 +174,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					Par_WP3_Block4_Thursday_active(Parameter parameter) {
 						ParentParameter = parameter;
 						Initialize(
-							149, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Bit,
+							149, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM,
 							Var_WP3_Block4_Thursday_active.Create(), 0x00, true, 21,
 							"Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_Thursday_active"
 						);
@@ -205,7 +205,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					Par_WP3_Block4_Friday_active(Parameter parameter) {
 						ParentParameter = parameter;
 						Initialize(
-							149, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Bit,
+							149, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM,
 							Var_WP3_Block4_Friday_active.Create(), 0x00, true, 20,
 							"Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_Friday_active"
 						);
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					Par_WP3_Block4_Saturday_active(Parameter parameter) {
 						ParentParameter = parameter;
 						Initialize(
-							149, AddressAttribute.None, 1, 32, 5, 0, ParameterType.Bit,
+							149, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM,
 							Var_WP3_Block4_Saturday_active.Create(), 0x00, true, 19,
 							"Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_Saturday_active"
 						);
@@ -268,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					Par_WP3_Block4_Sunday_active(Parameter parameter) {
 						ParentParameter = parameter;
 						Initialize(
-							149, AddressAttribute.None, 1, 64, 6, 0, ParameterType.Bit,
+							149, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM,
 							Var_WP3_Block4_Sunday_active.Create(), 0x00, true, 18,
 							"Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_Sunday_active"
 						);
@@ -300,7 +300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					Par_WP3_Block4_Schaltblockstatus(Parameter parameter) {
 						ParentParameter = parameter;
 						Initialize(
-							150, AddressAttribute.None, 1, 3, 0x00, 0, ParameterType.Bit,
+							150, AddressAttribute.None, 1, 3, 0x00, 0, ParameterType.ENUM,
 							Var_WP3_Block4_Schaltblockstatus.Create(), 0x00, true, 27,
 							"Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_Schaltblockstatus"
 						);
@@ -339,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					Par_WP3_Block4_Schalten(Parameter parameter) {
 						ParentParameter = parameter;
 						Initialize(
-							154, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.Bit,
+							154, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM,
 							Var_WP3_Block4_Schalten.Create(), 0x00, true, 28,
 							"Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_Schalten"
 						);
@@ -395,7 +395,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					Par_WP3_Block4_Jalousie(Parameter parameter) {
 						ParentParameter = parameter;
 						Initialize(
-							154, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.Bit,
+							154, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM,
 							Var_WP3_Block4_Jalousie.Create(), 0x00, true, 29,
 							"Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_Jalousie"
 						);
@@ -446,7 +446,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					Par_WP3_Block4_LSZ(Parameter parameter) {
 						ParentParameter = parameter;
 						Initialize(
-							154, AddressAttribute.None, 1, 63, 0x00, 0, ParameterType.Bit,
+							154, AddressAttribute.None, 1, 63, 0x00, 0, ParameterType.ENUM,
 							Var_WP3_Block4_LSZ.Create(), 0x00, true, 30,
 							"Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_LSZ"
 						);
@@ -558,7 +558,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					Par_WP3_Block4_1ByteProzent(Parameter parameter) {
 						ParentParameter = parameter;
 						Initialize(
-							154, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.Byte,
+							154, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST,
 							Var_WP3_Block4_1ByteProzent.Create(), 0x00, true, 31,
 							"Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_1ByteProzent"
 						);
@@ -611,7 +611,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					Par_WP3_Block4_1Byte0_255(Parameter parameter) {
 						ParentParameter = parameter;
 						Initialize(
-							154, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.Byte,
+							154, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST,
 							Var_WP3_Block4_1Byte0_255.Create(), 0x00, true, 32,
 							"Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_1Byte0_255"
 						);

@@ -58,7 +58,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // ---     Parameter     -----------------
-                    Initialize(33, 0, 1, 48, 4, 0, ParameterType.NumericRefId, Var_Anzahl_Programme.Create(), 0, true, 12, "Text_AnzahlderProgramme", "hlpTxt$GUI_Wochenschaltuhr$Par_Anzahl_Programme");
+                    Initialize(33, 0, 1, 48, 4, 0, ParameterType.ENUM, Var_Anzahl_Programme.Create(), 0, true, 12, "Text_AnzahlderProgramme", "hlpTxt$GUI_Wochenschaltuhr$Par_Anzahl_Programme");
                 }
                 /// <summary>
                 /// The constructor is private, so this is the only way to build the parameter. Each
@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // ---     Parameter     -----------------
-                    Initialize(33, 0, 1, 128, 7, 1, ParameterType.NumericRefId, Var_BeiDownloadUeberschreiben.Create(), 0, true, 11, "Text_EinstellungenbeiDownloadueberschreiben", "hlpTxt$GUI_Wochenschaltuhr$Par_BeiDownloadUeberschreiben");
+                    Initialize(33, 0, 1, 128, 7, 1, ParameterType.ENUM, Var_BeiDownloadUeberschreiben.Create(), 0, true, 11, "Text_EinstellungenbeiDownloadueberschreiben", "hlpTxt$GUI_Wochenschaltuhr$Par_BeiDownloadUeberschreiben");
                 }
                 public static Par_BeiDownloadUeberschreiben Create(Parameter parameter)
                 {
@@ -164,7 +164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // ---     Parameter     -----------------
-                Initialize(0, AddressAttribute.Virtual, 1, 255, 0, null, ParameterType.Page, null, 0, true, 2000, "Text_Programm1", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm1");
+                Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 2000, "Text_Programm1", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm1");
             }
             /// <summary>
             /// Public factory for the private constructor, called with the owning Application.
@@ -213,7 +213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // ---     Parameter     -----------------
-                    Initialize(25, 0, 80, 0, 0, "Text_Funktion1", ParameterType.Text, null, 0, true, 8, "Text_TextfuerFunktion1", "hlpTxt$GUI_Wochenschaltuhr$Par_OffsetFunctionText1");
+                    Initialize(25, 0, 80, 0, 0, "Text_Funktion1", ParameterType.STRING, null, 0, true, 8, "Text_TextfuerFunktion1", "hlpTxt$GUI_Wochenschaltuhr$Par_OffsetFunctionText1");
                 }
                 public static Par_OffsetFunctionText1 Create(Parameter parameter)
                 {
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // ---     Parameter     -----------------
-                    Initialize(34, 0, 1, 15, 0, 0, ParameterType.NumericRefId, Var_WP1_Wertetyp.Create(), 0, true, 15, "Text_Objekttyp", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Wertetyp");
+                    Initialize(34, 0, 1, 15, 0, 0, ParameterType.ENUM, Var_WP1_Wertetyp.Create(), 0, true, 15, "Text_Objekttyp", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Wertetyp");
                 }
                 public static Par_WP1_Wertetyp Create(Parameter parameter)
                 {
@@ -284,7 +284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // ---     Parameter     -----------------
-                    Initialize(34, 0, 1, 16, 4, 0, ParameterType.NumericRefId, Var_WP1_Wochenprogramm.Create(), 0, true, 14, "Text_Wochenprogramm", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Wochenprogramm");
+                    Initialize(34, 0, 1, 16, 4, 0, ParameterType.ENUM, Var_WP1_Wochenprogramm.Create(), 0, true, 14, "Text_Wochenprogramm", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Wochenprogramm");
                 }
                 public static Par_WP1_Wochenprogramm Create(Parameter parameter)
                 {
@@ -323,7 +323,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // ---     Parameter     -----------------
-                    Initialize(34, 0, 1, 32, 5, 0, ParameterType.NumericRefId, Var_WP1_Zufallsfunktion.Create(), 0, true, 13, "Text_Zufallsfunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Zufallsfunktion");
+                    Initialize(34, 0, 1, 32, 5, 0, ParameterType.ENUM, Var_WP1_Zufallsfunktion.Create(), 0, true, 13, "Text_Zufallsfunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Zufallsfunktion");
                 }
                 public static Par_WP1_Zufallsfunktion Create(Parameter parameter)
                 {
@@ -357,7 +357,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // ---     Parameter     -----------------
-                    Initialize(0, AddressAttribute.Virtual, 1, 255, 0, null, ParameterType.Page, null, 0, true, 2100, "Text_Zeitblock1", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm1Block1");
+                    Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 2100, "Text_Zeitblock1", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm1Block1");
                 }
                 /// <summary>
                 /// Called once from the program page's getter, with the program page as the parent.
@@ -423,7 +423,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
 
                         // ---     Parameter     -----------------
-                        Initialize(35, 0, 1, 255, 0, 8, ParameterType.Numeric, Var_WP1_Block1_Hour.Create(), 0, true, 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Hour");
+                        Initialize(35, 0, 1, 255, 0, 8, ParameterType.V_CONST, Var_WP1_Block1_Hour.Create(), 0, true, 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Hour");
                     }
                     public static Par_WP1_Block1_Hour Create(Parameter parameter)
                     {
@@ -457,7 +457,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
 
                         // ---     Parameter     -----------------
-                        Initialize(36, 0, 1, 255, 0, 0, ParameterType.Numeric, Var_WP1_Block1_Minute.Create(), 0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Minute");
+                        Initialize(36, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP1_Block1_Minute.Create(), 0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Minute");
                     }
                     public static Par_WP1_Block1_Minute Create(Parameter parameter)
                     {
@@ -492,7 +492,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
 
                         // ---     Parameter     -----------------
-                        Initialize(37, 0, 1, 1, 0, 0, ParameterType.NumericRefId, Var_WP1_Block1_Monday_active.Create(), 0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Monday_active");
+                        Initialize(37, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_WP1_Block1_Monday_active.Create(), 0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Monday_active");
                     }
                     public static Par_WP1_Block1_Monday_active Create(Parameter parameter)
                     {
@@ -529,7 +529,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
 
                         // ---     Parameter     -----------------
-                        Initialize(37, 0, 1, 2, 1, 0, ParameterType.NumericRefId, Var_WP1_Block1_Tuesday_active.Create(), 0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Tuesday_active");
+                        Initialize(37, 0, 1, 2, 1, 0, ParameterType.ENUM, Var_WP1_Block1_Tuesday_active.Create(), 0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Tuesday_active");
                     }
                     public static Par_WP1_Block1_Tuesday_active Create(Parameter parameter)
                     {
@@ -562,7 +562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
 
                         // ---     Parameter     -----------------
-                        Initialize(37, 0, 1, 4, 2, 0, ParameterType.NumericRefId, Var_WP1_Block1_Wednesday_active.Create(), 0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Wednesday_active");
+                        Initialize(37, 0, 1, 4, 2, 0, ParameterType.ENUM, Var_WP1_Block1_Wednesday_active.Create(), 0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Wednesday_active");
                     }
                     public static Par_WP1_Block1_Wednesday_active Create(Parameter parameter)
                     {
@@ -595,7 +595,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
 
                         // ---     Parameter     -----------------
-                        Initialize(37, 0, 1, 8, 3, 0, ParameterType.NumericRefId, Var_WP1_Block1_Thursday_active.Create(), 0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Thursday_active");
+                        Initialize(37, 0, 1, 8, 3, 0, ParameterType.ENUM, Var_WP1_Block1_Thursday_active.Create(), 0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Thursday_active");
                     }
                     public static Par_WP1_Block1_Thursday_active Create(Parameter parameter)
                     {
@@ -628,7 +628,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
 
                         // ---     Parameter     -----------------
-                        Initialize(37, 0, 1, 16, 4, 0, ParameterType.NumericRefId, Var_WP1_Block1_Friday_active.Create(), 0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Friday_active");
+                        Initialize(37, 0, 1, 16, 4, 0, ParameterType.ENUM, Var_WP1_Block1_Friday_active.Create(), 0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Friday_active");
                     }
                     public static Par_WP1_Block1_Friday_active Create(Parameter parameter)
                     {
@@ -662,7 +662,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
 
                         // ---     Parameter     -----------------
-                        Initialize(37, 0, 1, 32, 5, 0, ParameterType.NumericRefId, Var_WP1_Block1_Saturday_active.Create(), 0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Saturday_active");
+                        Initialize(37, 0, 1, 32, 5, 0, ParameterType.ENUM, Var_WP1_Block1_Saturday_active.Create(), 0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Saturday_active");
                     }
                     /// <summary>
                     /// Same factory pattern as the other days: each call builds a new instance

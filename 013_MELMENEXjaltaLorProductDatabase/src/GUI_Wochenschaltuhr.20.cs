@@ -12,7 +12,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 {
   using System;
   using MELMENEX.jaltaLor.ProductData;
-  using MELMENEX.jaltaLor.PluginInterface;
   using MELMENEX.jaltaLor.PDBEnums;
 
   public partial class GUI_Wochenschaltuhr : GenericApplication
@@ -102,7 +101,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // hlpTxt$GUI_Wochenschaltuhr$ followed by the class name, a pattern every parameter
             // here repeats.
             base.Initialize(153, 0, 2, 65535, 0, 0,
-              ParameterType.TypeBinary,
+              ParameterType.DPT,
               Par_WP3_Block4_RelTemp.Var_WP3_Block4_RelTemp.Create(), 0, true,
               33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_RelTemp");
           }
@@ -173,7 +172,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Same call as the relative entry except for the sixth argument, which is 20 instead
             // of 0, and for the variable, which has the 0 to 45 range.
             base.Initialize(153, 0, 2, 65535, 0, 20,
-              ParameterType.TypeBinary,
+              ParameterType.DPT,
               Par_WP3_Block4_AbsTemp.Var_WP3_Block4_AbsTemp.Create(), 0, true,
               33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_AbsTemp");
           }
@@ -238,7 +237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Unlike the two temperature entries, this one is declared TypeNumeric. The argument
             // after true is 34 here, where both temperature entries pass 33.
             base.Initialize(153, 0, 2, 65535, 0, 0,
-              ParameterType.TypeNumeric,
+              ParameterType.V_CONST,
               Par_WP3_Block4_2ByteUnsigned.Var_WP3_Block4_2ByteUnsigned.Create(), 0, true,
               34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_2ByteUnsigned");
           }
@@ -309,7 +308,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Shares its first argument, 150, with Sperrstatus, while the next arguments differ:
             // 1, 4, 2 here against 1, 48, 4 there.
             base.Initialize(150, 0, 1, 4, 2, 0,
-              ParameterType.TypeEnum,
+              ParameterType.ENUM,
               Par_WP3_Block4_Astrofunktion.Var_WP3_Block4_Astrofunktion.Create(), 0, true,
               26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_Astrofunktion");
           }
@@ -361,7 +360,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             this.ParentParameter = parameter;
             base.Initialize(150, 0, 1, 48, 4, 0,
-              ParameterType.TypeEnum,
+              ParameterType.ENUM,
               Par_WP3_Block4_Sperrstatus.Var_WP3_Block4_Sperrstatus.Create(), 0, true,
               25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_Sperrstatus");
           }
@@ -427,7 +426,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             this.ParentParameter = parameter;
             base.Initialize(155, 0, 1, 255, 0, 0,
-              ParameterType.TypeNumeric,
+              ParameterType.V_CONST,
               Par_WP3_Block4_Astro_Lock_Hour.Var_WP3_Block4_Astro_Lock_Hour.Create(), 0, true,
               35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_Astro_Lock_Hour");
           }
@@ -490,7 +489,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Differs from the hour entry in the first argument, 156 against 155, and in the
             // argument after true, 36 against 35.
             base.Initialize(156, 0, 1, 255, 0, 0,
-              ParameterType.TypeNumeric,
+              ParameterType.V_CONST,
               Par_WP3_Block4_Astro_Lock_Minute.Var_WP3_Block4_Astro_Lock_Minute.Create(), 0, true,
               36, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block4_Astro_Lock_Minute");
           }
@@ -589,8 +588,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         // Assigned before Exists can run, since Exists reads only through this.Application.
         this.Application = application;
-        base.Initialize(0, AddressAttribute.COMFLAG_Read_OnGroupConnect, 1, 255, 0,
-          null, ParameterType.TypeText, null, 0, true,
+        base.Initialize(0, AddressAttribute.None, 1, 255, 0,
+          null, ParameterType.STRING, null, 0, true,
           3000, "Text_Programm4", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm4");
       }
             #endregion
@@ -654,7 +653,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           base.Initialize(31, 0, 80, 0, 0,
-            "Text_Funktion4", ParameterType.TypeTextConstant, null, 0, true,
+            "Text_Funktion4", ParameterType.STRING, null, 0, true,
             11, "Text_TextfuerFunktion4", "hlpTxt$GUI_Wochenschaltuhr$Par_OffsetFunctionText4");
         }
                 #endregion
@@ -711,7 +710,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Shares its first argument, 157, with Wochenprogramm and Zufallsfunktion. The fourth
           // and fifth arguments differ across the three: 15 and 0 here, 16 and 4, and 32 and 5.
           base.Initialize(157, 0, 1, 15, 0, 0,
-            ParameterType.TypeEnum,
+            ParameterType.ENUM,
             Par_WP4_Wertetyp.Var_WP4_Wertetyp.Create(), 0, true,
             15, "Text_Objekttyp", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Wertetyp");
         }
@@ -761,7 +760,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Only the fourth and fifth arguments, the help text and the argument after true
           // distinguish this call from the value-type entry.
           base.Initialize(157, 0, 1, 16, 4, 0,
-            ParameterType.TypeEnum,
+            ParameterType.ENUM,
             Par_WP4_Wochenprogramm.Var_WP4_Wochenprogramm.Create(), 0, true,
             14, "Text_Wochenprogramm", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Wochenprogramm");
         }
@@ -809,7 +808,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The week program and random switches are separate parameters with identical option
           // lists. Either can be on or off independently of the other.
           base.Initialize(157, 0, 1, 32, 5, 0,
-            ParameterType.TypeEnum,
+            ParameterType.ENUM,
             Par_WP4_Zufallsfunktion.Var_WP4_Zufallsfunktion.Create(), 0, true,
             13, "Text_Zufallsfunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Zufallsfunktion");
         }
@@ -837,8 +836,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Same base call shape as the page constructor, except that the parent is stored in
           // ParentParameter instead of setting Application.
           this.ParentParameter = parameter;
-          base.Initialize(0, AddressAttribute.COMFLAG_Read_OnGroupConnect, 1, 255, 0,
-            null, ParameterType.TypeText, null, 0, true,
+          base.Initialize(0, AddressAttribute.None, 1, 255, 0,
+            null, ParameterType.STRING, null, 0, true,
             2100, "Text_Zeitblock1", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm4Block1");
         }
                 #endregion

@@ -65,7 +65,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// parameters share a range object. The first argument 158 and the sixth
 						// argument 8 are specific to the hour; the minute parameter passes 159 and
 						// 0 in those places.
-						Initialize(158, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ghost, 1, 255, 0, 8, MELMENEX.jaltaLor.PDBEnums.ParameterType.SigneInteger, Var_WP4_Block1_Hour.Create(), 0, true, 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Hour");
+						Initialize(158, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 8, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_WP4_Block1_Hour.Create(), 0, true, 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Hour");
 					}
 
 					/// <summary>
@@ -114,7 +114,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Same argument layout as the hour parameter, apart from the first
 						// argument 159, the sixth argument 0, the value 17 instead of 16, and its
 						// own text keys.
-						Initialize(159, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ghost, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.SigneInteger, Var_WP4_Block1_Minute.Create(), 0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Minute");
+						Initialize(159, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_WP4_Block1_Minute.Create(), 0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Minute");
 					}
 
 					public static Par_WP4_Block1_Minute Create(Parameter parameter)
@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// in the fourth and fifth arguments. Monday passes 1 and 0, and Sunday
 						// passes 64 and 6. In every case the fourth argument equals 1 shifted left
 						// by the fifth, so keep that pairing when a day is added or moved.
-						Initialize(160, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ghost, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Integer, Var_WP4_Block1_Monday_active.Create(), 0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Monday_active");
+						Initialize(160, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block1_Monday_active.Create(), 0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Monday_active");
 					}
 
 					public static Par_WP4_Block1_Monday_active Create(Parameter parameter)
@@ -202,7 +202,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Tuesday passes 2 and 1 as the fourth and fifth arguments, which is 1
 						// shifted left by 1. The eleventh argument counts down by one per day,
 						// from 24 for Monday to 18 for Sunday.
-						Initialize(160, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ghost, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Integer, Var_WP4_Block1_Tuesday_active.Create(), 0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Tuesday_active");
+						Initialize(160, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block1_Tuesday_active.Create(), 0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Tuesday_active");
 					}
 
 					public static Par_WP4_Block1_Tuesday_active Create(Parameter parameter)
@@ -242,7 +242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Wednesday passes 4 and 2, which is 1 shifted left by 2, and 22 in the
 						// eleventh position.
-						Initialize(160, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ghost, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Integer, Var_WP4_Block1_Wednesday_active.Create(), 0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Wednesday_active");
+						Initialize(160, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block1_Wednesday_active.Create(), 0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Wednesday_active");
 					}
 
 					public static Par_WP4_Block1_Wednesday_active Create(Parameter parameter)
@@ -282,7 +282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Thursday passes 8 and 3, which is 1 shifted left by 3, and 21 in the
 						// eleventh position.
-						Initialize(160, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ghost, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Integer, Var_WP4_Block1_Thursday_active.Create(), 0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Thursday_active");
+						Initialize(160, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block1_Thursday_active.Create(), 0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Thursday_active");
 					}
 
 					public static Par_WP4_Block1_Thursday_active Create(Parameter parameter)
@@ -322,7 +322,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Friday passes 16 and 4, which is 1 shifted left by 4, and 20 in the
 						// eleventh position.
-						Initialize(160, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ghost, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Integer, Var_WP4_Block1_Friday_active.Create(), 0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Friday_active");
+						Initialize(160, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block1_Friday_active.Create(), 0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Friday_active");
 					}
 
 					public static Par_WP4_Block1_Friday_active Create(Parameter parameter)
@@ -362,7 +362,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Saturday passes 32 and 5, which is 1 shifted left by 5, and 19 in the
 						// eleventh position.
-						Initialize(160, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ghost, 1, 32, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Integer, Var_WP4_Block1_Saturday_active.Create(), 0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Saturday_active");
+						Initialize(160, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 32, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block1_Saturday_active.Create(), 0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Saturday_active");
 					}
 
 					public static Par_WP4_Block1_Saturday_active Create(Parameter parameter)
@@ -402,7 +402,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Sunday passes 64 and 6, which is 1 shifted left by 6, and 18 in the
 						// eleventh position. This closes the run that Monday opens with 1 and 0.
-						Initialize(160, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ghost, 1, 64, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Integer, Var_WP4_Block1_Sunday_active.Create(), 0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Sunday_active");
+						Initialize(160, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 64, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block1_Sunday_active.Create(), 0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Sunday_active");
 					}
 
 					public static Par_WP4_Block1_Sunday_active Create(Parameter parameter)
@@ -443,7 +443,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Block status uses its own first argument, 161. The fourth argument, 3,
 						// equals the highest option value defined in
 						// Var_WP4_Block1_Schaltblockstatus.
-						Initialize(161, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ghost, 1, 3, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Integer, Var_WP4_Block1_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Schaltblockstatus");
+						Initialize(161, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block1_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Schaltblockstatus");
 					}
 
 					public static Par_WP4_Block1_Schaltblockstatus Create(Parameter parameter)
@@ -490,7 +490,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// First of four value parameters that share the first argument 165. Only
 						// one of them reports Exists as true at a time, chosen by the selector
 						// value checked in the overrides.
-						Initialize(165, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ghost, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Integer, Var_WP4_Block1_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Schalten");
+						Initialize(165, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block1_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Schalten");
 					}
 
 					public static Par_WP4_Block1_Schalten Create(Parameter parameter)
@@ -558,7 +558,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_WP4_Block1_Jalousie(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(165, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ghost, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Integer, Var_WP4_Block1_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Jalousie");
+						Initialize(165, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block1_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Jalousie");
 					}
 
 					public static Par_WP4_Block1_Jalousie Create(Parameter parameter)
@@ -621,7 +621,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The fourth argument, 63, matches the highest stored option value in
 						// Var_WP4_Block1_LSZ. The first argument is 165, like the other value
 						// parameters.
-						Initialize(165, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ghost, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Integer, Var_WP4_Block1_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_LSZ");
+						Initialize(165, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block1_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_LSZ");
 					}
 
 					public static Par_WP4_Block1_LSZ Create(Parameter parameter)
@@ -746,7 +746,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The percentage parameter is the only value parameter of type
 						// SigneInteger. Its fourth argument is 255, the same as the hour and
 						// minute parameters.
-						Initialize(165, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ghost, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.SigneInteger, Var_WP4_Block1_1ByteProzent.Create(), 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_1ByteProzent");
+						Initialize(165, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_WP4_Block1_1ByteProzent.Create(), 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_1ByteProzent");
 					}
 
 					public static Par_WP4_Block1_1ByteProzent Create(Parameter parameter)

@@ -100,7 +100,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     /// </summary>
                     private Par_WP4_Block2_Astrofunktion(Parameter parameter) : base() {
                         ParentParameter = parameter;
-                        Initialize(171, 0, 1, 4, 2, 0, ParameterType.MenuParameter, Var_WP4_Block2_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Astrofunktion");
+                        Initialize(171, 0, 1, 4, 2, 0, ParameterType.ENUM, Var_WP4_Block2_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Astrofunktion");
                     }
                     public static Par_WP4_Block2_Astrofunktion Create(Parameter parameter) {
                         Par_WP4_Block2_Astrofunktion Par_WP4_Block2_Astrofunktion = new Par_WP4_Block2_Astrofunktion(parameter);
@@ -137,7 +137,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // The pair 48 and 4 fits the three option values: 48 is 3 moved four bit
                         // places up (3 × 16), and 3 is the largest stored value, 2, with both low
                         // bits set.
-                        Initialize(171, 0, 1, 48, 4, 0, ParameterType.MenuParameter, Var_WP4_Block2_Sperrstatus.Create(), 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Sperrstatus");
+                        Initialize(171, 0, 1, 48, 4, 0, ParameterType.ENUM, Var_WP4_Block2_Sperrstatus.Create(), 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Sperrstatus");
                     }
                     public static Par_WP4_Block2_Sperrstatus Create(Parameter parameter) {
                         Par_WP4_Block2_Sperrstatus Par_WP4_Block2_Sperrstatus = new Par_WP4_Block2_Sperrstatus(parameter);
@@ -188,7 +188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     /// </summary>
                     private Par_WP4_Block2_Astro_Lock_Hour(Parameter parameter) : base() {
                         ParentParameter = parameter;
-                        Initialize(176, 0, 1, 255, 0, 0, ParameterType.Integer, Var_WP4_Block2_Astro_Lock_Hour.Create(), 0, true, 35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Astro_Lock_Hour");
+                        Initialize(176, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP4_Block2_Astro_Lock_Hour.Create(), 0, true, 35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Astro_Lock_Hour");
                     }
                     public static Par_WP4_Block2_Astro_Lock_Hour Create(Parameter parameter) {
                         Par_WP4_Block2_Astro_Lock_Hour Par_WP4_Block2_Astro_Lock_Hour = new Par_WP4_Block2_Astro_Lock_Hour(parameter);
@@ -234,7 +234,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                     private Par_WP4_Block2_Astro_Lock_Minute(Parameter parameter) : base() {
                         ParentParameter = parameter;
-                        Initialize(177, 0, 1, 255, 0, 0, ParameterType.Integer, Var_WP4_Block2_Astro_Lock_Minute.Create(), 0, true, 36, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Astro_Lock_Minute");
+                        Initialize(177, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP4_Block2_Astro_Lock_Minute.Create(), 0, true, 36, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Astro_Lock_Minute");
                     }
                     public static Par_WP4_Block2_Astro_Lock_Minute Create(Parameter parameter) {
                         Par_WP4_Block2_Astro_Lock_Minute Par_WP4_Block2_Astro_Lock_Minute = new Par_WP4_Block2_Astro_Lock_Minute(parameter);
@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Being a group, this page has no value of its own; its children are in the
                     // Parameters list below, and each one checks this page first in its visibility
                     // logic.
-                    Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.Group, null, 0, true, 2300, "Text_Zeitblock3", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm4Block3");
+                    Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 2300, "Text_Zeitblock3", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm4Block3");
                 }
                 public static Pag_Programm4Block3 Create(Parameter parameter) {
                     Pag_Programm4Block3 Pag_Programm4Block3 = new Pag_Programm4Block3(parameter);
@@ -347,7 +347,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     /// </summary>
                     private Par_WP4_Block3_Hour(Parameter parameter) : base() {
                         ParentParameter = parameter;
-                        Initialize(178, 0, 1, 255, 0, 16, ParameterType.Integer, Var_WP4_Block3_Hour.Create(), 0, true, 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Hour");
+                        Initialize(178, 0, 1, 255, 0, 16, ParameterType.V_CONST, Var_WP4_Block3_Hour.Create(), 0, true, 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Hour");
                     }
                     public static Par_WP4_Block3_Hour Create(Parameter parameter) {
                         Par_WP4_Block3_Hour Par_WP4_Block3_Hour = new Par_WP4_Block3_Hour(parameter);
@@ -376,7 +376,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     /// </summary>
                     private Par_WP4_Block3_Minute(Parameter parameter) : base() {
                         ParentParameter = parameter;
-                        Initialize(179, 0, 1, 255, 0, 0, ParameterType.Integer, Var_WP4_Block3_Minute.Create(), 0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Minute");
+                        Initialize(179, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP4_Block3_Minute.Create(), 0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Minute");
                     }
                     public static Par_WP4_Block3_Minute Create(Parameter parameter) {
                         Par_WP4_Block3_Minute Par_WP4_Block3_Minute = new Par_WP4_Block3_Minute(parameter);
@@ -414,7 +414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         ParentParameter = parameter;
                         // The seventh-from-last value 24 is Monday's; the days count down from 24
                         // for Monday to 19 for Saturday while their pairs count up.
-                        Initialize(180, 0, 1, 1, 0, 0, ParameterType.MenuParameter, Var_WP4_Block3_Monday_active.Create(), 0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Monday_active");
+                        Initialize(180, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_WP4_Block3_Monday_active.Create(), 0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Monday_active");
                     }
                     public static Par_WP4_Block3_Monday_active Create(Parameter parameter) {
                         Par_WP4_Block3_Monday_active Par_WP4_Block3_Monday_active = new Par_WP4_Block3_Monday_active(parameter);
@@ -446,7 +446,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     /// </summary>
                     private Par_WP4_Block3_Tuesday_active(Parameter parameter) : base() {
                         ParentParameter = parameter;
-                        Initialize(180, 0, 1, 2, 1, 0, ParameterType.MenuParameter, Var_WP4_Block3_Tuesday_active.Create(), 0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Tuesday_active");
+                        Initialize(180, 0, 1, 2, 1, 0, ParameterType.ENUM, Var_WP4_Block3_Tuesday_active.Create(), 0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Tuesday_active");
                     }
                     public static Par_WP4_Block3_Tuesday_active Create(Parameter parameter) {
                         Par_WP4_Block3_Tuesday_active Par_WP4_Block3_Tuesday_active = new Par_WP4_Block3_Tuesday_active(parameter);
@@ -478,7 +478,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     /// </summary>
                     private Par_WP4_Block3_Wednesday_active(Parameter parameter) : base() {
                         ParentParameter = parameter;
-                        Initialize(180, 0, 1, 4, 2, 0, ParameterType.MenuParameter, Var_WP4_Block3_Wednesday_active.Create(), 0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Wednesday_active");
+                        Initialize(180, 0, 1, 4, 2, 0, ParameterType.ENUM, Var_WP4_Block3_Wednesday_active.Create(), 0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Wednesday_active");
                     }
                     public static Par_WP4_Block3_Wednesday_active Create(Parameter parameter) {
                         Par_WP4_Block3_Wednesday_active Par_WP4_Block3_Wednesday_active = new Par_WP4_Block3_Wednesday_active(parameter);
@@ -508,7 +508,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     /// </summary>
                     private Par_WP4_Block3_Thursday_active(Parameter parameter) : base() {
                         ParentParameter = parameter;
-                        Initialize(180, 0, 1, 8, 3, 0, ParameterType.MenuParameter, Var_WP4_Block3_Thursday_active.Create(), 0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Thursday_active");
+                        Initialize(180, 0, 1, 8, 3, 0, ParameterType.ENUM, Var_WP4_Block3_Thursday_active.Create(), 0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Thursday_active");
                     }
                     public static Par_WP4_Block3_Thursday_active Create(Parameter parameter) {
                         Par_WP4_Block3_Thursday_active Par_WP4_Block3_Thursday_active = new Par_WP4_Block3_Thursday_active(parameter);
@@ -538,7 +538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     /// </summary>
                     private Par_WP4_Block3_Friday_active(Parameter parameter) : base() {
                         ParentParameter = parameter;
-                        Initialize(180, 0, 1, 16, 4, 0, ParameterType.MenuParameter, Var_WP4_Block3_Friday_active.Create(), 0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Friday_active");
+                        Initialize(180, 0, 1, 16, 4, 0, ParameterType.ENUM, Var_WP4_Block3_Friday_active.Create(), 0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Friday_active");
                     }
                     public static Par_WP4_Block3_Friday_active Create(Parameter parameter) {
                         Par_WP4_Block3_Friday_active Par_WP4_Block3_Friday_active = new Par_WP4_Block3_Friday_active(parameter);
@@ -570,7 +570,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Calls Var_WP4_Block3_Saturday_active.Create, the same kind of factory
                         // the other value types declare, so this setting also gets its own value
                         // object.
-                        Initialize(180, 0, 1, 32, 5, 0, ParameterType.MenuParameter, Var_WP4_Block3_Saturday_active.Create(), 0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Saturday_active");
+                        Initialize(180, 0, 1, 32, 5, 0, ParameterType.ENUM, Var_WP4_Block3_Saturday_active.Create(), 0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Saturday_active");
                     }
                     /// <summary>
                     /// Factory called from the block page's child list; the page passes itself as

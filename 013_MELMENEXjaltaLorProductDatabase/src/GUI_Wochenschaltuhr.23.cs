@@ -55,7 +55,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// "Text_Sonntag" is the label, and the help key follows the
 						// "hlpTxt$GUI_Wochenschaltuhr$" plus class-name pattern used by every
 						// parameter here.
-						Initialize(180, PDBEnums.AddressAttribute.uiSubAddr, 1, 64, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.enumeration, Var_WP4_Block3_Sunday_active.Create(), 0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Sunday_active");
+						Initialize(180, PDBEnums.AddressAttribute.None, 1, 64, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block3_Sunday_active.Create(), 0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Sunday_active");
 			    	}
 					public class Var_WP4_Block3_Sunday_active : MELMENEX.jaltaLor.ProductData.VariableEnum
 					{
@@ -90,7 +90,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    private Par_WP4_Block3_Schaltblockstatus(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
 			    	{
 						this.ParentParameter = parameter;
-						Initialize(181, PDBEnums.AddressAttribute.uiSubAddr, 1, 3, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.enumeration, Var_WP4_Block3_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Schaltblockstatus");
+						Initialize(181, PDBEnums.AddressAttribute.None, 1, 3, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block3_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Schaltblockstatus");
 			    	}
 					public class Var_WP4_Block3_Schaltblockstatus : MELMENEX.jaltaLor.ProductData.VariableEnum
 					{
@@ -127,7 +127,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    private Par_WP4_Block3_Schalten(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
 			    	{
 						this.ParentParameter = parameter;
-						Initialize(185, PDBEnums.AddressAttribute.uiSubAddr, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.enumeration, Var_WP4_Block3_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Schalten");
+						Initialize(185, PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block3_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Schalten");
 			    	}
 			    	/// <summary>
 			    	/// Visible only when the parent exists and the selector
@@ -186,7 +186,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    private Par_WP4_Block3_Jalousie(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
 			    	{
 						this.ParentParameter = parameter;
-						Initialize(185, PDBEnums.AddressAttribute.uiSubAddr, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.enumeration, Var_WP4_Block3_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Jalousie");
+						Initialize(185, PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block3_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Jalousie");
 			    	}
 				    public override bool Exists
 				    	{
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    private Par_WP4_Block3_LSZ(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
 			    	{
 						this.ParentParameter = parameter;
-						Initialize(185, PDBEnums.AddressAttribute.uiSubAddr, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.enumeration, Var_WP4_Block3_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_LSZ");
+						Initialize(185, PDBEnums.AddressAttribute.None, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block3_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_LSZ");
 			    	}
 				    public override bool Exists
 				    	{
@@ -348,7 +348,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    private Par_WP4_Block3_1ByteProzent(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
 			    	{
 						this.ParentParameter = parameter;
-						Initialize(185, PDBEnums.AddressAttribute.uiSubAddr, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.unsigned, Var_WP4_Block3_1ByteProzent.Create(), 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_1ByteProzent");
+						Initialize(185, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_WP4_Block3_1ByteProzent.Create(), 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_1ByteProzent");
 			    	}
 				    public override bool Exists
 				    	{
@@ -399,7 +399,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    private Par_WP4_Block3_1Byte0_255(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
 			    	{
 						this.ParentParameter = parameter;
-						Initialize(185, PDBEnums.AddressAttribute.uiSubAddr, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.unsigned, Var_WP4_Block3_1Byte0_255.Create(), 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_1Byte0_255");
+						Initialize(185, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_WP4_Block3_1Byte0_255.Create(), 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_1Byte0_255");
 			    	}
 				    public override bool Exists
 				    	{
@@ -445,7 +445,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    private Par_WP4_Block3_RelTemp(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
 			    	{
 						this.ParentParameter = parameter;
-						Initialize(184, PDBEnums.AddressAttribute.uiSubAddr, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.floatingpoint, Var_WP4_Block3_RelTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_RelTemp");
+						Initialize(184, PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_WP4_Block3_RelTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_RelTemp");
 			    	}
 				    public override bool Exists
 				    	{
@@ -492,7 +492,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 						// Differs from the RelTemp call only in the sixth value (20 instead of 0),
 						// the variable and the help key.
-						Initialize(184, PDBEnums.AddressAttribute.uiSubAddr, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.floatingpoint, Var_WP4_Block3_AbsTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_AbsTemp");
+						Initialize(184, PDBEnums.AddressAttribute.None, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_WP4_Block3_AbsTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_AbsTemp");
 			    	}
 				    public override bool Exists
 				    	{
@@ -537,7 +537,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    private Par_WP4_Block3_2ByteUnsigned(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
 			    	{
 						this.ParentParameter = parameter;
-						Initialize(184, PDBEnums.AddressAttribute.uiSubAddr, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.unsigned, Var_WP4_Block3_2ByteUnsigned.Create(), 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_2ByteUnsigned");
+						Initialize(184, PDBEnums.AddressAttribute.None, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_WP4_Block3_2ByteUnsigned.Create(), 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_2ByteUnsigned");
 			    	}
 				    public override bool Exists
 				    	{
@@ -585,7 +585,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 						// Uses the same 181 as Schaltblockstatus and Sperrstatus, with 4 and 2 as
 						// the fourth and fifth values.
-						Initialize(181, PDBEnums.AddressAttribute.uiSubAddr, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.enumeration, Var_WP4_Block3_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Astrofunktion");
+						Initialize(181, PDBEnums.AddressAttribute.None, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block3_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Astrofunktion");
 			    	}
 					public class Var_WP4_Block3_Astrofunktion : MELMENEX.jaltaLor.ProductData.VariableEnum
 					{
@@ -620,7 +620,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 						// Uses 181 with 48 and 4 as the fourth and fifth values, which differ from
 						// the other two parameters that pass 181.
-						Initialize(181, PDBEnums.AddressAttribute.uiSubAddr, 1, 48, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.enumeration, Var_WP4_Block3_Sperrstatus.Create(), 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Sperrstatus");
+						Initialize(181, PDBEnums.AddressAttribute.None, 1, 48, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block3_Sperrstatus.Create(), 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Sperrstatus");
 			    	}
 				    public override bool Exists
 				    	{
@@ -675,7 +675,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Uses 186 and the unsigned type with 255 as the fourth value, and takes
 						// its label from "Text_ZeitpunktSperrzeith". No Exists override is
 						// declared in this class.
-						Initialize(186, PDBEnums.AddressAttribute.uiSubAddr, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.unsigned, Var_WP4_Block3_Astro_Lock_Hour.Create(), 0, true, 35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Astro_Lock_Hour");
+						Initialize(186, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_WP4_Block3_Astro_Lock_Hour.Create(), 0, true, 35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Astro_Lock_Hour");
 			    	}
 				}
 			}

@@ -13,7 +13,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	using System;
 	using MELMENEX.jaltaLor.ProductData;
 	using MELMENEX.jaltaLor.PDBEnums;
-	using MELMENEX.jaltaLor.PluginInterface;
 	
 	public partial class GUI_Wochenschaltuhr:GenericApplication
 	{
@@ -153,7 +152,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
 						// Absolute address 187, one byte, sits directly before the fourth block's
 						// hour at 188 and minute at 189.
-						Initialize(187, AddressAttribute.Absolute, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UpDown, Var_WP4_Block3_Astro_Lock_Minute.Create(), 0, true, 36, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Astro_Lock_Minute");
+						Initialize(187, AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_WP4_Block3_Astro_Lock_Minute.Create(), 0, true, 36, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block3_Astro_Lock_Minute");
                     }
 					#endregion
 					#region Public Create Mehodes
@@ -228,7 +227,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			public partial class Pag_Programm4Block4:MELMENEX.jaltaLor.ProductData.Parameter
 			{
 				/// <summary>
-				/// The block itself is a Delimiter with AddressAttribute.Block and passes null
+				/// The block itself is a Delimiter with AddressAttribute.None and passes null
 				/// where value parameters pass their variable object, so its settings live in the
 				/// children, which use absolute addresses from 188 on.
 				/// </summary>
@@ -237,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Unlike the value parameters, the sixth argument here is null rather than a
 					// number.
-					base.Initialize(0, AddressAttribute.Block, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Delimiter, null, 0, true, 2400, "Text_Zeitblock4", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm4Block4");
+					base.Initialize(0, AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 2400, "Text_Zeitblock4", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm4Block4");
 				}
 			
 				/// <summary>
@@ -317,7 +316,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
 						// Address 188, one byte, UpDown entry. The sixth argument is 20 here while
 						// the minute passes 0 in the same place.
-						Initialize(188, AddressAttribute.Absolute, 1, 255, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.UpDown, Var_WP4_Block4_Hour.Create(), 0, true, 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Hour");
+						Initialize(188, AddressAttribute.None, 1, 255, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_WP4_Block4_Hour.Create(), 0, true, 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Hour");
                     }
 					#endregion
 					#region Public Create Mehodes
@@ -377,7 +376,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
 						// Address 189, directly after the hour at 188, one byte and UpDown like
 						// the hour.
-						Initialize(189, AddressAttribute.Absolute, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UpDown, Var_WP4_Block4_Minute.Create(), 0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Minute");
+						Initialize(189, AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_WP4_Block4_Minute.Create(), 0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Minute");
                     }
 					#endregion
 					#region Public Create Mehodes
@@ -432,7 +431,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// For Monday the fourth argument is 1 and the fifth is 0. Across the week
 						// the fourth is always a power of two and the fifth is its exponent, so
 						// each day has a distinct value pair within the same one-byte address.
-						Initialize(190, AddressAttribute.Absolute, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DropDown, Var_WP4_Block4_Monday_active.Create(), 0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Monday_active");
+						Initialize(190, AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block4_Monday_active.Create(), 0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Monday_active");
                     }
 					#endregion
 					#region Public Create Mehodes
@@ -489,7 +488,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
 						// Tuesday uses 2 and 1: 2 = 1 << 1, the next value pair after Monday's 1
 						// and 0.
-						Initialize(190, AddressAttribute.Absolute, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DropDown, Var_WP4_Block4_Tuesday_active.Create(), 0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Tuesday_active");
+						Initialize(190, AddressAttribute.None, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block4_Tuesday_active.Create(), 0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Tuesday_active");
                     }
 					#endregion
 					#region Public Create Mehodes
@@ -538,7 +537,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         base.ParentParameter = parameter;
 						// Wednesday uses 4 and 2, where 4 = 1 << 2.
-						Initialize(190, AddressAttribute.Absolute, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DropDown, Var_WP4_Block4_Wednesday_active.Create(), 0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Wednesday_active");
+						Initialize(190, AddressAttribute.None, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block4_Wednesday_active.Create(), 0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Wednesday_active");
                     }
 					#endregion
 					#region Public Create Mehodes
@@ -587,7 +586,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         base.ParentParameter = parameter;
 						// Thursday uses 8 and 3, where 8 = 1 << 3.
-						Initialize(190, AddressAttribute.Absolute, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DropDown, Var_WP4_Block4_Thursday_active.Create(), 0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Thursday_active");
+						Initialize(190, AddressAttribute.None, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block4_Thursday_active.Create(), 0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Thursday_active");
                     }
 					#endregion
 					#region Public Create Mehodes
@@ -636,7 +635,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         base.ParentParameter = parameter;
 						// Friday uses 16 and 4, where 16 = 1 << 4.
-						Initialize(190, AddressAttribute.Absolute, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DropDown, Var_WP4_Block4_Friday_active.Create(), 0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Friday_active");
+						Initialize(190, AddressAttribute.None, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block4_Friday_active.Create(), 0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Friday_active");
                     }
 					#endregion
 					#region Public Create Mehodes
@@ -685,7 +684,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         base.ParentParameter = parameter;
 						// Saturday uses 32 and 5, where 32 = 1 << 5.
-						Initialize(190, AddressAttribute.Absolute, 1, 32, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DropDown, Var_WP4_Block4_Saturday_active.Create(), 0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Saturday_active");
+						Initialize(190, AddressAttribute.None, 1, 32, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block4_Saturday_active.Create(), 0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Saturday_active");
                     }
 					#endregion
 					#region Public Create Mehodes
@@ -736,7 +735,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Sunday uses 64 and 6, where 64 = 1 << 6. Together the seven values 1 + 2
 						// + 4 + 8 + 16 + 32 + 64 add up to 127, so no two days overlap at address
 						// 190.
-						Initialize(190, AddressAttribute.Absolute, 1, 64, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DropDown, Var_WP4_Block4_Sunday_active.Create(), 0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Sunday_active");
+						Initialize(190, AddressAttribute.None, 1, 64, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block4_Sunday_active.Create(), 0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Sunday_active");
                     }
 					#endregion
 					#region Public Create Mehodes
@@ -791,7 +790,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address 191, the byte after the weekdays. The fourth argument is 3, the
 						// highest value its option table below stores, just as 255 matches the
 						// full range of the hour and minute bytes.
-						Initialize(191, AddressAttribute.Absolute, 1, 3, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DropDown, Var_WP4_Block4_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Schaltblockstatus");
+						Initialize(191, AddressAttribute.None, 1, 3, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block4_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Schaltblockstatus");
                     }
 					#endregion
 					#region Public Create Mehodes
@@ -852,7 +851,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
 						// Address 195, a one-byte DropDown whose fourth argument, 1, matches the
 						// highest value of its two-option table.
-						Initialize(195, AddressAttribute.Absolute, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DropDown, Var_WP4_Block4_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Schalten");
+						Initialize(195, AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_WP4_Block4_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Schalten");
                     }
 					#endregion
 					#region Public Create Mehodes

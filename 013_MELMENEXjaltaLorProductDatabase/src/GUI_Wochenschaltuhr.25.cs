@@ -57,7 +57,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         //=T=ParentParameter
                         ParentParameter = parameter; 
                         //=T=Initialize
-                        base.Initialize(195, 0, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, 
+                        base.Initialize(195, 0, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
                         Var_WP4_Block4_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Jalousie"); 
                     }
 
@@ -124,7 +124,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         //=T=ParentParameter
                         ParentParameter = parameter; 
                         //=T=Initialize
-                        base.Initialize(195, 0, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, 
+                        base.Initialize(195, 0, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
                         Var_WP4_Block4_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_LSZ"); 
                     }
 
@@ -244,7 +244,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         //=T=ParentParameter
                         ParentParameter = parameter; 
                         //=T=Initialize
-                        base.Initialize(195, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Number, 
+                        base.Initialize(195, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 
                         Var_WP4_Block4_1ByteProzent.Create(), 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_1ByteProzent"); 
                     }
 
@@ -294,7 +294,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         //=T=ParentParameter
                         ParentParameter = parameter; 
                         //=T=Initialize
-                        base.Initialize(195, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Number, 
+                        base.Initialize(195, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 
                         Var_WP4_Block4_1Byte0_255.Create(), 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_1Byte0_255"); 
                     }
 
@@ -345,7 +345,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         //=T=ParentParameter
                         ParentParameter = parameter; 
                         //=T=Initialize
-                        base.Initialize(194, 0, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.FloatingPoint, 
+                        base.Initialize(194, 0, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, 
                         Var_WP4_Block4_RelTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_RelTemp"); 
                     }
 
@@ -397,7 +397,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         //=T=ParentParameter
                         ParentParameter = parameter; 
                         //=T=Initialize
-                        base.Initialize(194, 0, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.FloatingPoint, 
+                        base.Initialize(194, 0, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, 
                         Var_WP4_Block4_AbsTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_AbsTemp"); 
                     }
 
@@ -448,7 +448,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         //=T=ParentParameter
                         ParentParameter = parameter; 
                         //=T=Initialize
-                        base.Initialize(194, 0, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Number, 
+                        base.Initialize(194, 0, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 
                         Var_WP4_Block4_2ByteUnsigned.Create(), 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_2ByteUnsigned"); 
                     }
 
@@ -499,7 +499,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         //=T=ParentParameter
                         ParentParameter = parameter; 
                         //=T=Initialize
-                        base.Initialize(191, 0, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, 
+                        base.Initialize(191, 0, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
                         Var_WP4_Block4_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Astrofunktion"); 
                     }
 
@@ -537,7 +537,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         //=T=ParentParameter
                         ParentParameter = parameter; 
                         //=T=Initialize
-                        base.Initialize(191, 0, 1, 48, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, 
+                        base.Initialize(191, 0, 1, 48, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
                         Var_WP4_Block4_Sperrstatus.Create(), 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Sperrstatus"); 
                     }
 
@@ -593,7 +593,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         //=T=ParentParameter
                         ParentParameter = parameter; 
                         //=T=Initialize
-                        base.Initialize(196, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Number, 
+                        base.Initialize(196, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 
                         Var_WP4_Block4_Astro_Lock_Hour.Create(), 0, true, 35, "Text_ZeitpunktSperrzeith", null); 
                     }
 
@@ -641,7 +641,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         //=T=ParentParameter
                         ParentParameter = parameter; 
                         //=T=Initialize
-                        base.Initialize(197, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Number, 
+                        base.Initialize(197, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 
                         Var_WP4_Block4_Astro_Lock_Minute.Create(), 0, true, 36, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block4_Astro_Lock_Minute"); 
                     }
 

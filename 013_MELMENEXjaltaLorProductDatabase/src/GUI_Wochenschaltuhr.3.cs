@@ -53,7 +53,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The parent link is set before Initialize, so the parameter is already
                         // attached to its parent when it is set up; the first argument 37U differs
                         // from the 38U shared by the status, astro and lock settings below.
-                        this.Initialize(37U, AddressAttribute.None, 1, 64, 6, 0, ParameterType.Enumeration, Var_WP1_Block1_Sunday_active.Create(), 0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Sunday_active");
+                        this.Initialize(37U, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_WP1_Block1_Sunday_active.Create(), 0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Sunday_active");
                     }
                     /// <summary>
                     /// Static factory; the caller passes the enclosing block parameter, which
@@ -95,7 +95,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Passes 3 and 0 where Astrofunktion passes 4 and 2 and Sperrstatus passes
                         // 48 and 4, so those three must be changed together if one of them moves.
-                        this.Initialize(38U, AddressAttribute.None, 1, 3, 0, 0, ParameterType.Enumeration, Var_WP1_Block1_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Schaltblockstatus");
+                        this.Initialize(38U, AddressAttribute.None, 1, 3, 0, 0, ParameterType.ENUM, Var_WP1_Block1_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Schaltblockstatus");
                     }
                     public static Par_WP1_Block1_Schaltblockstatus Create(Parameter parameter)
                     {
@@ -132,7 +132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Uses the same first argument 42U as the blind, light-scene and both
                         // one-byte value parameters, which is workable only because their Exists
                         // conditions never hold at the same time.
-                        this.Initialize(42U, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enumeration, Var_WP1_Block1_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Schalten");
+                        this.Initialize(42U, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_WP1_Block1_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Schalten");
                     }
                     public static Par_WP1_Block1_Schalten Create(Parameter parameter)
                     {
@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Same leading arguments as Par_WP1_Block1_Schalten; only the trailing
                         // number 29 and the help key differ.
-                        this.Initialize(42U, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enumeration, Var_WP1_Block1_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Jalousie");
+                        this.Initialize(42U, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_WP1_Block1_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Jalousie");
                     }
                     public static Par_WP1_Block1_Jalousie Create(Parameter parameter)
                     {
@@ -245,7 +245,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The fourth argument 63 matches the highest stored option value below,
                         // while the scene texts run up to 64.
-                        this.Initialize(42U, AddressAttribute.None, 1, 63, 0, 0, ParameterType.Enumeration, Var_WP1_Block1_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_LSZ");
+                        this.Initialize(42U, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_WP1_Block1_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_LSZ");
                     }
                     public static Par_WP1_Block1_LSZ Create(Parameter parameter)
                     {
@@ -365,7 +365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Declared as ParameterType.Unsigned rather than Enumeration, so the
                         // variable is a numeric range and not an option list.
-                        this.Initialize(42U, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_WP1_Block1_1ByteProzent.Create(), 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_1ByteProzent");
+                        this.Initialize(42U, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP1_Block1_1ByteProzent.Create(), 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_1ByteProzent");
                     }
                     public static Par_WP1_Block1_1ByteProzent Create(Parameter parameter)
                     {
@@ -422,7 +422,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Same arguments as the percent parameter apart from the trailing number
                         // 32 and the help key; the variable here has no Factor.
-                        this.Initialize(42U, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_WP1_Block1_1Byte0_255.Create(), 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_1Byte0_255");
+                        this.Initialize(42U, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP1_Block1_1Byte0_255.Create(), 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_1Byte0_255");
                     }
                     public static Par_WP1_Block1_1Byte0_255 Create(Parameter parameter)
                     {
@@ -474,7 +474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Passes 41U and a size of 2 with ParameterType.TwoByteFloat; the absolute
                         // temperature and two-byte unsigned parameters use the same 41U, and their
                         // Exists conditions exclude one another.
-                        this.Initialize(41U, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.TwoByteFloat, Var_WP1_Block1_RelTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_RelTemp");
+                        this.Initialize(41U, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_WP1_Block1_RelTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_RelTemp");
                     }
                     public static Par_WP1_Block1_RelTemp Create(Parameter parameter)
                     {
@@ -526,7 +526,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Differs from the relative temperature call only in the sixth argument,
                         // 20 here against 0 there, and in the variable type; 20 lies inside the 0
                         // to 45 range set below.
-                        this.Initialize(41U, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.TwoByteFloat, Var_WP1_Block1_AbsTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_AbsTemp");
+                        this.Initialize(41U, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_WP1_Block1_AbsTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_AbsTemp");
                     }
                     public static Par_WP1_Block1_AbsTemp Create(Parameter parameter)
                     {
@@ -580,7 +580,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Same first argument 41U as the two temperature parameters but
                         // ParameterType.Unsigned, so the two bytes hold an integer rather than a
                         // float.
-                        this.Initialize(41U, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Unsigned, Var_WP1_Block1_2ByteUnsigned.Create(), 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_2ByteUnsigned");
+                        this.Initialize(41U, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_WP1_Block1_2ByteUnsigned.Create(), 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_2ByteUnsigned");
                     }
                     public static Par_WP1_Block1_2ByteUnsigned Create(Parameter parameter)
                     {
@@ -634,7 +634,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Shares 38U with the block status and lock-state parameters, with 4 and 2
                         // in the next two positions.
-                        this.Initialize(38U, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Enumeration, Var_WP1_Block1_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Astrofunktion");
+                        this.Initialize(38U, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_WP1_Block1_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Astrofunktion");
                     }
                     public static Par_WP1_Block1_Astrofunktion Create(Parameter parameter)
                     {
@@ -669,7 +669,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Shares 38U with the block status and astro parameters, with 48 and 4 in
                         // the next two positions.
-                        this.Initialize(38U, AddressAttribute.None, 1, 48, 4, 0, ParameterType.Enumeration, Var_WP1_Block1_Sperrstatus.Create(), 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Sperrstatus");
+                        this.Initialize(38U, AddressAttribute.None, 1, 48, 4, 0, ParameterType.ENUM, Var_WP1_Block1_Sperrstatus.Create(), 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Sperrstatus");
                     }
                     public static Par_WP1_Block1_Sperrstatus Create(Parameter parameter)
                     {
@@ -726,7 +726,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Unsigned, with a first argument of 43U that no other parameter here
                         // uses, and the hour variable's Create supplies a new variable for this
                         // instance.
-                        this.Initialize(43U, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_WP1_Block1_Astro_Lock_Hour.Create(), 0, true, 35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Astro_Lock_Hour");
+                        this.Initialize(43U, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP1_Block1_Astro_Lock_Hour.Create(), 0, true, 35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Astro_Lock_Hour");
                     }
                     /// <summary>
                     /// Static factory taking the enclosing block parameter as parent.

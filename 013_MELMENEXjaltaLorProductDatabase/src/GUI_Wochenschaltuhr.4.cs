@@ -86,7 +86,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // same pair of arguments that the weekday settings use to pick single
                         // bits; here they cover the whole byte. The variable is created here, so
                         // each parameter owns its own variable instance.
-                        base.Initialize(0x000002C, AddressAttribute.Individual, 0x1, 0xFF, 0, 0x00000000, ParameterType.ComObjectReference, Var_WP1_Block1_Astro_Lock_Minute.Create(), 0x0, true, 36, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Astro_Lock_Minute");
+                        base.Initialize(0x000002C, AddressAttribute.None, 0x1, 0xFF, 0, 0x00000000, ParameterType.V_CONST, Var_WP1_Block1_Astro_Lock_Minute.Create(), 0x0, true, 36, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block1_Astro_Lock_Minute");
                     }
                     /// <summary>
                     /// The only way to build this setting, because the constructor is private; the
@@ -180,7 +180,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // A page rather than a stored value: address 0, no default, no variable, and
                     // kind Space. It groups the block 2 settings under one heading text.
-                    base.Initialize(0x0000000, AddressAttribute.Object, 0x1, 0xFF, 0, null, ParameterType.Space, null, 0x0, true, 2200, "Text_Zeitblock2", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm1Block2");
+                    base.Initialize(0x0000000, AddressAttribute.None, 0x1, 0xFF, 0, null, ParameterType.V_PAGE, null, 0x0, true, 2200, "Text_Zeitblock2", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm1Block2");
                 }
                 /// <summary>
                 /// Returns a new page on every call; children are cached per page instance, not
@@ -241,7 +241,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         base.ParentParameter = parameter;
                         // Address 0x2D, whole byte (0xFF and 0). The default 0x0C is hour 12.
-                        base.Initialize(0x000002D, AddressAttribute.Individual, 0x1, 0xFF, 0, 0x0000000C, ParameterType.ComObjectReference, Var_WP1_Block2_Hour.Create(), 0x0, true, 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Hour");
+                        base.Initialize(0x000002D, AddressAttribute.None, 0x1, 0xFF, 0, 0x0000000C, ParameterType.V_CONST, Var_WP1_Block2_Hour.Create(), 0x0, true, 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Hour");
                     }
                     public new static Par_WP1_Block2_Hour Create(Parameter parameter)
                     {
@@ -268,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
                         // The minute follows the hour at 0x2E, uses the whole byte, and defaults
                         // to 0.
-                        base.Initialize(0x000002E, AddressAttribute.Individual, 0x1, 0xFF, 0, 0x00000000, ParameterType.ComObjectReference, Var_WP1_Block2_Minute.Create(), 0x0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Minute");
+                        base.Initialize(0x000002E, AddressAttribute.None, 0x1, 0xFF, 0, 0x00000000, ParameterType.V_CONST, Var_WP1_Block2_Minute.Create(), 0x0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Minute");
                     }
                     public new static Par_WP1_Block2_Minute Create(Parameter parameter)
                     {
@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // 0x40 and 6. Each day therefore owns one bit. For example, Wednesday
                         // active puts 1 at bit 2, giving 0x04, and Monday plus Friday active gives
                         // 0x11 in that byte.
-                        base.Initialize(0x000002F, AddressAttribute.Individual, 0x1, 0x01, 0, 0x00000000, ParameterType.Options, Var_WP1_Block2_Monday_active.Create(), 0x0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Monday_active");
+                        base.Initialize(0x000002F, AddressAttribute.None, 0x1, 0x01, 0, 0x00000000, ParameterType.ENUM, Var_WP1_Block2_Monday_active.Create(), 0x0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Monday_active");
                     }
                     public new static Par_WP1_Block2_Monday_active Create(Parameter parameter)
                     {
@@ -336,7 +336,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Bit 1 (mask 0x02) of address 0x2F. The byte is shared with the other
                         // days, so any change to the address or mask here must not overlap another
                         // day's bit.
-                        base.Initialize(0x000002F, AddressAttribute.Individual, 0x1, 0x02, 1, 0x00000000, ParameterType.Options, Var_WP1_Block2_Tuesday_active.Create(), 0x0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Tuesday_active");
+                        base.Initialize(0x000002F, AddressAttribute.None, 0x1, 0x02, 1, 0x00000000, ParameterType.ENUM, Var_WP1_Block2_Tuesday_active.Create(), 0x0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Tuesday_active");
                     }
                     public new static Par_WP1_Block2_Tuesday_active Create(Parameter parameter)
                     {
@@ -363,7 +363,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         base.ParentParameter = parameter;
                         // Bit 2 (mask 0x04) of the shared weekday byte.
-                        base.Initialize(0x000002F, AddressAttribute.Individual, 0x1, 0x04, 2, 0x00000000, ParameterType.Options, Var_WP1_Block2_Wednesday_active.Create(), 0x0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Wednesday_active");
+                        base.Initialize(0x000002F, AddressAttribute.None, 0x1, 0x04, 2, 0x00000000, ParameterType.ENUM, Var_WP1_Block2_Wednesday_active.Create(), 0x0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Wednesday_active");
                     }
                     public new static Par_WP1_Block2_Wednesday_active Create(Parameter parameter)
                     {
@@ -390,7 +390,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         base.ParentParameter = parameter;
                         // Bit 3 (mask 0x08) of the shared weekday byte.
-                        base.Initialize(0x000002F, AddressAttribute.Individual, 0x1, 0x08, 3, 0x00000000, ParameterType.Options, Var_WP1_Block2_Thursday_active.Create(), 0x0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Thursday_active");
+                        base.Initialize(0x000002F, AddressAttribute.None, 0x1, 0x08, 3, 0x00000000, ParameterType.ENUM, Var_WP1_Block2_Thursday_active.Create(), 0x0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Thursday_active");
                     }
                     public new static Par_WP1_Block2_Thursday_active Create(Parameter parameter)
                     {
@@ -417,7 +417,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         base.ParentParameter = parameter;
                         // Bit 4 (mask 0x10) of the shared weekday byte.
-                        base.Initialize(0x000002F, AddressAttribute.Individual, 0x1, 0x10, 4, 0x00000000, ParameterType.Options, Var_WP1_Block2_Friday_active.Create(), 0x0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Friday_active");
+                        base.Initialize(0x000002F, AddressAttribute.None, 0x1, 0x10, 4, 0x00000000, ParameterType.ENUM, Var_WP1_Block2_Friday_active.Create(), 0x0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Friday_active");
                     }
                     public new static Par_WP1_Block2_Friday_active Create(Parameter parameter)
                     {
@@ -444,7 +444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         base.ParentParameter = parameter;
                         // Bit 5 (mask 0x20) of the shared weekday byte.
-                        base.Initialize(0x000002F, AddressAttribute.Individual, 0x1, 0x20, 5, 0x00000000, ParameterType.Options, Var_WP1_Block2_Saturday_active.Create(), 0x0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Saturday_active");
+                        base.Initialize(0x000002F, AddressAttribute.None, 0x1, 0x20, 5, 0x00000000, ParameterType.ENUM, Var_WP1_Block2_Saturday_active.Create(), 0x0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Saturday_active");
                     }
                     public new static Par_WP1_Block2_Saturday_active Create(Parameter parameter)
                     {
@@ -471,7 +471,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         base.ParentParameter = parameter;
                         // Sunday is the highest day bit, bit 6 (mask 0x40).
-                        base.Initialize(0x000002F, AddressAttribute.Individual, 0x1, 0x40, 6, 0x00000000, ParameterType.Options, Var_WP1_Block2_Sunday_active.Create(), 0x0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Sunday_active");
+                        base.Initialize(0x000002F, AddressAttribute.None, 0x1, 0x40, 6, 0x00000000, ParameterType.ENUM, Var_WP1_Block2_Sunday_active.Create(), 0x0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Sunday_active");
                     }
                     public new static Par_WP1_Block2_Sunday_active Create(Parameter parameter)
                     {
@@ -502,7 +502,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
                         // Address 0x30 with mask 0x03 and shift 0, so the status takes the two low
                         // bits and all four values 0 to 3 fit.
-                        base.Initialize(0x0000030, AddressAttribute.Individual, 0x1, 0x03, 0, 0x00000000, ParameterType.Options, Var_WP1_Block2_Schaltblockstatus.Create(), 0x0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Schaltblockstatus");
+                        base.Initialize(0x0000030, AddressAttribute.None, 0x1, 0x03, 0, 0x00000000, ParameterType.ENUM, Var_WP1_Block2_Schaltblockstatus.Create(), 0x0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Schaltblockstatus");
                     }
                     public new static Par_WP1_Block2_Schaltblockstatus Create(Parameter parameter)
                     {
@@ -538,7 +538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
                         // Address 0x34, single bit 0 (mask 0x01). The default of 0 selects
                         // Text_aus_0.
-                        base.Initialize(0x0000034, AddressAttribute.Individual, 0x1, 0x01, 0, 0x00000000, ParameterType.Options, Var_WP1_Block2_Schalten.Create(), 0x0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Schalten");
+                        base.Initialize(0x0000034, AddressAttribute.None, 0x1, 0x01, 0, 0x00000000, ParameterType.ENUM, Var_WP1_Block2_Schalten.Create(), 0x0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block2_Schalten");
                     }
                     public new static Par_WP1_Block2_Schalten Create(Parameter parameter)
                     {

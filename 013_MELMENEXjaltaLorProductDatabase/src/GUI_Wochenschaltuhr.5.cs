@@ -82,7 +82,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						// The value variable passed here limits the hour to 0 through 23. With the
 						// minute parameter, this gives switching times from 00:00 to 23:59.
-						base.Initialize(55, (AddressAttribute)0, 1, 255, (byte)0, 16, (ParameterType)4, Var_WP1_Block3_Hour.Create(), 0, true, 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Hour");
+						base.Initialize(55, (AddressAttribute)0, 1, 255, (byte)0, 16, ParameterType.V_CONST, Var_WP1_Block3_Hour.Create(), 0, true, 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Hour");
 					}
 
 					public static Par_WP1_Block3_Hour Create(Parameter parameter)
@@ -116,7 +116,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Differs from the hour call only in the first argument (56 instead of
 						// 55), the sixth argument (0 instead of 16), the ninth argument, the value
 						// variable and the text identifiers.
-						base.Initialize(56, (AddressAttribute)0, 1, 255, (byte)0, 0, (ParameterType)4, Var_WP1_Block3_Minute.Create(), 0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Minute");
+						base.Initialize(56, (AddressAttribute)0, 1, 255, (byte)0, 0, ParameterType.V_CONST, Var_WP1_Block3_Minute.Create(), 0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Minute");
 					}
 
 					public static Par_WP1_Block3_Minute Create(Parameter parameter)
@@ -151,7 +151,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// differ in the fourth and fifth arguments. The fourth is always 2 raised
 						// to the fifth: Monday passes 1 and 0, Tuesday 2 and 1, and so on up to
 						// Sunday with 64 and 6. This gives every day its own power of two.
-						base.Initialize(57, (AddressAttribute)0, 1, 1, (byte)0, 0, (ParameterType)1, Var_WP1_Block3_Monday_active.Create(), 0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Monday_active");
+						base.Initialize(57, (AddressAttribute)0, 1, 1, (byte)0, 0, ParameterType.ENUM, Var_WP1_Block3_Monday_active.Create(), 0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Monday_active");
 					}
 
 					public static Par_WP1_Block3_Monday_active Create(Parameter parameter)
@@ -188,7 +188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						// Continues the doubling sequence: fourth argument 2, fifth argument 1,
 						// with the shared first argument 57.
-						base.Initialize(57, (AddressAttribute)0, 1, 2, (byte)1, 0, (ParameterType)1, Var_WP1_Block3_Tuesday_active.Create(), 0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Tuesday_active");
+						base.Initialize(57, (AddressAttribute)0, 1, 2, (byte)1, 0, ParameterType.ENUM, Var_WP1_Block3_Tuesday_active.Create(), 0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Tuesday_active");
 					}
 
 					public static Par_WP1_Block3_Tuesday_active Create(Parameter parameter)
@@ -220,7 +220,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 
-						base.Initialize(57, (AddressAttribute)0, 1, 4, (byte)2, 0, (ParameterType)1, Var_WP1_Block3_Wednesday_active.Create(), 0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Wednesday_active");
+						base.Initialize(57, (AddressAttribute)0, 1, 4, (byte)2, 0, ParameterType.ENUM, Var_WP1_Block3_Wednesday_active.Create(), 0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Wednesday_active");
 					}
 
 					public static Par_WP1_Block3_Wednesday_active Create(Parameter parameter)
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 
-						base.Initialize(57, (AddressAttribute)0, 1, 8, (byte)3, 0, (ParameterType)1, Var_WP1_Block3_Thursday_active.Create(), 0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Thursday_active");
+						base.Initialize(57, (AddressAttribute)0, 1, 8, (byte)3, 0, ParameterType.ENUM, Var_WP1_Block3_Thursday_active.Create(), 0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Thursday_active");
 					}
 
 					public static Par_WP1_Block3_Thursday_active Create(Parameter parameter)
@@ -284,7 +284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 
-						base.Initialize(57, (AddressAttribute)0, 1, 16, (byte)4, 0, (ParameterType)1, Var_WP1_Block3_Friday_active.Create(), 0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Friday_active");
+						base.Initialize(57, (AddressAttribute)0, 1, 16, (byte)4, 0, ParameterType.ENUM, Var_WP1_Block3_Friday_active.Create(), 0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Friday_active");
 					}
 
 					public static Par_WP1_Block3_Friday_active Create(Parameter parameter)
@@ -316,7 +316,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 
-						base.Initialize(57, (AddressAttribute)0, 1, 32, (byte)5, 0, (ParameterType)1, Var_WP1_Block3_Saturday_active.Create(), 0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Saturday_active");
+						base.Initialize(57, (AddressAttribute)0, 1, 32, (byte)5, 0, ParameterType.ENUM, Var_WP1_Block3_Saturday_active.Create(), 0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Saturday_active");
 					}
 
 					public static Par_WP1_Block3_Saturday_active Create(Parameter parameter)
@@ -350,7 +350,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						// Ends the sequence with 64 and 6, so the seven days use 1, 2, 4, 8, 16,
 						// 32 and 64, and no two days share a value.
-						base.Initialize(57, (AddressAttribute)0, 1, 64, (byte)6, 0, (ParameterType)1, Var_WP1_Block3_Sunday_active.Create(), 0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Sunday_active");
+						base.Initialize(57, (AddressAttribute)0, 1, 64, (byte)6, 0, ParameterType.ENUM, Var_WP1_Block3_Sunday_active.Create(), 0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Sunday_active");
 					}
 
 					public static Par_WP1_Block3_Sunday_active Create(Parameter parameter)
@@ -384,7 +384,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						// Uses its own first argument, 58, and a fourth argument of 3, which
 						// matches the highest stored option value below.
-						base.Initialize(58, (AddressAttribute)0, 1, 3, (byte)0, 0, (ParameterType)1, Var_WP1_Block3_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Schaltblockstatus");
+						base.Initialize(58, (AddressAttribute)0, 1, 3, (byte)0, 0, ParameterType.ENUM, Var_WP1_Block3_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Schaltblockstatus");
 					}
 
 					public static Par_WP1_Block3_Schaltblockstatus Create(Parameter parameter)
@@ -423,7 +423,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Uses the same first argument, 62, as the Jalousie and LSZ parameters.
 						// Their Exists overrides require different selector values, so these three
 						// are never visible together.
-						base.Initialize(62, (AddressAttribute)0, 1, 1, (byte)0, 0, (ParameterType)1, Var_WP1_Block3_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Schalten");
+						base.Initialize(62, (AddressAttribute)0, 1, 1, (byte)0, 0, ParameterType.ENUM, Var_WP1_Block3_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Schalten");
 					}
 
 					public static Par_WP1_Block3_Schalten Create(Parameter parameter)
@@ -484,7 +484,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Shares first argument 62 with Schalten and LSZ. Whichever one exists
 						// supplies the value for that position.
-						base.Initialize(62, (AddressAttribute)0, 1, 1, (byte)0, 0, (ParameterType)1, Var_WP1_Block3_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Jalousie");
+						base.Initialize(62, (AddressAttribute)0, 1, 1, (byte)0, 0, ParameterType.ENUM, Var_WP1_Block3_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_Jalousie");
 					}
 
 					public static Par_WP1_Block3_Jalousie Create(Parameter parameter)
@@ -537,7 +537,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Same first argument, 62, as the other two output parameters, but the
 						// fourth argument is 63 where Schalten and Jalousie pass 1.
-						base.Initialize(62, (AddressAttribute)0, 1, 63, (byte)0, 0, (ParameterType)1, Var_WP1_Block3_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_LSZ");
+						base.Initialize(62, (AddressAttribute)0, 1, 63, (byte)0, 0, ParameterType.ENUM, Var_WP1_Block3_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block3_LSZ");
 					}
 
 					public static Par_WP1_Block3_LSZ Create(Parameter parameter)

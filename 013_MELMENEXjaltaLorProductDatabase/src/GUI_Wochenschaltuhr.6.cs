@@ -223,12 +223,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// selection values (3 and 4).
 						Initialize(
 							/*    byte[]           value = */ 62,
-							/* AddressAttribute address = */ AddressAttribute.Individual,
+							/* AddressAttribute address = */ AddressAttribute.None,
 							/*          int     length = */ 1 ,
 							/*           ulong  maximum*/ 255,
 							/*         byte     Priority = */ 0,
 							/* Operator[]       Operator = */ 0,
-							/* ParameterType.DataType   = */ ParameterType.DPT_SCALING,
+							/* ParameterType.V_CONST   = */ ParameterType.DPT_SCALING,
 							/*         Variable Variable = */ Var_WP1_Block3_1ByteProzent.Create(),
 							/*         byte     codepage = */0,
 							/*         bool    restore = */true,
@@ -300,12 +300,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// also uses DPT_SCALING, but with textid 32 and tooltip Text_Wert.
 						Initialize(
 							/*    byte[]           value = */ 62,
-							/* AddressAttribute address = */ AddressAttribute.Individual,
+							/* AddressAttribute address = */ AddressAttribute.None,
 							/*          int     length = */ 1 ,
 							/*           ulong  maximum*/ 255,
 							/*         byte     Priority = */ 0,
 							/* Operator[]       Operator = */ 0,
-							/* ParameterType.DataType   = */ ParameterType.DPT_SCALING,
+							/* ParameterType.V_CONST   = */ ParameterType.DPT_SCALING,
 							/*         Variable Variable = */ Var_WP1_Block3_1Byte0_255.Create(),
 							/*         byte     codepage = */0,
 							/*         bool    restore = */true,
@@ -369,12 +369,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// selection value.
 						Initialize(
 							/*    byte[]           value = */ 61,
-							/* AddressAttribute address = */ AddressAttribute.Individual,
+							/* AddressAttribute address = */ AddressAttribute.None,
 							/*          int     length = */ 2 ,
 							/*           ulong  maximum*/ 65535,
 							/*         byte     Priority = */ 0,
 							/* Operator[]       Operator = */ 0,
-							/* ParameterType.DataType   = */ ParameterType.DPT_VALUE_TEMP,
+							/* ParameterType.DPT   = */ ParameterType.DPT_VALUE_TEMP,
 							/*         Variable Variable = */ Var_WP1_Block3_RelTemp.Create(),
 							/*         byte     codepage = */0,
 							/*         bool    restore = */true,
@@ -436,12 +436,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// same.
 						Initialize(
 							/*    byte[]           value = */ 61,
-							/* AddressAttribute address = */ AddressAttribute.Individual,
+							/* AddressAttribute address = */ AddressAttribute.None,
 							/*          int     length = */ 2 ,
 							/*           ulong  maximum*/ 65535,
 							/*         byte     Priority = */ 0,
 							/* Operator[]       Operator = */ 20,
-							/* ParameterType.DataType   = */ ParameterType.DPT_VALUE_TEMP,
+							/* ParameterType.DPT   = */ ParameterType.DPT_VALUE_TEMP,
 							/*         Variable Variable = */ Var_WP1_Block3_AbsTemp.Create(),
 							/*         byte     codepage = */0,
 							/*         bool    restore = */true,
@@ -500,12 +500,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 						Initialize(
 							/*    byte[]           value = */ 61,
-							/* AddressAttribute address = */ AddressAttribute.Individual,
+							/* AddressAttribute address = */ AddressAttribute.None,
 							/*          int     length = */ 2 ,
 							/*           ulong  maximum*/ 65535,
 							/*         byte     Priority = */ 0,
 							/* Operator[]       Operator = */ 0,
-							/* ParameterType.DataType   = */ ParameterType.DPT_SCALING,
+							/* ParameterType.V_CONST   = */ ParameterType.DPT_SCALING,
 							/*         Variable Variable = */ Var_WP1_Block3_2ByteUnsigned.Create(),
 							/*         byte     codepage = */0,
 							/*         bool    restore = */true,
@@ -569,12 +569,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// priority 2 where Sperrstatus passes 48 and 4.
 						Initialize(
 							/*    byte[]           value = */ 58,
-							/* AddressAttribute address = */ AddressAttribute.Individual,
+							/* AddressAttribute address = */ AddressAttribute.None,
 							/*          int     length = */ 1 ,
 							/*           ulong  maximum*/ 4,
 							/*         byte     Priority = */ 2,
 							/* Operator[]       Operator = */ 0,
-							/* ParameterType.DataType   = */ ParameterType.DPT_ENABLE,
+							/* ParameterType.ENUM   = */ ParameterType.DPT_ENABLE,
 							/*         Variable Variable = */ Var_WP1_Block3_Astrofunktion.Create(),
 							/*         byte     codepage = */0,
 							/*         bool    restore = */true,
@@ -623,12 +623,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// 48 and priority 4 are the only layout values that differ.
 						Initialize(
 							/*    byte[]           value = */ 58,
-							/* AddressAttribute address = */ AddressAttribute.Individual,
+							/* AddressAttribute address = */ AddressAttribute.None,
 							/*          int     length = */ 1 ,
 							/*           ulong  maximum*/ 48,
 							/*         byte     Priority = */ 4,
 							/* Operator[]       Operator = */ 0,
-							/* ParameterType.DataType   = */ ParameterType.DPT_ENABLE,
+							/* ParameterType.ENUM   = */ ParameterType.DPT_ENABLE,
 							/*         Variable Variable = */ Var_WP1_Block3_Sperrstatus.Create(),
 							/*         byte     codepage = */0,
 							/*         bool    restore = */true,
@@ -693,12 +693,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// First argument 63; the minute counterpart uses 64.
 						Initialize(
 							/*    byte[]           value = */ 63,
-							/* AddressAttribute address = */ AddressAttribute.Individual,
+							/* AddressAttribute address = */ AddressAttribute.None,
 							/*          int     length = */ 1 ,
 							/*           ulong  maximum*/ 255,
 							/*         byte     Priority = */ 0,
 							/* Operator[]       Operator = */ 0,
-							/* ParameterType.DataType   = */ ParameterType.DPT_SCALING,
+							/* ParameterType.V_CONST   = */ ParameterType.DPT_SCALING,
 							/*         Variable Variable = */ Var_WP1_Block3_Astro_Lock_Hour.Create(),
 							/*         byte     codepage = */0,
 							/*         bool    restore = */true,
@@ -759,12 +759,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 						Initialize(
 							/*    byte[]           value = */ 64,
-							/* AddressAttribute address = */ AddressAttribute.Individual,
+							/* AddressAttribute address = */ AddressAttribute.None,
 							/*          int     length = */ 1 ,
 							/*           ulong  maximum*/ 255,
 							/*         byte     Priority = */ 0,
 							/* Operator[]       Operator = */ 0,
-							/* ParameterType.DataType   = */ ParameterType.DPT_SCALING,
+							/* ParameterType.V_CONST   = */ ParameterType.DPT_SCALING,
 							/*         Variable Variable = */ Var_WP1_Block3_Astro_Lock_Minute.Create(),
 							/*         byte     codepage = */0,
 							/*         bool    restore = */true,
@@ -811,15 +811,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				{
 					this.ParentParameter = parameter; 		 			
-					// AddressAttribute.Name and textid 2400 set this page apart from the
+					// AddressAttribute.None and textid 2400 set this page apart from the
 					// Individual-addressed settings it contains.
 					Initialize(/*    byte[]           value = */ 0,
-						/* AddressAttribute address = */ AddressAttribute.Name,
+						/* AddressAttribute address = */ AddressAttribute.None,
 						/*          int     length = */ 1,
 						/*           ulong  maximum*/ 255,
 						/*         byte     Priority = */ 0,
 						/* Operator[]       Operator = */ null,
-						/* ParameterType.DataType   = */ ParameterType.DPT_NONE,
+						/* ParameterType.V_PAGE   = */ ParameterType.DPT_NONE,
 						/*         Variable variable =*/ null,
 						/*         byte     codepage = */ 0,
 						/*         bool    restore = */ true,
@@ -915,12 +915,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// visibility comes from the base class.
 						Initialize(
 							/*    byte[]           value = */ 65,
-							/* AddressAttribute address = */ AddressAttribute.Individual,
+							/* AddressAttribute address = */ AddressAttribute.None,
 							/*          int     length = */ 1 ,
 							/*           ulong  maximum*/ 255,
 							/*         byte     Priority = */ 0,
 							/* Operator[]       Operator = */ 20,
-							/* ParameterType.DataType   = */ ParameterType.DPT_SCALING,
+							/* ParameterType.V_CONST   = */ ParameterType.DPT_SCALING,
 							/*         Variable Variable = */ Var_WP1_Block4_Hour.Create(),
 							/*         byte     codepage = */0,
 							/*         bool    restore = */true,

@@ -56,7 +56,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // As with the other settings in this file, the leading arguments give
                         // address 71, a size of 2 bytes and the full 65535 mask with no shift; the
                         // default 0 lies inside the -5..5 range of the value object.
-                        Initialize(71, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.UInt, Var_WP1_Block4_RelTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_RelTemp");
+                        Initialize(71, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_WP1_Block4_RelTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_RelTemp");
                     }
                     /// <summary>
                     /// Entry point used by the owning block page when it fills its Parameters
@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         
                         // Same word at address 71 as RelTemp, but with default 20, which falls
                         // inside the 0..45 range set below.
-                        Initialize(71, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.UInt, Var_WP1_Block4_AbsTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_AbsTemp");
+                        Initialize(71, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_WP1_Block4_AbsTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_AbsTemp");
                     }
                     public static Par_WP1_Block4_AbsTemp Create(Parameter parameter)
                     {
@@ -171,7 +171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         
                         // The 65535 mask matches the 0..65535 range of the value object, so every
                         // legal value fits the two bytes.
-                        Initialize(71, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Short, Var_WP1_Block4_2ByteUnsigned.Create(), 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_2ByteUnsigned");
+                        Initialize(71, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_WP1_Block4_2ByteUnsigned.Create(), 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_2ByteUnsigned");
                     }
                     public static Par_WP1_Block4_2ByteUnsigned Create(Parameter parameter)
                     {
@@ -225,7 +225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         // Byte 68 with mask 4 and shift 2 selects a single bit (4 is 1 shifted
                         // left by 2), just enough for the two options 0 and 1.
-                        Initialize(68, AddressAttribute.None, 1, 4, 2, 0, ParameterType.UChar, Var_WP1_Block4_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Astrofunktion");
+                        Initialize(68, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_WP1_Block4_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Astrofunktion");
                     }
                     public static Par_WP1_Block4_Astrofunktion Create(Parameter parameter)
                     {
@@ -266,7 +266,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         
                         // Mask 48 with shift 4 covers bits 4 and 5 (48 is 3 shifted left by 4),
                         // two bits that hold the option values 0, 1 and 2.
-                        Initialize(68, AddressAttribute.None, 1, 48, 4, 0, ParameterType.UChar, Var_WP1_Block4_Sperrstatus.Create(), 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Sperrstatus");
+                        Initialize(68, AddressAttribute.None, 1, 48, 4, 0, ParameterType.ENUM, Var_WP1_Block4_Sperrstatus.Create(), 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Sperrstatus");
                     }
                     public static Par_WP1_Block4_Sperrstatus Create(Parameter parameter)
                     {
@@ -329,7 +329,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         
                         // Full byte mask 255 with no shift, while the value object narrows the
                         // accepted range to 0..23.
-                        Initialize(73, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Short, Var_WP1_Block4_Astro_Lock_Hour.Create(), 0, true, 35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Astro_Lock_Hour");
+                        Initialize(73, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP1_Block4_Astro_Lock_Hour.Create(), 0, true, 35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Astro_Lock_Hour");
                     }
                     public static Par_WP1_Block4_Astro_Lock_Hour Create(Parameter parameter)
                     {
@@ -382,7 +382,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         ParentParameter = parameter;
                         
-                        Initialize(74, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Short, Var_WP1_Block4_Astro_Lock_Minute.Create(), 0, true, 36, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Astro_Lock_Minute");
+                        Initialize(74, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP1_Block4_Astro_Lock_Minute.Create(), 0, true, 36, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Astro_Lock_Minute");
                     }
                     public static Par_WP1_Block4_Astro_Lock_Minute Create(Parameter parameter)
                     {
@@ -485,7 +485,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 // Address 0 with RelativeAddress, no value type and no value object, so the page
                 // holds no value of its own and only groups its children.
-                Initialize(0, AddressAttribute.RelativeAddress, 1, 255, 0, null, ParameterType.NotDefined, null, 0, true, 3000, "Text_Programm2", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm2");
+                Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 3000, "Text_Programm2", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm2");
             }
             public static Pag_Programm2 Create(Application application)
             {
@@ -549,7 +549,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Address 27 with a size of 80, the text default "Text_Funktion2" and
                     // ParameterType.Other with no value object, so the text is not checked against
                     // a range.
-                    Initialize(27, AddressAttribute.None, 80, 0, 0, "Text_Funktion2", ParameterType.Other, null, 0, true, 9, "Text_TextfuerFunktion2", "hlpTxt$GUI_Wochenschaltuhr$Par_OffsetFunctionText2");
+                    Initialize(27, AddressAttribute.None, 80, 0, 0, "Text_Funktion2", ParameterType.V_PAGE, null, 0, true, 9, "Text_TextfuerFunktion2", "hlpTxt$GUI_Wochenschaltuhr$Par_OffsetFunctionText2");
                 }
                 public static Par_OffsetFunctionText2 Create(Parameter parameter)
                 {
@@ -569,7 +569,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     
                     // Mask 15 with no shift uses the low four bits of byte 75, room for 0..15,
                     // which covers the option values 0..7.
-                    Initialize(75, AddressAttribute.None, 1, 15, 0, 0, ParameterType.UChar, Var_WP2_Wertetyp.Create(), 0, true, 15, "Text_Objekttyp", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Wertetyp");
+                    Initialize(75, AddressAttribute.None, 1, 15, 0, 0, ParameterType.ENUM, Var_WP2_Wertetyp.Create(), 0, true, 15, "Text_Objekttyp", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Wertetyp");
                 }
                 public static Par_WP2_Wertetyp Create(Parameter parameter)
                 {
@@ -618,7 +618,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     
                     // Mask 16 with shift 4 is bit 4 of byte 75, just above the four bits the value
                     // type uses.
-                    Initialize(75, AddressAttribute.None, 1, 16, 4, 0, ParameterType.UChar, Var_WP2_Wochenprogramm.Create(), 0, true, 14, "Text_Wochenprogramm", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Wochenprogramm");
+                    Initialize(75, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_WP2_Wochenprogramm.Create(), 0, true, 14, "Text_Wochenprogramm", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Wochenprogramm");
                 }
                 public static Par_WP2_Wochenprogramm Create(Parameter parameter)
                 {
@@ -655,7 +655,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     
                     // Mask 32 with shift 5 is bit 5 of byte 75, so this byte holds value type,
                     // week program and random function without overlap.
-                    Initialize(75, AddressAttribute.None, 1, 32, 5, 0, ParameterType.UChar, Var_WP2_Zufallsfunktion.Create(), 0, true, 13, "Text_Zufallsfunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Zufallsfunktion");
+                    Initialize(75, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_WP2_Zufallsfunktion.Create(), 0, true, 13, "Text_Zufallsfunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Zufallsfunktion");
                 }
                 public static Par_WP2_Zufallsfunktion Create(Parameter parameter)
                 {
@@ -693,7 +693,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     
                     // Like the program page, it uses address 0 with RelativeAddress and no value
                     // object, so it only groups its children.
-                    Initialize(0, AddressAttribute.RelativeAddress, 1, 255, 0, null, ParameterType.NotDefined, null, 0, true, 2100, "Text_Zeitblock1", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm2Block1");
+                    Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 2100, "Text_Zeitblock1", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm2Block1");
                 }
                 public static Pag_Programm2Block1 Create(Parameter parameter)
                 {

@@ -125,7 +125,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Par_WP2_Block1_1Byte0_255. Because the two Exists rules need different
                         // selector values, only one of the pair is visible at a time. The variable
                         // is created here, once per parameter instance.
-                        this.Initialize(0x53, ((AddressAttribute)(0)), 1, 0xff, ((byte)(0)), ((object)(0)), ((MELMENEX.jaltaLor.PDBEnums.ParameterType)(4)), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_1ByteProzent.Var_WP2_Block1_1ByteProzent.Create())), ((byte)(0)), true, 0x1f, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block1_1ByteProzent");
+                        this.Initialize(0x53, ((AddressAttribute)(0)), 1, 0xff, ((byte)(0)), ((object)(0)), (ParameterType.V_CONST), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_1ByteProzent.Var_WP2_Block1_1ByteProzent.Create())), ((byte)(0)), true, 0x1f, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block1_1ByteProzent");
                     }
                     /// <summary>
                     /// The parent passed in becomes ParentParameter, which gates Exists.
@@ -189,7 +189,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         this.ParentParameter = parameter;
                         // Same first argument and mask as the percent variant, but it passes 0x20
                         // where that one passes 0x1f, and its text key is Text_Wert.
-                        this.Initialize(0x53, ((AddressAttribute)(0)), 1, 0xff, ((byte)(0)), ((object)(0)), ((MELMENEX.jaltaLor.PDBEnums.ParameterType)(4)), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_1Byte0_255.Var_WP2_Block1_1Byte0_255.Create())), ((byte)(0)), true, 0x20, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block1_1Byte0_255");
+                        this.Initialize(0x53, ((AddressAttribute)(0)), 1, 0xff, ((byte)(0)), ((object)(0)), (ParameterType.V_CONST), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_1Byte0_255.Var_WP2_Block1_1Byte0_255.Create())), ((byte)(0)), true, 0x20, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block1_1Byte0_255");
                     }
                     public static Par_WP2_Block1_1Byte0_255 Create(Parameter parameter) {
                         return new MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_1Byte0_255(parameter);
@@ -238,7 +238,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // ParameterType 6. Par_WP2_Block1_AbsTemp and Par_WP2_Block1_2ByteUnsigned
                         // also pass 0x52, and their Exists rules need selectors 6 and 7. Since the
                         // selector holds one value, at most one of the three exists at any time.
-                        this.Initialize(0x52, ((AddressAttribute)(0)), 2, 0xffff, ((byte)(0)), ((object)(0)), ((MELMENEX.jaltaLor.PDBEnums.ParameterType)(6)), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_RelTemp.Var_WP2_Block1_RelTemp.Create())), ((byte)(0)), true, 0x21, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block1_RelTemp");
+                        this.Initialize(0x52, ((AddressAttribute)(0)), 2, 0xffff, ((byte)(0)), ((object)(0)), (ParameterType.DPT), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_RelTemp.Var_WP2_Block1_RelTemp.Create())), ((byte)(0)), true, 0x21, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block1_RelTemp");
                     }
                     public static Par_WP2_Block1_RelTemp Create(Parameter parameter) {
                         return new MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_RelTemp(parameter);
@@ -285,7 +285,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Identical to the RelTemp call except for the default object, 20 instead
                         // of 0, and the variable. That default lies inside the 0 to 45 range of
                         // Var_WP2_Block1_AbsTemp. It also passes 0x21, like RelTemp.
-                        this.Initialize(0x52, ((AddressAttribute)(0)), 2, 0xffff, ((byte)(0)), ((object)(20)), ((MELMENEX.jaltaLor.PDBEnums.ParameterType)(6)), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_AbsTemp.Var_WP2_Block1_AbsTemp.Create())), ((byte)(0)), true, 0x21, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block1_AbsTemp");
+                        this.Initialize(0x52, ((AddressAttribute)(0)), 2, 0xffff, ((byte)(0)), ((object)(20)), (ParameterType.DPT), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_AbsTemp.Var_WP2_Block1_AbsTemp.Create())), ((byte)(0)), true, 0x21, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block1_AbsTemp");
                     }
                     public static Par_WP2_Block1_AbsTemp Create(Parameter parameter) {
                         return new MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_AbsTemp(parameter);
@@ -332,7 +332,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Uses ParameterType 4, like the byte variants, rather than the 6 used by
                         // the temperature variants. It shares 0x52 and 0xffff with them, and
                         // passes 0x22.
-                        this.Initialize(0x52, ((AddressAttribute)(0)), 2, 0xffff, ((byte)(0)), ((object)(0)), ((MELMENEX.jaltaLor.PDBEnums.ParameterType)(4)), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_2ByteUnsigned.Var_WP2_Block1_2ByteUnsigned.Create())), ((byte)(0)), true, 0x22, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block1_2ByteUnsigned");
+                        this.Initialize(0x52, ((AddressAttribute)(0)), 2, 0xffff, ((byte)(0)), ((object)(0)), (ParameterType.V_CONST), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_2ByteUnsigned.Var_WP2_Block1_2ByteUnsigned.Create())), ((byte)(0)), true, 0x22, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block1_2ByteUnsigned");
                     }
                     public static Par_WP2_Block1_2ByteUnsigned Create(Parameter parameter) {
                         return new MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_2ByteUnsigned(parameter);
@@ -378,7 +378,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Shares the first argument 0x4f with Par_WP2_Block1_Sperrstatus but
                         // passes 4 and 2 where that one passes 0x30 and 4. Since 4 is 1 << 2 and
                         // 0x30 is 3 << 4, the two masks share no bits.
-                        this.Initialize(0x4f, ((AddressAttribute)(0)), 1, 4, ((byte)(2)), ((object)(0)), ((MELMENEX.jaltaLor.PDBEnums.ParameterType)(1)), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_Astrofunktion.Var_WP2_Block1_Astrofunktion.Create())), ((byte)(0)), true, 0x1a, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block1_Astrofunktion");
+                        this.Initialize(0x4f, ((AddressAttribute)(0)), 1, 4, ((byte)(2)), ((object)(0)), (ParameterType.ENUM), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_Astrofunktion.Var_WP2_Block1_Astrofunktion.Create())), ((byte)(0)), true, 0x1a, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block1_Astrofunktion");
                     }
                     public static Par_WP2_Block1_Astrofunktion Create(Parameter parameter) {
                         return new MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_Astrofunktion(parameter);
@@ -412,7 +412,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         this.ParentParameter = parameter;
                         // The three enum values, 0 to 2, fit within 3, the value that 0x30 holds
                         // once shifted right by 4.
-                        this.Initialize(0x4f, ((AddressAttribute)(0)), 1, 0x30, ((byte)(4)), ((object)(0)), ((MELMENEX.jaltaLor.PDBEnums.ParameterType)(1)), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_Sperrstatus.Var_WP2_Block1_Sperrstatus.Create())), ((byte)(0)), true, 0x19, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block1_Sperrstatus");
+                        this.Initialize(0x4f, ((AddressAttribute)(0)), 1, 0x30, ((byte)(4)), ((object)(0)), (ParameterType.ENUM), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_Sperrstatus.Var_WP2_Block1_Sperrstatus.Create())), ((byte)(0)), true, 0x19, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block1_Sperrstatus");
                     }
                     public static Par_WP2_Block1_Sperrstatus Create(Parameter parameter) {
                         return new MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_Sperrstatus(parameter);
@@ -465,7 +465,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         this.ParentParameter = parameter;
                         // Passes the first argument 0x54, distinct from the 0x55 used by the
                         // minute parameter, and the default 0.
-                        this.Initialize(0x54, ((AddressAttribute)(0)), 1, 0xff, ((byte)(0)), ((object)(0)), ((MELMENEX.jaltaLor.PDBEnums.ParameterType)(4)), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_Astro_Lock_Hour.Var_WP2_Block1_Astro_Lock_Hour.Create())), ((byte)(0)), true, 0x23, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block1_Astro_Lock_Hour");
+                        this.Initialize(0x54, ((AddressAttribute)(0)), 1, 0xff, ((byte)(0)), ((object)(0)), (ParameterType.V_CONST), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_Astro_Lock_Hour.Var_WP2_Block1_Astro_Lock_Hour.Create())), ((byte)(0)), true, 0x23, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block1_Astro_Lock_Hour");
                     }
                     public static Par_WP2_Block1_Astro_Lock_Hour Create(Parameter parameter) {
                         return new MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_Astro_Lock_Hour(parameter);
@@ -510,7 +510,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         this.ParentParameter = parameter;
                         // Passes the first argument 0x55 and the text key for minutes, and
                         // otherwise mirrors the hour parameter, including its default of 0.
-                        this.Initialize(0x55, ((AddressAttribute)(0)), 1, 0xff, ((byte)(0)), ((object)(0)), ((MELMENEX.jaltaLor.PDBEnums.ParameterType)(4)), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_Astro_Lock_Minute.Var_WP2_Block1_Astro_Lock_Minute.Create())), ((byte)(0)), true, 0x24, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block1_Astro_Lock_Minute");
+                        this.Initialize(0x55, ((AddressAttribute)(0)), 1, 0xff, ((byte)(0)), ((object)(0)), (ParameterType.V_CONST), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_Astro_Lock_Minute.Var_WP2_Block1_Astro_Lock_Minute.Create())), ((byte)(0)), true, 0x24, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block1_Astro_Lock_Minute");
                     }
                     public static Par_WP2_Block1_Astro_Lock_Minute Create(Parameter parameter) {
                         return new MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block1.Par_WP2_Block1_Astro_Lock_Minute(parameter);
@@ -590,7 +590,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // leaf parameters pass a created variable, type 1, 4 or 6, and
                     // AddressAttribute 0. This object groups the block 2 children rather than
                     // holding a value of its own.
-                    this.Initialize(0, ((AddressAttribute)(1)), 1, 0xff, ((byte)(0)), ((object)(null)), ((MELMENEX.jaltaLor.PDBEnums.ParameterType)(0)), ((Variable)(null)), ((byte)(0)), true, 0x898, "Text_Zeitblock2", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm2Block2");
+                    this.Initialize(0, ((AddressAttribute)(1)), 1, 0xff, ((byte)(0)), ((object)(null)), (ParameterType.V_PAGE), ((Variable)(null)), ((byte)(0)), true, 0x898, "Text_Zeitblock2", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm2Block2");
                 }
                 /// <summary>
                 /// Builds the child array the first time it is read and returns that same array on
@@ -651,7 +651,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         this.ParentParameter = parameter;
                         // Unlike the block 1 lock time fields, which default to 0, this passes a
                         // default of 12, with the first argument 0x56 and ParameterType 4.
-                        this.Initialize(0x56, ((AddressAttribute)(0)), 1, 0xff, ((byte)(0)), ((object)(12)), ((MELMENEX.jaltaLor.PDBEnums.ParameterType)(4)), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block2.Par_WP2_Block2_Hour.Var_WP2_Block2_Hour.Create())), ((byte)(0)), true, 0x10, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Hour");
+                        this.Initialize(0x56, ((AddressAttribute)(0)), 1, 0xff, ((byte)(0)), ((object)(12)), (ParameterType.V_CONST), ((Variable)(MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block2.Par_WP2_Block2_Hour.Var_WP2_Block2_Hour.Create())), ((byte)(0)), true, 0x10, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Hour");
                     }
                     public static Par_WP2_Block2_Hour Create(Parameter parameter) {
                         return new MELMENEX.jaltaLor.ProductDatabase.GUI_Wochenschaltuhr.Pag_Programm2.Pag_Programm2Block2.Par_WP2_Block2_Hour(parameter);

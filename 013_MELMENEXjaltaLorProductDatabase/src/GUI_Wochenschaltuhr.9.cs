@@ -86,7 +86,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Offset 92 with size 2 and mask 65535, so all 16 bits belong to this
                         // value. The default 0 sits in the middle of the -5 to 5 range of
                         // Var_WP2_Block2_RelTemp.
-                        Initialize((uint)92, AddressAttribute.NoKnxAddress, (uint)2, (ulong)65535, (byte)0x00, 0, ParameterType.ByteArray1, Var_WP2_Block2_RelTemp.Create(), 0, true, (int)33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_RelTemp");
+                        Initialize((uint)92, AddressAttribute.None, (uint)2, (ulong)65535, (byte)0x00, 0, ParameterType.DPT, Var_WP2_Block2_RelTemp.Create(), 0, true, (int)33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_RelTemp");
                     }
 
                     /// <summary>
@@ -153,7 +153,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Same offset 92, size 2 and mask 65535 as RelTemp, but the default is 20,
                         // which lies inside the 0 to 45 range of Var_WP2_Block2_AbsTemp.
-                        Initialize((uint)92, AddressAttribute.NoKnxAddress, (uint)2, (ulong)65535, (byte)0x00, 20, ParameterType.ByteArray1, Var_WP2_Block2_AbsTemp.Create(), 0, true, (int)33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_AbsTemp");
+                        Initialize((uint)92, AddressAttribute.None, (uint)2, (ulong)65535, (byte)0x00, 20, ParameterType.DPT, Var_WP2_Block2_AbsTemp.Create(), 0, true, (int)33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_AbsTemp");
                     }
 
                     /// <summary>
@@ -217,7 +217,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Offset 92, size 2, mask 65535 and default 0, stored as UnSigned rather
                         // than ByteArray1 like the two temperature settings.
-                        Initialize((uint)92, AddressAttribute.NoKnxAddress, (uint)2, (ulong)65535, (byte)0x00, 0, ParameterType.UnSigned, Var_WP2_Block2_2ByteUnsigned.Create(), 0, true, (int)34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_2ByteUnsigned");
+                        Initialize((uint)92, AddressAttribute.None, (uint)2, (ulong)65535, (byte)0x00, 0, ParameterType.V_CONST, Var_WP2_Block2_2ByteUnsigned.Create(), 0, true, (int)34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_2ByteUnsigned");
                     }
 
                     /// <summary>
@@ -286,7 +286,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // that bit's position, and the values 0 and 1 fit in the single bit.
                         // Sperrstatus uses mask 48 (bits 4 and 5) of the same byte, so the two
                         // settings never overlap.
-                        Initialize((uint)89, AddressAttribute.NoKnxAddress, (uint)1, (ulong)4, (byte)0x02, 0, ParameterType.Enum, Var_WP2_Block2_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Astrofunktion");
+                        Initialize((uint)89, AddressAttribute.None, (uint)1, (ulong)4, (byte)0x02, 0, ParameterType.ENUM, Var_WP2_Block2_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Astrofunktion");
                     }
 
                     /// <summary>
@@ -331,7 +331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // (ulong)3 << 4 is 48 (binary 110000), which selects bits 4 and 5 of byte
                         // 89. The 0x04 that follows equals the shift of 4. Two bits can hold 0 to
                         // 3, enough for the options 0 to 2 defined below.
-                        Initialize((uint)89, AddressAttribute.NoKnxAddress, (uint)1, (ulong)3 << 4, (byte)0x04, 0, ParameterType.Enum, Var_WP2_Block2_Sperrstatus.Create(), 0, true, (int)25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Sperrstatus");
+                        Initialize((uint)89, AddressAttribute.None, (uint)1, (ulong)3 << 4, (byte)0x04, 0, ParameterType.ENUM, Var_WP2_Block2_Sperrstatus.Create(), 0, true, (int)25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Sperrstatus");
                     }
 
                     /// <summary>
@@ -404,7 +404,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Offset 94, one byte, mask 255, default 0. The mask would allow up to
                         // 255, but Var_WP2_Block2_Astro_Lock_Hour caps the value at 23.
-                        Initialize((uint)94, AddressAttribute.NoKnxAddress, (uint)1, (ulong)255, (byte)0x00, 0, ParameterType.UnSigned, Var_WP2_Block2_Astro_Lock_Hour.Create(), 0, true, (int)35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Astro_Lock_Hour");
+                        Initialize((uint)94, AddressAttribute.None, (uint)1, (ulong)255, (byte)0x00, 0, ParameterType.V_CONST, Var_WP2_Block2_Astro_Lock_Hour.Create(), 0, true, (int)35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Astro_Lock_Hour");
                     }
 
                     /// <summary>
@@ -473,7 +473,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Offset 95, next to the lock hour at 94, with one byte, mask 255 and
                         // default 0. Var_WP2_Block2_Astro_Lock_Minute limits the value to 59.
-                        Initialize((uint)95, AddressAttribute.NoKnxAddress, (uint)1, (ulong)255, (byte)0x00, 0, ParameterType.UnSigned, Var_WP2_Block2_Astro_Lock_Minute.Create(), 0, true, (int)36, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Astro_Lock_Minute");
+                        Initialize((uint)95, AddressAttribute.None, (uint)1, (ulong)255, (byte)0x00, 0, ParameterType.V_CONST, Var_WP2_Block2_Astro_Lock_Minute.Create(), 0, true, (int)36, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Astro_Lock_Minute");
                     }
 
                     /// <summary>
@@ -540,10 +540,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     : base()
                 {
                     ParentParameter = parameter;
-                    // Offset 0, AddressAttribute.Element, ParameterType.Element, a null default
+                    // Offset 0, AddressAttribute.None, ParameterType.Element, a null default
                     // and a null variable mark this as a grouping element with no memory value of
                     // its own.
-                    Initialize((uint)0, AddressAttribute.Element, (uint)1, (ulong)255, (byte)0x00, null, ParameterType.Element, null, 0, true, (int)2300, "Text_Zeitblock3", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm2Block3");
+                    Initialize((uint)0, AddressAttribute.None, (uint)1, (ulong)255, (byte)0x00, null, ParameterType.V_PAGE, null, 0, true, (int)2300, "Text_Zeitblock3", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm2Block3");
                 }
 
                 /// <summary>
@@ -613,7 +613,7 @@ Par_WP2_Block3_Astro_Lock_Minute.Create(this)
                         ParentParameter = parameter;
                         // Offset 96 follows the lock minute at 95. One byte, mask 255, default 16,
                         // which is inside the 0 to 23 range set below.
-                        Initialize((uint)96, AddressAttribute.NoKnxAddress, (uint)1, (ulong)255, (byte)0x00, 16, ParameterType.UnSigned, Var_WP2_Block3_Hour.Create(), 0, true, (int)16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Hour");
+                        Initialize((uint)96, AddressAttribute.None, (uint)1, (ulong)255, (byte)0x00, 16, ParameterType.V_CONST, Var_WP2_Block3_Hour.Create(), 0, true, (int)16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Hour");
                     }
 
                     /// <summary>
@@ -652,7 +652,7 @@ Par_WP2_Block3_Astro_Lock_Minute.Create(this)
                         ParentParameter = parameter;
                         // Offset 97, right after the hour at 96, with default 0. The variable caps
                         // it at 59.
-                        Initialize((uint)97, AddressAttribute.NoKnxAddress, (uint)1, (ulong)255, (byte)0x00, 0, ParameterType.UnSigned, Var_WP2_Block3_Minute.Create(), 0, true, (int)17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Minute");
+                        Initialize((uint)97, AddressAttribute.None, (uint)1, (ulong)255, (byte)0x00, 0, ParameterType.V_CONST, Var_WP2_Block3_Minute.Create(), 0, true, (int)17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Minute");
                     }
 
                     /// <summary>
@@ -696,7 +696,7 @@ Par_WP2_Block3_Astro_Lock_Minute.Create(this)
                         // Mask 1 is bit 0 of byte 98, and the following 0x00 is that bit's
                         // position. Example: with Monday and Wednesday on and Tuesday off, bits 0
                         // and 2 are set, so those three bits read 1 + 4 = 5.
-                        Initialize((uint)98, AddressAttribute.NoKnxAddress, (uint)1, (ulong)1, (byte)0x00, 0, ParameterType.Enum, Var_WP2_Block3_Monday_active.Create(), 0, true, (int)24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Monday_active");
+                        Initialize((uint)98, AddressAttribute.None, (uint)1, (ulong)1, (byte)0x00, 0, ParameterType.ENUM, Var_WP2_Block3_Monday_active.Create(), 0, true, (int)24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Monday_active");
                     }
 
                     /// <summary>
@@ -736,7 +736,7 @@ Par_WP2_Block3_Astro_Lock_Minute.Create(this)
                         ParentParameter = parameter;
                         // Mask 2 is bit 1 of byte 98, and the following 0x01 equals that bit's
                         // position. Default 0.
-                        Initialize((uint)98, AddressAttribute.NoKnxAddress, (uint)1, (ulong)2, (byte)0x01, 0, ParameterType.Enum, Var_WP2_Block3_Tuesday_active.Create(), 0, true, (int)23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Tuesday_active");
+                        Initialize((uint)98, AddressAttribute.None, (uint)1, (ulong)2, (byte)0x01, 0, ParameterType.ENUM, Var_WP2_Block3_Tuesday_active.Create(), 0, true, (int)23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Tuesday_active");
                     }
 
                     /// <summary>
@@ -776,7 +776,7 @@ Par_WP2_Block3_Astro_Lock_Minute.Create(this)
                         // Mask 4 is bit 2 of byte 98, and the following 0x02 equals that position.
                         // Together with Monday's mask 1 and Tuesday's mask 2, the three flags
                         // never overlap.
-                        Initialize((uint)98, AddressAttribute.NoKnxAddress, (uint)1, (ulong)4, (byte)0x02, 0, ParameterType.Enum, Var_WP2_Block3_Wednesday_active.Create(), 0, true, (int)22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Wednesday_active");
+                        Initialize((uint)98, AddressAttribute.None, (uint)1, (ulong)4, (byte)0x02, 0, ParameterType.ENUM, Var_WP2_Block3_Wednesday_active.Create(), 0, true, (int)22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block3_Wednesday_active");
                     }
 
                     /// <summary>

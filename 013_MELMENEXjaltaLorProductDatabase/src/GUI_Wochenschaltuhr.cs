@@ -32,7 +32,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          // 0xC6 is 198 in decimal. The help key given here is the prefix of the key used by
          // Pag_Allgemein, which appends "$Pag_Allgemein", so renaming one means renaming the
          // other.
-         Initialize(area: 0x1, type: AppType.ctrlGeneric, address: 0xB000, programSegmentSize: 0xC6, objectListText: "Text_Aktiv", helpText: @"hlpTxt$GUI_Wochenschaltuhr");
+         Initialize(area: 0x1, type: AppType.Standard, address: 0xB000, programSegmentSize: 0xC6, objectListText: "Text_Aktiv", helpText: @"hlpTxt$GUI_Wochenschaltuhr");
       }
       
       /// <summary>
@@ -152,9 +152,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Application = application;
             // Object 0 is bound to slot 0 and is three bytes long. It is the only object here with
             // write and update set; the Wert objects are read-only. It does not override Type or
-            // Exists, so it keeps ObjectType.none and the base presence rule regardless of any
+            // Exists, so it keeps ObjectType.Unknown and the base presence rule regardless of any
             // page setting.
-            Initialize(number: 0, read: true, write: true, communicate: true, transmit: false, update: true, transcode: false, valid: true, dataLength: 3,@type: ObjectType.none, bindTo: 0, objectListText: @"Text_Abwesenheit", helpText: null);
+            Initialize(number: 0, read: true, write: true, communicate: true, transmit: false, update: true, transcode: false, valid: true, dataLength: 3,@type: ObjectType.Unknown, bindTo: 0, objectListText: @"Text_Abwesenheit", helpText: null);
          }
          
          /// <summary>
@@ -186,10 +186,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Obj_Wert1(Application application)
          {
             Application = application;
-            // The type passed here is ObjectType.none, but the Type override below replaces it
+            // The type passed here is ObjectType.Unknown, but the Type override below replaces it
             // whenever it is read. Unlike Wert2 to Wert4, there is no Exists override, so this
             // object's presence never depends on the general page.
-            Initialize(number: 1, read: true, write: false, communicate: true, transmit: false, update: false, transcode: false, valid: true, dataLength: 3,@type: ObjectType.none, bindTo: 1, objectListText: @"Text_Wert1", helpText: null);
+            Initialize(number: 1, read: true, write: false, communicate: true, transmit: false, update: false, transcode: false, valid: true, dataLength: 3,@type: ObjectType.Unknown, bindTo: 1, objectListText: @"Text_Wert1", helpText: null);
          }
          
          /// <summary>
@@ -220,9 +220,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   // Selection 1 maps to the enum member numbered 16. These are raw casts, so they
                   // only make sense while the ObjectType numbering stays the same.
                   ObjectType result = ((ObjectType)(16));
-                  // If a cast lands on ObjectType.undefined, the base type is returned instead, so
+                  // If a cast lands on ObjectType.Unknown, the base type is returned instead, so
                   // undefined is never handed out from a matched branch.
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -233,7 +233,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[9].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[9].Parameters[1].ParameterValue) == 2)))
                {
                   ObjectType result = ((ObjectType)(18));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -244,7 +244,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[9].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[9].Parameters[1].ParameterValue) == 3)))
                {
                   ObjectType result = ((ObjectType)(3));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -254,7 +254,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[9].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[9].Parameters[1].ParameterValue) == 4)))
                {
                   ObjectType result = ((ObjectType)(4));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -264,7 +264,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                {
                   // Selection 5 maps to member 9.
                   ObjectType result = ((ObjectType)(9));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -275,7 +275,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[9].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[9].Parameters[1].ParameterValue) == 6)))
                {
                   ObjectType result = ((ObjectType)(9));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -285,7 +285,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                {
                   // Selection 7 maps to member 7, the highest selection handled.
                   ObjectType result = ((ObjectType)(7));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -294,7 +294,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Reached for 0, any negative value, any value above 7, or a missing sub-parameter.
                // Convert.ToInt64 turns a null value into 0, so null ends here too, while a value
                // it cannot convert throws. The result equals the type passed to Initialize.
-               return ObjectType.none;
+               return ObjectType.Unknown;
             }
          }
       }
@@ -317,7 +317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Application = application;
             // Object 2 uses the same read-only flags and three-byte length as Wert1. Its presence
             // and its type are both computed from parameter values at the moment they are queried.
-            Initialize(number: 2, read: true, write: false, communicate: true, transmit: false, update: false, transcode: false, valid: true, dataLength: 3,@type: ObjectType.none, bindTo: 2, objectListText: @"Text_Wert2", helpText: null);
+            Initialize(number: 2, read: true, write: false, communicate: true, transmit: false, update: false, transcode: false, valid: true, dataLength: 3,@type: ObjectType.Unknown, bindTo: 2, objectListText: @"Text_Wert2", helpText: null);
          }
          
          /// <summary>
@@ -365,7 +365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[10].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[10].Parameters[1].ParameterValue) == 1)))
                {
                   ObjectType result = ((ObjectType)(16));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -374,7 +374,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[10].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[10].Parameters[1].ParameterValue) == 2)))
                {
                   ObjectType result = ((ObjectType)(18));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[10].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[10].Parameters[1].ParameterValue) == 3)))
                {
                   ObjectType result = ((ObjectType)(3));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -392,7 +392,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[10].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[10].Parameters[1].ParameterValue) == 4)))
                {
                   ObjectType result = ((ObjectType)(4));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -402,7 +402,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                {
                   // Selection 5 maps to member 9; the next branch gives 9 for selection 6 as well.
                   ObjectType result = ((ObjectType)(9));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -411,7 +411,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[10].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[10].Parameters[1].ParameterValue) == 6)))
                {
                   ObjectType result = ((ObjectType)(9));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -420,7 +420,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[10].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[10].Parameters[1].ParameterValue) == 7)))
                {
                   ObjectType result = ((ObjectType)(7));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -428,7 +428,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                // Returned for any selection outside 1 to 7, or when the Pag_Programm2
                // sub-parameter does not exist.
-               return ObjectType.none;
+               return ObjectType.Unknown;
             }
          }
       }
@@ -452,7 +452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Object 3 is bound to slot 3 with the same flags as Wert2. Its text key carries an
             // extra suffix compared with Wert1 and Wert2, and it is passed through exactly as
             // written.
-            Initialize(number: 3, read: true, write: false, communicate: true, transmit: false, update: false, transcode: false, valid: true, dataLength: 3,@type: ObjectType.none, bindTo: 3, objectListText: @"Text_Wert3_0", helpText: null);
+            Initialize(number: 3, read: true, write: false, communicate: true, transmit: false, update: false, transcode: false, valid: true, dataLength: 3,@type: ObjectType.Unknown, bindTo: 3, objectListText: @"Text_Wert3_0", helpText: null);
          }
          
          /// <summary>
@@ -498,7 +498,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[11].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[11].Parameters[1].ParameterValue) == 1)))
                {
                   ObjectType result = ((ObjectType)(16));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -507,7 +507,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[11].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[11].Parameters[1].ParameterValue) == 2)))
                {
                   ObjectType result = ((ObjectType)(18));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -516,7 +516,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[11].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[11].Parameters[1].ParameterValue) == 3)))
                {
                   ObjectType result = ((ObjectType)(3));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -525,7 +525,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[11].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[11].Parameters[1].ParameterValue) == 4)))
                {
                   ObjectType result = ((ObjectType)(4));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -534,7 +534,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[11].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[11].Parameters[1].ParameterValue) == 5)))
                {
                   ObjectType result = ((ObjectType)(9));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -543,7 +543,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[11].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[11].Parameters[1].ParameterValue) == 6)))
                {
                   ObjectType result = ((ObjectType)(9));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -552,7 +552,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[11].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[11].Parameters[1].ParameterValue) == 7)))
                {
                   ObjectType result = ((ObjectType)(7));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -560,7 +560,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                // Fallback for selections outside 1 to 7 or a missing sub-parameter, matching the
                // initial type.
-               return ObjectType.none;
+               return ObjectType.Unknown;
             }
          }
       }
@@ -583,7 +583,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Application = application;
             // Object 4 is bound to slot 4 and is the last of the five. Its flags match the other
             // Wert objects.
-            Initialize(number: 4, read: true, write: false, communicate: true, transmit: false, update: false, transcode: false, valid: true, dataLength: 3,@type: ObjectType.none, bindTo: 4, objectListText: @"Text_Wert4_0", helpText: null);
+            Initialize(number: 4, read: true, write: false, communicate: true, transmit: false, update: false, transcode: false, valid: true, dataLength: 3,@type: ObjectType.Unknown, bindTo: 4, objectListText: @"Text_Wert4_0", helpText: null);
          }
          
          /// <summary>
@@ -628,7 +628,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[12].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[12].Parameters[1].ParameterValue) == 1)))
                {
                   ObjectType result = ((ObjectType)(16));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -637,7 +637,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[12].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[12].Parameters[1].ParameterValue) == 2)))
                {
                   ObjectType result = ((ObjectType)(18));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -646,7 +646,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[12].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[12].Parameters[1].ParameterValue) == 3)))
                {
                   ObjectType result = ((ObjectType)(3));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -655,7 +655,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[12].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[12].Parameters[1].ParameterValue) == 4)))
                {
                   ObjectType result = ((ObjectType)(4));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -664,7 +664,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[12].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[12].Parameters[1].ParameterValue) == 5)))
                {
                   ObjectType result = ((ObjectType)(9));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -673,7 +673,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[12].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[12].Parameters[1].ParameterValue) == 6)))
                {
                   ObjectType result = ((ObjectType)(9));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
@@ -682,14 +682,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[12].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[12].Parameters[1].ParameterValue) == 7)))
                {
                   ObjectType result = ((ObjectType)(7));
-                  if ((result != ObjectType.undefined))
+                  if ((result != ObjectType.Unknown))
                   {
                      return result;
                   }
                   return base.Type;
                }
                // Reached for a selection outside 1 to 7 or a missing sub-parameter.
-               return ObjectType.none;
+               return ObjectType.Unknown;
             }
          }
       }
@@ -715,7 +715,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // One byte at offset 5, with range 0 to 255 and default 5, which equals the number of
             // entries in CommunicationObjects. It is a non-addressed static config value with id
             // 0, and its saveSize of 0 is the same for all eight static entries.
-            Initialize(offset: 5, addressAttribute: AddressAttribute.nonAddressed, baseSize: 1, lastValue: 255, firstValue: 0,defValue: 5,@type: ParameterType.staticConfig,variable: Var_DataPointEntries.Create(),saveSize: 0, local: false, id: 0, objectListText: @"Text_AnzahlderObjekte", helpText: null);
+            Initialize(offset: 5, addressAttribute: AddressAttribute.None, baseSize: 1, lastValue: 255, firstValue: 0,defValue: 5,@type: ParameterType.V_CONST,variable: Var_DataPointEntries.Create(),saveSize: 0, local: false, id: 0, objectListText: @"Text_AnzahlderObjekte", helpText: null);
          }
          
          /// <summary>
@@ -770,7 +770,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Two bytes at offsets 6 and 7, ending just before the first data point at 8. 65535 is
             // the largest two-byte unsigned value, and the default is 175. Offset 6 is the same
             // value ConfigBlockSizeOffset returns.
-            Initialize(offset: 6, addressAttribute: AddressAttribute.nonAddressed, baseSize: 2, lastValue: 65535, firstValue: 0,defValue: 175,@type: ParameterType.staticConfig,variable: Var_SizeOfConfigBlock.Create(),saveSize: 0, local: false, id: 1, objectListText: @"Text_AnzahlderDatendieandasDisplaygesendetwerden", helpText: null);
+            Initialize(offset: 6, addressAttribute: AddressAttribute.None, baseSize: 2, lastValue: 65535, firstValue: 0,defValue: 175,@type: ParameterType.V_CONST,variable: Var_SizeOfConfigBlock.Create(),saveSize: 0, local: false, id: 1, objectListText: @"Text_AnzahlderDatendieandasDisplaygesendetwerden", helpText: null);
          }
          
          /// <summary>
@@ -818,7 +818,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Three bytes at offsets 8 to 10. 16777215 is 2^24 minus 1, the largest unsigned value
             // three bytes can hold, and the default 257 lies well inside. The text key is the same
             // for all six unnamed static entries.
-            Initialize(offset: 8, addressAttribute: AddressAttribute.nonAddressed, baseSize: 3, lastValue: 16777215, firstValue: 0,defValue: 257,@type: ParameterType.staticConfig,variable: Var_DataPoint_Abwesenheit.Create(),saveSize: 0, local: false, id: 2, objectListText: @"Text_", helpText: null);
+            Initialize(offset: 8, addressAttribute: AddressAttribute.None, baseSize: 3, lastValue: 16777215, firstValue: 0,defValue: 257,@type: ParameterType.V_CONST,variable: Var_DataPoint_Abwesenheit.Create(),saveSize: 0, local: false, id: 2, objectListText: @"Text_", helpText: null);
          }
          
          /// <summary>
@@ -867,7 +867,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Offsets 11 to 13, directly after the Abwesenheit data point. Each data point is 3
             // bytes further on than the previous one (8, 11, 14, 17, 20), and its id goes up by
             // one (2 to 6).
-            Initialize(offset: 11, addressAttribute: AddressAttribute.nonAddressed, baseSize: 3, lastValue: 16777215, firstValue: 0,defValue: 66048,@type: ParameterType.staticConfig,variable: Var_DataPoint_Wert1.Create(),saveSize: 0, local: false, id: 3, objectListText: @"Text_", helpText: null);
+            Initialize(offset: 11, addressAttribute: AddressAttribute.None, baseSize: 3, lastValue: 16777215, firstValue: 0,defValue: 66048,@type: ParameterType.V_CONST,variable: Var_DataPoint_Wert1.Create(),saveSize: 0, local: false, id: 3, objectListText: @"Text_", helpText: null);
          }
          
          /// <summary>
@@ -913,7 +913,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          {
             Application = application;
             // Offsets 14 to 16 with id 4, continuing the three-byte spacing.
-            Initialize(offset: 14, addressAttribute: AddressAttribute.nonAddressed, baseSize: 3, lastValue: 16777215, firstValue: 0,defValue: 131840,@type: ParameterType.staticConfig,variable: Var_DataPoint_Wert2.Create(),saveSize: 0, local: false, id: 4, objectListText: @"Text_", helpText: null);
+            Initialize(offset: 14, addressAttribute: AddressAttribute.None, baseSize: 3, lastValue: 16777215, firstValue: 0,defValue: 131840,@type: ParameterType.V_CONST,variable: Var_DataPoint_Wert2.Create(),saveSize: 0, local: false, id: 4, objectListText: @"Text_", helpText: null);
          }
          
          /// <summary>
@@ -958,7 +958,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          {
             Application = application;
             // Offsets 17 to 19 with id 5.
-            Initialize(offset: 17, addressAttribute: AddressAttribute.nonAddressed, baseSize: 3, lastValue: 16777215, firstValue: 0,defValue: 197632,@type: ParameterType.staticConfig,variable: Var_DataPoint_Wert3.Create(),saveSize: 0, local: false, id: 5, objectListText: @"Text_", helpText: null);
+            Initialize(offset: 17, addressAttribute: AddressAttribute.None, baseSize: 3, lastValue: 16777215, firstValue: 0,defValue: 197632,@type: ParameterType.V_CONST,variable: Var_DataPoint_Wert3.Create(),saveSize: 0, local: false, id: 5, objectListText: @"Text_", helpText: null);
          }
          
          /// <summary>
@@ -1004,7 +1004,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Application = application;
             // Offsets 20 to 22 with id 6, the last data point entry. ApplicationID follows
             // directly at offset 23.
-            Initialize(offset: 20, addressAttribute: AddressAttribute.nonAddressed, baseSize: 3, lastValue: 16777215, firstValue: 0,defValue: 263424,@type: ParameterType.staticConfig,variable: Var_DataPoint_Wert4.Create(),saveSize: 0, local: false, id: 6, objectListText: @"Text_", helpText: null);
+            Initialize(offset: 20, addressAttribute: AddressAttribute.None, baseSize: 3, lastValue: 16777215, firstValue: 0,defValue: 263424,@type: ParameterType.V_CONST,variable: Var_DataPoint_Wert4.Create(),saveSize: 0, local: false, id: 6, objectListText: @"Text_", helpText: null);
          }
          
          /// <summary>
@@ -1050,7 +1050,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Application = application;
             // Two bytes at offsets 23 and 24 with range 0 to 65535 and id 7, the last static
             // config entry. The default 49170 is inside the two-byte range.
-            Initialize(offset: 23, addressAttribute: AddressAttribute.nonAddressed, baseSize: 2, lastValue: 65535, firstValue: 0,defValue: 49170,@type: ParameterType.staticConfig,variable: Var_ApplicationID.Create(),saveSize: 0, local: false, id: 7, objectListText: @"Text_", helpText: null);
+            Initialize(offset: 23, addressAttribute: AddressAttribute.None, baseSize: 2, lastValue: 65535, firstValue: 0,defValue: 49170,@type: ParameterType.V_CONST,variable: Var_ApplicationID.Create(),saveSize: 0, local: false, id: 7, objectListText: @"Text_", helpText: null);
          }
          
          /// <summary>
@@ -1101,7 +1101,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // variable and no default, marked local, with id 100 instead of continuing the 0 to 7
             // sequence. The Wert2 to Wert4 Exists getters reach it as Parameters[8] and read its
             // first sub-parameter.
-            Initialize(offset: 0, addressAttribute: AddressAttribute.addressed, baseSize: 1, lastValue: 255, firstValue: 0,defValue: null,@type: ParameterType.nullRange,variable: null,saveSize: 0, local: true, id: 100, objectListText: @"Text_allgemeineParameter_0", helpText: @"hlpTxt$GUI_Wochenschaltuhr$Pag_Allgemein");
+            Initialize(offset: 0, addressAttribute: AddressAttribute.None, baseSize: 1, lastValue: 255, firstValue: 0,defValue: null,@type: ParameterType.V_PAGE,variable: null,saveSize: 0, local: true, id: 100, objectListText: @"Text_allgemeineParameter_0", helpText: @"hlpTxt$GUI_Wochenschaltuhr$Pag_Allgemein");
          }
          
          /// <summary>

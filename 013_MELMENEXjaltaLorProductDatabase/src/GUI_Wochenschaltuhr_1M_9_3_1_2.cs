@@ -42,7 +42,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// object and no two instances share a value holder. The help key is "hlpTxt",
 					// the application class name and this class name joined by '$'. It must be
 					// kept in step if the class is renamed.
-					base.Initialize(66, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.groupAddress, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.partParamter, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Minute.Var_WP1_Block4_Minute.Create(), 0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Minute");					
+					base.Initialize(66, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Minute.Var_WP1_Block4_Minute.Create(), 0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Minute");					
 				}
 				/// <summary>
 				/// Passes the given parameter straight through with no null check, so whatever the
@@ -93,7 +93,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Tuesday 1 << 1 = 2, Sunday 1 << 6 = 64. The seven flags share the first
 					// argument, so each pair must stay distinct per day when editing. The twelfth
 					// argument counts down one per day, from 24 for Monday to 18 for Sunday.
-					base.Initialize(67, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.groupAddress, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.simpleValue, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Monday_active.Var_WP1_Block4_Monday_active.Create(), 0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Monday_active");					
+					base.Initialize(67, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Monday_active.Var_WP1_Block4_Monday_active.Create(), 0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Monday_active");					
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Monday_active Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{	
@@ -136,7 +136,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WP1_Block4_Tuesday_active(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(67, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.groupAddress, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.simpleValue, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Tuesday_active.Var_WP1_Block4_Tuesday_active.Create(), 0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Tuesday_active");					
+					base.Initialize(67, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Tuesday_active.Var_WP1_Block4_Tuesday_active.Create(), 0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Tuesday_active");					
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Tuesday_active Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{	
@@ -175,7 +175,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WP1_Block4_Wednesday_active(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(67, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.groupAddress, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.simpleValue, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Wednesday_active.Var_WP1_Block4_Wednesday_active.Create(), 0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Wednesday_active");					
+					base.Initialize(67, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Wednesday_active.Var_WP1_Block4_Wednesday_active.Create(), 0, true, 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Wednesday_active");					
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Wednesday_active Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{	
@@ -210,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WP1_Block4_Thursday_active(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(67, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.groupAddress, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.simpleValue, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Thursday_active.Var_WP1_Block4_Thursday_active.Create(), 0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Thursday_active");					
+					base.Initialize(67, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Thursday_active.Var_WP1_Block4_Thursday_active.Create(), 0, true, 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Thursday_active");					
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Thursday_active Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{	
@@ -245,7 +245,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WP1_Block4_Friday_active(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(67, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.groupAddress, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.simpleValue, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Friday_active.Var_WP1_Block4_Friday_active.Create(), 0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Friday_active");					
+					base.Initialize(67, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Friday_active.Var_WP1_Block4_Friday_active.Create(), 0, true, 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Friday_active");					
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Friday_active Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{	
@@ -280,7 +280,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WP1_Block4_Saturday_active(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(67, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.groupAddress, 1, 32, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.simpleValue, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Saturday_active.Var_WP1_Block4_Saturday_active.Create(), 0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Saturday_active");					
+					base.Initialize(67, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 32, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Saturday_active.Var_WP1_Block4_Saturday_active.Create(), 0, true, 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Saturday_active");					
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Saturday_active Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{	
@@ -316,7 +316,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WP1_Block4_Sunday_active(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(67, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.groupAddress, 1, 64, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.simpleValue, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Sunday_active.Var_WP1_Block4_Sunday_active.Create(), 0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Sunday_active");					
+					base.Initialize(67, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 64, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Sunday_active.Var_WP1_Block4_Sunday_active.Create(), 0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Sunday_active");					
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Sunday_active Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{	
@@ -354,7 +354,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// The fourth argument, 3, equals the largest stored option value below, as 1
 					// does for the two-choice flags and 63 does for the scene number.
-					base.Initialize(68, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.groupAddress, 1, 3, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.simpleValue, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Schaltblockstatus.Var_WP1_Block4_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Schaltblockstatus");					
+					base.Initialize(68, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Schaltblockstatus.Var_WP1_Block4_Schaltblockstatus.Create(), 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Schaltblockstatus");					
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Schaltblockstatus Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{	
@@ -398,7 +398,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// First argument 72 is shared with the blind, scene, percent and raw byte
 					// editors. Their Exists overrides test distinct selector values, so for any
 					// one selector value at most one of the five exists.
-					base.Initialize(72, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.groupAddress, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.simpleValue, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Schalten.Var_WP1_Block4_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Schalten");					
+					base.Initialize(72, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Schalten.Var_WP1_Block4_Schalten.Create(), 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Schalten");					
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{	
@@ -462,7 +462,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WP1_Block4_Jalousie(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(72, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.groupAddress, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.simpleValue, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Jalousie.Var_WP1_Block4_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Jalousie");					
+					base.Initialize(72, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Jalousie.Var_WP1_Block4_Jalousie.Create(), 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_Jalousie");					
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{	
@@ -519,7 +519,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// The fourth argument, 63, equals the highest stored option value in the list
 					// below.
-					base.Initialize(72, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.groupAddress, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.simpleValue, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_LSZ.Var_WP1_Block4_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_LSZ");					
+					base.Initialize(72, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_LSZ.Var_WP1_Block4_LSZ.Create(), 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_LSZ");					
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_LSZ Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{	
@@ -637,7 +637,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Like the minute, it is initialized as partParamter, and its fourth argument
 					// 255 matches the percentage range scaled by the factor set in the variable.
-					base.Initialize(72, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.groupAddress, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.partParamter, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_1ByteProzent.Var_WP1_Block4_1ByteProzent.Create(), 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_1ByteProzent");					
+					base.Initialize(72, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_1ByteProzent.Var_WP1_Block4_1ByteProzent.Create(), 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_1ByteProzent");					
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{	
@@ -689,7 +689,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WP1_Block4_1Byte0_255(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(72, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.groupAddress, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.partParamter, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_1Byte0_255.Var_WP1_Block4_1Byte0_255.Create(), 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_1Byte0_255");					
+					base.Initialize(72, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_1Byte0_255.Var_WP1_Block4_1Byte0_255.Create(), 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP1_Block4_1Byte0_255");					
 				}
 				public static GUI_Wochenschaltuhr.Pag_Programm1.Pag_Programm1Block4.Par_WP1_Block4_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{	

@@ -11,7 +11,6 @@
 using System;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.PluginInterface;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
@@ -37,7 +36,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	                // ParentParameter is assigned before Initialize because every Exists getter in
 	                // this block dereferences it first. A child built without a parent would fail
 	                // there.
-	                base.Initialize(165, AddressAttribute.Code, 1, 255, 0, 0, ParameterType.Physical, Var_WP4_Block1_1Byte0_255.Create(), 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_1Byte0_255");
+	                base.Initialize(165, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP4_Block1_1Byte0_255.Create(), 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_1Byte0_255");
 	            }
 	            /// <summary>
 	            /// The constructor is private, so this factory is the only way to build the
@@ -102,7 +101,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	                // Both temperature settings use ParameterType.PhysicalKNX, while the integer
 	                // settings use Physical. The float variable created here supplies the allowed
 	                // range.
-	                base.Initialize(164, AddressAttribute.Code, 2, 65535, 0, 0, ParameterType.PhysicalKNX, Var_WP4_Block1_RelTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_RelTemp");
+	                base.Initialize(164, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, Var_WP4_Block1_RelTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_RelTemp");
 	            }
 	            public static Par_WP4_Block1_RelTemp Create(Parameter parameter)
 	            {
@@ -152,7 +151,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	                // Identical to the relative variant except for two things. The sixth argument
 	                // is 20 instead of 0, which lies inside the 0 to 45 range below. Exists
 	                // requires selector value 6.
-	                base.Initialize(164, AddressAttribute.Code, 2, 65535, 0, 20, ParameterType.PhysicalKNX, Var_WP4_Block1_AbsTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_AbsTemp");
+	                base.Initialize(164, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_WP4_Block1_AbsTemp.Create(), 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_AbsTemp");
 	            }
 	            public static Par_WP4_Block1_AbsTemp Create(Parameter parameter)
 	            {
@@ -202,7 +201,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	            private Par_WP4_Block1_2ByteUnsigned(Parameter parameter) : base()
 	            {
 	                base.ParentParameter = parameter;
-	                base.Initialize(164, AddressAttribute.Code, 2, 65535, 0, 0, ParameterType.Physical, Var_WP4_Block1_2ByteUnsigned.Create(), 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_2ByteUnsigned");
+	                base.Initialize(164, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_WP4_Block1_2ByteUnsigned.Create(), 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_2ByteUnsigned");
 	            }
 	            public static Par_WP4_Block1_2ByteUnsigned Create(Parameter parameter)
 	            {
@@ -254,7 +253,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	                // Stored at 161 with 4 and 2 in the fourth and fifth positions. The lock
 	                // status also uses 161, with 48 and 4. In binary, 4 is 100 and 48 is 110000,
 	                // so the two values share no set bit.
-	                base.Initialize(161, AddressAttribute.Code, 1, 4, 2, 0, ParameterType.Enum, Var_WP4_Block1_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Astrofunktion");
+	                base.Initialize(161, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_WP4_Block1_Astrofunktion.Create(), 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Astrofunktion");
 	            }
 	            public static Par_WP4_Block1_Astrofunktion Create(Parameter parameter)
 	            {
@@ -290,7 +289,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	            private Par_WP4_Block1_Sperrstatus(Parameter parameter) : base()
 	            {
 	                base.ParentParameter = parameter;
-	                base.Initialize(161, AddressAttribute.Code, 1, 48, 4, 0, ParameterType.Enum, Var_WP4_Block1_Sperrstatus.Create(), 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Sperrstatus");
+	                base.Initialize(161, AddressAttribute.None, 1, 48, 4, 0, ParameterType.ENUM, Var_WP4_Block1_Sperrstatus.Create(), 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Sperrstatus");
 	            }
 	            public static Par_WP4_Block1_Sperrstatus Create(Parameter parameter)
 	            {
@@ -345,7 +344,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	                base.ParentParameter = parameter;
 	                // Lock-time hour, stored in its own byte at 166, directly before the minute at
 	                // 167.
-	                base.Initialize(166, AddressAttribute.Code, 1, 255, 0, 0, ParameterType.Physical, Var_WP4_Block1_Astro_Lock_Hour.Create(), 0, true, 35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Astro_Lock_Hour");
+	                base.Initialize(166, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP4_Block1_Astro_Lock_Hour.Create(), 0, true, 35, "Text_ZeitpunktSperrzeith", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Astro_Lock_Hour");
 	            }
 	            public static Par_WP4_Block1_Astro_Lock_Hour Create(Parameter parameter)
 	            {
@@ -393,7 +392,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	            {
 	                base.ParentParameter = parameter;
 	                // Lock-time minute at 167. Its display position 36 follows the hour's 35.
-	                base.Initialize(167, AddressAttribute.Code, 1, 255, 0, 0, ParameterType.Physical, Var_WP4_Block1_Astro_Lock_Minute.Create(), 0, true, 36, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Astro_Lock_Minute");
+	                base.Initialize(167, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP4_Block1_Astro_Lock_Minute.Create(), 0, true, 36, "Text_ZeitpunktSperrzeitmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block1_Astro_Lock_Minute");
 	            }
 	            public static Par_WP4_Block1_Astro_Lock_Minute Create(Parameter parameter)
 	            {
@@ -480,10 +479,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	            private Pag_Programm4Block2(Parameter parameter) : base()
 	            {
 	                base.ParentParameter = parameter;
-	                // A page rather than a stored value: it uses AddressAttribute.Virtual,
+	                // A page rather than a stored value: it uses AddressAttribute.NoAddress,
 	                // ParameterType.None and no variable. Its eleventh argument, 2200, is far
 	                // above the 16 to 36 used by the settings.
-	                base.Initialize(0, AddressAttribute.Virtual, 1, 255, 0, null, ParameterType.None, null, 0, true, 2200, "Text_Zeitblock2", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm4Block2");
+	                base.Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 2200, "Text_Zeitblock2", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm4Block2");
 	            }
 	            public static Pag_Programm4Block2 Create(Parameter parameter)
 	            {
@@ -542,7 +541,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	                // Switching-time hour at 168; the sixth argument is 12, where the minute has
 	                // 0. There is no Exists override, so visibility follows the base Parameter
 	                // rule.
-	                base.Initialize(168, AddressAttribute.Code, 1, 255, 0, 12, ParameterType.Physical, Var_WP4_Block2_Hour.Create(), 0, true, 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Hour");
+	                base.Initialize(168, AddressAttribute.None, 1, 255, 0, 12, ParameterType.V_CONST, Var_WP4_Block2_Hour.Create(), 0, true, 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Hour");
 	            }
 	            public static Par_WP4_Block2_Hour Create(Parameter parameter)
 	            {
@@ -570,7 +569,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	            {
 	                base.ParentParameter = parameter;
 	                // Switching-time minute at 169, the byte after the hour at 168.
-	                base.Initialize(169, AddressAttribute.Code, 1, 255, 0, 0, ParameterType.Physical, Var_WP4_Block2_Minute.Create(), 0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Minute");
+	                base.Initialize(169, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WP4_Block2_Minute.Create(), 0, true, 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Minute");
 	            }
 	            public static Par_WP4_Block2_Minute Create(Parameter parameter)
 	            {
@@ -599,7 +598,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	                base.ParentParameter = parameter;
 	                // The weekday flags share 170. Monday uses 1 and 0, and Tuesday 2 and 1, so
 	                // each later day moves one bit up: 1 is binary 1 and 2 is binary 10.
-	                base.Initialize(170, AddressAttribute.Code, 1, 1, 0, 0, ParameterType.Enum, Var_WP4_Block2_Monday_active.Create(), 0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Monday_active");
+	                base.Initialize(170, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_WP4_Block2_Monday_active.Create(), 0, true, 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Monday_active");
 	            }
 	            public static Par_WP4_Block2_Monday_active Create(Parameter parameter)
 	            {
@@ -632,7 +631,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	                base.ParentParameter = parameter;
 	                // Tuesday uses fourth argument 2 and fifth argument 1, one place above
 	                // Monday's 1 and 0 at the same 170.
-	                base.Initialize(170, AddressAttribute.Code, 1, 2, 1, 0, ParameterType.Enum, Var_WP4_Block2_Tuesday_active.Create(), 0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Tuesday_active");
+	                base.Initialize(170, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_WP4_Block2_Tuesday_active.Create(), 0, true, 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Tuesday_active");
 	            }
 	            public static Par_WP4_Block2_Tuesday_active Create(Parameter parameter)
 	            {

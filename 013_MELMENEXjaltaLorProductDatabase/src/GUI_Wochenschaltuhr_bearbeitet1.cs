@@ -39,8 +39,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The stored field is a one-byte unsigned value at 87. The attached
                         // variable narrows the allowed minutes to 0 through 59, even though the
                         // byte could hold up to 255.
-                        Initialize(87, AddressAttribute._BIT_ABSOLUTE_ADDRESS, 1, 255, 0, 0
-                            , ParameterType._1_BYTE_UNSIGNED, Var_WP2_Block2_Minute.Create(), 0, true
+                        Initialize(87, AddressAttribute.None, 1, 255, 0, 0
+                            , ParameterType.V_CONST, Var_WP2_Block2_Minute.Create(), 0, true
                             , 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Minute");
                     }
 
@@ -95,8 +95,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // keep the relation fourth = 1 << fifth, which fits one bit per day within
                         // one byte. An edit to one day must keep both numbers in step, or two days
                         // would overlap.
-                        Initialize(88, AddressAttribute._BIT_ABSOLUTE_ADDRESS, 1, 1, 0, 0
-                            , ParameterType._1_BIT, Var_WP2_Block2_Monday_active.Create(), 0, true
+                        Initialize(88, AddressAttribute.None, 1, 1, 0, 0
+                            , ParameterType.ENUM, Var_WP2_Block2_Monday_active.Create(), 0, true
                             , 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Monday_active");
                     }
 
@@ -149,8 +149,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Tuesday takes value 2 at position 1. Under the one-bit-per-day layout
                         // the pairs imply, enabling Monday and Tuesday gives 1 + 2 = 3 in byte 88.
-                        Initialize(88, AddressAttribute._BIT_ABSOLUTE_ADDRESS, 1, 2, 1, 0
-                            , ParameterType._1_BIT, Var_WP2_Block2_Tuesday_active.Create(), 0, true
+                        Initialize(88, AddressAttribute.None, 1, 2, 1, 0
+                            , ParameterType.ENUM, Var_WP2_Block2_Tuesday_active.Create(), 0, true
                             , 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Tuesday_active");
                     }
 
@@ -194,8 +194,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Wednesday takes value 4 at position 2. Enabling only Monday, Wednesday
                         // and Friday would give 1 + 4 + 16 = 21 in the shared byte.
-                        Initialize(88, AddressAttribute._BIT_ABSOLUTE_ADDRESS, 1, 4, 2, 0
-                            , ParameterType._1_BIT, Var_WP2_Block2_Wednesday_active.Create(), 0, true
+                        Initialize(88, AddressAttribute.None, 1, 4, 2, 0
+                            , ParameterType.ENUM, Var_WP2_Block2_Wednesday_active.Create(), 0, true
                             , 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Wednesday_active");
                     }
 
@@ -239,8 +239,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Thursday takes value 8 at position 3. Enabling Monday through Thursday
                         // gives 1 + 2 + 4 + 8 = 15.
-                        Initialize(88, AddressAttribute._BIT_ABSOLUTE_ADDRESS, 1, 8, 3, 0
-                            , ParameterType._1_BIT, Var_WP2_Block2_Thursday_active.Create(), 0, true
+                        Initialize(88, AddressAttribute.None, 1, 8, 3, 0
+                            , ParameterType.ENUM, Var_WP2_Block2_Thursday_active.Create(), 0, true
                             , 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Thursday_active");
                     }
 
@@ -283,8 +283,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Friday takes value 16 at position 4. A working week of Monday through
                         // Friday gives 1 + 2 + 4 + 8 + 16 = 31.
-                        Initialize(88, AddressAttribute._BIT_ABSOLUTE_ADDRESS, 1, 16, 4, 0
-                            , ParameterType._1_BIT, Var_WP2_Block2_Friday_active.Create(), 0, true
+                        Initialize(88, AddressAttribute.None, 1, 16, 4, 0
+                            , ParameterType.ENUM, Var_WP2_Block2_Friday_active.Create(), 0, true
                             , 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Friday_active");
                     }
 
@@ -327,8 +327,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Saturday takes value 32 at position 5. Saturday and Sunday together give
                         // 32 + 64 = 96.
-                        Initialize(88, AddressAttribute._BIT_ABSOLUTE_ADDRESS, 1, 32, 5, 0
-                            , ParameterType._1_BIT, Var_WP2_Block2_Saturday_active.Create(), 0, true
+                        Initialize(88, AddressAttribute.None, 1, 32, 5, 0
+                            , ParameterType.ENUM, Var_WP2_Block2_Saturday_active.Create(), 0, true
                             , 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Saturday_active");
                     }
 
@@ -372,8 +372,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Sunday takes value 64 at position 6, the highest day bit. With all seven
                         // days set the values add up to 127, so these entries leave the top bit of
                         // byte 88 unused.
-                        Initialize(88, AddressAttribute._BIT_ABSOLUTE_ADDRESS, 1, 64, 6, 0
-                            , ParameterType._1_BIT, Var_WP2_Block2_Sunday_active.Create(), 0, true
+                        Initialize(88, AddressAttribute.None, 1, 64, 6, 0
+                            , ParameterType.ENUM, Var_WP2_Block2_Sunday_active.Create(), 0, true
                             , 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Sunday_active");
                     }
 
@@ -417,8 +417,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Address 89 gets 3 and 0 in the slots where the day flags carry their bit
                         // pairs. That span covers the values 0 through 3 needed by the four
                         // options below.
-                        Initialize(89, AddressAttribute._BIT_ABSOLUTE_ADDRESS, 1, 3, 0, 0
-                            , ParameterType._1_BIT, Var_WP2_Block2_Schaltblockstatus.Create(), 0, true
+                        Initialize(89, AddressAttribute.None, 1, 3, 0, 0
+                            , ParameterType.ENUM, Var_WP2_Block2_Schaltblockstatus.Create(), 0, true
                             , 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Schaltblockstatus");
                     }
 
@@ -467,8 +467,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // All five value entries pass the same address 93. Because they overlap,
                         // only one may count as existing at a time, and the Exists overrides
                         // enforce this through distinct selector values 0 to 4.
-                        Initialize(93, AddressAttribute._BIT_ABSOLUTE_ADDRESS, 1, 1, 0, 0
-                            , ParameterType._1_BIT, Var_WP2_Block2_Schalten.Create(), 0, true
+                        Initialize(93, AddressAttribute.None, 1, 1, 0, 0
+                            , ParameterType.ENUM, Var_WP2_Block2_Schalten.Create(), 0, true
                             , 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Schalten");
                     }
 
@@ -545,8 +545,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // The address slots are identical to the switching entry, so the two are
                         // told apart only by the selector value in Exists.
-                        Initialize(93, AddressAttribute._BIT_ABSOLUTE_ADDRESS, 1, 1, 0, 0
-                            , ParameterType._1_BIT, Var_WP2_Block2_Jalousie.Create(), 0, true
+                        Initialize(93, AddressAttribute.None, 1, 1, 0, 0
+                            , ParameterType.ENUM, Var_WP2_Block2_Jalousie.Create(), 0, true
                             , 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_Jalousie");
                     }
 
@@ -613,8 +613,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // The mask 63 spans the six low bits of 93, which is enough for the 64
                         // scene options 0 to 63.
-                        Initialize(93, AddressAttribute._BIT_ABSOLUTE_ADDRESS, 1, 63, 0, 0
-                            , ParameterType._1_BIT, Var_WP2_Block2_LSZ.Create(), 0, true
+                        Initialize(93, AddressAttribute.None, 1, 63, 0, 0
+                            , ParameterType.ENUM, Var_WP2_Block2_LSZ.Create(), 0, true
                             , 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_LSZ");
                     }
 
@@ -747,8 +747,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // The whole byte at 93 is used, with range 255 and a one-byte unsigned
                         // type. The variable below limits the shown value to a percentage.
-                        Initialize(93, AddressAttribute._BIT_ABSOLUTE_ADDRESS, 1, 255, 0, 0
-                            , ParameterType._1_BYTE_UNSIGNED, Var_WP2_Block2_1ByteProzent.Create(), 0, true
+                        Initialize(93, AddressAttribute.None, 1, 255, 0, 0
+                            , ParameterType.V_CONST, Var_WP2_Block2_1ByteProzent.Create(), 0, true
                             , 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_1ByteProzent");
                     }
 
@@ -814,8 +814,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // The byte field is the same as the percent entry's. Its variable sets no
                         // factor, and its range 0 to 255 matches the byte range.
-                        Initialize(93, AddressAttribute._BIT_ABSOLUTE_ADDRESS, 1, 255, 0, 0
-                            , ParameterType._1_BYTE_UNSIGNED, Var_WP2_Block2_1Byte0_255.Create(), 0, true
+                        Initialize(93, AddressAttribute.None, 1, 255, 0, 0
+                            , ParameterType.V_CONST, Var_WP2_Block2_1Byte0_255.Create(), 0, true
                             , 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP2_Block2_1Byte0_255");
                     }
 

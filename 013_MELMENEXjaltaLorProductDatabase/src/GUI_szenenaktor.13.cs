@@ -73,7 +73,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      1           /*maxValue*/,
                      0           /*Bit mask*/,
                      0           /*Shift*/,
-                     MELMENEX.jaltaLor.PDBEnums.ParameterType.enum_parameter             /*parameterType*/,        
+                     MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM             /*parameterType*/,        
                      Var_Wert_Szene2_AktorI_Jalousie.Create(), 
                      0          /*relativeOffset*/, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorI_Jalousie");
           
@@ -149,7 +149,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      255         /*maxValue*/,
                      0           /*Bit mask*/,
                      0           /*Shift*/,
-                     ParameterType.arithmetic_parameter             /*parameterType*/,        
+                     ParameterType.V_CONST             /*parameterType*/,        
                      Var_Wert_Szene2_AktorI_1ByteProzent.Create(), 
                      0          /*relativeOffset*/, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorI_1ByteProzent");
         }
@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      255         /*maxValue*/,
                      0           /*Bit mask*/,
                      0           /*Shift*/,
-                     ParameterType.arithmetic_parameter             /*parameterType*/,        
+                     ParameterType.V_CONST             /*parameterType*/,        
                      Var_Wert_Szene2_AktorI_1Byte0_255.Create(), 
                      0          /*relativeOffset*/, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorI_1Byte0_255");
         }
@@ -269,7 +269,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      65535         /*maxValue*/,
                      0           /*Bit mask*/,
                      0           /*Shift*/,
-                     ParameterType.arithmetic_parameter             /*parameterType*/,        
+                     ParameterType.V_CONST             /*parameterType*/,        
                      Var_Wert_Szene2_AktorI_2ByteUnsigned.Create(), 
                      0          /*relativeOffset*/, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorI_2ByteUnsigned");
         }
@@ -327,7 +327,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      65535         /*maxValue*/,
                      0           /*Bit mask*/,
                      0           /*Shift*/,
-                     PDBEnums.ParameterType.value_parameter             /*parameterType*/,        
+                     PDBEnums.ParameterType.DPT             /*parameterType*/,        
                      Par_Wert_Szene2_AktorI_TempRel.Var_Wert_Szene2_AktorI_TempRel.Create(), 
                      0          /*relativeOffset*/, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorI_TempRel");
         }
@@ -391,7 +391,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      65535         /*maxValue*/,
                      0           /*Bit mask*/,
                      20           /*Shift*/,
-                     PDBEnums.ParameterType.value_parameter             /*parameterType*/,        
+                     PDBEnums.ParameterType.DPT             /*parameterType*/,        
                      Par_Wert_Szene2_AktorI_TempAbs.Var_Wert_Szene2_AktorI_TempAbs.Create(), 
                      0          /*relativeOffset*/, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorI_TempAbs");
         }
@@ -460,7 +460,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      128         /*maxValue*/,
                      7           /*Bit mask*/,
                      0           /*Shift*/,
-                     ParameterType.enum_parameter        /*parameterType*/,        
+                     ParameterType.ENUM        /*parameterType*/,        
                      Var_AktorJ_Szene2.Create(), 
                      0          /*relativeOffset*/, true, 1020, "Text_AktorgruppeJ", "hlpTxt$GUI_SzenenAktor$Par_AktorJ_Szene2");
         }
@@ -522,7 +522,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      1           /*maxValue*/,
                      0           /*Bit mask*/,
                      1           /*Shift*/,
-                     ParameterType.enum_parameter, 
+                     ParameterType.ENUM, 
                      Var_Wert_Szene2_AktorJ_Schalten.Create(), 
                      0          /*relativeOffset*/, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorJ_Schalten");
           
@@ -588,7 +588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      1           /*maxValue*/,
                      0          /*Bit mask*/,
                      0           /*Shift*/,
-                     ParameterType.enum_parameter             /*parameterType*/,        
+                     ParameterType.ENUM             /*parameterType*/,        
                      Var_Wert_Szene2_AktorJ_Jalousie.Create(), 
                      0          /*relativeOffset*/, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorJ_Jalousie");
           
@@ -659,7 +659,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      255           /*maxValue*/,
                      0           /*Bit mask*/,
                      0           /*Shift*/,
-                     ParameterType.arithmetic_parameter             /*parameterType*/,        
+                     ParameterType.V_CONST             /*parameterType*/,        
                      Var_Wert_Szene2_AktorJ_1ByteProzent.Create(), 
                      0          /*relativeOffset*/, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorJ_1ByteProzent");
           
@@ -722,7 +722,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      255           /*maxValue*/,
                      0           /*Bit mask*/,
                      0           /*Shift*/,
-                     ParameterType.arithmetic_parameter             /*parameterType*/,        
+                     ParameterType.V_CONST             /*parameterType*/,        
                      Var_Wert_Szene2_AktorJ_1Byte0_255.Create(), 
                      0          /*relativeOffset*/, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorJ_1Byte0_255");
           
@@ -784,7 +784,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      65535            /*maxValue*/,
                      0           /*Bit mask*/,
                      0           /*Shift*/,
-                     ParameterType.arithmetic_parameter             /*parameterType*/,        
+                     ParameterType.V_CONST             /*parameterType*/,        
                      Var_Wert_Szene2_AktorJ_2ByteUnsigned.Create(), 
                      0          /*relativeOffset*/, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorJ_2ByteUnsigned");
           

@@ -96,7 +96,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Wert(Application application)
 			{
 				this.Application = application;
-				this.Initialize(0, true, false, true, false, true, false, true, (Byte)((Priority)Priority.Low), (ObjectType)ObjectType.Bit1, 0, "Text_Naeherung");
+				this.Initialize(0, true, false, true, false, true, false, true, (Byte)((Priority)Priority.Low), (ObjectType)ObjectType.Bit, 0, "Text_Naeherung");
 			}
 
 			/// <summary>
@@ -124,14 +124,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// through to Bit1. Convert.ToInt64 turns a null value into 0 and throws on a
 					// non-numeric string.
 					if(this.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1)
-						return (ObjectType)ObjectType.Byte1Unsigned0100Prozent;
+						return (ObjectType)ObjectType.Scaling;
 					
 					if(this.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 2)
-						return (ObjectType)ObjectType.Byte1Unsigned0255;
+						return (ObjectType)ObjectType.U8;
 
 					// Reached when the choice is 0, any value other than 1 or 2, or when the
 					// parameter is absent. In each of these cases the object stays one bit wide.
-					return (ObjectType)ObjectType.Bit1; 
+					return (ObjectType)ObjectType.Bit; 
 				}
 			}
 		}
@@ -149,7 +149,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Freigabe(Application application)
 			{
 				this.Application = application;
-				this.Initialize(1, true, false, false, false, true, false, true, (Byte)((Priority)Priority.Low), (ObjectType)ObjectType.Bit1, 1, "Text_Freigabe");
+				this.Initialize(1, true, false, false, false, true, false, true, (Byte)((Priority)Priority.Low), (ObjectType)ObjectType.Bit, 1, "Text_Freigabe");
 			}
 
 			/// <summary>
@@ -202,7 +202,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Allgemein(Application application)
 			{
 				this.Application = application;
-				this.Initialize(0, (AddressAttribute)AddressAttribute.Absolut, 1, (ulong)AddressSize.Bits255, (Byte)((AddressBit)AddressBit.Bit0), null, (ParameterType)ParameterType.Int, null, (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 100, "Text_AllgemeineParameter");
+				this.Initialize(0, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits255, (Byte)((AddressBit)AddressBit.Bit0), null, ParameterType.V_PAGE, null, (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 100, "Text_AllgemeineParameter");
 			}
 
 			/// <summary>
@@ -257,7 +257,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Timeout(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(5, (AddressAttribute)AddressAttribute.None, 2, (ulong)AddressSize.Bits255, (Byte)((AddressBit)AddressBit.Bit8), 10000, (ParameterType)ParameterType.Time, Par_Timeout.Var_Timeout.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 0, "Text_Nachlaufzeitmmss", "hlpTxt$App_Naeherung$Par_Timeout");
+					this.Initialize(5, (AddressAttribute)AddressAttribute.None, 2, (ulong)AddressSize.Bits255, (Byte)((AddressBit)AddressBit.Bit8), 10000, ParameterType.V_DYN_FREETIMER, Par_Timeout.Var_Timeout.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 0, "Text_Nachlaufzeitmmss", "hlpTxt$App_Naeherung$Par_Timeout");
 					this.Factor = Global_Var_Factor.Create();
 					this.Range = Global_Var_Range.Create();
 				}
@@ -306,7 +306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Objekttyp(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(9, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits128, (Byte)((AddressBit)AddressBit.Bit7), 0, (ParameterType)ParameterType.Enum, Par_Objekttyp.Var_Objekttyp.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 1, "Text_Objekttyp", "hlpTxt$App_Naeherung$Par_Objekttyp");
+					this.Initialize(9, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits128, (Byte)((AddressBit)AddressBit.Bit7), 0, ParameterType.ENUM, Par_Objekttyp.Var_Objekttyp.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 1, "Text_Objekttyp", "hlpTxt$App_Naeherung$Par_Objekttyp");
 				}
 
 				/// <summary>
@@ -361,7 +361,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Erweitert(Application application)
 			{
 				this.Application = application;
-				this.Initialize(0, (AddressAttribute)AddressAttribute.Absolut, 1, (ulong)AddressSize.Bits255, (Byte)((AddressBit)AddressBit.Bit0), null, (ParameterType)ParameterType.Int, null, (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 200, "Text_ErweiterteParameter");
+				this.Initialize(0, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits255, (Byte)((AddressBit)AddressBit.Bit0), null, ParameterType.V_PAGE, null, (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 200, "Text_ErweiterteParameter");
 			}
 
 			/// <summary>
@@ -425,10 +425,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Empfindlichkeit(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(3, (AddressAttribute)AddressAttribute.Absolut, 1, (ulong)AddressSize.Bits255, (Byte)((AddressBit)AddressBit.Bit0), 7, (ParameterType)ParameterType.Enum, Par_Empfindlichkeit.Var_Empfindlichkeit.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 0, "Text_EmpfindlichkeitderNaeherungsfunktion", "hlpTxt$App_Naeherung$Par_Empfindlichkeit");
+					this.Initialize(3, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits255, (Byte)((AddressBit)AddressBit.Bit0), 7, ParameterType.ENUM, Par_Empfindlichkeit.Var_Empfindlichkeit.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 0, "Text_EmpfindlichkeitderNaeherungsfunktion", "hlpTxt$App_Naeherung$Par_Empfindlichkeit");
 					// The Initialize call above was given None for the type extension. Assigning
 					// PopUp afterwards leaves PopUp as the value in place.
-					this.ParameterTypeExtension = ParameterTypeExtension.PopUp;
+					this.ParameterTypeExtension = ParameterTypeExtension.None;
 				}
 
 				/// <summary>
@@ -485,7 +485,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertEin_1Bit(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(7, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits1, (Byte)((AddressBit)AddressBit.Bit0), 1, (ParameterType)ParameterType.Enum, Par_WertEin_1Bit.Var_WertEin_1Bit.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 5, "Text_Einschaltwert", "hlpTxt$App_Naeherung$Par_WertEin_1Bit");
+					this.Initialize(7, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits1, (Byte)((AddressBit)AddressBit.Bit0), 1, ParameterType.ENUM, Par_WertEin_1Bit.Var_WertEin_1Bit.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 5, "Text_Einschaltwert", "hlpTxt$App_Naeherung$Par_WertEin_1Bit");
 				}
 
 				/// <summary>
@@ -548,7 +548,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertAus_1Bit(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(8, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits1, (Byte)((AddressBit)AddressBit.Bit0), 0, (ParameterType)ParameterType.Enum, Par_WertAus_1Bit.Var_WertAus_1Bit.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 6, "Text_Ausschaltwert", "hlpTxt$App_Naeherung$Par_WertAus_1Bit");
+					this.Initialize(8, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits1, (Byte)((AddressBit)AddressBit.Bit0), 0, ParameterType.ENUM, Par_WertAus_1Bit.Var_WertAus_1Bit.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 6, "Text_Ausschaltwert", "hlpTxt$App_Naeherung$Par_WertAus_1Bit");
 				}
 
 				/// <summary>
@@ -603,7 +603,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertEin_1ByteProzent(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(7, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits255, (Byte)((AddressBit)AddressBit.Bit0), 100, (ParameterType)ParameterType.Temperature, Par_WertEin_1ByteProzent.Var_WertEin_1ByteProzent.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 7, "Text_EinschaltwertProzent", "hlpTxt$App_Naeherung$Par_WertEin_1ByteProzent");
+					this.Initialize(7, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits255, (Byte)((AddressBit)AddressBit.Bit0), 100, ParameterType.V_CONST, Par_WertEin_1ByteProzent.Var_WertEin_1ByteProzent.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 7, "Text_EinschaltwertProzent", "hlpTxt$App_Naeherung$Par_WertEin_1ByteProzent");
 				}
 
 				/// <summary>
@@ -665,7 +665,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertAus_1ByteProzent(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(8, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits255, (Byte)((AddressBit)AddressBit.Bit0), 0, (ParameterType)ParameterType.Temperature, Par_WertAus_1ByteProzent.Var_WertAus_1ByteProzent.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 8, "Text_AusschaltwertProzent", "hlpTxt$App_Naeherung$Par_WertAus_1ByteProzent");
+					this.Initialize(8, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits255, (Byte)((AddressBit)AddressBit.Bit0), 0, ParameterType.V_CONST, Par_WertAus_1ByteProzent.Var_WertAus_1ByteProzent.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 8, "Text_AusschaltwertProzent", "hlpTxt$App_Naeherung$Par_WertAus_1ByteProzent");
 				}
 
 				/// <summary>
@@ -725,7 +725,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertEin_1Byte0_255(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(7, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits255, (Byte)((AddressBit)AddressBit.Bit0), 255, (ParameterType)ParameterType.Temperature, Par_WertEin_1Byte0_255.Var_WertEin_1Byte0_255.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 9, "Text_Einschaltwert", "hlpTxt$App_Naeherung$Par_WertEin_1Byte0_255");
+					this.Initialize(7, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits255, (Byte)((AddressBit)AddressBit.Bit0), 255, ParameterType.V_CONST, Par_WertEin_1Byte0_255.Var_WertEin_1Byte0_255.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 9, "Text_Einschaltwert", "hlpTxt$App_Naeherung$Par_WertEin_1Byte0_255");
 				}
 
 				/// <summary>
@@ -785,7 +785,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertAus_1Byte0_255(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(8, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits255, (Byte)((AddressBit)AddressBit.Bit0), 0, (ParameterType)ParameterType.Temperature, Par_WertAus_1Byte0_255.Var_WertAus_1Byte0_255.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 10, "Text_Ausschaltwert", "hlpTxt$App_Naeherung$Par_WertAus_1Byte0_255");
+					this.Initialize(8, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits255, (Byte)((AddressBit)AddressBit.Bit0), 0, ParameterType.V_CONST, Par_WertAus_1Byte0_255.Var_WertAus_1Byte0_255.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 10, "Text_Ausschaltwert", "hlpTxt$App_Naeherung$Par_WertAus_1Byte0_255");
 				}
 
 				/// <summary>
@@ -845,7 +845,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FreigabeObjekt(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(9, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits64, (Byte)((AddressBit)AddressBit.Bit6), 0, (ParameterType)ParameterType.Enum, Par_FreigabeObjekt.Var_FreigabeObjekt.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 2, "Text_Freigabeobjekt", "hlpTxt$App_Naeherung$Par_FreigabeObjekt");
+					this.Initialize(9, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits64, (Byte)((AddressBit)AddressBit.Bit6), 0, ParameterType.ENUM, Par_FreigabeObjekt.Var_FreigabeObjekt.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 2, "Text_Freigabeobjekt", "hlpTxt$App_Naeherung$Par_FreigabeObjekt");
 				}
 
 				/// <summary>
@@ -895,7 +895,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_LogikFreigabe(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(9, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits32, (Byte)((AddressBit)AddressBit.Bit5), 0, (ParameterType)ParameterType.Enum, Par_LogikFreigabe.Var_FreigabeObjekt.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 3, "Text_LogikderFreigabefunktion", "hlpTxt$App_Naeherung$Par_LogikFreigabe");
+					this.Initialize(9, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits32, (Byte)((AddressBit)AddressBit.Bit5), 0, ParameterType.ENUM, Par_LogikFreigabe.Var_FreigabeObjekt.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 3, "Text_LogikderFreigabefunktion", "hlpTxt$App_Naeherung$Par_LogikFreigabe");
 				}
 
 				/// <summary>
@@ -958,7 +958,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FreigabeNachBusSpannung(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(9, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits16, (Byte)((AddressBit)AddressBit.Bit4), 0, (ParameterType)ParameterType.Enum, Par_FreigabeNachBusSpannung.Var_FreigabeObjekt.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 4, "Text_FreigabenachBusspannungswiederkehr", "hlpTxt$App_Naeherung$Par_FreigabeNachBusSpannung");
+					this.Initialize(9, (AddressAttribute)AddressAttribute.None, 1, (ulong)AddressSize.Bits16, (Byte)((AddressBit)AddressBit.Bit4), 0, ParameterType.ENUM, Par_FreigabeNachBusSpannung.Var_FreigabeObjekt.Create(), (Byte)((ParameterTypeExtension)ParameterTypeExtension.None), true, 4, "Text_FreigabenachBusspannungswiederkehr", "hlpTxt$App_Naeherung$Par_FreigabeNachBusSpannung");
 				}
 
 				/// <summary>

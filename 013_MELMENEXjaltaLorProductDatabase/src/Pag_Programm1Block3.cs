@@ -18,17 +18,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Pag_Programm1Block3(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					// Unlike the value parameters, it uses AddressAttribute.Application and
+					// Unlike the value parameters, it uses AddressAttribute.None and
 					// ParameterType.Address and passes null for both DefaultValue and
 					// VariableEnum, so it has no option list or range of its own.
 					Initialize(
 						0,					//Address
-						AddressAttribute.Application,					//AddressAttribute
+						AddressAttribute.None,					//AddressAttribute
 						1,					//AddressNumber
 						255,					//Value
 						0,					//BitPosition
 						null,			//DefaultValue
-						ParameterType.Address,					//Type
+						ParameterType.V_PAGE,					//Type
 						null,					//VariableEnum
 						0,					//CompareFlags
 						true,					//AveragingFlag 

@@ -25,7 +25,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // parameter and its variable agree on 0 to 65535. Apart from the first
                     // argument (258U here, 260U for the H two-byte variant), this call matches the
                     // H one, including 1105 and Text_Wert.
-                    this.Initialize(258U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 2U, 65535UL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Display_Unsigned, Var_Wert_Szene6_AktorG_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_2ByteUnsigned");
+                    this.Initialize(258U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2U, 65535UL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene6_AktorG_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_2ByteUnsigned");
                 }
                 /// <summary>
                 /// Every call builds a new parameter holding a new variable, and nothing is cached.
@@ -68,7 +68,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Differs from the two-byte G call only in Display_Float and the number 1106.
                     // Slot 258U and size 2U are shared with it, and Exists lets only one of the
                     // variants show at a time.
-                    this.Initialize(258U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 2U, 65535UL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Display_Float, Var_Wert_Szene6_AktorG_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_TempRel");
+                    this.Initialize(258U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2U, 65535UL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene6_AktorG_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_TempRel");
                 }
                 public static Par_Wert_Szene6_AktorG_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 { return new Par_Wert_Szene6_AktorG_TempRel(parameter); }
@@ -102,7 +102,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Differs from the relative G call in two ways: the sixth argument is 20
                     // rather than 0, and the number is 1107. The float limits are set on the
                     // nested variable, not here.
-                    this.Initialize(258U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 2U, 65535UL, 0x00, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.Display_Float, Var_Wert_Szene6_AktorG_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_TempAbs");
+                    this.Initialize(258U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2U, 65535UL, 0x00, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene6_AktorG_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorG_TempAbs");
                 }
                 public static Par_Wert_Szene6_AktorG_TempAbs Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 { return new Par_Wert_Szene6_AktorG_TempAbs(parameter); }
@@ -136,7 +136,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_AktorH_Szene6(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(245U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1U, 0x80, 0x07, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Bit_Enum, Var_AktorH_Szene6.Create(), 0, true, 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene6");
+                    this.Initialize(245U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 0x80, 0x07, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_AktorH_Szene6.Create(), 0, true, 1020, "Text_AktorgruppeH", "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene6");
                 }
                 public static Par_AktorH_Szene6 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 { return new Par_AktorH_Szene6(parameter); }
@@ -181,7 +181,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Compared with the blind call, only three things differ: the sixth argument
                     // (1 here, 0 there), the nested variable, and the number (1101 against 1102).
                     // Both pass 261U, 1U, 0x01 and 0x00.
-                    this.Initialize(261U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1U, 0x01, 0x00, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Bit_Enum, Var_Wert_Szene6_AktorH_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorH_Schalten");
+                    this.Initialize(261U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 0x01, 0x00, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene6_AktorH_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorH_Schalten");
                 }
                 public static Par_Wert_Szene6_AktorH_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 { return new Par_Wert_Szene6_AktorH_Schalten(parameter); }
@@ -219,7 +219,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Apart from the nested variable, this call matches the switching call except
                     // for the sixth argument 0 and the number 1102.
-                    this.Initialize(261U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1U, 0x01, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Bit_Enum, Var_Wert_Szene6_AktorH_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorH_Jalousie");
+                    this.Initialize(261U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 0x01, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene6_AktorH_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorH_Jalousie");
                 }
                 public static Par_Wert_Szene6_AktorH_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 { return new Par_Wert_Szene6_AktorH_Jalousie(parameter); }
@@ -257,7 +257,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 255UL while its variable limits entry to 0 to 100. Its text key
                     // Text_WertProzent differs from the Text_Wert used by every other value
                     // parameter in this file.
-                    this.Initialize(261U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1U, 255UL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Display_Unsigned, Var_Wert_Szene6_AktorH_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorH_1ByteProzent");
+                    this.Initialize(261U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 255UL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene6_AktorH_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorH_1ByteProzent");
                 }
                 public static Par_Wert_Szene6_AktorH_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 { return new Par_Wert_Szene6_AktorH_1ByteProzent(parameter); }
@@ -289,7 +289,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Same first argument, size, 255UL and 0x00 as the percent variant. Its
                     // variable, however, allows the whole 0 to 255 range and sets no Factor.
-                    this.Initialize(261U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1U, 255UL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Display_Unsigned, Var_Wert_Szene6_AktorH_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorH_1Byte0_255");
+                    this.Initialize(261U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 255UL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene6_AktorH_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorH_1Byte0_255");
                 }
                 public static Par_Wert_Szene6_AktorH_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 { return new Par_Wert_Szene6_AktorH_1Byte0_255(parameter); }
@@ -321,7 +321,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The H two-byte variants use 260U, while the four one-byte H variants use
                     // 261U. Otherwise this call matches the G two-byte call, including 1105 and
                     // Text_Wert.
-                    this.Initialize(260U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 2U, 65535UL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Display_Unsigned, Var_Wert_Szene6_AktorH_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorH_2ByteUnsigned");
+                    this.Initialize(260U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2U, 65535UL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene6_AktorH_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorH_2ByteUnsigned");
                 }
                 public static Par_Wert_Szene6_AktorH_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 { return new Par_Wert_Szene6_AktorH_2ByteUnsigned(parameter); }
@@ -348,7 +348,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Shares 260U and size 2U with the two-byte H variant and differs from it only
                     // in Display_Float and 1106.
-                    this.Initialize(260U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 2U, 65535UL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Display_Float, Var_Wert_Szene6_AktorH_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorH_TempRel");
+                    this.Initialize(260U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2U, 65535UL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene6_AktorH_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorH_TempRel");
                 }
                 public static Par_Wert_Szene6_AktorH_TempRel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 { return new Par_Wert_Szene6_AktorH_TempRel(parameter); }
@@ -379,7 +379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Matches the G absolute call except for 260U, and keeps the sixth argument 20
                     // and the number 1107.
-                    this.Initialize(260U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 2U, 65535UL, 0x00, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.Display_Float, Var_Wert_Szene6_AktorH_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorH_TempAbs");
+                    this.Initialize(260U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2U, 65535UL, 0x00, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene6_AktorH_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorH_TempAbs");
                 }
                 public static Par_Wert_Szene6_AktorH_TempAbs Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 { return new Par_Wert_Szene6_AktorH_TempAbs(parameter); }
@@ -413,7 +413,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_AktorI_Szene6(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(244U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1U, 0x40, 0x06, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Bit_Enum, Var_AktorI_Szene6.Create(), 0, true, 1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene6");
+                    this.Initialize(244U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 0x40, 0x06, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_AktorI_Szene6.Create(), 0, true, 1020, "Text_AktorgruppeI", "hlpTxt$GUI_SzenenAktor$Par_AktorI_Szene6");
                 }
                 public static Par_AktorI_Szene6 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 { return new Par_AktorI_Szene6(parameter); }
@@ -450,7 +450,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Matches the H switching call except for the first argument, 263U instead of
                     // 261U. It keeps the sixth argument 1 and the number 1101.
-                    this.Initialize(263U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1U, 0x01, 0x00, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Bit_Enum, Var_Wert_Szene6_AktorI_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_Schalten");
+                    this.Initialize(263U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 0x01, 0x00, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene6_AktorI_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorI_Schalten");
                 }
                 /// <summary>
                 /// Like every Create here, this returns a new instance whose parent is the given

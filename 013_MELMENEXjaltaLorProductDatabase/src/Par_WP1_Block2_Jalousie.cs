@@ -36,12 +36,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// the highest option code of Var_WP1_Block2_Jalousie.
 						Initialize(
 							52,					//Address
-							AddressAttribute.Language,					//AddressAttribute
+							AddressAttribute.None,					//AddressAttribute
 							1,					//AddressNumber
 							1,					//Value
 							0,					//BitPosition
 							0,			//DefaultValue
-							ParameterType.Enum,					//Type
+							ParameterType.ENUM,					//Type
 							Var_WP1_Block2_Jalousie.Create(),					//VariableEnum
 							0,					//CompareFlags
 							true,					//AveragingFlag 
@@ -140,12 +140,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// the 64 light-scene options below; ItemIndex 30 follows Jalousie's 29.
 						Initialize(
 							52,					//Address
-							AddressAttribute.Language,					//AddressAttribute
+							AddressAttribute.None,					//AddressAttribute
 							1,					//AddressNumber
 							63,					//Value
 							0,					//BitPosition
 							0,			//DefaultValue
-							ParameterType.Enum,					//Type
+							ParameterType.ENUM,					//Type
 							Var_WP1_Block2_LSZ.Create(),					//VariableEnum
 							0,					//CompareFlags
 							true,					//AveragingFlag 
@@ -295,12 +295,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// 255 is the largest unsigned byte.
 						Initialize(
 							52,					//Address
-							AddressAttribute.Language,					//AddressAttribute
+							AddressAttribute.None,					//AddressAttribute
 							1,					//AddressNumber
 							255,					//Value
 							0,					//BitPosition
 							0,			//DefaultValue
-							ParameterType.Unsigned,					//Type
+							ParameterType.V_CONST,					//Type
 							Var_WP1_Block2_1ByteProzent.Create(),					//VariableEnum
 							0,					//CompareFlags
 							true,					//AveragingFlag 
@@ -386,12 +386,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// sets no Factor; it shares the UserText Text_Wert with the blind value.
 						Initialize(
 							52,					//Address
-							AddressAttribute.Language,					//AddressAttribute
+							AddressAttribute.None,					//AddressAttribute
 							1,					//AddressNumber
 							255,					//Value
 							0,					//BitPosition
 							0,			//DefaultValue
-							ParameterType.Unsigned,					//Type
+							ParameterType.V_CONST,					//Type
 							Var_WP1_Block2_1Byte0_255.Create(),					//VariableEnum
 							0,					//CompareFlags
 							true,					//AveragingFlag 
@@ -477,12 +477,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// time; both temperatures use Float16.
 						Initialize(
 							51,					//Address
-							AddressAttribute.Language,					//AddressAttribute
+							AddressAttribute.None,					//AddressAttribute
 							2,					//AddressNumber
 							65535,					//Value
 							0,					//BitPosition
 							0,			//DefaultValue
-							ParameterType.Float16,					//Type
+							ParameterType.DPT,					//Type
 							Var_WP1_Block2_RelTemp.Create(),					//VariableEnum
 							0,					//CompareFlags
 							true,					//AveragingFlag 
@@ -567,12 +567,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// apart by their Exists getters, not by item index.
 						Initialize(
 							51,					//Address
-							AddressAttribute.Language,					//AddressAttribute
+							AddressAttribute.None,					//AddressAttribute
 							2,					//AddressNumber
 							65535,					//Value
 							0,					//BitPosition
 							20,			//DefaultValue
-							ParameterType.Float16,					//Type
+							ParameterType.DPT,					//Type
 							Var_WP1_Block2_AbsTemp.Create(),					//VariableEnum
 							0,					//CompareFlags
 							true,					//AveragingFlag 
@@ -655,12 +655,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Float16, with ItemIndex 34.
 						Initialize(
 							51,					//Address
-							AddressAttribute.Language,					//AddressAttribute
+							AddressAttribute.None,					//AddressAttribute
 							2,					//AddressNumber
 							65535,					//Value
 							0,					//BitPosition
 							0,			//DefaultValue
-							ParameterType.Unsigned,					//Type
+							ParameterType.V_CONST,					//Type
 							Var_WP1_Block2_2ByteUnsigned.Create(),					//VariableEnum
 							0,					//CompareFlags
 							true,					//AveragingFlag 
@@ -750,12 +750,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// BitPosition 2 with Value 4 here, and BitPosition 4 with Value 48 there.
 						Initialize(
 							48,					//Address
-							AddressAttribute.Language,					//AddressAttribute
+							AddressAttribute.None,					//AddressAttribute
 							1,					//AddressNumber
 							4,					//Value
 							2,					//BitPosition
 							0,			//DefaultValue
-							ParameterType.Enum,					//Type
+							ParameterType.ENUM,					//Type
 							Var_WP1_Block2_Astrofunktion.Create(),					//VariableEnum
 							0,					//CompareFlags
 							true,					//AveragingFlag 
@@ -813,12 +813,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// the three option codes 0 to 2 are the values it can hold.
 						Initialize(
 							48,					//Address
-							AddressAttribute.Language,					//AddressAttribute
+							AddressAttribute.None,					//AddressAttribute
 							1,					//AddressNumber
 							48,					//Value
 							4,					//BitPosition
 							0,			//DefaultValue
-							ParameterType.Enum,					//Type
+							ParameterType.ENUM,					//Type
 							Var_WP1_Block2_Sperrstatus.Create(),					//VariableEnum
 							0,					//CompareFlags
 							true,					//AveragingFlag 
@@ -911,12 +911,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// values 35 and 36.
 						Initialize(
 							53,					//Address
-							AddressAttribute.Language,					//AddressAttribute
+							AddressAttribute.None,					//AddressAttribute
 							1,					//AddressNumber
 							255,					//Value
 							0,					//BitPosition
 							0,			//DefaultValue
-							ParameterType.Unsigned,					//Type
+							ParameterType.V_CONST,					//Type
 							Var_WP1_Block2_Astro_Lock_Hour.Create(),					//VariableEnum
 							0,					//CompareFlags
 							true,					//AveragingFlag 
@@ -1003,12 +1003,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// 36.
 						Initialize(
 							54,					//Address
-							AddressAttribute.Language,					//AddressAttribute
+							AddressAttribute.None,					//AddressAttribute
 							1,					//AddressNumber
 							255,					//Value
 							0,					//BitPosition
 							0,			//DefaultValue
-							ParameterType.Unsigned,					//Type
+							ParameterType.V_CONST,					//Type
 							Var_WP1_Block2_Astro_Lock_Minute.Create(),					//VariableEnum
 							0,					//CompareFlags
 							true,					//AveragingFlag 

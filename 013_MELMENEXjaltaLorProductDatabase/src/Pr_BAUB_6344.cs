@@ -9,13 +9,8 @@
  * ApplyDeviceConfigurationParameters before returning whatever that call leaves in the variable.
  */
 using System;
-using MELMENEX.jaltaLor.ToolAccess;
-using MELMENEX.jaltaLor.ToolConversion;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.Generic;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.GlobalData;
-using MELMENEX.jaltaLor.PluginInterface;
 
 namespace MELMENEX.jaltaLor.ProductDatabase {
   public partial class Pr_BAUB_6344:Product {

@@ -38,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				255ul,                  //Wert DefaultValue
 				0,                      //Wert BitOffsetInByte
 				0,                      //Wert BitSize
-				ParameterType.Enum,                   //Wert ParameterType
+				ParameterType.ENUM,                   //Wert ParameterType
 				Var_IR_Bereich.Create(),
 				0,                              //Wert ControlByte (nur ein Parameter pro Product mit diesem ControlByte, Wert 64 erzeugt den Link-Button, 0 = kein LinkButton)   
 				true,			         // .. setting  default->true

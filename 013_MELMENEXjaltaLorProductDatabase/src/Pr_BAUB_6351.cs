@@ -175,8 +175,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Initialize supplies the address attributes, default value 0, the LongReference
                // type and a new Var_IR_Bereich holding the allowed values. def_value 0 is the
                // value mapped to Text_Weiß below.
-               this.Initialize(0 /*part_idx*/, AddressAttribute.IndOffsetActive /*addr_attr*/, 1 /*addr_high*/, 0xFF /*addr_low*/, 
-                               0 /*addr_bit*/, 0 /*def_value*/, ParameterType.LongReference /*param_type*/, Var_IR_Bereich.Create() /*variable*/, 
+               this.Initialize(0 /*part_idx*/, AddressAttribute.None /*addr_attr*/, 1 /*addr_high*/, 0xFF /*addr_low*/, 
+                               0 /*addr_bit*/, 0 /*def_value*/, ParameterType.ENUM /*param_type*/, Var_IR_Bereich.Create() /*variable*/, 
                                0 /*rep_cnt*/, true /*visible*/, 0 /* spec_appl_state */, "Text_IR_Bereich" /*vendor_specific_attributes*/, null /*protected_attributes*/);  
            }
            

@@ -17,7 +17,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private App_JalousieDrehen(Channel channel)
 		{
 			Channel = channel;
-			Initialize(1, AppType.App_Jalousieaktor, 0xB013, 6, "Text_JalousieDrueck_Drehbetaetigung", "hlpTxt$App_JalousieDrehen");
+			Initialize(1, AppType.Standard, 0xB013, 6, "Text_JalousieDrueck_Drehbetaetigung", "hlpTxt$App_JalousieDrehen");
 		}
 
 		public static App_JalousieDrehen Create (Channel channel)
@@ -31,7 +31,7 @@ public class Obj_Fahren : CommunicationObject
 	private Obj_Fahren(Application application)
 	{
 		Application = application;
-		Initialize(0, true, false, true, false, true, false, true, 3, ObjectType.DT_Enum, 0, "Text_Fahren", null);
+		Initialize(0, true, false, true, false, true, false, true, 3, ObjectType.U8, 0, "Text_Fahren", null);
 	}
 
 	public static Obj_Fahren Create (Application application)
@@ -44,7 +44,7 @@ public class Obj_Verstellen : CommunicationObject
 	private Obj_Verstellen(Application application)
 	{
 		Application = application;
-		Initialize(1, true, false, true, false, true, false, true, 3, ObjectType.DPT_UpDown, 1, "Text_Verstellen", null);
+		Initialize(1, true, false, true, false, true, false, true, 3, ObjectType.Bit, 1, "Text_Verstellen", null);
 	}
 
 	public static Obj_Verstellen Create (Application application)
@@ -95,7 +95,7 @@ public class Par_JalousieFunktion : Parameter
 		Application = application;
 		// Shares byte 0x5 with the other two parameters: mask 0xC0 with shift 6 keeps the function
 		// in the top two bits.
-		Initialize(0x5, AddressAttribute.Offset, 1, 0xC0, 6, 2, ParameterType.ParBitSet, Var_JalousieFunktion.Create(), 0, true , 0, "Text_ArbeitsweiseJalousiefunktion", "hlpTxt$App_JalousieDrehen$Par_JalousieFunktion");
+		Initialize(0x5, AddressAttribute.None, 1, 0xC0, 6, 2, ParameterType.ENUM, Var_JalousieFunktion.Create(), 0, true , 0, "Text_ArbeitsweiseJalousiefunktion", "hlpTxt$App_JalousieDrehen$Par_JalousieFunktion");
 	}
 
 	public static Par_JalousieFunktion Create( Application application )
@@ -124,7 +124,7 @@ public class Par_AnzahlRasten : Parameter
 		Application = application;
 		// Mask 0xF holds the step count in the low four bits of byte 0x5, so the 2 to 15 range
 		// fits; the default is 3.
-		Initialize(0x5, AddressAttribute.Offset, 1, 0xF, 0, 3, ParameterType.ParUnsigned, Var_AnzahlRasten.Create(), 0, true , 3, "Text_FahrenabAnzahlgedrehterRastungenin1Sek", "hlpTxt$App_JalousieDrehen$Par_AnzahlRasten");
+		Initialize(0x5, AddressAttribute.None, 1, 0xF, 0, 3, ParameterType.V_CONST, Var_AnzahlRasten.Create(), 0, true , 3, "Text_FahrenabAnzahlgedrehterRastungenin1Sek", "hlpTxt$App_JalousieDrehen$Par_AnzahlRasten");
 	}
 
 	public static Par_AnzahlRasten Create( Application application )
@@ -170,7 +170,7 @@ public class Par_Arbeitsweise : Parameter
 		Application = application;
 		// Mask 0x10 with shift 4 places the direction in bit 4 of byte 0x5, clear of the other two
 		// fields.
-		Initialize(0x5, AddressAttribute.Offset, 1, 0x10, 4, 1, ParameterType.ParBitSet, Var_Arbeitsweise.Create(), 0, true , 2, "Text_ArbeitsweisederDrehbetaetigung", "hlpTxt$App_JalousieDrehen$Par_Arbeitsweise");
+		Initialize(0x5, AddressAttribute.None, 1, 0x10, 4, 1, ParameterType.ENUM, Var_Arbeitsweise.Create(), 0, true , 2, "Text_ArbeitsweisederDrehbetaetigung", "hlpTxt$App_JalousieDrehen$Par_Arbeitsweise");
 	}
 
 	public static Par_Arbeitsweise Create( Application application )

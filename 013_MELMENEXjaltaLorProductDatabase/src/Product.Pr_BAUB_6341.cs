@@ -8,7 +8,6 @@
 using System.ComponentModel;
 
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.ProductDatabase.Res;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {

@@ -41,7 +41,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // within slot 170, and a new day must keep that pair consistent. The help
                         // key repeats the class name as a literal string, so renaming the class
                         // does not update it.
-                        this.Initialize((UInt16)170, (AddressAttribute)0, 1, (UInt16)4, (byte)(2), 0, ParameterType.Enum, Var_WP4_Block2_Wednesday_active.Create(), (byte)(0), true, 22, @"Text_Mittwoch", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Wednesday_active");
+                        this.Initialize((UInt16)170, (AddressAttribute)0, 1, (UInt16)4, (byte)(2), 0, ParameterType.ENUM, Var_WP4_Block2_Wednesday_active.Create(), (byte)(0), true, 22, @"Text_Mittwoch", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Wednesday_active");
                     }
                     /// <summary>
                     /// Factory used by the enclosing page; it returns a new instance on every call
@@ -89,7 +89,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Mask 8 with shift 3 keeps the pattern 8 = 1 << 3. Only the twelfth
                         // argument (21) and the text keys differ from Wednesday.
-                        this.Initialize((UInt16)170, (AddressAttribute)0, 1, (UInt16)8, (byte)(3), 0, ParameterType.Enum, Var_WP4_Block2_Thursday_active.Create(), (byte)(0), true, 21, @"Text_Donnerstag", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Thursday_active");
+                        this.Initialize((UInt16)170, (AddressAttribute)0, 1, (UInt16)8, (byte)(3), 0, ParameterType.ENUM, Var_WP4_Block2_Thursday_active.Create(), (byte)(0), true, 21, @"Text_Donnerstag", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Thursday_active");
                     }
                     public static GUI_Wochenschaltuhr.Pag_Programm4.Pag_Programm4Block2.Par_WP4_Block2_Thursday_active Create(Parameter parameter)
                     {
@@ -124,7 +124,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Mask 16 with shift 4 (16 = 1 << 4). The mask and shift must stay
                         // distinct from the other days so that the flags do not overlap.
-                        this.Initialize((UInt16)170, (AddressAttribute)0, 1, (UInt16)16, (byte)(4), 0, ParameterType.Enum, Var_WP4_Block2_Friday_active.Create(), (byte)(0), true, 20, @"Text_Freitag", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Friday_active");
+                        this.Initialize((UInt16)170, (AddressAttribute)0, 1, (UInt16)16, (byte)(4), 0, ParameterType.ENUM, Var_WP4_Block2_Friday_active.Create(), (byte)(0), true, 20, @"Text_Freitag", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Friday_active");
                     }
                     public static GUI_Wochenschaltuhr.Pag_Programm4.Pag_Programm4Block2.Par_WP4_Block2_Friday_active Create(Parameter parameter)
                     {
@@ -159,7 +159,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Mask 32 with shift 5 (32 = 1 << 5). The twelfth argument keeps falling
                         // by one per day, 22 for Wednesday down to 19 here.
-                        this.Initialize((UInt16)170, (AddressAttribute)0, 1, (UInt16)32, (byte)(5), 0, ParameterType.Enum, Var_WP4_Block2_Saturday_active.Create(), (byte)(0), true, 19, @"Text_Samstag", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Saturday_active");
+                        this.Initialize((UInt16)170, (AddressAttribute)0, 1, (UInt16)32, (byte)(5), 0, ParameterType.ENUM, Var_WP4_Block2_Saturday_active.Create(), (byte)(0), true, 19, @"Text_Samstag", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Saturday_active");
                     }
                     public static GUI_Wochenschaltuhr.Pag_Programm4.Pag_Programm4Block2.Par_WP4_Block2_Saturday_active Create(Parameter parameter)
                     {
@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Mask 64 with shift 6 (64 = 1 << 6). With the masks 4 through 64 used by
                         // Wednesday to Sunday, the weekday bits in this class cover values up to
                         // 124 of the byte.
-                        this.Initialize((UInt16)170, (AddressAttribute)0, 1, (UInt16)64, (byte)(6), 0, ParameterType.Enum, Var_WP4_Block2_Sunday_active.Create(), (byte)(0), true, 18, @"Text_Sonntag", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Sunday_active");
+                        this.Initialize((UInt16)170, (AddressAttribute)0, 1, (UInt16)64, (byte)(6), 0, ParameterType.ENUM, Var_WP4_Block2_Sunday_active.Create(), (byte)(0), true, 18, @"Text_Sonntag", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Sunday_active");
                     }
                     public static GUI_Wochenschaltuhr.Pag_Programm4.Pag_Programm4Block2.Par_WP4_Block2_Sunday_active Create(Parameter parameter)
                     {
@@ -230,7 +230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Mask 3 with shift 0 covers the stored values 0 through 3, exactly the
                         // four options of the variable below. A fifth option with value 4 would
                         // need a wider mask.
-                        this.Initialize((UInt16)171, (AddressAttribute)0, 1, (UInt16)3, (byte)(0), 0, ParameterType.Enum, Var_WP4_Block2_Schaltblockstatus.Create(), (byte)(0), true, 27, @"Text_Zeitblock", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Schaltblockstatus");
+                        this.Initialize((UInt16)171, (AddressAttribute)0, 1, (UInt16)3, (byte)(0), 0, ParameterType.ENUM, Var_WP4_Block2_Schaltblockstatus.Create(), (byte)(0), true, 27, @"Text_Zeitblock", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Schaltblockstatus");
                     }
                     public static GUI_Wochenschaltuhr.Pag_Programm4.Pag_Programm4Block2.Par_WP4_Block2_Schaltblockstatus Create(Parameter parameter)
                     {
@@ -271,7 +271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Mask 1 with shift 0 holds only 0 or 1, matching the two options. Another
                         // value kind can leave wider bits in the same slot, and this mask limits
                         // what this field takes from it.
-                        this.Initialize((UInt16)175, (AddressAttribute)0, 1, (UInt16)1, (byte)(0), 0, ParameterType.Enum, Var_WP4_Block2_Schalten.Create(), (byte)(0), true, 28, @"Text_Wert", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Schalten");
+                        this.Initialize((UInt16)175, (AddressAttribute)0, 1, (UInt16)1, (byte)(0), 0, ParameterType.ENUM, Var_WP4_Block2_Schalten.Create(), (byte)(0), true, 28, @"Text_Wert", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Schalten");
                     }
                     public static GUI_Wochenschaltuhr.Pag_Programm4.Pag_Programm4Block2.Par_WP4_Block2_Schalten Create(Parameter parameter)
                     {
@@ -337,7 +337,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Apart from the class, the twelfth argument (29) and the help key, these
                         // arguments match the switch field's, so both write the same bit with 0 or
                         // 1.
-                        this.Initialize((UInt16)175, (AddressAttribute)0, 1, (UInt16)1, (byte)(0), 0, ParameterType.Enum, Var_WP4_Block2_Jalousie.Create(), (byte)(0), true, 29, @"Text_Wert", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Jalousie");
+                        this.Initialize((UInt16)175, (AddressAttribute)0, 1, (UInt16)1, (byte)(0), 0, ParameterType.ENUM, Var_WP4_Block2_Jalousie.Create(), (byte)(0), true, 29, @"Text_Wert", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_Jalousie");
                     }
                     public static GUI_Wochenschaltuhr.Pag_Programm4.Pag_Programm4Block2.Par_WP4_Block2_Jalousie Create(Parameter parameter)
                     {
@@ -399,7 +399,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Mask 63 with shift 0 covers the stored values 0 through 63, the 64
                         // options of the variable, and leaves the top two bits of the byte outside
                         // this field.
-                        this.Initialize((UInt16)175, (AddressAttribute)0, 1, (UInt16)63, (byte)(0), 0, ParameterType.Enum, Var_WP4_Block2_LSZ.Create(), (byte)(0), true, 30, @"Text_Lichtszenennummer", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_LSZ");
+                        this.Initialize((UInt16)175, (AddressAttribute)0, 1, (UInt16)63, (byte)(0), 0, ParameterType.ENUM, Var_WP4_Block2_LSZ.Create(), (byte)(0), true, 30, @"Text_Lichtszenennummer", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_LSZ");
                     }
                     public static GUI_Wochenschaltuhr.Pag_Programm4.Pag_Programm4Block2.Par_WP4_Block2_LSZ Create(Parameter parameter)
                     {
@@ -528,7 +528,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Mask 255 takes the whole byte, while the variable limits the entry to 0
                         // through 100.
-                        this.Initialize((UInt16)175, (AddressAttribute)0, 1, (UInt16)255, (byte)(0), 0, ParameterType.UnSigned, Var_WP4_Block2_1ByteProzent.Create(), (byte)(0), true, 31, @"Text_WertProzent", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_1ByteProzent");
+                        this.Initialize((UInt16)175, (AddressAttribute)0, 1, (UInt16)255, (byte)(0), 0, ParameterType.V_CONST, Var_WP4_Block2_1ByteProzent.Create(), (byte)(0), true, 31, @"Text_WertProzent", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_1ByteProzent");
                     }
                     public static GUI_Wochenschaltuhr.Pag_Programm4.Pag_Programm4Block2.Par_WP4_Block2_1ByteProzent Create(Parameter parameter)
                     {
@@ -591,7 +591,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Same storage arguments as the percent field, but with a different
                         // twelfth argument (32), a different text key and no factor on its
                         // variable.
-                        this.Initialize((UInt16)175, (AddressAttribute)0, 1, (UInt16)255, (byte)(0), 0, ParameterType.UnSigned, Var_WP4_Block2_1Byte0_255.Create(), (byte)(0), true, 32, @"Text_Wert", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_1Byte0_255");
+                        this.Initialize((UInt16)175, (AddressAttribute)0, 1, (UInt16)255, (byte)(0), 0, ParameterType.V_CONST, Var_WP4_Block2_1Byte0_255.Create(), (byte)(0), true, 32, @"Text_Wert", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_1Byte0_255");
                     }
                     public static GUI_Wochenschaltuhr.Pag_Programm4.Pag_Programm4Block2.Par_WP4_Block2_1Byte0_255 Create(Parameter parameter)
                     {
@@ -650,7 +650,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The third argument is 2 here, against 1 for the one-byte fields, and the
                         // mask 65535 covers all 16 bits. The signed type allows the negative part
                         // of the range.
-                        this.Initialize((UInt16)174, (AddressAttribute)0, 2, (UInt16)65535, (byte)(0), 0, ParameterType.Signed, Var_WP4_Block2_RelTemp.Create(), (byte)(0), true, 33, @"Text_Wert", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_RelTemp");
+                        this.Initialize((UInt16)174, (AddressAttribute)0, 2, (UInt16)65535, (byte)(0), 0, ParameterType.DPT, Var_WP4_Block2_RelTemp.Create(), (byte)(0), true, 33, @"Text_Wert", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_RelTemp");
                     }
                     public static GUI_Wochenschaltuhr.Pag_Programm4.Pag_Programm4Block2.Par_WP4_Block2_RelTemp Create(Parameter parameter)
                     {
@@ -709,7 +709,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Differs from the relative field's arguments only in the sixth argument,
                         // which is 20 here and 0 in every other parameter of this block. Both
                         // fields use 33 as the twelfth argument and the same text key.
-                        this.Initialize((UInt16)174, (AddressAttribute)0, 2, (UInt16)65535, (byte)(0), 20, ParameterType.Signed, Var_WP4_Block2_AbsTemp.Create(), (byte)(0), true, 33, @"Text_Wert", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_AbsTemp");
+                        this.Initialize((UInt16)174, (AddressAttribute)0, 2, (UInt16)65535, (byte)(0), 20, ParameterType.DPT, Var_WP4_Block2_AbsTemp.Create(), (byte)(0), true, 33, @"Text_Wert", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_AbsTemp");
                     }
                     public static GUI_Wochenschaltuhr.Pag_Programm4.Pag_Programm4Block2.Par_WP4_Block2_AbsTemp Create(Parameter parameter)
                     {
@@ -771,7 +771,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Unsigned two-byte value in slot 174 with mask 65535, sharing that slot
                         // with the two temperature fields but using the unsigned type.
-                        this.Initialize((UInt16)174, (AddressAttribute)0, 2, (UInt16)65535, (byte)(0), 0, ParameterType.UnSigned, Var_WP4_Block2_2ByteUnsigned.Create(), (byte)(0), true, 34, @"Text_Wert", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_2ByteUnsigned");
+                        this.Initialize((UInt16)174, (AddressAttribute)0, 2, (UInt16)65535, (byte)(0), 0, ParameterType.V_CONST, Var_WP4_Block2_2ByteUnsigned.Create(), (byte)(0), true, 34, @"Text_Wert", @"hlpTxt$GUI_Wochenschaltuhr$Par_WP4_Block2_2ByteUnsigned");
                     }
                 }
             }

@@ -109,7 +109,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						1,														// min. allocated bytes
 						255,													// max. possible bytes
 						0, null,												// address, default value
-						ParameterType.Page,										// type of parameter
+						ParameterType.V_PAGE,										// type of parameter
 						null,													// reference to variable (not needed in this case)
 						0,														// default appearance (0 = visible)
 						true,													// don't remove from addr.-table on 'Inv.' command
@@ -162,17 +162,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_TextScrollen(Parameter parameter)
 					{
 						this.ParentParameter = parameter;
-						// This enum setting has parameter ID 313, AddressAttribute.Behind and
+						// This enum setting has parameter ID 313, AddressAttribute.None and
 						// default byte address 6. Its default value 1 is option Text_aktiviert in
 						// Var_TextScrollen, so scrolling starts enabled.
 						this.Initialize(						// define ParameterPage 
 							313,								// parameter ID
-							AddressAttribute.Behind,			// memory attribute
+							AddressAttribute.None,			// memory attribute
 							1,									// min. allocated bytes
 							64,									// max. possible bytes
 							6,									// default byte address
 							1,									// default value
-							ParameterType.Enum,					// parameter type
+							ParameterType.ENUM,					// parameter type
 							Var_TextScrollen.Create(),			// reference to variable
 							0,									// visibility: permanently visible
 							true,								// don't remove from addr.-table on 'Inv.' command
@@ -235,12 +235,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// of 202. Its default 1 is Text_aktiviert.
 						this.Initialize(						// define ParameterPage 
 							313,								// parameter ID
-							AddressAttribute.Behind,			// memory attribute
+							AddressAttribute.None,			// memory attribute
 							1,									// min. allocated bytes
 							128,								// max. possible bytes
 							7,									// default byte address
 							1,									// default value
-							ParameterType.Enum,					// parameter type
+							ParameterType.ENUM,					// parameter type
 							Var_TextBeiDPUpdate.Create(),		// reference to variable
 							0,									// visibility: permanently visible
 							true,								// don't remove from addr.-table on 'Inv.' command
@@ -344,12 +344,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// page is hidden while this default holds.
 					this.Initialize(							// define ParameterPage 
 						314,									// parameter ID
-						AddressAttribute.Behind,				// memory attribute
+						AddressAttribute.None,				// memory attribute
 						1,										// min. allocated bytes
 						8,										// max. possible bytes
 						3,										// default byte address
 						0,										// default value
-						ParameterType.Enum,						// parameter type
+						ParameterType.ENUM,						// parameter type
 						Var_Anzeigeskalierung.Create(),			// reference to variable
 						0,										// visibility: permanently visible
 						true,									// don't remove from addr.-table on 'Inv.' command
@@ -446,7 +446,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						1,										// min. allocated bytes
 						255,									// max. possible bytes
 						0, null,								// address, default value
-						ParameterType.Page,						// type of parameter
+						ParameterType.V_PAGE,						// type of parameter
 						null,									// reference to variable (not needed in this case)
 						0,										// default appearance (0 = visible)
 						true,									// don't remove from addr.-table on 'Inv.' command
@@ -521,12 +521,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Var_MinwertDatenpunkt.
 						this.Initialize(							// define ParameterPage 
 							321,									// parameter ID
-							AddressAttribute.Behind,				// memory attribute
+							AddressAttribute.None,				// memory attribute
 							4,										// min. allocated bytes
 							4294967295,								// max. possible bytes
 							0,										// default byte address
 							0.0,									// default value
-							ParameterType.Float32Raw,				// parameter type
+							ParameterType.DPT,				// parameter type
 							Var_MinwertDatenpunkt.Create(),			// reference to variable
 							0,										// visibility: permanently visible
 							true,									// don't remove from addr.-table on 'Inv.' command
@@ -586,12 +586,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// 10000.0, well inside the ±4000000 bounds.
 						this.Initialize(							// define ParameterPage 
 							325,									// parameter ID
-							AddressAttribute.Behind,				// memory attribute
+							AddressAttribute.None,				// memory attribute
 							4,										// min. allocated bytes
 							4294967295,								// max. possible bytes
 							0,										// default byte address
 							10000.0,								// default value
-							ParameterType.Float32Raw,				// parameter type
+							ParameterType.DPT,				// parameter type
 							Var_MaxwertDatenpunkt.Create(),			// reference to variable
 							0,										// visibility: permanently visible
 							true,									// don't remove from addr.-table on 'Inv.' command
@@ -650,12 +650,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Par_MinwertDatenpunkt.
 						this.Initialize(							// define ParameterPage 
 							329,									// parameter ID
-							AddressAttribute.Behind,				// memory attribute
+							AddressAttribute.None,				// memory attribute
 							4,										// min. allocated bytes
 							4294967295,								// max. possible bytes
 							0,										// default byte address
 							0.0,									// default value
-							ParameterType.Float32Raw,				// parameter type
+							ParameterType.DPT,				// parameter type
 							Var_MinwertAnzeige.Create(),			// reference to variable
 							0,										// visibility: permanently visible
 							true,									// don't remove from addr.-table on 'Inv.' command
@@ -714,12 +714,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// same as the default data point span, 0.0 to 10000.0.
 						this.Initialize(							// define ParameterPage 
 							333,									// parameter ID
-							AddressAttribute.Behind,				// memory attribute
+							AddressAttribute.None,				// memory attribute
 							4,										// min. allocated bytes
 							4294967295,								// max. possible bytes
 							0,										// default byte address
 							10000.0,								// default value
-							ParameterType.Float32Raw,				// parameter type
+							ParameterType.DPT,				// parameter type
 							Var_MaxwertAnzeige.Create(),			// reference to variable
 							0,										// visibility: permanently visible
 							true,									// don't remove from addr.-table on 'Inv.' command
@@ -800,7 +800,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    1,										// min. allocated bytes
 				    255,									// max. possible bytes
 				    0, null,								// address, default value
-				    ParameterType.Page,						// type of parameter
+				    ParameterType.V_PAGE,						// type of parameter
 				    null,									// reference to variable (not needed in this case)
 				    0,										// default appearance (0 = visible)
 				    true,									// don't remove from addr.-table on 'Inv.' command
@@ -885,12 +885,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // default value 1 is option Text_1Bit in Var_Objekttyp.
 		            this.Initialize(						// define ParameterPage 
 			            337,								// parameter ID
-			            AddressAttribute.Behind,			// memory attribute
+			            AddressAttribute.None,			// memory attribute
 			            1,									// min. allocated bytes
 			            63,									// max. possible bytes
 			            0,									// default byte address
 			            1,									// default value
-			            ParameterType.Enum,					// parameter type
+			            ParameterType.ENUM,					// parameter type
 			            Var_Objekttyp.Create(),				// reference to variable
 			            0,									// visibility: permanently visible
 			            true,								// don't remove from addr.-table on 'Inv.' command
@@ -962,12 +962,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // default is the lower bound that Var_Anzahl_Kommastellen passes to its base.
 		            this.Initialize(						// define ParameterPage 
 			            338,								// parameter ID
-			            AddressAttribute.Behind,			// memory attribute
+			            AddressAttribute.None,			// memory attribute
 			            1,									// min. allocated bytes
 			            3,									// max. possible bytes
 			            0,									// default byte address
 			            0,									// default value
-			            ParameterType.UnSignedInteger,		// parameter type
+			            ParameterType.V_CONST,		// parameter type
 			            Var_Anzahl_Kommastellen.Create(),	// reference to variable
 			            0,									// visibility: permanently visible
 			            true,								// don't remove from addr.-table on 'Inv.' command
@@ -1059,12 +1059,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // option Text_Symbol.
 		            this.Initialize(						// define ParameterPage 
 			            338,								// parameter ID
-			            AddressAttribute.Behind,			// memory attribute
+			            AddressAttribute.None,			// memory attribute
 			            1,									// min. allocated bytes
 			            4,									// max. possible bytes
 			            2,									// default byte address
 			            1,									// default value
-			            ParameterType.Enum,					// parameter type
+			            ParameterType.ENUM,					// parameter type
 			            Var_Beschreibung.Create(),			// reference to variable
 			            0,									// visibility: permanently visible
 			            true,								// don't remove from addr.-table on 'Inv.' command
@@ -1159,12 +1159,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // passed to Initialize unchanged.
 		            this.Initialize(						// define ParameterPage 
 			            343,								// parameter ID
-			            AddressAttribute.Behind,			// memory attribute
+			            AddressAttribute.None,			// memory attribute
 			            2,									// min. allocated bytes
 			            65535,								// max. possible bytes
 			            0,									// default byte address
 			            20009,								// default value
-			            ParameterType.Symbol,				// parameter type
+			            ParameterType.ENUM,				// parameter type
 			            Var_SymbolAuswahl.Create(),			// reference to variable
 			            0,									// visibility: permanently visible
 			            true,								// don't remove from addr.-table on 'Inv.' command

@@ -88,7 +88,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// variable. The first argument, 95, is shared with the 2-byte signed and
 						// unsigned maximums. Their Exists conditions are mutually exclusive, so at
 						// most one of the three exists at a time.
-						base.Initialize(((uint)(95)), AddressAttribute.None, ((uint)(2)), ((uint)(65535)), ((byte)(0)), 1D, ParameterType.Float, ((Variable)(Var_MaximumValue_2ByteFloat.Create())), ((byte)(0)), true, 110, "Text_Maximalwert", null);
+						base.Initialize(((uint)(95)), AddressAttribute.None, ((uint)(2)), ((uint)(65535)), ((byte)(0)), 1D, ParameterType.DPT, ((Variable)(Var_MaximumValue_2ByteFloat.Create())), ((byte)(0)), true, 110, "Text_Maximalwert", null);
 					}
 					
 					public static new Par_MaximumValue_2ByteFloat Create(Parameter parameter)
@@ -142,7 +142,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Same layout as the 2-byte float call. It differs in
 						// ParameterType.Signed, the signed variable, the number 111, and an int 1
 						// in place of the double 1D.
-						base.Initialize(((uint)(95)), AddressAttribute.None, ((uint)(2)), ((uint)(65535)), ((byte)(0)), 1, ParameterType.Signed, ((Variable)(Var_MaximumValue_2ByteSigned.Create())), ((byte)(0)), true, 111, "Text_Maximalwert", null);
+						base.Initialize(((uint)(95)), AddressAttribute.None, ((uint)(2)), ((uint)(65535)), ((byte)(0)), 1, ParameterType.V_CONST, ((Variable)(Var_MaximumValue_2ByteSigned.Create())), ((byte)(0)), true, 111, "Text_Maximalwert", null);
 					}
 					
 					public static new Par_MaximumValue_2ByteSigned Create(Parameter parameter)
@@ -192,7 +192,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Here the sixth argument is 65535, equal to the variable's upper bound,
 						// unlike the 1 passed by the float and signed variants.
-						base.Initialize(((uint)(95)), AddressAttribute.None, ((uint)(2)), ((uint)(65535)), ((byte)(0)), 65535, ParameterType.Unsigned, ((Variable)(Var_MaximumValue_2ByteUnsigned.Create())), ((byte)(0)), true, 112, "Text_Maximalwert", null);
+						base.Initialize(((uint)(95)), AddressAttribute.None, ((uint)(2)), ((uint)(65535)), ((byte)(0)), 65535, ParameterType.V_CONST, ((Variable)(Var_MaximumValue_2ByteUnsigned.Create())), ((byte)(0)), true, 112, "Text_Maximalwert", null);
 					}
 					
 					public static new Par_MaximumValue_2ByteUnsigned Create(Parameter parameter)
@@ -242,7 +242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The 4-byte variants pass 4 and 4294967295 (2^32 − 1) and share the first
 						// argument 93. As with the 2-byte ones, their selector values keep them
 						// mutually exclusive.
-						base.Initialize(((uint)(93)), AddressAttribute.None, ((uint)(4)), ((uint)(4294967295)), ((byte)(0)), 1D, ParameterType.Float, ((Variable)(Var_MaximumValue_4ByteFloat.Create())), ((byte)(0)), true, 113, "Text_Maximalwert", null);
+						base.Initialize(((uint)(93)), AddressAttribute.None, ((uint)(4)), ((uint)(4294967295)), ((byte)(0)), 1D, ParameterType.DPT, ((Variable)(Var_MaximumValue_4ByteFloat.Create())), ((byte)(0)), true, 113, "Text_Maximalwert", null);
 					}
 					
 					public static new Par_MaximumValue_4ByteFloat Create(Parameter parameter)
@@ -290,7 +290,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MaximumValue_4ByteSigned(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						base.Initialize(((uint)(93)), AddressAttribute.None, ((uint)(4)), ((uint)(4294967295)), ((byte)(0)), 1, ParameterType.Signed, ((Variable)(Var_MaximumValue_4ByteSigned.Create())), ((byte)(0)), true, 114, "Text_Maximalwert", null);
+						base.Initialize(((uint)(93)), AddressAttribute.None, ((uint)(4)), ((uint)(4294967295)), ((byte)(0)), 1, ParameterType.V_CONST, ((Variable)(Var_MaximumValue_4ByteSigned.Create())), ((byte)(0)), true, 114, "Text_Maximalwert", null);
 					}
 					
 					public static new Par_MaximumValue_4ByteSigned Create(Parameter parameter)
@@ -340,7 +340,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// The sixth argument 4294967295 equals uint.MaxValue, matching the
 						// variable's upper bound as in the 2-byte unsigned case.
-						base.Initialize(((uint)(93)), AddressAttribute.None, ((uint)(4)), ((uint)(4294967295)), ((byte)(0)), 4294967295, ParameterType.Unsigned, ((Variable)(Var_MaximumValue_4ByteUnsigned.Create())), ((byte)(0)), true, 115, "Text_Maximalwert", null);
+						base.Initialize(((uint)(93)), AddressAttribute.None, ((uint)(4)), ((uint)(4294967295)), ((byte)(0)), 4294967295, ParameterType.V_CONST, ((Variable)(Var_MaximumValue_4ByteUnsigned.Create())), ((byte)(0)), true, 115, "Text_Maximalwert", null);
 					}
 					
 					public static new Par_MaximumValue_4ByteUnsigned Create(Parameter parameter)
@@ -391,7 +391,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The 1-byte variant passes 1 and 255 (2^8 − 1) and first argument 104. It
 						// also passes the text key Text_anzeigbarerMaximalwert, which every
 						// displayable-maximum parameter here shares.
-						base.Initialize(((uint)(104)), AddressAttribute.None, ((uint)(1)), ((uint)(255)), ((byte)(0)), 255, ParameterType.Unsigned, ((Variable)(Var_MaximumVisibleValue_1Byte0_255.Create())), ((byte)(0)), true, 117, "Text_anzeigbarerMaximalwert", null);
+						base.Initialize(((uint)(104)), AddressAttribute.None, ((uint)(1)), ((uint)(255)), ((byte)(0)), 255, ParameterType.V_CONST, ((Variable)(Var_MaximumVisibleValue_1Byte0_255.Create())), ((byte)(0)), true, 117, "Text_anzeigbarerMaximalwert", null);
 					}
 					
 					public static new Par_MaximumVisibleValue_1Byte0_255 Create(Parameter parameter)
@@ -445,7 +445,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The 2-byte displayable maximums share first argument 103 instead of 95.
 						// The rest mirrors Par_MaximumValue_2ByteFloat except for the number 118
 						// and the text key.
-						base.Initialize(((uint)(103)), AddressAttribute.None, ((uint)(2)), ((uint)(65535)), ((byte)(0)), 1D, ParameterType.Float, ((Variable)(Var_MaximumVisibleValue_2ByteFloat.Create())), ((byte)(0)), true, 118, "Text_anzeigbarerMaximalwert", null);
+						base.Initialize(((uint)(103)), AddressAttribute.None, ((uint)(2)), ((uint)(65535)), ((byte)(0)), 1D, ParameterType.DPT, ((Variable)(Var_MaximumVisibleValue_2ByteFloat.Create())), ((byte)(0)), true, 118, "Text_anzeigbarerMaximalwert", null);
 					}
 					
 					public static new Par_MaximumVisibleValue_2ByteFloat Create(Parameter parameter)
@@ -493,7 +493,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MaximumVisibleValue_2ByteSigned(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						base.Initialize(((uint)(103)), AddressAttribute.None, ((uint)(2)), ((uint)(65535)), ((byte)(0)), 1, ParameterType.Signed, ((Variable)(Var_MaximumVisibleValue_2ByteSigned.Create())), ((byte)(0)), true, 119, "Text_anzeigbarerMaximalwert", null);
+						base.Initialize(((uint)(103)), AddressAttribute.None, ((uint)(2)), ((uint)(65535)), ((byte)(0)), 1, ParameterType.V_CONST, ((Variable)(Var_MaximumVisibleValue_2ByteSigned.Create())), ((byte)(0)), true, 119, "Text_anzeigbarerMaximalwert", null);
 					}
 					
 					public static new Par_MaximumVisibleValue_2ByteSigned Create(Parameter parameter)
@@ -545,7 +545,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// As in the maximum-value counterpart, the sixth argument equals the upper
 						// bound 65535.
-						base.Initialize(((uint)(103)), AddressAttribute.None, ((uint)(2)), ((uint)(65535)), ((byte)(0)), 65535, ParameterType.Unsigned, ((Variable)(Var_MaximumVisibleValue_2ByteUnsigned.Create())), ((byte)(0)), true, 120, "Text_anzeigbarerMaximalwert", null);
+						base.Initialize(((uint)(103)), AddressAttribute.None, ((uint)(2)), ((uint)(65535)), ((byte)(0)), 65535, ParameterType.V_CONST, ((Variable)(Var_MaximumVisibleValue_2ByteUnsigned.Create())), ((byte)(0)), true, 120, "Text_anzeigbarerMaximalwert", null);
 					}
 					
 					public static new Par_MaximumVisibleValue_2ByteUnsigned Create(Parameter parameter)
@@ -592,7 +592,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MaximumVisibleValue_4ByteFloat(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						base.Initialize(((uint)(101)), AddressAttribute.None, ((uint)(4)), ((uint)(4294967295)), ((byte)(0)), 1D, ParameterType.Float, ((Variable)(Var_MaximumVisibleValue_4ByteFloat.Create())), ((byte)(0)), true, 121, "Text_anzeigbarerMaximalwert", null);
+						base.Initialize(((uint)(101)), AddressAttribute.None, ((uint)(4)), ((uint)(4294967295)), ((byte)(0)), 1D, ParameterType.DPT, ((Variable)(Var_MaximumVisibleValue_4ByteFloat.Create())), ((byte)(0)), true, 121, "Text_anzeigbarerMaximalwert", null);
 					}
 					
 					public static new Par_MaximumVisibleValue_4ByteFloat Create(Parameter parameter)
@@ -639,7 +639,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MaximumVisibleValue_4ByteSigned(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						base.Initialize(((uint)(101)), AddressAttribute.None, ((uint)(4)), ((uint)(4294967295)), ((byte)(0)), 1, ParameterType.Signed, ((Variable)(Var_MaximumVisibleValue_4ByteSigned.Create())), ((byte)(0)), true, 122, "Text_anzeigbarerMaximalwert", null);
+						base.Initialize(((uint)(101)), AddressAttribute.None, ((uint)(4)), ((uint)(4294967295)), ((byte)(0)), 1, ParameterType.V_CONST, ((Variable)(Var_MaximumVisibleValue_4ByteSigned.Create())), ((byte)(0)), true, 122, "Text_anzeigbarerMaximalwert", null);
 					}
 					
 					public static new Par_MaximumVisibleValue_4ByteSigned Create(Parameter parameter)
@@ -686,7 +686,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MaximumVisibleValue_4ByteUnsigned(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						base.Initialize(((uint)(101)), AddressAttribute.None, ((uint)(4)), ((uint)(4294967295)), ((byte)(0)), 4294967295, ParameterType.Unsigned, ((Variable)(Var_MaximumVisibleValue_4ByteUnsigned.Create())), ((byte)(0)), true, 123, "Text_anzeigbarerMaximalwert", null);
+						base.Initialize(((uint)(101)), AddressAttribute.None, ((uint)(4)), ((uint)(4294967295)), ((byte)(0)), 4294967295, ParameterType.V_CONST, ((Variable)(Var_MaximumVisibleValue_4ByteUnsigned.Create())), ((byte)(0)), true, 123, "Text_anzeigbarerMaximalwert", null);
 					}
 					
 					public static new Par_MaximumVisibleValue_4ByteUnsigned Create(Parameter parameter)

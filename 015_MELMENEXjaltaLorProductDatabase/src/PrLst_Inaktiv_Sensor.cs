@@ -22,7 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				null // ImageFileName
 			);
 
-			AreaType = PDBEnums.AreaType.ACTUATOR;
+			AreaType = PDBEnums.AreaType.Standard;
 
 		}
 

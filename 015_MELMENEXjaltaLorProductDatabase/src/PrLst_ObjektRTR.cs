@@ -10,7 +10,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Only the display text key is set here; the other Initialize arguments are left null
             // or zero.
             base.Initialize(null, 0, null, 0, 0, 0, "Text_Objekt_Raumtemperaturregler", null);
-            base.AreaType = AreaType.DG2;
+            base.AreaType = AreaType.Bau;
         }
 
         public static PrLst_ObjektRTR Create()
@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     // Built once on first read and cached; the single device sits at address 0x3e
                     // in area DG2 and is visible.
-                    this.productList = new Product[] { Pr_BAUB_6108_03.Create(0x3e, AreaType.DG2, true) };
+                    this.productList = new Product[] { Pr_BAUB_6108_03.Create(0x3e, AreaType.Bau, true) };
                 }
                 return this.productList;
             }

@@ -13,7 +13,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// This is a selection list rather than a device, so it passes no address and only a
 			// display text key.
 			base.Initialize(null, 0, null, 0, 0, 0, "Text_Taster_Busankoppler2fach", null);
-			base.AreaType = AreaType.Bereich2;
+			base.AreaType = AreaType.Bau;
 		}
 		
 		public static PrLst_TasterBA2Fach Create()
@@ -41,7 +41,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Product[] tempProductList =
 						new Product[]
 						{
-							Pr_BAUB_6108_02.Create(0x3E, AreaType.Bereich2, true)
+							Pr_BAUB_6108_02.Create(0x3E, AreaType.Bau, true)
 						};
 
 					productList = tempProductList;

@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		{
 			// Only this product sets MediaType to BAU, and it also reports IsBAU as true.
 			base.Initialize(null, 0, null, 0, 0, 0, "Text_Busankoppler", null);
-			base.MediaType = MediaType.BAU;
+			base.MediaType = MediaType.TP;
 		}
 
 		public static Pr_BAUB_6120_101 Create()

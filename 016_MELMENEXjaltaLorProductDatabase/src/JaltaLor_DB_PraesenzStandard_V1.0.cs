@@ -24,7 +24,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// class.
 			this.PeiType0 = 0xFF;							// PeiType
 			this.PeiType1 = 0xFF;							// PeiType
-			this.ProductClass = ProductClass.PRAESENZMELDER;	// ProductClass
+			this.ProductClass = ProductClass.PresenceDetector;	// ProductClass
 		}
 
 		/// <summary>

@@ -5,7 +5,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 	public class PrLst_PraesenzStandard : Product {
 		private PrLst_PraesenzStandard() {
 			Initialize(null, 0, null, 0, 0, 0, "Text_Praesenzmelder", null);
-			AreaType = AreaType.Bereich_taglicht;
+			AreaType = AreaType.Standard;
         }
 
 		public static PrLst_PraesenzStandard Create() {
@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// returns the same array and the same detector instance.
 					productList = new Product[] 
 					{
-						Pr_BAUB_6131_10.Create(0x3e, AreaType.Bereich_taglicht, true),
+						Pr_BAUB_6131_10.Create(0x3e, AreaType.Standard, true),
 					};
 				}
 				return productList;

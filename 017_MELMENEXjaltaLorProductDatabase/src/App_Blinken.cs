@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private App_Blinken(Channel channel)
 		{
 		this.Channel = channel;
-			base.Initialize(1,AppType.Single,0xd01f,11,
+			base.Initialize(1,AppType.Standard,0xd01f,11,
 				"Text_Blinken","hlpTxt$App_Blinken");
 		}
 		public static App_Blinken Create(Channel channel)
@@ -78,7 +78,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					false,
 					true,
 					3,
-					ObjectType.Boolean,
+					ObjectType.Bit,
 					0,
 					"Text_Eingang");
 			}
@@ -101,7 +101,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					false,
 					true,
 					3,
-					ObjectType.Boolean,
+					ObjectType.Bit,
 					1,
 					"Text_Ausgang");
 			}
@@ -149,12 +149,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Page entries are text headers placed at the start address with no stored value
 				// of their own.
 				base.Initialize(0,
-					AddressAttribute.StartAdress,
+					AddressAttribute.None,
 					1,
 					0xff,
 					0x00,
 					null,
-					ParameterType.ParameterTypeText,
+					ParameterType.STRING,
 					null,
 					0x00,
 					true,
@@ -190,12 +190,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					base.Initialize(0,
-						AddressAttribute.StartAdress,
+						AddressAttribute.None,
 						30,
 						0xff,
 						0x00,
 						"Text_Kanal",
-						ParameterType.ParameterTypeString,
+						ParameterType.STRING,
 						null,
 						0x00,
 						true,
@@ -203,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						"Text_Kanalname",
 						"hlpTxt$App_Blinken$Par_ChannelName");
 					// Marks this string as the channel name rather than an ordinary text field.
-					base.ParameterTypeExtension = ParameterTypeExtension.Channelname;
+					base.ParameterTypeExtension = ParameterTypeExtension.None;
 				}
 				public static Par_ChannelName Create(Parameter parameter)
 				{
@@ -218,12 +218,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Par_Funktion and Par_Begrenzung both sit at offset 10 with masks 0xc0 and
 					// 0x20, so they share a byte without overlapping bits.
 					base.Initialize(10,
-						AddressAttribute.Bit,
+						AddressAttribute.None,
 						1,
 						0xc0,
 						0x06,
 						1,
-						ParameterType.ParameterTypeEnum,
+						ParameterType.ENUM,
 						Var_Funktion.Create(),
 						0x00,
 						true,
@@ -262,12 +262,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Offsets 5 and 7 with a length of 2 give the on and off times adjacent
 					// two-byte slots; both default to 1000.
 					base.Initialize(5,
-						AddressAttribute.Bit,
+						AddressAttribute.None,
 						2,
 						0xff,
 						0x08,
 						1000,
-						ParameterType.ParameterTypeFreeTimer,
+						ParameterType.V_DYN_FREETIMER,
 						Var_Einschaltzeit.Create(),
 						0x00,
 						true,
@@ -302,12 +302,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					base.Initialize(7,
-						AddressAttribute.Bit,
+						AddressAttribute.None,
 						2,
 						0xff,
 						0x08,
 						1000,
-						ParameterType.ParameterTypeFreeTimer,
+						ParameterType.V_DYN_FREETIMER,
 						Var_Ausschaltzeit.Create(),
 						0x00,
 						true,
@@ -351,12 +351,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 				base.Initialize(0,
-					AddressAttribute.StartAdress,
+					AddressAttribute.None,
 					1,
 					0xff,
 					0x00,
 					null,
-					ParameterType.ParameterTypeText,
+					ParameterType.STRING,
 					null,
 					0x00,
 					true,
@@ -392,12 +392,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Mask 0x20 with 0x05 covers a single bit; the default 0 leaves the cycle
 					// limit disabled.
 					base.Initialize(10,
-						AddressAttribute.Bit,
+						AddressAttribute.None,
 						1,
 						0x20,
 						0x05,
 						0,
-						ParameterType.ParameterTypeEnum,
+						ParameterType.ENUM,
 						Var_Begrenzung.Create(),
 						0x00,
 						true,
@@ -433,12 +433,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Offset 9 with mask 0xff gives a full byte for the cycle count; the default 2
 					// equals the minimum allowed in Var_Blinkzyklen.
 					base.Initialize(9,
-						AddressAttribute.Bit,
+						AddressAttribute.None,
 						1,
 						0xff,
 						0x00,
 						2,
-						ParameterType.ParameterTypeUnSigned,
+						ParameterType.V_CONST,
 						Var_Blinkzyklen.Create(),
 						0x00,
 						true,

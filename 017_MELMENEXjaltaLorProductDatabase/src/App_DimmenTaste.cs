@@ -12,7 +12,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
            {
                this.Channel = channel;
 
-               this.Initialize(1,	AppType.None, 45071, 8,	"Text_DimmenWippelinksrechts", "hlpTxt$App_DimmenTaste");
+               this.Initialize(1,	AppType.Standard, 45071, 8,	"Text_DimmenWippelinksrechts", "hlpTxt$App_DimmenTaste");
            }
 
 		   /// <summary>
@@ -85,7 +85,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 
-				this.Initialize (0,    true ,    true ,    true ,    false ,    true ,    false ,    true ,    3,    ObjectType.Bit1,    0, "Text_Schalten", null);
+				this.Initialize (0,    true ,    true ,    true ,    false ,    true ,    false ,    true ,    3,    ObjectType.Bit,    0, "Text_Schalten", null);
 			}
 
 			public static Obj_Wert1Bit Create (Application application)
@@ -125,7 +125,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Unlike the switching object, this object has no Exists override and is always
 				// present.
-				this.Initialize (1, true, false, true, false, false, false, true, 3, ObjectType.Bit4, 1, "Text_relativesDimmen", null);
+				this.Initialize (1, true, false, true, false, false, false, true, 3, ObjectType.Control4, 1, "Text_relativesDimmen", null);
 			}
 
 			public static Obj_Wert4Bit Create(Application application)
@@ -142,7 +142,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 
-				this.Initialize(5,    AddressAttribute.None,    2,    255,    8,    400,    ParameterType.FreeTimer,    Var_ZeitLangBed.Create(), 0, true,     0, "Text_ZeitfuerLangbedienungs", "hlpTxt$App_DimmenTaste$Par_ZeitLangBed");
+				this.Initialize(5,    AddressAttribute.None,    2,    255,    8,    400,    ParameterType.V_DYN_FREETIMER,    Var_ZeitLangBed.Create(), 0, true,     0, "Text_ZeitfuerLangbedienungs", "hlpTxt$App_DimmenTaste$Par_ZeitLangBed");
                 // Factor and Range are set after Initialize, so they overwrite anything Initialize
                 // may have set for them.
                 this.Factor   = Global_Var_Factor.Create();
@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Defaults to Deaktiviert, so with an untouched parameter the switching object
 				// exists.
-				this.Initialize(7,    AddressAttribute.None,    1,   192,    6,    (int) XPar_Funktion_Wippe_als_Schaltfunktion.Deaktiviert,    ParameterType.Enum,    Var_ArbeitsweiseSchalt.Create(), 0, true,     1, "Text_ArbeitsweisederWippefuerSchalten", "hlpTxt$App_DimmenTaste$Par_ArbeitsweiseSchalt");
+				this.Initialize(7,    AddressAttribute.None,    1,   192,    6,    (int) XPar_Funktion_Wippe_als_Schaltfunktion.Deaktiviert,    ParameterType.ENUM,    Var_ArbeitsweiseSchalt.Create(), 0, true,     1, "Text_ArbeitsweisederWippefuerSchalten", "hlpTxt$App_DimmenTaste$Par_ArbeitsweiseSchalt");
 			}
 
 			public static Par_ArbeitsweiseSchalt Create (Application application)
@@ -224,7 +224,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Defaults to Dunkler; the value must be one of the options listed in
 				// Var_ArbeitsweiseDimm.
-				this.Initialize(7,    AddressAttribute.None,    1,   48,    4,    (int) XPar_Funktion_Wippe_als_Dimmfunktion.Dunkler,    ParameterType.Enum,    Var_ArbeitsweiseDimm.Create(), 0, true,     2, "Text_ArbeitsweisederWippefuerDimmen", "hlpTxt$App_DimmenTaste$Par_ArbeitsweiseDimm");
+				this.Initialize(7,    AddressAttribute.None,    1,   48,    4,    (int) XPar_Funktion_Wippe_als_Dimmfunktion.Dunkler,    ParameterType.ENUM,    Var_ArbeitsweiseDimm.Create(), 0, true,     2, "Text_ArbeitsweisederWippefuerDimmen", "hlpTxt$App_DimmenTaste$Par_ArbeitsweiseDimm");
 			}
 
 			public static Par_ArbeitsweiseDimm Create (Application application)

@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The first argument 5 is shared with Par_FarbeOrientierungBlauDunkel. The
                     // text key is the same too, so both choices show the same label.
-                    this.Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ATTR_NORMAL, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OBJTYPE_USER_PARAM, Var_FarbeOrientierungWeissDunkel.Create(), 0, false, 13, "Text_FarbederOrientierungsbeleuchtungdunkel", null);
+                    this.Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_FarbeOrientierungWeissDunkel.Create(), 0, false, 13, "Text_FarbederOrientierungsbeleuchtungdunkel", null);
                 }
 
                 public static Par_FarbeOrientierungWeissDunkel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -3,7 +3,6 @@ using System.IO;
 
 using MELMENEX.jaltaLor;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.DeviceXMLDataBase;
 using MELMENEX.jaltaLor.PDBEnums;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
@@ -58,7 +57,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The dark variants of area 2 pass 9 as the first argument, and the bright
                     // variants pass 10. For each selector value of index 19, one dark and one
                     // bright parameter exist together, and only this argument tells them apart.
-                    Initialize(9U, AddressAttribute.Private, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.Repeat, Var_FarbeBereich2RotOrangeDunkel.Create(), 0, false, 33, "Text_FarbefuerBereich2");
+                    Initialize(9U, AddressAttribute.None, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.ENUM, Var_FarbeBereich2RotOrangeDunkel.Create(), 0, false, 33, "Text_FarbefuerBereich2");
                 }
 
                 public static Pag_Allgemein.Par_FarbeBereich2RotOrangeDunkel Create(Parameter parameter) => new Pag_Allgemein.Par_FarbeBereich2RotOrangeDunkel(parameter);
@@ -93,7 +92,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This is the dark red variant, chosen by index 19 equal to 3. Its value 3
                     // comes from its Var_ class.
-                    Initialize(9U, AddressAttribute.Private, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.Repeat, Var_FarbeBereich2RotDunkel.Create(), 0, false, 34, "Text_FarbefuerBereich2");
+                    Initialize(9U, AddressAttribute.None, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.ENUM, Var_FarbeBereich2RotDunkel.Create(), 0, false, 34, "Text_FarbefuerBereich2");
                 }
 
                 public static Pag_Allgemein.Par_FarbeBereich2RotDunkel Create(Parameter parameter) => new Pag_Allgemein.Par_FarbeBereich2RotDunkel(parameter);
@@ -120,7 +119,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // This is the dark green variant, chosen by index 19 equal to 4.
-                    Initialize(9U, AddressAttribute.Private, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.Repeat, Var_FarbeBereich2GruenDunkel.Create(), 0, false, 35, "Text_FarbefuerBereich2");
+                    Initialize(9U, AddressAttribute.None, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.ENUM, Var_FarbeBereich2GruenDunkel.Create(), 0, false, 35, "Text_FarbefuerBereich2");
                 }
 
                 public static Pag_Allgemein.Par_FarbeBereich2GruenDunkel Create(Parameter parameter) => new Pag_Allgemein.Par_FarbeBereich2GruenDunkel(parameter);
@@ -150,7 +149,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // All bright area-2 variants pass 10 here, so this one overlaps the other
                     // bright variants whenever its own Exists and theirs are true together.
-                    Initialize(10U, AddressAttribute.Private, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.Repeat, Var_FarbeBereich2AusHell.Create(), 0, false, 24, "Text_FarbefuerBereich2");
+                    Initialize(10U, AddressAttribute.None, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.ENUM, Var_FarbeBereich2AusHell.Create(), 0, false, 24, "Text_FarbefuerBereich2");
                 }
 
                 public static Pag_Allgemein.Par_FarbeBereich2AusHell Create(Parameter parameter) => new Pag_Allgemein.Par_FarbeBereich2AusHell(parameter);
@@ -185,7 +184,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This is the bright yellow variant, shown under the same condition as dark
                     // yellow.
-                    Initialize(10U, AddressAttribute.Private, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.Repeat, Var_FarbeBereich2GelbHell.Create(), 0, false, 36, "Text_FarbefuerBereich2");
+                    Initialize(10U, AddressAttribute.None, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.ENUM, Var_FarbeBereich2GelbHell.Create(), 0, false, 36, "Text_FarbefuerBereich2");
                 }
 
                 public static Pag_Allgemein.Par_FarbeBereich2GelbHell Create(Parameter parameter) => new Pag_Allgemein.Par_FarbeBereich2GelbHell(parameter);
@@ -214,7 +213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // This is the bright red-orange variant, chosen by index 19 equal to 2.
-                    Initialize(10U, AddressAttribute.Private, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.Repeat, Var_FarbeBereich2RotOrangeHell.Create(), 0, false, 37, "Text_FarbefuerBereich2");
+                    Initialize(10U, AddressAttribute.None, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.ENUM, Var_FarbeBereich2RotOrangeHell.Create(), 0, false, 37, "Text_FarbefuerBereich2");
                 }
 
                 public static Pag_Allgemein.Par_FarbeBereich2RotOrangeHell Create(Parameter parameter) => new Pag_Allgemein.Par_FarbeBereich2RotOrangeHell(parameter);
@@ -241,7 +240,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // This is the bright red variant, chosen by index 19 equal to 3.
-                    Initialize(10U, AddressAttribute.Private, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.Repeat, Var_FarbeBereich2RotHell.Create(), 0, false, 38, "Text_FarbefuerBereich2");
+                    Initialize(10U, AddressAttribute.None, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.ENUM, Var_FarbeBereich2RotHell.Create(), 0, false, 38, "Text_FarbefuerBereich2");
                 }
 
                 public static Pag_Allgemein.Par_FarbeBereich2RotHell Create(Parameter parameter) => new Pag_Allgemein.Par_FarbeBereich2RotHell(parameter);
@@ -268,7 +267,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // This is the bright green variant, chosen by index 19 equal to 4.
-                    Initialize(10U, AddressAttribute.Private, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.Repeat, Var_FarbeBereich2GruenHell.Create(), 0, false, 39, "Text_FarbefuerBereich2");
+                    Initialize(10U, AddressAttribute.None, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.ENUM, Var_FarbeBereich2GruenHell.Create(), 0, false, 39, "Text_FarbefuerBereich2");
                 }
 
                 public static Pag_Allgemein.Par_FarbeBereich2GruenHell Create(Parameter parameter) => new Pag_Allgemein.Par_FarbeBereich2GruenHell(parameter);
@@ -298,7 +297,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This is the only area-2 parameter that passes a help text key. It is of type
                     // StatusInfo rather than Repeat and passes 33 where the colour variants pass
                     // 0.
-                    Initialize(19U, AddressAttribute.Private, 1U, 255UL, 0, 33, ParameterType.StatusInfo, Var_Schwelle1.Create(), 0, true, 81, "Text_SchwellezwischenBereich2und3Prozent", "hlpTxt$App_Led$Par_Schwelle1");
+                    Initialize(19U, AddressAttribute.None, 1U, 255UL, 0, 33, ParameterType.V_CONST, Var_Schwelle1.Create(), 0, true, 81, "Text_SchwellezwischenBereich2und3Prozent", "hlpTxt$App_Led$Par_Schwelle1");
                 }
 
                 public static Pag_Allgemein.Par_Schwelle1 Create(Parameter parameter) => new Pag_Allgemein.Par_Schwelle1(parameter);
@@ -334,7 +333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The general area-3 colour passes Public with 0 as the first argument and 3
                     // in place of the 0 used by the Private variants. It exists whenever index 1
                     // is 1, alongside whichever variant index 31 selects.
-                    Initialize(0U, AddressAttribute.Public, 1U, 255UL, 0, 3, ParameterType.Repeat, Var_FarbeBereich3.Create(), 0, true, 41, "Text_FarbefuerBereich3");
+                    Initialize(0U, AddressAttribute.None, 1U, 255UL, 0, 3, ParameterType.ENUM, Var_FarbeBereich3.Create(), 0, true, 41, "Text_FarbefuerBereich3");
                 }
 
                 public static Pag_Allgemein.Par_FarbeBereich3 Create(Parameter parameter) => new Pag_Allgemein.Par_FarbeBereich3(parameter);
@@ -366,7 +365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The dark area-3 variants share 11 as the first argument, and the bright ones
                     // use 12.
-                    Initialize(11U, AddressAttribute.Private, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.Repeat, Var_FarbeBereich3AusDunkel.Create(), 0, false, 42, "Text_FarbefuerBereich3");
+                    Initialize(11U, AddressAttribute.None, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.ENUM, Var_FarbeBereich3AusDunkel.Create(), 0, false, 42, "Text_FarbefuerBereich3");
                 }
 
                 public static Pag_Allgemein.Par_FarbeBereich3AusDunkel Create(Parameter parameter) => new Pag_Allgemein.Par_FarbeBereich3AusDunkel(parameter);
@@ -401,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This is the dark yellow variant of area 3, chosen by index 31 equal to 1.
                     // Its value 1 matches dark yellow in area 2.
-                    Initialize(11U, AddressAttribute.Private, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.Repeat, Var_FarbeBereich3GelbDunkel.Create(), 0, false, 43, "Text_FarbefuerBereich3");
+                    Initialize(11U, AddressAttribute.None, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.ENUM, Var_FarbeBereich3GelbDunkel.Create(), 0, false, 43, "Text_FarbefuerBereich3");
                 }
 
                 public static Pag_Allgemein.Par_FarbeBereich3GelbDunkel Create(Parameter parameter) => new Pag_Allgemein.Par_FarbeBereich3GelbDunkel(parameter);
@@ -429,7 +428,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This is the dark red-orange variant of area 3, chosen by index 31 equal to
                     // 2.
-                    Initialize(11U, AddressAttribute.Private, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.Repeat, Var_FarbeBereich3RotOrangeDunkel.Create(), 0, false, 44, "Text_FarbefuerBereich3");
+                    Initialize(11U, AddressAttribute.None, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.ENUM, Var_FarbeBereich3RotOrangeDunkel.Create(), 0, false, 44, "Text_FarbefuerBereich3");
                 }
 
                 public static Pag_Allgemein.Par_FarbeBereich3RotOrangeDunkel Create(Parameter parameter) => new Pag_Allgemein.Par_FarbeBereich3RotOrangeDunkel(parameter);
@@ -456,7 +455,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // This is the dark white variant of area 3. It has no counterpart in area 2.
-                    Initialize(11U, AddressAttribute.Private, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.Repeat, Var_FarbeBereich3WeissDunkel.Create(), 0, false, 45, "Text_FarbefuerBereich3");
+                    Initialize(11U, AddressAttribute.None, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.ENUM, Var_FarbeBereich3WeissDunkel.Create(), 0, false, 45, "Text_FarbefuerBereich3");
                 }
 
                 public static Pag_Allgemein.Par_FarbeBereich3WeissDunkel Create(Parameter parameter) => new Pag_Allgemein.Par_FarbeBereich3WeissDunkel(parameter);
@@ -485,7 +484,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This is a bright area-3 variant, so it passes 12 where the dark area-3
                     // variants pass 11.
-                    Initialize(12U, AddressAttribute.Private, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.Repeat, Var_FarbeBereich3AusHell.Create(), 0, false, 46, "Text_FarbefuerBereich3");
+                    Initialize(12U, AddressAttribute.None, 1U, 255UL, 0, 0 /*0x00*/, ParameterType.ENUM, Var_FarbeBereich3AusHell.Create(), 0, false, 46, "Text_FarbefuerBereich3");
                 }
 
                 public static Pag_Allgemein.Par_FarbeBereich3AusHell Create(Parameter parameter) => new Pag_Allgemein.Par_FarbeBereich3AusHell(parameter);

@@ -71,7 +71,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					
 					//initialize parameter
-					Initialize(12, AddressAttribute.no_attribute, 1, 255, 0, 0, ParameterType.enumeration_parameter, Var_FarbeBereich3GelbHell.Create(), 0, false, 47, "Text_FarbefuerBereich3", null  );
+					Initialize(12, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_FarbeBereich3GelbHell.Create(), 0, false, 47, "Text_FarbefuerBereich3", null  );
 				}
 
 				//static create
@@ -131,7 +131,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					
 					//initialize parameter
-					Initialize(12, AddressAttribute.no_attribute, 1, 255, 0, 0, ParameterType.enumeration_parameter, Var_FarbeBereich3RotOrangeHell.Create(), 0, false, 48, "Text_FarbefuerBereich3", null  );
+					Initialize(12, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_FarbeBereich3RotOrangeHell.Create(), 0, false, 48, "Text_FarbefuerBereich3", null  );
 				}
 
 				//static create
@@ -186,7 +186,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					
 					//initialize parameter
-					Initialize(12, AddressAttribute.no_attribute, 1, 255, 0, 0, ParameterType.enumeration_parameter, Var_FarbeBereich3WeissHell.Create(), 0, false, 49, "Text_FarbefuerBereich3", null  );
+					Initialize(12, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_FarbeBereich3WeissHell.Create(), 0, false, 49, "Text_FarbefuerBereich3", null  );
 				}
 
 				//static create
@@ -240,7 +240,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					
 					//initialize parameter
-					Initialize(20, AddressAttribute.no_attribute, 1, 255, 0, 66, ParameterType.unsigned_parameter, Var_Schwelle2.Create(), 0, true, 82, "Text_SchwellezwischenBereich3und4Prozent",  "hlpTxt$App_Led$Par_Schwelle2"  );
+					Initialize(20, AddressAttribute.None, 1, 255, 0, 66, ParameterType.V_CONST, Var_Schwelle2.Create(), 0, true, 82, "Text_SchwellezwischenBereich3und4Prozent",  "hlpTxt$App_Led$Par_Schwelle2"  );
 				}
 
 				//static create
@@ -297,7 +297,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					
 					//initialize parameter
-					Initialize(0, AddressAttribute.appl_comm_object_number, 1, 255, 0, 2, ParameterType.enumeration_parameter, Var_FarbeBereich4.Create(), 0, true, 51, "Text_FarbefuerBereich4bis99Prozent", null  );
+					Initialize(0, AddressAttribute.None, 1, 255, 0, 2, ParameterType.ENUM, Var_FarbeBereich4.Create(), 0, true, 51, "Text_FarbefuerBereich4bis99Prozent", null  );
 				}
 
 				//static create
@@ -356,7 +356,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					
 					//initialize parameter
-					Initialize(13, AddressAttribute.no_attribute, 1, 255, 0, 0, ParameterType.enumeration_parameter, Var_FarbeBereich4AusDunkel.Create(), 0, false, 22, "Text_FarbefuerBereich4", null  );
+					Initialize(13, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_FarbeBereich4AusDunkel.Create(), 0, false, 22, "Text_FarbefuerBereich4", null  );
 				}
 
 				//static create
@@ -414,7 +414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					
 					//initialize parameter
-					Initialize(13, AddressAttribute.no_attribute, 1, 255, 0, 0, ParameterType.enumeration_parameter, Var_FarbeBereich4GelbDunkel.Create(), 0, false, 52, "Text_FarbefuerBereich4", null  );
+					Initialize(13, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_FarbeBereich4GelbDunkel.Create(), 0, false, 52, "Text_FarbefuerBereich4", null  );
 				}
 
 				//static create
@@ -472,7 +472,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					
 					//initialize parameter
-					Initialize(13, AddressAttribute.no_attribute, 1, 255, 0, 0, ParameterType.enumeration_parameter, Var_FarbeBereich4RotOrangeDunkel.Create(), 0, false, 53, "Text_FarbefuerBereich4", null  );
+					Initialize(13, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_FarbeBereich4RotOrangeDunkel.Create(), 0, false, 53, "Text_FarbefuerBereich4", null  );
 				}
 
 				//static create
@@ -527,7 +527,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					
 					//initialize parameter
-					Initialize(13, AddressAttribute.no_attribute, 1, 255, 0, 0, ParameterType.enumeration_parameter, Var_FarbeBereich4RotDunkel.Create(), 0, false, 54, "Text_FarbefuerBereich4", null  );
+					Initialize(13, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_FarbeBereich4RotDunkel.Create(), 0, false, 54, "Text_FarbefuerBereich4", null  );
 				}
 
 				//static create
@@ -580,7 +580,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					
 					//initialize parameter
-					Initialize(13, AddressAttribute.no_attribute, 1, 255, 0, 0, ParameterType.enumeration_parameter, Var_FarbeBereich4GruenDunkel.Create(), 0, false, 55, "Text_FarbefuerBereich4", null  );
+					Initialize(13, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_FarbeBereich4GruenDunkel.Create(), 0, false, 55, "Text_FarbefuerBereich4", null  );
 				}
 
 				//static create
@@ -634,7 +634,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					
 					//initialize parameter
-					Initialize(14, AddressAttribute.no_attribute, 1, 255, 0, 0, ParameterType.enumeration_parameter, Var_FarbeBereich4AusHell.Create(), 0, false, 64, "Text_FarbefuerBereich4", null  );
+					Initialize(14, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_FarbeBereich4AusHell.Create(), 0, false, 64, "Text_FarbefuerBereich4", null  );
 				}
 
 				//static create
@@ -688,7 +688,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					
 					//initialize parameter
-					Initialize(14, AddressAttribute.no_attribute, 1, 255, 0, 0, ParameterType.enumeration_parameter, Var_FarbeBereich4GelbHell.Create(), 0, false, 56, "Text_FarbefuerBereich4", null  );
+					Initialize(14, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_FarbeBereich4GelbHell.Create(), 0, false, 56, "Text_FarbefuerBereich4", null  );
 				}
 
 				//static create
@@ -743,7 +743,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					
 					//initialize parameter
-					Initialize(14, AddressAttribute.no_attribute, 1, 255, 0, 0, ParameterType.enumeration_parameter, Var_FarbeBereich4RotOrangeHell.Create(), 0, false, 57, "Text_FarbefuerBereich4", null  );
+					Initialize(14, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_FarbeBereich4RotOrangeHell.Create(), 0, false, 57, "Text_FarbefuerBereich4", null  );
 				}
 
 				//static create
@@ -797,7 +797,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					
 					//initialize parameter
-					Initialize(14, AddressAttribute.no_attribute, 1, 255, 0, 0, ParameterType.enumeration_parameter, Var_FarbeBereich4RotHell.Create(), 0, false, 58, "Text_FarbefuerBereich4", null  );
+					Initialize(14, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_FarbeBereich4RotHell.Create(), 0, false, 58, "Text_FarbefuerBereich4", null  );
 				}
 
 				//static create
@@ -852,7 +852,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					
 					//initialize parameter
-					Initialize(14, AddressAttribute.no_attribute, 1, 255, 0, 0, ParameterType.enumeration_parameter, Var_FarbeBereich4GruenHell.Create(), 0, false, 59, "Text_FarbefuerBereich4", null  );
+					Initialize(14, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_FarbeBereich4GruenHell.Create(), 0, false, 59, "Text_FarbefuerBereich4", null  );
 				}
 
 				//static create

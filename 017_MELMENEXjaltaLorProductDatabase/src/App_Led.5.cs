@@ -66,9 +66,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base()
                 {
                     ParentParameter = parameter;
-                    // Has no fixed offset (0 with AddressAttribute.Address) and is visible in the
+                    // Has no fixed offset (0 with AddressAttribute.None) and is visible in the
                     // interface (true), unlike the hidden fixed-offset variants further down.
-                    Initialize(0, AddressAttribute.Address, 1, 255, 0x00, 1, ParameterType.RollenKanalDimm, Var_FarbeBereich5_1Bit.Create(), 0x00, true, 611, "Text_FarbefuerEin");
+                    Initialize(0, AddressAttribute.None, 1, 255, 0x00, 1, ParameterType.ENUM, Var_FarbeBereich5_1Bit.Create(), 0x00, true, 611, "Text_FarbefuerEin");
                 }
                 #endregion
 
@@ -144,7 +144,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base()
                 {
                     ParentParameter = parameter;
-                    Initialize(0, AddressAttribute.Address, 1, 255, 0x00, 1, ParameterType.RollenKanalDimm, Var_FarbeBereich5_1Byte.Create(), 0x00, true, 612, "Text_FarbefuerBereich5entspricht100Prozent");
+                    Initialize(0, AddressAttribute.None, 1, 255, 0x00, 1, ParameterType.ENUM, Var_FarbeBereich5_1Byte.Create(), 0x00, true, 612, "Text_FarbefuerBereich5entspricht100Prozent");
                 }
                 #endregion
 
@@ -218,7 +218,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Takes fixed offset 0x0F, AddressAttribute.None and visibility false. All
                     // area 5 "dark" variants share this offset, so their Exists conditions must
                     // keep them from applying at once.
-                    Initialize(0x0F, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.RollenKanalDimm, Var_FarbeBereich5AusDunkel.Create(), 0x00, false, 22, "Text_FarbefuerBereich5");
+                    Initialize(0x0F, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.ENUM, Var_FarbeBereich5AusDunkel.Create(), 0x00, false, 22, "Text_FarbefuerBereich5");
                 }
                 #endregion
 
@@ -289,7 +289,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base()
                 {
                     ParentParameter = parameter;
-                    Initialize(0x0F, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.RollenKanalDimm, Var_FarbeBereich5GruenDunkel.Create(), 0x00, false, 62, "Text_FarbefuerBereich5");
+                    Initialize(0x0F, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.ENUM, Var_FarbeBereich5GruenDunkel.Create(), 0x00, false, 62, "Text_FarbefuerBereich5");
                 }
                 #endregion
 
@@ -357,7 +357,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base()
                 {
                     ParentParameter = parameter;
-                    Initialize(0x0F, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.RollenKanalDimm, Var_FarbeBereich5RotDunkel.Create(), 0x00, false, 63, "Text_FarbefuerBereich5");
+                    Initialize(0x0F, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.ENUM, Var_FarbeBereich5RotDunkel.Create(), 0x00, false, 63, "Text_FarbefuerBereich5");
                 }
                 #endregion
 
@@ -426,7 +426,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Takes offset 0x10, which is shared with the other area 5 "bright" variants.
-                    Initialize(0x10, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.RollenKanalDimm, Var_FarbeBereich5AusHell.Create(), 0x00, false, 64, "Text_FarbefuerBereich5");
+                    Initialize(0x10, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.ENUM, Var_FarbeBereich5AusHell.Create(), 0x00, false, 64, "Text_FarbefuerBereich5");
                 }
                 #endregion
 
@@ -495,7 +495,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses the same 64 as Par_FarbeBereich5AusHell, while the red variant uses 65.
                     // Keep this in mind before relying on that number being unique.
-                    Initialize(0x10, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.RollenKanalDimm, Var_FarbeBereich5GruenHell.Create(), 0x00, false, 64, "Text_FarbefuerBereich5");
+                    Initialize(0x10, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.ENUM, Var_FarbeBereich5GruenHell.Create(), 0x00, false, 64, "Text_FarbefuerBereich5");
                 }
                 #endregion
 
@@ -562,7 +562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base()
                 {
                     ParentParameter = parameter;
-                    Initialize(0x10, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.RollenKanalDimm, Var_FarbeBereich5RotHell.Create(), 0x00, false, 65, "Text_FarbefuerBereich5");
+                    Initialize(0x10, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.ENUM, Var_FarbeBereich5RotHell.Create(), 0x00, false, 65, "Text_FarbefuerBereich5");
                 }
                 #endregion
 
@@ -631,7 +631,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This is the only entry here that passes a help text key as an extra
                     // argument. It also passes 5 where the other entries pass 0 or 1.
-                    Initialize(0, AddressAttribute.Address, 1, 255, 0x00, 5, ParameterType.RollenKanalDimm, Var_FarbeFunktion.Create(), 0x00, true, 711, "Text_FarbederFunktionsbeleuchtung", "hlpTxt$App_Led$Par_FarbeFunktion");
+                    Initialize(0, AddressAttribute.None, 1, 255, 0x00, 5, ParameterType.ENUM, Var_FarbeFunktion.Create(), 0x00, true, 711, "Text_FarbederFunktionsbeleuchtung", "hlpTxt$App_Led$Par_FarbeFunktion");
                 }
                 #endregion
 
@@ -707,7 +707,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Takes offset 0x11, which is shared by all six function-lighting "dark"
                     // variants chosen through setting 60.
-                    Initialize(0x11, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.RollenKanalDimm, Var_FarbeFunktionAusDunkel.Create(), 0x00, false, 712, "Text_FarbederFunktionsbeleuchtung");
+                    Initialize(0x11, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.ENUM, Var_FarbeFunktionAusDunkel.Create(), 0x00, false, 712, "Text_FarbederFunktionsbeleuchtung");
                 }
                 #endregion
 
@@ -777,7 +777,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base()
                 {
                     ParentParameter = parameter;
-                    Initialize(0x11, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.RollenKanalDimm, Var_FarbeFunktionGelbDunkel.Create(), 0x00, false, 713, "Text_FarbederFunktionsbeleuchtung");
+                    Initialize(0x11, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.ENUM, Var_FarbeFunktionGelbDunkel.Create(), 0x00, false, 713, "Text_FarbederFunktionsbeleuchtung");
                 }
                 #endregion
 
@@ -842,7 +842,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base()
                 {
                     ParentParameter = parameter;
-                    Initialize(0x11, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.RollenKanalDimm, Var_FarbeFunktionRotOrangeDunkel.Create(), 0x00, false, 714, "Text_FarbederFunktionsbeleuchtung");
+                    Initialize(0x11, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.ENUM, Var_FarbeFunktionRotOrangeDunkel.Create(), 0x00, false, 714, "Text_FarbederFunktionsbeleuchtung");
                 }
                 #endregion
 
@@ -910,7 +910,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base()
                 {
                     ParentParameter = parameter;
-                    Initialize(0x11, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.RollenKanalDimm, Var_FarbeFunktionViolettDunkel.Create(), 0x00, false, 715, "Text_FarbederFunktionsbeleuchtung");
+                    Initialize(0x11, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.ENUM, Var_FarbeFunktionViolettDunkel.Create(), 0x00, false, 715, "Text_FarbederFunktionsbeleuchtung");
                 }
                 #endregion
 
@@ -974,7 +974,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base()
                 {
                     ParentParameter = parameter;
-                    Initialize(0x11, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.RollenKanalDimm, Var_FarbeFunktionBlauDunkel.Create(), 0x00, false, 716, "Text_FarbederFunktionsbeleuchtung");
+                    Initialize(0x11, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.ENUM, Var_FarbeFunktionBlauDunkel.Create(), 0x00, false, 716, "Text_FarbederFunktionsbeleuchtung");
                 }
                 #endregion
 
@@ -1041,7 +1041,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base()
                 {
                     ParentParameter = parameter;
-                    Initialize(0x11, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.RollenKanalDimm, Var_FarbeFunktionWeissDunkel.Create(), 0x00, false, 717, "Text_FarbederFunktionsbeleuchtung");
+                    Initialize(0x11, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.ENUM, Var_FarbeFunktionWeissDunkel.Create(), 0x00, false, 717, "Text_FarbederFunktionsbeleuchtung");
                 }
                 #endregion
 
@@ -1111,7 +1111,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Takes offset 0x12, the "bright" counterpart to the function-lighting entries
                     // at offset 0x11.
-                    Initialize(0x12, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.RollenKanalDimm, Var_FarbeFunktionAusHell.Create(), 0x00, false, 722, "Text_FarbederFunktionsbeleuchtung");
+                    Initialize(0x12, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.ENUM, Var_FarbeFunktionAusHell.Create(), 0x00, false, 722, "Text_FarbederFunktionsbeleuchtung");
                 }
                 #endregion
             }

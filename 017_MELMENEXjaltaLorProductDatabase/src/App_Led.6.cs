@@ -100,7 +100,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Apart from the variable type and the number 723, the arguments match those
                     // of the other *Hell parameters. That number steps up by one across the six
                     // (723 to 727).
-                    Initialize((uint)18, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, (ParameterType)1, (Variable)Pag_Allgemein.Par_FarbeFunktionGelbHell.Var_FarbeFunktionGelbHell.Create(), (byte)0, (bool)false, (ushort)723, (string)"Text_FarbederFunktionsbeleuchtung", (string)null);
+                    Initialize((uint)18, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, ParameterType.ENUM, (Variable)Pag_Allgemein.Par_FarbeFunktionGelbHell.Var_FarbeFunktionGelbHell.Create(), (byte)0, (bool)false, (ushort)723, (string)"Text_FarbederFunktionsbeleuchtung", (string)null);
                 }
 
                 public static Par_FarbeFunktionGelbHell Create(Parameter parameter)
@@ -148,7 +148,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_FarbeFunktionRotOrangeHell(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize((uint)18, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, (ParameterType)1, (Variable)Pag_Allgemein.Par_FarbeFunktionRotOrangeHell.Var_FarbeFunktionRotOrangeHell.Create(), (byte)0, (bool)false, (ushort)724, (string)"Text_FarbederFunktionsbeleuchtung", (string)null);
+                    Initialize((uint)18, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, ParameterType.ENUM, (Variable)Pag_Allgemein.Par_FarbeFunktionRotOrangeHell.Var_FarbeFunktionRotOrangeHell.Create(), (byte)0, (bool)false, (ushort)724, (string)"Text_FarbederFunktionsbeleuchtung", (string)null);
                 }
 
                 public static Par_FarbeFunktionRotOrangeHell Create(Parameter parameter)
@@ -196,7 +196,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_FarbeFunktionViolettHell(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize((uint)18, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, (ParameterType)1, (Variable)Pag_Allgemein.Par_FarbeFunktionViolettHell.Var_FarbeFunktionViolettHell.Create(), (byte)0, (bool)false, (ushort)725, (string)"Text_FarbederFunktionsbeleuchtung", (string)null);
+                    Initialize((uint)18, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, ParameterType.ENUM, (Variable)Pag_Allgemein.Par_FarbeFunktionViolettHell.Var_FarbeFunktionViolettHell.Create(), (byte)0, (bool)false, (ushort)725, (string)"Text_FarbederFunktionsbeleuchtung", (string)null);
                 }
 
                 public static Par_FarbeFunktionViolettHell Create(Parameter parameter)
@@ -244,7 +244,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_FarbeFunktionBlauHell(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize((uint)18, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, (ParameterType)1, (Variable)Pag_Allgemein.Par_FarbeFunktionBlauHell.Var_FarbeFunktionBlauHell.Create(), (byte)0, (bool)false, (ushort)726, (string)"Text_FarbederFunktionsbeleuchtung", (string)null);
+                    Initialize((uint)18, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, ParameterType.ENUM, (Variable)Pag_Allgemein.Par_FarbeFunktionBlauHell.Var_FarbeFunktionBlauHell.Create(), (byte)0, (bool)false, (ushort)726, (string)"Text_FarbederFunktionsbeleuchtung", (string)null);
                 }
 
                 public static Par_FarbeFunktionBlauHell Create(Parameter parameter)
@@ -292,7 +292,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_FarbeFunktionWeissHell(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize((uint)18, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, (ParameterType)1, (Variable)Pag_Allgemein.Par_FarbeFunktionWeissHell.Var_FarbeFunktionWeissHell.Create(), (byte)0, (bool)false, (ushort)727, (string)"Text_FarbederFunktionsbeleuchtung", (string)null);
+                    Initialize((uint)18, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, ParameterType.ENUM, (Variable)Pag_Allgemein.Par_FarbeFunktionWeissHell.Var_FarbeFunktionWeissHell.Create(), (byte)0, (bool)false, (ushort)727, (string)"Text_FarbederFunktionsbeleuchtung", (string)null);
                 }
 
                 public static Par_FarbeFunktionWeissHell Create(Parameter parameter)
@@ -347,7 +347,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Pag_Erweitert(Application application)
             {
                 Application = application;
-                Initialize((uint)0, (AddressAttribute)1, (uint)1, (ulong)255, (byte)0, null, (ParameterType)0, (Variable)null, (byte)0, (bool)true, (ushort)200, (string)"Text_ErweiterteParameter", (string)null);
+                Initialize((uint)0, (AddressAttribute)1, (uint)1, (ulong)255, (byte)0, null, ParameterType.V_PAGE, (Variable)null, (byte)0, (bool)true, (ushort)200, (string)"Text_ErweiterteParameter", (string)null);
             }
         
             public static Pag_Erweitert Create(Application application)
@@ -393,7 +393,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_TagNachtBetrieb(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize((uint)21, (AddressAttribute)0, (uint)1, (ulong)1, (byte)0, (object)0, (ParameterType)1, (Variable)Pag_Erweitert.Par_TagNachtBetrieb.Var_TagNachtBetrieb.Create(), (byte)0, (bool)true, (ushort)7, (string)"Text_Tag_Nachtbetrieb_0", (string)"hlpTxt$App_Led$Par_TagNachtBetrieb");
+                    Initialize((uint)21, (AddressAttribute)0, (uint)1, (ulong)1, (byte)0, (object)0, ParameterType.ENUM, (Variable)Pag_Erweitert.Par_TagNachtBetrieb.Var_TagNachtBetrieb.Create(), (byte)0, (bool)true, (ushort)7, (string)"Text_Tag_Nachtbetrieb_0", (string)"hlpTxt$App_Led$Par_TagNachtBetrieb");
                 }
         
                 public static Par_TagNachtBetrieb Create(Parameter parameter)
@@ -459,7 +459,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Naeherungsfunktion(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize((uint)21, (AddressAttribute)0, (uint)1, (ulong)8, (byte)3, (object)0, (ParameterType)1, (Variable)Pag_Erweitert.Par_Naeherungsfunktion.Var_Naeherungsfunktion.Create(), (byte)0, (bool)true, (ushort)2, (string)"Text_Naeherungsfunktion", (string)"hlpTxt$App_Led$Par_Naeherungsfunktion");
+                    Initialize((uint)21, (AddressAttribute)0, (uint)1, (ulong)8, (byte)3, (object)0, ParameterType.ENUM, (Variable)Pag_Erweitert.Par_Naeherungsfunktion.Var_Naeherungsfunktion.Create(), (byte)0, (bool)true, (ushort)2, (string)"Text_Naeherungsfunktion", (string)"hlpTxt$App_Led$Par_Naeherungsfunktion");
                 }
         
                 public static Par_Naeherungsfunktion Create(Parameter parameter)
@@ -495,7 +495,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_LogikNaeherung(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize((uint)21, (AddressAttribute)0, (uint)1, (ulong)32, (byte)5, (object)0, (ParameterType)1, (Variable)Pag_Erweitert.Par_LogikNaeherung.Var_LogikNaeherung.Create(), (byte)0, (bool)true, (ushort)6, (string)"Text_LogikderNaeherungsfunktion", (string)"hlpTxt$App_Led$Par_LogikNaeherung");
+                    Initialize((uint)21, (AddressAttribute)0, (uint)1, (ulong)32, (byte)5, (object)0, ParameterType.ENUM, (Variable)Pag_Erweitert.Par_LogikNaeherung.Var_LogikNaeherung.Create(), (byte)0, (bool)true, (ushort)6, (string)"Text_LogikderNaeherungsfunktion", (string)"hlpTxt$App_Led$Par_LogikNaeherung");
                 }
         
                 public static Par_LogikNaeherung Create(Parameter parameter)
@@ -548,7 +548,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_SzenenSpeicherungMitNaeherung(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize((uint)21, (AddressAttribute)0, (uint)1, (ulong)2, (byte)1, (object)0, (ParameterType)1, (Variable)Pag_Erweitert.Par_SzenenSpeicherungMitNaeherung.Var_SzenenSpeicherungMitNaeherung.Create(), (byte)0, (bool)true, (ushort)4, (string)"Text_SpeicherfunktionLichtszene", (string)"hlpTxt$App_Led$Par_SzenenSpeicherung");
+                    Initialize((uint)21, (AddressAttribute)0, (uint)1, (ulong)2, (byte)1, (object)0, ParameterType.ENUM, (Variable)Pag_Erweitert.Par_SzenenSpeicherungMitNaeherung.Var_SzenenSpeicherungMitNaeherung.Create(), (byte)0, (bool)true, (ushort)4, (string)"Text_SpeicherfunktionLichtszene", (string)"hlpTxt$App_Led$Par_SzenenSpeicherung");
                 }
         
                 public static Par_SzenenSpeicherungMitNaeherung Create(Parameter parameter)
@@ -617,7 +617,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The arguments match Par_SzenenSpeicherungMitNaeherung, so both variants
                     // store the same way and only their visibility differs.
-                    Initialize((uint)21, (AddressAttribute)0, (uint)1, (ulong)2, (byte)1, (object)0, (ParameterType)1, (Variable)Pag_Erweitert.Par_SzenenSpeicherungOhneNaeherung.Var_SzenenSpeicherungOhneNaeherung.Create(), (byte)0, (bool)true, (ushort)4, (string)"Text_SpeicherfunktionLichtszene", (string)"hlpTxt$App_Led$Par_SzenenSpeicherung");
+                    Initialize((uint)21, (AddressAttribute)0, (uint)1, (ulong)2, (byte)1, (object)0, ParameterType.ENUM, (Variable)Pag_Erweitert.Par_SzenenSpeicherungOhneNaeherung.Var_SzenenSpeicherungOhneNaeherung.Create(), (byte)0, (bool)true, (ushort)4, (string)"Text_SpeicherfunktionLichtszene", (string)"hlpTxt$App_Led$Par_SzenenSpeicherung");
                 }
         
                 public static Par_SzenenSpeicherungOhneNaeherung Create(Parameter parameter)

@@ -75,10 +75,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // made in the other.
                     Initialize(
                         21U,
-                        AddressAttribute.DoNotCareAttribute,
+                        AddressAttribute.None,
                         1U, 4L,
                         2, 0,
-                        ParameterType.ComObjectParameter,
+                        ParameterType.ENUM,
                         Par_AlarmfunktionMitNaeherung.Var_AlarmfunktionMitNaeherung.Create(),
                         0,
                         true, 3,
@@ -169,10 +169,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     Initialize(
                         21U,
-                        AddressAttribute.DoNotCareAttribute,
+                        AddressAttribute.None,
                         1U, 4L,
                         2, 0,
-                        ParameterType.ComObjectParameter,
+                        ParameterType.ENUM,
                         Par_AlarmfunktionOhneNaeherung.Var_AlarmfunktionOhneNaeherung.Create(),
                         0,
                         true, 3,

@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The first argument 5 is also used by Par_FarbeOrientierungWeissDunkel, while
                     // the bright variants use 6. Keep these values aligned when one of them
                     // changes.
-                    this.Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ATTR_NORMAL, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OBJTYPE_USER_PARAM, Var_FarbeOrientierungBlauDunkel.Create(), 0, false, 12, "Text_FarbederOrientierungsbeleuchtungdunkel", null);
+                    this.Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_FarbeOrientierungBlauDunkel.Create(), 0, false, 12, "Text_FarbederOrientierungsbeleuchtungdunkel", null);
                 }
 
                 public static Par_FarbeOrientierungBlauDunkel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

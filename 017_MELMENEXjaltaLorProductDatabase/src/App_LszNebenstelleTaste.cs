@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private App_LszNebenstelleTaste (Channel channel1) 
 		{
 			this.Channel = channel1;
-			Initialize (1,AppType.Normal,		45076,9,		"Text_LichtszenennebenstellemitSpeicherfunktion","hlpTxt$App_LszNebenstelleTaste");
+			Initialize (1,AppType.Standard,		45076,9,		"Text_LichtszenennebenstellemitSpeicherfunktion","hlpTxt$App_LszNebenstelleTaste");
 		}
 
 		/// <summary>
@@ -89,7 +89,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 
-				this.Initialize (0, true, false, true, false, false, false, true, 3, ObjectType.DPT_SceneControl, 0, "Text_Lichtszenennummer", null);
+				this.Initialize (0, true, false, true, false, false, false, true, 3, ObjectType.SceneControl, 0, "Text_Lichtszenennummer", null);
 			}
 
 			/// <summary>
@@ -114,7 +114,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 
-				this.Initialize (5, AddressAttribute.None, 2, 255, 8, 5000, ParameterType.U1_Min_H_Percent, Var_ZeitLangBed.Create(), 0, true, 0, "Text_ZeitfuerLangbedienungs", "hlpTxt$App_LszNebenstelleTaste$Par_ZeitLangBed");
+				this.Initialize (5, AddressAttribute.None, 2, 255, 8, 5000, ParameterType.V_DYN_FREETIMER, Var_ZeitLangBed.Create(), 0, true, 0, "Text_ZeitfuerLangbedienungs", "hlpTxt$App_LszNebenstelleTaste$Par_ZeitLangBed");
 				// Factor and Range are set after Initialize, so their values are the ones in
 				// effect once construction finishes.
 				this.Factor = Global_Var_Factor.Create ();
@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 
-				this.Initialize (8, AddressAttribute.None, 1, 128, 7, 1, ParameterType.U1, Var_Speicherung.Create(), 0, true, 2, "Text_SpeicherfunktionLichtszene", "hlpTxt$App_LszNebenstelleTaste$Par_Speicherung");
+				this.Initialize (8, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Var_Speicherung.Create(), 0, true, 2, "Text_SpeicherfunktionLichtszene", "hlpTxt$App_LszNebenstelleTaste$Par_Speicherung");
 			}
 
 			/// <summary>
@@ -251,7 +251,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 
-				this.Initialize (7, AddressAttribute.None, 1, 63, 0, 0, ParameterType.U1, Var_LichtszenenNummer.Create(), 0, true, 1, "Text_Lichtszenennummer", "hlpTxt$App_LszNebenstelleTaste$Par_LichtszenenNummer");
+				this.Initialize (7, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_LichtszenenNummer.Create(), 0, true, 1, "Text_Lichtszenennummer", "hlpTxt$App_LszNebenstelleTaste$Par_LichtszenenNummer");
 			}
 
 			/// <summary>

@@ -44,7 +44,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private App_WertdimmenWippe(Channel channel)
         {
             Channel = channel;
-            Initialize(1, AppType.ChannelApplication, 0xB026, 0x7, "Text_WertdimmsensorWippegesamt", "hlpTxt$App_WertdimmenWippe");
+            Initialize(1, AppType.Standard, 0xB026, 0x7, "Text_WertdimmsensorWippegesamt", "hlpTxt$App_WertdimmenWippe");
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // 001: 1Byte-Aufwärts/Abwärts (Wert)
-                Initialize(0x00, true, true, true, false, true, false, true, 0x03, ObjectType.Obj1ByteUnsigned, 0, "Text_Wert", null);
+                Initialize(0x00, true, true, true, false, true, false, true, 0x03, ObjectType.U8, 0, "Text_Wert", null);
             }
 
             /// <summary>
@@ -142,8 +142,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // unsigned type. The check against NotDefined returns the base type only if
                     // Obj2ByteFloat compares equal to NotDefined.
                     return Application.Parameters[(int)ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_Objekttyp].ParameterValue) == 1 ? 
-                        (ObjectType.Obj2ByteFloat == ObjectType.NotDefined ? base.Type : ObjectType.Obj2ByteFloat) : 
-                        ObjectType.Obj1ByteUnsigned; 
+                        (ObjectType.F16 == ObjectType.Unknown ? base.Type : ObjectType.F16) : 
+                        ObjectType.U8; 
                 }
             }
         }
@@ -158,7 +158,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The object type is marked NoInteraction, unlike the other parameters, which are
                 // marked Configure.
-                Initialize(0, AddressAttribute.NoInteraction, 0x1, 0xFF, 0, 0, ParameterType.UnsignedNumber, Var_Objekttyp.Create(), 0, true, 0, "Text_Objekttyp", "hlpTxt$App_WertdimmenWippe$Par_Objekttyp");
+                Initialize(0, AddressAttribute.None, 0x1, 0xFF, 0, 0, ParameterType.ENUM, Var_Objekttyp.Create(), 0, true, 0, "Text_Objekttyp", "hlpTxt$App_WertdimmenWippe$Par_Objekttyp");
             }
 
             /// <summary>
@@ -208,7 +208,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The percent and plain-number step sizes share the same location (5, mask 0xFF).
                 // Only the one matching Objekttyp is active, so they do not clash. The default
                 // here is 1.
-                Initialize(5, AddressAttribute.Configure, 0x1, 0xFF, 0, 1, ParameterType.IntegerNumberSignExtended, Var_Wert1_1ByteProzent.Create(), 0, true, 1, "Text_SchrittweiteProzent", "hlpTxt$App_WertdimmenWippe$Par_Schrittweite_Prozent");
+                Initialize(5, AddressAttribute.None, 0x1, 0xFF, 0, 1, ParameterType.V_CONST, Var_Wert1_1ByteProzent.Create(), 0, true, 1, "Text_SchrittweiteProzent", "hlpTxt$App_WertdimmenWippe$Par_Schrittweite_Prozent");
             }
 
             /// <summary>
@@ -271,7 +271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // This has the same location as Par_Schrittweite_Prozent, with a default of 5.
-                Initialize(5, AddressAttribute.Configure, 0x1, 0xFF, 0, 5, ParameterType.IntegerNumberSignExtended, Var_Wert1_1Byte0_255.Create(), 0, true, 2, "Text_Schrittweite", "hlpTxt$App_WertdimmenWippe$Par_Schrittweite_Binaer");
+                Initialize(5, AddressAttribute.None, 0x1, 0xFF, 0, 5, ParameterType.V_CONST, Var_Wert1_1Byte0_255.Create(), 0, true, 2, "Text_Schrittweite", "hlpTxt$App_WertdimmenWippe$Par_Schrittweite_Binaer");
             }
 
             /// <summary>
@@ -332,7 +332,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The direction sits at location 6 under mask 0x80, which is the top bit of the
                 // byte, with shift 7. The two options therefore map to bit values 0 and 1.
-                Initialize(6, AddressAttribute.Configure, 0x1, 0x80, 7, 1, ParameterType.UnsignedNumber, Var_Arbeitsweise.Create(), 0, true, 3, "Text_ArbeitsweisederWippealsWertdimmsensor", "hlpTxt$App_WertdimmenWippe$Par_Arbeitsweise");
+                Initialize(6, AddressAttribute.None, 0x1, 0x80, 7, 1, ParameterType.ENUM, Var_Arbeitsweise.Create(), 0, true, 3, "Text_ArbeitsweisederWippealsWertdimmsensor", "hlpTxt$App_WertdimmenWippe$Par_Arbeitsweise");
             }
 
             /// <summary>

@@ -164,7 +164,7 @@ public partial class GUI_RtrEinstellungen : GenericApplication
       {
         this.ParentParameter = parameter;
         //Parameter Initialization
-        Initialize(0xB6, AddressAttribute.Dynamic, 1,  0x07, 0x00, 0x05, ParameterType.Unsigned, Var_CFFCKuehlen_MaxStufe_Deaktiviert.Create(), 0x00, false, 591, "Text_maxLuefterstufeKuehlenbeiNachtbetrieb", "hlpTxt$GUI_RtrEinstellungen$Par_CFFCKuehlen_MaxStufe");
+        Initialize(0xB6, AddressAttribute.None, 1,  0x07, 0x00, 0x05, ParameterType.V_CONST, Var_CFFCKuehlen_MaxStufe_Deaktiviert.Create(), 0x00, false, 591, "Text_maxLuefterstufeKuehlenbeiNachtbetrieb", "hlpTxt$GUI_RtrEinstellungen$Par_CFFCKuehlen_MaxStufe");
       }
 
       public override bool Exists
@@ -209,7 +209,7 @@ public partial class GUI_RtrEinstellungen : GenericApplication
       {
         this.ParentParameter = parameter;
         //Parameter Initialization
-        Initialize(0xB6, AddressAttribute.Dynamic, 1,  0x07, 0x00, 0x05, ParameterType.Unsigned, Var_CFFCKuehlen_MaxStufe_Aktiviert.Create(), 0x00, true, 591, "Text_maxLuefterstufeKuehlenbeiNachtbetrieb", "hlpTxt$GUI_RtrEinstellungen$Par_CFFCKuehlen_MaxStufe");
+        Initialize(0xB6, AddressAttribute.None, 1,  0x07, 0x00, 0x05, ParameterType.V_CONST, Var_CFFCKuehlen_MaxStufe_Aktiviert.Create(), 0x00, true, 591, "Text_maxLuefterstufeKuehlenbeiNachtbetrieb", "hlpTxt$GUI_RtrEinstellungen$Par_CFFCKuehlen_MaxStufe");
       }
 
       public override bool Exists
@@ -251,7 +251,7 @@ public partial class GUI_RtrEinstellungen : GenericApplication
       {
         this.ParentParameter = parameter;
         //Parameter Initialization
-        Initialize(0xB9, AddressAttribute.Dynamic, 2,  0xFFFF, 0x00, 0x3C, ParameterType.Unsigned, Var_TimoutLuefterKuehlen.Create(), 0x00, true, 541, "Text_TimeoutfuerLuefterKuehlenmin", "hlpTxt$GUI_RtrEinstellungen$Par_TimoutLuefterKuehlen");
+        Initialize(0xB9, AddressAttribute.None, 2,  0xFFFF, 0x00, 0x3C, ParameterType.V_CONST, Var_TimoutLuefterKuehlen.Create(), 0x00, true, 541, "Text_TimeoutfuerLuefterKuehlenmin", "hlpTxt$GUI_RtrEinstellungen$Par_TimoutLuefterKuehlen");
       }
 
       public override bool Exists
@@ -345,7 +345,7 @@ public partial class GUI_RtrEinstellungen : GenericApplication
     {
       this.Application = application;
       //Parameter Initialization
-      Initialize(0x00, AddressAttribute.Static, 1,  0xFF, 0x00, null, ParameterType.Simple, null, 0x00, true, 100, "Text_Sommerkompensation", null);
+      Initialize(0x00, AddressAttribute.None, 1,  0xFF, 0x00, null, ParameterType.V_PAGE, null, 0x00, true, 100, "Text_Sommerkompensation", null);
     }
     
     public class Par_CF2_SommerKompensation : Parameter
@@ -361,7 +361,7 @@ public partial class GUI_RtrEinstellungen : GenericApplication
       {
         this.ParentParameter = parameter;
         //Parameter Initialization
-        Initialize(0x75, AddressAttribute.Dynamic, 1,  0x02, 0x01, 0x00, ParameterType.Enum, Var_CF2_SommerKompensation.Create(), 0x00, true, 125, "Text_Sommerkompensation", "hlpTxt$GUI_RtrEinstellungen$Par_CF2_SommerKompensation");
+        Initialize(0x75, AddressAttribute.None, 1,  0x02, 0x01, 0x00, ParameterType.ENUM, Var_CF2_SommerKompensation.Create(), 0x00, true, 125, "Text_Sommerkompensation", "hlpTxt$GUI_RtrEinstellungen$Par_CF2_SommerKompensation");
       }
 
       public override bool Exists
@@ -406,7 +406,7 @@ public partial class GUI_RtrEinstellungen : GenericApplication
       {
         this.ParentParameter = parameter;
         //Parameter Initialization
-        Initialize(0xBB, AddressAttribute.Dynamic, 1,  0xFF, 0x00, 0x15, ParameterType.Signed, Var_EinstiegSommerKompensation.Create(), 0x00, true, 550, "Text_untereEinstiegstemperaturfuerSommerkompensationC", "hlpTxt$GUI_RtrEinstellungen$Par_EinstiegSommerKompensation");
+        Initialize(0xBB, AddressAttribute.None, 1,  0xFF, 0x00, 0x15, ParameterType.V_CONST, Var_EinstiegSommerKompensation.Create(), 0x00, true, 550, "Text_untereEinstiegstemperaturfuerSommerkompensationC", "hlpTxt$GUI_RtrEinstellungen$Par_EinstiegSommerKompensation");
       }
 
       public override bool Exists
@@ -448,7 +448,7 @@ public partial class GUI_RtrEinstellungen : GenericApplication
       {
         this.ParentParameter = parameter;
         //Parameter Initialization
-        Initialize(0xBD, AddressAttribute.Dynamic, 1,  0xFF, 0x00, 0x00, ParameterType.Signed, Var_OffsetEinstiegSommerKompensation.Create(), 0x00, true, 552, "Text_OffsetderSolltemperaturbeimEinstiegindieSommerkompensation110K", "hlpTxt$GUI_RtrEinstellungen$Par_OffsetEinstiegSommerKompensation");
+        Initialize(0xBD, AddressAttribute.None, 1,  0xFF, 0x00, 0x00, ParameterType.V_CONST, Var_OffsetEinstiegSommerKompensation.Create(), 0x00, true, 552, "Text_OffsetderSolltemperaturbeimEinstiegindieSommerkompensation110K", "hlpTxt$GUI_RtrEinstellungen$Par_OffsetEinstiegSommerKompensation");
       }
 
       public override bool Exists
@@ -488,7 +488,7 @@ public partial class GUI_RtrEinstellungen : GenericApplication
       {
         this.ParentParameter = parameter;
         //Parameter Initialization
-        Initialize(0xBC, AddressAttribute.Dynamic, 1,  0xFF, 0x00, 0x20, ParameterType.Signed, Var_AusstiegSommerKompensation.Create(), 0x00, true, 551, "Text_obereAusstiegstemperaturfuerSommerkompensationC", "hlpTxt$GUI_RtrEinstellungen$Par_AusstiegSommerKompensation");
+        Initialize(0xBC, AddressAttribute.None, 1,  0xFF, 0x00, 0x20, ParameterType.V_CONST, Var_AusstiegSommerKompensation.Create(), 0x00, true, 551, "Text_obereAusstiegstemperaturfuerSommerkompensationC", "hlpTxt$GUI_RtrEinstellungen$Par_AusstiegSommerKompensation");
       }
 
       public override bool Exists
@@ -528,7 +528,7 @@ public partial class GUI_RtrEinstellungen : GenericApplication
       {
         this.ParentParameter = parameter;
         //Parameter Initialization
-        Initialize(0xBE, AddressAttribute.Dynamic, 1,  0xFF, 0x00, 0x3C, ParameterType.Signed, Var_OffsetAusstiegSommerKompensation.Create(), 0x00, true, 553, "Text_OffsetderSolltemperaturbeimAusstiegausderSommerkompensation110K", "hlpTxt$GUI_RtrEinstellungen$Par_OffsetAusstiegSommerKompensation");
+        Initialize(0xBE, AddressAttribute.None, 1,  0xFF, 0x00, 0x3C, ParameterType.V_CONST, Var_OffsetAusstiegSommerKompensation.Create(), 0x00, true, 553, "Text_OffsetderSolltemperaturbeimAusstiegausderSommerkompensation110K", "hlpTxt$GUI_RtrEinstellungen$Par_OffsetAusstiegSommerKompensation");
       }
 
       public override bool Exists
@@ -574,7 +574,7 @@ public partial class GUI_RtrEinstellungen : GenericApplication
     {
       this.Application = application;
       //Parameter Initialization
-      Initialize(0xBF, AddressAttribute.Dynamic, 1,  0xFF, 0x00, 0x02, ParameterType.Enum, Var_ColorSheme.Create(), 0x00, false, 7, "Text_FarbederFunktionsbeleuchtung", null);
+      Initialize(0xBF, AddressAttribute.None, 1,  0xFF, 0x00, 0x02, ParameterType.ENUM, Var_ColorSheme.Create(), 0x00, false, 7, "Text_FarbederFunktionsbeleuchtung", null);
     }
 
     public class Var_ColorSheme : VariableEnum

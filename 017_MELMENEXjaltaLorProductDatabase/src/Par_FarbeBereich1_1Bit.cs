@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses ATTR_SEGMENT with first argument 0 and default 2, exactly like
                     // Par_FarbeBereich1_1Byte. Only one of the two is shown at a time, because
                     // setting 1 cannot equal both 0 and 1.
-                    this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ATTR_SEGMENT, 1, 255, 0, (object)2, MELMENEX.jaltaLor.PDBEnums.ParameterType.OBJTYPE_USER_PARAM, Var_FarbeBereich1_1Bit.Create(), 0, true, 211, "Text_FarbefuerAus", null);
+                    this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (object)2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_FarbeBereich1_1Bit.Create(), 0, true, 211, "Text_FarbefuerAus", null);
                 }
 
                 public static Par_FarbeBereich1_1Bit Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -87,7 +87,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same first argument, attribute and default 2 as Par_FarbeBereich1_1Bit. Only
                     // the text key differs, and it names Bereich 1 at 0 percent.
-                    this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ATTR_SEGMENT, 1, 255, 0, (object)2, MELMENEX.jaltaLor.PDBEnums.ParameterType.OBJTYPE_USER_PARAM, Var_FarbeBereich1_1Byte.Create(), 0, true, 212, "Text_FarbefuerBereich1enspricht0Prozent", null);
+                    this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (object)2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_FarbeBereich1_1Byte.Create(), 0, true, 212, "Text_FarbefuerBereich1enspricht0Prozent", null);
                 }
 
                 public static Par_FarbeBereich1_1Byte Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -145,7 +145,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The first argument 7 is shared by all dark choices for Bereich 1. The bright
                     // ones use 8, and Bereich 2 dark uses 9.
-                    this.Initialize(7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ATTR_NORMAL, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OBJTYPE_USER_PARAM, Var_FarbeBereich1AusDunkel.Create(), 0, false, 21, "Text_FarbefuerBereich1", null);
+                    this.Initialize(7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_FarbeBereich1AusDunkel.Create(), 0, false, 21, "Text_FarbefuerBereich1", null);
                 }
 
                 public static Par_FarbeBereich1AusDunkel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -204,7 +204,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Shares the first argument 7 with the other dark choices for Bereich 1.
-                    this.Initialize(7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ATTR_NORMAL, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OBJTYPE_USER_PARAM, Var_FarbeBereich1GruenDunkel.Create(), 0, false, 22, "Text_FarbefuerBereich1", null);
+                    this.Initialize(7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_FarbeBereich1GruenDunkel.Create(), 0, false, 22, "Text_FarbefuerBereich1", null);
                 }
 
                 public static Par_FarbeBereich1GruenDunkel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -258,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Shares the first argument 7 with the other dark choices for Bereich 1.
-                    this.Initialize(7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ATTR_NORMAL, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OBJTYPE_USER_PARAM, Var_FarbeBereich1RotDunkel.Create(), 0, false, 23, "Text_FarbefuerBereich1", null);
+                    this.Initialize(7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_FarbeBereich1RotDunkel.Create(), 0, false, 23, "Text_FarbefuerBereich1", null);
                 }
 
                 public static Par_FarbeBereich1RotDunkel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -313,7 +313,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The first argument 8 is shared by all bright choices for Bereich 1. The
                     // matching dark choices use 7.
-                    this.Initialize(8, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ATTR_NORMAL, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OBJTYPE_USER_PARAM, Var_FarbeBereich1AusHell.Create(), 0, false, 24, "Text_FarbefuerBereich1", null);
+                    this.Initialize(8, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_FarbeBereich1AusHell.Create(), 0, false, 24, "Text_FarbefuerBereich1", null);
                 }
 
                 public static Par_FarbeBereich1AusHell Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -367,7 +367,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Shares the first argument 8 with the other bright choices for Bereich 1.
-                    this.Initialize(8, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ATTR_NORMAL, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OBJTYPE_USER_PARAM, Var_FarbeBereich1GruenHell.Create(), 0, false, 24, "Text_FarbefuerBereich1", null);
+                    this.Initialize(8, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_FarbeBereich1GruenHell.Create(), 0, false, 24, "Text_FarbefuerBereich1", null);
                 }
 
                 public static Par_FarbeBereich1GruenHell Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -421,7 +421,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Shares the first argument 8 with the other bright choices for Bereich 1.
-                    this.Initialize(8, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ATTR_NORMAL, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OBJTYPE_USER_PARAM, Var_FarbeBereich1RotHell.Create(), 0, false, 25, "Text_FarbefuerBereich1", null);
+                    this.Initialize(8, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_FarbeBereich1RotHell.Create(), 0, false, 25, "Text_FarbefuerBereich1", null);
                 }
 
                 public static Par_FarbeBereich1RotHell Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -475,7 +475,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same ATTR_SEGMENT attribute and first argument 0 as the two Bereich 1
                     // choices above, but the default here is 1 instead of 2.
-                    this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ATTR_SEGMENT, 1, 255, 0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.OBJTYPE_USER_PARAM, Var_FarbeBereich2.Create(), 0, true, 31, "Text_FarbefuerBereich2ab1Prozent", null);
+                    this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_FarbeBereich2.Create(), 0, true, 31, "Text_FarbefuerBereich2ab1Prozent", null);
                 }
 
                 public static Par_FarbeBereich2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -535,7 +535,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The first argument 9 sets Bereich 2 dark apart from Bereich 1, which uses 7
                     // and 8.
-                    this.Initialize(9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ATTR_NORMAL, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OBJTYPE_USER_PARAM, Var_FarbeBereich2AusDunkel.Create(), 0, false, 21, "Text_FarbefuerBereich2", null);
+                    this.Initialize(9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_FarbeBereich2AusDunkel.Create(), 0, false, 21, "Text_FarbefuerBereich2", null);
                 }
 
                 public static Par_FarbeBereich2AusDunkel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -588,7 +588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Shares the first argument 9 with Par_FarbeBereich2AusDunkel.
-                    this.Initialize(9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ATTR_NORMAL, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OBJTYPE_USER_PARAM, Var_FarbeBereich2GelbDunkel.Create(), 0, false, 32, "Text_FarbefuerBereich2", null);
+                    this.Initialize(9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_FarbeBereich2GelbDunkel.Create(), 0, false, 32, "Text_FarbefuerBereich2", null);
                 }
             }
         }

@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The first argument 6 is shared with Par_FarbeOrientierungBlauHell and
                     // Par_FarbeOrientierungWeissHell.
-                    this.Initialize(6, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ATTR_NORMAL, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OBJTYPE_USER_PARAM, Var_FarbeOrientierungAusHell.Create(), 0, false, 14, "Text_FarbederOrientierungsbeleuchtung", null);
+                    this.Initialize(6, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_FarbeOrientierungAusHell.Create(), 0, false, 14, "Text_FarbederOrientierungsbeleuchtung", null);
                 }
 
                 public static Par_FarbeOrientierungAusHell Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

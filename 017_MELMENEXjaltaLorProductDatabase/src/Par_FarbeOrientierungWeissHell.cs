@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The first argument 6 is shared with the other bright orientation choices.
                     // The dark counterpart uses 5.
-                    this.Initialize(6, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ATTR_NORMAL, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OBJTYPE_USER_PARAM, Var_FarbeOrientierungWeissHell.Create(), 0, false, 16, "Text_FarbederOrientierungsbeleuchtunghell", null);
+                    this.Initialize(6, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_FarbeOrientierungWeissHell.Create(), 0, false, 16, "Text_FarbederOrientierungsbeleuchtunghell", null);
                 }
 
                 public static Par_FarbeOrientierungWeissHell Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -19,7 +19,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Initialize(  /* Serial         : */ null , /* Version        : */ 1 , /* ProductId      : */ null , 
                          /* Flags          : */ 0 , /* MaskVersion    : */ 0x00, /* LD-Ctrl-Offset : */ 0x0000 , 
                          /* Text           : */ "Text_TastsensorSidusKNX1_2_fach" , /* Help-Text      : */ null); 
-            AreaType = AreaType.SideModul;
+            AreaType = AreaType.Standard;
         }
 
 
@@ -47,7 +47,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// <summary>
         /// Built lazily and cached, so the child is created once for each instance of this list.
         /// </summary>
-        public override Product[] ProductList { get { if ( productList == null ) { productList = new Product[]{ Pr_BAUB_6125_01.Create((byte)190, AreaType.SideModul, true )}; } return productList; } }
+        public override Product[] ProductList { get { if ( productList == null ) { productList = new Product[]{ Pr_BAUB_6125_01.Create((byte)190, AreaType.Standard, true )}; } return productList; } }
 
 
     }

@@ -41,7 +41,7 @@ public class PrLst_SidusSensor_4_8 : Product
       {
         productList = new Product[]
         {
-          Pr_BAUB_6127_01.Create(190, AreaType.FL,true) 
+          Pr_BAUB_6127_01.Create(190, AreaType.Standard,true) 
         };
       }
       return productList;

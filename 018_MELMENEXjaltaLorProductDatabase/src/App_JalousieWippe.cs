@@ -15,7 +15,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			this.Channel = channel;
 			// The block size of 12 is fixed here, unlike the inactive channel which computes its
 			// own; parameter offsets used below (up to 11) must stay inside it.
-			base.Initialize (1, AppType.NONE, 0xb012, 12, "Text_JalousieWippegesamt", "hlpTxt$App_JalousieWippe");
+			base.Initialize (1, AppType.Standard, 0xb012, 12, "Text_JalousieWippegesamt", "hlpTxt$App_JalousieWippe");
 		}
 		public static App_JalousieWippe Create(Channel channel)
 		{
@@ -61,7 +61,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Allgemein(Application application)
 			{
 				base.Application = application;
-				base.Initialize ((byte)0, AddressAttribute.CONSTANT, 1, 0xff, 0, null, ParameterType.NONE, null, (byte)0, true, 10, "Text_AllgemeineParameter", null);
+				base.Initialize ((byte)0, AddressAttribute.None, 1, 0xff, 0, null, ParameterType.V_PAGE, null, (byte)0, true, 10, "Text_AllgemeineParameter", null);
 			}
 			public static new Pag_Allgemein Create(Application application)
 			{
@@ -90,7 +90,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ZeitLangBed(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize ( (byte)5, AddressAttribute.MULTIPLYINDEX, 2, 0xff, (byte)8, 400, MELMENEX.jaltaLor.PDBEnums.ParameterType.Timer, Var_ZeitLangBed.Create(), 0, true, 0, "Text_ZeitfuerLangbedienungs", "hlpTxt$App_JalousieWippe$Par_ZeitLangBed" );
+					base.Initialize ( (byte)5, AddressAttribute.None, 2, 0xff, (byte)8, 400, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_DYN_FREETIMER, Var_ZeitLangBed.Create(), 0, true, 0, "Text_ZeitfuerLangbedienungs", "hlpTxt$App_JalousieWippe$Par_ZeitLangBed" );
 				
 					base.Factor = Global_Var_Factor.Create ( );
 					base.Range = Global_Var_Range.Create ( );
@@ -126,7 +126,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Shares byte 11 with Par_Arbeitsweise: this one uses mask 0x80 at shift 7,
 					// the other 0x40 at shift 6, so the two bits never overlap.
-					base.Initialize ( (byte)11, AddressAttribute.MULTIPLYINDEX, 1, 0x80, (byte)7, 0, ParameterType.Enum, Var_Objekttyp.Create(), (byte)0, true, 9, "Text_Objekttyp", "hlpTxt$App_JalousieWippe$Par_Objekttyp");
+					base.Initialize ( (byte)11, AddressAttribute.None, 1, 0x80, (byte)7, 0, ParameterType.ENUM, Var_Objekttyp.Create(), (byte)0, true, 9, "Text_Objekttyp", "hlpTxt$App_JalousieWippe$Par_Objekttyp");
 				}
 				public static new Par_Objekttyp Create(Parameter parameter)
 				{
@@ -173,7 +173,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Erweitert(Application application)
 			{
 				base.Application = application;
-				base.Initialize ((byte)0, AddressAttribute.CONSTANT, 1, 0xff, 0, null, ParameterType.NONE, null, (byte)0, true, 11, "Text_ErweiterteParameter", null);
+				base.Initialize ((byte)0, AddressAttribute.None, 1, 0xff, 0, null, ParameterType.V_PAGE, null, (byte)0, true, 11, "Text_ErweiterteParameter", null);
 			}
 			public static new Pag_Erweitert Create(Application application)
 			{
@@ -209,7 +209,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Arbeitsweise(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize ( (byte)11, AddressAttribute.MULTIPLYINDEX, 1, 0x40, (byte)6, 1, ParameterType.Enum, Var_Arbeitsweise.Create(), (byte)0, true, 10, "Text_ArbeitsweisederWippe", "hlpTxt$App_JalousieWippe$Par_Arbeitsweise");
+					base.Initialize ( (byte)11, AddressAttribute.None, 1, 0x40, (byte)6, 1, ParameterType.ENUM, Var_Arbeitsweise.Create(), (byte)0, true, 10, "Text_ArbeitsweisederWippe", "hlpTxt$App_JalousieWippe$Par_Arbeitsweise");
 				}
 				public static new Par_Arbeitsweise Create(Parameter parameter)
 				{
@@ -241,7 +241,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FahrenAb(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize ( (byte)7, AddressAttribute.MULTIPLYINDEX, 1, 0x01, (byte)0, 0, ParameterType.Enum, Var_FahrenAb.Create(), (byte)0, false, 1, "Text_WertfuerFahrenAb", "hlpTxt$App_JalousieWippe$Par_FahrenAb" );
+					base.Initialize ( (byte)7, AddressAttribute.None, 1, 0x01, (byte)0, 0, ParameterType.ENUM, Var_FahrenAb.Create(), (byte)0, false, 1, "Text_WertfuerFahrenAb", "hlpTxt$App_JalousieWippe$Par_FahrenAb" );
 				}
 				public static new Par_FahrenAb Create(Parameter parameter)
 				{
@@ -281,7 +281,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Shares byte 8 with Par_PositionAuf; the choice of object type decides which
 					// of the two owns the byte.
-					base.Initialize ( (byte)8, AddressAttribute.MULTIPLYINDEX, 1, 0x01, (byte)0, 0, ParameterType.Enum, Var_FahrenAuf.Create(), (byte)0, false, 2, "Text_WertfuerFahrenAuf", null );
+					base.Initialize ( (byte)8, AddressAttribute.None, 1, 0x01, (byte)0, 0, ParameterType.ENUM, Var_FahrenAuf.Create(), (byte)0, false, 2, "Text_WertfuerFahrenAuf", null );
 				}
 				public static new Par_FahrenAuf Create(Parameter parameter)
 				{
@@ -317,7 +317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 					// Shares byte 9 with Par_PositionLamelleAb and is used only in 1-bit mode.
-					base.Initialize ( (byte)9, AddressAttribute.MULTIPLYINDEX, 1, 0x01, (byte)0, 0, ParameterType.Enum, Var_VerstellenAb.Create(), (byte)0, false, 3, "Text_WertfuerVerstellenAb", "hlpTxt$App_JalousieWippe$Par_VerstellenAb" );
+					base.Initialize ( (byte)9, AddressAttribute.None, 1, 0x01, (byte)0, 0, ParameterType.ENUM, Var_VerstellenAb.Create(), (byte)0, false, 3, "Text_WertfuerVerstellenAb", "hlpTxt$App_JalousieWippe$Par_VerstellenAb" );
 				}
 				public static new Par_VerstellenAb Create(Parameter parameter)
 				{
@@ -352,7 +352,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 					// Shares byte 10 with Par_PositionLamelleAuf and is used only in 1-bit mode.
-					base.Initialize ( (byte)10, AddressAttribute.MULTIPLYINDEX, 1, 0x01, (byte)0, 0, ParameterType.Enum, Var_VerstellenAuf.Create(), (byte)0, false, 4, "Text_WertfuerVerstellenAuf", null );
+					base.Initialize ( (byte)10, AddressAttribute.None, 1, 0x01, (byte)0, 0, ParameterType.ENUM, Var_VerstellenAuf.Create(), (byte)0, false, 4, "Text_WertfuerVerstellenAuf", null );
 				}
 				public static new Par_VerstellenAuf Create(Parameter parameter)
 				{
@@ -388,7 +388,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Whole-byte value (mask 0xff) in byte 7, used only in 1-byte mode; the
 					// default of 100 % means fully down.
-					base.Initialize ( (byte)7, AddressAttribute.MULTIPLYINDEX, 1, 0xff, (byte)0, 100, ParameterType.UInt, Var_PositionAb.Create(), (byte)0, true, 5, "Text_WertfuerPositionAbProzent", "hlpTxt$App_JalousieWippe$Par_PositionAb" );
+					base.Initialize ( (byte)7, AddressAttribute.None, 1, 0xff, (byte)0, 100, ParameterType.V_CONST, Var_PositionAb.Create(), (byte)0, true, 5, "Text_WertfuerPositionAbProzent", "hlpTxt$App_JalousieWippe$Par_PositionAb" );
 				}
 				public static new Par_PositionAb Create(Parameter parameter)
 				{
@@ -424,7 +424,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 					// Byte 8, default 0 % for up.
-					base.Initialize ( (byte)8, AddressAttribute.MULTIPLYINDEX, 1, 0xff, (byte)0, 0, ParameterType.UInt, Var_PositionAuf.Create(), (byte)0, true, 6, "Text_WertfuerPositionAufProzent", "hlpTxt$App_JalousieWippe$Par_PositionAuf" );
+					base.Initialize ( (byte)8, AddressAttribute.None, 1, 0xff, (byte)0, 0, ParameterType.V_CONST, Var_PositionAuf.Create(), (byte)0, true, 6, "Text_WertfuerPositionAufProzent", "hlpTxt$App_JalousieWippe$Par_PositionAuf" );
 				}
 				public static new Par_PositionAuf Create(Parameter parameter)
 				{
@@ -458,7 +458,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 					// Byte 9, slat position when moving down, default 100 %.
-					base.Initialize ( (byte)9, AddressAttribute.MULTIPLYINDEX, 1, 0xff, (byte)0, 100, ParameterType.UInt, Var_PositionLamelleAb.Create(), (byte)0, true, 7, "Text_WertfuerLamellenpositionAbProzent", "hlpTxt$App_JalousieWippe$Par_PositionLamelleAb" );
+					base.Initialize ( (byte)9, AddressAttribute.None, 1, 0xff, (byte)0, 100, ParameterType.V_CONST, Var_PositionLamelleAb.Create(), (byte)0, true, 7, "Text_WertfuerLamellenpositionAbProzent", "hlpTxt$App_JalousieWippe$Par_PositionLamelleAb" );
 				}
 				public static new Par_PositionLamelleAb Create(Parameter parameter)
 				{
@@ -493,7 +493,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 					// Byte 10, slat position when moving up, default 0 %.
-					base.Initialize ( (byte)10, AddressAttribute.MULTIPLYINDEX, 1, 0xff, (byte)0, 0, ParameterType.UInt, Var_PositionLamelleAuf.Create(), (byte)0, true, 8, "Text_WertfuerLamellenpositionAufProzent", "hlpTxt$App_JalousieWippe$Par_PositionLamelleAuf" );
+					base.Initialize ( (byte)10, AddressAttribute.None, 1, 0xff, (byte)0, 0, ParameterType.V_CONST, Var_PositionLamelleAuf.Create(), (byte)0, true, 8, "Text_WertfuerLamellenpositionAufProzent", "hlpTxt$App_JalousieWippe$Par_PositionLamelleAuf" );
 				}
 				public static new Par_PositionLamelleAuf Create(Parameter parameter)
 				{
@@ -546,7 +546,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Fahren(Application application)
 			{
 				base.Application = application;
-				base.Initialize ( 0, true, false, true, false, false, false, true, 3, ObjectType.Key, 1, "Text_Fahren", null );
+				base.Initialize ( 0, true, false, true, false, false, false, true, 3, ObjectType.Bit, 1, "Text_Fahren", null );
 			}
 			public static new Obj_Fahren Create(Application application)
 			{
@@ -565,7 +565,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ObjectType erg = (ObjectType)0x03;
 						return erg != (ObjectType)0x1a ? erg : base.Type;
 					}
-					return ObjectType.Key;
+					return ObjectType.Bit;
 				}
 			} // Type
 
@@ -591,7 +591,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Verstellen(Application application)
 			{
 				base.Application = application;
-				base.Initialize ( 1, true, false, true, false, false, false, true, 3, ObjectType.SmallValue, 0, "Text_Verstellen", null );
+				base.Initialize ( 1, true, false, true, false, false, false, true, 3, ObjectType.U8, 0, "Text_Verstellen", null );
 			}
 			public static new Obj_Verstellen Create(Application application)
 			{
@@ -608,7 +608,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ObjectType erg = (ObjectType)0x03;
 						return erg != (ObjectType)0x1a ? erg : base.Type;
 					}
-					return ObjectType.SmallValue;
+					return ObjectType.U8;
 				}
 			} // Type
 

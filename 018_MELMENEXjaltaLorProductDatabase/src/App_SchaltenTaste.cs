@@ -20,7 +20,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// address 1.
 			this.Initialize(
 				/* RelativeSegmentStartAddress  */  1,
-				/* AppType                      */  AppType.OnOff,
+				/* AppType                      */  AppType.Standard,
 				/* Number                       */  45068,
 				/* Version                      */  14,
 				/* TextKey                      */ "Text_SchaltenWippelinksrechts",
@@ -111,7 +111,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					/* IsUpdateEnabled		  */  false,
 					/* IsReadOnInitEnabled	  */  true,
 					/* Priority				  */  3,
-					/* ObjectType			  */  ObjectType.Switch,
+					/* ObjectType			  */  ObjectType.Bit,
 					/* LengthBits			  */  0,
 					/* HelpTextKey			  */  "Text_Schalten",
 					/* Infotext         	  */  null
@@ -144,12 +144,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// the two edge fields.
 				this.Initialize(
 					/* Offset                */ 13,
-					/* AddressAttribute      */ AddressAttribute.Address_0,
+					/* AddressAttribute      */ AddressAttribute.None,
 					/* Size                  */ 1,
 					/* MaxValue              */ 12,
 					/* Shift                 */ 2,
 					/* DefaultValue          */ 0,
-					/* ParameterType         */ ParameterType.VariableParameterRestore,
+					/* ParameterType         */ ParameterType.ENUM,
 					/* Variable              */ Var_Objekttyp.Create(),
 					/* MinRunCounter         */ 0,
 					/* UsageInfo             */ false,
@@ -203,12 +203,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// keeps it clear of the falling-edge field in bits 4..5.
 				this.Initialize(
 					/* Offset                */ 13,
-					/* AddressAttribute      */ AddressAttribute.Address_0,
+					/* AddressAttribute      */ AddressAttribute.None,
 					/* Size                  */ 1,
 					/* MaxValue              */ 192,
 					/* Shift                 */ 6,
 					/* DefaultValue          */ 2,
-					/* ParameterType         */ ParameterType.VariableParameterRestore,
+					/* ParameterType         */ ParameterType.ENUM,
 					/* Variable              */ Var_steigende_Flanke.Create(),
 					/* MinRunCounter         */ 0,
 					/* UsageInfo             */ true,
@@ -267,12 +267,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// MaxValue 48 (binary 0011 0000) with Shift 4 matches bits 4..5 of byte 13.
 				this.Initialize(
 					/* Offset                */ 13,
-					/* AddressAttribute      */ AddressAttribute.Address_0,
+					/* AddressAttribute      */ AddressAttribute.None,
 					/* Size                  */ 1,
 					/* MaxValue              */ 48,
 					/* Shift                 */ 4,
 					/* DefaultValue          */ 3,
-					/* ParameterType         */ ParameterType.VariableParameterRestore,
+					/* ParameterType         */ ParameterType.ENUM,
 					/* Variable              */ Var_fallende_Flanke.Create(),
 					/* MinRunCounter         */ 0,
 					/* UsageInfo             */ true,
@@ -330,12 +330,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				this.Initialize(
 					/* Offset                */ 8,
-					/* AddressAttribute      */ AddressAttribute.Address_0,
+					/* AddressAttribute      */ AddressAttribute.None,
 					/* Size                  */ 1,
 					/* MaxValue              */ 1,
 					/* Shift                 */ 0,
 					/* DefaultValue          */ 0,
-					/* ParameterType         */ ParameterType.VariableParameterRestore,
+					/* ParameterType         */ ParameterType.ENUM,
 					/* Variable              */ Var_Wert1.Create(),
 					/* MinRunCounter         */ 0,
 					/* UsageInfo             */ false,
@@ -389,12 +389,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				this.Initialize(
 					/* Offset                */ 12,
-					/* AddressAttribute      */ AddressAttribute.Address_0,
+					/* AddressAttribute      */ AddressAttribute.None,
 					/* Size                  */ 1,
 					/* MaxValue              */ 1,
 					/* Shift                 */ 0,
 					/* DefaultValue          */ 1,
-					/* ParameterType         */ ParameterType.VariableParameterRestore,
+					/* ParameterType         */ ParameterType.ENUM,
 					/* Variable              */ Var_Wert2.Create(),
 					/* MinRunCounter         */ 0,
 					/* UsageInfo             */ false,

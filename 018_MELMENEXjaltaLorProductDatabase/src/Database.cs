@@ -12,7 +12,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 		private App_StufenschalterTaste(Channel channel)
 		{
 			Channel = channel;
-			base.Initialize(1, AppType.AT_Switch, 0xB019, 0x0A, "Text_StufenschalterWippelinksrechts", "hlpTxt$App_StufenschalterTaste");
+			base.Initialize(1, AppType.Standard, 0xB019, 0x0A, "Text_StufenschalterWippelinksrechts", "hlpTxt$App_StufenschalterTaste");
 		}
 
 		static public App_StufenschalterTaste
@@ -78,7 +78,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Obj_Schalten1(Application application)
 			{
 				Application = application;
-				base.Initialize(0, true, false, true, false, true, false, true, 3, ObjectType.OT_Group, 0, "Text_SchaltenStufe1", null);
+				base.Initialize(0, true, false, true, false, true, false, true, 3, ObjectType.Unknown, 0, "Text_SchaltenStufe1", null);
 			}
 
 			static public Obj_Schalten1 Create(Application application)
@@ -92,7 +92,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Obj_Schalten2(Application application)
 			{
 				Application = application;
-				base.Initialize(1, true, false, true, false, true, false, true, 3, ObjectType.OT_Group, 1, "Text_SchaltenStufe2", null);
+				base.Initialize(1, true, false, true, false, true, false, true, 3, ObjectType.Unknown, 1, "Text_SchaltenStufe2", null);
 			}
 
 			static public Obj_Schalten2 Create(Application application)
@@ -124,7 +124,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Obj_Schalten3(Application application)
 			{
 				Application = application;
-				base.Initialize(2, true, false, true, false, true, false, true, 3, ObjectType.OT_Group, 2, "Text_SchaltenStufe3", null);
+				base.Initialize(2, true, false, true, false, true, false, true, 3, ObjectType.Unknown, 2, "Text_SchaltenStufe3", null);
 			}
 
 			static public Obj_Schalten3 Create(Application application)
@@ -153,7 +153,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Obj_Schalten4(Application application)
 			{
 				Application = application;
-				base.Initialize(3, true, false, true, false, true, false, true, 3, ObjectType.OT_Group, 3, "Text_SchaltenStufe4", null);
+				base.Initialize(3, true, false, true, false, true, false, true, 3, ObjectType.Unknown, 3, "Text_SchaltenStufe4", null);
 			}
 
 			static public Obj_Schalten4 Create(Application application)
@@ -181,7 +181,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Obj_Schalten5(Application application)
 			{
 				Application = application;
-				base.Initialize(4, true, false, true, false, true, false, true, 3, ObjectType.OT_Group, 4, "Text_SchaltenStufe5", null);
+				base.Initialize(4, true, false, true, false, true, false, true, 3, ObjectType.Unknown, 4, "Text_SchaltenStufe5", null);
 			}
 
 			static public Obj_Schalten5 Create(Application application)
@@ -219,7 +219,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Pag_Allgemein(Application application)
 			{
 				Application = application;
-				base.Initialize(0, AddressAttribute.AA_Public, 1, 0xFF, 0, null, ParameterType.PT_Dummy, null, 0, true, 0x0A, "Text_AllgemeineParameter", null);
+				base.Initialize(0, AddressAttribute.None, 1, 0xFF, 0, null, ParameterType.V_PAGE, null, 0, true, 0x0A, "Text_AllgemeineParameter", null);
 			}
 
 			static public Pag_Allgemein Create(Application application)
@@ -248,7 +248,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				private Par_AnzahlObjekte(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					base.Initialize(9, AddressAttribute.AA_Protected, 1, 0xE0, 5, 2, ParameterType.PT_UnSigned, Var_AnzahlObjekte.Create(), 0, true, 2, "Text_AnzahlderObjekte", "hlpTxt$App_StufenschalterTaste$Par_AnzahlObjekte");
+					base.Initialize(9, AddressAttribute.None, 1, 0xE0, 5, 2, ParameterType.V_CONST, Var_AnzahlObjekte.Create(), 0, true, 2, "Text_AnzahlderObjekte", "hlpTxt$App_StufenschalterTaste$Par_AnzahlObjekte");
 				}
 
 				static public Par_AnzahlObjekte Create(Parameter parameter)
@@ -277,7 +277,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				private Par_ZeitAuswertung(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					base.Initialize(7, AddressAttribute.AA_Protected, 2, 0xFF, 8, 3000, ParameterType.PT_Time, Var_ZeitAuswertung.Create(), 0, true, 1, "Text_Auswertezeitraums", "hlpTxt$App_StufenschalterTaste$Par_ZeitAuswertung");
+					base.Initialize(7, AddressAttribute.None, 2, 0xFF, 8, 3000, ParameterType.V_DYN_FREETIMER, Var_ZeitAuswertung.Create(), 0, true, 1, "Text_Auswertezeitraums", "hlpTxt$App_StufenschalterTaste$Par_ZeitAuswertung");
 					// Factor and Range are set after Initialize. They are distinct instances
 					// created for this timer.
 					Factor = Global_Var_Factor.Create();
@@ -325,7 +325,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Pag_Erweitert(Application application)
 			{
 				Application = application;
-				base.Initialize(0, AddressAttribute.AA_Public, 1, 0xFF, 0, null, ParameterType.PT_Dummy, null, 0, true, 0x0B, "Text_ErweiterteParameter", null);
+				base.Initialize(0, AddressAttribute.None, 1, 0xFF, 0, null, ParameterType.V_PAGE, null, 0, true, 0x0B, "Text_ErweiterteParameter", null);
 			}
 
 			static public Pag_Erweitert Create(Application application)
@@ -357,7 +357,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				private Par_Langbedienung(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					base.Initialize(9, AddressAttribute.AA_Protected, 1, 0x08, 3, 1, ParameterType.PT_Enum, Var_Langbedienung.Create(), 0, false, 4, "Text_Langbedienung", "hlpTxt$App_StufenschalterTaste$Par_Langbedienung");
+					base.Initialize(9, AddressAttribute.None, 1, 0x08, 3, 1, ParameterType.ENUM, Var_Langbedienung.Create(), 0, false, 4, "Text_Langbedienung", "hlpTxt$App_StufenschalterTaste$Par_Langbedienung");
 				}
 
 				static public Par_Langbedienung Create(Parameter parameter)
@@ -389,7 +389,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				private Par_ZeitLangbedienung(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					base.Initialize(5, AddressAttribute.AA_Protected, 2, 0xFF, 8, 400, ParameterType.PT_Time, Var_ZeitAuswertung.Create(), 0, true, 0, "Text_ZeitfuerLangbedienungs", "hlpTxt$App_StufenschalterTaste$Par_ZeitLangbedienung");
+					base.Initialize(5, AddressAttribute.None, 2, 0xFF, 8, 400, ParameterType.V_DYN_FREETIMER, Var_ZeitAuswertung.Create(), 0, true, 0, "Text_ZeitfuerLangbedienungs", "hlpTxt$App_StufenschalterTaste$Par_ZeitLangbedienung");
 					Factor = Global_Var_Factor.Create();
 					Range = Global_Var_Range.Create();
 				}
@@ -443,7 +443,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				private Par_ObjektSenden(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					base.Initialize(9, AddressAttribute.AA_Protected, 1, 0x04, 2, 1, ParameterType.PT_Enum, Var_Bedienrichtung.Create(), 0, true, 5, "Text_SendenvonObjekten", "hlpTxt$App_StufenschalterTaste$Par_ObjektSenden");
+					base.Initialize(9, AddressAttribute.None, 1, 0x04, 2, 1, ParameterType.ENUM, Var_Bedienrichtung.Create(), 0, true, 5, "Text_SendenvonObjekten", "hlpTxt$App_StufenschalterTaste$Par_ObjektSenden");
 				}
 
 				static public Par_ObjektSenden Create(Parameter parameter)
@@ -473,7 +473,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				private Par_Objektwerte(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					base.Initialize(9, AddressAttribute.AA_Protected, 1, 0x10, 4, 0, ParameterType.PT_Enum, Var_Objektwerte.Create(), 0, true, 3, "Text_Objektwerte", "hlpTxt$App_StufenschalterTaste$Par_Objektwerte");
+					base.Initialize(9, AddressAttribute.None, 1, 0x10, 4, 0, ParameterType.ENUM, Var_Objektwerte.Create(), 0, true, 3, "Text_Objektwerte", "hlpTxt$App_StufenschalterTaste$Par_Objektwerte");
 				}
 
 				static public Par_Objektwerte Create(Parameter parameter)
@@ -503,7 +503,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				private Par_Bitmuster(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					base.Initialize(9, AddressAttribute.AA_Protected, 1, 0x02, 1, 0, ParameterType.PT_Enum, Var_Bitmuster.Create(), 0, true, 6, "Text_BitmusterderObjektwerte", "hlpTxt$App_StufenschalterTaste$Par_Bitmuster");
+					base.Initialize(9, AddressAttribute.None, 1, 0x02, 1, 0, ParameterType.ENUM, Var_Bitmuster.Create(), 0, true, 6, "Text_BitmusterderObjektwerte", "hlpTxt$App_StufenschalterTaste$Par_Bitmuster");
 				}
 
 				static public Par_Bitmuster Create(Parameter parameter)
@@ -538,7 +538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 		private App_SchaltenWippe(Channel channel)
 		{
 			Channel = channel;
-			base.Initialize(1, AppType.AT_Switch, 0xB00E, 0x0E, "Text_SchaltenWippegesamt", "hlpTxt$App_SchaltenWippe");
+			base.Initialize(1, AppType.Standard, 0xB00E, 0x0E, "Text_SchaltenWippegesamt", "hlpTxt$App_SchaltenWippe");
 		}
 
 		static public App_SchaltenWippe
@@ -596,7 +596,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Obj_Wert1Bit(Application application)
 			{
 				Application = application;
-				base.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.OT_Group, 0, "Text_Schalten", null);
+				base.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 0, "Text_Schalten", null);
 			}
 
 			static public Obj_Wert1Bit Create(Application application)
@@ -610,7 +610,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Par_Objekttyp(Application application)
 			{
 				Application = application;
-				base.Initialize(13, AddressAttribute.AA_Protected, 1, 0x30, 4, 0, ParameterType.PT_Enum, Var_Objekttyp.Create(), 0, false, 0, "Text_Objekttyp", null);
+				base.Initialize(13, AddressAttribute.None, 1, 0x30, 4, 0, ParameterType.ENUM, Var_Objekttyp.Create(), 0, false, 0, "Text_Objekttyp", null);
 			}
 
 			static public Par_Objekttyp Create(Application application)
@@ -641,7 +641,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Par_Arbeitsweise(Application application)
 			{
 				Application = application;
-				base.Initialize(13, AddressAttribute.AA_Protected, 1, 0xC0, 6, 1, ParameterType.PT_Enum, Var_Arbeitsweise.Create(), 0, true, 1, "Text_ArbeitsweisederWippefuerSchalten", "hlpTxt$App_SchaltenWippe$Par_Arbeitsweise");
+				base.Initialize(13, AddressAttribute.None, 1, 0xC0, 6, 1, ParameterType.ENUM, Var_Arbeitsweise.Create(), 0, true, 1, "Text_ArbeitsweisederWippefuerSchalten", "hlpTxt$App_SchaltenWippe$Par_Arbeitsweise");
 			}
 
 			static public Par_Arbeitsweise Create(Application application)
@@ -675,7 +675,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Par_Wert1_1Bit(Application application)
 			{
 				Application = application;
-				base.Initialize(8, AddressAttribute.AA_Protected, 1, 0x01, 0, 0, ParameterType.PT_Enum, Var_Wert1_1Bit.Create(), 0, false, 2, "Text_Wertlinks", null);
+				base.Initialize(8, AddressAttribute.None, 1, 0x01, 0, 0, ParameterType.ENUM, Var_Wert1_1Bit.Create(), 0, false, 2, "Text_Wertlinks", null);
 			}
 
 			static public Par_Wert1_1Bit Create(Application application)
@@ -707,7 +707,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Par_Wert2_1Bit(Application application)
 			{
 				Application = application;
-				base.Initialize(12, AddressAttribute.AA_Protected, 1, 0x01, 0, 1, ParameterType.PT_Enum, Var_Wert2_1Bit.Create(), 0, false, 3, "Text_Wertrechts", null);
+				base.Initialize(12, AddressAttribute.None, 1, 0x01, 0, 1, ParameterType.ENUM, Var_Wert2_1Bit.Create(), 0, false, 3, "Text_Wertrechts", null);
 			}
 
 			static public Par_Wert2_1Bit Create(Application application)
@@ -744,7 +744,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			Channel = channel;
 			// The block size comes from CalcParamBlockSize rather than a constant as in the other
 			// applications.
-			this.Initialize(1, AppType.AT_Switch, 0, (ushort)CalcParamBlockSize(), "Text_Aktiv", null); 
+			this.Initialize(1, AppType.Standard, 0, (ushort)CalcParamBlockSize(), "Text_Aktiv", null); 
 
 			// This is set after Initialize, so the inactive flag holds once construction finishes.
 			IsInactiv = true;

@@ -13,7 +13,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		{
 			// Unlike the 4-gang list, this one defaults to building area.
 			base.Initialize ( null, 0x00000000, null, (UInt16)0x0000, (byte)0x00, 0x00000000, "Text_2fachBedienelementmitRaumtemperaturregler", null );
-			base.AreaType = AreaType.BUILDING;
+			base.AreaType = AreaType.Standard;
 		}
         /// <summary>
         /// Create a new instance of PrLst_SoloRTR2_2fach using the standard properties.
@@ -48,8 +48,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// hidden 6120_101 at line level.
 				if (this.productList == null)
 					this.productList = new Product[]{ 
-						Pr_BAUB_6128_03.Create( (byte)0xbe, AreaType.BUILDING, true ),
-						Pr_BAUB_6120_101.Create( (byte)0x3e, AreaType.LINE, false )
+						Pr_BAUB_6128_03.Create( (byte)0xbe, AreaType.Standard, true ),
+						Pr_BAUB_6120_101.Create( (byte)0x3e, AreaType.Bau, false )
 					};
 				return this.productList;
 			}

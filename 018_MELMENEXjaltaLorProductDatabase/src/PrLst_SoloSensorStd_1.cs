@@ -22,7 +22,7 @@ using MELMENEX.jaltaLor.ProductData;
                 bmp: null);
 
     		// Set after Initialize so the parameterless Create yields a principal-area entry.
-    		this.AreaType = MELMENEX.jaltaLor.PDBEnums.AreaType.principal;
+    		this.AreaType = MELMENEX.jaltaLor.PDBEnums.AreaType.Standard;
 
         }
 
@@ -55,8 +55,8 @@ using MELMENEX.jaltaLor.ProductData;
                 {
     				this.productList = new Product[]
     				{
-    					Pr_BAUB_6125_03.Create(address: 190, areaType: AreaType.principal, visible: true),
-    					Pr_BAUB_6120_101.Create(address: 62, areaType: AreaType.u_P, visible: false)
+    					Pr_BAUB_6125_03.Create(address: 190, areaType: AreaType.Standard, visible: true),
+    					Pr_BAUB_6120_101.Create(address: 62, areaType: AreaType.Bau, visible: false)
     				};
                 }
 

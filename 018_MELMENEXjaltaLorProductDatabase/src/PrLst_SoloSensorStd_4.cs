@@ -48,8 +48,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// line-level 6120_101 part.
 				if (this.productList == null)
 					this.productList = new Product[]{ 
-						Pr_BAUB_6127_03.Create( (byte)0xbe, AreaType.BUILDING, true ),
-						Pr_BAUB_6120_101.Create( (byte)0x3e, AreaType.LINE, false )
+						Pr_BAUB_6127_03.Create( (byte)0xbe, AreaType.Standard, true ),
+						Pr_BAUB_6120_101.Create( (byte)0x3e, AreaType.Bau, false )
 					};
 				return this.productList;
 			}

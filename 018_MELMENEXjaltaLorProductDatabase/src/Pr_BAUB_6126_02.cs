@@ -1,9 +1,6 @@
 using System;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
-using resHelpTexts = MELMENEX.jaltaLor.ProductData.Resources.HelpTexts;
-using resErrors = MELMENEX.jaltaLor.ProductData.Resources.Resources;
-using resSymbols = MELMENEX.jaltaLor.ProductData.Resources.Symbols;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {

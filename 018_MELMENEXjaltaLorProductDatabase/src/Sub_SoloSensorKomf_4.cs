@@ -53,8 +53,8 @@ using MELMENEX.jaltaLor.ProductData;
     				// Addresses 190 and 62 match those of the standard sensor's parts.
     				this.subSystems = new SubSystem[]
     				{
-    					new SubSystem(190, p1, null, "Text_Bedienelement", null, AreaType.principal),
-    					new SubSystem(62, p2, null, "Text_UP_Einsatz", null, AreaType.u_P)
+    					new SubSystem(190, p1, null, "Text_Bedienelement", null, AreaType.Standard),
+    					new SubSystem(62, p2, null, "Text_UP_Einsatz", null, AreaType.Bau)
     				};
                 }
 

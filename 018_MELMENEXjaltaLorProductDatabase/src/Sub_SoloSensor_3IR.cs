@@ -57,8 +57,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // inserts to Einsatz.
                this.subSystems = new SubSystem[]
                   {
-                     new SubSystem(190, bediensystem, null, "Text_Bedienelement",null, AreaType.Bedien),
-                     new SubSystem(62,  einsatz,      null, "Text_UP_Einsatz",null, AreaType.Einsatz)
+                     new SubSystem(190, bediensystem, null, "Text_Bedienelement",null, AreaType.Standard),
+                     new SubSystem(62,  einsatz,      null, "Text_UP_Einsatz",null, AreaType.Bau)
                   };
             }
             return this.subSystems;

@@ -38,7 +38,7 @@ namespace MELMENEX
 									65535,																				//	Mask
 									0,																					//	Shift
 									1,																					//	zahl! =>	5,				Defaultwert
-									PDBEnums.ParameterType.PT_Enumerated,												//	ParameterType
+									PDBEnums.ParameterType.V_CONST,												//	ParameterType
 									App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_ASC_DOWN.Par_ASC_DS_DOWN_2_Zeit.Var_ASC_DS_DOWN_2_Zeit.Create(),	//	Variable
 									0,																					//	0 packfrm!				DisplayOrder
 									true,																				//	true packfrm!			AccessReadOnly

@@ -41,7 +41,7 @@ namespace MELMENEX
 									255,																							//	Mask
 									0,																								//	Shift
 									100,																							//	0 (100)!, wird je nach Wert 1-Bit auf jeweils passendes Parameter kopiert, siehe Variable!		Defaultwert
-									PDBEnums.ParameterType.PT_Enumerated,															//	ParameterType
+									PDBEnums.ParameterType.V_CONST,															//	ParameterType
 									App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_ASC_DOWN.Par_ASC_DS_DOWN_3_Wert_Prozent.Var_ASC_DS_DOWN_3_Wert_Prozent.Create(),	//	Variable
 									0,																								//	0 packfrm!				DisplayOrder
 									true,																							//	true packfrm!			AccessReadOnly
@@ -125,7 +125,7 @@ namespace MELMENEX
 									255,																							//	Mask
 									0,																								//	Shift
 									255,																							//	0 (255)!, wird je nach Wert 1-Bit auf jeweils passendes Parameter kopiert, siehe Variable!		Defaultwert
-									PDBEnums.ParameterType.PT_Enumerated,															//	ParameterType
+									PDBEnums.ParameterType.V_CONST,															//	ParameterType
 									App_Dimmaktor.Pag_Dimmingspeed.Pag_Dimmingspeed_ASC_DOWN.Par_ASC_DS_DOWN_3_Wert_0_255.Var_ASC_DS_DOWN_3_Wert_0_255.Create(),	//	Variable
 									0,																								//	0 packfrm!				DisplayOrder
 									true,																							//	true packfrm!			AccessReadOnly

@@ -58,7 +58,7 @@ namespace ProductDatabase
 					ParentParameter = parameter;
 					// Apart from the first argument and the text keys, this call matches the group
 					// G switch value exactly, including text id 1101.
-					Initialize(0x12f, 0, 1, 1, 0x00, 1, ParameterType.EnumParameter, Var_Wert_Szene8_AktorF_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_Schalten");
+					Initialize(0x12f, 0, 1, 1, 0x00, 1, ParameterType.ENUM, Var_Wert_Szene8_AktorF_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_Schalten");
 				}
 	
 				public static Par_Wert_Szene8_AktorF_Schalten Create(Parameter parameter)
@@ -118,7 +118,7 @@ namespace ProductDatabase
 					ParentParameter = parameter;
 					// Differs from the group F switch call in the sixth argument (0 here, 1
 					// there), in the variable passed and in text id 1102.
-					Initialize(0x12f, 0, 1, 1, 0x00, 0, ParameterType.EnumParameter, Var_Wert_Szene8_AktorF_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_Jalousie");
+					Initialize(0x12f, 0, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene8_AktorF_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_Jalousie");
 				}
 	
 				public static Par_Wert_Szene8_AktorF_Jalousie Create(Parameter parameter)
@@ -172,7 +172,7 @@ namespace ProductDatabase
 					ParentParameter = parameter;
 					// This is the only group F value parameter that uses the label key
 					// Text_WertProzent rather than Text_Wert.
-					Initialize(0x12f, 0, 1, 255, 0x00, 0, ParameterType.UnSignedParameter, Var_Wert_Szene8_AktorF_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_1ByteProzent");
+					Initialize(0x12f, 0, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorF_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_1ByteProzent");
 				}
 	
 				public static Par_Wert_Szene8_AktorF_1ByteProzent Create(Parameter parameter)
@@ -219,7 +219,7 @@ namespace ProductDatabase
 				private Par_Wert_Szene8_AktorF_1Byte0_255(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0x12f, 0, 1, 255, 0x00, 0, ParameterType.UnSignedParameter, Var_Wert_Szene8_AktorF_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_1Byte0_255");
+					Initialize(0x12f, 0, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorF_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_1Byte0_255");
 				}
 	
 				public static Par_Wert_Szene8_AktorF_1Byte0_255 Create(Parameter parameter)
@@ -266,7 +266,7 @@ namespace ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Passes 0x12e and 2 where the one-byte value parameters pass 0x12f and 1.
-					Initialize(0x12e, 0, 2, 65535, 0x00, 0, ParameterType.UnSignedParameter, Var_Wert_Szene8_AktorF_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_2ByteUnsigned");
+					Initialize(0x12e, 0, 2, 65535, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorF_2ByteUnsigned.Create(), 0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_2ByteUnsigned");
 				}
 	
 				public static Par_Wert_Szene8_AktorF_2ByteUnsigned Create(Parameter parameter)
@@ -315,7 +315,7 @@ namespace ProductDatabase
 					ParentParameter = parameter;
 					// Keeps the leading arguments of the two-byte parameter but declares
 					// ParameterType.FloatParameter with the float variable.
-					Initialize(0x12e, 0, 2, 65535, 0x00, 0, ParameterType.FloatParameter, Var_Wert_Szene8_AktorF_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_TempRel");
+					Initialize(0x12e, 0, 2, 65535, 0x00, 0, ParameterType.DPT, Var_Wert_Szene8_AktorF_TempRel.Create(), 0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_TempRel");
 				}
 	
 				public static Par_Wert_Szene8_AktorF_TempRel Create(Parameter parameter)
@@ -364,7 +364,7 @@ namespace ProductDatabase
 					ParentParameter = parameter;
 					// Differs from the relative temperature call only in its sixth argument (20
 					// instead of 0), in the variable and in text id 1107.
-					Initialize(0x12e, 0, 2, 65535, 0x00, 20, ParameterType.FloatParameter, Var_Wert_Szene8_AktorF_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_TempAbs");
+					Initialize(0x12e, 0, 2, 65535, 0x00, 20, ParameterType.DPT, Var_Wert_Szene8_AktorF_TempAbs.Create(), 0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorF_TempAbs");
 				}
 	
 				public static Par_Wert_Szene8_AktorF_TempAbs Create(Parameter parameter)
@@ -415,7 +415,7 @@ namespace ProductDatabase
 				private Par_AktorG_Szene8(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0x123, 0, 1, 64, 0x06, 0, ParameterType.EnumParameter, Var_AktorG_Szene8.Create(), 0, true, 1020, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene8");
+					Initialize(0x123, 0, 1, 64, 0x06, 0, ParameterType.ENUM, Var_AktorG_Szene8.Create(), 0, true, 1020, "Text_AktorgruppeG", "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene8");
 				}
 	
 				public static Par_AktorG_Szene8 Create(Parameter parameter)
@@ -466,7 +466,7 @@ namespace ProductDatabase
 				private Par_Wert_Szene8_AktorG_Schalten(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0x131, 0, 1, 1, 0x00, 1, ParameterType.EnumParameter, Var_Wert_Szene8_AktorG_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_Schalten");
+					Initialize(0x131, 0, 1, 1, 0x00, 1, ParameterType.ENUM, Var_Wert_Szene8_AktorG_Schalten.Create(), 0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_Schalten");
 				}
 	
 				public static Par_Wert_Szene8_AktorG_Schalten Create(Parameter parameter)
@@ -518,7 +518,7 @@ namespace ProductDatabase
 					ParentParameter = parameter;
 					// Identical to the group F blind call except for the first argument, 0x131
 					// instead of 0x12f.
-					Initialize(0x131, 0, 1, 1, 0x00, 0, ParameterType.EnumParameter, Var_Wert_Szene8_AktorG_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_Jalousie");
+					Initialize(0x131, 0, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene8_AktorG_Jalousie.Create(), 0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_Jalousie");
 				}
 	
 				public static Par_Wert_Szene8_AktorG_Jalousie Create(Parameter parameter)
@@ -565,7 +565,7 @@ namespace ProductDatabase
 				private Par_Wert_Szene8_AktorG_1ByteProzent(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0x131, 0, 1, 255, 0x00, 0, ParameterType.UnSignedParameter, Var_Wert_Szene8_AktorG_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_1ByteProzent");
+					Initialize(0x131, 0, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorG_1ByteProzent.Create(), 0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_1ByteProzent");
 				}
 	
 				public static Par_Wert_Szene8_AktorG_1ByteProzent Create(Parameter parameter)
@@ -610,7 +610,7 @@ namespace ProductDatabase
 				private Par_Wert_Szene8_AktorG_1Byte0_255(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0x131, 0, 1, 255, 0x00, 0, ParameterType.UnSignedParameter, Var_Wert_Szene8_AktorG_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_1Byte0_255");
+					Initialize(0x131, 0, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene8_AktorG_1Byte0_255.Create(), 0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene8_AktorG_1Byte0_255");
 				}
 	
 				public static Par_Wert_Szene8_AktorG_1Byte0_255 Create(Parameter parameter)
