@@ -7,7 +7,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// </summary>
         private Pr_BAUB_6131_10()
         {
-            Initialize(productId: (string)null, productFlags: 0, productType: (string)null, serialNumber: (ushort)0, firmwareVersion: (byte)0, programType: 0, productText: @"Text_Praesenzmelder", filenamePicture: (string)null);
+            Initialize((string)null, 0, (string)null, (ushort)0, (byte)0, 0, @"Text_Praesenzmelder", (string)null);
         }
 
         public static Pr_BAUB_6131_10 Create()
@@ -44,7 +44,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Channel_MovementDetector1(ProductData.Product product)
             {
                 Product = product;
-                Initialize(number: (ushort)1, configSupport: (string)null, visible: true, assignNo: 1, hintText: @"Text_Praesenz", filenamePicture: (string)null);
+                Initialize((ushort)1, (string)null, true, 1, @"Text_Praesenz", (string)null);
             }
 
             public static Channel_MovementDetector1 Create(ProductData.Product product)
@@ -94,7 +94,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Channel number 257 is distinct from channel 1's number 1 while assignNo
                 // continues the sequence with 2; both values identify this channel, so changing
                 // either can misidentify it.
-                Initialize(number: (ushort)257, configSupport: (string)null, visible: true, assignNo: 2, hintText: @"Text_Praesenz", filenamePicture: (string)null);
+                Initialize((ushort)257, (string)null, true, 2, @"Text_Praesenz", (string)null);
             }
 
             public static Channel_MovementDetector2 Create(ProductData.Product product)

@@ -457,7 +457,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             /// <summary>
             /// Flag that controls whether scene 8 can be stored.
             /// </summary>
-            public class Par_Szene_8_speichern : MELMENEX.jaltaLor.ProductData.Parameter
+            public partial class Par_Szene_8_speichern : MELMENEX.jaltaLor.ProductData.Parameter
             {
                 private Par_Szene_8_speichern(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
                 {
@@ -468,26 +468,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.Initialize(25, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 128, 7, 0,
                                     MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Szene_8_speichern.Create(), 0, true,
                                     95, "Text_Szenekanngespeichertwerden", (string)null);
-                }
-                new public static Par_Szene_8_speichern Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
-                {
-                    return new Par_Szene_8_speichern(parameter);
-
-                }
-                public class Var_Szene_8_speichern : MELMENEX.jaltaLor.ProductData.VariableEnum
-                {
-
-                    private Var_Szene_8_speichern()
-                    {
-                        MELMENEX.jaltaLor.ProductData.Options options = new MELMENEX.jaltaLor.ProductData.Options();
-                        options["Text_deaktiviert"] = 0;
-                        options["Text_aktiviert"] = 1;
-                        Initialize(options);
-                    }
-                    public static Var_Szene_8_speichern Create()
-                    {
-                        return new Var_Szene_8_speichern(); 
-                    }
                 }
             }
             /// <summary>

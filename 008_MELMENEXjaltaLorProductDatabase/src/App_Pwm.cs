@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Channel = channel;
             // ApplicationNo and Version identify this application in the product database. Text is
             // a resource key, not display text.
-            Initialize(MagicNo: 1, Type: PDBEnums.AppType.Standard, ApplicationNo: 53278, Version: 11, Text: @"Text_PWM_Umsetzer", HelpFilePath: null);
+            Initialize(1, PDBEnums.AppType.Standard, 53278, 11, @"Text_PWM_Umsetzer", null);
         }
         #endregion
 
@@ -102,7 +102,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Number 0 matches this object's position in CommunicationObjects.
-                Initialize(Number: 0, Used: true, CommunicationFlag: false, ReadFlag: false, TransmitFlag: false, WriteFlag: true, UpdateFlag: false, ReadOnInitFlag: true, Priority: 3, Type: PDBEnums.ObjectType.Scaling, SortNumber: 0, Text: @"Text_Eingang", FunctionText: null);
+                Initialize(0, true, false, false, false, true, false, true, 3, PDBEnums.ObjectType.Scaling, 0, @"Text_Eingang", null);
             }
             #endregion
 
@@ -119,7 +119,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_Ausgang(Application application) : base()
             {
                 Application = application;
-                Initialize(Number: 1, Used: true, CommunicationFlag: false, ReadFlag: true, TransmitFlag: false, WriteFlag: false, UpdateFlag: false, ReadOnInitFlag: true, Priority: 3, Type: PDBEnums.ObjectType.Bit, SortNumber: 1, Text: @"Text_Ausgang", FunctionText: null);
+                Initialize(1, true, false, true, false, false, false, true, 3, PDBEnums.ObjectType.Bit, 1, @"Text_Ausgang", null);
             }
             #endregion
 
@@ -154,7 +154,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_Freigabe(Application application) : base()
             {
                 Application = application;
-                Initialize(Number: 2, Used: true, CommunicationFlag: false, ReadFlag: false, TransmitFlag: false, WriteFlag: true, UpdateFlag: false, ReadOnInitFlag: true, Priority: 3, Type: PDBEnums.ObjectType.Bit, SortNumber: 2, Text: @"Text_Freigabe", FunctionText: null);
+                Initialize(2, true, false, false, false, true, false, true, 3, PDBEnums.ObjectType.Bit, 2, @"Text_Freigabe", null);
             }
             #endregion
 
@@ -187,7 +187,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_Stoerung(Application application) : base()
             {
                 Application = application;
-                Initialize(Number: 3, Used: true, CommunicationFlag: false, ReadFlag: true, TransmitFlag: false, WriteFlag: false, UpdateFlag: false, ReadOnInitFlag: true, Priority: 3, Type: PDBEnums.ObjectType.Bit, SortNumber: 3, Text: @"Text_Stoerung", FunctionText: null);
+                Initialize(3, true, false, true, false, false, false, true, 3, PDBEnums.ObjectType.Bit, 3, @"Text_Stoerung", null);
             }
             #endregion
 
@@ -219,7 +219,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_Zwangsstellung(Application application) : base()
             {
                 Application = application;
-                Initialize(Number: 4, Used: true, CommunicationFlag: false, ReadFlag: false, TransmitFlag: false, WriteFlag: true, UpdateFlag: false, ReadOnInitFlag: true, Priority: 3, Type: PDBEnums.ObjectType.Bit, SortNumber: 4, Text: @"Text_Zwangsstellung", FunctionText: null);
+                Initialize(4, true, false, false, false, true, false, true, 3, PDBEnums.ObjectType.Bit, 4, @"Text_Zwangsstellung", null);
             }
             #endregion
 
@@ -268,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // SortNumber 100 places this page before the advanced page (200).
-                Initialize(Address: 0, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 255, Offset: 0, Default: null, ParameterType: PDBEnums.ParameterType.V_PAGE, Variable: null, VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 100, Text: @"Text_AllgemeineParameter", Uoid: null);
+                Initialize(0, PDBEnums.AddressAttribute.None, 1, 255, 0, null, PDBEnums.ParameterType.V_PAGE, null, 0, true, 100, @"Text_AllgemeineParameter", null);
             }
             #endregion
 
@@ -308,7 +308,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Address 0 with AddressAttribute.None means this value is not placed at a
                     // parameter offset, unlike the Offset-addressed parameters below.
-                    Initialize(Address: 0, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 30, Variant: 255, Offset: 0, Default: @"Text_Kanal", ParameterType: PDBEnums.ParameterType.STRING, Variable: null, VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 18, Text: @"Text_Kanalname", Uoid: null);
+                    Initialize(0, PDBEnums.AddressAttribute.None, 30, 255, 0, @"Text_Kanal", PDBEnums.ParameterType.STRING, null, 0, true, 18, @"Text_Kanalname", null);
                     ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
                 }
                 #endregion
@@ -330,7 +330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Here that is 2 = 1 << 1. Each flag in that byte takes its own bit: offsets 1
                     // to 7 are used by this file, and bit 0 is used by none. A new flag at address
                     // 7 needs an unused bit, with Variant and Offset changed together.
-                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 2, Offset: 1, Default: 0, ParameterType: PDBEnums.ParameterType.ENUM, Variable: App_Pwm.Pag_Allgemein.Par_AusgabeFormat.Var_AusgabeFormat.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 7, Text: @"Text_ObjekttypAusgabe", Uoid: null);
+                    Initialize(7, PDBEnums.AddressAttribute.None, 1, 2, 1, 0, PDBEnums.ParameterType.ENUM, App_Pwm.Pag_Allgemein.Par_AusgabeFormat.Var_AusgabeFormat.Create(), 0, true, 7, @"Text_ObjekttypAusgabe", null);
                 }
                 #endregion
 
@@ -370,7 +370,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Bit 4 of address 7: 16 = 1 << 4.
-                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 16, Offset: 4, Default: 0, ParameterType: PDBEnums.ParameterType.ENUM, Variable: App_Pwm.Pag_Allgemein.Par_AusgabeWert.Var_AusgabeWert.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 4, Text: @"Text_AusgabewertbeischaltenderStellgroeße", Uoid: null);
+                    Initialize(7, PDBEnums.AddressAttribute.None, 1, 16, 4, 0, PDBEnums.ParameterType.ENUM, App_Pwm.Pag_Allgemein.Par_AusgabeWert.Var_AusgabeWert.Create(), 0, true, 4, @"Text_AusgabewertbeischaltenderStellgroeße", null);
                 }
                 #endregion
 
@@ -422,7 +422,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Default 300 lies within the 1 to 65535 range that Var_Zykluszeit sets.
-                    Initialize(Address: 5, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 2, Variant: 65535, Offset: 0, Default: 300, ParameterType: PDBEnums.ParameterType.V_CONST, Variable: App_Pwm.Pag_Allgemein.Par_Zykluszeit.Var_Zykluszeit.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 0, Text: @"Text_PWM_Zykluszeits", Uoid: null);
+                    Initialize(5, PDBEnums.AddressAttribute.None, 2, 65535, 0, 300, PDBEnums.ParameterType.V_CONST, App_Pwm.Pag_Allgemein.Par_Zykluszeit.Var_Zykluszeit.Create(), 0, true, 0, @"Text_PWM_Zykluszeits", null);
                 }
                 #endregion
 
@@ -434,7 +434,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // The lower limit of 1 excludes a zero cycle time. The upper limit is the
                         // largest value that fits in the two bytes.
-                        Initialize(LowerLimit: 1, UpperLimit: 65535);
+                        Initialize(1, 65535);
                     }
                     #endregion
 
@@ -476,7 +476,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // SortNumber 200 places this page after the general page.
-                Initialize(Address: 0, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 255, Offset: 0, Default: null, ParameterType: PDBEnums.ParameterType.V_PAGE, Variable: null, VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 200, Text: @"Text_ErweiterteParameter", Uoid: null);
+                Initialize(0, PDBEnums.AddressAttribute.None, 1, 255, 0, null, PDBEnums.ParameterType.V_PAGE, null, 0, true, 200, @"Text_ErweiterteParameter", null);
             }
             #endregion
 
@@ -517,7 +517,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_FreigabeObjekt(Parameter parameter) : base()
                 {
                     ParentParameter = parameter;
-                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 128, Offset: 7, Default: 0, ParameterType: PDBEnums.ParameterType.ENUM, Variable: App_Pwm.Pag_Erweitert.Par_FreigabeObjekt.Var_FreigabeObjekt.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 1, Text: @"Text_Freigabeobjekt", Uoid: null);
+                    Initialize(7, PDBEnums.AddressAttribute.None, 1, 128, 7, 0, PDBEnums.ParameterType.ENUM, App_Pwm.Pag_Erweitert.Par_FreigabeObjekt.Var_FreigabeObjekt.Create(), 0, true, 1, @"Text_Freigabeobjekt", null);
                 }
                 #endregion
 
@@ -552,7 +552,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_FreigabeLogik(Parameter parameter) : base()
                 {
                     ParentParameter = parameter;
-                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 64, Offset: 6, Default: 0, ParameterType: PDBEnums.ParameterType.ENUM, Variable: App_Pwm.Pag_Erweitert.Par_FreigabeLogik.Var_FreigabeLogik.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 2, Text: @"Text_ObjektwertFreigabe", Uoid: null);
+                    Initialize(7, PDBEnums.AddressAttribute.None, 1, 64, 6, 0, PDBEnums.ParameterType.ENUM, App_Pwm.Pag_Erweitert.Par_FreigabeLogik.Var_FreigabeLogik.Create(), 0, true, 2, @"Text_ObjektwertFreigabe", null);
                 }
                 #endregion
 
@@ -603,7 +603,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_FreigabeNachBusWiederkehr(Parameter parameter) : base()
                 {
                     ParentParameter = parameter;
-                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 32, Offset: 5, Default: 0, ParameterType: PDBEnums.ParameterType.ENUM, Variable: App_Pwm.Pag_Erweitert.Par_FreigabeNachBusWiederkehr.Var_FreigabeNachBusWiederkehr.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 3, Text: @"Text_VerhaltenFreigabenachSpannungswiederkehr", Uoid: null);
+                    Initialize(7, PDBEnums.AddressAttribute.None, 1, 32, 5, 0, PDBEnums.ParameterType.ENUM, App_Pwm.Pag_Erweitert.Par_FreigabeNachBusWiederkehr.Var_FreigabeNachBusWiederkehr.Create(), 0, true, 3, @"Text_VerhaltenFreigabenachSpannungswiederkehr", null);
                 }
                 #endregion
 
@@ -655,7 +655,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Stoerung(Parameter parameter) : base()
                 {
                     ParentParameter = parameter;
-                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 8, Offset: 3, Default: 0, ParameterType: PDBEnums.ParameterType.ENUM, Variable: App_Pwm.Pag_Erweitert.Par_Stoerung.Var_Stoerung.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 5, Text: @"Text_StoerungsueberwachungderEingangsgroeße", Uoid: null);
+                    Initialize(7, PDBEnums.AddressAttribute.None, 1, 8, 3, 0, PDBEnums.ParameterType.ENUM, App_Pwm.Pag_Erweitert.Par_Stoerung.Var_Stoerung.Create(), 0, true, 5, @"Text_StoerungsueberwachungderEingangsgroeße", null);
                 }
                 #endregion
 
@@ -691,7 +691,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Default 3 is the lower limit. With the default cycle time of 300, that gives
                     // 3 × 300 = 900 in cycle-time units. The upper limit of 10 gives 3000.
-                    Initialize(Address: 9, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 255, Offset: 0, Default: 3, ParameterType: PDBEnums.ParameterType.V_CONST, Variable: App_Pwm.Pag_Erweitert.Par_UeberwachungsZeit.Var_UeberwachungsZeit.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 9, Text: @"Text_UeberwachungszeitalsVielfachesderPWM_Zykluszeit", Uoid: null);
+                    Initialize(9, PDBEnums.AddressAttribute.None, 1, 255, 0, 3, PDBEnums.ParameterType.V_CONST, App_Pwm.Pag_Erweitert.Par_UeberwachungsZeit.Var_UeberwachungsZeit.Create(), 0, true, 9, @"Text_UeberwachungszeitalsVielfachesderPWM_Zykluszeit", null);
                 }
                 #endregion
 
@@ -719,7 +719,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // The range is restricted to 3 to 10, even though the byte could hold up
                         // to 255.
-                        Initialize(LowerLimit: 3, UpperLimit: 10);
+                        Initialize(3, 10);
                     }
                     #endregion
 
@@ -739,7 +739,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_StoerungsWert(Parameter parameter) : base()
                 {
                     ParentParameter = parameter;
-                    Initialize(Address: 8, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 255, Offset: 0, Default: 50, ParameterType: PDBEnums.ParameterType.V_CONST, Variable: App_Pwm.Pag_Erweitert.Par_StoerungsWert.Var_StoerungsWert.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 8, Text: @"Text_WertbeiStoerungProzent", Uoid: null);
+                    Initialize(8, PDBEnums.AddressAttribute.None, 1, 255, 0, 50, PDBEnums.ParameterType.V_CONST, App_Pwm.Pag_Erweitert.Par_StoerungsWert.Var_StoerungsWert.Create(), 0, true, 8, @"Text_WertbeiStoerungProzent", null);
                 }
                 #endregion
 
@@ -769,7 +769,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     #region Constructors
                     private Var_StoerungsWert() : base()
                     {
-                        Initialize(LowerLimit: 0, UpperLimit: 100);
+                        Initialize(0, 100);
                         Factor = (Single) 2.55;
                     }
                     #endregion
@@ -791,7 +791,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Zwangsstellung(Parameter parameter) : base()
                 {
                     ParentParameter = parameter;
-                    Initialize(Address: 7, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 4, Offset: 2, Default: 0, ParameterType: PDBEnums.ParameterType.ENUM, Variable: App_Pwm.Pag_Erweitert.Par_Zwangsstellung.Var_Zwangsstellung.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 6, Text: @"Text_ZwangsstellungueberObjekt", Uoid: null);
+                    Initialize(7, PDBEnums.AddressAttribute.None, 1, 4, 2, 0, PDBEnums.ParameterType.ENUM, App_Pwm.Pag_Erweitert.Par_Zwangsstellung.Var_Zwangsstellung.Create(), 0, true, 6, @"Text_ZwangsstellungueberObjekt", null);
                 }
                 #endregion
 
@@ -825,7 +825,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_ZwangsWert(Parameter parameter) : base()
                 {
                     ParentParameter = parameter;
-                    Initialize(Address: 10, AddressAttributes: PDBEnums.AddressAttribute.None, NumberOfParameters: 1, Variant: 255, Offset: 0, Default: 50, ParameterType: PDBEnums.ParameterType.V_CONST, Variable: App_Pwm.Pag_Erweitert.Par_ZwangsWert.Var_ZwangsWert.Create(), VariableAdditional: 0, ParameterValueSubst: true, SortNumber: 10, Text: @"Text_WertbeiZwangsstellungProzent", Uoid: null);
+                    Initialize(10, PDBEnums.AddressAttribute.None, 1, 255, 0, 50, PDBEnums.ParameterType.V_CONST, App_Pwm.Pag_Erweitert.Par_ZwangsWert.Var_ZwangsWert.Create(), 0, true, 10, @"Text_WertbeiZwangsstellungProzent", null);
                 }
                 #endregion
 
@@ -855,7 +855,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     #region Constructors
                     private Var_ZwangsWert() : base()
                     {
-                        Initialize(LowerLimit: 0, UpperLimit: 100);
+                        Initialize(0, 100);
                         Factor = (Single) 2.55;
                     }
                     #endregion

@@ -213,7 +213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Par_Wert3_2ByteUnsigned. The two never exist together, because their Exists
 					// checks require format codes 4 and 5.
 					this.ParentParameter = parameter;
-					this.Initialize(18, AddressAttribute.None, 2, 65535, 0, 0.0, ParameterType.Float2,
+					this.Initialize(18, AddressAttribute.None, 2, 65535, 0, 0.0, ParameterType.DPT,
 						Par_Wert3_2ByteFloat.Var_Wert3_2ByteFloat.Create(), 0, true, 11, "Text_Wert3", "hlpTxt$App_Sequenz$Par_Wert3_2ByteFloat");
 				}
 
@@ -290,7 +290,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Same layout as the float alternative, but typed Unsigned, passing integer 0
 					// where the float entry passes 0.0, and backed by a variable that accepts 0 to
 					// 65535.
-					this.Initialize(18, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Unsigned,
+					this.Initialize(18, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST,
 						Par_Wert3_2ByteUnsigned.Var_Wert3_2ByteUnsigned.Create(), 0, true, 11, "Text_Wert3", "hlpTxt$App_Sequenz$Par_Wert3_2ByteUnsigned");
 				}
 
@@ -367,7 +367,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// its Exists ignores the format selector. Its sixth argument is 1 rather than
 					// the 0 the value entries pass, and 1 is the lowest value its variable
 					// accepts.
-					this.Initialize(20, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.Unsigned,
+					this.Initialize(20, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST,
 						Par_Dauer3.Var_Dauer3.Create(), 0, true, 16, "Text_Einschaltdauer3s", "hlpTxt$App_Sequenz$Par_Dauer3");
 				}
 
@@ -435,7 +435,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// Passes ParameterType.None and no variable, so the page holds no value of its
 				// own. It serves as the container for the seven entries returned by Parameters.
-				this.Initialize(0, AddressAttribute.CommonData, 1, 255, 0, null, ParameterType.None, null, 0, 
+				this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, 
 					true, 150, "Text_ParameterWertepaar4", "hlpTxt$App_Sequenz$Pag_Wertepaar4");
 			}
 
@@ -557,7 +557,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Passes 1 as the fourth argument, where the byte alternatives pass 255. Its
 					// variable offers only the values 0 and 1.
-					this.Initialize(23, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum,
+					this.Initialize(23, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM,
 						Par_Wert4_1Bit.Var_Wert4_1Bit.Create(), 0, true, 11, "Text_Wert4", "hlpTxt$App_Sequenz$Par_Wert4_1Bit");
 				}
 
@@ -632,7 +632,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses its own text key, Text_Wert4Prozent, instead of Text_Wert4. Its
 					// remaining arguments match the 0 to 255 alternative; only the variable
 					// differs.
-					this.Initialize(23, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned,
+					this.Initialize(23, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST,
 						Par_Wert4_1ByteProzent.Var_Wert4_1ByteProzent.Create(), 0, true, 11, "Text_Wert4Prozent", "hlpTxt$App_Sequenz$Par_Wert4_1ByteProzent");
 				}
 
@@ -704,7 +704,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Wert4_1Byte0_255(Parameter parameter): base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(23, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned,
+					this.Initialize(23, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST,
 						Par_Wert4_1Byte0_255.Var_Wert4_1Byte0_255.Create(), 0, true, 11, "Text_Wert4", "hlpTxt$App_Sequenz$Par_Wert4_1Byte0_255");
 				}
 
@@ -843,7 +843,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Typed Enum and sized like the other one-byte alternatives. The largest
 					// option value, 63, fits within the 255 passed here.
-					this.Initialize(23, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum,
+					this.Initialize(23, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM,
 						Par_Wert4_LSZN.Var_Wert4_LSZN.Create(), 0, true, 11, "Text_Lichtszenennummer4", "hlpTxt$App_Sequenz$Par_Wert4_LSZN");
 				}
 
@@ -917,7 +917,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The two-byte alternatives of pair four pass first argument 22, while the
 					// one-byte ones pass 23. Only one format code can match at a time, so only one
 					// of these entries exists.
-					this.Initialize(22, AddressAttribute.None, 2, 65535, 0, 0.0, ParameterType.Float2,
+					this.Initialize(22, AddressAttribute.None, 2, 65535, 0, 0.0, ParameterType.DPT,
 						Par_Wert4_2ByteFloat.Var_Wert4_2ByteFloat.Create(), 0, true, 11, "Text_Wert4", "hlpTxt$App_Sequenz$Par_Wert4_2ByteFloat");
 				}
 
@@ -989,7 +989,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Wert4_2ByteUnsigned(Parameter parameter): base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(22, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Unsigned,
+					this.Initialize(22, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST,
 						Par_Wert4_2ByteUnsigned.Var_Wert4_2ByteUnsigned.Create(), 0, true, 11, "Text_Wert4", "hlpTxt$App_Sequenz$Par_Wert4_2ByteUnsigned");
 				}
 
@@ -1063,7 +1063,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses first argument 24, separate from the 22 and 23 of the value
 					// alternatives. It can be shown next to any of those alternatives, because its
 					// Exists ignores the format code.
-					this.Initialize(24, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.Unsigned,
+					this.Initialize(24, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST,
 						Par_Dauer4.Var_Dauer4.Create(), 0, true, 18, "Text_Einschaltdauer4s", "hlpTxt$App_Sequenz$Par_Dauer4");
 				}
 
@@ -1134,7 +1134,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// Like page four, it passes ParameterType.None and no variable, so it only groups
 				// the entries of pair five.
-				this.Initialize(0, AddressAttribute.CommonData, 1, 255, 0, null, ParameterType.None, null, 0, 
+				this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, 
 					true, 150, "Text_ParameterWertepaar5", "hlpTxt$App_Sequenz$Pag_Wertepaar5");
 			}
 

@@ -124,11 +124,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					/// </summary>
 					private Par_RSC_DS_DOWN_5_Wert_Prozent(Parameter parameter)
 					{
-						((Element)this).ParentParameter = parameter;
+						this.ParentParameter = parameter;
 						// Passes the same 46 and 41 as Par_RSC_DS_DOWN_5_Wert_0_255. The 100 here
 						// equals the percent variable's upper bound, where the raw setting passes
 						// 255.
-						Initialize(46u, (AddressAttribute)0, 1u, 255uL, (byte)0, 100, ParameterType.V_CONST, Var_RSC_DS_DOWN_5_Wert_Prozent.Create(), (byte)0, ExcludeFromSize: true, 41, "Text_WertProzentfuerBereich5", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_5_Wert_Prozent");
+						Initialize(46u, (AddressAttribute)0, 1u, 255uL, (byte)0, 100, ParameterType.V_CONST, Var_RSC_DS_DOWN_5_Wert_Prozent.Create(), (byte)0, true, 41, "Text_WertProzentfuerBereich5", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_5_Wert_Prozent");
 					}
 
 					public static Par_RSC_DS_DOWN_5_Wert_Prozent Create(Parameter parameter)
@@ -179,10 +179,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					private Par_RSC_DS_DOWN_5_Wert_0_255(Parameter parameter)
 					{
-						((Element)this).ParentParameter = parameter;
+						this.ParentParameter = parameter;
 						// Passes 255 where the percent setting passes 100, matching this
 						// variable's upper bound.
-						Initialize(46u, (AddressAttribute)0, 1u, 255uL, (byte)0, 255, ParameterType.V_CONST, Var_RSC_DS_DOWN_5_Wert_0_255.Create(), (byte)0, ExcludeFromSize: true, 41, "Text_WertfuerBereich5", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_5_Wert_0_255");
+						Initialize(46u, (AddressAttribute)0, 1u, 255uL, (byte)0, 255, ParameterType.V_CONST, Var_RSC_DS_DOWN_5_Wert_0_255.Create(), (byte)0, true, 41, "Text_WertfuerBereich5", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_5_Wert_0_255");
 					}
 
 					public static Par_RSC_DS_DOWN_5_Wert_0_255 Create(Parameter parameter)
@@ -232,11 +232,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					private Par_RSC_DS_DOWN_6_Zeit(Parameter parameter)
 					{
-						((Element)this).ParentParameter = parameter;
+						this.ParentParameter = parameter;
 						// Passes 2 and 65535 where the value settings pass 1 and 255. That 65535
 						// bound leaves room for the 60000 that 6000 times the factor of 10 can
 						// reach.
-						Initialize(47u, (AddressAttribute)0, 2u, 65535uL, (byte)0, 1, ParameterType.V_CONST, Var_RSC_DS_DOWN_6_Zeit.Create(), (byte)0, ExcludeFromSize: true, 43, "Text_ZeitsfuerBereich6", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_6_Zeit");
+						Initialize(47u, (AddressAttribute)0, 2u, 65535uL, (byte)0, 1, ParameterType.V_CONST, Var_RSC_DS_DOWN_6_Zeit.Create(), (byte)0, true, 43, "Text_ZeitsfuerBereich6", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_6_Zeit");
 					}
 
 					public static Par_RSC_DS_DOWN_6_Zeit Create(Parameter parameter)
@@ -285,10 +285,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					private Par_RSC_DS_DOWN_6_Wert_Prozent(Parameter parameter)
 					{
-						((Element)this).ParentParameter = parameter;
+						this.ParentParameter = parameter;
 						// Shares 49 and 44 with Par_RSC_DS_DOWN_6_Wert_0_255, just as each percent
 						// and raw pair shares its numbers in ranges 5, 7 and 8.
-						Initialize(49u, (AddressAttribute)0, 1u, 255uL, (byte)0, 100, ParameterType.V_CONST, Var_RSC_DS_DOWN_6_Wert_Prozent.Create(), (byte)0, ExcludeFromSize: true, 44, "Text_WertProzentfuerBereich6", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_6_Wert_Prozent");
+						Initialize(49u, (AddressAttribute)0, 1u, 255uL, (byte)0, 100, ParameterType.V_CONST, Var_RSC_DS_DOWN_6_Wert_Prozent.Create(), (byte)0, true, 44, "Text_WertProzentfuerBereich6", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_6_Wert_Prozent");
 					}
 
 					public static Par_RSC_DS_DOWN_6_Wert_Prozent Create(Parameter parameter)
@@ -336,8 +336,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					private Par_RSC_DS_DOWN_6_Wert_0_255(Parameter parameter)
 					{
-						((Element)this).ParentParameter = parameter;
-						Initialize(49u, (AddressAttribute)0, 1u, 255uL, (byte)0, 255, ParameterType.V_CONST, Var_RSC_DS_DOWN_6_Wert_0_255.Create(), (byte)0, ExcludeFromSize: true, 44, "Text_WertfuerBereich6", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_6_Wert_0_255");
+						this.ParentParameter = parameter;
+						Initialize(49u, (AddressAttribute)0, 1u, 255uL, (byte)0, 255, ParameterType.V_CONST, Var_RSC_DS_DOWN_6_Wert_0_255.Create(), (byte)0, true, 44, "Text_WertfuerBereich6", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_6_Wert_0_255");
 					}
 
 					public static Par_RSC_DS_DOWN_6_Wert_0_255 Create(Parameter parameter)
@@ -385,10 +385,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					private Par_RSC_DS_DOWN_7_Zeit(Parameter parameter)
 					{
-						((Element)this).ParentParameter = parameter;
+						this.ParentParameter = parameter;
 						// Follows the range 5 and 6 time settings: 2 and 65535 here, against 1 and
 						// 255 for the value settings of the same range.
-						Initialize(50u, (AddressAttribute)0, 2u, 65535uL, (byte)0, 1, ParameterType.V_CONST, Var_RSC_DS_DOWN_7_Zeit.Create(), (byte)0, ExcludeFromSize: true, 46, "Text_ZeitsfuerBereich7", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_7_Zeit");
+						Initialize(50u, (AddressAttribute)0, 2u, 65535uL, (byte)0, 1, ParameterType.V_CONST, Var_RSC_DS_DOWN_7_Zeit.Create(), (byte)0, true, 46, "Text_ZeitsfuerBereich7", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_7_Zeit");
 					}
 
 					public static Par_RSC_DS_DOWN_7_Zeit Create(Parameter parameter)
@@ -438,9 +438,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					private Par_RSC_DS_DOWN_7_Wert_Prozent(Parameter parameter)
 					{
-						((Element)this).ParentParameter = parameter;
+						this.ParentParameter = parameter;
 						// Shares 52 and 47 with the raw-scale setting of range 7.
-						Initialize(52u, (AddressAttribute)0, 1u, 255uL, (byte)0, 100, ParameterType.V_CONST, Var_RSC_DS_DOWN_7_Wert_Prozent.Create(), (byte)0, ExcludeFromSize: true, 47, "Text_WertProzentfuerBereich7", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_7_Wert_Prozent");
+						Initialize(52u, (AddressAttribute)0, 1u, 255uL, (byte)0, 100, ParameterType.V_CONST, Var_RSC_DS_DOWN_7_Wert_Prozent.Create(), (byte)0, true, 47, "Text_WertProzentfuerBereich7", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_7_Wert_Prozent");
 					}
 
 					public static Par_RSC_DS_DOWN_7_Wert_Prozent Create(Parameter parameter)
@@ -487,8 +487,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					private Par_RSC_DS_DOWN_7_Wert_0_255(Parameter parameter)
 					{
-						((Element)this).ParentParameter = parameter;
-						Initialize(52u, (AddressAttribute)0, 1u, 255uL, (byte)0, 255, ParameterType.V_CONST, Var_RSC_DS_DOWN_7_Wert_0_255.Create(), (byte)0, ExcludeFromSize: true, 47, "Text_WertfuerBereich7", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_7_Wert_0_255");
+						this.ParentParameter = parameter;
+						Initialize(52u, (AddressAttribute)0, 1u, 255uL, (byte)0, 255, ParameterType.V_CONST, Var_RSC_DS_DOWN_7_Wert_0_255.Create(), (byte)0, true, 47, "Text_WertfuerBereich7", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_7_Wert_0_255");
 					}
 
 					public static Par_RSC_DS_DOWN_7_Wert_0_255 Create(Parameter parameter)
@@ -538,10 +538,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					private Par_RSC_DS_DOWN_8_Zeit(Parameter parameter)
 					{
-						((Element)this).ParentParameter = parameter;
+						this.ParentParameter = parameter;
 						// Same pattern as the other time settings, with its own 53 and 49 and the
 						// range 8 text keys.
-						Initialize(53u, (AddressAttribute)0, 2u, 65535uL, (byte)0, 1, ParameterType.V_CONST, Var_RSC_DS_DOWN_8_Zeit.Create(), (byte)0, ExcludeFromSize: true, 49, "Text_ZeitsfuerBereich8", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_8_Zeit");
+						Initialize(53u, (AddressAttribute)0, 2u, 65535uL, (byte)0, 1, ParameterType.V_CONST, Var_RSC_DS_DOWN_8_Zeit.Create(), (byte)0, true, 49, "Text_ZeitsfuerBereich8", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_8_Zeit");
 					}
 
 					public static Par_RSC_DS_DOWN_8_Zeit Create(Parameter parameter)
@@ -589,9 +589,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					private Par_RSC_DS_DOWN_8_Wert_Prozent(Parameter parameter)
 					{
-						((Element)this).ParentParameter = parameter;
+						this.ParentParameter = parameter;
 						// Passes 55 and 50, the same numbers as the raw-scale setting of range 8.
-						Initialize(55u, (AddressAttribute)0, 1u, 255uL, (byte)0, 100, ParameterType.V_CONST, Var_RSC_DS_DOWN_8_Wert_Prozent.Create(), (byte)0, ExcludeFromSize: true, 50, "Text_WertProzentfuerBereich8", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_8_Wert_Prozent");
+						Initialize(55u, (AddressAttribute)0, 1u, 255uL, (byte)0, 100, ParameterType.V_CONST, Var_RSC_DS_DOWN_8_Wert_Prozent.Create(), (byte)0, true, 50, "Text_WertProzentfuerBereich8", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_8_Wert_Prozent");
 					}
 
 					public static Par_RSC_DS_DOWN_8_Wert_Prozent Create(Parameter parameter)
@@ -608,10 +608,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					/// </summary>
 					private Par_RSC_DS_DOWN_8_Wert_0_255(Parameter parameter)
 					{
-						((Element)this).ParentParameter = parameter;
+						this.ParentParameter = parameter;
 						// Passes 255 where the range 8 percent setting passes 100, and uses the
 						// raw-scale variable with its 0..255 bounds.
-						Initialize(55u, (AddressAttribute)0, 1u, 255uL, (byte)0, 255, ParameterType.V_CONST, Var_RSC_DS_DOWN_8_Wert_0_255.Create(), (byte)0, ExcludeFromSize: true, 50, "Text_WertfuerBereich8", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_8_Wert_0_255");
+						Initialize(55u, (AddressAttribute)0, 1u, 255uL, (byte)0, 255, ParameterType.V_CONST, Var_RSC_DS_DOWN_8_Wert_0_255.Create(), (byte)0, true, 50, "Text_WertfuerBereich8", "hlpTxt$App_Dimmaktor$Par_RSC_DS_DOWN_8_Wert_0_255");
 					}
 
 					/// <summary>

@@ -807,7 +807,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Passes null and a null Variable in the slots where the child parameter below
 				// passes (object)0 and a created Variable.
-				base.Initialize((uint)0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) int.Parse("1"), (uint)1, (ulong)255, (byte)0, null, ParameterType.V_PAGE("0"), (MELMENEX.jaltaLor.ProductData.Variable) null, (byte)0, true, 3, "Text_AllgemeineParameter", "hlpTxt$App_Dimmaktor$Pag_Allgemein");
+				base.Initialize((uint)0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) int.Parse("1"), (uint)1, (ulong)255, (byte)0, null, ParameterType.V_PAGE, (MELMENEX.jaltaLor.ProductData.Variable) null, (byte)0, true, 3, "Text_AllgemeineParameter", "hlpTxt$App_Dimmaktor$Pag_Allgemein");
 			}
 
 			public static Pag_Allgemein Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -848,7 +848,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Creates its own Variable at construction. Its value drives the Type
 					// overrides above: 1 selects type 4, anything else type 3.
-					base.Initialize((uint)0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) int.Parse("1"), (uint)1, (ulong)255, (byte)0, (object)0, ParameterType.ENUM("1"), (MELMENEX.jaltaLor.ProductData.Variable) Var_Objekttyp_Dimming_Value.Create(), (byte)0, true, 197, "Text_Objekttyp", "hlpTxt$App_Dimmaktor$Par_Objekttyp_Dimming_Value");
+					base.Initialize((uint)0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) int.Parse("1"), (uint)1, (ulong)255, (byte)0, (object)0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable) Var_Objekttyp_Dimming_Value.Create(), (byte)0, true, 197, "Text_Objekttyp", "hlpTxt$App_Dimmaktor$Par_Objekttyp_Dimming_Value");
 				}
 			}
 

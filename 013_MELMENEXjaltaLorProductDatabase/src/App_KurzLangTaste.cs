@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Initialize then records the application's fixed identity numbers together with the
             // text key and the help key.
             Channel = channel;
-            Initialize(1, MELMENEX.jaltaLor.PDBEnums.AppType.Standard, 45069, 24u, "Text_1_Tasten_Kurz_Lang_Bedienung", "hlpTxt$App_KurzLangTaste");
+            Initialize(1, MELMENEX.jaltaLor.PDBEnums.AppType.Standard, 45069, (ushort)24u, "Text_1_Tasten_Kurz_Lang_Bedienung", "hlpTxt$App_KurzLangTaste");
         }
 
         /// <summary>

@@ -106,7 +106,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)  (Math.Pow (2, 8)) - 1,                                                     //  Maximum
 						(byte)  0,                                                     //  Shift
 						(object)  0,                                                     //  DefaultValue
-						(ParameterType)  ParameterType.Variable,                                                     //  ParameterType
+						ParameterType.V_CONST,                                                     //  ParameterType
 						(Variable)  Var_Wert_Sequenzende_1ByteProzent.Create (),                                                     //  Variable
 						(byte)  0,                                                     //  Level
 						(bool)  true,                                                     //  endianness
@@ -186,7 +186,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)  (Math.Pow (2, 8)) - 1,                                                     //  Maximum
 						(byte)  0,                                                     //  Shift
 						(object)  0,                                                     //  DefaultValue
-						(ParameterType)  ParameterType.Variable,                                                     //  ParameterType
+						ParameterType.V_CONST,                                                     //  ParameterType
 						(Variable)  Var_Wert_Sequenzende_1Byte0_255.Create (),                                                     //  Variable
 						(byte)  0,                                                     //  Level
 						(bool)  true,                                                     //  endianness
@@ -258,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)  (Math.Pow (2, 8)) - 1,                                                     //  Maximum
 						(byte)  0,                                                     //  Shift
 						(object)  0,                                                     //  DefaultValue
-						(ParameterType)  ParameterType.Enumeration,                                                     //  ParameterType
+						ParameterType.ENUM,                                                     //  ParameterType
 						(Variable)  Var_Wert_Sequenzende_LSZN.Create (),                                                     //  Variable
 						(byte)  0,                                                     //  Level
 						(bool)  true,                                                     //  endianness
@@ -398,7 +398,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)  (Math.Pow (2, 16)) - 1,                                                     //  Maximum
 						(byte)  0,                                                     //  Shift
 						(object)  0.0,                                                     //  DefaultValue
-						(ParameterType)  ParameterType.Float,                                                     //  ParameterType
+						ParameterType.DPT,                                                     //  ParameterType
 						(Variable)  Var_Wert_Sequenzende_2ByteFloat.Create (),                                                     //  Variable
 						(byte)  0,                                                     //  Level
 						(bool)  true,                                                     //  endianness
@@ -470,7 +470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)  (Math.Pow (2, 16)) - 1,                                                     //  Maximum
 						(byte)  0,                                                     //  Shift
 						(object)  0,                                                     //  DefaultValue
-						(ParameterType)  ParameterType.Variable,                                                     //  ParameterType
+						ParameterType.V_CONST,                                                     //  ParameterType
 						(Variable)  Var_Wert_Sequenzende_2ByteUnsigned.Create (),                                                     //  Variable
 						(byte)  0,                                                     //  Level
 						(bool)  true,                                                     //  endianness
@@ -541,7 +541,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(ulong)  (Math.Pow (2, 8)) - 1,                                                     //  Maximum
 					(byte)  0,                                                     //  Shift
 					(object)  null,                                                     //  DefaultValue
-					(ParameterType)  ParameterType.Group,                                                     //  ParameterType
+					ParameterType.V_PAGE,                                                     //  ParameterType
 					(Variable)  null,                                                     //  Variable
 					(byte)  0,                                                     //  Level
 					(bool)  true,                                                     //  endianness
@@ -628,7 +628,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)  (Math.Pow (2, 1)) - 1,                                                     //  Maximum
 						(byte)  0,                                                     //  Shift
 						(object)  0,                                                     //  DefaultValue
-						(ParameterType)  ParameterType.Enumeration,                                                     //  ParameterType
+						ParameterType.ENUM,                                                     //  ParameterType
 						(Variable)  Var_Wert1_1Bit.Create (),                                                     //  Variable
 						(byte)  0,                                                     //  Level
 						(bool)  true,                                                     //  endianness
@@ -711,7 +711,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)  (Math.Pow (2, 8)) - 1,                                                     //  Maximum
 						(byte)  0,                                                     //  Shift
 						(object)  0,                                                     //  DefaultValue
-						(ParameterType)  ParameterType.Variable,                                                     //  ParameterType
+						ParameterType.V_CONST,                                                     //  ParameterType
 						(Variable)  Var_Wert1_1ByteProzent.Create (),                                                     //  Variable
 						(byte)  0,                                                     //  Level
 						(bool)  true,                                                     //  endianness
@@ -783,7 +783,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)  (Math.Pow (2, 8)) - 1,                                                     //  Maximum
 						(byte)  0,                                                     //  Shift
 						(object)  0,                                                     //  DefaultValue
-						(ParameterType)  ParameterType.Variable,                                                     //  ParameterType
+						ParameterType.V_CONST,                                                     //  ParameterType
 						(Variable)  Var_Wert1_1Byte0_255.Create (),                                                     //  Variable
 						(byte)  0,                                                     //  Level
 						(bool)  true,                                                     //  endianness
@@ -853,7 +853,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)  (Math.Pow (2, 8)) - 1,                                                     //  Maximum
 						(byte)  0,                                                     //  Shift
 						(object)  0,                                                     //  DefaultValue
-						(ParameterType)  ParameterType.Enumeration,                                                     //  ParameterType
+						ParameterType.ENUM,                                                     //  ParameterType
 						(Variable)  Var_Wert1_LSZN.Create (),                                                     //  Variable
 						(byte)  0,                                                     //  Level
 						(bool)  true,                                                     //  endianness
@@ -989,7 +989,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)  (Math.Pow (2, 16)) - 1,                                                     //  Maximum
 						(byte)  0,                                                     //  Shift
 						(object)  0.0,                                                     //  DefaultValue
-						(ParameterType)  ParameterType.Float,                                                     //  ParameterType
+						ParameterType.DPT,                                                     //  ParameterType
 						(Variable)  Var_Wert1_2ByteFloat.Create (),                                                     //  Variable
 						(byte)  0,                                                     //  Level
 						(bool)  true,                                                     //  endianness
@@ -1059,7 +1059,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)  (Math.Pow (2, 16)) - 1,                                                     //  Maximum
 						(byte)  0,                                                     //  Shift
 						(object)  0,                                                     //  DefaultValue
-						(ParameterType)  ParameterType.Variable,                                                     //  ParameterType
+						ParameterType.V_CONST,                                                     //  ParameterType
 						(Variable)  Var_Wert1_2ByteUnsigned.Create (),                                                     //  Variable
 						(byte)  0,                                                     //  Level
 						(bool)  true,                                                     //  endianness

@@ -49,7 +49,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Var_Dauer1.Create() is called here, so the variable is built once per
                     // parameter instance and is owned by it alone.
-                    Initialize(12, 0, 2, 65535, 0, 1, ParameterType.UnsignedInteger, Var_Dauer1.Create(), 0, true, 12, "Text_Einschaltdauer1s", "hlpTxt$App_Sequenz$Par_Dauer1");
+                    Initialize(12, 0, 2, 65535, 0, 1, ParameterType.V_CONST, Var_Dauer1.Create(), 0, true, 12, "Text_Einschaltdauer1s", "hlpTxt$App_Sequenz$Par_Dauer1");
                 }
 
                 public static Par_Dauer1 Create(Parameter parameter)
@@ -128,7 +128,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Passes null where the child parameters pass a variable, so the page itself holds
                 // no value and only groups its children.
-                Initialize(0, AddressAttribute.Virtual, 1, 255, 0, null, ParameterType.Undefined, null, 0, true, 150, "Text_ParameterWertepaar2", "hlpTxt$App_Sequenz$Pag_Wertepaar2");
+                Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 150, "Text_ParameterWertepaar2", "hlpTxt$App_Sequenz$Pag_Wertepaar2");
             }
 
             public static Pag_Wertepaar2 Create(Application application)
@@ -188,7 +188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // All six value variants of a page pass the same leading number, here 15,
                     // except the two-byte variants, which pass 14. Only the selector keeps them
                     // apart, because at most one of them exists at a time.
-                    Initialize(15, 0, 1, 1, 0, 0, ParameterType.Radiobox, Var_Wert2_1Bit.Create(), 0, true, 11, "Text_Wert2_0", "hlpTxt$App_Sequenz$Par_Wert2_1Bit");
+                    Initialize(15, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert2_1Bit.Create(), 0, true, 11, "Text_Wert2_0", "hlpTxt$App_Sequenz$Par_Wert2_1Bit");
                 }
 
                 public static Par_Wert2_1Bit Create(Parameter parameter)
@@ -241,7 +241,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 255 here while its variable is limited to 0 to 100. The Factor set
                     // below relates the two, since 100 × 2.55 = 255.
-                    Initialize(15, 0, 1, 255, 0, 0, ParameterType.UnsignedInteger, Var_Wert2_1ByteProzent.Create(), 0, true, 11, "Text_Wert2Prozent", "hlpTxt$App_Sequenz$Par_Wert2_1ByteProzent");
+                    Initialize(15, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert2_1ByteProzent.Create(), 0, true, 11, "Text_Wert2Prozent", "hlpTxt$App_Sequenz$Par_Wert2_1ByteProzent");
                 }
 
                 public static Par_Wert2_1ByteProzent Create(Parameter parameter)
@@ -290,7 +290,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Par_Wert2_1Byte0_255(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(15, 0, 1, 255, 0, 0, ParameterType.UnsignedInteger, Var_Wert2_1Byte0_255.Create(), 0, true, 11, "Text_Wert2_0", "hlpTxt$App_Sequenz$Par_Wert2_1Byte0_255");
+                    Initialize(15, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert2_1Byte0_255.Create(), 0, true, 11, "Text_Wert2_0", "hlpTxt$App_Sequenz$Par_Wert2_1Byte0_255");
                 }
 
                 public static Par_Wert2_1Byte0_255 Create(Parameter parameter)
@@ -335,7 +335,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Par_Wert2_LSZN(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(15, 0, 1, 255, 0, 0, ParameterType.Radiobox, Var_Wert2_LSZN.Create(), 0, true, 11, "Text_Lichtszenennummer2", "hlpTxt$App_Sequenz$Par_Wert2_LSZN");
+                    Initialize(15, 0, 1, 255, 0, 0, ParameterType.ENUM, Var_Wert2_LSZN.Create(), 0, true, 11, "Text_Lichtszenennummer2", "hlpTxt$App_Sequenz$Par_Wert2_LSZN");
                 }
 
                 public static Par_Wert2_LSZN Create(Parameter parameter)
@@ -451,7 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 0d rather than the integer 0 used by its siblings, so the slot holds
                     // a double, matching ParameterType.FloatingPoint.
-                    Initialize(14, 0, 2, 65535, 0, 0d, ParameterType.FloatingPoint, Var_Wert2_2ByteFloat.Create(), 0, true, 11, "Text_Wert2_0", "hlpTxt$App_Sequenz$Par_Wert2_2ByteFloat");
+                    Initialize(14, 0, 2, 65535, 0, 0d, ParameterType.DPT, Var_Wert2_2ByteFloat.Create(), 0, true, 11, "Text_Wert2_0", "hlpTxt$App_Sequenz$Par_Wert2_2ByteFloat");
                 }
 
                 public static Par_Wert2_2ByteFloat Create(Parameter parameter)
@@ -497,7 +497,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Par_Wert2_2ByteUnsigned(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(14, 0, 2, 65535, 0, 0, ParameterType.UnsignedInteger, Var_Wert2_2ByteUnsigned.Create(), 0, true, 11, "Text_Wert2_0", "hlpTxt$App_Sequenz$Par_Wert2_2ByteUnsigned");
+                    Initialize(14, 0, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Wert2_2ByteUnsigned.Create(), 0, true, 11, "Text_Wert2_0", "hlpTxt$App_Sequenz$Par_Wert2_2ByteUnsigned");
                 }
 
                 public static Par_Wert2_2ByteUnsigned Create(Parameter parameter)
@@ -546,7 +546,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 16 and 14 where Par_Dauer1 passes 12 and 12, so the two durations do
                     // not share these settings.
-                    Initialize(16, 0, 2, 65535, 0, 1, ParameterType.UnsignedInteger, Var_Dauer2.Create(), 0, true, 14, "Text_Einschaltdauer2s", "hlpTxt$App_Sequenz$Par_Dauer2");
+                    Initialize(16, 0, 2, 65535, 0, 1, ParameterType.V_CONST, Var_Dauer2.Create(), 0, true, 14, "Text_Einschaltdauer2s", "hlpTxt$App_Sequenz$Par_Dauer2");
                 }
 
                 public static Par_Dauer2 Create(Parameter parameter)
@@ -609,7 +609,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Pag_Wertepaar3(Application application)
             {
                 Application = application;
-                Initialize(0, AddressAttribute.Virtual, 1, 255, 0, null, ParameterType.Undefined, null, 0, true, 150, "Text_ParameterWertepaar3", "hlpTxt$App_Sequenz$Pag_Wertepaar3");
+                Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 150, "Text_ParameterWertepaar3", "hlpTxt$App_Sequenz$Pag_Wertepaar3");
             }
 
             public static Pag_Wertepaar3 Create(Application application)
@@ -654,7 +654,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Every pair 3 value variant shown here passes 19 as the leading number, where
                     // pair 2 passes 15.
-                    Initialize(19, 0, 1, 1, 0, 0, ParameterType.Radiobox, Var_Wert3_1Bit.Create(), 0, true, 11, "Text_Wert3", "hlpTxt$App_Sequenz$Par_Wert3_1Bit");
+                    Initialize(19, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert3_1Bit.Create(), 0, true, 11, "Text_Wert3", "hlpTxt$App_Sequenz$Par_Wert3_1Bit");
                 }
 
                 public static Par_Wert3_1Bit Create(Parameter parameter)
@@ -701,7 +701,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Par_Wert3_1ByteProzent(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(19, 0, 1, 255, 0, 0, ParameterType.UnsignedInteger, Var_Wert3_1ByteProzent.Create(), 0, true, 11, "Text_Wert3Prozent", "hlpTxt$App_Sequenz$Par_Wert3_1ByteProzent");
+                    Initialize(19, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert3_1ByteProzent.Create(), 0, true, 11, "Text_Wert3Prozent", "hlpTxt$App_Sequenz$Par_Wert3_1ByteProzent");
                 }
 
                 public static Par_Wert3_1ByteProzent Create(Parameter parameter)
@@ -745,7 +745,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Par_Wert3_1Byte0_255(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(19, 0, 1, 255, 0, 0, ParameterType.UnsignedInteger, Var_Wert3_1Byte0_255.Create(), 0, true, 11, "Text_Wert3", "hlpTxt$App_Sequenz$Par_Wert3_1Byte0_255");
+                    Initialize(19, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert3_1Byte0_255.Create(), 0, true, 11, "Text_Wert3", "hlpTxt$App_Sequenz$Par_Wert3_1Byte0_255");
                 }
 
                 public static Par_Wert3_1Byte0_255 Create(Parameter parameter)
@@ -793,7 +793,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Radiobox scene-number parameter with the same leading number, 19, as the
                     // other pair 3 variants.
-                    Initialize(19, 0, 1, 255, 0, 0, ParameterType.Radiobox, Var_Wert3_LSZN.Create(), 0, true, 11, "Text_Lichtszenennummer3", "hlpTxt$App_Sequenz$Par_Wert3_LSZN");
+                    Initialize(19, 0, 1, 255, 0, 0, ParameterType.ENUM, Var_Wert3_LSZN.Create(), 0, true, 11, "Text_Lichtszenennummer3", "hlpTxt$App_Sequenz$Par_Wert3_LSZN");
                 }
 
                 /// <summary>

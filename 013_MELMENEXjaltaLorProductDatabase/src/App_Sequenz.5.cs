@@ -35,7 +35,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Two-byte field with mask 0xffff and default 1. The default equals the lower
                     // bound of Var_Dauer5, so a new step starts with a value the range accepts,
                     // whereas 0 would fall below it.
-                    base.Initialize(0x1cU, (AddressAttribute) 0, (uint) 2, (ulong) 0xffffL, (byte) 0, 1, ParameterType.Number, Var_Dauer5.Create(), (byte) 0, true, 20, "Text_Einschaltdauer5s", "hlpTxt$App_Sequenz$Par_Dauer5");
+                    base.Initialize(0x1cU, (AddressAttribute) 0, (uint) 2, (ulong) 0xffffL, (byte) 0, 1, ParameterType.V_CONST, Var_Dauer5.Create(), (byte) 0, true, 20, "Text_Einschaltdauer5s", "hlpTxt$App_Sequenz$Par_Dauer5");
                 }
 
                 /// <summary>
@@ -90,7 +90,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Width 1 with mask 1 leaves room for only 0 and 1, which are exactly the two
                     // stored values in Var_Wert5_1Bit. The type is ValueReference, as for the
                     // scene list, while the range-based settings use Number.
-                    base.Initialize(0x1bU, (AddressAttribute) 0, (uint) 1, 1UL, (byte) 0, 0, ParameterType.ValueReference, Var_Wert5_1Bit.Create(), (byte) 0, true, 11, "Text_Wert5", "hlpTxt$App_Sequenz$Par_Wert5_1Bit");
+                    base.Initialize(0x1bU, (AddressAttribute) 0, (uint) 1, 1UL, (byte) 0, 0, ParameterType.ENUM, Var_Wert5_1Bit.Create(), (byte) 0, true, 11, "Text_Wert5", "hlpTxt$App_Sequenz$Par_Wert5_1Bit");
                 }
 
                 public static App_Sequenz.Pag_Wertepaar5.Par_Wert5_1Bit Create(Parameter parameter)
@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Takes the same 0x1b first argument and 0xff mask as the percent and scene
                     // settings on this page. Their Exists codes differ, so only one of these
                     // one-byte settings is shown at a time even though they share these arguments.
-                    base.Initialize(0x1bU, (AddressAttribute) 0, (uint) 1, 0xffUL, (byte) 0, 0, ParameterType.Number, Var_Wert5_1Byte0_255.Create(), (byte) 0, true, 11, "Text_Wert5", "hlpTxt$App_Sequenz$Par_Wert5_1Byte0_255");
+                    base.Initialize(0x1bU, (AddressAttribute) 0, (uint) 1, 0xffUL, (byte) 0, 0, ParameterType.V_CONST, Var_Wert5_1Byte0_255.Create(), (byte) 0, true, 11, "Text_Wert5", "hlpTxt$App_Sequenz$Par_Wert5_1Byte0_255");
                 }
 
                 public static App_Sequenz.Pag_Wertepaar5.Par_Wert5_1Byte0_255 Create(Parameter parameter)
@@ -189,7 +189,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Same one-byte layout as the plain byte setting. Only the text key and the
                     // variable differ, which gives it a percent label and a scaled range.
-                    base.Initialize(0x1bU, (AddressAttribute) 0, (uint) 1, 0xffUL, (byte) 0, 0, ParameterType.Number, Var_Wert5_1ByteProzent.Create(), (byte) 0, true, 11, "Text_Wert5Prozent", "hlpTxt$App_Sequenz$Par_Wert5_1ByteProzent");
+                    base.Initialize(0x1bU, (AddressAttribute) 0, (uint) 1, 0xffUL, (byte) 0, 0, ParameterType.V_CONST, Var_Wert5_1ByteProzent.Create(), (byte) 0, true, 11, "Text_Wert5Prozent", "hlpTxt$App_Sequenz$Par_Wert5_1ByteProzent");
                 }
 
                 public static App_Sequenz.Pag_Wertepaar5.Par_Wert5_1ByteProzent Create(Parameter parameter)
@@ -237,7 +237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // First argument 0x1a, one below the 0x1b of the one-byte settings, with width
                     // 2 and mask 0xffff. The default is the double 0.0 and the type is
                     // NumberFloat, unlike the integer defaults of the Number settings.
-                    base.Initialize(0x1aU, (AddressAttribute) 0, (uint) 2, 0xffffL, (byte) 0, 0.0, ParameterType.NumberFloat, Var_Wert5_2ByteFloat.Create(), (byte) 0, true, 11, "Text_Wert5", "hlpTxt$App_Sequenz$Par_Wert5_2ByteFloat");
+                    base.Initialize(0x1aU, (AddressAttribute) 0, (uint) 2, 0xffffL, (byte) 0, 0.0, ParameterType.DPT, Var_Wert5_2ByteFloat.Create(), (byte) 0, true, 11, "Text_Wert5", "hlpTxt$App_Sequenz$Par_Wert5_2ByteFloat");
                 }
 
                 public static App_Sequenz.Pag_Wertepaar5.Par_Wert5_2ByteFloat Create(Parameter parameter)
@@ -284,7 +284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Shares 0x1a, width 2 and mask 0xffff with the float setting. The two are
                     // told apart only by their Exists codes and by Number versus NumberFloat.
-                    base.Initialize(0x1aU, (AddressAttribute) 0, (uint) 2, 0xffffL, (byte) 0, 0, ParameterType.Number, Var_Wert5_2ByteUnsigned.Create(), (byte) 0, true, 11, "Text_Wert5", "hlpTxt$App_Sequenz$Par_Wert5_2ByteUnsigned");
+                    base.Initialize(0x1aU, (AddressAttribute) 0, (uint) 2, 0xffffL, (byte) 0, 0, ParameterType.V_CONST, Var_Wert5_2ByteUnsigned.Create(), (byte) 0, true, 11, "Text_Wert5", "hlpTxt$App_Sequenz$Par_Wert5_2ByteUnsigned");
                 }
 
                 public static App_Sequenz.Pag_Wertepaar5.Par_Wert5_2ByteUnsigned Create(Parameter parameter)
@@ -328,7 +328,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // One-byte field with mask 0xff, but the option list ends at stored value 63.
                     // The list, not the mask, limits the choice.
-                    base.Initialize(0x1bU, (AddressAttribute) 0, (uint) 1, 0xffUL, (byte) 0, 0, ParameterType.ValueReference, Var_Wert5_LSZN.Create(), (byte) 0, true, 11, "Text_Lichtszenennummer5", "hlpTxt$App_Sequenz$Par_Wert5_LSZN");
+                    base.Initialize(0x1bU, (AddressAttribute) 0, (uint) 1, 0xffUL, (byte) 0, 0, ParameterType.ENUM, Var_Wert5_LSZN.Create(), (byte) 0, true, 11, "Text_Lichtszenennummer5", "hlpTxt$App_Sequenz$Par_Wert5_LSZN");
                 }
 
                 public static App_Sequenz.Pag_Wertepaar5.Par_Wert5_LSZN Create(Parameter parameter)
@@ -464,7 +464,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Application = application;
                 // The page passes a null default and a null variable with ParameterType.Custom,
                 // and AddressAttribute 1 where every child setting passes 0.
-                base.Initialize(0U, (AddressAttribute) 1, (uint) 1, (ulong) 0xffL, (byte) 0, null, ParameterType.Custom, null, (byte) 0, true, 150, "Text_ParameterWertepaar6", "hlpTxt$App_Sequenz$Pag_Wertepaar6");
+                base.Initialize(0U, (AddressAttribute) 1, (uint) 1, (ulong) 0xffL, (byte) 0, null, ParameterType.V_PAGE, null, (byte) 0, true, 150, "Text_ParameterWertepaar6", "hlpTxt$App_Sequenz$Pag_Wertepaar6");
             }
 
             /// <summary>
@@ -515,7 +515,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The one-byte settings of step 6 pass 0x1f where those of step 5 pass 0x1b, a
                     // difference of 4 between the pages.
-                    base.Initialize(0x1fU, (AddressAttribute) 0, (uint) 1, 1UL, (byte) 0, 0, ParameterType.ValueReference, Var_Wert6_1Bit.Create(), (byte) 0, true, 11, "Text_Wert6", "hlpTxt$App_Sequenz$Par_Wert6_1Bit");
+                    base.Initialize(0x1fU, (AddressAttribute) 0, (uint) 1, 1UL, (byte) 0, 0, ParameterType.ENUM, Var_Wert6_1Bit.Create(), (byte) 0, true, 11, "Text_Wert6", "hlpTxt$App_Sequenz$Par_Wert6_1Bit");
                 }
 
                 public static App_Sequenz.Pag_Wertepaar6.Par_Wert6_1Bit Create(Parameter parameter)
@@ -562,7 +562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Shares 0x1f and mask 0xff with the other one-byte settings of step 6. Only
                     // the Exists code separates them.
-                    base.Initialize(0x1fU, (AddressAttribute) 0, (uint) 1, 0xffUL, (byte) 0, 0, ParameterType.Number, Var_Wert6_1Byte0_255.Create(), (byte) 0, true, 11, "Text_Wert6", "hlpTxt$App_Sequenz$Par_Wert6_1Byte0_255");
+                    base.Initialize(0x1fU, (AddressAttribute) 0, (uint) 1, 0xffUL, (byte) 0, 0, ParameterType.V_CONST, Var_Wert6_1Byte0_255.Create(), (byte) 0, true, 11, "Text_Wert6", "hlpTxt$App_Sequenz$Par_Wert6_1Byte0_255");
                 }
 
                 public static App_Sequenz.Pag_Wertepaar6.Par_Wert6_1Byte0_255 Create(Parameter parameter)
@@ -604,7 +604,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Same one-byte layout as the step-6 byte setting, with a percent text key.
-                    base.Initialize(0x1fU, (AddressAttribute) 0, (uint) 1, 0xffUL, (byte) 0, 0, ParameterType.Number, Var_Wert6_1ByteProzent.Create(), (byte) 0, true, 11, "Text_Wert6Prozent", "hlpTxt$App_Sequenz$Par_Wert6_1ByteProzent");
+                    base.Initialize(0x1fU, (AddressAttribute) 0, (uint) 1, 0xffUL, (byte) 0, 0, ParameterType.V_CONST, Var_Wert6_1ByteProzent.Create(), (byte) 0, true, 11, "Text_Wert6Prozent", "hlpTxt$App_Sequenz$Par_Wert6_1ByteProzent");
                 }
 
                 public static App_Sequenz.Pag_Wertepaar6.Par_Wert6_1ByteProzent Create(Parameter parameter)
@@ -649,7 +649,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Byte field with mask 0xff, limited to stored values 0 to 63 by the option
                     // list.
-                    base.Initialize(0x1fU, (AddressAttribute) 0, (uint) 1, 0xffUL, (byte) 0, 0, ParameterType.ValueReference, Var_Wert6_LSZN.Create(), (byte) 0, true, 11, "Text_Lichtszenennummer6", "hlpTxt$App_Sequenz$Par_Wert6_LSZN");
+                    base.Initialize(0x1fU, (AddressAttribute) 0, (uint) 1, 0xffUL, (byte) 0, 0, ParameterType.ENUM, Var_Wert6_LSZN.Create(), (byte) 0, true, 11, "Text_Lichtszenennummer6", "hlpTxt$App_Sequenz$Par_Wert6_LSZN");
                 }
 
                 public static App_Sequenz.Pag_Wertepaar6.Par_Wert6_LSZN Create(Parameter parameter)
@@ -757,7 +757,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // 30 is 0x1e, one below the 0x1f of the one-byte step-6 settings. This matches
                     // the 0x1a/0x1b pairing of step 5, four higher.
-                    base.Initialize(30U, (AddressAttribute) 0, 2, (ulong) 0xffffL, 0, (double) 0.0, ParameterType.NumberFloat, Var_Wert6_2ByteFloat.Create(), 0, true, 11, "Text_Wert6", "hlpTxt$App_Sequenz$Par_Wert6_2ByteFloat");
+                    base.Initialize(30U, (AddressAttribute) 0, 2, (ulong) 0xffffL, 0, (double) 0.0, ParameterType.DPT, Var_Wert6_2ByteFloat.Create(), 0, true, 11, "Text_Wert6", "hlpTxt$App_Sequenz$Par_Wert6_2ByteFloat");
                 }
 
                 /// <summary>

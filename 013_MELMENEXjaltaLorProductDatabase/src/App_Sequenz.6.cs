@@ -77,7 +77,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    // Two-byte value whose maximum of 65535 matches the 0 to 65535 limits of
 			    // Var_Wert6_2ByteUnsigned. The last argument follows the pattern
 			    // "hlpTxt$App_Sequenz$" plus the class name, like every parameter here.
-			    Initialize(30,AddressAttribute.Single,2,65535 , 0 , 0 , ParameterType.Relative , Var_Wert6_2ByteUnsigned.Create(), 0, true , 11 , "Text_Wert6", "hlpTxt$App_Sequenz$Par_Wert6_2ByteUnsigned");
+			    Initialize(30,AddressAttribute.None,2,65535 , 0 , 0 , ParameterType.V_CONST , Var_Wert6_2ByteUnsigned.Create(), 0, true , 11 , "Text_Wert6", "hlpTxt$App_Sequenz$Par_Wert6_2ByteUnsigned");
 			    }
 
 			    public static Par_Wert6_2ByteUnsigned Create(Parameter parameter)
@@ -129,7 +129,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    ParentParameter = parameter;
 			    // Passes 1 where the value parameters pass 0, which matches the lower limit of 1
 			    // set by Var_Dauer6.
-			    Initialize(32,AddressAttribute.Single, 2,65535, 0 , 1, ParameterType.Relative, Var_Dauer6.Create(), 0 , true , 22, "Text_Einschaltdauer6s", "hlpTxt$App_Sequenz$Par_Dauer6");
+			    Initialize(32,AddressAttribute.None, 2,65535, 0 , 1, ParameterType.V_CONST, Var_Dauer6.Create(), 0 , true , 22, "Text_Einschaltdauer6s", "hlpTxt$App_Sequenz$Par_Dauer6");
 			    }
 
 			    public static Par_Dauer6 Create(Parameter parameter)
@@ -202,7 +202,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    // The group is the one level in this chain that receives the Application directly. Its
 		    // children receive only this group, as ParentParameter.
 		    Application = application;
-		    Initialize( 0 , AddressAttribute.None, 1, 255, 0 , null, ParameterType.AbsoluteGroup, null, 0 , true , 150, "Text_ParameterWertepaar7", "hlpTxt$App_Sequenz$Pag_Wertepaar7");
+		    Initialize( 0 , AddressAttribute.None, 1, 255, 0 , null, ParameterType.V_PAGE, null, 0 , true , 150, "Text_ParameterWertepaar7", "hlpTxt$App_Sequenz$Pag_Wertepaar7");
 		    }
 
 		    public static Pag_Wertepaar7 Create(Application application)
@@ -259,7 +259,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    ParentParameter = parameter;
 			    // Single-bit value: size 1 and maximum 1. The RelativeEnum type pairs it with the
 			    // two options of Var_Wert7_1Bit.
-			    Initialize(35,AddressAttribute.Single,1,1 , 0 , 0 , ParameterType.RelativeEnum , Var_Wert7_1Bit.Create(), 0, true , 11 , "Text_Wert7", "hlpTxt$App_Sequenz$Par_Wert7_1Bit");
+			    Initialize(35,AddressAttribute.None,1,1 , 0 , 0 , ParameterType.ENUM , Var_Wert7_1Bit.Create(), 0, true , 11 , "Text_Wert7", "hlpTxt$App_Sequenz$Par_Wert7_1Bit");
 			    }
 
 			    public static Par_Wert7_1Bit Create(Parameter parameter)
@@ -310,7 +310,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    ParentParameter = parameter;
 			    // Only the percent variant uses its own label, "Text_Wert7Prozent". The other
 			    // numeric variants share "Text_Wert7".
-			    Initialize(35,AddressAttribute.Single,1,255 , 0 , 0 , ParameterType.Relative , Var_Wert7_1ByteProzent.Create(), 0, true , 11 , "Text_Wert7Prozent", "hlpTxt$App_Sequenz$Par_Wert7_1ByteProzent");
+			    Initialize(35,AddressAttribute.None,1,255 , 0 , 0 , ParameterType.V_CONST , Var_Wert7_1ByteProzent.Create(), 0, true , 11 , "Text_Wert7Prozent", "hlpTxt$App_Sequenz$Par_Wert7_1ByteProzent");
 			    }
 
 			    public static Par_Wert7_1ByteProzent Create(Parameter parameter)
@@ -359,7 +359,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    ParentParameter = parameter;
 			    // Same one-byte size and maximum as the percent variant, but with no factor. The
 			    // variable's 0 to 255 range equals the parameter's span.
-			    Initialize(35,AddressAttribute.Single,1,255 , 0 , 0 , ParameterType.Relative , Var_Wert7_1Byte0_255.Create(), 0, true , 11 , "Text_Wert7", "hlpTxt$App_Sequenz$Par_Wert7_1Byte0_255");
+			    Initialize(35,AddressAttribute.None,1,255 , 0 , 0 , ParameterType.V_CONST , Var_Wert7_1Byte0_255.Create(), 0, true , 11 , "Text_Wert7", "hlpTxt$App_Sequenz$Par_Wert7_1Byte0_255");
 			    }
 
 			    public static Par_Wert7_1Byte0_255 Create(Parameter parameter)
@@ -404,7 +404,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    ParentParameter = parameter;
 			    // One-byte parameter with a maximum of 255, but Var_Wert7_LSZN offers only 64
 			    // entries, so only stored values 0 to 63 can be chosen.
-			    Initialize(35,AddressAttribute.Single,1,255 , 0 , 0 , ParameterType.RelativeEnum , Var_Wert7_LSZN.Create(), 0, true , 11 , "Text_Lichtszenennummer7", "hlpTxt$App_Sequenz$Par_Wert7_LSZN");
+			    Initialize(35,AddressAttribute.None,1,255 , 0 , 0 , ParameterType.ENUM , Var_Wert7_LSZN.Create(), 0, true , 11 , "Text_Lichtszenennummer7", "hlpTxt$App_Sequenz$Par_Wert7_LSZN");
 			    }
 
 			    public static Par_Wert7_LSZN Create(Parameter parameter)
@@ -516,7 +516,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    ParentParameter = parameter;
 			    // Unlike the other value variants, this one has the type
 			    // ParameterType.VariableFloat and passes its default as the double 0d.
-			    Initialize(34,AddressAttribute.Single,2,65535 , 0 , 0d , ParameterType.VariableFloat , Var_Wert7_2ByteFloat.Create(), 0, true , 11 , "Text_Wert7", "hlpTxt$App_Sequenz$Par_Wert7_2ByteFloat");
+			    Initialize(34,AddressAttribute.None,2,65535 , 0 , 0d , ParameterType.DPT , Var_Wert7_2ByteFloat.Create(), 0, true , 11 , "Text_Wert7", "hlpTxt$App_Sequenz$Par_Wert7_2ByteFloat");
 			    }
 
 			    public static Par_Wert7_2ByteFloat Create(Parameter parameter)
@@ -564,7 +564,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    // The two-byte variants of step 7 share the first Initialize argument 34, and the
 			    // one-byte variants share 35. Each requires a different selector value, so at most
 			    // one of them exists at a time.
-			    Initialize(34,AddressAttribute.Single,2,65535 , 0 , 0 , ParameterType.Relative , Var_Wert7_2ByteUnsigned.Create(), 0, true , 11 , "Text_Wert7", "hlpTxt$App_Sequenz$Par_Wert7_2ByteUnsigned");
+			    Initialize(34,AddressAttribute.None,2,65535 , 0 , 0 , ParameterType.V_CONST , Var_Wert7_2ByteUnsigned.Create(), 0, true , 11 , "Text_Wert7", "hlpTxt$App_Sequenz$Par_Wert7_2ByteUnsigned");
 			    }
 
 			    public static Par_Wert7_2ByteUnsigned Create(Parameter parameter)
@@ -611,7 +611,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    ParentParameter = parameter;
 			    // Its first argument, 36, comes after the 34 and 35 used by this step's values.
 			    // Its sixth argument is 1, matching Var_Dauer7's lower limit.
-			    Initialize(36,AddressAttribute.Single,2,65535 , 0 , 1, ParameterType.Relative , Var_Dauer7.Create(), 0, true, 24, "Text_Einschaltdauer7s", "hlpTxt$App_Sequenz$Par_Dauer7");
+			    Initialize(36,AddressAttribute.None,2,65535 , 0 , 1, ParameterType.V_CONST , Var_Dauer7.Create(), 0, true, 24, "Text_Einschaltdauer7s", "hlpTxt$App_Sequenz$Par_Dauer7");
 			    }
 
 			    public static Par_Dauer7 Create(Parameter parameter)
@@ -678,7 +678,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    Application = application;
 		    // Built like the step 7 group: it holds no variable and only collects the step 8
 		    // children. It receives the Application directly.
-		    Initialize( 0 , AddressAttribute.None, 1, 255, 0 , null, ParameterType.AbsoluteGroup, null, 0 , true , 150, "Text_ParameterWertepaar8", "hlpTxt$App_Sequenz$Pag_Wertepaar8");
+		    Initialize( 0 , AddressAttribute.None, 1, 255, 0 , null, ParameterType.V_PAGE, null, 0 , true , 150, "Text_ParameterWertepaar8", "hlpTxt$App_Sequenz$Pag_Wertepaar8");
 		    }
 
 		    public static Pag_Wertepaar8 Create(Application application)
@@ -732,7 +732,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    // The one-byte value moves up by four per step: 35 for step 7 and 39 here. The
 			    // two-byte values and durations follow the same stride, with 30 and 32 for step 6
 			    // and 34 and 36 for step 7.
-			    Initialize(39,AddressAttribute.Single,1,1 , 0 , 0 , ParameterType.RelativeEnum , Var_Wert8_1Bit.Create(), 0, true , 11 , "Text_Wert8", "hlpTxt$App_Sequenz$Par_Wert8_1Bit");
+			    Initialize(39,AddressAttribute.None,1,1 , 0 , 0 , ParameterType.ENUM , Var_Wert8_1Bit.Create(), 0, true , 11 , "Text_Wert8", "hlpTxt$App_Sequenz$Par_Wert8_1Bit");
 			    }
 
 			    public static Par_Wert8_1Bit Create(Parameter parameter)
@@ -783,7 +783,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    ParentParameter = parameter;
 			    // Uses the step 8 percent label but otherwise has the same layout as the step 7
 			    // percent parameter.
-			    Initialize(39,AddressAttribute.Single,1,255 , 0 , 0 , ParameterType.Relative , Var_Wert8_1ByteProzent.Create(), 0, true , 11 , "Text_Wert8Prozent", "hlpTxt$App_Sequenz$Par_Wert8_1ByteProzent");
+			    Initialize(39,AddressAttribute.None,1,255 , 0 , 0 , ParameterType.V_CONST , Var_Wert8_1ByteProzent.Create(), 0, true , 11 , "Text_Wert8Prozent", "hlpTxt$App_Sequenz$Par_Wert8_1ByteProzent");
 			    }
 
 			    public static Par_Wert8_1ByteProzent Create(Parameter parameter)

@@ -61,12 +61,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // limits disagree.
           this.Initialize(
             (uint)39,
-            AddressAttribute.Normal,
+            AddressAttribute.None,
             (uint)1,
             (ulong)255,
             (byte)0,
             (object)0,
-            ParameterType.Variable,
+            ParameterType.V_CONST,
             Var_Wert8_1Byte0_255.Create(),
             (byte)0,
             true,
@@ -145,12 +145,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // values can be chosen even though the maximum passed here is 255.
           this.Initialize(
             (uint)39,
-            AddressAttribute.Normal,
+            AddressAttribute.None,
             (uint)1,
             (ulong)255,
             (byte)0,
             (object)0,
-            ParameterType.Enumeration,
+            ParameterType.ENUM,
             Var_Wert8_LSZN.Create(),
             (byte)0,
             true,
@@ -292,12 +292,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // with ParameterType.VariableFloat.
           this.Initialize(
             (uint)38,
-            AddressAttribute.Normal,
+            AddressAttribute.None,
             (uint)2,
             (ulong)65535,
             (byte)0,
             (object)(double)0,
-            ParameterType.VariableFloat,
+            ParameterType.DPT,
             Var_Wert8_2ByteFloat.Create(),
             (byte)0,
             true,
@@ -368,12 +368,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // default equals its lower bound.
           this.Initialize(
             (uint)38,
-            AddressAttribute.Normal,
+            AddressAttribute.None,
             (uint)2,
             (ulong)65535,
             (byte)0,
             (object)0,
-            ParameterType.Variable,
+            ParameterType.V_CONST,
             Var_Wert8_2ByteUnsigned.Create(),
             (byte)0,
             true,
@@ -444,12 +444,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // 1..7200 range; the passed argument 26 differs from the 11 used by the value variants.
           this.Initialize(
             (uint)40,
-            AddressAttribute.Normal,
+            AddressAttribute.None,
             (uint)2,
             (ulong)65535,
             (byte)0,
             (object)1,
-            ParameterType.Variable,
+            ParameterType.V_CONST,
             Var_Dauer8.Create(),
             (byte)0,
             true,
@@ -516,16 +516,16 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.Application = application;
 
-        // Uses AddressAttribute.Offset and ParameterType.Absent and passes no variable object, so
+        // Uses AddressAttribute.None and ParameterType.Absent and passes no variable object, so
         // the page holds no bounded value of its own; its children carry the values.
         this.Initialize(
           (uint)0,
-          AddressAttribute.Offset,
+          AddressAttribute.None,
           (uint)1,
           (ulong)255,
           (byte)0,
           (object)null,
-          ParameterType.Absent,
+          ParameterType.V_PAGE,
           null,
           (byte)0,
           true,
@@ -608,12 +608,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The maximum of 1 matches the highest of the two enumeration values below.
           this.Initialize(
             (uint)43,
-            AddressAttribute.Normal,
+            AddressAttribute.None,
             (uint)1,
             (ulong)1,
             (byte)0,
             (object)0,
-            ParameterType.Enumeration,
+            ParameterType.ENUM,
             Var_Wert9_1Bit.Create(),
             (byte)0,
             true,
@@ -687,12 +687,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Var_Wert9_1ByteProzent relates the two.
           this.Initialize(
             (uint)43,
-            AddressAttribute.Normal,
+            AddressAttribute.None,
             (uint)1,
             (ulong)255,
             (byte)0,
             (object)0,
-            ParameterType.Variable,
+            ParameterType.V_CONST,
             Var_Wert9_1ByteProzent.Create(),
             (byte)0,
             true,
@@ -763,12 +763,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
           this.Initialize(
             (uint)43,
-            AddressAttribute.Normal,
+            AddressAttribute.None,
             (uint)1,
             (ulong)255,
             (byte)0,
             (object)0,
-            ParameterType.Variable,
+            ParameterType.V_CONST,
             Var_Wert9_1Byte0_255.Create(),
             (byte)0,
             true,
@@ -838,12 +838,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // can be chosen.
           this.Initialize(
             (uint)43,
-            AddressAttribute.Normal,
+            AddressAttribute.None,
             (uint)1,
             (ulong)255,
             (byte)0,
             (object)0,
-            ParameterType.Enumeration,
+            ParameterType.ENUM,
             Var_Wert9_LSZN.Create(),
             (byte)0,
             true,
@@ -980,12 +980,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // 38 for the two-byte variants of pair eight; the default is boxed as a double.
           this.Initialize(
             (uint)42,
-            AddressAttribute.Normal,
+            AddressAttribute.None,
             (uint)2,
             (ulong)65535,
             (byte)0,
             (object)(double)0,
-            ParameterType.VariableFloat,
+            ParameterType.DPT,
             Var_Wert9_2ByteFloat.Create(),
             (byte)0,
             true,
@@ -1056,12 +1056,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // lower bound.
           this.Initialize(
             (uint)42,
-            AddressAttribute.Normal,
+            AddressAttribute.None,
             (uint)2,
             (ulong)65535,
             (byte)0,
             (object)0,
-            ParameterType.Variable,
+            ParameterType.V_CONST,
             Var_Wert9_2ByteUnsigned.Create(),
             (byte)0,
             true,
@@ -1132,12 +1132,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The leading argument is 44 and the later one 28, where Par_Dauer8 passes 40 and 26;
           // the default of 1 again equals the variable's lower bound.
           this.Initialize((uint)44,
-            AddressAttribute.Normal,
+            AddressAttribute.None,
             (uint)2,
             (ulong)65535,
             (byte)0,
             (object)1,
-            ParameterType.Variable,
+            ParameterType.V_CONST,
             Var_Dauer9.Create(),
             (byte)0,
             true,

@@ -86,18 +86,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// below, which dereferences Application.Parameters on every read.
 				Application = application;
 
-				// A page passes AddressAttribute.Index, ParameterType.Identifier and null where
+				// A page passes AddressAttribute.None, ParameterType.Identifier and null where
 				// its children pass a Variable object, so the page has no variable bounding a
 				// value of its own; its visibility and children come from the overrides below.
 				// Pag_Wertepaar11 passes the same arguments except for its text keys.
 				Initialize(
 					0,
-					MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Index,
+					MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					1,
 					255,
 					0,
 					null,
-					MELMENEX.jaltaLor.PDBEnums.ParameterType.Identifier,
+					MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE,
 					null,
 					0,
 					true,
@@ -222,12 +222,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// pass 255, in line with its two-option variable.
 					Initialize(
 						47,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						1,
 						1,
 						0,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Just1Bit,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						Var_Wert10_1Bit.Create(),
 						0,
 						true,
@@ -328,12 +328,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// percent handling lives in the variable.
 					Initialize(
 						47,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						1,
 						255,
 						0,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 						Var_Wert10_1ByteProzent.Create(),
 						0,
 						true,
@@ -424,12 +424,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Text_Wert10.
 					Initialize(
 						47,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						1,
 						255,
 						0,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 						Var_Wert10_1Byte0_255.Create(),
 						0,
 						true,
@@ -518,12 +518,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Var_Wert10_LSZN.
 					Initialize(
 						47,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						1,
 						255,
 						0,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Just1Bit,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						Var_Wert10_LSZN.Create(),
 						0,
 						true,
@@ -677,12 +677,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// sixth position where the integer kinds pass 0.
 					Initialize(
 						46,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						2,
 						65535,
 						0,
 						0.0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Float,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,
 						Var_Wert10_2ByteFloat.Create(),
 						0,
 						true,
@@ -771,12 +771,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// integer sixth argument.
 					Initialize(
 						46,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						2,
 						65535,
 						0,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 						Var_Wert10_2ByteUnsigned.Create(),
 						0,
 						true,
@@ -863,12 +863,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// value slots pass 0; 1 is also the lower bound of Var_Dauer10's range.
 					Initialize(
 						48,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						2,
 						65535,
 						0,
 						1,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 						Var_Dauer10.Create(),
 						0,
 						true,
@@ -953,12 +953,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// otherwise only in using 11 in place of 10 in every count test.
 				Initialize(
 					0,
-					MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Index,
+					MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					1,
 					255,
 					0,
 					null,
-					MELMENEX.jaltaLor.PDBEnums.ParameterType.Identifier,
+					MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE,
 					null,
 					0,
 					true,
@@ -1046,12 +1046,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// the other arguments match pair 10's on/off slot.
 					Initialize(
 						51,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						1,
 						1,
 						0,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Just1Bit,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						Var_Wert11_1Bit.Create(),
 						0,
 						true,
@@ -1142,12 +1142,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// from the 0–255 slot that shares its other arguments.
 					Initialize(
 						51,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						1,
 						255,
 						0,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 						Var_Wert11_1ByteProzent.Create(),
 						0,
 						true,
@@ -1234,12 +1234,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Full-byte slot for pair 11, passing 51 like its other 1-byte kinds.
 					Initialize(
 						51,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						1,
 						255,
 						0,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 						Var_Wert11_1Byte0_255.Create(),
 						0,
 						true,
@@ -1323,12 +1323,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Var_Wert11_LSZN variable, at 51 instead of 47.
 					Initialize(
 						51,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Relative,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						1,
 						255,
 						0,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Just1Bit,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE,
 						Var_Wert11_LSZN.Create(),
 						0,
 						true,

@@ -378,7 +378,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// save the application reference
 				this.Application = application;
 				// initialize extended properties
-				base.Initialize(0x0000, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0001, 0x0001, 0x00ff, 0x00, null, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 0x0000, null, 0x00, true, 0x0096, "Text_AllgemeineParameter", "hlpTxt$App_Sequenz$Pag_Allgemein");
+				base.Initialize(0x0000, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0001, 0x0001, 0x00ff, 0x00, null, ParameterType.V_PAGE, null, 0x00, true, 0x0096, "Text_AllgemeineParameter", "hlpTxt$App_Sequenz$Pag_Allgemein");
 			} // constructor
 
 			public static App_Sequenz.Pag_Allgemein Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -426,7 +426,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// save the parent parameter reference
 					this.ParentParameter = parameter;
 					// initialize extended properties
-					base.Initialize(0x0000, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0001, 0x001e, 0x00ff, 0x00, "Text_Kanal", (MELMENEX.jaltaLor.PDBEnums.ParameterType) 0x0005, null, 0x00, true, 0x0012, "Text_Kanalname", "hlpTxt$App_Sequenz$Par_ChannelName");
+					base.Initialize(0x0000, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0001, 0x001e, 0x00ff, 0x00, "Text_Kanal", ParameterType.V_PAGE, null, 0x00, true, 0x0012, "Text_Kanalname", "hlpTxt$App_Sequenz$Par_ChannelName");
 					base.ParameterTypeExtension = (MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension) 0x0001;
 				} // constructor
 
@@ -454,7 +454,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// save the parent parameter reference
 					this.ParentParameter = parameter;
 					// initialize extended properties
-					base.Initialize(0x0006, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x00ff, 0x00, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 0x0001, Var_Objekttyp.Create(), 0x00, true, 0x0008, "Text_Objekttyp", "hlpTxt$App_Sequenz$Par_Objekttyp");
+					base.Initialize(0x0006, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x00ff, 0x00, 0, ParameterType.ENUM, Var_Objekttyp.Create(), 0x00, true, 0x0008, "Text_Objekttyp", "hlpTxt$App_Sequenz$Par_Objekttyp");
 				} // constructor
 				
 				/// <summary>
@@ -519,7 +519,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// save the parent parameter reference
 					this.ParentParameter = parameter;
 					// initialize extended properties
-					base.Initialize(0x0005, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x0010, 0x04, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 0x0001, Var_Sequenzstatus.Create(), 0x00, true, 0x0003, "Text_Statusobjekt", "hlpTxt$App_Sequenz$Par_Sequenzstatus");
+					base.Initialize(0x0005, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x0010, 0x04, 0, ParameterType.ENUM, Var_Sequenzstatus.Create(), 0x00, true, 0x0003, "Text_Statusobjekt", "hlpTxt$App_Sequenz$Par_Sequenzstatus");
 				} // constructor
 
 				/// <summary>
@@ -573,7 +573,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// save the parent parameter reference
 					this.ParentParameter = parameter;
 					// initialize extended properties
-					base.Initialize(0x0005, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x0008, 0x03, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 0x0001, Var_Logik_Sequenzstatus.Create(), 0x00, true, 0x0004, "Text_ObjektwertSequenzstatus", "hlpTxt$App_Sequenz$Par_Logik_Sequenzstatus");
+					base.Initialize(0x0005, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x0008, 0x03, 0, ParameterType.ENUM, Var_Logik_Sequenzstatus.Create(), 0x00, true, 0x0004, "Text_ObjektwertSequenzstatus", "hlpTxt$App_Sequenz$Par_Logik_Sequenzstatus");
 				} // constructor
 
 				/// <summary>
@@ -657,7 +657,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// save the application reference
 				this.Application = application;
 				// initialize extended properties
-				base.Initialize(0x0000, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0001, 0x0001, 0x00ff, 0x00, null, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 0x0000, null, 0x00, true, 0x00c8, "Text_ErweiterteParameter", "hlpTxt$App_Sequenz$Pag_Erweitert");
+				base.Initialize(0x0000, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0001, 0x0001, 0x00ff, 0x00, null, ParameterType.V_PAGE, null, 0x00, true, 0x00c8, "Text_ErweiterteParameter", "hlpTxt$App_Sequenz$Pag_Erweitert");
 			} // constructor
 
 			public static App_Sequenz.Pag_Erweitert Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -711,7 +711,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// save the parent parameter reference
 					this.ParentParameter = parameter;
 					// initialize extended properties
-					base.Initialize(0x0005, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x0001, 0x00, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 0x0001, Var_Freigabefunktion.Create(), 0x00, true, 0x0007, "Text_Freigabeobjekt", "hlpTxt$App_Sequenz$Par_Freigabefunktion");
+					base.Initialize(0x0005, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x0001, 0x00, 0, ParameterType.ENUM, Var_Freigabefunktion.Create(), 0x00, true, 0x0007, "Text_Freigabeobjekt", "hlpTxt$App_Sequenz$Par_Freigabefunktion");
 				} // constructor
 
 				/// <summary>
@@ -760,7 +760,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// save the parent parameter reference
 					this.ParentParameter = parameter;
 					// initialize extended properties
-					base.Initialize(0x0005, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x0004, 0x02, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 0x0001, Var_Logik_Freigabe.Create(), 0x00, true, 0x0005, "Text_ObjektwertFreigabeobjekt", "hlpTxt$App_Sequenz$Par_Logik_Freigabe");
+					base.Initialize(0x0005, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x0004, 0x02, 0, ParameterType.ENUM, Var_Logik_Freigabe.Create(), 0x00, true, 0x0005, "Text_ObjektwertFreigabeobjekt", "hlpTxt$App_Sequenz$Par_Logik_Freigabe");
 				} // constructor
 
 				/// <summary>
@@ -826,7 +826,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// save the parent parameter reference
 					this.ParentParameter = parameter;
 					// initialize extended properties
-					base.Initialize(0x0005, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x0002, 0x01, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 0x0001, Var_Entzug_Freigabe.Create(), 0x00, true, 0x0006, "Text_EntzugderFreigabefunktion", "hlpTxt$App_Sequenz$Par_Entzug_Freigabe");
+					base.Initialize(0x0005, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x0002, 0x01, 0, ParameterType.ENUM, Var_Entzug_Freigabe.Create(), 0x00, true, 0x0006, "Text_EntzugderFreigabefunktion", "hlpTxt$App_Sequenz$Par_Entzug_Freigabe");
 				} // constructor
 
 				/// <summary>
@@ -893,7 +893,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// save the parent parameter reference
 					this.ParentParameter = parameter;
 					// initialize extended properties
-					base.Initialize(0x0005, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x0080, 0x07, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 0x0001, Var_Busspannungswiederkehr.Create(), 0x00, true, 0x0000, "Text_VerhaltennachBusspannungswiederkehr", "hlpTxt$App_Sequenz$Par_Busspannungswiederkehr");
+					base.Initialize(0x0005, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x0080, 0x07, 0, ParameterType.ENUM, Var_Busspannungswiederkehr.Create(), 0x00, true, 0x0000, "Text_VerhaltennachBusspannungswiederkehr", "hlpTxt$App_Sequenz$Par_Busspannungswiederkehr");
 				} // constructor
 
 				/// <summary>
@@ -942,7 +942,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// save the parent parameter reference
 					this.ParentParameter = parameter;
 					// initialize extended properties
-					base.Initialize(0x0005, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x0040, 0x06, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 0x0001, Var_Logik_Sequenzstart.Create(), 0x00, true, 0x0001, "Text_StartobjektSequenz", "hlpTxt$App_Sequenz$Par_Logik_Sequenzstart");
+					base.Initialize(0x0005, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x0040, 0x06, 0, ParameterType.ENUM, Var_Logik_Sequenzstart.Create(), 0x00, true, 0x0001, "Text_StartobjektSequenz", "hlpTxt$App_Sequenz$Par_Logik_Sequenzstart");
 				} // constructor
 
 				/// <summary>
@@ -991,7 +991,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// save the parent parameter reference
 					this.ParentParameter = parameter;
 					// initialize extended properties
-					base.Initialize(0x0005, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x0020, 0x05, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 0x0001, Var_Sequenz_Endlos.Create(), 0x00, true, 0x0002, "Text_Endlosschleife", "hlpTxt$App_Sequenz$Par_Sequenz_Endlos");
+					base.Initialize(0x0005, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x0020, 0x05, 0, ParameterType.ENUM, Var_Sequenz_Endlos.Create(), 0x00, true, 0x0002, "Text_Endlosschleife", "hlpTxt$App_Sequenz$Par_Sequenz_Endlos");
 				} // constructor
 
 				/// <summary>
@@ -1053,7 +1053,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// save the application reference
 				this.Application = application;
 				// initialize extended properties
-				base.Initialize(0x0000, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0001, 0x0001, 0x00ff, 0x00, null, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 0x0000, null, 0x00, true, 0x012c,"Text_ParameterWertepaareallgemein", "hlpTxt$App_Sequenz$Pag_Wertepaare_Allgemein");
+				base.Initialize(0x0000, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0001, 0x0001, 0x00ff, 0x00, null, ParameterType.V_PAGE, null, 0x00, true, 0x012c,"Text_ParameterWertepaareallgemein", "hlpTxt$App_Sequenz$Pag_Wertepaare_Allgemein");
 			} // constructor
 
 			public static App_Sequenz.Pag_Wertepaare_Allgemein Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -1105,7 +1105,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// save the parent parameter reference
 					this.ParentParameter = parameter;
 					// initialize extended properties
-					base.Initialize(0x0007, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x00ff, 0x00, 0x01, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 0x0004, Var_Anzahl_Wertepaare.Create(), 0x00, true, 0x0009, "Text_AnzahlWertepaare", "hlpTxt$App_Sequenz$Par_Anzahl_Wertepaare");
+					base.Initialize(0x0007, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x00ff, 0x00, 0x01, ParameterType.V_CONST, Var_Anzahl_Wertepaare.Create(), 0x00, true, 0x0009, "Text_AnzahlWertepaare", "hlpTxt$App_Sequenz$Par_Anzahl_Wertepaare");
 				} // constructor
 
 				/// <summary>
@@ -1150,7 +1150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// save the parent parameter reference
 					this.ParentParameter = parameter;
 					// initialize extended properties
-					base.Initialize(0x0009, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x0001, 0x00, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 0x0001, Var_Wert_Sequenzende_1Bit.Create(), 0x00, true, 0x000a, "Text_WertamEndederSequenz", "hlpTxt$App_Sequenz$Par_Wert_Sequenzende_1Bit");
+					base.Initialize(0x0009, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0000, 0x0001, 0x0001, 0x00, 0, ParameterType.ENUM, Var_Wert_Sequenzende_1Bit.Create(), 0x00, true, 0x000a, "Text_WertamEndederSequenz", "hlpTxt$App_Sequenz$Par_Wert_Sequenzende_1Bit");
 				} // constructor
 
 				/// <summary>

@@ -111,19 +111,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // exactly 32 bits, so the full four bytes are used. Shift 0 means no bit
                         // packing. The default of 10000 equals the default of Par_MaxwertAnzeige.
                         this.Initialize(
-                            offset: 133U,
-                            addressAttribute: AddressAttribute.None,
-                            size: 4U,
-                            maximum: 0xFFFFFFFFL,
-                            shift: 0,
-                            defaultValue: (double) 10000.00000000000,
-                            parameterType: ParameterType.DPT,
-                            variable: Var_MaxwertDatenpunkt.Create(),
-                            offsetAddition: Byte.MinValue,
-                            verify: true,
-                            textCommandId: 0,
-                            captionText: "Text_MaximalwertDatenpunkt",
-                            unitText: null
+                            133U,
+                            AddressAttribute.None,
+                            4U,
+                            0xFFFFFFFFL,
+                            0,
+                            (double) 10000.00000000000,
+                            ParameterType.DPT,
+                            Var_MaxwertDatenpunkt.Create(),
+                            Byte.MinValue,
+                            true,
+                            0,
+                            "Text_MaximalwertDatenpunkt",
+                            null
                             );
                     }
         
@@ -191,19 +191,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // at 133, with no shift. The default of 0 combined with the display
                         // maximum default of 10000 gives a default display span of 0 to 10000.
                         this.Initialize(
-                            offset: 137U,
-                            addressAttribute: AddressAttribute.None,
-                            size: 4U,
-                            maximum: 0xFFFFFFFFL,
-                            shift: 0,
-                            defaultValue: (double) 0.00000000000,
-                            parameterType: ParameterType.DPT,
-                            variable: Var_MinwertAnzeige.Create(),
-                            offsetAddition: Byte.MinValue,
-                            verify: true,
-                            textCommandId: 0,
-                            captionText: "Text_MinimalwertAnzeige",
-                            unitText: null
+                            137U,
+                            AddressAttribute.None,
+                            4U,
+                            0xFFFFFFFFL,
+                            0,
+                            (double) 0.00000000000,
+                            ParameterType.DPT,
+                            Var_MinwertAnzeige.Create(),
+                            Byte.MinValue,
+                            true,
+                            0,
+                            "Text_MinimalwertAnzeige",
+                            null
                             );
                     }
         
@@ -267,19 +267,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Par_MaxwertDatenpunkt, so with default settings the data-point maximum
                         // and the display maximum are equal.
                         this.Initialize(
-                            offset: 141U,
-                            addressAttribute: AddressAttribute.None,
-                            size: 4U,
-                            maximum: 0xFFFFFFFFL,
-                            shift: 0,
-                            defaultValue: (double) 10000.00000000000,
-                            parameterType: ParameterType.DPT,
-                            variable: Var_MaxwertAnzeige.Create(),
-                            offsetAddition: Byte.MinValue,
-                            verify: true,
-                            textCommandId: 0,
-                            captionText: "Text_MaximalwertAnzeige",
-                            unitText: null
+                            141U,
+                            AddressAttribute.None,
+                            4U,
+                            0xFFFFFFFFL,
+                            0,
+                            (double) 10000.00000000000,
+                            ParameterType.DPT,
+                            Var_MaxwertAnzeige.Create(),
+                            Byte.MinValue,
+                            true,
+                            0,
+                            "Text_MaximalwertAnzeige",
+                            null
                             );
                     }
         
@@ -478,19 +478,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Set up as a container: absolute offset 0, no default value and no Variable,
                 // because only its children carry data. The caption key names the channel page.
                 this.Initialize(
-                    offset: 0U,
-                    addressAttribute: AddressAttribute.None,
-                    size: 1U,
-                    maximum: 255L,
-                    shift: 0,
-                    defaultValue: null,
-                    parameterType: ParameterType.V_PAGE,
-                    variable: null,
-                    offsetAddition: Byte.MinValue,
-                    verify: true,
-                    textCommandId: 0,
-                    captionText: "Text_Kanal7",
-                    unitText: null
+                    0U,
+                    AddressAttribute.None,
+                    1U,
+                    255L,
+                    0,
+                    null,
+                    ParameterType.V_PAGE,
+                    null,
+                    Byte.MinValue,
+                    true,
+                    0,
+                    "Text_Kanal7",
+                    null
                     );
             }
 
@@ -559,19 +559,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // One byte at offset 145 with maximum 63, which admits every code in the list,
                     // since the largest is 13. The default of 1 selects Text_1Bit.
                     this.Initialize(
-                        offset: 145U,
-                        addressAttribute: AddressAttribute.None,
-                        size: 1U,
-                        maximum: 63L,
-                        shift: 0,
-                        defaultValue: 1,
-                        parameterType: ParameterType.ENUM,
-                        variable: Var_Objekttyp.Create(),
-                        offsetAddition: Byte.MinValue,
-                        verify: true,
-                        textCommandId: 0,
-                        captionText: "Text_Objekttyp",
-                        unitText: null
+                        145U,
+                        AddressAttribute.None,
+                        1U,
+                        63L,
+                        0,
+                        1,
+                        ParameterType.ENUM,
+                        Var_Objekttyp.Create(),
+                        Byte.MinValue,
+                        true,
+                        0,
+                        "Text_Objekttyp",
+                        null
                         );
                 }
         
@@ -651,19 +651,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // (shift 4). Maximum 3 at shift 0 fits in the two lowest bits, which is enough
                     // for the values 0 to 3. The default is 0 decimal places.
                     this.Initialize(
-                        offset: 146U,
-                        addressAttribute: AddressAttribute.None,
-                        size: 1U,
-                        maximum: 3L,
-                        shift: 0,
-                        defaultValue: 0,
-                        parameterType: ParameterType.V_CONST,
-                        variable: Var_Anzahl_Kommastellen.Create(),
-                        offsetAddition: Byte.MinValue,
-                        verify: true,
-                        textCommandId: 0,
-                        captionText: "Text_AnzahlNachkommastellen",
-                        unitText: null
+                        146U,
+                        AddressAttribute.None,
+                        1U,
+                        3L,
+                        0,
+                        0,
+                        ParameterType.V_CONST,
+                        Var_Anzahl_Kommastellen.Create(),
+                        Byte.MinValue,
+                        true,
+                        0,
+                        "Text_AnzahlNachkommastellen",
+                        null
                         );
                 }
         
@@ -737,19 +737,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // bit lies above the two decimal-place bits and both fit in one byte. The
                     // default of 1 picks Text_Symbol.
                     this.Initialize(
-                        offset: 146U,
-                        addressAttribute: AddressAttribute.None,
-                        size: 1U,
-                        maximum: 4L,
-                        shift: 2,
-                        defaultValue: 1,
-                        parameterType: ParameterType.ENUM,
-                        variable: Var_Beschreibung.Create(),
-                        offsetAddition: Byte.MinValue,
-                        verify: true,
-                        textCommandId: 0,
-                        captionText: "Text_Beschreibungdurch",
-                        unitText: null
+                        146U,
+                        AddressAttribute.None,
+                        1U,
+                        4L,
+                        2,
+                        1,
+                        ParameterType.ENUM,
+                        Var_Beschreibung.Create(),
+                        Byte.MinValue,
+                        true,
+                        0,
+                        "Text_Beschreibungdurch",
+                        null
                         );
                 }
         
@@ -844,19 +844,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Two bytes at offset 151 with no shift. The default 20009 is the code of the
                     // Text_SYMBOL_WARE_IN option.
                     this.Initialize(
-                        offset: 151U,
-                        addressAttribute: AddressAttribute.None,
-                        size: 2U,
-                        maximum: 65535L,
-                        shift: 0,
-                        defaultValue: 20009,
-                        parameterType: ParameterType.ENUM,
-                        variable: Var_SymbolAuswahl.Create(),
-                        offsetAddition: Byte.MinValue,
-                        verify: true,
-                        textCommandId: 0,
-                        captionText: "Text_Symbolauswahl",
-                        unitText: null
+                        151U,
+                        AddressAttribute.None,
+                        2U,
+                        65535L,
+                        0,
+                        20009,
+                        ParameterType.ENUM,
+                        Var_SymbolAuswahl.Create(),
+                        Byte.MinValue,
+                        true,
+                        0,
+                        "Text_Symbolauswahl",
+                        null
                         );
                 }
         
@@ -906,19 +906,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // here is the size of 80. The default and the caption are text keys, written
                     // like the option names.
                     this.Initialize(
-                        offset: 147U,
-                        addressAttribute: AddressAttribute.None,
-                        size: 80U,
-                        maximum: 0L,
-                        shift: 0,
-                        defaultValue: "Text_Text",
-                        parameterType: ParameterType.STRING,
-                        variable: null,
-                        offsetAddition: Byte.MinValue,
-                        verify: true,
-                        textCommandId: 0,
-                        captionText: "Text_Textzeile",
-                        unitText: null
+                        147U,
+                        AddressAttribute.None,
+                        80U,
+                        0L,
+                        0,
+                        "Text_Text",
+                        ParameterType.STRING,
+                        null,
+                        Byte.MinValue,
+                        true,
+                        0,
+                        "Text_Textzeile",
+                        null
                         );
                 }
         
@@ -967,19 +967,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same 80-byte string layout at offset 147. The default key differs from the
                     // static-text default.
                     this.Initialize(
-                        offset: 147U,
-                        addressAttribute: AddressAttribute.None,
-                        size: 80U,
-                        maximum: 0L,
-                        shift: 0,
-                        defaultValue: "Text_ausgeschaltet",
-                        parameterType: ParameterType.STRING,
-                        variable: null,
-                        offsetAddition: Byte.MinValue,
-                        verify: true,
-                        textCommandId: 0,
-                        captionText: "Text_TextbeiObjektwert0",
-                        unitText: null
+                        147U,
+                        AddressAttribute.None,
+                        80U,
+                        0L,
+                        0,
+                        "Text_ausgeschaltet",
+                        ParameterType.STRING,
+                        null,
+                        Byte.MinValue,
+                        true,
+                        0,
+                        "Text_TextbeiObjektwert0",
+                        null
                         );
                 }
         
@@ -1027,19 +1027,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same offset 147 and size 80 as the other first-line texts; only the caption
                     // key differs from Par_OffsetText1BeiStatisch.
                     this.Initialize(
-                        offset: 147U,
-                        addressAttribute: AddressAttribute.None,
-                        size: 80U,
-                        maximum: 0L,
-                        shift: 0,
-                        defaultValue: "Text_Text",
-                        parameterType: ParameterType.STRING,
-                        variable: null,
-                        offsetAddition: Byte.MinValue,
-                        verify: true,
-                        textCommandId: 0,
-                        captionText: "Text_Text",
-                        unitText: null
+                        147U,
+                        AddressAttribute.None,
+                        80U,
+                        0L,
+                        0,
+                        "Text_Text",
+                        ParameterType.STRING,
+                        null,
+                        Byte.MinValue,
+                        true,
+                        0,
+                        "Text_Text",
+                        null
                         );
                 }
         
@@ -1109,19 +1109,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // decimal-place and description bits in byte 146. The default of 1 turns the
                     // unit text on.
                     this.Initialize(
-                        offset: 146U,
-                        addressAttribute: AddressAttribute.None,
-                        size: 1U,
-                        maximum: 16L,
-                        shift: 4,
-                        defaultValue: 1,
-                        parameterType: ParameterType.ENUM,
-                        variable: Var_Text2.Create(),
-                        offsetAddition: Byte.MinValue,
-                        verify: true,
-                        textCommandId: 0,
-                        captionText: "Text_Einheitenanzeige",
-                        unitText: null
+                        146U,
+                        AddressAttribute.None,
+                        1U,
+                        16L,
+                        4,
+                        1,
+                        ParameterType.ENUM,
+                        Var_Text2.Create(),
+                        Byte.MinValue,
+                        true,
+                        0,
+                        "Text_Einheitenanzeige",
+                        null
                         );
                 }
         
@@ -1167,19 +1167,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     this.Initialize(
-                        offset: 149U,
-                        addressAttribute: AddressAttribute.None,
-                        size: 80U,
-                        maximum: 0L,
-                        shift: 0,
-                        defaultValue: "Text_Text",
-                        parameterType: ParameterType.STRING,
-                        variable: null,
-                        offsetAddition: Byte.MinValue,
-                        verify: true,
-                        textCommandId: 0,
-                        captionText: "Text_Einheit",
-                        unitText: null
+                        149U,
+                        AddressAttribute.None,
+                        80U,
+                        0L,
+                        0,
+                        "Text_Text",
+                        ParameterType.STRING,
+                        null,
+                        Byte.MinValue,
+                        true,
+                        0,
+                        "Text_Einheit",
+                        null
                         );
                 }
         
@@ -1227,19 +1227,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // String at offset 149 with size 80. Its default key is the counterpart of the
                     // Text_ausgeschaltet default used for object value 0.
                     this.Initialize(
-                        offset: 149U,
-                        addressAttribute: AddressAttribute.None,
-                        size: 80U,
-                        maximum: 0L,
-                        shift: 0,
-                        defaultValue: "Text_eingeschaltet",
-                        parameterType: ParameterType.STRING,
-                        variable: null,
-                        offsetAddition: Byte.MinValue,
-                        verify: true,
-                        textCommandId: 0,
-                        captionText: "Text_TextbeiObjektwert1",
-                        unitText: null
+                        149U,
+                        AddressAttribute.None,
+                        80U,
+                        0L,
+                        0,
+                        "Text_eingeschaltet",
+                        ParameterType.STRING,
+                        null,
+                        Byte.MinValue,
+                        true,
+                        0,
+                        "Text_TextbeiObjektwert1",
+                        null
                         );
                 }
         
@@ -1318,19 +1318,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // This is the only parameter shown that passes a nonzero textCommandId,
                         // 202.
                         this.Initialize(
-                            offset: 145U,
-                            addressAttribute: AddressAttribute.None,
-                            size: 1U,
-                            maximum: 64L,
-                            shift: 6,
-                            defaultValue: 1,
-                            parameterType: ParameterType.ENUM,
-                            variable: Var_TextScrollen.Create(),
-                            offsetAddition: Byte.MinValue,
-                            verify: true,
-                            textCommandId: 202,
-                            captionText: "Text_ScrollendesTextes",
-                            unitText: null
+                            145U,
+                            AddressAttribute.None,
+                            1U,
+                            64L,
+                            6,
+                            1,
+                            ParameterType.ENUM,
+                            Var_TextScrollen.Create(),
+                            Byte.MinValue,
+                            true,
+                            202,
+                            "Text_ScrollendesTextes",
+                            null
                             );
                     }
         
@@ -1354,19 +1354,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Variable, since the scrolling and update settings are carried by its
                     // children.
                     this.Initialize(
-                        offset: 0U,
-                        addressAttribute: AddressAttribute.None,
-                        size: 1U,
-                        maximum: 255L,
-                        shift: 0,
-                        defaultValue: null,
-                        parameterType: ParameterType.V_PAGE,
-                        variable: null,
-                        offsetAddition: Byte.MinValue,
-                        verify: true,
-                        textCommandId: 0,
-                        captionText: "Text_Textdarstellung",
-                        unitText: null
+                        0U,
+                        AddressAttribute.None,
+                        1U,
+                        255L,
+                        0,
+                        null,
+                        ParameterType.V_PAGE,
+                        null,
+                        Byte.MinValue,
+                        true,
+                        0,
+                        "Text_Textdarstellung",
+                        null
                         );
                 }
 

@@ -89,7 +89,7 @@ public partial class GUI_Aktoreinstellungen : MELMENEX.jaltaLor.ProductData.Gene
 				ParentParameter = parameter;
 				// Unlike the child settings, the page passes AddressAttribute 1 instead of 0 and
 				// no value object (null). It carries only its caption key.
-				Initialize(0, (AddressAttribute)1, 1, 255, (byte)0, null, ParameterType.V_PAGE, null, (byte)0, isVisible: true, 244, "Text_ErweiterteParameter", null);
+				Initialize(0, (AddressAttribute)1, 1, 255, (byte)0, null, ParameterType.V_PAGE, null, (byte)0, true, 244, "Text_ErweiterteParameter", null);
 			}
 
 			public override Parameter[] Parameters
@@ -168,7 +168,7 @@ public partial class GUI_Aktoreinstellungen : MELMENEX.jaltaLor.ProductData.Gene
 					// First argument 181 is shared with the next two settings. Their fourth and
 					// fifth arguments are 1 and 0 here, then 2 and 1, then 4 and 2; each fourth
 					// value equals 1 shifted left by the fifth.
-					Initialize(181u, (AddressAttribute)0, 1u, 1uL, (byte)0, 0, ParameterType.ENUM, Var_Freigabefunktion.Create(), (byte)0, isVisible: true, 245, "Text_Freigabeobjekt", null);
+					Initialize(181u, (AddressAttribute)0, 1u, 1uL, (byte)0, 0, ParameterType.ENUM, Var_Freigabefunktion.Create(), (byte)0, true, 245, "Text_Freigabeobjekt", null);
 				}
 
 				public class Var_Freigabefunktion : MELMENEX.jaltaLor.ProductData.VariableEnum
@@ -200,7 +200,7 @@ public partial class GUI_Aktoreinstellungen : MELMENEX.jaltaLor.ProductData.Gene
 					ParentParameter = parameter;
 					// Same first argument 181 as the switch above, with fourth and fifth arguments
 					// 2 and 1 (2 = 1 << 1).
-					Initialize(181u, (AddressAttribute)0, 1u, 2uL, (byte)1, 0, ParameterType.ENUM, Var_Logik_Freigabefunktion.Create(), (byte)0, isVisible: true, 246, "Text_ObjektwertFreigabe", null);
+					Initialize(181u, (AddressAttribute)0, 1u, 2uL, (byte)1, 0, ParameterType.ENUM, Var_Logik_Freigabefunktion.Create(), (byte)0, true, 246, "Text_ObjektwertFreigabe", null);
 				}
 
 				public override bool Exists
@@ -254,7 +254,7 @@ public partial class GUI_Aktoreinstellungen : MELMENEX.jaltaLor.ProductData.Gene
 					ParentParameter = parameter;
 					// Fourth and fifth arguments 4 and 2 (4 = 1 << 2) continue the sequence of the
 					// two settings above on the same first argument 181.
-					Initialize(181u, (AddressAttribute)0, 1u, 4uL, (byte)2, 0, ParameterType.ENUM, Var_Freigabe_nach_Reset.Create(), (byte)0, isVisible: true, 247, "Text_VerhaltenFreigabenachSpannungswiederkehr", null);
+					Initialize(181u, (AddressAttribute)0, 1u, 4uL, (byte)2, 0, ParameterType.ENUM, Var_Freigabe_nach_Reset.Create(), (byte)0, true, 247, "Text_VerhaltenFreigabenachSpannungswiederkehr", null);
 				}
 
 				public override bool Exists
@@ -312,7 +312,7 @@ public partial class GUI_Aktoreinstellungen : MELMENEX.jaltaLor.ProductData.Gene
 					// pass 2 and 65535, or 4 and 4294967295: the largest unsigned value of that
 					// many bytes (2^8−1, 2^16−1, 2^32−1). The sixth argument is 1 for every step
 					// width.
-					Initialize(201u, (AddressAttribute)0, 1u, 255uL, (byte)0, 1, ParameterType.V_CONST, Var_StepWidth_1Byte0_255.Create(), (byte)0, isVisible: true, 249, "Text_Schrittweite", null);
+					Initialize(201u, (AddressAttribute)0, 1u, 255uL, (byte)0, 1, ParameterType.V_CONST, Var_StepWidth_1Byte0_255.Create(), (byte)0, true, 249, "Text_Schrittweite", null);
 				}
 
 				public override bool Exists
@@ -363,7 +363,7 @@ public partial class GUI_Aktoreinstellungen : MELMENEX.jaltaLor.ProductData.Gene
 					// Their Exists checks test 1, 2 and 3, so at most one of the three is present
 					// at a time. Throughout this page, ParameterType 6 goes with float value
 					// types, 3 with signed and 4 with unsigned.
-					Initialize(200u, (AddressAttribute)0, 2u, 65535uL, (byte)0, 1, ParameterType.DPT, Var_StepWidth_2ByteFloat.Create(), (byte)0, isVisible: true, 250, "Text_Schrittweite", null);
+					Initialize(200u, (AddressAttribute)0, 2u, 65535uL, (byte)0, 1, ParameterType.DPT, Var_StepWidth_2ByteFloat.Create(), (byte)0, true, 250, "Text_Schrittweite", null);
 				}
 
 				public override bool Exists
@@ -410,7 +410,7 @@ public partial class GUI_Aktoreinstellungen : MELMENEX.jaltaLor.ProductData.Gene
 					ParentParameter = parameter;
 					// Differs from the float version only in ParameterType 3 and a signed value
 					// type; the storage numbers are identical.
-					Initialize(200u, (AddressAttribute)0, 2u, 65535uL, (byte)0, 1, ParameterType.V_CONST, Var_StepWidth_2ByteSigned.Create(), (byte)0, isVisible: true, 251, "Text_Schrittweite", null);
+					Initialize(200u, (AddressAttribute)0, 2u, 65535uL, (byte)0, 1, ParameterType.V_CONST, Var_StepWidth_2ByteSigned.Create(), (byte)0, true, 251, "Text_Schrittweite", null);
 				}
 
 				public override bool Exists
@@ -457,7 +457,7 @@ public partial class GUI_Aktoreinstellungen : MELMENEX.jaltaLor.ProductData.Gene
 					ParentParameter = parameter;
 					// Storage numbers match the two other 2-byte step widths; only ParameterType 4
 					// and the value type differ.
-					Initialize(200u, (AddressAttribute)0, 2u, 65535uL, (byte)0, 1, ParameterType.V_CONST, Var_StepWidth_2ByteUnsigned.Create(), (byte)0, isVisible: true, 252, "Text_Schrittweite", null);
+					Initialize(200u, (AddressAttribute)0, 2u, 65535uL, (byte)0, 1, ParameterType.V_CONST, Var_StepWidth_2ByteUnsigned.Create(), (byte)0, true, 252, "Text_Schrittweite", null);
 				}
 
 				public override bool Exists
@@ -504,7 +504,7 @@ public partial class GUI_Aktoreinstellungen : MELMENEX.jaltaLor.ProductData.Gene
 					ParentParameter = parameter;
 					// Shares first argument 198 and size 4 with the other two 4-byte step widths.
 					// Their Exists values 4, 5 and 6 keep them mutually exclusive.
-					Initialize(198u, (AddressAttribute)0, 4u, 4294967295uL, (byte)0, 1, ParameterType.DPT, Var_StepWidth_4ByteFloat.Create(), (byte)0, isVisible: true, 253, "Text_Schrittweite", null);
+					Initialize(198u, (AddressAttribute)0, 4u, 4294967295uL, (byte)0, 1, ParameterType.DPT, Var_StepWidth_4ByteFloat.Create(), (byte)0, true, 253, "Text_Schrittweite", null);
 				}
 
 				public override bool Exists
@@ -551,7 +551,7 @@ public partial class GUI_Aktoreinstellungen : MELMENEX.jaltaLor.ProductData.Gene
 					ParentParameter = parameter;
 					// Same storage numbers as the 4-byte float version; ParameterType 3 and the
 					// signed value type set it apart.
-					Initialize(198u, (AddressAttribute)0, 4u, 4294967295uL, (byte)0, 1, ParameterType.V_CONST, Var_StepWidth_4ByteSigned.Create(), (byte)0, isVisible: true, 254, "Text_Schrittweite", null);
+					Initialize(198u, (AddressAttribute)0, 4u, 4294967295uL, (byte)0, 1, ParameterType.V_CONST, Var_StepWidth_4ByteSigned.Create(), (byte)0, true, 254, "Text_Schrittweite", null);
 				}
 
 				public override bool Exists
@@ -599,7 +599,7 @@ public partial class GUI_Aktoreinstellungen : MELMENEX.jaltaLor.ProductData.Gene
 					ParentParameter = parameter;
 					// Storage numbers identical to the other 4-byte step widths, with
 					// ParameterType 4 for the unsigned value type.
-					Initialize(198u, (AddressAttribute)0, 4u, 4294967295uL, (byte)0, 1, ParameterType.V_CONST, Var_StepWidth_4ByteUnsigned.Create(), (byte)0, isVisible: true, 255, "Text_Schrittweite", null);
+					Initialize(198u, (AddressAttribute)0, 4u, 4294967295uL, (byte)0, 1, ParameterType.V_CONST, Var_StepWidth_4ByteUnsigned.Create(), (byte)0, true, 255, "Text_Schrittweite", null);
 				}
 
 				public override bool Exists
@@ -648,7 +648,7 @@ public partial class GUI_Aktoreinstellungen : MELMENEX.jaltaLor.ProductData.Gene
 					// Uses first argument 185 instead of the step width's 201, and sixth argument
 					// 0 where the step widths pass 1. Size 1, fourth argument 255 and
 					// ParameterType 4 match the one-byte step width.
-					Initialize(185u, (AddressAttribute)0, 1u, 255uL, (byte)0, 0, ParameterType.V_CONST, Var_MinimumValue_1Byte0_255.Create(), (byte)0, isVisible: true, 258, "Text_Minimalwert", null);
+					Initialize(185u, (AddressAttribute)0, 1u, 255uL, (byte)0, 0, ParameterType.V_CONST, Var_MinimumValue_1Byte0_255.Create(), (byte)0, true, 258, "Text_Minimalwert", null);
 				}
 
 				public override bool Exists

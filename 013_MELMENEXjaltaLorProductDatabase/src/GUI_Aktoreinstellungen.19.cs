@@ -121,7 +121,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(UInt32)(1), (UInt64)(4), (Byte)(2),
 							(object)(0), 
 							ParameterType.ENUM, Par_Freigabe_nach_Reset.Var_Freigabe_nach_Reset.Create(),
-							(Byte)(0), true, (long)(302),
+							(Byte)(0), true, (int)(long)(302),
 							(string)("Text_VerhaltenFreigabenachSpannungswiederkehr"),
 							(string)(null)) ;
 					}
@@ -198,7 +198,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(UInt32)(1), (UInt64)(255), (Byte)(0),
 							(object)(1), 
 							ParameterType.V_CONST, Par_StepWidth_1Byte0_255.Var_StepWidth_1Byte0_255.Create(),
-							(Byte)(0), true, (long)(304),
+							(Byte)(0), true, (int)(long)(304),
 							(string)("Text_Schrittweite"),
 							(string)(null)) ;
 					}
@@ -268,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(UInt32)(2), (UInt64)(65535), (Byte)(0),
 							(object)(1), 
 							ParameterType.DPT, Par_StepWidth_2ByteFloat.Var_StepWidth_2ByteFloat.Create(),
-							(Byte)(0), true, (long)(305),
+							(Byte)(0), true, (int)(long)(305),
 							(string)("Text_Schrittweite"),
 							(string)(null)) ;
 					}
@@ -337,7 +337,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(UInt32)(2), (UInt64)(65535), (Byte)(0),
 							(object)(1), 
 							ParameterType.V_CONST, Par_StepWidth_2ByteSigned.Var_StepWidth_2ByteSigned.Create(),
-							(Byte)(0), true, (long)(306),
+							(Byte)(0), true, (int)(long)(306),
 							(string)("Text_Schrittweite"),
 							(string)(null)) ;
 					}
@@ -403,7 +403,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(UInt32)(2), (UInt64)(65535), (Byte)(0),
 							(object)(1), 
 							ParameterType.V_CONST, Par_StepWidth_2ByteUnsigned.Var_StepWidth_2ByteUnsigned.Create(),
-							(Byte)(0), true, (long)(307),
+							(Byte)(0), true, (int)(long)(307),
 							(string)("Text_Schrittweite"),
 							(string)(null)) ;
 					}
@@ -468,7 +468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(UInt32)(4), (UInt64)(4294967295), (Byte)(0),
 							(object)(1), 
 							ParameterType.DPT, Par_StepWidth_4ByteFloat.Var_StepWidth_4ByteFloat.Create(),
-							(Byte)(0), true, (long)(308),
+							(Byte)(0), true, (int)(long)(308),
 							(string)("Text_Schrittweite"),
 							(string)(null)) ;
 					}
@@ -532,7 +532,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(UInt32)(4), (UInt64)(4294967295), (Byte)(0),
 							(object)(1), 
 							ParameterType.V_CONST, Par_StepWidth_4ByteSigned.Var_StepWidth_4ByteSigned.Create(),
-							(Byte)(0), true, (long)(309),
+							(Byte)(0), true, (int)(long)(309),
 							(string)("Text_Schrittweite"),
 							(string)(null)) ;
 					}
@@ -598,7 +598,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(UInt32)(4), (UInt64)(4294967295), (Byte)(0),
 							(object)(1), 
 							ParameterType.V_CONST, Par_StepWidth_4ByteUnsigned.Var_StepWidth_4ByteUnsigned.Create(),
-							(Byte)(0), true, (long)(310),
+							(Byte)(0), true, (int)(long)(310),
 							(string)("Text_Schrittweite"),
 							(string)(null)) ;
 					}
@@ -664,7 +664,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(UInt32)(1), (UInt64)(255), (Byte)(0),
 							(object)(0), 
 							ParameterType.V_CONST, Par_MinimumValue_1Byte0_255.Var_MinimumValue_1Byte0_255.Create(),
-							(Byte)(0), true, (long)(313),
+							(Byte)(0), true, (int)(long)(313),
 							(string)("Text_Minimalwert"),
 							(string)(null)) ;
 					}
@@ -727,7 +727,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(UInt32)(2), (UInt64)(65535), (Byte)(0),
 							(object)(0d), 
 							ParameterType.DPT, Par_MinimumValue_2ByteFloat.Var_MinimumValue_2ByteFloat.Create(),
-							(Byte)(0), true, (long)(314),
+							(Byte)(0), true, (int)(long)(314),
 							(string)("Text_Minimalwert"),
 							(string)(null)) ;
 					}
@@ -794,7 +794,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(UInt32)(2), (UInt64)(65535), (Byte)(0),
 							(object)(0), 
 							ParameterType.V_CONST, Par_MinimumValue_2ByteSigned.Var_MinimumValue_2ByteSigned.Create(),
-							(Byte)(0), true, (long)(315),
+							(Byte)(0), true, (int)(long)(315),
 							(string)("Text_Minimalwert"),
 							(string)(null)) ;
 					}
@@ -857,7 +857,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(UInt32)(2), (UInt64)(65535), (Byte)(0),
 							(object)(0), 
 							ParameterType.V_CONST, Par_MinimumValue_2ByteUnsigned.Var_MinimumValue_2ByteUnsigned.Create(),
-							(Byte)(0), true, (long)(316),
+							(Byte)(0), true, (int)(long)(316),
 							(string)("Text_Minimalwert"),
 							(string)(null)) ;
 					}
@@ -920,7 +920,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(UInt32)(4), (UInt64)(4294967295), (Byte)(0),
 							(object)(0d), 
 							ParameterType.DPT, Par_MinimumValue_4ByteFloat.Var_MinimumValue_4ByteFloat.Create(),
-							(Byte)(0), true, (long)(317),
+							(Byte)(0), true, (int)(long)(317),
 							(string)("Text_Minimalwert"),
 							(string)(null)) ;
 					}
@@ -984,7 +984,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(UInt32)(4), (UInt64)(4294967295), (Byte)(0),
 							(object)(0), 
 							ParameterType.V_CONST, Par_MinimumValue_4ByteSigned.Var_MinimumValue_4ByteSigned.Create(),
-							(Byte)(0), true, (long)(318),
+							(Byte)(0), true, (int)(long)(318),
 							(string)("Text_Minimalwert"),
 							(string)(null)) ;
 					}

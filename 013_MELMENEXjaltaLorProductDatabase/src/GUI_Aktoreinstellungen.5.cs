@@ -36,20 +36,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // tell the pages apart.
                 Initialize
                     (
-                    offset: 0x0000,
-                    address_attribute: AddressAttribute.None,
-                    numberphysicalbytes: 0x01,
-                    maximumphysicalvalue: 0xFF,
-                    defaultphysicalvalue: 0x00,
-                    value: null,
-                    parametertype: ParameterType.V_PAGE,
-                    variablereference: null,
-                    baseoffset: 0x00,
-                    settable: true,
+                    0x0000,
+                    AddressAttribute.None,
+                    0x01,
+                    0xFF,
+                    0x00,
+                    null,
+                    ParameterType.V_PAGE,
+                    null,
+                    0x00,
+                    true,
 
-                    descriptorID: 71,
-                    contextID: "Text_Eintrag2",
-                    priority: null
+                    71,
+                    "Text_Eintrag2",
+                    null
                     );
             }
 
@@ -108,20 +108,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same page template as the enclosing page, told apart only by descriptorID 72
                     // and its contextID.
                     Initialize(
-                        offset: 0x0000,
-                        address_attribute: AddressAttribute.None,
-                        numberphysicalbytes: 0x01,
-                        maximumphysicalvalue: 0xFF,
-                        defaultphysicalvalue: 0x00,
-                        value: null,
-                        parametertype: ParameterType.V_PAGE,
-                        variablereference: null,
-                        baseoffset: 0x00,
-                        settable: true,
+                        0x0000,
+                        AddressAttribute.None,
+                        0x01,
+                        0xFF,
+                        0x00,
+                        null,
+                        ParameterType.V_PAGE,
+                        null,
+                        0x00,
+                        true,
 
-                        descriptorID: 72,
-                        contextID: "Text_allgemeineParameter_0",
-                        priority: null
+                        72,
+                        "Text_allgemeineParameter_0",
+                        null
                         );
                 }
 
@@ -165,20 +165,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // full span of the two bytes, which covers every number in the option
                         // table, the largest being 5078.
                         Initialize(
-                            offset: 0x004F,
-                            address_attribute: AddressAttribute.None,
-                            numberphysicalbytes: 0x02,
-                            maximumphysicalvalue: 0xFFFF,
-                            defaultphysicalvalue: 0x00,
-                            value: 5068,
-                            parametertype: ParameterType.ENUM,
-                            variablereference: Var_FunctionIcon.Create(),
-                            baseoffset: 0x00,
-                            settable: true,
+                            0x004F,
+                            AddressAttribute.None,
+                            0x02,
+                            0xFFFF,
+                            0x00,
+                            5068,
+                            ParameterType.ENUM,
+                            Var_FunctionIcon.Create(),
+                            0x00,
+                            true,
 
-                            descriptorID: 73,
-                            contextID: "Text_SymbolWert",
-                            priority: null
+                            73,
+                            "Text_SymbolWert",
+                            null
                                     );
                     }
 
@@ -287,20 +287,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // settable is true, and descriptorID 74 with contextID Text_TextfuerTitel
                         // are what set this text apart from the two text settings that follow.
                         Initialize(
-                                offset: 0x0051,
-                                address_attribute: AddressAttribute.None,
-                                numberphysicalbytes: 0x50,
-                                maximumphysicalvalue: 0x00,
-                                defaultphysicalvalue: 0x00,
-                                value: "Text_Aktoreinstellungen",
-                                parametertype: ParameterType.STRING,
-                                variablereference: null,
-                                baseoffset: 0x00,
-                        settable: true,
+                                0x0051,
+                                AddressAttribute.None,
+                                0x50,
+                                0x00,
+                                0x00,
+                                "Text_Aktoreinstellungen",
+                                ParameterType.STRING,
+                                null,
+                                0x00,
+                        true,
 
-                        descriptorID: 74,
-                        contextID: "Text_TextfuerTitel",
-                        priority: null
+                        74,
+                        "Text_TextfuerTitel",
+                        null
                                 );
                     }
 
@@ -318,20 +318,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
 
                         Initialize(
-                                offset: 0x0053,
-                                address_attribute: AddressAttribute.None,
-                                numberphysicalbytes: 0x50,
-                                maximumphysicalvalue: 0x00,
-                                defaultphysicalvalue: 0x00,
-                                value: "Text_Funktion",
-                                parametertype: ParameterType.STRING,
-                                variablereference: null,
-                                baseoffset: 0x00,
-                        settable: true,
+                                0x0053,
+                                AddressAttribute.None,
+                                0x50,
+                                0x00,
+                                0x00,
+                                "Text_Funktion",
+                                ParameterType.STRING,
+                                null,
+                                0x00,
+                        true,
 
-                        descriptorID: 75,
-                        contextID: "Text_TextfuerFunktion",
-                        priority: null
+                        75,
+                        "Text_TextfuerFunktion",
+                        null
                                 );
                     }
 
@@ -349,20 +349,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         ParentParameter = parameter;
                         Initialize(
-                                offset: 0x0055,
-                                address_attribute: AddressAttribute.None,
-                                numberphysicalbytes: 0x50,
-                                maximumphysicalvalue: 0x00,
-                                defaultphysicalvalue: 0x00,
-                                value: "Text_Funktion",
-                                parametertype: ParameterType.STRING,
-                                variablereference: null,
-                                baseoffset: 0x00,
-                        settable: true,
+                                0x0055,
+                                AddressAttribute.None,
+                                0x50,
+                                0x00,
+                                0x00,
+                                "Text_Funktion",
+                                ParameterType.STRING,
+                                null,
+                                0x00,
+                        true,
 
-                        descriptorID: 76,
-                        contextID: "Text_TextfuerSlider",
-                        priority: null
+                        76,
+                        "Text_TextfuerSlider",
+                        null
                                 );
                     }
 
@@ -384,20 +384,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // maximumphysicalvalue is 0xFF, the full byte, although the option table
                         // only uses values 0 to 4.
                         Initialize(
-                            offset: 0x004E,
-                            address_attribute: AddressAttribute.None,
-                            numberphysicalbytes: 0x01,
-                            maximumphysicalvalue: 0xFF,
-                            defaultphysicalvalue: 0x00,
-                            value: 0,
-                            parametertype: ParameterType.ENUM,
-                            variablereference: Var_ColorScheme.Create(),
-                            baseoffset: 0x00,
-                            settable: true,
+                            0x004E,
+                            AddressAttribute.None,
+                            0x01,
+                            0xFF,
+                            0x00,
+                            0,
+                            ParameterType.ENUM,
+                            Var_ColorScheme.Create(),
+                            0x00,
+                            true,
 
-                            descriptorID: 77,
-                            contextID: "Text_FarbederFunktionsbeleuchtung",
-                            priority: null
+                            77,
+                            "Text_FarbederFunktionsbeleuchtung",
+                            null
                                     );
                     }
 
@@ -445,20 +445,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
 
                         Initialize(
-                            offset: 0x0057,
-                            address_attribute: AddressAttribute.None,
-                            numberphysicalbytes: 0x01,
-                            maximumphysicalvalue: 0x0F,
-                            defaultphysicalvalue: 0x00,
-                            value: 0,
-                            parametertype: ParameterType.ENUM,
-                            variablereference: Var_Objekttyp.Create(),
-                            baseoffset: 0x00,
-                            settable: true,
+                            0x0057,
+                            AddressAttribute.None,
+                            0x01,
+                            0x0F,
+                            0x00,
+                            0,
+                            ParameterType.ENUM,
+                            Var_Objekttyp.Create(),
+                            0x00,
+                            true,
 
-                            descriptorID: 78,
-                            contextID: "Text_Objekttyp",
-                            priority: null
+                            78,
+                            "Text_Objekttyp",
+                            null
                                     );
                     }
                 }
@@ -581,20 +581,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // of the range in Var_MaximumVisibleValue_2ByteUnsigned, so an unchanged
                         // setting sits at the upper end of what it allows.
                         Initialize(
-                            offset: 0x0048,
-                            address_attribute: AddressAttribute.None,
-                            numberphysicalbytes: 0x02,
-                            maximumphysicalvalue: 0xFFFF,
-                            defaultphysicalvalue: 0x00,
-                            value: 65535,
-                            parametertype: ParameterType.V_CONST,
-                            variablereference: Var_MaximumVisibleValue_2ByteUnsigned.Create(),
-                            baseoffset: 0x00,
-                            settable: true,
+                            0x0048,
+                            AddressAttribute.None,
+                            0x02,
+                            0xFFFF,
+                            0x00,
+                            65535,
+                            ParameterType.V_CONST,
+                            Var_MaximumVisibleValue_2ByteUnsigned.Create(),
+                            0x00,
+                            true,
 
-                            descriptorID: 65,
-                            contextID: "Text_anzeigbarerMaximalwert",
-                            priority: null
+                            65,
+                            "Text_anzeigbarerMaximalwert",
+                            null
                                     );
                     }
 
@@ -646,20 +646,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         ParentParameter = parameter;
                         Initialize(
-                            offset: 0x0046,
-                            address_attribute: AddressAttribute.None,
-                            numberphysicalbytes: 0x04,
-                            maximumphysicalvalue: 0xFFFFFFFF,
-                            defaultphysicalvalue: 0x00,
-                            value: 1.0,
-                            parametertype: ParameterType.DPT,
-                            variablereference: Var_MaximumVisibleValue_4ByteFloat.Create(),
-                            baseoffset: 0x00,
-                            settable: true,
+                            0x0046,
+                            AddressAttribute.None,
+                            0x04,
+                            0xFFFFFFFF,
+                            0x00,
+                            1.0,
+                            ParameterType.DPT,
+                            Var_MaximumVisibleValue_4ByteFloat.Create(),
+                            0x00,
+                            true,
 
-                            descriptorID: 66,
-                            contextID: "Text_anzeigbarerMaximalwert",
-                            priority: null
+                            66,
+                            "Text_anzeigbarerMaximalwert",
+                            null
                                     );
                     }
 
@@ -701,20 +701,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         ParentParameter = parameter;
                         Initialize(
-                            offset: 0x0046,
-                            address_attribute: AddressAttribute.None,
-                            numberphysicalbytes: 0x04,
-                            maximumphysicalvalue: 0xFFFFFFFF,
-                            defaultphysicalvalue: 0x00,
-                            value: 1,
-                            parametertype: ParameterType.V_CONST,
-                            variablereference: Var_MaximumVisibleValue_4ByteSigned.Create(),
-                            baseoffset: 0x00,
-                            settable: true,
+                            0x0046,
+                            AddressAttribute.None,
+                            0x04,
+                            0xFFFFFFFF,
+                            0x00,
+                            1,
+                            ParameterType.V_CONST,
+                            Var_MaximumVisibleValue_4ByteSigned.Create(),
+                            0x00,
+                            true,
 
-                            descriptorID: 67,
-                            contextID: "Text_anzeigbarerMaximalwert",
-                            priority: null
+                            67,
+                            "Text_anzeigbarerMaximalwert",
+                            null
                                     );
                     }
 
@@ -757,20 +757,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // maximumphysicalvalue and the top of the range in
                         // Var_MaximumVisibleValue_4ByteUnsigned.
                         Initialize(
-                            offset: 0x0046,
-                            address_attribute: AddressAttribute.None,
-                            numberphysicalbytes: 0x04,
-                            maximumphysicalvalue: 0xFFFFFFFF,
-                            defaultphysicalvalue: 0x00,
-                            value: 4294967295,
-                            parametertype: ParameterType.V_CONST,
-                            variablereference: Var_MaximumVisibleValue_4ByteUnsigned.Create(),
-                            baseoffset: 0x00,
-                            settable: true,
+                            0x0046,
+                            AddressAttribute.None,
+                            0x04,
+                            0xFFFFFFFF,
+                            0x00,
+                            4294967295,
+                            ParameterType.V_CONST,
+                            Var_MaximumVisibleValue_4ByteUnsigned.Create(),
+                            0x00,
+                            true,
 
-                            descriptorID: 68,
-                            contextID: "Text_anzeigbarerMaximalwert",
-                            priority: null
+                            68,
+                            "Text_anzeigbarerMaximalwert",
+                            null
                                     );
                     }
 
@@ -827,20 +827,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Same page template as the other pages, told apart by descriptorID 69.
                     Initialize(
-                        offset: 0x0000,
-                        address_attribute: AddressAttribute.None,
-                        numberphysicalbytes: 0x01,
-                        maximumphysicalvalue: 0xFF,
-                        defaultphysicalvalue: 0x00,
-                        value: null,
-                        parametertype: ParameterType.V_PAGE,
-                        variablereference: null,
-                        baseoffset: 0x00,
-                        settable: true,
+                        0x0000,
+                        AddressAttribute.None,
+                        0x01,
+                        0xFF,
+                        0x00,
+                        null,
+                        ParameterType.V_PAGE,
+                        null,
+                        0x00,
+                        true,
 
-                        descriptorID: 69,
-                        contextID: "Text_ParameterStatusanzeige",
-                        priority: null
+                        69,
+                        "Text_ParameterStatusanzeige",
+                        null
                         );
                 }
 
@@ -877,20 +877,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // with Par_Nachkommastellen. The two differ in maximumphysicalvalue (0x08
                         // against 0x30) and defaultphysicalvalue (0x03 against 0x04).
                         Initialize(
-                            offset: 0x0039,
-                            address_attribute: AddressAttribute.None,
-                            numberphysicalbytes: 0x01,
-                            maximumphysicalvalue: 0x08,
-                            defaultphysicalvalue: 0x03,
-                            value: 0,
-                            parametertype: ParameterType.ENUM,
-                            variablereference: Var_Statusanzeige_aktiv.Create(),
-                            baseoffset: 0x00,
-                            settable: true,
+                            0x0039,
+                            AddressAttribute.None,
+                            0x01,
+                            0x08,
+                            0x03,
+                            0,
+                            ParameterType.ENUM,
+                            Var_Statusanzeige_aktiv.Create(),
+                            0x00,
+                            true,
 
-                            descriptorID: 70,
-                            contextID: "Text_Statusanzeige",
-                            priority: null
+                            70,
+                            "Text_Statusanzeige",
+                            null
                                     );
                     }
 
@@ -932,20 +932,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // every argument is named, that order does not change which value reaches
                         // which parameter.
                         Initialize(
-                            offset: 0x0039,
-                            address_attribute: AddressAttribute.None,
-                            maximumphysicalvalue: 0x30,
-                            numberphysicalbytes: 0x01,
-                            defaultphysicalvalue: 0x04,
-                            value: 2,
-                            parametertype: ParameterType.ENUM,
-                            variablereference: Var_Nachkommastellen.Create(),
-                            baseoffset: 0x00,
-                            settable: true,
+                            0x0039,
+                            AddressAttribute.None,
+                            0x30,
+                            0x01,
+                            0x04,
+                            2,
+                            ParameterType.ENUM,
+                            Var_Nachkommastellen.Create(),
+                            0x00,
+                            true,
 
-                            descriptorID: 36,
-                            contextID: "Text_NachkommastellenderStatusanzeigebeiFloat",
-                            priority: null
+                            36,
+                            "Text_NachkommastellenderStatusanzeigebeiFloat",
+                            null
                                     );
                     }
 

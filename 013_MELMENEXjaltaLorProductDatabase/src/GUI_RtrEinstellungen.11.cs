@@ -157,7 +157,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Passes the same leading arguments as Par_ZyklSendenStellgroesseKuehlen.
 						// The two calls differ only in variable, text key and help key, and the
 						// complementary Exists rules keep them from appearing at once.
-						Initialize( 157, AddressAttribute.Default, 2, 65535, 0, 15, ParameterType.Integer, GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungKuehlen.Par_PWMZyklusKuehlen.Var_PWMZyklusKuehlen.Create(), 0, true, 461, "Text_PWM_ZyklusKuehlenmin", "hlpTxt$GUI_RtrEinstellungen$Par_PWMZyklusKuehlen" );
+						Initialize( 157, AddressAttribute.None, 2, 65535, 0, 15, ParameterType.V_CONST, GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungKuehlen.Par_PWMZyklusKuehlen.Var_PWMZyklusKuehlen.Create(), 0, true, 461, "Text_PWM_ZyklusKuehlenmin", "hlpTxt$GUI_RtrEinstellungen$Par_PWMZyklusKuehlen" );
 					}
 
 					/// <summary>
@@ -250,7 +250,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Same leading arguments as the PWM parameter. Only one of the pair is
 						// visible at a time, as decided by the controller type.
-						Initialize( 157, AddressAttribute.Default, 2, 65535, 0, 15, ParameterType.Integer, GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungKuehlen.Par_ZyklSendenStellgroesseKuehlen.Var_ZyklSendenStellgroesseKuehlen.Create(), 0, true, 461, "Text_zyklischesSendenStellgroeßeKuehlenmin", "hlpTxt$GUI_RtrEinstellungen$Par_ZyklSendenStellgroesseKuehlen" );
+						Initialize( 157, AddressAttribute.None, 2, 65535, 0, 15, ParameterType.V_CONST, GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungKuehlen.Par_ZyklSendenStellgroesseKuehlen.Var_ZyklSendenStellgroesseKuehlen.Create(), 0, true, 461, "Text_zyklischesSendenStellgroeßeKuehlenmin", "hlpTxt$GUI_RtrEinstellungen$Par_ZyklSendenStellgroesseKuehlen" );
 					}
 
 					/// <summary>
@@ -343,7 +343,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Its argument list matches the minimum limit's in shape and differs in
 						// the leading value, the sixth argument, the text key, help key and the
 						// number before them.
-						Initialize( 159, AddressAttribute.Default, 1, 255, 0, 255, ParameterType.Integer, GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungKuehlen.Par_MaxStellgroesseKuehlen.Var_MaxStellgroesseKuehlen.Create(), 0, true, 471, "Text_maxStellgroeßeKuehlen", "hlpTxt$GUI_RtrEinstellungen$Par_MaxStellgroesseKuehlen" );
+						Initialize( 159, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungKuehlen.Par_MaxStellgroesseKuehlen.Var_MaxStellgroesseKuehlen.Create(), 0, true, 471, "Text_maxStellgroeßeKuehlen", "hlpTxt$GUI_RtrEinstellungen$Par_MaxStellgroesseKuehlen" );
 					}
 
 					/// <summary>
@@ -438,7 +438,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The minimum limit's value is read back by
 						// Par_ManVerstAll_StetigKuehlenMinGroesse through the
 						// Par_MinStellgroesseKuehlen enum index, which is 10.
-						Initialize( 160, AddressAttribute.Default, 1, 255, 0, 0, ParameterType.Integer, GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungKuehlen.Par_MinStellgroesseKuehlen.Var_MinStellgroesseKuehlen.Create(), 0, true, 481, "Text_minStellgroeßeKuehlen", "hlpTxt$GUI_RtrEinstellungen$Par_MinStellgroesseKuehlen" );
+						Initialize( 160, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungKuehlen.Par_MinStellgroesseKuehlen.Var_MinStellgroesseKuehlen.Create(), 0, true, 481, "Text_minStellgroeßeKuehlen", "hlpTxt$GUI_RtrEinstellungen$Par_MinStellgroesseKuehlen" );
 					}
 
 					/// <summary>
@@ -527,7 +527,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Unlike the other settings here, this one is an Enumeration, passes false
 						// where they pass true, and has a null help key.
-						Initialize( 124, AddressAttribute.Default, 1, 32, 5, 0, ParameterType.Enumeration, GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungKuehlen.Par_ManVerstAll_StetigKuehlenMinGroesse.Var_ManVerstAll_StetigKuehlenMinGroesse.Create(), 0, false, 117, "Text_StetigreglerKuehlenAusgabederminGroeße", null );
+						Initialize( 124, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungKuehlen.Par_ManVerstAll_StetigKuehlenMinGroesse.Var_ManVerstAll_StetigKuehlenMinGroesse.Create(), 0, false, 117, "Text_StetigreglerKuehlenAusgabederminGroeße", null );
 					}
 
 					/// <summary>
@@ -622,7 +622,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Initialised as a Label with NoAddress and no variable, so the group has no
 					// stored value of its own and only gathers its children.
-					Initialize( 0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.Label, null, 0, true, 100, "Text_ZusatzstufeKuehlen", "hlpTxt$GUI_RtrEinstellungen$Pag_ZusatzstufeKuehlen" );
+					Initialize( 0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 100, "Text_ZusatzstufeKuehlen", "hlpTxt$GUI_RtrEinstellungen$Pag_ZusatzstufeKuehlen" );
 				}
 				/// <summary>
 				///	Factory method for structure 
@@ -704,7 +704,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						// An Enumeration with two options.
-						Initialize( 122, AddressAttribute.Default, 1, 128, 7, 0, ParameterType.Enumeration, GUI_RtrEinstellungen.Pag_Regelung.Pag_ZusatzstufeKuehlen.Par_StellAus_AusgabeZusatzKuehlen.Var_StellAus_AusgabeZusatzKuehlen.Create(), 0, true, 171, "Text_AusgabeZusatzstufeKuehlen", "hlpTxt$GUI_RtrEinstellungen$Par_StellAus_AusgabeZusatzKuehlen" );
+						Initialize( 122, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, GUI_RtrEinstellungen.Pag_Regelung.Pag_ZusatzstufeKuehlen.Par_StellAus_AusgabeZusatzKuehlen.Var_StellAus_AusgabeZusatzKuehlen.Create(), 0, true, 171, "Text_AusgabeZusatzstufeKuehlen", "hlpTxt$GUI_RtrEinstellungen$Par_StellAus_AusgabeZusatzKuehlen" );
 					}
 
 					/// <summary>
@@ -788,7 +788,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Shares its first argument, 122, with Par_StellAus_AusgabeZusatzKuehlen
 						// while passing different values in the third and fourth positions.
-						Initialize( 122, AddressAttribute.Default, 1, 8, 3, 0, ParameterType.Enumeration, GUI_RtrEinstellungen.Pag_Regelung.Pag_ZusatzstufeKuehlen.Par_StellAus_WirksinnKuehlenZusatz.Var_StellAus_WirksinnKuehlenZusatz.Create(), 0, true, 175, "Text_WirksinnderStellgroeßederZusatzstufeKuehlen", "hlpTxt$GUI_RtrEinstellungen$Par_StellAus_WirksinnKuehlenZusatz" );
+						Initialize( 122, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, GUI_RtrEinstellungen.Pag_Regelung.Pag_ZusatzstufeKuehlen.Par_StellAus_WirksinnKuehlenZusatz.Var_StellAus_WirksinnKuehlenZusatz.Create(), 0, true, 175, "Text_WirksinnderStellgroeßederZusatzstufeKuehlen", "hlpTxt$GUI_RtrEinstellungen$Par_StellAus_WirksinnKuehlenZusatz" );
 					}
 
 					/// <summary>
@@ -872,7 +872,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// An Integer parameter with its own leading value and a byte-wide
 						// variable.
-						Initialize( 161, AddressAttribute.Default, 1, 255, 0, 50, ParameterType.Integer, GUI_RtrEinstellungen.Pag_Regelung.Pag_ZusatzstufeKuehlen.Par_TemperaturDifferenzKuehlstufe2.Var_TemperaturDifferenzKuehlstufe2.Create(), 0, true, 491, "Text_TemperaturdifferenzZusatzstufeKuehlenx01K", "hlpTxt$GUI_RtrEinstellungen$Par_TemperaturDifferenzKuehlstufe2" );
+						Initialize( 161, AddressAttribute.None, 1, 255, 0, 50, ParameterType.V_CONST, GUI_RtrEinstellungen.Pag_Regelung.Pag_ZusatzstufeKuehlen.Par_TemperaturDifferenzKuehlstufe2.Var_TemperaturDifferenzKuehlstufe2.Create(), 0, true, 491, "Text_TemperaturdifferenzZusatzstufeKuehlenx01K", "hlpTxt$GUI_RtrEinstellungen$Par_TemperaturDifferenzKuehlstufe2" );
 					}
 
 					/// <summary>
@@ -952,7 +952,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// An Integer parameter built the same way as the temperature-difference
 						// setting, with its own leading value, text key and help key.
-						Initialize( 162, AddressAttribute.Default, 1, 255, 0, 20, ParameterType.Integer, GUI_RtrEinstellungen.Pag_Regelung.Pag_ZusatzstufeKuehlen.Par_UntereHystereseKuehlstufe2.Var_UntereHystereseKuehlstufe2.Create(), 0, true, 501, "Text_untereHysteresederZusatzstufeKuehlenx01K", "hlpTxt$GUI_RtrEinstellungen$Par_UntereHystereseKuehlstufe2" );
+						Initialize( 162, AddressAttribute.None, 1, 255, 0, 20, ParameterType.V_CONST, GUI_RtrEinstellungen.Pag_Regelung.Pag_ZusatzstufeKuehlen.Par_UntereHystereseKuehlstufe2.Var_UntereHystereseKuehlstufe2.Create(), 0, true, 501, "Text_untereHysteresederZusatzstufeKuehlenx01K", "hlpTxt$GUI_RtrEinstellungen$Par_UntereHystereseKuehlstufe2" );
 					}
 
 					/// <summary>
@@ -1032,7 +1032,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Passes the same second through fifth arguments as the first-stage PWM
 						// and cyclic-sending parameters, with its own leading value and keys.
-						Initialize( 163, AddressAttribute.Default, 2, 65535, 0, 15, ParameterType.Integer, GUI_RtrEinstellungen.Pag_Regelung.Pag_ZusatzstufeKuehlen.Par_PWMZyklSendenStellgroesseKuehlstufe2.Var_PWMZyklSendenStellgroesseKuehlstufe2.Create(), 0, true, 511, "Text_zyklischesSendenStellgroeßeZusatzstufeKuehlenmin", "hlpTxt$GUI_RtrEinstellungen$Par_PWMZyklSendenStellgroesseKuehlstufe2" );
+						Initialize( 163, AddressAttribute.None, 2, 65535, 0, 15, ParameterType.V_CONST, GUI_RtrEinstellungen.Pag_Regelung.Pag_ZusatzstufeKuehlen.Par_PWMZyklSendenStellgroesseKuehlstufe2.Var_PWMZyklSendenStellgroesseKuehlstufe2.Create(), 0, true, 511, "Text_zyklischesSendenStellgroeßeZusatzstufeKuehlenmin", "hlpTxt$GUI_RtrEinstellungen$Par_PWMZyklSendenStellgroesseKuehlstufe2" );
 					}
 
 					/// <summary>

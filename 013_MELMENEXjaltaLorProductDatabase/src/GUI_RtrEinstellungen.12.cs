@@ -144,7 +144,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// value object, so it carries no value of its own, only children. The help key is built
         /// from the application and class names.
         /// </summary>
-        private Pag_AlarmFunktionen(Parameter parameter) { ParentParameter = parameter; Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.GUI, null, 0, true, 100, "Text_Alarmfunktionen", "hlpTxt$GUI_RtrEinstellungen$Pag_AlarmFunktionen"); }
+        private Pag_AlarmFunktionen(Parameter parameter) { ParentParameter = parameter; Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 100, "Text_Alarmfunktionen", "hlpTxt$GUI_RtrEinstellungen$Pag_AlarmFunktionen"); }
         /// <summary>
         /// Create method for Pag_AlarmFunktionen
         /// </summary>
@@ -198,12 +198,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         public class Par_SollConf_KondenswasserAlarm : Parameter
         {
           /// <summary>
-          /// Created with this page as parent. It shares address 116 and AddressAttribute.ReadOnly
+          /// Created with this page as parent. It shares address 116 and AddressAttribute.None
           /// with its two siblings. The siblings differ in the pairs 64/6, 16/4 and 32/5, where the
           /// first number equals 1 shifted left by the second: 1 &lt;&lt; 6 is 64. The Variability
           /// type and the enum object from Create supply the selectable values.
           /// </summary>
-          private Par_SollConf_KondenswasserAlarm(Parameter parameter) { ParentParameter = parameter; Initialize(116, AddressAttribute.ReadOnly, 1, 64, 6, 0, ParameterType.Variability, Var_SollConf_KondenswasserAlarm.Create(), 0, true, 112, "Text_Kondenswasseralarm", "hlpTxt$GUI_RtrEinstellungen$Par_SollConf_KondenswasserAlarm"); }
+          private Par_SollConf_KondenswasserAlarm(Parameter parameter) { ParentParameter = parameter; Initialize(116, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_SollConf_KondenswasserAlarm.Create(), 0, true, 112, "Text_Kondenswasseralarm", "hlpTxt$GUI_RtrEinstellungen$Par_SollConf_KondenswasserAlarm"); }
           /// <summary>
           /// Create method for Par_SollConf_KondenswasserAlarm
           /// </summary>
@@ -269,7 +269,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           /// Same address 116 and off/on option list as the condensate alarm, with the pair 16/4 (1
           /// &lt;&lt; 4 is 16). Its sixth argument, 0, matches the value of Text_deaktiviert.
           /// </summary>
-          private Par_SollConf_TaupunktAlarm(Parameter parameter) { ParentParameter = parameter; Initialize(116, AddressAttribute.ReadOnly, 1, 16, 4, 0, ParameterType.Variability, Var_SollConf_TaupunktAlarm.Create(), 0, true, 114, "Text_Taupunktalarm", "hlpTxt$GUI_RtrEinstellungen$Par_SollConf_TaupunktAlarm"); }
+          private Par_SollConf_TaupunktAlarm(Parameter parameter) { ParentParameter = parameter; Initialize(116, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_SollConf_TaupunktAlarm.Create(), 0, true, 114, "Text_Taupunktalarm", "hlpTxt$GUI_RtrEinstellungen$Par_SollConf_TaupunktAlarm"); }
           /// <summary>
           /// Create method for Par_SollConf_TaupunktAlarm
           /// </summary>
@@ -328,7 +328,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           /// is 1, matching the value of Text_KuehlungAus below. The two alarm switches pass 0
           /// there, matching Text_deaktiviert.
           /// </summary>
-          private Par_SollConf_VerhaltenTaupunktAlarm(Parameter parameter) { ParentParameter = parameter; Initialize(116, AddressAttribute.ReadOnly, 1, 32, 5, 1, ParameterType.Variability, Var_SollConf_VerhaltenTaupunktAlarm.Create(), 0, true, 113, "Text_VerhaltenbeiTaupunkt_Kondenswasseralarm", "hlpTxt$GUI_RtrEinstellungen$Par_SollConf_VerhaltenTaupunktAlarm"); }
+          private Par_SollConf_VerhaltenTaupunktAlarm(Parameter parameter) { ParentParameter = parameter; Initialize(116, AddressAttribute.None, 1, 32, 5, 1, ParameterType.ENUM, Var_SollConf_VerhaltenTaupunktAlarm.Create(), 0, true, 113, "Text_VerhaltenbeiTaupunkt_Kondenswasseralarm", "hlpTxt$GUI_RtrEinstellungen$Par_SollConf_VerhaltenTaupunktAlarm"); }
           /// <summary>
           /// Create method for Par_SollConf_VerhaltenTaupunktAlarm
           /// </summary>
@@ -427,7 +427,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       /// ParentParameter. There is no parent to consult, so its Exists tests other values directly.
       /// Its children receive this page as ParentParameter through their Create calls.
       /// </summary>
-      private Pag_FanCoilEinstellungen(Application application) { Application = application; Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.GUI, null, 0, true, 100, "Text_FanCoilEinstellungen_0", "hlpTxt$GUI_RtrEinstellungen$Pag_FanCoilEinstellungen"); }
+      private Pag_FanCoilEinstellungen(Application application) { Application = application; Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 100, "Text_FanCoilEinstellungen_0", "hlpTxt$GUI_RtrEinstellungen$Pag_FanCoilEinstellungen"); }
       /// <summary>
       /// 
       /// </summary>
@@ -480,7 +480,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// Passes null as the last Initialize argument, so unlike the other pages this one has no
         /// help key. Like the other pages it uses the GUI type and no value object.
         /// </summary>
-        private Pag_FanCoilAllgemein(Parameter parameter) { ParentParameter = parameter; Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.GUI, null, 0, true, 100, "Text_FanCoilEinstellungenAllgemein", null); }
+        private Pag_FanCoilAllgemein(Parameter parameter) { ParentParameter = parameter; Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 100, "Text_FanCoilEinstellungenAllgemein", null); }
         /// <summary>
         /// Create method for Pag_FanCoilAllgemein
         /// </summary>
@@ -533,7 +533,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           /// All fan-coil entries share address 127 and ReadOnly. This one uses the pair 128/7 (1
           /// &lt;&lt; 7 is 128) and the off/on option list.
           /// </summary>
-          private Par_CFFanCoil1_AutoAusSenden(Parameter parameter) { ParentParameter = parameter; Initialize(127, AddressAttribute.ReadOnly, 1, 128, 7, 0, ParameterType.Variability, Var_CFFanCoil1_AutoAusSenden.Create(), 0, true, 221, "Text_automatischesAusschaltensenden", "hlpTxt$GUI_RtrEinstellungen$Par_CFFanCoil1_AutoAusSenden"); }
+          private Par_CFFanCoil1_AutoAusSenden(Parameter parameter) { ParentParameter = parameter; Initialize(127, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_CFFanCoil1_AutoAusSenden.Create(), 0, true, 221, "Text_automatischesAusschaltensenden", "hlpTxt$GUI_RtrEinstellungen$Par_CFFanCoil1_AutoAusSenden"); }
           /// <summary>
           /// Create method for Par_CFFanCoil1_AutoAusSenden
           /// </summary>
@@ -591,7 +591,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           /// the pair alone does not single out an entry. It also shares the value 221 in eleventh
           /// place with the auto-off entry, while its other siblings use 222, 223 and 225.
           /// </summary>
-          private Par_CFFanCoil1_ManuellSchaltenLuefterstufen(Parameter parameter) { ParentParameter = parameter; Initialize(127, AddressAttribute.ReadOnly, 1, 64, 6, 0, ParameterType.Variability, Var_CFFanCoil1_ManuellSchaltenLuefterstufen.Create(), 0, true, 221, "Text_HandbedienungderLuefterstufe", "hlpTxt$GUI_RtrEinstellungen$Par_CFFanCoil1_ManuellSchaltenLuefterstufen"); }
+          private Par_CFFanCoil1_ManuellSchaltenLuefterstufen(Parameter parameter) { ParentParameter = parameter; Initialize(127, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_CFFanCoil1_ManuellSchaltenLuefterstufen.Create(), 0, true, 221, "Text_HandbedienungderLuefterstufe", "hlpTxt$GUI_RtrEinstellungen$Par_CFFanCoil1_ManuellSchaltenLuefterstufen"); }
           /// <summary>
           /// Create method for Par_CFFanCoil1_ManuellSchaltenLuefterstufen
           /// </summary>
@@ -646,7 +646,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           /// <summary>
           /// Pair 32/5 (1 &lt;&lt; 5 is 32) at address 127, with the off/on option list.
           /// </summary>
-          private Par_CFFanCoil1_ManuellSchaltenFrost(Parameter parameter) { ParentParameter = parameter; Initialize(127, AddressAttribute.ReadOnly, 1, 32, 5, 0, ParameterType.Variability, Var_CFFanCoil1_ManuellSchaltenFrost.Create(), 0, true, 222, "Text_manuellesSchaltenbeiFrost", "hlpTxt$GUI_RtrEinstellungen$Par_CFFanCoil1_ManuellSchaltenFrost"); }
+          private Par_CFFanCoil1_ManuellSchaltenFrost(Parameter parameter) { ParentParameter = parameter; Initialize(127, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_CFFanCoil1_ManuellSchaltenFrost.Create(), 0, true, 222, "Text_manuellesSchaltenbeiFrost", "hlpTxt$GUI_RtrEinstellungen$Par_CFFanCoil1_ManuellSchaltenFrost"); }
           /// <summary>
           /// Create method for Par_CFFanCoil1_ManuellSchaltenFrost
           /// </summary>
@@ -702,7 +702,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           /// single power of two: 28 is 7 &lt;&lt; 2, binary 11100. Its value object is an unsigned
           /// range rather than an option list.
           /// </summary>
-          private Par_CFFanCoil1_AnzahlLuefterstufen(Parameter parameter) { ParentParameter = parameter; Initialize(127, AddressAttribute.ReadOnly, 1, 28, 2, 0, ParameterType.Fixed, Var_CFFanCoil1_AnzahlLuefterstufen.Create(), 0, true, 223, "Text_AnzahlderLuefterstufen0_5", "hlpTxt$GUI_RtrEinstellungen$Par_CFFanCoil1_AnzahlLuefterstufen"); }
+          private Par_CFFanCoil1_AnzahlLuefterstufen(Parameter parameter) { ParentParameter = parameter; Initialize(127, AddressAttribute.None, 1, 28, 2, 0, ParameterType.V_CONST, Var_CFFanCoil1_AnzahlLuefterstufen.Create(), 0, true, 223, "Text_AnzahlderLuefterstufen0_5", "hlpTxt$GUI_RtrEinstellungen$Par_CFFanCoil1_AnzahlLuefterstufen"); }
           /// <summary>
           /// Create method for Par_CFFanCoil1_AnzahlLuefterstufen
           /// </summary>
@@ -754,7 +754,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           /// Pair 1/0 (1 &lt;&lt; 0 is 1) at address 127. Its value object comes from
           /// Var_CFFanCoil1_StufenStatus.Create.
           /// </summary>
-          private Par_CFFanCoil1_StufenStatus(Parameter parameter) { ParentParameter = parameter; Initialize(127, AddressAttribute.ReadOnly, 1, 1, 0, 0, ParameterType.Variability, Var_CFFanCoil1_StufenStatus.Create(), 0, true, 225, "Text_AuswertungStufenstatus", "hlpTxt$GUI_RtrEinstellungen$Par_CFFanCoil1_StufenStatus"); }
+          private Par_CFFanCoil1_StufenStatus(Parameter parameter) { ParentParameter = parameter; Initialize(127, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_CFFanCoil1_StufenStatus.Create(), 0, true, 225, "Text_AuswertungStufenstatus", "hlpTxt$GUI_RtrEinstellungen$Par_CFFanCoil1_StufenStatus"); }
           /// <summary>
           /// Create method for Par_CFFanCoil1_StufenStatus
           /// </summary>

@@ -79,12 +79,12 @@ public partial class GUI_RtrEinstellungen : GenericApplication
 				  // matching the 255 given here.
 				  Initialize(
 					(uint)180,
-					AddressAttribute.All,
+					AddressAttribute.None,
 					(uint)1,
 							  (ulong)255,
 					(byte)0,
 					0,
-					ParameterType.Playloadtype,
+					ParameterType.V_CONST,
 					Var_EinstellungenFanCoilAllgemein2.Create(),
 					0,
 					false,
@@ -130,12 +130,12 @@ public partial class GUI_RtrEinstellungen : GenericApplication
 				ParentParameter     = parameter;
 				Initialize(
 					(uint)0,
-					AddressAttribute.Hidden,
+					AddressAttribute.None,
 					(uint)1,
 									(ulong)255,
 					(byte)0,
 					null,
-					ParameterType.Invalid,
+					ParameterType.V_PAGE,
 					null,
 					0,
 					true,
@@ -211,12 +211,12 @@ return parameters;
 				  // to 255 range their value classes allow.
 				  Initialize(
 					(uint)170,
-					AddressAttribute.All,
+					AddressAttribute.None,
 					(uint)1,
 							  (ulong)255,
 					(byte)0,
 					50,
-					ParameterType.Playloadtype,
+					ParameterType.V_CONST,
 					Var_StellgroesseLuefterstufe1Heizen.Create(),
 					0,
 					true,
@@ -277,12 +277,12 @@ return parameters;
 				  ParentParameter     = parameter;
 				  Initialize(
 					(uint)171,
-					AddressAttribute.All,
+					AddressAttribute.None,
 					(uint)1,
 							  (ulong)255,
 					(byte)0,
 					100,
-					ParameterType.Playloadtype,
+					ParameterType.V_CONST,
 					Var_StellgroesseLuefterstufe2Heizen.Create(),
 					0,
 					true,
@@ -337,12 +337,12 @@ return parameters;
 				  ParentParameter     = parameter;
 				  Initialize(
 					(uint)172,
-					AddressAttribute.All,
+					AddressAttribute.None,
 					(uint)1,
 							  (ulong)255,
 					(byte)0,
 					150,
-					ParameterType.Playloadtype,
+					ParameterType.V_CONST,
 					Var_StellgroesseLuefterstufe3Heizen.Create(),
 					0,
 					true,
@@ -396,12 +396,12 @@ return parameters;
 				  ParentParameter     = parameter;
 				  Initialize(
 					(uint)173,
-					AddressAttribute.All,
+					AddressAttribute.None,
 					(uint)1,
 							  (ulong)255,
 					(byte)0,
 					200,
-					ParameterType.Playloadtype,
+					ParameterType.V_CONST,
 					Var_StellgroesseLuefterstufe4Heizen.Create(),
 					0,
 					true,
@@ -455,12 +455,12 @@ return parameters;
 				  ParentParameter     = parameter;
 				  Initialize(
 					(uint)174,
-					AddressAttribute.All,
+					AddressAttribute.None,
 					(uint)1,
 							  (ulong)255,
 					(byte)0,
 					250,
-					ParameterType.Playloadtype,
+					ParameterType.V_CONST,
 					Var_StellgroesseLuefterstufe5Heizen.Create(),
 					0,
 					true,
@@ -517,12 +517,12 @@ return parameters;
 				  // and byte 3 here and is typed UnsignedChar instead of Playloadtype.
 				  Initialize(
 					(uint)181,
-					AddressAttribute.All,
+					AddressAttribute.None,
 					(uint)1,
 							  (ulong)8,
 					(byte)3,
 					0,
-					ParameterType.UnsignedChar,
+					ParameterType.ENUM,
 					Var_CFFCHeizen_Ruecksprung.Create(),
 					0,
 					true,
@@ -579,12 +579,12 @@ return parameters;
 				  // 0/1 option table and the same visibility rule as the fallback setting.
 				  Initialize(
 					(uint)0,
-					AddressAttribute.Hidden,
+					AddressAttribute.None,
 					(uint)1,
 							  (ulong)255,
 					(byte)0,
 					0,
-					ParameterType.UnsignedChar,
+					ParameterType.ENUM,
 					Var_CFFCHeizen_StufenBegrenzung.Create(),
 					0,
 					false,
@@ -639,12 +639,12 @@ return parameters;
 				  // share one text and differ in when they are shown.
 				  Initialize(
 					(uint)181,
-					AddressAttribute.All,
+					AddressAttribute.None,
 					(uint)1,
 							  (ulong)7,
 					(byte)0,
 					5,
-					ParameterType.Playloadtype,
+					ParameterType.V_CONST,
 					Var_CFFCHeizen_MaxStufe_Deaktiviert.Create(),
 					0,
 					false,
@@ -703,12 +703,12 @@ return parameters;
 				  // true here and false there.
 				  Initialize(
 					(uint)181,
-					AddressAttribute.All,
+					AddressAttribute.None,
 					(uint)1,
 							  (ulong)7,
 					(byte)0,
 					5,
-					ParameterType.Playloadtype,
+					ParameterType.V_CONST,
 					Var_CFFCHeizen_MaxStufe_Aktiviert.Create(),
 					0,
 					true,

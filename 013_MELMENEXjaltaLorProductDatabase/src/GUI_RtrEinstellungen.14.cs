@@ -56,7 +56,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // constructor: address 183, address attribute 0, size 2, maximum 65535,
                         // bit 0, default 60, parameter type 4, the unsigned variable, interworking
                         // 0, GUI flag true, text reference 541, display-name key and help key.
-                        Initialize( ( UInt32 )( Int64 )183,( AddressAttribute )( Int32 )( Int64 )0,( UInt32 )( Int64 )2,( UInt64 )( Int64 )65535,( Byte )( Int64 )0,( Object )60,( ParameterType )( Int32 )( Int64 )4, Par_TimoutLuefterHeizen.Var_TimoutLuefterHeizen.Create(),( Byte )( Int64 )0,( Boolean )true, ( Int32 )( Int64 )541,"Text_TimeoutfuerLuefterHeizenmin","hlpTxt$GUI_RtrEinstellungen$Par_TimoutLuefterHeizen" );
+                        Initialize( ( UInt32 )( Int64 )183,( AddressAttribute )( Int32 )( Int64 )0,( UInt32 )( Int64 )2,( UInt64 )( Int64 )65535,( Byte )( Int64 )0,( Object )60,ParameterType.V_CONST, Par_TimoutLuefterHeizen.Var_TimoutLuefterHeizen.Create(),( Byte )( Int64 )0,( Boolean )true, ( Int32 )( Int64 )541,"Text_TimeoutfuerLuefterHeizenmin","hlpTxt$GUI_RtrEinstellungen$Par_TimoutLuefterHeizen" );
                     }
 
                     /// <summary>
@@ -124,7 +124,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                                      /* maximumValue     */( UInt64 )( Int64 )255,
                                      /* bitAddress       */( Byte )( Int64 )0,
                                      /* defaultValue     */null,
-                                     /* parameterType    */( ParameterType )( Int32 )( Int64 )0,
+                                     /* parameterType    */ParameterType.V_PAGE,
                                      /* variable         */null,
                                      /* interworking     */( Byte )( Int64 )0,
                                      /* gui              */true,
@@ -198,7 +198,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Parameter type 4 goes with the unsigned variable here, as it does for
                         // every VariableUnSigned setting in this file; the enum settings use type
                         // 1.
-                        Initialize( ( UInt32 )( Int64 )175,( AddressAttribute )( Int32 )( Int64 )0,( UInt32 )( Int64 )1,( UInt64 )( Int64 )255,( Byte )( Int64 )0,( Object )50,( ParameterType )( Int32 )( Int64 )4, Par_StellgroesseLuefterstufe1Kuehlen.Var_StellgroesseLuefterstufe1Kuehlen.Create(),( Byte )( Int64 )0,( Boolean )true, ( Int32 )( Int64 )551,"Text_StellgroeßenausgabebeiLuefterstufe1Kuehlen0_255","hlpTxt$GUI_RtrEinstellungen$Par_StellgroesseLuefterstufe1Kuehlen" );
+                        Initialize( ( UInt32 )( Int64 )175,( AddressAttribute )( Int32 )( Int64 )0,( UInt32 )( Int64 )1,( UInt64 )( Int64 )255,( Byte )( Int64 )0,( Object )50,ParameterType.V_CONST, Par_StellgroesseLuefterstufe1Kuehlen.Var_StellgroesseLuefterstufe1Kuehlen.Create(),( Byte )( Int64 )0,( Boolean )true, ( Int32 )( Int64 )551,"Text_StellgroeßenausgabebeiLuefterstufe1Kuehlen0_255","hlpTxt$GUI_RtrEinstellungen$Par_StellgroesseLuefterstufe1Kuehlen" );
                     }
 
                     public static Par_StellgroesseLuefterstufe1Kuehlen Create( Parameter parameter ) {
@@ -251,7 +251,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         ParentParameter = parameter;
               
                         // Default 100 at address 176; the default grows by 50 per stage.
-                        Initialize( ( UInt32 )( Int64 )176,( AddressAttribute )( Int32 )( Int64 )0,( UInt32 )( Int64 )1,( UInt64 )( Int64 )255,( Byte )( Int64 )0,( Object )100,( ParameterType )( Int32 )( Int64 )4, Par_StellgroesseLuefterstufe2Kuehlen.Var_StellgroesseLuefterstufe2Kuehlen.Create(),( Byte )( Int64 )0,( Boolean )true, ( Int32 )( Int64 )561,"Text_StellgroeßenausgabebeiLuefterstufe2Kuehlen0_255","hlpTxt$GUI_RtrEinstellungen$Par_StellgroesseLuefterstufe2Kuehlen" );
+                        Initialize( ( UInt32 )( Int64 )176,( AddressAttribute )( Int32 )( Int64 )0,( UInt32 )( Int64 )1,( UInt64 )( Int64 )255,( Byte )( Int64 )0,( Object )100,ParameterType.V_CONST, Par_StellgroesseLuefterstufe2Kuehlen.Var_StellgroesseLuefterstufe2Kuehlen.Create(),( Byte )( Int64 )0,( Boolean )true, ( Int32 )( Int64 )561,"Text_StellgroeßenausgabebeiLuefterstufe2Kuehlen0_255","hlpTxt$GUI_RtrEinstellungen$Par_StellgroesseLuefterstufe2Kuehlen" );
                     }
 
                     public static Par_StellgroesseLuefterstufe2Kuehlen Create( Parameter parameter ) {
@@ -295,7 +295,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         ParentParameter = parameter;
               
                         // Default 150 at address 177, text reference 571.
-                        Initialize( ( UInt32 )( Int64 )177,( AddressAttribute )( Int32 )( Int64 )0,( UInt32 )( Int64 )1,( UInt64 )( Int64 )255,( Byte )( Int64 )0,( Object )150,( ParameterType )( Int32 )( Int64 )4, Par_StellgroesseLuefterstufe3Kuehlen.Var_StellgroesseLuefterstufe3Kuehlen.Create(),( Byte )( Int64 )0,( Boolean )true, ( Int32 )( Int64 )571,"Text_StellgroeßenausgabebeiLuefterstufe3Kuehlen0_255","hlpTxt$GUI_RtrEinstellungen$Par_StellgroesseLuefterstufe3Kuehlen" );
+                        Initialize( ( UInt32 )( Int64 )177,( AddressAttribute )( Int32 )( Int64 )0,( UInt32 )( Int64 )1,( UInt64 )( Int64 )255,( Byte )( Int64 )0,( Object )150,ParameterType.V_CONST, Par_StellgroesseLuefterstufe3Kuehlen.Var_StellgroesseLuefterstufe3Kuehlen.Create(),( Byte )( Int64 )0,( Boolean )true, ( Int32 )( Int64 )571,"Text_StellgroeßenausgabebeiLuefterstufe3Kuehlen0_255","hlpTxt$GUI_RtrEinstellungen$Par_StellgroesseLuefterstufe3Kuehlen" );
                     }
 
                     public static Par_StellgroesseLuefterstufe3Kuehlen Create( Parameter parameter ) {
@@ -340,7 +340,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         ParentParameter = parameter;
               
                         // Default 200 at address 178, text reference 581.
-                        Initialize( ( UInt32 )( Int64 )178,( AddressAttribute )( Int32 )( Int64 )0,( UInt32 )( Int64 )1,( UInt64 )( Int64 )255,( Byte )( Int64 )0,( Object )200,( ParameterType )( Int32 )( Int64 )4, Par_StellgroesseLuefterstufe4Kuehlen.Var_StellgroesseLuefterstufe4Kuehlen.Create(),( Byte )( Int64 )0,( Boolean )true, ( Int32 )( Int64 )581,"Text_StellgroeßenausgabebeiLuefterstufe4Kuehlen0_255","hlpTxt$GUI_RtrEinstellungen$Par_StellgroesseLuefterstufe4Kuehlen" );
+                        Initialize( ( UInt32 )( Int64 )178,( AddressAttribute )( Int32 )( Int64 )0,( UInt32 )( Int64 )1,( UInt64 )( Int64 )255,( Byte )( Int64 )0,( Object )200,ParameterType.V_CONST, Par_StellgroesseLuefterstufe4Kuehlen.Var_StellgroesseLuefterstufe4Kuehlen.Create(),( Byte )( Int64 )0,( Boolean )true, ( Int32 )( Int64 )581,"Text_StellgroeßenausgabebeiLuefterstufe4Kuehlen0_255","hlpTxt$GUI_RtrEinstellungen$Par_StellgroesseLuefterstufe4Kuehlen" );
                     }
 
                     public static Par_StellgroesseLuefterstufe4Kuehlen Create( Parameter parameter ) {
@@ -385,7 +385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
               
                         // Default 250 at address 179, the highest of the five stage defaults and
                         // still within the 0 to 255 byte range.
-                        Initialize( ( UInt32 )( Int64 )179,( AddressAttribute )( Int32 )( Int64 )0,( UInt32 )( Int64 )1,( UInt64 )( Int64 )255,( Byte )( Int64 )0,( Object )250,( ParameterType )( Int32 )( Int64 )4, Par_StellgroesseLuefterstufe5Kuehlen.Var_StellgroesseLuefterstufe5Kuehlen.Create(),( Byte )( Int64 )0,( Boolean )true, ( Int32 )( Int64 )591,"Text_StellgroeßenausgabebeiLuefterstufe5Kuehlen0_255","hlpTxt$GUI_RtrEinstellungen$Par_StellgroesseLuefterstufe5Kuehlen" );
+                        Initialize( ( UInt32 )( Int64 )179,( AddressAttribute )( Int32 )( Int64 )0,( UInt32 )( Int64 )1,( UInt64 )( Int64 )255,( Byte )( Int64 )0,( Object )250,ParameterType.V_CONST, Par_StellgroesseLuefterstufe5Kuehlen.Var_StellgroesseLuefterstufe5Kuehlen.Create(),( Byte )( Int64 )0,( Boolean )true, ( Int32 )( Int64 )591,"Text_StellgroeßenausgabebeiLuefterstufe5Kuehlen0_255","hlpTxt$GUI_RtrEinstellungen$Par_StellgroesseLuefterstufe5Kuehlen" );
                     }
 
                     public static Par_StellgroesseLuefterstufe5Kuehlen Create( Parameter parameter ) {
@@ -435,7 +435,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
               
                         // Default 0 maps to the "Text_aktiviert" option below, so a new value
                         // starts as enabled.
-                        Initialize( ( UInt32 )( Int64 )182,( AddressAttribute )( Int32 )( Int64 )0,( UInt32 )( Int64 )1,( UInt64 )( Int64 )8,( Byte )( Int64 )3,( Object )0,( ParameterType )( Int32 )( Int64 )1, Par_CFFCKuehlen_Ruecksprung.Var_CFFCKuehlen_Ruecksprung.Create(),( Byte )( Int64 )0,( Boolean )true, ( Int32 )( Int64 )591,"Text_RuecksprungaktivwennLuefterfuerKuehlenaus","hlpTxt$GUI_RtrEinstellungen$Par_CFFCKuehlen_Ruecksprung" );
+                        Initialize( ( UInt32 )( Int64 )182,( AddressAttribute )( Int32 )( Int64 )0,( UInt32 )( Int64 )1,( UInt64 )( Int64 )8,( Byte )( Int64 )3,( Object )0,ParameterType.ENUM, Par_CFFCKuehlen_Ruecksprung.Var_CFFCKuehlen_Ruecksprung.Create(),( Byte )( Int64 )0,( Boolean )true, ( Int32 )( Int64 )591,"Text_RuecksprungaktivwennLuefterfuerKuehlenaus","hlpTxt$GUI_RtrEinstellungen$Par_CFFCKuehlen_Ruecksprung" );
                     }
 
                     public static Par_CFFCKuehlen_Ruecksprung Create( Parameter parameter ) {
@@ -488,7 +488,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         ParentParameter = parameter;
               
                         // Default 0 maps to "Text_deaktiviert" in the options below.
-                        Initialize( ( UInt32 )( Int64 )0,( AddressAttribute )( Int32 )( Int64 )1,( UInt32 )( Int64 )1,( UInt64 )( Int64 )255,( Byte )( Int64 )0,( Object )0,( ParameterType )( Int32 )( Int64 )1, Par_CFFCKuehlen_StufenBegrenzung.Var_CFFCKuehlen_StufenBegrenzung.Create(),( Byte )( Int64 )0,( Boolean )false, ( Int32 )( Int64 )150,"Text_LuefterstufenbegrenzungKuehlenbeiNachtbetrieb","hlpTxt$GUI_RtrEinstellungen$Par_CFFCKuehlen_StufenBegrenzung" );
+                        Initialize( ( UInt32 )( Int64 )0,( AddressAttribute )( Int32 )( Int64 )1,( UInt32 )( Int64 )1,( UInt64 )( Int64 )255,( Byte )( Int64 )0,( Object )0,ParameterType.ENUM, Par_CFFCKuehlen_StufenBegrenzung.Var_CFFCKuehlen_StufenBegrenzung.Create(),( Byte )( Int64 )0,( Boolean )false, ( Int32 )( Int64 )150,"Text_LuefterstufenbegrenzungKuehlenbeiNachtbetrieb","hlpTxt$GUI_RtrEinstellungen$Par_CFFCKuehlen_StufenBegrenzung" );
                     }
 
                     public static Par_CFFCKuehlen_StufenBegrenzung Create( Parameter parameter ) {
@@ -542,7 +542,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
               
                         // Maximum 7 is the storage limit; the variable below narrows entries to 0
                         // to 5, so the default of 5 is the highest value that can be entered.
-                        Initialize( ( UInt32 )( Int64 )182,( AddressAttribute )( Int32 )( Int64 )0,( UInt32 )( Int64 )1,( UInt64 )( Int64 )7,( Byte )( Int64 )0,( Object )5,( ParameterType )( Int32 )( Int64 )4, Par_CFFCKuehlen_MaxStufe_Deaktiviert.Var_CFFCKuehlen_MaxStufe_Deaktiviert.Create(),( Byte )( Int64 )0,( Boolean )false, ( Int32 )( Int64 )591,"Text_maxLuefterstufeKuehlenbeiNachtbetrieb","hlpTxt$GUI_RtrEinstellungen$Par_CFFCKuehlen_MaxStufe" );
+                        Initialize( ( UInt32 )( Int64 )182,( AddressAttribute )( Int32 )( Int64 )0,( UInt32 )( Int64 )1,( UInt64 )( Int64 )7,( Byte )( Int64 )0,( Object )5,ParameterType.V_CONST, Par_CFFCKuehlen_MaxStufe_Deaktiviert.Var_CFFCKuehlen_MaxStufe_Deaktiviert.Create(),( Byte )( Int64 )0,( Boolean )false, ( Int32 )( Int64 )591,"Text_maxLuefterstufeKuehlenbeiNachtbetrieb","hlpTxt$GUI_RtrEinstellungen$Par_CFFCKuehlen_MaxStufe" );
                     }
               
                     public static Par_CFFCKuehlen_MaxStufe_Deaktiviert Create( Parameter parameter ) {
@@ -591,7 +591,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
               
                         // Identical to the Deaktiviert variant except for the GUI flag, which is
                         // true here.
-                        Initialize( ( UInt32 )( Int64 )182,( AddressAttribute )( Int32 )( Int64 )0,( UInt32 )( Int64 )1,( UInt64 )( Int64 )7,( Byte )( Int64 )0,( Object )5,( ParameterType )( Int32 )( Int64 )4, Par_CFFCKuehlen_MaxStufe_Aktiviert.Var_CFFCKuehlen_MaxStufe_Aktiviert.Create(),( Byte )( Int64 )0,( Boolean )true, ( Int32 )( Int64 )591,"Text_maxLuefterstufeKuehlenbeiNachtbetrieb","hlpTxt$GUI_RtrEinstellungen$Par_CFFCKuehlen_MaxStufe" );
+                        Initialize( ( UInt32 )( Int64 )182,( AddressAttribute )( Int32 )( Int64 )0,( UInt32 )( Int64 )1,( UInt64 )( Int64 )7,( Byte )( Int64 )0,( Object )5,ParameterType.V_CONST, Par_CFFCKuehlen_MaxStufe_Aktiviert.Var_CFFCKuehlen_MaxStufe_Aktiviert.Create(),( Byte )( Int64 )0,( Boolean )true, ( Int32 )( Int64 )591,"Text_maxLuefterstufeKuehlenbeiNachtbetrieb","hlpTxt$GUI_RtrEinstellungen$Par_CFFCKuehlen_MaxStufe" );
                     }
 
                     public static Par_CFFCKuehlen_MaxStufe_Aktiviert Create( Parameter parameter ) {

@@ -12,8 +12,6 @@
 
 using System;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.ProductData.Connection;
-using MELMENEX.jaltaLor.PluginInterface;
 using MELMENEX.jaltaLor.PDBEnums;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
@@ -119,7 +117,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ColorSheme(Application application)
             {
                 this.Application = application;
-                this.Initialize(191, AddressAttribute.None, 1, 255, (byte) 0, 2, ParameterType.PT_Enum, Var_ColorSheme.Create(), (byte) 0, false, 7, "Text_FarbederFunktionsbeleuchtung", null);
+                this.Initialize(191, AddressAttribute.None, 1, 255, (byte) 0, 2, ParameterType.ENUM, Var_ColorSheme.Create(), (byte) 0, false, 7, "Text_FarbederFunktionsbeleuchtung", null);
             }
 
             public static Par_ColorSheme Create(Application application)
@@ -130,7 +128,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         /// <summary>
         /// Page that groups the summer-compensation settings. It carries no value of its own
-        /// (PT_None, a null variable, AddressAttribute.Page) and only supplies the child list and
+        /// (PT_None, a null variable, AddressAttribute.None) and only supplies the child list and
         /// the page-level visibility rule.
         /// </summary>
         public class Pag_SommerWinterKompensation : Parameter
@@ -181,7 +179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The page passes itself in from its Parameters getter, so ParentParameter
                     // links this switch to Pag_SommerWinterKompensation.
-                    this.Initialize(117, AddressAttribute.None, 1, 2, (byte) 1, 0, ParameterType.PT_Enum, Var_CF2_SommerKompensation.Create(), (byte) 0, true, 125, "Text_Sommerkompensation", "hlpTxt$GUI_RtrEinstellungen$Par_CF2_SommerKompensation");
+                    this.Initialize(117, AddressAttribute.None, 1, 2, (byte) 1, 0, ParameterType.ENUM, Var_CF2_SommerKompensation.Create(), (byte) 0, true, 125, "Text_Sommerkompensation", "hlpTxt$GUI_RtrEinstellungen$Par_CF2_SommerKompensation");
                 }
 
                 public static Par_CF2_SommerKompensation Create(Parameter parameter)
@@ -233,7 +231,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The sixth argument differs per signed setting (21 here; 0, 32 and 60 for the
                     // others), and each value lies inside the variable's -127..127 range.
-                    this.Initialize(187, AddressAttribute.None, 1, byte.MaxValue, (byte) 0, 21, ParameterType.PT_Signed, Var_EinstiegSommerKompensation.Create(), (byte) 0, true, 550, "Text_untereEinstiegstemperaturfuerSommerkompensationC", "hlpTxt$GUI_RtrEinstellungen$Par_EinstiegSommerKompensation");
+                    this.Initialize(187, AddressAttribute.None, 1, byte.MaxValue, (byte) 0, 21, ParameterType.V_CONST, Var_EinstiegSommerKompensation.Create(), (byte) 0, true, 550, "Text_untereEinstiegstemperaturfuerSommerkompensationC", "hlpTxt$GUI_RtrEinstellungen$Par_EinstiegSommerKompensation");
                 }
 
                 public static Par_EinstiegSommerKompensation Create(Parameter parameter)
@@ -277,7 +275,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_OffsetEinstiegSommerKompensation(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(189, AddressAttribute.None, 1, byte.MaxValue, (byte) 0, 0, ParameterType.PT_Signed, Var_OffsetEinstiegSommerKompensation.Create(), (byte) 0, true, 552, "Text_OffsetderSolltemperaturbeimEinstiegindieSommerkompensation110K", "hlpTxt$GUI_RtrEinstellungen$Par_OffsetEinstiegSommerKompensation");
+                    this.Initialize(189, AddressAttribute.None, 1, byte.MaxValue, (byte) 0, 0, ParameterType.V_CONST, Var_OffsetEinstiegSommerKompensation.Create(), (byte) 0, true, 552, "Text_OffsetderSolltemperaturbeimEinstiegindieSommerkompensation110K", "hlpTxt$GUI_RtrEinstellungen$Par_OffsetEinstiegSommerKompensation");
                 }
 
                 public static Par_OffsetEinstiegSommerKompensation Create(Parameter parameter)
@@ -321,7 +319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_AusstiegSommerKompensation(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(188, AddressAttribute.None, 1, byte.MaxValue, (byte) 0, 32, ParameterType.PT_Signed, Var_AusstiegSommerKompensation.Create(), (byte) 0, true, 551, "Text_obereAusstiegstemperaturfuerSommerkompensationC", "hlpTxt$GUI_RtrEinstellungen$Par_AusstiegSommerKompensation");
+                    this.Initialize(188, AddressAttribute.None, 1, byte.MaxValue, (byte) 0, 32, ParameterType.V_CONST, Var_AusstiegSommerKompensation.Create(), (byte) 0, true, 551, "Text_obereAusstiegstemperaturfuerSommerkompensationC", "hlpTxt$GUI_RtrEinstellungen$Par_AusstiegSommerKompensation");
                 }
 
                 public static Par_AusstiegSommerKompensation Create(Parameter parameter)
@@ -365,7 +363,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_OffsetAusstiegSommerKompensation(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(190, AddressAttribute.None, 1, byte.MaxValue, (byte) 0, 60, ParameterType.PT_Signed, Var_OffsetAusstiegSommerKompensation.Create(), (byte) 0, true, 553, "Text_OffsetderSolltemperaturbeimAusstiegausderSommerkompensation110K", "hlpTxt$GUI_RtrEinstellungen$Par_OffsetAusstiegSommerKompensation");
+                    this.Initialize(190, AddressAttribute.None, 1, byte.MaxValue, (byte) 0, 60, ParameterType.V_CONST, Var_OffsetAusstiegSommerKompensation.Create(), (byte) 0, true, 553, "Text_OffsetderSolltemperaturbeimAusstiegausderSommerkompensation110K", "hlpTxt$GUI_RtrEinstellungen$Par_OffsetAusstiegSommerKompensation");
                 }
 
                 public static Par_OffsetAusstiegSommerKompensation Create(Parameter parameter)
@@ -431,7 +429,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Uses the same text key as the switch, so the page and the switch share a
                 // caption.
-                this.Initialize(0, AddressAttribute.Page, 1, byte.MaxValue, (byte) 0, null, ParameterType.PT_None, null, (byte) 0, true, 100, "Text_Sommerkompensation", null);
+                this.Initialize(0, AddressAttribute.None, 1, byte.MaxValue, (byte) 0, null, ParameterType.V_PAGE, null, (byte) 0, true, 100, "Text_Sommerkompensation", null);
             }
 
             public static Pag_SommerWinterKompensation Create(Application application)
@@ -499,7 +497,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentParameter = parameter;
                         // The 60 passed here lies inside the variable's 1..360 range.
-                        this.Initialize(185, AddressAttribute.None, 2, 65535, (byte) 0, 60, ParameterType.PT_UnSigned, Var_TimoutLuefterKuehlen.Create(), (byte) 0, true, 541, "Text_TimeoutfuerLuefterKuehlenmin", "hlpTxt$GUI_RtrEinstellungen$Par_TimoutLuefterKuehlen");
+                        this.Initialize(185, AddressAttribute.None, 2, 65535, (byte) 0, 60, ParameterType.V_CONST, Var_TimoutLuefterKuehlen.Create(), (byte) 0, true, 541, "Text_TimeoutfuerLuefterKuehlenmin", "hlpTxt$GUI_RtrEinstellungen$Par_TimoutLuefterKuehlen");
                     }
 
                     public static Par_TimoutLuefterKuehlen Create(Parameter parameter)

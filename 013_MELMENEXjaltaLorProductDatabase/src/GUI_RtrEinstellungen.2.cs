@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // a fresh Var_DataPointEntries, with the text key Text_AnzahlderObjekte and a null
                 // second text. The 255ul passed here equals the upper bound the variable sets for
                 // itself, so the two limits agree.
-                base.Initialize(5u, PDBEnums.AddressAttribute.None, 1u, 255ul, (byte)0, (object)35, PDBEnums.ParameterType.UnSigned, (Variable)GUI_RtrEinstellungen.Par_DataPointEntries.Var_DataPointEntries.Create(), (byte)0, false, 0, "Text_AnzahlderObjekte", (string)null);
+                base.Initialize(5u, PDBEnums.AddressAttribute.None, 1u, 255ul, (byte)0, (object)35, PDBEnums.ParameterType.V_CONST, (Variable)GUI_RtrEinstellungen.Par_DataPointEntries.Var_DataPointEntries.Create(), (byte)0, false, 0, "Text_AnzahlderObjekte", (string)null);
 
             }
 
@@ -79,8 +79,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // functionalType is fixed to Switch. The ternary below falls back to
                         // base.Type only if Switch and Default share one enum value, so in
                         // practice this branch yields Switch.
-                        PDBEnums.ObjectType functionalType = PDBEnums.ObjectType.Switch;
-                        return functionalType == PDBEnums.ObjectType.Default ? base.Type : functionalType;
+                        PDBEnums.ObjectType functionalType = PDBEnums.ObjectType.Bit;
+                        return functionalType == PDBEnums.ObjectType.Unknown ? base.Type : functionalType;
 
 
 
@@ -92,8 +92,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // Value 2 gives the same Switch result as value 1, through an identical
                         // ternary.
-                        PDBEnums.ObjectType functionalType = PDBEnums.ObjectType.Switch;
-                        return functionalType == PDBEnums.ObjectType.Default ? base.Type : functionalType;
+                        PDBEnums.ObjectType functionalType = PDBEnums.ObjectType.Bit;
+                        return functionalType == PDBEnums.ObjectType.Unknown ? base.Type : functionalType;
 
 
 
@@ -105,15 +105,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // Value 4 also yields Switch. The same value of 45/2/1 also makes the
                         // fan-coil objects exist.
-                        PDBEnums.ObjectType functionalType = PDBEnums.ObjectType.Switch;
-                        return functionalType == PDBEnums.ObjectType.Default ? base.Type : functionalType;
+                        PDBEnums.ObjectType functionalType = PDBEnums.ObjectType.Bit;
+                        return functionalType == PDBEnums.ObjectType.Unknown ? base.Type : functionalType;
 
 
 
                     }
 
                     // Reached when the parameter is absent or holds a value other than 1, 2 or 4.
-                    return PDBEnums.ObjectType.Undefined;
+                    return PDBEnums.ObjectType.Unknown;
                 }
             }
         }
@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Undefined,
+                                PDBEnums.ObjectType.Unknown,
                                 26,
                                 "Text_StatusKuehlen",
                                 (string)null);
@@ -198,7 +198,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Undefined,
+                                PDBEnums.ObjectType.Unknown,
                                 23,
                                 "Text_ZusatzstufeKuehlen",
                                 (string)null);
@@ -263,15 +263,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // functionalType is fixed to Switch. The ternary returns base.Type only if
                         // the enum makes Switch equal to Default.
-                        PDBEnums.ObjectType functionalType = PDBEnums.ObjectType.Switch;
-                        return functionalType == PDBEnums.ObjectType.Default ? base.Type : functionalType;
+                        PDBEnums.ObjectType functionalType = PDBEnums.ObjectType.Bit;
+                        return functionalType == PDBEnums.ObjectType.Unknown ? base.Type : functionalType;
                     }
 
                     else
 
 
 
-                        return PDBEnums.ObjectType.Undefined;
+                        return PDBEnums.ObjectType.Unknown;
                 }
             }
         }
@@ -298,7 +298,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Undefined,
+                                PDBEnums.ObjectType.Unknown,
                                 24,
                                 "Text_UmschaltungHeizen1Kuehlen0",
                                 (string)null);
@@ -355,7 +355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Undefined,
+                                PDBEnums.ObjectType.Unknown,
                                 24,
                                 "Text_UmschaltungHeizen1Kuehlen0",
                                 (string)null);
@@ -413,7 +413,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Undefined,
+                                PDBEnums.ObjectType.Unknown,
                                 27,
                                 "Text_FanCoilmanuellautomatik",
                                 (string)null);
@@ -472,7 +472,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.ValueError,
+                                PDBEnums.ObjectType.Unknown,
                                 28,
                                 "Text_FanCoilStufe_0",
                                 (string)null);
@@ -536,7 +536,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.ValueError,
+                                PDBEnums.ObjectType.Unknown,
                                 29,
                                 "Text_StatusFanCoilStufe_0",
                                 (string)null);
@@ -604,7 +604,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Value_Temp,
+                                PDBEnums.ObjectType.F16,
                                 14,
                                 "Text_BasissollwertHeizenFrostschutz",
                                 (string)null);
@@ -675,7 +675,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Value_Temp,
+                                PDBEnums.ObjectType.F16,
                                 10,
                                 "Text_BasissollwertHeizenKomfort",
                                 (string)null);
@@ -740,7 +740,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Value_Temp,
+                                PDBEnums.ObjectType.F16,
                                 12,
                                 "Text_BasissollwertHeizenStandby",
                                 (string)null);
@@ -805,7 +805,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Value_Temp,
+                                PDBEnums.ObjectType.F16,
                                 13,
                                 "Text_BasissollwertHeizenNachtbetrieb",
                                 (string)null);
@@ -872,7 +872,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Value_Temp,
+                                PDBEnums.ObjectType.F16,
                                 17,
                                 "Text_BasissollwertKuehlenHitzeschutz",
                                 (string)null);
@@ -939,7 +939,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Value_Temp,
+                                PDBEnums.ObjectType.F16,
                                 11,
                                 "Text_BasissollwertKuehlenKomfort",
                                 (string)null);
@@ -1003,7 +1003,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Value_Temp,
+                                PDBEnums.ObjectType.F16,
                                 15,
                                 "Text_BasissollwertKuehlenStandby",
                                 (string)null);
@@ -1067,7 +1067,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Value_Temp,
+                                PDBEnums.ObjectType.F16,
                                 16,
                                 "Text_BasissollwertKuehlenNachtbetrieb",
                                 (string)null);
@@ -1132,7 +1132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Value_Temp,
+                                PDBEnums.ObjectType.F16,
                                 18,
                                 "Text_BasissollwertfuerGruppen_Masterbetrieb",
                                 (string)null);
@@ -1188,7 +1188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Undefined,
+                                PDBEnums.ObjectType.Unknown,
                                 19,
                                 "Text_Vorortbedienungzuruecksetzen",
                                 (string)null);
@@ -1246,7 +1246,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Undefined,
+                                PDBEnums.ObjectType.Unknown,
                                 31,
                                 "Text_Taupunktalarm",
                                 (string)null);
@@ -1300,7 +1300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Undefined,
+                                PDBEnums.ObjectType.Unknown,
                                 32,
                                 "Text_Kondenswasseralarm",
                                 (string)null);
@@ -1355,7 +1355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Value_Temp,
+                                PDBEnums.ObjectType.F16,
                                 9,
                                 "Text_Außentemperatur",
                                 (string)null);
@@ -1411,7 +1411,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.TypeSceneData,
+                                PDBEnums.ObjectType.Scene,
                                 30,
                                 "Text_Beschattung",
                                 (string)null);
@@ -1466,7 +1466,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Undefined,
+                                PDBEnums.ObjectType.Unknown,
                                 34,
                                 "Text_Sommerkompensation",
                                 (string)null);
@@ -1519,7 +1519,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Undefined,
+                                PDBEnums.ObjectType.Unknown,
                                 33,
                                 "Text_Einheitenumschaltung",
                                 (string)null);

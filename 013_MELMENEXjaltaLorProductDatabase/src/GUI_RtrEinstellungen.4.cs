@@ -11,7 +11,6 @@
  * afterwards.
  */
 using System;
-using PluginInterface;
 using MELMENEX.jaltaLor.PDBEnums;
 using MELMENEX.jaltaLor;
 using MELMENEX.jaltaLor.ProductData;
@@ -67,7 +66,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // so on up to 110, so the next address after 110 is 113, which Par_ApplicationID takes.
         // Changing a length or inserting a data point would overlap the following address unless
         // the later addresses move too.
-        base.Initialize(71, AddressAttribute.NONE, 3, 16777215, 0, 1381888, ParameterType.GA_B24, Var_DataPoint_StellgroesseKuehlen.Create(), 0, false, 2, "Text_", null);
+        base.Initialize(71, AddressAttribute.None, 3, 16777215, 0, 1381888, ParameterType.V_CONST, Var_DataPoint_StellgroesseKuehlen.Create(), 0, false, 2, "Text_", null);
       }
 
       //----------------------------------------------------------------------------
@@ -110,7 +109,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_DataPoint_ZusatzstufeHeizenKuehlen(Application application)
       {
         base.Application = application;
-        base.Initialize(74, AddressAttribute.NONE, 3, 16777215, 0, 1447680, ParameterType.GA_B24, Var_DataPoint_ZusatzstufeHeizenKuehlen.Create(), 0, false, 2, "Text_", null);
+        base.Initialize(74, AddressAttribute.None, 3, 16777215, 0, 1447680, ParameterType.V_CONST, Var_DataPoint_ZusatzstufeHeizenKuehlen.Create(), 0, false, 2, "Text_", null);
       }
 
       //----------------------------------------------------------------------------
@@ -152,7 +151,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_DataPoint_ZusatzstufeKuehlen(Application application)
       {
         base.Application = application;
-        base.Initialize(77, AddressAttribute.NONE, 3, 16777215, 0, 1513472, ParameterType.GA_B24, Var_DataPoint_ZusatzstufeKuehlen.Create(), 0, false, 2, "Text_", null);
+        base.Initialize(77, AddressAttribute.None, 3, 16777215, 0, 1513472, ParameterType.V_CONST, Var_DataPoint_ZusatzstufeKuehlen.Create(), 0, false, 2, "Text_", null);
       }
 
       //----------------------------------------------------------------------------
@@ -194,7 +193,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Address 80 is also used by Par_DataPoint_UmschaltungHeizenKuehlenEmpfangend. The two
         // Exists getters need opposite selector values, so at most one of the pair exists at any
         // time.
-        base.Initialize(80, AddressAttribute.NONE, 3, 16777215, 0, 1579264, ParameterType.GA_B24, Var_DataPoint_UmschaltungHeizenKuehlenSendend.Create(), 0, false, 2, "Text_", null);
+        base.Initialize(80, AddressAttribute.None, 3, 16777215, 0, 1579264, ParameterType.V_CONST, Var_DataPoint_UmschaltungHeizenKuehlenSendend.Create(), 0, false, 2, "Text_", null);
       }
 
       //----------------------------------------------------------------------------
@@ -259,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         base.Application = application;
         // Same address 80 and same 3-byte GA_B24 layout as the sending variant; only the sixth
         // Initialize argument and the Exists condition differ.
-        base.Initialize(80, AddressAttribute.NONE, 3, 16777215, 0, 1572889, ParameterType.GA_B24, Var_DataPoint_UmschaltungHeizenKuehlenEmpfangend.Create(), 0, false, 2, "Text_", null);
+        base.Initialize(80, AddressAttribute.None, 3, 16777215, 0, 1572889, ParameterType.V_CONST, Var_DataPoint_UmschaltungHeizenKuehlenEmpfangend.Create(), 0, false, 2, "Text_", null);
       }
 
       //----------------------------------------------------------------------------
@@ -316,7 +315,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_DataPoint_StatusHeizen(Application application)
       {
         base.Application = application;
-        base.Initialize(83, AddressAttribute.NONE, 3, 16777215, 0, 1645056, ParameterType.GA_B24, Var_DataPoint_StatusHeizen.Create(), 0, false, 2, "Text_", null);
+        base.Initialize(83, AddressAttribute.None, 3, 16777215, 0, 1645056, ParameterType.V_CONST, Var_DataPoint_StatusHeizen.Create(), 0, false, 2, "Text_", null);
       }
 
       //----------------------------------------------------------------------------
@@ -356,7 +355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_DataPoint_StatusKuehlen(Application application)
       {
         base.Application = application;
-        base.Initialize(86, AddressAttribute.NONE, 3, 16777215, 0, 1710848, ParameterType.GA_B24, Var_DataPoint_StatusKuehlen.Create(), 0, false, 2, "Text_", null);
+        base.Initialize(86, AddressAttribute.None, 3, 16777215, 0, 1710848, ParameterType.V_CONST, Var_DataPoint_StatusKuehlen.Create(), 0, false, 2, "Text_", null);
       }
 
       //----------------------------------------------------------------------------
@@ -392,7 +391,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_DataPoint_FanCoilManuellAutomatik(Application application)
       {
         base.Application = application;
-        base.Initialize(89, AddressAttribute.NONE, 3, 16777215, 0, 1776668, ParameterType.GA_B24, Var_DataPoint_FanCoilManuellAutomatik.Create(), 0, false, 2, "Text_", null);
+        base.Initialize(89, AddressAttribute.None, 3, 16777215, 0, 1776668, ParameterType.V_CONST, Var_DataPoint_FanCoilManuellAutomatik.Create(), 0, false, 2, "Text_", null);
       }
 
       //----------------------------------------------------------------------------
@@ -432,7 +431,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_DataPoint_FanCoilStufe(Application application)
       {
         base.Application = application;
-        base.Initialize(92, AddressAttribute.NONE, 3, 16777215, 0, 1842461, ParameterType.GA_B24, Var_DataPoint_FanCoilStufe.Create(), 0, false, 2, "Text_", null);
+        base.Initialize(92, AddressAttribute.None, 3, 16777215, 0, 1842461, ParameterType.V_CONST, Var_DataPoint_FanCoilStufe.Create(), 0, false, 2, "Text_", null);
       }
 
       //----------------------------------------------------------------------------
@@ -467,7 +466,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_DataPoint_StatusFanCoilStufe(Application application)
       {
         base.Application = application;
-        base.Initialize(95, AddressAttribute.NONE, 3, 16777215, 0, 1900574, ParameterType.GA_B24, Var_DataPoint_StatusFanCoilStufe.Create(), 0, false, 2, "Text_", null);
+        base.Initialize(95, AddressAttribute.None, 3, 16777215, 0, 1900574, ParameterType.V_CONST, Var_DataPoint_StatusFanCoilStufe.Create(), 0, false, 2, "Text_", null);
       }
 
       //----------------------------------------------------------------------------
@@ -503,7 +502,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_DataPoint_Beschattung(Application application)
       {
         base.Application = application;
-        base.Initialize(98, AddressAttribute.NONE, 3, 16777215, 0, 1974016, ParameterType.GA_B24, Var_DataPoint_Beschattung.Create(), 0, false, 2, "Text_", null);
+        base.Initialize(98, AddressAttribute.None, 3, 16777215, 0, 1974016, ParameterType.V_CONST, Var_DataPoint_Beschattung.Create(), 0, false, 2, "Text_", null);
       }
 
       //----------------------------------------------------------------------------
@@ -539,7 +538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_DataPoint_TaupunktAlarm(Application application)
       {
         base.Application = application;
-        base.Initialize(101, AddressAttribute.NONE, 3, 16777215, 0, 2031648, ParameterType.GA_B24, Var_DataPoint_TaupunktAlarm.Create(), 0, false, 2, "Text_", null);
+        base.Initialize(101, AddressAttribute.None, 3, 16777215, 0, 2031648, ParameterType.V_CONST, Var_DataPoint_TaupunktAlarm.Create(), 0, false, 2, "Text_", null);
       }
 
       //----------------------------------------------------------------------------
@@ -575,7 +574,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_DataPoint_KondenswasserAlarm(Application application)
       {
         base.Application = application;
-        base.Initialize(104, AddressAttribute.NONE, 3, 16777215, 0, 2097185, ParameterType.GA_B24, Var_DataPoint_KondenswasserAlarm.Create(), 0, false, 2, "Text_", null);
+        base.Initialize(104, AddressAttribute.None, 3, 16777215, 0, 2097185, ParameterType.V_CONST, Var_DataPoint_KondenswasserAlarm.Create(), 0, false, 2, "Text_", null);
       }
 
       //----------------------------------------------------------------------------
@@ -611,7 +610,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_DataPoint_EinheitenUmschaltung(Application application)
       {
         base.Application = application;
-        base.Initialize(107, AddressAttribute.NONE, 3, 16777215, 0, 2162722, ParameterType.GA_B24, Var_DataPoint_EinheitenUmschaltung.Create(), 0, false, 2, "Text_", null);
+        base.Initialize(107, AddressAttribute.None, 3, 16777215, 0, 2162722, ParameterType.V_CONST, Var_DataPoint_EinheitenUmschaltung.Create(), 0, false, 2, "Text_", null);
       }
 
       //----------------------------------------------------------------------------
@@ -648,7 +647,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_DataPoint_Sommerkompensation(Application application)
       {
         base.Application = application;
-        base.Initialize(110, AddressAttribute.NONE, 3, 16777215, 0, 2237184, ParameterType.GA_B24, Var_DataPoint_Sommerkompensation.Create(), 0, false, 2, "Text_", null);
+        base.Initialize(110, AddressAttribute.None, 3, 16777215, 0, 2237184, ParameterType.V_CONST, Var_DataPoint_Sommerkompensation.Create(), 0, false, 2, "Text_", null);
       }
 
       //----------------------------------------------------------------------------
@@ -696,12 +695,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // -------------------------------------------------------------
         base.Initialize(
           113,                                                      // 16-Bit Adresse
-          AddressAttribute.NONE,                                   // Zusatzeigenschaften der Adressen
+          AddressAttribute.None,                                   // Zusatzeigenschaften der Adressen
           2,                                                      // Variablenlaenge in Byte
           65535,                                                  // maximaler Parameter_Wert (min = 0)
           (byte)0x00,                                            // Default Wert bei Neuanlage
           49168,                                                 // ProduktID 16-Bit der Anwendung
-          ParameterType.GA_B24,
+          ParameterType.V_CONST,
           Par_ApplicationID.Var_ApplicationID.Create(),
           (byte)0,                                             // Schreibzugriff erst nach Parametersperre
           false,
@@ -760,12 +759,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // -------------------------------------------------------------
         base.Initialize(
           0,                                   // Seitenadresse vorerst nicht belegt
-          AddressAttribute.ON_PAGE_BOUNDARY,       // Adressattribut am Seitenanfang
+          AddressAttribute.None,       // Adressattribut am Seitenanfang
           1,
           255,                                       // maximaler Seitenwert (min = 0)
           (byte)0x00,                         // Default Wert bei Neuanlage
           null,
-          ParameterType.NONE,
+          ParameterType.V_PAGE,
           (Variable)null,
           (byte)0x00,                           // Schreibzugriff erst nach Parametersperre
           true,
@@ -838,7 +837,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_GrundtaktZeitbasis(Parameter parameter)
         {
           base.ParentParameter = parameter;
-          base.Initialize(129, AddressAttribute.NONE, 2, 65535, 0x00, 60, ParameterType.GA_B24, Var_GrundtaktZeitbasis.Create(), 0x00, false, 241, "Text_Grundtakt1minZeitbasiswirdversteckt", null);
+          base.Initialize(129, AddressAttribute.None, 2, 65535, 0x00, 60, ParameterType.V_CONST, Var_GrundtaktZeitbasis.Create(), 0x00, false, 241, "Text_Grundtakt1minZeitbasiswirdversteckt", null);
         }
 
         //----------------------------------------------------------------------------
@@ -884,11 +883,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           base.ParentParameter = parameter;
           base.Initialize(
             117,                                    // 16-Bit Adresse
-            AddressAttribute.NONE,                  // Zusatzeigenschaften der Adressen
+            AddressAttribute.None,                  // Zusatzeigenschaften der Adressen
             1,                                      // Variablenlaenge in Byte
             8,                           // maximaler Parameter_Wert (min = 0)
             byte.Parse("3"),                             // Default Wert bei Neuanlage
-            1, ParameterType.GA_B8,       // Parameter als int8-Wert interpretieren
+            1, ParameterType.ENUM,       // Parameter als int8-Wert interpretieren
             Var_CF2_VorortEinstellungenUeberschreiben.Create(),
             (byte)0x00,                                 // Schreibzugriff erst nach Parametersperre
             true,
@@ -947,12 +946,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           base.ParentParameter = parameter;
           base.Initialize(
             168,                                                 // 16-Bit Adresse
-            AddressAttribute.NONE,                               // Zusatzeigenschaften der Adressen
+            AddressAttribute.None,                               // Zusatzeigenschaften der Adressen
             2,                                                   // Variablenlaenge in Byte
             65535,                                               // maximaler Parameter_Wert (min = 0)
             0x00,                                               // Default Wert bei Neuanlage
             0,                                                   // Konstantenwert
-            ParameterType.GA_B24,
+            ParameterType.V_CONST,
             Var_TimoutFokuslisteAus.Create(),
 
             0x00,                                           // Schreibzugriff erst nach Parametersperre

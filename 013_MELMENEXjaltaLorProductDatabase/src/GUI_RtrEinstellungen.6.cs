@@ -37,9 +37,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
       /// </summary>
       private Pag_BetriebsartenEinstellung( Application application ) : base() {
         this.Application = application;
-        // Unlike the children, the page passes address 0, AddressAttribute.NONE,
+        // Unlike the children, the page passes address 0, AddressAttribute.None,
         // ParameterType.Address and no variable, followed by its caption text key and help key.
-        base.Initialize( 0x00000000u, AddressAttribute.NONE, 1, 0xFF, 0, null, ParameterType.Address, null, (byte)0, true, (int)0x00000064, "Text_EinstellungBetriebsarten", "hlpTxt$GUI_RtrEinstellungen$Pag_BetriebsartenEinstellung" );
+        base.Initialize( 0x00000000u, AddressAttribute.None, 1, 0xFF, 0, null, ParameterType.V_PAGE, null, (byte)0, true, (int)0x00000064, "Text_EinstellungBetriebsarten", "hlpTxt$GUI_RtrEinstellungen$Pag_BetriebsartenEinstellung" );
       }
       /// <summary>
       /// Returns a new page on each call, so a caller that needs one shared page must keep the
@@ -74,7 +74,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           // Mask 0x30 covers bits 4 and 5, and the following 4 is the lowest of those bits. Two
           // bits hold the values 0 to 3, enough for the three options. The other settings on 0x73
           // use 0x03, 0x04, 0x08 and 0x80, so these bits belong to this setting alone.
-          base.Initialize( 0x00000073u, AddressAttribute.COMMON, 1, 0x30, 4, 0, ParameterType.DD_Menu, Var_CF1_BetriebsartenObjekte.Create(), (byte)0, true, (int)0x00000066, "Text_ObjektfuerBetriebsartenwechsel", "hlpTxt$GUI_RtrEinstellungen$Par_CF1_BetriebsartenObjekte" );
+          base.Initialize( 0x00000073u, AddressAttribute.None, 1, 0x30, 4, 0, ParameterType.ENUM, Var_CF1_BetriebsartenObjekte.Create(), (byte)0, true, (int)0x00000066, "Text_ObjektfuerBetriebsartenwechsel", "hlpTxt$GUI_RtrEinstellungen$Par_CF1_BetriebsartenObjekte" );
         }
         public static Par_CF1_BetriebsartenObjekte Create( MELMENEX.jaltaLor.ProductData.Parameter parameter ) { return new Par_CF1_BetriebsartenObjekte( parameter ); }
 
@@ -105,7 +105,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           base.ParentParameter = parameter;
           // Address 0x76 with mask 0x07 (bits 0 to 2, shift 0) can hold 0 to 7, and the options
           // use 1 to 4. No other setting in these pages uses 0x76.
-          base.Initialize( 0x00000076u, AddressAttribute.COMMON, 1, 0x07, 0, 0, ParameterType.DD_Menu, Var_BetriebsartNachReset.Create(), (byte)0, true, (int)0x00000082, "Text_BetriebsartnachReset", "hlpTxt$GUI_RtrEinstellungen$Par_BetriebsartNachReset" );
+          base.Initialize( 0x00000076u, AddressAttribute.None, 1, 0x07, 0, 0, ParameterType.ENUM, Var_BetriebsartNachReset.Create(), (byte)0, true, (int)0x00000082, "Text_BetriebsartnachReset", "hlpTxt$GUI_RtrEinstellungen$Par_BetriebsartNachReset" );
         }
         public static Par_BetriebsartNachReset Create( MELMENEX.jaltaLor.ProductData.Parameter parameter ) { return new Par_BetriebsartNachReset( parameter ); }
 
@@ -136,7 +136,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           base.ParentParameter = parameter;
           // Shares address 0x75 with Par_CF2_SymboleHeizenKuehlen. This setting takes bit 0 (mask
           // 0x01), and that one takes bit 4 (mask 0x10).
-          base.Initialize( 0x00000075u, AddressAttribute.COMMON, 1, 0x01, 0, 1, ParameterType.DD_Menu, Var_CF2_BetriebsmodusNachReset.Create(), (byte)0, true, (int)0x0000007E, "Text_ReglerfunktionnachReset", "hlpTxt$GUI_RtrEinstellungen$Par_CF2_BetriebsmodusNachReset" );
+          base.Initialize( 0x00000075u, AddressAttribute.None, 1, 0x01, 0, 1, ParameterType.ENUM, Var_CF2_BetriebsmodusNachReset.Create(), (byte)0, true, (int)0x0000007E, "Text_ReglerfunktionnachReset", "hlpTxt$GUI_RtrEinstellungen$Par_CF2_BetriebsmodusNachReset" );
         }
         public static Par_CF2_BetriebsmodusNachReset Create( MELMENEX.jaltaLor.ProductData.Parameter parameter ) { return new Par_CF2_BetriebsmodusNachReset( parameter ); }
 
@@ -181,7 +181,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
       /// </summary>
       private Pag_AnzeigeOptionen( MELMENEX.jaltaLor.ProductData.Application application ) : base() {
         this.Application = application;
-        base.Initialize( 0x00000000u, AddressAttribute.NONE, 1, 0xFF, 0, null, ParameterType.Address, null, (byte)0, true, (int)0x00000064, "Text_Anzeigeoptionen", "hlpTxt$GUI_RtrEinstellungen$Pag_AnzeigeOptionen" );
+        base.Initialize( 0x00000000u, AddressAttribute.None, 1, 0xFF, 0, null, ParameterType.V_PAGE, null, (byte)0, true, (int)0x00000064, "Text_Anzeigeoptionen", "hlpTxt$GUI_RtrEinstellungen$Pag_AnzeigeOptionen" );
       }
       public static Pag_AnzeigeOptionen Create( MELMENEX.jaltaLor.ProductData.Application application ) { return new Pag_AnzeigeOptionen( application ); }
 
@@ -210,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           base.ParentParameter = parameter;
           // Bit 4 of address 0x75 (mask 0x10, shift 4). Bit 0 of the same address belongs to
           // Par_CF2_BetriebsmodusNachReset on the mode page, so the two pages share 0x75.
-          base.Initialize( 0x00000075u, AddressAttribute.COMMON, 1, 0x10, 4, 1, ParameterType.DD_Menu, Var_CF2_SymboleHeizenKuehlen.Create(), (byte)0, true, (int)0x0000007B, "Text_SymboleHeizenKuehlenaktiv", "hlpTxt$GUI_RtrEinstellungen$Par_CF2_SymboleHeizenKuehlen" );
+          base.Initialize( 0x00000075u, AddressAttribute.None, 1, 0x10, 4, 1, ParameterType.ENUM, Var_CF2_SymboleHeizenKuehlen.Create(), (byte)0, true, (int)0x0000007B, "Text_SymboleHeizenKuehlenaktiv", "hlpTxt$GUI_RtrEinstellungen$Par_CF2_SymboleHeizenKuehlen" );
         }
         public static Par_CF2_SymboleHeizenKuehlen Create( MELMENEX.jaltaLor.ProductData.Parameter parameter ) { return new Par_CF2_SymboleHeizenKuehlen( parameter ); }
 
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           base.ParentParameter = parameter;
           // Bit 6 of address 0x7E (mask 0x40, shift 6). The other settings on 0x7E take bit 5
           // (0x20) and bits 2 and 3 (0x0C).
-          base.Initialize( 0x0000007Eu, AddressAttribute.COMMON, 1, 0x40, 6, 0, ParameterType.DD_Menu, Var_CF4_InitialeEinheitenEinstellung.Create(), (byte)0, true, (int)0x000000D3, "Text_TemperaturMaßeinheit", "hlpTxt$GUI_RtrEinstellungen$Par_CF4_InitialeEinheitenEinstellung" );
+          base.Initialize( 0x0000007Eu, AddressAttribute.None, 1, 0x40, 6, 0, ParameterType.ENUM, Var_CF4_InitialeEinheitenEinstellung.Create(), (byte)0, true, (int)0x000000D3, "Text_TemperaturMaßeinheit", "hlpTxt$GUI_RtrEinstellungen$Par_CF4_InitialeEinheitenEinstellung" );
         }
         public static Par_CF4_InitialeEinheitenEinstellung Create( MELMENEX.jaltaLor.ProductData.Parameter parameter ) { return new Par_CF4_InitialeEinheitenEinstellung( parameter ); }
 
@@ -261,7 +261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
         private Par_CF4_EinheitenUmschaltungObjekt( MELMENEX.jaltaLor.ProductData.Parameter parameter ) : base() {
           base.ParentParameter = parameter;
           // Bit 5 of 0x7E (mask 0x20, shift 5), next to the unit bit.
-          base.Initialize( 0x0000007Eu, AddressAttribute.COMMON, 1, 0x20, 5, 0, ParameterType.DD_Menu, Var_CF4_EinheitenUmschaltungObjekt.Create(), (byte)0, true, (int)0x000000D4, "Text_EinheitenumschaltungCFueberObjekt", "hlpTxt$GUI_RtrEinstellungen$Par_CF4_EinheitenUmschaltungObjekt" );
+          base.Initialize( 0x0000007Eu, AddressAttribute.None, 1, 0x20, 5, 0, ParameterType.ENUM, Var_CF4_EinheitenUmschaltungObjekt.Create(), (byte)0, true, (int)0x000000D4, "Text_EinheitenumschaltungCFueberObjekt", "hlpTxt$GUI_RtrEinstellungen$Par_CF4_EinheitenUmschaltungObjekt" );
         }
         public static Par_CF4_EinheitenUmschaltungObjekt Create( MELMENEX.jaltaLor.ProductData.Parameter parameter ) { return new Par_CF4_EinheitenUmschaltungObjekt( parameter ); }
 
@@ -283,7 +283,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
         private Par_CF4_DisplaySollwertVerstellung( MELMENEX.jaltaLor.ProductData.Parameter parameter ) : base() {
           base.ParentParameter = parameter;
           // Takes bits 2 and 3 of 0x7E (mask 0x0C, shift 2), room for values 0 to 3.
-          base.Initialize( 0x0000007Eu, AddressAttribute.COMMON, 1, 0x0C, 2, 0, ParameterType.DD_Menu, Var_CF4_DisplaySollwertVerstellung.Create(), (byte)0, true, (int)0x000000D6, "Text_DisplayanzeigeSollwertverstellungzeigt", "hlpTxt$GUI_RtrEinstellungen$Par_CF4_DisplaySollwertVerstellung" );
+          base.Initialize( 0x0000007Eu, AddressAttribute.None, 1, 0x0C, 2, 0, ParameterType.ENUM, Var_CF4_DisplaySollwertVerstellung.Create(), (byte)0, true, (int)0x000000D6, "Text_DisplayanzeigeSollwertverstellungzeigt", "hlpTxt$GUI_RtrEinstellungen$Par_CF4_DisplaySollwertVerstellung" );
         }
         /// <summary>
         /// Factory used by Pag_AnzeigeOptionen.Parameters at position 3.
@@ -311,7 +311,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
         private Par_CF1_Reglerfunktion( MELMENEX.jaltaLor.ProductData.Parameter parameter ) : base() {
           base.ParentParameter = parameter;
           // Bits 0 and 1 of 0x73 (mask 0x03, shift 0), room for exactly the four values 0 to 3.
-          base.Initialize( 0x00000073u, AddressAttribute.COMMON, 1, 0x03, 0, 1, ParameterType.DD_Menu, Var_CF1_Reglerfunktion.Create(), (byte)0, true, (int)0x00000069, "Text_Reglerfunktion", "hlpTxt$GUI_RtrEinstellungen$Par_CF1_Reglerfunktion" );
+          base.Initialize( 0x00000073u, AddressAttribute.None, 1, 0x03, 0, 1, ParameterType.ENUM, Var_CF1_Reglerfunktion.Create(), (byte)0, true, (int)0x00000069, "Text_Reglerfunktion", "hlpTxt$GUI_RtrEinstellungen$Par_CF1_Reglerfunktion" );
         }
         public static Par_CF1_Reglerfunktion Create( MELMENEX.jaltaLor.ProductData.Parameter parameter ) { return new Par_CF1_Reglerfunktion( parameter ); }
 
@@ -339,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
         private Par_CF1_UmschaltungHeizenKuehlen( MELMENEX.jaltaLor.ProductData.Parameter parameter ) : base() {
           base.ParentParameter = parameter;
           // Bit 2 of 0x73 (mask 0x04, shift 2).
-          base.Initialize( 0x00000073u, AddressAttribute.COMMON, 1, 0x04, 2, 0, ParameterType.DD_Menu, Var_CF1_UmschaltungHeizenKuehlen.Create(), (byte)0, true, (int)0x00000068, "Text_UmschaltungHeizenKuehlen", "hlpTxt$GUI_RtrEinstellungen$Par_CF1_UmschaltungHeizenKuehlen" );
+          base.Initialize( 0x00000073u, AddressAttribute.None, 1, 0x04, 2, 0, ParameterType.ENUM, Var_CF1_UmschaltungHeizenKuehlen.Create(), (byte)0, true, (int)0x00000068, "Text_UmschaltungHeizenKuehlen", "hlpTxt$GUI_RtrEinstellungen$Par_CF1_UmschaltungHeizenKuehlen" );
         }
         public static Par_CF1_UmschaltungHeizenKuehlen Create( MELMENEX.jaltaLor.ProductData.Parameter parameter ) { return new Par_CF1_UmschaltungHeizenKuehlen( parameter ); }
 
@@ -375,7 +375,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
         private Par_CF1_AusgabeStellgroesse( MELMENEX.jaltaLor.ProductData.Parameter parameter ) : base() {
           base.ParentParameter = parameter;
           // Bit 3 of 0x73 (mask 0x08, shift 3).
-          base.Initialize( 0x00000073u, AddressAttribute.COMMON, 1, 0x08, 3, 1, ParameterType.DD_Menu, Var_CF1_AusgabeStellgroesse.Create(), (byte)0, true, (int)0x00000067, "Text_AusgabeStellgroeßeHeizenundKuehlen", "hlpTxt$GUI_RtrEinstellungen$Par_CF1_AusgabeStellgroesse" );
+          base.Initialize( 0x00000073u, AddressAttribute.None, 1, 0x08, 3, 1, ParameterType.ENUM, Var_CF1_AusgabeStellgroesse.Create(), (byte)0, true, (int)0x00000067, "Text_AusgabeStellgroeßeHeizenundKuehlen", "hlpTxt$GUI_RtrEinstellungen$Par_CF1_AusgabeStellgroesse" );
         }
         public static Par_CF1_AusgabeStellgroesse Create( MELMENEX.jaltaLor.ProductData.Parameter parameter ) { return new Par_CF1_AusgabeStellgroesse( parameter ); }
 
@@ -410,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
         private Par_CF1_AusgabeStellgroesseZusatzstufe( MELMENEX.jaltaLor.ProductData.Parameter parameter ) : base() {
           base.ParentParameter = parameter;
           // Bit 7 of 0x73 (mask 0x80, shift 7), the highest bit on that address.
-          base.Initialize( 0x00000073u, AddressAttribute.COMMON, 1, 0x80, 7, 1, ParameterType.DD_Menu, Var_CF1_AusgabeStellgroesseZusatzstufe.Create(), (byte)0, true, (int)0x00000067, "Text_AusgabeStellgroeßeZusatzstufeHeizenundKuehlen", "hlpTxt$GUI_RtrEinstellungen$Par_CF1_AusgabeStellgroesseZusatzstufe" );
+          base.Initialize( 0x00000073u, AddressAttribute.None, 1, 0x80, 7, 1, ParameterType.ENUM, Var_CF1_AusgabeStellgroesseZusatzstufe.Create(), (byte)0, true, (int)0x00000067, "Text_AusgabeStellgroeßeZusatzstufeHeizenundKuehlen", "hlpTxt$GUI_RtrEinstellungen$Par_CF1_AusgabeStellgroesseZusatzstufe" );
         }
         public static Par_CF1_AusgabeStellgroesseZusatzstufe Create( MELMENEX.jaltaLor.ProductData.Parameter parameter ) { return new Par_CF1_AusgabeStellgroesseZusatzstufe( parameter ); }
 
@@ -449,7 +449,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           base.ParentParameter = parameter;
           // Bit 4 of 0x7A (mask 0x10, shift 4). Bit 6 of the same address belongs to the cooling
           // stage.
-          base.Initialize( 0x0000007Au, AddressAttribute.COMMON, 1, 0x10, 4, 0, ParameterType.DD_Menu, Var_StellAus_ZusatzHeizen.Create(), (byte)0, true, (int)0x000000AE, "Text_ZusatzstufeHeizen", "hlpTxt$GUI_RtrEinstellungen$Par_StellAus_ZusatzHeizen" );
+          base.Initialize( 0x0000007Au, AddressAttribute.None, 1, 0x10, 4, 0, ParameterType.ENUM, Var_StellAus_ZusatzHeizen.Create(), (byte)0, true, (int)0x000000AE, "Text_ZusatzstufeHeizen", "hlpTxt$GUI_RtrEinstellungen$Par_StellAus_ZusatzHeizen" );
         }
         public static Par_StellAus_ZusatzHeizen Create( MELMENEX.jaltaLor.ProductData.Parameter parameter ) { return new Par_StellAus_ZusatzHeizen( parameter ); }
 
@@ -486,7 +486,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
         private Par_StellAus_ZusatzKuehlen( MELMENEX.jaltaLor.ProductData.Parameter parameter ) : base() {
           base.ParentParameter = parameter;
           // Bit 6 of 0x7A (mask 0x40, shift 6).
-          base.Initialize( 0x0000007Au, AddressAttribute.COMMON, 1, 0x40, 6, 0, ParameterType.DD_Menu, Var_StellAus_ZusatzKuehlen.Create(), (byte)0, true, (int)0x000000AC, "Text_ZusatzstufeKuehlen", "hlpTxt$GUI_RtrEinstellungen$Par_StellAus_ZusatzKuehlen" );
+          base.Initialize( 0x0000007Au, AddressAttribute.None, 1, 0x40, 6, 0, ParameterType.ENUM, Var_StellAus_ZusatzKuehlen.Create(), (byte)0, true, (int)0x000000AC, "Text_ZusatzstufeKuehlen", "hlpTxt$GUI_RtrEinstellungen$Par_StellAus_ZusatzKuehlen" );
         }
         public static Par_StellAus_ZusatzKuehlen Create( MELMENEX.jaltaLor.ProductData.Parameter parameter ) { return new Par_StellAus_ZusatzKuehlen( parameter ); }
 

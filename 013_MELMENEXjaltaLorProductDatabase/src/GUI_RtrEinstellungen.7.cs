@@ -107,12 +107,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// 0 selects Text_Istwert.
 					base.Initialize(
 						126u,
-						AddressAttribute.Indirect,
+						AddressAttribute.None,
 						1u, 
 						3u,
 						(byte)0,
 						(object)0,
-						ParameterType.Enum,
+						ParameterType.ENUM,
 						Var_CF4_DisplayTemperatur.Create(),
 						(byte)0,
 						true,
@@ -152,12 +152,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The child pages below repeat this layout.
 				base.Initialize(
 					0u, 
-					AddressAttribute.Direct, 
+					AddressAttribute.None, 
 					1u, 
 					255u, 
 					(byte)0,
 					(object)null, 
-					ParameterType.Group, 
+					ParameterType.V_PAGE, 
 					(Variable)null,
 					(byte)0,
 					true,
@@ -273,12 +273,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Wichtige Paramter setzen
 						base.Initialize(
 							123u,
-							AddressAttribute.Indirect,
+							AddressAttribute.None,
 							1u, 
 							16u,
 							(byte)4,
 							(object)0,
-							ParameterType.Enum,
+							ParameterType.ENUM,
 							Var_CF3_AktuellenSollwertSenden.Create(),
 							(byte)0,
 							true,
@@ -330,12 +330,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Wichtige Paramter setzen
 						base.Initialize(
 							133u,
-							AddressAttribute.Indirect, 
+							AddressAttribute.None, 
 							2u, 
 							65535u,
 							(byte)0,
 							(object)5,
-							ParameterType.Unsigned,
+							ParameterType.V_CONST,
 							Var_ZyklSendenAktuelleSollTemperatur.Create(),
 							(byte)0,
 							true,
@@ -387,12 +387,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						base.Initialize(
 							116u,
-							AddressAttribute.Indirect,
+							AddressAttribute.None,
 							1u, 
 							8u,
 							(byte)3,
 							(object)0,
-							ParameterType.Enum,
+							ParameterType.ENUM,
 							Var_SollConf_SollTempBetriebsarten.Create(),
 							(byte)0,
 							true,
@@ -427,12 +427,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Wichtige Paramter setzen
 						base.Initialize(
 							116u,
-							AddressAttribute.Indirect,
+							AddressAttribute.None,
 							1u, 
 							6u,
 							(byte)1,
 							(object)2,
-							ParameterType.Enum,
+							ParameterType.ENUM,
 							Var_SollConf_VerteilungSollwerte.Create(),
 							(byte)0,
 							false,
@@ -539,12 +539,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Wichtige Paramter setzen
 						base.Initialize(
 							126u,
-							AddressAttribute.Indirect,
+							AddressAttribute.None,
 							1u, 
 							16u,
 							(byte)4,
 							(object)1,
-							ParameterType.Enum,
+							ParameterType.ENUM,
 							Var_CF4_SollwertVerstellungHeizenKuehlen.Create(),
 							(byte)0,
 							true,
@@ -600,12 +600,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					base.Initialize(
 						0u,
-						AddressAttribute.Direct,
+						AddressAttribute.None,
 						1u, 
 						255u,
 						(byte)0,
 						(object)null,
-						ParameterType.Group,
+						ParameterType.V_PAGE,
 						(Variable)null,
 						(byte)0,
 						true,
@@ -701,12 +701,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Wichtige Paramter setzen
 						base.Initialize(
 							124u,
-							AddressAttribute.Indirect,
+							AddressAttribute.None,
 							1u, 
 							15u,
 							(byte)0,
 							(object)3,
-							ParameterType.Enum,
+							ParameterType.ENUM,
 							Var_ManVerstAll_VerstellgrenzenAllgemein.Create(),
 							(byte)0,
 							true,
@@ -757,12 +757,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Wichtige Paramter setzen
 						base.Initialize(
 							125u,
-							AddressAttribute.Indirect,
+							AddressAttribute.None,
 							1u, 
 							240u,
 							(byte)4,
 							(object)3,
-							ParameterType.Unsigned,
+							ParameterType.V_CONST,
 							Var_VerstellgrenzenSpeziellKuehlen.Create(),
 							(byte)0,
 							true,
@@ -857,12 +857,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Wichtige Paramter setzen
 						base.Initialize(
 							125u,
-							AddressAttribute.Indirect,
+							AddressAttribute.None,
 							1u, 
 							15u,
 							(byte)0,
 							(object)3,
-							ParameterType.Unsigned,
+							ParameterType.V_CONST,
 							Var_VerstellgrenzenSpeziellHeizen.Create(),
 							(byte)0,
 							true,
@@ -954,12 +954,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Wichtige Paramter setzen
 						base.Initialize(
 							116u,
-							AddressAttribute.Indirect,
+							AddressAttribute.None,
 							1u, 
 							1u,
 							(byte)0,
 							(object)1,
-							ParameterType.Enum,
+							ParameterType.ENUM,
 							Var_SollConf_ResetManuelleVerstellung.Create(),
 							(byte)0,
 							true,
@@ -990,12 +990,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					base.Initialize(
 						0u,
-						AddressAttribute.Direct,
+						AddressAttribute.None,
 						1u, 
 						255u,
 						(byte)0,
 						(object)null,
-						ParameterType.Group,
+						ParameterType.V_PAGE,
 						(Variable)null,
 						(byte)0,
 						true,

@@ -36,7 +36,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The value type is RangeInteger, checked against the signed variable made
                         // below. The last two strings are the keys for the label and help text.
-                        this.Initialize(0x8a, 0, 1, 0xffL, 0, 0x19, MELMENEX.jaltaLor.PDBEnums.ParameterType.RangeInteger, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_BasisSolltemperatur2Kuehlen.Var_BasisSolltemperatur2Kuehlen.Create(), 0, true, 0x119, "Text_Basis_SolltemperaturKuehlenC", "hlpTxt$GUI_RtrEinstellungen$Par_BasisSolltemperatur2Kuehlen");
+                        this.Initialize(0x8a, 0, 1, 0xffL, 0, 0x19, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_BasisSolltemperatur2Kuehlen.Var_BasisSolltemperatur2Kuehlen.Create(), 0, true, 0x119, "Text_Basis_SolltemperaturKuehlenC", "hlpTxt$GUI_RtrEinstellungen$Par_BasisSolltemperatur2Kuehlen");
                     }
 
                     /// <summary>
@@ -109,7 +109,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Address 0x90 is used by no other setting shown here. The sixth argument
                         // 0x23 differs from those of the other cooling setpoints.
-                        this.Initialize(0x90, 0, 1, 0xffL, 0, 0x23, MELMENEX.jaltaLor.PDBEnums.ParameterType.RangeInteger, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_SolltemperaturHitzeschutz.Var_SolltemperaturHitzeschutz.Create(), 0, true, 0x15f, "Text_SolltemperaturHitzeschutzC", "hlpTxt$GUI_RtrEinstellungen$Par_SolltemperaturHitzeschutz");
+                        this.Initialize(0x90, 0, 1, 0xffL, 0, 0x23, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_SolltemperaturHitzeschutz.Var_SolltemperaturHitzeschutz.Create(), 0, true, 0x15f, "Text_SolltemperaturHitzeschutzC", "hlpTxt$GUI_RtrEinstellungen$Par_SolltemperaturHitzeschutz");
                     }
 
                     public static MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_SolltemperaturHitzeschutz Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -169,7 +169,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Par_SolltemperaturNachtKuehlenInkrementell. Only the sixth argument, the
                         // texts and the variable range differ, so the two describe one stored
                         // value in two forms.
-                        this.Initialize(0x8f, 0, 1, 0xffL, 0, 0x1d, MELMENEX.jaltaLor.PDBEnums.ParameterType.RangeInteger, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_SolltemperaturNachtKuehlenAbsolut.Var_SolltemperaturNachtKuehlenAbsolut.Create(), 0, true, 0x155, "Text_SolltemperaturNachtKuehlenEinstellungabsolutC", "hlpTxt$GUI_RtrEinstellungen$Par_SolltemperaturNachtKuehlenAbsolut");
+                        this.Initialize(0x8f, 0, 1, 0xffL, 0, 0x1d, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_SolltemperaturNachtKuehlenAbsolut.Var_SolltemperaturNachtKuehlenAbsolut.Create(), 0, true, 0x155, "Text_SolltemperaturNachtKuehlenEinstellungabsolutC", "hlpTxt$GUI_RtrEinstellungen$Par_SolltemperaturNachtKuehlenAbsolut");
                     }
 
                     public static MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_SolltemperaturNachtKuehlenAbsolut Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -234,7 +234,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The sixth argument is 4 here against 0x1d in the absolute form. A change
                         // to one of the pair therefore has to be matched in the other.
-                        this.Initialize(0x8f, 0, 1, 0xffL, 0, 4, MELMENEX.jaltaLor.PDBEnums.ParameterType.RangeInteger, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_SolltemperaturNachtKuehlenInkrementell.Var_SolltemperaturNachtKuehlenInkrementell.Create(), 0, true, 0x155, "Text_SolltemperaturNachtKuehlenEinstellunginkrementellK", "hlpTxt$GUI_RtrEinstellungen$Par_SolltemperaturNachtKuehlenInkrementell");
+                        this.Initialize(0x8f, 0, 1, 0xffL, 0, 4, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_SolltemperaturNachtKuehlenInkrementell.Var_SolltemperaturNachtKuehlenInkrementell.Create(), 0, true, 0x155, "Text_SolltemperaturNachtKuehlenEinstellunginkrementellK", "hlpTxt$GUI_RtrEinstellungen$Par_SolltemperaturNachtKuehlenInkrementell");
                     }
 
                     public static MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_SolltemperaturNachtKuehlenInkrementell Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -297,7 +297,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Shares 0x8e and 0x14b with Par_SolltemperaturStandbyKuehlenInkrementell;
                         // the sixth argument is 0x1b here.
-                        this.Initialize(0x8e, 0, 1, 0xffL, 0, 0x1b, MELMENEX.jaltaLor.PDBEnums.ParameterType.RangeInteger, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_SolltemperaturStandbyKuehlenAbsolut.Var_SolltemperaturStandbyKuehlenAbsolut.Create(), 0, true, 0x14b, "Text_SolltemperaturStandbyKuehlenEinstellungabsolutC", "hlpTxt$GUI_RtrEinstellungen$Par_SolltemperaturStandbyKuehlenAbsolut");
+                        this.Initialize(0x8e, 0, 1, 0xffL, 0, 0x1b, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_SolltemperaturStandbyKuehlenAbsolut.Var_SolltemperaturStandbyKuehlenAbsolut.Create(), 0, true, 0x14b, "Text_SolltemperaturStandbyKuehlenEinstellungabsolutC", "hlpTxt$GUI_RtrEinstellungen$Par_SolltemperaturStandbyKuehlenAbsolut");
                     }
 
                     public static MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_SolltemperaturStandbyKuehlenAbsolut Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -358,7 +358,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The sixth argument is 2, against 0x1b in the absolute form at the same
                         // address.
-                        this.Initialize(0x8e, 0, 1, 0xffL, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.RangeInteger, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_SolltemperaturStandbyKuehlenInkrementell.Var_SolltemperaturStandbyKuehlenInkrementell.Create(), 0, true, 0x14b, "Text_SolltemperaturStandbyKuehlenEinstellunginkrementellK", "hlpTxt$GUI_RtrEinstellungen$Par_SolltemperaturStandbyKuehlenInkrementell");
+                        this.Initialize(0x8e, 0, 1, 0xffL, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_SolltemperaturStandbyKuehlenInkrementell.Var_SolltemperaturStandbyKuehlenInkrementell.Create(), 0, true, 0x14b, "Text_SolltemperaturStandbyKuehlenEinstellunginkrementellK", "hlpTxt$GUI_RtrEinstellungen$Par_SolltemperaturStandbyKuehlenInkrementell");
                     }
 
                     public static MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_SolltemperaturStandbyKuehlenInkrementell Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -446,7 +446,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Application = application;
                 // Static type with address 0, no variable and no help-text key, so it groups other
                 // settings without holding a value of its own.
-                this.Initialize(0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 1, 1, 0xffL, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Static, null, 0, true, 100, "Text_Regelung", null);
+                this.Initialize(0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 1, 1, 0xffL, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 100, "Text_Regelung", null);
             }
 
             public static MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Regelung Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -502,7 +502,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Static grouping node with address 0, like its parent, but it carries a
                     // help-text key.
-                    this.Initialize(0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 1, 1, 0xffL, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Static, null, 0, true, 100, "Text_RegelungHeizen", "hlpTxt$GUI_RtrEinstellungen$Pag_RegelungHeizen");
+                    this.Initialize(0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 1, 1, 0xffL, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 100, "Text_RegelungHeizen", "hlpTxt$GUI_RtrEinstellungen$Pag_RegelungHeizen");
                 }
 
                 public static MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungHeizen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -556,7 +556,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Enumeration at address 120; its option values 1 to 5 are set in
                         // Var_ReglertypHeizen.
-                        this.Initialize(120, 0, 1, 7L, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungHeizen.Par_ReglertypHeizen.Var_ReglertypHeizen.Create(), 0, true, 150, "Text_ReglertypHeizen", "hlpTxt$GUI_RtrEinstellungen$Par_ReglertypHeizen");
+                        this.Initialize(120, 0, 1, 7L, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungHeizen.Par_ReglertypHeizen.Var_ReglertypHeizen.Create(), 0, true, 150, "Text_ReglertypHeizen", "hlpTxt$GUI_RtrEinstellungen$Par_ReglertypHeizen");
                     }
 
                     public static MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungHeizen.Par_ReglertypHeizen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -615,7 +615,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Unlike the other heating settings, there is no nonzero address; the
                         // first two arguments match those of the static pages.
-                        this.Initialize(0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 1, 1, 0xffL, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungHeizen.Par_StatusObjektHeizen.Var_StatusObjektHeizen.Create(), 0, true, 150, "Text_StatusobjektHeizen", "hlpTxt$GUI_RtrEinstellungen$Par_StatusObjektHeizen");
+                        this.Initialize(0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 1, 1, 0xffL, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungHeizen.Par_StatusObjektHeizen.Var_StatusObjektHeizen.Create(), 0, true, 150, "Text_StatusobjektHeizen", "hlpTxt$GUI_RtrEinstellungen$Par_StatusObjektHeizen");
                     }
 
                     public static MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungHeizen.Par_StatusObjektHeizen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -668,7 +668,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The fourth argument is 1 here, where the other settings pass 0xff or 7.
                         // The option values are only 0 and 1.
-                        this.Initialize(0x7a, 0, 1, 1L, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungHeizen.Par_StellAus_WirksinnHeizen.Var_StellAus_WirksinnHeizen.Create(), 0, true, 0xb2, "Text_WirksinnderStellgroeßefuerHeizen", "hlpTxt$GUI_RtrEinstellungen$Par_StellAus_WirksinnHeizen");
+                        this.Initialize(0x7a, 0, 1, 1L, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungHeizen.Par_StellAus_WirksinnHeizen.Var_StellAus_WirksinnHeizen.Create(), 0, true, 0xb2, "Text_WirksinnderStellgroeßefuerHeizen", "hlpTxt$GUI_RtrEinstellungen$Par_StellAus_WirksinnHeizen");
                     }
 
                     public static MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen.Pag_Regelung.Pag_RegelungHeizen.Par_StellAus_WirksinnHeizen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -97,7 +97,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Declared as the Options type, so its stored number comes from the option
                         // table of Var_CF3_StellgroesseDifferenzHeizen (0 to 3). The last two
                         // strings are the text key and the help text key.
-                        this.Initialize(123, AddressAttribute.None, 1, 3, 0, 0, ParameterType.Options, Var_CF3_StellgroesseDifferenzHeizen.Create(), 0, true, 185, "Text_StellgroeßendifferenzPIstetigfuerSendenderStellgroeßeHeizen", "hlpTxt$GUI_RtrEinstellungen$Par_CF3_StellgroesseDifferenzHeizen");
+                        this.Initialize(123, AddressAttribute.None, 1, 3, 0, 0, ParameterType.ENUM, Var_CF3_StellgroesseDifferenzHeizen.Create(), 0, true, 185, "Text_StellgroeßendifferenzPIstetigfuerSendenderStellgroeßeHeizen", "hlpTxt$GUI_RtrEinstellungen$Par_CF3_StellgroesseDifferenzHeizen");
                     }
                     /// <summary>
                     /// Static factory. It is the only way to build this setting from outside the
@@ -179,7 +179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // An unsigned setting whose variable object comes from
                         // Var_ReglerHeizenHysterese.
-                        this.Initialize(145, AddressAttribute.None, 1, 255, 0, 5, ParameterType.UnSigned, Var_ReglerHeizenHysterese.Create(), 0, true, 361, "Text_HystereseHeizen110K", "hlpTxt$GUI_RtrEinstellungen$Par_ReglerHeizenHysterese");
+                        this.Initialize(145, AddressAttribute.None, 1, 255, 0, 5, ParameterType.V_CONST, Var_ReglerHeizenHysterese.Create(), 0, true, 361, "Text_HystereseHeizen110K", "hlpTxt$GUI_RtrEinstellungen$Par_ReglerHeizenHysterese");
                     }
                     public static Par_ReglerHeizenHysterese Create(Parameter parameter)
                     {
@@ -239,7 +239,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // The arguments match the hysteresis setting except for the number in
                         // sixth place (15 here, 5 there), the variable object and the text keys.
-                        this.Initialize(145, AddressAttribute.None, 1, 255, 0, 15, ParameterType.UnSigned, Var_ReglerHeizenPAnteil.Create(), 0, true, 361, "Text_P_AnteilHeizen110K", "hlpTxt$GUI_RtrEinstellungen$Par_ReglerHeizenPAnteil");
+                        this.Initialize(145, AddressAttribute.None, 1, 255, 0, 15, ParameterType.V_CONST, Var_ReglerHeizenPAnteil.Create(), 0, true, 361, "Text_P_AnteilHeizen110K", "hlpTxt$GUI_RtrEinstellungen$Par_ReglerHeizenPAnteil");
                     }
                     public static Par_ReglerHeizenPAnteil Create(Parameter parameter)
                     {
@@ -297,7 +297,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Passes 100 in sixth place and 371 where the neighbouring settings pass
                         // 361 and 381.
-                        this.Initialize(146, AddressAttribute.None, 1, 255, 0, 100, ParameterType.UnSigned, Var_ReglerHeizenIAnteil.Create(), 0, true, 371, "Text_I_AnteilHeizenmin", "hlpTxt$GUI_RtrEinstellungen$Par_ReglerHeizenIAnteil");
+                        this.Initialize(146, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_ReglerHeizenIAnteil.Create(), 0, true, 371, "Text_I_AnteilHeizenmin", "hlpTxt$GUI_RtrEinstellungen$Par_ReglerHeizenIAnteil");
                     }
                     public static Par_ReglerHeizenIAnteil Create(Parameter parameter)
                     {
@@ -354,7 +354,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Passes 2 and 65535 where the single-byte settings here pass 1 and 255.
                         // It shares this pattern with the cyclic sending setting.
-                        this.Initialize(147, AddressAttribute.None, 2, 65535, 0, 15, ParameterType.UnSigned, Var_PWMZyklusHeizen.Create(), 0, true, 381, "Text_PWM_ZyklusHeizenmin", "hlpTxt$GUI_RtrEinstellungen$Par_PWMZyklusHeizen");
+                        this.Initialize(147, AddressAttribute.None, 2, 65535, 0, 15, ParameterType.V_CONST, Var_PWMZyklusHeizen.Create(), 0, true, 381, "Text_PWM_ZyklusHeizenmin", "hlpTxt$GUI_RtrEinstellungen$Par_PWMZyklusHeizen");
                     }
                     public static Par_PWMZyklusHeizen Create(Parameter parameter)
                     {
@@ -411,7 +411,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Same arguments as the PWM cycle up to the sixth place, where it passes
                         // 60 instead of 15.
-                        this.Initialize(147, AddressAttribute.None, 2, 65535, 0, 60, ParameterType.UnSigned, Var_ZyklSendenStellgroesseHeizen.Create(), 0, true, 381, "Text_zyklischesSendenStellgroeßeHeizenmin", "hlpTxt$GUI_RtrEinstellungen$Par_ZyklSendenStellgroesseHeizen");
+                        this.Initialize(147, AddressAttribute.None, 2, 65535, 0, 60, ParameterType.V_CONST, Var_ZyklSendenStellgroesseHeizen.Create(), 0, true, 381, "Text_zyklischesSendenStellgroeßeHeizenmin", "hlpTxt$GUI_RtrEinstellungen$Par_ZyklSendenStellgroesseHeizen");
                     }
                     public static Par_ZyklSendenStellgroesseHeizen Create(Parameter parameter)
                     {
@@ -471,7 +471,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Passes 255 in sixth place, while Par_MinStellgroesseHeizen passes 0
                         // there.
-                        this.Initialize(149, AddressAttribute.None, 1, 255, 0, 255, ParameterType.UnSigned, Var_MaxStellgroesseHeizen.Create(), 0, true, 391, "Text_maxStellgroeßeHeizen", "hlpTxt$GUI_RtrEinstellungen$Par_MaxStellgroesseHeizen");
+                        this.Initialize(149, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_MaxStellgroesseHeizen.Create(), 0, true, 391, "Text_maxStellgroeßeHeizen", "hlpTxt$GUI_RtrEinstellungen$Par_MaxStellgroesseHeizen");
                     }
                     public static Par_MaxStellgroesseHeizen Create(Parameter parameter)
                     {
@@ -530,7 +530,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         ParentParameter = parameter;
                         // The first argument is 150, next to the 149 of the maximum.
-                        this.Initialize(150, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_MinStellgroesseHeizen.Create(), 0, true, 401, "Text_minStellgroeßeHeizen", "hlpTxt$GUI_RtrEinstellungen$Par_MinStellgroesseHeizen");
+                        this.Initialize(150, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_MinStellgroesseHeizen.Create(), 0, true, 401, "Text_minStellgroeßeHeizen", "hlpTxt$GUI_RtrEinstellungen$Par_MinStellgroesseHeizen");
                     }
                     public static Par_MinStellgroesseHeizen Create(Parameter parameter)
                     {
@@ -588,7 +588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Unlike the other settings here, it passes false and a null help key. Its
                         // options come from Var_ManVerstAll_StetigHeizenMinGroesse.
-                        this.Initialize(124, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Options, Var_ManVerstAll_StetigHeizenMinGroesse.Create(), 0, false, 117, "Text_StetigreglerHeizenAusgabederminGroeße", null);
+                        this.Initialize(124, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_ManVerstAll_StetigHeizenMinGroesse.Create(), 0, false, 117, "Text_StetigreglerHeizenAusgabederminGroeße", null);
                     }
                     public static Par_ManVerstAll_StetigHeizenMinGroesse Create(Parameter parameter)
                     {
@@ -655,10 +655,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Pag_ZusatzstufeHeizen(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // Registered with AddressAttribute.Group and ParameterType.Object, with a null
+                    // Registered with AddressAttribute.None and ParameterType.Object, with a null
                     // variable and a null in sixth place, so the page holds no value of its own.
                     // Its content is the set of children built in Parameters.
-                    Initialize(0, AddressAttribute.Group, 1, 255, 0, null, ParameterType.Object, null, 0, true, 100, "Text_ZusatzstufeHeizen", "hlpTxt$GUI_RtrEinstellungen$Pag_ZusatzstufeHeizen");
+                    Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 100, "Text_ZusatzstufeHeizen", "hlpTxt$GUI_RtrEinstellungen$Pag_ZusatzstufeHeizen");
                 }
                 /// <summary>
                 /// Static factory that takes the owning parameter as parent.
@@ -725,7 +725,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // An Options setting whose values come from
                         // Var_StellAus_AusgabeZusatzHeizen. Its first argument is 122, while the
                         // heating page uses 123 and 124 for its option settings.
-                        this.Initialize(122, AddressAttribute.None, 1, 32, 5, 0, ParameterType.Options, Var_StellAus_AusgabeZusatzHeizen.Create(), 0, true, 173, "Text_AusgabeZusatzstufeHeizen", "hlpTxt$GUI_RtrEinstellungen$Par_StellAus_AusgabeZusatzHeizen");
+                        this.Initialize(122, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_StellAus_AusgabeZusatzHeizen.Create(), 0, true, 173, "Text_AusgabeZusatzstufeHeizen", "hlpTxt$GUI_RtrEinstellungen$Par_StellAus_AusgabeZusatzHeizen");
                     }
                     public static Par_StellAus_AusgabeZusatzHeizen Create(Parameter parameter)
                     {

@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     private GUI_RtrEinstellungen(Channel channel)
     {
       Channel = channel;
-      Initialize(1, AppType.Automation, 45056, 192, "Text_Aktiv", "hlpTxt$GUI_RtrEinstellungen");
+      Initialize(1, AppType.Standard, 45056, 192, "Text_Aktiv", "hlpTxt$GUI_RtrEinstellungen");
     }
 
     /// <summary>
@@ -46,7 +46,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Initialize takes this object's fixed settings. The leading number reappears as the
         // eleventh argument, and two classes can share it when their Exists conditions never hold
         // together.
-        Initialize(0, true, false, true, false, true, false, true, 3, ObjectType.Switch, 0, "Text_RegelungEinAus", null); 
+        Initialize(0, true, false, true, false, true, false, true, 3, ObjectType.Bit, 0, "Text_RegelungEinAus", null); 
       }
       public static Obj_RegelungSchalten Create(Application application)
       {
@@ -73,7 +73,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // With no Exists override, this object's presence follows the CommunicationObject default
         // rather than this application's parameters.
-        Initialize(6, true, false, false, false, true, false, true, 3, ObjectType.Temperature3Byte, 6, "Text_Ist_Temperatur", null); 
+        Initialize(6, true, false, false, false, true, false, true, 3, ObjectType.U24, 6, "Text_Ist_Temperatur", null); 
       }
       public static Obj_ExterneIstTemperatur Create(Application application)
       {
@@ -88,7 +88,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Like the external actual temperature, this fault object has no Exists override, and its
         // switch type is fixed by Initialize.
-        Initialize(7, true, false, true, false, false, true, true, 3, ObjectType.Switch, 7, "Text_StoerungIst_Temperatur", null); 
+        Initialize(7, true, false, true, false, false, true, true, 3, ObjectType.Bit, 7, "Text_StoerungIst_Temperatur", null); 
       }
       public static Obj_StoerungExterneIstTemperatur Create(Application application)
       {
@@ -103,7 +103,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // The current setpoint likewise keeps the default presence, and because Type is not
         // overridden its temperature type never changes with configuration.
-        Initialize(8, true, false, true, false, false, true, true, 3, ObjectType.Temperature3Byte, 8, "Text_aktuellerSollwert_0", null); 
+        Initialize(8, true, false, true, false, false, true, true, 3, ObjectType.U24, 8, "Text_aktuellerSollwert_0", null); 
       }
       public static Obj_AktuellerSollwert Create(Application application)
       {
@@ -116,7 +116,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_FrostHitzeSchutz(Application application)
       {
         Application = application;
-        Initialize(1, true, false, true, false, true, true, true, 3, ObjectType.Switch, 1, "Text_Frost_Hitzeschutz", null); 
+        Initialize(1, true, false, true, false, true, true, true, 3, ObjectType.Bit, 1, "Text_Frost_Hitzeschutz", null); 
       }
       public static Obj_FrostHitzeSchutz Create(Application application)
       {
@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_Komfort(Application application)
       {
         Application = application;
-        Initialize(3, true, false, true, false, true, true, true, 3, ObjectType.Switch, 3, "Text_Komfort", null); 
+        Initialize(3, true, false, true, false, true, true, true, 3, ObjectType.Bit, 3, "Text_Komfort", null); 
       }
       public static Obj_Komfort Create(Application application)
       {
@@ -167,7 +167,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_NachtBetrieb(Application application)
       {
         Application = application;
-        Initialize(2, true, false, true, false, true, true, true, 3, ObjectType.Switch, 2, "Text_Nachtbetrieb", null); 
+        Initialize(2, true, false, true, false, true, true, true, 3, ObjectType.Bit, 2, "Text_Nachtbetrieb", null); 
       }
       public static Obj_NachtBetrieb Create(Application application)
       {
@@ -193,7 +193,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Betriebsart and its overlaying counterpart carry an unsigned one-byte value rather than
         // a switch.
-        Initialize(4, true, false, true, false, true, true, true, 3, ObjectType.Value1ByteUnsigned, 4, "Text_Betriebsart", null); 
+        Initialize(4, true, false, true, false, true, true, true, 3, ObjectType.U8, 4, "Text_Betriebsart", null); 
       }
       public static Obj_Betriebsart Create(Application application)
       {
@@ -217,7 +217,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_BetriebsartUeberlagert(Application application)
       {
         Application = application;
-        Initialize(5, true, false, true, false, true, true, true, 3, ObjectType.Value1ByteUnsigned, 5, "Text_Betriebsartueberlagert", null); 
+        Initialize(5, true, false, true, false, true, true, true, 3, ObjectType.U8, 5, "Text_Betriebsartueberlagert", null); 
       }
       public static Obj_BetriebsartUeberlagert Create(Application application)
       {
@@ -243,7 +243,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Shares number 20 with Obj_StellgroesseHeizen, and the two Exists rules keep at most one
         // of them present.
-        Initialize(20, true, false, true, false, false, true, true, 3, ObjectType.Switch, 20, "Text_StellgroeßeHeizenundKuehlen", null); 
+        Initialize(20, true, false, true, false, false, true, true, 3, ObjectType.Bit, 20, "Text_StellgroeßeHeizenundKuehlen", null); 
       }
       public static Obj_StellgroesseHeizenKuehlen Create(Application application)
       {
@@ -269,12 +269,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Values 1, 2 and 4 give PwmSwitch. Value 0, value 3, any other value or a hidden
           // parameter falls through to Switch, the same type passed to Initialize.
           if(this.Application.Parameters[45].Parameters[0].Parameters[1].Exists && Convert.ToInt64(this.Application.Parameters[45].Parameters[0].Parameters[1].ParameterValue) == 1)
-					  return ObjectType.PwmSwitch;
+					  return ObjectType.Bit;
           if(this.Application.Parameters[45].Parameters[0].Parameters[1].Exists && Convert.ToInt64(this.Application.Parameters[45].Parameters[0].Parameters[1].ParameterValue) == 2)
-					  return ObjectType.PwmSwitch;
+					  return ObjectType.Bit;
           if(this.Application.Parameters[45].Parameters[0].Parameters[1].Exists && Convert.ToInt64(this.Application.Parameters[45].Parameters[0].Parameters[1].ParameterValue) == 4)
-					  return ObjectType.PwmSwitch;
-          return ObjectType.Switch;
+					  return ObjectType.Bit;
+          return ObjectType.Bit;
         }
       }
     }
@@ -284,7 +284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_StellgroesseHeizen(Application application)
       {
         Application = application;
-        Initialize(20, true, false, true, false, false, true, true, 3, ObjectType.Switch, 20, "Text_StellgroeßeHeizen", null); 
+        Initialize(20, true, false, true, false, false, true, true, 3, ObjectType.Bit, 20, "Text_StellgroeßeHeizen", null); 
       }
       public static Obj_StellgroesseHeizen Create(Application application)
       {
@@ -309,12 +309,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Same type rule as the combined output, reading the same Pag_Regelung child, so both
           // variants of number 20 switch to PwmSwitch together.
           if(this.Application.Parameters[45].Parameters[0].Parameters[1].Exists && Convert.ToInt64(this.Application.Parameters[45].Parameters[0].Parameters[1].ParameterValue) == 1)
-					  return ObjectType.PwmSwitch;
+					  return ObjectType.Bit;
           if(this.Application.Parameters[45].Parameters[0].Parameters[1].Exists && Convert.ToInt64(this.Application.Parameters[45].Parameters[0].Parameters[1].ParameterValue) == 2)
-					  return ObjectType.PwmSwitch;
+					  return ObjectType.Bit;
           if(this.Application.Parameters[45].Parameters[0].Parameters[1].Exists && Convert.ToInt64(this.Application.Parameters[45].Parameters[0].Parameters[1].ParameterValue) == 4)
-					  return ObjectType.PwmSwitch;
-          return ObjectType.Switch;
+					  return ObjectType.Bit;
+          return ObjectType.Bit;
         }
       }
     }
@@ -324,7 +324,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_StatusHeizen(Application application)
       {
         Application = application;
-        Initialize(25, true, false, true, false, false, true, true, 3, ObjectType.Switch, 25, "Text_StatusHeizen", null); 
+        Initialize(25, true, false, true, false, false, true, true, 3, ObjectType.Bit, 25, "Text_StatusHeizen", null); 
       }
       public static Obj_StatusHeizen Create(Application application)
       {
@@ -349,7 +349,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
         // Shares number 22 with Obj_ZusatzstufeHeizen.
-        Initialize(22, true, false, true, false, false, true, true, 3, ObjectType.Switch, 22, "Text_ZusatzstufeHeizenundKuehlen", null); 
+        Initialize(22, true, false, true, false, false, true, true, 3, ObjectType.Bit, 22, "Text_ZusatzstufeHeizenundKuehlen", null); 
       }
       public static Obj_ZusatzstufeHeizenKuehlen Create(Application application)
       {
@@ -374,8 +374,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The extra stage's type comes from Pag_Regelung child 1 and then its child 0. Only
           // value 1 gives PwmSwitch.
           if(this.Application.Parameters[45].Parameters[1].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[45].Parameters[1].Parameters[0].ParameterValue) == 1)
-					  return ObjectType.PwmSwitch;
-          return ObjectType.Switch;
+					  return ObjectType.Bit;
+          return ObjectType.Bit;
         }
       }
     }
@@ -385,7 +385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_ZusatzstufeHeizen(Application application)
       {
         Application = application;
-        Initialize(22, true, false, true, false, false, true, true, 3, ObjectType.Switch, 22, "Text_ZusatzstufeHeizen", null); 
+        Initialize(22, true, false, true, false, false, true, true, 3, ObjectType.Bit, 22, "Text_ZusatzstufeHeizen", null); 
       }
       public static Obj_ZusatzstufeHeizen Create(Application application)
       {
@@ -411,8 +411,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Same rule as the combined extra stage, so both variants of number 22 always report the
           // same type.
           if(this.Application.Parameters[45].Parameters[1].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[45].Parameters[1].Parameters[0].ParameterValue) == 1)
-					  return ObjectType.PwmSwitch;
-          return ObjectType.Switch;
+					  return ObjectType.Bit;
+          return ObjectType.Bit;
         }
       }
     }
@@ -423,7 +423,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
         // Number 21 belongs to this cooling output alone among the classes here.
-        Initialize(21, true, false, true, false, false, true, true, 3, ObjectType.Switch, 21, "Text_StellgroeßeKuehlen", null); 
+        Initialize(21, true, false, true, false, false, true, true, 3, ObjectType.Bit, 21, "Text_StellgroeßeKuehlen", null); 
       }
       public static Obj_StellgroesseKuehlen Create(Application application)
       {

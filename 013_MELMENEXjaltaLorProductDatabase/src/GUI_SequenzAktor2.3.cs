@@ -63,9 +63,9 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 					Var_WertEndeSequenz_LichtszenenNummer.Create(),
 					0,
 					true,
-					indexPath: 20,
-					textNameTag: "Text_WertamEndederSequenz",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_WertEndeSequenz_LichtszenenNummer"
+					20,
+					"Text_WertamEndederSequenz",
+					"hlpTxt$GUI_SequenzAktor2$Par_WertEndeSequenz_LichtszenenNummer"
 					);
 			}
 
@@ -206,9 +206,9 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 					Var_WertEndeSequenz_2ByteFloat.Create(),
 					0,
 					true,
-					indexPath: 21,
-					textNameTag: "Text_WertamEndederSequenz",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_WertEndeSequenz_2ByteFloat"
+					21,
+					"Text_WertamEndederSequenz",
+					"hlpTxt$GUI_SequenzAktor2$Par_WertEndeSequenz_2ByteFloat"
 					);
 			}
 
@@ -275,9 +275,9 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 					Var_WertEndeSequenz_2ByteUnsigned.Create(),
 					0,
 					true,
-					indexPath: 22,
-					textNameTag: "Text_WertamEndederSequenz",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_WertEndeSequenz_2ByteUnsigned"
+					22,
+					"Text_WertamEndederSequenz",
+					"hlpTxt$GUI_SequenzAktor2$Par_WertEndeSequenz_2ByteUnsigned"
 					);
 			}
 
@@ -367,8 +367,8 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				null,
 				0,
 				true,
-				indexPath: 100,
-				textNameTag: "Text_ParameterSequenzfolge1"
+				100,
+				"Text_ParameterSequenzfolge1"
 				);
 		}
 
@@ -448,9 +448,9 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 					Var_WertSequenz1_1Bit.Create(),
 					0,
 					true,
-					indexPath: 30,
-					textNameTag: "Text_Wertder1Sequenz",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_1Bit"
+					30,
+					"Text_Wertder1Sequenz",
+					"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_1Bit"
 					);
 			}
 
@@ -521,9 +521,9 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 					Var_WertSequenz1_1ByteProzent.Create(),
 					0,
 					true,
-					indexPath: 31,
-					textNameTag: "Text_Wertder1Sequenz",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_1ByteProzent"
+					31,
+					"Text_Wertder1Sequenz",
+					"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_1ByteProzent"
 					);
 			}
 
@@ -605,9 +605,9 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 					Var_WertSequenz1_1Byte0_255.Create(),
 					0,
 					true,
-					indexPath: 32,
-					textNameTag: "Text_Wertder1Sequenz",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_1Byte0_255"
+					32,
+					"Text_Wertder1Sequenz",
+					"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_1Byte0_255"
 					);
 			}
 
@@ -672,9 +672,9 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 					Var_WertSequenz1_LichtszenenNummer.Create(),
 					0,
 					true,
-					indexPath: 33,
-					textNameTag: "Text_Wertder1Sequenz",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_LichtszenenNummer"
+					33,
+					"Text_Wertder1Sequenz",
+					"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_LichtszenenNummer"
 					);
 			}
 
@@ -807,9 +807,9 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 					Var_WertSequenz1_2ByteFloat.Create(),
 					0,
 					true,
-					indexPath: 34,
-					textNameTag: "Text_Wertder1Sequenz",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_2ByteFloat"
+					34,
+					"Text_Wertder1Sequenz",
+					"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_2ByteFloat"
 					);
 			}
 
@@ -875,9 +875,9 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 					Var_WertSequenz1_2ByteUnsigned.Create(),
 					0,
 					true,
-					indexPath: 35,
-					textNameTag: "Text_Wertder1Sequenz",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_2ByteUnsigned"
+					35,
+					"Text_Wertder1Sequenz",
+					"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_2ByteUnsigned"
 					);
 			}
 
@@ -945,9 +945,9 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 					Var_DauerSequenz1.Create(),
 					0,
 					true,
-					indexPath: 36,
-					textNameTag: "Text_Dauerder1Sequenzs",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_DauerSequenz1"
+					36,
+					"Text_Dauerder1Sequenzs",
+					"hlpTxt$GUI_SequenzAktor2$Par_DauerSequenz1"
 					);
 			}
 
@@ -1015,8 +1015,8 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				null,
 				0,
 				true,
-				indexPath: 200,
-				textNameTag: "Text_ParameterSequenzfolge2"
+				200,
+				"Text_ParameterSequenzfolge2"
 				);
 		}
 

@@ -44,19 +44,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // the two enables sit at different bits of one byte. startValue 0 corresponds
                     // to Text_deaktiviert in the variable below.
                     base.Initialize(
-                        blockOffset			: 245,
-                        blockAddr			: 0X0,
-                        parameterLength		: 1,
-                        maxValue			: 4,
-                        shift				: 2,
-                        startValue			: 0,
-                        type				: ParameterType.ENUM,
-                        variable			: Var_AktorC_Szene6.Create(),
-                        variabelShift		: 0,
-                        enableStartValue	: true,
-                        textId				: 1020,
-                        text				: "Text_AktorgruppeC",
-                        parameterKeyNameHelp: "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene6"
+                        245,
+                        0X0,
+                        1,
+                        4,
+                        2,
+                        0,
+                        ParameterType.ENUM,
+                        Var_AktorC_Szene6.Create(),
+                        0,
+                        true,
+                        1020,
+                        "Text_AktorgruppeC",
+                        "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene6"
 
                     );
                 }
@@ -152,19 +152,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // startValue 1 is the value paired with Text_Ein in the variable below, so a
                     // new scene defaults to on.
                     base.Initialize(
-                        blockOffset			: 251,
-                        blockAddr			: 0X0,
-                        parameterLength		: 1,
-                        maxValue			: 1,
-                        shift				: 0,
-                        startValue			: 1,
-                        type				: ParameterType.ENUM,
-                        variable			: Var_Wert_Szene6_AktorC_Schalten.Create(),
-                        variabelShift		: 0,
-                        enableStartValue	: true,
-                        textId				: 1101,
-                        text				: "Text_Wert",
-                        parameterKeyNameHelp: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_Schalten"
+                        251,
+                        0X0,
+                        1,
+                        1,
+                        0,
+                        1,
+                        ParameterType.ENUM,
+                        Var_Wert_Szene6_AktorC_Schalten.Create(),
+                        0,
+                        true,
+                        1101,
+                        "Text_Wert",
+                        "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_Schalten"
 
                     );
                 }
@@ -255,19 +255,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same position, length and limit as the on/off variant. startValue 0
                     // corresponds to Text_Auf below, so a new scene defaults to up.
                     base.Initialize(
-                        blockOffset			: 251,
-                        blockAddr			: 0X0,
-                        parameterLength		: 1,
-                        maxValue			: 1,
-                        shift				: 0,
-                        startValue			: 0,
-                        type				: ParameterType.ENUM,
-                        variable			: Var_Wert_Szene6_AktorC_Jalousie.Create(),
-                        variabelShift		: 0,
-                        enableStartValue	: true,
-                        textId				: 1102,
-                        text				: "Text_Wert",
-                        parameterKeyNameHelp: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_Jalousie"
+                        251,
+                        0X0,
+                        1,
+                        1,
+                        0,
+                        0,
+                        ParameterType.ENUM,
+                        Var_Wert_Szene6_AktorC_Jalousie.Create(),
+                        0,
+                        true,
+                        1102,
+                        "Text_Wert",
+                        "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_Jalousie"
 
                     );
                 }
@@ -348,19 +348,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // restricts entry to 0–100. The type is Value rather than Selection, so a
                     // number is entered instead of picked from options.
                     base.Initialize(
-                        blockOffset			: 251,
-                        blockAddr			: 0X0,
-                        parameterLength		: 1,
-                        maxValue			: 255,
-                        shift				: 0,
-                        startValue			: 0,
-                        type				: ParameterType.V_CONST,
-                        variable			: Var_Wert_Szene6_AktorC_1ByteProzent.Create(),
-                        variabelShift		: 0,
-                        enableStartValue	: true,
-                        textId				: 1103,
-                        text				: "Text_WertProzent",
-                        parameterKeyNameHelp: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_1ByteProzent"
+                        251,
+                        0X0,
+                        1,
+                        255,
+                        0,
+                        0,
+                        ParameterType.V_CONST,
+                        Var_Wert_Szene6_AktorC_1ByteProzent.Create(),
+                        0,
+                        true,
+                        1103,
+                        "Text_WertProzent",
+                        "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_1ByteProzent"
 
                     );
                 }
@@ -410,8 +410,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // parameter's raw maxValue of 255, and the factor set next bridges the
                         // two.
                         base.Initialize(
-                            minValue	: 0,
-                            maxValue	: 100
+                            0,
+                            100
                        );
                         // The factor ties the two ranges together: 100 × 2.55 = 255, the
                         // parameter's maxValue, and 0 × 2.55 = 0. A middle value such as 50 gives
@@ -445,19 +445,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same position and raw limit as the percent variant, but no factor is set on
                     // its variable, so the entered number and the raw limit share the range 0–255.
                     base.Initialize(
-                        blockOffset			: 251,
-                        blockAddr			: 0X0,
-                        parameterLength		: 1,
-                        maxValue			: 255,
-                        shift				: 0,
-                        startValue			: 0,
-                        type				: ParameterType.V_CONST,
-                        variable			: Var_Wert_Szene6_AktorC_1Byte0_255.Create(),
-                        variabelShift		: 0,
-                        enableStartValue	: true,
-                        textId				: 1104,
-                        text				: "Text_Wert",
-                        parameterKeyNameHelp: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_1Byte0_255"
+                        251,
+                        0X0,
+                        1,
+                        255,
+                        0,
+                        0,
+                        ParameterType.V_CONST,
+                        Var_Wert_Szene6_AktorC_1Byte0_255.Create(),
+                        0,
+                        true,
+                        1104,
+                        "Text_Wert",
+                        "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_1Byte0_255"
 
                     );
                 }
@@ -503,8 +503,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // min 0 and max 255 match the parameter's maxValue one to one. This is the
                         // unscaled counterpart of the percent variable above.
                         base.Initialize(
-                            minValue	: 0,
-                            maxValue	: 255
+                            0,
+                            255
                        );
                     }
                     public static Var_Wert_Szene6_AktorC_1Byte0_255 Create()
@@ -534,19 +534,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // use. They never show together because each answers to a different selector
                     // value. The raw maxValue of 65535 is the largest value two bytes can hold.
                     base.Initialize(
-                        blockOffset			: 250,
-                        blockAddr			: 0X0,
-                        parameterLength		: 2,
-                        maxValue			: 65535,
-                        shift				: 0,
-                        startValue			: 0,
-                        type				: ParameterType.V_CONST,
-                        variable			: Var_Wert_Szene6_AktorC_2ByteUnsigned.Create(),
-                        variabelShift		: 0,
-                        enableStartValue	: true,
-                        textId				: 1105,
-                        text				: "Text_Wert",
-                        parameterKeyNameHelp: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_2ByteUnsigned"
+                        250,
+                        0X0,
+                        2,
+                        65535,
+                        0,
+                        0,
+                        ParameterType.V_CONST,
+                        Var_Wert_Szene6_AktorC_2ByteUnsigned.Create(),
+                        0,
+                        true,
+                        1105,
+                        "Text_Wert",
+                        "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_2ByteUnsigned"
 
                     );
                 }
@@ -591,8 +591,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The range 0 to 65535 equals 2^16 − 1 at the top and matches the
                         // parameter's raw maxValue exactly, with no factor.
                         base.Initialize(
-                            minValue	: 0,
-                            maxValue	: 65535
+                            0,
+                            65535
                        );
                     }
                     public static Var_Wert_Szene6_AktorC_2ByteUnsigned Create()
@@ -623,19 +623,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // the float variable below limits entry to -5 to 5. startValue 0 lies in the
                     // middle of that range.
                     base.Initialize(
-                        blockOffset			: 250,
-                        blockAddr			: 0X0,
-                        parameterLength		: 2,
-                        maxValue			: 65535,
-                        shift				: 0,
-                        startValue			: 0,
-                        type				: ParameterType.DPT,
-                        variable			: Var_Wert_Szene6_AktorC_TempRel.Create(),
-                        variabelShift		: 0,
-                        enableStartValue	: true,
-                        textId				: 1106,
-                        text				: "Text_Wert",
-                        parameterKeyNameHelp: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_TempRel"
+                        250,
+                        0X0,
+                        2,
+                        65535,
+                        0,
+                        0,
+                        ParameterType.DPT,
+                        Var_Wert_Szene6_AktorC_TempRel.Create(),
+                        0,
+                        true,
+                        1106,
+                        "Text_Wert",
+                        "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_TempRel"
 
                     );
                 }
@@ -679,8 +679,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The range -5 to 5 is symmetric around zero, unlike the absolute variant,
                         // whose range is offset toward positive values.
                         base.Initialize(
-                            minValue	: -5f,
-                            maxValue	: 5f
+                            -5f,
+                            5f
                        );
                     }
                     public static Var_Wert_Szene6_AktorC_TempRel Create()
@@ -711,19 +711,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 20. This is the only value variant here that starts above zero apart from
                     // the on/off entries.
                     base.Initialize(
-                        blockOffset			: 250,
-                        blockAddr			: 0X0,
-                        parameterLength		: 2,
-                        maxValue			: 65535,
-                        shift				: 0,
-                        startValue			: 20,
-                        type				: ParameterType.DPT,
-                        variable			: Var_Wert_Szene6_AktorC_TempAbs.Create(),
-                        variabelShift		: 0,
-                        enableStartValue	: true,
-                        textId				: 1107,
-                        text				: "Text_Wert",
-                        parameterKeyNameHelp: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_TempAbs"
+                        250,
+                        0X0,
+                        2,
+                        65535,
+                        0,
+                        20,
+                        ParameterType.DPT,
+                        Var_Wert_Szene6_AktorC_TempAbs.Create(),
+                        0,
+                        true,
+                        1107,
+                        "Text_Wert",
+                        "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorC_TempAbs"
 
                     );
                 }
@@ -768,8 +768,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Entry range -33.5 to 93.5. The start value 20 given in the parameter
                         // falls inside it.
                         base.Initialize(
-                            minValue	: -33.5f,
-                            maxValue	: 93.5f
+                            -33.5f,
+                            93.5f
                        );
                     }
                     public static Var_Wert_Szene6_AktorC_TempAbs Create()
@@ -800,19 +800,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 1 << 3 with shift 3, one bit above group C's 1 << 2. The text key differs,
                     // Text_AktorgruppeD instead of Text_AktorgruppeC.
                     base.Initialize(
-                        blockOffset			: 245,
-                        blockAddr			: 0X0,
-                        parameterLength		: 1,
-                        maxValue			: 8,
-                        shift				: 3,
-                        startValue			: 0,
-                        type				: ParameterType.ENUM,
-                        variable			: Var_AktorD_Szene6.Create(),
-                        variabelShift		: 0,
-                        enableStartValue	: true,
-                        textId				: 1020,
-                        text				: "Text_AktorgruppeD",
-                        parameterKeyNameHelp: "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene6"
+                        245,
+                        0X0,
+                        1,
+                        8,
+                        3,
+                        0,
+                        ParameterType.ENUM,
+                        Var_AktorD_Szene6.Create(),
+                        0,
+                        true,
+                        1020,
+                        "Text_AktorgruppeD",
+                        "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene6"
 
                     );
                 }
@@ -889,19 +889,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // startValue 1 is the value paired with Text_Ein, as for group C. maxValue 1
                     // at shift 0 keeps the raw value at 0 or 1.
                     base.Initialize(
-                        blockOffset			: 253,
-                        blockAddr			: 0X0,
-                        parameterLength		: 1,
-                        maxValue			: 1,
-                        shift				: 0,
-                        startValue			: 1,
-                        type				: ParameterType.ENUM,
-                        variable			: Var_Wert_Szene6_AktorD_Schalten.Create(),
-                        variabelShift		: 0,
-                        enableStartValue	: true,
-                        textId				: 1101,
-                        text				: "Text_Wert",
-                        parameterKeyNameHelp: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_Schalten"
+                        253,
+                        0X0,
+                        1,
+                        1,
+                        0,
+                        1,
+                        ParameterType.ENUM,
+                        Var_Wert_Szene6_AktorD_Schalten.Create(),
+                        0,
+                        true,
+                        1101,
+                        "Text_Wert",
+                        "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_Schalten"
 
                     );
                 }
@@ -981,19 +981,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // startValue 0 corresponds to Text_Auf, so a new scene defaults to up,
                     // matching group C.
                     base.Initialize(
-                        blockOffset			: 253,
-                        blockAddr			: 0X0,
-                        parameterLength		: 1,
-                        maxValue			: 1,
-                        shift				: 0,
-                        startValue			: 0,
-                        type				: ParameterType.ENUM,
-                        variable			: Var_Wert_Szene6_AktorD_Jalousie.Create(),
-                        variabelShift		: 0,
-                        enableStartValue	: true,
-                        textId				: 1102,
-                        text				: "Text_Wert",
-                        parameterKeyNameHelp: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_Jalousie"
+                        253,
+                        0X0,
+                        1,
+                        1,
+                        0,
+                        0,
+                        ParameterType.ENUM,
+                        Var_Wert_Szene6_AktorD_Jalousie.Create(),
+                        0,
+                        true,
+                        1102,
+                        "Text_Wert",
+                        "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_Jalousie"
 
                     );
                 }
@@ -1072,19 +1072,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The raw limit is the full byte at offset 253, while the variable restricts
                     // entry to 0–100. This is the same arrangement as the group-C percent entry.
                     base.Initialize(
-                        blockOffset			: 253,
-                        blockAddr			: 0X0,
-                        parameterLength		: 1,
-                        maxValue			: 255,
-                        shift				: 0,
-                        startValue			: 0,
-                        type				: ParameterType.V_CONST,
-                        variable			: Var_Wert_Szene6_AktorD_1ByteProzent.Create(),
-                        variabelShift		: 0,
-                        enableStartValue	: true,
-                        textId				: 1103,
-                        text				: "Text_WertProzent",
-                        parameterKeyNameHelp: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_1ByteProzent"
+                        253,
+                        0X0,
+                        1,
+                        255,
+                        0,
+                        0,
+                        ParameterType.V_CONST,
+                        Var_Wert_Szene6_AktorD_1ByteProzent.Create(),
+                        0,
+                        true,
+                        1103,
+                        "Text_WertProzent",
+                        "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_1ByteProzent"
 
                     );
                 }
@@ -1128,8 +1128,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The entry range is 0–100, matched to the raw byte by the factor set
                         // next.
                         base.Initialize(
-                            minValue	: 0,
-                            maxValue	: 100
+                            0,
+                            100
                        );
                         // 100 × 2.55 = 255 maps the top of the entry range onto the parameter's
                         // maxValue 255, and 0 maps to 0, the same scaling as for group C.
@@ -1159,19 +1159,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Plain byte 0–255 for group D at offset 253, the counterpart of the group-C
                     // 1Byte0_255 entry at offset 251, with the same textId 1104.
                     base.Initialize(
-                        blockOffset			: 253,
-                        blockAddr			: 0X0,
-                        parameterLength		: 1,
-                        maxValue			: 255,
-                        shift				: 0,
-                        startValue			: 0,
-                        type				: ParameterType.V_CONST,
-                        variable			: Var_Wert_Szene6_AktorD_1Byte0_255.Create(),
-                        variabelShift		: 0,
-                        enableStartValue	: true,
-                        textId				: 1104,
-                        text				: "Text_Wert",
-                        parameterKeyNameHelp: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_1Byte0_255"
+                        253,
+                        0X0,
+                        1,
+                        255,
+                        0,
+                        0,
+                        ParameterType.V_CONST,
+                        Var_Wert_Szene6_AktorD_1Byte0_255.Create(),
+                        0,
+                        true,
+                        1104,
+                        "Text_Wert",
+                        "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_1Byte0_255"
 
                     );
                 }

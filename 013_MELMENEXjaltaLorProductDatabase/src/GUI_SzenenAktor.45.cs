@@ -8,6 +8,7 @@
  * base.Application.Parameters on every call, so those positions must stay stable.
  */
 using System;
+using MELMENEX.jaltaLor.PDBEnums;
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
     public partial class GUI_SzenenAktor : MELMENEX.jaltaLor.ProductData.GenericApplication

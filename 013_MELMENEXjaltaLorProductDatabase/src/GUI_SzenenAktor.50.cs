@@ -10,6 +10,7 @@
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
     using MELMENEX.jaltaLor.ProductData;
+    using MELMENEX.jaltaLor.PDBEnums;
 
     public partial class GUI_SzenenAktor : GenericApplication
     {

@@ -58,8 +58,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The span -33.5 to 93.5 is the same one Var_Wert_Szene9_AktorG_TempAbs uses, so both
             // absolute temperature settings accept identical input. Change both together if they
             // must stay aligned.
-            Initialize(minimum:-33.5F
-                , maximum:93.5F
+            Initialize(-33.5F
+                , 93.5F
             );
         }
         ///<summary>
@@ -104,19 +104,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // bitposition 6, while group H uses 0x80 at bit 7, so the two flags live in separate
             // bits of one byte and setting one leaves the other untouched. Default 0 maps to
             // Text_deaktiviert in Var_AktorG_Szene9.
-            Initialize(byteposition:314U
-                , addressAttribure: AddressAttribute.None
-                , length:1U
-                , mask:0x40UL
-                , bitposition:6
-                , defaultValue: 0
-                , parameterType: ParameterType.ENUM
-                , variable: Var_AktorG_Szene9.Create()
-                , shift: 0
-                , calvisible: true
-                , groupid: 1020
-                , nameId: "Text_AktorgruppeG"
-                , helpTextId: "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene9");
+            Initialize(314U
+                , AddressAttribute.None
+                , 1U
+                , 0x40UL
+                , 6
+                , 0
+                , ParameterType.ENUM
+                , Var_AktorG_Szene9.Create()
+                , 0
+                , true
+                , 1020
+                , "Text_AktorgruppeG"
+                , "hlpTxt$GUI_SzenenAktor$Par_AktorG_Szene9");
         }
         
         ///<summary>
@@ -210,19 +210,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // parameters of group G, and the two-byte variants starting at 327 overlap it too. The
             // layout stays consistent only because the Exists conditions let just one of them show
             // at a time. Default 1 corresponds to Text_Ein.
-            Initialize(byteposition:328U
-                , addressAttribure: AddressAttribute.None
-                , length:1U
-                , mask:0x1UL
-                , bitposition:0
-                , defaultValue: 1
-                , parameterType: ParameterType.ENUM
-                , variable: Var_Wert_Szene9_AktorG_Schalten.Create()
-                , shift: 0
-                , calvisible: true
-                , groupid: 1101
-                , nameId: "Text_Wert"
-                , helpTextId: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_Schalten");
+            Initialize(328U
+                , AddressAttribute.None
+                , 1U
+                , 0x1UL
+                , 0
+                , 1
+                , ParameterType.ENUM
+                , Var_Wert_Szene9_AktorG_Schalten.Create()
+                , 0
+                , true
+                , 1101
+                , "Text_Wert"
+                , "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_Schalten");
         }
         
         ///<summary>
@@ -319,19 +319,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Same byte 328 and bit 0 as the switching value. Default 0 selects Text_Auf. Keep
             // byteposition, mask and bitposition in step with the siblings, since only visibility
             // separates them.
-            Initialize(byteposition:328U
-                , addressAttribure: AddressAttribute.None
-                , length:1U
-                , mask:0x1UL
-                , bitposition:0
-                , defaultValue: 0
-                , parameterType: ParameterType.ENUM
-                , variable: Var_Wert_Szene9_AktorG_Jalousie.Create()
-                , shift: 0
-                , calvisible: true
-                , groupid: 1102
-                , nameId: "Text_Wert"
-                , helpTextId: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_Jalousie");
+            Initialize(328U
+                , AddressAttribute.None
+                , 1U
+                , 0x1UL
+                , 0
+                , 0
+                , ParameterType.ENUM
+                , Var_Wert_Szene9_AktorG_Jalousie.Create()
+                , 0
+                , true
+                , 1102
+                , "Text_Wert"
+                , "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_Jalousie");
         }
         
         ///<summary>
@@ -424,19 +424,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             // A full byte (mask 0xFF) at 328 overlaps the one-bit siblings at the same address.
             // The stored byte can span 0 to 255, while the variable limits entry to 0 to 100.
-            Initialize(byteposition:328U
-                , addressAttribure: AddressAttribute.None
-                , length:1U
-                , mask:0xFFUL
-                , bitposition:0
-                , defaultValue: 0
-                , parameterType: ParameterType.V_CONST
-                , variable: Var_Wert_Szene9_AktorG_1ByteProzent.Create()
-                , shift: 0
-                , calvisible: true
-                , groupid: 1103
-                , nameId: "Text_WertProzent"
-                , helpTextId: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_1ByteProzent");
+            Initialize(328U
+                , AddressAttribute.None
+                , 1U
+                , 0xFFUL
+                , 0
+                , 0
+                , ParameterType.V_CONST
+                , Var_Wert_Szene9_AktorG_1ByteProzent.Create()
+                , 0
+                , true
+                , 1103
+                , "Text_WertProzent"
+                , "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_1ByteProzent");
         }
         
         ///<summary>
@@ -483,7 +483,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Var_Wert_Szene9_AktorG_1ByteProzent()
         {
             // Entry is limited to whole percentages from 0 to 100.
-            Initialize(minimum:0ul ,maximum:100ul
+            Initialize(0ul ,100ul
             );
             // 100 times 2.55 gives 255, the top of the 0xFF byte, so the percent range and the
             // byte range end together. At 50 the product is 127.5, which is not a whole byte
@@ -529,19 +529,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             // Same byte 328 and mask 0xFF as the percentage form, but with no factor, so the value
             // entered is the byte itself. Selector 3 shows it in place of the percentage.
-            Initialize(byteposition:328U
-                , addressAttribure: AddressAttribute.None
-                , length:1U
-                , mask:0xFFUL
-                , bitposition:0
-                , defaultValue: 0
-                , parameterType: ParameterType.V_CONST
-                , variable: Var_Wert_Szene9_AktorG_1Byte0_255.Create()
-                , shift: 0
-                , calvisible: true
-                , groupid: 1104
-                , nameId: "Text_Wert"
-                , helpTextId: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_1Byte0_255");
+            Initialize(328U
+                , AddressAttribute.None
+                , 1U
+                , 0xFFUL
+                , 0
+                , 0
+                , ParameterType.V_CONST
+                , Var_Wert_Szene9_AktorG_1Byte0_255.Create()
+                , 0
+                , true
+                , 1104
+                , "Text_Wert"
+                , "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_1Byte0_255");
         }
         
         ///<summary>
@@ -586,7 +586,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
             // 0 to 255 is exactly what the 0xFF mask can hold, so every accepted value fits the
             // byte.
-            Initialize(minimum:0ul ,maximum:255ul
+            Initialize(0ul ,255ul
             );
         }
         ///<summary>
@@ -628,19 +628,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Starts one byte earlier, at 327, with length 2 and mask 0xFFFF, so it covers bytes
             // 327 and 328 and overlaps every one-byte sibling at 328. Selector 4 makes it the one
             // shown.
-            Initialize(byteposition:327U
-                , addressAttribure: AddressAttribute.None
-                , length:2U
-                , mask:0xFFFFUL
-                , bitposition:0
-                , defaultValue: 0
-                , parameterType: ParameterType.V_CONST
-                , variable: Var_Wert_Szene9_AktorG_2ByteUnsigned.Create()
-                , shift: 0
-                , calvisible: true
-                , groupid: 1105
-                , nameId: "Text_Wert"
-                , helpTextId: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_2ByteUnsigned");
+            Initialize(327U
+                , AddressAttribute.None
+                , 2U
+                , 0xFFFFUL
+                , 0
+                , 0
+                , ParameterType.V_CONST
+                , Var_Wert_Szene9_AktorG_2ByteUnsigned.Create()
+                , 0
+                , true
+                , 1105
+                , "Text_Wert"
+                , "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_2ByteUnsigned");
         }
         
         ///<summary>
@@ -685,7 +685,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
             // 0 to 65535 is the whole span of the 0xFFFF mask (2^16 - 1), so no accepted value
             // exceeds the two bytes.
-            Initialize(minimum:0ul ,maximum:65535ul
+            Initialize(0ul ,65535ul
             );
         }
         ///<summary>
@@ -729,19 +729,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             // The same two bytes at 327 as the unsigned form, but typed SIGNED so negative values
             // can be stored. Default 0 sits in the middle of the variable's -5 to 5 range.
-            Initialize(byteposition:327U
-                , addressAttribure: AddressAttribute.None
-                , length:2U
-                , mask:0xFFFFUL
-                , bitposition:0
-                , defaultValue: 0
-                , parameterType: ParameterType.DPT
-                , variable: Var_Wert_Szene9_AktorG_TempRel.Create()
-                , shift: 0
-                , calvisible: true
-                , groupid: 1106
-                , nameId: "Text_Wert"
-                , helpTextId: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_TempRel");
+            Initialize(327U
+                , AddressAttribute.None
+                , 2U
+                , 0xFFFFUL
+                , 0
+                , 0
+                , ParameterType.DPT
+                , Var_Wert_Szene9_AktorG_TempRel.Create()
+                , 0
+                , true
+                , 1106
+                , "Text_Wert"
+                , "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_TempRel");
         }
         
         ///<summary>
@@ -785,8 +785,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Var_Wert_Szene9_AktorG_TempRel()
         {
             // Accepts -5 to 5, so the default 0 lies exactly in the middle.
-            Initialize(minimum:-5F
-                , maximum:5F
+            Initialize(-5F
+                , 5F
             );
         }
         ///<summary>
@@ -830,19 +830,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             // Shares the signed two-byte layout at 327 with the relative form. It differs only in
             // its selector, its range and its default of 20, which lies inside -33.5 to 93.5.
-            Initialize(byteposition:327U
-                , addressAttribure: AddressAttribute.None
-                , length:2U
-                , mask:0xFFFFUL
-                , bitposition:0
-                , defaultValue: 20
-                , parameterType: ParameterType.DPT
-                , variable: Var_Wert_Szene9_AktorG_TempAbs.Create()
-                , shift: 0
-                , calvisible: true
-                , groupid: 1107
-                , nameId: "Text_Wert"
-                , helpTextId: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_TempAbs");
+            Initialize(327U
+                , AddressAttribute.None
+                , 2U
+                , 0xFFFFUL
+                , 0
+                , 20
+                , ParameterType.DPT
+                , Var_Wert_Szene9_AktorG_TempAbs.Create()
+                , 0
+                , true
+                , 1107
+                , "Text_Wert"
+                , "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorG_TempAbs");
         }
         
         ///<summary>
@@ -887,8 +887,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
             // The same -33.5 to 93.5 span as the group F absolute temperature. The parameter
             // default of 20 lies within it.
-            Initialize(minimum:-33.5F
-                , maximum:93.5F
+            Initialize(-33.5F
+                , 93.5F
             );
         }
         ///<summary>
@@ -930,19 +930,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Same byte 314 as Par_AktorG_Szene9, but bit 7 with mask 0x80 (1 << 7 = 128). The two
             // masks do not overlap, so both flags can be set at once. Default 0 is
             // Text_deaktiviert.
-            Initialize(byteposition:314U
-                , addressAttribure: AddressAttribute.None
-                , length:1U
-                , mask:0x80UL
-                , bitposition:7
-                , defaultValue: 0
-                , parameterType: ParameterType.ENUM
-                , variable: Var_AktorH_Szene9.Create()
-                , shift: 0
-                , calvisible: true
-                , groupid: 1020
-                , nameId: "Text_AktorgruppeH"
-                , helpTextId: "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene9");
+            Initialize(314U
+                , AddressAttribute.None
+                , 1U
+                , 0x80UL
+                , 7
+                , 0
+                , ParameterType.ENUM
+                , Var_AktorH_Szene9.Create()
+                , 0
+                , true
+                , 1020
+                , "Text_AktorgruppeH"
+                , "hlpTxt$GUI_SzenenAktor$Par_AktorH_Szene9");
         }
         
         ///<summary>
@@ -1026,19 +1026,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             // Group H values live at byte 330, two bytes past group G's 328, with the same one-bit
             // layout. Default 1 corresponds to Text_Ein.
-            Initialize(byteposition:330U
-                , addressAttribure: AddressAttribute.None
-                , length:1U
-                , mask:0x1UL
-                , bitposition:0
-                , defaultValue: 1
-                , parameterType: ParameterType.ENUM
-                , variable: Var_Wert_Szene9_AktorH_Schalten.Create()
-                , shift: 0
-                , calvisible: true
-                , groupid: 1101
-                , nameId: "Text_Wert"
-                , helpTextId: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_Schalten");
+            Initialize(330U
+                , AddressAttribute.None
+                , 1U
+                , 0x1UL
+                , 0
+                , 1
+                , ParameterType.ENUM
+                , Var_Wert_Szene9_AktorH_Schalten.Create()
+                , 0
+                , true
+                , 1101
+                , "Text_Wert"
+                , "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_Schalten");
         }
         
         ///<summary>
@@ -1125,19 +1125,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             ParentParameter = parameter;
 
             // Byte 330, bit 0, shared with the other group H values. Default 0 selects Text_Auf.
-            Initialize(byteposition:330U
-                , addressAttribure: AddressAttribute.None
-                , length:1U
-                , mask:0x1UL
-                , bitposition:0
-                , defaultValue: 0
-                , parameterType: ParameterType.ENUM
-                , variable: Var_Wert_Szene9_AktorH_Jalousie.Create()
-                , shift: 0
-                , calvisible: true
-                , groupid: 1102
-                , nameId: "Text_Wert"
-                , helpTextId: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_Jalousie");
+            Initialize(330U
+                , AddressAttribute.None
+                , 1U
+                , 0x1UL
+                , 0
+                , 0
+                , ParameterType.ENUM
+                , Var_Wert_Szene9_AktorH_Jalousie.Create()
+                , 0
+                , true
+                , 1102
+                , "Text_Wert"
+                , "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_Jalousie");
         }
         
         ///<summary>
@@ -1227,19 +1227,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             // A full byte at 330 overlaps the one-bit group H siblings. The entry range is 0 to
             // 100, while the stored byte spans 0 to 255.
-            Initialize(byteposition:330U
-                , addressAttribure: AddressAttribute.None
-                , length:1U
-                , mask:0xFFUL
-                , bitposition:0
-                , defaultValue: 0
-                , parameterType: ParameterType.V_CONST
-                , variable: Var_Wert_Szene9_AktorH_1ByteProzent.Create()
-                , shift: 0
-                , calvisible: true
-                , groupid: 1103
-                , nameId: "Text_WertProzent"
-                , helpTextId: "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_1ByteProzent");
+            Initialize(330U
+                , AddressAttribute.None
+                , 1U
+                , 0xFFUL
+                , 0
+                , 0
+                , ParameterType.V_CONST
+                , Var_Wert_Szene9_AktorH_1ByteProzent.Create()
+                , 0
+                , true
+                , 1103
+                , "Text_WertProzent"
+                , "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene9_AktorH_1ByteProzent");
         }
         
         ///<summary>
@@ -1283,7 +1283,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Var_Wert_Szene9_AktorH_1ByteProzent()
         {
             // Whole percentages from 0 to 100.
-            Initialize(minimum:0ul ,maximum:100ul
+            Initialize(0ul ,100ul
             );
             // As for group G, 100 times 2.55 equals 255, the largest value the 0xFF mask can hold.
             Factor = 2.55F;

@@ -87,7 +87,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 Var_Wert_Szene10_AktorA_1Byte0_255.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1104,
+						 (int)(uint)1104,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_1Byte0_255");
 				}
 
@@ -170,7 +170,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 Var_Wert_Szene10_AktorA_2ByteUnsigned.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1105,
+						 (int)(uint)1105,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_2ByteUnsigned");
 				}
 
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 Var_Wert_Szene10_AktorA_TempRel.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1106,
+						 (int)(uint)1106,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_TempRel");
 				}
 
@@ -304,7 +304,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 Var_Wert_Szene10_AktorA_TempAbs.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1107,
+						 (int)(uint)1107,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_TempAbs");
 				}
 
@@ -369,7 +369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							Var_AktorB_Szene10.Create(),
 							(byte)0,
 							true,
-							(uint)1021,
+							(int)(uint)1021,
 							 "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene10"
 						);
 				}
@@ -446,7 +446,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 Var_Wert_Szene10_AktorB_Schalten.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1111,
+						 (int)(uint)1111,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorB_Schalten");
 				}
 
@@ -517,7 +517,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 Var_Wert_Szene10_AktorB_Jalousie.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1112,
+						 (int)(uint)1112,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorB_Jalousie");
 				}
 
@@ -586,7 +586,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 Var_Wert_Szene10_AktorB_1ByteProzent.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1113,
+						 (int)(uint)1113,
                         "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorB_1ByteProzent");
 				}
 
@@ -654,7 +654,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 Var_Wert_Szene10_AktorB_1Byte0_255.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1114,
+						 (int)(uint)1114,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorB_1Byte0_255");
 				}
 
@@ -720,7 +720,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 Var_Wert_Szene10_AktorB_2ByteUnsigned.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1115,
+						 (int)(uint)1115,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorB_2ByteUnsigned");
 				}
 
@@ -783,7 +783,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 Var_Wert_Szene10_AktorB_TempRel.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1116,
+						 (int)(uint)1116,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorB_TempRel");
 				}
 
@@ -847,7 +847,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 Var_Wert_Szene10_AktorB_TempAbs.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1117,
+						 (int)(uint)1117,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorB_TempAbs");
 				}
 

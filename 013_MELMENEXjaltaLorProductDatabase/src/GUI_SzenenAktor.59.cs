@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The Variable is created new for every parameter, so no two parameters share
                     // one instance; the fourth argument 4 equals 1 << 2, the fifth argument, and
                     // group D's enable keeps the same relation with 8 = 1 << 3.
-                    Initialize((uint) 337, AddressAttribute.None, 1, (ulong) 4, (byte) 2, 0, ParameterType.ENUM, (Variable)Var_AktorC_Szene10.Create(), (byte) 0, true, (uint) 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene10");
+                    Initialize((uint) 337, AddressAttribute.None, 1, (ulong) 4, (byte) 2, 0, ParameterType.ENUM, (Variable)Var_AktorC_Szene10.Create(), (byte) 0, true, (int)(uint) 1020, "Text_AktorgruppeC", "hlpTxt$GUI_SzenenAktor$Par_AktorC_Szene10");
                 }
                 /// <summary>
                 /// Only way to build this entry; the caller supplies the parent, which the
@@ -96,7 +96,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // First argument 343 is shared with the blind, percent and 0–255 entries of
                     // group C, and the sixth argument is 1 here where those siblings pass 0.
-                    Initialize((uint) 343, AddressAttribute.None, 1, (ulong) 1, (byte) 0, 1, ParameterType.ENUM, (Variable)Var_Wert_Szene10_AktorC_Schalten.Create(), (byte) 0, true, (uint) 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorC_Schalten");
+                    Initialize((uint) 343, AddressAttribute.None, 1, (ulong) 1, (byte) 0, 1, ParameterType.ENUM, (Variable)Var_Wert_Szene10_AktorC_Schalten.Create(), (byte) 0, true, (int)(uint) 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorC_Schalten");
                 }
                 public static Par_Wert_Szene10_AktorC_Schalten Create(Parameter parameter)
                 {
@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Same arguments as the switching entry apart from the sixth, 0 here, and its
                     // own help key and text id.
-                    Initialize((uint) 343, AddressAttribute.None, 1, (ulong) 1, (byte) 0, 0, ParameterType.ENUM, (Variable)Var_Wert_Szene10_AktorC_Jalousie.Create(), (byte) 0, true, (uint) 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorC_Jalousie");
+                    Initialize((uint) 343, AddressAttribute.None, 1, (ulong) 1, (byte) 0, 0, ParameterType.ENUM, (Variable)Var_Wert_Szene10_AktorC_Jalousie.Create(), (byte) 0, true, (int)(uint) 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorC_Jalousie");
                 }
                 public static Par_Wert_Szene10_AktorC_Jalousie Create(Parameter parameter)
                 {
@@ -213,7 +213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Across this file the type argument pairs with the Variable kind: 1 with
                     // VariableEnum, 4 with VariableUnSigned and 6 with VariableFloat, so change
                     // them together.
-                    Initialize((uint) 343, AddressAttribute.None, 1, (ulong) 255, (byte) 0, 0, ParameterType.V_CONST, (Variable)Var_Wert_Szene10_AktorC_1ByteProzent.Create(), (byte) 0, true, (uint) 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorC_1ByteProzent");
+                    Initialize((uint) 343, AddressAttribute.None, 1, (ulong) 255, (byte) 0, 0, ParameterType.V_CONST, (Variable)Var_Wert_Szene10_AktorC_1ByteProzent.Create(), (byte) 0, true, (int)(uint) 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorC_1ByteProzent");
                 }
                 public static Par_Wert_Szene10_AktorC_1ByteProzent Create(Parameter parameter)
                 {
@@ -268,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Same arguments as the percentage entry except the text id and help key, so
                     // both cover the same 0 to 255 raw span.
-                    Initialize((uint) 343, AddressAttribute.None, 1, (ulong) 255, (byte) 0, 0, ParameterType.V_CONST, (Variable)Var_Wert_Szene10_AktorC_1Byte0_255.Create(), (byte) 0, true, (uint) 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorC_1Byte0_255");
+                    Initialize((uint) 343, AddressAttribute.None, 1, (ulong) 255, (byte) 0, 0, ParameterType.V_CONST, (Variable)Var_Wert_Szene10_AktorC_1Byte0_255.Create(), (byte) 0, true, (int)(uint) 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorC_1Byte0_255");
                 }
                 public static Par_Wert_Szene10_AktorC_1Byte0_255 Create(Parameter parameter)
                 {
@@ -320,7 +320,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Unlike the one-byte entries it passes 342 and 2 as first and third arguments
                     // where they pass 343 and 1; 65535 is the largest 16-bit unsigned number.
-                    Initialize((uint) 342, AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 0, ParameterType.V_CONST, (Variable)Var_Wert_Szene10_AktorC_2ByteUnsigned.Create(), (byte) 0, true, (uint) 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorC_2ByteUnsigned");
+                    Initialize((uint) 342, AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 0, ParameterType.V_CONST, (Variable)Var_Wert_Szene10_AktorC_2ByteUnsigned.Create(), (byte) 0, true, (int)(uint) 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorC_2ByteUnsigned");
                 }
                 public static Par_Wert_Szene10_AktorC_2ByteUnsigned Create(Parameter parameter)
                 {
@@ -371,7 +371,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Shares 342, 2 and 65535 with the 16-bit entry but uses type 6, which in this
                     // file goes with VariableFloat.
-                    Initialize((uint) 342, AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 0, ParameterType.DPT, (Variable)Var_Wert_Szene10_AktorC_TempRel.Create(), (byte) 0, true, (uint) 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorC_TempRel");
+                    Initialize((uint) 342, AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 0, ParameterType.DPT, (Variable)Var_Wert_Szene10_AktorC_TempRel.Create(), (byte) 0, true, (int)(uint) 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorC_TempRel");
                 }
                 public static Par_Wert_Szene10_AktorC_TempRel Create(Parameter parameter)
                 {
@@ -422,7 +422,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The sixth argument is 20 here where the relative entry passes 0; 20 lies
                     // inside the −33.5 to 93.5 range below.
-                    Initialize((uint) 342, AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 20, ParameterType.DPT, (Variable)Var_Wert_Szene10_AktorC_TempAbs.Create(), (byte) 0, true, (uint) 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorC_TempAbs");
+                    Initialize((uint) 342, AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 20, ParameterType.DPT, (Variable)Var_Wert_Szene10_AktorC_TempAbs.Create(), (byte) 0, true, (int)(uint) 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorC_TempAbs");
                 }
                 public static Par_Wert_Szene10_AktorC_TempAbs Create(Parameter parameter)
                 {
@@ -474,7 +474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Same first argument 337 as the group C enable, with 8 and 3 in place of 4
                     // and 2.
-                    Initialize((uint) 337, AddressAttribute.None, 1, (ulong) 8, (byte) 3, 0, ParameterType.ENUM, (Variable)Var_AktorD_Szene10.Create(), (byte) 0, true, (uint) 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene10");
+                    Initialize((uint) 337, AddressAttribute.None, 1, (ulong) 8, (byte) 3, 0, ParameterType.ENUM, (Variable)Var_AktorD_Szene10.Create(), (byte) 0, true, (int)(uint) 1020, "Text_AktorgruppeD", "hlpTxt$GUI_SzenenAktor$Par_AktorD_Szene10");
                 }
                 public static Par_AktorD_Szene10 Create(Parameter parameter)
                 {
@@ -524,7 +524,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // First argument 345 is shared by the group D value entries here, as 343 is
                     // for group C.
-                    Initialize((uint) 345, AddressAttribute.None, 1, (ulong) 1, (byte) 0, 1, ParameterType.ENUM, (Variable)Var_Wert_Szene10_AktorD_Schalten.Create(), (byte) 0, true, (uint) 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_Schalten");
+                    Initialize((uint) 345, AddressAttribute.None, 1, (ulong) 1, (byte) 0, 1, ParameterType.ENUM, (Variable)Var_Wert_Szene10_AktorD_Schalten.Create(), (byte) 0, true, (int)(uint) 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_Schalten");
                 }
                 public static Par_Wert_Szene10_AktorD_Schalten Create(Parameter parameter)
                 {
@@ -576,7 +576,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene10_AktorD_Jalousie(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    Initialize((uint) 345, AddressAttribute.None, 1, (ulong) 1, (byte) 0, 0, ParameterType.ENUM, (Variable)Var_Wert_Szene10_AktorD_Jalousie.Create(), (byte) 0, true, (uint) 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_Jalousie");
+                    Initialize((uint) 345, AddressAttribute.None, 1, (ulong) 1, (byte) 0, 0, ParameterType.ENUM, (Variable)Var_Wert_Szene10_AktorD_Jalousie.Create(), (byte) 0, true, (int)(uint) 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_Jalousie");
                 }
                 public static Par_Wert_Szene10_AktorD_Jalousie Create(Parameter parameter)
                 {
@@ -628,7 +628,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene10_AktorD_1ByteProzent(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    Initialize((uint) 345, AddressAttribute.None, 1, (ulong) 255, (byte) 0, 0, ParameterType.V_CONST, (Variable)Var_Wert_Szene10_AktorD_1ByteProzent.Create(), (byte) 0, true, (uint) 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_1ByteProzent");
+                    Initialize((uint) 345, AddressAttribute.None, 1, (ulong) 255, (byte) 0, 0, ParameterType.V_CONST, (Variable)Var_Wert_Szene10_AktorD_1ByteProzent.Create(), (byte) 0, true, (int)(uint) 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_1ByteProzent");
                 }
                 public static Par_Wert_Szene10_AktorD_1ByteProzent Create(Parameter parameter)
                 {
@@ -680,7 +680,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Same arguments as group C's raw-byte entry except the first, 345, and its
                     // own help key.
-                    Initialize((uint) 345, AddressAttribute.None, 1, (ulong) 255, (byte) 0, 0, ParameterType.V_CONST, (Variable)Var_Wert_Szene10_AktorD_1Byte0_255.Create(), (byte) 0, true, (uint) 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_1Byte0_255");
+                    Initialize((uint) 345, AddressAttribute.None, 1, (ulong) 255, (byte) 0, 0, ParameterType.V_CONST, (Variable)Var_Wert_Szene10_AktorD_1Byte0_255.Create(), (byte) 0, true, (int)(uint) 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorD_1Byte0_255");
                 }
                 /// <summary>
                 /// Only way to build this entry; returns a new instance linked to the given parent.

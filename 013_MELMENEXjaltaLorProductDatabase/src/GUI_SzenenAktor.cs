@@ -138,7 +138,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Set up with number 0 and data type Integer; compared with the group objects its
                 // third flag is false, and its int argument is 0 rather than twice a group number.
-                this.Initialize((uint)0, true, true, false, false, true, false, true, (byte)0x03, ObjectType.U8, 0, "Text_Lichtszenennummer");
+                this.Initialize((int)(uint)0, true, true, false, false, true, false, true, (byte)0x03, ObjectType.U8, 0, "Text_Lichtszenennummer");
             }
             #endregion
 
@@ -175,7 +175,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Group A passes 0x02 and 2. Each later group passes twice its letter position,
                 // with B at 0x04 and 4 up to G at 0x0E and 14, so these two numbers stay in step.
-                this.Initialize((uint)0x02, true, true, true, false, true, false, true, 
+                this.Initialize((int)(uint)0x02, true, true, true, false, true, false, true, 
                     (byte)0x03, ObjectType.Bit, 2, "Text_AktorgruppeA");
             }
             /// <summary>
@@ -307,7 +307,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 this.Application = application;
-                this.Initialize((uint)0x04, true, true, true, false, true, false, true, 
+                this.Initialize((int)(uint)0x04, true, true, true, false, true, false, true, 
                     (byte)0x03, ObjectType.Bit, 4, "Text_AktorgruppeB");
             }
             /// <summary>
@@ -405,7 +405,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 this.Application = application;
-                this.Initialize((uint)0x06, true, true, true, false, true, false, true, 
+                this.Initialize((int)(uint)0x06, true, true, true, false, true, false, true, 
                     (byte)0x03, ObjectType.Bit, 6, "Text_AktorgruppeC");
             }
             /// <summary>
@@ -501,7 +501,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 this.Application = application;
-                this.Initialize((uint)0x08, true, true, true, false, true, false, true, 
+                this.Initialize((int)(uint)0x08, true, true, true, false, true, false, true, 
                     (byte)0x03, ObjectType.Bit, 8, "Text_AktorgruppeD");
             }
             /// <summary>
@@ -597,7 +597,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 this.Application = application;
-                this.Initialize((uint)0x0A, true, true, true, false, true, false, true, 
+                this.Initialize((int)(uint)0x0A, true, true, true, false, true, false, true, 
                     (byte)0x03, ObjectType.Bit, 10, "Text_AktorgruppeE");
             }
             /// <summary>
@@ -692,7 +692,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 this.Application = application;
-                this.Initialize((uint)0x0C, true, true, true, false, true, false, true, 
+                this.Initialize((int)(uint)0x0C, true, true, true, false, true, false, true, 
                     (byte)0x03, ObjectType.Bit, 12, "Text_AktorgruppeF");
             }
             /// <summary>
@@ -789,7 +789,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 this.Application = application;
-                this.Initialize((uint)0x0E, true, true, true, false, true, false, true, 
+                this.Initialize((int)(uint)0x0E, true, true, true, false, true, false, true, 
                     (byte)0x03, ObjectType.Bit, 14, "Text_AktorgruppeG");
             }
             /// <summary>

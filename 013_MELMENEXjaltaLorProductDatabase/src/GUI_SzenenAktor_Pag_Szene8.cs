@@ -12,6 +12,7 @@
 using System;
 using System.Drawing;
 using MELMENEX.jaltaLor.ProductData;
+using MELMENEX.jaltaLor.PDBEnums;
 using PDBEnums = MELMENEX.jaltaLor.PDBEnums;
 
 namespace MELMENEX.jaltaLor.ProductDatabase

@@ -11,6 +11,7 @@
  */
 using System;
 using System.Windows.Forms;
+using MELMENEX.jaltaLor.PDBEnums;
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
 	public partial class GUI_SzenenAktor: MELMENEX.jaltaLor.ProductData.GenericApplication

@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The first and twelfth arguments, 0 and 0, equal this object's position in
 				// CommunicationObjects. Of the eight booleans, only the third differs from
 				// Obj_Wert's: it is false here and true there.
-				this.Initialize((UInt32)0, true, true, false, false, true, false, true, (Byte)0x03, (ObjectType)0, (UInt16)0, "Text_Freigabe", null);
+				this.Initialize((int)(UInt32)0, true, true, false, false, true, false, true, (Byte)0x03, (ObjectType)0, (UInt16)0, "Text_Freigabe", null);
 			}
 
 			public static Obj_Freigabe Create( Application application)
@@ -155,7 +155,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// Same argument pattern as Obj_Freigabe, with 1 in the first and twelfth positions
 				// to match its index in CommunicationObjects.
-				this.Initialize((UInt32)1, true, true, true, false, true, false, true, (Byte)0x03, (ObjectType)0, (UInt16)1, "Text_Wert", null);
+				this.Initialize((int)(UInt32)1, true, true, true, false, true, false, true, (Byte)0x03, (ObjectType)0, (UInt16)1, "Text_Wert", null);
 			}
 
 			public static Obj_Wert Create( Application application)

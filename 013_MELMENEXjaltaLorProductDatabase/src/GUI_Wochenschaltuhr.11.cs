@@ -538,7 +538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize(
                         0,                      //offset
                         AddressAttribute.None,	//memoryAttribute
-                        (ulong)1,                      //repetition
+                        (uint)(ulong)1,                      //repetition
                         255,       //bitmask
                         (byte)0,                      //shiftValue
                         null,                          //parameterValue

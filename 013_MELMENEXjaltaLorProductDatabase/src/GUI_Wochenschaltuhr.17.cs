@@ -82,7 +82,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // that variable's 0 to 23 range. The help key joins a prefix, the
                             // application class name and the parameter class name with dollar
                             // signs.
-                            this.Initialize(137, AddressAttribute.None, (uint) 1, (ulong) 0xff, (byte) 0x0, (object) 16, ParameterType.V_CONST, Var_WP3_Block3_Hour.Create(), (byte) 0x0, true, (uint) 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Hour");
+                            this.Initialize(137, AddressAttribute.None, (uint) 1, (ulong) 0xff, (byte) 0x0, (object) 16, ParameterType.V_CONST, Var_WP3_Block3_Hour.Create(), (byte) 0x0, true, (int)(uint) 16, "Text_Zeitpunkth", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Hour");
                         }
 
                         /// <summary>
@@ -138,7 +138,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Uses 138, one above the hour's 137, with the same 0xff mask and 0 as
                             // the fifth argument. Its object argument 0 lies inside the 0 to 59
                             // range of its variable.
-                            this.Initialize(138, AddressAttribute.None, (uint) 1, (ulong) 0xff, (byte) 0x0, (object) 0, ParameterType.V_CONST, Var_WP3_Block3_Minute.Create(), (byte) 0x0, true, (uint) 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Minute");
+                            this.Initialize(138, AddressAttribute.None, (uint) 1, (ulong) 0xff, (byte) 0x0, (object) 0, ParameterType.V_CONST, Var_WP3_Block3_Minute.Create(), (byte) 0x0, true, (int)(uint) 17, "Text_Zeitpunktmin", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Minute");
                         }
 
                         /// <summary>
@@ -192,7 +192,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Sunday. Each mask therefore equals 1 shifted left by the fifth
                             // argument, and no two masks share a bit. The unsigned argument after
                             // true counts down from 24 here to 18 for Sunday.
-                            this.Initialize(139, AddressAttribute.None, (uint) 1, (ulong) 1, (byte) 0x0, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Monday_active.Create(), (byte) 0x0, true, (uint) 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Monday_active");
+                            this.Initialize(139, AddressAttribute.None, (uint) 1, (ulong) 1, (byte) 0x0, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Monday_active.Create(), (byte) 0x0, true, (int)(uint) 24, "Text_Montag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Monday_active");
                         }
 
                         /// <summary>
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             this.ParentParameter = parameter;
                             // Tuesday keeps the pairing with mask 2 and fifth argument 1, since 2
                             // = 1 << 1. Its unsigned argument 23 is one less than Monday's 24.
-                            this.Initialize(139, AddressAttribute.None, (uint) 1, (ulong) 2, (byte) 0x1, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Tuesday_active.Create(), (byte) 0x0, true, (uint) 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Tuesday_active");
+                            this.Initialize(139, AddressAttribute.None, (uint) 1, (ulong) 2, (byte) 0x1, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Tuesday_active.Create(), (byte) 0x0, true, (int)(uint) 23, "Text_Dienstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Tuesday_active");
                         }
 
                         /// <summary>
@@ -305,7 +305,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             this.ParentParameter = parameter;
                             // Mask 4 with fifth argument 2 (4 = 1 << 2) and unsigned argument 22
                             // continue the weekday sequence.
-                            this.Initialize(139, AddressAttribute.None, (uint) 1, (ulong) 4, (byte) 0x2, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Wednesday_active.Create(), (byte) 0x0, true, (uint) 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Wednesday_active");
+                            this.Initialize(139, AddressAttribute.None, (uint) 1, (ulong) 4, (byte) 0x2, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Wednesday_active.Create(), (byte) 0x0, true, (int)(uint) 22, "Text_Mittwoch", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Wednesday_active");
                         }
 
                         /// <summary>
@@ -357,7 +357,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             this.ParentParameter = parameter;
                             // Mask 8 with fifth argument 3 (8 = 1 << 3) and unsigned argument 21.
-                            this.Initialize(139, AddressAttribute.None, (uint) 1, (ulong) 8, (byte) 0x3, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Thursday_active.Create(), (byte) 0x0, true, (uint) 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Thursday_active");
+                            this.Initialize(139, AddressAttribute.None, (uint) 1, (ulong) 8, (byte) 0x3, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Thursday_active.Create(), (byte) 0x0, true, (int)(uint) 21, "Text_Donnerstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Thursday_active");
                         }
 
                         /// <summary>
@@ -410,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             this.ParentParameter = parameter;
                             // Mask 16 with fifth argument 4 (16 = 1 << 4) and unsigned argument
                             // 20.
-                            this.Initialize(139, AddressAttribute.None, (uint) 1, (ulong) 16, (byte) 0x4, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Friday_active.Create(), (byte) 0x0, true, (uint) 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Friday_active");
+                            this.Initialize(139, AddressAttribute.None, (uint) 1, (ulong) 16, (byte) 0x4, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Friday_active.Create(), (byte) 0x0, true, (int)(uint) 20, "Text_Freitag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Friday_active");
                         }
 
                         /// <summary>
@@ -464,7 +464,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             this.ParentParameter = parameter;
                             // Mask 32 with fifth argument 5 (32 = 1 << 5) and unsigned argument
                             // 19.
-                            this.Initialize(139, AddressAttribute.None, (uint) 1, (ulong) 32, (byte) 0x5, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Saturday_active.Create(), (byte) 0x0, true, (uint) 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Saturday_active");
+                            this.Initialize(139, AddressAttribute.None, (uint) 1, (ulong) 32, (byte) 0x5, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Saturday_active.Create(), (byte) 0x0, true, (int)(uint) 19, "Text_Samstag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Saturday_active");
                         }
 
                         /// <summary>
@@ -518,7 +518,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Mask 64 with fifth argument 6 (64 = 1 << 6) is the highest of the
                             // seven. The masks sum to 1 + 2 + 4 + 8 + 16 + 32 + 64 = 127, so
                             // together they cover the low seven bits under 139 with no overlap.
-                            this.Initialize(139, AddressAttribute.None, (uint) 1, (ulong) 64, (byte) 0x6, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Sunday_active.Create(), (byte) 0x0, true, (uint) 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Sunday_active");
+                            this.Initialize(139, AddressAttribute.None, (uint) 1, (ulong) 64, (byte) 0x6, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Sunday_active.Create(), (byte) 0x0, true, (int)(uint) 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Sunday_active");
                         }
 
                         /// <summary>
@@ -572,7 +572,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             this.ParentParameter = parameter;
                             // Uses 140 with mask 3, which spans exactly the option values 0 to 3
                             // defined below. A value of 4 would not fit inside mask 3.
-                            this.Initialize(140, AddressAttribute.None, (uint) 1, (ulong) 3, (byte) 0x0, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Schaltblockstatus.Create(), (byte) 0x0, true, (uint) 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Schaltblockstatus");
+                            this.Initialize(140, AddressAttribute.None, (uint) 1, (ulong) 3, (byte) 0x0, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Schaltblockstatus.Create(), (byte) 0x0, true, (int)(uint) 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Schaltblockstatus");
                         }
 
                         /// <summary>
@@ -631,7 +631,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // argument. The first two use mask 1 and LSZ uses 63, so they overlap.
                             // Exists keeps at most one of them present for any single selector
                             // value.
-                            this.Initialize(144, AddressAttribute.None, (uint) 1, (ulong) 1, (byte) 0x0, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Schalten.Create(), (byte) 0x0, true, (uint) 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Schalten");
+                            this.Initialize(144, AddressAttribute.None, (uint) 1, (ulong) 1, (byte) 0x0, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Schalten.Create(), (byte) 0x0, true, (int)(uint) 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Schalten");
                         }
 
                         /// <summary>
@@ -709,7 +709,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Schalten. Only the unsigned argument 29, the variable class and the
                             // help key differ, so the two cannot both be present without
                             // overlapping.
-                            this.Initialize(144, AddressAttribute.None, (uint) 1, (ulong) 1, (byte) 0x0, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Jalousie.Create(), (byte) 0x0, true, (uint) 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Jalousie");
+                            this.Initialize(144, AddressAttribute.None, (uint) 1, (ulong) 1, (byte) 0x0, (object) 0, ParameterType.ENUM, Var_WP3_Block3_Jalousie.Create(), (byte) 0x0, true, (int)(uint) 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_Jalousie");
                         }
 
                         /// <summary>
@@ -782,7 +782,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Mask 63 spans six bits, so it can carry values 0 to 63 under the
                             // same 144 that Schalten and Jalousie use. The unsigned argument 30
                             // follows their 28 and 29.
-                            this.Initialize(144, AddressAttribute.None, (uint) 1, (ulong) 63, (byte) 0x0, (object) 0, ParameterType.ENUM, Var_WP3_Block3_LSZ.Create(), (byte) 0x0, true, (uint) 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_LSZ");
+                            this.Initialize(144, AddressAttribute.None, (uint) 1, (ulong) 63, (byte) 0x0, (object) 0, ParameterType.ENUM, Var_WP3_Block3_LSZ.Create(), (byte) 0x0, true, (int)(uint) 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block3_LSZ");
                         }
 
                         /// <summary>

@@ -32,7 +32,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          // 0xC6 is 198 in decimal. The help key given here is the prefix of the key used by
          // Pag_Allgemein, which appends "$Pag_Allgemein", so renaming one means renaming the
          // other.
-         Initialize(area: 0x1, type: AppType.Standard, address: 0xB000, programSegmentSize: 0xC6, objectListText: "Text_Aktiv", helpText: @"hlpTxt$GUI_Wochenschaltuhr");
+         Initialize(0x1, AppType.Standard, 0xB000, 0xC6, "Text_Aktiv", @"hlpTxt$GUI_Wochenschaltuhr");
       }
       
       /// <summary>
@@ -154,7 +154,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // write and update set; the Wert objects are read-only. It does not override Type or
             // Exists, so it keeps ObjectType.Unknown and the base presence rule regardless of any
             // page setting.
-            Initialize(number: 0, read: true, write: true, communicate: true, transmit: false, update: true, transcode: false, valid: true, dataLength: 3,@type: ObjectType.Unknown, bindTo: 0, objectListText: @"Text_Abwesenheit", helpText: null);
+            Initialize(0, true, true, true, false, true, false, true, 3,ObjectType.Unknown, 0, @"Text_Abwesenheit", null);
          }
          
          /// <summary>
@@ -189,7 +189,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The type passed here is ObjectType.Unknown, but the Type override below replaces it
             // whenever it is read. Unlike Wert2 to Wert4, there is no Exists override, so this
             // object's presence never depends on the general page.
-            Initialize(number: 1, read: true, write: false, communicate: true, transmit: false, update: false, transcode: false, valid: true, dataLength: 3,@type: ObjectType.Unknown, bindTo: 1, objectListText: @"Text_Wert1", helpText: null);
+            Initialize(1, true, false, true, false, false, false, true, 3,ObjectType.Unknown, 1, @"Text_Wert1", null);
          }
          
          /// <summary>
@@ -317,7 +317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Application = application;
             // Object 2 uses the same read-only flags and three-byte length as Wert1. Its presence
             // and its type are both computed from parameter values at the moment they are queried.
-            Initialize(number: 2, read: true, write: false, communicate: true, transmit: false, update: false, transcode: false, valid: true, dataLength: 3,@type: ObjectType.Unknown, bindTo: 2, objectListText: @"Text_Wert2", helpText: null);
+            Initialize(2, true, false, true, false, false, false, true, 3,ObjectType.Unknown, 2, @"Text_Wert2", null);
          }
          
          /// <summary>
@@ -452,7 +452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Object 3 is bound to slot 3 with the same flags as Wert2. Its text key carries an
             // extra suffix compared with Wert1 and Wert2, and it is passed through exactly as
             // written.
-            Initialize(number: 3, read: true, write: false, communicate: true, transmit: false, update: false, transcode: false, valid: true, dataLength: 3,@type: ObjectType.Unknown, bindTo: 3, objectListText: @"Text_Wert3_0", helpText: null);
+            Initialize(3, true, false, true, false, false, false, true, 3,ObjectType.Unknown, 3, @"Text_Wert3_0", null);
          }
          
          /// <summary>
@@ -583,7 +583,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Application = application;
             // Object 4 is bound to slot 4 and is the last of the five. Its flags match the other
             // Wert objects.
-            Initialize(number: 4, read: true, write: false, communicate: true, transmit: false, update: false, transcode: false, valid: true, dataLength: 3,@type: ObjectType.Unknown, bindTo: 4, objectListText: @"Text_Wert4_0", helpText: null);
+            Initialize(4, true, false, true, false, false, false, true, 3,ObjectType.Unknown, 4, @"Text_Wert4_0", null);
          }
          
          /// <summary>
@@ -715,7 +715,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // One byte at offset 5, with range 0 to 255 and default 5, which equals the number of
             // entries in CommunicationObjects. It is a non-addressed static config value with id
             // 0, and its saveSize of 0 is the same for all eight static entries.
-            Initialize(offset: 5, addressAttribute: AddressAttribute.None, baseSize: 1, lastValue: 255, firstValue: 0,defValue: 5,@type: ParameterType.V_CONST,variable: Var_DataPointEntries.Create(),saveSize: 0, local: false, id: 0, objectListText: @"Text_AnzahlderObjekte", helpText: null);
+            Initialize(5, AddressAttribute.None, 1, 255, 0,5,ParameterType.V_CONST,Var_DataPointEntries.Create(),0, false, 0, @"Text_AnzahlderObjekte", null);
          }
          
          /// <summary>
@@ -770,7 +770,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Two bytes at offsets 6 and 7, ending just before the first data point at 8. 65535 is
             // the largest two-byte unsigned value, and the default is 175. Offset 6 is the same
             // value ConfigBlockSizeOffset returns.
-            Initialize(offset: 6, addressAttribute: AddressAttribute.None, baseSize: 2, lastValue: 65535, firstValue: 0,defValue: 175,@type: ParameterType.V_CONST,variable: Var_SizeOfConfigBlock.Create(),saveSize: 0, local: false, id: 1, objectListText: @"Text_AnzahlderDatendieandasDisplaygesendetwerden", helpText: null);
+            Initialize(6, AddressAttribute.None, 2, 65535, 0,175,ParameterType.V_CONST,Var_SizeOfConfigBlock.Create(),0, false, 1, @"Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
          }
          
          /// <summary>
@@ -818,7 +818,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Three bytes at offsets 8 to 10. 16777215 is 2^24 minus 1, the largest unsigned value
             // three bytes can hold, and the default 257 lies well inside. The text key is the same
             // for all six unnamed static entries.
-            Initialize(offset: 8, addressAttribute: AddressAttribute.None, baseSize: 3, lastValue: 16777215, firstValue: 0,defValue: 257,@type: ParameterType.V_CONST,variable: Var_DataPoint_Abwesenheit.Create(),saveSize: 0, local: false, id: 2, objectListText: @"Text_", helpText: null);
+            Initialize(8, AddressAttribute.None, 3, 16777215, 0,257,ParameterType.V_CONST,Var_DataPoint_Abwesenheit.Create(),0, false, 2, @"Text_", null);
          }
          
          /// <summary>
@@ -867,7 +867,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Offsets 11 to 13, directly after the Abwesenheit data point. Each data point is 3
             // bytes further on than the previous one (8, 11, 14, 17, 20), and its id goes up by
             // one (2 to 6).
-            Initialize(offset: 11, addressAttribute: AddressAttribute.None, baseSize: 3, lastValue: 16777215, firstValue: 0,defValue: 66048,@type: ParameterType.V_CONST,variable: Var_DataPoint_Wert1.Create(),saveSize: 0, local: false, id: 3, objectListText: @"Text_", helpText: null);
+            Initialize(11, AddressAttribute.None, 3, 16777215, 0,66048,ParameterType.V_CONST,Var_DataPoint_Wert1.Create(),0, false, 3, @"Text_", null);
          }
          
          /// <summary>
@@ -913,7 +913,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          {
             Application = application;
             // Offsets 14 to 16 with id 4, continuing the three-byte spacing.
-            Initialize(offset: 14, addressAttribute: AddressAttribute.None, baseSize: 3, lastValue: 16777215, firstValue: 0,defValue: 131840,@type: ParameterType.V_CONST,variable: Var_DataPoint_Wert2.Create(),saveSize: 0, local: false, id: 4, objectListText: @"Text_", helpText: null);
+            Initialize(14, AddressAttribute.None, 3, 16777215, 0,131840,ParameterType.V_CONST,Var_DataPoint_Wert2.Create(),0, false, 4, @"Text_", null);
          }
          
          /// <summary>
@@ -958,7 +958,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          {
             Application = application;
             // Offsets 17 to 19 with id 5.
-            Initialize(offset: 17, addressAttribute: AddressAttribute.None, baseSize: 3, lastValue: 16777215, firstValue: 0,defValue: 197632,@type: ParameterType.V_CONST,variable: Var_DataPoint_Wert3.Create(),saveSize: 0, local: false, id: 5, objectListText: @"Text_", helpText: null);
+            Initialize(17, AddressAttribute.None, 3, 16777215, 0,197632,ParameterType.V_CONST,Var_DataPoint_Wert3.Create(),0, false, 5, @"Text_", null);
          }
          
          /// <summary>
@@ -1004,7 +1004,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Application = application;
             // Offsets 20 to 22 with id 6, the last data point entry. ApplicationID follows
             // directly at offset 23.
-            Initialize(offset: 20, addressAttribute: AddressAttribute.None, baseSize: 3, lastValue: 16777215, firstValue: 0,defValue: 263424,@type: ParameterType.V_CONST,variable: Var_DataPoint_Wert4.Create(),saveSize: 0, local: false, id: 6, objectListText: @"Text_", helpText: null);
+            Initialize(20, AddressAttribute.None, 3, 16777215, 0,263424,ParameterType.V_CONST,Var_DataPoint_Wert4.Create(),0, false, 6, @"Text_", null);
          }
          
          /// <summary>
@@ -1050,7 +1050,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Application = application;
             // Two bytes at offsets 23 and 24 with range 0 to 65535 and id 7, the last static
             // config entry. The default 49170 is inside the two-byte range.
-            Initialize(offset: 23, addressAttribute: AddressAttribute.None, baseSize: 2, lastValue: 65535, firstValue: 0,defValue: 49170,@type: ParameterType.V_CONST,variable: Var_ApplicationID.Create(),saveSize: 0, local: false, id: 7, objectListText: @"Text_", helpText: null);
+            Initialize(23, AddressAttribute.None, 2, 65535, 0,49170,ParameterType.V_CONST,Var_ApplicationID.Create(),0, false, 7, @"Text_", null);
          }
          
          /// <summary>
@@ -1101,7 +1101,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // variable and no default, marked local, with id 100 instead of continuing the 0 to 7
             // sequence. The Wert2 to Wert4 Exists getters reach it as Parameters[8] and read its
             // first sub-parameter.
-            Initialize(offset: 0, addressAttribute: AddressAttribute.None, baseSize: 1, lastValue: 255, firstValue: 0,defValue: null,@type: ParameterType.V_PAGE,variable: null,saveSize: 0, local: true, id: 100, objectListText: @"Text_allgemeineParameter_0", helpText: @"hlpTxt$GUI_Wochenschaltuhr$Pag_Allgemein");
+            Initialize(0, AddressAttribute.None, 1, 255, 0,null,ParameterType.V_PAGE,null,0, true, 100, @"Text_allgemeineParameter_0", @"hlpTxt$GUI_Wochenschaltuhr$Pag_Allgemein");
          }
          
          /// <summary>

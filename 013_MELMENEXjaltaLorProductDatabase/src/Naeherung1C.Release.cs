@@ -96,7 +96,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Wert(Application application)
 			{
 				this.Application = application;
-				this.Initialize(0, true, false, true, false, true, false, true, (Byte)((Priority)Priority.Low), (ObjectType)ObjectType.Bit, 0, "Text_Naeherung");
+				this.Initialize(0, true, false, true, false, true, false, true, (Byte)ProductDatabase.Priority.Low, (ObjectType)ObjectType.Bit, 0, "Text_Naeherung");
 			}
 
 			/// <summary>
@@ -149,7 +149,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Freigabe(Application application)
 			{
 				this.Application = application;
-				this.Initialize(1, true, false, false, false, true, false, true, (Byte)((Priority)Priority.Low), (ObjectType)ObjectType.Bit, 1, "Text_Freigabe");
+				this.Initialize(1, true, false, false, false, true, false, true, (Byte)ProductDatabase.Priority.Low, (ObjectType)ObjectType.Bit, 1, "Text_Freigabe");
 			}
 
 			/// <summary>

@@ -26,12 +26,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					base.Initialize(
 						0u,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.MenuPage,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						1u,
 						255,
 						0,
 						null,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.None,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE,
 						null,
 						0,
 						true,
@@ -91,12 +91,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						base.Initialize(
 							137u,
-							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Static,
+							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 							1u,
 							255,
 							0,
 							21,
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.KnxPointer,
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 							Var_BasisSolltemperatur1Heizen.Create(),
 							0,
 							true,
@@ -163,12 +163,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						base.Initialize(
 							139u,
-							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Static,
+							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 							1u,
 							255,
 							0,
 							2,
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.KnxPointer,
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 							Var_SolltemperaturStandbyHeizenInkrementell.Create(),
 							0,
 							true,
@@ -227,12 +227,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						base.Initialize(
 							139u,
-							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Static,
+							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 							1u,
 							255,
 							0,
 							19,
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.KnxPointer,
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 							Var_SolltemperaturStandbyHeizenAbsolut.Create(),
 							0,
 							true,
@@ -290,12 +290,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						base.Initialize(
 							140u,
-							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Static,
+							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 							1u,
 							255,
 							0,
 							4,
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.KnxPointer,
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 							Var_SolltemperaturNachtHeizenInkrementell.Create(),
 							0,
 							true,
@@ -347,12 +347,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						base.Initialize(
 							140u,
-							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Static,
+							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 							1u,
 							255,
 							0,
 							17,
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.KnxPointer,
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 							Var_SolltemperaturNachtHeizenAbsolut.Create(),
 							0,
 							true,
@@ -404,12 +404,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						base.Initialize(
 							141u,
-							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Static,
+							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 							1u,
 							255,
 							0,
 							7,
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.KnxPointer,
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 							Var_SolltemperaturFrost.Create(),
 							0,
 							true,

@@ -17,12 +17,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					base.Initialize(
 						0u,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.MenuPage,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						1u,
 						255,
 						0,
 						null,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.None,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE,
 						null,
 						0,
 						true,

@@ -19,12 +19,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						base.Initialize(
 							124u,
-							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Static,
+							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 							1u,
 							192,
 							6,
 							0,
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.Variable,
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 							Var_ManVerstAll_VorortObjekt.Create(),
 							0,
 							true,

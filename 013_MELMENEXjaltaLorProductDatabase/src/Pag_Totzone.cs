@@ -19,12 +19,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					base.Initialize(
 						0u,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.MenuPage,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						1u,
 						255,
 						0,
 						null,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.None,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE,
 						null,
 						0,
 						true,
@@ -74,12 +74,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						base.Initialize(
 							166u,
-							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Static,
+							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 							1u,
 							255,
 							0,
 							4,
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.KnxPointer,
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 							Var_BasisTotzone.Create(),
 							0,
 							true,
@@ -131,12 +131,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						base.Initialize(
 							167u,
-							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Static,
+							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 							1u,
 							255,
 							0,
 							1,
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.KnxPointer,
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 							Var_MinTotzone.Create(),
 							0,
 							true,

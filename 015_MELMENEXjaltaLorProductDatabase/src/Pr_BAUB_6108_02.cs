@@ -90,19 +90,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Application[] tempApplications =
 							new Application[]
 							{
-								App_SchaltenWippeTBA.Create(this),
-								App_SchaltenTasteTBA.Create(this),
-								App_DimmenWippeTBA.Create(this),
-								App_DimmenTasteTBA.Create(this),
-								App_JalousieWippeTBA.Create(this),
-								App_JalousieTasteTBA.Create(this),
-								App_WertWippeTBA.Create(this),
-								App_WertTasteTBA.Create(this),
-								App_Wert_2Obj_TasteTBA.Create(this),
+								App_SchaltenWippe.Create(this),
+								App_SchaltenTaste.Create(this),
+								App_DimmenWippe.Create(this),
+								App_DimmenTaste.Create(this),
+								App_JalousieWippe.Create(this),
+								App_JalousieTaste.Create(this),
+								App_WertWippe.Create(this),
+								App_WertTaste.Create(this),
+								App_Wert_2Obj_Taste.Create(this),
 								App_LszNebenstelleTaste.Create(this),
-								App_StufenschalterWippeTBA.Create(this),
-								App_StufenschalterTasteTBA.Create(this),
-								App_KurzLangTasteTBA.Create(this),
+								App_StufenschalterWippe.Create(this),
+								App_StufenschalterTaste.Create(this),
+								App_KurzLangTaste.Create(this),
 								App_RtrBetriebsartTaste.Create(this),
 								App_Inaktiv.Create(this),
 							};
@@ -153,14 +153,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							new Application[]
 							{
 								App_Inaktiv.Create(this),
-								App_SchaltenTasteTBA.Create(this),
-								App_DimmenTasteTBA.Create(this),
-								App_JalousieTasteTBA.Create(this),
-								App_WertTasteTBA.Create(this),
-								App_Wert_2Obj_TasteTBA.Create(this),
+								App_SchaltenTaste.Create(this),
+								App_DimmenTaste.Create(this),
+								App_JalousieTaste.Create(this),
+								App_WertTaste.Create(this),
+								App_Wert_2Obj_Taste.Create(this),
 								App_LszNebenstelleTaste.Create(this),
-								App_StufenschalterTasteTBA.Create(this),
-								App_KurzLangTasteTBA.Create(this),
+								App_StufenschalterTaste.Create(this),
+								App_KurzLangTaste.Create(this),
 								App_RtrBetriebsartTaste.Create(this),
 							};
 
@@ -187,14 +187,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The lower half of rocker 1 exists only when channel 0 runs one of these
 					// button variants; rocker and Inaktiv selections hide it.
 					Type upperApplicationType = base.Product.Channels[0].Application.GetType();
-					return upperApplicationType == typeof(App_SchaltenTasteTBA)
-						|| upperApplicationType == typeof(App_DimmenTasteTBA)
-						|| upperApplicationType == typeof(App_JalousieTasteTBA)
-						|| upperApplicationType == typeof(App_WertTasteTBA)
-						|| upperApplicationType == typeof(App_Wert_2Obj_TasteTBA)
+					return upperApplicationType == typeof(App_SchaltenTaste)
+						|| upperApplicationType == typeof(App_DimmenTaste)
+						|| upperApplicationType == typeof(App_JalousieTaste)
+						|| upperApplicationType == typeof(App_WertTaste)
+						|| upperApplicationType == typeof(App_Wert_2Obj_Taste)
 						|| upperApplicationType == typeof(App_LszNebenstelleTaste)
-						|| upperApplicationType == typeof(App_StufenschalterTasteTBA)
-						|| upperApplicationType == typeof(App_KurzLangTasteTBA)
+						|| upperApplicationType == typeof(App_StufenschalterTaste)
+						|| upperApplicationType == typeof(App_KurzLangTaste)
 						|| upperApplicationType == typeof(App_RtrBetriebsartTaste);
 				}
 			}
@@ -224,19 +224,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						Application[] tempApplications =
 							new Application[]
 							{
-								App_SchaltenWippeTBA.Create(this),
-								App_SchaltenTasteTBA.Create(this),
-								App_DimmenWippeTBA.Create(this),
-								App_DimmenTasteTBA.Create(this),
-								App_JalousieWippeTBA.Create(this),
-								App_JalousieTasteTBA.Create(this),
-								App_WertWippeTBA.Create(this),
-								App_WertTasteTBA.Create(this),
-								App_Wert_2Obj_TasteTBA.Create(this),
+								App_SchaltenWippe.Create(this),
+								App_SchaltenTaste.Create(this),
+								App_DimmenWippe.Create(this),
+								App_DimmenTaste.Create(this),
+								App_JalousieWippe.Create(this),
+								App_JalousieTaste.Create(this),
+								App_WertWippe.Create(this),
+								App_WertTaste.Create(this),
+								App_Wert_2Obj_Taste.Create(this),
 								App_LszNebenstelleTaste.Create(this),
-								App_StufenschalterWippeTBA.Create(this),
-								App_StufenschalterTasteTBA.Create(this),
-								App_KurzLangTasteTBA.Create(this),
+								App_StufenschalterWippe.Create(this),
+								App_StufenschalterTaste.Create(this),
+								App_KurzLangTaste.Create(this),
 								App_RtrBetriebsartTaste.Create(this),
 								App_Inaktiv.Create(this),
 							};
@@ -289,14 +289,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							new Application[]
 							{
 								App_Inaktiv.Create(this),
-								App_SchaltenTasteTBA.Create(this),
-								App_DimmenTasteTBA.Create(this),
-								App_JalousieTasteTBA.Create(this),
-								App_Wert_2Obj_TasteTBA.Create(this),
-								App_WertTasteTBA.Create(this),
+								App_SchaltenTaste.Create(this),
+								App_DimmenTaste.Create(this),
+								App_JalousieTaste.Create(this),
+								App_Wert_2Obj_Taste.Create(this),
+								App_WertTaste.Create(this),
 								App_LszNebenstelleTaste.Create(this),
-								App_StufenschalterTasteTBA.Create(this),
-								App_KurzLangTasteTBA.Create(this),
+								App_StufenschalterTaste.Create(this),
+								App_KurzLangTaste.Create(this),
 								App_RtrBetriebsartTaste.Create(this),
 							};
 
@@ -323,14 +323,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This depends on rocker 2's upper channel at index 2; an application must
 					// already be assigned there because GetType is called on it.
 					Type upperApplicationType = base.Product.Channels[2].Application.GetType();
-					return upperApplicationType == typeof(App_SchaltenTasteTBA)
-						|| upperApplicationType == typeof(App_DimmenTasteTBA)
-						|| upperApplicationType == typeof(App_JalousieTasteTBA)
-						|| upperApplicationType == typeof(App_Wert_2Obj_TasteTBA)
-						|| upperApplicationType == typeof(App_WertTasteTBA)
+					return upperApplicationType == typeof(App_SchaltenTaste)
+						|| upperApplicationType == typeof(App_DimmenTaste)
+						|| upperApplicationType == typeof(App_JalousieTaste)
+						|| upperApplicationType == typeof(App_Wert_2Obj_Taste)
+						|| upperApplicationType == typeof(App_WertTaste)
 						|| upperApplicationType == typeof(App_LszNebenstelleTaste)
-						|| upperApplicationType == typeof(App_StufenschalterTasteTBA)
-						|| upperApplicationType == typeof(App_KurzLangTasteTBA)
+						|| upperApplicationType == typeof(App_StufenschalterTaste)
+						|| upperApplicationType == typeof(App_KurzLangTaste)
 						|| upperApplicationType == typeof(App_RtrBetriebsartTaste);
 				}
 			}

@@ -76,7 +76,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         16,                                     // Mask
                         4,                                      // DefaultMaskShift
                         0,                 // DefaultValue
-                        ParameterType.Enum,                     // ParameterType
+                        ParameterType.ENUM,                     // ParameterType
                         Var_EnableForceObject.Create(),     // Variable
                         0,                                      // VariableMaskShift
                         false,                                  // IsSmallUINT8
@@ -128,7 +128,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         32,                             // Mask
                         5,                              // DefaultMaskShift
                         0,         // DefaultValue
-                        ParameterType.Enum,             // ParameterType
+                        ParameterType.ENUM,             // ParameterType
                         Var_ForceAction.Create(), // Variable
                         0,                              // VariableMaskShift
                         true,                           // IsSmallUINT8
@@ -196,7 +196,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         255,                                    // Mask
                         0,                                      // DefaultMaskShift
                         1,                       // DefaultValue
-                        ParameterType.Enum,                     // ParameterType
+                        ParameterType.ENUM,                     // ParameterType
                         Var_Output1ForceValueSwitch.Create(),// Variable
                         0,                                      // VariableMaskShift
                         true,                                   // IsSmallUINT8
@@ -263,7 +263,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         255,                                    // Mask
                         0,                                      // DefaultMaskShift
                         255,                   // DefaultValue
-                        ParameterType.UCount,                   // ParameterType
+                        ParameterType.V_CONST,                   // ParameterType
                         Var_Output1ForceValueUCount1.Create(),// Variable
                         0,                                      // VariableMaskShift
                         true,                                   // IsSmallUINT8
@@ -329,7 +329,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         255,                                    // Mask
                         0,                                      // DefaultMaskShift
                         100,                   // DefaultValue
-                        ParameterType.UCount,                   // ParameterType
+                        ParameterType.V_CONST,                   // ParameterType
                         Var_Output1ForceValueUCount.Create(), // Variable
                         0,                                      // VariableMaskShift
                         true,                                   // IsSmallUINT8
@@ -404,7 +404,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         65535,                                  // Mask
                         0,                                      // DefaultMaskShift
                         1.0,     // DefaultValue
-                        ParameterType.Float,                    // ParameterType
+                        ParameterType.DPT,                    // ParameterType
                         Var_Output1ForceValueFloat2.Create(),// Variable
                         0,                                      // VariableMaskShift
                         true,                                   // IsSmallUINT8
@@ -468,7 +468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         65535,                                  // Mask
                         0,                                      // DefaultMaskShift
                         1,     // DefaultValue
-                        ParameterType.UCount,                   // ParameterType
+                        ParameterType.V_CONST,                   // ParameterType
                         Var_Output1ForceValueUCount2.Create(),   // Variable
                         0,                                      // VariableMaskShift
                         true,                                   // IsSmallUINT8
@@ -531,7 +531,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         65535,                                  // Mask
                         0,                                      // DefaultMaskShift
                         1,     // DefaultValue
-                        ParameterType.Count,                    // ParameterType
+                        ParameterType.V_CONST,                    // ParameterType
                         Var_Output1ForceValueCount2.Create(), // Variable
                         0,                                      // VariableMaskShift
                         true,                                   // IsSmallUINT8
@@ -598,7 +598,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         16777215,                               // Mask
                         0,                                      // DefaultMaskShift
                         1.0,     // DefaultValue
-                        ParameterType.Float,                    // ParameterType
+                        ParameterType.DPT,                    // ParameterType
                         Var_Output1ForceValueFloat4.Create(),// Variable
                         0,                                      // VariableMaskShift
                         true,                                   // IsSmallUINT8
@@ -662,7 +662,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         4294967295,                                // Mask
                         0,                                      // DefaultMaskShift
                         1,     // DefaultValue
-                        ParameterType.UCount,                   // ParameterType
+                        ParameterType.V_CONST,                   // ParameterType
                         Var_Output1ForceValueUCount4.Create(),// Variable
                         0,                                      // VariableMaskShift
                         true,                                   // IsSmallUINT8
@@ -726,7 +726,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         4294967295,                                    // Mask
                         0,                                      // DefaultMaskShift
                         1,     // DefaultValue
-                        ParameterType.Count,                    // ParameterType
+                        ParameterType.V_CONST,                    // ParameterType
                         Var_Output1ForceValueCount4.Create(), // Variable
                         0,                                      // VariableMaskShift
                         true,                                   // IsSmallUINT8
@@ -795,7 +795,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         255,                                    // Mask
                         0,                                      // DefaultMaskShift
                         1,     // DefaultValue
-                        ParameterType.Enum,                     // ParameterType
+                        ParameterType.ENUM,                     // ParameterType
                         Var_Output2ForceValueSwitch.Create(),// Variable
                         0,                                      // VariableMaskShift
                         true,                                   // IsSmallUINT8
@@ -862,7 +862,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         255,                                    // Mask
                         0,                                      // DefaultMaskShift
                         255,                   // DefaultValue
-                        ParameterType.UCount,                   // ParameterType
+                        ParameterType.V_CONST,                   // ParameterType
                         Var_Output2ForceValueUCount1.Create(),// Variable
                         0,                                      // VariableMaskShift
                         true,                                   // IsSmallUINT8

@@ -26,7 +26,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// All switch-on variants share the label key, and the one-byte ones share the
 					// leading 23, so whichever variant is visible presents itself as the same
 					// setting; the default here is 1, the Ein option.
-					Initialize(23, AddressAttribute.None, 1, 255, 0, 1, ParameterType.Switch, Var_Output2SwitchOnValueSwitch.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
+					Initialize(23, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Output2SwitchOnValueSwitch.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
 				}
 
 				/// <summary>
@@ -84,7 +84,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Output2SwitchOnValueUCount1(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(23, AddressAttribute.None, 1, 255, 0, 255, ParameterType.UnSigned, Var_Output2SwitchOnValueUCount1.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
+					Initialize(23, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_Output2SwitchOnValueUCount1.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
 				}
 
 				public static new Par_Output2SwitchOnValueUCount1 Create(Parameter parameter)
@@ -136,7 +136,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The displayed range is 0 to 100 while the stored byte spans 0 to 255; Factor
 					// 255/100 = 2.55 converts between the two, so 50 shown corresponds to about
 					// 127.5 stored and 100 shown to 255.
-					Initialize(23, AddressAttribute.None, 1, 255, 0, 100, ParameterType.UnSigned, Var_Output2SwitchOnValueUCount.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
+					Initialize(23, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_Output2SwitchOnValueUCount.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
 				}
 				public static new Par_Output2SwitchOnValueScaling Create(Parameter parameter)
 				{
@@ -187,7 +187,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Two-byte variants use 22 and size 2 where one-byte ones use 23 and size 1;
 					// the first argument follows the width, so keep them in step when adding a
 					// format.
-					Initialize(22, AddressAttribute.None, 2, 65535, 0, 1.00, ParameterType.Float, Var_Output2SwitchOnValueFloat2.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
+					Initialize(22, AddressAttribute.None, 2, 65535, 0, 1.00, ParameterType.DPT, Var_Output2SwitchOnValueFloat2.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
 				}
 
 				public static new Par_Output2SwitchOnValueFloat2 Create(Parameter parameter)
@@ -233,7 +233,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Output2SwitchOnValueUCount2(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(22, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.UnSigned, Var_Output2SwitchOnValueUCount2.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
+					Initialize(22, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_Output2SwitchOnValueUCount2.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
 				}
 				public static new Par_Output2SwitchOnValueUCount2 Create(Parameter parameter)
 				{
@@ -275,7 +275,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Output2SwitchOnValueCount2(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(22, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.Signed, Var_Output2SwitchOnValueCount2.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
+					Initialize(22, AddressAttribute.None, 2, 65535, 0, 1, ParameterType.V_CONST, Var_Output2SwitchOnValueCount2.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
 				}
 
 				public static new Par_Output2SwitchOnValueCount2 Create(Parameter parameter)
@@ -323,7 +323,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Four-byte variants use 20 and size 4; the default 1.00 matches the switch-on
 					// default of the other formats.
-					Initialize(20, AddressAttribute.None, 4, 16777215, 0, 1.00, ParameterType.Float, Var_Output2SwitchOnValueFloat4.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
+					Initialize(20, AddressAttribute.None, 4, 16777215, 0, 1.00, ParameterType.DPT, Var_Output2SwitchOnValueFloat4.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
 				}
 				public static new Par_Output2SwitchOnValueFloat4 Create(Parameter parameter)
 				{
@@ -365,7 +365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Output2SwitchOnValueUCount4(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(20, AddressAttribute.None, 4, 4294967295, 0, 1, ParameterType.UnSigned, Var_Output2SwitchOnValueUCount4.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
+					Initialize(20, AddressAttribute.None, 4, 4294967295, 0, 1, ParameterType.V_CONST, Var_Output2SwitchOnValueUCount4.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
 				}
 				public static new Par_Output2SwitchOnValueUCount4 Create(Parameter parameter)
 				{
@@ -407,7 +407,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Output2SwitchOnValueCount4(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(20, AddressAttribute.None, 4, 4294967295, 0, 1, ParameterType.Signed, Var_Output2SwitchOnValueCount4.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
+					Initialize(20, AddressAttribute.None, 4, 4294967295, 0, 1, ParameterType.V_CONST, Var_Output2SwitchOnValueCount4.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
 				}
 				public static new Par_Output2SwitchOnValueCount4 Create(Parameter parameter)
 				{
@@ -451,7 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Switch-off variants default to 0, the Aus option, while the switch-on ones
 					// default to 1.
-					Initialize(19, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Switch, Var_Output2SwitchOffValueSwitch.Create(), 0, true, 0, "Text_AusschaltwertAusgang2", null);
+					Initialize(19, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_Output2SwitchOffValueSwitch.Create(), 0, true, 0, "Text_AusschaltwertAusgang2", null);
 				}
 				public static new Par_Output2SwitchOffValueSwitch Create(Parameter parameter)
 				{
@@ -498,7 +498,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Output2SwitchOffValueUCount1(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(19, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_Output2SwitchOffValueUCount1.Create(), 0, true, 0, "Text_AusschaltwertAusgang2", null);
+					Initialize(19, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Output2SwitchOffValueUCount1.Create(), 0, true, 0, "Text_AusschaltwertAusgang2", null);
 				}
 
 				public static new Par_Output2SwitchOffValueUCount1 Create(Parameter parameter)
@@ -542,7 +542,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Output2SwitchOffValueScaling(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(19, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_Output2SwitchOffValueUCount.Create(), 0, true, 0, "Text_AusschaltwertAusgang2", null);
+					Initialize(19, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Output2SwitchOffValueUCount.Create(), 0, true, 0, "Text_AusschaltwertAusgang2", null);
 				}
 				public static new Par_Output2SwitchOffValueScaling Create(Parameter parameter)
 				{
@@ -589,7 +589,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Output2SwitchOffValueFloat2(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(18, AddressAttribute.None, 2, 65535, 0, 0.00, ParameterType.Float, Var_Output2SwitchOffValueFloat2.Create(), 0, true, 0, "Text_AusschaltwertAusgang2", null);
+					Initialize(18, AddressAttribute.None, 2, 65535, 0, 0.00, ParameterType.DPT, Var_Output2SwitchOffValueFloat2.Create(), 0, true, 0, "Text_AusschaltwertAusgang2", null);
 				}
 
 				public static new Par_Output2SwitchOffValueFloat2 Create(Parameter parameter)
@@ -633,7 +633,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Output2SwitchOffValueUCount2(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(18, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.UnSigned, Var_Output2SwitchOffValueUCount2.Create(), 0, true, 0, "Text_AusschaltwertAusgang2", null);
+					Initialize(18, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Output2SwitchOffValueUCount2.Create(), 0, true, 0, "Text_AusschaltwertAusgang2", null);
 				}
 				public static new Par_Output2SwitchOffValueUCount2 Create(Parameter parameter)
 				{

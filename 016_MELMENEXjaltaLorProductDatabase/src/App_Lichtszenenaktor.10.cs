@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)63, // maxValue
 						(byte)0, // shift
 						(object)0, // defaultValue
-						(ParameterType)1, // parameterType
+						ParameterType.ENUM, // parameterType
 						Var_Wert_Szene4_Aktor6_LSZ.Create(),
 						(byte)0,
 						(bool)true, //localizeable
@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)1, // maxValue
 						(byte)0, // shift
 						(object)0, // defaultValue
-						(ParameterType)1, // parameterType
+						ParameterType.ENUM, // parameterType
 						Var_Wert_Szene4_Aktor6_Schalten.Create(),
 						(byte)0,
 						(bool)true, //localizeable
@@ -271,7 +271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)1, // maxValue
 						(byte)0, // shift
 						(object)0, // defaultValue
-						(ParameterType)1, // parameterType
+						ParameterType.ENUM, // parameterType
 						Var_Wert_Szene4_Aktor6_Jalousie.Create(),
 						(byte)0,
 						(bool)true, //localizeable
@@ -360,7 +360,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)255, // maxValue
 						(byte)0, // shift
 						(object)0, // defaultValue
-						(ParameterType)4, // parameterType
+						ParameterType.V_CONST, // parameterType
 						Var_Wert_Szene4_Aktor6_1ByteProzent.Create(),
 						(byte)0,
 						(bool)true, //localizeable
@@ -450,7 +450,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)65535, // maxValue
 						(byte)0, // shift
 						(object)20, // defaultValue
-						(ParameterType)6, // parameterType
+						ParameterType.DPT, // parameterType
 						Var_Wert_Szene4_Aktor6_Temperatur.Create(),
 						(byte)0,
 						(bool)true, //localizeable
@@ -538,7 +538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)64, // maxValue
 						(byte)6, // shift
 						(object)0, // defaultValue
-						(ParameterType)1, // parameterType
+						ParameterType.ENUM, // parameterType
 						Var_Aktorgruppe_7_Szene_4.Create(),
 						(byte)0,
 						(bool)true, //localizeable
@@ -625,7 +625,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)63, // maxValue
 						(byte)0, // shift
 						(object)0, // defaultValue
-						(ParameterType)1, // parameterType
+						ParameterType.ENUM, // parameterType
 						Var_Wert_Szene4_Aktor7_LSZ.Create(),
 						(byte)0,
 						(bool)true, //localizeable
@@ -776,7 +776,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)1, // maxValue
 						(byte)0, // shift
 						(object)0, // defaultValue
-						(ParameterType)1, // parameterType
+						ParameterType.ENUM, // parameterType
 						Var_Wert_Szene4_Aktor7_Schalten.Create(),
 						(byte)0,
 						(bool)true, //localizeable
@@ -865,7 +865,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)1, // maxValue
 						(byte)0, // shift
 						(object)0, // defaultValue
-						(ParameterType)1, // parameterType
+						ParameterType.ENUM, // parameterType
 						Var_Wert_Szene4_Aktor7_Jalousie.Create(),
 						(byte)0,
 						(bool)true, //localizeable
@@ -954,7 +954,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong)255, // maxValue
 						(byte)0, // shift
 						(object)0, // defaultValue
-						(ParameterType)4, // parameterType
+						ParameterType.V_CONST, // parameterType
 						Var_Wert_Szene4_Aktor7_1ByteProzent.Create(),
 						(byte)0,
 						(bool)true, //localizeable

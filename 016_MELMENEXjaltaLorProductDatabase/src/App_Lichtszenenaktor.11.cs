@@ -113,7 +113,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         63, //MaximumValue
                         0, //MinimumValue: stored in uppper address bits
                         4, //StandardValue
-                        ParameterType.Combobox, //Type
+                        ParameterType.ENUM, //Type
                         Var_Szene_5_SzenenNr.Create(), //Variable
                         0, //ByteOrder
                         true, //Visible
@@ -244,7 +244,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         128, //MaximumValue
                         7, //MinimumValue: stored in uppper address bits
                         0, //StandardValue
-                        ParameterType.Combobox, //Type
+                        ParameterType.ENUM, //Type
                         Var_Szene_5_speichern.Create(), //Variable
                         0, //ByteOrder
                         true, //Visible
@@ -300,7 +300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         1, //MaximumValue
                         0, //MinimumValue: stored in uppper address bits
                         0, //StandardValue
-                        ParameterType.Combobox, //Type
+                        ParameterType.ENUM, //Type
                         Var_Aktorgruppe_1_Szene_5.Create(), //Variable
                         0, //ByteOrder
                         true, //Visible
@@ -379,7 +379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         63, //MaximumValue
                         0, //MinimumValue: stored in uppper address bits
                         0, //StandardValue
-                        ParameterType.Combobox, //Type
+                        ParameterType.ENUM, //Type
                         Var_Wert_Szene5_Aktor1_LSZ.Create(), //Variable
                         0, //ByteOrder
                         true, //Visible
@@ -532,7 +532,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         1, //MaximumValue
                         0, //MinimumValue: stored in uppper address bits
                         0, //StandardValue
-                        ParameterType.Combobox, //Type
+                        ParameterType.ENUM, //Type
                         Var_Wert_Szene5_Aktor1_Schalten.Create(), //Variable
                         0, //ByteOrder
                         true, //Visible
@@ -617,7 +617,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         1, //MaximumValue
                         0, //MinimumValue: stored in uppper address bits
                         0, //StandardValue
-                        ParameterType.Combobox, //Type
+                        ParameterType.ENUM, //Type
                         Var_Wert_Szene5_Aktor1_Jalousie.Create(), //Variable
                         0, //ByteOrder
                         true, //Visible
@@ -702,7 +702,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         255, //MaximumValue
                         0, //MinimumValue: stored in uppper address bits
                         0, //StandardValue
-                        ParameterType.StringEditbox, //Type
+                        ParameterType.V_CONST, //Type
                         Var_Wert_Szene5_Aktor1_1ByteProzent.Create(), //Variable
                         0, //ByteOrder
                         true, //Visible
@@ -789,7 +789,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         65535, //MaximumValue
                         0, //MinimumValue: stored in uppper address bits
                         20, //StandardValue
-                        ParameterType.Floatingcombobox, //Type
+                        ParameterType.DPT, //Type
                         Var_Wert_Szene5_Aktor1_Temperatur.Create(), //Variable
                         0, //ByteOrder
                         true, //Visible

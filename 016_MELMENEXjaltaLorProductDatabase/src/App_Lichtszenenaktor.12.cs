@@ -66,7 +66,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Offset 99 is shared with the percentage parameter of the same group. Only
                     // one of them can exist at a time, because their Exists checks need different
                     // function values (2 here, 3 there).
-                    base.Initialize(99, AddressAttribute.CA, 1, 1, 0, 0, ParameterType.Enum, Var_Wert_Szene5_Aktor1_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor5_Jalousie");
+                    base.Initialize(99, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene5_Aktor1_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor5_Jalousie");
                 }
                 public static Par_Wert_Szene5_Aktor5_Jalousie Create(Parameter parameter)
                 {
@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // The stored maximum of 255 matches the top of the percent range scaled by
                     // Factor: 100 * 2.55 = 255.
-                    base.Initialize(99, AddressAttribute.CA, 1, 255, 0, 0, ParameterType.UnSigned, Var_Wert_Szene5_Aktor1_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor5_1ByteProzent");
+                    base.Initialize(99, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_Aktor1_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor5_1ByteProzent");
                 }
                 public static Par_Wert_Szene5_Aktor5_1ByteProzent Create(Parameter parameter)
                 {
@@ -163,7 +163,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This parameter is two bytes at offset 98, so it spans 98 and 99. That
                     // overlaps the one-byte values at 99, which is only sound because function
                     // code 4 excludes codes 1 to 3 in the Exists checks.
-                    base.Initialize(98, AddressAttribute.CA, 2, 65535, 0, 20, ParameterType.Float16, Var_Wert_Szene5_Aktor1_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor5_Temperatur");
+                    base.Initialize(98, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene5_Aktor1_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor5_Temperatur");
                 }
                 public static Par_Wert_Szene5_Aktor5_Temperatur Create(Parameter parameter)
                 {
@@ -208,7 +208,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 32 equals 1 << 5, and group 7 uses 64 with 6 at the same offset 18. Each
                     // group seems to take its own bit of that byte, so these pairs must stay
                     // unique per group.
-                    base.Initialize(18, AddressAttribute.CA, 1, 32, 5, 0, ParameterType.Enum, Var_Aktorgruppe_6_Szene_5.Create(), 0, true, 56, "Text_AktorgruppeF", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_6_Szene_5");
+                    base.Initialize(18, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_Aktorgruppe_6_Szene_5.Create(), 0, true, 56, "Text_AktorgruppeF", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_6_Szene_5");
                 }
                 public static Par_Aktorgruppe_6_Szene_5 Create(Parameter parameter)
                 {
@@ -253,7 +253,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // The scene number for group 6 is one byte at 101, with codes 0 to 63 shown as
                     // scenes 1 to 64.
-                    base.Initialize(101, AddressAttribute.CA, 1, 63, 0, 0, ParameterType.Enum, Var_Wert_Szene5_Aktor6_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor6_LSZ");
+                    base.Initialize(101, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_Wert_Szene5_Aktor6_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor6_LSZ");
                 }
                 public static Par_Wert_Szene5_Aktor6_LSZ Create(Parameter parameter)
                 {
@@ -364,7 +364,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // This shares offset 101 with the other one-byte group 6 values. The differing
                     // function codes in Exists keep them from appearing together.
-                    base.Initialize(101, AddressAttribute.CA, 1, 1, 0, 0, ParameterType.Enum, Var_Wert_Szene5_Aktor6_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor6_Schalten");
+                    base.Initialize(101, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene5_Aktor6_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor6_Schalten");
                 }
                 public static Par_Wert_Szene5_Aktor6_Schalten Create(Parameter parameter)
                 {
@@ -407,7 +407,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene5_Aktor6_Jalousie(Parameter parameter) : base()
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize(101, AddressAttribute.CA, 1, 1, 0, 0, ParameterType.Enum, Var_Wert_Szene5_Aktor6_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor6_Jalousie");
+                    base.Initialize(101, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene5_Aktor6_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor6_Jalousie");
                 }
                 public static Par_Wert_Szene5_Aktor6_Jalousie Create(Parameter parameter)
                 {
@@ -451,7 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     base.ParentParameter = parameter;
                     // 255 is the stored form of 100 % after Factor 2.55 is applied.
-                    base.Initialize(101, AddressAttribute.CA, 1, 255, 0, 0, ParameterType.UnSigned, Var_Wert_Szene5_Aktor6_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor6_1ByteProzent");
+                    base.Initialize(101, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene5_Aktor6_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor6_1ByteProzent");
                 }
                 public static Par_Wert_Szene5_Aktor6_1ByteProzent Create(Parameter parameter)
                 {
@@ -497,7 +497,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This two-byte value at 100 covers 100 and 101. It overlaps the one-byte
                     // group 6 values, which is only sound because function code 4 excludes codes 0
                     // to 3.
-                    base.Initialize(100, AddressAttribute.CA, 2, 65535, 0, 20, ParameterType.Float16, Var_Wert_Szene5_Aktor6_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor6_Temperatur");
+                    base.Initialize(100, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene5_Aktor6_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor6_Temperatur");
                 }
                 public static Par_Wert_Szene5_Aktor6_Temperatur Create(Parameter parameter)
                 {
@@ -539,7 +539,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // 64 equals 1 << 6, which continues the per-group pattern at offset 18 after
                     // group 6's 32 and 5.
-                    base.Initialize(18, AddressAttribute.CA, 1, 64, 6, 0, ParameterType.Enum, Var_Aktorgruppe_7_Szene_5.Create(), 0, true, 55, "Text_AktorgruppeG", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_7_Szene_5");
+                    base.Initialize(18, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_Aktorgruppe_7_Szene_5.Create(), 0, true, 55, "Text_AktorgruppeG", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_7_Szene_5");
                 }
                 public static Par_Aktorgruppe_7_Szene_5 Create(Parameter parameter)
                 {
@@ -580,7 +580,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Group 7's scene number moves on to offset 103, keeping it apart from group
                     // 6's bytes at 100 and 101.
-                    base.Initialize(103, AddressAttribute.CA, 1, 63, 0, 0, ParameterType.Enum, Var_Wert_Szene5_Aktor7_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor7_LSZ");
+                    base.Initialize(103, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_Wert_Szene5_Aktor7_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor7_LSZ");
                 }
                 public static Par_Wert_Szene5_Aktor7_LSZ Create(Parameter parameter)
                 {

@@ -22,7 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           this.ParentParameter = parameter;
           // One byte at offset 107, with raw range 0..255 and default 0. The user enters a
           // percentage, which the variable scales into this byte.
-          this.Initialize(107, 0, 1, 255, 0, 0, ParameterType.SIZE8, Var_Wert_Szene6_Aktor1_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor1_1ByteProzent");
+          this.Initialize(107, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_Aktor1_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor1_1ByteProzent");
         }
         public static Par_Wert_Szene6_Aktor1_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
           Par_Wert_Szene6_Aktor1_1ByteProzent parameterObject = new Par_Wert_Szene6_Aktor1_1ByteProzent(parameter);
@@ -61,7 +61,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           // Two bytes at offset 106, stored as FLOAT16, with a raw limit of 65535 and a default of
           // 20. Aktor 1 percent sits at 107, so these two values share address space and only one
           // of them may exist at a time.
-          this.Initialize(106, 0, 2, 65535, 0, 20, ParameterType.FLOAT16, Var_Wert_Szene6_Aktor1_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor1_Temperatur");
+          this.Initialize(106, 0, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene6_Aktor1_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor1_Temperatur");
         }
         public static Par_Wert_Szene6_Aktor1_Temperatur Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
           Par_Wert_Szene6_Aktor1_Temperatur parameterObject = new Par_Wert_Szene6_Aktor1_Temperatur(parameter);
@@ -295,7 +295,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
       public class Par_Wert_Szene6_Aktor2_1ByteProzent : MELMENEX.jaltaLor.ProductData.Parameter {
         private Par_Wert_Szene6_Aktor2_1ByteProzent(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
           this.ParentParameter = parameter;
-          this.Initialize(109, 0, 1, 255, 0, 0, ParameterType.SIZE8, Var_Wert_Szene6_Aktor2_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor2_1ByteProzent");
+          this.Initialize(109, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_Aktor2_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor2_1ByteProzent");
         }
         public static Par_Wert_Szene6_Aktor2_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
           Par_Wert_Szene6_Aktor2_1ByteProzent parameterObject = new Par_Wert_Szene6_Aktor2_1ByteProzent(parameter);
@@ -326,7 +326,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           // Aktor 2 temperature uses offset 108, two bytes, which overlaps its one-byte values at
           // 109. It is shown only when Parameters[1].Parameters[1] is 4, so it never exists
           // alongside them.
-          this.Initialize(108, 0, 2, 65535, 0, 20, ParameterType.FLOAT16, Var_Wert_Szene6_Aktor2_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor2_Temperatur");
+          this.Initialize(108, 0, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene6_Aktor2_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor2_Temperatur");
         }
         public static Par_Wert_Szene6_Aktor2_Temperatur Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
           Par_Wert_Szene6_Aktor2_Temperatur parameterObject = new Par_Wert_Szene6_Aktor2_Temperatur(parameter);

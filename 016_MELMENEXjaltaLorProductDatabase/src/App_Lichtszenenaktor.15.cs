@@ -9,14 +9,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     /// overrides Exists, so the page shows a setting only while the device's other choices make it
     /// apply.
     /// </summary>
-    public class App_Lichtszenenaktor : Application
+    public partial class App_Lichtszenenaktor : Application
     {
         /// <summary>
         /// Settings page for scene six. Each setting on it is a nested class with a private
         /// constructor and a static Create factory, so instances are only built through Create with
         /// a parent parameter.
         /// </summary>
-        public class Pag_Szene6 : Parameter
+        public partial class Pag_Szene6 : Parameter
         {
             /// <summary>
             /// Enable switch for actuator group 4 in scene six. It is stored as a two-option enum
@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The group 5 switch follows the same pattern with 0x10 and 4, so both
                     // switches can share the first argument 0x14 without overlapping. Keep each
                     // pair consistent if you change either one.
-                    base.Initialize(0x14, AddressAttribute.None, 1, 8, 3, 0, ParameterType.VariableEnum, Var_Aktorgruppe_4_Szene_6.Create(), 0, true, 0x45, "Text_AktorgruppeD", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_4_Szene_6");
+                    base.Initialize(0x14, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_Aktorgruppe_4_Szene_6.Create(), 0, true, 0x45, "Text_AktorgruppeD", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_4_Szene_6");
                 }
 
                 public static Par_Aktorgruppe_4_Szene_6 Create(Parameter parameter)
@@ -86,7 +86,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // The fourth argument, 0x10, equals 1 << 4, which matches the fifth argument,
                     // 4. Changing one without the other would break that pattern.
-                    base.Initialize(0x14, AddressAttribute.None, 1, 0x10, 4, 0, ParameterType.VariableEnum, Var_Aktorgruppe_5_Szene_6.Create(), 0, true, 0x44, "Text_AktorgruppeE", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_5_Szene_6");
+                    base.Initialize(0x14, AddressAttribute.None, 1, 0x10, 4, 0, ParameterType.ENUM, Var_Aktorgruppe_5_Szene_6.Create(), 0, true, 0x44, "Text_AktorgruppeE", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_5_Szene_6");
                 }
 
                 public static Par_Aktorgruppe_5_Szene_6 Create(Parameter parameter)
@@ -132,7 +132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This setting shares the first argument 0x6f with the Jalousie and Schalten
                     // settings for actuator 3. Their Exists rules require different selector
                     // values, so at most one of them is visible at a time.
-                    base.Initialize(0x6f, AddressAttribute.None, 1, 0xff, 0, 0, ParameterType.VariableUnSigned, Var_Wert_Szene6_Aktor3_1ByteProzent.Create(), 0, true, 0x62, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor3_1ByteProzent");
+                    base.Initialize(0x6f, AddressAttribute.None, 1, 0xff, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_Aktor3_1ByteProzent.Create(), 0, true, 0x62, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor3_1ByteProzent");
                 }
 
                 public static Par_Wert_Szene6_Aktor3_1ByteProzent Create(Parameter parameter)
@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene6_Aktor3_Jalousie(Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize(0x6f, AddressAttribute.None, 1, 1, 0, 0, ParameterType.VariableEnum, Var_Wert_Szene6_Aktor3_Jalousie.Create(), 0, true, 0x62, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor3_Jalousie");
+                    base.Initialize(0x6f, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene6_Aktor3_Jalousie.Create(), 0, true, 0x62, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor3_Jalousie");
                 }
 
                 public static Par_Wert_Szene6_Aktor3_Jalousie Create(Parameter parameter)
@@ -231,7 +231,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene6_Aktor3_Schalten(Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize(0x6f, AddressAttribute.None, 1, 1, 0, 0, ParameterType.VariableEnum, Var_Wert_Szene6_Aktor3_Schalten.Create(), 0, true, 0x62, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor3_Schalten");
+                    base.Initialize(0x6f, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene6_Aktor3_Schalten.Create(), 0, true, 0x62, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor3_Schalten");
                 }
 
                 public static Par_Wert_Szene6_Aktor3_Schalten Create(Parameter parameter)
@@ -282,7 +282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Unlike the one-byte siblings, this is declared with a size of 2, a fourth
                     // argument of 65535 and a sixth argument of 20. Its first argument, 110, also
                     // differs from their 0x6f.
-                    base.Initialize(110, AddressAttribute.None, 2, 65535, 0, (int)20, ParameterType.VariableFloat, Var_Wert_Szene6_Aktor3_Temperatur.Create(), 0, true, 0x62, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor3_Temperatur");
+                    base.Initialize(110, AddressAttribute.None, 2, 65535, 0, (int)20, ParameterType.DPT, Var_Wert_Szene6_Aktor3_Temperatur.Create(), 0, true, 0x62, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor3_Temperatur");
 
                 }
 
@@ -328,7 +328,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This setting shares the first argument 0x71 with the Jalousie, LSZ and
                     // Schalten settings for actuator 4. Different selector values keep only one of
                     // them visible.
-                    base.Initialize(0x71, AddressAttribute.None, 1, 0xff, 0, 0, ParameterType.VariableUnSigned, Var_Wert_Szene6_Aktor4_1ByteProzent.Create(), 0, true, 0x62, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor4_1ByteProzent");
+                    base.Initialize(0x71, AddressAttribute.None, 1, 0xff, 0, 0, ParameterType.V_CONST, Var_Wert_Szene6_Aktor4_1ByteProzent.Create(), 0, true, 0x62, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor4_1ByteProzent");
                 }
 
                 public static Par_Wert_Szene6_Aktor4_1ByteProzent Create(Parameter parameter)
@@ -375,7 +375,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene6_Aktor4_Jalousie(Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize(0x71, AddressAttribute.None, 1, 1, 0, 0, ParameterType.VariableEnum, Var_Wert_Szene6_Aktor4_Jalousie.Create(), 0, true, 0x62, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor4_Jalousie");
+                    base.Initialize(0x71, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene6_Aktor4_Jalousie.Create(), 0, true, 0x62, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor4_Jalousie");
                 }
 
                 public static Par_Wert_Szene6_Aktor4_Jalousie Create(Parameter parameter)
@@ -425,7 +425,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // The fourth argument, 0x3f, equals 63, which is the largest raw option value
                     // below.
-                    base.Initialize(0x71, AddressAttribute.None, 1, 0x3f, 0, 0, ParameterType.VariableEnum, Var_Wert_Szene6_Aktor4_LSZ.Create(), 0, true, 0x62, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor4_LSZ");
+                    base.Initialize(0x71, AddressAttribute.None, 1, 0x3f, 0, 0, ParameterType.ENUM, Var_Wert_Szene6_Aktor4_LSZ.Create(), 0, true, 0x62, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor4_LSZ");
                 }
 
                 public static Par_Wert_Szene6_Aktor4_LSZ Create(Parameter parameter)
@@ -538,7 +538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene6_Aktor4_Schalten(Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize(0x71, AddressAttribute.None, 1, 1, 0, 0, ParameterType.VariableEnum, Var_Wert_Szene6_Aktor4_Schalten.Create(), 0, true, 0x62, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor4_Schalten");
+                    base.Initialize(0x71, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene6_Aktor4_Schalten.Create(), 0, true, 0x62, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor4_Schalten");
                 }
 
                 public static Par_Wert_Szene6_Aktor4_Schalten Create(Parameter parameter)
@@ -589,7 +589,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // As with actuator 3, this is declared with a size of 2, a fourth argument of
                     // 65535 and a sixth argument of 20. Its first argument, 0x70, is one below the
                     // 0x71 used by the one-byte siblings.
-                    base.Initialize(0x70, AddressAttribute.None, 2, 65535, 0, (int)20, ParameterType.VariableFloat, Var_Wert_Szene6_Aktor4_Temperatur.Create(), 0, true, 0x62, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor4_Temperatur");
+                    base.Initialize(0x70, AddressAttribute.None, 2, 65535, 0, (int)20, ParameterType.DPT, Var_Wert_Szene6_Aktor4_Temperatur.Create(), 0, true, 0x62, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor4_Temperatur");
                 }
 
                 public static Par_Wert_Szene6_Aktor4_Temperatur Create(Parameter parameter)

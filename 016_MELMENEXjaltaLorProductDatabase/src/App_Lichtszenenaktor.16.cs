@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Two bytes at offset 116 with mask 65535 cover the whole 16-bit word, so this
                     // value does not share bits with any neighbour. Because it is two bytes wide,
                     // it occupies offsets 116 and 117.
-                    Initialize((uint)116, (AddressAttribute)AddressAttribute.Groupaddress, (uint)2, (ulong)65535, (byte)0, 20, (ParameterType)ParameterType.UnSignedFloat, Var_Wert_Szene6_Aktor6_Temperatur.Create(), (byte)0, (bool)true, (uint)98, (string)"Text_Temperatur", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor6_Temperatur");
+                    Initialize((uint)116, (AddressAttribute)AddressAttribute.None, (uint)2, (ulong)65535, (byte)0, 20, ParameterType.DPT, Var_Wert_Szene6_Aktor6_Temperatur.Create(), (byte)0, (bool)true, (int)(uint)98, (string)"Text_Temperatur", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor6_Temperatur");
                 }
 
                 public static Par_Wert_Szene6_Aktor6_Temperatur Create(Parameter parameter)
@@ -76,7 +76,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The flag is a single bit in byte 20. Mask 64 equals 1 << 6, which matches
                     // the shift of 6, so the stored bit and the shift must be changed together.
                     // Group 8 uses bit 7 of the same byte, so these two masks must never overlap.
-                    Initialize((uint)20, (AddressAttribute)AddressAttribute.Groupaddress, (uint)1, (ulong)64, (byte)6, 0, (ParameterType)ParameterType.Enum, Var_Aktorgruppe_7_Szene_6.Create(), (byte)0, (bool)true, (uint)66, (string)"Text_AktorgruppeG", (string)"hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_7_Szene_6");
+                    Initialize((uint)20, (AddressAttribute)AddressAttribute.None, (uint)1, (ulong)64, (byte)6, 0, ParameterType.ENUM, Var_Aktorgruppe_7_Szene_6.Create(), (byte)0, (bool)true, (int)(uint)66, (string)"Text_AktorgruppeG", (string)"hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_7_Szene_6");
                 }
 
                 public static Par_Aktorgruppe_7_Szene_6 Create(Parameter parameter)
@@ -131,7 +131,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // of group 7. That sharing is only consistent because the type selector
                     // guarantees that at most one of them exists at a time. Mask 63 admits the
                     // stored values 0 to 63, which are exactly the 64 options.
-                    Initialize((uint)119, (AddressAttribute)AddressAttribute.Groupaddress, (uint)1, (ulong)63, (byte)0, 0, (ParameterType)ParameterType.Enum, Var_Wert_Szene6_Aktor7_LSZ.Create(), (byte)0, (bool)true, (uint)98, (string)"Text_Lichtszenennummer", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor7_LSZ");
+                    Initialize((uint)119, (AddressAttribute)AddressAttribute.None, (uint)1, (ulong)63, (byte)0, 0, ParameterType.ENUM, Var_Wert_Szene6_Aktor7_LSZ.Create(), (byte)0, (bool)true, (int)(uint)98, (string)"Text_Lichtszenennummer", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor7_LSZ");
                 }
 
                 public static Par_Wert_Szene6_Aktor7_LSZ Create(Parameter parameter)
@@ -246,7 +246,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This value uses only bit 0 of offset 119, which is the same byte as the
                     // scene number, percent and blind values. Type selector value 1 keeps it
                     // exclusive.
-                    Initialize((uint)119, (AddressAttribute)AddressAttribute.Groupaddress, (uint)1, (ulong)1, (byte)0, 0, (ParameterType)ParameterType.Enum, Var_Wert_Szene6_Aktor7_Schalten.Create(), (byte)0, (bool)true, (uint)98, (string)"Text_Wert", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor7_Schalten");
+                    Initialize((uint)119, (AddressAttribute)AddressAttribute.None, (uint)1, (ulong)1, (byte)0, 0, ParameterType.ENUM, Var_Wert_Szene6_Aktor7_Schalten.Create(), (byte)0, (bool)true, (int)(uint)98, (string)"Text_Wert", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor7_Schalten");
                 }
 
                 public static Par_Wert_Szene6_Aktor7_Schalten Create(Parameter parameter)
@@ -297,7 +297,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Storage is identical to the switch value, bit 0 of offset 119, so only the
                     // selector value 2 distinguishes the two.
-                    Initialize((uint)119, (AddressAttribute)AddressAttribute.Groupaddress, (uint)1, (ulong)1, (byte)0, 0, (ParameterType)ParameterType.Enum, Var_Wert_Szene6_Aktor7_Jalousie.Create(), (byte)0, (bool)true, (uint)98, (string)"Text_Wert", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor7_Jalousie");
+                    Initialize((uint)119, (AddressAttribute)AddressAttribute.None, (uint)1, (ulong)1, (byte)0, 0, ParameterType.ENUM, Var_Wert_Szene6_Aktor7_Jalousie.Create(), (byte)0, (bool)true, (int)(uint)98, (string)"Text_Wert", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor7_Jalousie");
                 }
 
                 public static Par_Wert_Szene6_Aktor7_Jalousie Create(Parameter parameter)
@@ -347,7 +347,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Mask 255 takes the whole byte at offset 119, because the scaled value needs
                     // all 8 bits.
-                    Initialize((uint)119, (AddressAttribute)AddressAttribute.Groupaddress, (uint)1, (ulong)255, (byte)0, 0, (ParameterType)ParameterType.UnSigned, Var_Wert_Szene6_Aktor7_1ByteProzent.Create(), (byte)0, (bool)true, (uint)98, (string)"Text_WertProzent", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor7_1ByteProzent");
+                    Initialize((uint)119, (AddressAttribute)AddressAttribute.None, (uint)1, (ulong)255, (byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene6_Aktor7_1ByteProzent.Create(), (byte)0, (bool)true, (int)(uint)98, (string)"Text_WertProzent", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor7_1ByteProzent");
                 }
 
                 public static Par_Wert_Szene6_Aktor7_1ByteProzent Create(Parameter parameter)
@@ -397,7 +397,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Two bytes start at offset 118 and therefore cover 118 and 119. This overlaps
                     // the one-byte group-7 values at 119, which is only consistent because
                     // selector value 4 excludes all of them.
-                    Initialize((uint)118, (AddressAttribute)AddressAttribute.Groupaddress, (uint)2, (ulong)65535, (byte)0, 20, (ParameterType)ParameterType.UnSignedFloat, Var_Wert_Szene6_Aktor7_Temperatur.Create(), (byte)0, (bool)true, (uint)98, (string)"Text_Temperatur", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor7_Temperatur");
+                    Initialize((uint)118, (AddressAttribute)AddressAttribute.None, (uint)2, (ulong)65535, (byte)0, 20, ParameterType.DPT, Var_Wert_Szene6_Aktor7_Temperatur.Create(), (byte)0, (bool)true, (int)(uint)98, (string)"Text_Temperatur", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor7_Temperatur");
                 }
 
                 public static Par_Wert_Szene6_Aktor7_Temperatur Create(Parameter parameter)
@@ -443,7 +443,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This is bit 7 of byte 20. Mask 128 equals 1 << 7, which matches the shift of
                     // 7, and the bit sits alongside the group-7 flag in bit 6.
-                    Initialize((uint)20, (AddressAttribute)AddressAttribute.Groupaddress, (uint)1, (ulong)128, (byte)7, 0, (ParameterType)ParameterType.Enum, Var_Aktorgruppe_8_Szene_6.Create(), (byte)0, (bool)true, (uint)65, (string)"Text_AktorgruppeH", (string)"hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_8_Szene_6");
+                    Initialize((uint)20, (AddressAttribute)AddressAttribute.None, (uint)1, (ulong)128, (byte)7, 0, ParameterType.ENUM, Var_Aktorgruppe_8_Szene_6.Create(), (byte)0, (bool)true, (int)(uint)65, (string)"Text_AktorgruppeH", (string)"hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_8_Szene_6");
                 }
 
                 public static Par_Aktorgruppe_8_Szene_6 Create(Parameter parameter)
@@ -494,7 +494,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Offset 121 is shared by the group-8 one-byte values. Mask 63 holds the
                     // stored values 0 to 63.
-                    Initialize((uint)121, (AddressAttribute)AddressAttribute.Groupaddress, (uint)1, (ulong)63, (byte)0, 0, (ParameterType)ParameterType.Enum, Var_Wert_Szene6_Aktor8_LSZ.Create(), (byte)0, (bool)true, (uint)98, (string)"Text_Lichtszenennummer", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor8_LSZ");
+                    Initialize((uint)121, (AddressAttribute)AddressAttribute.None, (uint)1, (ulong)63, (byte)0, 0, ParameterType.ENUM, Var_Wert_Szene6_Aktor8_LSZ.Create(), (byte)0, (bool)true, (int)(uint)98, (string)"Text_Lichtszenennummer", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor8_LSZ");
                 }
 
                 public static Par_Wert_Szene6_Aktor8_LSZ Create(Parameter parameter)
@@ -606,7 +606,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This value uses only bit 0 of offset 121, and type selector value 1 keeps it
                     // exclusive.
-                    Initialize((uint)121, (AddressAttribute)AddressAttribute.Groupaddress, (uint)1, (ulong)1, (byte)0, 0, (ParameterType)ParameterType.Enum, Var_Wert_Szene6_Aktor8_Schalten.Create(), (byte)0, (bool)true, (uint)98, (string)"Text_Wert", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor8_Schalten");
+                    Initialize((uint)121, (AddressAttribute)AddressAttribute.None, (uint)1, (ulong)1, (byte)0, 0, ParameterType.ENUM, Var_Wert_Szene6_Aktor8_Schalten.Create(), (byte)0, (bool)true, (int)(uint)98, (string)"Text_Wert", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor8_Schalten");
                 }
 
                 public static Par_Wert_Szene6_Aktor8_Schalten Create(Parameter parameter)
@@ -654,7 +654,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene6_Aktor8_Jalousie(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize((uint)121, (AddressAttribute)AddressAttribute.Groupaddress, (uint)1, (ulong)1, (byte)0, 0, (ParameterType)ParameterType.Enum, Var_Wert_Szene6_Aktor8_Jalousie.Create(), (byte)0, (bool)true, (uint)98, (string)"Text_Wert", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor8_Jalousie");
+                    Initialize((uint)121, (AddressAttribute)AddressAttribute.None, (uint)1, (ulong)1, (byte)0, 0, ParameterType.ENUM, Var_Wert_Szene6_Aktor8_Jalousie.Create(), (byte)0, (bool)true, (uint)98, (string)"Text_Wert", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor8_Jalousie");
                 }
             }
         }

@@ -126,7 +126,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(ulong)1,                       //Maximum
 					(byte)0,                        //Minimum
 					(object)0,                 //DefaultValue
-					MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,                  //ParameterType
+					MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,                  //ParameterType
 					Var_Wert_Szene7_Aktor1_Schalten.Create(),                    //Variable
 					(byte)0,                        //Shift
 					(bool)(true),                  //IsActive
@@ -206,7 +206,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(ulong)1,                       //Maximum
 					(byte)0,                        //Minimum
 					(object)0,                 //DefaultValue
-					MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,                  //ParameterType
+					MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,                  //ParameterType
 					Var_Wert_Szene7_Aktor1_Jalousie.Create(),                    //Variable
 					(byte)0,                        //Shift
 					(bool)(true),                  //IsActive
@@ -278,7 +278,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(ulong)255,                       //Maximum
 					(byte)0,                        //Minimum
 					(object)0,                 //DefaultValue
-					MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned,                  //ParameterType
+					MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,                  //ParameterType
 					Var_Wert_Szene7_Aktor1_1ByteProzent.Create(),                    //Variable
 					(byte)0,                        //Shift
 					(bool)(true),                  //IsActive
@@ -351,7 +351,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(ulong)65535,                       //Maximum
 					(byte)0,                        //Minimum
 					(object)20,                 //DefaultValue
-					MELMENEX.jaltaLor.PDBEnums.ParameterType.FloatKNX,                  //ParameterType
+					MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,                  //ParameterType
 					Var_Wert_Szene7_Aktor1_Temperatur.Create(),                    //Variable
 					(byte)0,                        //Shift
 					(bool)(true),                  //IsActive
@@ -417,7 +417,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(ulong)2,                       //Maximum
 					(byte)1,                        //Minimum
 					(object)0,                 //DefaultValue
-					MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,                  //ParameterType
+					MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,                  //ParameterType
 					Var_Aktorgruppe_2_Szene_7.Create(),                    //Variable
 					(byte)0,                        //Shift
 					(bool)(true),                  //IsActive
@@ -489,7 +489,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(ulong)63,                       //Maximum
 					(byte)0,                        //Minimum
 					(object)0,                 //DefaultValue
-					MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,                  //ParameterType
+					MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,                  //ParameterType
 					Var_Wert_Szene7_Aktor2_LSZ.Create(),                    //Variable
 					(byte)0,                        //Shift
 					(bool)(true),                  //IsActive
@@ -624,7 +624,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(ulong)1,                       //Maximum
 					(byte)0,                        //Minimum
 					(object)0,                 //DefaultValue
-					MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,                  //ParameterType
+					MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,                  //ParameterType
 					Var_Wert_Szene7_Aktor2_Schalten.Create(),                    //Variable
 					(byte)0,                        //Shift
 					(bool)(true),                  //IsActive
@@ -693,7 +693,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(ulong)1,                       //Maximum
 					(byte)0,                        //Minimum
 					(object)0,                 //DefaultValue
-					MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,                  //ParameterType
+					MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,                  //ParameterType
 					Var_Wert_Szene7_Aktor2_Jalousie.Create(),                    //Variable
 					(byte)0,                        //Shift
 					(bool)(true),                  //IsActive
@@ -763,7 +763,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(ulong)255,                       //Maximum
 					(byte)0,                        //Minimum
 					(object)0,                 //DefaultValue
-					MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned,                  //ParameterType
+					MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,                  //ParameterType
 					Var_Wert_Szene7_Aktor2_1ByteProzent.Create(),                    //Variable
 					(byte)0,                        //Shift
 					(bool)(true),                  //IsActive
@@ -832,7 +832,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(ulong)65535,                       //Maximum
 					(byte)0,                        //Minimum
 					(object)20,                 //DefaultValue
-					MELMENEX.jaltaLor.PDBEnums.ParameterType.FloatKNX,                  //ParameterType
+					MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,                  //ParameterType
 					Var_Wert_Szene7_Aktor2_Temperatur.Create(),                    //Variable
 					(byte)0,                        //Shift
 					(bool)(true),                  //IsActive

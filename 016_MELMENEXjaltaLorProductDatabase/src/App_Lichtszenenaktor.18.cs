@@ -107,7 +107,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // exclusive, so only one of them is active for a given value type.
                     this.Initialize(
                         133,
-                        AddressAttribute.SINGLE_ADDRESS,
+                        AddressAttribute.None,
                         1,
                         1,
                         0,
@@ -203,12 +203,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // is used. The variable below still limits user input to 0 to 100.
                     this.Initialize(
                         133,
-                        AddressAttribute.SINGLE_ADDRESS,
+                        AddressAttribute.None,
                         1,
                         255,
                         0,
                         0,
-                        ParameterType.INTEGER,
+                        ParameterType.V_CONST,
                         Var_Wert_Szene7_Aktor6_1ByteProzent.Create(),
                         0,
                         true,
@@ -297,12 +297,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // the other parameters pass 0.
                     this.Initialize(
                         132,
-                        AddressAttribute.SINGLE_ADDRESS,
+                        AddressAttribute.None,
                         2,
                         65535,
                         0,
                         20,
-                        ParameterType.FLOAT,
+                        ParameterType.DPT,
                         Var_Wert_Szene7_Aktor6_Temperatur.Create(),
                         0,
                         true,
@@ -389,7 +389,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // the other, the two no longer agree. Both group flags share id 22.
                     this.Initialize(
                         22,
-                        AddressAttribute.SINGLE_ADDRESS,
+                        AddressAttribute.None,
                         1,
                         64,
                         6,
@@ -481,7 +481,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The 63 matches the 64 options below, stored as 0 to 63.
                     this.Initialize(
                         135,
-                        AddressAttribute.SINGLE_ADDRESS,
+                        AddressAttribute.None,
                         1,
                         63,
                         0,
@@ -639,7 +639,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // test in Exists keeps only one of them active at a time.
                     this.Initialize(
                         135,
-                        AddressAttribute.SINGLE_ADDRESS,
+                        AddressAttribute.None,
                         1,
                         1,
                         0,
@@ -727,7 +727,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     this.Initialize(
                         135,
-                        AddressAttribute.SINGLE_ADDRESS,
+                        AddressAttribute.None,
                         1,
                         1,
                         0,
@@ -814,12 +814,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     this.Initialize(
                         135,
-                        AddressAttribute.SINGLE_ADDRESS,
+                        AddressAttribute.None,
                         1,
                         255,
                         0,
                         0,
-                        ParameterType.INTEGER,
+                        ParameterType.V_CONST,
                         Var_Wert_Szene7_Aktor7_1ByteProzent.Create(),
                         0,
                         true,
@@ -904,12 +904,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // temperature.
                     this.Initialize(
                         134,
-                        AddressAttribute.SINGLE_ADDRESS,
+                        AddressAttribute.None,
                         2,
                         65535,
                         0,
                         20,
-                        ParameterType.FLOAT,
+                        ParameterType.DPT,
                         Var_Wert_Szene7_Aktor7_Temperatur.Create(),
                         0,
                         true,
@@ -991,7 +991,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // after group 7's 64 and 6 under the shared id 22.
                     this.Initialize(
                         22,
-                        AddressAttribute.SINGLE_ADDRESS,
+                        AddressAttribute.None,
                         1,
                         128,
                         7,
@@ -1082,7 +1082,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // with stored values 0 to 63.
                     this.Initialize(
                         137,
-                        AddressAttribute.SINGLE_ADDRESS,
+                        AddressAttribute.None,
                         1,
                         63,
                         0,

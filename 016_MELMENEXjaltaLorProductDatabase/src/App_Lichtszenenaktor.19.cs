@@ -87,7 +87,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Group 2 also passes 24 as its first argument. Edits here must keep the two
 					// groups' arguments consistent.
-					this.Initialize(24, AddressAttribute.UnSigned, 1, 1, 0x00, 0, ParameterType.Enum, Var_Aktorgruppe_1_Szene_8.Create(), 0x00, true, 94, "Text_AktorgruppeA", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_1_Szene_8");
+					this.Initialize(24, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Aktorgruppe_1_Szene_8.Create(), 0x00, true, 94, "Text_AktorgruppeA", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_1_Szene_8");
 				}
 
 				/// <summary>
@@ -180,7 +180,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// value parameters of group 1. They can share it because their Exists
 					// conditions never hold together. Changing one of these values alone would
 					// make them diverge.
-					this.Initialize(139, AddressAttribute.UnSigned, 1, 63, 0x00, 0, ParameterType.Enum, Var_Wert_Szene8_Aktor1_LSZ.Create(), 0x00, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor1_LSZ");
+					this.Initialize(139, AddressAttribute.None, 1, 63, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene8_Aktor1_LSZ.Create(), 0x00, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor1_LSZ");
 				}
 
 				/// <summary>
@@ -525,7 +525,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This shares the first argument 139 with the other group 1 value variants.
 					// Only one of them exists at a time, as selected by
 					// Parameters[1].Parameters[0].
-					this.Initialize(139, AddressAttribute.UnSigned, 1, 1, 0x00, 0, ParameterType.Enum, Var_Wert_Szene8_Aktor1_Schalten.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor1_Schalten");
+					this.Initialize(139, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene8_Aktor1_Schalten.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor1_Schalten");
 				}
 
 				/// <summary>
@@ -617,7 +617,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// This shares the first argument 139 with the other group 1 value variants,
 					// and the same single-selection rule applies.
-					this.Initialize(139, AddressAttribute.UnSigned, 1, 1, 0x00, 0, ParameterType.Enum, Var_Wert_Szene8_Aktor1_Jalousie.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor1_Jalousie");
+					this.Initialize(139, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene8_Aktor1_Jalousie.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor1_Jalousie");
 				}
 
 				/// <summary>
@@ -706,7 +706,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// This passes 255 where the enum variants pass 1 or 63, and it uses
 					// ParameterType.Char. It is the only group 1 variant that is not an enum.
-					this.Initialize(139, AddressAttribute.UnSigned, 1, 255, 0x00, 0, ParameterType.Char, Var_Wert_Szene8_Aktor1_1ByteProzent.Create(), 0x00, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor1_1ByteProzent");
+					this.Initialize(139, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene8_Aktor1_1ByteProzent.Create(), 0x00, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor1_1ByteProzent");
 				}
 
 				/// <summary>
@@ -798,7 +798,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Unlike the other group 1 variants, this passes 138, a size of 2, 65535 and
 					// 20, and it uses ParameterType.UInt. These arguments must be kept consistent
 					// with each other if any of them changes.
-					this.Initialize(138, AddressAttribute.UnSigned, 2, 65535, 0x00, 20, ParameterType.UInt, Var_Wert_Szene8_Aktor1_Temperatur.Create(), 0x00, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor1_Temperatur");
+					this.Initialize(138, AddressAttribute.None, 2, 65535, 0x00, 20, ParameterType.DPT, Var_Wert_Szene8_Aktor1_Temperatur.Create(), 0x00, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor1_Temperatur");
 				}
 
 				/// <summary>
@@ -885,7 +885,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Compared with group 1, this passes 2 instead of 1, 0x01 instead of 0x00, and
 					// 93 instead of 94. It uses the same first argument, 24.
-					this.Initialize(24, AddressAttribute.UnSigned, 1, 2, 0x01, 0, ParameterType.Enum, Var_Aktorgruppe_2_Szene_8.Create(), 0x00, true, 93, "Text_AktorgruppeB", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_2_Szene_8");
+					this.Initialize(24, AddressAttribute.None, 1, 2, 0x01, 0, ParameterType.ENUM, Var_Aktorgruppe_2_Szene_8.Create(), 0x00, true, 93, "Text_AktorgruppeB", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_2_Szene_8");
 				}
 
 				/// <summary>
@@ -973,7 +973,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Group 2 value variants pass 141 where the matching group 1 variants pass
 					// 139. The other arguments are the same as in the group 1 scene number
 					// parameter.
-					this.Initialize(141, AddressAttribute.UnSigned, 1, 63, 0x00, 0, ParameterType.Enum, Var_Wert_Szene8_Aktor2_LSZ.Create(), 0x00, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor2_LSZ");
+					this.Initialize(141, AddressAttribute.None, 1, 63, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene8_Aktor2_LSZ.Create(), 0x00, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor2_LSZ");
 				}
 
 				/// <summary>
@@ -1314,7 +1314,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// This shares 141 with the other group 2 value variants. Their Exists
 					// conditions keep only one of them present at a time.
-					this.Initialize(141, AddressAttribute.UnSigned, 1, 1, 0x00, 0, ParameterType.Enum, Var_Wert_Szene8_Aktor2_Schalten.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor2_Schalten");
+					this.Initialize(141, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene8_Aktor2_Schalten.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor2_Schalten");
 				}
 
 				/// <summary>
@@ -1404,7 +1404,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// This shares 141 with the other group 2 value variants, under the same
 					// single-selection rule.
-					this.Initialize(141, AddressAttribute.UnSigned, 1, 1, 0x00, 0, ParameterType.Enum, Var_Wert_Szene8_Aktor2_Jalousie.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor2_Jalousie");
+					this.Initialize(141, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene8_Aktor2_Jalousie.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor2_Jalousie");
 				}
 
 				/// <summary>

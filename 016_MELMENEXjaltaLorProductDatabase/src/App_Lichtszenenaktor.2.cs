@@ -16,7 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The 1-byte percent value for group three is stored in byte 31. It uses the
 					// full-byte mask 255 and ParameterType.Standard, so it takes up the whole
 					// byte.
-					this.Initialize(31U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, (ulong)255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Standard, Pag_Szene1.Par_Wert_Szene1_Aktor3_1ByteProzent.Var_Wert_Szene1_Aktor3_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor3_1ByteProzent");
+					this.Initialize(31U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, (ulong)255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Pag_Szene1.Par_Wert_Szene1_Aktor3_1ByteProzent.Var_Wert_Szene1_Aktor3_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor3_1ByteProzent");
 				}
 				public class Var_Wert_Szene1_Aktor3_1ByteProzent : MELMENEX.jaltaLor.ProductData.VariableUnSigned
 				{
@@ -61,7 +61,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The temperature value is two bytes starting at byte 30, so it also covers
 					// byte 31, where the percent value for the same group is stored. Only one of
 					// the two can be shown at once, because they need different selector values.
-					this.Initialize(30U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2U, (ulong)65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.ListOfUserSegment, Pag_Szene1.Par_Wert_Szene1_Aktor3_Temperatur.Var_Wert_Szene1_Aktor3_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor3_Temperatur");
+					this.Initialize(30U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2U, (ulong)65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Pag_Szene1.Par_Wert_Szene1_Aktor3_Temperatur.Var_Wert_Szene1_Aktor3_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor3_Temperatur");
 				}
 				public class Var_Wert_Szene1_Aktor3_Temperatur : MELMENEX.jaltaLor.ProductData.VariableFloat
 				{
@@ -103,7 +103,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Byte 10 holds one enable bit per group: mask 8 with shift 3 gives bit 3 for
 					// group four, and mask 16 with shift 4 gives bit 4 for group five. These
 					// enable parameters share the byte, so their masks must not overlap.
-					this.Initialize(10U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, (ulong)8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OnBitCoded, Pag_Szene1.Par_Aktorgruppe_4_Szene_1.Var_Aktorgruppe_4_Szene_1.Create(), 0, true, 14, "Text_AktorgruppeD", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_4_Szene_1");
+					this.Initialize(10U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, (ulong)8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Pag_Szene1.Par_Aktorgruppe_4_Szene_1.Var_Aktorgruppe_4_Szene_1.Create(), 0, true, 14, "Text_AktorgruppeD", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_4_Szene_1");
 				}
 				public class Var_Aktorgruppe_4_Szene_1 : MELMENEX.jaltaLor.ProductData.VariableEnum
 				{
@@ -140,7 +140,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// The scene number is stored in byte 33 under mask 63, which gives six bits.
 					// That is enough for the 64 list entries, with stored values 0..63.
-					this.Initialize(33U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, (ulong)63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OnBitCoded, Pag_Szene1.Par_Wert_Szene1_Aktor4_LSZ.Var_Wert_Szene1_Aktor4_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor4_LSZ");
+					this.Initialize(33U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, (ulong)63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Pag_Szene1.Par_Wert_Szene1_Aktor4_LSZ.Var_Wert_Szene1_Aktor4_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor4_LSZ");
 				}
 				public class Var_Wert_Szene1_Aktor4_LSZ : MELMENEX.jaltaLor.ProductData.VariableEnum
 				{
@@ -247,7 +247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Switching uses bit 0 of byte 33 (mask 1) with off = 0 and on = 1. The scene
 					// number entry for the same group covers this same bit.
-					this.Initialize(33U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, (ulong)1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OnBitCoded, Pag_Szene1.Par_Wert_Szene1_Aktor4_Schalten.Var_Wert_Szene1_Aktor4_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor4_Schalten");
+					this.Initialize(33U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, (ulong)1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Pag_Szene1.Par_Wert_Szene1_Aktor4_Schalten.Var_Wert_Szene1_Aktor4_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor4_Schalten");
 				}
 				public class Var_Wert_Szene1_Aktor4_Schalten : MELMENEX.jaltaLor.ProductData.VariableEnum
 				{
@@ -285,7 +285,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Blind uses the same bit as switching: 0 means up and 1 means down. Because
 					// they share a bit, changing the selector reinterprets the stored value
 					// instead of clearing it.
-					this.Initialize(33U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, (ulong)1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OnBitCoded, Pag_Szene1.Par_Wert_Szene1_Aktor4_Jalousie.Var_Wert_Szene1_Aktor4_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor4_Jalousie");
+					this.Initialize(33U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, (ulong)1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Pag_Szene1.Par_Wert_Szene1_Aktor4_Jalousie.Var_Wert_Szene1_Aktor4_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor4_Jalousie");
 				}
 				public class Var_Wert_Szene1_Aktor4_Jalousie : MELMENEX.jaltaLor.ProductData.VariableEnum
 				{
@@ -323,7 +323,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Percent takes the full byte 33. This covers the bits used by the scene
 					// number, switching and blind entries for group four.
-					this.Initialize(33U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, (ulong)255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Standard, Pag_Szene1.Par_Wert_Szene1_Aktor4_1ByteProzent.Var_Wert_Szene1_Aktor4_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor4_1ByteProzent");
+					this.Initialize(33U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, (ulong)255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Pag_Szene1.Par_Wert_Szene1_Aktor4_1ByteProzent.Var_Wert_Szene1_Aktor4_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor4_1ByteProzent");
 				}
 				public class Var_Wert_Szene1_Aktor4_1ByteProzent : MELMENEX.jaltaLor.ProductData.VariableUnSigned
 				{
@@ -360,7 +360,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Group four's temperature value starts at byte 32 and covers two bytes, which
 					// makes it overlap byte 33. Byte 33 is shared by group four's scene number,
 					// switching, blind and percent entries, and the selector keeps them apart.
-					this.Initialize(32U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2U, (ulong)65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.ListOfUserSegment, Pag_Szene1.Par_Wert_Szene1_Aktor4_Temperatur.Var_Wert_Szene1_Aktor4_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor4_Temperatur");
+					this.Initialize(32U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2U, (ulong)65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Pag_Szene1.Par_Wert_Szene1_Aktor4_Temperatur.Var_Wert_Szene1_Aktor4_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor4_Temperatur");
 				}
 				public class Var_Wert_Szene1_Aktor4_Temperatur : MELMENEX.jaltaLor.ProductData.VariableFloat
 				{
@@ -395,7 +395,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Bit 4 of byte 10 (mask 16 = 1 << 4) is the enable bit for group five,
 					// directly after group four's bit 3.
-					this.Initialize(10U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, (ulong)16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OnBitCoded, Pag_Szene1.Par_Aktorgruppe_5_Szene_1.Var_Aktorgruppe_5_Szene_1.Create(), 0, true, 13, "Text_AktorgruppeE", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_5_Szene_1");
+					this.Initialize(10U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, (ulong)16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Pag_Szene1.Par_Aktorgruppe_5_Szene_1.Var_Aktorgruppe_5_Szene_1.Create(), 0, true, 13, "Text_AktorgruppeE", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_5_Szene_1");
 				}
 				public class Var_Aktorgruppe_5_Szene_1 : MELMENEX.jaltaLor.ProductData.VariableEnum
 				{
@@ -432,7 +432,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Group five keeps its values at byte 35, two bytes after group four's byte
 					// 33. That leaves room for a two-byte temperature value starting at byte 34.
-					this.Initialize(35U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, (ulong)63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OnBitCoded, Pag_Szene1.Par_Wert_Szene1_Aktor5_LSZ.Var_Wert_Szene1_Aktor1_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor5_LSZ");
+					this.Initialize(35U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, (ulong)63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Pag_Szene1.Par_Wert_Szene1_Aktor5_LSZ.Var_Wert_Szene1_Aktor1_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor5_LSZ");
 				}
 				/// <summary>
 				/// This enum is nested in the group-five parameter but uses the group-one type

@@ -39,7 +39,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						/*Bit*/ 255, // BitMask
 						/*Bit*/ 0, // Shift (only needed for more parameters in one byte, but all parameters have to prove all of this attributes)
 						0, // ID
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableUnSigned, 
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 
 						MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Wert_Szene8_Aktor2_1ByteProzent.Var_Wert_Szene8_Aktor2_1ByteProzent.Create(),
 						0, // Default
 						true, // runtime
@@ -113,7 +113,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						/*Bit*/ 65535, // BitMask
 						/*Bit*/ 0, // Shift (only needed for more parameters in one byte, but all parameters have to prove all of this attributes)
 						20, // ID
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableFloat, 
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, 
 						MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Wert_Szene8_Aktor2_Temperatur.Var_Wert_Szene8_Aktor2_Temperatur.Create(),
 						0, // Default
 						true, // runtime
@@ -177,7 +177,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						/*Bit*/ 4, // BitMask
 						/*Bit*/ 2, // Shift (only needed for more parameters in one byte, but all parameters have to prove all of this attributes)
 						0, // ID
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Variable1Enum, 
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
 						MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Aktorgruppe_3_Szene_8.Var_Aktorgruppe_3_Szene_8.Create(),
 						0, // Default
 						true, // runtime
@@ -243,7 +243,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						/*Bit*/ 63, // BitMask
 						/*Bit*/ 0, // Shift (only needed for more parameters in one byte, but all parameters have to prove all of this attributes)
 						0, // ID
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Variable1Enum, 
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
 						MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Wert_Szene8_Aktor3_LSZ.Var_Wert_Szene8_Aktor3_LSZ.Create(),
 						0, // Default
 						true, // runtime
@@ -374,7 +374,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						/*Bit*/ 1, // BitMask
 						/*Bit*/ 0, // Shift (only needed for more parameters in one byte, but all parameters have to prove all of this attributes)
 						0, // ID
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Variable1Enum, 
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
 						MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Wert_Szene8_Aktor3_Schalten.Var_Wert_Szene8_Aktor3_Schalten.Create(),
 						0, // Default
 						true, // runtime
@@ -437,7 +437,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						/*Bit*/ 1, // BitMask
 						/*Bit*/ 0, // Shift (only needed for more parameters in one byte, but all parameters have to prove all of this attributes)
 						0, // ID
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Variable1Enum, 
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
 						MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Wert_Szene8_Aktor3_Jalousie.Var_Wert_Szene8_Aktor3_Jalousie.Create(),
 						0, // Default
 						true, // runtime
@@ -498,7 +498,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						/*Bit*/ 255, // BitMask
 						/*Bit*/ 0, // Shift (only needed for more parameters in one byte, but all parameters have to prove all of this attributes)
 						0, // ID
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableUnSigned, 
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 
 						MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Wert_Szene8_Aktor3_1ByteProzent.Var_Wert_Szene8_Aktor3_1ByteProzent.Create(),
 						0, // Default
 						true, // runtime
@@ -562,7 +562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						/*Bit*/ 65535, // BitMask
 						/*Bit*/ 0, // Shift (only needed for more parameters in one byte, but all parameters have to prove all of this attributes)
 						20, // ID
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableFloat, 
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, 
 						MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Wert_Szene8_Aktor3_Temperatur.Var_Wert_Szene8_Aktor3_Temperatur.Create(),
 						0, // Default
 						true, // runtime
@@ -623,7 +623,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						/*Bit*/ 8, // BitMask
 						/*Bit*/ 3, // Shift (only needed for more parameters in one byte, but all parameters have to prove all of this attributes)
 						0, // ID
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Variable1Enum, 
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
 						MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Aktorgruppe_4_Szene_8.Var_Aktorgruppe_4_Szene_8.Create(),
 						0, // Default
 						true, // runtime
@@ -687,7 +687,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						/*Bit*/ 63, // BitMask
 						/*Bit*/ 0, // Shift (only needed for more parameters in one byte, but all parameters have to prove all of this attributes)
 						0, // ID
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Variable1Enum, 
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
 						MELMENEX.jaltaLor.ProductDatabase.App_Lichtszenenaktor.Pag_Szene8.Par_Wert_Szene8_Aktor4_LSZ.Var_Wert_Szene8_Aktor4_LSZ.Create(),
 						0, // Default
 						true, // runtime

@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_Aktor4_Schalten(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(145, 0, 1, 1, 0, 0, PDBEnums.ParameterType.Enum_T_PTYP_ENUM, Var_Wert_Szene8_Aktor4_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor4_Schalten");
+					Initialize(145, 0, 1, 1, 0, 0, PDBEnums.ParameterType.ENUM, Var_Wert_Szene8_Aktor4_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor4_Schalten");
 				}
 				public static Par_Wert_Szene8_Aktor4_Schalten Create(Parameter parameter){ return new Par_Wert_Szene8_Aktor4_Schalten(parameter); }
 				#endregion
@@ -71,7 +71,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_Aktor4_Jalousie(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(145, 0, 1, 1, 0, 0, PDBEnums.ParameterType.Enum_T_PTYP_ENUM, Var_Wert_Szene8_Aktor4_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor4_Jalousie");
+					Initialize(145, 0, 1, 1, 0, 0, PDBEnums.ParameterType.ENUM, Var_Wert_Szene8_Aktor4_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor4_Jalousie");
 				}
 				public static Par_Wert_Szene8_Aktor4_Jalousie Create(Parameter parameter){ return new Par_Wert_Szene8_Aktor4_Jalousie(parameter); }
 				#endregion
@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_Aktor4_1ByteProzent(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(145, 0, 1, 255, 0, 0, PDBEnums.ParameterType.Enum_T_PTYP_NUMEDIT, Var_Wert_Szene8_Aktor4_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor4_1ByteProzent");
+					Initialize(145, 0, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene8_Aktor4_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor4_1ByteProzent");
 				}
 				public static Par_Wert_Szene8_Aktor4_1ByteProzent Create(Parameter parameter){ return new Par_Wert_Szene8_Aktor4_1ByteProzent(parameter); }
 				#endregion
@@ -161,7 +161,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_Aktor4_Temperatur(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(144, 0, 2, 65535, 0, 20, PDBEnums.ParameterType.Enum_T_PTYP_TERNARY, Var_Wert_Szene8_Aktor4_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor4_Temperatur");
+					Initialize(144, 0, 2, 65535, 0, 20, PDBEnums.ParameterType.DPT, Var_Wert_Szene8_Aktor4_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor4_Temperatur");
 				}
 				public static Par_Wert_Szene8_Aktor4_Temperatur Create(Parameter parameter){ return new Par_Wert_Szene8_Aktor4_Temperatur(parameter); }
 				#endregion
@@ -204,7 +204,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The 16 and 4 here follow the same pattern as the 32 and 5 for group 6: 16 is
 					// 1 << 4 and 32 is 1 << 5. Keep both values of each pair in step when editing.
-					Initialize(24, 0, 1, 16, 4, 0, PDBEnums.ParameterType.Enum_T_PTYP_ENUM, Var_Aktorgruppe_5_Szene_8.Create(), 0, true, 90, "Text_AktorgruppeE", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_5_Szene_8");
+					Initialize(24, 0, 1, 16, 4, 0, PDBEnums.ParameterType.ENUM, Var_Aktorgruppe_5_Szene_8.Create(), 0, true, 90, "Text_AktorgruppeE", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_5_Szene_8");
 				}
 				public static Par_Aktorgruppe_5_Szene_8 Create(Parameter parameter){ return new Par_Aktorgruppe_5_Szene_8(parameter); }
 				#endregion
@@ -255,7 +255,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The nested value type carries "Aktor1" in its name but serves group 5. Each
 					// Parameter class has its own nested copy, so editing one does not change the
 					// others.
-					Initialize(147, 0, 1, 63, 0, 0, PDBEnums.ParameterType.Enum_T_PTYP_ENUM, Var_Wert_Szene8_Aktor1_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor5_LSZ");
+					Initialize(147, 0, 1, 63, 0, 0, PDBEnums.ParameterType.ENUM, Var_Wert_Szene8_Aktor1_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor5_LSZ");
 				}
 				public static Par_Wert_Szene8_Aktor5_LSZ Create(Parameter parameter){ return new Par_Wert_Szene8_Aktor5_LSZ(parameter); }
 				#endregion
@@ -367,7 +367,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_Aktor5_Schalten(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(147, 0, 1, 1, 0, 0, PDBEnums.ParameterType.Enum_T_PTYP_ENUM, Var_Wert_Szene8_Aktor1_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor5_Schalten");
+					Initialize(147, 0, 1, 1, 0, 0, PDBEnums.ParameterType.ENUM, Var_Wert_Szene8_Aktor1_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor5_Schalten");
 				}
 				public static Par_Wert_Szene8_Aktor5_Schalten Create(Parameter parameter){ return new Par_Wert_Szene8_Aktor5_Schalten(parameter); }
 				#endregion
@@ -411,7 +411,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_Aktor5_Jalousie(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(147, 0, 1, 1, 0, 0, PDBEnums.ParameterType.Enum_T_PTYP_ENUM, Var_Wert_Szene8_Aktor1_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor5_Jalousie");
+					Initialize(147, 0, 1, 1, 0, 0, PDBEnums.ParameterType.ENUM, Var_Wert_Szene8_Aktor1_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor5_Jalousie");
 				}
 				public static Par_Wert_Szene8_Aktor5_Jalousie Create(Parameter parameter){ return new Par_Wert_Szene8_Aktor5_Jalousie(parameter); }
 				#endregion
@@ -455,7 +455,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_Aktor5_1ByteProzent(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(147, 0, 1, 255, 0, 0, PDBEnums.ParameterType.Enum_T_PTYP_NUMEDIT, Var_Wert_Szene8_Aktor1_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor5_1ByteProzent");
+					Initialize(147, 0, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Wert_Szene8_Aktor1_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor5_1ByteProzent");
 				}
 				public static Par_Wert_Szene8_Aktor5_1ByteProzent Create(Parameter parameter){ return new Par_Wert_Szene8_Aktor5_1ByteProzent(parameter); }
 				#endregion
@@ -499,7 +499,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene8_Aktor5_Temperatur(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(146, 0, 2, 65535, 0, 20, PDBEnums.ParameterType.Enum_T_PTYP_TERNARY, Var_Wert_Szene8_Aktor1_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor5_Temperatur");
+					Initialize(146, 0, 2, 65535, 0, 20, PDBEnums.ParameterType.DPT, Var_Wert_Szene8_Aktor1_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor5_Temperatur");
 				}
 				public static Par_Wert_Szene8_Aktor5_Temperatur Create(Parameter parameter){ return new Par_Wert_Szene8_Aktor5_Temperatur(parameter); }
 				#endregion
@@ -541,7 +541,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Aktorgruppe_6_Szene_8(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(24, 0, 1, 32, 5, 0, PDBEnums.ParameterType.Enum_T_PTYP_ENUM, Var_Aktorgruppe_6_Szene_8.Create(), 0, true, 89, "Text_AktorgruppeF", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_6_Szene_8");
+					Initialize(24, 0, 1, 32, 5, 0, PDBEnums.ParameterType.ENUM, Var_Aktorgruppe_6_Szene_8.Create(), 0, true, 89, "Text_AktorgruppeF", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_6_Szene_8");
 				}
 				public static Par_Aktorgruppe_6_Szene_8 Create(Parameter parameter){ return new Par_Aktorgruppe_6_Szene_8(parameter); }
 				#endregion

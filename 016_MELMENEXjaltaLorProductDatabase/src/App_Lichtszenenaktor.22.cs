@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // The range 0 to 63 matches the 64 entries of the enum below. Changing one
                     // without the other lets a stored byte have no label.
-                    Initialize(149, AddressAttribute.Unknown, 1, 63, 0, 0, ParameterType.U8Unknown, Var_Wert_Szene8_Aktor6_LSZ.Create(), 0x00, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor6_LSZ");
+                    Initialize(149, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_Wert_Szene8_Aktor6_LSZ.Create(), 0x00, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor6_LSZ");
                 }
                 public static Par_Wert_Szene8_Aktor6_LSZ Create(Parameter parameter) {
                     return new Par_Wert_Szene8_Aktor6_LSZ(parameter);
@@ -35,7 +35,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // shifted by that parameter's Shift, so the raw value is tested in its
                         // stored bit position. With a Shift of 2, for example, the raw value must
                         // be at least 24.
-                        if (Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].ParameterValue) == (ulong)0x00000001 && Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].ParameterValue) == (ulong)0x00000000 && Application.Parameters[(ulong)0].Parameters[(ulong)2].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0].Parameters[(ulong)2].ParameterValue) >= 6 << Application.Parameters[0].Parameters[2].Shift) {
+                        if (Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].ParameterValue) == (long)0x00000001 && Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].ParameterValue) == (long)0x00000000 && Application.Parameters[(ulong)0].Parameters[(ulong)2].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0].Parameters[(ulong)2].ParameterValue) >= 6 << Application.Parameters[0].Parameters[2].Shift) {
                             return true;
                         }
                         return false;
@@ -129,7 +129,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 private Par_Wert_Szene8_Aktor6_Schalten(Parameter parameter) {
                     ParentParameter = parameter;
                     // Maximum 1 limits the stored byte to the two options below.
-                    Initialize(149, AddressAttribute.Unknown, 1, 1, 0, 0, ParameterType.U8Unknown, Var_Wert_Szene8_Aktor6_Schalten.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor6_Schalten");
+                    Initialize(149, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene8_Aktor6_Schalten.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor6_Schalten");
                 }
                 public static Par_Wert_Szene8_Aktor6_Schalten Create(Parameter parameter) {
                     return new Par_Wert_Szene8_Aktor6_Schalten(parameter);
@@ -140,7 +140,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Same rule as the scene number, except that the type selector must equal
                         // 1. Only one of the selector values 0 to 4 can hold, so only one value
                         // parameter for group 6 is visible at a time.
-                        if (Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].ParameterValue) == (ulong)0x00000001 && Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].ParameterValue) == (ulong)0x00000001 && Application.Parameters[(ulong)0].Parameters[(ulong)2].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0].Parameters[(ulong)2].ParameterValue) >= 6 << Application.Parameters[0].Parameters[2].Shift) {
+                        if (Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].ParameterValue) == (long)0x00000001 && Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].ParameterValue) == (long)0x00000001 && Application.Parameters[(ulong)0].Parameters[(ulong)2].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0].Parameters[(ulong)2].ParameterValue) >= 6 << Application.Parameters[0].Parameters[2].Shift) {
                             return true;
                         }
                         return false;
@@ -167,7 +167,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             public class Par_Wert_Szene8_Aktor6_Jalousie : Parameter {
                 private Par_Wert_Szene8_Aktor6_Jalousie(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(149, AddressAttribute.Unknown, 1, 1, 0, 0, ParameterType.U8Unknown, Var_Wert_Szene8_Aktor6_Jalousie.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor6_Jalousie");
+                    Initialize(149, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene8_Aktor6_Jalousie.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor6_Jalousie");
                 }
                 public static Par_Wert_Szene8_Aktor6_Jalousie Create(Parameter parameter) {
                     return new Par_Wert_Szene8_Aktor6_Jalousie(parameter);
@@ -177,7 +177,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     get {
                         // Visible only for type selector value 2, on top of the group-9 flag and
                         // the group count of at least 6.
-                        if (Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].ParameterValue) == (ulong)0x00000001 && Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].ParameterValue) == (ulong)0x00000002 && Application.Parameters[(ulong)0].Parameters[(ulong)2].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0].Parameters[(ulong)2].ParameterValue) >= 6 << Application.Parameters[0].Parameters[2].Shift) {
+                        if (Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].ParameterValue) == (long)0x00000001 && Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].ParameterValue) == (long)0x00000002 && Application.Parameters[(ulong)0].Parameters[(ulong)2].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0].Parameters[(ulong)2].ParameterValue) >= 6 << Application.Parameters[0].Parameters[2].Shift) {
                             return true;
                         }
                         return false;
@@ -204,7 +204,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             public class Par_Wert_Szene8_Aktor6_1ByteProzent : Parameter {
                 private Par_Wert_Szene8_Aktor6_1ByteProzent(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(149, AddressAttribute.Unknown, 1, 255, 0, 0, ParameterType.U8Percent, Var_Wert_Szene8_Aktor6_1ByteProzent.Create(), 0x00, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor6_1ByteProzent");
+                    Initialize(149, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene8_Aktor6_1ByteProzent.Create(), 0x00, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor6_1ByteProzent");
                 }
                 public static Par_Wert_Szene8_Aktor6_1ByteProzent Create(Parameter parameter) {
                     return new Par_Wert_Szene8_Aktor6_1ByteProzent(parameter);
@@ -213,7 +213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 public override bool Exists {
                     get {
                         // Visible only for type selector value 3.
-                        if (Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].ParameterValue) == (ulong)0x00000001 && Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].ParameterValue) == (ulong)0x00000003 && Application.Parameters[(ulong)0].Parameters[(ulong)2].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0].Parameters[(ulong)2].ParameterValue) >= 6 << Application.Parameters[0].Parameters[2].Shift) {
+                        if (Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].ParameterValue) == (long)0x00000001 && Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].ParameterValue) == (long)0x00000003 && Application.Parameters[(ulong)0].Parameters[(ulong)2].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0].Parameters[(ulong)2].ParameterValue) >= 6 << Application.Parameters[0].Parameters[2].Shift) {
                             return true;
                         }
                         return false;
@@ -245,7 +245,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // The 65535 maximum spans the full 16-bit field, and the signed temperature
                     // type decides how those bits are read.
-                    Initialize(148, AddressAttribute.Unknown, 2, 65535, 0, 20, ParameterType.S16Temperature, Var_Wert_Szene8_Aktor6_Temperatur.Create(), 0x00, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor6_Temperatur");
+                    Initialize(148, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene8_Aktor6_Temperatur.Create(), 0x00, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor6_Temperatur");
                 }
                 public static Par_Wert_Szene8_Aktor6_Temperatur Create(Parameter parameter) {
                     return new Par_Wert_Szene8_Aktor6_Temperatur(parameter);
@@ -255,7 +255,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     get {
                         // Visible only for type selector value 4. This selector keeps the two-byte
                         // field from showing up alongside the one-byte entries that overlap it.
-                        if (Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].ParameterValue) == (ulong)0x00000001 && Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].ParameterValue) == (ulong)0x00000004 && Application.Parameters[(ulong)0].Parameters[(ulong)2].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0].Parameters[(ulong)2].ParameterValue) >= 6 << Application.Parameters[0].Parameters[2].Shift) {
+                        if (Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000020].ParameterValue) == (long)0x00000001 && Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000005].ParameterValue) == (long)0x00000004 && Application.Parameters[(ulong)0].Parameters[(ulong)2].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0].Parameters[(ulong)2].ParameterValue) >= 6 << Application.Parameters[0].Parameters[2].Shift) {
                             return true;
                         }
                         return false;
@@ -284,7 +284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // The arguments after the range place this entry inside a shared byte. Moving
                     // them can overwrite neighbouring bits that belong to other parameters.
-                    Initialize(24, AddressAttribute.Unknown, 1, 64, 6, 0, ParameterType.U8Unknown, Var_Aktorgruppe_7_Szene_8.Create(), 0x00, true, 88, "Text_AktorgruppeG", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_7_Szene_8");
+                    Initialize(24, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_Aktorgruppe_7_Szene_8.Create(), 0x00, true, 88, "Text_AktorgruppeG", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_7_Szene_8");
                 }
                 public static Par_Aktorgruppe_7_Szene_8 Create(Parameter parameter) {
                     return new Par_Aktorgruppe_7_Szene_8(parameter);
@@ -321,7 +321,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             public class Par_Wert_Szene8_Aktor7_LSZ : Parameter {
                 private Par_Wert_Szene8_Aktor7_LSZ(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(151, AddressAttribute.Unknown, 1, 63, 0, 0, ParameterType.U8Unknown, Var_Wert_Szene8_Aktor7_LSZ.Create(), 0x00, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor7_LSZ");
+                    Initialize(151, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_Wert_Szene8_Aktor7_LSZ.Create(), 0x00, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor7_LSZ");
                 }
                 public static Par_Wert_Szene8_Aktor7_LSZ Create(Parameter parameter) {
                     return new Par_Wert_Szene8_Aktor7_LSZ(parameter);
@@ -333,7 +333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // instead of 0x20 and index 5. The threshold also rises to 7. Copying a
                         // group-6 rule here without changing all three ties this entry to the
                         // wrong group.
-                        if (Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000026].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000026].ParameterValue) == (ulong)0x00000001 && Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000006].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000006].ParameterValue) == (ulong)0x00000000 && Application.Parameters[(ulong)0].Parameters[(ulong)2].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0].Parameters[(ulong)2].ParameterValue) >= 7 << Application.Parameters[0].Parameters[2].Shift) {
+                        if (Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000026].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000026].ParameterValue) == (long)0x00000001 && Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000006].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000006].ParameterValue) == (long)0x00000000 && Application.Parameters[(ulong)0].Parameters[(ulong)2].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0].Parameters[(ulong)2].ParameterValue) >= 7 << Application.Parameters[0].Parameters[2].Shift) {
                             return true;
                         }
                         return false;
@@ -423,7 +423,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             public class Par_Wert_Szene8_Aktor7_Schalten : Parameter {
                 private Par_Wert_Szene8_Aktor7_Schalten(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(151, AddressAttribute.Unknown, 1, 1, 0, 0, ParameterType.U8Unknown, Var_Wert_Szene8_Aktor7_Schalten.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor7_Schalten");
+                    Initialize(151, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene8_Aktor7_Schalten.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor7_Schalten");
                 }
                 public static Par_Wert_Szene8_Aktor7_Schalten Create(Parameter parameter) {
                     return new Par_Wert_Szene8_Aktor7_Schalten(parameter);
@@ -433,7 +433,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     get {
                         // Visible only for selector value 1 at index 6, with the group-9 flag at
                         // 0x26 and a group count of at least 7.
-                        if (Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000026].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000026].ParameterValue) == (ulong)0x00000001 && Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000006].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000006].ParameterValue) == (ulong)0x00000001 && Application.Parameters[(ulong)0].Parameters[(ulong)2].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0].Parameters[(ulong)2].ParameterValue) >= 7 << Application.Parameters[0].Parameters[2].Shift) {
+                        if (Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000026].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000026].ParameterValue) == (long)0x00000001 && Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000006].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000006].ParameterValue) == (long)0x00000001 && Application.Parameters[(ulong)0].Parameters[(ulong)2].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0].Parameters[(ulong)2].ParameterValue) >= 7 << Application.Parameters[0].Parameters[2].Shift) {
                             return true;
                         }
                         return false;
@@ -459,7 +459,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             public class Par_Wert_Szene8_Aktor7_Jalousie : Parameter {
                 private Par_Wert_Szene8_Aktor7_Jalousie(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(151, AddressAttribute.Unknown, 1, 1, 0, 0, ParameterType.U8Unknown, Var_Wert_Szene8_Aktor7_Jalousie.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor7_Jalousie");
+                    Initialize(151, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene8_Aktor7_Jalousie.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor7_Jalousie");
                 }
                 public static Par_Wert_Szene8_Aktor7_Jalousie Create(Parameter parameter) {
                     return new Par_Wert_Szene8_Aktor7_Jalousie(parameter);
@@ -468,7 +468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 public override bool Exists {
                     get {
                         // Visible only for selector value 2 at index 6.
-                        if (Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000026].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000026].ParameterValue) == (ulong)0x00000001 && Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000006].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000006].ParameterValue) == (ulong)0x00000002 && Application.Parameters[(ulong)0].Parameters[(ulong)2].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0].Parameters[(ulong)2].ParameterValue) >= 7 << Application.Parameters[0].Parameters[2].Shift) {
+                        if (Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000026].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000026].ParameterValue) == (long)0x00000001 && Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000006].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000006].ParameterValue) == (long)0x00000002 && Application.Parameters[(ulong)0].Parameters[(ulong)2].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0].Parameters[(ulong)2].ParameterValue) >= 7 << Application.Parameters[0].Parameters[2].Shift) {
                             return true;
                         }
                         return false;
@@ -496,7 +496,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             public class Par_Wert_Szene8_Aktor7_1ByteProzent : Parameter {
                 private Par_Wert_Szene8_Aktor7_1ByteProzent(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(151, AddressAttribute.Unknown, 1, 255, 0, 0, ParameterType.U8Percent, Var_Wert_Szene8_Aktor7_1ByteProzent.Create(), 0x00, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor7_1ByteProzent");
+                    Initialize(151, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene8_Aktor7_1ByteProzent.Create(), 0x00, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene8_Aktor7_1ByteProzent");
                 }
                 public static Par_Wert_Szene8_Aktor7_1ByteProzent Create(Parameter parameter) {
                     return new Par_Wert_Szene8_Aktor7_1ByteProzent(parameter);
@@ -505,7 +505,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 public override bool Exists {
                     get {
                         // Visible only for selector value 3 at index 6.
-                        if (Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000026].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000026].ParameterValue) == (ulong)0x00000001 && Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000006].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000006].ParameterValue) == (ulong)0x00000003 && Application.Parameters[(ulong)0].Parameters[(ulong)2].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0].Parameters[(ulong)2].ParameterValue) >= 7 << Application.Parameters[0].Parameters[2].Shift) {
+                        if (Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000026].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000009].Parameters[(ulong)0x00000026].ParameterValue) == (long)0x00000001 && Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000006].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0x00000001].Parameters[(ulong)0x00000006].ParameterValue) == (long)0x00000003 && Application.Parameters[(ulong)0].Parameters[(ulong)2].Exists && System.Convert.ToInt64(Application.Parameters[(ulong)0].Parameters[(ulong)2].ParameterValue) >= 7 << Application.Parameters[0].Parameters[2].Shift) {
                             return true;
                         }
                         return false;

@@ -36,8 +36,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene2_Aktor1_1ByteProzent(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(43, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.No, 1, 255, 0, 
-					0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Control_Wert1Byte_Prozent, 
+					base.Initialize(43, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 
+					0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 
 					Var_Wert_Szene2_Aktor1_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor1_1ByteProzent" 
 					);
 				}
@@ -99,8 +99,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Unlike the one-byte entries, this one passes 2 and 65535 and a nonzero value
 					// of 20 in the sixth argument.
-					base.Initialize(42, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.No, 2, 65535, 0, 
-					20, MELMENEX.jaltaLor.PDBEnums.ParameterType.Control_Wert2Byte_Float, 
+					base.Initialize(42, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 
+					20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, 
 					Var_Wert_Szene2_Aktor1_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor1_Temperatur" 
 					);
 				}
@@ -147,8 +147,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Shares its first Initialize argument, 12, with the group 3 switch. The two
 					// differ in the next values (2, 1 here and 4, 2 there).
-					base.Initialize(12, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.No, 1, 2, 1, 
-					0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned_8bit, 
+					base.Initialize(12, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 2, 1, 
+					0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
 					Var_Aktorgruppe_2_Szene_2.Create(), 0, true, 27, "Text_AktorgruppeB", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_2_Szene_2" 
 					);
 				}
@@ -200,8 +200,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Entries 139, 242, 283 and 324 all pass 45 as the first argument. Their
 					// Exists selectors are 0, 1, 2 and 3, so only one of them is visible at a
 					// time.
-					base.Initialize(45, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.No, 1, 63, 0, 
-					0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned_8bit, 
+					base.Initialize(45, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 63, 0, 
+					0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
 					Var_Wert_Szene2_Aktor2_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor2_LSZ" 
 					);
 				}
@@ -313,8 +313,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene2_Aktor2_Schalten(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(45, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.No, 1, 1, 0, 
-					0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned_8bit, 
+					base.Initialize(45, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 
+					0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
 					Var_Wert_Szene2_Aktor2_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor2_Schalten" 
 					);
 				}
@@ -359,8 +359,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene2_Aktor2_Jalousie(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(45, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.No, 1, 1, 0, 
-					0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned_8bit, 
+					base.Initialize(45, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 
+					0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
 					Var_Wert_Szene2_Aktor2_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor2_Jalousie" 
 					);
 				}
@@ -404,8 +404,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene2_Aktor2_1ByteProzent(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(45, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.No, 1, 255, 0, 
-					0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Control_Wert1Byte_Prozent, 
+					base.Initialize(45, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 
+					0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 
 					Var_Wert_Szene2_Aktor2_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor2_1ByteProzent" 
 					);
 				}
@@ -444,8 +444,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene2_Aktor2_Temperatur(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(44, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.No, 2, 65535, 0, 
-					20, MELMENEX.jaltaLor.PDBEnums.ParameterType.Control_Wert2Byte_Float, 
+					base.Initialize(44, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 
+					20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, 
 					Var_Wert_Szene2_Aktor2_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor2_Temperatur" 
 					);
 				}
@@ -488,8 +488,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Aktorgruppe_3_Szene_2(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(12, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.No, 1, 4, 2, 
-					0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned_8bit, 
+					base.Initialize(12, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 4, 2, 
+					0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
 					Var_Aktorgruppe_3_Szene_2.Create(), 0, true, 26, "Text_AktorgruppeC", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_3_Szene_2" 
 					);
 				}
@@ -534,8 +534,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene2_Aktor3_LSZ(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(47, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.No, 1, 63, 0, 
-					0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned_8bit, 
+					base.Initialize(47, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 63, 0, 
+					0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
 					Var_Wert_Szene2_Aktor3_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor3_LSZ" 
 					);
 				}

@@ -20,7 +20,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // All group 3 values except temperature share location 47. Since their Exists
                     // rules require different types, only one of them is visible at a time.
-                    Initialize(47, (AddressAttribute)0, (uint)1, 1, 0, 0, (ParameterType)1, Var_Wert_Szene2_Aktor3_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor3_Jalousie");
+                    Initialize(47, (AddressAttribute)0, (uint)1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene2_Aktor3_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor3_Jalousie");
                 }
 
                 public static Par_Wert_Szene2_Aktor3_Jalousie Create(Parameter parameter)
@@ -71,7 +71,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This uses the same location 47 as the blind value and is kept apart from it
                     // only by the type setting.
-                    Initialize(47, (AddressAttribute)0, (uint)1, 1, 0, 0, (ParameterType)1, Var_Wert_Szene2_Aktor3_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor3_Schalten");
+                    Initialize(47, (AddressAttribute)0, (uint)1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene2_Aktor3_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor3_Schalten");
                 }
 
                 public static Par_Wert_Szene2_Aktor3_Schalten Create(Parameter parameter)
@@ -121,7 +121,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The range is 255 instead of 1, and ParameterType is 4 instead of 1. This is
                     // the unsigned percentage form of the shared group 3 value.
-                    Initialize(47, (AddressAttribute)0, (uint)1, 255, 0, 0, (ParameterType)4, Var_Wert_Szene2_Aktor3_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor3_1ByteProzent");
+                    Initialize(47, (AddressAttribute)0, (uint)1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene2_Aktor3_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor3_1ByteProzent");
                 }
 
                 public static Par_Wert_Szene2_Aktor3_1ByteProzent Create(Parameter parameter)
@@ -173,7 +173,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This is the only parameter here that is two units wide, with a range of
                     // 65535, and it also passes 20 where the others pass 0. It uses location 46
                     // instead of 47, which the other group 3 values use.
-                    Initialize(46, (AddressAttribute)0, (uint)2, 65535, 0, 20, (ParameterType)6, Var_Wert_Szene2_Aktor3_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor3_Temperatur");
+                    Initialize(46, (AddressAttribute)0, (uint)2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene2_Aktor3_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor3_Temperatur");
                 }
 
                 public static Par_Wert_Szene2_Aktor3_Temperatur Create(Parameter parameter)
@@ -220,7 +220,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // pass 1 and 0. Group 5 passes 16 and 4 in the same places. 8 equals 1 << 3
                     // and 16 equals 1 << 4, so each group seems to get its own bit within one
                     // shared location 12, but only these numbers are shown.
-                    Initialize(12, 0, 1, 8, 3, 0, (ParameterType)1, Var_Aktorgruppe_4_Szene_2.Create(), 0, true, 25, "Text_AktorgruppeD", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_4_Szene_2");
+                    Initialize(12, 0, 1, 8, 3, 0, ParameterType.ENUM, Var_Aktorgruppe_4_Szene_2.Create(), 0, true, 25, "Text_AktorgruppeD", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_4_Szene_2");
                 }
 
                 public static Par_Aktorgruppe_4_Szene_2 Create(Parameter parameter)
@@ -269,7 +269,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The maximum of 63 matches the highest stored option value below. The options
                     // cover 64 entries, numbered 0 to 63.
-                    Initialize(49, (AddressAttribute)0, (uint)1, 63, 0, 0, (ParameterType)1, Var_Wert_Szene2_Aktor4_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor4_LSZ");
+                    Initialize(49, (AddressAttribute)0, (uint)1, 63, 0, 0, ParameterType.ENUM, Var_Wert_Szene2_Aktor4_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor4_LSZ");
                 }
 
                 public static Par_Wert_Szene2_Aktor4_LSZ Create(Parameter parameter)
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // All group 4 values except temperature share location 49. Which one is shown
                     // depends only on Parameters[1].Parameters[3].
-                    Initialize(49, (AddressAttribute)0, (uint)1, 1, 0, 0, (ParameterType)1, Var_Wert_Szene2_Aktor4_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor4_Schalten");
+                    Initialize(49, (AddressAttribute)0, (uint)1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene2_Aktor4_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor4_Schalten");
                 }
 
                 public static Par_Wert_Szene2_Aktor4_Schalten Create(Parameter parameter)
@@ -427,7 +427,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene2_Aktor4_Jalousie(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(49, (AddressAttribute)0, (uint)1, 1, 0, 0, (ParameterType)1, Var_Wert_Szene2_Aktor4_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor4_Jalousie");
+                    Initialize(49, (AddressAttribute)0, (uint)1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene2_Aktor4_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor4_Jalousie");
                 }
 
                 public static Par_Wert_Szene2_Aktor4_Jalousie Create(Parameter parameter)
@@ -471,7 +471,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // This uses the same location 49 with a byte range of 255, as in group 3.
-                    Initialize(49, (AddressAttribute)0, (uint)1, 255, 0, 0, (ParameterType)4, Var_Wert_Szene2_Aktor4_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor4_1ByteProzent");
+                    Initialize(49, (AddressAttribute)0, (uint)1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene2_Aktor4_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor4_1ByteProzent");
                 }
 
                 public static Par_Wert_Szene2_Aktor4_1ByteProzent Create(Parameter parameter)
@@ -519,7 +519,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The group 4 temperature uses location 48 while the other group 4 values use
                     // 49. The same one-apart pattern appears in group 3, with 46 beside 47.
-                    Initialize(48, (AddressAttribute)0, (uint)2, 65535, 0, 20, (ParameterType)6, Var_Wert_Szene2_Aktor4_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor4_Temperatur");
+                    Initialize(48, (AddressAttribute)0, (uint)2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene2_Aktor4_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor4_Temperatur");
                 }
 
                 public static Par_Wert_Szene2_Aktor4_Temperatur Create(Parameter parameter)
@@ -562,7 +562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Group 5 shares location 12 with group 4 and uses the next pair of values, 16
                     // and 4, after group 4's 8 and 3.
-                    Initialize(12, 0, 1, 16, 4, 0, (ParameterType)1, Var_Aktorgruppe_5_Szene_2.Create(), 0, true, 24, "Text_AktorgruppeE", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_5_Szene_2");
+                    Initialize(12, 0, 1, 16, 4, 0, ParameterType.ENUM, Var_Aktorgruppe_5_Szene_2.Create(), 0, true, 24, "Text_AktorgruppeE", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_5_Szene_2");
                 }
 
                 public static Par_Aktorgruppe_5_Szene_2 Create(Parameter parameter)

@@ -36,7 +36,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The fourth and fifth arguments are 4 and 2, and 4 equals 1 << 2. Group 4
                         // uses 8 and 3, where 8 equals 1 << 3. Both group flags share first
                         // argument 14, so these pairs must stay distinct.
-                        Initialize(14, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)4, (byte)2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Pag_Szene3.Par_Aktorgruppe_3_Szene_3.Var_Aktorgruppe_3_Szene_3.Create(), (byte)0, true, 37, "Text_AktorgruppeC", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_3_Szene_3");
+                        Initialize(14, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)4, (byte)2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Pag_Szene3.Par_Aktorgruppe_3_Szene_3.Var_Aktorgruppe_3_Szene_3.Create(), (byte)0, true, 37, "Text_AktorgruppeC", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_3_Szene_3");
                     }
                     public static Par_Aktorgruppe_3_Szene_3 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -89,7 +89,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The maximum of 63 equals the highest stored option value below. It
                         // shares first argument 63 with the other group-3 value settings, which is
                         // consistent because only one of them exists at a time.
-                        Initialize(63, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)63, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Pag_Szene3.Par_Wert_Szene3_Aktor3_LSZ.Var_Wert_Szene3_Aktor3_LSZ.Create(), (byte)0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor3_LSZ");
+                        Initialize(63, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)63, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Pag_Szene3.Par_Wert_Szene3_Aktor3_LSZ.Var_Wert_Szene3_Aktor3_LSZ.Create(), (byte)0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor3_LSZ");
                     }
                     public static Par_Wert_Szene3_Aktor3_LSZ Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -199,7 +199,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentParameter = parameter;
                         // The maximum of 1 matches the two options, off = 0 and on = 1.
-                        Initialize(63, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)1, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Pag_Szene3.Par_Wert_Szene3_Aktor3_Schalten.Var_Wert_Szene3_Aktor3_Schalten.Create(), (byte)0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor3_Schalten");
+                        Initialize(63, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)1, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Pag_Szene3.Par_Wert_Szene3_Aktor3_Schalten.Var_Wert_Szene3_Aktor3_Schalten.Create(), (byte)0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor3_Schalten");
                     }
                     public static Par_Wert_Szene3_Aktor3_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -240,7 +240,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentParameter = parameter;
                         // The maximum of 1 matches the two options, up = 0 and down = 1.
-                        Initialize(63, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)1, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Pag_Szene3.Par_Wert_Szene3_Aktor3_Jalousie.Var_Wert_Szene3_Aktor3_Jalousie.Create(), (byte)0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor3_Jalousie");
+                        Initialize(63, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)1, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Pag_Szene3.Par_Wert_Szene3_Aktor3_Jalousie.Var_Wert_Szene3_Aktor3_Jalousie.Create(), (byte)0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor3_Jalousie");
                     }
                     public static Par_Wert_Szene3_Aktor3_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -281,7 +281,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The maximum of 255 here pairs with Factor 2.55 on the variable. It must
                         // stay equal to 100 × 2.55.
-                        Initialize(63, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)255, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedValue, Pag_Szene3.Par_Wert_Szene3_Aktor3_1ByteProzent.Var_Wert_Szene3_Aktor3_1ByteProzent.Create(), (byte)0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor3_1ByteProzent");
+                        Initialize(63, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)255, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Pag_Szene3.Par_Wert_Szene3_Aktor3_1ByteProzent.Var_Wert_Szene3_Aktor3_1ByteProzent.Create(), (byte)0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor3_1ByteProzent");
                     }
                     public static Par_Wert_Szene3_Aktor3_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -325,7 +325,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Unlike the one-byte settings, this one takes a size of 2 with a 65535
                         // maximum and uses 62 rather than 63 as its first argument. Its default of
                         // 20 must lie inside the −33.5 to 93.5 range set on the variable.
-                        Initialize(62, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)2, (ulong)65535, (byte)0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.Float, Pag_Szene3.Par_Wert_Szene3_Aktor3_Temperatur.Var_Wert_Szene3_Aktor3_Temperatur.Create(), (byte)0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor3_Temperatur");
+                        Initialize(62, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)2, (ulong)65535, (byte)0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Pag_Szene3.Par_Wert_Szene3_Aktor3_Temperatur.Var_Wert_Szene3_Aktor3_Temperatur.Create(), (byte)0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor3_Temperatur");
                     }
                     public static Par_Wert_Szene3_Aktor3_Temperatur Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -364,7 +364,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The pair (8, 3) keeps the relation value == 1 << position, like group
                         // 3's (4, 2). Both share first argument 14.
-                        Initialize(14, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)8, (byte)3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Pag_Szene3.Par_Aktorgruppe_4_Szene_3.Var_Aktorgruppe_4_Szene_3.Create(), (byte)0, true, 36, "Text_AktorgruppeD", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_4_Szene_3");
+                        Initialize(14, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)8, (byte)3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Pag_Szene3.Par_Aktorgruppe_4_Szene_3.Var_Aktorgruppe_4_Szene_3.Create(), (byte)0, true, 36, "Text_AktorgruppeD", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_4_Szene_3");
                     }
                     public static Par_Aktorgruppe_4_Szene_3 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -408,7 +408,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Group 4's value settings share first argument 65 instead of 63, keeping
                         // them apart from group 3's.
-                        Initialize(65, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)63, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Pag_Szene3.Par_Wert_Szene3_Aktor4_LSZ.Var_Wert_Szene3_Aktor4_LSZ.Create(), (byte)0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor4_LSZ");
+                        Initialize(65, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)63, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Pag_Szene3.Par_Wert_Szene3_Aktor4_LSZ.Var_Wert_Szene3_Aktor4_LSZ.Create(), (byte)0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor4_LSZ");
                     }
                     public static Par_Wert_Szene3_Aktor4_LSZ Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -511,7 +511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentParameter = parameter;
                         // The maximum of 1 matches the off/on options below.
-                        Initialize(65, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)1, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Pag_Szene3.Par_Wert_Szene3_Aktor4_Schalten.Var_Wert_Szene3_Aktor4_Schalten.Create(), (byte)0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor4_Schalten");
+                        Initialize(65, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)1, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Pag_Szene3.Par_Wert_Szene3_Aktor4_Schalten.Var_Wert_Szene3_Aktor4_Schalten.Create(), (byte)0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor4_Schalten");
                     }
                     public static Par_Wert_Szene3_Aktor4_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
@@ -549,7 +549,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentParameter = parameter;
                         // The maximum of 1 matches the up/down options below.
-                        Initialize(65, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)1, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Pag_Szene3.Par_Wert_Szene3_Aktor4_Jalousie.Var_Wert_Szene3_Aktor4_Jalousie.Create(), (byte)0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor4_Jalousie");
+                        Initialize(65, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)1, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Pag_Szene3.Par_Wert_Szene3_Aktor4_Jalousie.Var_Wert_Szene3_Aktor4_Jalousie.Create(), (byte)0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor4_Jalousie");
                     }
                     public static Par_Wert_Szene3_Aktor4_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {

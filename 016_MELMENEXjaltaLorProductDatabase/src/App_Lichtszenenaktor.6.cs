@@ -18,7 +18,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           // The parent must be set before Initialize runs, because the constructor sets it first.
           ParentParameter = parameter;
-          Initialize(65, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Percent, Var_Wert_Szene3_Aktor4_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor4_1ByteProzent");
+          Initialize(65, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene3_Aktor4_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor4_1ByteProzent");
         }
         
         public static new Par_Wert_Szene3_Aktor4_1ByteProzent Create(Parameter parameter)
@@ -71,7 +71,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The group-four temperature is a two-byte value at address 64 with range 65535. Its
           // next byte is 65, which the one-byte percentage setting of the same group also uses.
           // The value-type check in Exists keeps the two settings exclusive.
-          Initialize(64, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.Float, Var_Wert_Szene3_Aktor4_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor4_Temperatur");
+          Initialize(64, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene3_Aktor4_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor4_Temperatur");
         }
         
         public static new Par_Wert_Szene3_Aktor4_Temperatur Create(Parameter parameter)
@@ -116,7 +116,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Shares byte 14 with the group-six enable flag. The mask 16 and shift 4 place the
           // group-five flag in bit 4, while group six uses mask 32 and shift 5. The two must keep
           // separate bits in this byte.
-          Initialize(14, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Enum, Var_Aktorgruppe_5_Szene_3.Create(), 0, true, 35, "Text_AktorgruppeE", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_5_Szene_3");
+          Initialize(14, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_Aktorgruppe_5_Szene_3.Create(), 0, true, 35, "Text_AktorgruppeE", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_5_Szene_3");
         }
         
         public static new Par_Aktorgruppe_5_Szene_3 Create(Parameter parameter)
@@ -164,7 +164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The range is 63 for the byte at address 67. The enum stores 0..63 and shows the labels
           // "Text_1" to "Text_64", so the stored value is always one less than the number shown.
-          Initialize(67, AddressAttribute.None, 1, 63, 0, 0, ParameterType.Enum, Var_Wert_Szene3_Aktor1_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor5_LSZ");
+          Initialize(67, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_Wert_Szene3_Aktor1_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor5_LSZ");
         }
         
         public static new Par_Wert_Szene3_Aktor5_LSZ Create(Parameter parameter)
@@ -277,7 +277,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Range 1 allows only the stored values 0 (off) and 1 (on) at address 67.
-          Initialize(67, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Wert_Szene3_Aktor1_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor5_Schalten");
+          Initialize(67, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene3_Aktor1_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor5_Schalten");
         }
         
         public static new Par_Wert_Szene3_Aktor5_Schalten Create(Parameter parameter)
@@ -323,7 +323,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Range 1 allows only the stored values 0 (up) and 1 (down) at address 67.
-          Initialize(67, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Wert_Szene3_Aktor1_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor5_Jalousie");
+          Initialize(67, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene3_Aktor1_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor5_Jalousie");
         }
         
         public static new Par_Wert_Szene3_Aktor5_Jalousie Create(Parameter parameter)
@@ -368,7 +368,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Wert_Szene3_Aktor5_1ByteProzent(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(67, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Percent, Var_Wert_Szene3_Aktor1_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor5_1ByteProzent");
+          Initialize(67, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene3_Aktor1_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor5_1ByteProzent");
         }
         
         public static new Par_Wert_Szene3_Aktor5_1ByteProzent Create(Parameter parameter)
@@ -414,7 +414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The group-five temperature takes two bytes at address 66. That range overlaps address
           // 67, which the one-byte settings of the same group also use. Value type 4 shows only
           // this setting, so the two never appear together.
-          Initialize(66, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.Float, Var_Wert_Szene3_Aktor1_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor5_Temperatur");
+          Initialize(66, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene3_Aktor1_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor5_Temperatur");
         }
         
         public static new Par_Wert_Szene3_Aktor5_Temperatur Create(Parameter parameter)
@@ -456,7 +456,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Enable flag for group six, kept in bit 5 of byte 14 (mask 32, shift 5). The group-five
           // flag uses bit 4 of the same byte, so changing either mask or shift can overwrite the
           // other flag.
-          Initialize(14, AddressAttribute.None, 1, 32, 5, 0, ParameterType.Enum, Var_Aktorgruppe_6_Szene_3.Create(), 0, true, 34, "Text_AktorgruppeF", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_6_Szene_3");
+          Initialize(14, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_Aktorgruppe_6_Szene_3.Create(), 0, true, 34, "Text_AktorgruppeF", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_6_Szene_3");
         }
         
         public static new Par_Aktorgruppe_6_Szene_3 Create(Parameter parameter)
@@ -498,7 +498,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Wert_Szene3_Aktor6_LSZ(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(69, AddressAttribute.None, 1, 63, 0, 0, ParameterType.Enum, Var_Wert_Szene3_Aktor6_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor6_LSZ");
+          Initialize(69, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_Wert_Szene3_Aktor6_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor6_LSZ");
         }
         
         public static new Par_Wert_Szene3_Aktor6_LSZ Create(Parameter parameter)
@@ -607,7 +607,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The group-six switch value sits at address 69 with a range of 1. It overlaps the
           // group-six scene number, and the value-type check keeps the two apart.
-          Initialize(69, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Wert_Szene3_Aktor6_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor6_Schalten");
+          Initialize(69, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene3_Aktor6_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor6_Schalten");
         }
       }
     }

@@ -20,7 +20,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // This 1-byte percent value for group 2 is at offset 77, with a mask of 0xFF.
                     Initialize(77, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0xFF, 0,
-                               0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Percent, Var_Wert_Szene4_Aktor2_1ByteProzent.Create(), 0,
+                               0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene4_Aktor2_1ByteProzent.Create(), 0,
                                true, 98, "Text_WertProzent",
                                "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor2_1ByteProzent");
                 }
@@ -65,7 +65,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // This 2-byte temperature at offset 76 is the group-2 counterpart of the entry
                     // at 78. It uses mask 0xFFFF, unlike the 1-byte entries.
                     Initialize(76, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 0xFFFF, 0,
-                               20, MELMENEX.jaltaLor.PDBEnums.ParameterType.Temperature, Var_Wert_Szene4_Aktor2_Temperatur.Create(), 0,
+                               20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene4_Aktor2_Temperatur.Create(), 0,
                                true, 98, "Text_Temperatur",
                                "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor2_Temperatur");
                 }
@@ -104,7 +104,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // the following argument, and group 4 uses mask 8 with 3. Changing one of them
                     // can move it onto the other's bit.
                     Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 4, 2,
-                               0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Network, Var_Aktorgruppe_3_Szene_4.Create(), 0,
+                               0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Aktorgruppe_3_Szene_4.Create(), 0,
                                true, 48, "Text_AktorgruppeC",
                                "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_3_Szene_4");
                 }
@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // values, so at most one of them is active at a time. The masks differ: 0x3F
                     // for the scene number, 1 for switching and blind, and 0xFF for percent.
                     Initialize(79, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x3F, 0,
-                               0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Network, Var_Wert_Szene4_Aktor3_LSZ.Create(), 0,
+                               0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene4_Aktor3_LSZ.Create(), 0,
                                true, 98, "Text_Lichtszenennummer",
                                "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor3_LSZ");
                 }
@@ -246,7 +246,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 private Par_Wert_Szene4_Aktor3_Schalten(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     ParentParameter = parameter;
                     Initialize(79, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0,
-                               0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Network, Var_Wert_Szene4_Aktor3_Schalten.Create(), 0,
+                               0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene4_Aktor3_Schalten.Create(), 0,
                                true, 98, "Text_Wert",
                                "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor3_Schalten");
                 }
@@ -282,7 +282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 private Par_Wert_Szene4_Aktor3_Jalousie(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     ParentParameter = parameter;
                     Initialize(79, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0,
-                               0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Network, Var_Wert_Szene4_Aktor3_Jalousie.Create(), 0,
+                               0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene4_Aktor3_Jalousie.Create(), 0,
                                true, 98, "Text_Wert",
                                "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor3_Jalousie");
                 }
@@ -318,7 +318,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 private Par_Wert_Szene4_Aktor3_1ByteProzent(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     ParentParameter = parameter;
                     Initialize(79, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0xFF, 0,
-                               0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Percent, Var_Wert_Szene4_Aktor3_1ByteProzent.Create(), 0,
+                               0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene4_Aktor3_1ByteProzent.Create(), 0,
                                true, 98, "Text_WertProzent",
                                "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor3_1ByteProzent");
                 }
@@ -355,7 +355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // 79. It is exclusive with those entries through the same
                     // Parameters[1].Parameters[2] gate.
                     Initialize(78, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 0xFFFF, 0,
-                               20, MELMENEX.jaltaLor.PDBEnums.ParameterType.Temperature, Var_Wert_Szene4_Aktor3_Temperatur.Create(), 0,
+                               20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene4_Aktor3_Temperatur.Create(), 0,
                                true, 98, "Text_Temperatur",
                                "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor3_Temperatur");
                 }
@@ -389,7 +389,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Same byte 16 as group 3, but with mask 8 and 3 in the following argument, so
                     // the two switches do not overlap.
                     Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 8, 3,
-                               0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Network, Var_Aktorgruppe_4_Szene_4.Create(), 0,
+                               0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Aktorgruppe_4_Szene_4.Create(), 0,
                                true, 47, "Text_AktorgruppeD",
                                "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_4_Szene_4");
                 }
@@ -423,7 +423,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 private Par_Wert_Szene4_Aktor4_LSZ(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     ParentParameter = parameter;
                     Initialize(81, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x3F, 0,
-                               0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Network, Var_Wert_Szene4_Aktor4_LSZ.Create(), 0,
+                               0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene4_Aktor4_LSZ.Create(), 0,
                                true, 98, "Text_Lichtszenennummer",
                                "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor4_LSZ");
                 }

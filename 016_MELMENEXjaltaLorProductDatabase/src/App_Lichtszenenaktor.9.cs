@@ -16,7 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Mask 0x10 selects the bit for group 5 inside the shared byte at 0x10, and
 					// group 6 uses 0x20 in the same byte. No two group switches may share a mask.
-					Initialize(0x10, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000001, 0x00000010, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.BIT, Var_Aktorgruppe_5_Szene_4.Create(), 0, true, 0x2E, "Text_AktorgruppeE", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_5_Szene_4");
+					Initialize(0x10, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000001, 0x00000010, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Aktorgruppe_5_Szene_4.Create(), 0, true, 0x2E, "Text_AktorgruppeE", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_5_Szene_4");
 				}
 				public static Par_Aktorgruppe_5_Szene_4 Create(Parameter parameter)
 				{
@@ -61,7 +61,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Bit 0x20 of the same byte at 0x10 as group 5's switch. Its position argument
 					// is 5, where group 5 passes 4.
-					Initialize(0x10, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000001, 0x00000020, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.BIT, Var_Aktorgruppe_6_Szene_4.Create(), 0, true, 0x2D, "Text_AktorgruppeF", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_6_Szene_4");
+					Initialize(0x10, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000001, 0x00000020, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Aktorgruppe_6_Szene_4.Create(), 0, true, 0x2D, "Text_AktorgruppeF", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_6_Szene_4");
 				}
 				public static Par_Aktorgruppe_6_Szene_4 Create(Parameter parameter)
 				{
@@ -110,7 +110,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// entries. That only works because their Exists conditions require different
 					// type values (0 to 3), so at most one of them is present at a time. Mask 0x3f
 					// keeps six bits, which covers the 64 options below.
-					Initialize(0x53, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000001, 0x0000003f, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.BIT, Var_Wert_Szene4_Aktor1_LSZ.Create(), 0, true, 0x62, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor5_LSZ");
+					Initialize(0x53, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000001, 0x0000003f, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene4_Aktor1_LSZ.Create(), 0, true, 0x62, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor5_LSZ");
 				}
 				public static Par_Wert_Szene4_Aktor5_LSZ Create(Parameter parameter)
 				{
@@ -224,7 +224,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// One bit at offset 0x53, visible only when the group-5 type is 1.
-					Initialize(0x53, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000001, 0x00000001, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.BIT, Var_Wert_Szene4_Aktor1_Schalten.Create(), 0, true, 0x62, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor5_Schalten");
+					Initialize(0x53, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000001, 0x00000001, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene4_Aktor1_Schalten.Create(), 0, true, 0x62, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor5_Schalten");
 				}
 				public static Par_Wert_Szene4_Aktor5_Schalten Create(Parameter parameter)
 				{
@@ -266,7 +266,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Also one bit at 0x53, visible when the type is 2. Raw 0 is up and 1 is down,
 					// the reverse of the 0 off / 1 on mapping in the Schalten entry.
-					Initialize(0x53, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000001, 0x00000001, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.BIT, Var_Wert_Szene4_Aktor1_Jalousie.Create(), 0, true, 0x62, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor5_Jalousie");
+					Initialize(0x53, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000001, 0x00000001, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene4_Aktor1_Jalousie.Create(), 0, true, 0x62, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor5_Jalousie");
 				}
 				public static Par_Wert_Szene4_Aktor5_Jalousie Create(Parameter parameter)
 				{
@@ -308,7 +308,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The full byte at 0x53 (mask 0xff), visible when the type is 3. The NUMBER
 					// type is needed here because the value goes past one bit.
-					Initialize(0x53, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000001, 0x000000ff, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.NUMBER, Var_Wert_Szene4_Aktor1_1ByteProzent.Create(), 0, true, 0x62, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor5_1ByteProzent");
+					Initialize(0x53, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000001, 0x000000ff, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene4_Aktor1_1ByteProzent.Create(), 0, true, 0x62, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor5_1ByteProzent");
 				}
 				public static Par_Wert_Szene4_Aktor5_1ByteProzent Create(Parameter parameter)
 				{
@@ -353,7 +353,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// the byte the other type-dependent entries use, which is consistent only
 					// because the type value 4 excludes them. The 20 in the sixth argument sets
 					// this entry apart from the byte-sized siblings, which pass 0.
-					Initialize(0x52, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000002, 0x0000ffff, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.WORD, Var_Wert_Szene4_Aktor1_Temperatur.Create(), 0, true, 0x62, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor5_Temperatur");
+					Initialize(0x52, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000002, 0x0000ffff, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene4_Aktor1_Temperatur.Create(), 0, true, 0x62, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor5_Temperatur");
 				}
 				public static Par_Wert_Szene4_Aktor5_Temperatur Create(Parameter parameter)
 				{
@@ -397,7 +397,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Group-4 single-bit values live at 0x51 and are separated by type value, just
 					// as group 5 uses 0x53.
-					Initialize(0x51, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000001, 0x00000001, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.BIT, Var_Wert_Szene4_Aktor4_Schalten.Create(), 0, true, 0x62, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor4_Schalten");
+					Initialize(0x51, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000001, 0x00000001, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene4_Aktor4_Schalten.Create(), 0, true, 0x62, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor4_Schalten");
 				}
 				public static Par_Wert_Szene4_Aktor4_Schalten Create(Parameter parameter)
 				{
@@ -439,7 +439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene4_Aktor4_Jalousie(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0x51, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000001, 0x00000001, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.BIT, Var_Wert_Szene4_Aktor4_Jalousie.Create(), 0, true, 0x62, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor4_Jalousie");
+					Initialize(0x51, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000001, 0x00000001, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene4_Aktor4_Jalousie.Create(), 0, true, 0x62, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor4_Jalousie");
 				}
 				public static Par_Wert_Szene4_Aktor4_Jalousie Create(Parameter parameter)
 				{
@@ -480,7 +480,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The full byte at 0x51 for type 3. It uses the same 2.55 scaling as group 5's
 					// percentage, so 100 % is stored as 255.
-					Initialize(0x51, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000001, 0x000000ff, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.NUMBER, Var_Wert_Szene4_Aktor4_1ByteProzent.Create(), 0, true, 0x62, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor4_1ByteProzent");
+					Initialize(0x51, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000001, 0x000000ff, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene4_Aktor4_1ByteProzent.Create(), 0, true, 0x62, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor4_1ByteProzent");
 				}
 				public static Par_Wert_Szene4_Aktor4_1ByteProzent Create(Parameter parameter)
 				{
@@ -520,7 +520,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The WORD at 0x50 spans the group-4 byte at 0x51, mirroring group 5's
 					// 0x52/0x53 layout. Only type 4 shows it.
-					Initialize(0x50, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000002, 0x0000ffff, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.WORD, Var_Wert_Szene4_Aktor4_Temperatur.Create(), 0, true, 0x62, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor4_Temperatur");
+					Initialize(0x50, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x00000002, 0x0000ffff, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene4_Aktor4_Temperatur.Create(), 0, true, 0x62, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor4_Temperatur");
 				}
 				public static Par_Wert_Szene4_Aktor4_Temperatur Create(Parameter parameter)
 				{

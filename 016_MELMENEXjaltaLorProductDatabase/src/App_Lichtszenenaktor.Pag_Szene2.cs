@@ -19,19 +19,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // value, check all five.
             Initialize
             (
-              address: 51u,
-              addressAttribute: AddressAttribute.Absolute,
-              size: 1u,
-              preDefinedValue: 63,
-              mask: 0x00,
-              defaultValue: 0,
-              parameterType: ParameterType.List,
-              variable: Var_Wert_Szene2_Aktor5_LSZ.Create(),
-              runError: 0x00,
-              isActive: true,
-              textParameter: 98,
-              presetDisplayName: "Text_Lichtszenennummer",
-              bmpFileName: @"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor5_LSZ"
+              51u,
+              AddressAttribute.None,
+              1u,
+              63,
+              0x00,
+              0,
+              ParameterType.ENUM,
+              Var_Wert_Szene2_Aktor5_LSZ.Create(),
+              0x00,
+              true,
+              98,
+              "Text_Lichtszenennummer",
+              @"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor5_LSZ"
             );
           }
 
@@ -157,19 +157,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // "Text_ein_0" option, not the 63 used there.
             Initialize
             (
-              address: 51u,
-              addressAttribute: AddressAttribute.Absolute,
-              size: 1u,
-              preDefinedValue: 1,
-              mask: 0x00,
-              defaultValue: 0,
-              parameterType: ParameterType.List,
-              variable: Var_Wert_Szene2_Aktor5_Schalten.Create(),
-              runError: 0x00,
-              isActive: true,
-              textParameter: 98,
-              presetDisplayName: "Text_Wert",
-              bmpFileName: @"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor5_Schalten"
+              51u,
+              AddressAttribute.None,
+              1u,
+              1,
+              0x00,
+              0,
+              ParameterType.ENUM,
+              Var_Wert_Szene2_Aktor5_Schalten.Create(),
+              0x00,
+              true,
+              98,
+              "Text_Wert",
+              @"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor5_Schalten"
             );
           }
 
@@ -227,19 +227,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // "Text_ab_0".
             Initialize
             (
-              address: 51u,
-              addressAttribute: AddressAttribute.Absolute,
-              size: 1u,
-              preDefinedValue: 1,
-              mask: 0x00,
-              defaultValue: 0,
-              parameterType: ParameterType.List,
-              variable: Var_Wert_Szene2_Aktor5_Jalousie.Create(),
-              runError: 0x00,
-              isActive: true,
-              textParameter: 98,
-              presetDisplayName: "Text_Wert",
-              bmpFileName: @"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor5_Jalousie"
+              51u,
+              AddressAttribute.None,
+              1u,
+              1,
+              0x00,
+              0,
+              ParameterType.ENUM,
+              Var_Wert_Szene2_Aktor5_Jalousie.Create(),
+              0x00,
+              true,
+              98,
+              "Text_Wert",
+              @"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor5_Jalousie"
             );
           }
 
@@ -297,19 +297,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // of the scaled range.
             Initialize
             (
-              address: 51u,
-              addressAttribute: AddressAttribute.Absolute,
-              size: 1u,
-              preDefinedValue: 255,
-              mask: 0x00,
-              defaultValue: 0,
-              parameterType: ParameterType.Number,
-              variable: Var_Wert_Szene2_Aktor5_1ByteProzent.Create(),
-              runError: 0x00,
-              isActive: true,
-              textParameter: 98,
-              presetDisplayName: "Text_WertProzent",
-              bmpFileName: @"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor5_1ByteProzent"
+              51u,
+              AddressAttribute.None,
+              1u,
+              255,
+              0x00,
+              0,
+              ParameterType.V_CONST,
+              Var_Wert_Szene2_Aktor5_1ByteProzent.Create(),
+              0x00,
+              true,
+              98,
+              "Text_WertProzent",
+              @"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor5_1ByteProzent"
             );
           }
 
@@ -367,19 +367,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // it apart from them.
             Initialize
             (
-              address: 50u,
-              addressAttribute: AddressAttribute.Absolute,
-              size: 2u,
-              preDefinedValue: 65535,
-              mask: 0x00,
-              defaultValue: 20,
-              parameterType: ParameterType.Float,
-              variable: Var_Wert_Szene2_Aktor5_Temperatur.Create(),
-              runError: 0x00,
-              isActive: true,
-              textParameter: 98,
-              presetDisplayName: "Text_Temperatur",
-              bmpFileName: @"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor5_Temperatur"
+              50u,
+              AddressAttribute.None,
+              2u,
+              65535,
+              0x00,
+              20,
+              ParameterType.DPT,
+              Var_Wert_Szene2_Aktor5_Temperatur.Create(),
+              0x00,
+              true,
+              98,
+              "Text_Temperatur",
+              @"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor5_Temperatur"
             );
           }
 
@@ -433,19 +433,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // the group values, which all use mask 0x00 and text parameter 98.
             Initialize
             (
-              address: 12u,
-              addressAttribute: AddressAttribute.Absolute,
-              size: 1u,
-              preDefinedValue: 32,
-              mask: 0x05,
-              defaultValue: 0,
-              parameterType: ParameterType.List,
-              variable: Var_Aktorgruppe_6_Szene_2.Create(),
-              runError: 0x00,
-              isActive: true,
-              textParameter: 23,
-              presetDisplayName: "Text_AktorgruppeF",
-              bmpFileName: @"hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_6_Szene_2"
+              12u,
+              AddressAttribute.None,
+              1u,
+              32,
+              0x05,
+              0,
+              ParameterType.ENUM,
+              Var_Aktorgruppe_6_Szene_2.Create(),
+              0x00,
+              true,
+              23,
+              "Text_AktorgruppeF",
+              @"hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_6_Szene_2"
             );
           }
 
@@ -500,19 +500,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // conditions in Exists keep them apart.
             Initialize
             (
-              address: 53u,
-              addressAttribute: AddressAttribute.Absolute,
-              size: 1u,
-              preDefinedValue: 63,
-              mask: 0x00,
-              defaultValue: 0,
-              parameterType: ParameterType.List,
-              variable: Var_Wert_Szene2_Aktor6_LSZ.Create(),
-              runError: 0x00,
-              isActive: true,
-              textParameter: 98,
-              presetDisplayName: "Text_Lichtszenennummer",
-              bmpFileName: @"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor6_LSZ"
+              53u,
+              AddressAttribute.None,
+              1u,
+              63,
+              0x00,
+              0,
+              ParameterType.ENUM,
+              Var_Wert_Szene2_Aktor6_LSZ.Create(),
+              0x00,
+              true,
+              98,
+              "Text_Lichtszenennummer",
+              @"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor6_LSZ"
             );
           }
 
@@ -631,19 +631,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // "Text_ein_0".
             Initialize
             (
-              address: 53u,
-              addressAttribute: AddressAttribute.Absolute,
-              size: 1u,
-              preDefinedValue: 1,
-              mask: 0x00,
-              defaultValue: 0,
-              parameterType: ParameterType.List,
-              variable: Var_Wert_Szene2_Aktor6_Schalten.Create(),
-              runError: 0x00,
-              isActive: true,
-              textParameter: 98,
-              presetDisplayName: "Text_Wert",
-              bmpFileName: @"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor6_Schalten"
+              53u,
+              AddressAttribute.None,
+              1u,
+              1,
+              0x00,
+              0,
+              ParameterType.ENUM,
+              Var_Wert_Szene2_Aktor6_Schalten.Create(),
+              0x00,
+              true,
+              98,
+              "Text_Wert",
+              @"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor6_Schalten"
             );
           }
 
@@ -700,19 +700,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // "Text_ab_0".
             Initialize
             (
-              address: 53u,
-              addressAttribute: AddressAttribute.Absolute,
-              size: 1u,
-              preDefinedValue: 1,
-              mask: 0x00,
-              defaultValue: 0,
-              parameterType: ParameterType.List,
-              variable: Var_Wert_Szene2_Aktor6_Jalousie.Create(),
-              runError: 0x00,
-              isActive: true,
-              textParameter: 98,
-              presetDisplayName: "Text_Wert",
-              bmpFileName: @"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor6_Jalousie"
+              53u,
+              AddressAttribute.None,
+              1u,
+              1,
+              0x00,
+              0,
+              ParameterType.ENUM,
+              Var_Wert_Szene2_Aktor6_Jalousie.Create(),
+              0x00,
+              true,
+              98,
+              "Text_Wert",
+              @"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor6_Jalousie"
             );
           }
 
@@ -768,19 +768,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // This is the percent variant on byte 53. Its predefined value of 255 is 100 × 2.55.
             Initialize
             (
-              address: 53u,
-              addressAttribute: AddressAttribute.Absolute,
-              size: 1u,
-              preDefinedValue: 255,
-              mask: 0x00,
-              defaultValue: 0,
-              parameterType: ParameterType.Number,
-              variable: Var_Wert_Szene2_Aktor6_1ByteProzent.Create(),
-              runError: 0x00,
-              isActive: true,
-              textParameter: 98,
-              presetDisplayName: "Text_WertProzent",
-              bmpFileName: @"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor6_1ByteProzent"
+              53u,
+              AddressAttribute.None,
+              1u,
+              255,
+              0x00,
+              0,
+              ParameterType.V_CONST,
+              Var_Wert_Szene2_Aktor6_1ByteProzent.Create(),
+              0x00,
+              true,
+              98,
+              "Text_WertProzent",
+              @"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor6_1ByteProzent"
             );
           }
 

@@ -22,7 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The group-2 and group-3 enable flags share the first argument 10. They pass
 					// 1, 2 and 1, 4, 2 in the following positions, so they differ in those values
 					// and cannot be swapped without changing what is written.
-					Initialize(10, AddressAttribute.None, 1, 2, 1, 0, ParameterType.Enum, (MELMENEX.jaltaLor.ProductData.Variable)Var_Aktorgruppe_2_Szene_1.Create(), 0, true, 16, "Text_AktorgruppeB", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_2_Szene_1");
+					Initialize(10, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Aktorgruppe_2_Szene_1.Create(), 0, true, 16, "Text_AktorgruppeB", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_2_Szene_1");
 				}
 				public static Par_Aktorgruppe_2_Szene_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Aktorgruppe_2_Szene_1(parameter); }
 				/// <summary>
@@ -57,7 +57,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// All group-2 value fields share the first argument 29, and only one of them
 					// is visible at a time (see Exists). The maximum 63 in this call matches the
 					// highest stored option value, which is 63.
-					Initialize(29, AddressAttribute.None, 1, 63, 0, 0, ParameterType.Enum, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_Aktor2_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor2_LSZ");
+					Initialize(29, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_Aktor2_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor2_LSZ");
 				}
 				public static Par_Wert_Szene1_Aktor2_LSZ Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene1_Aktor2_LSZ(parameter); }
 				/// <summary>
@@ -152,7 +152,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene1_Aktor2_Schalten(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter                     =  parameter;
-					Initialize(29, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_Aktor2_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor2_Schalten");
+					Initialize(29, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_Aktor2_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor2_Schalten");
 				}
 				public static Par_Wert_Szene1_Aktor2_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene1_Aktor2_Schalten(parameter); }
 				/// <summary>
@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene1_Aktor2_Jalousie(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter                     =  parameter;
-					Initialize(29, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_Aktor2_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor2_Jalousie");
+					Initialize(29, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_Aktor2_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor2_Jalousie");
 				}
 				public static Par_Wert_Szene1_Aktor2_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene1_Aktor2_Jalousie(parameter); }
 				/// <summary>
@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene1_Aktor2_1ByteProzent(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter                     =  parameter;
-					Initialize(29, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_Aktor2_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor2_1ByteProzent");
+					Initialize(29, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_Aktor2_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor2_1ByteProzent");
 				}
 				public static Par_Wert_Szene1_Aktor2_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene1_Aktor2_1ByteProzent(parameter); }
 				/// <summary>
@@ -242,7 +242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This is the only field with 28 as its first argument, 2 in the next
 					// position, and 65535 as its maximum. It is also the only one with 20 as the
 					// sixth argument, where every other field passes 0. The type is Float.
-					Initialize(28, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.Float, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_Aktor2_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor2_Temperatur");
+					Initialize(28, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_Aktor2_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor2_Temperatur");
 				}
 				public static Par_Wert_Szene1_Aktor2_Temperatur Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene1_Aktor2_Temperatur(parameter); }
 				/// <summary>
@@ -270,7 +270,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The first argument and the leading numbers follow the same pattern as group
 					// 2's enable flag, but with 4 and 2 in place of 2 and 1. Keep them distinct
 					// from group 2's values.
-					Initialize(10, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Enum, (MELMENEX.jaltaLor.ProductData.Variable)Var_Aktorgruppe_3_Szene_1.Create(), 0, true, 15, "Text_AktorgruppeC", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_3_Szene_1");
+					Initialize(10, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Aktorgruppe_3_Szene_1.Create(), 0, true, 15, "Text_AktorgruppeC", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_3_Szene_1");
 				}
 				public static Par_Aktorgruppe_3_Szene_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Aktorgruppe_3_Szene_1(parameter); }
 				/// <summary>
@@ -300,7 +300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter                     =  parameter;
 					// Group 3's value fields use 31 as their first argument, where group 2 uses
 					// 29. Reusing 29 here would make these fields share group 2's first argument.
-					Initialize(31, AddressAttribute.None, 1, 63, 0, 0, ParameterType.Enum, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_Aktor3_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor3_LSZ");
+					Initialize(31, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_Aktor3_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor3_LSZ");
 				}
 				public static Par_Wert_Szene1_Aktor3_LSZ Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene1_Aktor3_LSZ(parameter); }
 				/// <summary>
@@ -393,7 +393,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene1_Aktor3_Schalten(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter                     =  parameter;
-					Initialize(31, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_Aktor3_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor3_Schalten");
+					Initialize(31, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_Aktor3_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor3_Schalten");
 				}
 				public static Par_Wert_Szene1_Aktor3_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene1_Aktor3_Schalten(parameter); }
 				/// <summary>
@@ -420,7 +420,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene1_Aktor3_Jalousie(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter                     =  parameter;
-					Initialize(31, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_Aktor3_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor3_Jalousie");
+					Initialize(31, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Wert_Szene1_Aktor3_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor3_Jalousie");
 				}
 				public static Par_Wert_Szene1_Aktor3_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Wert_Szene1_Aktor3_Jalousie(parameter); }
 				/// <summary>

@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // own mask and bit position. Here the mask is 64 and the bit is 6, and group 8
                     // uses 128 at bit 7. Changing either pair would overwrite a neighbouring
                     // group's flag.
-                    base.Initialize(12, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ohne, 1, 64, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Enum, App_Lichtszenenaktor.Pag_Szene2.Par_Aktorgruppe_7_Szene_2.Var_Aktorgruppe_7_Szene_2.Create(), 0, true, 22, "Text_AktorgruppeG", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_7_Szene_2");
+                    base.Initialize(12, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 64, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_Lichtszenenaktor.Pag_Szene2.Par_Aktorgruppe_7_Szene_2.Var_Aktorgruppe_7_Szene_2.Create(), 0, true, 22, "Text_AktorgruppeG", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_7_Szene_2");
                 }
                 
                 public static App_Lichtszenenaktor.Pag_Szene2.Par_Aktorgruppe_7_Szene_2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

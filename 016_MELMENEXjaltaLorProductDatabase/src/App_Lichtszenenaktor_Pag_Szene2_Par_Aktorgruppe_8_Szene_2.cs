@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Byte 12, mask 128 and bit 7 place this flag above group 7's bit 6 in the
                     // shared enable byte.
-                    base.Initialize(12, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ohne, 1, 128, 7, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Enum, App_Lichtszenenaktor.Pag_Szene2.Par_Aktorgruppe_8_Szene_2.Var_Aktorgruppe_8_Szene_2.Create(), 0, true, 21, "Text_AktorgruppeH", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_8_Szene_2");
+                    base.Initialize(12, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 128, 7, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_Lichtszenenaktor.Pag_Szene2.Par_Aktorgruppe_8_Szene_2.Var_Aktorgruppe_8_Szene_2.Create(), 0, true, 21, "Text_AktorgruppeH", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_8_Szene_2");
                 }
                 
                 public static App_Lichtszenenaktor.Pag_Szene2.Par_Aktorgruppe_8_Szene_2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

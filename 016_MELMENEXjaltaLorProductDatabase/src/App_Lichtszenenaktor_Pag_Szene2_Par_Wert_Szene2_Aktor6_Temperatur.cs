@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Offset 52 with size 2 and mask 65535 places this value before the
                     // single-byte group 7 settings at offset 55.
-                    base.Initialize(52, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ohne, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Float_EIS5, App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor6_Temperatur.Var_Wert_Szene2_Aktor6_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor6_Temperatur");
+                    base.Initialize(52, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor6_Temperatur.Var_Wert_Szene2_Aktor6_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor6_Temperatur");
                 }
                 
                 public static App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor6_Temperatur Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     base.ParentParameter = parameter;
                     // Mask 255 takes the full byte, so the raw range is 0 to 255.
-                    base.Initialize(55, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ohne, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_0_255, App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor7_1ByteProzent.Var_Wert_Szene2_Aktor7_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor7_1ByteProzent");
+                    base.Initialize(55, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor7_1ByteProzent.Var_Wert_Szene2_Aktor7_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor7_1ByteProzent");
                 }
                 
                 public static App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor7_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

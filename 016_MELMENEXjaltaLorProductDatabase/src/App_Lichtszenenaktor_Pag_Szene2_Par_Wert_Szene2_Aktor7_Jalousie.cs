@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Shares byte 55 with the other group 7 single-byte values. Mask 1 uses only
                     // bit 0.
-                    base.Initialize(55, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ohne, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Enum, App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor7_Jalousie.Var_Wert_Szene2_Aktor7_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor7_Jalousie");
+                    base.Initialize(55, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor7_Jalousie.Var_Wert_Szene2_Aktor7_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor7_Jalousie");
                 }
                 
                 public static App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor7_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

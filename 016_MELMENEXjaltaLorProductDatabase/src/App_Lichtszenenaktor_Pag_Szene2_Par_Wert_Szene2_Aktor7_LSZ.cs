@@ -32,7 +32,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Mask 63 keeps the low six bits of byte 55, which matches the 64 options
                     // below.
-                    base.Initialize(55, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ohne, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Enum, App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor7_LSZ.Var_Wert_Szene2_Aktor7_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor7_LSZ");
+                    base.Initialize(55, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor7_LSZ.Var_Wert_Szene2_Aktor7_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor7_LSZ");
                 }
                 
                 public static App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor7_LSZ Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

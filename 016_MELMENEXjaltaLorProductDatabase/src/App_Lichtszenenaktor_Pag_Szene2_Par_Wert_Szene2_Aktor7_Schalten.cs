@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Uses the same byte 55 as the scene, blind and percent parameters. Mask 1
                     // keeps only bit 0, so 0 means off and 1 means on.
-                    base.Initialize(55, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ohne, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Enum, App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor7_Schalten.Var_Wert_Szene2_Aktor7_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor7_Schalten");
+                    base.Initialize(55, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor7_Schalten.Var_Wert_Szene2_Aktor7_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor7_Schalten");
                 }
                 
                 public static App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor7_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

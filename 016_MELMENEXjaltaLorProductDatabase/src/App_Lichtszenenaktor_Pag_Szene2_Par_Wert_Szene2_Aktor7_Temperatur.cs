@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Offset 54 with size 2 makes this the two-byte value that overlaps byte 55.
                     // It is valid only because type 4 rules out the single-byte parameters.
-                    base.Initialize(54, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ohne, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Float_EIS5, App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor7_Temperatur.Var_Wert_Szene2_Aktor7_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor7_Temperatur");
+                    base.Initialize(54, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor7_Temperatur.Var_Wert_Szene2_Aktor7_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor7_Temperatur");
                 }
                 
                 public static App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor7_Temperatur Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

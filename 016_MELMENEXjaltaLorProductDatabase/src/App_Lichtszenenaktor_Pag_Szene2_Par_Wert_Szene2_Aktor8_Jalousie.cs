@@ -15,7 +15,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     base.ParentParameter = parameter;
                     // Mask 1 on byte 57 uses only bit 0, so it stores a single up or down flag.
-                    base.Initialize(57, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ohne, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Enum, App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor8_Jalousie.Var_Wert_Szene2_Aktor8_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor8_Jalousie");
+                    base.Initialize(57, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor8_Jalousie.Var_Wert_Szene2_Aktor8_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor8_Jalousie");
                 }
             }
         }

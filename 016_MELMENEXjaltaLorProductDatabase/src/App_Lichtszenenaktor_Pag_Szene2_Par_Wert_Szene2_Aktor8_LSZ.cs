@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Byte 57 holds group 8's single-byte values, two above group 7's byte 55.
                     // Mask 63 allows scene values 0 to 63.
-                    base.Initialize(57, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ohne, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Enum, App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor8_LSZ.Var_Wert_Szene2_Aktor8_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor8_LSZ");
+                    base.Initialize(57, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor8_LSZ.Var_Wert_Szene2_Aktor8_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor8_LSZ");
                 }
                 
                 public static App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor8_LSZ Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     base.ParentParameter = parameter;
                     // Bit 0 of byte 57, which is shared with the other group 8 single-byte values.
-                    base.Initialize(57, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Ohne, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Enum, App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor8_Schalten.Var_Wert_Szene2_Aktor8_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor8_Schalten");
+                    base.Initialize(57, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor8_Schalten.Var_Wert_Szene2_Aktor8_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene2_Aktor8_Schalten");
                 }
                 
                 public static App_Lichtszenenaktor.Pag_Szene2.Par_Wert_Szene2_Aktor8_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -15,7 +15,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// Declared size 1 and maximum 255 match one byte; the scaled percentage has to fit
                 /// that range.
                 /// </summary>
-                Par_Wert_Szene5_Aktor3_1ByteProzent(Parameter parameter) { ParentParameter = parameter; Initialize(95, AddressAttribute.Class_B, 1, 255, 0x00, 0, ParameterType.Parameter_4, Var_Wert_Szene5_Aktor3_1ByteProzent.Create(), 0x00, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor3_1ByteProzent"); }
+                Par_Wert_Szene5_Aktor3_1ByteProzent(Parameter parameter) { ParentParameter = parameter; Initialize(95, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene5_Aktor3_1ByteProzent.Create(), 0x00, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor3_1ByteProzent"); }
                 public static Par_Wert_Szene5_Aktor3_1ByteProzent Create(Parameter parameter) { return new Par_Wert_Szene5_Aktor3_1ByteProzent(parameter); }
 
                 public override bool Exists
@@ -53,7 +53,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// Two bytes with a maximum of 65535 hold the temperature, and the shown default of
                 /// 20 is the starting value.
                 /// </summary>
-                Par_Wert_Szene5_Aktor3_Temperatur(Parameter parameter) { ParentParameter = parameter; Initialize(94, AddressAttribute.Class_B, 2, 65535, 0x00, 20, ParameterType.Parameter_6, Var_Wert_Szene5_Aktor3_Temperatur.Create(), 0x00, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor3_Temperatur"); }
+                Par_Wert_Szene5_Aktor3_Temperatur(Parameter parameter) { ParentParameter = parameter; Initialize(94, AddressAttribute.None, 2, 65535, 0x00, 20, ParameterType.DPT, Var_Wert_Szene5_Aktor3_Temperatur.Create(), 0x00, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor3_Temperatur"); }
                 public static Par_Wert_Szene5_Aktor3_Temperatur Create(Parameter parameter) { return new Par_Wert_Szene5_Aktor3_Temperatur(parameter); }
 
                 public override bool Exists
@@ -89,7 +89,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// Maximum 8 with 0x03 differs from group 5's 16 with 0x04; this looks like the
                 /// activation flag sharing storage 18 with the other groups, each in its own bit.
                 /// </summary>
-                Par_Aktorgruppe_4_Szene_5(Parameter parameter) { ParentParameter = parameter; Initialize(18, AddressAttribute.Class_B, 1, 8, 0x03, 0, ParameterType.EnumRefParameter, Var_Aktorgruppe_4_Szene_5.Create(), 0x00, true, 58, "Text_AktorgruppeD", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_4_Szene_5"); }
+                Par_Aktorgruppe_4_Szene_5(Parameter parameter) { ParentParameter = parameter; Initialize(18, AddressAttribute.None, 1, 8, 0x03, 0, ParameterType.ENUM, Var_Aktorgruppe_4_Szene_5.Create(), 0x00, true, 58, "Text_AktorgruppeD", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_4_Szene_5"); }
                 public static Par_Aktorgruppe_4_Szene_5 Create(Parameter parameter) { return new Par_Aktorgruppe_4_Szene_5(parameter); }
 
                 public override bool Exists
@@ -122,7 +122,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// The scene-number, switch, blind and percentage settings all use storage 97; only
                 /// one is visible at a time because each needs a different value type.
                 /// </summary>
-                Par_Wert_Szene5_Aktor4_LSZ(Parameter parameter) { ParentParameter = parameter; Initialize(97, AddressAttribute.Class_B, 1, 63, 0x00, 0, ParameterType.EnumRefParameter, Var_Wert_Szene5_Aktor4_LSZ.Create(), 0x00, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor4_LSZ"); }
+                Par_Wert_Szene5_Aktor4_LSZ(Parameter parameter) { ParentParameter = parameter; Initialize(97, AddressAttribute.None, 1, 63, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene5_Aktor4_LSZ.Create(), 0x00, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor4_LSZ"); }
                 public static Par_Wert_Szene5_Aktor4_LSZ Create(Parameter parameter) { return new Par_Wert_Szene5_Aktor4_LSZ(parameter); }
 
                 public override bool Exists
@@ -154,7 +154,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             public class Par_Wert_Szene5_Aktor4_Schalten : Parameter
             {
-                Par_Wert_Szene5_Aktor4_Schalten(Parameter parameter) { ParentParameter = parameter; Initialize(97, AddressAttribute.Class_B, 1, 1, 0x00, 0, ParameterType.EnumRefParameter, Var_Wert_Szene5_Aktor4_Schalten.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor4_Schalten"); }
+                Par_Wert_Szene5_Aktor4_Schalten(Parameter parameter) { ParentParameter = parameter; Initialize(97, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene5_Aktor4_Schalten.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor4_Schalten"); }
                 public static Par_Wert_Szene5_Aktor4_Schalten Create(Parameter parameter) { return new Par_Wert_Szene5_Aktor4_Schalten(parameter); }
 
                 public override bool Exists
@@ -183,7 +183,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             public class Par_Wert_Szene5_Aktor4_Jalousie : Parameter
             {
-                Par_Wert_Szene5_Aktor4_Jalousie(Parameter parameter) { ParentParameter = parameter; Initialize(97, AddressAttribute.Class_B, 1, 1, 0x00, 0, ParameterType.EnumRefParameter, Var_Wert_Szene5_Aktor4_Jalousie.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor4_Jalousie"); }
+                Par_Wert_Szene5_Aktor4_Jalousie(Parameter parameter) { ParentParameter = parameter; Initialize(97, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene5_Aktor4_Jalousie.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor4_Jalousie"); }
                 public static Par_Wert_Szene5_Aktor4_Jalousie Create(Parameter parameter) { return new Par_Wert_Szene5_Aktor4_Jalousie(parameter); }
 
                 public override bool Exists
@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             public class Par_Wert_Szene5_Aktor4_1ByteProzent : Parameter
             {
-                Par_Wert_Szene5_Aktor4_1ByteProzent(Parameter parameter) { ParentParameter = parameter; Initialize(97, AddressAttribute.Class_B, 1, 255, 0x00, 0, ParameterType.Parameter_4, Var_Wert_Szene5_Aktor4_1ByteProzent.Create(), 0x00, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor4_1ByteProzent"); }
+                Par_Wert_Szene5_Aktor4_1ByteProzent(Parameter parameter) { ParentParameter = parameter; Initialize(97, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Wert_Szene5_Aktor4_1ByteProzent.Create(), 0x00, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor4_1ByteProzent"); }
                 public static Par_Wert_Szene5_Aktor4_1ByteProzent Create(Parameter parameter) { return new Par_Wert_Szene5_Aktor4_1ByteProzent(parameter); }
 
                 public override bool Exists
@@ -241,7 +241,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// The temperature uses storage 96 and two bytes rather than 97, so it does not
                 /// overlap the one-byte alternatives of this group.
                 /// </summary>
-                Par_Wert_Szene5_Aktor4_Temperatur(Parameter parameter) { ParentParameter = parameter; Initialize(96, AddressAttribute.Class_B, 2, 65535, 0x00, 20, ParameterType.Parameter_6, Var_Wert_Szene5_Aktor4_Temperatur.Create(), 0x00, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor4_Temperatur"); }
+                Par_Wert_Szene5_Aktor4_Temperatur(Parameter parameter) { ParentParameter = parameter; Initialize(96, AddressAttribute.None, 2, 65535, 0x00, 20, ParameterType.DPT, Var_Wert_Szene5_Aktor4_Temperatur.Create(), 0x00, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor4_Temperatur"); }
                 public static Par_Wert_Szene5_Aktor4_Temperatur Create(Parameter parameter) { return new Par_Wert_Szene5_Aktor4_Temperatur(parameter); }
 
                 public override bool Exists
@@ -272,7 +272,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// Same storage 18 as group 4, but it uses maximum 16 and 0x04, so this activation
                 /// flag is kept apart from group 4's.
                 /// </summary>
-                Par_Aktorgruppe_5_Szene_5(Parameter parameter) { ParentParameter = parameter; Initialize(18, AddressAttribute.Class_B, 1, 16, 0x04, 0, ParameterType.EnumRefParameter, Var_Aktorgruppe_5_Szene_5.Create(), 0x00, true, 57, "Text_AktorgruppeE", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_5_Szene_5"); }
+                Par_Aktorgruppe_5_Szene_5(Parameter parameter) { ParentParameter = parameter; Initialize(18, AddressAttribute.None, 1, 16, 0x04, 0, ParameterType.ENUM, Var_Aktorgruppe_5_Szene_5.Create(), 0x00, true, 57, "Text_AktorgruppeE", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_5_Szene_5"); }
                 public static Par_Aktorgruppe_5_Szene_5 Create(Parameter parameter) { return new Par_Aktorgruppe_5_Szene_5(parameter); }
 
                 public override bool Exists
@@ -300,7 +300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// The value list here is Var_Wert_Szene5_Aktor1_LSZ, nested in this class, and it
                 /// offers the same 64 scene options as group 4.
                 /// </summary>
-                Par_Wert_Szene5_Aktor5_LSZ(Parameter parameter) { ParentParameter = parameter; Initialize(99, AddressAttribute.Class_B, 1, 63, 0x00, 0, ParameterType.EnumRefParameter, Var_Wert_Szene5_Aktor1_LSZ.Create(), 0x00, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor5_LSZ"); }
+                Par_Wert_Szene5_Aktor5_LSZ(Parameter parameter) { ParentParameter = parameter; Initialize(99, AddressAttribute.None, 1, 63, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene5_Aktor1_LSZ.Create(), 0x00, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor5_LSZ"); }
                 public static Par_Wert_Szene5_Aktor5_LSZ Create(Parameter parameter) { return new Par_Wert_Szene5_Aktor5_LSZ(parameter); }
 
                 public override bool Exists
@@ -335,7 +335,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// Shares storage 99 with the scene-number setting of this group; the two must
                 /// never be visible together.
                 /// </summary>
-                Par_Wert_Szene5_Aktor5_Schalten(Parameter parameter) { ParentParameter = parameter; Initialize(99, AddressAttribute.Class_B, 1, 1, 0x00, 0, ParameterType.EnumRefParameter, Var_Wert_Szene5_Aktor1_Schalten.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor5_Schalten"); }
+                Par_Wert_Szene5_Aktor5_Schalten(Parameter parameter) { ParentParameter = parameter; Initialize(99, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Wert_Szene5_Aktor1_Schalten.Create(), 0x00, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor5_Schalten"); }
             }
 
         }

@@ -40,7 +40,7 @@ public class Par_Aktorgruppe_3_Szene_7 : Parameter
     // Group 3 and group 4 both pass 22 as their first argument, but they differ in the next
     // values: 4, 2 here and 8, 3 for group 4. The argument of 81 here also differs from group 4's
     // 80. The values appear to distinguish the two entries and must stay distinct.
-    Initialize(22, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUMERATION, Var_Aktorgruppe_3_Szene_7.Create(), 0, true, 81, "Text_AktorgruppeC", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_3_Szene_7");
+    Initialize(22, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_Aktorgruppe_3_Szene_7.Create(), 0, true, 81, "Text_AktorgruppeC", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_3_Szene_7");
   }
   public static Par_Aktorgruppe_3_Szene_7 Create(Parameter parameter)
   {
@@ -95,7 +95,7 @@ public class Par_Wert_Szene7_Aktor3_LSZ : Parameter
     ParentParameter = parameter;
     // The first argument is 127 for every group 3 value setting and 129 for every group 4 value
     // setting. Keep this grouping when a variant is added.
-    Initialize(127, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUMERATION, Var_Wert_Szene7_Aktor3_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor3_LSZ");
+    Initialize(127, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_Wert_Szene7_Aktor3_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor3_LSZ");
   }
   public static Par_Wert_Szene7_Aktor3_LSZ Create(Parameter parameter)
   {
@@ -212,7 +212,7 @@ public class Par_Wert_Szene7_Aktor3_Schalten : Parameter
   private Par_Wert_Szene7_Aktor3_Schalten(Parameter parameter)
   {
     ParentParameter = parameter;
-    Initialize(127, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUMERATION, Var_Wert_Szene7_Aktor3_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor3_Schalten");
+    Initialize(127, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene7_Aktor3_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor3_Schalten");
   }
   public static Par_Wert_Szene7_Aktor3_Schalten Create(Parameter parameter)
   {
@@ -264,7 +264,7 @@ public class Par_Wert_Szene7_Aktor3_Jalousie : Parameter
   private Par_Wert_Szene7_Aktor3_Jalousie(Parameter parameter)
   {
     ParentParameter = parameter;
-    Initialize(127, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUMERATION, Var_Wert_Szene7_Aktor3_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor3_Jalousie");
+    Initialize(127, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene7_Aktor3_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor3_Jalousie");
   }
   public static Par_Wert_Szene7_Aktor3_Jalousie Create(Parameter parameter)
   {
@@ -315,7 +315,7 @@ public class Par_Wert_Szene7_Aktor3_1ByteProzent : Parameter
   private Par_Wert_Szene7_Aktor3_1ByteProzent(Parameter parameter)
   {
     ParentParameter = parameter;
-    Initialize(127, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UNSIGNED, Var_Wert_Szene7_Aktor3_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor3_1ByteProzent");
+    Initialize(127, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene7_Aktor3_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor3_1ByteProzent");
   }
   public static Par_Wert_Szene7_Aktor3_1ByteProzent Create(Parameter parameter)
   {
@@ -370,7 +370,7 @@ public class Par_Wert_Szene7_Aktor3_Temperatur : Parameter
     // Unlike the one-byte siblings, this setting uses size 2 with a maximum of 65535 and type
     // FLOAT, and it is the only one here with 20 in that position. The float range comes from
     // Var_Wert_Szene7_Aktor3_Temperatur.
-    Initialize(126, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.FLOAT, Var_Wert_Szene7_Aktor3_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor3_Temperatur");
+    Initialize(126, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene7_Aktor3_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor3_Temperatur");
   }
   public static Par_Wert_Szene7_Aktor3_Temperatur Create(Parameter parameter)
   {
@@ -421,7 +421,7 @@ public class Par_Aktorgruppe_4_Szene_7 : Parameter
     ParentParameter = parameter;
     // Compared with group 3, the values 8 and 3 replace 4 and 2, and 80 replaces 81. These pairs
     // must not be swapped between the groups.
-    Initialize(22, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUMERATION, Var_Aktorgruppe_4_Szene_7.Create(), 0, true, 80, "Text_AktorgruppeD", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_4_Szene_7");
+    Initialize(22, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_Aktorgruppe_4_Szene_7.Create(), 0, true, 80, "Text_AktorgruppeD", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_4_Szene_7");
   }
   public static Par_Aktorgruppe_4_Szene_7 Create(Parameter parameter)
   {
@@ -471,7 +471,7 @@ public class Par_Wert_Szene7_Aktor4_LSZ : Parameter
   private Par_Wert_Szene7_Aktor4_LSZ(Parameter parameter)
   {
     ParentParameter = parameter;
-    Initialize(129, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUMERATION, Var_Wert_Szene7_Aktor4_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor4_LSZ");
+    Initialize(129, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_Wert_Szene7_Aktor4_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor4_LSZ");
   }
   public static Par_Wert_Szene7_Aktor4_LSZ Create(Parameter parameter)
   {
@@ -585,7 +585,7 @@ public class Par_Wert_Szene7_Aktor4_Schalten : Parameter
   private Par_Wert_Szene7_Aktor4_Schalten(Parameter parameter)
   {
     ParentParameter = parameter;
-    Initialize(129, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUMERATION, Var_Wert_Szene7_Aktor4_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor4_Schalten");
+    Initialize(129, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene7_Aktor4_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor4_Schalten");
   }
   public static Par_Wert_Szene7_Aktor4_Schalten Create(Parameter parameter)
   {
@@ -635,7 +635,7 @@ public class Par_Wert_Szene7_Aktor4_Jalousie : Parameter
   private Par_Wert_Szene7_Aktor4_Jalousie(Parameter parameter)
   {
     ParentParameter = parameter;
-    Initialize(129, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUMERATION, Var_Wert_Szene7_Aktor4_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor4_Jalousie");
+    Initialize(129, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene7_Aktor4_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor4_Jalousie");
   }
   public static Par_Wert_Szene7_Aktor4_Jalousie Create(Parameter parameter)
   {

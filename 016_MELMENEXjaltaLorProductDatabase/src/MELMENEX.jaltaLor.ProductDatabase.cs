@@ -22,7 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           ParentParameter = parameter;
               // Uses the 64-entry light-scene enumeration. The value 63 passed here matches the
               // highest stored option value, so every selectable scene fits.
-              base.Initialize((uint)115,AddressAttribute.NotConfigured,(uint)1,(ulong)63,(byte)0,(object)0,ParameterType.Enum,Var_Wert_Szene6_Aktor1_LSZ.Create(),(byte)0,true,(uint)98,"Text_Lichtszenennummer","hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor5_LSZ");
+              base.Initialize((uint)115,AddressAttribute.None,(uint)1,(ulong)63,(byte)0,(object)0,ParameterType.ENUM,Var_Wert_Szene6_Aktor1_LSZ.Create(),(byte)0,true,(int)(uint)98,"Text_Lichtszenennummer","hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor5_LSZ");
         }
         
         /// <summary>
@@ -142,7 +142,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
         
         private Par_Wert_Szene6_Aktor5_Schalten(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
           ParentParameter = parameter;
-              base.Initialize((uint)115,AddressAttribute.NotConfigured,(uint)1,(ulong)1,(byte)0,(object)0,ParameterType.Enum,Var_Wert_Szene6_Aktor1_Schalten.Create(),(byte)0,true,(uint)98,"Text_Wert","hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor5_Schalten");
+              base.Initialize((uint)115,AddressAttribute.None,(uint)1,(ulong)1,(byte)0,(object)0,ParameterType.ENUM,Var_Wert_Szene6_Aktor1_Schalten.Create(),(byte)0,true,(int)(uint)98,"Text_Wert","hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor5_Schalten");
         }
         
         public static Par_Wert_Szene6_Aktor5_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
         
         private Par_Wert_Szene6_Aktor5_Jalousie(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
           ParentParameter = parameter;
-              base.Initialize((uint)115,AddressAttribute.NotConfigured,(uint)1,(ulong)1,(byte)0,(object)0,ParameterType.Enum,Var_Wert_Szene6_Aktor1_Jalousie.Create(),(byte)0,true,(uint)98,"Text_Wert","hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor5_Jalousie");
+              base.Initialize((uint)115,AddressAttribute.None,(uint)1,(ulong)1,(byte)0,(object)0,ParameterType.ENUM,Var_Wert_Szene6_Aktor1_Jalousie.Create(),(byte)0,true,(int)(uint)98,"Text_Wert","hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor5_Jalousie");
         }
         
         public static Par_Wert_Szene6_Aktor5_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -238,7 +238,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           ParentParameter = parameter;
               // Declared as unsigned with a limit of 255, while the variable below restricts the
               // entered value to the range 0 to 100.
-              base.Initialize((uint)115,AddressAttribute.NotConfigured,(uint)1,(ulong)255,(byte)0,(object)0,ParameterType.UnSigned,Var_Wert_Szene6_Aktor1_1ByteProzent.Create(),(byte)0,true,(uint)98,"Text_WertProzent","hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor5_1ByteProzent");
+              base.Initialize((uint)115,AddressAttribute.None,(uint)1,(ulong)255,(byte)0,(object)0,ParameterType.V_CONST,Var_Wert_Szene6_Aktor1_1ByteProzent.Create(),(byte)0,true,(int)(uint)98,"Text_WertProzent","hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor5_1ByteProzent");
         }
         
         public static Par_Wert_Szene6_Aktor5_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -286,7 +286,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
               // Unlike its siblings, this takes 114 rather than 115 and a size argument of 2
               // rather than 1, has a limit of 65535 and a default of 20. That default lies inside
               // the -33.5 to 93.5 range set on its variable.
-              base.Initialize((uint)114,AddressAttribute.NotConfigured,(uint)2,(ulong)65535,(byte)0,(object)20,ParameterType.Float,Var_Wert_Szene6_Aktor1_Temperatur.Create(),(byte)0,true,(uint)98,"Text_Temperatur","hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor5_Temperatur");
+              base.Initialize((uint)114,AddressAttribute.None,(uint)2,(ulong)65535,(byte)0,(object)20,ParameterType.DPT,Var_Wert_Szene6_Aktor1_Temperatur.Create(),(byte)0,true,(int)(uint)98,"Text_Temperatur","hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor5_Temperatur");
         }
         
         public static Par_Wert_Szene6_Aktor5_Temperatur Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -329,7 +329,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           ParentParameter = parameter;
               // Exists for this switch depends only on the group count, not on any enable or type
               // selector.
-              base.Initialize((uint)20,AddressAttribute.NotConfigured,(uint)1,(ulong)32,(byte)5,(object)0,ParameterType.Enum,Var_Aktorgruppe_6_Szene_6.Create(),(byte)0,true,(uint)67,"Text_AktorgruppeF","hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_6_Szene_6");
+              base.Initialize((uint)20,AddressAttribute.None,(uint)1,(ulong)32,(byte)5,(object)0,ParameterType.ENUM,Var_Aktorgruppe_6_Szene_6.Create(),(byte)0,true,(int)(uint)67,"Text_AktorgruppeF","hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_6_Szene_6");
         }
         
         public static Par_Aktorgruppe_6_Szene_6 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -373,7 +373,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           ParentParameter = parameter;
               // Group 6 counterpart of the group 5 light-scene value, using 117 where group 5 uses
               // 115.
-              base.Initialize((uint)117,AddressAttribute.NotConfigured,(uint)1,(ulong)63,(byte)0,(object)0,ParameterType.Enum,Var_Wert_Szene6_Aktor6_LSZ.Create(),(byte)0,true,(uint)98,"Text_Lichtszenennummer","hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor6_LSZ");
+              base.Initialize((uint)117,AddressAttribute.None,(uint)1,(ulong)63,(byte)0,(object)0,ParameterType.ENUM,Var_Wert_Szene6_Aktor6_LSZ.Create(),(byte)0,true,(int)(uint)98,"Text_Lichtszenennummer","hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor6_LSZ");
         }
         
         public static Par_Wert_Szene6_Aktor6_LSZ Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -485,7 +485,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
         
         private Par_Wert_Szene6_Aktor6_Schalten(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
           ParentParameter = parameter;
-              base.Initialize((uint)117,AddressAttribute.NotConfigured,(uint)1,(ulong)1,(byte)0,(object)0,ParameterType.Enum,Var_Wert_Szene6_Aktor6_Schalten.Create(),(byte)0,true,(uint)98,"Text_Wert","hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor6_Schalten");
+              base.Initialize((uint)117,AddressAttribute.None,(uint)1,(ulong)1,(byte)0,(object)0,ParameterType.ENUM,Var_Wert_Szene6_Aktor6_Schalten.Create(),(byte)0,true,(int)(uint)98,"Text_Wert","hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor6_Schalten");
         }
         
         public static Par_Wert_Szene6_Aktor6_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -530,7 +530,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
         
         private Par_Wert_Szene6_Aktor6_Jalousie(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
           ParentParameter = parameter;
-              base.Initialize((uint)117,AddressAttribute.NotConfigured,(uint)1,(ulong)1,(byte)0,(object)0,ParameterType.Enum,Var_Wert_Szene6_Aktor6_Jalousie.Create(),(byte)0,true,(uint)98,"Text_Wert","hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor6_Jalousie");
+              base.Initialize((uint)117,AddressAttribute.None,(uint)1,(ulong)1,(byte)0,(object)0,ParameterType.ENUM,Var_Wert_Szene6_Aktor6_Jalousie.Create(),(byte)0,true,(int)(uint)98,"Text_Wert","hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor6_Jalousie");
         }
         
         public static Par_Wert_Szene6_Aktor6_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -576,7 +576,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
         private Par_Wert_Szene6_Aktor6_1ByteProzent(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
           ParentParameter = parameter;
               // Unsigned with a limit of 255; the variable limits entry to 0 to 100.
-              base.Initialize((uint)117,AddressAttribute.NotConfigured,(uint)1,(ulong)255,(byte)0,(object)0,ParameterType.UnSigned,Var_Wert_Szene6_Aktor6_1ByteProzent.Create(),(byte)0,true,(uint)98,"Text_WertProzent","hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor6_1ByteProzent");
+              base.Initialize((uint)117,AddressAttribute.None,(uint)1,(ulong)255,(byte)0,(object)0,ParameterType.V_CONST,Var_Wert_Szene6_Aktor6_1ByteProzent.Create(),(byte)0,true,(int)(uint)98,"Text_WertProzent","hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor6_1ByteProzent");
         }
         
         public static Par_Wert_Szene6_Aktor6_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {

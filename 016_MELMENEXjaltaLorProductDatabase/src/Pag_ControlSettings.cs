@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // One byte wide with mask 0xff. The default of 100 is the top of the 0..100
                     // range of the variable below, so a new switch-on value starts at full scale.
-                    base.Initialize(15, AddressAttribute.None, (uint) 1, (ulong) 0xffL, (byte) 0, 100, ParameterType.PT_Scaling, Var_Output1SwitchOnValueUCount.Create(), (byte) 0, true, 0, "Text_EinschaltwertAusgang1", null);
+                    base.Initialize(15, AddressAttribute.None, (uint) 1, (ulong) 0xffL, (byte) 0, 100, ParameterType.V_CONST, Var_Output1SwitchOnValueUCount.Create(), (byte) 0, true, 0, "Text_EinschaltwertAusgang1", null);
                 }
 
                 public static Par_Output1SwitchOnValueScaling Create(Parameter parameter)
@@ -81,7 +81,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // the UCount2 and Count2 entries. Their Exists checks need distinct selector
                     // values (3, 4 and 5), so at most one of the three is present at a time. Keep
                     // the selector values unique if any of them change.
-                    base.Initialize(14, AddressAttribute.None, (uint) 2, (ulong) 0xffffL, (byte) 0, 1.0, ParameterType.PT_Float, Var_Output1SwitchOnValueFloat2.Create(), (byte) 0, true, 0, "Text_EinschaltwertAusgang1", null);
+                    base.Initialize(14, AddressAttribute.None, (uint) 2, (ulong) 0xffffL, (byte) 0, 1.0, ParameterType.DPT, Var_Output1SwitchOnValueFloat2.Create(), (byte) 0, true, 0, "Text_EinschaltwertAusgang1", null);
                 }
 
                 public static Par_Output1SwitchOnValueFloat2 Create(Parameter parameter)
@@ -126,7 +126,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Output1SwitchOnValueUCount2(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    base.Initialize(14, AddressAttribute.None, (uint) 2, (ulong) 0xffffL, (byte) 0, 1, ParameterType.PT_Scaling, Var_Output1SwitchOnValueUCount2.Create(), (byte) 0, true, 0, "Text_EinschaltwertAusgang1", null);
+                    base.Initialize(14, AddressAttribute.None, (uint) 2, (ulong) 0xffffL, (byte) 0, 1, ParameterType.V_CONST, Var_Output1SwitchOnValueUCount2.Create(), (byte) 0, true, 0, "Text_EinschaltwertAusgang1", null);
                 }
 
                 public static Par_Output1SwitchOnValueUCount2 Create(Parameter parameter)
@@ -171,7 +171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Output1SwitchOnValueCount2(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    base.Initialize(14, AddressAttribute.None, (uint) 2, (ulong) 0xffffL, (byte) 0, 1, ParameterType.PT_Number, Var_Output1SwitchOnValueCount2.Create(), (byte) 0, true, 0, "Text_EinschaltwertAusgang1", null);
+                    base.Initialize(14, AddressAttribute.None, (uint) 2, (ulong) 0xffffL, (byte) 0, 1, ParameterType.V_CONST, Var_Output1SwitchOnValueCount2.Create(), (byte) 0, true, 0, "Text_EinschaltwertAusgang1", null);
                 }
 
                 public static Par_Output1SwitchOnValueCount2 Create(Parameter parameter)
@@ -216,7 +216,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Output1SwitchOnValueFloat4(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    base.Initialize(12, AddressAttribute.None, (uint) 4, (ulong) 0xffffffL, (byte) 0, 1.0, ParameterType.PT_Float, Var_Output1SwitchOnValueFloat4.Create(), (byte) 0, true, 0, "Text_EinschaltwertAusgang1", null);
+                    base.Initialize(12, AddressAttribute.None, (uint) 4, (ulong) 0xffffffL, (byte) 0, 1.0, ParameterType.DPT, Var_Output1SwitchOnValueFloat4.Create(), (byte) 0, true, 0, "Text_EinschaltwertAusgang1", null);
                 }
 
                 public static Par_Output1SwitchOnValueFloat4 Create(Parameter parameter)
@@ -259,7 +259,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Output1SwitchOnValueUCount4(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    base.Initialize(12, AddressAttribute.None, (uint) 4, (ulong) 0xffffffffL, (byte) 0, 1, ParameterType.PT_Scaling, Var_Output1SwitchOnValueUCount4.Create(), (byte) 0, true, 0, "Text_EinschaltwertAusgang1", null);
+                    base.Initialize(12, AddressAttribute.None, (uint) 4, (ulong) 0xffffffffL, (byte) 0, 1, ParameterType.V_CONST, Var_Output1SwitchOnValueUCount4.Create(), (byte) 0, true, 0, "Text_EinschaltwertAusgang1", null);
                 }
 
                 public static Par_Output1SwitchOnValueUCount4 Create(Parameter parameter)
@@ -304,7 +304,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Output1SwitchOnValueCount4(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    base.Initialize(12, AddressAttribute.None, (uint) 4, (ulong) 0xffffffffL, (byte) 0, 1, ParameterType.PT_Number, Var_Output1SwitchOnValueCount4.Create(), (byte) 0, true, 0, "Text_EinschaltwertAusgang1", null);
+                    base.Initialize(12, AddressAttribute.None, (uint) 4, (ulong) 0xffffffffL, (byte) 0, 1, ParameterType.V_CONST, Var_Output1SwitchOnValueCount4.Create(), (byte) 0, true, 0, "Text_EinschaltwertAusgang1", null);
                 }
 
                 public static Par_Output1SwitchOnValueCount4 Create(Parameter parameter)
@@ -349,7 +349,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // The default of 0 matches the option registered for 0 in the enum below.
-                    base.Initialize(11, AddressAttribute.None, (uint) 1, (ulong) 0xffL, (byte) 0, 0, ParameterType.PT_Switch, Var_Output1SwitchOffValueSwitch.Create(), (byte) 0, true, 0, "Text_AusschaltwertAusgang1", null);
+                    base.Initialize(11, AddressAttribute.None, (uint) 1, (ulong) 0xffL, (byte) 0, 0, ParameterType.ENUM, Var_Output1SwitchOffValueSwitch.Create(), (byte) 0, true, 0, "Text_AusschaltwertAusgang1", null);
                 }
 
                 public static Par_Output1SwitchOffValueSwitch Create(Parameter parameter)
@@ -400,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Output1SwitchOffValueUCount1(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    base.Initialize(11, AddressAttribute.None, (uint) 1, (ulong) 0xffL, (byte) 0, 0, ParameterType.PT_Scaling, Var_Output1SwitchOffValueUCount1.Create(), (byte) 0, true, 0, "Text_AusschaltwertAusgang1", null);
+                    base.Initialize(11, AddressAttribute.None, (uint) 1, (ulong) 0xffL, (byte) 0, 0, ParameterType.V_CONST, Var_Output1SwitchOffValueUCount1.Create(), (byte) 0, true, 0, "Text_AusschaltwertAusgang1", null);
                 }
 
                 public static Par_Output1SwitchOffValueUCount1 Create(Parameter parameter)
@@ -446,7 +446,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // This entry builds its own switch-off variable, so changing the limits of one
                     // output value does not affect the other.
-                    base.Initialize(11, AddressAttribute.None, (uint) 1, (ulong) 0xffL, (byte) 0, 0, ParameterType.PT_Scaling, Var_Output1SwitchOffValueUCount.Create(), (byte) 0, true, 0, "Text_AusschaltwertAusgang1", null);
+                    base.Initialize(11, AddressAttribute.None, (uint) 1, (ulong) 0xffL, (byte) 0, 0, ParameterType.V_CONST, Var_Output1SwitchOffValueUCount.Create(), (byte) 0, true, 0, "Text_AusschaltwertAusgang1", null);
                 }
 
                 public static Par_Output1SwitchOffValueScaling Create(Parameter parameter)
@@ -495,7 +495,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The defaults of the switch-off entries are 0. The switch-on entries of the
                     // same type default to 1 or to full scale.
-                    base.Initialize(10, AddressAttribute.None, (uint) 2, (ulong) 0xffffL, (byte) 0, 0.0, ParameterType.PT_Float, Var_Output1SwitchOffValueFloat2.Create(), (byte) 0, true, 0, "Text_AusschaltwertAusgang1", null);
+                    base.Initialize(10, AddressAttribute.None, (uint) 2, (ulong) 0xffffL, (byte) 0, 0.0, ParameterType.DPT, Var_Output1SwitchOffValueFloat2.Create(), (byte) 0, true, 0, "Text_AusschaltwertAusgang1", null);
                 }
 
                 public static Par_Output1SwitchOffValueFloat2 Create(Parameter parameter)
@@ -539,7 +539,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Output1SwitchOffValueUCount2(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    base.Initialize(10, AddressAttribute.None, (uint) 2, (ulong) 0xffffL, (byte) 0, 0, ParameterType.PT_Scaling, Var_Output1SwitchOffValueUCount2.Create(), (byte) 0, true, 0, "Text_AusschaltwertAusgang1", null);
+                    base.Initialize(10, AddressAttribute.None, (uint) 2, (ulong) 0xffffL, (byte) 0, 0, ParameterType.V_CONST, Var_Output1SwitchOffValueUCount2.Create(), (byte) 0, true, 0, "Text_AusschaltwertAusgang1", null);
                 }
 
                 public static Par_Output1SwitchOffValueUCount2 Create(Parameter parameter)
@@ -583,7 +583,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // This entry shares its first argument with the Float2 and UCount2 switch-off
                     // entries. The distinct selector values keep them mutually exclusive.
-                    base.Initialize(10, AddressAttribute.None, (uint) 2, (ulong) 0xffffL, (byte) 0, 0, ParameterType.PT_Number, Var_Output1SwitchOffValueCount2.Create(), (byte) 0, true, 0, "Text_AusschaltwertAusgang1", null);
+                    base.Initialize(10, AddressAttribute.None, (uint) 2, (ulong) 0xffffL, (byte) 0, 0, ParameterType.V_CONST, Var_Output1SwitchOffValueCount2.Create(), (byte) 0, true, 0, "Text_AusschaltwertAusgang1", null);
                 }
 
                 public static Par_Output1SwitchOffValueCount2 Create(Parameter parameter)
@@ -625,7 +625,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Output1SwitchOffValueFloat4(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    base.Initialize(8, AddressAttribute.None, (uint) 4, (ulong) 0xffffffffL, (byte) 0, 0.0, ParameterType.PT_Float, Var_Output1SwitchOffValueFloat4.Create(), (byte) 0, true, 0, "Text_AusschaltwertAusgang1", null);
+                    base.Initialize(8, AddressAttribute.None, (uint) 4, (ulong) 0xffffffffL, (byte) 0, 0.0, ParameterType.DPT, Var_Output1SwitchOffValueFloat4.Create(), (byte) 0, true, 0, "Text_AusschaltwertAusgang1", null);
                 }
 
                 public static Par_Output1SwitchOffValueFloat4 Create(Parameter parameter)
@@ -667,7 +667,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Output1SwitchOffValueUCount4(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    base.Initialize(8, AddressAttribute.None, (uint) 4, (ulong) 0xffffffffL, (byte) 0, 0, ParameterType.PT_Scaling, Var_Output1SwitchOffValueUCount4.Create(), (byte) 0, true, 0, "Text_AusschaltwertAusgang1", null);
+                    base.Initialize(8, AddressAttribute.None, (uint) 4, (ulong) 0xffffffffL, (byte) 0, 0, ParameterType.V_CONST, Var_Output1SwitchOffValueUCount4.Create(), (byte) 0, true, 0, "Text_AusschaltwertAusgang1", null);
                 }
 
                 public static Par_Output1SwitchOffValueUCount4 Create(Parameter parameter)
@@ -709,7 +709,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Output1SwitchOffValueCount4(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    base.Initialize(8, AddressAttribute.None, (uint) 4, (ulong) 0xffffffffL, (byte) 0, 0, ParameterType.PT_Number, Var_Output1SwitchOffValueCount4.Create(), (byte) 0, true, 0, "Text_AusschaltwertAusgang1", null);
+                    base.Initialize(8, AddressAttribute.None, (uint) 4, (ulong) 0xffffffffL, (byte) 0, 0, ParameterType.V_CONST, Var_Output1SwitchOffValueCount4.Create(), (byte) 0, true, 0, "Text_AusschaltwertAusgang1", null);
                 }
 
                 public static Par_Output1SwitchOffValueCount4 Create(Parameter parameter)

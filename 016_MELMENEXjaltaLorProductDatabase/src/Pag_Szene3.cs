@@ -68,7 +68,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene3_Aktor6_Jalousie(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(69, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Wert_Szene3_Aktor6_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor6_Jalousie");
+					Initialize(69, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene3_Aktor6_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor6_Jalousie");
 				}
 	
 				public static new Par_Wert_Szene3_Aktor6_Jalousie Create(Parameter parameter)
@@ -122,7 +122,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The 255 here equals 100 × 2.55, so the 0..100 range set below spans 0..255
 					// once Factor is applied.
-					Initialize(69, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_Wert_Szene3_Aktor6_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor6_1ByteProzent");
+					Initialize(69, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene3_Aktor6_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor6_1ByteProzent");
 				}
 	
 				public static new Par_Wert_Szene3_Aktor6_1ByteProzent Create(Parameter parameter)
@@ -172,7 +172,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene3_Aktor6_Temperatur(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(68, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.F16, Var_Wert_Szene3_Aktor6_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor6_Temperatur");
+					Initialize(68, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene3_Aktor6_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor6_Temperatur");
 				}
 	
 				public static new Par_Wert_Szene3_Aktor6_Temperatur Create(Parameter parameter)
@@ -222,7 +222,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// 64 is 1 << 6 and is followed by 6. The group-8 switch uses 128 (1 << 7) and
 					// 7 with the same first argument 14. Keep each pair consistent when adding or
 					// moving groups.
-					Initialize(14, AddressAttribute.None, 1, 64, 6, 0, ParameterType.Enum, Var_Aktorgruppe_7_Szene_3.Create(), 0, true, 33, "Text_AktorgruppeG", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_7_Szene_3");
+					Initialize(14, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_Aktorgruppe_7_Szene_3.Create(), 0, true, 33, "Text_AktorgruppeG", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_7_Szene_3");
 				}
 	
 				public static new Par_Aktorgruppe_7_Szene_3 Create(Parameter parameter)
@@ -275,7 +275,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// The 63 equals the highest option value below (Text_64 → 63).
-					Initialize(71, AddressAttribute.None, 1, 63, 0, 0, ParameterType.Enum, Var_Wert_Szene3_Aktor7_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor7_LSZ");
+					Initialize(71, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_Wert_Szene3_Aktor7_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor7_LSZ");
 				}
 	
 				public static new Par_Wert_Szene3_Aktor7_LSZ Create(Parameter parameter)
@@ -390,7 +390,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene3_Aktor7_Schalten(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(71, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Wert_Szene3_Aktor7_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor7_Schalten");
+					Initialize(71, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene3_Aktor7_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor7_Schalten");
 				}
 	
 				public static new Par_Wert_Szene3_Aktor7_Schalten Create(Parameter parameter)
@@ -438,7 +438,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene3_Aktor7_Jalousie(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(71, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Wert_Szene3_Aktor7_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor7_Jalousie");
+					Initialize(71, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Wert_Szene3_Aktor7_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor7_Jalousie");
 				}
 	
 				public static new Par_Wert_Szene3_Aktor7_Jalousie Create(Parameter parameter)
@@ -484,7 +484,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene3_Aktor7_1ByteProzent(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(71, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_Wert_Szene3_Aktor7_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor7_1ByteProzent");
+					Initialize(71, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Wert_Szene3_Aktor7_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor7_1ByteProzent");
 				}
 	
 				public static new Par_Wert_Szene3_Aktor7_1ByteProzent Create(Parameter parameter)
@@ -532,7 +532,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene3_Aktor7_Temperatur(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(70, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.F16, Var_Wert_Szene3_Aktor7_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor7_Temperatur");
+					Initialize(70, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, Var_Wert_Szene3_Aktor7_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor7_Temperatur");
 				}
 	
 				public static new Par_Wert_Szene3_Aktor7_Temperatur Create(Parameter parameter)
@@ -578,7 +578,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Aktorgruppe_8_Szene_3(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(14, AddressAttribute.None, 1, 128, 7, 0, ParameterType.Enum, Var_Aktorgruppe_8_Szene_3.Create(), 0, true, 32, "Text_AktorgruppeH", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_8_Szene_3");
+					Initialize(14, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_Aktorgruppe_8_Szene_3.Create(), 0, true, 32, "Text_AktorgruppeH", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_8_Szene_3");
 				}
 	
 				public static new Par_Aktorgruppe_8_Szene_3 Create(Parameter parameter)
@@ -625,7 +625,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene3_Aktor8_LSZ(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(73, AddressAttribute.None, 1, 63, 0, 0, ParameterType.Enum, Var_Wert_Szene3_Aktor8_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor8_LSZ");
+					Initialize(73, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_Wert_Szene3_Aktor8_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene3_Aktor8_LSZ");
 				}
 	
 				public static new Par_Wert_Szene3_Aktor8_LSZ Create(Parameter parameter)

@@ -16,7 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// temperature, which starts at 128 and is 2 bytes long. Both can live there
 					// only because their Exists conditions require different value types (3 and
 					// 4), so at most one is ever visible.
-					this.Initialize( 129, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Eeprom, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Slider, Var_Wert_Szene7_Aktor4_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor4_1ByteProzent");
+					this.Initialize( 129, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene7_Aktor4_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor4_1ByteProzent");
 				}
 
 				public static Par_Wert_Szene7_Aktor4_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -71,7 +71,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// This takes two bytes from offset 128, overlapping the percent value at 129.
 					// This is safe only while the value-type conditions keep the two apart.
-					this.Initialize( 128, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Eeprom, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.Temperature, Var_Wert_Szene7_Aktor4_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor4_Temperatur");
+					this.Initialize( 128, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene7_Aktor4_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor4_Temperatur");
 				}
 
 				public static Par_Wert_Szene7_Aktor4_Temperatur Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -124,7 +124,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// fourth and fifth arguments: 16 = 1 << 4 here, and 32 = 1 << 5 for group 6.
 					// Each must keep its own pair, or one switch would overwrite the other inside
 					// the same byte.
-					this.Initialize( 22, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Eeprom, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_Aktorgruppe_5_Szene_7.Create(), 0, true, 79, "Text_AktorgruppeE", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_5_Szene_7");
+					this.Initialize( 22, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Aktorgruppe_5_Szene_7.Create(), 0, true, 79, "Text_AktorgruppeE", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_5_Szene_7");
 				}
 
 				public static Par_Aktorgruppe_5_Szene_7 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -176,7 +176,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Offset 131 is shared by the scene number, on/off, up/down and percent values
 					// of actuator 5. Only the value type setting (0 to 3) decides which of them is
 					// visible, so keep these conditions exclusive when adding a type.
-					this.Initialize( 131, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Eeprom, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_Wert_Szene7_Aktor1_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor5_LSZ");
+					this.Initialize( 131, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene7_Aktor1_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor5_LSZ");
 				}
 
 				public static Par_Wert_Szene7_Aktor5_LSZ Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -292,7 +292,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene7_Aktor5_Schalten(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize( 131, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Eeprom, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_Wert_Szene7_Aktor1_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor5_Schalten");
+					this.Initialize( 131, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene7_Aktor1_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor5_Schalten");
 				}
 
 				public static Par_Wert_Szene7_Aktor5_Schalten Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -344,7 +344,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene7_Aktor5_Jalousie(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize( 131, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Eeprom, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_Wert_Szene7_Aktor1_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor5_Jalousie");
+					this.Initialize( 131, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene7_Aktor1_Jalousie.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor5_Jalousie");
 				}
 
 				public static Par_Wert_Szene7_Aktor5_Jalousie Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -395,7 +395,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Szene7_Aktor5_1ByteProzent(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize( 131, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Eeprom, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Slider, Var_Wert_Szene7_Aktor1_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor5_1ByteProzent");
+					this.Initialize( 131, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene7_Aktor1_1ByteProzent.Create(), 0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor5_1ByteProzent");
 				}
 
 				public static Par_Wert_Szene7_Aktor5_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -448,7 +448,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// This is two bytes from offset 130, so it covers 131 as well. It coexists
 					// with the one-byte values there only because it requires value type 4.
-					this.Initialize( 130, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Eeprom, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.Temperature, Var_Wert_Szene7_Aktor1_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor5_Temperatur");
+					this.Initialize( 130, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert_Szene7_Aktor1_Temperatur.Create(), 0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor5_Temperatur");
 				}
 
 				public static Par_Wert_Szene7_Aktor5_Temperatur Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -499,7 +499,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The group 6 switch uses the same byte 22 as group 5, with its own mask and
 					// shift pair.
-					this.Initialize( 22, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Eeprom, 1, 32, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_Aktorgruppe_6_Szene_7.Create(), 0, true, 78, "Text_AktorgruppeF", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_6_Szene_7");
+					this.Initialize( 22, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 32, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Aktorgruppe_6_Szene_7.Create(), 0, true, 78, "Text_AktorgruppeF", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_6_Szene_7");
 				}
 
 				public static Par_Aktorgruppe_6_Szene_7 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -548,7 +548,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Offset 133 is the shared slot for the actuator 6 values, chosen by the value
 					// type in Parameters[1].Parameters[5].
-					this.Initialize( 133, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Eeprom, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_Wert_Szene7_Aktor6_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor6_LSZ");
+					this.Initialize( 133, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene7_Aktor6_LSZ.Create(), 0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor6_LSZ");
 				}
 
 				public static Par_Wert_Szene7_Aktor6_LSZ Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -664,7 +664,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// This shares offset 133 with the actuator 6 scene number, and the value type
 					// setting keeps the two apart.
-					this.Initialize( 133, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Eeprom, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_Wert_Szene7_Aktor6_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor6_Schalten");
+					this.Initialize( 133, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert_Szene7_Aktor6_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene7_Aktor6_Schalten");
 				}
 			}
 		}

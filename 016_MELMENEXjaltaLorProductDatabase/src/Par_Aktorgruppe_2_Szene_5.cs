@@ -22,19 +22,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Byte 18 also holds the group 3 enable flag, with shift 2. Here maxValue 2 is
                     // option 1 shifted by 1, so shift and maxValue must change together.
                     Initialize(
-                       offset: 18,
-                       bitoffset: 0,
-                       size: 1,
-                       maxValue: 2,
-                       shift: 1,
-                       outofrangeInterpretation: 0,
-                       parametertype: PDBEnums.ParameterType.paramref_Enumeration,
-                       variable: Var_Aktorgruppe_2_Szene_5.Create(),
-                       cOT: 0,
-                       burstSuppression: true,
-                       parameterNameId: 60,
-                       parameterName: "Text_AktorgruppeB",
-                       helpContext: "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_2_Szene_5"
+                       18,
+                       0,
+                       1,
+                       2,
+                       1,
+                       0,
+                       PDBEnums.ParameterType.ENUM,
+                       Var_Aktorgruppe_2_Szene_5.Create(),
+                       0,
+                       true,
+                       60,
+                       "Text_AktorgruppeB",
+                       "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_2_Szene_5"
                         );
                 }
 
@@ -96,19 +96,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Offset 93 and parameterNameId 98 are shared with the other group 2 value
                     // variants. Only the Exists conditions decide which one is active.
                     Initialize(
-                       offset: 93,
-                       bitoffset: 0,
-                       size: 1,
-                       maxValue: 63,
-                       shift: 0,
-                       outofrangeInterpretation: 0,
-                       parametertype: PDBEnums.ParameterType.paramref_Enumeration,
-                       variable: Var_Wert_Szene5_Aktor2_LSZ.Create(),
-                       cOT: 0,
-                       burstSuppression: true,
-                       parameterNameId: 98,
-                       parameterName: "Text_Lichtszenennummer",
-                       helpContext: "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor2_LSZ"
+                       93,
+                       0,
+                       1,
+                       63,
+                       0,
+                       0,
+                       PDBEnums.ParameterType.ENUM,
+                       Var_Wert_Szene5_Aktor2_LSZ.Create(),
+                       0,
+                       true,
+                       98,
+                       "Text_Lichtszenennummer",
+                       "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor2_LSZ"
                         );
                 }
 
@@ -222,19 +222,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // maxValue 1 matches the two options 0 and 1 defined below.
                     Initialize(
-                       offset: 93,
-                       bitoffset: 0,
-                       size: 1,
-                       maxValue: 1,
-                       shift: 0,
-                       outofrangeInterpretation: 0,
-                       parametertype: PDBEnums.ParameterType.paramref_Enumeration,
-                       variable: Var_Wert_Szene5_Aktor2_Schalten.Create(),
-                       cOT: 0,
-                       burstSuppression: true,
-                       parameterNameId: 98,
-                       parameterName: "Text_Wert",
-                       helpContext: "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor2_Schalten"
+                       93,
+                       0,
+                       1,
+                       1,
+                       0,
+                       0,
+                       PDBEnums.ParameterType.ENUM,
+                       Var_Wert_Szene5_Aktor2_Schalten.Create(),
+                       0,
+                       true,
+                       98,
+                       "Text_Wert",
+                       "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor2_Schalten"
                         );
                 }
 
@@ -279,19 +279,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     Initialize(
-                       offset: 93,
-                       bitoffset: 0,
-                       size: 1,
-                       maxValue: 1,
-                       shift: 0,
-                       outofrangeInterpretation: 0,
-                       parametertype: PDBEnums.ParameterType.paramref_Enumeration,
-                       variable: Var_Wert_Szene5_Aktor2_Jalousie.Create(),
-                       cOT: 0,
-                       burstSuppression: true,
-                       parameterNameId: 98,
-                       parameterName: "Text_Wert",
-                       helpContext: "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor2_Jalousie"
+                       93,
+                       0,
+                       1,
+                       1,
+                       0,
+                       0,
+                       PDBEnums.ParameterType.ENUM,
+                       Var_Wert_Szene5_Aktor2_Jalousie.Create(),
+                       0,
+                       true,
+                       98,
+                       "Text_Wert",
+                       "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor2_Jalousie"
                         );
                 }
 
@@ -338,19 +338,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // offset. maxValue 255 covers the full byte, which the 100 percent times 2.55
                     // scaling reaches.
                     Initialize(
-                       offset: 93,
-                       bitoffset: 0,
-                       size: 1,
-                       maxValue: 255,
-                       shift: 0,
-                       outofrangeInterpretation: 0,
-                       parametertype: PDBEnums.ParameterType.paramref_UnSigned,
-                       variable: Var_Wert_Szene5_Aktor2_1ByteProzent.Create(),
-                       cOT: 0,
-                       burstSuppression: true,
-                       parameterNameId: 98,
-                       parameterName: "Text_WertProzent",
-                       helpContext: "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor2_1ByteProzent"
+                       93,
+                       0,
+                       1,
+                       255,
+                       0,
+                       0,
+                       PDBEnums.ParameterType.V_CONST,
+                       Var_Wert_Szene5_Aktor2_1ByteProzent.Create(),
+                       0,
+                       true,
+                       98,
+                       "Text_WertProzent",
+                       "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor2_1ByteProzent"
                         );
                 }
 
@@ -403,19 +403,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // outofrangeInterpretation is 20 here, while it is 0 for every other parameter
                     // in this file. Keep it tied to this float variant.
                     Initialize(
-                       offset: 92,
-                       bitoffset: 0,
-                       size: 2,
-                       maxValue: 65535,
-                       shift: 0,
-                       outofrangeInterpretation: 20,
-                       parametertype: PDBEnums.ParameterType.paramref_Float,
-                       variable: Var_Wert_Szene5_Aktor2_Temperatur.Create(),
-                       cOT: 0,
-                       burstSuppression: true,
-                       parameterNameId: 98,
-                       parameterName: "Text_Temperatur",
-                       helpContext: "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor2_Temperatur"
+                       92,
+                       0,
+                       2,
+                       65535,
+                       0,
+                       20,
+                       PDBEnums.ParameterType.DPT,
+                       Var_Wert_Szene5_Aktor2_Temperatur.Create(),
+                       0,
+                       true,
+                       98,
+                       "Text_Temperatur",
+                       "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor2_Temperatur"
                         );
                 }
 
@@ -466,19 +466,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // flags can keep separate values in the same byte. The shift and maxValue must
                     // stay matched if either one changes.
                     Initialize(
-                       offset: 18,
-                       bitoffset: 0,
-                       size: 1,
-                       maxValue: 4,
-                       shift: 2,
-                       outofrangeInterpretation: 0,
-                       parametertype: PDBEnums.ParameterType.paramref_Enumeration,
-                       variable: Var_Aktorgruppe_3_Szene_5.Create(),
-                       cOT: 0,
-                       burstSuppression: true,
-                       parameterNameId: 59,
-                       parameterName: "Text_AktorgruppeC",
-                       helpContext: "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_3_Szene_5"
+                       18,
+                       0,
+                       1,
+                       4,
+                       2,
+                       0,
+                       PDBEnums.ParameterType.ENUM,
+                       Var_Aktorgruppe_3_Szene_5.Create(),
+                       0,
+                       true,
+                       59,
+                       "Text_AktorgruppeC",
+                       "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_3_Szene_5"
                         );
                 }
 
@@ -526,19 +526,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Offset 95 is shared by all group 3 value variants. As with group 2, the
                     // selector values keep them mutually exclusive.
                     Initialize(
-                       offset: 95,
-                       bitoffset: 0,
-                       size: 1,
-                       maxValue: 63,
-                       shift: 0,
-                       outofrangeInterpretation: 0,
-                       parametertype: PDBEnums.ParameterType.paramref_Enumeration,
-                       variable: Var_Wert_Szene5_Aktor3_LSZ.Create(),
-                       cOT: 0,
-                       burstSuppression: true,
-                       parameterNameId: 98,
-                       parameterName: "Text_Lichtszenennummer",
-                       helpContext: "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor3_LSZ"
+                       95,
+                       0,
+                       1,
+                       63,
+                       0,
+                       0,
+                       PDBEnums.ParameterType.ENUM,
+                       Var_Wert_Szene5_Aktor3_LSZ.Create(),
+                       0,
+                       true,
+                       98,
+                       "Text_Lichtszenennummer",
+                       "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor3_LSZ"
                         );
                 }
 
@@ -647,19 +647,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     Initialize(
-                       offset: 95,
-                       bitoffset: 0,
-                       size: 1,
-                       maxValue: 1,
-                       shift: 0,
-                       outofrangeInterpretation: 0,
-                       parametertype: PDBEnums.ParameterType.paramref_Enumeration,
-                       variable: Var_Wert_Szene5_Aktor3_Schalten.Create(),
-                       cOT: 0,
-                       burstSuppression: true,
-                       parameterNameId: 98,
-                       parameterName: "Text_Wert",
-                       helpContext: "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor3_Schalten"
+                       95,
+                       0,
+                       1,
+                       1,
+                       0,
+                       0,
+                       PDBEnums.ParameterType.ENUM,
+                       Var_Wert_Szene5_Aktor3_Schalten.Create(),
+                       0,
+                       true,
+                       98,
+                       "Text_Wert",
+                       "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor3_Schalten"
                         );
                 }
 
@@ -702,19 +702,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     Initialize(
-                       offset: 95,
-                       bitoffset: 0,
-                       size: 1,
-                       maxValue: 1,
-                       shift: 0,
-                       outofrangeInterpretation: 0,
-                       parametertype: PDBEnums.ParameterType.paramref_Enumeration,
-                       variable: Var_Wert_Szene5_Aktor3_Jalousie.Create(),
-                       cOT: 0,
-                       burstSuppression: true,
-                       parameterNameId: 98,
-                       parameterName: "Text_Wert",
-                       helpContext: "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor3_Jalousie"
+                       95,
+                       0,
+                       1,
+                       1,
+                       0,
+                       0,
+                       PDBEnums.ParameterType.ENUM,
+                       Var_Wert_Szene5_Aktor3_Jalousie.Create(),
+                       0,
+                       true,
+                       98,
+                       "Text_Wert",
+                       "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene5_Aktor3_Jalousie"
                         );
                 }
 

@@ -62,7 +62,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					
 					// Group A passes 1 where group B passes 2, and 0 where group B passes 1. Group
 					// A also passes 50 where group B passes 49.
-					Initialize((byte)16u, (AddressAttribute)0, (byte)1, (ulong) 1, (byte)0, 0, ParameterType.ReferenceOnly, Var_Aktorgruppe_1_Szene_4.Create(), (byte)0, true, 50, "Text_AktorgruppeA", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_1_Szene_4");}
+					Initialize((byte)16u, (AddressAttribute)0, (byte)1, (ulong) 1, (byte)0, 0, ParameterType.ENUM, Var_Aktorgruppe_1_Szene_4.Create(), (byte)0, true, 50, "Text_AktorgruppeA", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_1_Szene_4");}
 
                 public static new Par_Aktorgruppe_1_Szene_4 Create(Parameter parameter)
                 {
@@ -118,7 +118,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					
 					// All Aktor1 value entries pass 75 as their first argument. Only one of them
 					// exists at a time, chosen by the selector.
-					Initialize((byte)75u, (AddressAttribute)0, (byte)1, (ulong) 63, (byte)0, 0, ParameterType.ReferenceOnly, Var_Wert_Szene4_Aktor1_LSZ.Create(), (byte)0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor1_LSZ");}
+					Initialize((byte)75u, (AddressAttribute)0, (byte)1, (ulong) 63, (byte)0, 0, ParameterType.ENUM, Var_Wert_Szene4_Aktor1_LSZ.Create(), (byte)0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor1_LSZ");}
 
                 public static new Par_Wert_Szene4_Aktor1_LSZ Create(Parameter parameter)
                 {
@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
 					
-					Initialize((byte)75u, (AddressAttribute)0, (byte)1, (ulong) 1, (byte)0, 0, ParameterType.ReferenceOnly, Var_Wert_Szene4_Aktor1_Schalten.Create(), (byte)0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor1_Schalten");}
+					Initialize((byte)75u, (AddressAttribute)0, (byte)1, (ulong) 1, (byte)0, 0, ParameterType.ENUM, Var_Wert_Szene4_Aktor1_Schalten.Create(), (byte)0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor1_Schalten");}
 
                 public static new Par_Wert_Szene4_Aktor1_Schalten Create(Parameter parameter)
                 {
@@ -241,7 +241,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
 					
-					Initialize((byte)75u, (AddressAttribute)0, (byte)1, (ulong) 1, (byte)0, 0, ParameterType.ReferenceOnly, Var_Wert_Szene4_Aktor1_Jalousie.Create(), (byte)0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor1_Jalousie");}
+					Initialize((byte)75u, (AddressAttribute)0, (byte)1, (ulong) 1, (byte)0, 0, ParameterType.ENUM, Var_Wert_Szene4_Aktor1_Jalousie.Create(), (byte)0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor1_Jalousie");}
 
                 public static new Par_Wert_Szene4_Aktor1_Jalousie Create(Parameter parameter)
                 {
@@ -298,7 +298,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This entry shares its first argument with the other Aktor1 value entries. It
 					// is the only one typed UnSignedInt, and its 255 matches the top of the scaled
 					// percent range.
-					Initialize((byte)75u, (AddressAttribute)0, (byte)1, (ulong) 255, (byte)0, 0, ParameterType.UnSignedInt, Var_Wert_Szene4_Aktor1_1ByteProzent.Create(), (byte)0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor1_1ByteProzent");}
+					Initialize((byte)75u, (AddressAttribute)0, (byte)1, (ulong) 255, (byte)0, 0, ParameterType.V_CONST, Var_Wert_Szene4_Aktor1_1ByteProzent.Create(), (byte)0, true, 98, "Text_WertProzent", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor1_1ByteProzent");}
 
                 public static new Par_Wert_Szene4_Aktor1_1ByteProzent Create(Parameter parameter)
                 {
@@ -357,7 +357,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					
 					// Unlike the other Aktor1 value entries, this one passes 74, a size of 2 and
 					// the type Bijective. It also passes 20 where the others pass 0.
-					Initialize((byte)74u, (AddressAttribute)0, (byte)2, (ulong) 65535, (byte)0, 20, ParameterType.Bijective, Var_Wert_Szene4_Aktor1_Temperatur.Create(), (byte)0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor1_Temperatur");}
+					Initialize((byte)74u, (AddressAttribute)0, (byte)2, (ulong) 65535, (byte)0, 20, ParameterType.DPT, Var_Wert_Szene4_Aktor1_Temperatur.Create(), (byte)0, true, 98, "Text_Temperatur", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor1_Temperatur");}
 
                 public static new Par_Wert_Szene4_Aktor1_Temperatur Create(Parameter parameter)
                 {
@@ -412,7 +412,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					
 					// This differs from group A only in those three arguments and in the text
 					// keys.
-					Initialize((byte)16u, (AddressAttribute)0, (byte)1, (ulong) 2, (byte)1, 0, ParameterType.ReferenceOnly, Var_Aktorgruppe_2_Szene_4.Create(), (byte)0, true, 49, "Text_AktorgruppeB", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_2_Szene_4");}
+					Initialize((byte)16u, (AddressAttribute)0, (byte)1, (ulong) 2, (byte)1, 0, ParameterType.ENUM, Var_Aktorgruppe_2_Szene_4.Create(), (byte)0, true, 49, "Text_AktorgruppeB", "hlpTxt$App_Lichtszenenaktor$Par_Aktorgruppe_2_Szene_4");}
 
                 public static new Par_Aktorgruppe_2_Szene_4 Create(Parameter parameter)
                 {
@@ -467,7 +467,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					
 					// All Aktor2 value entries pass 77 as their first argument, in the same way as
 					// Aktor1 uses 75.
-					Initialize((byte)77u, (AddressAttribute)0, (byte)1, (ulong) 63, (byte)0, 0, ParameterType.ReferenceOnly, Var_Wert_Szene4_Aktor2_LSZ.Create(), (byte)0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor2_LSZ");}
+					Initialize((byte)77u, (AddressAttribute)0, (byte)1, (ulong) 63, (byte)0, 0, ParameterType.ENUM, Var_Wert_Szene4_Aktor2_LSZ.Create(), (byte)0, true, 98, "Text_Lichtszenennummer", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor2_LSZ");}
 
                 public static new Par_Wert_Szene4_Aktor2_LSZ Create(Parameter parameter)
                 {
@@ -524,7 +524,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
 					
-					Initialize((byte)77u, (AddressAttribute)0, (byte)1, (ulong) 1, (byte)0, 0, ParameterType.ReferenceOnly, Var_Wert_Szene4_Aktor2_Schalten.Create(), (byte)0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor2_Schalten");}
+					Initialize((byte)77u, (AddressAttribute)0, (byte)1, (ulong) 1, (byte)0, 0, ParameterType.ENUM, Var_Wert_Szene4_Aktor2_Schalten.Create(), (byte)0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor2_Schalten");}
 
                 public static new Par_Wert_Szene4_Aktor2_Schalten Create(Parameter parameter)
                 {
@@ -581,7 +581,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
 					
-					Initialize((byte)77u, (AddressAttribute)0, (byte)1, (ulong) 1, (byte)0, 0, ParameterType.ReferenceOnly, Var_Wert_Szene4_Aktor2_Jalousie.Create(), (byte)0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor2_Jalousie");}
+					Initialize((byte)77u, (AddressAttribute)0, (byte)1, (ulong) 1, (byte)0, 0, ParameterType.ENUM, Var_Wert_Szene4_Aktor2_Jalousie.Create(), (byte)0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene4_Aktor2_Jalousie");}
 
                 public static new Par_Wert_Szene4_Aktor2_Jalousie Create(Parameter parameter)
                 {

@@ -4,13 +4,13 @@ using MELMENEX.jaltaLor.PDBEnums;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
-    public partial class App_Led_SoloRTR : Application
+    public partial class App_Led : Application
     {
         /// <summary>
         /// Instances are built only through Create, so every application object is bound to its
         /// channel before Initialize runs.
         /// </summary>
-        private App_Led_SoloRTR(Channel channel)
+        private App_Led(Channel channel)
         {
             this.Channel = channel;
             // The help key follows the pattern "hlpTxt$" plus the class name; the parameters below
@@ -18,9 +18,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Initialize(1, AppType.Standard, 45057, 22, "Text_LED_Funktion", "hlpTxt$App_Led_SoloRTR");
         }
         
-        public static App_Led_SoloRTR Create(Channel channel)
+        public static App_Led Create(Channel channel)
         {
-            App_Led_SoloRTR application = new App_Led_SoloRTR(channel);
+            App_Led application = new App_Led(channel);
             
             return application;
         }
@@ -58,7 +58,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 
-                Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Switch1Bit, 0, "Text_Status", null);
+                Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Status", null);
             }
         
             public static Obj_Status Create(Application application)
@@ -90,9 +90,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // as this object, so in function-lighting mode the type always falls back to
                     // Switch1Bit.
                     if (this.Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1)
-                        return ObjectType.Percent1Byte;
+                        return ObjectType.Scaling;
                     
-                    return ObjectType.Switch1Bit;
+                    return ObjectType.Bit;
                 }
             }
         }
@@ -103,7 +103,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 
-                Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Switch1Bit, 1, "Text_Tag_Nachtbetrieb_0", null);
+                Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Bit, 1, "Text_Tag_Nachtbetrieb_0", null);
             }
         
             public static Obj_TagNacht Create(Application application)
@@ -131,7 +131,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 
-                Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Switch1Bit, 2, "Text_Naeherung", null);
+                Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Bit, 2, "Text_Naeherung", null);
             }
         
             public static Obj_Naeherung Create(Application application)
@@ -159,7 +159,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 
-                Initialize(3, true, true, false, false, true, false, true, 3, ObjectType.Alarm, 3, "Text_Alarm", null);
+                Initialize(3, true, true, false, false, true, false, true, 3, ObjectType.Bit, 3, "Text_Alarm", null);
             }
         
             public static Obj_Alarm Create(Application application)
@@ -240,7 +240,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 // This is a page container of type None with no options; it only groups the
                 // entries returned by its Parameters property.
-                Initialize(0, AddressAttribute.DeviceAttribute, (uint)1, 255, 0, null, ParameterType.None, null, 0, true, 100, "Text_AllgemeineParameter", null);
+                Initialize(0, AddressAttribute.None, (uint)1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 100, "Text_AllgemeineParameter", null);
             }
         
             public static Pag_Allgemein Create(Application application)
@@ -351,7 +351,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // and 4; each value is 1 shifted left by its count (128 = 1 << 7, 64 = 1 << 6,
                     // 16 = 1 << 4). The three settings are thus placed at different bit positions
                     // under the same number, and those positions must not overlap.
-                    Initialize(21, AddressAttribute.ParameterAttribute, (uint)1, 128, 7, 1, ParameterType.Enum, Var_Betriebsart.Create(), 0, true, 1, "Text_Betriebsart", "hlpTxt$App_Led_SoloRTR$Par_Betriebsart");
+                    Initialize(21, AddressAttribute.None, (uint)1, 128, 7, 1, ParameterType.ENUM, Var_Betriebsart.Create(), 0, true, 1, "Text_Betriebsart", "hlpTxt$App_Led_SoloRTR$Par_Betriebsart");
                 }
         	
                 public static Par_Betriebsart Create(Parameter parameter)
@@ -386,7 +386,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     
-                    Initialize(21, AddressAttribute.ParameterAttribute, (uint)1, 64, 6, 0, ParameterType.Enum, Var_StatusObjekttyp.Create(), 0, true, 5, "Text_ObjekttypfuerStatus_Objekt", "hlpTxt$App_Led_SoloRTR$Par_StatusObjekttyp");
+                    Initialize(21, AddressAttribute.None, (uint)1, 64, 6, 0, ParameterType.ENUM, Var_StatusObjekttyp.Create(), 0, true, 5, "Text_ObjekttypfuerStatus_Objekt", "hlpTxt$App_Led_SoloRTR$Par_StatusObjekttyp");
                 }
         	
                 public static Par_StatusObjekttyp Create(Parameter parameter)
@@ -415,7 +415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
         				Options options = new Options();
         				options["Text_1Bit"] = 0;
-        				// A value of 1 makes Obj_Status report ObjectType.Percent1Byte; any other
+        				// A value of 1 makes Obj_Status report ObjectType.Scaling; any other
         				// value, or a hidden parameter, keeps Switch1Bit.
         				options["Text_1Byte0100Prozent"] = 1;
                         
@@ -435,7 +435,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     
-                    Initialize(21, AddressAttribute.ParameterAttribute, (uint)1, 16, 4, 0, ParameterType.Enum, Var_FarbHelligkeit.Create(), 0, true, 8, "Text_HelligkeitderFarben", null);
+                    Initialize(21, AddressAttribute.None, (uint)1, 16, 4, 0, ParameterType.ENUM, Var_FarbHelligkeit.Create(), 0, true, 8, "Text_HelligkeitderFarben", null);
                 }
         	
                 public static Par_FarbHelligkeit Create(Parameter parameter)
@@ -489,7 +489,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This parameter and Par_FarbeOrientierungOhneAus share the same text and help
                     // key and take turns being visible. The MitAus variant additionally offers
                     // "aus", which explains why its default is 2 while the OhneAus default is 1.
-                    Initialize(0, AddressAttribute.DeviceAttribute, (uint)1, 255, 0, 2, ParameterType.Enum, Var_FarbeOrientierungMitAus.Create(), 0, true, 10, "Text_FarbederOrientierungsbeleuchtung", "hlpTxt$App_Led_SoloRTR$Par_FarbeOrientierung");
+                    Initialize(0, AddressAttribute.None, (uint)1, 255, 0, 2, ParameterType.ENUM, Var_FarbeOrientierungMitAus.Create(), 0, true, 10, "Text_FarbederOrientierungsbeleuchtung", "hlpTxt$App_Led_SoloRTR$Par_FarbeOrientierung");
                 }
         	
                 public static Par_FarbeOrientierungMitAus Create(Parameter parameter)
@@ -536,7 +536,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     
-                    Initialize(0, AddressAttribute.DeviceAttribute, (uint)1, 255, 0, 1, ParameterType.Enum, Var_FarbeOrientierungOhneAus.Create(), 0, true, 10, "Text_FarbederOrientierungsbeleuchtung", "hlpTxt$App_Led_SoloRTR$Par_FarbeOrientierung");
+                    Initialize(0, AddressAttribute.None, (uint)1, 255, 0, 1, ParameterType.ENUM, Var_FarbeOrientierungOhneAus.Create(), 0, true, 10, "Text_FarbederOrientierungsbeleuchtung", "hlpTxt$App_Led_SoloRTR$Par_FarbeOrientierung");
                 }
         	
                 public static Par_FarbeOrientierungOhneAus Create(Parameter parameter)

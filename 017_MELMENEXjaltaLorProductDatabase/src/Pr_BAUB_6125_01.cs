@@ -198,7 +198,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					if (applications == null) {
 						applications = new ProductData.Application[] {
 							App_Inaktiv.Create(this), 
-							App_Led_Sidus.Create(this)
+							App_Led.Create(this)
 						};
 					}
 					return applications;
@@ -226,7 +226,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					if (applications == null) {
 						applications = new ProductData.Application[] {
 							App_Inaktiv.Create(this), 
-							App_Led_Sidus.Create(this)
+							App_Led.Create(this)
 						};
 					}
 					return applications;

@@ -245,7 +245,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.applications = new Application[] 
                         {
                         App_Inaktiv.Create(this),
-                        App_Led_Sidus.Create(this)
+                        App_Led.Create(this)
                         };
                     }
 
@@ -279,7 +279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.applications = new Application[]
                         {
                         App_Inaktiv.Create(this),
-                        App_Led_Sidus.Create(this)
+                        App_Led.Create(this)
                         };
                     }
                     return applications;
@@ -454,7 +454,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.applications = new Application[] 
                         {
                         App_Inaktiv.Create(this),
-                        App_Led_Sidus.Create(this)
+                        App_Led.Create(this)
                         };
                     }
 
@@ -488,7 +488,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.applications = new Application[]
                         {
                         App_Inaktiv.Create(this),
-                        App_Led_Sidus.Create(this)
+                        App_Led.Create(this)
                         };
                     }
                     return applications;

@@ -18,7 +18,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Channel = channel;
             // The text key and help key here must match entries in the text resources, or the tool
             // shows no label or help.
-            this.Initialize(1, AppType.DimmenWippe, 45071, 8, "Text_DimmenWippelinksrechts", "hlpTxt$App_DimmenTaste");
+            this.Initialize(1, AppType.Standard, 45071, 8, "Text_DimmenWippelinksrechts", "hlpTxt$App_DimmenTaste");
         }
 
         public static App_DimmenTaste Create(Channel channel)
@@ -53,7 +53,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 this.Application = application;
-                this.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Boolean, 0, "Text_Schalten", null);
+                this.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Schalten", null);
             }
 
             public static new Obj_Wert1Bit Create(Application application)
@@ -94,7 +94,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Unlike the switching object, this one has no Exists override, so it is always
                 // present whatever the mode parameters hold.
-                this.Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.Dimm, 1, "Text_relativesDimmen", null);
+                this.Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.Control4, 1, "Text_relativesDimmen", null);
             }
 
             public static new Obj_Wert4Bit Create(Application application)
@@ -144,7 +144,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 this.Application = application;
-                this.Initialize(5, AddressAttribute.None, 2, 255, 8, 400, ParameterType.Param_0300, Var_ZeitLangBed.Create(), 0, true, 0, "Text_ZeitfuerLangbedienungs", "hlpTxt$App_DimmenTaste$Par_ZeitLangBed");
+                this.Initialize(5, AddressAttribute.None, 2, 255, 8, 400, ParameterType.V_DYN_FREETIMER, Var_ZeitLangBed.Create(), 0, true, 0, "Text_ZeitfuerLangbedienungs", "hlpTxt$App_DimmenTaste$Par_ZeitLangBed");
                 // Factor and range come from shared global variables, so every timer built this
                 // way uses the same scaling definitions.
                 this.Factor = (VariableUnSigned)Global_Var_Factor.Create();
@@ -189,7 +189,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Shares a byte with the dimming mode parameter; mask 192 covers the top two bits,
                 // enough for the four options below.
-                this.Initialize(7, AddressAttribute.None, 1, 192, 6, 3, ParameterType.Param_0016, Var_ArbeitsweiseSchalt.Create(), 0, true, 1, "Text_ArbeitsweisederWippefuerSchalten", "hlpTxt$App_DimmenTaste$Par_ArbeitsweiseSchalt");
+                this.Initialize(7, AddressAttribute.None, 1, 192, 6, 3, ParameterType.ENUM, Var_ArbeitsweiseSchalt.Create(), 0, true, 1, "Text_ArbeitsweisederWippefuerSchalten", "hlpTxt$App_DimmenTaste$Par_ArbeitsweiseSchalt");
             }
 
             public static new Par_ArbeitsweiseSchalt Create(Application application)
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Mask 48 selects bits 4 and 5 of the same byte, so these two bits must not
                 // overlap the switching mode bits.
-                this.Initialize(7, AddressAttribute.None, 1, 48, 4, 2, ParameterType.Param_0016, Var_ArbeitsweiseDimm.Create(), 0, true, 2, "Text_ArbeitsweisederWippefuerDimmen", "hlpTxt$App_DimmenTaste$Par_ArbeitsweiseDimm");
+                this.Initialize(7, AddressAttribute.None, 1, 48, 4, 2, ParameterType.ENUM, Var_ArbeitsweiseDimm.Create(), 0, true, 2, "Text_ArbeitsweisederWippefuerDimmen", "hlpTxt$App_DimmenTaste$Par_ArbeitsweiseDimm");
             }
 
             public static new Par_ArbeitsweiseDimm Create(Application application)

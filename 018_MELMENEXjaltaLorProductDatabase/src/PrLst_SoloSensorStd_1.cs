@@ -12,14 +12,14 @@ using MELMENEX.jaltaLor.ProductData;
         private PrLst_SoloSensorStd_1()
         {
             this.Initialize(
-                dalPath: null,
-                sort: 0,
-                articleNumber: null,
-                dalHeight: 0,
-                algorithmId: 0,
-                algorithmVersion: 0,
-                description: "Text_soloStandardTastsensor1fach",
-                bmp: null);
+                null,
+                0,
+                null,
+                0,
+                0,
+                0,
+                "Text_soloStandardTastsensor1fach",
+                null);
 
     		// Set after Initialize so the parameterless Create yields a principal-area entry.
     		this.AreaType = MELMENEX.jaltaLor.PDBEnums.AreaType.Standard;

@@ -280,7 +280,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Both LED channels offer the same two choices, the LED application or inactive.
             this.applications = new Application[2]
             {
-              App_Led_Solo.Create(this),
+              App_Led.Create(this),
               App_Inaktiv.Create(this),
             };
           }
@@ -335,7 +335,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             this.applications = new Application[2]
             {
-              App_Led_Solo.Create(this),
+              App_Led.Create(this),
               App_Inaktiv.Create(this),
             };
           }

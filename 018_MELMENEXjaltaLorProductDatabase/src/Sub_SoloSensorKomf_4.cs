@@ -12,14 +12,14 @@ using MELMENEX.jaltaLor.ProductData;
         private Sub_SoloSensorKomf_4()
         {
             this.Initialize(
-                dalPath: null,
-                sort: 0,
-                articleNumber: null,
-                dalHeight: 0,
-                algorithmId: 0,
-                algorithmVersion: 0,
-                description: "Text_soloKomfortTastsensor4fach",
-                bmp: null);
+                null,
+                0,
+                null,
+                0,
+                0,
+                0,
+                "Text_soloKomfortTastsensor4fach",
+                null);
         }
 
         public static Sub_SoloSensorKomf_4 Create()
