@@ -54,18 +54,18 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				// made for each parameter instance.
 				Initialize(
 					28,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					1,						// Byte-Groesse
 					63,						//max
 					0,						//MinValue
 					0,
-					ParameterType.Options,
+					ParameterType.ENUM,
 					Var_WertEndeSequenz_LichtszenenNummer.Create(),
 					0,
 					true,
-					indexPath: 20,
-					textNameTag: "Text_WertamEndederSequenz",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_WertEndeSequenz_LichtszenenNummer"
+					20,
+					"Text_WertamEndederSequenz",
+					"hlpTxt$GUI_SequenzAktor2$Par_WertEndeSequenz_LichtszenenNummer"
 					);
 			}
 
@@ -197,18 +197,18 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				// while the integer-typed siblings pass the integer 0.
 				Initialize(
 					27,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					2,						// Byte-Groesse
 					0xFFFF,						//max
 					0,						//MinValue
 					(double)0,
-					ParameterType.Float,
+					ParameterType.DPT,
 					Var_WertEndeSequenz_2ByteFloat.Create(),
 					0,
 					true,
-					indexPath: 21,
-					textNameTag: "Text_WertamEndederSequenz",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_WertEndeSequenz_2ByteFloat"
+					21,
+					"Text_WertamEndederSequenz",
+					"hlpTxt$GUI_SequenzAktor2$Par_WertEndeSequenz_2ByteFloat"
 					);
 			}
 
@@ -266,18 +266,18 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				// the full range of the 2 bytes declared here.
 				Initialize(
 					27,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					2,						// Byte-Groesse
 					0xFFFF,						//max
 					0,						//MinValue
 					0,
-					ParameterType.Unsigned,
+					ParameterType.V_CONST,
 					Var_WertEndeSequenz_2ByteUnsigned.Create(),
 					0,
 					true,
-					indexPath: 22,
-					textNameTag: "Text_WertamEndederSequenz",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_WertEndeSequenz_2ByteUnsigned"
+					22,
+					"Text_WertamEndederSequenz",
+					"hlpTxt$GUI_SequenzAktor2$Par_WertEndeSequenz_2ByteUnsigned"
 					);
 			}
 
@@ -353,22 +353,22 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 		{
 			Application = application;
 
-			// The page holds no value of its own. It uses AddressAttribute.Notused,
+			// The page holds no value of its own. It uses AddressAttribute.NoAddress,
 			// ParameterType.Unknown, a null default and no variable, and it passes the Application
 			// rather than a parent parameter.
 			Initialize(
 				0,
-				AddressAttribute.Notused,
+				AddressAttribute.NoAddress,
 				1,						// Byte-Groesse
 				255,						//max
 				0,						//MinValue
 				null,
-				ParameterType.Unknown,
+				ParameterType.V_PAGE,
 				null,
 				0,
 				true,
-				indexPath: 100,
-				textNameTag: "Text_ParameterSequenzfolge1"
+				100,
+				"Text_ParameterSequenzfolge1"
 				);
 		}
 
@@ -439,18 +439,18 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				// one variant of each group is active at a time.
 				Initialize(
 					31,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					1,						// Byte-Groesse
 					1,						//max
 					0,						//min
 					0,
-					ParameterType.Options,
+					ParameterType.ENUM,
 					Var_WertSequenz1_1Bit.Create(),
 					0,
 					true,
-					indexPath: 30,
-					textNameTag: "Text_Wertder1Sequenz",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_1Bit"
+					30,
+					"Text_Wertder1Sequenz",
+					"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_1Bit"
 					);
 			}
 
@@ -512,18 +512,18 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 
 				Initialize(
 					31,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					1,						// Byte-Groesse
 					255,						//max
 					0,						//min
 					0,
-					ParameterType.Options,
+					ParameterType.ENUM,
 					Var_WertSequenz1_1ByteProzent.Create(),
 					0,
 					true,
-					indexPath: 31,
-					textNameTag: "Text_Wertder1Sequenz",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_1ByteProzent"
+					31,
+					"Text_Wertder1Sequenz",
+					"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_1ByteProzent"
 					);
 			}
 
@@ -596,18 +596,18 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				// shown as ParameterType.Unsigned with a matching unsigned variable.
 				Initialize(
 					31,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					1,						// Byte-Groesse
 					255,						//max
 					0,						//min
 					0,
-					ParameterType.Unsigned,
+					ParameterType.V_CONST,
 					Var_WertSequenz1_1Byte0_255.Create(),
 					0,
 					true,
-					indexPath: 32,
-					textNameTag: "Text_Wertder1Sequenz",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_1Byte0_255"
+					32,
+					"Text_Wertder1Sequenz",
+					"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_1Byte0_255"
 					);
 			}
 
@@ -663,18 +663,18 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				// fit the 1-byte parameter.
 				Initialize(
 					31,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					1,						// Byte-Groesse
 					63,						//max
 					0,						//min
 					0,
-					ParameterType.Options,
+					ParameterType.ENUM,
 					Var_WertSequenz1_LichtszenenNummer.Create(),
 					0,
 					true,
-					indexPath: 33,
-					textNameTag: "Text_Wertder1Sequenz",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_LichtszenenNummer"
+					33,
+					"Text_Wertder1Sequenz",
+					"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_LichtszenenNummer"
 					);
 			}
 
@@ -798,18 +798,18 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				// together.
 				Initialize(
 					30,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					2,						// Byte-Groesse
 					0xFFFF,						//max
 					0,						//MinValue
 					(double)0,
-					ParameterType.Float,
+					ParameterType.DPT,
 					Var_WertSequenz1_2ByteFloat.Create(),
 					0,
 					true,
-					indexPath: 34,
-					textNameTag: "Text_Wertder1Sequenz",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_2ByteFloat"
+					34,
+					"Text_Wertder1Sequenz",
+					"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_2ByteFloat"
 					);
 			}
 
@@ -866,18 +866,18 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				// selector value 5.
 				Initialize(
 					30,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					2,						// Byte-Groesse
 					0xFFFF,						//max
 					0,						//MinValue
 					0,
-					ParameterType.Unsigned,
+					ParameterType.V_CONST,
 					Var_WertSequenz1_2ByteUnsigned.Create(),
 					0,
 					true,
-					indexPath: 35,
-					textNameTag: "Text_Wertder1Sequenz",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_2ByteUnsigned"
+					35,
+					"Text_Wertder1Sequenz",
+					"hlpTxt$GUI_SequenzAktor2$Par_WertSequenz1_2ByteUnsigned"
 					);
 			}
 
@@ -936,18 +936,18 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 				// starts with a valid duration.
 				Initialize(
 					32,
-					AddressAttribute.Intern,
+					AddressAttribute.None,
 					2,						// Byte-Groesse
 					0xFFFF,						//max
 					0,						//MinValue
 					10,
-					ParameterType.Unsigned,
+					ParameterType.V_CONST,
 					Var_DauerSequenz1.Create(),
 					0,
 					true,
-					indexPath: 36,
-					textNameTag: "Text_Dauerder1Sequenzs",
-					helpText: "hlpTxt$GUI_SequenzAktor2$Par_DauerSequenz1"
+					36,
+					"Text_Dauerder1Sequenzs",
+					"hlpTxt$GUI_SequenzAktor2$Par_DauerSequenz1"
 					);
 			}
 
@@ -1006,17 +1006,17 @@ public partial class GUI_SequenzAktor2 : GenericApplication
 			// the text tag differ.
 			Initialize(
 				0,
-				AddressAttribute.Notused,
+				AddressAttribute.NoAddress,
 				1,						// Byte-Groesse
 				255,						//max
 				0,						//MinValue
 				null,
-				ParameterType.Unknown,
+				ParameterType.V_PAGE,
 				null,
 				0,
 				true,
-				indexPath: 200,
-				textNameTag: "Text_ParameterSequenzfolge2"
+				200,
+				"Text_ParameterSequenzfolge2"
 				);
 		}
 
