@@ -60,7 +60,8 @@ namespace MELMENEX.jaltaLor.PDBEnums
 		Actuator,
 		RoomController,
 		PresenceDetector,
-		MultiFunction
+		MultiFunction,
+		Software
 	}
 
 	public enum MediaType { TP, Twisted_Pair = TP, PL_132, RF, IP, Dali, Usb, Ir, Undefined, All }

@@ -68,7 +68,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm {
             this.groupAddresses.ShowNodeToolTips = true;
             this.groupAddresses.Size = new System.Drawing.Size(188, 112);
             this.groupAddresses.TabIndex = 0;
-            this.groupAddresses.WindowView = MELMENEX.jaltaLor.PT2UIControls.WindowView.Plain;
+            this.groupAddresses.WindowView = MELMENEX.jaltaLor.PT2UIControls.WindowView.ExternalGAView;
             this.groupAddresses.AfterSelNodeChanged += new System.EventHandler(this.groupAddresses_AfterSelNodeChanged);
             this.groupAddresses.GotFocus += new System.EventHandler(this.groupAddresses_AfterSelNodeChanged);
             this.groupAddresses.LostFocus += new System.EventHandler(this.groupAddresses_LostFocus);
@@ -103,7 +103,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm {
 					groupAddresses.OnUICommand -= groupAddresses_OnUICommand;
 				project = value;
 
-			    groupAddresses.WindowView = WindowView.Plain;
+			    groupAddresses.WindowView = WindowView.ExternalGAView;
 				groupAddresses.OnUICommand += groupAddresses_OnUICommand;
 				groupAddresses.Project = project;
 				// Every assignment reinitializes the tree for the new project.

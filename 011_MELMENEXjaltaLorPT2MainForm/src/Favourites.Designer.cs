@@ -48,7 +48,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
             this.groupAddresses.ShowNodeToolTips = true;
             this.groupAddresses.Size = new System.Drawing.Size(188, 112);
             this.groupAddresses.TabIndex = 0;
-            this.groupAddresses.WindowView = PT2UIControls.WindowView.FAVOURITES;
+            this.groupAddresses.WindowView = PT2UIControls.WindowView.FavouritesGAView;
             this.groupAddresses.AfterSelNodeChanged += new System.EventHandler(this.groupAddresses_AfterSelNodeChanged);
             this.groupAddresses.GotFocus += new System.EventHandler(this.groupAddresses_AfterSelNodeChanged);
             this.groupAddresses.LostFocus += new System.EventHandler(this.groupAddresses_LostFocus);

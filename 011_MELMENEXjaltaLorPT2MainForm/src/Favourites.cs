@@ -52,7 +52,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                 this.project = value;
 
                 // View mode and project are set before Initialize, which runs on every assignment.
-                this.groupAddresses.WindowView = WindowView.FAVOURITES;
+                this.groupAddresses.WindowView = WindowView.FavouritesGAView;
                 this.groupAddresses.OnUICommand += this.favourites_OnUICommand;
                 this.groupAddresses.Project = this.project;
                 this.groupAddresses.Initialize();

@@ -54,7 +54,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 					this.groupAddresses.OnUICommand -= new MELMENEX.jaltaLor.PT2Logic.UICommand(groupAddresses_OnUICommand);
 				}
 				this.project = value;
-				this.groupAddresses.WindowView = WindowView.Type2;
+				this.groupAddresses.WindowView = WindowView.InternalGAView;
 				this.groupAddresses.OnUICommand += new MELMENEX.jaltaLor.PT2Logic.UICommand(groupAddresses_OnUICommand);
 				this.groupAddresses.Project = project;
 				this.groupAddresses.Initialize();
@@ -157,7 +157,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
             this.groupAddresses.ShowNodeToolTips = true;
             this.groupAddresses.Size = new System.Drawing.Size(188, 112);
             this.groupAddresses.TabIndex = 0;
-            this.groupAddresses.WindowView = MELMENEX.jaltaLor.PT2UIControls.WindowView.Type1;
+            this.groupAddresses.WindowView = MELMENEX.jaltaLor.PT2UIControls.WindowView.InternalGAView;
             this.groupAddresses.AfterSelNodeChanged += new System.EventHandler(this.groupAddresses_AfterSelNodeChanged);
             this.groupAddresses.GotFocus += new System.EventHandler(this.groupAddresses_AfterSelNodeChanged);
             this.groupAddresses.LostFocus += new System.EventHandler(this.groupAddresses_LostFocus);

@@ -57,12 +57,12 @@ namespace MELMENEX.jaltaLor.PT2MainForm
       using (var printStreamWriter = File.CreateText(printFile))
       {
         var teilnehmer = string.Format("Medium: {0}",
-          Project.OuterDevice.MediaType == MediaType.TwistedPair ? "Twisted Pair" : "Powerline");
+          Project.OuterDevice.MediaType == MediaType.TP ? "Twisted Pair" : "Powerline");
         printStreamWriter.WriteLine(teilnehmer);
         ++LinesCount;
         // The SystemID line is written only for powerline media; twisted pair gets medium and
         // address lines only.
-        if (Project.OuterDevice.MediaType == MediaType.Powerline)
+        if (Project.OuterDevice.MediaType == MediaType.PL_132)
         {
           teilnehmer = string.Format("SystemID: {0}", Project.OuterDevice.DomainAddress.ToString());
           printStreamWriter.WriteLine(teilnehmer);
@@ -997,11 +997,9 @@ namespace MELMENEX.jaltaLor.PT2MainForm
             default:
                 throw new System.InvalidOperationException(@"{FC7B33F1-4BD6-4986-9B80-4C3E7C1203CC}Unexpected view type for parameter view.");
         }
-        // Focus is not restored for undo or redo changes.
-        if (args.Specifier != MELMENEX.jaltaLor.PT2Logic.ChangeEventSpecifier.undoOrRedo)
-        {
-            SetFocus(focus);
-        }
+        // PT2Logic raises no selection change for undo (undo swaps the whole project), so focus
+        // is always restored.
+        SetFocus(focus);
         
 
     }

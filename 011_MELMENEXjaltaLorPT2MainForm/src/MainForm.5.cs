@@ -649,7 +649,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 				if(parameter.Visible && parameter.Exists)
 				{
 					line = new string(Convert.ToChar(" "), indent);
-					if(parameter.ParameterType != ParameterType.Value)
+					if(parameter.ParameterType != ParameterType.V_CONST)
 					{
 						line += string.Format("{0}:  {1}", parameter.Name, ParameterValueAsString(parameter));
 					}
@@ -803,28 +803,26 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 
 			switch(parameter.ParameterType)
 			{
-				case ParameterType.Value:
+				case ParameterType.V_CONST:
 					long val = parameter.Value;
 					valueString = val.ToString();
 					break;
 
-				case ParameterType.Function:
-				case ParameterType.FunctionItem:
-				case ParameterType.LocalizedString:
-				case ParameterType.DownloadableString:
+				case ParameterType.V_STRING:
+				case ParameterType.V_STRING_HASH:
 					valueString = parameter.StringValue;
 					break;
 
-				case ParameterType.Number64:
-				case ParameterType.Number32:
+				case ParameterType.V_SIGNED:
+				case ParameterType.V_UNSIGNED:
 					valueString = parameter.Value.ToString();
 					break;
 						
-				case ParameterType.Float:
+				case ParameterType.V_FLOAT:
 					valueString = parameter.FloatValue.ToString();
 					break;
 
-				case ParameterType.Symbol:
+				case ParameterType.V_SYMBOL:
 					countBmp++;
 					string filename = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "image" + countBmp.ToString() + ".bmp");
 					Image largeImage = ((PT2Logic.SymbolParameter)parameter).Symbols[((PT2Logic.Parameter)(PT2Logic.SymbolParameter)parameter).Value];
@@ -845,7 +843,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 					break;
 						
 				// drop-down-list.
-				case ParameterType.None:
+				case ParameterType.V_ENUM:
 					string[] options = parameter.GetOptionList();
 					valueString = options[parameter.OptionIndex];
 					break;	

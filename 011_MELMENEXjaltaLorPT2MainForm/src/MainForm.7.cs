@@ -53,7 +53,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                             XmlElement v = xParamDoc.CreateElement("Parameter");
                             v.SetAttribute("RefId", AttributeByName(l[0], "Id"));
                             object value = null;
-                            if (p.ParameterType == ParameterType.Range)
+                            if (p.ParameterType == ParameterType.V_TIME)
                             {
                                 // A Range value is packed into 16 bits: the low byte is a
                                 // multiplier and the high byte is a shift applied to 5. For
@@ -67,7 +67,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                                 // A direct option lookup happens only for a Variable parameter
                                 // whose definition does not carry NeedMap="1". Every other type
                                 // goes through the mapping branches below.
-                                bool bNeedMap = p.ParameterType != ParameterType.Variable || AttributeByName(pn, "NeedMap") == "1";
+                                bool bNeedMap = p.ParameterType != ParameterType.V_ENUM || AttributeByName(pn, "NeedMap") == "1";
                                 if (!bNeedMap)
                                 {
                                     // ParameterValue is used as an index into the enum's Options,
@@ -80,13 +80,13 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                                     // Float or Numeric, is written as its plain value. When Shift
                                     // is greater than 0 the field is isolated. For example, with
                                     // value 0x30, Mask 0x30 and Shift 4 the result is 3.
-                                    if (p.ParameterType == ParameterType.BitField && p.Shift > 0)
+                                    if (p.ParameterType == ParameterType.V_UNSIGNED && p.Shift > 0)
                                     {
-                                        value = ((Convert.ToInt16(p.ParameterValue) & p.Mask) >> p.Shift).ToString();
+                                        value = ((Convert.ToUInt64(p.ParameterValue) & p.Mask) >> p.Shift).ToString();
                                     }
                                     else
                                     {
-                                        if (p.ParameterType == ParameterType.Float)
+                                        if (p.ParameterType == ParameterType.V_FLOAT)
                                         {
                                             v.SetAttribute("Type", "Single");
                                             // Any comma in the value's text is changed to a dot,
@@ -96,7 +96,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                                         }
                                         else
                                         {
-                                            if (p.ParameterType == ParameterType.Numeric)
+                                            if (p.ParameterType == ParameterType.V_SIGNED)
                                             {
                                                 // Size picks the declared integer type: 2 gives
                                                 // Int16, 4 gives Int32, and any other size falls
