@@ -52,7 +52,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                 this.project = value;
 
                 // View mode and project are set before Initialize, which runs on every assignment.
-                this.groupAddresses.WindowView = WindowView.FAVOURITES;
+                this.groupAddresses.WindowView = WindowView.FavouritesGAView;
                 this.groupAddresses.OnUICommand += this.favourites_OnUICommand;
                 this.groupAddresses.Project = this.project;
                 this.groupAddresses.Initialize();
@@ -101,7 +101,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
             // Only a subsub-level ETS address, or an internal address that is not the root, sends
             // true. Any other item sends false; an internal root address, for example, sends
             // false.
-            if ((this.SelectedAddress is ETSAddress && ((ETSAddress)this.SelectedAddress).GroupLevel == ETSGroupLevel.SUBSUB) ||
+            if ((this.SelectedAddress is ETSAddress && ((ETSAddress)this.SelectedAddress).GroupLevel == ETSGroupLevel.Sub) ||
                 (this.SelectedAddress is Address && ((Address)this.SelectedAddress).IsInternal && !((Address)this.SelectedAddress).IsRoot))
             {
                 this.ChangeSearchButtonEnable(true, null);
