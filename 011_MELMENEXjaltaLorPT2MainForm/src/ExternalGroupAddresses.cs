@@ -10,7 +10,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using MELMENEX.jaltaLor.PT2Logic;
 using MELMENEX.jaltaLor.PT2UIControls;
-using MELMENEX.jaltaLor.PT2UIControls.UserControls;
 using WeifenLuo.WinFormsUI.Docking;
 
 namespace MELMENEX.jaltaLor.PT2MainForm {
@@ -69,7 +68,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm {
             this.groupAddresses.ShowNodeToolTips = true;
             this.groupAddresses.Size = new System.Drawing.Size(188, 112);
             this.groupAddresses.TabIndex = 0;
-            this.groupAddresses.WindowView = MELMENEX.jaltaLor.PT2UIControls.WindowView.Plain;
+            this.groupAddresses.WindowView = MELMENEX.jaltaLor.PT2UIControls.WindowView.ExternalGAView;
             this.groupAddresses.AfterSelNodeChanged += new System.EventHandler(this.groupAddresses_AfterSelNodeChanged);
             this.groupAddresses.GotFocus += new System.EventHandler(this.groupAddresses_AfterSelNodeChanged);
             this.groupAddresses.LostFocus += new System.EventHandler(this.groupAddresses_LostFocus);
@@ -104,7 +103,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm {
 					groupAddresses.OnUICommand -= groupAddresses_OnUICommand;
 				project = value;
 
-			    groupAddresses.WindowView = WindowView.Plain;
+			    groupAddresses.WindowView = WindowView.ExternalGAView;
 				groupAddresses.OnUICommand += groupAddresses_OnUICommand;
 				groupAddresses.Project = project;
 				// Every assignment reinitializes the tree for the new project.
@@ -155,7 +154,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm {
 
 	        // Search is enabled only for an ETSAddress at the GroupAddress level; every other
 	        // selected item disables it.
-	        if (SelectedAddress is ETSAddress && ((ETSAddress)SelectedAddress).GroupLevel == ETSGroupLevel.GroupAddress)
+	        if (SelectedAddress is ETSAddress && ((ETSAddress)SelectedAddress).GroupLevel == ETSGroupLevel.Sub)
 	            ChangeSearchButtonEnable(true, null);
 	        else
                 ChangeSearchButtonEnable(false, null);
