@@ -44,7 +44,7 @@ namespace EtsHost
 			int closeAfter = 0;
 			for (int i = 1; i < args.Length; i++)
 			{
-				Console.WriteLine("== " + args[i]);
+				if (args[i] != "--close-after") Console.WriteLine("== " + args[i]);
 				switch (args[i])
 				{
 					case "--close-after":
