@@ -18,9 +18,9 @@ using System.Globalization;
 using System.Text;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
-using MELMENEX.jaltaLor.GeneralLogic;
+using MELMENEX.jaltaLor.PT2Logic;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.UIJaltaLor;
+using MELMENEX.jaltaLor.PT2MainForm;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -129,7 +129,7 @@ namespace JaltaLorApp {
 		/// Shared with the static MainFormThread. JaltaLorExists reports whether both it and
 		/// mainFormThread are set.
 		/// </summary>
-		public static MELMENEX.jaltaLor.UIJaltaLor.MainForm mainForm = null;
+		public static MELMENEX.jaltaLor.PT2MainForm.MainForm mainForm = null;
 		/// <summary>
 		/// Set by the constructor and read by the static MainFormThread, so the form works on the
 		/// most recently constructed instance.
@@ -476,7 +476,7 @@ namespace JaltaLorApp {
 		/// <summary>
 		/// Created lazily by JaltaLorProject and reused afterwards.
 		/// </summary>
-		public MELMENEX.jaltaLor.GeneralLogic.Project project;
+		public MELMENEX.jaltaLor.PT2Logic.Project project;
 
 		public static Thread mainFormThread;
 
@@ -615,7 +615,7 @@ namespace JaltaLorApp {
 			{
 				case AppETSGroupLevel.Main:
 				// Root is handled as a main group.
-				case AppETSGroupLevel.Root:
+				case AppETSGroupLevel.None:
 				{
 					try
 					{
@@ -687,12 +687,12 @@ namespace JaltaLorApp {
         void IETSInterface.MediumType(short mediumType)
 		{
 			if(mediumType == 0)
-				this.mediumType = (short)MELMENEX.jaltaLor.PDBEnums.MediaType.TP1;
+				this.mediumType = (short)MELMENEX.jaltaLor.PDBEnums.MediaType.TP;
             else if (mediumType == 1)
-				this.mediumType = (short)MELMENEX.jaltaLor.PDBEnums.MediaType.PL;
+				this.mediumType = (short)MELMENEX.jaltaLor.PDBEnums.MediaType.PL_132;
 			else
 			{
-                this.mediumType = (short)MELMENEX.jaltaLor.PDBEnums.MediaType.TP1;
+                this.mediumType = (short)MELMENEX.jaltaLor.PDBEnums.MediaType.TP;
 				Logging.WriteLine(String.Format("Warning: MediumType = {0}.", mediumType.ToString()));
 			}
 		}
@@ -710,7 +710,7 @@ namespace JaltaLorApp {
 			get
 			{
                 if(this.type == StartType.download && this.JaltaLorProject != null)
-                    return this.JaltaLorProject.ProductDBPath;
+                    return this.JaltaLorProject.ProductDbPath;
                 
 				byte flag = (byte)1;
 				uint imageLength = (uint)(this.jaltaLorImage == null ? 0 : this.jaltaLorImage.Length), projectLength;
@@ -842,13 +842,13 @@ namespace JaltaLorApp {
 				case PPObjectType.EIS1_switch:
 				case PPObjectType.EIS7_drive_move:
 				case PPObjectType.EIS7_drive_step:
-                    return ObjectSize.Bit_1;
+                    return ObjectSize.Bit1;
 
 				case PPObjectType.EIS8_priority_control:
-                    return ObjectSize.Bits_2;
+                    return ObjectSize.Bit2;
 
 				case PPObjectType.EIS2_dimming_control:
-                    return ObjectSize.Bits_4;
+                    return ObjectSize.Bit4;
 
 				case PPObjectType.EIS6_scaling_lux:
 				case PPObjectType.EIS6_scaling_val:
@@ -856,7 +856,7 @@ namespace JaltaLorApp {
 				case PPObjectType.EIS6_scaling_wdr:
 				case PPObjectType.EIS6_scaling_kelvin:
 				case PPObjectType.NoSymbol_1Octet:
-                    return ObjectSize.Bits_8;
+                    return ObjectSize.U8;
 
                 case PPObjectType.EIS5_value_temp:
 				case PPObjectType.EIS5_value_temd:
@@ -868,28 +868,28 @@ namespace JaltaLorApp {
 				case PPObjectType.EIS5_value_speed_km:
 				case PPObjectType.EIS5_value_speed_ms:
 				case PPObjectType.NoSymbol_2Octets:
-                    return ObjectSize.Bytes_2;
+                    return ObjectSize.U16;
 
                 case PPObjectType.EIS3_time:
 				case PPObjectType.EIS4_date:
 				case PPObjectType.NoSymbol_3Octets:
-                    return ObjectSize.Bytes_3;
+                    return ObjectSize.U24;
 
 				case PPObjectType.EIS14_counter_signed:
 				case PPObjectType.EIS14_counter_unsigned:
 				case PPObjectType.NoSymbol_4Octets:
 				case PPObjectType.EIS9_float_value:
-                    return ObjectSize.Bytes_4;
+                    return ObjectSize.U32;
 
 				case PPObjectType.EIS14:
 				case PPObjectType.NoSymbol_14Octets:
-                    return ObjectSize.Bytes_14;
+                    return ObjectSize.Char14;
 
 				case PPObjectType.NoSymbol:
-                    return ObjectSize.Unkown;
+                    return ObjectSize.None;
 			}
 
-            return ObjectSize.Unkown;
+            return ObjectSize.None;
 		}
 
         /// <summary>
@@ -902,33 +902,33 @@ namespace JaltaLorApp {
             switch (type)
             {
                 case PPObjectType.EIS1_switch:
-                    return ObjectType.Switch;
+                    return ObjectType.Bit;
 
                 case PPObjectType.EIS2_dimming_control:
-                    return ObjectType.Dimming_control;
+                    return ObjectType.Control4;
 
                 case PPObjectType.EIS7_drive_move:
-                    return ObjectType.EIS7_drive_move;
+                    return ObjectType.Bit;
 
                 case PPObjectType.EIS7_drive_step:
-                    return ObjectType.EIS7_drive_step;
+                    return ObjectType.Bit;
 
                 case PPObjectType.EIS8_priority_control:
-                    return ObjectType.Priority_control;
+                    return ObjectType.Bits2;
 
                 case PPObjectType.EIS3_time:
-                    return ObjectType.Time_of_day;
+                    return ObjectType.TimeSetting;
 
                 case PPObjectType.EIS4_date:
-                    return ObjectType.Date;
+                    return ObjectType.U24;
 
                 case PPObjectType.EIS5_value_temp:
                 case PPObjectType.EIS5_value_temd:
                 case PPObjectType.EIS5_value_temg:
-                    return ObjectType.Value_transmission;
+                    return ObjectType.F16;
 
                 case PPObjectType.EIS6_scaling_lux:
-                    return ObjectType.Brightness_value;
+                    return ObjectType.U8;
 
                 case PPObjectType.EIS6_scaling_val:
                 case PPObjectType.EIS6_scaling_wet:
@@ -937,22 +937,22 @@ namespace JaltaLorApp {
                     return ObjectType.Scaling;
 
                 case PPObjectType.EIS14_counter_signed:
-                    return ObjectType.EIS14_counter_signed;
+                    return ObjectType.S32;
 
                 case PPObjectType.EIS14_counter_unsigned:
-                    return ObjectType.EIS14_counter_unsigned;
+                    return ObjectType.U32;
 
                 case PPObjectType.EIS10_counter_signed:
-                    return ObjectType.EIS10_counter_signed;
+                    return ObjectType.S16;
 
                 case PPObjectType.EIS10_counter_unsigned:
-                    return ObjectType.EIS10_counter_unsigned;
+                    return ObjectType.U16;
 
                 case PPObjectType.EIS5_value_float:
                 case PPObjectType.EIS5_value_lux:
                 case PPObjectType.EIS5_value_speed_km:
                 case PPObjectType.EIS5_value_speed_ms:
-                    return ObjectType.Float_value;
+                    return ObjectType.F16;
 
                 case PPObjectType.NoSymbol:
                 case PPObjectType.NoSymbol_1Octet:
@@ -963,10 +963,10 @@ namespace JaltaLorApp {
                     return ObjectType.Unknown;
 
                 case PPObjectType.EIS14:
-                    return ObjectType.EIS14_16_bit;
+                    return ObjectType.Char14;
                     
                 case PPObjectType.EIS9_float_value:
-                    return ObjectType.EIS9_Float_32;
+                    return ObjectType.F32;
             }
 
             throw new Exception(String.Format("This tool doesn't support this object-type \"{0}\"", type.ToString()));
@@ -987,64 +987,49 @@ namespace JaltaLorApp {
                 case ObjectType.Unknown:
                     return HostApplication.PPObjectType.NoSymbol;
 
-                case ObjectType.Switch:
+                case ObjectType.Bit:
                 case ObjectType.Scene:
-                case ObjectType.Switch_x8:
                     return HostApplication.PPObjectType.EIS1_switch;
 
-                case ObjectType.Dimming_control:
+                case ObjectType.Control4:
                     return PPObjectType.EIS2_dimming_control;
 
-                case ObjectType.EIS7_drive_move:
-                    return PPObjectType.EIS7_drive_move;
-
-                case ObjectType.EIS7_drive_step:
-                    return PPObjectType.EIS7_drive_step;
-
-                case ObjectType.Priority_control:
+                case ObjectType.Bits2:
                     return PPObjectType.EIS8_priority_control;
 
-                case ObjectType.Time_of_day:
+                case ObjectType.TimeSetting:
                     return PPObjectType.EIS3_time;
 
-                case ObjectType.Date:
+                case ObjectType.U24:
                     return PPObjectType.EIS4_date;
 
-                case ObjectType.Value_transmission:
+                case ObjectType.F16:
                     return PPObjectType.EIS5_value_temp;
 
-                case ObjectType.Scaling_percentage:
-                case ObjectType.Scaling_Degrees:
-                case ObjectType.Brightness_value:
-                case ObjectType.Value_transmission_8_bit_inv:
-                case ObjectType.Value_transmission_8_bit_without_sign:
+                case ObjectType.Percent8:
+                case ObjectType.U8:
+                case ObjectType.Unsigned8:
                     return PPObjectType.EIS6_scaling_lux;
 
                 case ObjectType.Scaling:
                     return PPObjectType.EIS6_scaling_val;
 
-                case ObjectType.EIS14_counter_signed:
+                case ObjectType.S32:
                     return PPObjectType.EIS14_counter_signed;
 
-                case ObjectType.EIS14_counter_unsigned:
+                case ObjectType.U32:
                     return PPObjectType.EIS14_counter_unsigned;
 
-                case ObjectType.EIS10_counter_signed:
+                case ObjectType.S16:
                     return PPObjectType.EIS10_counter_signed;
 
-                case ObjectType.EIS10_counter_unsigned:
-                case ObjectType.Pushbutton: 
-                case ObjectType.Value_1_byte_without_sign: 
-                case ObjectType.Switch_without_priority: 
+                case ObjectType.U16:
                     return PPObjectType.EIS10_counter_unsigned;
 
-                case ObjectType.Float_value:
-                    return PPObjectType.EIS5_value_float;
-
-                case ObjectType.EIS14_16_bit:
+                case ObjectType.Char14:
                     return PPObjectType.EIS14;
                     
-                case ObjectType.EIS9_Float_32:
+                case ObjectType.F32:
                     return PPObjectType.EIS9_float_value;
                 
                 default: 
@@ -1564,7 +1549,7 @@ namespace JaltaLorApp {
 		/// not reach the project.
 		/// </summary>
 		[ComVisible(false)]
-		public MELMENEX.jaltaLor.GeneralLogic.Project JaltaLorProject
+		public MELMENEX.jaltaLor.PT2Logic.Project JaltaLorProject
 		{
 			get
 			{
@@ -1627,8 +1612,8 @@ namespace JaltaLorApp {
 
 					oDevice.AddressLevel = (MELMENEX.jaltaLor.PDBEnums.AddressLevel)this.addressLevel;
 					// PowerProject always gets PL; only ETS uses the value from MediumType.
-					oDevice.MediaType = (MELMENEX.jaltaLor.PDBEnums.MediaType)(isEts ? this.mediumType : (short)MELMENEX.jaltaLor.PDBEnums.MediaType.PL);
-					MELMENEX.jaltaLor.GeneralLogic.OuterDevice.ManufacturerID = (ushort)imageDataInfo.ManufacturerID;
+					oDevice.MediaType = (MELMENEX.jaltaLor.PDBEnums.MediaType)(isEts ? this.mediumType : (short)MELMENEX.jaltaLor.PDBEnums.MediaType.PL_132);
+					MELMENEX.jaltaLor.PT2Logic.OuterDevice.ManufacturerID = (ushort)imageDataInfo.ManufacturerID;
 
 					// imageData
 					oDevice.RepeaterPresent = imageDataInfo.RepeaterPresent;
@@ -1659,7 +1644,7 @@ namespace JaltaLorApp {
 					oDevice.DeviceName = this.deviceName;
 					oDevice.PDBBaggagePath = this.sourcePDBPath;
 
-                    this.project = MELMENEX.jaltaLor.GeneralLogic.Project.Create(oDevice, isEts ? (MELMENEX.jaltaLor.GeneralLogic.IHostApplication)new GeneralLogicETSHostApplication(this) : (MELMENEX.jaltaLor.GeneralLogic.IHostApplication)new GeneralLogicPPHostApplication(this));
+                    this.project = MELMENEX.jaltaLor.PT2Logic.Project.Create(oDevice, isEts ? (MELMENEX.jaltaLor.PT2Logic.IHostApplication)new GeneralLogicETSHostApplication(this) : (MELMENEX.jaltaLor.PT2Logic.IHostApplication)new GeneralLogicPPHostApplication(this));
 					// Without stored project data, the project is marked changed so that its data
 					// gets saved.
 					if (this.projectData == null)
@@ -1709,7 +1694,7 @@ namespace JaltaLorApp {
 		/// only for PowerProject, or for ETS on PL. Returns false without an AddAssociation
 		/// subscriber. An error in any host call is logged and rethrown, which stops the rest.
 		/// </summary>
-		public bool SaveAssociations(MELMENEX.jaltaLor.GeneralLogic.AssociationItem[] associations)
+		public bool SaveAssociations(MELMENEX.jaltaLor.PT2Logic.AssociationItem[] associations)
 		{
 			if (this.AddAssociation == null)
 				return false;
@@ -1756,7 +1741,7 @@ namespace JaltaLorApp {
 				}
 				Logging.WriteLine(strBld.ToString());
 			}
-			bool groupSpeakerSupported = this.hostApp == HostProgramm.POWERPROJECT || (this.hostApp == HostProgramm.ETS3 && this.mediumType == (short)MELMENEX.jaltaLor.PDBEnums.MediaType.PL);
+			bool groupSpeakerSupported = this.hostApp == HostProgramm.POWERPROJECT || (this.hostApp == HostProgramm.ETS3 && this.mediumType == (short)MELMENEX.jaltaLor.PDBEnums.MediaType.PL_132);
 			if (changedAsses != null && changedAsses.Length > 0 && groupSpeakerSupported)
 			{
 				StringBuilder strBld = new StringBuilder();
@@ -1783,7 +1768,7 @@ namespace JaltaLorApp {
 		/// <summary>
 		/// Reading AssociationFlags asks the host through HostAssociations if no flags exist yet.
 		/// </summary>
-		public MELMENEX.jaltaLor.GeneralLogic.AssociationFlags[] GetAssociationsWithSendFlagAndGroupSpeaker()
+		public MELMENEX.jaltaLor.PT2Logic.AssociationFlags[] GetAssociationsWithSendFlagAndGroupSpeaker()
 		{
             return this.AssociationFlags.ToArray();
 		}
@@ -1828,17 +1813,17 @@ namespace JaltaLorApp {
 					{
                         if (((ushort)grp.sizeOrType == address.SizeInBits) || grp.sizeOrType == (ObjectSize)ObjectType.Unknown)
 						{
-                            address.Status = AddressStatus.compatible;
+                            address.Status = AddressStatus.Compatible;
 						}
 						else
-                            address.Status = AddressStatus.incompatible;
+                            address.Status = AddressStatus.Incompatible;
 						result = true;
 						break;
 					}
  				}
 				
 				if (!result)
-                    address.Status = AddressStatus.notFound;
+                    address.Status = AddressStatus.Deleted;
 			}
 			return true;
 		}
@@ -1861,41 +1846,41 @@ namespace JaltaLorApp {
                         // The item's SizeInBits is cast to ObjectType and converted by
                         // CommunicationObject.GetSize before it is compared with the host's stored
                         // size.
-                        if (((short)grp.sizeOrType == (short)MELMENEX.jaltaLor.GeneralLogic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits)) || (int)grp.sizeOrType == -1)
+                        if (((short)grp.sizeOrType == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits)) || (int)grp.sizeOrType == -1)
 						{
 							result = true;
-                            if (((short)grp.sizeOrType == (short)MELMENEX.jaltaLor.GeneralLogic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits)) || (int)grp.sizeOrType == -1)
+                            if (((short)grp.sizeOrType == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits)) || (int)grp.sizeOrType == -1)
 							{
-								address.Status = AddressStatus.compatible;
+								address.Status = AddressStatus.Compatible;
 								if (grp.number != address.Number)
 								{
-									address.Status = AddressStatus.addressChanged;
+									address.Status = AddressStatus.ChangedAddress;
 									address.NewNumber = grp.number;
 								}
 								if (grp.name != address.Name)
 								{
-									if (address.Status == AddressStatus.addressChanged)
-										address.Status = AddressStatus.nameAndAddressChanged;
+									if (address.Status == AddressStatus.ChangedAddress)
+										address.Status = AddressStatus.ChangedAddressAndName;
 									else
-										address.Status = AddressStatus.nameChanged;
+										address.Status = AddressStatus.ChangedName;
 									address.NewName = grp.name;
 								}
 								if (!grp.guid.Equals(address.ID))
 								{
-									address.Status = AddressStatus.idChanged;
+									address.Status = AddressStatus.ChangedAddressGuid;
 									address.NewID = grp.guid;
 								}
 								break;
 							}
 							else
-								address.Status = AddressStatus.incompatible;
+								address.Status = AddressStatus.Incompatible;
 							break;
 						}
 					}
 				}
 				
 				if (!result)
-                    address.Status = AddressStatus.notFound;
+                    address.Status = AddressStatus.Deleted;
 			}
 			return true;
 		}
@@ -1945,48 +1930,48 @@ namespace JaltaLorApp {
 						{
 							// An item matches by GUID, or by number with a compatible size. A
 							// stored size of -1 is compatible with any item.
-							if (grp.guid == address.ID || (grp.number == address.Number && (((short)grp.sizeOrType == (short)MELMENEX.jaltaLor.GeneralLogic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits)) || (int)grp.sizeOrType == -1)))
+							if (grp.guid == address.ID || (grp.number == address.Number && (((short)grp.sizeOrType == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits)) || (int)grp.sizeOrType == -1)))
 							{
 								result = true;
-								if (((short)grp.sizeOrType == (short)MELMENEX.jaltaLor.GeneralLogic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits)) || (int)grp.sizeOrType == -1)
+								if (((short)grp.sizeOrType == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits)) || (int)grp.sizeOrType == -1)
 								{
-									address.Status = AddressStatus.compatible;
+									address.Status = AddressStatus.Compatible;
 									// Statuses build up: compatible, then addressChanged, then
 									// nameAndAddressChanged. A GUID difference turns nameChanged
 									// into nameAndIdChanged and any other status into idChanged;
 									// NewNumber and NewName stay set.
 									if (grp.number != address.Number)
 									{
-										address.Status = AddressStatus.addressChanged;
+										address.Status = AddressStatus.ChangedAddress;
 										address.NewNumber = grp.number;
 									}
 									if (grp.name != address.Name)
 									{
-										if (address.Status == AddressStatus.addressChanged)
-											address.Status = AddressStatus.nameAndAddressChanged;
+										if (address.Status == AddressStatus.ChangedAddress)
+											address.Status = AddressStatus.ChangedAddressAndName;
 										else
-											address.Status = AddressStatus.nameChanged;
+											address.Status = AddressStatus.ChangedName;
 										address.NewName = grp.name;
 									}
 									// An equal GUID ends the search with the status reached so
 									// far.
 									if (grp.guid.Equals(address.ID))
 										break;
-									if (address.Status == AddressStatus.nameChanged)
-										address.Status = AddressStatus.nameAndIdChanged;
+									if (address.Status == AddressStatus.ChangedName)
+										address.Status = AddressStatus.ChangedAddressGuid;
 									else
-										address.Status = AddressStatus.idChanged;
+										address.Status = AddressStatus.ChangedAddressGuid;
 									address.NewID = grp.guid;
 									break;
 								}
 								else
-									address.Status = AddressStatus.incompatible;
+									address.Status = AddressStatus.Incompatible;
 								break;
 							}
 						}
 						
 						if (!result)
-                            address.Status = AddressStatus.notFound;
+                            address.Status = AddressStatus.Deleted;
 					}
 					else
 					{
@@ -1995,36 +1980,36 @@ namespace JaltaLorApp {
 						HostApplication.HostAssociation hostAssociation = this.AssociationByAddressGuid(address.ID);
 						if (hostAssociation != null)
 						{
-                            if ((short)hostAssociation.objectTypeOrSize == (short)MELMENEX.jaltaLor.GeneralLogic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits))
+                            if ((short)hostAssociation.objectTypeOrSize == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits))
 							{
-								address.Status = AddressStatus.compatible;
+								address.Status = AddressStatus.Compatible;
 								if (hostAssociation.number != address.Number)
 								{
-									address.Status = AddressStatus.addressChanged;
+									address.Status = AddressStatus.ChangedAddress;
 									address.NewNumber = hostAssociation.number;
 								}
 								if (hostAssociation.addressName != address.Name)
 								{
-									if (address.Status == AddressStatus.addressChanged)
-										address.Status = AddressStatus.nameAndAddressChanged;
+									if (address.Status == AddressStatus.ChangedAddress)
+										address.Status = AddressStatus.ChangedAddressAndName;
 									else
-										address.Status = AddressStatus.nameChanged;
+										address.Status = AddressStatus.ChangedName;
 									address.NewName = hostAssociation.addressName;
 								}
 								if (!hostAssociation.addressGuid.Equals(address.ID))
 								{
-									if (address.Status == AddressStatus.nameChanged)
-										address.Status = AddressStatus.nameAndIdChanged;
+									if (address.Status == AddressStatus.ChangedName)
+										address.Status = AddressStatus.ChangedAddressGuid;
 									else
-										address.Status = AddressStatus.idChanged;
+										address.Status = AddressStatus.ChangedAddressGuid;
 									address.NewID = hostAssociation.addressGuid;
 								}
 							}
 							else
-                                address.Status = AddressStatus.incompatible;
+                                address.Status = AddressStatus.Incompatible;
 						}
 						else
-                            address.Status = AddressStatus.addressDeleted;
+                            address.Status = AddressStatus.Deleted;
 					}
 				}
 			}
@@ -2040,36 +2025,36 @@ namespace JaltaLorApp {
 							// PowerProject actions store an object type, so both sides are
 							// converted to sizes before comparison. A stored Unknown type matches
 							// any size.
-							if (grp.ID == address.ID || (grp.Number == address.Number && (((short)MELMENEX.jaltaLor.GeneralLogic.CommunicationObject.GetSize(grp.ObjectType) == (short)MELMENEX.jaltaLor.GeneralLogic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits)) || grp.ObjectType == ObjectType.Unknown)))
+							if (grp.ID == address.ID || (grp.Number == address.Number && (((short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize(grp.ObjectType) == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits)) || grp.ObjectType == ObjectType.Unknown)))
 							{
 								result = true;
-								if ((short)MELMENEX.jaltaLor.GeneralLogic.CommunicationObject.GetSize(grp.ObjectType) == (short)MELMENEX.jaltaLor.GeneralLogic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits) || grp.ObjectType == ObjectType.Unknown)
+								if ((short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize(grp.ObjectType) == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits) || grp.ObjectType == ObjectType.Unknown)
 								{
-									address.Status = AddressStatus.compatible;
+									address.Status = AddressStatus.Compatible;
 									if(grp.Number != address.Number)
 									{
-										address.Status = AddressStatus.addressChanged;
+										address.Status = AddressStatus.ChangedAddress;
 										address.NewNumber = grp.Number;
 									}
 									if(grp.Name != address.Name)
 									{
-										if (address.Status == AddressStatus.addressChanged)
-											address.Status = AddressStatus.nameAndAddressChanged;
+										if (address.Status == AddressStatus.ChangedAddress)
+											address.Status = AddressStatus.ChangedAddressAndName;
 										else
-											address.Status = AddressStatus.nameChanged;
+											address.Status = AddressStatus.ChangedName;
 										address.NewName = grp.Name;
 									}
 									if(grp.ID.Equals(address.ID))
 										break;
-									if (address.Status == AddressStatus.nameChanged)
-										address.Status = AddressStatus.nameAndIdChanged;
+									if (address.Status == AddressStatus.ChangedName)
+										address.Status = AddressStatus.ChangedAddressGuid;
 									else
-										address.Status = AddressStatus.idChanged;
+										address.Status = AddressStatus.ChangedAddressGuid;
 									address.NewID = grp.ID;
 									break;
 								}
 								else
-									address.Status = AddressStatus.incompatible;
+									address.Status = AddressStatus.Incompatible;
 								break;
 							}
 						} 
@@ -2079,7 +2064,7 @@ namespace JaltaLorApp {
 						if (!result)
 							result = this.CompareAddressWithAssociation(address);
 						if (!result)
-							address.Status = AddressStatus.notFound;
+							address.Status = AddressStatus.Deleted;
 					}
 					else
 					{
@@ -2101,35 +2086,35 @@ namespace JaltaLorApp {
 			HostApplication.HostAssociation hostAssociation = this.AssociationByAddressAndType(addItem.ID, addItem.Number, addItem.SizeInBits);
 			if (hostAssociation != null)
 			{
-                if ((this.hostApp == HostProgramm.POWERPROJECT && (short)this.PPObjectSize((PPObjectType)hostAssociation.objectTypeOrSize) == (short)MELMENEX.jaltaLor.GeneralLogic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)addItem.SizeInBits)) || (this.hostApp == HostProgramm.ETS3 && (short)hostAssociation.objectTypeOrSize == (short)MELMENEX.jaltaLor.GeneralLogic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)addItem.SizeInBits)))
+                if ((this.hostApp == HostProgramm.POWERPROJECT && (short)this.PPObjectSize((PPObjectType)hostAssociation.objectTypeOrSize) == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)addItem.SizeInBits)) || (this.hostApp == HostProgramm.ETS3 && (short)hostAssociation.objectTypeOrSize == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)addItem.SizeInBits)))
 				{
-					addItem.Status = AddressStatus.compatible;
+					addItem.Status = AddressStatus.Compatible;
 					if (hostAssociation.number != addItem.Number)
 					{
-						addItem.Status = AddressStatus.addressChanged;
+						addItem.Status = AddressStatus.ChangedAddress;
 						addItem.NewNumber = hostAssociation.number;
 					}
 					if(hostAssociation.addressName != addItem.Name)
 					{
-						if (addItem.Status == AddressStatus.addressChanged)
-							addItem.Status = AddressStatus.nameAndAddressChanged;
+						if (addItem.Status == AddressStatus.ChangedAddress)
+							addItem.Status = AddressStatus.ChangedAddressAndName;
 						else
-							addItem.Status = AddressStatus.nameChanged;
+							addItem.Status = AddressStatus.ChangedName;
 						addItem.NewName = hostAssociation.addressName;
 					}
 					if(!hostAssociation.addressGuid.Equals(addItem.ID))
 					{
 						// A GUID difference replaces any earlier name or address status with
 						// idChanged.
-						addItem.Status = AddressStatus.idChanged;
+						addItem.Status = AddressStatus.ChangedAddressGuid;
 						addItem.NewID = hostAssociation.addressGuid;
 					}
 				}
 				else
-                    addItem.Status = AddressStatus.incompatible;
+                    addItem.Status = AddressStatus.Incompatible;
 			}
 			else 
-                addItem.Status = AddressStatus.addressDeleted;
+                addItem.Status = AddressStatus.Deleted;
 
 			return hostAssociation != null;
 		}
@@ -2158,9 +2143,9 @@ namespace JaltaLorApp {
 				return hSAddress;
 			foreach(HostApplication.HostAssociation hostAssociation in this.AllHostAssociations)
 			{
-				if (this.hostApp == HostProgramm.POWERPROJECT && hostAssociation.number == number && (short)this.PPObjectSize((PPObjectType)hostAssociation.objectTypeOrSize) == (short)MELMENEX.jaltaLor.GeneralLogic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)sizeInBits))
+				if (this.hostApp == HostProgramm.POWERPROJECT && hostAssociation.number == number && (short)this.PPObjectSize((PPObjectType)hostAssociation.objectTypeOrSize) == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)sizeInBits))
 					return hostAssociation;
-				if (this.hostApp == HostProgramm.ETS3 && hostAssociation.number == number && (short)hostAssociation.objectTypeOrSize == (short)MELMENEX.jaltaLor.GeneralLogic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)sizeInBits))
+				if (this.hostApp == HostProgramm.ETS3 && hostAssociation.number == number && (short)hostAssociation.objectTypeOrSize == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)sizeInBits))
 					return hostAssociation;
 			}
 			return null;
@@ -2200,19 +2185,19 @@ namespace JaltaLorApp {
 			}
 		}
 
-		private List<MELMENEX.jaltaLor.GeneralLogic.AssociationFlags> associationFlags;
+		private List<MELMENEX.jaltaLor.PT2Logic.AssociationFlags> associationFlags;
 
 		/// <summary>
 		/// Raises HostAssociations only when Association has not already created the list, so the
 		/// host is not asked twice after AllHostAssociations has run.
 		/// </summary>
-		private List<MELMENEX.jaltaLor.GeneralLogic.AssociationFlags> AssociationFlags
+		private List<MELMENEX.jaltaLor.PT2Logic.AssociationFlags> AssociationFlags
 		{
 			get
 			{
 				if (associationFlags == null)
 				{
-					associationFlags = new List<MELMENEX.jaltaLor.GeneralLogic.AssociationFlags>();
+					associationFlags = new List<MELMENEX.jaltaLor.PT2Logic.AssociationFlags>();
 					if (this.HostAssociations != null)
 						this.HostAssociations();
 				}
@@ -2255,7 +2240,7 @@ namespace JaltaLorApp {
 		#region PowerProject Host
 
 		[ComVisible(false)]
-		public MELMENEX.jaltaLor.GeneralLogic.PPAddress[] GetAllPowerProjectAddresses()
+		public MELMENEX.jaltaLor.PT2Logic.PPAddress[] GetAllPowerProjectAddresses()
 		{
             return this.PPAllAddresses.ToArray();
 		}
@@ -2267,7 +2252,7 @@ namespace JaltaLorApp {
 		/// rest.
 		/// </summary>
 		[ComVisible(false)]
-        public MELMENEX.jaltaLor.GeneralLogic.PPAddress[] SavePowerProjectAddresses(MELMENEX.jaltaLor.GeneralLogic.PPAddress[] addresses)
+        public MELMENEX.jaltaLor.PT2Logic.PPAddress[] SavePowerProjectAddresses(MELMENEX.jaltaLor.PT2Logic.PPAddress[] addresses)
 		{
             this.ChangePPActionName();
             if (addresses == null || addresses.Length == 0)
@@ -2303,12 +2288,12 @@ namespace JaltaLorApp {
 		/// views it must match only the parent's room or function.
 		/// </summary>
 		[ComVisible(false)]
-		public MELMENEX.jaltaLor.GeneralLogic.PPAddress[] GetAddresses(MELMENEX.jaltaLor.GeneralLogic.AddressParent addressParent, System.Guid parent, System.Guid parentParent) 
+		public MELMENEX.jaltaLor.PT2Logic.PPAddress[] GetAddresses(MELMENEX.jaltaLor.PT2Logic.AddressParent addressParent, System.Guid parent, System.Guid parentParent) 
 		{
 			this.ppAddresses.Clear();
 			bool groupByFunction = this.roomView == RoomView.FunctionRoomAction || this.roomView == RoomView.RoomFunctionAction;
-            Guid roomGuid = addressParent == MELMENEX.jaltaLor.GeneralLogic.AddressParent.Room ? parent : parentParent;
-			Guid functionGuid = addressParent == MELMENEX.jaltaLor.GeneralLogic.AddressParent.Function ? parent : parentParent;
+            Guid roomGuid = addressParent == MELMENEX.jaltaLor.PT2Logic.AddressParent.Room ? parent : parentParent;
+			Guid functionGuid = addressParent == MELMENEX.jaltaLor.PT2Logic.AddressParent.Function ? parent : parentParent;
             foreach (PPAddress addr in this.PPAllAddresses)
 			{
 				if (groupByFunction)
@@ -2316,12 +2301,12 @@ namespace JaltaLorApp {
 					if (addr.Room.ID.Equals(roomGuid) && addr.Function.ID.Equals(functionGuid))
 						this.ppAddresses.Add(addr);
 				}
-                else if (!groupByFunction && addressParent == MELMENEX.jaltaLor.GeneralLogic.AddressParent.Room)
+                else if (!groupByFunction && addressParent == MELMENEX.jaltaLor.PT2Logic.AddressParent.Room)
 				{
 					if (addr.Room.ID.Equals(roomGuid))
 						this.ppAddresses.Add(addr);
 				}
-				else if (!groupByFunction && addressParent == MELMENEX.jaltaLor.GeneralLogic.AddressParent.Function)
+				else if (!groupByFunction && addressParent == MELMENEX.jaltaLor.PT2Logic.AddressParent.Function)
 				{
 					if (addr.Function.ID.Equals(functionGuid))
 						this.ppAddresses.Add(addr);
@@ -2335,7 +2320,7 @@ namespace JaltaLorApp {
 		/// through PPRooms, and PPRoom collects them.
 		/// </summary>
 		[ComVisible(false)]
-		public MELMENEX.jaltaLor.GeneralLogic.Room[] GetRooms(MELMENEX.jaltaLor.GeneralLogic.PPItemParent itemParent, System.Guid parent)
+		public MELMENEX.jaltaLor.PT2Logic.Room[] GetRooms(MELMENEX.jaltaLor.PT2Logic.PPItemParent itemParent, System.Guid parent)
 		{
 			if (itemParent == PPItemParent.PPRoot)
 				return this.ppRootRooms.ToArray();
@@ -2352,7 +2337,7 @@ namespace JaltaLorApp {
 		/// Works like GetRooms, with PPFunctions as the request and PPFunction as the callback.
 		/// </summary>
 		[ComVisible(false)]
-		public MELMENEX.jaltaLor.GeneralLogic.PPFunction[] GetFunctions(MELMENEX.jaltaLor.GeneralLogic.PPItemParent itemParent, System.Guid parent)
+		public MELMENEX.jaltaLor.PT2Logic.PPFunction[] GetFunctions(MELMENEX.jaltaLor.PT2Logic.PPItemParent itemParent, System.Guid parent)
 		{
 			if (itemParent == PPItemParent.PPRoot)
 				return this.ppRootFunctions.ToArray();
@@ -2810,26 +2795,26 @@ namespace JaltaLorApp {
 		/// a different group-speaker flag becomes changed. The send flag alone does not cause a
 		/// change.
 		/// </summary>
-		private HostApplication.HostAssociation[] NewAssociations(MELMENEX.jaltaLor.GeneralLogic.AssociationItem[] associations, out HostApplication.HostAssociation[] changedAsses)
+		private HostApplication.HostAssociation[] NewAssociations(MELMENEX.jaltaLor.PT2Logic.AssociationItem[] associations, out HostApplication.HostAssociation[] changedAsses)
 		{
             bool isEts = this.hostApp == HostProgramm.ETS3;
 			List<HostApplication.HostAssociation> nAss = new List<HostApplication.HostAssociation>();
 			List<HostApplication.HostAssociation> uAss = new List<HostApplication.HostAssociation>();
-			foreach (MELMENEX.jaltaLor.GeneralLogic.AssociationItem associationItem in associations)
+			foreach (MELMENEX.jaltaLor.PT2Logic.AssociationItem associationItem in associations)
 			{
-				foreach (System.Collections.Generic.KeyValuePair<ushort, MELMENEX.jaltaLor.GeneralLogic.AddressItem> address in associationItem.addresses)
+				foreach (System.Collections.Generic.KeyValuePair<ushort, MELMENEX.jaltaLor.PT2Logic.AddressItem> address in associationItem.addresses)
 				{
 					HostApplication.HostAssociation hstAss;
-                    if (this.GetAssociation(isEts ? (short)MELMENEX.jaltaLor.GeneralLogic.CommunicationObject.GetSize(associationItem.objectType) : (short)this.MappingToPP(associationItem.objectType), address.Value.Number, out hstAss))
+                    if (this.GetAssociation(isEts ? (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize(associationItem.objectType) : (short)this.MappingToPP(associationItem.objectType), address.Value.Number, out hstAss))
 					{
 						if (hstAss.groupSpeaker != address.Value.GroupSpeaker)
 						{
-							uAss.Add(new HostApplication.HostAssociation(Guid.NewGuid(), address.Value.Number, address.Value.Send, address.Value.GroupSpeaker, isEts ? (short)MELMENEX.jaltaLor.GeneralLogic.CommunicationObject.GetSize(associationItem.objectType) : (short)this.MappingToPP(associationItem.objectType), address.Value.Name));
+							uAss.Add(new HostApplication.HostAssociation(Guid.NewGuid(), address.Value.Number, address.Value.Send, address.Value.GroupSpeaker, isEts ? (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize(associationItem.objectType) : (short)this.MappingToPP(associationItem.objectType), address.Value.Name));
 						}
                     }
                     else
                     {
-						nAss.Add(new HostApplication.HostAssociation(Guid.NewGuid(), address.Value.Number, address.Value.Send, address.Value.GroupSpeaker, isEts ? (short)MELMENEX.jaltaLor.GeneralLogic.CommunicationObject.GetSize(associationItem.objectType) : (short)this.MappingToPP(associationItem.objectType), address.Value.Name));
+						nAss.Add(new HostApplication.HostAssociation(Guid.NewGuid(), address.Value.Number, address.Value.Send, address.Value.GroupSpeaker, isEts ? (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize(associationItem.objectType) : (short)this.MappingToPP(associationItem.objectType), address.Value.Name));
                     }
 				}
 			}
@@ -2842,7 +2827,7 @@ namespace JaltaLorApp {
 		/// Returns null, not an empty array, when the host has none; SaveAssociations checks for
 		/// both.
 		/// </summary>
-		private HostApplication.HostAssociation[] RemoveAssociations(MELMENEX.jaltaLor.GeneralLogic.AssociationItem[] associations)
+		private HostApplication.HostAssociation[] RemoveAssociations(MELMENEX.jaltaLor.PT2Logic.AssociationItem[] associations)
 		{
             bool isEts = this.hostApp == HostProgramm.ETS3;
 			List<HostApplication.HostAssociation> rAss = new List<HostApplication.HostAssociation>();
@@ -2851,12 +2836,12 @@ namespace JaltaLorApp {
 			foreach (HostApplication.HostAssociation hstAss in AllHostAssociations)
 			{
 				bool finded = false;
-				foreach (MELMENEX.jaltaLor.GeneralLogic.AssociationItem associationItem in associations)
+				foreach (MELMENEX.jaltaLor.PT2Logic.AssociationItem associationItem in associations)
 				{
-                    short objectSizeOrType = isEts ? (short)MELMENEX.jaltaLor.GeneralLogic.CommunicationObject.GetSize(associationItem.objectType) : (short)this.MappingToPP(associationItem.objectType);
+                    short objectSizeOrType = isEts ? (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize(associationItem.objectType) : (short)this.MappingToPP(associationItem.objectType);
 					if (objectSizeOrType == hstAss.objectTypeOrSize)
 					{
-						foreach (System.Collections.Generic.KeyValuePair<ushort, MELMENEX.jaltaLor.GeneralLogic.AddressItem> address in associationItem.addresses)
+						foreach (System.Collections.Generic.KeyValuePair<ushort, MELMENEX.jaltaLor.PT2Logic.AddressItem> address in associationItem.addresses)
 						{
 							if (address.Value.Number == hstAss.number)
 							{
@@ -3131,9 +3116,9 @@ namespace JaltaLorApp {
             bool isEts = this.hostApp == HostProgramm.ETS3;
 			ushort sizeInBits = isEts ? this.SizeInBits((ObjectSize)objectTypeOrSize) : this.SizeInBits(this.PPObjectSize((PPObjectType)objectTypeOrSize));
 
-			MELMENEX.jaltaLor.GeneralLogic.AssociationFlags flag = new MELMENEX.jaltaLor.GeneralLogic.AssociationFlags((ushort)address, groupSpeaker, sizeInBits, groupSpeakerBlocked);
+			MELMENEX.jaltaLor.PT2Logic.AssociationFlags flag = new MELMENEX.jaltaLor.PT2Logic.AssociationFlags((ushort)address, groupSpeaker, sizeInBits, groupSpeakerBlocked);
 			if (associationFlags == null)
-				associationFlags = new List<MELMENEX.jaltaLor.GeneralLogic.AssociationFlags>();
+				associationFlags = new List<MELMENEX.jaltaLor.PT2Logic.AssociationFlags>();
 			associationFlags.Add(flag);
 
 			HostApplication.HostAssociation hA = new HostApplication.HostAssociation(new Guid(addressGuid), (ushort)address, send, groupSpeaker, (int)objectTypeOrSize, addressName);
@@ -3285,53 +3270,53 @@ namespace JaltaLorApp {
 			ushort retVal;
 			switch (size)
 			{
-				case ObjectSize.Bit_1:
+				case ObjectSize.Bit1:
 					retVal = 1;
 					break;
-				case ObjectSize.Bits_2:
+				case ObjectSize.Bit2:
 					retVal = 2;
 					break;
-				case ObjectSize.Bits_3:
+				case ObjectSize.Bit3:
 					retVal = 3;
 					break;
-				case ObjectSize.Bits_4:
+				case ObjectSize.Bit4:
 					retVal = 4;
 					break;
-				case ObjectSize.Bits_5:
+				case ObjectSize.Bit5:
 					retVal = 5;
 					break;
-				case ObjectSize.Bits_6:
+				case ObjectSize.Bit6:
 					retVal = 6;
 					break;
-				case ObjectSize.Bits_7:
+				case ObjectSize.Bit7:
 					retVal = 7;
 					break;
-				case ObjectSize.Bits_8:
+				case ObjectSize.U8:
 					retVal = 8;
 					break;
-				case ObjectSize.Bytes_2:
+				case ObjectSize.U16:
 					retVal = 16;
 					break;
-				case ObjectSize.Bytes_3:
+				case ObjectSize.U24:
 					retVal = 24;
 					break;
-				case ObjectSize.Bytes_4:
+				case ObjectSize.U32:
 					retVal = 32;
 					break;
-				case ObjectSize.Bytes_6:
+				case ObjectSize.Char6:
 					retVal = 48;
 					break;
-				case ObjectSize.Bytes_8:
+				case ObjectSize.U64:
 					retVal = 64;
 					break;
-				case ObjectSize.Bytes_10:
+				case ObjectSize.Char10:
 					retVal = 80;
 					break;
-				case ObjectSize.Bytes_14:
+				case ObjectSize.Char14:
 					retVal = 112;
 					break;
 				default:
-					if (size != ObjectSize.Unkown)
+					if (size != ObjectSize.None)
 					{
 						throw new InvalidOperationException("{DB61B8D1-3D4A-4cb1-AEE1-52A351DEF69A}Unsupported object type.");
 					}

@@ -410,7 +410,8 @@ namespace MELMENEX.jaltaLor.PT2PluginUpdater
         private string GetItemLabel(UpdateItemInfo itemInfo)
         {
             UpdateInfo updateInfo = itemInfo.UpdateInfoValue;
-            if (updateInfo == UpdateInfo.All)
+            // A name without {0} (the key itself while no string table is shipped) is used as it is.
+            if (updateInfo == UpdateInfo.All || itemInfo.Name.IndexOf("{0}") < 0)
             {
                 return itemInfo.Name;
             }
