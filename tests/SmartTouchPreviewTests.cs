@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using MELMENEX.jaltaLor.SmartTouchPreview;
 using Xunit;
 
+[Collection("Forms")]
 public class SmartTouchPreviewTests
 {
 	static Thread RunMain(string idx, string data)
