@@ -1,0 +1,140 @@
+// Jobs of 001 PT2Logic through the real classes, with the product database built into bin/Products
+// and the host played by EtsHostDouble.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.Serialization;
+using MELMENEX.jaltaLor.PDBEnums;
+using MELMENEX.jaltaLor.PT2Logic;
+using MELMENEX.jaltaLor.PT2Logic.Undo;
+using Xunit;
+
+[Collection("PT2Logic")]
+public class PT2LogicTests
+{
+	const string ProductType = "syleBex";
+
+	static OuterDevice NewDevice()
+	{
+		return new OuterDevice { Code = 1, ProductType = ProductType, CultureName = "en", DeviceName = "Test",
+			AddressLevel = Address.Level.Three, MaxObjectTableSize = 4096 };
+	}
+
+	static Project NewProject(EtsHostDouble host)
+	{
+		UndoManager.Reset();
+		Project p = Project.Create(NewDevice(), host);
+		UndoManager.Project = p;
+		return p;
+	}
+
+	// The device tree as the views walk it: selected product, sub-areas, device list, channels.
+	static IEnumerable<Channel> Channels(Device d)
+	{
+		IEnumerable<Channel> result = d.Channels.SelectMany(c => new[] { c }.Concat(c.Channels));
+		if (d.IsProductSelection) result = result.Concat(Channels(d.AttachedDevice));
+		foreach (SubSystem s in d.SubSystems) result = result.Concat(Channels(s.AttachedDevice));
+		foreach (Device child in d.Devices) result = result.Concat(Channels(child));
+		return result;
+	}
+
+	static Channel[] AllChannels(Project p)
+	{
+		return p.ProjectedDevices.SelectMany(Channels).ToArray();
+	}
+
+	static EnumParameter FirstEnumParameter(Project p)
+	{
+		return AllChannels(p).SelectMany(c => c.Application.Parameters).OfType<EnumParameter>()
+			.First(e => e.Exists && e.GetOptionList().Length > 1);
+	}
+
+	static MELMENEX.jaltaLor.PT2Logic.CommunicationObject FirstObject(Project p)
+	{
+		return AllChannels(p).SelectMany(c => c.Application.CommunicationObjects).First(o => o.Exists);
+	}
+
+	[Fact]
+	public void CreatesAProjectForADeviceAndReadsItsTree()
+	{
+		Project p = NewProject(new EtsHostDouble());
+		Assert.NotEmpty(p.ProjectedDevices);
+		Channel[] channels = AllChannels(p);
+		Assert.NotEmpty(channels);
+		Assert.Contains(channels, c => c.Application != null && c.Application.Parameters.Length > 0);
+	}
+
+	[Fact]
+	public void ChangesAParameterAndUndoesIt()
+	{
+		Project p = NewProject(new EtsHostDouble());
+		Project restored = null;
+		p.UndoProject += delegate(Project old) { Project.Create(old.OuterDevice, np => restored = np, StreamingContextStates.Clone); };
+		EnumParameter e = FirstEnumParameter(p);
+		long before = e.Value;
+		e.Value = before == 0 ? 1 : 0;
+		Assert.NotEqual(before, e.Value);
+		Assert.True(UndoManager.Instance.CanUndo);
+		p.Undo();
+		Assert.NotNull(restored);
+		Assert.Equal(before, FirstEnumParameter(restored).Value);
+	}
+
+	// A new group address under new main and middle groups, as the address tree's context menu makes it.
+	static ETSAddress NewGroupAddress(Project p)
+	{
+		ETSAddress root = new ETSAddress();
+		root.Project = p;
+		ETSAddress main = root.CreateNewChildAddress(0, "Main", true);
+		root.AddNewAddress(main);
+		ETSAddress middle = main.CreateNewChildAddress(0, "Middle", true);
+		main.AddNewAddress(middle);
+		return middle.AddNewSubAddress("Group", ObjectType.Bit);
+	}
+
+	[Fact]
+	public void AddsAGroupAddressAndAnAssociationAndSavesThemThroughTheHost()
+	{
+		EtsHostDouble host = new EtsHostDouble();
+		Project p = NewProject(host);
+		ETSAddress group = NewGroupAddress(p);
+		Assert.NotNull(FirstObject(p).Drop(new Address(group), DropAction.Associate, true));
+
+		p.SaveNewAddresses();
+		p.SaveAssociations();
+
+		Assert.Contains(host.SavedAddresses, a => a.Equals(group.Parent.Parent));
+		AssociationItem item = Assert.Single(host.SavedAssociations);
+		AddressItem saved = Assert.Single(item.addresses.Values);
+		Assert.Equal(Address.GetNumber(group), saved.Number);
+		Assert.Equal(1, saved.SizeInBits);
+	}
+
+	[Fact]
+	public void BuildsTheDeviceImage()
+	{
+		Project p = NewProject(new EtsHostDouble());
+		byte[] image = p.GetImage();
+		Assert.NotEmpty(image);
+		Assert.True(p.ObjectTableSize > 0);
+	}
+
+	[Fact]
+	public void SavesAndOpensAProjectFile()
+	{
+		Project p = NewProject(new EtsHostDouble());
+		FirstEnumParameter(p).Value = 1;
+		FirstObject(p).Drop(new Address(NewGroupAddress(p)), DropAction.Associate, true);
+		string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pt2");
+		p.Save(path);
+		Project opened = null;
+		EtsHostDouble host = new EtsHostDouble();
+		Project.Create(path, NewDevice(), host, true, np => opened = np);
+		File.Delete(path);
+		Assert.Equal(AllChannels(p).Length, AllChannels(opened).Length);
+		Assert.Equal(1, FirstEnumParameter(opened).Value);
+		// The host checks the sizes of the opened project's addresses: a 1-bit address has size 1.
+		Assert.Equal(1, Assert.Single(host.CheckedAddresses).SizeInBits);
+	}
+}
