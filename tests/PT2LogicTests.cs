@@ -10,6 +10,10 @@ using MELMENEX.jaltaLor.PT2Logic;
 using MELMENEX.jaltaLor.PT2Logic.Undo;
 using Xunit;
 
+// The logic keeps its host, undo history and address level in static state: run alone.
+[CollectionDefinition("PT2Logic", DisableParallelization = true)]
+public class PT2LogicCollection { }
+
 [Collection("PT2Logic")]
 public class PT2LogicTests
 {
