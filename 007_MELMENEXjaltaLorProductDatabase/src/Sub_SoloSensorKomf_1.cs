@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                                                             Pr_BAUB_Inaktiv.Create(),};
 					Product[] productsSubSystem0380 = new Product[]     {   Pr_BAUB_Inaktiv.Create(),
 	                                                                        Pr_BAUB_6120_101.Create(),
-	                                                                        Pr_BAUB_6920.Create(),
+	                                                                        Pr_BAUB_6x20.Create(),
 	                                                                        Pr_BAUB_6920_40_Solo.Create()};
 
                     // Address 190 is the operating part in the room and 62 the flush-mounted

@@ -819,7 +819,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize(0, AddressAttribute.None, 30, ((long)(255)), 0, "Text_Kanal", ParameterType.V_PAGE, null, 0, true, 18, "Text_Kanalname", "hlpTxt$App_Logik$Par_ChannelName");
                     // Assigned after Initialize, so this is the last value the constructor leaves
                     // in ParameterTypeExtension.
-                    None = ParameterTypeExtension.None;
+                    ParameterTypeExtension = ParameterTypeExtension.None;
                 }
                 
                 public static Par_ChannelName Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -369,7 +369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The && evaluates left to right and stops early, so the value is read only when the
           // controlling element exists. A hidden controller hides this page whatever value it
           // stores.
-          if (((ProductData.Element)this.Application.Parameters[22].Parameters[3]).Exists && Convert.ToInt64(this.Application.Parameters[22].Parameters[3].ParameterValue) >= (long)(14 << ((ProductData.Element)this.Application.Parameters[22].Parameters[3]).Shift))
+          if (((ProductData.Element)this.Application.Parameters[22].Parameters[3]).Exists && Convert.ToInt64(this.Application.Parameters[22].Parameters[3].ParameterValue) >= (long)(14 << this.Application.Parameters[22].Parameters[3].Shift))
           {
             return true;
           }

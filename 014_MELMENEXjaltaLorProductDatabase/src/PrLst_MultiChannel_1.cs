@@ -14,7 +14,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             base.Initialize(null, 0, null, (UInt16)0, 0, 0,
                 "Text_UniversalDimmaktor1fachREG",     // strPdbName
                 null);
-            base.AreaType = AreaType.Area;
+            base.AreaType = AreaType.Standard;
         }
 
         // Factory methods
@@ -40,7 +40,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 // returns the same array and the same sub-product instances.
                 if (productList == null)
                     productList = new Product[] {
-                        Pr_BAUB_6197_1.Create(0xd0, AreaType.Area, true),
+                        Pr_BAUB_6197_1.Create(0xd0, AreaType.Standard, true),
                     };
                 return productList;
             }

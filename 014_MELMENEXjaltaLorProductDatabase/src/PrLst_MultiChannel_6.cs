@@ -13,7 +13,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             //Contruct
             this.Initialize(null, 1, null, 0, 0, 0, "Text_Multichanneldimmer6fach",null);
 
-            this.AreaType = AreaType.sixth;
+            this.AreaType = AreaType.Standard;
         }
         
         public static PrLst_MultiChannel_6 Create()
@@ -22,7 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         }
 
         /// <summary>
-        /// Starts from the private constructor, then overwrites its default AreaType.sixth with the
+        /// Starts from the private constructor, then overwrites its default AreaType.Standard with the
         /// given areaType.
         /// </summary>
         public static PrLst_MultiChannel_6 Create(byte address, AreaType areaType, bool visible)
@@ -46,7 +46,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 if (productList == null)
                     productList = new Product[] {   Pr_BAUB_6197_6.Create(
                                                         208,
-                                                        AreaType.sixth,
+                                                        AreaType.Standard,
                                                         true)};
 
                 return productList;

@@ -928,7 +928,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         255,                                    // Mask
                         0,                                      // DefaultMaskShift
                         100,                   // DefaultValue
-                        ParameterType.UCount,                   // ParameterType
+                        ParameterType.V_CONST,                  // ParameterType
                         Var_Output2ForceValueUCount.Create(), // Variable
                         0,                                      // VariableMaskShift
                         true,                                   // IsSmallUINT8

@@ -674,7 +674,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Output2SwitchOffValueCount2(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(18, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Signed, Var_Output2SwitchOffValueCount2.Create(), 0, true, 0, "Text_AusschaltwertAusgang2", null);
+					Initialize(18, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_Output2SwitchOffValueCount2.Create(), 0, true, 0, "Text_AusschaltwertAusgang2", null);
 				}
 
 				public static new Par_Output2SwitchOffValueCount2 Create(Parameter parameter)

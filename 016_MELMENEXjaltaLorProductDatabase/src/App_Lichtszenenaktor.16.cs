@@ -654,7 +654,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Wert_Szene6_Aktor8_Jalousie(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize((uint)121, (AddressAttribute)AddressAttribute.None, (uint)1, (ulong)1, (byte)0, 0, ParameterType.ENUM, Var_Wert_Szene6_Aktor8_Jalousie.Create(), (byte)0, (bool)true, (uint)98, (string)"Text_Wert", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor8_Jalousie");
+                    Initialize((uint)121, (AddressAttribute)AddressAttribute.None, (uint)1, (ulong)1, (byte)0, 0, ParameterType.ENUM, Var_Wert_Szene6_Aktor8_Jalousie.Create(), (byte)0, (bool)true, (int)(uint)98, (string)"Text_Wert", (string)"hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene6_Aktor8_Jalousie");
                 }
             }
         }

@@ -539,10 +539,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 
-					// Byte 35, bit 0, shared with group five's scene number entry. The Var type is
-					// looked up on this class, so it has to be declared in a partial part of
-					// Par_Wert_Szene1_Aktor5_Schalten.
-					this.Initialize(35U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, (ulong)1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.OnBitCoded, Pag_Szene1.Par_Wert_Szene1_Aktor5_Schalten.Var_Wert_Szene1_Aktor1_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor5_Schalten");
+					// Byte 35, bit 0, shared with group five's scene number entry.
+					this.Initialize(35U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, (ulong)1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Pag_Szene1.Par_Wert_Szene1_Aktor5_Schalten.Var_Wert_Szene1_Aktor5_Schalten.Create(), 0, true, 98, "Text_Wert", "hlpTxt$App_Lichtszenenaktor$Par_Wert_Szene1_Aktor5_Schalten");
 				}
 			}
 		}

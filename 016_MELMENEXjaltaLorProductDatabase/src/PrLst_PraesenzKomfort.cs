@@ -20,7 +20,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			"Text_PraesenzmelderDualLINE",
 			null
 		);
-		AreaType = AreaType.APT_Stand_alone;
+		AreaType = AreaType.Standard;
 		}
 		#endregion
 
@@ -58,7 +58,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// type and is visible.
 				if (productList==null) productList=new MELMENEX.jaltaLor.ProductData.Product[1]
 					{
-Pr_BAUB_6131_11.Create((byte)62,AreaType.APT_Stand_alone,true)
+Pr_BAUB_6131_11.Create((byte)62,AreaType.Standard,true)
 					};
 				return productList;
 			}

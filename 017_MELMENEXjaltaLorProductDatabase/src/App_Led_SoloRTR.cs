@@ -571,6 +571,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         
                         Initialize(options);
                     }
+
+                    public static Var_FarbeOrientierungOhneAus Create()
+                    {
+                        return new Var_FarbeOrientierungOhneAus();
+                    }
                 }
             }
         }

@@ -46,7 +46,7 @@ using MELMENEX.jaltaLor.ProductData;
     				{
     					Pr_BAUB_Inaktiv.Create(),
     					Pr_BAUB_6120_101.Create(),
-    					Pr_BAUB_6920.Create(),
+    					Pr_BAUB_6x20.Create(),
     					Pr_BAUB_6920_40_Solo.Create(),
     				};
 

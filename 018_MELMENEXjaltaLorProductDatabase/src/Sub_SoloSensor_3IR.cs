@@ -49,7 +49,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   {
                      Pr_BAUB_Inaktiv.Create(),
                      Pr_BAUB_6120_101.Create(),           // Busankoppler 
-                     Pr_BAUB_6920.Create(),
+                     Pr_BAUB_6x20.Create(),
                      Pr_BAUB_6920_40_Solo.Create()
                   };
 
