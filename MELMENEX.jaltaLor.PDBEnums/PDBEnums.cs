@@ -8,7 +8,7 @@ namespace MELMENEX.jaltaLor.PDBEnums
 		LinkingOfChannels, LIGHT, Homepage, FloorOrRoom, Control, Audio, AppTypeSwitchActuator, AppTypeDimmingActuator,
 		AppTypeSCBlindsActuator, AppTypeBlindsActuator, AppTypeJalousieActuator, SmartShading, OnOffShading, SHUTTER,
 		EnOceanGeneric, DALIGroup, AddressingControllerTemperature, AV,
-		Standard
+		Widgets, Service, PushButton, AC, Standard
 	}
 
 	public enum ParameterType
@@ -26,7 +26,7 @@ namespace MELMENEX.jaltaLor.PDBEnums
 	{
 		ParameterDeviceConfigOffline, SmartBeginning, ValueBeginning, RGValueBeginning, ControlType, InOut, ChannelID,
 		Heat_Cool, Name, V_ST_CONTROLNAME, V_ST_ROOM_NO, V_ST_FLOOR_NO, ChannelLabe, Page, MoodCombination, Destinations,
-		None
+		PinCode, NetworkFunction, Modem, Server, None
 	}
 
 	/// <summary>Datapoint kind of a communication object or group address; stored as ushort.</summary>
@@ -60,7 +60,8 @@ namespace MELMENEX.jaltaLor.PDBEnums
 		Actuator,
 		RoomController,
 		PresenceDetector,
-		MultiFunction
+		MultiFunction,
+		Software
 	}
 
 	public enum MediaType { TP, Twisted_Pair = TP, PL_132, RF, IP, Dali, Usb, Ir, Undefined, All }
