@@ -69,7 +69,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Unlike the child settings, the page entry has address 0, the application
 				// attribute, a null default and no variable object, and is typed as Text.
-				Initialize(0x0, AddressAttribute.None, 0x1, 0xff, 0x0, null, ParameterType.STRING, null, 0x0, true, 3, "Text_Kennlinien", "hlpTxt$App_Dimmaktor$Pag_Kennlinien");
+				Initialize(0x0, AddressAttribute.None, 0x1, 0xff, 0x0, null, ParameterType.V_PAGE, null, 0x0, true, 3, "Text_Kennlinien", "hlpTxt$App_Dimmaktor$Pag_Kennlinien");
 			}
 			
 			#region Create
@@ -595,7 +595,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Rueckmeldung(Application application)
 			{
 				Application = application;
-				Initialize(0x0, AddressAttribute.None, 0x1, 0xff, 0x0, null, ParameterType.STRING, null, 0x0, true, 3, "Text_Rueckmeldeobjekte", "hlpTxt$App_Dimmaktor$Pag_Rueckmeldung");
+				Initialize(0x0, AddressAttribute.None, 0x1, 0xff, 0x0, null, ParameterType.V_PAGE, null, 0x0, true, 3, "Text_Rueckmeldeobjekte", "hlpTxt$App_Dimmaktor$Pag_Rueckmeldung");
 			}
 			
 			#region Create
@@ -768,7 +768,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Freigabe(Application application)
 			{
 				Application = application;
-				Initialize(0x0, AddressAttribute.None, 0x1, 0xff, 0x0, null, ParameterType.STRING, null, 0x0, true, 3, "Text_Freigabe", "hlpTxt$App_Dimmaktor$Pag_Freigabe");
+				Initialize(0x0, AddressAttribute.None, 0x1, 0xff, 0x0, null, ParameterType.V_PAGE, null, 0x0, true, 3, "Text_Freigabe", "hlpTxt$App_Dimmaktor$Pag_Freigabe");
 			}
 			
 			#region Create

@@ -105,7 +105,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Across these Initialize calls, the address argument is followed by a byte size
 				// and then what reads as a mask and a shift. Here that is one byte at 0x5, mask
 				// 255, no shift, so the whole byte is used.
-				Initialize((UInt32)0x5, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_DataPointEntries.Create(), 0, false, 0, "Text_", null);
+				Initialize((UInt32)0x5, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_DataPointEntries.Create(), 0, false, 0, "Text_", null);
 			}
 
 			public static Par_DataPointEntries Create(Application application)
@@ -132,7 +132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// Two bytes at 0x6 with the full 16-bit mask. Its default of 11 equals the number
 				// of entries in Parameters.
-				Initialize((UInt32)0x6, AddressAttribute.None, 2, 65535, 0, 11, ParameterType.Unsigned, Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_", null);
+				Initialize((UInt32)0x6, AddressAttribute.None, 2, 65535, 0, 11, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_", null);
 			}
 
 			public static Par_SizeOfConfigBlock Create(Application application)
@@ -159,7 +159,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// Two bytes at 0x8, default 49177. This is the location that ConfigBlockOffset
 				// points at.
-				Initialize((UInt32)0x8, AddressAttribute.None, 2, 65535, 0, 49177, ParameterType.Unsigned, Var_ApplicationID.Create(), 0, false, 2, "Text_", null);
+				Initialize((UInt32)0x8, AddressAttribute.None, 2, 65535, 0, 49177, ParameterType.V_CONST, Var_ApplicationID.Create(), 0, false, 2, "Text_", null);
 			}
 
 			public static Par_ApplicationID Create(Application application)
@@ -186,7 +186,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// Mask 3 with no shift gives the low two bits of byte 0xa. That fits exactly the
 				// four list types 0 to 3.
-				Initialize((UInt32)0xa, AddressAttribute.None, 1, 3, 0, 0, ParameterType.Enum, Var_ListType.Create(), 0, false, 3, "Text_ListenType", null);
+				Initialize((UInt32)0xa, AddressAttribute.None, 1, 3, 0, 0, ParameterType.ENUM, Var_ListType.Create(), 0, false, 3, "Text_ListenType", null);
 			}
 
 			public static Par_ListType Create(Application application)
@@ -218,7 +218,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// The mask of 15 would allow 0 to 15 in the byte, but the variable below narrows
 				// the accepted range to 1 to 8. The default of 1 lies inside both.
-				Initialize((UInt32)0xb, AddressAttribute.None, 1, 15, 0, 1, ParameterType.Unsigned, Var_NumberOfelements.Create(), 0, true, 4, "Text_AnzahlderfreikonfigurierbarenKreismenueeintraege", "hlpTxt$GUI_ListeKreismenue$Par_NumberOfElements");
+				Initialize((UInt32)0xb, AddressAttribute.None, 1, 15, 0, 1, ParameterType.V_CONST, Var_NumberOfelements.Create(), 0, true, 4, "Text_AnzahlderfreikonfigurierbarenKreismenueeintraege", "hlpTxt$GUI_ListeKreismenue$Par_NumberOfElements");
 			}
 
 			public static Par_NumberOfElements Create(Application application)
@@ -244,10 +244,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_AuswahlListe1(Application application)
             {
 				this.Application = application;
-				// This is the only parameter here that uses AddressAttribute.CoType, and its
+				// This is the only parameter here that uses AddressAttribute.None, and its
 				// address is 0x0. Its position is therefore resolved differently from the fixed
 				// byte addresses of the other parameters.
-				Initialize((UInt32)0x0, AddressAttribute.CoType, 1, 255, 0, 0, ParameterType.Enum, Var_AuswahlListe1.Create(), 0, true, 2, "Text_AuswahldeserstenEintrages", "hlpTxt$GUI_ListeKreismenue$Par_AuswahlListe1");
+				Initialize((UInt32)0x0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_AuswahlListe1.Create(), 0, true, 2, "Text_AuswahldeserstenEintrages", "hlpTxt$GUI_ListeKreismenue$Par_AuswahlListe1");
 			}
 
 			public static Par_AuswahlListe1 Create(Application application)
@@ -277,7 +277,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// Two bytes at 0xc, default 3027 (0xbd3). That default is one of the icon values
 				// listed below.
-				Initialize((UInt32)0xc, AddressAttribute.None, 2, 65535, 0, 3027, ParameterType.Icon, Var_ListIcon.Create(), 0, false, 5, "Text_SymbolfuerListeKreismenueeinstellungen", null);
+				Initialize((UInt32)0xc, AddressAttribute.None, 2, 65535, 0, 3027, ParameterType.ENUM, Var_ListIcon.Create(), 0, false, 5, "Text_SymbolfuerListeKreismenueeinstellungen", null);
 			}
 
 			public static Par_ListIcon Create(Application application)
@@ -334,7 +334,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// This is a text parameter, so it uses a different Initialize overload. It has no
 				// value variable, takes the length argument of 80 in place of a size and mask, and
 				// has a text default instead of a number.
-				Initialize((UInt32)0xf, AddressAttribute.None, 80, 0, 0, "Text_Hauptmenue", ParameterType.Text, null, 0, false, 8, "Text_Text", "hlpTxt$GUI_ListeKreismenue$Par_OffsetListtext");
+				Initialize((UInt32)0xf, AddressAttribute.None, 80, 0, 0, "Text_Hauptmenue", ParameterType.STRING, null, 0, false, 8, "Text_Text", "hlpTxt$GUI_ListeKreismenue$Par_OffsetListtext");
 			}
 
 			public static Par_OffsetListtext Create(Application application)
@@ -350,7 +350,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Shares byte 0xe with Par_PinSchutzLevel. Mask 28 (binary 11100) with shift 2
 				// puts the colour in bits 2 to 4. That allows 0 to 7, which covers the five
 				// colours 0 to 4.
-				Initialize((UInt32)0xe, AddressAttribute.None, 1, 28, 2, 0, ParameterType.Enum, Var_ColourMode.Create(), 0, false, 7, "Text_FarbeFunktionsbeleuchtungDrehbedienelement", "hlpTxt$GUI_ListeKreismenue$Par_ColourMode");
+				Initialize((UInt32)0xe, AddressAttribute.None, 1, 28, 2, 0, ParameterType.ENUM, Var_ColourMode.Create(), 0, false, 7, "Text_FarbeFunktionsbeleuchtungDrehbedienelement", "hlpTxt$GUI_ListeKreismenue$Par_ColourMode");
 			}
 
 			public static Par_ColourMode Create(Application application)
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// Mask 1 with no shift is bit 0 of byte 0xe. Bit 0 does not overlap the colour
 				// bits 2 to 4, so both settings can live in the same byte.
-				Initialize((UInt32)0xe, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_PinSchutzLevel.Create(), 0, false, 7, "Text_Bediensperre", "hlpTxt$GUI_ListeKreismenue$Par_PinSchutzLevel");
+				Initialize((UInt32)0xe, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_PinSchutzLevel.Create(), 0, false, 7, "Text_Bediensperre", "hlpTxt$GUI_ListeKreismenue$Par_PinSchutzLevel");
 			}
 
 			public static Par_PinSchutzLevel Create(Application application)
@@ -413,7 +413,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// Two bytes at 0x11, 16-bit mask. Each option value is a 16-bit code that fits
 				// within that mask.
-				Initialize((UInt32)0x11, AddressAttribute.None, 2, 65535, 0, 3, ParameterType.Enum, Var_LanguageCountryID.Create(), 0, true, 6, "Text_SpracheimKreismenue", "hlpTxt$GUI_ListeKreismenue$Par_Language");
+				Initialize((UInt32)0x11, AddressAttribute.None, 2, 65535, 0, 3, ParameterType.ENUM, Var_LanguageCountryID.Create(), 0, true, 6, "Text_SpracheimKreismenue", "hlpTxt$GUI_ListeKreismenue$Par_Language");
 			}
 
 			public static Par_LanguageCountryID Create(Application application)

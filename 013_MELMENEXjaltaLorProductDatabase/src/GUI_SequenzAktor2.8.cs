@@ -138,7 +138,7 @@ public partial class GUI_SequenzAktor2 : GenericApplication
       Application = application;
       // Declared as a Text parameter with a null variable object, so the page itself holds no
       // ranged value; only its children do.
-      Initialize( 0, AddressAttribute.None, 1, 255U, (byte)0, null, ParameterType.STRING, null, 0, true, 1100, "Text_ParameterSequenzfolge11", null );
+      Initialize( 0, AddressAttribute.None, 1, 255U, (byte)0, null, ParameterType.V_PAGE, null, 0, true, 1100, "Text_ParameterSequenzfolge11", null );
       }
 
     public static Pag_Wertepaar11 Create( Application application )
@@ -704,7 +704,7 @@ public partial class GUI_SequenzAktor2 : GenericApplication
       {
       Application = application;
       // Same layout as page 11, with 1200 and its own caption key in place of 1100.
-      Initialize( 0, AddressAttribute.None, 1, 255U, (byte)0, null, ParameterType.STRING, null, 0, true, 1200, "Text_ParameterSequenzfolge12", null );
+      Initialize( 0, AddressAttribute.None, 1, 255U, (byte)0, null, ParameterType.V_PAGE, null, 0, true, 1200, "Text_ParameterSequenzfolge12", null );
       }
 
     public static Pag_Wertepaar12 Create( Application application )

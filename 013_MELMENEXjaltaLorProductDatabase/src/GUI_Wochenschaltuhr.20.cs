@@ -589,7 +589,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Assigned before Exists can run, since Exists reads only through this.Application.
         this.Application = application;
         base.Initialize(0, AddressAttribute.None, 1, 255, 0,
-          null, ParameterType.STRING, null, 0, true,
+          null, ParameterType.V_PAGE, null, 0, true,
           3000, "Text_Programm4", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm4");
       }
             #endregion
@@ -837,7 +837,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // ParentParameter instead of setting Application.
           this.ParentParameter = parameter;
           base.Initialize(0, AddressAttribute.None, 1, 255, 0,
-            null, ParameterType.STRING, null, 0, true,
+            null, ParameterType.V_PAGE, null, 0, true,
             2100, "Text_Zeitblock1", "hlpTxt$GUI_Wochenschaltuhr$Pag_Programm4Block1");
         }
                 #endregion

@@ -1,9 +1,9 @@
 /*
  * Describes the heating setpoint page and its six settings, and decides from two mode selections
  * which of them are shown. The page is visible when the first child of
- * Par_BedienungswerteHeizenKuehlen holds 1 or 3. Every child asks its parent page first, so none
+ * Pag_ReglerAllgemein (Par_CF1_Reglerfunktion) holds 1 or 3. Every child asks its parent page first, so none
  * shows while the page is hidden. Each child then reads either the Parameters[0].Parameters[2]
- * entry of Par_HeizKuehlWerte, which picks the Inkrementell classes at 0 and the Absolut classes
+ * entry of Pag_Sollwerte (Pag_SollwerteAllgemein), which picks the Inkrementell classes at 0 and the Absolut classes
  * at 1, or its Parameters[3] entry, which decides whether the base heating setpoint applies in
  * mode 3. Children are built once, on the first read of Parameters, and are reached by the
  * positions in ParameterIndex.
@@ -53,8 +53,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// converted. Value 1 or 3 shows the page, and value 2, which the cooling
 						// page accepts alone, hides it. Example: value 3 gives true here and also
 						// on the cooling and dead-zone pages, so all three show.
-						if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 1
-							|| Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 3)
+						if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 1
+							|| Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 3)
 						return true; else return false;
 					}
 				}
@@ -123,11 +123,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// while Par_BasisTotzone, which accepts 0 and 1, still shows. With 2
 							// only this entry shows, and with 1 both appear. In mode 1
 							// Parameters[3] is not consulted.
-							if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 1
-								|| (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 3
-									&& Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_HeizKuehlWerte].Parameters[0].Parameters[3].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_HeizKuehlWerte].Parameters[0].Parameters[3].ParameterValue) == 1
-								|| Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 3
-									&& Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_HeizKuehlWerte].Parameters[0].Parameters[3].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_HeizKuehlWerte].Parameters[0].Parameters[3].ParameterValue) == 2))
+							if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 1
+								|| (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 3
+									&& Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_Sollwerte].Parameters[0].Parameters[3].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_Sollwerte].Parameters[0].Parameters[3].ParameterValue) == 1
+								|| Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 3
+									&& Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_Sollwerte].Parameters[0].Parameters[3].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_Sollwerte].Parameters[0].Parameters[3].ParameterValue) == 2))
 						return true; else return false;
 						}
 					}
@@ -189,14 +189,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// Parameters[2] at 0 selects this incremental entry. Any other value,
 							// or a hidden Parameters[2], returns false without looking at the
 							// mode.
-							if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_HeizKuehlWerte].Parameters[0].Parameters[2].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_HeizKuehlWerte].Parameters[0].Parameters[2].ParameterValue) == 0)
+							if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_Sollwerte].Parameters[0].Parameters[2].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_Sollwerte].Parameters[0].Parameters[2].ParameterValue) == 0)
 							{
 								// The mode test repeats the page's own 1-or-3 rule, so once
 								// Parameters[2] is 0 this entry follows the page. Example: mode 3
 								// with Parameters[2] = 0 gives true here and false for the
 								// absolute standby entry.
-								if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 3
-									|| Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 1)
+								if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 3
+									|| Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 1)
 							return true;
 							} return false;
 						}
@@ -253,10 +253,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// Mirrors the incremental test, with Parameters[2] at 1. Between them
 							// the two tests cover only the values 0 and 1, so any other value
 							// hides both standby forms.
-							if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_HeizKuehlWerte].Parameters[0].Parameters[2].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_HeizKuehlWerte].Parameters[0].Parameters[2].ParameterValue) == 1)
+							if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_Sollwerte].Parameters[0].Parameters[2].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_Sollwerte].Parameters[0].Parameters[2].ParameterValue) == 1)
 							{
-								if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 3
-									|| Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 1)
+								if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 3
+									|| Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 1)
 							return true;
 							} return false;
 						}
@@ -315,10 +315,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							if (!ParentParameter.Exists) return false;
 							// Same rule as the incremental standby entry: Parameters[2] must be 0,
 							// then the mode must be 1 or 3.
-							if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_HeizKuehlWerte].Parameters[0].Parameters[2].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_HeizKuehlWerte].Parameters[0].Parameters[2].ParameterValue) == 0)
+							if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_Sollwerte].Parameters[0].Parameters[2].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_Sollwerte].Parameters[0].Parameters[2].ParameterValue) == 0)
 							{
-								if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 3
-									|| Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 1)
+								if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 3
+									|| Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 1)
 							return true;
 							} return false;
 						}
@@ -372,10 +372,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							if (!ParentParameter.Exists) return false;
 							// Shown with Parameters[2] at 1, the exact complement of the
 							// incremental night entry for the values 0 and 1.
-							if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_HeizKuehlWerte].Parameters[0].Parameters[2].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_HeizKuehlWerte].Parameters[0].Parameters[2].ParameterValue) == 1)
+							if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_Sollwerte].Parameters[0].Parameters[2].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_Sollwerte].Parameters[0].Parameters[2].ParameterValue) == 1)
 							{
-								if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 3
-									|| Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 1)
+								if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 3
+									|| Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 1)
 							return true;
 							} return false;
 						}
@@ -430,8 +430,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// Unlike the other entries, the frost setpoint depends only on the
 							// mode. It shows whenever the page does, whatever Parameters[2] or
 							// Parameters[3] hold.
-							if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 3
-								|| Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 1)
+							if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 3
+								|| Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 1)
 						return true; else return false;
 						}
 					}

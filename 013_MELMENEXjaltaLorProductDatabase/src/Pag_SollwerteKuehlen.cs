@@ -1,6 +1,6 @@
 /*
  * Describes the cooling setpoint page, shown when the first child of
- * Par_BedienungswerteHeizenKuehlen holds 2 or 3, and builds its six settings on the first read of
+ * Pag_ReglerAllgemein (Par_CF1_Reglerfunktion) holds 2 or 3, and builds its six settings on the first read of
  * Parameters. Value 3 is also accepted by the heating page, so the two pages show together in that
  * mode.
  */
@@ -42,8 +42,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Exists is tested before the value is converted in each half, so a hidden
 						// mode setting gives false instead of being read. Example: value 1 gives
 						// false here while the heating page shows.
-						if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 2
-							|| Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 3)
+						if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 2
+							|| Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 3)
 						return true; else return false;
 					}
 				}

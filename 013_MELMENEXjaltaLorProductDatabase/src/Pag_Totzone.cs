@@ -1,8 +1,8 @@
 /*
  * Describes the dead-zone page and its two settings. The page shows only when the first child of
- * Par_BedienungswerteHeizenKuehlen holds 3, the one value that both the heating and the cooling
+ * Pag_ReglerAllgemein (Par_CF1_Reglerfunktion) holds 3, the one value that both the heating and the cooling
  * page accept. Both settings check the page first. The base dead zone also depends on the
- * Parameters[0].Parameters[3] entry of Par_HeizKuehlWerte, the same entry that governs the base
+ * Parameters[0].Parameters[3] entry of Pag_Sollwerte (Pag_SollwerteAllgemein), the same entry that governs the base
  * heating setpoint, while the minimum dead zone follows the mode alone. Children are built once,
  * on the first read of Parameters.
  */
@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						// Only value 3 shows the page. With 1 or 2 the page is hidden, and so are
 						// both settings, because each child tests ParentParameter.Exists first.
-						if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 3)
+						if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 3)
 						return true; else return false;
 					}
 				}
@@ -101,8 +101,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// with the base heating setpoint, which needs 1 or 2: Parameters[3] =
 							// 0 shows only this entry, 1 shows both, and 2 shows only the heating
 							// one. Any other value hides both.
-							if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_HeizKuehlWerte].Parameters[0].Parameters[3].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_HeizKuehlWerte].Parameters[0].Parameters[3].ParameterValue) == 0
-								|| Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_HeizKuehlWerte].Parameters[0].Parameters[3].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_HeizKuehlWerte].Parameters[0].Parameters[3].ParameterValue) == 1)
+							if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_Sollwerte].Parameters[0].Parameters[3].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_Sollwerte].Parameters[0].Parameters[3].ParameterValue) == 0
+								|| Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_Sollwerte].Parameters[0].Parameters[3].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_Sollwerte].Parameters[0].Parameters[3].ParameterValue) == 1)
 						return true; else return false;
 						}
 					}
@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							if (!ParentParameter.Exists) return false;
 							// The mode test repeats the page's own rule, so this entry shows
 							// exactly when the page does and never depends on Parameters[3].
-							if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Par_BedienungswerteHeizenKuehlen].Parameters[0].ParameterValue) == 3
+							if (Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_RtrEinstellungen.ParameterIndex.Pag_ReglerAllgemein].Parameters[0].ParameterValue) == 3
 								)
 						return true; else return false;
 						}

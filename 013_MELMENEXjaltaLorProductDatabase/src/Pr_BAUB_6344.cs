@@ -11,6 +11,7 @@
 using System;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
+using MELMENEX.jaltaLor.PluginInterface;
 
 namespace MELMENEX.jaltaLor.ProductDatabase {
   public partial class Pr_BAUB_6344:Product {
@@ -226,12 +227,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 #region Eigenschaften
       /// <summary>
-      /// Offers only GUI_Geraeteeinstellungen, so this entry has no inactive choice.
+      /// Offers only the device settings (App_Geraeteeinstellungen_6351), so this entry has no inactive choice.
       /// </summary>
       public override Application[] Applications {
         get {
           if (applications == null) {
-            applications = new Application[] { GUI_Geraeteeinstellungen.Create(this) };
+            applications = new Application[] { App_Geraeteeinstellungen_6351.Create(this) };
           }
           return applications;
         }
@@ -546,7 +547,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             applications =
               new Application[] {
               App_Inaktiv.Create(this),
-              GUI_RtrEinstellungen_6344.Create(this)
+              GUI_RtrEinstellungen.Create(this)
                                 };
           }
           return applications;
