@@ -62,15 +62,12 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
         public Item SelectedAddress { get { return SelNode == null ? null : SelNode.Tag as Item; } }
 
-        /// <summary>Empties the tree and loads the addresses under a new root node.</summary>
+        /// <summary>Empties the tree; the trees then load their addresses under a new root node.</summary>
         public virtual void Initialize()
         {
             ClearSelNodes();
             Nodes.Clear();
             rootNode = null;
-            if (Project == null) return;
-            LoadAddresses(RootNode);
-            RootNode.Expand();
         }
 
         protected virtual TreeNode RootNode
@@ -309,6 +306,14 @@ namespace MELMENEX.jaltaLor.PT2UIControls
     /// <summary>The project's external (ETS) group addresses: main, middle and sub groups.</summary>
     public class ExternalAddresses : GroupAddressesBase
     {
+        public override void Initialize()
+        {
+            base.Initialize();
+            if (Project == null) return;
+            LoadAddresses(RootNode);
+            RootNode.Expand();
+        }
+
         protected override TreeNode RootNode
         {
             get
@@ -339,6 +344,14 @@ namespace MELMENEX.jaltaLor.PT2UIControls
     /// <summary>The project's internal group addresses.</summary>
     public class InternalAddresses : GroupAddressesBase
     {
+        public override void Initialize()
+        {
+            base.Initialize();
+            if (Project == null) return;
+            LoadAddresses(RootNode);
+            RootNode.Expand();
+        }
+
         protected override void LoadAddresses(TreeNode parent)
         {
             foreach (KeyValuePair<ushort, Address> pair in Project.InternalAddresses)
