@@ -212,7 +212,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 		public static void WriteLine(Exception exception)
 		{
 			string redirectionDir = Assembly.GetExecutingAssembly().Location;
-			redirectionDir = redirectionDir.Substring(0, redirectionDir.LastIndexOf("\\"));
+			redirectionDir = Path.GetDirectoryName(redirectionDir);
 			DirectoryInfo di = new DirectoryInfo(redirectionDir);
 			System.IO.FileInfo[] rgFiles = di.GetFiles("*.dll");
 			WriteLine("----------------IT Modul versions:----------------");

@@ -368,8 +368,9 @@ namespace MELMENEX.jaltaLor.PT2MainForm
       /// </summary>
       private void CopyDirectory(DirectoryInfo source, DirectoryInfo target, bool contentsOnly)
       {
-         // One Publish instance serves every GAC registration made in this call.
-         System.EnterpriseServices.Internal.Publish p = new System.EnterpriseServices.Internal.Publish();
+         // The Publish instance is created on the first GAC registration of this call (Mono has
+         // no GAC publisher; there the registration fails and is logged).
+         System.EnterpriseServices.Internal.Publish p = null;
          if (!Directory.Exists(target.FullName))
          {
             Directory.CreateDirectory(target.FullName);
@@ -390,6 +391,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                   {
                      if (File.Exists(targetFile))
                      {
+                        if (p == null) p = new System.EnterpriseServices.Internal.Publish();
                         p.GacInstall(targetFile);
                         Logging.WriteLine(
                                 string.Format("{0} New file \"{1}\" was installed.",
