@@ -615,7 +615,7 @@ namespace JaltaLorApp {
 			{
 				case AppETSGroupLevel.Main:
 				// Root is handled as a main group.
-				case AppETSGroupLevel.None:
+				case AppETSGroupLevel.Root:
 				{
 					try
 					{
@@ -717,7 +717,7 @@ namespace JaltaLorApp {
 				byte[] projectData = null;
 
                 // Reading JaltaLorProject builds the project if this is its first use.
-                this.JaltaLorProject.SaveProjectData(ref projectData);
+                projectData = SerializedProjectData(this.JaltaLorProject);
 				projectLength = (uint)projectData.Length;
 
 				int length = 0;
@@ -1228,7 +1228,7 @@ namespace JaltaLorApp {
 		{
 			if (this.project == null)
 				return null;
-			foreach (Room room in this.project.Rooms)
+			foreach (Room room in this.ppRootRooms)
 			{
 				if (room.ID.Equals(guid))
 					return room;
@@ -1240,7 +1240,7 @@ namespace JaltaLorApp {
 		{
 			if (this.project == null)
 				return null;
-			foreach (PPFunction func in this.project.Functions)
+			foreach (PPFunction func in this.ppRootFunctions)
 			{
 				if (func.ID.Equals(guid))
 					return func;
@@ -1610,7 +1610,7 @@ namespace JaltaLorApp {
 
 					oDevice.CultureName = new System.Globalization.CultureInfo(HostApplication.languageID).Name;
 
-					oDevice.AddressLevel = (MELMENEX.jaltaLor.PDBEnums.AddressLevel)this.addressLevel;
+					oDevice.AddressLevel = (Address.Level)this.addressLevel;
 					// PowerProject always gets PL; only ETS uses the value from MediumType.
 					oDevice.MediaType = (MELMENEX.jaltaLor.PDBEnums.MediaType)(isEts ? this.mediumType : (short)MELMENEX.jaltaLor.PDBEnums.MediaType.PL_132);
 					MELMENEX.jaltaLor.PT2Logic.OuterDevice.ManufacturerID = (ushort)imageDataInfo.ManufacturerID;
@@ -1636,15 +1636,11 @@ namespace JaltaLorApp {
 					if(this.jaltaLorImage != null)
 						oDevice.SetImageData(this.jaltaLorImage);
 
-					// ETS always uses the default view; PowerProject uses the view from
-					// PPRoomView.
-					oDevice.AddressViewType = isEts ? (MELMENEX.jaltaLor.PDBEnums.RoomView)HostApplication.RoomView.DefaultView : (MELMENEX.jaltaLor.PDBEnums.RoomView)this.roomView;
-
 					oDevice.MaxObjectTableSize = (uint)this.maxObjectTableSize;
 					oDevice.DeviceName = this.deviceName;
 					oDevice.PDBBaggagePath = this.sourcePDBPath;
 
-                    this.project = MELMENEX.jaltaLor.PT2Logic.Project.Create(oDevice, isEts ? (MELMENEX.jaltaLor.PT2Logic.IHostApplication)new GeneralLogicETSHostApplication(this) : (MELMENEX.jaltaLor.PT2Logic.IHostApplication)new GeneralLogicPPHostApplication(this));
+                    this.project = MELMENEX.jaltaLor.PT2Logic.Project.Create(oDevice, isEts ? (MELMENEX.jaltaLor.PT2Logic.IETS)new GeneralLogicETSHostApplication(this) : (MELMENEX.jaltaLor.PT2Logic.IETS)new GeneralLogicPPHostApplication(this));
 					// Without stored project data, the project is marked changed so that its data
 					// gets saved.
 					if (this.projectData == null)
@@ -1661,8 +1657,8 @@ namespace JaltaLorApp {
 					if (!isEts && this.type == StartType.download)
 					{
 						//force calling because the function and room and not created when load from host
-						PPFunction[] func = this.project.Functions;
-						Room[] rooms = this.project.Rooms;
+						PPFunction[] func = this.ppRootFunctions.ToArray();
+						Room[] rooms = this.ppRootRooms.ToArray();
 
 						oDevice.InstallationPlace = this.installationPlace;
 						oDevice.ActualRoomName = this.actualRoom;
@@ -1843,13 +1839,12 @@ namespace JaltaLorApp {
 				{
 					if (grp.number == address.Number)
 					{
-                        // The item's SizeInBits is cast to ObjectType and converted by
-                        // CommunicationObject.GetSize before it is compared with the host's stored
-                        // size.
-                        if (((short)grp.sizeOrType == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits)) || (int)grp.sizeOrType == -1)
+                        // The host's stored size is converted to bits and compared with the
+                        // item's SizeInBits.
+                        if ((this.SizeInBits(grp.sizeOrType) == address.SizeInBits) || (int)grp.sizeOrType == -1)
 						{
 							result = true;
-                            if (((short)grp.sizeOrType == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits)) || (int)grp.sizeOrType == -1)
+                            if ((this.SizeInBits(grp.sizeOrType) == address.SizeInBits) || (int)grp.sizeOrType == -1)
 							{
 								address.Status = AddressStatus.Compatible;
 								if (grp.number != address.Number)
@@ -1930,10 +1925,10 @@ namespace JaltaLorApp {
 						{
 							// An item matches by GUID, or by number with a compatible size. A
 							// stored size of -1 is compatible with any item.
-							if (grp.guid == address.ID || (grp.number == address.Number && (((short)grp.sizeOrType == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits)) || (int)grp.sizeOrType == -1)))
+							if (grp.guid == address.ID || (grp.number == address.Number && ((this.SizeInBits(grp.sizeOrType) == address.SizeInBits) || (int)grp.sizeOrType == -1)))
 							{
 								result = true;
-								if (((short)grp.sizeOrType == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits)) || (int)grp.sizeOrType == -1)
+								if ((this.SizeInBits(grp.sizeOrType) == address.SizeInBits) || (int)grp.sizeOrType == -1)
 								{
 									address.Status = AddressStatus.Compatible;
 									// Statuses build up: compatible, then addressChanged, then
@@ -1980,7 +1975,7 @@ namespace JaltaLorApp {
 						HostApplication.HostAssociation hostAssociation = this.AssociationByAddressGuid(address.ID);
 						if (hostAssociation != null)
 						{
-                            if ((short)hostAssociation.objectTypeOrSize == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits))
+                            if (this.SizeInBits((ObjectSize)hostAssociation.objectTypeOrSize) == address.SizeInBits)
 							{
 								address.Status = AddressStatus.Compatible;
 								if (hostAssociation.number != address.Number)
@@ -2025,10 +2020,10 @@ namespace JaltaLorApp {
 							// PowerProject actions store an object type, so both sides are
 							// converted to sizes before comparison. A stored Unknown type matches
 							// any size.
-							if (grp.ID == address.ID || (grp.Number == address.Number && (((short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize(grp.ObjectType) == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits)) || grp.ObjectType == ObjectType.Unknown)))
+							if (grp.ID == address.ID || (grp.Number == address.Number && ((this.SizeInBits(MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize(grp.ObjectType)) == address.SizeInBits) || grp.ObjectType == ObjectType.Unknown)))
 							{
 								result = true;
-								if ((short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize(grp.ObjectType) == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)address.SizeInBits) || grp.ObjectType == ObjectType.Unknown)
+								if (this.SizeInBits(MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize(grp.ObjectType)) == address.SizeInBits || grp.ObjectType == ObjectType.Unknown)
 								{
 									address.Status = AddressStatus.Compatible;
 									if(grp.Number != address.Number)
@@ -2086,7 +2081,7 @@ namespace JaltaLorApp {
 			HostApplication.HostAssociation hostAssociation = this.AssociationByAddressAndType(addItem.ID, addItem.Number, addItem.SizeInBits);
 			if (hostAssociation != null)
 			{
-                if ((this.hostApp == HostProgramm.POWERPROJECT && (short)this.PPObjectSize((PPObjectType)hostAssociation.objectTypeOrSize) == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)addItem.SizeInBits)) || (this.hostApp == HostProgramm.ETS3 && (short)hostAssociation.objectTypeOrSize == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)addItem.SizeInBits)))
+                if ((this.hostApp == HostProgramm.POWERPROJECT && this.SizeInBits(this.PPObjectSize((PPObjectType)hostAssociation.objectTypeOrSize)) == addItem.SizeInBits) || (this.hostApp == HostProgramm.ETS3 && this.SizeInBits((ObjectSize)hostAssociation.objectTypeOrSize) == addItem.SizeInBits))
 				{
 					addItem.Status = AddressStatus.Compatible;
 					if (hostAssociation.number != addItem.Number)
@@ -2143,9 +2138,9 @@ namespace JaltaLorApp {
 				return hSAddress;
 			foreach(HostApplication.HostAssociation hostAssociation in this.AllHostAssociations)
 			{
-				if (this.hostApp == HostProgramm.POWERPROJECT && hostAssociation.number == number && (short)this.PPObjectSize((PPObjectType)hostAssociation.objectTypeOrSize) == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)sizeInBits))
+				if (this.hostApp == HostProgramm.POWERPROJECT && hostAssociation.number == number && this.SizeInBits(this.PPObjectSize((PPObjectType)hostAssociation.objectTypeOrSize)) == sizeInBits)
 					return hostAssociation;
-				if (this.hostApp == HostProgramm.ETS3 && hostAssociation.number == number && (short)hostAssociation.objectTypeOrSize == (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize((MELMENEX.jaltaLor.PDBEnums.ObjectType)(int)sizeInBits))
+				if (this.hostApp == HostProgramm.ETS3 && hostAssociation.number == number && this.SizeInBits((ObjectSize)hostAssociation.objectTypeOrSize) == sizeInBits)
 					return hostAssociation;
 			}
 			return null;
@@ -2551,7 +2546,7 @@ namespace JaltaLorApp {
 				mainFormThread = null;
 				mainForm = null;
 				Trace.Assert(false, "MainFormThread", exc.Message);
-				Application.Exit();
+				System.Windows.Forms.Application.Exit();
                 HostApplication.appHostApplication = null;
 				throw exc;
 			}
@@ -2626,7 +2621,7 @@ namespace JaltaLorApp {
 			{
 				mainFormThread = null;
 				mainForm = null;
-				Application.Exit();
+				System.Windows.Forms.Application.Exit();
                 appHostApplication = null;
 			}
 		}
@@ -3219,7 +3214,7 @@ namespace JaltaLorApp {
 			if (appHostApplication != null)
 			{
 				appHostApplication = null;
-				Application.Exit();
+				System.Windows.Forms.Application.Exit();
 			}
 		}
 
@@ -3238,7 +3233,7 @@ namespace JaltaLorApp {
 			uint imageLength = (uint)(imageBytes == null ? 0 : imageBytes.Length), projectLength;
 			byte[] projectData = null;
 
-            this.project.SaveProjectData(ref projectData);
+            projectData = SerializedProjectData(this.project);
 			projectLength = (uint)projectData.Length;
 
 			int length = 0;
@@ -3259,6 +3254,19 @@ namespace JaltaLorApp {
 				binWriter.Write(projectData);
 			}
 			return buffer;
+		}
+
+		/// <summary>
+		/// The project serialized as the logic's SaveProjectData hands it to the host.
+		/// </summary>
+		private static byte[] SerializedProjectData(MELMENEX.jaltaLor.PT2Logic.Project project)
+		{
+			using (MemoryStream ms = new MemoryStream())
+			{
+				project.ProjectDataChanged = false;
+				new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter(null, new System.Runtime.Serialization.StreamingContext(System.Runtime.Serialization.StreamingContextStates.Persistence)).Serialize(ms, project);
+				return ms.ToArray();
+			}
 		}
 
 		/// <summary>
