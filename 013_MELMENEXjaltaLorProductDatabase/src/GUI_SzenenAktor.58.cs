@@ -83,11 +83,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 (ulong)255,
 						 (byte)0,
 						 (object)0,
-						 (ParameterType)4,
+						 ParameterType.V_CONST,
 						 Var_Wert_Szene10_AktorA_1Byte0_255.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1104,
+						 (int)(uint)1104,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_1Byte0_255");
 				}
 
@@ -166,11 +166,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 (ulong)65535,
 						 (byte)0,
 						 (object)0,
-						 (ParameterType)4,
+						 ParameterType.V_CONST,
 						 Var_Wert_Szene10_AktorA_2ByteUnsigned.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1105,
+						 (int)(uint)1105,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_2ByteUnsigned");
 				}
 
@@ -232,11 +232,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 (ulong)65535,
 						 (byte)0,
 						 (object)0,
-						 (ParameterType)6,
+						 ParameterType.DPT,
 						 Var_Wert_Szene10_AktorA_TempRel.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1106,
+						 (int)(uint)1106,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_TempRel");
 				}
 
@@ -300,11 +300,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 (ulong)65535,
 						 (byte)0,
 						 (object)20,
-						 (ParameterType)6,
+						 ParameterType.DPT,
 						 Var_Wert_Szene10_AktorA_TempAbs.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1107,
+						 (int)(uint)1107,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorA_TempAbs");
 				}
 
@@ -365,11 +365,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							(ulong)2,
 							(byte)1,
 							(object)0,
-							(ParameterType)1,
+							ParameterType.ENUM,
 							Var_AktorB_Szene10.Create(),
 							(byte)0,
 							true,
-							(uint)1021,
+							(int)(uint)1021,
 							 "Text_AktorgruppeB", "hlpTxt$GUI_SzenenAktor$Par_AktorB_Szene10"
 						);
 				}
@@ -442,11 +442,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 (ulong)1,
 						 (byte)0,
 						 (object)1,
-						 (ParameterType)1,
+						 ParameterType.ENUM,
 						 Var_Wert_Szene10_AktorB_Schalten.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1111,
+						 (int)(uint)1111,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorB_Schalten");
 				}
 
@@ -513,11 +513,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 (ulong)1,
 						 (byte)0,
 						 (object)0,
-						 (ParameterType)1,
+						 ParameterType.ENUM,
 						 Var_Wert_Szene10_AktorB_Jalousie.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1112,
+						 (int)(uint)1112,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorB_Jalousie");
 				}
 
@@ -582,11 +582,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 (ulong)255,
 						 (byte)0,
 						 (object)0,
-						 (ParameterType)4,
+						 ParameterType.V_CONST,
 						 Var_Wert_Szene10_AktorB_1ByteProzent.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1113,
+						 (int)(uint)1113,
                         "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorB_1ByteProzent");
 				}
 
@@ -650,11 +650,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 (ulong)255,
 						 (byte)0,
 						 (object)0,
-						 (ParameterType)4,
+						 ParameterType.V_CONST,
 						 Var_Wert_Szene10_AktorB_1Byte0_255.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1114,
+						 (int)(uint)1114,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorB_1Byte0_255");
 				}
 
@@ -716,11 +716,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 (ulong)65535,
 						 (byte)0,
 						 (object)0,
-						 (ParameterType)4,
+						 ParameterType.V_CONST,
 						 Var_Wert_Szene10_AktorB_2ByteUnsigned.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1115,
+						 (int)(uint)1115,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorB_2ByteUnsigned");
 				}
 
@@ -779,11 +779,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 (ulong)65535,
 						 (byte)0,
 						 (object)0,
-						 (ParameterType)6,
+						 ParameterType.DPT,
 						 Var_Wert_Szene10_AktorB_TempRel.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1116,
+						 (int)(uint)1116,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorB_TempRel");
 				}
 
@@ -843,11 +843,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 (ulong)65535,
 						 (byte)0,
 						 (object)20,
-						 (ParameterType)6,
+						 ParameterType.DPT,
 						 Var_Wert_Szene10_AktorB_TempAbs.Create(),
 						 (byte)0,
 						 true,
-						 (uint)1117,
+						 (int)(uint)1117,
                         "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene10_AktorB_TempAbs");
 				}
 

@@ -12,14 +12,14 @@ using MELMENEX.jaltaLor.ProductData;
         private Sub_SoloSensorKomf_4()
         {
             this.Initialize(
-                dalPath: null,
-                sort: 0,
-                articleNumber: null,
-                dalHeight: 0,
-                algorithmId: 0,
-                algorithmVersion: 0,
-                description: "Text_soloKomfortTastsensor4fach",
-                bmp: null);
+                null,
+                0,
+                null,
+                0,
+                0,
+                0,
+                "Text_soloKomfortTastsensor4fach",
+                null);
         }
 
         public static Sub_SoloSensorKomf_4 Create()
@@ -53,8 +53,8 @@ using MELMENEX.jaltaLor.ProductData;
     				// Addresses 190 and 62 match those of the standard sensor's parts.
     				this.subSystems = new SubSystem[]
     				{
-    					new SubSystem(190, p1, null, "Text_Bedienelement", null, AreaType.principal),
-    					new SubSystem(62, p2, null, "Text_UP_Einsatz", null, AreaType.u_P)
+    					new SubSystem(190, p1, null, "Text_Bedienelement", null, AreaType.Standard),
+    					new SubSystem(62, p2, null, "Text_UP_Einsatz", null, AreaType.Bau)
     				};
                 }
 
