@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// first.
 					this.products = new Product[]
 					{
-						Sub_Mul_Inaktiv.Create(),
+						PrLst_Inaktiv_Sensor.Create(),
 						Sub_SoloSensorKomf_1.Create(),
 						Sub_SoloSensorKomf_2.Create(),
 						Sub_SoloSensorKomf_4.Create(),

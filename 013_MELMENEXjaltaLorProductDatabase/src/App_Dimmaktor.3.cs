@@ -811,9 +811,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter									= parameter;
 
-					// Var_DS_OFF_3_Zeit here resolves to the class nested inside
-					// Par_DS_OFF_4_Zeit, which C# name lookup finds first, not the one nested in
-					// Par_DS_OFF_3_Zeit.
 					Initialize(137,						//Id
 							AddressAttribute.None,		//AddressAttribute
 							2,						//ParameterShift
@@ -821,7 +818,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							0,						//IntraObjectAddress
 							1,					//Default
 							ParameterType.V_CONST, //ParameterType
-							Var_DS_OFF_3_Zeit.Create(), //VariableInterface
+							Var_DS_OFF_4_Zeit.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche
 							133,						//ControlId
@@ -856,18 +853,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					}
 				}
 
-				public partial class Var_DS_OFF_3_Zeit : VariableUnSigned
+				public partial class Var_DS_OFF_4_Zeit : VariableUnSigned
 				{
 					/// <summary>
 					/// A private constructor with the same 0–6000 bounds and Factor 10 as the other
 					/// time variables; the class is declared partial.
 					/// </summary>
-					private Var_DS_OFF_3_Zeit()
+					private Var_DS_OFF_4_Zeit()
 					{
 						Initialize(0, 6000);
 						Factor = 10;
 					}
-				} // end of class Var_DS_OFF_3_Zeit
+				} // end of class Var_DS_OFF_4_Zeit
 			} // end of class Par_DS_OFF_4_Zeit
 
 		} // end of class Pag_Dimmingspeed_SwitchOff

@@ -25,15 +25,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				public partial class Par_DS_OFF_4_Zeit : Parameter
 				{
-					public partial class Var_DS_OFF_3_Zeit : VariableUnSigned
+					public partial class Var_DS_OFF_4_Zeit : VariableUnSigned
 					{
 						/// <summary>
 						/// Returns a new instance on every call; nothing is cached or shared
 						/// between parameters.
 						/// </summary>
-						public static Var_DS_OFF_3_Zeit Create()
+						public static Var_DS_OFF_4_Zeit Create()
 						{
-							return new Var_DS_OFF_3_Zeit();
+							return new Var_DS_OFF_4_Zeit();
 						}
 					}
 				}
