@@ -25,12 +25,32 @@ public class PT2LogicTests
 			AddressLevel = Address.Level.Three, MaxObjectTableSize = 4096 };
 	}
 
+	// A new project for the device with a product chosen for it, as the user picks it from the option lists:
+	// a one-gang base with a plain end strip. The host marks the load complete once it has handed over the
+	// project.
 	static Project NewProject(EtsHostDouble host)
 	{
 		UndoManager.Reset();
 		Project p = Project.Create(NewDevice(), host);
 		UndoManager.Project = p;
+		Project.LoadCompleted = true;
+		Device device = p.ProjectedDevices[0];
+		Select(device, "Text_Grundtraeger1fach");
+		Select(device.AttachedDevice.SubSystems[0], "Text_AbschlussleisteohneFunktion");
 		return p;
+	}
+
+	// ... with a staircase light in the general functions' channel.
+	static Project NewProjectWithApplication(EtsHostDouble host)
+	{
+		Project p = NewProject(host);
+		Select(p.ProjectedDevices[1].Channels[0], "Text_Treppenhauslicht");
+		return p;
+	}
+
+	static void Select(Item item, string option)
+	{
+		Assert.True(item.AttachOption((ushort)Array.IndexOf(item.GetOptionList(), option)));
 	}
 
 	// The device tree as the views walk it: selected product, sub-areas, device list, channels.
@@ -50,8 +70,13 @@ public class PT2LogicTests
 
 	static EnumParameter FirstEnumParameter(Project p)
 	{
-		return AllChannels(p).SelectMany(c => c.Application.Parameters).OfType<EnumParameter>()
-			.First(e => e.Exists && e.GetOptionList().Length > 1);
+		return AllChannels(p).SelectMany(c => WithChildren(c.Application.Parameters)).OfType<EnumParameter>()
+			.First(e => e.Exists && e.Visible && e.GetOptionList().Length > 1);
+	}
+
+	static IEnumerable<Parameter> WithChildren(IEnumerable<Parameter> parameters)
+	{
+		return parameters.SelectMany(p => new[] { p }.Concat(WithChildren(p.Parameters)));
 	}
 
 	static MELMENEX.jaltaLor.PT2Logic.CommunicationObject FirstObject(Project p)
@@ -62,7 +87,7 @@ public class PT2LogicTests
 	[Fact]
 	public void CreatesAProjectForADeviceAndReadsItsTree()
 	{
-		Project p = NewProject(new EtsHostDouble());
+		Project p = NewProjectWithApplication(new EtsHostDouble());
 		Assert.NotEmpty(p.ProjectedDevices);
 		Channel[] channels = AllChannels(p);
 		Assert.NotEmpty(channels);
@@ -72,7 +97,7 @@ public class PT2LogicTests
 	[Fact]
 	public void ChangesAParameterAndUndoesIt()
 	{
-		Project p = NewProject(new EtsHostDouble());
+		Project p = NewProjectWithApplication(new EtsHostDouble());
 		Project restored = null;
 		p.UndoProject += delegate(Project old) { Project.Create(old.OuterDevice, np => restored = np, StreamingContextStates.Clone); };
 		EnumParameter e = FirstEnumParameter(p);
@@ -101,7 +126,7 @@ public class PT2LogicTests
 	public void AddsAGroupAddressAndAnAssociationAndSavesThemThroughTheHost()
 	{
 		EtsHostDouble host = new EtsHostDouble();
-		Project p = NewProject(host);
+		Project p = NewProjectWithApplication(host);
 		ETSAddress group = NewGroupAddress(p);
 		Assert.NotNull(FirstObject(p).Drop(new Address(group), DropAction.Associate, true));
 
@@ -127,8 +152,10 @@ public class PT2LogicTests
 	[Fact]
 	public void SavesAndOpensAProjectFile()
 	{
-		Project p = NewProject(new EtsHostDouble());
-		FirstEnumParameter(p).Value = 1;
+		Project p = NewProjectWithApplication(new EtsHostDouble());
+		EnumParameter e = FirstEnumParameter(p);
+		long value = e.Value == 0 ? 1 : 0;
+		e.Value = value;
 		FirstObject(p).Drop(new Address(NewGroupAddress(p)), DropAction.Associate, true);
 		string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pt2");
 		p.Save(path);
@@ -137,7 +164,7 @@ public class PT2LogicTests
 		Project.Create(path, NewDevice(), host, true, np => opened = np);
 		File.Delete(path);
 		Assert.Equal(AllChannels(p).Length, AllChannels(opened).Length);
-		Assert.Equal(1, FirstEnumParameter(opened).Value);
+		Assert.Equal(value, FirstEnumParameter(opened).Value);
 		// The host checks the sizes of the opened project's addresses: a 1-bit address has size 1.
 		Assert.Equal(1, Assert.Single(host.CheckedAddresses).SizeInBits);
 	}

@@ -277,9 +277,9 @@ namespace MELMENEX.jaltaLor.PT2Logic
       /// <summary>
       /// Realigns a deserialized collection with the collection of the current product database:
       /// the definitions for the parent type and object kind remove entries at their old positions
-      /// (Removed) and create entries at their new positions (Added); entries the database now has
-      /// beyond the saved ones are created, saved entries beyond the database's are removed. The
-      /// remove delegate may be null.
+      /// (Removed) and create entries at their new positions (Added). Without definitions the saved
+      /// entries stay as they are (a special product saves more channels than its database lists).
+      /// The remove delegate may be null.
       /// </summary>
       public static void UpdateCollection<T, P>(string parentTypeName, ChangedObjectType objectType,
                                                 ref T[] serialized, P[] productDatabaseObjects,
@@ -313,14 +313,6 @@ namespace MELMENEX.jaltaLor.PT2Logic
                   }
                }
             }
-         }
-         while (list.Count < productDatabaseObjects.Length)
-         {
-            list.Add(CreateAt(productDatabaseObjects, list.Count, parentTypeName, objectType, create));
-         }
-         while (list.Count > productDatabaseObjects.Length)
-         {
-            RemoveAt(list, list.Count - 1, parentTypeName, objectType, remove);
          }
          serialized = list.ToArray();
       }
