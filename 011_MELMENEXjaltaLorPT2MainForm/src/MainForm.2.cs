@@ -13,9 +13,9 @@ namespace MELMENEX.jaltaLor.PT2MainForm
     public partial class MainForm
     {
         /// <summary>
-        /// Attaches each plugin item under menu and records it in PluginMenuItems keyed by
-        /// deviceID. A null items array adds nothing, and menu is only dereferenced once at least
-        /// one item exists.
+        /// Attaches each plugin item under menu and records the first one in PluginMenuItems keyed
+        /// by deviceID (the map holds one item per key). A null items array adds nothing, and menu
+        /// is only dereferenced once at least one item exists.
         /// </summary>
         private void AddToMenu(System.Guid deviceID, System.Windows.Forms.ToolStripMenuItem menu, System.Windows.Forms.ToolStripMenuItem[] items)
         {
@@ -26,7 +26,8 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                 menu.DropDownItems.Add(item);
                 // The item is registered after it has been added to the drop-down, so each
                 // recorded entry refers to an item already visible in the menu.
-                PluginMenuItems.Add(deviceID, item);
+                if (!PluginMenuItems.ContainsKey(deviceID))
+                    PluginMenuItems.Add(deviceID, item);
                 // The identifier string fills placeholder {0}, so the logged line starts with it,
                 // followed by the item and menu names.
                 MELMENEX.jaltaLor.PT2Logic.Logging.WriteLine(string.Format("{0}Plugin menu item {1} added to main menu item {2}.", "{3305BBB1-3FD1-41c5-8242-C8957350E469}", item.Name, menu.Name));
