@@ -1,0 +1,175 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using MELMENEX.jaltaLor.PT2Logic;
+using MELMENEX.jaltaLor.PT2MainForm;
+using Xunit;
+using WinForms = System.Windows.Forms;
+
+/// <summary>The main form (011) as the ETS plugin opens it, over a device of the product database.</summary>
+public class PT2MainFormTests
+{
+	const int DatabaseCode = 1;
+	const string ProductType = "SoloTasterStandard";
+
+	[Fact]
+	public void FormLoadsAndShowsTheDeviceTree()
+	{
+		WithForm((form, host) =>
+		{
+			var devicesView = Field<DevicesView>(form, "deviceView");
+			Assert.False(devicesView.IsHidden);
+			Assert.True(devicesView.functionTree.RowsCount > 0);
+		});
+	}
+
+	[Fact(Skip = "Waits for the product database: attaching a product or application throws in 012/PDB (ObjectType.Unknown in CommunicationObject.GetSize, unparsable defaults)")]
+	public void SelectingAChannelFillsTheParameterView()
+	{
+		WithForm((form, host) =>
+		{
+			form.Project.OnSelectionChanged(ChannelOfFirstProduct(form.Project), new SelectionChangedEventArgs(null));
+			Pump();
+			Assert.True(Field<ParameterView>(form, "parameterView").parameterTree.RowsCount > 0);
+		});
+	}
+
+	[Fact(Skip = "Waits for the product database: attaching a product or application throws in 012/PDB (ObjectType.Unknown in CommunicationObject.GetSize, unparsable defaults)")]
+	public void UndoRestoresAChangedParameter()
+	{
+		WithForm((form, host) =>
+		{
+			int index;
+			Parameter parameter = OptionParameter(ChannelOfFirstProduct(form.Project), out index);
+			ushort before = parameter.OptionIndex;
+			parameter.AttachOption((ushort)(before == 0 ? 1 : 0));
+			Pump();
+			Field<WinForms.ToolStripMenuItem>(form, "MenuItemEditUndo").PerformClick();
+			Pump();
+			Assert.Equal(before, FirstChannel(form.Project).Application.Parameters[index].OptionIndex);
+		});
+	}
+
+	[Fact(Skip = "Waits for the product database: attaching a product or application throws in 012/PDB (ObjectType.Unknown in CommunicationObject.GetSize, unparsable defaults)")]
+	public void ClosingAfterAChangeHandsTheProjectToTheHost()
+	{
+		WithForm((form, host) =>
+		{
+			int index;
+			Parameter parameter = OptionParameter(ChannelOfFirstProduct(form.Project), out index);
+			host.SavedBlob = null;
+			parameter.AttachOption((ushort)(parameter.OptionIndex == 0 ? 1 : 0));
+			form.Close();
+			Pump();
+			Assert.NotNull(host.SavedBlob);
+		});
+	}
+
+	/// <summary>Opens the form the way the ETS plugin does, runs the job on the form's thread, then closes it.</summary>
+	static void WithForm(Action<MainForm, EtsHostDouble> job)
+	{
+		Exception error = null;
+		var thread = new Thread(() =>
+		{
+			try
+			{
+				string dir = Path.GetDirectoryName(typeof(MainForm).Assembly.Location);
+				// What the installation provides: the plugin folder and the folder for saved projects.
+				Directory.CreateDirectory(Path.Combine(dir, "Plugin", "ToolPlugins"));
+				Directory.CreateDirectory(Utility.CommonProjectPath(JaltaLorSubDirectories.SavedProjects, null));
+				File.Delete(Path.Combine(dir, "PowerTool2.config"));
+				// The program's own default: changes go to the host while the form runs.
+				using (var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\BelveRix Elektro\Power-Tool"))
+					key.SetValue("CopyOnTheFly", 1);
+
+				var host = new EtsHostDouble();
+				var device = new OuterDevice();
+				device.Code = DatabaseCode;
+				device.ProductType = ProductType;
+				device.AddressLevel = Address.Level.Three;
+				device.PhysicalAddress = 0x110A;
+				device.CultureName = "en";
+				device.MaxObjectTableSize = 255;
+				device.DeviceName = "Device";
+				Project project = Project.Create(device, host);
+				var form = new MainForm();
+				form.Project = project;
+				form.PreLoadPhase = true;
+				project.PostDeserialize();
+				form.PreLoadPhase = false;
+				form.HostProjectName = "Project";
+				form.OrderNumber = "EX-1000";
+				form.HostDeviceAddress = "1.1.10";
+				form.Show();
+				Pump();
+				job(form, host);
+				if (!form.IsDisposed)
+				{
+					form.Project.ProjectDataChanged = false;
+					form.Close();
+				}
+			}
+			catch (Exception e)
+			{
+				error = e;
+			}
+		});
+		thread.SetApartmentState(ApartmentState.STA);
+		thread.Start();
+		thread.Join();
+		if (error != null)
+			throw new Exception(error.Message, error);
+	}
+
+	static void Pump()
+	{
+		for (int i = 0; i < 10; i++)
+		{
+			WinForms.Application.DoEvents();
+			Thread.Sleep(20);
+		}
+	}
+
+	static T Field<T>(object owner, string name)
+	{
+		return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+	}
+
+	/// <summary>Chooses the first product of the device's option list (option 0 is the inactive one), as the device tree's option box does.</summary>
+	static Channel ChannelOfFirstProduct(Project project)
+	{
+		project.ProjectedDevices[0].AttachOption(1);
+		Pump();
+		return FirstChannel(project);
+	}
+
+	static Channel FirstChannel(Project project)
+	{
+		return FirstChannel(project.ProjectedDevices[0].AttachedDevice);
+	}
+
+	static Channel FirstChannel(Device device)
+	{
+		if (device.Channels.Length > 0)
+			return device.Channels[0];
+		foreach (Device part in device.Devices)
+		{
+			Channel channel = FirstChannel(part);
+			if (channel != null)
+				return channel;
+		}
+		return null;
+	}
+
+	static Parameter OptionParameter(Channel channel, out int index)
+	{
+		Parameter[] parameters = channel.Application.Parameters;
+		for (index = 0; index < parameters.Length; index++)
+		{
+			if (parameters[index].Visible && parameters[index].GetOptionList().Length > 1)
+				return parameters[index];
+		}
+		throw new InvalidOperationException("no parameter with options");
+	}
+}
