@@ -5,6 +5,17 @@ using JaltaLorHost;
 using MELMENEX.jaltaLor.PT2Logic;
 using Xunit;
 
+/// <summary>Runs only where a product database is built into the run folder (Products/*.dll): a project needs one.</summary>
+public class NeedsProductDatabaseFact : FactAttribute
+{
+	public NeedsProductDatabaseFact()
+	{
+		string products = Path.Combine(Utility.CurrentDirectory, "Products");
+		if (!Directory.Exists(products) || Directory.GetFiles(products, "*.dll").Length == 0)
+			Skip = "no product database in " + products;
+	}
+}
+
 /// <summary>003's HostApplication run by the stand-in host (stubs/JaltaLorHost) over its example input.</summary>
 [Collection("Forms")]
 public class JaltaLorAppTests
@@ -17,7 +28,7 @@ public class JaltaLorAppTests
 		return session;
 	}
 
-	[Fact]
+	[NeedsProductDatabaseFact]
 	public void SettingsAndShowDialogBuildTheProject()
 	{
 		Session session = Run();
@@ -28,7 +39,7 @@ public class JaltaLorAppTests
 		Assert.Equal("EX-1000/01/1.1.10", UserStandIn.ClosedTitle);
 	}
 
-	[Fact]
+	[NeedsProductDatabaseFact]
 	public void SavingWritesTheBlobAndTheAssociationsBack()
 	{
 		Session session = Run();
@@ -36,7 +47,7 @@ public class JaltaLorAppTests
 		Assert.Contains(session.Written, line => line.StartsWith("DeleteAssociation 1/1/1") || line.StartsWith("AddAssociation"));
 	}
 
-	[Fact]
+	[NeedsProductDatabaseFact]
 	public void JaltaLorImageReturnsTheImage()
 	{
 		Session session = Run();
