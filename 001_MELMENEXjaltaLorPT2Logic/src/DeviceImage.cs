@@ -1401,7 +1401,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
             // CodeBase is a URI, so it goes through Uri.LocalPath to get a file-system path before
             // taking its directory.
             Uri uri = new Uri(Assembly.GetExecutingAssembly().CodeBase);
-            string outputImagePath = string.Format("{0}\\BCU_{1:X4}_{2}.txt",
+            string outputImagePath = string.Format("{0}/BCU_{1:X4}_{2}.txt",
                 Path.GetDirectoryName(uri.LocalPath),
                 project.OuterDevice.PhysicalAddress,
                 name);

@@ -27,19 +27,19 @@ namespace MELMENEX.jaltaLor.PT2Logic {
       get {
         // This folder sits one level inside Products, so paths built from Products and ProductInfo
         // overlap.
-        return "Products\\ProductInfo";
+        return "Products/ProductInfo";
       }
     }
   
     public static string MacroApplications {
       get {
-        return "Plugin\\MacroApplications";
+        return "Plugin/MacroApplications";
       }
     }
     
     public static string UIPlugins {
       get {
-        return "Plugin\\UI";
+        return "Plugin/UI";
       }
     }
     
@@ -51,7 +51,7 @@ namespace MELMENEX.jaltaLor.PT2Logic {
 
     public static string ToolPlugins {
       get {
-        return "Plugin\\ToolPlugins";
+        return "Plugin/ToolPlugins";
       }
     }
 
@@ -79,7 +79,7 @@ namespace MELMENEX.jaltaLor.PT2Logic {
     }
     public static string Updates {
       get {
-        return "Updates\\PowerTool";
+        return "Updates/PowerTool";
       }
     }
   }

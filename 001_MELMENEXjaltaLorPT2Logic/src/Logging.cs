@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 			{
 				if( logFileName == null )
 				{
-					logFileName = string.Format( "{0}\\{1}.log", Utility.CurrentDirectory, ProjectName );
+					logFileName = string.Format( "{0}/{1}.log", Utility.CurrentDirectory, ProjectName );
 				}
 				return logFileName;
 			}

@@ -889,7 +889,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
         /// </summary>
         private void OnRestore(object sender, System.EventArgs e)
         {
-            string fileName = string.Format(@"{0}\{1}_{2}_{3}.bak", Path.GetTempPath(),
+            string fileName = string.Format(@"{0}/{1}_{2}_{3}.bak", Path.GetTempPath(),
                  ReplacePoorChars(HostProjectName), OrderNumber, HostDeviceAddress);
             if (!System.IO.File.Exists(fileName))
                 return;                                             // here is no savefile available

@@ -637,7 +637,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
     private void InitHelpProvider()
     {
       onLineHelpProvider = new HelpProvider();
-      onLineHelpProvider.HelpNamespace = string.Format(@"{0}\{1}\PowerToolHelp.{2}.chm", 
+      onLineHelpProvider.HelpNamespace = string.Format(@"{0}/{1}/PowerToolHelp.{2}.chm", 
       MELMENEX.jaltaLor.PT2Logic.Utility.CurrentDirectory, MELMENEX.jaltaLor.PT2Logic.JaltaLorSubDirectories.Help, Project.CultureName);
       onLineHelpProvider.SetShowHelp(this, true);
     }

@@ -329,7 +329,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 
 			try
 			{
-				string filename = string.Format(@"{0}\{1}_{2}_{3}.bak", Path.GetTempPath(), ReplacePoorChars(HostProjectName), OrderNumber, HostDeviceAddress);
+				string filename = string.Format(@"{0}/{1}_{2}_{3}.bak", Path.GetTempPath(), ReplacePoorChars(HostProjectName), OrderNumber, HostDeviceAddress);
 				Logging.WriteLineStartTimeAndBlock(string.Format("{0}Auto saving project to file {1}.", "{751E381E-168F-4135-881C-DFEA662972E7}", filename));
 				Project.Save(filename);
 				Project.ProjectDataChangedForAutoSave = false;

@@ -223,7 +223,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                     string directory = Path.GetDirectoryName(location);
                     if (!string.IsNullOrEmpty(directory))
                     {
-                        _stPreviewPath = Path.Combine(directory, @"Plugin\asi13\SmartTouchPreview.exe");
+                        _stPreviewPath = Path.Combine(directory, @"Plugin/asi13/SmartTouchPreview.exe");
                     }
                 }
                 return _stPreviewPath;
