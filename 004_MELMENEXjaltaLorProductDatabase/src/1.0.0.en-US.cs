@@ -14,10 +14,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     using System;
     using MELMENEX.jaltaLor.ProductData;
     using MELMENEX.jaltaLor.PDBEnums;
-    using CT = MELMENEX.jaltaLor.ProductData.ComObjectTable;
-    using ET = MELMENEX.jaltaLor.ProductData.AddressTable;
-    using AT = MELMENEX.jaltaLor.ProductData.AssociationTable;
-    using MV = MELMENEX.jaltaLor.ProductData.MemoryView;
     public partial class App_ScenesActuator: MELMENEX.jaltaLor.ProductData.GenericApplication
     {
         public partial class Par_S3 : MELMENEX.jaltaLor.ProductData.Parameter

@@ -13,7 +13,6 @@ using MELMENEX.jaltaLor.PDBEnums;
 using UInt32 = System.UInt32;
 using Boolean = System.Boolean;
 using Byte = System.Byte;
-using ProductDatabase = MELMENEX.jaltaLor.ProductData.ProductDatabase;
 using Application = MELMENEX.jaltaLor.ProductData.Application;
 using Element = MELMENEX.jaltaLor.ProductData.Element;
 using Parameter = MELMENEX.jaltaLor.ProductData.Parameter;
@@ -21,9 +20,6 @@ using Options = MELMENEX.jaltaLor.ProductData.Options;
 using Variable = MELMENEX.jaltaLor.ProductData.Variable;
 using VariableUnSigned = MELMENEX.jaltaLor.ProductData.VariableUnSigned;
 using VariableEnum = MELMENEX.jaltaLor.ProductData.VariableEnum;
-using VariableFixPoint = MELMENEX.jaltaLor.ProductData.VariableFixPoint;
-using VariableASCII = MELMENEX.jaltaLor.ProductData.VariableASCII;
-using Text = MELMENEX.jaltaLor.ProductData.Text;
 
 
 namespace MELMENEX.jaltaLor.ProductDatabase 

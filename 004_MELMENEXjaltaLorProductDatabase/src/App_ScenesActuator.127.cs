@@ -424,20 +424,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// End -- Par_Vo970
 			public partial class Par_Vo971 : Parameter
 			{
-				/// <summary>
-				/// Unsigned variable bounded by 0 and 63.
-				/// </summary>
-				public class Var_Vo971 : VariableUnSigned
-				{
-					private Var_Vo971()
-					{
-						base.Initialize(0, 63);
-					}
-					public static Var_Vo971 Create()
-					{
-						return new Var_Vo971();
-					}
-				}
 
 				/// <summary>
 				/// The fourth argument, 63L, equals the upper bound of Var_Vo971, unlike the 255L

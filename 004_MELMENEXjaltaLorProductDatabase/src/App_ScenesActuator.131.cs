@@ -59,10 +59,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			public override Boolean Exists { get { if (Application.Parameters[12].Exists && Convert.ToInt64(Application.Parameters[12].ParameterValue) >= 7 << Application.Parameters[12].Shift ) return true; return false; } }
 			
-			/// <summary>
-			/// (Child Parameter)
-			/// </summary>
-			public override Parameter[] Parameters { get; }
 		}
 		
 		public partial class Par_S5 : Parameter

@@ -431,22 +431,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       }
       public partial class Par_Vo1035 : Parameter
       {
-        /// <summary>
-        /// Same 0 to 255 unsigned domain as Var_Vo1034, built by its own private constructor and
-        /// Create factory.
-        /// </summary>
-        public new class Var_Vo1035 : VariableUnSigned
-        {
-          private Var_Vo1035()
-            : base()
-          {
-            base.Initialize(0, 255);
-          }
-          public static Var_Vo1035 Create()
-          {
-            return new Var_Vo1035();
-          }
-        }
         private Par_Vo1035(Parameter parameter)
           : base()
         {

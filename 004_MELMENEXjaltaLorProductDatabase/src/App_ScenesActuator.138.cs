@@ -54,35 +54,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					}
 				}
 				
-				/// <summary>
-				/// Gives the two choices of this variant as text keys mapped to stored values 0 and
-				/// 1.
-				/// </summary>
-				public class Var_Vo1042 : MELMENEX.jaltaLor.ProductData.VariableEnum
-				{
-					private Var_Vo1042()
-					{
-						MELMENEX.jaltaLor.ProductData.Options options = new MELMENEX.jaltaLor.ProductData.Options();
-						// The value stored for the first choice is 0, so a stored 1 selects the
-						// second key.
-						options["Text_upopen"] = 0;
-						options["Text_downclose"] = 1;
-						
-						// Hands the finished key-to-value map to the base class, and only then is
-						// the variable usable; options added after this line would not be passed
-						// in this call.
-						Initialize(options);
-					}
-					
-					/// <summary>
-					/// The constructor is private, so this factory is the only way to obtain the
-					/// option set.
-					/// </summary>
-					public static Var_Vo1042 Create()
-					{
-						return new Var_Vo1042();
-					}
-				}
 			}
 			/// <summary>
 			/// The variant shown when parameter 20 holds 2: an enum with three choices.

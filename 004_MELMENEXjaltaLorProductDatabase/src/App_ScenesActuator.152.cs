@@ -16,11 +16,8 @@ using Microsoft.Win32;
 
 using System.Resources;
 
-using MELMENEX.jaltaLor.ProductData.Resources;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.CommonDatabase;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.ProductData.Common;
 
 
 namespace MELMENEX.jaltaLor.ProductDatabase

@@ -16,7 +16,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     using System;
     using MELMENEX.jaltaLor.PDBEnums;
     using MELMENEX.jaltaLor.ProductData;
-    using RM = MELMENEX.jaltaLor.ProductDatabase.ResourceManager;
 
     /// <summary>
     /// Class for App_ScenesActuator application.

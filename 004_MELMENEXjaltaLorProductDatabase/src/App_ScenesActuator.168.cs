@@ -39,7 +39,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			/// </summary>
 			public static Par_S8 Create(Application application) { return new Par_S8(application); }
 
-			public override Parameter[] Parameters { get; }
 			public override bool Exists {
 				// The cast applies before the shift, so the threshold is 9 shifted left by
 				// parameter 12's Shift. With Shift 0 the entry appears for values of 9 and up, and

@@ -50,29 +50,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						}
 					}
 
-					/// <summary>
-					/// Two-entry option list: Text_No maps to 0 and Text_Yes to 1. These are
-					/// unshifted values, meant for the single masked bit of the flag.
-					/// </summary>
-					public class Var_Osc124 : VariableEnum
-					{
-						/// <summary>
-						/// The constructor is private, so the only way to get an instance is
-						/// Create. Each call returns a fresh option list, so no two parameters
-						/// share one.
-						/// </summary>
-						private Var_Osc124()
-						{
-							Options options = new Options();
-							options["Text_No"] = (Int64)0;
-							options["Text_Yes"] = (Int64)1;
-							this.Initialize(options);
-						}
-						public static Var_Osc124 Create()
-						{
-							return(new Var_Osc124());
-						}
-					}
 				}
 				/// <summary>
 				/// Flag for object 6, stored in the same byte as the flags for objects 7 and 8.

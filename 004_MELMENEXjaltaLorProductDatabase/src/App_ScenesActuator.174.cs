@@ -11,8 +11,6 @@
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
     using PDB = MELMENEX.jaltaLor.ProductData;
-    using PDBVar = MELMENEX.jaltaLor.ProductData.Variables;
-    using PDBPar = MELMENEX.jaltaLor.ProductData.Parameters;
     using PDBEnums = MELMENEX.jaltaLor.PDBEnums;
     using System;
 

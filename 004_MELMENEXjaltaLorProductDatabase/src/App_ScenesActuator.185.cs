@@ -25,24 +25,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// </summary>
         public partial class Par_S9 : Parameter
         {
-            /// <summary></summary>
-            public override ProductData.Parameter[] Parameters
-            {
-                // The array is allocated once, on the first read, and the same instance is
-                // returned afterwards. This getter puts nothing in its single slot, so that slot
-                // reads as null until something stores into it.
-                get
-                {
-                    if (m_parameters == null)
-                    {
-                        // The array is typed Par_S9[] but exposed as ProductData.Parameter[]
-                        // through array covariance. Storing any Parameter that is not a Par_S9
-                        // into it therefore throws ArrayTypeMismatchException at run time.
-                        m_parameters = new Par_S9[1];
-                    }
-                    return m_parameters;
-                }
-            }
 
             private Par_S9(ProductData.Application application)
             {

@@ -11,10 +11,6 @@
 using System;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.ProductDatabase.Common.Functions.GenericMath;
-using MELMENEX.jaltaLor.ProductDatabase.Common.Functions.Logarithmic;
-using MELMENEX.jaltaLor.ProductDatabase.Common.Functions.MinMax;
-using MELMENEX.jaltaLor.Simulation;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {

@@ -10,8 +10,6 @@
  * Par_Vo1569.
  */
 using System;
-using MELMENEX.jaltaLor.Reporting;
-using MELMENEX.jaltaLor.Elements;
 using MELMENEX.jaltaLor.PDBEnums;
 using MELMENEX.jaltaLor.ProductData;
 using System.IO;

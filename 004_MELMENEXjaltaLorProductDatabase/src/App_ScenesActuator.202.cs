@@ -20,27 +20,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			public partial class Par_Vo1621 : Parameter
 			{
 				/// <summary>
-				/// Variable for Par_Vo1621. Its constructor is private, so Create is the only way
-				/// to get an instance.
-				/// </summary>
-				public class Var_Vo1621 : VariableUnSigned
-				{
-					private Var_Vo1621()
-					{
-						// Passes 0 and 255 as ulong bounds. Var_Vo1622 and Var_Vo1623 below use
-						// the same pair, so the three values of this group share one range.
-						this.Initialize(0uL, 255uL);
-					}
-					/// <summary>
-					/// Each call builds a new object, so no two parameters ever share a variable
-					/// instance.
-					/// </summary>
-					public static Par_Vo1621.Var_Vo1621 Create()
-					{
-						return new Par_Vo1621.Var_Vo1621();
-					}
-				}
-				/// <summary>
 				/// Evaluated on every read and never cached, so changing any parameter referenced
 				/// here changes the result at once.
 				/// </summary>

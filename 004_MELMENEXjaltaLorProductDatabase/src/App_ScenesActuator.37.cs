@@ -11,7 +11,6 @@
 using System;
 using MELMENEX.jaltaLor.PDBEnums;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.Utility;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {

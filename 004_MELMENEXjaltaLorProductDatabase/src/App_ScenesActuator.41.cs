@@ -10,8 +10,6 @@
  */
 using System;
 using MELMENEX.jaltaLor;
-using MELMENEX.jaltaLor.Base;
-using MELMENEX.jaltaLor.HelperFunctions;
 using MELMENEX.jaltaLor.PDBEnums;
 using MELMENEX.jaltaLor.ProductData;
 

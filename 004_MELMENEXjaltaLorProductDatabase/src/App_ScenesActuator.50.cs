@@ -501,7 +501,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     //************************************************************************
     public partial class Par_S2 : MELMENEX.jaltaLor.ProductData.Parameter
     {
-      public override MELMENEX.jaltaLor.ProductData.Parameter[] Parameters { get; }
       //**********************************************************************
       // Constructor of class 'Par_S2'
       //**********************************************************************

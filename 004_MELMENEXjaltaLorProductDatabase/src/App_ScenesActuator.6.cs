@@ -12,9 +12,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 {
     using System;
     using MELMENEX.jaltaLor.ProductData;
-    using MELMENEX.jaltaLor.ToolsData;
     using MELMENEX.jaltaLor.PDBEnums;
-    using MELMENEX.jaltaLor.Common;
 
     public partial class App_ScenesActuator : GenericApplication
     {

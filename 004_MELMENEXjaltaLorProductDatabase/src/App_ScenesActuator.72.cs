@@ -32,24 +32,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// </summary>
                 public override bool Exists { get { if (base.Application.Parameters[11].Exists && (System.Convert.ToInt64(base.Application.Parameters[11].ParameterValue) >= (15 << base.Application.Parameters[11].Shift))) if (base.Application.Parameters[12].Exists && (System.Convert.ToInt64(base.Application.Parameters[12].ParameterValue) >= (3 << base.Application.Parameters[12].Shift))) if (base.Application.Parameters[30].Exists && (System.Convert.ToInt64(base.Application.Parameters[30].ParameterValue) == 3)) { if (base.Application.Parameters[31].Parameters[18].Exists && System.Convert.ToInt64(base.Application.Parameters[31].Parameters[18].ParameterValue) == 1) return true; if (base.Application.Parameters[32].Parameters[18].Exists && System.Convert.ToInt64(base.Application.Parameters[32].Parameters[18].ParameterValue) == 1) return true; if (base.Application.Parameters[33].Parameters[18].Exists && System.Convert.ToInt64(base.Application.Parameters[33].Parameters[18].ParameterValue) == 1) return true; if (base.Application.Parameters[34].Parameters[18].Exists && System.Convert.ToInt64(base.Application.Parameters[34].Parameters[18].ParameterValue) == 1) return true; if (base.Application.Parameters[35].Parameters[18].Exists && System.Convert.ToInt64(base.Application.Parameters[35].Parameters[18].ParameterValue) == 1) return true; if (base.Application.Parameters[36].Parameters[18].Exists && System.Convert.ToInt64(base.Application.Parameters[36].Parameters[18].ParameterValue) == 1) return true; if (base.Application.Parameters[37].Parameters[18].Exists && System.Convert.ToInt64(base.Application.Parameters[37].Parameters[18].ParameterValue) == 1) return true; if (base.Application.Parameters[38].Parameters[18].Exists && System.Convert.ToInt64(base.Application.Parameters[38].Parameters[18].ParameterValue) == 1) return true; if (base.Application.Parameters[39].Parameters[18].Exists && System.Convert.ToInt64(base.Application.Parameters[39].Parameters[18].ParameterValue) == 1) return true; if (base.Application.Parameters[40].Parameters[18].Exists && System.Convert.ToInt64(base.Application.Parameters[40].Parameters[18].ParameterValue) == 1) return true; } return false; } }
                 #region Var_Vo490
-                /// <summary>
-                /// Value variable for the Parameters[30] value 3 case, initialised with 0 and 100
-                /// where the byte-wide settings below use 0 and 255.
-                /// </summary>
-                public class Var_Vo490 : MELMENEX.jaltaLor.ProductData.VariableUnSigned
-                {
-                    /// <summary>
-                    /// The constructor is private, so Create is the only way to get an instance.
-                    /// </summary>
-                    private Var_Vo490() 
-                    {
-                        base.Initialize(0, 100UL);
-                    }
-                    /// <summary>
-                    /// Each call returns a new variable, so no two parameters ever share one.
-                    /// </summary>
-                    public static Var_Vo490 Create() { return new Var_Vo490(); }
-                }
                 #endregion
             }
             #endregion

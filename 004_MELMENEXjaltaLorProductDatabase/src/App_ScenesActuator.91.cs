@@ -432,11 +432,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         public partial class Par_S4 : Parameter
         {
-            /// <summary>
-            /// Overridden as a getter-only auto-property, so it can be assigned only from a
-            /// constructor of this class.
-            /// </summary>
-            public override Parameter[] Parameters { get; }
 
             /// <summary>
             /// Top-level parameter, linked to the application itself rather than to a parent

@@ -14,7 +14,6 @@ using System.IO;
 using System.ComponentModel;
 using System.Drawing.Design;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.ProductData.ComponentApi;
 using MELMENEX.jaltaLor.PDBEnums;
 
 namespace MELMENEX.jaltaLor.ProductDatabase

@@ -22,23 +22,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
             public partial class Par_Vo756 : Parameter
             {
-                /// <summary>
-                /// Unsigned variable limited to whole numbers 0 through 100. The constructor is
-                /// private, so Create is the only way to obtain one.
-                /// </summary>
-                public class Var_Vo756 : VariableUnSigned
-                {
-                    private Var_Vo756()
-                    {
-                        Initialize(0, 100);
-                    }
-
-                    public static Var_Vo756 Create()
-                    {
-                        return new Var_Vo756();
-                    }
-
-                }
 
                 /// <summary>
                 /// Visible only when Parameters[24] equals 3, the lowest value in this file's

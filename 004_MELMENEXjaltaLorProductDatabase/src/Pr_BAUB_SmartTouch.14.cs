@@ -11,7 +11,6 @@
 using System;
 using System.Xml.XPath;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.ProductDatabase.PDBEnum;
 using System.CodeDom.Compiler;
 
 namespace MELMENEX.jaltaLor.ProductDatabase

@@ -14,8 +14,6 @@ using System.IO;
 using System.Windows.Forms;
 using MELMENEX.jaltaLor.PDBEnums;
 using MELMENEX.jaltaLor.ProductData;
-using ET = MELMENEX.jaltaLor.ProductData.EIBTypes;
-using TP = MELMENEX.jaltaLor.ProductData.TypeProperties;
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
 	/// <summary>

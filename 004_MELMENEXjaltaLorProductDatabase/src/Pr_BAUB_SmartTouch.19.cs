@@ -11,12 +11,6 @@
 using System;
 
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.ProductData.Pages.ApplicationPage;
-using MELMENEX.jaltaLor.ProductData.Languages;
-using MELMENEX.jaltaLor.ProductData.Textes.Pages;
-using MELMENEX.jaltaLor.ProductData.Textes.Applications;
-using MELMENEX.jaltaLor.ProductData.Textes.Applications.ApplicationPage;
-using MELMENEX.jaltaLor.ProductData.Applications;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {

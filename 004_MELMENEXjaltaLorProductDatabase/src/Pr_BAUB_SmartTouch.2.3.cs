@@ -8,7 +8,6 @@ using System.IO;
 using System.Xml.Serialization;
 
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.PDBEnums.EnumLibrary;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {

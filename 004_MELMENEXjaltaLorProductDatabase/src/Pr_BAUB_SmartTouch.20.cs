@@ -10,7 +10,6 @@
  */
 using System;
 using MELMENEX.jaltaLor.ProductData;
-using PdbEnum_MS;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {

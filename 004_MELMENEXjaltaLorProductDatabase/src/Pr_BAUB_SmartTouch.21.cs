@@ -9,7 +9,6 @@
 #pragma warning disable
 using System;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.ProductEnumeration;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {

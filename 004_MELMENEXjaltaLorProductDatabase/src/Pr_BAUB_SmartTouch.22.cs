@@ -13,8 +13,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
     using System;
     using MELMENEX.jaltaLor.ProductData;
 
-    using XMLNodePath = MELMENEX.jaltaLor.Communication.XMLNodePath;
-    using StringId = MELMENEX.jaltaLor.Communication.StringId;
 
     public partial class Pr_BAUB_SmartTouch : Product
     {

@@ -11,7 +11,6 @@
 using System;
 using System.IO;
 using MELMENEX.jaltaLor.ProductData;
-using PDBEnums;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {

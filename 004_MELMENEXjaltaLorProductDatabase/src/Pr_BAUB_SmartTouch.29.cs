@@ -9,7 +9,6 @@
  * which is one of the two choices the page itself offers.
  */
 using System;
-using MELMENEX.Enums;
 using MELMENEX.jaltaLor.ProductData;
 
 namespace MELMENEX.jaltaLor.ProductDatabase

@@ -8,8 +8,6 @@
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
 	using System;
-	using MELMENEX.jaltaLor.PDBbase;
-	using MELMENEX.jaltaLor.PDBbase.Applications;
 	using MELMENEX.jaltaLor.ProductData;
 	
 	public partial class Pr_BAUB_SmartTouch : Product

@@ -11,7 +11,6 @@
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
     using MELMENEX.jaltaLor.ProductData;
-    using MELMENEX.tools.pdbe;
 
 
     /// <summary>

@@ -1049,6 +1049,47 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         helpFileLink: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                     );
                 }
+
+                public static Alarmmessage10 Create(Channel channel)
+                {
+                    return new Alarmmessage10(channel);
+                }
+
+                public override Application[] Applications
+                {
+                    get
+                    {
+                        if (applications == null)
+                        {
+                            applications = new Application[]
+                            {
+                                App_Inaktiv.Create(this),
+                                App_Fault_and_Alarm_Single.Create(this)
+                            };
+                        }
+                        return applications;
+                    }
+                }
+
+                public override byte[] DeviceConfiguration
+                {
+                    get
+                    {
+                        byte[] retByte = ByteConverter.BinHexFromText("00 00");
+                        base.ApplyDeviceConfigurationParameters(ref retByte);
+                        return retByte;
+                    }
+                }
+
+                public override bool Exists
+                {
+                    get
+                    {
+                        if (base.Product.Channels[3].Application.GetType().Equals(typeof(App_Fault_and_Alarm_Common)) && Convert.ToInt64(base.Product.Channels[3].Application.Parameters[10].ParameterValue) != 0x01)
+                            return false;
+                        return true;
+                    }
+                }
             }
         }
         
