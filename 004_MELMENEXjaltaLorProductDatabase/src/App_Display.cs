@@ -1905,7 +1905,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // holds what before editing one.
         Initialize
           ( 6
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
@@ -1957,7 +1957,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 7
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 2
           , 65535
           , 0
@@ -2010,7 +2010,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 24
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 2
           , 65535
           , 0
@@ -2060,7 +2060,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 26
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 2
           , 65535
           , 0
@@ -2109,7 +2109,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 81
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 2
           , 65535
           , 0
@@ -2158,7 +2158,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 83
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 2
           , 65535
           , 0
@@ -2211,7 +2211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 85
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 2
           , 65535
           , 0
@@ -2267,7 +2267,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // user-facing settings further down; what that flag does is defined in the base class.
         Initialize
           ( 87
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
@@ -2330,7 +2330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Ext_PT_ControlType.
         Initialize
           ( 88
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
@@ -2366,7 +2366,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // list for this parameter.
         Initialize
           ( 9
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 15
           , 0
           , 0
@@ -2420,7 +2420,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // down.
         Initialize
           ( 29
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
@@ -2483,7 +2483,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // No Exists override here, so no display type hides it through this class.
         Initialize
           ( 28
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
@@ -2557,7 +2557,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // differ in the fourth and fifth slots.
         Initialize
           ( 32
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
@@ -2613,7 +2613,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // slots.
         Initialize
           ( 31
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 3
           , 0
@@ -2724,7 +2724,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // tenth argument is false here, as for the identity settings at the top of the array.
         Initialize
           ( 0
-          , PDBEnums.AddressAttribute.AddressOnTable
+          , PDBEnums.AddressAttribute.None
           , 1
           , 0
           , 0
@@ -2801,7 +2801,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // here, are what differ among the three.
         Initialize
           ( 32
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 16
           , 4
@@ -2874,7 +2874,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // share the first argument.
         Initialize
           ( 32
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 32
           , 5
@@ -2954,7 +2954,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // variable, and their Exists rules never let two of them show at once.
         Initialize
           ( 33
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
@@ -3034,7 +3034,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 33
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
@@ -3109,7 +3109,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 33
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
@@ -3204,7 +3204,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // object is passed, so no range applies.
         Initialize
           ( 35
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
@@ -3277,7 +3277,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // the same display type; the fourth and fifth arguments, 48 and 4, differ from theirs.
         Initialize
           ( 33
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 48
           , 4
@@ -3330,7 +3330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // distinct from Par_Dp's.
         Initialize
           ( 33
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 64
           , 6
@@ -3405,7 +3405,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Initialize arguments are identical to Par_U's; only the Exists rule differs.
         Initialize
           ( 35
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
@@ -3471,7 +3471,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Matches Par_Dp's arguments; Par_Dp and Par_Dp1 never show together.
         Initialize
           ( 33
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 48
           , 4
@@ -3522,7 +3522,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Same arguments as Par_Ts.
         Initialize
           ( 33
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 64
           , 6
@@ -3608,7 +3608,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // them shows at a time.
         Initialize
           ( 34
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
@@ -3672,7 +3672,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 34
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
@@ -3727,7 +3727,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // First argument 53 is shared with Par_Tv under the same never-together rule.
         Initialize
           ( 53
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
@@ -3783,7 +3783,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // First argument 55, two above Par_Tr's, the same relation Par_Tv1 has to Par_Tv.
         Initialize
           ( 55
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
@@ -3848,7 +3848,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 34
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
@@ -3916,7 +3916,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 34
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
@@ -3979,7 +3979,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 34
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
@@ -4042,7 +4042,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 34
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
@@ -4105,7 +4105,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 34
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
@@ -4204,7 +4204,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // option tests never overlap, so only one of them shows at a time.
         Initialize
           ( 37
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -4294,7 +4294,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // First argument 41 is shared by every object-value maximum, four above the minimums' 37.
         Initialize
           ( 41
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 255
           , 0
@@ -4383,7 +4383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // First argument 45 is shared by all displayed-value minimums.
         Initialize
           ( 45
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 255
           , 0
@@ -4472,7 +4472,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // 49 pattern that every range group repeats.
         Initialize
           ( 49
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 255
           , 0
@@ -4568,7 +4568,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 37
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 255
           , 0
@@ -4660,7 +4660,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 41
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 255
           , 0
@@ -4752,7 +4752,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 45
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 255
           , 0
@@ -4844,7 +4844,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 49
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 255
           , 0
@@ -4915,7 +4915,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 37
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -4982,7 +4982,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 41
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -5048,7 +5048,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 45
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -5114,7 +5114,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 49
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -5182,7 +5182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 37
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 65535
           , 0
@@ -5248,7 +5248,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 41
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 65535
           , 0
@@ -5314,7 +5314,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 45
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 65535
           , 0
@@ -5380,7 +5380,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 49
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 65535
           , 0
@@ -5447,7 +5447,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 37
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -5513,7 +5513,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 41
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -5579,7 +5579,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 45
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -5645,7 +5645,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 49
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -5719,7 +5719,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // option-5 range parameters use it.
         Initialize
           ( 37
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -5785,7 +5785,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 41
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -5851,7 +5851,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 45
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -5917,7 +5917,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 49
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -5986,7 +5986,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 37
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -6053,7 +6053,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // uint.MaxValue is the same number written out as 4294967295 elsewhere in this class.
         Initialize
           ( 41
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -6119,7 +6119,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 45
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -6185,7 +6185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 49
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -6252,7 +6252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 37
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -6318,7 +6318,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 41
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -6384,7 +6384,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 45
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -6452,7 +6452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 49
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
@@ -6512,7 +6512,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // First argument 53, with a string 60 wide, as for the rain texts.
         Initialize
           ( 53
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
@@ -6571,7 +6571,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 55
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
@@ -6652,7 +6652,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // and pass 0 to 7 in their sixth slot.
         Initialize
           ( 57
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
@@ -6719,7 +6719,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // First arguments of the eight texts run 65, 67 and so on up to 79, in steps of 2.
         Initialize
           ( 65
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
@@ -6796,7 +6796,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // First argument 58, one above Par_TV's.
         Initialize
           ( 58
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
@@ -6861,7 +6861,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // First argument 67, two above Par_T's.
         Initialize
           ( 67
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
@@ -6936,7 +6936,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 59
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
@@ -7000,7 +7000,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 69
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
@@ -7075,7 +7075,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 60
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
@@ -7139,7 +7139,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 71
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
@@ -7214,7 +7214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 61
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
@@ -7278,7 +7278,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 73
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
@@ -7353,7 +7353,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 62
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
@@ -7417,7 +7417,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 75
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
@@ -7492,7 +7492,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 63
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
@@ -7556,7 +7556,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 77
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
@@ -7631,7 +7631,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 64
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
@@ -7695,7 +7695,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 79
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
@@ -7752,7 +7752,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // slots, the same pair Par_Gwci uses with first argument 32.
         Initialize
           ( 31
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 16
           , 4

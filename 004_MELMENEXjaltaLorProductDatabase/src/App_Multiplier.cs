@@ -1405,7 +1405,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Size 1 with mask 0xFF and shift 0 means the value is the byte itself.
                 // ParameterType.ext and the Var_NumberDatapoint limits govern what may be entered.
                 Initialize(0x06,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                 0xFF,                       // Mask
                                 0,                          // Shift
@@ -1457,7 +1457,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x07,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 2,	                        // Size
                                 0xFFFF,                     // Mask
                                 0,                          // Shift
@@ -1509,7 +1509,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // No Exists override, so this parameter and the other header parameters keep the
                 // inherited presence whatever the output settings are.
                 Initialize(0x2A,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 2,	                        // Size
                                 0xFFFF,                     // Mask
                                 0,                          // Shift
@@ -1556,7 +1556,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2C,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 2,	                        // Size
                                 0xFFFF,                     // Mask
                                 0,                          // Shift
@@ -1603,7 +1603,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x3C,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 2,	                        // Size
                                 0xFFFF,                     // Mask
                                 0,                          // Shift
@@ -1650,7 +1650,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x3E,                            		// Address
-                           AddressAttribute.OfProject,      		// Attribute
+                           AddressAttribute.None,      		// Attribute
                                 2,	                        		// Size
                                 0xFFFF,                     		// Mask
                                 0,                          		// Shift
@@ -1700,7 +1700,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x40,                            		// Address
-                           AddressAttribute.OfProject,      		// Attribute
+                           AddressAttribute.None,      		// Attribute
                                 2,	                        		// Size
                                 0xFFFF,                     		// Mask
                                 0,                          		// Shift
@@ -1748,7 +1748,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x42,                            		// Address
-                           AddressAttribute.OfProject,      		// Attribute
+                           AddressAttribute.None,      		// Attribute
                                 1,	                        		// Size
                                 0xFF,                     			// Mask
                                 0,                          		// Shift
@@ -1801,7 +1801,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x43,                            		// Address
-                           AddressAttribute.OfProject,      		// Attribute
+                           AddressAttribute.None,      		// Attribute
                                 1,	                        		// Size
                                 0xFF,                     			// Mask
                                 0,                          		// Shift
@@ -1865,7 +1865,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // ParameterType.binary. What the database actually reads comes from the
                 // BinaryValue override below.
                 Initialize(0x09,                            // Address
-                           AddressAttribute.OfProject,     // Attribute
+                           AddressAttribute.None,     // Attribute
                                 33,	                        // Size
                                 0,                          // Mask
                                 0,                          // Shift
@@ -1906,7 +1906,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Par_ChannelName
 
         /// <summary>
-        /// Channel name stored under AddressAttribute.AtUnusedPar at address 0. Its Size of 60
+        /// Channel name stored under AddressAttribute.None at address 0. Its Size of 60
         /// matches the default config size of 60 that the application passes to Initialize.
         /// OnlyCopyForUnused is true, and the default is the text key Text_Multiplier1.
         /// </summary>
@@ -1916,7 +1916,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x00,                            // Address
-                           AddressAttribute.AtUnusedPar,    // Attribute
+                           AddressAttribute.None,    // Attribute
                                 60,	                        // Size
                                 0,                          // Mask
                                 0,                          // Shift
@@ -1956,7 +1956,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // With mask 1 the field holds only 0 or 1, matching the two options of Var_Sc. The
                 // default 0 makes a new block start with the 1-bit input and Par_Sc1.
                 Initialize(0x2E,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                 1,                          // Mask
                                 0,                          // Shift
@@ -2014,7 +2014,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x31,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                 0xFF,                       // Mask
                                 0,                          // Shift
@@ -2085,7 +2085,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x31,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                 0xFF,                       // Mask
                                 0,                          // Shift
@@ -2150,7 +2150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x30,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                 0xFF,                       // Mask
                                 0,                          // Shift
@@ -2214,7 +2214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Parameters[(int)ParameterIndex.Par_Uo].Shift. Changing it moves all ten
                 // thresholds with it, for example 2 << 5 = 64 instead of 32.
                 Initialize(0x2F,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                 0xF0,                       // Mask
                                 4,                          // Shift
@@ -2267,7 +2267,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2E,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    2,                       // Mask
                                    1,                          // Shift
@@ -2322,7 +2322,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x32,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
@@ -2393,7 +2393,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x32,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
@@ -2457,7 +2457,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2E,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    4,                       // Mask
                                    2,                          // Shift
@@ -2530,7 +2530,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x33,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
@@ -2598,7 +2598,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x33,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
@@ -2660,7 +2660,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2E,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    8,                       // Mask
                                    3,                          // Shift
@@ -2727,7 +2727,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x34,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
@@ -2794,7 +2794,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x34,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
@@ -2856,7 +2856,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2E,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0x10,                       // Mask
                                    4,                          // Shift
@@ -2922,7 +2922,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x35,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
@@ -2988,7 +2988,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x35,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
@@ -3049,7 +3049,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2E,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0x20,                       // Mask
                                    5,                          // Shift
@@ -3116,7 +3116,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x36,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
@@ -3181,7 +3181,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x36,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
@@ -3242,7 +3242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2E,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0x40,                       // Mask
                                    6,                          // Shift
@@ -3307,7 +3307,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x37,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
@@ -3374,7 +3374,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x37,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
@@ -3437,7 +3437,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2E,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0x80,                       // Mask
                                    7,                          // Shift
@@ -3503,7 +3503,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x38,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
@@ -3570,7 +3570,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x38,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
@@ -3632,7 +3632,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2F,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                         // Shift
@@ -3699,7 +3699,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x39,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
@@ -3764,7 +3764,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x39,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
@@ -3825,7 +3825,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2F,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    2,                       // Mask
                                    1,                          // Shift
@@ -3891,7 +3891,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x3A,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
@@ -3956,7 +3956,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x3A,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
@@ -4018,7 +4018,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2F,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    4,                       // Mask
                                    2,                          // Shift
@@ -4086,7 +4086,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x3B,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
@@ -4151,7 +4151,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x3B,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift

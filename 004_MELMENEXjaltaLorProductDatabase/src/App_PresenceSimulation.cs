@@ -2226,7 +2226,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           6, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           0xFF, // blockMask
           0, // bitOffset
@@ -2279,7 +2279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           7, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           2, // blockLenght
           0xFFFF, // blockMask
           0, // bitOffset
@@ -2331,7 +2331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           72, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           2, // blockLenght
           0xFFFF, // blockMask
           0, // bitOffset
@@ -2382,7 +2382,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           74, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           2, // blockLenght
           0xFFFF, // blockMask
           0, // bitOffset
@@ -2433,7 +2433,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           80, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           2, // blockLenght
           0xFFFF, // blockMask
           0, // bitOffset
@@ -2484,7 +2484,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           82, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           2, // blockLenght
           0xFFFF, // blockMask
           0, // bitOffset
@@ -2539,7 +2539,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           84, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           2, // blockLenght
           0xFFFF, // blockMask
           0, // bitOffset
@@ -2594,7 +2594,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           86, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           0xFF, // blockMask
           0, // bitOffset
@@ -2649,7 +2649,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           87, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           0xFF, // blockMask
           0, // bitOffset
@@ -2708,7 +2708,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           9, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           63, // blockLenght
           0, // blockMask
           0, // bitOffset
@@ -2761,7 +2761,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           76, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -2814,7 +2814,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           76, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           2, // blockMask
           1, // bitOffset
@@ -2880,7 +2880,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           76, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           28, // blockMask
           2, // bitOffset
@@ -2952,7 +2952,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           76, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           32, // blockMask
           5, // bitOffset
@@ -3018,7 +3018,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           78, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           60, // blockLenght
           0xFFFF, // blockMask
           0, // bitOffset
@@ -3064,7 +3064,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           77, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           255, // blockMask
           0, // bitOffset
@@ -3120,7 +3120,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     /// <summary>
     /// First of twenty type selectors, at ParameterIndex position 16. Value 0 makes Obj_O present
     /// and value 1 makes Obj_O1 present. It defaults to 0, the Boolean side. Unlike the other
-    /// settings, the selectors use AddressAttribute.Address, each with offset 0 and mask 1.
+    /// settings, the selectors use AddressAttribute.None, each with offset 0 and mask 1.
     /// </summary>
     public class Par_Ot : Parameter
     {
@@ -3130,7 +3130,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -3197,7 +3197,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -3262,7 +3262,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -3327,7 +3327,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -3392,7 +3392,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -3457,7 +3457,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -3522,7 +3522,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -3587,7 +3587,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -3652,7 +3652,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -3717,7 +3717,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -3782,7 +3782,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -3847,7 +3847,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -3912,7 +3912,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -3977,7 +3977,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -4042,7 +4042,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -4107,7 +4107,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -4172,7 +4172,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -4237,7 +4237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -4302,7 +4302,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
@@ -4368,7 +4368,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset

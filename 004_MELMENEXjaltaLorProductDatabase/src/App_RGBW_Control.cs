@@ -1183,7 +1183,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             }
 }
         /// <summary>
-        /// Unsigned setting passing AddressAttribute.Height, the only one here that does not pass
+        /// Unsigned setting passing AddressAttribute.None, the only one here that does not pass
         /// AddressAttribute.None, and 0 as its first number.
         /// </summary>
         public class Par_ControlSizeRow : Parameter
@@ -1191,7 +1191,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlSizeRow(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(0, AddressAttribute.Height, 1, 0, 0, 1, ParameterType.Unsigned, Var_ControlSizeRow.Create(), 0, false, 0, "Text_ControlSizeRow", null);
+                base.Initialize(0, AddressAttribute.None, 1, 0, 0, 1, ParameterType.Unsigned, Var_ControlSizeRow.Create(), 0, false, 0, "Text_ControlSizeRow", null);
             }
 
             public static Par_ControlSizeRow Create(Application application)

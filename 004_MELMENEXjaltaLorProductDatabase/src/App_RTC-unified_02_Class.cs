@@ -131,7 +131,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           0,
-          AddressAttribute.Dummy,
+          AddressAttribute.None,
           1,
           1,
           0,
@@ -203,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           0,
-          AddressAttribute.Dummy,
+          AddressAttribute.None,
           1,
           3,
           0,
@@ -294,7 +294,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           0,
-          AddressAttribute.Dummy,
+          AddressAttribute.None,
           1,
           3,
           0,
@@ -379,7 +379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           0,
-          AddressAttribute.Dummy,
+          AddressAttribute.None,
           1,
           3,
           0,
@@ -465,7 +465,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           0,
-          AddressAttribute.Dummy,
+          AddressAttribute.None,
           1,
           3,
           0,
@@ -558,7 +558,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           86,
-          AddressAttribute.Ga,
+          AddressAttribute.None,
           1,
           56,
           3,
@@ -641,7 +641,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           86,
-          AddressAttribute.Ga,
+          AddressAttribute.None,
           1,
           56,
           3,
@@ -733,7 +733,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           86,
-          AddressAttribute.Ga,
+          AddressAttribute.None,
           1,
           56,
           3,
@@ -822,7 +822,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           86,
-          AddressAttribute.Ga,
+          AddressAttribute.None,
           1,
           56,
           3,
@@ -881,7 +881,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           86,
-          AddressAttribute.Ga,
+          AddressAttribute.None,
           1,
           56,
           3,

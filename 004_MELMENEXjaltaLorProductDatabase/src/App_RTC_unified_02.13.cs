@@ -56,7 +56,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // to 255, and the text key and help text key that label and explain the setting.
             this.Initialize(
               97,
-              MELMENEX.jaltaLor.PDBEnums.AddressAttribute.GroupObject,
+              MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
               1,
               255,
               0x00,
@@ -337,7 +337,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // An enumerated setting. Its option list, built below, defines the values it can hold.
           this.Initialize(
                 14,
-                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.GroupObject,
+                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                 1,
                 7,
                 0x00,
@@ -664,7 +664,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // controller settings, but true in the settings above.
           this.Initialize(
               48,
-              MELMENEX.jaltaLor.PDBEnums.AddressAttribute.GroupObject,
+              MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
               1,
               255,
               0x00,
@@ -765,7 +765,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The sixth argument, 240, lies inside the 0 to 255 range of the value type.
           this.Initialize(
               49,
-              MELMENEX.jaltaLor.PDBEnums.AddressAttribute.GroupObject,
+              MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
               1,
               255,
               0x00,
@@ -865,7 +865,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // where that setting passes 50 and supplies its own value type, text key and help key.
           this.Initialize(
               48,
-              MELMENEX.jaltaLor.PDBEnums.AddressAttribute.GroupObject,
+              MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
               1,
               255,
               0x00,

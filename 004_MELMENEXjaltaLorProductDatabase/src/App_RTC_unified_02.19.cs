@@ -406,8 +406,8 @@ this.Initialize(17, AddressAttribute.None, 1, 3, 0, 0x00, ParameterType.Enum, Va
 				this.Application = application;
 				// Passes ParameterType.None and a null variable, so the page holds no value of its
 				// own and only groups the entries returned by Parameters;
-				// AddressAttribute.ChannelSpecific is also set here, where the entries use None.
-				this.Initialize(0, AddressAttribute.ChannelSpecific, 1, 255, 0, null, ParameterType.None, null, 0x00, true, 0, "Text_Changingsetvalues", "hlpTxt$App_RTC_unified_02$Pag_ManualSetpointAdjRange");
+				// AddressAttribute.None is also set here, where the entries use None.
+				this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.None, null, 0x00, true, 0, "Text_Changingsetvalues", "hlpTxt$App_RTC_unified_02$Pag_ManualSetpointAdjRange");
 			}
 			public static Pag_ManualSetpointAdjRange Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{

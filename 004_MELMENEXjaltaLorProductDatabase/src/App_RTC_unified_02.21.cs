@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The variable argument is null, so the page holds no value of its own. What it
                 // offers comes only from the child array built in Parameters.
-                Initialize(0U, AddressAttribute.Application, 1, 255, 0, null, ParameterType.Cfg_HVAC, null, 0, true, 0, "Text_Alarmfunction", "hlpTxt$App_RTC_unified_02$Pag_Extd_Alarms");
+                Initialize(0U, AddressAttribute.None, 1, 255, 0, null, ParameterType.Cfg_HVAC, null, 0, true, 0, "Text_Alarmfunction", "hlpTxt$App_RTC_unified_02$Pag_Extd_Alarms");
             }
 
             /// <summary>
@@ -679,7 +679,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Top-level page for the fan coil, attached directly to the Application like
                 // Pag_Extd_Alarms.
                 Application = application;
-                Initialize(0U, AddressAttribute.Application, 1, 255, 0, null, ParameterType.Cfg_HVAC, null, 0, true, 0, "Text_Fancoilsettings", "hlpTxt$App_RTC_unified_02$Pag_Fancoil");
+                Initialize(0U, AddressAttribute.None, 1, 255, 0, null, ParameterType.Cfg_HVAC, null, 0, true, 0, "Text_Fancoilsettings", "hlpTxt$App_RTC_unified_02$Pag_Fancoil");
             }
 
             /// <summary>
@@ -757,7 +757,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // A second-level page, so it receives its parent parameter rather than the
                     // Application. Its null variable again means it holds no value itself.
                     ParentParameter = parameter;
-                    Initialize(0U, AddressAttribute.Application, 1, 255, 0, null, ParameterType.Cfg_HVAC, null, 0, true, 0, "Text_Fanspeedlevels", "hlpTxt$App_RTC_unified_02$Pag_Fancoil_Stages");
+                    Initialize(0U, AddressAttribute.None, 1, 255, 0, null, ParameterType.Cfg_HVAC, null, 0, true, 0, "Text_Fanspeedlevels", "hlpTxt$App_RTC_unified_02$Pag_Fancoil_Stages");
                 }
 
                 /// <summary>

@@ -489,10 +489,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_ExtendedDatapointsAndFunctions(ProductData.Parameter parameter)
                 {
                     this.ParentParameter = parameter                                                    ;
-                    // Uses AddressAttribute.Virtual with first argument 0, like the HMI page
+                    // Uses AddressAttribute.None with first argument 0, like the HMI page
                     // itself. Its value at position 20 is what Par_ValueReadDelayAfterInit's
                     // Visible getter tests.
-                    Initialize(0, AddressAttribute.Virtual, 1, 1, 0, 0, ParameterType.BitSet8, Var_ExtendedDatapointsAndFunctions.Create(), 0, true, 0, "Text_Additionalfunctionsobjects", "hlpTxt$App_RTC_unified_02$Par_ExtendedDatapointsAndFunctions");
+                    Initialize(0, AddressAttribute.None, 1, 1, 0, 0, ParameterType.BitSet8, Var_ExtendedDatapointsAndFunctions.Create(), 0, true, 0, "Text_Additionalfunctionsobjects", "hlpTxt$App_RTC_unified_02$Par_ExtendedDatapointsAndFunctions");
                 }
                 public static Par_ExtendedDatapointsAndFunctions Create(ProductData.Parameter parameter)
                 {   return (new Par_ExtendedDatapointsAndFunctions(parameter));  }

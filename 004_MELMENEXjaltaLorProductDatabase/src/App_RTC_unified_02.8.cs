@@ -30,8 +30,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			#region Constructor
 			/// <summary>
 			/// Private, so pages are only built through Create; the page passes 0 and
-			/// AddressAttribute.Virtual where real settings such as Par_ReglertypHeizen pass a
-			/// nonzero number with AddressAttribute.Undefined.
+			/// AddressAttribute.None where real settings such as Par_ReglertypHeizen pass a
+			/// nonzero number with AddressAttribute.None.
 			/// </summary>
 			private Pag_HeatingController(ProductData.Application application)
 			{
@@ -42,7 +42,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				
 				Initialize(
 					0,
-					PDBEnums.AddressAttribute.Virtual,
+					PDBEnums.AddressAttribute.None,
 					1,
 					255,
 					0,
@@ -148,11 +148,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 
-					// Passes 13 with AddressAttribute.Undefined and 7 as its fourth argument,
+					// Passes 13 with AddressAttribute.None and 7 as its fourth argument,
 					// unlike the heating entries further down, which pass 255.
 					Initialize(
 						13,
-						PDBEnums.AddressAttribute.Undefined,
+						PDBEnums.AddressAttribute.None,
 						1, 
 						7,          
 						0,
@@ -240,12 +240,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 
-					// Uses first argument 0 with AddressAttribute.Virtual, like the page itself.
+					// Uses first argument 0 with AddressAttribute.None, like the page itself.
 					// The sixth argument, 1, is the default and selects the
 					// Text_Convectoregheater15C100min option.
 					Initialize(
 						0,
-						PDBEnums.AddressAttribute.Virtual,
+						PDBEnums.AddressAttribute.None,
 						1, 
 						255,          
 						0,
@@ -344,7 +344,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// instead of 1.
 					Initialize(
 						0,
-						PDBEnums.AddressAttribute.Virtual,
+						PDBEnums.AddressAttribute.None,
 						1, 
 						255,          
 						0,
@@ -443,7 +443,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// being shown together.
 					Initialize(
 						38,
-						PDBEnums.AddressAttribute.Undefined,
+						PDBEnums.AddressAttribute.None,
 						1, 
 						255,          
 						0,
@@ -535,7 +535,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// set by Var_I_Controller_Convector_Heater spans 0 to 255.
 					Initialize(
 						39,
-						PDBEnums.AddressAttribute.Undefined,
+						PDBEnums.AddressAttribute.None,
 						1, 
 						255,          
 						0,
@@ -633,7 +633,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// one of them exists at a time.
 					Initialize(
 						38,
-						PDBEnums.AddressAttribute.Undefined,
+						PDBEnums.AddressAttribute.None,
 						1, 
 						255,          
 						0,
@@ -802,7 +802,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// fifth arguments, where the heating entries pass 255 and 0.
 					Initialize(
 						12,
-						PDBEnums.AddressAttribute.Undefined,
+						PDBEnums.AddressAttribute.None,
 						1, 
 						16,          
 						4,

@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Stores the parent passed to Create before Initialize is called. Every
                     // setting and the page in this document do these two steps in this order.
                     this.ParentParameter = parameter;
-                    this.Initialize(39, AddressAttribute.Group, 1, 255
+                    this.Initialize(39, AddressAttribute.None, 1, 255
                         , 0x0, 200, ParameterType.UnsignedInteger, Var_I_Controller_Surface_Heater.Create()
                         , 0x0, false, 0, "Text_I_componentheatingmin"
                         , "hlpTxt$App_RTC_unified_02$Par_I_Controller_Surface_Heater");
@@ -135,7 +135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_P_Controller_Fancoil_Heater(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(38, AddressAttribute.Group, 1, 255
+                    this.Initialize(38, AddressAttribute.None, 1, 255
                         , 0x0, 40, ParameterType.UnsignedInteger, Var_P_Controller_Fancoil_Heater.Create()
                         , 0x0, false, 0, "Text_P_componentheatingx01C"
                         , "hlpTxt$App_RTC_unified_02$Par_P_Controller_Fancoil_Heater");
@@ -216,7 +216,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_I_Controller_Fancoil_Heater(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(39, AddressAttribute.Group, 1, 255
+                    this.Initialize(39, AddressAttribute.None, 1, 255
                         , 0x0, 90, ParameterType.UnsignedInteger, Var_I_Controller_Fancoil_Heater.Create()
                         , 0x0, false, 0, "Text_I_componentheatingmin"
                         , "hlpTxt$App_RTC_unified_02$Par_I_Controller_Fancoil_Heater");
@@ -286,7 +286,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes true in the tenth position, where the surface and fan-coil settings
                     // pass false. The sixth argument is 15.
-                    this.Initialize(38, AddressAttribute.Group, 1, 255
+                    this.Initialize(38, AddressAttribute.None, 1, 255
                         , 0x0, 15, ParameterType.UnsignedInteger, Var_ReglerHeizenPAnteil.Create()
                         , 0x0, true, 0, "Text_p_componentx01C"
                         , "hlpTxt$App_RTC_unified_02$Par_ReglerHeizenPAnteil");
@@ -370,7 +370,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Uses 39, the text key Text_I_componentmin and 100 as the sixth argument.
                     // Like the general P setting, it passes true in the tenth position.
-                    this.Initialize(39, AddressAttribute.Group, 1, 255
+                    this.Initialize(39, AddressAttribute.None, 1, 255
                         , 0x0, 100, ParameterType.UnsignedInteger, Var_ReglerHeizenIAnteil.Create()
                         , 0x0, true, 0, "Text_I_componentmin"
                         , "hlpTxt$App_RTC_unified_02$Par_ReglerHeizenIAnteil");
@@ -448,10 +448,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Dummy_Extd_Settings_Main_Heating(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    // Unlike the controller settings, it passes 0 and AddressAttribute.Main in the
+                    // Unlike the controller settings, it passes 0 and AddressAttribute.None in the
                     // first two positions and ParameterType.Enumeration. Its sixth argument, 0,
                     // equals the value of the no option below.
-                    this.Initialize(0, AddressAttribute.Main, 1, 255
+                    this.Initialize(0, AddressAttribute.None, 1, 255
                         , 0x0, 0, ParameterType.Enumeration, Var_Dummy_Extd_Settings_Main_Heating.Create()
                         , 0x0, true, 0, "Text_Extendedsettings"
                         , "hlpTxt$App_RTC_unified_02$Par_Dummy_Extd_Settings_Main_Heating");
@@ -532,7 +532,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes ParameterType.Page with null in the sixth and eighth positions, where
                     // the settings pass a number and a variable. The page gets no variable here,
                     // and its content comes from Parameters.
-                    this.Initialize(0, AddressAttribute.Main, 1, 255
+                    this.Initialize(0, AddressAttribute.None, 1, 255
                         , 0x0, null, ParameterType.Page, null
                         , 0x0, true, 0, "Text_Basicstageheating"
                         , "hlpTxt$App_RTC_unified_02$Pag_Extd_Main_Heater");
@@ -647,7 +647,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Passes 86, and 0x40 and 6 in the fourth and fifth positions, where the
                         // controller settings pass 255 and 0x0. The sixth argument is 0, and the
                         // type is ParameterType.Enumeration.
-                        this.Initialize(86, AddressAttribute.Group, 1, 0x40
+                        this.Initialize(86, AddressAttribute.None, 1, 0x40
                             , 6, 0, ParameterType.Enumeration, Var_CF5_StatusObjektHeizen.Create()
                             , 0x0, true, 0, "Text_Statusobjectheating"
                             , "hlpTxt$App_RTC_unified_02$Par_CF5_StatusObjektHeizen");

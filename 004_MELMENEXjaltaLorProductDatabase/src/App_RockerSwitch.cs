@@ -1041,7 +1041,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// layout.
 				this.Initialize(
 					6 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
@@ -1100,7 +1100,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					7 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 2//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
@@ -1158,7 +1158,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					18 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 2//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
@@ -1217,7 +1217,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					20 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 2//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
@@ -1272,7 +1272,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					43 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 2//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
@@ -1327,7 +1327,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					45 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 2//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
@@ -1385,7 +1385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					47 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 2//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
@@ -1444,7 +1444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					49 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
@@ -1506,7 +1506,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					50 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
@@ -1575,7 +1575,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					9 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 9//bytesRequired
 					, (ulong)0 //decimalValueMax
 					, 0//shiftRight
@@ -1629,7 +1629,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					23 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 60//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
@@ -1668,7 +1668,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					22 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
@@ -1737,7 +1737,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					33 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)3 //decimalValueMax
 					, 0//shiftRight
@@ -1800,7 +1800,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					33 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)32 //decimalValueMax
 					, 5//shiftRight
@@ -1863,7 +1863,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					29 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 2//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
@@ -2015,7 +2015,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					31 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 2//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
@@ -2166,7 +2166,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					25 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 60//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
@@ -2233,7 +2233,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					27 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 60//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
@@ -2297,7 +2297,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					33 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)64 //decimalValueMax
 					, 6//shiftRight
@@ -2348,7 +2348,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		}// Class Par_Sccso
 		/// <summary>
-		/// The only parameter here with AddressAttribute.Property, at memAddress 0 with 25 bytes of
+		/// The only parameter here with AddressAttribute.None, at memAddress 0 with 25 bytes of
 		/// binary data and no variable. It has no Exists override and no other Exists check reads
 		/// it.
 		/// </summary>
@@ -2360,7 +2360,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					0 //memAddress
-					, AddressAttribute.Property //Attribute
+					, AddressAttribute.None //Attribute
 					, 25//bytesRequired
 					, (ulong)0 //decimalValueMax
 					, 0//shiftRight
@@ -2397,7 +2397,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					34 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
@@ -2475,7 +2475,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)1 //decimalValueMax
 					, 0//shiftRight
@@ -2559,7 +2559,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)3 //decimalValueMax
 					, 0//shiftRight
@@ -2644,7 +2644,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
@@ -2725,7 +2725,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
@@ -2804,7 +2804,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
@@ -2884,7 +2884,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)63 //decimalValueMax
 					, 0//shiftRight
@@ -2966,7 +2966,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
@@ -3053,7 +3053,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
@@ -3132,7 +3132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
@@ -3211,7 +3211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
@@ -3290,7 +3290,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
@@ -3372,7 +3372,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
@@ -3452,7 +3452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
@@ -3531,7 +3531,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 14//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
@@ -3596,7 +3596,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)1 //decimalValueMax
 					, 0//shiftRight
@@ -3679,7 +3679,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)3 //decimalValueMax
 					, 0//shiftRight
@@ -3762,7 +3762,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
@@ -3841,7 +3841,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
@@ -3919,7 +3919,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
@@ -3998,7 +3998,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)63 //decimalValueMax
 					, 0//shiftRight
@@ -4080,7 +4080,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
@@ -4165,7 +4165,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
@@ -4243,7 +4243,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
@@ -4321,7 +4321,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
@@ -4399,7 +4399,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
@@ -4477,7 +4477,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
@@ -4555,7 +4555,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
@@ -4634,7 +4634,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 14//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
@@ -4699,7 +4699,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					33 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)16 //decimalValueMax
 					, 4//shiftRight

@@ -903,7 +903,7 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			Application = application;
 			Initialize(offset: 6,
-				addressAttribute: AddressAttribute.Address,
+				addressAttribute: AddressAttribute.None,
 				byteLength: 1,
 				maxValue: 255,
 				defaultValue: 21,
@@ -951,7 +951,7 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			Application = application;
 			Initialize(offset: 7,
-				addressAttribute: AddressAttribute.Address,
+				addressAttribute: AddressAttribute.None,
 				byteLength: 2,
 				maxValue: 0xffff,
 				defaultValue: 81,
@@ -996,7 +996,7 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			Application = application;
 			Initialize(offset: 72,
-				addressAttribute: AddressAttribute.Address,
+				addressAttribute: AddressAttribute.None,
 				byteLength: 2,
 				maxValue: 0xffff,
 				defaultValue: 49723,
@@ -1040,7 +1040,7 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			Application = application;
 			Initialize(offset: 74,
-				addressAttribute: AddressAttribute.Address,
+				addressAttribute: AddressAttribute.None,
 				byteLength: 2,
 				maxValue: 0xffff,
 				defaultValue: 64,
@@ -1085,7 +1085,7 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			Application = application;
 			Initialize(offset: 85,
-				addressAttribute: AddressAttribute.Address,
+				addressAttribute: AddressAttribute.None,
 				byteLength: 2,
 				maxValue: 0xffff,
 				defaultValue: 6,
@@ -1129,7 +1129,7 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			Application = application;
 			Initialize(offset: 87,
-				addressAttribute: AddressAttribute.Address,
+				addressAttribute: AddressAttribute.None,
 				byteLength: 2,
 				maxValue: 0xffff,
 				defaultValue: 0,
@@ -1177,7 +1177,7 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			Application = application;
 			Initialize(offset: 89,
-				addressAttribute: AddressAttribute.Address,
+				addressAttribute: AddressAttribute.None,
 				byteLength: 2,
 				maxValue: 0xffff,
 				defaultValue: 1000,
@@ -1223,7 +1223,7 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			Application = application;
 			Initialize(offset: 91,
-				addressAttribute: AddressAttribute.Address,
+				addressAttribute: AddressAttribute.None,
 				byteLength: 1,
 				maxValue: 255,
 				defaultValue: 0,
@@ -1273,7 +1273,7 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			Application = application;
 			Initialize(offset: 92,
-				addressAttribute: AddressAttribute.Address,
+				addressAttribute: AddressAttribute.None,
 				byteLength: 1,
 				maxValue: 255,
 				defaultValue: 6,
@@ -1331,7 +1331,7 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			Application = application;
 			Initialize(offset: 9,
-				addressAttribute: AddressAttribute.Address,
+				addressAttribute: AddressAttribute.None,
 				byteLength: 63,
 				maxValue: 0,
 				defaultValue: "Text_000101010200020303030004040505050606060707070808080909090A0A0A0B0B0B0C0C0C0D0D0D0E0E0E0F0F0F1010101111111212121313131414140015",
@@ -1387,7 +1387,7 @@ public class App_RtcControlFrame: GenericApplication
 		}
 
 		/// <summary>
-		/// As a LabelSection with offset 0, AddressAttribute.Default, no default and no variable,
+		/// As a LabelSection with offset 0, AddressAttribute.None, no default and no variable,
 		/// this parameter heads a section without holding a value of its own. Its children carry
 		/// their own offsets.
 		/// </summary>
@@ -1395,7 +1395,7 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			Application = application;
 			Initialize(offset: 0,
-				addressAttribute: AddressAttribute.Default,
+				addressAttribute: AddressAttribute.None,
 				byteLength: 1,
 				maxValue: 255,
 				defaultValue: null,
@@ -1440,7 +1440,7 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				ParentParameter = parameter;
 				Initialize(offset: 77,
-					addressAttribute: AddressAttribute.Address,
+					addressAttribute: AddressAttribute.None,
 					byteLength: 60,
 					maxValue: 0xffff,
 					defaultValue: "Text_RTCControlframe_0",
@@ -1473,7 +1473,7 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				ParentParameter = parameter;
 				Initialize(offset: 76,
-					addressAttribute: AddressAttribute.Address,
+					addressAttribute: AddressAttribute.None,
 					byteLength: 1,
 					maxValue: 255,
 					defaultValue: 3,
@@ -1531,7 +1531,7 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				ParentParameter = parameter;
 				Initialize(offset: 80,
-					addressAttribute: AddressAttribute.Address,
+					addressAttribute: AddressAttribute.None,
 					byteLength: 1,
 					maxValue: 64,
 					defaultValue: 0,
@@ -1582,7 +1582,7 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				ParentParameter = parameter;
 				Initialize(offset: 81,
-					addressAttribute: AddressAttribute.Address,
+					addressAttribute: AddressAttribute.None,
 					byteLength: 1,
 					maxValue: 255,
 					defaultValue: 5,
@@ -1654,7 +1654,7 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			Application = application;
 			Initialize(offset: 0,
-				addressAttribute: AddressAttribute.Default,
+				addressAttribute: AddressAttribute.None,
 				byteLength: 1,
 				maxValue: 255,
 				defaultValue: null,
@@ -1700,7 +1700,7 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				ParentParameter = parameter;
 				Initialize(offset: 80,
-					addressAttribute: AddressAttribute.Address,
+					addressAttribute: AddressAttribute.None,
 					byteLength: 1,
 					maxValue: 128,
 					defaultValue: 1,
@@ -1750,7 +1750,7 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				ParentParameter = parameter;
 				Initialize(offset: 82,
-					addressAttribute: AddressAttribute.Address,
+					addressAttribute: AddressAttribute.None,
 					byteLength: 1,
 					maxValue: 255,
 					defaultValue: 15,
@@ -1810,7 +1810,7 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				ParentParameter = parameter;
 				Initialize(offset: 83,
-					addressAttribute: AddressAttribute.Address,
+					addressAttribute: AddressAttribute.None,
 					byteLength: 1,
 					maxValue: 255,
 					defaultValue: 5,
@@ -1872,7 +1872,7 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				ParentParameter = parameter;
 				Initialize(offset: 84,
-					addressAttribute: AddressAttribute.Address,
+					addressAttribute: AddressAttribute.None,
 					byteLength: 1,
 					maxValue: 255,
 					defaultValue: 0,
@@ -1944,7 +1944,7 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			Application = application;
 			Initialize(offset: 0,
-				addressAttribute: AddressAttribute.Default,
+				addressAttribute: AddressAttribute.None,
 				byteLength: 1,
 				maxValue: 255,
 				defaultValue: null,
@@ -1995,7 +1995,7 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				ParentParameter = parameter;
 				Initialize(offset: 79,
-					addressAttribute: AddressAttribute.Address,
+					addressAttribute: AddressAttribute.None,
 					byteLength: 1,
 					maxValue: 32,
 					defaultValue: 0,
@@ -2042,7 +2042,7 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				ParentParameter = parameter;
 				Initialize(offset: 80,
-					addressAttribute: AddressAttribute.Address,
+					addressAttribute: AddressAttribute.None,
 					byteLength: 1,
 					maxValue: 2,
 					defaultValue: 0,
@@ -2089,7 +2089,7 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				ParentParameter = parameter;
 				Initialize(offset: 80,
-					addressAttribute: AddressAttribute.Address,
+					addressAttribute: AddressAttribute.None,
 					byteLength: 1,
 					maxValue: 1,
 					defaultValue: 0,
@@ -2136,7 +2136,7 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				ParentParameter = parameter;
 				Initialize(offset: 79,
-					addressAttribute: AddressAttribute.Address,
+					addressAttribute: AddressAttribute.None,
 					byteLength: 1,
 					maxValue: 8,
 					defaultValue: 1,
@@ -2180,7 +2180,7 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				ParentParameter = parameter;
 				Initialize(offset: 79,
-					addressAttribute: AddressAttribute.Address,
+					addressAttribute: AddressAttribute.None,
 					byteLength: 1,
 					maxValue: 64,
 					defaultValue: 1,
@@ -2225,7 +2225,7 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				ParentParameter = parameter;
 				Initialize(offset: 79,
-					addressAttribute: AddressAttribute.Address,
+					addressAttribute: AddressAttribute.None,
 					byteLength: 1,
 					maxValue: 128,
 					defaultValue: 1,
@@ -2272,7 +2272,7 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				ParentParameter = parameter;
 				Initialize(offset: 80,
-					addressAttribute: AddressAttribute.Address,
+					addressAttribute: AddressAttribute.None,
 					byteLength: 1,
 					maxValue: 4,
 					defaultValue: 1,
@@ -2319,7 +2319,7 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				ParentParameter = parameter;
 				Initialize(offset: 80,
-					addressAttribute: AddressAttribute.Address,
+					addressAttribute: AddressAttribute.None,
 					byteLength: 1,
 					maxValue: 16,
 					defaultValue: 0,

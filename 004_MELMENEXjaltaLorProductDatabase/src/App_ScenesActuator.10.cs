@@ -618,11 +618,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Par_S(Application application)
             {
                 Application = application;
-                // Built with AddressAttribute.Scene and ParameterType.ScenePanel. It passes null
+                // Built with AddressAttribute.None and ParameterType.ScenePanel. It passes null
                 // where the object-type parameters pass a Var_ToN enumeration, so it has no option
                 // list of its own. It uses 255L, all eight bits, where the object types use the
                 // four-bit 15L or 240L.
-                Initialize(0u, AddressAttribute.Scene, 1u, 255L, 0, null, ParameterType.ScenePanel, null, 0, true, 0, "Text_Scene1_0", null);
+                Initialize(0u, AddressAttribute.None, 1u, 255L, 0, null, ParameterType.ScenePanel, null, 0, true, 0, "Text_Scene1_0", null);
             }
 
             /// <summary>

@@ -261,7 +261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
         // mask 0xFF; the 0u added to 0xFFu leaves it at 0xFF. Its label key "Text_Scene6_0" names
         // the scene that this subtree holds.
         this.Initialize(
-          0x0000u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.SignificantBitsStartWithLowestAddress, 0x0001u, (0xFFu + 0u), 
+          0x0000u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x0001u, (0xFFu + 0u), 
           0x00u, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Combined, null, 0x00u, true,
           0x00000000, "Text_Scene6_0", null);
       }
@@ -512,7 +512,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           // the numeric siblings use 1, and its mask is 0. Its default is the label key
           // "Text_Text" rather than a number, and it has no variable object.
           this.Initialize(
-            0x0000u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.SignificantBitsStartWithLowestAddress, 0x003Cu, 0x00u, 
+            0x0000u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x003Cu, 0x00u, 
             0x00u, "Text_Text", MELMENEX.jaltaLor.PDBEnums.ParameterType.Text, null, 0x00u, true,
             0x00000000, "Text_Nameofscene", null);
         }
@@ -548,7 +548,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           // Address 0x01AF, mask 0x3F. The six-bit mask covers exactly the range 0 to 0x3F (63)
           // that Var_Sn5 allows. The default value is 5.
           this.Initialize(
-            0x01AFu, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.SameAddressDifferentBits, 0x0001u, 0x3Fu, 
+            0x01AFu, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x0001u, 0x3Fu, 
             0x00u, 5, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Sn5.Create(), 0x00u, true,
             0x00000000, "Text_Scenenumber", null);
         }
@@ -604,7 +604,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           // the same address, which is why both are declared as SameAddressDifferentBits and their
           // masks must not overlap.
           this.Initialize(
-            0x01B0u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.SameAddressDifferentBits, 0x0001u, 3u, 
+            0x01B0u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x0001u, 3u, 
             0x00u, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Scsw5.Create(), 0x00u, true,
             0x00000000, "Text_Scenecanbestartedwitha", null);
         }
@@ -661,7 +661,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           // 0x02u argument matches that bit's position, so the stored value 0 or 1 sits above
           // Scsw5's bits 0 and 1. The default of 1 maps to "Text_Yes" in Var_Scs5.
           this.Initialize(
-            0x01B0u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.SameAddressDifferentBits, 0x0001u, 4u, 
+            0x01B0u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x0001u, 4u, 
             0x02u, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Scs5.Create(), 0x00u, true,
             0x00000000, "Text_Scenecanbesaved", null);
         }
@@ -716,7 +716,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           // bit 0, the default is 1, and the label key is "Text_Object1shouldbechanged". This
           // class declares no Exists override.
           this.Initialize(
-            0x01B1u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.SameAddressDifferentBits, 0x0001u, 1u, 
+            0x01B1u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x0001u, 1u, 
             0x00u, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Osc75.Create(), 0x00u, true,
             0x00000000, "Text_Object1shouldbechanged", null);
         }

@@ -103,7 +103,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // equals 1 shifted left by the fifth: here 2 = 1 << 1. Follow this pairing
                     // when adding or editing a switch.
                     Initialize((uint)OscParams.Par_Obj2,
-                    AddressAttribute.GoRead, 1, 2, 1, 1,
+                    AddressAttribute.None, 1, 2, 1, 1,
                     ParameterType.Internal,
                     Var_Osc76.Create(), 0x00, true, 0,
                     "Text_Object2shouldbechanged", null);
@@ -176,7 +176,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Registers under OscParams.Par_Obj3. The fourth and fifth arguments 4 and 2
                     // keep the pairing 4 = 1 << 2.
                     Initialize((uint)OscParams.Par_Obj3,
-                    AddressAttribute.GoRead, 1, 4, 2, 1,
+                    AddressAttribute.None, 1, 4, 2, 1,
                     ParameterType.Internal,
                     Var_Osc77.Create(), 0x00, true, 0,
                     "Text_Object3shouldbechanged", null);
@@ -246,7 +246,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Registers under OscParams.Par_Obj4 with the pair 8 and 3, since 8 = 1 << 3.
                     Initialize((uint)OscParams.Par_Obj4,
-                    AddressAttribute.GoRead, 1, 8, 3, 1,
+                    AddressAttribute.None, 1, 8, 3, 1,
                     ParameterType.Internal,
                     Var_Osc78.Create(), 0x00, true, 0,
                     "Text_Object4shouldbechanged", null);
@@ -315,7 +315,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Registers under OscParams.Par_Obj5 with the pair 16 and 4 (16 = 1 << 4) and
                     // the object-5 text key.
                     Initialize((uint)OscParams.Par_Obj5,
-                    AddressAttribute.GoRead, 1, 16, 4, 1,
+                    AddressAttribute.None, 1, 16, 4, 1,
                     ParameterType.Internal,
                     Var_Osc79.Create(), 0x00, true, 0,
                     "Text_Object5shouldbechanged", null);
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Registers under OscParams.Par_Obj6 with the pair 32 and 5, since 32 = 1 <<
                     // 5.
                     Initialize((uint)OscParams.Par_Obj6,
-                    AddressAttribute.GoRead, 1, 32, 5, 1,
+                    AddressAttribute.None, 1, 32, 5, 1,
                     ParameterType.Internal,
                     Var_Osc80.Create(), 0x00, true, 0,
                     "Text_Object6shouldbechanged", null);
@@ -451,7 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Registers under OscParams.Par_Obj7 with the pair 64 and 6 (64 = 1 << 6).
                     Initialize((uint)OscParams.Par_Obj7,
-                    AddressAttribute.GoRead, 1, 64, 6, 1,
+                    AddressAttribute.None, 1, 64, 6, 1,
                     ParameterType.Internal,
                     Var_Osc81.Create(), 0x00, true, 0,
                     "Text_Object7shouldbechanged", null);
@@ -519,7 +519,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Registers under OscParams.Par_Obj8 with the pair 128 and 7 (128 = 1 << 7).
                     // This is the highest pair; object 9 starts the sequence again at 1 and 0.
                     Initialize((uint)OscParams.Par_Obj8,
-                    AddressAttribute.GoRead, 1, 128, 7, 1,
+                    AddressAttribute.None, 1, 128, 7, 1,
                     ParameterType.Internal,
                     Var_Osc82.Create(), 0x00, true, 0,
                     "Text_Object8shouldbechanged", null);
@@ -588,7 +588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // same pair as the first in the sequence. From here on, object k uses the same
                     // pair as object k - 8.
                     Initialize((uint)OscParams.Par_Obj9,
-                    AddressAttribute.GoRead, 1, 1, 0, 1,
+                    AddressAttribute.None, 1, 1, 0, 1,
                     ParameterType.Internal,
                     Var_Osc83.Create(), 0x00, true, 0,
                     "Text_Object9shouldbechanged", null);
@@ -656,7 +656,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Registers under OscParams.Par_Obj10 with the pair 2 and 1, the same as
                     // object 2.
                     Initialize((uint)OscParams.Par_Obj10,
-                    AddressAttribute.GoRead, 1, 2, 1, 1,
+                    AddressAttribute.None, 1, 2, 1, 1,
                     ParameterType.Internal,
                     Var_Osc84.Create(), 0x00, true, 0,
                     "Text_Object10shouldbechanged", null);
@@ -724,7 +724,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Registers under OscParams.Par_Obj11 with the pair 4 and 2, the same as
                     // object 3.
                     Initialize((uint)OscParams.Par_Obj11,
-                    AddressAttribute.GoRead, 1, 4, 2, 1,
+                    AddressAttribute.None, 1, 4, 2, 1,
                     ParameterType.Internal,
                     Var_Osc85.Create(), 0x00, true, 0,
                     "Text_Object11shouldbechanged", null);
@@ -792,7 +792,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Registers under OscParams.Par_Obj12 with the pair 8 and 3, the same as
                     // object 4.
                     Initialize((uint)OscParams.Par_Obj12,
-                    AddressAttribute.GoRead, 1, 8, 3, 1,
+                    AddressAttribute.None, 1, 8, 3, 1,
                     ParameterType.Internal,
                     Var_Osc86.Create(), 0x00, true, 0,
                     "Text_Object12shouldbechanged", null);
@@ -861,7 +861,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Registers under OscParams.Par_Obj13 with the pair 16 and 4, the same as
                     // object 5.
                     Initialize((uint)OscParams.Par_Obj13,
-                    AddressAttribute.GoRead, 1, 16, 4, 1,
+                    AddressAttribute.None, 1, 16, 4, 1,
                     ParameterType.Internal,
                     Var_Osc87.Create(), 0x00, true, 0,
                     "Text_Object13shouldbechanged", null);
@@ -929,7 +929,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Registers under OscParams.Par_Obj14 with the pair 32 and 5, the same as
                     // object 6.
                     Initialize((uint)OscParams.Par_Obj14,
-                    AddressAttribute.GoRead, 1, 32, 5, 1,
+                    AddressAttribute.None, 1, 32, 5, 1,
                     ParameterType.Internal,
                     Var_Osc88.Create(), 0x00, true, 0,
                     "Text_Object14shouldbechanged", null);
@@ -997,7 +997,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Registers under OscParams.Par_Obj15 with the pair 64 and 6, the same as
                     // object 7.
                     Initialize((uint)OscParams.Par_Obj15,
-                    AddressAttribute.GoRead, 1, 64, 6, 1,
+                    AddressAttribute.None, 1, 64, 6, 1,
                     ParameterType.Internal,
                     Var_Osc89.Create(), 0x00, true, 0,
                     "Text_Object15shouldbechanged", null);
@@ -1072,7 +1072,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // value. The argument after the pair is 0 here, while every object switch
                     // passes 1.
                     Initialize((uint)ParMemValues.Par_Value1,
-                    AddressAttribute.GoRead, 1, 1, 0, 0,
+                    AddressAttribute.None, 1, 1, 0, 0,
                     ParameterType.Internal,
                     Var_Vo830.Create(), 0x00, true, 0,
                     "Text_Valueforobject1", null);

@@ -109,7 +109,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // limits and default, the UnSigned type, the variable, and the label key. The
                     // maximum 0xFF matches the upper bound given to Var_Vo935, so both limits
                     // agree at 255.
-                    Initialize(0x1d0, AddressAttribute.Static, 1,
+                    Initialize(0x1d0, AddressAttribute.None, 1,
                         0xFF, //Max value
                         0x00, //Description Value
                         0x00, //DefaultValue
@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The default 0x76 (118 decimal) lies inside the 0 to 255 range. It is the
                     // only non-zero, non-maximum default among the three bytes.
-                    Initialize(0x1d1, AddressAttribute.Static, 1,
+                    Initialize(0x1d1, AddressAttribute.None, 1,
                         0xFF, //Max value
                         0x00, //Description Value
                         0x76, //DefaultValue
@@ -276,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The default 0xFF (255) equals the maximum, so a new value starts at the top
                     // of the range.
-                    Initialize(0x1d2, AddressAttribute.Static, 1,
+                    Initialize(0x1d2, AddressAttribute.None, 1,
                         0xFF, //Max value
                         0x00, //Description Value
                         0xFF, //DefaultValue
@@ -356,7 +356,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The maximum 0x3F (63) matches the upper bound of Var_Vo938. The default of 0
                     // is the lowest stored value.
-                    Initialize(0x1d0, AddressAttribute.Static, 1,
+                    Initialize(0x1d0, AddressAttribute.None, 1,
                         0x3F, //Max value
                         0x00, //Description Value
                         0x00, //DefaultValue
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The default 0x01 is the stored number that Var_Vo939 maps to the key
                     // "Text_Comfort", so a new value starts on that option.
-                    Initialize(0x1d0, AddressAttribute.Static, 1,
+                    Initialize(0x1d0, AddressAttribute.None, 1,
                         0x07, //Max value
                         0x00, //Description Value
                         0x01, //DefaultValue
@@ -527,7 +527,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Width 2 with maximum 0xFFFF (65535), the largest two-byte value. The default
                     // 0x15 is 21 decimal. Because of the width it overlaps the byte of Par_Vo936,
                     // which is kept apart by the selector values 8 and 5.
-                    Initialize(0x1d0, AddressAttribute.Static, 2,
+                    Initialize(0x1d0, AddressAttribute.None, 2,
                         0xFFFF, //Max value
                         0x00, //Description Value
                         0x15, //DefaultValue
@@ -605,7 +605,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // The maximum 0x01 with default 0x00 allows only the stored values 0 and 1.
-                    Initialize(0x1d3, AddressAttribute.Static, 1,
+                    Initialize(0x1d3, AddressAttribute.None, 1,
                         0x01, //Max value
                         0x00, //Description Value
                         0x00, //DefaultValue

@@ -107,7 +107,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Exists, so no two of them are ever present together.
 					this.Initialize(
 						530,
-						AddressAttribute.@internal,
+						AddressAttribute.None,
 						1,
 						3,
 						0,
@@ -193,7 +193,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// together, because each needs a different entry-30 value.
 					this.Initialize(
 						530,
-						AddressAttribute.@internal,
+						AddressAttribute.None,
 						1,
 						255,
 						0,
@@ -271,7 +271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// apart only by the entry-30 value tested in Exists.
 					this.Initialize(
 						530,
-						AddressAttribute.@internal,
+						AddressAttribute.None,
 						1,
 						255,
 						0,
@@ -343,7 +343,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// from them in its label, which ends in R.
 					this.Initialize(
 						530,
-						AddressAttribute.@internal,
+						AddressAttribute.None,
 						1,
 						255,
 						0,
@@ -414,7 +414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// argument, 118 instead of 0.
 					this.Initialize(
 						531,
-						AddressAttribute.@internal,
+						AddressAttribute.None,
 						1,
 						255,
 						0,
@@ -486,7 +486,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// 532 across the three partners.
 					this.Initialize(
 						532,
-						AddressAttribute.@internal,
+						AddressAttribute.None,
 						1,
 						255,
 						0,
@@ -557,7 +557,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// in the fourth position where the other unsigned settings have 255.
 					this.Initialize(
 						530,
-						AddressAttribute.@internal,
+						AddressAttribute.None,
 						1,
 						63,
 						0,

@@ -44,7 +44,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Initialize
                 (
                     address:                        0, 
-                    addressAttribute:               AddressAttribute.Group, 
+                    addressAttribute:               AddressAttribute.None, 
                     size:                           (UInt32)1,
                     mask:                           255, 
                     shift:                          0, 
@@ -340,7 +340,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.Initialize
                     (
                         objectIndex:                 530, 
-                        addressAttribute:            AddressAttribute.Object, 
+                        addressAttribute:            AddressAttribute.None, 
                         size:                        (UInt32)1, 
                         mask:                        7, 
                         shift:                       0, 
@@ -439,7 +439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.Initialize
                     (
                         objectIndex:                 530, 
-                        addressAttribute:            AddressAttribute.Object, 
+                        addressAttribute:            AddressAttribute.None, 
                         size:                        (UInt32)2, 
                         mask:                        65535, 
                         shift:                       0, 

@@ -39,7 +39,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // user value.
                 Initialize(
                     0,                              // index of parameters array of application
-                    AddressAttribute.Section2,      // every parameter has to be fully addressed
+                    AddressAttribute.None,      // every parameter has to be fully addressed
                     1,                              // parameters located in 1. section of address
                     0xFF,                           // mask according to bitlength
                     0,                              // value for initialize of data
@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // conditions.
                     Initialize(
                         632,                            // address offset of parameter
-                        AddressAttribute.Section3,      // every parameter has to be fully addressed
+                        AddressAttribute.None,      // every parameter has to be fully addressed
                         1,                              // parameters located in 1. section of address
                         0x07,                           // mask according to bitlength
                         0,                              // value for initialize of data
@@ -253,7 +253,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // DPT09 and the value class is the float range below.
                     Initialize(
                         632,                            // address offset of parameter
-                        AddressAttribute.Section3,      // every parameter has to be fully addressed
+                        AddressAttribute.None,      // every parameter has to be fully addressed
                         2,                              // parameters located in 2. section of address
                         0xFFFF,                         // mask according to bitlength
                         0,                              // value for initialize of data

@@ -107,7 +107,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // label key.
                 Initialize(
                     637,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     32,
                     5,
@@ -200,7 +200,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // key. Keeping the mask equal to 1 << position keeps the write inside bit 6.
                 Initialize(
                     637,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     64,
                     6,
@@ -286,7 +286,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // single bit.
                 Initialize(
                     637,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     128,
                     7,
@@ -369,7 +369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // position agree.
                 Initialize(
                     638,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     1,
                     0,
@@ -452,7 +452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Mask 2 with position 1, since 1 << 1 is 2, so only bit 1 of address 638 is used.
                 Initialize(
                     638,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     2,
                     1,
@@ -533,7 +533,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Mask 4 equals 1 << 2. The boxed 1 matches Text_Yes.
                 Initialize(
                     638,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     4,
                     2,
@@ -612,7 +612,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Mask 8 with position 3, since 1 << 3 is 8.
                 Initialize(
                     638,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     8,
                     3,
@@ -691,7 +691,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Mask 16 equals 1 << 4, so only bit 4 is used.
                 Initialize(
                     638,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     16,
                     4,
@@ -771,7 +771,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // two settings use different memory.
                 Initialize(
                     638,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     32,
                     5,
@@ -850,7 +850,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Mask 64 with position 6, since 1 << 6 is 64.
                 Initialize(
                     638,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     64,
                     6,
@@ -935,7 +935,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // passes a boxed 1 instead.
                 Initialize(
                     641,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     1,
                     0,
@@ -1069,7 +1069,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // settings read and write the same bit.
                 Initialize(
                     641,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     1,
                     0,
@@ -1198,7 +1198,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // bit 0.
                 Initialize(
                     641,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     3,
                     0,

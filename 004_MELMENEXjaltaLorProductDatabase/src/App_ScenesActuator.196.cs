@@ -95,7 +95,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // default of 1 is the Text_Comfort entry.
                     Initialize(
                         659u,   //Communication address 
-                        AddressAttribute.empty,   //Communication address attribute 
+                        AddressAttribute.None,   //Communication address attribute 
                         1u,   //Length of the internal coding [bytes] 
                         7u,   //Bit mask 
                         0,   //Shift parameter 
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // label.
                     Initialize(
                         659u,   //Communication address 
-                        AddressAttribute.empty,   //Communication address attribute 
+                        AddressAttribute.None,   //Communication address attribute 
                         2u,   //Length of the internal coding [bytes] 
                         65535u,   //Bit mask 
                         0,   //Shift parameter 
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // default of 0 is the Text_off_0 option.
                     Initialize(
                         662u,   //Communication address 
-                        AddressAttribute.empty,   //Communication address attribute 
+                        AddressAttribute.None,   //Communication address attribute 
                         1u,   //Length of the internal coding [bytes] 
                         1u,   //Bit mask 
                         0,   //Shift parameter 
@@ -514,7 +514,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // default of 0 maps to Text_upopen.
                     Initialize(
                         662u,   //Communication address 
-                        AddressAttribute.empty,   //Communication address attribute 
+                        AddressAttribute.None,   //Communication address attribute 
                         1u,   //Length of the internal coding [bytes] 
                         1u,   //Bit mask 
                         0,   //Shift parameter 
@@ -643,7 +643,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // starts disabled.
                     Initialize(
                         662u,   //Communication address 
-                        AddressAttribute.empty,   //Communication address attribute 
+                        AddressAttribute.None,   //Communication address attribute 
                         1u,   //Length of the internal coding [bytes] 
                         3u,   //Bit mask 
                         0,   //Shift parameter 
@@ -774,7 +774,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // narrows entry to 0 to 100. The default of 0 sits at the lower bound.
                     Initialize(
                         662u,   //Communication address 
-                        AddressAttribute.empty,   //Communication address attribute 
+                        AddressAttribute.None,   //Communication address attribute 
                         1u,   //Length of the internal coding [bytes] 
                         255u,   //Bit mask 
                         0,   //Shift parameter 
@@ -900,7 +900,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // bounds and Exists differ.
                     Initialize(
                         662u,   //Communication address 
-                        AddressAttribute.empty,   //Communication address attribute 
+                        AddressAttribute.None,   //Communication address attribute 
                         1u,   //Length of the internal coding [bytes] 
                         255u,   //Bit mask 
                         0,   //Shift parameter 
@@ -1023,7 +1023,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // override.
                     Initialize(
                         662u,   //Communication address 
-                        AddressAttribute.empty,   //Communication address attribute 
+                        AddressAttribute.None,   //Communication address attribute 
                         1u,   //Length of the internal coding [bytes] 
                         255u,   //Bit mask 
                         0,   //Shift parameter 

@@ -238,7 +238,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Passes ParameterType.None and no Variable, so this root carries no value of its
 				// own beyond what Initialize records.
-				Initialize(0, AddressAttribute.GroupObject, 1, 255, 0, null, ParameterType.None, null, 0, true, 0, "Text_Scene2_0", null);
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.None, null, 0, true, 0, "Text_Scene2_0", null);
 			}
 	
 			/// <summary>
@@ -482,7 +482,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Only the parent link is stored; the Exists check below reads Application,
 					// which it reaches through this object.
 					ParentParameter = parameter;
-					Initialize(0, AddressAttribute.GroupObject, 60, 0, 0, @"Text_Text", ParameterType.Text, null, 0, true, 0, "Text_Nameofscene", null);
+					Initialize(0, AddressAttribute.None, 60, 0, 0, @"Text_Text", ParameterType.Text, null, 0, true, 0, "Text_Nameofscene", null);
 				}
 		
 				public static Par_Ns2 Create(Parameter parameter)

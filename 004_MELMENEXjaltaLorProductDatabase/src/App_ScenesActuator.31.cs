@@ -64,7 +64,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // the one-byte location at 0xE5; the default 1 is the value of the Text_Yes
                     // option in Var_Osc16, so a new setting starts at yes.
                     Initialize(0xE5, //Memory 
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, //Address attribute
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //Address attribute
                         1, //Size of parameter
                         2, //Mask
                         1, // shift
@@ -177,7 +177,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Mask 4 equals 1 shifted left by 2, matching shift 2, so this setting owns
                     // bit 2 of 0xE5 alone; default 1 selects Text_Yes.
                     Initialize(0xE5, //Memory 
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, //Address attribute
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //Address attribute
                         1, //Size of parameter
                         4, //Mask
                         2, // shift
@@ -277,7 +277,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Mask 8 is 1 shifted left by 3, consistent with shift 3, so bits 1 to 3 of
                     // 0xE5 are now held by Par_Osc16 to Par_Osc18 without overlap.
                     Initialize(0xE5, //Memory 
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, //Address attribute
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //Address attribute
                         1, //Size of parameter
                         8, //Mask
                         3, // shift
@@ -373,7 +373,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             	
                     // Mask 16 is 1 shifted left by 4, matching shift 4; default 1 is Yes.
                     Initialize(0xE5, //Memory 
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, //Address attribute
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //Address attribute
                         1, //Size of parameter
                         16, //Mask
                         4, // shift
@@ -470,7 +470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Mask 32 equals 1 shifted left by 5, consistent with shift 5; this bit sits
                     // just above Par_Osc19's bit 4.
                     Initialize(0xE5, //Memory 
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, //Address attribute
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //Address attribute
                         1, //Size of parameter
                         32, //Mask
                         5, // shift
@@ -565,7 +565,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             	
                     // Mask 64 is 1 shifted left by 6, matching shift 6; default 1 selects Yes.
                     Initialize(0xE5, //Memory 
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, //Address attribute
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //Address attribute
                         1, //Size of parameter
                         64, //Mask
                         6, // shift
@@ -661,7 +661,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Mask 128 equals 1 shifted left by 7, matching shift 7; with Par_Osc16 to
                     // Par_Osc22 this covers bits 1 to 7 of 0xE5.
                     Initialize(0xE5, //Memory 
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, //Address attribute
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //Address attribute
                         1, //Size of parameter
                         128, //Mask
                         7, // shift
@@ -757,7 +757,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Mask 1 with shift 0 selects the lowest bit of 0xE6; the default 1 again
                     // means Yes.
                     Initialize(0xE6, //Memory 
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, //Address attribute
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //Address attribute
                         1, //Size of parameter
                         1, //Mask
                         0, // shift
@@ -853,7 +853,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Mask 2 is 1 shifted left by 1, consistent with shift 1; this shares 0xE6
                     // with the other settings up to Par_Osc29, each on its own bit.
                     Initialize(0xE6, //Memory 
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, //Address attribute
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //Address attribute
                         1, //Size of parameter
                         2, //Mask
                         1, // shift
@@ -947,7 +947,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             	
                     // Mask 4 equals 1 shifted left by 2, matching shift 2; default 1 is Yes.
                     Initialize(0xE6, //Memory 
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, //Address attribute
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //Address attribute
                         1, //Size of parameter
                         4, //Mask
                         2, // shift
@@ -1041,7 +1041,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             	
                     // Mask 8 is 1 shifted left by 3, consistent with shift 3.
                     Initialize(0xE6, //Memory 
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, //Address attribute
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //Address attribute
                         1, //Size of parameter
                         8, //Mask
                         3, // shift
@@ -1135,7 +1135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             	
                     // Mask 16 equals 1 shifted left by 4, matching shift 4; default 1 selects Yes.
                     Initialize(0xE6, //Memory 
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, //Address attribute
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //Address attribute
                         1, //Size of parameter
                         16, //Mask
                         4, // shift
@@ -1230,7 +1230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             	
                     // Mask 32 is 1 shifted left by 5, consistent with shift 5.
                     Initialize(0xE6, //Memory 
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, //Address attribute
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //Address attribute
                         1, //Size of parameter
                         32, //Mask
                         5, // shift
@@ -1326,7 +1326,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Mask 64 equals 1 shifted left by 6, matching shift 6; together the Osc
                     // settings use bits 1 to 7 of 0xE5 and bits 0 to 6 of 0xE6.
                     Initialize(0xE6, //Memory 
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, //Address attribute
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //Address attribute
                         1, //Size of parameter
                         64, //Mask
                         6, // shift
@@ -1433,7 +1433,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // which is the Text_off_0 option, so unlike the Osc settings this one starts
                     // off.
                     Initialize(0xE9, //Memory 
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, //Address attribute
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //Address attribute
                         1, //Size of parameter
                         0x0001, //Mask
                         0, // shift
@@ -1564,7 +1564,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Par_Vo166, so both settings describe the lowest bit of the same byte; a
                     // change to this layout must be made in both to keep them aligned.
                     Initialize(0xE9, //Memory 
-                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address, //Address attribute
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //Address attribute
                         1, //Size of parameter
                         0x0001, //Mask
                         0, // shift

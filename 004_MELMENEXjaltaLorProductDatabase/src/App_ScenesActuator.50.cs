@@ -509,9 +509,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Application is set first because Exists reads Application.Parameters; if it were left
         // unset, that getter would fail with a null reference.
         Application = application;
-        // Passes AddressAttribute.NoAddress, ParameterType.None and a null variable, so this block
+        // Passes AddressAttribute.None, ParameterType.None and a null variable, so this block
         // has no address, type or variable of its own.
-        Initialize(0, AddressAttribute.NoAddress, 1, 0xFF, 0x0, null, ParameterType.None, null, 0, true, 0, "Text_Scene3_0", null);
+        Initialize(0, AddressAttribute.None, 1, 0xFF, 0x0, null, ParameterType.None, null, 0, true, 0, "Text_Scene3_0", null);
       }
       //**********************************************************************
       // Create function of class 'Par_S2'

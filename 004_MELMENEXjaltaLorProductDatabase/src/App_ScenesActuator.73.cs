@@ -134,7 +134,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// object starts at Yes. Var_Osc46.Create() runs during this call, so each
 					// parameter gets its own variable.
 					Initialize(331
-							, AddressAttribute.Address
+							, AddressAttribute.None
 							, 1
 							, 2
 							, 1 //Shift
@@ -244,7 +244,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Position 331 again, with Shift 2; the fourth argument is 1 << 2 = 4. Default
 					// 1 again maps to Text_Yes.
 					Initialize(331
-							, AddressAttribute.Address
+							, AddressAttribute.None
 							, 1
 							, 4
 							, 2 //Shift
@@ -350,7 +350,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Shift 3 at 331; the fourth argument is 1 << 3 = 8.
 					Initialize(331
-							, AddressAttribute.Address
+							, AddressAttribute.None
 							, 1
 							, 8
 							, 3 //Shift
@@ -453,7 +453,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Shift 4 at 331; the fourth argument is 1 << 4 = 16.
 					Initialize(331
-							, AddressAttribute.Address
+							, AddressAttribute.None
 							, 1
 							, 16
 							, 4 //Shift
@@ -555,7 +555,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Shift 5 at 331; the fourth argument is 1 << 5 = 32.
 					Initialize(331
-							, AddressAttribute.Address
+							, AddressAttribute.None
 							, 1
 							, 32
 							, 5 //Shift
@@ -656,7 +656,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Shift 6 at 331; the fourth argument is 1 << 6 = 64.
 					Initialize(331
-							, AddressAttribute.Address
+							, AddressAttribute.None
 							, 1
 							, 64
 							, 6 //Shift
@@ -758,7 +758,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shift 7, the highest used at 331; the fourth argument is 1 << 7 = 128. The
 					// series continues at 332 from Shift 0.
 					Initialize(331
-							, AddressAttribute.Address
+							, AddressAttribute.None
 							, 1
 							, 128
 							, 7 //Shift
@@ -860,7 +860,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Moves to position 332 and starts again at Shift 0, so the fourth argument is
 					// 1 << 0 = 1. Osc53 to Osc59 reuse Shifts 0 to 6 at this new position.
 					Initialize(332
-							, AddressAttribute.Address
+							, AddressAttribute.None
 							, 1
 							, 1
 							, 0 //Shift
@@ -962,7 +962,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shift 1 and fourth argument 2, the same pair as Osc46, but at 332 instead of
 					// 331, so the two never overlap.
 					Initialize(332
-							, AddressAttribute.Address
+							, AddressAttribute.None
 							, 1
 							, 2
 							, 1 //Shift
@@ -1063,7 +1063,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Shift 2 at 332; the fourth argument is 1 << 2 = 4.
 					Initialize(332
-							, AddressAttribute.Address
+							, AddressAttribute.None
 							, 1
 							, 4
 							, 2 //Shift
@@ -1163,7 +1163,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Shift 3 at 332; the fourth argument is 1 << 3 = 8.
 					Initialize(332
-							, AddressAttribute.Address
+							, AddressAttribute.None
 							, 1
 							, 8
 							, 3 //Shift
@@ -1264,7 +1264,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Shift 4 at 332; the fourth argument is 1 << 4 = 16.
 					Initialize(332
-							, AddressAttribute.Address
+							, AddressAttribute.None
 							, 1
 							, 16
 							, 4 //Shift
@@ -1364,7 +1364,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Shift 5 at 332; the fourth argument is 1 << 5 = 32.
 					Initialize(332
-							, AddressAttribute.Address
+							, AddressAttribute.None
 							, 1
 							, 32
 							, 5 //Shift
@@ -1466,7 +1466,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shift 6 at 332; the fourth argument is 1 << 6 = 64. This is the last object
 					// in the series.
 					Initialize(332
-							, AddressAttribute.Address
+							, AddressAttribute.None
 							, 1
 							, 64
 							, 6 //Shift
@@ -1579,7 +1579,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Text_off_0 in Var_Vo498, so a new object starts at off. Like the Osc series,
 					// its type is CommunicationsObject.
 					Initialize(335
-							, AddressAttribute.Address
+							, AddressAttribute.None
 							, 1
 							, 1
 							, 0 //Shift

@@ -1922,7 +1922,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // every converter setting from Par_ChannelName on passes true.
                 Initialize(
                     memoryAddress   : 6,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -1988,7 +1988,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // below uses the same limits.
                 Initialize(
                     memoryAddress   : 7,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 2,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -2048,7 +2048,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // key distinguish them.
                 Initialize(
                     memoryAddress   : 69,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 2,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -2102,7 +2102,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 71,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 2,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -2156,7 +2156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 125,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 2,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -2210,7 +2210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 127,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 2,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -2268,7 +2268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 129,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 2,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -2325,7 +2325,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 131,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -2383,7 +2383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 132,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -2445,7 +2445,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 9,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 60,
                     maximalValue    : 0,
                     firstBit        : 0,
@@ -2486,7 +2486,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 
         /// <summary>
-        /// Sixty-byte label held under AddressAttribute.SaveInterface at address 0, so its address
+        /// Sixty-byte label held under AddressAttribute.None at address 0, so its address
         /// 0 is in a different area from the parameter-memory address 0. Its default uses the
         /// Text_Converter1 key.
         /// </summary>
@@ -2498,7 +2498,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 0,
-                    addressAttribute: AddressAttribute.SaveInterface,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 60,
                     maximalValue    : 0,
                     firstBit        : 0,
@@ -2539,7 +2539,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // stay 11.
                 Initialize(
                     memoryAddress   : 73,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 7,
                     firstBit        : 0,
@@ -2602,7 +2602,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // to 2 for Par_Tc and bit 7 for Par_Sov and Par_Sov1.
                 Initialize(
                     memoryAddress   : 73,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 112,
                     firstBit        : 4,
@@ -2675,7 +2675,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 1,
                     firstBit        : 0,
@@ -2750,7 +2750,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // a time.
                 Initialize(
                     memoryAddress   : 93,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -2798,7 +2798,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 2,
                     firstBit        : 1,
@@ -2863,7 +2863,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 95,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -2925,7 +2925,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 1,
                     firstBit        : 0,
@@ -2991,7 +2991,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 93,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -3036,7 +3036,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 2,
                     firstBit        : 1,
@@ -3100,7 +3100,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 95,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -3157,7 +3157,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 4,
                     firstBit        : 2,
@@ -3221,7 +3221,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 97,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -3279,7 +3279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 8,
                     firstBit        : 3,
@@ -3343,7 +3343,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 99,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -3402,7 +3402,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 1,
                     firstBit        : 0,
@@ -3468,7 +3468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 93,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -3513,7 +3513,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 2,
                     firstBit        : 1,
@@ -3577,7 +3577,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 95,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -3632,7 +3632,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 4,
                     firstBit        : 2,
@@ -3696,7 +3696,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 97,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -3750,7 +3750,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 8,
                     firstBit        : 3,
@@ -3814,7 +3814,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 99,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -3869,7 +3869,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 16,
                     firstBit        : 4,
@@ -3933,7 +3933,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 101,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -3987,7 +3987,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 32,
                     firstBit        : 5,
@@ -4051,7 +4051,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 103,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -4105,7 +4105,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 64,
                     firstBit        : 6,
@@ -4169,7 +4169,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 105,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -4223,7 +4223,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 128,
                     firstBit        : 7,
@@ -4288,7 +4288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 107,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -4344,7 +4344,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 1,
                     firstBit        : 0,
@@ -4408,7 +4408,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 93,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -4453,7 +4453,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 2,
                     firstBit        : 1,
@@ -4517,7 +4517,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 95,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -4571,7 +4571,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 4,
                     firstBit        : 2,
@@ -4635,7 +4635,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 97,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -4689,7 +4689,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 8,
                     firstBit        : 3,
@@ -4753,7 +4753,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 99,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -4807,7 +4807,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 16,
                     firstBit        : 4,
@@ -4871,7 +4871,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 101,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -4925,7 +4925,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 32,
                     firstBit        : 5,
@@ -4989,7 +4989,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 103,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -5043,7 +5043,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 64,
                     firstBit        : 6,
@@ -5107,7 +5107,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 105,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -5161,7 +5161,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 128,
                     firstBit        : 7,
@@ -5225,7 +5225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 107,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -5280,7 +5280,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 75,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 1,
                     firstBit        : 0,
@@ -5345,7 +5345,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 109,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -5402,7 +5402,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 75,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 2,
                     firstBit        : 1,
@@ -5466,7 +5466,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 111,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -5520,7 +5520,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 75,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 4,
                     firstBit        : 2,
@@ -5584,7 +5584,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 113,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -5638,7 +5638,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 75,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 8,
                     firstBit        : 3,
@@ -5702,7 +5702,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 115,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -5756,7 +5756,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 75,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 16,
                     firstBit        : 4,
@@ -5820,7 +5820,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 117,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -5874,7 +5874,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 75,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 32,
                     firstBit        : 5,
@@ -5938,7 +5938,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 119,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -5992,7 +5992,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 75,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 64,
                     firstBit        : 6,
@@ -6056,7 +6056,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 121,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -6111,7 +6111,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 75,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 128,
                     firstBit        : 7,
@@ -6176,7 +6176,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 123,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -6239,7 +6239,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // pairs stop at sixteen.
                 Initialize(
                     memoryAddress   : 76,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -6312,7 +6312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 77,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -6381,7 +6381,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 93,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -6427,7 +6427,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 78,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -6493,7 +6493,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 95,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -6547,7 +6547,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 79,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -6614,7 +6614,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 97,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -6668,7 +6668,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 80,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -6735,7 +6735,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 99,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -6789,7 +6789,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 81,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -6855,7 +6855,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 101,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -6910,7 +6910,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 82,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -6976,7 +6976,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 103,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -7030,7 +7030,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 83,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -7096,7 +7096,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 105,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -7150,7 +7150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 84,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -7216,7 +7216,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 107,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -7270,7 +7270,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 85,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -7336,7 +7336,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 109,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -7390,7 +7390,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 86,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -7456,7 +7456,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 111,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -7510,7 +7510,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 87,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -7576,7 +7576,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 113,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -7630,7 +7630,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 88,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -7696,7 +7696,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 115,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -7750,7 +7750,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 89,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -7816,7 +7816,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 117,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -7870,7 +7870,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 90,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -7936,7 +7936,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 119,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -7990,7 +7990,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 91,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -8056,7 +8056,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 121,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -8111,7 +8111,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 92,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 255,
                     firstBit        : 0,
@@ -8179,7 +8179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 123,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 15,
                     maximalValue    : 65535,
                     firstBit        : 0,
@@ -8235,7 +8235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 73,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 128,
                     firstBit        : 7,
@@ -8304,7 +8304,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                     memoryAddress   : 73,
-                    addressAttribute: AddressAttribute.ParameterMemory,
+                    addressAttribute: AddressAttribute.None,
                     memorySize      : 1,
                     maximalValue    : 128,
                     firstBit        : 7,

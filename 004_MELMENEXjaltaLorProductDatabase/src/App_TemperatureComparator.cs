@@ -251,7 +251,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(6,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 255,
                                 0,
@@ -311,7 +311,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(7,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 2,
                                 65535,
                                 0,
@@ -369,7 +369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(18,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 2,
                                 65535,
                                 0,
@@ -423,7 +423,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(20,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 2,
                                 65535,
                                 0,
@@ -477,7 +477,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(30,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 2,
                                 65535,
                                 0,
@@ -531,7 +531,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(32,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 2,
                                 65535,
                                 0,
@@ -590,7 +590,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(34,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 2,
                                 65535,
                                 0,
@@ -647,7 +647,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(36,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 255,
                                 0,
@@ -707,7 +707,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(37,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 255,
                                 0,
@@ -774,7 +774,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(9,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 9,
                                 0,
                                 0,
@@ -827,7 +827,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(0,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Visible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 60,
                                 0,
                                 0,
@@ -868,7 +868,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(22,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 1,
                                 0,
@@ -930,7 +930,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(23,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 2,
                                 65535,
                                 0,
@@ -1005,7 +1005,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(25,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 2,
                                 65535,
                                 0,
@@ -1078,7 +1078,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // between Obj_O and Obj_O1 and between the Par_VsiI/Par_VsiI1 pair and the
                 // Par_VsiI2/Par_VsiI3 pair.
                 this.Initialize(22,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 2,
                                 1,
@@ -1137,7 +1137,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(22,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 12,
                                 2,
@@ -1196,7 +1196,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // (Text_ON_telegram_0). Par_VsiI2 uses the same number and label, but their Exists
                 // getters are exclusive.
                 this.Initialize(27,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 255,
                                 0,
@@ -1272,7 +1272,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // (Text_OFF_telegram_0). This pairs it with Par_VsiI3, which uses the same number
                 // and label for the byte output.
                 this.Initialize(28,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 255,
                                 0,
@@ -1347,7 +1347,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Unsigned one-byte value with an initial value of 0. It stands in for Par_VsiI's
                 // OFF/ON choice when the output is a byte, and reuses 27 and the same label.
                 this.Initialize(27,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 255,
                                 0,
@@ -1418,7 +1418,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Unsigned one-byte value with an initial value of 255. It stands in for Par_VsiI1
                 // when the output is a byte, and reuses 28 and the same label.
                 this.Initialize(28,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 255,
                                 0,
@@ -1488,7 +1488,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Enumeration with an initial value of 0 (Text_No). From index 20 it decides
                 // whether Par_Ct exists, and it has no Exists override of its own.
                 this.Initialize(22,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 16,
                                 4,
@@ -1544,7 +1544,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Time parameter of type PT_Time_mmss with an initial value of 300 and no variable
                 // object. It passes 29 as its first argument.
                 this.Initialize(29,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 65535,
                                 0,

@@ -20,7 +20,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		{
 
 			/// <summary>
-			/// Only this parameter gives its offset with AddressAttribute.BitOffset, at position 0
+			/// Only this parameter gives its offset with AddressAttribute.None, at position 0
 			/// with size 60. Its default is the resource key Text_Actuator1 rather than literal
 			/// text.
 			/// </summary>
@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					0u,
-					AddressAttribute.BitOffset,
+					AddressAttribute.None,
 					60u,
 					0UL,
 					0,
@@ -72,7 +72,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// at the lowest allowed value.
 				Initialize(
 					167u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					15UL,
 					0,
@@ -126,7 +126,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					166u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					252UL,
 					2,
@@ -179,7 +179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					166u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					1UL,
 					0,
@@ -230,7 +230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					166u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					2UL,
 					1,
@@ -283,7 +283,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					167u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					112UL,
 					4,
@@ -342,7 +342,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					9u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					153u,
 					0UL,
 					0,
@@ -391,7 +391,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					170u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					15UL,
 					0,
@@ -442,7 +442,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					169u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					240UL,
 					4,
@@ -516,7 +516,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					169u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					15UL,
 					0,
@@ -587,7 +587,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					168u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					240UL,
 					4,
@@ -659,7 +659,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					168u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					15UL,
 					0,
@@ -734,7 +734,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					692u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					255UL,
 					0,
@@ -784,7 +784,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					693u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					255UL,
 					0,
@@ -844,7 +844,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					690u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					2u,
 					65535UL,
 					0,
@@ -894,7 +894,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					688u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					2u,
 					65535UL,
 					0,
@@ -945,7 +945,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					686u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					2u,
 					65535UL,
 					0,
@@ -996,7 +996,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					162u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					2u,
 					65535UL,
 					0,
@@ -1047,7 +1047,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					164u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					2u,
 					65535UL,
 					0,
@@ -1098,7 +1098,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					7u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					2u,
 					65535UL,
 					0,
@@ -1148,7 +1148,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					6u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					255UL,
 					0,

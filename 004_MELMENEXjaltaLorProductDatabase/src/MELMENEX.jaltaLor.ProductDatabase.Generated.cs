@@ -266,7 +266,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address
 						0u,
 						// AddressAttribute
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.AddressObjectAssignment,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						// AddressAttributeSize
 						60u,
 						// AddressAttributeMask
@@ -352,7 +352,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address
 						482u,
 						// AddressAttribute
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ObjectValueInterpretation,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						// AddressAttributeSize
 						1u,
 						// AddressAttributeMask
@@ -451,7 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address
 						483u,
 						// AddressAttribute
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ObjectValueInterpretation,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						// AddressAttributeSize
 						1u,
 						// AddressAttributeMask
@@ -553,7 +553,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address
 						483u,
 						// AddressAttribute
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ObjectValueInterpretation,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						// AddressAttributeSize
 						1u,
 						// AddressAttributeMask
@@ -651,7 +651,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address
 						484u,
 						// AddressAttribute
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ObjectValueInterpretation,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						// AddressAttributeSize
 						1u,
 						// AddressAttributeMask
@@ -753,7 +753,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address
 						484u,
 						// AddressAttribute
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ObjectValueInterpretation,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						// AddressAttributeSize
 						1u,
 						// AddressAttributeMask
@@ -849,7 +849,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address
 						484u,
 						// AddressAttribute
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ObjectValueInterpretation,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						// AddressAttributeSize
 						1u,
 						// AddressAttributeMask
@@ -944,7 +944,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address
 						484u,
 						// AddressAttribute
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ObjectValueInterpretation,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						// AddressAttributeSize
 						1u,
 						// AddressAttributeMask
@@ -1043,7 +1043,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address
 						484u,
 						// AddressAttribute
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ObjectValueInterpretation,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						// AddressAttributeSize
 						1u,
 						// AddressAttributeMask

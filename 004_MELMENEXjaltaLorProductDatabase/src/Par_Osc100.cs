@@ -19,7 +19,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     Initialize
                       (485,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        4,
                        2,

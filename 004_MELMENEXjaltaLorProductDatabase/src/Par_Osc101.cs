@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 4), all under 485.
                     Initialize
                       (485,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        8,
                        3,

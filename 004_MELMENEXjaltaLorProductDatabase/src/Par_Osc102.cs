@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Osc104.
                     Initialize
                       (485,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        16,
                        4,

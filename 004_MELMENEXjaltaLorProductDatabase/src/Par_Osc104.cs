@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 64 equals 1 << 6, the last pair used under 485 by these siblings.
                     Initialize
                       (485,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        64,
                        6,

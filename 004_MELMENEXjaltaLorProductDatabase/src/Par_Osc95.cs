@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // and share 484 with this entry.
                     Initialize
                       (484,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        32,
                        5,

@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // all under 484.
                     Initialize
                       (484,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        64,
                        6,

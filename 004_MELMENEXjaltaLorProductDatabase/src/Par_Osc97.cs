@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // starts again at 1 with 0 under 485.
                     Initialize
                       (484,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        128,
                        7,

@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Osc97's 128 with 7 under 484.
                     Initialize
                       (485,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        1,
                        0,

@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 485, and is followed by Osc100 (4 with 2).
                     Initialize
                       (485,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        2,
                        1,

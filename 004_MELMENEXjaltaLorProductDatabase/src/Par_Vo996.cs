@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // parameter 16 to be 0 and Par_Vo997 requires 1, so the two are never shown
                     // together.
                     Initialize(488,
-                               AddressAttribute.First,
+                               AddressAttribute.None,
                                1,
                                1,
                                0,

@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // here and 0 there. Changing one without the other can show both entries or
                     // neither.
                     Initialize(488,
-                               AddressAttribute.First,
+                               AddressAttribute.None,
                                1,
                                1,
                                0,

@@ -22,10 +22,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // Unlike Par_Vo996 and Par_Vo997, which pass 1, 1, 0, 0 after
-                    // AddressAttribute.First, this passes 1, 3, 0, 2. Keep that in mind before
+                    // AddressAttribute.None, this passes 1, 3, 0, 2. Keep that in mind before
                     // aligning it with them.
                     Initialize(488,
-                               AddressAttribute.First,
+                               AddressAttribute.None,
                                1,
                                3,
                                0,

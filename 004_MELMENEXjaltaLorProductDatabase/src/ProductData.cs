@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00007,
-                    AddressAttribute.AAT_NONE, 0x00002, 0x000000000000FFFF, 0, 77,
+                    AddressAttribute.None, 0x00002, 0x000000000000FFFF, 0, 77,
                     ParameterType.PT_NUMBER, Var_SizeOfConfigBlock.Create (),
                     0x00, false, 0, "Text_SizeofConfigBlock");
       }
@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00009,
-                    AddressAttribute.AAT_NONE, 0x00002, 0x000000000000FFFF, 0, 0xC202, 
+                    AddressAttribute.None, 0x00002, 0x000000000000FFFF, 0, 0xC202, 
                     ParameterType.PT_NUMBER, Var_ApplicationId.Create (),
                     0x00, false, 0, "Text_ApplicationId");
       }
@@ -237,7 +237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x0000B,
-                    AddressAttribute.AAT_NONE, 0x00002, 0x000000000000FFFF, 0, 0x40, 
+                    AddressAttribute.None, 0x00002, 0x000000000000FFFF, 0, 0x40, 
                     ParameterType.PT_NUMBER, Var_ApplicationVersion.Create (),
                     0x00, false, 0, "Text_Applicationversion");
       }
@@ -283,7 +283,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00012,
-                    AddressAttribute.AAT_NONE, 0x00002, 0x000000000000FFFF, 0, 0x06, 
+                    AddressAttribute.None, 0x00002, 0x000000000000FFFF, 0, 0x06, 
                     ParameterType.PT_NUMBER, Var_DeviceConfigSize.Create (),
                     0x00, false, 0, "Text_SizeofDeviceConfig");
       }
@@ -329,7 +329,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00014,
-                    AddressAttribute.AAT_NONE, 0x00002, 0x000000000000FFFF, 0, 0x00, 
+                    AddressAttribute.None, 0x00002, 0x000000000000FFFF, 0, 0x00, 
                     ParameterType.PT_NUMBER, Var_ControlId.Create (),
                     0x00, false, 0, "Text_IdofControl");
 
@@ -379,7 +379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00016,
-                    AddressAttribute.AAT_NONE, 0x00002, 0x000000000000FFFF, 0, 1000, 
+                    AddressAttribute.None, 0x00002, 0x000000000000FFFF, 0, 1000, 
                     ParameterType.PT_NUMBER, Var_ParentId.Create (),
                     0x00, false, 0, "Text_IdofParent");
 
@@ -429,7 +429,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00018,
-                    AddressAttribute.AAT_NONE, 0x00001, 0x00000000000000FF, 0, 0x00, 
+                    AddressAttribute.None, 0x00001, 0x00000000000000FF, 0, 0x00, 
                     ParameterType.PT_NUMBER, Var_Position.Create(),
                     0x00, false, 0, "Text_Position");
 
@@ -479,7 +479,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00019,
-                    AddressAttribute.AAT_NONE, 0x00001, 0x00000000000000FF, 0, 0x01, 
+                    AddressAttribute.None, 0x00001, 0x00000000000000FF, 0, 0x01, 
                     ParameterType.PT_ENUMERATION, Ext_PT_ControlType.Create (),
                     0x00, false, 0, "Text_TypeofControl");
       }
@@ -540,7 +540,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x0000D,
-                    AddressAttribute.AAT_NONE, 0x0003C, 0x000000000000FFFF, 0, "Text_Page", 
+                    AddressAttribute.None, 0x0003C, 0x000000000000FFFF, 0, "Text_Page", 
                     ParameterType.PT_STRING, null,
                     0x00, true, 0, "Text_NameofPage");
 
@@ -573,7 +573,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00011,
-                    PDBEnums.AddressAttribute.AAT_NONE, 0x00001, 0x0000000000000002, 1, 0x00, 
+                    PDBEnums.AddressAttribute.None, 0x00001, 0x0000000000000002, 1, 0x00, 
                     ParameterType.PT_ENUMERATION, Var_PP.Create (),
                     0x00, true, 0, "Text_PagePIN_protected");
       }
@@ -629,7 +629,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00011,
-                    PDBEnums.AddressAttribute.AAT_NONE, 0x00001, 0x000000000000001C, 2, 0x00, 
+                    PDBEnums.AddressAttribute.None, 0x00001, 0x000000000000001C, 2, 0x00, 
                     ParameterType.PT_ENUMERATION, Var_PINcodel.Create (),
                     0x00, true, 0, "Text_PIN_codelevel");
       }

@@ -172,7 +172,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Parameter Address
                         443,
                         // Address Attribute
-                        AddressAttribute.NoneRead, 
+                        AddressAttribute.None, 
                         // Size [Bit]
                         1,
                         // Maximum Value
@@ -307,7 +307,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Parameter Address
                         443,
                         // Address Attribute
-                        AddressAttribute.NoneRead, 
+                        AddressAttribute.None, 
                         // Size [Bit]
                         1,
                         // Maximum Value
@@ -431,7 +431,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Parameter Address
                         443,
                         // Address Attribute
-                        AddressAttribute.NoneRead, 
+                        AddressAttribute.None, 
                         // Size [Bit]
                         1,
                         // Maximum Value
@@ -549,7 +549,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Parameter Address
                         443,
                         // Address Attribute
-                        AddressAttribute.NoneRead, 
+                        AddressAttribute.None, 
                         // Size [Bit]
                         1,
                         // Maximum Value
@@ -670,7 +670,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Parameter Address
                         443,
                         // Address Attribute
-                        AddressAttribute.NoneRead, 
+                        AddressAttribute.None, 
                         // Size [Bit]
                         1,
                         // Maximum Value
@@ -789,7 +789,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Parameter Address
                         444,
                         // Address Attribute
-                        AddressAttribute.NoneRead, 
+                        AddressAttribute.None, 
                         // Size [Bit]
                         1,
                         // Maximum Value
@@ -911,7 +911,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Parameter Address
                         445,
                         // Address Attribute
-                        AddressAttribute.NoneRead, 
+                        AddressAttribute.None, 
                         // Size [Bit]
                         1,
                         // Maximum Value
