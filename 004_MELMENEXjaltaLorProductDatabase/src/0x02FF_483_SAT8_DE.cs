@@ -81,7 +81,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// remaining ones, AddressAttribute 0, (uint)1, (byte)0, 0, true and 0,
 							// are the same in every parameter here. This one pairs the enumeration
 							// type with Var_Vo300.
-							this.Initialize(269,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, 1, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_Vo300.Create(), 0, true, 0, "Text_Valueforobject13");
+							this.Initialize(269,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, 1, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo300.Create(), 0, true, 0, "Text_Valueforobject13");
 						}
 						/// <summary>
 						/// Public entry point; since the constructor is private, a parent parameter
@@ -172,7 +172,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							base.ParentParameter = parameter;
 							// Differs from Par_Vo300 in passing 3 as the fourth argument and 2 as
 							// the sixth, and in pairing with the three-option Var_Vo301.
-							this.Initialize(269,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, 3, (byte)0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_Vo301.Create(), 0, true, 0, "Text_Valueforobject13");
+							this.Initialize(269,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, 3, (byte)0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo301.Create(), 0, true, 0, "Text_Valueforobject13");
 						}
 						public static Par_Vo301 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 						{
@@ -251,7 +251,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							base.ParentParameter = parameter;
 							// Uses ParameterType.UnSigned with Var_Vo302. The fourth argument is
 							// 255 here, while Var_Vo302 sets its own bounds separately.
-							this.Initialize(269,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, 255, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_Vo302.Create(), 0, true, 0, "Text_Valueforobject13");
+							this.Initialize(269,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, 255, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo302.Create(), 0, true, 0, "Text_Valueforobject13");
 						}
 						public static Par_Vo302 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 						{
@@ -321,7 +321,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							base.ParentParameter = parameter;
 							// Identical description to Par_Vo302 except for the variable class,
 							// Var_Vo303.
-							this.Initialize(269,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, 255, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_Vo303.Create(), 0, true, 0, "Text_Valueforobject13");
+							this.Initialize(269,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, 255, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo303.Create(), 0, true, 0, "Text_Valueforobject13");
 						}
 						public static Par_Vo303 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 						{
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							base.ParentParameter = parameter;
 							// The text key ends in R, while Par_Vo305 and Par_Vo306 use keys
 							// ending in G and B. All three parameters share the same Exists test.
-							this.Initialize(269,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, 255, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_Vo304.Create(), 0, true, 0, "Text_Valueforobject13R");
+							this.Initialize(269,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, 255, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo304.Create(), 0, true, 0, "Text_Valueforobject13R");
 						}
 						public static Par_Vo304 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 						{
@@ -446,7 +446,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// Differs from Par_Vo304 in three places: the first argument is 270
 							// instead of 269, the sixth is 118, matching the value in its summary,
 							// and the text key ends in G.
-							this.Initialize(270,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, 255, (byte)0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_Vo305.Create(), 0, true, 0, "Text_Valueforobject13G");
+							this.Initialize(270,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, 255, (byte)0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo305.Create(), 0, true, 0, "Text_Valueforobject13G");
 						}
 						public static Par_Vo305 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 						{
@@ -511,7 +511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// Differs from Par_Vo304 in three places: the first argument is 271,
 							// the sixth is 255, matching the value in its summary, and the text
 							// key ends in B.
-							this.Initialize(271,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, 255, (byte)0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_Vo306.Create(), 0, true, 0, "Text_Valueforobject13B");
+							this.Initialize(271,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, 255, (byte)0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo306.Create(), 0, true, 0, "Text_Valueforobject13B");
 						}
 						public static Par_Vo306 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 						{
@@ -576,7 +576,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// Unsigned type with 63 as the fourth argument, unlike the 255 of the
 							// other unsigned parameters here. The variable comes from
 							// Var_Vo307.Create.
-							this.Initialize(269,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, 63, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_Vo307.Create(), 0, true, 0, "Text_Valueforobject13");
+							this.Initialize(269,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, 63, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo307.Create(), 0, true, 0, "Text_Valueforobject13");
 						}
 						/// <summary>
 						/// Public factory; like the other parameter classes, callers must pass the

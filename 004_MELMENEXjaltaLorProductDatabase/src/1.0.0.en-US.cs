@@ -118,7 +118,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // while Par_Vo648 and Par_Vo649 pass 375 and 376. The fourth argument, 255,
                     // equals the upper limit set in Var_Vo647, and a new Var_Vo647 is created for
                     // this call.
-                    this.Initialize(374, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.PT_Text, Var_Vo647.Create(), 0x00, true, 0, "Text_Valueforobject14R", null);
+                    this.Initialize(374, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Vo647.Create(), 0x00, true, 0, "Text_Valueforobject14R", null);
                 }
                 /// <summary>
                 /// The only way to construct this parameter. It forwards the parent to the private
@@ -200,7 +200,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Differs from Par_Vo647 in the first argument, 375, and the sixth, 118, which
                     // lies inside the 0..255 limits of Var_Vo648.
-                    this.Initialize(375, AddressAttribute.None, 1, 255, 0x00, 118, ParameterType.PT_Text, Var_Vo648.Create(), 0x00, true, 0, "Text_Valueforobject14G", null);
+                    this.Initialize(375, AddressAttribute.None, 1, 255, 0x00, 118, ParameterType.V_CONST, Var_Vo648.Create(), 0x00, true, 0, "Text_Valueforobject14G", null);
                 }
                 public static Par_Vo648 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -264,7 +264,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The first argument is 376, and the sixth is 255, the upper end of the 0..255
                     // limits set in Var_Vo649.
-                    this.Initialize(376, AddressAttribute.None, 1, 255, 0x00, 255, ParameterType.PT_Text, Var_Vo649.Create(), 0x00, true, 0, "Text_Valueforobject14B", null);
+                    this.Initialize(376, AddressAttribute.None, 1, 255, 0x00, 255, ParameterType.V_CONST, Var_Vo649.Create(), 0x00, true, 0, "Text_Valueforobject14B", null);
                 }
                 public static Par_Vo649 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -326,7 +326,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The first argument is 374, as for Par_Vo647, but the fourth is 63 instead of
                     // 255. That 63 equals the upper limit Var_Vo650 sets.
-                    this.Initialize(374, AddressAttribute.None, 1, 63, 0x00, 0, ParameterType.PT_Text, Var_Vo650.Create(), 0x00, true, 0, "Text_Valueforobject14", null);
+                    this.Initialize(374, AddressAttribute.None, 1, 63, 0x00, 0, ParameterType.V_CONST, Var_Vo650.Create(), 0x00, true, 0, "Text_Valueforobject14", null);
                 }
                 public static Par_Vo650 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -392,7 +392,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Declared PT_Enum with a nested VariableEnum. The fourth argument, 7, is
                     // larger than the highest option value, 4, defined in Var_Vo651. The sixth
                     // argument is 1.
-                    this.Initialize(374, AddressAttribute.None, 1, 7, 0x00, 1, ParameterType.PT_Enum, Var_Vo651.Create(), 0x00, true, 0, "Text_Valueforobject14", null);
+                    this.Initialize(374, AddressAttribute.None, 1, 7, 0x00, 1, ParameterType.ENUM, Var_Vo651.Create(), 0x00, true, 0, "Text_Valueforobject14", null);
                 }
                 public static Par_Vo651 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -465,7 +465,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The only setting in this file that passes 2 as the third argument and 65535
                     // as the fourth, together with PT_Float. The sixth argument, 21, falls inside
                     // the 16..31 limits of Var_Vo652.
-                    this.Initialize(374, AddressAttribute.None, 2, 65535, 0x00, 21, ParameterType.PT_Float, Var_Vo652.Create(), 0x00, true, 0, "Text_Valueforobject14", null);
+                    this.Initialize(374, AddressAttribute.None, 2, 65535, 0x00, 21, ParameterType.V_FLOAT, Var_Vo652.Create(), 0x00, true, 0, "Text_Valueforobject14", null);
                 }
                 public static Par_Vo652 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -526,7 +526,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The first argument is 377, a value none of the other settings use. The
                     // fourth argument is 1, and the enum variable comes from Var_Vo653.Create().
-                    this.Initialize(377, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.PT_Enum, Var_Vo653.Create(), 0x00, true, 0, "Text_Valueforobject15", null);
+                    this.Initialize(377, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Vo653.Create(), 0x00, true, 0, "Text_Valueforobject15", null);
                 }
                 public static Par_Vo653 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {

@@ -75,7 +75,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // The fourth argument, 255, matches the variable's upper bound and the
                     // one-byte size given in the third argument.
-                    Initialize(555, 0, 1, 255, 0, 118, ParameterType.ptSetValue, Var_Vo1224.Create(), 0, true, 0, "Text_Valueforobject6G", null);
+                    Initialize(555, 0, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo1224.Create(), 0, true, 0, "Text_Valueforobject6G", null);
                 }
 
                 /// <summary>
@@ -127,7 +127,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 private Par_Vo1225(Parameter parameter):base() {
                     ParentParameter = parameter;
                     // Layout arguments match Par_Vo1224 except the address, label and sixth value.
-                    Initialize(556, 0, 1, 255, 0, 255, ParameterType.ptSetValue, Var_Vo1225.Create(), 0, true, 0, "Text_Valueforobject6B", null);
+                    Initialize(556, 0, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo1225.Create(), 0, true, 0, "Text_Valueforobject6B", null);
                 }
 
                 public static new Par_Vo1225 Create(Parameter parameter) {
@@ -172,7 +172,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // The fourth argument, 63, equals the variable's upper bound, and the sixth
                     // argument, 0, is its lower bound.
-                    Initialize(554, 0, 1, 63, 0, 0, ParameterType.ptSetValue, Var_Vo1226.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(554, 0, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo1226.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static new Par_Vo1226 Create(Parameter parameter) {
@@ -217,7 +217,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 private Par_Vo1227(Parameter parameter):base() {
                     ParentParameter = parameter;
                     // The fourth argument is 7, while the option codes run from 0 to 4.
-                    Initialize(554, 0, 1, 7, 0, 1, ParameterType.ptSetValueList, Var_Vo1227.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(554, 0, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo1227.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static new Par_Vo1227 Create(Parameter parameter) {
@@ -270,7 +270,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // The fourth argument, 65535, spans the full two bytes. The sixth argument,
                     // 21, lies inside the variable's 16 to 31 range.
-                    Initialize(554, 0, 2, 65535, 0, 21, ParameterType.ptSetValueFloat, Var_Vo1228.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(554, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo1228.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static new Par_Vo1228 Create(Parameter parameter) {
@@ -310,7 +310,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             public class Par_Vo1229:Parameter {
                 private Par_Vo1229(Parameter parameter):base() {
                     ParentParameter = parameter;
-                    Initialize(557, 0, 1, 1, 0, 0, ParameterType.ptSetValueList, Var_Vo1229.Create(), 0, true, 0, "Text_Valueforobject7", null);
+                    Initialize(557, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1229.Create(), 0, true, 0, "Text_Valueforobject7", null);
                 }
 
                 public static new Par_Vo1229 Create(Parameter parameter) {
@@ -358,7 +358,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 /// </summary>
                 private Par_Vo1230(Parameter parameter):base() {
                     ParentParameter = parameter;
-                    Initialize(557, 0, 1, 1, 0, 0, ParameterType.ptSetValueList, Var_Vo1230.Create(), 0, true, 0, "Text_Valueforobject7", null);
+                    Initialize(557, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1230.Create(), 0, true, 0, "Text_Valueforobject7", null);
                 }
 
                 /// <summary>

@@ -138,7 +138,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares 0x1a9 and Text_Valueforobject14 with Par_Vo817 and Par_Vo818. The
 					// fourth argument, 63, equals Var_Vo816's upper bound, so change the two
 					// together.
-					Initialize(0x1a9, 0, 1, 63, 0, 0, ParameterType.EightBitUnsignedValue, Par_Vo816.Var_Vo816.Create(), 0, true, 0, "Text_Valueforobject14");
+					Initialize(0x1a9, 0, 1, 63, 0, 0, ParameterType.V_CONST, Par_Vo816.Var_Vo816.Create(), 0, true, 0, "Text_Valueforobject14");
 					
 				}
 
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Declared as OneBitControl, yet its variable is a list with values 0 to 4.
 					// The fourth argument, 7, is not below the largest option value. The sixth
 					// argument is 1 here, where Par_Vo816 passes 0.
-					Initialize(0x1a9, 0, 1, 7, 0, 1, ParameterType.OneBitControl, Par_Vo817.Var_Vo817.Create(), 0, true, 0, "Text_Valueforobject14");
+					Initialize(0x1a9, 0, 1, 7, 0, 1, ParameterType.ENUM, Par_Vo817.Var_Vo817.Create(), 0, true, 0, "Text_Valueforobject14");
 					
 				}
 
@@ -361,7 +361,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The only setting here with 2 as the third argument, FloatValue as the type
 					// and 65535 as the fourth argument. Its sixth argument, 21, lies within the 16
 					// to 31 range its variable sets.
-					Initialize(0x1a9, 0, 2, 65535, 0, 21, ParameterType.FloatValue, Par_Vo818.Var_Vo818.Create(), 0, true, 0, "Text_Valueforobject14");
+					Initialize(0x1a9, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Par_Vo818.Var_Vo818.Create(), 0, true, 0, "Text_Valueforobject14");
 					
 				}
 
@@ -462,7 +462,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					
 					// Starts the 0x1ac settings, which Par_Vo820 to Par_Vo822 share. The fourth
 					// argument, 1, equals the highest option value of Var_Vo819.
-					Initialize(0x1ac, 0, 1, 1, 0, 0, ParameterType.OneBitControl, Par_Vo819.Var_Vo819.Create(), 0, true, 0, "Text_Valueforobject15");
+					Initialize(0x1ac, 0, 1, 1, 0, 0, ParameterType.ENUM, Par_Vo819.Var_Vo819.Create(), 0, true, 0, "Text_Valueforobject15");
 					
 				}
 
@@ -570,7 +570,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					
 					// Same arguments as Par_Vo819; only the option labels of the variable differ.
-					Initialize(0x1ac, 0, 1, 1, 0, 0, ParameterType.OneBitControl, Par_Vo820.Var_Vo820.Create(), 0, true, 0, "Text_Valueforobject15");
+					Initialize(0x1ac, 0, 1, 1, 0, 0, ParameterType.ENUM, Par_Vo820.Var_Vo820.Create(), 0, true, 0, "Text_Valueforobject15");
 					
 				}
 
@@ -673,7 +673,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					
 					// The fourth argument, 3, is not below the highest option value, 2. The sixth
 					// argument is 2 here, where Par_Vo819 and Par_Vo820 pass 0.
-					Initialize(0x1ac, 0, 1, 3, 0, 2, ParameterType.OneBitControl, Par_Vo821.Var_Vo821.Create(), 0, true, 0, "Text_Valueforobject15");
+					Initialize(0x1ac, 0, 1, 3, 0, 2, ParameterType.ENUM, Par_Vo821.Var_Vo821.Create(), 0, true, 0, "Text_Valueforobject15");
 					
 				}
 
@@ -779,7 +779,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Eight-bit unsigned setting sharing 0x1ac and Text_Valueforobject15. Its
 					// fourth argument, 255, spans the full byte, unlike the one-bit settings
 					// beside it.
-					Initialize(0x1ac, 0, 1, 255, 0, 0, ParameterType.EightBitUnsignedValue, Par_Vo822.Var_Vo822.Create(), 0, true, 0, "Text_Valueforobject15");
+					Initialize(0x1ac, 0, 1, 255, 0, 0, ParameterType.V_CONST, Par_Vo822.Var_Vo822.Create(), 0, true, 0, "Text_Valueforobject15");
 					
 				}
 

@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Var_SetpointComfortSingleSetpointMode, so no two parameters share one value
 					// object. The 21 passed here lies inside the 10 to 40 span that the variable
 					// sets up.
-					this.Initialize(60U, AddressAttribute.None, 1U, 255UL, 0, 21, ParameterType.ReadWrite, Var_SetpointComfortSingleSetpointMode.Create(), 0, true, 0, "Text_SetpointtemperatureforheatingandcoolingcomfortC", "hlpTxt$App_RTC_unified_02$Par_SetpointComfortSingleSetpointMode");
+					this.Initialize(60U, AddressAttribute.None, 1U, 255UL, 0, 21, ParameterType.V_CONST, Var_SetpointComfortSingleSetpointMode.Create(), 0, true, 0, "Text_SetpointtemperatureforheatingandcoolingcomfortC", "hlpTxt$App_RTC_unified_02$Par_SetpointComfortSingleSetpointMode");
 				}
 
 				/// <summary>
@@ -112,7 +112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The 2 passed here lies inside the 0 to 15 span of
 					// Var_SetpointHeatingStandby.
-					this.Initialize(32U, AddressAttribute.None, 1U, 255UL, 0, 2, ParameterType.ReadWrite, Var_SetpointHeatingStandby.Create(), 0, true, 0, "Text_ReductionforstandbyheatingC", "hlpTxt$App_RTC_unified_02$Par_SetpointHeatingStandby");
+					this.Initialize(32U, AddressAttribute.None, 1U, 255UL, 0, 2, ParameterType.V_CONST, Var_SetpointHeatingStandby.Create(), 0, true, 0, "Text_ReductionforstandbyheatingC", "hlpTxt$App_RTC_unified_02$Par_SetpointHeatingStandby");
 				}
 
 				public static Par_SetpointHeatingStandby Create(Parameter parameter)
@@ -164,7 +164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// Same 0 to 15 span as standby; the 4 passed here is inside it.
-					this.Initialize(33U, AddressAttribute.None, 1U, 255UL, 0, 4, ParameterType.ReadWrite, Var_SetpointHeatingEco.Create(), 0, true, 0, "Text_ReductionforEcoheatingC", "hlpTxt$App_RTC_unified_02$Par_SetpointHeatingEco");
+					this.Initialize(33U, AddressAttribute.None, 1U, 255UL, 0, 4, ParameterType.V_CONST, Var_SetpointHeatingEco.Create(), 0, true, 0, "Text_ReductionforEcoheatingC", "hlpTxt$App_RTC_unified_02$Par_SetpointHeatingEco");
 				}
 
 				public static Par_SetpointHeatingEco Create(Parameter parameter)
@@ -212,7 +212,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The 7 passed here lies inside the 5 to 15 span set by
 					// Var_SetpointHeatingBuildingProtection.
-					this.Initialize(34U, AddressAttribute.None, 1U, 255UL, 0, 7, ParameterType.ReadWrite, Var_SetpointHeatingBuildingProtection.Create(), 0, true, 0, "Text_SetpointtemperatureforfrostprotectionC", "hlpTxt$App_RTC_unified_02$Par_SetpointHeatingBuildingProtection");
+					this.Initialize(34U, AddressAttribute.None, 1U, 255UL, 0, 7, ParameterType.V_CONST, Var_SetpointHeatingBuildingProtection.Create(), 0, true, 0, "Text_SetpointtemperatureforfrostprotectionC", "hlpTxt$App_RTC_unified_02$Par_SetpointHeatingBuildingProtection");
 				}
 
 				public static Par_SetpointHeatingBuildingProtection Create(Parameter parameter)
@@ -264,7 +264,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The 25 passed here lies inside the 10 to 40 span of its variable, the same
 					// span as the single comfort setpoint.
-					this.Initialize(31U, AddressAttribute.None, 1U, 255UL, 0, 25, ParameterType.ReadWrite, Var_BasisSolltemperatur2Kuehlen.Create(), 0, true, 0, "Text_SetpointtemperatureforcoolingcomfortC", "hlpTxt$App_RTC_unified_02$Par_BasisSolltemperatur2Kuehlen");
+					this.Initialize(31U, AddressAttribute.None, 1U, 255UL, 0, 25, ParameterType.V_CONST, Var_BasisSolltemperatur2Kuehlen.Create(), 0, true, 0, "Text_SetpointtemperatureforcoolingcomfortC", "hlpTxt$App_RTC_unified_02$Par_BasisSolltemperatur2Kuehlen");
 				}
 
 				public static Par_BasisSolltemperatur2Kuehlen Create(Parameter parameter)
@@ -314,7 +314,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The 2 passed here lies within the 0 to 15 span of its variable, mirroring
 					// Par_SetpointHeatingStandby.
-					this.Initialize(35U, AddressAttribute.None, 1U, 255UL, 0, 2, ParameterType.ReadWrite, Var_SolltemperaturStandbyKuehlenIndividuell.Create(), 0, true, 0, "Text_IncreaseforcoolingstandbyC", "hlpTxt$App_RTC_unified_02$Par_SolltemperaturStandbyKuehlenIndividuell");
+					this.Initialize(35U, AddressAttribute.None, 1U, 255UL, 0, 2, ParameterType.V_CONST, Var_SolltemperaturStandbyKuehlenIndividuell.Create(), 0, true, 0, "Text_IncreaseforcoolingstandbyC", "hlpTxt$App_RTC_unified_02$Par_SolltemperaturStandbyKuehlenIndividuell");
 				}
 
 				public static Par_SolltemperaturStandbyKuehlenIndividuell Create(Parameter parameter)
@@ -365,7 +365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The 4 passed here lies inside the 0 to 15 span, mirroring
 					// Par_SetpointHeatingEco.
-					this.Initialize(36U, AddressAttribute.None, 1U, 255UL, 0, 4, ParameterType.ReadWrite, Var_SolltemperaturEcoKuehlenIndividuell.Create(), 0, true, 0, "Text_IncreaseforEcocoolingC", "hlpTxt$App_RTC_unified_02$Par_SolltemperaturEcoKuehlenIndividuell");
+					this.Initialize(36U, AddressAttribute.None, 1U, 255UL, 0, 4, ParameterType.V_CONST, Var_SolltemperaturEcoKuehlenIndividuell.Create(), 0, true, 0, "Text_IncreaseforEcocoolingC", "hlpTxt$App_RTC_unified_02$Par_SolltemperaturEcoKuehlenIndividuell");
 				}
 
 				public static Par_SolltemperaturEcoKuehlenIndividuell Create(Parameter parameter)
@@ -414,7 +414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The 35 passed here lies inside the 27 to 45 span of
 					// Var_SolltemperaturHitzeschutz, the highest span on this page.
-					this.Initialize(37U, AddressAttribute.None, 1U, 255UL, 0, 35, ParameterType.ReadWrite, Var_SolltemperaturHitzeschutz.Create(), 0, true, 0, "Text_SetpointheatprotectionC", "hlpTxt$App_RTC_unified_02$Par_SolltemperaturHitzeschutz");
+					this.Initialize(37U, AddressAttribute.None, 1U, 255UL, 0, 35, ParameterType.V_CONST, Var_SolltemperaturHitzeschutz.Create(), 0, true, 0, "Text_SetpointheatprotectionC", "hlpTxt$App_RTC_unified_02$Par_SolltemperaturHitzeschutz");
 				}
 
 				public static Par_SolltemperaturHitzeschutz Create(Parameter parameter)
@@ -468,7 +468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Unlike the other entries it is created with ParameterType.Read and with 3UL
 					// where the others pass 255UL. The 0 in the slot where the others pass an
 					// in-range value matches the number of the first option.
-					this.Initialize(17U, AddressAttribute.None, 1U, 3UL, 0, 0, ParameterType.Read, Var_CF4_DisplaySollwertVerstellung.Create(), 0, true, 0, "Text_Displayindicates", "hlpTxt$App_RTC_unified_02$Par_CF4_DisplaySollwertVerstellung");
+					this.Initialize(17U, AddressAttribute.None, 1U, 3UL, 0, 0, ParameterType.ENUM, Var_CF4_DisplaySollwertVerstellung.Create(), 0, true, 0, "Text_Displayindicates", "hlpTxt$App_RTC_unified_02$Par_CF4_DisplaySollwertVerstellung");
 				}
 
 				public static Par_CF4_DisplaySollwertVerstellung Create(Parameter parameter)

@@ -37,7 +37,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The first argument 182 is shared by Par_Vo3, Vo4, Vo5, Vo8, Vo9 and Vo10. Of these,
           // Vo3, Vo4, Vo5, Vo8 and Vo9 need entry 16 to equal 3, 4, 5, 6 and 7, so at most one of
           // them has Exists true at any time.
-          this.Initialize(182u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.Unsigned_8, Par_Vo3.Var_Vo3.Create(), (byte) 0, true, 0, "Text_Valueforobject1", null);
+          this.Initialize(182u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Par_Vo3.Var_Vo3.Create(), (byte) 0, true, 0, "Text_Valueforobject1", null);
         }
         /// <summary>
         /// This is the only way to get an instance, and each call builds both a new parameter and a
@@ -97,7 +97,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Vo4(Parameter parameter)
         {
           this.ParentParameter = parameter;
-          this.Initialize(182u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.Unsigned_8, Par_Vo4.Var_Vo4.Create(), (byte) 0, true, 0, "Text_Valueforobject1", null);
+          this.Initialize(182u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Par_Vo4.Var_Vo4.Create(), (byte) 0, true, 0, "Text_Valueforobject1", null);
         }
         public static Par_Vo4 Create(Parameter parameter)
         {
@@ -146,7 +146,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // The text key ends in R, matching the G and B keys of Par_Vo6 and Par_Vo7. The first
           // argument steps 182, 183, 184 across the three members of the group.
-          this.Initialize(182u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.Unsigned_8, Par_Vo5.Var_Vo5.Create(), (byte) 0, true, 0, "Text_Valueforobject1R", null);
+          this.Initialize(182u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Par_Vo5.Var_Vo5.Create(), (byte) 0, true, 0, "Text_Valueforobject1R", null);
         }
         public static Par_Vo5 Create(Parameter parameter)
         {
@@ -188,7 +188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           // The first argument is 183 and the sixth is 118, where Par_Vo5 passes 182 and 0.
-          this.Initialize(183u, AddressAttribute.None, 1u, 255ul, 0, (object) 118, ParameterType.Unsigned_8, Par_Vo6.Var_Vo6.Create(), (byte) 0, true, 0, "Text_Valueforobject1G", null);
+          this.Initialize(183u, AddressAttribute.None, 1u, 255ul, 0, (object) 118, ParameterType.V_CONST, Par_Vo6.Var_Vo6.Create(), (byte) 0, true, 0, "Text_Valueforobject1G", null);
         }
         public static Par_Vo6 Create(Parameter parameter)
         {
@@ -229,7 +229,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           // The first argument is 184 and the sixth is 255; every other setting matches Par_Vo6.
-          this.Initialize(184u, AddressAttribute.None, 1u, 255ul, 0, (object) 255, ParameterType.Unsigned_8, Par_Vo7.Var_Vo7.Create(), (byte) 0, true, 0, "Text_Valueforobject1B", null);
+          this.Initialize(184u, AddressAttribute.None, 1u, 255ul, 0, (object) 255, ParameterType.V_CONST, Par_Vo7.Var_Vo7.Create(), (byte) 0, true, 0, "Text_Valueforobject1B", null);
         }
         public static Par_Vo7 Create(Parameter parameter)
         {
@@ -274,7 +274,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // The fourth argument is 63 here, where the other 8-bit parameters pass 255. It equals
           // the upper bound that Var_Vo8 gives its variable.
-          this.Initialize(182u, AddressAttribute.None, 1u, 63ul, 0, 0, ParameterType.Unsigned_8, Par_Vo8.Var_Vo8.Create(), (byte) 0, true, 0, "Text_Valueforobject1", null);
+          this.Initialize(182u, AddressAttribute.None, 1u, 63ul, 0, 0, ParameterType.V_CONST, Par_Vo8.Var_Vo8.Create(), (byte) 0, true, 0, "Text_Valueforobject1", null);
         }
         public static Par_Vo8 Create(Parameter parameter)
         {
@@ -322,7 +322,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Declared Enum_8 rather than Unsigned_8. The fourth argument is 7 and the sixth is 1,
           // which is one of the option values that Var_Vo9 defines.
-          this.Initialize(182u, AddressAttribute.None, 1u, 7ul, 0, (object) 1, ParameterType.Enum_8, Par_Vo9.Var_Vo9.Create(), (byte) 0, true, 0, "Text_Valueforobject1", null);
+          this.Initialize(182u, AddressAttribute.None, 1u, 7ul, 0, (object) 1, ParameterType.ENUM, Par_Vo9.Var_Vo9.Create(), (byte) 0, true, 0, "Text_Valueforobject1", null);
         }
         public static Par_Vo9 Create(Parameter parameter)
         {
@@ -376,7 +376,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // The only 16-bit parameter in the class: Unsigned_16 with 2 as the third argument,
           // where the 8-bit ones pass 1, and 65535, the largest 16-bit value, as the fourth.
-          this.Initialize(182u, AddressAttribute.None, 2u, 65535ul, 0, (object) 21, ParameterType.Unsigned_16, Par_Vo10.Var_Vo10.Create(), (byte) 0, true, 0, "Text_Valueforobject1", null);
+          this.Initialize(182u, AddressAttribute.None, 2u, 65535ul, 0, (object) 21, ParameterType.V_CONST, Par_Vo10.Var_Vo10.Create(), (byte) 0, true, 0, "Text_Valueforobject1", null);
         }
         /// <summary>
         /// As with the other parameters, this is the only public way to build a Par_Vo10, and every

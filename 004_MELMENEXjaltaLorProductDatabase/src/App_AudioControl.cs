@@ -1235,7 +1235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				  						  		public class Par_NumberDatapoint : Parameter {
 							private Par_NumberDatapoint(Application application) {
 								this.Application = application;
-						base.Initialize(6, AddressAttribute.None, 1, 255, 0, 22, ParameterType.ShortNumberSigned, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints");
+						base.Initialize(6, AddressAttribute.None, 1, 255, 0, 22, ParameterType.V_CONST, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints");
 						}
 
 							// public static factory methode to create the Par_NumberDatapoint
@@ -1266,7 +1266,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_SizeOfConfigBlock : Parameter {
 							private Par_SizeOfConfigBlock(Application application) {
 								this.Application = application;
-						base.Initialize(7, AddressAttribute.None, 2, 65535, 0, 435, ParameterType.ShortNumberSigned, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock");
+						base.Initialize(7, AddressAttribute.None, 2, 65535, 0, 435, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock");
 						}
 
 							// public static factory methode to create the Par_SizeOfConfigBlock
@@ -1292,7 +1292,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_ApplicationId : Parameter {
 							private Par_ApplicationId(Application application) {
 								this.Application = application;
-						base.Initialize(75, AddressAttribute.None, 2, 65535, 0, 49725, ParameterType.ShortNumberSigned, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId");
+						base.Initialize(75, AddressAttribute.None, 2, 65535, 0, 49725, ParameterType.V_CONST, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId");
 						}
 
 							// public static factory methode to create the Par_ApplicationId
@@ -1317,7 +1317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_ApplicationVersion : Parameter {
 							private Par_ApplicationVersion(Application application) {
 								this.Application = application;
-						base.Initialize(77, AddressAttribute.None, 2, 65535, 0, 64, ParameterType.ShortNumberSigned, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion");
+						base.Initialize(77, AddressAttribute.None, 2, 65535, 0, 64, ParameterType.V_CONST, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion");
 						}
 
 							// public static factory methode to create the Par_ApplicationVersion
@@ -1342,7 +1342,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_DeviceConfigSize : Parameter {
 							private Par_DeviceConfigSize(Application application) {
 								this.Application = application;
-						base.Initialize(122, AddressAttribute.None, 2, 65535, 0, 6, ParameterType.ShortNumberSigned, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig");
+						base.Initialize(122, AddressAttribute.None, 2, 65535, 0, 6, ParameterType.V_CONST, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig");
 						}
 
 							// public static factory methode to create the Par_DeviceConfigSize
@@ -1370,7 +1370,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_ControlId : Parameter {
 							private Par_ControlId(Application application) {
 								this.Application = application;
-						base.Initialize(124, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.ShortNumberSigned, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl");
+						base.Initialize(124, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl");
 						base.ParameterTypeExtension = ParameterTypeExtension.ControlId;
 						}
 
@@ -1396,7 +1396,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_ParentId : Parameter {
 							private Par_ParentId(Application application) {
 								this.Application = application;
-						base.Initialize(126, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.ShortNumberSigned, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
+						base.Initialize(126, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
 						base.ParameterTypeExtension = ParameterTypeExtension.ParentId;
 						}
 
@@ -1425,7 +1425,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Position : Parameter {
 							private Par_Position(Application application) {
 								this.Application = application;
-						base.Initialize(128, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ShortNumberSigned, Var_Position.Create(), 0, true, 0, "Text_Position");
+						base.Initialize(128, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Position.Create(), 0, true, 0, "Text_Position");
 						base.ParameterTypeExtension = ParameterTypeExtension.Position;
 						}
 
@@ -1452,7 +1452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_ControlType : Parameter {
 							private Par_ControlType(Application application) {
 								this.Application = application;
-						base.Initialize(129, AddressAttribute.None, 1, 255, 0, 6, ParameterType.CharNumberUnSigned, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl");
+						base.Initialize(129, AddressAttribute.None, 1, 255, 0, 6, ParameterType.ENUM, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl");
 						}
 
 							// public static factory methode to create the Par_ControlType
@@ -1491,7 +1491,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_DatapointConfig : Parameter {
 							private Par_DatapointConfig(Application application) {
 								this.Application = application;
-						base.Initialize(9, AddressAttribute.None, 66, 0, 0, "Text_000001010002020003030404040505050606060707070808080909090A0A0A0B0B0B0C0C0C0D0D0D0E0E0E0F0F0F1010101111111212121313131414141515150016", ParameterType.BinaryData, null, 0, false, 0, "Text_DatapointConfig");
+						base.Initialize(9, AddressAttribute.None, 66, 0, 0, "Text_000001010002020003030404040505050606060707070808080909090A0A0A0B0B0B0C0C0C0D0D0D0E0E0E0F0F0F1010101111111212121313131414141515150016", ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig");
 						// Tagged DatapointConfig, the only binary parameter in this file.
 						base.ParameterTypeExtension = ParameterTypeExtension.DatapointConfig;
 						}
@@ -1520,7 +1520,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_ControlName : Parameter {
 							private Par_ControlName(Application application) {
 								this.Application = application;
-						base.Initialize(80, AddressAttribute.None, 60, 65535, 0, "Text_Audiocontrol_0", ParameterType.CharString, null, 0, true, 0, "Text_Nameofcontrolelement");
+						base.Initialize(80, AddressAttribute.None, 60, 65535, 0, "Text_Audiocontrol_0", ParameterType.STRING, null, 0, true, 0, "Text_Nameofcontrolelement");
 						base.ParameterTypeExtension = ParameterTypeExtension.ControlName;
 						}
 
@@ -1538,7 +1538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_ColorScheme : Parameter {
 							private Par_ColorScheme(Application application) {
 								this.Application = application;
-						base.Initialize(79, AddressAttribute.None, 1, 255, 0, 0, ParameterType.CharNumberUnSigned, Var_Fce.Create(), 0, true, 0, "Text_Functionofcontrolelement");
+						base.Initialize(79, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_Fce.Create(), 0, true, 0, "Text_Functionofcontrolelement");
 						}
 
 							// public static factory methode to create the Par_ColorScheme
@@ -1574,7 +1574,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Ns : Parameter {
 							private Par_Ns(Application application) {
 								this.Application = application;
-						base.Initialize(82, AddressAttribute.None, 1, 15, 0, 1, ParameterType.ShortNumberSigned, Var_Ns.Create(), 0, true, 0, "Text_Numberofsources");
+						base.Initialize(82, AddressAttribute.None, 1, 15, 0, 1, ParameterType.V_CONST, Var_Ns.Create(), 0, true, 0, "Text_Numberofsources");
 						}
 
 							// public static factory methode to create the Par_Ns
@@ -1605,7 +1605,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Sn : Parameter {
 							private Par_Sn(Application application) {
 								this.Application = application;
-						base.Initialize(87, AddressAttribute.None, 40, 65535, 0, "Text_Source1_0", ParameterType.CharString, null, 0, true, 0, "Text_Source1name");
+						base.Initialize(87, AddressAttribute.None, 40, 65535, 0, "Text_Source1_0", ParameterType.STRING, null, 0, true, 0, "Text_Source1name");
 						}
 						   /// <summary>
 						   /// A fixed value per source, following 60 + 40*(k-1): source 1 gives 60,
@@ -1642,7 +1642,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_St : Parameter {
 							private Par_St(Application application) {
 								this.Application = application;
-						base.Initialize(83, AddressAttribute.None, 1, 1, 0, 0, ParameterType.CharNumberUnSigned, Var_St.Create(), 0, true, 0, "Text_Source1type");
+						base.Initialize(83, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_St.Create(), 0, true, 0, "Text_Source1type");
 						}
 
 							// public static factory methode to create the Par_St
@@ -1688,7 +1688,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Sv : Parameter {
 							private Par_Sv(Application application) {
 								this.Application = application;
-						base.Initialize(103, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ShortNumberSigned, Var_Sv.Create(), 0, true, 0, "Text_Source1value");
+						base.Initialize(103, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Sv.Create(), 0, true, 0, "Text_Source1value");
 						}
 
 							// public static factory methode to create the Par_Sv
@@ -1726,7 +1726,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Sn1 : Parameter {
 							private Par_Sn1(Application application) {
 								this.Application = application;
-						base.Initialize(89, AddressAttribute.None, 40, 65535, 0, "Text_Source2_0", ParameterType.CharString, null, 0, true, 0, "Text_Source2name");
+						base.Initialize(89, AddressAttribute.None, 40, 65535, 0, "Text_Source2_0", ParameterType.STRING, null, 0, true, 0, "Text_Source2name");
 						}
 						   /// <summary>
 						   /// 60 + 1*40 = 100.
@@ -1759,7 +1759,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_St1 : Parameter {
 							private Par_St1(Application application) {
 								this.Application = application;
-						base.Initialize(83, AddressAttribute.None, 1, 2, 1, 0, ParameterType.CharNumberUnSigned, Var_St1.Create(), 0, true, 0, "Text_Source2type");
+						base.Initialize(83, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_St1.Create(), 0, true, 0, "Text_Source2type");
 						}
 
 							// public static factory methode to create the Par_St1
@@ -1796,7 +1796,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Sv1 : Parameter {
 							private Par_Sv1(Application application) {
 								this.Application = application;
-						base.Initialize(104, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ShortNumberSigned, Var_Sv1.Create(), 0, true, 0, "Text_Source2value");
+						base.Initialize(104, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_Sv1.Create(), 0, true, 0, "Text_Source2value");
 						}
 
 							// public static factory methode to create the Par_Sv1
@@ -1831,7 +1831,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Sn2 : Parameter {
 							private Par_Sn2(Application application) {
 								this.Application = application;
-						base.Initialize(91, AddressAttribute.None, 40, 65535, 0, "Text_Source3_0", ParameterType.CharString, null, 0, true, 0, "Text_Source3name");
+						base.Initialize(91, AddressAttribute.None, 40, 65535, 0, "Text_Source3_0", ParameterType.STRING, null, 0, true, 0, "Text_Source3name");
 						}
 						   /// <summary>
 						   /// 60 + 2*40 = 140.
@@ -1859,7 +1859,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_St2 : Parameter {
 							private Par_St2(Application application) {
 								this.Application = application;
-						base.Initialize(83, AddressAttribute.None, 1, 4, 2, 0, ParameterType.CharNumberUnSigned, Var_St2.Create(), 0, true, 0, "Text_Source3type");
+						base.Initialize(83, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_St2.Create(), 0, true, 0, "Text_Source3type");
 						}
 
 							// public static factory methode to create the Par_St2
@@ -1893,7 +1893,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Sv2 : Parameter {
 							private Par_Sv2(Application application) {
 								this.Application = application;
-						base.Initialize(105, AddressAttribute.None, 1, 255, 0, 2, ParameterType.ShortNumberSigned, Var_Sv2.Create(), 0, true, 0, "Text_Source3value");
+						base.Initialize(105, AddressAttribute.None, 1, 255, 0, 2, ParameterType.V_CONST, Var_Sv2.Create(), 0, true, 0, "Text_Source3value");
 						}
 
 							// public static factory methode to create the Par_Sv2
@@ -1924,7 +1924,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Sn3 : Parameter {
 							private Par_Sn3(Application application) {
 								this.Application = application;
-						base.Initialize(93, AddressAttribute.None, 40, 65535, 0, "Text_Source4_0", ParameterType.CharString, null, 0, true, 0, "Text_Source4name");
+						base.Initialize(93, AddressAttribute.None, 40, 65535, 0, "Text_Source4_0", ParameterType.STRING, null, 0, true, 0, "Text_Source4name");
 						}
 						   /// <summary>
 						   /// 60 + 3*40 = 180.
@@ -1952,7 +1952,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_St3 : Parameter {
 							private Par_St3(Application application) {
 								this.Application = application;
-						base.Initialize(83, AddressAttribute.None, 1, 8, 3, 0, ParameterType.CharNumberUnSigned, Var_St3.Create(), 0, true, 0, "Text_Source4type");
+						base.Initialize(83, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_St3.Create(), 0, true, 0, "Text_Source4type");
 						}
 
 							// public static factory methode to create the Par_St3
@@ -1985,7 +1985,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Sv3 : Parameter {
 							private Par_Sv3(Application application) {
 								this.Application = application;
-						base.Initialize(106, AddressAttribute.None, 1, 255, 0, 3, ParameterType.ShortNumberSigned, Var_Sv3.Create(), 0, true, 0, "Text_Source4value");
+						base.Initialize(106, AddressAttribute.None, 1, 255, 0, 3, ParameterType.V_CONST, Var_Sv3.Create(), 0, true, 0, "Text_Source4value");
 						}
 
 							// public static factory methode to create the Par_Sv3
@@ -2016,7 +2016,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Sn4 : Parameter {
 							private Par_Sn4(Application application) {
 								this.Application = application;
-						base.Initialize(95, AddressAttribute.None, 40, 65535, 0, "Text_Source5_0", ParameterType.CharString, null, 0, true, 0, "Text_Source5name");
+						base.Initialize(95, AddressAttribute.None, 40, 65535, 0, "Text_Source5_0", ParameterType.STRING, null, 0, true, 0, "Text_Source5name");
 						}
 						   /// <summary>
 						   /// 60 + 4*40 = 220.
@@ -2044,7 +2044,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_St4 : Parameter {
 							private Par_St4(Application application) {
 								this.Application = application;
-						base.Initialize(83, AddressAttribute.None, 1, 16, 4, 0, ParameterType.CharNumberUnSigned, Var_St4.Create(), 0, true, 0, "Text_Source5type");
+						base.Initialize(83, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_St4.Create(), 0, true, 0, "Text_Source5type");
 						}
 
 							// public static factory methode to create the Par_St4
@@ -2077,7 +2077,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Sv4 : Parameter {
 							private Par_Sv4(Application application) {
 								this.Application = application;
-						base.Initialize(107, AddressAttribute.None, 1, 255, 0, 4, ParameterType.ShortNumberSigned, Var_Sv4.Create(), 0, true, 0, "Text_Source5value");
+						base.Initialize(107, AddressAttribute.None, 1, 255, 0, 4, ParameterType.V_CONST, Var_Sv4.Create(), 0, true, 0, "Text_Source5value");
 						}
 
 							// public static factory methode to create the Par_Sv4
@@ -2108,7 +2108,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Sn5 : Parameter {
 							private Par_Sn5(Application application) {
 								this.Application = application;
-						base.Initialize(97, AddressAttribute.None, 40, 65535, 0, "Text_Source6_0", ParameterType.CharString, null, 0, true, 0, "Text_Source6name");
+						base.Initialize(97, AddressAttribute.None, 40, 65535, 0, "Text_Source6_0", ParameterType.STRING, null, 0, true, 0, "Text_Source6name");
 						}
 						   /// <summary>
 						   /// 60 + 5*40 = 260.
@@ -2136,7 +2136,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_St5 : Parameter {
 							private Par_St5(Application application) {
 								this.Application = application;
-						base.Initialize(83, AddressAttribute.None, 1, 32, 5, 0, ParameterType.CharNumberUnSigned, Var_St5.Create(), 0, true, 0, "Text_Source6type");
+						base.Initialize(83, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_St5.Create(), 0, true, 0, "Text_Source6type");
 						}
 
 							// public static factory methode to create the Par_St5
@@ -2169,7 +2169,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Sv5 : Parameter {
 							private Par_Sv5(Application application) {
 								this.Application = application;
-						base.Initialize(108, AddressAttribute.None, 1, 255, 0, 5, ParameterType.ShortNumberSigned, Var_Sv5.Create(), 0, true, 0, "Text_Source6value");
+						base.Initialize(108, AddressAttribute.None, 1, 255, 0, 5, ParameterType.V_CONST, Var_Sv5.Create(), 0, true, 0, "Text_Source6value");
 						}
 
 							// public static factory methode to create the Par_Sv5
@@ -2200,7 +2200,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Sn6 : Parameter {
 							private Par_Sn6(Application application) {
 								this.Application = application;
-						base.Initialize(99, AddressAttribute.None, 40, 65535, 0, "Text_Source7_0", ParameterType.CharString, null, 0, true, 0, "Text_Source7name");
+						base.Initialize(99, AddressAttribute.None, 40, 65535, 0, "Text_Source7_0", ParameterType.STRING, null, 0, true, 0, "Text_Source7name");
 						}
 						   /// <summary>
 						   /// 60 + 6*40 = 300.
@@ -2228,7 +2228,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_St6 : Parameter {
 							private Par_St6(Application application) {
 								this.Application = application;
-						base.Initialize(83, AddressAttribute.None, 1, 64, 6, 0, ParameterType.CharNumberUnSigned, Var_St6.Create(), 0, true, 0, "Text_Source7type");
+						base.Initialize(83, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_St6.Create(), 0, true, 0, "Text_Source7type");
 						}
 
 							// public static factory methode to create the Par_St6
@@ -2261,7 +2261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Sv6 : Parameter {
 							private Par_Sv6(Application application) {
 								this.Application = application;
-						base.Initialize(109, AddressAttribute.None, 1, 255, 0, 6, ParameterType.ShortNumberSigned, Var_Sv6.Create(), 0, true, 0, "Text_Source7value");
+						base.Initialize(109, AddressAttribute.None, 1, 255, 0, 6, ParameterType.V_CONST, Var_Sv6.Create(), 0, true, 0, "Text_Source7value");
 						}
 
 							// public static factory methode to create the Par_Sv6
@@ -2292,7 +2292,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Sn7 : Parameter {
 							private Par_Sn7(Application application) {
 								this.Application = application;
-						base.Initialize(101, AddressAttribute.None, 40, 65535, 0, "Text_Source8_0", ParameterType.CharString, null, 0, true, 0, "Text_Source8name");
+						base.Initialize(101, AddressAttribute.None, 40, 65535, 0, "Text_Source8_0", ParameterType.STRING, null, 0, true, 0, "Text_Source8name");
 						}
 						   public override ushort FixStringPtr { get {
 						   		return 340;
@@ -2322,7 +2322,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_St7 : Parameter {
 							private Par_St7(Application application) {
 								this.Application = application;
-						base.Initialize(83, AddressAttribute.None, 1, 128, 7, 0, ParameterType.CharNumberUnSigned, Var_St7.Create(), 0, true, 0, "Text_Source8type");
+						base.Initialize(83, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_St7.Create(), 0, true, 0, "Text_Source8type");
 						}
 
 							// public static factory methode to create the Par_St7
@@ -2356,7 +2356,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Sv7 : Parameter {
 							private Par_Sv7(Application application) {
 								this.Application = application;
-						base.Initialize(110, AddressAttribute.None, 1, 255, 0, 7, ParameterType.ShortNumberSigned, Var_Sv7.Create(), 0, true, 0, "Text_Source8value");
+						base.Initialize(110, AddressAttribute.None, 1, 255, 0, 7, ParameterType.V_CONST, Var_Sv7.Create(), 0, true, 0, "Text_Source8value");
 						}
 
 							// public static factory methode to create the Par_Sv7
@@ -2391,7 +2391,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Upc : Parameter {
 							private Par_Upc(Application application) {
 								this.Application = application;
-						base.Initialize(84, AddressAttribute.None, 1, 1, 0, 1, ParameterType.CharNumberUnSigned, Var_Upc.Create(), 0, true, 0, "Text_Useplaycontrol");
+						base.Initialize(84, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Upc.Create(), 0, true, 0, "Text_Useplaycontrol");
 						}
 
 							// public static factory methode to create the Par_Upc
@@ -2424,7 +2424,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Otpc : Parameter {
 							private Par_Otpc(Application application) {
 								this.Application = application;
-						base.Initialize(85, AddressAttribute.None, 1, 1, 0, 0, ParameterType.CharNumberUnSigned, Var_Otpc.Create(), 0, true, 0, "Text_Objecttypeplaycontrol");
+						base.Initialize(85, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Otpc.Create(), 0, true, 0, "Text_Objecttypeplaycontrol");
 						}
 
 							// public static factory methode to create the Par_Otpc
@@ -2470,7 +2470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vp : Parameter {
 							private Par_Vp(Application application) {
 								this.Application = application;
-						base.Initialize(111, AddressAttribute.None, 1, 255, 0, 1, ParameterType.CharNumberUnSigned, Var_Vp.Create(), 0, true, 0, "Text_Valueforplay");
+						base.Initialize(111, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Vp.Create(), 0, true, 0, "Text_Valueforplay");
 						}
 
 							// public static factory methode to create the Par_Vp
@@ -2511,7 +2511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vp1 : Parameter {
 							private Par_Vp1(Application application) {
 								this.Application = application;
-						base.Initialize(111, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ShortNumberSigned, Var_Vp1.Create(), 0, true, 0, "Text_Valueforplay");
+						base.Initialize(111, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_Vp1.Create(), 0, true, 0, "Text_Valueforplay");
 						}
 
 							// public static factory methode to create the Par_Vp1
@@ -2546,7 +2546,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Upc1 : Parameter {
 							private Par_Upc1(Application application) {
 								this.Application = application;
-						base.Initialize(84, AddressAttribute.None, 1, 2, 1, 1, ParameterType.CharNumberUnSigned, Var_Upc1.Create(), 0, true, 0, "Text_Usepausecontrol");
+						base.Initialize(84, AddressAttribute.None, 1, 2, 1, 1, ParameterType.ENUM, Var_Upc1.Create(), 0, true, 0, "Text_Usepausecontrol");
 						}
 
 							// public static factory methode to create the Par_Upc1
@@ -2573,7 +2573,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Otpc1 : Parameter {
 							private Par_Otpc1(Application application) {
 								this.Application = application;
-						base.Initialize(85, AddressAttribute.None, 1, 2, 1, 0, ParameterType.CharNumberUnSigned, Var_Otpc1.Create(), 0, true, 0, "Text_Objecttypepausecontrol");
+						base.Initialize(85, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_Otpc1.Create(), 0, true, 0, "Text_Objecttypepausecontrol");
 						}
 
 							// public static factory methode to create the Par_Otpc1
@@ -2608,7 +2608,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vp2 : Parameter {
 							private Par_Vp2(Application application) {
 								this.Application = application;
-						base.Initialize(112, AddressAttribute.None, 1, 255, 0, 0, ParameterType.CharNumberUnSigned, Var_Vp2.Create(), 0, true, 0, "Text_Valueforpause");
+						base.Initialize(112, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_Vp2.Create(), 0, true, 0, "Text_Valueforpause");
 						}
 
 							// public static factory methode to create the Par_Vp2
@@ -2645,7 +2645,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vp3 : Parameter {
 							private Par_Vp3(Application application) {
 								this.Application = application;
-						base.Initialize(112, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ShortNumberSigned, Var_Vp3.Create(), 0, true, 0, "Text_Valueforpause");
+						base.Initialize(112, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_Vp3.Create(), 0, true, 0, "Text_Valueforpause");
 						}
 
 							// public static factory methode to create the Par_Vp3
@@ -2675,7 +2675,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Usc : Parameter {
 							private Par_Usc(Application application) {
 								this.Application = application;
-						base.Initialize(84, AddressAttribute.None, 1, 4, 2, 1, ParameterType.CharNumberUnSigned, Var_Usc.Create(), 0, true, 0, "Text_Usestopcontrol");
+						base.Initialize(84, AddressAttribute.None, 1, 4, 2, 1, ParameterType.ENUM, Var_Usc.Create(), 0, true, 0, "Text_Usestopcontrol");
 						}
 
 							// public static factory methode to create the Par_Usc
@@ -2702,7 +2702,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Otsc : Parameter {
 							private Par_Otsc(Application application) {
 								this.Application = application;
-						base.Initialize(85, AddressAttribute.None, 1, 4, 2, 0, ParameterType.CharNumberUnSigned, Var_Otsc.Create(), 0, true, 0, "Text_Objecttypestopcontrol");
+						base.Initialize(85, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_Otsc.Create(), 0, true, 0, "Text_Objecttypestopcontrol");
 						}
 
 							// public static factory methode to create the Par_Otsc
@@ -2736,7 +2736,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vs : Parameter {
 							private Par_Vs(Application application) {
 								this.Application = application;
-						base.Initialize(113, AddressAttribute.None, 1, 255, 0, 1, ParameterType.CharNumberUnSigned, Var_Vs.Create(), 0, true, 0, "Text_Valueforstop");
+						base.Initialize(113, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Vs.Create(), 0, true, 0, "Text_Valueforstop");
 						}
 
 							// public static factory methode to create the Par_Vs
@@ -2773,7 +2773,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vs1 : Parameter {
 							private Par_Vs1(Application application) {
 								this.Application = application;
-						base.Initialize(113, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ShortNumberSigned, Var_Vs1.Create(), 0, true, 0, "Text_Valueforstop");
+						base.Initialize(113, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_Vs1.Create(), 0, true, 0, "Text_Valueforstop");
 						}
 
 							// public static factory methode to create the Par_Vs1
@@ -2803,7 +2803,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Usfc : Parameter {
 							private Par_Usfc(Application application) {
 								this.Application = application;
-						base.Initialize(84, AddressAttribute.None, 1, 8, 3, 1, ParameterType.CharNumberUnSigned, Var_Usfc.Create(), 0, true, 0, "Text_Useskipforwardcontrol");
+						base.Initialize(84, AddressAttribute.None, 1, 8, 3, 1, ParameterType.ENUM, Var_Usfc.Create(), 0, true, 0, "Text_Useskipforwardcontrol");
 						}
 
 							// public static factory methode to create the Par_Usfc
@@ -2830,7 +2830,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Otsfc : Parameter {
 							private Par_Otsfc(Application application) {
 								this.Application = application;
-						base.Initialize(85, AddressAttribute.None, 1, 8, 3, 0, ParameterType.CharNumberUnSigned, Var_Otsfc.Create(), 0, true, 0, "Text_Objecttypeskipforwardcontrol");
+						base.Initialize(85, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_Otsfc.Create(), 0, true, 0, "Text_Objecttypeskipforwardcontrol");
 						}
 
 							// public static factory methode to create the Par_Otsfc
@@ -2864,7 +2864,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vsf : Parameter {
 							private Par_Vsf(Application application) {
 								this.Application = application;
-						base.Initialize(114, AddressAttribute.None, 1, 255, 0, 1, ParameterType.CharNumberUnSigned, Var_Vsf.Create(), 0, true, 0, "Text_Valueforskipforward");
+						base.Initialize(114, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Vsf.Create(), 0, true, 0, "Text_Valueforskipforward");
 						}
 
 							// public static factory methode to create the Par_Vsf
@@ -2898,7 +2898,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vsf1 : Parameter {
 							private Par_Vsf1(Application application) {
 								this.Application = application;
-						base.Initialize(114, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ShortNumberSigned, Var_Vsf1.Create(), 0, true, 0, "Text_Valueforskipforward");
+						base.Initialize(114, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_Vsf1.Create(), 0, true, 0, "Text_Valueforskipforward");
 						}
 
 							// public static factory methode to create the Par_Vsf1
@@ -2928,7 +2928,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Usbc : Parameter {
 							private Par_Usbc(Application application) {
 								this.Application = application;
-						base.Initialize(84, AddressAttribute.None, 1, 16, 4, 1, ParameterType.CharNumberUnSigned, Var_Usbc.Create(), 0, true, 0, "Text_Useskipbackwardcontrol");
+						base.Initialize(84, AddressAttribute.None, 1, 16, 4, 1, ParameterType.ENUM, Var_Usbc.Create(), 0, true, 0, "Text_Useskipbackwardcontrol");
 						}
 
 							// public static factory methode to create the Par_Usbc
@@ -2955,7 +2955,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Otsbc : Parameter {
 							private Par_Otsbc(Application application) {
 								this.Application = application;
-						base.Initialize(85, AddressAttribute.None, 1, 16, 4, 0, ParameterType.CharNumberUnSigned, Var_Otsbc.Create(), 0, true, 0, "Text_Objecttypeskipbackwardcontrol");
+						base.Initialize(85, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_Otsbc.Create(), 0, true, 0, "Text_Objecttypeskipbackwardcontrol");
 						}
 
 							// public static factory methode to create the Par_Otsbc
@@ -2989,7 +2989,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vsb : Parameter {
 							private Par_Vsb(Application application) {
 								this.Application = application;
-						base.Initialize(115, AddressAttribute.None, 1, 255, 0, 1, ParameterType.CharNumberUnSigned, Var_Vsb.Create(), 0, true, 0, "Text_Valueforskipbackward");
+						base.Initialize(115, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Vsb.Create(), 0, true, 0, "Text_Valueforskipbackward");
 						}
 
 							// public static factory methode to create the Par_Vsb
@@ -3023,7 +3023,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vsb1 : Parameter {
 							private Par_Vsb1(Application application) {
 								this.Application = application;
-						base.Initialize(115, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ShortNumberSigned, Var_Vsb1.Create(), 0, true, 0, "Text_Valueforskipbackward");
+						base.Initialize(115, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_Vsb1.Create(), 0, true, 0, "Text_Valueforskipbackward");
 						}
 
 							// public static factory methode to create the Par_Vsb1
@@ -3053,7 +3053,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Umc : Parameter {
 							private Par_Umc(Application application) {
 								this.Application = application;
-						base.Initialize(84, AddressAttribute.None, 1, 32, 5, 1, ParameterType.CharNumberUnSigned, Var_Umc.Create(), 0, true, 0, "Text_Usemutecontrol");
+						base.Initialize(84, AddressAttribute.None, 1, 32, 5, 1, ParameterType.ENUM, Var_Umc.Create(), 0, true, 0, "Text_Usemutecontrol");
 						}
 
 							// public static factory methode to create the Par_Umc
@@ -3081,7 +3081,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Otmc : Parameter {
 							private Par_Otmc(Application application) {
 								this.Application = application;
-						base.Initialize(85, AddressAttribute.None, 1, 32, 5, 0, ParameterType.CharNumberUnSigned, Var_Otmc.Create(), 0, true, 0, "Text_Objecttypemutecontrol");
+						base.Initialize(85, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_Otmc.Create(), 0, true, 0, "Text_Objecttypemutecontrol");
 						}
 
 							// public static factory methode to create the Par_Otmc
@@ -3116,7 +3116,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vm : Parameter {
 							private Par_Vm(Application application) {
 								this.Application = application;
-						base.Initialize(116, AddressAttribute.None, 1, 255, 0, 1, ParameterType.CharNumberUnSigned, Var_Vm.Create(), 0, true, 0, "Text_Valueformute");
+						base.Initialize(116, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Vm.Create(), 0, true, 0, "Text_Valueformute");
 						}
 
 							// public static factory methode to create the Par_Vm
@@ -3154,7 +3154,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vm1 : Parameter {
 							private Par_Vm1(Application application) {
 								this.Application = application;
-						base.Initialize(116, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ShortNumberSigned, Var_Vm1.Create(), 0, true, 0, "Text_Valueformute");
+						base.Initialize(116, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_Vm1.Create(), 0, true, 0, "Text_Valueformute");
 						}
 
 							// public static factory methode to create the Par_Vm1
@@ -3185,7 +3185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vu : Parameter {
 							private Par_Vu(Application application) {
 								this.Application = application;
-						base.Initialize(117, AddressAttribute.None, 1, 255, 0, 0, ParameterType.CharNumberUnSigned, Var_Vu.Create(), 0, true, 0, "Text_Valueforunmute");
+						base.Initialize(117, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_Vu.Create(), 0, true, 0, "Text_Valueforunmute");
 						}
 
 							// public static factory methode to create the Par_Vu
@@ -3219,7 +3219,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vu1 : Parameter {
 							private Par_Vu1(Application application) {
 								this.Application = application;
-						base.Initialize(117, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ShortNumberSigned, Var_Vu1.Create(), 0, true, 0, "Text_Valueforunmute");
+						base.Initialize(117, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vu1.Create(), 0, true, 0, "Text_Valueforunmute");
 						}
 
 							// public static factory methode to create the Par_Vu1
@@ -3254,7 +3254,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Uvc : Parameter {
 							private Par_Uvc(Application application) {
 								this.Application = application;
-						base.Initialize(84, AddressAttribute.None, 1, 64, 6, 1, ParameterType.CharNumberUnSigned, Var_Uvc.Create(), 0, true, 0, "Text_Usevolumecontrol");
+						base.Initialize(84, AddressAttribute.None, 1, 64, 6, 1, ParameterType.ENUM, Var_Uvc.Create(), 0, true, 0, "Text_Usevolumecontrol");
 						}
 
 							// public static factory methode to create the Par_Uvc
@@ -3284,7 +3284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Otvc : Parameter {
 							private Par_Otvc(Application application) {
 								this.Application = application;
-						base.Initialize(86, AddressAttribute.None, 1, 3, 0, 2, ParameterType.CharNumberUnSigned, Var_Otvc.Create(), 0, true, 0, "Text_Objecttypevolumecontrol");
+						base.Initialize(86, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Otvc.Create(), 0, true, 0, "Text_Objecttypevolumecontrol");
 						}
 
 							// public static factory methode to create the Par_Otvc
@@ -3328,7 +3328,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vi : Parameter {
 							private Par_Vi(Application application) {
 								this.Application = application;
-						base.Initialize(86, AddressAttribute.None, 1, 4, 2, 1, ParameterType.CharNumberUnSigned, Var_Vi.Create(), 0, true, 0, "Text_Valueforincrease");
+						base.Initialize(86, AddressAttribute.None, 1, 4, 2, 1, ParameterType.ENUM, Var_Vi.Create(), 0, true, 0, "Text_Valueforincrease");
 						}
 
 							// public static factory methode to create the Par_Vi
@@ -3365,7 +3365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vd : Parameter {
 							private Par_Vd(Application application) {
 								this.Application = application;
-						base.Initialize(86, AddressAttribute.None, 1, 8, 3, 0, ParameterType.CharNumberUnSigned, Var_Vd.Create(), 0, true, 0, "Text_Valuefordecrease");
+						base.Initialize(86, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_Vd.Create(), 0, true, 0, "Text_Valuefordecrease");
 						}
 
 							// public static factory methode to create the Par_Vd
@@ -3400,7 +3400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vc : Parameter {
 							private Par_Vc(Application application) {
 								this.Application = application;
-						base.Initialize(118, AddressAttribute.None, 1, 255, 0, 5, ParameterType.ShortNumberSigned, Var_Vc.Create(), 0, true, 0, "Text_VolumechangeProzent");
+						base.Initialize(118, AddressAttribute.None, 1, 255, 0, 5, ParameterType.V_CONST, Var_Vc.Create(), 0, true, 0, "Text_VolumechangeProzent");
 						}
 
 							// public static factory methode to create the Par_Vc
@@ -3439,7 +3439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Tre : Parameter {
 							private Par_Tre(Application application) {
 								this.Application = application;
-						base.Initialize(119, AddressAttribute.None, 1, 255, 0, 1, ParameterType.CharNumberUnSigned, Var_Tre.Create(), 0, true, 0, "Text_Telegramisrepeatedeverys");
+						base.Initialize(119, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Tre.Create(), 0, true, 0, "Text_Telegramisrepeatedeverys");
 						}
 
 							// public static factory methode to create the Par_Tre
@@ -3484,7 +3484,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Uoc : Parameter {
 							private Par_Uoc(Application application) {
 								this.Application = application;
-						base.Initialize(84, AddressAttribute.None, 1, 128, 7, 1, ParameterType.CharNumberUnSigned, Var_Uoc.Create(), 0, true, 0, "Text_Useonoffcontrol");
+						base.Initialize(84, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Var_Uoc.Create(), 0, true, 0, "Text_Useonoffcontrol");
 						}
 
 							// public static factory methode to create the Par_Uoc
@@ -3511,7 +3511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Otoc : Parameter {
 							private Par_Otoc(Application application) {
 								this.Application = application;
-						base.Initialize(85, AddressAttribute.None, 1, 128, 7, 0, ParameterType.CharNumberUnSigned, Var_Otoc.Create(), 0, true, 0, "Text_Objecttypeonoffcontrol");
+						base.Initialize(85, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_Otoc.Create(), 0, true, 0, "Text_Objecttypeonoffcontrol");
 						}
 
 							// public static factory methode to create the Par_Otoc
@@ -3545,7 +3545,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_V : Parameter {
 							private Par_V(Application application) {
 								this.Application = application;
-						base.Initialize(120, AddressAttribute.None, 1, 255, 0, 1, ParameterType.CharNumberUnSigned, Var_V.Create(), 0, true, 0, "Text_Valueforon");
+						base.Initialize(120, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_V.Create(), 0, true, 0, "Text_Valueforon");
 						}
 
 							// public static factory methode to create the Par_V
@@ -3582,7 +3582,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_V1 : Parameter {
 							private Par_V1(Application application) {
 								this.Application = application;
-						base.Initialize(120, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ShortNumberSigned, Var_V1.Create(), 0, true, 0, "Text_Valueforon");
+						base.Initialize(120, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_V1.Create(), 0, true, 0, "Text_Valueforon");
 						}
 
 							// public static factory methode to create the Par_V1
@@ -3614,7 +3614,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vo : Parameter {
 							private Par_Vo(Application application) {
 								this.Application = application;
-						base.Initialize(121, AddressAttribute.None, 1, 255, 0, 0, ParameterType.CharNumberUnSigned, Var_Vo.Create(), 0, true, 0, "Text_Valueforoff");
+						base.Initialize(121, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_Vo.Create(), 0, true, 0, "Text_Valueforoff");
 						}
 
 							// public static factory methode to create the Par_Vo
@@ -3648,7 +3648,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_Vo1 : Parameter {
 							private Par_Vo1(Application application) {
 								this.Application = application;
-						base.Initialize(121, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ShortNumberSigned, Var_Vo1.Create(), 0, true, 0, "Text_Valueforoff");
+						base.Initialize(121, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1.Create(), 0, true, 0, "Text_Valueforoff");
 						}
 
 							// public static factory methode to create the Par_Vo1
@@ -3681,7 +3681,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					  				  		public class Par_EcoDb : Parameter {
 							private Par_EcoDb(Application application) {
 								this.Application = application;
-						base.Initialize(82, AddressAttribute.None, 1, 16, 4, 0, ParameterType.CharNumberUnSigned, Var_EcoDb.Create(), 0, true, 0, "Text_EnablecommunicationobjectDisable1bit");
+						base.Initialize(82, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_EcoDb.Create(), 0, true, 0, "Text_EnablecommunicationobjectDisable1bit");
 						}
 
 							// public static factory methode to create the Par_EcoDb

@@ -442,7 +442,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The sixth argument, 8, equals the number of entries CommunicationObjects builds.
                 // This parameter has no Exists override, so its presence does not depend on
                 // Par_Udc.
-                Initialize(6,AddressAttribute.None,1,0xFF,0,8,ParameterType.un_signed,
+                Initialize(6,AddressAttribute.None,1,0xFF,0,8,ParameterType.V_CONST,
 					Var_NumberDatapoint.Create(),0,false,0,"Text_NumberofDatapoints",null);
             }
 
@@ -473,7 +473,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Its variable is bounded to 0 to 0xFFFF (0 to 65535).
-                Initialize(7,AddressAttribute.None,2,0xFFFF,0,15,ParameterType.un_signed,
+                Initialize(7,AddressAttribute.None,2,0xFFFF,0,15,ParameterType.V_CONST,
 					Var_SizeOfConfigBlock.Create(),0,false,0,"Text_SizeofConfigBlock",null);
             }
 
@@ -504,7 +504,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The sixth argument, 49682, lies inside the 0 to 0xFFFF range set by
                 // Var_ApplicationId.
-                Initialize(33,AddressAttribute.None,2,0xFFFF,0,49682,ParameterType.un_signed,
+                Initialize(33,AddressAttribute.None,2,0xFFFF,0,49682,ParameterType.V_CONST,
 					Var_ApplicationId.Create(),0,false,0,"Text_ApplicationId",null);
             }
 
@@ -535,7 +535,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Fixed header field like the ones around it: first argument 35, bounded to 16
                 // bits, with no dependency on Par_Udc.
-                Initialize(35,AddressAttribute.None,2,0xFFFF,0,64,ParameterType.un_signed,
+                Initialize(35,AddressAttribute.None,2,0xFFFF,0,64,ParameterType.V_CONST,
 					Var_ApplicationVersion.Create(),0,false,0,"Text_Applicationversion",null);
             }
 
@@ -565,7 +565,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // The sixth argument here is 6. It is bounded to 16 bits by Var_DeviceConfigSize.
-                Initialize(40,AddressAttribute.None,2,0xFFFF,0,6,ParameterType.un_signed,
+                Initialize(40,AddressAttribute.None,2,0xFFFF,0,6,ParameterType.V_CONST,
 					Var_DeviceConfigSize.Create(),0,false,0,"Text_SizeofDeviceConfig",null);
             }
 
@@ -594,7 +594,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlId(Application application)
             {
                 Application = application;
-                Initialize(42,AddressAttribute.None,2,0xFFFF,0,4200,ParameterType.un_signed,
+                Initialize(42,AddressAttribute.None,2,0xFFFF,0,4200,ParameterType.V_CONST,
 					Var_ControlId.Create(),0,false,0,"Text_IdofControl",null);
                 // The extension names a 1 to 9999 range, while Var_ControlId accepts the full 0 to
                 // 0xFFFF. Any narrower limit comes only from this extension setting. The sixth
@@ -627,7 +627,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ParentId(Application application)
             {
                 Application = application;
-                Initialize(44,AddressAttribute.None,2,0xFFFF,0,1000,ParameterType.un_signed,
+                Initialize(44,AddressAttribute.None,2,0xFFFF,0,1000,ParameterType.V_CONST,
 					Var_ParentId.Create(),0,false,0,"Text_IdofParent",null);
                 // Unlike the control id, the named range starts at 0. The sixth argument, 1000,
                 // lies inside both this range and Var_ParentId's 0 to 0xFFFF.
@@ -659,7 +659,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Position(Application application)
             {
                 Application = application;
-                Initialize(46,AddressAttribute.None,1,0xFF,0,0,ParameterType.un_signed,
+                Initialize(46,AddressAttribute.None,1,0xFF,0,0,ParameterType.V_CONST,
 					Var_Position.Create(),0,false,0,"Text_Position",null);
                 ParameterTypeExtension = ParameterTypeExtension.Number0to15;
             }
@@ -690,7 +690,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlType(Application application)
             {
                 Application = application;
-                Initialize(47,AddressAttribute.None,1,0xFF,0,0,ParameterType.Enum,
+                Initialize(47,AddressAttribute.None,1,0xFF,0,0,ParameterType.ENUM,
 					Ext_PT_ControlType.Create(),0,false,0,"Text_TypeofControl",null);
             }
 
@@ -735,7 +735,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The default text carries the same 48 characters that BinaryValue converts, with
                 // a Text_ prefix. Changing one without the other makes them disagree.
-                Initialize(9,AddressAttribute.None,24,0,0,"Text_000101010002020303030004040500050600060700070808",ParameterType.raw,
+                Initialize(9,AddressAttribute.None,24,0,0,"Text_000101010002020303030004040500050600060700070808",ParameterType.STRING,
 					null,0,false,0,"Text_DatapointConfig",null);
                 ParameterTypeExtension = ParameterTypeExtension.ByteField;
             }
@@ -767,7 +767,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // share first argument 37. Par_PP uses 0x02 and 1, and Par_PINcodel uses 0xF0 and
                 // 4. In each pair the fifth argument is the position of the lowest set bit of the
                 // fourth.
-                Initialize(37,AddressAttribute.None,1,0x01,0,1,ParameterType.Enum,
+                Initialize(37,AddressAttribute.None,1,0x01,0,1,ParameterType.ENUM,
 					Var_Udc.Create(),0,true,0,"Text_Usedoorcommunication",null);
             }
 
@@ -808,7 +808,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Shares first argument 37 with Par_Udc and Par_PINcodel. Its 0x02 and 1 do not
                 // overlap the others' 0x01 and 0xF0.
-                Initialize(37,AddressAttribute.None,1,0x02,1,0,ParameterType.Enum,
+                Initialize(37,AddressAttribute.None,1,0x02,1,0,ParameterType.ENUM,
 					Var_PP.Create(),0,true,0,"Text_PagePIN_protected",null);
             }
 
@@ -863,7 +863,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // 0xF0 with 4 is the third of the non-overlapping pairs under first argument 37.
-                Initialize(37,AddressAttribute.None,1,0xF0,4,0,ParameterType.Enum,
+                Initialize(37,AddressAttribute.None,1,0xF0,4,0,ParameterType.ENUM,
 					Var_PINcodel.Create(),0,true,0,"Text_PIN_codelevel",null);
             }
 
@@ -924,7 +924,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // The sixth argument, 70, lies inside the 10 to 100 range set by Var_Rvp.
-                Initialize(38,AddressAttribute.None,1,0xFF,0,70,ParameterType.un_signed,
+                Initialize(38,AddressAttribute.None,1,0xFF,0,70,ParameterType.V_CONST,
 					Var_Rvp.Create(),0,true,0,"Text_RingtonevolumepresetProzent",null);
             }
 
@@ -972,7 +972,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Same layout as Par_Rvp with first argument 39 instead of 38; the sixth argument
                 // is again 70.
-                Initialize(39,AddressAttribute.None,1,0xFF,0,70,ParameterType.un_signed,
+                Initialize(39,AddressAttribute.None,1,0xFF,0,70,ParameterType.V_CONST,
 					Var_Svp.Create(),0,true,0,"Text_SpeechvolumepresetProzent",null);
             }
 

@@ -418,7 +418,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(6, AddressAttribute.None, 0x0001, 0x00FF, 0, 6, ParameterType.UnsignedValue, Var_NumberDatapoint.Create(),0, false, 0, "Text_NumberofDatapoints", null);
+                Initialize(6, AddressAttribute.None, 0x0001, 0x00FF, 0, 6, ParameterType.V_CONST, Var_NumberDatapoint.Create(),0, false, 0, "Text_NumberofDatapoints", null);
             }
             
             public static Par_NumberDatapoint Create(Application application)
@@ -458,7 +458,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 // The sixth argument, 110, is a literal like the other sizes in this class.
                 // Nothing here computes it from the parameters that follow.
-                Initialize(7, AddressAttribute.None, 0x0002, 0xFFFF, 0, 110, ParameterType.UnsignedValue, Var_SizeOfConfigBlock.Create(),0, false, 0, "Text_SizeofConfigBlock", null);
+                Initialize(7, AddressAttribute.None, 0x0002, 0xFFFF, 0, 110, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(),0, false, 0, "Text_SizeofConfigBlock", null);
             }
             
             public static Par_SizeOfConfigBlock Create(Application application)
@@ -495,7 +495,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 // A fixed numeric sixth argument. No Exists override in this class reads this
                 // parameter.
-                Initialize(27, AddressAttribute.None, 0x0002, 0xFFFF, 0, 49714, ParameterType.UnsignedValue, Var_ApplicationId.Create(),0, false, 0, "Text_ApplicationId", null);
+                Initialize(27, AddressAttribute.None, 0x0002, 0xFFFF, 0, 49714, ParameterType.V_CONST, Var_ApplicationId.Create(),0, false, 0, "Text_ApplicationId", null);
             }
             
             public static Par_ApplicationId Create(Application application)
@@ -528,7 +528,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(29, AddressAttribute.None, 0x0002, 0xFFFF, 0, 64, ParameterType.UnsignedValue, Var_ApplicationVersion.Create(),0, false, 0, "Text_Applicationversion", null);
+                Initialize(29, AddressAttribute.None, 0x0002, 0xFFFF, 0, 64, ParameterType.V_CONST, Var_ApplicationVersion.Create(),0, false, 0, "Text_Applicationversion", null);
             }
             
             public static Par_ApplicationVersion Create(Application application)
@@ -562,7 +562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(49, AddressAttribute.None, 0x0002, 0xFFFF, 0, 6, ParameterType.UnsignedValue, Var_DeviceConfigSize.Create(),0, false, 0, "Text_SizeofDeviceConfig", null);
+                Initialize(49, AddressAttribute.None, 0x0002, 0xFFFF, 0, 6, ParameterType.V_CONST, Var_DeviceConfigSize.Create(),0, false, 0, "Text_SizeofDeviceConfig", null);
             }
             
             public static Par_DeviceConfigSize Create(Application application)
@@ -595,7 +595,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(51, AddressAttribute.None, 0x0002, 0xFFFF, 0, 0, ParameterType.UnsignedValue, Var_ControlId.Create(),0, false, 0, "Text_IdofControl", null);
+                Initialize(51, AddressAttribute.None, 0x0002, 0xFFFF, 0, 0, ParameterType.V_CONST, Var_ControlId.Create(),0, false, 0, "Text_IdofControl", null);
                 // Assigned after Initialize, so if Initialize also sets this property, the value
                 // set here is the one that remains. Every parameter in this class that sets the
                 // extension does so in this order.
@@ -633,7 +633,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(53, AddressAttribute.None, 0x0002, 0xFFFF, 0, 1000, ParameterType.UnsignedValue, Var_ParentId.Create(),0, false, 0, "Text_IdofParent", null);
+                Initialize(53, AddressAttribute.None, 0x0002, 0xFFFF, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(),0, false, 0, "Text_IdofParent", null);
                 ParameterTypeExtension = ParameterTypeExtension.ctUInt_TimeBase_Offset;
             }
             
@@ -669,7 +669,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(55, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.UnsignedValue, Var_Position.Create(),0, true, 0, "Text_Position", null);
+                Initialize(55, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.V_CONST, Var_Position.Create(),0, true, 0, "Text_Position", null);
                 // Set after Initialize, in the same order as Par_ControlId's extension.
                 ParameterTypeExtension = ParameterTypeExtension.ctUchar_Extended;
             }
@@ -709,7 +709,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(56, AddressAttribute.None, 0x0001, 0x00FF, 0, 6, ParameterType.UnsignedEnum, Ext_PT_ControlType.Create(),0, false, 0, "Text_TypeofControl", null);
+                Initialize(56, AddressAttribute.None, 0x0001, 0x00FF, 0, 6, ParameterType.ENUM, Ext_PT_ControlType.Create(),0, false, 0, "Text_TypeofControl", null);
             }
             
             public static Par_ControlType Create(Application application)
@@ -758,7 +758,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 // Passes null where the other parameters pass a variable. Its sixth argument is
                 // the same digit text that BinaryValue uses, with a Text_ prefix added.
-                Initialize(9, AddressAttribute.None, 18, 0x0000, 0, "Text_000101010202020303030404040505050006", ParameterType.BinaryValue, null,0, false, 0, "Text_DatapointConfig", null);
+                Initialize(9, AddressAttribute.None, 18, 0x0000, 0, "Text_000101010202020303030404040505050006", ParameterType.STRING, null,0, false, 0, "Text_DatapointConfig", null);
                 ParameterTypeExtension = ParameterTypeExtension.ctBinaryValue;
             }
             
@@ -795,7 +795,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The third argument, 60, differs from the small values the unsigned parameters
                 // pass. The sixth argument is the same text key that App_Dimmer's constructor
                 // passes.
-                Initialize(32, AddressAttribute.None, 60, 0xFFFF, 0, "Text_Dimmer", ParameterType.String, null,0, true, 0, "Text_Nameofcontrolelement", null);
+                Initialize(32, AddressAttribute.None, 60, 0xFFFF, 0, "Text_Dimmer", ParameterType.STRING, null,0, true, 0, "Text_Nameofcontrolelement", null);
                 ParameterTypeExtension = ParameterTypeExtension.ctString;
             }
             
@@ -816,7 +816,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(31, AddressAttribute.None, 0x0001, 0x00FF, 0, 1, ParameterType.UnsignedEnum, Var_Fce.Create(),0, true, 0, "Text_Functionofcontrolelement", null);
+                Initialize(31, AddressAttribute.None, 0x0001, 0x00FF, 0, 1, ParameterType.ENUM, Var_Fce.Create(),0, true, 0, "Text_Functionofcontrolelement", null);
             }
             
             public static Par_ColorScheme Create(Application application)
@@ -866,7 +866,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // 0x0010, which have no bits in common. Each one's fifth argument (0, 5, 3 and 4)
                 // is the position of the lowest set bit of its third argument. For example, 0x0020
                 // is binary 100000, and its lowest set bit is bit 5.
-                Initialize(44, AddressAttribute.None, 0x0001, 0x0003, 0, 0, ParameterType.UnsignedEnum, Var_Cs.Create(),0, true, 0, "Text_Controlsize", null);
+                Initialize(44, AddressAttribute.None, 0x0001, 0x0003, 0, 0, ParameterType.ENUM, Var_Cs.Create(),0, true, 0, "Text_Controlsize", null);
             }
             
             public static Par_ControlSize Create(Application application)
@@ -908,7 +908,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Par_I and Par_IO exist only when this value is 1 (Text_User_defined), and at 0
                 // both are hidden. Par_Id, Par_Idd and Par_Pdi have no Exists override, so they do
                 // not follow this value.
-                Initialize(44, AddressAttribute.None, 0x0001, 0x0020, 5, 0, ParameterType.UnsignedEnum, Var_Ti.Create(),0, true, 0, "Text_Typeoficons", null);
+                Initialize(44, AddressAttribute.None, 0x0001, 0x0020, 5, 0, ParameterType.ENUM, Var_Ti.Create(),0, true, 0, "Text_Typeoficons", null);
             }
             
             public static Par_Ti Create(Application application)
@@ -944,7 +944,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(36, AddressAttribute.None, 0x0002, 0xFFFF, 0, 1, ParameterType.UnsignedVisu, Var_I.Create(),0, true, 0, "Text_IconforOn", null);
+                Initialize(36, AddressAttribute.None, 0x0002, 0xFFFF, 0, 1, ParameterType.ENUM, Var_I.Create(),0, true, 0, "Text_IconforOn", null);
             }
             
             public static Par_I Create(Application application)
@@ -1068,7 +1068,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(38, AddressAttribute.None, 0x0002, 0xFFFF, 0, 2, ParameterType.UnsignedVisu, Var_IO.Create(),0, true, 0, "Text_IconforOff", null);
+                Initialize(38, AddressAttribute.None, 0x0002, 0xFFFF, 0, 2, ParameterType.ENUM, Var_IO.Create(),0, true, 0, "Text_IconforOff", null);
             }
             
             public static Par_IO Create(Application application)
@@ -1192,7 +1192,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 // Belongs to the group sharing 44. Its third argument, 0x0008, is binary 1000,
                 // whose lowest set bit is bit 3, and that matches its fifth argument.
-                Initialize(44, AddressAttribute.None, 0x0001, 0x0008, 3, 1, ParameterType.UnsignedEnum, Var_Pdi.Create(),0, true, 0, "Text_Positionfordimupicon", null);
+                Initialize(44, AddressAttribute.None, 0x0001, 0x0008, 3, 1, ParameterType.ENUM, Var_Pdi.Create(),0, true, 0, "Text_Positionfordimupicon", null);
             }
             
             public static Par_Pdi Create(Application application)
@@ -1233,7 +1233,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 // The sixth argument, 39, is one of Var_Id's option values. Par_Idd passes 40, the
                 // next value in the same table.
-                Initialize(40, AddressAttribute.None, 0x0002, 0xFFFF, 0, 39, ParameterType.UnsignedVisu, Var_Id.Create(),0, true, 0, "Text_Iconfordimup", null);
+                Initialize(40, AddressAttribute.None, 0x0002, 0xFFFF, 0, 39, ParameterType.ENUM, Var_Id.Create(),0, true, 0, "Text_Iconfordimup", null);
             }
             
             public static Par_Id Create(Application application)
@@ -1279,7 +1279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(42, AddressAttribute.None, 0x0002, 0xFFFF, 0, 40, ParameterType.UnsignedVisu, Var_Idd.Create(),0, true, 0, "Text_Iconfordimdown", null);
+                Initialize(42, AddressAttribute.None, 0x0002, 0xFFFF, 0, 40, ParameterType.ENUM, Var_Idd.Create(),0, true, 0, "Text_Iconfordimdown", null);
             }
             
             public static Par_Idd Create(Application application)
@@ -1330,7 +1330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // set bit of its third argument; for example, 0x0018 is binary 11000, whose lowest
                 // set bit is bit 3. Only 0x0018 spans two bits, and it belongs to Par_Md, whose
                 // variable has three options.
-                Initialize(45, AddressAttribute.None, 0x0001, 0x0001, 0, 0, ParameterType.UnsignedEnum, Var_Sccso.Create(),0, true, 0, "Text_StatusofcontrolIconiscontrolledbyseparateobject", null);
+                Initialize(45, AddressAttribute.None, 0x0001, 0x0001, 0, 0, ParameterType.ENUM, Var_Sccso.Create(),0, true, 0, "Text_StatusofcontrolIconiscontrolledbyseparateobject", null);
             }
             
             public static Par_Sccso Create(Application application)
@@ -1373,7 +1373,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 // Belongs to the group sharing 45. Its third argument, 0x0002, has bit 1 as its
                 // lowest set bit, which matches its fifth argument.
-                Initialize(45, AddressAttribute.None, 0x0001, 0x0002, 1, 0, ParameterType.UnsignedEnum, Var_Sdvcso.Create(),0, true, 0, "Text_Statusdimvalueiscontrolledbyseparateobject", null);
+                Initialize(45, AddressAttribute.None, 0x0001, 0x0002, 1, 0, ParameterType.ENUM, Var_Sdvcso.Create(),0, true, 0, "Text_Statusdimvalueiscontrolledbyseparateobject", null);
             }
             
             public static Par_Sdvcso Create(Application application)
@@ -1409,7 +1409,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(45, AddressAttribute.None, 0x0001, 0x0004, 2, 0, ParameterType.UnsignedEnum, Var_SvC.Create(),0, true, 0, "Text_ShowvalueinControl", null);
+                Initialize(45, AddressAttribute.None, 0x0001, 0x0004, 2, 0, ParameterType.ENUM, Var_SvC.Create(),0, true, 0, "Text_ShowvalueinControl", null);
             }
             
             public static Par_SvC Create(Application application)
@@ -1465,7 +1465,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(34, AddressAttribute.None, 0x0014, 0xFFFF, 0, "Text_Prozent", ParameterType.String, null,0, true, 0, "Text_Unit", null);
+                Initialize(34, AddressAttribute.None, 0x0014, 0xFFFF, 0, "Text_Prozent", ParameterType.STRING, null,0, true, 0, "Text_Unit", null);
             }
 
             /// <summary>
@@ -1513,7 +1513,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 // Belongs to the group sharing 45. Its third argument, 0x0018, is the only one in
                 // that group that spans two bits.
-                Initialize(45, AddressAttribute.None, 0x0001, 0x0018, 3, 0, ParameterType.UnsignedEnum, Var_Md.Create(),0, true, 0, "Text_Mannerofdimming", null);
+                Initialize(45, AddressAttribute.None, 0x0001, 0x0018, 3, 0, ParameterType.ENUM, Var_Md.Create(),0, true, 0, "Text_Mannerofdimming", null);
             }
             
             public static Par_Md Create(Application application)
@@ -1556,7 +1556,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(46, AddressAttribute.None, 0x0001, 0x00FF, 0, 3, ParameterType.UnsignedEnum, Var_Loa.Create(),0, true, 0, "Text_Longoperationafter…", null);
+                Initialize(46, AddressAttribute.None, 0x0001, 0x00FF, 0, 3, ParameterType.ENUM, Var_Loa.Create(),0, true, 0, "Text_Longoperationafter…", null);
             }
             
             public static Par_Loa Create(Application application)
@@ -1614,7 +1614,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 // An unsigned value, unlike Par_Bc1, which is an enum. The two parameters share a
                 // label key but take different kinds of input.
-                Initialize(47, AddressAttribute.None, 0x0001, 0x00FF, 0, 5, ParameterType.UnsignedValue, Var_Bc.Create(),0, true, 0, "Text_BrightnesschangeProzent", null);
+                Initialize(47, AddressAttribute.None, 0x0001, 0x00FF, 0, 5, ParameterType.V_CONST, Var_Bc.Create(),0, true, 0, "Text_BrightnesschangeProzent", null);
             }
             
             public static Par_Bc Create(Application application)
@@ -1663,7 +1663,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(47, AddressAttribute.None, 0x0001, 0x00FF, 0, 3, ParameterType.UnsignedEnum, Var_Bc1.Create(),0, true, 0, "Text_BrightnesschangeProzent", null);
+                Initialize(47, AddressAttribute.None, 0x0001, 0x00FF, 0, 3, ParameterType.ENUM, Var_Bc1.Create(),0, true, 0, "Text_BrightnesschangeProzent", null);
             }
             
             public static Par_Bc1 Create(Application application)
@@ -1722,7 +1722,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 
                 // The sixth argument, 1, is not among Var_Tre's option values, which start at 25.
-                Initialize(48, AddressAttribute.None, 0x0001, 0x00FF, 0, 1, ParameterType.UnsignedEnum, Var_Tre.Create(),0, true, 0, "Text_Telegramisrepeatedeverys", null);
+                Initialize(48, AddressAttribute.None, 0x0001, 0x00FF, 0, 1, ParameterType.ENUM, Var_Tre.Create(),0, true, 0, "Text_Telegramisrepeatedeverys", null);
             }
             
             public static Par_Tre Create(Application application)
@@ -1778,7 +1778,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(48, AddressAttribute.None, 0x0001, 0x00FF, 0, 1, ParameterType.UnsignedEnum, Var_Tre1.Create(),0, true, 0, "Text_Telegramisrepeatedeverys", null);
+                Initialize(48, AddressAttribute.None, 0x0001, 0x00FF, 0, 1, ParameterType.ENUM, Var_Tre1.Create(),0, true, 0, "Text_Telegramisrepeatedeverys", null);
             }
             
             public static Par_Tre1 Create(Application application)
@@ -1840,7 +1840,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 // Only Obj_D1 reads this value, so this parameter affects nothing else in the
                 // class.
-                Initialize(44, AddressAttribute.None, 0x0001, 0x0010, 4, 0, ParameterType.UnsignedEnum, Var_EcoDb.Create(),0, true, 0, "Text_EnablecommunicationobjectDisable1bit", null);
+                Initialize(44, AddressAttribute.None, 0x0001, 0x0010, 4, 0, ParameterType.ENUM, Var_EcoDb.Create(),0, true, 0, "Text_EnablecommunicationobjectDisable1bit", null);
             }
             
             public static Par_EcoDb Create(Application application)

@@ -265,7 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Length 1 with full mask 255. The default of 5 equals the number of entries in
 				// CommunicationObjects.
-				Initialize(6, AddressAttribute.None, 1, 255, 0x00, 0x05, ParameterType.UnsignedFixedPoint, Var_NumberDatapoint.Create(), 0x00, false, 0, "Text_NumberofDatapoints");
+				Initialize(6, AddressAttribute.None, 1, 255, 0x00, 0x05, ParameterType.V_CONST, Var_NumberDatapoint.Create(), 0x00, false, 0, "Text_NumberofDatapoints");
 			}
 			
 			public static Par_NumberDatapoint Create(Application application)
@@ -295,7 +295,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Two-byte field with a default of 0x69, that is 105; its variable below allows
 				// the full 0 through 65535 range.
-				Initialize(7, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x69, ParameterType.UnsignedFixedPoint, Var_SizeOfConfigBlock.Create(), 0x00, false, 0, "Text_SizeofConfigBlock");
+				Initialize(7, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x69, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0x00, false, 0, "Text_SizeofConfigBlock");
 			}
 			
 			public static Par_SizeOfConfigBlock Create(Application application)
@@ -324,7 +324,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Two-byte field whose default is used as given. Like the other identity fields,
 				// its variable accepts any 16-bit value.
-				Initialize(24, AddressAttribute.None, 2, 0xFFFF, 0x00, 0xC233, ParameterType.UnsignedFixedPoint, Var_ApplicationId.Create(), 0x00, false, 0, "Text_ApplicationId");
+				Initialize(24, AddressAttribute.None, 2, 0xFFFF, 0x00, 0xC233, ParameterType.V_CONST, Var_ApplicationId.Create(), 0x00, false, 0, "Text_ApplicationId");
 			}
 			
 			public static Par_ApplicationId Create(Application application)
@@ -352,7 +352,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Same two-byte layout as the application id, with its own default.
-				Initialize(26, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x40, ParameterType.UnsignedFixedPoint, Var_ApplicationVersion.Create(), 0x00, false, 0, "Text_Applicationversion");
+				Initialize(26, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x40, ParameterType.V_CONST, Var_ApplicationVersion.Create(), 0x00, false, 0, "Text_Applicationversion");
 			}
 			
 			public static Par_ApplicationVersion Create(Application application)
@@ -381,7 +381,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Two-byte field defaulting to 6 and placed immediately before the control id; 41
 				// plus 2 bytes reaches 43.
-				Initialize(41, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x06, ParameterType.UnsignedFixedPoint, Var_DeviceConfigSize.Create(), 0x00, false, 0, "Text_SizeofDeviceConfig");
+				Initialize(41, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x06, ParameterType.V_CONST, Var_DeviceConfigSize.Create(), 0x00, false, 0, "Text_SizeofDeviceConfig");
 			}
 			
 			public static Par_DeviceConfigSize Create(Application application)
@@ -410,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Default 0. It has the same shape as the neighbouring 16-bit fields, and only the
 				// ParameterTypeExtension tag set next tells it apart.
-				Initialize(43, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x00, ParameterType.UnsignedFixedPoint, Var_ControlId.Create(), 0x00, false, 0, "Text_IdofControl");
+				Initialize(43, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x00, ParameterType.V_CONST, Var_ControlId.Create(), 0x00, false, 0, "Text_IdofControl");
 				this.ParameterTypeExtension = ParameterTypeExtension.IdofControl;
 			}
 			
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Default 0x3E8, that is 1000. It is tagged as the parent id in the same way as
 				// the control id.
-				Initialize(45, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x3E8, ParameterType.UnsignedFixedPoint, Var_ParentId.Create(), 0x00, false, 0, "Text_IdofParent");
+				Initialize(45, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x3E8, ParameterType.V_CONST, Var_ParentId.Create(), 0x00, false, 0, "Text_IdofParent");
 				this.ParameterTypeExtension = ParameterTypeExtension.IdofParent;
 			}
 			
@@ -469,7 +469,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Length 1 and mask 0xFF, but the variable below limits the value to 0 through 15.
-				Initialize(47, AddressAttribute.None, 1, 0xFF, 0x00, 0x00, ParameterType.UnsignedFixedPoint, Var_Position.Create(), 0x00, true, 0, "Text_Position");
+				Initialize(47, AddressAttribute.None, 1, 0xFF, 0x00, 0x00, ParameterType.V_CONST, Var_Position.Create(), 0x00, true, 0, "Text_Position");
 				this.ParameterTypeExtension = ParameterTypeExtension.Position;
 			}
 			
@@ -501,7 +501,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Enum of page and control kinds. Its option values step by ten: 0x0A is 10 and
 				// 0x14 is 20, up to 0x3C, which is 60.
-				Initialize(48, AddressAttribute.None, 1, 0xFF, 0x00, 0x06, ParameterType.Enum, Ext_PT_ControlType.Create(), 0x00, false, 0, "Text_TypeofControl");
+				Initialize(48, AddressAttribute.None, 1, 0xFF, 0x00, 0x06, ParameterType.ENUM, Ext_PT_ControlType.Create(), 0x00, false, 0, "Text_TypeofControl");
 			}
 			
 			public static Par_ControlType Create(Application application)
@@ -538,7 +538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Text of length 0x0F. The default given here is a text key, while the bytes
 				// actually emitted come from the BinaryValue override.
-				Initialize(9, AddressAttribute.None, 0x0F, 0x00, 0x00, "Text_000101010202020303030404040005", ParameterType.Text, null, 0x00, false, 0, "Text_DatapointConfig");
+				Initialize(9, AddressAttribute.None, 0x0F, 0x00, 0x00, "Text_000101010202020303030404040005", ParameterType.STRING, null, 0x00, false, 0, "Text_DatapointConfig");
 				this.ParameterTypeExtension = ParameterTypeExtension.DatapointConfig;
 			}
 			
@@ -568,7 +568,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Multi-language text of length 0x3C, that is 60, with the default key
 				// Text_Dimmerslider_0. Par_U is the same kind of text, and the extension tag set
 				// next separates the two.
-				Initialize(29, AddressAttribute.None, 0x3C, 0xFFFF, 0x00, "Text_Dimmerslider_0", ParameterType.MultiLanguageText, null, 0x00, true, 0, "Text_Nameofcontrolelement");
+				Initialize(29, AddressAttribute.None, 0x3C, 0xFFFF, 0x00, "Text_Dimmerslider_0", ParameterType.STRING, null, 0x00, true, 0, "Text_Nameofcontrolelement");
 				this.ParameterTypeExtension = ParameterTypeExtension.NameofcontrolelementCF37802512;
 			}
 			
@@ -585,7 +585,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// One byte with seven options numbered 0 through 6. The default 1 selects
 				// Text_LightYellow.
-				Initialize(28, AddressAttribute.None, 1, 0xFF, 0x00, 0x01, ParameterType.Enum, Var_Fce.Create(), 0x00, true, 0, "Text_Functionofcontrolelement");
+				Initialize(28, AddressAttribute.None, 1, 0xFF, 0x00, 0x01, ParameterType.ENUM, Var_Fce.Create(), 0x00, true, 0, "Text_Functionofcontrolelement");
 			}
 			
 			public static Par_ColorScheme Create(Application application)
@@ -622,7 +622,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Shares location 37 with Par_Ti, Par_Sgf and Par_EcoDb. Mask 0x03 with shift 0
 				// gives it the low two bits, which is enough for its options 0 and 1.
-				Initialize(37, AddressAttribute.None, 1, 0x03, 0x00, 0x00, ParameterType.Enum, Var_Cs.Create(), 0x00, true, 0, "Text_Controlsize");
+				Initialize(37, AddressAttribute.None, 1, 0x03, 0x00, 0x00, ParameterType.ENUM, Var_Cs.Create(), 0x00, true, 0, "Text_Controlsize");
 			}
 			
 			public static Par_ControlSize Create(Application application)
@@ -655,7 +655,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Mask 0x20, which is 1 shifted left by 5, with shift 5, so this is bit 5 of
 				// location 37. A value of 1, Text_User_defined, makes Par_I and Par_IO exist. With
 				// the default 0 both icon choices are hidden.
-				Initialize(37, AddressAttribute.None, 1, 0x20, 0x05, 0x00, ParameterType.Enum, Var_Ti.Create(), 0x00, true, 0, "Text_Typeoficons");
+				Initialize(37, AddressAttribute.None, 1, 0x20, 0x05, 0x00, ParameterType.ENUM, Var_Ti.Create(), 0x00, true, 0, "Text_Typeoficons");
 			}
 			
 			public static Par_Ti Create(Application application)
@@ -687,7 +687,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Two-byte icon selection at 33 with a default of 1. The two icon fields lie side
 				// by side at 33 and 35.
-				Initialize(33, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x01, ParameterType.Icon, Var_I.Create(), 0x00, true, 0, "Text_IconforOn");
+				Initialize(33, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x01, ParameterType.ENUM, Var_I.Create(), 0x00, true, 0, "Text_IconforOn");
 			}
 			
 			public static Par_I Create(Application application)
@@ -801,7 +801,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Second icon field at 35 with a default of 2. It has the same Par_Ti condition as
 				// Par_I, so the two always appear or disappear together.
-				Initialize(35, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x02, ParameterType.Icon, Var_IO.Create(), 0x00, true, 0, "Text_IconforOff");
+				Initialize(35, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x02, ParameterType.ENUM, Var_IO.Create(), 0x00, true, 0, "Text_IconforOff");
 			}
 			
 			public static Par_IO Create(Application application)
@@ -912,7 +912,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Bit 3 of location 37 (mask 0x08, shift 3). The default 0 selects
 				// Text_Lefttoright.
-				Initialize(37, AddressAttribute.None, 1, 0x08, 0x03, 0x00, ParameterType.Enum, Var_Sgf.Create(), 0x00, true, 0, "Text_Slidergoesfrom");
+				Initialize(37, AddressAttribute.None, 1, 0x08, 0x03, 0x00, ParameterType.ENUM, Var_Sgf.Create(), 0x00, true, 0, "Text_Slidergoesfrom");
 			}
 			
 			public static Par_Sgf Create(Application application)
@@ -943,7 +943,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Bit 0 of location 38 (mask 0x01, shift 0). Setting it to 1 makes Obj_SS exist.
-				Initialize(38, AddressAttribute.None, 1, 0x01, 0x00, 0x00, ParameterType.Enum, Var_Sccso.Create(), 0x00, true, 0, "Text_StatusofcontrolIconiscontrolledbyseparateobject");
+				Initialize(38, AddressAttribute.None, 1, 0x01, 0x00, 0x00, ParameterType.ENUM, Var_Sccso.Create(), 0x00, true, 0, "Text_StatusofcontrolIconiscontrolledbyseparateobject");
 			}
 			
 			public static Par_Sccso Create(Application application)
@@ -975,7 +975,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Bit 2 of location 38 (mask 0x04, shift 2). A value of 1 makes Par_Sdvcso and
 				// Par_U exist, and through Par_Sdvcso it opens the way to Obj_SV.
-				Initialize(38, AddressAttribute.None, 1, 0x04, 0x02, 0x00, ParameterType.Enum, Var_SvC.Create(), 0x00, true, 0, "Text_ShowvalueinControl");
+				Initialize(38, AddressAttribute.None, 1, 0x04, 0x02, 0x00, ParameterType.ENUM, Var_SvC.Create(), 0x00, true, 0, "Text_ShowvalueinControl");
 			}
 			
 			public static Par_SvC Create(Application application)
@@ -1007,7 +1007,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Bit 1 of location 38 (mask 0x02, shift 1). It sits between Par_Sccso and Par_SvC
 				// in the same byte.
-				Initialize(38, AddressAttribute.None, 1, 0x02, 0x01, 0x00, ParameterType.Enum, Var_Sdvcso.Create(), 0x00, true, 0, "Text_Statusdimvalueiscontrolledbyseparateobject");
+				Initialize(38, AddressAttribute.None, 1, 0x02, 0x01, 0x00, ParameterType.ENUM, Var_Sdvcso.Create(), 0x00, true, 0, "Text_Statusdimvalueiscontrolledbyseparateobject");
 			}
 			
 			public static Par_Sdvcso Create(Application application)
@@ -1049,7 +1049,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Unit text at 31 with length 0x14, that is 20, and the default key Text_Prozent.
-				Initialize(31, AddressAttribute.None, 0x14, 0xFFFF, 0x00, "Text_Prozent", ParameterType.MultiLanguageText, null, 0x00, true, 0, "Text_Unit");
+				Initialize(31, AddressAttribute.None, 0x14, 0xFFFF, 0x00, "Text_Prozent", ParameterType.STRING, null, 0x00, true, 0, "Text_Unit");
 			}
 			
 		public override ushort FixStringPtr
@@ -1087,7 +1087,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Bit 3 of location 38 (mask 0x08, shift 3). The default 1 selects
 				// Text_cyclically, so Par_Tre exists by default; choosing 0 hides it.
-				Initialize(38, AddressAttribute.None, 1, 0x08, 0x03, 0x01, ParameterType.Enum, Var_Ss.Create(), 0x00, true, 0, "Text_Slidersends");
+				Initialize(38, AddressAttribute.None, 1, 0x08, 0x03, 0x01, ParameterType.ENUM, Var_Ss.Create(), 0x00, true, 0, "Text_Slidersends");
 			}
 			
 			public static Par_Ss Create(Application application)
@@ -1120,7 +1120,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// One byte at 39. The mask allows 0 through 255, but the variable restricts the
 				// value to 1 through 20. There is no Exists override, so it is offered whatever
 				// the send mode.
-				Initialize(39, AddressAttribute.None, 1, 0xFF, 0x00, 0x01, ParameterType.UnsignedFixedPoint, Var_Bc.Create(), 0x00, true, 0, "Text_BrightnesschangeProzent");
+				Initialize(39, AddressAttribute.None, 1, 0xFF, 0x00, 0x01, ParameterType.V_CONST, Var_Bc.Create(), 0x00, true, 0, "Text_BrightnesschangeProzent");
 			}
 			
 			public static Par_Bc Create(Application application)
@@ -1150,7 +1150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// One byte at 40 holding the repeat interval chosen from the options below.
-				Initialize(40, AddressAttribute.None, 1, 0xFF, 0x00, 0x01, ParameterType.Enum, Var_Tre.Create(), 0x00, true, 0, "Text_Telegramisrepeatedeverys");
+				Initialize(40, AddressAttribute.None, 1, 0xFF, 0x00, 0x01, ParameterType.ENUM, Var_Tre.Create(), 0x00, true, 0, "Text_Telegramisrepeatedeverys");
 			}
 			
 			public static Par_Tre Create(Application application)
@@ -1200,7 +1200,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Bit 4 of location 37 (mask 0x10, shift 4). With bits 0–1 used by
 				// Par_ControlSize, bit 3 by Par_Sgf and bit 5 by Par_Ti, the four settings do not
 				// overlap. A value of 1 makes Obj_D exist.
-				Initialize(37, AddressAttribute.None, 1, 0x10, 0x04, 0x00, ParameterType.Enum, Var_EcoDb.Create(), 0x00, true, 0, "Text_EnablecommunicationobjectDisable1bit");
+				Initialize(37, AddressAttribute.None, 1, 0x10, 0x04, 0x00, ParameterType.ENUM, Var_EcoDb.Create(), 0x00, true, 0, "Text_EnablecommunicationobjectDisable1bit");
 			}
 			
 			public static Par_EcoDb Create(Application application)

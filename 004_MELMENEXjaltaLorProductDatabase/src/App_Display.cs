@@ -1910,7 +1910,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 5
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_NumberDatapoint.Create()
           , 0
           , false
@@ -1962,7 +1962,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , 785
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_SizeOfConfigBlock.Create()
           , 0
           , false
@@ -2015,7 +2015,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , 49721
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_ApplicationId.Create()
           , 0
           , false
@@ -2065,7 +2065,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , 64
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_ApplicationVersion.Create()
           , 0
           , false
@@ -2114,7 +2114,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , 6
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_DeviceConfigSize.Create()
           , 0
           , false
@@ -2163,7 +2163,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_ControlId.Create()
           , 0
           , false
@@ -2216,7 +2216,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , 1000
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_ParentId.Create()
           , 0
           , false
@@ -2272,7 +2272,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Position.Create()
           , 0
           , true
@@ -2335,7 +2335,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 6
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Ext_PT_ControlType.Create()
           , 0
           , false
@@ -2371,7 +2371,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 0
           , 0
           , "Text_000001010002020003030004040005"
-          , PDBEnums.ParameterType.IntegerValue120Bit
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , false
@@ -2425,7 +2425,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , "Text_Display"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -2488,7 +2488,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_Fce.Create()
           , 0
           , true
@@ -2562,7 +2562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 15
           , 0
           , 1
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_TDe.Create()
           , 0
           , true
@@ -2618,7 +2618,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 3
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_Cs.Create()
           , 0
           , true
@@ -2729,7 +2729,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 0
           , 0
           , 1
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_ControlSizeRow.Create()
           , 0
           , false
@@ -2806,7 +2806,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 16
           , 4
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_Gwci.Create()
           , 0
           , true
@@ -2879,7 +2879,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 32
           , 5
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_SvC.Create()
           , 0
           , true
@@ -2959,7 +2959,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 15
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_Ot.Create()
           , 0
           , true
@@ -3039,7 +3039,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 15
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_Ot1.Create()
           , 0
           , true
@@ -3114,7 +3114,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 15
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_Ot2.Create()
           , 0
           , true
@@ -3209,7 +3209,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , "Text_Prozent"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -3282,7 +3282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 48
           , 4
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Dp.Create()
           , 0
           , true
@@ -3335,7 +3335,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 64
           , 6
           , 1
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_Ts.Create()
           , 0
           , true
@@ -3410,7 +3410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , "Text_Prozent"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -3476,7 +3476,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 48
           , 4
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Dp1.Create()
           , 0
           , true
@@ -3527,7 +3527,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 64
           , 6
           , 1
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_Ts1.Create()
           , 0
           , true
@@ -3613,7 +3613,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 15
           , 0
           , 1
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_U2.Create()
           , 0
           , true
@@ -3677,7 +3677,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 15
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_U3.Create()
           , 0
           , true
@@ -3732,7 +3732,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , "Text_Itsraining"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -3788,7 +3788,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , "Text_Itsdry"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -3853,7 +3853,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 15
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_U4.Create()
           , 0
           , true
@@ -3921,7 +3921,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 15
           , 0
           , 1
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_U5.Create()
           , 0
           , true
@@ -3984,7 +3984,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 15
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_U6.Create()
           , 0
           , true
@@ -4047,7 +4047,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 15
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_U7.Create()
           , 0
           , true
@@ -4110,7 +4110,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 15
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_U8.Create()
           , 0
           , true
@@ -4209,7 +4209,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , 0
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov_Min.Create()
           , 0
           , true
@@ -4299,7 +4299,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 100
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov_Max.Create()
           , 0
           , true
@@ -4388,7 +4388,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv_Min.Create()
           , 0
           , true
@@ -4477,7 +4477,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 100
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv_Max.Create()
           , 0
           , true
@@ -4573,7 +4573,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov1_Min.Create()
           , 0
           , true
@@ -4665,7 +4665,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 255
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov1_Max.Create()
           , 0
           , true
@@ -4757,7 +4757,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv1_Min.Create()
           , 0
           , true
@@ -4849,7 +4849,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 255
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv1_Max.Create()
           , 0
           , true
@@ -4920,7 +4920,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , -128
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov2_Min.Create()
           , 0
           , true
@@ -4987,7 +4987,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , 127
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov2_Max.Create()
           , 0
           , true
@@ -5053,7 +5053,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , -128
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv2_Min.Create()
           , 0
           , true
@@ -5119,7 +5119,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , 127
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv2_Max.Create()
           , 0
           , true
@@ -5187,7 +5187,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov3_Min.Create()
           , 0
           , true
@@ -5253,7 +5253,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , 65535
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov3_Max.Create()
           , 0
           , true
@@ -5319,7 +5319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv3_Min.Create()
           , 0
           , true
@@ -5385,7 +5385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , 65535
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv3_Max.Create()
           , 0
           , true
@@ -5452,7 +5452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , -32768
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov4_Min.Create()
           , 0
           , true
@@ -5518,7 +5518,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , 32767
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov4_Max.Create()
           , 0
           , true
@@ -5584,7 +5584,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , -32768
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv4_Min.Create()
           , 0
           , true
@@ -5650,7 +5650,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , 32767
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv4_Max.Create()
           , 0
           , true
@@ -5724,7 +5724,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , 15
-          , PDBEnums.ParameterType.FloatValue
+          , PDBEnums.ParameterType.V_FLOAT
           , Var_Mov5_Min.Create()
           , 0
           , true
@@ -5790,7 +5790,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , 25
-          , PDBEnums.ParameterType.FloatValue
+          , PDBEnums.ParameterType.V_FLOAT
           , Var_Mov5_Max.Create()
           , 0
           , true
@@ -5856,7 +5856,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , 15
-          , PDBEnums.ParameterType.FloatValue
+          , PDBEnums.ParameterType.V_FLOAT
           , Var_Mdv5_Min.Create()
           , 0
           , true
@@ -5922,7 +5922,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , 25
-          , PDBEnums.ParameterType.FloatValue
+          , PDBEnums.ParameterType.V_FLOAT
           , Var_Mdv5_Max.Create()
           , 0
           , true
@@ -5991,7 +5991,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov6_Min.Create()
           , 0
           , true
@@ -6058,7 +6058,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , uint.MaxValue
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov6_Max.Create()
           , 0
           , true
@@ -6124,7 +6124,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv6_Min.Create()
           , 0
           , true
@@ -6190,7 +6190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , uint.MaxValue
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv6_Max.Create()
           , 0
           , true
@@ -6257,7 +6257,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , -2147483648
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov7_Min.Create()
           , 0
           , true
@@ -6323,7 +6323,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , 2147483647
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov7_Max.Create()
           , 0
           , true
@@ -6389,7 +6389,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , -2147483648
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv7_Min.Create()
           , 0
           , true
@@ -6457,7 +6457,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , 2147483647
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv7_Max.Create()
           , 0
           , true
@@ -6517,7 +6517,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , "Text_0"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -6576,7 +6576,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , "Text_1"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -6657,7 +6657,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_TV.Create()
           , 0
           , true
@@ -6724,7 +6724,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , "Text_0"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -6801,7 +6801,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 1
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_TV1.Create()
           , 0
           , true
@@ -6866,7 +6866,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , "Text_0"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -6941,7 +6941,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 2
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_TV2.Create()
           , 0
           , true
@@ -7005,7 +7005,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , "Text_0"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -7080,7 +7080,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 3
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_TV3.Create()
           , 0
           , true
@@ -7144,7 +7144,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , "Text_0"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -7219,7 +7219,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 4
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_TV4.Create()
           , 0
           , true
@@ -7283,7 +7283,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , "Text_0"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -7358,7 +7358,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 5
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_TV5.Create()
           , 0
           , true
@@ -7422,7 +7422,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , "Text_0"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -7497,7 +7497,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 6
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_TV6.Create()
           , 0
           , true
@@ -7561,7 +7561,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , "Text_0"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -7636,7 +7636,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 255
           , 0
           , 7
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_TV7.Create()
           , 0
           , true
@@ -7700,7 +7700,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 65535
           , 0
           , "Text_0"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -7757,7 +7757,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 16
           , 4
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_EcoDb.Create()
           , 0
           , true

@@ -500,7 +500,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The fourth and fifth arguments behave as a value mask and a bit shift. Here 255
                 // with shift 0 covers the whole byte, while the fields packed into bytes 46 to 48
                 // use narrower masks with matching shifts.
-                Initialize(6, AddressAttribute.None, 1, 255, 0, 10, ParameterType.UnsignedInt, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints");
+                Initialize(6, AddressAttribute.None, 1, 255, 0, 10, ParameterType.V_CONST, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints");
             }
 
             public  static Par_NumberDatapoint Create(Application application)
@@ -535,7 +535,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The bool argument is false for the header-type fields from Par_NumberDatapoint
                 // to Par_DatapointConfig, except Par_Position. It is true for Par_Position and
                 // every setting from Par_ControlName on.
-                Initialize(7, AddressAttribute.None, 2, 65535, 0, 266, ParameterType.UnsignedInt, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock");
+                Initialize(7, AddressAttribute.None, 2, 65535, 0, 266, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock");
             }
 
             public  static Par_SizeOfConfigBlock Create(Application application)
@@ -567,7 +567,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ApplicationId(Application application)
             {
                 Application = application;
-                Initialize(39, AddressAttribute.None, 2, 65535, 0, 49719, ParameterType.UnsignedInt, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId");
+                Initialize(39, AddressAttribute.None, 2, 65535, 0, 49719, ParameterType.V_CONST, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId");
             }
 
             public  static Par_ApplicationId Create(Application application)
@@ -596,7 +596,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ApplicationVersion(Application application)
             {
                 Application = application;
-                Initialize(41, AddressAttribute.None, 2, 65535, 0, 64, ParameterType.UnsignedInt, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion");
+                Initialize(41, AddressAttribute.None, 2, 65535, 0, 64, ParameterType.V_CONST, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion");
             }
 
             public  static Par_ApplicationVersion Create(Application application)
@@ -625,7 +625,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_DeviceConfigSize(Application application)
             {
                 Application = application;
-                Initialize(87, AddressAttribute.None, 2, 65535, 0, 6, ParameterType.UnsignedInt, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig");
+                Initialize(87, AddressAttribute.None, 2, 65535, 0, 6, ParameterType.V_CONST, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig");
             }
 
             public  static Par_DeviceConfigSize Create(Application application)
@@ -653,7 +653,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlId(Application application)
             {
                 Application = application;
-                Initialize(89, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.UnsignedInt, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl");
+                Initialize(89, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl");
                 // Sets the extension to Option_NotVisibleInTopologyEditor, the only setting in
                 // this application that uses it.
                 ParameterTypeExtension = ParameterTypeExtension.Option_NotVisibleInTopologyEditor;
@@ -684,7 +684,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ParentId(Application application)
             {
                 Application = application;
-                Initialize(91, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.UnsignedInt, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
+                Initialize(91, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
                 // Sets the extension to Option_DirectModeVisible, where Par_ControlId uses
                 // Option_NotVisibleInTopologyEditor.
                 ParameterTypeExtension = ParameterTypeExtension.Option_DirectModeVisible;
@@ -715,7 +715,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Position(Application application)
             {
                 Application = application;
-                Initialize(93, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnsignedInt, Var_Position.Create(), 0, true, 0, "Text_Position");
+                Initialize(93, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Position.Create(), 0, true, 0, "Text_Position");
                 // Sets the extension to Option_TextlinkedtoParentId.
                 ParameterTypeExtension = ParameterTypeExtension.Option_TextlinkedtoParentId;
             }
@@ -746,7 +746,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlType(Application application)
             {
                 Application = application;
-                Initialize(94, AddressAttribute.None, 1, 255, 0, 6, ParameterType.Enum, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl");
+                Initialize(94, AddressAttribute.None, 1, 255, 0, 6, ParameterType.ENUM, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl");
             }
 
             public  static Par_ControlType Create(Application application)
@@ -788,7 +788,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_DatapointConfig(Application application)
             {
                 Application = application;
-                Initialize(9, AddressAttribute.None, 30, 0, 0, "Text_00010101020202030303040404050505060606070707080808090909000A", ParameterType.BinHex, null, 0, false, 0, "Text_DatapointConfig");
+                Initialize(9, AddressAttribute.None, 30, 0, 0, "Text_00010101020202030303040404050505060606070707080808090909000A", ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig");
                 ParameterTypeExtension = ParameterTypeExtension.Option_NoInitialValue;
             }
 
@@ -821,7 +821,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlName(Application application)
             {
                 Application = application;
-                Initialize(44, AddressAttribute.None, 60, 0xFFFF, 0, "Text_FanSwitch_0", ParameterType.StringUTF8, null, 0, true, 0, "Text_Nameofcontrolelement");
+                Initialize(44, AddressAttribute.None, 60, 0xFFFF, 0, "Text_FanSwitch_0", ParameterType.STRING, null, 0, true, 0, "Text_Nameofcontrolelement");
                 ParameterTypeExtension = ParameterTypeExtension.Option_Text;
             }
 
@@ -839,7 +839,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ColorScheme(Application application)
             {
                 Application = application;
-                Initialize(43, AddressAttribute.None, 1, 255, 0, 3, ParameterType.Enum, Var_Fce.Create(), 0, true, 0, "Text_Functionofcontrolelement");
+                Initialize(43, AddressAttribute.None, 1, 255, 0, 3, ParameterType.ENUM, Var_Fce.Create(), 0, true, 0, "Text_Functionofcontrolelement");
             }
 
             public  static Par_ColorScheme Create(Application application)
@@ -876,7 +876,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlSize(Application application)
             {
                 Application = application;
-                Initialize(46, AddressAttribute.None, 1, 3, 0, 0, ParameterType.Enum, Var_Cs.Create(), 0, true, 0, "Text_Controlsize");
+                Initialize(46, AddressAttribute.None, 1, 3, 0, 0, ParameterType.ENUM, Var_Cs.Create(), 0, true, 0, "Text_Controlsize");
             }
 
             public  static Par_ControlSize Create(Application application)
@@ -912,7 +912,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_DOc(Application application)
             {
                 Application = application;
-                Initialize(47, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_DOc.Create(), 0, true, 0, "Text_DisableOffcontrol");
+                Initialize(47, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_DOc.Create(), 0, true, 0, "Text_DisableOffcontrol");
             }
 
             public  static Par_DOc Create(Application application)
@@ -944,7 +944,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Ti(Application application)
             {
                 Application = application;
-                Initialize(47, AddressAttribute.None, 1, 2, 1, 0, ParameterType.Enum, Var_Ti.Create(), 0, true, 0, "Text_Typeoficons");
+                Initialize(47, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_Ti.Create(), 0, true, 0, "Text_Typeoficons");
             }
 
             public  static Par_Ti Create(Application application)
@@ -976,7 +976,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_I(Application application)
             {
                 Application = application;
-                Initialize(49, AddressAttribute.None, 2, 65535, 0, 45, ParameterType.ObjectReference, Var_I.Create(), 0, true, 0, "Text_IconforOn");
+                Initialize(49, AddressAttribute.None, 2, 65535, 0, 45, ParameterType.ENUM, Var_I.Create(), 0, true, 0, "Text_IconforOn");
             }
 
             public  static Par_I Create(Application application)
@@ -1098,7 +1098,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_IO(Application application)
             {
                 Application = application;
-                Initialize(51, AddressAttribute.None, 2, 65535, 0, 46, ParameterType.ObjectReference, Var_IO.Create(), 0, true, 0, "Text_IconforOff");
+                Initialize(51, AddressAttribute.None, 2, 65535, 0, 46, ParameterType.ENUM, Var_IO.Create(), 0, true, 0, "Text_IconforOff");
             }
 
             public  static Par_IO Create(Application application)
@@ -1217,7 +1217,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Psi(Application application)
             {
                 Application = application;
-                Initialize(47, AddressAttribute.None, 1, 64, 6, 1, ParameterType.Enum, Var_Psi.Create(), 0, true, 0, "Text_Positionforstepupicon");
+                Initialize(47, AddressAttribute.None, 1, 64, 6, 1, ParameterType.ENUM, Var_Psi.Create(), 0, true, 0, "Text_Positionforstepupicon");
             }
 
             public  static Par_Psi Create(Application application)
@@ -1249,7 +1249,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Is(Application application)
             {
                 Application = application;
-                Initialize(53, AddressAttribute.None, 2, 65535, 0, 39, ParameterType.ObjectReference, Var_Is.Create(), 0, true, 0, "Text_Iconforstepup");
+                Initialize(53, AddressAttribute.None, 2, 65535, 0, 39, ParameterType.ENUM, Var_Is.Create(), 0, true, 0, "Text_Iconforstepup");
             }
 
             public  static Par_Is Create(Application application)
@@ -1293,7 +1293,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Isd(Application application)
             {
                 Application = application;
-                Initialize(55, AddressAttribute.None, 2, 65535, 0, 40, ParameterType.ObjectReference, Var_Isd.Create(), 0, true, 0, "Text_Iconforstepdown");
+                Initialize(55, AddressAttribute.None, 2, 65535, 0, 40, ParameterType.ENUM, Var_Isd.Create(), 0, true, 0, "Text_Iconforstepdown");
             }
 
             public  static Par_Isd Create(Application application)
@@ -1337,7 +1337,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Tre(Application application)
             {
                 Application = application;
-                Initialize(86, AddressAttribute.None, 1, 255, 0, 1, ParameterType.Enum, Var_Tre.Create(), 0, true, 0, "Text_Telegramisrepeatedeverys");
+                Initialize(86, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Tre.Create(), 0, true, 0, "Text_Telegramisrepeatedeverys");
             }
 
             public  static Par_Tre Create(Application application)
@@ -1375,7 +1375,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Ns(Application application)
             {
                 Application = application;
-                Initialize(48, AddressAttribute.None, 1, 15, 0, 3, ParameterType.UnsignedInt, Var_Ns.Create(), 0, true, 0, "Text_Numberofsteps");
+                Initialize(48, AddressAttribute.None, 1, 15, 0, 3, ParameterType.V_CONST, Var_Ns.Create(), 0, true, 0, "Text_Numberofsteps");
             }
 
             public  static Par_Ns Create(Application application)
@@ -1408,7 +1408,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Ot(Application application)
             {
                 Application = application;
-                Initialize(48, AddressAttribute.None, 1, 16, 4, 1, ParameterType.Enum, Var_Ot.Create(), 0, true, 0, "Text_Objecttype");
+                Initialize(48, AddressAttribute.None, 1, 16, 4, 1, ParameterType.ENUM, Var_Ot.Create(), 0, true, 0, "Text_Objecttype");
             }
 
             public  static Par_Ot Create(Application application)
@@ -1443,7 +1443,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Sab(Application application)
             {
                 Application = application;
-                Initialize(48, AddressAttribute.None, 1, 32, 5, 1, ParameterType.Enum, Var_Sab.Create(), 0, true, 0, "Text_Sendalsothe0bits");
+                Initialize(48, AddressAttribute.None, 1, 32, 5, 1, ParameterType.ENUM, Var_Sab.Create(), 0, true, 0, "Text_Sendalsothe0bits");
             }
 
             public  static Par_Sab Create(Application application)
@@ -1490,7 +1490,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Sp(Application application)
             {
                 Application = application;
-                Initialize(48, AddressAttribute.None, 1, 192, 6, 0, ParameterType.Enum, Var_Sp.Create(), 0, true, 0, "Text_Switchpattern");
+                Initialize(48, AddressAttribute.None, 1, 192, 6, 0, ParameterType.ENUM, Var_Sp.Create(), 0, true, 0, "Text_Switchpattern");
             }
 
             public  static Par_Sp Create(Application application)
@@ -1540,7 +1540,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_VO(Application application)
             {
                 Application = application;
-                Initialize(77, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnsignedInt, Var_VO.Create(), 0, true, 0, "Text_ValueOff");
+                Initialize(77, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_VO.Create(), 0, true, 0, "Text_ValueOff");
             }
 
             public  static Par_VO Create(Application application)
@@ -1581,7 +1581,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Vs(Application application)
             {
                 Application = application;
-                Initialize(78, AddressAttribute.None, 1, 255, 0, 1, ParameterType.UnsignedInt, Var_Vs.Create(), 0, true, 0, "Text_Valuestep1");
+                Initialize(78, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_Vs.Create(), 0, true, 0, "Text_Valuestep1");
             }
 
             public  static Par_Vs Create(Application application)
@@ -1620,7 +1620,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Vs1(Application application)
             {
                 Application = application;
-                Initialize(79, AddressAttribute.None, 1, 255, 0, 2, ParameterType.UnsignedInt, Var_Vs1.Create(), 0, true, 0, "Text_Valuestep2");
+                Initialize(79, AddressAttribute.None, 1, 255, 0, 2, ParameterType.V_CONST, Var_Vs1.Create(), 0, true, 0, "Text_Valuestep2");
             }
 
             public  static Par_Vs1 Create(Application application)
@@ -1660,7 +1660,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Vs2(Application application)
             {
                 Application = application;
-                Initialize(80, AddressAttribute.None, 1, 255, 0, 3, ParameterType.UnsignedInt, Var_Vs2.Create(), 0, true, 0, "Text_Valuestep3");
+                Initialize(80, AddressAttribute.None, 1, 255, 0, 3, ParameterType.V_CONST, Var_Vs2.Create(), 0, true, 0, "Text_Valuestep3");
             }
 
             public  static Par_Vs2 Create(Application application)
@@ -1699,7 +1699,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Vs3(Application application)
             {
                 Application = application;
-                Initialize(81, AddressAttribute.None, 1, 255, 0, 4, ParameterType.UnsignedInt, Var_Vs3.Create(), 0, true, 0, "Text_Valuestep4");
+                Initialize(81, AddressAttribute.None, 1, 255, 0, 4, ParameterType.V_CONST, Var_Vs3.Create(), 0, true, 0, "Text_Valuestep4");
             }
 
             public  static Par_Vs3 Create(Application application)
@@ -1738,7 +1738,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Vs4(Application application)
             {
                 Application = application;
-                Initialize(82, AddressAttribute.None, 1, 255, 0, 5, ParameterType.UnsignedInt, Var_Vs4.Create(), 0, true, 0, "Text_Valuestep5");
+                Initialize(82, AddressAttribute.None, 1, 255, 0, 5, ParameterType.V_CONST, Var_Vs4.Create(), 0, true, 0, "Text_Valuestep5");
             }
 
             public  static Par_Vs4 Create(Application application)
@@ -1776,7 +1776,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Vs5(Application application)
             {
                 Application = application;
-                Initialize(83, AddressAttribute.None, 1, 255, 0, 6, ParameterType.UnsignedInt, Var_Vs5.Create(), 0, true, 0, "Text_Valuestep6");
+                Initialize(83, AddressAttribute.None, 1, 255, 0, 6, ParameterType.V_CONST, Var_Vs5.Create(), 0, true, 0, "Text_Valuestep6");
             }
 
             public  static Par_Vs5 Create(Application application)
@@ -1814,7 +1814,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Vs6(Application application)
             {
                 Application = application;
-                Initialize(84, AddressAttribute.None, 1, 255, 0, 7, ParameterType.UnsignedInt, Var_Vs6.Create(), 0, true, 0, "Text_Valuestep7");
+                Initialize(84, AddressAttribute.None, 1, 255, 0, 7, ParameterType.V_CONST, Var_Vs6.Create(), 0, true, 0, "Text_Valuestep7");
             }
 
             public  static Par_Vs6 Create(Application application)
@@ -1852,7 +1852,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Vs7(Application application)
             {
                 Application = application;
-                Initialize(85, AddressAttribute.None, 1, 255, 0, 8, ParameterType.UnsignedInt, Var_Vs7.Create(), 0, true, 0, "Text_Valuestep8");
+                Initialize(85, AddressAttribute.None, 1, 255, 0, 8, ParameterType.V_CONST, Var_Vs7.Create(), 0, true, 0, "Text_Valuestep8");
             }
 
             public  static Par_Vs7 Create(Application application)
@@ -1892,7 +1892,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_DS(Application application)
             {
                 Application = application;
-                Initialize(46, AddressAttribute.None, 1, 192, 6, 1, ParameterType.Enum, Var_DS.Create(), 0, true, 0, "Text_DisplayStatus");
+                Initialize(46, AddressAttribute.None, 1, 192, 6, 1, ParameterType.ENUM, Var_DS.Create(), 0, true, 0, "Text_DisplayStatus");
             }
 
             public  static Par_DS Create(Application application)
@@ -1929,7 +1929,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_TO(Application application)
             {
                 Application = application;
-                Initialize(57, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Off", ParameterType.StringUTF8, null, 0, true, 0, "Text_TextOff");
+                Initialize(57, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Off", ParameterType.STRING, null, 0, true, 0, "Text_TextOff");
             }
 
             /// <summary>
@@ -1970,7 +1970,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Ts(Application application)
             {
                 Application = application;
-                Initialize(59, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Step1", ParameterType.StringUTF8, null, 0, true, 0, "Text_Textstep1");
+                Initialize(59, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Step1", ParameterType.STRING, null, 0, true, 0, "Text_Textstep1");
             }
 
             /// <summary>
@@ -2007,7 +2007,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Ts1(Application application)
             {
                 Application = application;
-                Initialize(61, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Step2", ParameterType.StringUTF8, null, 0, true, 0, "Text_Textstep2");
+                Initialize(61, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Step2", ParameterType.STRING, null, 0, true, 0, "Text_Textstep2");
             }
 
             public override ushort FixStringPtr
@@ -2043,7 +2043,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Ts2(Application application)
             {
                 Application = application;
-                Initialize(63, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Step3", ParameterType.StringUTF8, null, 0, true, 0, "Text_Textstep3");
+                Initialize(63, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Step3", ParameterType.STRING, null, 0, true, 0, "Text_Textstep3");
             }
 
             public override ushort FixStringPtr
@@ -2079,7 +2079,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Ts3(Application application)
             {
                 Application = application;
-                Initialize(65, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Step4", ParameterType.StringUTF8, null, 0, true, 0, "Text_Textstep4");
+                Initialize(65, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Step4", ParameterType.STRING, null, 0, true, 0, "Text_Textstep4");
             }
 
             public override ushort FixStringPtr
@@ -2114,7 +2114,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Ts4(Application application)
             {
                 Application = application;
-                Initialize(67, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Step5", ParameterType.StringUTF8, null, 0, true, 0, "Text_Textstep5");
+                Initialize(67, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Step5", ParameterType.STRING, null, 0, true, 0, "Text_Textstep5");
             }
 
             public override ushort FixStringPtr
@@ -2149,7 +2149,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Ts5(Application application)
             {
                 Application = application;
-                Initialize(69, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Step6", ParameterType.StringUTF8, null, 0, true, 0, "Text_Textstep6");
+                Initialize(69, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Step6", ParameterType.STRING, null, 0, true, 0, "Text_Textstep6");
             }
 
             public override ushort FixStringPtr
@@ -2185,7 +2185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Ts6(Application application)
             {
                 Application = application;
-                Initialize(71, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Step7", ParameterType.StringUTF8, null, 0, true, 0, "Text_Textstep7");
+                Initialize(71, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Step7", ParameterType.STRING, null, 0, true, 0, "Text_Textstep7");
             }
 
             public override ushort FixStringPtr
@@ -2221,7 +2221,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Ts7(Application application)
             {
                 Application = application;
-                Initialize(73, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Step8", ParameterType.StringUTF8, null, 0, true, 0, "Text_Textstep8");
+                Initialize(73, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Step8", ParameterType.STRING, null, 0, true, 0, "Text_Textstep8");
             }
 
             public override ushort FixStringPtr
@@ -2259,7 +2259,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_TOr(Application application)
             {
                 Application = application;
-                Initialize(75, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Fault", ParameterType.StringUTF8, null, 0, true, 0, "Text_TextOutofrange");
+                Initialize(75, AddressAttribute.None, 15, 0xFFFF, 0, "Text_Fault", ParameterType.STRING, null, 0, true, 0, "Text_TextOutofrange");
             }
 
             public override ushort FixStringPtr
@@ -2298,7 +2298,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_EcoDb(Application application)
             {
                 Application = application;
-                Initialize(46, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Enum, Var_EcoDb.Create(), 0, true, 0, "Text_EnablecommunicationobjectDisable1bit");
+                Initialize(46, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_EcoDb.Create(), 0, true, 0, "Text_EnablecommunicationobjectDisable1bit");
             }
 
             public  static Par_EcoDb Create(Application application)

@@ -206,7 +206,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             // The boolean passed after the variable is false for the first ten parameters in the
             // array and true from Par_UseAlarmmessages onward.
-            this.Initialize(6, AddressAttribute.None, 1, 255, 0, 3, ParameterType.Uint, Var_NumberDatapoint.Create(),  0, false, 0, "Text_NumberofDatapoints",  null);
+            this.Initialize(6, AddressAttribute.None, 1, 255, 0, 3, ParameterType.V_CONST, Var_NumberDatapoint.Create(),  0, false, 0, "Text_NumberofDatapoints",  null);
          }
          public static Par_NumberDatapoint Create(Application application)
          {
@@ -239,7 +239,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Par_SizeOfConfigBlock (Application application)
          {
             this.Application = application;
-            this.Initialize(7, AddressAttribute.None, 2, 65535, 0, 80, ParameterType.Uint, Var_SizeOfConfigBlock.Create(),  0, false, 0, "Text_SizeofConfigBlock",  null);
+            this.Initialize(7, AddressAttribute.None, 2, 65535, 0, 80, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(),  0, false, 0, "Text_SizeofConfigBlock",  null);
          }
          public static Par_SizeOfConfigBlock Create(Application application)
          {
@@ -266,7 +266,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Par_ApplicationId (Application application)
          {
             this.Application = application;
-            this.Initialize(18, AddressAttribute.None, 2, 65535, 0, 49693, ParameterType.Uint, Var_ApplicationId.Create(),  0, false, 0, "Text_ApplicationId",  null);
+            this.Initialize(18, AddressAttribute.None, 2, 65535, 0, 49693, ParameterType.V_CONST, Var_ApplicationId.Create(),  0, false, 0, "Text_ApplicationId",  null);
          }
          public static Par_ApplicationId Create(Application application)
          {
@@ -289,7 +289,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Par_ApplicationVersion (Application application)
          {
             this.Application = application;
-            this.Initialize(20, AddressAttribute.None, 2, 65535, 0, 64, ParameterType.Uint, Var_ApplicationVersion.Create(),  0, false, 0, "Text_Applicationversion",  null);
+            this.Initialize(20, AddressAttribute.None, 2, 65535, 0, 64, ParameterType.V_CONST, Var_ApplicationVersion.Create(),  0, false, 0, "Text_Applicationversion",  null);
          }
          public static Par_ApplicationVersion Create(Application application)
          {
@@ -312,7 +312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Par_DeviceConfigSize (Application application)
          {
             this.Application = application;
-            this.Initialize(30, AddressAttribute.None, 2, 65535, 0, 6, ParameterType.Uint, Var_DeviceConfigSize.Create(),  0, false, 0, "Text_SizeofDeviceConfig",  null);
+            this.Initialize(30, AddressAttribute.None, 2, 65535, 0, 6, ParameterType.V_CONST, Var_DeviceConfigSize.Create(),  0, false, 0, "Text_SizeofDeviceConfig",  null);
          }
          public static Par_DeviceConfigSize Create(Application application)
          {
@@ -339,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Par_ControlId (Application application)
          {
             this.Application = application;
-            this.Initialize(32, AddressAttribute.None, 2, 65535, 0, 5200, ParameterType.Uint, Var_ControlId.Create(),  0, false, 0, "Text_IdofControl",  null);
+            this.Initialize(32, AddressAttribute.None, 2, 65535, 0, 5200, ParameterType.V_CONST, Var_ControlId.Create(),  0, false, 0, "Text_IdofControl",  null);
             // Tagged as ControlId. Par_ParentId and Par_Position set their own extensions,
             // Par_DatapointConfig uses ByteArray, and every other parameter here sets none.
             this.ParameterTypeExtension = ParameterTypeExtension.ControlId;
@@ -365,7 +365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Par_ParentId (Application application)
          {
             this.Application = application;
-            this.Initialize(34, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.Uint, Var_ParentId.Create(),  0, false, 0, "Text_IdofParent",  null);
+            this.Initialize(34, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(),  0, false, 0, "Text_IdofParent",  null);
             this.ParameterTypeExtension = ParameterTypeExtension.ParentId;
          }
          public static Par_ParentId Create(Application application)
@@ -393,7 +393,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Par_Position (Application application)
          {
             this.Application = application;
-            this.Initialize(36, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Uint, Var_Position.Create(),  0, false, 0, "Text_Position",  null);
+            this.Initialize(36, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Position.Create(),  0, false, 0, "Text_Position",  null);
             this.ParameterTypeExtension = ParameterTypeExtension.Position;
          }
          public static Par_Position Create(Application application)
@@ -421,7 +421,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Par_ControlType (Application application)
          {
             this.Application = application;
-            this.Initialize(37, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Ext_PT_ControlType.Create(),  0, false, 0, "Text_TypeofControl",  null);
+            this.Initialize(37, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Ext_PT_ControlType.Create(),  0, false, 0, "Text_TypeofControl",  null);
          }
          public static Par_ControlType Create(Application application)
          {
@@ -460,7 +460,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             // The text argument carries the same hex digits that BinaryValue converts, with a
             // Text_ prefix added.
-            this.Initialize(9, AddressAttribute.None, 9, 0, 0, "Text_000001010002020303", ParameterType.None, null,  0, false, 0, "Text_DatapointConfig",  null);
+            this.Initialize(9, AddressAttribute.None, 9, 0, 0, "Text_000001010002020303", ParameterType.STRING, null,  0, false, 0, "Text_DatapointConfig",  null);
             this.ParameterTypeExtension = ParameterTypeExtension.ByteArray;
          }
          /// <summary>
@@ -494,7 +494,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Shares the first Initialize argument 22 with Par_PP, Par_PINcodel and Par_Ee. Across
             // those four the next two arguments differ: 1 and 0 here, then 2 and 1, 112 and 4, and
             // 128 and 7.
-            this.Initialize(22, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Ufam.Create(),  0, true, 0, "Text_Usefaultandalarmmessages",  null);
+            this.Initialize(22, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Ufam.Create(),  0, true, 0, "Text_Usefaultandalarmmessages",  null);
          }
          public static Par_UseAlarmmessages Create(Application application)
          {
@@ -523,7 +523,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Par_PP (Application application)
          {
             this.Application = application;
-            this.Initialize(22, AddressAttribute.None, 1, 2, 1, 0, ParameterType.Enum, Var_PP.Create(),  0, true, 0, "Text_PagePIN_protected",  null);
+            this.Initialize(22, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_PP.Create(),  0, true, 0, "Text_PagePIN_protected",  null);
          }
          public override bool  Exists
          {
@@ -563,7 +563,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Par_PINcodel (Application application)
          {
             this.Application = application;
-            this.Initialize(22, AddressAttribute.None, 1, 112, 4, 0, ParameterType.Enum, Var_PINcodel.Create(),  0, true, 0, "Text_PIN_codelevel",  null);
+            this.Initialize(22, AddressAttribute.None, 1, 112, 4, 0, ParameterType.ENUM, Var_PINcodel.Create(),  0, true, 0, "Text_PIN_codelevel",  null);
          }
          public override bool  Exists
          {
@@ -610,7 +610,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Par_Ee (Application application)
          {
             this.Application = application;
-            this.Initialize(22, AddressAttribute.None, 1, 128, 7, 0, ParameterType.Enum, Var_Ee.Create(),  0, true, 0, "Text_Enableexport",  null);
+            this.Initialize(22, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_Ee.Create(),  0, true, 0, "Text_Enableexport",  null);
          }
          public override bool  Exists
          {
@@ -652,7 +652,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             // Passes 60 and 65535 where the Enum switches pass small numbers, and the text key
             // "Text_Alarm" where numeric parameters give a number.
-            this.Initialize(28, AddressAttribute.None, 60, 65535, 0, "Text_Alarm", ParameterType.Text, null,  0, true, 0, "Text_FilenameCSV",  null);
+            this.Initialize(28, AddressAttribute.None, 60, 65535, 0, "Text_Alarm", ParameterType.STRING, null,  0, true, 0, "Text_FilenameCSV",  null);
          }
          public override bool  Exists
          {
@@ -682,7 +682,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             // Shares the first argument 23 with Par_Aaala; the next two arguments are 1 and 0 here
             // and 2 and 1 there.
-            this.Initialize(23, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Aaa.Create(),  0, true, 0, "Text_Automaticarchiveatanacknowledge",  null);
+            this.Initialize(23, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Aaa.Create(),  0, true, 0, "Text_Automaticarchiveatanacknowledge",  null);
          }
          public override bool  Exists
          {
@@ -721,7 +721,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Par_Aaala (Application application)
          {
             this.Application = application;
-            this.Initialize(23, AddressAttribute.None, 1, 2, 1, 0, ParameterType.Enum, Var_Aaala.Create(),  0, true, 0, "Text_Automaticarchivewhenthealarmisnolongeractive",  null);
+            this.Initialize(23, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_Aaala.Create(),  0, true, 0, "Text_Automaticarchivewhenthealarmisnolongeractive",  null);
          }
          public override bool  Exists
          {
@@ -765,7 +765,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          {
             this.Application = application;
             // Passes 1 where Par_Sh and Par_Sf pass 2 and 3.
-            this.Initialize(24, AddressAttribute.None, 1, 255, 0, 1, ParameterType.Uint, Var_Sa.Create(),  0, true, 0, "Text_Soundforalarm",  null);
+            this.Initialize(24, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_Sa.Create(),  0, true, 0, "Text_Soundforalarm",  null);
          }
          public override bool  Exists
          {
@@ -801,7 +801,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Par_Sh (Application application)
          {
             this.Application = application;
-            this.Initialize(25, AddressAttribute.None, 1, 255, 0, 2, ParameterType.Uint, Var_Sh.Create(),  0, true, 0, "Text_Soundforhint",  null);
+            this.Initialize(25, AddressAttribute.None, 1, 255, 0, 2, ParameterType.V_CONST, Var_Sh.Create(),  0, true, 0, "Text_Soundforhint",  null);
          }
          public override bool  Exists
          {
@@ -836,7 +836,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Par_Sf (Application application)
          {
             this.Application = application;
-            this.Initialize(26, AddressAttribute.None, 1, 255, 0, 3, ParameterType.Uint, Var_Sf.Create(),  0, true, 0, "Text_Soundforfault",  null);
+            this.Initialize(26, AddressAttribute.None, 1, 255, 0, 3, ParameterType.V_CONST, Var_Sf.Create(),  0, true, 0, "Text_Soundforfault",  null);
          }
          public override bool  Exists
          {
@@ -873,7 +873,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          {
             this.Application = application;
             // Passes 100 where the sound parameters pass 1, 2 and 3.
-            this.Initialize(27, AddressAttribute.None, 1, 255, 0, 100, ParameterType.Uint, Var_Svp.Create(),  0, true, 0, "Text_SoundvolumepresetProzent",  null);
+            this.Initialize(27, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_Svp.Create(),  0, true, 0, "Text_SoundvolumepresetProzent",  null);
          }
          public override bool  Exists
          {

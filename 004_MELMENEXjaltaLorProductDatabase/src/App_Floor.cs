@@ -110,7 +110,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_NumberDatapoint(Application application)
       {
         this.Application = application;
-        Initialize(6, AddressAttribute.None, 1, 0xFF, (byte) 0x00,(object) 0, ParameterType.PT_UnsignedValue, Var_NumberDatapoint.Create(), (byte) 0x00, false, 0, "Text_NumberofDatapoints");
+        Initialize(6, AddressAttribute.None, 1, 0xFF, (byte) 0x00,(object) 0, ParameterType.V_CONST, Var_NumberDatapoint.Create(), (byte) 0x00, false, 0, "Text_NumberofDatapoints");
       }
 
       public static Par_NumberDatapoint Create(Application application)
@@ -144,7 +144,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_SizeOfConfigBlock(Application application)
       {
         this.Application = application;
-        Initialize(7, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 77, ParameterType.PT_UnsignedValue, Var_SizeOfConfigBlock.Create(), (byte) 0x00, false, 0, "Text_SizeofConfigBlock");
+        Initialize(7, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 77, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), (byte) 0x00, false, 0, "Text_SizeofConfigBlock");
       }
 
       public static Par_SizeOfConfigBlock Create(Application application)
@@ -175,7 +175,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_ApplicationId(Application application)
       {
         this.Application = application;
-        Initialize(9, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 49668, ParameterType.PT_UnsignedValue, Var_ApplicationId.Create(), (byte) 0x00, false, 0, "Text_ApplicationId");
+        Initialize(9, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 49668, ParameterType.V_CONST, Var_ApplicationId.Create(), (byte) 0x00, false, 0, "Text_ApplicationId");
       }
 
       public static Par_ApplicationId Create(Application application)
@@ -205,7 +205,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_ApplicationVersion(Application application)
       {
         this.Application = application;
-        Initialize(11, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 64, ParameterType.PT_UnsignedValue, Var_ApplicationVersion.Create(), (byte) 0x00, false, 0, "Text_Applicationversion");
+        Initialize(11, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 64, ParameterType.V_CONST, Var_ApplicationVersion.Create(), (byte) 0x00, false, 0, "Text_Applicationversion");
       }
 
       public static Par_ApplicationVersion Create(Application application)
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_DeviceConfigSize(Application application)
       {
         this.Application = application;
-        Initialize(18, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 6, ParameterType.PT_UnsignedValue, Var_DeviceConfigSize.Create(), (byte) 0x00, false, 0, "Text_SizeofDeviceConfig");
+        Initialize(18, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 6, ParameterType.V_CONST, Var_DeviceConfigSize.Create(), (byte) 0x00, false, 0, "Text_SizeofDeviceConfig");
       }
 
       public static Par_DeviceConfigSize Create(Application application)
@@ -265,7 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_ControlId(Application application)
       {
         this.Application = application;
-        Initialize(20, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 0, ParameterType.PT_UnsignedValue, Var_ControlId.Create(), (byte) 0x00, false, 0, "Text_IdofControl");
+        Initialize(20, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 0, ParameterType.V_CONST, Var_ControlId.Create(), (byte) 0x00, false, 0, "Text_IdofControl");
         // Beyond its plain unsigned type, this parameter is tagged with the PTE_AppId extension,
         // which sets it apart from the other unsigned identifier, the parent.
         ParameterTypeExtension = ParameterTypeExtension.PTE_AppId;
@@ -296,7 +296,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.Application = application;
         // The default of 1000 equals the default control identifier of App_HomePage1.
-        Initialize(22, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 1000, ParameterType.PT_UnsignedValue, Var_ParentId.Create(), (byte) 0x00, false, 0, "Text_IdofParent");
+        Initialize(22, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 1000, ParameterType.V_CONST, Var_ParentId.Create(), (byte) 0x00, false, 0, "Text_IdofParent");
         // The PTE_ParentId tag marks this as the parent identifier among several parameters of the
         // same unsigned type.
         ParameterTypeExtension = ParameterTypeExtension.PTE_ParentId;
@@ -330,7 +330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_Position(Application application)
       {
         this.Application = application;
-        Initialize(24, AddressAttribute.None, 1, 0xFF, (byte) 0x00,(object) 0, ParameterType.PT_UnsignedValue, Var_Position.Create(), (byte) 0x00, false, 0, "Text_Position");
+        Initialize(24, AddressAttribute.None, 1, 0xFF, (byte) 0x00,(object) 0, ParameterType.V_CONST, Var_Position.Create(), (byte) 0x00, false, 0, "Text_Position");
         ParameterTypeExtension = ParameterTypeExtension.PTE_Position;
       }
 
@@ -362,7 +362,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_ControlType(Application application)
       {
         this.Application = application;
-        Initialize(25, AddressAttribute.None, 1, 0xFF, (byte) 0x00,(object) 3, ParameterType.PT_Enumeration, Ext_PT_ControlType.Create(), (byte) 0x00, false, 0, "Text_TypeofControl");
+        Initialize(25, AddressAttribute.None, 1, 0xFF, (byte) 0x00,(object) 3, ParameterType.ENUM, Ext_PT_ControlType.Create(), (byte) 0x00, false, 0, "Text_TypeofControl");
       }
 
       public static Par_ControlType Create(Application application)
@@ -403,7 +403,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_ControlName(Application application)
       {
         this.Application = application;
-        Initialize(13, AddressAttribute.None, 60, 0xFFFF, (byte) 0x00,(object) "Text_Floor", ParameterType.PT_String, null, (byte) 0x00, true, 0, "Text_NameofFloor");
+        Initialize(13, AddressAttribute.None, 60, 0xFFFF, (byte) 0x00,(object) "Text_Floor", ParameterType.STRING, null, (byte) 0x00, true, 0, "Text_NameofFloor");
         ParameterTypeExtension = ParameterTypeExtension.PTE_Name;
       }
 
@@ -424,7 +424,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // The parameter type is PT_GenericCombo rather than PT_Enumeration, with the icon option
         // table below supplying the choices.
-        Initialize(15, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 0, ParameterType.PT_GenericCombo, Ext_PT_FRPIconLists.Create(), (byte) 0x00, true, 0, "Text_Flooricon");
+        Initialize(15, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 0, ParameterType.ENUM, Ext_PT_FRPIconLists.Create(), (byte) 0x00, true, 0, "Text_Flooricon");
       }
 
       public static Par_Fi Create(Application application)
@@ -494,7 +494,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_fv(Application application)
       {
         this.Application = application;
-        Initialize(17, AddressAttribute.None, 1, 1, (byte) 0x00,(object) 1, ParameterType.PT_Enumeration, Var_fv.Create(), (byte) 0x00, true, 0, "Text_Thisfloorisvisible");
+        Initialize(17, AddressAttribute.None, 1, 1, (byte) 0x00,(object) 1, ParameterType.ENUM, Var_fv.Create(), (byte) 0x00, true, 0, "Text_Thisfloorisvisible");
       }
 
       public static Par_fv Create(Application application)

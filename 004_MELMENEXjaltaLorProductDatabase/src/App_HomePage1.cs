@@ -97,7 +97,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_NumberDatapoint(Application application)
       {
         this.Application = application;
-        Initialize(6, AddressAttribute.None, 1, 0xFF, (byte) 0x00,(object) 0, ParameterType.PT_UnsignedValue, Var_NumberDatapoint.Create(), (byte) 0x00, false, 0, "Text_NumberofDatapoints");
+        Initialize(6, AddressAttribute.None, 1, 0xFF, (byte) 0x00,(object) 0, ParameterType.V_CONST, Var_NumberDatapoint.Create(), (byte) 0x00, false, 0, "Text_NumberofDatapoints");
       }
 
       public static Par_NumberDatapoint Create(Application application)
@@ -128,7 +128,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_SizeOfConfigBlock(Application application)
       {
         this.Application = application;
-        Initialize(7, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 77, ParameterType.PT_UnsignedValue, Var_SizeOfConfigBlock.Create(), (byte) 0x00, false, 0, "Text_SizeofConfigBlock");
+        Initialize(7, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 77, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), (byte) 0x00, false, 0, "Text_SizeofConfigBlock");
       }
 
       public static Par_SizeOfConfigBlock Create(Application application)
@@ -160,7 +160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // The default is 49666, which differs from App_Floor's 49668; all other header defaults
         // are the same in both classes.
-        Initialize(9, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 49666, ParameterType.PT_UnsignedValue, Var_ApplicationId.Create(), (byte) 0x00, false, 0, "Text_ApplicationId");
+        Initialize(9, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 49666, ParameterType.V_CONST, Var_ApplicationId.Create(), (byte) 0x00, false, 0, "Text_ApplicationId");
       }
 
       public static Par_ApplicationId Create(Application application)
@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_ApplicationVersion(Application application)
       {
         this.Application = application;
-        Initialize(11, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 64, ParameterType.PT_UnsignedValue, Var_ApplicationVersion.Create(), (byte) 0x00, false, 0, "Text_Applicationversion");
+        Initialize(11, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 64, ParameterType.V_CONST, Var_ApplicationVersion.Create(), (byte) 0x00, false, 0, "Text_Applicationversion");
       }
 
       public static Par_ApplicationVersion Create(Application application)
@@ -220,7 +220,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_DeviceConfigSize(Application application)
       {
         this.Application = application;
-        Initialize(18, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 6, ParameterType.PT_UnsignedValue, Var_DeviceConfigSize.Create(), (byte) 0x00, false, 0, "Text_SizeofDeviceConfig");
+        Initialize(18, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 6, ParameterType.V_CONST, Var_DeviceConfigSize.Create(), (byte) 0x00, false, 0, "Text_SizeofDeviceConfig");
       }
 
       public static Par_DeviceConfigSize Create(Application application)
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // The default is 1000, which is also the default of Par_ParentId in both this class and
         // App_Floor.
-        Initialize(20, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 1000, ParameterType.PT_UnsignedValue, Var_ControlId.Create(), (byte) 0x00, false, 0, "Text_IdofControl");
+        Initialize(20, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 1000, ParameterType.V_CONST, Var_ControlId.Create(), (byte) 0x00, false, 0, "Text_IdofControl");
         // The PTE_AppId tag sets this parameter apart from the parent identifier, which has the
         // same unsigned type.
         ParameterTypeExtension = ParameterTypeExtension.PTE_AppId;
@@ -286,7 +286,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.Application = application;
         // The default is 1000, the same value this class uses for its own control identifier.
-        Initialize(22, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 1000, ParameterType.PT_UnsignedValue, Var_ParentId.Create(), (byte) 0x00, false, 0, "Text_IdofParent");
+        Initialize(22, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 1000, ParameterType.V_CONST, Var_ParentId.Create(), (byte) 0x00, false, 0, "Text_IdofParent");
         ParameterTypeExtension = ParameterTypeExtension.PTE_ParentId;
       }
 
@@ -318,7 +318,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_Position(Application application)
       {
         this.Application = application;
-        Initialize(24, AddressAttribute.None, 1, 0xFF, (byte) 0x00,(object) 0, ParameterType.PT_UnsignedValue, Var_Position.Create(), (byte) 0x00, false, 0, "Text_Position");
+        Initialize(24, AddressAttribute.None, 1, 0xFF, (byte) 0x00,(object) 0, ParameterType.V_CONST, Var_Position.Create(), (byte) 0x00, false, 0, "Text_Position");
         ParameterTypeExtension = ParameterTypeExtension.PTE_Position;
       }
 
@@ -351,7 +351,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_ControlType(Application application)
       {
         this.Application = application;
-        Initialize(25, AddressAttribute.None, 1, 0xFF, (byte) 0x00,(object) 1, ParameterType.PT_Enumeration, Ext_PT_ControlType.Create(), (byte) 0x00, false, 0, "Text_TypeofControl");
+        Initialize(25, AddressAttribute.None, 1, 0xFF, (byte) 0x00,(object) 1, ParameterType.ENUM, Ext_PT_ControlType.Create(), (byte) 0x00, false, 0, "Text_TypeofControl");
       }
 
       public static Par_ControlType Create(Application application)
@@ -394,7 +394,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // The default text is Text_Homepage rather than App_Floor's Text_Floor, and the setting is
         // shown under Text_NameofPage.
-        Initialize(13, AddressAttribute.None, 60, 0xFFFF, (byte) 0x00,(object) "Text_Homepage", ParameterType.PT_String, null, (byte) 0x00, true, 0, "Text_NameofPage");
+        Initialize(13, AddressAttribute.None, 60, 0xFFFF, (byte) 0x00,(object) "Text_Homepage", ParameterType.STRING, null, (byte) 0x00, true, 0, "Text_NameofPage");
         ParameterTypeExtension = ParameterTypeExtension.PTE_Name;
       }
 

@@ -563,7 +563,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Passes ParameterType.Label and a null variable, unlike its children, which each
 				// pass their own Var_ instance. The number 100 before the text key starts a series
 				// that rises by 50 for each following page.
-				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.Label, null, 0, true, 100, "Text_Generalparameter", "hlpTxt$App_Logik$Pag_Allgemein");
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 100, "Text_Generalparameter", "hlpTxt$App_Logik$Pag_Allgemein");
 			}
 			public static Pag_Allgemein Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -602,7 +602,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ChannelName(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0, AddressAttribute.None, 30, 255, 0, "Text_Channel", ParameterType.String, null, 0, true, 18, "Text_Channelname", "hlpTxt$App_Logik$Par_ChannelName");
+					Initialize(0, AddressAttribute.None, 30, 255, 0, "Text_Channel", ParameterType.STRING, null, 0, true, 18, "Text_Channelname", "hlpTxt$App_Logik$Par_ChannelName");
 					// The extension is set after Initialize, which is given only
 					// ParameterType.String.
 					ParameterTypeExtension = ParameterTypeExtension.StringExtension;
@@ -623,7 +623,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FunktionMehrereEingaenge(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(6, AddressAttribute.None, 1, 112, 4, 0, ParameterType.Enum, Var_FunktionMehrereEingaenge.Create(), 0, true, 0, "Text_logicalfunction", "hlpTxt$App_Logik$Par_FunktionMehrereEingaenge");
+					Initialize(6, AddressAttribute.None, 1, 112, 4, 0, ParameterType.ENUM, Var_FunktionMehrereEingaenge.Create(), 0, true, 0, "Text_logicalfunction", "hlpTxt$App_Logik$Par_FunktionMehrereEingaenge");
 				}
 				public static Par_FunktionMehrereEingaenge Create(Parameter parameter)
 				{
@@ -673,7 +673,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FunktionEinEingang(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(6, AddressAttribute.None, 1, 112, 4, 0, ParameterType.Enum, Var_FunktionEinEingang.Create(), 0, true, 1, "Text_logicalfunction", "hlpTxt$App_Logik$Par_FunktionEinEingang");
+					Initialize(6, AddressAttribute.None, 1, 112, 4, 0, ParameterType.ENUM, Var_FunktionEinEingang.Create(), 0, true, 1, "Text_logicalfunction", "hlpTxt$App_Logik$Par_FunktionEinEingang");
 				}
 				public static Par_FunktionEinEingang Create(Parameter parameter)
 				{
@@ -722,7 +722,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Shares first argument 6 with the two function parameters but passes 15 and 0
 					// where they pass 112 and 4, and 2 where they pass 0.
-					Initialize(6, AddressAttribute.None, 1, 15, 0, 2, ParameterType.UnSigned, Var_AnzahlEingaenge.Create(), 0, true, 2, "Text_Numberofinputobjects", "hlpTxt$App_Logik$Par_AnzahlEingaenge");
+					Initialize(6, AddressAttribute.None, 1, 15, 0, 2, ParameterType.V_CONST, Var_AnzahlEingaenge.Create(), 0, true, 2, "Text_Numberofinputobjects", "hlpTxt$App_Logik$Par_AnzahlEingaenge");
 				}
 				public static Par_AnzahlEingaenge Create(Parameter parameter)
 				{
@@ -765,7 +765,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// The number 150 follows Pag_Allgemein's 100. Each later input page adds 50, up to
 				// 600 for Pag_Eingang10, and Pag_Ausgang uses 650.
-				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.Label, null, 0, true, 150, "Text_Parameterinput1", "hlpTxt$App_Logik$Pag_Eingang1");
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 150, "Text_Parameterinput1", "hlpTxt$App_Logik$Pag_Eingang1");
 			}
 			public static Pag_Eingang1 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -801,7 +801,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ObjekttypEingang1(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_ObjekttypEingang1.Create(), 0, true, 82, "Text_Objecttypeinput1", "hlpTxt$App_Logik$Par_ObjekttypEingang1");
+					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_ObjekttypEingang1.Create(), 0, true, 82, "Text_Objecttypeinput1", "hlpTxt$App_Logik$Par_ObjekttypEingang1");
 				}
 				public static Par_ObjekttypEingang1 Create(Parameter parameter)
 				{
@@ -832,7 +832,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_InitialWertEingang1(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(11, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_InitialWertEingang1.Create(), 0, true, 41, "Text_Initialvalueinput1", "hlpTxt$App_Logik$Par_InitialWertEingang1");
+					Initialize(11, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_InitialWertEingang1.Create(), 0, true, 41, "Text_Initialvalueinput1", "hlpTxt$App_Logik$Par_InitialWertEingang1");
 				}
 				public static Par_InitialWertEingang1 Create(Parameter parameter)
 				{
@@ -862,7 +862,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_LogikEingang1(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(13, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_LogikEingang1.Create(), 0, true, 61, "Text_Logicinput1", "hlpTxt$App_Logik$Par_LogikEingang1");
+					Initialize(13, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_LogikEingang1.Create(), 0, true, 61, "Text_Logicinput1", "hlpTxt$App_Logik$Par_LogikEingang1");
 				}
 				public static Par_LogikEingang1 Create(Parameter parameter)
 				{
@@ -901,7 +901,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Eingang2(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.Label, null, 0, true, 200, "Text_Parameterinput2", "hlpTxt$App_Logik$Pag_Eingang2");
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 200, "Text_Parameterinput2", "hlpTxt$App_Logik$Pag_Eingang2");
 			}
 			public static Pag_Eingang2 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -949,7 +949,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ObjekttypEingang2(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_ObjekttypEingang2.Create(), 0, true, 83, "Text_Objecttypeinput2", "hlpTxt$App_Logik$Par_ObjekttypEingang2");
+					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_ObjekttypEingang2.Create(), 0, true, 83, "Text_Objecttypeinput2", "hlpTxt$App_Logik$Par_ObjekttypEingang2");
 				}
 				public static Par_ObjekttypEingang2 Create(Parameter parameter)
 				{
@@ -992,7 +992,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes 2 and 1 where input 1 passes 1 and 0, continuing the doubling series
 					// with first argument 11.
-					Initialize(11, AddressAttribute.None, 1, 2, 1, 0, ParameterType.Enum, Var_InitialWertEingang2.Create(), 0, true, 42, "Text_Initialvalueinput2", "hlpTxt$App_Logik$Par_InitialWertEingang2");
+					Initialize(11, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_InitialWertEingang2.Create(), 0, true, 42, "Text_Initialvalueinput2", "hlpTxt$App_Logik$Par_InitialWertEingang2");
 				}
 				public static Par_InitialWertEingang2 Create(Parameter parameter)
 				{
@@ -1037,7 +1037,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes 13 with 2 and 1, the same progression as Par_InitialWertEingang2 but
 					// with first argument 13.
-					Initialize(13, AddressAttribute.None, 1, 2, 1, 0, ParameterType.Enum, Var_LogikEingang2.Create(), 0, true, 62, "Text_Logicinput2", "hlpTxt$App_Logik$Par_LogikEingang2");
+					Initialize(13, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_LogikEingang2.Create(), 0, true, 62, "Text_Logicinput2", "hlpTxt$App_Logik$Par_LogikEingang2");
 				}
 				public static Par_LogikEingang2 Create(Parameter parameter)
 				{
@@ -1071,7 +1071,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Eingang3(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.Label, null, 0, true, 250, "Text_Parameterinput3", "hlpTxt$App_Logik$Pag_Eingang3");
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 250, "Text_Parameterinput3", "hlpTxt$App_Logik$Pag_Eingang3");
 			}
 			public static Pag_Eingang3 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -1115,7 +1115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ObjekttypEingang3(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_ObjekttypEingang3.Create(), 0, true, 84, "Text_Objecttypeinput3", "hlpTxt$App_Logik$Par_ObjekttypEingang3");
+					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_ObjekttypEingang3.Create(), 0, true, 84, "Text_Objecttypeinput3", "hlpTxt$App_Logik$Par_ObjekttypEingang3");
 				}
 				public static Par_ObjekttypEingang3 Create(Parameter parameter)
 				{
@@ -1156,7 +1156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Passes 11 with 4 and 2: the third step of the doubling series.
-					Initialize(11, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Enum, Var_InitialWertEingang3.Create(), 0, true, 43, "Text_Initialvalueinput3", "hlpTxt$App_Logik$Par_InitialWertEingang3");
+					Initialize(11, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_InitialWertEingang3.Create(), 0, true, 43, "Text_Initialvalueinput3", "hlpTxt$App_Logik$Par_InitialWertEingang3");
 				}
 				public static Par_InitialWertEingang3 Create(Parameter parameter)
 				{
@@ -1196,7 +1196,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Passes 13 with 4 and 2, mirroring Par_InitialWertEingang3.
-					Initialize(13, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Enum, Var_LogikEingang3.Create(), 0, true, 63, "Text_Logicinput3", "hlpTxt$App_Logik$Par_LogikEingang3");
+					Initialize(13, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_LogikEingang3.Create(), 0, true, 63, "Text_Logicinput3", "hlpTxt$App_Logik$Par_LogikEingang3");
 				}
 				public static Par_LogikEingang3 Create(Parameter parameter)
 				{
@@ -1230,7 +1230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Eingang4(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.Label, null, 0, true, 300, "Text_Parameterinput4", "hlpTxt$App_Logik$Pag_Eingang4");
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 300, "Text_Parameterinput4", "hlpTxt$App_Logik$Pag_Eingang4");
 			}
 			public static Pag_Eingang4 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -1271,7 +1271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ObjekttypEingang4(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_ObjekttypEingang4.Create(), 0, true, 85, "Text_Objecttypeinput4", "hlpTxt$App_Logik$Par_ObjekttypEingang4");
+					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_ObjekttypEingang4.Create(), 0, true, 85, "Text_Objecttypeinput4", "hlpTxt$App_Logik$Par_ObjekttypEingang4");
 				}
 				public static Par_ObjekttypEingang4 Create(Parameter parameter)
 				{
@@ -1311,7 +1311,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Passes 11 with 8 and 3.
-					Initialize(11, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Enum, Var_InitialWertEingang4.Create(), 0, true, 44, "Text_Initialvalueinput4", "hlpTxt$App_Logik$Par_InitialWertEingang4");
+					Initialize(11, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_InitialWertEingang4.Create(), 0, true, 44, "Text_Initialvalueinput4", "hlpTxt$App_Logik$Par_InitialWertEingang4");
 				}
 				public static Par_InitialWertEingang4 Create(Parameter parameter)
 				{
@@ -1351,7 +1351,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Passes 13 with 8 and 3; it does not override Exists.
-					Initialize(13, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Enum, Var_LogikEingang4.Create(), 0, true, 64, "Text_Logicinput4", "hlpTxt$App_Logik$Par_LogikEingang4");
+					Initialize(13, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_LogikEingang4.Create(), 0, true, 64, "Text_Logicinput4", "hlpTxt$App_Logik$Par_LogikEingang4");
 				}
 				public static Par_LogikEingang4 Create(Parameter parameter)
 				{
@@ -1385,7 +1385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Eingang5(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.Label, null, 0, true, 350, "Text_Parameterinput5", "hlpTxt$App_Logik$Pag_Eingang5");
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 350, "Text_Parameterinput5", "hlpTxt$App_Logik$Pag_Eingang5");
 			}
 			public static Pag_Eingang5 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -1425,7 +1425,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ObjekttypEingang5(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_ObjekttypEingang5.Create(), 0, true, 86, "Text_Objecttypeinput5", "hlpTxt$App_Logik$Par_ObjekttypEingang5");
+					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_ObjekttypEingang5.Create(), 0, true, 86, "Text_Objecttypeinput5", "hlpTxt$App_Logik$Par_ObjekttypEingang5");
 				}
 				public static Par_ObjekttypEingang5 Create(Parameter parameter)
 				{
@@ -1466,7 +1466,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Passes 11 with 16 and 4.
-					Initialize(11, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Enum, Var_InitialWertEingang5.Create(), 0, true, 45, "Text_Initialvalueinput5", "hlpTxt$App_Logik$Par_InitialWertEingang5");
+					Initialize(11, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_InitialWertEingang5.Create(), 0, true, 45, "Text_Initialvalueinput5", "hlpTxt$App_Logik$Par_InitialWertEingang5");
 				}
 				public static Par_InitialWertEingang5 Create(Parameter parameter)
 				{
@@ -1506,7 +1506,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Passes 13 with 16 and 4.
-					Initialize(13, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Enum, Var_LogikEingang5.Create(), 0, true, 65, "Text_Logicinput5", "hlpTxt$App_Logik$Par_LogikEingang5");
+					Initialize(13, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_LogikEingang5.Create(), 0, true, 65, "Text_Logicinput5", "hlpTxt$App_Logik$Par_LogikEingang5");
 				}
 				public static Par_LogikEingang5 Create(Parameter parameter)
 				{
@@ -1540,7 +1540,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Eingang6(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.Label, null, 0, true, 400, "Text_Parameterinput6", "hlpTxt$App_Logik$Pag_Eingang6");
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 400, "Text_Parameterinput6", "hlpTxt$App_Logik$Pag_Eingang6");
 			}
 			public static Pag_Eingang6 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -1581,7 +1581,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ObjekttypEingang6(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_ObjekttypEingang6.Create(), 0, true, 87, "Text_Objecttypeinput6", "hlpTxt$App_Logik$Par_ObjekttypEingang6");
+					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_ObjekttypEingang6.Create(), 0, true, 87, "Text_Objecttypeinput6", "hlpTxt$App_Logik$Par_ObjekttypEingang6");
 				}
 				public static Par_ObjekttypEingang6 Create(Parameter parameter)
 				{
@@ -1621,7 +1621,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Passes 11 with 32 and 5.
-					Initialize(11, AddressAttribute.None, 1, 32, 5, 0, ParameterType.Enum, Var_InitialWertEingang6.Create(), 0, true, 46, "Text_Initialvalueinput6", "hlpTxt$App_Logik$Par_InitialWertEingang6");
+					Initialize(11, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_InitialWertEingang6.Create(), 0, true, 46, "Text_Initialvalueinput6", "hlpTxt$App_Logik$Par_InitialWertEingang6");
 				}
 				public static Par_InitialWertEingang6 Create(Parameter parameter)
 				{
@@ -1661,7 +1661,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Passes 13 with 32 and 5; it does not override Exists.
-					Initialize(13, AddressAttribute.None, 1, 32, 5, 0, ParameterType.Enum, Var_LogikEingang6.Create(), 0, true, 66, "Text_Logicinput6", "hlpTxt$App_Logik$Par_LogikEingang6");
+					Initialize(13, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_LogikEingang6.Create(), 0, true, 66, "Text_Logicinput6", "hlpTxt$App_Logik$Par_LogikEingang6");
 				}
 				public static Par_LogikEingang6 Create(Parameter parameter)
 				{
@@ -1695,7 +1695,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Eingang7(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.Label, null, 0, true, 450, "Text_Parameterinput7", "hlpTxt$App_Logik$Pag_Eingang7");
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 450, "Text_Parameterinput7", "hlpTxt$App_Logik$Pag_Eingang7");
 			}
 			public static Pag_Eingang7 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -1735,7 +1735,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ObjekttypEingang7(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_ObjekttypEingang7.Create(), 0, true, 88, "Text_Objecttypeinput7", "hlpTxt$App_Logik$Par_ObjekttypEingang7");
+					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_ObjekttypEingang7.Create(), 0, true, 88, "Text_Objecttypeinput7", "hlpTxt$App_Logik$Par_ObjekttypEingang7");
 				}
 				public static Par_ObjekttypEingang7 Create(Parameter parameter)
 				{
@@ -1775,7 +1775,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Passes 11 with 64 and 6.
-					Initialize(11, AddressAttribute.None, 1, 64, 6, 0, ParameterType.Enum, Var_InitialWertEingang7.Create(), 0, true, 47, "Text_Initialvalueinput7", "hlpTxt$App_Logik$Par_InitialWertEingang7");
+					Initialize(11, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_InitialWertEingang7.Create(), 0, true, 47, "Text_Initialvalueinput7", "hlpTxt$App_Logik$Par_InitialWertEingang7");
 				}
 				public static Par_InitialWertEingang7 Create(Parameter parameter)
 				{
@@ -1815,7 +1815,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Passes 13 with 64 and 6.
-					Initialize(13, AddressAttribute.None, 1, 64, 6, 0, ParameterType.Enum, Var_LogikEingang7.Create(), 0, true, 67, "Text_Logicinput7", "hlpTxt$App_Logik$Par_LogikEingang7");
+					Initialize(13, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_LogikEingang7.Create(), 0, true, 67, "Text_Logicinput7", "hlpTxt$App_Logik$Par_LogikEingang7");
 				}
 				public static Par_LogikEingang7 Create(Parameter parameter)
 				{
@@ -1849,7 +1849,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Eingang8(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.Label, null, 0, true, 500, "Text_Parameterinput8", "hlpTxt$App_Logik$Pag_Eingang8");
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 500, "Text_Parameterinput8", "hlpTxt$App_Logik$Pag_Eingang8");
 			}
 			public static Pag_Eingang8 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -1889,7 +1889,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ObjekttypEingang8(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_ObjekttypEingang8.Create(), 0, true, 89, "Text_Objecttypeinput8", "hlpTxt$App_Logik$Par_ObjekttypEingang8");
+					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_ObjekttypEingang8.Create(), 0, true, 89, "Text_Objecttypeinput8", "hlpTxt$App_Logik$Par_ObjekttypEingang8");
 				}
 				public static Par_ObjekttypEingang8 Create(Parameter parameter)
 				{
@@ -1930,7 +1930,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes 11 with 128 and 7, the last step before the series restarts for input
 					// 9.
-					Initialize(11, AddressAttribute.None, 1, 128, 7, 0, ParameterType.Enum, Var_InitialWertEingang8.Create(), 0, true, 48, "Text_Initialvalueinput8", "hlpTxt$App_Logik$Par_InitialWertEingang8");
+					Initialize(11, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_InitialWertEingang8.Create(), 0, true, 48, "Text_Initialvalueinput8", "hlpTxt$App_Logik$Par_InitialWertEingang8");
 				}
 				public static Par_InitialWertEingang8 Create(Parameter parameter)
 				{
@@ -1970,7 +1970,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Passes 13 with 128 and 7; it does not override Exists.
-					Initialize(13, AddressAttribute.None, 1, 128, 7, 0, ParameterType.Enum, Var_LogikEingang8.Create(), 0, true, 68, "Text_Logicinput8", "hlpTxt$App_Logik$Par_LogikEingang8");
+					Initialize(13, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_LogikEingang8.Create(), 0, true, 68, "Text_Logicinput8", "hlpTxt$App_Logik$Par_LogikEingang8");
 				}
 				public static Par_LogikEingang8 Create(Parameter parameter)
 				{
@@ -2004,7 +2004,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Eingang9(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.Label, null, 0, true, 550, "Text_Parameterinput9", "hlpTxt$App_Logik$Pag_Eingang9");
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 550, "Text_Parameterinput9", "hlpTxt$App_Logik$Pag_Eingang9");
 			}
 			public static Pag_Eingang9 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -2044,7 +2044,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ObjekttypEingang9(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_ObjekttypEingang9.Create(), 0, true, 90, "Text_Objecttypeinput9", "hlpTxt$App_Logik$Par_ObjekttypEingang9");
+					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_ObjekttypEingang9.Create(), 0, true, 90, "Text_Objecttypeinput9", "hlpTxt$App_Logik$Par_ObjekttypEingang9");
 				}
 				public static Par_ObjekttypEingang9 Create(Parameter parameter)
 				{
@@ -2085,7 +2085,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// First argument drops from 11 to 10 and the series restarts at 1 and 0, the
 					// same pair that Par_InitialWertEingang1 passes with 11.
-					Initialize(10, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_InitialWertEingang9.Create(), 0, true, 49, "Text_Initialvalueinput9", "hlpTxt$App_Logik$Par_InitialWertEingang9");
+					Initialize(10, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_InitialWertEingang9.Create(), 0, true, 49, "Text_Initialvalueinput9", "hlpTxt$App_Logik$Par_InitialWertEingang9");
 				}
 				public static Par_InitialWertEingang9 Create(Parameter parameter)
 				{
@@ -2126,7 +2126,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// First argument 12 instead of 13, with 1 and 0, mirroring
 					// Par_InitialWertEingang9.
-					Initialize(12, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_LogikEingang9.Create(), 0, true, 69, "Text_Logicinput9", "hlpTxt$App_Logik$Par_LogikEingang9");
+					Initialize(12, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_LogikEingang9.Create(), 0, true, 69, "Text_Logicinput9", "hlpTxt$App_Logik$Par_LogikEingang9");
 				}
 				public static Par_LogikEingang9 Create(Parameter parameter)
 				{
@@ -2160,7 +2160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Eingang10(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.Label, null, 0, true, 600, "Text_Parameterinput10", "hlpTxt$App_Logik$Pag_Eingang10");
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 600, "Text_Parameterinput10", "hlpTxt$App_Logik$Pag_Eingang10");
 			}
 			public static Pag_Eingang10 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -2200,7 +2200,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ObjekttypEingang10(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_ObjekttypEingang10.Create(), 0, true, 91, "Text_Objecttypeinput10", "hlpTxt$App_Logik$Par_ObjekttypEingang10");
+					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_ObjekttypEingang10.Create(), 0, true, 91, "Text_Objecttypeinput10", "hlpTxt$App_Logik$Par_ObjekttypEingang10");
 				}
 				public static Par_ObjekttypEingang10 Create(Parameter parameter)
 				{
@@ -2240,7 +2240,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Passes 10 with 2 and 1, the second step of the restarted series.
-					Initialize(10, AddressAttribute.None, 1, 2, 1, 0, ParameterType.Enum, Var_InitialWertEingang10.Create(), 0, true, 50, "Text_Initialvalueinput10", "hlpTxt$App_Logik$Par_InitialWertEingang10");
+					Initialize(10, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_InitialWertEingang10.Create(), 0, true, 50, "Text_Initialvalueinput10", "hlpTxt$App_Logik$Par_InitialWertEingang10");
 				}
 				public static Par_InitialWertEingang10 Create(Parameter parameter)
 				{
@@ -2281,7 +2281,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes 12 with 2 and 1; like every logic parameter after input 1, it does
 					// not override Exists.
-					Initialize(12, AddressAttribute.None, 1, 2, 1, 0, ParameterType.Enum, Var_LogikEingang10.Create(), 0, true, 70, "Text_Logicinput10", "hlpTxt$App_Logik$Par_LogikEingang10");
+					Initialize(12, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_LogikEingang10.Create(), 0, true, 70, "Text_Logicinput10", "hlpTxt$App_Logik$Par_LogikEingang10");
 				}
 				public static Par_LogikEingang10 Create(Parameter parameter)
 				{
@@ -2317,7 +2317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Ausgang(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.Label, null, 0, true, 650, "Text_Parameteroutput", "hlpTxt$App_Logik$Pag_Ausgang");
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 650, "Text_Parameteroutput", "hlpTxt$App_Logik$Pag_Ausgang");
 			}
 			public static Pag_Ausgang Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -2357,7 +2357,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ObjekttypAusgang(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_ObjekttypAusgang.Create(), 0, true, 81, "Text_Objecttypeoutput", "hlpTxt$App_Logik$Par_ObjekttypAusgang");
+					Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_ObjekttypAusgang.Create(), 0, true, 81, "Text_Objecttypeoutput", "hlpTxt$App_Logik$Par_ObjekttypAusgang");
 				}
 				public static Par_ObjekttypAusgang Create(Parameter parameter)
 				{
@@ -2388,7 +2388,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// The sixth argument is 1 here, while both Par_ObjektWert parameters pass 0.
-					Initialize(7, AddressAttribute.None, 1, 64, 6, 1, ParameterType.Enum, Var_SendenAusgangObjekt.Create(), 0, true, 13, "Text_Sendoutputobject", "hlpTxt$App_Logik$Par_SendenAusgangObjekt");
+					Initialize(7, AddressAttribute.None, 1, 64, 6, 1, ParameterType.ENUM, Var_SendenAusgangObjekt.Create(), 0, true, 13, "Text_Sendoutputobject", "hlpTxt$App_Logik$Par_SendenAusgangObjekt");
 				}
 				public static Par_SendenAusgangObjekt Create(Parameter parameter)
 				{
@@ -2418,7 +2418,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ObjektWertTrue(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(7, AddressAttribute.None, 1, 32, 5, 0, ParameterType.Enum, Var_ObjektWertTrue.Create(), 0, true, 14, "Text_Valueoftheoutputobjectforlogictrue", "hlpTxt$App_Logik$Par_ObjektWertTrue");
+					Initialize(7, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_ObjektWertTrue.Create(), 0, true, 14, "Text_Valueoftheoutputobjectforlogictrue", "hlpTxt$App_Logik$Par_ObjektWertTrue");
 				}
 				public static Par_ObjektWertTrue Create(Parameter parameter)
 				{
@@ -2448,7 +2448,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_OutputValueTrue1Bit(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(8, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Enum, Var_OutputValueTrue1Bit.Create(), 0, true, 31, "Text_Outputdefaultvaluetrue", "hlpTxt$App_Logik$Par_OutputValueTrue1Bit");
+					Initialize(8, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_OutputValueTrue1Bit.Create(), 0, true, 31, "Text_Outputdefaultvaluetrue", "hlpTxt$App_Logik$Par_OutputValueTrue1Bit");
 				}
 				public static Par_OutputValueTrue1Bit Create(Parameter parameter)
 				{
@@ -2493,7 +2493,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_OutputValueTrue1Byte(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(8, AddressAttribute.None, 1, 255, 0, 255, ParameterType.UnSigned, Var_OutputValueTrue1Byte.Create(), 0, true, 33, "Text_Outputdefaultvaluetrue", "hlpTxt$App_Logik$Par_OutputValueTrue1Byte");
+					Initialize(8, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_OutputValueTrue1Byte.Create(), 0, true, 33, "Text_Outputdefaultvaluetrue", "hlpTxt$App_Logik$Par_OutputValueTrue1Byte");
 				}
 				public static Par_OutputValueTrue1Byte Create(Parameter parameter)
 				{
@@ -2534,7 +2534,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ObjektWertFalse(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(7, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Enum, Var_ObjektWertFalse.Create(), 0, true, 15, "Text_Valueoftheoutputobjectforlogicuntrue", "hlpTxt$App_Logik$Par_ObjektWertFalse");
+					Initialize(7, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_ObjektWertFalse.Create(), 0, true, 15, "Text_Valueoftheoutputobjectforlogicuntrue", "hlpTxt$App_Logik$Par_ObjektWertFalse");
 				}
 				public static Par_ObjektWertFalse Create(Parameter parameter)
 				{
@@ -2564,7 +2564,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_OutputValueFalse1Bit(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(9, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_OutputValueFalse1Bit.Create(), 0, true, 32, "Text_Outputdefaultvalueuntrue", "hlpTxt$App_Logik$Par_OutputValueFalse1Bit");
+					Initialize(9, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_OutputValueFalse1Bit.Create(), 0, true, 32, "Text_Outputdefaultvalueuntrue", "hlpTxt$App_Logik$Par_OutputValueFalse1Bit");
 				}
 				public static Par_OutputValueFalse1Bit Create(Parameter parameter)
 				{
@@ -2608,7 +2608,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_OutputValueFalse1Byte(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(9, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_OutputValueFalse1Byte.Create(), 0, true, 34, "Text_Outputdefaultvalueuntrue", "hlpTxt$App_Logik$Par_OutputValueFalse1Byte");
+					Initialize(9, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_OutputValueFalse1Byte.Create(), 0, true, 34, "Text_Outputdefaultvalueuntrue", "hlpTxt$App_Logik$Par_OutputValueFalse1Byte");
 				}
 				public static Par_OutputValueFalse1Byte Create(Parameter parameter)
 				{

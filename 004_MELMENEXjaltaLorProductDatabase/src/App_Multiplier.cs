@@ -1410,7 +1410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0xFF,                       // Mask
                                 0,                          // Shift
                                 11,                 // DefaultValue
-                                ParameterType.ext,          // ParameterType
+                                ParameterType.V_CONST,          // ParameterType
                                 Var_NumberDatapoint.Create(),
                                 0,                          // AccessType
                                 false,                      // OnlyCopyForUnused
@@ -1462,7 +1462,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0xFFFF,                     // Mask
                                 0,                          // Shift
                                 26,                          // DefaultValue
-                                ParameterType.ext,          // ParameterType
+                                ParameterType.V_CONST,          // ParameterType
                                 Var_SizeOfConfigBlock.Create(),
                                 0,                          // AccessType
                                 false,                      // OnlyCopyForUnused
@@ -1514,7 +1514,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0xFFFF,                     // Mask
                                 0,                          // Shift
                                 49688,                       // DefaultValue
-                                ParameterType.ext,          // ParameterType
+                                ParameterType.V_CONST,          // ParameterType
                                 Var_ApplicationId.Create(),
                                 0,                          // AccessType
                                 false,                      // OnlyCopyForUnused
@@ -1561,7 +1561,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0xFFFF,                     // Mask
                                 0,                          // Shift
                                 64,                       // DefaultValue
-                                ParameterType.ext,          // ParameterType
+                                ParameterType.V_CONST,          // ParameterType
                                 Var_ApplicationVersion.Create(),
                                 0,                          // AccessType
                                 false,                      // OnlyCopyForUnused
@@ -1608,7 +1608,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0xFFFF,                     // Mask
                                 0,                          // Shift
                                 6,                          // DefaultValue
-                                ParameterType.ext,          // ParameterType
+                                ParameterType.V_CONST,          // ParameterType
                                 Var_DeviceConfigSize.Create(),
                                 0,                          // AccessType
                                 false,                      // OnlyCopyForUnused
@@ -1655,7 +1655,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0xFFFF,                     		// Mask
                                 0,                          		// Shift
                                 0,                          		// DefaultValue
-                                ParameterType.ext,          		// ParameterType
+                                ParameterType.V_CONST,          		// ParameterType
                                 Var_ControlId.Create(),
                                 0,                          		// AccessType
                                 false,                      		// OnlyCopyForUnused
@@ -1705,7 +1705,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0xFFFF,                     		// Mask
                                 0,                          		// Shift
                                 1000,                          		// DefaultValue
-                                ParameterType.ext,          		// ParameterType
+                                ParameterType.V_CONST,          		// ParameterType
                                 Var_ParentId.Create(),
                                 0,                          		// AccessType
                                 false,                      		// OnlyCopyForUnused
@@ -1753,7 +1753,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0xFF,                     			// Mask
                                 0,                          		// Shift
                                 0,                          		// DefaultValue
-                                ParameterType.ext,          		// ParameterType
+                                ParameterType.V_CONST,          		// ParameterType
                                 Var_Position.Create(),
                                 0,                          		// AccessType
                                 false,                      		// OnlyCopyForUnused
@@ -1806,7 +1806,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0xFF,                     			// Mask
                                 0,                          		// Shift
                                 0,                          		// DefaultValue
-                                ParameterType.unknown,          	// ParameterType
+                                ParameterType.ENUM,          	// ParameterType
                                 Ext_PT_ControlType.Create(),
                                 0,                          		// AccessType
                                 false,                      		// OnlyCopyForUnused
@@ -1870,7 +1870,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0,                          // Mask
                                 0,                          // Shift
                                 "Text_000001010200020300030400040500050600060700070800080900090A000A0B00",            // DefaultValue
-                                ParameterType.binary,        // ParameterType
+                                ParameterType.STRING,        // ParameterType
                                 null,
                                 0,                          // AccessType
                                 false,                      // OnlyCopyForUnused
@@ -1921,7 +1921,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0,                          // Mask
                                 0,                          // Shift
                                 "Text_Multiplier1",             // DefaultValue
-                                ParameterType.binary,       // ParameterType
+                                ParameterType.STRING,       // ParameterType
                                 null,
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -1961,7 +1961,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 1,                          // Mask
                                 0,                          // Shift
                                 0,                             // DefaultValue
-                                ParameterType.unknown,       // ParameterType
+                                ParameterType.ENUM,       // ParameterType
                                 Var_Sc.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2019,7 +2019,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0xFF,                       // Mask
                                 0,                          // Shift
                                 1,                             // DefaultValue
-                                ParameterType.unknown,          // ParameterType
+                                ParameterType.ENUM,          // ParameterType
                                 Var_Sc1.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2090,7 +2090,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0xFF,                       // Mask
                                 0,                          // Shift
                                 0,                             // DefaultValue
-                                ParameterType.ext,          // ParameterType
+                                ParameterType.V_CONST,          // ParameterType
                                 Var_Sc2.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2155,7 +2155,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0xFF,                       // Mask
                                 0,                          // Shift
                                 0,                             // DefaultValue
-                                ParameterType.unknown,          // ParameterType
+                                ParameterType.ENUM,          // ParameterType
                                 Var_Td.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2219,7 +2219,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0xF0,                       // Mask
                                 4,                          // Shift
                                 4,                             // DefaultValue
-                                ParameterType.ext,       // ParameterType
+                                ParameterType.V_CONST,       // ParameterType
                                 Var_Uo.Create(),
                                  0,                          // AccessType
                                  true,                       // OnlyCopyForUnused
@@ -2272,7 +2272,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    2,                       // Mask
                                    1,                          // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2327,7 +2327,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2398,7 +2398,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo1.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2462,7 +2462,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    4,                       // Mask
                                    2,                          // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto1.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2535,7 +2535,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo2.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2603,7 +2603,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo3.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2665,7 +2665,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    8,                       // Mask
                                    3,                          // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto2.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2732,7 +2732,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo4.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2799,7 +2799,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo5.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2861,7 +2861,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    0x10,                       // Mask
                                    4,                          // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto3.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2927,7 +2927,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo6.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2993,7 +2993,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo7.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3054,7 +3054,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    0x20,                       // Mask
                                    5,                          // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto4.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3121,7 +3121,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo8.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3186,7 +3186,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo9.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3247,7 +3247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    0x40,                       // Mask
                                    6,                          // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto5.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3312,7 +3312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo10.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3379,7 +3379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo11.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3442,7 +3442,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    0x80,                       // Mask
                                    7,                          // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto6.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3508,7 +3508,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo12.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3575,7 +3575,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo13.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3637,7 +3637,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    1,                       // Mask
                                    0,                         // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto7.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3704,7 +3704,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo14.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3769,7 +3769,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo15.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3830,7 +3830,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    2,                       // Mask
                                    1,                          // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto8.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3896,7 +3896,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo16.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3961,7 +3961,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo17.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -4023,7 +4023,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    4,                       // Mask
                                    2,                          // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto9.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -4091,7 +4091,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo18.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -4156,7 +4156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo19.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused

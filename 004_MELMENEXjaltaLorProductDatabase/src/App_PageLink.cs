@@ -204,7 +204,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
 				// Unlike the later parameters, this one sets no ParameterTypeExtension, so it
 				// keeps whatever the base class provides.
-				this.Initialize(6,AddressAttribute.None,1,255,0,1, ParameterType.UnsignedInteger, Var_NumberDatapoint.Create(),0,false, 0, "Text_NumberofDatapoints", null);
+				this.Initialize(6,AddressAttribute.None,1,255,0,1, ParameterType.V_CONST, Var_NumberDatapoint.Create(),0,false, 0, "Text_NumberofDatapoints", null);
 			}
 			public static Par_NumberDatapoint Create(Application application)
 			{
@@ -230,7 +230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Par_SizeOfConfigBlock(Application application)
             {
                 this.Application = application;
-				this.Initialize(7,AddressAttribute.None,2,65535,0,78, ParameterType.UnsignedInteger, Var_SizeOfConfigBlock.Create(),0,false, 0, "Text_SizeofConfigBlock", null);
+				this.Initialize(7,AddressAttribute.None,2,65535,0,78, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(),0,false, 0, "Text_SizeofConfigBlock", null);
 			}
 			public static Par_SizeOfConfigBlock Create(Application application)
 			{
@@ -256,7 +256,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Par_ApplicationId(Application application)
             {
                 this.Application = application;
-				this.Initialize(12,AddressAttribute.None,2,65535,0,49724, ParameterType.UnsignedInteger, Var_ApplicationId.Create(),0,false, 0, "Text_ApplicationId", null);
+				this.Initialize(12,AddressAttribute.None,2,65535,0,49724, ParameterType.V_CONST, Var_ApplicationId.Create(),0,false, 0, "Text_ApplicationId", null);
 			}
 			public static Par_ApplicationId Create(Application application)
 			{
@@ -280,7 +280,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Par_ApplicationVersion(Application application)
             {
                 this.Application = application;
-				this.Initialize(14,AddressAttribute.None,2,65535,0,64, ParameterType.UnsignedInteger, Var_ApplicationVersion.Create(),0,false, 0, "Text_Applicationversion", null);
+				this.Initialize(14,AddressAttribute.None,2,65535,0,64, ParameterType.V_CONST, Var_ApplicationVersion.Create(),0,false, 0, "Text_Applicationversion", null);
 			}
 			public static Par_ApplicationVersion Create(Application application)
 			{
@@ -304,7 +304,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Par_DeviceConfigSize(Application application)
             {
                 this.Application = application;
-				this.Initialize(22,AddressAttribute.None,2,65535,0,6, ParameterType.UnsignedInteger, Var_DeviceConfigSize.Create(),0,false, 0, "Text_SizeofDeviceConfig", null);
+				this.Initialize(22,AddressAttribute.None,2,65535,0,6, ParameterType.V_CONST, Var_DeviceConfigSize.Create(),0,false, 0, "Text_SizeofDeviceConfig", null);
 			}
 			public static Par_DeviceConfigSize Create(Application application)
 			{
@@ -328,7 +328,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Par_ControlId(Application application)
             {
                 this.Application = application;
-				this.Initialize(24,AddressAttribute.None,2,65535,0,0, ParameterType.UnsignedInteger, Var_ControlId.Create(),0,false, 0, "Text_IdofControl", null);
+				this.Initialize(24,AddressAttribute.None,2,65535,0,0, ParameterType.V_CONST, Var_ControlId.Create(),0,false, 0, "Text_IdofControl", null);
 				// Tagged Range, whereas Par_ParentId below uses Limit with otherwise similar
 				// arguments.
 				this.ParameterTypeExtension = ParameterTypeExtension.Range;
@@ -355,7 +355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Par_ParentId(Application application)
             {
                 this.Application = application;
-				this.Initialize(26,AddressAttribute.None,2,65535,0,1000, ParameterType.UnsignedInteger, Var_ParentId.Create(),0,false, 0, "Text_IdofParent", null);
+				this.Initialize(26,AddressAttribute.None,2,65535,0,1000, ParameterType.V_CONST, Var_ParentId.Create(),0,false, 0, "Text_IdofParent", null);
 				// The Limit extension goes with 1000 among the Initialize arguments, the same
 				// figure that Par_LinkedPage and its variable's lower bound use.
 				this.ParameterTypeExtension = ParameterTypeExtension.Limit;
@@ -382,7 +382,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Par_Position(Application application)
             {
                 this.Application = application;
-				this.Initialize(28,AddressAttribute.None,1,255,0,0, ParameterType.UnsignedInteger, Var_Position.Create(),0,true, 0, "Text_Position", null);
+				this.Initialize(28,AddressAttribute.None,1,255,0,0, ParameterType.V_CONST, Var_Position.Create(),0,true, 0, "Text_Position", null);
 				// Tagged Options even though the type is UnsignedInteger, so the chosen value is
 				// still a plain number bounded by Var_Position.
 				this.ParameterTypeExtension = ParameterTypeExtension.Options;
@@ -411,7 +411,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Par_ControlType(Application application)
             {
                 this.Application = application;
-				this.Initialize(29,AddressAttribute.None,1,255,0,6, ParameterType.Enum, Ext_PT_ControlType.Create(),0,false, 0, "Text_TypeofControl", null);
+				this.Initialize(29,AddressAttribute.None,1,255,0,6, ParameterType.ENUM, Ext_PT_ControlType.Create(),0,false, 0, "Text_TypeofControl", null);
 			}
 			public static Par_ControlType Create(Application application)
 			{
@@ -447,7 +447,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
 				// Passes no variable object and uses a text key, Text_000001, where the numeric
 				// parameters pass a number. It is tagged with the DPConfig extension.
-				this.Initialize(9,AddressAttribute.None,3,0,0,"Text_000001", ParameterType.BinaryInformation, null,0,false, 0, "Text_DatapointConfig", null);
+				this.Initialize(9,AddressAttribute.None,3,0,0,"Text_000001", ParameterType.STRING, null,0,false, 0, "Text_DatapointConfig", null);
 				this.ParameterTypeExtension = ParameterTypeExtension.DPConfig;
 			}
 			/// <summary>
@@ -476,7 +476,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
 				// A null-terminated byte array with the text default Text_PageLink_0 and the Text
 				// extension; it supplies no variable object, so no numeric range is attached.
-				this.Initialize(17,AddressAttribute.None,60,65535,0,"Text_PageLink_0", ParameterType.NullTerminatedByteArray, null,0,true, 0, "Text_Nameofcontrolelement", null);
+				this.Initialize(17,AddressAttribute.None,60,65535,0,"Text_PageLink_0", ParameterType.STRING, null,0,true, 0, "Text_Nameofcontrolelement", null);
 				this.ParameterTypeExtension = ParameterTypeExtension.Text;
 			}
 			public static Par_ControlName Create(Application application)
@@ -490,7 +490,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Par_ColorScheme(Application application)
             {
                 this.Application = application;
-				this.Initialize(16,AddressAttribute.None,1,255,0,0, ParameterType.Enum, Var_Fce.Create(),0,true, 0, "Text_Functionofcontrolelement", null);
+				this.Initialize(16,AddressAttribute.None,1,255,0,0, ParameterType.ENUM, Var_Fce.Create(),0,true, 0, "Text_Functionofcontrolelement", null);
 			}
 			public static Par_ColorScheme Create(Application application)
 			{
@@ -526,7 +526,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
 				// Passes 19 as its first argument, the same as Par_EcoDb, and 3 where most
 				// parameters pass 255.
-				this.Initialize(19,AddressAttribute.None,1,3,0,0, ParameterType.Enum, Var_Cs.Create(),0,true, 0, "Text_Controlsize", null);
+				this.Initialize(19,AddressAttribute.None,1,3,0,0, ParameterType.ENUM, Var_Cs.Create(),0,true, 0, "Text_Controlsize", null);
 			}
 			public static Par_ControlSize Create(Application application)
 			{
@@ -554,7 +554,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Par_LinkedPage(Application application)
             {
                 this.Application = application;
-				this.Initialize(20,AddressAttribute.None,2,65535,0,1000, ParameterType.UnsignedInteger, Var_Lp.Create(),0,true, 0, "Text_Linkedtopage", null);
+				this.Initialize(20,AddressAttribute.None,2,65535,0,1000, ParameterType.V_CONST, Var_Lp.Create(),0,true, 0, "Text_Linkedtopage", null);
 				// Tagged Reference, unlike Par_ParentId, which passes similar numbers but uses
 				// Limit.
 				this.ParameterTypeExtension = ParameterTypeExtension.Reference;
@@ -587,7 +587,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Shares the first argument 19 with Par_ControlSize but passes 16 and a byte-cast
 				// 4 where that parameter passes 3 and 0. These later arguments are what tell the
 				// two apart.
-				this.Initialize(19,AddressAttribute.None,1,16,(byte)4,0, ParameterType.Enum, Var_EcoDb.Create(),0,true, 0, "Text_EnablecommunicationobjectDisable1bit", null);
+				this.Initialize(19,AddressAttribute.None,1,16,(byte)4,0, ParameterType.ENUM, Var_EcoDb.Create(),0,true, 0, "Text_EnablecommunicationobjectDisable1bit", null);
 			}
 			public static Par_EcoDb Create(Application application)
 			{

@@ -2231,7 +2231,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           0xFF, // blockMask
           0, // bitOffset
           21, // defaultValue
-          ParameterType.Integer, // parameterType
+          ParameterType.V_CONST, // parameterType
           Var_NumberDatapoint.Create(), // variable
           0x00, // desZero
           false, // disable
@@ -2284,7 +2284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           0xFFFF, // blockMask
           0, // bitOffset
           76, // defaultValue
-          ParameterType.Integer, // parameterType
+          ParameterType.V_CONST, // parameterType
           Var_SizeOfConfigBlock.Create(), // variable
           0x00, // desZero
           false, // disable
@@ -2336,7 +2336,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           0xFFFF, // blockMask
           0, // bitOffset
           49684, // defaultValue
-          ParameterType.Integer, // parameterType
+          ParameterType.V_CONST, // parameterType
           Var_ApplicationId.Create(), // variable
           0x00, // desZero
           false, // disable
@@ -2387,7 +2387,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           0xFFFF, // blockMask
           0, // bitOffset
           64, // defaultValue
-          ParameterType.Integer, // parameterType
+          ParameterType.V_CONST, // parameterType
           Var_ApplicationVersion.Create(), // variable
           0x00, // desZero
           false, // disable
@@ -2438,7 +2438,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           0xFFFF, // blockMask
           0, // bitOffset
           6, // defaultValue
-          ParameterType.Integer, // parameterType
+          ParameterType.V_CONST, // parameterType
           Var_DeviceConfigSize.Create(), // variable
           0x00, // desZero
           false, // disable
@@ -2489,7 +2489,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           0xFFFF, // blockMask
           0, // bitOffset
           5010, // defaultValue
-          ParameterType.Integer, // parameterType
+          ParameterType.V_CONST, // parameterType
           Var_ControlId.Create(), // variable
           0x00, // desZero
           false, // disable
@@ -2544,7 +2544,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           0xFFFF, // blockMask
           0, // bitOffset
           1000, // defaultValue
-          ParameterType.Integer, // parameterType
+          ParameterType.V_CONST, // parameterType
           Var_ParentId.Create(), // variable
           0x00, // desZero
           false, // disable
@@ -2599,7 +2599,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           0xFF, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Integer, // parameterType
+          ParameterType.V_CONST, // parameterType
           Var_Position.Create(), // variable
           0x00, // desZero
           false, // disable
@@ -2654,7 +2654,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           0xFF, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Ext_PT_ControlType.Create(), // variable
           0x00, // desZero
           false, // disable
@@ -2713,7 +2713,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           0, // blockMask
           0, // bitOffset
           "Text_000101010202020303030404040505050606060707070808080909090A0A0A0B0B0B0C0C0C0D0D0D0E0E0E0F0F0F1010101111111212121313131414141515", // defaultValue
-          ParameterType.BinaryValue, // parameterType
+          ParameterType.STRING, // parameterType
           null, // Variable
           0x00, // desZero
           false, // disable
@@ -2766,7 +2766,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ups.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -2819,7 +2819,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           2, // blockMask
           1, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_FP.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -2885,7 +2885,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           28, // blockMask
           2, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_PINcodel.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -2957,7 +2957,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           32, // blockMask
           5, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ee.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3023,7 +3023,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           0xFFFF, // blockMask
           0, // bitOffset
           "Text_Presence", // defaultValue
-          ParameterType.Text, // parameterType
+          ParameterType.STRING, // parameterType
           null, // Variable
           0x00, // desZero
           true, // disable
@@ -3069,7 +3069,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           255, // blockMask
           0, // bitOffset
           2, // defaultValue
-          ParameterType.Integer, // parameterType
+          ParameterType.V_CONST, // parameterType
           Var_Wtta.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3135,7 +3135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3202,7 +3202,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot1.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3267,7 +3267,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot2.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3332,7 +3332,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot3.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3397,7 +3397,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot4.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3462,7 +3462,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot5.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3527,7 +3527,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot6.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3592,7 +3592,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot7.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3657,7 +3657,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot8.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3722,7 +3722,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot9.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3787,7 +3787,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot10.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3852,7 +3852,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot11.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3917,7 +3917,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot12.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3982,7 +3982,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot13.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -4047,7 +4047,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot14.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -4112,7 +4112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot15.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -4177,7 +4177,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot16.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -4242,7 +4242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot17.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -4307,7 +4307,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot18.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -4373,7 +4373,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot19.Create(), // variable
           0x00, // desZero
           true, // disable

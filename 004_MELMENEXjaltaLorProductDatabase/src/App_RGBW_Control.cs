@@ -663,7 +663,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_NumberDatapoint(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(6, AddressAttribute.None, 1, 255, 0, 14, ParameterType.Unsigned, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints", null);
+                base.Initialize(6, AddressAttribute.None, 1, 255, 0, 14, ParameterType.V_CONST, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints", null);
             }
 
             public static Par_NumberDatapoint Create(Application application)
@@ -695,7 +695,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_SizeOfConfigBlock(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(7, AddressAttribute.None, 2, 65535, 0, 79, ParameterType.Unsigned, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock", null);
+                base.Initialize(7, AddressAttribute.None, 2, 65535, 0, 79, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock", null);
             }
 
             public static Par_SizeOfConfigBlock Create(Application application)
@@ -723,7 +723,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ApplicationId(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(51, AddressAttribute.None, 2, 65535, 0, 49716, ParameterType.Unsigned, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId", null);
+                base.Initialize(51, AddressAttribute.None, 2, 65535, 0, 49716, ParameterType.V_CONST, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId", null);
             }
 
             public static Par_ApplicationId Create(Application application)
@@ -747,7 +747,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ApplicationVersion(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(53, AddressAttribute.None, 2, 65535, 0, 64, ParameterType.Unsigned, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion", null);
+                base.Initialize(53, AddressAttribute.None, 2, 65535, 0, 64, ParameterType.V_CONST, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion", null);
             }
 
             public static Par_ApplicationVersion Create(Application application)
@@ -775,7 +775,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_DeviceConfigSize(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(62, AddressAttribute.None, 2, 65535, 0, 6, ParameterType.Unsigned, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig", null);
+                base.Initialize(62, AddressAttribute.None, 2, 65535, 0, 6, ParameterType.V_CONST, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig", null);
             }
 
             public static Par_DeviceConfigSize Create(Application application)
@@ -802,7 +802,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlId(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(64, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Unsigned, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl", null);
+                base.Initialize(64, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl", null);
                 // Because the tag is assigned after Initialize, this value is the one left in
                 // place whatever Initialize itself assigns.
                 this.ParameterTypeExtension = ParameterTypeExtension.ID_Control;
@@ -833,7 +833,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ParentId(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(66, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.Unsigned, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent", null);
+                base.Initialize(66, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent", null);
                 this.ParameterTypeExtension = ParameterTypeExtension.ID_Type;
             }
 
@@ -865,7 +865,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The boolean argument is true here, as it is for every setting from
                 // Par_ControlName onward except Par_ControlSizeRow. It is false for the
                 // identifier, size and type settings above.
-                base.Initialize(68, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_Position.Create(), 0, true, 0, "Text_Position", null);
+                base.Initialize(68, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Position.Create(), 0, true, 0, "Text_Position", null);
                 this.ParameterTypeExtension = ParameterTypeExtension.Position;
             }
 
@@ -894,7 +894,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlType(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(69, AddressAttribute.None, 1, 255, 0, 6, ParameterType.Enum, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl", null);
+                base.Initialize(69, AddressAttribute.None, 1, 255, 0, 6, ParameterType.ENUM, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl", null);
             }
 
             public static Par_ControlType Create(Application application)
@@ -938,7 +938,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The text passed here is the same hex text the BinaryValue getter converts,
                 // behind a Text_ prefix. A change to one must be repeated in the other to keep
                 // them in step.
-                base.Initialize(9, AddressAttribute.None, 42, 0, 0, "Text_000101010202020303030404040505050606060707070808080909090A0A0A0B0B0B0C0C0C0D0D0D000E", ParameterType.Binary, null, 0, false, 0, "Text_DatapointConfig", null);
+                base.Initialize(9, AddressAttribute.None, 42, 0, 0, "Text_000101010202020303030404040505050606060707070808080909090A0A0A0B0B0B0C0C0C0D0D0D000E", ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig", null);
             this.ParameterTypeExtension = ParameterTypeExtension.Datapoint_Config;
             }
 				/// <summary>
@@ -968,7 +968,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlName(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(56, AddressAttribute.None, 60, 65535, 0, "Text_RGBWControl_0", ParameterType.String, null, 0, true, 0, "Text_Nameofcontrolelement", null);
+                base.Initialize(56, AddressAttribute.None, 60, 65535, 0, "Text_RGBWControl_0", ParameterType.STRING, null, 0, true, 0, "Text_Nameofcontrolelement", null);
                 this.ParameterTypeExtension = ParameterTypeExtension.LocalText;
             }
 
@@ -986,7 +986,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ColorScheme(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(55, AddressAttribute.None, 1, 255, 0, 1, ParameterType.Enum, Var_Fce.Create(), 0, true, 0, "Text_Functionofcontrolelement", null);
+                base.Initialize(55, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Fce.Create(), 0, true, 0, "Text_Functionofcontrolelement", null);
             }
 
             public static Par_ColorScheme Create(Application application)
@@ -1023,7 +1023,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_SvC(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(58, AddressAttribute.None, 1, 4, 2, 1, ParameterType.Enum, Var_SvC.Create(), 0, true, 0, "Text_ShowvalueinControl", null);
+                base.Initialize(58, AddressAttribute.None, 1, 4, 2, 1, ParameterType.ENUM, Var_SvC.Create(), 0, true, 0, "Text_ShowvalueinControl", null);
             }
 
             public static Par_SvC Create(Application application)
@@ -1058,7 +1058,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Par_SoRv0 and Par_SoRv01. Their fifth arguments 0, 3, 4, 5, 6 and 7 differ,
                 // except within the Spv trio and the SoRv pair, whose members are never visible
                 // together. Option values 0 to 3 all lie within the 7 passed here.
-                base.Initialize(59, AddressAttribute.None, 1, 7, 0, 0, ParameterType.Enum, Var_TCWl.Create(), 0, true, 0, "Text_TypeofColorWhitelamp", null);
+                base.Initialize(59, AddressAttribute.None, 1, 7, 0, 0, ParameterType.ENUM, Var_TCWl.Create(), 0, true, 0, "Text_TypeofColorWhitelamp", null);
             }
 
             public static Par_TCWl Create(Application application)
@@ -1092,7 +1092,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Like the single-option siblings that share 59, its fourth argument equals 1
                 // shifted left by its fifth: 8 = 1 << 3.
-                base.Initialize(59, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Enum, Var_CWv.Create(), 0, true, 0, "Text_ControllingWhitevia", null);
+                base.Initialize(59, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_CWv.Create(), 0, true, 0, "Text_ControllingWhitevia", null);
             }
 
             public static Par_CWv Create(Application application)
@@ -1143,7 +1143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Fourth argument 16 equals 1 << 4, its fifth argument. Par_SOv1 below uses 32 and
                 // 5, so the two do not share a pair.
-                base.Initialize(59, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Enum, Var_SOv.Create(), 0, true, 0, "Text_SwitchingOnOffvia", null);
+                base.Initialize(59, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_SOv.Create(), 0, true, 0, "Text_SwitchingOnOffvia", null);
             }
 
             public static Par_SOv Create(Application application)
@@ -1191,7 +1191,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlSizeRow(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(0, AddressAttribute.None, 1, 0, 0, 1, ParameterType.Unsigned, Var_ControlSizeRow.Create(), 0, false, 0, "Text_ControlSizeRow", null);
+                base.Initialize(0, AddressAttribute.None, 1, 0, 0, 1, ParameterType.V_CONST, Var_ControlSizeRow.Create(), 0, false, 0, "Text_ControlSizeRow", null);
             }
 
             public static Par_ControlSizeRow Create(Application application)
@@ -1237,7 +1237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 // Fourth argument 32 equals 1 << 5, its fifth argument.
-                base.Initialize(59, AddressAttribute.None, 1, 32, 5, 0, ParameterType.Enum, Var_SOv1.Create(), 0, true, 0, "Text_SwitchingOnOffvia", null);
+                base.Initialize(59, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_SOv1.Create(), 0, true, 0, "Text_SwitchingOnOffvia", null);
             }
 
             public static Par_SOv1 Create(Application application)
@@ -1284,7 +1284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Bc(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(60, AddressAttribute.None, 1, 255, 0, 1, ParameterType.Unsigned, Var_Bc.Create(), 0, true, 0, "Text_BrightnesschangeProzent", null);
+                base.Initialize(60, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_Bc.Create(), 0, true, 0, "Text_BrightnesschangeProzent", null);
             }
 
             public static Par_Bc Create(Application application)
@@ -1312,7 +1312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Tre(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(61, AddressAttribute.None, 1, 255, 0, 1, ParameterType.Enum, Var_Tre.Create(), 0, true, 0, "Text_Telegramisrepeatedeverys", null);
+                base.Initialize(61, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Tre.Create(), 0, true, 0, "Text_Telegramisrepeatedeverys", null);
             }
 
             public static Par_Tre Create(Application application)
@@ -1346,7 +1346,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Spv(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(59, AddressAttribute.None, 1, 64, 6, 0, ParameterType.Enum, Var_Spv.Create(), 0, true, 0, "Text_Switchedon_presetvalue", null);
+                base.Initialize(59, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_Spv.Create(), 0, true, 0, "Text_Switchedon_presetvalue", null);
             }
 
             public static Par_Spv Create(Application application)
@@ -1391,7 +1391,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Spv1(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(59, AddressAttribute.None, 1, 64, 6, 1, ParameterType.Enum, Var_Spv1.Create(), 0, true, 0, "Text_Switchedon_presetvalue", null);
+                base.Initialize(59, AddressAttribute.None, 1, 64, 6, 1, ParameterType.ENUM, Var_Spv1.Create(), 0, true, 0, "Text_Switchedon_presetvalue", null);
             }
 
             public static Par_Spv1 Create(Application application)
@@ -1435,7 +1435,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Spv2(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(59, AddressAttribute.None, 1, 64, 6, 0, ParameterType.Enum, Var_Spv2.Create(), 0, true, 0, "Text_Switchedon_presetvalue", null);
+                base.Initialize(59, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_Spv2.Create(), 0, true, 0, "Text_Switchedon_presetvalue", null);
             }
 
             public static Par_Spv2 Create(Application application)
@@ -1479,7 +1479,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_SoRv0(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(59, AddressAttribute.None, 1, 128, 7, 0, ParameterType.Enum, Var_SoRv0.Create(), 0, true, 0, "Text_Switchedoff_RGBvalue000", null);
+                base.Initialize(59, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_SoRv0.Create(), 0, true, 0, "Text_Switchedoff_RGBvalue000", null);
             }
 
             public static Par_SoRv0 Create(Application application)
@@ -1523,7 +1523,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_SoRv01(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(59, AddressAttribute.None, 1, 128, 7, 0, ParameterType.Enum, Var_SoRv01.Create(), 0, true, 0, "Text_Switchedoff_RGBvalue000", null);
+                base.Initialize(59, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_SoRv01.Create(), 0, true, 0, "Text_Switchedoff_RGBvalue000", null);
             }
 
             public static Par_SoRv01 Create(Application application)
@@ -1569,7 +1569,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Shares 58 with Par_SvC. Here the fourth argument 16 equals 1 << 4, its fifth
                 // argument, while Par_SvC passes 4 and 2.
-                base.Initialize(58, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Enum, Var_EcoDb.Create(), 0, true, 0, "Text_EnablecommunicationobjectDisable1bit", null);
+                base.Initialize(58, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_EcoDb.Create(), 0, true, 0, "Text_EnablecommunicationobjectDisable1bit", null);
             }
 
             public static Par_EcoDb Create(Application application)

@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// class name, as in every sibling, so renaming the class means changing
 						// the key too. The enumeration comes from
 						// Var_StellAus_WirksinnHeizen.Create().
-						this.Initialize(15, AddressAttribute.None, 1, 1, 0, 0, ParameterType.PA_Enum, Var_StellAus_WirksinnHeizen.Create(), 0, true, 0, "Text_Controldirectionofcontrolvalue", "hlpTxt$App_RTC_unified_02$Par_StellAus_WirksinnHeizen");
+						this.Initialize(15, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_StellAus_WirksinnHeizen.Create(), 0, true, 0, "Text_Controldirectionofcontrolvalue", "hlpTxt$App_RTC_unified_02$Par_StellAus_WirksinnHeizen");
 					}
 					/// <summary>
 					/// Only way to build the parameter; the caller supplies the parent whose Exists
@@ -199,7 +199,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 						// Declared as PA_UnSigned, so its variable is set up with a number pair
 						// instead of an option table.
-						this.Initialize(38, AddressAttribute.None, 1, 255, 0, 5, ParameterType.PA_UnSigned, Var_ReglerHeizenHysterese.Create(), 0, true, 0, "Text_Hysteresisx01C", "hlpTxt$App_RTC_unified_02$Par_ReglerHeizenHysterese");
+						this.Initialize(38, AddressAttribute.None, 1, 255, 0, 5, ParameterType.V_CONST, Var_ReglerHeizenHysterese.Create(), 0, true, 0, "Text_Hysteresisx01C", "hlpTxt$App_RTC_unified_02$Par_ReglerHeizenHysterese");
 					}
 					public static Par_ReglerHeizenHysterese Create(Parameter parameter)
 					{
@@ -276,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						// Typed PA_Enum like the control direction setting, but with four choices.
-						this.Initialize(16, AddressAttribute.None, 1, 3, 0, 2, ParameterType.PA_Enum, Var_CF3_StellgroesseDifferenzHeizen.Create(), 0, true, 0, "Text_Controlvaluedifferenceforsendingofheatingcontrolvalue", "hlpTxt$App_RTC_unified_02$Par_CF3_StellgroesseDifferenzHeizen");
+						this.Initialize(16, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_CF3_StellgroesseDifferenzHeizen.Create(), 0, true, 0, "Text_Controlvaluedifferenceforsendingofheatingcontrolvalue", "hlpTxt$App_RTC_unified_02$Par_CF3_StellgroesseDifferenzHeizen");
 					}
 					public static Par_CF3_StellgroesseDifferenzHeizen Create(Parameter parameter)
 					{
@@ -364,7 +364,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// floor variant and the cyclic sending setting. Among the shown arguments,
 						// the three differ only in the sixth argument (15 here, 30 for the floor
 						// variant, 15 for cyclic sending) and in the help key.
-						this.Initialize(40, AddressAttribute.None, 2, 65535, 0, 15, ParameterType.PA_UnSigned, Var_PWMZyklusHeizen.Create(), 0, true, 0, "Text_PWMcycleheatingmin", "hlpTxt$App_RTC_unified_02$Par_PWMZyklusHeizen");
+						this.Initialize(40, AddressAttribute.None, 2, 65535, 0, 15, ParameterType.V_CONST, Var_PWMZyklusHeizen.Create(), 0, true, 0, "Text_PWMcycleheatingmin", "hlpTxt$App_RTC_unified_02$Par_PWMZyklusHeizen");
 					}
 					public static Par_PWMZyklusHeizen Create(Parameter parameter)
 					{
@@ -448,7 +448,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// visible together, so one PWM cycle field appears whichever variant
 						// applies. The sixth argument, 30 instead of 15, and the help key set them
 						// apart.
-						this.Initialize(40, AddressAttribute.None, 2, 65535, 0, 30, ParameterType.PA_UnSigned, Var_PWMZyklusHeizenFussboden.Create(), 0, true, 0, "Text_PWMcycleheatingmin", "hlpTxt$App_RTC_unified_02$Par_PWMZyklusHeizenFussboden");
+						this.Initialize(40, AddressAttribute.None, 2, 65535, 0, 30, ParameterType.V_CONST, Var_PWMZyklusHeizenFussboden.Create(), 0, true, 0, "Text_PWMcycleheatingmin", "hlpTxt$App_RTC_unified_02$Par_PWMZyklusHeizenFussboden");
 					}
 					public static Par_PWMZyklusHeizenFussboden Create(Parameter parameter)
 					{
@@ -527,7 +527,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 						// Has the same leading 40, type and sixth argument as Par_PWMZyklusHeizen.
 						// It differs only in its label and help keys.
-						this.Initialize(40, AddressAttribute.None, 2, 65535, 0, 15, ParameterType.PA_UnSigned, Var_ZyklSendenStellgroesseHeizen.Create(), 0, true, 0, "Text_cyclicalsendingofthecontrolvaluemin", "hlpTxt$App_RTC_unified_02$Par_ZyklSendenStellgroesseHeizen");
+						this.Initialize(40, AddressAttribute.None, 2, 65535, 0, 15, ParameterType.V_CONST, Var_ZyklSendenStellgroesseHeizen.Create(), 0, true, 0, "Text_cyclicalsendingofthecontrolvaluemin", "hlpTxt$App_RTC_unified_02$Par_ZyklSendenStellgroesseHeizen");
 					}
 					public static Par_ZyklSendenStellgroesseHeizen Create(Parameter parameter)
 					{
@@ -605,7 +605,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                    		this.ParentParameter = parameter;
                		// The label key gives the range as 0 to 255. Like the hysteresis setting, it
                		// passes 1 and 255 as its third and fourth arguments and is typed PA_UnSigned.
-               		this.Initialize(42, AddressAttribute.None, 1, 255, 0, 255, ParameterType.PA_UnSigned, Var_MaxStellgroesseHeizen.Create(), 0, true, 0, "Text_Maxcontrolvalue0to255", "hlpTxt$App_RTC_unified_02$Par_MaxStellgroesseHeizen");
+               		this.Initialize(42, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_MaxStellgroesseHeizen.Create(), 0, true, 0, "Text_Maxcontrolvalue0to255", "hlpTxt$App_RTC_unified_02$Par_MaxStellgroesseHeizen");
                	}
                    public static Par_MaxStellgroesseHeizen Create(Parameter parameter)
                	{

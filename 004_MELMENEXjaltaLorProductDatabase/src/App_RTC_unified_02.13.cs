@@ -61,7 +61,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               255,
               0x00,
               0,
-              MELMENEX.jaltaLor.PDBEnums.ParameterType.As,
+              MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
               Var_MinStellgroesseHeizen2.Create(),
               0x00,
               true,
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // Passes null instead of a value type and uses AddressAttribute.None. Each child setting,
         // by contrast, supplies its own value type.
-        this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Ps, null, 0x00, true, 0, "Text_Controlcooling", "hlpTxt$App_RTC_unified_02$Pag_CoolingController");
+        this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0x00, true, 0, "Text_Controlcooling", "hlpTxt$App_RTC_unified_02$Pag_CoolingController");
       }
 
       /// <summary>
@@ -342,7 +342,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 7,
                 0x00,
                 0,
-                MELMENEX.jaltaLor.PDBEnums.ParameterType.Pe,
+                MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                 Var_ReglertypKuehlen.Create(),
                 0x00,
                 true,
@@ -452,7 +452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 255,
                 0x00,
                 0,
-                MELMENEX.jaltaLor.PDBEnums.ParameterType.Pe,
+                MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                 Var_Dummy_CoolingSystem_PI.Create(),
                 0x00,
                 true,
@@ -563,7 +563,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 255,
                 0x00,
                 1,
-                MELMENEX.jaltaLor.PDBEnums.ParameterType.Pe,
+                MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                 Var_Dummy_CoolingSystem_Fancoil.Create(),
                 0x00,
                 true,
@@ -669,7 +669,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               255,
               0x00,
               50,
-              MELMENEX.jaltaLor.PDBEnums.ParameterType.As,
+              MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
               Var_P_Controller_Surface_Cooler.Create(),
               0x00,
               false,
@@ -770,7 +770,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               255,
               0x00,
               240,
-              MELMENEX.jaltaLor.PDBEnums.ParameterType.As,
+              MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
               Var_I_Controller_Surface_Cooler.Create(),
               0x00,
               false,
@@ -870,7 +870,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               255,
               0x00,
               40,
-              MELMENEX.jaltaLor.PDBEnums.ParameterType.As,
+              MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
               Var_P_Controller_Fancoil_Cooler.Create(),
               0x00,
               false,

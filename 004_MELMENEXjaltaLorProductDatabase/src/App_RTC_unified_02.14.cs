@@ -100,7 +100,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Settings are passed positionally. The variable is a fresh 0–255 range, and
 					// the two strings are the keys for the label text and the help entry.
-					this.Initialize(49, AddressAttribute.None, 1, 255, 0, 90, ParameterType.ETS2Parameter, (Variable)Var_I_Controller_Fancoil_Cooler.Create(), 0, false, 0, "Text_I_componentcoolingmin", "hlpTxt$App_RTC_unified_02$Par_I_Controller_Fancoil_Cooler");
+					this.Initialize(49, AddressAttribute.None, 1, 255, 0, 90, ParameterType.V_CONST, (Variable)Var_I_Controller_Fancoil_Cooler.Create(), 0, false, 0, "Text_I_componentcoolingmin", "hlpTxt$App_RTC_unified_02$Par_I_Controller_Fancoil_Cooler");
 				}
 
 				public static Par_I_Controller_Fancoil_Cooler Create(Parameter parameter)
@@ -164,7 +164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Same layout as the I-share call below. It differs in the first argument (48
 					// against 49) and in the sixth (20 against 100).
-					this.Initialize(48 , AddressAttribute.None , 1,255, 0 , 20 , ParameterType.ETS2Parameter, (Variable)Var_ReglerKuehlenPAnteil.Create(), 0, true, 0, "Text_p_componentx01C", "hlpTxt$App_RTC_unified_02$Par_ReglerKuehlenPAnteil");
+					this.Initialize(48 , AddressAttribute.None , 1,255, 0 , 20 , ParameterType.V_CONST, (Variable)Var_ReglerKuehlenPAnteil.Create(), 0, true, 0, "Text_p_componentx01C", "hlpTxt$App_RTC_unified_02$Par_ReglerKuehlenPAnteil");
 				}
 
 				public static Par_ReglerKuehlenPAnteil Create(Parameter parameter)
@@ -238,7 +238,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					: base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(49 , AddressAttribute.None , 1,255, 0, 100 , ParameterType.ETS2Parameter, (Variable)Var_ReglerKuehlenIAnteil.Create(), 0, true, 0 , "Text_I_componentmin" , "hlpTxt$App_RTC_unified_02$Par_ReglerKuehlenIAnteil");
+					this.Initialize(49 , AddressAttribute.None , 1,255, 0, 100 , ParameterType.V_CONST, (Variable)Var_ReglerKuehlenIAnteil.Create(), 0, true, 0 , "Text_I_componentmin" , "hlpTxt$App_RTC_unified_02$Par_ReglerKuehlenIAnteil");
 				}
 
 				public static Par_ReglerKuehlenIAnteil Create(Parameter parameter)
@@ -320,7 +320,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Declared ParameterOnly with type NotRequired, and 0 in both the first and
 					// sixth positions. This sets it apart from the value shares, which use Normal
 					// and ETS2Parameter.
-					this.Initialize(0 , AddressAttribute.None , 1 ,1 , 0 , 0 , ParameterType.NotRequired , (Variable)Var_Dummy_Extd_Settings_Main_Cooling.Create(),0, true ,0 , "Text_Extendedsettings" , "hlpTxt$App_RTC_unified_02$Par_Dummy_Extd_Settings_Main_Cooling");
+					this.Initialize(0 , AddressAttribute.None , 1 ,1 , 0 , 0 , ParameterType.ENUM , (Variable)Var_Dummy_Extd_Settings_Main_Cooling.Create(),0, true ,0 , "Text_Extendedsettings" , "hlpTxt$App_RTC_unified_02$Par_Dummy_Extd_Settings_Main_Cooling");
 				}
 
 				public static Par_Dummy_Extd_Settings_Main_Cooling Create(Parameter parameter)
@@ -369,7 +369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Type Dialog with the Text_Basicstagecooling label. The help key ends in
 					// Pag_Main_Cooler rather than the class name.
-					this.Initialize(0 , AddressAttribute.None , 1 , 255, 0 ,null ,ParameterType.Dialog , null , 0 , true , 0 , "Text_Basicstagecooling" , "hlpTxt$App_RTC_unified_02$Pag_Main_Cooler");
+					this.Initialize(0 , AddressAttribute.None , 1 , 255, 0 ,null ,ParameterType.V_PAGE , null , 0 , true , 0 , "Text_Basicstagecooling" , "hlpTxt$App_RTC_unified_02$Pag_Main_Cooler");
 				}
 
 				/// <summary>
@@ -488,7 +488,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Settings are positional: 86, AddressAttribute.None, 1, 128, 7 and 0, with
 					// type NotRequired and a newly created yes/no variable.
 					this.Initialize(86 , AddressAttribute.None,1 ,128, 7 , 0 , 
-						ParameterType.NotRequired , Var_CF5_StatusObjektKuehlen.Create(), 0 , true , 0 , 
+						ParameterType.ENUM , Var_CF5_StatusObjektKuehlen.Create(), 0 , true , 0 , 
 						"Text_Statusobjectcooling" , "hlpTxt$App_RTC_unified_02$Par_CF5_StatusObjektKuehlen");
 				}
 
@@ -551,7 +551,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses 15 as its first argument and 1, 2, 1, 0 as the following numbers, with
 					// type NotRequired and AddressAttribute.None.
 					this.Initialize(15, AddressAttribute.None ,1,2, 1, 0 , 
-						ParameterType.NotRequired , Var_StellAus_WirksinnKuehlen.Create(), 0 , true , 0, 
+						ParameterType.ENUM , Var_StellAus_WirksinnKuehlen.Create(), 0 , true , 0, 
 						"Text_Controldirectionofcontrolvalue" , "hlpTxt$App_RTC_unified_02$Par_StellAus_WirksinnKuehlen");
 				}
 

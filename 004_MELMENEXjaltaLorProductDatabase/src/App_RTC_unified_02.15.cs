@@ -137,7 +137,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 // Passes ParameterType.Enum together with the enum variable. The help key
 						 // is built from the application name and this class name, joined by $, a
 						 // pattern shared by every parameter in this page.
-						 Initialize(16, AddressAttribute.None, 1, 12, 2, 2, ParameterType.Enum, Var_CF3_StellgroesseDifferenzKuehlen.Create(), 0, true, 0, "Text_Controlvaluedifferenceforsendingofcoolingcontrolvalue", "hlpTxt$App_RTC_unified_02$Par_CF3_StellgroesseDifferenzKuehlen");
+						 Initialize(16, AddressAttribute.None, 1, 12, 2, 2, ParameterType.ENUM, Var_CF3_StellgroesseDifferenzKuehlen.Create(), 0, true, 0, "Text_Controlvaluedifferenceforsendingofcoolingcontrolvalue", "hlpTxt$App_RTC_unified_02$Par_CF3_StellgroesseDifferenzKuehlen");
 					  }
 						
 					 /// <summary>
@@ -208,7 +208,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 ParentParameter = parameter;
 						 // Declared as UnSigned8, and the second value of its variable, 255, is
 						 // the largest number eight unsigned bits can hold.
-						 Initialize(48, AddressAttribute.None, 1, 255, 0, 5, ParameterType.UnSigned8, Var_ReglerKuehlenHysterese.Create(), 0, true, 0, "Text_Hysteresisx01C", "hlpTxt$App_RTC_unified_02$Par_ReglerKuehlenHysterese");
+						 Initialize(48, AddressAttribute.None, 1, 255, 0, 5, ParameterType.V_CONST, Var_ReglerKuehlenHysterese.Create(), 0, true, 0, "Text_Hysteresisx01C", "hlpTxt$App_RTC_unified_02$Par_ReglerKuehlenHysterese");
 					  }
 						
 					 public new static Par_ReglerKuehlenHysterese Create(Parameter parameter)
@@ -264,7 +264,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 :base()
 					  {
 						 ParentParameter = parameter;
-						 Initialize(50, AddressAttribute.None, 2, 65535, 0, 15, ParameterType.UnSigned8, Var_PWMZyklusKuehlen.Create(), 0, true, 0, "Text_PWMcyclecoolingmin", "hlpTxt$App_RTC_unified_02$Par_PWMZyklusKuehlen");
+						 Initialize(50, AddressAttribute.None, 2, 65535, 0, 15, ParameterType.V_CONST, Var_PWMZyklusKuehlen.Create(), 0, true, 0, "Text_PWMcyclecoolingmin", "hlpTxt$App_RTC_unified_02$Par_PWMZyklusKuehlen");
 					  }
 						
 					 public new static Par_PWMZyklusKuehlen Create(Parameter parameter)
@@ -320,7 +320,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					  {
 						 ParentParameter = parameter;
 						 // Declared as UnSigned8 with a variable whose values are 1 and 60.
-						 Initialize(50, AddressAttribute.None, 2, 65535, 0, 15, ParameterType.UnSigned8, Var_ZyklSendenStellgroesseKuehlen.Create(), 0, true, 0, "Text_cyclicalsendingofthecontrolvaluemin", "hlpTxt$App_RTC_unified_02$Par_ZyklSendenStellgroesseKuehlen");
+						 Initialize(50, AddressAttribute.None, 2, 65535, 0, 15, ParameterType.V_CONST, Var_ZyklSendenStellgroesseKuehlen.Create(), 0, true, 0, "Text_cyclicalsendingofthecontrolvaluemin", "hlpTxt$App_RTC_unified_02$Par_ZyklSendenStellgroesseKuehlen");
 					  }
 						
 					 public new static Par_ZyklSendenStellgroesseKuehlen Create(Parameter parameter)
@@ -377,7 +377,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 // Passes 255 as the sixth argument. The minimum parameter passes 0 in
 						 // that position but otherwise repeats this list with its own index,
 						 // variable and text keys.
-						 Initialize(52, AddressAttribute.None, 1, 255, 0, 255, ParameterType.UnSigned8, Var_MaxStellgroesseKuehlen.Create(), 0, true, 0, "Text_Maxcontrolvalue0to255", "hlpTxt$App_RTC_unified_02$Par_MaxStellgroesseKuehlen");
+						 Initialize(52, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_MaxStellgroesseKuehlen.Create(), 0, true, 0, "Text_Maxcontrolvalue0to255", "hlpTxt$App_RTC_unified_02$Par_MaxStellgroesseKuehlen");
 					  }
 						
 					 public new static Par_MaxStellgroesseKuehlen Create(Parameter parameter)
@@ -433,7 +433,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					  {
 						 ParentParameter = parameter;
 						 // The sixth argument here is 0, where the maximum parameter passes 255.
-						 Initialize(53, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned8, Var_MinStellgroesseKuehlen.Create(), 0, true, 0, "Text_Mincontrolvalueforbasicload0to255", "hlpTxt$App_RTC_unified_02$Par_MinStellgroesseKuehlen");
+						 Initialize(53, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_MinStellgroesseKuehlen.Create(), 0, true, 0, "Text_Mincontrolvalueforbasicload0to255", "hlpTxt$App_RTC_unified_02$Par_MinStellgroesseKuehlen");
 					  }
 						
 					 public new static Par_MinStellgroesseKuehlen Create(Parameter parameter)
@@ -495,7 +495,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				 Application=application;
 				 // Passes AddressAttribute.None with ParameterType.Block and a null variable, so
 				 // the page holds no value of its own, only its title and help keys.
-				 Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.Block, null, 0, true, 0, "Text_Controlofcoolingadditionalstage", "hlpTxt$App_RTC_unified_02$Pag_AddCoolingController");
+				 Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Controlofcoolingadditionalstage", "hlpTxt$App_RTC_unified_02$Pag_AddCoolingController");
 			  }
 				
 			 /// <summary>

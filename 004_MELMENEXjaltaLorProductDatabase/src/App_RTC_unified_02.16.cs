@@ -91,7 +91,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                // AddressAttribute.None. It gets ParameterType.Variable because the value is
                // picked from the enum options, and a fresh Var_ReglertypAddKuehlen. The last two
                // arguments are the label key and the help text key.
-               base.Initialize(98, AddressAttribute.None, 1, 7, 0, 0, ParameterType.Variable, Var_ReglertypAddKuehlen.Create(), 0, true, 0, "Text_Controlvaluetype", "hlpTxt$App_RTC_unified_02$Par_ReglertypKuehlen");
+               base.Initialize(98, AddressAttribute.None, 1, 7, 0, 0, ParameterType.ENUM, Var_ReglertypAddKuehlen.Create(), 0, true, 0, "Text_Controlvaluetype", "hlpTxt$App_RTC_unified_02$Par_ReglertypKuehlen");
             }
 
             /// <summary> Factory method <para/></summary>
@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                ParentParameter = parameter;
                // Uses datapoint 0 with AddressAttribute.None, as the fancoil preset entry does,
                // while the entries with real datapoint numbers use AddressAttribute.None.
-               base.Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Variable, Var_Dummy_AddCoolingSystem_PI.Create(), 0, true, 0, "Text_Coolingtype", "hlpTxt$App_RTC_unified_02$Par_Dummy_AddCoolingSystem_PI");
+               base.Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_Dummy_AddCoolingSystem_PI.Create(), 0, true, 0, "Text_Coolingtype", "hlpTxt$App_RTC_unified_02$Par_Dummy_AddCoolingSystem_PI");
             }
 
             /// <summary> Factory method <para/></summary>
@@ -212,7 +212,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                ParentParameter = parameter;
                // Shares the label key Text_Coolingtype with the PI preset entry but has its own
                // help key. The sixth argument is 1 here and 0 there.
-               base.Initialize(0, AddressAttribute.None, 1, 255, 0, 1, ParameterType.Variable, Var_Dummy_AddCoolingSystem_Fancoil.Create(), 0, true, 0, "Text_Coolingtype", "hlpTxt$App_RTC_unified_02$Par_Dummy_AddCoolingSystem_Fancoil");
+               base.Initialize(0, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Dummy_AddCoolingSystem_Fancoil.Create(), 0, true, 0, "Text_Coolingtype", "hlpTxt$App_RTC_unified_02$Par_Dummy_AddCoolingSystem_Fancoil");
             }
 
             /// <summary> Factory method <para/></summary>
@@ -265,7 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                // Par_ReglerKuehlenPAnteil2; which of them shows depends only on their Exists
                // tests. ParameterType.Value is used, with 50 as the sixth argument, matching the
                // default in the summary.
-               base.Initialize(99, AddressAttribute.None, 1, 255, 0, 50, ParameterType.Value, Var_P_Controller_Surface_AddCooler.Create(), 0, false, 0, "Text_P_componentcoolingx01C", "hlpTxt$App_RTC_unified_02$Par_P_Controller_Surface_AddCooler");
+               base.Initialize(99, AddressAttribute.None, 1, 255, 0, 50, ParameterType.V_CONST, Var_P_Controller_Surface_AddCooler.Create(), 0, false, 0, "Text_P_componentcoolingx01C", "hlpTxt$App_RTC_unified_02$Par_P_Controller_Surface_AddCooler");
             }
 
             /// <summary> Factory method <para/></summary>
@@ -309,7 +309,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
             private Par_I_Controller_Surface_AddCooler(Parameter parameter) {
                ParentParameter = parameter;
-               base.Initialize(100, AddressAttribute.None, 1, 255, 0, 240, ParameterType.Value, Var_I_Controller_Surface_AddCooler.Create(), 0, false, 0, "Text_I_componentcoolingmin", "hlpTxt$App_RTC_unified_02$Par_I_Controller_Surface_AddCooler");
+               base.Initialize(100, AddressAttribute.None, 1, 255, 0, 240, ParameterType.V_CONST, Var_I_Controller_Surface_AddCooler.Create(), 0, false, 0, "Text_I_componentcoolingmin", "hlpTxt$App_RTC_unified_02$Par_I_Controller_Surface_AddCooler");
             }
 
             /// <summary> Factory method <para/></summary>
@@ -352,7 +352,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                ParentParameter = parameter;
                // Shares datapoint 99 with the surface P entry and has its own default of 40 and
                // its own help key.
-               base.Initialize(99, AddressAttribute.None, 1, 255, 0, 40, ParameterType.Value, Var_P_Controller_Fancoil_AddCooler.Create(), 0, false, 0, "Text_P_componentheatingx01C", "hlpTxt$App_RTC_unified_02$Par_P_Controller_Fancoil_AddCooler");
+               base.Initialize(99, AddressAttribute.None, 1, 255, 0, 40, ParameterType.V_CONST, Var_P_Controller_Fancoil_AddCooler.Create(), 0, false, 0, "Text_P_componentheatingx01C", "hlpTxt$App_RTC_unified_02$Par_P_Controller_Fancoil_AddCooler");
             }
 
             /// <summary> Factory method <para/></summary>
@@ -394,7 +394,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
             private Par_I_Controller_Fancoil_AddCooler(Parameter parameter) {
                ParentParameter = parameter;
-               base.Initialize(100, AddressAttribute.None, 1, 255, 0, 90, ParameterType.Value, Var_I_Controller_Fancoil_AddCooler.Create(), 0, false, 0, "Text_I_componentcoolingmin", "hlpTxt$App_RTC_unified_02$Par_I_Controller_Fancoil_AddCooler");
+               base.Initialize(100, AddressAttribute.None, 1, 255, 0, 90, ParameterType.V_CONST, Var_I_Controller_Fancoil_AddCooler.Create(), 0, false, 0, "Text_I_componentcoolingmin", "hlpTxt$App_RTC_unified_02$Par_I_Controller_Fancoil_AddCooler");
             }
 
             /// <summary> Factory method <para/></summary>
@@ -437,7 +437,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             private Par_ReglerKuehlenPAnteil2(Parameter parameter) {
                ParentParameter = parameter;
                // Default 20 on datapoint 99, the third entry in this file that uses that number.
-               base.Initialize(99, AddressAttribute.None, 1, 255, 0, 20, ParameterType.Value, Var_ReglerKuehlenPAnteil2.Create(), 0, true, 0, "Text_p_componentx01C", "hlpTxt$App_RTC_unified_02$Par_ReglerKuehlenPAnteil2");
+               base.Initialize(99, AddressAttribute.None, 1, 255, 0, 20, ParameterType.V_CONST, Var_ReglerKuehlenPAnteil2.Create(), 0, true, 0, "Text_p_componentx01C", "hlpTxt$App_RTC_unified_02$Par_ReglerKuehlenPAnteil2");
             }
 
             /// <summary> Factory method <para/></summary>

@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// ParentParameter is assigned before Initialize runs. Create on the variable
 					// builds a new instance on each call, so no two parameter objects share one
 					// variable.
-					this.Initialize(100, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedByte, Var_ReglerKuehlenIAnteil2.Create(), 0, true, 0, "Text_I_componentmin", "hlpTxt$App_RTC_unified_02$Par_ReglerKuehlenIAnteil2");
+					this.Initialize(100, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ReglerKuehlenIAnteil2.Create(), 0, true, 0, "Text_I_componentmin", "hlpTxt$App_RTC_unified_02$Par_ReglerKuehlenIAnteil2");
 				}
 	
 				/// <summary>
@@ -83,7 +83,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_TemperaturDifferenzKuehlstufe2(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
 				{
 					this.ParentParameter =  parameter;
-					this.Initialize(54, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedByte, Var_TemperaturDifferenzKuehlstufe2.Create(), 0, true, 0, "Text_Temperaturedifferencetobasicstagex01C", "hlpTxt$App_RTC_unified_02$Par_TemperaturDifferenzKuehlstufe2");
+					this.Initialize(54, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_TemperaturDifferenzKuehlstufe2.Create(), 0, true, 0, "Text_Temperaturedifferencetobasicstagex01C", "hlpTxt$App_RTC_unified_02$Par_TemperaturDifferenzKuehlstufe2");
 				}
 	
 				public static Par_TemperaturDifferenzKuehlstufe2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Dummy_Extd_Settings_Add_Cooling(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
 				{
 					this.ParentParameter =  parameter;
-					this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Boolean, Var_Dummy_Extd_Settings_Add_Cooling.Create(), 0, true, 0, "Text_Extendedsettings", "hlpTxt$App_RTC_unified_02$Par_Dummy_Extd_Settings_Add_Cooling");
+					this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Dummy_Extd_Settings_Add_Cooling.Create(), 0, true, 0, "Text_Extendedsettings", "hlpTxt$App_RTC_unified_02$Par_Dummy_Extd_Settings_Add_Cooling");
 				}
 	
 				public static Par_Dummy_Extd_Settings_Add_Cooling Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
@@ -170,7 +170,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter =  parameter;
 					// The help key ends in Pag_Additional_Cooler rather than the class name, so
 					// renaming the class leaves the help text it uses unchanged.
-					this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Page, null, 0, true, 0, "Text_Additionalcoolingstage", "hlpTxt$App_RTC_unified_02$Pag_Additional_Cooler");
+					this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_Additionalcoolingstage", "hlpTxt$App_RTC_unified_02$Pag_Additional_Cooler");
 				}
 	
 				public static Pag_Extd_Additional_Cooler Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
@@ -210,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_StellAus_WirksinnKuehlen2(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
 					{
 						this.ParentParameter =  parameter;
-						this.Initialize(15, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Boolean, Var_StellAus_WirksinnKuehlen2.Create(), 0, true, 0, "Text_Controldirectionofcontrolvalue", "hlpTxt$App_RTC_unified_02$Par_StellAus_WirksinnKuehlen2");
+						this.Initialize(15, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_StellAus_WirksinnKuehlen2.Create(), 0, true, 0, "Text_Controldirectionofcontrolvalue", "hlpTxt$App_RTC_unified_02$Par_StellAus_WirksinnKuehlen2");
 					}
 	
 					public static Par_StellAus_WirksinnKuehlen2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
@@ -258,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter =  parameter;
 						// Passes 90 as its first value and 2 as its sixth. The Boolean type here
 						// is paired with a four-option enum variable.
-						this.Initialize(90, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 12, 2, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Boolean, Var_CF3_StellgroesseDifferenzKuehlen2.Create(), 0, true, 0, "Text_Controlvaluedifferenceforsendingofcoolingcontrolvalue", "hlpTxt$App_RTC_unified_02$Par_CF3_StellgroesseDifferenzKuehlen2");
+						this.Initialize(90, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 12, 2, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_CF3_StellgroesseDifferenzKuehlen2.Create(), 0, true, 0, "Text_Controlvaluedifferenceforsendingofcoolingcontrolvalue", "hlpTxt$App_RTC_unified_02$Par_CF3_StellgroesseDifferenzKuehlen2");
 					}
 	
 					public static Par_CF3_StellgroesseDifferenzKuehlen2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
@@ -306,7 +306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter =  parameter;
 						// Passes 99 as its first value and 5 as its sixth; the sibling unsigned
 						// settings pass 100, 20 and 15 there.
-						this.Initialize(99, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 5, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedByte, Var_ReglerKuehlenHysterese2.Create(), 0, true, 0, "Text_Hysteresisx01C", "hlpTxt$App_RTC_unified_02$Par_ReglerKuehlenHysterese2");
+						this.Initialize(99, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 5, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ReglerKuehlenHysterese2.Create(), 0, true, 0, "Text_Hysteresisx01C", "hlpTxt$App_RTC_unified_02$Par_ReglerKuehlenHysterese2");
 					}
 	
 					public static Par_ReglerKuehlenHysterese2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
@@ -350,7 +350,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter =  parameter;
 						// Passes 2 and 65535 in the third and fourth places, where the other
 						// unsigned settings pass 1 and 255. It keeps ParameterType.UnsignedByte.
-						this.Initialize(101, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 15, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedByte, Var_PWMZyklusKuehlen2.Create(), 0, true, 0, "Text_PWMcyclecoolingmin", "hlpTxt$App_RTC_unified_02$Par_PWMZyklusKuehlen2");
+						this.Initialize(101, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 15, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_PWMZyklusKuehlen2.Create(), 0, true, 0, "Text_PWMcyclecoolingmin", "hlpTxt$App_RTC_unified_02$Par_PWMZyklusKuehlen2");
 					}
 	
 					public static Par_PWMZyklusKuehlen2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
@@ -393,7 +393,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Passes the same first six Initialize values as Par_PWMZyklusKuehlen2:
 						// 101, Address2, 2, 65535, 0 and 15. It differs from it in the label key
 						// and help key.
-						this.Initialize(101, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 15, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedByte, Var_ZyklSendenStellgroesseKuehlen2.Create(), 0, true, 0, "Text_cyclicalsendingofthecontrolvaluemin", "hlpTxt$App_RTC_unified_02$Par_ZyklSendenStellgroesseKuehlen2");
+						this.Initialize(101, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 15, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ZyklSendenStellgroesseKuehlen2.Create(), 0, true, 0, "Text_cyclicalsendingofthecontrolvaluemin", "hlpTxt$App_RTC_unified_02$Par_ZyklSendenStellgroesseKuehlen2");
 					}
 	
 					/// <summary>

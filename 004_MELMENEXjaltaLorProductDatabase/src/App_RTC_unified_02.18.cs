@@ -64,7 +64,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // ParentParameter links this child to the page that created it through the
                     // page's Parameters getter. The variable object comes from its own Create
                     // call, so each parameter holds a separate enum instance.
-                    Initialize(10u, AddressAttribute.None, 1, 96, 5, 0, ParameterType.Variable, Var_CF1_UmschaltungHeizenKuehlen.Create(), 0, true, 0, "Text_Switchoverheatingcooling", "hlpTxt$App_RTC_unified_02$Par_CF1_UmschaltungHeizenKuehlen");
+                    Initialize(10u, AddressAttribute.None, 1, 96, 5, 0, ParameterType.ENUM, Var_CF1_UmschaltungHeizenKuehlen.Create(), 0, true, 0, "Text_Switchoverheatingcooling", "hlpTxt$App_RTC_unified_02$Par_CF1_UmschaltungHeizenKuehlen");
                 }
                 public static Par_CF1_UmschaltungHeizenKuehlen Create(P.Parameter parameter) {
                     return new Par_CF1_UmschaltungHeizenKuehlen(parameter);
@@ -101,7 +101,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // The sixth argument, 1, is the value of the Text_Heating option below. Like
                     // every parameter in this file, it is kept inside the matching variable's
                     // option set or range.
-                    Initialize(10u, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Variable, Var_BetriebsartNachReset.Create(), 0, true, 0, "Text_Operatingmodeafterreset", "hlpTxt$App_RTC_unified_02$Par_BetriebsartNachReset");
+                    Initialize(10u, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_BetriebsartNachReset.Create(), 0, true, 0, "Text_Operatingmodeafterreset", "hlpTxt$App_RTC_unified_02$Par_BetriebsartNachReset");
                 }
                 public static Par_BetriebsartNachReset Create(P.Parameter parameter) {
                     return new Par_BetriebsartNachReset(parameter);
@@ -135,7 +135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // This passes a different first argument, 8u, than the two siblings above,
                     // which both use 10u. Its sixth argument, 1, selects Text_via2objects among
                     // the options below.
-                    Initialize(8u, AddressAttribute.None, 1, 8, 3, 1, ParameterType.Variable, Var_CF1_AusgabeStellgroesse.Create(), 0, true, 0, "Text_Outputcontrolvalueheatingandcooling", "hlpTxt$App_RTC_unified_02$Par_CF1_AusgabeStellgroesse");
+                    Initialize(8u, AddressAttribute.None, 1, 8, 3, 1, ParameterType.ENUM, Var_CF1_AusgabeStellgroesse.Create(), 0, true, 0, "Text_Outputcontrolvalueheatingandcooling", "hlpTxt$App_RTC_unified_02$Par_CF1_AusgabeStellgroesse");
                 }
                 public static Par_CF1_AusgabeStellgroesse Create(P.Parameter parameter) {
                     return new Par_CF1_AusgabeStellgroesse(parameter);
@@ -170,7 +170,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // This passes the same first argument, 8u, as Par_CF1_AusgabeStellgroesse,
                     // with different following numbers. Its sixth argument, 1, is again the
                     // Text_via2objects value.
-                    Initialize(8u, AddressAttribute.None, 1, 128, 7, 1, ParameterType.Variable, Var_CF1_AusgabeStellgroesseZusatzstufe.Create(), 0, true, 0, "Text_Outputcontrolvalueadditionalstageheatingandcooling", "hlpTxt$App_RTC_unified_02$Par_CF1_AusgabeStellgroesseZusatzstufe");
+                    Initialize(8u, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Var_CF1_AusgabeStellgroesseZusatzstufe.Create(), 0, true, 0, "Text_Outputcontrolvalueadditionalstageheatingandcooling", "hlpTxt$App_RTC_unified_02$Par_CF1_AusgabeStellgroesseZusatzstufe");
                 }
                 public static Par_CF1_AusgabeStellgroesseZusatzstufe Create(P.Parameter parameter) {
                     return new Par_CF1_AusgabeStellgroesseZusatzstufe(parameter);
@@ -217,7 +217,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 Application = application;
                 // ParameterType.Separator is passed with a null variable object and a null sixth
                 // argument, so the page itself carries no choice list or range.
-                Initialize(0u, AddressAttribute.None, 1, 255, 0, null, ParameterType.Separator, null, 0, true, 0, "Text_Setpointsettings", "hlpTxt$App_RTC_unified_02$Pag_SetpointValues");
+                Initialize(0u, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Setpointsettings", "hlpTxt$App_RTC_unified_02$Pag_SetpointValues");
             }
             public static Pag_SetpointValues Create(P.Application application) {
                 return new Pag_SetpointValues(application);
@@ -266,7 +266,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // The variable is a yes/no enum with values 0 and 1. The sixth argument, 1, is
                     // the value of Text_yes_0.
-                    Initialize(9u, AddressAttribute.None, 1, 128, 7, 1, ParameterType.Variable, Var_SingleSetpointInComfort.Create(), 0, true, 0, "Text_Setpointheatingcomfortsetpointcoolingcomfort", "hlpTxt$App_RTC_unified_02$Par_SingleSetpointInComfort");
+                    Initialize(9u, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Var_SingleSetpointInComfort.Create(), 0, true, 0, "Text_Setpointheatingcomfortsetpointcoolingcomfort", "hlpTxt$App_RTC_unified_02$Par_SingleSetpointInComfort");
                 }
                 public static Par_SingleSetpointInComfort Create(P.Parameter parameter) {
                     return new Par_SingleSetpointInComfort(parameter);
@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // The setting uses ParameterType.HexFloat6 with a signed variable. Its sixth
                     // argument, 10, lies inside the range 5 to 100 that the variable's Initialize
                     // sets.
-                    Initialize(59u, AddressAttribute.None, 1, 255, 0, 10, ParameterType.HexFloat6, Var_TotzoneSingleSetpointInComfort.Create(), 0, true, 0, "Text_Hysteresisforswitchoverheatingcoolingx01C", "hlpTxt$App_RTC_unified_02$Par_TotzoneSingleSetpointInComfort");
+                    Initialize(59u, AddressAttribute.None, 1, 255, 0, 10, ParameterType.V_CONST, Var_TotzoneSingleSetpointInComfort.Create(), 0, true, 0, "Text_Hysteresisforswitchoverheatingcoolingx01C", "hlpTxt$App_RTC_unified_02$Par_TotzoneSingleSetpointInComfort");
                 }
                 public static Par_TotzoneSingleSetpointInComfort Create(P.Parameter parameter) {
                     return new Par_TotzoneSingleSetpointInComfort(parameter);
@@ -335,7 +335,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // This uses the same HexFloat6 type as the hysteresis setting. Its sixth
                     // argument, 21, lies within the range 10 to 40 that Var_SetpointHeatingComfort
                     // sets.
-                    Initialize(30u, AddressAttribute.None, 1, 255, 0, 21, ParameterType.HexFloat6, Var_SetpointHeatingComfort.Create(), 0, true, 0, "Text_SetpointtemperatureforheatingcomfortC", "hlpTxt$App_RTC_unified_02$Par_SetpointHeatingComfort");
+                    Initialize(30u, AddressAttribute.None, 1, 255, 0, 21, ParameterType.V_CONST, Var_SetpointHeatingComfort.Create(), 0, true, 0, "Text_SetpointtemperatureforheatingcomfortC", "hlpTxt$App_RTC_unified_02$Par_SetpointHeatingComfort");
                 }
                 public static Par_SetpointHeatingComfort Create(P.Parameter parameter) {
                     return new Par_SetpointHeatingComfort(parameter);

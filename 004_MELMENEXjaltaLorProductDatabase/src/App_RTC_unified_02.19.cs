@@ -40,7 +40,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 this.ParentParameter = parameter;
 // Every argument matches the SingleSetpoint twin except the boolean after 0x00 (true here, false
 // there) and the help key; both use the same label key.
-this.Initialize(9, AddressAttribute.None, 1, 6, 1, 0x01, ParameterType.Enum, Var_SollConf_Basissollwert.Create(), 0x00, true, 0, "Text_Basicsetpointis", "hlpTxt$App_RTC_unified_02$Par_SollConf_Basissollwert");
+this.Initialize(9, AddressAttribute.None, 1, 6, 1, 0x01, ParameterType.ENUM, Var_SollConf_Basissollwert.Create(), 0x00, true, 0, "Text_Basicsetpointis", "hlpTxt$App_RTC_unified_02$Par_SollConf_Basissollwert");
 			}
 			public static Par_SollConf_Basissollwert Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 			{
@@ -100,7 +100,7 @@ this.Initialize(9, AddressAttribute.None, 1, 6, 1, 0x01, ParameterType.Enum, Var
 			{
 this.ParentParameter = parameter;
 // The flag after 0x00 is false here; everything before it matches the twin.
-this.Initialize(9, AddressAttribute.None, 1, 6, 1, 0x01, ParameterType.Enum, Var_SollConf_Basissollwert_SingleSetpoint.Create(), 0x00, false, 0, "Text_Basicsetpointis", "hlpTxt$App_RTC_unified_02$Par_SollConf_Basissollwert_SingleSetpoint");
+this.Initialize(9, AddressAttribute.None, 1, 6, 1, 0x01, ParameterType.ENUM, Var_SollConf_Basissollwert_SingleSetpoint.Create(), 0x00, false, 0, "Text_Basicsetpointis", "hlpTxt$App_RTC_unified_02$Par_SollConf_Basissollwert_SingleSetpoint");
 			}
 			public static Par_SollConf_Basissollwert_SingleSetpoint Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 			{
@@ -157,7 +157,7 @@ this.Initialize(9, AddressAttribute.None, 1, 6, 1, 0x01, ParameterType.Enum, Var
 			{
 this.ParentParameter = parameter;
 // Uses ParameterType.SFloat, unlike the enum entries on this page.
-this.Initialize(26, AddressAttribute.None, 2, 65535, 0, 15, ParameterType.SFloat, Var_ZyklSendenAktuelleSollTemperatur.Create(), 0x00, true, 0, "Text_cyclicalsendingofthecurrentsetpointtemperaturemin", "hlpTxt$App_RTC_unified_02$Par_ZyklSendenAktuelleSollTemperatur");
+this.Initialize(26, AddressAttribute.None, 2, 65535, 0, 15, ParameterType.V_CONST, Var_ZyklSendenAktuelleSollTemperatur.Create(), 0x00, true, 0, "Text_cyclicalsendingofthecurrentsetpointtemperaturemin", "hlpTxt$App_RTC_unified_02$Par_ZyklSendenAktuelleSollTemperatur");
 			}
 			public static Par_ZyklSendenAktuelleSollTemperatur Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 			{
@@ -207,7 +207,7 @@ this.Initialize(26, AddressAttribute.None, 2, 65535, 0, 15, ParameterType.SFloat
 			{
 this.ParentParameter = parameter;
 // The display text key and the help key both follow the class name.
-this.Initialize(16, AddressAttribute.None, 1, 16, 4, 0x01, ParameterType.Enum, Var_CF3_AktuellenSollwertSenden.Create(), 0x00, true, 0, "Text_Sendcurrentsetpoint", "hlpTxt$App_RTC_unified_02$Par_CF3_AktuellenSollwertSenden");
+this.Initialize(16, AddressAttribute.None, 1, 16, 4, 0x01, ParameterType.ENUM, Var_CF3_AktuellenSollwertSenden.Create(), 0x00, true, 0, "Text_Sendcurrentsetpoint", "hlpTxt$App_RTC_unified_02$Par_CF3_AktuellenSollwertSenden");
 			}
 			public static Par_CF3_AktuellenSollwertSenden Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 			{
@@ -263,7 +263,7 @@ this.Initialize(16, AddressAttribute.None, 1, 16, 4, 0x01, ParameterType.Enum, V
 this.ParentParameter = parameter;
 // Shares all arguments with the Nebenstelle variant except the boolean after 0x00 (false here,
 // true there) and the help key.
-this.Initialize(17, AddressAttribute.None, 1, 3, 0, 0x00, ParameterType.Enum, Var_CF4_DisplaySollwertVerstellungEinzelgeraetOhneDisplay.Create(), 0x00, false, 0, "Text_Controlextensionunitindicates", "hlpTxt$App_RTC_unified_02$Par_CF4_DisplaySollwertVerstellungEinzelgeraetOhneDisplay");
+this.Initialize(17, AddressAttribute.None, 1, 3, 0, 0x00, ParameterType.ENUM, Var_CF4_DisplaySollwertVerstellungEinzelgeraetOhneDisplay.Create(), 0x00, false, 0, "Text_Controlextensionunitindicates", "hlpTxt$App_RTC_unified_02$Par_CF4_DisplaySollwertVerstellungEinzelgeraetOhneDisplay");
 			}
 			public static Par_CF4_DisplaySollwertVerstellungEinzelgeraetOhneDisplay Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 			{
@@ -317,7 +317,7 @@ this.Initialize(17, AddressAttribute.None, 1, 3, 0, 0x00, ParameterType.Enum, Va
 			{
 this.ParentParameter = parameter;
 // Same arguments as the Einzelgeraet variant except that the boolean after 0x00 is true.
-this.Initialize(17, AddressAttribute.None, 1, 3, 0, 0x00, ParameterType.Enum, Var_CF4_DisplaySollwertVerstellungNebenstelle.Create(), 0x00, true, 0, "Text_Controlextensionunitindicates", "hlpTxt$App_RTC_unified_02$Par_CF4_DisplaySollwertVerstellungNebenstelle");
+this.Initialize(17, AddressAttribute.None, 1, 3, 0, 0x00, ParameterType.ENUM, Var_CF4_DisplaySollwertVerstellungNebenstelle.Create(), 0x00, true, 0, "Text_Controlextensionunitindicates", "hlpTxt$App_RTC_unified_02$Par_CF4_DisplaySollwertVerstellungNebenstelle");
 			}
 			public static Par_CF4_DisplaySollwertVerstellungNebenstelle Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 			{
@@ -407,7 +407,7 @@ this.Initialize(17, AddressAttribute.None, 1, 3, 0, 0x00, ParameterType.Enum, Va
 				// Passes ParameterType.None and a null variable, so the page holds no value of its
 				// own and only groups the entries returned by Parameters;
 				// AddressAttribute.None is also set here, where the entries use None.
-				this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.None, null, 0x00, true, 0, "Text_Changingsetvalues", "hlpTxt$App_RTC_unified_02$Pag_ManualSetpointAdjRange");
+				this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0x00, true, 0, "Text_Changingsetvalues", "hlpTxt$App_RTC_unified_02$Pag_ManualSetpointAdjRange");
 			}
 			public static Pag_ManualSetpointAdjRange Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -477,7 +477,7 @@ this.Initialize(17, AddressAttribute.None, 1, 3, 0, 0x00, ParameterType.Enum, Va
 			{
 this.ParentParameter = parameter;
 // Initialized with ParameterType.Enum and the step-size option list below.
-this.Initialize(8, AddressAttribute.None, 1, 112, 4, 2, ParameterType.Enum, Var_StepWidth_ManAdjustment.Create(), 0x00, false, 0, "Text_Stepsizeofsetpointadjustment", "hlpTxt$App_RTC_unified_02$Par_StepWidth_ManAdjustment");
+this.Initialize(8, AddressAttribute.None, 1, 112, 4, 2, ParameterType.ENUM, Var_StepWidth_ManAdjustment.Create(), 0x00, false, 0, "Text_Stepsizeofsetpointadjustment", "hlpTxt$App_RTC_unified_02$Par_StepWidth_ManAdjustment");
 			}
 			public static Par_StepWidth_ManAdjustment Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 			{
@@ -522,7 +522,7 @@ this.Initialize(8, AddressAttribute.None, 1, 112, 4, 2, ParameterType.Enum, Var_
 			{
 this.ParentParameter = parameter;
 // ParameterType.SFloat with a label key ending in 0_9C.
-this.Initialize(19, AddressAttribute.None, 1, 15, 0, 3, ParameterType.SFloat, Var_MaxIncreaseHeating.Create(), 0x00, true, 0, "Text_Maxmanualincreaseduringheatingmode0_9C", "hlpTxt$App_RTC_unified_02$Par_MaxIncreaseHeating");
+this.Initialize(19, AddressAttribute.None, 1, 15, 0, 3, ParameterType.V_CONST, Var_MaxIncreaseHeating.Create(), 0x00, true, 0, "Text_Maxmanualincreaseduringheatingmode0_9C", "hlpTxt$App_RTC_unified_02$Par_MaxIncreaseHeating");
 			}
 			public static Par_MaxIncreaseHeating Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 			{
@@ -572,7 +572,7 @@ this.Initialize(19, AddressAttribute.None, 1, 15, 0, 3, ParameterType.SFloat, Va
 this.ParentParameter = parameter;
 // Shares the first argument 19, the SFloat type and the 0_9C label range with
 // Par_MaxIncreaseHeating, but its other numeric arguments differ (240 and 4 instead of 15 and 0).
-this.Initialize(19, AddressAttribute.None, 1, 240, 4, 3, ParameterType.SFloat, Var_MaxDecreaseHeating.Create(), 0x00, true, 0, "Text_Maxmanualreductionduringheatingmode0_9C", "hlpTxt$App_RTC_unified_02$Par_MaxDecreaseHeating");
+this.Initialize(19, AddressAttribute.None, 1, 240, 4, 3, ParameterType.V_CONST, Var_MaxDecreaseHeating.Create(), 0x00, true, 0, "Text_Maxmanualreductionduringheatingmode0_9C", "hlpTxt$App_RTC_unified_02$Par_MaxDecreaseHeating");
 			}
 			public static Par_MaxDecreaseHeating Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 			{

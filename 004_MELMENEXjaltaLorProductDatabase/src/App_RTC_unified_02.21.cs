@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The variable argument is null, so the page holds no value of its own. What it
                 // offers comes only from the child array built in Parameters.
-                Initialize(0U, AddressAttribute.None, 1, 255, 0, null, ParameterType.Cfg_HVAC, null, 0, true, 0, "Text_Alarmfunction", "hlpTxt$App_RTC_unified_02$Pag_Extd_Alarms");
+                Initialize(0U, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Alarmfunction", "hlpTxt$App_RTC_unified_02$Pag_Extd_Alarms");
             }
 
             /// <summary>
@@ -373,7 +373,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Par_SollConf_TaupunktAlarm but passes 64 and 6 where that one passes 16 and
                     // 4. When copying one definition into the other, those two pairs must stay
                     // distinct.
-                    Initialize(9, 0, 1, 64, 6, 0, ParameterType.Cfg_Comms, Var_SollConf_KondenswasserAlarm.Create(), 0, true, 0, "Text_Condensatewateralarm", "hlpTxt$App_RTC_unified_02$Par_SollConf_KondenswasserAlarm");
+                    Initialize(9, 0, 1, 64, 6, 0, ParameterType.ENUM, Var_SollConf_KondenswasserAlarm.Create(), 0, true, 0, "Text_Condensatewateralarm", "hlpTxt$App_RTC_unified_02$Par_SollConf_KondenswasserAlarm");
                 }
 
                 /// <summary>
@@ -461,7 +461,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Differs from the condensate flag only in its third and fourth arguments, its
                     // label and its help key. The first argument 9 is the same.
-                    Initialize(9, 0, 1, 16, 4, 0, ParameterType.Cfg_Comms, Var_SollConf_TaupunktAlarm.Create(), 0, true, 0, "Text_Dewpointalarm", "hlpTxt$App_RTC_unified_02$Par_SollConf_TaupunktAlarm");
+                    Initialize(9, 0, 1, 16, 4, 0, ParameterType.ENUM, Var_SollConf_TaupunktAlarm.Create(), 0, true, 0, "Text_Dewpointalarm", "hlpTxt$App_RTC_unified_02$Par_SollConf_TaupunktAlarm");
                 }
 
                 /// <summary>
@@ -679,7 +679,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Top-level page for the fan coil, attached directly to the Application like
                 // Pag_Extd_Alarms.
                 Application = application;
-                Initialize(0U, AddressAttribute.None, 1, 255, 0, null, ParameterType.Cfg_HVAC, null, 0, true, 0, "Text_Fancoilsettings", "hlpTxt$App_RTC_unified_02$Pag_Fancoil");
+                Initialize(0U, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Fancoilsettings", "hlpTxt$App_RTC_unified_02$Pag_Fancoil");
             }
 
             /// <summary>
@@ -757,7 +757,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // A second-level page, so it receives its parent parameter rather than the
                     // Application. Its null variable again means it holds no value itself.
                     ParentParameter = parameter;
-                    Initialize(0U, AddressAttribute.None, 1, 255, 0, null, ParameterType.Cfg_HVAC, null, 0, true, 0, "Text_Fanspeedlevels", "hlpTxt$App_RTC_unified_02$Pag_Fancoil_Stages");
+                    Initialize(0U, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Fanspeedlevels", "hlpTxt$App_RTC_unified_02$Pag_Fancoil_Stages");
                 }
 
                 /// <summary>
@@ -834,7 +834,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Uses ParameterType.Cfg_Comms and the same third and fourth arguments, 16
                         // and 4, as the dew point flag. It passes 73 as the first argument and 1
                         // as the sixth, where that flag passes 9 and 0.
-                        Initialize(73, 0, 1, 16, 4, 1, ParameterType.Cfg_Comms, Var_CFFanCoil2_StufenAusgabeWithoutUi.Create(), 0, true, 0, "Text_Positionoutput", "hlpTxt$App_RTC_unified_02$Par_CFFanCoil2_StufenAusgabeWithoutUi");
+                        Initialize(73, 0, 1, 16, 4, 1, ParameterType.ENUM, Var_CFFanCoil2_StufenAusgabeWithoutUi.Create(), 0, true, 0, "Text_Positionoutput", "hlpTxt$App_RTC_unified_02$Par_CFFanCoil2_StufenAusgabeWithoutUi");
                     }
 
                     /// <summary>

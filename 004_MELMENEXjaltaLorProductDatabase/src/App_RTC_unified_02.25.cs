@@ -126,7 +126,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    this.ParentParameter = parameter;
 				    // Declared as ParameterType.ComObject with an enumerated variable, unlike the
 				    // four U8 settings, which use signed variables.
-				    this.Initialize(10, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ComObject, App_RTC_unified_02.Pag_SummerWinterCompensation.Par_CF2_SommerKompensation.Var_CF2_SommerKompensation.Create(), 0, true, 0, "Text_Summercompensation", "hlpTxt$App_RTC_unified_02$Par_CF2_SommerKompensation");
+				    this.Initialize(10, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_RTC_unified_02.Pag_SummerWinterCompensation.Par_CF2_SommerKompensation.Var_CF2_SommerKompensation.Create(), 0, true, 0, "Text_Summercompensation", "hlpTxt$App_RTC_unified_02$Par_CF2_SommerKompensation");
 			    }
 			    public static App_RTC_unified_02.Pag_SummerWinterCompensation.Par_CF2_SommerKompensation Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 			    {
@@ -180,7 +180,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    // four settings only the leading number, the sixth number, the variable and
 				    // the text keys differ. The leading numbers run 80, 82, 81, 83 in array order,
 				    // so array position does not follow that number.
-				    this.Initialize(80, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.U8, App_RTC_unified_02.Pag_SummerWinterCompensation.Par_EinstiegSommerKompensation.Var_EinstiegSommerKompensation.Create(), 0, true, 0, "Text_lowerstartingtemperatureforsummercompensationC", "hlpTxt$App_RTC_unified_02$Par_EinstiegSommerKompensation");
+				    this.Initialize(80, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_RTC_unified_02.Pag_SummerWinterCompensation.Par_EinstiegSommerKompensation.Var_EinstiegSommerKompensation.Create(), 0, true, 0, "Text_lowerstartingtemperatureforsummercompensationC", "hlpTxt$App_RTC_unified_02$Par_EinstiegSommerKompensation");
 			    }
 			    public static App_RTC_unified_02.Pag_SummerWinterCompensation.Par_EinstiegSommerKompensation Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 			    {
@@ -233,7 +233,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    // The text key, including its trailing characters, is passed unchanged as a
 				    // lookup string, with a help key built from the application and parameter
 				    // names.
-				    this.Initialize(82, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.U8, App_RTC_unified_02.Pag_SummerWinterCompensation.Par_OffsetEinstiegSommerKompensation.Var_OffsetEinstiegSommerKompensation.Create(), 0, true, 0, "Text_Offsetofthesetpointtemperaturefortheentryinthesummercompensationx01C", "hlpTxt$App_RTC_unified_02$Par_OffsetEinstiegSommerKompensation");
+				    this.Initialize(82, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_RTC_unified_02.Pag_SummerWinterCompensation.Par_OffsetEinstiegSommerKompensation.Var_OffsetEinstiegSommerKompensation.Create(), 0, true, 0, "Text_Offsetofthesetpointtemperaturefortheentryinthesummercompensationx01C", "hlpTxt$App_RTC_unified_02$Par_OffsetEinstiegSommerKompensation");
 			    }
 			    public static App_RTC_unified_02.Pag_SummerWinterCompensation.Par_OffsetEinstiegSommerKompensation Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 			    {
@@ -280,7 +280,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    this.ParentParameter = parameter;
 				    // As with the other settings, ParameterType.U8 is declared here while the
 				    // attached variable is a signed one.
-				    this.Initialize(81, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 32, MELMENEX.jaltaLor.PDBEnums.ParameterType.U8, App_RTC_unified_02.Pag_SummerWinterCompensation.Par_AusstiegSommerKompensation.Var_AusstiegSommerKompensation.Create(), 0, true, 0, "Text_upperescapetemperatureforsummercompensationC", "hlpTxt$App_RTC_unified_02$Par_AusstiegSommerKompensation");
+				    this.Initialize(81, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 32, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_RTC_unified_02.Pag_SummerWinterCompensation.Par_AusstiegSommerKompensation.Var_AusstiegSommerKompensation.Create(), 0, true, 0, "Text_upperescapetemperatureforsummercompensationC", "hlpTxt$App_RTC_unified_02$Par_AusstiegSommerKompensation");
 			    }
 			    public static App_RTC_unified_02.Pag_SummerWinterCompensation.Par_AusstiegSommerKompensation Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 			    {
@@ -327,7 +327,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    this.ParentParameter = parameter;
 				    // Constructed last when the Parameters getter fills its array, and parented to
 				    // the page like its siblings.
-				    this.Initialize(83, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 60, MELMENEX.jaltaLor.PDBEnums.ParameterType.U8, App_RTC_unified_02.Pag_SummerWinterCompensation.Par_OffsetAusstiegSommerKompensation.Var_OffsetAusstiegSommerKompensation.Create(), 0, true, 0, "Text_Offsetofthesetpointfortheexitfromthesummercompensationx01C", "hlpTxt$App_RTC_unified_02$Par_OffsetAusstiegSommerKompensation");
+				    this.Initialize(83, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 60, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_RTC_unified_02.Pag_SummerWinterCompensation.Par_OffsetAusstiegSommerKompensation.Var_OffsetAusstiegSommerKompensation.Create(), 0, true, 0, "Text_Offsetofthesetpointfortheexitfromthesummercompensationx01C", "hlpTxt$App_RTC_unified_02$Par_OffsetAusstiegSommerKompensation");
 			    }
 			    public static App_RTC_unified_02.Pag_SummerWinterCompensation.Par_OffsetAusstiegSommerKompensation Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 			    {

@@ -135,7 +135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_CF1_HcModeConfig_Heating(ProductData.Parameter parameter)
                 {
                     this.ParentParameter = parameter                                                    ;
-                    Initialize(8, 0, 1, 3, 0, 0, ParameterType.BitSet8, Var_CF1_HcModeConfig_Heating.Create(), 0, false, 0, "Text_Controlfunction", "hlpTxt$App_RTC_unified_02$Par_CF1_HcModeConfig_Heating");
+                    Initialize(8, 0, 1, 3, 0, 0, ParameterType.ENUM, Var_CF1_HcModeConfig_Heating.Create(), 0, false, 0, "Text_Controlfunction", "hlpTxt$App_RTC_unified_02$Par_CF1_HcModeConfig_Heating");
                 }
                 /// <summary>
                 /// The constructor is private, so this factory is the only way to create the
@@ -195,7 +195,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_CF1_HcModeConfig_Cooling(ProductData.Parameter parameter)
                 {
                     this.ParentParameter = parameter                                                    ;
-                    Initialize(8, 0, 1, 3, 0, 1, ParameterType.BitSet8, Var_CF1_HcModeConfig_Cooling.Create(), 0, false, 0, "Text_Controlfunction", "hlpTxt$App_RTC_unified_02$Par_CF1_HcModeConfig_Heating");
+                    Initialize(8, 0, 1, 3, 0, 1, ParameterType.ENUM, Var_CF1_HcModeConfig_Cooling.Create(), 0, false, 0, "Text_Controlfunction", "hlpTxt$App_RTC_unified_02$Par_CF1_HcModeConfig_Heating");
                 }
                 public static Par_CF1_HcModeConfig_Cooling Create(ProductData.Parameter parameter)
                 {   return (new Par_CF1_HcModeConfig_Cooling(parameter));  }
@@ -248,7 +248,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_CF1_HcModeConfig_HeatingAndCooling(ProductData.Parameter parameter)
                 {
                     this.ParentParameter = parameter                                                    ;
-                    Initialize(8, 0, 1, 3, 0, 2, ParameterType.BitSet8, Var_CF1_HcModeConfig_HeatingAndCooling.Create(), 0, false, 0, "Text_Controlfunction", "hlpTxt$App_RTC_unified_02$Par_CF1_HcModeConfig_HeatingAndCooling");
+                    Initialize(8, 0, 1, 3, 0, 2, ParameterType.ENUM, Var_CF1_HcModeConfig_HeatingAndCooling.Create(), 0, false, 0, "Text_Controlfunction", "hlpTxt$App_RTC_unified_02$Par_CF1_HcModeConfig_HeatingAndCooling");
                 }
                 public static Par_CF1_HcModeConfig_HeatingAndCooling Create(ProductData.Parameter parameter)
                 {   return (new Par_CF1_HcModeConfig_HeatingAndCooling(parameter));  }
@@ -303,7 +303,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares its first argument (15) with Par_AVO_CoolingAddOn. It differs from
                     // that parameter in the fourth and fifth arguments (16 and 4 here, 64 and 6
                     // there).
-                    Initialize(15, 0, 1, 16, 4, 1, ParameterType.BitSet8, Var_AVO_HeatingAddOn.Create(), 0, false, 0, "Text_Additionalheatingstage", "hlpTxt$App_RTC_unified_02$Par_AVO_HeatingAddOn");
+                    Initialize(15, 0, 1, 16, 4, 1, ParameterType.ENUM, Var_AVO_HeatingAddOn.Create(), 0, false, 0, "Text_Additionalheatingstage", "hlpTxt$App_RTC_unified_02$Par_AVO_HeatingAddOn");
                 }
                 public static Par_AVO_HeatingAddOn Create(ProductData.Parameter parameter)
                 {   return (new Par_AVO_HeatingAddOn(parameter));  }
@@ -357,7 +357,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_AVO_CoolingAddOn(ProductData.Parameter parameter)
                 {
                     this.ParentParameter = parameter                                                    ;
-                    Initialize(15, 0, 1, 64, 6, 1, ParameterType.BitSet8, Var_AVO_CoolingAddOn.Create(), 0, false, 0, "Text_Additionalcoolingstage", "hlpTxt$App_RTC_unified_02$Par_AVO_CoolingAddOn");
+                    Initialize(15, 0, 1, 64, 6, 1, ParameterType.ENUM, Var_AVO_CoolingAddOn.Create(), 0, false, 0, "Text_Additionalcoolingstage", "hlpTxt$App_RTC_unified_02$Par_AVO_CoolingAddOn");
                 }
                 public static Par_AVO_CoolingAddOn Create(ProductData.Parameter parameter)
                 {   return (new Par_AVO_CoolingAddOn(parameter));  }
@@ -409,7 +409,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_CF2_BetriebsmodusNachReset(ProductData.Parameter parameter)
                 {
                     this.ParentParameter = parameter                                                    ;
-                    Initialize(11, 0, 1, 7, 0, 0, ParameterType.BitSet8, Var_CF2_BetriebsmodusNachReset.Create(), 0, true, 0, "Text_Operatingmodeafterreset", "hlpTxt$App_RTC_unified_02$Par_CF2_BetriebsmodusNachReset");
+                    Initialize(11, 0, 1, 7, 0, 0, ParameterType.ENUM, Var_CF2_BetriebsmodusNachReset.Create(), 0, true, 0, "Text_Operatingmodeafterreset", "hlpTxt$App_RTC_unified_02$Par_CF2_BetriebsmodusNachReset");
                 }
                 public static Par_CF2_BetriebsmodusNachReset Create(ProductData.Parameter parameter)
                 {   return (new Par_CF2_BetriebsmodusNachReset(parameter));  }
@@ -462,7 +462,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Declared as UnsignedInteger16 rather than BitSet8. It has no Exists or
                     // Visible override, so no other setting on this page controls whether it is
                     // present.
-                    Initialize(46, 0, 2, 65535, 0, 30, ParameterType.UnsignedInteger16, Var_HeartBeatTime.Create(), 0, true, 0, "Text_Sendcyclicinoperationmin", "hlpTxt$App_RTC_unified_02$Par_HeartBeatTime");
+                    Initialize(46, 0, 2, 65535, 0, 30, ParameterType.V_CONST, Var_HeartBeatTime.Create(), 0, true, 0, "Text_Sendcyclicinoperationmin", "hlpTxt$App_RTC_unified_02$Par_HeartBeatTime");
                 }
                 public static Par_HeartBeatTime Create(ProductData.Parameter parameter)
                 {   return (new Par_HeartBeatTime(parameter));  }
@@ -492,7 +492,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses AddressAttribute.None with first argument 0, like the HMI page
                     // itself. Its value at position 20 is what Par_ValueReadDelayAfterInit's
                     // Visible getter tests.
-                    Initialize(0, AddressAttribute.None, 1, 1, 0, 0, ParameterType.BitSet8, Var_ExtendedDatapointsAndFunctions.Create(), 0, true, 0, "Text_Additionalfunctionsobjects", "hlpTxt$App_RTC_unified_02$Par_ExtendedDatapointsAndFunctions");
+                    Initialize(0, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_ExtendedDatapointsAndFunctions.Create(), 0, true, 0, "Text_Additionalfunctionsobjects", "hlpTxt$App_RTC_unified_02$Par_ExtendedDatapointsAndFunctions");
                 }
                 public static Par_ExtendedDatapointsAndFunctions Create(ProductData.Parameter parameter)
                 {   return (new Par_ExtendedDatapointsAndFunctions(parameter));  }
@@ -524,7 +524,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter                                                    ;
                     // The only parameter here that overrides Visible instead of Exists.
-                    Initialize(57, 0, 1, 255, 0, 5, ParameterType.UnsignedInteger16, Var_ValueReadDelayAfterInit.Create(), 0, true, 0, "Text_Delaytimeforreadtelegramsafterresets", "hlpTxt$App_RTC_unified_02$Par_ValueReadDelayAfterInit");
+                    Initialize(57, 0, 1, 255, 0, 5, ParameterType.V_CONST, Var_ValueReadDelayAfterInit.Create(), 0, true, 0, "Text_Delaytimeforreadtelegramsafterresets", "hlpTxt$App_RTC_unified_02$Par_ValueReadDelayAfterInit");
 
                 }
                 public static Par_ValueReadDelayAfterInit Create(ProductData.Parameter parameter)

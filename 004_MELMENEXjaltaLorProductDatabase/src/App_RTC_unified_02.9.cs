@@ -44,7 +44,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // setting and the page in this document do these two steps in this order.
                     this.ParentParameter = parameter;
                     this.Initialize(39, AddressAttribute.None, 1, 255
-                        , 0x0, 200, ParameterType.UnsignedInteger, Var_I_Controller_Surface_Heater.Create()
+                        , 0x0, 200, ParameterType.V_CONST, Var_I_Controller_Surface_Heater.Create()
                         , 0x0, false, 0, "Text_I_componentheatingmin"
                         , "hlpTxt$App_RTC_unified_02$Par_I_Controller_Surface_Heater");
                 }
@@ -136,7 +136,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     this.Initialize(38, AddressAttribute.None, 1, 255
-                        , 0x0, 40, ParameterType.UnsignedInteger, Var_P_Controller_Fancoil_Heater.Create()
+                        , 0x0, 40, ParameterType.V_CONST, Var_P_Controller_Fancoil_Heater.Create()
                         , 0x0, false, 0, "Text_P_componentheatingx01C"
                         , "hlpTxt$App_RTC_unified_02$Par_P_Controller_Fancoil_Heater");
                 }
@@ -217,7 +217,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     this.Initialize(39, AddressAttribute.None, 1, 255
-                        , 0x0, 90, ParameterType.UnsignedInteger, Var_I_Controller_Fancoil_Heater.Create()
+                        , 0x0, 90, ParameterType.V_CONST, Var_I_Controller_Fancoil_Heater.Create()
                         , 0x0, false, 0, "Text_I_componentheatingmin"
                         , "hlpTxt$App_RTC_unified_02$Par_I_Controller_Fancoil_Heater");
                 }
@@ -287,7 +287,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes true in the tenth position, where the surface and fan-coil settings
                     // pass false. The sixth argument is 15.
                     this.Initialize(38, AddressAttribute.None, 1, 255
-                        , 0x0, 15, ParameterType.UnsignedInteger, Var_ReglerHeizenPAnteil.Create()
+                        , 0x0, 15, ParameterType.V_CONST, Var_ReglerHeizenPAnteil.Create()
                         , 0x0, true, 0, "Text_p_componentx01C"
                         , "hlpTxt$App_RTC_unified_02$Par_ReglerHeizenPAnteil");
                 }
@@ -371,7 +371,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses 39, the text key Text_I_componentmin and 100 as the sixth argument.
                     // Like the general P setting, it passes true in the tenth position.
                     this.Initialize(39, AddressAttribute.None, 1, 255
-                        , 0x0, 100, ParameterType.UnsignedInteger, Var_ReglerHeizenIAnteil.Create()
+                        , 0x0, 100, ParameterType.V_CONST, Var_ReglerHeizenIAnteil.Create()
                         , 0x0, true, 0, "Text_I_componentmin"
                         , "hlpTxt$App_RTC_unified_02$Par_ReglerHeizenIAnteil");
                 }
@@ -452,7 +452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // first two positions and ParameterType.Enumeration. Its sixth argument, 0,
                     // equals the value of the no option below.
                     this.Initialize(0, AddressAttribute.None, 1, 255
-                        , 0x0, 0, ParameterType.Enumeration, Var_Dummy_Extd_Settings_Main_Heating.Create()
+                        , 0x0, 0, ParameterType.ENUM, Var_Dummy_Extd_Settings_Main_Heating.Create()
                         , 0x0, true, 0, "Text_Extendedsettings"
                         , "hlpTxt$App_RTC_unified_02$Par_Dummy_Extd_Settings_Main_Heating");
                 }
@@ -533,7 +533,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // the settings pass a number and a variable. The page gets no variable here,
                     // and its content comes from Parameters.
                     this.Initialize(0, AddressAttribute.None, 1, 255
-                        , 0x0, null, ParameterType.Page, null
+                        , 0x0, null, ParameterType.V_PAGE, null
                         , 0x0, true, 0, "Text_Basicstageheating"
                         , "hlpTxt$App_RTC_unified_02$Pag_Extd_Main_Heater");
         		}
@@ -648,7 +648,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // controller settings pass 255 and 0x0. The sixth argument is 0, and the
                         // type is ParameterType.Enumeration.
                         this.Initialize(86, AddressAttribute.None, 1, 0x40
-                            , 6, 0, ParameterType.Enumeration, Var_CF5_StatusObjektHeizen.Create()
+                            , 6, 0, ParameterType.ENUM, Var_CF5_StatusObjektHeizen.Create()
                             , 0x0, true, 0, "Text_Statusobjectheating"
                             , "hlpTxt$App_RTC_unified_02$Par_CF5_StatusObjektHeizen");
             		}

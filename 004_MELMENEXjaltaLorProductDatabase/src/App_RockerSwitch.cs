@@ -1046,7 +1046,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 3 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_NumberDatapoint.Var_NumberDatapoint.Create()//Variable
 					, 0//Alignment
 					, false//PrecedingBinaryDataStructureElement
@@ -1105,7 +1105,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 241 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_SizeOfConfigBlock.Var_SizeOfConfigBlock.Create()//Variable
 					, 0//Alignment
 					, false//PrecedingBinaryDataStructureElement
@@ -1163,7 +1163,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 49713 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_ApplicationId.Var_ApplicationId.Create()//Variable
 					, 0//Alignment
 					, false//PrecedingBinaryDataStructureElement
@@ -1222,7 +1222,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 64 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_ApplicationVersion.Var_ApplicationVersion.Create()//Variable
 					, 0//Alignment
 					, false//PrecedingBinaryDataStructureElement
@@ -1277,7 +1277,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 6 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_DeviceConfigSize.Var_DeviceConfigSize.Create()//Variable
 					, 0//Alignment
 					, false//PrecedingBinaryDataStructureElement
@@ -1332,7 +1332,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_ControlId.Var_ControlId.Create()//Variable
 					, 0//Alignment
 					, false//PrecedingBinaryDataStructureElement
@@ -1390,7 +1390,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 1000 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_ParentId.Var_ParentId.Create()//Variable
 					, 0//Alignment
 					, false//PrecedingBinaryDataStructureElement
@@ -1449,7 +1449,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_Position.Var_Position.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -1511,7 +1511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 6 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_ControlType.Ext_PT_ControlType.Create()//Variable
 					, 0//Alignment
 					, false//PrecedingBinaryDataStructureElement
@@ -1580,7 +1580,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)0 //decimalValueMax
 					, 0//shiftRight
 					, "Text_000101010202020003" //decimalValueDefault 
-					, ParameterType.BinaryValue//ParameterType
+					, ParameterType.STRING//ParameterType
 					, null//Variable
 					, 0//Alignment
 					, false//PrecedingBinaryDataStructureElement
@@ -1634,7 +1634,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, "Text_RockerSwitch_0" //decimalValueDefault 
-					, ParameterType.FixString//ParameterType
+					, ParameterType.STRING//ParameterType
 					, null//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -1673,7 +1673,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_ColorScheme.Var_Fce.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -1742,7 +1742,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)3 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_ControlSize.Var_Cs.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -1805,7 +1805,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)32 //decimalValueMax
 					, 5//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_TI.Var_TI.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -1868,7 +1868,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.IconEnum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_ILV.Var_ILV.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2020,7 +2020,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 2 //decimalValueDefault 
-					, ParameterType.IconEnum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_IRV.Var_IRV.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2171,7 +2171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, "Text_Text_0" //decimalValueDefault 
-					, ParameterType.FixString//ParameterType
+					, ParameterType.STRING//ParameterType
 					, null//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2238,7 +2238,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, "Text_Text_0" //decimalValueDefault 
-					, ParameterType.FixString//ParameterType
+					, ParameterType.STRING//ParameterType
 					, null//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2302,7 +2302,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)64 //decimalValueMax
 					, 6//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_Sccso.Var_Sccso.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2365,7 +2365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)0 //decimalValueMax
 					, 0//shiftRight
 					, "Text_" //decimalValueDefault 
-					, ParameterType.BinaryValue//ParameterType
+					, ParameterType.STRING//ParameterType
 					, null//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2402,7 +2402,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_Ot.Var_Ot.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2480,7 +2480,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)1 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_sv.Var_sv.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2564,7 +2564,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)3 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_sv1.Var_sv1.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2649,7 +2649,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 100 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv2.Var_sv2.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2730,7 +2730,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 255 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv3.Var_sv3.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2809,7 +2809,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.SignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv4.Var_sv4.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2889,7 +2889,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)63 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv5.Var_sv5.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2971,7 +2971,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_sv6.Var_sv6.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3058,7 +3058,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 21 //decimalValueDefault 
-					, ParameterType.Float//ParameterType
+					, ParameterType.V_FLOAT//ParameterType
 					, Par_sv7.Var_sv7.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3137,7 +3137,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.SignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv8.Var_sv8.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3216,7 +3216,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv9.Var_sv9.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3295,7 +3295,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 30 //decimalValueDefault 
-					, ParameterType.Float//ParameterType
+					, ParameterType.V_FLOAT//ParameterType
 					, Par_sv10.Var_sv10.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3377,7 +3377,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.SignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv11.Var_sv11.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3457,7 +3457,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv12.Var_sv12.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3536,7 +3536,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, "Text_Text_0" //decimalValueDefault 
-					, ParameterType.FixString//ParameterType
+					, ParameterType.STRING//ParameterType
 					, null//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3601,7 +3601,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)1 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_sv14.Var_sv14.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3684,7 +3684,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)3 //decimalValueMax
 					, 0//shiftRight
 					, 2 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_sv15.Var_sv15.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3767,7 +3767,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv16.Var_sv16.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3846,7 +3846,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv17.Var_sv17.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3924,7 +3924,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.SignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv18.Var_sv18.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4003,7 +4003,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)63 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv19.Var_sv19.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4085,7 +4085,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 3 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_sv20.Var_sv20.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4170,7 +4170,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 18 //decimalValueDefault 
-					, ParameterType.Float//ParameterType
+					, ParameterType.V_FLOAT//ParameterType
 					, Par_sv21.Var_sv21.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4248,7 +4248,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.SignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv22.Var_sv22.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4326,7 +4326,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv23.Var_sv23.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4404,7 +4404,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 25 //decimalValueDefault 
-					, ParameterType.Float//ParameterType
+					, ParameterType.V_FLOAT//ParameterType
 					, Par_sv24.Var_sv24.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4482,7 +4482,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.SignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv25.Var_sv25.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4560,7 +4560,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv26.Var_sv26.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4639,7 +4639,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, "Text_Text_0" //decimalValueDefault 
-					, ParameterType.FixString//ParameterType
+					, ParameterType.STRING//ParameterType
 					, null//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4704,7 +4704,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)16 //decimalValueMax
 					, 4//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_EcoDb.Var_EcoDb.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement

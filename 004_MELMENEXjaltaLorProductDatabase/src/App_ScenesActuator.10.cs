@@ -74,7 +74,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Uses 170u with 240L and 4. 240L is 15L shifted left by 4, so as bit masks 240L
                 // and the 15L used by the even-numbered siblings do not overlap, and 4 is the
                 // shift that moves the lower one onto the upper one.
-                Initialize(170u, AddressAttribute.None, 1u, 240L, 4, 0, ParameterType.ParameterRefRef, Var_To5.Create(), 0, true, 0, "Text_Typeofobject6", null);
+                Initialize(170u, AddressAttribute.None, 1u, 240L, 4, 0, ParameterType.ENUM, Var_To5.Create(), 0, true, 0, "Text_Typeofobject6", null);
             }
 
             /// <summary>
@@ -152,7 +152,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Shares the first argument 171u with Par_To7, but uses 15L and 0 where Par_To7
                 // uses 240L and 4. Changing the mask of one without the other would make the two
                 // overlap.
-                Initialize(171u, AddressAttribute.None, 1u, 15L, 0, 0, ParameterType.ParameterRefRef, Var_To6.Create(), 0, true, 0, "Text_Typeofobject7", null);
+                Initialize(171u, AddressAttribute.None, 1u, 15L, 0, 0, ParameterType.ENUM, Var_To6.Create(), 0, true, 0, "Text_Typeofobject7", null);
             }
 
             public static Par_To6 Create(Application application)
@@ -205,7 +205,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Upper-half partner of Par_To6 at 171u.
-                Initialize(171u, AddressAttribute.None, 1u, 240L, 4, 0, ParameterType.ParameterRefRef, Var_To7.Create(), 0, true, 0, "Text_Typeofobject8", null);
+                Initialize(171u, AddressAttribute.None, 1u, 240L, 4, 0, ParameterType.ENUM, Var_To7.Create(), 0, true, 0, "Text_Typeofobject8", null);
             }
 
             public static Par_To7 Create(Application application)
@@ -258,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Starts the 172u pair. The first argument rises by one for every two parameters,
                 // from 170u at Par_To5 to 175u at Par_To14, alternating between the 15L, 0 form
                 // and the 240L, 4 form.
-                Initialize(172u, AddressAttribute.None, 1u, 15L, 0, 0, ParameterType.ParameterRefRef, Var_To8.Create(), 0, true, 0, "Text_Typeofobject9", null);
+                Initialize(172u, AddressAttribute.None, 1u, 15L, 0, 0, ParameterType.ENUM, Var_To8.Create(), 0, true, 0, "Text_Typeofobject9", null);
             }
 
             public static Par_To8 Create(Application application)
@@ -307,7 +307,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Upper-half partner of Par_To8 at 172u.
-                Initialize(172u, AddressAttribute.None, 1u, 240L, 4, 0, ParameterType.ParameterRefRef, Var_To9.Create(), 0, true, 0, "Text_Typeofobject10", null);
+                Initialize(172u, AddressAttribute.None, 1u, 240L, 4, 0, ParameterType.ENUM, Var_To9.Create(), 0, true, 0, "Text_Typeofobject10", null);
             }
 
             public static Par_To9 Create(Application application)
@@ -357,7 +357,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Lower-half entry at 173u, paired with Par_To11.
-                Initialize(173u, AddressAttribute.None, 1u, 15L, 0, 0, ParameterType.ParameterRefRef, Var_To10.Create(), 0, true, 0, "Text_Typeofobject11", null);
+                Initialize(173u, AddressAttribute.None, 1u, 15L, 0, 0, ParameterType.ENUM, Var_To10.Create(), 0, true, 0, "Text_Typeofobject11", null);
             }
 
             public static Par_To10 Create(Application application)
@@ -409,7 +409,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Upper-half partner of Par_To10 at 173u.
-                Initialize(173u, AddressAttribute.None, 1u, 240L, 4, 0, ParameterType.ParameterRefRef, Var_To11.Create(), 0, true, 0, "Text_Typeofobject12", null);
+                Initialize(173u, AddressAttribute.None, 1u, 240L, 4, 0, ParameterType.ENUM, Var_To11.Create(), 0, true, 0, "Text_Typeofobject12", null);
             }
 
             public static Par_To11 Create(Application application)
@@ -458,7 +458,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Lower-half entry at 174u, paired with Par_To13.
-                Initialize(174u, AddressAttribute.None, 1u, 15L, 0, 0, ParameterType.ParameterRefRef, Var_To12.Create(), 0, true, 0, "Text_Typeofobject13", null);
+                Initialize(174u, AddressAttribute.None, 1u, 15L, 0, 0, ParameterType.ENUM, Var_To12.Create(), 0, true, 0, "Text_Typeofobject13", null);
             }
 
             public static Par_To12 Create(Application application)
@@ -507,7 +507,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Upper-half partner of Par_To12 at 174u.
-                Initialize(174u, AddressAttribute.None, 1u, 240L, 4, 0, ParameterType.ParameterRefRef, Var_To13.Create(), 0, true, 0, "Text_Typeofobject14", null);
+                Initialize(174u, AddressAttribute.None, 1u, 240L, 4, 0, ParameterType.ENUM, Var_To13.Create(), 0, true, 0, "Text_Typeofobject14", null);
             }
 
             public static Par_To13 Create(Application application)
@@ -559,7 +559,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Last object-type parameter here, in the 15L, 0 position of 175u.
-                Initialize(175u, AddressAttribute.None, 1u, 15L, 0, 0, ParameterType.ParameterRefRef, Var_To14.Create(), 0, true, 0, "Text_Typeofobject15", null);
+                Initialize(175u, AddressAttribute.None, 1u, 15L, 0, 0, ParameterType.ENUM, Var_To14.Create(), 0, true, 0, "Text_Typeofobject15", null);
             }
 
             public static Par_To14 Create(Application application)
@@ -622,7 +622,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // where the object-type parameters pass a Var_ToN enumeration, so it has no option
                 // list of its own. It uses 255L, all eight bits, where the object types use the
                 // four-bit 15L or 240L.
-                Initialize(0u, AddressAttribute.None, 1u, 255L, 0, null, ParameterType.ScenePanel, null, 0, true, 0, "Text_Scene1_0", null);
+                Initialize(0u, AddressAttribute.None, 1u, 255L, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Scene1_0", null);
             }
 
             /// <summary>

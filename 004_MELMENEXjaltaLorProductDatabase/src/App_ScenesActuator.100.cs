@@ -53,7 +53,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The first argument is 403 and the text key is Text_Valueforobject6B, where the
           // siblings below use 401 and Text_Valueforobject6. Size 1 with mask 0xFF matches the
           // 0..255 range of Var_Vo727, and the sixth argument, 255, is the top of that range.
-          Initialize(403, 0x0000000, 1, 0xFF, 0x00, 255, PDBEnums.ParameterType.InPars, Var_Vo727.Create(), 0, true, 0, "Text_Valueforobject6B", null);
+          Initialize(403, 0x0000000, 1, 0xFF, 0x00, 255, PDBEnums.ParameterType.V_CONST, Var_Vo727.Create(), 0, true, 0, "Text_Valueforobject6B", null);
         }
         
         /// <summary>
@@ -99,7 +99,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Par_Vo730 all pass 401 and Text_Valueforobject6, but their Exists checks require
           // Parameters[21] to be 6, 7 and 8 respectively, so no two of them are ever active
           // together.
-          Initialize(401, 0x0000000, 1, 0x3F, 0x00, 0, PDBEnums.ParameterType.InPars, Var_Vo728.Create(), 0, true, 0, "Text_Valueforobject6", null);
+          Initialize(401, 0x0000000, 1, 0x3F, 0x00, 0, PDBEnums.ParameterType.V_CONST, Var_Vo728.Create(), 0, true, 0, "Text_Valueforobject6", null);
         }
         
         public static Par_Vo728 Create(Parameter parameter) { return new Par_Vo728(parameter); }
@@ -137,7 +137,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // A Combobox with mask 0x07, which holds 0..7 and so covers the five option values 0..4
           // of Var_Vo729. The sixth argument, 1, equals the value given to Text_Comfort.
-          Initialize(401, 0x0000000, 1, 0x07, 0x00, 1, PDBEnums.ParameterType.Combobox, Var_Vo729.Create(), 0, true, 0, "Text_Valueforobject6", null);
+          Initialize(401, 0x0000000, 1, 0x07, 0x00, 1, PDBEnums.ParameterType.ENUM, Var_Vo729.Create(), 0, true, 0, "Text_Valueforobject6", null);
         }
         
         public static Par_Vo729 Create(Parameter parameter) { return new Par_Vo729(parameter); }
@@ -185,7 +185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Size 2 with mask 0xFFFF and the InParsFloat type, unlike the one-byte siblings. The
           // sixth argument, 21, lies inside the 16 to 31 range of Var_Vo730.
-          Initialize(401, 0x0000000, 2, 0xFFFF, 0x00, 21, PDBEnums.ParameterType.InParsFloat, Var_Vo730.Create(), 0, true, 0, "Text_Valueforobject6", null);
+          Initialize(401, 0x0000000, 2, 0xFFFF, 0x00, 21, PDBEnums.ParameterType.V_FLOAT, Var_Vo730.Create(), 0, true, 0, "Text_Valueforobject6", null);
         }
   
         public static Par_Vo730 Create(Parameter parameter) { return new Par_Vo730(parameter); }
@@ -216,7 +216,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Mask 0x01 holds the two option values 0 and 1 of Var_Vo731. Par_Vo731 through
           // Par_Vo734 all pass 404 and Text_Valueforobject7.
-          Initialize(404, 0x0000000, 1, 0x01, 0x00, 0, PDBEnums.ParameterType.Combobox, Var_Vo731.Create(), 0, true, 0, "Text_Valueforobject7", null);
+          Initialize(404, 0x0000000, 1, 0x01, 0x00, 0, PDBEnums.ParameterType.ENUM, Var_Vo731.Create(), 0, true, 0, "Text_Valueforobject7", null);
         }
   
         public static Par_Vo731 Create(Parameter parameter) { return new Par_Vo731(parameter); }
@@ -256,7 +256,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Same arguments as Par_Vo731, including mask 0x01 and 0 as the sixth argument; only the
           // option set and the Parameters[22] value tested in Exists differ.
-          Initialize(404, 0x0000000, 1, 0x01, 0x00, 0, PDBEnums.ParameterType.Combobox, Var_Vo732.Create(), 0, true, 0, "Text_Valueforobject7", null);
+          Initialize(404, 0x0000000, 1, 0x01, 0x00, 0, PDBEnums.ParameterType.ENUM, Var_Vo732.Create(), 0, true, 0, "Text_Valueforobject7", null);
         }
   
         public static Par_Vo732 Create(Parameter parameter) { return new Par_Vo732(parameter); }
@@ -290,7 +290,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // The mask widens to 0x03 to hold the three values 0 to 2. The sixth argument, 2, equals
           // the value of Text_Disableforcedoperation.
-          Initialize(404, 0x0000000, 1, 0x03, 0x00, 2, PDBEnums.ParameterType.Combobox, Var_Vo733.Create(), 0, true, 0, "Text_Valueforobject7", null);
+          Initialize(404, 0x0000000, 1, 0x03, 0x00, 2, PDBEnums.ParameterType.ENUM, Var_Vo733.Create(), 0, true, 0, "Text_Valueforobject7", null);
         }
         
         public static Par_Vo733 Create(Parameter parameter) { return new Par_Vo733(parameter); }
@@ -325,7 +325,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // An InPars entry over a full byte (mask 0xFF) that shares 404 and Text_Valueforobject7
           // with the three combobox definitions above.
-          Initialize(404, 0x0000000, 1, 0xFF, 0x00, 0, PDBEnums.ParameterType.InPars, Var_Vo734.Create(), 0, true, 0, "Text_Valueforobject7", null);
+          Initialize(404, 0x0000000, 1, 0xFF, 0x00, 0, PDBEnums.ParameterType.V_CONST, Var_Vo734.Create(), 0, true, 0, "Text_Valueforobject7", null);
         }
         
         /// <summary>

@@ -103,7 +103,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Par_Vo741. Their Exists getters each require a different Parameters[22]
 					// value, so at most one of them is visible at once. The fourth argument, 255,
 					// equals the top of this variable's range.
-					Initialize(404, 0, 1, 255, 0, 0, ParameterType.PARAMETER_TYPE_UNSIGNED, Var_Vo735.Create(), 0, true, 0, "Text_Valueforobject7", null);
+					Initialize(404, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo735.Create(), 0, true, 0, "Text_Valueforobject7", null);
 				}
 				#endregion
 				/// <summary>
@@ -172,7 +172,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Together with Par_Vo737 and Par_Vo738, the first argument steps through 404,
 					// 405 and 406, so each of the three has a distinct first argument. The sixth
 					// arguments differ as well: 0 here, 118 and 255 in the other two.
-					Initialize(404, 0, 1, 255, 0, 0, ParameterType.PARAMETER_TYPE_UNSIGNED, Var_Vo736.Create(), 0, true, 0, "Text_Valueforobject7R", null);
+					Initialize(404, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo736.Create(), 0, true, 0, "Text_Valueforobject7R", null);
 				}
 				#endregion
 				public static Par_Vo736 Create(Parameter parameter)
@@ -231,7 +231,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The first argument is 405 and the sixth is 118, where Par_Vo736 passes 404
 					// and 0. The variable range is still 0 to 255.
-					Initialize(405, 0, 1, 255, 0, 118, ParameterType.PARAMETER_TYPE_UNSIGNED, Var_Vo737.Create(), 0, true, 0, "Text_Valueforobject7G", null);
+					Initialize(405, 0, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo737.Create(), 0, true, 0, "Text_Valueforobject7G", null);
 				}
 				#endregion
 				public static Par_Vo737 Create(Parameter parameter)
@@ -290,7 +290,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The first argument is 406 and the sixth is 255. The sixth argument equals
 					// the top of Var_Vo738's range.
-					Initialize(406, 0, 1, 255, 0, 255, ParameterType.PARAMETER_TYPE_UNSIGNED, Var_Vo738.Create(), 0, true, 0, "Text_Valueforobject7B", null);
+					Initialize(406, 0, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo738.Create(), 0, true, 0, "Text_Valueforobject7B", null);
 				}
 				#endregion
 				public static Par_Vo738 Create(Parameter parameter)
@@ -348,7 +348,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The fourth argument, 63, equals the top of Var_Vo739's range, where the
 					// 0..255 settings pass 255.
-					Initialize(404, 0, 1, 63, 0, 0, ParameterType.PARAMETER_TYPE_UNSIGNED, Var_Vo739.Create(), 0, true, 0, "Text_Valueforobject7", null);
+					Initialize(404, 0, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo739.Create(), 0, true, 0, "Text_Valueforobject7", null);
 				}
 				#endregion
 				public static Par_Vo739 Create(Parameter parameter)
@@ -411,7 +411,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// ParameterType is ENUM here. The sixth argument, 1, equals the value assigned
 					// to the Text_Comfort option below.
-					Initialize(404, 0, 1, 7, 0, 1, ParameterType.PARAMETER_TYPE_ENUM, Var_Vo740.Create(), 0, true, 0, "Text_Valueforobject7", null);
+					Initialize(404, 0, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo740.Create(), 0, true, 0, "Text_Valueforobject7", null);
 				}
 				#endregion
 				public static Par_Vo740 Create(Parameter parameter)
@@ -480,7 +480,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The type is FLOAT and the third argument is 2, where every other setting
 					// here passes 1. The fourth argument is 65535, and the sixth, 21, lies inside
 					// Var_Vo741's range of 16 to 31.
-					Initialize(404, 0, 2, 65535, 0, 21, ParameterType.PARAMETER_TYPE_FLOAT, Var_Vo741.Create(), 0, true, 0, "Text_Valueforobject7", null);
+					Initialize(404, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo741.Create(), 0, true, 0, "Text_Valueforobject7", null);
 				}
 				#endregion
 				public static Par_Vo741 Create(Parameter parameter)

@@ -118,7 +118,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			        ParentParameter = parameter;
 			        // Var_Vo750.Create always returns a new instance, so no two parameters share a
 			        // variable object.
-			        base.Initialize(407, AddressAttribute.None, 1, 63, 0x0, 0, ParameterType.Unsigned, Var_Vo750.Create(), 0, true, 0, "Text_Valueforobject8", null);
+			        base.Initialize(407, AddressAttribute.None, 1, 63, 0x0, 0, ParameterType.V_CONST, Var_Vo750.Create(), 0, true, 0, "Text_Valueforobject8", null);
 			    }
 			    
 			    /// <summary>
@@ -193,7 +193,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			        ParentParameter = parameter;
 			        // Passes ParameterType.Enumeration with a new Var_Vo751. The 407 argument and
 			        // the label match the other objects selected by parameter 23.
-			        base.Initialize(407, AddressAttribute.None, 1, 7, 0x0, 1, ParameterType.Enumeration, Var_Vo751.Create(), 0, true, 0, "Text_Valueforobject8", null);
+			        base.Initialize(407, AddressAttribute.None, 1, 7, 0x0, 1, ParameterType.ENUM, Var_Vo751.Create(), 0, true, 0, "Text_Valueforobject8", null);
 			    }
 			    
 			    public static Par_Vo751 Create(Parameter parameter)
@@ -254,7 +254,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			        ParentParameter = parameter;
 			        // Unlike its 407 siblings, this call passes 2 and 65535, uses
 			        // ParameterType.Float and supplies a Var_Vo752.
-			        base.Initialize(407, AddressAttribute.None, 2, 65535, 0x0, 21, ParameterType.Float, Var_Vo752.Create(), 0, true, 0, "Text_Valueforobject8", null);
+			        base.Initialize(407, AddressAttribute.None, 2, 65535, 0x0, 21, ParameterType.V_FLOAT, Var_Vo752.Create(), 0, true, 0, "Text_Valueforobject8", null);
 			    }
 			    
 			    public static Par_Vo752 Create(Parameter parameter)
@@ -311,7 +311,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			        ParentParameter = parameter;
 			        // Uses the 410 record and the Text_Valueforobject9 label, shared with
 			        // Par_Vo754, Par_Vo755 and Par_Vo756.
-			        base.Initialize(410, AddressAttribute.None, 1, 1, 0x0, 0, ParameterType.Enumeration, Var_Vo753.Create(), 0, true, 0, "Text_Valueforobject9", null);
+			        base.Initialize(410, AddressAttribute.None, 1, 1, 0x0, 0, ParameterType.ENUM, Var_Vo753.Create(), 0, true, 0, "Text_Valueforobject9", null);
 			    }
 			    
 			    public static Par_Vo753 Create(Parameter parameter)
@@ -375,7 +375,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    {
 			        ParentParameter = parameter;
 			        // Apart from the variable it passes, this call is identical to Par_Vo753's.
-			        base.Initialize(410, AddressAttribute.None, 1, 1, 0x0, 0, ParameterType.Enumeration, Var_Vo754.Create(), 0, true, 0, "Text_Valueforobject9", null);
+			        base.Initialize(410, AddressAttribute.None, 1, 1, 0x0, 0, ParameterType.ENUM, Var_Vo754.Create(), 0, true, 0, "Text_Valueforobject9", null);
 			    }
 			    
 			    public static Par_Vo754 Create(Parameter parameter)
@@ -437,7 +437,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			        ParentParameter = parameter;
 			        // Differs from Par_Vo753 and Par_Vo754 in the 3 and 2 arguments and in the
 			        // three-option variable it passes.
-			        base.Initialize(410, AddressAttribute.None, 1, 3, 0x0, 2, ParameterType.Enumeration, Var_Vo755.Create(), 0, true, 0, "Text_Valueforobject9", null);
+			        base.Initialize(410, AddressAttribute.None, 1, 3, 0x0, 2, ParameterType.ENUM, Var_Vo755.Create(), 0, true, 0, "Text_Valueforobject9", null);
 			    }
 			    
 			    public static Par_Vo755 Create(Parameter parameter)
@@ -498,7 +498,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    private Par_Vo756(Parameter parameter)
 			    {
 			        ParentParameter = parameter;
-			        base.Initialize(410, AddressAttribute.None, 1, 255, 0x0, 0, ParameterType.Unsigned, Var_Vo756.Create(), 0, true, 0, "Text_Valueforobject9", null);
+			        base.Initialize(410, AddressAttribute.None, 1, 255, 0x0, 0, ParameterType.V_CONST, Var_Vo756.Create(), 0, true, 0, "Text_Valueforobject9", null);
 			    }
 			    
 			    /// <summary>

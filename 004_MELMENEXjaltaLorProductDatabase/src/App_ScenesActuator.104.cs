@@ -53,7 +53,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Initialize along with fixed numeric and text-key arguments. The first
                     // argument 413 recurs in Par_Vo765 through Par_Vo769, and this text key recurs
                     // in Par_Vo765 through Par_Vo768.
-                    Initialize(413, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Vo764.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    Initialize(413, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo764.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 /// <summary>
@@ -169,7 +169,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same argument list as Par_Vo764, apart from the variable created for this
                     // setting.
-                    Initialize(413, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Vo765.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    Initialize(413, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo765.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 public static Par_Vo765 Create(Parameter parameter)
@@ -247,7 +247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The fourth and sixth arguments are 3 and 2 here, where the two-option
                     // settings pass 1 and 0. The remaining arguments match Par_Vo764.
-                    Initialize(413, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Enum, Var_Vo766.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    Initialize(413, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo766.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 public static Par_Vo766 Create(Parameter parameter)
@@ -324,7 +324,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 255 where the enum settings pass 1 or 3, together with
                     // ParameterType.UnSigned and a new Var_Vo767.
-                    Initialize(413, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_Vo767.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    Initialize(413, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo767.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 public static Par_Vo767 Create(Parameter parameter)
@@ -392,7 +392,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Same argument list as Par_Vo767 apart from the variable type.
-                    Initialize(413, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_Vo768.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    Initialize(413, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo768.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 public static Par_Vo768 Create(Parameter parameter)
@@ -460,7 +460,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Same 413 as the earlier siblings, but a different text key.
-                    Initialize(413, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_Vo769.Create(), 0, true, 0, "Text_Valueforobject10R", null);
+                    Initialize(413, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo769.Create(), 0, true, 0, "Text_Valueforobject10R", null);
                 }
 
                 public static Par_Vo769 Create(Parameter parameter)
@@ -528,7 +528,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The first argument 414 and sixth argument 118 differ from Par_Vo769's 413
                     // and 0, and the text key differs as well.
-                    Initialize(414, AddressAttribute.None, 1, 255, 0, 118, ParameterType.UnSigned, Var_Vo770.Create(), 0, true, 0, "Text_Valueforobject10G", null);
+                    Initialize(414, AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo770.Create(), 0, true, 0, "Text_Valueforobject10G", null);
                 }
 
                 public static Par_Vo770 Create(Parameter parameter)
@@ -595,7 +595,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses 415 and 255 in the positions where Par_Vo770 uses 414 and 118, with its
                     // own text key and a new Var_Vo771.
-                    Initialize(415, AddressAttribute.None, 1, 255, 0, 255, ParameterType.UnSigned, Var_Vo771.Create(), 0, true, 0, "Text_Valueforobject10B", null);
+                    Initialize(415, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo771.Create(), 0, true, 0, "Text_Valueforobject10B", null);
                 }
 
                 /// <summary>

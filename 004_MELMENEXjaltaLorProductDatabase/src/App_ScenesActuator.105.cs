@@ -134,7 +134,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// the sixth argument 0 matches that variable's lower bound.
 					// ParameterType.UnsignedValue pairs with the VariableUnSigned subclass created
 					// here.
-					Initialize(413, (AddressAttribute)0, 1, 0x3F, 0, 0, ParameterType.UnsignedValue, Var_Vo772.Create(), 0, true, 0, "Text_Valueforobject10", null);
+					Initialize(413, (AddressAttribute)0, 1, 0x3F, 0, 0, ParameterType.V_CONST, Var_Vo772.Create(), 0, true, 0, "Text_Valueforobject10", null);
 				}
 				/// <summary>
 				/// Factory used in place of the private constructor; the caller supplies the owning
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The fourth argument 7 covers the option values 0..4 of Var_Vo773 (4 is below
 					// 7), and the sixth argument 1 is one of those option values.
 					// ParameterType.EnumValue pairs with the VariableEnum subclass.
-					Initialize(413, (AddressAttribute)0, 1, 7, 0, 1, ParameterType.EnumValue, Var_Vo773.Create(), 0, true, 0, "Text_Valueforobject10", null);
+					Initialize(413, (AddressAttribute)0, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo773.Create(), 0, true, 0, "Text_Valueforobject10", null);
 				}
 				public static Par_Vo773 Create(Parameter parameter)
 				{
@@ -339,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The third argument is 2 here, where every other setting in this file passes
 					// 1, and the fourth argument widens to 0xFFFF. The sixth argument 21 lies
 					// inside the 16..31 range set by Var_Vo774.
-					Initialize(413, (AddressAttribute)0, 2, 0xFFFF, 0, 21, ParameterType.FloatValue, Var_Vo774.Create(), 0, true, 0, "Text_Valueforobject10", null);
+					Initialize(413, (AddressAttribute)0, 2, 0xFFFF, 0, 21, ParameterType.V_FLOAT, Var_Vo774.Create(), 0, true, 0, "Text_Valueforobject10", null);
 				}
 				public static Par_Vo774 Create(Parameter parameter)
 				{
@@ -434,7 +434,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The fourth argument 1 covers the two option values 0 and 1, and the sixth
 					// argument 0 selects the first of them.
-					Initialize(416, (AddressAttribute)0, 1, 1, 0, 0, ParameterType.EnumValue, Var_Vo775.Create(), 0, true, 0, "Text_Valueforobject11", null);
+					Initialize(416, (AddressAttribute)0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo775.Create(), 0, true, 0, "Text_Valueforobject11", null);
 				}
 				public static Par_Vo775 Create(Parameter parameter)
 				{
@@ -536,7 +536,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Same arguments as Par_Vo775; only the attached option set differs.
-					Initialize(416, (AddressAttribute)0, 1, 1, 0, 0, ParameterType.EnumValue, Var_Vo776.Create(), 0, true, 0, "Text_Valueforobject11", null);
+					Initialize(416, (AddressAttribute)0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo776.Create(), 0, true, 0, "Text_Valueforobject11", null);
 				}
 				public static Par_Vo776 Create(Parameter parameter)
 				{
@@ -632,7 +632,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The fourth argument 3 covers option values 0..2, and the sixth argument 2
 					// equals the third option's value.
-					Initialize(416, (AddressAttribute)0, 1, 3, 0, 2, ParameterType.EnumValue, Var_Vo777.Create(), 0, true, 0, "Text_Valueforobject11", null);
+					Initialize(416, (AddressAttribute)0, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo777.Create(), 0, true, 0, "Text_Valueforobject11", null);
 				}
 				public static Par_Vo777 Create(Parameter parameter)
 				{
@@ -732,7 +732,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Unsigned setting on 416 whose fourth argument 0xFF and sixth argument 0
 					// match a one-byte range starting at zero. It uses the same text key as the
 					// other 416 settings.
-					Initialize(416, (AddressAttribute)0, 1, 0xFF, 0, 0, ParameterType.UnsignedValue, Var_Vo778.Create(), 0, true, 0, "Text_Valueforobject11", null);
+					Initialize(416, (AddressAttribute)0, 1, 0xFF, 0, 0, ParameterType.V_CONST, Var_Vo778.Create(), 0, true, 0, "Text_Valueforobject11", null);
 				}
 				/// <summary>
 				/// Factory for Par_Vo778; the caller passes the parameter that will own it.

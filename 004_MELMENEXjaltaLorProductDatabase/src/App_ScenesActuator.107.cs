@@ -52,7 +52,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Initialize receives a new Var_Vo786 from its factory, so the option list is
                     // built once per parameter. The leading 419 is shared with Par_Vo787 to
                     // Par_Vo791. The text key gives the label, and most siblings use the same key.
-                    this.Initialize(419, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Unsigned, Var_Vo786.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    this.Initialize(419, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo786.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
 
                 /// <summary>
@@ -124,7 +124,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Arguments match Par_Vo786 exactly. Only the value class and its option
                     // labels differ.
-                    this.Initialize(419, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Unsigned, Var_Vo787.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    this.Initialize(419, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo787.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
 
                 public static Par_Vo787 Create(Parameter parameter)
@@ -180,7 +180,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Compared with Par_Vo786, the fourth argument is 3 instead of 1 and the sixth
                     // is 2 instead of 0. The value 2 is also the highest option value of
                     // Var_Vo788.
-                    this.Initialize(419, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Unsigned, Var_Vo788.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    this.Initialize(419, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo788.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
 
                 public static Par_Vo788 Create(Parameter parameter)
@@ -233,7 +233,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // ParameterType.Reference replaces Unsigned here, and the fourth argument is
                     // 255. Par_Vo790 to Par_Vo793 use the same pair.
-                    this.Initialize(419, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Reference, Var_Vo789.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    this.Initialize(419, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo789.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
 
                 public static Par_Vo789 Create(Parameter parameter)
@@ -287,7 +287,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Arguments are the same as Par_Vo789. Only the value class, with its wider
                     // range, differs.
-                    this.Initialize(419, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Reference, Var_Vo790.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    this.Initialize(419, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo790.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
 
                 public static Par_Vo790 Create(Parameter parameter)
@@ -332,7 +332,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Same arguments as Par_Vo790 except the label key.
-                    this.Initialize(419, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Reference, Var_Vo791.Create(), 0, true, 0, "Text_Valueforobject12R", null);
+                    this.Initialize(419, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo791.Create(), 0, true, 0, "Text_Valueforobject12R", null);
                 }
 
                 public static Par_Vo791 Create(Parameter parameter)
@@ -379,7 +379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The first argument becomes 420 and the sixth 118, where Par_Vo791 uses 419
                     // and 0. The label key ends in G.
-                    this.Initialize(420, AddressAttribute.None, 1, 255, 0, 118, ParameterType.Reference, Var_Vo792.Create(), 0, true, 0, "Text_Valueforobject12G", null);
+                    this.Initialize(420, AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo792.Create(), 0, true, 0, "Text_Valueforobject12G", null);
                 }
 
                 public static Par_Vo792 Create(Parameter parameter)
@@ -429,7 +429,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Third member of the R, G and B label set. Its first argument is 421 and its
                     // sixth is 255, following 419 and 0 for Par_Vo791 and 420 and 118 for
                     // Par_Vo792.
-                    this.Initialize(421, AddressAttribute.None, 1, 255, 0, 255, ParameterType.Reference, Var_Vo793.Create(), 0, true, 0, "Text_Valueforobject12B", null);
+                    this.Initialize(421, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo793.Create(), 0, true, 0, "Text_Valueforobject12B", null);
                 }
 
                 /// <summary>

@@ -101,7 +101,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 	            // Par_Vo807. Because their Parameters[28] conditions are exclusive, only one of
 	            // them can be shown at a time. The fourth argument, 255, equals the upper bound of
 	            // Var_Vo801.
-	            Initialize((UInt32)422, 0, (UInt32)1, (UInt64)255, 0, 0, ParameterType.Option, Var_Vo801.Create(), 0, true, 0, "Text_Valueforobject13", null);
+	            Initialize((UInt32)422, 0, (UInt32)1, (UInt64)255, 0, 0, ParameterType.V_CONST, Var_Vo801.Create(), 0, true, 0, "Text_Valueforobject13", null);
 	        }
 
 	        /// <summary>
@@ -177,7 +177,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 	            // Shares 422 with Par_Vo801, but the two never show together: this one needs
 	            // Parameters[28] equal to 5, Par_Vo801 needs 4. The sixth argument here is 0,
 	            // while Par_Vo803 and Par_Vo804 pass 118 and 255.
-	            Initialize((UInt32)422, 0, (UInt32)1, (UInt64)255, 0, 0, ParameterType.Option, Var_Vo802.Create(), 0, true, 0, "Text_Valueforobject13R", null);
+	            Initialize((UInt32)422, 0, (UInt32)1, (UInt64)255, 0, 0, ParameterType.V_CONST, Var_Vo802.Create(), 0, true, 0, "Text_Valueforobject13R", null);
 	        }
 
 	        public static Par_Vo802 Create(Parameter parameter)
@@ -241,7 +241,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 	            // The first value 423 lies between Par_Vo802's 422 and Par_Vo804's 424, giving
 	            // each member of the group its own first value. The sixth argument, 118, sits
 	            // inside the variable's 0 to 255 range.
-	            Initialize((UInt32)423, 0, (UInt32)1, (UInt64)255, 0, 118, ParameterType.Option, Var_Vo803.Create(), 0, true, 0, "Text_Valueforobject13G", null);
+	            Initialize((UInt32)423, 0, (UInt32)1, (UInt64)255, 0, 118, ParameterType.V_CONST, Var_Vo803.Create(), 0, true, 0, "Text_Valueforobject13G", null);
 	        }
 
 	        public static Par_Vo803 Create(Parameter parameter)
@@ -303,7 +303,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 	            ParentParameter = parameter;
 	            // The first value is 424, one past Par_Vo803's 423. The sixth argument, 255,
 	            // equals the top of the variable's range.
-	            Initialize((UInt32)424, 0, (UInt32)1, (UInt64)255, 0, 255, ParameterType.Option, Var_Vo804.Create(), 0, true, 0, "Text_Valueforobject13B", null);
+	            Initialize((UInt32)424, 0, (UInt32)1, (UInt64)255, 0, 255, ParameterType.V_CONST, Var_Vo804.Create(), 0, true, 0, "Text_Valueforobject13B", null);
 	        }
 
 	        public static Par_Vo804 Create(Parameter parameter)
@@ -364,7 +364,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 	            ParentParameter = parameter;
 	            // Shares 422 with Par_Vo801 and Par_Vo802. Its fourth argument, 63, is lower than
 	            // their 255 and matches Var_Vo805's upper bound.
-	            Initialize((UInt32)422, 0, (UInt32)1, (UInt64)63, 0, 0, ParameterType.Option, Var_Vo805.Create(), 0, true, 0, "Text_Valueforobject13", null);
+	            Initialize((UInt32)422, 0, (UInt32)1, (UInt64)63, 0, 0, ParameterType.V_CONST, Var_Vo805.Create(), 0, true, 0, "Text_Valueforobject13", null);
 	        }
 
 	        public static Par_Vo805 Create(Parameter parameter)
@@ -430,7 +430,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 	            ParentParameter = parameter;
 	            // Uses ParameterType.Enum, unlike the Option siblings, and its fourth argument is
 	            // 7. The sixth argument, 1, is the value mapped to Text_Comfort in Var_Vo806.
-	            Initialize((UInt32)422, 0, (UInt32)1, (UInt64)7, 0, 1, ParameterType.Enum, Var_Vo806.Create(), 0, true, 0, "Text_Valueforobject13", null);
+	            Initialize((UInt32)422, 0, (UInt32)1, (UInt64)7, 0, 1, ParameterType.ENUM, Var_Vo806.Create(), 0, true, 0, "Text_Valueforobject13", null);
 	        }
 
 	        public static Par_Vo806 Create(Parameter parameter)
@@ -510,7 +510,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 	            // The third argument is 2 where every sibling passes 1, and the fourth is 65535
 	            // where the siblings pass 255 or less. The sixth argument, 21, falls inside
 	            // Var_Vo807's float range of 16 to 31.
-	            Initialize((UInt32)422, 0, (UInt32)2, (UInt64)65535, 0, 21, ParameterType.Value, Var_Vo807.Create(), 0, true, 0, "Text_Valueforobject13", null);
+	            Initialize((UInt32)422, 0, (UInt32)2, (UInt64)65535, 0, 21, ParameterType.V_FLOAT, Var_Vo807.Create(), 0, true, 0, "Text_Valueforobject13", null);
 	        }
 
 	        public static Par_Vo807 Create(Parameter parameter)

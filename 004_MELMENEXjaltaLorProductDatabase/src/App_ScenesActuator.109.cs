@@ -58,7 +58,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // gets its own new enum variable. Par_Vo808 through Par_Vo813 all pass 425 as
                     // the first argument; they differ in the fourth and sixth arguments, the
                     // variable type and the text key.
-                    Initialize(425, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Normal, Var_Vo808.Create(), 0, true, 0, "Text_Valueforobject14");
+                    Initialize(425, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo808.Create(), 0, true, 0, "Text_Valueforobject14");
                 }
 
                 /// <summary>
@@ -170,7 +170,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes the same numeric arguments and text key as Par_Vo808. Only the
                     // variable type differs.
-                    Initialize(425, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Normal, Var_Vo809.Create(), 0, true, 0, "Text_Valueforobject14");
+                    Initialize(425, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo809.Create(), 0, true, 0, "Text_Valueforobject14");
                 }
 
                 public override bool Exists
@@ -246,7 +246,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Differs from Par_Vo808 in the fourth argument (3 instead of 1) and the sixth
                     // (2 instead of 0). The enum below stores the values 0 to 2.
-                    Initialize(425, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Normal, Var_Vo810.Create(), 0, true, 0, "Text_Valueforobject14");
+                    Initialize(425, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo810.Create(), 0, true, 0, "Text_Valueforobject14");
                 }
 
                 public override bool Exists
@@ -317,7 +317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Fourth argument 255, shared with Par_Vo812 through Par_Vo815.
-                    Initialize(425, AddressAttribute.None, 1, 255, 0, 0, ParameterType.MinMax,Var_Vo811.Create(), 0, true, 0, "Text_Valueforobject14");
+                    Initialize(425, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST,Var_Vo811.Create(), 0, true, 0, "Text_Valueforobject14");
                 }
 
                 public override bool Exists
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Same arguments and text key as Par_Vo811. Only the variable differs.
-                    Initialize(425, AddressAttribute.None, 1, 255, 0, 0, ParameterType.MinMax,Var_Vo812.Create(), 0, true, 0, "Text_Valueforobject14");
+                    Initialize(425, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST,Var_Vo812.Create(), 0, true, 0, "Text_Valueforobject14");
                 }
 
                 public override bool Exists
@@ -448,7 +448,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // First argument 425 as in the earlier settings, with 0 as the sixth argument.
-                    Initialize(425, AddressAttribute.None, 1, 255, 0, 0, ParameterType.MinMax,Var_Vo813.Create(), 0, true, 0, "Text_Valueforobject14R");
+                    Initialize(425, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST,Var_Vo813.Create(), 0, true, 0, "Text_Valueforobject14R");
                 }
 
                 public override bool Exists
@@ -516,7 +516,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Its first argument differs from the 425 passed by all settings above it.
-                    Initialize(426, AddressAttribute.None, 1, 255, 0, 118, ParameterType.MinMax,Var_Vo814.Create(), 0, true, 0, "Text_Valueforobject14G");
+                    Initialize(426, AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST,Var_Vo814.Create(), 0, true, 0, "Text_Valueforobject14G");
                 }
 
                 public override bool Exists
@@ -582,7 +582,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // First argument 427 and sixth argument 255. The text key ends in B,
                     // continuing after the R and G keys of Par_Vo813 and Par_Vo814.
-                    Initialize(427, AddressAttribute.None, 1, 255, 0, 255, ParameterType.MinMax,Var_Vo815.Create(), 0, true, 0, "Text_Valueforobject14B");
+                    Initialize(427, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST,Var_Vo815.Create(), 0, true, 0, "Text_Valueforobject14B");
                 }
             }
         }

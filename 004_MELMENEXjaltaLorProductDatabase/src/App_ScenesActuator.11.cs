@@ -249,7 +249,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses offset 0 with AddressAttribute.None rather than
 					// Absolute, and passes 60 as the third argument where the other settings pass
 					// 1; it has no value variable and takes "Text_Text" as its starting object.
-					Initialize(0,AddressAttribute.None, (uint)60, (ulong)0, (byte)0, (object)"Text_Text", ParameterType.Date, null, (byte)0, true,0, "Text_Nameofscene", null);
+					Initialize(0,AddressAttribute.None, (uint)60, (ulong)0, (byte)0, (object)"Text_Text", ParameterType.STRING, null, (byte)0, true,0, "Text_Nameofscene", null);
 				}
 				public static Par_Ns1 Create(Parameter parameter)
 				{
@@ -281,7 +281,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The 63 matches the upper bound given to Var_Sn, and the starting value 0 is
 					// the lowest stored number.
-					Initialize(176, AddressAttribute.None, (uint)1, 63, 0, 0, ParameterType.ValueUnSigned, Var_Sn.Create(), (byte)0, true, 0, "Text_Scenenumber", null);
+					Initialize(176, AddressAttribute.None, (uint)1, 63, 0, 0, ParameterType.V_CONST, Var_Sn.Create(), (byte)0, true, 0, "Text_Scenenumber", null);
 				}
 				public static Par_Sn Create(Parameter parameter)
 				{
@@ -329,7 +329,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Arguments 3 and 0 cover the two lowest bits, which is enough for the option
 					// values 0, 1 and 2. The starting value 2 equals the Text_Both value in
 					// Var_Scsw.
-					Initialize(177, AddressAttribute.None, (uint)1, 3, 0, 2, ParameterType.ValueEnum, Var_Scsw.Create(), (byte)0, true, 0, "Text_Scenecanbestartedwitha", null);
+					Initialize(177, AddressAttribute.None, (uint)1, 3, 0, 2, ParameterType.ENUM, Var_Scsw.Create(), (byte)0, true, 0, "Text_Scenecanbestartedwitha", null);
 				}
 				public static Par_Scsw Create(Parameter parameter)
 				{
@@ -377,7 +377,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares byte 177 with Par_Scsw: mask 4 with shift 2 takes bit 2, just above
 					// the two bits covered by Par_Scsw's mask 3, so the two fields never overlap.
 					// The starting value 1 equals Text_Yes.
-					Initialize(177, AddressAttribute.None, (uint)1, 4, 2, 1, ParameterType.ValueEnum, Var_Scs.Create(), (byte)0, true, 0, "Text_Scenecanbesaved", null);
+					Initialize(177, AddressAttribute.None, (uint)1, 4, 2, 1, ParameterType.ENUM, Var_Scs.Create(), (byte)0, true, 0, "Text_Scenecanbesaved", null);
 				}
 				public static Par_Scs Create(Parameter parameter)
 				{
@@ -423,7 +423,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// Mask 1 with shift 0 gives bit 0, and the starting value 1 is Text_Yes.
-					Initialize(178, AddressAttribute.None, (uint)1, 1, 0, 1, ParameterType.ValueEnum, Var_Osc.Create(), (byte)0, true, 0, "Text_Object1shouldbechanged", null);
+					Initialize(178, AddressAttribute.None, (uint)1, 1, 0, 1, ParameterType.ENUM, Var_Osc.Create(), (byte)0, true, 0, "Text_Object1shouldbechanged", null);
 				}
 				public static Par_Osc Create(Parameter parameter)
 				{
@@ -473,7 +473,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// Mask 2 with shift 1 gives bit 1, next to Par_Osc's bit 0.
-					Initialize(178, AddressAttribute.None, (uint)1, 2, 1, 1, ParameterType.ValueEnum, Var_Osc1.Create(), (byte)0, true, 0, "Text_Object2shouldbechanged", null);
+					Initialize(178, AddressAttribute.None, (uint)1, 2, 1, 1, ParameterType.ENUM, Var_Osc1.Create(), (byte)0, true, 0, "Text_Object2shouldbechanged", null);
 				}
 				public static Par_Osc1 Create(Parameter parameter)
 				{
@@ -518,7 +518,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// Mask 4 with shift 2 gives bit 2.
-					Initialize(178, AddressAttribute.None, (uint)1, 4, 2, 1, ParameterType.ValueEnum, Var_Osc2.Create(), (byte)0, true, 0, "Text_Object3shouldbechanged", null);
+					Initialize(178, AddressAttribute.None, (uint)1, 4, 2, 1, ParameterType.ENUM, Var_Osc2.Create(), (byte)0, true, 0, "Text_Object3shouldbechanged", null);
 				}
 				public static Par_Osc2 Create(Parameter parameter)
 				{
@@ -565,7 +565,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Mask 8 with shift 3; from flag to flag the masks double and the shifts rise
 					// by one.
-					Initialize(178, AddressAttribute.None, (uint)1, 8, 3, 1, ParameterType.ValueEnum, Var_Osc3.Create(), (byte)0, true, 0, "Text_Object4shouldbechanged", null);
+					Initialize(178, AddressAttribute.None, (uint)1, 8, 3, 1, ParameterType.ENUM, Var_Osc3.Create(), (byte)0, true, 0, "Text_Object4shouldbechanged", null);
 				}
 				public static Par_Osc3 Create(Parameter parameter)
 				{
@@ -611,7 +611,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Mask 16 with shift 4 gives bit 4, which keeps it clear of the four flags
 					// below it.
-					Initialize(178, AddressAttribute.None, (uint)1, 16, 4, 1, ParameterType.ValueEnum, Var_Osc4.Create(), (byte)0, true, 0, "Text_Object5shouldbechanged", null);
+					Initialize(178, AddressAttribute.None, (uint)1, 16, 4, 1, ParameterType.ENUM, Var_Osc4.Create(), (byte)0, true, 0, "Text_Object5shouldbechanged", null);
 				}
 				public static Par_Osc4 Create(Parameter parameter)
 				{

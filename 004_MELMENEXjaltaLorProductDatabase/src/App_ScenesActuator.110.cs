@@ -108,7 +108,7 @@ public partial class Par_S4: Parameter
 				// and Par_Vo829. Their Exists getters demand different values of index 30 (4, 5,
 				// 6, 7 and 8), so at most one of these five reports existing for any
 				// configuration.
-				Initialize(428, 0, 1, 255, 0, 0, ParameterType.Offset8, Par_Vo823.Var_Vo823.Create(), 0, true, 0, "Text_Valueforobject15", null);
+				Initialize(428, 0, 1, 255, 0, 0, ParameterType.V_CONST, Par_Vo823.Var_Vo823.Create(), 0, true, 0, "Text_Valueforobject15", null);
 		}
 
 
@@ -180,7 +180,7 @@ public partial class Par_S4: Parameter
 			ParentParameter = parameter;
 				// Uses 428 with a sixth argument of 0, while its G and B partners use 429 and 430
 				// with 118 and 255, so the three take consecutive first arguments.
-				Initialize(428, 0, 1, 255, 0, 0, ParameterType.Offset8, Par_Vo824.Var_Vo824.Create(), 0, true, 0, "Text_Valueforobject15R", null);
+				Initialize(428, 0, 1, 255, 0, 0, ParameterType.V_CONST, Par_Vo824.Var_Vo824.Create(), 0, true, 0, "Text_Valueforobject15R", null);
 		}
 
 
@@ -246,7 +246,7 @@ public partial class Par_S4: Parameter
 			ParentParameter = parameter;
 				// First argument 429 follows the 428 used by Par_Vo824, and the sixth argument is
 				// 118 here instead of 0.
-				Initialize(429, 0, 1, 255, 0, 118, ParameterType.Offset8, Par_Vo825.Var_Vo825.Create(), 0, true, 0, "Text_Valueforobject15G", null);
+				Initialize(429, 0, 1, 255, 0, 118, ParameterType.V_CONST, Par_Vo825.Var_Vo825.Create(), 0, true, 0, "Text_Valueforobject15G", null);
 		}
 
 
@@ -312,7 +312,7 @@ public partial class Par_S4: Parameter
 			ParentParameter = parameter;
 				// First argument 430 completes the run 428, 429, 430, and the sixth argument is
 				// 255, the top of its Variable's range.
-				Initialize(430, 0, 1, 255, 0, 255, ParameterType.Offset8, Par_Vo826.Var_Vo826.Create(), 0, true, 0, "Text_Valueforobject15B", null);
+				Initialize(430, 0, 1, 255, 0, 255, ParameterType.V_CONST, Par_Vo826.Var_Vo826.Create(), 0, true, 0, "Text_Valueforobject15B", null);
 		}
 
 
@@ -375,7 +375,7 @@ public partial class Par_S4: Parameter
 		private Par_Vo827(Parameter parameter)
 		{
 			ParentParameter = parameter;
-				Initialize(428, 0, 1, 63, 0, 0, ParameterType.Offset8, Par_Vo827.Var_Vo827.Create(), 0, true, 0, "Text_Valueforobject15", null);
+				Initialize(428, 0, 1, 63, 0, 0, ParameterType.V_CONST, Par_Vo827.Var_Vo827.Create(), 0, true, 0, "Text_Valueforobject15", null);
 		}
 
 
@@ -444,7 +444,7 @@ public partial class Par_S4: Parameter
 			ParentParameter = parameter;
 				// The sixth argument 1 equals the value given to the Text_Comfort option in
 				// Var_Vo828.
-				Initialize(428, 0, 1, 7, 0, 1, ParameterType.Bit0, Par_Vo828.Var_Vo828.Create(), 0, true, 0, "Text_Valueforobject15", null);
+				Initialize(428, 0, 1, 7, 0, 1, ParameterType.ENUM, Par_Vo828.Var_Vo828.Create(), 0, true, 0, "Text_Valueforobject15", null);
 		}
 
 
@@ -520,7 +520,7 @@ public partial class Par_S4: Parameter
 		{
 			ParentParameter = parameter;
 				// The sixth argument 21 lies inside the 16 to 31 range set by Var_Vo829.
-				Initialize(428, 0, 2, 65535, 0, 21, ParameterType.IEEEFloat16, Par_Vo829.Var_Vo829.Create(), 0, true, 0, "Text_Valueforobject15", null);
+				Initialize(428, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Par_Vo829.Var_Vo829.Create(), 0, true, 0, "Text_Valueforobject15", null);
 		}
 
 

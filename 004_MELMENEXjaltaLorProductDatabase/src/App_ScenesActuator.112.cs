@@ -104,7 +104,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // when adding or editing a switch.
                     Initialize((uint)OscParams.Par_Obj2,
                     AddressAttribute.None, 1, 2, 1, 1,
-                    ParameterType.Internal,
+                    ParameterType.ENUM,
                     Var_Osc76.Create(), 0x00, true, 0,
                     "Text_Object2shouldbechanged", null);
                 }
@@ -177,7 +177,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // keep the pairing 4 = 1 << 2.
                     Initialize((uint)OscParams.Par_Obj3,
                     AddressAttribute.None, 1, 4, 2, 1,
-                    ParameterType.Internal,
+                    ParameterType.ENUM,
                     Var_Osc77.Create(), 0x00, true, 0,
                     "Text_Object3shouldbechanged", null);
                 }
@@ -247,7 +247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Registers under OscParams.Par_Obj4 with the pair 8 and 3, since 8 = 1 << 3.
                     Initialize((uint)OscParams.Par_Obj4,
                     AddressAttribute.None, 1, 8, 3, 1,
-                    ParameterType.Internal,
+                    ParameterType.ENUM,
                     Var_Osc78.Create(), 0x00, true, 0,
                     "Text_Object4shouldbechanged", null);
                 }
@@ -316,7 +316,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // the object-5 text key.
                     Initialize((uint)OscParams.Par_Obj5,
                     AddressAttribute.None, 1, 16, 4, 1,
-                    ParameterType.Internal,
+                    ParameterType.ENUM,
                     Var_Osc79.Create(), 0x00, true, 0,
                     "Text_Object5shouldbechanged", null);
                 }
@@ -384,7 +384,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 5.
                     Initialize((uint)OscParams.Par_Obj6,
                     AddressAttribute.None, 1, 32, 5, 1,
-                    ParameterType.Internal,
+                    ParameterType.ENUM,
                     Var_Osc80.Create(), 0x00, true, 0,
                     "Text_Object6shouldbechanged", null);
                 }
@@ -452,7 +452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Registers under OscParams.Par_Obj7 with the pair 64 and 6 (64 = 1 << 6).
                     Initialize((uint)OscParams.Par_Obj7,
                     AddressAttribute.None, 1, 64, 6, 1,
-                    ParameterType.Internal,
+                    ParameterType.ENUM,
                     Var_Osc81.Create(), 0x00, true, 0,
                     "Text_Object7shouldbechanged", null);
                 }
@@ -520,7 +520,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This is the highest pair; object 9 starts the sequence again at 1 and 0.
                     Initialize((uint)OscParams.Par_Obj8,
                     AddressAttribute.None, 1, 128, 7, 1,
-                    ParameterType.Internal,
+                    ParameterType.ENUM,
                     Var_Osc82.Create(), 0x00, true, 0,
                     "Text_Object8shouldbechanged", null);
                 }
@@ -589,7 +589,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // pair as object k - 8.
                     Initialize((uint)OscParams.Par_Obj9,
                     AddressAttribute.None, 1, 1, 0, 1,
-                    ParameterType.Internal,
+                    ParameterType.ENUM,
                     Var_Osc83.Create(), 0x00, true, 0,
                     "Text_Object9shouldbechanged", null);
                 }
@@ -657,7 +657,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // object 2.
                     Initialize((uint)OscParams.Par_Obj10,
                     AddressAttribute.None, 1, 2, 1, 1,
-                    ParameterType.Internal,
+                    ParameterType.ENUM,
                     Var_Osc84.Create(), 0x00, true, 0,
                     "Text_Object10shouldbechanged", null);
                 }
@@ -725,7 +725,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // object 3.
                     Initialize((uint)OscParams.Par_Obj11,
                     AddressAttribute.None, 1, 4, 2, 1,
-                    ParameterType.Internal,
+                    ParameterType.ENUM,
                     Var_Osc85.Create(), 0x00, true, 0,
                     "Text_Object11shouldbechanged", null);
                 }
@@ -793,7 +793,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // object 4.
                     Initialize((uint)OscParams.Par_Obj12,
                     AddressAttribute.None, 1, 8, 3, 1,
-                    ParameterType.Internal,
+                    ParameterType.ENUM,
                     Var_Osc86.Create(), 0x00, true, 0,
                     "Text_Object12shouldbechanged", null);
                 }
@@ -862,7 +862,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // object 5.
                     Initialize((uint)OscParams.Par_Obj13,
                     AddressAttribute.None, 1, 16, 4, 1,
-                    ParameterType.Internal,
+                    ParameterType.ENUM,
                     Var_Osc87.Create(), 0x00, true, 0,
                     "Text_Object13shouldbechanged", null);
                 }
@@ -930,7 +930,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // object 6.
                     Initialize((uint)OscParams.Par_Obj14,
                     AddressAttribute.None, 1, 32, 5, 1,
-                    ParameterType.Internal,
+                    ParameterType.ENUM,
                     Var_Osc88.Create(), 0x00, true, 0,
                     "Text_Object14shouldbechanged", null);
                 }
@@ -998,7 +998,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // object 7.
                     Initialize((uint)OscParams.Par_Obj15,
                     AddressAttribute.None, 1, 64, 6, 1,
-                    ParameterType.Internal,
+                    ParameterType.ENUM,
                     Var_Osc89.Create(), 0x00, true, 0,
                     "Text_Object15shouldbechanged", null);
                 }
@@ -1073,7 +1073,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // passes 1.
                     Initialize((uint)ParMemValues.Par_Value1,
                     AddressAttribute.None, 1, 1, 0, 0,
-                    ParameterType.Internal,
+                    ParameterType.ENUM,
                     Var_Vo830.Create(), 0x00, true, 0,
                     "Text_Valueforobject1", null);
                 }

@@ -35,7 +35,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses ParameterType.Custom together with an enumerated variable; the fourth
                     // argument, 1, equals the highest option value defined in Var_Vo831, and the
                     // sixth, 0, equals the value of its first option.
-                    this.Initialize(437U, PDBEnums.AddressAttribute.None, 1U, 1UL, (byte)0, (object)0, PDBEnums.ParameterType.Custom, Var_Vo831.Create(), (byte)0, true, 0, "Text_Valueforobject1", (String)null);
+                    this.Initialize(437U, PDBEnums.AddressAttribute.None, 1U, 1UL, (byte)0, (object)0, PDBEnums.ParameterType.ENUM, Var_Vo831.Create(), (byte)0, true, 0, "Text_Valueforobject1", (String)null);
                 }
                 
                 /// <summary>
@@ -116,7 +116,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Differs from Par_Vo831 in the fourth argument, 3, which is not below the
                     // highest option value 2, and in the sixth argument, 2, which is the same
                     // number as the Text_Disableforcedoperation option.
-                    this.Initialize(437U, PDBEnums.AddressAttribute.None, 1U, 3UL, (byte)0, (object)2, PDBEnums.ParameterType.Custom, Var_Vo832.Create(), (byte)0, true, 0, "Text_Valueforobject1", (String)null);
+                    this.Initialize(437U, PDBEnums.AddressAttribute.None, 1U, 3UL, (byte)0, (object)2, PDBEnums.ParameterType.ENUM, Var_Vo832.Create(), (byte)0, true, 0, "Text_Valueforobject1", (String)null);
                 }
                 
                 public static Par_Vo832 Create(Parameter parameter)
@@ -178,7 +178,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Uses ParameterType.UnSigned with a VariableUnSigned; the fourth argument is
                     // 255 even though Var_Vo833 below accepts at most 100.
-                    this.Initialize(437U, PDBEnums.AddressAttribute.None, 1U, 255UL, (byte)0, (object)0, PDBEnums.ParameterType.UnSigned, Var_Vo833.Create(), (byte)0, true, 0, "Text_Valueforobject1", (String)null);
+                    this.Initialize(437U, PDBEnums.AddressAttribute.None, 1U, 255UL, (byte)0, (object)0, PDBEnums.ParameterType.V_CONST, Var_Vo833.Create(), (byte)0, true, 0, "Text_Valueforobject1", (String)null);
                 }
                 
                 public static Par_Vo833 Create(Parameter parameter)
@@ -230,7 +230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo834(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(437U, PDBEnums.AddressAttribute.None, 1U, 255UL, (byte)0, (object)0, PDBEnums.ParameterType.UnSigned, Var_Vo834.Create(), (byte)0, true, 0, "Text_Valueforobject1", (String)null);
+                    this.Initialize(437U, PDBEnums.AddressAttribute.None, 1U, 255UL, (byte)0, (object)0, PDBEnums.ParameterType.V_CONST, Var_Vo834.Create(), (byte)0, true, 0, "Text_Valueforobject1", (String)null);
                 }
                 
                 public static Par_Vo834 Create(Parameter parameter)
@@ -281,7 +281,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Shares the first Initialize argument 437 with Par_Vo831 to Par_Vo834 and
                     // uses a text identifier ending in R.
-                    this.Initialize(437U, PDBEnums.AddressAttribute.None, 1U, 255UL, (byte)0, (object)0, PDBEnums.ParameterType.UnSigned, Var_Vo835.Create(), (byte)0, true, 0, "Text_Valueforobject1R", (String)null);
+                    this.Initialize(437U, PDBEnums.AddressAttribute.None, 1U, 255UL, (byte)0, (object)0, PDBEnums.ParameterType.V_CONST, Var_Vo835.Create(), (byte)0, true, 0, "Text_Valueforobject1R", (String)null);
                 }
                 
                 public static Par_Vo835 Create(Parameter parameter)
@@ -331,7 +331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // First argument is 438, one above the 437 used by Par_Vo835, the sixth
                     // argument is 118, and the text identifier ends in G.
-                    this.Initialize(438U, PDBEnums.AddressAttribute.None, 1U, 255UL, (byte)0, (object)118, PDBEnums.ParameterType.UnSigned, Var_Vo836.Create(), (byte)0, true, 0, "Text_Valueforobject1G", (String)null);
+                    this.Initialize(438U, PDBEnums.AddressAttribute.None, 1U, 255UL, (byte)0, (object)118, PDBEnums.ParameterType.V_CONST, Var_Vo836.Create(), (byte)0, true, 0, "Text_Valueforobject1G", (String)null);
                 }
                 
                 public static Par_Vo836 Create(Parameter parameter)
@@ -380,7 +380,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // First argument is 439, the next number after Par_Vo836's 438, the sixth
                     // argument is 255, the top of its own range, and the text identifier ends in
                     // B.
-                    this.Initialize(439U, PDBEnums.AddressAttribute.None, 1U, 255UL, (byte)0, (object)255, PDBEnums.ParameterType.UnSigned, Var_Vo837.Create(), (byte)0, true, 0, "Text_Valueforobject1B", (String)null);
+                    this.Initialize(439U, PDBEnums.AddressAttribute.None, 1U, 255UL, (byte)0, (object)255, PDBEnums.ParameterType.V_CONST, Var_Vo837.Create(), (byte)0, true, 0, "Text_Valueforobject1B", (String)null);
                 }
                 
                 public static Par_Vo837 Create(Parameter parameter)
@@ -431,7 +431,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // UnSigned parameter sharing 437 and the Text_Valueforobject1 identifier with
                     // Par_Vo831 to Par_Vo834, with 63 as the fourth argument and 0 as the sixth.
-                    this.Initialize(437U, PDBEnums.AddressAttribute.None, 1U, 63UL, (byte)0, (object)0, PDBEnums.ParameterType.UnSigned, Var_Vo838.Create(), (byte)0, true, 0, "Text_Valueforobject1", (String)null);
+                    this.Initialize(437U, PDBEnums.AddressAttribute.None, 1U, 63UL, (byte)0, (object)0, PDBEnums.ParameterType.V_CONST, Var_Vo838.Create(), (byte)0, true, 0, "Text_Valueforobject1", (String)null);
                 }
                 
                 /// <summary>

@@ -81,7 +81,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Par_Vo840, which its Exists rule keeps from existing at the same time. The
 					// (object)1 argument equals the Text_Comfort value in Var_Vo839, and 7u is the
 					// three-bit all-ones value, wide enough for option values 0 to 4.
-					base.Initialize(437, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 7u, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Param_Variable, (Variable)Var_Vo839.Create(), (byte)0, true, 0, "Text_Valueforobject1", null);
+					base.Initialize(437, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 7u, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Vo839.Create(), (byte)0, true, 0, "Text_Valueforobject1", null);
 				}
 				/// <summary>
 				/// Sole way to build this setting; the given parameter becomes its ParentParameter.
@@ -140,7 +140,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Param_Float with the (object)21 argument, which lies inside Var_Vo840's 16
 					// to 31 bounds. Its third argument is 2 where the single-choice settings pass
 					// 1, and its fourth is 65535u, the sixteen-bit all-ones value.
-					base.Initialize(437, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535u, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.Param_Float, (Variable)Var_Vo840.Create(), (byte)0, true, 0, "Text_Valueforobject1", null);
+					base.Initialize(437, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535u, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_Vo840.Create(), (byte)0, true, 0, "Text_Valueforobject1", null);
 				}
 				public static Par_Vo840 Create(Parameter parameter)
 				{
@@ -189,7 +189,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Text_Text rather than a number. Its first argument is 435, unlike the 437 of
 					// the other object-1 settings, while the label Text_Valueforobject1 is the
 					// same.
-					base.Initialize(435, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 15, 65535u, (byte)0, (object)"Text_Text", MELMENEX.jaltaLor.PDBEnums.ParameterType.Param_Description, null, (byte)0, true, 0, "Text_Valueforobject1", null);
+					base.Initialize(435, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 15, 65535u, (byte)0, (object)"Text_Text", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, (byte)0, true, 0, "Text_Valueforobject1", null);
 				}
 				/// <summary>
 				/// Override that returns the constant 75 whatever the state of any other parameter.
@@ -234,7 +234,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The first argument 440 and the label Text_Valueforobject2 are shared by all
 					// four object-2 settings. The (object)0 argument equals Text_off_0, and 1u is
 					// the one-bit all-ones value that spans option values 0 and 1.
-					base.Initialize(440, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1u, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Param_Variable, (Variable)Var_Vo842.Create(), (byte)0, true, 0, "Text_Valueforobject2", null);
+					base.Initialize(440, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1u, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Vo842.Create(), (byte)0, true, 0, "Text_Valueforobject2", null);
 				}
 				public static Par_Vo842 Create(Parameter parameter)
 				{
@@ -288,7 +288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Uses the same arguments as Par_Vo842; only the option set and the Exists
 					// value differ. The (object)0 argument equals Text_upopen.
-					base.Initialize(440, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1u, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Param_Variable, (Variable)Var_Vo843.Create(), (byte)0, true, 0, "Text_Valueforobject2", null);
+					base.Initialize(440, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1u, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Vo843.Create(), (byte)0, true, 0, "Text_Valueforobject2", null);
 				}
 				public static Par_Vo843 Create(Parameter parameter)
 				{
@@ -335,7 +335,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// 3u is the two-bit all-ones value that spans option values 0 to 2, and
 					// (object)2 equals Text_Disableforcedoperation.
-					base.Initialize(440, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3u, (byte)0, (object)2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Param_Variable, (Variable)Var_Vo844.Create(), (byte)0, true, 0, "Text_Valueforobject2", null);
+					base.Initialize(440, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3u, (byte)0, (object)2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Vo844.Create(), (byte)0, true, 0, "Text_Valueforobject2", null);
 				}
 				public static Par_Vo844 Create(Parameter parameter)
 				{
@@ -385,7 +385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Param_Unsigned with 255u, the eight-bit all-ones value, and the object
 					// argument 0; unlike the other object-2 settings, it passes an unsigned
 					// variable rather than an enumeration.
-					base.Initialize(440, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255u, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Param_Unsigned, (Variable)Var_Vo845.Create(), (byte)0, true, 0, "Text_Valueforobject2", null);
+					base.Initialize(440, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255u, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo845.Create(), (byte)0, true, 0, "Text_Valueforobject2", null);
 				}
 				public static Par_Vo845 Create(Parameter parameter)
 				{

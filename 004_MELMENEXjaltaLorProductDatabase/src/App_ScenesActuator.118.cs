@@ -95,7 +95,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // describes that value at a time. The sixth argument, 1, matches the
                     // Text_Comfort option value. The fourth argument, 7, is not below the highest
                     // option value, 4.
-                    Initialize(449, 0, 1, 7, 0, 1, ParameterType.Value, Var_Vo884.Create(), 0, true, 0, "Text_Valueforobject5", null);
+                    Initialize(449, 0, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo884.Create(), 0, true, 0, "Text_Valueforobject5", null);
                 }
 
                 /// <summary>
@@ -161,7 +161,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // unsigned two-byte number, as the fourth, where the one-byte Value entries
                     // use 1. The sixth argument, 21, lies inside the 16 to 31 bounds set by
                     // Var_Vo885.
-                    Initialize(449, 0, 2, 65535, 0, 21, ParameterType.Value2Bytes, Var_Vo885.Create(), 0, true, 0, "Text_Valueforobject5", null);
+                    Initialize(449, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo885.Create(), 0, true, 0, "Text_Valueforobject5", null);
                 }
 
                 /// <summary>
@@ -219,7 +219,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The first argument, 452, and Text_Valueforobject6 are shared by Par_Vo886
                     // through Par_Vo890. The fourth argument is 1 and the sixth is 0, which is the
                     // Text_off_0 option.
-                    Initialize(452, 0, 1, 1, 0, 0, ParameterType.Value, Var_Vo886.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(452, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo886.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 /// <summary>
@@ -275,7 +275,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The arguments are identical to those of Par_Vo886. Only the enum labels
                     // differ, so the same stored 0 or 1 is presented as up/open or down/close.
-                    Initialize(452, 0, 1, 1, 0, 0, ParameterType.Value, Var_Vo887.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(452, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo887.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 /// <summary>
@@ -330,7 +330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The fourth argument, 3, is not below the highest option value, 2. The sixth
                     // argument, 2, matches Text_Disableforcedoperation.
-                    Initialize(452, 0, 1, 3, 0, 2, ParameterType.Value, Var_Vo888.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(452, 0, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo888.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 /// <summary>
@@ -387,7 +387,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // ParameterType.Percent with 255 as the fourth argument and 0 as the sixth.
                     // The variable below limits the value to 0 to 100, so the default sits at the
                     // lower bound.
-                    Initialize(452, 0, 1, 255, 0, 0, ParameterType.Percent, Var_Vo889.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(452, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo889.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 /// <summary>
@@ -430,7 +430,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The Initialize arguments match Par_Vo889 exactly: first argument 452,
                     // Percent type, 255 as the fourth argument, default 0 and
                     // Text_Valueforobject6.
-                    Initialize(452, 0, 1, 255, 0, 0, ParameterType.Percent, Var_Vo890.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(452, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo890.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 /// <summary>

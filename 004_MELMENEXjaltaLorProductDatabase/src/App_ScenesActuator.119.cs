@@ -160,7 +160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The first argument, 452, matches the address in the summary. The fourth
 					// argument, 255, matches the upper bound of Var_Vo891. A fresh value type is
 					// created for each parameter instance.
-					Initialize(452,0x0,1,255,0,0,ParameterType.Number,Var_Vo891.Create(),0,true,0,"Text_Valueforobject6R");
+					Initialize(452,0x0,1,255,0,0,ParameterType.V_CONST,Var_Vo891.Create(),0,true,0,"Text_Valueforobject6R");
 					
 				}
 
@@ -260,7 +260,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// 454, so the three share a run of consecutive addresses. The sixth argument,
 					// 118, differs from the 0 and 255 passed at that position by the two sibling
 					// settings.
-					Initialize(453,0x0,1,255,0,118,ParameterType.Number,Var_Vo892.Create(),0,true,0,"Text_Valueforobject6G");
+					Initialize(453,0x0,1,255,0,118,ParameterType.V_CONST,Var_Vo892.Create(),0,true,0,"Text_Valueforobject6G");
 					
 				}
 
@@ -355,7 +355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Address 454 completes the three consecutive bytes 452 to 454 that Par_Vo891
 					// and Par_Vo892 also use. The sixth argument here is 255.
-					Initialize(454,0x0,1,255,0,255,ParameterType.Number,Var_Vo893.Create(),0,true,0,"Text_Valueforobject6B");
+					Initialize(454,0x0,1,255,0,255,ParameterType.V_CONST,Var_Vo893.Create(),0,true,0,"Text_Valueforobject6B");
 					
 				}
 
@@ -454,7 +454,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses the same address, 452, as Par_Vo891, Par_Vo895 and Par_Vo896. The
 					// fourth argument, 63, matches the 6-bit upper bound of Var_Vo894 rather than
 					// 255.
-					Initialize(452,0x0,1,63,0,0,ParameterType.Number,Var_Vo894.Create(),0,true,0,"Text_Valueforobject6");
+					Initialize(452,0x0,1,63,0,0,ParameterType.V_CONST,Var_Vo894.Create(),0,true,0,"Text_Valueforobject6");
 					
 				}
 
@@ -564,7 +564,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Declared as ParameterType.List, unlike the Number and Float settings at the
 					// same address 452, and it pairs with the enum variable built above. The
 					// fourth argument here is 7.
-					Initialize(452,0x0,1,7,0,1,ParameterType.List,Var_Vo895.Create(),0,true,0,"Text_Valueforobject6");
+					Initialize(452,0x0,1,7,0,1,ParameterType.ENUM,Var_Vo895.Create(),0,true,0,"Text_Valueforobject6");
 					
 				}
 
@@ -660,7 +660,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The third argument is 2 here where the 8-bit settings pass 1, and the fourth
 					// is 65535, which is 2^16 − 1, in line with the 16-bit width. It is typed
 					// ParameterType.Float and shares address 452 with its sibling variants.
-					Initialize(452,0x0,2,65535,0x0,21,ParameterType.Float,Var_Vo896.Create(),0,true,0,"Text_Valueforobject6");
+					Initialize(452,0x0,2,65535,0x0,21,ParameterType.V_FLOAT,Var_Vo896.Create(),0,true,0,"Text_Valueforobject6");
 					
 				}
 
@@ -726,7 +726,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Address 455 follows the 452 to 454 run. The fourth argument is 1, and the
 					// setting is a List type backed by Var_Vo897.
-					Initialize(455,0x0,1,1,0,0,ParameterType.List,Var_Vo897.Create(),0,true,0,"Text_Valueforobject7");
+					Initialize(455,0x0,1,1,0,0,ParameterType.ENUM,Var_Vo897.Create(),0,true,0,"Text_Valueforobject7");
 					
 				}
 

@@ -37,7 +37,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// Mask 32 equals 1 << 5 and the shift is 5, so the flag occupies only bit 5 of
 				// byte 178. The sixth argument, 1, matches the Text_Yes choice value.
-				Initialize(178, AddressAttribute.None, 1, 32, 5, 1, ParameterType.Expert, Var_Osc5.Create(), 0, true, 0, "Text_Object6shouldbechanged");
+				Initialize(178, AddressAttribute.None, 1, 32, 5, 1, ParameterType.ENUM, Var_Osc5.Create(), 0, true, 0, "Text_Object6shouldbechanged");
 				
 			}
 			
@@ -112,7 +112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Osc6(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(178, AddressAttribute.None, 1, 64, 6, 1, ParameterType.Expert, Var_Osc6.Create(), 0, true, 0, "Text_Object7shouldbechanged");
+				Initialize(178, AddressAttribute.None, 1, 64, 6, 1, ParameterType.ENUM, Var_Osc6.Create(), 0, true, 0, "Text_Object7shouldbechanged");
 				
 			}
 			
@@ -176,7 +176,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Osc7(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(178, AddressAttribute.None, 1, 128, 7, 1, ParameterType.Expert, Var_Osc7.Create(), 0, true, 0, "Text_Object8shouldbechanged");
+				Initialize(178, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Var_Osc7.Create(), 0, true, 0, "Text_Object8shouldbechanged");
 				
 			}
 			
@@ -240,7 +240,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// Mask 1 with shift 0 is the lowest bit of byte 179. This flag and Par_Osc9 to
 				// Par_Osc14 share that byte, each with a different mask.
-				Initialize(179, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Expert, Var_Osc8.Create(), 0, true, 0, "Text_Object9shouldbechanged");
+				Initialize(179, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Osc8.Create(), 0, true, 0, "Text_Object9shouldbechanged");
 				
 			}
 			
@@ -300,7 +300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Osc9(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(179, AddressAttribute.None, 1, 2, 1, 1, ParameterType.Expert, Var_Osc9.Create(), 0, true, 0, "Text_Object10shouldbechanged");
+				Initialize(179, AddressAttribute.None, 1, 2, 1, 1, ParameterType.ENUM, Var_Osc9.Create(), 0, true, 0, "Text_Object10shouldbechanged");
 				
 			}
 			
@@ -361,7 +361,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Osc10(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(179, AddressAttribute.None, 1, 4, 2, 1, ParameterType.Expert, Var_Osc10.Create(), 0, true, 0, "Text_Object11shouldbechanged");
+				Initialize(179, AddressAttribute.None, 1, 4, 2, 1, ParameterType.ENUM, Var_Osc10.Create(), 0, true, 0, "Text_Object11shouldbechanged");
 				
 			}
 			
@@ -421,7 +421,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Osc11(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(179, AddressAttribute.None, 1, 8, 3, 1, ParameterType.Expert, Var_Osc11.Create(), 0, true, 0, "Text_Object12shouldbechanged");
+				Initialize(179, AddressAttribute.None, 1, 8, 3, 1, ParameterType.ENUM, Var_Osc11.Create(), 0, true, 0, "Text_Object12shouldbechanged");
 				
 			}
 			
@@ -481,7 +481,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Osc12(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(179, AddressAttribute.None, 1, 16, 4, 1, ParameterType.Expert, Var_Osc12.Create(), 0, true, 0, "Text_Object13shouldbechanged");
+				Initialize(179, AddressAttribute.None, 1, 16, 4, 1, ParameterType.ENUM, Var_Osc12.Create(), 0, true, 0, "Text_Object13shouldbechanged");
 				
 			}
 			
@@ -542,7 +542,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Osc13(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(179, AddressAttribute.None, 1, 32, 5, 1, ParameterType.Expert, Var_Osc13.Create(), 0, true, 0, "Text_Object14shouldbechanged");
+				Initialize(179, AddressAttribute.None, 1, 32, 5, 1, ParameterType.ENUM, Var_Osc13.Create(), 0, true, 0, "Text_Object14shouldbechanged");
 				
 			}
 			
@@ -602,7 +602,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Osc14(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(179, AddressAttribute.None, 1, 64, 6, 1, ParameterType.Expert, Var_Osc14.Create(), 0, true, 0, "Text_Object15shouldbechanged");
+				Initialize(179, AddressAttribute.None, 1, 64, 6, 1, ParameterType.ENUM, Var_Osc14.Create(), 0, true, 0, "Text_Object15shouldbechanged");
 				
 			}
 			
@@ -667,7 +667,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// Mask 1 and shift 0 limit the field to bit 0 of byte 182. Par_Vo1 uses the
 				// identical placement, so whichever of the two is visible sets the same bit.
-				Initialize(182, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Expert, Var_Vo.Create(), 0, true, 0, "Text_Valueforobject1");
+				Initialize(182, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo.Create(), 0, true, 0, "Text_Valueforobject1");
 				
 			}
 			
@@ -763,7 +763,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Vo1(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(182, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Expert, Var_Vo1.Create(), 0, true, 0, "Text_Valueforobject1");
+				Initialize(182, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1.Create(), 0, true, 0, "Text_Valueforobject1");
 				
 			}
 			
@@ -856,7 +856,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Mask 3 with shift 0 covers bits 0 and 1, wide enough for the values 0 to 2 in
 				// Var_Vo2. The sixth argument, 2, matches the third choice, whereas Par_Vo and
 				// Par_Vo1 pass 0.
-				Initialize(182, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Expert, Var_Vo2.Create(), 0, true, 0, "Text_Valueforobject1");
+				Initialize(182, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo2.Create(), 0, true, 0, "Text_Valueforobject1");
 				
 			}
 			

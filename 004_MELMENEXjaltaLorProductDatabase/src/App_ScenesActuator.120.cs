@@ -79,7 +79,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						1, // unsigned range
 						0  // default
 						, (System.Int32)0 // default system var
-						, ParameterType.Enum
+						, ParameterType.ENUM
 						, (Variable)Var_Vo898.Create()
 						, (byte)(0x0) // shift
 						, true // visibility
@@ -179,7 +179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						3, // unsigned range
 						0  // default
 						, (System.Int32)2 // default system var
-						, ParameterType.Enum
+						, ParameterType.ENUM
 						, (Variable)Var_Vo899.Create()
 						, (byte)(0x0) // shift
 						, true // visibility
@@ -270,7 +270,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						255, // unsigned range
 						0  // default
 						, (System.Int32)0 // default system var
-						, ParameterType.Float16
+						, ParameterType.V_CONST
 						, (Variable)Var_Vo900.Create()
 						, (byte)(0x0) // shift
 						, true // visibility
@@ -355,7 +355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						255, // unsigned range
 						0  // default
 						, (System.Int32)0 // default system var
-						, ParameterType.Float16
+						, ParameterType.V_CONST
 						, (Variable)Var_Vo901.Create()
 						, (byte)(0x0) // shift
 						, true // visibility
@@ -438,7 +438,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						255, // unsigned range
 						0  // default
 						, (System.Int32)0 // default system var
-						, ParameterType.Float16
+						, ParameterType.V_CONST
 						, (Variable)Var_Vo902.Create()
 						, (byte)(0x0) // shift
 						, true // visibility
@@ -522,7 +522,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						255, // unsigned range
 						0  // default
 						, (System.Int32)118 // default system var
-						, ParameterType.Float16
+						, ParameterType.V_CONST
 						, (Variable)Var_Vo903.Create()
 						, (byte)(0x0) // shift
 						, true // visibility
@@ -603,7 +603,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						255, // unsigned range
 						0  // default
 						, (System.Int32)255 // default system var
-						, ParameterType.Float16
+						, ParameterType.V_CONST
 						, (Variable)Var_Vo904.Create()
 						, (byte)(0x0) // shift
 						, true // visibility
@@ -685,7 +685,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						63, // unsigned range
 						0  // default
 						, (System.Int32)0 // default system var
-						, ParameterType.Float16
+						, ParameterType.V_CONST
 						, (Variable)Var_Vo905.Create()
 						, (byte)(0x0) // shift
 						, true // visibility

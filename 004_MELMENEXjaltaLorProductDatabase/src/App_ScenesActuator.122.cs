@@ -80,7 +80,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // during initialization. The fourth value, 7, is at least the largest option
                     // code, 4. The sixth value, 1, equals the code of Text_Comfort. The seventh is
                     // ParameterType.Combined, and the variable comes from Var_Vo928.Create.
-                    ParentParameter = parameter;                    Initialize((UInt32)461, (AddressAttribute)0, (UInt32)1, (UInt64)7, (Byte)0, (Object)1, ParameterType.Combined, Var_Vo928.Create(), (Byte)0, true, (Int32)0, "Text_Valueforobject9", (String)null);                }
+                    ParentParameter = parameter;                    Initialize((UInt32)461, (AddressAttribute)0, (UInt32)1, (UInt64)7, (Byte)0, (Object)1, ParameterType.ENUM, Var_Vo928.Create(), (Byte)0, true, (Int32)0, "Text_Valueforobject9", (String)null);                }
                 /// <summary>
                 /// This is the only way to build the parameter, since the constructor is private.
                 /// The caller passes the owning parameter, which becomes ParentParameter.
@@ -150,7 +150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Unlike its siblings, this passes 2 as the third value, 65535 as the fourth
                     // and ParameterType.Float. The sixth value, 21, lies inside the 16 to 31 range
                     // set by Var_Vo929.
-                    ParentParameter = parameter;                    Initialize((UInt32)461, (AddressAttribute)0, (UInt32)2, (UInt64)65535, (Byte)0, (Object)21, ParameterType.Float, Var_Vo929.Create(), (Byte)0, true, (Int32)0, "Text_Valueforobject9", (String)null);                }
+                    ParentParameter = parameter;                    Initialize((UInt32)461, (AddressAttribute)0, (UInt32)2, (UInt64)65535, (Byte)0, (Object)21, ParameterType.V_FLOAT, Var_Vo929.Create(), (Byte)0, true, (Int32)0, "Text_Valueforobject9", (String)null);                }
                 public static Par_Vo929 Create(Parameter parameter) {
                     return new Par_Vo929(parameter);
                 }
@@ -204,7 +204,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 private Par_Vo930(Parameter parameter) {
                     // The fourth value, 1, matches the largest option code. The sixth value, 0,
                     // equals the code of Text_off_0.
-                    ParentParameter = parameter;                    Initialize((UInt32)464, (AddressAttribute)0, (UInt32)1, (UInt64)1, (Byte)0, (Object)0, ParameterType.Combined, Var_Vo930.Create(), (Byte)0, true, (Int32)0, "Text_Valueforobject10", (String)null);                }
+                    ParentParameter = parameter;                    Initialize((UInt32)464, (AddressAttribute)0, (UInt32)1, (UInt64)1, (Byte)0, (Object)0, ParameterType.ENUM, Var_Vo930.Create(), (Byte)0, true, (Int32)0, "Text_Valueforobject10", (String)null);                }
                 public static Par_Vo930 Create(Parameter parameter) {
                     return new Par_Vo930(parameter);
                 }
@@ -263,7 +263,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 private Par_Vo931(Parameter parameter) {
                     // Identical to the Par_Vo930 call except for the variable, Var_Vo931. Which of
                     // the two applies is decided only by parameter 25.
-                    ParentParameter = parameter;                    Initialize((UInt32)464, (AddressAttribute)0, (UInt32)1, (UInt64)1, (Byte)0, (Object)0, ParameterType.Combined, Var_Vo931.Create(), (Byte)0, true, (Int32)0, "Text_Valueforobject10", (String)null);                }
+                    ParentParameter = parameter;                    Initialize((UInt32)464, (AddressAttribute)0, (UInt32)1, (UInt64)1, (Byte)0, (Object)0, ParameterType.ENUM, Var_Vo931.Create(), (Byte)0, true, (Int32)0, "Text_Valueforobject10", (String)null);                }
                 public static Par_Vo931 Create(Parameter parameter) {
                     return new Par_Vo931(parameter);
                 }
@@ -315,7 +315,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 private Par_Vo932(Parameter parameter) {
                     // The fourth value, 3, covers the largest option code, 2. The sixth value, 2,
                     // equals the code of Text_Disableforcedoperation.
-                    ParentParameter = parameter;                    Initialize((UInt32)464, (AddressAttribute)0, (UInt32)1, (UInt64)3, (Byte)0, (Object)2, ParameterType.Combined, Var_Vo932.Create(), (Byte)0, true, (Int32)0, "Text_Valueforobject10", (String)null);                }
+                    ParentParameter = parameter;                    Initialize((UInt32)464, (AddressAttribute)0, (UInt32)1, (UInt64)3, (Byte)0, (Object)2, ParameterType.ENUM, Var_Vo932.Create(), (Byte)0, true, (Int32)0, "Text_Valueforobject10", (String)null);                }
                 public static Par_Vo932 Create(Parameter parameter) {
                     return new Par_Vo932(parameter);
                 }
@@ -375,7 +375,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 private Par_Vo933(Parameter parameter) {
                     // The fourth value, 255, is larger than the 0 to 100 range that Var_Vo933
                     // allows. The sixth value, 0, lies at the bottom of that range.
-                    ParentParameter = parameter;                    Initialize((UInt32)464, (AddressAttribute)0, (UInt32)1, (UInt64)255, (Byte)0, (Object)0, ParameterType.Dimming, Var_Vo933.Create(), (Byte)0, true, (Int32)0, "Text_Valueforobject10", (String)null);                }
+                    ParentParameter = parameter;                    Initialize((UInt32)464, (AddressAttribute)0, (UInt32)1, (UInt64)255, (Byte)0, (Object)0, ParameterType.V_CONST, Var_Vo933.Create(), (Byte)0, true, (Int32)0, "Text_Valueforobject10", (String)null);                }
                 public static Par_Vo933 Create(Parameter parameter) {
                     return new Par_Vo933(parameter);
                 }
@@ -425,7 +425,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 /// Var_Vo934.Create.
                 /// </summary>
                 private Par_Vo934(Parameter parameter) {
-                    ParentParameter = parameter;                    Initialize((UInt32)464, (AddressAttribute)0, (UInt32)1, (UInt64)255, (Byte)0, (Object)0, ParameterType.Dimming, Var_Vo934.Create(), (Byte)0, true, (Int32)0, "Text_Valueforobject10", (String)null);                }
+                    ParentParameter = parameter;                    Initialize((UInt32)464, (AddressAttribute)0, (UInt32)1, (UInt64)255, (Byte)0, (Object)0, ParameterType.V_CONST, Var_Vo934.Create(), (Byte)0, true, (Int32)0, "Text_Valueforobject10", (String)null);                }
                 /// <summary>
                 /// As with the siblings, the owning parameter passed in becomes ParentParameter
                 /// before Initialize runs.

@@ -113,7 +113,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0xFF, //Max value
                         0x00, //Description Value
                         0x00, //DefaultValue
-                        ParameterType.UnSigned,
+                        ParameterType.V_CONST,
                         Par_S5.Par_Vo935.Var_Vo935.Create(),
                         0x00, true,
                         0x00, "Text_Valueforobject10R", null);
@@ -198,7 +198,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0xFF, //Max value
                         0x00, //Description Value
                         0x76, //DefaultValue
-                        ParameterType.UnSigned,
+                        ParameterType.V_CONST,
                         Par_S5.Par_Vo936.Var_Vo936.Create(),
                         0x00, true,
                         0x00, "Text_Valueforobject10G", null);
@@ -280,7 +280,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0xFF, //Max value
                         0x00, //Description Value
                         0xFF, //DefaultValue
-                        ParameterType.UnSigned,
+                        ParameterType.V_CONST,
                         Par_S5.Par_Vo937.Var_Vo937.Create(),
                         0x00, true,
                         0x00, "Text_Valueforobject10B", null);
@@ -360,7 +360,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0x3F, //Max value
                         0x00, //Description Value
                         0x00, //DefaultValue
-                        ParameterType.UnSigned,
+                        ParameterType.V_CONST,
                         Par_S5.Par_Vo938.Var_Vo938.Create(),
                         0x00, true,
                         0x00, "Text_Valueforobject10", null);
@@ -444,7 +444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0x07, //Max value
                         0x00, //Description Value
                         0x01, //DefaultValue
-                        ParameterType.Enum,
+                        ParameterType.ENUM,
                         Par_S5.Par_Vo939.Var_Vo939.Create(),
                         0x00, true,
                         0x00, "Text_Valueforobject10", null);
@@ -531,7 +531,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0xFFFF, //Max value
                         0x00, //Description Value
                         0x15, //DefaultValue
-                        ParameterType.Float,
+                        ParameterType.V_FLOAT,
                         Par_S5.Par_Vo940.Var_Vo940.Create(),
                         0x00, true,
                         0x00, "Text_Valueforobject10", null);
@@ -609,7 +609,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0x01, //Max value
                         0x00, //Description Value
                         0x00, //DefaultValue
-                        ParameterType.Enum,
+                        ParameterType.ENUM,
                         Par_S5.Par_Vo941.Var_Vo941.Create(),
                         0x00, true,
                         0x00, "Text_Valueforobject11", null);

@@ -78,7 +78,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // each Par_Vo942 instance owns its own variable object, offering the two
                     // entries defined below. The first argument, 467, is shared with most siblings
                     // in this class; only Par_Vo947 and Par_Vo948 pass 468 and 469 there.
-                    Initialize(467, 0, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Vo942.Create(), 0, true, 0, "Text_Valueforobject11", null);
+                    Initialize(467, 0, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo942.Create(), 0, true, 0, "Text_Valueforobject11", null);
                     #endregion Initialize Parameter
                     #region Initialize DependentParameter
                     #endregion Initialize DependentParameter
@@ -207,7 +207,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Differs from Par_Vo942 in three places. The fourth argument is 3 instead of
                     // 1, the sixth is 2 instead of 0, and the variable offers three entries valued
                     // 0 to 2.
-                    Initialize(467, 0, 1, 3, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Vo943.Create(), 0, true, 0, "Text_Valueforobject11", null);
+                    Initialize(467, 0, 1, 3, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo943.Create(), 0, true, 0, "Text_Valueforobject11", null);
                     #endregion Initialize Parameter
                     #region Initialize DependentParameter
                     #endregion Initialize DependentParameter
@@ -335,7 +335,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // ParameterType.UnSigned pairs with the VariableUnSigned below, just as
                     // ParameterType.Enum pairs with a VariableEnum in Par_Vo942 and Par_Vo943.
                     // Keep the two in step if the variable's kind is changed.
-                    Initialize(467, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_Vo944.Create(), 0, true, 0, "Text_Valueforobject11", null);
+                    Initialize(467, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo944.Create(), 0, true, 0, "Text_Valueforobject11", null);
                     #endregion Initialize Parameter
                     #region Initialize DependentParameter
                     #endregion Initialize DependentParameter
@@ -450,7 +450,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     #region Initialize Parameter
                     // Set up exactly like Par_Vo944, with the same type and arguments. The only
                     // difference is the variable, which here allows the full 0 to 255.
-                    Initialize(467, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_Vo945.Create(), 0, true, 0, "Text_Valueforobject11", null);
+                    Initialize(467, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo945.Create(), 0, true, 0, "Text_Valueforobject11", null);
                     #endregion Initialize Parameter
                     #region Initialize DependentParameter
                     #endregion Initialize DependentParameter
@@ -564,7 +564,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // This channel uses the suffixed text key Text_Valueforobject11R and first
                     // argument 467. Its siblings Par_Vo947 and Par_Vo948 use the G and B keys with
                     // 468 and 469. The three also differ in their sixth argument (0, 118 and 255).
-                    Initialize(467, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_Vo946.Create(), 0, true, 0, "Text_Valueforobject11R", null);
+                    Initialize(467, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo946.Create(), 0, true, 0, "Text_Valueforobject11R", null);
                     #endregion Initialize Parameter
                     #region Initialize DependentParameter
                     #endregion Initialize DependentParameter
@@ -679,7 +679,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Compared with Par_Vo946, this call changes three things: the first argument
                     // becomes 468, the sixth becomes 118, and the text key becomes the G variant.
                     // The value 118 is also the default stated in the summary above.
-                    Initialize(468, 0, 1, 255, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_Vo947.Create(), 0, true, 0, "Text_Valueforobject11G", null);
+                    Initialize(468, 0, 1, 255, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo947.Create(), 0, true, 0, "Text_Valueforobject11G", null);
                     #endregion Initialize Parameter
                     #region Initialize DependentParameter
                     #endregion Initialize DependentParameter
@@ -791,7 +791,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // The first argument 469, the sixth argument 255 and the B text key set this
                     // channel apart. The 255 equals both the variable's upper bound and the
                     // default stated in the summary.
-                    Initialize(469, 0, 1, 255, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_Vo948.Create(), 0, true, 0, "Text_Valueforobject11B", null);
+                    Initialize(469, 0, 1, 255, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo948.Create(), 0, true, 0, "Text_Valueforobject11B", null);
                     #endregion Initialize Parameter
                     #region Initialize DependentParameter
                     #endregion Initialize DependentParameter
@@ -902,7 +902,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Unlike its siblings, the fourth argument here is 63 rather than 1, 3 or 255,
                     // which matches the maximum stated in the summary. The variable still comes
                     // from a per-instance Var_Vo949.Create() call.
-                    Initialize(467, 0, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_Vo949.Create(), 0, true, 0, "Text_Valueforobject11", null);
+                    Initialize(467, 0, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo949.Create(), 0, true, 0, "Text_Valueforobject11", null);
                     #endregion Initialize Parameter
                     #region Initialize DependentParameter
                     #endregion Initialize DependentParameter

@@ -297,7 +297,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo952(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
                 {
                     ((MELMENEX.jaltaLor.ProductData.Element)this).ParentParameter = parameter;
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)470, (AddressAttribute)0, (ushort)1, 1, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, (Variable)App_ScenesActuator.Par_S5.Par_Vo952.Var_Vo952.Create(), (byte)0, true, 0, "Text_Valueforobject12", (string)null);
+                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)470, (AddressAttribute)0, (ushort)1, 1, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)App_ScenesActuator.Par_S5.Par_Vo952.Var_Vo952.Create(), (byte)0, true, 0, "Text_Valueforobject12", (string)null);
                 }
 
                 /// <summary>
@@ -385,7 +385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo953(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
                 {
                     ((MELMENEX.jaltaLor.ProductData.Element)this).ParentParameter = parameter;
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)470, (AddressAttribute)0, (ushort)1, 1, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, (Variable)App_ScenesActuator.Par_S5.Par_Vo953.Var_Vo953.Create(), (byte)0, true, 0, "Text_Valueforobject12", (string)null);
+                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)470, (AddressAttribute)0, (ushort)1, 1, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)App_ScenesActuator.Par_S5.Par_Vo953.Var_Vo953.Create(), (byte)0, true, 0, "Text_Valueforobject12", (string)null);
                 }
 
                 /// <summary>
@@ -468,7 +468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo954(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
                 {
                     ((MELMENEX.jaltaLor.ProductData.Element)this).ParentParameter = parameter;
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)470, (AddressAttribute)0, (ushort)1, 3, (byte)0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, (Variable)App_ScenesActuator.Par_S5.Par_Vo954.Var_Vo954.Create(), (byte)0, true, 0, "Text_Valueforobject12", (string)null);
+                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)470, (AddressAttribute)0, (ushort)1, 3, (byte)0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)App_ScenesActuator.Par_S5.Par_Vo954.Var_Vo954.Create(), (byte)0, true, 0, "Text_Valueforobject12", (string)null);
                 }
 
                 /// <summary>

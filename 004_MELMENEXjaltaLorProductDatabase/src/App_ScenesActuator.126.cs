@@ -90,7 +90,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// both cap the value at 255. Other classes below reuse 470, but their selector
 					// values differ, so at most one of the classes sharing it is visible at a
 					// time.
-					Initialize((uint)470, (AddressAttribute)(0), (uint)(1), (ulong)(255), (byte)(0), (object)(0), ParameterType.ParameterType0_FOURBIT, (Variable)Par_Vo957.Var_Vo957.Create(), (byte)(0), true, 0, "Text_Valueforobject12R", null);
+					Initialize((uint)470, (AddressAttribute)(0), (uint)(1), (ulong)(255), (byte)(0), (object)(0), ParameterType.V_CONST, (Variable)Par_Vo957.Var_Vo957.Create(), (byte)(0), true, 0, "Text_Valueforobject12R", null);
 				}
 				/// <summary>
 				/// This factory is the only way to build the class, because the constructor is
@@ -147,7 +147,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// The default is 0x76, or 118 in decimal, which falls inside the 0..255 range.
-					Initialize((uint)471, (AddressAttribute)(0), (uint)(1), (ulong)(255), (byte)(0), (object)(0x76), ParameterType.ParameterType0_FOURBIT, (Variable)Par_Vo958.Var_Vo958.Create(), (byte)(0), true, 0, "Text_Valueforobject12G", null);
+					Initialize((uint)471, (AddressAttribute)(0), (uint)(1), (ulong)(255), (byte)(0), (object)(0x76), ParameterType.V_CONST, (Variable)Par_Vo958.Var_Vo958.Create(), (byte)(0), true, 0, "Text_Valueforobject12G", null);
 				}
 				public static new Par_Vo958 Create(Parameter parameter)
 				{
@@ -196,7 +196,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The default is 0xff, or 255, which is exactly the top of the allowed range.
 					// Lowering the variable's upper bound would therefore push this default out of
 					// range.
-					Initialize((uint)472, (AddressAttribute)(0), (uint)(1), (ulong)(255), (byte)(0), (object)(0xff), ParameterType.ParameterType0_FOURBIT, (Variable)Par_Vo959.Var_Vo959.Create(), (byte)(0), true, 0, "Text_Valueforobject12B", null);
+					Initialize((uint)472, (AddressAttribute)(0), (uint)(1), (ulong)(255), (byte)(0), (object)(0xff), ParameterType.V_CONST, (Variable)Par_Vo959.Var_Vo959.Create(), (byte)(0), true, 0, "Text_Valueforobject12B", null);
 				}
 				public static new Par_Vo959 Create(Parameter parameter)
 				{
@@ -243,7 +243,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The mask is 63 instead of 255, so only the low six bits are kept. The
 					// default of 0 is the bottom of that range.
-					Initialize((uint)470, (AddressAttribute)(0), (uint)(1), (ulong)(63), (byte)(0), (object)(0), ParameterType.ParameterType0_FOURBIT, (Variable)Par_Vo960.Var_Vo960.Create(), (byte)(0), true, 0, "Text_Valueforobject12", null);
+					Initialize((uint)470, (AddressAttribute)(0), (uint)(1), (ulong)(63), (byte)(0), (object)(0), ParameterType.V_CONST, (Variable)Par_Vo960.Var_Vo960.Create(), (byte)(0), true, 0, "Text_Valueforobject12", null);
 				}
 				public static new Par_Vo960 Create(Parameter parameter)
 				{
@@ -295,7 +295,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The mask 0x7 leaves room for codes 0 to 7, but the variable defines only
 					// codes 0 to 4. The default of 1 selects the Text_Comfort entry.
-					Initialize((uint)470, (AddressAttribute)(0), (uint)(1), (ulong)(0x7), (byte)(0), (object)(1), ParameterType.ParameterType4_ENUM, (Variable)Par_Vo961.Var_Vo961.Create(), (byte)(0), true, 0, "Text_Valueforobject12", null);
+					Initialize((uint)470, (AddressAttribute)(0), (uint)(1), (ulong)(0x7), (byte)(0), (object)(1), ParameterType.ENUM, (Variable)Par_Vo961.Var_Vo961.Create(), (byte)(0), true, 0, "Text_Valueforobject12", null);
 				}
 				public static new Par_Vo961 Create(Parameter parameter)
 				{
@@ -352,7 +352,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The size is 2 with a mask of 0xFFFF, so the FLOAT2 value takes 16 bits. The
 					// default of 0x15, or 21, lies inside the 16..31 range set on the variable.
-					Initialize((uint)470, (AddressAttribute)(0), (uint)(2), (ulong)(0xFFFF), (byte)(0), (object)(0x15), ParameterType.ParameterType5_FLOAT2, (Variable)Par_Vo962.Var_Vo962.Create(), (byte)(0), true, 0, "Text_Valueforobject12", null);
+					Initialize((uint)470, (AddressAttribute)(0), (uint)(2), (ulong)(0xFFFF), (byte)(0), (object)(0x15), ParameterType.V_FLOAT, (Variable)Par_Vo962.Var_Vo962.Create(), (byte)(0), true, 0, "Text_Valueforobject12", null);
 				}
 				public static new Par_Vo962 Create(Parameter parameter)
 				{
@@ -400,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo963(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize((uint)473, (AddressAttribute)(0), (uint)(1), (ulong)(1), (byte)(0), (object)(0), ParameterType.ParameterType4_ENUM, (Variable)Par_Vo963.Var_Vo963.Create(), (byte)(0), true, 0, "Text_Valueforobject13", null);
+					Initialize((uint)473, (AddressAttribute)(0), (uint)(1), (ulong)(1), (byte)(0), (object)(0), ParameterType.ENUM, (Variable)Par_Vo963.Var_Vo963.Create(), (byte)(0), true, 0, "Text_Valueforobject13", null);
 				}
 				public static new Par_Vo963 Create(Parameter parameter)
 				{

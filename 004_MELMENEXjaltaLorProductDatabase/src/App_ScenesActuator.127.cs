@@ -82,7 +82,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo964(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(473, AddressAttribute.None, 1, 1L, (byte) 0, (object) 0, ParameterType.DPT_Alarm, Var_Vo964.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
+					base.Initialize(473, AddressAttribute.None, 1, 1L, (byte) 0, (object) 0, ParameterType.ENUM, Var_Vo964.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
 				}
 
 				/// <summary>
@@ -151,7 +151,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo965(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(473, AddressAttribute.None, 1, 3L, (byte) 0, (object) 2, ParameterType.DPT_Alarm, Var_Vo965.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
+					base.Initialize(473, AddressAttribute.None, 1, 3L, (byte) 0, (object) 2, ParameterType.ENUM, Var_Vo965.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
 				}
 
 				public static Par_Vo965 Create(Parameter parameter)
@@ -203,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo966(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(473, AddressAttribute.None, 1, 255L, (byte) 0, (object) 0, ParameterType.DPT_Scaling, Var_Vo966.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
+					base.Initialize(473, AddressAttribute.None, 1, 255L, (byte) 0, (object) 0, ParameterType.V_CONST, Var_Vo966.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
 				}
 
 				public static Par_Vo966 Create(Parameter parameter)
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo967(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(473, AddressAttribute.None, 1, 255L, (byte) 0, (object) 0, ParameterType.DPT_Scaling, Var_Vo967.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
+					base.Initialize(473, AddressAttribute.None, 1, 255L, (byte) 0, (object) 0, ParameterType.V_CONST, Var_Vo967.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
 				}
 
 				public static Par_Vo967 Create(Parameter parameter)
@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo968(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(473, AddressAttribute.None, 1, 255L, (byte) 0, (object) 0, ParameterType.DPT_Scaling, Var_Vo968.Create(), (byte) 0, true, 0, "Text_Valueforobject13R", null);
+					base.Initialize(473, AddressAttribute.None, 1, 255L, (byte) 0, (object) 0, ParameterType.V_CONST, Var_Vo968.Create(), (byte) 0, true, 0, "Text_Valueforobject13R", null);
 				}
 
 				public static Par_Vo968 Create(Parameter parameter)
@@ -350,7 +350,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo969(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(474, AddressAttribute.None, 1, 255L, (byte) 0, (object) 118, ParameterType.DPT_Scaling, Var_Vo969.Create(), (byte) 0, true, 0, "Text_Valueforobject13G", null);
+					base.Initialize(474, AddressAttribute.None, 1, 255L, (byte) 0, (object) 118, ParameterType.V_CONST, Var_Vo969.Create(), (byte) 0, true, 0, "Text_Valueforobject13G", null);
 				}
 
 				public static Par_Vo969 Create(Parameter parameter)
@@ -398,7 +398,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo970(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(475, AddressAttribute.None, 1, 255L, (byte) 0, (object) 255, ParameterType.DPT_Scaling, Var_Vo970.Create(), (byte) 0, true, 0, "Text_Valueforobject13B", null);
+					base.Initialize(475, AddressAttribute.None, 1, 255L, (byte) 0, (object) 255, ParameterType.V_CONST, Var_Vo970.Create(), (byte) 0, true, 0, "Text_Valueforobject13B", null);
 				}
 
 				public static Par_Vo970 Create(Parameter parameter)
@@ -432,7 +432,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo971(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(473, AddressAttribute.None, 1, 63L, (byte) 0, (object) 0, ParameterType.DPT_Scaling, Var_Vo971.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
+					base.Initialize(473, AddressAttribute.None, 1, 63L, (byte) 0, (object) 0, ParameterType.V_CONST, Var_Vo971.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
 				}
 
 				/// <summary>

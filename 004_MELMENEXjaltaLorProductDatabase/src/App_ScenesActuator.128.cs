@@ -100,7 +100,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Vo973's. The fourth argument 7 is binary 111, the smallest all-ones value not
 				// below the highest option value 4. A new Var_Vo972 is created for each parameter
 				// instance.
-				Initialize((Int32)473,AddressAttribute.None,(UInt32)1,(UInt64)7,(Byte)0x00,(object)1,ParameterType.String,Var_Vo972.Create(),(byte)0,true, 0,"Text_Valueforobject13",null);
+				Initialize((Int32)473,AddressAttribute.None,(UInt32)1,(UInt64)7,(Byte)0x00,(object)1,ParameterType.ENUM,Var_Vo972.Create(),(byte)0,true, 0,"Text_Valueforobject13",null);
 			}
 
 			/// <summary>
@@ -172,7 +172,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Unlike its siblings it passes 2 and 65535 where they pass 1 and a value no
 				// higher than 255, and it uses ParameterType.Compose rather than String or FmTime.
 				// The value 21 lies inside the 16 to 31 bounds that Var_Vo973 sets.
-				Initialize((Int32)473,AddressAttribute.None,(UInt32)2,(UInt64)65535,(Byte)0x00,(object)21,ParameterType.Compose,Var_Vo973.Create(),(byte)0,true, 0,"Text_Valueforobject13",null);
+				Initialize((Int32)473,AddressAttribute.None,(UInt32)2,(UInt64)65535,(Byte)0x00,(object)21,ParameterType.V_FLOAT,Var_Vo973.Create(),(byte)0,true, 0,"Text_Valueforobject13",null);
 			}
 
 			public static Par_Vo973 Create( Parameter parameter)
@@ -230,7 +230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Vo974 to Vo978 all pass 476 and Text_Valueforobject14, unlike Vo972 and Vo973,
 				// which use 473 and Text_Valueforobject13. The fourth argument 1 equals the
 				// highest option value.
-				Initialize((Int32)476,AddressAttribute.None,(UInt32)1,(UInt64)1,(Byte)0x00,(object)0,ParameterType.String,Var_Vo974.Create(),(byte)0,true, 0,"Text_Valueforobject14",null);
+				Initialize((Int32)476,AddressAttribute.None,(UInt32)1,(UInt64)1,(Byte)0x00,(object)0,ParameterType.ENUM,Var_Vo974.Create(),(byte)0,true, 0,"Text_Valueforobject14",null);
 			}
 
 			public static Par_Vo974 Create( Parameter parameter)
@@ -289,7 +289,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.ParentParameter = parameter;
 				// The arguments are identical to Vo974's, so the two settings differ only in their
 				// value class and visibility rule.
-				Initialize((Int32)476,AddressAttribute.None,(UInt32)1,(UInt64)1,(Byte)0x00,(object)0,ParameterType.String,Var_Vo975.Create(),(byte)0,true, 0,"Text_Valueforobject14",null);
+				Initialize((Int32)476,AddressAttribute.None,(UInt32)1,(UInt64)1,(Byte)0x00,(object)0,ParameterType.ENUM,Var_Vo975.Create(),(byte)0,true, 0,"Text_Valueforobject14",null);
 			}
 
 			public static Par_Vo975 Create( Parameter parameter)
@@ -346,7 +346,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.ParentParameter = parameter;
 				// The fourth argument 3 is binary 11 and is not below the highest option value 2.
 				// The value 2 passed here is also one of the option values.
-				Initialize((Int32)476,AddressAttribute.None,(UInt32)1,(UInt64)3,(Byte)0x00,(object)2,ParameterType.String,Var_Vo976.Create(),(byte)0,true, 0,"Text_Valueforobject14",null);
+				Initialize((Int32)476,AddressAttribute.None,(UInt32)1,(UInt64)3,(Byte)0x00,(object)2,ParameterType.ENUM,Var_Vo976.Create(),(byte)0,true, 0,"Text_Valueforobject14",null);
 			}
 
 			public static Par_Vo976 Create( Parameter parameter)
@@ -403,7 +403,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.ParentParameter = parameter;
 				// Typed FmTime, but paired with an unsigned value class bounded by 0 and 100. The
 				// fourth argument 255 is not below that upper bound.
-				Initialize((Int32)476,AddressAttribute.None,(UInt32)1,(UInt64)255,(Byte)0x00,(object)0,ParameterType.FmTime,Var_Vo977.Create(),(byte)0,true, 0,"Text_Valueforobject14",null);
+				Initialize((Int32)476,AddressAttribute.None,(UInt32)1,(UInt64)255,(Byte)0x00,(object)0,ParameterType.V_CONST,Var_Vo977.Create(),(byte)0,true, 0,"Text_Valueforobject14",null);
 			}
 
 			public static Par_Vo977 Create( Parameter parameter)
@@ -458,7 +458,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Vo978( Parameter parameter)
 			{
 				this.ParentParameter = parameter;
-				Initialize((Int32)476,AddressAttribute.None,(UInt32)1,(UInt64)255,(Byte)0x00,(object)0,ParameterType.FmTime,Var_Vo978.Create(),(byte)0,true, 0,"Text_Valueforobject14",null);
+				Initialize((Int32)476,AddressAttribute.None,(UInt32)1,(UInt64)255,(Byte)0x00,(object)0,ParameterType.V_CONST,Var_Vo978.Create(),(byte)0,true, 0,"Text_Valueforobject14",null);
 			}
 
 			/// <summary>

@@ -98,7 +98,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // The fourth argument 255UL matches the upper bound of Var_Vo979, and the
                     // sixth argument 0 lies inside that 0 to 255 range; keep them in step if
                     // either one changes.
-                    base.Initialize(476, 0, (byte)1, 255UL, (byte)0, 0, ParameterType.Parameter8Bit, Var_Vo979.Create(), (byte)0, true, 0, "Text_Valueforobject14R", null);
+                    base.Initialize(476, 0, (byte)1, 255UL, (byte)0, 0, ParameterType.V_CONST, Var_Vo979.Create(), (byte)0, true, 0, "Text_Valueforobject14R", null);
                 }
 
                 /// <summary>
@@ -170,7 +170,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // First argument 477 sits between the 476 of Par_Vo979 and the 478 of
                     // Par_Vo981; the sixth argument 118 lies within the 0 to 255 range of
                     // Var_Vo980.
-                    base.Initialize(477, 0, (byte)1, 255UL, (byte)0, 118, ParameterType.Parameter8Bit, Var_Vo980.Create(), (byte)0, true, 0, "Text_Valueforobject14G", null);
+                    base.Initialize(477, 0, (byte)1, 255UL, (byte)0, 118, ParameterType.V_CONST, Var_Vo980.Create(), (byte)0, true, 0, "Text_Valueforobject14G", null);
                 }
 
                 /// <summary>
@@ -226,7 +226,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     base.ParentParameter = parameter;
                     // The sixth argument 255 equals the upper end of the 0 to 255 range of
                     // Var_Vo981, while the fourth argument 255UL matches that same bound.
-                    base.Initialize(478, 0, (byte)1, 255UL, (byte)0, 255, ParameterType.Parameter8Bit, Var_Vo981.Create(), (byte)0, true, 0, "Text_Valueforobject14B", null);
+                    base.Initialize(478, 0, (byte)1, 255UL, (byte)0, 255, ParameterType.V_CONST, Var_Vo981.Create(), (byte)0, true, 0, "Text_Valueforobject14B", null);
                 }
 
                 /// <summary>
@@ -287,7 +287,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     base.ParentParameter = parameter;
                     // Passes 63UL instead of 255UL, matching the 0 to 63 range of Var_Vo982; the
                     // sixth argument 0 is the bottom of that range.
-                    base.Initialize(476, 0, (byte)1, 63UL, (byte)0, 0, ParameterType.Parameter8Bit, Var_Vo982.Create(), (byte)0, true, 0, "Text_Valueforobject14", null);
+                    base.Initialize(476, 0, (byte)1, 63UL, (byte)0, 0, ParameterType.V_CONST, Var_Vo982.Create(), (byte)0, true, 0, "Text_Valueforobject14", null);
                 }
 
                 /// <summary>
@@ -351,7 +351,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Uses ParameterType.ParameterBits with 7UL; the largest option code in
                     // Var_Vo983 is 4, which fits under 7 (binary 111). The sixth argument 1 is the
                     // code that Var_Vo983 maps to Text_Comfort.
-                    base.Initialize(476, 0, (byte)1, 7UL, (byte)0, 1, ParameterType.ParameterBits, Var_Vo983.Create(), (byte)0, true, 0, "Text_Valueforobject14", null);
+                    base.Initialize(476, 0, (byte)1, 7UL, (byte)0, 1, ParameterType.ENUM, Var_Vo983.Create(), (byte)0, true, 0, "Text_Valueforobject14", null);
                 }
 
                 /// <summary>
@@ -429,7 +429,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // The only setting here that passes (byte)2 and 65535UL, the largest 16-bit
                     // value, together with Parameter16BitFloat; the sixth argument 21 lies inside
                     // the 16 to 31 range of Var_Vo984.
-                    base.Initialize(476, 0, (byte)2, 65535UL, (byte)0, 21, ParameterType.Parameter16BitFloat, Var_Vo984.Create(), (byte)0, true, 0, "Text_Valueforobject14", null);
+                    base.Initialize(476, 0, (byte)2, 65535UL, (byte)0, 21, ParameterType.V_FLOAT, Var_Vo984.Create(), (byte)0, true, 0, "Text_Valueforobject14", null);
                 }
 
                 public static Par_Vo984 Create(Parameter parameter) {
@@ -492,7 +492,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // First argument 479 follows the 478 of Par_Vo981; ParameterBits is paired
                     // with 1UL, the smallest fourth argument in this group, and a sixth argument
                     // of 0.
-                    base.Initialize(479, 0, (byte)1, 1UL, (byte)0, 0, ParameterType.ParameterBits, Var_Vo985.Create(), (byte)0, true, 0, "Text_Valueforobject15", null);
+                    base.Initialize(479, 0, (byte)1, 1UL, (byte)0, 0, ParameterType.ENUM, Var_Vo985.Create(), (byte)0, true, 0, "Text_Valueforobject15", null);
                 }
 
                 public static Par_Vo985 Create(Parameter parameter) {

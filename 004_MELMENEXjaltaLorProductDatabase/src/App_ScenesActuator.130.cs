@@ -81,7 +81,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // sixth argument, 0, matches the default given in the summary above. Var_Vo987
                     // and Var_Vo991 pass 2 and 118 in the same slot, which also match their
                     // summaries.
-                    base.Initialize(479,AddressAttribute.None,1,1,0x00,0,ParameterType.Enumeration,Var_Vo986.Create(),0,true,0,"Text_Valueforobject15",null);
+                    base.Initialize(479,AddressAttribute.None,1,1,0x00,0,ParameterType.ENUM,Var_Vo986.Create(),0,true,0,"Text_Valueforobject15",null);
                 }
                 /// <summary>
                 /// Relative Address: 123; Mask: 0x70;  
@@ -163,7 +163,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The sixth argument, 2, is the default. It selects
                     // "Text_Disableforcedoperation" in Var_Vo987's list, matching the "Default
                     // Value: 2" in the summary.
-                    base.Initialize(479,AddressAttribute.None,1,3,0x00,2,ParameterType.Enumeration,Var_Vo987.Create(),0,true,0,"Text_Valueforobject15",null);
+                    base.Initialize(479,AddressAttribute.None,1,3,0x00,2,ParameterType.ENUM,Var_Vo987.Create(),0,true,0,"Text_Valueforobject15",null);
                 }
                 /// <summary>
                 /// Relative Address: 125; Mask: 0x0C;  
@@ -241,7 +241,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // from the unsigned bounds in Var_Vo988 and not from a label list. It shares
                     // the label key "Text_Valueforobject15" with Par_Vo986, Par_Vo987, Par_Vo989
                     // and Par_Vo993.
-                    base.Initialize(479,AddressAttribute.None,1,255,0x00,0,ParameterType.NumericValue,Var_Vo988.Create(),0,true,0,"Text_Valueforobject15",null);
+                    base.Initialize(479,AddressAttribute.None,1,255,0x00,0,ParameterType.V_CONST,Var_Vo988.Create(),0,true,0,"Text_Valueforobject15",null);
                 }
                 /// <summary>
                 /// Relative Address: 126; Mask: 0xFF;  
@@ -309,7 +309,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // This has the same shape as Par_Vo988: a NumericValue with default 0, but
                     // with wider bounds taken from Var_Vo989.
-                    base.Initialize(479,AddressAttribute.None,1,255,0x00,0,ParameterType.NumericValue,Var_Vo989.Create(),0,true,0,"Text_Valueforobject15",null);
+                    base.Initialize(479,AddressAttribute.None,1,255,0x00,0,ParameterType.V_CONST,Var_Vo989.Create(),0,true,0,"Text_Valueforobject15",null);
                 }
                 /// <summary>
                 /// Relative Address: 127; Mask: 0xFF;  
@@ -367,7 +367,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This is the first of three settings that share the selector value 5. They
                     // use label keys with the suffixes R, G and B, and first arguments 479, 480
                     // and 481. Its default of 0 matches the summary.
-                    base.Initialize(479,AddressAttribute.None,1,255,0x00,0,ParameterType.NumericValue,Var_Vo990.Create(),0,true,0,"Text_Valueforobject15R",null);
+                    base.Initialize(479,AddressAttribute.None,1,255,0x00,0,ParameterType.V_CONST,Var_Vo990.Create(),0,true,0,"Text_Valueforobject15R",null);
                 }
                 /// <summary>
                 /// Relative Address: 128; Mask: 0xFF;  
@@ -422,7 +422,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The second setting of the value-5 group. Its first argument is 480 instead
                     // of 479, and its default is 118, matching "Default Value: 118 (0x76)" in the
                     // summary.
-                    base.Initialize(480,AddressAttribute.None,1,255,0x00,118,ParameterType.NumericValue,Var_Vo991.Create(),0,true,0,"Text_Valueforobject15G",null);
+                    base.Initialize(480,AddressAttribute.None,1,255,0x00,118,ParameterType.V_CONST,Var_Vo991.Create(),0,true,0,"Text_Valueforobject15G",null);
                 }
                 /// <summary>
                 /// Relative Address: 129; Mask: 0xFF;  
@@ -476,7 +476,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The third setting of the value-5 group. Its first argument is 481 and its
                     // default is 255, the upper of the two numbers in Var_Vo992, matching "Default
                     // Value: 255 (0xFF)".
-                    base.Initialize(481,AddressAttribute.None,1,255,0x00,255,ParameterType.NumericValue,Var_Vo992.Create(),0,true,0,"Text_Valueforobject15B",null);
+                    base.Initialize(481,AddressAttribute.None,1,255,0x00,255,ParameterType.V_CONST,Var_Vo992.Create(),0,true,0,"Text_Valueforobject15B",null);
                 }
                 /// <summary>
                 /// Relative Address: 130; Mask: 0xFF;  
@@ -538,7 +538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // A NumericValue with default 0 whose descriptor comes from Var_Vo993.Create.
                     // It reuses the label key "Text_Valueforobject15" and the first argument 479
                     // shared with Par_Vo986 through Par_Vo989.
-                    base.Initialize(479,AddressAttribute.None,1,63,0x00,0,ParameterType.NumericValue,Var_Vo993.Create(),0,true,0,"Text_Valueforobject15",null);
+                    base.Initialize(479,AddressAttribute.None,1,63,0x00,0,ParameterType.V_CONST,Var_Vo993.Create(),0,true,0,"Text_Valueforobject15",null);
                 }
             }
         }

@@ -51,7 +51,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// descriptor. Its Exists getter is true only when parameter 12 exists and its raw
 				// value is at least 7 shifted left by that parameter's Shift. Shift binds tighter
 				// than >=, so with Shift 0 the threshold is 7 and with Shift 4 it is 112.
-				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.Block, null, 0, true, 0, "Text_Scene7_0");
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Scene7_0");
 			}
 			
 			/// <summary>
@@ -893,7 +893,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Var_Vo994.Create(). Par_Vo995 passes the same 479 and the same text key
 					// Text_Valueforobject15. Because their Exists getters demand different values
 					// of parameter 30, the two never exist at the same time.
-					Initialize(479, AddressAttribute.None, 1, 7, 0, 1, ParameterType.Numeric, Var_Vo994.Create(), 0, true, 0, "Text_Valueforobject15");
+					Initialize(479, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo994.Create(), 0, true, 0, "Text_Valueforobject15");
 				}
 				
 				/// <summary>
@@ -961,7 +961,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passed as ParameterType.Commercial with the float descriptor, and with 2 and
 					// 65535 where Par_Vo994 passes 1 and 7. The text key is shared with Par_Vo994,
 					// so the same key is used whichever of the two variants parameter 30 selects.
-					Initialize(479, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.Commercial, Var_Vo995.Create(), 0, true, 0, "Text_Valueforobject15");
+					Initialize(479, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo995.Create(), 0, true, 0, "Text_Valueforobject15");
 				}
 				
 				/// <summary>

@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0xff,                                                                                               // Mask
                         0,                                                                                                  // Shift
                         118,                                                                                                // DefaultValue
-                        ParameterType.Numeric,                                                                              // ParameterType
+                        ParameterType.V_CONST,                                                                              // ParameterType
                         Var_Vo1036.Create(),                                                                                // VariableType
                         0,                                                                                                  // SuperordinateId
                         true,                                                                                               // SuffixAddress
@@ -337,7 +337,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0xff,                                                                                               // Mask
                         0,                                                                                                  // Shift
                         255,                                                                                                // DefaultValue
-                        ParameterType.Numeric,                                                                              // ParameterType
+                        ParameterType.V_CONST,                                                                              // ParameterType
                         Var_Vo1037.Create(),                                                                                // VariableType
                         0,                                                                                                  // SuperordinateId
                         true,                                                                                               // SuffixAddress
@@ -484,7 +484,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0x3f,                                                                                               // Mask
                         0,                                                                                                  // Shift
                         0,                                                                                                  // DefaultValue
-                        ParameterType.Numeric,                                                                              // ParameterType
+                        ParameterType.V_CONST,                                                                              // ParameterType
                         Var_Vo1038.Create(),                                                                                // VariableType
                         0,                                                                                                  // SuperordinateId
                         true,                                                                                               // SuffixAddress
@@ -637,7 +637,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0x7,                                                                                                // Mask
                         0,                                                                                                  // Shift
                         1,                                                                                                  // DefaultValue
-                        ParameterType.OnOff,                                                                                // ParameterType
+                        ParameterType.ENUM,                                                                                // ParameterType
                         Var_Vo1039.Create(),                                                                                // VariableType
                         0,                                                                                                  // SuperordinateId
                         true,                                                                                               // SuffixAddress
@@ -779,7 +779,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0xffff,                                                                                             // Mask
                         0,                                                                                                  // Shift
                         21,                                                                                                 // DefaultValue
-                        ParameterType.Temperature_With_Limits,                                                              // ParameterType
+                        ParameterType.V_FLOAT,                                                              // ParameterType
                         Var_Vo1040.Create(),                                                                                // VariableType
                         0,                                                                                                  // SuperordinateId
                         true,                                                                                               // SuffixAddress
@@ -925,7 +925,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0x1,                                                                                                // Mask
                         0,                                                                                                  // Shift
                         0,                                                                                                  // DefaultValue
-                        ParameterType.OnOff,                                                                                // ParameterType
+                        ParameterType.ENUM,                                                                                // ParameterType
                         Var_Vo1041.Create(),                                                                                // VariableType
                         0,                                                                                                  // SuperordinateId
                         true,                                                                                               // SuffixAddress
@@ -1070,7 +1070,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                        0x1,                                                                                                 // Mask
                        0,                                                                                                   // Shift
                        0,                                                                                                   // DefaultValue
-                       ParameterType.OnOff,                                                                                 // ParameterType
+                       ParameterType.ENUM,                                                                                 // ParameterType
                        Var_Vo1042.Create(),                                                                                 // VariableType
                        0,                                                                                                   // SuperordinateId
                        true,                                                                                                // SuffixAddress

@@ -71,7 +71,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// text key Text_Valueforobject5. It shares the arguments 500u, 1u and 0 with
 					// most of its siblings, while the fourth and sixth arguments, 3ul and 2, are
 					// specific to this variant.
-					Initialize(500u, AddressAttribute.None, 1u, 3ul, 0, 2, ParameterType.Enum, Par_Vo1043.Var_Vo1043.Create(), 0, true, 0, "Text_Valueforobject5", null);
+					Initialize(500u, AddressAttribute.None, 1u, 3ul, 0, 2, ParameterType.ENUM, Par_Vo1043.Var_Vo1043.Create(), 0, true, 0, "Text_Valueforobject5", null);
 				}
 				
 				/// <summary>
@@ -148,7 +148,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Declared as UnSigned with 255ul as its fourth argument, while the paired
 					// Var_Vo1044 is initialised with 0ul and 100ul, so the two values differ for
 					// this variant.
-					Initialize(500u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.UnSigned, Par_Vo1044.Var_Vo1044.Create(), 0, true, 0, "Text_Valueforobject5", null);
+					Initialize(500u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Par_Vo1044.Var_Vo1044.Create(), 0, true, 0, "Text_Valueforobject5", null);
 				}
 				
 				public static Par_Vo1044 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -214,7 +214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The arguments match Par_Vo1044 except for the variable type created, so the
 					// two differ only through Var_Vo1044 and Var_Vo1045.
-					Initialize(500u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.UnSigned, Par_Vo1045.Var_Vo1045.Create(), 0, true, 0, "Text_Valueforobject5", null);
+					Initialize(500u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Par_Vo1045.Var_Vo1045.Create(), 0, true, 0, "Text_Valueforobject5", null);
 				}
 				
 				public static Par_Vo1045 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -276,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses 500u like most siblings, while Par_Vo1047 and Par_Vo1048 use 501u and
 					// 502u, so the three values-5 variants each get a different first argument.
-					Initialize(500u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.UnSigned, Par_Vo1046.Var_Vo1046.Create(), 0, true, 0, "Text_Valueforobject5R", null);
+					Initialize(500u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Par_Vo1046.Var_Vo1046.Create(), 0, true, 0, "Text_Valueforobject5R", null);
 				}
 				
 				public static Par_Vo1046 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -339,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Differs from Par_Vo1046 in its first argument, 501u, and its sixth argument,
 					// 118.
-					Initialize(501u, AddressAttribute.None, 1u, 255ul, 0, 118, ParameterType.UnSigned, Par_Vo1047.Var_Vo1047.Create(), 0, true, 0, "Text_Valueforobject5G", null);
+					Initialize(501u, AddressAttribute.None, 1u, 255ul, 0, 118, ParameterType.V_CONST, Par_Vo1047.Var_Vo1047.Create(), 0, true, 0, "Text_Valueforobject5G", null);
 				}
 				
 				public static Par_Vo1047 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -400,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses 502u as its first argument and 255 as its sixth argument, setting it
 					// apart from Par_Vo1046 and Par_Vo1047.
-					Initialize(502u, AddressAttribute.None, 1u, 255ul, 0, 255, ParameterType.UnSigned, Par_Vo1048.Var_Vo1048.Create(), 0, true, 0, "Text_Valueforobject5B", null);
+					Initialize(502u, AddressAttribute.None, 1u, 255ul, 0, 255, ParameterType.V_CONST, Par_Vo1048.Var_Vo1048.Create(), 0, true, 0, "Text_Valueforobject5B", null);
 				}
 				
 				public static Par_Vo1048 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -460,7 +460,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Declared as UnSigned with 63ul as its fourth argument, the only variant here
 					// to use that value, and it reuses the Text_Valueforobject5 key.
-					Initialize(500u, AddressAttribute.None, 1u, 63ul, 0, 0, ParameterType.UnSigned, Par_Vo1049.Var_Vo1049.Create(), 0, true, 0, "Text_Valueforobject5", null);
+					Initialize(500u, AddressAttribute.None, 1u, 63ul, 0, 0, ParameterType.V_CONST, Par_Vo1049.Var_Vo1049.Create(), 0, true, 0, "Text_Valueforobject5", null);
 				}
 				
 				public static Par_Vo1049 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -90,7 +90,7 @@ public class Par_Vo1050 : Parameter
     // Stored before Initialize runs, so the parent is already in place during that call.
     ParentParameter = parameter;
     //Offset: ForEachGroup, Shift: 0, Multiplier: 1, Divider: 1
-    Initialize(500, AddressAttribute.None, 1, 7, 0, 1, ParameterType.Combined, App_ScenesActuator.Par_S6.Par_Vo1050.Var_Vo1050.Create(), 0, true, 0, "Text_Valueforobject5", null);
+    Initialize(500, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, App_ScenesActuator.Par_S6.Par_Vo1050.Var_Vo1050.Create(), 0, true, 0, "Text_Valueforobject5", null);
   }
 
   public static App_ScenesActuator.Par_S6.Par_Vo1050 Create (Parameter parameter)
@@ -182,7 +182,7 @@ public class Par_Vo1051 : Parameter
     // Same parent handling as Par_Vo1050: the parent is set before Initialize.
     ParentParameter = parameter;
     //Offset: ForEachGroup, Shift: 0, Multiplier: 1, Divider: 1
-    Initialize(500, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.Word, App_ScenesActuator.Par_S6.Par_Vo1051.Var_Vo1051.Create(), 0, true, 0, "Text_Valueforobject5", null);
+    Initialize(500, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, App_ScenesActuator.Par_S6.Par_Vo1051.Var_Vo1051.Create(), 0, true, 0, "Text_Valueforobject5", null);
   }
 
   public static App_ScenesActuator.Par_S6.Par_Vo1051 Create (Parameter parameter)
@@ -251,7 +251,7 @@ public class Par_Vo1052 : Parameter
     // Parent is recorded first so it is set during Initialize, as in the other constructors.
     ParentParameter = parameter;
     //Offset: ForEachGroup+3, Shift: 0, Multiplier: 1, Divider: 1
-    Initialize(503, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Combined, App_ScenesActuator.Par_S6.Par_Vo1052.Var_Vo1052.Create(), 0, true, 0, "Text_Valueforobject6", null);
+    Initialize(503, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, App_ScenesActuator.Par_S6.Par_Vo1052.Var_Vo1052.Create(), 0, true, 0, "Text_Valueforobject6", null);
   }
 
   public static App_ScenesActuator.Par_S6.Par_Vo1052 Create (Parameter parameter)
@@ -328,7 +328,7 @@ public class Par_Vo1053 : Parameter
     // Same construction order as the other parameters: parent first, then Initialize.
     ParentParameter = parameter;
     //Offset: ForEachGroup+3, Shift: 0, Multiplier: 1, Divider: 1
-    Initialize(503, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Combined, App_ScenesActuator.Par_S6.Par_Vo1053.Var_Vo1053.Create(), 0, true, 0, "Text_Valueforobject6", null);
+    Initialize(503, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, App_ScenesActuator.Par_S6.Par_Vo1053.Var_Vo1053.Create(), 0, true, 0, "Text_Valueforobject6", null);
   }
 
   public static App_ScenesActuator.Par_S6.Par_Vo1053 Create (Parameter parameter)
@@ -402,7 +402,7 @@ public class Par_Vo1054 : Parameter
     // Parent is set before Initialize, matching the other constructors.
     ParentParameter = parameter;
     //Offset: ForEachGroup+3, Shift: 0, Multiplier: 1, Divider: 1
-    Initialize(503, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Combined, App_ScenesActuator.Par_S6.Par_Vo1054.Var_Vo1054.Create(), 0, true, 0, "Text_Valueforobject6", null);
+    Initialize(503, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, App_ScenesActuator.Par_S6.Par_Vo1054.Var_Vo1054.Create(), 0, true, 0, "Text_Valueforobject6", null);
   }
 
   public static App_ScenesActuator.Par_S6.Par_Vo1054 Create (Parameter parameter)
@@ -475,7 +475,7 @@ public class Par_Vo1055 : Parameter
     // Parent is stored before Initialize, as elsewhere in this file.
     ParentParameter = parameter;
     //Offset: ForEachGroup+3, Shift: 0, Multiplier: 1, Divider: 1
-    Initialize(503, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Double, App_ScenesActuator.Par_S6.Par_Vo1055.Var_Vo1055.Create(), 0, true, 0, "Text_Valueforobject6", null);
+    Initialize(503, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, App_ScenesActuator.Par_S6.Par_Vo1055.Var_Vo1055.Create(), 0, true, 0, "Text_Valueforobject6", null);
   }
 
   public static App_ScenesActuator.Par_S6.Par_Vo1055 Create (Parameter parameter)
@@ -543,7 +543,7 @@ public class Par_Vo1056 : Parameter
     // Parent first, then Initialize, in the same order as the other parameters.
     ParentParameter = parameter;
     //Offset: ForEachGroup+3, Shift: 0, Multiplier: 1, Divider: 1
-    Initialize(503, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Double, App_ScenesActuator.Par_S6.Par_Vo1056.Var_Vo1056.Create(), 0, true, 0, "Text_Valueforobject6", null);
+    Initialize(503, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, App_ScenesActuator.Par_S6.Par_Vo1056.Var_Vo1056.Create(), 0, true, 0, "Text_Valueforobject6", null);
   }
 
   public static App_ScenesActuator.Par_S6.Par_Vo1056 Create (Parameter parameter)
@@ -613,7 +613,7 @@ public partial class Par_Vo1057 : Parameter
     // Set before Initialize, like every other constructor here.
     ParentParameter = parameter;
     //Offset: ForEachGroup+3, Shift: 0, Multiplier: 1, Divider: 1
-    Initialize(503, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Double, App_ScenesActuator.Par_S6.Par_Vo1057.Var_Vo1057.Create(), 0, true, 0, "Text_Valueforobject6R", null);
+    Initialize(503, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, App_ScenesActuator.Par_S6.Par_Vo1057.Var_Vo1057.Create(), 0, true, 0, "Text_Valueforobject6R", null);
   }
 
   /// <summary>

@@ -63,7 +63,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                  (ulong)255,  // upper
                  (byte)0,  // group_address
                  (object)118,  // default
-                 ParameterType.ParUnsignedValue,
+                 ParameterType.V_CONST,
                  Var_Vo18.Create(),
                  (byte)0,  // visibility
                  true,  // visibleDescription
@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                  (ulong)255,  // upper
                  (byte)0,  // group_address
                  (object)255,  // default
-                 ParameterType.ParUnsignedValue,
+                 ParameterType.V_CONST,
                  Var_Vo19.Create(),
                  (byte)0,  // visibility
                  true,  // visibleDescription
@@ -307,7 +307,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                  (ulong)63,  // upper
                  (byte)0,  // group_address
                  (object)0,  // default
-                 ParameterType.ParUnsignedValue,
+                 ParameterType.V_CONST,
                  Var_Vo20.Create(),
                  (byte)0,  // visibility
                  true,  // visibleDescription
@@ -429,7 +429,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                  (ulong)7,  // upper
                  (byte)0,  // group_address
                  (object)1,  // default
-                 ParameterType.ParSigned,
+                 ParameterType.ENUM,
                  Var_Vo21.Create(),
                  (byte)0,  // visibility
                  true,  // visibleDescription
@@ -555,7 +555,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                  (ulong)65535,  // upper
                  (byte)0,  // group_address
                  (object)21,  // default
-                 ParameterType.ParFloatValue,
+                 ParameterType.V_FLOAT,
                  Var_Vo22.Create(),
                  (byte)0,  // visibility
                  true,  // visibleDescription
@@ -673,7 +673,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                  (ulong)1,  // upper
                  (byte)0,  // group_address
                  (object)0,  // default
-                 ParameterType.ParSigned,
+                 ParameterType.ENUM,
                  Var_Vo23.Create(),
                  (byte)0,  // visibility
                  true,  // visibleDescription
@@ -797,7 +797,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                  (ulong)1,  // upper
                  (byte)0,  // group_address
                  (object)0,  // default
-                 ParameterType.ParSigned,
+                 ParameterType.ENUM,
                  Var_Vo24.Create(),
                  (byte)0,  // visibility
                  true,  // visibleDescription
@@ -918,7 +918,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                  (ulong)3,  // upper
                  (byte)0,  // group_address
                  (object)2,  // default
-                 ParameterType.ParSigned,
+                 ParameterType.ENUM,
                  Var_Vo25.Create(),
                  (byte)0,  // visibility
                  true,  // visibleDescription

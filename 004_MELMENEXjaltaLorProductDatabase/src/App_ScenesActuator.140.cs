@@ -77,7 +77,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 /// </summary>
                 private Par_Vo1058 (Parameter parameter) {
                     ParentParameter     = parameter;
-					Initialize (504, AddressAttribute.None, 0x01, 0xFF, 0, 118, ParameterType.ListParameter, Var_Vo1058.Create (), 0, true, 0, "Text_Valueforobject6G", null);
+					Initialize (504, AddressAttribute.None, 0x01, 0xFF, 0, 118, ParameterType.V_CONST, Var_Vo1058.Create (), 0, true, 0, "Text_Valueforobject6G", null);
                 }
 
                 /// <summary>
@@ -130,7 +130,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             public class Par_Vo1059 : Parameter {
                 private Par_Vo1059 (Parameter parameter) {
                     ParentParameter     = parameter;
-					Initialize (505, AddressAttribute.None, 0x01, 0xFF, 0, 0xFF, ParameterType.ListParameter, Var_Vo1059.Create (), 0, true, 0, "Text_Valueforobject6B", null);
+					Initialize (505, AddressAttribute.None, 0x01, 0xFF, 0, 0xFF, ParameterType.V_CONST, Var_Vo1059.Create (), 0, true, 0, "Text_Valueforobject6B", null);
                 }
 
                 public static Par_Vo1059 Create (Parameter parameter) {
@@ -177,7 +177,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter     = parameter;
 					// Passes 0x3F as the fourth argument, which matches the upper limit of
 					// Var_Vo1060.
-					Initialize (503, AddressAttribute.None, 0x01, 0x3F, 0, 0, ParameterType.ListParameter, Var_Vo1060.Create (), 0, true, 0, "Text_Valueforobject6", null);
+					Initialize (503, AddressAttribute.None, 0x01, 0x3F, 0, 0, ParameterType.V_CONST, Var_Vo1060.Create (), 0, true, 0, "Text_Valueforobject6", null);
 				}
 
 				public static Par_Vo1060 Create (Parameter parameter) {
@@ -226,7 +226,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter     = parameter;
 					// The sixth argument, 1, equals the code stored for Text_Comfort in
 					// Var_Vo1061.
-					Initialize (503, AddressAttribute.None, 0x01, 0x07, 0, 1, ParameterType.Enumeration, Var_Vo1061.Create (), 0, true, 0, "Text_Valueforobject6", null);
+					Initialize (503, AddressAttribute.None, 0x01, 0x07, 0, 1, ParameterType.ENUM, Var_Vo1061.Create (), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static Par_Vo1061 Create (Parameter parameter) {
@@ -288,7 +288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter     = parameter;
 					// The sixth argument, 21, lies inside the 16.0 to 31.0 range set by
 					// Var_Vo1062.
-					Initialize (503, AddressAttribute.None, 0x02, 0xFFFF, 0, 21, ParameterType.Float, Var_Vo1062.Create (), 0, true, 0, "Text_Valueforobject6", null);
+					Initialize (503, AddressAttribute.None, 0x02, 0xFFFF, 0, 21, ParameterType.V_FLOAT, Var_Vo1062.Create (), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static Par_Vo1062 Create (Parameter parameter) {
@@ -370,7 +370,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					ParentParameter		= parameter;
 					// Passes 0x01 as both the third and the fourth argument, and 0 as the sixth,
 					// which matches Text_off_0 in Var_Vo1063.
-					Initialize (506, AddressAttribute.None, 0x01, 0x01, 0, 0, ParameterType.Enumeration, Var_Vo1063.Create (), 0, true, 0, "Text_Valueforobject7", null);
+					Initialize (506, AddressAttribute.None, 0x01, 0x01, 0, 0, ParameterType.ENUM, Var_Vo1063.Create (), 0, true, 0, "Text_Valueforobject7", null);
 				}
 				public static Par_Vo1063 Create (Parameter parameter) {
 					return new Par_Vo1063(parameter);
@@ -400,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				/// </summary>
 				private Par_Vo1064 (Parameter parameter) {
 					ParentParameter		= parameter;
-					Initialize (506, AddressAttribute.None, 0x01, 0x01, 0, 0, ParameterType.Enumeration, Var_Vo1064.Create (), 0, true, 0, "Text_Valueforobject7", null);
+					Initialize (506, AddressAttribute.None, 0x01, 0x01, 0, 0, ParameterType.ENUM, Var_Vo1064.Create (), 0, true, 0, "Text_Valueforobject7", null);
 				}
 				/// <summary>
 				/// Factory matching the other Create methods: it builds the parameter and attaches

@@ -111,7 +111,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // argument, 506. Their Exists getters require different values of parameter
                     // 22, so at most one of them shows at a time. The sixth argument, 2, equals
                     // the value of the Text_Disableforcedoperation option in Var_Vo1065.
-                    Initialize(506, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Enum, Var_Vo1065.Create(), 0, true, 0, "Text_Valueforobject7", null);
+                    Initialize(506, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo1065.Create(), 0, true, 0, "Text_Valueforobject7", null);
                 }
 
                 /// <summary>
@@ -193,7 +193,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses the same first argument, 506, as Par_Vo1065. The UnsignedValue type
                     // pairs with the VariableUnSigned class below instead of an option list.
-                    Initialize(506, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnsignedValue, Var_Vo1066.Create(), 0, true, 0, "Text_Valueforobject7", null);
+                    Initialize(506, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1066.Create(), 0, true, 0, "Text_Valueforobject7", null);
                 }
 
                 public static new Par_Vo1066 Create(Parameter parameter)
@@ -258,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses the same first argument, 506, as the other single-value settings. Mode
                     // 4 keeps it from showing alongside them.
-                    Initialize(506, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnsignedValue, Var_Vo1067.Create(), 0, true, 0, "Text_Valueforobject7", null);
+                    Initialize(506, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1067.Create(), 0, true, 0, "Text_Valueforobject7", null);
                 }
 
                 public static new Par_Vo1067 Create(Parameter parameter)
@@ -319,7 +319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 506, like the single-value settings. Par_Vo1069 and Par_Vo1070 pass
                     // 507 and 508, so the three take consecutive first arguments.
-                    Initialize(506, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnsignedValue, Var_Vo1068.Create(), 0, true, 0, "Text_Valueforobject7R", null);
+                    Initialize(506, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1068.Create(), 0, true, 0, "Text_Valueforobject7R", null);
                 }
 
                 public static new Par_Vo1068 Create(Parameter parameter)
@@ -381,7 +381,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // First argument 507 follows the 506 of Par_Vo1068. The sixth argument is 118,
                     // where Par_Vo1068 passes 0 and Par_Vo1070 passes 255.
-                    Initialize(507, AddressAttribute.None, 1, 255, 0, 118, ParameterType.UnsignedValue, Var_Vo1069.Create(), 0, true, 0, "Text_Valueforobject7G", null);
+                    Initialize(507, AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo1069.Create(), 0, true, 0, "Text_Valueforobject7G", null);
                 }
 
                 public static new Par_Vo1069 Create(Parameter parameter)
@@ -442,7 +442,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // First argument 508 continues the 506, 507 sequence of Par_Vo1068 and
                     // Par_Vo1069. The sixth argument is 255.
-                    Initialize(508, AddressAttribute.None, 1, 255, 0, 255, ParameterType.UnsignedValue, Var_Vo1070.Create(), 0, true, 0, "Text_Valueforobject7B", null);
+                    Initialize(508, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo1070.Create(), 0, true, 0, "Text_Valueforobject7B", null);
                 }
 
                 public static new Par_Vo1070 Create(Parameter parameter)
@@ -504,7 +504,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The 63 passed here is 2^6 − 1, the largest value six bits can hold; the
                     // byte-sized settings pass 255 instead. Its first argument, 506, is shared
                     // with the other single-value settings.
-                    Initialize(506, AddressAttribute.None, 1, 63, 0, 0, ParameterType.UnsignedValue, Var_Vo1071.Create(), 0, true, 0, "Text_Valueforobject7", null);
+                    Initialize(506, AddressAttribute.None, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo1071.Create(), 0, true, 0, "Text_Valueforobject7", null);
                 }
 
                 /// <summary>

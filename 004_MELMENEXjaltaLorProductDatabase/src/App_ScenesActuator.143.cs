@@ -66,7 +66,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					
 					Initialize(
-						510, AddressAttribute.None, 1, 255, 0, (int) 118, ParameterType.Combined, Var_Vo1080.Create(),
+						510, AddressAttribute.None, 1, 255, 0, (int) 118, ParameterType.V_CONST, Var_Vo1080.Create(),
 						0, true, 0, 
 						"Text_Valueforobject8G",
 						null);
@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					
 					Initialize(
-						511, AddressAttribute.None, 1, 255, 0, (int) 255, ParameterType.Combined, Var_Vo1081.Create(),
+						511, AddressAttribute.None, 1, 255, 0, (int) 255, ParameterType.V_CONST, Var_Vo1081.Create(),
 						0, true, 0, 
 						"Text_Valueforobject8B",
 						null);
@@ -180,7 +180,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					
 					Initialize(
-						509, AddressAttribute.None, 1, 63, 0, (int) 0, ParameterType.Combined, Var_Vo1082.Create(),
+						509, AddressAttribute.None, 1, 63, 0, (int) 0, ParameterType.V_CONST, Var_Vo1082.Create(),
 						0, true, 0, 
 						"Text_Valueforobject8",
 						null);
@@ -238,7 +238,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					
 					Initialize(
-						509, AddressAttribute.None, 1, 7, 0, (int) 1, ParameterType.AccessWO, Var_Vo1083.Create(),
+						509, AddressAttribute.None, 1, 7, 0, (int) 1, ParameterType.ENUM, Var_Vo1083.Create(),
 						0, true, 0, 
 						"Text_Valueforobject8",
 						null);
@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					
 					Initialize(
-						509, AddressAttribute.None, 2, 65535, 0, (int) 21, ParameterType.AccessRead, Var_Vo1084.Create(),
+						509, AddressAttribute.None, 2, 65535, 0, (int) 21, ParameterType.V_FLOAT, Var_Vo1084.Create(),
 						0, true, 0, 
 						"Text_Valueforobject8",
 						null);
@@ -358,7 +358,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					
 					Initialize(
-						512, AddressAttribute.None, 1, 1, 0, (int) 0, ParameterType.AccessWO, Var_Vo1085.Create(),
+						512, AddressAttribute.None, 1, 1, 0, (int) 0, ParameterType.ENUM, Var_Vo1085.Create(),
 						0, true, 0, 
 						"Text_Valueforobject9",
 						null);
@@ -418,7 +418,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					
 					Initialize(
-						512, AddressAttribute.None, 1, 1, 0, (int) 0, ParameterType.AccessWO, Var_Vo1086.Create(),
+						512, AddressAttribute.None, 1, 1, 0, (int) 0, ParameterType.ENUM, Var_Vo1086.Create(),
 						0, true, 0, 
 						"Text_Valueforobject9",
 						null);

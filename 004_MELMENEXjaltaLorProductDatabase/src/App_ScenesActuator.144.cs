@@ -132,7 +132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes ParameterType.Enumeration together with a fresh Var_Vo1087 from its
                     // factory. The first argument 0x200 and the text key are the same ones used by
                     // Vo1088, Vo1089 and Vo1093.
-                    Initialize(0x200, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Enumeration, Var_Vo1087.Create(), 0, true, 0, "Text_Valueforobject9");
+                    Initialize(0x200, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo1087.Create(), 0, true, 0, "Text_Valueforobject9");
                 }
 
                 /// <summary>
@@ -242,7 +242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses ParameterType.UnSigned with a Var_Vo1088, sharing the first argument
                     // 0x200 and the text key with Vo1087. Because their selector values differ (2
                     // versus 3), at most one of the two is visible at a time.
-                    Initialize(0x200, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_Vo1088.Create(), 0, true, 0, "Text_Valueforobject9");
+                    Initialize(0x200, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1088.Create(), 0, true, 0, "Text_Valueforobject9");
                 }
 
                 /// <summary>
@@ -345,7 +345,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same arguments as Vo1088 apart from the value class it creates. Both pass
                     // 0x200 and the same text key, and they are kept apart only by the selector
                     // value in their Exists tests.
-                    Initialize(0x200, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_Vo1089.Create(), 0, true, 0, "Text_Valueforobject9");
+                    Initialize(0x200, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1089.Create(), 0, true, 0, "Text_Valueforobject9");
                 }
 
                 /// <summary>
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // First argument 0x200; Vo1091 and Vo1092 use 0x201 and 0x202, so the three
                     // shown together take consecutive values. Each of the three has its own text
                     // key.
-                    Initialize(0x200, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_Vo1090.Create(), 0, true, 0, "Text_Valueforobject9R");
+                    Initialize(0x200, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1090.Create(), 0, true, 0, "Text_Valueforobject9R");
                 }
 
                 /// <summary>
@@ -536,7 +536,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // First argument 0x201 sits between Vo1090's 0x200 and Vo1092's 0x202, and the
                     // text key is distinct from both.
-                    Initialize(0x201, AddressAttribute.None, 1, 255, 0, 118, ParameterType.UnSigned, Var_Vo1091.Create(), 0, true, 0, "Text_Valueforobject9G");
+                    Initialize(0x201, AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo1091.Create(), 0, true, 0, "Text_Valueforobject9G");
                 }
 
                 /// <summary>
@@ -628,7 +628,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // First argument 0x202 continues the 0x200, 0x201 run of the group, with its
                     // own text key.
-                    Initialize(0x202, AddressAttribute.None, 1, 255, 0, 255, ParameterType.UnSigned, Var_Vo1092.Create(), 0, true, 0, "Text_Valueforobject9B");
+                    Initialize(0x202, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo1092.Create(), 0, true, 0, "Text_Valueforobject9B");
                 }
 
                 /// <summary>
@@ -720,7 +720,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 0x200 and the same text key as Vo1087, Vo1088 and Vo1089, with 63 as
                     // its fourth argument. It is kept apart from those by selector 6.
-                    Initialize(0x200, AddressAttribute.None, 1, 63, 0, 0, ParameterType.UnSigned, Var_Vo1093.Create(), 0, true, 0, "Text_Valueforobject9");
+                    Initialize(0x200, AddressAttribute.None, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo1093.Create(), 0, true, 0, "Text_Valueforobject9");
                 }
 
                 /// <summary>

@@ -59,7 +59,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter=parameter;
 					// A new Var_Vo1094 is created for this call, so every Par_Vo1094 owns its own
 					// option set rather than sharing one.
-					base.Initialize(0x0200, AddressAttribute.None, 0x01, 7, 0, 1, ParameterType.MaskOut, Var_Vo1094.Create(), 0x00, true, 0, "Text_Valueforobject9", null);
+					base.Initialize(0x0200, AddressAttribute.None, 0x01, 7, 0, 1, ParameterType.ENUM, Var_Vo1094.Create(), 0x00, true, 0, "Text_Valueforobject9", null);
 				}
 
 				public static Par_Vo1094 Create(Parameter parameter)
@@ -142,7 +142,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter=parameter;
 					// Unlike the enum parameters here, it passes 0x02 as the third argument and
 					// 65535 as the fourth, together with ParameterType.Temperature.
-					base.Initialize(0x0200, AddressAttribute.None, 0x02, 65535, 0, 21, ParameterType.Temperature, Var_Vo1095.Create(), 0x00, true, 0, "Text_Valueforobject9", null);
+					base.Initialize(0x0200, AddressAttribute.None, 0x02, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo1095.Create(), 0x00, true, 0, "Text_Valueforobject9", null);
 				}
 
 				public static Par_Vo1095 Create(Parameter parameter)
@@ -206,7 +206,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter=parameter;
 					// Passes 0x01 for both the third and fourth arguments, matching its two-option
 					// enum of 0 and 1.
-					base.Initialize(0x0203, AddressAttribute.None, 0x01, 0x01, 0, 0, ParameterType.MaskOut, Var_Vo1096.Create(), 0x00, true, 0, "Text_Valueforobject10", null);
+					base.Initialize(0x0203, AddressAttribute.None, 0x01, 0x01, 0, 0, ParameterType.ENUM, Var_Vo1096.Create(), 0x00, true, 0, "Text_Valueforobject10", null);
 				}
 
 				public static Par_Vo1096 Create(Parameter parameter)
@@ -272,7 +272,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Identical Initialize arguments to Par_Vo1096 apart from the variable, so the
 					// stored value is interpreted only through which parameter is currently
 					// visible.
-					base.Initialize(0x0203, AddressAttribute.None, 0x01, 0x01, 0, 0, ParameterType.MaskOut, Var_Vo1097.Create(), 0x00, true, 0, "Text_Valueforobject10", null);
+					base.Initialize(0x0203, AddressAttribute.None, 0x01, 0x01, 0, 0, ParameterType.ENUM, Var_Vo1097.Create(), 0x00, true, 0, "Text_Valueforobject10", null);
 				}
 
 				public static Par_Vo1097 Create(Parameter parameter)
@@ -333,7 +333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter=parameter;
 					// The fourth argument is 3 and the sixth is 2, whereas Par_Vo1096 and
 					// Par_Vo1097 pass 0x01 and 0.
-					base.Initialize(0x0203, AddressAttribute.None, 0x01, 3, 0, 2, ParameterType.MaskOut, Var_Vo1098.Create(), 0x00, true, 0, "Text_Valueforobject10", null);
+					base.Initialize(0x0203, AddressAttribute.None, 0x01, 3, 0, 2, ParameterType.ENUM, Var_Vo1098.Create(), 0x00, true, 0, "Text_Valueforobject10", null);
 				}
 
 				public static Par_Vo1098 Create(Parameter parameter)
@@ -396,7 +396,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter=parameter;
 					// The 0xff argument and ParameterType.__8BitUInt allow a byte range, but the
 					// variable below narrows accepted input to 0 through 100.
-					base.Initialize(0x0203, AddressAttribute.None, 0x01, 0xff, 0, 0, ParameterType.__8BitUInt, Var_Vo1099.Create(), 0x00, true, 0, "Text_Valueforobject10", null);
+					base.Initialize(0x0203, AddressAttribute.None, 0x01, 0xff, 0, 0, ParameterType.V_CONST, Var_Vo1099.Create(), 0x00, true, 0, "Text_Valueforobject10", null);
 				}
 
 				public static Par_Vo1099 Create(Parameter parameter)
@@ -457,7 +457,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter=parameter;
 					// Identical Initialize arguments to Par_Vo1099 except for the variable
 					// instance, so only the range check differs between the two.
-					base.Initialize(0x0203, AddressAttribute.None, 0x01, 0xff, 0, 0, ParameterType.__8BitUInt, Var_Vo1100.Create(), 0x00, true, 0, "Text_Valueforobject10", null);
+					base.Initialize(0x0203, AddressAttribute.None, 0x01, 0xff, 0, 0, ParameterType.V_CONST, Var_Vo1100.Create(), 0x00, true, 0, "Text_Valueforobject10", null);
 				}
 
 				public static Par_Vo1100 Create(Parameter parameter)
@@ -518,7 +518,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter=parameter;
 					// Uses the same 0x0203, 0x01 and 0xff arguments as Par_Vo1099 and Par_Vo1100,
 					// but a different text key, "Text_Valueforobject10R", and its own Var_Vo1101.
-					base.Initialize(0x0203, AddressAttribute.None, 0x01, 0xff, 0, 0, ParameterType.__8BitUInt, Var_Vo1101.Create(), 0x00, true, 0, "Text_Valueforobject10R", null);
+					base.Initialize(0x0203, AddressAttribute.None, 0x01, 0xff, 0, 0, ParameterType.V_CONST, Var_Vo1101.Create(), 0x00, true, 0, "Text_Valueforobject10R", null);
 				}
 
 				public static Par_Vo1101 Create(Parameter parameter)

@@ -94,7 +94,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Var_Vo1131. Apart from the type, it differs from the numeric settings on
                     // 0x20c only in the fourth argument (3L instead of 0xff) and the sixth (2
                     // instead of 0).
-                    base.Initialize((uint) 0x20c, AddressAttribute.None, (uint) 1, 3L, 0, 2, ParameterType.Option, Par_Vo1131.Var_Vo1131.Create(), 0, true, 0, "Text_Valueforobject13", null);
+                    base.Initialize((uint) 0x20c, AddressAttribute.None, (uint) 1, 3L, 0, 2, ParameterType.ENUM, Par_Vo1131.Var_Vo1131.Create(), 0, true, 0, "Text_Valueforobject13", null);
                 }
 
                 /// <summary>
@@ -152,7 +152,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Declared as NumberInt8 with 0xff in the fourth position, while its
                     // Var_Vo1132 passes 0 and 100 as the bounds of its value.
-                    base.Initialize((uint) 0x20c, AddressAttribute.None, (uint) 1, 0xff, 0, 0, ParameterType.NumberInt8, Par_Vo1132.Var_Vo1132.Create(), 0, true, 0, "Text_Valueforobject13", null);
+                    base.Initialize((uint) 0x20c, AddressAttribute.None, (uint) 1, 0xff, 0, 0, ParameterType.V_CONST, Par_Vo1132.Var_Vo1132.Create(), 0, true, 0, "Text_Valueforobject13", null);
                 }
 
                 public static Par_Vo1132 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) => 
@@ -198,7 +198,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo1133(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize((uint) 0x20c, AddressAttribute.None, (uint) 1, 0xffL, 0, 0, ParameterType.NumberInt8, Par_Vo1133.Var_Vo1133.Create(), 0, true, 0, "Text_Valueforobject13", null);
+                    base.Initialize((uint) 0x20c, AddressAttribute.None, (uint) 1, 0xffL, 0, 0, ParameterType.V_CONST, Par_Vo1133.Var_Vo1133.Create(), 0, true, 0, "Text_Valueforobject13", null);
                 }
 
                 public static Par_Vo1133 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) => 
@@ -247,7 +247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses 0x20c like the single-value settings. Each of those requires a
                     // different Parameters[28] value, so only one setting on 0x20c is visible at a
                     // time.
-                    base.Initialize((uint) 0x20c, AddressAttribute.None, (uint) 1, 0xff, 0, 0, ParameterType.NumberInt8, Par_Vo1134.Var_Vo1134.Create(), 0, true, 0, "Text_Valueforobject13R", null);
+                    base.Initialize((uint) 0x20c, AddressAttribute.None, (uint) 1, 0xff, 0, 0, ParameterType.V_CONST, Par_Vo1134.Var_Vo1134.Create(), 0, true, 0, "Text_Valueforobject13R", null);
                 }
 
                 public static Par_Vo1134 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) => 
@@ -292,7 +292,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Differs from Par_Vo1134 in the first argument (0x20d), the sixth (0x76
                     // instead of 0) and the text key ending in G.
-                    base.Initialize((uint) 0x20d, AddressAttribute.None, (uint) 1, 0xff, 0, 0x76, ParameterType.NumberInt8, Par_Vo1135.Var_Vo1135.Create(), 0, true, 0, "Text_Valueforobject13G", null);
+                    base.Initialize((uint) 0x20d, AddressAttribute.None, (uint) 1, 0xff, 0, 0x76, ParameterType.V_CONST, Par_Vo1135.Var_Vo1135.Create(), 0, true, 0, "Text_Valueforobject13G", null);
                 }
 
                 public static Par_Vo1135 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) => 
@@ -338,7 +338,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // The sixth argument here is 0xff, where Par_Vo1134 passes 0 and Par_Vo1135
                     // passes 0x76.
-                    base.Initialize((uint) 0x20e, AddressAttribute.None, (uint) 1, 0xff, 0, 0xff, ParameterType.NumberInt8, Par_Vo1136.Var_Vo1136.Create(), 0, true, 0, "Text_Valueforobject13B", null);
+                    base.Initialize((uint) 0x20e, AddressAttribute.None, (uint) 1, 0xff, 0, 0xff, ParameterType.V_CONST, Par_Vo1136.Var_Vo1136.Create(), 0, true, 0, "Text_Valueforobject13B", null);
                 }
 
                 public static Par_Vo1136 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) => 
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Shares the text key Text_Valueforobject13 and the first argument 0x20c with
                     // the settings for values 2, 3 and 4.
-                    base.Initialize((uint) 0x20c, AddressAttribute.None, (uint) 1, 0x3fL, 0, 0, ParameterType.NumberInt8, Par_Vo1137.Var_Vo1137.Create(), 0, true, 0, "Text_Valueforobject13", null);
+                    base.Initialize((uint) 0x20c, AddressAttribute.None, (uint) 1, 0x3fL, 0, 0, ParameterType.V_CONST, Par_Vo1137.Var_Vo1137.Create(), 0, true, 0, "Text_Valueforobject13", null);
                 }
 
                 public static Par_Vo1137 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) => 

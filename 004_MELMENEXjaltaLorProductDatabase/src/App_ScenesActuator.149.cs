@@ -74,7 +74,7 @@ public partial class App_ScenesActuator : GenericApplication
                   // with Par_Vo1139, and the two are told apart only by Exists. A new Var_Vo1138
                   // is created for each parameter instance, so no instances share option tables.
                   Initialize
-                  (  524, AddressAttribute.None, 1, 7, 0, 1, ParameterType.Parameter, Var_Vo1138.Create(), 0, true, 0, "Text_Valueforobject13", null
+                  (  524, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo1138.Create(), 0, true, 0, "Text_Valueforobject13", null
                   );
                }
 
@@ -164,7 +164,7 @@ public partial class App_ScenesActuator : GenericApplication
                   // in the third argument (2 instead of 1), the fourth (65535), the sixth (21),
                   // and the type p_tSignedFloat2Byte paired with a float variable.
                   Initialize
-                  (  524, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.p_tSignedFloat2Byte, Var_Vo1139.Create(), 0, true, 0, "Text_Valueforobject13", null
+                  (  524, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo1139.Create(), 0, true, 0, "Text_Valueforobject13", null
                   );
                }
 
@@ -237,7 +237,7 @@ public partial class App_ScenesActuator : GenericApplication
                   // The fourth argument, 1, matches the two-option enum variable, whose stored
                   // values are only 0 and 1.
                   Initialize
-                  (  527, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Parameter, Var_Vo1140.Create(), 0, true, 0, "Text_Valueforobject14", null
+                  (  527, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1140.Create(), 0, true, 0, "Text_Valueforobject14", null
                   );
                }
 
@@ -316,7 +316,7 @@ public partial class App_ScenesActuator : GenericApplication
                   // The arguments are identical to those of Par_Vo1140, so the two parameters are
                   // distinguished only by their Exists selector value and their option texts.
                   Initialize
-                  (  527, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Parameter, Var_Vo1141.Create(), 0, true, 0, "Text_Valueforobject14", null
+                  (  527, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1141.Create(), 0, true, 0, "Text_Valueforobject14", null
                   );
                }
 
@@ -392,7 +392,7 @@ public partial class App_ScenesActuator : GenericApplication
                   // The fourth argument, 3, and the sixth argument, 2, differ from Par_Vo1140. The
                   // sixth argument here, 2, equals the last option value of Var_Vo1142.
                   Initialize
-                  (  527, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Parameter, Var_Vo1142.Create(), 0, true, 0, "Text_Valueforobject14", null
+                  (  527, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo1142.Create(), 0, true, 0, "Text_Valueforobject14", null
                   );
                }
 
@@ -470,7 +470,7 @@ public partial class App_ScenesActuator : GenericApplication
                   // The fourth argument, 255, covers a full byte, while the variable created here
                   // limits values to 0 to 100.
                   Initialize
-                  (  527, AddressAttribute.None, 1, 255, 0, 0, ParameterType.p_tUnSigned1Byte, Var_Vo1143.Create(), 0, true, 0, "Text_Valueforobject14", null
+                  (  527, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1143.Create(), 0, true, 0, "Text_Valueforobject14", null
                   );
                }
 
@@ -541,7 +541,7 @@ public partial class App_ScenesActuator : GenericApplication
                {  ParentParameter = parameter;
                   // A full-byte unsigned value with the type p_tUnSigned1Byte.
                   Initialize
-                  (  527, AddressAttribute.None, 1, 255, 0, 0, ParameterType.p_tUnSigned1Byte, Var_Vo1144.Create(), 0, true, 0, "Text_Valueforobject14", null
+                  (  527, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1144.Create(), 0, true, 0, "Text_Valueforobject14", null
                   );
                }
 
@@ -611,7 +611,7 @@ public partial class App_ScenesActuator : GenericApplication
                   // The byte-valued settings match Par_Vo1144 except for the text key
                   // "Text_Valueforobject14R". Var_Vo1145.Create supplies the variable.
                   Initialize
-                  (  527, AddressAttribute.None, 1, 255, 0, 0, ParameterType.p_tUnSigned1Byte, Var_Vo1145.Create(), 0, true, 0, "Text_Valueforobject14R", null
+                  (  527, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1145.Create(), 0, true, 0, "Text_Valueforobject14R", null
                   );
                }
 

@@ -69,7 +69,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 
                 private Par_Vo26(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    this.Initialize(188, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned16, Var_Vo26.Create(), 0, true, 0, "Text_Valueforobject3", null);
+                    this.Initialize(188, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo26.Create(), 0, true, 0, "Text_Valueforobject3", null);
                 }
                 
                 public static Par_Vo26 Create(Parameter parameter) {
@@ -131,7 +131,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 
                 private Par_Vo27(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    this.Initialize(188, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned16, Var_Vo27.Create(), 0, true, 0, "Text_Valueforobject3", null);
+                    this.Initialize(188, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo27.Create(), 0, true, 0, "Text_Valueforobject3", null);
                 }
                 
                 public static Par_Vo27 Create(Parameter parameter) {
@@ -193,7 +193,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 
                 private Par_Vo28(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    this.Initialize(188, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned16, Var_Vo28.Create(), 0, true, 0, "Text_Valueforobject3R", null);
+                    this.Initialize(188, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo28.Create(), 0, true, 0, "Text_Valueforobject3R", null);
                 }
                 
                 public static Par_Vo28 Create(Parameter parameter) {
@@ -255,7 +255,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 
                 private Par_Vo29(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    this.Initialize(189, AddressAttribute.None, 1, 255, 0, 118, ParameterType.UnSigned16, Var_Vo29.Create(), 0, true, 0, "Text_Valueforobject3G", null);
+                    this.Initialize(189, AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo29.Create(), 0, true, 0, "Text_Valueforobject3G", null);
                 }
                 
                 public static Par_Vo29 Create(Parameter parameter) {
@@ -317,7 +317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 
                 private Par_Vo30(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    this.Initialize(190, AddressAttribute.None, 1, 255, 0, 255, ParameterType.UnSigned16, Var_Vo30.Create(), 0, true, 0, "Text_Valueforobject3B", null);
+                    this.Initialize(190, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo30.Create(), 0, true, 0, "Text_Valueforobject3B", null);
                 }
 
                 public static Par_Vo30 Create(Parameter parameter) {
@@ -379,7 +379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 
                 private Par_Vo31(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    this.Initialize(188, AddressAttribute.None, 1, 63, 0, 0, ParameterType.UnSigned16, Var_Vo31.Create(), 0, true, 0, "Text_Valueforobject3", null);
+                    this.Initialize(188, AddressAttribute.None, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo31.Create(), 0, true, 0, "Text_Valueforobject3", null);
                 }
                 
                 public static Par_Vo31 Create(Parameter parameter) {
@@ -444,7 +444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 private Par_Vo32(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(188, AddressAttribute.None, 1, 7, 0, 1, ParameterType.Enum, Var_Vo32.Create(), 0, true, 0, "Text_Valueforobject3", null);
+                    this.Initialize(188, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo32.Create(), 0, true, 0, "Text_Valueforobject3", null);
                 }
 
                 public static Par_Vo32 Create(Parameter parameter)

@@ -69,7 +69,7 @@ private Par_Osc110(Parameter parameter)
 ParentParameter = parameter;
 // Offset 535 with the pair 32 and 5: 32 is 1 << 5, so this flag takes bit 5 there. The text key
 // names object 6, the same number the Exists test below requires of parameter 11.
-Initialize(535, AddressAttribute.None, 1, 32, 5, 1, ParameterType.Normal, Var_Osc110.Create(), 0, true, 0, "Text_Object6shouldbechanged", null);
+Initialize(535, AddressAttribute.None, 1, 32, 5, 1, ParameterType.ENUM, Var_Osc110.Create(), 0, true, 0, "Text_Object6shouldbechanged", null);
 }
 public static Par_S7.Par_Osc110 Create(Parameter parameter) { return new Par_Osc110(parameter); }
 public override bool Exists
@@ -103,7 +103,7 @@ private Par_Osc111(Parameter parameter)
 {
 ParentParameter = parameter;
 // Bit 6 of offset 535, since 64 is 1 << 6.
-Initialize(535, AddressAttribute.None, 1, 64, 6, 1, ParameterType.Normal, Var_Osc111.Create(), 0, true, 0, "Text_Object7shouldbechanged", null);
+Initialize(535, AddressAttribute.None, 1, 64, 6, 1, ParameterType.ENUM, Var_Osc111.Create(), 0, true, 0, "Text_Object7shouldbechanged", null);
 }
 public static Par_S7.Par_Osc111 Create(Parameter parameter) { return new Par_Osc111(parameter); }
 public override bool Exists
@@ -135,7 +135,7 @@ private Par_Osc112(Parameter parameter)
 {
 ParentParameter = parameter;
 // Bit 7 is the top bit of offset 535 (128 is 1 << 7). The next flag moves on to offset 536.
-Initialize(535, AddressAttribute.None, 1, 128, 7, 1, ParameterType.Normal, Var_Osc112.Create(), 0, true, 0, "Text_Object8shouldbechanged", null);
+Initialize(535, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Var_Osc112.Create(), 0, true, 0, "Text_Object8shouldbechanged", null);
 }
 public static Par_S7.Par_Osc112 Create(Parameter parameter) { return new Par_Osc112(parameter); }
 public override bool Exists
@@ -167,7 +167,7 @@ private Par_Osc113(Parameter parameter)
 ParentParameter = parameter;
 // Object 9 restarts at bit 0 of offset 536 with mask 1. Objects 9 to 15 therefore take bits 0 to 6
 // there, object n using bit n − 9; for example, object 12 uses bit 3 with mask 8.
-Initialize(536, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Normal, Var_Osc113.Create(), 0, true, 0, "Text_Object9shouldbechanged", null);
+Initialize(536, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Osc113.Create(), 0, true, 0, "Text_Object9shouldbechanged", null);
 }
 public static Par_S7.Par_Osc113 Create(Parameter parameter) { return new Par_Osc113(parameter); }
 public override bool Exists
@@ -198,7 +198,7 @@ private Par_Osc114(Parameter parameter)
 {
 ParentParameter = parameter;
 // Bit 1 of offset 536, since 2 is 1 << 1.
-Initialize(536, AddressAttribute.None, 1, 2, 1, 1, ParameterType.Normal, Var_Osc114.Create(), 0, true, 0, "Text_Object10shouldbechanged", null);
+Initialize(536, AddressAttribute.None, 1, 2, 1, 1, ParameterType.ENUM, Var_Osc114.Create(), 0, true, 0, "Text_Object10shouldbechanged", null);
 }
 public static Par_S7.Par_Osc114 Create(Parameter parameter) { return new Par_Osc114(parameter); }
 public override bool Exists
@@ -229,7 +229,7 @@ private Par_Osc115(Parameter parameter)
 {
 ParentParameter = parameter;
 // Bit 2 of offset 536, mask 4.
-Initialize(536, AddressAttribute.None, 1, 4, 2, 1, ParameterType.Normal, Var_Osc115.Create(), 0, true, 0, "Text_Object11shouldbechanged", null);
+Initialize(536, AddressAttribute.None, 1, 4, 2, 1, ParameterType.ENUM, Var_Osc115.Create(), 0, true, 0, "Text_Object11shouldbechanged", null);
 }
 public static Par_S7.Par_Osc115 Create(Parameter parameter) { return new Par_Osc115(parameter); }
 public override bool Exists
@@ -260,7 +260,7 @@ private Par_Osc116(Parameter parameter)
 {
 ParentParameter = parameter;
 // Bit 3 of offset 536, mask 8, matching the object 12 example above.
-Initialize(536, AddressAttribute.None, 1, 8, 3, 1, ParameterType.Normal, Var_Osc116.Create(), 0, true, 0, "Text_Object12shouldbechanged", null);
+Initialize(536, AddressAttribute.None, 1, 8, 3, 1, ParameterType.ENUM, Var_Osc116.Create(), 0, true, 0, "Text_Object12shouldbechanged", null);
 }
 public static Par_S7.Par_Osc116 Create(Parameter parameter) { return new Par_Osc116(parameter); }
 public override bool Exists
@@ -291,7 +291,7 @@ private Par_Osc117(Parameter parameter)
 {
 ParentParameter = parameter;
 // Bit 4 of offset 536, mask 16.
-Initialize(536, AddressAttribute.None, 1, 16, 4, 1, ParameterType.Normal, Var_Osc117.Create(), 0, true, 0, "Text_Object13shouldbechanged", null);
+Initialize(536, AddressAttribute.None, 1, 16, 4, 1, ParameterType.ENUM, Var_Osc117.Create(), 0, true, 0, "Text_Object13shouldbechanged", null);
 }
 public static Par_S7.Par_Osc117 Create(Parameter parameter) { return new Par_Osc117(parameter); }
 public override bool Exists
@@ -322,7 +322,7 @@ private Par_Osc118(Parameter parameter)
 {
 ParentParameter = parameter;
 // Bit 5 of offset 536, mask 32: the same mask as object 6, but at the next offset.
-Initialize(536, AddressAttribute.None, 1, 32, 5, 1, ParameterType.Normal, Var_Osc118.Create(), 0, true, 0, "Text_Object14shouldbechanged", null);
+Initialize(536, AddressAttribute.None, 1, 32, 5, 1, ParameterType.ENUM, Var_Osc118.Create(), 0, true, 0, "Text_Object14shouldbechanged", null);
 }
 public static Par_S7.Par_Osc118 Create(Parameter parameter) { return new Par_Osc118(parameter); }
 public override bool Exists
@@ -353,7 +353,7 @@ private Par_Osc119(Parameter parameter)
 {
 ParentParameter = parameter;
 // Bit 6 of offset 536, mask 64, the highest bit assigned in this run.
-Initialize(536, AddressAttribute.None, 1, 64, 6, 1, ParameterType.Normal, Var_Osc119.Create(), 0, true, 0, "Text_Object15shouldbechanged", null);
+Initialize(536, AddressAttribute.None, 1, 64, 6, 1, ParameterType.ENUM, Var_Osc119.Create(), 0, true, 0, "Text_Object15shouldbechanged", null);
 }
 public static Par_S7.Par_Osc119 Create(Parameter parameter) { return new Par_Osc119(parameter); }
 public override bool Exists
@@ -387,7 +387,7 @@ private Par_Vo1162(Parameter parameter)
 ParentParameter = parameter;
 // Offset 539 with mask 1 and 0 takes the lowest bit, and the sixth argument is 0 where the flags
 // above pass 1.
-Initialize(539, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Normal, Var_Vo1162.Create(), 0, true, 0, "Text_Valueforobject1", null);
+Initialize(539, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1162.Create(), 0, true, 0, "Text_Valueforobject1", null);
 }
 public static Par_S7.Par_Vo1162 Create(Parameter parameter) { return new Par_Vo1162(parameter); }
 public override bool Exists
@@ -437,7 +437,7 @@ private Par_Vo1163(Parameter parameter)
 ParentParameter = parameter;
 // Same storage arguments and label key as Par_Vo1162. The two differ only in their option texts
 // and in which value of parameter 16 lets them exist, so at most one of them is shown at a time.
-Initialize(539, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Normal, Var_Vo1163.Create(), 0, true, 0, "Text_Valueforobject1", null);
+Initialize(539, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1163.Create(), 0, true, 0, "Text_Valueforobject1", null);
 }
 public static Par_S7.Par_Vo1163 Create(Parameter parameter) { return new Par_Vo1163(parameter); }
 public override bool Exists
@@ -484,7 +484,7 @@ private Par_Vo1164(Parameter parameter)
 ParentParameter = parameter;
 // Mask 3 is binary 11, covering bits 0 and 1 of offset 539, where the two selectors above use bit
 // 0 alone. The sixth argument is 2, and the label key Text_Valueforobject1 is reused.
-Initialize(539, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Normal, Var_Vo1164.Create(), 0, true, 0, "Text_Valueforobject1", null);
+Initialize(539, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo1164.Create(), 0, true, 0, "Text_Valueforobject1", null);
 }
 /// <summary>
 /// This class declares no Exists override, so its visibility comes from whatever the Parameter base

@@ -95,7 +95,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Text_Valueforobject1 is shared with Par_Vo1173, the string alternative
                     // chosen by a different Parameters[16] value. The variable comes from a new
                     // Var_Vo1172.Create() call.
-                    base.Initialize(539, AddressAttribute.None, 2, 65535, (Byte)0, 21, ParameterType.UInt16Value, Var_Vo1172.Create(), (Byte)0x00, true, 0, "Text_Valueforobject1", null);
+                    base.Initialize(539, AddressAttribute.None, 2, 65535, (Byte)0, 21, ParameterType.V_FLOAT, Var_Vo1172.Create(), (Byte)0x00, true, 0, "Text_Valueforobject1", null);
                 }
 
                 /// <summary>
@@ -191,7 +191,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // siblings pass a number, and 537 and 15 where Par_Vo1172 passes 539 and 2.
                     // Null takes the place of a variable object, so no range or option table is
                     // attached to this parameter.
-                    base.Initialize(537, AddressAttribute.None, 15, 65535, (Byte)0, "Text_Text", ParameterType.String, null, (Byte)0x00, true, 0, "Text_Valueforobject1", null);
+                    base.Initialize(537, AddressAttribute.None, 15, 65535, (Byte)0, "Text_Text", ParameterType.STRING, null, (Byte)0x00, true, 0, "Text_Valueforobject1", null);
                 }
 
                 #region overridden public properties
@@ -267,7 +267,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Those siblings differ only in type, in the fourth and sixth numbers and in
                     // the variable object. This one is an Enum that passes 1 and 0, the highest
                     // and lowest values of its two options.
-                    base.Initialize(542, AddressAttribute.None, 1, 1, (Byte)0, 0, ParameterType.Enum, Var_Vo1174.Create(), (Byte)0x00, true, 0, "Text_Valueforobject2", null);
+                    base.Initialize(542, AddressAttribute.None, 1, 1, (Byte)0, 0, ParameterType.ENUM, Var_Vo1174.Create(), (Byte)0x00, true, 0, "Text_Valueforobject2", null);
                 }
 
                 /// <summary>
@@ -358,7 +358,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The base arguments are identical to those of Par_Vo1174, enum type included.
                     // Only the option labels and the Parameters[17] value tested in Exists tell
                     // the two apart.
-                    base.Initialize(542, AddressAttribute.None, 1, 1, (Byte)0, 0, ParameterType.Enum, Var_Vo1175.Create(), (Byte)0x00, true, 0, "Text_Valueforobject2", null);
+                    base.Initialize(542, AddressAttribute.None, 1, 1, (Byte)0, 0, ParameterType.ENUM, Var_Vo1175.Create(), (Byte)0x00, true, 0, "Text_Valueforobject2", null);
                 }
 
                 /// <summary>
@@ -446,7 +446,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 3 and 2 where the two-option siblings pass 1 and 0. The 3 matches the
                     // number of choices in Var_Vo1176, and the 2 matches the value of
                     // Text_Disableforcedoperation.
-                    base.Initialize(542, AddressAttribute.None, 1, 3, (Byte)0, 2, ParameterType.Enum, Var_Vo1176.Create(), (Byte)0x00, true, 0, "Text_Valueforobject2", null);
+                    base.Initialize(542, AddressAttribute.None, 1, 3, (Byte)0, 2, ParameterType.ENUM, Var_Vo1176.Create(), (Byte)0x00, true, 0, "Text_Valueforobject2", null);
                 }
 
                 /// <summary>
@@ -535,7 +535,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Uses the Value type instead of Enum and 255 in the fourth position. Its
                     // numeric range comes from Var_Vo1177, not from an option table.
-                    base.Initialize(542, AddressAttribute.None, 1, 255, (Byte)0, 0, ParameterType.Value, Var_Vo1177.Create(), (Byte)0x00, true, 0, "Text_Valueforobject2", null);
+                    base.Initialize(542, AddressAttribute.None, 1, 255, (Byte)0, 0, ParameterType.V_CONST, Var_Vo1177.Create(), (Byte)0x00, true, 0, "Text_Valueforobject2", null);
                 }
 
                 /// <summary>
@@ -616,7 +616,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Identical base arguments to Par_Vo1177. Only its Var_Vo1178 pair and its
                     // Parameters[17] value differ.
-                    base.Initialize(542, AddressAttribute.None, 1, 255, (Byte)0, 0, ParameterType.Value, Var_Vo1178.Create(), (Byte)0x00, true, 0, "Text_Valueforobject2", null);
+                    base.Initialize(542, AddressAttribute.None, 1, 255, (Byte)0, 0, ParameterType.V_CONST, Var_Vo1178.Create(), (Byte)0x00, true, 0, "Text_Valueforobject2", null);
                 }
 
                 /// <summary>
@@ -694,7 +694,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The same numbers and Value type as Par_Vo1177 and Par_Vo1178, but with the
                     // label Text_Valueforobject2R. A new Var_Vo1179 is created for each instance.
-                    base.Initialize(542, AddressAttribute.None, 1, 255, (Byte)0, 0, ParameterType.Value, Var_Vo1179.Create(), (Byte)0x00, true, 0, "Text_Valueforobject2R", null);
+                    base.Initialize(542, AddressAttribute.None, 1, 255, (Byte)0, 0, ParameterType.V_CONST, Var_Vo1179.Create(), (Byte)0x00, true, 0, "Text_Valueforobject2R", null);
                 }
 
                 /// <summary>

@@ -119,7 +119,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes the OptionComboBox type together with an enumeration variable. The
                     // text key Text_Valueforobject3 is the same one used by Par_Vo1188, Par_Vo1189
                     // and Par_Vo1193.
-                    Initialize(0x221, 0, 1, 3, 0, 2, PDBEnums.ParameterType.OptionComboBox, Var_Vo1187.Create(), 0, true, 0, "Text_Valueforobject3", null);
+                    Initialize(0x221, 0, 1, 3, 0, 2, PDBEnums.ParameterType.ENUM, Var_Vo1187.Create(), 0, true, 0, "Text_Valueforobject3", null);
                 }
                 /// <summary>
                 /// This is the only way to obtain a Par_Vo1187; the caller supplies the parent that
@@ -209,7 +209,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses the same leading arguments as Par_Vo1189 and Par_Vo1190 (0x221, 0, 1,
                     // 255, 0, 0) and the UnsignedInteger type; only the variable object and, for
                     // Par_Vo1190, the text key differ.
-                    Initialize(0x221, 0, 1, 255, 0, 0, PDBEnums.ParameterType.UnsignedInteger, Var_Vo1188.Create(), 0, true, 0, "Text_Valueforobject3", null);
+                    Initialize(0x221, 0, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo1188.Create(), 0, true, 0, "Text_Valueforobject3", null);
                 }
                 /// <summary>
                 /// The parent passed here is stored in ParentParameter before Initialize runs.
@@ -289,7 +289,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The arguments match Par_Vo1188 exactly; the two differ only in their
                     // variable objects and their Exists selector values.
-                    Initialize(0x221, 0, 1, 255, 0, 0, PDBEnums.ParameterType.UnsignedInteger, Var_Vo1189.Create(), 0, true, 0, "Text_Valueforobject3", null);
+                    Initialize(0x221, 0, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo1189.Create(), 0, true, 0, "Text_Valueforobject3", null);
                 }
                 public static Par_Vo1189 Create(ProductData.Parameter parameter)
                 {
@@ -365,7 +365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses the text key Text_Valueforobject3R rather than the plain
                     // Text_Valueforobject3 of the earlier parameters; otherwise the leading
                     // arguments equal those of Par_Vo1188.
-                    Initialize(0x221, 0, 1, 255, 0, 0, PDBEnums.ParameterType.UnsignedInteger, Var_Vo1190.Create(), 0, true, 0, "Text_Valueforobject3R", null);
+                    Initialize(0x221, 0, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo1190.Create(), 0, true, 0, "Text_Valueforobject3R", null);
                 }
                 public static Par_Vo1190 Create(ProductData.Parameter parameter)
                 {
@@ -437,7 +437,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Differs from Par_Vo1190 in its first argument (0x222 instead of 0x221) and
                     // in its sixth argument (118 instead of 0).
-                    Initialize(0x222, 0, 1, 255, 0, 118, PDBEnums.ParameterType.UnsignedInteger, Var_Vo1191.Create(), 0, true, 0, "Text_Valueforobject3G", null);
+                    Initialize(0x222, 0, 1, 255, 0, 118, PDBEnums.ParameterType.V_CONST, Var_Vo1191.Create(), 0, true, 0, "Text_Valueforobject3G", null);
                 }
                 public static Par_Vo1191 Create(ProductData.Parameter parameter)
                 {
@@ -507,7 +507,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // First argument 0x223 and sixth argument 255. Across the three selector-5
                     // parameters, those two positions hold 0x221, 0x222 and 0x223, and 0, 118 and
                     // 255.
-                    Initialize(0x223, 0, 1, 255, 0, 255, PDBEnums.ParameterType.UnsignedInteger, Var_Vo1192.Create(), 0, true, 0, "Text_Valueforobject3B", null);
+                    Initialize(0x223, 0, 1, 255, 0, 255, PDBEnums.ParameterType.V_CONST, Var_Vo1192.Create(), 0, true, 0, "Text_Valueforobject3B", null);
                 }
                 public static Par_Vo1192 Create(ProductData.Parameter parameter)
                 {
@@ -576,7 +576,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // The fourth literal is 63 here, where the other unsigned parameters pass 255.
-                    Initialize(0x221, 0, 1, 63, 0, 0, PDBEnums.ParameterType.UnsignedInteger, Var_Vo1193.Create(), 0, true, 0, "Text_Valueforobject3", null);
+                    Initialize(0x221, 0, 1, 63, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo1193.Create(), 0, true, 0, "Text_Valueforobject3", null);
                 }
                 /// <summary>
                 /// Factory in the same style as its siblings; a new Par_Vo1193 is returned on every

@@ -73,7 +73,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Par_Vo1217, while the Par_S7 siblings from Par_Vo1218 onward use 554 and
                     // "Text_Valueforobject6". The variable passed in is a new Var_Vo1216 built on
                     // the spot.
-                    this.Initialize(551,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,1,7ul,0,1,MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter,MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1216.Var_Vo1216.Create(),0,true,0,"Text_Valueforobject5",null);
+                    this.Initialize(551,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,1,7ul,0,1,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1216.Var_Vo1216.Create(),0,true,0,"Text_Valueforobject5",null);
                 }
                 
                 /// <summary>
@@ -179,7 +179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // the fourth 65535ul instead of 7ul, the sixth 21 instead of 1, and the type
                     // is ParameterType.RefId. The first argument and the text key are the same as
                     // Par_Vo1216's.
-                    this.Initialize(551, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535ul, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.RefId, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1217.Var_Vo1217.Create(), 0, true, 0, "Text_Valueforobject5", null);
+                    this.Initialize(551, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535ul, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1217.Var_Vo1217.Create(), 0, true, 0, "Text_Valueforobject5", null);
                 }
                 
                 /// <summary>
@@ -263,7 +263,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Shares 554 and "Text_Valueforobject6" with the next four parameters; the
                     // fourth argument 1ul matches Par_Vo1219, while Par_Vo1220 uses 3ul.
-                    this.Initialize(554,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,1,1ul,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter,MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1218.Var_Vo1218.Create(),0,true,0,"Text_Valueforobject6",null);
+                    this.Initialize(554,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,1,1ul,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1218.Var_Vo1218.Create(),0,true,0,"Text_Valueforobject6",null);
                 }
                 
                 /// <summary>
@@ -352,7 +352,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Arguments match Par_Vo1218's exactly except for the variable, so only the
                     // option labels differ between the two.
-                    this.Initialize(554, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1ul, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1219.Var_Vo1219.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    this.Initialize(554, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1ul, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1219.Var_Vo1219.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
                 
                 public static MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1219 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -425,7 +425,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The fourth argument is 3ul and the sixth is 2 here, where Par_Vo1218 and
                     // Par_Vo1219 pass 1ul and 0; the remaining arguments match theirs.
-                    this.Initialize(554, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3ul, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1220.Var_Vo1220.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    this.Initialize(554, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3ul, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1220.Var_Vo1220.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
                 
                 public static MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1220 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -497,7 +497,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Uses ParameterType.RegisteredRefId4 with fourth argument 255ul, the same as
                     // Par_Vo1222 and Par_Vo1223, even though this variable's range stops at 100.
-                    this.Initialize(554, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255ul, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.RegisteredRefId4, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1221.Var_Vo1221.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    this.Initialize(554, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255ul, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1221.Var_Vo1221.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
                 
                 public static MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1221 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -564,7 +564,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Arguments are identical to Par_Vo1221's apart from the variable, so the two
                     // differ only in their allowed range.
-                    this.Initialize(554, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255ul, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.RegisteredRefId4, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1222.Var_Vo1222.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    this.Initialize(554, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255ul, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1222.Var_Vo1222.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
                 
                 public static MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1222 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -630,7 +630,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same arguments as Par_Vo1222 except that the text key carries an extra "R"
                     // suffix, "Text_Valueforobject6R", and the variable comes from
                     // Var_Vo1223.Create().
-                    this.Initialize(554, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255ul, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.RegisteredRefId4, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1223.Var_Vo1223.Create(), 0, true, 0, "Text_Valueforobject6R", null);
+                    this.Initialize(554, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255ul, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1223.Var_Vo1223.Create(), 0, true, 0, "Text_Valueforobject6R", null);
                 }
                 
                 /// <summary>

@@ -94,7 +94,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Only one of the two can exist at a time because their Exists rules require
                     // different values of Parameters[22]. This entry is an Enum whose values come
                     // from Var_Vo1238.
-                    this.Initialize(557, AddressAttribute.None, 1, 7, 0, 1, ParameterType.Enum, Var_Vo1238.Create(), 0, true, 0, "Text_Valueforobject7", null);
+                    this.Initialize(557, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo1238.Create(), 0, true, 0, "Text_Valueforobject7", null);
                 }
 
                 /// <summary>
@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // ParameterType.Float and 2 in the position where the enum entries use 1. The
                     // two entries stay apart because each requires a different value of
                     // Parameters[22].
-                    this.Initialize(557, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.Float, Var_Vo1239.Create(), 0, true, 0, "Text_Valueforobject7", null);
+                    this.Initialize(557, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo1239.Create(), 0, true, 0, "Text_Valueforobject7", null);
                 }
 
                 /// <summary>
@@ -311,7 +311,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // First of the entries in slot 560 under text key Text_Valueforobject8. These
                     // entries are told apart by the value of Parameters[23] in their Exists rules.
                     // This one is a two-choice Enum from Var_Vo1240.
-                    this.Initialize(560, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Vo1240.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    this.Initialize(560, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1240.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
 
                 /// <summary>
@@ -414,7 +414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Takes exactly the same slot, text key and figures as Par_Vo1240. Only the
                     // option labels in Var_Vo1241 and the selector value in Exists are different.
-                    this.Initialize(560, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Vo1241.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    this.Initialize(560, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1241.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
 
                 /// <summary>
@@ -515,7 +515,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same slot and text key as the other slot 560 entries, but with 3 and 2 in
                     // the fourth and sixth positions, where Par_Vo1240 and Par_Vo1241 use 1 and 0.
                     // The values come from Var_Vo1242's three-choice table.
-                    this.Initialize(560, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Enum, Var_Vo1242.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    this.Initialize(560, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo1242.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
 
                 /// <summary>
@@ -615,7 +615,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The first unsigned entry in slot 560, with 255 in the fourth position. Its
                     // range comes from Var_Vo1243. Par_Vo1244 passes exactly the same figures and
                     // differs only in its range and selector value.
-                    this.Initialize(560, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_Vo1243.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    this.Initialize(560, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1243.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
 
                 /// <summary>
@@ -710,7 +710,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes the same figures as Par_Vo1243. The 0 to 255 range in Var_Vo1244 and
                     // the selector value 4 are what set this entry apart.
-                    this.Initialize(560, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_Vo1244.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    this.Initialize(560, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1244.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
 
                 /// <summary>
@@ -805,7 +805,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Uses slot 560 and the same figures as Par_Vo1243 and Par_Vo1244, but with
                     // text key Text_Valueforobject8R instead of Text_Valueforobject8.
-                    this.Initialize(560, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_Vo1245.Create(), 0, true, 0, "Text_Valueforobject8R", null);
+                    this.Initialize(560, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1245.Create(), 0, true, 0, "Text_Valueforobject8R", null);
                 }
 
                 /// <summary>

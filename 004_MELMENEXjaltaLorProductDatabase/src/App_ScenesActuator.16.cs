@@ -71,7 +71,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 188 as the first argument, 2 and 65535 as the third and fourth, and
                     // 21 as the sixth. 21 lies inside the 16 to 31 limits set in Var_Vo33. All the
                     // settings in this file pass AddressAttribute.None as the second argument.
-                    Initialize(188, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.UnsignedValue, Var_Vo33.Create(), 0, true, 0, "Text_Valueforobject3", null);
+                    Initialize(188, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo33.Create(), 0, true, 0, "Text_Valueforobject3", null);
                 }
                 /// <summary>
                 /// Single entry point for building this setting; it hands the parent straight to
@@ -144,7 +144,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Takes the same Initialize arguments as Par_Vo35, so the two differ only in
                     // their option texts and in the value of Parameters[19] that their Exists rule
                     // requires.
-                    Initialize(191, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Type1, Var_Vo34.Create(), 0, true, 0, "Text_Valueforobject4", null);
+                    Initialize(191, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo34.Create(), 0, true, 0, "Text_Valueforobject4", null);
                 }
                 public static Par_Vo34 Create(Parameter parameter)
                 {
@@ -210,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same arguments as Par_Vo34, including the text key Text_Valueforobject4;
                     // only the value description differs.
-                    Initialize(191, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Type1, Var_Vo35.Create(), 0, true, 0, "Text_Valueforobject4", null);
+                    Initialize(191, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo35.Create(), 0, true, 0, "Text_Valueforobject4", null);
                 }
                 public static Par_Vo35 Create(Parameter parameter)
                 {
@@ -269,7 +269,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Unlike the two-choice forms, the fourth argument is 3 and the sixth is 2.
                     // The sixth argument equals the number of the last option in Var_Vo36.
-                    Initialize(191, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Type1, Var_Vo36.Create(), 0, true, 0, "Text_Valueforobject4", null);
+                    Initialize(191, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo36.Create(), 0, true, 0, "Text_Valueforobject4", null);
                 }
                 public static Par_Vo36 Create(Parameter parameter)
                 {
@@ -331,7 +331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same arguments as Par_Vo38, including 255 as the fourth argument and
                     // ParameterType.Scaling. The upper limit comes from Var_Vo37 instead.
-                    Initialize(191, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Scaling, Var_Vo37.Create(), 0, true, 0, "Text_Valueforobject4", null);
+                    Initialize(191, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo37.Create(), 0, true, 0, "Text_Valueforobject4", null);
                 }
                 public static Par_Vo37 Create(Parameter parameter)
                 {
@@ -388,7 +388,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same argument list as Par_Vo37 and, apart from the text key, the same as
                     // Par_Vo39.
-                    Initialize(191, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Scaling, Var_Vo38.Create(), 0, true, 0, "Text_Valueforobject4", null);
+                    Initialize(191, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo38.Create(), 0, true, 0, "Text_Valueforobject4", null);
                 }
                 public static Par_Vo38 Create(Parameter parameter)
                 {
@@ -444,7 +444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Same arguments as Par_Vo38 except for the text key Text_Valueforobject4R.
-                    Initialize(191, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Scaling, Var_Vo39.Create(), 0, true, 0, "Text_Valueforobject4R", null);
+                    Initialize(191, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo39.Create(), 0, true, 0, "Text_Valueforobject4R", null);
                 }
                 public static Par_Vo39 Create(Parameter parameter)
                 {
@@ -503,7 +503,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 192 as the first argument, not the 191 shared by Par_Vo34 to
                     // Par_Vo39. It also uses 118 as the sixth argument and the text key
                     // Text_Valueforobject4G.
-                    Initialize(192, AddressAttribute.None, 1, 255, 0, 118, ParameterType.Scaling, Var_Vo40.Create(), 0, true, 0, "Text_Valueforobject4G", null);
+                    Initialize(192, AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo40.Create(), 0, true, 0, "Text_Valueforobject4G", null);
                 }
                 /// <summary>
                 /// Hands the parent straight to the private constructor and returns a new instance

@@ -135,7 +135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // the byte-valued siblings pass 255 and Vo1259 passes 63. The first argument
                     // 563 is shared with Vo1254, Vo1255, Vo1256 and Vo1259, but their selector
                     // values in Parameters[24] differ from this one except where noted on Vo1256.
-                    this.Initialize(563U, AddressAttribute.None, 1U, 3UL, (byte)0, (object)2, ParameterType.Enumerated, (Variable)Par_Vo1253.Var_Vo1253.Create(), (byte)0, true, 0, "Text_Valueforobject9", (string)null);
+                    this.Initialize(563U, AddressAttribute.None, 1U, 3UL, (byte)0, (object)2, ParameterType.ENUM, (Variable)Par_Vo1253.Var_Vo1253.Create(), (byte)0, true, 0, "Text_Valueforobject9", (string)null);
                 }
 
                 /// <summary>
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 255 as the fourth argument and 0 as the default, with
                     // ParameterType.InvisibleByte; the variable it creates accepts only 0 to 100,
                     // and the default 0 is inside that range.
-                    this.Initialize(563U, AddressAttribute.None, 1U, (ulong)byte.MaxValue, (byte)0, (object)0, ParameterType.InvisibleByte, (Variable)Par_Vo1254.Var_Vo1254.Create(), (byte)0, true, 0, "Text_Valueforobject9", (string)null);
+                    this.Initialize(563U, AddressAttribute.None, 1U, (ulong)byte.MaxValue, (byte)0, (object)0, ParameterType.V_CONST, (Variable)Par_Vo1254.Var_Vo1254.Create(), (byte)0, true, 0, "Text_Valueforobject9", (string)null);
                 }
 
                 public static Par_Vo1254 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -311,7 +311,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Default 0 and fourth argument 255, matching the 0 to 255 limits of
                     // Var_Vo1255; the text id is the same one Vo1253, Vo1254 and Vo1259 pass.
-                    this.Initialize(563U, AddressAttribute.None, 1U, (ulong)byte.MaxValue, (byte)0, (object)0, ParameterType.InvisibleByte, (Variable)Par_Vo1255.Var_Vo1255.Create(), (byte)0, true, 0, "Text_Valueforobject9", (string)null);
+                    this.Initialize(563U, AddressAttribute.None, 1U, (ulong)byte.MaxValue, (byte)0, (object)0, ParameterType.V_CONST, (Variable)Par_Vo1255.Var_Vo1255.Create(), (byte)0, true, 0, "Text_Valueforobject9", (string)null);
                 }
 
                 /// <summary>
@@ -389,7 +389,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Passes 563 and default 0; together with Vo1257 at 564 and Vo1258 at 565 it
                     // gives three consecutive first arguments that exist together for selector 5.
-                    this.Initialize(563U, AddressAttribute.None, 1U, (ulong)byte.MaxValue, (byte)0, (object)0, ParameterType.InvisibleByte, (Variable)Par_Vo1256.Var_Vo1256.Create(), (byte)0, true, 0, "Text_Valueforobject9R", (string)null);
+                    this.Initialize(563U, AddressAttribute.None, 1U, (ulong)byte.MaxValue, (byte)0, (object)0, ParameterType.V_CONST, (Variable)Par_Vo1256.Var_Vo1256.Create(), (byte)0, true, 0, "Text_Valueforobject9R", (string)null);
                 }
 
                 /// <summary>
@@ -468,7 +468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // First argument 564, one above Vo1256, and default 118, which lies inside the
                     // 0 to 255 limits of Var_Vo1257.
-                    this.Initialize(564U, AddressAttribute.None, 1U, (ulong)byte.MaxValue, (byte)0, (object)118, ParameterType.InvisibleByte, (Variable)Par_Vo1257.Var_Vo1257.Create(), (byte)0, true, 0, "Text_Valueforobject9G", (string)null);
+                    this.Initialize(564U, AddressAttribute.None, 1U, (ulong)byte.MaxValue, (byte)0, (object)118, ParameterType.V_CONST, (Variable)Par_Vo1257.Var_Vo1257.Create(), (byte)0, true, 0, "Text_Valueforobject9G", (string)null);
                 }
 
                 /// <summary>
@@ -547,7 +547,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // First argument 565, one above Vo1257, and default 255, the upper limit of
                     // Var_Vo1258, so the starting value sits at the top of its range.
-                    this.Initialize(565U, AddressAttribute.None, 1U, (ulong)byte.MaxValue, (byte)0, (object)255, ParameterType.InvisibleByte, (Variable)Par_Vo1258.Var_Vo1258.Create(), (byte)0, true, 0, "Text_Valueforobject9B", (string)null);
+                    this.Initialize(565U, AddressAttribute.None, 1U, (ulong)byte.MaxValue, (byte)0, (object)255, ParameterType.V_CONST, (Variable)Par_Vo1258.Var_Vo1258.Create(), (byte)0, true, 0, "Text_Valueforobject9B", (string)null);
                 }
 
                 /// <summary>
@@ -625,7 +625,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Fourth argument 63, narrower than the 255 used by the other byte parameters,
                     // with default 0 and first argument 563, the same as Vo1253, Vo1254 and
                     // Vo1255.
-                    this.Initialize(563U, AddressAttribute.None, 1U, 63UL, (byte)0, (object)0, ParameterType.InvisibleByte, (Variable)Par_Vo1259.Var_Vo1259.Create(), (byte)0, true, 0, "Text_Valueforobject9", (string)null);
+                    this.Initialize(563U, AddressAttribute.None, 1U, 63UL, (byte)0, (object)0, ParameterType.V_CONST, (Variable)Par_Vo1259.Var_Vo1259.Create(), (byte)0, true, 0, "Text_Valueforobject9", (string)null);
                 }
 
                 /// <summary>

@@ -57,7 +57,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares the leading argument 569 and the text key Text_Valueforobject11 with
 					// Par_Vo1283. Their Exists selectors (7 and 8) exclude each other, so at most
 					// one of the two is visible at a time.
-					Initialize(569, 0, 1, 7, 0, 1, ParameterType.Enumeration, Var_Vo1282.Create(), 0, true, 0, "Text_Valueforobject11", null);
+					Initialize(569, 0, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo1282.Create(), 0, true, 0, "Text_Valueforobject11", null);
 				}
 				public static Par_Vo1282 Create(Parameter parameter)
 				{
@@ -140,7 +140,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Declared as ParameterType.ValueU16 but paired with a float variable; this is
 					// the only parameter here combining those two.
-					Initialize(569, 0, 2, 65535, 0, 21, ParameterType.ValueU16, Var_Vo1283.Create(), 0, true, 0, "Text_Valueforobject11", null);
+					Initialize(569, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo1283.Create(), 0, true, 0, "Text_Valueforobject11", null);
 				}
 				public static Par_Vo1283 Create(Parameter parameter)
 				{
@@ -206,7 +206,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Enumeration with a two-option variable, off = 0 and on = 1. Among its
 					// Initialize arguments the constructor passes 0 where the [26] group passes 1
 					// and 21.
-					Initialize(572, 0, 1, 1, 0, 0, ParameterType.Enumeration, Var_Vo1284.Create(), 0, true, 0, "Text_Valueforobject12", null);
+					Initialize(572, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1284.Create(), 0, true, 0, "Text_Valueforobject12", null);
 				}
 				public static Par_Vo1284 Create(Parameter parameter)
 				{
@@ -270,7 +270,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo1285(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(572, 0, 1, 1, 0, 0, ParameterType.Enumeration, Var_Vo1285.Create(), 0, true, 0, "Text_Valueforobject12", null);
+					Initialize(572, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1285.Create(), 0, true, 0, "Text_Valueforobject12", null);
 				}
 				public static Par_Vo1285 Create(Parameter parameter)
 				{
@@ -331,7 +331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Among its Initialize arguments it passes 3 and 2 where Par_Vo1284 and
 					// Par_Vo1285 pass 1 and 0. Its variable has three options, 0 to 2.
-					Initialize(572, 0, 1, 3, 0, 2, ParameterType.Enumeration, Var_Vo1286.Create(), 0, true, 0, "Text_Valueforobject12", null);
+					Initialize(572, 0, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo1286.Create(), 0, true, 0, "Text_Valueforobject12", null);
 				}
 				public static Par_Vo1286 Create(Parameter parameter)
 				{
@@ -394,7 +394,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Declared as ParameterType.Value instead of Enumeration. Its Initialize
 					// arguments include 255, while its variable is bounded 0 to 100.
-					Initialize(572, 0, 1, 255, 0, 0, ParameterType.Value, Var_Vo1287.Create(), 0, true, 0, "Text_Valueforobject12", null);
+					Initialize(572, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1287.Create(), 0, true, 0, "Text_Valueforobject12", null);
 				}
 				public static Par_Vo1287 Create(Parameter parameter)
 				{
@@ -452,7 +452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo1288(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(572, 0, 1, 255, 0, 0, ParameterType.Value, Var_Vo1288.Create(), 0, true, 0, "Text_Valueforobject12", null);
+					Initialize(572, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1288.Create(), 0, true, 0, "Text_Valueforobject12", null);
 				}
 				public static Par_Vo1288 Create(Parameter parameter)
 				{
@@ -508,7 +508,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses the same 572 argument as the [27] group but a different text key,
 					// Text_Valueforobject12R. ParentParameter is set first, as in every
 					// constructor here, so the parent link is in place before Initialize runs.
-					Initialize(572, 0, 1, 255, 0, 0, ParameterType.Value, Var_Vo1289.Create(), 0, true, 0, "Text_Valueforobject12R", null);
+					Initialize(572, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1289.Create(), 0, true, 0, "Text_Valueforobject12R", null);
 				}
 				public static Par_Vo1289 Create(Parameter parameter)
 				{

@@ -101,7 +101,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This shares the first argument 575 and the label with the other single-value
 					// variants; only the Exists gate on Parameters[28] decides which of them is
 					// active. The mask 3<<0 covers the values 0 to 2 of the three options below.
-					Initialize(575, AddressAttribute.None, 1, 3 << 0, 0, 2, ParameterType.Enumeration, Var_Vo1297.Create(), 0, true, 0, "Text_Valueforobject13", null);
+					Initialize(575, AddressAttribute.None, 1, 3 << 0, 0, 2, ParameterType.ENUM, Var_Vo1297.Create(), 0, true, 0, "Text_Valueforobject13", null);
 				}
 
 				/// <summary>
@@ -167,7 +167,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses the full 255<<0 mask as an unsigned value. The nested variable still
 					// limits entry to the range 0 to 100.
-					Initialize(575, AddressAttribute.None, 1, 255 << 0, 0, 0, ParameterType.UnsignedValue, Var_Vo1298.Create(), 0, true, 0, "Text_Valueforobject13", null);
+					Initialize(575, AddressAttribute.None, 1, 255 << 0, 0, 0, ParameterType.V_CONST, Var_Vo1298.Create(), 0, true, 0, "Text_Valueforobject13", null);
 				}
 
 				public static Par_Vo1298 Create(Parameter parameter)
@@ -221,7 +221,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Its arguments match Par_Vo1298, so the two differ only in their Exists value
 					// and in the range of their variable.
-					Initialize(575, AddressAttribute.None, 1, 255 << 0, 0, 0, ParameterType.UnsignedValue, Var_Vo1299.Create(), 0, true, 0, "Text_Valueforobject13", null);
+					Initialize(575, AddressAttribute.None, 1, 255 << 0, 0, 0, ParameterType.V_CONST, Var_Vo1299.Create(), 0, true, 0, "Text_Valueforobject13", null);
 				}
 
 				public static Par_Vo1299 Create(Parameter parameter)
@@ -276,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// At 575, this one shares the first argument with the single-value variants.
 					// That is only consistent because their Exists gates never hold at the same
 					// time.
-					Initialize(575, AddressAttribute.None, 1, 255 << 0, 0, 0, ParameterType.UnsignedValue, Var_Vo1300.Create(), 0, true, 0, "Text_Valueforobject13R", null);
+					Initialize(575, AddressAttribute.None, 1, 255 << 0, 0, 0, ParameterType.V_CONST, Var_Vo1300.Create(), 0, true, 0, "Text_Valueforobject13R", null);
 				}
 
 				public static Par_Vo1300 Create(Parameter parameter)
@@ -328,7 +328,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses 576 as its first argument, one past Par_Vo1300, and 118 as its sixth
 					// argument, where the others in this group have 0 and 255.
-					Initialize(576, AddressAttribute.None, 1, 255 << 0, 0, 118, ParameterType.UnsignedValue, Var_Vo1301.Create(), 0, true, 0, "Text_Valueforobject13G", null);
+					Initialize(576, AddressAttribute.None, 1, 255 << 0, 0, 118, ParameterType.V_CONST, Var_Vo1301.Create(), 0, true, 0, "Text_Valueforobject13G", null);
 				}
 
 				public static Par_Vo1301 Create(Parameter parameter)
@@ -380,7 +380,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses 577 as its first argument, continuing 575 and 576 from the previous
 					// two, and 255 as its sixth argument.
-					Initialize(577, AddressAttribute.None, 1, 255 << 0, 0, 255, ParameterType.UnsignedValue, Var_Vo1302.Create(), 0, true, 0, "Text_Valueforobject13B", null);
+					Initialize(577, AddressAttribute.None, 1, 255 << 0, 0, 255, ParameterType.V_CONST, Var_Vo1302.Create(), 0, true, 0, "Text_Valueforobject13B", null);
 				}
 
 				public static Par_Vo1302 Create(Parameter parameter)
@@ -433,7 +433,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// It also starts at 575, but with a narrower 63<<0 mask, which holds the
 					// values 0 to 63.
-					Initialize(575, AddressAttribute.None, 1, 63 << 0, 0, 0, ParameterType.UnsignedValue, Var_Vo1303.Create(), 0, true, 0, "Text_Valueforobject13", null);
+					Initialize(575, AddressAttribute.None, 1, 63 << 0, 0, 0, ParameterType.V_CONST, Var_Vo1303.Create(), 0, true, 0, "Text_Valueforobject13", null);
 				}
 
 				public static Par_Vo1303 Create(Parameter parameter)

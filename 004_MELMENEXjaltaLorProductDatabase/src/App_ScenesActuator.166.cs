@@ -70,7 +70,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Arguments are positional, so their order must match the inherited
 					// Initialize. The enumeration value definition is created fresh here, and the
 					// label key is shared with Par_Vo1305.
-					Initialize( 575, 0 , 1, 7, 0, (int)1, ParameterType.UnDefined01, Var_Vo1304.Create() ,0 ,true, 0, "Text_Valueforobject13", null);
+					Initialize( 575, 0 , 1, 7, 0, (int)1, ParameterType.ENUM, Var_Vo1304.Create() ,0 ,true, 0, "Text_Valueforobject13", null);
 				}
 
 				/// <summary>
@@ -134,7 +134,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Differs from Par_Vo1304 in the third argument (2 instead of 1), the fourth
 					// and sixth arguments, and the ParameterType MultiplierforParameterValue. The
 					// label key is the same, so both alternatives show under one label.
-					Initialize( 575, 0 , 2, 65535, 0, (int)21, ParameterType.MultiplierforParameterValue, Var_Vo1305.Create() ,0 ,true, 0, "Text_Valueforobject13", null);
+					Initialize( 575, 0 , 2, 65535, 0, (int)21, ParameterType.V_FLOAT, Var_Vo1305.Create() ,0 ,true, 0, "Text_Valueforobject13", null);
 				}
 
 				public static Par_Vo1305 Create( Parameter parameter )
@@ -181,7 +181,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same first argument as the four classes after it; the fourth and sixth
 					// arguments are 1 and 0 here.
-					Initialize( 578, 0 , 1, 1, 0, (int)0, ParameterType.UnDefined01, Var_Vo1306.Create() ,0 ,true, 0, "Text_Valueforobject14", null);
+					Initialize( 578, 0 , 1, 1, 0, (int)0, ParameterType.ENUM, Var_Vo1306.Create() ,0 ,true, 0, "Text_Valueforobject14", null);
 				}
 
 				public static Par_Vo1306 Create( Parameter parameter )
@@ -232,7 +232,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same arguments as Par_Vo1306, so the two alternatives cannot be told apart
 					// by their layout data, only by their Exists check and value definition.
-					Initialize( 578, 0 , 1, 1, 0, (int)0, ParameterType.UnDefined01, Var_Vo1307.Create() ,0 ,true, 0, "Text_Valueforobject14", null);
+					Initialize( 578, 0 , 1, 1, 0, (int)0, ParameterType.ENUM, Var_Vo1307.Create() ,0 ,true, 0, "Text_Valueforobject14", null);
 				}
 
 				public static Par_Vo1307 Create( Parameter parameter )
@@ -277,7 +277,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// The sixth argument 2 equals the highest stored option value below.
-					Initialize( 578, 0 , 1, 3, 0, (int)2, ParameterType.UnDefined01, Var_Vo1308.Create() ,0 ,true, 0, "Text_Valueforobject14", null);
+					Initialize( 578, 0 , 1, 3, 0, (int)2, ParameterType.ENUM, Var_Vo1308.Create() ,0 ,true, 0, "Text_Valueforobject14", null);
 				}
 
 				public static Par_Vo1308 Create( Parameter parameter )
@@ -327,7 +327,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Identical arguments to Par_Vo1310; only the value definition and the Exists
 					// selector set the two apart.
-					Initialize( 578, 0 , 1, 255, 0, (int)0, ParameterType.Enumeration08Bit, Var_Vo1309.Create() ,0 ,true, 0, "Text_Valueforobject14", null);
+					Initialize( 578, 0 , 1, 255, 0, (int)0, ParameterType.V_CONST, Var_Vo1309.Create() ,0 ,true, 0, "Text_Valueforobject14", null);
 				}
 
 				public static Par_Vo1309 Create( Parameter parameter )
@@ -370,7 +370,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The fourth argument is 255 here, as in Par_Vo1309, while the value
 					// definition itself sets the limits 0 to 255.
-					Initialize( 578, 0 , 1, 255, 0, (int)0, ParameterType.Enumeration08Bit, Var_Vo1310.Create() ,0 ,true, 0, "Text_Valueforobject14", null);
+					Initialize( 578, 0 , 1, 255, 0, (int)0, ParameterType.V_CONST, Var_Vo1310.Create() ,0 ,true, 0, "Text_Valueforobject14", null);
 				}
 
 				public static Par_Vo1310 Create( Parameter parameter )
@@ -411,7 +411,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Only this object 14 parameter uses the key ending in R, so it is labelled
 					// apart from the five alternatives above.
-					Initialize( 578, 0 , 1, 255, 0, (int)0, ParameterType.Enumeration08Bit, Var_Vo1311.Create() ,0 ,true, 0, "Text_Valueforobject14R", null);
+					Initialize( 578, 0 , 1, 255, 0, (int)0, ParameterType.V_CONST, Var_Vo1311.Create() ,0 ,true, 0, "Text_Valueforobject14R", null);
 				}
 
 				/// <summary>

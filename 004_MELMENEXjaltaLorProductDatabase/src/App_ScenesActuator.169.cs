@@ -265,7 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Unlike its siblings, this child uses GroupAddress rather than
 					// ParameterBlock, passes 60 where the others pass 1, passes a text key in
 					// place of a number, and gives null instead of a value object.
-					this.Initialize(0, AddressAttribute.None, 60, 0, 0, "Text_Text", MELMENEX.jaltaLor.PDBEnums.ParameterType.IEC6305620, null, 0, true, 0, "Text_Nameofscene", null);
+					this.Initialize(0, AddressAttribute.None, 60, 0, 0, "Text_Text", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_Nameofscene", null);
 				}
 
 				/// <summary>
@@ -320,7 +320,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Passes 63 with shift 0, a span that covers Var_Sn8's full range 0 to 63
 					// without being moved.
-					this.Initialize(584, AddressAttribute.None, 1, 63, 0, 8, MELMENEX.jaltaLor.PDBEnums.ParameterType.IEC6305616, Var_Sn8.Create(), 0, true, 0, "Text_Scenenumber", null);
+					this.Initialize(584, AddressAttribute.None, 1, 63, 0, 8, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Sn8.Create(), 0, true, 0, "Text_Scenenumber", null);
 				}
 
 				public static Par_Sn8 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -375,7 +375,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes 3 and shift 0, while Par_Scs8 passes 4 and shift 2 at the same
 					// location 585. Read as mask and shift, the two settings use bits 0–1 and bit
 					// 2, so they do not overlap.
-					this.Initialize(585, AddressAttribute.None, 1, 3, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.IEC6305610, Var_Scsw8.Create(), 0, true, 0, "Text_Scenecanbestartedwitha", null);
+					this.Initialize(585, AddressAttribute.None, 1, 3, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Scsw8.Create(), 0, true, 0, "Text_Scenecanbestartedwitha", null);
 				}
 
 				public static Par_Scsw8 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -426,7 +426,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Passes 4 with shift 2, so the stored 0 or 1 sits on bit 2, clear of
 					// Par_Scsw8's bits 0–1 at the same location.
-					this.Initialize(585, AddressAttribute.None, 1, 4, 2, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.IEC6305610, Var_Scs8.Create(), 0, true, 0, "Text_Scenecanbesaved", null);
+					this.Initialize(585, AddressAttribute.None, 1, 4, 2, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Scs8.Create(), 0, true, 0, "Text_Scenecanbesaved", null);
 				}
 
 				public static Par_Scs8 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -483,7 +483,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// for Par_Osc121, 4 and 2, then 8 and 3, then 16 and 4. This gives each flag
 					// its own bit in location 586, so changing one flag leaves the others as they
 					// are.
-					this.Initialize(586, AddressAttribute.None, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.IEC6305610, Var_Osc120.Create(), 0, true, 0, "Text_Object1shouldbechanged", null);
+					this.Initialize(586, AddressAttribute.None, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Osc120.Create(), 0, true, 0, "Text_Object1shouldbechanged", null);
 				}
 
 				public static Par_Osc120 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -531,7 +531,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Passes 2 and shift 1, the second bit of the five flags that share location
 					// 586.
-					this.Initialize(586, AddressAttribute.None, 1, 2, 1, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.IEC6305610, Var_Osc121.Create(), 0, true, 0, "Text_Object2shouldbechanged", null);
+					this.Initialize(586, AddressAttribute.None, 1, 2, 1, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Osc121.Create(), 0, true, 0, "Text_Object2shouldbechanged", null);
 				}
 
 				public static Par_Osc121 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -579,7 +579,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Passes 4 and shift 2. The same pair is used by Par_Scs8 at location 585, but
 					// the two locations differ, so the bits do not collide.
-					this.Initialize(586, AddressAttribute.None, 1, 4, 2, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.IEC6305610, Var_Osc122.Create(), 0, true, 0, "Text_Object3shouldbechanged", null);
+					this.Initialize(586, AddressAttribute.None, 1, 4, 2, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Osc122.Create(), 0, true, 0, "Text_Object3shouldbechanged", null);
 				}
 
 				public static Par_Osc122 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -626,7 +626,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// Passes 8 and shift 3 for its bit in location 586.
-					this.Initialize(586, AddressAttribute.None, 1, 8, 3, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.IEC6305610, Var_Osc123.Create(), 0, true, 0, "Text_Object4shouldbechanged", null);
+					this.Initialize(586, AddressAttribute.None, 1, 8, 3, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Osc123.Create(), 0, true, 0, "Text_Object4shouldbechanged", null);
 				}
 
 				public static Par_Osc123 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -661,7 +661,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Passes 16 and shift 4, the highest of the bits used by the object flags in
 					// location 586.
-					this.Initialize(586, AddressAttribute.None, 1, 16, 4, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.IEC6305610, Var_Osc124.Create(), 0, true, 0, "Text_Object5shouldbechanged", null);
+					this.Initialize(586, AddressAttribute.None, 1, 16, 4, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Osc124.Create(), 0, true, 0, "Text_Object5shouldbechanged", null);
 				}
 
 				/// <summary>

@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// A fresh value object is created here and handed to Initialize; its range of
 					// 0 to 255 matches the 255 passed in fourth place. The first argument differs
 					// from the one shared by Par_Vo42, Par_Vo43 and Par_Vo44.
-					Initialize(193U, AddressAttribute.None, 1U, 255, 0, 255, ParameterType.ALARM_INFO, Var_Vo41.Create(), 0, true, 0, "Text_Valueforobject4B", null);
+					Initialize(193U, AddressAttribute.None, 1U, 255, 0, 255, ParameterType.V_CONST, Var_Vo41.Create(), 0, true, 0, "Text_Valueforobject4B", null);
 				}
 
 				/// <summary>
@@ -218,7 +218,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The fourth argument, 63, is the same upper bound that Var_Vo42 sets for its
 					// value.
-					Initialize(191U, AddressAttribute.None, 1U, 63, 0, 0, ParameterType.ALARM_INFO, Var_Vo42.Create(), 0, true, 0, "Text_Valueforobject4", null);
+					Initialize(191U, AddressAttribute.None, 1U, 63, 0, 0, ParameterType.V_CONST, Var_Vo42.Create(), 0, true, 0, "Text_Valueforobject4", null);
 				}
 
 				public static Par_Vo42 Create(Parameter parameter)
@@ -294,7 +294,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Declared as SelBox3Bit with 7 in fourth place, the largest number three bits
 					// can hold. The option values 0 to 4 of Var_Vo43 fit inside that range.
-					Initialize(191U, AddressAttribute.None, 1U, 7, 0, 1, ParameterType.SelBox3Bit, Var_Vo43.Create(), 0, true, 0, "Text_Valueforobject4", null);
+					Initialize(191U, AddressAttribute.None, 1U, 7, 0, 1, ParameterType.ENUM, Var_Vo43.Create(), 0, true, 0, "Text_Valueforobject4", null);
 				}
 
 				public static Par_Vo43 Create(Parameter parameter)
@@ -374,7 +374,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Declared T_FLOAT with 2 in third place, where the one-byte settings pass 1,
 					// and 65535 in fourth place. Var_Vo44 keeps the entered number itself to 16
 					// through 31.
-					Initialize(191U, AddressAttribute.None, 2U, 65535U, 0, 21, ParameterType.T_FLOAT, Var_Vo44.Create(), 0, true, 0, "Text_Valueforobject4", null);
+					Initialize(191U, AddressAttribute.None, 2U, 65535U, 0, 21, ParameterType.V_FLOAT, Var_Vo44.Create(), 0, true, 0, "Text_Valueforobject4", null);
 				}
 
 				public static Par_Vo44 Create(Parameter parameter)
@@ -452,7 +452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The fourth argument, 1, matches the largest of the two option values of
 					// Var_Vo45.
-					Initialize(194U, AddressAttribute.None, 1U, 1, 0, 0, ParameterType.SelBox3Bit, Var_Vo45.Create(), 0, true, 0, "Text_Valueforobject5", null);
+					Initialize(194U, AddressAttribute.None, 1U, 1, 0, 0, ParameterType.ENUM, Var_Vo45.Create(), 0, true, 0, "Text_Valueforobject5", null);
 				}
 
 				public static Par_Vo45 Create(Parameter parameter)
@@ -524,7 +524,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same arguments as Par_Vo45 apart from the value object, so the two differ
 					// only in their choice list and in the selector value that shows them.
-					Initialize(194U, AddressAttribute.None, 1U, 1, 0, 0, ParameterType.SelBox3Bit, Var_Vo46.Create(), 0, true, 0, "Text_Valueforobject5", null);
+					Initialize(194U, AddressAttribute.None, 1U, 1, 0, 0, ParameterType.ENUM, Var_Vo46.Create(), 0, true, 0, "Text_Valueforobject5", null);
 				}
 
 				public static Par_Vo46 Create(Parameter parameter)
@@ -598,7 +598,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes 3 in fourth place where the two-choice settings of this group pass 1;
 					// the value object comes from Var_Vo47.Create.
-					Initialize(194U, AddressAttribute.None, 1U, 3, 0, 2, ParameterType.SelBox3Bit, Var_Vo47.Create(), 0, true, 0, "Text_Valueforobject5", null);
+					Initialize(194U, AddressAttribute.None, 1U, 3, 0, 2, ParameterType.ENUM, Var_Vo47.Create(), 0, true, 0, "Text_Valueforobject5", null);
 				}
 
 				/// <summary>

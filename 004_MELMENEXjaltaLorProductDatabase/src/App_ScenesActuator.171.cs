@@ -125,7 +125,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 				ParentParameter=(parameter);
 				// The variable from Var_Vo1331.Create is passed in here, so each parameter
 				// instance gets its own variable object.
-				Initialize( 590, 0, 1, 255UL, (System.Byte)0x00, 0, ParameterType.ParUnSigned, Var_Vo1331.Create(), 0x00, true, 0, "Text_Valueforobject1", null );
+				Initialize( 590, 0, 1, 255UL, (System.Byte)0x00, 0, ParameterType.V_CONST, Var_Vo1331.Create(), 0x00, true, 0, "Text_Valueforobject1", null );
 			}
 		}
 		/// <summary>
@@ -167,7 +167,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 				ParentParameter=(parameter);
 				// Uses the same text key and first argument 590 as Par_Vo1331. Both can't appear
 				// at once, because their index 16 values differ.
-				Initialize( 590, 0, 1, 255UL, (System.Byte)0x00, 0, ParameterType.ParUnSigned, Var_Vo1332.Create(), 0x00, true, 0, "Text_Valueforobject1", null );
+				Initialize( 590, 0, 1, 255UL, (System.Byte)0x00, 0, ParameterType.V_CONST, Var_Vo1332.Create(), 0x00, true, 0, "Text_Valueforobject1", null );
 			}
 		}
 		/// <summary>
@@ -210,7 +210,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 				ParentParameter=(parameter);
 				// Uses first argument 590 and sixth argument 0. Its siblings use 591 with 118 and
 				// 592 with 255, and the text keys end in R, G and B.
-				Initialize( 590, 0, 1, 255UL, (System.Byte)0x00, 0, ParameterType.ParUnSigned, Var_Vo1333.Create(), 0x00, true, 0, "Text_Valueforobject1R", null );
+				Initialize( 590, 0, 1, 255UL, (System.Byte)0x00, 0, ParameterType.V_CONST, Var_Vo1333.Create(), 0x00, true, 0, "Text_Valueforobject1R", null );
 			}
 		}
 		/// <summary>
@@ -252,7 +252,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 				ParentParameter=(parameter);
 				// Differs from Par_Vo1333 in the first argument (591), the sixth argument (118)
 				// and the text key ending in G.
-				Initialize( 591, 0, 1, 255UL, (System.Byte)0x00, 118, ParameterType.ParUnSigned, Var_Vo1334.Create(), 0x00, true, 0, "Text_Valueforobject1G", null );
+				Initialize( 591, 0, 1, 255UL, (System.Byte)0x00, 118, ParameterType.V_CONST, Var_Vo1334.Create(), 0x00, true, 0, "Text_Valueforobject1G", null );
 			}
 		}
 		/// <summary>
@@ -293,7 +293,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 			{
 				ParentParameter=(parameter);
 				// Uses first argument 592, sixth argument 255 and the text key ending in B.
-				Initialize( 592, 0, 1, 255UL, (System.Byte)0x00, 255, ParameterType.ParUnSigned, Var_Vo1335.Create(), 0x00, true, 0, "Text_Valueforobject1B", null );
+				Initialize( 592, 0, 1, 255UL, (System.Byte)0x00, 255, ParameterType.V_CONST, Var_Vo1335.Create(), 0x00, true, 0, "Text_Valueforobject1B", null );
 			}
 		}
 		/// <summary>
@@ -341,7 +341,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 				ParentParameter=(parameter);
 				// Passes 63UL where the other unsigned parameters pass 255UL, so the parameter's
 				// limit agrees with its variable's range.
-				Initialize( 590, 0, 1, 63UL, (System.Byte)0x00, 0, ParameterType.ParUnSigned, Var_Vo1336.Create(), 0x00, true, 0, "Text_Valueforobject1", null );
+				Initialize( 590, 0, 1, 63UL, (System.Byte)0x00, 0, ParameterType.V_CONST, Var_Vo1336.Create(), 0x00, true, 0, "Text_Valueforobject1", null );
 			}
 		}
 		public partial class Par_Vo1337 : MELMENEX.jaltaLor.ProductData.Parameter
@@ -376,7 +376,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 				ParentParameter=(parameter);
 				// The only parameter here of type ParEnum. It uses Var_Vo1337, passes 7UL and 1
 				// where the unsigned ones pass 255UL and 0, and keeps first argument 590.
-				Initialize( 590, 0, 1, 7UL, (System.Byte)0x00, 1, ParameterType.ParEnum, Var_Vo1337.Create(), 0x00, true, 0, "Text_Valueforobject1", null );
+				Initialize( 590, 0, 1, 7UL, (System.Byte)0x00, 1, ParameterType.ENUM, Var_Vo1337.Create(), 0x00, true, 0, "Text_Valueforobject1", null );
 			}
 		}
 	}

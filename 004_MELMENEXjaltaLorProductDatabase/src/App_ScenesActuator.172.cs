@@ -104,7 +104,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
           // (1 << 16) - 1 evaluates to 65535, sixteen bits all set. A fresh Var_Vo1338 is created
           // here for every parameter instance.
-          Initialize(590, AddressAttribute.None, 2, (1 << 16) - 1, 0, 21, ParameterType.Enum, Var_Vo1338.Create(), 0, true, 0, "Text_Valueforobject1");
+          Initialize(590, AddressAttribute.None, 2, (1 << 16) - 1, 0, 21, ParameterType.V_FLOAT, Var_Vo1338.Create(), 0, true, 0, "Text_Valueforobject1");
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
           // Passes 588 as the first argument where Par_Vo1338 passes 590, and passes "Text_Text"
           // in the slot where the numeric variants pass a number.
-          Initialize(588, AddressAttribute.None, 15, (1 << 16) - 1, 0, "Text_Text", ParameterType.Text, null, 0, true, 0, "Text_Valueforobject1");
+          Initialize(588, AddressAttribute.None, 15, (1 << 16) - 1, 0, "Text_Text", ParameterType.STRING, null, 0, true, 0, "Text_Valueforobject1");
         }
 
         public static Par_Vo1339 Create(Parameter parameter)
@@ -277,7 +277,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           // The fourth argument, 1, equals the largest option value of Var_Vo1340.
-          Initialize(593, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Binary1, Var_Vo1340.Create(), 0, true, 0, "Text_Valueforobject2");
+          Initialize(593, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1340.Create(), 0, true, 0, "Text_Valueforobject2");
         }
 
         public static Par_Vo1340 Create(Parameter parameter)
@@ -361,7 +361,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
           // Identical to the call in Par_Vo1340 except for the variable, so the two differ only in
           // their labels and in the entry 17 value that shows them.
-          Initialize(593, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Binary1, Var_Vo1341.Create(), 0, true, 0, "Text_Valueforobject2");
+          Initialize(593, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1341.Create(), 0, true, 0, "Text_Valueforobject2");
         }
 
         public static Par_Vo1341 Create(Parameter parameter)
@@ -441,7 +441,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The fourth argument, 3, is (1 << 2) - 1, the smallest all-ones value that covers
           // options 0 to 2. The sixth argument, 2, equals the value of
           // Text_Disableforcedoperation.
-          Initialize(593, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Binary1, Var_Vo1342.Create(), 0, true, 0, "Text_Valueforobject2");
+          Initialize(593, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo1342.Create(), 0, true, 0, "Text_Valueforobject2");
         }
 
         public static Par_Vo1342 Create(Parameter parameter)
@@ -517,7 +517,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           // Same arguments as Par_Vo1344, so only the range of the variable sets the two apart.
-          Initialize(593, AddressAttribute.None, 1, (1 << 8) - 1, 0, 0, ParameterType.ValueEncoded, Var_Vo1343.Create(), 0, true, 0, "Text_Valueforobject2");
+          Initialize(593, AddressAttribute.None, 1, (1 << 8) - 1, 0, 0, ParameterType.V_CONST, Var_Vo1343.Create(), 0, true, 0, "Text_Valueforobject2");
         }
 
         public static Par_Vo1343 Create(Parameter parameter)
@@ -588,7 +588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
           // Matches the 255 bound of the variable, so the parameter and its variable agree on the
           // upper end.
-          Initialize(593, AddressAttribute.None, 1, (1 << 8) - 1, 0, 0, ParameterType.ValueEncoded, Var_Vo1344.Create(), 0, true, 0, "Text_Valueforobject2");
+          Initialize(593, AddressAttribute.None, 1, (1 << 8) - 1, 0, 0, ParameterType.V_CONST, Var_Vo1344.Create(), 0, true, 0, "Text_Valueforobject2");
         }
 
         public static Par_Vo1344 Create(Parameter parameter)
@@ -644,7 +644,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
           // The label ends in R, unlike the Text_Valueforobject2 label used by the other variants
           // that pass 593.
-          Initialize(593, AddressAttribute.None, 1, (1 << 8) - 1, 0, 0, ParameterType.ValueEncoded, Var_Vo1345.Create(), 0, true, 0, "Text_Valueforobject2R");
+          Initialize(593, AddressAttribute.None, 1, (1 << 8) - 1, 0, 0, ParameterType.V_CONST, Var_Vo1345.Create(), 0, true, 0, "Text_Valueforobject2R");
         }
 
         /// <summary>

@@ -110,7 +110,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The fourth argument 0xFF equals the variable's upper bound. The variable is
 					// created inline, so no two parameters share one.
-					this.Initialize(600, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x000000FF, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_Vo1368.Create(), 0, true, 0, "Text_Valueforobject4G", null);
+					this.Initialize(600, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x000000FF, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1368.Create(), 0, true, 0, "Text_Valueforobject4G", null);
 				}
 
 				/// <summary>
@@ -193,7 +193,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// First argument 601 and sixth argument 255, with the same 0xFF fourth
 					// argument and variable range as Par_Vo1368.
-					this.Initialize(601, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x000000FF, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_Vo1369.Create(), 0, true, 0, "Text_Valueforobject4B", null);
+					this.Initialize(601, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x000000FF, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1369.Create(), 0, true, 0, "Text_Valueforobject4B", null);
 				}
 
 				public static Par_Vo1369 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -263,7 +263,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The fourth argument 0x3F equals the variable's upper bound of 63, narrower
 					// than the 0xFF used by the parameters above.
-					this.Initialize(599, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x0000003F, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_Vo1370.Create(), 0, true, 0, "Text_Valueforobject4", null);
+					this.Initialize(599, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x0000003F, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1370.Create(), 0, true, 0, "Text_Valueforobject4", null);
 				}
 
 				public static Par_Vo1370 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -336,7 +336,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Enum type with fourth argument 0x07. The option values 0 to 4 all lie within
 					// 7, so any option added above 7 would exceed it.
-					this.Initialize(599, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x00000007, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Vo1371.Create(), 0, true, 0, "Text_Valueforobject4", null);
+					this.Initialize(599, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x00000007, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1371.Create(), 0, true, 0, "Text_Valueforobject4", null);
 				}
 
 				public static Par_Vo1371 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -414,7 +414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The only parameter here with third argument 2 and fourth argument 0xFFFF,
 					// paired with ParameterType.Float; the other parameters pass 1 with a fourth
 					// argument of 0xFF or less.
-					this.Initialize(599, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 0x0000FFFF, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.Float, Var_Vo1372.Create(), 0, true, 0, "Text_Valueforobject4", null);
+					this.Initialize(599, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 0x0000FFFF, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo1372.Create(), 0, true, 0, "Text_Valueforobject4", null);
 				}
 
 				public static Par_Vo1372 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -484,7 +484,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// First argument 602 and key Text_Valueforobject5. The fourth argument 0x01
 					// covers exactly the two option values 0 and 1.
-					this.Initialize(602, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x00000001, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Vo1373.Create(), 0, true, 0, "Text_Valueforobject5", null);
+					this.Initialize(602, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x00000001, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1373.Create(), 0, true, 0, "Text_Valueforobject5", null);
 				}
 
 				public static Par_Vo1373 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -561,7 +561,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Same Initialize arguments as Par_Vo1373, including 602, mask value 0x01 and
 					// key Text_Valueforobject5, but with its own variable from Var_Vo1374.Create.
-					this.Initialize(602, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x00000001, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_Vo1374.Create(), 0, true, 0, "Text_Valueforobject5", null);
+					this.Initialize(602, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x00000001, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1374.Create(), 0, true, 0, "Text_Valueforobject5", null);
 				}
 
 				/// <summary>

@@ -62,7 +62,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Builds a new Var_Vo1382 for this instance. Other settings in this group and
                     // in Par_Vo1383 also pass 602 as the first argument and "Text_Valueforobject5"
                     // as the text key.
-                    Initialize(602, 0, 1u, 7u, 0, 1, PDBEnums.ParameterType.Static, Var_Vo1382.Create(), 0, true, 0, "Text_Valueforobject5", null);
+                    Initialize(602, 0, 1u, 7u, 0, 1, PDBEnums.ParameterType.ENUM, Var_Vo1382.Create(), 0, true, 0, "Text_Valueforobject5", null);
                 }
 
                 /// <summary>
@@ -132,7 +132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Float-typed counterpart of Par_Vo1382. It shares the 602 first argument and
                     // the "Text_Valueforobject5" key but passes different range arguments, 2u and
                     // 65535u.
-                    Initialize(602, 0, 2u, 65535u, 0, 21, PDBEnums.ParameterType.Float, Var_Vo1383.Create(), 0, true, 0, "Text_Valueforobject5", null);
+                    Initialize(602, 0, 2u, 65535u, 0, 21, PDBEnums.ParameterType.V_FLOAT, Var_Vo1383.Create(), 0, true, 0, "Text_Valueforobject5", null);
                 }
 
                 public static Par_Vo1383 Create(PDB.Parameter parameter)
@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The third and fourth arguments are both 1u here. They differ for Par_Vo1386
                     // (3u) and for the UnsignedChar settings (255u).
-                    Initialize(605, 0, 1u, 1u, 0, 0, PDBEnums.ParameterType.Static, Var_Vo1384.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(605, 0, 1u, 1u, 0, 0, PDBEnums.ParameterType.ENUM, Var_Vo1384.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static Par_Vo1384 Create(PDB.Parameter parameter)
@@ -251,7 +251,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Takes the same arguments as Par_Vo1384. Only the value class differs, which
                     // gives a different pair of labels for stored values 0 and 1.
-                    Initialize(605, 0, 1u, 1u, 0, 0, PDBEnums.ParameterType.Static, Var_Vo1385.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(605, 0, 1u, 1u, 0, 0, PDBEnums.ParameterType.ENUM, Var_Vo1385.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static Par_Vo1385 Create(PDB.Parameter parameter)
@@ -302,7 +302,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 3u as the fourth argument and 2 as the sixth, unlike the two-choice
                     // settings, which pass 1u and 0.
-                    Initialize(605, 0, 1u, 3u, 0, 2, PDBEnums.ParameterType.Static, Var_Vo1386.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(605, 0, 1u, 3u, 0, 2, PDBEnums.ParameterType.ENUM, Var_Vo1386.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static Par_Vo1386 Create(PDB.Parameter parameter)
@@ -357,7 +357,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Declared UnsignedChar with 255u as the fourth argument, while its value
                     // class narrows the accepted range further.
-                    Initialize(605, 0, 1u, 255u, 0, 0, PDBEnums.ParameterType.UnsignedChar, Var_Vo1387.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(605, 0, 1u, 255u, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo1387.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static Par_Vo1387 Create(PDB.Parameter parameter)
@@ -408,7 +408,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo1388(PDB.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(605, 0, 1u, 255u, 0, 0, PDBEnums.ParameterType.UnsignedChar, Var_Vo1388.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(605, 0, 1u, 255u, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo1388.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static Par_Vo1388 Create(PDB.Parameter parameter)
@@ -459,7 +459,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses the same 605 first argument and range arguments as Par_Vo1387 and
                     // Par_Vo1388, but a different text key, "Text_Valueforobject6R".
-                    Initialize(605, 0, 1u, 255u, 0, 0, PDBEnums.ParameterType.UnsignedChar, Var_Vo1389.Create(), 0, true, 0, "Text_Valueforobject6R", null);
+                    Initialize(605, 0, 1u, 255u, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo1389.Create(), 0, true, 0, "Text_Valueforobject6R", null);
                 }
 
                 /// <summary>

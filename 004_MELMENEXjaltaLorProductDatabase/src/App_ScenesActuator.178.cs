@@ -84,7 +84,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // Fixed settings for this entry: first argument 612, ENUM type, a new
                     // Var_Vo1412 as value object, and the text key for its label.
-                    Initialize(612U, 0, 1, 255UL, 0, 118, ParameterType.ENUM, Var_Vo1412.Create(), 0, true, 0, "Text_Valueforobject8G", null);
+                    Initialize(612U, 0, 1, 255UL, 0, 118, ParameterType.V_CONST, Var_Vo1412.Create(), 0, true, 0, "Text_Valueforobject8G", null);
                 }
                 /// <summary>
                 /// Each call builds a new object, so two calls with the same parent yield two
@@ -128,7 +128,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // Differs from Par_Vo1412's call only in the first argument (613), the sixth
                     // argument (255 instead of 118), the text key and its own value object.
-                    Initialize(613U, 0, 1, 255UL, 0, 255, ParameterType.ENUM, Var_Vo1413.Create(), 0, true, 0, "Text_Valueforobject8B", null);
+                    Initialize(613U, 0, 1, 255UL, 0, 255, ParameterType.V_CONST, Var_Vo1413.Create(), 0, true, 0, "Text_Valueforobject8B", null);
                 }
                 public static new Par_Vo1413 Create(Parameter parameter) { return new Par_Vo1413(parameter); }
                 /// <summary>
@@ -167,7 +167,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // ENUM type backed by an unsigned value object bounded to 0 through 63, the
                     // same 63 that appears in this call.
-                    Initialize(611U, 0, 1, 63UL, 0, 0, ParameterType.ENUM, Var_Vo1414.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    Initialize(611U, 0, 1, 63UL, 0, 0, ParameterType.V_CONST, Var_Vo1414.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
                 public static new Par_Vo1414 Create(Parameter parameter) { return new Par_Vo1414(parameter); }
                 public override bool Exists {
@@ -208,7 +208,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // Declared BIT while its value object is a five-option enum. The ParameterType
                     // and the Var class are chosen separately in this call.
-                    Initialize(611U, 0, 1, 7UL, 0, 1, ParameterType.BIT, Var_Vo1415.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    Initialize(611U, 0, 1, 7UL, 0, 1, ParameterType.ENUM, Var_Vo1415.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
                 public static new Par_Vo1415 Create(Parameter parameter) { return new Par_Vo1415(parameter); }
                 public override bool Exists {
@@ -259,7 +259,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Passes 2 where the one-byte siblings pass 1, which fits the two bytes a
                     // FLOAT16 value occupies. The text key is shared with Par_Vo1414 and
                     // Par_Vo1415.
-                    Initialize(611U, 0, 2, 65535UL, 0, 21, ParameterType.FLOAT16, Var_Vo1416.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    Initialize(611U, 0, 2, 65535UL, 0, 21, ParameterType.V_FLOAT, Var_Vo1416.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
                 public static new Par_Vo1416 Create(Parameter parameter) { return new Par_Vo1416(parameter); }
                 public override bool Exists {
@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // BIT type with a two-option value object; the 1 passed here matches the
                     // highest option value, 1.
-                    Initialize(614U, 0, 1, 1UL, 0, 0, ParameterType.BIT, Var_Vo1417.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                    Initialize(614U, 0, 1, 1UL, 0, 0, ParameterType.ENUM, Var_Vo1417.Create(), 0, true, 0, "Text_Valueforobject9", null);
                 }
                 public static new Par_Vo1417 Create(Parameter parameter) { return new Par_Vo1417(parameter); }
                 public override bool Exists {
@@ -346,7 +346,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 /// </summary>
                 Par_Vo1418(Parameter parameter) {
                     ParentParameter = parameter;
-                    Initialize(614U, 0, 1, 1UL, 0, 0, ParameterType.BIT, Var_Vo1418.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                    Initialize(614U, 0, 1, 1UL, 0, 0, ParameterType.ENUM, Var_Vo1418.Create(), 0, true, 0, "Text_Valueforobject9", null);
                 }
                 /// <summary>
                 /// Factory matching the other entries; the private constructor can be reached only

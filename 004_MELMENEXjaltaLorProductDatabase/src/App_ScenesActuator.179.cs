@@ -79,7 +79,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Par_Vo1427. The two are alternative value forms for one object, and the
 					// selector test in Exists keeps them apart. A new Var_Vo1426 is created for
 					// each parameter instance.
-					Initialize(614, AddressAttribute.None, 1, 7, 0, 1, ParameterType.EnumByte, Var_Vo1426.Create(), 0, true, 0, "Text_Valueforobject9");
+					Initialize(614, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo1426.Create(), 0, true, 0, "Text_Valueforobject9");
 				} 
 			#endregion 
 				
@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares 614 and "Text_Valueforobject9" with Par_Vo1426 but is typed
 					// ParameterType.Float. The descriptor pairs with Var_Vo1427, whose bounds are
 					// 16 and 31.
-					Initialize(614, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.Float, Var_Vo1427.Create(), 0, true, 0, "Text_Valueforobject9");
+					Initialize(614, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo1427.Create(), 0, true, 0, "Text_Valueforobject9");
 				} 
 			#endregion 
 				
@@ -286,7 +286,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The leading 617 and the label "Text_Valueforobject10" are shared by
 					// Par_Vo1428 through Par_Vo1432. The Par_RC_Funct_Key2 value decides which of
 					// them applies.
-					Initialize(617, AddressAttribute.None, 1, 1, 0, 0, ParameterType.EnumByte, Var_Vo1428.Create(), 0, true, 0, "Text_Valueforobject10");
+					Initialize(617, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1428.Create(), 0, true, 0, "Text_Valueforobject10");
 				} 
 			#endregion 
 				
@@ -382,7 +382,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter; 
 					// Has the same descriptor as Par_Vo1428, including the label. Only the option
 					// list in Var_Vo1429 and the selector value in Exists distinguish the two.
-					Initialize(617, AddressAttribute.None, 1, 1, 0, 0, ParameterType.EnumByte, Var_Vo1429.Create(), 0, true, 0, "Text_Valueforobject10");
+					Initialize(617, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1429.Create(), 0, true, 0, "Text_Valueforobject10");
 				} 
 			#endregion 
 				
@@ -474,7 +474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter; 
 					// Shares 617 and the label with the other 617 settings. Its enum-byte form
 					// pairs with the three entries of Var_Vo1430.
-					Initialize(617, AddressAttribute.None, 1, 3, 0, 2, ParameterType.EnumByte, Var_Vo1430.Create(), 0, true, 0, "Text_Valueforobject10");
+					Initialize(617, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo1430.Create(), 0, true, 0, "Text_Valueforobject10");
 				} 
 			#endregion 
 				
@@ -569,7 +569,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses ParameterType.Scaling with the same other arguments as Par_Vo1432. The
 					// two differ in their value type: Var_Vo1431 is bounded 0 to 100, while
 					// Var_Vo1432 is bounded 0 to 255.
-					Initialize(617, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Scaling, Var_Vo1431.Create(), 0, true, 0, "Text_Valueforobject10");
+					Initialize(617, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1431.Create(), 0, true, 0, "Text_Valueforobject10");
 				} 
 			#endregion 
 				
@@ -656,7 +656,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter; 
 					// Has the same descriptor as Par_Vo1431. Its wider value range comes from
 					// Var_Vo1432, not from these arguments.
-					Initialize(617, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Scaling, Var_Vo1432.Create(), 0, true, 0, "Text_Valueforobject10");
+					Initialize(617, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1432.Create(), 0, true, 0, "Text_Valueforobject10");
 				} 
 			#endregion 
 				
@@ -740,7 +740,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares 617 and the Scaling descriptor with Par_Vo1431 and Par_Vo1432. Its
 					// label key carries an extra "R" suffix, "Text_Valueforobject10R", so it draws
 					// its text from a separate resource entry.
-					Initialize(617, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Scaling, Var_Vo1433.Create(), 0, true, 0, "Text_Valueforobject10R");
+					Initialize(617, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1433.Create(), 0, true, 0, "Text_Valueforobject10R");
 				} 
 			#endregion 
 				

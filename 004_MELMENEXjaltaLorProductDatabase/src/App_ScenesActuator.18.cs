@@ -72,7 +72,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter	= parameter;
 					// Initialize receives a new Var_Vo48 from Create. Two Par_Vo48 objects built
 					// here therefore never share a variable.
-					Initialize(194, 0, 1, 255, 0, 0, PDBEnums.ParameterType.InputOutput_Send_Receive, Var_Vo48.Create(), 0, true, 0, "Text_Valueforobject5");
+					Initialize(194, 0, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo48.Create(), 0, true, 0, "Text_Valueforobject5");
 				}
 
                 public static Par_Vo48 Create(Parameter parameter)
@@ -139,7 +139,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo49(Parameter parameter)
 				{
 					ParentParameter	= parameter;
-					Initialize(194, 0, 1, 255, 0, 0, PDBEnums.ParameterType.InputOutput_Send_Receive, Var_Vo49.Create(), 0, true, 0, "Text_Valueforobject5");
+					Initialize(194, 0, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo49.Create(), 0, true, 0, "Text_Valueforobject5");
 				}
 
                 public static Par_Vo49 Create(Parameter parameter)
@@ -200,7 +200,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter	= parameter;
 					// Its label ends in R, and Vo51 and Vo52 end in G and B. All three require
 					// entry 20 to equal 5, so they appear and disappear as one group.
-					Initialize(194, 0, 1, 255, 0, 0, PDBEnums.ParameterType.InputOutput_Send_Receive, Var_Vo50.Create(), 0, true, 0, "Text_Valueforobject5R");
+					Initialize(194, 0, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo50.Create(), 0, true, 0, "Text_Valueforobject5R");
 				}
 
                 public static Par_Vo50 Create(Parameter parameter)
@@ -258,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter	= parameter;
 					// Differs from Vo50 in the first argument (195 instead of 194) and the sixth
 					// (118 instead of 0).
-					Initialize(195, 0, 1, 255, 0, 118, PDBEnums.ParameterType.InputOutput_Send_Receive, Var_Vo51.Create(), 0, true, 0, "Text_Valueforobject5G");
+					Initialize(195, 0, 1, 255, 0, 118, PDBEnums.ParameterType.V_CONST, Var_Vo51.Create(), 0, true, 0, "Text_Valueforobject5G");
 				}
 
                 public static Par_Vo51 Create(Parameter parameter)
@@ -314,7 +314,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter	= parameter;
 					// The first argument is 196 and the sixth is 255. Vo50, Vo51 and Vo52 use
 					// three consecutive first-argument values, 194 to 196.
-					Initialize(196, 0, 1, 255, 0, 255, PDBEnums.ParameterType.InputOutput_Send_Receive, Var_Vo52.Create(), 0, true, 0, "Text_Valueforobject5B");
+					Initialize(196, 0, 1, 255, 0, 255, PDBEnums.ParameterType.V_CONST, Var_Vo52.Create(), 0, true, 0, "Text_Valueforobject5B");
 				}
 
                 public static Par_Vo52 Create(Parameter parameter)
@@ -372,7 +372,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter	= parameter;
 					// The fourth argument is 63 here, whereas the unsigned siblings pass 255.
-					Initialize(194, 0, 1, 63, 0, 0, PDBEnums.ParameterType.InputOutput_Send_Receive, Var_Vo53.Create(), 0, true, 0, "Text_Valueforobject5");
+					Initialize(194, 0, 1, 63, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo53.Create(), 0, true, 0, "Text_Valueforobject5");
 				}
 
                 public static Par_Vo53 Create(Parameter parameter)
@@ -439,7 +439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This is the only parameter in the group with the InputOutput_Receive
 					// direction. Its fourth argument is 7, while the option values only go up to
 					// 4.
-					Initialize(194, 0, 1, 7, 0, 1, PDBEnums.ParameterType.InputOutput_Receive, Var_Vo54.Create(), 0, true, 0, "Text_Valueforobject5");
+					Initialize(194, 0, 1, 7, 0, 1, PDBEnums.ParameterType.ENUM, Var_Vo54.Create(), 0, true, 0, "Text_Valueforobject5");
 				}
 
                 public static Par_Vo54 Create(Parameter parameter)
@@ -485,7 +485,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Direction is InputOutput_Send, the third argument is 2 and the fourth is
 					// 65535, unlike the 1 and 255 used by the byte-range siblings.
 					// Var_Vo55.Create() supplies its variable, just as the other Create calls do.
-					Initialize(194, 0, 2, 65535, 0, 21, PDBEnums.ParameterType.InputOutput_Send, Var_Vo55.Create(), 0, true, 0, "Text_Valueforobject5");
+					Initialize(194, 0, 2, 65535, 0, 21, PDBEnums.ParameterType.V_FLOAT, Var_Vo55.Create(), 0, true, 0, "Text_Valueforobject5");
 				}
 
                 public static Par_Vo55 Create(Parameter parameter)

@@ -82,7 +82,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             // option values. The fourth argument, 0x03, is the narrowest value among the
             // parameters here and still spans binary 10, the pattern of option 2. The other
             // parameters use 0xff or 0x3f in that position.
-            Initialize(620,AddressAttribute.None,1,0x03,0,2,ParameterType.Enum,Par_Vo1441.Var_Vo1441.Create(),0,true,0,"Text_Valueforobject11",null);
+            Initialize(620,AddressAttribute.None,1,0x03,0,2,ParameterType.ENUM,Par_Vo1441.Var_Vo1441.Create(),0,true,0,"Text_Valueforobject11",null);
           }
           /// <summary>
           /// The factory takes the parent parameter, which the private constructor stores before
@@ -137,7 +137,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             // Par_Vo1447. Their Exists getters need different values of parameter 26, namely 2, 3,
             // 4, 5 and 6, so at most one of them is shown at a time. The sixth argument, 0x00,
             // lies at the bottom of the 0 to 100 range.
-            Initialize(620,AddressAttribute.None,1,0xff,0,0x00,ParameterType.Numeric,Par_Vo1442.Var_Vo1442.Create(),0,true,0,"Text_Valueforobject11",null);
+            Initialize(620,AddressAttribute.None,1,0xff,0,0x00,ParameterType.V_CONST,Par_Vo1442.Var_Vo1442.Create(),0,true,0,"Text_Valueforobject11",null);
           }
           public static Par_Vo1442 Create(Parameter parameter) {
             return new Par_Vo1442(parameter);
@@ -177,7 +177,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             ParentParameter = parameter;
             // Apart from its Var class, this call passes the same arguments as Par_Vo1442. The two
             // never appear together because their parameter 26 values differ (4 versus 3).
-            Initialize(620,AddressAttribute.None,1,0xff,0,0x00,ParameterType.Numeric,Par_Vo1443.Var_Vo1443.Create(),0,true,0,"Text_Valueforobject11",null);
+            Initialize(620,AddressAttribute.None,1,0xff,0,0x00,ParameterType.V_CONST,Par_Vo1443.Var_Vo1443.Create(),0,true,0,"Text_Valueforobject11",null);
           }
           public static Par_Vo1443 Create(Parameter parameter) {
             return new Par_Vo1443(parameter);
@@ -216,7 +216,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             // Uses 620 like the other entries, but its companions Par_Vo1445 and Par_Vo1446 use
             // 621 and 622. Because all three are visible at the same time, each has its own first
             // argument.
-            Initialize(620,AddressAttribute.None,1,0xff,0,0x00,ParameterType.Numeric,Par_Vo1444.Var_Vo1444.Create(),0,true,0,"Text_Valueforobject11R",null);
+            Initialize(620,AddressAttribute.None,1,0xff,0,0x00,ParameterType.V_CONST,Par_Vo1444.Var_Vo1444.Create(),0,true,0,"Text_Valueforobject11R",null);
           }
           public static Par_Vo1444 Create(Parameter parameter) {
             return new Par_Vo1444(parameter);
@@ -255,7 +255,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             // First argument 621 keeps it apart from Par_Vo1444 (620) and Par_Vo1446 (622), which
             // are visible at the same time. The sixth argument, 0x76, is 118 decimal and lies
             // inside the 0 to 255 range of Var_Vo1445.
-            Initialize(621,AddressAttribute.None,1,0xff,0,0x76,ParameterType.Numeric,Par_Vo1445.Var_Vo1445.Create(),0,true,0,"Text_Valueforobject11G",null);
+            Initialize(621,AddressAttribute.None,1,0xff,0,0x76,ParameterType.V_CONST,Par_Vo1445.Var_Vo1445.Create(),0,true,0,"Text_Valueforobject11G",null);
           }
           public static Par_Vo1445 Create(Parameter parameter) {
             return new Par_Vo1445(parameter);
@@ -294,7 +294,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             ParentParameter = parameter;
             // First argument 622 follows 620 and 621 of its two companions. The sixth argument,
             // 0xff, equals the upper bound of Var_Vo1446's range.
-            Initialize(622,AddressAttribute.None,1,0xff,0,0xff,ParameterType.Numeric,Par_Vo1446.Var_Vo1446.Create(),0,true,0,"Text_Valueforobject11B",null);
+            Initialize(622,AddressAttribute.None,1,0xff,0,0xff,ParameterType.V_CONST,Par_Vo1446.Var_Vo1446.Create(),0,true,0,"Text_Valueforobject11B",null);
           }
           public static Par_Vo1446 Create(Parameter parameter) {
             return new Par_Vo1446(parameter);
@@ -333,7 +333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             // Uses 0x3f in the fourth position where most numeric entries here use 0xff. It shares
             // 620 with Par_Vo1441 to Par_Vo1444, which is possible because its Exists requires a
             // parameter 26 value none of them use.
-            Initialize(620,AddressAttribute.None,1,0x3f,0,0x00,ParameterType.Numeric,Par_Vo1447.Var_Vo1447.Create(),0,true,0,"Text_Valueforobject11",null);
+            Initialize(620,AddressAttribute.None,1,0x3f,0,0x00,ParameterType.V_CONST,Par_Vo1447.Var_Vo1447.Create(),0,true,0,"Text_Valueforobject11",null);
           }
           public static Par_Vo1447 Create(Parameter parameter) {
             return new Par_Vo1447(parameter);

@@ -70,7 +70,7 @@ private Par_Vo1448(Parameter parameter)
 ParentParameter = parameter;
 // Binds this parameter to Var_Vo1448, so the values it accepts are the five options defined below.
 // The text key is the same one Par_Vo1449 uses.
-base.Initialize(620, AddressAttribute.None, 1, 7, 0x00, 1, ParameterType.Custom, Var_Vo1448.Create(), 0x00, true, 0, "Text_Valueforobject11", null);
+base.Initialize(620, AddressAttribute.None, 1, 7, 0x00, 1, ParameterType.ENUM, Var_Vo1448.Create(), 0x00, true, 0, "Text_Valueforobject11", null);
 }
 
 public static Par_Vo1448 Create(Parameter parameter)
@@ -160,7 +160,7 @@ private Par_Vo1449(Parameter parameter)
 ParentParameter = parameter;
 // Declared with ParameterType.Int but bound to the float variable Var_Vo1449. The values it
 // accepts come from that variable's range.
-base.Initialize(620, AddressAttribute.None, 2, 65535, 0x00, 21, ParameterType.Int, Var_Vo1449.Create(), 0x00, true, 0, "Text_Valueforobject11", null);
+base.Initialize(620, AddressAttribute.None, 2, 65535, 0x00, 21, ParameterType.V_FLOAT, Var_Vo1449.Create(), 0x00, true, 0, "Text_Valueforobject11", null);
 }
 
 public static Par_Vo1449 Create(Parameter parameter)
@@ -234,7 +234,7 @@ private Par_Vo1450(Parameter parameter)
 ParentParameter = parameter;
 // Initialized with the same arguments as Par_Vo1451. Only the option table and the selector value
 // in Exists tell them apart.
-base.Initialize(623, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.Custom, Var_Vo1450.Create(), 0x00, true, 0, "Text_Valueforobject12", null);
+base.Initialize(623, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Vo1450.Create(), 0x00, true, 0, "Text_Valueforobject12", null);
 }
 
 public static Par_Vo1450 Create(Parameter parameter)
@@ -310,7 +310,7 @@ private Par_Vo1451(Parameter parameter)
 ParentParameter = parameter;
 // Identical arguments to Par_Vo1450. The different behaviour comes entirely from Var_Vo1451's
 // options.
-base.Initialize(623, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.Custom, Var_Vo1451.Create(), 0x00, true, 0, "Text_Valueforobject12", null);
+base.Initialize(623, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Vo1451.Create(), 0x00, true, 0, "Text_Valueforobject12", null);
 }
 
 public static Par_Vo1451 Create(Parameter parameter)
@@ -383,7 +383,7 @@ private Par_Vo1452(Parameter parameter)
 {
 ParentParameter = parameter;
 // The variable passed here has three options, stored as 0 through 2.
-base.Initialize(623, AddressAttribute.None, 1, 3, 0x00, 2, ParameterType.Custom, Var_Vo1452.Create(), 0x00, true, 0, "Text_Valueforobject12", null);
+base.Initialize(623, AddressAttribute.None, 1, 3, 0x00, 2, ParameterType.ENUM, Var_Vo1452.Create(), 0x00, true, 0, "Text_Valueforobject12", null);
 }
 
 public static Par_Vo1452 Create(Parameter parameter)
@@ -457,7 +457,7 @@ private Par_Vo1453(Parameter parameter)
 ParentParameter = parameter;
 // Declared as ParameterType.UnSigned with 255 as its fourth argument, while the bound variable
 // narrows the values it accepts.
-base.Initialize(623, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.UnSigned, Var_Vo1453.Create(), 0x00, true, 0, "Text_Valueforobject12", null);
+base.Initialize(623, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Vo1453.Create(), 0x00, true, 0, "Text_Valueforobject12", null);
 }
 
 public static Par_Vo1453 Create(Parameter parameter)
@@ -528,7 +528,7 @@ public class Par_Vo1454 : Parameter
 private Par_Vo1454(Parameter parameter)
 {
 ParentParameter = parameter;
-base.Initialize(623, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.UnSigned, Var_Vo1454.Create(), 0x00, true, 0, "Text_Valueforobject12", null);
+base.Initialize(623, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Vo1454.Create(), 0x00, true, 0, "Text_Valueforobject12", null);
 }
 
 public static Par_Vo1454 Create(Parameter parameter)
@@ -601,7 +601,7 @@ private Par_Vo1455(Parameter parameter)
 ParentParameter = parameter;
 // Shares 623 with the group above but uses its own text key and a Var_Vo1455 variable, whose
 // definition is not given next to it the way the others are.
-base.Initialize(623, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.UnSigned, Var_Vo1455.Create(), 0x00, true, 0, "Text_Valueforobject12R", null);
+base.Initialize(623, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Vo1455.Create(), 0x00, true, 0, "Text_Valueforobject12R", null);
 }
 
 /// <summary>

@@ -69,7 +69,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The third and fourth arguments agree with the value type: one byte and 0xff,
                     // matching Var_Vo1456's 0..255 bounds and the UnsignedInteger8_0_255 type. The
                     // sixth argument, 0x76 (118 decimal), lies inside that range.
-                    base.Initialize(0x270, AddressAttribute.None, 1, 0xffUL, 0, 0x76, ParameterType.UnsignedInteger8_0_255, Var_Vo1456.Create(), 0, true, 0, "Text_Valueforobject12G", null);
+                    base.Initialize(0x270, AddressAttribute.None, 1, 0xffUL, 0, 0x76, ParameterType.V_CONST, Var_Vo1456.Create(), 0, true, 0, "Text_Valueforobject12G", null);
                     return;
                 }
 
@@ -118,7 +118,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // The sixth argument, 0xff, equals the top of the 0..255 range set by
                     // Var_Vo1457, and the fourth argument bounds the raw value at the same 0xff.
-                    base.Initialize(0x271, AddressAttribute.None, 1, 0xffUL, 0, 0xff, ParameterType.UnsignedInteger8_0_255, Var_Vo1457.Create(), 0, true, 0, "Text_Valueforobject12B", null);
+                    base.Initialize(0x271, AddressAttribute.None, 1, 0xffUL, 0, 0xff, ParameterType.V_CONST, Var_Vo1457.Create(), 0, true, 0, "Text_Valueforobject12B", null);
                     return;
                 }
 
@@ -159,7 +159,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The fourth argument, 0x3f, bounds the raw value at 63, matching Var_Vo1458's
                     // upper limit, even though the parameter type still reads
                     // UnsignedInteger8_0_255. The sixth argument is 0, the lower bound.
-                    base.Initialize(0x26f, AddressAttribute.None, 1, 0x3fUL, 0, 0, ParameterType.UnsignedInteger8_0_255, Var_Vo1458.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    base.Initialize(0x26f, AddressAttribute.None, 1, 0x3fUL, 0, 0, ParameterType.V_CONST, Var_Vo1458.Create(), 0, true, 0, "Text_Valueforobject12", null);
                     return;
                 }
 
@@ -209,7 +209,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The fourth argument, 7 (binary 111), covers three bits, enough for the
                     // largest option value, 4. The sixth argument, 1, is the value Var_Vo1459 maps
                     // to Text_Comfort.
-                    base.Initialize(0x26f, AddressAttribute.None, 1, 7UL, 0, 1, ParameterType.Enum_Basic, Var_Vo1459.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    base.Initialize(0x26f, AddressAttribute.None, 1, 7UL, 0, 1, ParameterType.ENUM, Var_Vo1459.Create(), 0, true, 0, "Text_Valueforobject12", null);
                     return;
                 }
 
@@ -261,7 +261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The only two-byte entry in this group: size 2 and 0xffff go with
                     // ParameterType.Float2. The sixth argument, 0x15 (21 decimal), is given as a
                     // raw number, while Var_Vo1460 gives its bounds as floats.
-                    base.Initialize(0x26f, AddressAttribute.None, 2, 0xffffUL, 0, 0x15, ParameterType.Float2, Var_Vo1460.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    base.Initialize(0x26f, AddressAttribute.None, 2, 0xffffUL, 0, 0x15, ParameterType.V_FLOAT, Var_Vo1460.Create(), 0, true, 0, "Text_Valueforobject12", null);
                     return;
                 }
 
@@ -300,7 +300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // The fourth argument, 1, bounds the raw value at the two option numbers 0 and
                     // 1. The sixth argument is 0, the value mapped to Text_off_0.
-                    base.Initialize(0x272, AddressAttribute.None, 1, 1UL, 0, 0, ParameterType.Enum_Basic, Var_Vo1461.Create(), 0, true, 0, "Text_Valueforobject13", null);
+                    base.Initialize(0x272, AddressAttribute.None, 1, 1UL, 0, 0, ParameterType.ENUM, Var_Vo1461.Create(), 0, true, 0, "Text_Valueforobject13", null);
                     return;
                 }
 
@@ -345,7 +345,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo1462(Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize(0x272, AddressAttribute.None, 1, 1UL, 0, 0, ParameterType.Enum_Basic, Var_Vo1462.Create(), 0, true, 0, "Text_Valueforobject13", null);
+                    base.Initialize(0x272, AddressAttribute.None, 1, 1UL, 0, 0, ParameterType.ENUM, Var_Vo1462.Create(), 0, true, 0, "Text_Valueforobject13", null);
                     return;
                 }
 

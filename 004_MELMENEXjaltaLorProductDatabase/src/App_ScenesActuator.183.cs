@@ -108,7 +108,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // there). The sixth argument 0x01 equals the Text_Comfort option value, and the
                 // label key is shared with Par_Vo1471.
                 this.Initialize
-                  (0x000272, AddressAttribute.None, 0x01, 0x000007L, 0x00, 0x01, ParameterType.Binary,
+                  (0x000272, AddressAttribute.None, 0x01, 0x000007L, 0x00, 0x01, ParameterType.ENUM,
                     Var_Vo1470.Create(), 0x00, true, 0, "Text_Valueforobject13", null);
             }
 
@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // value, matching the 16-bit UnsignedInt type. The sixth argument 21 lies within
                 // Var_Vo1471's bounds of 16 to 31. The address 0x000272 is shared with Par_Vo1470.
                 this.Initialize
-                  (0x000272, AddressAttribute.None, 0x02, 0x00FFFFL, 0x00, 21, ParameterType.UnsignedInt,
+                  (0x000272, AddressAttribute.None, 0x02, 0x00FFFFL, 0x00, 21, ParameterType.V_FLOAT,
                     Var_Vo1471.Create(), 0x00, true, 0, "Text_Valueforobject13", null);
             }
 
@@ -274,7 +274,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Address 0x000275 is shared by Par_Vo1472 through Par_Vo1477. For the five with
                 // Exists shown here, Parameters[29] values 0 to 4 select which one applies.
                 this.Initialize
-                  (0x000275, AddressAttribute.None, 0x01, 0x000001L, 0x00, 0x00, ParameterType.Binary,
+                  (0x000275, AddressAttribute.None, 0x01, 0x000001L, 0x00, 0x00, ParameterType.ENUM,
                     Var_Vo1472.Create(), 0x00, true, 0, "Text_Valueforobject14", null);
             }
 
@@ -351,7 +351,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Storage arguments are identical to Par_Vo1472's, so the two differ only in their
                 // option list and in the Parameters[29] value their Exists checks for.
                 this.Initialize
-                  (0x000275, AddressAttribute.None, 0x01, 0x000001L, 0x00, 0x00, ParameterType.Binary,
+                  (0x000275, AddressAttribute.None, 0x01, 0x000001L, 0x00, 0x00, ParameterType.ENUM,
                     Var_Vo1473.Create(), 0x00, true, 0, "Text_Valueforobject14", null);
             }
 
@@ -426,7 +426,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The sixth argument 0x02 equals the Text_Disableforcedoperation option value; the
                 // address and label key match the other 0x000275 settings.
                 this.Initialize
-                  (0x000275, AddressAttribute.None, 0x01, 0x000003L, 0x00, 0x02, ParameterType.Binary,
+                  (0x000275, AddressAttribute.None, 0x01, 0x000003L, 0x00, 0x02, ParameterType.ENUM,
                     Var_Vo1474.Create(), 0x00, true, 0, "Text_Valueforobject14", null);
             }
 
@@ -497,7 +497,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Stored as UnsignedChar with 0x0000FF covering the whole byte; the narrower 0 to
                 // 100 limit comes only from Var_Vo1475.
                 this.Initialize
-                  (0x000275, AddressAttribute.None, 0x01, 0x0000FFL, 0x00, 0x00, ParameterType.UnsignedChar,
+                  (0x000275, AddressAttribute.None, 0x01, 0x0000FFL, 0x00, 0x00, ParameterType.V_CONST,
                     Var_Vo1475.Create(), 0x00, true, 0, "Text_Valueforobject14", null);
             }
 
@@ -567,7 +567,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Storage arguments are identical to Par_Vo1475's; only the variable's range and
                 // the Parameters[29] value checked in Exists differ.
                 this.Initialize
-                  (0x000275, AddressAttribute.None, 0x01, 0x0000FFL, 0x00, 0x00, ParameterType.UnsignedChar,
+                  (0x000275, AddressAttribute.None, 0x01, 0x0000FFL, 0x00, 0x00, ParameterType.V_CONST,
                     Var_Vo1476.Create(), 0x00, true, 0, "Text_Valueforobject14", null);
             }
 
@@ -621,7 +621,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Par_Vo1476, but it takes its variable from Var_Vo1477.Create and uses the label
                 // key ending in R.
                 this.Initialize
-                  (0x000275, AddressAttribute.None, 0x01, 0x0000FFL, 0x00, 0x00, ParameterType.UnsignedChar,
+                  (0x000275, AddressAttribute.None, 0x01, 0x0000FFL, 0x00, 0x00, ParameterType.V_CONST,
                     Var_Vo1477.Create(), 0x00, true, 0, "Text_Valueforobject14R", null);
             }
 

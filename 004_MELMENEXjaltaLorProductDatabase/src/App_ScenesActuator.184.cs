@@ -114,7 +114,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // in the group parameters that pass the same first argument (629 or 632) also pass the
           // same text key. Its sixth argument, 118, differs from the 255 that Par_Vo1479 passes in
           // an otherwise matching call.
-          Initialize((UInt32)630, AddressAttribute.None, 1, 255, 0, 118, ParameterType.State, Var_Vo1478.Create(), 0, true, 0, "Text_Valueforobject14G", null);
+          Initialize((UInt32)630, AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo1478.Create(), 0, true, 0, "Text_Valueforobject14G", null);
         }
         #endregion
 
@@ -208,7 +208,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Uses 631 and a 255 in the sixth position where Par_Vo1478 uses 630 and 118. All other
           // arguments, including the 0..255 bounds of its variable, are the same.
-          Initialize((UInt32)631, AddressAttribute.None, 1, 255, 0, 255, ParameterType.State, Var_Vo1479.Create(), 0, true, 0, "Text_Valueforobject14B", null);
+          Initialize((UInt32)631, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo1479.Create(), 0, true, 0, "Text_Valueforobject14B", null);
         }
         #endregion
 
@@ -291,7 +291,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Passes 63 where the Parameters[29] equal to 5 entries pass 255, matching the 0..63
           // bounds its variable sets.
-          Initialize((UInt32)629, AddressAttribute.None, 1, 63, 0, 0, ParameterType.State, Var_Vo1480.Create(), 0, true, 0, "Text_Valueforobject14", null);
+          Initialize((UInt32)629, AddressAttribute.None, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo1480.Create(), 0, true, 0, "Text_Valueforobject14", null);
         }
         #endregion
 
@@ -373,7 +373,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Same first argument and text key as Par_Vo1480 and Par_Vo1482, but with
           // ParameterType.UnSigned and an enum variable.
-          Initialize((UInt32)629, AddressAttribute.None, 1, 7, 0, 1, ParameterType.UnSigned, Var_Vo1481.Create(), 0, true, 0, "Text_Valueforobject14", null);
+          Initialize((UInt32)629, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo1481.Create(), 0, true, 0, "Text_Valueforobject14", null);
         }
         #endregion
 
@@ -460,7 +460,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The only call in the group that passes 2 and 65535 in the third and fourth positions,
           // together with ParameterType.Float.
-          Initialize((UInt32)629, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.Float, Var_Vo1482.Create(), 0, true, 0, "Text_Valueforobject14", null);
+          Initialize((UInt32)629, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo1482.Create(), 0, true, 0, "Text_Valueforobject14", null);
         }
         #endregion
 
@@ -539,7 +539,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Passes 632 and the text key for the next object value, and the first, second and third
           // numeric arguments are 1, 1 and 0.
-          Initialize((UInt32)632, AddressAttribute.None, 1, 1, 0, 0, ParameterType.UnSigned, Var_Vo1483.Create(), 0, true, 0, "Text_Valueforobject15", null);
+          Initialize((UInt32)632, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1483.Create(), 0, true, 0, "Text_Valueforobject15", null);
         }
         #endregion
 
@@ -621,7 +621,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Passes the same arguments as Par_Vo1483 except for its own variable type. The two
           // share the first argument 632 and the same text key.
-          Initialize((UInt32)632, AddressAttribute.None, 1, 1, 0, 0, ParameterType.UnSigned, Var_Vo1484.Create(), 0, true, 0, "Text_Valueforobject15", null);
+          Initialize((UInt32)632, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1484.Create(), 0, true, 0, "Text_Valueforobject15", null);
         }
         #endregion
 

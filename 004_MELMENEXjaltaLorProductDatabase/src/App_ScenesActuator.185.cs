@@ -44,7 +44,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     0xFF,                           // mask according to bitlength
                     0,                              // value for initialize of data
                     null,                           // value for multiple use
-                    ParameterType.NotApplicable,
+                    ParameterType.V_PAGE,
                     null,                           // user defined value class
                     0,                              // flags of writing to data base
                     true,
@@ -148,7 +148,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0x07,                           // mask according to bitlength
                         0,                              // value for initialize of data
                         1,                              // value for multiple use
-                        ParameterType.Enum,
+                        ParameterType.ENUM,
                         Var_Vo1492.Create(),            // user defined value class
                         0,                              // flags of writing to data base
                         true,
@@ -258,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0xFFFF,                         // mask according to bitlength
                         0,                              // value for initialize of data
                         21,                             // value for multiple use
-                        ParameterType.DPT09,
+                        ParameterType.V_FLOAT,
                         Var_Vo1493.Create(),            // user defined value class
                         0,                              // flags of writing to data base
                         true,

@@ -237,7 +237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					: base()
 				{
 					ParentParameter = parameter;
-					base.Initialize(0, AddressAttribute.None, 60, 0, 0, "Text_Text", ParameterType.Display, null, 0, true, 0, "Text_Nameofscene");
+					base.Initialize(0, AddressAttribute.None, 60, 0, 0, "Text_Text", ParameterType.STRING, null, 0, true, 0, "Text_Nameofscene");
 				}
 				/// <summary>
 				/// The constructor is private, so Create is the only way to build one, and
@@ -295,7 +295,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses ParameterType.Enum with a range variable instead of an option list.
 					// Address 635 is used by no other child in this block.
-					base.Initialize(635, AddressAttribute.None, 1, 63, 0, 9, ParameterType.Enum, Var_Sn9.Create(), 0, true, 0, "Text_Scenenumber");
+					base.Initialize(635, AddressAttribute.None, 1, 63, 0, 9, ParameterType.V_CONST, Var_Sn9.Create(), 0, true, 0, "Text_Scenenumber");
 				}
 				public static Par_Sn9 Create(Parameter parameter)
 				{
@@ -345,7 +345,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// 4 (binary 100), share no bits, and each fifth argument (0 and 2) is the
 					// position of the lowest set bit in its fourth argument. Changing either pair
 					// means keeping those two numbers disjoint.
-					base.Initialize(636, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Radiobutton, Var_Scsw9.Create(), 0, true, 0, "Text_Scenecanbestartedwitha");
+					base.Initialize(636, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Scsw9.Create(), 0, true, 0, "Text_Scenecanbestartedwitha");
 				}
 				public static Par_Scsw9 Create(Parameter parameter)
 				{
@@ -391,7 +391,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Fifth argument 2 is the position of the single set bit in 4 (1 << 2 = 4),
 					// following the same pairing as Par_Scsw9's 3 and 0.
-					base.Initialize(636, AddressAttribute.None, 1, 4, 2, 1, ParameterType.Radiobutton, Var_Scs9.Create(), 0, true, 0, "Text_Scenecanbesaved");
+					base.Initialize(636, AddressAttribute.None, 1, 4, 2, 1, ParameterType.ENUM, Var_Scs9.Create(), 0, true, 0, "Text_Scenecanbesaved");
 				}
 				public static Par_Scs9 Create(Parameter parameter)
 				{
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Fourth argument 1 equals 1 << 0 at address 637. The following flags use 2 (1
 					// << 1), 4 (1 << 2), 8 (1 << 3) and 16 (1 << 4), each with a fifth argument
 					// equal to its shift, so every flag takes a distinct bit of the same value.
-					base.Initialize(637, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Radiobutton, Var_Osc135.Create(), 0, true, 0, "Text_Object1shouldbechanged");
+					base.Initialize(637, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_Osc135.Create(), 0, true, 0, "Text_Object1shouldbechanged");
 				}
 				public static Par_Osc135 Create(Parameter parameter)
 				{
@@ -487,7 +487,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Fourth argument 2 equals 1 << 1, which is why the fifth argument is 1.
-					base.Initialize(637, AddressAttribute.None, 1, 2, 1, 1, ParameterType.Radiobutton, Var_Osc136.Create(), 0, true, 0, "Text_Object2shouldbechanged");
+					base.Initialize(637, AddressAttribute.None, 1, 2, 1, 1, ParameterType.ENUM, Var_Osc136.Create(), 0, true, 0, "Text_Object2shouldbechanged");
 				}
 				public static Par_Osc136 Create(Parameter parameter)
 				{
@@ -534,7 +534,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same fourth and fifth arguments (4, 2) as Par_Scs9, but at address 637
 					// instead of 636.
-					base.Initialize(637, AddressAttribute.None, 1, 4, 2, 1, ParameterType.Radiobutton, Var_Osc137.Create(), 0, true, 0, "Text_Object3shouldbechanged");
+					base.Initialize(637, AddressAttribute.None, 1, 4, 2, 1, ParameterType.ENUM, Var_Osc137.Create(), 0, true, 0, "Text_Object3shouldbechanged");
 				}
 				public static Par_Osc137 Create(Parameter parameter)
 				{
@@ -579,7 +579,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Fourth argument 8 equals 1 << 3, so the fifth argument is 3.
-					base.Initialize(637, AddressAttribute.None, 1, 8, 3, 1, ParameterType.Radiobutton, Var_Osc138.Create(), 0, true, 0, "Text_Object4shouldbechanged");
+					base.Initialize(637, AddressAttribute.None, 1, 8, 3, 1, ParameterType.ENUM, Var_Osc138.Create(), 0, true, 0, "Text_Object4shouldbechanged");
 				}
 				public static Par_Osc138 Create(Parameter parameter)
 				{
@@ -609,7 +609,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Fourth argument 16 equals 1 << 4 at address 637, continuing the
 					// one-bit-per-object pattern after 8 with fifth argument 4.
-					base.Initialize(637, AddressAttribute.None, 1, 16, 4, 1, ParameterType.Radiobutton, Var_Osc139.Create(), 0, true, 0, "Text_Object5shouldbechanged");
+					base.Initialize(637, AddressAttribute.None, 1, 16, 4, 1, ParameterType.ENUM, Var_Osc139.Create(), 0, true, 0, "Text_Object5shouldbechanged");
 				}
 				public static Par_Osc139 Create(Parameter parameter)
 				{

@@ -64,7 +64,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The variable instance passed here comes from Var_Vo1504.Create, so every
 					// Par_Vo1504 gets its own fresh variable object.
-					Initialize((uint)641, (AddressAttribute)0, (uint)2, (ulong)65535, (byte)0, (object)21, ParameterType.Variable, (Variable)Var_Vo1504.Create(), (byte)0, true, 0, "Text_Valueforobject1", null);
+					Initialize((uint)641, (AddressAttribute)0, (uint)2, (ulong)65535, (byte)0, (object)21, ParameterType.V_FLOAT, (Variable)Var_Vo1504.Create(), (byte)0, true, 0, "Text_Valueforobject1", null);
 				}
 
 				/// <summary>
@@ -132,7 +132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The Variable argument is null, which matches ParameterType.Text: there is no
 					// option set or numeric range for this parameter.
-					Initialize((uint)639, (AddressAttribute)0, (uint)15, (ulong)65535, 0, "Text_Text", ParameterType.Text, (Variable)null, 0, true, 0, "Text_Valueforobject1", null);
+					Initialize((uint)639, (AddressAttribute)0, (uint)15, (ulong)65535, 0, "Text_Text", ParameterType.STRING, (Variable)null, 0, true, 0, "Text_Valueforobject1", null);
 				}
 				/// <summary>
 				/// Override that always returns the same constant, independent of any parameter
@@ -183,7 +183,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Compared with Par_Vo1508, the same slot carries 1 and 0 here where
 					// Par_Vo1508 carries 3 and 2, matching an option set of two entries instead of
 					// three.
-					Initialize((uint)644, (AddressAttribute)0, (uint)1, (ulong)1, (byte)0, (object)0, ParameterType.Enum, (Variable)Var_Vo1506.Create(), (byte)0, true, 0, "Text_Valueforobject2", null);
+					Initialize((uint)644, (AddressAttribute)0, (uint)1, (ulong)1, (byte)0, (object)0, ParameterType.ENUM, (Variable)Var_Vo1506.Create(), (byte)0, true, 0, "Text_Valueforobject2", null);
 				} 
 
 				public new static Par_Vo1506 Create(Parameter parameter)
@@ -240,7 +240,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo1507(Parameter parameter) : base()
 				{
 					ParentParameter = parameter;
-					Initialize((uint)644, (AddressAttribute)0, (uint)1, (ulong)1, (byte)0, (object)0, ParameterType.Enum, (Variable)Var_Vo1507.Create(), (byte)0, true, 0, "Text_Valueforobject2", null);
+					Initialize((uint)644, (AddressAttribute)0, (uint)1, (ulong)1, (byte)0, (object)0, ParameterType.ENUM, (Variable)Var_Vo1507.Create(), (byte)0, true, 0, "Text_Valueforobject2", null);
 				}
 
 				public new static Par_Vo1507 Create(Parameter parameter)
@@ -291,7 +291,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The value 3 here lines up with the highest option value 2 in Var_Vo1508, and
 					// the 2 that follows matches that last option.
-					Initialize((uint)644, (AddressAttribute)0, (uint)1, (ulong)3, (byte)0, (object)2, ParameterType.Enum, (Variable)Var_Vo1508.Create(), (byte)0, true, 0, "Text_Valueforobject2", null);
+					Initialize((uint)644, (AddressAttribute)0, (uint)1, (ulong)3, (byte)0, (object)2, ParameterType.ENUM, (Variable)Var_Vo1508.Create(), (byte)0, true, 0, "Text_Valueforobject2", null);
 				}
 
 				public new static Par_Vo1508 Create(Parameter parameter)
@@ -348,7 +348,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Apart from the variable it creates, this call is identical to the one in
 					// Par_Vo1510, so the two differ only through their variables.
-					Initialize((uint)644, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, ParameterType.Unsigned, (Variable)Var_Vo1509.Create(), (byte)0, true, 0, "Text_Valueforobject2", null);
+					Initialize((uint)644, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, ParameterType.V_CONST, (Variable)Var_Vo1509.Create(), (byte)0, true, 0, "Text_Valueforobject2", null);
 				} 
 
 				public new static Par_Vo1509 Create(Parameter parameter)
@@ -400,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes 255 in the same slot as Par_Vo1509, while its variable uses the full
 					// 0 to 255 pair.
-					Initialize((uint)644, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, ParameterType.Unsigned, (Variable)Var_Vo1510.Create(), (byte)0, true, 0, "Text_Valueforobject2", null);
+					Initialize((uint)644, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, ParameterType.V_CONST, (Variable)Var_Vo1510.Create(), (byte)0, true, 0, "Text_Valueforobject2", null);
 				}
 
 				public new static Par_Vo1510 Create(Parameter parameter)
@@ -450,7 +450,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same arguments as Par_Vo1509 and Par_Vo1510 except for the
 					// Text_Valueforobject2R key and the variable taken from Var_Vo1511.Create.
-					Initialize((uint)644, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, ParameterType.Unsigned, (Variable)Var_Vo1511.Create(), (byte)0, true, 0, "Text_Valueforobject2R", null);
+					Initialize((uint)644, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, ParameterType.V_CONST, (Variable)Var_Vo1511.Create(), (byte)0, true, 0, "Text_Valueforobject2R", null);
 				} 
 
 				/// <summary>

@@ -56,7 +56,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // 645 sits between the 644 of the object 2 values below and the 646 of Vo1513. The 255UL
           // matches the 0..255 range of Var_Vo1512, and the 118 lies inside that range. Each
           // parameter gets its own variable instance through Var_Vo1512.Create().
-          Initialize(645U, AddressAttribute.None, 1U, 255UL, 0, 118, ParameterType.Value, Var_Vo1512.Create(), 0, true, 0, "Text_Valueforobject2G", null);
+          Initialize(645U, AddressAttribute.None, 1U, 255UL, 0, 118, ParameterType.V_CONST, Var_Vo1512.Create(), 0, true, 0, "Text_Valueforobject2G", null);
 
           return;
         }
@@ -86,7 +86,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Follows the Vo1512 pattern with 646 and its own text key. The sixth argument, 255, is
           // the top of the 0..255 range, where Vo1512 passes 118.
-          Initialize(646U, AddressAttribute.None, 1U, 255UL, 0, 255, ParameterType.Value, Var_Vo1513.Create(), 0, true, 0, "Text_Valueforobject2B", null);
+          Initialize(646U, AddressAttribute.None, 1U, 255UL, 0, 255, ParameterType.V_CONST, Var_Vo1513.Create(), 0, true, 0, "Text_Valueforobject2B", null);
 
           return;
         }
@@ -116,7 +116,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // the parameter 17 value their Exists requires (6, 7 and 8). Since parameter 17 holds
           // one value at a time, at most one of them exists at once. The 63UL matches the
           // variable's 0..63 range.
-          Initialize(644U, AddressAttribute.None, 1U, 63UL, 0, 0, ParameterType.Value, Var_Vo1514.Create(), 0, true, 0, "Text_Valueforobject2", null);
+          Initialize(644U, AddressAttribute.None, 1U, 63UL, 0, 0, ParameterType.V_CONST, Var_Vo1514.Create(), 0, true, 0, "Text_Valueforobject2", null);
 
           return;
         }
@@ -147,7 +147,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // A Listbox over the options of Var_Vo1515. The sixth argument, 1, equals the raw value
           // of the Comfort option. 7UL sits where the value parameters pass their variable's
           // maximum, and it is above the highest option value of 4.
-          Initialize(644U, AddressAttribute.None, 1U, 7UL, 0, 1, ParameterType.Listbox, Var_Vo1515.Create(), 0, true, 0, "Text_Valueforobject2", null);
+          Initialize(644U, AddressAttribute.None, 1U, 7UL, 0, 1, ParameterType.ENUM, Var_Vo1515.Create(), 0, true, 0, "Text_Valueforobject2", null);
 
           return;
         }
@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Float_sr parameter that passes 2U where the others pass 1U. It passes 65535UL, the
           // largest 16-bit unsigned value, where the others pass their variable's maximum. The 21
           // falls inside the variable's 16..31 range.
-          Initialize(644U, AddressAttribute.None, 2U, 65535UL, 0, 21, ParameterType.Float_sr, Var_Vo1516.Create(), 0, true, 0, "Text_Valueforobject2", null);
+          Initialize(644U, AddressAttribute.None, 2U, 65535UL, 0, 21, ParameterType.V_FLOAT, Var_Vo1516.Create(), 0, true, 0, "Text_Valueforobject2", null);
 
           return;
         }
@@ -225,7 +225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The object 3 switch uses 647 and a Listbox over the off/on options. 1UL matches the
           // highest option value.
-          Initialize(647U, AddressAttribute.None, 1U, 1UL, 0, 0, ParameterType.Listbox, Var_Vo1517.Create(), 0, true, 0, "Text_Valueforobject3", null);
+          Initialize(647U, AddressAttribute.None, 1U, 1UL, 0, 0, ParameterType.ENUM, Var_Vo1517.Create(), 0, true, 0, "Text_Valueforobject3", null);
 
           return;
         }
@@ -267,7 +267,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Built with exactly the arguments Vo1517 uses, including 647 and the text key, but with
           // its own variable from Var_Vo1518.Create().
-          Initialize(647U, AddressAttribute.None, 1U, 1UL, 0, 0, ParameterType.Listbox, Var_Vo1518.Create(), 0, true, 0, "Text_Valueforobject3", null);
+          Initialize(647U, AddressAttribute.None, 1U, 1UL, 0, 0, ParameterType.ENUM, Var_Vo1518.Create(), 0, true, 0, "Text_Valueforobject3", null);
 
           return;
         }

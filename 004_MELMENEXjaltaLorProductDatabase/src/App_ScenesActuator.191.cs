@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Par_Vo1520, Par_Vo1521, Par_Vo1522 and Par_Vo1525, while Par_Vo1523 and
 					// Par_Vo1524 pass 648 and 649. Var_Vo1519.Create() is called per instance, so
 					// no value object is shared between instances.
-					Initialize(( uint)647, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, ( uint)1, ( ulong)3, ( byte)0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.RadioButtonList, Var_Vo1519.Create(), ( byte)0, true, 0, "Text_Valueforobject3", null);
+					Initialize(( uint)647, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, ( uint)1, ( ulong)3, ( byte)0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1519.Create(), ( byte)0, true, 0, "Text_Valueforobject3", null);
 				}
 				#region set_Text_AddressParameters
 				/// <summary>
@@ -189,7 +189,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The call follows the same pattern as Par_Vo1519, but the type is
 					// NumericalValue. The fourth argument is 255 and the sixth is 0, where
 					// Par_Vo1519 passes 3 and 2.
-					Initialize(( uint)647, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, ( uint)1, ( ulong)255, ( byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.NumericalValue, Var_Vo1520.Create(), ( byte)0, true, 0, "Text_Valueforobject3", null);
+					Initialize(( uint)647, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, ( uint)1, ( ulong)255, ( byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1520.Create(), ( byte)0, true, 0, "Text_Valueforobject3", null);
 				}
 				#region set_Text_AddressParameters
 				public static Par_Vo1520 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -251,7 +251,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The arguments are identical to those of Par_Vo1520 apart from the value
 					// object, so these two settings differ only in their value range and in which
 					// selector value shows them.
-					Initialize(( uint)647, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, ( uint)1, ( ulong)255, ( byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.NumericalValue, Var_Vo1521.Create(), ( byte)0, true, 0, "Text_Valueforobject3", null);
+					Initialize(( uint)647, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, ( uint)1, ( ulong)255, ( byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1521.Create(), ( byte)0, true, 0, "Text_Valueforobject3", null);
 				}
 				#region set_Text_AddressParameters
 				public static Par_Vo1521 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -309,7 +309,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The text key ends in R, and the two sibling keys end in G and B. The three
 					// keys differ only in that final letter.
-					Initialize(( uint)647, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, ( uint)1, ( ulong)255, ( byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.NumericalValue, Var_Vo1522.Create(), ( byte)0, true, 0, "Text_Valueforobject3R", null);
+					Initialize(( uint)647, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, ( uint)1, ( ulong)255, ( byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1522.Create(), ( byte)0, true, 0, "Text_Valueforobject3R", null);
 				}
 				#region set_Text_AddressParameters
 				public static Par_Vo1522 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -364,7 +364,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This call differs from Par_Vo1522 only in the first argument (648 instead of
 					// 647), the sixth argument (118 instead of 0), the text key and the value
 					// object. These literals are passed to Initialize as written.
-					Initialize(( uint)648, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, ( uint)1, ( ulong)255, ( byte)0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.NumericalValue, Var_Vo1523.Create(), ( byte)0, true, 0, "Text_Valueforobject3G", null);
+					Initialize(( uint)648, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, ( uint)1, ( ulong)255, ( byte)0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1523.Create(), ( byte)0, true, 0, "Text_Valueforobject3G", null);
 				}
 				#region set_Text_AddressParameters
 				public static Par_Vo1523 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -420,7 +420,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This call passes 649 as the first argument and 255 as the sixth. Across the
 					// trio, the first arguments are 647, 648 and 649 and the sixth are 0, 118 and
 					// 255.
-					Initialize(( uint)649, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, ( uint)1, ( ulong)255, ( byte)0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.NumericalValue, Var_Vo1524.Create(), ( byte)0, true, 0, "Text_Valueforobject3B", null);
+					Initialize(( uint)649, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, ( uint)1, ( ulong)255, ( byte)0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1524.Create(), ( byte)0, true, 0, "Text_Valueforobject3B", null);
 				}
 				#region set_Text_AddressParameters
 				public static Par_Vo1524 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -477,7 +477,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The fourth argument is 63, where the other numeric parameters here pass 255.
 					// Otherwise this call matches the pattern of Par_Vo1520.
-					Initialize(( uint)647, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, ( uint)1, ( ulong)63, ( byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.NumericalValue, Var_Vo1525.Create(), ( byte)0, true, 0, "Text_Valueforobject3", null);
+					Initialize(( uint)647, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, ( uint)1, ( ulong)63, ( byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1525.Create(), ( byte)0, true, 0, "Text_Valueforobject3", null);
 				}
 				#region set_Text_AddressParameters
 				public static Par_Vo1525 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -106,7 +106,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // arguments follow the same order as every other Initialize call here. 1535
                     // differs only in its address, in 255 instead of 118 in the sixth position,
                     // and in its text key.
-                    Initialize(0x028B, T.AddressAttribute.None, 1, 255, 0, 118, T.ParameterType.UN8, Var_Vo1534.Create(),  0, true, 0, "Text_Valueforobject4G", null);
+                    Initialize(0x028B, T.AddressAttribute.None, 1, 255, 0, 118, T.ParameterType.V_CONST, Var_Vo1534.Create(),  0, true, 0, "Text_Valueforobject4G", null);
                 }
                 /// <summary>
                 /// The caller supplies the parent parameter, which the constructor stores before
@@ -170,7 +170,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // UN8 with 255 in both the fourth and sixth positions, where 1534 has 255 and
                     // 118.
-                    Initialize(0x028C, T.AddressAttribute.None, 1, 255, 0, 255, T.ParameterType.UN8, Var_Vo1535.Create(),  0, true, 0, "Text_Valueforobject4B", null);
+                    Initialize(0x028C, T.AddressAttribute.None, 1, 255, 0, 255, T.ParameterType.V_CONST, Var_Vo1535.Create(),  0, true, 0, "Text_Valueforobject4B", null);
                 }
                 public static Par_Vo1535 Create(Parameter parameter)
                 {
@@ -230,7 +230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // UN8 with 63 in the fourth position, where 1534 and 1535 pass 255. The nested
                     // variable's upper bound of 63 matches it.
-                    Initialize(0x028A, T.AddressAttribute.None, 1, 63, 0, 0, T.ParameterType.UN8, Var_Vo1536.Create(),  0, true, 0, "Text_Valueforobject4", null);
+                    Initialize(0x028A, T.AddressAttribute.None, 1, 63, 0, 0, T.ParameterType.V_CONST, Var_Vo1536.Create(),  0, true, 0, "Text_Valueforobject4", null);
                 }
                 public static Par_Vo1536 Create(Parameter parameter)
                 {
@@ -285,7 +285,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Declared UN1 with an enumeration variable instead of a numeric range. It
                     // passes 7 in the fourth position where 1536 passes 63, and 1 in the sixth.
-                    Initialize(0x028A, T.AddressAttribute.None, 1, 7, 0, 1, T.ParameterType.UN1, Var_Vo1537.Create(),  0, true, 0, "Text_Valueforobject4", null);
+                    Initialize(0x028A, T.AddressAttribute.None, 1, 7, 0, 1, T.ParameterType.ENUM, Var_Vo1537.Create(),  0, true, 0, "Text_Valueforobject4", null);
                 }
                 public static Par_Vo1537 Create(Parameter parameter)
                 {
@@ -343,7 +343,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The only F2 setting in this set. It passes 2 in the third position where
                     // every other parameter passes 1, and 0xFFFF in the fourth.
-                    Initialize(0x028A, T.AddressAttribute.None, 2, 0xFFFF, 0, 21, T.ParameterType.F2, Var_Vo1538.Create(),  0, true, 0, "Text_Valueforobject4", null);
+                    Initialize(0x028A, T.AddressAttribute.None, 2, 0xFFFF, 0, 21, T.ParameterType.V_FLOAT, Var_Vo1538.Create(),  0, true, 0, "Text_Valueforobject4", null);
                 }
                 public static Par_Vo1538 Create(Parameter parameter)
                 {
@@ -402,7 +402,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // UN1 with 1 in the fourth position and 0 in the sixth.
-                    Initialize(0x028D, T.AddressAttribute.None, 1, 1, 0, 0, T.ParameterType.UN1, Var_Vo1539.Create(),  0, true, 0, "Text_Valueforobject5", null);
+                    Initialize(0x028D, T.AddressAttribute.None, 1, 1, 0, 0, T.ParameterType.ENUM, Var_Vo1539.Create(),  0, true, 0, "Text_Valueforobject5", null);
                 }
                 public static Par_Vo1539 Create(Parameter parameter)
                 {
@@ -464,7 +464,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo1540(Parameter parameter) 
                 {
                     ParentParameter = parameter;
-                    Initialize(0x028D, T.AddressAttribute.None, 1, 1, 0, 0, T.ParameterType.UN1, Var_Vo1540.Create(),  0, true, 0, "Text_Valueforobject5", null);
+                    Initialize(0x028D, T.AddressAttribute.None, 1, 1, 0, 0, T.ParameterType.V_CONST, Var_Vo1540.Create(),  0, true, 0, "Text_Valueforobject5", null);
                 }
                 /// <summary>
                 /// Factory used in place of the private constructor; the supplied parent is stored

@@ -56,7 +56,7 @@ public partial class App_ScenesActuator : GenericApplication
             /// </summary>
             private Par_Vo1548(Parameter parameter) {
                 ParentParameter = parameter;
-                Initialize(653, PDBEnums.AddressAttribute.None, 1, 7, 0, 1, PDBEnums.ParameterType.U8,
+                Initialize(653, PDBEnums.AddressAttribute.None, 1, 7, 0, 1, PDBEnums.ParameterType.ENUM,
                            Par_Vo1548.Var_Vo1548.Create(), 0, true, 0, "Text_Valueforobject5", null);
             }
 
@@ -155,7 +155,7 @@ public partial class App_ScenesActuator : GenericApplication
                 // type becomes DPT9_005 and the value type VariableFloat. Because entry 20 cannot
                 // equal 7 and 8 at once, only one of the two settings is ever visible.
                 Initialize(653, PDBEnums.AddressAttribute.None, 2, 65535, 0, 21,
-                           PDBEnums.ParameterType.DPT9_005, Par_Vo1549.Var_Vo1549.Create(), 0, true, 0,
+                           PDBEnums.ParameterType.V_FLOAT, Par_Vo1549.Var_Vo1549.Create(), 0, true, 0,
                            "Text_Valueforobject5", null);
             }
 
@@ -238,7 +238,7 @@ public partial class App_ScenesActuator : GenericApplication
                 // Par_Vo1554 share the text key Text_Valueforobject6, while Par_Vo1555 uses a key
                 // ending in R. They differ in the remaining numbers, the parameter type and the
                 // value type.
-                Initialize(656, PDBEnums.AddressAttribute.None, 1, 1, 0, 0, PDBEnums.ParameterType.U8,
+                Initialize(656, PDBEnums.AddressAttribute.None, 1, 1, 0, 0, PDBEnums.ParameterType.ENUM,
                            Par_Vo1550.Var_Vo1550.Create(), 0, true, 0, "Text_Valueforobject6", null);
             }
 
@@ -325,7 +325,7 @@ public partial class App_ScenesActuator : GenericApplication
                 ParentParameter = parameter;
                 // Takes the same arguments as Par_Vo1550 except for the value type. Only the
                 // selector value in Exists tells the two apart.
-                Initialize(656, PDBEnums.AddressAttribute.None, 1, 1, 0, 0, PDBEnums.ParameterType.U8,
+                Initialize(656, PDBEnums.AddressAttribute.None, 1, 1, 0, 0, PDBEnums.ParameterType.ENUM,
                            Par_Vo1551.Var_Vo1551.Create(), 0, true, 0, "Text_Valueforobject6", null);
             }
 
@@ -404,7 +404,7 @@ public partial class App_ScenesActuator : GenericApplication
                 ParentParameter = parameter;
                 // The numbers after 656 are 1, 3, 0, 2, where the on/off and up/down settings use
                 // 1, 1, 0, 0. The value type has three options instead of two.
-                Initialize(656, PDBEnums.AddressAttribute.None, 1, 3, 0, 2, PDBEnums.ParameterType.U8,
+                Initialize(656, PDBEnums.AddressAttribute.None, 1, 3, 0, 2, PDBEnums.ParameterType.ENUM,
                            Par_Vo1552.Var_Vo1552.Create(), 0, true, 0, "Text_Valueforobject6", null);
             }
 
@@ -483,7 +483,7 @@ public partial class App_ScenesActuator : GenericApplication
                 // Shares the type DPT5_001 and the numbers 1, 255, 0, 0 with Par_Vo1554. The two
                 // differ in their value bounds (0 to 100 here, 0 to 255 there) and in the selector
                 // value.
-                Initialize(656, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.DPT5_001,
+                Initialize(656, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST,
                            Par_Vo1553.Var_Vo1553.Create(), 0, true, 0, "Text_Valueforobject6", null);
             }
 
@@ -557,7 +557,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             private Par_Vo1554(Parameter parameter) {
                 ParentParameter = parameter;
-                Initialize(656, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.DPT5_001,
+                Initialize(656, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST,
                            Par_Vo1554.Var_Vo1554.Create(), 0, true, 0, "Text_Valueforobject6", null);
             }
 
@@ -634,7 +634,7 @@ public partial class App_ScenesActuator : GenericApplication
             /// </summary>
             private Par_Vo1555(Parameter parameter) {
                 ParentParameter = parameter;
-                Initialize(656, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.DPT5_001,
+                Initialize(656, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST,
                            Par_Vo1555.Var_Vo1555.Create(), 0, true, 0, "Text_Valueforobject6R", null);
             }
 

@@ -111,7 +111,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // They can share it because each requires a different value of parameter 22,
                     // so no two of them are visible together. ParameterType.Enum goes with the
                     // enum variable created in the same call.
-                    Initialize( 0x293u, AddressAttribute.None, 1u, 3ul, 0, 2, ParameterType.Enum, Var_Vo1563.Create( ), 0, true, 0, "Text_Valueforobject7" );
+                    Initialize( 0x293u, AddressAttribute.None, 1u, 3ul, 0, 2, ParameterType.ENUM, Var_Vo1563.Create( ), 0, true, 0, "Text_Valueforobject7" );
                 }
 
                 /// <summary>Create method.</summary>
@@ -193,7 +193,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // An unsigned setting at 0x293. Its allowed values come from Var_Vo1564, which
                     // permits 0 to 100, whereas the neighbouring unsigned settings use variables
                     // that allow 0 to 255.
-                    Initialize( 0x293u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.Unsigned, Var_Vo1564.Create( ), 0, true, 0, "Text_Valueforobject7" );
+                    Initialize( 0x293u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Var_Vo1564.Create( ), 0, true, 0, "Text_Valueforobject7" );
                 }
 
                 /// <summary>Create method.</summary>
@@ -268,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same address and text key as Par_Vo1564, but paired with Var_Vo1565 and its
                     // 0 to 255 range. The two never show together because they require different
                     // values of 22.
-                    Initialize( 0x293u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.Unsigned, Var_Vo1565.Create( ), 0, true, 0, "Text_Valueforobject7" );
+                    Initialize( 0x293u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Var_Vo1565.Create( ), 0, true, 0, "Text_Valueforobject7" );
                 }
 
                 /// <summary>Create method.</summary>
@@ -339,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The first of three settings that are visible together when 22 is 5. Their
                     // text keys end in R, G and B, and their addresses are 0x293, 0x294 and 0x295,
                     // one consecutive address each.
-                    Initialize( 0x293u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.Unsigned, Var_Vo1566.Create( ), 0, true, 0, "Text_Valueforobject7R" );
+                    Initialize( 0x293u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Var_Vo1566.Create( ), 0, true, 0, "Text_Valueforobject7R" );
                 }
 
                 /// <summary>Create method.</summary>
@@ -408,7 +408,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Address 0x294, one above Par_Vo1566. The sixth argument is 118, whereas
                     // Par_Vo1566 passes 0 and Par_Vo1568 passes 255 in the same position.
-                    Initialize( 0x294u, AddressAttribute.None, 1u, 255ul, 0, 118, ParameterType.Unsigned, Var_Vo1567.Create( ), 0, true, 0, "Text_Valueforobject7G" );
+                    Initialize( 0x294u, AddressAttribute.None, 1u, 255ul, 0, 118, ParameterType.V_CONST, Var_Vo1567.Create( ), 0, true, 0, "Text_Valueforobject7G" );
                 }
 
                 /// <summary>Create method.</summary>
@@ -475,7 +475,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Address 0x295, the last of the three consecutive addresses used when 22 is
                     // 5. The sixth argument, 255, equals the upper bound of Var_Vo1568.
-                    Initialize( 0x295u, AddressAttribute.None, 1u, 255ul, 0, 255, ParameterType.Unsigned, Var_Vo1568.Create( ), 0, true, 0, "Text_Valueforobject7B" );
+                    Initialize( 0x295u, AddressAttribute.None, 1u, 255ul, 0, 255, ParameterType.V_CONST, Var_Vo1568.Create( ), 0, true, 0, "Text_Valueforobject7B" );
                 }
 
                 /// <summary>Create method.</summary>
@@ -543,7 +543,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Back at address 0x293. The fourth argument is 63, where the other unsigned
                     // settings pass 255 and the enum passes 3. Its value rules come from
                     // Var_Vo1569.
-                    Initialize( 0x293u, AddressAttribute.None, 1u, 63ul, 0, 0, ParameterType.Unsigned, Var_Vo1569.Create( ), 0, true, 0, "Text_Valueforobject7" );
+                    Initialize( 0x293u, AddressAttribute.None, 1u, 63ul, 0, 0, ParameterType.V_CONST, Var_Vo1569.Create( ), 0, true, 0, "Text_Valueforobject7" );
                 }
 
                 /// <summary>Create method.</summary>

@@ -100,7 +100,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         7u,   //Bit mask 
                         0,   //Shift parameter 
                         1,   //default value 
-                        ParameterType.BitType, //Parameter type 
+                        ParameterType.ENUM, //Parameter type 
                         Var_Vo1570.Create(),    //Variable access 
                         0,     //Read access level 
                         true,   //Memory necessary 
@@ -257,7 +257,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         65535u,   //Bit mask 
                         0,   //Shift parameter 
                         21,   //default value 
-                        ParameterType.ValueType,   //Parameter type 
+                        ParameterType.V_FLOAT,   //Parameter type 
                         Var_Vo1571.Create(),    //Variable access 
                         0,     //Read access level 
                         true,   //Memory necessary 
@@ -388,7 +388,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         1u,   //Bit mask 
                         0,   //Shift parameter 
                         0,   //default value 
-                        ParameterType.BitType, //Parameter type 
+                        ParameterType.ENUM, //Parameter type 
                         Var_Vo1572.Create(),    //Variable access 
                         0,     //Read access level 
                         true,   //Memory necessary 
@@ -519,7 +519,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         1u,   //Bit mask 
                         0,   //Shift parameter 
                         0,   //default value 
-                        ParameterType.BitType, //Parameter type 
+                        ParameterType.ENUM, //Parameter type 
                         Var_Vo1573.Create(),    //Variable access 
                         0,     //Read access level 
                         true,   //Memory necessary 
@@ -648,7 +648,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         3u,   //Bit mask 
                         0,   //Shift parameter 
                         2,   //default value 
-                        ParameterType.BitType, //Parameter type 
+                        ParameterType.ENUM, //Parameter type 
                         Var_Vo1574.Create(),    //Variable access 
                         0,     //Read access level 
                         true,   //Memory necessary 
@@ -779,7 +779,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         255u,   //Bit mask 
                         0,   //Shift parameter 
                         0,   //default value 
-                        ParameterType.EightBitType, //Parameter type 
+                        ParameterType.V_CONST, //Parameter type 
                         Var_Vo1575.Create(),    //Variable access 
                         0,     //Read access level 
                         true,   //Memory necessary 
@@ -905,7 +905,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         255u,   //Bit mask 
                         0,   //Shift parameter 
                         0,   //default value
-                        ParameterType.EightBitType, //Parameter type 
+                        ParameterType.V_CONST, //Parameter type 
                         Var_Vo1576.Create(),    //Variable access 
                         0,     //Read access level 
                         true,   //Memory necessary 
@@ -1028,7 +1028,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         255u,   //Bit mask 
                         0,   //Shift parameter 
                         0,   //default value 
-                        ParameterType.EightBitType, //Parameter type 
+                        ParameterType.V_CONST, //Parameter type 
                         Var_Vo1577.Create(),    //Variable access 
                         0,     //Read access level 
                         true,   //Memory necessary 

@@ -71,7 +71,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 /// </summary>
                 private Par_Vo1578(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     base.ParentParameter = parameter;
-                    base.Initialize((uint)663, default(MELMENEX.jaltaLor.PDBEnums.AddressAttribute), (uint)1, (ulong)255, (byte)0, (object)118, MELMENEX.jaltaLor.PDBEnums.ParameterType.Function, Var_Vo1578.Create(), (byte)0, true, 0, "Text_Valueforobject8G", null);
+                    base.Initialize((uint)663, default(MELMENEX.jaltaLor.PDBEnums.AddressAttribute), (uint)1, (ulong)255, (byte)0, (object)118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1578.Create(), (byte)0, true, 0, "Text_Valueforobject8G", null);
                 }
                 /// <summary>
                 /// Only way to build this parameter, since the constructor is private; the argument
@@ -124,7 +124,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     base.ParentParameter = parameter;
                     // Built the same way as Par_Vo1578 but with its own first argument 664 and a
                     // default of 255, the top of Var_Vo1579's range.
-                    base.Initialize((uint)664, default(MELMENEX.jaltaLor.PDBEnums.AddressAttribute), (uint)1, (ulong)255, (byte)0, (object)255, MELMENEX.jaltaLor.PDBEnums.ParameterType.Function, Var_Vo1579.Create(), (byte)0, true, 0, "Text_Valueforobject8B", null);
+                    base.Initialize((uint)664, default(MELMENEX.jaltaLor.PDBEnums.AddressAttribute), (uint)1, (ulong)255, (byte)0, (object)255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1579.Create(), (byte)0, true, 0, "Text_Valueforobject8B", null);
                 }
                 public static Par_Vo1579 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     return new Par_Vo1579(parameter);
@@ -167,7 +167,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     base.ParentParameter = parameter;
                     // Shares the first argument 662 with Par_Vo1581 and Par_Vo1582, passes 63
                     // where they pass 7 and 65535, and is typed ParameterType.Function.
-                    base.Initialize((uint)662, default(MELMENEX.jaltaLor.PDBEnums.AddressAttribute), (uint)1, (ulong)63, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Function, Var_Vo1580.Create(), (byte)0, true, 0, "Text_Valueforobject8", null);
+                    base.Initialize((uint)662, default(MELMENEX.jaltaLor.PDBEnums.AddressAttribute), (uint)1, (ulong)63, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1580.Create(), (byte)0, true, 0, "Text_Valueforobject8", null);
                 }
                 public static Par_Vo1580 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     return new Par_Vo1580(parameter);
@@ -213,7 +213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     base.ParentParameter = parameter;
                     // Passes 7 and a default of 1 with ParameterType.None; by Var_Vo1581's option
                     // table, a stored 1 selects Text_Comfort.
-                    base.Initialize((uint)662, default(MELMENEX.jaltaLor.PDBEnums.AddressAttribute), (uint)1, (ulong)7, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.None, Var_Vo1581.Create(), (byte)0, true, 0, "Text_Valueforobject8", null);
+                    base.Initialize((uint)662, default(MELMENEX.jaltaLor.PDBEnums.AddressAttribute), (uint)1, (ulong)7, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1581.Create(), (byte)0, true, 0, "Text_Valueforobject8", null);
                 }
                 public static Par_Vo1581 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     return new Par_Vo1581(parameter);
@@ -261,7 +261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Unlike its byte-sized siblings, this passes 2 and 65535, with
                     // ParameterType.IEEE754 to go with the float variable. Its default of 21 lies
                     // inside the 16 to 31 range set by Var_Vo1582.
-                    base.Initialize((uint)662, default(MELMENEX.jaltaLor.PDBEnums.AddressAttribute), (uint)2, (ulong)65535, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.IEEE754, Var_Vo1582.Create(), (byte)0, true, 0, "Text_Valueforobject8", null);
+                    base.Initialize((uint)662, default(MELMENEX.jaltaLor.PDBEnums.AddressAttribute), (uint)2, (ulong)65535, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo1582.Create(), (byte)0, true, 0, "Text_Valueforobject8", null);
                 }
                 public static Par_Vo1582 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     return new Par_Vo1582(parameter);
@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     base.ParentParameter = parameter;
                     // Passes 1 and a default of 0 under first argument 665, which Par_Vo1584 also
                     // uses; a stored 0 selects Text_off_0.
-                    base.Initialize((uint)665, default(MELMENEX.jaltaLor.PDBEnums.AddressAttribute), (uint)1, (ulong)1, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.None, Var_Vo1583.Create(), (byte)0, true, 0, "Text_Valueforobject9", null);
+                    base.Initialize((uint)665, default(MELMENEX.jaltaLor.PDBEnums.AddressAttribute), (uint)1, (ulong)1, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1583.Create(), (byte)0, true, 0, "Text_Valueforobject9", null);
                 }
                 public static Par_Vo1583 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     return new Par_Vo1583(parameter);
@@ -353,7 +353,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 /// </summary>
                 private Par_Vo1584(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     base.ParentParameter = parameter;
-                    base.Initialize((uint)665, default(MELMENEX.jaltaLor.PDBEnums.AddressAttribute), (uint)1, (ulong)1, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.None, Var_Vo1584.Create(), (byte)0, true, 0, "Text_Valueforobject9", null);
+                    base.Initialize((uint)665, default(MELMENEX.jaltaLor.PDBEnums.AddressAttribute), (uint)1, (ulong)1, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1584.Create(), (byte)0, true, 0, "Text_Valueforobject9", null);
                 }
                 /// <summary>
                 /// Factory for callers; the parameter given becomes this instance's ParentParameter

@@ -73,7 +73,7 @@ private Par_Vo1585(Parameter parameter) 	                                       
 // declared as ParameterType.Enumeration. It passes 3UL where the unsigned siblings pass 255UL or
 // 63UL, and its sixth argument is 2 rather than 0. It shares its text key with Vo1586, Vo1587 and
 // Vo1591, so the label alone does not tell them apart.
-Initialize(665U, AddressAttribute.None, 1U, 3UL, 0, 2, ParameterType.Enumeration, Var_Vo1585.Create(), 0, true, 0, "Text_Valueforobject9", null);
+Initialize(665U, AddressAttribute.None, 1U, 3UL, 0, 2, ParameterType.ENUM, Var_Vo1585.Create(), 0, true, 0, "Text_Valueforobject9", null);
 }
 
 /// <summary>
@@ -117,7 +117,7 @@ private Par_Vo1586(Parameter parameter) 	                                       
 
 // Declared as ParameterType.UnsignedInteger with 255UL, yet Var_Vo1586 is initialised with 0 and
 // 100. The other unsigned siblings pair 255UL with a variable bounded at 255.
-Initialize(665U, AddressAttribute.None, 1U, 255UL, 0, 0, ParameterType.UnsignedInteger, Var_Vo1586.Create(), 0, true, 0, "Text_Valueforobject9", null);
+Initialize(665U, AddressAttribute.None, 1U, 255UL, 0, 0, ParameterType.V_CONST, Var_Vo1586.Create(), 0, true, 0, "Text_Valueforobject9", null);
 }
 
 /// <summary>
@@ -152,7 +152,7 @@ private Par_Vo1587(Parameter parameter) 	                                       
 	ParentParameter = parameter;
 
 // Same arguments as Par_Vo1586. Only the variable differs: Var_Vo1587, bounded 0 to 255.
-Initialize(665U, AddressAttribute.None, 1U, 255UL, 0, 0, ParameterType.UnsignedInteger, Var_Vo1587.Create(), 0, true, 0, "Text_Valueforobject9", null);
+Initialize(665U, AddressAttribute.None, 1U, 255UL, 0, 0, ParameterType.V_CONST, Var_Vo1587.Create(), 0, true, 0, "Text_Valueforobject9", null);
 }
 
 /// <summary>
@@ -185,7 +185,7 @@ private Par_Vo1588(Parameter parameter) 	                                       
 
 // Slot 665 with sixth argument 0. Its text key ends in R, while Vo1589 and Vo1590 end in G and B
 // on their own slots.
-Initialize(665U, AddressAttribute.None, 1U, 255UL, 0, 0, ParameterType.UnsignedInteger, Var_Vo1588.Create(), 0, true, 0, "Text_Valueforobject9R", null);
+Initialize(665U, AddressAttribute.None, 1U, 255UL, 0, 0, ParameterType.V_CONST, Var_Vo1588.Create(), 0, true, 0, "Text_Valueforobject9R", null);
 }
 
 /// <summary>
@@ -218,7 +218,7 @@ private Par_Vo1589(Parameter parameter) 	                                       
 
 // Differs from Par_Vo1588 only in the slot (666), the sixth argument (118 instead of 0) and the
 // text key.
-Initialize(666U, AddressAttribute.None, 1U, 255UL, 0, 118, ParameterType.UnsignedInteger, Var_Vo1589.Create(), 0, true, 0, "Text_Valueforobject9G", null);
+Initialize(666U, AddressAttribute.None, 1U, 255UL, 0, 118, ParameterType.V_CONST, Var_Vo1589.Create(), 0, true, 0, "Text_Valueforobject9G", null);
 }
 
 /// <summary>
@@ -250,7 +250,7 @@ private Par_Vo1590(Parameter parameter) 	                                       
 
 // The sixth argument is 255 here, equal to the upper bound of Var_Vo1590. Vo1589 passes 118 and
 // Vo1588 passes 0.
-Initialize(667U, AddressAttribute.None, 1U, 255UL, 0, 255, ParameterType.UnsignedInteger, Var_Vo1590.Create(), 0, true, 0, "Text_Valueforobject9B", null);
+Initialize(667U, AddressAttribute.None, 1U, 255UL, 0, 255, ParameterType.V_CONST, Var_Vo1590.Create(), 0, true, 0, "Text_Valueforobject9B", null);
 }
 
 /// <summary>
@@ -282,7 +282,7 @@ private Par_Vo1591(Parameter parameter) 	                                       
 
 // Passes 63UL where the other unsigned siblings pass 255UL. The sixth argument is 0, and the text
 // key matches Vo1585 to Vo1587.
-Initialize(665U, AddressAttribute.None, 1U, 63UL, 0, 0, ParameterType.UnsignedInteger, Var_Vo1591.Create(), 0, true, 0, "Text_Valueforobject9", null);
+Initialize(665U, AddressAttribute.None, 1U, 63UL, 0, 0, ParameterType.V_CONST, Var_Vo1591.Create(), 0, true, 0, "Text_Valueforobject9", null);
 }
 
 /// <summary>

@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(UInt64)1, // Maximum
 						(Byte)0, // Minimum
 						(Object)0, // DefaultValue
-					ParameterType.Parameter_Enumeration_One_Byte, // ParameterType
+					ParameterType.ENUM, // ParameterType
 					Var_Vo609.Create(), // Variable
 					(Byte)0, // Shift
 					true, //Persist

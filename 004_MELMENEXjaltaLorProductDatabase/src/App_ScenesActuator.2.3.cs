@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // The Var_Vo1526 instance is created here, so each parameter owns its own
                     // variable object.
-                    base.Initialize(0x287, AddressAttribute.None, 1, 7, 0, 1, ParameterType.Value, Var_Vo1526.Create(), 0, true, 0, "Text_Valueforobject3", null);
+                    base.Initialize(0x287, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo1526.Create(), 0, true, 0, "Text_Valueforobject3", null);
                 }
 
                 public static Par_Vo1526 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -58,7 +58,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           ParentParameter = parameter;
           // The fourth argument, 255, equals the upper bound of Var_Vo63. The new variable
           // instance is passed in, so each parameter owns its own variable object.
-          Initialize(199, AddressAttribute.None, 1, 255, 0, 255, ParameterType.TYPE_BYTEARRAY, Var_Vo63.Create(), 0, true, 0, "Text_Valueforobject6B");
+          Initialize(199, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo63.Create(), 0, true, 0, "Text_Valueforobject6B");
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
         private Par_Vo64(Parameter parameter)  {
           ParentParameter = parameter;
           // The fourth argument, 63, matches the variable's upper bound.
-          Initialize(197, AddressAttribute.None, 1, 63, 0, 0, ParameterType.TYPE_BYTEARRAY, Var_Vo64.Create(), 0, true, 0, "Text_Valueforobject6");
+          Initialize(197, AddressAttribute.None, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo64.Create(), 0, true, 0, "Text_Valueforobject6");
         }
 
         public static Par_Vo64 Create(Parameter parameter) {
@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           ParentParameter = parameter;
           // The fourth argument is 7, while the options only run 0 through 4. The sixth argument,
           // 1, is one of the listed option values.
-          Initialize(197, AddressAttribute.None, 1, 7, 0, 1, ParameterType.TYPE_ENUM, Var_Vo65.Create(), 0, true, 0, "Text_Valueforobject6");
+          Initialize(197, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo65.Create(), 0, true, 0, "Text_Valueforobject6");
         }
 
         public static Par_Vo65 Create(Parameter parameter) {
@@ -234,7 +234,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           ParentParameter = parameter;
           // The third argument is 2 with 65535 as the fourth, where the byte-sized siblings pass 1
           // and a value up to 255. 65535 is the largest value that fits in two bytes.
-          Initialize(197, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.TYPE_INTEGER, Var_Vo66.Create(), 0, true, 0, "Text_Valueforobject6");
+          Initialize(197, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo66.Create(), 0, true, 0, "Text_Valueforobject6");
         }
 
         public static Par_Vo66 Create(Parameter parameter) {
@@ -289,7 +289,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
         private Par_Vo67(Parameter parameter)  {
           ParentParameter = parameter;
           // The fourth argument, 1, equals the largest option value.
-          Initialize(200, AddressAttribute.None, 1, 1, 0, 0, ParameterType.TYPE_ENUM, Var_Vo67.Create(), 0, true, 0, "Text_Valueforobject7");
+          Initialize(200, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo67.Create(), 0, true, 0, "Text_Valueforobject7");
         }
 
         public static Par_Vo67 Create(Parameter parameter) {
@@ -344,7 +344,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
         /// </summary>
         private Par_Vo68(Parameter parameter)  {
           ParentParameter = parameter;
-          Initialize(200, AddressAttribute.None, 1, 1, 0, 0, ParameterType.TYPE_ENUM, Var_Vo68.Create(), 0, true, 0, "Text_Valueforobject7");
+          Initialize(200, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo68.Create(), 0, true, 0, "Text_Valueforobject7");
         }
 
         public static Par_Vo68 Create(Parameter parameter) {
@@ -397,7 +397,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           ParentParameter = parameter;
           // The fourth argument is 3, one above the largest option value of 2. The sixth argument,
           // 2, matches the last option.
-          Initialize(200, AddressAttribute.None, 1, 3, 0, 2, ParameterType.TYPE_ENUM, Var_Vo69.Create(), 0, true, 0, "Text_Valueforobject7");
+          Initialize(200, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo69.Create(), 0, true, 0, "Text_Valueforobject7");
         }
 
         public static Par_Vo69 Create(Parameter parameter) {
@@ -430,7 +430,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           ParentParameter = parameter;
           // Byte-array type with 255 as the fourth argument, like Par_Vo63. It shares 200 and
           // Text_Valueforobject7 with the other object-7 parameters.
-          Initialize(200, AddressAttribute.None, 1, 255, 0, 0, ParameterType.TYPE_BYTEARRAY, Var_Vo70.Create(), 0, true, 0, "Text_Valueforobject7");
+          Initialize(200, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo70.Create(), 0, true, 0, "Text_Valueforobject7");
         }
 
         /// <summary>

@@ -239,7 +239,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses the same argument layout as Vo1607 but is typed UNSIGNED, with 255 and
                     // 0 in the fourth and sixth places, and is paired with the VariableUnSigned
                     // from Var_Vo1608.Create.
-                    Initialize(671, AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.UNSIGNED, Var_Vo1608.Create(), 0, true, 0, "Text_Valueforobject11", null);
+                    Initialize(671, AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo1608.Create(), 0, true, 0, "Text_Valueforobject11", null);
                 }
                 public static Par_Vo1608 Create(Parameter parameter)
                 {
@@ -330,7 +330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The Initialize arguments match those of Vo1608; only the variable object
                     // passed in differs.
-                    Initialize(671, AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.UNSIGNED, Var_Vo1609.Create(), 0, true, 0, "Text_Valueforobject11", null);
+                    Initialize(671, AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo1609.Create(), 0, true, 0, "Text_Valueforobject11", null);
                 }
                 public static Par_Vo1609 Create(Parameter parameter)
                 {
@@ -418,7 +418,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Shares the first argument 671 and a sixth argument of 0 with Vo1608 and
                     // Vo1609, but uses the text key Text_Valueforobject11R.
-                    Initialize(671, AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.UNSIGNED, Var_Vo1610.Create(), 0, true, 0, "Text_Valueforobject11R" , null);
+                    Initialize(671, AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo1610.Create(), 0, true, 0, "Text_Valueforobject11R" , null);
                 }
                 public static Par_Vo1610 Create(Parameter parameter)
                 {
@@ -503,7 +503,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Unlike Vo1610, this passes 672 as the first argument and 118 as the sixth,
                     // with the text key Text_Valueforobject11G.
-                    Initialize(672, AddressAttribute.None, 1, 255, 0, 118, PDBEnums.ParameterType.UNSIGNED, Var_Vo1611.Create(), 0, true, 0, "Text_Valueforobject11G", null);
+                    Initialize(672, AddressAttribute.None, 1, 255, 0, 118, PDBEnums.ParameterType.V_CONST, Var_Vo1611.Create(), 0, true, 0, "Text_Valueforobject11G", null);
                 }
                 public static Par_Vo1611 Create(Parameter parameter)
                 {
@@ -586,7 +586,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 673 as the first argument and 255 as the sixth, with the text key
                     // Text_Valueforobject11B, so 671, 672 and 673 give the three group members
                     // different first arguments.
-                    Initialize(673, AddressAttribute.None, 1, 255, 0, 255, PDBEnums.ParameterType.UNSIGNED, Var_Vo1612.Create(), 0, true, 0, "Text_Valueforobject11B", null);
+                    Initialize(673, AddressAttribute.None, 1, 255, 0, 255, PDBEnums.ParameterType.V_CONST, Var_Vo1612.Create(), 0, true, 0, "Text_Valueforobject11B", null);
                 }
                 public static Par_Vo1612 Create(Parameter parameter)
                 {
@@ -670,7 +670,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 63 in the fourth place, where the other unsigned settings pass 255,
                     // and 0 in the sixth.
-                    Initialize(671, AddressAttribute.None, 1, 63, 0, 0, PDBEnums.ParameterType.UNSIGNED, Var_Vo1613.Create(), 0, true, 0, "Text_Valueforobject11", null);
+                    Initialize(671, AddressAttribute.None, 1, 63, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo1613.Create(), 0, true, 0, "Text_Valueforobject11", null);
                 }
                 public static Par_Vo1613 Create(Parameter parameter)
                 {

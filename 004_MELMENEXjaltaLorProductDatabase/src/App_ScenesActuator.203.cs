@@ -61,7 +61,7 @@ if(Application.Parameters[11].Exists && System.Convert.ToInt64(Application.Param
 			/// used by its siblings. Its sixth argument, 118, lies inside the 0 to 255 range of
 			/// Var_Vo1644.
 			/// </summary>
-			public class Par_Vo1644:MELMENEX.jaltaLor.ProductData.Parameter{private Par_Vo1644(MELMENEX.jaltaLor.ProductData.Parameter parameter){ParentParameter=parameter;	Initialize(681,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,1,255,0x00,118,MELMENEX.jaltaLor.PDBEnums.ParameterType.ObjectRef,Var_Vo1644.Create(),0x00,true,0,"Text_Valueforobject14G",null);}public static Par_Vo1644 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter){return new Par_Vo1644(parameter);}
+			public class Par_Vo1644:MELMENEX.jaltaLor.ProductData.Parameter{private Par_Vo1644(MELMENEX.jaltaLor.ProductData.Parameter parameter){ParentParameter=parameter;	Initialize(681,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,1,255,0x00,118,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,Var_Vo1644.Create(),0x00,true,0,"Text_Valueforobject14G",null);}public static Par_Vo1644 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter){return new Par_Vo1644(parameter);}
 
 				/// <summary>
 				/// Uses the same rule as Par_Vo1643 and Par_Vo1645, so all three are shown or
@@ -103,7 +103,7 @@ if(Application.Parameters[11].Exists && System.Convert.ToInt64(Application.Param
 			/// Its first argument is 682, and its sixth argument, 255, is the upper end of the 0 to
 			/// 255 range of Var_Vo1645. Otherwise its settings match Par_Vo1644.
 			/// </summary>
-			public class Par_Vo1645:MELMENEX.jaltaLor.ProductData.Parameter{private Par_Vo1645(MELMENEX.jaltaLor.ProductData.Parameter parameter){ParentParameter=parameter;	Initialize(682,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,1,255,0x00,255,MELMENEX.jaltaLor.PDBEnums.ParameterType.ObjectRef,Var_Vo1645.Create(),0x00,true,0,"Text_Valueforobject14B",null);}public static Par_Vo1645 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter){return new Par_Vo1645(parameter);}
+			public class Par_Vo1645:MELMENEX.jaltaLor.ProductData.Parameter{private Par_Vo1645(MELMENEX.jaltaLor.ProductData.Parameter parameter){ParentParameter=parameter;	Initialize(682,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,1,255,0x00,255,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,Var_Vo1645.Create(),0x00,true,0,"Text_Valueforobject14B",null);}public static Par_Vo1645 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter){return new Par_Vo1645(parameter);}
 
 				/// <summary>
 				/// Same gate as its two siblings, so this parameter never appears without them.
@@ -143,7 +143,7 @@ if(Application.Parameters[11].Exists && System.Convert.ToInt64(Application.Param
 			/// need parameter 29 to equal 6, 7 and 8 in turn, so at most one of the three exists at
 			/// any moment. The fourth argument, 63, matches the upper bound of Var_Vo1646.
 			/// </summary>
-			public class Par_Vo1646:MELMENEX.jaltaLor.ProductData.Parameter{private Par_Vo1646(MELMENEX.jaltaLor.ProductData.Parameter parameter){ParentParameter=parameter;	Initialize(680,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,1,63,0x00,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.ObjectRef,Var_Vo1646.Create(),0x00,true,0,"Text_Valueforobject14",null);}public static Par_Vo1646 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter){return new Par_Vo1646(parameter);}
+			public class Par_Vo1646:MELMENEX.jaltaLor.ProductData.Parameter{private Par_Vo1646(MELMENEX.jaltaLor.ProductData.Parameter parameter){ParentParameter=parameter;	Initialize(680,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,1,63,0x00,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,Var_Vo1646.Create(),0x00,true,0,"Text_Valueforobject14",null);}public static Par_Vo1646 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter){return new Par_Vo1646(parameter);}
 
 				/// <summary>
 				/// Differs from the 681 and 682 parameters only in the value required of parameter
@@ -185,7 +185,7 @@ if(Application.Parameters[11].Exists && System.Convert.ToInt64(Application.Param
 			/// Enum8 type with sixth argument 1, which is the value of the Text_Comfort option in
 			/// Var_Vo1647. The fourth argument is 7 while the highest option value is 4.
 			/// </summary>
-			public class Par_Vo1647:MELMENEX.jaltaLor.ProductData.Parameter{private Par_Vo1647(MELMENEX.jaltaLor.ProductData.Parameter parameter){ParentParameter=parameter;	Initialize(680,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,1,7,0x00,1,MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum8,Var_Vo1647.Create(),0x00,true,0,"Text_Valueforobject14",null);}public static Par_Vo1647 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter){return new Par_Vo1647(parameter);}
+			public class Par_Vo1647:MELMENEX.jaltaLor.ProductData.Parameter{private Par_Vo1647(MELMENEX.jaltaLor.ProductData.Parameter parameter){ParentParameter=parameter;	Initialize(680,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,1,7,0x00,1,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Var_Vo1647.Create(),0x00,true,0,"Text_Valueforobject14",null);}public static Par_Vo1647 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter){return new Par_Vo1647(parameter);}
 
 				/// <summary>
 				/// Exclusive with the other two 680 parameters through parameter 29.
@@ -225,7 +225,7 @@ if(Application.Parameters[11].Exists && System.Convert.ToInt64(Application.Param
 			/// Its third argument is 2 where every sibling passes 1, and it uses the Float type.
 			/// Its sixth argument, 21, lies inside the 16 to 31 range of Var_Vo1648.
 			/// </summary>
-			public class Par_Vo1648:MELMENEX.jaltaLor.ProductData.Parameter{private Par_Vo1648(MELMENEX.jaltaLor.ProductData.Parameter parameter){ParentParameter=parameter;	Initialize(680,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,2,65535,0x00,21,MELMENEX.jaltaLor.PDBEnums.ParameterType.Float,Var_Vo1648.Create(),0x00,true,0,"Text_Valueforobject14",null);}public static Par_Vo1648 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter){return new Par_Vo1648(parameter);}
+			public class Par_Vo1648:MELMENEX.jaltaLor.ProductData.Parameter{private Par_Vo1648(MELMENEX.jaltaLor.ProductData.Parameter parameter){ParentParameter=parameter;	Initialize(680,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,2,65535,0x00,21,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT,Var_Vo1648.Create(),0x00,true,0,"Text_Valueforobject14",null);}public static Par_Vo1648 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter){return new Par_Vo1648(parameter);}
 
 				/// <summary>
 				/// Completes the three-way choice among the 680 parameters.
@@ -265,7 +265,7 @@ if(Application.Parameters[11].Exists && System.Convert.ToInt64(Application.Param
 			/// parameter 30 instead of 29, and channel sub-parameter 18 instead of 17. Its sixth
 			/// argument, 0, is the value of the Text_off_0 option.
 			/// </summary>
-			public class Par_Vo1649:MELMENEX.jaltaLor.ProductData.Parameter{private Par_Vo1649(MELMENEX.jaltaLor.ProductData.Parameter parameter){ParentParameter=parameter;	Initialize(683,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,1,1,0x00,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum8,Var_Vo1649.Create(),0x00,true,0,"Text_Valueforobject15",null);}public static Par_Vo1649 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter){return new Par_Vo1649(parameter);}
+			public class Par_Vo1649:MELMENEX.jaltaLor.ProductData.Parameter{private Par_Vo1649(MELMENEX.jaltaLor.ProductData.Parameter parameter){ParentParameter=parameter;	Initialize(683,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,1,1,0x00,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Var_Vo1649.Create(),0x00,true,0,"Text_Valueforobject15",null);}public static Par_Vo1649 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter){return new Par_Vo1649(parameter);}
 
 				/// <summary>
 				/// Its visibility is independent of parameter 29, so it can appear alongside any of
@@ -304,7 +304,7 @@ if(Application.Parameters[11].Exists && System.Convert.ToInt64(Application.Param
 				/// </summary>
 				public class Var_Vo1649:MELMENEX.jaltaLor.ProductData.VariableEnum{private Var_Vo1649(){var options=new MELMENEX.jaltaLor.ProductData.Options();options["Text_off_0"]=0L;options["Text_on"]=1L;Initialize(options);}public static Var_Vo1649 Create(){return new Var_Vo1649();}};
 			}//Par_Vo1649
-			public partial class Par_Vo1650:MELMENEX.jaltaLor.ProductData.Parameter{private Par_Vo1650(MELMENEX.jaltaLor.ProductData.Parameter parameter){ParentParameter=parameter;	Initialize(683,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,1,1,0x00,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum8,Var_Vo1650.Create(),0x00,true,0,"Text_Valueforobject15",null);}public static Par_Vo1650 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter){return new Par_Vo1650(parameter);}}//Par_Vo1650
+			public partial class Par_Vo1650:MELMENEX.jaltaLor.ProductData.Parameter{private Par_Vo1650(MELMENEX.jaltaLor.ProductData.Parameter parameter){ParentParameter=parameter;	Initialize(683,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,1,1,0x00,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Var_Vo1650.Create(),0x00,true,0,"Text_Valueforobject15",null);}public static Par_Vo1650 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter){return new Par_Vo1650(parameter);}}//Par_Vo1650
 		}//Par_S9
 	}//MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator
 }

@@ -103,7 +103,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The type is List and the value object is the three-option Var_Vo1651. The
                     // sixth argument, 2, equals the number given to the third option below. The
                     // last argument is the label key; Vo1652, Vo1653 and Vo1657 use the same key.
-                    Initialize(683, AddressAttribute.None, 1, 3, 0, 2, ParameterType.List, Par_Vo1651.Var_Vo1651.Create(), 0, true, 0, "Text_Valueforobject15");
+                    Initialize(683, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Par_Vo1651.Var_Vo1651.Create(), 0, true, 0, "Text_Valueforobject15");
                 }
 
                 /// <summary>
@@ -178,7 +178,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Type InputValue, with 1 and 255 as the third and fourth arguments and 0 as
                     // the sixth. The value object below limits entry to 0 through 100.
-                    Initialize(683, AddressAttribute.None, 1, 255, 0, 0, ParameterType.InputValue, Par_Vo1652.Var_Vo1652.Create(), 0, true, 0, "Text_Valueforobject15");
+                    Initialize(683, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Par_Vo1652.Var_Vo1652.Create(), 0, true, 0, "Text_Valueforobject15");
                 }
 
                 /// <summary>
@@ -241,7 +241,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same first argument, type, bounds and label key as Vo1652. Because the two
                     // require different values of entry 30, they never exist together.
-                    Initialize(683, AddressAttribute.None, 1, 255, 0, 0, ParameterType.InputValue, Par_Vo1653.Var_Vo1653.Create(), 0, true, 0, "Text_Valueforobject15");
+                    Initialize(683, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Par_Vo1653.Var_Vo1653.Create(), 0, true, 0, "Text_Valueforobject15");
                 }
 
                 public static Par_Vo1653 Create(Parameter parameter)
@@ -298,7 +298,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses 683 like the single-value settings, with default-position argument 0
                     // and its own label key.
-                    Initialize(683, AddressAttribute.None, 1, 255, 0, 0, ParameterType.InputValue, Par_Vo1654.Var_Vo1654.Create(), 0, true, 0, "Text_Valueforobject15R");
+                    Initialize(683, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Par_Vo1654.Var_Vo1654.Create(), 0, true, 0, "Text_Valueforobject15R");
                 }
 
                 public static Par_Vo1654 Create(Parameter parameter)
@@ -351,7 +351,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The sixth argument is 118 here, against 0 for Vo1654 and 255 for Vo1656.
                     // This is the only spot in the group where that argument differs.
-                    Initialize(684, AddressAttribute.None, 1, 255, 0, 118, ParameterType.InputValue, Par_Vo1655.Var_Vo1655.Create(), 0, true, 0, "Text_Valueforobject15G");
+                    Initialize(684, AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST, Par_Vo1655.Var_Vo1655.Create(), 0, true, 0, "Text_Valueforobject15G");
                 }
 
                 public static Par_Vo1655 Create(Parameter parameter)
@@ -402,7 +402,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // The sixth argument is 255, the upper bound of its own value range.
-                    Initialize(685, AddressAttribute.None, 1, 255, 0, 255, ParameterType.InputValue, Par_Vo1656.Var_Vo1656.Create(), 0, true, 0, "Text_Valueforobject15B");
+                    Initialize(685, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Par_Vo1656.Var_Vo1656.Create(), 0, true, 0, "Text_Valueforobject15B");
                 }
 
                 public static Par_Vo1656 Create(Parameter parameter)
@@ -455,7 +455,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Shares 683 and the label key with Vo1651, Vo1652 and Vo1653, but its fourth
                     // argument is 63 rather than 255 or 3.
-                    Initialize(683, AddressAttribute.None, 1, 63, 0, 0, ParameterType.InputValue, Par_Vo1657.Var_Vo1657.Create(), 0, true, 0, "Text_Valueforobject15");
+                    Initialize(683, AddressAttribute.None, 1, 63, 0, 0, ParameterType.V_CONST, Par_Vo1657.Var_Vo1657.Create(), 0, true, 0, "Text_Valueforobject15");
                 }
 
                 /// <summary>

@@ -93,7 +93,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes a freshly created Var_Vo71 to this parameter. Apart from the text
 					// key, the arguments match Par_Vo72's call exactly, and the 0xff in the fourth
 					// position equals the variable's upper bound.
-					Initialize(200, 0, 1, 0xff, 0, 0, ParameterType.PT_Enum, Var_Vo71.Create(), 0, true, 0, "Text_Valueforobject7", null);
+					Initialize(200, 0, 1, 0xff, 0, 0, ParameterType.V_CONST, Var_Vo71.Create(), 0, true, 0, "Text_Valueforobject7", null);
 				}
 
 				/// <summary>
@@ -172,7 +172,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The first argument is 200 here, 201 in the G variant and 202 in the B
 					// variant. Par_Vo71 also uses 200, but it needs parameter 22 = 4 and this one
 					// needs 5, so the two are never shown together.
-					Initialize(200, 0, 1, 0xff, 0, 0, ParameterType.PT_Enum, Var_Vo72.Create(), 0, true, 0, "Text_Valueforobject7R", null);
+					Initialize(200, 0, 1, 0xff, 0, 0, ParameterType.V_CONST, Var_Vo72.Create(), 0, true, 0, "Text_Valueforobject7R", null);
 				}
 
 				/// <summary>
@@ -247,7 +247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Differs from the R variant in its first argument, 201, and its sixth, 0x76
 					// (118), which lies inside the variable's 0 to 255 range.
-					Initialize(201, 0, 1, 0xff, 0, 0x76, ParameterType.PT_Enum, Var_Vo73.Create(), 0, true, 0, "Text_Valueforobject7G", null);
+					Initialize(201, 0, 1, 0xff, 0, 0x76, ParameterType.V_CONST, Var_Vo73.Create(), 0, true, 0, "Text_Valueforobject7G", null);
 				}
 
 				/// <summary>
@@ -320,7 +320,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The first argument is 202 and the sixth is 0xff (255), the top of the
 					// variable's range.
-					Initialize(202, 0, 1, 0xff, 0, 0xff, ParameterType.PT_Enum, Var_Vo74.Create(), 0, true, 0, "Text_Valueforobject7B", null);
+					Initialize(202, 0, 1, 0xff, 0, 0xff, ParameterType.V_CONST, Var_Vo74.Create(), 0, true, 0, "Text_Valueforobject7B", null);
 				}
 
 				/// <summary>
@@ -392,7 +392,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses the same first argument as Par_Vo71, 200, but has 0x3f instead of 0xff
 					// in the fourth position, which equals the upper bound of Var_Vo75.
-					Initialize(200, 0, 1, 0x3f, 0, 0, ParameterType.PT_Enum, Var_Vo75.Create(), 0, true, 0, "Text_Valueforobject7", null);
+					Initialize(200, 0, 1, 0x3f, 0, 0, ParameterType.V_CONST, Var_Vo75.Create(), 0, true, 0, "Text_Valueforobject7", null);
 				}
 
 				/// <summary>
@@ -468,7 +468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The only variant typed as PT_Application_Mode. Its fourth argument, 0x7,
 					// covers the option values 0 to 4, and its sixth, 0x1, equals the value that
 					// Text_Comfort maps to.
-					Initialize(200, 0, 1, 0x7, 0, 0x1, ParameterType.PT_Application_Mode, Var_Vo76.Create(), 0, true, 0, "Text_Valueforobject7", null);
+					Initialize(200, 0, 1, 0x7, 0, 0x1, ParameterType.ENUM, Var_Vo76.Create(), 0, true, 0, "Text_Valueforobject7", null);
 				}
 
 				/// <summary>
@@ -551,7 +551,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The only variant with 2 and 0xffff in the third and fourth positions, where
 					// the others use 1 and at most 0xff. Its sixth argument, 0x15 (21), lies
 					// within the variable's 16 to 31 range.
-					Initialize(200, 0, 2, 0xffff, 0, 0x15, ParameterType.PT_Value, Var_Vo77.Create(), 0, true, 0, "Text_Valueforobject7", null);
+					Initialize(200, 0, 2, 0xffff, 0, 0x15, ParameterType.V_FLOAT, Var_Vo77.Create(), 0, true, 0, "Text_Valueforobject7", null);
 				}
 
 				/// <summary>

@@ -138,7 +138,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                    // exclusive on Parameters[23], only one of them is visible for a given selector
                    // value. The fourth argument, 63, equals Var_Vo86's upper bound. ParameterRef
                    // sets this one apart from the WriteOnly and Float siblings.
-                   Initialize(203, AddressAttribute.None, 1,  63, 0, 0, ParameterType.ParameterRef, Var_Vo86.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                   Initialize(203, AddressAttribute.None, 1,  63, 0, 0, ParameterType.V_CONST, Var_Vo86.Create(), 0, true, 0, "Text_Valueforobject8", null);
             }
             /// <summary>
             /// The factory forwards the enclosing parameter unchanged, so the caller decides which
@@ -215,7 +215,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                    // The sixth argument, 1, is Var_Vo87's Text_Comfort value. The fourth argument,
                    // 7, is at least the largest option value, 4. The parameter type is WriteOnly
                    // rather than ParameterRef.
-                   Initialize(203, AddressAttribute.None, 1,  7, 0, 1, ParameterType.ParameterWriteOnly, Var_Vo87.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                   Initialize(203, AddressAttribute.None, 1,  7, 0, 1, ParameterType.ENUM, Var_Vo87.Create(), 0, true, 0, "Text_Valueforobject8", null);
             }
             public static Par_Vo87 Create(Parameter parameter)
             {
@@ -283,7 +283,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                    // Par_Vo88 differs from its siblings in the Float parameter type, a third
                    // argument of 2 instead of 1, and a fourth argument of 65535. The sixth
                    // argument, 21, lies inside Var_Vo88's 16 to 31 range.
-                   Initialize(203, AddressAttribute.None, 2,  65535, 0, 21, ParameterType.ParameterFloat, Var_Vo88.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                   Initialize(203, AddressAttribute.None, 2,  65535, 0, 21, ParameterType.V_FLOAT, Var_Vo88.Create(), 0, true, 0, "Text_Valueforobject8", null);
             }
             public static Par_Vo88 Create(Parameter parameter)
             {
@@ -356,7 +356,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                    // the "Text_Valueforobject9" key, in contrast to 203 and the object8 key used
                    // by the group above. The fourth argument, 1, matches the largest option value
                    // here.
-                   Initialize(206, AddressAttribute.None, 1,  1, 0, 0, ParameterType.ParameterWriteOnly, Var_Vo89.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                   Initialize(206, AddressAttribute.None, 1,  1, 0, 0, ParameterType.ENUM, Var_Vo89.Create(), 0, true, 0, "Text_Valueforobject9", null);
             }
             public static Par_Vo89 Create(Parameter parameter)
             {
@@ -428,7 +428,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                    ParentParameter = parameter;
                    // Same placement arguments as Par_Vo89. Only one of the two can be visible,
                    // because Par_Vo89 requires Parameters[24] == 0 and this one requires == 1.
-                   Initialize(206, AddressAttribute.None, 1,  1, 0, 0, ParameterType.ParameterWriteOnly, Var_Vo90.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                   Initialize(206, AddressAttribute.None, 1,  1, 0, 0, ParameterType.ENUM, Var_Vo90.Create(), 0, true, 0, "Text_Valueforobject9", null);
             }
             public static Par_Vo90 Create(Parameter parameter)
             {
@@ -499,7 +499,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                    ParentParameter = parameter;
                    // The fourth argument, 3, is at least the highest option value, 2. The sixth
                    // argument, 2, is Var_Vo91's Text_Disableforcedoperation value.
-                   Initialize(206, AddressAttribute.None, 1,  3, 0, 2, ParameterType.ParameterWriteOnly, Var_Vo91.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                   Initialize(206, AddressAttribute.None, 1,  3, 0, 2, ParameterType.ENUM, Var_Vo91.Create(), 0, true, 0, "Text_Valueforobject9", null);
             }
             public static Par_Vo91 Create(Parameter parameter)
             {
@@ -549,7 +549,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                    ParentParameter = parameter;
                    // Uses the same 206 and "Text_Valueforobject9" key as Par_Vo89 to Par_Vo91,
                    // with a fourth argument of 255 and the ParameterRef type.
-                   Initialize(206, AddressAttribute.None, 1,  255, 0, 0, ParameterType.ParameterRef, Var_Vo92.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                   Initialize(206, AddressAttribute.None, 1,  255, 0, 0, ParameterType.V_CONST, Var_Vo92.Create(), 0, true, 0, "Text_Valueforobject9", null);
             }
             /// <summary>
             /// As with the other factories, a new Par_Vo92 is built on each call and attached to

@@ -181,7 +181,7 @@ public partial class App_ScenesActuator
         ParentParameter = parameter;
         // One byte at address 206 with default 0 and show 0. The label token is the same one used
         // by Par_Vo97, Par_Vo98 and Par_Vo99.
-        Initialize(paramAddr: 206, paramSize: 1, maxValue: 255, defValue: 0, paramType: ParameterType.Integer, 
+        Initialize(paramAddr: 206, paramSize: 1, maxValue: 255, defValue: 0, paramType: ParameterType.V_CONST, 
           variable: Var_Vo93.Create(), show: 0, 
           studioLabelToken: "Text_Valueforobject9");
       }
@@ -272,7 +272,7 @@ public partial class App_ScenesActuator
         // Par_Vo93, Par_Vo97, Par_Vo98 and Par_Vo99 also use address 206, but each needs a
         // different value of parameter 24, so only one of them exists at a time. The default here
         // is 0.
-        Initialize(paramAddr: 206, paramSize: 1, maxValue: 255, defValue: 0, paramType: ParameterType.Integer, 
+        Initialize(paramAddr: 206, paramSize: 1, maxValue: 255, defValue: 0, paramType: ParameterType.V_CONST, 
           variable: Var_Vo94.Create(), show: 0, 
           studioLabelToken: "Text_Valueforobject9R");
       }
@@ -359,7 +359,7 @@ public partial class App_ScenesActuator
         // Address 207 falls inside the two bytes 206 to 207 used by Par_Vo99. That parameter
         // requires type 8, so the two never exist together. The default here is 118, within the
         // variable's 0 to 255 range.
-        Initialize(paramAddr: 207, paramSize: 1, maxValue: 255, defValue: 118, paramType: ParameterType.Integer, 
+        Initialize(paramAddr: 207, paramSize: 1, maxValue: 255, defValue: 118, paramType: ParameterType.V_CONST, 
           variable: Var_Vo95.Create(), show: 0, 
           studioLabelToken: "Text_Valueforobject9G");
       }
@@ -445,7 +445,7 @@ public partial class App_ScenesActuator
         ParentParameter = parameter;
         // The default of 255 is the top of the byte range, unlike the defaults 0 and 118 of its
         // two neighbours in the group.
-        Initialize(paramAddr: 208, paramSize: 1, maxValue: 255, defValue: 255, paramType: ParameterType.Integer, 
+        Initialize(paramAddr: 208, paramSize: 1, maxValue: 255, defValue: 255, paramType: ParameterType.V_CONST, 
           variable: Var_Vo96.Create(), show: 0, 
           studioLabelToken: "Text_Valueforobject9B");
       }
@@ -537,7 +537,7 @@ public partial class App_ScenesActuator
         ParentParameter = parameter;
         // Same address and label token as Par_Vo93, but with maxValue 63 and default 0, consistent
         // with the variable's range.
-        Initialize(paramAddr: 206, paramSize: 1, maxValue: 63, defValue: 0, paramType: ParameterType.Integer, 
+        Initialize(paramAddr: 206, paramSize: 1, maxValue: 63, defValue: 0, paramType: ParameterType.V_CONST, 
           variable: Var_Vo97.Create(), show: 0, 
           studioLabelToken: "Text_Valueforobject9");
       }
@@ -638,7 +638,7 @@ public partial class App_ScenesActuator
         ParentParameter = parameter;
         // Uses ParameterType.Mode, not Integer. The default of 1 is the value mapped to
         // Text_Comfort in Var_Vo98.
-        Initialize(paramAddr: 206, paramSize: 1, maxValue: 7, defValue: 1, paramType: ParameterType.Mode, 
+        Initialize(paramAddr: 206, paramSize: 1, maxValue: 7, defValue: 1, paramType: ParameterType.ENUM, 
           variable: Var_Vo98.Create(), show: 0, 
           studioLabelToken: "Text_Valueforobject9");
       }
@@ -731,7 +731,7 @@ public partial class App_ScenesActuator
         // Two bytes starting at address 206 as ParameterType.Real16Bit. The maxValue 65535 is the
         // largest unsigned 16-bit number, while the variable itself limits values to the float
         // range 16 to 31, with default 21.
-        Initialize(paramAddr: 206, paramSize: 2, maxValue: 65535, defValue: 21, paramType: ParameterType.Real16Bit, 
+        Initialize(paramAddr: 206, paramSize: 2, maxValue: 65535, defValue: 21, paramType: ParameterType.V_FLOAT, 
           variable: Var_Vo99.Create(), show: 0, 
           studioLabelToken: "Text_Valueforobject9");
       }

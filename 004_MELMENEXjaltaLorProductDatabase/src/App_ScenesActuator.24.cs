@@ -39,7 +39,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Var_Vo100.Create() builds a new options object for every parameter instance,
 					// so instances never share one value definition.
-					Initialize(209, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Variable, Var_Vo100.Create(), (byte)(0x00), true, 0, "Text_Valueforobject10", null); 
+					Initialize(209, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo100.Create(), (byte)(0x00), true, 0, "Text_Valueforobject10", null); 
 				}
 
 
@@ -141,7 +141,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The arguments are identical to Par_Vo100's, so the two entries share the
 					// same first argument, 209, and the same text key; the parameter 25 test keeps
 					// them from showing together.
-					Initialize(209, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Variable, Var_Vo101.Create(), (byte)(0x00), true, 0, "Text_Valueforobject10", null); 
+					Initialize(209, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo101.Create(), (byte)(0x00), true, 0, "Text_Valueforobject10", null); 
 				}
 
 
@@ -222,7 +222,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Differs from Par_Vo100's call only in the fourth argument (3 instead of 1)
 					// and the sixth (2 instead of 0); the text key and first argument stay the
 					// same.
-					Initialize(209, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Variable, Var_Vo102.Create(), (byte)(0x00), true, 0, "Text_Valueforobject10", null); 
+					Initialize(209, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo102.Create(), (byte)(0x00), true, 0, "Text_Valueforobject10", null); 
 				}
 
 
@@ -303,7 +303,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// ParameterType.VariableUnsigned here goes with the VariableUnSigned
 					// definition below, where the previous entries used ParameterType.Variable
 					// with option sets.
-					Initialize(209, AddressAttribute.None, 1, 255, 0, 0, ParameterType.VariableUnsigned, Var_Vo103.Create(), (byte)(0x00), true, 0, "Text_Valueforobject10", null); 
+					Initialize(209, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo103.Create(), (byte)(0x00), true, 0, "Text_Valueforobject10", null); 
 				}
 
 
@@ -382,7 +382,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Identical to Par_Vo103's call, so only the parameter 25 test separates the
 					// two entries.
-					Initialize(209, AddressAttribute.None, 1, 255, 0, 0, ParameterType.VariableUnsigned, Var_Vo104.Create(), (byte)(0x00), true, 0, "Text_Valueforobject10", null); 
+					Initialize(209, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo104.Create(), (byte)(0x00), true, 0, "Text_Valueforobject10", null); 
 				}
 
 
@@ -457,7 +457,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses first argument 209 like the entries above but its own text key;
 					// Par_Vo106 and Par_Vo107 use 210 and 211, so the three entries for this case
 					// do not share that argument.
-					Initialize(209, AddressAttribute.None, 1, 255, 0, 0, ParameterType.VariableUnsigned, Var_Vo105.Create(), (byte)(0x00), true, 0, "Text_Valueforobject10R", null); 
+					Initialize(209, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo105.Create(), (byte)(0x00), true, 0, "Text_Valueforobject10R", null); 
 				}
 
 
@@ -531,7 +531,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// First argument 210 and sixth argument 118 set it apart from Par_Vo105, whose
 					// call passes 209 and 0; the text key differs in its last letter.
-					Initialize(210, AddressAttribute.None, 1, 255, 0, 118, ParameterType.VariableUnsigned, Var_Vo106.Create(), (byte)(0x00), true, 0, "Text_Valueforobject10G", null); 
+					Initialize(210, AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo106.Create(), (byte)(0x00), true, 0, "Text_Valueforobject10G", null); 
 				}
 
 
@@ -607,7 +607,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// First argument 211 and sixth argument 255 differ from the other entries; the
 					// text key again changes only in its last letter.
-					Initialize(211, AddressAttribute.None, 1, 255, 0, 255, ParameterType.VariableUnsigned, Var_Vo107.Create(), (byte)(0x00), true, 0, "Text_Valueforobject10B", null); 
+					Initialize(211, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo107.Create(), (byte)(0x00), true, 0, "Text_Valueforobject10B", null); 
 				}
 
 

@@ -87,7 +87,7 @@ public partial class Par_Vo115: Parameter
 		// 212 is also passed by Par_Vo116, Par_Vo119, Par_Vo120 and Par_Vo121. Their Exists gates
 		// each require a different value of entry 26, so at most one of these five is visible at a
 		// time.
-		Initialize(212, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.Value_22, Var_Vo115.Create(), 0, true, 0, "Text_Valueforobject11", null);
+		Initialize(212, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo115.Create(), 0, true, 0, "Text_Valueforobject11", null);
   }
 
   /// <summary>
@@ -151,7 +151,7 @@ public partial class Par_Vo116: Parameter
 		// Shares the first argument 212 with Par_Vo115 but carries a different label. Together
 		// with Par_Vo117 (213) and Par_Vo118 (214) it forms three consecutive values, and all
 		// three require entry 26 to equal 5, so they appear and vanish together.
-		Initialize(212, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.Value_22, Var_Vo116.Create(), 0, true, 0, "Text_Valueforobject11R", null);
+		Initialize(212, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo116.Create(), 0, true, 0, "Text_Valueforobject11R", null);
   }
 
   public static Par_Vo116 Create(Parameter parameter)
@@ -211,7 +211,7 @@ public partial class Par_Vo117: Parameter
 		// The first argument is 213, one above Par_Vo116. The sixth argument is 118 here, where
 		// Par_Vo116 passes 0 and Par_Vo118 passes 255; all three lie within the 0..255 of their
 		// variables.
-		Initialize(213, (AddressAttribute)0, 1, 255, 0, 118, ParameterType.Value_22, Var_Vo117.Create(), 0, true, 0, "Text_Valueforobject11G", null);
+		Initialize(213, (AddressAttribute)0, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo117.Create(), 0, true, 0, "Text_Valueforobject11G", null);
   }
 
   /// <summary>
@@ -269,7 +269,7 @@ public partial class Par_Vo118: Parameter
 		this.ParentParameter = parameter;
 		// The first argument 214 continues the 212, 213 sequence of the trio gated on value 5. The
 		// sixth argument 255 sits at the top of Var_Vo118's range.
-		Initialize(214, (AddressAttribute)0, 1, 255, 0, 255, ParameterType.Value_22, Var_Vo118.Create(), 0, true, 0, "Text_Valueforobject11B", null);
+		Initialize(214, (AddressAttribute)0, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo118.Create(), 0, true, 0, "Text_Valueforobject11B", null);
   }
 
   /// <summary>
@@ -327,7 +327,7 @@ public partial class Par_Vo119: Parameter
 		this.ParentParameter = parameter;
 		// The fourth argument 63 matches Var_Vo119's upper bound, narrower than the 255 that
 		// Par_Vo115 to Par_Vo118 pass.
-		Initialize(212, (AddressAttribute)0, 1, 63, 0, 0, ParameterType.Value_22, Var_Vo119.Create(), 0, true, 0, "Text_Valueforobject11", null);
+		Initialize(212, (AddressAttribute)0, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo119.Create(), 0, true, 0, "Text_Valueforobject11", null);
   }
 
   /// <summary>
@@ -389,7 +389,7 @@ public partial class Par_Vo120: Parameter
 		this.ParentParameter = parameter;
 		// Uses the enumerated type with a fourth argument of 7. The sixth argument 1 equals the
 		// value assigned to Text_Comfort in Var_Vo120.
-		Initialize(212, (AddressAttribute)0, 1, 7, 0, 1, ParameterType.Value_8_Bit_Enumerated, Var_Vo120.Create(), 0, true, 0, "Text_Valueforobject11", null);
+		Initialize(212, (AddressAttribute)0, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo120.Create(), 0, true, 0, "Text_Valueforobject11", null);
   }
 
   /// <summary>
@@ -461,7 +461,7 @@ public partial class Par_Vo121: Parameter
 		// The third argument is 2, where every sibling passes 1. The fourth argument 65535 is the
 		// largest 16-bit unsigned value, in line with the 16-bit floating point type. The sixth
 		// argument 21 lies inside Var_Vo121's 16..31.
-		Initialize(212, (AddressAttribute)0, 2, 65535, 0, 21, ParameterType.Value_16_Bit_Floating_Point, Var_Vo121.Create(), 0, true, 0, "Text_Valueforobject11", null);
+		Initialize(212, (AddressAttribute)0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo121.Create(), 0, true, 0, "Text_Valueforobject11", null);
   }
 
   /// <summary>

@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      // Passes fixed settings and a new Var_Vo122 to the base. The arguments match
                      // Par_Vo123 except for the value domain. Because Create uses new each time,
                      // each entry gets its own domain object rather than a shared one.
-                     base.Initialize( 215, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ushortType, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo122.Var_Vo122.Create(), 0, true, 0, "Text_Valueforobject12", null );
+                     base.Initialize( 215, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo122.Var_Vo122.Create(), 0, true, 0, "Text_Valueforobject12", null );
                }
 
                /// <summary>
@@ -116,7 +116,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      // The Initialize arguments match Par_Vo122 exactly apart from the Var_Vo123
                      // domain. The two entries therefore differ only in their options and their
                      // selector value.
-                     base.Initialize( 215, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ushortType, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo123.Var_Vo123.Create(), 0, true, 0, "Text_Valueforobject12", null );
+                     base.Initialize( 215, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo123.Var_Vo123.Create(), 0, true, 0, "Text_Valueforobject12", null );
                }
 
                public static MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo123 Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
@@ -174,7 +174,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      // Differs from the two-state entries in the third and sixth arguments, which
                      // are 3 and 2 instead of 1 and 0. It also takes the three-option Var_Vo124
                      // domain.
-                     base.Initialize( 215, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ushortType, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo124.Var_Vo124.Create(), 0, true, 0, "Text_Valueforobject12", null );
+                     base.Initialize( 215, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo124.Var_Vo124.Create(), 0, true, 0, "Text_Valueforobject12", null );
                }
 
                public static MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo124 Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
@@ -234,7 +234,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      this.ParentParameter = parameter;
                      // Uses a Var_Vo125 range domain instead of an option list. Apart from that
                      // domain, the arguments are the same as Par_Vo126's.
-                     base.Initialize( 215, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedValue, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo125.Var_Vo125.Create(), 0, true, 0, "Text_Valueforobject12", null );
+                     base.Initialize( 215, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo125.Var_Vo125.Create(), 0, true, 0, "Text_Valueforobject12", null );
                }
 
                public static MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo125 Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
@@ -287,7 +287,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      this.ParentParameter = parameter;
                      // Matches Par_Vo125 argument for argument except for the domain object, which
                      // here carries the wider range.
-                     base.Initialize( 215, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedValue, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo126.Var_Vo126.Create(), 0, true, 0, "Text_Valueforobject12", null );
+                     base.Initialize( 215, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo126.Var_Vo126.Create(), 0, true, 0, "Text_Valueforobject12", null );
                }
 
                public static MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo126 Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
@@ -339,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                {
                      this.ParentParameter = parameter;
                      // Matches Par_Vo126 except for the text key, which ends in R.
-                     base.Initialize( 215, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedValue, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo127.Var_Vo127.Create(), 0, true, 0, "Text_Valueforobject12R", null );
+                     base.Initialize( 215, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo127.Var_Vo127.Create(), 0, true, 0, "Text_Valueforobject12R", null );
                }
 
                public static MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo127 Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
@@ -391,7 +391,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      this.ParentParameter = parameter;
                      // Differs from Par_Vo127 in the first argument (216 instead of 215), the
                      // sixth (118 instead of 0), and the text key ending in G.
-                     base.Initialize( 216, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedValue, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo128.Var_Vo128.Create(), 0, true, 0, "Text_Valueforobject12G", null );
+                     base.Initialize( 216, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo128.Var_Vo128.Create(), 0, true, 0, "Text_Valueforobject12G", null );
                }
 
                public static MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo128 Create( MELMENEX.jaltaLor.ProductData.Parameter parameter )
@@ -444,7 +444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                      this.ParentParameter = parameter;
                      // Uses 217 as the first argument and 255 in the sixth position, with the text
                      // key ending in B and a Var_Vo129 domain created during construction.
-                     base.Initialize( 217, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedValue, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo129.Var_Vo129.Create(), 0, true, 0, "Text_Valueforobject12B", null );
+                     base.Initialize( 217, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S.Par_Vo129.Var_Vo129.Create(), 0, true, 0, "Text_Valueforobject12B", null );
                }
 
                /// <summary>

@@ -88,7 +88,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Shares its first two arguments (221, 0) and its text key with Par_Vo153 and Par_Vo154.
           // Those parameters differ in the next four arguments (1, 63, 0, 0 here), in parameter
           // type and in variable. The fourth argument, 63, equals this variable's upper bound.
-          base.Initialize(221, 0, 1, 63, 0, 0, ParameterType.Class4, Var_Vo152.Create(), 0, true, 0, "Text_Valueforobject14", null);
+          base.Initialize(221, 0, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo152.Create(), 0, true, 0, "Text_Valueforobject14", null);
         }
         public static Par_Vo152 Create(Parameter parameter)
         {
@@ -132,7 +132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The fourth argument is 7, while the largest option value is 4. The sixth argument is
           // 1, where Par_Vo152 passes 0.
-          base.Initialize(221, 0, 1, 7, 0, 1, ParameterType.Class1, Var_Vo153.Create(), 0, true, 0, "Text_Valueforobject14", null);
+          base.Initialize(221, 0, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo153.Create(), 0, true, 0, "Text_Valueforobject14", null);
         }
         public static Par_Vo153 Create(Parameter parameter)
         {
@@ -185,7 +185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The only parameter here whose third argument is 2 and whose fourth is 65535, paired
           // with a float variable rather than an unsigned or enumerated one. Its sixth argument is
           // 21.
-          base.Initialize(221, 0, 2, 65535, 0, 21, ParameterType.Class6, Var_Vo154.Create(), 0, true, 0, "Text_Valueforobject14", null);
+          base.Initialize(221, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo154.Create(), 0, true, 0, "Text_Valueforobject14", null);
         }
         public static Par_Vo154 Create(Parameter parameter)
         {
@@ -231,7 +231,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // The fourth argument, 1, matches the largest option value of this variable.
-          base.Initialize(224, 0, 1, 1, 0, 0, ParameterType.Class1, Var_Vo155.Create(), 0, true, 0, "Text_Valueforobject15", null);
+          base.Initialize(224, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo155.Create(), 0, true, 0, "Text_Valueforobject15", null);
         }
         public static Par_Vo155 Create(Parameter parameter)
         {
@@ -281,7 +281,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Same arguments as Par_Vo155; only the option keys and the selector value in Exists
           // differ.
-          base.Initialize(224, 0, 1, 1, 0, 0, ParameterType.Class1, Var_Vo156.Create(), 0, true, 0, "Text_Valueforobject15", null);
+          base.Initialize(224, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo156.Create(), 0, true, 0, "Text_Valueforobject15", null);
         }
         public static Par_Vo156 Create(Parameter parameter)
         {
@@ -325,7 +325,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The fourth argument, 3, covers the option values 0 to 2. The sixth argument is 2,
           // where Par_Vo155 and Par_Vo156 pass 0.
-          base.Initialize(224, 0, 1, 3, 0, 2, ParameterType.Class1, Var_Vo157.Create(), 0, true, 0, "Text_Valueforobject15", null);
+          base.Initialize(224, 0, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo157.Create(), 0, true, 0, "Text_Valueforobject15", null);
         }
         public static Par_Vo157 Create(Parameter parameter)
         {
@@ -372,7 +372,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Uses the 224 group's text key, with fourth argument 255 and ParameterType.Class4, the
           // same type as Par_Vo152. Its variable is created here through Var_Vo158.Create.
-          base.Initialize(224, 0, 1, 255, 0, 0, ParameterType.Class4, Var_Vo158.Create(), 0, true, 0, "Text_Valueforobject15", null);
+          base.Initialize(224, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo158.Create(), 0, true, 0, "Text_Valueforobject15", null);
         }
         /// <summary>
         /// The constructor is private, so this static factory is the only way to build a Par_Vo158.

@@ -238,7 +238,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Passes ParameterType.None and no Variable, so this root carries no value of its
 				// own beyond what Initialize records.
-				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.None, null, 0, true, 0, "Text_Scene2_0", null);
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Scene2_0", null);
 			}
 	
 			/// <summary>
@@ -482,7 +482,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Only the parent link is stored; the Exists check below reads Application,
 					// which it reaches through this object.
 					ParentParameter = parameter;
-					Initialize(0, AddressAttribute.None, 60, 0, 0, @"Text_Text", ParameterType.Text, null, 0, true, 0, "Text_Nameofscene", null);
+					Initialize(0, AddressAttribute.None, 60, 0, 0, @"Text_Text", ParameterType.STRING, null, 0, true, 0, "Text_Nameofscene", null);
 				}
 		
 				public static Par_Ns2 Create(Parameter parameter)
@@ -512,7 +512,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The upper bound 63 here also appears as the upper bound in Var_Sn1's
 					// Initialize, so a range change has to touch both.
-					Initialize(227, AddressAttribute.None, 1, 63, 0, 1, ParameterType.NumberUnsigned, (Variable)Var_Sn1.Create(), 0, true, 0, "Text_Scenenumber", null);
+					Initialize(227, AddressAttribute.None, 1, 63, 0, 1, ParameterType.V_CONST, (Variable)Var_Sn1.Create(), 0, true, 0, "Text_Scenenumber", null);
 				}
 		
 				public static Par_Sn1 Create(Parameter parameter)
@@ -560,7 +560,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares its first Initialize argument, 228, with Par_Scs1; the two differ in
 					// the following numeric arguments, so editing one setting's arguments means
 					// checking the other's.
-					Initialize(228, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Enum, (Variable)Var_Scsw1.Create(), 0, true, 0, "Text_Scenecanbestartedwitha", null);
+					Initialize(228, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, (Variable)Var_Scsw1.Create(), 0, true, 0, "Text_Scenecanbestartedwitha", null);
 				}
 		
 				public static Par_Scsw1 Create(Parameter parameter)
@@ -608,7 +608,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses the same first argument, 228, as Par_Scsw1, with different following
 					// arguments.
-					Initialize(228, AddressAttribute.None, 1, 4, 2, 1, ParameterType.Enum, (Variable)Var_Scs1.Create(), 0, true, 0, "Text_Scenecanbesaved", null);
+					Initialize(228, AddressAttribute.None, 1, 4, 2, 1, ParameterType.ENUM, (Variable)Var_Scs1.Create(), 0, true, 0, "Text_Scenecanbesaved", null);
 				}
 		
 				public static Par_Scs1 Create(Parameter parameter)
@@ -653,7 +653,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// First of the object-selection settings; Par_Osc16 to Par_Osc29 follow it in
 					// the parent's array.
-					Initialize(229, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Enum, (Variable)Var_Osc15.Create(), 0, true, 0, "Text_Object1shouldbechanged", null);
+					Initialize(229, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, (Variable)Var_Osc15.Create(), 0, true, 0, "Text_Object1shouldbechanged", null);
 				}
 		
 				public static Par_Osc15 Create(Parameter parameter)

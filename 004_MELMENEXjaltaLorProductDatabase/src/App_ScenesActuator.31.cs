@@ -69,7 +69,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         2, //Mask
                         1, // shift
                         1, //Default value parameter
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         Var_Osc16.Create(), //Variable0
                         0, //Modification flags, reset on copy
                         true, //Is the parameter visible, only for visual on off
@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         4, //Mask
                         2, // shift
                         1, //Default value parameter
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         Var_Osc17.Create(), //Variable0
                         0, //Modification flags, reset on copy
                         true, //Is the parameter visible, only for visual on off
@@ -282,7 +282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         8, //Mask
                         3, // shift
                         1, //Default value parameter
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         Var_Osc18.Create(), //Variable0
                         0, //Modification flags, reset on copy
                         true, //Is the parameter visible, only for visual on off
@@ -378,7 +378,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         16, //Mask
                         4, // shift
                         1, //Default value parameter
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         Var_Osc19.Create(), //Variable0
                         0, //Modification flags, reset on copy
                         true, //Is the parameter visible, only for visual on off
@@ -475,7 +475,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         32, //Mask
                         5, // shift
                         1, //Default value parameter
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         Var_Osc20.Create(), //Variable0
                         0, //Modification flags, reset on copy
                         true, //Is the parameter visible, only for visual on off
@@ -570,7 +570,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         64, //Mask
                         6, // shift
                         1, //Default value parameter
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         Var_Osc21.Create(), //Variable0
                         0, //Modification flags, reset on copy
                         true, //Is the parameter visible, only for visual on off
@@ -666,7 +666,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         128, //Mask
                         7, // shift
                         1, //Default value parameter
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         Var_Osc22.Create(), //Variable0
                         0, //Modification flags, reset on copy
                         true, //Is the parameter visible, only for visual on off
@@ -762,7 +762,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         1, //Mask
                         0, // shift
                         1, //Default value parameter
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         Var_Osc23.Create(), //Variable0
                         0, //Modification flags, reset on copy
                         true, //Is the parameter visible, only for visual on off
@@ -858,7 +858,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         2, //Mask
                         1, // shift
                         1, //Default value parameter
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         Var_Osc24.Create(), //Variable0
                         0, //Modification flags, reset on copy
                         true, //Is the parameter visible, only for visual on off
@@ -952,7 +952,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         4, //Mask
                         2, // shift
                         1, //Default value parameter
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         Var_Osc25.Create(), //Variable0
                         0, //Modification flags, reset on copy
                         true, //Is the parameter visible, only for visual on off
@@ -1046,7 +1046,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         8, //Mask
                         3, // shift
                         1, //Default value parameter
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         Var_Osc26.Create(), //Variable0
                         0, //Modification flags, reset on copy
                         true, //Is the parameter visible, only for visual on off
@@ -1140,7 +1140,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         16, //Mask
                         4, // shift
                         1, //Default value parameter
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         Var_Osc27.Create(), //Variable0
                         0, //Modification flags, reset on copy
                         true, //Is the parameter visible, only for visual on off
@@ -1235,7 +1235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         32, //Mask
                         5, // shift
                         1, //Default value parameter
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         Var_Osc28.Create(), //Variable0
                         0, //Modification flags, reset on copy
                         true, //Is the parameter visible, only for visual on off
@@ -1331,7 +1331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         64, //Mask
                         6, // shift
                         1, //Default value parameter
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         Var_Osc29.Create(), //Variable0
                         0, //Modification flags, reset on copy
                         true, //Is the parameter visible, only for visual on off
@@ -1438,7 +1438,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0x0001, //Mask
                         0, // shift
                         (int)0, //Default value parameter
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         Var_Vo166.Create(), //Variable0
                         0, //Modification flags, reset on copy
                         true, // make visible only for visual jaltaLor 
@@ -1569,7 +1569,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0x0001, //Mask
                         0, // shift
                         (int)0, //Default value parameter
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         Var_Vo167.Create(), //Variable0
                         0, //Modification flags, reset on copy
                         true, // make visible only for visual jaltaLor 

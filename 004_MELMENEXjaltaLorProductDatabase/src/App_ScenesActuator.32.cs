@@ -91,7 +91,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // argument is 2, while the unsigned settings Vo169 to Vo171 and Vo174 pass 0
                     // there. It shares the first argument, 233, and the text key with Vo169, Vo170
                     // and Vo174.
-                    base.Initialize(233,0,1,3,0,2,ParameterType.Enum,Var_Vo168.Create(),0,true,0,"Text_Valueforobject1",null);
+                    base.Initialize(233,0,1,3,0,2,ParameterType.ENUM,Var_Vo168.Create(),0,true,0,"Text_Valueforobject1",null);
                 }
 
                 /// <summary>
@@ -159,7 +159,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Registers as ParameterType.UnSigned with 0 as its sixth argument. The fourth
                     // argument is 255, although Var_Vo169 limits the value to 0 to 100.
-                    base.Initialize(233,0,1,255,0,0,ParameterType.UnSigned,Var_Vo169.Create(),0,true,0,"Text_Valueforobject1",null);
+                    base.Initialize(233,0,1,255,0,0,ParameterType.V_CONST,Var_Vo169.Create(),0,true,0,"Text_Valueforobject1",null);
                 }
 
                 /// <summary>
@@ -218,7 +218,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The fourth argument, 255, equals the upper bound given to Var_Vo170. The
                     // sixth argument is 0.
-                    base.Initialize(233,0,1,255,0,0,ParameterType.UnSigned,Var_Vo170.Create(),0,true,0,"Text_Valueforobject1",null);
+                    base.Initialize(233,0,1,255,0,0,ParameterType.V_CONST,Var_Vo170.Create(),0,true,0,"Text_Valueforobject1",null);
                 }
 
                 /// <summary>
@@ -276,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same numeric arguments as Par_Vo170, including 233 as the first and 0 as the
                     // sixth. Only the value type and the text key differ.
-                    base.Initialize(233,0,1,255,0,0,ParameterType.UnSigned,Var_Vo171.Create(),0,true,0,"Text_Valueforobject1R",null);
+                    base.Initialize(233,0,1,255,0,0,ParameterType.V_CONST,Var_Vo171.Create(),0,true,0,"Text_Valueforobject1R",null);
                 }
 
                 /// <summary>
@@ -334,7 +334,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The first argument is 234, unlike the 233 used by Vo168 to Vo171 and Vo174,
                     // and the sixth argument is 118 instead of 0.
-                    base.Initialize(234,0,1,255,0,118,ParameterType.UnSigned,Var_Vo172.Create(),0,true,0,"Text_Valueforobject1G",null);
+                    base.Initialize(234,0,1,255,0,118,ParameterType.V_CONST,Var_Vo172.Create(),0,true,0,"Text_Valueforobject1G",null);
                 }
 
                 /// <summary>
@@ -394,7 +394,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The first argument is 235, one above the 234 of Par_Vo172, and the sixth
                     // argument is 255, the top of its range.
-                    base.Initialize(235,0,1,255,0,255,ParameterType.UnSigned,Var_Vo173.Create(),0,true,0,"Text_Valueforobject1B",null);
+                    base.Initialize(235,0,1,255,0,255,ParameterType.V_CONST,Var_Vo173.Create(),0,true,0,"Text_Valueforobject1B",null);
                 }
 
                 /// <summary>
@@ -454,7 +454,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The fourth argument, 63, equals the upper bound set in Var_Vo174. The sixth
                     // argument is 0 and the text key is the same as for Vo168 to Vo170.
-                    base.Initialize(233,0,1,63,0,0,ParameterType.UnSigned,Var_Vo174.Create(),0,true,0,"Text_Valueforobject1",null);
+                    base.Initialize(233,0,1,63,0,0,ParameterType.V_CONST,Var_Vo174.Create(),0,true,0,"Text_Valueforobject1",null);
                 }
 
                 /// <summary>

@@ -69,7 +69,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The Enumeration type and Var_Vo190 give this value its choices. The fourth
                     // argument, 1, equals the highest option value, and the sixth is 0. The first
                     // argument, 239, is shared with Par_Vo191 to Par_Vo194 and Par_Vo197.
-                    this.Initialize(239u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 1L, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_Vo190.Create(), (byte)0, true, 0, "Text_Valueforobject3", null);
+                    this.Initialize(239u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 1L, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo190.Create(), (byte)0, true, 0, "Text_Valueforobject3", null);
                 }
 
                 /// <summary>
@@ -160,7 +160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The fourth argument, 3, covers option values 0 to 2. The sixth argument, 2,
                     // matches the value of the third option in Var_Vo191. The remaining arguments
                     // match Par_Vo190.
-                    this.Initialize(239u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 3L, (byte)0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_Vo191.Create(), (byte)0, true, 0, "Text_Valueforobject3", null);
+                    this.Initialize(239u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 3L, (byte)0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo191.Create(), (byte)0, true, 0, "Text_Valueforobject3", null);
                 }
 
                 /// <summary>
@@ -239,7 +239,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // UnSigned8 with a fourth argument of 255 matches an 8-bit width, while
                     // Var_Vo192 supplies the narrower pair 0 and 100. If that pair is the accepted
                     // range, values 101 to 255 fit the type but not the variable.
-                    this.Initialize(239u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255L, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned8, Var_Vo192.Create(), (byte)0, true, 0, "Text_Valueforobject3", null);
+                    this.Initialize(239u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255L, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo192.Create(), (byte)0, true, 0, "Text_Valueforobject3", null);
                 }
 
                 /// <summary>
@@ -312,7 +312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Same argument list as Par_Vo192; only the variable's pair differs.
-                    this.Initialize(239u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255L, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned8, Var_Vo193.Create(), (byte)0, true, 0, "Text_Valueforobject3", null);
+                    this.Initialize(239u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255L, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo193.Create(), (byte)0, true, 0, "Text_Valueforobject3", null);
                 }
 
                 public static new Par_Vo193 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -382,7 +382,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses the first argument 239, like Par_Vo190 to Par_Vo193, while Par_Vo195
                     // and Par_Vo196 use 240 and 241. Its text key ends in R, where its two
                     // partners' keys end in G and B.
-                    this.Initialize(239u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255L, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned8, Var_Vo194.Create(), (byte)0, true, 0, "Text_Valueforobject3R", null);
+                    this.Initialize(239u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255L, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo194.Create(), (byte)0, true, 0, "Text_Valueforobject3R", null);
                 }
 
                 public static new Par_Vo194 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -451,7 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Differs from Par_Vo194 only in the first argument (240), the sixth argument
                     // (118) and the text key. Type, fourth argument and variable pair are the
                     // same.
-                    this.Initialize(240u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255L, (byte)0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned8, Var_Vo195.Create(), (byte)0, true, 0, "Text_Valueforobject3G", null);
+                    this.Initialize(240u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255L, (byte)0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo195.Create(), (byte)0, true, 0, "Text_Valueforobject3G", null);
                 }
 
                 public static new Par_Vo195 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -515,7 +515,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // First argument 241, and a sixth argument of 255, which equals the top of its
                     // 0 to 255 pair.
-                    this.Initialize(241u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255L, (byte)0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned8, Var_Vo196.Create(), (byte)0, true, 0, "Text_Valueforobject3B", null);
+                    this.Initialize(241u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255L, (byte)0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo196.Create(), (byte)0, true, 0, "Text_Valueforobject3B", null);
                 }
 
                 public static new Par_Vo196 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -579,7 +579,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The fourth argument, 63, is smaller than the 255 used by the other UnSigned8
                     // parameters here. The first argument, 239, matches Par_Vo190.
-                    this.Initialize(239u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 63L, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned8, Var_Vo197.Create(), (byte)0, true, 0, "Text_Valueforobject3", null);
+                    this.Initialize(239u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 63L, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo197.Create(), (byte)0, true, 0, "Text_Valueforobject3", null);
                 }
 
                 /// <summary>

@@ -99,7 +99,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Arguments are positional. The first is the address. The third is 1 here
 						// and is 2 only for the 0xFFFF entry. The fourth, 0xFF, equals the upper
 						// limit of Var_Vo205, so those two values must change together.
-						Initialize(242, AddressAttribute.None, 1, 0xFF, 0, 0, ParameterType.DisplayText, Var_Vo205.Create(), 0, true, 0, "Text_Valueforobject4R");
+						Initialize(242, AddressAttribute.None, 1, 0xFF, 0, 0, ParameterType.V_CONST, Var_Vo205.Create(), 0, true, 0, "Text_Valueforobject4R");
 					}
 
 					public static Par_Vo205 Create(Parameter parameter) { return new Par_Vo205(parameter); }
@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Next address, 243, with the same size and limit as Par_Vo205. Only the
 						// sixth argument differs among the three byte-wide entries: 0 for
 						// Par_Vo205, 0x76 here and 0xFF for Par_Vo207.
-						Initialize(243, AddressAttribute.None, 1, 0xFF, 0, 0x76, ParameterType.DisplayText, Var_Vo206.Create(), 0, true, 0, "Text_Valueforobject4G");
+						Initialize(243, AddressAttribute.None, 1, 0xFF, 0, 0x76, ParameterType.V_CONST, Var_Vo206.Create(), 0, true, 0, "Text_Valueforobject4G");
 					}
 
 					public static Par_Vo206 Create(Parameter parameter) { return new Par_Vo206(parameter); }
@@ -207,7 +207,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Address 244, the third of the byte-wide entries shown together when
 						// parameter 19 is 5.
-						Initialize(244, AddressAttribute.None, 1, 0xFF, 0, 0xFF, ParameterType.DisplayText, Var_Vo207.Create(), 0, true, 0, "Text_Valueforobject4B");
+						Initialize(244, AddressAttribute.None, 1, 0xFF, 0, 0xFF, ParameterType.V_CONST, Var_Vo207.Create(), 0, true, 0, "Text_Valueforobject4B");
 					}
 
 					public static Par_Vo207 Create(Parameter parameter) { return new Par_Vo207(parameter); }
@@ -258,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Reuses address 242 with a limit of 0x3F, six bits, which matches the
 						// range of Var_Vo208 below. It is visible only when parameter 19 is 6, so
 						// it never appears alongside Par_Vo205.
-						Initialize(242, AddressAttribute.None, 1, 0x3F, 0, 0x00, ParameterType.DisplayText, Var_Vo208.Create(), 0, true, 0, "Text_Valueforobject4");
+						Initialize(242, AddressAttribute.None, 1, 0x3F, 0, 0x00, ParameterType.V_CONST, Var_Vo208.Create(), 0, true, 0, "Text_Valueforobject4");
 					}
 
 					public static Par_Vo208 Create(Parameter parameter) { return new Par_Vo208(parameter); }
@@ -316,7 +316,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Binary entry at address 242 with limit 0x07, three bits, which holds the
 						// option values 0 to 4 of Var_Vo209. Its sixth argument, 0x01, is the
 						// value mapped to Text_Comfort.
-						Initialize(242, AddressAttribute.None, 1, 0x07, 0, 0x01, ParameterType.Binary, Var_Vo209.Create(), 0, true, 0, "Text_Valueforobject4");
+						Initialize(242, AddressAttribute.None, 1, 0x07, 0, 0x01, ParameterType.ENUM, Var_Vo209.Create(), 0, true, 0, "Text_Valueforobject4");
 					}
 
 					public static Par_Vo209 Create(Parameter parameter) { return new Par_Vo209(parameter); }
@@ -378,7 +378,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Size 2 with a 0xFFFF limit, typed as floating point; it is the only
 						// entry here with a size above 1. It needs parameter 19 equal to 8, so it
 						// is never shown together with the entries at 243 and 244, which need 5.
-						Initialize(242, AddressAttribute.None, 2, 0xFFFF, 0, 0x15, ParameterType.FloatingPoint, Var_Vo210.Create(), 0, true, 0, "Text_Valueforobject4");
+						Initialize(242, AddressAttribute.None, 2, 0xFFFF, 0, 0x15, ParameterType.V_FLOAT, Var_Vo210.Create(), 0, true, 0, "Text_Valueforobject4");
 					}
 
 					public static Par_Vo210 Create(Parameter parameter) { return new Par_Vo210(parameter); }
@@ -431,7 +431,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						// Address 245 with a one-bit limit, 0x01, for a binary value.
-						Initialize(245, AddressAttribute.None, 1, 0x01, 0, 0x00, ParameterType.Binary, Var_Vo211.Create(), 0, true, 0, "Text_Valueforobject5");
+						Initialize(245, AddressAttribute.None, 1, 0x01, 0, 0x00, ParameterType.ENUM, Var_Vo211.Create(), 0, true, 0, "Text_Valueforobject5");
 					}
 
 					public static Par_Vo211 Create(Parameter parameter) { return new Par_Vo211(parameter); }

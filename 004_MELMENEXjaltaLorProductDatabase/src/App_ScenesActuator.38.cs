@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The mask 0x7 admits 0 to 7, enough for the five option values 0 to 4 of
                     // Var_Vo220; the 1 after the 0 is one of those option values. A fresh
                     // Var_Vo220 is created here for this parameter alone.
-                    Initialize(245, AddressAttribute.None, 1, 0x7, 0, 1, ParameterType.Enumeration, Var_Vo220.Create(), 0, true, 0, "Text_Valueforobject5", null);
+                    Initialize(245, AddressAttribute.None, 1, 0x7, 0, 1, ParameterType.ENUM, Var_Vo220.Create(), 0, true, 0, "Text_Valueforobject5", null);
                 }
 
                 /// <summary>
@@ -292,7 +292,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Unlike the one-byte settings, this one passes 2 with the mask 0xFFFF, which
                     // matches the 16 bits of the Float16b type; the 21 passed here lies inside the
                     // 16.0 to 31.0 range of Var_Vo221.
-                    Initialize(245, AddressAttribute.None, 2, 0xFFFF, 0, 21, ParameterType.Float16b, Var_Vo221.Create(), 0, true, 0, "Text_Valueforobject5", null);
+                    Initialize(245, AddressAttribute.None, 2, 0xFFFF, 0, 21, ParameterType.V_FLOAT, Var_Vo221.Create(), 0, true, 0, "Text_Valueforobject5", null);
                 }
 
                 public static Par_Vo221 Create(Parameter parameter)
@@ -411,7 +411,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The mask 0x01 admits only 0 and 1, exactly the two values in the option list
                     // of Var_Vo222.
-                    Initialize(248, AddressAttribute.None, 1, 0x01, 0, 0x00, ParameterType.Enumeration, Var_Vo222.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(248, AddressAttribute.None, 1, 0x01, 0, 0x00, ParameterType.ENUM, Var_Vo222.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static Par_Vo222 Create(Parameter parameter)
@@ -539,7 +539,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Same byte mask 0x01 as Par_Vo222, covering the two stored values 0 and 1.
-                    Initialize(248, AddressAttribute.None, 1, 0x01, 0, 0x00, ParameterType.Enumeration, Var_Vo223.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(248, AddressAttribute.None, 1, 0x01, 0, 0x00, ParameterType.ENUM, Var_Vo223.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static Par_Vo223 Create(Parameter parameter)
@@ -658,7 +658,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The mask 0x3 admits 0 to 3, covering the option values 0 to 2; the 0x02
                     // passed after the 0 is the last of those option values.
-                    Initialize(248, AddressAttribute.None, 1, 0x3, 0, 0x02, ParameterType.Enumeration, Var_Vo224.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(248, AddressAttribute.None, 1, 0x3, 0, 0x02, ParameterType.ENUM, Var_Vo224.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static Par_Vo224 Create(Parameter parameter)
@@ -781,7 +781,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The byte mask 0xFF allows 0 to 255, while Var_Vo225 narrows accepted values
                     // to 0 to 100; values from 101 to 255 fit the byte but lie outside the
                     // variable's range.
-                    Initialize(248, AddressAttribute.None, 1, 0xFF, 0, 0x00, ParameterType.Custom, Var_Vo225.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(248, AddressAttribute.None, 1, 0xFF, 0, 0x00, ParameterType.V_CONST, Var_Vo225.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static Par_Vo225 Create(Parameter parameter)
@@ -896,7 +896,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same Initialize arguments as Par_Vo225 (number 248, mask 0xFF, custom type,
                     // label Text_Valueforobject6) but with a new Var_Vo226 instance.
-                    Initialize(248, AddressAttribute.None, 1, 0xFF, 0, 0x00, ParameterType.Custom, Var_Vo226.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(248, AddressAttribute.None, 1, 0xFF, 0, 0x00, ParameterType.V_CONST, Var_Vo226.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 /// <summary>

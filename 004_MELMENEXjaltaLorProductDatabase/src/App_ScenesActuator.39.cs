@@ -67,7 +67,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // below pick them by distinct values of Application.Parameters[22], so two of the
           // settings from Par_Vo234 to Par_Vo238 are never shown together. The Var_Vo234 option
           // list decides which raw numbers the user can choose.
-          Initialize(251, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedInteger, Par_S1.Par_Vo234.Var_Vo234.Create(), 0x00, true, 0, "Text_Valueforobject7", null);
+          Initialize(251, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_S1.Par_Vo234.Var_Vo234.Create(), 0x00, true, 0, "Text_Valueforobject7", null);
         }
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Differs from Par_Vo234's call in its fourth argument (3 instead of 1), in its sixth (2
           // instead of 0) and in its option list. The sixth value 2 matches the last option of
           // Var_Vo235.
-          Initialize(251, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, 0x00, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedInteger, Par_S1.Par_Vo235.Var_Vo235.Create(), 0x00, true, 0, "Text_Valueforobject7", null);
+          Initialize(251, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, 0x00, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_S1.Par_Vo235.Var_Vo235.Create(), 0x00, true, 0, "Text_Valueforobject7", null);
         }
 
         public static Par_S1.Par_Vo235 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -205,7 +205,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Uses ParameterType.Percent with Var_Vo236. That variable limits input to 0 to 100,
           // while the similar settings below allow up to 255.
-          Initialize(251, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Percent, Par_S1.Par_Vo236.Var_Vo236.Create(), 0x00, true, 0, "Text_Valueforobject7", null);
+          Initialize(251, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_S1.Par_Vo236.Var_Vo236.Create(), 0x00, true, 0, "Text_Valueforobject7", null);
         }
 
         public static Par_S1.Par_Vo236 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -257,7 +257,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Vo237(MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(251, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Percent, Par_S1.Par_Vo237.Var_Vo237.Create(), 0x00, true, 0, "Text_Valueforobject7", null);
+          Initialize(251, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_S1.Par_Vo237.Var_Vo237.Create(), 0x00, true, 0, "Text_Valueforobject7", null);
         }
 
         public static Par_S1.Par_Vo237 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -311,7 +311,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Address 251 with default argument 0; the following two settings use addresses 252 and
           // 253, so the three together fill three consecutive locations.
-          Initialize(251, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Percent, Par_S1.Par_Vo238.Var_Vo238.Create(), 0x00, true, 0, "Text_Valueforobject7R", null);
+          Initialize(251, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_S1.Par_Vo238.Var_Vo238.Create(), 0x00, true, 0, "Text_Valueforobject7R", null);
         }
 
         public static Par_S1.Par_Vo238 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -364,7 +364,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Address 252, with the sixth argument set to 118 instead of 0. The value 118 lies
           // inside the 0 to 255 range of Var_Vo239, so it is an allowed input.
-          Initialize(252, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.Percent, Par_S1.Par_Vo239.Var_Vo239.Create(), 0x00, true, 0, "Text_Valueforobject7G", null);
+          Initialize(252, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_S1.Par_Vo239.Var_Vo239.Create(), 0x00, true, 0, "Text_Valueforobject7G", null);
         }
 
         public static Par_S1.Par_Vo239 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -415,7 +415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Address 253, with the sixth argument set to 255, the top of Var_Vo240's range.
-          Initialize(253, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.Percent, Par_S1.Par_Vo240.Var_Vo240.Create(), 0x00, true, 0, "Text_Valueforobject7B", null);
+          Initialize(253, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_S1.Par_Vo240.Var_Vo240.Create(), 0x00, true, 0, "Text_Valueforobject7B", null);
         }
 
         public static Par_S1.Par_Vo240 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -467,7 +467,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Address 251, Percent type, fourth argument 63. The allowed values come from Var_Vo241
           // rather than from this call.
-          Initialize(251, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 63, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Percent, Par_S1.Par_Vo241.Var_Vo241.Create(), 0x00, true, 0, "Text_Valueforobject7", null);
+          Initialize(251, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 63, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_S1.Par_Vo241.Var_Vo241.Create(), 0x00, true, 0, "Text_Valueforobject7", null);
         }
 
         /// <summary>

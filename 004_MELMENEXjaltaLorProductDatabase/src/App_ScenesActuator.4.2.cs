@@ -26,7 +26,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo1528(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    base.Initialize(0x28a, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Value, Var_Vo1528.Create(), 0, true, 0, "Text_Valueforobject4", null);
+                    base.Initialize(0x28a, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1528.Create(), 0, true, 0, "Text_Valueforobject4", null);
                 }
 
                 public static Par_Vo1528 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

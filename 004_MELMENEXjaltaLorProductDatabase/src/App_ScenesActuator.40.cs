@@ -117,7 +117,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// is shown. The default passed is 1, which is the value of the Text_Comfort
 					// option in Var_Vo242. The text key Text_Valueforobject7 is the same for all
 					// object 07 entries.
-					this.ParentParameter = parameter;this.Initialize(251U, 0, 1U, 7U, 0, (object)(1), ParameterType.UTF8, Var_Vo242.Create(), 0, true, 0, "Text_Valueforobject7",  null);
+					this.ParentParameter = parameter;this.Initialize(251U, 0, 1U, 7U, 0, (object)(1), ParameterType.ENUM, Var_Vo242.Create(), 0, true, 0, "Text_Valueforobject7",  null);
 				}
 				/// <summary>
 				/// Factory Method
@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo243(Parameter parameter) {
 					// This entry shares the first argument 251U with Par_Vo242. Its type is Float,
 					// and its default of 21 lies inside the 16.0 to 31.0 bounds set by Var_Vo243.
-					this.ParentParameter = parameter;this.Initialize(251U, 0, 2U, 65535U, 0, (object)(21), ParameterType.Float, Var_Vo243.Create(), 0, true, 0, "Text_Valueforobject7",  null);
+					this.ParentParameter = parameter;this.Initialize(251U, 0, 2U, 65535U, 0, (object)(21), ParameterType.V_FLOAT, Var_Vo243.Create(), 0, true, 0, "Text_Valueforobject7",  null);
 				}
 				/// <summary>
 				/// Factory Method
@@ -288,7 +288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The object 08 entries all pass 254U as their first argument and
 					// Text_Valueforobject8 as their text key. Here the default is 0, which matches
 					// the Text_off_0 option of Var_Vo244.
-					this.ParentParameter = parameter;this.Initialize(254U, 0, 1U, 1U, 0, (object)(0), ParameterType.UTF8, Var_Vo244.Create(), 0, true, 0, "Text_Valueforobject8",  null);
+					this.ParentParameter = parameter;this.Initialize(254U, 0, 1U, 1U, 0, (object)(0), ParameterType.ENUM, Var_Vo244.Create(), 0, true, 0, "Text_Valueforobject8",  null);
 				}
 				/// <summary>
 				/// Factory Method
@@ -369,7 +369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo245(Parameter parameter) {
 					// The arguments are the same as Par_Vo244's. This entry differs only in its
 					// option texts and in the parameter 23 value that makes it visible.
-					this.ParentParameter = parameter;this.Initialize(254U, 0, 1U, 1U, 0, (object)(0), ParameterType.UTF8, Var_Vo245.Create(), 0, true, 0, "Text_Valueforobject8",  null);
+					this.ParentParameter = parameter;this.Initialize(254U, 0, 1U, 1U, 0, (object)(0), ParameterType.ENUM, Var_Vo245.Create(), 0, true, 0, "Text_Valueforobject8",  null);
 				}
 				/// <summary>
 				/// Factory Method
@@ -449,7 +449,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo246(Parameter parameter) {
 					// The fourth argument here is 3U, where the two-choice entries pass 1U. The
 					// default of 2 matches Text_Disableforcedoperation in Var_Vo246.
-					this.ParentParameter = parameter;this.Initialize(254U, 0, 1U, 3U, 0, (object)(2), ParameterType.UTF8, Var_Vo246.Create(), 0, true, 0, "Text_Valueforobject8",  null);
+					this.ParentParameter = parameter;this.Initialize(254U, 0, 1U, 3U, 0, (object)(2), ParameterType.ENUM, Var_Vo246.Create(), 0, true, 0, "Text_Valueforobject8",  null);
 				}
 				/// <summary>
 				/// Factory Method
@@ -532,7 +532,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo247(Parameter parameter) {
 					// This entry uses ParameterType.Unsigned with 255U as the fourth argument. Its
 					// default is 0, which is the lower bound of Var_Vo247.
-					this.ParentParameter = parameter;this.Initialize(254U, 0, 1U, 255U, 0, (object)(0), ParameterType.Unsigned, Var_Vo247.Create(), 0, true, 0, "Text_Valueforobject8",  null);
+					this.ParentParameter = parameter;this.Initialize(254U, 0, 1U, 255U, 0, (object)(0), ParameterType.V_CONST, Var_Vo247.Create(), 0, true, 0, "Text_Valueforobject8",  null);
 				}
 				/// <summary>
 				/// Factory Method
@@ -609,7 +609,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Var_Vo248. Because this class overrides no Exists, whether it is shown comes
 					// from the base Parameter implementation rather than from the parameter 11, 12
 					// and 23 gate used by its neighbours.
-					this.ParentParameter = parameter;this.Initialize(254U, 0, 1U, 255U, 0, (object)(0), ParameterType.Unsigned, Var_Vo248.Create(), 0, true, 0, "Text_Valueforobject8",  null);
+					this.ParentParameter = parameter;this.Initialize(254U, 0, 1U, 255U, 0, (object)(0), ParameterType.V_CONST, Var_Vo248.Create(), 0, true, 0, "Text_Valueforobject8",  null);
 				}
 				/// <summary>
 				/// Factory Method

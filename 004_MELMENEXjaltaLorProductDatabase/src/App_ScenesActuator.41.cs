@@ -155,7 +155,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The first argument, 257, is shared with Vo257 to Vo260 and Vo263, while
                     // Vo261 and Vo262 pass 258 and 259. The fourth and sixth arguments here are 1
                     // and 0. Each call builds a new Var_Vo256 for this setting.
-                    Initialize(257,AddressAttribute.None, 1, 1, 0, 0, ParameterType.UnsignedValue, Var_Vo256.Create(), 0, true, 0, "Text_Valueforobject9");
+                    Initialize(257,AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo256.Create(), 0, true, 0, "Text_Valueforobject9");
                 }
 
                 /// <summary>
@@ -247,7 +247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Differs from Par_Vo256's call only in the fourth and sixth arguments, 3 and
                     // 2 instead of 1 and 0, and in the three-choice variable it passes.
-                    Initialize(257,AddressAttribute.None, 1, 3, 0, 2, ParameterType.UnsignedValue, Var_Vo257.Create(), 0, true, 0, "Text_Valueforobject9");
+                    Initialize(257,AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo257.Create(), 0, true, 0, "Text_Valueforobject9");
                 }
 
                 /// <summary>
@@ -330,7 +330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Uses ParameterType.VariableValue and passes 255 in the fourth position, even
                     // though Var_Vo258 is bounded at 100.
-                    Initialize(257,AddressAttribute.None, 1, 255, 0, 0, ParameterType.VariableValue, Var_Vo258.Create(), 0, true, 0, "Text_Valueforobject9");
+                    Initialize(257,AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo258.Create(), 0, true, 0, "Text_Valueforobject9");
                 }
 
                 /// <summary>
@@ -409,7 +409,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The arguments match Par_Vo258's call; only the variable's upper bound
                     // differs, 255 instead of 100.
-                    Initialize(257,AddressAttribute.None, 1, 255, 0, 0, ParameterType.VariableValue, Var_Vo259.Create(), 0, true, 0, "Text_Valueforobject9");
+                    Initialize(257,AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo259.Create(), 0, true, 0, "Text_Valueforobject9");
                 }
 
                 /// <summary>
@@ -490,7 +490,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // The text key ends in R; otherwise the call matches Par_Vo259's call.
-                    Initialize(257,AddressAttribute.None, 1, 255, 0, 0, ParameterType.VariableValue, Var_Vo260.Create(), 0, true, 0, "Text_Valueforobject9R");
+                    Initialize(257,AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo260.Create(), 0, true, 0, "Text_Valueforobject9R");
                 }
 
                 /// <summary>
@@ -569,7 +569,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Passes 258 as the first argument and 118 in the sixth position, unlike the 0
                     // that Par_Vo260 passes there. The text key ends in G.
-                    Initialize(258,AddressAttribute.None, 1, 255, 0, 118, ParameterType.VariableValue, Var_Vo261.Create(), 0, true, 0, "Text_Valueforobject9G");
+                    Initialize(258,AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo261.Create(), 0, true, 0, "Text_Valueforobject9G");
                 }
 
                 /// <summary>
@@ -647,7 +647,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Passes 259 and 255 in the sixth position, with a text key ending in B. With
                     // Vo260 at 257 and Vo261 at 258, the three first arguments are consecutive.
-                    Initialize(259,AddressAttribute.None, 1, 255, 0, 255, ParameterType.VariableValue, Var_Vo262.Create(), 0, true, 0, "Text_Valueforobject9B");
+                    Initialize(259,AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo262.Create(), 0, true, 0, "Text_Valueforobject9B");
                 }
 
                 /// <summary>
@@ -673,7 +673,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Same call shape as Par_Vo256's call apart from 63 and
                     // ParameterType.VariableValue, with Var_Vo263.Create() supplying the variable.
-                    Initialize(257,AddressAttribute.None, 1, 63, 0, 0, ParameterType.VariableValue, Var_Vo263.Create(), 0, true, 0, "Text_Valueforobject9");
+                    Initialize(257,AddressAttribute.None, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo263.Create(), 0, true, 0, "Text_Valueforobject9");
                 }
 
                 /// <summary>

@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// display-text key. Because Par_Vo263, Par_Vo264 and Par_Vo265 need different
 					// values of parameter 24, sharing 0x101 never puts two of them in existence
 					// together.
-					Initialize(0x101, AddressAttribute.None, 1, 7, 0x00, (Int32) 1, ParameterType.parameterRef, Var_Vo264.Create(), 0, true, 0, "Text_Valueforobject9", null);
+					Initialize(0x101, AddressAttribute.None, 1, 7, 0x00, (Int32) 1, ParameterType.ENUM, Var_Vo264.Create(), 0, true, 0, "Text_Valueforobject9", null);
 				}
 				/// <summary>
 				/// The only way to build this setting. The caller supplies the parent parameter
@@ -196,7 +196,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// pass 1 and a small value, along with the parameterR kind and a float value
 					// type. The remaining arguments match its sibling settings, apart from the 21
 					// passed in the same place where the enum settings pass their option numbers.
-					Initialize(0x101, AddressAttribute.None, 2, 0xffff, 0x00, 21, ParameterType.parameterR, Var_Vo265.Create(), 0, true, 0, "Text_Valueforobject9", null);
+					Initialize(0x101, AddressAttribute.None, 2, 0xffff, 0x00, 21, ParameterType.V_FLOAT, Var_Vo265.Create(), 0, true, 0, "Text_Valueforobject9", null);
 				}
 				public static Par_Vo265 Create(Parameter parameter)
 				{
@@ -258,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Stored-value settings share group value 0x104. They are told apart by the
 					// value of parameter 25, so only one of them exists at a time. This one passes
 					// 0 in the place where Par_Vo264 passes 1, and its value type has two options.
-					Initialize(0x104, AddressAttribute.None, 1, 1, 0x00, (Int32) 0, ParameterType.parameterRef, Var_Vo266.Create(), 0, true, 0, "Text_Valueforobject10", null);
+					Initialize(0x104, AddressAttribute.None, 1, 1, 0x00, (Int32) 0, ParameterType.ENUM, Var_Vo266.Create(), 0, true, 0, "Text_Valueforobject10", null);
 				}
 				public static Par_Vo266 Create(Parameter parameter)
 				{
@@ -321,7 +321,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo267(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0x104, AddressAttribute.None, 1, 1, 0x00, (Int32) 0, ParameterType.parameterRef, Var_Vo267.Create(), 0, true, 0, "Text_Valueforobject10", null);
+					Initialize(0x104, AddressAttribute.None, 1, 1, 0x00, (Int32) 0, ParameterType.ENUM, Var_Vo267.Create(), 0, true, 0, "Text_Valueforobject10", null);
 				}
 				public static Par_Vo267 Create(Parameter parameter)
 				{
@@ -381,7 +381,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes 3 where the two-option settings pass 1, and 2 where they pass 0,
 					// matching the three options of Var_Vo268 below.
-					Initialize(0x104, AddressAttribute.None, 1, 3, 0x00, (Int32) 2, ParameterType.parameterRef, Var_Vo268.Create(), 0, true, 0, "Text_Valueforobject10", null);
+					Initialize(0x104, AddressAttribute.None, 1, 3, 0x00, (Int32) 2, ParameterType.ENUM, Var_Vo268.Create(), 0, true, 0, "Text_Valueforobject10", null);
 				}
 				public static Par_Vo268 Create(Parameter parameter)
 				{
@@ -445,7 +445,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses parameterA with 0xff and an unsigned value type, where the enum
 					// settings use parameterRef and a smaller value.
-					Initialize(0x104, AddressAttribute.None, 1, 0xff, 0x00, (Int32) 0, ParameterType.parameterA, Var_Vo269.Create(), 0, true, 0, "Text_Valueforobject10", null);
+					Initialize(0x104, AddressAttribute.None, 1, 0xff, 0x00, (Int32) 0, ParameterType.V_CONST, Var_Vo269.Create(), 0, true, 0, "Text_Valueforobject10", null);
 				}
 				public static Par_Vo269 Create(Parameter parameter)
 				{
@@ -506,7 +506,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same arguments as Par_Vo269 in every position, except that a Var_Vo270 is
 					// created as the value type.
-					Initialize(0x104, AddressAttribute.None, 1, 0xff, 0x00, (Int32) 0, ParameterType.parameterA, Var_Vo270.Create(), 0, true, 0, "Text_Valueforobject10", null);
+					Initialize(0x104, AddressAttribute.None, 1, 0xff, 0x00, (Int32) 0, ParameterType.V_CONST, Var_Vo270.Create(), 0, true, 0, "Text_Valueforobject10", null);
 				}
 				/// <summary>
 				/// Factory that the parent uses to build this setting with itself as

@@ -106,7 +106,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The first argument 0x0104u is shared with Par_Vo274, Par_Vo275 and
 					// Par_Vo276. Their Exists tests need index 25 to equal 5, 6, 7 and 8 in turn,
 					// so at most one of these four is visible at any time.
-					Initialize(0x0104u, 0, 1, 255, 0x0,(object)(0),ParameterType.Unsigned16,  Var_Vo271.Create(), 0x00, true, 0, "Text_Valueforobject10R", null);
+					Initialize(0x0104u, 0, 1, 255, 0x0,(object)(0),ParameterType.V_CONST,  Var_Vo271.Create(), 0x00, true, 0, "Text_Valueforobject10R", null);
 				}
 				
 				/// <summary>
@@ -172,7 +172,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Differs from Par_Vo271 only in its first argument, 0x0105u, its default of
 					// 118 and its text key. The fourth argument 255 again matches the variable's
 					// range.
-					Initialize(0x0105u, 0, 1, 255, 0x0,(object)(118),ParameterType.Unsigned16,  Var_Vo272.Create(), 0x00, true, 0, "Text_Valueforobject10G", null);
+					Initialize(0x0105u, 0, 1, 255, 0x0,(object)(118),ParameterType.V_CONST,  Var_Vo272.Create(), 0x00, true, 0, "Text_Valueforobject10G", null);
 				}
 				
 				public static Par_Vo272 Create(Parameter parameter){
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The first argument is 0x0106u and the default is 255, the top of the range
 					// set by Var_Vo273. A default above 255 would fall outside the variable's
 					// bounds.
-					Initialize(0x0106u, 0, 1, 255, 0x0,(object)(255),ParameterType.Unsigned16,  Var_Vo273.Create(), 0x00, true, 0, "Text_Valueforobject10B", null);
+					Initialize(0x0106u, 0, 1, 255, 0x0,(object)(255),ParameterType.V_CONST,  Var_Vo273.Create(), 0x00, true, 0, "Text_Valueforobject10B", null);
 				}
 				
 				public static Par_Vo273 Create(Parameter parameter){
@@ -294,7 +294,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The fourth argument, 63, agrees with the 0 to 63 range of Var_Vo274. The
 					// text key matches Par_Vo275 and Par_Vo276, so all three carry the same label,
 					// and only the index 25 value decides which one is shown.
-					Initialize(0x0104u, 0, 1, 63, 0x0,(object)(0),ParameterType.Unsigned16,  Var_Vo274.Create(), 0x00, true, 0, "Text_Valueforobject10", null);
+					Initialize(0x0104u, 0, 1, 63, 0x0,(object)(0),ParameterType.V_CONST,  Var_Vo274.Create(), 0x00, true, 0, "Text_Valueforobject10", null);
 				}
 				
 				public static Par_Vo274 Create(Parameter parameter){
@@ -356,7 +356,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter =parameter;
 					// Uses 8-bit storage with a default of 1, which is the number mapped to
 					// Text_Comfort in Var_Vo275's options. The fourth argument is 7.
-					Initialize(0x0104u, 0, 1, 7, 0x0,(object)(1),ParameterType.Unsigned8,  Var_Vo275.Create(), 0x00, true, 0, "Text_Valueforobject10", null);
+					Initialize(0x0104u, 0, 1, 7, 0x0,(object)(1),ParameterType.ENUM,  Var_Vo275.Create(), 0x00, true, 0, "Text_Valueforobject10", null);
 				}
 				
 				public static Par_Vo275 Create(Parameter parameter){
@@ -428,7 +428,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses Float16 storage with a default of 21, inside the 16 to 31 range of
 					// Var_Vo276. It is the only setting here that passes 2 as the third argument
 					// and 65535 as the fourth.
-					Initialize(0x0104u, 0, 2, 65535, 0x0,(object)(21),ParameterType.Float16,  Var_Vo276.Create(), 0x00, true, 0, "Text_Valueforobject10", null);
+					Initialize(0x0104u, 0, 2, 65535, 0x0,(object)(21),ParameterType.V_FLOAT,  Var_Vo276.Create(), 0x00, true, 0, "Text_Valueforobject10", null);
 				}
 				
 				public static Par_Vo276 Create(Parameter parameter){
@@ -490,7 +490,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter =parameter;
 					// The first argument is 0x0107u, the fourth argument is 1, and the default is
 					// 0 with 8-bit unsigned storage.
-					Initialize(0x0107u, 0, 1, 1, 0x0,(object)(0),ParameterType.Unsigned8,      Var_Vo277.Create(), 0x00, true, 0, "Text_Valueforobject11", null);
+					Initialize(0x0107u, 0, 1, 1, 0x0,(object)(0),ParameterType.ENUM,      Var_Vo277.Create(), 0x00, true, 0, "Text_Valueforobject11", null);
 				}
 				
 				public static Par_Vo277 Create(Parameter parameter){

@@ -66,7 +66,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Par_Vo285. The boxed sixth argument 0 equals the option value of
                     // Text_upopen. Var_Vo278.Create() builds the option set inline.
                     // Text_Valueforobject11 is the same text key its siblings use.
-                    this.Initialize(263, AddressAttribute.None, 1, (UInt64)1, (Byte)0, (Object)0, ParameterType.Configuration, (Var_Vo278.Create()), (Byte)0, (Boolean)true, (Int32)0, @"Text_Valueforobject11", (String)null);
+                    this.Initialize(263, AddressAttribute.None, 1, (UInt64)1, (Byte)0, (Object)0, ParameterType.ENUM, (Var_Vo278.Create()), (Byte)0, (Boolean)true, (Int32)0, @"Text_Valueforobject11", (String)null);
                 }
                 /// <summary>
                 /// Passes the given parent straight through with no check, so a null parent is
@@ -139,7 +139,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same address and text key as Par_Vo278. The fourth argument is 3 instead of
                     // 1, and the sixth is 2, which equals the option value of
                     // Text_Disableforcedoperation.
-                    this.Initialize(263, AddressAttribute.None, 1, (UInt64)3, (Byte)0, (Object)2, ParameterType.Configuration, (Var_Vo279.Create()), (Byte)0, (Boolean)true, (Int32)0, @"Text_Valueforobject11", (String)null);
+                    this.Initialize(263, AddressAttribute.None, 1, (UInt64)3, (Byte)0, (Object)2, ParameterType.ENUM, (Var_Vo279.Create()), (Byte)0, (Boolean)true, (Int32)0, @"Text_Valueforobject11", (String)null);
                 }
                 /// <summary>
                 /// Factory used by the owner; the parent passes through unchecked.
@@ -204,7 +204,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same address and text key as the two settings above, but the type becomes
                     // Variable_Unsigned to match the VariableUnSigned value object, and the sixth
                     // argument is 0.
-                    this.Initialize(263, AddressAttribute.None, 1, (UInt64)255, (Byte)0, (Object)0, ParameterType.Variable_Unsigned, (Var_Vo280.Create()), (Byte)0, (Boolean)true, (Int32)0, @"Text_Valueforobject11", (String)null);
+                    this.Initialize(263, AddressAttribute.None, 1, (UInt64)255, (Byte)0, (Object)0, ParameterType.V_CONST, (Var_Vo280.Create()), (Byte)0, (Boolean)true, (Int32)0, @"Text_Valueforobject11", (String)null);
                 }
                 /// <summary>
                 /// Factory used by the owner; the parent passes through unchecked.
@@ -258,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Arguments are identical to Par_Vo280; only the value object differs, with a
                     // wider range.
-                    this.Initialize(263, AddressAttribute.None, 1, (UInt64)255, (Byte)0, (Object)0, ParameterType.Variable_Unsigned, (Var_Vo281.Create()), (Byte)0, (Boolean)true, (Int32)0, @"Text_Valueforobject11", (String)null);
+                    this.Initialize(263, AddressAttribute.None, 1, (UInt64)255, (Byte)0, (Object)0, ParameterType.V_CONST, (Var_Vo281.Create()), (Byte)0, (Boolean)true, (Int32)0, @"Text_Valueforobject11", (String)null);
                 }
                 /// <summary>
                 /// Factory used by the owner; the parent passes through unchecked.
@@ -307,7 +307,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Same address 263 and type as Par_Vo280, but the text key ends in R,
                     // separating it from the G and B keys of the next two settings.
-                    this.Initialize(263, AddressAttribute.None, 1, (UInt64)255, (Byte)0, (Object)0, ParameterType.Variable_Unsigned, (Var_Vo282.Create()), (Byte)0, (Boolean)true, (Int32)0, @"Text_Valueforobject11R", (String)null);
+                    this.Initialize(263, AddressAttribute.None, 1, (UInt64)255, (Byte)0, (Object)0, ParameterType.V_CONST, (Var_Vo282.Create()), (Byte)0, (Boolean)true, (Int32)0, @"Text_Valueforobject11R", (String)null);
                 }
                 /// <summary>
                 /// Factory used by the owner; the parent passes through unchecked.
@@ -353,7 +353,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Uses address 264, one above the shared 263, with 118 as the sixth argument
                     // and the G text key.
-                    this.Initialize(264, AddressAttribute.None, 1, (UInt64)255, (Byte)0, (Object)118, ParameterType.Variable_Unsigned, (Var_Vo283.Create()), (Byte)0, (Boolean)true, (Int32)0, @"Text_Valueforobject11G", (String)null);
+                    this.Initialize(264, AddressAttribute.None, 1, (UInt64)255, (Byte)0, (Object)118, ParameterType.V_CONST, (Var_Vo283.Create()), (Byte)0, (Boolean)true, (Int32)0, @"Text_Valueforobject11G", (String)null);
                 }
                 /// <summary>
                 /// Factory used by the owner; the parent passes through unchecked.
@@ -396,7 +396,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Uses address 265 with 255 as the sixth argument and the B text key; 255 is
                     // also the upper bound of Var_Vo284.
-                    this.Initialize(265, AddressAttribute.None, 1, (UInt64)255, (Byte)0, (Object)255, ParameterType.Variable_Unsigned, (Var_Vo284.Create()), (Byte)0, (Boolean)true, (Int32)0, @"Text_Valueforobject11B", (String)null);
+                    this.Initialize(265, AddressAttribute.None, 1, (UInt64)255, (Byte)0, (Object)255, ParameterType.V_CONST, (Var_Vo284.Create()), (Byte)0, (Boolean)true, (Int32)0, @"Text_Valueforobject11B", (String)null);
                 }
                 /// <summary>
                 /// Factory used by the owner; the parent passes through unchecked.
@@ -439,7 +439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Shares address 263 and the Text_Valueforobject11 key with Par_Vo278 to
                     // Par_Vo281, but passes 63 as the fourth argument.
-                    this.Initialize(263, AddressAttribute.None, 1, (UInt64)63, (Byte)0, (Object)0, ParameterType.Variable_Unsigned, (Var_Vo285.Create()), (Byte)0, (Boolean)true, (Int32)0, @"Text_Valueforobject11", (String)null);
+                    this.Initialize(263, AddressAttribute.None, 1, (UInt64)63, (Byte)0, (Object)0, ParameterType.V_CONST, (Var_Vo285.Create()), (Byte)0, (Boolean)true, (Int32)0, @"Text_Valueforobject11", (String)null);
                 }
                 /// <summary>
                 /// Each call produces a new setting under the given parent.

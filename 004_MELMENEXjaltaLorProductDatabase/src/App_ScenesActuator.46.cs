@@ -78,7 +78,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // The first argument, 266, is also used by Vo296, Vo297 and Vo298. The
                     // selector check in each Exists allows only one of them to be visible at a
                     // time. The fourth argument, 255, matches the upper bound of Var_Vo293.
-                    Initialize(266, 0, 1, 255, 0, 0, ParameterType.UnSigned, Var_Vo293.Create(), 0, true, 0, "Text_Valueforobject12R");
+                    Initialize(266, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo293.Create(), 0, true, 0, "Text_Valueforobject12R");
                 }
                 /// <summary>
                 /// The factory is the public entry point. Each call returns a new instance bound to
@@ -132,7 +132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Uses 267 instead of 266. Its sixth argument is 118, where Vo293 has 0 and
                     // Vo295 has 255.
-                    Initialize(267, 0, 1, 255, 0, 118, ParameterType.UnSigned, Var_Vo294.Create(), 0, true, 0, "Text_Valueforobject12G");
+                    Initialize(267, 0, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo294.Create(), 0, true, 0, "Text_Valueforobject12G");
                 }
                 public static Par_Vo294 Create(Parameter parameter) {
                     return new Par_Vo294(parameter);
@@ -173,7 +173,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 private Par_Vo295(Parameter parameter) {
                     this.ParentParameter = parameter;
                     // Uses 268. Its sixth argument is 255, the top of its range.
-                    Initialize(268, 0, 1, 255, 0, 255, ParameterType.UnSigned, Var_Vo295.Create(), 0, true, 0, "Text_Valueforobject12B");
+                    Initialize(268, 0, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo295.Create(), 0, true, 0, "Text_Valueforobject12B");
                 }
                 public static Par_Vo295 Create(Parameter parameter) {
                     return new Par_Vo295(parameter);
@@ -217,7 +217,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Same first argument, 266, as Vo293, but the fourth argument is 63 instead of
                     // 255 and the text key has no suffix.
-                    Initialize(266, 0, 1, 63, 0, 0, ParameterType.UnSigned, Var_Vo296.Create(), 0, true, 0, "Text_Valueforobject12");
+                    Initialize(266, 0, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo296.Create(), 0, true, 0, "Text_Valueforobject12");
                 }
                 public static Par_Vo296 Create(Parameter parameter) {
                     return new Par_Vo296(parameter);
@@ -263,7 +263,7 @@ DisplayOffset= 1;
                     this.ParentParameter = parameter;
                     // Passes ParameterType.Enum together with an enum Var. The fourth argument is
                     // 7 and the sixth is 1.
-                    Initialize(266, 0, 1, 7, 0, 1, ParameterType.Enum, Var_Vo297.Create(), 0, true, 0, "Text_Valueforobject12");
+                    Initialize(266, 0, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo297.Create(), 0, true, 0, "Text_Valueforobject12");
                 }
                 public static Par_Vo297 Create(Parameter parameter) {
                     return new Par_Vo297(parameter);
@@ -319,7 +319,7 @@ DisplayOffset= 1;
                     // Uses ParameterType.UnSignedFloatingPoint, with 2 as the third argument,
                     // 65535 as the fourth and 21 as the sixth. These differ from the one-byte
                     // variants.
-                    Initialize(266, 0, 2, 65535, 0, 21, ParameterType.UnSignedFloatingPoint, Var_Vo298.Create(), 0, true, 0, "Text_Valueforobject12");
+                    Initialize(266, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo298.Create(), 0, true, 0, "Text_Valueforobject12");
                 }
                 public static Par_Vo298 Create(Parameter parameter) {
                     return new Par_Vo298(parameter);
@@ -365,7 +365,7 @@ DisplayOffset= 1;
                 private Par_Vo299(Parameter parameter) {
                     this.ParentParameter = parameter;
                     // An enum-typed parameter whose fourth argument is 1.
-                    Initialize(269, 0, 1, 1, 0, 0, ParameterType.Enum, Var_Vo299.Create(), 0, true, 0, "Text_Valueforobject13");
+                    Initialize(269, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo299.Create(), 0, true, 0, "Text_Valueforobject13");
                 }
                 public static Par_Vo299 Create(Parameter parameter) {
                     return new Par_Vo299(parameter);

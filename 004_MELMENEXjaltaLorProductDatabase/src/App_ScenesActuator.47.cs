@@ -152,7 +152,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Par_Vo309's, while the type and value definition differ. ParameterType.Enumeration is
           // paired with Var_Vo308, a VariableEnum, and a new Var_Vo308 is made for each parameter.
           Initialize(
-            269, 0, 1, 7, 0, 1, ParameterType.Enumeration, Var_Vo308.Create(), 0, true, 0,"Text_Valueforobject13",
+            269, 0, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo308.Create(), 0, true, 0,"Text_Valueforobject13",
             null
           );
           }
@@ -296,7 +296,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Declared as ParameterType.Float and paired with Var_Vo309, a VariableFloat. Its other
           // arguments besides the shared leading pair differ from Par_Vo308's.
           Initialize(
-            269, 0, 2, 65535, 0, 21, ParameterType.Float, Var_Vo309.Create(), 0, true, 0,"Text_Valueforobject13",
+            269, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo309.Create(), 0, true, 0,"Text_Valueforobject13",
             null
           );
           }
@@ -423,7 +423,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Par_Vo310 through Par_Vo314. They differ from the 269 used by the Parameters[28]
           // group.
           Initialize(
-            272, 0, 1, 1, 0, 0, ParameterType.Enumeration, Var_Vo310.Create(), 0, true, 0,"Text_Valueforobject14",
+            272, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo310.Create(), 0, true, 0,"Text_Valueforobject14",
             null
           );
           }
@@ -555,7 +555,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Same leading arguments and text key as Par_Vo310. Only the value definition and the
           // Exists rule tell them apart.
           Initialize(
-            272, 0, 1, 1, 0, 0, ParameterType.Enumeration, Var_Vo311.Create(), 0, true, 0,"Text_Valueforobject14",
+            272, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo311.Create(), 0, true, 0,"Text_Valueforobject14",
             null
           );
           }
@@ -685,7 +685,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Shares its leading arguments and text key with the rest of the Parameters[29] group.
           // It is paired with the three-option Var_Vo312.
           Initialize(
-            272, 0, 1, 3, 0, 2, ParameterType.Enumeration, Var_Vo312.Create(), 0, true, 0,"Text_Valueforobject14",
+            272, 0, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo312.Create(), 0, true, 0,"Text_Valueforobject14",
             null
           );
           }
@@ -817,7 +817,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Declared as ParameterType.UnsignedValue and paired with Var_Vo313, a VariableUnSigned,
           // instead of an enumeration.
           Initialize(
-            272, 0, 1, 255, 0, 0, ParameterType.UnsignedValue, Var_Vo313.Create(), 0, true, 0,"Text_Valueforobject14",
+            272, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo313.Create(), 0, true, 0,"Text_Valueforobject14",
             null
           );
           }
@@ -941,7 +941,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The same arguments as Par_Vo313, but with Var_Vo314 as its value definition.
           Initialize(
-            272, 0, 1, 255, 0, 0, ParameterType.UnsignedValue, Var_Vo314.Create(), 0, true, 0,"Text_Valueforobject14",
+            272, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo314.Create(), 0, true, 0,"Text_Valueforobject14",
             null
           );
           }

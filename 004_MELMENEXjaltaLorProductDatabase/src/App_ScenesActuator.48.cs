@@ -92,7 +92,7 @@ base.ParentParameter = parameter;
 // be visible together, because each requires a different parameter-29 value (5, 6, 7, 8). The
 // range 255 matches the 0 to 255 bounds of Var_Vo315.
 base.Initialize(
-272, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_Vo315.Create(), 0, true, 0, "Text_Valueforobject14R", null );
+272, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo315.Create(), 0, true, 0, "Text_Valueforobject14R", null );
 }
 
 public static Par_Vo315 Create( Parameter parameter ) {
@@ -158,7 +158,7 @@ base.ParentParameter = parameter;
 // The first argument is 273, one above Vo315's 272, and the sixth argument is 118 where Vo315 has
 // 0. Otherwise it is configured like Vo315.
 base.Initialize(
-273, AddressAttribute.None, 1, 255, 0, 118, ParameterType.UnSigned, Var_Vo316.Create(), 0, true, 0, "Text_Valueforobject14G", null );
+273, AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo316.Create(), 0, true, 0, "Text_Valueforobject14G", null );
 }
 
 public static Par_Vo316 Create( Parameter parameter ) {
@@ -224,7 +224,7 @@ base.ParentParameter = parameter;
 // The first argument is 274, continuing 272 and 273 from Vo315 and Vo316, and the sixth argument
 // is 255, the top of its range.
 base.Initialize(
-274, AddressAttribute.None, 1, 255, 0, 255, ParameterType.UnSigned, Var_Vo317.Create(), 0, true, 0, "Text_Valueforobject14B", null );
+274, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo317.Create(), 0, true, 0, "Text_Valueforobject14B", null );
 }
 
 public static Par_Vo317 Create( Parameter parameter ) {
@@ -289,7 +289,7 @@ base.ParentParameter = parameter;
 // It reuses first argument 272, which is safe only while it stays exclusive with Vo315, Vo319 and
 // Vo320 through parameter 29. The range argument 63 matches the upper bound of Var_Vo318.
 base.Initialize(
-272, AddressAttribute.None, 1, 63, 0, 0, ParameterType.UnSigned, Var_Vo318.Create(), 0, true, 0, "Text_Valueforobject14", null );
+272, AddressAttribute.None, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo318.Create(), 0, true, 0, "Text_Valueforobject14", null );
 }
 
 public static Par_Vo318 Create( Parameter parameter ) {
@@ -357,7 +357,7 @@ base.ParentParameter = parameter;
 // Here the type is ParameterType.Enum, and the sixth argument is 1, which is the value of the
 // "Text_Comfort" option in Var_Vo319.
 base.Initialize(
-272, AddressAttribute.None, 1, 7, 0, 1, ParameterType.Enum, Var_Vo319.Create(), 0, true, 0, "Text_Valueforobject14", null );
+272, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo319.Create(), 0, true, 0, "Text_Valueforobject14", null );
 }
 
 public static Par_Vo319 Create( Parameter parameter ) {
@@ -434,7 +434,7 @@ base.ParentParameter = parameter;
 // which is the largest two-byte unsigned value. The sixth argument, 21, falls within Var_Vo320's
 // bounds of 16 to 31.
 base.Initialize(
-272, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.Float, Var_Vo320.Create(), 0, true, 0, "Text_Valueforobject14", null );
+272, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo320.Create(), 0, true, 0, "Text_Valueforobject14", null );
 }
 
 public static Par_Vo320 Create( Parameter parameter ) {
@@ -498,7 +498,7 @@ base.ParentParameter = parameter;
 // The first argument is 275, and the type is ParameterType.Enum with the range argument 1, so the
 // value is one of two stored values, 0 or 1, supplied by Var_Vo321.
 base.Initialize(
-275, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Vo321.Create(), 0, true, 0, "Text_Valueforobject15", null );
+275, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo321.Create(), 0, true, 0, "Text_Valueforobject15", null );
 }
 
 public static Par_Vo321 Create( Parameter parameter ) {

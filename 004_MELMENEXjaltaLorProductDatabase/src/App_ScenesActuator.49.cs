@@ -109,7 +109,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Declares a Text-type setting whose value comes from the two-option Var_Vo322
 					// list. The first argument and the text key "Text_Valueforobject15" are the
 					// same as in Par_Vo323, Par_Vo324, Par_Vo325 and Par_Vo329.
-					Initialize(275, PDBEnums.AddressAttribute.None, 1, 1, 0, 0, PDBEnums.ParameterType.Text, Var_Vo322.Create(), 0, true, 0, "Text_Valueforobject15", null);
+					Initialize(275, PDBEnums.AddressAttribute.None, 1, 1, 0, 0, PDBEnums.ParameterType.ENUM, Var_Vo322.Create(), 0, true, 0, "Text_Valueforobject15", null);
 				}
 				
 				/// <summary>
@@ -191,7 +191,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Differs from Par_Vo322 only in the fourth and sixth arguments, 3 and 2. It
 					// is paired with a three-option list whose highest stored value is 2.
-					Initialize(275, PDBEnums.AddressAttribute.None, 1, 3, 0, 2, PDBEnums.ParameterType.Text, Var_Vo323.Create(), 0, true, 0, "Text_Valueforobject15", null);
+					Initialize(275, PDBEnums.AddressAttribute.None, 1, 3, 0, 2, PDBEnums.ParameterType.ENUM, Var_Vo323.Create(), 0, true, 0, "Text_Valueforobject15", null);
 				}
 				
 				public static Par_Vo323 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -268,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Unlike the enum settings, this one uses ParameterType.Unsigned and takes its
 					// bounds from Var_Vo324.
-					Initialize(275, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.Unsigned, Var_Vo324.Create(), 0, true, 0, "Text_Valueforobject15", null);
+					Initialize(275, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo324.Create(), 0, true, 0, "Text_Valueforobject15", null);
 				}
 				
 				public static Par_Vo324 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -341,7 +341,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo325(MELMENEX.jaltaLor.ProductData.Parameter parameter):base()
 				{
 					ParentParameter = parameter;
-					Initialize(275, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.Unsigned, Var_Vo325.Create(), 0, true, 0, "Text_Valueforobject15", null);
+					Initialize(275, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo325.Create(), 0, true, 0, "Text_Valueforobject15", null);
 				}
 				
 				public static Par_Vo325 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -412,7 +412,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Same arguments as Par_Vo325 except for the text key, which ends in R.
-					Initialize(275, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.Unsigned, Var_Vo326.Create(), 0, true, 0, "Text_Valueforobject15R", null);
+					Initialize(275, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo326.Create(), 0, true, 0, "Text_Valueforobject15R", null);
 				}
 				
 				public static Par_Vo326 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -481,7 +481,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses first argument 276 instead of 275, sixth argument 118 instead of 0, and
 					// a text key ending in G.
-					Initialize(276, PDBEnums.AddressAttribute.None, 1, 255, 0, 118, PDBEnums.ParameterType.Unsigned, Var_Vo327.Create(), 0, true, 0, "Text_Valueforobject15G", null);
+					Initialize(276, PDBEnums.AddressAttribute.None, 1, 255, 0, 118, PDBEnums.ParameterType.V_CONST, Var_Vo327.Create(), 0, true, 0, "Text_Valueforobject15G", null);
 				}
 				
 				public static Par_Vo327 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -552,7 +552,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses first argument 277, sixth argument 255 and a text key ending in B.
 					// Together with 275 and 276 in the two settings above, the first argument is
 					// distinct for each of the three settings.
-					Initialize(277, PDBEnums.AddressAttribute.None, 1, 255, 0, 255, PDBEnums.ParameterType.Unsigned, Var_Vo328.Create(), 0, true, 0, "Text_Valueforobject15B", null);
+					Initialize(277, PDBEnums.AddressAttribute.None, 1, 255, 0, 255, PDBEnums.ParameterType.V_CONST, Var_Vo328.Create(), 0, true, 0, "Text_Valueforobject15B", null);
 				}
 				
 				public static Par_Vo328 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -586,7 +586,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Unsigned setting with 63 in the fourth position. Its first argument and text
 					// key are the same as in Par_Vo322.
-					Initialize(275, PDBEnums.AddressAttribute.None, 1, 63, 0, 0, PDBEnums.ParameterType.Unsigned, Var_Vo329.Create(), 0, true, 0, "Text_Valueforobject15", null);
+					Initialize(275, PDBEnums.AddressAttribute.None, 1, 63, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo329.Create(), 0, true, 0, "Text_Valueforobject15", null);
 				}
 				
 				/// <summary>

@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // These arguments match Par_Vo1528 exactly, so only the attached variable,
                     // with its option texts, tells the two apart.
-                    base.Initialize(0x28a, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Value, Var_Vo1529.Create(), 0, true, 0, "Text_Valueforobject4", null);
+                    base.Initialize(0x28a, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo1529.Create(), 0, true, 0, "Text_Valueforobject4", null);
                 }
 
                 public static Par_Vo1529 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -126,7 +126,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Text_Valueforobject15. Their Exists rules need different values of entry 30, so at
           // most one of them is shown at a time. The sixth argument, 1, equals the Default listed
           // for the variable and is the Comfort value in its option table.
-          Initialize(0x113, 0, 1, 7, 0x0, 1, ParameterType.Rom, Var_Vo330.Create(), 0, true, 0, "Text_Valueforobject15", null);
+          Initialize(0x113, 0, 1, 7, 0x0, 1, ParameterType.ENUM, Var_Vo330.Create(), 0, true, 0, "Text_Valueforobject15", null);
         }
         //********************************************************************
         // Create function of class 'Par_Vo330'
@@ -222,7 +222,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Shares the first argument 0x113 and the text with Par_Vo330, but passes
           // ParameterType.Float and the floating variable. The sixth argument, 21, equals the 21.0
           // default in the variable's header and lies inside the 16 to 31 range set below.
-          Initialize(0x113, 0, 2, 65535, 0x0, 21, ParameterType.Float, Var_Vo331.Create(), 0, true, 0, "Text_Valueforobject15", null);
+          Initialize(0x113, 0, 2, 65535, 0x0, 21, ParameterType.V_FLOAT, Var_Vo331.Create(), 0, true, 0, "Text_Valueforobject15", null);
         }
         //********************************************************************
         // Create function of class 'Par_Vo331'
@@ -511,7 +511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Passes AddressAttribute.None, ParameterType.None and a null variable, so this block
         // has no address, type or variable of its own.
-        Initialize(0, AddressAttribute.None, 1, 0xFF, 0x0, null, ParameterType.None, null, 0, true, 0, "Text_Scene3_0", null);
+        Initialize(0, AddressAttribute.None, 1, 0xFF, 0x0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Scene3_0", null);
       }
       //**********************************************************************
       // Create function of class 'Par_S2'

@@ -65,7 +65,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // ParentParameter is assigned before Initialize runs, the same order every
                     // sibling in this group uses.
-                    Initialize(0, AddressAttribute.None, 60, 0, 0, "Text_Text", ParameterType.Text, null, 0, true, 0, "Text_Nameofscene", null);
+                    Initialize(0, AddressAttribute.None, 60, 0, 0, "Text_Text", ParameterType.STRING, null, 0, true, 0, "Text_Nameofscene", null);
                 }
 
                 public static Par_Ns3 Create(Parameter parameter)
@@ -103,7 +103,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Scene number held in a six-bit field at bit position 278, with mask 0b111111
                     // and shift 0. Stored values therefore run from 0 to 63, which matches the
                     // range given to Var_Sn2.
-                    Initialize(278, AddressAttribute.None, 1, 0b111111, 0, 2, ParameterType.UnSignedInteger, Var_Sn2.Create(), 0, true, 0, "Text_Scenenumber", null);
+                    Initialize(278, AddressAttribute.None, 1, 0b111111, 0, 2, ParameterType.V_CONST, Var_Sn2.Create(), 0, true, 0, "Text_Scenenumber", null);
                 }
 
                 public static Par_Sn2 Create(Parameter parameter)
@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Two-bit field at bit position 279, with mask 0b11 and shift 0. Par_Scs2 uses
                     // bit 2 of the same position, so the two masks never overlap and each setting
                     // keeps its own bits.
-                    Initialize(279, AddressAttribute.None, 1, 0b11, 0, 2, ParameterType.Enum, Var_Scsw2.Create(), 0, true, 0, "Text_Scenecanbestartedwitha", null);
+                    Initialize(279, AddressAttribute.None, 1, 0b11, 0, 2, ParameterType.ENUM, Var_Scsw2.Create(), 0, true, 0, "Text_Scenecanbestartedwitha", null);
                 }
 
                 public static Par_Scsw2 Create(Parameter parameter)
@@ -202,7 +202,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Mask 0b100 with shift 0b10 (2) selects bit 2 at position 279. For example,
                     // Yes (1) shifted by 2 becomes 4 in the shared value, leaving bits 0 and 1 to
                     // Par_Scsw2.
-                    Initialize(279, AddressAttribute.None, 1, 0b100, 0b10, 1, ParameterType.Enum, Var_Scs2.Create(), 0, true, 0, "Text_Scenecanbesaved", null);
+                    Initialize(279, AddressAttribute.None, 1, 0b100, 0b10, 1, ParameterType.ENUM, Var_Scs2.Create(), 0, true, 0, "Text_Scenecanbesaved", null);
                 }
 
                 public static Par_Scs2 Create(Parameter parameter)
@@ -248,7 +248,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Bit position 280 holds one flag per object. This one is bit 0 (mask 0b1,
                     // shift 0), and Par_Osc31 to Par_Osc34 take bits 1 to 4 in turn.
-                    Initialize(280, AddressAttribute.None, 1, 0b1, 0, 1, ParameterType.Enum, Var_Osc30.Create(), 0, true, 0, "Text_Object1shouldbechanged", null);
+                    Initialize(280, AddressAttribute.None, 1, 0b1, 0, 1, ParameterType.ENUM, Var_Osc30.Create(), 0, true, 0, "Text_Object1shouldbechanged", null);
                 }
 
                 public static Par_Osc30 Create(Parameter parameter)
@@ -298,7 +298,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Bit 1 at position 280: mask 0b10 (2) with shift 1, so Yes is stored as 1 <<
                     // 1 = 2.
-                    Initialize(280, AddressAttribute.None, 1, 0b10, 0b1, 1, ParameterType.Enum, Var_Osc31.Create(), 0, true, 0, "Text_Object2shouldbechanged", null);
+                    Initialize(280, AddressAttribute.None, 1, 0b10, 0b1, 1, ParameterType.ENUM, Var_Osc31.Create(), 0, true, 0, "Text_Object2shouldbechanged", null);
                 }
 
                 public static Par_Osc31 Create(Parameter parameter)
@@ -342,7 +342,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Bit 2 at position 280: mask 0b100 (4) with shift 0b10 (2), so Yes is stored
                     // as 4.
-                    Initialize(280, AddressAttribute.None, 1, 0b100, 0b10, 1, ParameterType.Enum, Var_Osc32.Create(), 0, true, 0, "Text_Object3shouldbechanged", null);
+                    Initialize(280, AddressAttribute.None, 1, 0b100, 0b10, 1, ParameterType.ENUM, Var_Osc32.Create(), 0, true, 0, "Text_Object3shouldbechanged", null);
                 }
 
                 public static Par_Osc32 Create(Parameter parameter)
@@ -385,7 +385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Bit 3 at position 280: mask 0b1000 (8) with shift 0b11 (3), so Yes is stored
                     // as 8.
-                    Initialize(280, AddressAttribute.None, 1, 0b1000, 0b11, 1, ParameterType.Enum, Var_Osc33.Create(), 0, true, 0, "Text_Object4shouldbechanged", null);
+                    Initialize(280, AddressAttribute.None, 1, 0b1000, 0b11, 1, ParameterType.ENUM, Var_Osc33.Create(), 0, true, 0, "Text_Object4shouldbechanged", null);
                 }
 
                 public static Par_Osc33 Create(Parameter parameter)
@@ -430,7 +430,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Bit 4 at position 280: mask 0x10 (16, which is 1 << 4) with shift 0b100 (4).
                     // Together the five Osc flags fill bits 0 to 4 of that position without
                     // overlapping.
-                    Initialize(280, AddressAttribute.None, 1, 0x10, 0b100, 1, ParameterType.Enum, Var_Osc34.Create(), 0, true, 0, "Text_Object5shouldbechanged", null);
+                    Initialize(280, AddressAttribute.None, 1, 0x10, 0b100, 1, ParameterType.ENUM, Var_Osc34.Create(), 0, true, 0, "Text_Object5shouldbechanged", null);
                 }
 
                 public static Par_Osc34 Create(Parameter parameter)

@@ -56,7 +56,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // and sixth numbers, the type tag, the variable and the text key differ
                     // between them. This one shares the first number 284 and the text key with
                     // Par_Vo336, Par_Vo340, Par_Vo341 and Par_Vo342.
-                    this.Initialize(284, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Data_options, Var_Vo335.Create(), 0, true, 0, "Text_Valueforobject1", null);
+                    this.Initialize(284, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo335.Create(), 0, true, 0, "Text_Valueforobject1", null);
                 }
 
                 /// <summary>
@@ -127,7 +127,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Same argument row as Par_Vo335. Only the variable class differs, and its
                     // range decides what can be entered.
-                    this.Initialize(284, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Data_options, Var_Vo336.Create(), 0, true, 0, "Text_Valueforobject1", null);
+                    this.Initialize(284, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo336.Create(), 0, true, 0, "Text_Valueforobject1", null);
                 }
 
                 public static Par_Vo336 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo336(parameter); }
@@ -179,7 +179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // The first number is 284 here, while Par_Vo338 uses 285 and Par_Vo339 uses
                     // 286. The three channel settings therefore take consecutive first numbers.
-                    this.Initialize(284, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Data_options, Var_Vo337.Create(), 0, true, 0, "Text_Valueforobject1R", null);
+                    this.Initialize(284, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo337.Create(), 0, true, 0, "Text_Valueforobject1R", null);
                 }
 
                 public static Par_Vo337 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo337(parameter); }
@@ -231,7 +231,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Differs from Par_Vo337 in the first number, 285 instead of 284, and in the
                     // sixth number, 118 instead of 0. Everything else in the row is the same.
-                    this.Initialize(285, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.Data_options, Var_Vo338.Create(), 0, true, 0, "Text_Valueforobject1G", null);
+                    this.Initialize(285, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo338.Create(), 0, true, 0, "Text_Valueforobject1G", null);
                 }
 
                 public static Par_Vo338 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo338(parameter); }
@@ -280,7 +280,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Uses first number 286. Its sixth number, 255, equals the upper bound of its
                     // own variable, while the matching numbers of the other two channels are 0 and
                     // 118.
-                    this.Initialize(286, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.Data_options, Var_Vo339.Create(), 0, true, 0, "Text_Valueforobject1B", null);
+                    this.Initialize(286, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo339.Create(), 0, true, 0, "Text_Valueforobject1B", null);
                 }
 
                 public static Par_Vo339 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo339(parameter); }
@@ -330,7 +330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // The fourth number is 63 rather than 255 and matches the upper bound of
                     // Var_Vo340. Changing one without the other would leave the parameter and its
                     // variable disagreeing on the range.
-                    this.Initialize(284, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Data_options, Var_Vo340.Create(), 0, true, 0, "Text_Valueforobject1", null);
+                    this.Initialize(284, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo340.Create(), 0, true, 0, "Text_Valueforobject1", null);
                 }
 
                 public static Par_Vo340 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo340(parameter); }
@@ -380,7 +380,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // The fourth number is 7, and every enum value from 0 to 4 is no larger than
                     // that. The sixth number, 1, equals the value given to Text_Comfort below.
-                    this.Initialize(284, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 7, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Data_enum, Var_Vo341.Create(), 0, true, 0, "Text_Valueforobject1", null);
+                    this.Initialize(284, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 7, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo341.Create(), 0, true, 0, "Text_Valueforobject1", null);
                 }
 
                 public static Par_Vo341 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo341(parameter); }
@@ -445,7 +445,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Keeps the shared first number 284 and the shared text key. The sixth number
                     // here is 21.
-                    this.Initialize(284, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.Data_temperature, Var_Vo342.Create(), 0, true, 0, "Text_Valueforobject1", null);
+                    this.Initialize(284, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo342.Create(), 0, true, 0, "Text_Valueforobject1", null);
                 }
 
                 /// <summary>

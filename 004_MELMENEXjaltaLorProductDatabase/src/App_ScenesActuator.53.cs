@@ -84,7 +84,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This is the only definition here that passes ParameterType.Text with a null
 					// variable; every other one passes its own Var_ instance. Its first argument
 					// is 282, while Par_Vo344 to Par_Vo349 all pass 287.
-					Initialize(282, 0, 15, 65535, 0, "Text_Text", ParameterType.Text, null, 0, true, 0, "Text_Valueforobject1");
+					Initialize(282, 0, 15, 65535, 0, "Text_Text", ParameterType.STRING, null, 0, true, 0, "Text_Valueforobject1");
 				}
 				/// <summary>
 				/// Each call builds a new object bound to the parent that the caller passes in.
@@ -140,7 +140,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The arguments and the text key match those of Par_Vo345 exactly. Only the
 					// variable passed in and the Exists condition tell the two apart.
-					Initialize(287, 0, 1, 1, 0, 0, ParameterType.Enum, Var_Vo344.Create(), 0, true, 0, "Text_Valueforobject2");
+					Initialize(287, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo344.Create(), 0, true, 0, "Text_Valueforobject2");
 				}
 				public static Par_Vo344 Create(Parameter parameter)  { return new Par_Vo344(parameter); }
 
@@ -184,7 +184,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The arguments are identical to those of Par_Vo344. Only the variable passed
 					// in differs.
-					Initialize(287, 0, 1, 1, 0, 0, ParameterType.Enum, Var_Vo345.Create(), 0, true, 0, "Text_Valueforobject2");
+					Initialize(287, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo345.Create(), 0, true, 0, "Text_Valueforobject2");
 				}
 				public static Par_Vo345 Create(Parameter parameter)  { return new Par_Vo345(parameter); }
 
@@ -225,7 +225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The fourth and sixth arguments are 3 and 2 here, where the two-option enums
 					// Par_Vo344 and Par_Vo345 pass 1 and 0.
-					Initialize(287, 0, 1, 3, 0, 2, ParameterType.Enum, Var_Vo346.Create(), 0, true, 0, "Text_Valueforobject2");
+					Initialize(287, 0, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo346.Create(), 0, true, 0, "Text_Valueforobject2");
 				}
 				public static Par_Vo346 Create(Parameter parameter)  { return new Par_Vo346(parameter); }
 
@@ -262,7 +262,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The type is ParameterType.All8, and the arguments match those of Par_Vo348.
 					// Only the Var_ instance tells the two apart.
-					Initialize(287, 0, 1, 255, 0, 0, ParameterType.All8, Var_Vo347.Create(), 0, true, 0, "Text_Valueforobject2");
+					Initialize(287, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo347.Create(), 0, true, 0, "Text_Valueforobject2");
 				}
 				public static Par_Vo347 Create(Parameter parameter)  { return new Par_Vo347(parameter); }
 
@@ -298,7 +298,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// The arguments match those of Par_Vo347. Only the variable passed in differs.
-					Initialize(287, 0, 1, 255, 0, 0, ParameterType.All8, Var_Vo348.Create(), 0, true, 0, "Text_Valueforobject2");
+					Initialize(287, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo348.Create(), 0, true, 0, "Text_Valueforobject2");
 				}
 				public static Par_Vo348 Create(Parameter parameter)  { return new Par_Vo348(parameter); }
 
@@ -336,7 +336,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The only argument that differs from Par_Vo348 is the final text key, which
 					// is Text_Valueforobject2R.
-					Initialize(287, 0, 1, 255, 0, 0, ParameterType.All8, Var_Vo349.Create(), 0, true, 0, "Text_Valueforobject2R");
+					Initialize(287, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo349.Create(), 0, true, 0, "Text_Valueforobject2R");
 				}
 				public static Par_Vo349 Create(Parameter parameter)  { return new Par_Vo349(parameter); }
 

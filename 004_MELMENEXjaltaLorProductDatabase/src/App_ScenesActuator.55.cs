@@ -103,7 +103,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares the leading argument 290 and the label key Text_Valueforobject3 with
 					// Par_Vo359, Par_Vo363 and Par_Vo364. The range comes from the Var_Vo358
 					// instance created inline.
-					Initialize(290, 0, 1, 255, 0, 0, ParameterType.tUnsignedInt, Par_Vo358.Var_Vo358.Create(), 0, true, 0, "Text_Valueforobject3", null); 
+					Initialize(290, 0, 1, 255, 0, 0, ParameterType.V_CONST, Par_Vo358.Var_Vo358.Create(), 0, true, 0, "Text_Valueforobject3", null); 
 				}
 
 				/// <summary>
@@ -170,7 +170,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Apart from its variable, this call passes the same arguments as the one in
 					// Par_Vo358, including the label key. The two classes therefore differ only in
 					// range and in the selector value that makes them exist.
-					Initialize(290, 0, 1, 255, 0, 0, ParameterType.tUnsignedInt, Par_Vo359.Var_Vo359.Create(), 0, true, 0, "Text_Valueforobject3", null); 
+					Initialize(290, 0, 1, 255, 0, 0, ParameterType.V_CONST, Par_Vo359.Var_Vo359.Create(), 0, true, 0, "Text_Valueforobject3", null); 
 				}
 
 				public static Par_Vo359 Create(Parameter parameter)
@@ -227,7 +227,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The three members of this group pass 290, 291 and 292 as the leading
 					// argument and 0, 118 and 255 as the sixth argument; their other arguments
 					// match.
-					Initialize(290, 0, 1, 255, 0, 0, ParameterType.tUnsignedInt, Par_Vo360.Var_Vo360.Create(), 0, true, 0, "Text_Valueforobject3R", null); 
+					Initialize(290, 0, 1, 255, 0, 0, ParameterType.V_CONST, Par_Vo360.Var_Vo360.Create(), 0, true, 0, "Text_Valueforobject3R", null); 
 				}
 	
 				public static Par_Vo360 Create(Parameter parameter)
@@ -279,7 +279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo361(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(291, 0, 1, 255, 0, 118, ParameterType.tUnsignedInt, Par_Vo361.Var_Vo361.Create(), 0, true, 0, "Text_Valueforobject3G", null); 
+					Initialize(291, 0, 1, 255, 0, 118, ParameterType.V_CONST, Par_Vo361.Var_Vo361.Create(), 0, true, 0, "Text_Valueforobject3G", null); 
 				}
 
 				public static Par_Vo361 Create(Parameter parameter)
@@ -328,7 +328,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo362(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(292, 0, 1, 255, 0, 255, ParameterType.tUnsignedInt, Par_Vo362.Var_Vo362.Create(), 0, true, 0, "Text_Valueforobject3B", null); 
+					Initialize(292, 0, 1, 255, 0, 255, ParameterType.V_CONST, Par_Vo362.Var_Vo362.Create(), 0, true, 0, "Text_Valueforobject3B", null); 
 				}
 
 				public static Par_Vo362 Create(Parameter parameter)
@@ -380,7 +380,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The label key is the same one used by Par_Vo358, Par_Vo359 and Par_Vo364;
 					// only one of these can exist at a time because each needs a different value
 					// in entry 18.
-					Initialize(290, 0, 1, 63, 0, 0, ParameterType.tUnsignedInt, Par_Vo363.Var_Vo363.Create(), 0, true, 0, "Text_Valueforobject3", null); 
+					Initialize(290, 0, 1, 63, 0, 0, ParameterType.V_CONST, Par_Vo363.Var_Vo363.Create(), 0, true, 0, "Text_Valueforobject3", null); 
 				}
 
 				public static Par_Vo363 Create(Parameter parameter)
@@ -435,7 +435,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Where the unsigned parameters with leading argument 290 pass 255 and 0 as
 					// the fourth and sixth arguments, this call passes 7 and 1.
-					Initialize(290, 0, 1, 7, 0, 1, ParameterType.tBitset8, Par_Vo364.Var_Vo364.Create(), 0, true, 0, "Text_Valueforobject3", null); 
+					Initialize(290, 0, 1, 7, 0, 1, ParameterType.ENUM, Par_Vo364.Var_Vo364.Create(), 0, true, 0, "Text_Valueforobject3", null); 
 				}
 		
 				public static Par_Vo364 Create(Parameter parameter)

@@ -72,7 +72,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // fields. The fourth argument 65535 is the largest value two unsigned bytes
                     // can hold. The VariableFloat from Var_Vo365.Create is handed over here, and
                     // the label key differs from the object-4 fields, which start at 293.
-                    Initialize(290, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.PARA_2_BytesUnsigned, Var_Vo365.Create(), 0, true, 0, "Text_Valueforobject3", null);
+                    Initialize(290, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo365.Create(), 0, true, 0, "Text_Valueforobject3", null);
                 }
                 /// <summary>
                 /// The only way to build this parameter, since the constructor is private. Every
@@ -150,7 +150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // One-bit unsigned field at 293. Its fourth argument, 1, equals the largest
                     // option code of Var_Vo366.
-                    Initialize(293, AddressAttribute.None, 1, 1, 0, 0, ParameterType.PARA_1_BitUnsigned, Var_Vo366.Create(), 0, true, 0, "Text_Valueforobject4", null);
+                    Initialize(293, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo366.Create(), 0, true, 0, "Text_Valueforobject4", null);
                 }
                 public static Par_Vo366 Create(Parameter parameter)
                 {
@@ -219,7 +219,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The arguments are identical to Par_Vo366's. Only the variable passed in
                     // differs.
-                    Initialize(293, AddressAttribute.None, 1, 1, 0, 0, ParameterType.PARA_1_BitUnsigned, Var_Vo367.Create(), 0, true, 0, "Text_Valueforobject4", null);
+                    Initialize(293, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo367.Create(), 0, true, 0, "Text_Valueforobject4", null);
                 }
                 public static Par_Vo367 Create(Parameter parameter)
                 {
@@ -280,7 +280,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // other one-bit fields pass 1. Three is the smallest all-ones value that
                     // covers codes 0 to 2 of Var_Vo368. The sixth argument is 2 here; the other
                     // object-4 fields pass 0.
-                    Initialize(293, AddressAttribute.None, 1, 3, 0, 2, ParameterType.PARA_1_BitUnsigned, Var_Vo368.Create(), 0, true, 0, "Text_Valueforobject4", null);
+                    Initialize(293, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo368.Create(), 0, true, 0, "Text_Valueforobject4", null);
                 }
                 public static Par_Vo368 Create(Parameter parameter)
                 {
@@ -339,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Switches to a whole unsigned byte at 293 with fourth argument 255, the
                     // byte's maximum, while the variable attached here narrows entry to 0 through
                     // 100.
-                    Initialize(293, AddressAttribute.None, 1, 255, 0, 0, ParameterType.PARA_1_UnsignedByte, Var_Vo369.Create(), 0, true, 0, "Text_Valueforobject4", null);
+                    Initialize(293, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo369.Create(), 0, true, 0, "Text_Valueforobject4", null);
                 }
                 public static Par_Vo369 Create(Parameter parameter)
                 {
@@ -396,7 +396,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same byte layout as Par_Vo369. The difference lies only in the variable's
                     // bounds and in the Parameters[19] code.
-                    Initialize(293, AddressAttribute.None, 1, 255, 0, 0, ParameterType.PARA_1_UnsignedByte, Var_Vo370.Create(), 0, true, 0, "Text_Valueforobject4", null);
+                    Initialize(293, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo370.Create(), 0, true, 0, "Text_Valueforobject4", null);
                 }
                 public static Par_Vo370 Create(Parameter parameter)
                 {
@@ -452,7 +452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Byte layout identical to Par_Vo370, but the label key is
                     // Text_Valueforobject4R instead of Text_Valueforobject4.
-                    Initialize(293, AddressAttribute.None, 1, 255, 0, 0, ParameterType.PARA_1_UnsignedByte, Var_Vo371.Create(), 0, true, 0, "Text_Valueforobject4R", null);
+                    Initialize(293, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo371.Create(), 0, true, 0, "Text_Valueforobject4R", null);
                 }
                 public static Par_Vo371 Create(Parameter parameter)
                 {
@@ -510,7 +510,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {       
                     ParentParameter = parameter;
                     // The fourth argument, 255, is the byte's maximum.
-                    Initialize(294, AddressAttribute.None, 1, 255, 0, 118, ParameterType.PARA_1_UnsignedByte, Var_Vo372.Create(), 0, true, 0, "Text_Valueforobject4G", null);
+                    Initialize(294, AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo372.Create(), 0, true, 0, "Text_Valueforobject4G", null);
                 }
                 /// <summary>
                 /// Factory like the others: the caller passes the parent, and the constructor links

@@ -72,7 +72,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // is 0 to 255. Both have the same address, size 1, 0xFF, type Long and label. Their
                // Exists conditions need different Parameters[20] values, so the two never apply
                // together.
-               Initialize(0x128, AddressAttribute.None, 1, 0xFF, 0,0, ParameterType.Long, Var_Vo380.Create(), 0, true, 0, "Text_Valueforobject5", null);
+               Initialize(0x128, AddressAttribute.None, 1, 0xFF, 0,0, ParameterType.V_CONST, Var_Vo380.Create(), 0, true, 0, "Text_Valueforobject5", null);
                
             }
             /// <summary>
@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                // The Initialize arguments match Par_Vo380 exactly. Only the attached variable's
                // range distinguishes the two parameters.
-               Initialize(0x128, AddressAttribute.None, 1, 0xFF, 0,0, ParameterType.Long, Var_Vo381.Create(), 0, true, 0, "Text_Valueforobject5", null);
+               Initialize(0x128, AddressAttribute.None, 1, 0xFF, 0,0, ParameterType.V_CONST, Var_Vo381.Create(), 0, true, 0, "Text_Valueforobject5", null);
                
             }
             public static Par_Vo381 Create(Parameter parameter)
@@ -225,7 +225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                (ParentParameter) = parameter;
 
                // Label key ends in R. Everything else passed to Initialize matches Par_Vo381.
-               Initialize(0x128, AddressAttribute.None, 1, 0xFF, 0,0, ParameterType.Long, Var_Vo382.Create(), 0, true, 0, "Text_Valueforobject5R", null);
+               Initialize(0x128, AddressAttribute.None, 1, 0xFF, 0,0, ParameterType.V_CONST, Var_Vo382.Create(), 0, true, 0, "Text_Valueforobject5R", null);
                
             }
             public static Par_Vo382 Create(Parameter parameter)
@@ -293,7 +293,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                // Differs from Par_Vo382 only in the address 0x129, the sixth argument 118 in place
                // of 0, and a label key ending in G.
-               Initialize(0x129, AddressAttribute.None, 1, 0xFF, 0,118, ParameterType.Long, Var_Vo383.Create(), 0, true, 0, "Text_Valueforobject5G", null);
+               Initialize(0x129, AddressAttribute.None, 1, 0xFF, 0,118, ParameterType.V_CONST, Var_Vo383.Create(), 0, true, 0, "Text_Valueforobject5G", null);
                
             }
             public static Par_Vo383 Create(Parameter parameter)
@@ -359,7 +359,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                // Differs from Par_Vo382 in the address 0x12A, the sixth argument 255 and a label
                // key ending in B.
-               Initialize(0x12A, AddressAttribute.None, 1, 0xFF, 0,255, ParameterType.Long, Var_Vo384.Create(), 0, true, 0, "Text_Valueforobject5B", null);
+               Initialize(0x12A, AddressAttribute.None, 1, 0xFF, 0,255, ParameterType.V_CONST, Var_Vo384.Create(), 0, true, 0, "Text_Valueforobject5B", null);
                
             }
             public static Par_Vo384 Create(Parameter parameter)
@@ -428,7 +428,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // 0x3F is 63, the upper bound of Var_Vo385, so this fourth argument and the
                // variable's range agree. Changing one without the other would let the two limits
                // disagree.
-               Initialize(0x128, AddressAttribute.None, 1, 0x3F, 0,0, ParameterType.Long, Var_Vo385.Create(), 0, true, 0, "Text_Valueforobject5", null);
+               Initialize(0x128, AddressAttribute.None, 1, 0x3F, 0,0, ParameterType.V_CONST, Var_Vo385.Create(), 0, true, 0, "Text_Valueforobject5", null);
                
             }
             public static Par_Vo385 Create(Parameter parameter)
@@ -500,7 +500,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                // The options of Var_Vo386 run from 0 to 4, all within 0x7, which covers 0 to 7. A
                // sixth argument of 1 matches the stored value of the Text_Comfort option.
-               Initialize(0x128, AddressAttribute.None, 1, 0x7, 0,1, ParameterType.Byte, Var_Vo386.Create(), 0, true, 0, "Text_Valueforobject5", null);
+               Initialize(0x128, AddressAttribute.None, 1, 0x7, 0,1, ParameterType.ENUM, Var_Vo386.Create(), 0, true, 0, "Text_Valueforobject5", null);
                
             }
             public static Par_Vo386 Create(Parameter parameter)
@@ -578,7 +578,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // The only parameter here with size 2, 0xFFFF and type Weight. It shares address
                // 0x128 and its label with Par_Vo380. It has no Exists override, so its visibility
                // is not gated on Parameters[20] the way the others are.
-               Initialize(0x128, AddressAttribute.None, 2, 0xFFFF, 0,21, ParameterType.Weight, Var_Vo387.Create(), 0, true, 0, "Text_Valueforobject5", null);
+               Initialize(0x128, AddressAttribute.None, 2, 0xFFFF, 0,21, ParameterType.V_FLOAT, Var_Vo387.Create(), 0, true, 0, "Text_Valueforobject5", null);
                
             }
             /// <summary>

@@ -96,7 +96,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Shares 299 and the label key with Par_Vo389 to Par_Vo392. It passes 1 and 0
 					// in the fourth and sixth places and ParameterType.Unsigned as its type.
-					Initialize(299, (AddressAttribute)0, 1, 1, 0, 0, ParameterType.Unsigned, Par_S2.Par_Vo388.Var_Vo388.Create(), 0, true, 0, "Text_Valueforobject6", null);
+					Initialize(299, (AddressAttribute)0, 1, 1, 0, 0, ParameterType.ENUM, Par_S2.Par_Vo388.Var_Vo388.Create(), 0, true, 0, "Text_Valueforobject6", null);
 				}
 				/// <summary>
 				/// The only public way to build a Par_Vo388. It always sets ParentParameter to
@@ -168,7 +168,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Same arguments as Par_Vo388, including the label key. Only the holder passed
 					// in differs.
-					Initialize(299, (AddressAttribute)0, 1, 1, 0, 0, ParameterType.Unsigned, Par_S2.Par_Vo389.Var_Vo389.Create(), 0, true, 0, "Text_Valueforobject6", null);
+					Initialize(299, (AddressAttribute)0, 1, 1, 0, 0, ParameterType.ENUM, Par_S2.Par_Vo389.Var_Vo389.Create(), 0, true, 0, "Text_Valueforobject6", null);
 				}
 				public static Par_S2.Par_Vo389 Create(Parameter parameter) { return new Par_S2.Par_Vo389(parameter); }
 
@@ -224,7 +224,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Passes 3 and 2 in the fourth and sixth places, where the two-option
 					// parameters pass 1 and 0. The highest option value in Var_Vo390 is 2.
-					Initialize(299, (AddressAttribute)0, 1, 3, 0, 2, ParameterType.Unsigned, Par_S2.Par_Vo390.Var_Vo390.Create(), 0, true, 0, "Text_Valueforobject6", null);
+					Initialize(299, (AddressAttribute)0, 1, 3, 0, 2, ParameterType.ENUM, Par_S2.Par_Vo390.Var_Vo390.Create(), 0, true, 0, "Text_Valueforobject6", null);
 				}
 				public static Par_S2.Par_Vo390 Create(Parameter parameter) { return new Par_S2.Par_Vo390(parameter); }
 
@@ -284,7 +284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses ParameterType.UnsignedPercent and 255 in the fourth place, unlike the
 					// enum-backed parameters above. The holder receives its own pair, 0 and 100,
 					// in its constructor.
-					Initialize(299, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.UnsignedPercent, Par_S2.Par_Vo391.Var_Vo391.Create(), 0, true, 0, "Text_Valueforobject6", null);
+					Initialize(299, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.V_CONST, Par_S2.Par_Vo391.Var_Vo391.Create(), 0, true, 0, "Text_Valueforobject6", null);
 				}
 				public static Par_S2.Par_Vo391 Create(Parameter parameter) { return new Par_S2.Par_Vo391(parameter); }
 
@@ -334,7 +334,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo392(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(299, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.UnsignedPercent, Par_S2.Par_Vo392.Var_Vo392.Create(), 0, true, 0, "Text_Valueforobject6", null);
+					Initialize(299, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.V_CONST, Par_S2.Par_Vo392.Var_Vo392.Create(), 0, true, 0, "Text_Valueforobject6", null);
 				}
 				public static Par_S2.Par_Vo392 Create(Parameter parameter) { return new Par_S2.Par_Vo392(parameter); }
 
@@ -381,7 +381,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The label key here is Text_Valueforobject6R, while Par_Vo394 uses one ending
 					// in G.
-					Initialize(299, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.UnsignedPercent, Par_S2.Par_Vo393.Var_Vo393.Create(), 0, true, 0, "Text_Valueforobject6R", null);
+					Initialize(299, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.V_CONST, Par_S2.Par_Vo393.Var_Vo393.Create(), 0, true, 0, "Text_Valueforobject6R", null);
 				}
 				public static Par_S2.Par_Vo393 Create(Parameter parameter) { return new Par_S2.Par_Vo393(parameter); }
 
@@ -426,7 +426,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo394(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(300, (AddressAttribute)0, 1, 255, 0, 118, ParameterType.UnsignedPercent, Par_S2.Par_Vo394.Var_Vo394.Create(), 0, true, 0, "Text_Valueforobject6G", null);
+					Initialize(300, (AddressAttribute)0, 1, 255, 0, 118, ParameterType.V_CONST, Par_S2.Par_Vo394.Var_Vo394.Create(), 0, true, 0, "Text_Valueforobject6G", null);
 				}
 				/// <summary>
 				/// Like the other factories, it requires the parent parameter and returns a new

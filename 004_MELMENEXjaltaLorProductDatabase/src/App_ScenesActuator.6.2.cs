@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Where Par_Vo1528 passes 1 and 0, this passes 3 and 2, to match a variable
                     // with three options instead of two.
-                    base.Initialize(0x28a, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Value, Var_Vo1530.Create(), 0, true, 0, "Text_Valueforobject4", null);
+                    base.Initialize(0x28a, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo1530.Create(), 0, true, 0, "Text_Valueforobject4", null);
                 }
 
                 public static Par_Vo1530 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -60,7 +60,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses first argument 301 and text key Text_Valueforobject6B, while the other
 					// three object 6 variants share 299 and Text_Valueforobject6. A new Var_Vo395
 					// is made per parameter, and its 0–255 range matches the 255 given here.
-					Initialize(301, 0 , 1, 255, 0, 255, ParameterType.UnSigned
+					Initialize(301, 0 , 1, 255, 0, 255, ParameterType.V_CONST
                         , Var_Vo395.Create(), 0, true, 0, "Text_Valueforobject6B", null); // [S-2]
 				}
 				/// <summary>
@@ -164,7 +164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Shares first argument 299 and text key Text_Valueforobject6 with Par_Vo397
 					// and Par_Vo398. The 63 here matches the upper bound of Var_Vo396.
-					Initialize(299, 0 , 1, 63, 0, 0, ParameterType.UnSigned
+					Initialize(299, 0 , 1, 63, 0, 0, ParameterType.V_CONST
                         , Var_Vo396.Create(), 0, true, 0, "Text_Valueforobject6", null); // [S-2]
 				}
 				public static Par_Vo396 Create(Parameter parameter)
@@ -263,7 +263,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Declared as ParameterType.Enum with upper bound 7. The variable holds five
 					// options, numbered 0 through 4, all of which fit under that bound.
-					Initialize(299, 0 , 1, 7, 0, 1, ParameterType.Enum
+					Initialize(299, 0 , 1, 7, 0, 1, ParameterType.ENUM
                         , Var_Vo397.Create(), 0, true, 0, "Text_Valueforobject6", null); // [S-2]
 				}
 				public static Par_Vo397 Create(Parameter parameter)
@@ -368,7 +368,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Declared as ParameterType.Float, with its value range set by Var_Vo398
 					// rather than taken from the integer bounds passed here.
-					Initialize(299, 0 , 2, 65535, 0, 21, ParameterType.Float
+					Initialize(299, 0 , 2, 65535, 0, 21, ParameterType.V_FLOAT
                         , Var_Vo398.Create(), 0, true, 0, "Text_Valueforobject6", null); // [S-2]
 				}
 				public static Par_Vo398 Create(Parameter parameter)
@@ -462,7 +462,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// All four object 7 variants pass first argument 302 and text key
 					// Text_Valueforobject7. This one has upper bound 1, matching its two options.
-					Initialize(302, 0 , 1, 1, 0, 0, ParameterType.Enum
+					Initialize(302, 0 , 1, 1, 0, 0, ParameterType.ENUM
                         , Var_Vo399.Create(), 0, true, 0, "Text_Valueforobject7", null); // [S-2]
 				}
 				public static Par_Vo399 Create(Parameter parameter)
@@ -558,7 +558,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Same arguments as Par_Vo399, including upper bound 1 for two options. Only
 					// the variable and the selector value differ.
-					Initialize(302, 0 , 1, 1, 0, 0, ParameterType.Enum
+					Initialize(302, 0 , 1, 1, 0, 0, ParameterType.ENUM
                         , Var_Vo400.Create(), 0, true, 0, "Text_Valueforobject7", null); // [S-2]
 				}
 				public static Par_Vo400 Create(Parameter parameter)
@@ -650,7 +650,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// Upper bound 3 leaves room for the three options, numbered 0 to 2.
-					Initialize(302, 0 , 1, 3, 0, 2, ParameterType.Enum
+					Initialize(302, 0 , 1, 3, 0, 2, ParameterType.ENUM
                         , Var_Vo401.Create(), 0, true, 0, "Text_Valueforobject7", null); // [S-2]
 				}
 				public static Par_Vo401 Create(Parameter parameter)
@@ -745,7 +745,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Unsigned variant for object 7 with upper bound 255 and the same text key as
 					// the other object 7 variants. Its variable comes from Var_Vo402.Create.
-					Initialize(302, 0 , 1, 255, 0, 0, ParameterType.UnSigned
+					Initialize(302, 0 , 1, 255, 0, 0, ParameterType.V_CONST
                         , Var_Vo402.Create(), 0, true, 0, "Text_Valueforobject7", null); // [S-2]
 				}
 				/// <summary>

@@ -100,7 +100,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Vo408 and Vo409. Their Exists checks require different values of parameter
                     // 22, so at most one of them is live at a time. Changing one of them without
                     // the others can therefore cause overlap only if those conditions change too.
-                    this.Initialize(0x12eu, (AddressAttribute)0x0, 0x1u, 0xfful, 0x0, 0x0, ParameterType.Default_0x2000, Var_Vo403.Create(), 0x0, true, 0, "Text_Valueforobject7", null);
+                    this.Initialize(0x12eu, (AddressAttribute)0x0, 0x1u, 0xfful, 0x0, 0x0, ParameterType.V_CONST, Var_Vo403.Create(), 0x0, true, 0, "Text_Valueforobject7", null);
                 }
 
                 public static Par_Vo403 Create(Parameter parameter)
@@ -176,7 +176,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             		// Passes the same arguments as Vo403 apart from the text key. Vo405 and Vo406
             		// then pass 0x12f and 0x130 as their first value, so the three entries use
             		// three consecutive first values starting at 0x12e.
-            		this.Initialize(0x12eu, (AddressAttribute)0x0, 0x1u, 0xfful, 0x0, 0x0, ParameterType.Default_0x2000, Var_Vo404.Create(), 0x0, true, 0, "Text_Valueforobject7R", null);
+            		this.Initialize(0x12eu, (AddressAttribute)0x0, 0x1u, 0xfful, 0x0, 0x0, ParameterType.V_CONST, Var_Vo404.Create(), 0x0, true, 0, "Text_Valueforobject7R", null);
                 }
 
                 public static Par_Vo404 Create(Parameter parameter)
@@ -243,7 +243,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Differs from Vo404 in its first value (0x12f), its sixth value (0x76) and
                     // its text key. Vo404 passes 0x0 and Vo406 passes 0xff in that sixth position.
-                    this.Initialize(0x12fu, (AddressAttribute)0x0, 0x1u, 0xfful, 0x0, 0x76, ParameterType.Default_0x2000, Var_Vo405.Create(), 0x0, true, 0, "Text_Valueforobject7G", null);
+                    this.Initialize(0x12fu, (AddressAttribute)0x0, 0x1u, 0xfful, 0x0, 0x76, ParameterType.V_CONST, Var_Vo405.Create(), 0x0, true, 0, "Text_Valueforobject7G", null);
                 }
 
                 public static Par_Vo405 Create(Parameter parameter)
@@ -311,7 +311,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // First value 0x130 follows Vo405's 0x12f. The sixth value 0xff matches the
                     // top of the variable's range.
-                    this.Initialize(0x130u, (AddressAttribute)0x0, 0x1u, 0xfful, 0x0, 0xff, ParameterType.Default_0x2000, Var_Vo406.Create(), 0x0, true, 0, "Text_Valueforobject7B", null);
+                    this.Initialize(0x130u, (AddressAttribute)0x0, 0x1u, 0xfful, 0x0, 0xff, ParameterType.V_CONST, Var_Vo406.Create(), 0x0, true, 0, "Text_Valueforobject7B", null);
                 }
 
                 public static Par_Vo406 Create(Parameter parameter)
@@ -377,7 +377,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes 0x3f instead of 0xff, matching the variable's upper bound of 0x3f
                     // (63). Its other arguments match Vo403 apart from this value.
-                    this.Initialize(0x12eu, (AddressAttribute)0x0, 0x1u, 0x3ful, 0x0, 0x0, ParameterType.Default_0x2000, Var_Vo407.Create(), 0x0, true, 0, "Text_Valueforobject7", null);
+                    this.Initialize(0x12eu, (AddressAttribute)0x0, 0x1u, 0x3ful, 0x0, 0x0, ParameterType.V_CONST, Var_Vo407.Create(), 0x0, true, 0, "Text_Valueforobject7", null);
                 }
 
                 public static Par_Vo407 Create(Parameter parameter)
@@ -448,7 +448,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 0x7, which covers the option values 0 to 4, and
                     // ParameterType.Default_0x2001, where the unsigned entries pass
                     // Default_0x2000. The sixth value is 0x1, the value mapped to Text_Comfort.
-                    this.Initialize(0x12eu, (AddressAttribute)0x0, 0x1u, 0x7ul, 0x0, 0x1, ParameterType.Default_0x2001, Var_Vo408.Create(), 0x0, true, 0, "Text_Valueforobject7", null);
+                    this.Initialize(0x12eu, (AddressAttribute)0x0, 0x1u, 0x7ul, 0x0, 0x1, ParameterType.ENUM, Var_Vo408.Create(), 0x0, true, 0, "Text_Valueforobject7", null);
                 }
 
                 public static Par_Vo408 Create(Parameter parameter)
@@ -530,7 +530,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 0x2 and 0xffff where the other entries pass 0x1 with 0xff or less,
                     // and uses ParameterType.Default_0x2004. The value width is therefore twice
                     // that of the other entries.
-                    this.Initialize(0x12eu, (AddressAttribute)0x0, 0x2u, 0xfffful, 0x0, 0x15, ParameterType.Default_0x2004, Var_Vo409.Create(), 0x0, true, 0, "Text_Valueforobject7", null);
+                    this.Initialize(0x12eu, (AddressAttribute)0x0, 0x2u, 0xfffful, 0x0, 0x15, ParameterType.V_FLOAT, Var_Vo409.Create(), 0x0, true, 0, "Text_Valueforobject7", null);
                 }
 
                 public static Par_Vo409 Create(Parameter parameter)

@@ -101,7 +101,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Declared as ParameterType.UnsignedByte, with a fresh Var_Vo418 as its
                     // variable and "Text_Valueforobject8" as its text key. The remaining numeric
                     // arguments are passed to the base Initialize exactly as written.
-                    Initialize(305, AddressAttribute.None, 1, 63, 0, 0, ParameterType.UnsignedByte, Var_Vo418.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    Initialize(305, AddressAttribute.None, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo418.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
                 
                 /// <summary>
@@ -185,7 +185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Uses ParameterType.Enum with a fresh Var_Vo419. The first argument (305) and
                     // the text key match Par_Vo418, and the other numbers pass to Initialize
                     // unchanged.
-                    Initialize(305, AddressAttribute.None, 1, 7, 0, 1, ParameterType.Enum, Var_Vo419.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    Initialize(305, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo419.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
                 
                 /// <summary>
@@ -276,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // Declared as ParameterType.Float16 with a fresh Var_Vo420. The first argument
                     // (305) and the text key match Par_Vo418 and Par_Vo419.
-                    Initialize(305, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.Float16, Var_Vo420.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    Initialize(305, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo420.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
                 
                 /// <summary>
@@ -357,7 +357,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // An Enum parameter with first argument 308, shared by Par_Vo422 to Par_Vo424
                     // along with the text key. The other numbers go to the base Initialize as
                     // given.
-                    Initialize(308, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Vo421.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                    Initialize(308, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo421.Create(), 0, true, 0, "Text_Valueforobject9", null);
                 }
                 
                 /// <summary>
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // Its Initialize arguments are the same as Par_Vo421's, so only the variable
                     // and the Exists selector tell the two apart.
-                    Initialize(308, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Vo422.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                    Initialize(308, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo422.Create(), 0, true, 0, "Text_Valueforobject9", null);
                 }
                 
                 /// <summary>
@@ -521,7 +521,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // It has the same first argument and text key as Par_Vo421 and Par_Vo422, but
                     // its other numeric arguments differ from theirs.
-                    Initialize(308, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Enum, Var_Vo423.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                    Initialize(308, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo423.Create(), 0, true, 0, "Text_Valueforobject9", null);
                 }
                 
                 /// <summary>
@@ -602,7 +602,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // Declared as UnsignedByte with a fresh Var_Vo424. It shares the first
                     // argument 308 and the text key with the other object-9 parameters.
-                    Initialize(308, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnsignedByte, Var_Vo424.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                    Initialize(308, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo424.Create(), 0, true, 0, "Text_Valueforobject9", null);
                 }
                 
                 /// <summary>

@@ -94,7 +94,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Par_Vo431. Since each of these needs a different code at index 24, at most one
 				// of them exists at a time. The 255 passed here matches the upper bound of
 				// Var_Vo425.
-				Initialize(308,AddressAttribute.None,1,255,0x00,0,ParameterType.NumericData,Var_Vo425.Create(),0,true,0,"Text_Valueforobject9");
+				Initialize(308,AddressAttribute.None,1,255,0x00,0,ParameterType.V_CONST,Var_Vo425.Create(),0,true,0,"Text_Valueforobject9");
 			}
 			
 			public static Par_Vo425 Create(Parameter parameter)
@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// Shares the first argument 308 with Par_Vo425 but stays exclusive with it,
 				// because Par_Vo425 needs code 4 and this entry needs code 5.
-				Initialize(308,AddressAttribute.None,1,255,0x00,0,ParameterType.NumericData,Var_Vo426.Create(),0,true,0,"Text_Valueforobject9R");
+				Initialize(308,AddressAttribute.None,1,255,0x00,0,ParameterType.V_CONST,Var_Vo426.Create(),0,true,0,"Text_Valueforobject9R");
 			}
 			
 			public static Par_Vo426 Create(Parameter parameter)
@@ -213,7 +213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// Uses 309 rather than 308 as its first argument, and passes 118 as the sixth
 				// argument where Par_Vo426 passes 0.
-				Initialize(309,AddressAttribute.None,1,255,0x00,118,ParameterType.NumericData,Var_Vo427.Create(),0,true,0,"Text_Valueforobject9G");
+				Initialize(309,AddressAttribute.None,1,255,0x00,118,ParameterType.V_CONST,Var_Vo427.Create(),0,true,0,"Text_Valueforobject9G");
 			}
 			
 			public static Par_Vo427 Create(Parameter parameter)
@@ -269,7 +269,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// Uses 310 as its first argument and 255 as the sixth, which is also the top of
 				// Var_Vo428's range.
-				Initialize(310,AddressAttribute.None,1,255,0x00,255,ParameterType.NumericData,Var_Vo428.Create(),0,true,0,"Text_Valueforobject9B");
+				Initialize(310,AddressAttribute.None,1,255,0x00,255,ParameterType.V_CONST,Var_Vo428.Create(),0,true,0,"Text_Valueforobject9B");
 			}
 			
 			public static Par_Vo428 Create(Parameter parameter)
@@ -324,7 +324,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				ParentParameter = parameter;
 				// The 63 passed here matches the upper bound set in Var_Vo429.
-				Initialize(308,AddressAttribute.None,1,63,0x00,0,ParameterType.NumericData,Var_Vo429.Create(),0,true,0,"Text_Valueforobject9");
+				Initialize(308,AddressAttribute.None,1,63,0x00,0,ParameterType.V_CONST,Var_Vo429.Create(),0,true,0,"Text_Valueforobject9");
 			}
 			
 			public static Par_Vo429 Create(Parameter parameter)
@@ -386,7 +386,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Uses ParameterType.Numeric rather than NumericData, pairs with an enum variable,
 				// and passes 7 as the fourth argument. The sixth argument, 1, is one of the option
 				// values defined in Var_Vo430.
-				Initialize(308,AddressAttribute.None,1,7,0x00,1,ParameterType.Numeric,Var_Vo430.Create(),0,true,0,"Text_Valueforobject9");
+				Initialize(308,AddressAttribute.None,1,7,0x00,1,ParameterType.ENUM,Var_Vo430.Create(),0,true,0,"Text_Valueforobject9");
 			}
 			
 			public static Par_Vo430 Create(Parameter parameter)
@@ -452,7 +452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Unlike the other entries, passes 2 and 65535 where they pass 1 and a single-byte
 				// bound, and declares ParameterType.String. The sixth argument, 21, lies inside
 				// the 16 to 31 range of Var_Vo431.
-				Initialize(308,AddressAttribute.None,2,65535,0x00,21,ParameterType.String,Var_Vo431.Create(),0,true,0,"Text_Valueforobject9");
+				Initialize(308,AddressAttribute.None,2,65535,0x00,21,ParameterType.V_FLOAT,Var_Vo431.Create(),0,true,0,"Text_Valueforobject9");
 			}
 			
 			public static Par_Vo431 Create(Parameter parameter)

@@ -68,7 +68,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The first argument 311 is also used by Vo433 to Vo437. Their Exists tests
 					// need different selector values, so at most one of those six is present at a
 					// time. The fourth argument 1 equals the largest option value of Var_Vo432.
-					base.Initialize(311u, AddressAttribute.None, 1u, 1UL, 0, 0, ParameterType.Enum, Var_Vo432.Create(), 0, true, 0, "Text_Valueforobject10", null);
+					base.Initialize(311u, AddressAttribute.None, 1u, 1UL, 0, 0, ParameterType.ENUM, Var_Vo432.Create(), 0, true, 0, "Text_Valueforobject10", null);
 				}
 
 				/// <summary>
@@ -121,7 +121,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Same number, limit and text key as Par_Vo432, so the alternative that Exists
 					// lets through decides which option set applies to that value.
-					base.Initialize(311u, AddressAttribute.None, 1u, 1UL, 0, 0, ParameterType.Enum, Var_Vo433.Create(), 0, true, 0, "Text_Valueforobject10", null);
+					base.Initialize(311u, AddressAttribute.None, 1u, 1UL, 0, 0, ParameterType.ENUM, Var_Vo433.Create(), 0, true, 0, "Text_Valueforobject10", null);
 				}
 
 				public class Var_Vo433 : VariableEnum
@@ -170,7 +170,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The fourth argument rises to 3 because this enum has three values (0 to 2).
 					// The sixth argument is 2 here, equal to the value of the Disable option; the
 					// two-option settings pass 0 in that place.
-					base.Initialize(311u, AddressAttribute.None, 1u, 3UL, 0, 2, ParameterType.Enum, Var_Vo434.Create(), 0, true, 0, "Text_Valueforobject10", null);
+					base.Initialize(311u, AddressAttribute.None, 1u, 3UL, 0, 2, ParameterType.ENUM, Var_Vo434.Create(), 0, true, 0, "Text_Valueforobject10", null);
 				}
 
 				public class Var_Vo434 : VariableEnum
@@ -224,7 +224,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// ParameterType.UnSigned8 and the limit 255 describe a full byte, while
 					// Var_Vo435 narrows what may be entered.
-					base.Initialize(311u, AddressAttribute.None, 1u, 255UL, 0, 0, ParameterType.UnSigned8, Var_Vo435.Create(), 0, true, 0, "Text_Valueforobject10", null);
+					base.Initialize(311u, AddressAttribute.None, 1u, 255UL, 0, 0, ParameterType.V_CONST, Var_Vo435.Create(), 0, true, 0, "Text_Valueforobject10", null);
 				}
 
 				public class Var_Vo435 : VariableUnSigned
@@ -273,7 +273,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Same arguments as Par_Vo435; the two differ only in the limits their
 					// variables set.
-					base.Initialize(311u, AddressAttribute.None, 1u, 255UL, 0, 0, ParameterType.UnSigned8, Var_Vo436.Create(), 0, true, 0, "Text_Valueforobject10", null);
+					base.Initialize(311u, AddressAttribute.None, 1u, 255UL, 0, 0, ParameterType.V_CONST, Var_Vo436.Create(), 0, true, 0, "Text_Valueforobject10", null);
 				}
 
 				public class Var_Vo436 : VariableUnSigned
@@ -317,7 +317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Still uses number 311 like the single-value settings. Because the selector
 					// is 5, none of Vo432 to Vo436 can be present alongside it.
-					base.Initialize(311u, AddressAttribute.None, 1u, 255UL, 0, 0, ParameterType.UnSigned8, Var_Vo437.Create(), 0, true, 0, "Text_Valueforobject10R", null);
+					base.Initialize(311u, AddressAttribute.None, 1u, 255UL, 0, 0, ParameterType.V_CONST, Var_Vo437.Create(), 0, true, 0, "Text_Valueforobject10R", null);
 				}
 
 				public class Var_Vo437 : VariableUnSigned
@@ -361,7 +361,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses its own number 312, unlike the 311 shared above, because it is shown at
 					// the same time as Par_Vo437. Its sixth argument is 118, where Par_Vo437
 					// passes 0.
-					base.Initialize(312u, AddressAttribute.None, 1u, 255UL, 0, 118, ParameterType.UnSigned8, Var_Vo438.Create(), 0, true, 0, "Text_Valueforobject10G", null);
+					base.Initialize(312u, AddressAttribute.None, 1u, 255UL, 0, 118, ParameterType.V_CONST, Var_Vo438.Create(), 0, true, 0, "Text_Valueforobject10G", null);
 				}
 
 				public class Var_Vo438 : VariableUnSigned
@@ -397,7 +397,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Continues the sequence started by Par_Vo437 and Par_Vo438 with number 313
 					// and the B text key. Its sixth argument is 255, where those two pass 0 and
 					// 118.
-					base.Initialize(313u, AddressAttribute.None, 1u, 255UL, 0, 255, ParameterType.UnSigned8, Var_Vo439.Create(), 0, true, 0, "Text_Valueforobject10B", null);
+					base.Initialize(313u, AddressAttribute.None, 1u, 255UL, 0, 255, ParameterType.V_CONST, Var_Vo439.Create(), 0, true, 0, "Text_Valueforobject10B", null);
 				}
 			}
 		}

@@ -85,7 +85,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The 0x3fUL passed here equals the upper bound set by Var_Vo440, so the
                     // parameter and its variable agree on a 0 to 63 range.
-                    Initialize(0x137u, AddressAttribute.None, 1u, 0x3fUL, 0, 0, ParameterType.UnSigned, Var_Vo440.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    Initialize(0x137u, AddressAttribute.None, 1u, 0x3fUL, 0, 0, ParameterType.V_CONST, Var_Vo440.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 /// <summary>
@@ -153,7 +153,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // The 7UL here is paired with an enum whose stored values run 0 to 4.
-                    Initialize(0x137u, AddressAttribute.None, 1u, 7UL, 0, 1, ParameterType.Enum, Var_Vo441.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    Initialize(0x137u, AddressAttribute.None, 1u, 7UL, 0, 1, ParameterType.ENUM, Var_Vo441.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 public static Par_Vo441 Create(Parameter parameter)
@@ -220,7 +220,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The 2u here is 1u in every other parameter in this file, and the type is
                     // Float.
-                    Initialize(0x137u, AddressAttribute.None, 2u, 0xffffUL, 0, 21, ParameterType.Float, Var_Vo442.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    Initialize(0x137u, AddressAttribute.None, 2u, 0xffffUL, 0, 21, ParameterType.V_FLOAT, Var_Vo442.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 public static Par_Vo442 Create(Parameter parameter)
@@ -279,7 +279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // The 1UL matches the two enum values, 0 and 1, defined by Var_Vo443.
-                    Initialize(0x13au, AddressAttribute.None, 1u, 1UL, 0, 0, ParameterType.Enum, Var_Vo443.Create(), 0, true, 0, "Text_Valueforobject11", null);
+                    Initialize(0x13au, AddressAttribute.None, 1u, 1UL, 0, 0, ParameterType.ENUM, Var_Vo443.Create(), 0, true, 0, "Text_Valueforobject11", null);
                 }
 
                 public static Par_Vo443 Create(Parameter parameter)
@@ -343,7 +343,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The constructor arguments match Par_Vo443 exactly; only the Variable class
                     // and the Exists value differ.
-                    Initialize(0x13au, AddressAttribute.None, 1u, 1UL, 0, 0, ParameterType.Enum, Var_Vo444.Create(), 0, true, 0, "Text_Valueforobject11", null);
+                    Initialize(0x13au, AddressAttribute.None, 1u, 1UL, 0, 0, ParameterType.ENUM, Var_Vo444.Create(), 0, true, 0, "Text_Valueforobject11", null);
                 }
 
                 public static Par_Vo444 Create(Parameter parameter)
@@ -405,7 +405,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // The 3UL covers the enum values 0 to 2 defined by Var_Vo445.
-                    Initialize(0x13au, AddressAttribute.None, 1u, 3UL, 0, 2, ParameterType.Enum, Var_Vo445.Create(), 0, true, 0, "Text_Valueforobject11", null);
+                    Initialize(0x13au, AddressAttribute.None, 1u, 3UL, 0, 2, ParameterType.ENUM, Var_Vo445.Create(), 0, true, 0, "Text_Valueforobject11", null);
                 }
 
                 public static Par_Vo445 Create(Parameter parameter)
@@ -467,7 +467,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo446(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(0x13au, AddressAttribute.None, 1u, 0xffUL, 0, 0, ParameterType.UnSigned, Var_Vo446.Create(), 0, true, 0, "Text_Valueforobject11", null);
+                    Initialize(0x13au, AddressAttribute.None, 1u, 0xffUL, 0, 0, ParameterType.V_CONST, Var_Vo446.Create(), 0, true, 0, "Text_Valueforobject11", null);
                 }
 
                 /// <summary>

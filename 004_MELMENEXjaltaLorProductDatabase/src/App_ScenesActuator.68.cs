@@ -46,7 +46,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // 317 is shared with Vo455 to Vo459, and the type B1 matches a value of 0 or
                     // 1. The fourth argument 1 is the largest value the two options need. The
                     // sixth argument 0 is one of the declared option values.
-                    this.Initialize(317, AddressAttribute.None, 1, 1uL, ((byte)(0)), 0, ParameterType.B1, Var_Vo454.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    this.Initialize(317, AddressAttribute.None, 1, 1uL, ((byte)(0)), 0, ParameterType.ENUM, Var_Vo454.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
                 
                 /// <summary>
@@ -136,7 +136,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Uses the same address 317, bit field and text key as Par_Vo454. Exists
                     // selects on different values of parameter 27 (1 here, 0 there), so the two
                     // are never shown together.
-                    this.Initialize(317, AddressAttribute.None, 1, 1uL, ((byte)(0)), 0, ParameterType.B1, Var_Vo455.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    this.Initialize(317, AddressAttribute.None, 1, 1uL, ((byte)(0)), 0, ParameterType.ENUM, Var_Vo455.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
                 
                 /// <summary>
@@ -214,7 +214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Two bits, binary 11, are enough to hold 2, while 1 alone would not be. The
                     // sixth argument 2 matches the option that disables forced operation. The type
                     // argument stays B1 as in the two-option parameters.
-                    this.Initialize(317, AddressAttribute.None, 1, 3uL, ((byte)(0)), 2, ParameterType.B1, Var_Vo456.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    this.Initialize(317, AddressAttribute.None, 1, 3uL, ((byte)(0)), 2, ParameterType.ENUM, Var_Vo456.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
                 
                 /// <summary>
@@ -290,7 +290,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Type B8 with fourth argument 255 covers a full byte. The actual allowed
                     // values are narrowed to 0 to 100 by Var_Vo457, and the sixth argument 0 lies
                     // at the bottom of that range.
-                    this.Initialize(317, AddressAttribute.None, 1, 255uL, ((byte)(0)), 0, ParameterType.B8, Var_Vo457.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    this.Initialize(317, AddressAttribute.None, 1, 255uL, ((byte)(0)), 0, ParameterType.V_CONST, Var_Vo457.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
                 
                 /// <summary>
@@ -358,7 +358,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Same address, type and text key as Par_Vo457. Parameter 27 must equal 4 here
                     // and 3 there, so only one of the two is visible at a time.
-                    this.Initialize(317, AddressAttribute.None, 1, 255uL, ((byte)(0)), 0, ParameterType.B8, Var_Vo458.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    this.Initialize(317, AddressAttribute.None, 1, 255uL, ((byte)(0)), 0, ParameterType.V_CONST, Var_Vo458.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
                 
                 /// <summary>
@@ -427,7 +427,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Its text key ends in R, while Par_Vo460 uses G and Par_Vo461 uses B. The
                     // address argument 317 matches the other parameters in this run. The sixth
                     // argument is 0, against 118 and 255 for the next two.
-                    this.Initialize(317, AddressAttribute.None, 1, 255uL, ((byte)(0)), 0, ParameterType.B8, Var_Vo459.Create(), 0, true, 0, "Text_Valueforobject12R", null);
+                    this.Initialize(317, AddressAttribute.None, 1, 255uL, ((byte)(0)), 0, ParameterType.V_CONST, Var_Vo459.Create(), 0, true, 0, "Text_Valueforobject12R", null);
                 }
                 
                 /// <summary>
@@ -497,7 +497,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // The address moves to 318, while the third argument, the type B8 and the 255
                     // argument stay the same as in Par_Vo459. The sixth argument 118 lies inside
                     // the 0 to 255 range of Var_Vo460.
-                    this.Initialize(318, AddressAttribute.None, 1, 255uL, ((byte)(0)), 118, ParameterType.B8, Var_Vo460.Create(), 0, true, 0, "Text_Valueforobject12G", null);
+                    this.Initialize(318, AddressAttribute.None, 1, 255uL, ((byte)(0)), 118, ParameterType.V_CONST, Var_Vo460.Create(), 0, true, 0, "Text_Valueforobject12G", null);
                 }
                 
                 /// <summary>
@@ -567,7 +567,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Third byte of the parameter 27 equal to 5 group, at address argument 319,
                     // following 317 and 318 for its R and G siblings. The sixth argument 255 is
                     // the top of the byte range.
-                    this.Initialize(319, AddressAttribute.None, 1, 255uL, ((byte)(0)), 255, ParameterType.B8, Var_Vo461.Create(), 0, true, 0, "Text_Valueforobject12B", null);
+                    this.Initialize(319, AddressAttribute.None, 1, 255uL, ((byte)(0)), 255, ParameterType.V_CONST, Var_Vo461.Create(), 0, true, 0, "Text_Valueforobject12B", null);
                 }
                 
                 /// <summary>

@@ -102,7 +102,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // All arguments are constant: 317 with Address_LINE, a size of 1, then 63,
                     // which matches the upper bound Var_Vo462 sets, then 0, an object value of 0,
                     // type Parameter_BYTE, a fresh Var_Vo462, then 0, true, 0 and the text key.
-                    this.Initialize((UInt32)317, AddressAttribute.None, (UInt32)1, (UInt64)63, (Byte)0, (object)0, ParameterType.Parameter_BYTE, (Variable)Var_Vo462.Create(), (Byte)0, true, 0, "Text_Valueforobject12");
+                    this.Initialize((UInt32)317, AddressAttribute.None, (UInt32)1, (UInt64)63, (Byte)0, (object)0, ParameterType.V_CONST, (Variable)Var_Vo462.Create(), (Byte)0, true, 0, "Text_Valueforobject12");
                 }
                 /// <summary>
                 /// Factory that hands the given parent to the private constructor; every call
@@ -176,7 +176,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The fourth argument is 7 and the object value is 1, which equals the number
                     // given to Text_Comfort in Var_Vo463.
-                    this.Initialize((UInt32)317, AddressAttribute.None, (UInt32)1, (UInt64)7, (Byte)0, (object)1, ParameterType.Parameter_GROUP, (Variable)Var_Vo463.Create(), (Byte)0, true, 0, "Text_Valueforobject12");
+                    this.Initialize((UInt32)317, AddressAttribute.None, (UInt32)1, (UInt64)7, (Byte)0, (object)1, ParameterType.ENUM, (Variable)Var_Vo463.Create(), (Byte)0, true, 0, "Text_Valueforobject12");
                 }
                 public static Par_Vo463 Create(Parameter parameter)
                 {
@@ -245,7 +245,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The size argument is 2 here, against 1 for every other parameter in this
                     // document, the fourth argument is 65535, and the object value is 21.
-                    this.Initialize((UInt32)317, AddressAttribute.None, (UInt32)2, (UInt64)65535, (Byte)0, (object)21, ParameterType.Parameter_DOUBLE_WORD, (Variable)Var_Vo464.Create(), (Byte)0, true, 0, "Text_Valueforobject12");
+                    this.Initialize((UInt32)317, AddressAttribute.None, (UInt32)2, (UInt64)65535, (Byte)0, (object)21, ParameterType.V_FLOAT, (Variable)Var_Vo464.Create(), (Byte)0, true, 0, "Text_Valueforobject12");
                 }
                 public static Par_Vo464 Create(Parameter parameter)
                 {
@@ -308,7 +308,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The fourth argument is 1 and the object value is 0; 0 and 1 are exactly the
                     // two option values of Var_Vo465.
-                    this.Initialize((UInt32)320, AddressAttribute.None, (UInt32)1, (UInt64)1, (Byte)0, (object)0, ParameterType.Parameter_GROUP, (Variable)Var_Vo465.Create(), (Byte)0, true, 0, "Text_Valueforobject13");
+                    this.Initialize((UInt32)320, AddressAttribute.None, (UInt32)1, (UInt64)1, (Byte)0, (object)0, ParameterType.ENUM, (Variable)Var_Vo465.Create(), (Byte)0, true, 0, "Text_Valueforobject13");
                 }
                 public static Par_Vo465 Create(Parameter parameter)
                 {
@@ -377,7 +377,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Identical to the Initialize call of Par_Vo465; the two parameters differ
                     // only in their variable and their selector value.
-                    this.Initialize((UInt32)320, AddressAttribute.None, (UInt32)1, (UInt64)1, (Byte)0, (object)0, ParameterType.Parameter_GROUP, (Variable)Var_Vo466.Create(), (Byte)0, true, 0, "Text_Valueforobject13");
+                    this.Initialize((UInt32)320, AddressAttribute.None, (UInt32)1, (UInt64)1, (Byte)0, (object)0, ParameterType.ENUM, (Variable)Var_Vo466.Create(), (Byte)0, true, 0, "Text_Valueforobject13");
                 }
                 public static Par_Vo466 Create(Parameter parameter)
                 {
@@ -438,7 +438,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The fourth argument is 3 and the object value is 2, which equals the number
                     // given to Text_Disableforcedoperation in Var_Vo467.
-                    this.Initialize((UInt32)320, AddressAttribute.None, (UInt32)1, (UInt64)3, (Byte)0, (object)2, ParameterType.Parameter_GROUP, (Variable)Var_Vo467.Create(), (Byte)0, true, 0, "Text_Valueforobject13");
+                    this.Initialize((UInt32)320, AddressAttribute.None, (UInt32)1, (UInt64)3, (Byte)0, (object)2, ParameterType.ENUM, (Variable)Var_Vo467.Create(), (Byte)0, true, 0, "Text_Valueforobject13");
                 }
                 public static Par_Vo467 Create(Parameter parameter)
                 {
@@ -504,7 +504,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Byte type at 320 with 255 as the fourth argument and an object value of 0,
                     // under the same text key as the rest of the 320 group.
-                    this.Initialize((UInt32)320, AddressAttribute.None, (UInt32)1, (UInt64)255, (Byte)0, (object)0, ParameterType.Parameter_BYTE, (Variable)Var_Vo468.Create(), (Byte)0, true, 0, "Text_Valueforobject13");
+                    this.Initialize((UInt32)320, AddressAttribute.None, (UInt32)1, (UInt64)255, (Byte)0, (object)0, ParameterType.V_CONST, (Variable)Var_Vo468.Create(), (Byte)0, true, 0, "Text_Valueforobject13");
                 }
                 /// <summary>
                 /// Returns a new Par_Vo468 bound to the given parent; every call produces a

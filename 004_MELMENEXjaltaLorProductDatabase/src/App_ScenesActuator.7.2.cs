@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // These are the same arguments as Par_Vo1532 and the readonly Par_Vo1533,
                     // which share the Scaling type. They differ only in the attached variable and,
                     // for Par_Vo1533, the text identifier.
-                    base.Initialize(0x28a, AddressAttribute.None, 1, 0xff, 0, 0, ParameterType.Scaling, Var_Vo1531.Create(), 0, true, 0, "Text_Valueforobject4", null);
+                    base.Initialize(0x28a, AddressAttribute.None, 1, 0xff, 0, 0, ParameterType.V_CONST, Var_Vo1531.Create(), 0, true, 0, "Text_Valueforobject4", null);
                 }
 
                 public static Par_Vo1531 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -74,7 +74,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // other must follow or the two limits disagree. The first argument 320 is shared with
           // Vo470, Vo473, Vo474 and Vo475, which never exist together because each needs a
           // different code in parameter 28.
-          base.Initialize(320, 0, 1, 255, 0, 0, ParameterType.UnsignedChar, Var_Vo469.Create(), 0, true, 0, @"Text_Valueforobject13", null);
+          base.Initialize(320, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo469.Create(), 0, true, 0, @"Text_Valueforobject13", null);
         }
         public static new Par_Vo469 Create(Parameter parameter)
         {
@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Uses 320 as its first argument. Its two partners pass 321 and 322, one step apart, so
           // the three must be kept in that order if any is moved. The sixth argument is 0 here,
           // 118 and 255 for the others.
-          base.Initialize(320, 0, 1, 255, 0, 0, ParameterType.UnsignedChar, Var_Vo470.Create(), 0, true, 0, @"Text_Valueforobject13R", null);
+          base.Initialize(320, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo470.Create(), 0, true, 0, @"Text_Valueforobject13R", null);
         }
         public static new Par_Vo470 Create(Parameter parameter)
         {
@@ -152,7 +152,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The first argument is 321, one more than Par_Vo470, and the sixth argument is 118
           // instead of 0. Both parameters still use the same text key stem with a different
           // suffix.
-          base.Initialize(321, 0, 1, 255, 0, 118, ParameterType.UnsignedChar, Var_Vo471.Create(), 0, true, 0, @"Text_Valueforobject13G", null);
+          base.Initialize(321, 0, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo471.Create(), 0, true, 0, @"Text_Valueforobject13G", null);
         }
         public static new Par_Vo471 Create(Parameter parameter)
         {
@@ -188,7 +188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // The first argument is 322, continuing the 320, 321, 322 sequence of the group, and the
           // sixth argument is 255, the top of the range.
-          base.Initialize(322, 0, 1, 255, 0, 255, ParameterType.UnsignedChar, Var_Vo472.Create(), 0, true, 0, @"Text_Valueforobject13B", null);
+          base.Initialize(322, 0, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo472.Create(), 0, true, 0, @"Text_Valueforobject13B", null);
         }
         public static new Par_Vo472 Create(Parameter parameter)
         {
@@ -225,7 +225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The fourth argument is 63, which matches the maximum in Var_Vo473. The declared type
           // stays UnsignedChar, so the limit comes only from the value range, not from the storage
           // type.
-          base.Initialize(320, 0, 1, 63, 0, 0, ParameterType.UnsignedChar, Var_Vo473.Create(), 0, true, 0, @"Text_Valueforobject13", null);
+          base.Initialize(320, 0, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo473.Create(), 0, true, 0, @"Text_Valueforobject13", null);
         }
         public static new Par_Vo473 Create(Parameter parameter)
         {
@@ -268,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Declared as Enum with 7 as the fourth argument, although the option values defined in
           // Var_Vo474 only run from 0 to 4. The sixth argument 1 equals the value mapped to
           // Text_Comfort.
-          base.Initialize(320, 0, 1, 7, 0, 1, ParameterType.Enum, Var_Vo474.Create(), 0, true, 0, @"Text_Valueforobject13", null);
+          base.Initialize(320, 0, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo474.Create(), 0, true, 0, @"Text_Valueforobject13", null);
         }
         public static new Par_Vo474 Create(Parameter parameter)
         {
@@ -318,7 +318,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Passes 2 where the one-byte parameters pass 1, and 65535 where they pass 255, together
           // with ParameterType.Real and a sixth argument of 21.
-          base.Initialize(320, 0, 2, 65535, 0, 21, ParameterType.Real, Var_Vo475.Create(), 0, true, 0, @"Text_Valueforobject13", null);
+          base.Initialize(320, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo475.Create(), 0, true, 0, @"Text_Valueforobject13", null);
         }
         public static new Par_Vo475 Create(Parameter parameter)
         {

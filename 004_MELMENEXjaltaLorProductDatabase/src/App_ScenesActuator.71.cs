@@ -58,7 +58,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // They differ in the fourth and sixth arguments, the ParameterType and the
                     // variable. Only one of them exists at a time, because each needs a different
                     // value of Parameters[29].
-                    Initialize(0x00000143, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Single, Par_Vo476.Var_Vo476.Create(), 0x00, true, 0, "Text_Valueforobject14");
+                    Initialize(0x00000143, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_Vo476.Var_Vo476.Create(), 0x00, true, 0, "Text_Valueforobject14");
                 }
                 /// <summary>
                 /// Enum value variable with two options, 0 and 1.
@@ -142,7 +142,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Same arguments as Par_Vo476. Only the variable differs.
-                    Initialize(0x00000143, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Single, Par_Vo477.Var_Vo477.Create(), 0x00, true, 0, "Text_Valueforobject14");
+                    Initialize(0x00000143, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_Vo477.Var_Vo477.Create(), 0x00, true, 0, "Text_Valueforobject14");
                 }
                 /// <summary>
                 /// Enum with the same numbers 0 and 1 as Var_Vo476 but different text keys. The
@@ -209,7 +209,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Compared with Par_Vo476, the fourth argument is 3 instead of 1 and the sixth
                     // is 2 instead of 0. The sixth argument matches the value of the third option
                     // below.
-                    Initialize(0x00000143, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, 0x00, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Single, Par_Vo478.Var_Vo478.Create(), 0x00, true, 0, "Text_Valueforobject14");
+                    Initialize(0x00000143, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, 0x00, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_Vo478.Var_Vo478.Create(), 0x00, true, 0, "Text_Valueforobject14");
                 }
                 /// <summary>
                 /// Enum with three options, numbered 0 to 2 in the order they are added.
@@ -278,7 +278,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses Disabled where Par_Vo476 to Par_Vo478 use Single, and 255 as the fourth
                     // argument. The other arguments match Par_Vo476.
-                    Initialize(0x00000143, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Disabled, Par_Vo479.Var_Vo479.Create(), 0x00, true, 0, "Text_Valueforobject14");
+                    Initialize(0x00000143, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo479.Var_Vo479.Create(), 0x00, true, 0, "Text_Valueforobject14");
                 }
                 /// <summary>
                 /// Unsigned value variable. Its range is set by the constructor.
@@ -340,7 +340,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same arguments as Par_Vo479, including Disabled and 255. Only the variable
                     // differs.
-                    Initialize(0x00000143, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Disabled, Par_Vo480.Var_Vo480.Create(), 0x00, true, 0, "Text_Valueforobject14");
+                    Initialize(0x00000143, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo480.Var_Vo480.Create(), 0x00, true, 0, "Text_Valueforobject14");
                 }
                 public class Var_Vo480 : MELMENEX.jaltaLor.ProductData.VariableUnSigned // DE: Wert für Objekt 14 (1 Bit)// EN: Value for object 14 (1 bit)
                 {
@@ -397,7 +397,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Same arguments as Par_Vo480. Only the text key and the variable differ.
-                    Initialize(0x00000143, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Disabled, Par_Vo481.Var_Vo481.Create(), 0x00, true, 0, "Text_Valueforobject14R");
+                    Initialize(0x00000143, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo481.Var_Vo481.Create(), 0x00, true, 0, "Text_Valueforobject14R");
                 }
                 public class Var_Vo481 : MELMENEX.jaltaLor.ProductData.VariableUnSigned // DE: Wert für Objekt 14R (1 Bit) // EN: Value for object 14R (1 bit)
                 {
@@ -455,7 +455,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same arguments as Par_Vo481 except the address, 0x144, and the sixth
                     // argument, 118.
-                    Initialize(0x00000144, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.Disabled, Par_Vo482.Var_Vo482.Create(), 0x00, true, 0, "Text_Valueforobject14G");
+                    Initialize(0x00000144, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo482.Var_Vo482.Create(), 0x00, true, 0, "Text_Valueforobject14G");
                 }
                 public class Var_Vo482 : MELMENEX.jaltaLor.ProductData.VariableUnSigned // DE: Wert für Objekt 14G (1 Bit) // EN: Value for object 14G (1 bit)
                 {
@@ -512,7 +512,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses address 0x145, following 0x143 and 0x144 above, with
                     // ParameterType.Disabled and 255 as both the fourth and sixth arguments.
-                    Initialize(0x00000145, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.Disabled, Par_Vo483.Var_Vo483.Create(), 0x00, true, 0, "Text_Valueforobject14B");
+                    Initialize(0x00000145, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo483.Var_Vo483.Create(), 0x00, true, 0, "Text_Valueforobject14B");
                 }
             }
         }

@@ -52,7 +52,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // and blue parts. 255 is the raw upper value. UnSigned matches the
                     // VariableUnSigned that Var_Vo491.Create supplies. These settings can share
                     // 326 because each Exists getter demands a different Parameters[30] value.
-                    base.Initialize(326u, AddressAttribute.None, 1u, 255UL, 0, 0, ParameterType.UnSigned, Var_Vo491.Create(), 0, true, 0, "Text_Valueforobject15", null);
+                    base.Initialize(326u, AddressAttribute.None, 1u, 255UL, 0, 0, ParameterType.V_CONST, Var_Vo491.Create(), 0, true, 0, "Text_Valueforobject15", null);
                 }
                 /// <summary>
                 /// Each call builds a new parameter with its own new Var_Vo491.
@@ -100,7 +100,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This uses 326 like the single-value settings, while the green and blue parts
                     // continue at 327 and 328, so the three parts take consecutive first
                     // arguments.
-                    base.Initialize(326u, AddressAttribute.None, 1u, 255UL, 0, 0, ParameterType.UnSigned, Var_Vo492.Create(), 0, true, 0, "Text_Valueforobject15R", null);
+                    base.Initialize(326u, AddressAttribute.None, 1u, 255UL, 0, 0, ParameterType.V_CONST, Var_Vo492.Create(), 0, true, 0, "Text_Valueforobject15R", null);
                 }
                 public static Par_Vo492 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo492(parameter); }
                 /// <summary>
@@ -141,7 +141,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Apart from the text key, this call differs from the red part's only in its
                     // first argument, 327, one past 326, and in its sixth argument, 118, where the
                     // red part passes 0.
-                    base.Initialize(327u, AddressAttribute.None, 1u, 255UL, 0, 118, ParameterType.UnSigned, Var_Vo493.Create(), 0, true, 0, "Text_Valueforobject15G", null);
+                    base.Initialize(327u, AddressAttribute.None, 1u, 255UL, 0, 118, ParameterType.V_CONST, Var_Vo493.Create(), 0, true, 0, "Text_Valueforobject15G", null);
                 }
                 public static Par_Vo493 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo493(parameter); }
                 /// <summary>
@@ -175,7 +175,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // 328 finishes the 326, 327, 328 run of the colour parts, and the sixth
                     // argument here is 255.
-                    base.Initialize(328u, AddressAttribute.None, 1u, 255UL, 0, 255, ParameterType.UnSigned, Var_Vo494.Create(), 0, true, 0, "Text_Valueforobject15B", null);
+                    base.Initialize(328u, AddressAttribute.None, 1u, 255UL, 0, 255, ParameterType.V_CONST, Var_Vo494.Create(), 0, true, 0, "Text_Valueforobject15B", null);
                 }
                 public static Par_Vo494 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo494(parameter); }
                 /// <summary>
@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // 63 is the largest value six bits hold. It is stated again in Var_Vo495, so a
                     // change here needs the same change there.
-                    base.Initialize(326u, AddressAttribute.None, 1u, 63UL, 0, 0, ParameterType.UnSigned, Var_Vo495.Create(), 0, true, 0, "Text_Valueforobject15", null);
+                    base.Initialize(326u, AddressAttribute.None, 1u, 63UL, 0, 0, ParameterType.V_CONST, Var_Vo495.Create(), 0, true, 0, "Text_Valueforobject15", null);
                 }
                 public static Par_Vo495 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo495(parameter); }
                 /// <summary>
@@ -248,7 +248,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // raw upper value 7 is the largest three-bit value and covers the option
                     // values 0 to 4. The sixth argument, 1, equals the value given to
                     // Text_Comfort.
-                    base.Initialize(326u, AddressAttribute.None, 1u, 7UL, 0, 1, ParameterType.Enum, Var_Vo496.Create(), 0, true, 0, "Text_Valueforobject15", null);
+                    base.Initialize(326u, AddressAttribute.None, 1u, 7UL, 0, 1, ParameterType.ENUM, Var_Vo496.Create(), 0, true, 0, "Text_Valueforobject15", null);
                 }
                 public static Par_Vo496 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo496(parameter); }
                 /// <summary>
@@ -296,7 +296,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Float-typed, with a raw upper value of 65535, the largest 16-bit value. The
                     // third argument is 2 here, where every other setting passes 1, and the sixth
                     // argument is 21.
-                    base.Initialize(326u, AddressAttribute.None, 2u, 65535UL, 0, 21, ParameterType.Float, Var_Vo497.Create(), 0, true, 0, "Text_Valueforobject15", null);
+                    base.Initialize(326u, AddressAttribute.None, 2u, 65535UL, 0, 21, ParameterType.V_FLOAT, Var_Vo497.Create(), 0, true, 0, "Text_Valueforobject15", null);
                 }
                 public static Par_Vo497 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo497(parameter); }
                 /// <summary>

@@ -139,7 +139,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							, 2
 							, 1 //Shift
 							, 1 //DefaultValue
-							, ParameterType.CommunicationsObject
+							, ParameterType.ENUM
 							, Var_Osc46.Create()
 							, 0
 							, true
@@ -249,7 +249,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							, 4
 							, 2 //Shift
 							, 1 //DefaultValue
-							, ParameterType.CommunicationsObject
+							, ParameterType.ENUM
 							, Var_Osc47.Create()
 							, 0
 							, true
@@ -355,7 +355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							, 8
 							, 3 //Shift
 							, 1 //DefaultValue
-							, ParameterType.CommunicationsObject
+							, ParameterType.ENUM
 							, Var_Osc48.Create()
 							, 0
 							, true
@@ -458,7 +458,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							, 16
 							, 4 //Shift
 							, 1 //DefaultValue
-							, ParameterType.CommunicationsObject
+							, ParameterType.ENUM
 							, Var_Osc49.Create()
 							, 0
 							, true
@@ -560,7 +560,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							, 32
 							, 5 //Shift
 							, 1 //DefaultValue
-							, ParameterType.CommunicationsObject
+							, ParameterType.ENUM
 							, Var_Osc50.Create()
 							, 0
 							, true
@@ -661,7 +661,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							, 64
 							, 6 //Shift
 							, 1 //DefaultValue
-							, ParameterType.CommunicationsObject
+							, ParameterType.ENUM
 							, Var_Osc51.Create()
 							, 0
 							, true
@@ -763,7 +763,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							, 128
 							, 7 //Shift
 							, 1 //DefaultValue
-							, ParameterType.CommunicationsObject
+							, ParameterType.ENUM
 							, Var_Osc52.Create()
 							, 0
 							, true
@@ -865,7 +865,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							, 1
 							, 0 //Shift
 							, 1 //DefaultValue
-							, ParameterType.CommunicationsObject
+							, ParameterType.ENUM
 							, Var_Osc53.Create()
 							, 0
 							, true
@@ -967,7 +967,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							, 2
 							, 1 //Shift
 							, 1 //DefaultValue
-							, ParameterType.CommunicationsObject
+							, ParameterType.ENUM
 							, Var_Osc54.Create()
 							, 0
 							, true
@@ -1068,7 +1068,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							, 4
 							, 2 //Shift
 							, 1 //DefaultValue
-							, ParameterType.CommunicationsObject
+							, ParameterType.ENUM
 							, Var_Osc55.Create()
 							, 0
 							, true
@@ -1168,7 +1168,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							, 8
 							, 3 //Shift
 							, 1 //DefaultValue
-							, ParameterType.CommunicationsObject
+							, ParameterType.ENUM
 							, Var_Osc56.Create()
 							, 0
 							, true
@@ -1269,7 +1269,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							, 16
 							, 4 //Shift
 							, 1 //DefaultValue
-							, ParameterType.CommunicationsObject
+							, ParameterType.ENUM
 							, Var_Osc57.Create()
 							, 0
 							, true
@@ -1369,7 +1369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							, 32
 							, 5 //Shift
 							, 1 //DefaultValue
-							, ParameterType.CommunicationsObject
+							, ParameterType.ENUM
 							, Var_Osc58.Create()
 							, 0
 							, true
@@ -1471,7 +1471,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							, 64
 							, 6 //Shift
 							, 1 //DefaultValue
-							, ParameterType.CommunicationsObject
+							, ParameterType.ENUM
 							, Var_Osc59.Create()
 							, 0
 							, true
@@ -1584,7 +1584,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							, 1
 							, 0 //Shift
 							, 0 //DefaultValue
-							, ParameterType.CommunicationsObject
+							, ParameterType.ENUM
 							, Var_Vo498.Create()
 							, 0
 							, true

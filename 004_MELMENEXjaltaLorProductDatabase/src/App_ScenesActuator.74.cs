@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 					ParentParameter = parameter;
 					// Parameter
-					Initialize( 0x14F, AddressAttribute.None, 0x01, 0x0001, ( byte ) 0, 0, ParameterType.Bit1, Var_Vo499.Create(), ( byte ) 0x00, true, 0, "Text_Valueforobject1" );
+					Initialize( 0x14F, AddressAttribute.None, 0x01, 0x0001, ( byte ) 0, 0, ParameterType.ENUM, Var_Vo499.Create(), ( byte ) 0x00, true, 0, "Text_Valueforobject1" );
 				}
 
 				/// <summary>
@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 					ParentParameter = parameter;
 					// Parameter
-					Initialize( 0x14F, AddressAttribute.None, 0x01, 0x0003, ( byte ) 0, 2, ParameterType.Bit1, Var_Vo500.Create(), ( byte ) 0x00, true, 0, "Text_Valueforobject1" );
+					Initialize( 0x14F, AddressAttribute.None, 0x01, 0x0003, ( byte ) 0, 2, ParameterType.ENUM, Var_Vo500.Create(), ( byte ) 0x00, true, 0, "Text_Valueforobject1" );
 				}
 
 				/// <summary>
@@ -240,7 +240,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 					ParentParameter = parameter;
 					// Parameter
-					Initialize( 0x14F, AddressAttribute.None, 0x01, 0xFF, ( byte ) 0, 0, ParameterType.Unsigned, Var_Vo501.Create(), ( byte ) 0x00, true, 0, "Text_Valueforobject1" );
+					Initialize( 0x14F, AddressAttribute.None, 0x01, 0xFF, ( byte ) 0, 0, ParameterType.V_CONST, Var_Vo501.Create(), ( byte ) 0x00, true, 0, "Text_Valueforobject1" );
 				}
 
 				/// <summary>
@@ -320,7 +320,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 					ParentParameter = parameter;
 					// Parameter
-					Initialize( 0x14F, AddressAttribute.None, 0x01, 0xFF, ( byte ) 0, 0, ParameterType.Unsigned, Var_Vo502.Create(), ( byte ) 0x00, true, 0, "Text_Valueforobject1" );
+					Initialize( 0x14F, AddressAttribute.None, 0x01, 0xFF, ( byte ) 0, 0, ParameterType.V_CONST, Var_Vo502.Create(), ( byte ) 0x00, true, 0, "Text_Valueforobject1" );
 				}
 
 				/// <summary>
@@ -400,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 					ParentParameter = parameter;
 					// Parameter
-					Initialize( 0x14F, AddressAttribute.None, 0x01, 0xFF, ( byte ) 0, 0, ParameterType.Unsigned, Var_Vo503.Create(), ( byte ) 0x00, true, 0, "Text_Valueforobject1R" );
+					Initialize( 0x14F, AddressAttribute.None, 0x01, 0xFF, ( byte ) 0, 0, ParameterType.V_CONST, Var_Vo503.Create(), ( byte ) 0x00, true, 0, "Text_Valueforobject1R" );
 				}
 
 				/// <summary>
@@ -482,7 +482,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 					ParentParameter = parameter;
 					// Parameter
-					Initialize( 0x150, AddressAttribute.None, 0x01, 0xFF, ( byte ) 0, 0x76, ParameterType.Unsigned, Var_Vo504.Create(), ( byte ) 0x00, true, 0, "Text_Valueforobject1G" );
+					Initialize( 0x150, AddressAttribute.None, 0x01, 0xFF, ( byte ) 0, 0x76, ParameterType.V_CONST, Var_Vo504.Create(), ( byte ) 0x00, true, 0, "Text_Valueforobject1G" );
 				}
 
 				/// <summary>
@@ -561,7 +561,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 					ParentParameter = parameter;
 					// Parameter
-					Initialize( 0x151, AddressAttribute.None, 0x01, 0xFF, ( byte ) 0, 0xFF, ParameterType.Unsigned, Var_Vo505.Create(), ( byte ) 0x00, true, 0, "Text_Valueforobject1B" );
+					Initialize( 0x151, AddressAttribute.None, 0x01, 0xFF, ( byte ) 0, 0xFF, ParameterType.V_CONST, Var_Vo505.Create(), ( byte ) 0x00, true, 0, "Text_Valueforobject1B" );
 				}
 
 				/// <summary>
@@ -637,7 +637,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 					ParentParameter = parameter;
 					// Parameter
-					Initialize( 0x14F, AddressAttribute.None, 0x01, 0x3F, ( byte ) 0, 0, ParameterType.Unsigned, Var_Vo506.Create(), ( byte ) 0x00, true, 0, "Text_Valueforobject1" );
+					Initialize( 0x14F, AddressAttribute.None, 0x01, 0x3F, ( byte ) 0, 0, ParameterType.V_CONST, Var_Vo506.Create(), ( byte ) 0x00, true, 0, "Text_Valueforobject1" );
 				}
 
 				/// <summary>

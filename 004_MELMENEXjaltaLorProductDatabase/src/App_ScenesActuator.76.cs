@@ -152,7 +152,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Par_Vo519 and Par_Vo520. Their Exists getters require different values of
                 // parameter 17, so these never show together. The fourth argument 255 equals the
                 // upper bound of Var_Vo514, and the sixth argument 0 equals its lower bound.
-                base.Initialize(338, AddressAttribute.None, 1, 255, 0, 0, ParameterType.VariableUnSigned, Var_Vo514.Create(), 0, true, 0, "Text_Valueforobject2");
+                base.Initialize(338, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo514.Create(), 0, true, 0, "Text_Valueforobject2");
               }
               #endregion // private Par_Vo514(Parameter parameter)
             #endregion // Constructors
@@ -276,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // requires parameter 17 to be 5, while Par_Vo514 requires 4, so the two never show
                 // together. The sixth argument is 0 here, compared with 118 in Par_Vo516 and 255
                 // in Par_Vo517.
-                base.Initialize(338, AddressAttribute.None, 1, 255, 0, 0, ParameterType.VariableUnSigned, Var_Vo515.Create(), 0, true, 0, "Text_Valueforobject2R");
+                base.Initialize(338, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo515.Create(), 0, true, 0, "Text_Valueforobject2R");
               }
               #endregion // private Par_Vo515(Parameter parameter)
             #endregion // Constructors
@@ -393,7 +393,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // first argument. The sixth argument 118 lies inside the 0 to 255 range of
                 // Var_Vo516, and the key Text_Valueforobject2G differs from the others only in its
                 // last letter.
-                base.Initialize(339, AddressAttribute.None, 1, 255, 0, 118, ParameterType.VariableUnSigned, Var_Vo516.Create(), 0, true, 0, "Text_Valueforobject2G");
+                base.Initialize(339, AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo516.Create(), 0, true, 0, "Text_Valueforobject2G");
               }
               #endregion // private Par_Vo516(Parameter parameter)
             #endregion // Constructors
@@ -504,7 +504,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.ParentParameter = parameter;
                 // Uses 340, the next number after Par_Vo516's 339. Its sixth argument 255 equals
                 // both the fourth argument and the top of Var_Vo517's range.
-                base.Initialize(340, AddressAttribute.None, 1, 255, 0, 255, ParameterType.VariableUnSigned, Var_Vo517.Create(), 0, true, 0, "Text_Valueforobject2B");
+                base.Initialize(340, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo517.Create(), 0, true, 0, "Text_Valueforobject2B");
               }
               #endregion // private Par_Vo517(Parameter parameter)
             #endregion // Constructors
@@ -619,7 +619,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Par_Vo520, but its Exists needs parameter 17 to equal 6, so it never shows
                 // alongside them. The fourth argument 63 equals Var_Vo518's upper bound, and the
                 // sixth argument 0 equals its lower bound.
-                base.Initialize(338, AddressAttribute.None, 1, 63, 0, 0, ParameterType.VariableUnSigned, Var_Vo518.Create(), 0, true, 0, "Text_Valueforobject2");
+                base.Initialize(338, AddressAttribute.None, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo518.Create(), 0, true, 0, "Text_Valueforobject2");
               }
               #endregion // private Par_Vo518(Parameter parameter)
             #endregion // Constructors
@@ -743,7 +743,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // highest option number 4. The sixth argument 1 is the number of Text_Comfort.
                 // ParameterType.VariableEnum matches the VariableEnum base of Var_Vo519, just as
                 // the other parameters pass the type matching their variable's base class.
-                base.Initialize(338, AddressAttribute.None, 1, 7, 0, 1, ParameterType.VariableEnum, Var_Vo519.Create(), 0, true, 0, "Text_Valueforobject2");
+                base.Initialize(338, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo519.Create(), 0, true, 0, "Text_Valueforobject2");
               }
               #endregion // private Par_Vo519(Parameter parameter)
             #endregion // Constructors
@@ -856,7 +856,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // fourth argument is 65535, the largest 16-bit unsigned number. The sixth argument
                 // 21 lies inside Var_Vo520's 16 to 31 range. ParameterType.VariableFloat matches
                 // the VariableFloat base of Var_Vo520.
-                base.Initialize(338, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.VariableFloat, Var_Vo520.Create(), 0, true, 0, "Text_Valueforobject2");
+                base.Initialize(338, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo520.Create(), 0, true, 0, "Text_Valueforobject2");
               }
               #endregion // private Par_Vo520(Parameter parameter)
             #endregion // Constructors
@@ -933,7 +933,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Uses 341, above the 338 to 340 of the other settings, with the key
                 // Text_Valueforobject3. The third and fourth arguments are both 1, and the type is
                 // VariableEnum.
-                base.Initialize(341, AddressAttribute.None, 1, 1, 0, 0, ParameterType.VariableEnum, Var_Vo521.Create(), 0, true, 0, "Text_Valueforobject3");
+                base.Initialize(341, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo521.Create(), 0, true, 0, "Text_Valueforobject3");
               }
               #endregion // private Par_Vo521(Parameter parameter)
             #endregion // Constructors

@@ -125,7 +125,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The value object is created fresh here, so each parameter owns its own. The
                     // first argument 341 and the text key Text_Valueforobject3 are the same in
                     // Vo522 through Vo525, and 341 is also used by Vo526.
-                    Initialize(341, 0, 0x1, 0x1, 0x0, 0x0, ParameterType.UnSignedInt, Var_Vo522.Create(), 0x0, true, 0, "Text_Valueforobject3", null);
+                    Initialize(341, 0, 0x1, 0x1, 0x0, 0x0, ParameterType.ENUM, Var_Vo522.Create(), 0x0, true, 0, "Text_Valueforobject3", null);
                 }
                 /// <summary>
                 /// Takes the parent from the caller, which lets the builder attach the new
@@ -215,7 +215,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Compared with Vo522, the fourth argument is 0x3 instead of 0x1 and the sixth
                     // is 0x2 instead of 0x0. The option map it is paired with holds the values 0,
                     // 1 and 2.
-                    Initialize(341, 0, 0x1, 0x3, 0x0, 0x2, ParameterType.UnSignedInt, Var_Vo523.Create(), 0x0, true, 0, "Text_Valueforobject3", null);
+                    Initialize(341, 0, 0x1, 0x3, 0x0, 0x2, ParameterType.ENUM, Var_Vo523.Create(), 0x0, true, 0, "Text_Valueforobject3", null);
                 }
                 /// <summary>
                 /// Factory that forwards the caller's parent to the private constructor.
@@ -300,7 +300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses ParameterType.DimLevel4 rather than the UnSignedInt of the enum
                     // settings, and is paired with an unsigned range object instead of an option
                     // map.
-                    Initialize(341, 0, 0x1, 0xFF, 0x0, 0x0, ParameterType.DimLevel4, Var_Vo524.Create(), 0x0, true, 0, "Text_Valueforobject3", null);
+                    Initialize(341, 0, 0x1, 0xFF, 0x0, 0x0, ParameterType.V_CONST, Var_Vo524.Create(), 0x0, true, 0, "Text_Valueforobject3", null);
                 }
                 /// <summary>
                 /// Factory that forwards the caller's parent to the private constructor.
@@ -381,7 +381,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes exactly the same arguments as Vo524, including 341 and the same text
                     // key; only the value object differs.
-                    Initialize(341, 0, 0x1, 0xFF, 0x0, 0x0, ParameterType.DimLevel4, Var_Vo525.Create(), 0x0, true, 0, "Text_Valueforobject3", null);
+                    Initialize(341, 0, 0x1, 0xFF, 0x0, 0x0, ParameterType.V_CONST, Var_Vo525.Create(), 0x0, true, 0, "Text_Valueforobject3", null);
                 }
                 new public static Par_Vo525 Create(Parameter parameter)
                 {
@@ -457,7 +457,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The text key ends in R and the first argument is 341. The G and B settings
                     // below pass 342 and 343, so the three colour settings differ in that argument
                     // and in their sixth argument.
-                    Initialize(341, 0, 0x1, 0xFF, 0x0, 0x0, ParameterType.DimLevel4, Var_Vo526.Create(), 0x0, true, 0, "Text_Valueforobject3R", null);
+                    Initialize(341, 0, 0x1, 0xFF, 0x0, 0x0, ParameterType.V_CONST, Var_Vo526.Create(), 0x0, true, 0, "Text_Valueforobject3R", null);
                 }
                 new public static Par_Vo526 Create(Parameter parameter)
                 {
@@ -534,7 +534,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The first argument is 342 and the sixth is 0x76, where R passes 0x0 and B
                     // passes 0xFF. The value object still spans 0 to 0xFF, so 0x76 (118) lies
                     // inside it.
-                    Initialize(342, 0, 0x1, 0xFF, 0x0, 0x76, ParameterType.DimLevel4, Var_Vo527.Create(), 0x0, true, 0, "Text_Valueforobject3G", null);
+                    Initialize(342, 0, 0x1, 0xFF, 0x0, 0x76, ParameterType.V_CONST, Var_Vo527.Create(), 0x0, true, 0, "Text_Valueforobject3G", null);
                 }
                 new public static Par_Vo527 Create(Parameter parameter)
                 {
@@ -609,7 +609,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The first argument is 343 and the text key ends in B, completing the 341,
                     // 342, 343 sequence of R, G and B. The sixth argument 0xFF sits at the top of
                     // the 0 to 0xFF range.
-                    Initialize(343, 0, 0x1, 0xFF, 0x0, 0xFF, ParameterType.DimLevel4, Var_Vo528.Create(), 0x0, true, 0, "Text_Valueforobject3B", null);
+                    Initialize(343, 0, 0x1, 0xFF, 0x0, 0xFF, ParameterType.V_CONST, Var_Vo528.Create(), 0x0, true, 0, "Text_Valueforobject3B", null);
                 }
                 /// <summary>
                 /// Factory that forwards the caller's parent to the private constructor.

@@ -58,7 +58,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   // The Var_Vo529 created here supplies the range. Par_Vo530 and Par_Vo531 pass
                   // the same 341 and text key, so the three classes are alternatives for one
                   // object value, chosen by Parameters[18].
-                  Initialize(341,AddressAttribute.None,1,63,0,0,ParameterType.Enumeration,Par_Vo529.Var_Vo529.Create(),0,true,0,"Text_Valueforobject3");
+                  Initialize(341,AddressAttribute.None,1,63,0,0,ParameterType.V_CONST,Par_Vo529.Var_Vo529.Create(),0,true,0,"Text_Valueforobject3");
               }
               /// <summary>
               /// Create is the only way to build a Par_Vo529, because the constructor is private.
@@ -136,7 +136,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   // Unlike Par_Vo529, it passes ParameterType.Option and 7 where Par_Vo529 passes
                   // 63. It also passes 1 in sixth position, while the leading 341 and the text key
                   // stay the same.
-                  Initialize(341,AddressAttribute.None,1,7,0,1,ParameterType.Option,Par_Vo530.Var_Vo530.Create(),0,true,0,"Text_Valueforobject3");
+                  Initialize(341,AddressAttribute.None,1,7,0,1,ParameterType.ENUM,Par_Vo530.Var_Vo530.Create(),0,true,0,"Text_Valueforobject3");
               }
               public static Par_Vo530 Create( Parameter parameter)
               {
@@ -210,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   ParentParameter = parameter;
                   // It passes ParameterType.Float, with 2 in third position and 65535 in fourth,
                   // where Par_Vo529 and Par_Vo530 pass 1. It also passes 21 in sixth position.
-                  Initialize(341,AddressAttribute.None,2,65535,0,21,ParameterType.Float,Par_Vo531.Var_Vo531.Create(),0,true,0,"Text_Valueforobject3");
+                  Initialize(341,AddressAttribute.None,2,65535,0,21,ParameterType.V_FLOAT,Par_Vo531.Var_Vo531.Create(),0,true,0,"Text_Valueforobject3");
               }
               public static Par_Vo531 Create( Parameter parameter)
               {
@@ -269,7 +269,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   ParentParameter = parameter;
                   // It passes 1 in fourth position, which matches a two-option list, and 0 in
                   // sixth position.
-                  Initialize(344,AddressAttribute.None,1,1,0,0,ParameterType.Option,Par_Vo532.Var_Vo532.Create(),0,true,0,"Text_Valueforobject4");
+                  Initialize(344,AddressAttribute.None,1,1,0,0,ParameterType.ENUM,Par_Vo532.Var_Vo532.Create(),0,true,0,"Text_Valueforobject4");
               }
               public static Par_Vo532 Create( Parameter parameter)
               {
@@ -328,7 +328,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   ParentParameter = parameter;
                   // This passes the same arguments as Par_Vo532 and differs only in the option
                   // list it creates.
-                  Initialize(344,AddressAttribute.None,1,1,0,0,ParameterType.Option,Par_Vo533.Var_Vo533.Create(),0,true,0,"Text_Valueforobject4");
+                  Initialize(344,AddressAttribute.None,1,1,0,0,ParameterType.ENUM,Par_Vo533.Var_Vo533.Create(),0,true,0,"Text_Valueforobject4");
               }
               public static Par_Vo533 Create( Parameter parameter)
               {
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               {
                   ParentParameter = parameter;
                   // It passes 3 and 2 where Par_Vo532 and Par_Vo533 pass 1 and 0.
-                  Initialize(344,AddressAttribute.None,1,3,0,2,ParameterType.Option,Par_Vo534.Var_Vo534.Create(),0,true,0,"Text_Valueforobject4");
+                  Initialize(344,AddressAttribute.None,1,3,0,2,ParameterType.ENUM,Par_Vo534.Var_Vo534.Create(),0,true,0,"Text_Valueforobject4");
               }
               public static Par_Vo534 Create( Parameter parameter)
               {
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   ParentParameter = parameter;
                   // Like Par_Vo529 it uses ParameterType.Enumeration, but with 255 in fourth
                   // position and an unsigned range variable.
-                  Initialize(344,AddressAttribute.None,1,255,0,0,ParameterType.Enumeration,Par_Vo535.Var_Vo535.Create(),0,true,0,"Text_Valueforobject4");
+                  Initialize(344,AddressAttribute.None,1,255,0,0,ParameterType.V_CONST,Par_Vo535.Var_Vo535.Create(),0,true,0,"Text_Valueforobject4");
               }
               public static Par_Vo535 Create( Parameter parameter)
               {
@@ -499,7 +499,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   ParentParameter = parameter;
                   // The arguments are the same as for Par_Vo535 except that the range comes from
                   // Var_Vo536.
-                  Initialize(344,AddressAttribute.None,1,255,0,0,ParameterType.Enumeration,Par_Vo536.Var_Vo536.Create(),0,true,0,"Text_Valueforobject4");
+                  Initialize(344,AddressAttribute.None,1,255,0,0,ParameterType.V_CONST,Par_Vo536.Var_Vo536.Create(),0,true,0,"Text_Valueforobject4");
               }
               public static Par_Vo536 Create( Parameter parameter)
               {

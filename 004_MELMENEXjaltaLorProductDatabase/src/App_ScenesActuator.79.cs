@@ -114,7 +114,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo537(Parameter parameter)
                 {
                     // *Address=344.0-344.7, *Default=0; *Variable.Type=VariableUnsigned; *Variable.Minimum=0, *Variable.Maximum=255, *Variable.Default=0; *Hex=False, *HexMaximum=0x0, *HexDefault=0x0 
-                    ParentParameter = parameter; Initialize(344, 0, 1, 255, 0, 0 , ParameterType.Absolute, Var_Vo537.Create(), 0, true, 0, "Text_Valueforobject4R"); 
+                    ParentParameter = parameter; Initialize(344, 0, 1, 255, 0, 0 , ParameterType.V_CONST, Var_Vo537.Create(), 0, true, 0, "Text_Valueforobject4R"); 
                 }
  
                 /// <summary>
@@ -203,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo538(Parameter parameter)
                 {
                     // *Address=345.0-345.7, *Default=118; *Variable.Type=VariableUnsigned; *Variable.Minimum=0, *Variable.Maximum=255, *Variable.Default=0; *Hex=False, *HexMaximum=0x0, *HexDefault=0x0 
-                    ParentParameter = parameter; Initialize(345, 0, 1, 255, 0, 118 , ParameterType.Absolute, Var_Vo538.Create(), 0, true, 0, "Text_Valueforobject4G"); 
+                    ParentParameter = parameter; Initialize(345, 0, 1, 255, 0, 118 , ParameterType.V_CONST, Var_Vo538.Create(), 0, true, 0, "Text_Valueforobject4G"); 
                 }
  
                 /// <summary>
@@ -288,7 +288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo539(Parameter parameter)
                 {
                     // *Address=346.0-346.7, *Default=255; *Variable.Type=VariableUnsigned; *Variable.Minimum=0, *Variable.Maximum=255, *Variable.Default=0; *Hex=False, *HexMaximum=0x0, *HexDefault=0x0 
-                    ParentParameter = parameter; Initialize(346, 0, 1, 255, 0, 255 , ParameterType.Absolute, Var_Vo539.Create(), 0, true, 0, "Text_Valueforobject4B"); 
+                    ParentParameter = parameter; Initialize(346, 0, 1, 255, 0, 255 , ParameterType.V_CONST, Var_Vo539.Create(), 0, true, 0, "Text_Valueforobject4B"); 
                 }
  
                 /// <summary>
@@ -372,7 +372,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo540(Parameter parameter)
                 {
                     // *Address=344.0-344.5, *Default=0; *Variable.Type=VariableUnsigned; *Variable.Minimum=0, *Variable.Maximum=63, *Variable.Default=0; *Hex=False, *HexMaximum=0x0, *HexDefault=0x0 
-                    ParentParameter = parameter; Initialize(344, 0, 1, 63, 0, 0 , ParameterType.Absolute, Var_Vo540.Create(), 0, true, 0, "Text_Valueforobject4"); 
+                    ParentParameter = parameter; Initialize(344, 0, 1, 63, 0, 0 , ParameterType.V_CONST, Var_Vo540.Create(), 0, true, 0, "Text_Valueforobject4"); 
                 }
  
                 /// <summary>
@@ -463,7 +463,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo541(Parameter parameter)
                 {
                     // *Address=344.0-344.3, *Default=Comfort; *Variable.Type=VariableEnum; *Variable.Minimum=0, *Variable.Maximum=255, *Variable.Default=0; *Hex=False, *HexMaximum=0x0, *HexDefault=0x0 
-                    ParentParameter = parameter; Initialize(344, 0, 1, 7, 0, 1 , ParameterType.Universal, Var_Vo541.Create(), 0, true, 0, "Text_Valueforobject4"); 
+                    ParentParameter = parameter; Initialize(344, 0, 1, 7, 0, 1 , ParameterType.ENUM, Var_Vo541.Create(), 0, true, 0, "Text_Valueforobject4"); 
                 }
  
                 /// <summary>
@@ -562,7 +562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo542(Parameter parameter)
                 {
                     // *Address=344.0-344.4, *Default=__; *Variable.Type=VariableF100; *Variable.Minimum=16.0, *Variable.Maximum=31.0, *Variable.Default=21.0; *Hex=False, *HexMaximum=0x0, *HexDefault=0x0 
-                    ParentParameter = parameter; Initialize(344, 0, 2, 65535, 0, 21 , ParameterType.Float, Var_Vo542.Create(), 0, true, 0, "Text_Valueforobject4"); 
+                    ParentParameter = parameter; Initialize(344, 0, 2, 65535, 0, 21 , ParameterType.V_FLOAT, Var_Vo542.Create(), 0, true, 0, "Text_Valueforobject4"); 
                 }
  
                 /// <summary>
@@ -647,7 +647,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo543(Parameter parameter)
                 {
                     // *Address=347.0-347.0, *Default=Off; *Variable.Type=VariableEnum; *Variable.Minimum=0, *Variable.Maximum=1, *Variable.Default=0; *Hex=False, *HexMaximum=0x0, *HexDefault=0x0 
-                    ParentParameter = parameter; Initialize(347, 0, 1, 1, 0, 0 , ParameterType.Universal, Var_Vo543.Create(), 0, true, 0, "Text_Valueforobject5"); 
+                    ParentParameter = parameter; Initialize(347, 0, 1, 1, 0, 0 , ParameterType.ENUM, Var_Vo543.Create(), 0, true, 0, "Text_Valueforobject5"); 
                 }
  
                 /// <summary>

@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     base.ParentParameter = parameter;
                     // This call is identical to the one in Par_Vo1531; only Var_Vo1532 differs.
-                    base.Initialize(0x28a, AddressAttribute.None, 1, 0xff, 0, 0, ParameterType.Scaling, Var_Vo1532.Create(), 0, true, 0, "Text_Valueforobject4", null);
+                    base.Initialize(0x28a, AddressAttribute.None, 1, 0xff, 0, 0, ParameterType.V_CONST, Var_Vo1532.Create(), 0, true, 0, "Text_Valueforobject4", null);
                 }
 
                 public static Par_Vo1532 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

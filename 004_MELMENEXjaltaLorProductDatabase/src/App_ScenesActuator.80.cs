@@ -75,7 +75,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Declared aBool, with 1 << 0 (which is 1) in the fourth position, where
 					// Par_Vo545 passes 3 and the Feld8 settings pass 255; the value type comes
 					// from a fresh Var_Vo544 instance.
-					Initialize(347, AddressAttribute.None, (UInt32)1, (UInt16)(1 << 0), (byte)0, 0,ParameterType.aBool, Var_Vo544.Create(), (byte)0, true, 0, "Text_Valueforobject5", null);
+					Initialize(347, AddressAttribute.None, (UInt32)1, (UInt16)(1 << 0), (byte)0, 0,ParameterType.ENUM, Var_Vo544.Create(), (byte)0, true, 0, "Text_Valueforobject5", null);
 				}
 				public static Par_Vo544 Create(Parameter pParameter)
 				{
@@ -150,7 +150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Also aBool, but with 3 in the fourth position and 2 in the sixth, where
 					// Par_Vo544 passes 1 and 0; 2 is also the highest value that Var_Vo545
 					// defines.
-					Initialize(347, AddressAttribute.None, (UInt32)1, (UInt16)3, (byte)0, 2,ParameterType.aBool, Var_Vo545.Create(), (byte)0, true, 0, "Text_Valueforobject5", null);
+					Initialize(347, AddressAttribute.None, (UInt32)1, (UInt16)3, (byte)0, 2,ParameterType.ENUM, Var_Vo545.Create(), (byte)0, true, 0, "Text_Valueforobject5", null);
 				}
 				public static Par_Vo545 Create(Parameter pParameter)
 				{
@@ -212,7 +212,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = pParameter;
 					// Feld8 with 255 in the fourth position, the pattern shared by the other Feld8
 					// settings here; the allowed range comes from Var_Vo546.
-					Initialize(347, AddressAttribute.None, (UInt32)1, (UInt16)255, (byte)0, 0,ParameterType.Feld8, Var_Vo546.Create(), (byte)0, true, 0, "Text_Valueforobject5", null);
+					Initialize(347, AddressAttribute.None, (UInt32)1, (UInt16)255, (byte)0, 0,ParameterType.V_CONST, Var_Vo546.Create(), (byte)0, true, 0, "Text_Valueforobject5", null);
 				}
 				public static Par_Vo546 Create(Parameter pParameter)
 				{
@@ -268,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo547(Parameter pParameter)
 				{
 					ParentParameter = pParameter;
-					Initialize(347, AddressAttribute.None, (UInt32)1, (UInt16)255, (byte)0, 0,ParameterType.Feld8, Var_Vo547.Create(), (byte)0, true, 0, "Text_Valueforobject5", null);
+					Initialize(347, AddressAttribute.None, (UInt32)1, (UInt16)255, (byte)0, 0,ParameterType.V_CONST, Var_Vo547.Create(), (byte)0, true, 0, "Text_Valueforobject5", null);
 				}
 				public static Par_Vo547 Create(Parameter pParameter)
 				{
@@ -324,7 +324,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = pParameter;
 					// Same arguments as Par_Vo547 except for the label key, Text_Valueforobject5R.
-					Initialize(347, AddressAttribute.None, (UInt32)1, (UInt16)255, (byte)0, 0,ParameterType.Feld8, Var_Vo548.Create(), (byte)0, true, 0, "Text_Valueforobject5R", null);
+					Initialize(347, AddressAttribute.None, (UInt32)1, (UInt16)255, (byte)0, 0,ParameterType.V_CONST, Var_Vo548.Create(), (byte)0, true, 0, "Text_Valueforobject5R", null);
 				}
 				public static Par_Vo548 Create(Parameter pParameter)
 				{
@@ -381,7 +381,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = pParameter;
 					// Passes 348 first and 118 sixth, where Par_Vo548 passes 347 and 0; every
 					// other argument except the label matches Par_Vo548.
-					Initialize(348, AddressAttribute.None, (UInt32)1, (UInt16)255, (byte)0, 118,ParameterType.Feld8, Var_Vo549.Create(), (byte)0, true, 0, "Text_Valueforobject5G", null);
+					Initialize(348, AddressAttribute.None, (UInt32)1, (UInt16)255, (byte)0, 118,ParameterType.V_CONST, Var_Vo549.Create(), (byte)0, true, 0, "Text_Valueforobject5G", null);
 				}
 				public static Par_Vo549 Create(Parameter pParameter)
 				{
@@ -439,7 +439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = pParameter;
 					// Passes 349 first and 255 sixth, continuing the 347, 348, 349 sequence of the
 					// three settings gated on entry 20 equal to 5.
-					Initialize(349, AddressAttribute.None, (UInt32)1, (UInt16)255, (byte)0, 255,ParameterType.Feld8, Var_Vo550.Create(), (byte)0, true, 0, "Text_Valueforobject5B", null);
+					Initialize(349, AddressAttribute.None, (UInt32)1, (UInt16)255, (byte)0, 255,ParameterType.V_CONST, Var_Vo550.Create(), (byte)0, true, 0, "Text_Valueforobject5B", null);
 				}
 				public static Par_Vo550 Create(Parameter pParameter)
 				{
@@ -495,7 +495,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = pParameter;
 					// Feld8 with 63 in the fourth position, where the other Feld8 settings pass
 					// 255; the value type comes from Var_Vo551.Create(), as in the siblings.
-					Initialize(347, AddressAttribute.None, (UInt32)1, (UInt16)63, (byte)0, 0,ParameterType.Feld8, Var_Vo551.Create(), (byte)0, true, 0, "Text_Valueforobject5", null);
+					Initialize(347, AddressAttribute.None, (UInt32)1, (UInt16)63, (byte)0, 0,ParameterType.V_CONST, Var_Vo551.Create(), (byte)0, true, 0, "Text_Valueforobject5", null);
 				}
 				public static Par_Vo551 Create(Parameter pParameter)
 				{

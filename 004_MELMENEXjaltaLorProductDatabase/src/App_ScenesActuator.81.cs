@@ -66,7 +66,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes ParameterType.Value, a new Var_Vo566 and the text key
 					// Text_Valueforobject7. The argument list matches Par_Vo567's except for the
 					// fourth and sixth numbers, which are 1 and 0 here and 3 and 2 there.
-					this.Initialize(0x161, (AddressAttribute)0x0, 1, 1, 0, 0, ParameterType.Value, Par_Vo566.Var_Vo566.Create(), 0, true, 0x0, "Text_Valueforobject7", null);
+					this.Initialize(0x161, (AddressAttribute)0x0, 1, 1, 0, 0, ParameterType.ENUM, Par_Vo566.Var_Vo566.Create(), 0, true, 0x0, "Text_Valueforobject7", null);
 				}
                 /// <summary>
                 /// Static factory. The caller passes the parent parameter and receives a new
@@ -147,7 +147,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Differs from Par_Vo566 only in the fourth and sixth numbers, 3 and 2 instead
 					// of 1 and 0, and in using Var_Vo567. It shares the first argument 0x161 and
 					// the text key Text_Valueforobject7.
-					this.Initialize(0x161, (AddressAttribute)0x0, 1, 3, 0, 2, ParameterType.Value, Par_Vo567.Var_Vo567.Create(), 0, true, 0x0, "Text_Valueforobject7", null);
+					this.Initialize(0x161, (AddressAttribute)0x0, 1, 3, 0, 2, ParameterType.ENUM, Par_Vo567.Var_Vo567.Create(), 0, true, 0x0, "Text_Valueforobject7", null);
 				}
                 public static Par_Vo567 Create(ProductData.Parameter parameter)
                 {
@@ -214,7 +214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Uses ParameterType.Percentage rather than Value and passes 255 as the fourth
 					// number. Its value class Var_Vo568 has bounds 0 and 100.
-					this.Initialize(0x161, (AddressAttribute)0x0, 1, 255, 0, 0, ParameterType.Percentage, Par_Vo568.Var_Vo568.Create(), 0, true, 0x0, "Text_Valueforobject7", null);
+					this.Initialize(0x161, (AddressAttribute)0x0, 1, 255, 0, 0, ParameterType.V_CONST, Par_Vo568.Var_Vo568.Create(), 0, true, 0x0, "Text_Valueforobject7", null);
 				}
                 public static Par_Vo568 Create(ProductData.Parameter parameter)
                 {
@@ -279,7 +279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Same arguments as Par_Vo568 apart from the value class. The two differ only
 					// in accepted range and in which parameter 22 code shows them.
-					this.Initialize(0x161, (AddressAttribute)0x0, 1, 255, 0, 0, ParameterType.Percentage, Par_Vo569.Var_Vo569.Create(), 0, true, 0x0, "Text_Valueforobject7", null);
+					this.Initialize(0x161, (AddressAttribute)0x0, 1, 255, 0, 0, ParameterType.V_CONST, Par_Vo569.Var_Vo569.Create(), 0, true, 0x0, "Text_Valueforobject7", null);
 				}
                 public static Par_Vo569 Create(ProductData.Parameter parameter)
                 {
@@ -337,7 +337,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Same numbers as Par_Vo569 but with text key Text_Valueforobject7R. Par_Vo571
 					// and Par_Vo572 use keys ending in G and B.
-					this.Initialize(0x161, (AddressAttribute)0x0, 1, 255, 0, 0, ParameterType.Percentage, Par_Vo570.Var_Vo570.Create(), 0, true, 0x0, "Text_Valueforobject7R", null);
+					this.Initialize(0x161, (AddressAttribute)0x0, 1, 255, 0, 0, ParameterType.V_CONST, Par_Vo570.Var_Vo570.Create(), 0, true, 0x0, "Text_Valueforobject7R", null);
 				}
                 public static Par_Vo570 Create(ProductData.Parameter parameter)
                 {
@@ -399,7 +399,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The first argument is 0x162, not 0x161, and the sixth number is 118 instead
 					// of 0. Otherwise it matches Par_Vo570 except for the text key ending in G.
-					this.Initialize(0x162, (AddressAttribute)0x0, 1, 255, 0, 118, ParameterType.Percentage, Par_Vo571.Var_Vo571.Create(), 0, true, 0x0, "Text_Valueforobject7G", null);
+					this.Initialize(0x162, (AddressAttribute)0x0, 1, 255, 0, 118, ParameterType.V_CONST, Par_Vo571.Var_Vo571.Create(), 0, true, 0x0, "Text_Valueforobject7G", null);
 				}
                 public static Par_Vo571 Create(ProductData.Parameter parameter)
                 {
@@ -455,7 +455,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The first argument is 0x163 and the sixth number is 255. Together with
 					// Par_Vo570 and Par_Vo571, the three use 0x161, 0x162 and 0x163 in turn. The
 					// text key ends in B.
-					this.Initialize(0x163, (AddressAttribute)0x0, 1, 255, 0, 255, ParameterType.Percentage, Par_Vo572.Var_Vo572.Create(), 0, true, 0x0, "Text_Valueforobject7B", null);
+					this.Initialize(0x163, (AddressAttribute)0x0, 1, 255, 0, 255, ParameterType.V_CONST, Par_Vo572.Var_Vo572.Create(), 0, true, 0x0, "Text_Valueforobject7B", null);
 				}
                 public static Par_Vo572 Create(ProductData.Parameter parameter)
                 {
@@ -513,7 +513,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The fourth number is 63 instead of 255. It keeps ParameterType.Percentage,
 					// the first argument 0x161 and the text key Text_Valueforobject7.
-					this.Initialize(0x161, (AddressAttribute)0x0, 1, 63, 0, 0, ParameterType.Percentage, Par_Vo573.Var_Vo573.Create(), 0, true, 0x0, "Text_Valueforobject7", null);
+					this.Initialize(0x161, (AddressAttribute)0x0, 1, 63, 0, 0, ParameterType.V_CONST, Par_Vo573.Var_Vo573.Create(), 0, true, 0x0, "Text_Valueforobject7", null);
 				}
                 /// <summary>
                 /// Static factory that returns a new setting linked to the given parent on each

@@ -104,7 +104,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 
 					// Stored as an enumeration whose allowed values come from Var_Vo574.
-					Initialize(353, AddressAttribute.None, 1, 0b111, 0, 0b001, ParameterType.Enumeration, Var_Vo574.Create(), 0, true, 0, "Text_Valueforobject7", null);
+					Initialize(353, AddressAttribute.None, 1, 0b111, 0, 0b001, ParameterType.ENUM, Var_Vo574.Create(), 0, true, 0, "Text_Valueforobject7", null);
 				}
 
 				public static Par_Vo574 Create(Parameter parameter)
@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Uses ParameterType.Float with size 2, unlike the one-byte enumerations
 					// around it. Its value limits come from Var_Vo575.
-					Initialize(353, AddressAttribute.None, 2, 0xFFFF, 0, 0x15, ParameterType.Float, Var_Vo575.Create(), 0, true, 0, "Text_Valueforobject7", null);
+					Initialize(353, AddressAttribute.None, 2, 0xFFFF, 0, 0x15, ParameterType.V_FLOAT, Var_Vo575.Create(), 0, true, 0, "Text_Valueforobject7", null);
 				}
 
 				public static Par_Vo575 Create(Parameter parameter)
@@ -269,7 +269,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 
 					// A one-byte enumeration whose values come from the two entries of Var_Vo576.
-					Initialize(356, AddressAttribute.None, 1, 0b1, 0, 0b0, ParameterType.Enumeration, Var_Vo576.Create(), 0, true, 0, "Text_Valueforobject8", null);
+					Initialize(356, AddressAttribute.None, 1, 0b1, 0, 0b0, ParameterType.ENUM, Var_Vo576.Create(), 0, true, 0, "Text_Valueforobject8", null);
 				}
 
 				public static Par_Vo576 Create(Parameter parameter)
@@ -346,7 +346,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// The Initialize arguments match Par_Vo576. Only the option list and the
 					// selector value differ.
-					Initialize(356, AddressAttribute.None, 1, 0b1, 0, 0b0, ParameterType.Enumeration, Var_Vo577.Create(), 0, true, 0, "Text_Valueforobject8", null);
+					Initialize(356, AddressAttribute.None, 1, 0b1, 0, 0b0, ParameterType.ENUM, Var_Vo577.Create(), 0, true, 0, "Text_Valueforobject8", null);
 				}
 
 				public static Par_Vo577 Create(Parameter parameter)
@@ -421,7 +421,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Same address and label as its siblings, with the value set given by
 					// Var_Vo578.
-					Initialize(356, AddressAttribute.None, 1, 0b11, 0, 0b010, ParameterType.Enumeration, Var_Vo578.Create(), 0, true, 0, "Text_Valueforobject8", null);
+					Initialize(356, AddressAttribute.None, 1, 0b11, 0, 0b010, ParameterType.ENUM, Var_Vo578.Create(), 0, true, 0, "Text_Valueforobject8", null);
 				}
 
 				public static Par_Vo578 Create(Parameter parameter)
@@ -496,7 +496,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 
 					// Uses ParameterType.RangePercent with the bounds set in Var_Vo579.
-					Initialize(356, AddressAttribute.None, 1, 0xFF, 0, 0b0, ParameterType.RangePercent, Var_Vo579.Create(), 0, true, 0, "Text_Valueforobject8", null);
+					Initialize(356, AddressAttribute.None, 1, 0xFF, 0, 0b0, ParameterType.V_CONST, Var_Vo579.Create(), 0, true, 0, "Text_Valueforobject8", null);
 				}
 
 				public static Par_Vo579 Create(Parameter parameter)
@@ -570,7 +570,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Same address, type and label key as Par_Vo579, but backed by its own
 					// Var_Vo580.
-					Initialize(356, AddressAttribute.None, 1, 0xFF, 0, 0b0, ParameterType.RangePercent, Var_Vo580.Create(), 0, true, 0, "Text_Valueforobject8", null);
+					Initialize(356, AddressAttribute.None, 1, 0xFF, 0, 0b0, ParameterType.V_CONST, Var_Vo580.Create(), 0, true, 0, "Text_Valueforobject8", null);
 				}
 
 				public static Par_Vo580 Create(Parameter parameter)

@@ -158,7 +158,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // fourth, 255, equals the variable's maximum. The first, 356, is also passed by
                // Par_Vo584, Par_Vo585 and Par_Vo586, which Exists keeps apart through different
                // selector values.
-               Initialize(356, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Visible, Par_Vo581.Var_Vo581.Create(), 0, true, 0, "Text_Valueforobject8R", null);
+               Initialize(356, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Par_Vo581.Var_Vo581.Create(), 0, true, 0, "Text_Valueforobject8R", null);
             }
             /// <summary>
             /// The same four-level test as Par_Vo580; only the selector value differs, since
@@ -248,7 +248,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // The sixth argument is 118 here, against 0 in Par_Vo581 and 255 in Par_Vo583; all
                // other arguments match those two apart from the first and the text key. The value
                // 118 lies inside the variable's 0 to 255 range.
-               Initialize(357, AddressAttribute.None, 1, 255, 0, 118, ParameterType.Visible, Par_Vo582.Var_Vo582.Create(), 0, true, 0, "Text_Valueforobject8G", null);
+               Initialize(357, AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST, Par_Vo582.Var_Vo582.Create(), 0, true, 0, "Text_Valueforobject8G", null);
             }
             /// <summary>
             /// Condition identical to Par_Vo581, so changing one without the other would split the
@@ -330,7 +330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // The sixth argument 255 sits exactly at the variable's maximum, so lowering
                // Var_Vo583's maximum would leave this value outside the range.
-               Initialize(358, AddressAttribute.None, 1, 255, 0, 255, ParameterType.Visible, Par_Vo583.Var_Vo583.Create(), 0, true, 0, "Text_Valueforobject8B", null);
+               Initialize(358, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Par_Vo583.Var_Vo583.Create(), 0, true, 0, "Text_Valueforobject8B", null);
             }
             /// <summary>
             /// The same condition as Par_Vo581 and Par_Vo582.
@@ -413,7 +413,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // The fourth argument, 63, matches the variable's maximum, just as 255 does for the
                // colour-channel parameters; changing one without the other would make them
                // disagree.
-               Initialize(356, AddressAttribute.None, 1, 63, 0, 0, ParameterType.Visible, Par_Vo584.Var_Vo584.Create(), 0, true, 0, "Text_Valueforobject8", null);
+               Initialize(356, AddressAttribute.None, 1, 63, 0, 0, ParameterType.V_CONST, Par_Vo584.Var_Vo584.Create(), 0, true, 0, "Text_Valueforobject8", null);
             }
             /// <summary>
             /// The four-level test with selector value 6.
@@ -504,7 +504,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Uses ParameterType.Defaults where the unsigned parameters use Visible, and 7 as
                // the fourth argument against option values 0 to 4. The sixth argument, 1, is the
                // number mapped to Text_Comfort.
-               Initialize(356, AddressAttribute.None, 1, 7, 0, 1, ParameterType.Defaults, Par_Vo585.Var_Vo585.Create(), 0, true, 0, "Text_Valueforobject8", null);
+               Initialize(356, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Par_Vo585.Var_Vo585.Create(), 0, true, 0, "Text_Valueforobject8", null);
             }
             public override bool Exists
             {
@@ -581,7 +581,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Differs from the other parameters in its third and fourth arguments, 2 and 65535
                // instead of 1 and a byte-sized limit, and in ParameterType.Float. 65535 is the
                // largest unsigned 16-bit value.
-               Initialize(356, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.Float, Par_Vo586.Var_Vo586.Create(), 0, true, 0, "Text_Valueforobject8", null);
+               Initialize(356, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Par_Vo586.Var_Vo586.Create(), 0, true, 0, "Text_Valueforobject8", null);
             }
             public override bool Exists
             {
@@ -646,7 +646,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // First argument 359 is used by no other parameter in this group. It passes 1 as
                // the fourth argument, ParameterType.Defaults, and text key Text_Valueforobject9;
                // its variable comes from Par_Vo587.Var_Vo587.Create().
-               Initialize(359, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Defaults, Par_Vo587.Var_Vo587.Create(), 0, true, 0, "Text_Valueforobject9", null);
+               Initialize(359, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Par_Vo587.Var_Vo587.Create(), 0, true, 0, "Text_Valueforobject9", null);
             }
             /// <summary>
             /// Follows the same four-level pattern but with different keys: Parameters[11] must

@@ -68,7 +68,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // two options defined below. The string argument is the same one Par_Vo589
                     // through Par_Vo591 and Par_Vo595 pass; only the colour entries use a
                     // different one.
-                    Initialize(359, PDBEnums.AddressAttribute.None, 1, 1, 0, 0, PDBEnums.ParameterType.RW, Var_Vo588.Create(), 0x00, true, 0, "Text_Valueforobject9", null);
+                    Initialize(359, PDBEnums.AddressAttribute.None, 1, 1, 0, 0, PDBEnums.ParameterType.ENUM, Var_Vo588.Create(), 0x00, true, 0, "Text_Valueforobject9", null);
                 }
                 /// <summary>
                 /// Static factory; the caller passes the parameter that owns this entry, and a new
@@ -160,7 +160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same call shape as Par_Vo588, but the second and fourth numbers are 3 and 2
                     // instead of 1 and 0, and the value type is the three-option list below.
-                    Initialize(359, PDBEnums.AddressAttribute.None, 1, 3, 0, 2, PDBEnums.ParameterType.RW, Var_Vo589.Create(), 0x00, true, 0, "Text_Valueforobject9", null);
+                    Initialize(359, PDBEnums.AddressAttribute.None, 1, 3, 0, 2, PDBEnums.ParameterType.ENUM, Var_Vo589.Create(), 0x00, true, 0, "Text_Valueforobject9", null);
                 }
                 /// <summary>
                 /// Static factory that returns a new entry bound to the given parent.
@@ -254,7 +254,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses the NU8 type and the unsigned value type Var_Vo590. The numeric
                     // arguments match Par_Vo591, so the two entries differ only in the range of
                     // their value type and in the selector value that shows them.
-                    Initialize(359, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.NU8, Var_Vo590.Create(), 0x00, true, 0, "Text_Valueforobject9", null);
+                    Initialize(359, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo590.Create(), 0x00, true, 0, "Text_Valueforobject9", null);
                 }
                 /// <summary>
                 /// Static factory that creates the entry under the given parent.
@@ -333,7 +333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The call is the same as Par_Vo590 apart from the value type, which allows
                     // the full 0 to 255 range.
-                    Initialize(359, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.NU8, Var_Vo591.Create(), 0x00, true, 0, "Text_Valueforobject9", null);
+                    Initialize(359, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo591.Create(), 0x00, true, 0, "Text_Valueforobject9", null);
                 }
                 /// <summary>
                 /// Static factory that returns a new entry tied to its parent.
@@ -409,7 +409,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes the same numbers as Par_Vo590 and Par_Vo591, but the string argument
                     // ends in R where the other colour entries end in G and B.
-                    Initialize(359, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.NU8, Var_Vo592.Create(), 0x00, true, 0, "Text_Valueforobject9R", null);
+                    Initialize(359, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo592.Create(), 0x00, true, 0, "Text_Valueforobject9R", null);
                 }
                 /// <summary>
                 /// Static factory that builds the entry under the given parent.
@@ -487,7 +487,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Differs from Par_Vo592 in its first argument (360 instead of 359), its
                     // fourth number (118 instead of 0) and the G ending of its string argument.
                     // The value type is the same 0 to 255 range.
-                    Initialize(360, PDBEnums.AddressAttribute.None, 1, 255, 0, 118, PDBEnums.ParameterType.NU8, Var_Vo593.Create(), 0x00, true, 0, "Text_Valueforobject9G", null);
+                    Initialize(360, PDBEnums.AddressAttribute.None, 1, 255, 0, 118, PDBEnums.ParameterType.V_CONST, Var_Vo593.Create(), 0x00, true, 0, "Text_Valueforobject9G", null);
                 }
                 /// <summary>
                 /// Static factory that returns a new entry under the given parent.
@@ -562,7 +562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Differs from Par_Vo592 in its first argument (361), its fourth number (255)
                     // and the B ending of its string argument.
-                    Initialize(361, PDBEnums.AddressAttribute.None, 1, 255, 0, 255, PDBEnums.ParameterType.NU8, Var_Vo594.Create(), 0x00, true, 0, "Text_Valueforobject9B", null);
+                    Initialize(361, PDBEnums.AddressAttribute.None, 1, 255, 0, 255, PDBEnums.ParameterType.V_CONST, Var_Vo594.Create(), 0x00, true, 0, "Text_Valueforobject9B", null);
                 }
                 /// <summary>
                 /// Static factory that builds a new entry bound to its parent.
@@ -635,7 +635,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 63 where the 0 to 255 entries pass 255. The other arguments match
                     // Par_Vo590, including the NU8 type and the shared string argument.
-                    Initialize(359, PDBEnums.AddressAttribute.None, 1, 63, 0, 0, PDBEnums.ParameterType.NU8, Var_Vo595.Create(), 0x00, true, 0, "Text_Valueforobject9", null);
+                    Initialize(359, PDBEnums.AddressAttribute.None, 1, 63, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Vo595.Create(), 0x00, true, 0, "Text_Valueforobject9", null);
                 }
                 /// <summary>
                 /// Static factory that creates the entry under the given parent.

@@ -130,7 +130,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The first argument, 359, and the text key match those of Par_Vo597. The
                     // sixth argument, 1, equals the value of the Text_Comfort option.
-                    Initialize(359, 0, 1, 7, 0, 1, ParameterType.T_0, Var_Vo596.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                    Initialize(359, 0, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo596.Create(), 0, true, 0, "Text_Valueforobject9", null);
                 }
 
                 /// <summary>
@@ -193,7 +193,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares 359 and the text key with Par_Vo596, but passes 2 and 65535 where
                     // Par_Vo596 passes 1 and 7. The sixth argument, 21, lies inside the float
                     // range of 16 to 31.
-                    Initialize(359, 0, 2, 65535, 0, 21, ParameterType.F_3, Var_Vo597.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                    Initialize(359, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo597.Create(), 0, true, 0, "Text_Valueforobject9", null);
                 }
 
                 public static Par_Vo597 Create( Parameter parameter)
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // The sixth argument, 0, equals the value of the Text_off_0 option.
-                    Initialize(362, 0, 1, 1, 0, 0, ParameterType.T_0, Var_Vo598.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    Initialize(362, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo598.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 public static Par_Vo598 Create(Parameter parameter)
@@ -307,7 +307,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same arguments as Par_Vo598; only the option list passed through Var_Vo599
                     // differs.
-                    Initialize(362, 0, 1, 1, 0, 0, ParameterType.T_0, Var_Vo599.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    Initialize(362, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo599.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 public static Par_Vo599 Create(Parameter parameter)
@@ -362,7 +362,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 3 and 2 where the two-option members pass 1 and 0. The sixth
                     // argument, 2, equals the value of Text_Disableforcedoperation.
-                    Initialize(362, 0, 1, 3, 0, 2, ParameterType.T_0, Var_Vo600.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    Initialize(362, 0, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo600.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 public static Par_Vo600 Create(Parameter parameter)
@@ -415,7 +415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses ParameterType.U_8 and 255 where the enum members use T_0 and smaller
                     // numbers, while keeping 362 and the same text key.
-                    Initialize(362, 0, 1, 255, 0, 0, ParameterType.U_8, Var_Vo601.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    Initialize(362, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo601.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 public static Par_Vo601 Create(Parameter parameter)
@@ -436,7 +436,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Arguments are identical to Par_Vo601 apart from the value definition, which
                     // comes from Var_Vo602.Create().
-                    Initialize(362, 0, 1, 255, 0, 0, ParameterType.U_8, Var_Vo602.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    Initialize(362, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo602.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 /// <summary>

@@ -90,7 +90,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(UInt64)255, // Maximum
 						(Byte)0, // Minimum
 						(Object)0, // DefaultValue
-					ParameterType.Parameter_UnsignedChar, // ParameterType
+					ParameterType.V_CONST, // ParameterType
 					Var_Vo603.Create(), // Variable
 					(Byte)0, // Shift
 					true, //Persist
@@ -166,7 +166,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(UInt64)255, // Maximum
 						(Byte)0, // Minimum
 						(Object)118, // DefaultValue
-					ParameterType.Parameter_UnsignedChar, // ParameterType
+					ParameterType.V_CONST, // ParameterType
 					Var_Vo604.Create(), // Variable
 					(Byte)0, // Shift
 					true, //Persist
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(UInt64)255, // Maximum
 						(Byte)0, // Minimum
 						(Object)255, // DefaultValue
-					ParameterType.Parameter_UnsignedChar, // ParameterType
+					ParameterType.V_CONST, // ParameterType
 					Var_Vo605.Create(), // Variable
 					(Byte)0, // Shift
 					true, //Persist
@@ -299,7 +299,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(UInt64)63, // Maximum
 						(Byte)0, // Minimum
 						(Object)0, // DefaultValue
-					ParameterType.Parameter_UnsignedChar, // ParameterType
+					ParameterType.V_CONST, // ParameterType
 					Var_Vo606.Create(), // Variable
 					(Byte)0, // Shift
 					true, //Persist
@@ -369,7 +369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(UInt64)7, // Maximum
 						(Byte)0, // Minimum
 						(Object)1, // DefaultValue
-					ParameterType.Parameter_Enumeration_One_Byte, // ParameterType
+					ParameterType.ENUM, // ParameterType
 					Var_Vo607.Create(), // Variable
 					(Byte)0, // Shift
 					true, //Persist
@@ -444,7 +444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(UInt64)65535, // Maximum
 						(Byte)0, // Minimum
 						(Object)21, // DefaultValue
-					ParameterType.Parameter_Float, // ParameterType
+					ParameterType.V_FLOAT, // ParameterType
 					Var_Vo608.Create(), // Variable
 					(Byte)0, // Shift
 					true, //Persist

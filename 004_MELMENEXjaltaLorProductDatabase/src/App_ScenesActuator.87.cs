@@ -100,7 +100,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // A new Var_Vo618 is created inline for each parameter instance. The first argument
                // 365 and the label match Par_Vo619, but the two Exists getters require different
                // values of Parameters[26], so at most one of them is present at a time.
-               Initialize(365, AddressAttribute.None, 1, 7, 0x0, 1, ParameterType.UnsignedValueWith, Var_Vo618.Create(), 0, true, 0, "Text_Valueforobject11", null);
+               Initialize(365, AddressAttribute.None, 1, 7, 0x0, 1, ParameterType.ENUM, Var_Vo618.Create(), 0, true, 0, "Text_Valueforobject11", null);
             }
 
             /// <summary>
@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // This call passes 2 where Par_Vo618 passes 1, together with
                // ParameterType.FloatValue_16Bit and a float value object, while keeping the same
                // first argument 365 and label. Only one of the two can exist at a time.
-               Initialize(365, AddressAttribute.None, 2, 65535, 0x0, 21, ParameterType.FloatValue_16Bit, Var_Vo619.Create(), 0, true, 0, "Text_Valueforobject11", null);            
+               Initialize(365, AddressAttribute.None, 2, 65535, 0x0, 21, ParameterType.V_FLOAT, Var_Vo619.Create(), 0, true, 0, "Text_Valueforobject11", null);            
             }
 
             public static Par_Vo619 Create(Parameter parameter)
@@ -246,7 +246,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // The first argument 368 and the label "Text_Valueforobject12" are shared by
                // Par_Vo620 through Par_Vo624. Par_Vo620 to Par_Vo623 differ mainly in which
                // Parameters[27] value makes them exist.
-               Initialize(368, AddressAttribute.None, 1, 1, 0x0, 0, ParameterType.UnsignedValueWith, Var_Vo620.Create(), 0, true, 0, "Text_Valueforobject12", null);
+               Initialize(368, AddressAttribute.None, 1, 1, 0x0, 0, ParameterType.ENUM, Var_Vo620.Create(), 0, true, 0, "Text_Valueforobject12", null);
             }
 
             public static Par_Vo620 Create(Parameter parameter)
@@ -317,7 +317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // The arguments are identical to Par_Vo620 apart from the value object. The two
                // therefore differ only in their option texts and in the Parameters[27] value they
                // require.
-               Initialize(368, AddressAttribute.None, 1, 1, 0x0, 0, ParameterType.UnsignedValueWith, Var_Vo621.Create(), 0, true, 0, "Text_Valueforobject12", null);
+               Initialize(368, AddressAttribute.None, 1, 1, 0x0, 0, ParameterType.ENUM, Var_Vo621.Create(), 0, true, 0, "Text_Valueforobject12", null);
             }
 
             public static Par_Vo621 Create(Parameter parameter)
@@ -378,7 +378,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // Passes 3 and 2 where Par_Vo620 and Par_Vo621 pass 1 and 0, alongside a
                // three-option table.
-               Initialize(368, AddressAttribute.None, 1, 3, 0x0, 2, ParameterType.UnsignedValueWith, Var_Vo622.Create(), 0, true, 0, "Text_Valueforobject12", null);
+               Initialize(368, AddressAttribute.None, 1, 3, 0x0, 2, ParameterType.ENUM, Var_Vo622.Create(), 0, true, 0, "Text_Valueforobject12", null);
             }
 
             public static Par_Vo622 Create(Parameter parameter)
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Uses ParameterType.UnsignedValueWithout, where the enum siblings use
                // UnsignedValueWith, and it takes a plain numeric variable instead of an option
                // table. It passes 255 in the position where they pass 1, 1 and 3.
-               Initialize(368, AddressAttribute.None, 1, 255, 0x0, 0, ParameterType.UnsignedValueWithout, Var_Vo623.Create(), 0, true, 0, "Text_Valueforobject12", null);            
+               Initialize(368, AddressAttribute.None, 1, 255, 0x0, 0, ParameterType.V_CONST, Var_Vo623.Create(), 0, true, 0, "Text_Valueforobject12", null);            
             }
 
             public static Par_Vo623 Create(Parameter parameter)
@@ -505,7 +505,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // Passes exactly the same arguments as Par_Vo623 apart from its own value object,
                // Var_Vo624.
-               Initialize(368, AddressAttribute.None, 1, 255, 0x0, 0, ParameterType.UnsignedValueWithout, Var_Vo624.Create(), 0, true, 0, "Text_Valueforobject12", null);            
+               Initialize(368, AddressAttribute.None, 1, 255, 0x0, 0, ParameterType.V_CONST, Var_Vo624.Create(), 0, true, 0, "Text_Valueforobject12", null);            
             }
 
             public static Par_Vo624 Create(Parameter parameter)

@@ -94,7 +94,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Exists gates need from Parameters[27]: 6, 7 and 8, against 5 here. So none of
                // those three is visible alongside this one in any configuration. Vo626 and Vo627
                // continue at 369 and 370.
-               Initialize(368, AddressAttribute.None, 1, 255, 0x00, 0x00000000, ParameterType.UnSigned, Var_Vo625.Create(), 0x00, true, 0x0000, "Text_Valueforobject12R", null);
+               Initialize(368, AddressAttribute.None, 1, 255, 0x00, 0x00000000, ParameterType.V_CONST, Var_Vo625.Create(), 0x00, true, 0x0000, "Text_Valueforobject12R", null);
             }
 
             /// <summary>
@@ -165,7 +165,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // The sixth argument is 0x76 (118), where Vo625 passes 0 and Vo627 passes 0xff. All
                // three lie inside the 0 to 0xff bounds of their variables.
-               Initialize(369, AddressAttribute.None, 1, 255, 0x00, 0x00000076, ParameterType.UnSigned, Var_Vo626.Create(), 0x00, true, 0x0000, "Text_Valueforobject12G", null);
+               Initialize(369, AddressAttribute.None, 1, 255, 0x00, 0x00000076, ParameterType.V_CONST, Var_Vo626.Create(), 0x00, true, 0x0000, "Text_Valueforobject12G", null);
             }
 
             /// <summary>
@@ -231,7 +231,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // Number 370 follows 369 of Vo626, and the width is 1 like its siblings. The sixth
                // argument is 0xff, the top of its variable's range.
-               Initialize(370, AddressAttribute.None, 1, 255, 0x00, 0x000000ff, ParameterType.UnSigned, Var_Vo627.Create(), 0x00, true, 0x0000, "Text_Valueforobject12B", null);
+               Initialize(370, AddressAttribute.None, 1, 255, 0x00, 0x000000ff, ParameterType.V_CONST, Var_Vo627.Create(), 0x00, true, 0x0000, "Text_Valueforobject12B", null);
             }
 
             /// <summary>
@@ -298,7 +298,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // The maximum of 63 here matches the 0x3f upper bound in Var_Vo628. The text key
                // has no R, G or B suffix, unlike Vo625 to Vo627.
-               Initialize(368, AddressAttribute.None, 1, 63, 0x00, 0x00000000, ParameterType.UnSigned, Var_Vo628.Create(), 0x00, true, 0x0000, "Text_Valueforobject12", null);
+               Initialize(368, AddressAttribute.None, 1, 63, 0x00, 0x00000000, ParameterType.V_CONST, Var_Vo628.Create(), 0x00, true, 0x0000, "Text_Valueforobject12", null);
             }
 
             /// <summary>
@@ -368,7 +368,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // Maximum 7, while the defined options use only 0 to 4. The sixth argument 1 equals
                // the number mapped to Text_Comfort in Var_Vo629.
-               Initialize(368, AddressAttribute.None, 1, 7, 0x00, 0x00000001, ParameterType.Enum, Var_Vo629.Create(), 0x00, true, 0x0000, "Text_Valueforobject12", null);
+               Initialize(368, AddressAttribute.None, 1, 7, 0x00, 0x00000001, ParameterType.ENUM, Var_Vo629.Create(), 0x00, true, 0x0000, "Text_Valueforobject12", null);
             }
 
             /// <summary>
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // The only entry here with width 2 and maximum 65535. The sixth argument 0x15 is
                // 21, which lies within the 16.0 to 31.0 range of Var_Vo630.
-               Initialize(368, AddressAttribute.None, 2, 65535, 0x00, 0x00000015, ParameterType.Float, Var_Vo630.Create(), 0x00, true, 0x0000, "Text_Valueforobject12", null);
+               Initialize(368, AddressAttribute.None, 2, 65535, 0x00, 0x00000015, ParameterType.V_FLOAT, Var_Vo630.Create(), 0x00, true, 0x0000, "Text_Valueforobject12", null);
             }
 
             /// <summary>
@@ -500,7 +500,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Parent link set before Initialize.
                ParentParameter = parameter;
                // Number 371 follows 370 of Vo627. The entry is an Enum with width 1 and maximum 1.
-               Initialize(371, AddressAttribute.None, 1, 1, 0x00, 0x00000000, ParameterType.Enum, Var_Vo631.Create(), 0x00, true, 0x0000, "Text_Valueforobject13", null);
+               Initialize(371, AddressAttribute.None, 1, 1, 0x00, 0x00000000, ParameterType.ENUM, Var_Vo631.Create(), 0x00, true, 0x0000, "Text_Valueforobject13", null);
             }
 
             /// <summary>

@@ -68,7 +68,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Passes 371 as first argument, the same value used by Vo633 to Vo636 and Vo639, the
             // Enum type with a new Var_Vo632, and text key Text_Valueforobject13, which several
             // siblings share, so the key alone does not identify this entry.
-            this.Initialize(371, (AddressAttribute)0, 1, 1, (Byte)0, 0, PDBEnums.ParameterType.Enum, 
+            this.Initialize(371, (AddressAttribute)0, 1, 1, (Byte)0, 0, PDBEnums.ParameterType.ENUM, 
               Var_Vo632.Create(), (Byte)0, true, 0, "Text_Valueforobject13", (String)null);
           }
           
@@ -150,7 +150,7 @@ return false;
             this.ParentParameter = parameter;
             // Differs from Par_Vo632 by passing 3 where Vo632 passes 1, and (Int32)2 where Vo632
             // passes 0; 2 is also the value of the third option in Var_Vo633.
-            this.Initialize(371, (AddressAttribute)0, 1, 3, (Byte)0, (Int32)2, PDBEnums.ParameterType.Enum, 
+            this.Initialize(371, (AddressAttribute)0, 1, 3, (Byte)0, (Int32)2, PDBEnums.ParameterType.ENUM, 
               Var_Vo633.Create(), (Byte)0, true, 0, "Text_Valueforobject13", (String)null);
           }
           
@@ -230,7 +230,7 @@ return false;
             this.ParentParameter = parameter;
             // Passes UnsignedInteger rather than Enum, so its value object is a VariableUnSigned
             // instead of an option table, and passes 255 where the enum entries pass 1 or 3.
-            this.Initialize(371, (AddressAttribute)0, 1, 255, (Byte)0, 0, PDBEnums.ParameterType.UnsignedInteger, 
+            this.Initialize(371, (AddressAttribute)0, 1, 255, (Byte)0, 0, PDBEnums.ParameterType.V_CONST, 
               Var_Vo634.Create(), (Byte)0, true, 0, "Text_Valueforobject13", (String)null);
           }
           
@@ -300,7 +300,7 @@ return false;
             this.ParentParameter = parameter;
             // Passes the same arguments as Par_Vo634; only the value type and the Exists selector
             // differ.
-            this.Initialize(371, (AddressAttribute)0, 1, 255, (Byte)0, 0, PDBEnums.ParameterType.UnsignedInteger, 
+            this.Initialize(371, (AddressAttribute)0, 1, 255, (Byte)0, 0, PDBEnums.ParameterType.V_CONST, 
               Var_Vo635.Create(), (Byte)0, true, 0, "Text_Valueforobject13", (String)null);
           }
           
@@ -370,7 +370,7 @@ return false;
             this.ParentParameter = parameter;
             // The text key ends in R, while Vo637 ends in G and Vo638 ends in B; the first
             // argument is 371, like the entries above.
-            this.Initialize(371, (AddressAttribute)0, 1, 255, (Byte)0, 0, PDBEnums.ParameterType.UnsignedInteger, 
+            this.Initialize(371, (AddressAttribute)0, 1, 255, (Byte)0, 0, PDBEnums.ParameterType.V_CONST, 
               Var_Vo636.Create(), (Byte)0, true, 0, "Text_Valueforobject13R", (String)null);
           }
           
@@ -440,7 +440,7 @@ return false;
             this.ParentParameter = parameter;
             // Passes 372 as first argument, one above the 371 of the other entries, and 118 in the
             // sixth position where Par_Vo636 passes 0.
-            this.Initialize(372, (AddressAttribute)0, 1, 255, (Byte)0, (Int32)118, PDBEnums.ParameterType.UnsignedInteger, 
+            this.Initialize(372, (AddressAttribute)0, 1, 255, (Byte)0, (Int32)118, PDBEnums.ParameterType.V_CONST, 
               Var_Vo637.Create(), (Byte)0, true, 0, "Text_Valueforobject13G", (String)null);
           }
           
@@ -511,7 +511,7 @@ return false;
             this.ParentParameter = parameter;
             // Passes 373 as first argument and 255 in the sixth position; 255 is the upper value
             // passed to Var_Vo638.
-            this.Initialize(373, (AddressAttribute)0, 1, 255, (Byte)0, (Int32)255, PDBEnums.ParameterType.UnsignedInteger, 
+            this.Initialize(373, (AddressAttribute)0, 1, 255, (Byte)0, (Int32)255, PDBEnums.ParameterType.V_CONST, 
               Var_Vo638.Create(), (Byte)0, true, 0, "Text_Valueforobject13B", (String)null);
           }
           
@@ -578,7 +578,7 @@ return false;
             this.ParentParameter = parameter;
             // Passes 63 where the unsigned siblings pass 255, together with first argument 371 and
             // text key Text_Valueforobject13; Var_Vo639.Create supplies the value object.
-            this.Initialize(371, (AddressAttribute)0, 1, 63, (Byte)0, 0, PDBEnums.ParameterType.UnsignedInteger, 
+            this.Initialize(371, (AddressAttribute)0, 1, 63, (Byte)0, 0, PDBEnums.ParameterType.V_CONST, 
               Var_Vo639.Create(), (Byte)0, true, 0, "Text_Valueforobject13", (String)null);
           }
           

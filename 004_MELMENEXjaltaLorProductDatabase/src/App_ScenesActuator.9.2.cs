@@ -25,7 +25,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     base.ParentParameter = parameter;
                     // A new Var_Vo1533 is created for each instance and passed to the base.
-                    base.Initialize(0x28a, AddressAttribute.None, 1, 0xff, 0, 0, ParameterType.Scaling, Var_Vo1533.Create(), 0, true, 0, "Text_Valueforobject4R", null);
+                    base.Initialize(0x28a, AddressAttribute.None, 1, 0xff, 0, 0, ParameterType.V_CONST, Var_Vo1533.Create(), 0, true, 0, "Text_Valueforobject4R", null);
                 }
 
                 public static Par_Vo1533 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -111,7 +111,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The fourth argument, 7, is the smallest all-ones value that covers option
                     // values 0 through 4 of Var_Vo640. The sixth argument, 1, equals the option
                     // value of Text_Comfort.
-                    Initialize(371, AddressAttribute.None, 1, 7, 0, 1, ParameterType.Normal, Var_Vo640.Create(), 0, true, 0, "Text_Valueforobject13", null);
+                    Initialize(371, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo640.Create(), 0, true, 0, "Text_Valueforobject13", null);
                 }
 
                 /// <summary>
@@ -196,7 +196,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 2, 65535 and ParameterType.Word, where Par_Vo640 passes 1, 7 and
                     // ParameterType.Normal. 65535 is the largest value that 16 unsigned bits can
                     // hold. The sixth argument is 21.
-                    Initialize(371, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.Word, Var_Vo641.Create(), 0, true, 0, "Text_Valueforobject13", null);
+                    Initialize(371, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo641.Create(), 0, true, 0, "Text_Valueforobject13", null);
                 }
 
                 public static Par_Vo641 Create(Parameter parameter)
@@ -264,7 +264,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The fourth argument, 1, covers the two option values 0 and 1. The sixth
                     // argument, 0, equals the value of Text_off_0.
-                    Initialize(374, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Normal, Var_Vo642.Create(), 0, true, 0, "Text_Valueforobject14", null);
+                    Initialize(374, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo642.Create(), 0, true, 0, "Text_Valueforobject14", null);
                 }
 
                 public static Par_Vo642 Create(Parameter parameter)
@@ -332,7 +332,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Same arguments as Par_Vo642. Only the options of Var_Vo643 and the selector
                     // value differ.
-                    Initialize(374, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Normal, Var_Vo643.Create(), 0, true, 0, "Text_Valueforobject14", null);
+                    Initialize(374, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo643.Create(), 0, true, 0, "Text_Valueforobject14", null);
                 }
 
                 public static Par_Vo643 Create(Parameter parameter)
@@ -397,7 +397,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The fourth argument, 3, is the smallest all-ones value covering option
                     // values 0 to 2. The sixth argument, 2, equals the value of
                     // Text_Disableforcedoperation.
-                    Initialize(374, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Normal, Var_Vo644.Create(), 0, true, 0, "Text_Valueforobject14", null);
+                    Initialize(374, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo644.Create(), 0, true, 0, "Text_Valueforobject14", null);
                 }
 
                 public static Par_Vo644 Create(Parameter parameter)
@@ -463,7 +463,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Passes 255, the largest 8-bit unsigned value, which is above the upper bound
                     // 100 set by Var_Vo645.
-                    Initialize(374, AddressAttribute.None, 1, 255, 0, 0, ParameterType.SignedValue, Var_Vo645.Create(), 0, true, 0, "Text_Valueforobject14", null);
+                    Initialize(374, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo645.Create(), 0, true, 0, "Text_Valueforobject14", null);
                 }
 
                 public static Par_Vo645 Create(Parameter parameter)
@@ -525,7 +525,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Arguments are identical to Par_Vo645's, including 374, 255 and
                     // ParameterType.SignedValue, with Var_Vo646.Create() in place of
                     // Var_Vo645.Create().
-                    Initialize(374, AddressAttribute.None, 1, 255, 0, 0, ParameterType.SignedValue, Var_Vo646.Create(), 0, true, 0, "Text_Valueforobject14", null);
+                    Initialize(374, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo646.Create(), 0, true, 0, "Text_Valueforobject14", null);
                 }
 
                 /// <summary>

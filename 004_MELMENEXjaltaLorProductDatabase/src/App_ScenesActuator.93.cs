@@ -98,7 +98,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// that pairing with 64/6, 128/7 and then 1/0 onward.
 				/// </summary>
 				private Par_Osc65(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
-				{	ParentParameter = parameter;		Initialize(382,	AddressAttribute.None,	1,	32,	5,	1,	ParameterType.ToCondition,	Var_Osc65.Create(),	0,	true,	0, "Text_Object6shouldbechanged", null);   }
+				{	ParentParameter = parameter;		Initialize(382,	AddressAttribute.None,	1,	32,	5,	1,	ParameterType.ENUM,	Var_Osc65.Create(),	0,	true,	0, "Text_Object6shouldbechanged", null);   }
 				/// <summary>
 				/// The only public way to build this parameter; the caller passes the owning
 				/// parameter, which becomes ParentParameter.
@@ -169,7 +169,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// = 1 &lt;&lt; 6), one step after Par_Osc65's 32 and 5.
 				/// </summary>
 				private Par_Osc66(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
-				{	ParentParameter = parameter;		Initialize(382,	AddressAttribute.None,	1,	64,	6,	1,	ParameterType.ToCondition,	Var_Osc66.Create(),	0,	true,	0, "Text_Object7shouldbechanged", null);   }
+				{	ParentParameter = parameter;		Initialize(382,	AddressAttribute.None,	1,	64,	6,	1,	ParameterType.ENUM,	Var_Osc66.Create(),	0,	true,	0, "Text_Object7shouldbechanged", null);   }
 				public static Par_Osc66 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{ return new Par_Osc66(parameter); } 
 
@@ -228,7 +228,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// pair 128 and 7 is the top of that sequence (128 = 1 &lt;&lt; 7).
 				/// </summary>
 				private Par_Osc67(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
-				{	ParentParameter = parameter;		Initialize(382,	AddressAttribute.None,	1,	128,	7,	1,	ParameterType.ToCondition,	Var_Osc67.Create(),	0,	true,	0, "Text_Object8shouldbechanged", null);   }
+				{	ParentParameter = parameter;		Initialize(382,	AddressAttribute.None,	1,	128,	7,	1,	ParameterType.ENUM,	Var_Osc67.Create(),	0,	true,	0, "Text_Object8shouldbechanged", null);   }
 				/// <summary>
 				/// Same factory pattern: the parent passed in is stored before initialization.
 				/// </summary>
@@ -289,7 +289,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// 0, continuing the sequence after Par_Osc67's 128 and 7.
 				/// </summary>
 				private Par_Osc68(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
-				{	ParentParameter = parameter;		Initialize(383,	AddressAttribute.None,	1,	1,	0,	1,	ParameterType.ToCondition,	Var_Osc68.Create(),	0,	true,	0, "Text_Object9shouldbechanged", null);   }
+				{	ParentParameter = parameter;		Initialize(383,	AddressAttribute.None,	1,	1,	0,	1,	ParameterType.ENUM,	Var_Osc68.Create(),	0,	true,	0, "Text_Object9shouldbechanged", null);   }
 				public static Par_Osc68 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{ return new Par_Osc68(parameter); } 
 
@@ -347,7 +347,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// 383 with pair 2 and 1 (2 = 1 &lt;&lt; 1), the second step after the restart.
 				/// </summary>
 				private Par_Osc69(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
-				{	ParentParameter = parameter;		Initialize(383,	AddressAttribute.None,	1,	2,	1,	1,	ParameterType.ToCondition,	Var_Osc69.Create(),	0,	true,	0, "Text_Object10shouldbechanged", null);   }
+				{	ParentParameter = parameter;		Initialize(383,	AddressAttribute.None,	1,	2,	1,	1,	ParameterType.ENUM,	Var_Osc69.Create(),	0,	true,	0, "Text_Object10shouldbechanged", null);   }
 				public static Par_Osc69 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{ return new Par_Osc69(parameter); } 
 
@@ -403,7 +403,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// 383 with pair 4 and 2 (4 = 1 &lt;&lt; 2).
 				/// </summary>
 				private Par_Osc70(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
-				{	ParentParameter = parameter;		Initialize(383,	AddressAttribute.None,	1,	4,	2,	1,	ParameterType.ToCondition,	Var_Osc70.Create(),	0,	true,	0, "Text_Object11shouldbechanged", null);   }
+				{	ParentParameter = parameter;		Initialize(383,	AddressAttribute.None,	1,	4,	2,	1,	ParameterType.ENUM,	Var_Osc70.Create(),	0,	true,	0, "Text_Object11shouldbechanged", null);   }
 				public static Par_Osc70 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{ return new Par_Osc70(parameter); } 
 
@@ -459,7 +459,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// 383 with pair 8 and 3 (8 = 1 &lt;&lt; 3).
 				/// </summary>
 				private Par_Osc71(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
-				{	ParentParameter = parameter;		Initialize(383,	AddressAttribute.None,	1,	8,	3,	1,	ParameterType.ToCondition,	Var_Osc71.Create(),	0,	true,	0, "Text_Object12shouldbechanged", null);   }
+				{	ParentParameter = parameter;		Initialize(383,	AddressAttribute.None,	1,	8,	3,	1,	ParameterType.ENUM,	Var_Osc71.Create(),	0,	true,	0, "Text_Object12shouldbechanged", null);   }
 				public static Par_Osc71 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{ return new Par_Osc71(parameter); } 
 
@@ -515,7 +515,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// 383 with pair 16 and 4 (16 = 1 &lt;&lt; 4).
 				/// </summary>
 				private Par_Osc72(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
-				{	ParentParameter = parameter;		Initialize(383,	AddressAttribute.None,	1,	16,	4,	1,	ParameterType.ToCondition,	Var_Osc72.Create(),	0,	true,	0, "Text_Object13shouldbechanged", null);   }
+				{	ParentParameter = parameter;		Initialize(383,	AddressAttribute.None,	1,	16,	4,	1,	ParameterType.ENUM,	Var_Osc72.Create(),	0,	true,	0, "Text_Object13shouldbechanged", null);   }
 				public static Par_Osc72 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{ return new Par_Osc72(parameter); } 
 
@@ -571,7 +571,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// argument.
 				/// </summary>
 				private Par_Osc73(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
-				{	ParentParameter = parameter;		Initialize(383,	AddressAttribute.None,	1,	32,	5,	1,	ParameterType.ToCondition,	Var_Osc73.Create(),	0,	true,	0, "Text_Object14shouldbechanged", null);   }
+				{	ParentParameter = parameter;		Initialize(383,	AddressAttribute.None,	1,	32,	5,	1,	ParameterType.ENUM,	Var_Osc73.Create(),	0,	true,	0, "Text_Object14shouldbechanged", null);   }
 				public static Par_Osc73 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{ return new Par_Osc73(parameter); } 
 
@@ -628,7 +628,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// 383 with pair 64 and 6 (64 = 1 &lt;&lt; 6).
 				/// </summary>
 				private Par_Osc74(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
-				{	ParentParameter = parameter;		Initialize(383,	AddressAttribute.None,	1,	64,	6,	1,	ParameterType.ToCondition,	Var_Osc74.Create(),	0,	true,	0, "Text_Object15shouldbechanged", null);   }
+				{	ParentParameter = parameter;		Initialize(383,	AddressAttribute.None,	1,	64,	6,	1,	ParameterType.ENUM,	Var_Osc74.Create(),	0,	true,	0, "Text_Object15shouldbechanged", null);   }
 				public static Par_Osc74 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{ return new Par_Osc74(parameter); } 
 
@@ -704,7 +704,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// for the same arguments.
 				/// </summary>
 				private Par_Vo664(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
-				{	ParentParameter = parameter;		Initialize(386,	AddressAttribute.None,	1,	1,	0,	0,	ParameterType.ToCondition,	Var_Vo664.Create(),	0,	true,	0, "Text_Valueforobject1", null);   }
+				{	ParentParameter = parameter;		Initialize(386,	AddressAttribute.None,	1,	1,	0,	0,	ParameterType.ENUM,	Var_Vo664.Create(),	0,	true,	0, "Text_Valueforobject1", null);   }
 				/// <summary>
 				/// The parent link passed here is set before Initialize, as in every other class in
 				/// this group.
@@ -780,7 +780,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// never both present the same setting.
 				/// </summary>
 				private Par_Vo665(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
-				{	ParentParameter = parameter;		Initialize(386,	AddressAttribute.None,	1,	1,	0,	0,	ParameterType.ToCondition,	Var_Vo665.Create(),	0,	true,	0, "Text_Valueforobject1", null);   }
+				{	ParentParameter = parameter;		Initialize(386,	AddressAttribute.None,	1,	1,	0,	0,	ParameterType.ENUM,	Var_Vo665.Create(),	0,	true,	0, "Text_Valueforobject1", null);   }
 				public static Par_Vo665 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{ return new Par_Vo665(parameter); } 
 
@@ -852,7 +852,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// argument is 3 (1 | 2, two low bits set) and the sixth is 2 instead of 1 and 0.
 				/// </summary>
 				private Par_Vo666(MELMENEX.jaltaLor.ProductData.Parameter parameter) 
-				{	ParentParameter = parameter;		Initialize(386,	AddressAttribute.None,	1,	3,	0,	2,	ParameterType.ToCondition,	Var_Vo666.Create(),	0,	true,	0, "Text_Valueforobject1", null);   }
+				{	ParentParameter = parameter;		Initialize(386,	AddressAttribute.None,	1,	3,	0,	2,	ParameterType.ENUM,	Var_Vo666.Create(),	0,	true,	0, "Text_Valueforobject1", null);   }
 				/// <summary>
 				/// The factory matches its siblings: the parent given here becomes ParentParameter
 				/// before initialization.

@@ -60,7 +60,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The value variable comes from Var_Vo667.Create(), so this setting owns its
 					// own variable instance rather than sharing one with its siblings.
-					Initialize(386, 0, 1, 255, (byte)0, 0, ParameterType.Input, Var_Vo667.Create(), 0, true, 0, "Text_Valueforobject1", null);
+					Initialize(386, 0, 1, 255, (byte)0, 0, ParameterType.V_CONST, Var_Vo667.Create(), 0, true, 0, "Text_Valueforobject1", null);
 				}
 
 				public static Par_Vo667 Create(Parameter parameter)
@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses the same arguments and text key as Par_Vo667. The two differ only in
 					// their Exists selector value and in the range of their value variable.
-					Initialize(386, 0, 1, 255, (byte)0, 0, ParameterType.Input, Var_Vo668.Create(), 0, true, 0, "Text_Valueforobject1", null);
+					Initialize(386, 0, 1, 255, (byte)0, 0, ParameterType.V_CONST, Var_Vo668.Create(), 0, true, 0, "Text_Valueforobject1", null);
 				}
 
 				public static Par_Vo668 Create(Parameter parameter)
@@ -212,7 +212,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes the same numbers as Par_Vo668 but uses its own text key with the R
 					// suffix.
-					Initialize(386, 0, 1, 255, (byte)0, 0, ParameterType.Input, Var_Vo669.Create(), 0, true, 0, "Text_Valueforobject1R", null);
+					Initialize(386, 0, 1, 255, (byte)0, 0, ParameterType.V_CONST, Var_Vo669.Create(), 0, true, 0, "Text_Valueforobject1R", null);
 				}
 
 				public static Par_Vo669 Create(Parameter parameter)
@@ -280,7 +280,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Compared with Par_Vo669, the first argument is 387 instead of 386, the sixth
 					// is 118 instead of 0, and the text key ends in G.
-					Initialize(387, 0, 1, 255, (byte)0, 118, ParameterType.Input, Var_Vo670.Create(), 0, true, 0, "Text_Valueforobject1G", null);
+					Initialize(387, 0, 1, 255, (byte)0, 118, ParameterType.V_CONST, Var_Vo670.Create(), 0, true, 0, "Text_Valueforobject1G", null);
 				}
 
 				public static Par_Vo670 Create(Parameter parameter)
@@ -345,7 +345,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The first argument is 388 and the sixth is 255, which distinguishes it from
 					// Par_Vo669 (386, 0) and Par_Vo670 (387, 118). The text key ends in B.
-					Initialize(388, 0, 1, 255, (byte)0, 255, ParameterType.Input, Var_Vo671.Create(), 0, true, 0, "Text_Valueforobject1B", null);
+					Initialize(388, 0, 1, 255, (byte)0, 255, ParameterType.V_CONST, Var_Vo671.Create(), 0, true, 0, "Text_Valueforobject1B", null);
 				}
 
 				public static Par_Vo671 Create(Parameter parameter)
@@ -410,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The fourth argument is 63 here, where the 0 to 255 siblings pass 255. It
 					// matches the 0 to 63 range of Var_Vo672.
-					Initialize(386, 0, 1, 63, (byte)0, 0, ParameterType.Input, Var_Vo672.Create(), 0, true, 0, "Text_Valueforobject1", null);
+					Initialize(386, 0, 1, 63, (byte)0, 0, ParameterType.V_CONST, Var_Vo672.Create(), 0, true, 0, "Text_Valueforobject1", null);
 				}
 
 				public static Par_Vo672 Create(Parameter parameter)
@@ -481,7 +481,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The fourth argument is 7 and the sixth is 1. Value 1 is the entry mapped to
 					// Text_Comfort in Var_Vo673.
-					Initialize(386, 0, 1, 7, (byte)0, 1, ParameterType.Output, Var_Vo673.Create(), 0, true, 0, "Text_Valueforobject1", null);
+					Initialize(386, 0, 1, 7, (byte)0, 1, ParameterType.ENUM, Var_Vo673.Create(), 0, true, 0, "Text_Valueforobject1", null);
 				}
 
 				public static Par_Vo673 Create(Parameter parameter)
@@ -559,7 +559,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Differs from the numeric siblings in passing 2 as the third argument, 65535
 					// as the fourth and 21 as the sixth, together with ParameterType.Constant. Its
 					// value variable comes from Var_Vo674.Create().
-					Initialize(386, 0, 2, 65535, (byte)0, 21, ParameterType.Constant, Var_Vo674.Create(), 0, true, 0, "Text_Valueforobject1", null);
+					Initialize(386, 0, 2, 65535, (byte)0, 21, ParameterType.V_FLOAT, Var_Vo674.Create(), 0, true, 0, "Text_Valueforobject1", null);
 				}
 
 				public static Par_Vo674 Create(Parameter parameter)

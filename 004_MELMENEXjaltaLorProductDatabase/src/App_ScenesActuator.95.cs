@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter; 
 					// The 118 passed in sixth position lies inside the 0..255 range that Var_Vo682
 					// sets, and that upper bound matches the 255ul passed fourth.
-					this.Initialize(390u, AddressAttribute.None, 1u, 255ul, 0, 118, ParameterType.UnsignedInt8, Var_Vo682.Create(), 0, true,/*cpt:0*/ 0, "Text_Valueforobject2G", null);
+					this.Initialize(390u, AddressAttribute.None, 1u, 255ul, 0, 118, ParameterType.V_CONST, Var_Vo682.Create(), 0, true,/*cpt:0*/ 0, "Text_Valueforobject2G", null);
 				}
 
 				/// <summary>
@@ -77,7 +77,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Laid out like Par_Vo682 but with 391 first and a label key ending in B; the
 					// 255 passed in sixth position, where Par_Vo682 passes 118, equals the top of
 					// Var_Vo683's 0..255 range.
-					this.Initialize(391u, AddressAttribute.None, 1u, 255ul, 0, 255, ParameterType.UnsignedInt8, Var_Vo683.Create(), 0, true,/*cpt:0*/ 0, "Text_Valueforobject2B", null);
+					this.Initialize(391u, AddressAttribute.None, 1u, 255ul, 0, 255, ParameterType.V_CONST, Var_Vo683.Create(), 0, true,/*cpt:0*/ 0, "Text_Valueforobject2B", null);
 				}
 
 				public static Par_Vo683 Create(Parameter parameter) { return new Par_Vo683(parameter); }
@@ -112,7 +112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter; 
 					// 63ul here matches Var_Vo684's 0..63 range, and the 0 in sixth position is
 					// that range's lowest value.
-					this.Initialize(389u, AddressAttribute.None, 1u, 63ul, 0, 0, ParameterType.UnsignedInt8, Var_Vo684.Create(), 0, true,/*cpt:0*/ 0, "Text_Valueforobject2", null);
+					this.Initialize(389u, AddressAttribute.None, 1u, 63ul, 0, 0, ParameterType.V_CONST, Var_Vo684.Create(), 0, true,/*cpt:0*/ 0, "Text_Valueforobject2", null);
 				}
 
 				public static Par_Vo684 Create(Parameter parameter) { return new Par_Vo684(parameter); }
@@ -150,7 +150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter; 
 					// Enumeration passing 389 first and 7ul fourth; the 1 in sixth position equals
 					// the number mapped to Text_Comfort in Var_Vo685.
-					this.Initialize(389u, AddressAttribute.None, 1u, 7ul, 0, 1, ParameterType.Enumeration, Var_Vo685.Create(), 0, true,/*cpt:0*/ 0, "Text_Valueforobject2", null);
+					this.Initialize(389u, AddressAttribute.None, 1u, 7ul, 0, 1, ParameterType.ENUM, Var_Vo685.Create(), 0, true,/*cpt:0*/ 0, "Text_Valueforobject2", null);
 				}
 
 				public static Par_Vo685 Create(Parameter parameter) { return new Par_Vo685(parameter); }
@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The only Float parameter and the only one passing 2u third; it passes
 					// 65535ul where the 1u parameters pass 255ul or less, and the 21 in sixth
 					// position falls inside Var_Vo686's 16..31 range.
-					this.Initialize(389u, AddressAttribute.None, 2u, 65535ul, 0, 21, ParameterType.Float, Var_Vo686.Create(), 0, true,/*cpt:0*/ 0, "Text_Valueforobject2", null);
+					this.Initialize(389u, AddressAttribute.None, 2u, 65535ul, 0, 21, ParameterType.V_FLOAT, Var_Vo686.Create(), 0, true,/*cpt:0*/ 0, "Text_Valueforobject2", null);
 				}
 
 				public static Par_Vo686 Create(Parameter parameter) { return new Par_Vo686(parameter); }
@@ -225,7 +225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter; 
 					// The 1ul here agrees with Var_Vo687's options 0 and 1, and the 0 in sixth
 					// position is the number of Text_off_0.
-					this.Initialize(392u, AddressAttribute.None, 1u, 1ul, 0, 0, ParameterType.Enumeration, Var_Vo687.Create(), 0, true,/*cpt:0*/ 0, "Text_Valueforobject3", null);
+					this.Initialize(392u, AddressAttribute.None, 1u, 1ul, 0, 0, ParameterType.ENUM, Var_Vo687.Create(), 0, true,/*cpt:0*/ 0, "Text_Valueforobject3", null);
 				}
 
 				public static Par_Vo687 Create(Parameter parameter) { return new Par_Vo687(parameter); }
@@ -261,7 +261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter; 
 					// Same Initialize arguments as Par_Vo687; only the option keys in Var_Vo688
 					// differ, and Exists chooses between the two parameters.
-					this.Initialize(392u, AddressAttribute.None, 1u, 1ul, 0, 0, ParameterType.Enumeration, Var_Vo688.Create(), 0, true,/*cpt:0*/ 0, "Text_Valueforobject3", null);
+					this.Initialize(392u, AddressAttribute.None, 1u, 1ul, 0, 0, ParameterType.ENUM, Var_Vo688.Create(), 0, true,/*cpt:0*/ 0, "Text_Valueforobject3", null);
 				}
 
 				public static Par_Vo688 Create(Parameter parameter) { return new Par_Vo688(parameter); }
@@ -296,7 +296,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter; 
 					// Third parameter passing 392 first and the label key Text_Valueforobject3; it
 					// passes 3ul and 2 where Par_Vo687 and Par_Vo688 pass 1ul and 0.
-					this.Initialize(392u, AddressAttribute.None, 1u, 3ul, 0, 2, ParameterType.Enumeration, Var_Vo689.Create(), 0, true,/*cpt:0*/ 0, "Text_Valueforobject3", null);
+					this.Initialize(392u, AddressAttribute.None, 1u, 3ul, 0, 2, ParameterType.ENUM, Var_Vo689.Create(), 0, true,/*cpt:0*/ 0, "Text_Valueforobject3", null);
 				}
 
 				/// <summary>

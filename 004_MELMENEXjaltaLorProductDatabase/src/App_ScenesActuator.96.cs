@@ -114,7 +114,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // 392 as the first argument, and their parameter 18 codes differ (3, 4, 5, 6, 7), so at
           // most one of them exists at a time. The variable attached here limits entries to 0
           // through 100.
-          Initialize(392, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.UnsignedInteger, Var_Vo690.Create(), 0, true, 0, "Text_Valueforobject3", null);
+          Initialize(392, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Vo690.Create(), 0, true, 0, "Text_Valueforobject3", null);
         }
 
         // Create an instance of the parameter
@@ -176,7 +176,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Passes exactly the same arguments and text key as Par_Vo690, so both carry the same
           // label. They differ only in the attached variable, 0 to 255 here instead of 0 to 100,
           // and in the parameter 18 code that makes each one exist.
-          Initialize(392, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.UnsignedInteger, Var_Vo691.Create(), 0, true, 0, "Text_Valueforobject3", null);
+          Initialize(392, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Vo691.Create(), 0, true, 0, "Text_Valueforobject3", null);
         }
 
         // Create an instance of the parameter
@@ -237,7 +237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The R component starts at 392, the same first argument as the single-value siblings.
           // It differs from them through the sixth argument, 0, and the R text key. Its variable
           // accepts 0 through 255.
-          Initialize(392, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.UnsignedInteger, Var_Vo692.Create(), 0, true, 0, "Text_Valueforobject3R", null);
+          Initialize(392, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Vo692.Create(), 0, true, 0, "Text_Valueforobject3R", null);
         }
 
         // Create an instance of the parameter
@@ -296,7 +296,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The leading arguments for R, G and B run 392, 393, 394, one apart. The sixth argument
           // is 118 here, against 0 for R and 255 for B. Its variable accepts 0 through 255.
-          Initialize(393, AddressAttribute.None, 1, 255, 0x00, 118, ParameterType.UnsignedInteger, Var_Vo693.Create(), 0, true, 0, "Text_Valueforobject3G", null);
+          Initialize(393, AddressAttribute.None, 1, 255, 0x00, 118, ParameterType.V_CONST, Var_Vo693.Create(), 0, true, 0, "Text_Valueforobject3G", null);
         }
 
         // Create an instance of the parameter
@@ -354,7 +354,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Uses 394, one past the G component's 393, and 255 as the sixth argument, which is also
           // the upper bound of its 0 to 255 variable.
-          Initialize(394, AddressAttribute.None, 1, 255, 0x00, 255, ParameterType.UnsignedInteger, Var_Vo694.Create(), 0, true, 0, "Text_Valueforobject3B", null);
+          Initialize(394, AddressAttribute.None, 1, 255, 0x00, 255, ParameterType.V_CONST, Var_Vo694.Create(), 0, true, 0, "Text_Valueforobject3B", null);
         }
 
         // Create an instance of the parameter
@@ -415,7 +415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // variable. That variable also sets DisplayOffset to 1, which no other variable in this
           // group does, so any code showing or reading this value's displayed form must allow for
           // it.
-          Initialize(392, AddressAttribute.None, 1, 63, 0x00, 0, ParameterType.UnsignedInteger, Var_Vo695.Create(), 0, true, 0, "Text_Valueforobject3", null);
+          Initialize(392, AddressAttribute.None, 1, 63, 0x00, 0, ParameterType.V_CONST, Var_Vo695.Create(), 0, true, 0, "Text_Valueforobject3", null);
         }
 
         // Create an instance of the parameter
@@ -478,7 +478,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Unlike its siblings, this uses ParameterType.UnsignedChar, 7 as the fourth argument
           // and 1 as the sixth, while keeping the shared first argument 392. Its variable comes
           // from Var_Vo696.Create(), called freshly for each new parameter.
-          Initialize(392, AddressAttribute.None, 1, 7, 0x00, 1, ParameterType.UnsignedChar, Var_Vo696.Create(), 0, true, 0, "Text_Valueforobject3", null);
+          Initialize(392, AddressAttribute.None, 1, 7, 0x00, 1, ParameterType.ENUM, Var_Vo696.Create(), 0, true, 0, "Text_Valueforobject3", null);
         }
 
         // Create an instance of the parameter

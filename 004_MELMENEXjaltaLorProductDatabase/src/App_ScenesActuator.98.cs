@@ -102,7 +102,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes address 397 and a size of 1, then 255 and 0, which bracket the
 					// variable's range of 0 to 255, and 255 again, the top of that range. The
 					// variable comes from Var_Vo705.Create, so each entry gets its own instance.
-					Initialize(397, AddressAttribute.None,1, 255, 0, 255, ParameterType.UnsignedValue, Var_Vo705.Create(), 0,true,0,"Text_Valueforobject4B",null);
+					Initialize(397, AddressAttribute.None,1, 255, 0, 255, ParameterType.V_CONST, Var_Vo705.Create(), 0,true,0,"Text_Valueforobject4B",null);
 				}
                 /// <summary>
                 /// Each call returns a new entry tied to the given parent; nothing is cached.
@@ -163,7 +163,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Limits 63 and 0 match Var_Vo706, and the sixth argument, 0, sits at the
 					// bottom of that range.
-					Initialize(395, AddressAttribute.None,1, 63, 0, 0, ParameterType.UnsignedValue, Var_Vo706.Create(), 0,true,0,"Text_Valueforobject4",null);
+					Initialize(395, AddressAttribute.None,1, 63, 0, 0, ParameterType.V_CONST, Var_Vo706.Create(), 0,true,0,"Text_Valueforobject4",null);
 				}
                 public static Par_Vo706 Create(Parameter parameter)
                 {
@@ -222,7 +222,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// One byte of ParameterType.Values04 with limits 7 and 0, and a sixth argument
 					// of 1, which equals the Text_Comfort value in Var_Vo707.
-					Initialize(395, AddressAttribute.None,1, 7, 0, 1, ParameterType.Values04, Var_Vo707.Create(), 0,true,0,"Text_Valueforobject4",null);
+					Initialize(395, AddressAttribute.None,1, 7, 0, 1, ParameterType.ENUM, Var_Vo707.Create(), 0,true,0,"Text_Valueforobject4",null);
 				}
                 public static Par_Vo707 Create(Parameter parameter)
                 {
@@ -288,7 +288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses a size of 2 with 65535, the largest unsigned value that fits in two
 					// bytes, as its upper limit. The sixth argument, 21, lies inside the 16 to 31
 					// range of Var_Vo708.
-					Initialize(395, AddressAttribute.None,2, 65535, 0, 21, ParameterType.Float, Var_Vo708.Create(), 0,true,0,"Text_Valueforobject4",null);
+					Initialize(395, AddressAttribute.None,2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo708.Create(), 0,true,0,"Text_Valueforobject4",null);
 				}
                 public static Par_Vo708 Create(Parameter parameter)
                 {
@@ -343,7 +343,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Limits 1 and 0 cover exactly the two options of Var_Vo709, and the sixth
 					// argument, 0, is the first of them.
-					Initialize(398, AddressAttribute.None,1, 1, 0, 0, ParameterType.Values04, Var_Vo709.Create(), 0,true,0,"Text_Valueforobject5",null);
+					Initialize(398, AddressAttribute.None,1, 1, 0, 0, ParameterType.ENUM, Var_Vo709.Create(), 0,true,0,"Text_Valueforobject5",null);
 				}
                 public static Par_Vo709 Create(Parameter parameter)
                 {
@@ -409,7 +409,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same limits and sixth argument as Par_Vo709, so both options fit within the
 					// one byte.
-					Initialize(398, AddressAttribute.None,1, 1, 0, 0, ParameterType.Values04, Var_Vo710.Create(), 0,true,0,"Text_Valueforobject5",null);
+					Initialize(398, AddressAttribute.None,1, 1, 0, 0, ParameterType.ENUM, Var_Vo710.Create(), 0,true,0,"Text_Valueforobject5",null);
 				}
                 public static Par_Vo710 Create(Parameter parameter)
                 {
@@ -466,7 +466,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same address 398 as Par_Vo709 and Par_Vo710 but with the wider limit of 3
 					// and a sixth argument of 2. The Var_Vo711 variable comes from its own Create.
-					Initialize(398, AddressAttribute.None,1, 3, 0, 2, ParameterType.Values04, Var_Vo711.Create(), 0,true,0,"Text_Valueforobject5",null);
+					Initialize(398, AddressAttribute.None,1, 3, 0, 2, ParameterType.ENUM, Var_Vo711.Create(), 0,true,0,"Text_Valueforobject5",null);
 				}
                 public static Par_Vo711 Create(Parameter parameter)
                 {

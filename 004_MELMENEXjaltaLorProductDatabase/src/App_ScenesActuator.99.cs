@@ -55,7 +55,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// Creates a new instance of the Parameter Parameter_Vo712
 				/// </summary>
 				/// <param name="parameter"></param>
-				private Par_Vo712(Parameter parameter) { ParentParameter = parameter; Initialize(398, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnsignedValue, Var_Vo712.Create(), 0, true, 0, "Text_Valueforobject5", null); }
+				private Par_Vo712(Parameter parameter) { ParentParameter = parameter; Initialize(398, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo712.Create(), 0, true, 0, "Text_Valueforobject5", null); }
 
 				/// <summary>
 				/// Passes the caller's parameter to the private constructor. The constructor stores
@@ -142,7 +142,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// Creates a new instance of the Parameter Parameter_Vo713
 				/// </summary>
 				/// <param name="parameter"></param>
-				private Par_Vo713(Parameter parameter) { ParentParameter = parameter; Initialize(398, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnsignedValue, Var_Vo713.Create(), 0, true, 0, "Text_Valueforobject5", null); }
+				private Par_Vo713(Parameter parameter) { ParentParameter = parameter; Initialize(398, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo713.Create(), 0, true, 0, "Text_Valueforobject5", null); }
 
 				/// <summary>
 				/// Only public entry point. The parent parameter is assigned before Initialize
@@ -212,7 +212,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// Creates a new instance of the Parameter Parameter_Vo714
 				/// </summary>
 				/// <param name="parameter"></param>
-				private Par_Vo714(Parameter parameter) { ParentParameter = parameter; Initialize(398, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnsignedValue, Var_Vo714.Create(), 0, true, 0, "Text_Valueforobject5R", null); }
+				private Par_Vo714(Parameter parameter) { ParentParameter = parameter; Initialize(398, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo714.Create(), 0, true, 0, "Text_Valueforobject5R", null); }
 
 				/// <summary>
 				/// Creates Vo714. The three settings in the set differ in their first Initialize
@@ -277,7 +277,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// Creates a new instance of the Parameter Parameter_Vo715
 				/// </summary>
 				/// <param name="parameter"></param>
-				private Par_Vo715(Parameter parameter) { ParentParameter = parameter; Initialize(399, AddressAttribute.None, 1, 255, 0, 0x76, ParameterType.UnsignedValue, Var_Vo715.Create(), 0, true, 0, "Text_Valueforobject5G", null); }
+				private Par_Vo715(Parameter parameter) { ParentParameter = parameter; Initialize(399, AddressAttribute.None, 1, 255, 0, 0x76, ParameterType.V_CONST, Var_Vo715.Create(), 0, true, 0, "Text_Valueforobject5G", null); }
 
 				/// <summary>
 				/// Only way to build a Par_Vo715 from outside; each call makes a new instance tied
@@ -341,7 +341,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// Creates a new instance of the Parameter Parameter_Vo716
 				/// </summary>
 				/// <param name="parameter"></param>
-				private Par_Vo716(Parameter parameter) { ParentParameter = parameter; Initialize(400, AddressAttribute.None, 1, 255, 0, 0xFF, ParameterType.UnsignedValue, Var_Vo716.Create(), 0, true, 0, "Text_Valueforobject5B", null); }
+				private Par_Vo716(Parameter parameter) { ParentParameter = parameter; Initialize(400, AddressAttribute.None, 1, 255, 0, 0xFF, ParameterType.V_CONST, Var_Vo716.Create(), 0, true, 0, "Text_Valueforobject5B", null); }
 
 				/// <summary>
 				/// Creates Par_Vo716 and sets its parent before initialisation.
@@ -403,7 +403,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// Creates a new instance of the Parameter Parameter_Vo717
 				/// </summary>
 				/// <param name="parameter"></param>
-				private Par_Vo717(Parameter parameter) { ParentParameter = parameter; Initialize(398, AddressAttribute.None, 1, 63, 0, 0, ParameterType.UnsignedValue, Var_Vo717.Create(), 0, true, 0, "Text_Valueforobject5", null); }
+				private Par_Vo717(Parameter parameter) { ParentParameter = parameter; Initialize(398, AddressAttribute.None, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo717.Create(), 0, true, 0, "Text_Valueforobject5", null); }
 
 				/// <summary>
 				/// Only way to create a Par_Vo717.
@@ -468,7 +468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// Creates a new instance of the Parameter Parameter_Vo718
 				/// </summary>
 				/// <param name="parameter"></param>
-				private Par_Vo718(Parameter parameter) { ParentParameter = parameter; Initialize(398, AddressAttribute.None, 1, 7, 0, 1, ParameterType.Value, Var_Vo718.Create(), 0, true, 0, "Text_Valueforobject5", null); }
+				private Par_Vo718(Parameter parameter) { ParentParameter = parameter; Initialize(398, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo718.Create(), 0, true, 0, "Text_Valueforobject5", null); }
 
 				/// <summary>
 				/// Only way to create a Par_Vo718; it attaches the parent before Initialize.
@@ -529,7 +529,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// Creates a new instance of the Parameter Parameter_Vo719
 				/// </summary>
 				/// <param name="parameter"></param>
-				private Par_Vo719(Parameter parameter) { ParentParameter = parameter; Initialize(398, AddressAttribute.None, 2, 65535, 0, 0x15, ParameterType.TwoOctetCountValue, Var_Vo719.Create(), 0, true, 0, "Text_Valueforobject5", null); }
+				private Par_Vo719(Parameter parameter) { ParentParameter = parameter; Initialize(398, AddressAttribute.None, 2, 65535, 0, 0x15, ParameterType.V_FLOAT, Var_Vo719.Create(), 0, true, 0, "Text_Valueforobject5", null); }
 
 				/// <summary>
 				/// Par_Vo719's constructor passes 2, 65535, ParameterType.TwoOctetCountValue and

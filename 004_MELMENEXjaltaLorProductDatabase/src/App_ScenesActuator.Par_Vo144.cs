@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Initialize argument (221) with Par_Vo145 to Par_Vo149, and only one of those
 					// can exist at a time, because each one needs a different value of parameter
 					// 29.
-					base.Initialize(221U, AddressAttribute.None, 1U, 1UL, 0, 0, ParameterType.UnsignedValue, Var_Vo144.Create(), 0, true, 0, "Text_Valueforobject14", null);
+					base.Initialize(221U, AddressAttribute.None, 1U, 1UL, 0, 0, ParameterType.ENUM, Var_Vo144.Create(), 0, true, 0, "Text_Valueforobject14", null);
 				}
 
 				// Token: 0x06002C77 RID: 11383 RVA: 0x001E78A3 File Offset: 0x001E5AA3
@@ -103,7 +103,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This uses the same first argument (221), the same maximum of 1 and the same
 					// text key as Par_Vo144. The two stay apart because their Exists rules need
 					// different values of parameter 29.
-					base.Initialize(221U, AddressAttribute.None, 1U, 1UL, 0, 0, ParameterType.UnsignedValue, Var_Vo145.Create(), 0, true, 0, "Text_Valueforobject14", null);
+					base.Initialize(221U, AddressAttribute.None, 1U, 1UL, 0, 0, ParameterType.ENUM, Var_Vo145.Create(), 0, true, 0, "Text_Valueforobject14", null);
 				}
 
 				// Token: 0x06002C7B RID: 11387 RVA: 0x001E78FE File Offset: 0x001E5AFE
@@ -158,7 +158,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The maximum is 3, and the sixth argument is 2, where the one-bit variants
 					// pass 0. The enumeration below uses stored values 0 to 2, so the value 3 is
 					// allowed by the width but has no option.
-					base.Initialize(221U, AddressAttribute.None, 1U, 3UL, 0, 2, ParameterType.UnsignedValue, Var_Vo146.Create(), 0, true, 0, "Text_Valueforobject14", null);
+					base.Initialize(221U, AddressAttribute.None, 1U, 3UL, 0, 2, ParameterType.ENUM, Var_Vo146.Create(), 0, true, 0, "Text_Valueforobject14", null);
 				}
 
 				// Token: 0x06002C7F RID: 11391 RVA: 0x001E7939 File Offset: 0x001E5B39
@@ -214,7 +214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This switches to ParameterType.DALDescribed with a maximum of 255, which
 					// Par_Vo147 to Par_Vo151 also use. Here the value type is an unsigned range
 					// instead of an enumeration.
-					base.Initialize(221U, AddressAttribute.None, 1U, 255UL, 0, 0, ParameterType.DALDescribed, Var_Vo147.Create(), 0, true, 0, "Text_Valueforobject14", null);
+					base.Initialize(221U, AddressAttribute.None, 1U, 255UL, 0, 0, ParameterType.V_CONST, Var_Vo147.Create(), 0, true, 0, "Text_Valueforobject14", null);
 				}
 
 				// Token: 0x06002C83 RID: 11395 RVA: 0x001E7974 File Offset: 0x001E5B74
@@ -265,7 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// This has the same attributes as Par_Vo147, but its variable below allows 0
 					// to 255 instead of 0 to 100.
-					base.Initialize(221U, AddressAttribute.None, 1U, 255UL, 0, 0, ParameterType.DALDescribed, Var_Vo148.Create(), 0, true, 0, "Text_Valueforobject14", null);
+					base.Initialize(221U, AddressAttribute.None, 1U, 255UL, 0, 0, ParameterType.V_CONST, Var_Vo148.Create(), 0, true, 0, "Text_Valueforobject14", null);
 				}
 
 				// Token: 0x06002C87 RID: 11399 RVA: 0x001E79AF File Offset: 0x001E5BAF
@@ -317,7 +317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Text_Valueforobject14R, Text_Valueforobject14G and Text_Valueforobject14B.
 					// This one keeps first argument 221, while Par_Vo150 uses 222 and Par_Vo151
 					// uses 223.
-					base.Initialize(221U, AddressAttribute.None, 1U, 255UL, 0, 0, ParameterType.DALDescribed, Var_Vo149.Create(), 0, true, 0, "Text_Valueforobject14R", null);
+					base.Initialize(221U, AddressAttribute.None, 1U, 255UL, 0, 0, ParameterType.V_CONST, Var_Vo149.Create(), 0, true, 0, "Text_Valueforobject14R", null);
 				}
 
 				// Token: 0x06002C8B RID: 11403 RVA: 0x001E79EA File Offset: 0x001E5BEA
@@ -368,7 +368,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The first argument moves to 222 and the sixth argument is 118, while
 					// Par_Vo149 has 221 and 0. The other attributes, including the 255 maximum,
 					// stay the same.
-					base.Initialize(222U, AddressAttribute.None, 1U, 255UL, 0, 118, ParameterType.DALDescribed, Var_Vo150.Create(), 0, true, 0, "Text_Valueforobject14G", null);
+					base.Initialize(222U, AddressAttribute.None, 1U, 255UL, 0, 118, ParameterType.V_CONST, Var_Vo150.Create(), 0, true, 0, "Text_Valueforobject14G", null);
 				}
 
 				// Token: 0x06002C8F RID: 11407 RVA: 0x001E7A25 File Offset: 0x001E5C25
@@ -423,7 +423,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This uses first argument 223 and sixth argument 255, and the text key ends
 					// in B. It continues the run of 221, 222 and 223 used by Par_Vo149, Par_Vo150
 					// and Par_Vo151.
-					base.Initialize(223U, AddressAttribute.None, 1U, 255UL, 0, 255, ParameterType.DALDescribed, Var_Vo151.Create(), 0, true, 0, "Text_Valueforobject14B", null);
+					base.Initialize(223U, AddressAttribute.None, 1U, 255UL, 0, 255, ParameterType.V_CONST, Var_Vo151.Create(), 0, true, 0, "Text_Valueforobject14B", null);
 				}
 
 				// Token: 0x06002C93 RID: 11411 RVA: 0x001E7A60 File Offset: 0x001E5C60

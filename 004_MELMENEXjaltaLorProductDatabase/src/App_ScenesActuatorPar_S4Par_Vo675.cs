@@ -22,7 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The 384, 15 and 65535 match the offset, bitlength and max in the block
 					// below. ParameterType.Text is paired with a null variable, unlike the enum
 					// and unsigned siblings, which each pass their own Var_ object.
-					Initialize(384, AddressAttribute.None, 15, 65535, 0, "Text_Text", ParameterType.Text, null, 0, true, 0, "Text_Valueforobject1" , null);
+					Initialize(384, AddressAttribute.None, 15, 65535, 0, "Text_Text", ParameterType.STRING, null, 0, true, 0, "Text_Valueforobject1" , null);
 				}
 
                 public static Par_Vo675 Create(Parameter parent)

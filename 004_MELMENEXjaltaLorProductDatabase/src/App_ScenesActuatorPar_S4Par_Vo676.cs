@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parent;
 					// Bitlength 1 and max 1 describe a single bit. The sixth argument, 0, matches
 					// the default in the block below, and Var_Vo676.Create() supplies the choices.
-					Initialize(389, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Vo676.Create(), 0, true, 0, "Text_Valueforobject2" , null);
+					Initialize(389, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo676.Create(), 0, true, 0, "Text_Valueforobject2" , null);
 				}
 
 

@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parent;
 					// Same layout as Par_Vo676: one bit, max 1, default 0. The default of 0 is the
 					// value Var_Vo677 maps to Text_upopen.
-					Initialize(389, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_Vo677.Create(), 0, true, 0, "Text_Valueforobject2" , null);
+					Initialize(389, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo677.Create(), 0, true, 0, "Text_Valueforobject2" , null);
 				}
 
 

@@ -22,7 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The fourth and sixth arguments, 3 and 2, are the max and default from the
 					// block below. The default of 2 is the value Var_Vo678 maps to
 					// Text_Disableforcedoperation.
-					Initialize(389, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Enum, Var_Vo678.Create(), 0, true, 0, "Text_Valueforobject2" , null);
+					Initialize(389, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo678.Create(), 0, true, 0, "Text_Valueforobject2" , null);
 				}
 
 

@@ -22,7 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// ParameterType.UnSigned is paired with Var_Vo679, so the enum options of
 					// Par_Vo676 to Par_Vo678 play no part here. The max of 255 and default of 0
 					// match the block below.
-					Initialize(389, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_Vo679.Create(), 0, true, 0, "Text_Valueforobject2" , null);
+					Initialize(389, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo679.Create(), 0, true, 0, "Text_Valueforobject2" , null);
 				}
 
 

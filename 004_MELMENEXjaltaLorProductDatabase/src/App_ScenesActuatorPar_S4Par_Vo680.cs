@@ -22,7 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Apart from the variable object, the arguments are identical to Par_Vo679's,
 					// including the Text_Valueforobject2 label. The label alone therefore does not
 					// show which of the two is active; Parameters[17] does.
-					Initialize(389, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_Vo680.Create(), 0, true, 0, "Text_Valueforobject2" , null);
+					Initialize(389, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo680.Create(), 0, true, 0, "Text_Valueforobject2" , null);
 				}
 
 

@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The only argument that differs from Par_Vo680 is the label string,
 					// Text_Valueforobject2R. Offset 389, bitlength 1, max 255 and default 0 are
 					// the same.
-					Initialize(389, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_Vo681.Create(), 0, true, 0, "Text_Valueforobject2R" , null);
+					Initialize(389, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo681.Create(), 0, true, 0, "Text_Valueforobject2R" , null);
 				}
 
 

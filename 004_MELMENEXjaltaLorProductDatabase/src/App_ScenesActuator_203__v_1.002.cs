@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// and Par_Vo85 use 204 and 205. ParameterType.Enum is paired with the
 					// VariableEnum from Var_Vo78.Create(), just as the unsigned settings below
 					// pair ParameterType.UnSigned with a VariableUnSigned.
-					base.Initialize(203u, AddressAttribute.None, 1u, 1uL, 0x0, 0, ParameterType.Enum, Var_Vo78.Create(), 0x0, true, 0, "Text_Valueforobject8", null);
+					base.Initialize(203u, AddressAttribute.None, 1u, 1uL, 0x0, 0, ParameterType.ENUM, Var_Vo78.Create(), 0x0, true, 0, "Text_Valueforobject8", null);
 				}
 				/// <summary>
 				/// Each call builds a new instance, so every parent gets its own parameter and its
@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter =  parameter;
 					// Same arguments as Par_Vo78, including the label key "Text_Valueforobject8".
 					// Only the options and the selector value differ.
-					base.Initialize(203u, AddressAttribute.None, 1u, 1uL, 0x0, 0, ParameterType.Enum, Var_Vo79.Create(), 0x0, true, 0, "Text_Valueforobject8", null);
+					base.Initialize(203u, AddressAttribute.None, 1u, 1uL, 0x0, 0, ParameterType.ENUM, Var_Vo79.Create(), 0x0, true, 0, "Text_Valueforobject8", null);
 				}
 				static public App_ScenesActuator.Par_S.Par_Vo79 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -180,7 +180,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter =  parameter;
 					// Here the fourth argument is 3 and the sixth is 2. The value 2 is also the
 					// stored number of the "Text_Disableforcedoperation" option below.
-					base.Initialize(203u, AddressAttribute.None, 1u, 3uL, 0x0, 2, ParameterType.Enum, Var_Vo80.Create(), 0x0, true, 0, "Text_Valueforobject8", null);
+					base.Initialize(203u, AddressAttribute.None, 1u, 3uL, 0x0, 2, ParameterType.ENUM, Var_Vo80.Create(), 0x0, true, 0, "Text_Valueforobject8", null);
 				}
 				static public App_ScenesActuator.Par_S.Par_Vo80 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter =  parameter;
 					// ParameterType.UnSigned is paired with the VariableUnSigned from Var_Vo81.
 					// Unlike the enum settings, the fourth argument is 255.
-					base.Initialize(203u, AddressAttribute.None, 1u, 255uL, 0x0, 0, ParameterType.UnSigned, Var_Vo81.Create(), 0x0, true, 0, "Text_Valueforobject8", null);
+					base.Initialize(203u, AddressAttribute.None, 1u, 255uL, 0x0, 0, ParameterType.V_CONST, Var_Vo81.Create(), 0x0, true, 0, "Text_Valueforobject8", null);
 				}
 				static public App_ScenesActuator.Par_S.Par_Vo81 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -290,7 +290,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter =  parameter;
 					// Same arguments as Par_Vo81.
-					base.Initialize(203u, AddressAttribute.None, 1u, 255uL, 0x0, 0, ParameterType.UnSigned, Var_Vo82.Create(), 0x0, true, 0, "Text_Valueforobject8", null);
+					base.Initialize(203u, AddressAttribute.None, 1u, 255uL, 0x0, 0, ParameterType.V_CONST, Var_Vo82.Create(), 0x0, true, 0, "Text_Valueforobject8", null);
 				}
 				static public App_ScenesActuator.Par_S.Par_Vo82 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -339,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter =  parameter;
 					// The first argument is still 203, like the settings above, while its
 					// companion Par_Vo84 uses 204.
-					base.Initialize(203u, AddressAttribute.None, 1u, 255uL, 0x0, 0, ParameterType.UnSigned, Var_Vo83.Create(), 0x0, true, 0, "Text_Valueforobject8R", null);
+					base.Initialize(203u, AddressAttribute.None, 1u, 255uL, 0x0, 0, ParameterType.V_CONST, Var_Vo83.Create(), 0x0, true, 0, "Text_Valueforobject8R", null);
 				}
 				static public App_ScenesActuator.Par_S.Par_Vo83 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -393,7 +393,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter =  parameter;
 					// The first argument is 204, and the sixth is 118 instead of 0.
-					base.Initialize(204u, AddressAttribute.None, 1u, 255uL, 0x0, 118, ParameterType.UnSigned, Var_Vo84.Create(), 0x0, true, 0, "Text_Valueforobject8G", null);
+					base.Initialize(204u, AddressAttribute.None, 1u, 255uL, 0x0, 118, ParameterType.V_CONST, Var_Vo84.Create(), 0x0, true, 0, "Text_Valueforobject8G", null);
 				}
 				static public App_ScenesActuator.Par_S.Par_Vo84 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -445,7 +445,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter =  parameter;
 					// Third of the R, G, B label series. The first argument is 205 and the sixth
 					// is 255, and its variable comes from Var_Vo85.Create().
-					base.Initialize(205u, AddressAttribute.None, 1u, 255uL, 0x0, 255, ParameterType.UnSigned, Var_Vo85.Create(), 0x0, true, 0, "Text_Valueforobject8B", null);
+					base.Initialize(205u, AddressAttribute.None, 1u, 255uL, 0x0, 255, ParameterType.V_CONST, Var_Vo85.Create(), 0x0, true, 0, "Text_Valueforobject8B", null);
 				}
 				/// <summary>
 				/// The only way to build this setting. Each call yields a new instance for the

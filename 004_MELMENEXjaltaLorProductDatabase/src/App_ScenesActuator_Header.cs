@@ -129,7 +129,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Exists rules require different selector values, so no two of them are
 					// visible together. The label key is also shared with Par_Vo141, Par_Vo142 and
 					// Par_Vo143.
-					Initialize(218, (AddressAttribute) 0, 1, 255, (byte) 0,  (object) (0), ParameterType.UnsignedValue, Par_S.Par_Vo137.Var_Vo137.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
+					Initialize(218, (AddressAttribute) 0, 1, 255, (byte) 0,  (object) (0), ParameterType.V_CONST, Par_S.Par_Vo137.Var_Vo137.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
 				}
 				/// <summary>Function for creating an instance of Par::Par_S::Par_Vo137</summary>
 				public static Par_S.Par_Vo137 Create(Parameter parameter)
@@ -202,7 +202,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Same arguments as Par_Vo137 apart from the label key, which gains an R
 					// suffix; the default is 0.
-					Initialize(218, (AddressAttribute) 0, 1, 255, (byte) 0,  (object) (0), ParameterType.UnsignedValue, Par_S.Par_Vo138.Var_Vo138.Create(), (byte) 0, true, 0, "Text_Valueforobject13R", null);
+					Initialize(218, (AddressAttribute) 0, 1, 255, (byte) 0,  (object) (0), ParameterType.V_CONST, Par_S.Par_Vo138.Var_Vo138.Create(), (byte) 0, true, 0, "Text_Valueforobject13R", null);
 				}
 				/// <summary>Function for creating an instance of Par::Par_S::Par_Vo138</summary>
 				public static Par_S.Par_Vo138 Create(Parameter parameter)
@@ -273,7 +273,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Differs from Par_Vo138 in the first argument (219 instead of 218), the
 					// default (118 instead of 0) and the G suffix on the label key.
-					Initialize(219, (AddressAttribute) 0, 1, 255, (byte) 0,  (object) (118), ParameterType.UnsignedValue, Par_S.Par_Vo139.Var_Vo139.Create(), (byte) 0, true, 0, "Text_Valueforobject13G", null);
+					Initialize(219, (AddressAttribute) 0, 1, 255, (byte) 0,  (object) (118), ParameterType.V_CONST, Par_S.Par_Vo139.Var_Vo139.Create(), (byte) 0, true, 0, "Text_Valueforobject13G", null);
 				}
 				/// <summary>Function for creating an instance of Par::Par_S::Par_Vo139</summary>
 				public static Par_S.Par_Vo139 Create(Parameter parameter)
@@ -340,7 +340,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The first argument is 220, one above Par_Vo139's 219. The default of 255 is
 					// the largest value Var_Vo140 allows, and the label key carries a B suffix.
-					Initialize(220, (AddressAttribute) 0, 1, 255, (byte) 0,  (object) (255), ParameterType.UnsignedValue, Par_S.Par_Vo140.Var_Vo140.Create(), (byte) 0, true, 0, "Text_Valueforobject13B", null);
+					Initialize(220, (AddressAttribute) 0, 1, 255, (byte) 0,  (object) (255), ParameterType.V_CONST, Par_S.Par_Vo140.Var_Vo140.Create(), (byte) 0, true, 0, "Text_Valueforobject13B", null);
 				}
 				/// <summary>Function for creating an instance of Par::Par_S::Par_Vo140</summary>
 				public static Par_S.Par_Vo140 Create(Parameter parameter)
@@ -410,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// The default of 0 is the lower end of the 0 to 63 range.
-					Initialize(218, (AddressAttribute) 0, 1, 63, (byte) 0,  (object) (0), ParameterType.UnsignedValue, Par_S.Par_Vo141.Var_Vo141.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
+					Initialize(218, (AddressAttribute) 0, 1, 63, (byte) 0,  (object) (0), ParameterType.V_CONST, Par_S.Par_Vo141.Var_Vo141.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
 				}
 				/// <summary>Function for creating an instance of Par::Par_S::Par_Vo141</summary>
 				public static Par_S.Par_Vo141 Create(Parameter parameter)
@@ -483,7 +483,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// ParameterType.Enum matches the VariableEnum value type. The default of 1
 					// selects the option paired with Text_Comfort.
-					Initialize(218, (AddressAttribute) 0, 1, 7, (byte) 0,  (object) (1), ParameterType.Enum, Par_S.Par_Vo142.Var_Vo142.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
+					Initialize(218, (AddressAttribute) 0, 1, 7, (byte) 0,  (object) (1), ParameterType.ENUM, Par_S.Par_Vo142.Var_Vo142.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
 				}
 				/// <summary>Function for creating an instance of Par::Par_S::Par_Vo142</summary>
 				public static Par_S.Par_Vo142 Create(Parameter parameter)
@@ -552,7 +552,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// ParameterType.Float matches the VariableFloat value type, and the default of
 					// 21 lies between 16 and 31. The third and fourth arguments are 2 and 65535,
 					// where the other settings pass 1 together with 255 or less.
-					Initialize(218, (AddressAttribute) 0, 2, 65535, (byte) 0,  (object) (21), ParameterType.Float, Par_S.Par_Vo143.Var_Vo143.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
+					Initialize(218, (AddressAttribute) 0, 2, 65535, (byte) 0,  (object) (21), ParameterType.V_FLOAT, Par_S.Par_Vo143.Var_Vo143.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
 				}
 				/// <summary>Function for creating an instance of Par::Par_S::Par_Vo143</summary>
 				public static Par_S.Par_Vo143 Create(Parameter parameter)

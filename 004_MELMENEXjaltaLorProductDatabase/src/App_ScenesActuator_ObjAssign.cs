@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // file that differs from the numeric siblings, which use 255 or 63. The sixth
                     // argument is 2 here, while Vo1276 to Vo1278 and Vo1281 use 0. The first
                     // argument, 0x0239, is shared with Vo1276, Vo1277, Vo1278 and Vo1281.
-                    Initialize(0x0239, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Enumeration, Var_Vo1275.Create(), 0, true, 0, "Text_Valueforobject11");
+                    Initialize(0x0239, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo1275.Create(), 0, true, 0, "Text_Valueforobject11");
                 }
 
                 /// <summary>
@@ -281,7 +281,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // built below. That variable limits the value to 0..100, while the fourth
                     // argument here is 255. The sixth argument is 0, and the first argument
                     // matches Vo1275's 0x0239.
-                    Initialize(0x0239, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Number, Var_Vo1276.Create(), 0, true, 0, "Text_Valueforobject11");
+                    Initialize(0x0239, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1276.Create(), 0, true, 0, "Text_Valueforobject11");
                 }
 
                 /// <summary>
@@ -393,7 +393,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Number is the parameter type, and the sixth argument is 0. The text key is
                     // shared with Vo1275, Vo1276 and Vo1281, while Vo1278 to Vo1280 use keys with
                     // a letter suffix.
-                    Initialize(0x0239, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Number, Var_Vo1277.Create(), 0, true, 0, "Text_Valueforobject11");
+                    Initialize(0x0239, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1277.Create(), 0, true, 0, "Text_Valueforobject11");
                 }
 
                 /// <summary>
@@ -504,7 +504,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This setting shares the first argument 0x0239 with Vo1275 to Vo1277 and
                     // Vo1281. Its text key carries the suffix R, which separates it from the plain
                     // key used by those siblings.
-                    Initialize(0x0239, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Number, Var_Vo1278.Create(), 0, true, 0, "Text_Valueforobject11R");
+                    Initialize(0x0239, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1278.Create(), 0, true, 0, "Text_Valueforobject11R");
                 }
 
                 /// <summary>
@@ -614,7 +614,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This is the only setting here with 0x023A as its first argument, and its
                     // sixth argument is 118 where most siblings use 0. Its text key carries the
                     // suffix G.
-                    Initialize(0x023A, AddressAttribute.None, 1, 255, 0, 118, ParameterType.Number, Var_Vo1279.Create(), 0, true, 0, "Text_Valueforobject11G");
+                    Initialize(0x023A, AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo1279.Create(), 0, true, 0, "Text_Valueforobject11G");
                 }
 
                 /// <summary>
@@ -723,7 +723,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This is the only setting here with 0x023B as its first argument, and its
                     // sixth argument is 255, the top of its variable's range. Its text key carries
                     // the suffix B.
-                    Initialize(0x023B, AddressAttribute.None, 1, 255, 0, 255, ParameterType.Number, Var_Vo1280.Create(), 0, true, 0, "Text_Valueforobject11B");
+                    Initialize(0x023B, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo1280.Create(), 0, true, 0, "Text_Valueforobject11B");
                 }
 
                 /// <summary>
@@ -832,7 +832,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Number is the parameter type, with the fourth argument 63, which differs
                     // from the 255 used by the other numeric settings. The first argument and text
                     // key match Vo1275 to Vo1277. The variable comes from Var_Vo1281.Create.
-                    Initialize(0x0239, AddressAttribute.None, 1, 63, 0, 0, ParameterType.Number, Var_Vo1281.Create(), 0, true, 0, "Text_Valueforobject11");
+                    Initialize(0x0239, AddressAttribute.None, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo1281.Create(), 0, true, 0, "Text_Valueforobject11");
                 }
 
                 /// <summary>

@@ -26,7 +26,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	                // Passes a fresh Var_Vo249 on each construction, so no two instances share a
 	                // variable object created here. The fourth argument, 255UL, equals the
 	                // variable's upper bound 0xFF.
-	                this.Initialize(254U, AddressAttribute.None, 1U, 255UL, 0x0, 0, ParameterType.UNSIGNED_INTEGER_8, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo249.Var_Vo249.Create(), 0x0, true, 0, "Text_Valueforobject8R", null);
+	                this.Initialize(254U, AddressAttribute.None, 1U, 255UL, 0x0, 0, ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo249.Var_Vo249.Create(), 0x0, true, 0, "Text_Valueforobject8R", null);
 	            }
 	
 	            ///<summary>

@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	                // Differs from Vo249 and Vo251 only in the first argument (255U against 254U
 	                // and 256U), the sixth (118 against 0 and 255) and the text key; the remaining
 	                // arguments match.
-	                this.Initialize(255U, AddressAttribute.None, 1U, 255UL, 0x0, 118, ParameterType.UNSIGNED_INTEGER_8, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo250.Var_Vo250.Create(), 0x0, true, 0, "Text_Valueforobject8G", null);
+	                this.Initialize(255U, AddressAttribute.None, 1U, 255UL, 0x0, 118, ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo250.Var_Vo250.Create(), 0x0, true, 0, "Text_Valueforobject8G", null);
 	            }
 	
 	            ///<summary>

@@ -25,7 +25,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	                this.ParentParameter = parameter;
 	                // The sixth argument, 255, equals the variable's upper bound 0xFF, and so does
 	                // the fourth, 255UL.
-	                this.Initialize(256U, AddressAttribute.None, 1U, 255UL, 0x0, 255, ParameterType.UNSIGNED_INTEGER_8, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo251.Var_Vo251.Create(), 0x0, true, 0, "Text_Valueforobject8B", null);
+	                this.Initialize(256U, AddressAttribute.None, 1U, 255UL, 0x0, 255, ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo251.Var_Vo251.Create(), 0x0, true, 0, "Text_Valueforobject8B", null);
 	            }
 	
 	            ///<summary>

@@ -24,7 +24,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	                this.ParentParameter = parameter;
 	                // The fourth argument, 63UL, equals the variable's upper bound 0x3F, whereas
 	                // the siblings bounded by 0xFF pass 255UL here.
-	                this.Initialize(254U, AddressAttribute.None, 1U, 63UL, 0x0, 0, ParameterType.UNSIGNED_INTEGER_8, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo252.Var_Vo252.Create(), 0x0, true, 0, "Text_Valueforobject8", null);
+	                this.Initialize(254U, AddressAttribute.None, 1U, 63UL, 0x0, 0, ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo252.Var_Vo252.Create(), 0x0, true, 0, "Text_Valueforobject8", null);
 	            }
 	
 	            ///<summary>

@@ -25,7 +25,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	                this.ParentParameter = parameter;
 	                // The type is ENUM_8 rather than an unsigned integer. The sixth argument, 1,
 	                // equals the value mapped to Text_Comfort, and the fourth argument is 7UL.
-	                this.Initialize(254U, AddressAttribute.None, 1U, 7UL, 0x0, 1, ParameterType.ENUM_8, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo253.Var_Vo253.Create(), 0x0, true, 0, "Text_Valueforobject8", null);
+	                this.Initialize(254U, AddressAttribute.None, 1U, 7UL, 0x0, 1, ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo253.Var_Vo253.Create(), 0x0, true, 0, "Text_Valueforobject8", null);
 	            }
 	
 	            ///<summary>

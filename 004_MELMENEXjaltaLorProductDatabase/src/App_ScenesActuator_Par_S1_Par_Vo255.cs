@@ -24,7 +24,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	                this.ParentParameter = parameter;
 	                // The fourth argument is 1UL, the smallest among these parameters, and the
 	                // text key ends in 9 rather than 8.
-	                this.Initialize(257U, AddressAttribute.None, 1U, 1UL, 0x0, 0, ParameterType.ENUM_8, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo255.Var_Vo255.Create(), 0x0, true, 0, "Text_Valueforobject9", null);
+	                this.Initialize(257U, AddressAttribute.None, 1U, 1UL, 0x0, 0, ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo255.Var_Vo255.Create(), 0x0, true, 0, "Text_Valueforobject9", null);
 	            }
 	
 	            ///<summary>

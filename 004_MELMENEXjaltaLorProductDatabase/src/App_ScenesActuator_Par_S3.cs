@@ -108,7 +108,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                // Declares the type UINT8 and a fresh Var_Vo559 as the value object. Par_Vo562,
                // Par_Vo563 and Par_Vo564 also pass 350 first, but they need ActuatorPropertiesObj6
                // of 6, 7 and 8. So at most one of the four reports Exists true at any time.
-               Initialize ( 350, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UINT8, Var_Vo559.Create(), 0, true, 0, "Text_Valueforobject6R", null );
+               Initialize ( 350, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo559.Create(), 0, true, 0, "Text_Valueforobject6R", null );
             }
 
             /// <summary>
@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                ParentParameter = parameter;
                // The sixth argument, 118, lies inside the 0..255 bounds that Var_Vo560 sets.
                // Par_Vo559 passes 0 and Par_Vo561 passes 255 in that position.
-               Initialize ( 351, AddressAttribute.None, 1, 255, 0, 118, ParameterType.UINT8, Var_Vo560.Create(), 0, true, 0, "Text_Valueforobject6G", null );
+               Initialize ( 351, AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo560.Create(), 0, true, 0, "Text_Valueforobject6G", null );
             }
 
             /// <summary>
@@ -274,7 +274,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                ParentParameter = parameter;
                // The sixth argument is 255, the top of the 0..255 bounds in Var_Vo561. The other
                // two components pass 0 and 118 there.
-               Initialize ( 352, AddressAttribute.None, 1, 255, 0, 255, ParameterType.UINT8, Var_Vo561.Create(), 0, true, 0, "Text_Valueforobject6B", null );
+               Initialize ( 352, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo561.Create(), 0, true, 0, "Text_Valueforobject6B", null );
             }
 
             /// <summary>
@@ -353,7 +353,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                // Passes 63 where the component parameters pass 255, which equals the upper bound
                // that Var_Vo562 sets. The first argument, 350, is shared with Par_Vo559, which
                // needs a different ActuatorPropertiesObj6 value.
-               Initialize ( 350, AddressAttribute.None, 1, 63, 0, 0, ParameterType.UINT8, Var_Vo562.Create(), 0, true, 0, "Text_Valueforobject6", null );
+               Initialize ( 350, AddressAttribute.None, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo562.Create(), 0, true, 0, "Text_Valueforobject6", null );
             }
 
             /// <summary>
@@ -436,7 +436,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                ParentParameter = parameter;
                // Declares ParameterType.OPTION with 7 as the fourth argument and 1 as the sixth.
                // In Var_Vo563, the value 1 is the one mapped to Text_Comfort.
-               Initialize ( 350, AddressAttribute.None, 1, 7, 0, 1, ParameterType.OPTION, Var_Vo563.Create(), 0, true, 0, "Text_Valueforobject6", null );
+               Initialize ( 350, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo563.Create(), 0, true, 0, "Text_Valueforobject6", null );
             }
 
             /// <summary>
@@ -525,7 +525,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                // Declares ParameterType.FLOAT with 2 as the third argument, where every other
                // parameter here passes 1, and 65535 as the fourth. The sixth argument, 21, lies
                // inside the 16..31 bounds of Var_Vo564.
-               Initialize ( 350, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.FLOAT, Var_Vo564.Create(), 0, true, 0, "Text_Valueforobject6", null );
+               Initialize ( 350, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo564.Create(), 0, true, 0, "Text_Valueforobject6", null );
             }
 
             /// <summary>
@@ -604,7 +604,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                ParentParameter = parameter;
                // Declares ParameterType.OPTION with first argument 353, which no object-6
                // parameter uses, fourth argument 1 and sixth argument 0.
-               Initialize ( 353, AddressAttribute.None, 1, 1, 0, 0, ParameterType.OPTION, Var_Vo565.Create(), 0, true, 0, "Text_Valueforobject7", null );
+               Initialize ( 353, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo565.Create(), 0, true, 0, "Text_Valueforobject7", null );
             }
 
             /// <summary>

@@ -146,7 +146,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// null variable and a trailing null argument. With no Var_ object attached, any
 				// limits on the scene name come only from these arguments and the
 				// RESTRICTEDNEGATIVETEXT type.
-				Initialize(	0, AddressAttribute.None	, 60,0,  	0	,"Text_Text"	,ParameterType.RESTRICTEDNEGATIVETEXT	, null	, 0, true,0, "Text_Nameofscene"	,null);
+				Initialize(	0, AddressAttribute.None	, 60,0,  	0	,"Text_Text"	,ParameterType.STRING	, null	, 0, true,0, "Text_Nameofscene"	,null);
 			}
 			public static Par_Ns8 Create(Parameter parameter) { return new Par_Ns8(parameter); }
 
@@ -181,7 +181,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// The first argument 533 belongs to this entry alone, and the fourth argument 63
 				// matches the upper limit given to Var_Sn7 in its Initialize call.
-				Initialize(	533, AddressAttribute.None,	1,63,	0	,7	,ParameterType.SCENE	,Var_Sn7.Create(),   0, true,0, "Text_Scenenumber");
+				Initialize(	533, AddressAttribute.None,	1,63,	0	,7	,ParameterType.V_CONST	,Var_Sn7.Create(),   0, true,0, "Text_Scenenumber");
 			}
 			public static Par_Sn7 Create(Parameter parameter) { return new Par_Sn7(parameter); }
 
@@ -229,7 +229,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// Shares the first argument 534 with Par_Scs7. Here the fourth and fifth arguments
 				// are 3 and 0, and there they are 4 and 2; 3 and 4 have no set bits in common.
-				Initialize(	534, AddressAttribute.None,	1,3,	0	,2	,ParameterType.COMBO	,Var_Scsw7.Create(),   0, true,0, "Text_Scenecanbestartedwitha");
+				Initialize(	534, AddressAttribute.None,	1,3,	0	,2	,ParameterType.ENUM	,Var_Scsw7.Create(),   0, true,0, "Text_Scenecanbestartedwitha");
 			}
 			public static Par_Scsw7 Create(Parameter parameter) { return new Par_Scsw7(parameter); }
 
@@ -278,7 +278,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// The second user of 534. Its fourth argument 4 equals 1 << 2, where 2 is its
 				// fifth argument.
-				Initialize(	534, AddressAttribute.None,	1,4,	2	,1	,ParameterType.COMBO	,Var_Scs7.Create(),   0, true,0, "Text_Scenecanbesaved");
+				Initialize(	534, AddressAttribute.None,	1,4,	2	,1	,ParameterType.ENUM	,Var_Scs7.Create(),   0, true,0, "Text_Scenecanbesaved");
 			}
 			public static Par_Scs7 Create(Parameter parameter) { return new Par_Scs7(parameter); }
 
@@ -324,7 +324,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The Par_Osc entries share the first argument 535, and in each one the fourth
 				// argument is 1 shifted left by the fifth. Here that is 1 << 0 = 1, followed by 2,
 				// 4, 8 and 16 for objects 2 to 5.
-				Initialize(	535, AddressAttribute.None,	1,1,	0	,1	,ParameterType.COMBO	,Var_Osc105.Create(),   0, true,0, "Text_Object1shouldbechanged");
+				Initialize(	535, AddressAttribute.None,	1,1,	0	,1	,ParameterType.ENUM	,Var_Osc105.Create(),   0, true,0, "Text_Object1shouldbechanged");
 			}
 			public static Par_Osc105 Create(Parameter parameter) { return new Par_Osc105(parameter); }
 
@@ -374,7 +374,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				ParentParameter = parameter;
 				// The fourth argument is 2 = 1 << 1, which matches the fifth argument 1.
-				Initialize(	535, AddressAttribute.None,	1,2,	1	,1	,ParameterType.COMBO	,Var_Osc106.Create(),   0, true,0, "Text_Object2shouldbechanged");
+				Initialize(	535, AddressAttribute.None,	1,2,	1	,1	,ParameterType.ENUM	,Var_Osc106.Create(),   0, true,0, "Text_Object2shouldbechanged");
 			}
 			public static Par_Osc106 Create(Parameter parameter) { return new Par_Osc106(parameter); }
 
@@ -419,7 +419,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				ParentParameter = parameter;
 				// The fourth argument is 4 = 1 << 2, the next step after Par_Osc106.
-				Initialize(	535, AddressAttribute.None,	1,4,	2	,1	,ParameterType.COMBO	,Var_Osc107.Create(),   0, true,0, "Text_Object3shouldbechanged");
+				Initialize(	535, AddressAttribute.None,	1,4,	2	,1	,ParameterType.ENUM	,Var_Osc107.Create(),   0, true,0, "Text_Object3shouldbechanged");
 			}
 			public static Par_Osc107 Create(Parameter parameter) { return new Par_Osc107(parameter); }
 
@@ -464,7 +464,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				ParentParameter = parameter;
 				// The fourth argument is 8 = 1 << 3, continuing the pattern over the shared 535.
-				Initialize(	535, AddressAttribute.None,	1,8,	3	,1	,ParameterType.COMBO	,Var_Osc108.Create(),   0, true,0, "Text_Object4shouldbechanged");
+				Initialize(	535, AddressAttribute.None,	1,8,	3	,1	,ParameterType.ENUM	,Var_Osc108.Create(),   0, true,0, "Text_Object4shouldbechanged");
 			}
 			public static Par_Osc108 Create(Parameter parameter) { return new Par_Osc108(parameter); }
 
@@ -511,7 +511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The Object 5 entry. Its fourth argument 16 = 1 << 4 completes the 1, 2, 4, 8, 16
 				// run over 535, while the scene and label arguments follow the same layout as
 				// Objects 1 to 4.
-				Initialize(	535, AddressAttribute.None,	1,16,	4	,1	,ParameterType.COMBO	,Var_Osc109.Create(),   0, true,0, "Text_Object5shouldbechanged");
+				Initialize(	535, AddressAttribute.None,	1,16,	4	,1	,ParameterType.ENUM	,Var_Osc109.Create(),   0, true,0, "Text_Object5shouldbechanged");
 			}
 			/// <summary>
 			/// Like every other Create in this file, it only passes the parent through to the

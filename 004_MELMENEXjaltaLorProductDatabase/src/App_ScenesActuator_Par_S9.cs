@@ -114,7 +114,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (long)3, 
                          (byte)0 /*bitMask*/,
                          2 /*defVal*/,
-                        global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, //valueType
+                        global::MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, //valueType
                         App_ScenesActuator.Par_S9.Par_Vo1629.Var_Vo1629.Create(), //variable
                         0 /*shift*/,
                         true /*isReadonly*/,
@@ -218,7 +218,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (long)255, 
                          (byte)0 /*bitMask*/,
                          0 /*defVal*/,
-                        global::MELMENEX.jaltaLor.PDBEnums.ParameterType.UI1, //valueType
+                        global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, //valueType
                         App_ScenesActuator.Par_S9.Par_Vo1630.Var_Vo1630.Create(), //variable
                         0 /*shift*/,
                         true /*isReadonly*/,
@@ -310,7 +310,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (long)255, 
                          (byte)0 /*bitMask*/,
                          0 /*defVal*/,
-                        global::MELMENEX.jaltaLor.PDBEnums.ParameterType.UI1, //valueType
+                        global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, //valueType
                         App_ScenesActuator.Par_S9.Par_Vo1631.Var_Vo1631.Create(), //variable
                         0 /*shift*/,
                         true /*isReadonly*/,
@@ -398,7 +398,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (long)255, 
                          (byte)0 /*bitMask*/,
                          0 /*defVal*/,
-                        global::MELMENEX.jaltaLor.PDBEnums.ParameterType.UI1, //valueType
+                        global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, //valueType
                         App_ScenesActuator.Par_S9.Par_Vo1632.Var_Vo1632.Create(), //variable
                         0 /*shift*/,
                         true /*isReadonly*/,
@@ -486,7 +486,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (long)255, 
                          (byte)0 /*bitMask*/,
                          118 /*defVal*/,
-                        global::MELMENEX.jaltaLor.PDBEnums.ParameterType.UI1, //valueType
+                        global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, //valueType
                         App_ScenesActuator.Par_S9.Par_Vo1633.Var_Vo1633.Create(), //variable
                         0 /*shift*/,
                         true /*isReadonly*/,
@@ -571,7 +571,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (long)255, 
                          (byte)0 /*bitMask*/,
                          255 /*defVal*/,
-                        global::MELMENEX.jaltaLor.PDBEnums.ParameterType.UI1, //valueType
+                        global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, //valueType
                         App_ScenesActuator.Par_S9.Par_Vo1634.Var_Vo1634.Create(), //variable
                         0 /*shift*/,
                         true /*isReadonly*/,
@@ -659,7 +659,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (long)63, 
                          (byte)0 /*bitMask*/,
                          0 /*defVal*/,
-                        global::MELMENEX.jaltaLor.PDBEnums.ParameterType.UI1, //valueType
+                        global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, //valueType
                         App_ScenesActuator.Par_S9.Par_Vo1635.Var_Vo1635.Create(), //variable
                         0 /*shift*/,
                         true /*isReadonly*/,

@@ -75,7 +75,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The fourth argument 7 is the smallest value of the form 2^n-1 that covers
                     // option values 0 to 4, and the sixth argument 1 matches the value of
                     // Text_Comfort.
-                    this.Initialize(563u, AddressAttribute.None, 1u, 7u, 0, 1, ParameterType.Enum1Bit, Par_Vo1260.Var_Vo1260.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                    this.Initialize(563u, AddressAttribute.None, 1u, 7u, 0, 1, ParameterType.ENUM, Par_Vo1260.Var_Vo1260.Create(), 0, true, 0, "Text_Valueforobject9", null);
                 }
 
                 /// <summary>
@@ -179,7 +179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Float2Bytes, with 65535, the largest two-byte unsigned value, as the fourth
                     // argument. The sixth argument 21 lies inside the 16 to 31 range of
                     // Var_Vo1261.
-                    this.Initialize(563u, AddressAttribute.None, 2u, 65535u, 0, 21, ParameterType.Float2Bytes, Par_Vo1261.Var_Vo1261.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                    this.Initialize(563u, AddressAttribute.None, 2u, 65535u, 0, 21, ParameterType.V_FLOAT, Par_Vo1261.Var_Vo1261.Create(), 0, true, 0, "Text_Valueforobject9", null);
                 }
 
                 public static Par_Vo1261 Create(Parameter parameter)
@@ -258,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Location 566 and Text_Valueforobject10 are shared by Par_Vo1262 through
                     // Par_Vo1266. Here the fourth argument 1 covers the two options 0 and 1, and
                     // the sixth argument is 0.
-                    this.Initialize(566u, AddressAttribute.None, 1u, 1u, 0, 0, ParameterType.Enum1Bit, Par_Vo1262.Var_Vo1262.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    this.Initialize(566u, AddressAttribute.None, 1u, 1u, 0, 0, ParameterType.ENUM, Par_Vo1262.Var_Vo1262.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 public static Par_Vo1262 Create(Parameter parameter)
@@ -339,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Same arguments as Par_Vo1262, including the fourth argument 1 for two
                     // options. Only the variable type differs.
-                    this.Initialize(566u, AddressAttribute.None, 1u, 1u, 0, 0, ParameterType.Enum1Bit, Par_Vo1263.Var_Vo1263.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    this.Initialize(566u, AddressAttribute.None, 1u, 1u, 0, 0, ParameterType.ENUM, Par_Vo1263.Var_Vo1263.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 public static Par_Vo1263 Create(Parameter parameter)
@@ -415,7 +415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The fourth argument 3 covers option values 0 to 2, and the sixth argument 2
                     // equals the value of Text_Disableforcedoperation.
-                    this.Initialize(566u, AddressAttribute.None, 1u, 3u, 0, 2, ParameterType.Enum1Bit, Par_Vo1264.Var_Vo1264.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    this.Initialize(566u, AddressAttribute.None, 1u, 3u, 0, 2, ParameterType.ENUM, Par_Vo1264.Var_Vo1264.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 public static Par_Vo1264 Create(Parameter parameter)
@@ -492,7 +492,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Declared as UnSigned1Byte with 255 as the fourth argument, although its
                     // variable narrows the accepted range to 0 to 100.
-                    this.Initialize(566u, AddressAttribute.None, 1u, 255u, 0, 0, ParameterType.UnSigned1Byte, Par_Vo1265.Var_Vo1265.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    this.Initialize(566u, AddressAttribute.None, 1u, 255u, 0, 0, ParameterType.V_CONST, Par_Vo1265.Var_Vo1265.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 public static Par_Vo1265 Create(Parameter parameter)
@@ -567,7 +567,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Same layout arguments as Par_Vo1265. Only the variable differs, allowing the
                     // full byte.
-                    this.Initialize(566u, AddressAttribute.None, 1u, 255u, 0, 0, ParameterType.UnSigned1Byte, Par_Vo1266.Var_Vo1266.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    this.Initialize(566u, AddressAttribute.None, 1u, 255u, 0, 0, ParameterType.V_CONST, Par_Vo1266.Var_Vo1266.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 public static Par_Vo1266 Create(Parameter parameter)
@@ -637,7 +637,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Same location 566 and widths as Par_Vo1266, but with label key
                     // Text_Valueforobject10R.
-                    this.Initialize(566u, AddressAttribute.None, 1u, 255u, 0, 0, ParameterType.UnSigned1Byte, Par_Vo1267.Var_Vo1267.Create(), 0, true, 0, "Text_Valueforobject10R", null);
+                    this.Initialize(566u, AddressAttribute.None, 1u, 255u, 0, 0, ParameterType.V_CONST, Par_Vo1267.Var_Vo1267.Create(), 0, true, 0, "Text_Valueforobject10R", null);
                 }
 
                 /// <summary>

@@ -95,7 +95,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// the first value (248), the fourth (255) and the sixth (0), its type
 					// (UnsignedValue), its variable and its text key. The rest match the other
 					// classes in this group.
-					Initialize(248, 0, 1, 255, 0, 0, ParameterType.UnsignedValue, Var_Vo227.Create(), 0, true, 0, "Text_Valueforobject6R", null);
+					Initialize(248, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo227.Create(), 0, true, 0, "Text_Valueforobject6R", null);
 				}
 				public static Par_Vo227 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo227(parameter); }
 				public override bool Exists
@@ -149,7 +149,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The 118 in the sixth position is the only value that differs from its
 					// neighbours in that slot apart from 255 in Par_Vo229.
-					Initialize(249, 0, 1, 255, 0, 118, ParameterType.UnsignedValue, Var_Vo228.Create(), 0, true, 0, "Text_Valueforobject6G", null);
+					Initialize(249, 0, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo228.Create(), 0, true, 0, "Text_Valueforobject6G", null);
 				}
 				public static Par_Vo228 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo228(parameter); }
 				public override bool Exists
@@ -200,7 +200,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// This one passes 255 in the sixth position, where Par_Vo227 passes 0 and
 					// Par_Vo228 passes 118.
-					Initialize(250, 0, 1, 255, 0, 255, ParameterType.UnsignedValue, Var_Vo229.Create(), 0, true, 0, "Text_Valueforobject6B", null);
+					Initialize(250, 0, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo229.Create(), 0, true, 0, "Text_Valueforobject6B", null);
 				}
 				public static Par_Vo229 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo229(parameter); }
 				public override bool Exists
@@ -251,7 +251,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The fourth argument here is 63, matching the 0 to 63 range of Var_Vo230,
 					// where the 255 settings pass 255.
-					Initialize(248, 0, 1, 63, 0, 0, ParameterType.UnsignedValue, Var_Vo230.Create(), 0, true, 0, "Text_Valueforobject6", null);
+					Initialize(248, 0, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo230.Create(), 0, true, 0, "Text_Valueforobject6", null);
 				}
 				public static Par_Vo230 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo230(parameter); }
 				public override bool Exists
@@ -306,7 +306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses ValueSelection with the enum below instead of an unsigned range. It
 					// passes 7 in the fourth position and 1 in the sixth, and 1 is one of the
 					// option values defined below.
-					Initialize(248, 0, 1, 7, 0, 1, ParameterType.ValueSelection, Var_Vo231.Create(), 0, true, 0, "Text_Valueforobject6", null);
+					Initialize(248, 0, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo231.Create(), 0, true, 0, "Text_Valueforobject6", null);
 				}
 				public static Par_Vo231 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo231(parameter); }
 				public override bool Exists
@@ -368,7 +368,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// It is the only setting here with ParameterType.Corrected, 2 in the third
 					// position and 65535 in the fourth. The sixth argument is 21, which lies
 					// inside the 16 to 31 range of Var_Vo232.
-					Initialize(248, 0, 2, 65535, 0, 21, ParameterType.Corrected, Var_Vo232.Create(), 0, true, 0, "Text_Valueforobject6", null);
+					Initialize(248, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo232.Create(), 0, true, 0, "Text_Valueforobject6", null);
 				}
 				public static Par_Vo232 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo232(parameter); }
 				public override bool Exists
@@ -420,7 +420,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// ValueSelection with 1 in the fourth position and 0 in the sixth. Var_Vo233
 					// is not declared in this class body.
-					Initialize(251, 0, 1, 1, 0, 0, ParameterType.ValueSelection, Var_Vo233.Create(), 0, true, 0, "Text_Valueforobject7", null);
+					Initialize(251, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo233.Create(), 0, true, 0, "Text_Valueforobject7", null);
 				}
 				public static Par_Vo233 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo233(parameter); }
 				public override bool Exists

@@ -113,7 +113,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Initialize gets a freshly created Var_Vo552 as the value object. The first
 					// argument 347 and the text key "Text_Valueforobject5" are the same ones
 					// Par_Vo553 passes.
-					Initialize(347, AddressAttribute.None, 1, 7, 0, 1, ParameterType.Type1,
+					Initialize(347, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM,
 					           Par_Vo552.Var_Vo552.Create(), 0,
 					           true, 0, "Text_Valueforobject5" );
 				}
@@ -203,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses the same first argument 347 and text key as Par_Vo552, but passes 2,
 					// 65535 and 21 in place of 1, 7 and 1, and passes ParameterType.Type6.
-					Initialize(347, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.Type6,
+					Initialize(347, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT,
 					           Par_Vo553.Var_Vo553.Create(), 0,
 					           true, 0, "Text_Valueforobject5" );
 				}
@@ -271,7 +271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Par_Vo554, Par_Vo555, Par_Vo556, Par_Vo557 and Par_Vo558 all pass 350 and
 					// "Text_Valueforobject6". This one and Par_Vo555 also pass the same 1, 1, 0,
 					// 0.
-					Initialize(350, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Type1,
+					Initialize(350, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM,
 					           Par_Vo554.Var_Vo554.Create(), 0,
 					           true, 0, "Text_Valueforobject6" );
 				}
@@ -347,7 +347,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo555(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(350, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Type1,
+					Initialize(350, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM,
 					           Par_Vo555.Var_Vo555.Create(), 0,
 					           true, 0, "Text_Valueforobject6" );
 				}
@@ -415,7 +415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes 3 and 2 where Par_Vo554 and Par_Vo555 pass 1 and 0. The first
 					// argument and the text key are unchanged.
-					Initialize(350, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Type1,
+					Initialize(350, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM,
 					           Par_Vo556.Var_Vo556.Create(), 0,
 					           true, 0, "Text_Valueforobject6" );
 				}
@@ -487,7 +487,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes 255 and ParameterType.Type4 where the enumeration siblings pass
 					// smaller values and Type1.
-					Initialize(350, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Type4,
+					Initialize(350, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST,
 					           Par_Vo557.Var_Vo557.Create(), 0,
 					           true, 0, "Text_Valueforobject6" );
 				}
@@ -550,7 +550,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo558(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(350, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Type4,
+					Initialize(350, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST,
 					           Par_Vo558.Var_Vo558.Create(), 0,
 					           true, 0, "Text_Valueforobject6" );
 				}

@@ -838,7 +838,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.Application=application;
 			    // The default 15 has to stay inside the 0–255 range that Var_NumberDatapoint sets.
-			    base.Initialize ((uint)6, PDBEnums.AddressAttribute.None, 1, 255, 0, 15, PDBEnums.ParameterType.UNS_8Bit, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints");
+			    base.Initialize ((uint)6, PDBEnums.AddressAttribute.None, 1, 255, 0, 15, PDBEnums.ParameterType.V_CONST, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints");
 			}
 			
 			#endregion
@@ -890,7 +890,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_SizeOfConfigBlock(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize ((uint)7, PDBEnums.AddressAttribute.None, 2, 65535, 0, 63, PDBEnums.ParameterType.UNS_8Bit, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock");
+			    base.Initialize ((uint)7, PDBEnums.AddressAttribute.None, 2, 65535, 0, 63, PDBEnums.ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock");
 			}
 			
 			#endregion
@@ -942,7 +942,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.Application=application;
 			    // The default 49680 fits within the two-byte range 0–65535.
-			    base.Initialize ((uint)54, PDBEnums.AddressAttribute.None, 2, 65535, 0, 49680, PDBEnums.ParameterType.UNS_8Bit, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId");
+			    base.Initialize ((uint)54, PDBEnums.AddressAttribute.None, 2, 65535, 0, 49680, PDBEnums.ParameterType.V_CONST, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId");
 			}
 			
 			#endregion
@@ -990,7 +990,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ApplicationVersion(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize ((uint)56, PDBEnums.AddressAttribute.None, 2, 65535, 0, 64, PDBEnums.ParameterType.UNS_8Bit, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion");
+			    base.Initialize ((uint)56, PDBEnums.AddressAttribute.None, 2, 65535, 0, 64, PDBEnums.ParameterType.V_CONST, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion");
 			}
 			
 			#endregion
@@ -1040,7 +1040,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    base.Application=application;
 			    // The address 109 is the same number as the last argument given to the
 			    // application's own Initialize call.
-			    base.Initialize ((uint)109, PDBEnums.AddressAttribute.None, 2, 65535, 0, 6, PDBEnums.ParameterType.UNS_8Bit, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig");
+			    base.Initialize ((uint)109, PDBEnums.AddressAttribute.None, 2, 65535, 0, 6, PDBEnums.ParameterType.V_CONST, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig");
 			}
 			
 			#endregion
@@ -1088,7 +1088,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ControlId(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize ((uint)111, PDBEnums.AddressAttribute.None, 2, 65535, 0, 4400, PDBEnums.ParameterType.UNS_8Bit, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl");
+			    base.Initialize ((uint)111, PDBEnums.AddressAttribute.None, 2, 65535, 0, 4400, PDBEnums.ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl");
 			   // Marks the field with the ControlId extension on top of its plain unsigned type,
 			   // which distinguishes it from the other two-byte header fields.
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ControlId;
@@ -1139,7 +1139,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ParentId(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize ((uint)113, PDBEnums.AddressAttribute.None, 2, 65535, 0, 1000, PDBEnums.ParameterType.UNS_8Bit, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
+			    base.Initialize ((uint)113, PDBEnums.AddressAttribute.None, 2, 65535, 0, 1000, PDBEnums.ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ParentId;
 			}
 			
@@ -1189,7 +1189,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    base.Application=application;
 			    // The mask is the full byte, 255, but Var_Position allows only 0–15. The default 0
 			    // is inside that range.
-			    base.Initialize ((uint)115, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.UNS_8Bit, Var_Position.Create(), 0, false, 0, "Text_Position");
+			    base.Initialize ((uint)115, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Position.Create(), 0, false, 0, "Text_Position");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Position;
 			}
 			
@@ -1304,7 +1304,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    // The default is a hex text literal, and BinaryValue converts the same literal. If
 			    // the data changes, both copies must be changed together, or the stored default
 			    // and the bytes read back will differ.
-			    base.Initialize ((uint)9, PDBEnums.AddressAttribute.None, 45, 0, 0, "Text_00010101020202000303000404050005000606070007000808000909000A0A000B0B000C0C000D0D000E0E0F00", PDBEnums.ParameterType.DPT_HexBinaryConfigData, null, 0, false, 0, "Text_DatapointConfig");
+			    base.Initialize ((uint)9, PDBEnums.AddressAttribute.None, 45, 0, 0, "Text_00010101020202000303000404050005000606070007000808000909000A0A000B0B000C0C000D0D000E0E0F00", PDBEnums.ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig");
 		        // Marks the block with the ArraySubElements extension.
 		        this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ArraySubElements;
 				}
@@ -1354,7 +1354,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_G(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize ((uint)0, PDBEnums.AddressAttribute.None, 1, 255, 0, null, PDBEnums.ParameterType.Channel, null, 0, true, 0, "Text_General");
+			    base.Initialize ((uint)0, PDBEnums.AddressAttribute.None, 1, 255, 0, null, PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_General");
 			}
 			
 			#endregion
@@ -1571,7 +1571,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Asvp(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)82, PDBEnums.AddressAttribute.None, 1, 255, 0, 50, PDBEnums.ParameterType.UNS_8Bit, Var_Asvp.Create(), 0, true, 0, "Text_AcousticsignalvolumepresetProzent");
+			    base.Initialize ((uint)82, PDBEnums.AddressAttribute.None, 1, 255, 0, 50, PDBEnums.ParameterType.V_CONST, Var_Asvp.Create(), 0, true, 0, "Text_AcousticsignalvolumepresetProzent");
 			}
 			
 			#endregion
@@ -2197,7 +2197,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_L(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)62, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.DPT_BerufenLatitudeLongitude, Var_L.Create(), 0, true, 0, "Text_Latdddd_North_South");
+			    base.Initialize ((uint)62, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.V_FLOAT, Var_L.Create(), 0, true, 0, "Text_Latdddd_North_South");
 			}
 			
 			#endregion
@@ -2250,7 +2250,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_L1(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)66, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.DPT_BerufenLatitudeLongitude, Var_L1.Create(), 0, true, 0, "Text_Longddddd_East_West");
+			    base.Initialize ((uint)66, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.V_FLOAT, Var_L1.Create(), 0, true, 0, "Text_Longddddd_East_West");
 			}
 			
 			#endregion
@@ -2305,7 +2305,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_D(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize ((uint)0, PDBEnums.AddressAttribute.None, 1, 255, 0, null, PDBEnums.ParameterType.Channel, null, 0, true, 0, "Text_Display");
+			    base.Initialize ((uint)0, PDBEnums.AddressAttribute.None, 1, 255, 0, null, PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_Display");
 			}
 			
 			#endregion
@@ -2395,7 +2395,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Db(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)70, PDBEnums.AddressAttribute.None, 1, 255, 0, 100, PDBEnums.ParameterType.UNS_8Bit, Var_Db.Create(), 0, true, 0, "Text_DisplaybrightnessProzent");
+			    base.Initialize ((uint)70, PDBEnums.AddressAttribute.None, 1, 255, 0, 100, PDBEnums.ParameterType.V_CONST, Var_Db.Create(), 0, true, 0, "Text_DisplaybrightnessProzent");
 			}
 			
 			#endregion
@@ -2499,7 +2499,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Rspa(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)72, PDBEnums.AddressAttribute.None, 2, 65535, 0, 60, PDBEnums.ParameterType.UNS_8Bit, Var_Rspa.Create(), 0, true, 0, "Text_Returntostartpageafters");
+			    base.Initialize ((uint)72, PDBEnums.AddressAttribute.None, 2, 65535, 0, 60, PDBEnums.ParameterType.V_CONST, Var_Rspa.Create(), 0, true, 0, "Text_Returntostartpageafters");
 			}
 			
 			#endregion
@@ -2738,7 +2738,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Sfp(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)0, PDBEnums.AddressAttribute.None, 25, 0, 0, "Text_", PDBEnums.ParameterType.DPT_HexBinaryConfigData, null, 0, true, 0, "Text_Slidefolderphoto");
+			    base.Initialize ((uint)0, PDBEnums.AddressAttribute.None, 25, 0, 0, "Text_", PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_Slidefolderphoto");
 			}
 			
 			#endregion
@@ -2861,7 +2861,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Ssi(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)75, PDBEnums.AddressAttribute.None, 1, 255, 0, 10, PDBEnums.ParameterType.UNS_8Bit, Var_Ssi.Create(), 0, true, 0, "Text_Slideshowintervals");
+			    base.Initialize ((uint)75, PDBEnums.AddressAttribute.None, 1, 255, 0, 10, PDBEnums.ParameterType.V_CONST, Var_Ssi.Create(), 0, true, 0, "Text_Slideshowintervals");
 			}
 			
 			#endregion
@@ -3444,7 +3444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_T(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize ((uint)0, PDBEnums.AddressAttribute.None, 1, 255, 0, null, PDBEnums.ParameterType.Channel, null, 0, true, 0, "Text_Temperature");
+			    base.Initialize ((uint)0, PDBEnums.AddressAttribute.None, 1, 255, 0, null, PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_Temperature");
 			}
 			
 			#endregion
@@ -3678,7 +3678,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Rotci(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)77, PDBEnums.AddressAttribute.None, 1, 15, 0, 5, PDBEnums.ParameterType.UNS_8Bit, Var_Rotci.Create(), 0, true, 0, "Text_Roomoutdoortemperaturechangeoverintervals");
+			    base.Initialize ((uint)77, PDBEnums.AddressAttribute.None, 1, 15, 0, 5, PDBEnums.ParameterType.V_CONST, Var_Rotci.Create(), 0, true, 0, "Text_Roomoutdoortemperaturechangeoverintervals");
 			}
 			
 			#endregion
@@ -3809,7 +3809,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Otm(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)78, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.SIGNED_8Bit, Var_Otm.Create(), 0, true, 0, "Text_Offsetfortemperaturemeasurementx01KK");
+			    base.Initialize ((uint)78, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.V_CONST, Var_Otm.Create(), 0, true, 0, "Text_Offsetfortemperaturemeasurementx01KK");
 			}
 			
 			#endregion
@@ -3944,7 +3944,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Ctasist(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)80, PDBEnums.AddressAttribute.None, 2, 65535, 0, 300, PDBEnums.ParameterType.UNS_8Bit, Var_Ctasist.Create(), 0, true, 0, "Text_Cyclictimeforautomaticsendingofinternalsensortemperaturesec");
+			    base.Initialize ((uint)80, PDBEnums.AddressAttribute.None, 2, 65535, 0, 300, PDBEnums.ParameterType.V_CONST, Var_Ctasist.Create(), 0, true, 0, "Text_Cyclictimeforautomaticsendingofinternalsensortemperaturesec");
 			}
 			
 			#endregion
@@ -4017,7 +4017,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_S(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize ((uint)0, PDBEnums.AddressAttribute.None, 1, 255, 0, null, PDBEnums.ParameterType.Channel, null, 0, true, 0, "Text_Security");
+			    base.Initialize ((uint)0, PDBEnums.AddressAttribute.None, 1, 255, 0, null, PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_Security");
 			}
 			
 			#endregion
@@ -4286,7 +4286,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    base.ParentParameter=parameter;
 			    // Four bytes with the full 32-bit mask hold values far beyond 9999. The allowed
 			    // range comes from Var_PINCodess.
-			    base.Initialize ((uint)85, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.UNS_8Bit, Var_PINCodess.Create(), 0, true, 0, "Text_Codeforsystemsettings00009999");
+			    base.Initialize ((uint)85, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.V_CONST, Var_PINCodess.Create(), 0, true, 0, "Text_Codeforsystemsettings00009999");
 			   // Tagged with the same type extension as every other code field in this container.
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
 			}
@@ -4362,7 +4362,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_PINCodess1(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)85, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.UNS_8Bit, Var_PINCodess1.Create(), 0, true, 0, "Text_Codeforsystemsettings0000099999");
+			    base.Initialize ((uint)85, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.V_CONST, Var_PINCodess1.Create(), 0, true, 0, "Text_Codeforsystemsettings0000099999");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
 			}
 			
@@ -4436,7 +4436,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_PINCodess2(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)85, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.UNS_8Bit, Var_PINCodess2.Create(), 0, true, 0, "Text_Codeforsystemsettings000000999999");
+			    base.Initialize ((uint)85, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.V_CONST, Var_PINCodess2.Create(), 0, true, 0, "Text_Codeforsystemsettings000000999999");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
 			}
 			
@@ -4510,7 +4510,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_PINCodeL(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)89, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 1111, PDBEnums.ParameterType.UNS_8Bit, Var_PINCodeL.Create(), 0, true, 0, "Text_PIN_CodeLevel1");
+			    base.Initialize ((uint)89, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 1111, PDBEnums.ParameterType.V_CONST, Var_PINCodeL.Create(), 0, true, 0, "Text_PIN_CodeLevel1");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
 			}
 			
@@ -4584,7 +4584,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_PINCodeL1(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)89, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 11111, PDBEnums.ParameterType.UNS_8Bit, Var_PINCodeL1.Create(), 0, true, 0, "Text_PIN_CodeLevel1");
+			    base.Initialize ((uint)89, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 11111, PDBEnums.ParameterType.V_CONST, Var_PINCodeL1.Create(), 0, true, 0, "Text_PIN_CodeLevel1");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
 			}
 			
@@ -4656,7 +4656,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_PINCodeL2(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)89, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 111111, PDBEnums.ParameterType.UNS_8Bit, Var_PINCodeL2.Create(), 0, true, 0, "Text_PIN_CodeLevel1");
+			    base.Initialize ((uint)89, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 111111, PDBEnums.ParameterType.V_CONST, Var_PINCodeL2.Create(), 0, true, 0, "Text_PIN_CodeLevel1");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
 			}
 			
@@ -4729,7 +4729,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_PINCodeL3(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)93, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 2222, PDBEnums.ParameterType.UNS_8Bit, Var_PINCodeL3.Create(), 0, true, 0, "Text_PIN_CodeLevel2");
+			    base.Initialize ((uint)93, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 2222, PDBEnums.ParameterType.V_CONST, Var_PINCodeL3.Create(), 0, true, 0, "Text_PIN_CodeLevel2");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
 			}
 			
@@ -4801,7 +4801,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_PINCodeL4(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)93, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 22222, PDBEnums.ParameterType.UNS_8Bit, Var_PINCodeL4.Create(), 0, true, 0, "Text_PIN_CodeLevel2");
+			    base.Initialize ((uint)93, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 22222, PDBEnums.ParameterType.V_CONST, Var_PINCodeL4.Create(), 0, true, 0, "Text_PIN_CodeLevel2");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
 			}
 			
@@ -4873,7 +4873,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_PINCodeL5(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)93, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 222222, PDBEnums.ParameterType.UNS_8Bit, Var_PINCodeL5.Create(), 0, true, 0, "Text_PIN_CodeLevel2");
+			    base.Initialize ((uint)93, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 222222, PDBEnums.ParameterType.V_CONST, Var_PINCodeL5.Create(), 0, true, 0, "Text_PIN_CodeLevel2");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
 			}
 			
@@ -4945,7 +4945,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_PINCodeL6(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)97, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 3333, PDBEnums.ParameterType.UNS_8Bit, Var_PINCodeL6.Create(), 0, true, 0, "Text_PIN_CodeLevel3");
+			    base.Initialize ((uint)97, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 3333, PDBEnums.ParameterType.V_CONST, Var_PINCodeL6.Create(), 0, true, 0, "Text_PIN_CodeLevel3");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
 			}
 			
@@ -5017,7 +5017,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_PINCodeL7(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)97, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 33333, PDBEnums.ParameterType.UNS_8Bit, Var_PINCodeL7.Create(), 0, true, 0, "Text_PIN_CodeLevel3");
+			    base.Initialize ((uint)97, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 33333, PDBEnums.ParameterType.V_CONST, Var_PINCodeL7.Create(), 0, true, 0, "Text_PIN_CodeLevel3");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
 			}
 			
@@ -5089,7 +5089,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_PINCodeL8(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)97, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 333333, PDBEnums.ParameterType.UNS_8Bit, Var_PINCodeL8.Create(), 0, true, 0, "Text_PIN_CodeLevel3");
+			    base.Initialize ((uint)97, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 333333, PDBEnums.ParameterType.V_CONST, Var_PINCodeL8.Create(), 0, true, 0, "Text_PIN_CodeLevel3");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
 			}
 			
@@ -5161,7 +5161,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_PINCodeL9(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)101, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 4444, PDBEnums.ParameterType.UNS_8Bit, Var_PINCodeL9.Create(), 0, true, 0, "Text_PIN_CodeLevel4");
+			    base.Initialize ((uint)101, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 4444, PDBEnums.ParameterType.V_CONST, Var_PINCodeL9.Create(), 0, true, 0, "Text_PIN_CodeLevel4");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
 			}
 			
@@ -5233,7 +5233,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_PINCodeL10(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)101, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 44444, PDBEnums.ParameterType.UNS_8Bit, Var_PINCodeL10.Create(), 0, true, 0, "Text_PIN_CodeLevel4");
+			    base.Initialize ((uint)101, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 44444, PDBEnums.ParameterType.V_CONST, Var_PINCodeL10.Create(), 0, true, 0, "Text_PIN_CodeLevel4");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
 			}
 			
@@ -5305,7 +5305,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_PINCodeL11(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)101, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 444444, PDBEnums.ParameterType.UNS_8Bit, Var_PINCodeL11.Create(), 0, true, 0, "Text_PIN_CodeLevel4");
+			    base.Initialize ((uint)101, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 444444, PDBEnums.ParameterType.V_CONST, Var_PINCodeL11.Create(), 0, true, 0, "Text_PIN_CodeLevel4");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
 			}
 			
@@ -5378,7 +5378,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_PINCodeL12(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)105, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 5555, PDBEnums.ParameterType.UNS_8Bit, Var_PINCodeL12.Create(), 0, true, 0, "Text_PIN_CodeLevel5");
+			    base.Initialize ((uint)105, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 5555, PDBEnums.ParameterType.V_CONST, Var_PINCodeL12.Create(), 0, true, 0, "Text_PIN_CodeLevel5");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
 			}
 			
@@ -5450,7 +5450,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_PINCodeL13(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)105, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 55555, PDBEnums.ParameterType.UNS_8Bit, Var_PINCodeL13.Create(), 0, true, 0, "Text_PIN_CodeLevel5");
+			    base.Initialize ((uint)105, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 55555, PDBEnums.ParameterType.V_CONST, Var_PINCodeL13.Create(), 0, true, 0, "Text_PIN_CodeLevel5");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
 			}
 			
@@ -5523,7 +5523,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_PINCodeL14(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)105, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 555555, PDBEnums.ParameterType.UNS_8Bit, Var_PINCodeL14.Create(), 0, true, 0, "Text_PIN_CodeLevel5");
+			    base.Initialize ((uint)105, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 555555, PDBEnums.ParameterType.V_CONST, Var_PINCodeL14.Create(), 0, true, 0, "Text_PIN_CodeLevel5");
 			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
 			}
 			

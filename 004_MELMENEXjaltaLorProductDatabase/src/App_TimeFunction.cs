@@ -260,7 +260,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_NumberDatapoint(Application application)
 			{
 				this.Application = application;
-				Initialize (6, AddressAttribute.None, 1, 255, 0, 5, ParameterType.PT_ABSOLUTE, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints", null);
+				Initialize (6, AddressAttribute.None, 1, 255, 0, 5, ParameterType.V_CONST, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints", null);
 			}
 
 			public static Par_NumberDatapoint Create(Application application)
@@ -293,7 +293,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_SizeOfConfigBlock(Application application)
 			{
 				this.Application = application;
-				Initialize (7, AddressAttribute.None, 2, 65535, 0, 19, ParameterType.PT_ABSOLUTE, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock", null);
+				Initialize (7, AddressAttribute.None, 2, 65535, 0, 19, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock", null);
 			}
 
 			public static Par_SizeOfConfigBlock Create(Application application)
@@ -321,7 +321,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ApplicationId(Application application)
 			{
 				this.Application = application;
-				Initialize (24, AddressAttribute.None, 2, 65535, 0, 49685, ParameterType.PT_ABSOLUTE, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId", null);
+				Initialize (24, AddressAttribute.None, 2, 65535, 0, 49685, ParameterType.V_CONST, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId", null);
 			}
 
 			public static Par_ApplicationId Create(Application application)
@@ -349,7 +349,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ApplicationVersion(Application application)
 			{
 				this.Application = application;
-				Initialize (26, AddressAttribute.None, 2, 65535, 0, 64, ParameterType.PT_ABSOLUTE, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion", null);
+				Initialize (26, AddressAttribute.None, 2, 65535, 0, 64, ParameterType.V_CONST, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion", null);
 			}
 
 			public static Par_ApplicationVersion Create(Application application)
@@ -377,7 +377,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_DeviceConfigSize(Application application)
 			{
 				this.Application = application;
-				Initialize (35, AddressAttribute.None, 2, 65535, 0, 6, ParameterType.PT_ABSOLUTE, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig", null);
+				Initialize (35, AddressAttribute.None, 2, 65535, 0, 6, ParameterType.V_CONST, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig", null);
 			}
 
 			public static Par_DeviceConfigSize Create(Application application)
@@ -409,7 +409,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ControlId(Application application)
 			{
 				this.Application = application;
-				Initialize (37, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.PT_ABSOLUTE, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl", null);
+				Initialize (37, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl", null);
 				ParameterTypeExtension = ParameterTypeExtension.PTE_INTERNAL;
 			}
 
@@ -441,7 +441,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ParentId(Application application)
 			{
 				this.Application = application;
-				Initialize (39, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.PT_ABSOLUTE, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent", null);
+				Initialize (39, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent", null);
 				ParameterTypeExtension = ParameterTypeExtension.PTE_HIDDEN;
 			}
 
@@ -474,7 +474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Position(Application application)
 			{
 				this.Application = application;
-				Initialize (41, AddressAttribute.None, 1, 255, 0, 0, ParameterType.PT_ABSOLUTE, Var_Position.Create(), 0, false, 0, "Text_Position", null);
+				Initialize (41, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Position.Create(), 0, false, 0, "Text_Position", null);
 				ParameterTypeExtension = ParameterTypeExtension.PTE_LINESELECTION;
 			}
 
@@ -507,7 +507,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ControlType(Application application)
 			{
 				this.Application = application;
-				Initialize (42, AddressAttribute.None, 1, 255, 0, 0, ParameterType.PT_EXTENSION, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl", null);
+				Initialize (42, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl", null);
 			}
 
 			public static Par_ControlType Create(Application application)
@@ -550,7 +550,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_DatapointConfig(Application application)
 			{
 				this.Application = application;
-				Initialize (9, AddressAttribute.None, 15, 0, 0, "Text_000001010202020303030404040505", ParameterType.PT_TEXT, null, 0, false, 0, "Text_DatapointConfig", null);
+				Initialize (9, AddressAttribute.None, 15, 0, 0, "Text_000001010202020303030404040505", ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig", null);
 				ParameterTypeExtension = ParameterTypeExtension.PTE_DATAPOINTID;
 			}
 			
@@ -587,7 +587,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ChannelName(Application application)
 			{
 				this.Application = application;
-				Initialize (0, AddressAttribute.None, 60, 0, 0, "Text_Timefunction1", ParameterType.PT_TEXT, null, 0, true, 0, "Text_Channelname", null);
+				Initialize (0, AddressAttribute.None, 60, 0, 0, "Text_Timefunction1", ParameterType.STRING, null, 0, true, 0, "Text_Channelname", null);
 				ParameterTypeExtension = ParameterTypeExtension.PTE_NAME;
 			}
 
@@ -611,7 +611,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Par_Ttf, Par_Usdt, Par_Usodt and Par_R all pass 28 as the first argument and
 				// differ in the pairs that follow: 1/0, 4/2, 8/3 and 16/4. In each pair, the first
 				// number is 2 raised to the second.
-				Initialize (28, AddressAttribute.None, 1, 1, 0, 0, ParameterType.PT_EXTENSION, Var_Ttf.Create(), 0, true, 0, "Text_Typeoftimefunction", null);
+				Initialize (28, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Ttf.Create(), 0, true, 0, "Text_Typeoftimefunction", null);
 			}
 
 			public static Par_Ttf Create(Application application)
@@ -651,7 +651,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// The first arguments of Par_Sclt, Par_Sdt and Par_Sodt (29, 31, 33) follow the
 				// shared 28 and step by the 2 that each passes as its third argument.
-				Initialize (29, AddressAttribute.None, 2, 65535, 0, 300, ParameterType.PT_DURATION, null, 0, true, 0, "Text_Staircaselighttimehhmmss", null);
+				Initialize (29, AddressAttribute.None, 2, 65535, 0, 300, ParameterType.V_CONST, null, 0, true, 0, "Text_Staircaselighttimehhmmss", null);
 			}
 
 			public static Par_Sclt Create(Application application)
@@ -681,7 +681,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Usdt(Application application)
 			{
 				this.Application = application;
-				Initialize (28, AddressAttribute.None, 1, 4, 2, 0, ParameterType.PT_EXTENSION, Var_Usdt.Create(), 0, true, 0, "Text_Useswitchondelaytime", null);
+				Initialize (28, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_Usdt.Create(), 0, true, 0, "Text_Useswitchondelaytime", null);
 			}
 
 			public static Par_Usdt Create(Application application)
@@ -715,7 +715,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Sdt(Application application)
 			{
 				this.Application = application;
-				Initialize (31, AddressAttribute.None, 2, 65535, 0, 300, ParameterType.PT_DURATION, null, 0, true, 0, "Text_Switchondelaytimehhmmss", null);
+				Initialize (31, AddressAttribute.None, 2, 65535, 0, 300, ParameterType.V_CONST, null, 0, true, 0, "Text_Switchondelaytimehhmmss", null);
 			}
 
 			public static Par_Sdt Create(Application application)
@@ -749,7 +749,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Usodt(Application application)
 			{
 				this.Application = application;
-				Initialize (28, AddressAttribute.None, 1, 8, 3, 0, ParameterType.PT_EXTENSION, Var_Usodt.Create(), 0, true, 0, "Text_Useswitchoffdelaytime", null);
+				Initialize (28, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_Usodt.Create(), 0, true, 0, "Text_Useswitchoffdelaytime", null);
 			}
 
 			public static Par_Usodt Create(Application application)
@@ -798,7 +798,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Sodt(Application application)
 			{
 				this.Application = application;
-				Initialize (33, AddressAttribute.None, 2, 65535, 0, 300, ParameterType.PT_DURATION, null, 0, true, 0, "Text_Switchoffdelaytimehhmmss", null);
+				Initialize (33, AddressAttribute.None, 2, 65535, 0, 300, ParameterType.V_CONST, null, 0, true, 0, "Text_Switchoffdelaytimehhmmss", null);
 			}
 
 			public static Par_Sodt Create(Application application)
@@ -832,7 +832,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_R(Application application)
 			{
 				this.Application = application;
-				Initialize (28, AddressAttribute.None, 1, 16, 4, 0, ParameterType.PT_EXTENSION, Var_R.Create(), 0, true, 0, "Text_Retriggerable", null);
+				Initialize (28, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_R.Create(), 0, true, 0, "Text_Retriggerable", null);
 			}
 
 			public static Par_R Create(Application application)

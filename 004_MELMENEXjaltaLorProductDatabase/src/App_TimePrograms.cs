@@ -139,7 +139,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_NumberDatapoint(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 Application = application;
-                Initialize(6u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255L, 0, 3, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterEnum, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints", null);
+                Initialize(6u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255L, 0, 3, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints", null);
             }
 
             public static App_TimePrograms.Par_NumberDatapoint Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -176,7 +176,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_SizeOfConfigBlock(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 Application = application;
-                Initialize(7u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535L, 0, 13, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterEnum, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock", null);
+                Initialize(7u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535L, 0, 13, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock", null);
             }
 
             public static App_TimePrograms.Par_SizeOfConfigBlock Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -208,7 +208,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ApplicationId(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 Application = application;
-                Initialize(18u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535L, 0, 49691, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterEnum, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId", null);
+                Initialize(18u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535L, 0, 49691, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId", null);
             }
 
             public static App_TimePrograms.Par_ApplicationId Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ApplicationVersion(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 Application = application;
-                Initialize(20u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535L, 0, 64, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterEnum, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion", null);
+                Initialize(20u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535L, 0, 64, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion", null);
             }
 
             public static App_TimePrograms.Par_ApplicationVersion Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -264,7 +264,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_DeviceConfigSize(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 Application = application;
-                Initialize(23u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535L, 0, 6, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterEnum, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig", null);
+                Initialize(23u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535L, 0, 6, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig", null);
             }
 
             public static App_TimePrograms.Par_DeviceConfigSize Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -297,7 +297,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlId(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 Application = application;
-                Initialize(25u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535L, 0, 4300, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterEnum, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl", null);
+                Initialize(25u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535L, 0, 4300, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl", null);
                 // The extension is set after Initialize, so it is applied on top of whatever the
                 // base call set up. Moving it before the call would put it at risk of being
                 // overwritten.
@@ -329,7 +329,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ParentId(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 Application = application;
-                Initialize(27u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535L, 0, 1000, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterEnum, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent", null);
+                Initialize(27u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535L, 0, 1000, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent", null);
                 ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.panel_parent_id;
             }
 
@@ -362,7 +362,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Position(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 Application = application;
-                Initialize(29u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255L, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterEnum, Var_Position.Create(), 0, false, 0, "Text_Position", null);
+                Initialize(29u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255L, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Position.Create(), 0, false, 0, "Text_Position", null);
                 ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.panel_pos_id;
             }
 
@@ -397,7 +397,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlType(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 Application = application;
-                Initialize(30u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255L, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterEnumExtended, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl", null);
+                Initialize(30u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255L, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl", null);
             }
 
             public static App_TimePrograms.Par_ControlType Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -445,7 +445,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The default text contains the same hex digits that BinaryValue converts, after
                 // the Text_ prefix. Changing one without the other would leave the shown default
                 // and the returned bytes different.
-                Initialize(9u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 9u, 0L, 0, "Text_000001010002020303", MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterBlob, null, 0, false, 0, "Text_DatapointConfig", null);
+                Initialize(9u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 9u, 0L, 0, "Text_000001010002020303", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig", null);
                 ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.config_id;
             }
 
@@ -481,7 +481,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Its default of 0 matches the Text_No option of Var_PP. Par_PINcodel.Exists
                 // compares the current value against 1, which matches Text_Yes.
-                Initialize(22u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 1L, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterEnumExtended, Var_PP.Create(), 0, true, 0, "Text_PagePIN_protected", null);
+                Initialize(22u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 1L, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_PP.Create(), 0, true, 0, "Text_PagePIN_protected", null);
             }
 
             public static App_TimePrograms.Par_PP Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -518,7 +518,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Its fifth argument is 1, unlike Par_PP's 0 and Par_Otpd's 4, although all three
                 // share 22u.
-                Initialize(22u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 14L, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterEnumExtended, Var_PINcodel.Create(), 0, true, 0, "Text_PIN_codelevel", null);
+                Initialize(22u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 14L, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_PINcodel.Create(), 0, true, 0, "Text_PIN_codelevel", null);
             }
 
             public static App_TimePrograms.Par_PINcodel Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -580,7 +580,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Otpd(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 Application = application;
-                Initialize(22u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 16L, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParameterEnumExtended, Var_Otpd.Create(), 0, true, 0, "Text_Overwritetimeprogramsatdownload", null);
+                Initialize(22u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 16L, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Otpd.Create(), 0, true, 0, "Text_Overwritetimeprogramsatdownload", null);
             }
 
             public static App_TimePrograms.Par_Otpd Create(MELMENEX.jaltaLor.ProductData.Application application)

@@ -680,7 +680,7 @@ public class App_ValueSlider : GenericApplication
             // Ends with an extra null argument. The five parameters up to Par_DeviceConfigSize
             // pass thirteen arguments and set no ParameterTypeExtension, while those from
             // Par_ControlId on pass twelve.
-            this.Initialize(6, AddressAttribute.None, 1, 255, 0, 3, ParameterType.UnsignedValue, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints", null);
+            this.Initialize(6, AddressAttribute.None, 1, 255, 0, 3, ParameterType.V_CONST, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints", null);
         }
         public static Par_NumberDatapoint Create(Application application)
         {
@@ -712,7 +712,7 @@ public class App_ValueSlider : GenericApplication
         private Par_SizeOfConfigBlock(Application application)
         {
             this.Application = application;
-            this.Initialize(7, AddressAttribute.None, 2, 65535, 0, 121, ParameterType.UnsignedValue, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock", null);
+            this.Initialize(7, AddressAttribute.None, 2, 65535, 0, 121, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock", null);
         }
         public static Par_SizeOfConfigBlock Create(Application application)
         {
@@ -739,7 +739,7 @@ public class App_ValueSlider : GenericApplication
         private Par_ApplicationId(Application application)
         {
             this.Application = application;
-            this.Initialize(18, AddressAttribute.None, 2, 65535, 0, 49717, ParameterType.UnsignedValue, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId", null);
+            this.Initialize(18, AddressAttribute.None, 2, 65535, 0, 49717, ParameterType.V_CONST, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId", null);
         }
         public static Par_ApplicationId Create(Application application)
         {
@@ -766,7 +766,7 @@ public class App_ValueSlider : GenericApplication
         private Par_ApplicationVersion(Application application)
         {
             this.Application = application;
-            this.Initialize(20, AddressAttribute.None, 2, 65535, 0, 64, ParameterType.UnsignedValue, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion", null);
+            this.Initialize(20, AddressAttribute.None, 2, 65535, 0, 64, ParameterType.V_CONST, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion", null);
         }
         public static Par_ApplicationVersion Create(Application application)
         {
@@ -794,7 +794,7 @@ public class App_ValueSlider : GenericApplication
         private Par_DeviceConfigSize(Application application)
         {
             this.Application = application;
-            this.Initialize(51, AddressAttribute.None, 2, 65535, 0, 6, ParameterType.UnsignedValue, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig", null);
+            this.Initialize(51, AddressAttribute.None, 2, 65535, 0, 6, ParameterType.V_CONST, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig", null);
         }
         public static Par_DeviceConfigSize Create(Application application)
         {
@@ -822,7 +822,7 @@ public class App_ValueSlider : GenericApplication
         private Par_ControlId(Application application)
         {
             this.Application = application;
-            this.Initialize(53, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.UnsignedValue, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl");
+            this.Initialize(53, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl");
             ParameterTypeExtension = ParameterTypeExtension.Vis_ControlId;
         }
         public static Par_ControlId Create(Application application)
@@ -852,7 +852,7 @@ public class App_ValueSlider : GenericApplication
         private Par_ParentId(Application application)
         {
             this.Application = application;
-            this.Initialize(55, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.UnsignedValue, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
+            this.Initialize(55, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
             ParameterTypeExtension = ParameterTypeExtension.Vis_ParentId;
         }
         public static Par_ParentId Create(Application application)
@@ -882,7 +882,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Position(Application application)
         {
             this.Application = application;
-            this.Initialize(57, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnsignedValue, Var_Position.Create(), 0, true, 0, "Text_Position");
+            this.Initialize(57, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Position.Create(), 0, true, 0, "Text_Position");
             ParameterTypeExtension = ParameterTypeExtension.Vis_Position;
         }
         public static Par_Position Create(Application application)
@@ -910,7 +910,7 @@ public class App_ValueSlider : GenericApplication
         private Par_ControlType(Application application)
         {
             this.Application = application;
-            this.Initialize(58, AddressAttribute.None, 1, 255, 0, 6, ParameterType.Enum, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl");
+            this.Initialize(58, AddressAttribute.None, 1, 255, 0, 6, ParameterType.ENUM, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl");
         }
         public static Par_ControlType Create(Application application)
         {
@@ -951,7 +951,7 @@ public class App_ValueSlider : GenericApplication
         private Par_DatapointConfig(Application application)
         {
             this.Application = application;
-            this.Initialize(9, AddressAttribute.None, 9, 0, 0, "Text_000101010002020003", ParameterType.BinaryValue, null, 0, false, 0, "Text_DatapointConfig");
+            this.Initialize(9, AddressAttribute.None, 9, 0, 0, "Text_000101010002020003", ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig");
             ParameterTypeExtension = ParameterTypeExtension.Vis_DatapointConfig;
         }
         public override byte[] BinaryValue
@@ -979,7 +979,7 @@ public class App_ValueSlider : GenericApplication
         private Par_ControlName(Application application)
         {
             this.Application = application;
-            this.Initialize(23, AddressAttribute.None, 60, 65535, 0, "Text_Valueslider_0", ParameterType.Text, null, 0, true, 0, "Text_Nameofcontrolelement");
+            this.Initialize(23, AddressAttribute.None, 60, 65535, 0, "Text_Valueslider_0", ParameterType.STRING, null, 0, true, 0, "Text_Nameofcontrolelement");
             ParameterTypeExtension = ParameterTypeExtension.Vis_ControlName;
         }
         public static Par_ControlName Create(Application application)
@@ -996,7 +996,7 @@ public class App_ValueSlider : GenericApplication
         private Par_ColorScheme(Application application)
         {
             this.Application = application;
-            this.Initialize(22, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_Fce.Create(), 0, true, 0, "Text_Functionofcontrolelement");
+            this.Initialize(22, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_Fce.Create(), 0, true, 0, "Text_Functionofcontrolelement");
         }
         public static Par_ColorScheme Create(Application application)
         {
@@ -1033,7 +1033,7 @@ public class App_ValueSlider : GenericApplication
         private Par_ControlSize(Application application)
         {
             this.Application = application;
-            this.Initialize(27, AddressAttribute.None, 1, 3, 0, 0, ParameterType.Enum, Var_Cs.Create(), 0, true, 0, "Text_Controlsize");
+            this.Initialize(27, AddressAttribute.None, 1, 3, 0, 0, ParameterType.ENUM, Var_Cs.Create(), 0, true, 0, "Text_Controlsize");
         }
         public static Par_ControlSize Create(Application application)
         {
@@ -1066,7 +1066,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Sgf(Application application)
         {
             this.Application = application;
-            this.Initialize(27, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Enum, Var_Sgf.Create(), 0, true, 0, "Text_Slidergoesfrom");
+            this.Initialize(27, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_Sgf.Create(), 0, true, 0, "Text_Slidergoesfrom");
         }
         public static Par_Sgf Create(Application application)
         {
@@ -1097,7 +1097,7 @@ public class App_ValueSlider : GenericApplication
         private Par_SvC(Application application)
         {
             this.Application = application;
-            this.Initialize(27, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Enum, Var_SvC.Create(), 0, true, 0, "Text_ShowvalueinControl");
+            this.Initialize(27, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_SvC.Create(), 0, true, 0, "Text_ShowvalueinControl");
         }
         public static Par_SvC Create(Application application)
         {
@@ -1127,7 +1127,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Svcso(Application application)
         {
             this.Application = application;
-            this.Initialize(27, AddressAttribute.None, 1, 64, 6, 0, ParameterType.Enum, Var_Svcso.Create(), 0, true, 0, "Text_Statusvalueiscontrolledbyseparateobject");
+            this.Initialize(27, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_Svcso.Create(), 0, true, 0, "Text_Statusvalueiscontrolledbyseparateobject");
         }
         public static Par_Svcso Create(Application application)
         {
@@ -1171,7 +1171,7 @@ public class App_ValueSlider : GenericApplication
         private Par_U(Application application)
         {
             this.Application = application;
-            this.Initialize(25, AddressAttribute.None, 20, 65535, 0, "Text_Prozent", ParameterType.Text, null, 0, true, 0, "Text_Unit");
+            this.Initialize(25, AddressAttribute.None, 20, 65535, 0, "Text_Prozent", ParameterType.STRING, null, 0, true, 0, "Text_Unit");
         }
         /// <summary>
         /// Returns the constant 60 on every read, independent of the stored text and of whether the
@@ -1209,7 +1209,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Dp(Application application)
         {
             this.Application = application;
-            this.Initialize(29, AddressAttribute.None, 1, 3, 0, 0, ParameterType.UnsignedValue, Var_Dp.Create(), 0, true, 0, "Text_Decimalplaces");
+            this.Initialize(29, AddressAttribute.None, 1, 3, 0, 0, ParameterType.V_CONST, Var_Dp.Create(), 0, true, 0, "Text_Decimalplaces");
         }
         public static Par_Dp Create(Application application)
         {
@@ -1248,7 +1248,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Ss(Application application)
         {
             this.Application = application;
-            this.Initialize(27, AddressAttribute.None, 1, 128, 7, 1, ParameterType.Enum, Var_Ss.Create(), 0, true, 0, "Text_Slidersends");
+            this.Initialize(27, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Var_Ss.Create(), 0, true, 0, "Text_Slidersends");
         }
         public static Par_Ss Create(Application application)
         {
@@ -1278,7 +1278,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Tre(Application application)
         {
             this.Application = application;
-            this.Initialize(28, AddressAttribute.None, 1, 255, 0, 1, ParameterType.Enum, Var_Tre.Create(), 0, true, 0, "Text_Telegramisrepeatedeverys");
+            this.Initialize(28, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Tre.Create(), 0, true, 0, "Text_Telegramisrepeatedeverys");
         }
         public static Par_Tre Create(Application application)
         {
@@ -1329,7 +1329,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Ot(Application application)
         {
             this.Application = application;
-            this.Initialize(30, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_Ot.Create(), 0, true, 0, "Text_Objecttype");
+            this.Initialize(30, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_Ot.Create(), 0, true, 0, "Text_Objecttype");
         }
         public static Par_Ot Create(Application application)
         {
@@ -1374,7 +1374,7 @@ public class App_ValueSlider : GenericApplication
             this.Application = application;
             // SignedValue with sixth argument 1, inside the -128 to 127 range belonging to Par_Ot
             // value 2.
-            this.Initialize(31, AddressAttribute.None, 4, 4294967295, 0, 1, ParameterType.SignedValue, Var_Vc.Create(), 0, true, 0, "Text_Valuechange");
+            this.Initialize(31, AddressAttribute.None, 4, 4294967295, 0, 1, ParameterType.V_CONST, Var_Vc.Create(), 0, true, 0, "Text_Valuechange");
         }
         public static Par_Vc Create(Application application)
         {
@@ -1412,7 +1412,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Vc1(Application application)
         {
             this.Application = application;
-            this.Initialize(31, AddressAttribute.None, 4, 4294967295, 0, 1, ParameterType.UnsignedValue, Var_Vc1.Create(), 0, true, 0, "Text_ValuechangeProzent");
+            this.Initialize(31, AddressAttribute.None, 4, 4294967295, 0, 1, ParameterType.V_CONST, Var_Vc1.Create(), 0, true, 0, "Text_ValuechangeProzent");
         }
         public static Par_Vc1 Create(Application application)
         {
@@ -1449,7 +1449,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Vc2(Application application)
         {
             this.Application = application;
-            this.Initialize(31, AddressAttribute.None, 4, 4294967295, 0, 1, ParameterType.UnsignedValue, Var_Vc2.Create(), 0, true, 0, "Text_Valuechange");
+            this.Initialize(31, AddressAttribute.None, 4, 4294967295, 0, 1, ParameterType.V_CONST, Var_Vc2.Create(), 0, true, 0, "Text_Valuechange");
         }
         public static Par_Vc2 Create(Application application)
         {
@@ -1487,7 +1487,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Vc3(Application application)
         {
             this.Application = application;
-            this.Initialize(31, AddressAttribute.None, 4, 4294967295, 0, 1000, ParameterType.SignedValue, Var_Vc3.Create(), 0, true, 0, "Text_Valuechange");
+            this.Initialize(31, AddressAttribute.None, 4, 4294967295, 0, 1000, ParameterType.V_CONST, Var_Vc3.Create(), 0, true, 0, "Text_Valuechange");
         }
         public static Par_Vc3 Create(Application application)
         {
@@ -1524,7 +1524,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Vc4(Application application)
         {
             this.Application = application;
-            this.Initialize(31, AddressAttribute.None, 4, 4294967295, 0, 1000, ParameterType.UnsignedValue, Var_Vc4.Create(), 0, true, 0, "Text_Valuechange");
+            this.Initialize(31, AddressAttribute.None, 4, 4294967295, 0, 1000, ParameterType.V_CONST, Var_Vc4.Create(), 0, true, 0, "Text_Valuechange");
         }
         public static Par_Vc4 Create(Application application)
         {
@@ -1562,7 +1562,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Vc5(Application application)
         {
             this.Application = application;
-            this.Initialize(31, AddressAttribute.None, 4, 4294967295, 0, 0.5, ParameterType.Float, Var_Vc5.Create(), 0, true, 0, "Text_Valuechange");
+            this.Initialize(31, AddressAttribute.None, 4, 4294967295, 0, 0.5, ParameterType.V_FLOAT, Var_Vc5.Create(), 0, true, 0, "Text_Valuechange");
         }
         public static Par_Vc5 Create(Application application)
         {
@@ -1602,7 +1602,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Vc6(Application application)
         {
             this.Application = application;
-            this.Initialize(31, AddressAttribute.None, 4, 4294967295, 0, 10000, ParameterType.SignedValue, Var_Vc6.Create(), 0, true, 0, "Text_Valuechange");
+            this.Initialize(31, AddressAttribute.None, 4, 4294967295, 0, 10000, ParameterType.V_CONST, Var_Vc6.Create(), 0, true, 0, "Text_Valuechange");
         }
         public static Par_Vc6 Create(Application application)
         {
@@ -1639,7 +1639,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Vc7(Application application)
         {
             this.Application = application;
-            this.Initialize(31, AddressAttribute.None, 4, 4294967295, 0, 10000, ParameterType.UnsignedValue, Var_Vc7.Create(), 0, true, 0, "Text_Valuechange");
+            this.Initialize(31, AddressAttribute.None, 4, 4294967295, 0, 10000, ParameterType.V_CONST, Var_Vc7.Create(), 0, true, 0, "Text_Valuechange");
         }
         public static Par_Vc7 Create(Application application)
         {
@@ -1684,7 +1684,7 @@ public class App_ValueSlider : GenericApplication
             // Sixth argument 0 equals Var_Mov_Min's lower bound. In every group the Min parameters
             // pass their variable's lower bound and the Max parameters its upper bound, except the
             // Par_Ot 5 group, which passes 15 and 25.
-            this.Initialize(35, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.UnsignedValue, Var_Mov_Min.Create(), 0, true, 0, "Text_Minimumobjectvalue");
+            this.Initialize(35, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_Mov_Min.Create(), 0, true, 0, "Text_Minimumobjectvalue");
         }
         public static Par_Mov_Min Create(Application application)
         {
@@ -1721,7 +1721,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mov_Max(Application application)
         {
             this.Application = application;
-            this.Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 100, ParameterType.UnsignedValue, Var_Mov_Max.Create(), 0, true, 0, "Text_Maximumobjectvalue");
+            this.Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 100, ParameterType.V_CONST, Var_Mov_Max.Create(), 0, true, 0, "Text_Maximumobjectvalue");
         }
         public static Par_Mov_Max Create(Application application)
         {
@@ -1759,7 +1759,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mdv_Min(Application application)
         {
             this.Application = application;
-            this.Initialize(43, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.UnsignedValue, Var_Mdv_Min.Create(), 0, true, 0, "Text_Minimumdisplayedvalue");
+            this.Initialize(43, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_Mdv_Min.Create(), 0, true, 0, "Text_Minimumdisplayedvalue");
         }
         public static Par_Mdv_Min Create(Application application)
         {
@@ -1797,7 +1797,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mdv_Max(Application application)
         {
             this.Application = application;
-            this.Initialize(47, AddressAttribute.None, 4, 4294967295, 0, 100, ParameterType.UnsignedValue, Var_Mdv_Max.Create(), 0, true, 0, "Text_Maximumdisplayedvalue");
+            this.Initialize(47, AddressAttribute.None, 4, 4294967295, 0, 100, ParameterType.V_CONST, Var_Mdv_Max.Create(), 0, true, 0, "Text_Maximumdisplayedvalue");
         }
         public static Par_Mdv_Max Create(Application application)
         {
@@ -1835,7 +1835,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mov1_Min(Application application)
         {
             this.Application = application;
-            this.Initialize(35, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.UnsignedValue, Var_Mov1_Min.Create(), 0, true, 0, "Text_Minimumobjectvalue");
+            this.Initialize(35, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_Mov1_Min.Create(), 0, true, 0, "Text_Minimumobjectvalue");
         }
         public static Par_Mov1_Min Create(Application application)
         {
@@ -1872,7 +1872,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mov1_Max(Application application)
         {
             this.Application = application;
-            this.Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 255, ParameterType.UnsignedValue, Var_Mov1_Max.Create(), 0, true, 0, "Text_Maximumobjectvalue");
+            this.Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 255, ParameterType.V_CONST, Var_Mov1_Max.Create(), 0, true, 0, "Text_Maximumobjectvalue");
         }
         public static Par_Mov1_Max Create(Application application)
         {
@@ -1910,7 +1910,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mdv1_Min(Application application)
         {
             this.Application = application;
-            this.Initialize(43, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.UnsignedValue, Var_Mdv1_Min.Create(), 0, true, 0, "Text_Minimumdisplayedvalue");
+            this.Initialize(43, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_Mdv1_Min.Create(), 0, true, 0, "Text_Minimumdisplayedvalue");
         }
         public static Par_Mdv1_Min Create(Application application)
         {
@@ -1947,7 +1947,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mdv1_Max(Application application)
         {
             this.Application = application;
-            this.Initialize(47, AddressAttribute.None, 4, 4294967295, 0, 255, ParameterType.UnsignedValue, Var_Mdv1_Max.Create(), 0, true, 0, "Text_Maximumdisplayedvalue");
+            this.Initialize(47, AddressAttribute.None, 4, 4294967295, 0, 255, ParameterType.V_CONST, Var_Mdv1_Max.Create(), 0, true, 0, "Text_Maximumdisplayedvalue");
         }
         public static Par_Mdv1_Max Create(Application application)
         {
@@ -1985,7 +1985,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mov2_Min(Application application)
         {
             this.Application = application;
-            this.Initialize(35, AddressAttribute.None, 4, 4294967295, 0, -128, ParameterType.SignedValue, Var_Mov2_Min.Create(), 0, true, 0, "Text_Minimumobjectvalue");
+            this.Initialize(35, AddressAttribute.None, 4, 4294967295, 0, -128, ParameterType.V_CONST, Var_Mov2_Min.Create(), 0, true, 0, "Text_Minimumobjectvalue");
         }
         public static Par_Mov2_Min Create(Application application)
         {
@@ -2023,7 +2023,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mov2_Max(Application application)
         {
             this.Application = application;
-            this.Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 127, ParameterType.SignedValue, Var_Mov2_Max.Create(), 0, true, 0, "Text_Maximumobjectvalue");
+            this.Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 127, ParameterType.V_CONST, Var_Mov2_Max.Create(), 0, true, 0, "Text_Maximumobjectvalue");
         }
         public static Par_Mov2_Max Create(Application application)
         {
@@ -2060,7 +2060,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mdv2_Min(Application application)
         {
             this.Application = application;
-            this.Initialize(43, AddressAttribute.None, 4, 4294967295, 0, -128, ParameterType.SignedValue, Var_Mdv2_Min.Create(), 0, true, 0, "Text_Minimumdisplayedvalue");
+            this.Initialize(43, AddressAttribute.None, 4, 4294967295, 0, -128, ParameterType.V_CONST, Var_Mdv2_Min.Create(), 0, true, 0, "Text_Minimumdisplayedvalue");
         }
         public static Par_Mdv2_Min Create(Application application)
         {
@@ -2098,7 +2098,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mdv2_Max(Application application)
         {
             this.Application = application;
-            this.Initialize(47, AddressAttribute.None, 4, 4294967295, 0, 127, ParameterType.SignedValue, Var_Mdv2_Max.Create(), 0, true, 0, "Text_Maximumdisplayedvalue");
+            this.Initialize(47, AddressAttribute.None, 4, 4294967295, 0, 127, ParameterType.V_CONST, Var_Mdv2_Max.Create(), 0, true, 0, "Text_Maximumdisplayedvalue");
         }
         public static Par_Mdv2_Max Create(Application application)
         {
@@ -2135,7 +2135,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mov3_Min(Application application)
         {
             this.Application = application;
-            this.Initialize(35, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.UnsignedValue, Var_Mov3_Min.Create(), 0, true, 0, "Text_Minimumobjectvalue");
+            this.Initialize(35, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_Mov3_Min.Create(), 0, true, 0, "Text_Minimumobjectvalue");
         }
         public static Par_Mov3_Min Create(Application application)
         {
@@ -2173,7 +2173,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mov3_Max(Application application)
         {
             this.Application = application;
-            this.Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 65535, ParameterType.UnsignedValue, Var_Mov3_Max.Create(), 0, true, 0, "Text_Maximumobjectvalue");
+            this.Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 65535, ParameterType.V_CONST, Var_Mov3_Max.Create(), 0, true, 0, "Text_Maximumobjectvalue");
         }
         public static Par_Mov3_Max Create(Application application)
         {
@@ -2210,7 +2210,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mdv3_Min(Application application)
         {
             this.Application = application;
-            this.Initialize(43, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.UnsignedValue, Var_Mdv3_Min.Create(), 0, true, 0, "Text_Minimumdisplayedvalue");
+            this.Initialize(43, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_Mdv3_Min.Create(), 0, true, 0, "Text_Minimumdisplayedvalue");
         }
         public static Par_Mdv3_Min Create(Application application)
         {
@@ -2247,7 +2247,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mdv3_Max(Application application)
         {
             this.Application = application;
-            this.Initialize(47, AddressAttribute.None, 4, 4294967295, 0, 65535, ParameterType.UnsignedValue, Var_Mdv3_Max.Create(), 0, true, 0, "Text_Maximumdisplayedvalue");
+            this.Initialize(47, AddressAttribute.None, 4, 4294967295, 0, 65535, ParameterType.V_CONST, Var_Mdv3_Max.Create(), 0, true, 0, "Text_Maximumdisplayedvalue");
         }
         public static Par_Mdv3_Max Create(Application application)
         {
@@ -2284,7 +2284,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mov4_Min(Application application)
         {
             this.Application = application;
-            this.Initialize(35, AddressAttribute.None, 4, 4294967295, 0, -32768, ParameterType.SignedValue, Var_Mov4_Min.Create(), 0, true, 0, "Text_Minimumobjectvalue");
+            this.Initialize(35, AddressAttribute.None, 4, 4294967295, 0, -32768, ParameterType.V_CONST, Var_Mov4_Min.Create(), 0, true, 0, "Text_Minimumobjectvalue");
         }
         public static Par_Mov4_Min Create(Application application)
         {
@@ -2321,7 +2321,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mov4_Max(Application application)
         {
             this.Application = application;
-            this.Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 32767, ParameterType.SignedValue, Var_Mov4_Max.Create(), 0, true, 0, "Text_Maximumobjectvalue");
+            this.Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 32767, ParameterType.V_CONST, Var_Mov4_Max.Create(), 0, true, 0, "Text_Maximumobjectvalue");
         }
         public static Par_Mov4_Max Create(Application application)
         {
@@ -2358,7 +2358,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mdv4_Min(Application application)
         {
             this.Application = application;
-            this.Initialize(43, AddressAttribute.None, 4, 4294967295, 0, -32768, ParameterType.SignedValue, Var_Mdv4_Min.Create(), 0, true, 0, "Text_Minimumdisplayedvalue");
+            this.Initialize(43, AddressAttribute.None, 4, 4294967295, 0, -32768, ParameterType.V_CONST, Var_Mdv4_Min.Create(), 0, true, 0, "Text_Minimumdisplayedvalue");
         }
         public static Par_Mdv4_Min Create(Application application)
         {
@@ -2395,7 +2395,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mdv4_Max(Application application)
         {
             this.Application = application;
-            this.Initialize(47, AddressAttribute.None, 4, 4294967295, 0, 32767, ParameterType.SignedValue, Var_Mdv4_Max.Create(), 0, true, 0, "Text_Maximumdisplayedvalue");
+            this.Initialize(47, AddressAttribute.None, 4, 4294967295, 0, 32767, ParameterType.V_CONST, Var_Mdv4_Max.Create(), 0, true, 0, "Text_Maximumdisplayedvalue");
         }
         public static Par_Mdv4_Max Create(Application application)
         {
@@ -2434,7 +2434,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mov5_Min(Application application)
         {
             this.Application = application;
-            this.Initialize(35, AddressAttribute.None, 4, 4294967295, 0, 15, ParameterType.Float, Var_Mov5_Min.Create(), 0, true, 0, "Text_Minimumobjectvalue");
+            this.Initialize(35, AddressAttribute.None, 4, 4294967295, 0, 15, ParameterType.V_FLOAT, Var_Mov5_Min.Create(), 0, true, 0, "Text_Minimumobjectvalue");
         }
         public static Par_Mov5_Min Create(Application application)
         {
@@ -2471,7 +2471,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mov5_Max(Application application)
         {
             this.Application = application;
-            this.Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 25, ParameterType.Float, Var_Mov5_Max.Create(), 0, true, 0, "Text_Maximumobjectvalue");
+            this.Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 25, ParameterType.V_FLOAT, Var_Mov5_Max.Create(), 0, true, 0, "Text_Maximumobjectvalue");
         }
         public static Par_Mov5_Max Create(Application application)
         {
@@ -2508,7 +2508,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mdv5_Min(Application application)
         {
             this.Application = application;
-            this.Initialize(43, AddressAttribute.None, 4, 4294967295, 0, 15, ParameterType.Float, Var_Mdv5_Min.Create(), 0, true, 0, "Text_Minimumdisplayedvalue");
+            this.Initialize(43, AddressAttribute.None, 4, 4294967295, 0, 15, ParameterType.V_FLOAT, Var_Mdv5_Min.Create(), 0, true, 0, "Text_Minimumdisplayedvalue");
         }
         public static Par_Mdv5_Min Create(Application application)
         {
@@ -2545,7 +2545,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mdv5_Max(Application application)
         {
             this.Application = application;
-            this.Initialize(47, AddressAttribute.None, 4, 4294967295, 0, 25, ParameterType.Float, Var_Mdv5_Max.Create(), 0, true, 0, "Text_Maximumdisplayedvalue");
+            this.Initialize(47, AddressAttribute.None, 4, 4294967295, 0, 25, ParameterType.V_FLOAT, Var_Mdv5_Max.Create(), 0, true, 0, "Text_Maximumdisplayedvalue");
         }
         public static Par_Mdv5_Max Create(Application application)
         {
@@ -2583,7 +2583,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mov6_Min(Application application)
         {
             this.Application = application;
-            this.Initialize(35, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.UnsignedValue, Var_Mov6_Min.Create(), 0, true, 0, "Text_Minimumobjectvalue");
+            this.Initialize(35, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_Mov6_Min.Create(), 0, true, 0, "Text_Minimumobjectvalue");
         }
         public static Par_Mov6_Min Create(Application application)
         {
@@ -2620,7 +2620,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mov6_Max(Application application)
         {
             this.Application = application;
-            this.Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 4294967295, ParameterType.UnsignedValue, Var_Mov6_Max.Create(), 0, true, 0, "Text_Maximumobjectvalue");
+            this.Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 4294967295, ParameterType.V_CONST, Var_Mov6_Max.Create(), 0, true, 0, "Text_Maximumobjectvalue");
         }
         public static Par_Mov6_Max Create(Application application)
         {
@@ -2657,7 +2657,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mdv6_Min(Application application)
         {
             this.Application = application;
-            this.Initialize(43, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.UnsignedValue, Var_Mdv6_Min.Create(), 0, true, 0, "Text_Minimumdisplayedvalue");
+            this.Initialize(43, AddressAttribute.None, 4, 4294967295, 0, 0, ParameterType.V_CONST, Var_Mdv6_Min.Create(), 0, true, 0, "Text_Minimumdisplayedvalue");
         }
         public static Par_Mdv6_Min Create(Application application)
         {
@@ -2694,7 +2694,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mdv6_Max(Application application)
         {
             this.Application = application;
-            this.Initialize(47, AddressAttribute.None, 4, 4294967295, 0, 4294967295, ParameterType.UnsignedValue, Var_Mdv6_Max.Create(), 0, true, 0, "Text_Maximumdisplayedvalue");
+            this.Initialize(47, AddressAttribute.None, 4, 4294967295, 0, 4294967295, ParameterType.V_CONST, Var_Mdv6_Max.Create(), 0, true, 0, "Text_Maximumdisplayedvalue");
         }
         public static Par_Mdv6_Max Create(Application application)
         {
@@ -2733,7 +2733,7 @@ public class App_ValueSlider : GenericApplication
             this.Application = application;
             // -2147483648 is int.MinValue written as a literal; C# accepts it as an int only with
             // the minus sign attached.
-            this.Initialize(35, AddressAttribute.None, 4, 4294967295, 0, -2147483648, ParameterType.SignedValue, Var_Mov7_Min.Create(), 0, true, 0, "Text_Minimumobjectvalue");
+            this.Initialize(35, AddressAttribute.None, 4, 4294967295, 0, -2147483648, ParameterType.V_CONST, Var_Mov7_Min.Create(), 0, true, 0, "Text_Minimumobjectvalue");
         }
         public static Par_Mov7_Min Create(Application application)
         {
@@ -2770,7 +2770,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mov7_Max(Application application)
         {
             this.Application = application;
-            this.Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 2147483647, ParameterType.SignedValue, Var_Mov7_Max.Create(), 0, true, 0, "Text_Maximumobjectvalue");
+            this.Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 2147483647, ParameterType.V_CONST, Var_Mov7_Max.Create(), 0, true, 0, "Text_Maximumobjectvalue");
         }
         public static Par_Mov7_Max Create(Application application)
         {
@@ -2807,7 +2807,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mdv7_Min(Application application)
         {
             this.Application = application;
-            this.Initialize(43, AddressAttribute.None, 4, 4294967295, 0, -2147483648, ParameterType.SignedValue, Var_Mdv7_Min.Create(), 0, true, 0, "Text_Minimumdisplayedvalue");
+            this.Initialize(43, AddressAttribute.None, 4, 4294967295, 0, -2147483648, ParameterType.V_CONST, Var_Mdv7_Min.Create(), 0, true, 0, "Text_Minimumdisplayedvalue");
         }
         public static Par_Mdv7_Min Create(Application application)
         {
@@ -2845,7 +2845,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mdv7_Max(Application application)
         {
             this.Application = application;
-            this.Initialize(47, AddressAttribute.None, 4, 4294967295, 0, 2147483647, ParameterType.SignedValue, Var_Mdv7_Max.Create(), 0, true, 0, "Text_Maximumdisplayedvalue");
+            this.Initialize(47, AddressAttribute.None, 4, 4294967295, 0, 2147483647, ParameterType.V_CONST, Var_Mdv7_Max.Create(), 0, true, 0, "Text_Maximumdisplayedvalue");
         }
         public static Par_Mdv7_Max Create(Application application)
         {
@@ -2883,7 +2883,7 @@ public class App_ValueSlider : GenericApplication
         private Par_EcoDb(Application application)
         {
             this.Application = application;
-            this.Initialize(0, AddressAttribute.None, 1, 0, 0, 0, ParameterType.Enum, Var_EcoDb.Create(), 0, true, 0, "Text_EnablecommunicationobjectDisable1bit");
+            this.Initialize(0, AddressAttribute.None, 1, 0, 0, 0, ParameterType.ENUM, Var_EcoDb.Create(), 0, true, 0, "Text_EnablecommunicationobjectDisable1bit");
         }
         public static Par_EcoDb Create(Application application)
         {

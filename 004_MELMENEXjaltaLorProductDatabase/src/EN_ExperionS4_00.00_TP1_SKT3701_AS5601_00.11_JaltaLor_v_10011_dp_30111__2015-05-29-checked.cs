@@ -122,7 +122,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // tests need different Parameters[27] values, so only one of the three is
                     // present at a time. The fourth argument 63 equals the upper bound given to
                     // Var_Vo130, and the sixth argument is 0.
-                    Initialize(215, AddressAttribute.None, 1, 63, 0, 0, ParameterType.UnsignedInteger, Var_Vo130.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    Initialize(215, AddressAttribute.None, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo130.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
 
                 /// <summary>
@@ -219,7 +219,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // covers the option values 0 to 4 of Var_Vo131. The sixth argument 1 equals
                     // the value assigned to Text_Comfort, and 215 is shared with Par_Vo130 and
                     // Par_Vo132.
-                    Initialize(215, AddressAttribute.None, 1, 7, 0, 1, ParameterType.Enumeration, Var_Vo131.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    Initialize(215, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo131.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
 
                 public new static Par_Vo131 Create(Parameter parameter)
@@ -318,7 +318,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 65535, is the largest 16-bit unsigned number. The sixth argument 21 lies
                     // inside the 16 to 31 bounds given to Var_Vo132. The first argument 215 is
                     // shared with Par_Vo130 and Par_Vo131.
-                    Initialize(215, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.Float, Var_Vo132.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    Initialize(215, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo132.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
 
                 public new static Par_Vo132 Create(Parameter parameter)
@@ -404,7 +404,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses 218, shared with Par_Vo134 to Par_Vo136; the fourth argument 1 matches
                     // the option values 0 and 1. The sixth argument 0 equals Text_off_0.
-                    Initialize(218, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enumeration, Var_Vo133
+                    Initialize(218, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo133
 .Create(), 0, true, 0, "Text_Valueforobject13", null);
                 }
 
@@ -504,7 +504,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same 218, size 1 and bound 1 as Par_Vo133; the sixth argument 0 equals
                     // Text_upopen.
-                    Initialize(218, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enumeration, Var_Vo134.Create(), 0, true, 0, "Text_Valueforobject13", null);
+                    Initialize(218, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo134.Create(), 0, true, 0, "Text_Valueforobject13", null);
                 }
 
                 public new static Par_Vo134 Create(Parameter parameter)
@@ -590,7 +590,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The fourth argument 3 is the largest two-bit number and covers the option
                     // values 0 to 2. The sixth argument 2 equals Text_Disableforcedoperation.
-                    Initialize(218, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Enumeration, Var_Vo135.Create(), 0, true, 0, "Text_Valueforobject13", null);
+                    Initialize(218, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo135.Create(), 0, true, 0, "Text_Valueforobject13", null);
                 }
 
                 public new static Par_Vo135 Create(Parameter parameter)
@@ -679,7 +679,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The fourth argument 255 fits the one-unit size given by the third argument,
                     // as with Var_Vo129's 0 to 255 range. The sixth argument is 0.
-                    Initialize(218, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnsignedInteger, Var_Vo136.Create(), 0, true, 0, "Text_Valueforobject13", null);
+                    Initialize(218, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo136.Create(), 0, true, 0, "Text_Valueforobject13", null);
                 }
 
                 /// <summary>

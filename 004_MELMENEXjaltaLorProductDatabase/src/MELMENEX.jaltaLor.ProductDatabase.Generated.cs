@@ -276,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Default
 						(object)"Text_Text",
 						// InterfaceType
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Text,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING,
 						// Variable
 						null,
 						// InitValueType
@@ -362,7 +362,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Default
 						(object)6,
 						// InterfaceType
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Numeric,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 						// Variable
 						Par_Sn6.Var_Sn6.Create(),
 						// InitValueType
@@ -461,7 +461,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Default
 						2,
 						// InterfaceType
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						// Variable
 						Par_Scsw6.Var_Scsw6.Create(),
 						// InitValueType
@@ -563,7 +563,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Default
 						1,
 						// InterfaceType
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						// Variable
 						Par_Scs6.Var_Scs6.Create(),
 						// InitValueType
@@ -661,7 +661,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Default
 						1,
 						// InterfaceType
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						// Variable
 						Par_Osc90.Var_Osc90.Create(),
 						// InitValueType
@@ -763,7 +763,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Default
 						1,
 						// InterfaceType
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						// Variable
 						Par_Osc91.Var_Osc91.Create(),
 						// InitValueType
@@ -859,7 +859,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Default
 						1,
 						// InterfaceType
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						// Variable
 						Par_Osc92.Var_Osc92.Create(),
 						// InitValueType
@@ -954,7 +954,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Default
 						1,
 						// InterfaceType
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						// Variable
 						Par_Osc93.Var_Osc93.Create(),
 						// InitValueType
@@ -1053,7 +1053,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Default
 						1,
 						// InterfaceType
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						// Variable
 						Par_Osc94.Var_Osc94.Create(),
 						// InitValueType

@@ -72,7 +72,7 @@ public class Par_Vo1360 : Parameter
         // Var_Vo1360.Create() is evaluated as an argument, so each parameter instance gets its own
         // enum variable. Par_Vo1361 passes the same first argument 596 and the same label key
         // Text_Valueforobject3; Exists decides which of the two applies.
-        base.Initialize((ushort)596, AddressAttribute.None, (uint)1, (byte)7, (byte)0, (object)1, ParameterType.Enum, Var_Vo1360.Create(), (byte)0, true, (int)0, "Text_Valueforobject3");
+        base.Initialize((ushort)596, AddressAttribute.None, (uint)1, (byte)7, (byte)0, (object)1, ParameterType.ENUM, Var_Vo1360.Create(), (byte)0, true, (int)0, "Text_Valueforobject3");
     }
     
     /// <summary>
@@ -204,7 +204,7 @@ public class Par_Vo1361 : Parameter
         // Typed as Float, with a Var_Vo1361 that holds the 16 to 31 range. It shares 596 and
         // Text_Valueforobject3 with Par_Vo1360, but the two never exist together: Exists here
         // needs entry 18 to equal 8, while Par_Vo1360 needs 7.
-        base.Initialize((ushort)596, AddressAttribute.None, (uint)2, (ushort)65535, (byte)0, (object)21, ParameterType.Float, Var_Vo1361.Create(), (byte)0, true, (int)0, "Text_Valueforobject3");
+        base.Initialize((ushort)596, AddressAttribute.None, (uint)2, (ushort)65535, (byte)0, (object)21, ParameterType.V_FLOAT, Var_Vo1361.Create(), (byte)0, true, (int)0, "Text_Valueforobject3");
     }
     
     /// <summary>
@@ -321,7 +321,7 @@ public class Par_Vo1362 : Parameter
         ParentParameter = parameter;
         // Switches to first argument 599 and label key Text_Valueforobject4, which Par_Vo1363 to
         // Par_Vo1366 share. The Enum type together with Var_Vo1362 gives two options.
-        base.Initialize((ushort)599, AddressAttribute.None, (uint)1, (byte)1, (byte)0, (object)0, ParameterType.Enum, Var_Vo1362.Create(), (byte)0, true, (int)0, "Text_Valueforobject4");
+        base.Initialize((ushort)599, AddressAttribute.None, (uint)1, (byte)1, (byte)0, (object)0, ParameterType.ENUM, Var_Vo1362.Create(), (byte)0, true, (int)0, "Text_Valueforobject4");
     }
     
     /// <summary>
@@ -439,7 +439,7 @@ public class Par_Vo1363 : Parameter
         ParentParameter = parameter;
         // These Initialize arguments match Par_Vo1362's except for the Var, so only Exists tells
         // the two apart.
-        base.Initialize((ushort)599, AddressAttribute.None, (uint)1, (byte)1, (byte)0, (object)0, ParameterType.Enum, Var_Vo1363.Create(), (byte)0, true, (int)0, "Text_Valueforobject4");
+        base.Initialize((ushort)599, AddressAttribute.None, (uint)1, (byte)1, (byte)0, (object)0, ParameterType.ENUM, Var_Vo1363.Create(), (byte)0, true, (int)0, "Text_Valueforobject4");
     }
     
     /// <summary>
@@ -554,7 +554,7 @@ public class Par_Vo1364 : Parameter
         ParentParameter = parameter;
         // Differs from Par_Vo1362's arguments in the fourth position (3 instead of 1) and the
         // object argument (2 instead of 0). The variable offers three codes, 0 to 2.
-        base.Initialize((ushort)599, AddressAttribute.None, (uint)1, (byte)3, (byte)0, (object)2, ParameterType.Enum, Var_Vo1364.Create(), (byte)0, true, (int)0, "Text_Valueforobject4");
+        base.Initialize((ushort)599, AddressAttribute.None, (uint)1, (byte)3, (byte)0, (object)2, ParameterType.ENUM, Var_Vo1364.Create(), (byte)0, true, (int)0, "Text_Valueforobject4");
     }
     
     /// <summary>
@@ -669,7 +669,7 @@ public class Par_Vo1365 : Parameter
         ParentParameter = parameter;
         // Typed as UnsignedValue rather than Enum. The 255 in the fourth position and the bounds
         // in Var_Vo1365 are separate numbers, and the variable sets 100 as its upper bound.
-        base.Initialize((ushort)599, AddressAttribute.None, (uint)1, (byte)255, (byte)0, (object)0, ParameterType.UnsignedValue, Var_Vo1365.Create(), (byte)0, true, (int)0, "Text_Valueforobject4");
+        base.Initialize((ushort)599, AddressAttribute.None, (uint)1, (byte)255, (byte)0, (object)0, ParameterType.V_CONST, Var_Vo1365.Create(), (byte)0, true, (int)0, "Text_Valueforobject4");
     }
     
     /// <summary>
@@ -781,7 +781,7 @@ public class Par_Vo1366 : Parameter
         ParentParameter = parameter;
         // The Initialize arguments match Par_Vo1365's, so only Var_Vo1366's wider range and Exists
         // set the two apart.
-        base.Initialize((ushort)599, AddressAttribute.None, (uint)1, (byte)255, (byte)0, (object)0, ParameterType.UnsignedValue, Var_Vo1366.Create(), (byte)0, true, (int)0, "Text_Valueforobject4");
+        base.Initialize((ushort)599, AddressAttribute.None, (uint)1, (byte)255, (byte)0, (object)0, ParameterType.V_CONST, Var_Vo1366.Create(), (byte)0, true, (int)0, "Text_Valueforobject4");
     }
     
     /// <summary>
@@ -893,7 +893,7 @@ public partial class Par_Vo1367 : Parameter
         ParentParameter = parameter;
         // The arguments match Par_Vo1365 and Par_Vo1366 except the label key, which ends in R; its
         // Var_Vo1367 is created new for each instance.
-        base.Initialize((ushort)599, AddressAttribute.None, (uint)1, (byte)255, (byte)0, (object)0, ParameterType.UnsignedValue, Var_Vo1367.Create(), (byte)0, true, (int)0, "Text_Valueforobject4R");
+        base.Initialize((ushort)599, AddressAttribute.None, (uint)1, (byte)255, (byte)0, (object)0, ParameterType.V_CONST, Var_Vo1367.Create(), (byte)0, true, (int)0, "Text_Valueforobject4R");
     }
     
     /// <summary>

@@ -131,7 +131,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Text_NumberofDatapoints is the label key. The third argument 1 pairs with 255
                 // here, and 255 is also the upper value given to Var_NumberDatapoint. The two-byte
                 // parameters below pair 2 with 65535 in the same way.
-                this.Initialize((uint) 6, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 1, (ulong) 255, (byte) 0, 0, (PDBEnums.ParameterType) PDBEnums.ParameterType.UnsignedValue, (MELMENEX.jaltaLor.ProductData.Variable) Var_NumberDatapoint.Create(), (byte) 0, false, 0, "Text_NumberofDatapoints", (string) null);
+                this.Initialize((uint) 6, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 1, (ulong) 255, (byte) 0, 0, (PDBEnums.ParameterType) PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable) Var_NumberDatapoint.Create(), (byte) 0, false, 0, "Text_NumberofDatapoints", (string) null);
             }
 
 
@@ -169,7 +169,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Same unsigned layout as Par_NumberDatapoint, but with 2 and 65535, and the
                 // literal 77 where that one passes 0.
-                this.Initialize((uint) 7, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 77, (PDBEnums.ParameterType) PDBEnums.ParameterType.UnsignedValue, (MELMENEX.jaltaLor.ProductData.Variable) Var_SizeOfConfigBlock.Create(), (byte) 0, false, 0, "Text_SizeofConfigBlock", (string) null);
+                this.Initialize((uint) 7, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 77, (PDBEnums.ParameterType) PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable) Var_SizeOfConfigBlock.Create(), (byte) 0, false, 0, "Text_SizeofConfigBlock", (string) null);
             }
 
 
@@ -203,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Differs from Par_SizeOfConfigBlock only in the first argument, the literal 49667
                 // and the label key.
-                this.Initialize((uint) 9, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 49667, (PDBEnums.ParameterType) PDBEnums.ParameterType.UnsignedValue, (MELMENEX.jaltaLor.ProductData.Variable) Var_ApplicationId.Create(), (byte) 0, false, 0, "Text_ApplicationId", (string) null);
+                this.Initialize((uint) 9, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 49667, (PDBEnums.ParameterType) PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable) Var_ApplicationId.Create(), (byte) 0, false, 0, "Text_ApplicationId", (string) null);
             }
 
 
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Differs from Par_SizeOfConfigBlock only in the first argument, the literal 64
                 // and the label key.
-                this.Initialize((uint) 11, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 64, (PDBEnums.ParameterType) PDBEnums.ParameterType.UnsignedValue, (MELMENEX.jaltaLor.ProductData.Variable) Var_ApplicationVersion.Create(), (byte) 0, false, 0, "Text_Applicationversion", (string) null);
+                this.Initialize((uint) 11, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 64, (PDBEnums.ParameterType) PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable) Var_ApplicationVersion.Create(), (byte) 0, false, 0, "Text_Applicationversion", (string) null);
             }
 
 
@@ -269,7 +269,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Differs from Par_SizeOfConfigBlock only in the first argument, the literal 6 and
                 // the label key.
-                this.Initialize((uint) 18, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 6, (PDBEnums.ParameterType) PDBEnums.ParameterType.UnsignedValue, (MELMENEX.jaltaLor.ProductData.Variable) Var_DeviceConfigSize.Create(), (byte) 0, false, 0, "Text_SizeofDeviceConfig", (string) null);
+                this.Initialize((uint) 18, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 6, (PDBEnums.ParameterType) PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable) Var_DeviceConfigSize.Create(), (byte) 0, false, 0, "Text_SizeofDeviceConfig", (string) null);
             }
 
 
@@ -297,7 +297,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlId(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 this.Application = application;
-                this.Initialize((uint) 20, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 0, (PDBEnums.ParameterType) PDBEnums.ParameterType.UnsignedValue, (MELMENEX.jaltaLor.ProductData.Variable) Var_ControlId.Create(), (byte) 0, false, 0, "Text_IdofControl", (string) null);
+                this.Initialize((uint) 20, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 0, (PDBEnums.ParameterType) PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable) Var_ControlId.Create(), (byte) 0, false, 0, "Text_IdofControl", (string) null);
                 // ReadOnly is set after Initialize returns. This is the only parameter in the
                 // application that carries that extension.
                 this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.ReadOnly;
@@ -330,7 +330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Unlike the parameters before it, this one passes true as the tenth argument.
                 // Par_ControlName, Par_Ri and Par_rv do the same.
-                this.Initialize((uint) 22, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 1000, (PDBEnums.ParameterType) PDBEnums.ParameterType.UnsignedValue, (MELMENEX.jaltaLor.ProductData.Variable) Var_ParentId.Create(), (byte) 0, true, 0, "Text_Floor", (string) null);
+                this.Initialize((uint) 22, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 1000, (PDBEnums.ParameterType) PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable) Var_ParentId.Create(), (byte) 0, true, 0, "Text_Floor", (string) null);
                 // The Enum extension is paired here with the unsigned Var_ParentId, so this class
                 // defines no option list of its own.
                 this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Enum;
@@ -361,7 +361,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Position(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 this.Application = application;
-                this.Initialize((uint) 24, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 1, (ulong) 255, (byte) 0, 0, (PDBEnums.ParameterType) PDBEnums.ParameterType.UnsignedValue, (MELMENEX.jaltaLor.ProductData.Variable) Var_Position.Create(), (byte) 0, false, 0, "Text_Position", (string) null);
+                this.Initialize((uint) 24, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 1, (ulong) 255, (byte) 0, 0, (PDBEnums.ParameterType) PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable) Var_Position.Create(), (byte) 0, false, 0, "Text_Position", (string) null);
                 // Set after Initialize, like the other extensions in this class.
                 this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.NumericUpDown;
             }
@@ -400,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Uses ParameterType.Enum with the Ext_PT_ControlType option list instead of an
                 // unsigned variable.
-                this.Initialize((uint) 25, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 1, (ulong) 255, (byte) 0, 4, (PDBEnums.ParameterType) PDBEnums.ParameterType.Enum, (MELMENEX.jaltaLor.ProductData.Variable) Ext_PT_ControlType.Create(), (byte) 0, false, 0, "Text_TypeofControl", (string) null);
+                this.Initialize((uint) 25, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 1, (ulong) 255, (byte) 0, 4, (PDBEnums.ParameterType) PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable) Ext_PT_ControlType.Create(), (byte) 0, false, 0, "Text_TypeofControl", (string) null);
             }
 
             public static App_Room.Par_ControlType Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -441,7 +441,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The only text parameter. It passes the string Text_Room where the others pass a
                 // number, passes a null variable so no nested variable class exists, and passes 60
                 // where the others pass 1 or 2. MultiLineText is set after this call.
-                this.Initialize((uint) 13, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 60, (ulong) 65535, (byte) 0, "Text_Room", (PDBEnums.ParameterType) PDBEnums.ParameterType.Text, (MELMENEX.jaltaLor.ProductData.Variable) null, (byte) 0, true, 0, "Text_NameofRoom", (string) null);
+                this.Initialize((uint) 13, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 60, (ulong) 65535, (byte) 0, "Text_Room", (PDBEnums.ParameterType) PDBEnums.ParameterType.STRING, (MELMENEX.jaltaLor.ProductData.Variable) null, (byte) 0, true, 0, "Text_NameofRoom", (string) null);
                 this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.MultiLineText;
             }
 
@@ -459,7 +459,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // A PictureValue parameter backed by Ext_PT_FRPIconLists. Whether the parameter
                 // applies at all is decided by the Exists override below.
-                this.Initialize((uint) 15, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 0, (PDBEnums.ParameterType) PDBEnums.ParameterType.PictureValue, (MELMENEX.jaltaLor.ProductData.Variable) Ext_PT_FRPIconLists.Create(), (byte) 0, true, 0, "Text_Roomicon", (string) null);
+                this.Initialize((uint) 15, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 0, (PDBEnums.ParameterType) PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable) Ext_PT_FRPIconLists.Create(), (byte) 0, true, 0, "Text_Roomicon", (string) null);
             }
 
             #region Method App_Room.Par_Ri Create( MELMENEX.jaltaLor.ProductData.Application as  application)
@@ -541,7 +541,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Enum parameter whose Var_rv offers only 0 and 1, matching the 1 passed as the
                 // fourth argument. Par_Ri compares this parameter's value against 1.
-                this.Initialize((uint) 17, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 1, (ulong) 1, (byte) 0, 1, (PDBEnums.ParameterType) PDBEnums.ParameterType.Enum, (MELMENEX.jaltaLor.ProductData.Variable) Var_rv.Create(), (byte) 0, true, 0, "Text_Thisroomisvisible", (string) null);
+                this.Initialize((uint) 17, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 1, (ulong) 1, (byte) 0, 1, (PDBEnums.ParameterType) PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable) Var_rv.Create(), (byte) 0, true, 0, "Text_Thisroomisvisible", (string) null);
             }
 
 

@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Differs from the Min parameter's call only in the first argument, 103 here
                     // against 104, and the sixth, 255 here against 0. The variable object is
                     // created here, once per parameter instance.
-                    base.Initialize(103, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255L, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnicodeString, App_RTC_unified_02.Pag_AddCoolingController.Pag_Extd_Additional_Cooler.Par_MaxStellgroesseKuehlen2.Var_MaxStellgroesseKuehlen2.Create(), 0, true, 0, "Text_Maxcontrolvalue0to255", "hlpTxt$App_RTC_unified_02$Par_MaxStellgroesseKuehlen2");
+                    base.Initialize(103, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255L, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_RTC_unified_02.Pag_AddCoolingController.Pag_Extd_Additional_Cooler.Par_MaxStellgroesseKuehlen2.Var_MaxStellgroesseKuehlen2.Create(), 0, true, 0, "Text_Maxcontrolvalue0to255", "hlpTxt$App_RTC_unified_02$Par_MaxStellgroesseKuehlen2");
                 }
                 
                 /// <summary>
@@ -223,7 +223,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Matches the Max parameter's call except for 104 in first place and 0 in
                     // sixth place. Keep the two in step when changing shared arguments.
-                    base.Initialize(104, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255L, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnicodeString, App_RTC_unified_02.Pag_AddCoolingController.Pag_Extd_Additional_Cooler.Par_MinStellgroesseKuehlen2.Var_MinStellgroesseKuehlen2.Create(), 0, true, 0, "Text_Mincontrolvalueforbasicload0to255", "hlpTxt$App_RTC_unified_02$Par_MinStellgroesseKuehlen2");
+                    base.Initialize(104, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255L, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_RTC_unified_02.Pag_AddCoolingController.Pag_Extd_Additional_Cooler.Par_MinStellgroesseKuehlen2.Var_MinStellgroesseKuehlen2.Create(), 0, true, 0, "Text_Mincontrolvalueforbasicload0to255", "hlpTxt$App_RTC_unified_02$Par_MinStellgroesseKuehlen2");
                 }
                 
                 /// <summary>

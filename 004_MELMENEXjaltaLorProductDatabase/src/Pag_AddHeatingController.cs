@@ -35,7 +35,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Each call creates a fresh Var_P_Controller_Surface_AddHeater, so this
                     // parameter owns its own variable instance. The first value 0x5C is also
                     // passed by the fancoil P gain and by Par_ReglerHeizenPAnteil2.
-                    Initialize(0x0000005C, AddressAttribute.None, 1, 255, 0, 40, ParameterType.enumeration, Var_P_Controller_Surface_AddHeater.Create(), 0, false, 0, "Text_P_componentheatingx01C", "hlpTxt$App_RTC_unified_02$Par_P_Controller_Surface_AddHeater");
+                    Initialize(0x0000005C, AddressAttribute.None, 1, 255, 0, 40, ParameterType.V_CONST, Var_P_Controller_Surface_AddHeater.Create(), 0, false, 0, "Text_P_componentheatingx01C", "hlpTxt$App_RTC_unified_02$Par_P_Controller_Surface_AddHeater");
                 }
 
                 /// <summary>
@@ -112,7 +112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_I_Controller_Surface_AddHeater(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(0x0000005D, AddressAttribute.None, 1, 255, 0, 200, ParameterType.enumeration, Var_I_Controller_Surface_AddHeater.Create(), 0, false, 0, "Text_I_componentheatingmin", "hlpTxt$App_RTC_unified_02$Par_I_Controller_Surface_AddHeater");
+                    Initialize(0x0000005D, AddressAttribute.None, 1, 255, 0, 200, ParameterType.V_CONST, Var_I_Controller_Surface_AddHeater.Create(), 0, false, 0, "Text_I_componentheatingmin", "hlpTxt$App_RTC_unified_02$Par_I_Controller_Surface_AddHeater");
                 }
 
                 public static Par_I_Controller_Surface_AddHeater Create(Parameter parameter)
@@ -170,7 +170,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Identical to the surface P setup except for the help-text key. The two
                     // parameters differ only in when Exists lets them appear.
-                    Initialize(0x0000005C, AddressAttribute.None, 1, 255, 0, 40, ParameterType.enumeration, Var_P_Controller_Fancoil_AddHeater.Create(), 0, false, 0, "Text_P_componentheatingx01C", "hlpTxt$App_RTC_unified_02$Par_P_Controller_Fancoil_AddHeater");
+                    Initialize(0x0000005C, AddressAttribute.None, 1, 255, 0, 40, ParameterType.V_CONST, Var_P_Controller_Fancoil_AddHeater.Create(), 0, false, 0, "Text_P_componentheatingx01C", "hlpTxt$App_RTC_unified_02$Par_P_Controller_Fancoil_AddHeater");
                 }
 
                 public static Par_P_Controller_Fancoil_AddHeater Create(Parameter parameter)
@@ -232,7 +232,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_I_Controller_Fancoil_AddHeater(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(0x0000005D, AddressAttribute.None, 1, 255, 0, 90, ParameterType.enumeration, Var_I_Controller_Fancoil_AddHeater.Create(), 0, false, 0, "Text_I_componentheatingmin", "hlpTxt$App_RTC_unified_02$Par_I_Controller_Fancoil_AddHeater");
+                    Initialize(0x0000005D, AddressAttribute.None, 1, 255, 0, 90, ParameterType.V_CONST, Var_I_Controller_Fancoil_AddHeater.Create(), 0, false, 0, "Text_I_componentheatingmin", "hlpTxt$App_RTC_unified_02$Par_I_Controller_Fancoil_AddHeater");
                 }
 
                 public static Par_I_Controller_Fancoil_AddHeater Create(Parameter parameter)
@@ -296,7 +296,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // as the sixth value. It also uses the general P text key rather than the
                     // heating-specific one, while sharing the first value 0x5C with the other P
                     // gains.
-                    Initialize(0x0000005C, AddressAttribute.None, 1, 255, 0, 15, ParameterType.enumeration, Var_ReglerHeizenPAnteil2.Create(), 0, true, 0, "Text_p_componentx01C", "hlpTxt$App_RTC_unified_02$Par_ReglerHeizenPAnteil2");
+                    Initialize(0x0000005C, AddressAttribute.None, 1, 255, 0, 15, ParameterType.V_CONST, Var_ReglerHeizenPAnteil2.Create(), 0, true, 0, "Text_p_componentx01C", "hlpTxt$App_RTC_unified_02$Par_ReglerHeizenPAnteil2");
                 }
 
                 public static Par_ReglerHeizenPAnteil2 Create(Parameter parameter)
@@ -371,7 +371,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same layout as P-Anteil2, but with 0x5D as the first value and 100 as the
                     // sixth. The tenth value is also true here.
-                    Initialize(0x0000005D, AddressAttribute.None, 1, 255, 0, 100, ParameterType.enumeration, Var_ReglerHeizenIAnteil2.Create(), 0, true, 0, "Text_I_componentmin", "hlpTxt$App_RTC_unified_02$Par_ReglerHeizenIAnteil2");
+                    Initialize(0x0000005D, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_ReglerHeizenIAnteil2.Create(), 0, true, 0, "Text_I_componentmin", "hlpTxt$App_RTC_unified_02$Par_ReglerHeizenIAnteil2");
                 }
 
                 public static Par_ReglerHeizenIAnteil2 Create(Parameter parameter)
@@ -439,7 +439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 0x2C as the first value, distinct from the controller gains, with 20
                     // as the sixth value and true in the tenth position.
-                    Initialize(0x0000002C, AddressAttribute.None, 1, 255, 0, 20, ParameterType.enumeration, Var_TemperaturDifferenzHeizstufe2.Create(), 0, true, 0, "Text_Temperaturedifferencetobasicstagex01C", "hlpTxt$App_RTC_unified_02$Par_TemperaturDifferenzHeizstufe2");
+                    Initialize(0x0000002C, AddressAttribute.None, 1, 255, 0, 20, ParameterType.V_CONST, Var_TemperaturDifferenzHeizstufe2.Create(), 0, true, 0, "Text_Temperaturedifferencetobasicstagex01C", "hlpTxt$App_RTC_unified_02$Par_TemperaturDifferenzHeizstufe2");
                 }
 
                 public static Par_TemperaturDifferenzHeizstufe2 Create(Parameter parameter)
@@ -498,7 +498,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes AddressAttribute.None, ParameterType.bject, and 0 for both the first
                     // and sixth values, unlike the read-write enumeration gains above. Its
                     // variable is a VariableEnum rather than a VariableUnSigned.
-                    Initialize(0x00000000, AddressAttribute.None, 1, 1, 0, 0, ParameterType.bject, Var_Dummy_Extd_Settings_Add_Heating.Create(), 0, true, 0, "Text_Extendedsettings", "hlpTxt$App_RTC_unified_02$Par_Dummy_Extd_Settings_Add_Heating");
+                    Initialize(0x00000000, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Dummy_Extd_Settings_Add_Heating.Create(), 0, true, 0, "Text_Extendedsettings", "hlpTxt$App_RTC_unified_02$Par_Dummy_Extd_Settings_Add_Heating");
                 }
 
                 public static Par_Dummy_Extd_Settings_Add_Heating Create(Parameter parameter)
@@ -569,7 +569,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes null both as the variable object and as the sixth value, with
                     // ParameterType.undefined. Unlike the parameters above, this entry holds no
                     // variable of its own.
-                    Initialize(0x00000000, AddressAttribute.None, 1, 255, 0, null, ParameterType.undefined, null, 0, true, 0, "Text_Additionalheatingstage", "hlpTxt$App_RTC_unified_02$Pag_Additional_Heater");
+                    Initialize(0x00000000, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Additionalheatingstage", "hlpTxt$App_RTC_unified_02$Pag_Additional_Heater");
                 }
 
                 public static Pag_Extd_Additional_Heater Create(Parameter parameter)

@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             this.Application = application;
             // The NotExisting attribute, the Group type and the null variable set this apart from
             // the child parameters, each of which passes a variable object.
-            base.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255L, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Group, null, 0, true, 0, "Text_Settingsofbasicload", "hlpTxt$App_RTC_unified_02$Pag_BaseLoadSettings");
+            base.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255L, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_Settingsofbasicload", "hlpTxt$App_RTC_unified_02$Pag_BaseLoadSettings");
         }
         
         /// <summary>
@@ -149,7 +149,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 // Shares the first argument 10 with the active-in-off parameter but differs in the
                 // following pair, 128 and 7 here against 16 and 4 there.
                 // Text_Mincontrolvalueforbasicload0 is used as the display key.
-                base.Initialize(10, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 128L, 7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, App_RTC_unified_02.Pag_BaseLoadSettings.Par_CF2_BaseLoadActivation.Var_CF2_BaseLoadActivation.Create(), 0, true, 0, "Text_Mincontrolvalueforbasicload0", "hlpTxt$App_RTC_unified_02$Par_CF2_BaseLoadActivation");
+                base.Initialize(10, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 128L, 7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_RTC_unified_02.Pag_BaseLoadSettings.Par_CF2_BaseLoadActivation.Var_CF2_BaseLoadActivation.Create(), 0, true, 0, "Text_Mincontrolvalueforbasicload0", "hlpTxt$App_RTC_unified_02$Par_CF2_BaseLoadActivation");
             }
             
             /// <summary>
@@ -272,7 +272,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 this.ParentParameter = parameter;
                 // Uses the same first argument 10 as the activation parameter, with 16 and 4 in
                 // the following positions and 0 after them where activation passes 1.
-                base.Initialize(10, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 16L, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, App_RTC_unified_02.Pag_BaseLoadSettings.Par_CF2_BaseLoadActiveInOff.Var_CF2_BaseLoadActiveInOff.Create(), 0, true, 0, "Text_Basicloadactivewhencontrollerisoff", "hlpTxt$App_RTC_unified_02$Par_CF2_BaseLoadActiveInOff");
+                base.Initialize(10, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 16L, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_RTC_unified_02.Pag_BaseLoadSettings.Par_CF2_BaseLoadActiveInOff.Var_CF2_BaseLoadActiveInOff.Create(), 0, true, 0, "Text_Basicloadactivewhencontrollerisoff", "hlpTxt$App_RTC_unified_02$Par_CF2_BaseLoadActiveInOff");
             }
             
             /// <summary>

@@ -20,7 +20,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             this.Application = application;
             // The NotExisting attribute, the Group type and the null variable mark this page as a
             // container with no value of its own.
-            base.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255L, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Group, null, 0, true, 0, "Text_Combinedheatingandcoolingmodes", "hlpTxt$App_RTC_unified_02$Pag_Combined_Operation_Heating_Cooling");
+            base.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255L, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_Combinedheatingandcoolingmodes", "hlpTxt$App_RTC_unified_02$Pag_Combined_Operation_Heating_Cooling");
         }
     }
     }

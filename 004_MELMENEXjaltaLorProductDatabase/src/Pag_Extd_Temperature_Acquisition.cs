@@ -62,7 +62,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes 87 and 100 where the hidden variant passes 87 and 30, and true where
 					// the hidden variant passes false; the 1 and 0xff pair matches the one-byte 0
 					// to 100 range of its variable.
-					this.Initialize(87, AddressAttribute.None, 1, 0xff, 0, 100, ParameterType.ENTER, Var_CFWeight_InternalRoomTemp.Create(), 0, true, 0, "Text_Weightingofinternalmeasurement0to100Prozent", "hlpTxt$App_RTC_unified_02$Par_CFWeight_InternalRoomTemp");
+					this.Initialize(87, AddressAttribute.None, 1, 0xff, 0, 100, ParameterType.V_CONST, Var_CFWeight_InternalRoomTemp.Create(), 0, true, 0, "Text_Weightingofinternalmeasurement0to100Prozent", "hlpTxt$App_RTC_unified_02$Par_CFWeight_InternalRoomTemp");
 				}
 				/// <summary>
 				/// The new modifier hides the inherited Create, so callers must name this class to
@@ -112,7 +112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Differs from the visible variant only in the value 30 instead of 100, false
 					// instead of true, and its help key.
-					this.Initialize(87, AddressAttribute.None, 1, 0xff, 0, 30, ParameterType.ENTER, Var_CFWeight_InternalRoomTempInvisible.Create(), 0, false, 0, "Text_Weightingofinternalmeasurement0to100Prozent", "hlpTxt$App_RTC_unified_02$Par_CFWeight_InternalRoomTempInvisible");
+					this.Initialize(87, AddressAttribute.None, 1, 0xff, 0, 30, ParameterType.V_CONST, Var_CFWeight_InternalRoomTempInvisible.Create(), 0, false, 0, "Text_Weightingofinternalmeasurement0to100Prozent", "hlpTxt$App_RTC_unified_02$Par_CFWeight_InternalRoomTempInvisible");
 				}
 				public new static Par_CFWeight_InternalRoomTempInvisible Create(Parameter parameter)
 				{
@@ -154,7 +154,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Shares 88 and the text key with the two other first-external classes; only
 					// the value 0 and the help key differ from the without-internal variant.
-					this.Initialize(88, AddressAttribute.None, 1, 0xff, 0, 0, ParameterType.ENTER, Var_CFWeight_ExternalRoomTemp_1.Create(), 0, true, 0, "Text_Weightingofexternalmeasurement0to100Prozent", "hlpTxt$App_RTC_unified_02$Par_CFWeight_ExternalRoomTemp_1");
+					this.Initialize(88, AddressAttribute.None, 1, 0xff, 0, 0, ParameterType.V_CONST, Var_CFWeight_ExternalRoomTemp_1.Create(), 0, true, 0, "Text_Weightingofexternalmeasurement0to100Prozent", "hlpTxt$App_RTC_unified_02$Par_CFWeight_ExternalRoomTemp_1");
 				}
 				public new static Par_CFWeight_ExternalRoomTemp_1 Create(Parameter parameter)
 				{
@@ -195,7 +195,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses the same leading value 88 as the other first-external classes, so the
 					// Exists conditions decide which of them applies.
-					this.Initialize(88, AddressAttribute.None, 1, 0xff, 0, 50, ParameterType.ENTER, Var_CFWeight_ExternalRoomTemp_1_without_internal.Create(), 0, true, 0, "Text_Weightingofexternalmeasurement0to100Prozent", "hlpTxt$App_RTC_unified_02$Par_CFWeight_ExternalRoomTemp_1_without_internal");
+					this.Initialize(88, AddressAttribute.None, 1, 0xff, 0, 50, ParameterType.V_CONST, Var_CFWeight_ExternalRoomTemp_1_without_internal.Create(), 0, true, 0, "Text_Weightingofexternalmeasurement0to100Prozent", "hlpTxt$App_RTC_unified_02$Par_CFWeight_ExternalRoomTemp_1_without_internal");
 				}
 				public new static Par_CFWeight_ExternalRoomTemp_1_without_internal Create(Parameter parameter)
 				{
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_CFWeight_ExternalRoomTempInvisible(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					this.Initialize(88, AddressAttribute.None, 1, 0xff, 0, 30, ParameterType.ENTER, Var_CFWeight_ExternalRoomTempInvisible.Create(), 0, false, 0, "Text_Weightingofexternalmeasurement0to100Prozent", "hlpTxt$App_RTC_unified_02$Par_CFWeight_ExternalRoomTempInvisible");
+					this.Initialize(88, AddressAttribute.None, 1, 0xff, 0, 30, ParameterType.V_CONST, Var_CFWeight_ExternalRoomTempInvisible.Create(), 0, false, 0, "Text_Weightingofexternalmeasurement0to100Prozent", "hlpTxt$App_RTC_unified_02$Par_CFWeight_ExternalRoomTempInvisible");
 				}
 				public new static Par_CFWeight_ExternalRoomTempInvisible Create(Parameter parameter)
 				{
@@ -276,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Its text key names a different range than its variable, which still accepts
 					// 0 through 100.
-					this.Initialize(89, AddressAttribute.None, 1, 0xff, 0, 0, ParameterType.ENTER, Var_CFWeight_ExternalRoomTemp_2.Create(), 0, true, 0, "Text_Weightingofexternalmeasurement20to100Prozent", "hlpTxt$App_RTC_unified_02$Par_CFWeight_ExternalRoomTemp_2");
+					this.Initialize(89, AddressAttribute.None, 1, 0xff, 0, 0, ParameterType.V_CONST, Var_CFWeight_ExternalRoomTemp_2.Create(), 0, true, 0, "Text_Weightingofexternalmeasurement20to100Prozent", "hlpTxt$App_RTC_unified_02$Par_CFWeight_ExternalRoomTemp_2");
 				}
 				public new static Par_CFWeight_ExternalRoomTemp_2 Create(Parameter parameter)
 				{
@@ -316,7 +316,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_CFWeight_ExternalRoomTemp_2_without_internal(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					this.Initialize(89, AddressAttribute.None, 1, 0xff, 0, 50, ParameterType.ENTER, Var_CFWeight_ExternalRoomTemp_2_without_internal.Create(), 0, true, 0, "Text_Weightingofexternalmeasurement20to100Prozent", "hlpTxt$App_RTC_unified_02$Par_CFWeight_ExternalRoomTemp_2_without_internal");
+					this.Initialize(89, AddressAttribute.None, 1, 0xff, 0, 50, ParameterType.V_CONST, Var_CFWeight_ExternalRoomTemp_2_without_internal.Create(), 0, true, 0, "Text_Weightingofexternalmeasurement20to100Prozent", "hlpTxt$App_RTC_unified_02$Par_CFWeight_ExternalRoomTemp_2_without_internal");
 				}
 				public new static Par_CFWeight_ExternalRoomTemp_2_without_internal Create(Parameter parameter)
 				{
@@ -356,7 +356,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Passes 15, which lies inside the 5 to 240 range set by its variable.
-					this.Initialize(28, AddressAttribute.None, 2, 0xffff, 0, 15, ParameterType.ENTER, Var_ZyklusIstTemperatur.Create(), 0, true, 0, "Text_cyclicalsendingoftheactualtemperaturemin", "hlpTxt$App_RTC_unified_02$Par_ZyklusIstTemperatur");
+					this.Initialize(28, AddressAttribute.None, 2, 0xffff, 0, 15, ParameterType.V_CONST, Var_ZyklusIstTemperatur.Create(), 0, true, 0, "Text_cyclicalsendingoftheactualtemperaturemin", "hlpTxt$App_RTC_unified_02$Par_ZyklusIstTemperatur");
 				}
 				public new static Par_ZyklusIstTemperatur Create(Parameter parameter)
 				{
@@ -395,7 +395,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_COV_Temperaturauswertung(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					this.Initialize(45, AddressAttribute.None, 1, 0xff, 0, 5, ParameterType.ENTER, Var_COV_Temperaturauswertung.Create(), 0, true, 0, "Text_Differenceofvalueforsendingtheactualtemperaturex01C_0", "hlpTxt$App_RTC_unified_02$Par_COV_Temperaturauswertung");
+					this.Initialize(45, AddressAttribute.None, 1, 0xff, 0, 5, ParameterType.V_CONST, Var_COV_Temperaturauswertung.Create(), 0, true, 0, "Text_Differenceofvalueforsendingtheactualtemperaturex01C_0", "hlpTxt$App_RTC_unified_02$Par_COV_Temperaturauswertung");
 				}
 				public new static Par_COV_Temperaturauswertung Create(Parameter parameter)
 				{
@@ -438,7 +438,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// One byte with the 0xff mask is enough because the signed range -127 to 127
 					// fits into a single byte.
-					this.Initialize(55, AddressAttribute.None, 1, 0xff, 0, 0, ParameterType.INTEGER, Var_AbgleichInternTemperatur.Create(), 0, true, 0, "Text_Adjustmentvalueforinternaltemperaturemeasurementx01C_0", "hlpTxt$App_RTC_unified_02$Par_AbgleichInternTemperatur");
+					this.Initialize(55, AddressAttribute.None, 1, 0xff, 0, 0, ParameterType.V_CONST, Var_AbgleichInternTemperatur.Create(), 0, true, 0, "Text_Adjustmentvalueforinternaltemperaturemeasurementx01C_0", "hlpTxt$App_RTC_unified_02$Par_AbgleichInternTemperatur");
 				}
 				public new static Par_AbgleichInternTemperatur Create(Parameter parameter)
 				{
@@ -479,7 +479,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Passes 50, which lies inside the 0 to 120 range of its variable.
-					this.Initialize(24, AddressAttribute.None, 2, 0xffff, 0, 50, ParameterType.ENTER, Var_IstTemperaturTimeout.Create(), 0, true, 0, "Text_Monitoringtimefortemperaturereading0nomonitoringmin", "hlpTxt$App_RTC_unified_02$Par_IstTemperaturTimeout");
+					this.Initialize(24, AddressAttribute.None, 2, 0xffff, 0, 50, ParameterType.V_CONST, Var_IstTemperaturTimeout.Create(), 0, true, 0, "Text_Monitoringtimefortemperaturereading0nomonitoringmin", "hlpTxt$App_RTC_unified_02$Par_IstTemperaturTimeout");
 				}
 				public new static Par_IstTemperaturTimeout Create(Parameter parameter)
 				{
@@ -523,7 +523,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes ParameterType.CHOICE, and 64 and 6 where the other parameters on this
 					// page pass a mask and 0.
-					this.Initialize(16, AddressAttribute.None, 1, 64, 6, 1, ParameterType.CHOICE, Var_CF3_BetriebsartStoerung.Create(), 0, true, 0, "Text_Operatingmodeforfault", "hlpTxt$App_RTC_unified_02$Par_CF3_BetriebsartStoerung");
+					this.Initialize(16, AddressAttribute.None, 1, 64, 6, 1, ParameterType.ENUM, Var_CF3_BetriebsartStoerung.Create(), 0, true, 0, "Text_Operatingmodeforfault", "hlpTxt$App_RTC_unified_02$Par_CF3_BetriebsartStoerung");
 				}
 			} // Par_CF3_BetriebsartStoerung
 		} // Pag_Extd_Temperature_Acquisition

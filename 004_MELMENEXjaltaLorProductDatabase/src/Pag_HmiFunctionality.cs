@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Pag_HmiFunctionality(ProductData.Application application)
             {
                 base.Application = application;
-                Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.WithoutSetting, null, 0, true, 0  , "Text_Operatingfunctions", "hlpTxt$App_RTC_unified_02$Pag_HmiFunctionality");
+                Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0  , "Text_Operatingfunctions", "hlpTxt$App_RTC_unified_02$Pag_HmiFunctionality");
             }
 
             public static Pag_HmiFunctionality Create(ProductData.Application application)

@@ -14,7 +14,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ApplicationId(MELMENEX.jaltaLor.ProductData.Application application) : base()
             {
                 this.Application = application;
-                base.Initialize(9, 0, 2, (ulong)(65535UL), 0, (object)49666, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Uint, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId", null);
+                base.Initialize(9, 0, 2, (ulong)(65535UL), 0, (object)49666, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId", null);
             }
 
             public static Par_ApplicationId Create(MELMENEX.jaltaLor.ProductData.Application application)

@@ -15,7 +15,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ApplicationVersion(MELMENEX.jaltaLor.ProductData.Application application) : base()
             {
                 this.Application = application;
-                base.Initialize(11, 0, 2, (ulong)(65535UL), 0, (object)64, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Uint, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion", null);
+                base.Initialize(11, 0, 2, (ulong)(65535UL), 0, (object)64, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion", null);
             }
 
             public static Par_ApplicationVersion Create(MELMENEX.jaltaLor.ProductData.Application application)

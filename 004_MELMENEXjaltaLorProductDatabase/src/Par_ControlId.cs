@@ -13,7 +13,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlId(MELMENEX.jaltaLor.ProductData.Application application) : base()
             {
                 this.Application = application;
-                base.Initialize(20, 0, 2, (ulong)(65535UL), 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Uint, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl", null);
+                base.Initialize(20, 0, 2, (ulong)(65535UL), 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl", null);
                 // Set after Initialize, so PTE_SmartTouchId replaces whatever value Initialize may
                 // have left in ParameterTypeExtension.
                 this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.PTE_SmartTouchId;

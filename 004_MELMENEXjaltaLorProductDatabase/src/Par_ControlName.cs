@@ -14,7 +14,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlName(MELMENEX.jaltaLor.ProductData.Application application) : base()
             {
                 this.Application = application;
-                base.Initialize(13, 0, 60, (ulong)(65535UL), 0, (object)"Text_Page", MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Char_String, null, 0, true, 0, "Text_NameofPage", null);
+                base.Initialize(13, 0, 60, (ulong)(65535UL), 0, (object)"Text_Page", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_NameofPage", null);
                 this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.PTE_Stretch;
             }
 

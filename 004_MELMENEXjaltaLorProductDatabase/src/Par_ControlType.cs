@@ -13,7 +13,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlType(MELMENEX.jaltaLor.ProductData.Application application) : base()
             {
                 this.Application = application;
-                base.Initialize(25, 0, 1, (ulong)(255UL), 0, (object)5, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Enumeration, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl", null);
+                base.Initialize(25, 0, 1, (ulong)(255UL), 0, (object)5, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl", null);
             }
 
             public static Par_ControlType Create(MELMENEX.jaltaLor.ProductData.Application application)

@@ -15,7 +15,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_DeviceConfigSize(MELMENEX.jaltaLor.ProductData.Application application) : base()
             {
                 this.Application = application;
-                base.Initialize(18, 0, 2, (ulong)(65535UL), 0, (object)6, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Uint, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig", null);
+                base.Initialize(18, 0, 2, (ulong)(65535UL), 0, (object)6, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig", null);
             }
 
             public static Par_DeviceConfigSize Create(MELMENEX.jaltaLor.ProductData.Application application)

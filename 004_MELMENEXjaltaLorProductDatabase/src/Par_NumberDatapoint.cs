@@ -15,7 +15,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_NumberDatapoint(MELMENEX.jaltaLor.ProductData.Application application) : base()
             {
                 this.Application = application;
-                base.Initialize(6, 0, 1, (ulong)(255UL), 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Uint, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints", null);
+                base.Initialize(6, 0, 1, (ulong)(255UL), 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints", null);
             }
 
             public static Par_NumberDatapoint Create(MELMENEX.jaltaLor.ProductData.Application application)

@@ -24,7 +24,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                        4,
                        2,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc100.Create(),
                        0,
                        true,

@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                        8,
                        3,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc101.Create(),
                        0,
                        true,

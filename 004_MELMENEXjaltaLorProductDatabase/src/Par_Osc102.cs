@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                        16,
                        4,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc102.Create(),
                        0,
                        true,

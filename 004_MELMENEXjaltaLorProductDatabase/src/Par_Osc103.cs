@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                        32,
                        5,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc103.Create(),
                        0,
                        true,

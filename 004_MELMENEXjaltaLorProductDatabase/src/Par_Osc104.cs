@@ -32,7 +32,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                        64,
                        6,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc104.Create(),
                        0,
                        true,

@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                        32,
                        5,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc95.Create(),
                        0,
                        true,

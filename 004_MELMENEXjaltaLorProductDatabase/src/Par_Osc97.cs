@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                        128,
                        7,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc97.Create(),
                        0,
                        true,

@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                        1,
                        0,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc98.Create(),
                        0,
                        true,

@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                        2,
                        1,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc99.Create(),
                        0,
                        true,

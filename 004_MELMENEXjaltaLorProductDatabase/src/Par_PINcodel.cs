@@ -15,7 +15,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_PINcodel(MELMENEX.jaltaLor.ProductData.Application application) : base()
             {
                 this.Application = application;
-                base.Initialize(17, 0, 1, (ulong)(28UL), 2, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Enumeration, Var_PINcodel.Create(), 0, true, 0, "Text_PIN_codelevel", null);
+                base.Initialize(17, 0, 1, (ulong)(28UL), 2, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_PINcodel.Create(), 0, true, 0, "Text_PIN_codelevel", null);
             }
 
             public static Par_PINcodel Create(MELMENEX.jaltaLor.ProductData.Application application)

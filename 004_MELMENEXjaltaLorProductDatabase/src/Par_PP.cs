@@ -13,7 +13,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_PP(MELMENEX.jaltaLor.ProductData.Application application) : base()
             {
                 this.Application = application;
-                base.Initialize(17, 0, 1, (ulong)(2UL), 1, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Enumeration, Var_PP.Create(), 0, true, 0, "Text_PagePIN_protected", null);
+                base.Initialize(17, 0, 1, (ulong)(2UL), 1, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_PP.Create(), 0, true, 0, "Text_PagePIN_protected", null);
             }
 
             public static Par_PP Create(MELMENEX.jaltaLor.ProductData.Application application)

@@ -13,7 +13,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Position(MELMENEX.jaltaLor.ProductData.Application application) : base()
             {
                 this.Application = application;
-                base.Initialize(24, 0, 1, (ulong)(255UL), 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Uint, Var_Position.Create(), 0, false, 0, "Text_Position", null);
+                base.Initialize(24, 0, 1, (ulong)(255UL), 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Position.Create(), 0, false, 0, "Text_Position", null);
                 this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.PTE_Position;
             }
 

@@ -66,7 +66,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		         // Par_Vo614 and Par_Vo617, and the label key with Par_Vo611, Par_Vo612, Par_Vo613
 		         // and Par_Vo617, while the fourth and sixth arguments and the value object
 		         // differ. The sixth argument, 0, is one of the Var_Vo610 option values.
-		         Initialize(365, AddressAttribute.None, 1, 1, (byte)0, 0, ParameterType.T0_Time_0_to_255, Var_Vo610.Create(), 0, true, 0, "Text_Valueforobject11", null);
+		         Initialize(365, AddressAttribute.None, 1, 1, (byte)0, 0, ParameterType.ENUM, Var_Vo610.Create(), 0, true, 0, "Text_Valueforobject11", null);
 		      }
 		      /// <summary>
 		      /// The caller supplies the parent parameter, which is stored as given.
@@ -144,7 +144,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		         // Differs from Par_Vo610 in the fourth argument, 3 instead of 1, in the sixth, 2
 		         // instead of 0, and in its three-entry option list; 2 is the value of the last
 		         // option.
-		         Initialize(365, AddressAttribute.None, 1, 3, (byte)0, 2, ParameterType.T0_Time_0_to_255, Var_Vo611.Create(), 0, true, 0, "Text_Valueforobject11", null);
+		         Initialize(365, AddressAttribute.None, 1, 3, (byte)0, 2, ParameterType.ENUM, Var_Vo611.Create(), 0, true, 0, "Text_Valueforobject11", null);
 		      }
 		      public static Par_Vo611 Create(Parameter parameter)
 		      {
@@ -210,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		         ParentParameter = parameter;
 		         // Uses DPT_Scaling with a numeric value object; the fourth argument is 255 here,
 		         // where the option-list parameters above use 1 or 3.
-		         Initialize(365, AddressAttribute.None, 1, 255, (byte)0, 0, ParameterType.DPT_Scaling, Var_Vo612.Create(), 0, true, 0, "Text_Valueforobject11", null);
+		         Initialize(365, AddressAttribute.None, 1, 255, (byte)0, 0, ParameterType.V_CONST, Var_Vo612.Create(), 0, true, 0, "Text_Valueforobject11", null);
 		      }
 		      public static Par_Vo612 Create(Parameter parameter)
 		      {
@@ -269,7 +269,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		         ParentParameter = parameter;
 		         // Arguments match Par_Vo612 exactly; the two differ only in the selector value
 		         // they require and in their value range.
-		         Initialize(365, AddressAttribute.None, 1, 255, (byte)0, 0, ParameterType.DPT_Scaling, Var_Vo613.Create(), 0, true, 0, "Text_Valueforobject11", null);
+		         Initialize(365, AddressAttribute.None, 1, 255, (byte)0, 0, ParameterType.V_CONST, Var_Vo613.Create(), 0, true, 0, "Text_Valueforobject11", null);
 		      }
 		      public static Par_Vo613 Create(Parameter parameter)
 		      {
@@ -327,7 +327,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		         ParentParameter = parameter;
 		         // Same first argument, 365, as the single-value parameters, but the label key
 		         // ends in R; the siblings use 366 and 367 with keys ending in G and B.
-		         Initialize(365, AddressAttribute.None, 1, 255, (byte)0, 0, ParameterType.DPT_Scaling, Var_Vo614.Create(), 0, true, 0, "Text_Valueforobject11R", null);
+		         Initialize(365, AddressAttribute.None, 1, 255, (byte)0, 0, ParameterType.V_CONST, Var_Vo614.Create(), 0, true, 0, "Text_Valueforobject11R", null);
 		      }
 		      public static Par_Vo614 Create(Parameter parameter)
 		      {
@@ -384,7 +384,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		         ParentParameter = parameter;
 		         // Its first argument is 366, one above Par_Vo614, and its sixth argument is 118,
 		         // which lies inside the 0 to 255 range of Var_Vo615.
-		         Initialize(366, AddressAttribute.None, 1, 255, (byte)0, 118, ParameterType.DPT_Scaling, Var_Vo615.Create(), 0, true, 0, "Text_Valueforobject11G", null);
+		         Initialize(366, AddressAttribute.None, 1, 255, (byte)0, 118, ParameterType.V_CONST, Var_Vo615.Create(), 0, true, 0, "Text_Valueforobject11G", null);
 		      }
 		      public static Par_Vo615 Create(Parameter parameter)
 		      {
@@ -441,7 +441,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		         ParentParameter = parameter;
 		         // First argument 367 follows 365 and 366 of the same set; the sixth argument,
 		         // 255, equals the upper bound of Var_Vo616.
-		         Initialize(367, AddressAttribute.None, 1, 255, (byte)0, 255, ParameterType.DPT_Scaling, Var_Vo616.Create(), 0, true, 0, "Text_Valueforobject11B", null);
+		         Initialize(367, AddressAttribute.None, 1, 255, (byte)0, 255, ParameterType.V_CONST, Var_Vo616.Create(), 0, true, 0, "Text_Valueforobject11B", null);
 		      }
 		      public static Par_Vo616 Create(Parameter parameter)
 		      {
@@ -499,7 +499,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		         ParentParameter = parameter;
 		         // Same first argument and label key as Par_Vo610, with 63 as the fourth argument
 		         // and Var_Vo617 as its value object.
-		         Initialize(365, AddressAttribute.None, 1, 63, (byte)0, 0, ParameterType.DPT_Scaling, Var_Vo617.Create(), 0, true, 0, "Text_Valueforobject11", null);
+		         Initialize(365, AddressAttribute.None, 1, 63, (byte)0, 0, ParameterType.V_CONST, Var_Vo617.Create(), 0, true, 0, "Text_Valueforobject11", null);
 		      }
 		      /// <summary>
 		      /// Like the other factories, it returns a new instance on every call, tied to the

@@ -92,7 +92,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // gates need different Parameters[24] values, so none of them is shown
                     // together with this one. The 1 and 255 fit edit_8bit, a one-byte field whose
                     // top value is 2^8 − 1 = 255, matching Var_Vo757's range.
-                    Initialize((UInt16)410, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.edit_8bit, Var_Vo757.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                    Initialize((UInt16)410, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo757.Create(), 0, true, 0, "Text_Valueforobject9", null);
                 }
 
                 /// <summary>
@@ -169,7 +169,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses 410, while its siblings for the same gate use 411 and 412. Each is one
                     // byte wide, so the three occupy consecutive first arguments without overlap.
                     // Its sixth argument is 0, whereas Vo759 uses 118 and Vo760 uses 255.
-                    Initialize((UInt16)410, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.edit_8bit, Var_Vo758.Create(), 0, true, 0, "Text_Valueforobject9R", null);
+                    Initialize((UInt16)410, (AddressAttribute)0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo758.Create(), 0, true, 0, "Text_Valueforobject9R", null);
                 }
 
                 public static Par_Vo758 Create(Parameter parameter)
@@ -237,7 +237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Takes 411, one past Vo758's 410. Its sixth argument is 118, which lies
                     // inside the 0 to 255 range set by both the Initialize limits and Var_Vo759.
-                    Initialize((UInt16)411, (AddressAttribute)0, 1, 255, 0, 118, ParameterType.edit_8bit, Var_Vo759.Create(), 0, true, 0, "Text_Valueforobject9G", null);
+                    Initialize((UInt16)411, (AddressAttribute)0, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo759.Create(), 0, true, 0, "Text_Valueforobject9G", null);
                 }
 
                 /// <summary>
@@ -309,7 +309,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Takes 412, completing the run 410, 411, 412. Its sixth argument is 255, the
                     // top of Var_Vo760's 0 to 255 range.
-                    Initialize((UInt16)412, (AddressAttribute)0, 1, 255, 0, 255, ParameterType.edit_8bit, Var_Vo760.Create(), 0, true, 0, "Text_Valueforobject9B", null);
+                    Initialize((UInt16)412, (AddressAttribute)0, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo760.Create(), 0, true, 0, "Text_Valueforobject9B", null);
                 }
 
                 /// <summary>
@@ -389,7 +389,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Still an edit_8bit one-byte field, but the maximum is 63 instead of 255, so
                     // it matches Var_Vo761's upper bound. If the two limits drifted apart, the
                     // parameter and its variable would disagree on the top value.
-                    Initialize((UInt16)410, (AddressAttribute)0, 1, 63, 0, 0, ParameterType.edit_8bit, Var_Vo761.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                    Initialize((UInt16)410, (AddressAttribute)0, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo761.Create(), 0, true, 0, "Text_Valueforobject9", null);
                 }
 
                 /// <summary>
@@ -474,7 +474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // list_3bit with maximum 7 allows raw values 0 to 7, but the options name only
                     // 0 to 4. The sixth argument 1 is the value assigned to Text_Comfort in the
                     // options.
-                    Initialize((UInt16)410, (AddressAttribute)0, 1, 7, 0, 1, ParameterType.list_3bit, Var_Vo762.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                    Initialize((UInt16)410, (AddressAttribute)0, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo762.Create(), 0, true, 0, "Text_Valueforobject9", null);
                 }
 
                 /// <summary>
@@ -540,7 +540,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // float_16bit takes 2 bytes, and 65535 = 2^16 − 1 is the largest raw 16-bit
                     // value, while Var_Vo763 separately limits entry to 16 through 31. The sixth
                     // argument 21 lies within that range. Var_Vo763.Create supplies the variable.
-                    Initialize((UInt16)410, (AddressAttribute)0, 2, 65535, 0, 21, ParameterType.float_16bit, Var_Vo763.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                    Initialize((UInt16)410, (AddressAttribute)0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo763.Create(), 0, true, 0, "Text_Valueforobject9", null);
                 }
 
                 /// <summary>

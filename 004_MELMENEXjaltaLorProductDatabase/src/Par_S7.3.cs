@@ -119,7 +119,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         			// plus one choice. The sixth argument 2 equals the value of
         			// Text_Disableforcedoperation. The first argument 557 and the label key are
         			// shared with Par_Vo1232, Par_Vo1233 and Par_Vo1237.
-        			Initialize( (ushort)557, AddressAttribute.None, 1, 3, 0x00, 2, ParameterType.Enum, Par_Vo1231.Var_Vo1231.Create(), 0x00, true, 0, "Text_Valueforobject7", null );
+        			Initialize( (ushort)557, AddressAttribute.None, 1, 3, 0x00, 2, ParameterType.ENUM, Par_Vo1231.Var_Vo1231.Create(), 0x00, true, 0, "Text_Valueforobject7", null );
 				}
 
 				/// <summary>
@@ -213,7 +213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         			// Passes 255 as the fourth argument, like the other eight-bit settings. Its
         			// variable still narrows the range to 0 through 100, unlike the 0 to 255 of
         			// Par_Vo1233.
-        			Initialize( (ushort)557, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.UnsignedValue, Par_Vo1232.Var_Vo1232.Create(), 0x00, true, 0, "Text_Valueforobject7", null );
+        			Initialize( (ushort)557, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Par_Vo1232.Var_Vo1232.Create(), 0x00, true, 0, "Text_Valueforobject7", null );
 				}
 
 				public static Par_Vo1232 Create(Parameter parameter)
@@ -287,7 +287,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
         			// Same first argument 557 and label key as Par_Vo1232; only the variable's
         			// bounds differ between them.
-        			Initialize( (ushort)557, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.UnsignedValue, Par_Vo1233.Var_Vo1233.Create(), 0x00, true, 0, "Text_Valueforobject7", null );
+        			Initialize( (ushort)557, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Par_Vo1233.Var_Vo1233.Create(), 0x00, true, 0, "Text_Valueforobject7", null );
 				}
 
 				public static Par_Vo1233 Create(Parameter parameter)
@@ -359,7 +359,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         			// Uses 557 as the first argument; Par_Vo1235 and Par_Vo1236 use 558 and 559,
         			// so each member of the group has its own first value. The sixth argument is 0
         			// here, and 118 and 255 in the other two.
-        			Initialize( (ushort)557, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.UnsignedValue, Par_Vo1234.Var_Vo1234.Create(), 0x00, true, 0, "Text_Valueforobject7R", null );
+        			Initialize( (ushort)557, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Par_Vo1234.Var_Vo1234.Create(), 0x00, true, 0, "Text_Valueforobject7R", null );
 				}
 
 				public static Par_Vo1234 Create(Parameter parameter)
@@ -430,7 +430,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
         			// First argument 558 comes right after the 557 of Par_Vo1234; the sixth
         			// argument is 118 here.
-        			Initialize( (ushort)558, AddressAttribute.None, 1, 255, 0x00, 118, ParameterType.UnsignedValue, Par_Vo1235.Var_Vo1235.Create(), 0x00, true, 0, "Text_Valueforobject7G", null );
+        			Initialize( (ushort)558, AddressAttribute.None, 1, 255, 0x00, 118, ParameterType.V_CONST, Par_Vo1235.Var_Vo1235.Create(), 0x00, true, 0, "Text_Valueforobject7G", null );
 				}
 
 				public static Par_Vo1235 Create(Parameter parameter)
@@ -500,7 +500,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
         			// First argument 559 follows the 558 of Par_Vo1235. The sixth argument 255
         			// equals the upper bound of Var_Vo1236.
-        			Initialize( (ushort)559, AddressAttribute.None, 1, 255, 0x00, 255, ParameterType.UnsignedValue, Par_Vo1236.Var_Vo1236.Create(), 0x00, true, 0, "Text_Valueforobject7B", null );
+        			Initialize( (ushort)559, AddressAttribute.None, 1, 255, 0x00, 255, ParameterType.V_CONST, Par_Vo1236.Var_Vo1236.Create(), 0x00, true, 0, "Text_Valueforobject7B", null );
 				}
 
 				public static Par_Vo1236 Create(Parameter parameter)
@@ -569,7 +569,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
         			// The fourth argument is (1 << 6) - 1 = 64 - 1 = 63, the largest six-bit
         			// value, in place of the 255 used by the other numeric settings.
-        			Initialize( (ushort)557, AddressAttribute.None, 1, (1 << 6) - 1, 0x00, 0, ParameterType.UnsignedValue, Par_Vo1237.Var_Vo1237.Create(), 0x00, true, 0, "Text_Valueforobject7", null );
+        			Initialize( (ushort)557, AddressAttribute.None, 1, (1 << 6) - 1, 0x00, 0, ParameterType.V_CONST, Par_Vo1237.Var_Vo1237.Create(), 0x00, true, 0, "Text_Valueforobject7", null );
 				}
 
 				/// <summary>

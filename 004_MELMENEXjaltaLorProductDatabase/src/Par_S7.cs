@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // constraint. Par_Vo1166, Par_Vo1167, Par_Vo1170 and Par_Vo1171 use the same
                     // address, and their Exists conditions require different values of
                     // Parameters[16], so for any one value at most one of them is visible.
-                    Initialize(539, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned8, Var_Vo1165.Create() /*VariableUnSigned(Variable)*/, 0, true, 0, "Text_Valueforobject1");
+                    Initialize(539, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1165.Create() /*VariableUnSigned(Variable)*/, 0, true, 0, "Text_Valueforobject1");
                 }
 
                 /// <summary>
@@ -261,7 +261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares address 539 and text key Text_Valueforobject1 with Par_Vo1165; only
 					// the value of Parameters[16] required by Exists and the variable bounds tell
 					// the two apart.
-					Initialize(539, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned8, Var_Vo1166.Create() /*VariableUnSigned(Variable)*/, 0, true, 0, "Text_Valueforobject1");
+					Initialize(539, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1166.Create() /*VariableUnSigned(Variable)*/, 0, true, 0, "Text_Valueforobject1");
 				}
 
 				/// <summary>
@@ -371,7 +371,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Keeps address 539 but uses its own text key, Text_Valueforobject1R; it is
 					// the first of the three fields that Parameters[16] at 5 shows together.
-					Initialize(539, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned8, Var_Vo1167.Create() /*VariableUnSigned(Variable)*/, 0, true, 0, "Text_Valueforobject1R");
+					Initialize(539, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo1167.Create() /*VariableUnSigned(Variable)*/, 0, true, 0, "Text_Valueforobject1R");
 				}
 
 				/// <summary>
@@ -482,7 +482,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Placed at address 540, the byte after Par_Vo1167's 539, with its own text
 					// key Text_Valueforobject1G; its sixth argument, 118, differs from every other
 					// field in this file.
-					Initialize(540, AddressAttribute.None, 1, 255, 0, 118, ParameterType.UnSigned8, Var_Vo1168.Create() /*VariableUnSigned(Variable)*/, 0, true, 0, "Text_Valueforobject1G");
+					Initialize(540, AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo1168.Create() /*VariableUnSigned(Variable)*/, 0, true, 0, "Text_Valueforobject1G");
 				}
 
 				/// <summary>
@@ -592,7 +592,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Address 541 completes the run 539, 540, 541 for Parameters[16] at 5; the
 					// sixth argument here is 255 and the text key is Text_Valueforobject1B.
-					Initialize(541, AddressAttribute.None, 1, 255, 0, 255, ParameterType.UnSigned8, Var_Vo1169.Create() /*VariableUnSigned(Variable)*/, 0, true, 0, "Text_Valueforobject1B");
+					Initialize(541, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo1169.Create() /*VariableUnSigned(Variable)*/, 0, true, 0, "Text_Valueforobject1B");
 				}
 
 				/// <summary>
@@ -700,7 +700,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares address 539 but passes 63 as the fourth argument where the other
 					// UnSigned8 fields pass 255; its variable is initialised with 0 and 63 to
 					// match.
-					Initialize(539, AddressAttribute.None, 1, 63, 0, 0, ParameterType.UnSigned8, Var_Vo1170.Create() /*VariableUnSigned(Variable)*/, 0, true, 0, "Text_Valueforobject1");
+					Initialize(539, AddressAttribute.None, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo1170.Create() /*VariableUnSigned(Variable)*/, 0, true, 0, "Text_Valueforobject1");
 				}
 
 				/// <summary>
@@ -809,7 +809,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// variable from Var_Vo1171.Create(); it still shares address 539 and text key
 					// Text_Valueforobject1 with Par_Vo1165 and Par_Vo1170, and passes 7 as the
 					// fourth argument.
-					Initialize(539, AddressAttribute.None, 1, 7, 0, 1, ParameterType.Enumeration, Var_Vo1171.Create(), 0, true, 0, "Text_Valueforobject1");
+					Initialize(539, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo1171.Create(), 0, true, 0, "Text_Valueforobject1");
 				}
 
 				/// <summary>

@@ -153,7 +153,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Parameters[20] check at a time. The type is RAM_flags_associated rather than
                     // the one-byte unsigned type the later children use, and the fourth and sixth
                     // arguments are 3 and 2 instead of 255 and 0.
-                    base.Initialize(602, default(AddressAttribute), 1, 3, 0, 2, ParameterType.RAM_flags_associated, Par_Vo1375.Var_Vo1375.Create(), 0, true, 0, "Text_Valueforobject5", null);
+                    base.Initialize(602, default(AddressAttribute), 1, 3, 0, 2, ParameterType.ENUM, Par_Vo1375.Var_Vo1375.Create(), 0, true, 0, "Text_Valueforobject5", null);
                 }
 
                 /// <summary>
@@ -276,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses the one-byte unsigned type with 255 as the fourth argument. The value
                     // type below, however, is initialized with 0 and 100 rather than the 0 and 255
                     // used by the other unsigned children.
-                    base.Initialize(602, default(AddressAttribute), 1, 255, 0, 0, ParameterType.RAM_1_byte_unsigned_value, Par_Vo1376.Var_Vo1376.Create(), 0, true, 0, "Text_Valueforobject5", null);
+                    base.Initialize(602, default(AddressAttribute), 1, 255, 0, 0, ParameterType.V_CONST, Par_Vo1376.Var_Vo1376.Create(), 0, true, 0, "Text_Valueforobject5", null);
                 }
 
                 public static Par_Vo1376 Create(Parameter parameter)
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Differs from the previous parameter's call only in the value type, which
                     // takes the 0 to 255 pair.
-                    base.Initialize(602, default(AddressAttribute), 1, 255, 0, 0, ParameterType.RAM_1_byte_unsigned_value, Par_Vo1377.Var_Vo1377.Create(), 0, true, 0, "Text_Valueforobject5", null);
+                    base.Initialize(602, default(AddressAttribute), 1, 255, 0, 0, ParameterType.V_CONST, Par_Vo1377.Var_Vo1377.Create(), 0, true, 0, "Text_Valueforobject5", null);
                 }
 
                 public static Par_Vo1377 Create(Parameter parameter)
@@ -486,7 +486,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The three value-5 parameters pass 602, 603 and 604 as the first argument and
                     // 0, 118 and 255 as the sixth. Their other arguments match apart from the text
                     // key.
-                    base.Initialize(602, default(AddressAttribute), 1, 255, 0, 0, ParameterType.RAM_1_byte_unsigned_value, Par_Vo1378.Var_Vo1378.Create(), 0, true, 0, "Text_Valueforobject5R", null);
+                    base.Initialize(602, default(AddressAttribute), 1, 255, 0, 0, ParameterType.V_CONST, Par_Vo1378.Var_Vo1378.Create(), 0, true, 0, "Text_Valueforobject5R", null);
                 }
 
                 public static Par_Vo1378 Create(Parameter parameter)
@@ -585,7 +585,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Takes 603 as its first argument and 118 as its sixth, where the first member
                     // of the trio has 602 and 0.
-                    base.Initialize(603, default(AddressAttribute), 1, 255, 0, 118, ParameterType.RAM_1_byte_unsigned_value, Par_Vo1379.Var_Vo1379.Create(), 0, true, 0, "Text_Valueforobject5G", null);
+                    base.Initialize(603, default(AddressAttribute), 1, 255, 0, 118, ParameterType.V_CONST, Par_Vo1379.Var_Vo1379.Create(), 0, true, 0, "Text_Valueforobject5G", null);
                 }
 
                 public static Par_Vo1379 Create(Parameter parameter)
@@ -685,7 +685,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     base.ParentParameter = parameter;
                     // Takes 604 and 255 in the first and sixth positions.
-                    base.Initialize(604, default(AddressAttribute), 1, 255, 0, 255, ParameterType.RAM_1_byte_unsigned_value, Par_Vo1380.Var_Vo1380.Create(), 0, true, 0, "Text_Valueforobject5B", null);
+                    base.Initialize(604, default(AddressAttribute), 1, 255, 0, 255, ParameterType.V_CONST, Par_Vo1380.Var_Vo1380.Create(), 0, true, 0, "Text_Valueforobject5B", null);
                 }
 
                 public static Par_Vo1380 Create(Parameter parameter)
@@ -782,7 +782,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Uses 63 as the fourth argument where the other unsigned children use 255.
                     // The remaining arguments match Par_Vo1376.
-                    base.Initialize(602, default(AddressAttribute), 1, 63, 0, 0, ParameterType.RAM_1_byte_unsigned_value, Par_Vo1381.Var_Vo1381.Create(), 0, true, 0, "Text_Valueforobject5", null);
+                    base.Initialize(602, default(AddressAttribute), 1, 63, 0, 0, ParameterType.V_CONST, Par_Vo1381.Var_Vo1381.Create(), 0, true, 0, "Text_Valueforobject5", null);
                 }
 
                 /// <summary>

@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The value 118, passed as object, lies inside the 0 to 255 range set by
                     // Var_Vo1434 and within the 0xff mask. The first argument 618 sits between
                     // 617, used by Par_Vo1436 through Par_Vo1438, and 619, used by Par_Vo1435.
-                    Initialize(618, AddressAttribute.None, 1, 0xff, 0, (object)118, ParameterType.S8, Var_Vo1434.Create(), 0, true, 0, "Text_Valueforobject10G", null);
+                    Initialize(618, AddressAttribute.None, 1, 0xff, 0, (object)118, ParameterType.V_CONST, Var_Vo1434.Create(), 0, true, 0, "Text_Valueforobject10G", null);
                 }
 
                 public static Par_Vo1434 Create(Parameter parameter) => new Par_Vo1434(parameter);
@@ -206,7 +206,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The value 255, passed as object, is the upper limit of the 0 to 255 range,
                     // so it already sits at the maximum the variable allows.
-                    Initialize(619, AddressAttribute.None, 1, 0xff, 0, (object)255, ParameterType.S8, Var_Vo1435.Create(), 0, true, 0, "Text_Valueforobject10B", null);
+                    Initialize(619, AddressAttribute.None, 1, 0xff, 0, (object)255, ParameterType.V_CONST, Var_Vo1435.Create(), 0, true, 0, "Text_Valueforobject10B", null);
                 }
 
                 public static Par_Vo1435 Create(Parameter parameter) => new Par_Vo1435(parameter);
@@ -284,7 +284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The mask 0x3f covers six bits, values 0 through 63, which matches the range
                     // set in Var_Vo1436; the value 0 passed as object is the lowest value in that
                     // range.
-                    Initialize(617, AddressAttribute.None, 1, 0x3f, 0, (object)0, ParameterType.S8, Var_Vo1436.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    Initialize(617, AddressAttribute.None, 1, 0x3f, 0, (object)0, ParameterType.V_CONST, Var_Vo1436.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 public static Par_Vo1436 Create(Parameter parameter) => new Par_Vo1436(parameter);
@@ -369,7 +369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The 0x7 mask spans values 0 through 7, enough for the five option values 0
                     // through 4; the value 1 passed as object matches the Text_Comfort option.
-                    Initialize(617, AddressAttribute.None, 1, 0x7, 0, (object)1, ParameterType.Enumeration, Var_Vo1437.Create(), 0, true, 0,
+                    Initialize(617, AddressAttribute.None, 1, 0x7, 0, (object)1, ParameterType.ENUM, Var_Vo1437.Create(), 0, true, 0,
                         "Text_Valueforobject10", null);
                 }
 
@@ -455,7 +455,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Unlike the one-unit parameters, the third argument is 2 and the mask 0xffff
                     // covers 16 bits; the value 21 passed as object falls inside the 16 to 31
                     // float range of Var_Vo1438.
-                    Initialize(617, AddressAttribute.None, 2, 0xffff, 0, (object)21, ParameterType.F16, Var_Vo1438.Create(), 0, true, 0,
+                    Initialize(617, AddressAttribute.None, 2, 0xffff, 0, (object)21, ParameterType.V_FLOAT, Var_Vo1438.Create(), 0, true, 0,
                         "Text_Valueforobject10", null);
                 }
 
@@ -538,7 +538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The mask 0x1 holds one bit, values 0 and 1, matching the two options of
                     // Var_Vo1439; the value 0 passed as object corresponds to Text_off_0.
-                    Initialize(620, AddressAttribute.None, 1, 0x1, 0, (object)0, ParameterType.Enumeration, Var_Vo1439.Create(), 0, true, 0,
+                    Initialize(620, AddressAttribute.None, 1, 0x1, 0, (object)0, ParameterType.ENUM, Var_Vo1439.Create(), 0, true, 0,
                         "Text_Valueforobject11", null);
                 }
 
@@ -628,7 +628,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes the same arguments as Par_Vo1439 apart from its own variable, so both
                     // describe the same first argument 620, the same mask 0x1 and the same text
                     // key.
-                    Initialize(620, AddressAttribute.None, 1, 0x1, 0, (object)0, ParameterType.Enumeration, Var_Vo1440.Create(), 0, true, 0,
+                    Initialize(620, AddressAttribute.None, 1, 0x1, 0, (object)0, ParameterType.ENUM, Var_Vo1440.Create(), 0, true, 0,
                         "Text_Valueforobject11", null);
                 }
 

@@ -85,7 +85,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // argument, 2, is the same number as the Text_Disableforcedoperation option
                     // below, and the fourth argument, 3, is one more than the highest option
                     // value.
-                    Initialize(626, AddressAttribute.None, 1, 3, 0, (object)2, ParameterType.Enum, Var_Vo1463.Create(), 0, true, 0, "Text_Valueforobject13", null);
+                    Initialize(626, AddressAttribute.None, 1, 3, 0, (object)2, ParameterType.ENUM, Var_Vo1463.Create(), 0, true, 0, "Text_Valueforobject13", null);
                 }
 
                 public static Par_Vo1463 Create(Parameter parameter)
@@ -140,7 +140,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Pairs with Var_Vo1464, whose range is 0 to 100. The sixth argument, 0, sits
                     // at that range's lower bound.
-                    Initialize(626, AddressAttribute.None, 1, 255, 0, (object)0, ParameterType.UnSigned, Var_Vo1464.Create(), 0, true, 0, "Text_Valueforobject13", null);
+                    Initialize(626, AddressAttribute.None, 1, 255, 0, (object)0, ParameterType.V_CONST, Var_Vo1464.Create(), 0, true, 0, "Text_Valueforobject13", null);
                 }
 
                 public static Par_Vo1464 Create(Parameter parameter)
@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // The sixth argument, 0, is the lower bound of Var_Vo1465's range.
-                    Initialize(626, AddressAttribute.None, 1, 255, 0, (object)0, ParameterType.UnSigned, Var_Vo1465.Create(), 0, true, 0, "Text_Valueforobject13", null);
+                    Initialize(626, AddressAttribute.None, 1, 255, 0, (object)0, ParameterType.V_CONST, Var_Vo1465.Create(), 0, true, 0, "Text_Valueforobject13", null);
                 }
 
                 public static Par_Vo1465 Create(Parameter parameter)
@@ -238,7 +238,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The text key ends in R. The first argument, 626, is shared with the
                     // single-value classes, while the other two selector-5 classes use 627 and
                     // 628.
-                    Initialize(626, AddressAttribute.None, 1, 255, 0, (object)0, ParameterType.UnSigned, Var_Vo1466.Create(), 0, true, 0, "Text_Valueforobject13R", null);
+                    Initialize(626, AddressAttribute.None, 1, 255, 0, (object)0, ParameterType.V_CONST, Var_Vo1466.Create(), 0, true, 0, "Text_Valueforobject13R", null);
                 }
 
                 public static Par_Vo1466 Create(Parameter parameter)
@@ -283,7 +283,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The sixth argument is 118, unlike the 0 passed by the other unsigned
                     // classes. It lies inside the 0..255 range of Var_Vo1467, and the text key
                     // ends in G.
-                    Initialize(627, AddressAttribute.None, 1, 255, 0, (object)118, ParameterType.UnSigned, Var_Vo1467.Create(), 0, true, 0, "Text_Valueforobject13G", null);
+                    Initialize(627, AddressAttribute.None, 1, 255, 0, (object)118, ParameterType.V_CONST, Var_Vo1467.Create(), 0, true, 0, "Text_Valueforobject13G", null);
                 }
 
                 public static Par_Vo1467 Create(Parameter parameter)
@@ -327,7 +327,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The sixth argument, 255, is the top of Var_Vo1468's range. It is written
                     // without the (object) cast that the other classes use.
-                    Initialize(628, AddressAttribute.None, 1, 255, 0, 255, ParameterType.UnSigned, Var_Vo1468.Create(), 0, true, 0, "Text_Valueforobject13B", null);
+                    Initialize(628, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo1468.Create(), 0, true, 0, "Text_Valueforobject13B", null);
                 }
 
                 public static Par_Vo1468 Create(Parameter parameter)
@@ -371,7 +371,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Var_Vo1469.Create() supplies the value variable. The sixth argument, 0, is
                     // the same as in the other single-value unsigned classes.
-                    Initialize(626, AddressAttribute.None, 1, 63, 0, (object)0, ParameterType.UnSigned, Var_Vo1469.Create(), 0, true, 0, "Text_Valueforobject13", null);
+                    Initialize(626, AddressAttribute.None, 1, 63, 0, (object)0, ParameterType.V_CONST, Var_Vo1469.Create(), 0, true, 0, "Text_Valueforobject13", null);
                 }
 
                 /// <summary>

@@ -205,7 +205,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // sixth argument is 2 here, where the numeric siblings pass 0, 118 or 255. The parameter
           // type is Normal here, while the numeric settings use Default. A fresh variable object
           // comes from Var_Vo1485.Create on every construction.
-          Initialize(632, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, 0, 2 , global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Normal, Var_Vo1485.Create(), 0, true, 0, @"Text_Valueforobject15");
+          Initialize(632, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, 0, 2 , global::MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1485.Create(), 0, true, 0, @"Text_Valueforobject15");
         }
         /// <summary>
         /// Factory that takes the parent parameter; because the constructor is private, every
@@ -315,7 +315,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The fourth argument, 255, follows the (255) range noted above; the nested variable
           // sets its own bounds of 0 and 100 in its constructor.
-          Initialize(632,AddressAttribute.None, 1,255, 0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Default, Var_Vo1486.Create(), 0, true, 0, @"Text_Valueforobject15");
+          Initialize(632,AddressAttribute.None, 1,255, 0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1486.Create(), 0, true, 0, @"Text_Valueforobject15");
         }
         /// <summary>
         /// Factory that sets the parent through the private constructor.
@@ -413,7 +413,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Same arguments as Par_Vo1486 except for the variable object, whose bounds are 0 and
           // 255.
-          Initialize(632,AddressAttribute.None, 1,255, 0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Default, Var_Vo1487.Create(), 0, true, 0, @"Text_Valueforobject15");
+          Initialize(632,AddressAttribute.None, 1,255, 0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1487.Create(), 0, true, 0, @"Text_Valueforobject15");
         }
         /// <summary>
         /// Factory that passes the parent into the private constructor.
@@ -512,7 +512,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Unlike the G and B settings, this one passes 632 as the first argument and 0 as the
           // sixth, as the single-value settings do; its label ends in R.
-          Initialize(632,AddressAttribute.None, 1,255, 0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Default, Var_Vo1488.Create(), 0, true, 0, @"Text_Valueforobject15R");
+          Initialize(632,AddressAttribute.None, 1,255, 0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1488.Create(), 0, true, 0, @"Text_Valueforobject15R");
         }
         /// <summary>
         /// Factory that passes the parent parameter through.
@@ -609,7 +609,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The first argument, 633, and the sixth argument, 118, set this apart from the
           // single-value settings, which pass 632 and 0; the range argument of 255 is shared with
           // them.
-          Initialize(633,AddressAttribute.None, 1,255, 0, 118, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Default, Var_Vo1489.Create(), 0, true, 0, @"Text_Valueforobject15G");
+          Initialize(633,AddressAttribute.None, 1,255, 0, 118, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1489.Create(), 0, true, 0, @"Text_Valueforobject15G");
         }
         /// <summary>
         /// Factory that passes the parent through.
@@ -701,7 +701,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The first argument is 634 and the sixth is 255; no other setting in this group passes
           // 255 in the sixth position.
-          Initialize(634,AddressAttribute.None, 1,255, 0, 255, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Default, Var_Vo1490.Create(), 0, true, 0, @"Text_Valueforobject15B");
+          Initialize(634,AddressAttribute.None, 1,255, 0, 255, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1490.Create(), 0, true, 0, @"Text_Valueforobject15B");
         }
         /// <summary>
         /// Factory that passes the parent into the private constructor.
@@ -791,7 +791,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The range argument is 63 instead of the 255 used by the other numeric settings,
           // following the (63) range above; the variable object comes from Var_Vo1491.Create.
-          Initialize(632,AddressAttribute.None, 1,63, 0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Default, Var_Vo1491.Create(), 0, true, 0, @"Text_Valueforobject15");
+          Initialize(632,AddressAttribute.None, 1,63, 0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1491.Create(), 0, true, 0, @"Text_Valueforobject15");
         }
         /// <summary>
         /// Factory and the only public way to build this setting, since the constructor is private.

@@ -112,7 +112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Var_Vo1556.Create() is evaluated as an argument, so each Par_Vo1556 instance
                     // gets its own freshly built value domain. The text key
                     // "Text_Valueforobject6G" is passed verbatim.
-                    base.Initialize(0x291, 0, 1, 0xffL, 0, 0x76, ParameterType.UnSigned, Par_Vo1556.Var_Vo1556.Create(), 0, true, 0, "Text_Valueforobject6G", null);
+                    base.Initialize(0x291, 0, 1, 0xffL, 0, 0x76, ParameterType.V_CONST, Par_Vo1556.Var_Vo1556.Create(), 0, true, 0, "Text_Valueforobject6G", null);
                 }
 
                 /// <summary>
@@ -188,7 +188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Apart from those two arguments and the text key "Text_Valueforobject6B", all
                     // settings match Par_Vo1556, including the unsigned type and the 0xffL
                     // argument.
-                    base.Initialize(0x292, 0, 1, 0xffL, 0, 0xff, ParameterType.UnSigned, Par_Vo1557.Var_Vo1557.Create(), 0, true, 0, "Text_Valueforobject6B", null);
+                    base.Initialize(0x292, 0, 1, 0xffL, 0, 0xff, ParameterType.V_CONST, Par_Vo1557.Var_Vo1557.Create(), 0, true, 0, "Text_Valueforobject6B", null);
                 }
 
                 public static App_ScenesActuator.Par_S9.Par_Vo1557 Create(Parameter parameter)
@@ -254,7 +254,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // The argument 0x3fL matches the upper bound of Var_Vo1558 (63), and the sixth
                     // argument is 0 here, while Par_Vo1559 passes 1 and Par_Vo1560 passes 0x15.
-                    base.Initialize(0x290, 0, 1, 0x3fL, 0, 0, ParameterType.UnSigned, Par_Vo1558.Var_Vo1558.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    base.Initialize(0x290, 0, 1, 0x3fL, 0, 0, ParameterType.V_CONST, Par_Vo1558.Var_Vo1558.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static App_ScenesActuator.Par_S9.Par_Vo1558 Create(Parameter parameter)
@@ -329,7 +329,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The type is ParameterType.Enum, so the value domain passed in must be the
                     // VariableEnum built by Var_Vo1559.Create(). The other arguments follow the
                     // pattern of Par_Vo1558 except for 0x7L and the sixth argument 1.
-                    base.Initialize(0x290, 0, 1, 0x7L, 0, 1, ParameterType.Enum, Par_Vo1559.Var_Vo1559.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    base.Initialize(0x290, 0, 1, 0x7L, 0, 1, ParameterType.ENUM, Par_Vo1559.Var_Vo1559.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static App_ScenesActuator.Par_S9.Par_Vo1559 Create(Parameter parameter)
@@ -407,7 +407,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Unlike its siblings, it passes 2 as the third argument, 0xffffL as the
                     // fourth and 0x15 as the sixth, with ParameterType.Float and a VariableFloat
                     // domain. The text key is shared with Par_Vo1558 and Par_Vo1559.
-                    base.Initialize(0x290, 0, 2, 0xffffL, 0, 0x15, ParameterType.Float, Par_Vo1560.Var_Vo1560.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    base.Initialize(0x290, 0, 2, 0xffffL, 0, 0x15, ParameterType.V_FLOAT, Par_Vo1560.Var_Vo1560.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static App_ScenesActuator.Par_S9.Par_Vo1560 Create(Parameter parameter)
@@ -475,7 +475,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Par_Vo1561 and Par_Vo1562 pass the same arguments to Initialize, including
                     // 0x293 and "Text_Valueforobject7". Only their value-domain types differ.
-                    base.Initialize(0x293, 0, 1, 1L, 0, 0, ParameterType.Enum, Par_Vo1561.Var_Vo1561.Create(), 0, true, 0, "Text_Valueforobject7", null);
+                    base.Initialize(0x293, 0, 1, 1L, 0, 0, ParameterType.ENUM, Par_Vo1561.Var_Vo1561.Create(), 0, true, 0, "Text_Valueforobject7", null);
                 }
 
                 public static App_ScenesActuator.Par_S9.Par_Vo1561 Create(Parameter parameter)
@@ -555,7 +555,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // The arguments are identical to Par_Vo1561's, but the value domain comes from
                     // Var_Vo1562.Create(), so a new object is built for each instance.
-                    base.Initialize(0x293, 0, 1, 1L, 0, 0, ParameterType.Enum, Par_Vo1562.Var_Vo1562.Create(), 0, true, 0, "Text_Valueforobject7", null);
+                    base.Initialize(0x293, 0, 1, 1L, 0, 0, ParameterType.ENUM, Par_Vo1562.Var_Vo1562.Create(), 0, true, 0, "Text_Valueforobject7", null);
                 }
 
                 /// <summary>

@@ -15,7 +15,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_SizeOfConfigBlock(MELMENEX.jaltaLor.ProductData.Application application) : base()
             {
                 this.Application = application;
-                base.Initialize(7, 0, 2, (ulong)(65535UL), 0, (object)77, MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Uint, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock", null);
+                base.Initialize(7, 0, 2, (ulong)(65535UL), 0, (object)77, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock", null);
             }
 
             public static Par_SizeOfConfigBlock Create(MELMENEX.jaltaLor.ProductData.Application application)

@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The fourth argument, 255UL, equals the 0xFF upper limit of Var_Vo1102, and the sixth,
           // 118, lies inside that range. Keep these in step with the variable's limits when
           // editing either.
-          Initialize(516U, AddressAttribute.None, 1U, 255UL, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.Byte, Par_Vo1102.Var_Vo1102.Create(), 0, true, 0, "Text_Valueforobject10G", null);
+          Initialize(516U, AddressAttribute.None, 1U, 255UL, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo1102.Var_Vo1102.Create(), 0, true, 0, "Text_Valueforobject10G", null);
         }
 
         public static Par_Vo1102 Create(Parameter parameter)

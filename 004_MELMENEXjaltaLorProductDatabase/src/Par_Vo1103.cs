@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The sixth argument, 255, sits at the very top of the 0 to 0xFF range, where Par_Vo1102
           // uses 118. Any value above 255 here would fall outside the limits of Var_Vo1103.
-          Initialize(517U, AddressAttribute.None, 1U, 255UL, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.Byte, Par_Vo1103.Var_Vo1103.Create(), 0, true, 0, "Text_Valueforobject10B", null);
+          Initialize(517U, AddressAttribute.None, 1U, 255UL, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo1103.Var_Vo1103.Create(), 0, true, 0, "Text_Valueforobject10B", null);
         }
 
         public static Par_Vo1103 Create(Parameter parameter)

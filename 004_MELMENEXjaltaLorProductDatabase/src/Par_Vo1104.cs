@@ -22,7 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The fourth argument, 0x3f, matches the variable's 0x3fUL upper limit, and the sixth,
           // 0, is the bottom of that range.
-          Initialize(515U, AddressAttribute.None, 1U, 0x3f, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Byte, Par_Vo1104.Var_Vo1104.Create(), 0, true, 0, "Text_Valueforobject10", null);
+          Initialize(515U, AddressAttribute.None, 1U, 0x3f, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo1104.Var_Vo1104.Create(), 0, true, 0, "Text_Valueforobject10", null);
         }
 
         public static Par_Vo1104 Create(Parameter parameter)

@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The fourth argument, 0x7, is the smallest all-ones pattern that covers 4 (binary 100),
           // the largest option value. The sixth argument, 1, matches the value of the Text_Comfort
           // option.
-          Initialize(515U, AddressAttribute.None, 1U, 0x7, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Par_Vo1105.Var_Vo1105.Create(), 0, true, 0, "Text_Valueforobject10", null);
+          Initialize(515U, AddressAttribute.None, 1U, 0x7, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_Vo1105.Var_Vo1105.Create(), 0, true, 0, "Text_Valueforobject10", null);
         }
 
         public static Par_Vo1105 Create(Parameter parameter)

@@ -24,7 +24,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The first argument, 518, and the key Text_Valueforobject11 differ from every earlier
           // setting. The fourth argument, 0x1, covers exactly the option values 0 and 1. The sixth
           // argument, 0, matches Text_off_0.
-          Initialize(518U, AddressAttribute.None, 1U, 0x1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Par_Vo1107.Var_Vo1107.Create(), 0, true, 0, "Text_Valueforobject11", null);
+          Initialize(518U, AddressAttribute.None, 1U, 0x1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_Vo1107.Var_Vo1107.Create(), 0, true, 0, "Text_Valueforobject11", null);
         }
 
         public static Par_Vo1107 Create(Parameter parameter)

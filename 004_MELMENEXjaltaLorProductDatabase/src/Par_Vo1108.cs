@@ -19,7 +19,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Vo1108(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(518U, AddressAttribute.None, 1U, 0x1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Par_Vo1108.Var_Vo1108.Create(), 0, true, 0, "Text_Valueforobject11", null);
+          Initialize(518U, AddressAttribute.None, 1U, 0x1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_Vo1108.Var_Vo1108.Create(), 0, true, 0, "Text_Valueforobject11", null);
         }
 
         public static Par_Vo1108 Create(Parameter parameter)

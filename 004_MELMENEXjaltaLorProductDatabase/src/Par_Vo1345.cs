@@ -99,7 +99,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         255, // Size
                         0, // Text_Minimum
                         118, // Text_DefaultValue
-                        ParameterType.Text_Parameter_Type, // Text_Parameter_Type
+                        ParameterType.V_CONST, // Text_Parameter_Type
                         Var_Vo1346.Create(), // Id
                         0, // Text_BlockSize
                         true, // Text_Visible
@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         255, // Size
                         0, // Text_Minimum
                         255, // Text_DefaultValue
-                        ParameterType.Text_Parameter_Type, // Text_Parameter_Type
+                        ParameterType.V_CONST, // Text_Parameter_Type
                         Var_Vo1347.Create(), // Id
                         0, // Text_BlockSize
                         true, // Text_Visible
@@ -278,7 +278,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         63, // Size
                         0, // Text_Minimum
                         0, // Text_DefaultValue
-                        ParameterType.Text_Parameter_Type, // Text_Parameter_Type
+                        ParameterType.V_CONST, // Text_Parameter_Type
                         Var_Vo1348.Create(), // Id
                         0, // Text_BlockSize
                         true, // Text_Visible
@@ -367,7 +367,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         7, // Size
                         0, // Text_Minimum
                         1, // Text_DefaultValue
-                        ParameterType.Enum, // Text_Parameter_Type
+                        ParameterType.ENUM, // Text_Parameter_Type
                         Var_Vo1349.Create(), // Id
                         0, // Text_BlockSize
                         true, // Text_Visible
@@ -460,7 +460,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         65535, // Size
                         0, // Text_Minimum
                         21, // Text_DefaultValue
-                        ParameterType.Signed_integer, // Text_Parameter_Type
+                        ParameterType.V_FLOAT, // Text_Parameter_Type
                         Var_Vo1350.Create(), // Id
                         0, // Text_BlockSize
                         true, // Text_Visible
@@ -541,7 +541,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         1, // Size
                         0, // Text_Minimum
                         0, // Text_DefaultValue
-                        ParameterType.Enum, // Text_Parameter_Type
+                        ParameterType.ENUM, // Text_Parameter_Type
                         Var_Vo1351.Create(), // Id
                         0, // Text_BlockSize
                         true, // Text_Visible
@@ -632,7 +632,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         1, // Size
                         0, // Text_Minimum
                         0, // Text_DefaultValue
-                        ParameterType.Enum, // Text_Parameter_Type
+                        ParameterType.ENUM, // Text_Parameter_Type
                         Var_Vo1352.Create(), // Id
                         0, // Text_BlockSize
                         true, // Text_Visible

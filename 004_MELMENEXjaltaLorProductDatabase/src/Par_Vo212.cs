@@ -17,7 +17,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The parent link is stored before Initialize, so it is already set when the rest of the
           // setup runs.
           ParentParameter = parameter;
-          Initialize(245, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.list, Var_Vo212.Create(), 0, true, 0, "Text_Valueforobject5", null);
+          Initialize(245, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo212.Create(), 0, true, 0, "Text_Valueforobject5", null);
         }
 
         public static new Par_Vo212 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

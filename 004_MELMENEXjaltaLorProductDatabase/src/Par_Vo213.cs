@@ -16,7 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Vo213(MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(245, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.list, Var_Vo213.Create(), 0, true, 0, "Text_Valueforobject5", null);
+          Initialize(245, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo213.Create(), 0, true, 0, "Text_Valueforobject5", null);
         }
 
         public static new Par_Vo213 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

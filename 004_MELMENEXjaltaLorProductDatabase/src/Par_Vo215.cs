@@ -14,7 +14,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Vo215(MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(245, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.signedInteger, Var_Vo215.Create(), 0, true, 0, "Text_Valueforobject5", null);
+          Initialize(245, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo215.Create(), 0, true, 0, "Text_Valueforobject5", null);
         }
 
         public static new Par_Vo215 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

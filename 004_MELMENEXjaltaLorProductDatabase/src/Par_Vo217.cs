@@ -14,7 +14,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Vo217(MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(246, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.signedInteger, Var_Vo217.Create(), 0, true, 0, "Text_Valueforobject5G", null);
+          Initialize(246, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo217.Create(), 0, true, 0, "Text_Valueforobject5G", null);
         }
 
         public static new Par_Vo217 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -14,7 +14,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Vo218(MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(247, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.signedInteger, Var_Vo218.Create(), 0, true, 0, "Text_Valueforobject5B", null);
+          Initialize(247, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo218.Create(), 0, true, 0, "Text_Valueforobject5B", null);
         }
 
         public static new Par_Vo218 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -17,7 +17,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Vo219(MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(245, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.signedInteger, Var_Vo219.Create(), 0, true, 0, "Text_Valueforobject5", null);
+          Initialize(245, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo219.Create(), 0, true, 0, "Text_Valueforobject5", null);
         }
 
         public static new Par_Vo219 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -98,7 +98,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// ParentParameter is assigned before Initialize runs. The descriptor passes a new
                 /// Var_Vo484 as its variable, so the range below belongs to this instance alone.
                 /// </summary>
-                private Par_Vo484(Parameter parameter) : base() { ParentParameter = parameter; Initialize(323, AddressAttribute.None, 1, 63, 0x00, 0, ParameterType.Unsigned, Var_Vo484.Create(), (byte)0, true, 0, "Text_Valueforobject14", null); }
+                private Par_Vo484(Parameter parameter) : base() { ParentParameter = parameter; Initialize(323, AddressAttribute.None, 1, 63, 0x00, 0, ParameterType.V_CONST, Var_Vo484.Create(), (byte)0, true, 0, "Text_Valueforobject14", null); }
                 /// <summary>
                 /// Factory that takes the parent and hands it to the private constructor; the
                 /// caller chooses which parameter becomes the parent.
@@ -163,7 +163,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// The descriptor passes ParameterType.Enum together with a Var_Vo485 instance, so
                 /// the value is picked from the options list and not from a numeric range.
                 /// </summary>
-                private Par_Vo485(Parameter parameter) : base() { ParentParameter = parameter; Initialize(323, AddressAttribute.None, 1, 7, 0x00, 1, ParameterType.Enum, Var_Vo485.Create(), (byte)0, true, 0, "Text_Valueforobject14", null); }
+                private Par_Vo485(Parameter parameter) : base() { ParentParameter = parameter; Initialize(323, AddressAttribute.None, 1, 7, 0x00, 1, ParameterType.ENUM, Var_Vo485.Create(), (byte)0, true, 0, "Text_Valueforobject14", null); }
                 /// <summary>
                 /// Same factory pattern as its siblings, with a new object per call.
                 /// </summary>
@@ -232,7 +232,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// Unlike its siblings, this descriptor uses a third argument of 2 and a fourth of
                 /// 65535, together with ParameterType.Float and a float variable.
                 /// </summary>
-                private Par_Vo486(Parameter parameter) : base() { ParentParameter = parameter; Initialize(323, AddressAttribute.None, 2, 65535, 0x00, 21, ParameterType.Float, Var_Vo486.Create(), (byte)0, true, 0, "Text_Valueforobject14", null); }
+                private Par_Vo486(Parameter parameter) : base() { ParentParameter = parameter; Initialize(323, AddressAttribute.None, 2, 65535, 0x00, 21, ParameterType.V_FLOAT, Var_Vo486.Create(), (byte)0, true, 0, "Text_Valueforobject14", null); }
                 public static Par_Vo486 Create(Parameter parameter) { return new Par_Vo486(parameter); }
 
                 /// <summary>
@@ -288,7 +288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// <summary>
                 /// Two-choice enum setting; its variable is created inside the constructor call.
                 /// </summary>
-                private Par_Vo487(Parameter parameter) : base() { ParentParameter = parameter; Initialize(326, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.Enum, Var_Vo487.Create(), (byte)0, true, 0, "Text_Valueforobject15", null); }
+                private Par_Vo487(Parameter parameter) : base() { ParentParameter = parameter; Initialize(326, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Vo487.Create(), (byte)0, true, 0, "Text_Valueforobject15", null); }
                 public static Par_Vo487 Create(Parameter parameter) { return new Par_Vo487(parameter); }
 
                 /// <summary>
@@ -350,7 +350,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// Apart from the class and variable names, the descriptor is identical to the one
                 /// in Par_Vo487.
                 /// </summary>
-                private Par_Vo488(Parameter parameter) : base() { ParentParameter = parameter; Initialize(326, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.Enum, Var_Vo488.Create(), (byte)0, true, 0, "Text_Valueforobject15", null); }
+                private Par_Vo488(Parameter parameter) : base() { ParentParameter = parameter; Initialize(326, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Vo488.Create(), (byte)0, true, 0, "Text_Valueforobject15", null); }
                 public static Par_Vo488 Create(Parameter parameter) { return new Par_Vo488(parameter); }
 
                 public class Var_Vo488 : VariableEnum
@@ -406,7 +406,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// Compared with Par_Vo487 and Par_Vo488, this descriptor uses 3 as its fourth
                 /// argument and 2 as its sixth.
                 /// </summary>
-                private Par_Vo489(Parameter parameter) : base() { ParentParameter = parameter; Initialize(326, AddressAttribute.None, 1, 3, 0x00, 2, ParameterType.Enum, Var_Vo489.Create(), (byte)0, true, 0, "Text_Valueforobject15", null); }
+                private Par_Vo489(Parameter parameter) : base() { ParentParameter = parameter; Initialize(326, AddressAttribute.None, 1, 3, 0x00, 2, ParameterType.ENUM, Var_Vo489.Create(), (byte)0, true, 0, "Text_Valueforobject15", null); }
                 public static Par_Vo489 Create(Parameter parameter) { return new Par_Vo489(parameter); }
 
                 public class Var_Vo489 : VariableEnum
@@ -458,7 +458,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// Unsigned setting that shares 326 and the label with Par_Vo487 to Par_Vo489,
                 /// using a variable with the range 0 to 255.
                 /// </summary>
-                private Par_Vo490(Parameter parameter) : base() { ParentParameter = parameter; Initialize(326, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.Unsigned, Var_Vo490.Create(), (byte)0, true, 0, "Text_Valueforobject15", null); }
+                private Par_Vo490(Parameter parameter) : base() { ParentParameter = parameter; Initialize(326, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Vo490.Create(), (byte)0, true, 0, "Text_Valueforobject15", null); }
                 public static Par_Vo490 Create(Parameter parameter) { return new Par_Vo490(parameter); }
 
                 /// <summary>

@@ -68,7 +68,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // to Par_Vo658 and Par_Vo661, and the text key with all of these except
                     // Par_Vo658. Here the fourth argument is 1, the type is ParamS8 and the
                     // variable is the up/down enum created just for this instance.
-                    this.Initialize(377, AddressAttribute.None, 1, (long) 1, (byte) 0, 0, ParameterType.ParamS8, Var_Vo654.Create(), (byte) 0, true, 0, "Text_Valueforobject15", (string) null);
+                    this.Initialize(377, AddressAttribute.None, 1, (long) 1, (byte) 0, 0, ParameterType.ENUM, Var_Vo654.Create(), (byte) 0, true, 0, "Text_Valueforobject15", (string) null);
                 }
                 
                 /// <summary>
@@ -148,7 +148,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Differs from Par_Vo654 in the fourth argument, 3, and in the sixth argument,
                     // passed as the boxed integer 2 rather than 0. The variable is the
                     // three-option enum defined below.
-                    this.Initialize(377, AddressAttribute.None, 1, (long) 3, (byte) 0, (object) 2, ParameterType.ParamS8, Var_Vo655.Create(), (byte) 0, true, 0, "Text_Valueforobject15", (string) null);
+                    this.Initialize(377, AddressAttribute.None, 1, (long) 3, (byte) 0, (object) 2, ParameterType.ENUM, Var_Vo655.Create(), (byte) 0, true, 0, "Text_Valueforobject15", (string) null);
                 }
                 
                 public static Par_Vo655 Create(Parameter parameter)
@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The fourth argument is byte.MaxValue widened to long, which is 255, and the
                     // type is ParamS14. Par_Vo657 to Par_Vo660 repeat this pair, while the
                     // variable here is the unsigned one initialized with 0 and 100.
-                    this.Initialize(377, AddressAttribute.None, 1, (long) byte.MaxValue, (byte) 0, 0, ParameterType.ParamS14, Var_Vo656.Create(), (byte) 0, true, 0, "Text_Valueforobject15", (string) null);
+                    this.Initialize(377, AddressAttribute.None, 1, (long) byte.MaxValue, (byte) 0, 0, ParameterType.V_CONST, Var_Vo656.Create(), (byte) 0, true, 0, "Text_Valueforobject15", (string) null);
                 }
                 
                 public static Par_Vo656 Create(Parameter parameter)
@@ -264,7 +264,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The argument list matches Par_Vo656 exactly. The two differ only in the
                     // second Initialize argument of their variables and in the selector value that
                     // shows them.
-                    this.Initialize(377, AddressAttribute.None, 1, (long) byte.MaxValue, (byte) 0, 0, ParameterType.ParamS14, Var_Vo657.Create(), (byte) 0, true, 0, "Text_Valueforobject15", (string) null);
+                    this.Initialize(377, AddressAttribute.None, 1, (long) byte.MaxValue, (byte) 0, 0, ParameterType.V_CONST, Var_Vo657.Create(), (byte) 0, true, 0, "Text_Valueforobject15", (string) null);
                 }
                 
                 public static Par_Vo657 Create(Parameter parameter)
@@ -314,7 +314,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Starts the color group. Like the plain value parameters, it uses 377 as
                     // first argument and 0 as sixth, but it has its own text key ending in R.
-                    this.Initialize(377, AddressAttribute.None, 1, (long) byte.MaxValue, (byte) 0, 0, ParameterType.ParamS14, Var_Vo658.Create(), (byte) 0, true, 0, "Text_Valueforobject15R", (string) null);
+                    this.Initialize(377, AddressAttribute.None, 1, (long) byte.MaxValue, (byte) 0, 0, ParameterType.V_CONST, Var_Vo658.Create(), (byte) 0, true, 0, "Text_Valueforobject15R", (string) null);
                 }
                 
                 public static Par_Vo658 Create(Parameter parameter)
@@ -361,7 +361,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Uses 378 as first argument and 118 as sixth, where Par_Vo658 uses 377 and 0.
                     // The remaining arguments match Par_Vo658.
-                    this.Initialize(378, AddressAttribute.None, 1, (long) byte.MaxValue, (byte) 0, 118, ParameterType.ParamS14, Var_Vo659.Create(), (byte) 0, true, 0, "Text_Valueforobject15G", (string) null);
+                    this.Initialize(378, AddressAttribute.None, 1, (long) byte.MaxValue, (byte) 0, 118, ParameterType.V_CONST, Var_Vo659.Create(), (byte) 0, true, 0, "Text_Valueforobject15G", (string) null);
                 }
                 
                 public static Par_Vo659 Create(Parameter parameter)
@@ -405,7 +405,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Uses 379 as first argument and 255 as sixth, so the three color parts take
                     // 377, 378 and 379 as first arguments.
-                    this.Initialize(379, AddressAttribute.None, 1, (long) byte.MaxValue, (byte) 0, 255, ParameterType.ParamS14, Var_Vo660.Create(), (byte) 0, true, 0, "Text_Valueforobject15B", (string) null);
+                    this.Initialize(379, AddressAttribute.None, 1, (long) byte.MaxValue, (byte) 0, 255, ParameterType.V_CONST, Var_Vo660.Create(), (byte) 0, true, 0, "Text_Valueforobject15B", (string) null);
                 }
                 
                 public static Par_Vo660 Create(Parameter parameter)
@@ -455,7 +455,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Shares 377 and Text_Valueforobject15 with the plain value parameters. It is
                     // typed ParamS14, with 63 as fourth argument and 0 as sixth.
-                    this.Initialize(377, AddressAttribute.None, 1, (long) 63, (byte) 0, 0, ParameterType.ParamS14, Var_Vo661.Create(), (byte) 0, true, 0, "Text_Valueforobject15", (string) null);
+                    this.Initialize(377, AddressAttribute.None, 1, (long) 63, (byte) 0, 0, ParameterType.V_CONST, Var_Vo661.Create(), (byte) 0, true, 0, "Text_Valueforobject15", (string) null);
                 }
                 
                 /// <summary>

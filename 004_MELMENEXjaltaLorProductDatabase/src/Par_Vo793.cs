@@ -84,7 +84,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes 63, the same bound that Var_Vo794 uses for its upper limit, together
 					// with a new value object from Var_Vo794.Create.
-					Initialize(419, 0, 1, 63, 0, 0, ParameterType.Dynamic, Var_Vo794.Create(), 0, true, 0, "Text_Valueforobject12");
+					Initialize(419, 0, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo794.Create(), 0, true, 0, "Text_Valueforobject12");
 				}
 				
 				/// <summary>
@@ -142,7 +142,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Unlike Par_Vo794, this passes 7 and 1 where Par_Vo794 passes 63 and 0. Its
 					// type is Enum, so values come from the option list in Var_Vo795.
-					Initialize(419, 0, 1, 7, 0, 1, ParameterType.Enum, Var_Vo795.Create(), 0, true, 0, "Text_Valueforobject12");
+					Initialize(419, 0, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo795.Create(), 0, true, 0, "Text_Valueforobject12");
 				}
 				
 				public static Par_Vo795 Create(Parameter parameter)
@@ -195,7 +195,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// This is the only entry here that passes 2 for the third argument, and it
 					// pairs 65535 with the Float type and a VariableFloat value object.
-					Initialize(419, 0, 2, 65535, 0, 21, ParameterType.Float, Var_Vo796.Create(), 0, true, 0, "Text_Valueforobject12");
+					Initialize(419, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo796.Create(), 0, true, 0, "Text_Valueforobject12");
 				}
 				
 				public static Par_Vo796 Create(Parameter parameter)
@@ -247,7 +247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Passes 1 and 0 here, and Var_Vo797 supplies two options with codes 0 and 1.
-					Initialize(422, 0, 1, 1, 0, 0, ParameterType.Enum, Var_Vo797.Create(), 0, true, 0, "Text_Valueforobject13");
+					Initialize(422, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo797.Create(), 0, true, 0, "Text_Valueforobject13");
 				}
 				
 				public static Par_Vo797 Create(Parameter parameter)
@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The arguments match Par_Vo797 exactly, so the two differ only in their value
 					// objects and in the value of parameter 28 that selects each.
-					Initialize(422, 0, 1, 1, 0, 0, ParameterType.Enum, Var_Vo798.Create(), 0, true, 0, "Text_Valueforobject13");
+					Initialize(422, 0, 1, 1, 0, 0, ParameterType.ENUM, Var_Vo798.Create(), 0, true, 0, "Text_Valueforobject13");
 				}
 				
 				public static Par_Vo798 Create(Parameter parameter)
@@ -352,7 +352,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes 3 and 2 where its siblings in this group pass 1 and 0, and Var_Vo799
 					// has three options with codes 0 to 2.
-					Initialize(422, 0, 1, 3, 0, 2, ParameterType.Enum, Var_Vo799.Create(), 0, true, 0, "Text_Valueforobject13");
+					Initialize(422, 0, 1, 3, 0, 2, ParameterType.ENUM, Var_Vo799.Create(), 0, true, 0, "Text_Valueforobject13");
 				}
 				
 				public static Par_Vo799 Create(Parameter parameter)
@@ -405,7 +405,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses the Dynamic type like Par_Vo794, but passes 255, which matches the 0 to
 					// 255 bounds of Var_Vo793 rather than the 63 used by Par_Vo794.
-					Initialize(422, 0, 1, 255, 0, 0, ParameterType.Dynamic, Var_Vo800.Create(), 0, true, 0, "Text_Valueforobject13");
+					Initialize(422, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo800.Create(), 0, true, 0, "Text_Valueforobject13");
 				}
 				
 				/// <summary>

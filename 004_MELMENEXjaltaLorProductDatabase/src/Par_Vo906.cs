@@ -37,7 +37,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Par_Vo907. The two differ in the other numeric arguments, the parameter type
                     // and the variable kind, and their Exists rules need different values of
                     // parameter 22, so only one of them appears at a time.
-                    this.Initialize(455, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ParameterRefRef, Par_Vo906.Var_Vo906.Create(), 0, true, 0, "Text_Valueforobject7", null);
+                    this.Initialize(455, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Par_Vo906.Var_Vo906.Create(), 0, true, 0, "Text_Valueforobject7", null);
                 }
                 
                 /// <summary>

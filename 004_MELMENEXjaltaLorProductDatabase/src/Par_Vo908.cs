@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses the same 458 and text key as Par_Vo909 to Par_Vo912. The numeric
                     // arguments 1, 1, 0, 0 match Par_Vo909 exactly, so the two differ only in
                     // their variable and their Exists rule.
-                    this.Initialize(458, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ParameterRefRef, Par_Vo908.Var_Vo908.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    this.Initialize(458, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Par_Vo908.Var_Vo908.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
                 
                 /// <summary>

@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The numeric arguments equal those of Par_Vo908 and only the variable
                     // differs, so both parameters store their choice as 0 or 1.
-                    this.Initialize(458, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ParameterRefRef, Par_Vo909.Var_Vo909.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    this.Initialize(458, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Par_Vo909.Var_Vo909.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
                 
                 /// <summary>

@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 3 and 2 where Par_Vo908 and Par_Vo909 pass 1 and 0, to go with the
                     // three choices that run from 0 to 2. The other arguments match those
                     // siblings.
-                    this.Initialize(458, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ParameterRefRef, Par_Vo910.Var_Vo910.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    this.Initialize(458, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM, Par_Vo910.Var_Vo910.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
                 
                 /// <summary>

@@ -36,7 +36,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                1,
                                0,
                                0,
-                               ParameterType.Complex,
+                               ParameterType.ENUM,
                                Var_Vo996.Create(),
                                0,
                                true,

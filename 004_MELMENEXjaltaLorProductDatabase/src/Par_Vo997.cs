@@ -35,7 +35,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                1,
                                0,
                                0,
-                               ParameterType.Complex,
+                               ParameterType.ENUM,
                                Var_Vo997.Create(),
                                0,
                                true,

@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                3,
                                0,
                                2,
-                               ParameterType.Complex,
+                               ParameterType.ENUM,
                                Var_Vo998.Create(),
                                0,
                                true,

@@ -93,7 +93,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize (0x00006,
                     AddressAttribute. AAT_NONE, 0x00001, 0x00000000000000FF, 0, 0,
-                    ParameterType.PT_NUMBER, Var_NumberDatapoint.Create (),
+                    ParameterType.V_CONST, Var_NumberDatapoint.Create (),
                     0x00, false, 0, "Text_NumberofDatapoints");
       }
 
@@ -144,7 +144,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize (0x00007,
                     AddressAttribute.None, 0x00002, 0x000000000000FFFF, 0, 77,
-                    ParameterType.PT_NUMBER, Var_SizeOfConfigBlock.Create (),
+                    ParameterType.V_CONST, Var_SizeOfConfigBlock.Create (),
                     0x00, false, 0, "Text_SizeofConfigBlock");
       }
 
@@ -191,7 +191,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize (0x00009,
                     AddressAttribute.None, 0x00002, 0x000000000000FFFF, 0, 0xC202, 
-                    ParameterType.PT_NUMBER, Var_ApplicationId.Create (),
+                    ParameterType.V_CONST, Var_ApplicationId.Create (),
                     0x00, false, 0, "Text_ApplicationId");
       }
 
@@ -238,7 +238,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize (0x0000B,
                     AddressAttribute.None, 0x00002, 0x000000000000FFFF, 0, 0x40, 
-                    ParameterType.PT_NUMBER, Var_ApplicationVersion.Create (),
+                    ParameterType.V_CONST, Var_ApplicationVersion.Create (),
                     0x00, false, 0, "Text_Applicationversion");
       }
 
@@ -284,7 +284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize (0x00012,
                     AddressAttribute.None, 0x00002, 0x000000000000FFFF, 0, 0x06, 
-                    ParameterType.PT_NUMBER, Var_DeviceConfigSize.Create (),
+                    ParameterType.V_CONST, Var_DeviceConfigSize.Create (),
                     0x00, false, 0, "Text_SizeofDeviceConfig");
       }
 
@@ -330,7 +330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize (0x00014,
                     AddressAttribute.None, 0x00002, 0x000000000000FFFF, 0, 0x00, 
-                    ParameterType.PT_NUMBER, Var_ControlId.Create (),
+                    ParameterType.V_CONST, Var_ControlId.Create (),
                     0x00, false, 0, "Text_IdofControl");
 
         // Set after Initialize, so this is the extension the parameter ends up with. It marks the
@@ -380,7 +380,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize (0x00016,
                     AddressAttribute.None, 0x00002, 0x000000000000FFFF, 0, 1000, 
-                    ParameterType.PT_NUMBER, Var_ParentId.Create (),
+                    ParameterType.V_CONST, Var_ParentId.Create (),
                     0x00, false, 0, "Text_IdofParent");
 
         // Uses the PT_NUMBER_ENABLE extension instead of the read-only one given to Par_ControlId.
@@ -430,7 +430,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize (0x00018,
                     AddressAttribute.None, 0x00001, 0x00000000000000FF, 0, 0x00, 
-                    ParameterType.PT_NUMBER, Var_Position.Create(),
+                    ParameterType.V_CONST, Var_Position.Create(),
                     0x00, false, 0, "Text_Position");
 
         // The position extension is applied after Initialize, the same as the other extensions in
@@ -480,7 +480,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize (0x00019,
                     AddressAttribute.None, 0x00001, 0x00000000000000FF, 0, 0x01, 
-                    ParameterType.PT_ENUMERATION, Ext_PT_ControlType.Create (),
+                    ParameterType.ENUM, Ext_PT_ControlType.Create (),
                     0x00, false, 0, "Text_TypeofControl");
       }
 
@@ -541,7 +541,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize (0x0000D,
                     AddressAttribute.None, 0x0003C, 0x000000000000FFFF, 0, "Text_Page", 
-                    ParameterType.PT_STRING, null,
+                    ParameterType.STRING, null,
                     0x00, true, 0, "Text_NameofPage");
 
         // Limits the page name to restricted ASCII text rather than any string.
@@ -574,7 +574,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize (0x00011,
                     PDBEnums.AddressAttribute.None, 0x00001, 0x0000000000000002, 1, 0x00, 
-                    ParameterType.PT_ENUMERATION, Var_PP.Create (),
+                    ParameterType.ENUM, Var_PP.Create (),
                     0x00, true, 0, "Text_PagePIN_protected");
       }
 
@@ -630,7 +630,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize (0x00011,
                     PDBEnums.AddressAttribute.None, 0x00001, 0x000000000000001C, 2, 0x00, 
-                    ParameterType.PT_ENUMERATION, Var_PINcodel.Create (),
+                    ParameterType.ENUM, Var_PINcodel.Create (),
                     0x00, true, 0, "Text_PIN_codelevel");
       }
 

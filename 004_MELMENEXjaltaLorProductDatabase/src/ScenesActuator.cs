@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Start
                         0,
                         // Type
-                        ParameterType.Parameter,
+                        ParameterType.ENUM,
                         // Variable
                         Var_Vo854.Create(),
                         // Shift [Bit]
@@ -317,7 +317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Start
                         2,
                         // Type
-                        ParameterType.Parameter,
+                        ParameterType.ENUM,
                         // Variable
                         Var_Vo855.Create(),
                         // Shift [Bit]
@@ -441,7 +441,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Start
                         0,
                         // Type
-                        ParameterType.AbsoluteDimming,
+                        ParameterType.V_CONST,
                         // Variable
                         Var_Vo856.Create(),
                         // Shift [Bit]
@@ -559,7 +559,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Start
                         0,
                         // Type
-                        ParameterType.AbsoluteDimming,
+                        ParameterType.V_CONST,
                         // Variable
                         Var_Vo857.Create(),
                         // Shift [Bit]
@@ -680,7 +680,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Start
                         0,
                         // Type
-                        ParameterType.AbsoluteDimming,
+                        ParameterType.V_CONST,
                         // Variable
                         Var_Vo858.Create(),
                         // Shift [Bit]
@@ -799,7 +799,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Start
                         118,
                         // Type
-                        ParameterType.AbsoluteDimming,
+                        ParameterType.V_CONST,
                         // Variable
                         Var_Vo859.Create(),
                         // Shift [Bit]
@@ -921,7 +921,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Start
                         255,
                         // Type
-                        ParameterType.AbsoluteDimming,
+                        ParameterType.V_CONST,
                         // Variable
                         Var_Vo860.Create(),
                         // Shift [Bit]

@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 
 					//Parameter basic properties
-					Initialize(_As677, AddressAttribute.None, 1, 7, 0x00, 1, ParameterType.Enum, Var_Vo1636.Create(), _Pr0, true, 0, "Text_Valueforobject13");
+					Initialize(_As677, AddressAttribute.None, 1, 7, 0x00, 1, ParameterType.ENUM, Var_Vo1636.Create(), _Pr0, true, 0, "Text_Valueforobject13");
 				}
 
 				public static Par_Vo1636 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo1636(parameter); }

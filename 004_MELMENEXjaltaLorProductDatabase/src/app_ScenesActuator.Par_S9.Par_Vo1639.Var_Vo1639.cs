@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 
 					//Parameter basic properties
-					Initialize(_As680, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.Enum, Var_Vo1639.Create(), _Pr0, true, 0, "Text_Valueforobject14");
+					Initialize(_As680, AddressAttribute.None, 1, 1, 0x00, 0, ParameterType.ENUM, Var_Vo1639.Create(), _Pr0, true, 0, "Text_Valueforobject14");
 				}
 
 				public static Par_Vo1639 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo1639(parameter); }

@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 
 					//Parameter basic properties
-					Initialize(_As680, AddressAttribute.None, 1, 3, 0x00, 2, ParameterType.Enum, Var_Vo1640.Create(), _Pr0, true, 0, "Text_Valueforobject14");
+					Initialize(_As680, AddressAttribute.None, 1, 3, 0x00, 2, ParameterType.ENUM, Var_Vo1640.Create(), _Pr0, true, 0, "Text_Valueforobject14");
 				}
 
 				public static Par_Vo1640 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo1640(parameter); }

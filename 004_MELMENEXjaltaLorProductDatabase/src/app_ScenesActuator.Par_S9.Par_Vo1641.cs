@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 
 					//Parameter basic properties
-					Initialize(_As680, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.Byte, Var_Vo1641.Create(), _Pr0, true, 0, "Text_Valueforobject14");
+					Initialize(_As680, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_Vo1641.Create(), _Pr0, true, 0, "Text_Valueforobject14");
 				}
 
 				public static Par_Vo1641 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo1641(parameter); }

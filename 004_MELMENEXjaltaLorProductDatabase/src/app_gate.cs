@@ -155,7 +155,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// This field is one byte at offset 6. The 3 passed here equals the number of
 				// distinct object numbers the objects use: 0 for the control input, 1 for every
 				// input and 2 for every output.
-				Initialize(6u, AddressAttribute.None, 1u, 255uL, 0, 3, ParameterType.UnsignedValue, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints");
+				Initialize(6u, AddressAttribute.None, 1u, 255uL, 0, 3, ParameterType.V_CONST, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints");
 			}
 
 			/// <summary>
@@ -188,7 +188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Two bytes at offset 7, covering 7–8. The limit 65535 and the variable's range
 				// both match a two-byte field.
-				Initialize(7u, AddressAttribute.None, 2u, 65535uL, 0, 14, ParameterType.UnsignedValue, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock");
+				Initialize(7u, AddressAttribute.None, 2u, 65535uL, 0, 14, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock");
 			}
 
 			public static Par_SizeOfConfigBlock Create(Application application)
@@ -217,7 +217,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Two bytes at 18–19. The fixed number 49692 lies within the 0 to 65535 range that
 				// Var_ApplicationId allows.
-				Initialize(18u, AddressAttribute.None, 2u, 65535uL, 0, 49692, ParameterType.UnsignedValue, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId");
+				Initialize(18u, AddressAttribute.None, 2u, 65535uL, 0, 49692, ParameterType.V_CONST, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId");
 			}
 
 			public static Par_ApplicationId Create(Application application)
@@ -245,7 +245,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				base.Application = application;
 				// Two bytes at 20–21, between the application id and the bit-packed byte at 22.
-				Initialize(20u, AddressAttribute.None, 2u, 65535uL, 0, 64, ParameterType.UnsignedValue, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion");
+				Initialize(20u, AddressAttribute.None, 2u, 65535uL, 0, 64, ParameterType.V_CONST, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion");
 			}
 
 			public static Par_ApplicationVersion Create(Application application)
@@ -273,7 +273,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				base.Application = application;
 				// Two bytes at 24–25, directly after the second bit-packed byte at 23.
-				Initialize(24u, AddressAttribute.None, 2u, 65535uL, 0, 6, ParameterType.UnsignedValue, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig");
+				Initialize(24u, AddressAttribute.None, 2u, 65535uL, 0, 6, ParameterType.V_CONST, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig");
 			}
 
 			public static Par_DeviceConfigSize Create(Application application)
@@ -302,7 +302,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Two bytes at 26–27. The Unsigned16BitValue extension is set after Initialize, on
 				// top of the plain UnsignedValue type.
-				Initialize(26u, AddressAttribute.None, 2u, 65535uL, 0, 0, ParameterType.UnsignedValue, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl");
+				Initialize(26u, AddressAttribute.None, 2u, 65535uL, 0, 0, ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl");
 				base.ParameterTypeExtension = ParameterTypeExtension.Unsigned16BitValue;
 			}
 
@@ -331,7 +331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				base.Application = application;
 				// Two bytes at 28–29, tagged with the Enum2Bytes extension after Initialize.
-				Initialize(28u, AddressAttribute.None, 2u, 65535uL, 0, 1000, ParameterType.UnsignedValue, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
+				Initialize(28u, AddressAttribute.None, 2u, 65535uL, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
 				base.ParameterTypeExtension = ParameterTypeExtension.Enum2Bytes;
 			}
 
@@ -361,7 +361,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Position(Application application)
 			{
 				base.Application = application;
-				Initialize(30u, AddressAttribute.None, 1u, 255uL, 0, 0, ParameterType.UnsignedValue, Var_Position.Create(), 0, false, 0, "Text_Position");
+				Initialize(30u, AddressAttribute.None, 1u, 255uL, 0, 0, ParameterType.V_CONST, Var_Position.Create(), 0, false, 0, "Text_Position");
 				base.ParameterTypeExtension = ParameterTypeExtension.Enum1Byte;
 			}
 
@@ -399,7 +399,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ControlType(Application application)
 			{
 				base.Application = application;
-				Initialize(31u, AddressAttribute.None, 1u, 255uL, 0, 0, ParameterType.Enumeration, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl");
+				Initialize(31u, AddressAttribute.None, 1u, 255uL, 0, 0, ParameterType.ENUM, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl");
 			}
 
 			public static Par_ControlType Create(Application application)
@@ -427,7 +427,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_DatapointConfig(Application application)
 			{
 				base.Application = application;
-				Initialize(9u, AddressAttribute.None, 9u, 0uL, 0, "Text_000001010202020303", ParameterType.Text, null, 0, false, 0, "Text_DatapointConfig");
+				Initialize(9u, AddressAttribute.None, 9u, 0uL, 0, "Text_000001010202020303", ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig");
 				base.ParameterTypeExtension = ParameterTypeExtension.DatapointConfig;
 			}
 
@@ -444,7 +444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Unlike the other parameters, this one lives in the extended address area at
 				// offset 0 as a 60-byte text field and carries the ExtendedParameters extension.
-				Initialize(0u, AddressAttribute.None, 60u, 0uL, 0, "Text_Gate1", ParameterType.Text, null, 0, true, 0, "Text_Channelname");
+				Initialize(0u, AddressAttribute.None, 60u, 0uL, 0, "Text_Gate1", ParameterType.STRING, null, 0, true, 0, "Text_Channelname");
 				base.ParameterTypeExtension = ParameterTypeExtension.ExtendedParameters;
 			}
 
@@ -481,7 +481,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Par_Ff 192/6. The masks have no bits in common, so a new choice in this byte
 				// needs unused bits. Example: Par_Dfd 2, Par_Ci 1 and Par_Ff 1 placed at their
 				// bits give 2 + 8 + 64 = 74.
-				Initialize(22u, AddressAttribute.None, 1u, 3uL, 0, 0, ParameterType.Enumeration, Var_Dfd.Create(), 0, true, 0, "Text_Dataflowdirection");
+				Initialize(22u, AddressAttribute.None, 1u, 3uL, 0, 0, ParameterType.ENUM, Var_Dfd.Create(), 0, true, 0, "Text_Dataflowdirection");
 			}
 
 			public static Par_Dfd Create(Application application)
@@ -513,7 +513,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// A single bit (mask 4, bit 2) of offset 22, so only the two options 0 and 1 can
 				// be stored.
-				Initialize(22u, AddressAttribute.None, 1u, 4uL, 2, 0, ParameterType.Enumeration, Var_Sot.Create(), 0, true, 0, "Text_Sendoutputtelegram");
+				Initialize(22u, AddressAttribute.None, 1u, 4uL, 2, 0, ParameterType.ENUM, Var_Sot.Create(), 0, true, 0, "Text_Sendoutputtelegram");
 			}
 
 			public static Par_Sot Create(Application application)
@@ -545,7 +545,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Bit 3 (mask 8) of offset 22. The 1 passed here is the value of
 				// Text_ActivateatON, where most fields pass 0.
-				Initialize(22u, AddressAttribute.None, 1u, 8uL, 3, 1, ParameterType.Enumeration, Var_Ci.Create(), 0, true, 0, "Text_Controlinput");
+				Initialize(22u, AddressAttribute.None, 1u, 8uL, 3, 1, ParameterType.ENUM, Var_Ci.Create(), 0, true, 0, "Text_Controlinput");
 			}
 
 			public static Par_Ci Create(Application application)
@@ -594,7 +594,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// room for 0 to 31, so the 14 options 0 to 13 fit. This value selects the single
 				// input and output object that exist and also controls whether Par_Io and Par_Ff
 				// are shown.
-				Initialize(23u, AddressAttribute.None, 1u, 248uL, 3, 0, ParameterType.Enumeration, Var_Otio.Create(), 0, true, 0, "Text_Objecttypeinputoutput");
+				Initialize(23u, AddressAttribute.None, 1u, 248uL, 3, 0, ParameterType.ENUM, Var_Otio.Create(), 0, true, 0, "Text_Objecttypeinputoutput");
 			}
 
 			public static Par_Otio Create(Application application)
@@ -642,7 +642,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				base.Application = application;
 				// Bit 5 (mask 32) of offset 22, which holds the two options No and Yes.
-				Initialize(22u, AddressAttribute.None, 1u, 32uL, 5, 0, ParameterType.Enumeration, Var_Io.Create(), 0, true, 0, "Text_Invertoutput");
+				Initialize(22u, AddressAttribute.None, 1u, 32uL, 5, 0, ParameterType.ENUM, Var_Io.Create(), 0, true, 0, "Text_Invertoutput");
 			}
 
 			public static Par_Io Create(Application application)
@@ -691,7 +691,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Bits 6 and 7 (mask 192) of offset 22. These two bits hold the three options 0 to
 				// 2.
-				Initialize(22u, AddressAttribute.None, 1u, 192uL, 6, 0, ParameterType.Enumeration, Var_Ff.Create(), 0, true, 0, "Text_Filterfunction");
+				Initialize(22u, AddressAttribute.None, 1u, 192uL, 6, 0, ParameterType.ENUM, Var_Ff.Create(), 0, true, 0, "Text_Filterfunction");
 			}
 
 			public static Par_Ff Create(Application application)
@@ -724,7 +724,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Bit 0 (mask 1) of offset 23, below Par_Otio's bits 3 to 7. It passes 1, the
 				// Text_Yes value. It has no Exists override here, so unlike Par_Io it does not
 				// test Par_Otio.
-				Initialize(23u, AddressAttribute.None, 1u, 1uL, 0, 1, ParameterType.Enumeration, Var_Sisdb.Create(), 0, true, 0, "Text_Storeinputsignalduringblocking");
+				Initialize(23u, AddressAttribute.None, 1u, 1uL, 0, 1, ParameterType.ENUM, Var_Sisdb.Create(), 0, true, 0, "Text_Storeinputsignalduringblocking");
 			}
 
 			public static Par_Sisdb Create(Application application)

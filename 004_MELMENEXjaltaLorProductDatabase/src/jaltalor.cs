@@ -61,7 +61,7 @@ public class Par_Osc35 : Parameter{
         // Mask 1 << 5 (0x20) matches shift 5, so this flag occupies exactly bit 5 under first
         // argument 280. Osc36 and Osc37 take bits 6 and 7 of 280, and Osc38 to Osc44 restart at
         // bit 0 of 281, so no two flags share a mask under the same first argument.
-        base.Initialize (280, AddressAttribute.None, 1, 1 << 5, 5, (1), ParameterType.Obligatory, Var_Osc35.Create (), 0, true, 0, "Text_Object6shouldbechanged", null);
+        base.Initialize (280, AddressAttribute.None, 1, 1 << 5, 5, (1), ParameterType.ENUM, Var_Osc35.Create (), 0, true, 0, "Text_Object6shouldbechanged", null);
     }
     /// <summary>
     /// The only way to build Par_Osc35, since the constructor is private.
@@ -115,7 +115,7 @@ public class Par_Osc36 : Parameter{
     {
         base.ParentParameter = parameter;
         // Bit 6 of 280, the neighbour of Par_Osc35's bit 5.
-        base.Initialize (280, AddressAttribute.None, 1, 1 << 6, 6, (1), ParameterType.Obligatory, Var_Osc36.Create (), 0, true, 0, "Text_Object7shouldbechanged", null);
+        base.Initialize (280, AddressAttribute.None, 1, 1 << 6, 6, (1), ParameterType.ENUM, Var_Osc36.Create (), 0, true, 0, "Text_Object7shouldbechanged", null);
     }
     public static Par_Osc36 Create (Parameter parameter)
     {
@@ -153,7 +153,7 @@ public class Par_Osc37 : Parameter{
     {
         base.ParentParameter = parameter;
         // Bit 7 is the last bit used under 280; the next flag moves on to 281.
-        base.Initialize (280, AddressAttribute.None, 1, 1 << 7, 7, (1), ParameterType.Obligatory, Var_Osc37.Create (), 0, true, 0, "Text_Object8shouldbechanged", null);
+        base.Initialize (280, AddressAttribute.None, 1, 1 << 7, 7, (1), ParameterType.ENUM, Var_Osc37.Create (), 0, true, 0, "Text_Object8shouldbechanged", null);
     }
     public static Par_Osc37 Create (Parameter parameter)
     {
@@ -192,7 +192,7 @@ public class Par_Osc38 : Parameter{
         base.ParentParameter = parameter;
         // First argument moves to 281 and the mask restarts at 1 << 0, continuing the sequence
         // after bit 7 of 280.
-        base.Initialize (281, AddressAttribute.None, 1, 1 << 0, 0, (1), ParameterType.Obligatory, Var_Osc38.Create (), 0, true, 0, "Text_Object9shouldbechanged", null);
+        base.Initialize (281, AddressAttribute.None, 1, 1 << 0, 0, (1), ParameterType.ENUM, Var_Osc38.Create (), 0, true, 0, "Text_Object9shouldbechanged", null);
     }
     public static Par_Osc38 Create (Parameter parameter)
     {
@@ -229,7 +229,7 @@ public class Par_Osc39 : Parameter{
     {
         base.ParentParameter = parameter;
         // Bit 1 of 281, following Par_Osc38's bit 0.
-        base.Initialize (281, AddressAttribute.None, 1, 1 << 1, 1, (1), ParameterType.Obligatory, Var_Osc39.Create (), 0, true, 0, "Text_Object10shouldbechanged", null);
+        base.Initialize (281, AddressAttribute.None, 1, 1 << 1, 1, (1), ParameterType.ENUM, Var_Osc39.Create (), 0, true, 0, "Text_Object10shouldbechanged", null);
     }
     public static Par_Osc39 Create (Parameter parameter)
     {
@@ -265,7 +265,7 @@ public class Par_Osc40 : Parameter{
     private Par_Osc40 (Parameter parameter)
     {
         base.ParentParameter = parameter;
-        base.Initialize (281, AddressAttribute.None, 1, 1 << 2, 2, (1), ParameterType.Obligatory, Var_Osc40.Create (), 0, true, 0, "Text_Object11shouldbechanged", null);
+        base.Initialize (281, AddressAttribute.None, 1, 1 << 2, 2, (1), ParameterType.ENUM, Var_Osc40.Create (), 0, true, 0, "Text_Object11shouldbechanged", null);
     }
     public static Par_Osc40 Create (Parameter parameter)
     {
@@ -302,7 +302,7 @@ public class Par_Osc41 : Parameter{
     private Par_Osc41 (Parameter parameter)
     {
         base.ParentParameter = parameter;
-        base.Initialize (281, AddressAttribute.None, 1, 1 << 3, 3, (1), ParameterType.Obligatory, Var_Osc41.Create (), 0, true, 0, "Text_Object12shouldbechanged", null);
+        base.Initialize (281, AddressAttribute.None, 1, 1 << 3, 3, (1), ParameterType.ENUM, Var_Osc41.Create (), 0, true, 0, "Text_Object12shouldbechanged", null);
     }
     public static Par_Osc41 Create (Parameter parameter)
     {
@@ -338,7 +338,7 @@ public class Par_Osc42 : Parameter{
     private Par_Osc42 (Parameter parameter)
     {
         base.ParentParameter = parameter;
-        base.Initialize (281, AddressAttribute.None, 1, 1 << 4, 4, (1), ParameterType.Obligatory, Var_Osc42.Create (), 0, true, 0, "Text_Object13shouldbechanged", null);
+        base.Initialize (281, AddressAttribute.None, 1, 1 << 4, 4, (1), ParameterType.ENUM, Var_Osc42.Create (), 0, true, 0, "Text_Object13shouldbechanged", null);
     }
     public static Par_Osc42 Create (Parameter parameter)
     {
@@ -374,7 +374,7 @@ public class Par_Osc43 : Parameter{
     private Par_Osc43 (Parameter parameter)
     {
         base.ParentParameter = parameter;
-        base.Initialize (281, AddressAttribute.None, 1, 1 << 5, 5, (1), ParameterType.Obligatory, Var_Osc43.Create (), 0, true, 0, "Text_Object14shouldbechanged", null);
+        base.Initialize (281, AddressAttribute.None, 1, 1 << 5, 5, (1), ParameterType.ENUM, Var_Osc43.Create (), 0, true, 0, "Text_Object14shouldbechanged", null);
     }
     public static Par_Osc43 Create (Parameter parameter)
     {
@@ -411,7 +411,7 @@ public class Par_Osc44 : Parameter{
     {
         base.ParentParameter = parameter;
         // Bit 6 of 281 is the last flag bit used in this group.
-        base.Initialize (281, AddressAttribute.None, 1, 1 << 6, 6, (1), ParameterType.Obligatory, Var_Osc44.Create (), 0, true, 0, "Text_Object15shouldbechanged", null);
+        base.Initialize (281, AddressAttribute.None, 1, 1 << 6, 6, (1), ParameterType.ENUM, Var_Osc44.Create (), 0, true, 0, "Text_Object15shouldbechanged", null);
     }
     public static Par_Osc44 Create (Parameter parameter)
     {
@@ -456,7 +456,7 @@ public class Par_Vo332 : Parameter{
         // Vo332, Vo333 and Vo334 share first argument 284 and shift 0. Vo332 and Vo333 use mask 1,
         // while Vo334 uses mask 3, so all three overlap on bit 0. Only their Exists getters keep
         // them apart.
-        base.Initialize (284, AddressAttribute.None, 1, 1 << 0, 0, (0), ParameterType.Obligatory, Var_Vo332.Create (), 0, true, 0, "Text_Valueforobject1", null);
+        base.Initialize (284, AddressAttribute.None, 1, 1 << 0, 0, (0), ParameterType.ENUM, Var_Vo332.Create (), 0, true, 0, "Text_Valueforobject1", null);
     }
     public static Par_Vo332 Create (Parameter parameter)
     {
@@ -516,7 +516,7 @@ public class Par_Vo333 : Parameter{
     {
         base.ParentParameter = parameter;
         // Same arguments as Par_Vo332; only the parameter 16 test and the value set differ.
-        base.Initialize (284, AddressAttribute.None, 1, 1 << 0, 0, (0), ParameterType.Obligatory, Var_Vo333.Create (), 0, true, 0, "Text_Valueforobject1", null);
+        base.Initialize (284, AddressAttribute.None, 1, 1 << 0, 0, (0), ParameterType.ENUM, Var_Vo333.Create (), 0, true, 0, "Text_Valueforobject1", null);
     }
     public static Par_Vo333 Create (Parameter parameter)
     {
@@ -574,7 +574,7 @@ public partial class Par_Vo334 : Parameter{
         base.ParentParameter = parameter;
         // Mask 3 with shift 0 covers the two lowest bits, wider than the single-bit mask 1 of
         // Vo332 and Vo333 under the same first argument 284.
-        base.Initialize (284, AddressAttribute.None, 1, 3, 0, (2), ParameterType.Obligatory, Var_Vo334.Create (), 0, true, 0, "Text_Valueforobject1", null);
+        base.Initialize (284, AddressAttribute.None, 1, 3, 0, (2), ParameterType.ENUM, Var_Vo334.Create (), 0, true, 0, "Text_Valueforobject1", null);
     }
     public static Par_Vo334 Create (Parameter parameter)
     {
