@@ -24,7 +24,10 @@ namespace MELMENEX.jaltaLor.PDBEnums
 	public enum ParameterTypeExtension
 	{
 		ParameterDeviceConfigOffline, SmartBeginning, ValueBeginning, RGValueBeginning, ControlType, InOut, ChannelID,
-		Heat_Cool, Name, V_ST_CONTROLNAME, V_ST_ROOM_NO, V_ST_FLOOR_NO, ChannelLabe, Page, MoodCombination, Destinations
+		Heat_Cool, Name, V_ST_CONTROLNAME, V_ST_ROOM_NO, V_ST_FLOOR_NO, ChannelLabe, Page, MoodCombination, Destinations,
+		Position,
+		DatapointConfig,
+		Other
 	}
 
 	/// <summary>Datapoint kind of a communication object or group address; stored as ushort.</summary>

@@ -1371,7 +1371,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 							private Par_ControlId(Application application) {
 								this.Application = application;
 						base.Initialize(124, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl");
-						base.ParameterTypeExtension = ParameterTypeExtension.ControlId;
+						base.ParameterTypeExtension = ParameterTypeExtension.ChannelID;
 						}
 
 							// public static factory methode to create the Par_ControlId
@@ -1397,7 +1397,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 							private Par_ParentId(Application application) {
 								this.Application = application;
 						base.Initialize(126, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
-						base.ParameterTypeExtension = ParameterTypeExtension.ParentId;
+						base.ParameterTypeExtension = ParameterTypeExtension.Page;
 						}
 
 							// public static factory methode to create the Par_ParentId
@@ -1521,7 +1521,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 							private Par_ControlName(Application application) {
 								this.Application = application;
 						base.Initialize(80, AddressAttribute.None, 60, 65535, 0, "Text_Audiocontrol_0", ParameterType.STRING, null, 0, true, 0, "Text_Nameofcontrolelement");
-						base.ParameterTypeExtension = ParameterTypeExtension.ControlName;
+						base.ParameterTypeExtension = ParameterTypeExtension.Name;
 						}
 
 							// public static factory methode to create the Par_ControlName

@@ -133,9 +133,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_RV(Application application)
             {
                 Application = application;
-                // Declared with ObjectType.Value. Its companion Obj_Idrv, just below, uses
-                // ObjectType.U1 and false in the third flag, where this object has true.
-                Initialize(0,true,true,true,false,true,false,true,3,ObjectType.Value,
+                // Declared with ObjectType.Unknown. Its companion Obj_Idrv, just below, uses
+                // ObjectType.Bit and false in the third flag, where this object has true.
+                Initialize(0,true,true,true,false,true,false,true,3,ObjectType.Unknown,
 					0,"Text_RingtoneVolume",null);
             }
 
@@ -176,8 +176,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same visibility rule as Obj_RV. It differs from Obj_RV only in its index, text
-                // key, ObjectType.U1 and the third flag.
-                Initialize(1,true,true,false,false,true,false,true,3,ObjectType.U1,
+                // key, ObjectType.Bit and the third flag.
+                Initialize(1,true,true,false,false,true,false,true,3,ObjectType.Bit,
 					1,"Text_Increasedecreaseringtonevolume",null);
             }
 
@@ -214,9 +214,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_SV(Application application)
             {
                 Application = application;
-                // Same argument pattern as Obj_RV, including ObjectType.Value; only the index and
+                // Same argument pattern as Obj_RV, including ObjectType.Unknown; only the index and
                 // text key differ.
-                Initialize(2,true,true,true,false,true,false,true,3,ObjectType.Value,
+                Initialize(2,true,true,true,false,true,false,true,3,ObjectType.Unknown,
 					2,"Text_SpeechVolume",null);
             }
 
@@ -253,8 +253,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_Idsv(Application application)
             {
                 Application = application;
-                // Mirrors Obj_Idrv: ObjectType.U1 and false in the third flag, at index 3.
-                Initialize(3,true,true,false,false,true,false,true,3,ObjectType.U1,
+                // Mirrors Obj_Idrv: ObjectType.Bit and false in the third flag, at index 3.
+                Initialize(3,true,true,false,false,true,false,true,3,ObjectType.Bit,
 					3,"Text_Increasedecreasespeechvolume",null);
             }
 
@@ -289,9 +289,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_R(Application application)
             {
                 Application = application;
-                // Obj_R, Obj_Cs and Obj_Ce share ObjectType.Switch and one flag pattern: true,
+                // Obj_R, Obj_Cs and Obj_Ce share ObjectType.Bit and one flag pattern: true,
                 // false, true, false, false, false, true. Only their index and text key differ.
-                Initialize(4,true,false,true,false,false,false,true,3,ObjectType.Switch,
+                Initialize(4,true,false,true,false,false,false,true,3,ObjectType.Bit,
 					4,"Text_Ringing",null);
             }
 
@@ -329,7 +329,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Index 5, with the same flags as Obj_R at 4 and Obj_Ce at 6.
-                Initialize(5,true,false,true,false,false,false,true,3,ObjectType.Switch,
+                Initialize(5,true,false,true,false,false,false,true,3,ObjectType.Bit,
 					5,"Text_Callstarted",null);
             }
 
@@ -365,7 +365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Last of the three objects that share Obj_R's flag pattern.
-                Initialize(6,true,false,true,false,false,false,true,3,ObjectType.Switch,
+                Initialize(6,true,false,true,false,false,false,true,3,ObjectType.Bit,
 					6,"Text_Callended",null);
             }
 
@@ -400,9 +400,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_Mic(Application application)
             {
                 Application = application;
-                // Also ObjectType.Switch, but its flags match Obj_RV's pattern (true, true, true,
+                // Also ObjectType.Bit, but its flags match Obj_RV's pattern (true, true, true,
                 // false, true, false, true), not Obj_R's.
-                Initialize(7,true,true,true,false,true,false,true,3,ObjectType.Switch,
+                Initialize(7,true,true,true,false,true,false,true,3,ObjectType.Bit,
 					7,"Text_Muteincomingcalls",null);
             }
 
@@ -599,7 +599,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The extension names a 1 to 9999 range, while Var_ControlId accepts the full 0 to
                 // 0xFFFF. Any narrower limit comes only from this extension setting. The sixth
                 // argument, 4200, lies inside both ranges.
-                ParameterTypeExtension = ParameterTypeExtension.Number1to9999;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             public static Par_ControlId Create(Application application)
@@ -631,7 +631,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Var_ParentId.Create(),0,false,0,"Text_IdofParent",null);
                 // Unlike the control id, the named range starts at 0. The sixth argument, 1000,
                 // lies inside both this range and Var_ParentId's 0 to 0xFFFF.
-                ParameterTypeExtension = ParameterTypeExtension.Number0to9999;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             public static Par_ParentId Create(Application application)
@@ -661,7 +661,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(46,AddressAttribute.None,1,0xFF,0,0,ParameterType.V_CONST,
 					Var_Position.Create(),0,false,0,"Text_Position",null);
-                ParameterTypeExtension = ParameterTypeExtension.Number0to15;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             public static Par_Position Create(Application application)
@@ -737,7 +737,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // a Text_ prefix. Changing one without the other makes them disagree.
                 Initialize(9,AddressAttribute.None,24,0,0,"Text_000101010002020303030004040500050600060700070808",ParameterType.STRING,
 					null,0,false,0,"Text_DatapointConfig",null);
-                ParameterTypeExtension = ParameterTypeExtension.ByteField;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             public override byte[] BinaryValue

@@ -213,7 +213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Obj_V passes the same seven booleans. Obj_SS, Obj_SV and Obj_D1 differ from this
                 // object only in the third boolean, which is false there. Obj_D differs from it in
                 // the second and fifth booleans.
-                Initialize((int) 0, true, true, true, false, true, false, true, 3, ObjectType.Switch,0, "Text_Switch", null);
+                Initialize((int) 0, true, true, true, false, true, false, true, 3, ObjectType.Bit,0, "Text_Switch", null);
               }
             public static Obj_S Create(Application application)
             {
@@ -231,7 +231,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
 
-                Initialize((int) 1, true, false, true, false, false, false, true, 3, ObjectType.d4,1, "Text_Dimming", null);
+                Initialize((int) 1, true, false, true, false, false, false, true, 3, ObjectType.Control4,1, "Text_Dimming", null);
               }
             public static Obj_D Create(Application application)
             {
@@ -271,7 +271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
 
-                Initialize((int) 2, true, true, true, false, true, false, true, 3, ObjectType.b1,2, "Text_Value", null);
+                Initialize((int) 2, true, true, true, false, true, false, true, 3, ObjectType.Bit,2, "Text_Value", null);
               }
             public static Obj_V Create(Application application)
             {
@@ -309,7 +309,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                 // Shares its boolean pattern with Obj_SV and Obj_D1. It differs from Obj_S only in
                 // the third boolean, which is false here and true there.
-                Initialize((int) 3, true, true, false, false, true, false, true, 3, ObjectType.Switch,3, "Text_StatusSwitch", null);
+                Initialize((int) 3, true, true, false, false, true, false, true, 3, ObjectType.Bit,3, "Text_StatusSwitch", null);
               }
             public static Obj_SS Create(Application application)
             {
@@ -345,7 +345,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
 
-                Initialize((int) 4, true, true, false, false, true, false, true, 3, ObjectType.b1,4, "Text_StatusValue", null);
+                Initialize((int) 4, true, true, false, false, true, false, true, 3, ObjectType.Bit,4, "Text_StatusValue", null);
               }
             public static Obj_SV Create(Application application)
             {
@@ -380,7 +380,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
 
-                Initialize((int) 5, true, true, false, false, true, false, true, 3, ObjectType.DisableFunction,5, "Text_Disable", null);
+                Initialize((int) 5, true, true, false, false, true, false, true, 3, ObjectType.Bit,5, "Text_Disable", null);
               }
             public static Obj_D1 Create(Application application)
             {
@@ -599,7 +599,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Assigned after Initialize, so if Initialize also sets this property, the value
                 // set here is the one that remains. Every parameter in this class that sets the
                 // extension does so in this order.
-                ParameterTypeExtension = ParameterTypeExtension.ctUInt;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
             
             public static Par_ControlId Create(Application application)
@@ -634,7 +634,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 
                 Initialize(53, AddressAttribute.None, 0x0002, 0xFFFF, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(),0, false, 0, "Text_IdofParent", null);
-                ParameterTypeExtension = ParameterTypeExtension.ctUInt_TimeBase_Offset;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
             
             public static Par_ParentId Create(Application application)
@@ -671,7 +671,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 Initialize(55, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.V_CONST, Var_Position.Create(),0, true, 0, "Text_Position", null);
                 // Set after Initialize, in the same order as Par_ControlId's extension.
-                ParameterTypeExtension = ParameterTypeExtension.ctUchar_Extended;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
             
             public static Par_Position Create(Application application)
@@ -759,7 +759,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Passes null where the other parameters pass a variable. Its sixth argument is
                 // the same digit text that BinaryValue uses, with a Text_ prefix added.
                 Initialize(9, AddressAttribute.None, 18, 0x0000, 0, "Text_000101010202020303030404040505050006", ParameterType.STRING, null,0, false, 0, "Text_DatapointConfig", null);
-                ParameterTypeExtension = ParameterTypeExtension.ctBinaryValue;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
             
             /// <summary>
@@ -796,7 +796,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // pass. The sixth argument is the same text key that App_Dimmer's constructor
                 // passes.
                 Initialize(32, AddressAttribute.None, 60, 0xFFFF, 0, "Text_Dimmer", ParameterType.STRING, null,0, true, 0, "Text_Nameofcontrolelement", null);
-                ParameterTypeExtension = ParameterTypeExtension.ctString;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
             
             public static Par_ControlName Create(Application application)

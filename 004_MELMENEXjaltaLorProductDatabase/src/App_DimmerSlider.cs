@@ -138,7 +138,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// The first argument and the one before the label both equal the object's position
 				// in CommunicationObjects; the five objects use 0 through 4 for both.
-				Initialize(0, true, true, true, false, true, false, true, 0x03, ObjectType.Switch, 0, "Text_Switch");
+				Initialize(0, true, true, true, false, true, false, true, 0x03, ObjectType.Bit, 0, "Text_Switch");
 			}
 			
 			public static Obj_S Create(Application application)
@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_V(Application application)
 			{
 				Application = application;
-				Initialize(1, true, true, true, false, true, false, true, 0x03, ObjectType.UnsignedValue, 1, "Text_Value");
+				Initialize(1, true, true, true, false, true, false, true, 0x03, ObjectType.Unknown, 1, "Text_Value");
 			}
 			
 			public static Obj_V Create(Application application)
@@ -174,7 +174,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_SS(Application application)
 			{
 				Application = application;
-				Initialize(2, true, true, false, false, true, false, true, 0x03, ObjectType.Switch, 2, "Text_StatusSwitch");
+				Initialize(2, true, true, false, false, true, false, true, 0x03, ObjectType.Bit, 2, "Text_StatusSwitch");
 			}
 			
 			public static Obj_SS Create(Application application)
@@ -206,7 +206,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_SV(Application application)
 			{
 				Application = application;
-				Initialize(3, true, true, false, false, true, false, true, 0x03, ObjectType.UnsignedValue, 3, "Text_StatusValue");
+				Initialize(3, true, true, false, false, true, false, true, 0x03, ObjectType.Unknown, 3, "Text_StatusValue");
 			}
 			
 			public static Obj_SV Create(Application application)
@@ -237,7 +237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_D(Application application)
 			{
 				Application = application;
-				Initialize(4, true, true, false, false, true, false, true, 0x03, ObjectType.Disable, 4, "Text_Disable");
+				Initialize(4, true, true, false, false, true, false, true, 0x03, ObjectType.Bit, 4, "Text_Disable");
 			}
 			
 			public static Obj_D Create(Application application)
@@ -411,7 +411,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Default 0. It has the same shape as the neighbouring 16-bit fields, and only the
 				// ParameterTypeExtension tag set next tells it apart.
 				Initialize(43, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x00, ParameterType.V_CONST, Var_ControlId.Create(), 0x00, false, 0, "Text_IdofControl");
-				this.ParameterTypeExtension = ParameterTypeExtension.IdofControl;
+				this.ParameterTypeExtension = ParameterTypeExtension.ChannelID;
 			}
 			
 			public static Par_ControlId Create(Application application)
@@ -441,7 +441,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Default 0x3E8, that is 1000. It is tagged as the parent id in the same way as
 				// the control id.
 				Initialize(45, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x3E8, ParameterType.V_CONST, Var_ParentId.Create(), 0x00, false, 0, "Text_IdofParent");
-				this.ParameterTypeExtension = ParameterTypeExtension.IdofParent;
+				this.ParameterTypeExtension = ParameterTypeExtension.Page;
 			}
 			
 			public static Par_ParentId Create(Application application)
@@ -569,7 +569,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Text_Dimmerslider_0. Par_U is the same kind of text, and the extension tag set
 				// next separates the two.
 				Initialize(29, AddressAttribute.None, 0x3C, 0xFFFF, 0x00, "Text_Dimmerslider_0", ParameterType.STRING, null, 0x00, true, 0, "Text_Nameofcontrolelement");
-				this.ParameterTypeExtension = ParameterTypeExtension.NameofcontrolelementCF37802512;
+				this.ParameterTypeExtension = ParameterTypeExtension.Name;
 			}
 			
 			public static Par_ControlName Create(Application application)

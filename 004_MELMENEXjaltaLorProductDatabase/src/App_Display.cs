@@ -373,7 +373,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Bit1
+          , objectType : PDBEnums.ObjectType.Bit
           , initValue : 0
           , descriptionTextId : "Text_Valueinput"
           , programTextId : null
@@ -435,7 +435,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt5
+          , objectType : PDBEnums.ObjectType.U8
           , initValue : 0
           , descriptionTextId : "Text_Valueinput"
           , programTextId : null
@@ -512,7 +512,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt5
+          , objectType : PDBEnums.ObjectType.U8
           , initValue : 0
           , descriptionTextId : "Text_Valueinput"
           , programTextId : null
@@ -577,7 +577,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.UnsignedValue1Byte
+          , objectType : PDBEnums.ObjectType.Unsigned8
           , initValue : 0
           , descriptionTextId : "Text_Valueinput"
           , programTextId : null
@@ -646,7 +646,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.UnsignedValue1Byte
+          , objectType : PDBEnums.ObjectType.Unsigned8
           , initValue : 0
           , descriptionTextId : "Text_Valueinput"
           , programTextId : null
@@ -711,7 +711,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.UnsignedValue1Byte
+          , objectType : PDBEnums.ObjectType.Unsigned8
           , initValue : 0
           , descriptionTextId : "Text_Valueinput"
           , programTextId : null
@@ -786,7 +786,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.UnsignedValue4Byte
+          , objectType : PDBEnums.ObjectType.U32
           , initValue : 0
           , descriptionTextId : "Text_Valueinput"
           , programTextId : null
@@ -861,7 +861,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Float2Byte
+          , objectType : PDBEnums.ObjectType.F16
           , initValue : 0
           , descriptionTextId : "Text_Valueinput"
           , programTextId : null
@@ -934,7 +934,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.SignedValue1Byte
+          , objectType : PDBEnums.ObjectType.U8
           , initValue : 0
           , descriptionTextId : "Text_Valueinput"
           , programTextId : null
@@ -1007,7 +1007,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt202
+          , objectType : PDBEnums.ObjectType.U32
           , initValue : 0
           , descriptionTextId : "Text_Valueinput"
           , programTextId : null
@@ -1079,7 +1079,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt213
+          , objectType : PDBEnums.ObjectType.U64
           , initValue : 0
           , descriptionTextId : "Text_Valueinput"
           , programTextId : null
@@ -1151,7 +1151,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt16
+          , objectType : PDBEnums.ObjectType.Char14
           , initValue : 0
           , descriptionTextId : "Text_Valueinput"
           , programTextId : null
@@ -1224,7 +1224,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.varianttype
+          , objectType : PDBEnums.ObjectType.Unknown
           , initValue : 0
           , descriptionTextId : "Text_Valueinput"
           , programTextId : null
@@ -1278,7 +1278,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt9
+          , objectType : PDBEnums.ObjectType.F16
           , initValue : 0
           , descriptionTextId : "Text_Windspeed"
           , programTextId : null
@@ -1329,7 +1329,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt202
+          , objectType : PDBEnums.ObjectType.U32
           , initValue : 0
           , descriptionTextId : "Text_Temperature"
           , programTextId : null
@@ -1381,7 +1381,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt220
+          , objectType : PDBEnums.ObjectType.U32
           , initValue : 0
           , descriptionTextId : "Text_Rain"
           , programTextId : null
@@ -1431,7 +1431,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt6
+          , objectType : PDBEnums.ObjectType.U8
           , initValue : 0
           , descriptionTextId : "Text_Twilight"
           , programTextId : null
@@ -1480,7 +1480,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt6
+          , objectType : PDBEnums.ObjectType.U8
           , initValue : 0
           , descriptionTextId : "Text_Brightness"
           , programTextId : null
@@ -1529,7 +1529,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt9_008
+          , objectType : PDBEnums.ObjectType.F16
           , initValue : 0
           , descriptionTextId : "Text_CO2"
           , programTextId : null
@@ -1578,7 +1578,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt9_007
+          , objectType : PDBEnums.ObjectType.F16
           , initValue : 0
           , descriptionTextId : "Text_Humidity"
           , programTextId : null
@@ -1627,7 +1627,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt7
+          , objectType : PDBEnums.ObjectType.U16
           , initValue : 0
           , descriptionTextId : "Text_Air_pressure"
           , programTextId : null
@@ -1679,7 +1679,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Bit1
+          , objectType : PDBEnums.ObjectType.Bit
           , initValue : 1
           , descriptionTextId : "Text_SwitchAlarm"
           , programTextId : null
@@ -1730,7 +1730,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Bit1
+          , objectType : PDBEnums.ObjectType.Bit
           , initValue : 2
           , descriptionTextId : "Text_SwitchWarning"
           , programTextId : null
@@ -1780,7 +1780,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Bit1
+          , objectType : PDBEnums.ObjectType.Bit
           , initValue : 3
           , descriptionTextId : "Text_SwitchInformation"
           , programTextId : null
@@ -1831,7 +1831,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , transmit_Parameter_Inverted : false
           , lowPriority : true
           , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt220
+          , objectType : PDBEnums.ObjectType.U32
           , initValue : 4
           , descriptionTextId : "Text_Disable"
           , programTextId : null
@@ -2173,7 +2173,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Assigned after Initialize, so this value replaces anything Initialize may have set for
         // the extension. Each extended parameter here uses its own value: Para_6 here, Para_4 for
         // Par_ParentId, Para_5 for Par_Position.
-        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Para_6;
+        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Other;
       }
 
       /// <summary>
@@ -2225,7 +2225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , null );
         // Same after-Initialize order as Par_ControlId; moving this line above Initialize would
         // let Initialize run after it.
-        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Para_4;
+        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Other;
       }
 
       /// <summary>
@@ -2279,7 +2279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 0
           , "Text_Position"
           , null );
-        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Para_5;
+        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Other;
       }
 
       /// <summary>
@@ -2380,7 +2380,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , null );
         
         // Extension Para_7, set after Initialize like the other extended parameters.
-        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Para_7;
+        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Other;
       }
     
       /// <summary>
@@ -2434,7 +2434,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , null );
 
         // Para_1 extension, assigned after Initialize as for the other extended parameters.
-        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Para_1;
+        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Other;
       }
 
       /// <summary>

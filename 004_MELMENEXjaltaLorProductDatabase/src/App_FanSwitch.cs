@@ -193,7 +193,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Takes the object number, six flags, 3, the data type, an index and a text key.
                 // Both the number and the index equal the object's position in
                 // CommunicationObjects.
-                Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.GenericBitSwitch, 0, "Text_Output1");
+                Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Output1");
             }
 
             public  static Obj_O Create(Application application)
@@ -224,7 +224,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O1(Application application)
             {
                 Application = application;
-                Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.GenericBitSwitch, 1, "Text_Output2");
+                Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.Bit, 1, "Text_Output2");
             }
 
             public  static Obj_O1 Create(Application application)
@@ -257,7 +257,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O2(Application application)
             {
                 Application = application;
-                Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.GenericBitSwitch, 2, "Text_Output3");
+                Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.Bit, 2, "Text_Output3");
             }
 
             public  static Obj_O2 Create(Application application)
@@ -286,7 +286,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O3(Application application)
             {
                 Application = application;
-                Initialize(3, true, true, true, false, true, false, true, 3, ObjectType.GenericBitSwitch, 3, "Text_Output4");
+                Initialize(3, true, true, true, false, true, false, true, 3, ObjectType.Bit, 3, "Text_Output4");
             }
 
             public  static Obj_O3 Create(Application application)
@@ -315,7 +315,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O4(Application application)
             {
                 Application = application;
-                Initialize(4, true, true, true, false, true, false, true, 3, ObjectType.GenericBitSwitch, 4, "Text_Output5");
+                Initialize(4, true, true, true, false, true, false, true, 3, ObjectType.Bit, 4, "Text_Output5");
             }
 
             public  static Obj_O4 Create(Application application)
@@ -343,7 +343,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O5(Application application)
             {
                 Application = application;
-                Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.GenericBitSwitch, 5, "Text_Output6");
+                Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.Bit, 5, "Text_Output6");
             }
 
             public  static Obj_O5 Create(Application application)
@@ -372,7 +372,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O6(Application application)
             {
                 Application = application;
-                Initialize(6, true, true, true, false, true, false, true, 3, ObjectType.GenericBitSwitch, 6, "Text_Output7");
+                Initialize(6, true, true, true, false, true, false, true, 3, ObjectType.Bit, 6, "Text_Output7");
             }
 
             public  static Obj_O6 Create(Application application)
@@ -400,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O7(Application application)
             {
                 Application = application;
-                Initialize(7, true, true, true, false, true, false, true, 3, ObjectType.GenericBitSwitch, 7, "Text_Output8");
+                Initialize(7, true, true, true, false, true, false, true, 3, ObjectType.Bit, 7, "Text_Output8");
             }
 
             public  static Obj_O7 Create(Application application)
@@ -434,7 +434,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Uses the Percent0100 data type, where the switched outputs use GenericBitSwitch.
                 // Par_VO and Par_Vs to Par_Vs7 share its condition that Par_Ot equals 1.
-                Initialize(8, true, true, true, false, true, false, true, 3, ObjectType.Percent0100, 8, "Text_Outputsteps");
+                Initialize(8, true, true, true, false, true, false, true, 3, ObjectType.Percent8, 8, "Text_Outputsteps");
             }
 
             public  static Obj_Os Create(Application application)
@@ -465,7 +465,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The fourth flag is false here, where every output object passes true. All other
                 // flags match the outputs.
-                Initialize(9, true, true, false, false, true, false, true, 3, ObjectType.GenericBitSwitch, 9, "Text_Disable");
+                Initialize(9, true, true, false, false, true, false, true, 3, ObjectType.Bit, 9, "Text_Disable");
             }
 
             public  static Obj_D Create(Application application)
@@ -656,7 +656,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Initialize(89, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl");
                 // Sets the extension to Option_NotVisibleInTopologyEditor, the only setting in
                 // this application that uses it.
-                ParameterTypeExtension = ParameterTypeExtension.Option_NotVisibleInTopologyEditor;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             public  static Par_ControlId Create(Application application)
@@ -687,7 +687,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Initialize(91, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
                 // Sets the extension to Option_DirectModeVisible, where Par_ControlId uses
                 // Option_NotVisibleInTopologyEditor.
-                ParameterTypeExtension = ParameterTypeExtension.Option_DirectModeVisible;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             public  static Par_ParentId Create(Application application)
@@ -717,7 +717,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(93, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Position.Create(), 0, true, 0, "Text_Position");
                 // Sets the extension to Option_TextlinkedtoParentId.
-                ParameterTypeExtension = ParameterTypeExtension.Option_TextlinkedtoParentId;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             public  static Par_Position Create(Application application)
@@ -789,7 +789,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(9, AddressAttribute.None, 30, 0, 0, "Text_00010101020202030303040404050505060606070707080808090909000A", ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig");
-                ParameterTypeExtension = ParameterTypeExtension.Option_NoInitialValue;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             /// <summary>
@@ -822,7 +822,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(44, AddressAttribute.None, 60, 0xFFFF, 0, "Text_FanSwitch_0", ParameterType.STRING, null, 0, true, 0, "Text_Nameofcontrolelement");
-                ParameterTypeExtension = ParameterTypeExtension.Option_Text;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             public  static Par_ControlName Create(Application application)

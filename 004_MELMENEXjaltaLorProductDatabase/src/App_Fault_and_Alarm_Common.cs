@@ -121,7 +121,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             // The first argument, 0, equals this object's position in CommunicationObjects;
             // Obj_IdSv and Obj_Ag pass 1 and 2 in the same way.
-            this.Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Dualbit, 0, "Text_Soundvolume",  null);
+            this.Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Bits2, 0, "Text_Soundvolume",  null);
          }
          public static Obj_Sv Create(Application application)
          {
@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          }
       }
       /// <summary>
-      /// Increase/decrease volume object. It differs from Obj_Sv only in using ObjectType.Dualbit8
+      /// Increase/decrease volume object. It differs from Obj_Sv only in using ObjectType.U8
       /// and index 1, and it follows the same visibility rule.
       /// </summary>
       public class Obj_IdSv : CommunicationObject
@@ -151,7 +151,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Obj_IdSv (Application application)
          {
             this.Application = application;
-            this.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Dualbit8, 1, "Text_IncreasedecreaseSoundvolume",  null);
+            this.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.U8, 1, "Text_IncreasedecreaseSoundvolume",  null);
          }
          public static Obj_IdSv Create(Application application)
          {
@@ -168,7 +168,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          }
       }
       /// <summary>
-      /// Global acknowledge object of ObjectType.V1. Like the two volume objects, it appears only
+      /// Global acknowledge object of ObjectType.Bit. Like the two volume objects, it appears only
       /// when Par_UseAlarmmessages is 1.
       /// </summary>
       public class Obj_Ag : CommunicationObject
@@ -176,7 +176,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          private Obj_Ag (Application application)
          {
             this.Application = application;
-            this.Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.V1, 2, "Text_Acknowledgeglobal1bit",  null);
+            this.Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Bit, 2, "Text_Acknowledgeglobal1bit",  null);
          }
          public static Obj_Ag Create(Application application)
          {
@@ -342,7 +342,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Initialize(32, AddressAttribute.None, 2, 65535, 0, 5200, ParameterType.V_CONST, Var_ControlId.Create(),  0, false, 0, "Text_IdofControl",  null);
             // Tagged as ControlId. Par_ParentId and Par_Position set their own extensions,
             // Par_DatapointConfig uses ByteArray, and every other parameter here sets none.
-            this.ParameterTypeExtension = ParameterTypeExtension.ControlId;
+            this.ParameterTypeExtension = ParameterTypeExtension.ChannelID;
          }
          public static Par_ControlId Create(Application application)
          {
@@ -366,7 +366,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          {
             this.Application = application;
             this.Initialize(34, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(),  0, false, 0, "Text_IdofParent",  null);
-            this.ParameterTypeExtension = ParameterTypeExtension.ParentId;
+            this.ParameterTypeExtension = ParameterTypeExtension.Page;
          }
          public static Par_ParentId Create(Application application)
          {
@@ -461,7 +461,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The text argument carries the same hex digits that BinaryValue converts, with a
             // Text_ prefix added.
             this.Initialize(9, AddressAttribute.None, 9, 0, 0, "Text_000001010002020303", ParameterType.STRING, null,  0, false, 0, "Text_DatapointConfig",  null);
-            this.ParameterTypeExtension = ParameterTypeExtension.ByteArray;
+            this.ParameterTypeExtension = ParameterTypeExtension.Other;
          }
          /// <summary>
          /// Builds its bytes from a fixed hex literal on every read and never consults the

@@ -268,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Initialize(20, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 0, ParameterType.V_CONST, Var_ControlId.Create(), (byte) 0x00, false, 0, "Text_IdofControl");
         // Beyond its plain unsigned type, this parameter is tagged with the PTE_AppId extension,
         // which sets it apart from the other unsigned identifier, the parent.
-        ParameterTypeExtension = ParameterTypeExtension.PTE_AppId;
+        ParameterTypeExtension = ParameterTypeExtension.Other;
       }
 
       public static Par_ControlId Create(Application application)
@@ -299,7 +299,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Initialize(22, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 1000, ParameterType.V_CONST, Var_ParentId.Create(), (byte) 0x00, false, 0, "Text_IdofParent");
         // The PTE_ParentId tag marks this as the parent identifier among several parameters of the
         // same unsigned type.
-        ParameterTypeExtension = ParameterTypeExtension.PTE_ParentId;
+        ParameterTypeExtension = ParameterTypeExtension.Page;
       }
 
       public static Par_ParentId Create(Application application)
@@ -331,7 +331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.Application = application;
         Initialize(24, AddressAttribute.None, 1, 0xFF, (byte) 0x00,(object) 0, ParameterType.V_CONST, Var_Position.Create(), (byte) 0x00, false, 0, "Text_Position");
-        ParameterTypeExtension = ParameterTypeExtension.PTE_Position;
+        ParameterTypeExtension = ParameterTypeExtension.Position;
       }
 
       public static Par_Position Create(Application application)
@@ -404,7 +404,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.Application = application;
         Initialize(13, AddressAttribute.None, 60, 0xFFFF, (byte) 0x00,(object) "Text_Floor", ParameterType.STRING, null, (byte) 0x00, true, 0, "Text_NameofFloor");
-        ParameterTypeExtension = ParameterTypeExtension.PTE_Name;
+        ParameterTypeExtension = ParameterTypeExtension.Name;
       }
 
       public static Par_ControlName Create(Application application)

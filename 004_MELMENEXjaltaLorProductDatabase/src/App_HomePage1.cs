@@ -255,7 +255,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Initialize(20, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 1000, ParameterType.V_CONST, Var_ControlId.Create(), (byte) 0x00, false, 0, "Text_IdofControl");
         // The PTE_AppId tag sets this parameter apart from the parent identifier, which has the
         // same unsigned type.
-        ParameterTypeExtension = ParameterTypeExtension.PTE_AppId;
+        ParameterTypeExtension = ParameterTypeExtension.Other;
       }
 
       public static Par_ControlId Create(Application application)
@@ -287,7 +287,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // The default is 1000, the same value this class uses for its own control identifier.
         Initialize(22, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 1000, ParameterType.V_CONST, Var_ParentId.Create(), (byte) 0x00, false, 0, "Text_IdofParent");
-        ParameterTypeExtension = ParameterTypeExtension.PTE_ParentId;
+        ParameterTypeExtension = ParameterTypeExtension.Page;
       }
 
       public static Par_ParentId Create(Application application)
@@ -319,7 +319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.Application = application;
         Initialize(24, AddressAttribute.None, 1, 0xFF, (byte) 0x00,(object) 0, ParameterType.V_CONST, Var_Position.Create(), (byte) 0x00, false, 0, "Text_Position");
-        ParameterTypeExtension = ParameterTypeExtension.PTE_Position;
+        ParameterTypeExtension = ParameterTypeExtension.Position;
       }
 
       public static Par_Position Create(Application application)
@@ -395,7 +395,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // The default text is Text_Homepage rather than App_Floor's Text_Floor, and the setting is
         // shown under Text_NameofPage.
         Initialize(13, AddressAttribute.None, 60, 0xFFFF, (byte) 0x00,(object) "Text_Homepage", ParameterType.STRING, null, (byte) 0x00, true, 0, "Text_NameofPage");
-        ParameterTypeExtension = ParameterTypeExtension.PTE_Name;
+        ParameterTypeExtension = ParameterTypeExtension.Name;
       }
 
       public static Par_ControlName Create(Application application)

@@ -145,9 +145,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					// Convert.ToInt64 turns a null ParameterValue into 0, which falls through to
 					// Unknown; a non-numeric string would throw. A value of 1 gives
-					// ObjectType.MoveableObject, or base.Type if that constant were equal to
-					// ObjectType.Image. Example: stored value 0 gives Unknown.
-					if (Application.Parameters[(int)ParameterIndex.Pag_Ausgang].Parameters[(int)Pag_Ausgang.ParameterIndex.Par_ObjekttypAusgang].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Ausgang].Parameters[(int)Pag_Ausgang.ParameterIndex.Par_ObjekttypAusgang].ParameterValue) == 1) return ObjectType.MoveableObject != ObjectType.Image ? ObjectType.MoveableObject : base.Type;
+					// ObjectType.Unknown, or base.Type if that constant were equal to
+					// ObjectType.Unknown. Example: stored value 0 gives Unknown.
+					if (Application.Parameters[(int)ParameterIndex.Pag_Ausgang].Parameters[(int)Pag_Ausgang.ParameterIndex.Par_ObjekttypAusgang].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Ausgang].Parameters[(int)Pag_Ausgang.ParameterIndex.Par_ObjekttypAusgang].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
 					else return ObjectType.Unknown;
 				}
 			}
@@ -179,7 +179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang1].Parameters[(int)Pag_Eingang1.ParameterIndex.Par_ObjekttypEingang1].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang1].Parameters[(int)Pag_Eingang1.ParameterIndex.Par_ObjekttypEingang1].ParameterValue) == 1) return ObjectType.MoveableObject != ObjectType.Image ? ObjectType.MoveableObject : base.Type;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang1].Parameters[(int)Pag_Eingang1.ParameterIndex.Par_ObjekttypEingang1].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang1].Parameters[(int)Pag_Eingang1.ParameterIndex.Par_ObjekttypEingang1].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
 					else return ObjectType.Unknown;
 				}
 			}
@@ -223,7 +223,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang2].Parameters[(int)Pag_Eingang2.ParameterIndex.Par_ObjekttypEingang2].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang2].Parameters[(int)Pag_Eingang2.ParameterIndex.Par_ObjekttypEingang2].ParameterValue) == 1) return ObjectType.MoveableObject != ObjectType.Image ? ObjectType.MoveableObject : base.Type;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang2].Parameters[(int)Pag_Eingang2.ParameterIndex.Par_ObjekttypEingang2].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang2].Parameters[(int)Pag_Eingang2.ParameterIndex.Par_ObjekttypEingang2].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
 					else return ObjectType.Unknown;
 				}
 			}
@@ -264,7 +264,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang3].Parameters[(int)Pag_Eingang3.ParameterIndex.Par_ObjekttypEingang3].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang3].Parameters[(int)Pag_Eingang3.ParameterIndex.Par_ObjekttypEingang3].ParameterValue) == 1) return ObjectType.MoveableObject != ObjectType.Image ? ObjectType.MoveableObject : base.Type;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang3].Parameters[(int)Pag_Eingang3.ParameterIndex.Par_ObjekttypEingang3].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang3].Parameters[(int)Pag_Eingang3.ParameterIndex.Par_ObjekttypEingang3].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
 					else return ObjectType.Unknown;
 				}
 			}
@@ -305,7 +305,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang4].Parameters[(int)Pag_Eingang4.ParameterIndex.Par_ObjekttypEingang4].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang4].Parameters[(int)Pag_Eingang4.ParameterIndex.Par_ObjekttypEingang4].ParameterValue) == 1) return ObjectType.MoveableObject != ObjectType.Image ? ObjectType.MoveableObject : base.Type;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang4].Parameters[(int)Pag_Eingang4.ParameterIndex.Par_ObjekttypEingang4].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang4].Parameters[(int)Pag_Eingang4.ParameterIndex.Par_ObjekttypEingang4].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
 					else return ObjectType.Unknown;
 				}
 			}
@@ -345,7 +345,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang5].Parameters[(int)Pag_Eingang5.ParameterIndex.Par_ObjekttypEingang5].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang5].Parameters[(int)Pag_Eingang5.ParameterIndex.Par_ObjekttypEingang5].ParameterValue) == 1) return ObjectType.MoveableObject != ObjectType.Image ? ObjectType.MoveableObject : base.Type;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang5].Parameters[(int)Pag_Eingang5.ParameterIndex.Par_ObjekttypEingang5].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang5].Parameters[(int)Pag_Eingang5.ParameterIndex.Par_ObjekttypEingang5].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
 					else return ObjectType.Unknown;
 				}
 			}
@@ -385,7 +385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang6].Parameters[(int)Pag_Eingang6.ParameterIndex.Par_ObjekttypEingang6].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang6].Parameters[(int)Pag_Eingang6.ParameterIndex.Par_ObjekttypEingang6].ParameterValue) == 1) return ObjectType.MoveableObject != ObjectType.Image ? ObjectType.MoveableObject : base.Type;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang6].Parameters[(int)Pag_Eingang6.ParameterIndex.Par_ObjekttypEingang6].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang6].Parameters[(int)Pag_Eingang6.ParameterIndex.Par_ObjekttypEingang6].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
 					else return ObjectType.Unknown;
 				}
 			}
@@ -425,7 +425,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang7].Parameters[(int)Pag_Eingang7.ParameterIndex.Par_ObjekttypEingang7].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang7].Parameters[(int)Pag_Eingang7.ParameterIndex.Par_ObjekttypEingang7].ParameterValue) == 1) return ObjectType.MoveableObject != ObjectType.Image ? ObjectType.MoveableObject : base.Type;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang7].Parameters[(int)Pag_Eingang7.ParameterIndex.Par_ObjekttypEingang7].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang7].Parameters[(int)Pag_Eingang7.ParameterIndex.Par_ObjekttypEingang7].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
 					else return ObjectType.Unknown;
 				}
 			}
@@ -465,7 +465,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang8].Parameters[(int)Pag_Eingang8.ParameterIndex.Par_ObjekttypEingang8].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang8].Parameters[(int)Pag_Eingang8.ParameterIndex.Par_ObjekttypEingang8].ParameterValue) == 1) return ObjectType.MoveableObject != ObjectType.Image ? ObjectType.MoveableObject : base.Type;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang8].Parameters[(int)Pag_Eingang8.ParameterIndex.Par_ObjekttypEingang8].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang8].Parameters[(int)Pag_Eingang8.ParameterIndex.Par_ObjekttypEingang8].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
 					else return ObjectType.Unknown;
 				}
 			}
@@ -504,7 +504,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang9].Parameters[(int)Pag_Eingang9.ParameterIndex.Par_ObjekttypEingang9].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang9].Parameters[(int)Pag_Eingang9.ParameterIndex.Par_ObjekttypEingang9].ParameterValue) == 1) return ObjectType.MoveableObject != ObjectType.Image ? ObjectType.MoveableObject : base.Type;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang9].Parameters[(int)Pag_Eingang9.ParameterIndex.Par_ObjekttypEingang9].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang9].Parameters[(int)Pag_Eingang9.ParameterIndex.Par_ObjekttypEingang9].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
 					else return ObjectType.Unknown;
 				}
 			}
@@ -544,7 +544,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang10].Parameters[(int)Pag_Eingang10.ParameterIndex.Par_ObjekttypEingang10].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang10].Parameters[(int)Pag_Eingang10.ParameterIndex.Par_ObjekttypEingang10].ParameterValue) == 1) return ObjectType.MoveableObject != ObjectType.Image ? ObjectType.MoveableObject : base.Type;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang10].Parameters[(int)Pag_Eingang10.ParameterIndex.Par_ObjekttypEingang10].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang10].Parameters[(int)Pag_Eingang10.ParameterIndex.Par_ObjekttypEingang10].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
 					else return ObjectType.Unknown;
 				}
 			}
@@ -605,7 +605,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize(0, AddressAttribute.None, 30, 255, 0, "Text_Channel", ParameterType.STRING, null, 0, true, 18, "Text_Channelname", "hlpTxt$App_Logik$Par_ChannelName");
 					// The extension is set after Initialize, which is given only
 					// ParameterType.String.
-					ParameterTypeExtension = ParameterTypeExtension.StringExtension;
+					ParameterTypeExtension = ParameterTypeExtension.Other;
 				}
 				public static Par_ChannelName Create(Parameter parameter)
 				{

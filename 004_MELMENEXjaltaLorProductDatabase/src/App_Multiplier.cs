@@ -148,7 +148,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Generic1Bit, // Object Type
+                                ObjectType.Bit, // Object Type
                                 0, // Disable Object
                                 "Text_Input", // Text
                                 null); // no number
@@ -212,7 +212,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Generic8Bit, // Object Type
+                                ObjectType.U8, // Object Type
                                 0, // Disable Object
                                 "Text_Input", // Text
                                 null); // no number
@@ -254,7 +254,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O(Application application)
             {
                 Application = application;
-                // ObjectType.Switch makes this the 1-bit member of the output-1 pair. Obj_O1
+                // ObjectType.Bit makes this the 1-bit member of the output-1 pair. Obj_O1
                 // repeats every argument except that it uses Percentage.
                 Initialize(1, // CommunicationObject Index
                                 true, // Reading
@@ -265,7 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 1, // Disable Object
                                 "Text_Output1", // Text
                                 null); // no number
@@ -318,7 +318,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 1, // Disable Object
                                 "Text_Output1", // Text
                                 null); // no number
@@ -370,7 +370,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 2, // Disable Object
                                 "Text_Output2", // Text
                                 null); // no number
@@ -426,7 +426,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 2, // Disable Object
                                 "Text_Output2", // Text
                                 null); // no number
@@ -481,7 +481,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 3, // Disable Object
                                 "Text_Output3", // Text
                                 null); // no number
@@ -535,7 +535,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 3, // Disable Object
                                 "Text_Output3", // Text
                                 null); // no number
@@ -589,7 +589,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 4, // Disable Object
                                 "Text_Output4", // Text
                                 null); // no number
@@ -642,7 +642,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 4, // Disable Object
                                 "Text_Output4", // Text
                                 null); // no number
@@ -696,7 +696,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 5, // Disable Object
                                 "Text_Output5", // Text
                                 null); // no number
@@ -748,7 +748,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 5, // Disable Object
                                 "Text_Output5", // Text
                                 null); // no number
@@ -801,7 +801,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 6, // Disable Object
                                 "Text_Output6", // Text
                                 null); // no number
@@ -853,7 +853,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 6, // Disable Object
                                 "Text_Output6", // Text
                                 null); // no number
@@ -906,7 +906,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 7, // Disable Object
                                 "Text_Output7", // Text
                                 null); // no number
@@ -958,7 +958,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 7, // Disable Object
                                 "Text_Output7", // Text
                                 null); // no number
@@ -1011,7 +1011,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 8, // Disable Object
                                 "Text_Output8", // Text
                                 null); // no number
@@ -1064,7 +1064,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 8, // Disable Object
                                 "Text_Output8", // Text
                                 null); // no number
@@ -1117,7 +1117,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 9, // Disable Object
                                 "Text_Output9", // Text
                                 null); // no number
@@ -1169,7 +1169,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 9, // Disable Object
                                 "Text_Output9", // Text
                                 null); // no number
@@ -1222,7 +1222,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 10, // Disable Object
                                 "Text_Output10", // Text
                                 null); // no number
@@ -1275,7 +1275,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 10, // Disable Object
                                 "Text_Output10", // Text
                                 null); // no number
@@ -1665,7 +1665,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The OHT extension is assigned after Initialize. Par_ParentId, Par_Position,
 				// Par_DatapointConfig and Par_ChannelName follow the same order with Net, Loc,
 				// HTMLText and Custom1.
-				ParameterTypeExtension = ParameterTypeExtension.OHT;
+				ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             public static Par_ControlId Create(Application application)
@@ -1712,7 +1712,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0,                          		// Reserved
                                 "Text_IdofParent",					// Text
                                 null);
-				ParameterTypeExtension = ParameterTypeExtension.Net;
+				ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             public static Par_ParentId Create(Application application)
@@ -1760,7 +1760,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0,                          		// Reserved
                                 "Text_Position",					// Text
                                 null);
-				ParameterTypeExtension = ParameterTypeExtension.Loc;
+				ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             public static Par_Position Create(Application application)
@@ -1877,7 +1877,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0,                          // Reserved
                                 "Text_DatapointConfig",
                                 null);
-                ParameterTypeExtension = ParameterTypeExtension.HTMLText;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             /// <summary>
@@ -1930,7 +1930,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 null);
                 // Custom1 is assigned after Initialize, in the same order as the other extended
                 // parameters here.
-                ParameterTypeExtension = ParameterTypeExtension.Custom1;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             public static Par_ChannelName Create(Application application)

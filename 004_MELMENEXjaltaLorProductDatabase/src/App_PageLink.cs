@@ -159,7 +159,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		#region CommunicationObjects
 		/// <summary>
-		/// The single communication object, labelled Text_Disable and typed ObjectType.B1; whether
+		/// The single communication object, labelled Text_Disable and typed ObjectType.Bit; whether
 		/// it is present is worked out on each read of Exists, not fixed at construction.
 		/// </summary>
 		public class Obj_D : CommunicationObject
@@ -167,7 +167,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_D(Application application)
 			{
                 this.Application = application;
-                    this.Initialize(0,true,true,false,false,true,false,true,3, ObjectType.B1, 0, "Text_Disable", null);
+                    this.Initialize(0,true,true,false,false,true,false,true,3, ObjectType.Bit, 0, "Text_Disable", null);
 
 			}
 			public static Obj_D Create(Application application)
@@ -331,7 +331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(24,AddressAttribute.None,2,65535,0,0, ParameterType.V_CONST, Var_ControlId.Create(),0,false, 0, "Text_IdofControl", null);
 				// Tagged Range, whereas Par_ParentId below uses Limit with otherwise similar
 				// arguments.
-				this.ParameterTypeExtension = ParameterTypeExtension.Range;
+				this.ParameterTypeExtension = ParameterTypeExtension.Other;
 			}
 			public static Par_ControlId Create(Application application)
 			{
@@ -358,7 +358,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(26,AddressAttribute.None,2,65535,0,1000, ParameterType.V_CONST, Var_ParentId.Create(),0,false, 0, "Text_IdofParent", null);
 				// The Limit extension goes with 1000 among the Initialize arguments, the same
 				// figure that Par_LinkedPage and its variable's lower bound use.
-				this.ParameterTypeExtension = ParameterTypeExtension.Limit;
+				this.ParameterTypeExtension = ParameterTypeExtension.Other;
 			}
 			public static Par_ParentId Create(Application application)
 			{
@@ -385,7 +385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(28,AddressAttribute.None,1,255,0,0, ParameterType.V_CONST, Var_Position.Create(),0,true, 0, "Text_Position", null);
 				// Tagged Options even though the type is UnsignedInteger, so the chosen value is
 				// still a plain number bounded by Var_Position.
-				this.ParameterTypeExtension = ParameterTypeExtension.Options;
+				this.ParameterTypeExtension = ParameterTypeExtension.Other;
 			}
 			public static Par_Position Create(Application application)
 			{
@@ -448,7 +448,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Passes no variable object and uses a text key, Text_000001, where the numeric
 				// parameters pass a number. It is tagged with the DPConfig extension.
 				this.Initialize(9,AddressAttribute.None,3,0,0,"Text_000001", ParameterType.STRING, null,0,false, 0, "Text_DatapointConfig", null);
-				this.ParameterTypeExtension = ParameterTypeExtension.DPConfig;
+				this.ParameterTypeExtension = ParameterTypeExtension.DatapointConfig;
 			}
 			/// <summary>
 			/// Ignores any stored value: the getter always converts the fixed text "000001" through
@@ -477,7 +477,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// A null-terminated byte array with the text default Text_PageLink_0 and the Text
 				// extension; it supplies no variable object, so no numeric range is attached.
 				this.Initialize(17,AddressAttribute.None,60,65535,0,"Text_PageLink_0", ParameterType.STRING, null,0,true, 0, "Text_Nameofcontrolelement", null);
-				this.ParameterTypeExtension = ParameterTypeExtension.Text;
+				this.ParameterTypeExtension = ParameterTypeExtension.Other;
 			}
 			public static Par_ControlName Create(Application application)
 			{
@@ -557,7 +557,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(20,AddressAttribute.None,2,65535,0,1000, ParameterType.V_CONST, Var_Lp.Create(),0,true, 0, "Text_Linkedtopage", null);
 				// Tagged Reference, unlike Par_ParentId, which passes similar numbers but uses
 				// Limit.
-				this.ParameterTypeExtension = ParameterTypeExtension.Reference;
+				this.ParameterTypeExtension = ParameterTypeExtension.Other;
 			}
 			public static Par_LinkedPage Create(Application application)
 			{

@@ -257,7 +257,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Switching, // type
+          ObjectType.Bit, // type
           0, // datapointtype
           "Text_Activation" // null
           );
@@ -315,7 +315,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           1, // datapointtype
           "Text_Objekt1" // null
           );
@@ -369,7 +369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           1, // datapointtype
           "Text_Objekt1" // null
           );
@@ -408,7 +408,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
 
-        // Number 2 and datapoint type 2 are shared with Obj_O3. Only ObjectType.Boolean sets this
+        // Number 2 and datapoint type 2 are shared with Obj_O3. Only ObjectType.Bit sets this
         // object apart from its partner.
         Initialize(
           2, // number
@@ -420,7 +420,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           2, // datapointtype
           "Text_Objekt2" // null
           );
@@ -469,7 +469,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           2, // datapointtype
           "Text_Objekt2" // null
           );
@@ -518,7 +518,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           3, // datapointtype
           "Text_Objekt3" // null
           );
@@ -566,7 +566,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           3, // datapointtype
           "Text_Objekt3" // null
           );
@@ -614,7 +614,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           4, // datapointtype
           "Text_Objekt4" // null
           );
@@ -662,7 +662,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           4, // datapointtype
           "Text_Objekt4" // null
           );
@@ -710,7 +710,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           5, // datapointtype
           "Text_Objekt5" // null
           );
@@ -758,7 +758,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           5, // datapointtype
           "Text_Objekt5" // null
           );
@@ -806,7 +806,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           6, // datapointtype
           "Text_Objekt6" // null
           );
@@ -854,7 +854,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           6, // datapointtype
           "Text_Objekt6" // null
           );
@@ -901,7 +901,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           7, // datapointtype
           "Text_Objekt7" // null
           );
@@ -950,7 +950,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           7, // datapointtype
           "Text_Objekt7" // null
           );
@@ -997,7 +997,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           8, // datapointtype
           "Text_Objekt8" // null
           );
@@ -1045,7 +1045,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           8, // datapointtype
           "Text_Objekt8" // null
           );
@@ -1093,7 +1093,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           9, // datapointtype
           "Text_Objekt9" // null
           );
@@ -1141,7 +1141,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           9, // datapointtype
           "Text_Objekt9" // null
           );
@@ -1188,7 +1188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           10, // datapointtype
           "Text_Objekt10" // null
           );
@@ -1235,7 +1235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           10, // datapointtype
           "Text_Objekt10" // null
           );
@@ -1282,7 +1282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           11, // datapointtype
           "Text_Objekt11" // null
           );
@@ -1331,7 +1331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           11, // datapointtype
           "Text_Objekt11" // null
           );
@@ -1378,7 +1378,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           12, // datapointtype
           "Text_Objekt12" // null
           );
@@ -1426,7 +1426,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           12, // datapointtype
           "Text_Objekt12" // null
           );
@@ -1474,7 +1474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           13, // datapointtype
           "Text_Objekt13" // null
           );
@@ -1510,7 +1510,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
 
-        // Shares number 13 with Obj_O24. Only ObjectType.Integer8bit differs.
+        // Shares number 13 with Obj_O24. Only ObjectType.U8 differs.
         Initialize(
           13, // number
           true, // transmitEnabled
@@ -1521,7 +1521,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           13, // datapointtype
           "Text_Objekt13" // null
           );
@@ -1568,7 +1568,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           14, // datapointtype
           "Text_Objekt14" // null
           );
@@ -1616,7 +1616,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           14, // datapointtype
           "Text_Objekt14" // null
           );
@@ -1663,7 +1663,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           15, // datapointtype
           "Text_Objekt15" // null
           );
@@ -1711,7 +1711,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           15, // datapointtype
           "Text_Objekt15" // null
           );
@@ -1758,7 +1758,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           16, // datapointtype
           "Text_Objekt16" // null
           );
@@ -1805,7 +1805,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           16, // datapointtype
           "Text_Objekt16" // null
           );
@@ -1852,7 +1852,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           17, // datapointtype
           "Text_Objekt17" // null
           );
@@ -1899,7 +1899,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           17, // datapointtype
           "Text_Objekt17" // null
           );
@@ -1946,7 +1946,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           18, // datapointtype
           "Text_Objekt18" // null
           );
@@ -1994,7 +1994,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           18, // datapointtype
           "Text_Objekt18" // null
           );
@@ -2041,7 +2041,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           19, // datapointtype
           "Text_Objekt19" // null
           );
@@ -2088,7 +2088,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           19, // datapointtype
           "Text_Objekt19" // null
           );
@@ -2137,7 +2137,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           20, // datapointtype
           "Text_Objekt20" // null
           );
@@ -2186,7 +2186,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           20, // datapointtype
           "Text_Objekt20" // null
           );
@@ -2499,7 +2499,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         // The extension tag is assigned after Initialize returns, so the tag is in place once
         // construction finishes.
-        ParameterTypeExtension = ParameterTypeExtension.PT_AppSpecific;
+        ParameterTypeExtension = ParameterTypeExtension.Other;
   
       }
 
@@ -2553,7 +2553,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           );
 
         // As with Par_ControlId, the tag is set only after Initialize has run.
-        ParameterTypeExtension = ParameterTypeExtension.PT_ReferenceID;
+        ParameterTypeExtension = ParameterTypeExtension.Other;
   
       }
 
@@ -2608,7 +2608,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           );
 
         // Marks this setting with the PT_Position extension after the base initialisation.
-        ParameterTypeExtension = ParameterTypeExtension.PT_Position;
+        ParameterTypeExtension = ParameterTypeExtension.Position;
   
       }
 
@@ -2722,7 +2722,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           );
 
         // Sets the PT_DatapointConfig extension once Initialize has stored the binary default.
-        ParameterTypeExtension = ParameterTypeExtension.PT_DatapointConfig;
+        ParameterTypeExtension = ParameterTypeExtension.DatapointConfig;
  
       }
 

@@ -196,7 +196,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The objects pass first and eleventh numbers counting from 0 here up to 13 for Obj_D.
             // Obj_S and Obj_S1 both pass 2, but their Exists conditions never hold at the same
             // time.
-            base.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Bit, 0, "Text_SwitchRGB", null);
+            base.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Bit, 0, "Text_SwitchRGB", null);
         }
 
         public static Obj_SR Create(Application application)
@@ -234,7 +234,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_SW(Application application):base()
         {
             this.Application = application;
-            base.Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Bit, 1, "Text_SwitchWhite", null);
+            base.Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.Bit, 1, "Text_SwitchWhite", null);
         }
 
         public static Obj_SW Create(Application application)
@@ -264,7 +264,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_S(Application application):base()
         {
             this.Application = application;
-            base.Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Bit, 2, "Text_Switch", null);
+            base.Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.Bit, 2, "Text_Switch", null);
         }
 
         public static Obj_S Create(Application application)
@@ -296,7 +296,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             // Same numbers as Obj_S. Obj_S needs lamp type 0 and this needs 1 or 2, so at most one
             // of the two is visible at a time.
-            base.Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Bit, 2, "Text_Switch", null);
+            base.Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.Bit, 2, "Text_Switch", null);
         }
 
         public static Obj_S1 Create(Application application)
@@ -330,7 +330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_S2(Application application):base()
         {
             this.Application = application;
-            base.Initialize(3, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Bit, 3, "Text_Switch", null);
+            base.Initialize(3, true, true, true, false, true, false, true, 3, ObjectType.Bit, 3, "Text_Switch", null);
         }
 
         public static Obj_S2 Create(Application application)
@@ -361,7 +361,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             // Typed Datapoint_1Byte like the green and blue objects. Obj_VR1 is the only one typed
             // Datapoint_3Byte.
-            base.Initialize(4, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Byte, 4, "Text_ValueRed", null);
+            base.Initialize(4, true, true, true, false, true, false, true, 3, ObjectType.U8, 4, "Text_ValueRed", null);
         }
 
         public static Obj_VR Create(Application application)
@@ -390,7 +390,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_VG(Application application):base()
         {
             this.Application = application;
-            base.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Byte, 5, "Text_ValueGreen", null);
+            base.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.U8, 5, "Text_ValueGreen", null);
         }
 
         public static Obj_VG Create(Application application)
@@ -417,7 +417,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_VB(Application application):base()
         {
             this.Application = application;
-            base.Initialize(6, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Byte, 6, "Text_ValueBlue", null);
+            base.Initialize(6, true, true, true, false, true, false, true, 3, ObjectType.U8, 6, "Text_ValueBlue", null);
         }
 
         public static Obj_VB Create(Application application)
@@ -445,7 +445,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_VR1(Application application):base()
         {
             this.Application = application;
-            base.Initialize(7, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_3Byte, 7, "Text_ValueRGB3byte", null);
+            base.Initialize(7, true, true, true, false, true, false, true, 3, ObjectType.U24, 7, "Text_ValueRGB3byte", null);
         }
 
         public static Obj_VR1 Create(Application application)
@@ -473,7 +473,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_VW(Application application):base()
         {
             this.Application = application;
-            base.Initialize(8, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Byte, 8, "Text_ValueWhite", null);
+            base.Initialize(8, true, true, true, false, true, false, true, 3, ObjectType.U8, 8, "Text_ValueWhite", null);
         }
 
         public static Obj_VW Create(Application application)
@@ -501,7 +501,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_VCW(Application application):base()
         {
             this.Application = application;
-            base.Initialize(9, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Byte, 9, "Text_ValueColdWhite", null);
+            base.Initialize(9, true, true, true, false, true, false, true, 3, ObjectType.U8, 9, "Text_ValueColdWhite", null);
         }
 
         public static Obj_VCW Create(Application application)
@@ -534,7 +534,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_VWW(Application application):base()
         {
             this.Application = application;
-            base.Initialize(10, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Byte, 10, "Text_ValueWarmWhite", null);
+            base.Initialize(10, true, true, true, false, true, false, true, 3, ObjectType.U8, 10, "Text_ValueWarmWhite", null);
         }
 
         public static Obj_VWW Create(Application application)
@@ -565,7 +565,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_VB1(Application application):base()
         {
             this.Application = application;
-            base.Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Byte, 11, "Text_ValueBrightness", null);
+            base.Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.U8, 11, "Text_ValueBrightness", null);
         }
 
         public static Obj_VB1 Create(Application application)
@@ -598,7 +598,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_VT(Application application):base()
         {
             this.Application = application;
-            base.Initialize(12, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Byte, 12, "Text_ValueTemperature", null);
+            base.Initialize(12, true, true, true, false, true, false, true, 3, ObjectType.U8, 12, "Text_ValueTemperature", null);
         }
 
         public static Obj_VT Create(Application application)
@@ -631,7 +631,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             // Its third boolean argument is false, where every other object in this element passes
             // true.
-            base.Initialize(13, true, true, false, false, true, false, true, 3, ObjectType.Datapoint_2Bit, 13, "Text_Disable", null);
+            base.Initialize(13, true, true, false, false, true, false, true, 3, ObjectType.Bits2, 13, "Text_Disable", null);
         }
 
         public static Obj_D Create(Application application)
@@ -805,7 +805,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Initialize(64, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl", null);
                 // Because the tag is assigned after Initialize, this value is the one left in
                 // place whatever Initialize itself assigns.
-                this.ParameterTypeExtension = ParameterTypeExtension.ID_Control;
+                this.ParameterTypeExtension = ParameterTypeExtension.ChannelID;
             }
 
             public static Par_ControlId Create(Application application)
@@ -834,7 +834,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 base.Initialize(66, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent", null);
-                this.ParameterTypeExtension = ParameterTypeExtension.ID_Type;
+                this.ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             public static Par_ParentId Create(Application application)
@@ -939,7 +939,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // behind a Text_ prefix. A change to one must be repeated in the other to keep
                 // them in step.
                 base.Initialize(9, AddressAttribute.None, 42, 0, 0, "Text_000101010202020303030404040505050606060707070808080909090A0A0A0B0B0B0C0C0C0D0D0D000E", ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig", null);
-            this.ParameterTypeExtension = ParameterTypeExtension.Datapoint_Config;
+            this.ParameterTypeExtension = ParameterTypeExtension.DatapointConfig;
             }
 				/// <summary>
 				/// Overrides BinaryValue so the getter never consults any stored value. It always
@@ -969,7 +969,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 base.Initialize(56, AddressAttribute.None, 60, 65535, 0, "Text_RGBWControl_0", ParameterType.STRING, null, 0, true, 0, "Text_Nameofcontrolelement", null);
-                this.ParameterTypeExtension = ParameterTypeExtension.LocalText;
+                this.ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             public static Par_ControlName Create(Application application)

@@ -110,7 +110,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                         /*Transmit*/ false,
                                         /*TransmitWhenChanged*/ true,
                                         /*Priority*/ 3, 
-                                        /*ObjectType*/ ObjectType.Switch, 
+                                        /*ObjectType*/ ObjectType.Bit, 
                                         2, 
                                         /*Name*/ "Text_Coolingcontrolvalue",
                                         /*Comment*/ null
@@ -288,7 +288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                         /*Transmit*/ false,
                                         /*TransmitWhenChanged*/ true,
                                         /*Priority*/ 3, 
-                                        /*ObjectType*/ ObjectType.Switch, 
+                                        /*ObjectType*/ ObjectType.Bit, 
                                         3, 
                                         /*Name*/ "Text_Additionalcoolingstage",
                                         /*Comment*/ null
@@ -454,7 +454,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                         /*Transmit*/ false,
                                         /*TransmitWhenChanged*/ true,
                                         /*Priority*/ 3, 
-                                        /*ObjectType*/ ObjectType.Switch, 
+                                        /*ObjectType*/ ObjectType.Bit, 
                                         4, 
                                         /*Name*/ "Text_ControlOnOff",
                                         /*Comment*/ null
@@ -526,7 +526,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                         /*Transmit*/ true,
                                         /*TransmitWhenChanged*/ true,
                                         /*Priority*/ 3, 
-                                        /*ObjectType*/ ObjectType.Switch, 
+                                        /*ObjectType*/ ObjectType.Bit, 
                                         4, 
                                         /*Name*/ "Text_ControlOnOffmaster",
                                         /*Comment*/ null
@@ -592,7 +592,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                         /*Transmit*/ false,
                                         /*TransmitWhenChanged*/ true,
                                         /*Priority*/ 3, 
-                                        /*ObjectType*/ ObjectType.Switch, 
+                                        /*ObjectType*/ ObjectType.Bit, 
                                         4, 
                                         /*Name*/ "Text_ControlOnOffslave",
                                         /*Comment*/ null
@@ -657,7 +657,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                         /*Transmit*/ false,
                                         /*TransmitWhenChanged*/ true,
                                         /*Priority*/ 3, 
-                                        /*ObjectType*/ ObjectType.FloatValue, 
+                                        /*ObjectType*/ ObjectType.F16, 
                                         5, 
                                         /*Name*/ "Text_Actualtemperature",
                                         /*Comment*/ null
@@ -726,7 +726,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                         /*Transmit*/ false,
                                         /*TransmitWhenChanged*/ true,
                                         /*Priority*/ 3, 
-                                        /*ObjectType*/ ObjectType.FloatValue, 
+                                        /*ObjectType*/ ObjectType.F16, 
                                         5, 
                                         /*Name*/ "Text_Actualtemperatureweighted",
                                         /*Comment*/ null
@@ -794,7 +794,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                         /*Transmit*/ false,
                                         /*TransmitWhenChanged*/ true,
                                         /*Priority*/ 3, 
-                                        /*ObjectType*/ ObjectType.FloatValue, 
+                                        /*ObjectType*/ ObjectType.F16, 
                                         6, 
                                         /*Name*/ "Text_Externalactualtemperature",
                                         /*Comment*/ null
@@ -861,7 +861,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                         /*Transmit*/ false,
                                         /*TransmitWhenChanged*/ true,
                                         /*Priority*/ 3, 
-                                        /*ObjectType*/ ObjectType.FloatValue, 
+                                        /*ObjectType*/ ObjectType.F16, 
                                         7, 
                                         /*Name*/ "Text_Externalactualtemperature2",
                                         /*Comment*/ null
@@ -931,7 +931,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                         /*Transmit*/ false,
                                         /*TransmitWhenChanged*/ true,
                                         /*Priority*/ 3, 
-                                        /*ObjectType*/ ObjectType.Switch, 
+                                        /*ObjectType*/ ObjectType.Bit, 
                                         8, 
                                         /*Name*/ "Text_Faultactualtemperature",
                                         /*Comment*/ null
@@ -999,7 +999,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                         /*Transmit*/ true,
                                         /*TransmitWhenChanged*/ true,
                                         /*Priority*/ 3, 
-                                        /*ObjectType*/ ObjectType.Switch, 
+                                        /*ObjectType*/ ObjectType.Bit, 
                                         8, 
                                         /*Name*/ "Text_Faultactualtemperaturemaster",
                                         /*Comment*/ null
@@ -1062,7 +1062,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                         /*Transmit*/ false,
                                         /*TransmitWhenChanged*/ true,
                                         /*Priority*/ 3, 
-                                        /*ObjectType*/ ObjectType.Switch, 
+                                        /*ObjectType*/ ObjectType.Bit, 
                                         8, 
                                         /*Name*/ "Text_Faultactualtemperatureslave",
                                         /*Comment*/ null
@@ -1124,7 +1124,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                         /*Transmit*/ false,
                                         /*TransmitWhenChanged*/ true,
                                         /*Priority*/ 3, 
-                                        /*ObjectType*/ ObjectType.FloatValue, 
+                                        /*ObjectType*/ ObjectType.F16, 
                                         9, 
                                         /*Name*/ "Text_Localactualtemperature",
                                         /*Comment*/ null
@@ -1190,7 +1190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                         /*Transmit*/ false,
                                         /*TransmitWhenChanged*/ true,
                                         /*Priority*/ 3, 
-                                        /*ObjectType*/ ObjectType.FloatValue, 
+                                        /*ObjectType*/ ObjectType.F16, 
                                         10, 
                                         /*Name*/ "Text_actualsetpoint",
                                         /*Comment*/ null
@@ -1258,7 +1258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                         /*Transmit*/ false,
                                         /*TransmitWhenChanged*/ true,
                                         /*Priority*/ 3, 
-                                        /*ObjectType*/ ObjectType.HVACMode, 
+                                        /*ObjectType*/ ObjectType.HVAC_ModeSet, 
                                         11, 
                                         /*Name*/ "Text_Operatingmode",
                                         /*Comment*/ null
@@ -1321,7 +1321,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                         /*Transmit*/ false,
                                         /*TransmitWhenChanged*/ true,
                                         /*Priority*/ 3, 
-                                        /*ObjectType*/ ObjectType.HVACMode, 
+                                        /*ObjectType*/ ObjectType.HVAC_ModeSet, 
                                         11, 
                                         /*Name*/ "Text_Operatingmodemaster",
                                         /*Comment*/ null

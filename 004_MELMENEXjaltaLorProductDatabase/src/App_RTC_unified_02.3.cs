@@ -61,7 +61,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // true,false,true,false,false,false,true differ in the second and fifth positions
                 // from the true,true,true,false,true,false,true used by the superimposed-mode,
                 // window-contact and presence objects.
-                Initialize( 11, true, false, true, false, false, false, true, 3, ObjectType.N8, 11, "Text_Operatingmodeslave");
+                Initialize( 11, true, false, true, false, false, false, true, 3, ObjectType.U8, 11, "Text_Operatingmodeslave");
             }
             
             //Factory
@@ -102,10 +102,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                // Uses the same number 12, flags, value 3 and ObjectType.N8 as
+                // Uses the same number 12, flags, value 3 and ObjectType.U8 as
                 // Obj_BetriebsartUeberlagert_MasterSlave. The two classes differ only in their
                 // text key and in the parameter values their Exists getters accept.
-                Initialize( 12, true, true, true, false, true, false, true, 3, ObjectType.N8, 12, "Text_Superimposedoperatingmode");
+                Initialize( 12, true, true, true, false, true, false, true, 3, ObjectType.U8, 12, "Text_Superimposedoperatingmode");
             }
             
             //Factory
@@ -145,7 +145,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 // Settings are identical to Obj_BetriebsartUeberlagert_Single apart from the text
                 // key, so both variants of object 12 carry the same number, flags and type.
-                Initialize( 12, true, true, true, false, true, false, true, 3, ObjectType.N8, 12, "Text_Superimposedoperatingmodemasterslave");
+                Initialize( 12, true, true, true, false, true, false, true, 3, ObjectType.U8, 12, "Text_Superimposedoperatingmodemasterslave");
             }
             
             //Factory
@@ -183,9 +183,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                // Number 13 appears first and tenth. The data type is ObjectType.U1, whereas the
+                // Number 13 appears first and tenth. The data type is ObjectType.Bit, whereas the
                 // operating-mode objects use N8.
-                Initialize( 13, true, true, true, false, true, false, true, 3, ObjectType.U1, 13, "Text_Windowcontact");
+                Initialize( 13, true, true, true, false, true, false, true, 3, ObjectType.Bit, 13, "Text_Windowcontact");
             }
             
             //Factory
@@ -229,7 +229,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 
                 // Same number, flags and type as Obj_Fensterkontakt; only the text key differs.
-                Initialize( 13, true, true, true, false, true, false, true, 3, ObjectType.U1, 13, "Text_Windowcontactmasterslave");
+                Initialize( 13, true, true, true, false, true, false, true, 3, ObjectType.Bit, 13, "Text_Windowcontactmasterslave");
             }
             
             //Factory
@@ -272,8 +272,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                // Number 14 with ObjectType.U1; the flags match the window-contact objects.
-                Initialize( 14, true, true, true, false, true, false, true, 3, ObjectType.U1, 14, "Text_Presencedetector");
+                // Number 14 with ObjectType.Bit; the flags match the window-contact objects.
+                Initialize( 14, true, true, true, false, true, false, true, 3, ObjectType.Bit, 14, "Text_Presencedetector");
             }
             
             //Factory
@@ -314,7 +314,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 
                 // Identical to Obj_Praesenzmelder except for the text key.
-                Initialize( 14, true, true, true, false, true, false, true, 3, ObjectType.U1, 14, "Text_Presencedetectormasterslave");
+                Initialize( 14, true, true, true, false, true, false, true, 3, ObjectType.Bit, 14, "Text_Presencedetectormasterslave");
             }
             
             //Factory
@@ -357,8 +357,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 
                 // Uses the same flag pattern as Obj_Betriebsart_Slave
-                // (true,false,true,false,false,false,true) with ObjectType.U1 and number 15.
-                Initialize( 15, true, false, true, false, false, false, true, 3, ObjectType.U1, 15, "Text_Statusheating");
+                // (true,false,true,false,false,false,true) with ObjectType.Bit and number 15.
+                Initialize( 15, true, false, true, false, false, false, true, 3, ObjectType.Bit, 15, "Text_Statusheating");
             }
             
             //Factory
@@ -406,7 +406,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 // Flags and type match Obj_StatusHeizen; only the number 16 and the text key
                 // differ.
-                Initialize( 16, true, false, true, false, false, false, true, 3, ObjectType.U1, 16, "Text_Statuscooling");
+                Initialize( 16, true, false, true, false, false, false, true, 3, ObjectType.Bit, 16, "Text_Statuscooling");
             }
             
             //Factory
@@ -449,9 +449,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                // Number 17 with ObjectType.U1, using the flag pattern of the superimposed-mode
+                // Number 17 with ObjectType.Bit, using the flag pattern of the superimposed-mode
                 // objects.
-                Initialize( 17, true, true, true, false, true, false, true, 3, ObjectType.U1, 17, "Text_Basicload");
+                Initialize( 17, true, true, true, false, true, false, true, 3, ObjectType.Bit, 17, "Text_Basicload");
             }
             
             //Factory
@@ -490,7 +490,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // All three number-18 classes share the text key Text_Switchoverheatingcooling.
                 // This one uses flags true,false,true,false,false,false,true, while NurObjekt and
                 // ObjUndLokal use true,true,true,false,true,false,true.
-                Initialize( 18, true, false, true, false, false, false, true, 3, ObjectType.U1, 18, "Text_Switchoverheatingcooling");
+                Initialize( 18, true, false, true, false, false, false, true, 3, ObjectType.Bit, 18, "Text_Switchoverheatingcooling");
             }
             
             //Factory
@@ -543,7 +543,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 // Same settings as Obj_UmschaltungHeizenKuehlen_ObjUndLokal, including the text
                 // key, but different from the Automatisch variant in the second and fifth flags.
-                Initialize( 18, true, true, true, false, true, false, true, 3, ObjectType.U1, 18, "Text_Switchoverheatingcooling");
+                Initialize( 18, true, true, true, false, true, false, true, 3, ObjectType.Bit, 18, "Text_Switchoverheatingcooling");
             }
             
             //Factory
@@ -592,7 +592,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 // Settings are identical to Obj_UmschaltungHeizenKuehlen_NurObjekt; the classes
                 // differ only in the group 8 value their getters accept.
-                Initialize( 18, true, true, true, false, true, false, true, 3, ObjectType.U1, 18, "Text_Switchoverheatingcooling");
+                Initialize( 18, true, true, true, false, true, false, true, 3, ObjectType.Bit, 18, "Text_Switchoverheatingcooling");
             }
             
             //Factory
@@ -637,9 +637,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                // Number 19 with ObjectType.U1. The seventh flag is true here, whereas the sixth
+                // Number 19 with ObjectType.Bit. The seventh flag is true here, whereas the sixth
                 // flag is false; Obj_FanCoilManuell_Master sets the sixth flag to true.
-                Initialize( 19, true, false, true, false, false, false, true, 3, ObjectType.U1, 19, "Text_Fancoilmanual");
+                Initialize( 19, true, false, true, false, false, false, true, 3, ObjectType.Bit, 19, "Text_Fancoilmanual");
             }
             
             //Factory
@@ -686,7 +686,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 // Differs from Obj_FanCoilManuell_Single only in the sixth flag, which is true
                 // here, and in the text key.
-                Initialize( 19, true, false, true, false, false, true, true, 3, ObjectType.U1, 19, "Text_Fancoilmanualmaster");
+                Initialize( 19, true, false, true, false, false, true, true, 3, ObjectType.Bit, 19, "Text_Fancoilmanualmaster");
             }
             
             //Factory
@@ -731,7 +731,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 // Uses the flag pattern of the superimposed-mode objects, unlike the Single and
                 // Master variants of number 19.
-                Initialize( 19, true, true, true, false, true, false, true, 3, ObjectType.U1, 19, "Text_Fancoilmanualslave");
+                Initialize( 19, true, true, true, false, true, false, true, 3, ObjectType.Bit, 19, "Text_Fancoilmanualslave");
             }
             
             //Factory

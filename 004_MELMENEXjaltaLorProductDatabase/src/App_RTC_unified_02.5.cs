@@ -57,7 +57,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		      // The object number 34 is passed twice, once as an int and once cast to ushort.
 		      // Obj_Fahrenheit_Slave passes the same number, flags and value type, so in
 		      // Initialize the two classes differ only in the text key.
-		      Initialize (34, true, true, true, false, true, false, true, 3, ObjectType.EnumObjectType_To_System__UInt64, (ushort) (34), "Text_Unitsswitchovermaster", null);
+		      Initialize (34, true, true, true, false, true, false, true, 3, ObjectType.U8, (ushort) (34), "Text_Unitsswitchovermaster", null);
 		    }
 		    
 		    /// <summary>
@@ -102,7 +102,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Obj_Fahrenheit_Slave (Application application)
 		    {
 		      Application = application;
-		      Initialize (34, true, true, true, false, true, false, true, 3, ObjectType.EnumObjectType_To_System__UInt64, (ushort) (34), "Text_Unitsswitchoverslave", null);
+		      Initialize (34, true, true, true, false, true, false, true, 3, ObjectType.U8, (ushort) (34), "Text_Unitsswitchoverslave", null);
 		    }
 		    
 		    public static Obj_Fahrenheit_Slave Create (Application application)
@@ -139,7 +139,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		      Application = application;
 		      // Uses the same flag row and UInt64 value type as the Fahrenheit objects; only the
 		      // number 35 and the text key differ.
-		      Initialize (35, true, true, true, false, true, false, true, 3, ObjectType.EnumObjectType_To_System__UInt64, (ushort) (35), "Text_Displaybacklighting", null);
+		      Initialize (35, true, true, true, false, true, false, true, 3, ObjectType.U8, (ushort) (35), "Text_Displaybacklighting", null);
 		    }
 		    
 		    public static Obj_Illumination Create (Application application)
@@ -177,7 +177,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		      // Counting the booleans after the object number, this master has flags 2 and 5 true
 		      // and flag 3 false. The slave of object 36 has the reverse in those three places,
 		      // while flags 1, 4, 6 and 7 match.
-		      Initialize (36, true, true, false, false, true, false, true, 3, ObjectType.EnumObjectType_To_System__UInt64, (ushort) (36), "Text_Onoffrequestmaster", null);
+		      Initialize (36, true, true, false, false, true, false, true, 3, ObjectType.U8, (ushort) (36), "Text_Onoffrequestmaster", null);
 		    }
 		    
 		    public static Obj_OnOff_Request_Master Create (Application application)
@@ -210,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		      Application = application;
 		      // The flag row is mirrored against the master's in flags 2, 3 and 5, and the value
 		      // type is the same UInt64.
-		      Initialize (36, true, false, true, false, false, false, true, 3, ObjectType.EnumObjectType_To_System__UInt64, (ushort) (36), "Text_Onoffrequestslave", null);
+		      Initialize (36, true, false, true, false, false, false, true, 3, ObjectType.U8, (ushort) (36), "Text_Onoffrequestslave", null);
 		    }
 		    
 		    public static Obj_OnOff_Request_Slave Create (Application application)
@@ -308,7 +308,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    {
 		      Application = application;
 		      // Has the same flag row as the object 36 master: flags 2 and 5 true, flag 3 false.
-		      Initialize (38, true, true, false, false, true, false, true, 3, ObjectType.EnumObjectType_To_System__Double, (ushort) (38), "Text_Requestsetpointmaster", null);
+		      Initialize (38, true, true, false, false, true, false, true, 3, ObjectType.F16, (ushort) (38), "Text_Requestsetpointmaster", null);
 		    }
 		    
 		    public static Obj_SetpointStepRequest_Master Create (Application application)
@@ -339,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Obj_SetpointStepRequest_Slave (Application application)
 		    {
 		      Application = application;
-		      Initialize (38, true, false, true, false, false, false, true, 3, ObjectType.EnumObjectType_To_System__Double, (ushort) (38), "Text_Requestsetpointslave", null);
+		      Initialize (38, true, false, true, false, false, false, true, 3, ObjectType.F16, (ushort) (38), "Text_Requestsetpointslave", null);
 		    }
 		    
 		    public static Obj_SetpointStepRequest_Slave Create (Application application)
@@ -373,7 +373,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		      Application = application;
 		      // Has the same flag row as the object 37 master, with flag 6 true. Its value type is
 		      // Double rather than the numeric cast.
-		      Initialize (39, true, false, true, false, false, true, true, 3, ObjectType.EnumObjectType_To_System__Double, (ushort) (39), "Text_Confirmsetpointmaster", null);
+		      Initialize (39, true, false, true, false, false, true, true, 3, ObjectType.F16, (ushort) (39), "Text_Confirmsetpointmaster", null);
 		    }
 		    
 		    public static Obj_SetpointStepResponse_Master Create (Application application)
@@ -405,7 +405,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		      Application = application;
 		      // Has the same flag row as the object 37 slave: flags 2, 3 and 5 true and flag 6
 		      // false.
-		      Initialize (39, true, true, true, false, true, false, true, 3, ObjectType.EnumObjectType_To_System__Double, (ushort) (39), "Text_Confirmsetpointslave", null);
+		      Initialize (39, true, true, true, false, true, false, true, 3, ObjectType.F16, (ushort) (39), "Text_Confirmsetpointslave", null);
 		    }
 		    
 		    public static Obj_SetpointStepResponse_Slave Create (Application application)
@@ -435,7 +435,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Obj_Heat_Cool_Request_Master (Application application)
 		    {
 		      Application = application;
-		      Initialize (40, true, true, false, false, true, false, true, 3, ObjectType.EnumObjectType_To_System__UInt64, (ushort) (40), "Text_Heatingcoolingrequestmaster", null);
+		      Initialize (40, true, true, false, false, true, false, true, 3, ObjectType.U8, (ushort) (40), "Text_Heatingcoolingrequestmaster", null);
 		    }
 		    
 		    public static Obj_Heat_Cool_Request_Master Create (Application application)
@@ -470,7 +470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Obj_Heat_Cool_Request_Slave (Application application)
 		    {
 		      Application = application;
-		      Initialize (40, true, false, true, false, false, false, true, 3, ObjectType.EnumObjectType_To_System__UInt64, (ushort) (40), "Text_Heatingcoolingrequestslave", null);
+		      Initialize (40, true, false, true, false, false, false, true, 3, ObjectType.U8, (ushort) (40), "Text_Heatingcoolingrequestslave", null);
 		    }
 		    
 		    public static Obj_Heat_Cool_Request_Slave Create (Application application)
@@ -505,7 +505,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Obj_Fan_Manual_Request_Master (Application application)
 		    {
 		      Application = application;
-		      Initialize(41, true, true, false, false, true, false, true, 3, ObjectType.EnumObjectType_To_System__UInt64, (ushort) (41), "Text_Requestfanspeedlevelmanualmaster", null);
+		      Initialize(41, true, true, false, false, true, false, true, 3, ObjectType.U8, (ushort) (41), "Text_Requestfanspeedlevelmanualmaster", null);
 		    }
 		    
 		    public static Obj_Fan_Manual_Request_Master Create (Application application)
@@ -541,7 +541,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Obj_Fan_Manual_Request_Slave (Application application)
 		    {
 		      Application = application;
-		      Initialize(41, true, false, true, false, false, false, true, 3, ObjectType.EnumObjectType_To_System__UInt64, (ushort) (41), "Text_Requestfanspeedlevelmanualslave", null);
+		      Initialize(41, true, false, true, false, false, false, true, 3, ObjectType.U8, (ushort) (41), "Text_Requestfanspeedlevelmanualslave", null);
 		    }
 		    
 		    public static Obj_Fan_Manual_Request_Slave Create (Application application)
@@ -575,7 +575,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Obj_Fan_Level_Request_Master (Application application)
 		    {
 		      Application = application;
-		      Initialize(42, true, true, false, false, true, false, true, 3, ObjectType.EnumObjectType_To_System__Double, (ushort) (42), "Text_Requestfanspeedlevelmaster", null);
+		      Initialize(42, true, true, false, false, true, false, true, 3, ObjectType.F16, (ushort) (42), "Text_Requestfanspeedlevelmaster", null);
 		    }
 		    
 		    public static Obj_Fan_Level_Request_Master Create (Application application)
@@ -610,7 +610,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Obj_Fan_Level_Request_Slave (Application application)
 		    {
 		      Application = application;
-		      Initialize(42, true, false, true, false, false, false, true, 3, ObjectType.EnumObjectType_To_System__Double, (ushort) (42), "Text_Requestfanspeedlevelslave", null);
+		      Initialize(42, true, false, true, false, false, false, true, 3, ObjectType.F16, (ushort) (42), "Text_Requestfanspeedlevelslave", null);
 		    }
 		    
 		    public static Obj_Fan_Level_Request_Slave Create (Application application)
@@ -643,7 +643,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Obj_FanLevelResponse_Master (Application application)
 		    {
 		      Application = application;
-		      Initialize(43, true, false, true, false, false, true, true, 3, ObjectType.EnumObjectType_To_System__Double, (ushort) (43), "Text_Confirmfanspeedlevelmaster", null);
+		      Initialize(43, true, false, true, false, false, true, true, 3, ObjectType.F16, (ushort) (43), "Text_Confirmfanspeedlevelmaster", null);
 		    }
 		    
 		    public static Obj_FanLevelResponse_Master Create (Application application)
@@ -677,7 +677,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Obj_FanLevelResponse_Slave (Application application)
 		    {
 		      Application = application;
-		      Initialize(43, true, true, true, false, true, false, true, 3, ObjectType.EnumObjectType_To_System__Double, (ushort) (43), "Text_Confirmfanspeedlevelslave_0", null);
+		      Initialize(43, true, true, true, false, true, false, true, 3, ObjectType.F16, (ushort) (43), "Text_Confirmfanspeedlevelslave_0", null);
 		    }
 		    
 		    public static Obj_FanLevelResponse_Slave Create (Application application)
@@ -744,7 +744,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Obj_HVAC_Status_Single (Application application)
 		    {
 		      Application = application;
-		      Initialize (45, true, false, true, false, false, false, true, 3, ObjectType.EnumObjectType_To_System__Double, (ushort) (45), "Text_ControllerstatusHVAC", null);
+		      Initialize (45, true, false, true, false, false, false, true, 3, ObjectType.F16, (ushort) (45), "Text_ControllerstatusHVAC", null);
 		    }
 		    
 		    public static Obj_HVAC_Status_Single Create (Application application)
@@ -778,7 +778,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		    private Obj_HVAC_Status_Master (Application application)
 		    {
 		      Application = application;
-		      Initialize (45, true, false, true, false, false, true, true, 3, ObjectType.EnumObjectType_To_System__Double, (ushort) (45), "Text_ControllerstatusHVACmaster", null);
+		      Initialize (45, true, false, true, false, false, true, true, 3, ObjectType.F16, (ushort) (45), "Text_ControllerstatusHVACmaster", null);
 		    }
 		  }
 	}

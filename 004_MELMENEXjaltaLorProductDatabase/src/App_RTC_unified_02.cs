@@ -178,10 +178,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase{
 		public class Obj_StellgroesseHeizen_Switch : CommunicationObject{
 			private Obj_StellgroesseHeizen_Switch(Application application){
 				this.Application = application;
-				// Uses ObjectType.Switch and the same leading argument 0 as the other three
+				// Uses ObjectType.Bit and the same leading argument 0 as the other three
 				// heating control value objects; the four differ only in object type, text key and
 				// their Exists conditions.
-				Initialize(0,true,false,true,false,false,false,true,3,ObjectType.Switch,0,"Text_Heatingcontrolvalue",null);
+				Initialize(0,true,false,true,false,false,false,true,3,ObjectType.Bit,0,"Text_Heatingcontrolvalue",null);
 			}
 			public static Obj_StellgroesseHeizen_Switch Create(Application application){
 				return new Obj_StellgroesseHeizen_Switch(application);
@@ -222,7 +222,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase{
 			private Obj_StellgroesseHeizen_Switch_SingleOutput(Application application){
 				this.Application = application;
 				// Same arguments as the separate switch object, apart from the text key.
-				Initialize(0,true,false,true,false,false,false,true,3,ObjectType.Switch,0,"Text_Heatingandcoolingcontrolvalue",null);
+				Initialize(0,true,false,true,false,false,false,true,3,ObjectType.Bit,0,"Text_Heatingandcoolingcontrolvalue",null);
 			}
 			public static Obj_StellgroesseHeizen_Switch_SingleOutput Create(Application application){
 				return new Obj_StellgroesseHeizen_Switch_SingleOutput(application);
@@ -334,7 +334,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase{
 				// The leading argument and the eleventh argument are 1 here, unlike 0 on the
 				// heating control value objects; all four additional-stage objects share this
 				// pattern.
-				Initialize(1,true,false,true,false,false,false,true,3,ObjectType.Switch,1,"Text_Additionalheatingstage",null);
+				Initialize(1,true,false,true,false,false,false,true,3,ObjectType.Bit,1,"Text_Additionalheatingstage",null);
 			}
 			public static Obj_ZusatzstufeHeizen_Switch Create(Application application){
 				return new Obj_ZusatzstufeHeizen_Switch(application);
@@ -370,7 +370,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase{
 			private Obj_ZusatzstufeHeizen_Switch_SingleOutput(Application application){
 				this.Application = application;
 				// Same arguments as the separate additional-stage switch, apart from the text key.
-				Initialize(1,true,false,true,false,false,false,true,3,ObjectType.Switch,1,"Text_Additionalstageheatingandcooling",null);
+				Initialize(1,true,false,true,false,false,false,true,3,ObjectType.Bit,1,"Text_Additionalstageheatingandcooling",null);
 			}
 			public static Obj_ZusatzstufeHeizen_Switch_SingleOutput Create(Application application){
 				return new Obj_ZusatzstufeHeizen_Switch_SingleOutput(application);

@@ -181,7 +181,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		#region CommunicationObject classes
 		/// <summary>
-		/// Value object for Par_Ot option 0 (Text_switch_0), typed ObjectType.binary. Its sent
+		/// Value object for Par_Ot option 0 (Text_switch_0), typed ObjectType.Bit. Its sent
 		/// values come from Par_sv and Par_sv14, which exist under the same condition.
 		/// </summary>
 		public class Obj_V : CommunicationObject
@@ -199,7 +199,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.binary //ObjectType
+					, ObjectType.Bit //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -250,7 +250,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}// Class Obj_V
 		/// <summary>
 		/// Value object for Par_Ot option 1 (Text_forcedoperation), typed
-		/// ObjectType.forced_control. Par_sv1 and Par_sv15 hold its two sent values.
+		/// ObjectType.Bits2. Par_sv1 and Par_sv15 hold its two sent values.
 		/// </summary>
 		public class Obj_V1 : CommunicationObject
 		{
@@ -261,7 +261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.forced_control //ObjectType
+					, ObjectType.Bits2 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}// Class Obj_V1
 		/// <summary>
 		/// Value object for Par_Ot option 2 (Text_1bytevalue0Prozent100Prozent), typed
-		/// ObjectType.scaling. Par_sv2 and Par_sv16 supply its sent values, and both of their
+		/// ObjectType.Scaling. Par_sv2 and Par_sv16 supply its sent values, and both of their
 		/// variables limit entry to 0..100.
 		/// </summary>
 		public class Obj_V2 : CommunicationObject
@@ -313,7 +313,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.scaling //ObjectType
+					, ObjectType.Scaling //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -352,7 +352,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		}// Class Obj_V2
 		/// <summary>
-		/// Value object for Par_Ot option 3 (Text_1bytevalue0255), typed ObjectType.uCount. Par_sv3
+		/// Value object for Par_Ot option 3 (Text_1bytevalue0255), typed ObjectType.Unsigned8. Par_sv3
 		/// and Par_sv17 give its two values over 0..255.
 		/// </summary>
 		public class Obj_V3 : CommunicationObject
@@ -364,7 +364,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.uCount //ObjectType
+					, ObjectType.Unsigned8 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -403,7 +403,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		}// Class Obj_V3
 		/// <summary>
-		/// Value object for Par_Ot option 4 (Text_1bytevalue_128_127), typed ObjectType.ValueS8.
+		/// Value object for Par_Ot option 4 (Text_1bytevalue_128_127), typed ObjectType.U8.
 		/// Par_sv4 and Par_sv18 are its sent values, each limited to -128..127.
 		/// </summary>
 		public class Obj_V4 : CommunicationObject
@@ -415,7 +415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.ValueS8 //ObjectType
+					, ObjectType.U8 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -454,7 +454,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		}// Class Obj_V4
 		/// <summary>
-		/// Value object for Par_Ot option 5 (Text_Scenenumber), typed ObjectType.scene_number. Its
+		/// Value object for Par_Ot option 5 (Text_Scenenumber), typed ObjectType.Scene. Its
 		/// sent values are the one-byte Par_sv5 and Par_sv19.
 		/// </summary>
 		public class Obj_V5 : CommunicationObject
@@ -466,7 +466,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.scene_number //ObjectType
+					, ObjectType.Scene //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -505,7 +505,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		}// Class Obj_V5
 		/// <summary>
-		/// Value object for Par_Ot option 6 (Text_RTCoperatingmode), typed ObjectType.hvac_mode.
+		/// Value object for Par_Ot option 6 (Text_RTCoperatingmode), typed ObjectType.HVAC_ModeSet.
 		/// Par_sv6 and Par_sv20 pick its values from the same five-entry list.
 		/// </summary>
 		public class Obj_V6 : CommunicationObject
@@ -517,7 +517,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.hvac_mode //ObjectType
+					, ObjectType.HVAC_ModeSet //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -555,7 +555,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		}// Class Obj_V6
 		/// <summary>
-		/// Value object for Par_Ot option 7 (Text_Temperature), typed ObjectType.float_value.
+		/// Value object for Par_Ot option 7 (Text_Temperature), typed ObjectType.F16.
 		/// Par_sv7 and Par_sv21 hold its values within 16..31.
 		/// </summary>
 		public class Obj_V7 : CommunicationObject
@@ -567,7 +567,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.float_value //ObjectType
+					, ObjectType.F16 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -607,7 +607,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}// Class Obj_V7
 		/// <summary>
 		/// Value object for Par_Ot option 8 (Text_2bytevalue_32768_32767), typed
-		/// ObjectType.ValueS16. Par_sv8 and Par_sv22 carry its signed values.
+		/// ObjectType.S16. Par_sv8 and Par_sv22 carry its signed values.
 		/// </summary>
 		public class Obj_V8 : CommunicationObject
 		{
@@ -618,7 +618,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.ValueS16 //ObjectType
+					, ObjectType.S16 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -657,7 +657,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		}// Class Obj_V8
 		/// <summary>
-		/// Value object for Par_Ot option 9 (Text_2bytevalue065535), typed ObjectType.ValueU16.
+		/// Value object for Par_Ot option 9 (Text_2bytevalue065535), typed ObjectType.U16.
 		/// Par_sv9 and Par_sv23 accept 0..65535.
 		/// </summary>
 		public class Obj_V9 : CommunicationObject
@@ -669,7 +669,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.ValueU16 //ObjectType
+					, ObjectType.U16 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -709,7 +709,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}// Class Obj_V9
 		/// <summary>
 		/// Value object for Par_Ot option 10 (Text_2bytefloatingpoint). It shares
-		/// ObjectType.float_value with Obj_V7 but pairs with Par_sv10 and Par_sv24, whose float
+		/// ObjectType.F16 with Obj_V7 but pairs with Par_sv10 and Par_sv24, whose float
 		/// ranges are far wider.
 		/// </summary>
 		public class Obj_V10 : CommunicationObject
@@ -721,7 +721,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.float_value //ObjectType
+					, ObjectType.F16 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -761,7 +761,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}// Class Obj_V10
 		/// <summary>
 		/// Value object for Par_Ot option 11 (Text_4bytevalue_2147483648_2147483647), typed
-		/// ObjectType.ValueS32. Par_sv11 and Par_sv25 span the full signed 32-bit range.
+		/// ObjectType.S32. Par_sv11 and Par_sv25 span the full signed 32-bit range.
 		/// </summary>
 		public class Obj_V11 : CommunicationObject
 		{
@@ -772,7 +772,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.ValueS32 //ObjectType
+					, ObjectType.S32 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -811,7 +811,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}// Class Obj_V11
 		/// <summary>
 		/// Value object for Par_Ot option 12 (Text_4bytevalue04294967295), typed
-		/// ObjectType.ValueU32. Par_sv12 and Par_sv26 accept 0..4294967295.
+		/// ObjectType.U32. Par_sv12 and Par_sv26 accept 0..4294967295.
 		/// </summary>
 		public class Obj_V12 : CommunicationObject
 		{
@@ -822,7 +822,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.ValueU32 //ObjectType
+					, ObjectType.U32 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -862,7 +862,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}// Class Obj_V12
 		/// <summary>
 		/// Value object for the last Par_Ot option, 13 (Text_14bytetext), typed
-		/// ObjectType.VarString14. Its sent values are the 14-byte fixed strings Par_sv13 and
+		/// ObjectType.Char14. Its sent values are the 14-byte fixed strings Par_sv13 and
 		/// Par_sv27.
 		/// </summary>
 		public class Obj_V13 : CommunicationObject
@@ -874,7 +874,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.VarString14 //ObjectType
+					, ObjectType.Char14 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -913,7 +913,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		}// Class Obj_V13
 		/// <summary>
-		/// Status object at object index 1 with DefaultPriority 1, typed ObjectType.binary. It does
+		/// Status object at object index 1 with DefaultPriority 1, typed ObjectType.Bit. It does
 		/// not depend on Par_Ot, only on Par_Sccso, so it can appear alongside any value object.
 		/// </summary>
 		public class Obj_Sv : CommunicationObject
@@ -929,7 +929,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					1 //Index
 					, true, true, false, false, true, false, true, 3 // Mask
-					, ObjectType.binary //ObjectType
+					, ObjectType.Bit //ObjectType
 					, 1//DefaultPriority
 					, "Text_Statusvaluereceive"
 					, (string)null //short description
@@ -970,7 +970,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}// Class Obj_Sv
 		/// <summary>
 		/// Disable object at object index 2 with DefaultPriority 2, typed
-		/// ObjectType.switching_mode. It depends only on Par_EcoDb and is independent of the value
+		/// ObjectType.Bit. It depends only on Par_EcoDb and is independent of the value
 		/// type.
 		/// </summary>
 		public class Obj_D : CommunicationObject
@@ -983,7 +983,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					2 //Index
 					, true, true, false, false, true, false, true, 3 // Mask
-					, ObjectType.switching_mode //ObjectType
+					, ObjectType.Bit //ObjectType
 					, 2//DefaultPriority
 					, "Text_Disable"
 					, (string)null //short description
@@ -1342,7 +1342,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// Assigned after Initialize, so whatever extension Initialize leaves behind is
 				// replaced by NotFirstControlId.
-				this.ParameterTypeExtension = ParameterTypeExtension.NotFirstControlId;
+				this.ParameterTypeExtension = ParameterTypeExtension.Other;
 			}
 			#endregion // Constructor
 
@@ -1400,7 +1400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// Like in Par_ControlId, the extension is set only after Initialize has run, which
 				// keeps it from being reset by the base setup.
-				this.ParameterTypeExtension = ParameterTypeExtension.FirstControlId;
+				this.ParameterTypeExtension = ParameterTypeExtension.Other;
 			}
 			#endregion // Constructor
 
@@ -1459,7 +1459,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// Set after Initialize, in the same order the other extension-bearing parameters
 				// use.
-				this.ParameterTypeExtension = ParameterTypeExtension.SaveActualState;
+				this.ParameterTypeExtension = ParameterTypeExtension.Other;
 			}
 			#endregion // Constructor
 
@@ -1590,7 +1590,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// Set after Initialize, so the DatapointConfigs extension replaces any value the
 				// base setup assigned.
-				this.ParameterTypeExtension = ParameterTypeExtension.DatapointConfigs;
+				this.ParameterTypeExtension = ParameterTypeExtension.DatapointConfig;
 			}
 			#endregion // Constructor
 
@@ -1644,7 +1644,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// Applied after Initialize, in the same order used for the other extensions in
 				// this class.
-				this.ParameterTypeExtension = ParameterTypeExtension.ControlName;
+				this.ParameterTypeExtension = ParameterTypeExtension.Name;
 			}
 			#endregion // Constructor
 

@@ -142,7 +142,7 @@ public class App_RtcControlFrame: GenericApplication
 				enabledStateLog: false,
 				dynamic: true,
 				priority: Priority.Low,
-				objectType: ObjectType.SwitchOnOff,
+				objectType: ObjectType.Bit,
 				idForTranslation: 0,
 				usedInstanceCode: "Text_ControlOnOffslave");
 		}
@@ -171,7 +171,7 @@ public class App_RtcControlFrame: GenericApplication
 				enabledStateLog: false,
 				dynamic: true,
 				priority: Priority.Low,
-				objectType: ObjectType.Value2byteSigned,
+				objectType: ObjectType.S16,
 				idForTranslation: 1,
 				usedInstanceCode: "Text_Actualtemperature");
 		}
@@ -219,7 +219,7 @@ public class App_RtcControlFrame: GenericApplication
 				enabledStateLog: false,
 				dynamic: true,
 				priority: Priority.Low,
-				objectType: ObjectType.Value2byteSigned,
+				objectType: ObjectType.S16,
 				idForTranslation: 2,
 				usedInstanceCode: "Text_Externalactualtemperature");
 		}
@@ -262,7 +262,7 @@ public class App_RtcControlFrame: GenericApplication
 				enabledStateLog: false,
 				dynamic: true,
 				priority: Priority.Low,
-				objectType: ObjectType.SwitchOnOff,
+				objectType: ObjectType.Bit,
 				idForTranslation: 3,
 				usedInstanceCode: "Text_Faultactualtemperatureslave");
 		}
@@ -291,7 +291,7 @@ public class App_RtcControlFrame: GenericApplication
 				enabledStateLog: false,
 				dynamic: true,
 				priority: Priority.Low,
-				objectType: ObjectType.Value1byteEnumerated,
+				objectType: ObjectType.U8,
 				idForTranslation: 4,
 				usedInstanceCode: "Text_Operationmodeslave");
 		}
@@ -320,7 +320,7 @@ public class App_RtcControlFrame: GenericApplication
 				enabledStateLog: false,
 				dynamic: true,
 				priority: Priority.Low,
-				objectType: ObjectType.Value1byteEnumerated,
+				objectType: ObjectType.U8,
 				idForTranslation: 5,
 				usedInstanceCode: "Text_Superimposedoperationmodemasterslave");
 		}
@@ -349,7 +349,7 @@ public class App_RtcControlFrame: GenericApplication
 				enabledStateLog: false,
 				dynamic: true,
 				priority: Priority.Low,
-				objectType: ObjectType.WindowDoor,
+				objectType: ObjectType.Bit,
 				idForTranslation: 6,
 				usedInstanceCode: "Text_Windowcontactmasterslave");
 		}
@@ -393,7 +393,7 @@ public class App_RtcControlFrame: GenericApplication
 				enabledStateLog: false,
 				dynamic: true,
 				priority: Priority.Low,
-				objectType: ObjectType.Occupancy,
+				objectType: ObjectType.Bit,
 				idForTranslation: 7,
 				usedInstanceCode: "Text_Presencedetectormasterslave");
 		}
@@ -435,7 +435,7 @@ public class App_RtcControlFrame: GenericApplication
 				enabledStateLog: false,
 				dynamic: true,
 				priority: Priority.Low,
-				objectType: ObjectType.FanStage,
+				objectType: ObjectType.U8,
 				idForTranslation: 8,
 				usedInstanceCode: "Text_Fancoilmanualslave");
 		}
@@ -482,7 +482,7 @@ public class App_RtcControlFrame: GenericApplication
 				enabledStateLog: false,
 				dynamic: true,
 				priority: Priority.Low,
-				objectType: ObjectType.Alarm,
+				objectType: ObjectType.Bit,
 				idForTranslation: 9,
 				usedInstanceCode: "Text_Condensatewateralarmmasterslave");
 		}
@@ -510,7 +510,7 @@ public class App_RtcControlFrame: GenericApplication
 				enabledStateLog: false,
 				dynamic: true,
 				priority: Priority.Low,
-				objectType: ObjectType.SwitchOnOff,
+				objectType: ObjectType.Bit,
 				idForTranslation: 10,
 				usedInstanceCode: "Text_Unitsswitchoverslave");
 		}
@@ -552,7 +552,7 @@ public class App_RtcControlFrame: GenericApplication
 				enabledStateLog: false,
 				dynamic: true,
 				priority: Priority.Low,
-				objectType: ObjectType.SwitchOnOff,
+				objectType: ObjectType.Bit,
 				idForTranslation: 11,
 				usedInstanceCode: "Text_Onoffrequestslave");
 		}
@@ -580,7 +580,7 @@ public class App_RtcControlFrame: GenericApplication
 				enabledStateLog: false,
 				dynamic: true,
 				priority: Priority.Low,
-				objectType: ObjectType.Value2byteSigned,
+				objectType: ObjectType.S16,
 				idForTranslation: 12,
 				usedInstanceCode: "Text_Setpointdisplayslave");
 		}
@@ -665,7 +665,7 @@ public class App_RtcControlFrame: GenericApplication
 				enabledStateLog: false,
 				dynamic: true,
 				priority: Priority.Low,
-				objectType: ObjectType.HeatCool,
+				objectType: ObjectType.Bit,
 				idForTranslation: 15,
 				usedInstanceCode: "Text_Heatingcoolingrequestslave");
 		}
@@ -706,7 +706,7 @@ public class App_RtcControlFrame: GenericApplication
 				enabledStateLog: false,
 				dynamic: true,
 				priority: Priority.Low,
-				objectType: ObjectType.SwitchOnOff,
+				objectType: ObjectType.Bit,
 				idForTranslation: 16,
 				usedInstanceCode: "Text_Requestfanspeedlevelmanualslave");
 		}
@@ -835,7 +835,7 @@ public class App_RtcControlFrame: GenericApplication
 				enabledStateLog: false,
 				dynamic: true,
 				priority: Priority.Low,
-				objectType: ObjectType.HvacMode,
+				objectType: ObjectType.HVAC_ModeSet,
 				idForTranslation: 19,
 				usedInstanceCode: "Text_ControllerstatusHVACslave");
 		}
@@ -864,7 +864,7 @@ public class App_RtcControlFrame: GenericApplication
 				enabledStateLog: false,
 				dynamic: true,
 				priority: Priority.Low,
-				objectType: ObjectType.Active,
+				objectType: ObjectType.Bit,
 				idForTranslation: 20,
 				usedInstanceCode: "Text_Disable");
 		}
@@ -1143,7 +1143,7 @@ public class App_RtcControlFrame: GenericApplication
 			// The extension tag is set after Initialize, on top of the plain parameter type.
 			// Par_ParentId, Par_Position, Par_DatapointConfig and Par_ControlName set their own
 			// tags the same way.
-			ParameterTypeExtension = ParameterTypeExtension.PT_EXT_ControlId;
+			ParameterTypeExtension = ParameterTypeExtension.ChannelID;
 		}
 
 		public static Par_ControlId Create(Application application)
@@ -1188,7 +1188,7 @@ public class App_RtcControlFrame: GenericApplication
 				group: false,
 				groupIdForTranslation: 0,
 				usedInstanceCode: "Text_IdofParent");
-			ParameterTypeExtension = ParameterTypeExtension.PT_EXT_ParentId;
+			ParameterTypeExtension = ParameterTypeExtension.Page;
 		}
 
 		public static Par_ParentId Create(Application application)
@@ -1234,7 +1234,7 @@ public class App_RtcControlFrame: GenericApplication
 				group: true,
 				groupIdForTranslation: 0,
 				usedInstanceCode: "Text_Position");
-			ParameterTypeExtension = ParameterTypeExtension.PT_EXT_GroupPosition;
+			ParameterTypeExtension = ParameterTypeExtension.Position;
 		}
 
 		public static Par_Position Create(Application application)
@@ -1344,7 +1344,7 @@ public class App_RtcControlFrame: GenericApplication
 				usedInstanceCode: "Text_DatapointConfig");
 			// The dynamic datapoint tag is set after Initialize, like the other extension tags in
 			// this file.
-			ParameterTypeExtension = ParameterTypeExtension.PT_EXT_DynamicDatapointConfig;
+			ParameterTypeExtension = ParameterTypeExtension.DatapointConfig;
 		}
 
 		/// <summary>
@@ -1451,7 +1451,7 @@ public class App_RtcControlFrame: GenericApplication
 					group: true,
 					groupIdForTranslation: 0,
 					usedInstanceCode: "Text_Nameofcontrolelement");
-				ParameterTypeExtension = ParameterTypeExtension.PT_EXT_Name;
+				ParameterTypeExtension = ParameterTypeExtension.Name;
 			}
 
 			public static Par_ControlName Create(Parameter parameter)

@@ -73,7 +73,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Initialize runs. All third-object send classes pass this same argument list.
 				// Only the ObjectType differs from one variant to the next, and the text key
 				// "Text_Object3send" is shared by all of them.
-				this.Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.DPT_Switch, 4, "Text_Object3send", null);
+				this.Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.Bit, 4, "Text_Object3send", null);
 			}
 
 			/// <summary>
@@ -122,7 +122,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The argument list is the same as in Obj_O38 apart from the ObjectType, so the
 				// object keeps the same identity for every type choice and only its data type
 				// changes.
-				this.Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.DPT_1Count, 4, "Text_Object3send", null);
+				this.Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.U8, 4, "Text_Object3send", null);
 			}
 
 			public static Obj_O40 Create(Application application)
@@ -160,7 +160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O42(Application application)
 			{
 				this.Application = application;
-				this.Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.DPT_UpDown, 4, "Text_Object3send", null);
+				this.Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.Bit, 4, "Text_Object3send", null);
 			}
 
 			public static Obj_O42 Create(Application application)
@@ -198,7 +198,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O44(Application application)
 			{
 				this.Application = application;
-				this.Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.DPT_SceneControl, 4, "Text_Object3send", null);
+				this.Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.SceneControl, 4, "Text_Object3send", null);
 			}
 
 			public static Obj_O44 Create(Application application)
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O46(Application application)
 			{
 				this.Application = application;
-				this.Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.DPT_Value_1_Ucount, 4, "Text_Object3send", null);
+				this.Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.Unsigned8, 4, "Text_Object3send", null);
 			}
 
 			public static Obj_O46 Create(Application application)
@@ -270,7 +270,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O48(Application application)
 			{
 				this.Application = application;
-				this.Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.DPT_Scaling, 4, "Text_Object3send", null);
+				this.Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.Scaling, 4, "Text_Object3send", null);
 			}
 
 			public static Obj_O48 Create(Application application)
@@ -305,7 +305,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O50(Application application)
 			{
 				this.Application = application;
-				this.Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.DPT_Value_1_Count, 4, "Text_Object3send", null);
+				this.Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.U8, 4, "Text_Object3send", null);
 			}
 
 			public static Obj_O50 Create(Application application)
@@ -340,7 +340,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O52(Application application)
 			{
 				this.Application = application;
-				this.Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.DPT_SceneNumber, 4, "Text_Object3send", null);
+				this.Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.Scene, 4, "Text_Object3send", null);
 			}
 
 			public static Obj_O52 Create(Application application)
@@ -375,7 +375,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O54(Application application)
 			{
 				this.Application = application;
-				this.Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.DPT_SceneInfo, 4, "Text_Object3send", null);
+				this.Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.SceneInfo, 4, "Text_Object3send", null);
 			}
 
 			public static Obj_O54 Create(Application application)
@@ -416,7 +416,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// false as the third and sixth arguments, and use the text key
 				// "Text_Object3receive". All receive variants of this object share these values
 				// and differ only in ObjectType.
-				this.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.DPT_Switch, 5, "Text_Object3receive", null);
+				this.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.Bit, 5, "Text_Object3receive", null);
 			}
 
 			public static Obj_O39 Create(Application application)
@@ -454,7 +454,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O41(Application application)
 			{
 				this.Application = application;
-				this.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.DPT_1Count, 5, "Text_Object3receive", null);
+				this.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.U8, 5, "Text_Object3receive", null);
 			}
 
 			public static Obj_O41 Create(Application application)
@@ -489,7 +489,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O43(Application application)
 			{
 				this.Application = application;
-				this.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.DPT_UpDown, 5, "Text_Object3receive", null);
+				this.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.Bit, 5, "Text_Object3receive", null);
 			}
 
 			public static Obj_O43 Create(Application application)
@@ -524,7 +524,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O45(Application application)
 			{
 				this.Application = application;
-				this.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.DPT_SceneControl, 5, "Text_Object3receive", null);
+				this.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.SceneControl, 5, "Text_Object3receive", null);
 			}
 
 			public static Obj_O45 Create(Application application)
@@ -559,7 +559,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O47(Application application)
 			{
 				this.Application = application;
-				this.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.DPT_Value_1_Ucount, 5, "Text_Object3receive", null);
+				this.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.Unsigned8, 5, "Text_Object3receive", null);
 			}
 
 			public static Obj_O47 Create(Application application)
@@ -594,7 +594,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O49(Application application)
 			{
 				this.Application = application;
-				this.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.DPT_Scaling, 5, "Text_Object3receive", null);
+				this.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.Scaling, 5, "Text_Object3receive", null);
 			}
 
 			public static Obj_O49 Create(Application application)
@@ -629,7 +629,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O51(Application application)
 			{
 				this.Application = application;
-				this.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.DPT_Value_1_Count, 5, "Text_Object3receive", null);
+				this.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.U8, 5, "Text_Object3receive", null);
 			}
 
 			public static Obj_O51 Create(Application application)
@@ -664,7 +664,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O53(Application application)
 			{
 				this.Application = application;
-				this.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.DPT_SceneNumber, 5, "Text_Object3receive", null);
+				this.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.Scene, 5, "Text_Object3receive", null);
 			}
 
 			public static Obj_O53 Create(Application application)
@@ -699,7 +699,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O55(Application application)
 			{
 				this.Application = application;
-				this.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.DPT_SceneInfo, 5, "Text_Object3receive", null);
+				this.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.SceneInfo, 5, "Text_Object3receive", null);
 			}
 
 			public static Obj_O55 Create(Application application)
@@ -738,7 +738,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The fourth-object send classes pass 6 as the first and eleventh arguments and
 				// use "Text_Object4send". Otherwise the argument list matches the third-object
 				// send classes.
-				this.Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.DPT_Switch, 6, "Text_Object4send", null);
+				this.Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.Bit, 6, "Text_Object4send", null);
 			}
 
 			public static Obj_O56 Create(Application application)
@@ -779,7 +779,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O58(Application application)
 			{
 				this.Application = application;
-				this.Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.DPT_1Count, 6, "Text_Object4send", null);
+				this.Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.U8, 6, "Text_Object4send", null);
 			}
 
 			public static Obj_O58 Create(Application application)
@@ -814,7 +814,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O60(Application application)
 			{
 				this.Application = application;
-				this.Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.DPT_UpDown, 6, "Text_Object4send", null);
+				this.Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.Bit, 6, "Text_Object4send", null);
 			}
 
 			public static Obj_O60 Create(Application application)
@@ -848,7 +848,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O62(Application application)
 			{
 				this.Application = application;
-				this.Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.DPT_SceneControl, 6, "Text_Object4send", null);
+				this.Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.SceneControl, 6, "Text_Object4send", null);
 			}
 
 			public static Obj_O62 Create(Application application)
@@ -882,7 +882,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O64(Application application)
 			{
 				this.Application = application;
-				this.Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.DPT_Value_1_Ucount, 6, "Text_Object4send", null);
+				this.Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.Unsigned8, 6, "Text_Object4send", null);
 			}
 
 			public static Obj_O64 Create(Application application)
@@ -916,7 +916,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O66(Application application)
 			{
 				this.Application = application;
-				this.Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.DPT_Scaling, 6, "Text_Object4send", null);
+				this.Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.Scaling, 6, "Text_Object4send", null);
 			}
 
 			public static Obj_O66 Create(Application application)
@@ -950,7 +950,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O68(Application application)
 			{
 				this.Application = application;
-				this.Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.DPT_Value_1_Count, 6, "Text_Object4send", null);
+				this.Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.U8, 6, "Text_Object4send", null);
 			}
 
 			public static Obj_O68 Create(Application application)
@@ -984,7 +984,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O70(Application application)
 			{
 				this.Application = application;
-				this.Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.DPT_SceneNumber, 6, "Text_Object4send", null);
+				this.Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.Scene, 6, "Text_Object4send", null);
 			}
 
 			public static Obj_O70 Create(Application application)
@@ -1018,7 +1018,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O72(Application application)
 			{
 				this.Application = application;
-				this.Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.DPT_SceneInfo, 6, "Text_Object4send", null);
+				this.Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.SceneInfo, 6, "Text_Object4send", null);
 			}
 
 			public static Obj_O72 Create(Application application)
@@ -1056,7 +1056,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Relative to the fourth-object send classes, this group passes 7 instead of 6 and
 				// the same two bool changes seen in the third-object receive classes. It uses the
 				// text key "Text_Object4receive".
-				this.Initialize(7, true, true, true, false, true, false, true, 3, ObjectType.DPT_Switch, 7, "Text_Object4receive", null);
+				this.Initialize(7, true, true, true, false, true, false, true, 3, ObjectType.Bit, 7, "Text_Object4receive", null);
 			}
 
 			public static Obj_O57 Create(Application application)
@@ -1091,7 +1091,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O59(Application application)
 			{
 				this.Application = application;
-				this.Initialize(7, true, true, true, false, true, false, true, 3, ObjectType.DPT_1Count, 7, "Text_Object4receive", null);
+				this.Initialize(7, true, true, true, false, true, false, true, 3, ObjectType.U8, 7, "Text_Object4receive", null);
 			}
 
 			public static Obj_O59 Create(Application application)
@@ -1126,7 +1126,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O61(Application application)
 			{
 				this.Application = application;
-				this.Initialize(7, true, true, true, false, true, false, true, 3, ObjectType.DPT_UpDown, 7, "Text_Object4receive", null);
+				this.Initialize(7, true, true, true, false, true, false, true, 3, ObjectType.Bit, 7, "Text_Object4receive", null);
 			}
 
 			public static Obj_O61 Create(Application application)
@@ -1162,9 +1162,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 				// The argument list matches the other fourth-object receive classes except for
-				// ObjectType.DPT_SceneControl, which pairs this object with the send class
+				// ObjectType.SceneControl, which pairs this object with the send class
 				// Obj_O62.
-				this.Initialize(7, true, true, true, false, true, false, true, 3, ObjectType.DPT_SceneControl, 7, "Text_Object4receive", null);
+				this.Initialize(7, true, true, true, false, true, false, true, 3, ObjectType.SceneControl, 7, "Text_Object4receive", null);
 			}
 
 			public static Obj_O63 Create(Application application)

@@ -53,7 +53,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The number 10 is passed as both the first and the eleventh argument. Send
 				// variants pass false in the third and sixth positions, where receive variants
 				// such as O109 pass true; the other flags and the 3 are the same in both.
-				Initialize(10, true, false, true, false, false, false, true, 3, ObjectType.T1_BitEnable, 10, "Text_Object6send", null);
+				Initialize(10, true, false, true, false, false, false, true, 3, ObjectType.Bit, 10, "Text_Object6send", null);
 			}
 			/// <summary>
 			/// Each call returns a new, independent instance bound to the given application.
@@ -85,7 +85,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// This receive variant for number 11 shares the label Text_Object6receive with the
 				// eight other receive variants of the group. Only the ObjectType argument tells
 				// them apart.
-				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.T1_BitSwitching, 11, "Text_Object6receive", null);
+				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.Bit, 11, "Text_Object6receive", null);
 			}
 			public static Obj_O93 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -113,7 +113,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Same settings as O93 except for the data type, T1_2BitControlReceive.
-				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.T1_2BitControlReceive, 11, "Text_Object6receive", null);
+				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.Bits2, 11, "Text_Object6receive", null);
 			}
 			public static Obj_O95 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -141,7 +141,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Receive variant carrying the T2_Unsigned type under number 11.
-				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.T2_Unsigned, 11, "Text_Object6receive", null);
+				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.U8, 11, "Text_Object6receive", null);
 			}
 			public static Obj_O97 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -169,7 +169,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Receive variant with the T2_Percent type. It keeps the receive flag pattern of
 				// true in the third and sixth positions.
-				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.T2_Percent, 11, "Text_Object6receive", null);
+				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.Percent8, 11, "Text_Object6receive", null);
 			}
 			public static Obj_O99 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -196,7 +196,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Receive variant with the T2_LightingColor type under number 11.
-				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.T2_LightingColor, 11, "Text_Object6receive", null);
+				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.U16, 11, "Text_Object6receive", null);
 			}
 			public static Obj_O101 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -223,7 +223,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Receive variant with the T3_1ByteUnsigned type.
-				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.T3_1ByteUnsigned, 11, "Text_Object6receive", null);
+				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.Unsigned8, 11, "Text_Object6receive", null);
 			}
 			public static Obj_O103 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -250,7 +250,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Receive variant with the T3_Angle type under number 11.
-				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.T3_Angle, 11, "Text_Object6receive", null);
+				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.U8, 11, "Text_Object6receive", null);
 			}
 			public static Obj_O105 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -278,7 +278,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Receive variant with the RGB_ColorDisplay type. It is the counterpart of send
 				// variant O106, which uses the same selector value.
-				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.RGB_ColorDisplay, 11, "Text_Object6receive", null);
+				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.U24, 11, "Text_Object6receive", null);
 			}
 			public static Obj_O107 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -306,7 +306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Receive variant with the T1_BitEnable type. Its number 11 sits beside number 10
 				// of send variant O108.
-				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.T1_BitEnable, 11, "Text_Object6receive", null);
+				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.Bit, 11, "Text_Object6receive", null);
 			}
 			public static Obj_O109 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -334,7 +334,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// First send variant of the next group. It uses number 12 in the first and
 				// eleventh positions and label Text_Object7send.
-				Initialize(12, true, false, true, false, false, false, true, 3, ObjectType.T1_BitSwitching, 12, "Text_Object7send", null);
+				Initialize(12, true, false, true, false, false, false, true, 3, ObjectType.Bit, 12, "Text_Object7send", null);
 			}
 			public static Obj_O110 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -363,7 +363,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Send variant despite the enum name T1_2BitControlReceive: its third and sixth
 				// arguments are false like every other send variant.
-				Initialize(12, true, false, true, false, false, false, true, 3, ObjectType.T1_2BitControlReceive, 12, "Text_Object7send", null);
+				Initialize(12, true, false, true, false, false, false, true, 3, ObjectType.Bits2, 12, "Text_Object7send", null);
 			}
 			public static Obj_O112 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -391,7 +391,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Send variant with the T2_Unsigned type under number 12.
-				Initialize(12, true, false, true, false, false, false, true, 3, ObjectType.T2_Unsigned, 12, "Text_Object7send", null);
+				Initialize(12, true, false, true, false, false, false, true, 3, ObjectType.U8, 12, "Text_Object7send", null);
 			}
 			public static Obj_O114 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -418,7 +418,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Send variant with the T2_Percent type.
-				Initialize(12, true, false, true, false, false, false, true, 3, ObjectType.T2_Percent, 12, "Text_Object7send", null);
+				Initialize(12, true, false, true, false, false, false, true, 3, ObjectType.Percent8, 12, "Text_Object7send", null);
 			}
 			public static Obj_O116 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -445,7 +445,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Send variant with the T2_LightingColor type under number 12.
-				Initialize(12, true, false, true, false, false, false, true, 3, ObjectType.T2_LightingColor, 12, "Text_Object7send", null);
+				Initialize(12, true, false, true, false, false, false, true, 3, ObjectType.U16, 12, "Text_Object7send", null);
 			}
 			public static Obj_O118 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -471,7 +471,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Send variant with the T3_1ByteUnsigned type.
-				Initialize(12, true, false, true, false, false, false, true, 3, ObjectType.T3_1ByteUnsigned, 12, "Text_Object7send", null);
+				Initialize(12, true, false, true, false, false, false, true, 3, ObjectType.Unsigned8, 12, "Text_Object7send", null);
 			}
 			public static Obj_O120 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -498,7 +498,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Send variant with the T3_Angle type under number 12.
-				Initialize(12, true, false, true, false, false, false, true, 3, ObjectType.T3_Angle, 12, "Text_Object7send", null);
+				Initialize(12, true, false, true, false, false, false, true, 3, ObjectType.U8, 12, "Text_Object7send", null);
 			}
 			public static Obj_O122 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -524,7 +524,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Send variant with the RGB_ColorDisplay type.
-				Initialize(12, true, false, true, false, false, false, true, 3, ObjectType.RGB_ColorDisplay, 12, "Text_Object7send", null);
+				Initialize(12, true, false, true, false, false, false, true, 3, ObjectType.U24, 12, "Text_Object7send", null);
 			}
 			public static Obj_O124 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -550,7 +550,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Send variant with the T1_BitEnable type, the last send type of the group.
-				Initialize(12, true, false, true, false, false, false, true, 3, ObjectType.T1_BitEnable, 12, "Text_Object7send", null);
+				Initialize(12, true, false, true, false, false, false, true, 3, ObjectType.Bit, 12, "Text_Object7send", null);
 			}
 			public static Obj_O126 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -578,7 +578,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Receive counterpart for number 13 with label Text_Object7receive. Numbers 12 and
 				// 13 are always enabled by the same Parameters[22] value.
-				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.T1_BitSwitching, 13, "Text_Object7receive", null);
+				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.Bit, 13, "Text_Object7receive", null);
 			}
 			public static Obj_O111 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -605,7 +605,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Receive variant with the T1_2BitControlReceive type under number 13.
-				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.T1_2BitControlReceive, 13, "Text_Object7receive", null);
+				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.Bits2, 13, "Text_Object7receive", null);
 			}
 			public static Obj_O113 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -631,7 +631,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Receive variant with the T2_Unsigned type.
-				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.T2_Unsigned, 13, "Text_Object7receive", null);
+				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.U8, 13, "Text_Object7receive", null);
 			}
 			public static Obj_O115 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -657,7 +657,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Receive variant with the T2_Percent type under number 13.
-				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.T2_Percent, 13, "Text_Object7receive", null);
+				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.Percent8, 13, "Text_Object7receive", null);
 			}
 			public static Obj_O117 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -683,7 +683,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Receive variant with the T2_LightingColor type.
-				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.T2_LightingColor, 13, "Text_Object7receive", null);
+				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.U16, 13, "Text_Object7receive", null);
 			}
 			public static Obj_O119 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -709,7 +709,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Receive variant with the T3_1ByteUnsigned type under number 13.
-				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.T3_1ByteUnsigned, 13, "Text_Object7receive", null);
+				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.Unsigned8, 13, "Text_Object7receive", null);
 			}
 			public static Obj_O121 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -735,7 +735,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Receive variant with the T3_Angle type.
-				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.T3_Angle, 13, "Text_Object7receive", null);
+				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.U8, 13, "Text_Object7receive", null);
 			}
 			public static Obj_O123 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -761,7 +761,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Receive variant with the RGB_ColorDisplay type under number 13.
-				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.RGB_ColorDisplay, 13, "Text_Object7receive", null);
+				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.U24, 13, "Text_Object7receive", null);
 			}
 			public static Obj_O125 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -787,7 +787,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Receive variant with the T1_BitEnable type, closing this group.
-				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.T1_BitEnable, 13, "Text_Object7receive", null);
+				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.Bit, 13, "Text_Object7receive", null);
 			}
 			public static Obj_O127 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -814,7 +814,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// First send variant of the third group. It uses number 14 and label
 				// Text_Object8send.
-				Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.T1_BitSwitching, 14, "Text_Object8send", null);
+				Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.Bit, 14, "Text_Object8send", null);
 			}
 			public static Obj_O128 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -843,7 +843,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Another send variant with the T1_2BitControlReceive type. Its flags match the
 				// other send variants.
-				Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.T1_2BitControlReceive, 14, "Text_Object8send", null);
+				Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.Bits2, 14, "Text_Object8send", null);
 			}
 			public static Obj_O130 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -875,7 +875,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Send variant with the T2_Unsigned type under number 14. It uses the same flag
 				// pattern and the same 3 as the other send variants.
-				Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.T2_Unsigned, 14, "Text_Object8send", null);
+				Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.U8, 14, "Text_Object8send", null);
 			}
 			/// <summary>
 			/// The factory is the only way to obtain an instance, because the constructor above is

@@ -62,7 +62,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // All objects initialized with 14 pass the same flags, the same 3 and the same
                 // text key, and only the ObjectType changes from class to class. A new variant in
                 // this group copies this call and swaps that one argument.
-                this.Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.timescene, 14, "Text_Object8send", null);
+                this.Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.Scene, 14, "Text_Object8send", null);
             }
 
             /// <summary>
@@ -100,7 +100,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Same call as in Obj_O134 except for the ObjectType, so the two classes are told
                 // apart only by this type and by the selector value their Exists tests.
-                this.Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.Scene_program_with_time, 14, "Text_Object8send", null);
+                this.Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.SceneControl, 14, "Text_Object8send", null);
             }
 
             public static Obj_O136 Create(Application application)
@@ -132,7 +132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O138(Application application)
             {
                 this.Application = application;
-                this.Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.SceneComByte, 14, "Text_Object8send", null);
+                this.Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.U8, 14, "Text_Object8send", null);
             }
 
             public static Obj_O138 Create(Application application)
@@ -163,7 +163,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O140(Application application)
             {
                 this.Application = application;
-                this.Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.SceneComStateByte, 14, "Text_Object8send", null);
+                this.Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.U8, 14, "Text_Object8send", null);
             }
 
             public static Obj_O140 Create(Application application)
@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O142(Application application)
             {
                 this.Application = application;
-                this.Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.Scene_control_8bit, 14, "Text_Object8send", null);
+                this.Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.SceneControl, 14, "Text_Object8send", null);
             }
 
             public static Obj_O142 Create(Application application)
@@ -226,7 +226,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O144(Application application)
             {
                 this.Application = application;
-                this.Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.Function_Visualisation, 14, "Text_Object8send", null);
+                this.Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 14, "Text_Object8send", null);
             }
 
             public static Obj_O144 Create(Application application)
@@ -261,7 +261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // eleventh arguments to 15, sets the third and sixth arguments to true and uses
                 // the receive text key. The remaining flags, the 3 and the per-class ObjectType
                 // stay the same.
-                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.Scene_number_8bit, 15, "Text_Object8receive", null);
+                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.Scene, 15, "Text_Object8receive", null);
             }
 
             public static Obj_O129 Create(Application application)
@@ -291,7 +291,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O131(Application application)
             {
                 this.Application = application;
-                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.TimerNumber, 15, "Text_Object8receive", null);
+                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.U8, 15, "Text_Object8receive", null);
             }
 
             public static Obj_O131 Create(Application application)
@@ -322,7 +322,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O133(Application application)
             {
                 this.Application = application;
-                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.Scene_program_8bit, 15, "Text_Object8receive", null);
+                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.SceneControl, 15, "Text_Object8receive", null);
             }
 
             public static Obj_O133 Create(Application application)
@@ -353,7 +353,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O135(Application application)
             {
                 this.Application = application;
-                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.timescene, 15, "Text_Object8receive", null);
+                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.Scene, 15, "Text_Object8receive", null);
             }
 
             public static Obj_O135 Create(Application application)
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O137(Application application)
             {
                 this.Application = application;
-                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.Scene_program_with_time, 15, "Text_Object8receive", null);
+                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.SceneControl, 15, "Text_Object8receive", null);
             }
 
             public static Obj_O137 Create(Application application)
@@ -414,7 +414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O139(Application application)
             {
                 this.Application = application;
-                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.SceneComByte, 15, "Text_Object8receive", null);
+                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.U8, 15, "Text_Object8receive", null);
             }
 
             public static Obj_O139 Create(Application application)
@@ -449,7 +449,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O141(Application application)
             {
                 this.Application = application;
-                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.SceneComStateByte, 15, "Text_Object8receive", null);
+                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.U8, 15, "Text_Object8receive", null);
             }
 
             public static Obj_O141 Create(Application application)
@@ -479,7 +479,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O143(Application application)
             {
                 this.Application = application;
-                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.Scene_control_8bit, 15, "Text_Object8receive", null);
+                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.SceneControl, 15, "Text_Object8receive", null);
             }
 
             public static Obj_O143 Create(Application application)
@@ -507,7 +507,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O145(Application application)
             {
                 this.Application = application;
-                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.Function_Visualisation, 15, "Text_Object8receive", null);
+                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 15, "Text_Object8receive", null);
             }
 
             public static Obj_O145 Create(Application application)
@@ -541,7 +541,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Same flags and 3 as the objects initialized with 14; only the number 16 and the
                 // send text key differ.
-                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.Scene_number_8bit, 16, "Text_Object9send", null);
+                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.Scene, 16, "Text_Object9send", null);
             }
 
             public static Obj_O146 Create(Application application)
@@ -572,7 +572,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O148(Application application)
             {
                 this.Application = application;
-                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.TimerNumber, 16, "Text_Object9send", null);
+                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.U8, 16, "Text_Object9send", null);
             }
 
             public static Obj_O148 Create(Application application)
@@ -602,7 +602,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O150(Application application)
             {
                 this.Application = application;
-                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.Scene_program_8bit, 16, "Text_Object9send", null);
+                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.SceneControl, 16, "Text_Object9send", null);
             }
 
             public static Obj_O150 Create(Application application)
@@ -632,7 +632,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O152(Application application)
             {
                 this.Application = application;
-                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.timescene, 16, "Text_Object9send", null);
+                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.Scene, 16, "Text_Object9send", null);
             }
 
             public static Obj_O152 Create(Application application)
@@ -660,7 +660,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O154(Application application)
             {
                 this.Application = application;
-                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.Scene_program_with_time, 16, "Text_Object9send", null);
+                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.SceneControl, 16, "Text_Object9send", null);
             }
 
             public static Obj_O154 Create(Application application)
@@ -688,7 +688,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O156(Application application)
             {
                 this.Application = application;
-                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.SceneComByte, 16, "Text_Object9send", null);
+                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.U8, 16, "Text_Object9send", null);
             }
 
             public static Obj_O156 Create(Application application)
@@ -717,7 +717,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O158(Application application)
             {
                 this.Application = application;
-                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.SceneComStateByte, 16, "Text_Object9send", null);
+                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.U8, 16, "Text_Object9send", null);
             }
 
             public static Obj_O158 Create(Application application)
@@ -746,7 +746,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O160(Application application)
             {
                 this.Application = application;
-                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.Scene_control_8bit, 16, "Text_Object9send", null);
+                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.SceneControl, 16, "Text_Object9send", null);
             }
 
             public static Obj_O160 Create(Application application)
@@ -774,7 +774,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O162(Application application)
             {
                 this.Application = application;
-                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.Function_Visualisation, 16, "Text_Object9send", null);
+                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 16, "Text_Object9send", null);
             }
 
             public static Obj_O162 Create(Application application)
@@ -807,7 +807,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // The 17 appears as both the first and the eleventh argument, just as 15 does for
                 // the parameter 23 group; every class here keeps those two positions equal.
-                this.Initialize(17, true, true, true, false, true, false, true, 3, ObjectType.Scene_number_8bit, 17, "Text_Object9receive", null);
+                this.Initialize(17, true, true, true, false, true, false, true, 3, ObjectType.Scene, 17, "Text_Object9receive", null);
             }
 
             public static Obj_O147 Create(Application application)
@@ -837,7 +837,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O149(Application application)
             {
                 this.Application = application;
-                this.Initialize(17, true, true, true, false, true, false, true, 3, ObjectType.TimerNumber, 17, "Text_Object9receive", null);
+                this.Initialize(17, true, true, true, false, true, false, true, 3, ObjectType.U8, 17, "Text_Object9receive", null);
             }
 
             public static Obj_O149 Create(Application application)
@@ -865,7 +865,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O151(Application application)
             {
                 this.Application = application;
-                this.Initialize(17, true, true, true, false, true, false, true, 3, ObjectType.Scene_program_8bit, 17, "Text_Object9receive", null);
+                this.Initialize(17, true, true, true, false, true, false, true, 3, ObjectType.SceneControl, 17, "Text_Object9receive", null);
             }
 
             public static Obj_O151 Create(Application application)
@@ -893,7 +893,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O153(Application application)
             {
                 this.Application = application;
-                this.Initialize(17, true, true, true, false, true, false, true, 3, ObjectType.timescene, 17, "Text_Object9receive", null);
+                this.Initialize(17, true, true, true, false, true, false, true, 3, ObjectType.Scene, 17, "Text_Object9receive", null);
             }
 
             public static Obj_O153 Create(Application application)
@@ -921,7 +921,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O155(Application application)
             {
                 this.Application = application;
-                this.Initialize(17, true, true, true, false, true, false, true, 3, ObjectType.Scene_program_with_time, 17, "Text_Object9receive", null);
+                this.Initialize(17, true, true, true, false, true, false, true, 3, ObjectType.SceneControl, 17, "Text_Object9receive", null);
             }
 
             public static Obj_O155 Create(Application application)
@@ -949,7 +949,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O157(Application application)
             {
                 this.Application = application;
-                this.Initialize(17, true, true, true, false, true, false, true, 3, ObjectType.SceneComByte, 17, "Text_Object9receive", null);
+                this.Initialize(17, true, true, true, false, true, false, true, 3, ObjectType.U8, 17, "Text_Object9receive", null);
             }
 
             public static Obj_O157 Create(Application application)
@@ -981,7 +981,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Same arguments as Obj_O158 apart from 17 in the first and eleventh positions,
                 // true in the third and sixth, and the receive text key.
-                this.Initialize(17, true, true, true, false, true, false, true, 3, ObjectType.SceneComStateByte, 17, "Text_Object9receive", null);
+                this.Initialize(17, true, true, true, false, true, false, true, 3, ObjectType.U8, 17, "Text_Object9receive", null);
             }
 
             /// <summary>

@@ -48,7 +48,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Variant of object 21 built with ObjectType.d1BitZeroControl that exists only when
+        /// Variant of object 21 built with ObjectType.Bit that exists only when
         /// Parameters[26] holds 2. The selector value in Exists and the data type in the
         /// constructor have to be changed together, or two variants could claim the same value.
         /// </summary>
@@ -78,7 +78,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d1BitZeroControl,
+                    ObjectType.Bit,
                     21,
                     "Text_Object11receive",
                     null 
@@ -118,7 +118,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 21 with ObjectType.d1Bit, present for Parameters[26] value 3. It shares the label
+        /// Object 21 with ObjectType.Bit, present for Parameters[26] value 3. It shares the label
         /// key Text_Object11receive with every other object-21 variant, so the label alone does not
         /// tell the variants apart.
         /// </summary>
@@ -138,7 +138,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d1Bit,
+                    ObjectType.Bit,
                     21,
                     "Text_Object11receive",
                     null 
@@ -176,7 +176,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 21 with ObjectType.d2BitControl, present for Parameters[26] value 4.
+        /// Object 21 with ObjectType.Bits2, present for Parameters[26] value 4.
         /// </summary>
         public class Obj_O191 : CommunicationObject
         {
@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d2BitControl,
+                    ObjectType.Bits2,
                     21,
                     "Text_Object11receive",
                     null 
@@ -229,7 +229,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 21 with ObjectType.d4BitDimming, present for Parameters[26] value 5.
+        /// Object 21 with ObjectType.Control4, present for Parameters[26] value 5.
         /// </summary>
         public class Obj_O193 : CommunicationObject
         {
@@ -247,7 +247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d4BitDimming,
+                    ObjectType.Control4,
                     21,
                     "Text_Object11receive",
                     null 
@@ -282,7 +282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 21 with ObjectType.d8BitUnsignedValue, present for Parameters[26] value 6.
+        /// Object 21 with ObjectType.Unsigned8, present for Parameters[26] value 6.
         /// </summary>
         public class Obj_O195 : CommunicationObject
         {
@@ -300,7 +300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d8BitUnsignedValue,
+                    ObjectType.Unsigned8,
                     21,
                     "Text_Object11receive",
                     null 
@@ -337,7 +337,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 21 with ObjectType.d1ByteFloatValue, present for Parameters[26] value 7.
+        /// Object 21 with ObjectType.F16, present for Parameters[26] value 7.
         /// </summary>
         public class Obj_O197 : CommunicationObject
         {
@@ -355,7 +355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d1ByteFloatValue,
+                    ObjectType.F16,
                     21,
                     "Text_Object11receive",
                     null 
@@ -389,7 +389,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 21 with ObjectType.d2ByteUnsignedValue, present for Parameters[26] value 8, the
+        /// Object 21 with ObjectType.U16, present for Parameters[26] value 8, the
         /// highest selector value tested for object 21.
         /// </summary>
         public class Obj_O199 : CommunicationObject
@@ -408,7 +408,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d2ByteUnsignedValue,
+                    ObjectType.U16,
                     21,
                     "Text_Object11receive",
                     null 
@@ -443,7 +443,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Send-labelled variant of object 22 with ObjectType.d1BitSwitch, present for
+        /// Send-labelled variant of object 22 with ObjectType.Bit, present for
         /// Parameters[27] value 0. Obj_O201 runs the identical test, so this object and its receive
         /// partner appear and disappear together.
         /// </summary>
@@ -466,7 +466,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d1BitSwitch,
+                    ObjectType.Bit,
                     22,
                     "Text_Object12send",
                     null 
@@ -505,7 +505,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 22 with ObjectType.d1BitEnable, present for Parameters[27] value 1 and paired
+        /// Object 22 with ObjectType.Bit, present for Parameters[27] value 1 and paired
         /// with Obj_O203.
         /// </summary>
         public class Obj_O202 : CommunicationObject
@@ -524,7 +524,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d1BitEnable,
+                    ObjectType.Bit,
                     22,
                     "Text_Object12send",
                     null 
@@ -558,7 +558,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 22 with ObjectType.d1BitZeroControl, present for Parameters[27] value 2 and
+        /// Object 22 with ObjectType.Bit, present for Parameters[27] value 2 and
         /// paired with Obj_O205.
         /// </summary>
         public class Obj_O204 : CommunicationObject
@@ -577,7 +577,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d1BitZeroControl,
+                    ObjectType.Bit,
                     22,
                     "Text_Object12send",
                     null 
@@ -612,7 +612,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 22 with ObjectType.d1Bit, present for Parameters[27] value 3 and paired with
+        /// Object 22 with ObjectType.Bit, present for Parameters[27] value 3 and paired with
         /// Obj_O207.
         /// </summary>
         public class Obj_O206 : CommunicationObject
@@ -631,7 +631,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d1Bit,
+                    ObjectType.Bit,
                     22,
                     "Text_Object12send",
                     null 
@@ -665,7 +665,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 22 with ObjectType.d2BitControl, present for Parameters[27] value 4 and paired
+        /// Object 22 with ObjectType.Bits2, present for Parameters[27] value 4 and paired
         /// with Obj_O209.
         /// </summary>
         public class Obj_O208 : CommunicationObject
@@ -684,7 +684,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d2BitControl,
+                    ObjectType.Bits2,
                     22,
                     "Text_Object12send",
                     null 
@@ -719,7 +719,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 22 with ObjectType.d4BitDimming, present for Parameters[27] value 5 and paired
+        /// Object 22 with ObjectType.Control4, present for Parameters[27] value 5 and paired
         /// with Obj_O211.
         /// </summary>
         public class Obj_O210 : CommunicationObject
@@ -738,7 +738,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d4BitDimming,
+                    ObjectType.Control4,
                     22,
                     "Text_Object12send",
                     null 
@@ -772,7 +772,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 22 with ObjectType.d8BitUnsignedValue, present for Parameters[27] value 6 and
+        /// Object 22 with ObjectType.Unsigned8, present for Parameters[27] value 6 and
         /// paired with Obj_O213.
         /// </summary>
         public class Obj_O212 : CommunicationObject
@@ -791,7 +791,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d8BitUnsignedValue,
+                    ObjectType.Unsigned8,
                     22,
                     "Text_Object12send",
                     null 
@@ -823,7 +823,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 22 with ObjectType.d1ByteFloatValue, present for Parameters[27] value 7 and
+        /// Object 22 with ObjectType.F16, present for Parameters[27] value 7 and
         /// paired with Obj_O215.
         /// </summary>
         public class Obj_O214 : CommunicationObject
@@ -842,7 +842,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d1ByteFloatValue,
+                    ObjectType.F16,
                     22,
                     "Text_Object12send",
                     null 
@@ -877,7 +877,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 22 with ObjectType.d2ByteUnsignedValue, present for Parameters[27] value 8, the
+        /// Object 22 with ObjectType.U16, present for Parameters[27] value 8, the
         /// highest selector value tested for objects 22 and 23, and paired with Obj_O217.
         /// </summary>
         public class Obj_O216 : CommunicationObject
@@ -896,7 +896,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d2ByteUnsignedValue,
+                    ObjectType.U16,
                     22,
                     "Text_Object12send",
                     null 
@@ -928,7 +928,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Receive-labelled variant of object 23 with ObjectType.d1BitSwitch. Its Exists is the
+        /// Receive-labelled variant of object 23 with ObjectType.Bit. Its Exists is the
         /// same test as in Obj_O200, Parameters[27] value 0 with threshold 12, so the two objects
         /// always share presence and data type.
         /// </summary>
@@ -950,7 +950,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d1BitSwitch,
+                    ObjectType.Bit,
                     23,
                     "Text_Object12receive",
                     null 
@@ -989,7 +989,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 23 with ObjectType.d1BitEnable, present for Parameters[27] value 1, mirroring
+        /// Object 23 with ObjectType.Bit, present for Parameters[27] value 1, mirroring
         /// Obj_O202.
         /// </summary>
         public class Obj_O203 : CommunicationObject
@@ -1008,7 +1008,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d1BitEnable,
+                    ObjectType.Bit,
                     23,
                     "Text_Object12receive",
                     null 
@@ -1043,7 +1043,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 23 with ObjectType.d1BitZeroControl, present for Parameters[27] value 2,
+        /// Object 23 with ObjectType.Bit, present for Parameters[27] value 2,
         /// mirroring Obj_O204.
         /// </summary>
         public class Obj_O205 : CommunicationObject
@@ -1062,7 +1062,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d1BitZeroControl,
+                    ObjectType.Bit,
                     23,
                     "Text_Object12receive",
                     null 
@@ -1094,7 +1094,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 23 with ObjectType.d1Bit, present for Parameters[27] value 3, mirroring Obj_O206.
+        /// Object 23 with ObjectType.Bit, present for Parameters[27] value 3, mirroring Obj_O206.
         /// </summary>
         public class Obj_O207 : CommunicationObject
         {
@@ -1112,7 +1112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d1Bit,
+                    ObjectType.Bit,
                     23,
                     "Text_Object12receive",
                     null 
@@ -1146,7 +1146,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 23 with ObjectType.d2BitControl, present for Parameters[27] value 4, mirroring
+        /// Object 23 with ObjectType.Bits2, present for Parameters[27] value 4, mirroring
         /// Obj_O208.
         /// </summary>
         public class Obj_O209 : CommunicationObject
@@ -1165,7 +1165,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d2BitControl,
+                    ObjectType.Bits2,
                     23,
                     "Text_Object12receive",
                     null 
@@ -1197,7 +1197,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 23 with ObjectType.d4BitDimming, present for Parameters[27] value 5, mirroring
+        /// Object 23 with ObjectType.Control4, present for Parameters[27] value 5, mirroring
         /// Obj_O210.
         /// </summary>
         public class Obj_O211 : CommunicationObject
@@ -1216,7 +1216,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d4BitDimming,
+                    ObjectType.Control4,
                     23,
                     "Text_Object12receive",
                     null 
@@ -1251,7 +1251,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 23 with ObjectType.d8BitUnsignedValue, present for Parameters[27] value 6,
+        /// Object 23 with ObjectType.Unsigned8, present for Parameters[27] value 6,
         /// mirroring Obj_O212.
         /// </summary>
         public class Obj_O213 : CommunicationObject
@@ -1270,7 +1270,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d8BitUnsignedValue,
+                    ObjectType.Unsigned8,
                     23,
                     "Text_Object12receive",
                     null 
@@ -1302,7 +1302,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 23 with ObjectType.d1ByteFloatValue, present for Parameters[27] value 7,
+        /// Object 23 with ObjectType.F16, present for Parameters[27] value 7,
         /// mirroring Obj_O214.
         /// </summary>
         public class Obj_O215 : CommunicationObject
@@ -1321,7 +1321,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d1ByteFloatValue,
+                    ObjectType.F16,
                     23,
                     "Text_Object12receive",
                     null 
@@ -1353,7 +1353,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 23 with ObjectType.d2ByteUnsignedValue, present for Parameters[27] value 8,
+        /// Object 23 with ObjectType.U16, present for Parameters[27] value 8,
         /// mirroring Obj_O216.
         /// </summary>
         public class Obj_O217 : CommunicationObject
@@ -1372,7 +1372,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d2ByteUnsignedValue,
+                    ObjectType.U16,
                     23,
                     "Text_Object12receive",
                     null 
@@ -1407,7 +1407,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Send-labelled variant of object 24 with ObjectType.d1BitSwitch, present for
+        /// Send-labelled variant of object 24 with ObjectType.Bit, present for
         /// Parameters[28] value 0.
         /// </summary>
         public class Obj_O218 : CommunicationObject
@@ -1428,7 +1428,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d1BitSwitch,
+                    ObjectType.Bit,
                     24,
                     "Text_Object13send",
                     null 
@@ -1463,7 +1463,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 24 with ObjectType.d1BitEnable, present for Parameters[28] value 1.
+        /// Object 24 with ObjectType.Bit, present for Parameters[28] value 1.
         /// </summary>
         public class Obj_O220 : CommunicationObject
         {
@@ -1481,7 +1481,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d1BitEnable,
+                    ObjectType.Bit,
                     24,
                     "Text_Object13send",
                     null 
@@ -1516,7 +1516,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 24 with ObjectType.d1BitZeroControl, present for Parameters[28] value 2.
+        /// Object 24 with ObjectType.Bit, present for Parameters[28] value 2.
         /// </summary>
         public class Obj_O222 : CommunicationObject
         {
@@ -1534,7 +1534,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d1BitZeroControl,
+                    ObjectType.Bit,
                     24,
                     "Text_Object13send",
                     null 
@@ -1569,7 +1569,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 24 with ObjectType.d1Bit, present for Parameters[28] value 3.
+        /// Object 24 with ObjectType.Bit, present for Parameters[28] value 3.
         /// </summary>
         public class Obj_O224 : CommunicationObject
         {
@@ -1587,7 +1587,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d1Bit,
+                    ObjectType.Bit,
                     24,
                     "Text_Object13send",
                     null 
@@ -1619,7 +1619,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #endregion
         }
         /// <summary>
-        /// Object 24 with ObjectType.d2BitControl, present for Parameters[28] value 4.
+        /// Object 24 with ObjectType.Bits2, present for Parameters[28] value 4.
         /// </summary>
         public class Obj_O226 : CommunicationObject
         {
@@ -1637,7 +1637,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d2BitControl,
+                    ObjectType.Bits2,
                     24,
                     "Text_Object13send",
                     null 
@@ -1681,7 +1681,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 // Same send pattern and number 24 as the other object-24 classes, with
-                // ObjectType.d4BitDimming, which on the other selectors is tied to value 5.
+                // ObjectType.Control4, which on the other selectors is tied to value 5.
                 this.Initialize
                 (   24,
                     true,
@@ -1692,7 +1692,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     3,
-                    ObjectType.d4BitDimming,
+                    ObjectType.Control4,
                     24,
                     "Text_Object13send",
                     null 

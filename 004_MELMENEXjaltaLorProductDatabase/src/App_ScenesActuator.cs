@@ -86,7 +86,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Obj_O, Obj_O2, Obj_O4, Obj_O6, Obj_O8 and Obj_O10 pass identical Initialize
 				// arguments and the same "Text_Object1send" text key. They differ only in
 				// ObjectType, here switch_, and in the Par_To value their Exists check requires.
-				Initialize(0, true, false, true, false, false, false, true, 3, global::MELMENEX.jaltaLor.PDBEnums.ObjectType.switch_, 0, "Text_Object1send", null);
+				Initialize(0, true, false, true, false, false, false, true, 3, global::MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 0, "Text_Object1send", null);
 			} // Obj_O
 			
 			/// <summary>
@@ -124,7 +124,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Identical to Obj_O except that the object type is dim.
-				Initialize(0, true, false, true, false, false, false, true, 3, global::MELMENEX.jaltaLor.PDBEnums.ObjectType.dim, 0, "Text_Object1send", null);
+				Initialize(0, true, false, true, false, false, false, true, 3, global::MELMENEX.jaltaLor.PDBEnums.ObjectType.Control4, 0, "Text_Object1send", null);
 			} // Obj_O2
 			
 			public static Obj_O2 Create(Application application)
@@ -154,7 +154,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Identical to Obj_O except that the object type is shutter_blind.
-				Initialize(0, true, false, true, false, false, false, true, 3, global::MELMENEX.jaltaLor.PDBEnums.ObjectType.shutter_blind, 0, "Text_Object1send", null);
+				Initialize(0, true, false, true, false, false, false, true, 3, global::MELMENEX.jaltaLor.PDBEnums.ObjectType.BlindData, 0, "Text_Object1send", null);
 			} // Obj_O4
 			
 			public static Obj_O4 Create(Application application)
@@ -184,7 +184,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Identical to Obj_O except that the object type is heating_cooling_control.
-				Initialize(0, true, false, true, false, false, false, true, 3, global::MELMENEX.jaltaLor.PDBEnums.ObjectType.heating_cooling_control, 0, "Text_Object1send", null);
+				Initialize(0, true, false, true, false, false, false, true, 3, global::MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 0, "Text_Object1send", null);
 			} // Obj_O6
 			
 			public static Obj_O6 Create(Application application)
@@ -215,7 +215,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Identical to Obj_O except that the object type is up_value.
-				Initialize(0, true, false, true, false, false, false, true, 3, global::MELMENEX.jaltaLor.PDBEnums.ObjectType.up_value, 0, "Text_Object1send", null);
+				Initialize(0, true, false, true, false, false, false, true, 3, global::MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 0, "Text_Object1send", null);
 			} // Obj_O8
 			
 			public static Obj_O8 Create(Application application)
@@ -245,7 +245,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Identical to Obj_O except that the object type is scaling.
-				Initialize(0, true, false, true, false, false, false, true, 3, global::MELMENEX.jaltaLor.PDBEnums.ObjectType.scaling, 0, "Text_Object1send", null);
+				Initialize(0, true, false, true, false, false, false, true, 3, global::MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling, 0, "Text_Object1send", null);
 			} // Obj_O10
 			
 			public static Obj_O10 Create(Application application)
@@ -279,7 +279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O12(Application application) : base()
 			{
 				Application = application;
-				Initialize(0, true, false, true, false, false, false, true, 3, global::MELMENEX.jaltaLor.PDBEnums.ObjectType.contact, 0, "Text_Object1send", null);
+				Initialize(0, true, false, true, false, false, false, true, 3, global::MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 0, "Text_Object1send", null);
 			} // Obj_O12
 		} // Obj_O12
 	} // App_ScenesActuator

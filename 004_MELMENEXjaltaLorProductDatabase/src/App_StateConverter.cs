@@ -415,7 +415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 0,
                     name        : "Text_Input1LSB"
                 )
@@ -475,7 +475,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 1,
                     name        : "Text_Input2"
                 )
@@ -526,7 +526,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 2,
                     name        : "Text_Input3"
                 )
@@ -573,7 +573,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 3,
                     name        : "Text_Input4"
                 )
@@ -621,7 +621,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Bit4,
+                    objectType  : ObjectType.Control4,
                     objectNumber: 4,
                     name        : "Text_Output"
                 )
@@ -669,7 +669,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Bit4,
+                    objectType  : ObjectType.Control4,
                     objectNumber: 4,
                     name        : "Text_Output"
                 )
@@ -717,7 +717,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Bit1,
+                    objectType  : ObjectType.Bit,
                     objectNumber: 0,
                     name        : "Text_Input"
                 )
@@ -764,7 +764,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Bit1,
+                    objectType  : ObjectType.Bit,
                     objectNumber: 0,
                     name        : "Text_Input"
                 )
@@ -810,7 +810,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.n2Bit1,
+                    objectType  : ObjectType.Bit,
                     objectNumber: 0,
                     name        : "Text_Input"
                 )
@@ -857,7 +857,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 4,
                     name        : "Text_Output1LSB"
                 )
@@ -904,7 +904,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 4,
                     name        : "Text_Output1LSB"
                 )
@@ -949,7 +949,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 5,
                     name        : "Text_Output2"
                 )
@@ -993,7 +993,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 5,
                     name        : "Text_Output2"
                 )
@@ -1037,7 +1037,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 6,
                     name        : "Text_Output3"
                 )
@@ -1082,7 +1082,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 6,
                     name        : "Text_Output3"
                 )
@@ -1126,7 +1126,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 7,
                     name        : "Text_Output4"
                 )
@@ -1171,7 +1171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 7,
                     name        : "Text_Output4"
                 )
@@ -1215,7 +1215,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 8,
                     name        : "Text_Output5"
                 )
@@ -1259,7 +1259,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 8,
                     name        : "Text_Output5"
                 )
@@ -1303,7 +1303,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 9,
                     name        : "Text_Output6"
                 )
@@ -1347,7 +1347,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 9,
                     name        : "Text_Output6"
                 )
@@ -1391,7 +1391,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 10,
                     name        : "Text_Output7"
                 )
@@ -1435,7 +1435,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 10,
                     name        : "Text_Output7"
                 )
@@ -1480,7 +1480,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 11,
                     name        : "Text_Output8MSB"
                 )
@@ -1526,7 +1526,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 11,
                     name        : "Text_Output8"
                 )
@@ -1571,7 +1571,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 12,
                     name        : "Text_Output9"
                 )
@@ -1615,7 +1615,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 13,
                     name        : "Text_Output10"
                 )
@@ -1659,7 +1659,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 14,
                     name        : "Text_Output11"
                 )
@@ -1703,7 +1703,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 15,
                     name        : "Text_Output12"
                 )
@@ -1747,7 +1747,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 16,
                     name        : "Text_Output13"
                 )
@@ -1791,7 +1791,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 17,
                     name        : "Text_Output14"
                 )
@@ -1835,7 +1835,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 18,
                     name        : "Text_Output15"
                 )
@@ -1881,7 +1881,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     readAtStart: false,
                     communicationFlagEnabled: true,
                     priority    : 3,
-                    objectType  : ObjectType.Text,
+                    objectType  : ObjectType.Char14,
                     objectNumber: 19,
                     name        : "Text_Output16MSB"
                 )
@@ -2225,7 +2225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The extension is assigned after Initialize returns rather than passed to it;
                 // Par_ParentId, Par_Position, Par_DatapointConfig and Par_ChannelName follow the
                 // same order.
-                ParameterTypeExtension = ParameterTypeExtension.Ta_PrimaryKey;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             public static Par_ControlId Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -2282,7 +2282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 );
                 // Ta_ForeignKey pairs this field with the Ta_PrimaryKey on Par_ControlId; both are
                 // two-byte fields next to each other at 127 and 129.
-                ParameterTypeExtension = ParameterTypeExtension.Ta_ForeignKey;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             public static Par_ParentId Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -2338,7 +2338,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     name            : "Text_Position"
                 );
                 // Set after Initialize like the key extensions on Par_ControlId and Par_ParentId.
-                ParameterTypeExtension = ParameterTypeExtension.Ta_PozX4;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             public static Par_Position Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -2459,7 +2459,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 );
                 // FixValue marks the block as fixed; the BinaryValue override below supplies its
                 // bytes.
-                ParameterTypeExtension = ParameterTypeExtension.FixValue;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             /// <summary>
@@ -2512,7 +2512,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 );
                 // Label marks this string as the channel's display name; it is set after
                 // Initialize like the other extensions.
-                ParameterTypeExtension = ParameterTypeExtension.Label;
+                ParameterTypeExtension = ParameterTypeExtension.Other;
             }
 
             public static Par_ChannelName Create(MELMENEX.jaltaLor.ProductData.Application application)

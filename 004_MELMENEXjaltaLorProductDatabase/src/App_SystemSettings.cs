@@ -178,7 +178,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    base.Application=application;
 			    // The first argument (object number) and the eleventh both hold 0. Obj_D1 repeats
 			    // exactly the same arguments, so only Exists tells the two apart.
-			    base.Initialize (0, true, true, true,false, true,false, true, 3, ObjectType.DPT_Date, 0, "Text_Date");
+			    base.Initialize (0, true, true, true,false, true,false, true, 3, ObjectType.U24, 0, "Text_Date");
 			}
 			
 			#endregion
@@ -230,7 +230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_D1(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize (0, true, true, true,false, true,false, true, 3, ObjectType.DPT_Date, 0, "Text_Date");
+			    base.Initialize (0, true, true, true,false, true,false, true, 3, ObjectType.U24, 0, "Text_Date");
 			}
 			
 			#endregion
@@ -278,7 +278,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    base.Application=application;
 			    // Uses object number 1 in both the first and the eleventh argument, shared with
 			    // Obj_T1.
-			    base.Initialize (1, true, true, true,false, true,false, true, 3, ObjectType.DPT_TimeOfDay, 1, "Text_Time");
+			    base.Initialize (1, true, true, true,false, true,false, true, 3, ObjectType.TimeSetting, 1, "Text_Time");
 			}
 			
 			#endregion
@@ -322,7 +322,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_T1(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize (1, true, true, true,false, true,false, true, 3, ObjectType.DPT_TimeOfDay, 1, "Text_Time");
+			    base.Initialize (1, true, true, true,false, true,false, true, 3, ObjectType.TimeSetting, 1, "Text_Time");
 			}
 			
 			#endregion
@@ -370,7 +370,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    base.Application=application;
 			    // Object number 2, typed as an unsigned count, with the same number repeated in
 			    // the eleventh argument as in every object here.
-			    base.Initialize (2, true, true, false,false, true,false, true, 3, ObjectType.DPT_Value_1_Ucount, 2, "Text_Displaybrightness");
+			    base.Initialize (2, true, true, false,false, true,false, true, 3, ObjectType.Unsigned8, 2, "Text_Displaybrightness");
 			}
 			
 			#endregion
@@ -398,7 +398,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    base.Application=application;
 			    // Object number 3. Its flags follow the same pattern as Obj_Db, Obj_So and the
 			    // weather objects.
-			    base.Initialize (3, true, true, false,false, true,false, true, 3, ObjectType.DPT_Switch, 3, "Text_Backlightonoff");
+			    base.Initialize (3, true, true, false,false, true,false, true, 3, ObjectType.Bit, 3, "Text_Backlightonoff");
 			}
 			
 			#endregion
@@ -425,7 +425,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.Application=application;
 			    // Object number 4. Its flag pattern matches Obj_Ss and Obj_It rather than Obj_Bo.
-			    base.Initialize (4, true, false, true,false, false,false, true, 3, ObjectType.DPT_Switch, 4, "Text_Backlightstatus");
+			    base.Initialize (4, true, false, true,false, false,false, true, 3, ObjectType.Bit, 4, "Text_Backlightstatus");
 			}
 			
 			#endregion
@@ -450,7 +450,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_So(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize (5, true, true, false,false, true,false, true, 3, ObjectType.DPT_Switch, 5, "Text_Screensaveronoff");
+			    base.Initialize (5, true, true, false,false, true,false, true, 3, ObjectType.Bit, 5, "Text_Screensaveronoff");
 			}
 			
 			#endregion
@@ -475,7 +475,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Ss(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize (6, true, false, true,false, false,false, true, 3, ObjectType.DPT_Switch, 6, "Text_Screensaverstatus");
+			    base.Initialize (6, true, false, true,false, false,false, true, 3, ObjectType.Bit, 6, "Text_Screensaverstatus");
 			}
 			
 			#endregion
@@ -502,7 +502,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.Application=application;
 			    // Object number 7, typed as a trigger.
-			    base.Initialize (7, true, true, false,false, true,false, true, 3, ObjectType.DPT_Trigger, 7, "Text_Rain");
+			    base.Initialize (7, true, true, false,false, true,false, true, 3, ObjectType.Bit, 7, "Text_Rain");
 			}
 			
 			#endregion
@@ -549,7 +549,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_T2(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize (8, true, true, false,false, true,false, true, 3, ObjectType.DPT_Value_Temp, 8, "Text_Temperature");
+			    base.Initialize (8, true, true, false,false, true,false, true, 3, ObjectType.F16, 8, "Text_Temperature");
 			}
 			
 			#endregion
@@ -593,7 +593,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Ws(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize (9, true, true, false,false, true,false, true, 3, ObjectType.DPT_Value_Wsp, 9, "Text_Windspeed");
+			    base.Initialize (9, true, true, false,false, true,false, true, 3, ObjectType.F16, 9, "Text_Windspeed");
 			}
 			
 			#endregion
@@ -639,7 +639,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_B(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize (10, true, true, false,false, true,false, true, 3, ObjectType.DPT_Lux, 10, "Text_Brightness");
+			    base.Initialize (10, true, true, false,false, true,false, true, 3, ObjectType.F16, 10, "Text_Brightness");
 			}
 			
 			#endregion
@@ -685,7 +685,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_TUs(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize (11, true, true, false,false, true,false, true, 3, ObjectType.DPT_Switch, 11, "Text_TemperatureUnitselection");
+			    base.Initialize (11, true, true, false,false, true,false, true, 3, ObjectType.Bit, 11, "Text_TemperatureUnitselection");
 			}
 			
 			#endregion
@@ -712,7 +712,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Eit(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize (12, true, true, false,false, true,false, true, 3, ObjectType.DPT_Value_Temp, 12, "Text_Externalindoortemperature");
+			    base.Initialize (12, true, true, false,false, true,false, true, 3, ObjectType.F16, 12, "Text_Externalindoortemperature");
 			}
 			
 			#endregion
@@ -759,7 +759,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Ot(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize (13, true, true, false,false, true,false, true, 3, ObjectType.DPT_Value_Temp, 13, "Text_Outdoortemperature");
+			    base.Initialize (13, true, true, false,false, true,false, true, 3, ObjectType.F16, 13, "Text_Outdoortemperature");
 			}
 			
 			#endregion
@@ -785,7 +785,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_It(Application application)
 			{
 			    base.Application=application;
-			    base.Initialize (14, true, false, true,false, false,false, true, 3, ObjectType.DPT_Value_Temp, 14, "Text_Internaltemperature");
+			    base.Initialize (14, true, false, true,false, false,false, true, 3, ObjectType.F16, 14, "Text_Internaltemperature");
 			}
 			
 			#endregion
@@ -1091,7 +1091,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    base.Initialize ((uint)111, PDBEnums.AddressAttribute.None, 2, 65535, 0, 4400, PDBEnums.ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl");
 			   // Marks the field with the ControlId extension on top of its plain unsigned type,
 			   // which distinguishes it from the other two-byte header fields.
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ControlId;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ChannelID;
 			}
 			
 			#endregion
@@ -1140,7 +1140,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.Application=application;
 			    base.Initialize ((uint)113, PDBEnums.AddressAttribute.None, 2, 65535, 0, 1000, PDBEnums.ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ParentId;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Page;
 			}
 			
 			#endregion
@@ -1306,7 +1306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    // and the bytes read back will differ.
 			    base.Initialize ((uint)9, PDBEnums.AddressAttribute.None, 45, 0, 0, "Text_00010101020202000303000404050005000606070007000808000909000A0A000B0B000C0C000D0D000E0E0F00", PDBEnums.ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig");
 		        // Marks the block with the ArraySubElements extension.
-		        this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ArraySubElements;
+		        this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 				}
 			
 			#endregion
@@ -4288,7 +4288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    // range comes from Var_PINCodess.
 			    base.Initialize ((uint)85, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.V_CONST, Var_PINCodess.Create(), 0, true, 0, "Text_Codeforsystemsettings00009999");
 			   // Tagged with the same type extension as every other code field in this container.
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 			}
 			
 			#endregion
@@ -4363,7 +4363,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)85, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.V_CONST, Var_PINCodess1.Create(), 0, true, 0, "Text_Codeforsystemsettings0000099999");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 			}
 			
 			#endregion
@@ -4437,7 +4437,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)85, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.V_CONST, Var_PINCodess2.Create(), 0, true, 0, "Text_Codeforsystemsettings000000999999");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 			}
 			
 			#endregion
@@ -4511,7 +4511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)89, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 1111, PDBEnums.ParameterType.V_CONST, Var_PINCodeL.Create(), 0, true, 0, "Text_PIN_CodeLevel1");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 			}
 			
 			#endregion
@@ -4585,7 +4585,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)89, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 11111, PDBEnums.ParameterType.V_CONST, Var_PINCodeL1.Create(), 0, true, 0, "Text_PIN_CodeLevel1");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 			}
 			
 			#endregion
@@ -4657,7 +4657,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)89, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 111111, PDBEnums.ParameterType.V_CONST, Var_PINCodeL2.Create(), 0, true, 0, "Text_PIN_CodeLevel1");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 			}
 			
 			#endregion
@@ -4730,7 +4730,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)93, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 2222, PDBEnums.ParameterType.V_CONST, Var_PINCodeL3.Create(), 0, true, 0, "Text_PIN_CodeLevel2");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 			}
 			
 			#endregion
@@ -4802,7 +4802,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)93, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 22222, PDBEnums.ParameterType.V_CONST, Var_PINCodeL4.Create(), 0, true, 0, "Text_PIN_CodeLevel2");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 			}
 			
 			#endregion
@@ -4874,7 +4874,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)93, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 222222, PDBEnums.ParameterType.V_CONST, Var_PINCodeL5.Create(), 0, true, 0, "Text_PIN_CodeLevel2");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 			}
 			
 			#endregion
@@ -4946,7 +4946,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)97, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 3333, PDBEnums.ParameterType.V_CONST, Var_PINCodeL6.Create(), 0, true, 0, "Text_PIN_CodeLevel3");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 			}
 			
 			#endregion
@@ -5018,7 +5018,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)97, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 33333, PDBEnums.ParameterType.V_CONST, Var_PINCodeL7.Create(), 0, true, 0, "Text_PIN_CodeLevel3");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 			}
 			
 			#endregion
@@ -5090,7 +5090,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)97, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 333333, PDBEnums.ParameterType.V_CONST, Var_PINCodeL8.Create(), 0, true, 0, "Text_PIN_CodeLevel3");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 			}
 			
 			#endregion
@@ -5162,7 +5162,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)101, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 4444, PDBEnums.ParameterType.V_CONST, Var_PINCodeL9.Create(), 0, true, 0, "Text_PIN_CodeLevel4");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 			}
 			
 			#endregion
@@ -5234,7 +5234,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)101, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 44444, PDBEnums.ParameterType.V_CONST, Var_PINCodeL10.Create(), 0, true, 0, "Text_PIN_CodeLevel4");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 			}
 			
 			#endregion
@@ -5306,7 +5306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)101, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 444444, PDBEnums.ParameterType.V_CONST, Var_PINCodeL11.Create(), 0, true, 0, "Text_PIN_CodeLevel4");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 			}
 			
 			#endregion
@@ -5379,7 +5379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)105, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 5555, PDBEnums.ParameterType.V_CONST, Var_PINCodeL12.Create(), 0, true, 0, "Text_PIN_CodeLevel5");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 			}
 			
 			#endregion
@@ -5451,7 +5451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)105, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 55555, PDBEnums.ParameterType.V_CONST, Var_PINCodeL13.Create(), 0, true, 0, "Text_PIN_CodeLevel5");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 			}
 			
 			#endregion
@@ -5524,7 +5524,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)105, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 555555, PDBEnums.ParameterType.V_CONST, Var_PINCodeL14.Create(), 0, true, 0, "Text_PIN_CodeLevel5");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.ACTISenseParameterComObjectSec;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
 			}
 			
 			#endregion

@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 3,
-                                MELMENEX.jaltaLor.PDBEnums.ObjectType.OT_2B_Alarm,
+                                MELMENEX.jaltaLor.PDBEnums.ObjectType.U16,
                                 0,
                                 "Text_Input1",
                                 null);
@@ -81,7 +81,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 3,
-                                MELMENEX.jaltaLor.PDBEnums.ObjectType.OT_2B_Alarm,
+                                MELMENEX.jaltaLor.PDBEnums.ObjectType.U16,
                                 1,
                                 "Text_Input2",
                                 null);
@@ -144,7 +144,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 3,
-                                MELMENEX.jaltaLor.PDBEnums.ObjectType.OT_1_BitSwitch,
+                                MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit,
                                 2,
                                 "Text_Output",
                                 null);
@@ -203,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 3,
-                                MELMENEX.jaltaLor.PDBEnums.ObjectType.OT_1_Byte,
+                                MELMENEX.jaltaLor.PDBEnums.ObjectType.U8,
                                 2,
                                 "Text_Output",
                                 null);
@@ -546,7 +546,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The type extension is assigned after Initialize returns. Par_ParentId and
                 // Par_Position follow the same pattern with PTE_ParentId and PTE_Position, so each
                 // of the three carries its own tag.
-                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.PTE_Id;
+                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.ChannelID;
             }
             /// <summary>
             /// Creates the "Par_ControlId" parameter.
@@ -604,7 +604,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 null);
                 // Tagged with PTE_ParentId after Initialize, the same way Par_ControlId is tagged
                 // with PTE_Id.
-                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.PTE_ParentId;
+                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.Page;
             }
             /// <summary>
             /// Creates the "Par_ParentId" parameter.
@@ -661,7 +661,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 null);
                 // Tagged with PTE_Position after Initialize, following the pattern of the two ID
                 // parameters above.
-                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.PTE_Position;
+                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.Position;
             }
             /// <summary>
             /// Creates the "Par_Position" parameter.
@@ -788,7 +788,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 null);
                 // PTE_Binary marks the parameter whose bytes come from the BinaryValue override
                 // below.
-                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.PTE_Binary;
+                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.Other;
             }
             /// <summary>
             /// The getter ignores ParameterValue and always converts the same literal hex string
@@ -841,7 +841,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 null);
                 // Tagged with PTE_SimpleName after Initialize, in the same way as the tagged
                 // header parameters.
-                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.PTE_SimpleName;
+                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.Name;
             }
             /// <summary>
             /// Creates the "Par_ChannelName" parameter.

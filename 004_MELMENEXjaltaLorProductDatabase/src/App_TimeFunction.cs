@@ -135,7 +135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_I(Application application)
 			{
 				this.Application = application;
-				Initialize(0, true, true, false, false, true, false, true, 0x03, ObjectType.OT_1_BIT, 0, "Text_Input", null);
+				Initialize(0, true, true, false, false, true, false, true, 0x03, ObjectType.Bit, 0, "Text_Input", null);
 			}
 			public static Obj_I Create(Application application)
 			{
@@ -148,7 +148,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O(Application application)
 			{
 				this.Application = application;
-				Initialize(1, true, true, true, false, true, false, true, 0x03, ObjectType.OT_1_BIT, 1, "Text_Output", null);
+				Initialize(1, true, true, true, false, true, false, true, 0x03, ObjectType.Bit, 1, "Text_Output", null);
 			}
 			public static Obj_O Create(Application application)
 			{
@@ -165,7 +165,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Sclt(Application application)
 			{
 				this.Application = application;
-				Initialize(2, true, true, true, false, true, false, true, 0x03, ObjectType.OT_2_BYTES_FLOAT_NO_SIGN, 2, "Text_Stairecaselighttimes", null);
+				Initialize(2, true, true, true, false, true, false, true, 0x03, ObjectType.F16, 2, "Text_Stairecaselighttimes", null);
 			}
 			public static Obj_Sclt Create(Application application)
 			{
@@ -198,7 +198,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Sdt(Application application)
 			{
 				this.Application = application;
-				Initialize(3, true, true, true, false, true, false, true, 0x03, ObjectType.OT_2_BYTES_FLOAT_NO_SIGN, 3, "Text_Switchondelaytimes", null);
+				Initialize(3, true, true, true, false, true, false, true, 0x03, ObjectType.F16, 3, "Text_Switchondelaytimes", null);
 			}
 			public static Obj_Sdt Create(Application application)
 			{
@@ -227,7 +227,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Sodt(Application application)
 			{
 				this.Application = application;
-				Initialize(4, true, true, true, false, true, false, true, 0x03, ObjectType.OT_2_BYTES_FLOAT_NO_SIGN, 4, "Text_Switchoffdelaytimes", null);
+				Initialize(4, true, true, true, false, true, false, true, 0x03, ObjectType.F16, 4, "Text_Switchoffdelaytimes", null);
 			}
 			public static Obj_Sodt Create(Application application)
 			{
@@ -410,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 				Initialize (37, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl", null);
-				ParameterTypeExtension = ParameterTypeExtension.PTE_INTERNAL;
+				ParameterTypeExtension = ParameterTypeExtension.Other;
 			}
 
 			public static Par_ControlId Create(Application application)
@@ -442,7 +442,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 				Initialize (39, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent", null);
-				ParameterTypeExtension = ParameterTypeExtension.PTE_HIDDEN;
+				ParameterTypeExtension = ParameterTypeExtension.Other;
 			}
 
 			public static Par_ParentId Create(Application application)
@@ -475,7 +475,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 				Initialize (41, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Position.Create(), 0, false, 0, "Text_Position", null);
-				ParameterTypeExtension = ParameterTypeExtension.PTE_LINESELECTION;
+				ParameterTypeExtension = ParameterTypeExtension.Other;
 			}
 
 			public static Par_Position Create(Application application)
@@ -551,7 +551,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 				Initialize (9, AddressAttribute.None, 15, 0, 0, "Text_000001010202020303030404040505", ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig", null);
-				ParameterTypeExtension = ParameterTypeExtension.PTE_DATAPOINTID;
+				ParameterTypeExtension = ParameterTypeExtension.Other;
 			}
 			
 			/// <summary>
@@ -588,7 +588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 				Initialize (0, AddressAttribute.None, 60, 0, 0, "Text_Timefunction1", ParameterType.STRING, null, 0, true, 0, "Text_Channelname", null);
-				ParameterTypeExtension = ParameterTypeExtension.PTE_NAME;
+				ParameterTypeExtension = ParameterTypeExtension.Name;
 			}
 
 			public static Par_ChannelName Create(Application application)

@@ -82,14 +82,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// <summary>
         /// All three communication objects follow the same pattern: a private constructor sets the
         /// owner and then calls Initialize, and Create is the only way to get one. Obj_Bat differs
-        /// from the others only in its index and in using ObjectType.ts instead of b_2.
+        /// from the others only in its index and in using ObjectType.Bit instead of b_2.
         /// </summary>
         public class Obj_Bat : MELMENEX.jaltaLor.ProductData.CommunicationObject
         {
             private Obj_Bat(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 Application = application;
-                Initialize(0, true, true, false, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.ts, 0, "Text_Blockalltimeprograms", null);
+                Initialize(0, true, true, false, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 0, "Text_Blockalltimeprograms", null);
             }
 
             public static App_TimePrograms.Obj_Bat Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -103,7 +103,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_Av(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 Application = application;
-                Initialize(1, true, true, false, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.b_2, 1, "Text_Activatevacation", null);
+                Initialize(1, true, true, false, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bits2, 1, "Text_Activatevacation", null);
             }
 
             public static App_TimePrograms.Obj_Av Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -119,7 +119,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Apart from its index, Obj_Sv differs from Obj_Av only in the third flag, which
                 // is true here and false for the other two objects.
-                Initialize(2, true, true, true, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.b_2, 2, "Text_Statusvacation", null);
+                Initialize(2, true, true, true, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bits2, 2, "Text_Statusvacation", null);
             }
 
             public static App_TimePrograms.Obj_Sv Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The extension is set after Initialize, so it is applied on top of whatever the
                 // base call set up. Moving it before the call would put it at risk of being
                 // overwritten.
-                ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.panel_config_id;
+                ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.ChannelID;
             }
 
             public static App_TimePrograms.Par_ControlId Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -330,7 +330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(27u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535L, 0, 1000, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent", null);
-                ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.panel_parent_id;
+                ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.Page;
             }
 
             public static App_TimePrograms.Par_ParentId Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -363,7 +363,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(29u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255L, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Position.Create(), 0, false, 0, "Text_Position", null);
-                ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.panel_pos_id;
+                ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.Position;
             }
 
             public static App_TimePrograms.Par_Position Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -446,7 +446,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // the Text_ prefix. Changing one without the other would leave the shown default
                 // and the returned bytes different.
                 Initialize(9u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 9u, 0L, 0, "Text_000001010002020303", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig", null);
-                ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.config_id;
+                ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.ChannelID;
             }
 
             /// <summary>

@@ -187,7 +187,7 @@ public class App_ValueSlider : GenericApplication
             // ObjectType and the text key. They can all use first argument 0 because each Exists
             // demands a different Par_Ot value. At most one of them is active at a time, and none
             // is when Par_Ot holds a value outside 0 to 7.
-            this.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Value_1byte_signed, 0, "Text_Value1Bytesigned");
+            this.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.U8, 0, "Text_Value1Bytesigned");
         }
         public static Obj_Vs Create(Application application)
         {
@@ -219,7 +219,7 @@ public class App_ValueSlider : GenericApplication
         private Obj_Vu(Application application)
         {
             this.Application = application;
-            this.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Value_1byte_unsigned, 0, "Text_Value1Byteunsigned");
+            this.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Unsigned8, 0, "Text_Value1Byteunsigned");
         }
         public static Obj_Vu Create(Application application)
         {
@@ -251,7 +251,7 @@ public class App_ValueSlider : GenericApplication
             this.Application = application;
             // Carries the same text key as Obj_Vu. The two never both exist, since one needs
             // Par_Ot 1 and the other 0, so the shared key never labels two active objects at once.
-            this.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Filter_1_bit, 0, "Text_Value1Byteunsigned");
+            this.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Value1Byteunsigned");
         }
         public static Obj_Vu1 Create(Application application)
         {
@@ -278,7 +278,7 @@ public class App_ValueSlider : GenericApplication
         private Obj_Vs1(Application application)
         {
             this.Application = application;
-            this.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Fan_stage, 0, "Text_Value2Bytesigned");
+            this.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.U8, 0, "Text_Value2Bytesigned");
         }
         public static Obj_Vs1 Create(Application application)
         {
@@ -306,7 +306,7 @@ public class App_ValueSlider : GenericApplication
         private Obj_Vu2(Application application)
         {
             this.Application = application;
-            this.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Scaling_d__value, 0, "Text_Value2Byteunsigned");
+            this.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Scaling, 0, "Text_Value2Byteunsigned");
         }
         public static Obj_Vu2 Create(Application application)
         {
@@ -334,7 +334,7 @@ public class App_ValueSlider : GenericApplication
         private Obj_Vf(Application application)
         {
             this.Application = application;
-            this.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.ValueF16, 0, "Text_Value2Bytefloat");
+            this.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.F16, 0, "Text_Value2Bytefloat");
         }
         public static Obj_Vf Create(Application application)
         {
@@ -361,7 +361,7 @@ public class App_ValueSlider : GenericApplication
         private Obj_Vs2(Application application)
         {
             this.Application = application;
-            this.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Value2_bytes_signed, 0, "Text_Value4Bytesigned");
+            this.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.S16, 0, "Text_Value4Bytesigned");
         }
         public static Obj_Vs2 Create(Application application)
         {
@@ -389,7 +389,7 @@ public class App_ValueSlider : GenericApplication
         private Obj_Vu3(Application application)
         {
             this.Application = application;
-            this.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Value2_bytes__unsigned, 0, "Text_Value4Byteunsigned");
+            this.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.U16, 0, "Text_Value4Byteunsigned");
         }
         public static Obj_Vu3 Create(Application application)
         {
@@ -421,7 +421,7 @@ public class App_ValueSlider : GenericApplication
             // first argument 0 becomes 1, the third boolean true becomes false, and the eleventh
             // argument 0 becomes 1. All eight status objects share first argument 1 for the same
             // reason the value objects share 0: their Par_Ot tests are mutually exclusive.
-            this.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Value_1byte_signed, 1, "Text_Status1Bytesigned");
+            this.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.U8, 1, "Text_Status1Bytesigned");
         }
         public static Obj_Ss Create(Application application)
         {
@@ -452,7 +452,7 @@ public class App_ValueSlider : GenericApplication
         private Obj_Su(Application application)
         {
             this.Application = application;
-            this.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Value_1byte_unsigned, 1, "Text_Status1Byteunsigned");
+            this.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Unsigned8, 1, "Text_Status1Byteunsigned");
         }
         public static Obj_Su Create(Application application)
         {
@@ -483,7 +483,7 @@ public class App_ValueSlider : GenericApplication
         private Obj_Su1(Application application)
         {
             this.Application = application;
-            this.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Filter_1_bit, 1, "Text_Status1Byteunsigned");
+            this.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Bit, 1, "Text_Status1Byteunsigned");
         }
         public static Obj_Su1 Create(Application application)
         {
@@ -502,7 +502,7 @@ public class App_ValueSlider : GenericApplication
         }
     }
     /// <summary>
-    /// Status counterpart of Obj_Vs1, for Par_Ot 4 with Par_Svcso 1. It shares ObjectType.Fan_stage
+    /// Status counterpart of Obj_Vs1, for Par_Ot 4 with Par_Svcso 1. It shares ObjectType.U8
     /// with Obj_Vs1, so with the full chain set, two objects of that type are active, told apart by
     /// first arguments 0 and 1.
     /// </summary>
@@ -511,7 +511,7 @@ public class App_ValueSlider : GenericApplication
         private Obj_Ss1(Application application)
         {
             this.Application = application;
-            this.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Fan_stage, 1, "Text_Status2Bytesigned");
+            this.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.U8, 1, "Text_Status2Bytesigned");
         }
         public static Obj_Ss1 Create(Application application)
         {
@@ -531,14 +531,14 @@ public class App_ValueSlider : GenericApplication
     }
     /// <summary>
     /// Status counterpart of Obj_Vu2, for Par_Ot 3 with Par_Svcso 1. It and Obj_Vu2 are the only
-    /// objects using ObjectType.Scaling_d__value.
+    /// objects using ObjectType.Scaling.
     /// </summary>
     public class Obj_Su2 : CommunicationObject
     {
         private Obj_Su2(Application application)
         {
             this.Application = application;
-            this.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Scaling_d__value, 1, "Text_Status2Byteunsigned");
+            this.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Scaling, 1, "Text_Status2Byteunsigned");
         }
         public static Obj_Su2 Create(Application application)
         {
@@ -565,7 +565,7 @@ public class App_ValueSlider : GenericApplication
         private Obj_Sf(Application application)
         {
             this.Application = application;
-            this.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.ValueF16, 1, "Text_Status2Bytefloat");
+            this.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.F16, 1, "Text_Status2Bytefloat");
         }
         public static Obj_Sf Create(Application application)
         {
@@ -592,7 +592,7 @@ public class App_ValueSlider : GenericApplication
         private Obj_Ss2(Application application)
         {
             this.Application = application;
-            this.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Value2_bytes_signed, 1, "Text_Status4Bytesigned");
+            this.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.S16, 1, "Text_Status4Bytesigned");
         }
         public static Obj_Ss2 Create(Application application)
         {
@@ -619,7 +619,7 @@ public class App_ValueSlider : GenericApplication
         private Obj_Su3(Application application)
         {
             this.Application = application;
-            this.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Value2_bytes__unsigned, 1, "Text_Status4Byteunsigned");
+            this.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.U16, 1, "Text_Status4Byteunsigned");
         }
         public static Obj_Su3 Create(Application application)
         {
@@ -647,7 +647,7 @@ public class App_ValueSlider : GenericApplication
         private Obj_D(Application application)
         {
             this.Application = application;
-            this.Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Disable, 2, "Text_Disable");
+            this.Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Bit, 2, "Text_Disable");
         }
         public static Obj_D Create(Application application)
         {
@@ -823,7 +823,7 @@ public class App_ValueSlider : GenericApplication
         {
             this.Application = application;
             this.Initialize(53, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl");
-            ParameterTypeExtension = ParameterTypeExtension.Vis_ControlId;
+            ParameterTypeExtension = ParameterTypeExtension.ChannelID;
         }
         public static Par_ControlId Create(Application application)
         {
@@ -853,7 +853,7 @@ public class App_ValueSlider : GenericApplication
         {
             this.Application = application;
             this.Initialize(55, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
-            ParameterTypeExtension = ParameterTypeExtension.Vis_ParentId;
+            ParameterTypeExtension = ParameterTypeExtension.Page;
         }
         public static Par_ParentId Create(Application application)
         {
@@ -883,7 +883,7 @@ public class App_ValueSlider : GenericApplication
         {
             this.Application = application;
             this.Initialize(57, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Position.Create(), 0, true, 0, "Text_Position");
-            ParameterTypeExtension = ParameterTypeExtension.Vis_Position;
+            ParameterTypeExtension = ParameterTypeExtension.Position;
         }
         public static Par_Position Create(Application application)
         {
@@ -952,7 +952,7 @@ public class App_ValueSlider : GenericApplication
         {
             this.Application = application;
             this.Initialize(9, AddressAttribute.None, 9, 0, 0, "Text_000101010002020003", ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig");
-            ParameterTypeExtension = ParameterTypeExtension.Vis_DatapointConfig;
+            ParameterTypeExtension = ParameterTypeExtension.DatapointConfig;
         }
         public override byte[] BinaryValue
         {
@@ -980,7 +980,7 @@ public class App_ValueSlider : GenericApplication
         {
             this.Application = application;
             this.Initialize(23, AddressAttribute.None, 60, 65535, 0, "Text_Valueslider_0", ParameterType.STRING, null, 0, true, 0, "Text_Nameofcontrolelement");
-            ParameterTypeExtension = ParameterTypeExtension.Vis_ControlName;
+            ParameterTypeExtension = ParameterTypeExtension.Name;
         }
         public static Par_ControlName Create(Application application)
         {

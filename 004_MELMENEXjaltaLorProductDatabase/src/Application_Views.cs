@@ -44,7 +44,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// The extension is set after Initialize returns, the same order followed by
 				// Par_DatapointConfig, Par_Position, Par_ParentId and Par_ControlId.
-				ParameterTypeExtension = ParameterTypeExtension.Text;
+				ParameterTypeExtension = ParameterTypeExtension.Other;
 			}
 
 			/// <summary>
@@ -357,7 +357,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// The Address extension marks this text as binary content. BinaryValue below
 				// supplies the bytes.
-				ParameterTypeExtension = ParameterTypeExtension.Address;
+				ParameterTypeExtension = ParameterTypeExtension.Other;
 			}
 			/// <summary>
 			/// Returns bytes parsed from a constant hex string on every read and never looks at the
@@ -747,7 +747,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					"Text_Position",
 					null
 				);
-				ParameterTypeExtension = ParameterTypeExtension.Index;
+				ParameterTypeExtension = ParameterTypeExtension.Other;
 			}
 
 			public static Par_Position Create(Application application)
@@ -857,7 +857,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					"Text_IdofParent",
 					null
 				);
-				ParameterTypeExtension = ParameterTypeExtension.ParentId;
+				ParameterTypeExtension = ParameterTypeExtension.Page;
 			}
 
 			public static Par_ParentId Create(Application application)
@@ -907,7 +907,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					"Text_IdofControl",
 					null
 				);
-				ParameterTypeExtension = ParameterTypeExtension.Id;
+				ParameterTypeExtension = ParameterTypeExtension.ChannelID;
 			}
 
 			public static Par_ControlId Create(Application application)
@@ -1210,7 +1210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					updateActive: false,
 					writeEnabled: true,
 					bitLength: 3,
-					objectType: ObjectType.DPT_SceneControl,
+					objectType: ObjectType.SceneControl,
 					objectTextResourceIdForMultipleEntries: 49,
 					nameResource: "Text_Activatescene10",
 					imageResource: null
@@ -1256,7 +1256,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					updateActive: false,
 					writeEnabled: true,
 					bitLength: 3,
-					objectType: ObjectType.DPT_SceneControl,
+					objectType: ObjectType.SceneControl,
 					objectTextResourceIdForMultipleEntries: 47,
 					nameResource: "Text_Activatescene9",
 					imageResource: null
@@ -1283,7 +1283,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 
 		/// <summary>
-		/// Object 50, declared with ObjectType.Switch and 3 bits. It appears together with Obj_As9.
+		/// Object 50, declared with ObjectType.Bit and 3 bits. It appears together with Obj_As9.
 		/// </summary>
 		public class Obj_Ds9: CommunicationObject
 		{
@@ -1301,7 +1301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					updateActive: false,
 					writeEnabled: true,
 					bitLength: 3,
-					objectType: ObjectType.Switch,
+					objectType: ObjectType.Bit,
 					objectTextResourceIdForMultipleEntries: 50,
 					nameResource: "Text_Dimscene10",
 					imageResource: null
@@ -1328,7 +1328,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 
 		/// <summary>
-		/// Object 48, declared with ObjectType.Switch and 3 bits, paired with Obj_As8.
+		/// Object 48, declared with ObjectType.Bit and 3 bits, paired with Obj_As8.
 		/// </summary>
 		public class Obj_Ds8: CommunicationObject
 		{
@@ -1346,7 +1346,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					updateActive: false,
 					writeEnabled: true,
 					bitLength: 3,
-					objectType: ObjectType.Switch,
+					objectType: ObjectType.Bit,
 					objectTextResourceIdForMultipleEntries: 48,
 					nameResource: "Text_Dimscene9",
 					imageResource: null

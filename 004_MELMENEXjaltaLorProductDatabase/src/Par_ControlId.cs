@@ -16,7 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Initialize(20, 0, 2, (ulong)(65535UL), 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl", null);
                 // Set after Initialize, so PTE_SmartTouchId replaces whatever value Initialize may
                 // have left in ParameterTypeExtension.
-                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.PTE_SmartTouchId;
+                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.ChannelID;
             }
 
             public static Par_ControlId Create(MELMENEX.jaltaLor.ProductData.Application application)

@@ -17,7 +17,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Initialize(22, 0, 2, (ulong)(65535UL), 0, (object)1000, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ParentId.Create(), 0, true, 0, "Text_Room", null);
                 // Assigned after Initialize so that PTE_SmartTouchParentId is the extension that
                 // stays.
-                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.PTE_SmartTouchParentId;
+                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Page;
             }
 
             public static Par_ParentId Create(MELMENEX.jaltaLor.ProductData.Application application)

@@ -14,7 +14,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 base.Initialize(24, 0, 1, (ulong)(255UL), 0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Position.Create(), 0, false, 0, "Text_Position", null);
-                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.PTE_Position;
+                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Position;
             }
 
             public static Par_Position Create(MELMENEX.jaltaLor.ProductData.Application application)

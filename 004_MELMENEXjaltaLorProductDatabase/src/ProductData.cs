@@ -335,7 +335,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         // Set after Initialize, so this is the extension the parameter ends up with. It marks the
         // number as read-only rather than freely editable.
-        ParameterTypeExtension = ParameterTypeExtension.PT_NUMBER_READ_ONLY;
+        ParameterTypeExtension = ParameterTypeExtension.Other;
       }
 
       #endregion
@@ -384,7 +384,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     0x00, false, 0, "Text_IdofParent");
 
         // Uses the PT_NUMBER_ENABLE extension instead of the read-only one given to Par_ControlId.
-        ParameterTypeExtension = ParameterTypeExtension.PT_NUMBER_ENABLE;
+        ParameterTypeExtension = ParameterTypeExtension.Other;
       }
 
       #endregion
@@ -435,7 +435,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         // The position extension is applied after Initialize, the same as the other extensions in
         // this class.
-        ParameterTypeExtension = ParameterTypeExtension.PT_NUMBER_POSITION;
+        ParameterTypeExtension = ParameterTypeExtension.Position;
       }
 
       #endregion
@@ -545,7 +545,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     0x00, true, 0, "Text_NameofPage");
 
         // Limits the page name to restricted ASCII text rather than any string.
-        ParameterTypeExtension = ParameterTypeExtension.PT_TEXT_RESTRICTED_ASCII;
+        ParameterTypeExtension = ParameterTypeExtension.Other;
       }
 
       #endregion
