@@ -7,7 +7,9 @@ namespace MELMENEX.jaltaLor.PDBEnums
 		Display, Timesswitches, SmartTouchControlTRGC, SmartTouchControlAHCL, Room, Page, LinkingOfGroupscenes,
 		LinkingOfChannels, LIGHT, Homepage, FloorOrRoom, Control, Audio, AppTypeSwitchActuator, AppTypeDimmingActuator,
 		AppTypeSCBlindsActuator, AppTypeBlindsActuator, AppTypeJalousieActuator, SmartShading, OnOffShading, SHUTTER,
-		EnOceanGeneric, DALIGroup, AddressingControllerTemperature, AV
+		EnOceanGeneric, DALIGroup, AddressingControllerTemperature, AV,
+		None,
+		Other
 	}
 
 	public enum ParameterType
@@ -51,9 +53,13 @@ namespace MELMENEX.jaltaLor.PDBEnums
 
 	public enum AddressAttribute { None }
 
-	public enum ProductClass { }
+	public enum ProductClass {
+		Complex
+	}
 
 	public enum MediaType { TP, Twisted_Pair = TP, PL_132, RF, IP, Dali, Usb, Ir, Undefined, All }
 
-	public enum ParameterOption { }
+	public enum ParameterOption {
+		DontShowAsGAContactListMenuInApplicationMenu
+	}
 }

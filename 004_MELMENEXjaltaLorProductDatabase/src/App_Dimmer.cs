@@ -100,7 +100,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             // These arguments are fixed literals for this application. None of them is derived
             // from the channel or from any parameter value.
-            Initialize(1, AppType.ctTouch, 0xB000, 0x31, "Text_Dimmer", null);
+            Initialize(1, AppType.Control, 0xB000, 0x31, "Text_Dimmer", null);
         }
 
         /// <summary>

@@ -63,7 +63,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private App_DimmerSlider(Channel channel)
 		{
 		Channel = channel;
-		Initialize(1, AppType.ComObject, 0xB000, 0x29, "Text_Dimmerslider", null);
+		Initialize(1, AppType.Control, 0xB000, 0x29, "Text_Dimmerslider", null);
 		}
 		
 		public static App_DimmerSlider Create(Channel channel)

@@ -24,7 +24,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Channel = channel;
             // Passes the application number, the SmartTouch type, 0xB000, 87 and the display text
             // key. The 87 is the same number used as the offset of Par_DeviceConfigSize.
-            Initialize(1, AppType.SmartTouch, 0xB000, 87, "Text_FanSwitch");
+            Initialize(1, AppType.Control, 0xB000, 87, "Text_FanSwitch");
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private App_Fault_and_Alarm_Common(Channel channel)
       {
          this.Channel = channel;
-         this.Initialize(1, AppType.Generic, 45056, 30,  "Text_emptyText", null);
+         this.Initialize(1, AppType.Other, 45056, 30,  "Text_emptyText", null);
       }
       /// <summary>
       /// Returns a new instance with no extra setup; its object and parameter lists are filled

@@ -51,7 +51,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       Channel = channel;
       // Every argument here is a constant, so all floor entries share the application type
       // SmartTouch_Control and the Text_Floorsettings display key.
-      Initialize(1, AppType.SmartTouch_Control, 0xB000, 0, "Text_Floorsettings");
+      Initialize(1, AppType.FloorOrRoom, 0xB000, 0, "Text_Floorsettings");
     }
 
     /// <summary>

@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       Channel = channel;
       // Every argument is a constant, so all home page entries share the SmartTouch_Page type and
       // the Text_Pagesettings display key.
-      Initialize(1, AppType.SmartTouch_Page, 0xB000, 0, "Text_Pagesettings");
+      Initialize(1, AppType.Homepage, 0xB000, 0, "Text_Pagesettings");
     }
 
     /// <summary>

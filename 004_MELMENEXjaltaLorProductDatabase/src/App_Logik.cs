@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// The help key "hlpTxt$App_Logik" is the stem that every nested page and parameter
 			// extends with "$" and its own class name. Keep that pattern when adding or renaming a
 			// class.
-			Initialize(1, AppType.Universal, 0xd005, 14, "Text_Logicgate", "hlpTxt$App_Logik");
+			Initialize(1, AppType.Other, 0xd005, 14, "Text_Logicgate", "hlpTxt$App_Logik");
 		}
 		/// <summary>
 		/// Returns a new instance on every call. Two calls with the same channel give two

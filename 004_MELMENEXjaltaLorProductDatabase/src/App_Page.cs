@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private App_Page(MELMENEX.jaltaLor.ProductData.Channel channel) : base()
 		{
 			this.Channel = channel;
-            base.Initialize(1, MELMENEX.jaltaLor.PDBEnums.AppType.AT_Page, 45056, 0, "Text_Pagesettings", null);
+            base.Initialize(1, MELMENEX.jaltaLor.PDBEnums.AppType.Page, 45056, 0, "Text_Pagesettings", null);
 		}
 
 		// 'Public' Constructor

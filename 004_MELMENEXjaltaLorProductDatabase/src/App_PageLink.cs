@@ -26,7 +26,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private App_PageLink(Channel channel)
         {
             this.Channel = channel;
-            this.Initialize(1, AppType.ConfigAppCollection, 0xb000, 22, "Text_PageLink", null);
+            this.Initialize(1, AppType.Other, 0xb000, 22, "Text_PageLink", null);
 
         }
         /// <summary>

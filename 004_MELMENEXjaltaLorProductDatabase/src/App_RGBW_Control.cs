@@ -83,7 +83,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Channel = channel;
             // The label key passed here, Text_RGBWControl, is also the start of the text
             // Par_ControlName passes to its own Initialize, Text_RGBWControl_0.
-            base.Initialize(1, AppType.FlexibleApplication_RGBW, 45056, 62, "Text_RGBWControl", null);
+            base.Initialize(1, AppType.Control, 45056, 62, "Text_RGBWControl", null);
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		/// <summary>
 		/// Private, so instances come only from Create. Channel is assigned before Initialize, so
 		/// it is already set while the base class records the application number 1,
-		/// AppType.RockerSwitch, version, configuration mask and text key.
+		/// AppType.Control, version, configuration mask and text key.
 		/// </summary>
 		private App_RockerSwitch(Channel channel)
 		{
@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// signature. The trailing null is passed as is and is not replaced here.
 			this.Initialize(
 				1, //Application Number
-				AppType.RockerSwitch
+				AppType.Control
 				, 45056 //Version
 				, 43 //ConfigMask0
 				, @"Text_RockerSwitch"

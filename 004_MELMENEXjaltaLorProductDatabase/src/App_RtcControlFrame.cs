@@ -51,7 +51,7 @@ public class App_RtcControlFrame: GenericApplication
 		// Par_ApplicationVersion. That default is written into the configuration block at offset
 		// 74 and is not passed to Initialize.
 		Initialize(applicationNumber: 1,
-			appType: AppType.ET_RESERVED,
+			appType: AppType.SmartTouchControlTRGC,
 			manufacturerId: 0xB000,
 			applicationVersion: 85,
 			usedInstanceCode: "Text_RTCControlframe");

@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private App_TimePrograms(MELMENEX.jaltaLor.ProductData.Channel channel)
         {
             Channel = channel;
-            Initialize(1, MELMENEX.jaltaLor.PDBEnums.AppType.Time, 45056, 23, "Text_emptyText", null);
+            Initialize(1, MELMENEX.jaltaLor.PDBEnums.AppType.Timesswitches, 45056, 23, "Text_emptyText", null);
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ public class App_ValueSlider : GenericApplication
     private App_ValueSlider(Channel channel)
     {
         this.Channel = channel;
-        this.Initialize((uint)1, AppType.ValueSlider, 45056, 51, "Text_Valueslider");
+        this.Initialize((uint)1, AppType.Control, 45056, 51, "Text_Valueslider");
     }
     /// <summary>
     /// Builds a new application on every call and shares nothing between calls. Two sliders on

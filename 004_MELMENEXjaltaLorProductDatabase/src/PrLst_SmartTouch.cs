@@ -19,7 +19,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private PrLst_SmartTouch()
         {
 			Initialize(null,1,null,0,0,0,"Text_SmartTouch", "hlpTxt$PrLst_SmartTouch");
-			AreaType = AreaType.Line;
+			AreaType = AreaType.Standard;
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // so later reads return the same child.
                     productList = new Product[]
 					{
-						Pr_BAUB_SmartTouch.Create((byte)0,AreaType.Line,true)
+						Pr_BAUB_SmartTouch.Create((byte)0,AreaType.Standard,true)
                     };
                 }
                 return productList;

@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
       // Passes fixed values 0xB000 and 0x0000 here. The two placeholder applications below pass a
       // computed block size in that position instead.
-      Initialize (0x01, AppType.AHPT_SmartTouch, 0xB000, 0x0000, "Text_Pagesettings");
+      Initialize (0x01, AppType.Homepage, 0xB000, 0x0000, "Text_Pagesettings");
     }
 
     #endregion
@@ -740,7 +740,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       Channel = channel;
 
       // If index have value 0 this application is Dummy/Aktiv
-      Initialize (0x01, AppType.AT_NONE, 0x0000, (ushort) CalcParamBlockSize (), "Text_emptyText");
+      Initialize (0x01, AppType.None, 0x0000, (ushort) CalcParamBlockSize (), "Text_emptyText");
 
       // Marks the channel as inactive. It is set after Initialize, so that call cannot leave it
       // false.
@@ -784,7 +784,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     {
       Channel = channel;
 
-      Initialize (0x01, AppType.AT_NONE, 0xFFFF, (ushort) CalcParamBlockSize (), "Text_inactiv");
+      Initialize (0x01, AppType.None, 0xFFFF, (ushort) CalcParamBlockSize (), "Text_inactiv");
 
       // Marked inactive after Initialize, the same as App_DummyAktiv.
       IsInactiv = true;
