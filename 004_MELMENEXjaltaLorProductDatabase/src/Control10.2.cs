@@ -72,7 +72,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     /// channel at index 9, then its child at index 27.
                     /// </summary>
                     override public Boolean Exists
-                    {get{if (Product.Channels[9].Channels[27].Application.GetType().Equals(typeof(global::MELMENEX.jaltaLor.ProductDatabase.Pr_BAUB_SmartTouch.App_Page))) {return true;} return false;}}
+                    {get{if (Product.Channels[9].Channels[27].Application.GetType().Equals(typeof(global::MELMENEX.jaltaLor.ProductDatabase.App_Page))) {return true;} return false;}}
                 }
             }
         }

@@ -46,8 +46,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // choosing it is what makes such frames exist.
                             applications = new Application[]
                             {
-                                Pr_BAUB_SmartTouch.App_Inaktiv.Create(this), //Inaktiv / Deactivated
-                                Pr_BAUB_SmartTouch.App_Page.Create(this), //Page
+                                App_Inaktiv.Create(this), //Inaktiv / Deactivated
+                                App_Page.Create(this), //Page
                             };
                         }
 

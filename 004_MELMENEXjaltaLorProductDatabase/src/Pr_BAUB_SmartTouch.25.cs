@@ -100,20 +100,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // occupies in the array.
                                 applications = new Application[]
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this), //Inaktiv / Deactivated
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this), //Schalten / Switch
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this), //Dimmen / Dimmer
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this), //Jalousie / Blind
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this), //Szenen / Scenes
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this), //Anzeige / Display
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this), //Seitenlink / Page link
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this), //Audio control
+                                    App_Inaktiv.Create(this), //Inaktiv / Deactivated
+                                    App_Switch.Create(this), //Schalten / Switch
+                                    App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
+                                    App_Dimmer.Create(this), //Dimmen / Dimmer
+                                    App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
+                                    App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
+                                    App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
+                                    App_Blind.Create(this), //Jalousie / Blind
+                                    App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
+                                    App_Scene.Create(this), //Szenen / Scenes
+                                    App_Display.Create(this), //Anzeige / Display
+                                    App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
+                                    App_PageLink.Create(this), //Seitenlink / Page link
+                                    App_AudioControl.Create(this), //Audio control
                                 };
                             }
 
@@ -180,20 +180,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // its owner, so no application instance is shared between frames.
                                 applications = new Application[]
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this), //Inaktiv / Deactivated
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this), //Schalten / Switch
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this), //Dimmen / Dimmer
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this), //Jalousie / Blind
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this), //Szenen / Scenes
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this), //Anzeige / Display
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this), //Seitenlink / Page link
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this), //Audio control
+                                    App_Inaktiv.Create(this), //Inaktiv / Deactivated
+                                    App_Switch.Create(this), //Schalten / Switch
+                                    App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
+                                    App_Dimmer.Create(this), //Dimmen / Dimmer
+                                    App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
+                                    App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
+                                    App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
+                                    App_Blind.Create(this), //Jalousie / Blind
+                                    App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
+                                    App_Scene.Create(this), //Szenen / Scenes
+                                    App_Display.Create(this), //Anzeige / Display
+                                    App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
+                                    App_PageLink.Create(this), //Seitenlink / Page link
+                                    App_AudioControl.Create(this), //Audio control
                                 };
                             }
 
@@ -256,20 +256,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             {
                                 applications = new Application[]
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this), //Inaktiv / Deactivated
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this), //Schalten / Switch
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this), //Dimmen / Dimmer
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this), //Jalousie / Blind
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this), //Szenen / Scenes
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this), //Anzeige / Display
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this), //Seitenlink / Page link
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this), //Audio control
+                                    App_Inaktiv.Create(this), //Inaktiv / Deactivated
+                                    App_Switch.Create(this), //Schalten / Switch
+                                    App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
+                                    App_Dimmer.Create(this), //Dimmen / Dimmer
+                                    App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
+                                    App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
+                                    App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
+                                    App_Blind.Create(this), //Jalousie / Blind
+                                    App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
+                                    App_Scene.Create(this), //Szenen / Scenes
+                                    App_Display.Create(this), //Anzeige / Display
+                                    App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
+                                    App_PageLink.Create(this), //Seitenlink / Page link
+                                    App_AudioControl.Create(this), //Audio control
                                 };
                             }
 
@@ -329,20 +329,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // 13 is App_AudioControl.
                                 applications = new Application[]
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this), //Inaktiv / Deactivated
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this), //Schalten / Switch
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this), //Dimmen / Dimmer
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this), //Jalousie / Blind
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this), //Szenen / Scenes
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this), //Anzeige / Display
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this), //Seitenlink / Page link
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this), //Audio control
+                                    App_Inaktiv.Create(this), //Inaktiv / Deactivated
+                                    App_Switch.Create(this), //Schalten / Switch
+                                    App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
+                                    App_Dimmer.Create(this), //Dimmen / Dimmer
+                                    App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
+                                    App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
+                                    App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
+                                    App_Blind.Create(this), //Jalousie / Blind
+                                    App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
+                                    App_Scene.Create(this), //Szenen / Scenes
+                                    App_Display.Create(this), //Anzeige / Display
+                                    App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
+                                    App_PageLink.Create(this), //Seitenlink / Page link
+                                    App_AudioControl.Create(this), //Audio control
                                 };
                             }
 
@@ -401,20 +401,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // Each Create call receives frame 7 as the owning channel.
                                 applications = new Application[]
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this), //Inaktiv / Deactivated
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this), //Schalten / Switch
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this), //Dimmen / Dimmer
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this), //Jalousie / Blind
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this), //Szenen / Scenes
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this), //Anzeige / Display
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this), //Seitenlink / Page link
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this), //Audio control
+                                    App_Inaktiv.Create(this), //Inaktiv / Deactivated
+                                    App_Switch.Create(this), //Schalten / Switch
+                                    App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
+                                    App_Dimmer.Create(this), //Dimmen / Dimmer
+                                    App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
+                                    App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
+                                    App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
+                                    App_Blind.Create(this), //Jalousie / Blind
+                                    App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
+                                    App_Scene.Create(this), //Szenen / Scenes
+                                    App_Display.Create(this), //Anzeige / Display
+                                    App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
+                                    App_PageLink.Create(this), //Seitenlink / Page link
+                                    App_AudioControl.Create(this), //Audio control
                                 };
                             }
 
@@ -471,20 +471,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // any frame can be given any of these functions.
                                 applications = new Application[]
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this), //Inaktiv / Deactivated
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this), //Schalten / Switch
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this), //Dimmen / Dimmer
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this), //Jalousie / Blind
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this), //Szenen / Scenes
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this), //Anzeige / Display
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this), //Seitenlink / Page link
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this), //Audio control
+                                    App_Inaktiv.Create(this), //Inaktiv / Deactivated
+                                    App_Switch.Create(this), //Schalten / Switch
+                                    App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
+                                    App_Dimmer.Create(this), //Dimmen / Dimmer
+                                    App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
+                                    App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
+                                    App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
+                                    App_Blind.Create(this), //Jalousie / Blind
+                                    App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
+                                    App_Scene.Create(this), //Szenen / Scenes
+                                    App_Display.Create(this), //Anzeige / Display
+                                    App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
+                                    App_PageLink.Create(this), //Seitenlink / Page link
+                                    App_AudioControl.Create(this), //Audio control
                                 };
                             }
 
@@ -541,20 +541,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // time.
                                 applications = new Application[]
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this), //Inaktiv / Deactivated
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this), //Schalten / Switch
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this), //Dimmen / Dimmer
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this), //Jalousie / Blind
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this), //Szenen / Scenes
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this), //Anzeige / Display
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this), //Seitenlink / Page link
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this), //Audio control
+                                    App_Inaktiv.Create(this), //Inaktiv / Deactivated
+                                    App_Switch.Create(this), //Schalten / Switch
+                                    App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
+                                    App_Dimmer.Create(this), //Dimmen / Dimmer
+                                    App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
+                                    App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
+                                    App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
+                                    App_Blind.Create(this), //Jalousie / Blind
+                                    App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
+                                    App_Scene.Create(this), //Szenen / Scenes
+                                    App_Display.Create(this), //Anzeige / Display
+                                    App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
+                                    App_PageLink.Create(this), //Seitenlink / Page link
+                                    App_AudioControl.Create(this), //Audio control
                                 };
                             }
 
@@ -612,20 +612,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             {
                                 applications = new Application[]
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this), //Inaktiv / Deactivated
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this), //Schalten / Switch
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this), //Dimmen / Dimmer
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this), //Jalousie / Blind
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this), //Szenen / Scenes
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this), //Anzeige / Display
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this), //Seitenlink / Page link
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this), //Audio control
+                                    App_Inaktiv.Create(this), //Inaktiv / Deactivated
+                                    App_Switch.Create(this), //Schalten / Switch
+                                    App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
+                                    App_Dimmer.Create(this), //Dimmen / Dimmer
+                                    App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
+                                    App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
+                                    App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
+                                    App_Blind.Create(this), //Jalousie / Blind
+                                    App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
+                                    App_Scene.Create(this), //Szenen / Scenes
+                                    App_Display.Create(this), //Anzeige / Display
+                                    App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
+                                    App_PageLink.Create(this), //Seitenlink / Page link
+                                    App_AudioControl.Create(this), //Audio control
                                 };
                             }
 
@@ -683,20 +683,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // for frame 11.
                                 applications = new Application[]
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this), //Inaktiv / Deactivated
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this), //Schalten / Switch
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this), //Dimmen / Dimmer
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this), //Jalousie / Blind
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this), //Szenen / Scenes
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this), //Anzeige / Display
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this), //Seitenlink / Page link
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this), //Audio control
+                                    App_Inaktiv.Create(this), //Inaktiv / Deactivated
+                                    App_Switch.Create(this), //Schalten / Switch
+                                    App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
+                                    App_Dimmer.Create(this), //Dimmen / Dimmer
+                                    App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
+                                    App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
+                                    App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
+                                    App_Blind.Create(this), //Jalousie / Blind
+                                    App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
+                                    App_Scene.Create(this), //Szenen / Scenes
+                                    App_Display.Create(this), //Anzeige / Display
+                                    App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
+                                    App_PageLink.Create(this), //Seitenlink / Page link
+                                    App_AudioControl.Create(this), //Audio control
                                 };
                             }
 
@@ -754,20 +754,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // first in the array.
                                 applications = new Application[]
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this), //Inaktiv / Deactivated
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this), //Schalten / Switch
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this), //Dimmen / Dimmer
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this), //Jalousie / Blind
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this), //Szenen / Scenes
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this), //Anzeige / Display
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this), //Seitenlink / Page link
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this), //Audio control
+                                    App_Inaktiv.Create(this), //Inaktiv / Deactivated
+                                    App_Switch.Create(this), //Schalten / Switch
+                                    App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
+                                    App_Dimmer.Create(this), //Dimmen / Dimmer
+                                    App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
+                                    App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
+                                    App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
+                                    App_Blind.Create(this), //Jalousie / Blind
+                                    App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
+                                    App_Scene.Create(this), //Szenen / Scenes
+                                    App_Display.Create(this), //Anzeige / Display
+                                    App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
+                                    App_PageLink.Create(this), //Seitenlink / Page link
+                                    App_AudioControl.Create(this), //Audio control
                                 };
                             }
 
@@ -823,20 +823,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // Each of the fourteen Create calls passes frame 13 as the owner.
                                 applications = new Application[]
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this), //Inaktiv / Deactivated
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this), //Schalten / Switch
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this), //Dimmen / Dimmer
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this), //Jalousie / Blind
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this), //Szenen / Scenes
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this), //Anzeige / Display
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this), //Seitenlink / Page link
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this), //Audio control
+                                    App_Inaktiv.Create(this), //Inaktiv / Deactivated
+                                    App_Switch.Create(this), //Schalten / Switch
+                                    App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
+                                    App_Dimmer.Create(this), //Dimmen / Dimmer
+                                    App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
+                                    App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
+                                    App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
+                                    App_Blind.Create(this), //Jalousie / Blind
+                                    App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
+                                    App_Scene.Create(this), //Szenen / Scenes
+                                    App_Display.Create(this), //Anzeige / Display
+                                    App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
+                                    App_PageLink.Create(this), //Seitenlink / Page link
+                                    App_AudioControl.Create(this), //Audio control
                                 };
                             }
 
@@ -892,20 +892,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             {
                                 applications = new Application[]
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this), //Inaktiv / Deactivated
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this), //Schalten / Switch
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this), //Dimmen / Dimmer
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this), //Jalousie / Blind
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this), //Szenen / Scenes
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this), //Anzeige / Display
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this), //Seitenlink / Page link
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this), //Audio control
+                                    App_Inaktiv.Create(this), //Inaktiv / Deactivated
+                                    App_Switch.Create(this), //Schalten / Switch
+                                    App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
+                                    App_Dimmer.Create(this), //Dimmen / Dimmer
+                                    App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
+                                    App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
+                                    App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
+                                    App_Blind.Create(this), //Jalousie / Blind
+                                    App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
+                                    App_Scene.Create(this), //Szenen / Scenes
+                                    App_Display.Create(this), //Anzeige / Display
+                                    App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
+                                    App_PageLink.Create(this), //Seitenlink / Page link
+                                    App_AudioControl.Create(this), //Audio control
                                 };
                             }
 
@@ -964,20 +964,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // other frames, owned by frame 15.
                                 applications = new Application[]
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this), //Inaktiv / Deactivated
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this), //Schalten / Switch
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this), //Dimmen / Dimmer
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this), //Jalousie / Blind
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this), //Szenen / Scenes
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this), //Anzeige / Display
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this), //Seitenlink / Page link
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this), //Audio control
+                                    App_Inaktiv.Create(this), //Inaktiv / Deactivated
+                                    App_Switch.Create(this), //Schalten / Switch
+                                    App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
+                                    App_Dimmer.Create(this), //Dimmen / Dimmer
+                                    App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
+                                    App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
+                                    App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
+                                    App_Blind.Create(this), //Jalousie / Blind
+                                    App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
+                                    App_Scene.Create(this), //Szenen / Scenes
+                                    App_Display.Create(this), //Anzeige / Display
+                                    App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
+                                    App_PageLink.Create(this), //Seitenlink / Page link
+                                    App_AudioControl.Create(this), //Audio control
                                 };
                             }
 
@@ -1035,20 +1035,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // owner, in the order shared by all frames.
                                 applications = new Application[]
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this), //Inaktiv / Deactivated
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this), //Schalten / Switch
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this), //Dimmen / Dimmer
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this), //Jalousie / Blind
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this), //Szenen / Scenes
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this), //Anzeige / Display
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this), //Seitenlink / Page link
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this), //Audio control
+                                    App_Inaktiv.Create(this), //Inaktiv / Deactivated
+                                    App_Switch.Create(this), //Schalten / Switch
+                                    App_RockerSwitch.Create(this), //Jalousie tasten / Blinds by key(s)
+                                    App_Dimmer.Create(this), //Dimmen / Dimmer
+                                    App_DimmerSlider.Create(this), //Dimmerschieber / Dimming slider
+                                    App_RGBW_Control.Create(this), //RGBW Steuerung / RGBW Control
+                                    App_ValueSlider.Create(this), //Temperaturschieber / Value Slider
+                                    App_Blind.Create(this), //Jalousie / Blind
+                                    App_FanSwitch.Create(this), //Ventilator Stufenschieber / Fan speed slider
+                                    App_Scene.Create(this), //Szenen / Scenes
+                                    App_Display.Create(this), //Anzeige / Display
+                                    App_RtcControlFrame.Create(this), //Raumtemperaturregelung / Room temperature control
+                                    App_PageLink.Create(this), //Seitenlink / Page link
+                                    App_AudioControl.Create(this), //Audio control
                                 };
                             }
 

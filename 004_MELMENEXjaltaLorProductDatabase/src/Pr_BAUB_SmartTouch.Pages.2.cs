@@ -121,20 +121,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             if (applications == null)
                                 applications = new MELMENEX.jaltaLor.ProductData.Application[] 
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this),                //0
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this),                 //1
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this),           //2
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this),                 //3
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this),           //4
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this),           //5
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this),          //6
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this),                  //7
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this),              //8
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this),                  //9
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this),               //10
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this),        //11
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this),               //12
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this)            //13
+                                    App_Inaktiv.Create(this),                //0
+                                    App_Switch.Create(this),                 //1
+                                    App_RockerSwitch.Create(this),           //2
+                                    App_Dimmer.Create(this),                 //3
+                                    App_DimmerSlider.Create(this),           //4
+                                    App_RGBW_Control.Create(this),           //5
+                                    App_ValueSlider.Create(this),          //6
+                                    App_Blind.Create(this),                  //7
+                                    App_FanSwitch.Create(this),              //8
+                                    App_Scene.Create(this),                  //9
+                                    App_Display.Create(this),               //10
+                                    App_RtcControlFrame.Create(this),        //11
+                                    App_PageLink.Create(this),               //12
+                                    App_AudioControl.Create(this)            //13
                                 };
 
                             // Returns the cached array. This getter never replaces an array once
@@ -159,7 +159,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // type of its current application with App_Page. App_Inaktiv, or any
                             // subclass of App_Page, gives false. Channel 9 must have at least 23
                             // children for this index to be valid.
-                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(Pr_BAUB_SmartTouch.App_Page)))
+                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(App_Page)))
                                    return true;
                             else
                                    return false;
@@ -217,20 +217,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             if (applications == null)
                                 applications = new MELMENEX.jaltaLor.ProductData.Application[] 
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this),                //0
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this),                 //1
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this),           //2
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this),                 //3
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this),           //4
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this),           //5
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this),          //6
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this),                  //7
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this),              //8
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this),                  //9
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this),               //10
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this),        //11
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this),               //12
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this)            //13
+                                    App_Inaktiv.Create(this),                //0
+                                    App_Switch.Create(this),                 //1
+                                    App_RockerSwitch.Create(this),           //2
+                                    App_Dimmer.Create(this),                 //3
+                                    App_DimmerSlider.Create(this),           //4
+                                    App_RGBW_Control.Create(this),           //5
+                                    App_ValueSlider.Create(this),          //6
+                                    App_Blind.Create(this),                  //7
+                                    App_FanSwitch.Create(this),              //8
+                                    App_Scene.Create(this),                  //9
+                                    App_Display.Create(this),               //10
+                                    App_RtcControlFrame.Create(this),        //11
+                                    App_PageLink.Create(this),               //12
+                                    App_AudioControl.Create(this)            //13
                                 };
 
                             // Repeated reads return the same array built on the first read, so
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Gives true only while child 22 of channel 9 has an application whose
                             // type is exactly App_Page. If page 22 is switched to the inactive
                             // entry, frame 7 reports false on the next read.
-                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(Pr_BAUB_SmartTouch.App_Page)))
+                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -307,20 +307,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             if (applications == null)
                                 applications = new MELMENEX.jaltaLor.ProductData.Application[] 
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this),                //0
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this),                 //1
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this),           //2
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this),                 //3
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this),           //4
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this),           //5
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this),          //6
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this),                  //7
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this),              //8
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this),                  //9
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this),               //10
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this),        //11
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this),               //12
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this)            //13
+                                    App_Inaktiv.Create(this),                //0
+                                    App_Switch.Create(this),                 //1
+                                    App_RockerSwitch.Create(this),           //2
+                                    App_Dimmer.Create(this),                 //3
+                                    App_DimmerSlider.Create(this),           //4
+                                    App_RGBW_Control.Create(this),           //5
+                                    App_ValueSlider.Create(this),          //6
+                                    App_Blind.Create(this),                  //7
+                                    App_FanSwitch.Create(this),              //8
+                                    App_Scene.Create(this),                  //9
+                                    App_Display.Create(this),               //10
+                                    App_RtcControlFrame.Create(this),        //11
+                                    App_PageLink.Create(this),               //12
+                                    App_AudioControl.Create(this)            //13
                                 };
 
                             // Returns the array kept in the inherited applications field. Later
@@ -342,7 +342,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Compares by exact type rather than with an is-check. Only an
                             // application whose runtime type is App_Page itself makes frame 8
                             // exist.
-                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(Pr_BAUB_SmartTouch.App_Page)))
+                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -399,20 +399,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             if (applications == null)
                                 applications = new MELMENEX.jaltaLor.ProductData.Application[] 
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this),                //0
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this),                 //1
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this),           //2
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this),                 //3
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this),           //4
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this),           //5
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this),          //6
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this),                  //7
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this),              //8
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this),                  //9
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this),               //10
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this),        //11
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this),               //12
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this)            //13
+                                    App_Inaktiv.Create(this),                //0
+                                    App_Switch.Create(this),                 //1
+                                    App_RockerSwitch.Create(this),           //2
+                                    App_Dimmer.Create(this),                 //3
+                                    App_DimmerSlider.Create(this),           //4
+                                    App_RGBW_Control.Create(this),           //5
+                                    App_ValueSlider.Create(this),          //6
+                                    App_Blind.Create(this),                  //7
+                                    App_FanSwitch.Create(this),              //8
+                                    App_Scene.Create(this),                  //9
+                                    App_Display.Create(this),               //10
+                                    App_RtcControlFrame.Create(this),        //11
+                                    App_PageLink.Create(this),               //12
+                                    App_AudioControl.Create(this)            //13
                                 };
 
                             // Returns the one cached array. It is the same instance on each call
@@ -434,7 +434,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Reads Product.Channels[9].Channels[22].Application and checks its
                             // type against App_Page. Any other type, including App_Inaktiv,
                             // returns false and hides frame 9.
-                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(Pr_BAUB_SmartTouch.App_Page)))
+                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -490,20 +490,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             if (applications == null)
                                 applications = new MELMENEX.jaltaLor.ProductData.Application[] 
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this),                //0
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this),                 //1
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this),           //2
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this),                 //3
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this),           //4
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this),           //5
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this),          //6
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this),                  //7
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this),              //8
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this),                  //9
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this),               //10
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this),        //11
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this),               //12
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this)            //13
+                                    App_Inaktiv.Create(this),                //0
+                                    App_Switch.Create(this),                 //1
+                                    App_RockerSwitch.Create(this),           //2
+                                    App_Dimmer.Create(this),                 //3
+                                    App_DimmerSlider.Create(this),           //4
+                                    App_RGBW_Control.Create(this),           //5
+                                    App_ValueSlider.Create(this),          //6
+                                    App_Blind.Create(this),                  //7
+                                    App_FanSwitch.Create(this),              //8
+                                    App_Scene.Create(this),                  //9
+                                    App_Display.Create(this),               //10
+                                    App_RtcControlFrame.Create(this),        //11
+                                    App_PageLink.Create(this),               //12
+                                    App_AudioControl.Create(this)            //13
                                 };
 
                             // Returns the array stored in the inherited field, the same one on
@@ -523,7 +523,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Child index 22 is hard-wired. A frame moved to another page would
                             // also need this index changed, or it would keep following page 22.
-                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(Pr_BAUB_SmartTouch.App_Page)))
+                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -578,20 +578,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             if (applications == null)
                                 applications = new MELMENEX.jaltaLor.ProductData.Application[] 
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this),                //0
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this),                 //1
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this),           //2
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this),                 //3
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this),           //4
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this),           //5
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this),          //6
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this),                  //7
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this),              //8
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this),                  //9
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this),               //10
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this),        //11
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this),               //12
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this)            //13
+                                    App_Inaktiv.Create(this),                //0
+                                    App_Switch.Create(this),                 //1
+                                    App_RockerSwitch.Create(this),           //2
+                                    App_Dimmer.Create(this),                 //3
+                                    App_DimmerSlider.Create(this),           //4
+                                    App_RGBW_Control.Create(this),           //5
+                                    App_ValueSlider.Create(this),          //6
+                                    App_Blind.Create(this),                  //7
+                                    App_FanSwitch.Create(this),              //8
+                                    App_Scene.Create(this),                  //9
+                                    App_Display.Create(this),               //10
+                                    App_RtcControlFrame.Create(this),        //11
+                                    App_PageLink.Create(this),               //12
+                                    App_AudioControl.Create(this)            //13
                                 };
 
                             // Returns the cached array without rebuilding it.
@@ -612,7 +612,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Exact type comparison against App_Page on child 22 of channel 9. The
                             // result is true only for that type, so App_Inaktiv or any other
                             // application hides the frame.
-                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(Pr_BAUB_SmartTouch.App_Page)))
+                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -667,20 +667,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             if (applications == null)
                                 applications = new MELMENEX.jaltaLor.ProductData.Application[] 
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this),                //0
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this),                 //1
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this),           //2
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this),                 //3
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this),           //4
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this),           //5
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this),          //6
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this),                  //7
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this),              //8
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this),                  //9
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this),               //10
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this),        //11
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this),               //12
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this)            //13
+                                    App_Inaktiv.Create(this),                //0
+                                    App_Switch.Create(this),                 //1
+                                    App_RockerSwitch.Create(this),           //2
+                                    App_Dimmer.Create(this),                 //3
+                                    App_DimmerSlider.Create(this),           //4
+                                    App_RGBW_Control.Create(this),           //5
+                                    App_ValueSlider.Create(this),          //6
+                                    App_Blind.Create(this),                  //7
+                                    App_FanSwitch.Create(this),              //8
+                                    App_Scene.Create(this),                  //9
+                                    App_Display.Create(this),               //10
+                                    App_RtcControlFrame.Create(this),        //11
+                                    App_PageLink.Create(this),               //12
+                                    App_AudioControl.Create(this)            //13
                                 };
 
                             // Returns the single array built on the first read.
@@ -699,7 +699,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Looks at child 22 of product channel 9 on every read and returns
                             // true only when its application's runtime type equals App_Page.
-                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(Pr_BAUB_SmartTouch.App_Page)))
+                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -754,20 +754,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             if (applications == null)
                                 applications = new MELMENEX.jaltaLor.ProductData.Application[] 
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this),                //0
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this),                 //1
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this),           //2
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this),                 //3
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this),           //4
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this),           //5
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this),          //6
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this),                  //7
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this),              //8
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this),                  //9
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this),               //10
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this),        //11
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this),               //12
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this)            //13
+                                    App_Inaktiv.Create(this),                //0
+                                    App_Switch.Create(this),                 //1
+                                    App_RockerSwitch.Create(this),           //2
+                                    App_Dimmer.Create(this),                 //3
+                                    App_DimmerSlider.Create(this),           //4
+                                    App_RGBW_Control.Create(this),           //5
+                                    App_ValueSlider.Create(this),          //6
+                                    App_Blind.Create(this),                  //7
+                                    App_FanSwitch.Create(this),              //8
+                                    App_Scene.Create(this),                  //9
+                                    App_Display.Create(this),               //10
+                                    App_RtcControlFrame.Create(this),        //11
+                                    App_PageLink.Create(this),               //12
+                                    App_AudioControl.Create(this)            //13
                                 };
 
                             // Returns the cached array on every call after the first.
@@ -787,7 +787,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Returns true only while child 22 of channel 9 carries an application
                             // exactly of type App_Page. Setting that page to inactive hides frame
                             // 13.
-                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(Pr_BAUB_SmartTouch.App_Page)))
+                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -839,20 +839,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             if (applications == null)
                                 applications = new MELMENEX.jaltaLor.ProductData.Application[] 
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this),                //0
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this),                 //1
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this),           //2
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this),                 //3
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this),           //4
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this),           //5
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this),          //6
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this),                  //7
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this),              //8
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this),                  //9
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this),               //10
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this),        //11
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this),               //12
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this)            //13
+                                    App_Inaktiv.Create(this),                //0
+                                    App_Switch.Create(this),                 //1
+                                    App_RockerSwitch.Create(this),           //2
+                                    App_Dimmer.Create(this),                 //3
+                                    App_DimmerSlider.Create(this),           //4
+                                    App_RGBW_Control.Create(this),           //5
+                                    App_ValueSlider.Create(this),          //6
+                                    App_Blind.Create(this),                  //7
+                                    App_FanSwitch.Create(this),              //8
+                                    App_Scene.Create(this),                  //9
+                                    App_Display.Create(this),               //10
+                                    App_RtcControlFrame.Create(this),        //11
+                                    App_PageLink.Create(this),               //12
+                                    App_AudioControl.Create(this)            //13
                                 };
 
                             // Returns the array kept in the inherited field. It is never rebuilt
@@ -872,7 +872,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Exact runtime type check of page 22's application against App_Page,
                             // done on every read with no caching.
-                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(Pr_BAUB_SmartTouch.App_Page)))
+                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -925,20 +925,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             if (applications == null)
                                 applications = new MELMENEX.jaltaLor.ProductData.Application[] 
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this),                //0
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this),                 //1
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this),           //2
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this),                 //3
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this),           //4
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this),           //5
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this),          //6
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this),                  //7
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this),              //8
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this),                  //9
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this),               //10
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this),        //11
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this),               //12
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this)            //13
+                                    App_Inaktiv.Create(this),                //0
+                                    App_Switch.Create(this),                 //1
+                                    App_RockerSwitch.Create(this),           //2
+                                    App_Dimmer.Create(this),                 //3
+                                    App_DimmerSlider.Create(this),           //4
+                                    App_RGBW_Control.Create(this),           //5
+                                    App_ValueSlider.Create(this),          //6
+                                    App_Blind.Create(this),                  //7
+                                    App_FanSwitch.Create(this),              //8
+                                    App_Scene.Create(this),                  //9
+                                    App_Display.Create(this),               //10
+                                    App_RtcControlFrame.Create(this),        //11
+                                    App_PageLink.Create(this),               //12
+                                    App_AudioControl.Create(this)            //13
                                 };
 
                             // Returns the same cached array on every later read.
@@ -957,7 +957,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // True only when child 22 of channel 9 has an application whose type
                             // is exactly App_Page, otherwise false.
-                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(Pr_BAUB_SmartTouch.App_Page)))
+                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -1010,20 +1010,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             if (applications == null)
                                 applications = new MELMENEX.jaltaLor.ProductData.Application[] 
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this),                //0
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this),                 //1
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this),           //2
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this),                 //3
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this),           //4
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this),           //5
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this),          //6
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this),                  //7
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this),              //8
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this),                  //9
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this),               //10
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this),        //11
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this),               //12
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this)            //13
+                                    App_Inaktiv.Create(this),                //0
+                                    App_Switch.Create(this),                 //1
+                                    App_RockerSwitch.Create(this),           //2
+                                    App_Dimmer.Create(this),                 //3
+                                    App_DimmerSlider.Create(this),           //4
+                                    App_RGBW_Control.Create(this),           //5
+                                    App_ValueSlider.Create(this),          //6
+                                    App_Blind.Create(this),                  //7
+                                    App_FanSwitch.Create(this),              //8
+                                    App_Scene.Create(this),                  //9
+                                    App_Display.Create(this),               //10
+                                    App_RtcControlFrame.Create(this),        //11
+                                    App_PageLink.Create(this),               //12
+                                    App_AudioControl.Create(this)            //13
                                 };
                             // Returns the cached array. This getter never rebuilds it.
                             return applications;
@@ -1042,7 +1042,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Checks the exact type of page 22's current application against
                             // App_Page. A child 22 set to App_Inaktiv makes this return false.
-                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(Pr_BAUB_SmartTouch.App_Page)))
+                            if (Product.Channels[9].Channels[22].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -1185,20 +1185,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             if (applications == null)
                                 applications = new MELMENEX.jaltaLor.ProductData.Application[] 
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this),                //0
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this),                 //1
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this),           //2
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this),                 //3
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this),           //4
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this),           //5
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this),          //6
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this),                  //7
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this),              //8
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this),                  //9
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this),               //10
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this),        //11
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this),               //12
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this)            //13
+                                    App_Inaktiv.Create(this),                //0
+                                    App_Switch.Create(this),                 //1
+                                    App_RockerSwitch.Create(this),           //2
+                                    App_Dimmer.Create(this),                 //3
+                                    App_DimmerSlider.Create(this),           //4
+                                    App_RGBW_Control.Create(this),           //5
+                                    App_ValueSlider.Create(this),          //6
+                                    App_Blind.Create(this),                  //7
+                                    App_FanSwitch.Create(this),              //8
+                                    App_Scene.Create(this),                  //9
+                                    App_Display.Create(this),               //10
+                                    App_RtcControlFrame.Create(this),        //11
+                                    App_PageLink.Create(this),               //12
+                                    App_AudioControl.Create(this)            //13
                                 };
 
                             // Returns the cached array.
@@ -1218,7 +1218,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Uses child index 23 of product channel 9 and returns true only when
                             // that child's application is exactly of type App_Page. Channel 9
                             // needs at least 24 children for this index to be valid.
-                            if (Product.Channels[9].Channels[23].Application.GetType().Equals(typeof(Pr_BAUB_SmartTouch.App_Page)))
+                            if (Product.Channels[9].Channels[23].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -1271,20 +1271,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             if (applications == null)
                                 applications = new MELMENEX.jaltaLor.ProductData.Application[] 
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this),                //0
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this),                 //1
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this),           //2
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this),                 //3
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this),           //4
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this),           //5
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this),          //6
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this),                  //7
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this),              //8
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this),                  //9
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this),               //10
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this),        //11
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this),               //12
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this)            //13
+                                    App_Inaktiv.Create(this),                //0
+                                    App_Switch.Create(this),                 //1
+                                    App_RockerSwitch.Create(this),           //2
+                                    App_Dimmer.Create(this),                 //3
+                                    App_DimmerSlider.Create(this),           //4
+                                    App_RGBW_Control.Create(this),           //5
+                                    App_ValueSlider.Create(this),          //6
+                                    App_Blind.Create(this),                  //7
+                                    App_FanSwitch.Create(this),              //8
+                                    App_Scene.Create(this),                  //9
+                                    App_Display.Create(this),               //10
+                                    App_RtcControlFrame.Create(this),        //11
+                                    App_PageLink.Create(this),               //12
+                                    App_AudioControl.Create(this)            //13
                                 };
 
 
@@ -1304,7 +1304,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Exact runtime type check of child 23's application against App_Page,
                             // evaluated fresh on every read.
-                            if (Product.Channels[9].Channels[23].Application.GetType().Equals(typeof(Pr_BAUB_SmartTouch.App_Page)))
+                            if (Product.Channels[9].Channels[23].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -1356,20 +1356,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             if (applications == null)
                                 applications = new MELMENEX.jaltaLor.ProductData.Application[] 
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this),                //0
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this),                 //1
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this),           //2
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this),                 //3
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this),           //4
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this),           //5
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this),          //6
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this),                  //7
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this),              //8
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this),                  //9
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this),               //10
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this),        //11
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this),               //12
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this)            //13
+                                    App_Inaktiv.Create(this),                //0
+                                    App_Switch.Create(this),                 //1
+                                    App_RockerSwitch.Create(this),           //2
+                                    App_Dimmer.Create(this),                 //3
+                                    App_DimmerSlider.Create(this),           //4
+                                    App_RGBW_Control.Create(this),           //5
+                                    App_ValueSlider.Create(this),          //6
+                                    App_Blind.Create(this),                  //7
+                                    App_FanSwitch.Create(this),              //8
+                                    App_Scene.Create(this),                  //9
+                                    App_Display.Create(this),               //10
+                                    App_RtcControlFrame.Create(this),        //11
+                                    App_PageLink.Create(this),               //12
+                                    App_AudioControl.Create(this)            //13
                                 };
 
                             // Returns the cached array.
@@ -1389,7 +1389,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Returns true only when child 23 of channel 9 has an application of
                             // exactly type App_Page. If page 23 is inactive, frame 3 reports
                             // false.
-                            if (Product.Channels[9].Channels[23].Application.GetType().Equals(typeof(Pr_BAUB_SmartTouch.App_Page)))
+                            if (Product.Channels[9].Channels[23].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -1440,20 +1440,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             if (applications == null)
                                 applications = new MELMENEX.jaltaLor.ProductData.Application[] 
                                 {
-                                    Pr_BAUB_SmartTouch.App_Inaktiv.Create(this),                //0
-                                    Pr_BAUB_SmartTouch.App_Switch.Create(this),                 //1
-                                    Pr_BAUB_SmartTouch.App_RockerSwitch.Create(this),           //2
-                                    Pr_BAUB_SmartTouch.App_Dimmer.Create(this),                 //3
-                                    Pr_BAUB_SmartTouch.App_DimmerSlider.Create(this),           //4
-                                    Pr_BAUB_SmartTouch.App_RGBW_Control.Create(this),           //5
-                                    Pr_BAUB_SmartTouch.App_ValueSlider.Create(this),          //6
-                                    Pr_BAUB_SmartTouch.App_Blind.Create(this),                  //7
-                                    Pr_BAUB_SmartTouch.App_FanSwitch.Create(this),              //8
-                                    Pr_BAUB_SmartTouch.App_Scene.Create(this),                  //9
-                                    Pr_BAUB_SmartTouch.App_Display.Create(this),               //10
-                                    Pr_BAUB_SmartTouch.App_RtcControlFrame.Create(this),        //11
-                                    Pr_BAUB_SmartTouch.App_PageLink.Create(this),               //12
-                                    Pr_BAUB_SmartTouch.App_AudioControl.Create(this)            //13
+                                    App_Inaktiv.Create(this),                //0
+                                    App_Switch.Create(this),                 //1
+                                    App_RockerSwitch.Create(this),           //2
+                                    App_Dimmer.Create(this),                 //3
+                                    App_DimmerSlider.Create(this),           //4
+                                    App_RGBW_Control.Create(this),           //5
+                                    App_ValueSlider.Create(this),          //6
+                                    App_Blind.Create(this),                  //7
+                                    App_FanSwitch.Create(this),              //8
+                                    App_Scene.Create(this),                  //9
+                                    App_Display.Create(this),               //10
+                                    App_RtcControlFrame.Create(this),        //11
+                                    App_PageLink.Create(this),               //12
+                                    App_AudioControl.Create(this)            //13
                                 };
 
 
@@ -1473,7 +1473,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Compares the exact type of page 23's current application with
                             // App_Page. Only that type makes frame 4 exist.
-                            if (Product.Channels[9].Channels[23].Application.GetType().Equals(typeof(Pr_BAUB_SmartTouch.App_Page)))
+                            if (Product.Channels[9].Channels[23].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
