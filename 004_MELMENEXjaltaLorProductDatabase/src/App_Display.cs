@@ -158,12 +158,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       // Registers this element as application number 1 of the Display type, with a fixed
       // identifier, version and name text; openKnxVersion is passed as null.
       this.Initialize(
-        applicationNumber : 1
-        , applicationType : PDBEnums.AppType.Display
-        , applicationId : 0xB000
-        , applicationVersion : 0x51
-        , applicationName : "Text_Display"
-        , openKnxVersion : null );
+        1
+        , PDBEnums.AppType.Display
+        , 0xB000
+        , 0x51
+        , "Text_Display"
+        , null );
     }
 
     /// <summary>
@@ -364,19 +364,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // starting value and description text. Every object in this class passes the same flag
         // set, so objects differ only in number, type, starting value and text.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Bit
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.Bit
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -426,19 +426,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Same number, flags and text as Obj_Vi, with a different object type. Which of the two is
         // present is therefore settled entirely by their Exists getters.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.U8
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U8
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -503,19 +503,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Initialize arguments match Obj_Vi1's exactly; the two classes differ only in their
         // Exists rule.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.U8
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U8
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -568,19 +568,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Same number 0 as Obj_Vi, and the Par_Ot values these two accept differ, so the status
         // display exposes one of them, never both.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Unsigned8
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.Unsigned8
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -637,19 +637,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Initialize arguments equal Obj_Vi3's. Obj_Vi3, Obj_Vi4 and Obj_Vi5 define the same
         // input, each under its own Exists rule for one display-type group.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Unsigned8
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.Unsigned8
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -702,19 +702,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Shares object number 0 with Obj_Vi1, which covers option 0 for the same display types.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Unsigned8
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.Unsigned8
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -777,19 +777,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Unlike the option 0 and option 1 inputs, which are split across several classes, one
         // class covers all display types 1 to 4 for this option.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.U32
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U32
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -852,19 +852,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Same number, flags and text as the other value inputs; the object type is what this
         // class changes.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.F16
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.F16
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -925,19 +925,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Only the object type separates this definition from Obj_Vi7's.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.U8
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U8
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -998,19 +998,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Its object type matches Obj_T's, but the two never coexist: Obj_T needs Par_TDe 6, this
         // object Par_TDe 1 to 4.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.U32
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U32
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -1070,19 +1070,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Only the object type differs from the neighbouring value inputs.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.U64
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U64
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -1142,19 +1142,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Definition otherwise identical to Obj_Vi10's.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Char14
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.Char14
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -1215,19 +1215,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Same number 0 and flags as the other value inputs.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Unknown
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.Unknown
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -1269,19 +1269,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // The description text differs from the value inputs; the flags stay the same.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.F16
-          , initValue : 0
-          , descriptionTextId : "Text_Windspeed"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.F16
+          , 0
+          , "Text_Windspeed"
+          , null
           );
       }
 
@@ -1320,19 +1320,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Like every number-0 object, this one is readable, writable and read on init, and passes
         // 0 as its starting value.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.U32
-          , initValue : 0
-          , descriptionTextId : "Text_Temperature"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U32
+          , 0
+          , "Text_Temperature"
+          , null
           );
       }
 
@@ -1372,19 +1372,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Shares its object type with Obj_D; the two differ in number, 0 here and 4 there, and in
         // their Exists rules.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.U32
-          , initValue : 0
-          , descriptionTextId : "Text_Rain"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U32
+          , 0
+          , "Text_Rain"
+          , null
           );
       }
 
@@ -1422,19 +1422,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Shares its object type with Obj_B; which one exists depends only on Par_TDe.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.U8
-          , initValue : 0
-          , descriptionTextId : "Text_Twilight"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U8
+          , 0
+          , "Text_Twilight"
+          , null
           );
       }
 
@@ -1471,19 +1471,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Same definition as Obj_T1 apart from the description text.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.U8
-          , initValue : 0
-          , descriptionTextId : "Text_Brightness"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U8
+          , 0
+          , "Text_Brightness"
+          , null
           );
       }
 
@@ -1520,19 +1520,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Starts at 0 and is read on init, like the other number-0 objects.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.F16
-          , initValue : 0
-          , descriptionTextId : "Text_CO2"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.F16
+          , 0
+          , "Text_CO2"
+          , null
           );
       }
 
@@ -1569,19 +1569,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Only the object type and text distinguish it from Obj_C.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.F16
-          , initValue : 0
-          , descriptionTextId : "Text_Humidity"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.F16
+          , 0
+          , "Text_Humidity"
+          , null
           );
       }
 
@@ -1618,19 +1618,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Last of the number-0 objects in the array.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.U16
-          , initValue : 0
-          , descriptionTextId : "Text_Air_pressure"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U16
+          , 0
+          , "Text_Air_pressure"
+          , null
           );
       }
 
@@ -1670,19 +1670,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Numbers 1 to 3 are fixed per object, unlike the value inputs that share 0. These objects
         // can therefore be present alongside whichever number-0 object is active.
         Initialize
-          ( communicationObjectNumber : 1
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Bit
-          , initValue : 1
-          , descriptionTextId : "Text_SwitchAlarm"
-          , programTextId : null
+          ( 1
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.Bit
+          , 1
+          , "Text_SwitchAlarm"
+          , null
           );
       }
 
@@ -1721,19 +1721,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Differs from Obj_SA only in number, starting value and text.
         Initialize
-          ( communicationObjectNumber : 2
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Bit
-          , initValue : 2
-          , descriptionTextId : "Text_SwitchWarning"
-          , programTextId : null
+          ( 2
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.Bit
+          , 2
+          , "Text_SwitchWarning"
+          , null
           );
       }
 
@@ -1771,19 +1771,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Number 3 sits between the other fixed numbers used in this class: 1 and 2 for its
         // siblings, 4 for Obj_D.
         Initialize
-          ( communicationObjectNumber : 3
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Bit
-          , initValue : 3
-          , descriptionTextId : "Text_SwitchInformation"
-          , programTextId : null
+          ( 3
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.Bit
+          , 3
+          , "Text_SwitchInformation"
+          , null
           );
       }
 
@@ -1822,19 +1822,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Number 4 keeps it apart from the value objects at 0 and the Par_Gwci objects at 1 to 3,
         // so it can be present alongside any of them.
         Initialize
-          ( communicationObjectNumber : 4
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.U32
-          , initValue : 4
-          , descriptionTextId : "Text_Disable"
-          , programTextId : null
+          ( 4
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U32
+          , 4
+          , "Text_Disable"
+          , null
           );
       }
 

@@ -50,11 +50,11 @@ public class App_RtcControlFrame: GenericApplication
 		// The applicationVersion given here is a separate value from the default of
 		// Par_ApplicationVersion. That default is written into the configuration block at offset
 		// 74 and is not passed to Initialize.
-		Initialize(applicationNumber: 1,
-			appType: AppType.SmartTouchControlTRGC,
-			manufacturerId: 0xB000,
-			applicationVersion: 85,
-			usedInstanceCode: "Text_RTCControlframe");
+		Initialize(1,
+			AppType.SmartTouchControlTRGC,
+			0xB000,
+			85,
+			"Text_RTCControlframe");
 	}
 
 	/// <summary>
@@ -902,18 +902,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_NumberDatapoint(Application application)
 		{
 			Application = application;
-			Initialize(offset: 6,
-				addressAttribute: AddressAttribute.None,
-				byteLength: 1,
-				maxValue: 255,
-				defaultValue: 21,
-				idForTranslation: 0,
-				parameterType: ParameterType.V_CONST,
-				variable: Var_NumberDatapoint.Create(),
-				mask: 0x00,
-				group: false,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_NumberofDatapoints");
+			Initialize(6,
+				AddressAttribute.None,
+				1,
+				255,
+				21,
+				0,
+				ParameterType.V_CONST,
+				Var_NumberDatapoint.Create(),
+				0x00,
+				false,
+				0,
+				"Text_NumberofDatapoints");
 		}
 
 		public static Par_NumberDatapoint Create(Application application)
@@ -927,8 +927,8 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			private Var_NumberDatapoint()
 			{
-				Initialize(minValue: 0,
-					maxValue: 255);
+				Initialize(0,
+					255);
 			}
 
 			public static Var_NumberDatapoint Create()
@@ -950,18 +950,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_SizeOfConfigBlock(Application application)
 		{
 			Application = application;
-			Initialize(offset: 7,
-				addressAttribute: AddressAttribute.None,
-				byteLength: 2,
-				maxValue: 0xffff,
-				defaultValue: 81,
-				idForTranslation: 0,
-				parameterType: ParameterType.V_CONST,
-				variable: Var_SizeOfConfigBlock.Create(),
-				mask: 0x00,
-				group: false,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_SizeofConfigBlock");
+			Initialize(7,
+				AddressAttribute.None,
+				2,
+				0xffff,
+				81,
+				0,
+				ParameterType.V_CONST,
+				Var_SizeOfConfigBlock.Create(),
+				0x00,
+				false,
+				0,
+				"Text_SizeofConfigBlock");
 		}
 
 		public static Par_SizeOfConfigBlock Create(Application application)
@@ -972,8 +972,8 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			private Var_SizeOfConfigBlock()
 			{
-				Initialize(minValue: 0,
-					maxValue: 0xffff);
+				Initialize(0,
+					0xffff);
 			}
 
 			public static Var_SizeOfConfigBlock Create()
@@ -995,18 +995,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_ApplicationId(Application application)
 		{
 			Application = application;
-			Initialize(offset: 72,
-				addressAttribute: AddressAttribute.None,
-				byteLength: 2,
-				maxValue: 0xffff,
-				defaultValue: 49723,
-				idForTranslation: 0,
-				parameterType: ParameterType.V_CONST,
-				variable: Var_ApplicationId.Create(),
-				mask: 0x00,
-				group: false,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_ApplicationId");
+			Initialize(72,
+				AddressAttribute.None,
+				2,
+				0xffff,
+				49723,
+				0,
+				ParameterType.V_CONST,
+				Var_ApplicationId.Create(),
+				0x00,
+				false,
+				0,
+				"Text_ApplicationId");
 		}
 
 		public static Par_ApplicationId Create(Application application)
@@ -1017,8 +1017,8 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			private Var_ApplicationId()
 			{
-				Initialize(minValue: 0,
-					maxValue: 0xffff);
+				Initialize(0,
+					0xffff);
 			}
 
 			public static Var_ApplicationId Create()
@@ -1039,18 +1039,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_ApplicationVersion(Application application)
 		{
 			Application = application;
-			Initialize(offset: 74,
-				addressAttribute: AddressAttribute.None,
-				byteLength: 2,
-				maxValue: 0xffff,
-				defaultValue: 64,
-				idForTranslation: 0,
-				parameterType: ParameterType.V_CONST,
-				variable: Var_ApplicationVersion.Create(),
-				mask: 0x00,
-				group: false,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_Applicationversion");
+			Initialize(74,
+				AddressAttribute.None,
+				2,
+				0xffff,
+				64,
+				0,
+				ParameterType.V_CONST,
+				Var_ApplicationVersion.Create(),
+				0x00,
+				false,
+				0,
+				"Text_Applicationversion");
 		}
 
 		public static Par_ApplicationVersion Create(Application application)
@@ -1061,8 +1061,8 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			private Var_ApplicationVersion()
 			{
-				Initialize(minValue: 0,
-					maxValue: 0xffff);
+				Initialize(0,
+					0xffff);
 			}
 
 			public static Var_ApplicationVersion Create()
@@ -1084,18 +1084,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_DeviceConfigSize(Application application)
 		{
 			Application = application;
-			Initialize(offset: 85,
-				addressAttribute: AddressAttribute.None,
-				byteLength: 2,
-				maxValue: 0xffff,
-				defaultValue: 6,
-				idForTranslation: 0,
-				parameterType: ParameterType.V_CONST,
-				variable: Var_DeviceConfigSize.Create(),
-				mask: 0x00,
-				group: false,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_SizeofDeviceConfig");
+			Initialize(85,
+				AddressAttribute.None,
+				2,
+				0xffff,
+				6,
+				0,
+				ParameterType.V_CONST,
+				Var_DeviceConfigSize.Create(),
+				0x00,
+				false,
+				0,
+				"Text_SizeofDeviceConfig");
 		}
 
 		public static Par_DeviceConfigSize Create(Application application)
@@ -1106,8 +1106,8 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			private Var_DeviceConfigSize()
 			{
-				Initialize(minValue: 0,
-					maxValue: 0xffff);
+				Initialize(0,
+					0xffff);
 			}
 
 			public static Var_DeviceConfigSize Create()
@@ -1128,18 +1128,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_ControlId(Application application)
 		{
 			Application = application;
-			Initialize(offset: 87,
-				addressAttribute: AddressAttribute.None,
-				byteLength: 2,
-				maxValue: 0xffff,
-				defaultValue: 0,
-				idForTranslation: 0,
-				parameterType: ParameterType.V_CONST,
-				variable: Var_ControlId.Create(),
-				mask: 0x00,
-				group: false,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_IdofControl");
+			Initialize(87,
+				AddressAttribute.None,
+				2,
+				0xffff,
+				0,
+				0,
+				ParameterType.V_CONST,
+				Var_ControlId.Create(),
+				0x00,
+				false,
+				0,
+				"Text_IdofControl");
 			// The extension tag is set after Initialize, on top of the plain parameter type.
 			// Par_ParentId, Par_Position, Par_DatapointConfig and Par_ControlName set their own
 			// tags the same way.
@@ -1154,8 +1154,8 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			private Var_ControlId()
 			{
-				Initialize(minValue: 0,
-					maxValue: 0xffff);
+				Initialize(0,
+					0xffff);
 			}
 
 			public static Var_ControlId Create()
@@ -1176,18 +1176,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_ParentId(Application application)
 		{
 			Application = application;
-			Initialize(offset: 89,
-				addressAttribute: AddressAttribute.None,
-				byteLength: 2,
-				maxValue: 0xffff,
-				defaultValue: 1000,
-				idForTranslation: 0,
-				parameterType: ParameterType.V_CONST,
-				variable: Var_ParentId.Create(),
-				mask: 0x00,
-				group: false,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_IdofParent");
+			Initialize(89,
+				AddressAttribute.None,
+				2,
+				0xffff,
+				1000,
+				0,
+				ParameterType.V_CONST,
+				Var_ParentId.Create(),
+				0x00,
+				false,
+				0,
+				"Text_IdofParent");
 			ParameterTypeExtension = ParameterTypeExtension.Page;
 		}
 
@@ -1199,8 +1199,8 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			private Var_ParentId()
 			{
-				Initialize(minValue: 0,
-					maxValue: 0xffff);
+				Initialize(0,
+					0xffff);
 			}
 
 			public static Var_ParentId Create()
@@ -1222,18 +1222,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_Position(Application application)
 		{
 			Application = application;
-			Initialize(offset: 91,
-				addressAttribute: AddressAttribute.None,
-				byteLength: 1,
-				maxValue: 255,
-				defaultValue: 0,
-				idForTranslation: 0,
-				parameterType: ParameterType.V_CONST,
-				variable: Var_Position.Create(),
-				mask: 0x00,
-				group: true,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_Position");
+			Initialize(91,
+				AddressAttribute.None,
+				1,
+				255,
+				0,
+				0,
+				ParameterType.V_CONST,
+				Var_Position.Create(),
+				0x00,
+				true,
+				0,
+				"Text_Position");
 			ParameterTypeExtension = ParameterTypeExtension.Position;
 		}
 
@@ -1249,8 +1249,8 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			private Var_Position()
 			{
-				Initialize(minValue: 0,
-					maxValue: 15);
+				Initialize(0,
+					15);
 			}
 
 			public static Var_Position Create()
@@ -1272,18 +1272,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_ControlType(Application application)
 		{
 			Application = application;
-			Initialize(offset: 92,
-				addressAttribute: AddressAttribute.None,
-				byteLength: 1,
-				maxValue: 255,
-				defaultValue: 6,
-				idForTranslation: 0,
-				parameterType: ParameterType.ENUM,
-				variable: Ext_PT_ControlType.Create(),
-				mask: 0x00,
-				group: false,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_TypeofControl");
+			Initialize(92,
+				AddressAttribute.None,
+				1,
+				255,
+				6,
+				0,
+				ParameterType.ENUM,
+				Ext_PT_ControlType.Create(),
+				0x00,
+				false,
+				0,
+				"Text_TypeofControl");
 		}
 
 		public static Par_ControlType Create(Application application)
@@ -1330,18 +1330,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_DatapointConfig(Application application)
 		{
 			Application = application;
-			Initialize(offset: 9,
-				addressAttribute: AddressAttribute.None,
-				byteLength: 63,
-				maxValue: 0,
-				defaultValue: "Text_000101010200020303030004040505050606060707070808080909090A0A0A0B0B0B0C0C0C0D0D0D0E0E0E0F0F0F1010101111111212121313131414140015",
-				idForTranslation: 0,
-				parameterType: ParameterType.V_CONST,
-				variable: null,
-				mask: 0x00,
-				group: false,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_DatapointConfig");
+			Initialize(9,
+				AddressAttribute.None,
+				63,
+				0,
+				"Text_000101010200020303030004040505050606060707070808080909090A0A0A0B0B0B0C0C0C0D0D0D0E0E0E0F0F0F1010101111111212121313131414140015",
+				0,
+				ParameterType.V_CONST,
+				null,
+				0x00,
+				false,
+				0,
+				"Text_DatapointConfig");
 			// The dynamic datapoint tag is set after Initialize, like the other extension tags in
 			// this file.
 			ParameterTypeExtension = ParameterTypeExtension.DatapointConfig;
@@ -1394,18 +1394,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_G(Application application)
 		{
 			Application = application;
-			Initialize(offset: 0,
-				addressAttribute: AddressAttribute.None,
-				byteLength: 1,
-				maxValue: 255,
-				defaultValue: null,
-				idForTranslation: 0,
-				parameterType: ParameterType.V_CONST,
-				variable: null,
-				mask: 0x00,
-				group: true,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_General");
+			Initialize(0,
+				AddressAttribute.None,
+				1,
+				255,
+				null,
+				0,
+				ParameterType.V_CONST,
+				null,
+				0x00,
+				true,
+				0,
+				"Text_General");
 		}
 
 		public static Par_G Create(Application application)
@@ -1439,18 +1439,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_ControlName(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 77,
-					addressAttribute: AddressAttribute.None,
-					byteLength: 60,
-					maxValue: 0xffff,
-					defaultValue: "Text_RTCControlframe_0",
-					idForTranslation: 0,
-					parameterType: ParameterType.V_CONST,
-					variable: null,
-					mask: 0x00,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Nameofcontrolelement");
+				Initialize(77,
+					AddressAttribute.None,
+					60,
+					0xffff,
+					"Text_RTCControlframe_0",
+					0,
+					ParameterType.V_CONST,
+					null,
+					0x00,
+					true,
+					0,
+					"Text_Nameofcontrolelement");
 				ParameterTypeExtension = ParameterTypeExtension.Name;
 			}
 
@@ -1472,18 +1472,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_ColorScheme(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 76,
-					addressAttribute: AddressAttribute.None,
-					byteLength: 1,
-					maxValue: 255,
-					defaultValue: 3,
-					idForTranslation: 0,
-					parameterType: ParameterType.ENUM,
-					variable: Var_Fce.Create(),
-					mask: 0x00,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Functionofcontrolelement");
+				Initialize(76,
+					AddressAttribute.None,
+					1,
+					255,
+					3,
+					0,
+					ParameterType.ENUM,
+					Var_Fce.Create(),
+					0x00,
+					true,
+					0,
+					"Text_Functionofcontrolelement");
 			}
 
 			public static Par_ColorScheme Create(Parameter parameter)
@@ -1530,18 +1530,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Afo(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 80,
-					addressAttribute: AddressAttribute.None,
-					byteLength: 1,
-					maxValue: 64,
-					defaultValue: 0,
-					idForTranslation: 0,
-					parameterType: ParameterType.ENUM,
-					variable: Var_Afo.Create(),
-					mask: 0x06,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Additionalfunctionsobjects");
+				Initialize(80,
+					AddressAttribute.None,
+					1,
+					64,
+					0,
+					0,
+					ParameterType.ENUM,
+					Var_Afo.Create(),
+					0x06,
+					true,
+					0,
+					"Text_Additionalfunctionsobjects");
 			}
 
 			public static Par_Afo Create(Parameter parameter)
@@ -1581,18 +1581,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Dtrtar(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 81,
-					addressAttribute: AddressAttribute.None,
-					byteLength: 1,
-					maxValue: 255,
-					defaultValue: 5,
-					idForTranslation: 0,
-					parameterType: ParameterType.V_CONST,
-					variable: Var_Dtrtar.Create(),
-					mask: 0x00,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Delaytimeforreadingtelegramsafterresets");
+				Initialize(81,
+					AddressAttribute.None,
+					1,
+					255,
+					5,
+					0,
+					ParameterType.V_CONST,
+					Var_Dtrtar.Create(),
+					0x00,
+					true,
+					0,
+					"Text_Delaytimeforreadingtelegramsafterresets");
 			}
 
 			public static Par_Dtrtar Create(Parameter parameter)
@@ -1621,8 +1621,8 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				private Var_Dtrtar()
 				{
-					Initialize(minValue: 1,
-						maxValue: 255);
+					Initialize(1,
+						255);
 				}
 
 				public static Var_Dtrtar Create()
@@ -1653,18 +1653,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_Tr(Application application)
 		{
 			Application = application;
-			Initialize(offset: 0,
-				addressAttribute: AddressAttribute.None,
-				byteLength: 1,
-				maxValue: 255,
-				defaultValue: null,
-				idForTranslation: 0,
-				parameterType: ParameterType.V_CONST,
-				variable: null,
-				mask: 0x00,
-				group: true,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_Temperaturereading");
+			Initialize(0,
+				AddressAttribute.None,
+				1,
+				255,
+				null,
+				0,
+				ParameterType.V_CONST,
+				null,
+				0x00,
+				true,
+				0,
+				"Text_Temperaturereading");
 		}
 
 		public static Par_Tr Create(Application application)
@@ -1699,18 +1699,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Itr(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 80,
-					addressAttribute: AddressAttribute.None,
-					byteLength: 1,
-					maxValue: 128,
-					defaultValue: 1,
-					idForTranslation: 0,
-					parameterType: ParameterType.ENUM,
-					variable: Var_Itr.Create(),
-					mask: 0x07,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Inputsoftemperaturereading");
+				Initialize(80,
+					AddressAttribute.None,
+					1,
+					128,
+					1,
+					0,
+					ParameterType.ENUM,
+					Var_Itr.Create(),
+					0x07,
+					true,
+					0,
+					"Text_Inputsoftemperaturereading");
 			}
 
 			public static Par_Itr Create(Parameter parameter)
@@ -1749,18 +1749,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Cscat(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 82,
-					addressAttribute: AddressAttribute.None,
-					byteLength: 1,
-					maxValue: 255,
-					defaultValue: 15,
-					idForTranslation: 0,
-					parameterType: ParameterType.V_CONST,
-					variable: Var_Cscat.Create(),
-					mask: 0x00,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Cyclicalsendingofthecurrentactualtemperaturemin");
+				Initialize(82,
+					AddressAttribute.None,
+					1,
+					255,
+					15,
+					0,
+					ParameterType.V_CONST,
+					Var_Cscat.Create(),
+					0x00,
+					true,
+					0,
+					"Text_Cyclicalsendingofthecurrentactualtemperaturemin");
 			}
 
 			public static Par_Cscat Create(Parameter parameter)
@@ -1787,8 +1787,8 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				private Var_Cscat()
 				{
-					Initialize(minValue: 5,
-						maxValue: 240);
+					Initialize(5,
+						240);
 				}
 
 				public static Var_Cscat Create()
@@ -1809,18 +1809,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Dvsat(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 83,
-					addressAttribute: AddressAttribute.None,
-					byteLength: 1,
-					maxValue: 255,
-					defaultValue: 5,
-					idForTranslation: 0,
-					parameterType: ParameterType.V_CONST,
-					variable: Var_Dvsat.Create(),
-					mask: 0x00,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Differenceofvalueforsendingtheactualtemperaturex01C");
+				Initialize(83,
+					AddressAttribute.None,
+					1,
+					255,
+					5,
+					0,
+					ParameterType.V_CONST,
+					Var_Dvsat.Create(),
+					0x00,
+					true,
+					0,
+					"Text_Differenceofvalueforsendingtheactualtemperaturex01C");
 			}
 
 			public static Par_Dvsat Create(Parameter parameter)
@@ -1847,8 +1847,8 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				private Var_Dvsat()
 				{
-					Initialize(minValue: 1,
-						maxValue: 100);
+					Initialize(1,
+						100);
 				}
 
 				public static Var_Dvsat Create()
@@ -1871,18 +1871,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Avitm(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 84,
-					addressAttribute: AddressAttribute.None,
-					byteLength: 1,
-					maxValue: 255,
-					defaultValue: 0,
-					idForTranslation: 0,
-					parameterType: ParameterType.V_CONST,
-					variable: Var_Avitm.Create(),
-					mask: 0x00,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Adjustmentvalueforinternaltemperaturemeasurementx01C");
+				Initialize(84,
+					AddressAttribute.None,
+					1,
+					255,
+					0,
+					0,
+					ParameterType.V_CONST,
+					Var_Avitm.Create(),
+					0x00,
+					true,
+					0,
+					"Text_Adjustmentvalueforinternaltemperaturemeasurementx01C");
 			}
 
 			public static Par_Avitm Create(Parameter parameter)
@@ -1906,8 +1906,8 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				private Var_Avitm()
 				{
-					Initialize(minValue: -127,
-						maxValue: 127);
+					Initialize(-127,
+						127);
 				}
 
 				public static Var_Avitm Create()
@@ -1943,18 +1943,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_Of(Application application)
 		{
 			Application = application;
-			Initialize(offset: 0,
-				addressAttribute: AddressAttribute.None,
-				byteLength: 1,
-				maxValue: 255,
-				defaultValue: null,
-				idForTranslation: 0,
-				parameterType: ParameterType.V_CONST,
-				variable: null,
-				mask: 0x00,
-				group: true,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_Operatingfunctions");
+			Initialize(0,
+				AddressAttribute.None,
+				1,
+				255,
+				null,
+				0,
+				ParameterType.V_CONST,
+				null,
+				0x00,
+				true,
+				0,
+				"Text_Operatingfunctions");
 		}
 
 		public static Par_Of Create(Application application)
@@ -1994,18 +1994,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Sat(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 79,
-					addressAttribute: AddressAttribute.None,
-					byteLength: 1,
-					maxValue: 32,
-					defaultValue: 0,
-					idForTranslation: 0,
-					parameterType: ParameterType.ENUM,
-					variable: Var_Sat.Create(),
-					mask: 0x05,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Showactualtemperature");
+				Initialize(79,
+					AddressAttribute.None,
+					1,
+					32,
+					0,
+					0,
+					ParameterType.ENUM,
+					Var_Sat.Create(),
+					0x05,
+					true,
+					0,
+					"Text_Showactualtemperature");
 			}
 
 			public static Par_Sat Create(Parameter parameter)
@@ -2041,18 +2041,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Tu(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 80,
-					addressAttribute: AddressAttribute.None,
-					byteLength: 1,
-					maxValue: 2,
-					defaultValue: 0,
-					idForTranslation: 0,
-					parameterType: ParameterType.ENUM,
-					variable: Var_Tu.Create(),
-					mask: 0x01,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Temperatureunit");
+				Initialize(80,
+					AddressAttribute.None,
+					1,
+					2,
+					0,
+					0,
+					ParameterType.ENUM,
+					Var_Tu.Create(),
+					0x01,
+					true,
+					0,
+					"Text_Temperatureunit");
 			}
 
 			public static Par_Tu Create(Parameter parameter)
@@ -2088,18 +2088,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Sr(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 80,
-					addressAttribute: AddressAttribute.None,
-					byteLength: 1,
-					maxValue: 1,
-					defaultValue: 0,
-					idForTranslation: 0,
-					parameterType: ParameterType.ENUM,
-					variable: Var_Sr.Create(),
-					mask: 0x00,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Setpointisrelative");
+				Initialize(80,
+					AddressAttribute.None,
+					1,
+					1,
+					0,
+					0,
+					ParameterType.ENUM,
+					Var_Sr.Create(),
+					0x00,
+					true,
+					0,
+					"Text_Setpointisrelative");
 			}
 
 			public static Par_Sr Create(Parameter parameter)
@@ -2135,18 +2135,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Shc(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 79,
-					addressAttribute: AddressAttribute.None,
-					byteLength: 1,
-					maxValue: 8,
-					defaultValue: 1,
-					idForTranslation: 0,
-					parameterType: ParameterType.ENUM,
-					variable: Var_Shc.Create(),
-					mask: 0x03,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Switchoverheatingcooling");
+				Initialize(79,
+					AddressAttribute.None,
+					1,
+					8,
+					1,
+					0,
+					ParameterType.ENUM,
+					Var_Shc.Create(),
+					0x03,
+					true,
+					0,
+					"Text_Switchoverheatingcooling");
 			}
 
 			public static Par_Shc Create(Parameter parameter)
@@ -2179,18 +2179,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Fccdhm(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 79,
-					addressAttribute: AddressAttribute.None,
-					byteLength: 1,
-					maxValue: 64,
-					defaultValue: 1,
-					idForTranslation: 0,
-					parameterType: ParameterType.ENUM,
-					variable: Var_Fccdhm.Create(),
-					mask: 0x06,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Fancoilcontrolduringheatingmode");
+				Initialize(79,
+					AddressAttribute.None,
+					1,
+					64,
+					1,
+					0,
+					ParameterType.ENUM,
+					Var_Fccdhm.Create(),
+					0x06,
+					true,
+					0,
+					"Text_Fancoilcontrolduringheatingmode");
 			}
 
 			public static Par_Fccdhm Create(Parameter parameter)
@@ -2224,18 +2224,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Fccdcm(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 79,
-					addressAttribute: AddressAttribute.None,
-					byteLength: 1,
-					maxValue: 128,
-					defaultValue: 1,
-					idForTranslation: 0,
-					parameterType: ParameterType.ENUM,
-					variable: Var_Fccdcm.Create(),
-					mask: 0x07,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Fancoilcontrolduringcoolingmode");
+				Initialize(79,
+					AddressAttribute.None,
+					1,
+					128,
+					1,
+					0,
+					ParameterType.ENUM,
+					Var_Fccdcm.Create(),
+					0x07,
+					true,
+					0,
+					"Text_Fancoilcontrolduringcoolingmode");
 			}
 
 			public static Par_Fccdcm Create(Parameter parameter)
@@ -2271,18 +2271,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Stuvo(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 80,
-					addressAttribute: AddressAttribute.None,
-					byteLength: 1,
-					maxValue: 4,
-					defaultValue: 1,
-					idForTranslation: 0,
-					parameterType: ParameterType.ENUM,
-					variable: Var_Stuvo.Create(),
-					mask: 0x02,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Settingtemperatureunitviaobject");
+				Initialize(80,
+					AddressAttribute.None,
+					1,
+					4,
+					1,
+					0,
+					ParameterType.ENUM,
+					Var_Stuvo.Create(),
+					0x02,
+					true,
+					0,
+					"Text_Settingtemperatureunitviaobject");
 			}
 
 			public static Par_Stuvo Create(Parameter parameter)
@@ -2318,18 +2318,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_EcoDb(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 80,
-					addressAttribute: AddressAttribute.None,
-					byteLength: 1,
-					maxValue: 16,
-					defaultValue: 0,
-					idForTranslation: 0,
-					parameterType: ParameterType.ENUM,
-					variable: Var_EcoDb.Create(),
-					mask: 0x04,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_EnablecommunicationobjectDisable1bit");
+				Initialize(80,
+					AddressAttribute.None,
+					1,
+					16,
+					0,
+					0,
+					ParameterType.ENUM,
+					Var_EcoDb.Create(),
+					0x04,
+					true,
+					0,
+					"Text_EnablecommunicationobjectDisable1bit");
 			}
 
 			public static Par_EcoDb Create(Parameter parameter)

@@ -43,19 +43,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 base.Initialize
                 (
-                    address:                        0, 
-                    addressAttribute:               AddressAttribute.None, 
-                    size:                           (UInt32)1,
-                    mask:                           255, 
-                    shift:                          0, 
-                    defaultValue:                   null, 
-                    parameterType:                  ParameterType.V_PAGE, 
-                    variable:                       null, 
-                    defaultSaveFlag:                0, 
-                    defaultSaveFlagFixed:           true, 
-                    bitmask:                        0, 
-                    textValueResourceId:            "Text_Scene8_0", 
-                    textValueResourceProvider:      null
+                    0, 
+                    AddressAttribute.None, 
+                    (UInt32)1,
+                    255, 
+                    0, 
+                    null, 
+                    ParameterType.V_PAGE, 
+                    null, 
+                    0, 
+                    true, 
+                    0, 
+                    "Text_Scene8_0", 
+                    null
                 );
             }
             
@@ -303,8 +303,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         base.Initialize
                         (
-                            minimumValue:   0, 
-                            maximumValue:   63
+                            0, 
+                            63
                         );
                         // Set after base.Initialize as a separate property. It does not change the
                         // 0 to 63 minimum and maximum passed above.
@@ -339,19 +339,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // enum variable.
                     base.Initialize
                     (
-                        objectIndex:                 530, 
-                        addressAttribute:            AddressAttribute.None, 
-                        size:                        (UInt32)1, 
-                        mask:                        7, 
-                        shift:                       0, 
-                        defaultValue:                1, 
-                        parameterType:               ParameterType.ENUM, 
-                        variable:                    Var_Vo1160.Create(), 
-                        defaultSaveFlag:             0, 
-                        defaultSaveFlagFixed:        true, 
-                        bitmask:                     0 , 
-                        textValueResourceId:         "Text_Valueforobject15", 
-                        textValueResourceProvider:   null
+                        530, 
+                        AddressAttribute.None, 
+                        (UInt32)1, 
+                        7, 
+                        0, 
+                        1, 
+                        ParameterType.ENUM, 
+                        Var_Vo1160.Create(), 
+                        0, 
+                        true, 
+                        0 , 
+                        "Text_Valueforobject15", 
+                        null
                     );
                 }
                 
@@ -438,19 +438,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // with mask 65535 and holds a float, defaulting to 21.
                     base.Initialize
                     (
-                        objectIndex:                 530, 
-                        addressAttribute:            AddressAttribute.None, 
-                        size:                        (UInt32)2, 
-                        mask:                        65535, 
-                        shift:                       0, 
-                        defaultValue:                21, 
-                        parameterType:               ParameterType.V_FLOAT, 
-                        variable:                    Var_Vo1161.Create(), 
-                        defaultSaveFlag:             0, 
-                        defaultSaveFlagFixed:        true, 
-                        bitmask:                     0 , 
-                        textValueResourceId:         "Text_Valueforobject15", 
-                        textValueResourceProvider:   null
+                        530, 
+                        AddressAttribute.None, 
+                        (UInt32)2, 
+                        65535, 
+                        0, 
+                        21, 
+                        ParameterType.V_FLOAT, 
+                        Var_Vo1161.Create(), 
+                        0, 
+                        true, 
+                        0 , 
+                        "Text_Valueforobject15", 
+                        null
                     );
                 }
                 
@@ -502,8 +502,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // exactly 16 and the maximum exactly 31.
                         base.Initialize
                         (
-                            minimumValue:   16f, 
-                            maximumValue:   31f
+                            16f, 
+                            31f
                         );
                     }
                     

@@ -70,7 +70,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						options["Text_downclose"] = (long)1;
 						// A named argument passes only the option list, leaving the other
 						// parameters of Initialize at their defaults.
-						Initialize(Options: options);
+						Initialize(options);
 					}
 					
 					/// <summary>
@@ -147,7 +147,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						options["Text_Disableforcedoperation"] = (long)2;
 						// The option list is handed to the base variable, which holds it from then
 						// on.
-						Initialize(Options: options);
+						Initialize(options);
 					}
 					
 					public static Var_Vo1297 Create()
@@ -201,7 +201,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{		
 						// Both ends of the range are inclusive bounds passed by name; no other
 						// setting is given.
-						Initialize(MinValue: 0, MaxValue: 100);
+						Initialize(0, 100);
 					}
 					
 					public static Var_Vo1298 Create()
@@ -254,7 +254,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						 : base()
 					{		
 						// The bounds are 0 and 255, so every value the mask can hold is accepted.
-						Initialize(MinValue: 0, MaxValue: 255);
+						Initialize(0, 255);
 					}
 					
 					public static Var_Vo1299 Create()
@@ -308,7 +308,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Var_Vo1300()
 						 : base()
 					{		
-						Initialize(MinValue: 0, MaxValue: 255);
+						Initialize(0, 255);
 					}
 					
 					public static Var_Vo1300 Create()
@@ -360,7 +360,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Var_Vo1301()
 						 : base()
 					{		
-						Initialize(MinValue: 0, MaxValue: 255);
+						Initialize(0, 255);
 					}
 					
 					public static Var_Vo1301 Create()
@@ -412,7 +412,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Var_Vo1302()
 						 : base()
 					{		
-						Initialize(MinValue: 0, MaxValue: 255);
+						Initialize(0, 255);
 					}
 					
 					public static Var_Vo1302 Create()

@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				this.Application = application;
 				// The address attribute is optional with a range of 1 to 255. No Accessor is
 				// given, so this entry has no variable class of its own.
-				this.Initialize(ParameterRefId: 0, AddressAttribute: AddressAttribute.None, AddressRangeStart: 1, AddressRangeEnd: 255, DefaultParameterValue: 0, DefaultValue: null, ParameterType: ParameterType.V_PAGE, Accessor: null, Flags: 0, AbsoluteSegment: true, XapRelativeAddress: 0x000, XapTableReference: "Text_Scene9_0", XapLayout: null);
+				this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0x000, "Text_Scene9_0", null);
 			}
 			/// <summary>
 			/// The constructor is private, so this factory is the only way to build the entry, and
@@ -270,7 +270,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				/// </summary>
 				public class Var_Vo1325 : VariableUnSigned {
 					private Var_Vo1325() {
-						this.Initialize(MinimumValue: 0, MaximumValue: 63);
+						this.Initialize(0, 63);
 						this.DisplayOffset = 1;
 					}
 					/// <summary>
@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// are told apart by parameter type and by their Exists rules. DefaultValue 1
 					// matches the Text_Comfort option of Var_Vo1326, and a required address in the
 					// range 1..7 is used.
-					this.Initialize(ParameterRefId: 581, AddressAttribute: AddressAttribute.None, AddressRangeStart: 1, AddressRangeEnd: 7, DefaultParameterValue: 0, DefaultValue: 1, ParameterType: ParameterType.ENUM, Accessor: Var_Vo1326.Create(), Flags: 0, AbsoluteSegment: true, XapRelativeAddress: 0x000, XapTableReference: "Text_Valueforobject15", XapLayout: null);
+					this.Initialize(581, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo1326.Create(), 0, true, 0x000, "Text_Valueforobject15", null);
 				}
 				public static Par_Vo1326 Create(Parameter parameter) { return new Par_Vo1326(parameter); }
 
@@ -367,7 +367,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Uses the same reference id and text as the operating-mode value but is typed
 					// timer_byte_float_param, with a required address in the range 2..65535.
 					// DefaultValue 21 lies inside the 16..31 bounds set by Var_Vo1327.
-					this.Initialize(ParameterRefId: 581, AddressAttribute: AddressAttribute.None, AddressRangeStart: 2, AddressRangeEnd: 65535, DefaultParameterValue: 0, DefaultValue: 21, ParameterType: ParameterType.V_FLOAT, Accessor: Var_Vo1327.Create(), Flags: 0, AbsoluteSegment: true, XapRelativeAddress: 0x000, XapTableReference: "Text_Valueforobject15", XapLayout: null);
+					this.Initialize(581, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo1327.Create(), 0, true, 0x000, "Text_Valueforobject15", null);
 				}
 				public static Par_Vo1327 Create(Parameter parameter) { return new Par_Vo1327(parameter); }
 
@@ -395,7 +395,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				/// </summary>
 				public class Var_Vo1327 : VariableFloat {
 					private Var_Vo1327() {
-						this.Initialize(MinimumValue: 16, MaximumValue: 31);
+						this.Initialize(16, 31);
 					}
 					/// <summary>
 					/// As with the other variables, the private constructor leaves this factory as

@@ -92,7 +92,7 @@ public partial class App_ScenesActuator
           private Var_Vo92()
           {
             // Sets both limits in one call; named arguments keep vmin and vmax from being swapped.
-            Initialize(vmin: 0, vmax: 100);
+            Initialize(0, 100);
           }
           
           /// <summary>
@@ -162,7 +162,7 @@ public partial class App_ScenesActuator
           private Var_Vo93()
           {
             // Both bounds are inclusive ends of the unsigned range handed to VariableUnSigned.
-            Initialize(vmin: 0, vmax: 255);
+            Initialize(0, 255);
           }
           
           public static Var_Vo93 Create()
@@ -181,9 +181,9 @@ public partial class App_ScenesActuator
         ParentParameter = parameter;
         // One byte at address 206 with default 0 and show 0. The label token is the same one used
         // by Par_Vo97, Par_Vo98 and Par_Vo99.
-        Initialize(paramAddr: 206, paramSize: 1, maxValue: 255, defValue: 0, paramType: ParameterType.V_CONST, 
-          variable: Var_Vo93.Create(), show: 0, 
-          studioLabelToken: "Text_Valueforobject9");
+        Initialize(206, 1, 255, 0, ParameterType.V_CONST, 
+          Var_Vo93.Create(), 0, 
+          "Text_Valueforobject9");
       }
       
       /// <summary>
@@ -253,7 +253,7 @@ public partial class App_ScenesActuator
           private Var_Vo94()
           {
             // The same 0 to 255 limits as the maxValue given to the parameter.
-            Initialize(vmin: 0, vmax: 255);
+            Initialize(0, 255);
           }
           
           public static Var_Vo94 Create()
@@ -272,9 +272,9 @@ public partial class App_ScenesActuator
         // Par_Vo93, Par_Vo97, Par_Vo98 and Par_Vo99 also use address 206, but each needs a
         // different value of parameter 24, so only one of them exists at a time. The default here
         // is 0.
-        Initialize(paramAddr: 206, paramSize: 1, maxValue: 255, defValue: 0, paramType: ParameterType.V_CONST, 
-          variable: Var_Vo94.Create(), show: 0, 
-          studioLabelToken: "Text_Valueforobject9R");
+        Initialize(206, 1, 255, 0, ParameterType.V_CONST, 
+          Var_Vo94.Create(), 0, 
+          "Text_Valueforobject9R");
       }
       
       /// <summary>
@@ -340,7 +340,7 @@ public partial class App_ScenesActuator
           private Var_Vo95()
           {
             // The limits match maxValue 255 in the parameter's Initialize call.
-            Initialize(vmin: 0, vmax: 255);
+            Initialize(0, 255);
           }
           
           public static Var_Vo95 Create()
@@ -359,9 +359,9 @@ public partial class App_ScenesActuator
         // Address 207 falls inside the two bytes 206 to 207 used by Par_Vo99. That parameter
         // requires type 8, so the two never exist together. The default here is 118, within the
         // variable's 0 to 255 range.
-        Initialize(paramAddr: 207, paramSize: 1, maxValue: 255, defValue: 118, paramType: ParameterType.V_CONST, 
-          variable: Var_Vo95.Create(), show: 0, 
-          studioLabelToken: "Text_Valueforobject9G");
+        Initialize(207, 1, 255, 118, ParameterType.V_CONST, 
+          Var_Vo95.Create(), 0, 
+          "Text_Valueforobject9G");
       }
       
       /// <summary>
@@ -427,7 +427,7 @@ public partial class App_ScenesActuator
           private Var_Vo96()
           {
             // Matches the maxValue passed to Initialize below.
-            Initialize(vmin: 0, vmax: 255);
+            Initialize(0, 255);
           }
           
           public static Var_Vo96 Create()
@@ -445,9 +445,9 @@ public partial class App_ScenesActuator
         ParentParameter = parameter;
         // The default of 255 is the top of the byte range, unlike the defaults 0 and 118 of its
         // two neighbours in the group.
-        Initialize(paramAddr: 208, paramSize: 1, maxValue: 255, defValue: 255, paramType: ParameterType.V_CONST, 
-          variable: Var_Vo96.Create(), show: 0, 
-          studioLabelToken: "Text_Valueforobject9B");
+        Initialize(208, 1, 255, 255, ParameterType.V_CONST, 
+          Var_Vo96.Create(), 0, 
+          "Text_Valueforobject9B");
       }
       
       /// <summary>
@@ -516,7 +516,7 @@ public partial class App_ScenesActuator
           {
             // The range 0 to 63 agrees with maxValue 63 given to the parameter, so the two limits
             // match.
-            Initialize(vmin: 0, vmax: 63);
+            Initialize(0, 63);
             // Assigned after Initialize, so the offset ends at 1 whatever Initialize leaves in
             // DisplayOffset.
             DisplayOffset = 1;
@@ -537,9 +537,9 @@ public partial class App_ScenesActuator
         ParentParameter = parameter;
         // Same address and label token as Par_Vo93, but with maxValue 63 and default 0, consistent
         // with the variable's range.
-        Initialize(paramAddr: 206, paramSize: 1, maxValue: 63, defValue: 0, paramType: ParameterType.V_CONST, 
-          variable: Var_Vo97.Create(), show: 0, 
-          studioLabelToken: "Text_Valueforobject9");
+        Initialize(206, 1, 63, 0, ParameterType.V_CONST, 
+          Var_Vo97.Create(), 0, 
+          "Text_Valueforobject9");
       }
       
       /// <summary>
@@ -638,9 +638,9 @@ public partial class App_ScenesActuator
         ParentParameter = parameter;
         // Uses ParameterType.Mode, not Integer. The default of 1 is the value mapped to
         // Text_Comfort in Var_Vo98.
-        Initialize(paramAddr: 206, paramSize: 1, maxValue: 7, defValue: 1, paramType: ParameterType.ENUM, 
-          variable: Var_Vo98.Create(), show: 0, 
-          studioLabelToken: "Text_Valueforobject9");
+        Initialize(206, 1, 7, 1, ParameterType.ENUM, 
+          Var_Vo98.Create(), 0, 
+          "Text_Valueforobject9");
       }
       
       /// <summary>
@@ -709,7 +709,7 @@ public partial class App_ScenesActuator
           {
             // Limits of 16 to 31 are given as floats; the default 21 set on the parameter falls
             // inside them.
-            Initialize(vmin: 16f, vmax: 31f);
+            Initialize(16f, 31f);
           }
           
           /// <summary>
@@ -731,9 +731,9 @@ public partial class App_ScenesActuator
         // Two bytes starting at address 206 as ParameterType.Real16Bit. The maxValue 65535 is the
         // largest unsigned 16-bit number, while the variable itself limits values to the float
         // range 16 to 31, with default 21.
-        Initialize(paramAddr: 206, paramSize: 2, maxValue: 65535, defValue: 21, paramType: ParameterType.V_FLOAT, 
-          variable: Var_Vo99.Create(), show: 0, 
-          studioLabelToken: "Text_Valueforobject9");
+        Initialize(206, 2, 65535, 21, ParameterType.V_FLOAT, 
+          Var_Vo99.Create(), 0, 
+          "Text_Valueforobject9");
       }
       
       /// <summary>

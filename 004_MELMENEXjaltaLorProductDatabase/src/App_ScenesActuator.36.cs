@@ -78,7 +78,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// The fourth argument, 7, is large enough to hold the highest option value, 4.
 					// The sixth argument, 1, equals the value of the Text_Comfort option.
-					Initialize(239u, AddressAttribute.None, 1u, 7uL, 0, 1, ParameterType.ENUM, Var_Vo198.Create(), 0, @internal: true, 0, "Text_Valueforobject3");
+					Initialize(239u, AddressAttribute.None, 1u, 7uL, 0, 1, ParameterType.ENUM, Var_Vo198.Create(), 0, true, 0, "Text_Valueforobject3");
 				}
 
 				/// <summary>
@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// fourth, wider than the one-unit, mask-7 enumerated sibling that shares first
 					// argument 239. The sixth argument, 21, lies inside the 16..31 range set by
 					// Var_Vo199.
-					Initialize(239u, AddressAttribute.None, 2u, 65535uL, 0, 21, ParameterType.V_FLOAT, Var_Vo199.Create(), 0, @internal: true, 0, "Text_Valueforobject3");
+					Initialize(239u, AddressAttribute.None, 2u, 65535uL, 0, 21, ParameterType.V_FLOAT, Var_Vo199.Create(), 0, true, 0, "Text_Valueforobject3");
 				}
 
 				public static Par_Vo199 Create(Parameter parameter)
@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// The fourth argument, 1, covers the two option values 0 and 1. The sixth
 					// argument, 0, is the Text_off_0 option.
-					Initialize(242u, AddressAttribute.None, 1u, 1uL, 0, 0, ParameterType.ENUM, Var_Vo200.Create(), 0, @internal: true, 0, "Text_Valueforobject4");
+					Initialize(242u, AddressAttribute.None, 1u, 1uL, 0, 0, ParameterType.ENUM, Var_Vo200.Create(), 0, true, 0, "Text_Valueforobject4");
 				}
 
 				public static Par_Vo200 Create(Parameter parameter)
@@ -245,7 +245,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Same arguments as Par_Vo200, differing only in the attached variable. Both
 					// use 242 and the same text key.
-					Initialize(242u, AddressAttribute.None, 1u, 1uL, 0, 0, ParameterType.ENUM, Var_Vo201.Create(), 0, @internal: true, 0, "Text_Valueforobject4");
+					Initialize(242u, AddressAttribute.None, 1u, 1uL, 0, 0, ParameterType.ENUM, Var_Vo201.Create(), 0, true, 0, "Text_Valueforobject4");
 				}
 
 				public static Par_Vo201 Create(Parameter parameter)
@@ -297,7 +297,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// The fourth argument, 3, covers option values 0 through 2. The sixth
 					// argument, 2, equals the Text_Disableforcedoperation option.
-					Initialize(242u, AddressAttribute.None, 1u, 3uL, 0, 2, ParameterType.ENUM, Var_Vo202.Create(), 0, @internal: true, 0, "Text_Valueforobject4");
+					Initialize(242u, AddressAttribute.None, 1u, 3uL, 0, 2, ParameterType.ENUM, Var_Vo202.Create(), 0, true, 0, "Text_Valueforobject4");
 				}
 
 				public static Par_Vo202 Create(Parameter parameter)
@@ -348,7 +348,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// The fourth argument, 255, spans 0 to 255, but Var_Vo203 narrows accepted
 					// input to 0 through 100. The sixth argument, 0, lies inside that range.
-					Initialize(242u, AddressAttribute.None, 1u, 255uL, 0, 0, ParameterType.V_CONST, Var_Vo203.Create(), 0, @internal: true, 0, "Text_Valueforobject4");
+					Initialize(242u, AddressAttribute.None, 1u, 255uL, 0, 0, ParameterType.V_CONST, Var_Vo203.Create(), 0, true, 0, "Text_Valueforobject4");
 				}
 
 				public static Par_Vo203 Create(Parameter parameter)
@@ -400,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Uses the same arguments as Par_Vo203, including the 0..255 span and first
 					// argument 242, with Var_Vo204 attached.
-					Initialize(242u, AddressAttribute.None, 1u, 255uL, 0, 0, ParameterType.V_CONST, Var_Vo204.Create(), 0, @internal: true, 0, "Text_Valueforobject4");
+					Initialize(242u, AddressAttribute.None, 1u, 255uL, 0, 0, ParameterType.V_CONST, Var_Vo204.Create(), 0, true, 0, "Text_Valueforobject4");
 				}
 
 				/// <summary>

@@ -89,7 +89,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // maxValue 7 is the smallest three-bit limit that holds choices 0 to 4.
                     // Default 1 is the value mapped to Text_Comfort in Var_Vo286. The variable is
                     // created inline, so each Par_Vo286 owns its own Var_Vo286.
-                    Initialize(token: 263, memoryAttrib: PDBEnums.AddressAttribute.None, relativeMemoryOffset: 1, maxValue: 7uL, shift: 0, defaultValue: 1, parameterType: PDBEnums.ParameterType.ENUM, variable: ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo286.Var_Vo286.Create(), bit: 0, valueType: true, relativeFlagsOffset: 0, textValueFalse: "Text_Valueforobject11", textValueTrue: null);
+                    Initialize(263, PDBEnums.AddressAttribute.None, 1, 7uL, 0, 1, PDBEnums.ParameterType.ENUM, ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo286.Var_Vo286.Create(), 0, true, 0, "Text_Valueforobject11", null);
                 }
 
                 /// <summary>
@@ -168,7 +168,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // VAL2S with maxValue 65535 gives a 16-bit stored field. Default 21 lies
                     // inside the 16 to 31 range set by Var_Vo287, because 16 <= 21 <= 31.
-                    Initialize(token: 263, memoryAttrib: PDBEnums.AddressAttribute.None, relativeMemoryOffset: 2, maxValue: 65535uL, shift: 0, defaultValue: 21, parameterType: PDBEnums.ParameterType.V_FLOAT, variable: ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo287.Var_Vo287.Create(), bit: 0, valueType: true, relativeFlagsOffset: 0, textValueFalse: "Text_Valueforobject11", textValueTrue: null);
+                    Initialize(263, PDBEnums.AddressAttribute.None, 2, 65535uL, 0, 21, PDBEnums.ParameterType.V_FLOAT, ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo287.Var_Vo287.Create(), 0, true, 0, "Text_Valueforobject11", null);
                 }
 
                 /// <summary>
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // maxValue 1 and default 0 match the two choices in Var_Vo288; 0 is the value
                     // mapped to Text_off_0.
-                    Initialize(token: 266, memoryAttrib: PDBEnums.AddressAttribute.None, relativeMemoryOffset: 1, maxValue: 1uL, shift: 0, defaultValue: 0, parameterType: PDBEnums.ParameterType.ENUM, variable: ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo288.Var_Vo288.Create(), bit: 0, valueType: true, relativeFlagsOffset: 0, textValueFalse: "Text_Valueforobject12", textValueTrue: null);
+                    Initialize(266, PDBEnums.AddressAttribute.None, 1, 1uL, 0, 0, PDBEnums.ParameterType.ENUM, ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo288.Var_Vo288.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
 
                 public static MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo288 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo288 parameter1 = new MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo288(parameter); return parameter1; }
@@ -298,7 +298,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Identical storage settings to Vo288: same maximum, default, type and text.
                     // Only the choice names in Var_Vo289 differ.
-                    Initialize(token: 266, memoryAttrib: PDBEnums.AddressAttribute.None, relativeMemoryOffset: 1, maxValue: 1uL, shift: 0, defaultValue: 0, parameterType: PDBEnums.ParameterType.ENUM, variable: ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo289.Var_Vo289.Create(), bit: 0, valueType: true, relativeFlagsOffset: 0, textValueFalse: "Text_Valueforobject12", textValueTrue: null);
+                    Initialize(266, PDBEnums.AddressAttribute.None, 1, 1uL, 0, 0, PDBEnums.ParameterType.ENUM, ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo289.Var_Vo289.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
 
                 /// <summary>
@@ -362,7 +362,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // maxValue 3 holds choices 0 to 2 in two bits. Default 2 is the value mapped
                     // to Text_Disableforcedoperation.
-                    Initialize(token: 266, memoryAttrib: PDBEnums.AddressAttribute.None, relativeMemoryOffset: 1, maxValue: 3uL, shift: 0, defaultValue: 2, parameterType: PDBEnums.ParameterType.ENUM, variable: ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo290.Var_Vo290.Create(), bit: 0, valueType: true, relativeFlagsOffset: 0, textValueFalse: "Text_Valueforobject12", textValueTrue: null);
+                    Initialize(266, PDBEnums.AddressAttribute.None, 1, 3uL, 0, 2, PDBEnums.ParameterType.ENUM, ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo290.Var_Vo290.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
 
                 /// <summary>
@@ -426,7 +426,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // VAL8U with maxValue 255 allows a whole byte, while Var_Vo291 limits the
                     // value to 0 to 100. Default 0 is the lower bound of that range.
-                    Initialize(token: 266, memoryAttrib: PDBEnums.AddressAttribute.None, relativeMemoryOffset: 1, maxValue: 255uL, shift: 0, defaultValue: 0, parameterType: PDBEnums.ParameterType.V_CONST, variable: ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo291.Var_Vo291.Create(), bit: 0, valueType: true, relativeFlagsOffset: 0, textValueFalse: "Text_Valueforobject12", textValueTrue: null);
+                    Initialize(266, PDBEnums.AddressAttribute.None, 1, 255uL, 0, 0, PDBEnums.ParameterType.V_CONST, ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo291.Var_Vo291.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
 
                 /// <summary>
@@ -484,7 +484,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same token, offset, type, maximum, default and text as Vo291, but with its
                     // own Var_Vo292 instance.
-                    Initialize(token: 266, memoryAttrib: PDBEnums.AddressAttribute.None, relativeMemoryOffset: 1, maxValue: 255uL, shift: 0, defaultValue: 0, parameterType: PDBEnums.ParameterType.V_CONST, variable: ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo292.Var_Vo292.Create(), bit: 0, valueType: true, relativeFlagsOffset: 0, textValueFalse: "Text_Valueforobject12", textValueTrue: null);
+                    Initialize(266, PDBEnums.AddressAttribute.None, 1, 255uL, 0, 0, PDBEnums.ParameterType.V_CONST, ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo292.Var_Vo292.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
 
                 /// <summary>

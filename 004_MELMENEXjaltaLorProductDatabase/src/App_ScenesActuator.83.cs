@@ -47,7 +47,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                {
                   // The bounds are passed by name, so their order here does not matter; 0 and 255
                   // cover every value of one unsigned byte.
-                  Initialize(minimum: 0, maximum: 255);
+                  Initialize(0, 255);
                }
             }
             /// <summary>
@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                private Var_Vo581() : base()
                {
                   // These bounds match the fourth Initialize argument, 255, passed by Par_Vo581.
-                  Initialize(minimum: 0, maximum: 255);
+                  Initialize(0, 255);
                }
             }
             /// <summary>
@@ -239,7 +239,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                /// </summary>
                private Var_Vo582() : base()
                {
-                  Initialize(minimum: 0, maximum: 255);
+                  Initialize(0, 255);
                }
             }
             private Par_Vo582(Parameter parameter) : base()
@@ -322,7 +322,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                /// </summary>
                private Var_Vo583() : base()
                {
-                  Initialize(minimum: 0, maximum: 255);
+                  Initialize(0, 255);
                }
             }
             private Par_Vo583(Parameter parameter) : base()
@@ -401,7 +401,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                private Var_Vo584() : base()
                {
                   // Bounds 0 and 63 match the fourth Initialize argument of Par_Vo584.
-                  Initialize(minimum: 0, maximum: 63);
+                  Initialize(0, 63);
                   // DisplayOffset 1 is set only on this variable in the group; every other
                   // variable here keeps whatever its base class gives it.
                   DisplayOffset = 1;
@@ -572,7 +572,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                private Var_Vo586() : base()
                {
                   // The sixth Initialize argument of Par_Vo586, 21, falls inside these bounds.
-                  Initialize(minimum: 16, maximum: 31);
+                  Initialize(16, 31);
                }
             }
             private Par_Vo586(Parameter parameter) : base()

@@ -406,18 +406,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // end of the input range; Obj_I1 to Obj_I3 continue with numbers 1 to 3, so four
                 // inputs occupy 0 to 3 and the outputs start at 4.
                 Initialize(
-                    objectIndex  : 0,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : false,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 0,
-                    name        : "Text_Input1LSB"
+                    0,
+                    true,
+                    true,
+                    false,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    0,
+                    "Text_Input1LSB"
                 )
 ;
             }
@@ -466,18 +466,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 1,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : false,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 1,
-                    name        : "Text_Input2"
+                    1,
+                    true,
+                    true,
+                    false,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    1,
+                    "Text_Input2"
                 )
 ;
             }
@@ -517,18 +517,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 2,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : false,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 2,
-                    name        : "Text_Input3"
+                    2,
+                    true,
+                    true,
+                    false,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    2,
+                    "Text_Input3"
                 )
 ;
             }
@@ -564,18 +564,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 3,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : false,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 3,
-                    name        : "Text_Input4"
+                    3,
+                    true,
+                    true,
+                    false,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    3,
+                    "Text_Input4"
                 )
 ;
             }
@@ -612,18 +612,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 4,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Control4,
-                    objectNumber: 4,
-                    name        : "Text_Output"
+                    4,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Control4,
+                    4,
+                    "Text_Output"
                 )
 ;
             }
@@ -660,18 +660,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 4,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Control4,
-                    objectNumber: 4,
-                    name        : "Text_Output"
+                    4,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Control4,
+                    4,
+                    "Text_Output"
                 )
 ;
             }
@@ -708,18 +708,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 0,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : false,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Bit,
-                    objectNumber: 0,
-                    name        : "Text_Input"
+                    0,
+                    true,
+                    true,
+                    false,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Bit,
+                    0,
+                    "Text_Input"
                 )
 ;
             }
@@ -755,18 +755,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 0,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : false,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Bit,
-                    objectNumber: 0,
-                    name        : "Text_Input"
+                    0,
+                    true,
+                    true,
+                    false,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Bit,
+                    0,
+                    "Text_Input"
                 )
 ;
             }
@@ -801,18 +801,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 0,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : false,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Bit,
-                    objectNumber: 0,
-                    name        : "Text_Input"
+                    0,
+                    true,
+                    true,
+                    false,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Bit,
+                    0,
+                    "Text_Input"
                 )
 ;
             }
@@ -848,18 +848,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 4,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 4,
-                    name        : "Text_Output1LSB"
+                    4,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    4,
+                    "Text_Output1LSB"
                 )
 ;
             }
@@ -895,18 +895,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 4,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 4,
-                    name        : "Text_Output1LSB"
+                    4,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    4,
+                    "Text_Output1LSB"
                 )
 ;
             }
@@ -940,18 +940,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 5,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 5,
-                    name        : "Text_Output2"
+                    5,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    5,
+                    "Text_Output2"
                 )
 ;
             }
@@ -984,18 +984,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 5,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 5,
-                    name        : "Text_Output2"
+                    5,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    5,
+                    "Text_Output2"
                 )
 ;
             }
@@ -1028,18 +1028,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 6,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 6,
-                    name        : "Text_Output3"
+                    6,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    6,
+                    "Text_Output3"
                 )
 ;
             }
@@ -1073,18 +1073,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 6,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 6,
-                    name        : "Text_Output3"
+                    6,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    6,
+                    "Text_Output3"
                 )
 ;
             }
@@ -1117,18 +1117,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 7,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 7,
-                    name        : "Text_Output4"
+                    7,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    7,
+                    "Text_Output4"
                 )
 ;
             }
@@ -1162,18 +1162,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 7,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 7,
-                    name        : "Text_Output4"
+                    7,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    7,
+                    "Text_Output4"
                 )
 ;
             }
@@ -1206,18 +1206,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 8,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 8,
-                    name        : "Text_Output5"
+                    8,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    8,
+                    "Text_Output5"
                 )
 ;
             }
@@ -1250,18 +1250,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 8,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 8,
-                    name        : "Text_Output5"
+                    8,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    8,
+                    "Text_Output5"
                 )
 ;
             }
@@ -1294,18 +1294,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 9,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 9,
-                    name        : "Text_Output6"
+                    9,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    9,
+                    "Text_Output6"
                 )
 ;
             }
@@ -1338,18 +1338,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 9,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 9,
-                    name        : "Text_Output6"
+                    9,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    9,
+                    "Text_Output6"
                 )
 ;
             }
@@ -1382,18 +1382,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 10,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 10,
-                    name        : "Text_Output7"
+                    10,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    10,
+                    "Text_Output7"
                 )
 ;
             }
@@ -1426,18 +1426,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 10,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 10,
-                    name        : "Text_Output7"
+                    10,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    10,
+                    "Text_Output7"
                 )
 ;
             }
@@ -1471,18 +1471,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 11,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 11,
-                    name        : "Text_Output8MSB"
+                    11,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    11,
+                    "Text_Output8MSB"
                 )
 ;
             }
@@ -1517,18 +1517,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 11,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 11,
-                    name        : "Text_Output8"
+                    11,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    11,
+                    "Text_Output8"
                 )
 ;
             }
@@ -1562,18 +1562,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 12,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 12,
-                    name        : "Text_Output9"
+                    12,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    12,
+                    "Text_Output9"
                 )
 ;
             }
@@ -1606,18 +1606,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 13,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 13,
-                    name        : "Text_Output10"
+                    13,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    13,
+                    "Text_Output10"
                 )
 ;
             }
@@ -1650,18 +1650,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 14,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 14,
-                    name        : "Text_Output11"
+                    14,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    14,
+                    "Text_Output11"
                 )
 ;
             }
@@ -1694,18 +1694,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 15,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 15,
-                    name        : "Text_Output12"
+                    15,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    15,
+                    "Text_Output12"
                 )
 ;
             }
@@ -1738,18 +1738,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 16,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 16,
-                    name        : "Text_Output13"
+                    16,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    16,
+                    "Text_Output13"
                 )
 ;
             }
@@ -1782,18 +1782,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 17,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 17,
-                    name        : "Text_Output14"
+                    17,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    17,
+                    "Text_Output14"
                 )
 ;
             }
@@ -1826,18 +1826,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 18,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 18,
-                    name        : "Text_Output15"
+                    18,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    18,
+                    "Text_Output15"
                 )
 ;
             }
@@ -1872,18 +1872,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    objectIndex  : 19,
-                    commConfig  : true,
-                    readConfig  : true,
-                    writeConfig : true,
-                    transConfig : false,
-                    updateConfig: true,
-                    readAtStart: false,
-                    communicationFlagEnabled: true,
-                    priority    : 3,
-                    objectType  : ObjectType.Char14,
-                    objectNumber: 19,
-                    name        : "Text_Output16MSB"
+                    19,
+                    true,
+                    true,
+                    true,
+                    false,
+                    true,
+                    false,
+                    true,
+                    3,
+                    ObjectType.Char14,
+                    19,
+                    "Text_Output16MSB"
                 )
 ;
             }
@@ -1921,18 +1921,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // changeAfterDownload is false here and on the other header parameters, while
                 // every converter setting from Par_ChannelName on passes true.
                 Initialize(
-                    memoryAddress   : 6,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 20,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_NumberDatapoint.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: false,
-                    fixedStringPtr  : 0,
-                    name            : "Text_NumberofDatapoints"
+                    6,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    20,
+                    ParameterType.V_CONST,
+                    Var_NumberDatapoint.Create(),
+                    0,
+                    false,
+                    0,
+                    "Text_NumberofDatapoints"
                 );
             }
 
@@ -1958,8 +1958,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				 // Range 0 to 255 covers the whole byte and matches the maximalValue passed above,
 				 // so the variable adds no narrower limit.
 				 Initialize(
-				    minimum:    0,
-				    maximum:    255
+				    0,
+				    255
 				);
                 }
 			
@@ -1987,18 +1987,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // memorySize 2 with maximalValue 65535 gives the full 16-bit range; the variable
                 // below uses the same limits.
                 Initialize(
-                    memoryAddress   : 7,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 2,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : 304,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_SizeOfConfigBlock.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: false,
-                    fixedStringPtr  : 0,
-                    name            : "Text_SizeofConfigBlock"
+                    7,
+                    AddressAttribute.None,
+                    2,
+                    65535,
+                    0,
+                    304,
+                    ParameterType.V_CONST,
+                    Var_SizeOfConfigBlock.Create(),
+                    0,
+                    false,
+                    0,
+                    "Text_SizeofConfigBlock"
                 );
             }
 
@@ -2019,8 +2019,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_SizeOfConfigBlock() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    65535
+				    0,
+				    65535
 				);
                 }
 			
@@ -2047,18 +2047,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Same two-byte shape as the other header words; only address, default and name
                 // key distinguish them.
                 Initialize(
-                    memoryAddress   : 69,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 2,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : 49690,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_ApplicationId.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: false,
-                    fixedStringPtr  : 0,
-                    name            : "Text_ApplicationId"
+                    69,
+                    AddressAttribute.None,
+                    2,
+                    65535,
+                    0,
+                    49690,
+                    ParameterType.V_CONST,
+                    Var_ApplicationId.Create(),
+                    0,
+                    false,
+                    0,
+                    "Text_ApplicationId"
                 );
             }
 
@@ -2075,8 +2075,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_ApplicationId() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    65535
+				    0,
+				    65535
 				);
                 }
 			
@@ -2101,18 +2101,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 71,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 2,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : 64,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_ApplicationVersion.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: false,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Applicationversion"
+                    71,
+                    AddressAttribute.None,
+                    2,
+                    65535,
+                    0,
+                    64,
+                    ParameterType.V_CONST,
+                    Var_ApplicationVersion.Create(),
+                    0,
+                    false,
+                    0,
+                    "Text_Applicationversion"
                 );
             }
 
@@ -2129,8 +2129,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_ApplicationVersion() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    65535
+				    0,
+				    65535
 				);
                 }
 			
@@ -2155,18 +2155,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 125,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 2,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : 6,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_DeviceConfigSize.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: false,
-                    fixedStringPtr  : 0,
-                    name            : "Text_SizeofDeviceConfig"
+                    125,
+                    AddressAttribute.None,
+                    2,
+                    65535,
+                    0,
+                    6,
+                    ParameterType.V_CONST,
+                    Var_DeviceConfigSize.Create(),
+                    0,
+                    false,
+                    0,
+                    "Text_SizeofDeviceConfig"
                 );
             }
 
@@ -2183,8 +2183,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_DeviceConfigSize() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    65535
+				    0,
+				    65535
 				);
                 }
 			
@@ -2209,18 +2209,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 127,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 2,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : 0,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_ControlId.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: false,
-                    fixedStringPtr  : 0,
-                    name            : "Text_IdofControl"
+                    127,
+                    AddressAttribute.None,
+                    2,
+                    65535,
+                    0,
+                    0,
+                    ParameterType.V_CONST,
+                    Var_ControlId.Create(),
+                    0,
+                    false,
+                    0,
+                    "Text_IdofControl"
                 );
                 // The extension is assigned after Initialize returns rather than passed to it;
                 // Par_ParentId, Par_Position, Par_DatapointConfig and Par_ChannelName follow the
@@ -2241,8 +2241,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_ControlId() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    65535
+				    0,
+				    65535
 				);
                 }
 			
@@ -2267,18 +2267,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 129,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 2,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : 1000,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_ParentId.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: false,
-                    fixedStringPtr  : 0,
-                    name            : "Text_IdofParent"
+                    129,
+                    AddressAttribute.None,
+                    2,
+                    65535,
+                    0,
+                    1000,
+                    ParameterType.V_CONST,
+                    Var_ParentId.Create(),
+                    0,
+                    false,
+                    0,
+                    "Text_IdofParent"
                 );
                 // Ta_ForeignKey pairs this field with the Ta_PrimaryKey on Par_ControlId; both are
                 // two-byte fields next to each other at 127 and 129.
@@ -2298,8 +2298,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_ParentId() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    65535
+				    0,
+				    65535
 				);
                 }
 			
@@ -2324,18 +2324,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 131,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 0,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Position.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: false,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Position"
+                    131,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    0,
+                    ParameterType.V_CONST,
+                    Var_Position.Create(),
+                    0,
+                    false,
+                    0,
+                    "Text_Position"
                 );
                 // Set after Initialize like the key extensions on Par_ControlId and Par_ParentId.
                 ParameterTypeExtension = ParameterTypeExtension.Other;
@@ -2356,8 +2356,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				 // The upper limit of 15 is tighter than the byte's maximalValue of 255, so this
 				 // variable, not the field size, sets how far the value may go.
 				 Initialize(
-				    minimum:    0,
-				    maximum:    15
+				    0,
+				    15
 				);
                 }
 			
@@ -2382,18 +2382,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 132,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 0,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Ext_PT_ControlType.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: false,
-                    fixedStringPtr  : 0,
-                    name            : "Text_TypeofControl"
+                    132,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    0,
+                    ParameterType.ENUM,
+                    Ext_PT_ControlType.Create(),
+                    0,
+                    false,
+                    0,
+                    "Text_TypeofControl"
                 );
             }
 
@@ -2444,18 +2444,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 9,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 60,
-                    maximalValue    : 0,
-                    firstBit        : 0,
-                    defaultValue    : "Text_000001010002020003030004040505050606060707070808080909090A0A0A0B0B0B0C0C0C0D0D0D0E0E0E0F0F0F1010101111111212121313131414",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: false,
-                    fixedStringPtr  : 0,
-                    name            : "Text_DatapointConfig"
+                    9,
+                    AddressAttribute.None,
+                    60,
+                    0,
+                    0,
+                    "Text_000001010002020003030004040505050606060707070808080909090A0A0A0B0B0B0C0C0C0D0D0D0E0E0E0F0F0F1010101111111212121313131414",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    false,
+                    0,
+                    "Text_DatapointConfig"
                 );
                 // FixValue marks the block as fixed; the BinaryValue override below supplies its
                 // bytes.
@@ -2497,18 +2497,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 0,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 60,
-                    maximalValue    : 0,
-                    firstBit        : 0,
-                    defaultValue    : "Text_Converter1",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Channelname"
+                    0,
+                    AddressAttribute.None,
+                    60,
+                    0,
+                    0,
+                    "Text_Converter1",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Channelname"
                 );
                 // Label marks this string as the channel's display name; it is set after
                 // Initialize like the other extensions.
@@ -2538,18 +2538,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Parameters[11], directly or through Par_Ni, so its position in the table must
                 // stay 11.
                 Initialize(
-                    memoryAddress   : 73,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 7,
-                    firstBit        : 0,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Tc.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Typeofconverter"
+                    73,
+                    AddressAttribute.None,
+                    1,
+                    7,
+                    0,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Tc.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Typeofconverter"
                 );
             }
 
@@ -2601,18 +2601,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // maximalValue 112 is 7 << 4, the mask of bits 4 to 6, so the field leaves bits 0
                 // to 2 for Par_Tc and bit 7 for Par_Sov and Par_Sov1.
                 Initialize(
-                    memoryAddress   : 73,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 112,
-                    firstBit        : 4,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Ni.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Numberofinputs"
+                    73,
+                    AddressAttribute.None,
+                    1,
+                    112,
+                    4,
+                    1,
+                    ParameterType.V_CONST,
+                    Var_Ni.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Numberofinputs"
                 );
             }
 
@@ -2648,8 +2648,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_Ni() : base()
                 {
 				 Initialize(
-				    minimum:    1,
-				    maximum:    4
+				    1,
+				    4
 				);
                 }
 			
@@ -2674,18 +2674,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 1,
-                    firstBit        : 0,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue0"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    1,
+                    0,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue0"
                 );
             }
 
@@ -2749,18 +2749,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // need different input counts or converter types, so only one of them is active at
                 // a time.
                 Initialize(
-                    memoryAddress   : 93,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue0"
+                    93,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue0"
                 );
             }
 
@@ -2797,18 +2797,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 2,
-                    firstBit        : 1,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv1.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue1"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    2,
+                    1,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv1.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue1"
                 );
             }
 
@@ -2862,18 +2862,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 95,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue1"
+                    95,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue1"
                 );
             }
 
@@ -2924,18 +2924,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 1,
-                    firstBit        : 0,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv2.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue00"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    1,
+                    0,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv2.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue00"
                 );
             }
 
@@ -2990,18 +2990,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 93,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue00"
+                    93,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue00"
                 );
             }
 
@@ -3035,18 +3035,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 2,
-                    firstBit        : 1,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv3.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue01"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    2,
+                    1,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv3.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue01"
                 );
             }
 
@@ -3099,18 +3099,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 95,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue01"
+                    95,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue01"
                 );
             }
 
@@ -3156,18 +3156,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 4,
-                    firstBit        : 2,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv4.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue10"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    4,
+                    2,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv4.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue10"
                 );
             }
 
@@ -3220,18 +3220,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 97,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue10"
+                    97,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue10"
                 );
             }
 
@@ -3278,18 +3278,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 8,
-                    firstBit        : 3,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv5.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue11"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    8,
+                    3,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv5.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue11"
                 );
             }
 
@@ -3342,18 +3342,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 99,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue11"
+                    99,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue11"
                 );
             }
 
@@ -3401,18 +3401,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 1,
-                    firstBit        : 0,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv0.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue000"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    1,
+                    0,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv0.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue000"
                 );
             }
 
@@ -3467,18 +3467,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 93,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue000"
+                    93,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue000"
                 );
             }
 
@@ -3512,18 +3512,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 2,
-                    firstBit        : 1,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv01.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue001"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    2,
+                    1,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv01.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue001"
                 );
             }
 
@@ -3576,18 +3576,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 95,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue001"
+                    95,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue001"
                 );
             }
 
@@ -3631,18 +3631,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 4,
-                    firstBit        : 2,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv02.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue010"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    4,
+                    2,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv02.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue010"
                 );
             }
 
@@ -3695,18 +3695,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 97,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue010"
+                    97,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue010"
                 );
             }
 
@@ -3749,18 +3749,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 8,
-                    firstBit        : 3,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv03.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue011"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    8,
+                    3,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv03.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue011"
                 );
             }
 
@@ -3813,18 +3813,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 99,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue011"
+                    99,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue011"
                 );
             }
 
@@ -3868,18 +3868,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 16,
-                    firstBit        : 4,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv11.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue100"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    16,
+                    4,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv11.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue100"
                 );
             }
 
@@ -3932,18 +3932,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 101,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue100"
+                    101,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue100"
                 );
             }
 
@@ -3986,18 +3986,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 32,
-                    firstBit        : 5,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv12.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue101"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    32,
+                    5,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv12.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue101"
                 );
             }
 
@@ -4050,18 +4050,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 103,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue101"
+                    103,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue101"
                 );
             }
 
@@ -4104,18 +4104,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 64,
-                    firstBit        : 6,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv13.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue110"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    64,
+                    6,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv13.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue110"
                 );
             }
 
@@ -4168,18 +4168,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 105,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue110"
+                    105,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue110"
                 );
             }
 
@@ -4222,18 +4222,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 128,
-                    firstBit        : 7,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv14.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue111"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    128,
+                    7,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv14.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue111"
                 );
             }
 
@@ -4287,18 +4287,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 107,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue111"
+                    107,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue111"
                 );
             }
 
@@ -4343,18 +4343,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 1,
-                    firstBit        : 0,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv04.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue0000"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    1,
+                    0,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv04.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue0000"
                 );
             }
 
@@ -4407,18 +4407,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 93,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue0000"
+                    93,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue0000"
                 );
             }
 
@@ -4452,18 +4452,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 2,
-                    firstBit        : 1,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv05.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue0001"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    2,
+                    1,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv05.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue0001"
                 );
             }
 
@@ -4516,18 +4516,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 95,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue0001"
+                    95,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue0001"
                 );
             }
 
@@ -4570,18 +4570,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 4,
-                    firstBit        : 2,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv06.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue0010"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    4,
+                    2,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv06.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue0010"
                 );
             }
 
@@ -4634,18 +4634,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 97,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue0010"
+                    97,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue0010"
                 );
             }
 
@@ -4688,18 +4688,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 8,
-                    firstBit        : 3,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv07.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue0011"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    8,
+                    3,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv07.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue0011"
                 );
             }
 
@@ -4752,18 +4752,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 99,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue0011"
+                    99,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue0011"
                 );
             }
 
@@ -4806,18 +4806,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 16,
-                    firstBit        : 4,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv08.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue0100"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    16,
+                    4,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv08.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue0100"
                 );
             }
 
@@ -4870,18 +4870,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 101,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue0100"
+                    101,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue0100"
                 );
             }
 
@@ -4924,18 +4924,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 32,
-                    firstBit        : 5,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv09.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue0101"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    32,
+                    5,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv09.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue0101"
                 );
             }
 
@@ -4988,18 +4988,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 103,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue0101"
+                    103,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue0101"
                 );
             }
 
@@ -5042,18 +5042,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 64,
-                    firstBit        : 6,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv010.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue0110"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    64,
+                    6,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv010.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue0110"
                 );
             }
 
@@ -5106,18 +5106,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 105,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue0110"
+                    105,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue0110"
                 );
             }
 
@@ -5160,18 +5160,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 74,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 128,
-                    firstBit        : 7,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv011.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue0111"
+                    74,
+                    AddressAttribute.None,
+                    1,
+                    128,
+                    7,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv011.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue0111"
                 );
             }
 
@@ -5224,18 +5224,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 107,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue0111"
+                    107,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue0111"
                 );
             }
 
@@ -5279,18 +5279,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 75,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 1,
-                    firstBit        : 0,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv15.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue1000"
+                    75,
+                    AddressAttribute.None,
+                    1,
+                    1,
+                    0,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv15.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue1000"
                 );
             }
 
@@ -5344,18 +5344,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 109,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue1000"
+                    109,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue1000"
                 );
             }
 
@@ -5401,18 +5401,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 75,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 2,
-                    firstBit        : 1,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv16.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue1001"
+                    75,
+                    AddressAttribute.None,
+                    1,
+                    2,
+                    1,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv16.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue1001"
                 );
             }
 
@@ -5465,18 +5465,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 111,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue1001"
+                    111,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue1001"
                 );
             }
 
@@ -5519,18 +5519,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 75,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 4,
-                    firstBit        : 2,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv17.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue1010"
+                    75,
+                    AddressAttribute.None,
+                    1,
+                    4,
+                    2,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv17.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue1010"
                 );
             }
 
@@ -5583,18 +5583,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 113,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue1010"
+                    113,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue1010"
                 );
             }
 
@@ -5637,18 +5637,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 75,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 8,
-                    firstBit        : 3,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv18.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue1011"
+                    75,
+                    AddressAttribute.None,
+                    1,
+                    8,
+                    3,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv18.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue1011"
                 );
             }
 
@@ -5701,18 +5701,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 115,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue1011"
+                    115,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue1011"
                 );
             }
 
@@ -5755,18 +5755,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 75,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 16,
-                    firstBit        : 4,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv19.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue1100"
+                    75,
+                    AddressAttribute.None,
+                    1,
+                    16,
+                    4,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv19.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue1100"
                 );
             }
 
@@ -5819,18 +5819,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 117,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue1100"
+                    117,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue1100"
                 );
             }
 
@@ -5873,18 +5873,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 75,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 32,
-                    firstBit        : 5,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv110.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue1101"
+                    75,
+                    AddressAttribute.None,
+                    1,
+                    32,
+                    5,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv110.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue1101"
                 );
             }
 
@@ -5937,18 +5937,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 119,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue1101"
+                    119,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue1101"
                 );
             }
 
@@ -5991,18 +5991,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 75,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 64,
-                    firstBit        : 6,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv111.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue1110"
+                    75,
+                    AddressAttribute.None,
+                    1,
+                    64,
+                    6,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv111.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue1110"
                 );
             }
 
@@ -6055,18 +6055,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 121,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue1110"
+                    121,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue1110"
                 );
             }
 
@@ -6110,18 +6110,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 75,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 128,
-                    firstBit        : 7,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Uv112.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Usevalue1111"
+                    75,
+                    AddressAttribute.None,
+                    1,
+                    128,
+                    7,
+                    1,
+                    ParameterType.ENUM,
+                    Var_Uv112.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Usevalue1111"
                 );
             }
 
@@ -6175,18 +6175,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 123,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Textforvalue1111"
+                    123,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Textforvalue1111"
                 );
             }
 
@@ -6238,18 +6238,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // maximalValue 255 allows more than the 16 texts the variable accepts; the text
                 // pairs stop at sixteen.
                 Initialize(
-                    memoryAddress   : 76,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 3,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Nt.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Numberoftexts"
+                    76,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    3,
+                    ParameterType.V_CONST,
+                    Var_Nt.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Numberoftexts"
                 );
             }
 
@@ -6284,8 +6284,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_Nt() : base()
                 {
 				 Initialize(
-				    minimum:    1,
-				    maximum:    16
+				    1,
+				    16
 				);
                 }
 			
@@ -6311,18 +6311,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 77,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 0,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Tv6.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text1byvalue0255_0"
+                    77,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    0,
+                    ParameterType.V_CONST,
+                    Var_Tv6.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Text1byvalue0255_0"
                 );
             }
 
@@ -6354,8 +6354,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_Tv6() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    255
+				    0,
+				    255
 				);
                 }
 			
@@ -6380,18 +6380,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 93,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text1"
+                    93,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Text1"
                 );
             }
 
@@ -6426,18 +6426,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 78,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 1,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Tv7.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text2byvalue0255_0"
+                    78,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    1,
+                    ParameterType.V_CONST,
+                    Var_Tv7.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Text2byvalue0255_0"
                 );
             }
 
@@ -6467,8 +6467,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_Tv7() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    255
+				    0,
+				    255
 				);
                 }
 			
@@ -6492,18 +6492,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 95,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text2"
+                    95,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Text2"
                 );
             }
 
@@ -6546,18 +6546,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 79,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 2,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Tv8.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text3byvalue0255_0"
+                    79,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    2,
+                    ParameterType.V_CONST,
+                    Var_Tv8.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Text3byvalue0255_0"
                 );
             }
 
@@ -6588,8 +6588,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_Tv8() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    255
+				    0,
+				    255
 				);
                 }
 			
@@ -6613,18 +6613,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 97,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text3"
+                    97,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Text3"
                 );
             }
 
@@ -6667,18 +6667,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 80,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 3,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Tv9.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text4byvalue0255_0"
+                    80,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    3,
+                    ParameterType.V_CONST,
+                    Var_Tv9.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Text4byvalue0255_0"
                 );
             }
 
@@ -6709,8 +6709,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_Tv9() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    255
+				    0,
+				    255
 				);
                 }
 			
@@ -6734,18 +6734,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 99,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text4"
+                    99,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Text4"
                 );
             }
 
@@ -6788,18 +6788,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 81,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 4,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Tv10.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text5byvalue0255_0"
+                    81,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    4,
+                    ParameterType.V_CONST,
+                    Var_Tv10.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Text5byvalue0255_0"
                 );
             }
 
@@ -6829,8 +6829,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_Tv10() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    255
+				    0,
+				    255
 				);
                 }
 			
@@ -6854,18 +6854,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 101,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text5"
+                    101,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Text5"
                 );
             }
 
@@ -6909,18 +6909,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 82,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 5,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Tv20.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text6byvalue0255_0"
+                    82,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    5,
+                    ParameterType.V_CONST,
+                    Var_Tv20.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Text6byvalue0255_0"
                 );
             }
 
@@ -6950,8 +6950,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_Tv20() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    255
+				    0,
+				    255
 				);
                 }
 			
@@ -6975,18 +6975,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 103,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text6"
+                    103,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Text6"
                 );
             }
 
@@ -7029,18 +7029,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 83,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 6,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Tv21.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text7byvalue0255_0"
+                    83,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    6,
+                    ParameterType.V_CONST,
+                    Var_Tv21.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Text7byvalue0255_0"
                 );
             }
 
@@ -7070,8 +7070,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_Tv21() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    255
+				    0,
+				    255
 				);
                 }
 			
@@ -7095,18 +7095,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 105,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text7"
+                    105,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Text7"
                 );
             }
 
@@ -7149,18 +7149,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 84,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 7,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Tv22.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text8byvalue0255_0"
+                    84,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    7,
+                    ParameterType.V_CONST,
+                    Var_Tv22.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Text8byvalue0255_0"
                 );
             }
 
@@ -7190,8 +7190,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_Tv22() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    255
+				    0,
+				    255
 				);
                 }
 			
@@ -7215,18 +7215,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 107,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text8"
+                    107,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Text8"
                 );
             }
 
@@ -7269,18 +7269,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 85,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 8,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Tv23.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text9byvalue0255"
+                    85,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    8,
+                    ParameterType.V_CONST,
+                    Var_Tv23.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Text9byvalue0255"
                 );
             }
 
@@ -7310,8 +7310,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_Tv23() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    255
+				    0,
+				    255
 				);
                 }
 			
@@ -7335,18 +7335,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 109,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text9"
+                    109,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Text9"
                 );
             }
 
@@ -7389,18 +7389,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 86,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 9,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Tv24.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text10byvalue0255"
+                    86,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    9,
+                    ParameterType.V_CONST,
+                    Var_Tv24.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Text10byvalue0255"
                 );
             }
 
@@ -7430,8 +7430,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_Tv24() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    255
+				    0,
+				    255
 				);
                 }
 			
@@ -7455,18 +7455,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 111,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text10"
+                    111,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Text10"
                 );
             }
 
@@ -7509,18 +7509,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 87,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 10,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Tv25.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text11byvalue0255"
+                    87,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    10,
+                    ParameterType.V_CONST,
+                    Var_Tv25.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Text11byvalue0255"
                 );
             }
 
@@ -7550,8 +7550,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_Tv25() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    255
+				    0,
+				    255
 				);
                 }
 			
@@ -7575,18 +7575,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 113,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text11"
+                    113,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Text11"
                 );
             }
 
@@ -7629,18 +7629,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 88,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 11,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Tv26.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text12byvalue0255"
+                    88,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    11,
+                    ParameterType.V_CONST,
+                    Var_Tv26.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Text12byvalue0255"
                 );
             }
 
@@ -7670,8 +7670,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_Tv26() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    255
+				    0,
+				    255
 				);
                 }
 			
@@ -7695,18 +7695,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 115,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text12"
+                    115,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Text12"
                 );
             }
 
@@ -7749,18 +7749,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 89,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 12,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Tv27.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text13byvalue0255"
+                    89,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    12,
+                    ParameterType.V_CONST,
+                    Var_Tv27.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Text13byvalue0255"
                 );
             }
 
@@ -7790,8 +7790,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_Tv27() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    255
+				    0,
+				    255
 				);
                 }
 			
@@ -7815,18 +7815,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 117,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text13"
+                    117,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Text13"
                 );
             }
 
@@ -7869,18 +7869,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 90,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 13,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Tv28.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text14byvalue0255"
+                    90,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    13,
+                    ParameterType.V_CONST,
+                    Var_Tv28.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Text14byvalue0255"
                 );
             }
 
@@ -7910,8 +7910,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_Tv28() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    255
+				    0,
+				    255
 				);
                 }
 			
@@ -7935,18 +7935,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 119,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text14"
+                    119,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Text14"
                 );
             }
 
@@ -7989,18 +7989,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 91,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 14,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Tv29.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text15byvalue0255"
+                    91,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    14,
+                    ParameterType.V_CONST,
+                    Var_Tv29.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Text15byvalue0255"
                 );
             }
 
@@ -8030,8 +8030,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_Tv29() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    255
+				    0,
+				    255
 				);
                 }
 			
@@ -8055,18 +8055,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 121,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text15"
+                    121,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Text15"
                 );
             }
 
@@ -8110,18 +8110,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 92,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 255,
-                    firstBit        : 0,
-                    defaultValue    : 15,
-                    parameterType   : ParameterType.V_CONST,
-                    variable         : Var_Tv30.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text16byvalue0255"
+                    92,
+                    AddressAttribute.None,
+                    1,
+                    255,
+                    0,
+                    15,
+                    ParameterType.V_CONST,
+                    Var_Tv30.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Text16byvalue0255"
                 );
             }
 
@@ -8152,8 +8152,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Var_Tv30() : base()
                 {
 				 Initialize(
-				    minimum:    0,
-				    maximum:    255
+				    0,
+				    255
 				);
                 }
 			
@@ -8178,18 +8178,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 123,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 15,
-                    maximalValue    : 65535,
-                    firstBit        : 0,
-                    defaultValue    : "Text_text_2",
-                    parameterType   : ParameterType.STRING,
-                    variable         : null,
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Text16"
+                    123,
+                    AddressAttribute.None,
+                    15,
+                    65535,
+                    0,
+                    "Text_text_2",
+                    ParameterType.STRING,
+                    null,
+                    0,
+                    true,
+                    0,
+                    "Text_Text16"
                 );
             }
 
@@ -8234,18 +8234,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 73,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 128,
-                    firstBit        : 7,
-                    defaultValue    : 0,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Sov.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Sendoutputvalues"
+                    73,
+                    AddressAttribute.None,
+                    1,
+                    128,
+                    7,
+                    0,
+                    ParameterType.ENUM,
+                    Var_Sov.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Sendoutputvalues"
                 );
             }
 
@@ -8303,18 +8303,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    memoryAddress   : 73,
-                    addressAttribute: AddressAttribute.None,
-                    memorySize      : 1,
-                    maximalValue    : 128,
-                    firstBit        : 7,
-                    defaultValue    : 0,
-                    parameterType   : ParameterType.ENUM,
-                    variable         : Var_Sov1.Create(),
-                    parameterSave   : 0,
-                    changeAfterDownload: true,
-                    fixedStringPtr  : 0,
-                    name            : "Text_Sendoutputvalues"
+                    73,
+                    AddressAttribute.None,
+                    1,
+                    128,
+                    7,
+                    0,
+                    ParameterType.ENUM,
+                    Var_Sov1.Create(),
+                    0,
+                    true,
+                    0,
+                    "Text_Sendoutputvalues"
                 );
             }
 

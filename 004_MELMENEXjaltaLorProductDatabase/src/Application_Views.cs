@@ -101,8 +101,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Fifteen is also the largest value four bits can hold, so range and mask
 					// agree.
 					Initialize(
-						valueMin: 1UL, 
-						valueMax: 15UL
+						1UL, 
+						15UL
 					);
 				}
 
@@ -155,8 +155,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Six bits could hold up to 63, so the limit of 10 comes from this variable,
 					// not from the mask.
 					Initialize(
-						valueMin: 1UL, 
-						valueMax: 10UL
+						1UL, 
+						10UL
 					);
 				}
 
@@ -761,8 +761,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_Position() 
 				{
 					Initialize(
-						valueMin: 0UL, 
-						valueMax: 15UL
+						0UL, 
+						15UL
 					);
 				}
 
@@ -871,8 +871,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_ParentId() 
 				{
 					Initialize(
-						valueMin: 0UL, 
-						valueMax: 65535UL
+						0UL, 
+						65535UL
 					);
 				}
 
@@ -921,8 +921,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_ControlId() 
 				{
 					Initialize(
-						valueMin: 0UL, 
-						valueMax: 65535UL
+						0UL, 
+						65535UL
 					);
 				}
 
@@ -972,8 +972,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_DeviceConfigSize() 
 				{
 					Initialize(
-						valueMin: 0UL, 
-						valueMax: 65535UL
+						0UL, 
+						65535UL
 					);
 				}
 
@@ -1023,8 +1023,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_ApplicationId() 
 				{
 					Initialize(
-						valueMin: 0UL, 
-						valueMax: 65535UL
+						0UL, 
+						65535UL
 					);
 				}
 
@@ -1074,8 +1074,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_ApplicationVersion() 
 				{
 					Initialize(
-						valueMin: 0UL, 
-						valueMax: 65535UL
+						0UL, 
+						65535UL
 					);
 				}
 
@@ -1125,8 +1125,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_SizeOfConfigBlock() 
 				{
 					Initialize(
-						valueMin: 0UL, 
-						valueMax: 65535UL
+						0UL, 
+						65535UL
 					);
 				}
 
@@ -1175,8 +1175,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_NumberDatapoint() 
 				{
 					Initialize(
-						valueMin: 0UL, 
-						valueMax: 255UL
+						0UL, 
+						255UL
 					);
 				}
 
@@ -1201,19 +1201,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// value, here and in the other objects. The activate and dim objects alternate
 				// through numbers 47 to 50.
 				Initialize(
-					number: 49,
-					writeable: true,
-					readable: true,
-					transmitEnabled: false,
-					updateEnabled: false,
-					transmitActive: true,
-					updateActive: false,
-					writeEnabled: true,
-					bitLength: 3,
-					objectType: ObjectType.SceneControl,
-					objectTextResourceIdForMultipleEntries: 49,
-					nameResource: "Text_Activatescene10",
-					imageResource: null
+					49,
+					true,
+					true,
+					false,
+					false,
+					true,
+					false,
+					true,
+					3,
+					ObjectType.SceneControl,
+					49,
+					"Text_Activatescene10",
+					null
 				);
 			}
 			public static Obj_As9 Create(Application application)
@@ -1247,19 +1247,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				Initialize(
-					number: 47,
-					writeable: true,
-					readable: true,
-					transmitEnabled: false,
-					updateEnabled: false,
-					transmitActive: true,
-					updateActive: false,
-					writeEnabled: true,
-					bitLength: 3,
-					objectType: ObjectType.SceneControl,
-					objectTextResourceIdForMultipleEntries: 47,
-					nameResource: "Text_Activatescene9",
-					imageResource: null
+					47,
+					true,
+					true,
+					false,
+					false,
+					true,
+					false,
+					true,
+					3,
+					ObjectType.SceneControl,
+					47,
+					"Text_Activatescene9",
+					null
 				);
 			}
 			public static Obj_As8 Create(Application application)
@@ -1292,19 +1292,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				Initialize(
-					number: 50,
-					writeable: true,
-					readable: true,
-					transmitEnabled: false,
-					updateEnabled: false,
-					transmitActive: true,
-					updateActive: false,
-					writeEnabled: true,
-					bitLength: 3,
-					objectType: ObjectType.Bit,
-					objectTextResourceIdForMultipleEntries: 50,
-					nameResource: "Text_Dimscene10",
-					imageResource: null
+					50,
+					true,
+					true,
+					false,
+					false,
+					true,
+					false,
+					true,
+					3,
+					ObjectType.Bit,
+					50,
+					"Text_Dimscene10",
+					null
 				);
 			}
 			public static Obj_Ds9 Create(Application application)
@@ -1337,19 +1337,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				Initialize(
-					number: 48,
-					writeable: true,
-					readable: true,
-					transmitEnabled: false,
-					updateEnabled: false,
-					transmitActive: true,
-					updateActive: false,
-					writeEnabled: true,
-					bitLength: 3,
-					objectType: ObjectType.Bit,
-					objectTextResourceIdForMultipleEntries: 48,
-					nameResource: "Text_Dimscene9",
-					imageResource: null
+					48,
+					true,
+					true,
+					false,
+					false,
+					true,
+					false,
+					true,
+					3,
+					ObjectType.Bit,
+					48,
+					"Text_Dimscene9",
+					null
 				);
 			}
 			public static Obj_Ds8 Create(Application application)

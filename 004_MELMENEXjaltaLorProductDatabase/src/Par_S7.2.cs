@@ -95,7 +95,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Address 543 with bit value 255, which matches the 0 to 255 limits of
 					// Var_Vo1180; the default 118 lies inside that range.
-					Initialize(543, (AddressAttribute)0, asap1:1, bit:255L, offset:0, defaultValue:118, parameterType:ParameterType.V_CONST, variable:Var_Vo1180.Create(), basicValueId:0, isPredefined:true, helperBasicValueId:0, basicValueKey:"Text_Valueforobject2G", basicValueInformalKey:null);
+					Initialize(543, (AddressAttribute)0, 1, 255L, 0, 118, ParameterType.V_CONST, Var_Vo1180.Create(), 0, true, 0, "Text_Valueforobject2G", null);
 				}
 
 				/// <summary>
@@ -159,7 +159,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Address 544, the one after Par_Vo1180, with the same one-byte layout; its
 					// default 255 equals the upper limit set in Var_Vo1181.
-					Initialize(544, (AddressAttribute)0, asap1:1, bit:255L, offset:0, defaultValue:255, parameterType:ParameterType.V_CONST, variable:Var_Vo1181.Create(), basicValueId:0, isPredefined:true, helperBasicValueId:0, basicValueKey:"Text_Valueforobject2B", basicValueInformalKey:null);
+					Initialize(544, (AddressAttribute)0, 1, 255L, 0, 255, ParameterType.V_CONST, Var_Vo1181.Create(), 0, true, 0, "Text_Valueforobject2B", null);
 				}
 
 				public static Par_Vo1181 Create(Parameter parameter)
@@ -215,7 +215,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Address 542 is shared with Par_Vo1183 and Par_Vo1184, which differ in bit
 					// value, type and size. Bit value 63 matches the 0 to 63 limits in Var_Vo1182,
 					// and the default 0 is the lower limit.
-					Initialize(542, (AddressAttribute)0, asap1:1, bit:63L, offset:0, defaultValue:0, parameterType:ParameterType.V_CONST, variable:Var_Vo1182.Create(), basicValueId:0, isPredefined:true, helperBasicValueId:0, basicValueKey:"Text_Valueforobject2", basicValueInformalKey:null);
+					Initialize(542, (AddressAttribute)0, 1, 63L, 0, 0, ParameterType.V_CONST, Var_Vo1182.Create(), 0, true, 0, "Text_Valueforobject2", null);
 				}
 
 				public static Par_Vo1182 Create(Parameter parameter)
@@ -277,7 +277,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Also at address 542, with bit value 7 and type TYPE_Enum; the default 1 is
 					// the value Var_Vo1183 maps to Text_Comfort.
-					Initialize(542, (AddressAttribute)0, asap1:1, bit:7L, offset:0, defaultValue:1, parameterType:ParameterType.ENUM, variable:Var_Vo1183.Create(), basicValueId:0, isPredefined:true, helperBasicValueId:0, basicValueKey:"Text_Valueforobject2", basicValueInformalKey:null);
+					Initialize(542, (AddressAttribute)0, 1, 7L, 0, 1, ParameterType.ENUM, Var_Vo1183.Create(), 0, true, 0, "Text_Valueforobject2", null);
 				}
 
 				public static Par_Vo1183 Create(Parameter parameter)
@@ -346,7 +346,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// bit values of 255 or less elsewhere; it shares address 542 with Par_Vo1182
 					// and Par_Vo1183. The default 21 lies within the 16 to 31 limits of
 					// Var_Vo1184.
-					Initialize(542, (AddressAttribute)0, asap1:2, bit:65535L, offset:0, defaultValue:21, parameterType:ParameterType.V_FLOAT, variable:Var_Vo1184.Create(), basicValueId:0, isPredefined:true, helperBasicValueId:0, basicValueKey:"Text_Valueforobject2", basicValueInformalKey:null);
+					Initialize(542, (AddressAttribute)0, 2, 65535L, 0, 21, ParameterType.V_FLOAT, Var_Vo1184.Create(), 0, true, 0, "Text_Valueforobject2", null);
 				}
 
 				public static Par_Vo1184 Create(Parameter parameter)
@@ -403,7 +403,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Address 545 with bit value 1, so only 0 and 1 fit, matching OFF and ON; the
 					// default 0 is the value mapped to Text_off_0. Par_Vo1186 uses the same
 					// address and layout.
-					Initialize(545, (AddressAttribute)0, asap1:1, bit:1L, offset:0, defaultValue:0, parameterType:ParameterType.ENUM, variable:Var_Vo1185.Create(), basicValueId:0, isPredefined:true, helperBasicValueId:0, basicValueKey:"Text_Valueforobject3", basicValueInformalKey:null);
+					Initialize(545, (AddressAttribute)0, 1, 1L, 0, 0, ParameterType.ENUM, Var_Vo1185.Create(), 0, true, 0, "Text_Valueforobject3", null);
 				}
 
 				public static Par_Vo1185 Create(Parameter parameter)
@@ -473,7 +473,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same address 545, bit value 1, default 0 and text key as Par_Vo1185, but the
 					// value holder comes from Var_Vo1186.Create().
-					Initialize(545, (AddressAttribute)0, asap1:1, bit:1L, offset:0, defaultValue:0, parameterType:ParameterType.ENUM, variable:Var_Vo1186.Create(), basicValueId:0, isPredefined:true, helperBasicValueId:0, basicValueKey:"Text_Valueforobject3", basicValueInformalKey:null);
+					Initialize(545, (AddressAttribute)0, 1, 1L, 0, 0, ParameterType.ENUM, Var_Vo1186.Create(), 0, true, 0, "Text_Valueforobject3", null);
 				}
 
 				/// <summary>

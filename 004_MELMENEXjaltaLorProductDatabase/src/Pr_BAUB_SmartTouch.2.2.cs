@@ -27,12 +27,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The page's GA 18100 lies below the frame values, which start at 18111, so
                     // the page and its frames each have a distinct value.
                     Initialize(
-                        GA: 18100,
-                        OA: null,
-                        DynamicOption: true,
-                        Index: 26,
-                        text: "Text_Page25",
-                        helpText: "hlpTxt$Pr_BAUB_SmartTouch"
+                        18100,
+                        null,
+                        true,
+                        26,
+                        "Text_Page25",
+                        "hlpTxt$Pr_BAUB_SmartTouch"
                     );
                 }
                 /// <summary>
@@ -107,12 +107,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // GA follows 18110 plus the frame number, giving 18111 here and 18112 for
                         // Control2, in the same pattern as 17310 plus the frame number on page 24.
                         Initialize(
-                            GA: 18111,
-                            OA: null,
-                            DynamicOption: true,
-                            Index: 1,
-                            text: "Text_Controlframe1",
-                            helpText: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                            18111,
+                            null,
+                            true,
+                            1,
+                            "Text_Controlframe1",
+                            "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                         );
                     }
                     public static Control1 Create(Channel channel)
@@ -172,12 +172,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         ParentChannel = channel;
                         Initialize(
-                            GA: 18112,
-                            OA: null,
-                            DynamicOption: true,
-                            Index: 2,
-                            text: "Text_Controlframe2",
-                            helpText: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                            18112,
+                            null,
+                            true,
+                            2,
+                            "Text_Controlframe2",
+                            "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                         );
                     }
                     public static Control2 Create(Channel channel)

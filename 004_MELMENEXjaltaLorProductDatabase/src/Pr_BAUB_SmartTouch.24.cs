@@ -68,12 +68,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // page has its own value. Index 4 is one-based, one above
                         // ChannelIndex.Control4.
                         Initialize(
-                            GA: 17314,
-                            OA: null,
-                            DynamicOption: true,
-                            Index: 4,
-                            text: "Text_Controlframe4",
-                            helpText: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                            17314,
+                            null,
+                            true,
+                            4,
+                            "Text_Controlframe4",
+                            "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                         );
                     }
                     /// <summary>
@@ -152,12 +152,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         ParentChannel = channel;
                         Initialize(
-                            GA: 17315,
-                            OA: null,
-                            DynamicOption: true,
-                            Index: 5,
-                            text: "Text_Controlframe5",
-                            helpText: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                            17315,
+                            null,
+                            true,
+                            5,
+                            "Text_Controlframe5",
+                            "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                         );
                     }
                     /// <summary>
@@ -224,12 +224,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The text key Text_Controlframe6 carries the frame number, while the help
                         // key is the same for every frame of the page.
                         Initialize(
-                            GA: 17316,
-                            OA: null,
-                            DynamicOption: true,
-                            Index: 6,
-                            text: "Text_Controlframe6",
-                            helpText: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                            17316,
+                            null,
+                            true,
+                            6,
+                            "Text_Controlframe6",
+                            "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                         );
                     }
                     public static Control6 Create(Channel channel)
@@ -291,12 +291,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // OA is null for every frame, so GA is the only numbered value each frame
                         // registers.
                         Initialize(
-                            GA: 17317,
-                            OA: null,
-                            DynamicOption: true,
-                            Index: 7,
-                            text: "Text_Controlframe7",
-                            helpText: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                            17317,
+                            null,
+                            true,
+                            7,
+                            "Text_Controlframe7",
+                            "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                         );
                     }
                     public static Control7 Create(Channel channel)
@@ -359,12 +359,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // DynamicOption is true for every frame, the same value the page
                         // ChannelPage25 passes for itself.
                         Initialize(
-                            GA: 17318,
-                            OA: null,
-                            DynamicOption: true,
-                            Index: 8,
-                            text: "Text_Controlframe8",
-                            helpText: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                            17318,
+                            null,
+                            true,
+                            8,
+                            "Text_Controlframe8",
+                            "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                         );
                     }
                     public static Control8 Create(Channel channel)
@@ -425,12 +425,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         ParentChannel = channel;
                         Initialize(
-                            GA: 17319,
-                            OA: null,
-                            DynamicOption: true,
-                            Index: 9,
-                            text: "Text_Controlframe9",
-                            helpText: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                            17319,
+                            null,
+                            true,
+                            9,
+                            "Text_Controlframe9",
+                            "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                         );
                     }
                     public static Control9 Create(Channel channel)
@@ -494,12 +494,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentChannel = channel;
                         // The text key again carries the frame number: Text_Controlframe10.
                         Initialize(
-                            GA: 17320,
-                            OA: null,
-                            DynamicOption: true,
-                            Index: 10,
-                            text: "Text_Controlframe10",
-                            helpText: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                            17320,
+                            null,
+                            true,
+                            10,
+                            "Text_Controlframe10",
+                            "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                         );
                     }
                     public static Control10 Create(Channel channel)
@@ -562,12 +562,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // ParentChannel is assigned first and Initialize second, the same order as
                         // in every frame.
                         Initialize(
-                            GA: 17321,
-                            OA: null,
-                            DynamicOption: true,
-                            Index: 11,
-                            text: "Text_Controlframe11",
-                            helpText: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                            17321,
+                            null,
+                            true,
+                            11,
+                            "Text_Controlframe11",
+                            "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                         );
                     }
                     public static Control11 Create(Channel channel)
@@ -629,12 +629,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The help key names Systemsettings for every frame, not the frame's own
                         // number.
                         Initialize(
-                            GA: 17322,
-                            OA: null,
-                            DynamicOption: true,
-                            Index: 12,
-                            text: "Text_Controlframe12",
-                            helpText: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                            17322,
+                            null,
+                            true,
+                            12,
+                            "Text_Controlframe12",
+                            "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                         );
                     }
                     public static Control12 Create(Channel channel)
@@ -695,12 +695,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentChannel = channel;
                         // 17323 is 17310 + 13, so this frame's GA follows from its number.
                         Initialize(
-                            GA: 17323,
-                            OA: null,
-                            DynamicOption: true,
-                            Index: 13,
-                            text: "Text_Controlframe13",
-                            helpText: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                            17323,
+                            null,
+                            true,
+                            13,
+                            "Text_Controlframe13",
+                            "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                         );
                     }
                     public static Control13 Create(Channel channel)
@@ -761,12 +761,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentChannel = channel;
                         // Index 14 is one-based; the zero-based position of this frame is 13.
                         Initialize(
-                            GA: 17324,
-                            OA: null,
-                            DynamicOption: true,
-                            Index: 14,
-                            text: "Text_Controlframe14",
-                            helpText: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                            17324,
+                            null,
+                            true,
+                            14,
+                            "Text_Controlframe14",
+                            "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                         );
                     }
                     public static Control14 Create(Channel channel)
@@ -824,12 +824,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentChannel = channel;
                         // The text key Text_Controlframe15 matches the frame number.
                         Initialize(
-                            GA: 17325,
-                            OA: null,
-                            DynamicOption: true,
-                            Index: 15,
-                            text: "Text_Controlframe15",
-                            helpText: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                            17325,
+                            null,
+                            true,
+                            15,
+                            "Text_Controlframe15",
+                            "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                         );
                     }
                     public static Control15 Create(Channel channel)
@@ -891,12 +891,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // After this frame the next free GA in the 17310 + n scheme would be
                         // 17327, which no frame here uses.
                         Initialize(
-                            GA: 17326,
-                            OA: null,
-                            DynamicOption: true,
-                            Index: 16,
-                            text: "Text_Controlframe16",
-                            helpText: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                            17326,
+                            null,
+                            true,
+                            16,
+                            "Text_Controlframe16",
+                            "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                         );
                     }
                     public static Control16 Create(Channel channel)

@@ -24,14 +24,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // version GUID and the three address values. Only the text key for the product label
             // carries a value.
             base.Initialize(
-                productName: null,
-                versionGuid: 0x00,
-                version: null,
-                softwareTypeAddress: 0x00,
-                hardwareTypeAddress: 0x00,
-                bcuHardwareVersionAddress: 0x00,
-                productBezeichnung: "Text_SmartTouchPanel",
-                titleSubSystems: null
+                null,
+                0x00,
+                null,
+                0x00,
+                0x00,
+                0x00,
+                "Text_SmartTouchPanel",
+                null
             );
         }
 
@@ -114,12 +114,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The help link key is the same system-settings topic used by every channel in
                 // this class.
                 Initialize(
-                    ChannelName: 0x1068,
-                    channelDescription: null,
-                    enableParamDllCom: true,
-                    positionOrder: 0x01,
-                    title: "Text_Doorcommunication",
-                    helpFileLink: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                    0x1068,
+                    null,
+                    true,
+                    0x01,
+                    "Text_Doorcommunication",
+                    "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                 );
             }
 
@@ -175,12 +175,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // positionOrder 0x02 places time programs second, matching its slot in the
                 // product's channel array.
                 Initialize(
-                    ChannelName: 0x10cc,
-                    channelDescription: null,
-                    enableParamDllCom: true,
-                    positionOrder: 0x02,
-                    title: "Text_Timeprograms",
-                    helpFileLink: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                    0x10cc,
+                    null,
+                    true,
+                    0x02,
+                    "Text_Timeprograms",
+                    "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                 );
             }
 
@@ -231,12 +231,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // positionOrder 0x03 places system settings third. Its help link is the topic that
                 // all other channels in this class also point to.
                 Initialize(
-                    ChannelName: 0x1130,
-                    channelDescription: null,
-                    enableParamDllCom: true,
-                    positionOrder: 0x03,
-                    title: "Text_Systemsettings",
-                    helpFileLink: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                    0x1130,
+                    null,
+                    true,
+                    0x03,
+                    "Text_Systemsettings",
+                    "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                 );
             }
 
@@ -285,12 +285,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // This channel sits at index 3 of the product's array and is the one the alarm
                 // message Exists checks read. Its positionOrder 0x04 matches that slot.
                 Initialize(
-                    ChannelName: 0x1450,
-                    channelDescription: null,
-                    enableParamDllCom: true,
-                    positionOrder: 0x04,
-                    title: "Text_Faultandalarmmessages",
-                    helpFileLink: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                    0x1450,
+                    null,
+                    true,
+                    0x04,
+                    "Text_Faultandalarmmessages",
+                    "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                 );
             }
 
@@ -446,12 +446,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // ChannelName 0x1451 is the parent's 0x1450 plus the message number 1. Each
                     // following message continues that step, so message n uses 0x1450 + n.
                     base.Initialize(
-                        ChannelName: 0x1451,
-                        channelDescription: null,
-                        enableParamDllCom: true,
-                        positionOrder: 0x01,
-                        title: "Text_Message1",
-                        helpFileLink: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                        0x1451,
+                        null,
+                        true,
+                        0x01,
+                        "Text_Message1",
+                        "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                     );
                 }
 
@@ -517,12 +517,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // ChannelName 0x1452 is 0x1450 + 2, and positionOrder 0x02 keeps the same
                     // number.
                     base.Initialize(
-                        ChannelName: 0x1452,
-                        channelDescription: null,
-                        enableParamDllCom: true,
-                        positionOrder: 0x02,
-                        title: "Text_Message2",
-                        helpFileLink: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                        0x1452,
+                        null,
+                        true,
+                        0x02,
+                        "Text_Message2",
+                        "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                     );
                 }
 
@@ -583,12 +583,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 0x1453 = 0x1450 + 3. The title key and positionOrder carry the same number
                     // 3.
                     base.Initialize(
-                        ChannelName: 0x1453,
-                        channelDescription: null,
-                        enableParamDllCom: true,
-                        positionOrder: 0x03,
-                        title: "Text_Message3",
-                        helpFileLink: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                        0x1453,
+                        null,
+                        true,
+                        0x03,
+                        "Text_Message3",
+                        "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                     );
                 }
 
@@ -648,12 +648,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentChannel = channel;
                     // 0x1454 = 0x1450 + 4, with positionOrder 0x04.
                     base.Initialize(
-                        ChannelName: 0x1454,
-                        channelDescription: null,
-                        enableParamDllCom: true,
-                        positionOrder: 0x04,
-                        title: "Text_Message4",
-                        helpFileLink: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                        0x1454,
+                        null,
+                        true,
+                        0x04,
+                        "Text_Message4",
+                        "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                     );
                 }
 
@@ -712,12 +712,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentChannel = channel;
                     // 0x1455 = 0x1450 + 5, with positionOrder 0x05.
                     base.Initialize(
-                        ChannelName: 0x1455,
-                        channelDescription: null,
-                        enableParamDllCom: true,
-                        positionOrder: 0x05,
-                        title: "Text_Message5",
-                        helpFileLink: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                        0x1455,
+                        null,
+                        true,
+                        0x05,
+                        "Text_Message5",
+                        "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                     );
                 }
 
@@ -777,12 +777,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentChannel = channel;
                     // 0x1456 = 0x1450 + 6, with positionOrder 0x06.
                     base.Initialize(
-                        ChannelName: 0x1456,
-                        channelDescription: null,
-                        enableParamDllCom: true,
-                        positionOrder: 0x06,
-                        title: "Text_Message6",
-                        helpFileLink: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                        0x1456,
+                        null,
+                        true,
+                        0x06,
+                        "Text_Message6",
+                        "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                     );
                 }
 
@@ -842,12 +842,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentChannel = channel;
                     // 0x1457 = 0x1450 + 7, with positionOrder 0x07.
                     base.Initialize(
-                        ChannelName: 0x1457,
-                        channelDescription: null,
-                        enableParamDllCom: true,
-                        positionOrder: 0x07,
-                        title: "Text_Message7",
-                        helpFileLink: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                        0x1457,
+                        null,
+                        true,
+                        0x07,
+                        "Text_Message7",
+                        "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                     );
                 }
 
@@ -907,12 +907,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentChannel = channel;
                     // 0x1458 = 0x1450 + 8, with positionOrder 0x08.
                     base.Initialize(
-                        ChannelName: 0x1458,
-                        channelDescription: null,
-                        enableParamDllCom: true,
-                        positionOrder: 0x08,
-                        title: "Text_Message8",
-                        helpFileLink: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                        0x1458,
+                        null,
+                        true,
+                        0x08,
+                        "Text_Message8",
+                        "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                     );
                 }
 
@@ -971,12 +971,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentChannel = channel;
                     // 0x1459 = 0x1450 + 9, with positionOrder 0x09.
                     base.Initialize(
-                        ChannelName: 0x1459,
-                        channelDescription: null,
-                        enableParamDllCom: true,
-                        positionOrder: 0x09,
-                        title: "Text_Message9",
-                        helpFileLink: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                        0x1459,
+                        null,
+                        true,
+                        0x09,
+                        "Text_Message9",
+                        "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                     );
                 }
 
@@ -1041,12 +1041,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 0x145a = 0x1450 + 10, and positionOrder 0x0a is 10, which continues the
                     // sequence after message 9.
                     base.Initialize(
-                        ChannelName: 0x145a,
-                        channelDescription: null,
-                        enableParamDllCom: true,
-                        positionOrder: 0x0a,
-                        title: "Text_Message10",
-                        helpFileLink: "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
+                        0x145a,
+                        null,
+                        true,
+                        0x0a,
+                        "Text_Message10",
+                        "hlpTxt$Pr_BAUB_SmartTouch$Systemsettings"
                     );
                 }
 

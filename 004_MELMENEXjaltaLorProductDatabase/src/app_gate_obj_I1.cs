@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Shares object number 1 with every other input. Only one of them passes its
 				// Exists test at a time, because Par_Otio holds a single value.
-				Initialize(1, dpt1: true, dpt9: true, Read: false, Write: false, Trans: true, Read_on_init: false, Update: true, 3, ObjectType.Scaling, 1, "Text_Input");
+				Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Scaling, 1, "Text_Input");
 			}
 
 			public static Obj_I1 Create(Application application)

@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Object number 1 and the flags match every other input. Among the inputs, only
 				// the object type and the number tested in Exists differ.
-				Initialize(1, dpt1: true, dpt9: true, Read: false, Write: false, Trans: true, Read_on_init: false, Update: true, 3, ObjectType.U24, 1, "Text_Input");
+				Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.U24, 1, "Text_Input");
 			}
 
 			public static Obj_I3 Create(Application application)

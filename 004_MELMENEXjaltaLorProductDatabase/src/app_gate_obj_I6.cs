@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Transmits and updates but is neither readable nor writable. The matching output,
 				// Obj_O6, adds the read flag.
-				Initialize(1, dpt1: true, dpt9: true, Read: false, Write: false, Trans: true, Read_on_init: false, Update: true, 3, ObjectType.F16, 1, "Text_Input");
+				Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.F16, 1, "Text_Input");
 			}
 
 			public static Obj_I6 Create(Application application)

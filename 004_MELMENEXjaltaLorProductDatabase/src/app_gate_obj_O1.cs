@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Readable and transmitting but not writable. It shares number 2 with every other
 				// output, and only one of them exists at a time.
-				Initialize(2, dpt1: true, dpt9: true, Read: true, Write: false, Trans: true, Read_on_init: false, Update: true, 3, ObjectType.Scaling, 2, "Text_Output");
+				Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.Scaling, 2, "Text_Output");
 			}
 
 			public static Obj_O1 Create(Application application)

@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Object number 2 and Read: true set it apart from Obj_I11, which uses number 1
 				// and has no read flag.
-				Initialize(2, dpt1: true, dpt9: true, Read: true, Write: false, Trans: true, Read_on_init: false, Update: true, 3, ObjectType.U32, 2, "Text_Output");
+				Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.U32, 2, "Text_Output");
 			}
 
 			public static Obj_O11 Create(Application application)

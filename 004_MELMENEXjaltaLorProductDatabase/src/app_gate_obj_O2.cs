@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O2(Application application)
 			{
 				base.Application = application;
-				Initialize(2, dpt1: true, dpt9: true, Read: true, Write: false, Trans: true, Read_on_init: false, Update: true, 3, ObjectType.U8, 2, "Text_Output");
+				Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.U8, 2, "Text_Output");
 			}
 
 			public static Obj_O2 Create(Application application)

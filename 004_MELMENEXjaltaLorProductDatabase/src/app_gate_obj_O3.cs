@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Readable, transmitting and updating, but not writable. The flags and number 2
 				// are identical across all outputs.
-				Initialize(2, dpt1: true, dpt9: true, Read: true, Write: false, Trans: true, Read_on_init: false, Update: true, 3, ObjectType.U24, 2, "Text_Output");
+				Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.U24, 2, "Text_Output");
 			}
 
 			public static Obj_O3 Create(Application application)

@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O5(Application application)
 			{
 				base.Application = application;
-				Initialize(2, dpt1: true, dpt9: true, Read: true, Write: false, Trans: true, Read_on_init: false, Update: true, 3, ObjectType.U24, 2, "Text_Output");
+				Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.U24, 2, "Text_Output");
 			}
 
 			public static Obj_O5 Create(Application application)

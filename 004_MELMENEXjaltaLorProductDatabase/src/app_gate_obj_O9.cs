@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O9(Application application)
 			{
 				base.Application = application;
-				Initialize(2, dpt1: true, dpt9: true, Read: true, Write: false, Trans: true, Read_on_init: false, Update: true, 3, ObjectType.S16, 2, "Text_Output");
+				Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.S16, 2, "Text_Output");
 			}
 
 			public static Obj_O9 Create(Application application)
