@@ -59,26 +59,26 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               && Convert.ToInt64(Application.Parameters[ParIndex.Channel_Sequences].ParameterValue) >= (9 << Application.Parameters[ParIndex.Channel_Sequences].Shift) && 
               Application.Parameters[ParIndex.Var_Vo31].Exists &&
               Convert.ToInt64(Application.Parameters[ParIndex.Var_Vo31].ParameterValue) == (1)
-              && ((Application.Parameters[ParIndex.Par_S1].Parameters[Par_S1.ParIndex.Var_Vo1502].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S1].Parameters[Par_S1.ParIndex.Var_Vo1502].ParameterValue) == (1)) 
-              || (Application.Parameters[ParIndex.Par_S2].Parameters[Par_S2.ParIndex.Var_Vo1504].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S2].Parameters[Par_S2.ParIndex.Var_Vo1504].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S3].Parameters[Par_S3.ParIndex.Var_Vo1506].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S3].Parameters[Par_S3.ParIndex.Var_Vo1506].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S4].Parameters[Par_S4.ParIndex.Var_Vo1508].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S4].Parameters[Par_S4.ParIndex.Var_Vo1508].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S5].Parameters[Par_S5.ParIndex.Var_Vo1510].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S5].Parameters[Par_S5.ParIndex.Var_Vo1510].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S6].Parameters[Par_S6.ParIndex.Var_Vo1512].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S6].Parameters[Par_S6.ParIndex.Var_Vo1512].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S7].Parameters[Par_S7.ParIndex.Var_Vo1514].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S7].Parameters[Par_S7.ParIndex.Var_Vo1514].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S8].Parameters[Par_S8.ParIndex.Var_Vo1516].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S8].Parameters[Par_S8.ParIndex.Var_Vo1516].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S9].Parameters[Par_S9.ParIndex.Var_Vo1518].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S9].Parameters[Par_S9.ParIndex.Var_Vo1518].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S10].Parameters[Par_S10.ParIndex.Var_Vo1520].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S10].Parameters[Par_S10.ParIndex.Var_Vo1520].ParameterValue) == (1))))
+              && ((Application.Parameters[ParIndex.Par_S1].Parameters[ParIndex.Var_Vo1502].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S1].Parameters[ParIndex.Var_Vo1502].ParameterValue) == (1)) 
+              || (Application.Parameters[ParIndex.Par_S2].Parameters[ParIndex.Var_Vo1504].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S2].Parameters[ParIndex.Var_Vo1504].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S3].Parameters[ParIndex.Var_Vo1506].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S3].Parameters[ParIndex.Var_Vo1506].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S4].Parameters[ParIndex.Var_Vo1508].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S4].Parameters[ParIndex.Var_Vo1508].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S5].Parameters[ParIndex.Var_Vo1510].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S5].Parameters[ParIndex.Var_Vo1510].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S6].Parameters[ParIndex.Var_Vo1512].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S6].Parameters[ParIndex.Var_Vo1512].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S7].Parameters[ParIndex.Var_Vo1514].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S7].Parameters[ParIndex.Var_Vo1514].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S8].Parameters[ParIndex.Var_Vo1516].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S8].Parameters[ParIndex.Var_Vo1516].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S9].Parameters[ParIndex.Var_Vo1518].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S9].Parameters[ParIndex.Var_Vo1518].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S10].Parameters[ParIndex.Var_Vo1520].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S10].Parameters[ParIndex.Var_Vo1520].ParameterValue) == (1))))
             {
               // Reached only when both channel counts are high enough, the selector equals 1 and
               // at least one of the ten scene flags is 1.
@@ -157,26 +157,26 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               && Convert.ToInt64(Application.Parameters[ParIndex.Channel_Sequences].ParameterValue) >= (9 << Application.Parameters[ParIndex.Channel_Sequences].Shift) && 
               Application.Parameters[ParIndex.Var_Vo31].Exists &&
               Convert.ToInt64(Application.Parameters[ParIndex.Var_Vo31].ParameterValue) == (2)
-              && ((Application.Parameters[ParIndex.Par_S1].Parameters[Par_S1.ParIndex.Var_Vo1502].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S1].Parameters[Par_S1.ParIndex.Var_Vo1502].ParameterValue) == (1)) 
-              || (Application.Parameters[ParIndex.Par_S2].Parameters[Par_S2.ParIndex.Var_Vo1504].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S2].Parameters[Par_S2.ParIndex.Var_Vo1504].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S3].Parameters[Par_S3.ParIndex.Var_Vo1506].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S3].Parameters[Par_S3.ParIndex.Var_Vo1506].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S4].Parameters[Par_S4.ParIndex.Var_Vo1508].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S4].Parameters[Par_S4.ParIndex.Var_Vo1508].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S5].Parameters[Par_S5.ParIndex.Var_Vo1510].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S5].Parameters[Par_S5.ParIndex.Var_Vo1510].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S6].Parameters[Par_S6.ParIndex.Var_Vo1512].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S6].Parameters[Par_S6.ParIndex.Var_Vo1512].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S7].Parameters[Par_S7.ParIndex.Var_Vo1514].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S7].Parameters[Par_S7.ParIndex.Var_Vo1514].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S8].Parameters[Par_S8.ParIndex.Var_Vo1516].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S8].Parameters[Par_S8.ParIndex.Var_Vo1516].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S9].Parameters[Par_S9.ParIndex.Var_Vo1518].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S9].Parameters[Par_S9.ParIndex.Var_Vo1518].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S10].Parameters[Par_S10.ParIndex.Var_Vo1520].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S10].Parameters[Par_S10.ParIndex.Var_Vo1520].ParameterValue) == (1))))
+              && ((Application.Parameters[ParIndex.Par_S1].Parameters[ParIndex.Var_Vo1502].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S1].Parameters[ParIndex.Var_Vo1502].ParameterValue) == (1)) 
+              || (Application.Parameters[ParIndex.Par_S2].Parameters[ParIndex.Var_Vo1504].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S2].Parameters[ParIndex.Var_Vo1504].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S3].Parameters[ParIndex.Var_Vo1506].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S3].Parameters[ParIndex.Var_Vo1506].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S4].Parameters[ParIndex.Var_Vo1508].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S4].Parameters[ParIndex.Var_Vo1508].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S5].Parameters[ParIndex.Var_Vo1510].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S5].Parameters[ParIndex.Var_Vo1510].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S6].Parameters[ParIndex.Var_Vo1512].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S6].Parameters[ParIndex.Var_Vo1512].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S7].Parameters[ParIndex.Var_Vo1514].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S7].Parameters[ParIndex.Var_Vo1514].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S8].Parameters[ParIndex.Var_Vo1516].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S8].Parameters[ParIndex.Var_Vo1516].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S9].Parameters[ParIndex.Var_Vo1518].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S9].Parameters[ParIndex.Var_Vo1518].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S10].Parameters[ParIndex.Var_Vo1520].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S10].Parameters[ParIndex.Var_Vo1520].ParameterValue) == (1))))
             {
               // Selector equals 2 and every channel and scene clause held.
               return true;
@@ -276,26 +276,26 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               && Convert.ToInt64(Application.Parameters[ParIndex.Channel_Sequences].ParameterValue) >= (9 << Application.Parameters[ParIndex.Channel_Sequences].Shift) && 
               Application.Parameters[ParIndex.Var_Vo31].Exists &&
               Convert.ToInt64(Application.Parameters[ParIndex.Var_Vo31].ParameterValue) == (3)
-              && ((Application.Parameters[ParIndex.Par_S1].Parameters[Par_S1.ParIndex.Var_Vo1502].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S1].Parameters[Par_S1.ParIndex.Var_Vo1502].ParameterValue) == (1)) 
-              || (Application.Parameters[ParIndex.Par_S2].Parameters[Par_S2.ParIndex.Var_Vo1504].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S2].Parameters[Par_S2.ParIndex.Var_Vo1504].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S3].Parameters[Par_S3.ParIndex.Var_Vo1506].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S3].Parameters[Par_S3.ParIndex.Var_Vo1506].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S4].Parameters[Par_S4.ParIndex.Var_Vo1508].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S4].Parameters[Par_S4.ParIndex.Var_Vo1508].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S5].Parameters[Par_S5.ParIndex.Var_Vo1510].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S5].Parameters[Par_S5.ParIndex.Var_Vo1510].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S6].Parameters[Par_S6.ParIndex.Var_Vo1512].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S6].Parameters[Par_S6.ParIndex.Var_Vo1512].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S7].Parameters[Par_S7.ParIndex.Var_Vo1514].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S7].Parameters[Par_S7.ParIndex.Var_Vo1514].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S8].Parameters[Par_S8.ParIndex.Var_Vo1516].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S8].Parameters[Par_S8.ParIndex.Var_Vo1516].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S9].Parameters[Par_S9.ParIndex.Var_Vo1518].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S9].Parameters[Par_S9.ParIndex.Var_Vo1518].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S10].Parameters[Par_S10.ParIndex.Var_Vo1520].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S10].Parameters[Par_S10.ParIndex.Var_Vo1520].ParameterValue) == (1))))
+              && ((Application.Parameters[ParIndex.Par_S1].Parameters[ParIndex.Var_Vo1502].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S1].Parameters[ParIndex.Var_Vo1502].ParameterValue) == (1)) 
+              || (Application.Parameters[ParIndex.Par_S2].Parameters[ParIndex.Var_Vo1504].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S2].Parameters[ParIndex.Var_Vo1504].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S3].Parameters[ParIndex.Var_Vo1506].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S3].Parameters[ParIndex.Var_Vo1506].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S4].Parameters[ParIndex.Var_Vo1508].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S4].Parameters[ParIndex.Var_Vo1508].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S5].Parameters[ParIndex.Var_Vo1510].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S5].Parameters[ParIndex.Var_Vo1510].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S6].Parameters[ParIndex.Var_Vo1512].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S6].Parameters[ParIndex.Var_Vo1512].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S7].Parameters[ParIndex.Var_Vo1514].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S7].Parameters[ParIndex.Var_Vo1514].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S8].Parameters[ParIndex.Var_Vo1516].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S8].Parameters[ParIndex.Var_Vo1516].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S9].Parameters[ParIndex.Var_Vo1518].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S9].Parameters[ParIndex.Var_Vo1518].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S10].Parameters[ParIndex.Var_Vo1520].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S10].Parameters[ParIndex.Var_Vo1520].ParameterValue) == (1))))
             {
               // All clauses held with selector 3.
               return true;
@@ -374,26 +374,26 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               && Convert.ToInt64(Application.Parameters[ParIndex.Channel_Sequences].ParameterValue) >= (9 << Application.Parameters[ParIndex.Channel_Sequences].Shift) && 
               Application.Parameters[ParIndex.Var_Vo31].Exists &&
               Convert.ToInt64(Application.Parameters[ParIndex.Var_Vo31].ParameterValue) == (4)
-              && ((Application.Parameters[ParIndex.Par_S1].Parameters[Par_S1.ParIndex.Var_Vo1502].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S1].Parameters[Par_S1.ParIndex.Var_Vo1502].ParameterValue) == (1)) 
-              || (Application.Parameters[ParIndex.Par_S2].Parameters[Par_S2.ParIndex.Var_Vo1504].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S2].Parameters[Par_S2.ParIndex.Var_Vo1504].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S3].Parameters[Par_S3.ParIndex.Var_Vo1506].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S3].Parameters[Par_S3.ParIndex.Var_Vo1506].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S4].Parameters[Par_S4.ParIndex.Var_Vo1508].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S4].Parameters[Par_S4.ParIndex.Var_Vo1508].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S5].Parameters[Par_S5.ParIndex.Var_Vo1510].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S5].Parameters[Par_S5.ParIndex.Var_Vo1510].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S6].Parameters[Par_S6.ParIndex.Var_Vo1512].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S6].Parameters[Par_S6.ParIndex.Var_Vo1512].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S7].Parameters[Par_S7.ParIndex.Var_Vo1514].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S7].Parameters[Par_S7.ParIndex.Var_Vo1514].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S8].Parameters[Par_S8.ParIndex.Var_Vo1516].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S8].Parameters[Par_S8.ParIndex.Var_Vo1516].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S9].Parameters[Par_S9.ParIndex.Var_Vo1518].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S9].Parameters[Par_S9.ParIndex.Var_Vo1518].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S10].Parameters[Par_S10.ParIndex.Var_Vo1520].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S10].Parameters[Par_S10.ParIndex.Var_Vo1520].ParameterValue) == (1))))
+              && ((Application.Parameters[ParIndex.Par_S1].Parameters[ParIndex.Var_Vo1502].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S1].Parameters[ParIndex.Var_Vo1502].ParameterValue) == (1)) 
+              || (Application.Parameters[ParIndex.Par_S2].Parameters[ParIndex.Var_Vo1504].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S2].Parameters[ParIndex.Var_Vo1504].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S3].Parameters[ParIndex.Var_Vo1506].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S3].Parameters[ParIndex.Var_Vo1506].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S4].Parameters[ParIndex.Var_Vo1508].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S4].Parameters[ParIndex.Var_Vo1508].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S5].Parameters[ParIndex.Var_Vo1510].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S5].Parameters[ParIndex.Var_Vo1510].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S6].Parameters[ParIndex.Var_Vo1512].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S6].Parameters[ParIndex.Var_Vo1512].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S7].Parameters[ParIndex.Var_Vo1514].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S7].Parameters[ParIndex.Var_Vo1514].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S8].Parameters[ParIndex.Var_Vo1516].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S8].Parameters[ParIndex.Var_Vo1516].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S9].Parameters[ParIndex.Var_Vo1518].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S9].Parameters[ParIndex.Var_Vo1518].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S10].Parameters[ParIndex.Var_Vo1520].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S10].Parameters[ParIndex.Var_Vo1520].ParameterValue) == (1))))
             {
               // Selector equals 4 and all other clauses held.
               return true;
@@ -472,26 +472,26 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               && Convert.ToInt64(Application.Parameters[ParIndex.Channel_Sequences].ParameterValue) >= (9 << Application.Parameters[ParIndex.Channel_Sequences].Shift) && 
               Application.Parameters[ParIndex.Var_Vo31].Exists &&
               Convert.ToInt64(Application.Parameters[ParIndex.Var_Vo31].ParameterValue) == (5)
-              && ((Application.Parameters[ParIndex.Par_S1].Parameters[Par_S1.ParIndex.Var_Vo1502].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S1].Parameters[Par_S1.ParIndex.Var_Vo1502].ParameterValue) == (1)) 
-              || (Application.Parameters[ParIndex.Par_S2].Parameters[Par_S2.ParIndex.Var_Vo1504].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S2].Parameters[Par_S2.ParIndex.Var_Vo1504].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S3].Parameters[Par_S3.ParIndex.Var_Vo1506].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S3].Parameters[Par_S3.ParIndex.Var_Vo1506].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S4].Parameters[Par_S4.ParIndex.Var_Vo1508].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S4].Parameters[Par_S4.ParIndex.Var_Vo1508].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S5].Parameters[Par_S5.ParIndex.Var_Vo1510].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S5].Parameters[Par_S5.ParIndex.Var_Vo1510].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S6].Parameters[Par_S6.ParIndex.Var_Vo1512].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S6].Parameters[Par_S6.ParIndex.Var_Vo1512].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S7].Parameters[Par_S7.ParIndex.Var_Vo1514].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S7].Parameters[Par_S7.ParIndex.Var_Vo1514].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S8].Parameters[Par_S8.ParIndex.Var_Vo1516].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S8].Parameters[Par_S8.ParIndex.Var_Vo1516].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S9].Parameters[Par_S9.ParIndex.Var_Vo1518].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S9].Parameters[Par_S9.ParIndex.Var_Vo1518].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S10].Parameters[Par_S10.ParIndex.Var_Vo1520].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S10].Parameters[Par_S10.ParIndex.Var_Vo1520].ParameterValue) == (1))))
+              && ((Application.Parameters[ParIndex.Par_S1].Parameters[ParIndex.Var_Vo1502].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S1].Parameters[ParIndex.Var_Vo1502].ParameterValue) == (1)) 
+              || (Application.Parameters[ParIndex.Par_S2].Parameters[ParIndex.Var_Vo1504].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S2].Parameters[ParIndex.Var_Vo1504].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S3].Parameters[ParIndex.Var_Vo1506].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S3].Parameters[ParIndex.Var_Vo1506].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S4].Parameters[ParIndex.Var_Vo1508].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S4].Parameters[ParIndex.Var_Vo1508].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S5].Parameters[ParIndex.Var_Vo1510].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S5].Parameters[ParIndex.Var_Vo1510].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S6].Parameters[ParIndex.Var_Vo1512].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S6].Parameters[ParIndex.Var_Vo1512].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S7].Parameters[ParIndex.Var_Vo1514].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S7].Parameters[ParIndex.Var_Vo1514].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S8].Parameters[ParIndex.Var_Vo1516].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S8].Parameters[ParIndex.Var_Vo1516].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S9].Parameters[ParIndex.Var_Vo1518].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S9].Parameters[ParIndex.Var_Vo1518].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S10].Parameters[ParIndex.Var_Vo1520].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S10].Parameters[ParIndex.Var_Vo1520].ParameterValue) == (1))))
             {
               // Selector equals 5, so the R, G and B settings all become visible together.
               return true;
@@ -569,26 +569,26 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               && Convert.ToInt64(Application.Parameters[ParIndex.Channel_Sequences].ParameterValue) >= (9 << Application.Parameters[ParIndex.Channel_Sequences].Shift) && 
               Application.Parameters[ParIndex.Var_Vo31].Exists &&
               Convert.ToInt64(Application.Parameters[ParIndex.Var_Vo31].ParameterValue) == (5)
-              && ((Application.Parameters[ParIndex.Par_S1].Parameters[Par_S1.ParIndex.Var_Vo1502].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S1].Parameters[Par_S1.ParIndex.Var_Vo1502].ParameterValue) == (1)) 
-              || (Application.Parameters[ParIndex.Par_S2].Parameters[Par_S2.ParIndex.Var_Vo1504].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S2].Parameters[Par_S2.ParIndex.Var_Vo1504].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S3].Parameters[Par_S3.ParIndex.Var_Vo1506].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S3].Parameters[Par_S3.ParIndex.Var_Vo1506].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S4].Parameters[Par_S4.ParIndex.Var_Vo1508].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S4].Parameters[Par_S4.ParIndex.Var_Vo1508].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S5].Parameters[Par_S5.ParIndex.Var_Vo1510].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S5].Parameters[Par_S5.ParIndex.Var_Vo1510].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S6].Parameters[Par_S6.ParIndex.Var_Vo1512].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S6].Parameters[Par_S6.ParIndex.Var_Vo1512].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S7].Parameters[Par_S7.ParIndex.Var_Vo1514].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S7].Parameters[Par_S7.ParIndex.Var_Vo1514].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S8].Parameters[Par_S8.ParIndex.Var_Vo1516].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S8].Parameters[Par_S8.ParIndex.Var_Vo1516].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S9].Parameters[Par_S9.ParIndex.Var_Vo1518].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S9].Parameters[Par_S9.ParIndex.Var_Vo1518].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S10].Parameters[Par_S10.ParIndex.Var_Vo1520].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S10].Parameters[Par_S10.ParIndex.Var_Vo1520].ParameterValue) == (1))))
+              && ((Application.Parameters[ParIndex.Par_S1].Parameters[ParIndex.Var_Vo1502].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S1].Parameters[ParIndex.Var_Vo1502].ParameterValue) == (1)) 
+              || (Application.Parameters[ParIndex.Par_S2].Parameters[ParIndex.Var_Vo1504].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S2].Parameters[ParIndex.Var_Vo1504].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S3].Parameters[ParIndex.Var_Vo1506].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S3].Parameters[ParIndex.Var_Vo1506].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S4].Parameters[ParIndex.Var_Vo1508].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S4].Parameters[ParIndex.Var_Vo1508].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S5].Parameters[ParIndex.Var_Vo1510].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S5].Parameters[ParIndex.Var_Vo1510].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S6].Parameters[ParIndex.Var_Vo1512].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S6].Parameters[ParIndex.Var_Vo1512].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S7].Parameters[ParIndex.Var_Vo1514].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S7].Parameters[ParIndex.Var_Vo1514].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S8].Parameters[ParIndex.Var_Vo1516].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S8].Parameters[ParIndex.Var_Vo1516].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S9].Parameters[ParIndex.Var_Vo1518].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S9].Parameters[ParIndex.Var_Vo1518].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S10].Parameters[ParIndex.Var_Vo1520].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S10].Parameters[ParIndex.Var_Vo1520].ParameterValue) == (1))))
             {
               // Selector equals 5 and every other clause held.
               return true;
@@ -662,26 +662,26 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               && Convert.ToInt64(Application.Parameters[ParIndex.Channel_Sequences].ParameterValue) >= (9 << Application.Parameters[ParIndex.Channel_Sequences].Shift) && 
               Application.Parameters[ParIndex.Var_Vo31].Exists &&
               Convert.ToInt64(Application.Parameters[ParIndex.Var_Vo31].ParameterValue) == (5)
-              && ((Application.Parameters[ParIndex.Par_S1].Parameters[Par_S1.ParIndex.Var_Vo1502].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S1].Parameters[Par_S1.ParIndex.Var_Vo1502].ParameterValue) == (1)) 
-              || (Application.Parameters[ParIndex.Par_S2].Parameters[Par_S2.ParIndex.Var_Vo1504].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S2].Parameters[Par_S2.ParIndex.Var_Vo1504].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S3].Parameters[Par_S3.ParIndex.Var_Vo1506].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S3].Parameters[Par_S3.ParIndex.Var_Vo1506].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S4].Parameters[Par_S4.ParIndex.Var_Vo1508].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S4].Parameters[Par_S4.ParIndex.Var_Vo1508].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S5].Parameters[Par_S5.ParIndex.Var_Vo1510].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S5].Parameters[Par_S5.ParIndex.Var_Vo1510].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S6].Parameters[Par_S6.ParIndex.Var_Vo1512].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S6].Parameters[Par_S6.ParIndex.Var_Vo1512].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S7].Parameters[Par_S7.ParIndex.Var_Vo1514].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S7].Parameters[Par_S7.ParIndex.Var_Vo1514].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S8].Parameters[Par_S8.ParIndex.Var_Vo1516].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S8].Parameters[Par_S8.ParIndex.Var_Vo1516].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S9].Parameters[Par_S9.ParIndex.Var_Vo1518].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S9].Parameters[Par_S9.ParIndex.Var_Vo1518].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S10].Parameters[Par_S10.ParIndex.Var_Vo1520].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S10].Parameters[Par_S10.ParIndex.Var_Vo1520].ParameterValue) == (1))))
+              && ((Application.Parameters[ParIndex.Par_S1].Parameters[ParIndex.Var_Vo1502].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S1].Parameters[ParIndex.Var_Vo1502].ParameterValue) == (1)) 
+              || (Application.Parameters[ParIndex.Par_S2].Parameters[ParIndex.Var_Vo1504].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S2].Parameters[ParIndex.Var_Vo1504].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S3].Parameters[ParIndex.Var_Vo1506].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S3].Parameters[ParIndex.Var_Vo1506].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S4].Parameters[ParIndex.Var_Vo1508].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S4].Parameters[ParIndex.Var_Vo1508].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S5].Parameters[ParIndex.Var_Vo1510].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S5].Parameters[ParIndex.Var_Vo1510].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S6].Parameters[ParIndex.Var_Vo1512].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S6].Parameters[ParIndex.Var_Vo1512].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S7].Parameters[ParIndex.Var_Vo1514].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S7].Parameters[ParIndex.Var_Vo1514].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S8].Parameters[ParIndex.Var_Vo1516].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S8].Parameters[ParIndex.Var_Vo1516].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S9].Parameters[ParIndex.Var_Vo1518].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S9].Parameters[ParIndex.Var_Vo1518].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S10].Parameters[ParIndex.Var_Vo1520].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S10].Parameters[ParIndex.Var_Vo1520].ParameterValue) == (1))))
             {
               // Selector equals 5 and all clauses held.
               return true;
@@ -752,26 +752,26 @@ namespace MELMENEX.jaltaLor.ProductDatabase
               && Convert.ToInt64(Application.Parameters[ParIndex.Channel_Sequences].ParameterValue) >= (9 << Application.Parameters[ParIndex.Channel_Sequences].Shift) && 
               Application.Parameters[ParIndex.Var_Vo31].Exists &&
               Convert.ToInt64(Application.Parameters[ParIndex.Var_Vo31].ParameterValue) == (6)
-              && ((Application.Parameters[ParIndex.Par_S1].Parameters[Par_S1.ParIndex.Var_Vo1502].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S1].Parameters[Par_S1.ParIndex.Var_Vo1502].ParameterValue) == (1)) 
-              || (Application.Parameters[ParIndex.Par_S2].Parameters[Par_S2.ParIndex.Var_Vo1504].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S2].Parameters[Par_S2.ParIndex.Var_Vo1504].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S3].Parameters[Par_S3.ParIndex.Var_Vo1506].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S3].Parameters[Par_S3.ParIndex.Var_Vo1506].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S4].Parameters[Par_S4.ParIndex.Var_Vo1508].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S4].Parameters[Par_S4.ParIndex.Var_Vo1508].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S5].Parameters[Par_S5.ParIndex.Var_Vo1510].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S5].Parameters[Par_S5.ParIndex.Var_Vo1510].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S6].Parameters[Par_S6.ParIndex.Var_Vo1512].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S6].Parameters[Par_S6.ParIndex.Var_Vo1512].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S7].Parameters[Par_S7.ParIndex.Var_Vo1514].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S7].Parameters[Par_S7.ParIndex.Var_Vo1514].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S8].Parameters[Par_S8.ParIndex.Var_Vo1516].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S8].Parameters[Par_S8.ParIndex.Var_Vo1516].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S9].Parameters[Par_S9.ParIndex.Var_Vo1518].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S9].Parameters[Par_S9.ParIndex.Var_Vo1518].ParameterValue) == (1))
-              || (Application.Parameters[ParIndex.Par_S10].Parameters[Par_S10.ParIndex.Var_Vo1520].Exists
-              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S10].Parameters[Par_S10.ParIndex.Var_Vo1520].ParameterValue) == (1))))
+              && ((Application.Parameters[ParIndex.Par_S1].Parameters[ParIndex.Var_Vo1502].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S1].Parameters[ParIndex.Var_Vo1502].ParameterValue) == (1)) 
+              || (Application.Parameters[ParIndex.Par_S2].Parameters[ParIndex.Var_Vo1504].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S2].Parameters[ParIndex.Var_Vo1504].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S3].Parameters[ParIndex.Var_Vo1506].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S3].Parameters[ParIndex.Var_Vo1506].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S4].Parameters[ParIndex.Var_Vo1508].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S4].Parameters[ParIndex.Var_Vo1508].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S5].Parameters[ParIndex.Var_Vo1510].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S5].Parameters[ParIndex.Var_Vo1510].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S6].Parameters[ParIndex.Var_Vo1512].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S6].Parameters[ParIndex.Var_Vo1512].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S7].Parameters[ParIndex.Var_Vo1514].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S7].Parameters[ParIndex.Var_Vo1514].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S8].Parameters[ParIndex.Var_Vo1516].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S8].Parameters[ParIndex.Var_Vo1516].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S9].Parameters[ParIndex.Var_Vo1518].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S9].Parameters[ParIndex.Var_Vo1518].ParameterValue) == (1))
+              || (Application.Parameters[ParIndex.Par_S10].Parameters[ParIndex.Var_Vo1520].Exists
+              && Convert.ToInt64(Application.Parameters[ParIndex.Par_S10].Parameters[ParIndex.Var_Vo1520].ParameterValue) == (1))))
             {
               // Selector equals 6 and every channel and scene clause held.
               return true;
