@@ -72,7 +72,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// The help key is built from the application class name and this class
 						// name, the same pattern every parameter on this page follows.
-						Initialize(15U, AddressAttribute.None, 1U, 4, 2, 0, ParameterType.ENUM, Var_StellAus_WirksinnHeizen2.Create(), 0, true, 0U, "Text_Controldirectionofcontrolvalue", "hlpTxt$App_RTC_unified_02$Par_StellAus_WirksinnHeizen2" );
+						Initialize(15U, AddressAttribute.None, 1U, 4, 2, 0, ParameterType.ENUM, Var_StellAus_WirksinnHeizen2.Create(), 0, true, (int)(0U), "Text_Controldirectionofcontrolvalue", "hlpTxt$App_RTC_unified_02$Par_StellAus_WirksinnHeizen2" );
 					}
 				
 					public static Par_StellAus_WirksinnHeizen2 Create( Parameter parameter )
@@ -155,7 +155,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_CF3_StellgroesseDifferenzHeizen2( Parameter parameter )
 					{
 						ParentParameter = parameter;
-						Initialize(90U, AddressAttribute.None, 1U, 3, 0, 2, ParameterType.ENUM, Var_CF3_StellgroesseDifferenzHeizen2.Create(), 0, true, 0U, "Text_Controlvaluedifferenceforsendingofheatingcontrolvalue", "hlpTxt$App_RTC_unified_02$Par_CF3_StellgroesseDifferenzHeizen2" );
+						Initialize(90U, AddressAttribute.None, 1U, 3, 0, 2, ParameterType.ENUM, Var_CF3_StellgroesseDifferenzHeizen2.Create(), 0, true, (int)(0U), "Text_Controlvaluedifferenceforsendingofheatingcontrolvalue", "hlpTxt$App_RTC_unified_02$Par_CF3_StellgroesseDifferenzHeizen2" );
 					}
 				
 					public static Par_CF3_StellgroesseDifferenzHeizen2 Create( Parameter parameter )
@@ -225,7 +225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_ReglerHeizenHysterese2( Parameter parameter )
 					{
 						ParentParameter = parameter;
-						Initialize(92U, AddressAttribute.None, 1U, 255, 0, 5, ParameterType.V_CONST, Var_ReglerHeizenHysterese2.Create(), 0, true, 0U, "Text_Hysteresisx01C", "hlpTxt$App_RTC_unified_02$Par_ReglerHeizenHysterese2" );
+						Initialize(92U, AddressAttribute.None, 1U, 255, 0, 5, ParameterType.V_CONST, Var_ReglerHeizenHysterese2.Create(), 0, true, (int)(0U), "Text_Hysteresisx01C", "hlpTxt$App_RTC_unified_02$Par_ReglerHeizenHysterese2" );
 					}
 				
 					public static Par_ReglerHeizenHysterese2 Create( Parameter parameter )
@@ -292,7 +292,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_PWMZyklusHeizen2( Parameter parameter )
 					{
 						ParentParameter = parameter;
-						Initialize(94U, AddressAttribute.None, 2U, 65535, 0, 15, ParameterType.V_CONST, Var_PWMZyklusHeizen2.Create(), 0, true, 0U, "Text_PWMcycleheatingmin", "hlpTxt$App_RTC_unified_02$Par_PWMZyklusHeizen2" );
+						Initialize(94U, AddressAttribute.None, 2U, 65535, 0, 15, ParameterType.V_CONST, Var_PWMZyklusHeizen2.Create(), 0, true, (int)(0U), "Text_PWMcycleheatingmin", "hlpTxt$App_RTC_unified_02$Par_PWMZyklusHeizen2" );
 					}
 				
 					public static Par_PWMZyklusHeizen2 Create( Parameter parameter )
@@ -365,7 +365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The display text key matches the one in Par_PWMZyklusHeizen2, so both
 						// carry the same label, while their Exists rules ensure only one is ever
 						// visible.
-						Initialize(94U, AddressAttribute.None, 2U, 65535, 0, 30, ParameterType.V_CONST, Var_PWMZyklusHeizen2Fussboden.Create(), 0, true, 0U, "Text_PWMcycleheatingmin", "hlpTxt$App_RTC_unified_02$Par_PWMZyklusHeizen2Fussboden" );
+						Initialize(94U, AddressAttribute.None, 2U, 65535, 0, 30, ParameterType.V_CONST, Var_PWMZyklusHeizen2Fussboden.Create(), 0, true, (int)(0U), "Text_PWMcycleheatingmin", "hlpTxt$App_RTC_unified_02$Par_PWMZyklusHeizen2Fussboden" );
 					}
 				
 					public static Par_PWMZyklusHeizen2Fussboden Create( Parameter parameter )
@@ -429,7 +429,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_ZyklSendenStellgroesseHeizen2( Parameter parameter )
 					{
 						ParentParameter = parameter;
-						Initialize(94U, AddressAttribute.None, 2U, 65535, 0, 15, ParameterType.V_CONST, Var_ZyklSendenStellgroesseHeizen2.Create(), 0, true, 0U, "Text_cyclicalsendingofthecontrolvaluemin", "hlpTxt$App_RTC_unified_02$Par_ZyklSendenStellgroesseHeizen2" );
+						Initialize(94U, AddressAttribute.None, 2U, 65535, 0, 15, ParameterType.V_CONST, Var_ZyklSendenStellgroesseHeizen2.Create(), 0, true, (int)(0U), "Text_cyclicalsendingofthecontrolvaluemin", "hlpTxt$App_RTC_unified_02$Par_ZyklSendenStellgroesseHeizen2" );
 					}
 				
 					public static Par_ZyklSendenStellgroesseHeizen2 Create( Parameter parameter )
@@ -501,7 +501,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MaxStellgroesseHeizen2( Parameter parameter )
 					{
 						ParentParameter = parameter;
-						Initialize(96U, AddressAttribute.None, 1U, 255, 0, 255, ParameterType.V_CONST, Var_MaxStellgroesseHeizen2.Create(), 0, true, 0U, "Text_Maxcontrolvalue0to255", "hlpTxt$App_RTC_unified_02$Par_MaxStellgroesseHeizen2" );
+						Initialize(96U, AddressAttribute.None, 1U, 255, 0, 255, ParameterType.V_CONST, Var_MaxStellgroesseHeizen2.Create(), 0, true, (int)(0U), "Text_Maxcontrolvalue0to255", "hlpTxt$App_RTC_unified_02$Par_MaxStellgroesseHeizen2" );
 					}
 				
 					public static Par_MaxStellgroesseHeizen2 Create( Parameter parameter )

@@ -262,7 +262,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
         // the scene that this subtree holds.
         this.Initialize(
           0x0000u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x0001u, (0xFFu + 0u), 
-          0x00u, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0x00u, true,
+          (byte)(0x00u), null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, (byte)(0x00u), true,
           0x00000000, "Text_Scene6_0", null);
       }
       /// <summary>
@@ -513,7 +513,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           // "Text_Text" rather than a number, and it has no variable object.
           this.Initialize(
             0x0000u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x003Cu, 0x00u, 
-            0x00u, "Text_Text", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0x00u, true,
+            (byte)(0x00u), "Text_Text", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, (byte)(0x00u), true,
             0x00000000, "Text_Nameofscene", null);
         }
         /// <summary>
@@ -549,7 +549,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           // that Var_Sn5 allows. The default value is 5.
           this.Initialize(
             0x01AFu, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x0001u, 0x3Fu, 
-            0x00u, 5, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Sn5.Create(), 0x00u, true,
+            (byte)(0x00u), 5, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Sn5.Create(), (byte)(0x00u), true,
             0x00000000, "Text_Scenenumber", null);
         }
         /// <summary>
@@ -605,7 +605,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           // masks must not overlap.
           this.Initialize(
             0x01B0u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x0001u, 3u, 
-            0x00u, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Scsw5.Create(), 0x00u, true,
+            (byte)(0x00u), 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Scsw5.Create(), (byte)(0x00u), true,
             0x00000000, "Text_Scenecanbestartedwitha", null);
         }
         /// <summary>
@@ -662,7 +662,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           // Scsw5's bits 0 and 1. The default of 1 maps to "Text_Yes" in Var_Scs5.
           this.Initialize(
             0x01B0u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x0001u, 4u, 
-            0x02u, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Scs5.Create(), 0x00u, true,
+            (byte)(0x02u), 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Scs5.Create(), (byte)(0x00u), true,
             0x00000000, "Text_Scenecanbesaved", null);
         }
         /// <summary>
@@ -717,7 +717,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           // class declares no Exists override.
           this.Initialize(
             0x01B1u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x0001u, 1u, 
-            0x00u, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Osc75.Create(), 0x00u, true,
+            (byte)(0x00u), 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Osc75.Create(), (byte)(0x00u), true,
             0x00000000, "Text_Object1shouldbechanged", null);
         }
         /// <summary>

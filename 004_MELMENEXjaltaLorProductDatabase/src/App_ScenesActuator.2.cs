@@ -62,7 +62,7 @@ public partial class App_ScenesActuator : GenericApplication
             // Object number 0 is passed both as the first and as the eleventh argument. The send
             // flag pattern (true, false, true, false, false, false, true) differs from the receive
             // objects only in the second and fifth flags, which are false here.
-            Initialize((UInt64)0, true, false, true, false, false, false, true, 3, ObjectType.Bit, 0, "Text_Object1send", null);
+            Initialize((int)((UInt64)0), true, false, true, false, false, false, true, 3, ObjectType.Bit, 0, "Text_Object1send", null);
         }
         /// <summary>
         /// Only entry point for building this object, since the constructor is private.
@@ -94,7 +94,7 @@ public partial class App_ScenesActuator : GenericApplication
             Application = application;
             // Same number, flags and key as the other channel 1 send objects; only the data type
             // changes.
-            Initialize((UInt64)0, true, false, true, false, false, false, true, 3, ObjectType.Bits2, 0, "Text_Object1send", null);
+            Initialize((int)((UInt64)0), true, false, true, false, false, false, true, 3, ObjectType.Bits2, 0, "Text_Object1send", null);
         }
         public static Obj_O16 Create(Application application)
         {
@@ -125,7 +125,7 @@ public partial class App_ScenesActuator : GenericApplication
             Application = application;
             // Shares number 0 and key Text_Object1send with Obj_O14 and Obj_O16. This is harmless
             // because their Exists tests select 7, 8 and 9, which exclude each other.
-            Initialize((UInt64)0, true, false, true, false, false, false, true, 3, ObjectType.Control4, 0, "Text_Object1send", null);
+            Initialize((int)((UInt64)0), true, false, true, false, false, false, true, 3, ObjectType.Control4, 0, "Text_Object1send", null);
         }
         public static Obj_O18 Create(Application application)
         {
@@ -157,7 +157,7 @@ public partial class App_ScenesActuator : GenericApplication
             // Receive objects of channel 1 use number 1 and key Text_Object1receive. They set the
             // second and fifth flags to true, unlike the send objects. The constant 3 is the same
             // for every object in this set.
-            Initialize((UInt64)1, true, true, true, false, true, false, true, 3, ObjectType.Bit, 1, "Text_Object1receive", null);
+            Initialize((int)((UInt64)1), true, true, true, false, true, false, true, 3, ObjectType.Bit, 1, "Text_Object1receive", null);
         }
         public static Obj_O1 Create(Application application)
         {
@@ -187,7 +187,7 @@ public partial class App_ScenesActuator : GenericApplication
             // All ten channel 1 receive classes pass the same arguments except the data type.
             // Because Parameters[16] holds a single value, at most one of them exists, so number 1
             // is never claimed twice.
-            Initialize((UInt64)1, true, true, true, false, true, false, true, 3, ObjectType.Scaling, 1, "Text_Object1receive", null);
+            Initialize((int)((UInt64)1), true, true, true, false, true, false, true, 3, ObjectType.Scaling, 1, "Text_Object1receive", null);
         }
         public static Obj_O3 Create(Application application)
         {
@@ -216,7 +216,7 @@ public partial class App_ScenesActuator : GenericApplication
             Application = application;
             // Only the ObjectType argument distinguishes this from the neighbouring receive
             // classes.
-            Initialize((UInt64)1, true, true, true, false, true, false, true, 3, ObjectType.Char14, 1, "Text_Object1receive", null);
+            Initialize((int)((UInt64)1), true, true, true, false, true, false, true, 3, ObjectType.Char14, 1, "Text_Object1receive", null);
         }
         public static Obj_O5 Create(Application application)
         {
@@ -245,7 +245,7 @@ public partial class App_ScenesActuator : GenericApplication
             Application = application;
             // Keeps the receive flag pattern and number 1 shared by this channel's receive
             // objects.
-            Initialize((UInt64)1, true, true, true, false, true, false, true, 3, ObjectType.Control4, 1, "Text_Object1receive", null);
+            Initialize((int)((UInt64)1), true, true, true, false, true, false, true, 3, ObjectType.Control4, 1, "Text_Object1receive", null);
         }
         public static Obj_O7 Create(Application application)
         {
@@ -273,7 +273,7 @@ public partial class App_ScenesActuator : GenericApplication
             Application = application;
             // Number 1 appears twice in the call, as the first and eleventh arguments, like every
             // other object here.
-            Initialize((UInt64)1, true, true, true, false, true, false, true, 3, ObjectType.U8, 1, "Text_Object1receive", null);
+            Initialize((int)((UInt64)1), true, true, true, false, true, false, true, 3, ObjectType.U8, 1, "Text_Object1receive", null);
         }
         public static Obj_O9 Create(Application application)
         {
@@ -300,7 +300,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Same receive flags and key as the other channel 1 receive classes.
-            Initialize((UInt64)1, true, true, true, false, true, false, true, 3, ObjectType.U16, 1, "Text_Object1receive", null);
+            Initialize((int)((UInt64)1), true, true, true, false, true, false, true, 3, ObjectType.U16, 1, "Text_Object1receive", null);
         }
         public static Obj_O11 Create(Application application)
         {
@@ -327,7 +327,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Differs from the other channel 1 receive classes only in ObjectType.F16.
-            Initialize((UInt64)1, true, true, true, false, true, false, true, 3, ObjectType.F16, 1, "Text_Object1receive", null);
+            Initialize((int)((UInt64)1), true, true, true, false, true, false, true, 3, ObjectType.F16, 1, "Text_Object1receive", null);
         }
         public static Obj_O13 Create(Application application)
         {
@@ -356,7 +356,7 @@ public partial class App_ScenesActuator : GenericApplication
             Application = application;
             // Uses the same data type as Obj_O14 but number 1, the receive flags and the receive
             // key.
-            Initialize((UInt64)1, true, true, true, false, true, false, true, 3, ObjectType.Bit, 1, "Text_Object1receive", null);
+            Initialize((int)((UInt64)1), true, true, true, false, true, false, true, 3, ObjectType.Bit, 1, "Text_Object1receive", null);
         }
         public static Obj_O15 Create(Application application)
         {
@@ -383,7 +383,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Same data type as Obj_O16, with the receive flag pattern.
-            Initialize((UInt64)1, true, true, true, false, true, false, true, 3, ObjectType.Bits2, 1, "Text_Object1receive", null);
+            Initialize((int)((UInt64)1), true, true, true, false, true, false, true, 3, ObjectType.Bits2, 1, "Text_Object1receive", null);
         }
         public static Obj_O17 Create(Application application)
         {
@@ -410,7 +410,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Last channel 1 receive variant; number 1, key Text_Object1receive.
-            Initialize((UInt64)1, true, true, true, false, true, false, true, 3, ObjectType.Control4, 1, "Text_Object1receive", null);
+            Initialize((int)((UInt64)1), true, true, true, false, true, false, true, 3, ObjectType.Control4, 1, "Text_Object1receive", null);
         }
         public static Obj_O19 Create(Application application)
         {
@@ -438,7 +438,7 @@ public partial class App_ScenesActuator : GenericApplication
             Application = application;
             // Channel 2 send objects use number 2 and key Text_Object2send, with the same flag
             // pattern as the channel 1 send objects.
-            Initialize((UInt64)2, true, false, true, false, false, false, true, 3, ObjectType.Bit, 2, "Text_Object2send", null);
+            Initialize((int)((UInt64)2), true, false, true, false, false, false, true, 3, ObjectType.Bit, 2, "Text_Object2send", null);
         }
         public static Obj_O20 Create(Application application)
         {
@@ -468,7 +468,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Number 2 is shared by every channel 2 send class; only the data type varies.
-            Initialize((UInt64)2, true, false, true, false, false, false, true, 3, ObjectType.Scaling, 2, "Text_Object2send", null);
+            Initialize((int)((UInt64)2), true, false, true, false, false, false, true, 3, ObjectType.Scaling, 2, "Text_Object2send", null);
         }
         public static Obj_O22 Create(Application application)
         {
@@ -495,7 +495,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Same arguments as the other channel 2 send classes except ObjectType.Char14.
-            Initialize((UInt64)2, true, false, true, false, false, false, true, 3, ObjectType.Char14, 2, "Text_Object2send", null);
+            Initialize((int)((UInt64)2), true, false, true, false, false, false, true, 3, ObjectType.Char14, 2, "Text_Object2send", null);
         }
         public static Obj_O24 Create(Application application)
         {
@@ -522,7 +522,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Keeps number 2 and the send flag pattern.
-            Initialize((UInt64)2, true, false, true, false, false, false, true, 3, ObjectType.Control4, 2, "Text_Object2send", null);
+            Initialize((int)((UInt64)2), true, false, true, false, false, false, true, 3, ObjectType.Control4, 2, "Text_Object2send", null);
         }
         public static Obj_O26 Create(Application application)
         {
@@ -549,7 +549,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Same number and key as the other channel 2 send objects.
-            Initialize((UInt64)2, true, false, true, false, false, false, true, 3, ObjectType.U8, 2, "Text_Object2send", null);
+            Initialize((int)((UInt64)2), true, false, true, false, false, false, true, 3, ObjectType.U8, 2, "Text_Object2send", null);
         }
         public static Obj_O28 Create(Application application)
         {
@@ -576,7 +576,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Only ObjectType.U16 sets this apart from its channel 2 send neighbours.
-            Initialize((UInt64)2, true, false, true, false, false, false, true, 3, ObjectType.U16, 2, "Text_Object2send", null);
+            Initialize((int)((UInt64)2), true, false, true, false, false, false, true, 3, ObjectType.U16, 2, "Text_Object2send", null);
         }
         public static Obj_O30 Create(Application application)
         {
@@ -603,7 +603,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Number 2, key Text_Object2send, send flags.
-            Initialize((UInt64)2, true, false, true, false, false, false, true, 3, ObjectType.F16, 2, "Text_Object2send", null);
+            Initialize((int)((UInt64)2), true, false, true, false, false, false, true, 3, ObjectType.F16, 2, "Text_Object2send", null);
         }
         public static Obj_O32 Create(Application application)
         {
@@ -630,7 +630,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Same data type as Obj_O14, but with number 2 and the channel 2 key.
-            Initialize((UInt64)2, true, false, true, false, false, false, true, 3, ObjectType.Bit, 2, "Text_Object2send", null);
+            Initialize((int)((UInt64)2), true, false, true, false, false, false, true, 3, ObjectType.Bit, 2, "Text_Object2send", null);
         }
         public static Obj_O34 Create(Application application)
         {
@@ -657,7 +657,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Same data type as Obj_O37, the channel 2 receive object below.
-            Initialize((UInt64)2, true, false, true, false, false, false, true, 3, ObjectType.Bits2, 2, "Text_Object2send", null);
+            Initialize((int)((UInt64)2), true, false, true, false, false, false, true, 3, ObjectType.Bits2, 2, "Text_Object2send", null);
         }
         public static Obj_O36 Create(Application application)
         {
@@ -686,7 +686,7 @@ public partial class App_ScenesActuator : GenericApplication
             Application = application;
             // Channel 2 receive objects use number 3, key Text_Object2receive, and the receive
             // flag pattern with the second and fifth flags true.
-            Initialize((UInt64)3, true, true, true, false, true, false, true, 3, ObjectType.Bit, 3, "Text_Object2receive", null);
+            Initialize((int)((UInt64)3), true, true, true, false, true, false, true, 3, ObjectType.Bit, 3, "Text_Object2receive", null);
         }
         public static Obj_O21 Create(Application application)
         {
@@ -714,7 +714,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Differs from the other channel 2 receive classes only in ObjectType.Scaling.
-            Initialize((UInt64)3, true, true, true, false, true, false, true, 3, ObjectType.Scaling, 3, "Text_Object2receive", null);
+            Initialize((int)((UInt64)3), true, true, true, false, true, false, true, 3, ObjectType.Scaling, 3, "Text_Object2receive", null);
         }
         public static Obj_O23 Create(Application application)
         {
@@ -741,7 +741,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Number 3 and the receive key, like every channel 2 receive class.
-            Initialize((UInt64)3, true, true, true, false, true, false, true, 3, ObjectType.Char14, 3, "Text_Object2receive", null);
+            Initialize((int)((UInt64)3), true, true, true, false, true, false, true, 3, ObjectType.Char14, 3, "Text_Object2receive", null);
         }
         public static Obj_O25 Create(Application application)
         {
@@ -768,7 +768,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Only the data type changes from the neighbouring receive classes.
-            Initialize((UInt64)3, true, true, true, false, true, false, true, 3, ObjectType.Control4, 3, "Text_Object2receive", null);
+            Initialize((int)((UInt64)3), true, true, true, false, true, false, true, 3, ObjectType.Control4, 3, "Text_Object2receive", null);
         }
         public static Obj_O27 Create(Application application)
         {
@@ -795,7 +795,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Number 3 is passed as both the first and the eleventh argument.
-            Initialize((UInt64)3, true, true, true, false, true, false, true, 3, ObjectType.U8, 3, "Text_Object2receive", null);
+            Initialize((int)((UInt64)3), true, true, true, false, true, false, true, 3, ObjectType.U8, 3, "Text_Object2receive", null);
         }
         public static Obj_O29 Create(Application application)
         {
@@ -822,7 +822,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Same arguments as the other channel 2 receive classes except ObjectType.U16.
-            Initialize((UInt64)3, true, true, true, false, true, false, true, 3, ObjectType.U16, 3, "Text_Object2receive", null);
+            Initialize((int)((UInt64)3), true, true, true, false, true, false, true, 3, ObjectType.U16, 3, "Text_Object2receive", null);
         }
         public static Obj_O31 Create(Application application)
         {
@@ -849,7 +849,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Uses the receive flags with number 3.
-            Initialize((UInt64)3, true, true, true, false, true, false, true, 3, ObjectType.F16, 3, "Text_Object2receive", null);
+            Initialize((int)((UInt64)3), true, true, true, false, true, false, true, 3, ObjectType.F16, 3, "Text_Object2receive", null);
         }
         public static Obj_O33 Create(Application application)
         {
@@ -876,7 +876,7 @@ public partial class App_ScenesActuator : GenericApplication
         {
             Application = application;
             // Same data type as Obj_O15, but with number 3 and the channel 2 receive key.
-            Initialize((UInt64)3, true, true, true, false, true, false, true, 3, ObjectType.Bit, 3, "Text_Object2receive", null);
+            Initialize((int)((UInt64)3), true, true, true, false, true, false, true, 3, ObjectType.Bit, 3, "Text_Object2receive", null);
         }
         public static Obj_O35 Create(Application application)
         {
@@ -907,7 +907,7 @@ public partial class App_ScenesActuator : GenericApplication
             Application = application;
             // Number 3, receive flags and key Text_Object2receive, with data type B2 as in
             // Obj_O36.
-            Initialize((UInt64)3, true, true, true, false, true, false, true, 3, ObjectType.Bits2, 3, "Text_Object2receive", null);
+            Initialize((int)((UInt64)3), true, true, true, false, true, false, true, 3, ObjectType.Bits2, 3, "Text_Object2receive", null);
         }
         /// <summary>
         /// Factory matching the other classes; the constructor above is private, so this is the

@@ -40,7 +40,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The fourth argument, 255ul, equals the upper bound of Var_Vo350; the first
 					// argument, 288u, is one below Par_Vo351's 289u.
-					this.Initialize(288u, AddressAttribute.None, 1u, 255ul, 0u, 118, ParameterType.V_CONST, Var_Vo350.Create(), 0u, true, 0, "Text_Valueforobject2G" );
+					this.Initialize(288u, AddressAttribute.None, 1u, 255ul, (byte)(0u), 118, ParameterType.V_CONST, Var_Vo350.Create(), (byte)(0u), true, 0, "Text_Valueforobject2G" );
 				}
 	    
 				/// <summary>
@@ -100,7 +100,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Differs from Par_Vo350 only in the first argument (289u rather than 288u),
 					// the sixth argument (255 rather than 118) and the text key.
-					this.Initialize(289u, AddressAttribute.None, 1u, 255ul, 0u, 255, ParameterType.V_CONST, Var_Vo351.Create(), 0u, true, 0, "Text_Valueforobject2B" );
+					this.Initialize(289u, AddressAttribute.None, 1u, 255ul, (byte)(0u), 255, ParameterType.V_CONST, Var_Vo351.Create(), (byte)(0u), true, 0, "Text_Valueforobject2B" );
 				}
 	    
 				public static Par_Vo351 Create(Parameter parameter) {return new Par_Vo351(parameter);}
@@ -145,7 +145,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The fourth argument, 63ul, equals the upper bound of Var_Vo352. The type is
 					// an unsigned value, unlike the enum and float variants that share 287u.
-					this.Initialize(287u, AddressAttribute.None, 1u, 63ul, 0u, 0, ParameterType.V_CONST, Var_Vo352.Create(), 0u, true, 0, "Text_Valueforobject2" );
+					this.Initialize(287u, AddressAttribute.None, 1u, 63ul, (byte)(0u), 0, ParameterType.V_CONST, Var_Vo352.Create(), (byte)(0u), true, 0, "Text_Valueforobject2" );
 				}
 	    
 				public static Par_Vo352 Create(Parameter parameter) {return new Par_Vo352(parameter);}
@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// ParameterType.EnumType with a fourth argument of 7ul. The sixth argument, 1,
 					// is the number that Var_Vo353 assigns to Text_Comfort.
-					this.Initialize(287u, AddressAttribute.None, 1u, 7ul, 0u, 1, ParameterType.ENUM, Var_Vo353.Create(), 0u, true, 0, "Text_Valueforobject2" );
+					this.Initialize(287u, AddressAttribute.None, 1u, 7ul, (byte)(0u), 1, ParameterType.ENUM, Var_Vo353.Create(), (byte)(0u), true, 0, "Text_Valueforobject2" );
 				}
 	    
 				public static Par_Vo353 Create(Parameter parameter) {return new Par_Vo353(parameter);}
@@ -248,7 +248,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The third argument is 2u where every other parameter here uses 1u, and the
 					// fourth argument is 65535ul, the largest 16-bit unsigned number. The sixth
 					// argument is 21.
-					this.Initialize(287u, AddressAttribute.None, 2u, 65535ul, 0u, 21, ParameterType.V_FLOAT, Var_Vo354.Create(), 0u, true, 0, "Text_Valueforobject2" );
+					this.Initialize(287u, AddressAttribute.None, 2u, 65535ul, (byte)(0u), 21, ParameterType.V_FLOAT, Var_Vo354.Create(), (byte)(0u), true, 0, "Text_Valueforobject2" );
 				}
 	    
 				public static Par_Vo354 Create(Parameter parameter) {return new Par_Vo354(parameter);}
@@ -294,7 +294,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The fourth argument, 1ul, equals the highest option value of Var_Vo355, and
 					// the sixth argument, 0, equals Text_off_0.
-					this.Initialize(290u, AddressAttribute.None, 1u, 1ul, 0u, 0, ParameterType.ENUM, Var_Vo355.Create(), 0u, true, 0, "Text_Valueforobject3" );
+					this.Initialize(290u, AddressAttribute.None, 1u, 1ul, (byte)(0u), 0, ParameterType.ENUM, Var_Vo355.Create(), (byte)(0u), true, 0, "Text_Valueforobject3" );
 				}
 	    
 				public static Par_Vo355 Create(Parameter parameter) {return new Par_Vo355(parameter);}
@@ -344,7 +344,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The Initialize arguments are identical to those of Par_Vo355 except for the
 					// variable. Only the option labels tell the two apart.
-					this.Initialize(290u, AddressAttribute.None, 1u, 1ul, 0u, 0, ParameterType.ENUM, Var_Vo356.Create(), 0u, true, 0, "Text_Valueforobject3" );
+					this.Initialize(290u, AddressAttribute.None, 1u, 1ul, (byte)(0u), 0, ParameterType.ENUM, Var_Vo356.Create(), (byte)(0u), true, 0, "Text_Valueforobject3" );
 				}
 	    
 				public static Par_Vo356 Create(Parameter parameter) {return new Par_Vo356(parameter);}
@@ -394,7 +394,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares 290u and the object 3 text key with Par_Vo355 and Par_Vo356. Its
 					// fourth argument is 3ul and its sixth argument is 2, which leaves room for
 					// more values than their two options.
-					this.Initialize(290u, AddressAttribute.None, 1u, 3ul, 0u, 2, ParameterType.ENUM, Var_Vo357.Create(), 0u, true, 0, "Text_Valueforobject3" );
+					this.Initialize(290u, AddressAttribute.None, 1u, 3ul, (byte)(0u), 2, ParameterType.ENUM, Var_Vo357.Create(), (byte)(0u), true, 0, "Text_Valueforobject3" );
 				}
 	    
 				/// <summary>

@@ -38,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     (MELMENEX.jaltaLor.ProductData.Variable)/* variable */null,
                     (System.Byte)/* parameterEventPriority */0,
                     (bool)/* rowPicture */true,
-                    (System.UInt32)/* Source */0,
+                    (int)((System.UInt32)/* Source */0),
                     (string)/*The visible Text*//*TextID:Pag_General*/"Text_General",
                     (string)/* HelpText */"hlpTxt$App_RTC_unified_02$Pag_MainFunctionality"
                     );
@@ -178,7 +178,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         App_RTC_unified_02.Pag_MainFunctionality.Par_Dummy_DeviceHasUi.Var_Dummy_DeviceHasUi.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
-                        (System.UInt32)/* Source */0,
+                        (int)((System.UInt32)/* Source */0),
                         (string)/*The visible Text*//*TextID::Text$Raumtemperaturregelung$Param$Texts$Name$Par_HaveRoomUnit|@DPT_HaveRoomUnit.devicehasauserinterface_DisableHcUse_b0:Device has a user interface*/"Text_Devicehasauserinterface",
                         (string)/* HelpText */"hlpTxt$App_RTC_unified_02$Par_Dummy_DeviceHasUi"
                         );
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         App_RTC_unified_02.Pag_MainFunctionality.Par_Dummy_ApplicationTransportsUiSettings.Var_Dummy_ApplicationTransportsUiSettings.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
-                        (System.UInt32)/* Source */0,
+                        (int)((System.UInt32)/* Source */0),
                         (string)/*The visible Text*//*TextID::Text$Raumtemperaturregelung$Param$Texts$Name$Par_ParameterSetForGivingSetpointBySliderWheel|@DPT_ParameterSetForGivingSetpointBySliderWheel.guisettingsaretransportedbythisapplication_DisableHcUse_b1:GUI settings are transported by this application*/"Text_GUIsettingsaretransportedbythisapplication",
                         (string)/* HelpText */"hlpTxt$App_RTC_unified_02$Par_Dummy_ApplicationTransportsUiSettings"
                         );
@@ -320,7 +320,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         App_RTC_unified_02.Pag_MainFunctionality.Par_Dummy_SetpointReached_Enable.Var_Dummy_SetpointReached_Enable.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
-                        (System.UInt32)/* Source */0,
+                        (int)((System.UInt32)/* Source */0),
                         (string)/*The visible Text*//*TextID::Text$Raumtemperaturregelung$Param$Texts$Name$Par_DisableEcoFunction|@DPT_DisableEcoFunction.objectsetpointreachedvisible_DisableHcUse_b2:Object setpoint reached visible*/"Text_Objectsetpointreachedvisible",
                         (string)/* HelpText */"hlpTxt$App_RTC_unified_02$Par_Dummy_SetpointReached_Enable"
                         );
@@ -387,7 +387,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         App_RTC_unified_02.Pag_MainFunctionality.Par_Dummy_DP_Illumination_Enable.Var_Dummy_DP_Illumination_Enable.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
-                        (System.UInt32)/* Source */0,
+                        (int)((System.UInt32)/* Source */0),
                         (string)/*The visible Text*//*TextID::Text$Raumtemperaturregelung$Param$Texts$Name$Par_OnlyMasterForComfort|@DPT_OnlyMasterForComfort.objectdisplaybacklightingvisible_DisableHcUse_b3:Object display backlighting visible*/"Text_Objectdisplaybacklightingvisible",
                         (string)/* HelpText */"hlpTxt$App_RTC_unified_02$Par_Dummy_DP_Illumination_Enable"
                         );
@@ -452,7 +452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         App_RTC_unified_02.Pag_MainFunctionality.Par_Dummy_DP_HeatCoolReq_Enable.Var_Dummy_DP_HeatCoolReq_Enable.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
-                        (System.UInt32)/* Source */0,
+                        (int)((System.UInt32)/* Source */0),
                         (string)/*The visible Text*//*TextID::Text$Raumtemperaturregelung$Param$Texts$Name$Par_OnlyMasterForESF|@DPT_OnlyMasterForESF.requestheatingcoolingobjectvisible_DisableHcUse_b4:Request heating cooling object visible*/"Text_Requestheatingcoolingobjectvisible",
                         (string)/* HelpText */"hlpTxt$App_RTC_unified_02$Par_Dummy_DP_HeatCoolReq_Enable"
                         );
@@ -519,7 +519,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         App_RTC_unified_02.Pag_MainFunctionality.Par_Dummy_DP_Local_Temperature.Var_Dummy_DP_Local_Temperature.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
-                        (System.UInt32)/* Source */0,
+                        (int)((System.UInt32)/* Source */0),
                         (string)/*The visible Text*//*TextID::Text$Raumtemperaturregelung$Param$Texts$Name$Par_OnlyMasterForHeating|@DPT_OnlyMasterForHeating.localtemperatureobjectvisible_DisableHcUse_b5:Local temperature object visible*/"Text_Localtemperatureobjectvisible",
                         (string)/* HelpText */"hlpTxt$App_RTC_unified_02$Par_Dummy_DP_Local_Temperature"
                         );
@@ -586,7 +586,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         App_RTC_unified_02.Pag_MainFunctionality.Par_Dummy_DeviceControlEnable.Var_Dummy_DeviceControlEnable.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
-                        (System.UInt32)/* Source */0,
+                        (int)((System.UInt32)/* Source */0),
                         (string)/*The visible Text*//*TextID::Text$Raumtemperaturregelung$Param$Texts$Name$Par_MasterForRoomTemperature|@DPT_MasterForRoomTemperature.localoperationselectableforslavemoderoomhvacstatus_DisableHcUse_b6:Local operation selectable for slave mod (room HVAC status)*/"Text_Localoperationselectableforslavemod",
                         (string)/* HelpText */"hlpTxt$App_RTC_unified_02$Par_Dummy_DeviceControlEnable"
                         );
@@ -661,7 +661,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         App_RTC_unified_02.Pag_MainFunctionality.Par_CFNS_SingleMainSubstationMode_withUI.Var_CFNS_SingleMainSubstationMode_withUI.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */true,
-                        (System.UInt32)/* Source */0,
+                        (int)((System.UInt32)/* Source */0),
                         (string)/*The visible Text*//*TextID::Text$Raumtemperaturregelung$Param$Texts$Name$Par_ControllerFunction|@DPT_ControllerFunction.devicefunction_HaveUiProgRef_b0:Device function*/"Text_Devicefunction",
                         (string)/* HelpText */"hlpTxt$App_RTC_unified_02$Par_CFNS_SingleMainSubstationMode_withUI"
                         );
@@ -758,7 +758,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         App_RTC_unified_02.Pag_MainFunctionality.Par_CFNS_SingleMainSubstationMode_withoutUI.Var_CFNS_SingleMainSubstationMode_withoutUI.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */true,
-                        (System.UInt32)/* Source */0,
+                        (int)((System.UInt32)/* Source */0),
                         (string)/*The visible Text*//*TextID::Text$Raumtemperaturregelung$Param$Texts$Name$Par_ControllerFunction|@DPT_ControllerFunction.devicefunction_HaveUiProgRef_b0:Device function*/"Text_Devicefunction",
                         (string)/* HelpText */"hlpTxt$App_RTC_unified_02$Par_CFNS_SingleMainSubstationMode_withoutUI"
                         );
@@ -850,7 +850,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         App_RTC_unified_02.Pag_MainFunctionality.Par_ColorScheme.Var_ColorScheme.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
-                        (System.UInt32)/* Source */0,
+                        (int)((System.UInt32)/* Source */0),
                         (string)/*The visible Text*//*TextID::Text$Raumtemperaturregelung$Param$Texts$Name$Par_Setback|@DPT_Setback.colourofonoffstatllinglht_SetbackDeadbandOff_b1:Colour of function (illumination)*/"Text_Colouroffunctionillumination",
                         (string)/* HelpText */"hlpTxt$App_RTC_unified_02$Par_ColorScheme"
                         );
@@ -918,7 +918,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (MELMENEX.jaltaLor.ProductData.Variable)/* variable */App_RTC_unified_02.Pag_MainFunctionality.Par_GrundtaktZeitbasis.Var_GrundtaktZeitbasis.Create(),
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
-                        (System.UInt32)/* Source */0,
+                        (int)((System.UInt32)/* Source */0),
                         (string)/*The visible Text*//*TextID:Text$Raumtemperaturregelung$Param$standard$Parameter_Lwg$name*/"Text_Basicclockrate1mintimebasisishidden",
                         (string)/* HelpText */"hlpTxt$App_RTC_unified_02$Par_GrundtaktZeitbasis"
                         );
@@ -984,7 +984,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         App_RTC_unified_02.Pag_MainFunctionality.Par_CF2_OverwriteOnSiteSettingsByDownload.Var_CF2_OverwriteOnSiteSettingsByDownload.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
-                        (System.UInt32)/* Source */0,
+                        (int)((System.UInt32)/* Source */0),
                         (string)/*The visible Text*//*TextID::Text$Raumtemperaturregelung$Param$Texts$Name$Par_RStep|@DPT_RStep.overwriteonsitesettingsfordownload_ReuploadDelay_b3:Overwrite on-site settings for download*/"Text_Overwriteonsitesettingsfordownload",
                         (string)/* HelpText */"hlpTxt$App_RTC_unified_02$Par_CF2_OverwriteOnSiteSettingsByDownload"
                         );
@@ -1023,7 +1023,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         App_RTC_unified_02.Pag_MainFunctionality.Par_Dummy_ControllerType.Var_Dummy_ControllerType.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */true,
-                        (System.UInt32)/* Source */0,
+                        (int)((System.UInt32)/* Source */0),
                         (string)/*The visible Text*//*TextID::Text$Raumtemperaturregelung$Param$Texts$Name$Par_ControllerFunction|@DPT_ControllerFunction.controlfunction_HaveUiProgRef_b0:Control function*/"Text_Controlfunction",
                         (string)/* HelpText */"hlpTxt$App_RTC_unified_02$Par_Dummy_ControllerType"
                         );

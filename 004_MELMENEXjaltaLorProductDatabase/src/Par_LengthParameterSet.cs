@@ -66,7 +66,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     (MELMENEX.jaltaLor.ProductData.Variable)/* variable */App_RTC_unified_02.Par_LengthParameterSet.Var_LengthParameterSet.Create(),
                     (System.Byte)/* parameterEventPriority */0,
                     (bool)/* rowPicture */false,
-                    (System.UInt32)/* Source */0,
+                    (int)((System.UInt32)/* Source */0),
                     (string)/*The visible Text*//*TextID:Text$Raumtemperaturregelung$Param$standard$Parameter_Lwg$name*/"Text_Lengthofparameterset",
                     (string)/* HelpText */"hlpTxt$App_RTC_unified_02$Par_LengthParameterSet"
                     );
