@@ -133,18 +133,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_CO(Application application)
 		{
 			Application = application;
-			Initialize(number: 0,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Bit,
-				idForTranslation: 0,
-				usedInstanceCode: "Text_ControlOnOffslave");
+			Initialize(0,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				0,
+				"Text_ControlOnOffslave");
 		}
 
 		public static Obj_CO Create(Application application)
@@ -162,18 +162,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_At(Application application)
 		{
 			Application = application;
-			Initialize(number: 1,
-				enabledRead: true,
-				enabledWrite: false,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: false,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.S16,
-				idForTranslation: 1,
-				usedInstanceCode: "Text_Actualtemperature");
+			Initialize(1,
+				true,
+				false,
+				true,
+				false,
+				false,
+				false,
+				true,
+				(byte)3,
+				ObjectType.S16,
+				1,
+				"Text_Actualtemperature");
 		}
 
 		public static Obj_At Create(Application application)
@@ -210,18 +210,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Eat(Application application)
 		{
 			Application = application;
-			Initialize(number: 2,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.S16,
-				idForTranslation: 2,
-				usedInstanceCode: "Text_Externalactualtemperature");
+			Initialize(2,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.S16,
+				2,
+				"Text_Externalactualtemperature");
 		}
 
 		public static Obj_Eat Create(Application application)
@@ -253,18 +253,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Fat(Application application)
 		{
 			Application = application;
-			Initialize(number: 3,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: false,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Bit,
-				idForTranslation: 3,
-				usedInstanceCode: "Text_Faultactualtemperatureslave");
+			Initialize(3,
+				true,
+				true,
+				false,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				3,
+				"Text_Faultactualtemperatureslave");
 		}
 
 		public static Obj_Fat Create(Application application)
@@ -282,18 +282,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Om(Application application)
 		{
 			Application = application;
-			Initialize(number: 4,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.U8,
-				idForTranslation: 4,
-				usedInstanceCode: "Text_Operationmodeslave");
+			Initialize(4,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.U8,
+				4,
+				"Text_Operationmodeslave");
 		}
 
 		public static Obj_Om Create(Application application)
@@ -311,18 +311,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Som(Application application)
 		{
 			Application = application;
-			Initialize(number: 5,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.U8,
-				idForTranslation: 5,
-				usedInstanceCode: "Text_Superimposedoperationmodemasterslave");
+			Initialize(5,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.U8,
+				5,
+				"Text_Superimposedoperationmodemasterslave");
 		}
 
 		public static Obj_Som Create(Application application)
@@ -340,18 +340,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Wc(Application application)
 		{
 			Application = application;
-			Initialize(number: 6,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Bit,
-				idForTranslation: 6,
-				usedInstanceCode: "Text_Windowcontactmasterslave");
+			Initialize(6,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				6,
+				"Text_Windowcontactmasterslave");
 		}
 
 		public static Obj_Wc Create(Application application)
@@ -384,18 +384,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Pd(Application application)
 		{
 			Application = application;
-			Initialize(number: 7,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Bit,
-				idForTranslation: 7,
-				usedInstanceCode: "Text_Presencedetectormasterslave");
+			Initialize(7,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				7,
+				"Text_Presencedetectormasterslave");
 		}
 
 		public static Obj_Pd Create(Application application)
@@ -426,18 +426,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Fcm(Application application)
 		{
 			Application = application;
-			Initialize(number: 8,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.U8,
-				idForTranslation: 8,
-				usedInstanceCode: "Text_Fancoilmanualslave");
+			Initialize(8,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.U8,
+				8,
+				"Text_Fancoilmanualslave");
 		}
 
 		public static Obj_Fcm Create(Application application)
@@ -473,18 +473,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Cwa(Application application)
 		{
 			Application = application;
-			Initialize(number: 9,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Bit,
-				idForTranslation: 9,
-				usedInstanceCode: "Text_Condensatewateralarmmasterslave");
+			Initialize(9,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				9,
+				"Text_Condensatewateralarmmasterslave");
 		}
 
 		public static Obj_Cwa Create(Application application)
@@ -501,18 +501,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Us(Application application)
 		{
 			Application = application;
-			Initialize(number: 10,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Bit,
-				idForTranslation: 10,
-				usedInstanceCode: "Text_Unitsswitchoverslave");
+			Initialize(10,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				10,
+				"Text_Unitsswitchoverslave");
 		}
 
 		public static Obj_Us Create(Application application)
@@ -543,18 +543,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_or(Application application)
 		{
 			Application = application;
-			Initialize(number: 11,
-				enabledRead: true,
-				enabledWrite: false,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: false,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Bit,
-				idForTranslation: 11,
-				usedInstanceCode: "Text_Onoffrequestslave");
+			Initialize(11,
+				true,
+				false,
+				true,
+				false,
+				false,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				11,
+				"Text_Onoffrequestslave");
 		}
 
 		public static Obj_or Create(Application application)
@@ -571,18 +571,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Sd(Application application)
 		{
 			Application = application;
-			Initialize(number: 12,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.S16,
-				idForTranslation: 12,
-				usedInstanceCode: "Text_Setpointdisplayslave");
+			Initialize(12,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.S16,
+				12,
+				"Text_Setpointdisplayslave");
 		}
 
 		public static Obj_Sd Create(Application application)
@@ -599,18 +599,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Rs(Application application)
 		{
 			Application = application;
-			Initialize(number: 13,
-				enabledRead: true,
-				enabledWrite: false,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: false,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Scaling,
-				idForTranslation: 13,
-				usedInstanceCode: "Text_Requestsetpointslave");
+			Initialize(13,
+				true,
+				false,
+				true,
+				false,
+				false,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Scaling,
+				13,
+				"Text_Requestsetpointslave");
 		}
 
 		public static Obj_Rs Create(Application application)
@@ -628,18 +628,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Cs(Application application)
 		{
 			Application = application;
-			Initialize(number: 14,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Scaling,
-				idForTranslation: 14,
-				usedInstanceCode: "Text_Confirmsetpointslave");
+			Initialize(14,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Scaling,
+				14,
+				"Text_Confirmsetpointslave");
 		}
 
 		public static Obj_Cs Create(Application application)
@@ -656,18 +656,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Hcr(Application application)
 		{
 			Application = application;
-			Initialize(number: 15,
-				enabledRead: true,
-				enabledWrite: false,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: false,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Bit,
-				idForTranslation: 15,
-				usedInstanceCode: "Text_Heatingcoolingrequestslave");
+			Initialize(15,
+				true,
+				false,
+				true,
+				false,
+				false,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				15,
+				"Text_Heatingcoolingrequestslave");
 		}
 
 		public static Obj_Hcr Create(Application application)
@@ -697,18 +697,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Rfslm(Application application)
 		{
 			Application = application;
-			Initialize(number: 16,
-				enabledRead: true,
-				enabledWrite: false,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: false,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Bit,
-				idForTranslation: 16,
-				usedInstanceCode: "Text_Requestfanspeedlevelmanualslave");
+			Initialize(16,
+				true,
+				false,
+				true,
+				false,
+				false,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				16,
+				"Text_Requestfanspeedlevelmanualslave");
 		}
 
 		public static Obj_Rfslm Create(Application application)
@@ -740,18 +740,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Rfsl(Application application)
 		{
 			Application = application;
-			Initialize(number: 17,
-				enabledRead: true,
-				enabledWrite: false,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: false,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Scaling,
-				idForTranslation: 17,
-				usedInstanceCode: "Text_Requestfanspeedlevelslave");
+			Initialize(17,
+				true,
+				false,
+				true,
+				false,
+				false,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Scaling,
+				17,
+				"Text_Requestfanspeedlevelslave");
 		}
 
 		public static Obj_Rfsl Create(Application application)
@@ -783,18 +783,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Cfsl(Application application)
 		{
 			Application = application;
-			Initialize(number: 18,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Scaling,
-				idForTranslation: 18,
-				usedInstanceCode: "Text_Confirmfanspeedlevelslave");
+			Initialize(18,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Scaling,
+				18,
+				"Text_Confirmfanspeedlevelslave");
 		}
 
 		public static Obj_Cfsl Create(Application application)
@@ -826,18 +826,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_CsH(Application application)
 		{
 			Application = application;
-			Initialize(number: 19,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.HVAC_ModeSet,
-				idForTranslation: 19,
-				usedInstanceCode: "Text_ControllerstatusHVACslave");
+			Initialize(19,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.HVAC_ModeSet,
+				19,
+				"Text_ControllerstatusHVACslave");
 		}
 
 		public static Obj_CsH Create(Application application)
@@ -855,18 +855,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_D(Application application)
 		{
 			Application = application;
-			Initialize(number: 20,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: false,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Bit,
-				idForTranslation: 20,
-				usedInstanceCode: "Text_Disable");
+			Initialize(20,
+				true,
+				true,
+				false,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				20,
+				"Text_Disable");
 		}
 
 		public static Obj_D Create(Application application)
@@ -1334,9 +1334,9 @@ public class App_RtcControlFrame: GenericApplication
 				AddressAttribute.None,
 				63,
 				0,
-				"Text_000101010200020303030004040505050606060707070808080909090A0A0A0B0B0B0C0C0C0D0D0D0E0E0E0F0F0F1010101111111212121313131414140015",
 				0,
-				ParameterType.V_CONST,
+				"Text_000101010200020303030004040505050606060707070808080909090A0A0A0B0B0B0C0C0C0D0D0D0E0E0E0F0F0F1010101111111212121313131414140015",
+				ParameterType.STRING,
 				null,
 				0x00,
 				false,
@@ -1398,9 +1398,9 @@ public class App_RtcControlFrame: GenericApplication
 				AddressAttribute.None,
 				1,
 				255,
-				null,
 				0,
-				ParameterType.V_CONST,
+				null,
+				ParameterType.V_PAGE,
 				null,
 				0x00,
 				true,
@@ -1443,9 +1443,9 @@ public class App_RtcControlFrame: GenericApplication
 					AddressAttribute.None,
 					60,
 					0xffff,
-					"Text_RTCControlframe_0",
 					0,
-					ParameterType.V_CONST,
+					"Text_RTCControlframe_0",
+					ParameterType.STRING,
 					null,
 					0x00,
 					true,
@@ -1657,9 +1657,9 @@ public class App_RtcControlFrame: GenericApplication
 				AddressAttribute.None,
 				1,
 				255,
-				null,
 				0,
-				ParameterType.V_CONST,
+				null,
+				ParameterType.V_PAGE,
 				null,
 				0x00,
 				true,
@@ -1947,9 +1947,9 @@ public class App_RtcControlFrame: GenericApplication
 				AddressAttribute.None,
 				1,
 				255,
-				null,
 				0,
-				ParameterType.V_CONST,
+				null,
+				ParameterType.V_PAGE,
 				null,
 				0x00,
 				true,
