@@ -204,7 +204,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_NumberDatapoint(Application application)
 			{
 				this.Application = application;
-				this.Initialize(6, (AddressAttribute)0, 1, 255, (byte)0, 3, (ParameterType)4, Var_NumberDatapoint.Create(), (byte)0, false, 0, "Text_NumberofDatapoints");
+				this.Initialize(6, (AddressAttribute)0, 1, 255, (byte)0, 3, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_NumberDatapoint.Create(), (byte)0, false, 0, "Text_NumberofDatapoints");
 			}
 
 			public static Par_NumberDatapoint Create(Application application)
@@ -231,7 +231,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_SizeOfConfigBlock(Application application)
 			{
 				this.Application = application;
-				this.Initialize(7, (AddressAttribute)0, 2, 65535, (byte)0, 93, (ParameterType)4, Var_SizeOfConfigBlock.Create(), (byte)0, false, 0, "Text_SizeofConfigBlock");
+				this.Initialize(7, (AddressAttribute)0, 2, 65535, (byte)0, 93, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), (byte)0, false, 0, "Text_SizeofConfigBlock");
 			}
 
 			public static Par_SizeOfConfigBlock Create(Application application)
@@ -258,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ApplicationId(Application application)
 			{
 				this.Application = application;
-				this.Initialize(18, (AddressAttribute)0, 2, 65535, (byte)0, 49694, (ParameterType)4, Var_ApplicationId.Create(), (byte)0, false, 0, "Text_ApplicationId");
+				this.Initialize(18, (AddressAttribute)0, 2, 65535, (byte)0, 49694, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ApplicationId.Create(), (byte)0, false, 0, "Text_ApplicationId");
 			}
 
 			public static Par_ApplicationId Create(Application application)
@@ -285,7 +285,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ApplicationVersion(Application application)
 			{
 				this.Application = application;
-				this.Initialize(20, (AddressAttribute)0, 2, 65535, (byte)0, 64, (ParameterType)4, Var_ApplicationVersion.Create(), (byte)0, false, 0, "Text_Applicationversion");
+				this.Initialize(20, (AddressAttribute)0, 2, 65535, (byte)0, 64, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ApplicationVersion.Create(), (byte)0, false, 0, "Text_Applicationversion");
 			}
 
 			public static Par_ApplicationVersion Create(Application application)
@@ -312,7 +312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_DeviceConfigSize(Application application)
 			{
 				this.Application = application;
-				this.Initialize(29, (AddressAttribute)0, 2, 65535, (byte)0, 6, (ParameterType)4, Var_DeviceConfigSize.Create(), (byte)0, false, 0, "Text_SizeofDeviceConfig");
+				this.Initialize(29, (AddressAttribute)0, 2, 65535, (byte)0, 6, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DeviceConfigSize.Create(), (byte)0, false, 0, "Text_SizeofDeviceConfig");
 			}
 
 			public static Par_DeviceConfigSize Create(Application application)
@@ -339,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ControlId(Application application)
 			{
 				this.Application = application;
-				this.Initialize(31, (AddressAttribute)0, 2, 65535, (byte)0, 0, (ParameterType)4, Var_ControlId.Create(), (byte)0, false, 0, "Text_IdofControl");
+				this.Initialize(31, (AddressAttribute)0, 2, 65535, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ControlId.Create(), (byte)0, false, 0, "Text_IdofControl");
 				// Assigned after Initialize, so this value replaces whatever Initialize left in
 				// ParameterTypeExtension; the same order holds in Par_ParentId, Par_Position,
 				// Par_DatapointConfig and Par_ControlName.
@@ -370,7 +370,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ParentId(Application application)
 			{
 				this.Application = application;
-				this.Initialize(33, (AddressAttribute)0, 2, 65535, (byte)0, 1000, (ParameterType)4, Var_ParentId.Create(), (byte)0, false, 0, "Text_IdofParent");
+				this.Initialize(33, (AddressAttribute)0, 2, 65535, (byte)0, 1000, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ParentId.Create(), (byte)0, false, 0, "Text_IdofParent");
 				this.ParameterTypeExtension = (ParameterTypeExtension)4;
 			}
 
@@ -398,7 +398,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Position(Application application)
 			{
 				this.Application = application;
-				this.Initialize(35, (AddressAttribute)0, 1, 255, (byte)0, 0, (ParameterType)4, Var_Position.Create(), (byte)0, false, 0, "Text_Position");
+				this.Initialize(35, (AddressAttribute)0, 1, 255, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Position.Create(), (byte)0, false, 0, "Text_Position");
 				this.ParameterTypeExtension = (ParameterTypeExtension)5;
 			}
 
@@ -428,7 +428,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ControlType(Application application)
 			{
 				this.Application = application;
-				this.Initialize(36, (AddressAttribute)0, 1, 255, (byte)0, 0, (ParameterType)1, Ext_PT_ControlType.Create(), (byte)0, false, 0, "Text_TypeofControl");
+				this.Initialize(36, (AddressAttribute)0, 1, 255, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Ext_PT_ControlType.Create(), (byte)0, false, 0, "Text_TypeofControl");
 			}
 
 			public static Par_ControlType Create(Application application)
@@ -468,7 +468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The hex text after the prefix has 18 digits, which is 9 bytes and matches the 9
 				// passed as the third argument; the same digits appear again in BinaryValue, so
 				// the two must change together.
-				this.Initialize(9, (AddressAttribute)0, 9, 0, (byte)0, "Text_000101010200020303", (ParameterType)5, null, (byte)0, false, 0, "Text_DatapointConfig");
+				this.Initialize(9, (AddressAttribute)0, 9, 0, (byte)0, "Text_000101010200020303", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, (byte)0, false, 0, "Text_DatapointConfig");
 				this.ParameterTypeExtension = (ParameterTypeExtension)7;
 			}
 
@@ -494,7 +494,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ControlName(Application application)
 			{
 				this.Application = application;
-				this.Initialize(0, (AddressAttribute)1, 60, 0, (byte)0, "Text_Message1", (ParameterType)5, null, (byte)0, true, 0, "Text_Nameofmessage");
+				this.Initialize(0, (AddressAttribute)1, 60, 0, (byte)0, "Text_Message1", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, (byte)0, true, 0, "Text_Nameofmessage");
 				this.ParameterTypeExtension = (ParameterTypeExtension)1;
 			}
 
@@ -512,7 +512,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Six settings pass 22 first; their next two values pair up as 3/0, 4/2, 8/3,
 				// 16/4, 32/5 and 64/6, so 3 covers the two lowest bits and each later pair names
 				// one higher bit, leaving 128 unused. Tm's options 0..2 fit in those two low bits.
-				this.Initialize(22, (AddressAttribute)0, 1, 3, (byte)0, 0, (ParameterType)1, Var_Tm.Create(), (byte)0, true, 0, "Text_Typeofmessage");
+				this.Initialize(22, (AddressAttribute)0, 1, 3, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Tm.Create(), (byte)0, true, 0, "Text_Typeofmessage");
 			}
 
 			public static Par_Tm Create(Application application)
@@ -545,7 +545,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// Position 12, the main controller: 0 keeps Obj_M, Par_Tam, Par_Sa, Par_Rala and
 				// Par_Rt; 1 keeps Obj_M1, Par_Sta and, through Par_Sta, Obj_Am and Par_Ta1.
-				this.Initialize(22, (AddressAttribute)0, 1, 4, (byte)2, 0, (ParameterType)1, Var_Ta.Create(), (byte)0, true, 0, "Text_Typeofthealarm");
+				this.Initialize(22, (AddressAttribute)0, 1, 4, (byte)2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Ta.Create(), (byte)0, true, 0, "Text_Typeofthealarm");
 			}
 
 			public static Par_Ta Create(Application application)
@@ -575,7 +575,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Tam(Application application)
 			{
 				this.Application = application;
-				this.Initialize(23, (AddressAttribute)0, 60, 65535, (byte)0, "Text_Text", (ParameterType)11, null, (byte)0, true, 0, "Text_Textforalarmmessage");
+				this.Initialize(23, (AddressAttribute)0, 60, 65535, (byte)0, "Text_Text", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, (byte)0, true, 0, "Text_Textforalarmmessage");
 			}
 
 			public static Par_Tam Create(Application application)
@@ -601,7 +601,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Sa(Application application)
 			{
 				this.Application = application;
-				this.Initialize(22, (AddressAttribute)0, 1, 8, (byte)3, 0, (ParameterType)1, Var_Sa.Create(), (byte)0, true, 0, "Text_Send0atacknowledge");
+				this.Initialize(22, (AddressAttribute)0, 1, 8, (byte)3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Sa.Create(), (byte)0, true, 0, "Text_Send0atacknowledge");
 			}
 
 			public static Par_Sa Create(Application application)
@@ -642,7 +642,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Sta(Application application)
 			{
 				this.Application = application;
-				this.Initialize(22, (AddressAttribute)0, 1, 16, (byte)4, 0, (ParameterType)1, Var_Sta.Create(), (byte)0, true, 0, "Text_Sendtextatacknowledge");
+				this.Initialize(22, (AddressAttribute)0, 1, 16, (byte)4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Sta.Create(), (byte)0, true, 0, "Text_Sendtextatacknowledge");
 			}
 
 			public static Par_Sta Create(Application application)
@@ -686,7 +686,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Ta1(Application application)
 			{
 				this.Application = application;
-				this.Initialize(25, (AddressAttribute)0, 14, 65535, (byte)0, "Text_Text", (ParameterType)11, null, (byte)0, true, 0, "Text_Textatacknowledge");
+				this.Initialize(25, (AddressAttribute)0, 14, 65535, (byte)0, "Text_Text", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, (byte)0, true, 0, "Text_Textatacknowledge");
 			}
 
 			/// <summary>
@@ -726,7 +726,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// Position 17; it passes 1 where the other flags sharing 22 pass 0, and it has no
 				// Exists override, so it does not depend on the alarm type.
-				this.Initialize(22, (AddressAttribute)0, 1, 32, (byte)5, 1, (ParameterType)1, Var_Aas.Create(), (byte)0, true, 0, "Text_Acousticalarmsignal");
+				this.Initialize(22, (AddressAttribute)0, 1, 32, (byte)5, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Aas.Create(), (byte)0, true, 0, "Text_Acousticalarmsignal");
 			}
 
 			public static Par_Aas Create(Application application)
@@ -756,7 +756,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Tas(Application application)
 			{
 				this.Application = application;
-				this.Initialize(27, (AddressAttribute)0, 1, 255, (byte)0, 1, (ParameterType)4, Var_Tas.Create(), (byte)0, true, 0, "Text_Timeoftheaudiosignalmin");
+				this.Initialize(27, (AddressAttribute)0, 1, 255, (byte)0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Tas.Create(), (byte)0, true, 0, "Text_Timeoftheaudiosignalmin");
 			}
 
 			public static Par_Tas Create(Application application)
@@ -797,7 +797,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Rala(Application application)
 			{
 				this.Application = application;
-				this.Initialize(22, (AddressAttribute)0, 1, 64, (byte)6, 0, (ParameterType)1, Var_Rala.Create(), (byte)0, true, 0, "Text_Repeatalarmaslongasitisactive");
+				this.Initialize(22, (AddressAttribute)0, 1, 64, (byte)6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Rala.Create(), (byte)0, true, 0, "Text_Repeatalarmaslongasitisactive");
 			}
 
 			public static Par_Rala Create(Application application)
@@ -839,7 +839,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Rt(Application application)
 			{
 				this.Application = application;
-				this.Initialize(28, (AddressAttribute)0, 1, 255, (byte)0, 30, (ParameterType)4, Var_Rt.Create(), (byte)0, true, 0, "Text_Repeattimemin");
+				this.Initialize(28, (AddressAttribute)0, 1, 255, (byte)0, 30, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Rt.Create(), (byte)0, true, 0, "Text_Repeattimemin");
 			}
 
 			public static Par_Rt Create(Application application)

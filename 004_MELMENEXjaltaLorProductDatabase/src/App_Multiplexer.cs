@@ -413,7 +413,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_NumberDatapoint(MELMENEX.jaltaLor.ProductData.Application application) 
             { 
                 base.Application = application; 
-                base.Initialize((uint)(6), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(1), 255, (byte)(0), (object)(4), (MELMENEX.jaltaLor.PDBEnums.ParameterType)(4), Var_NumberDatapoint.Create(), (byte)(0), false, 0, "Text_NumberofDatapoints", null); 
+                base.Initialize((uint)(6), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(1), 255, (byte)(0), (object)(4), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_NumberDatapoint.Create(), (byte)(0), false, 0, "Text_NumberofDatapoints", null); 
                 
             } 
 
@@ -452,7 +452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_SizeOfConfigBlock(MELMENEX.jaltaLor.ProductData.Application application) 
             { 
                 base.Application = application; 
-                base.Initialize((uint)(7), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(2), 65535, (byte)(0), (object)(13), (MELMENEX.jaltaLor.PDBEnums.ParameterType)(4), Var_SizeOfConfigBlock.Create(), (byte)(0), false, 0, "Text_SizeofConfigBlock", null); 
+                base.Initialize((uint)(7), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(2), 65535, (byte)(0), (object)(13), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), (byte)(0), false, 0, "Text_SizeofConfigBlock", null); 
                 
             } 
 
@@ -488,7 +488,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ApplicationId(MELMENEX.jaltaLor.ProductData.Application application) 
             { 
                 base.Application = application; 
-                base.Initialize((uint)(21), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(2), 65535, (byte)(0), (object)(49687), (MELMENEX.jaltaLor.PDBEnums.ParameterType)(4), Var_ApplicationId.Create(), (byte)(0), false, 0, "Text_ApplicationId", null); 
+                base.Initialize((uint)(21), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(2), 65535, (byte)(0), (object)(49687), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ApplicationId.Create(), (byte)(0), false, 0, "Text_ApplicationId", null); 
                 
             } 
 
@@ -522,7 +522,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ApplicationVersion(MELMENEX.jaltaLor.ProductData.Application application) 
             { 
                 base.Application = application; 
-                base.Initialize((uint)(23), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(2), 65535, (byte)(0), (object)(64), (MELMENEX.jaltaLor.PDBEnums.ParameterType)(4), Var_ApplicationVersion.Create(), (byte)(0), false, 0, "Text_Applicationversion", null); 
+                base.Initialize((uint)(23), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(2), 65535, (byte)(0), (object)(64), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ApplicationVersion.Create(), (byte)(0), false, 0, "Text_Applicationversion", null); 
                 
             } 
 
@@ -556,7 +556,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_DeviceConfigSize(MELMENEX.jaltaLor.ProductData.Application application) 
             { 
                 base.Application = application; 
-                base.Initialize((uint)(26), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(2), 65535, (byte)(0), (object)(6), (MELMENEX.jaltaLor.PDBEnums.ParameterType)(4), Var_DeviceConfigSize.Create(), (byte)(0), false, 0, "Text_SizeofDeviceConfig", null); 
+                base.Initialize((uint)(26), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(2), 65535, (byte)(0), (object)(6), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DeviceConfigSize.Create(), (byte)(0), false, 0, "Text_SizeofDeviceConfig", null); 
                 
             } 
 
@@ -591,7 +591,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlId(MELMENEX.jaltaLor.ProductData.Application application) 
             { 
                 base.Application = application; 
-                base.Initialize((uint)(28), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(2), 65535, (byte)(0), (object)(0), (MELMENEX.jaltaLor.PDBEnums.ParameterType)(4), Var_ControlId.Create(), (byte)(0), false, 0, "Text_IdofControl", null); 
+                base.Initialize((uint)(28), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(2), 65535, (byte)(0), (object)(0), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ControlId.Create(), (byte)(0), false, 0, "Text_IdofControl", null); 
                 // Set after Initialize. ControlId (6), ParentId (4), Position (5), DatapointConfig
                 // (7) and ChannelName (1) each get a different extension value; the other
                 // parameters never assign it here.
@@ -628,7 +628,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ParentId(MELMENEX.jaltaLor.ProductData.Application application) 
             { 
                 base.Application = application; 
-                base.Initialize((uint)(30), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(2), 65535, (byte)(0), (object)(1000), (MELMENEX.jaltaLor.PDBEnums.ParameterType)(4), Var_ParentId.Create(), (byte)(0), false, 0, "Text_IdofParent", null); 
+                base.Initialize((uint)(30), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(2), 65535, (byte)(0), (object)(1000), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ParentId.Create(), (byte)(0), false, 0, "Text_IdofParent", null); 
                 base.ParameterTypeExtension = (MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension)(4); 
             } 
 
@@ -662,7 +662,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Position(MELMENEX.jaltaLor.ProductData.Application application) 
             { 
                 base.Application = application; 
-                base.Initialize((uint)(32), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(1), 255, (byte)(0), (object)(0), (MELMENEX.jaltaLor.PDBEnums.ParameterType)(4), Var_Position.Create(), (byte)(0), false, 0, "Text_Position", null); 
+                base.Initialize((uint)(32), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(1), 255, (byte)(0), (object)(0), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Position.Create(), (byte)(0), false, 0, "Text_Position", null); 
                 base.ParameterTypeExtension = (MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension)(5); 
             } 
 
@@ -699,7 +699,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlType(MELMENEX.jaltaLor.ProductData.Application application) 
             { 
                 base.Application = application; 
-                base.Initialize((uint)(33), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(1), 255, (byte)(0), (object)(0), (MELMENEX.jaltaLor.PDBEnums.ParameterType)(1), Ext_PT_ControlType.Create(), (byte)(0), false, 0, "Text_TypeofControl", null); 
+                base.Initialize((uint)(33), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(1), 255, (byte)(0), (object)(0), MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Ext_PT_ControlType.Create(), (byte)(0), false, 0, "Text_TypeofControl", null); 
                 
             } 
 
@@ -746,7 +746,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_DatapointConfig(MELMENEX.jaltaLor.ProductData.Application application) 
             { 
                 base.Application = application; 
-                base.Initialize((uint)(9), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(12), 0, (byte)(0), (object)("Text_000001010002020003030400"), (MELMENEX.jaltaLor.PDBEnums.ParameterType)(5), null, (byte)(0), false, 0, "Text_DatapointConfig", null); 
+                base.Initialize((uint)(9), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(12), 0, (byte)(0), (object)("Text_000001010002020003030400"), MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, (byte)(0), false, 0, "Text_DatapointConfig", null); 
                 base.ParameterTypeExtension = (MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension)(7); 
             }
 
@@ -780,7 +780,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ChannelName(MELMENEX.jaltaLor.ProductData.Application application) 
             { 
                 base.Application = application; 
-                base.Initialize((uint)(0), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(1), (uint)(60), 0, (byte)(0), (object)("Text_Multiplexer1"), (MELMENEX.jaltaLor.PDBEnums.ParameterType)(5), null, (byte)(0), true, 0, "Text_Channelname", null); 
+                base.Initialize((uint)(0), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(1), (uint)(60), 0, (byte)(0), (object)("Text_Multiplexer1"), MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, (byte)(0), true, 0, "Text_Channelname", null); 
                 base.ParameterTypeExtension = (MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension)(1); 
             } 
 
@@ -801,7 +801,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             { 
                 base.Application = application; 
                 // The tenth argument true is shared only with Par_ChannelName.
-                base.Initialize((uint)(25), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(1), 3, (byte)(0), (object)(0), (MELMENEX.jaltaLor.PDBEnums.ParameterType)(1), Var_Otio.Create(), (byte)(0), true, 0, "Text_Objecttypeinputoutput", null); 
+                base.Initialize((uint)(25), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(1), 3, (byte)(0), (object)(0), MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Otio.Create(), (byte)(0), true, 0, "Text_Objecttypeinputoutput", null); 
                 
             } 
 

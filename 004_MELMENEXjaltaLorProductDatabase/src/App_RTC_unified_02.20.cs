@@ -109,7 +109,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares the leading value 18 with Par_MaxDecreaseCooling; the two differ in
 					// the next two values (15, 0 here against 240, 4 there). Those values must
 					// stay distinct, or the two limits will collide.
-					Initialize(18,(AddressAttribute)0,1,15 ,0,3,(ParameterType)4,(Variable)Var_MaxIncreaseCooling.Create(),0,true,0,"Text_Maxmanualincreaseduringcoolingmode0_9C","hlpTxt$App_RTC_unified_02$Par_MaxIncreaseCooling");
+					Initialize(18,(AddressAttribute)0,1,15 ,0,3,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,(Variable)Var_MaxIncreaseCooling.Create(),0,true,0,"Text_Maxmanualincreaseduringcoolingmode0_9C","hlpTxt$App_RTC_unified_02$Par_MaxIncreaseCooling");
 				}
 				public static Par_MaxIncreaseCooling Create (Parameter parameter) {return new Par_MaxIncreaseCooling(parameter); }
 				/// <summary>
@@ -153,7 +153,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes 240 and 4 where the cooling increase passes 15 and 0, with the same
 					// leading 18 and the same type 4.
-					Initialize(18,(AddressAttribute)0,1,240 ,4,3,(ParameterType)4,(Variable)Var_MaxDecreaseCooling.Create(),0,true,0,"Text_Maxmanualreductionduringcoolingmode0_9C","hlpTxt$App_RTC_unified_02$Par_MaxDecreaseCooling");
+					Initialize(18,(AddressAttribute)0,1,240 ,4,3,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,(Variable)Var_MaxDecreaseCooling.Create(),0,true,0,"Text_Maxmanualreductionduringcoolingmode0_9C","hlpTxt$App_RTC_unified_02$Par_MaxDecreaseCooling");
 				}
 				public static Par_MaxDecreaseCooling Create (Parameter parameter) {return new Par_MaxDecreaseCooling(parameter); }
 				public override Boolean Exists
@@ -192,7 +192,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Unlike the limit parameters, this uses type 1 with an enum variable rather
 					// than type 4 with an unsigned one.
-					Initialize(9,(AddressAttribute)0,1,1 ,0,1,(ParameterType)1,(Variable)Var_SollConf_ResetManuelleVerstellung.Create(),0,true,0,"Text_Resettingofthemanualadjustmentforreceiptofabasicsetvalue","hlpTxt$App_RTC_unified_02$Par_SollConf_ResetManuelleVerstellung");
+					Initialize(9,(AddressAttribute)0,1,1 ,0,1,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,(Variable)Var_SollConf_ResetManuelleVerstellung.Create(),0,true,0,"Text_Resettingofthemanualadjustmentforreceiptofabasicsetvalue","hlpTxt$App_RTC_unified_02$Par_SollConf_ResetManuelleVerstellung");
 				}
 				public static Par_SollConf_ResetManuelleVerstellung Create (Parameter parameter) {return new Par_SollConf_ResetManuelleVerstellung(parameter); }
 				public override Boolean Exists
@@ -231,7 +231,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses leading value 86, unlike the other reset parameters, which use 9 and
 					// 17.
-					Initialize(86,(AddressAttribute)0,1,1 ,0,1,(ParameterType)1,(Variable)Var_CF5_ResetManuelleVerstellungWechselBA.Create(),0,true,0,"Text_Resettingthemanualadjustmentforchangeofoperatingmode","hlpTxt$App_RTC_unified_02$Par_CF5_ResetManuelleVerstellungWechselBA");
+					Initialize(86,(AddressAttribute)0,1,1 ,0,1,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,(Variable)Var_CF5_ResetManuelleVerstellungWechselBA.Create(),0,true,0,"Text_Resettingthemanualadjustmentforchangeofoperatingmode","hlpTxt$App_RTC_unified_02$Par_CF5_ResetManuelleVerstellungWechselBA");
 				}
 				public static Par_CF5_ResetManuelleVerstellungWechselBA Create (Parameter parameter) {return new Par_CF5_ResetManuelleVerstellungWechselBA(parameter); }
 				public override Boolean Exists
@@ -268,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// This is the only parameter in this file that passes false at the tenth
 					// argument, where the others pass true.
-					Initialize(17,(AddressAttribute)0,1,32 ,5,1,(ParameterType)1,(Variable)Var_GMA_ResetManuelleVerstellungWechselHC.Create(),0,false,0,"Text_Resettingofthemanueladjustmentforchangeofoperationmode","hlpTxt$App_RTC_unified_02$Par_GMA_ResetManuelleVerstellungWechselHC");
+					Initialize(17,(AddressAttribute)0,1,32 ,5,1,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,(Variable)Var_GMA_ResetManuelleVerstellungWechselHC.Create(),0,false,0,"Text_Resettingofthemanueladjustmentforchangeofoperationmode","hlpTxt$App_RTC_unified_02$Par_GMA_ResetManuelleVerstellungWechselHC");
 				}
 				public static Par_GMA_ResetManuelleVerstellungWechselHC Create (Parameter parameter) {return new Par_GMA_ResetManuelleVerstellungWechselHC(parameter); }
 				public override Boolean Exists
@@ -311,7 +311,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Shares the leading 17 with the operating mode reset but passes 192 and 6
 					// where it passes 32 and 5.
-					Initialize(17,(AddressAttribute)0,1,192 ,6,0,(ParameterType)1,(Variable)Var_CF5_ResetManuelleVerstellungExtraObjekt.Create(),0,true,0,"Text_Resettingthemanualadjustmentviaobject","hlpTxt$App_RTC_unified_02$Par_CF5_ResetManuelleVerstellungExtraObjekt");
+					Initialize(17,(AddressAttribute)0,1,192 ,6,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,(Variable)Var_CF5_ResetManuelleVerstellungExtraObjekt.Create(),0,true,0,"Text_Resettingthemanualadjustmentviaobject","hlpTxt$App_RTC_unified_02$Par_CF5_ResetManuelleVerstellungExtraObjekt");
 				}
 				public static Par_CF5_ResetManuelleVerstellungExtraObjekt Create (Parameter parameter) {return new Par_CF5_ResetManuelleVerstellungExtraObjekt(parameter); }
 				public override Boolean Exists
@@ -348,7 +348,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes 4 and 2 as its layout values, with the same type 1 enum form as the
 					// reset parameters.
-					Initialize(10,(AddressAttribute)0,1,4 ,2,0,(ParameterType)1,(Variable)Var_ManVerst_Persistent_Speichern.Create(),0,true,0,"Text_Permanentstorageofon_siteoperation","hlpTxt$App_RTC_unified_02$Par_ManVerst_Persistent_Speichern");
+					Initialize(10,(AddressAttribute)0,1,4 ,2,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,(Variable)Var_ManVerst_Persistent_Speichern.Create(),0,true,0,"Text_Permanentstorageofon_siteoperation","hlpTxt$App_RTC_unified_02$Par_ManVerst_Persistent_Speichern");
 				}
 				public static Par_ManVerst_Persistent_Speichern Create (Parameter parameter) {return new Par_ManVerst_Persistent_Speichern(parameter); }
 				public override Boolean Exists

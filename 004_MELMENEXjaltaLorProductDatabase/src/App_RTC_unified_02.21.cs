@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Each parameter gets a fresh variable from Var_StellgroesseStoerung.Create.
                     // The label key ends in 0_255, which names the same bounds the variable sets,
                     // so the label and the range need to change together.
-                    Initialize(21, 0, 1, 255, 0, 25, (ParameterType)4, Var_StellgroesseStoerung.Create(), 0, true, 0, "Text_Controlvalueforfault0_255", "hlpTxt$App_RTC_unified_02$Par_StellgroesseStoerung");
+                    Initialize(21, 0, 1, 255, 0, 25, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_StellgroesseStoerung.Create(), 0, true, 0, "Text_Controlvalueforfault0_255", "hlpTxt$App_RTC_unified_02$Par_StellgroesseStoerung");
                 }
 
                 /// <summary>
@@ -201,7 +201,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // No Exists override follows. Unlike its neighbours, this setting does not
                     // apply the [1][7]/[1][8] gate, and its visibility is whatever the base
                     // Parameter class decides.
-                    Initialize(58, 0, 1, 255, 0, 0, (ParameterType)3, Var_AbgleichAussentemperatur.Create(), 0, false, 0, "Text_Adjustmentvalueforexternaltemperaturemeasurementx01C", "hlpTxt$App_RTC_unified_02$Par_AbgleichAussentemperatur");
+                    Initialize(58, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_AbgleichAussentemperatur.Create(), 0, false, 0, "Text_Adjustmentvalueforexternaltemperaturemeasurementx01C", "hlpTxt$App_RTC_unified_02$Par_AbgleichAussentemperatur");
                 }
 
                 /// <summary>
@@ -546,7 +546,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The variable bounds are 0 and 15, and the sixth argument here, 5, lies
                     // inside them. The heat alarm follows the same pattern with 40 inside 25 to
                     // 70, so either number must be revisited when its range changes.
-                    Initialize(105, 0, 1, 255, 0, 5, (ParameterType)3, Var_SollConf_FrostAlarm.Create(), 0, true, 0, "Text_FrostalarmtemperatureforHVACandRHCCstatusC", "hlpTxt$App_RTC_unified_02$Par_SollConf_FrostAlarm");
+                    Initialize(105, 0, 1, 255, 0, 5, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_SollConf_FrostAlarm.Create(), 0, true, 0, "Text_FrostalarmtemperatureforHVACandRHCCstatusC", "hlpTxt$App_RTC_unified_02$Par_SollConf_FrostAlarm");
                 }
 
                 /// <summary>
@@ -603,7 +603,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Like the frost alarm, it has no Exists override of its own and takes the
                     // same (ParameterType)3 type.
-                    Initialize(106, 0, 1, 255, 0, 40, (ParameterType)3, Var_SollConf_HeatAlarm.Create(), 0, true, 0, "Text_HeatalarmtemperatureforRHCCstatusC", "hlpTxt$App_RTC_unified_02$Par_SollConf_HeatAlarm");
+                    Initialize(106, 0, 1, 255, 0, 40, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_SollConf_HeatAlarm.Create(), 0, true, 0, "Text_HeatalarmtemperatureforRHCCstatusC", "hlpTxt$App_RTC_unified_02$Par_SollConf_HeatAlarm");
                 }
 
                 /// <summary>

@@ -110,7 +110,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The arguments are positional and fixed for this parameter. Besides the
                         // numeric arguments, it gets a new variable from the nested Create, the
                         // caption identifier Text_Numberoffanstages and a help text key.
-                        this.Initialize((uint)20, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)28, (byte)2, (Object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)App_RTC_unified_02.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil1_AnzahlLuefterstufen.Var_CFFanCoil1_AnzahlLuefterstufen.Create(), (byte)0, true, 0, "Text_Numberoffanstages", "hlpTxt$App_RTC_unified_02$Par_CFFanCoil1_AnzahlLuefterstufen");
+                        this.Initialize((uint)20, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)28, (byte)2, (Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)App_RTC_unified_02.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil1_AnzahlLuefterstufen.Var_CFFanCoil1_AnzahlLuefterstufen.Create(), (byte)0, true, 0, "Text_Numberoffanstages", "hlpTxt$App_RTC_unified_02$Par_CFFanCoil1_AnzahlLuefterstufen");
                     }
 
                     /// <summary>
@@ -180,7 +180,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
                         // Gets a new four-option variable from its own Create and the caption
                         // identifier Text_Formatofthestageoutput.
-                        this.Initialize((uint)73, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)3, (byte)0, (Object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)App_RTC_unified_02.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil2_FormatStufenAusgabe.Var_CFFanCoil2_FormatStufenAusgabe.Create(), (byte)0, true, 0, "Text_Formatofthestageoutput", "hlpTxt$App_RTC_unified_02$Par_CFFanCoil2_FormatStufenAusgabe");
+                        this.Initialize((uint)73, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)3, (byte)0, (Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)App_RTC_unified_02.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil2_FormatStufenAusgabe.Var_CFFanCoil2_FormatStufenAusgabe.Create(), (byte)0, true, 0, "Text_Formatofthestageoutput", "hlpTxt$App_RTC_unified_02$Par_CFFanCoil2_FormatStufenAusgabe");
                     }
 
                     public static Par_CFFanCoil2_FormatStufenAusgabe Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -250,7 +250,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         base.ParentParameter = parameter;
                         // Caption identifier Text_Positionoutput, with a new two-option variable.
-                        this.Initialize((uint)73, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)16, (byte)4, (Object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)App_RTC_unified_02.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil2_StufenAusgabeVisible.Var_CFFanCoil2_StufenAusgabeVisible.Create(), (byte)0, true, 0, "Text_Positionoutput", "hlpTxt$App_RTC_unified_02$Par_CFFanCoil2_StufenAusgabe");
+                        this.Initialize((uint)73, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)16, (byte)4, (Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)App_RTC_unified_02.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil2_StufenAusgabeVisible.Var_CFFanCoil2_StufenAusgabeVisible.Create(), (byte)0, true, 0, "Text_Positionoutput", "hlpTxt$App_RTC_unified_02$Par_CFFanCoil2_StufenAusgabe");
                     }
 
                     public static Par_CFFanCoil2_StufenAusgabeVisible Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -312,7 +312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
                         // Unlike the stage count, passes 1 as its object argument, alongside a new
                         // variable and its own caption identifier.
-                        this.Initialize((uint)20, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)64, (byte)6, (Object)1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)App_RTC_unified_02.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil_LowestManualLevel.Var_CFFanCoil_LowestManualLevel.Create(), (byte)0, true, 0, "Text_Lowestmanuallyadjustablefanspeedlevel", "hlpTxt$App_RTC_unified_02$Par_CFFanCoil_LowestManualLevel");
+                        this.Initialize((uint)20, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)64, (byte)6, (Object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)App_RTC_unified_02.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil_LowestManualLevel.Var_CFFanCoil_LowestManualLevel.Create(), (byte)0, true, 0, "Text_Lowestmanuallyadjustablefanspeedlevel", "hlpTxt$App_RTC_unified_02$Par_CFFanCoil_LowestManualLevel");
                     }
 
                     public static Par_CFFanCoil_LowestManualLevel Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -377,7 +377,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
                         // Differs from its siblings by passing false as the boolean argument after
                         // the variable; the other arguments follow the same pattern.
-                        this.Initialize((uint)20, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)128, (byte)7, (Object)1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)App_RTC_unified_02.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil1_AutoAusSendenInvisible.Var_CFFanCoil1_AutoAusSendenInvisible.Create(), (byte)0, false, 0, "Text_Sendobjectfancoilmanualduringstartofmanualoperation", "hlpTxt$App_RTC_unified_02$Par_CFFanCoil1_AutoAusSenden");
+                        this.Initialize((uint)20, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)128, (byte)7, (Object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)App_RTC_unified_02.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil1_AutoAusSendenInvisible.Var_CFFanCoil1_AutoAusSendenInvisible.Create(), (byte)0, false, 0, "Text_Sendobjectfancoilmanualduringstartofmanualoperation", "hlpTxt$App_RTC_unified_02$Par_CFFanCoil1_AutoAusSenden");
                     }
 
                     public static Par_CFFanCoil1_AutoAusSendenInvisible Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -439,7 +439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
                         // Uses its own caption identifier and a new variable; the other arguments
                         // follow the same pattern as its siblings.
-                        this.Initialize((uint)20, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)1, (byte)0, (Object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)App_RTC_unified_02.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil1_StufenStatus.Var_CFFanCoil1_StufenStatus.Create(), (byte)0, true, 0, "Text_Evaluationstagestatus", "hlpTxt$App_RTC_unified_02$Par_CFFanCoil1_StufenStatus");
+                        this.Initialize((uint)20, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)1, (byte)0, (Object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)App_RTC_unified_02.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil1_StufenStatus.Var_CFFanCoil1_StufenStatus.Create(), (byte)0, true, 0, "Text_Evaluationstagestatus", "hlpTxt$App_RTC_unified_02$Par_CFFanCoil1_StufenStatus");
                     }
 
                     public static Par_CFFanCoil1_StufenStatus Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

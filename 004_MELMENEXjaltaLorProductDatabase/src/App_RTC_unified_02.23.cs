@@ -93,7 +93,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Par_StellgroesseLuefterstufe1Heizen(Parameter parameter)
                     {
                         this.ParentParameter = parameter;
-                        this.Initialize(63, (AddressAttribute)0, 1, (ulong)255, (byte)0, (object)50, (ParameterType)4, (Variable)Var_StellgroesseLuefterstufe1Heizen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel1uptocontrolvalue0to255heating", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe1Heizen");
+                        this.Initialize(63, (AddressAttribute)0, 1, (ulong)255, (byte)0, (object)50, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_StellgroesseLuefterstufe1Heizen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel1uptocontrolvalue0to255heating", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe1Heizen");
                     }
 
                     /// <summary>
@@ -164,7 +164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Same shape as level 1. Only the leading number, the object argument and
                         // the text keys differ: 63 and 50 for level 1, 64 and 100 here. Levels 3
                         // to 5 continue with 65/150, 66/200 and 67/250.
-                        this.Initialize(64, (AddressAttribute)0, 1, (ulong)255, (byte)0, (object)100, (ParameterType)4, (Variable)Var_StellgroesseLuefterstufe2Heizen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel2uptocontrolvalue0to255heating", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe2Heizen");
+                        this.Initialize(64, (AddressAttribute)0, 1, (ulong)255, (byte)0, (object)100, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_StellgroesseLuefterstufe2Heizen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel2uptocontrolvalue0to255heating", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe2Heizen");
                     }
 
                     public static Par_StellgroesseLuefterstufe2Heizen Create(Parameter parameter)
@@ -212,7 +212,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Par_StellgroesseLuefterstufe3Heizen(Parameter parameter)
                     {
                         this.ParentParameter = parameter;
-                        this.Initialize(65, (AddressAttribute)0, 1, (ulong)255, (byte)0, (object)150, (ParameterType)4, (Variable)Var_StellgroesseLuefterstufe3Heizen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel3uptocontrolvalue0to255heating", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe3Heizen");
+                        this.Initialize(65, (AddressAttribute)0, 1, (ulong)255, (byte)0, (object)150, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_StellgroesseLuefterstufe3Heizen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel3uptocontrolvalue0to255heating", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe3Heizen");
                     }
 
                     public static Par_StellgroesseLuefterstufe3Heizen Create(Parameter parameter)
@@ -260,7 +260,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Par_StellgroesseLuefterstufe4Heizen(Parameter parameter)
                     {
                         this.ParentParameter = parameter;
-                        this.Initialize(66, (AddressAttribute)0, 1, (ulong)255, (byte)0, (object)200, (ParameterType)4, (Variable)Var_StellgroesseLuefterstufe4Heizen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel4uptocontrolvalue0to255heating", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe4Heizen");
+                        this.Initialize(66, (AddressAttribute)0, 1, (ulong)255, (byte)0, (object)200, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_StellgroesseLuefterstufe4Heizen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel4uptocontrolvalue0to255heating", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe4Heizen");
                     }
 
                     public static Par_StellgroesseLuefterstufe4Heizen Create(Parameter parameter)
@@ -313,7 +313,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Par_StellgroesseLuefterstufe5Heizen(Parameter parameter)
                     {
                         this.ParentParameter = parameter;
-                        this.Initialize(67, (AddressAttribute)0, 1, (ulong)255, (byte)0, (object)250, (ParameterType)4, (Variable)Var_StellgroesseLuefterstufe5Heizen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel5uptocontrolvalue0to255heating", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe5Heizen");
+                        this.Initialize(67, (AddressAttribute)0, 1, (ulong)255, (byte)0, (object)250, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_StellgroesseLuefterstufe5Heizen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel5uptocontrolvalue0to255heating", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe5Heizen");
                     }
 
                     public static Par_StellgroesseLuefterstufe5Heizen Create(Parameter parameter)
@@ -364,7 +364,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Unlike the level settings, this passes 0 as its leading number, along
                         // with a different AddressAttribute and ParameterType. Its value comes
                         // from an enum variable rather than an unsigned range.
-                        this.Initialize(0, (AddressAttribute)1, 1, (ulong)255, (byte)0, (object)0, (ParameterType)1, (Variable)Var_CFFCHeizen_StufenBegrenzung.Create(), (byte)0, true, 0, "Text_FanstagelimitheatingforECOmode", "hlpTxt$App_RTC_unified_02$Par_CFFCHeizen_StufenBegrenzung");
+                        this.Initialize(0, (AddressAttribute)1, 1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_CFFCHeizen_StufenBegrenzung.Create(), (byte)0, true, 0, "Text_FanstagelimitheatingforECOmode", "hlpTxt$App_RTC_unified_02$Par_CFFCHeizen_StufenBegrenzung");
                     }
 
                     public static Par_CFFCHeizen_StufenBegrenzung Create(Parameter parameter)
@@ -422,7 +422,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Passes 7 as the upper value to Initialize, while its variable below
                         // limits the value to 0..5.
-                        this.Initialize(74, (AddressAttribute)0, 1, (ulong)7, (byte)0, (object)5, (ParameterType)4, (Variable)Var_CFFCHeizen_MaxStufe_Aktiviert.Create(), (byte)0, true, 0, "Text_maxfanstageheatingforECOmode", "hlpTxt$App_RTC_unified_02$Par_CFFCHeizen_MaxStufe_Aktiviert");
+                        this.Initialize(74, (AddressAttribute)0, 1, (ulong)7, (byte)0, (object)5, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_CFFCHeizen_MaxStufe_Aktiviert.Create(), (byte)0, true, 0, "Text_maxfanstageheatingforECOmode", "hlpTxt$App_RTC_unified_02$Par_CFFCHeizen_MaxStufe_Aktiviert");
                     }
 
                     public static Par_CFFCHeizen_MaxStufe_Aktiviert Create(Parameter parameter)

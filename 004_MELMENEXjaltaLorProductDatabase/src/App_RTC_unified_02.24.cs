@@ -111,7 +111,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Across the five stage constructors, only some arguments differ: the
 						// first argument (68 to 72), the object argument (50, 100, 150, 200, 250),
 						// the variable type and the two text keys. Everything else matches.
-						Initialize((uint)68, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)50, (ParameterType)4, (Variable)Var_StellgroesseLuefterstufe1Kuehlen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel1uptocontrolvalue0to255cooling", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe1Kuehlen");
+						Initialize((uint)68, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)50, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_StellgroesseLuefterstufe1Kuehlen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel1uptocontrolvalue0to255cooling", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe1Kuehlen");
 					}
 					/// <summary>creates an instance of Par_StellgroesseLuefterstufe1Kuehlen-class</summary>
 					public static Par_StellgroesseLuefterstufe1Kuehlen Create(Parameter parameter)
@@ -191,7 +191,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Uses the first argument 69 and the object argument 100, one step above
 						// stage 1's 68 and 50.
-						Initialize((uint)69, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)100, (ParameterType)4, (Variable)Var_StellgroesseLuefterstufe2Kuehlen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel2uptocontrolvalue0to255cooling", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe2Kuehlen");
+						Initialize((uint)69, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)100, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_StellgroesseLuefterstufe2Kuehlen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel2uptocontrolvalue0to255cooling", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe2Kuehlen");
 					}
 					/// <summary>creates an instance of Par_StellgroesseLuefterstufe2Kuehlen-class</summary>
 					public static Par_StellgroesseLuefterstufe2Kuehlen Create(Parameter parameter)
@@ -260,7 +260,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						// Uses the first argument 70 and the object argument 150.
-						Initialize((uint)70, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)150, (ParameterType)4, (Variable)Var_StellgroesseLuefterstufe3Kuehlen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel3uptocontrolvalue0to255cooling", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe3Kuehlen");
+						Initialize((uint)70, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)150, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_StellgroesseLuefterstufe3Kuehlen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel3uptocontrolvalue0to255cooling", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe3Kuehlen");
 					}
 					/// <summary>creates an instance of Par_StellgroesseLuefterstufe3Kuehlen-class</summary>
 					public static Par_StellgroesseLuefterstufe3Kuehlen Create(Parameter parameter)
@@ -327,7 +327,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						// Uses the first argument 71 and the object argument 200.
-						Initialize((uint)71, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)200, (ParameterType)4, (Variable)Var_StellgroesseLuefterstufe4Kuehlen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel4uptocontrolvalue0to255cooling", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe4Kuehlen");
+						Initialize((uint)71, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)200, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_StellgroesseLuefterstufe4Kuehlen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel4uptocontrolvalue0to255cooling", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe4Kuehlen");
 					}
 					/// <summary>creates an instance of Par_StellgroesseLuefterstufe4Kuehlen-class</summary>
 					public static Par_StellgroesseLuefterstufe4Kuehlen Create(Parameter parameter)
@@ -394,7 +394,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Uses the first argument 72 and the object argument 250, the last step of
 						// 50 after stage 4's 200.
-						Initialize((uint)72, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)250, (ParameterType)4, (Variable)Var_StellgroesseLuefterstufe5Kuehlen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel5uptocontrolvalue0to255cooling", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe5Kuehlen");
+						Initialize((uint)72, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)250, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_StellgroesseLuefterstufe5Kuehlen.Create(), (byte)0, true, 0, "Text_Fanspeedlevel5uptocontrolvalue0to255cooling", "hlpTxt$App_RTC_unified_02$Par_StellgroesseLuefterstufe5Kuehlen");
 					}
 					/// <summary>creates an instance of Par_StellgroesseLuefterstufe5Kuehlen-class</summary>
 					public static Par_StellgroesseLuefterstufe5Kuehlen Create(Parameter parameter)
@@ -461,7 +461,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Unlike the stage entries, this constructor passes 0 as the first
 						// argument, 1 as the AddressAttribute and 1 as the ParameterType, with an
 						// enum variable in place of an unsigned one.
-						Initialize((uint)0, (AddressAttribute)1, (uint)1, (ulong)255, (byte)0, (object)0, (ParameterType)1, (Variable)Var_CFFCKuehlen_StufenBegrenzung.Create(), (byte)0, true, 0, "Text_FanstagelimitcoolingforECOmode", "hlpTxt$App_RTC_unified_02$Par_CFFCKuehlen_StufenBegrenzung");
+						Initialize((uint)0, (AddressAttribute)1, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_CFFCKuehlen_StufenBegrenzung.Create(), (byte)0, true, 0, "Text_FanstagelimitcoolingforECOmode", "hlpTxt$App_RTC_unified_02$Par_CFFCKuehlen_StufenBegrenzung");
 					}
 					/// <summary>creates an instance of Par_CFFCKuehlen_StufenBegrenzung-class</summary>
 					public static Par_CFFCKuehlen_StufenBegrenzung Create(Parameter parameter)
@@ -536,7 +536,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Passes the first argument 75, 7 where the stage entries pass 255, and
 						// the object argument 5, which also matches the upper bound its variable
 						// receives.
-						Initialize((uint)75, (AddressAttribute)0, (uint)1, (ulong)7, (byte)0, (object)5, (ParameterType)4, (Variable)Var_CFFCKuehlen_MaxStufe_Aktiviert.Create(), (byte)0, true, 0, "Text_maxfanstagecoolingforECOmode", "hlpTxt$App_RTC_unified_02$Par_CFFCKuehlen_MaxStufe");
+						Initialize((uint)75, (AddressAttribute)0, (uint)1, (ulong)7, (byte)0, (object)5, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_CFFCKuehlen_MaxStufe_Aktiviert.Create(), (byte)0, true, 0, "Text_maxfanstagecoolingforECOmode", "hlpTxt$App_RTC_unified_02$Par_CFFCKuehlen_MaxStufe");
 					}
 					/// <summary>creates an instance of Par_CFFCKuehlen_MaxStufe_Aktiviert-class</summary>
 					public static Par_CFFCKuehlen_MaxStufe_Aktiviert Create(Parameter parameter)

@@ -36,7 +36,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // equals 2 raised to the fifth (2 and 1, 4 and 2, 8 and 3, 64 and 6, 128 and 7). Each
           // master shares both values with its _Slave twin. Each parameter gets a fresh enum
           // instance from its own Create call.
-          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 1, 0, 1, (ParameterType)(1), Var_HMI_SetpointAdj.Create(), 0, false, 0, "Text_Changingsetvalues", "hlpTxt$App_RTC_unified_02$Par_HMI_SetpointAdj");
+          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_HMI_SetpointAdj.Create(), 0, false, 0, "Text_Changingsetvalues", "hlpTxt$App_RTC_unified_02$Par_HMI_SetpointAdj");
         }
         public static Par_HMI_SetpointAdj Create(Parameter parameter) { return new Par_HMI_SetpointAdj(parameter); }
         
@@ -102,7 +102,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Same settings as the master variant apart from the help key. The label key is shared,
           // so both twins show the same caption.
-          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 1, 0, 1, (ParameterType)(1), Var_HMI_SetpointAdj_Slave.Create(), 0, false, 0, "Text_Changingsetvalues", "hlpTxt$App_RTC_unified_02$Par_HMI_SetpointAdj_Slave");
+          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_HMI_SetpointAdj_Slave.Create(), 0, false, 0, "Text_Changingsetvalues", "hlpTxt$App_RTC_unified_02$Par_HMI_SetpointAdj_Slave");
         }
         public static Par_HMI_SetpointAdj_Slave Create(Parameter parameter) { return new Par_HMI_SetpointAdj_Slave(parameter); }
         
@@ -152,7 +152,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Fourth and fifth arguments are 2 and 1. Otherwise the call matches the setpoint
           // parameters, and it has its own label and help keys.
-          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 2, 1, 1, (ParameterType)(1), Var_HMI_OnOff.Create(), 0, false, 0, "Text_Onshut_offfunction", "hlpTxt$App_RTC_unified_02$Par_HMI_OnOff");
+          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 2, 1, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_HMI_OnOff.Create(), 0, false, 0, "Text_Onshut_offfunction", "hlpTxt$App_RTC_unified_02$Par_HMI_OnOff");
         }
         public static Par_HMI_OnOff Create(Parameter parameter) { return new Par_HMI_OnOff(parameter); }
         
@@ -201,7 +201,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           // Mirrors Par_HMI_OnOff apart from the help key, and it uses the same 2 and 1 pair.
-          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 2, 1, 1, (ParameterType)(1), Var_HMI_OnOff_Slave.Create(), 0, false, 0, "Text_Onshut_offfunction", "hlpTxt$App_RTC_unified_02$Par_HMI_OnOff_Slave");
+          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 2, 1, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_HMI_OnOff_Slave.Create(), 0, false, 0, "Text_Onshut_offfunction", "hlpTxt$App_RTC_unified_02$Par_HMI_OnOff_Slave");
         }
         public static Par_HMI_OnOff_Slave Create(Parameter parameter) { return new Par_HMI_OnOff_Slave(parameter); }
         
@@ -247,7 +247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           // Fourth and fifth arguments are 4 and 2, shared with Par_HMI_Eco_Slave.
-          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 4, 2, 1, (ParameterType)(1), Var_HMI_Eco.Create(), 0, false, 0, "Text_SwitchovercomfortEco", "hlpTxt$App_RTC_unified_02$Par_HMI_Eco");
+          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 4, 2, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_HMI_Eco.Create(), 0, false, 0, "Text_SwitchovercomfortEco", "hlpTxt$App_RTC_unified_02$Par_HMI_Eco");
         }
         public static Par_HMI_Eco Create(Parameter parameter) { return new Par_HMI_Eco(parameter); }
         
@@ -296,7 +296,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           // Mirrors Par_HMI_Eco apart from the help key.
-          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 4, 2, 1, (ParameterType)(1), Var_HMI_Eco_Slave.Create(), 0, false, 0, "Text_SwitchovercomfortEco", "hlpTxt$App_RTC_unified_02$Par_HMI_Eco_Slave");
+          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 4, 2, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_HMI_Eco_Slave.Create(), 0, false, 0, "Text_SwitchovercomfortEco", "hlpTxt$App_RTC_unified_02$Par_HMI_Eco_Slave");
         }
         public static Par_HMI_Eco_Slave Create(Parameter parameter) { return new Par_HMI_Eco_Slave(parameter); }
         
@@ -340,7 +340,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           // Fourth and fifth arguments are 8 and 3, shared with Par_HMI_HeatCool_Slave.
-          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 8, 3, 1, (ParameterType)(1), Var_HMI_HeatCool.Create(), 0, false, 0, "Text_Switchoverheatingcooling", "hlpTxt$App_RTC_unified_02$Par_HMI_HeatCool");
+          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 8, 3, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_HMI_HeatCool.Create(), 0, false, 0, "Text_Switchoverheatingcooling", "hlpTxt$App_RTC_unified_02$Par_HMI_HeatCool");
         }
         public static Par_HMI_HeatCool Create(Parameter parameter) { return new Par_HMI_HeatCool(parameter); }
         
@@ -399,7 +399,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Same arguments as the master apart from the help key, except that the tenth argument
           // is true where the master passes false. The fan coil _Slave parameters below also pass
           // true.
-          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 8, 3, 1, (ParameterType)(1), Var_HMI_HeatCool_Slave.Create(), 0, true, 0, "Text_Switchoverheatingcooling", "hlpTxt$App_RTC_unified_02$Par_HMI_HeatCool_Slave");
+          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 8, 3, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_HMI_HeatCool_Slave.Create(), 0, true, 0, "Text_Switchoverheatingcooling", "hlpTxt$App_RTC_unified_02$Par_HMI_HeatCool_Slave");
         }
         public static Par_HMI_HeatCool_Slave Create(Parameter parameter) { return new Par_HMI_HeatCool_Slave(parameter); }
         
@@ -444,7 +444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           // Fourth and fifth arguments are 64 and 6, shared with Par_HMI_FancoilHeating_Slave.
-          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 64, 6, 1, (ParameterType)(1), Var_HMI_FancoilHeating.Create(), 0, false, 0, "Text_Fancoilcontrolduringheatingmode", "hlpTxt$App_RTC_unified_02$Par_HMI_FancoilHeating");
+          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 64, 6, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_HMI_FancoilHeating.Create(), 0, false, 0, "Text_Fancoilcontrolduringheatingmode", "hlpTxt$App_RTC_unified_02$Par_HMI_FancoilHeating");
         }
         public static Par_HMI_FancoilHeating Create(Parameter parameter) { return new Par_HMI_FancoilHeating(parameter); }
         
@@ -499,7 +499,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Same arguments as the master apart from the help key and the tenth argument, which is
           // true here.
-          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 64, 6, 1, (ParameterType)(1), Var_HMI_FancoilHeating_Slave.Create(), 0, true, 0, "Text_Fancoilcontrolduringheatingmode", "hlpTxt$App_RTC_unified_02$Par_HMI_FancoilHeating_Slave");
+          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 64, 6, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_HMI_FancoilHeating_Slave.Create(), 0, true, 0, "Text_Fancoilcontrolduringheatingmode", "hlpTxt$App_RTC_unified_02$Par_HMI_FancoilHeating_Slave");
         }
         public static Par_HMI_FancoilHeating_Slave Create(Parameter parameter) { return new Par_HMI_FancoilHeating_Slave(parameter); }
         
@@ -544,7 +544,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           // Fourth and fifth arguments are 128 and 7, shared with Par_HMI_FancoilCooling_Slave.
-          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 128, 7, 1, (ParameterType)(1), Var_HMI_FancoilCooling.Create(), 0, false, 0, "Text_Fancoilcontrolduringcoolingmode", "hlpTxt$App_RTC_unified_02$Par_HMI_FancoilCooling");
+          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 128, 7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_HMI_FancoilCooling.Create(), 0, false, 0, "Text_Fancoilcontrolduringcoolingmode", "hlpTxt$App_RTC_unified_02$Par_HMI_FancoilCooling");
         }
         public static Par_HMI_FancoilCooling Create(Parameter parameter) { return new Par_HMI_FancoilCooling(parameter); }
         
@@ -604,7 +604,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Same arguments as Par_HMI_FancoilCooling apart from the help key and the tenth
           // argument, which is true as in the other fan coil and heating/cooling _Slave
           // parameters.
-          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 128, 7, 1, (ParameterType)(1), Var_HMI_FancoilCooling_Slave.Create(), 0, true, 0, "Text_Fancoilcontrolduringcoolingmode", "hlpTxt$App_RTC_unified_02$Par_HMI_FancoilCooling_Slave");
+          this.Initialize((UInt32)(12), (AddressAttribute)(0), (UInt32)(1), 128, 7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_HMI_FancoilCooling_Slave.Create(), 0, true, 0, "Text_Fancoilcontrolduringcoolingmode", "hlpTxt$App_RTC_unified_02$Par_HMI_FancoilCooling_Slave");
         }
       }
     }

@@ -523,7 +523,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
         // It passes its own VariableUnSigned instance, whose range is set in Var_NumberDatapoint.
-        Initialize(6, (AddressAttribute)0, 1, 255, 0, 11, (ParameterType)4, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints");
+        Initialize(6, (AddressAttribute)0, 1, 255, 0, 11, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints");
       }
 
       public static Par_NumberDatapoint Create(Application application)
@@ -563,7 +563,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
         // The fourth argument 65535 matches the range set in Var_SizeOfConfigBlock.
-        Initialize(7, (AddressAttribute)0, 2, 65535, 0, 710, (ParameterType)4, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock");
+        Initialize(7, (AddressAttribute)0, 2, 65535, 0, 710, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock");
       }
 
       public static Par_SizeOfConfigBlock Create(Application application)
@@ -599,7 +599,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_ApplicationId(Application application)
       {
         Application = application;
-        Initialize(42, (AddressAttribute)0, 2, 65535, 0, 49720, (ParameterType)4, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId");
+        Initialize(42, (AddressAttribute)0, 2, 65535, 0, 49720, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId");
       }
 
       public static Par_ApplicationId Create(Application application)
@@ -635,7 +635,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_ApplicationVersion(Application application)
       {
         Application = application;
-        Initialize(44, (AddressAttribute)0, 2, 65535, 0, 64, (ParameterType)4, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion");
+        Initialize(44, (AddressAttribute)0, 2, 65535, 0, 64, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion");
       }
 
       public static Par_ApplicationVersion Create(Application application)
@@ -668,7 +668,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_DeviceConfigSize(Application application)
       {
         Application = application;
-        Initialize(84, (AddressAttribute)0, 2, 65535, 0, 6, (ParameterType)4, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig");
+        Initialize(84, (AddressAttribute)0, 2, 65535, 0, 6, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig");
       }
 
       public static Par_DeviceConfigSize Create(Application application)
@@ -700,7 +700,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_ControlId(Application application)
       {
         Application = application;
-        Initialize(86, (AddressAttribute)0, 2, 65535, 0, 0, (ParameterType)4, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl");
+        Initialize(86, (AddressAttribute)0, 2, 65535, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl");
         // Initialize takes no extension argument, so the extension is set as a separate step after
         // it. Par_ParentId, Par_Position, Par_DatapointConfig and Par_ControlName do the same with
         // values 4, 5, 7 and 1.
@@ -737,7 +737,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_ParentId(Application application)
       {
         Application = application;
-        Initialize(88, (AddressAttribute)0, 2, 65535, 0, 1000, (ParameterType)4, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
+        Initialize(88, (AddressAttribute)0, 2, 65535, 0, 1000, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
         base.ParameterTypeExtension = (ParameterTypeExtension)4;
       }
 
@@ -773,7 +773,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // The parent passes 255 as its fourth argument, while the variable in Var_Position narrows
         // the range to 0 to 15.
-        Initialize(90, (AddressAttribute)0, 1, 255, 0, 0, (ParameterType)4, Var_Position.Create(), 0, true, 0, "Text_Position");
+        Initialize(90, (AddressAttribute)0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Position.Create(), 0, true, 0, "Text_Position");
         base.ParameterTypeExtension = (ParameterTypeExtension)5;
       }
 
@@ -810,7 +810,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
         // Its sixth argument is 6, passed as given.
-        Initialize(91, (AddressAttribute)0, 1, 255, 0, 6, (ParameterType)1, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl");
+        Initialize(91, (AddressAttribute)0, 1, 255, 0, 6, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl");
       }
 
       public static Par_ControlType Create(Application application)
@@ -864,7 +864,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The text after the "Text_" prefix is 66 hex digits, which is 33 bytes and
 				// matches the third argument of 33. If the block is edited, this string, that
 				// length and the string in BinaryValue must all change together.
-				Initialize(9, (AddressAttribute)0, 33, 0, 0, "Text_000101010202020303030404040505050606060707070808080909090A0A0A000B", (ParameterType)5, null, 0, false, 0, "Text_DatapointConfig");
+				Initialize(9, (AddressAttribute)0, 33, 0, 0, "Text_000101010202020303030404040505050606060707070808080909090A0A0A000B", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig");
         base.ParameterTypeExtension = (ParameterTypeExtension)7;
       }
 
@@ -902,7 +902,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // The third argument, 60, is shared by every text parameter in this file, including the
         // scene names Par_Ns1 to Par_Ns10.
-        Initialize(47, (AddressAttribute)0, 60, 65535, 0, "Text_Scene", (ParameterType)11, null, 0, true, 0, "Text_Nameofcontrolelement");
+        Initialize(47, (AddressAttribute)0, 60, 65535, 0, "Text_Scene", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_Nameofcontrolelement");
         base.ParameterTypeExtension = (ParameterTypeExtension)1;
       }
 
@@ -922,7 +922,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
         // Its sixth argument, 4, is the value that Var_Fce pairs with Text_SceneMagenta.
-        Initialize(46, (AddressAttribute)0, 1, 255, 0, 4, (ParameterType)1, Var_Fce.Create(), 0, true, 0, "Text_Functionofcontrolelement");
+        Initialize(46, (AddressAttribute)0, 1, 255, 0, 4, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Fce.Create(), 0, true, 0, "Text_Functionofcontrolelement");
       }
 
       public static Par_ColorScheme Create(Application application)
@@ -976,7 +976,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // The fourth and fifth arguments, 32 and 5, differ from Par_EcoDb's 16 and 4 at the same
         // first argument 49. Keep such pairs distinct if either entry is changed.
-        Initialize(49, (AddressAttribute)0, 1, 32, 5, 1, (ParameterType)1, Var_Sss.Create(), 0, true, 0, "Text_Startthesceneasitisselected");
+        Initialize(49, (AddressAttribute)0, 1, 32, 5, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Sss.Create(), 0, true, 0, "Text_Startthesceneasitisselected");
       }
 
       public static Par_Sss Create(Application application)
@@ -1020,7 +1020,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Its sixth argument, 3, is the lowest value offered by Var_Loa, the one paired with
         // Text_03s.
-        Initialize(53, (AddressAttribute)0, 1, 255, 0, 3, (ParameterType)1, Var_Loa.Create(), 0, true, 0, "Text_Longoperationafter…");
+        Initialize(53, (AddressAttribute)0, 1, 255, 0, 3, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Loa.Create(), 0, true, 0, "Text_Longoperationafter…");
       }
 
       public static Par_Loa Create(Application application)
@@ -1095,7 +1095,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // The fourth argument is 63, while the variable below sets a range of 1 to 10. The sixth
         // argument, 1, means the first read of a fresh parameter shows only scene 1 entries, if
         // that argument sets the starting value.
-        Initialize(50, (AddressAttribute)0, 1, 63, 0, 1, (ParameterType)4, Var_Ns.Create(), 0, true, 0, "Text_Numberofscenes110");
+        Initialize(50, (AddressAttribute)0, 1, 63, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Ns.Create(), 0, true, 0, "Text_Numberofscenes110");
       }
 
       public static Par_Ns Create(Application application)
@@ -1132,7 +1132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // The first arguments of the scene-number parameters run 54 to 63, one per scene, and
         // their sixth arguments run 0 to 9. Par_Sn uses 54 and 0.
-        Initialize(54, (AddressAttribute)0, 1, 255, 0, 0, (ParameterType)4, Var_Sn.Create(), 0, true, 0, "Text_Scenenumber1164");
+        Initialize(54, (AddressAttribute)0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Sn.Create(), 0, true, 0, "Text_Scenenumber1164");
       }
 
       public static Par_Sn Create(Application application)
@@ -1172,7 +1172,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // The first arguments of the scene-name parameters run 64, 66, … 82, stepping by 2 from
         // scene to scene.
-        Initialize(64, (AddressAttribute)0, 60, 65535, 0, "Text_Scene1", (ParameterType)11, null, 0, true, 0, "Text_Nameofscene1");
+        Initialize(64, (AddressAttribute)0, 60, 65535, 0, "Text_Scene1", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_Nameofscene1");
       }
 			/// <summary>
 			/// The scene names use FixStringPtr values 60, 120, … 600, which is 60 × the scene
@@ -1204,7 +1204,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // All long-press options for scenes 1 to 8 share first argument 51. Their fourth and fifth
         // arguments run (1,0), (2,1), (4,2) … (128,7), the fourth doubling while the fifth counts
         // up, so no two entries repeat a pair.
-        Initialize(51, (AddressAttribute)0, 1, 1, 0, 0, (ParameterType)1, Var_Sslp.Create(), 0, true, 0, "Text_Storescene1bylongpress");
+        Initialize(51, (AddressAttribute)0, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Sslp.Create(), 0, true, 0, "Text_Storescene1bylongpress");
       }
 
       public static Par_Sslp Create(Application application)
@@ -1249,7 +1249,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // It uses first argument 55 and sixth argument 1, continuing the 54-to-63 and 0-to-9
         // series started by Par_Sn.
-        Initialize(55, (AddressAttribute)0, 1, 255, 0, 1, (ParameterType)4, Var_Sn1.Create(), 0, true, 0, "Text_Scenenumber2164");
+        Initialize(55, (AddressAttribute)0, 1, 255, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Sn1.Create(), 0, true, 0, "Text_Scenenumber2164");
       }
 
       public static Par_Sn1 Create(Application application)
@@ -1299,7 +1299,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       { 
         Application = application;
         // It uses first argument 66, two above Par_Ns1's 64.
-        Initialize(66, (AddressAttribute)0, 60, 65535, 0, "Text_Scene2", (ParameterType)11, null, 0, true, 0, "Text_Nameofscene2");
+        Initialize(66, (AddressAttribute)0, 60, 65535, 0, "Text_Scene2", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_Nameofscene2");
       }
 			/// <summary>
 			/// It shows once the count reaches 2, together with Par_Sn1 and Par_Sslp1.
@@ -1346,7 +1346,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Fourth argument 2 and fifth argument 1 follow (1,0) in Par_Sslp. The next entry,
         // Par_Sslp2, uses (4,2).
-        Initialize(51, (AddressAttribute)0, 1, 2, 1, 0, (ParameterType)1, Var_Sslp1.Create(), 0, true, 0, "Text_Storescene2bylongpress");
+        Initialize(51, (AddressAttribute)0, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Sslp1.Create(), 0, true, 0, "Text_Storescene2bylongpress");
       }
 
       public static Par_Sslp1 Create(Application application)
@@ -1397,7 +1397,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_Sn2(Application application)
       {
         Application = application;
-        Initialize(56, (AddressAttribute)0, 1, 255, 0, 2, (ParameterType)4, Var_Sn2.Create(), 0, true, 0, "Text_Scenenumber3164");
+        Initialize(56, (AddressAttribute)0, 1, 255, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Sn2.Create(), 0, true, 0, "Text_Scenenumber3164");
       }
 
       public static Par_Sn2 Create(Application application)
@@ -1444,7 +1444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_Ns3(Application application)
       {
         Application = application;
-        Initialize(68, (AddressAttribute)0, 60, 65535, 0, "Text_Scene3", (ParameterType)11, null, 0, true, 0, "Text_Nameofscene3");
+        Initialize(68, (AddressAttribute)0, 60, 65535, 0, "Text_Scene3", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_Nameofscene3");
       }
 			public override ushort FixStringPtr
 			{
@@ -1483,7 +1483,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
         // It uses the pair (4,2) under shared first argument 51.
-        Initialize(51, (AddressAttribute)0, 1, 4, 2, 0, (ParameterType)1, Var_Sslp2.Create(), 0, true, 0, "Text_Storescene3bylongpress");
+        Initialize(51, (AddressAttribute)0, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Sslp2.Create(), 0, true, 0, "Text_Storescene3bylongpress");
       }
 
       public static Par_Sslp2 Create(Application application)
@@ -1533,7 +1533,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_Sn3(Application application)
       {
         Application = application;
-        Initialize(57, (AddressAttribute)0, 1, 255, 0, 3, (ParameterType)4, Var_Sn3.Create(), 0, true, 0, "Text_Scenenumber4164");
+        Initialize(57, (AddressAttribute)0, 1, 255, 0, 3, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Sn3.Create(), 0, true, 0, "Text_Scenenumber4164");
       }
 
       public static Par_Sn3 Create(Application application)
@@ -1579,7 +1579,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_Ns4(Application application)
       {
         Application = application;
-        Initialize(70, (AddressAttribute)0, 60, 65535, 0, "Text_Scene4", (ParameterType)11, null, 0, true, 0, "Text_Nameofscene4");
+        Initialize(70, (AddressAttribute)0, 60, 65535, 0, "Text_Scene4", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_Nameofscene4");
       }
 			public override ushort FixStringPtr
 			{
@@ -1618,7 +1618,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
         // It uses the pair (8,3) under first argument 51.
-        Initialize(51, (AddressAttribute)0, 1, 8, 3, 0, (ParameterType)1, Var_Sslp3.Create(), 0, true, 0, "Text_Storescene4bylongpress");
+        Initialize(51, (AddressAttribute)0, 1, 8, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Sslp3.Create(), 0, true, 0, "Text_Storescene4bylongpress");
       }
 
       public static Par_Sslp3 Create(Application application)
@@ -1669,7 +1669,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_Sn4(Application application)
       {
         Application = application;
-        Initialize(58, (AddressAttribute)0, 1, 255, 0, 4, (ParameterType)4, Var_Sn4.Create(), 0, true, 0, "Text_Scenenumber5164");
+        Initialize(58, (AddressAttribute)0, 1, 255, 0, 4, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Sn4.Create(), 0, true, 0, "Text_Scenenumber5164");
       }
 
       public static Par_Sn4 Create(Application application)
@@ -1716,7 +1716,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_Ns5(Application application)
       {
         Application = application;
-        Initialize(72, (AddressAttribute)0, 60, 65535, 0, "Text_Scene5", (ParameterType)11, null, 0, true, 0, "Text_Nameofscene5");
+        Initialize(72, (AddressAttribute)0, 60, 65535, 0, "Text_Scene5", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_Nameofscene5");
       }
 			public override ushort FixStringPtr
 			{
@@ -1755,7 +1755,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // It uses the pair (16,4) under first argument 51. Par_EcoDb uses the same pair, but under
         // first argument 49.
-        Initialize(51, (AddressAttribute)0, 1, 16, 4, 0, (ParameterType)1, Var_Sslp4.Create(), 0, true, 0, "Text_Storescene5bylongpress");
+        Initialize(51, (AddressAttribute)0, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Sslp4.Create(), 0, true, 0, "Text_Storescene5bylongpress");
       }
 
       public static Par_Sslp4 Create(Application application)
@@ -1806,7 +1806,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_Sn5(Application application)
       {
         Application = application;
-        Initialize(59, (AddressAttribute)0, 1, 255, 0, 5, (ParameterType)4, Var_Sn5.Create(), 0, true, 0, "Text_Scenenumber6164");
+        Initialize(59, (AddressAttribute)0, 1, 255, 0, 5, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Sn5.Create(), 0, true, 0, "Text_Scenenumber6164");
       }
 
       public static Par_Sn5 Create(Application application)
@@ -1852,7 +1852,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_Ns6(Application application)
       {
         Application = application;
-        Initialize(74, (AddressAttribute)0, 60, 65535, 0, "Text_Scene6", (ParameterType)11, null, 0, true, 0, "Text_Nameofscene6");
+        Initialize(74, (AddressAttribute)0, 60, 65535, 0, "Text_Scene6", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_Nameofscene6");
       }
 			public override ushort FixStringPtr
 			{
@@ -1891,7 +1891,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
         // It uses the pair (32,5) under first argument 51. Par_Sss uses the same pair under 49.
-        Initialize(51, (AddressAttribute)0, 1, 32, 5, 0, (ParameterType)1, Var_Sslp5.Create(), 0, true, 0, "Text_Storescene6bylongpress");
+        Initialize(51, (AddressAttribute)0, 1, 32, 5, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Sslp5.Create(), 0, true, 0, "Text_Storescene6bylongpress");
       }
 
       public static Par_Sslp5 Create(Application application)
@@ -1942,7 +1942,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_Sn6(Application application)
       {
         Application = application;
-        Initialize(60, (AddressAttribute)0, 1, 255, 0, 6, (ParameterType)4, Var_Sn6.Create(), 0, true, 0, "Text_Scenenumber7164");
+        Initialize(60, (AddressAttribute)0, 1, 255, 0, 6, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Sn6.Create(), 0, true, 0, "Text_Scenenumber7164");
       }
 
       public static Par_Sn6 Create(Application application)
@@ -1988,7 +1988,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_Ns7(Application application)
       {
         Application = application;
-        Initialize(76, (AddressAttribute)0, 60, 65535, 0, "Text_Scene7", (ParameterType)11, null, 0, true, 0, "Text_Nameofscene7");
+        Initialize(76, (AddressAttribute)0, 60, 65535, 0, "Text_Scene7", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_Nameofscene7");
       }
 			public override ushort FixStringPtr
 			{
@@ -2027,7 +2027,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
         // It uses the pair (64,6) under first argument 51.
-        Initialize(51, (AddressAttribute)0, 1, 64, 6, 0, (ParameterType)1, Var_Sslp6.Create(), 0, true, 0, "Text_Storescene7bylongpress");
+        Initialize(51, (AddressAttribute)0, 1, 64, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Sslp6.Create(), 0, true, 0, "Text_Storescene7bylongpress");
       }
 
       public static Par_Sslp6 Create(Application application)
@@ -2077,7 +2077,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_Sn7(Application application)
       {
         Application = application;
-        Initialize(61, (AddressAttribute)0, 1, 255, 0, 7, (ParameterType)4, Var_Sn7.Create(), 0, true, 0, "Text_Scenenumber8164");
+        Initialize(61, (AddressAttribute)0, 1, 255, 0, 7, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Sn7.Create(), 0, true, 0, "Text_Scenenumber8164");
       }
 
       public static Par_Sn7 Create(Application application)
@@ -2123,7 +2123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_Ns8(Application application)
       {
         Application = application;
-        Initialize(78, (AddressAttribute)0, 60, 65535, 0, "Text_Scene8", (ParameterType)11, null, 0, true, 0, "Text_Nameofscene8");
+        Initialize(78, (AddressAttribute)0, 60, 65535, 0, "Text_Scene8", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_Nameofscene8");
       }
 			public override ushort FixStringPtr
 			{
@@ -2163,7 +2163,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // The pair (128,7) ends the doubling series under 51. Scenes 9 and 10 continue under first
         // argument 52.
-        Initialize(51, (AddressAttribute)0, 1, 128, 7, 0, (ParameterType)1, Var_Sslp7.Create(), 0, true, 0, "Text_Storescene8bylongpress");
+        Initialize(51, (AddressAttribute)0, 1, 128, 7, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Sslp7.Create(), 0, true, 0, "Text_Storescene8bylongpress");
       }
 
       public static Par_Sslp7 Create(Application application)
@@ -2214,7 +2214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_Sn8(Application application)
       {
         Application = application;
-        Initialize(62, (AddressAttribute)0, 1, 255, 0, 8, (ParameterType)4, Var_Sn8.Create(), 0, true, 0, "Text_Scenenumber9164");
+        Initialize(62, (AddressAttribute)0, 1, 255, 0, 8, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Sn8.Create(), 0, true, 0, "Text_Scenenumber9164");
       }
 
       public static Par_Sn8 Create(Application application)
@@ -2261,7 +2261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_Ns9(Application application)
       {
         Application = application;
-        Initialize(80, (AddressAttribute)0, 60, 65535, 0, "Text_Scene9", (ParameterType)11, null, 0, true, 0, "Text_Nameofscene9");
+        Initialize(80, (AddressAttribute)0, 60, 65535, 0, "Text_Scene9", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_Nameofscene9");
       }
 			public override ushort FixStringPtr
 			{
@@ -2301,7 +2301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // The pairs restart at (1,0) because the first argument changed from 51 to 52, so this
         // entry does not overlap Par_Sslp under 51.
-        Initialize(52, (AddressAttribute)0, 1, 1, 0, 0, (ParameterType)1, Var_Sslp8.Create(), 0, true, 0, "Text_Storescene9bylongpress");
+        Initialize(52, (AddressAttribute)0, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Sslp8.Create(), 0, true, 0, "Text_Storescene9bylongpress");
       }
 
       public static Par_Sslp8 Create(Application application)
@@ -2353,7 +2353,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_Sn9(Application application)
       {
         Application = application;
-        Initialize(63, (AddressAttribute)0, 1, 255, 0, 9, (ParameterType)4, Var_Sn9.Create(), 0, true, 0, "Text_Scenenumber10164");
+        Initialize(63, (AddressAttribute)0, 1, 255, 0, 9, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Sn9.Create(), 0, true, 0, "Text_Scenenumber10164");
       }
 
       public static Par_Sn9 Create(Application application)
@@ -2399,7 +2399,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Par_Ns10(Application application)
       {
         Application = application;
-        Initialize(82, (AddressAttribute)0, 60, 65535, 0, "Text_Scene10", (ParameterType)11, null, 0, true, 0, "Text_Nameofscene10");
+        Initialize(82, (AddressAttribute)0, 60, 65535, 0, "Text_Scene10", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_Nameofscene10");
       }
 			public override ushort FixStringPtr
 			{
@@ -2440,7 +2440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
         // It uses the pair (2,1) under 52, following Par_Sslp8's (1,0).
-        Initialize(52, (AddressAttribute)0, 1, 2, 1, 0, (ParameterType)1, Var_Sslp9.Create(), 0, true, 0, "Text_Storescene10bylongpress");
+        Initialize(52, (AddressAttribute)0, 1, 2, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Sslp9.Create(), 0, true, 0, "Text_Storescene10bylongpress");
       }
 
       public static Par_Sslp9 Create(Application application)
@@ -2494,7 +2494,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
         // It uses first argument 49 with the pair (16,4), while Par_Sss uses 49 with (32,5).
-        Initialize(49, (AddressAttribute)0, 1, 16, 4, 0, (ParameterType)1, Var_EcoDb.Create(), 0, true, 0, "Text_EnablecommunicationobjectDisable1bit");
+        Initialize(49, (AddressAttribute)0, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_EcoDb.Create(), 0, true, 0, "Text_EnablecommunicationobjectDisable1bit");
       }
 
       public static Par_EcoDb Create(Application application)

@@ -133,7 +133,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // bound. The sixth is 0. A new Var_Vo779 is created inline, so this parameter
                     // owns its variable. Par_Vo783, Par_Vo784 and Par_Vo785 pass the same text
                     // key, Text_Valueforobject11.
-                    this.Initialize(((uint)(416)),((((AddressAttribute)0x0))),((uint)(1)),((ulong)(255)),((byte)(0x0)),((object)(0)),((((ParameterType)0x4))),((MELMENEX.jaltaLor.ProductData.Variable)(Var_Vo779.Create())),((byte)(0)),((bool)(true)),((int)(0)),((string)("Text_Valueforobject11")),((string)(null)));
+                    this.Initialize(((uint)(416)),((((AddressAttribute)0x0))),((uint)(1)),((ulong)(255)),((byte)(0x0)),((object)(0)),(((MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST))),((MELMENEX.jaltaLor.ProductData.Variable)(Var_Vo779.Create())),((byte)(0)),((bool)(true)),((int)(0)),((string)("Text_Valueforobject11")),((string)(null)));
                 }
 
                 #endregion Constructor
@@ -243,7 +243,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Like Par_Vo779, its first argument is 416, while Par_Vo781 and Par_Vo782
                     // pass 417 and 418. Its sixth argument is 0, where those two pass 118 and 255.
-                    this.Initialize(((uint)(416)),((((AddressAttribute)0x0))),((uint)(1)),((ulong)(255)),((byte)(0x0)),((object)(0)),((((ParameterType)0x4))),((MELMENEX.jaltaLor.ProductData.Variable)(Var_Vo780.Create())),((byte)(0)),((bool)(true)),((int)(0)),((string)("Text_Valueforobject11R")),((string)(null)));
+                    this.Initialize(((uint)(416)),((((AddressAttribute)0x0))),((uint)(1)),((ulong)(255)),((byte)(0x0)),((object)(0)),(((MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST))),((MELMENEX.jaltaLor.ProductData.Variable)(Var_Vo780.Create())),((byte)(0)),((bool)(true)),((int)(0)),((string)("Text_Valueforobject11R")),((string)(null)));
                 }
 
                 #endregion Constructor
@@ -349,7 +349,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Differs from Par_Vo780 in its first argument, 417 instead of 416, its sixth
                     // argument, 118 instead of 0, and its text key. The fourth argument stays at
                     // 255 to match the variable's bound.
-                    this.Initialize(((uint)(417)),((((AddressAttribute)0x0))),((uint)(1)),((ulong)(255)),((byte)(0x0)),((object)(118)),((((ParameterType)0x4))),((MELMENEX.jaltaLor.ProductData.Variable)(Var_Vo781.Create())),((byte)(0)),((bool)(true)),((int)(0)),((string)("Text_Valueforobject11G")),((string)(null)));
+                    this.Initialize(((uint)(417)),((((AddressAttribute)0x0))),((uint)(1)),((ulong)(255)),((byte)(0x0)),((object)(118)),(((MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST))),((MELMENEX.jaltaLor.ProductData.Variable)(Var_Vo781.Create())),((byte)(0)),((bool)(true)),((int)(0)),((string)("Text_Valueforobject11G")),((string)(null)));
                 }
 
                 #endregion Constructor
@@ -449,7 +449,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // First argument 418 and sixth argument 255. The sixth equals the variable's
                     // upper bound, and 255 is also passed as the fourth argument.
-                    this.Initialize(((uint)(418)),((((AddressAttribute)0x0))),((uint)(1)),((ulong)(255)),((byte)(0x0)),((object)(255)),((((ParameterType)0x4))),((MELMENEX.jaltaLor.ProductData.Variable)(Var_Vo782.Create())),((byte)(0)),((bool)(true)),((int)(0)),((string)("Text_Valueforobject11B")),((string)(null)));
+                    this.Initialize(((uint)(418)),((((AddressAttribute)0x0))),((uint)(1)),((ulong)(255)),((byte)(0x0)),((object)(255)),(((MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST))),((MELMENEX.jaltaLor.ProductData.Variable)(Var_Vo782.Create())),((byte)(0)),((bool)(true)),((int)(0)),((string)("Text_Valueforobject11B")),((string)(null)));
                 }
 
                 #endregion Constructor
@@ -550,7 +550,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The fourth argument is 63, matching the variable's upper bound, where the 0
                     // to 255 siblings pass 255. The sixth argument is 0, the variable's lower
                     // bound.
-                    this.Initialize(((uint)(416)),((((AddressAttribute)0x0))),((uint)(1)),((ulong)(63)),((byte)(0x0)),((object)(0)),((((ParameterType)0x4))),((MELMENEX.jaltaLor.ProductData.Variable)(Var_Vo783.Create())),((byte)(0)),((bool)(true)),((int)(0)),((string)("Text_Valueforobject11")),((string)(null)));
+                    this.Initialize(((uint)(416)),((((AddressAttribute)0x0))),((uint)(1)),((ulong)(63)),((byte)(0x0)),((object)(0)),(((MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST))),((MELMENEX.jaltaLor.ProductData.Variable)(Var_Vo783.Create())),((byte)(0)),((bool)(true)),((int)(0)),((string)("Text_Valueforobject11")),((string)(null)));
                 }
 
                 #endregion Constructor
@@ -655,7 +655,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The fourth argument is 7. The sixth is 1, which equals the value given to
                     // Text_Comfort in the option list below.
-                    this.Initialize(((uint)(416)),((((AddressAttribute)0x0))),((uint)(1)),((ulong)(7)),((byte)(0x0)),((object)(1)),((((ParameterType)0x1))),((MELMENEX.jaltaLor.ProductData.Variable)(Var_Vo784.Create())),((byte)(0)),((bool)(true)),((int)(0)),((string)("Text_Valueforobject11")),((string)(null)));
+                    this.Initialize(((uint)(416)),((((AddressAttribute)0x0))),((uint)(1)),((ulong)(7)),((byte)(0x0)),((object)(1)),(((MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM))),((MELMENEX.jaltaLor.ProductData.Variable)(Var_Vo784.Create())),((byte)(0)),((bool)(true)),((int)(0)),((string)("Text_Valueforobject11")),((string)(null)));
                 }
 
                 #endregion Constructor
@@ -767,7 +767,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The third argument is 2, where every other parameter here passes 1. The
                     // fourth is 65535 and the type code is 0x6. The sixth argument, 21, lies
                     // inside the variable's 16 to 31 range.
-                    this.Initialize(((uint)(416)),((((AddressAttribute)0x0))),((uint)(2)),((ulong)(65535)),((byte)(0x0)),((object)(21)),((((ParameterType)0x6))),((MELMENEX.jaltaLor.ProductData.Variable)(Var_Vo785.Create())),((byte)(0)),((bool)(true)),((int)(0)),((string)("Text_Valueforobject11")),((string)(null)));
+                    this.Initialize(((uint)(416)),((((AddressAttribute)0x0))),((uint)(2)),((ulong)(65535)),((byte)(0x0)),((object)(21)),(((MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT))),((MELMENEX.jaltaLor.ProductData.Variable)(Var_Vo785.Create())),((byte)(0)),((bool)(true)),((int)(0)),((string)("Text_Valueforobject11")),((string)(null)));
                 }
 
                 #endregion Constructor

@@ -55,7 +55,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Var_Vo846.Create() runs inside the argument list, so each parameter instance
 					// gets its own variable; the 255 passed here matches that variable's upper
 					// limit.
-					Initialize(440, (AddressAttribute)0, 1, 255, 0, 0, (ParameterType)4, Var_Vo846.Create(), 0, true, 0, "Text_Valueforobject2");
+					Initialize(440, (AddressAttribute)0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo846.Create(), 0, true, 0, "Text_Valueforobject2");
 				}
 
 				/// <summary>
@@ -122,7 +122,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes 0 as the sixth argument, where Par_Vo848 passes 118 and Par_Vo849
 					// passes 255.
-					Initialize(440, (AddressAttribute)0, 1, 255, 0, 0, (ParameterType)4, Var_Vo847.Create(), 0, true, 0, "Text_Valueforobject2R");
+					Initialize(440, (AddressAttribute)0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo847.Create(), 0, true, 0, "Text_Valueforobject2R");
 				}
 
 				public static Par_Vo847 Create(Parameter parameter)
@@ -171,7 +171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Address 441 is one past the 440 of Par_Vo847, and both pass 1 as the third
 					// argument; the sixth argument here is 118.
-					Initialize(441, (AddressAttribute)0, 1, 255, 0, 118, (ParameterType)4, Var_Vo848.Create(), 0, true, 0, "Text_Valueforobject2G");
+					Initialize(441, (AddressAttribute)0, 1, 255, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo848.Create(), 0, true, 0, "Text_Valueforobject2G");
 				}
 
 				public static Par_Vo848 Create(Parameter parameter)
@@ -218,7 +218,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The sixth argument, 255, equals the top of the 0 to 255 range set by
 					// Var_Vo849.
-					Initialize(442, (AddressAttribute)0, 1, 255, 0, 255, (ParameterType)4, Var_Vo849.Create(), 0, true, 0, "Text_Valueforobject2B");
+					Initialize(442, (AddressAttribute)0, 1, 255, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo849.Create(), 0, true, 0, "Text_Valueforobject2B");
 				}
 
 				public static Par_Vo849 Create(Parameter parameter)
@@ -265,7 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes 63 where the 0 to 255 entries pass 255, matching the upper limit of
 					// Var_Vo850.
-					Initialize(440, (AddressAttribute)0, 1, 63, 0, 0, (ParameterType)4, Var_Vo850.Create(), 0, true, 0, "Text_Valueforobject2");
+					Initialize(440, (AddressAttribute)0, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo850.Create(), 0, true, 0, "Text_Valueforobject2");
 				}
 
 				public static Par_Vo850 Create(Parameter parameter)
@@ -316,7 +316,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes ParameterType 1 instead of 4, and 7 as the fourth argument. The
 					// largest option value, 4, is below 7, and the sixth argument, 1, equals the
 					// value of the Text_Comfort option.
-					Initialize(440, (AddressAttribute)0, 1, 7, 0, 1, (ParameterType)1, Var_Vo851.Create(), 0, true, 0, "Text_Valueforobject2");
+					Initialize(440, (AddressAttribute)0, 1, 7, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo851.Create(), 0, true, 0, "Text_Valueforobject2");
 				}
 
 				public static Par_Vo851 Create(Parameter parameter)
@@ -376,7 +376,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes 2 and 65535 where the one-byte entries pass 1 and 255, and uses
 					// ParameterType 6. 65535 is the largest value two bytes hold, and the sixth
 					// argument, 21, lies inside the 16 to 31 float range.
-					Initialize(440, (AddressAttribute)0, 2, 65535, 0, 21, (ParameterType)6, Var_Vo852.Create(), 0, true, 0, "Text_Valueforobject2");
+					Initialize(440, (AddressAttribute)0, 2, 65535, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo852.Create(), 0, true, 0, "Text_Valueforobject2");
 				}
 
 				public static Par_Vo852 Create(Parameter parameter)
@@ -431,7 +431,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses the same argument layout as the other entries: address 443, 1 as both
 					// the third and fourth arguments, 0 as the sixth, and ParameterType 1, as the
 					// enum entry Par_Vo851 does.
-					Initialize(443, (AddressAttribute)0, 1, 1, 0, 0, (ParameterType)1, Var_Vo853.Create(), 0, true, 0, "Text_Valueforobject3");
+					Initialize(443, (AddressAttribute)0, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo853.Create(), 0, true, 0, "Text_Valueforobject3");
 				}
 
 				/// <summary>

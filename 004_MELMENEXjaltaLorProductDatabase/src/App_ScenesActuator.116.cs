@@ -48,7 +48,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// AllowedValue 63 matches the 0..63 range set in Var_Vo861, and the default of
 					// 0 is the bottom of that range. SizeLimit is 1, as for the other single-byte
 					// values in this group.
-					Initialize(443, (AddressAttribute)0, 1, 63, 0, 0, (ParameterType)(4), Par_Vo861.Var_Vo861.Create(), 0, true, 0, "Text_Valueforobject3", null);
+					Initialize(443, (AddressAttribute)0, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo861.Var_Vo861.Create(), 0, true, 0, "Text_Valueforobject3", null);
 				}
 				/// <summary>
 				/// Factory used in place of the private constructor. Each call returns a new
@@ -118,7 +118,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// AllowedValue 7 is wider than the option codes 0..4 defined in Var_Vo862. The
 					// default of 1 is the code given to Text_Comfort.
-					Initialize(443, (AddressAttribute)0, 1, 7, 0, 1, (ParameterType)(1), Par_Vo862.Var_Vo862.Create(), 0, true, 0, "Text_Valueforobject3", null);
+					Initialize(443, (AddressAttribute)0, 1, 7, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_Vo862.Var_Vo862.Create(), 0, true, 0, "Text_Valueforobject3", null);
 				}
 				public static Par_Vo862 Create(Parameter parameter)
 				{
@@ -171,7 +171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The default of 21 lies inside the float range 16..31 set by Var_Vo863.
 					// AllowedValue 65535 is the largest unsigned number that fits the two-byte
 					// SizeLimit.
-					Initialize(443, (AddressAttribute)0, 2, 65535, 0, 21, (ParameterType)(6), Par_Vo863.Var_Vo863.Create(), 0, true, 0, "Text_Valueforobject3", null);
+					Initialize(443, (AddressAttribute)0, 2, 65535, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Par_Vo863.Var_Vo863.Create(), 0, true, 0, "Text_Valueforobject3", null);
 				}
 				public static Par_Vo863 Create(Parameter parameter)
 				{
@@ -222,7 +222,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// AllowedValue 1 covers exactly the two option codes 0 and 1. The default of 0
 					// is Text_off_0.
-					Initialize(446, (AddressAttribute)0, 1, 1, 0, 0, (ParameterType)(1), Par_Vo864.Var_Vo864.Create(), 0, true, 0, "Text_Valueforobject4", null);
+					Initialize(446, (AddressAttribute)0, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_Vo864.Var_Vo864.Create(), 0, true, 0, "Text_Valueforobject4", null);
 				}
 				public static Par_Vo864 Create(Parameter parameter)
 				{
@@ -276,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The default of 0 selects Text_upopen. AllowedValue 1 limits the value to the
 					// two defined codes.
-					Initialize(446, (AddressAttribute)0, 1, 1, 0, 0, (ParameterType)(1), Par_Vo865.Var_Vo865.Create(), 0, true, 0, "Text_Valueforobject4", null);
+					Initialize(446, (AddressAttribute)0, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_Vo865.Var_Vo865.Create(), 0, true, 0, "Text_Valueforobject4", null);
 				}
 				public static Par_Vo865 Create(Parameter parameter)
 				{
@@ -325,7 +325,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// AllowedValue 3 leaves room above the three codes 0..2. The default of 2
 					// selects Text_Disableforcedoperation.
-					Initialize(446, (AddressAttribute)0, 1, 3, 0, 2, (ParameterType)(1), Par_Vo866.Var_Vo866.Create(), 0, true, 0, "Text_Valueforobject4", null);
+					Initialize(446, (AddressAttribute)0, 1, 3, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_Vo866.Var_Vo866.Create(), 0, true, 0, "Text_Valueforobject4", null);
 				}
 				public static Par_Vo866 Create(Parameter parameter)
 				{
@@ -375,7 +375,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// AllowedValue 255 allows the full single byte, but Var_Vo867 narrows the
 					// range to 0..100. A value of 150 would fit the size yet fall outside the
 					// value type's range.
-					Initialize(446, (AddressAttribute)0, 1, 255, 0, 0, (ParameterType)(4), Par_Vo867.Var_Vo867.Create(), 0, true, 0, "Text_Valueforobject4", null);
+					Initialize(446, (AddressAttribute)0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo867.Var_Vo867.Create(), 0, true, 0, "Text_Valueforobject4", null);
 				}
 				public static Par_Vo867 Create(Parameter parameter)
 				{
@@ -424,7 +424,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses the same group, size, limits, default and label as Par_Vo867: group
 					// 446, AllowedValue 255, default 0, and the object-4 label.
-					Initialize(446, (AddressAttribute)0, 1, 255, 0, 0, (ParameterType)(4), Par_Vo868.Var_Vo868.Create(), 0, true, 0, "Text_Valueforobject4", null);
+					Initialize(446, (AddressAttribute)0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo868.Var_Vo868.Create(), 0, true, 0, "Text_Valueforobject4", null);
 				}
 				/// <summary>
 				/// Returns a new Par_Vo868 linked to the given parent, matching the factories of

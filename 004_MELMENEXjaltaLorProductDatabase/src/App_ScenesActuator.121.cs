@@ -69,7 +69,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
         // most one of them exists at a time. The fourth argument, 255, equals the upper bound of
         // the attached variable, and the default of 0 is its lower bound. Type code 4 is the one
         // used by every setting here that carries an unsigned range.
-        this.Initialize(458U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1U, 255UL, (byte) 0, (object) 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (MELMENEX.jaltaLor.ProductData.Variable) App_ScenesActuator.Par_S5.Par_Vo913.Var_Vo913.Create(), (byte) 0, true, 0, "Text_Valueforobject8R", (string) null);
+        this.Initialize(458U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1U, 255UL, (byte) 0, (object) 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable) App_ScenesActuator.Par_S5.Par_Vo913.Var_Vo913.Create(), (byte) 0, true, 0, "Text_Valueforobject8R", (string) null);
       }
 
       /// <summary>
@@ -121,7 +121,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
         this.ParentParameter = parameter;
         // The default of 118 lies inside the variable's 0..255 range. It is the only default among
         // the three 5-selected settings that is neither the lower nor the upper bound.
-        this.Initialize(459U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1U, 255UL, (byte) 0, (object) 118, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (MELMENEX.jaltaLor.ProductData.Variable) App_ScenesActuator.Par_S5.Par_Vo914.Var_Vo914.Create(), (byte) 0, true, 0, "Text_Valueforobject8G", (string) null);
+        this.Initialize(459U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1U, 255UL, (byte) 0, (object) 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable) App_ScenesActuator.Par_S5.Par_Vo914.Var_Vo914.Create(), (byte) 0, true, 0, "Text_Valueforobject8G", (string) null);
       }
 
       public static App_ScenesActuator.Par_S5.Par_Vo914 Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -168,7 +168,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
         // The default is written as byte.MaxValue cast to int and then boxed. This yields the int
         // 255, the variable's upper bound, and keeps it the same boxed type as the other int
         // defaults.
-        this.Initialize(460U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1U, 255UL, (byte) 0, (object) (int) byte.MaxValue, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (MELMENEX.jaltaLor.ProductData.Variable) App_ScenesActuator.Par_S5.Par_Vo915.Var_Vo915.Create(), (byte) 0, true, 0, "Text_Valueforobject8B", (string) null);
+        this.Initialize(460U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1U, 255UL, (byte) 0, (object) (int) byte.MaxValue, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable) App_ScenesActuator.Par_S5.Par_Vo915.Var_Vo915.Create(), (byte) 0, true, 0, "Text_Valueforobject8B", (string) null);
       }
 
       public static App_ScenesActuator.Par_S5.Par_Vo915 Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -210,7 +210,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
         this.ParentParameter = parameter;
         // The fourth argument, 63, matches the variable's upper bound rather than 255, even though
         // the size is still 1. The default of 0 is the variable's lower bound.
-        this.Initialize(458U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1U, 63UL, (byte) 0, (object) 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (MELMENEX.jaltaLor.ProductData.Variable) App_ScenesActuator.Par_S5.Par_Vo916.Var_Vo916.Create(), (byte) 0, true, 0, "Text_Valueforobject8", (string) null);
+        this.Initialize(458U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1U, 63UL, (byte) 0, (object) 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable) App_ScenesActuator.Par_S5.Par_Vo916.Var_Vo916.Create(), (byte) 0, true, 0, "Text_Valueforobject8", (string) null);
       }
 
       public static App_ScenesActuator.Par_S5.Par_Vo916 Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -259,7 +259,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
         this.ParentParameter = parameter;
         // The default of 1 is the value mapped to Text_Comfort in the option list below. The
         // fourth argument, 7, is higher than the largest option value, 4.
-        this.Initialize(458U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1U, 7UL, (byte) 0, (object) 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (MELMENEX.jaltaLor.ProductData.Variable) App_ScenesActuator.Par_S5.Par_Vo917.Var_Vo917.Create(), (byte) 0, true, 0, "Text_Valueforobject8", (string) null);
+        this.Initialize(458U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1U, 7UL, (byte) 0, (object) 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable) App_ScenesActuator.Par_S5.Par_Vo917.Var_Vo917.Create(), (byte) 0, true, 0, "Text_Valueforobject8", (string) null);
       }
 
       public static App_ScenesActuator.Par_S5.Par_Vo917 Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -312,7 +312,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
         // Type code 6 goes with the float variable. The fourth argument, 65535, is the largest
         // two-byte unsigned value and matches the size of 2. The default of 21 lies inside the
         // 16..31 range.
-        this.Initialize(458U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 2U, 65535UL, (byte) 0, (object) 21, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 6, (MELMENEX.jaltaLor.ProductData.Variable) App_ScenesActuator.Par_S5.Par_Vo918.Var_Vo918.Create(), (byte) 0, true, 0, "Text_Valueforobject8", (string) null);
+        this.Initialize(458U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 2U, 65535UL, (byte) 0, (object) 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (MELMENEX.jaltaLor.ProductData.Variable) App_ScenesActuator.Par_S5.Par_Vo918.Var_Vo918.Create(), (byte) 0, true, 0, "Text_Valueforobject8", (string) null);
       }
 
       public static App_ScenesActuator.Par_S5.Par_Vo918 Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -357,7 +357,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
         this.ParentParameter = parameter;
         // Unlike Par_Vo913 to Par_Vo918, this constructor passes a label key with the suffix 9,
         // and the Exists test below also reads different parameters.
-        this.Initialize(461U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1U, 1UL, (byte) 0, (object) 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (MELMENEX.jaltaLor.ProductData.Variable) App_ScenesActuator.Par_S5.Par_Vo919.Var_Vo919.Create(), (byte) 0, true, 0, "Text_Valueforobject9", (string) null);
+        this.Initialize(461U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1U, 1UL, (byte) 0, (object) 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable) App_ScenesActuator.Par_S5.Par_Vo919.Var_Vo919.Create(), (byte) 0, true, 0, "Text_Valueforobject9", (string) null);
       }
 
       public static App_ScenesActuator.Par_S5.Par_Vo919 Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)

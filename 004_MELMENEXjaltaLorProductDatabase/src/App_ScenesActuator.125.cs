@@ -117,7 +117,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo950(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
                 {
                     ((MELMENEX.jaltaLor.ProductData.Element)this).ParentParameter = parameter;
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)467, (AddressAttribute)0, (uint)1, (ulong)7, (byte)0, (object)1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (Variable)Var_Vo950.Create(), (byte)0, true, (int)0, "Text_Valueforobject11", (string)null);
+                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)467, (AddressAttribute)0, (uint)1, (ulong)7, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Vo950.Create(), (byte)0, true, (int)0, "Text_Valueforobject11", (string)null);
                 }
 
                 /// <summary>
@@ -214,7 +214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo951(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
                 {
                     ((MELMENEX.jaltaLor.ProductData.Element)this).ParentParameter = parameter;
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)467, (AddressAttribute)0, (uint)2, (ulong)65535, (byte)0, (object)21, (MELMENEX.jaltaLor.PDBEnums.ParameterType)6, (Variable)Var_Vo951.Create(), (byte)0, true, (int)0, "Text_Valueforobject11", (string)null);
+                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)467, (AddressAttribute)0, (uint)2, (ulong)65535, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_Vo951.Create(), (byte)0, true, (int)0, "Text_Valueforobject11", (string)null);
                 }
 
                 /// <summary>
@@ -552,7 +552,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo955(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
                 {
                     ((MELMENEX.jaltaLor.ProductData.Element)this).ParentParameter = parameter;
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)470, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, (Variable)Var_Vo955.Create(), (byte)0, true, (int)0, "Text_Valueforobject12", (string)null);
+                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)470, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo955.Create(), (byte)0, true, (int)0, "Text_Valueforobject12", (string)null);
                 }
 
                 /// <summary>
@@ -629,7 +629,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo956(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
                 {
                     ((MELMENEX.jaltaLor.ProductData.Element)this).ParentParameter = parameter;
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)470, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, (Variable)Var_Vo956.Create(), (byte)0, true, (int)0, "Text_Valueforobject12", (string)null);
+                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)470, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo956.Create(), (byte)0, true, (int)0, "Text_Valueforobject12", (string)null);
                 }
 
                 /// <summary>

@@ -120,7 +120,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // is 255UL. The first argument 488 is shared with Vo1000, Vo1001, Vo1004 and
                     // Vo1005. None of those can show together with this setting, because each
                     // needs a different value at parameter 16.
-                    this.Initialize(488, 0, 1, 255UL, 0, 0, (ParameterType)4, Var_Vo999.Create(), 0, true, 0, "Text_Valueforobject1", null);
+                    this.Initialize(488, 0, 1, 255UL, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo999.Create(), 0, true, 0, "Text_Valueforobject1", null);
                 }
 
                 /// <summary>
@@ -206,7 +206,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Matches Vo999's Initialize call except for the value holder, so the two
                     // settings differ only in range (0 to 255 here) and in the parameter 16 value
                     // that shows them (4 here).
-                    this.Initialize(488, 0, 1, 255UL, 0, 0, (ParameterType)4, Var_Vo1000.Create(), 0, true, 0, "Text_Valueforobject1", null);
+                    this.Initialize(488, 0, 1, 255UL, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1000.Create(), 0, true, 0, "Text_Valueforobject1", null);
                 }
 
                 /// <summary>
@@ -290,7 +290,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // First of three parts whose Initialize calls differ in their first arguments
                     // (488, 489, 490), their sixth arguments (0, 118, 255) and their label keys
                     // (ending R, G and B).
-                    this.Initialize(488, 0, 1, 255UL, 0, 0, (ParameterType)4, Var_Vo1001.Create(), 0, true, 0, "Text_Valueforobject1R", null);
+                    this.Initialize(488, 0, 1, 255UL, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1001.Create(), 0, true, 0, "Text_Valueforobject1R", null);
                 }
 
                 /// <summary>
@@ -371,7 +371,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Differs from Vo1001 in the first argument (489) and the sixth argument
                     // (118); the type, bounds argument 255UL and flags are the same.
-                    this.Initialize(489, 0, 1, 255UL, 0, 118, (ParameterType)4, Var_Vo1002.Create(), 0, true, 0, "Text_Valueforobject1G", null);
+                    this.Initialize(489, 0, 1, 255UL, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1002.Create(), 0, true, 0, "Text_Valueforobject1G", null);
                 }
 
                 /// <summary>
@@ -451,7 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Last of the three parts: first argument 490 and sixth argument 255, the
                     // highest of the three.
-                    this.Initialize(490, 0, 1, 255UL, 0, 255, (ParameterType)4, Var_Vo1003.Create(), 0, true, 0, "Text_Valueforobject1B", null);
+                    this.Initialize(490, 0, 1, 255UL, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1003.Create(), 0, true, 0, "Text_Valueforobject1B", null);
                 }
 
                 /// <summary>
@@ -532,7 +532,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The fourth argument, 63UL, equals the upper bound of Var_Vo1004, unlike the
                     // 255UL used by the other numeric settings here.
-                    this.Initialize(488, 0, 1, 63UL, 0, 0, (ParameterType)4, Var_Vo1004.Create(), 0, true, 0, "Text_Valueforobject1", null);
+                    this.Initialize(488, 0, 1, 63UL, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1004.Create(), 0, true, 0, "Text_Valueforobject1", null);
                 }
 
                 /// <summary>
@@ -616,7 +616,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Differs from all its siblings: the ParameterType is cast from 1 rather than
                     // 4, the fourth argument is 7UL and the sixth argument is 1.
-                    this.Initialize(488, 0, 1, 7UL, 0, 1, (ParameterType)1, Var_Vo1005.Create(), 0, true, 0, "Text_Valueforobject1", null);
+                    this.Initialize(488, 0, 1, 7UL, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1005.Create(), 0, true, 0, "Text_Valueforobject1", null);
                 }
 
                 /// <summary>

@@ -73,7 +73,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Uses the same "Text_Valueforobject1" label as Par_Vo1007, but a different
 					// first argument, 488 rather than 486.
-					Initialize(488, (AddressAttribute) 0, 2, (ulong) 65535, (byte) 0, 21, (ParameterType) 6, Var_Vo1006.Create(), (byte) 0, true, 0, "Text_Valueforobject1");
+					Initialize(488, (AddressAttribute) 0, 2, (ulong) 65535, (byte) 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo1006.Create(), (byte) 0, true, 0, "Text_Valueforobject1");
 				}
 
 				/// <summary>
@@ -144,7 +144,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Unlike the other settings, the sixth argument here is a text identifier,
 					// "Text_Text", instead of a number.
-					Initialize(486, (AddressAttribute) 0, 15, (ulong) 65535, (byte) 0, "Text_Text", (ParameterType) 11, null, (byte) 0, true, (int) 0, "Text_Valueforobject1");
+					Initialize(486, (AddressAttribute) 0, 15, (ulong) 65535, (byte) 0, "Text_Text", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, (byte) 0, true, (int) 0, "Text_Valueforobject1");
 				}
 				
 				/// <summary>
@@ -199,7 +199,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// A single-bit descriptor whose mask argument is 1, matching the two-entry
 					// enum Var_Vo1008.
-					Initialize(491, (AddressAttribute) 0, 1, (ulong) 1, (byte) 0, 0, (ParameterType) 1, Var_Vo1008.Create(), (byte) 0, true, 0, "Text_Valueforobject2");
+					Initialize(491, (AddressAttribute) 0, 1, (ulong) 1, (byte) 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1008.Create(), (byte) 0, true, 0, "Text_Valueforobject2");
 				}
 
 				public static Par_Vo1008 Create(Parameter parameter)
@@ -260,7 +260,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo1009(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(491, (AddressAttribute) 0, 1, (ulong) 1, (byte) 0, 0, (ParameterType) 1, Var_Vo1009.Create(), (byte) 0, true, 0, "Text_Valueforobject2");
+					Initialize(491, (AddressAttribute) 0, 1, (ulong) 1, (byte) 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1009.Create(), (byte) 0, true, 0, "Text_Valueforobject2");
 				}
 
 				public static Par_Vo1009 Create(Parameter parameter)
@@ -315,7 +315,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Mask argument 3 covers two bits, enough for the values 0 to 2 defined in
 					// Var_Vo1010. The sixth argument is 2 here, where the other Valueforobject2
 					// settings pass 0.
-					Initialize(491, (AddressAttribute) 0, 1, (ulong) 3, (byte) 0, 2, (ParameterType) 1, Var_Vo1010.Create(), (byte) 0, true, 0, "Text_Valueforobject2");
+					Initialize(491, (AddressAttribute) 0, 1, (ulong) 3, (byte) 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1010.Create(), (byte) 0, true, 0, "Text_Valueforobject2");
 				}
 
 				public static Par_Vo1010 Create(Parameter parameter)
@@ -372,7 +372,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Same arguments as Par_Vo1012, with mask 255; the two differ only through
 					// their value objects.
-					Initialize(491, (AddressAttribute) 0, 1, (ulong) 255, (byte) 0, 0, (ParameterType) 4, Var_Vo1011.Create(), (byte) 0, true, 0, "Text_Valueforobject2");
+					Initialize(491, (AddressAttribute) 0, 1, (ulong) 255, (byte) 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1011.Create(), (byte) 0, true, 0, "Text_Valueforobject2");
 				}
 
 				public static Par_Vo1011 Create(Parameter parameter)
@@ -423,7 +423,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo1012(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					Initialize(491, (AddressAttribute) 0, 1, (ulong) 255, (byte) 0, 0, (ParameterType) 4, Var_Vo1012.Create(), (byte) 0, true, 0, "Text_Valueforobject2");
+					Initialize(491, (AddressAttribute) 0, 1, (ulong) 255, (byte) 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1012.Create(), (byte) 0, true, 0, "Text_Valueforobject2");
 				}
 
 				public static Par_Vo1012 Create(Parameter parameter)
@@ -476,7 +476,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Same arguments as Par_Vo1011 and Par_Vo1012 except for the final text key,
 					// "Text_Valueforobject2R".
-					Initialize(491, (AddressAttribute) 0, 1, (ulong) 255, (byte) 0, 0, (ParameterType) 4, Var_Vo1013.Create(), (byte) 0, true, 0, "Text_Valueforobject2R");
+					Initialize(491, (AddressAttribute) 0, 1, (ulong) 255, (byte) 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1013.Create(), (byte) 0, true, 0, "Text_Valueforobject2R");
 				}
 
 				public static Par_Vo1013 Create(Parameter parameter)

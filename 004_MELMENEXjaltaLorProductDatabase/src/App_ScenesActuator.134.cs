@@ -67,7 +67,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // (491u). The fourth argument 255ul equals the upper bound of Var_Vo1014, and the sixth,
           // 118, lies inside that 0–255 range. The cast value 4 for ParameterType is used with
           // every VariableUnSigned in this group.
-          Initialize(492u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1u, 255ul, 0, 118, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, Var_Vo1014.Create(), 0, true, 0, "Text_Valueforobject2G", null);
+          Initialize(492u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1u, 255ul, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1014.Create(), 0, true, 0, "Text_Valueforobject2G", null);
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Differs from Par_Vo1014 only in the first argument 493u, the sixth value 255 (the top
           // of the range) and the text key.
-          Initialize(493u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1u, 255ul, 0, 255, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, Var_Vo1015.Create(), 0, true, 0, "Text_Valueforobject2B", null);
+          Initialize(493u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1u, 255ul, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1015.Create(), 0, true, 0, "Text_Valueforobject2B", null);
         }
 
         public static Par_Vo1015 Create(Parameter parameter)
@@ -150,7 +150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Shares 491u and "Text_Valueforobject2" with Par_Vo1017 and Par_Vo1018. The fourth
           // argument 63ul matches the 0–63 bounds of Var_Vo1016.
-          Initialize(491u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1u, 63ul, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, Var_Vo1016.Create(), 0, true, 0, "Text_Valueforobject2", null);
+          Initialize(491u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1u, 63ul, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1016.Create(), 0, true, 0, "Text_Valueforobject2", null);
         }
 
         public static Par_Vo1016 Create(Parameter parameter)
@@ -195,7 +195,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The ParameterType cast 1 goes with each VariableEnum here. The fourth argument 7ul is
           // above the highest option value, 4, of Var_Vo1017. The sixth argument, 1, is the value
           // of the "Text_Comfort" option.
-          Initialize(491u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1u, 7ul, 0, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, Var_Vo1017.Create(), 0, true, 0, "Text_Valueforobject2", null);
+          Initialize(491u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1u, 7ul, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1017.Create(), 0, true, 0, "Text_Valueforobject2", null);
         }
 
         public static Par_Vo1017 Create(Parameter parameter)
@@ -244,7 +244,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The only setting here that passes 2u, 65535ul and ParameterType cast 6, all paired
           // with a float variable; the others pass 1u. The sixth argument, 21, lies inside the
           // 16–31 bounds of Var_Vo1018.
-          Initialize(491u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 2u, 65535ul, 0, 21, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 6, Var_Vo1018.Create(), 0, true, 0, "Text_Valueforobject2", null);
+          Initialize(491u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 2u, 65535ul, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo1018.Create(), 0, true, 0, "Text_Valueforobject2", null);
         }
 
         public static Par_Vo1018 Create(Parameter parameter)
@@ -285,7 +285,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Shares 494u and "Text_Valueforobject3" with Par_Vo1020. The fourth argument 1ul equals
           // the highest option value of Var_Vo1019, and the sixth, 0, is the value of
           // "Text_off_0".
-          Initialize(494u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1u, 1ul, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, Var_Vo1019.Create(), 0, true, 0, "Text_Valueforobject3", null);
+          Initialize(494u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1u, 1ul, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1019.Create(), 0, true, 0, "Text_Valueforobject3", null);
         }
 
         public static Par_Vo1019 Create(Parameter parameter)
@@ -331,7 +331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Same Initialize arguments as Par_Vo1019 except the variable object, which comes from
           // Var_Vo1020.Create.
-          Initialize(494u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1u, 1ul, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, Var_Vo1020.Create(), 0, true, 0, "Text_Valueforobject3", null);
+          Initialize(494u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 1u, 1ul, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1020.Create(), 0, true, 0, "Text_Valueforobject3", null);
         }
 
         /// <summary>

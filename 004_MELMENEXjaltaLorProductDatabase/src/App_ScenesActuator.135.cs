@@ -93,7 +93,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // 63ul. The Variable comes from Var_Vo1021.Create, which ties the parameter to the
           // options 0 to 2. The text key is shared with Par_Vo1022, Par_Vo1023 and Par_Vo1027, but
           // those need other selector values, so none of them is ever visible alongside this one.
-          Initialize(494u, 0, (byte)1, 3ul, (byte)0, (object)2, (ParameterType)1, (Variable)Var_Vo1021.Create(), (byte)0, true, 0, "Text_Valueforobject3", (string)null);
+          Initialize(494u, 0, (byte)1, 3ul, (byte)0, (object)2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Vo1021.Create(), (byte)0, true, 0, "Text_Valueforobject3", (string)null);
         }
         /// <summary>
         /// The only way to build this parameter; the argument becomes ParentParameter.
@@ -160,7 +160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Passes ParameterType 4 and 255ul, like Par_Vo1023 to Par_Vo1026, with the object
           // argument 0. The narrower 0 to 100 limit comes only from Var_Vo1022.
-          Initialize(494u, 0, (byte)1, 255ul, (byte)0, (object)0, (ParameterType)4, (Variable)Var_Vo1022.Create(), (byte)0, true, 0, "Text_Valueforobject3", (string)null);
+          Initialize(494u, 0, (byte)1, 255ul, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo1022.Create(), (byte)0, true, 0, "Text_Valueforobject3", (string)null);
         }
         /// <summary>
         /// Factory that passes the given parent through to the private constructor.
@@ -215,7 +215,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Arguments match Par_Vo1022 exactly, so the two differ only in their Variable range and
           // their selector value.
-          Initialize(494u, 0, (byte)1, 255ul, (byte)0, (object)0, (ParameterType)4, (Variable)Var_Vo1023.Create(), (byte)0, true, 0, "Text_Valueforobject3", (string)null);
+          Initialize(494u, 0, (byte)1, 255ul, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo1023.Create(), (byte)0, true, 0, "Text_Valueforobject3", (string)null);
         }
         /// <summary>
         /// Factory taking the parent parameter.
@@ -267,7 +267,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Par_Vo1024, Par_Vo1025 and Par_Vo1026 pass 494u, 495u and 496u as the first argument
           // and 0, 118 and 255 as the object argument. Their text keys end in R, G and B.
-          Initialize(494u, 0, (byte)1, 255ul, (byte)0, (object)0, (ParameterType)4, (Variable)Var_Vo1024.Create(), (byte)0, true, 0, "Text_Valueforobject3R", (string)null);
+          Initialize(494u, 0, (byte)1, 255ul, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo1024.Create(), (byte)0, true, 0, "Text_Valueforobject3R", (string)null);
         }
         /// <summary>
         /// Factory taking the parent parameter.
@@ -318,7 +318,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Parent attached before Initialize.
           ParentParameter = parameter;
           // The first argument is 495u, one above Par_Vo1024, and the object argument is 118.
-          Initialize(495u, 0, (byte)1, 255ul, (byte)0, (object)118, (ParameterType)4, (Variable)Var_Vo1025.Create(), (byte)0, true, 0, "Text_Valueforobject3G", (string)null);
+          Initialize(495u, 0, (byte)1, 255ul, (byte)0, (object)118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo1025.Create(), (byte)0, true, 0, "Text_Valueforobject3G", (string)null);
         }
         /// <summary>
         /// Factory taking the parent parameter.
@@ -371,7 +371,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The first argument is 496u, and the object argument is 255, the upper end of its
           // Variable range.
-          Initialize(496u, 0, (byte)1, 255ul, (byte)0, (object)255, (ParameterType)4, (Variable)Var_Vo1026.Create(), (byte)0, true, 0, "Text_Valueforobject3B", (string)null);
+          Initialize(496u, 0, (byte)1, 255ul, (byte)0, (object)255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo1026.Create(), (byte)0, true, 0, "Text_Valueforobject3B", (string)null);
         }
         /// <summary>
         /// Factory taking the parent parameter.
@@ -420,7 +420,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Passes 63ul where the other numeric settings pass 255ul, with ParameterType 4 and the
           // object argument 0. Its Variable comes from Var_Vo1027.Create.
-          Initialize(494u, 0, (byte)1, 63ul, (byte)0, (object)0, (ParameterType)4, (Variable)Var_Vo1027.Create(), (byte)0, true, 0, "Text_Valueforobject3", (string)null);
+          Initialize(494u, 0, (byte)1, 63ul, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo1027.Create(), (byte)0, true, 0, "Text_Valueforobject3", (string)null);
         }
         /// <summary>
         /// The only way to build this parameter; the argument becomes ParentParameter.

@@ -81,7 +81,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // float.
           base.Initialize((UInt16)494u, (AddressAttribute)0u, (UInt32)1u,
                           (UInt64)7u, (byte)0u,
-                          (object)1, (ParameterType)1u,
+                          (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                           (Variable)Var_Vo1028.Create(),
                           (byte)0u, true, 0,
                           "Text_Valueforobject3", 
@@ -142,7 +142,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // default 21.
           base.Initialize((UInt16)494u, (AddressAttribute)0u, (UInt32)2u,
                           (UInt64)65535u, (byte)0u,
-                          (object)21, (ParameterType)6u,
+                          (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT,
                           (Variable)Var_Vo1029.Create(),
                           (byte)0u, true, 0,
                           "Text_Valueforobject3",
@@ -197,7 +197,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // (0, 1, 2, 3 or 4), so at most one of them exists at a time.
           base.Initialize((UInt16)497u, (AddressAttribute)0u, (UInt32)1u,
                           (UInt64)1u, (byte)0u,
-                          (object)0, (ParameterType)1u,
+                          (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                           (Variable)Var_Vo1030.Create(),
                           (byte)0u, true, 0,
                           "Text_Valueforobject4", 
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // settings are told apart only by the entry 19 value that Exists requires.
           base.Initialize((UInt16)497u, (AddressAttribute)0u, (UInt32)1u,
                           (UInt64)1u, (byte)0u,
-                          (object)0, (ParameterType)1u,
+                          (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                           (Variable)Var_Vo1031.Create(),
                           (byte)0u, true, 0,
                           "Text_Valueforobject4",
@@ -305,7 +305,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // settings that use 497 and Text_Valueforobject4.
           base.Initialize((UInt16)497u, (AddressAttribute)0u, (UInt32)1u,
                           (UInt64)3u, (byte)0u,
-                          (object)2, (ParameterType)1u,
+                          (object)2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                           (Variable)Var_Vo1032.Create(),
                           (byte)0u, true, 0,
                           "Text_Valueforobject4", 
@@ -355,7 +355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // unsigned Variables.
           base.Initialize((UInt16)497u, (AddressAttribute)0u, (UInt32)1u,
                           (UInt64)255u, (byte)0u,
-                          (object)0, (ParameterType)4u,
+                          (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                           (Variable)Var_Vo1033.Create(),
                           (byte)0u, true, 0,
                           "Text_Valueforobject4", 
@@ -404,7 +404,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // instead of 0 to 100) and the entry 19 value in Exists tell them apart.
           base.Initialize((UInt16)497u, (AddressAttribute)0u, (UInt32)1u,
                           (UInt64)255u, (byte)0u,
-                          (object)0, (ParameterType)4u,
+                          (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                           (Variable)Var_Vo1034.Create(),
                           (byte)0u, true, 0,
                           "Text_Valueforobject4", 
@@ -439,7 +439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Text_Valueforobject4R.
           base.Initialize((UInt16)497u, (AddressAttribute)0u, (UInt32)1u,
                           (UInt64)255u, (byte)0u,
-                          (object)0, (ParameterType)4u,
+                          (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                           (Variable)Var_Vo1035.Create(),
                           (byte)0u, true, 0,
                           "Text_Valueforobject4R", 

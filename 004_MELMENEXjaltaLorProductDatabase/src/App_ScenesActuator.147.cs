@@ -87,7 +87,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // including type code 0x01 against 0x06, and it uses an enum variable where Par_Vo1117
           // has a float one. Var_Vo1116.Create() is evaluated inline, so each parameter gets its
           // own variable.
-          Initialize((ushort)0x0206, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, (ushort)0x0001, 0x07, (byte)0x00, 0x01, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x01, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S6.Par_Vo1116.Var_Vo1116.Create(), (byte)0x00, true, 0, "Text_Valueforobject11" ,null);
+          Initialize((ushort)0x0206, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, (ushort)0x0001, 0x07, (byte)0x00, 0x01, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S6.Par_Vo1116.Var_Vo1116.Create(), (byte)0x00, true, 0, "Text_Valueforobject11" ,null);
         }
 
         /// <summary>
@@ -216,7 +216,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // This differs from Par_Vo1116 in the third value (0x0002 against 0x0001), the fourth
           // (0xFFFF against 0x07), the sixth (0x15 against 0x01) and the type code (0x06 against
           // 0x01). The leading 0x0206 and the label are the same.
-          Initialize((ushort)0x0206, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, (ushort)0x0002, 0xFFFF, (byte)0x00, 0x15, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x06, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S6.Par_Vo1117.Var_Vo1117.Create(), (byte)0x00, true, 0, "Text_Valueforobject11" ,null);
+          Initialize((ushort)0x0206, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, (ushort)0x0002, 0xFFFF, (byte)0x00, 0x15, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S6.Par_Vo1117.Var_Vo1117.Create(), (byte)0x00, true, 0, "Text_Valueforobject11" ,null);
         }
 
         /// <summary>
@@ -319,7 +319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // These values are identical to Par_Vo1119's, so the two differ only in their variable
           // options and in the entry 27 value their Exists getters require.
-          Initialize((ushort)0x0209, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, (ushort)0x0001, 0x01, (byte)0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x01, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S6.Par_Vo1118.Var_Vo1118.Create(), (byte)0x00, true, 0, "Text_Valueforobject12" ,null);
+          Initialize((ushort)0x0209, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, (ushort)0x0001, 0x01, (byte)0x00, 0x00, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S6.Par_Vo1118.Var_Vo1118.Create(), (byte)0x00, true, 0, "Text_Valueforobject12" ,null);
         }
 
         /// <summary>
@@ -421,7 +421,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Initialize gets the same values as in Par_Vo1118; only the variable's option list
           // differs.
-          Initialize((ushort)0x0209, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, (ushort)0x0001, 0x01, (byte)0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x01, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S6.Par_Vo1119.Var_Vo1119.Create(), (byte)0x00, true, 0, "Text_Valueforobject12" ,null);
+          Initialize((ushort)0x0209, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, (ushort)0x0001, 0x01, (byte)0x00, 0x00, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S6.Par_Vo1119.Var_Vo1119.Create(), (byte)0x00, true, 0, "Text_Valueforobject12" ,null);
         }
 
         /// <summary>
@@ -516,7 +516,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // This differs from Par_Vo1118 in the fourth value (0x03 against 0x01) and the sixth
           // (0x02 against 0x00). The type code stays 0x01, paired with a three-option enum
           // variable.
-          Initialize((ushort)0x0209, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, (ushort)0x0001, 0x03, (byte)0x00, 0x02, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x01, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S6.Par_Vo1120.Var_Vo1120.Create(), (byte)0x00, true, 0, "Text_Valueforobject12" ,null);
+          Initialize((ushort)0x0209, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, (ushort)0x0001, 0x03, (byte)0x00, 0x02, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S6.Par_Vo1120.Var_Vo1120.Create(), (byte)0x00, true, 0, "Text_Valueforobject12" ,null);
         }
 
         /// <summary>
@@ -614,7 +614,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Type code 0x04 with values 0xFF and 0x00 replaces the enum-style arguments of
           // Par_Vo1118 to Par_Vo1120. Par_Vo1122 and Par_Vo1123 pass the same values apart from
           // their variable and, for Par_Vo1123, the label.
-          Initialize((ushort)0x0209, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, (ushort)0x0001, 0xFF, (byte)0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x04, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S6.Par_Vo1121.Var_Vo1121.Create(), (byte)0x00, true, 0, "Text_Valueforobject12" ,null);
+          Initialize((ushort)0x0209, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, (ushort)0x0001, 0xFF, (byte)0x00, 0x00, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S6.Par_Vo1121.Var_Vo1121.Create(), (byte)0x00, true, 0, "Text_Valueforobject12" ,null);
         }
 
         /// <summary>
@@ -702,7 +702,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_Vo1122(MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize((ushort)0x0209, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, (ushort)0x0001, 0xFF, (byte)0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x04, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S6.Par_Vo1122.Var_Vo1122.Create(), (byte)0x00, true, 0, "Text_Valueforobject12" ,null);
+          Initialize((ushort)0x0209, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, (ushort)0x0001, 0xFF, (byte)0x00, 0x00, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S6.Par_Vo1122.Var_Vo1122.Create(), (byte)0x00, true, 0, "Text_Valueforobject12" ,null);
         }
 
         /// <summary>
@@ -796,7 +796,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Apart from the variable, which comes from Var_Vo1123.Create, and the label, these
           // arguments equal Par_Vo1122's.
-          Initialize((ushort)0x0209, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, (ushort)0x0001, 0xFF, (byte)0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x04, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S6.Par_Vo1123.Var_Vo1123.Create(), (byte)0x00, true, 0, "Text_Valueforobject12R" ,null);
+          Initialize((ushort)0x0209, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, (ushort)0x0001, 0xFF, (byte)0x00, 0x00, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S6.Par_Vo1123.Var_Vo1123.Create(), (byte)0x00, true, 0, "Text_Valueforobject12R" ,null);
         }
 
         /// <summary>

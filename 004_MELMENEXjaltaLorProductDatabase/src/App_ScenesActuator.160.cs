@@ -113,7 +113,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // at the same time without sharing that value. The text key
                     // "Text_Valueforobject8G" is passed with it, and the variable is a fresh
                     // Var_Vo1246.
-                    Initialize(561, (AddressAttribute)(0), (1), (255), (byte)(0), (object)(118), (ParameterType)(4), Var_Vo1246.Create(), (byte)(0), true, 0, "Text_Valueforobject8G", null);
+                    Initialize(561, (AddressAttribute)(0), (1), (255), (byte)(0), (object)(118), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1246.Create(), (byte)(0), true, 0, "Text_Valueforobject8G", null);
                 }
 
                 /// <summary>
@@ -184,7 +184,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses 562 and the key "Text_Valueforobject8B", next to 561 in Par_Vo1246. Its
                     // default argument, 0xff, is the top of the 0 to 255 bounds its variable
                     // receives.
-                    Initialize(562, (AddressAttribute)(0), (1), (255), (byte)(0), (object)(0xff), (ParameterType)(4), Var_Vo1247.Create(), (byte)(0), true, 0, "Text_Valueforobject8B", null);
+                    Initialize(562, (AddressAttribute)(0), (1), (255), (byte)(0), (object)(0xff), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1247.Create(), (byte)(0), true, 0, "Text_Valueforobject8B", null);
                 }
 
                 public static Par_Vo1247 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -244,7 +244,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // do not collide because each requires a different value of entry 23 (6, 7 and
                     // 8), and any single value of entry 23 matches only one of them. The fourth
                     // argument here is 63, matching the upper bound given to Var_Vo1248.
-                    Initialize(560, (AddressAttribute)(0), (1), (63), (byte)(0), (object)(0), (ParameterType)(4), Var_Vo1248.Create(), (byte)(0), true, 0, "Text_Valueforobject8", null);
+                    Initialize(560, (AddressAttribute)(0), (1), (63), (byte)(0), (object)(0), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1248.Create(), (byte)(0), true, 0, "Text_Valueforobject8", null);
                 }
 
                 public static Par_Vo1248 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -306,7 +306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Chosen when entry 23 equals 7. It passes ParameterType 1, as Par_Vo1251 and
                     // Par_Vo1252 do, and its variable is an enumeration rather than an unsigned
                     // number.
-                    Initialize(560, (AddressAttribute)(0), (1), (7), (byte)(0), (object)(0x1), (ParameterType)(1), Var_Vo1249.Create(), (byte)(0), true, 0, "Text_Valueforobject8", null);
+                    Initialize(560, (AddressAttribute)(0), (1), (7), (byte)(0), (object)(0x1), MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1249.Create(), (byte)(0), true, 0, "Text_Valueforobject8", null);
                 }
 
                 public static Par_Vo1249 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -375,7 +375,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Differs from its siblings in the third and fourth arguments: 2 and 65535,
                     // where the siblings use 1 and 255 or smaller. It also passes ParameterType 6
                     // and pairs with a float variable instead of an unsigned or enumerated one.
-                    Initialize(560, (AddressAttribute)(0), (2), (65535), (byte)(0), (object)(21), (ParameterType)(6), Var_Vo1250.Create(), (byte)(0), true, 0, "Text_Valueforobject8", null);
+                    Initialize(560, (AddressAttribute)(0), (2), (65535), (byte)(0), (object)(21), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo1250.Create(), (byte)(0), true, 0, "Text_Valueforobject8", null);
                 }
 
                 public static Par_Vo1250 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -437,7 +437,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses 563 and "Text_Valueforobject9", the same first argument and key as
                     // Par_Vo1252. Its variable is a two-choice enumeration.
-                    Initialize(563, (AddressAttribute)(0), (1), (1), (byte)(0), (object)(0), (ParameterType)(1), Var_Vo1251.Create(), (byte)(0), true, 0, "Text_Valueforobject9", null);
+                    Initialize(563, (AddressAttribute)(0), (1), (1), (byte)(0), (object)(0), MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1251.Create(), (byte)(0), true, 0, "Text_Valueforobject9", null);
                 }
 
                 public static Par_Vo1251 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -510,7 +510,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The Initialize arguments match Par_Vo1251 in every position except the
                     // variable, which comes from Var_Vo1252.Create(). Both parameters therefore
                     // use 563 and the "Text_Valueforobject9" key.
-                    Initialize(563, (AddressAttribute)(0), (1), (1), (byte)(0), (object)(0), (ParameterType)(1), Var_Vo1252.Create(), (byte)(0), true, 0, "Text_Valueforobject9", null);
+                    Initialize(563, (AddressAttribute)(0), (1), (1), (byte)(0), (object)(0), MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1252.Create(), (byte)(0), true, 0, "Text_Valueforobject9", null);
                 }
 
                 /// <summary>

@@ -63,7 +63,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// as 0x20 in that byte. Par_Osc126 and Par_Osc127 use bits 6 and 7 of the
 						// same address. Each mask must therefore stay a single distinct bit, or
 						// the flags would overwrite one another.
-						this.Initialize(0x24a, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 5), (Byte)5, 1, (ParameterType)0x1, (Variable)Var_Osc125.Create(), (Byte)0, true, 0, "Text_Object6shouldbechanged");
+						this.Initialize(0x24a, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 5), (Byte)5, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Osc125.Create(), (Byte)0, true, 0, "Text_Object6shouldbechanged");
 					}
 					public static Par_Osc125 Create(Parameter parameter)
 					{
@@ -110,7 +110,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						// Bit 6 of 0x24a: mask 0x40, shift 6.
-						this.Initialize(0x24a, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 6), (Byte)6, 1, (ParameterType)0x1, (Variable)Var_Osc126.Create(), (Byte)0, true, 0, "Text_Object7shouldbechanged");
+						this.Initialize(0x24a, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 6), (Byte)6, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Osc126.Create(), (Byte)0, true, 0, "Text_Object7shouldbechanged");
 					}
 					public static Par_Osc126 Create(Parameter parameter)
 					{
@@ -155,7 +155,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 						// Bit 7 of 0x24a (mask 0x80, shift 7) is the highest bit of that byte. The
 						// object 9 flag therefore moves on to 0x24b.
-						this.Initialize(0x24a, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 7), (Byte)7, 1, (ParameterType)0x1, (Variable)Var_Osc127.Create(), (Byte)0, true, 0, "Text_Object8shouldbechanged");
+						this.Initialize(0x24a, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 7), (Byte)7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Osc127.Create(), (Byte)0, true, 0, "Text_Object8shouldbechanged");
 					}
 					public static Par_Osc127 Create(Parameter parameter)
 					{
@@ -199,7 +199,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 						// Object 9 starts the next byte, 0x24b, at bit 0 (mask 0x01, shift 0).
 						// Objects 9 to 15 then fill bits 0 to 6 of this byte in order.
-						this.Initialize(0x24b, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 0), (Byte)0, 1, (ParameterType)0x1, (Variable)Var_Osc128.Create(), (Byte)0, true, 0, "Text_Object9shouldbechanged");
+						this.Initialize(0x24b, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 0), (Byte)0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Osc128.Create(), (Byte)0, true, 0, "Text_Object9shouldbechanged");
 					}
 					public static Par_Osc128 Create(Parameter parameter)
 					{
@@ -243,7 +243,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						// Bit 1 of 0x24b: mask 0x02, shift 1, so Yes is stored as 0x02.
-						this.Initialize(0x24b, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 1), (Byte)1, 1, (ParameterType)0x1, (Variable)Var_Osc129.Create(), (Byte)0, true, 0, "Text_Object10shouldbechanged");
+						this.Initialize(0x24b, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 1), (Byte)1, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Osc129.Create(), (Byte)0, true, 0, "Text_Object10shouldbechanged");
 					}
 					public static Par_Osc129 Create(Parameter parameter)
 					{
@@ -286,7 +286,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						// Bit 2 of 0x24b: mask 0x04, shift 2.
-						this.Initialize(0x24b, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 2), (Byte)2, 1, (ParameterType)0x1, (Variable)Var_Osc130.Create(), (Byte)0, true, 0, "Text_Object11shouldbechanged");
+						this.Initialize(0x24b, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 2), (Byte)2, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Osc130.Create(), (Byte)0, true, 0, "Text_Object11shouldbechanged");
 					}
 					public static Par_Osc130 Create(Parameter parameter)
 					{
@@ -329,7 +329,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						// Bit 3 of 0x24b: mask 0x08, shift 3.
-						this.Initialize(0x24b, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 3), (Byte)3, 1, (ParameterType)0x1, (Variable)Var_Osc131.Create(), (Byte)0, true, 0, "Text_Object12shouldbechanged");
+						this.Initialize(0x24b, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 3), (Byte)3, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Osc131.Create(), (Byte)0, true, 0, "Text_Object12shouldbechanged");
 					}
 					public static Par_Osc131 Create(Parameter parameter)
 					{
@@ -372,7 +372,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						// Bit 4 of 0x24b: mask 0x10, shift 4.
-						this.Initialize(0x24b, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 4), (Byte)4, 1, (ParameterType)0x1, (Variable)Var_Osc132.Create(), (Byte)0, true, 0, "Text_Object13shouldbechanged");
+						this.Initialize(0x24b, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 4), (Byte)4, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Osc132.Create(), (Byte)0, true, 0, "Text_Object13shouldbechanged");
 					}
 					public static Par_Osc132 Create(Parameter parameter)
 					{
@@ -415,7 +415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						this.ParentParameter = parameter;
 						// Bit 5 of 0x24b: mask 0x20, shift 5.
-						this.Initialize(0x24b, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 5), (Byte)5, 1, (ParameterType)0x1, (Variable)Var_Osc133.Create(), (Byte)0, true, 0, "Text_Object14shouldbechanged");
+						this.Initialize(0x24b, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 5), (Byte)5, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Osc133.Create(), (Byte)0, true, 0, "Text_Object14shouldbechanged");
 					}
 					public static Par_Osc133 Create(Parameter parameter)
 					{
@@ -459,7 +459,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 						// Bit 6 of 0x24b: mask 0x40, shift 6. This is the last flag in this
 						// sequence, and bit 7 of the byte is not used here.
-						this.Initialize(0x24b, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 6), (Byte)6, 1, (ParameterType)0x1, (Variable)Var_Osc134.Create(), (Byte)0, true, 0, "Text_Object15shouldbechanged");
+						this.Initialize(0x24b, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 6), (Byte)6, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Osc134.Create(), (Byte)0, true, 0, "Text_Object15shouldbechanged");
 					}
 					public static Par_Osc134 Create(Parameter parameter)
 					{
@@ -509,7 +509,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address 0x24e, bit 0 (mask 0x01, shift 0). Address, mask, shift and text
 						// key are identical to Par_Vo1329, so both describe the same memory bit.
 						// Whichever one is visible decides how that bit is presented.
-						this.Initialize(0x24e, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 0), (Byte)0, 0, (ParameterType)0x1, (Variable)Var_Vo1328.Create(), (Byte)0, true, 0, "Text_Valueforobject1");
+						this.Initialize(0x24e, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 0), (Byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Vo1328.Create(), (Byte)0, true, 0, "Text_Valueforobject1");
 					}
 					public static Par_Vo1328 Create(Parameter parameter)
 					{
@@ -587,7 +587,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 						// Same address, mask, shift and text key as Par_Vo1328. Only the option
 						// list attached to the bit differs.
-						this.Initialize(0x24e, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 0), (Byte)0, 0, (ParameterType)0x1, (Variable)Var_Vo1329.Create(), (Byte)0, true, 0, "Text_Valueforobject1");
+						this.Initialize(0x24e, (AddressAttribute)0, (UInt32)0x1, (UInt64)(1 << 0), (Byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Vo1329.Create(), (Byte)0, true, 0, "Text_Valueforobject1");
 					}
 					public static Par_Vo1329 Create(Parameter parameter)
 					{
@@ -664,7 +664,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// covers values 0 to 3. It also reuses the text key of the two one-bit
 						// value parameters. Because its mask includes bit 0, its value and theirs
 						// share that bit. For example, a value of 2 gives 0b10, with bit 0 clear.
-						this.Initialize(0x24e, (AddressAttribute)0, (UInt32)0x1, (UInt64)0x3, (Byte)0, 2, (ParameterType)0x1, (Variable)Var_Vo1330.Create(), (Byte)0, true, 0, "Text_Valueforobject1");
+						this.Initialize(0x24e, (AddressAttribute)0, (UInt32)0x1, (UInt64)0x3, (Byte)0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Vo1330.Create(), (Byte)0, true, 0, "Text_Valueforobject1");
 					}
 					/// <summary>
 					/// Factory matching the other parameters. It is the only route to the private

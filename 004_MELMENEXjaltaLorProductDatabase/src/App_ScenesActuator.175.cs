@@ -149,7 +149,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Par_Vo1394 and from Par_Vo1391's 607. That keeps the first argument distinct
 					// among entries that can be visible at the same time. The sixth argument here
 					// is 118, and the variable is created inline.
-					Initialize(606,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0,1,255,0,118,(MELMENEX.jaltaLor.PDBEnums.ParameterType)4, 
+					Initialize(606,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0,1,255,0,118,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 
 						Var_Vo1390.Create(),0,true,0,"Text_Valueforobject6G",null);
 				}
 				
@@ -222,7 +222,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// This call differs from Par_Vo1390's only in its first argument, 607, its
 					// sixth argument, 255, and its text key.
-					Initialize(607,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0,1,255,0,255,(MELMENEX.jaltaLor.PDBEnums.ParameterType)4, 
+					Initialize(607,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0,1,255,0,255,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 
 						Var_Vo1391.Create(),0,true,0,"Text_Valueforobject6B",null);
 				}
 				
@@ -298,7 +298,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This shares the first argument, 605, with Par_Vo1393 and Par_Vo1394. That
 					// does not clash, because their Exists conditions rule each other out. The
 					// fourth argument, 63, matches the variable's upper limit.
-					Initialize(605,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0,1,63,0,0,(MELMENEX.jaltaLor.PDBEnums.ParameterType)4, 
+					Initialize(605,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0,1,63,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, 
 						Var_Vo1392.Create(),0,true,0,"Text_Valueforobject6",null);
 				}
 				
@@ -377,7 +377,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The fourth argument, 7, is above the highest option value, 4, so every
 					// option fits within it. The sixth argument, 1, equals the value of the
 					// Text_Comfort option.
-					Initialize(605,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0,1,7,0,1,(MELMENEX.jaltaLor.PDBEnums.ParameterType)1, 
+					Initialize(605,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0,1,7,0,1,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
 						Var_Vo1393.Create(),0,true,0,"Text_Valueforobject6",null);
 				}
 				
@@ -462,7 +462,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Unlike the one-byte entries, the third and fourth arguments are 2 and 65535,
 					// and the type is 6, paired with VariableFloat. The sixth argument, 21, lies
 					// inside the variable's 16 to 31 range.
-					Initialize(605,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0,2,65535,0,21,(MELMENEX.jaltaLor.PDBEnums.ParameterType)6, 
+					Initialize(605,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0,2,65535,0,21,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, 
 						Var_Vo1394.Create(),0,true,0,"Text_Valueforobject6",null);
 				}
 				
@@ -539,7 +539,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo1395(Parameter parameter) 
 				{
 					ParentParameter = parameter;
-					Initialize(608,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0,1,1,0,0,(MELMENEX.jaltaLor.PDBEnums.ParameterType)1, 
+					Initialize(608,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0,1,1,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
 						Var_Vo1395.Create(),0,true,0,"Text_Valueforobject7",null);
 				}
 				
@@ -586,7 +586,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo1396(Parameter parameter) 
 				{
 					ParentParameter = parameter;
-					Initialize(608,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0,1,1,0,0,(MELMENEX.jaltaLor.PDBEnums.ParameterType)1, 
+					Initialize(608,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0,1,1,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, 
 						Var_Vo1396.Create(),0,true,0,"Text_Valueforobject7",null);
 				}
 				

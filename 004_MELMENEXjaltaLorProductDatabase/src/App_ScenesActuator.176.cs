@@ -105,7 +105,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // members of this group pass 4. The object argument 2 equals the number of the
                     // third option in Var_Vo1397. The ulong argument 3 is the smallest all-ones
                     // value that can hold option numbers 0 to 2.
-                    base.Initialize((uint)608, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)3, (byte)0, (object)2, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, (MELMENEX.jaltaLor.ProductData.Variable)Par_S8.Par_Vo1397.Var_Vo1397.Create(), (byte)0, true, 0, "Text_Valueforobject7", (string)null);
+                    base.Initialize((uint)608, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)3, (byte)0, (object)2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Par_S8.Par_Vo1397.Var_Vo1397.Create(), (byte)0, true, 0, "Text_Valueforobject7", (string)null);
                 }
 
                 /// <summary>
@@ -193,7 +193,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The ulong argument is 255, but Var_Vo1398 sets the narrower bounds 0 and
                     // 100. The object argument 0 sits at that lower bound. The text key is the
                     // same one used by Par_Vo1397, Par_Vo1399 and Par_Vo1403.
-                    base.Initialize((uint)608, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, (MELMENEX.jaltaLor.ProductData.Variable)Par_S8.Par_Vo1398.Var_Vo1398.Create(), (byte)0, true, 0, "Text_Valueforobject7", (string)null);
+                    base.Initialize((uint)608, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Par_S8.Par_Vo1398.Var_Vo1398.Create(), (byte)0, true, 0, "Text_Valueforobject7", (string)null);
                 }
 
                 /// <summary>
@@ -266,7 +266,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same arguments as Par_Vo1398; only the variable differs. Here the variable's
                     // 0 to 255 span matches the 255 passed as the ulong argument, and the object
                     // argument 0 is its lower bound.
-                    base.Initialize((uint)608, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, (MELMENEX.jaltaLor.ProductData.Variable)Par_S8.Par_Vo1399.Var_Vo1399.Create(), (byte)0, true, 0, "Text_Valueforobject7", (string)null);
+                    base.Initialize((uint)608, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Par_S8.Par_Vo1399.Var_Vo1399.Create(), (byte)0, true, 0, "Text_Valueforobject7", (string)null);
                 }
 
                 /// <summary>
@@ -334,7 +334,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Stored at 608, with an object argument of 0 at the lower bound of its 0 to
                     // 255 variable.
-                    base.Initialize((uint)608, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, (MELMENEX.jaltaLor.ProductData.Variable)Par_S8.Par_Vo1400.Var_Vo1400.Create(), (byte)0, true, 0, "Text_Valueforobject7R", (string)null);
+                    base.Initialize((uint)608, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Par_S8.Par_Vo1400.Var_Vo1400.Create(), (byte)0, true, 0, "Text_Valueforobject7R", (string)null);
                 }
 
                 /// <summary>
@@ -400,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The object argument 118 lies inside the variable's 0 to 255 bounds. It
                     // differs from Par_Vo1400's 0 and Par_Vo1402's 255, so the three members of
                     // the trio start at different values.
-                    base.Initialize((uint)609, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)118, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, (MELMENEX.jaltaLor.ProductData.Variable)Par_S8.Par_Vo1401.Var_Vo1401.Create(), (byte)0, true, 0, "Text_Valueforobject7G", (string)null);
+                    base.Initialize((uint)609, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Par_S8.Par_Vo1401.Var_Vo1401.Create(), (byte)0, true, 0, "Text_Valueforobject7G", (string)null);
                 }
 
                 /// <summary>
@@ -463,7 +463,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The object argument 255 equals the upper bound of Var_Vo1402, so it sits at
                     // the top of the accepted range.
-                    base.Initialize((uint)610, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)255, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, (MELMENEX.jaltaLor.ProductData.Variable)Par_S8.Par_Vo1402.Var_Vo1402.Create(), (byte)0, true, 0, "Text_Valueforobject7B", (string)null);
+                    base.Initialize((uint)610, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Par_S8.Par_Vo1402.Var_Vo1402.Create(), (byte)0, true, 0, "Text_Valueforobject7B", (string)null);
                 }
 
                 /// <summary>
@@ -523,7 +523,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The ulong argument here is 63 rather than 255 or 3. The object argument is 0
                     // and the text key is shared with Par_Vo1397, Par_Vo1398 and Par_Vo1399.
-                    base.Initialize((uint)608, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)63, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, (MELMENEX.jaltaLor.ProductData.Variable)Par_S8.Par_Vo1403.Var_Vo1403.Create(), (byte)0, true, 0, "Text_Valueforobject7", (string)null);
+                    base.Initialize((uint)608, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)1, (ulong)63, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Par_S8.Par_Vo1403.Var_Vo1403.Create(), (byte)0, true, 0, "Text_Valueforobject7", (string)null);
                 }
 
                 /// <summary>

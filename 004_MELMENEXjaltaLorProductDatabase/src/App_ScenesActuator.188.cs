@@ -106,7 +106,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     // argument with Par_Vo1499 and Par_Vo1503. Their Exists checks require different values of
     // parameter 16, so at most one of them is visible at a time. The value range comes from
     // Var_Vo1497.
-    Initialize(641, (AddressAttribute)0, 1, 255, 0, 0, (ParameterType)4, Par_Vo1497.Var_Vo1497.Create(), 0, true, 0, "Text_Valueforobject1", null);
+    Initialize(641, (AddressAttribute)0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo1497.Var_Vo1497.Create(), 0, true, 0, "Text_Valueforobject1", null);
                 }
                 /// <summary>
                 /// The new modifier hides the static Create on Parameter. Calling Create through
@@ -175,7 +175,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                    ParentParameter = parameter;
     // Same arguments as Par_Vo1497 apart from the value type. The two never exist at the same time
     // because the parameter 16 values they require differ.
-    Initialize(641, (AddressAttribute)0, 1, 255, 0, 0, (ParameterType)4, Par_Vo1498.Var_Vo1498.Create(), 0, true, 0, "Text_Valueforobject1", null);
+    Initialize(641, (AddressAttribute)0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo1498.Var_Vo1498.Create(), 0, true, 0, "Text_Valueforobject1", null);
                 }
                 /// <summary>
                 /// Hides Parameter's static Create and returns this concrete type.
@@ -241,7 +241,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                    ParentParameter = parameter;
     // Uses 641 like the single-value settings. Par_Vo1500 and Par_Vo1501 continue with 642 and
     // 643, and their text keys end in R, G and B in that order.
-    Initialize(641, (AddressAttribute)0, 1, 255, 0, 0, (ParameterType)4, Par_Vo1499.Var_Vo1499.Create(), 0, true, 0, "Text_Valueforobject1R", null);
+    Initialize(641, (AddressAttribute)0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo1499.Var_Vo1499.Create(), 0, true, 0, "Text_Valueforobject1R", null);
                 }
                 /// <summary>
                 /// Hides Parameter's static Create.
@@ -306,7 +306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                    ParentParameter = parameter;
     // The first argument is 642, one above Par_Vo1499. The sixth argument is 118, where Par_Vo1499
     // passes 0 and Par_Vo1501 passes 255.
-    Initialize(642, (AddressAttribute)0, 1, 255, 0, 118, (ParameterType)4, Par_Vo1500.Var_Vo1500.Create(), 0, true, 0, "Text_Valueforobject1G", null);
+    Initialize(642, (AddressAttribute)0, 1, 255, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo1500.Var_Vo1500.Create(), 0, true, 0, "Text_Valueforobject1G", null);
                 }
                 /// <summary>
                 /// Hides Parameter's static Create and returns Par_Vo1500.
@@ -369,7 +369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                    ParentParameter = parameter;
     // The first argument is 643, completing the run 641, 642, 643 across the group. The sixth
     // argument is 255.
-    Initialize(643, (AddressAttribute)0, 1, 255, 0, 255, (ParameterType)4, Par_Vo1501.Var_Vo1501.Create(), 0, true, 0, "Text_Valueforobject1B", null);
+    Initialize(643, (AddressAttribute)0, 1, 255, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo1501.Var_Vo1501.Create(), 0, true, 0, "Text_Valueforobject1B", null);
                 }
                 /// <summary>
                 /// Hides Parameter's static Create.
@@ -433,7 +433,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                    // Parent assigned before Initialize.
                    ParentParameter = parameter;
     // First argument 641 and text key as in Par_Vo1497. The fourth argument is 63 instead of 255.
-    Initialize(641, (AddressAttribute)0, 1, 63, 0, 0, (ParameterType)4, Par_Vo1502.Var_Vo1502.Create(), 0, true, 0, "Text_Valueforobject1", null);
+    Initialize(641, (AddressAttribute)0, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo1502.Var_Vo1502.Create(), 0, true, 0, "Text_Valueforobject1", null);
                 }
                 /// <summary>
                 /// Hides Parameter's static Create.
@@ -498,7 +498,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     // Unlike its siblings, it passes (ParameterType)1 instead of (ParameterType)4, uses 7 as the
     // fourth argument and 1 as the sixth, and shares 641 and its text key with the other
     // single-value settings.
-    Initialize(641, (AddressAttribute)0, 1, 7, 0, 1, (ParameterType)1, Par_Vo1503.Var_Vo1503.Create(), 0, true, 0, "Text_Valueforobject1", null);
+    Initialize(641, (AddressAttribute)0, 1, 7, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_Vo1503.Var_Vo1503.Create(), 0, true, 0, "Text_Valueforobject1", null);
                 }
                 /// <summary>
                 /// Hides Parameter's static Create and returns Par_Vo1503.

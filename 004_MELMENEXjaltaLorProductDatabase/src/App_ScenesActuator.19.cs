@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // "Text_Valueforobject6". Each of them needs a different value in
                     // Parameters[21], so at most one of them exists at a time. The value model is
                     // a fresh Var_Vo56 created for this instance.
-                    Initialize(197, (AddressAttribute)0, (uint)1, (ulong)1, (byte)0, ((object)0), (ParameterType)1, Var_Vo56.Create(), (byte)0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(197, (AddressAttribute)0, (uint)1, (ulong)1, (byte)0, ((object)0), MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo56.Create(), (byte)0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 /// <summary>
@@ -229,7 +229,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Identical to Vo56's Initialize call apart from the value model, which comes
                     // from Var_Vo57.
-                    Initialize(197, (AddressAttribute)0, (uint)1, (ulong)1, (byte)0, ((object)0), (ParameterType)1, Var_Vo57.Create(), (byte)0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(197, (AddressAttribute)0, (uint)1, (ulong)1, (byte)0, ((object)0), MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo57.Create(), (byte)0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 /// <summary>
@@ -319,7 +319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Two arguments differ from Vo56 and Vo57. The fourth argument is 3, and the
                     // boxed object argument is 2. The value 2 is the stored value of the third
                     // option, "Text_Disableforcedoperation".
-                    Initialize(197, (AddressAttribute)0, (uint)1, (ulong)3, (byte)0, ((object)2), (ParameterType)1, Var_Vo58.Create(), (byte)0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(197, (AddressAttribute)0, (uint)1, (ulong)3, (byte)0, ((object)2), MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo58.Create(), (byte)0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 /// <summary>
@@ -411,7 +411,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Here the parameter-type argument is 4 instead of 1, the fourth argument is
                     // 255, and the value model is unsigned rather than an option list.
-                    Initialize(197, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, ((object)0), (ParameterType)4, Var_Vo59.Create(), (byte)0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(197, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, ((object)0), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo59.Create(), (byte)0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static Par_Vo59 Create(Parameter parameter)
@@ -493,7 +493,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same arguments as Vo59's Initialize call. Only the value model object
                     // differs.
-                    Initialize(197, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, ((object)0), (ParameterType)4, Var_Vo60.Create(), (byte)0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(197, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, ((object)0), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo60.Create(), (byte)0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static Par_Vo60 Create(Parameter parameter)
@@ -572,7 +572,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Still passes 197 as the first argument. The display-text key is the only
                     // argument that differs from Vo60's call.
-                    Initialize(197, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, ((object)0), (ParameterType)4, Var_Vo61.Create(), (byte)0, true, 0, "Text_Valueforobject6R", null);
+                    Initialize(197, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, ((object)0), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo61.Create(), (byte)0, true, 0, "Text_Valueforobject6R", null);
                 }
 
                 /// <summary>
@@ -656,7 +656,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This is the only sibling that passes 198 instead of 197 as the first
                     // argument. Its text key is "Text_Valueforobject6G", and its boxed object
                     // argument is 118, which lies inside the bounds 0 and 255 set by Var_Vo62.
-                    Initialize(198, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, ((object)118), (ParameterType)4, Var_Vo62.Create(), (byte)0, true, 0, "Text_Valueforobject6G", null);
+                    Initialize(198, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, ((object)118), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo62.Create(), (byte)0, true, 0, "Text_Valueforobject6G", null);
                 }
 
                 /// <summary>

@@ -85,7 +85,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // The variable object is created here and handed over, so each parameter owns its
                // own instance.
                Initialize( 669, (PDBEnums.AddressAttribute)0, (UInt32)1, (UInt64)255,(byte)0,118
-      , (PDBEnums.ParameterType)4,Par_Vo1600.Var_Vo1600.Create()
+      , MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,Par_Vo1600.Var_Vo1600.Create()
       , (byte)0 ,true,0,"Text_Valueforobject10G", (string)null);
             }
             /// <summary>
@@ -145,7 +145,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Differs from Par_Vo1600 only in the leading value 670, the sixth argument 255 and
                // the text key. The variable range is still 0 to 255.
                Initialize( 670, (PDBEnums.AddressAttribute)0, (UInt32)1, (UInt64)255,(byte)0,255
-      , (PDBEnums.ParameterType)4,Par_Vo1601.Var_Vo1601.Create()
+      , MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,Par_Vo1601.Var_Vo1601.Create()
       , (byte)0 ,true,0,"Text_Valueforobject10B", (string)null);
             }
             public static Par_Vo1601 Create( Parameter parameter)
@@ -199,7 +199,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // The 63 equals the upper bound of Var_Vo1602, and the sixth argument is 0.
                // Parameter type 4 is also used by the unsigned entries for 669 and 670.
                Initialize( 668, (PDBEnums.AddressAttribute)0, (UInt32)1, (UInt64)63,(byte)0,0
-      , (PDBEnums.ParameterType)4,Par_Vo1602.Var_Vo1602.Create()
+      , MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,Par_Vo1602.Var_Vo1602.Create()
       , (byte)0 ,true,0,"Text_Valueforobject10", (string)null);
             }
             public static Par_Vo1602 Create( Parameter parameter)
@@ -258,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // which matches the Text_Comfort entry. Parameter type 1 is also used by the other
                // enumerated entries here.
                Initialize( 668, (PDBEnums.AddressAttribute)0, (UInt32)1, (UInt64)7,(byte)0,1
-      , (PDBEnums.ParameterType)1,Par_Vo1603.Var_Vo1603.Create()
+      , MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Par_Vo1603.Var_Vo1603.Create()
       , (byte)0 ,true,0,"Text_Valueforobject10", (string)null);
             }
             public static Par_Vo1603 Create( Parameter parameter)
@@ -326,7 +326,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Uses 2 and 65535 where the byte entries use 1 and 255, type 6, and sixth argument
                // 21. The text key is the same one used by Par_Vo1602 and Par_Vo1603.
                Initialize( 668, (PDBEnums.AddressAttribute)0, (UInt32)2, (UInt64)65535,(byte)0,21
-      , (PDBEnums.ParameterType)6,Par_Vo1604.Var_Vo1604.Create()
+      , MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT,Par_Vo1604.Var_Vo1604.Create()
       , (byte)0 ,true,0,"Text_Valueforobject10", (string)null);
             }
             public static Par_Vo1604 Create( Parameter parameter)
@@ -381,7 +381,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // The 1 passed here equals the highest option value in Var_Vo1605, and the sixth
                // argument 0 matches Text_off_0.
                Initialize( 671, (PDBEnums.AddressAttribute)0, (UInt32)1, (UInt64)1,(byte)0,0
-      , (PDBEnums.ParameterType)1,Par_Vo1605.Var_Vo1605.Create()
+      , MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Par_Vo1605.Var_Vo1605.Create()
       , (byte)0 ,true,0,"Text_Valueforobject11", (string)null);
             }
             public static Par_Vo1605 Create( Parameter parameter)
@@ -444,7 +444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Shares 671 with Par_Vo1605. Any change to the limit or to the sixth argument here
                // should be checked against that entry.
                Initialize( 671, (PDBEnums.AddressAttribute)0, (UInt32)1, (UInt64)1,(byte)0,0
-      , (PDBEnums.ParameterType)1,Par_Vo1606.Var_Vo1606.Create()
+      , MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Par_Vo1606.Var_Vo1606.Create()
       , (byte)0 ,true,0,"Text_Valueforobject11", (string)null);
             }
             /// <summary>

@@ -112,7 +112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// option value from 0 to 4. The 1 in the sixth position is one of the option
 					// values, and (ParameterType)1 is the code used by every enum-backed entry in
 					// this file.
-					this.Initialize(0x29F, (AddressAttribute)0, 1 , 7 , 0 , 1 , (ParameterType)1 ,Var_Vo1614.Create(), 0 , true , 0 ,"Text_Valueforobject11", null);
+					this.Initialize(0x29F, (AddressAttribute)0, 1 , 7 , 0 , 1 , MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM ,Var_Vo1614.Create(), 0 , true , 0 ,"Text_Valueforobject11", null);
 				}
 				/// <summary>
 				/// Factory that passes the parent through to the private constructor.
@@ -171,7 +171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes 2 and 65535 where the one-byte entries pass 1 and a small mask. 65535
 					// is sixteen set bits. 0x15 is 21, which lies inside the 16 to 31 float range.
 					// (ParameterType)6 is the code used with VariableFloat here.
-					this.Initialize(0x29F, (AddressAttribute)0, 2 , 65535 , 0 , 0x15 , (ParameterType)6 ,Var_Vo1615.Create(), 0 , true , 0 ,"Text_Valueforobject11", null);
+					this.Initialize(0x29F, (AddressAttribute)0, 2 , 65535 , 0 , 0x15 , MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT ,Var_Vo1615.Create(), 0 , true , 0 ,"Text_Valueforobject11", null);
 				}
 				public static Par_Vo1615 Create(Parameter parameter)
 				{
@@ -231,7 +231,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter as Parameter;
 					// The mask of 1 covers both option values. The sixth argument of 0 matches the
 					// first option.
-					this.Initialize(0x2A2, (AddressAttribute)0, 1 , 1 , 0 , 0 , (ParameterType)1 ,Var_Vo1616.Create(), 0 , true , 0 ,"Text_Valueforobject12", null);
+					this.Initialize(0x2A2, (AddressAttribute)0, 1 , 1 , 0 , 0 , MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM ,Var_Vo1616.Create(), 0 , true , 0 ,"Text_Valueforobject12", null);
 				}
 				public static Par_Vo1616 Create(Parameter parameter)
 				{
@@ -291,7 +291,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo1617(Parameter parameter)
 				{
 					this.ParentParameter = parameter as Parameter;
-					this.Initialize(0x2A2, (AddressAttribute)0, 1 , 1 , 0 , 0 , (ParameterType)1 ,Var_Vo1617.Create(), 0 , true , 0 ,"Text_Valueforobject12", null);
+					this.Initialize(0x2A2, (AddressAttribute)0, 1 , 1 , 0 , 0 , MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM ,Var_Vo1617.Create(), 0 , true , 0 ,"Text_Valueforobject12", null);
 				}
 				public static Par_Vo1617 Create(Parameter parameter)
 				{
@@ -352,7 +352,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter as Parameter;
 					// 3 is binary 11, which covers values 0 to 2. The sixth argument of 2 equals
 					// the value of Text_Disableforcedoperation.
-					this.Initialize(0x2A2, (AddressAttribute)0, 1 , 3 , 0 , 2 , (ParameterType)1 ,Var_Vo1618.Create(), 0 , true , 0 ,"Text_Valueforobject12", null);
+					this.Initialize(0x2A2, (AddressAttribute)0, 1 , 3 , 0 , 2 , MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM ,Var_Vo1618.Create(), 0 , true , 0 ,"Text_Valueforobject12", null);
 				}
 				public static Par_Vo1618 Create(Parameter parameter)
 				{
@@ -407,7 +407,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter as Parameter;
 					// The mask 255 is a full byte, and the sixth argument of 0 is inside the 0 to
 					// 100 range.
-					this.Initialize(0x2A2, (AddressAttribute)0, 1 , 255 , 0 , 0 , (ParameterType)4 ,Var_Vo1619.Create(), 0 , true , 0 ,"Text_Valueforobject12", null);
+					this.Initialize(0x2A2, (AddressAttribute)0, 1 , 255 , 0 , 0 , MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST ,Var_Vo1619.Create(), 0 , true , 0 ,"Text_Valueforobject12", null);
 				}
 				public static Par_Vo1619 Create(Parameter parameter)
 				{
@@ -461,7 +461,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo1620(Parameter parameter)
 				{
 					this.ParentParameter = parameter as Parameter;
-					this.Initialize(0x2A2, (AddressAttribute)0, 1 , 255 , 0 , 0 , (ParameterType)4 ,Var_Vo1620.Create(), 0 , true , 0 ,"Text_Valueforobject12", null);
+					this.Initialize(0x2A2, (AddressAttribute)0, 1 , 255 , 0 , 0 , MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST ,Var_Vo1620.Create(), 0 , true , 0 ,"Text_Valueforobject12", null);
 				}
 				/// <summary>
 				/// Factory for Par_Vo1620.
@@ -496,7 +496,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter as Parameter;
 					// The only difference from Par_Vo1620 is the label Text_Valueforobject12R in
 					// place of Text_Valueforobject12.
-					this.Initialize(0x2A2, (AddressAttribute)0, 1 , 255 , 0 , 0 , (ParameterType)4 ,Var_Vo1621.Create(), 0 , true , 0 ,"Text_Valueforobject12R", null);
+					this.Initialize(0x2A2, (AddressAttribute)0, 1 , 255 , 0 , 0 , MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST ,Var_Vo1621.Create(), 0 , true , 0 ,"Text_Valueforobject12R", null);
 				}
 				/// <summary>
 				/// Factory for Par_Vo1621, which passes the parent to the private constructor.

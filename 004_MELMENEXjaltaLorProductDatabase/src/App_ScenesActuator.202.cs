@@ -70,7 +70,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Compared with Par_Vo1623's call, only the first argument (675 against 676),
 					// the sixth argument (118 against 255) and the text key differ. The fourth
 					// argument 255 equals the variable's upper bound.
-					this.Initialize(675u, (AddressAttribute)0, 1u, 255uL, 0, 118, (ParameterType)4, Par_Vo1622.Var_Vo1622.Create(), 0, true, 0, "Text_Valueforobject12G", null);
+					this.Initialize(675u, (AddressAttribute)0, 1u, 255uL, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo1622.Var_Vo1622.Create(), 0, true, 0, "Text_Valueforobject12G", null);
 				}
 				/// <summary>
 				/// The only way to build Par_Vo1622, since the constructor is private. Every call
@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// First argument 676 follows 675 of Par_Vo1622. The fourth argument 255 equals
 					// the upper bound given to Var_Vo1623.
-					this.Initialize(676u, (AddressAttribute)0, 1u, 255uL, 0, 255, (ParameterType)4, Par_Vo1623.Var_Vo1623.Create(), 0, true, 0, "Text_Valueforobject12B", null);
+					this.Initialize(676u, (AddressAttribute)0, 1u, 255uL, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo1623.Var_Vo1623.Create(), 0, true, 0, "Text_Valueforobject12B", null);
 				}
 				public static Par_Vo1623 Create(Parameter parameter)
 				{
@@ -160,7 +160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The fourth argument 63 equals Var_Vo1624's upper bound. The first argument
 					// and text key are shared with the 7 and 8 variants that parameter 27
 					// excludes.
-					this.Initialize(674u, (AddressAttribute)0, 1u, 63uL, 0, 0, (ParameterType)4, Var_Vo1624.Create(), 0, true, 0, "Text_Valueforobject12", null);
+					this.Initialize(674u, (AddressAttribute)0, 1u, 63uL, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1624.Create(), 0, true, 0, "Text_Valueforobject12", null);
 				}
 				public static Par_Vo1624 Create(Parameter parameter)
 				{
@@ -208,7 +208,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses (ParameterType)1, as the on/off parameter does. The fourth argument is
 					// 7 while the options span 0 to 4, and the sixth argument 1 is the value
 					// Text_Comfort maps to.
-					this.Initialize(674u, (AddressAttribute)0, 1u, 7uL, 0, 1, (ParameterType)1, Var_Vo1625.Create(), 0, true, 0, "Text_Valueforobject12", null);
+					this.Initialize(674u, (AddressAttribute)0, 1u, 7uL, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1625.Create(), 0, true, 0, "Text_Valueforobject12", null);
 				}
 				public static Par_Vo1625 Create(Parameter parameter)
 				{
@@ -247,7 +247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// The only call here passing 2u, 65535uL and (ParameterType)6, paired with the
 					// float variable. The sixth argument 21 lies inside its 16..31 range.
-					this.Initialize(674u, (AddressAttribute)0, 2u, 65535uL, 0, 21, (ParameterType)6, Var_Vo1626.Create(), 0, true, 0, "Text_Valueforobject12", null);
+					this.Initialize(674u, (AddressAttribute)0, 2u, 65535uL, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo1626.Create(), 0, true, 0, "Text_Valueforobject12", null);
 				}
 				public static Par_Vo1626 Create(Parameter parameter)
 				{
@@ -290,7 +290,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Passes 677 and the text key Text_Valueforobject13, which Par_Vo1628 also
 					// passes below.
-					this.Initialize(677u, (AddressAttribute)0, 1u, 1uL, 0, 0, (ParameterType)1, Var_Vo1627.Create(), 0, true, 0, "Text_Valueforobject13", null);
+					this.Initialize(677u, (AddressAttribute)0, 1u, 1uL, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1627.Create(), 0, true, 0, "Text_Valueforobject13", null);
 				}
 				public static Par_Vo1627 Create(Parameter parameter)
 				{
@@ -319,7 +319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Arguments match Par_Vo1627's call exactly except for the variable, which
 					// comes from Var_Vo1628.Create rather than Var_Vo1627.Create.
-					this.Initialize(677u, (AddressAttribute)0, 1u, 1uL, 0, 0, (ParameterType)1, Var_Vo1628.Create(), 0, true, 0, "Text_Valueforobject13", null);
+					this.Initialize(677u, (AddressAttribute)0, 1u, 1uL, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1628.Create(), 0, true, 0, "Text_Valueforobject13", null);
 				}
 				/// <summary>
 				/// Each call returns a new Par_Vo1628 tied to the given parent.

@@ -111,7 +111,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The fourth argument, 63, equals Var_Vo108's upper bound. The text key is the
                     // same one used by the other object-10 values, and ParameterType 4 pairs with
                     // an unsigned variable here.
-                    Initialize(209, (AddressAttribute)0, 1, 63U, (byte)0, (object)0, (ParameterType)4, (Variable)Var_Vo108.Create(), (byte)0, true, 0, "Text_Valueforobject10", (string)null);
+                    Initialize(209, (AddressAttribute)0, 1, 63U, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo108.Create(), (byte)0, true, 0, "Text_Valueforobject10", (string)null);
                 }
                 public class Var_Vo108 : VariableUnSigned
                 {
@@ -197,7 +197,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Unlike Par_Vo108, this passes ParameterType 1 with a VariableEnum, the same
                     // pairing used by the enum-backed object-11 values. The fourth argument is 7,
                     // while the largest option code is 4.
-                    Initialize(209, (AddressAttribute)0, 1, 7U, (byte)0, (object)1, (ParameterType)1, (Variable)Var_Vo109.Create(), (byte)0, true, 0, "Text_Valueforobject10", (string)null);
+                    Initialize(209, (AddressAttribute)0, 1, 7U, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Vo109.Create(), (byte)0, true, 0, "Text_Valueforobject10", (string)null);
                 }
                 // \arg \c LiteralCaption_0=Text_Auto, \c LiteralId_0=0
                 // \arg \c LiteralCaption_1=Text_Comfort, \c LiteralId_1=1
@@ -291,7 +291,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // argument where every other parameter here passes 1. 65535 is the largest
                     // 16-bit unsigned value, in step with the FieldLength=16 noted on Var_Vo110.
                     // The (object)21 argument lies inside the 16 to 31 range.
-                    Initialize(209, (AddressAttribute)0, 2, 65535U, (byte)0, (object)21, (ParameterType)6, (Variable)Var_Vo110.Create(), (byte)0, true, 0, "Text_Valueforobject10", (string)null);
+                    Initialize(209, (AddressAttribute)0, 2, 65535U, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_Vo110.Create(), (byte)0, true, 0, "Text_Valueforobject10", (string)null);
                 }
                 // \arg \c RangeMin=16, \c RangeMax=31, \c Unit=°C, \c Factor=10, \c FieldId=16, \c FieldLength=16
                 // \arg \c FirstFieldId_0=110, \c LastFieldId_0=111, \c Accumulation_0=0
@@ -372,7 +372,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The first argument, 212, is shared by all object-11 values, where the
                     // object-10 values use 209. The fourth argument, 1, equals the highest option
                     // code.
-                    Initialize(212, (AddressAttribute)0, 1, 1U, (byte)0, (object)0, (ParameterType)1, (Variable)Var_Vo111.Create(), (byte)0, true, 0, "Text_Valueforobject11", (string)null);
+                    Initialize(212, (AddressAttribute)0, 1, 1U, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Vo111.Create(), (byte)0, true, 0, "Text_Valueforobject11", (string)null);
                 }
                 // \arg \c LiteralCaption_0=Text_off_0, \c LiteralId_0=0
                 // \arg \c LiteralCaption_1=Text_on, \c LiteralId_1=1
@@ -457,7 +457,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter  = parameter;
                     // Same arguments as Par_Vo111 apart from the variable, so the two differ only
                     // in their option captions and their selector code.
-                    Initialize(212, (AddressAttribute)0, 1, 1U, (byte)0, (object)0, (ParameterType)1, (Variable)Var_Vo112.Create(), (byte)0, true, 0, "Text_Valueforobject11", (string)null);
+                    Initialize(212, (AddressAttribute)0, 1, 1U, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Vo112.Create(), (byte)0, true, 0, "Text_Valueforobject11", (string)null);
                 }
                 // \arg \c LiteralCaption_0=Text_upopen, \c LiteralId_0=0
                 // \arg \c LiteralCaption_1=Text_downclose, \c LiteralId_1=1
@@ -537,7 +537,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter  = parameter;
                     // The fourth argument, 3, is above the highest option code, 2. The (object)2
                     // argument equals the code given to Text_Disableforcedoperation.
-                    Initialize(212, (AddressAttribute)0, 1, 3U, (byte)0, (object)2, (ParameterType)1, (Variable)Var_Vo113.Create(), (byte)0, true, 0, "Text_Valueforobject11", (string)null);
+                    Initialize(212, (AddressAttribute)0, 1, 3U, (byte)0, (object)2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Vo113.Create(), (byte)0, true, 0, "Text_Valueforobject11", (string)null);
                 }
                 // \arg \c LiteralCaption_0=Text_ONforcedoperationactive, \c LiteralId_0=0
                 // \arg \c LiteralCaption_1=Text_OFFforcedoperationactive, \c LiteralId_1=1
@@ -622,7 +622,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses ParameterType 4 with 255 as the fourth argument, and the object-11 key
                     // and first argument 212. Var_Vo114 is obtained through its own Create, so
                     // this parameter gets an unshared variable.
-                    Initialize(212, (AddressAttribute)0, 1, 255U, (byte)0, (object)0, (ParameterType)4, (Variable)Var_Vo114.Create(), (byte)0, true, 0, "Text_Valueforobject11", (string)null);
+                    Initialize(212, (AddressAttribute)0, 1, 255U, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo114.Create(), (byte)0, true, 0, "Text_Valueforobject11", (string)null);
                 }
             }
         }

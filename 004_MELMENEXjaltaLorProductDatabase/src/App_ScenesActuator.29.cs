@@ -122,7 +122,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// default is 0, and its ParameterType is 4, the same as the other byte-wide
 				// settings. It passes 224 as its first argument, like the code 3, 6, 7 and 8
 				// settings, which is possible because their Exists conditions exclude one another.
-				Initialize((uint)224, (AddressAttribute)0, 1, 255, (byte)0, (object)0, (ParameterType)4, (Variable)Var_Vo159.Create(), (byte)0, true, (int)0, @"Text_Valueforobject15",
+				Initialize((uint)224, (AddressAttribute)0, 1, 255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo159.Create(), (byte)0, true, (int)0, @"Text_Valueforobject15",
 					null);
 			}
 
@@ -214,7 +214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// First of the three code 5 settings. It uses 224 with a default of 0, and the
 				// other two use 225 and 226. Together they form three consecutive entries that
 				// Parameters[30] == 5 shows or hides as a group.
-				Initialize((uint)224, (AddressAttribute)0, 1, 255, (byte)0, (object)0, (ParameterType)4, (Variable)Var_Vo160.Create(), (byte)0, true, (int)0, @"Text_Valueforobject15R",
+				Initialize((uint)224, (AddressAttribute)0, 1, 255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo160.Create(), (byte)0, true, (int)0, @"Text_Valueforobject15R",
 					null);
 			}
 
@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// Second code 5 setting, at 225. Its default of 118 lies inside the variable's 0
 				// to 255 range.
-				Initialize((uint)225, (AddressAttribute)0, 1, 255, (byte)0, (object)118, (ParameterType)4, (Variable)Var_Vo161.Create(), (byte)0, true, (int)0, @"Text_Valueforobject15G",
+				Initialize((uint)225, (AddressAttribute)0, 1, 255, (byte)0, (object)118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo161.Create(), (byte)0, true, (int)0, @"Text_Valueforobject15G",
 					null);
 			}
 
@@ -387,7 +387,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				ParentParameter = parameter;
 				// Third code 5 setting, at 226. Its default, 255, is the top of the 0 to 255
 				// range.
-				Initialize((uint)226, (AddressAttribute)0, 1, 255, (byte)0, (object)255, (ParameterType)4, (Variable)Var_Vo162.Create(), (byte)0, true, (int)0, @"Text_Valueforobject15B",
+				Initialize((uint)226, (AddressAttribute)0, 1, 255, (byte)0, (object)255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo162.Create(), (byte)0, true, (int)0, @"Text_Valueforobject15B",
 					null);
 			}
 
@@ -474,7 +474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Code 6 setting. Its fourth argument is 63 rather than 255, matching the 0 to 63
 				// range of its variable. The default is 0 and the first argument is 224, shared
 				// with the other non-colour settings.
-				Initialize((uint)224, (AddressAttribute)0, 1, 63, (byte)0, (object)0, (ParameterType)4, (Variable)Var_Vo163.Create(), (byte)0, true, (int)0, @"Text_Valueforobject15",
+				Initialize((uint)224, (AddressAttribute)0, 1, 63, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo163.Create(), (byte)0, true, (int)0, @"Text_Valueforobject15",
 					null);
 			}
 
@@ -566,7 +566,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Code 7 setting. It is the only one with ParameterType 1, paired with an
 				// enumerated variable. Its fourth argument, 7, covers the option values 0 to 4.
 				// The default of 1 is the value keyed by Text_Comfort in the variable's options.
-				Initialize((uint)224, (AddressAttribute)0, 1, 7, (byte)0, (object)1, (ParameterType)1, (Variable)Var_Vo164.Create(), (byte)0, true, (int)0, @"Text_Valueforobject15",
+				Initialize((uint)224, (AddressAttribute)0, 1, 7, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Vo164.Create(), (byte)0, true, (int)0, @"Text_Valueforobject15",
 					null);
 			}
 
@@ -663,7 +663,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Code 8 setting. It is the only one with a size argument of 2 and a fourth
 				// argument of 65535, it uses ParameterType 6, and it pairs with a float variable.
 				// Its default of 21 lies inside the variable's 16 to 31 range.
-				Initialize((uint)224, (AddressAttribute)0, 2, 65535, (byte)0, (object)21, (ParameterType)6, (Variable)Var_Vo165.Create(), (byte)0, true, (int)0, @"Text_Valueforobject15",
+				Initialize((uint)224, (AddressAttribute)0, 2, 65535, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_Vo165.Create(), (byte)0, true, (int)0, @"Text_Valueforobject15",
 					null);
 			}
 

@@ -63,7 +63,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // 236 first, then 1 where Par_Vo188 passes 2, then upper value 255, default 0,
                     // type 4 as in the other byte-range settings, and the variable that
                     // Var_Vo183.Create returns.
-                    Initialize(236u, ((PDBEnums.AddressAttribute)(0)), 1u, 255ul, ((byte)(0)), ((object)(0)), ((PDBEnums.ParameterType)(4)), ((Variable)(Par_Vo183.Var_Vo183.Create())), ((byte)(0)), true, 0, "Text_Valueforobject2R", ((string)(null)));
+                    Initialize(236u, ((PDBEnums.AddressAttribute)(0)), 1u, 255ul, ((byte)(0)), ((object)(0)), (MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST), ((Variable)(Par_Vo183.Var_Vo183.Create())), ((byte)(0)), true, 0, "Text_Valueforobject2R", ((string)(null)));
                 }
                 
                 /// <summary>
@@ -105,7 +105,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // The default 118 falls inside Var_Vo184's range of 0 to 255. The first
                     // argument is 237, so this setting is kept apart from the 236 used by
                     // Par_Vo183.
-                    Initialize(237u, ((PDBEnums.AddressAttribute)(0)), 1u, 255ul, ((byte)(0)), ((object)(118)), ((PDBEnums.ParameterType)(4)), ((Variable)(Par_Vo184.Var_Vo184.Create())), ((byte)(0)), true, 0, "Text_Valueforobject2G", ((string)(null)));
+                    Initialize(237u, ((PDBEnums.AddressAttribute)(0)), 1u, 255ul, ((byte)(0)), ((object)(118)), (MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST), ((Variable)(Par_Vo184.Var_Vo184.Create())), ((byte)(0)), true, 0, "Text_Valueforobject2G", ((string)(null)));
                 }
                 
                 public static Par_Vo184 Create(Parameter parameter) {
@@ -142,7 +142,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // The default 255 is the top of Var_Vo185's range and equals the upper value
                     // passed in the fourth argument.
-                    Initialize(238u, ((PDBEnums.AddressAttribute)(0)), 1u, 255ul, ((byte)(0)), ((object)(255)), ((PDBEnums.ParameterType)(4)), ((Variable)(Par_Vo185.Var_Vo185.Create())), ((byte)(0)), true, 0, "Text_Valueforobject2B", ((string)(null)));
+                    Initialize(238u, ((PDBEnums.AddressAttribute)(0)), 1u, 255ul, ((byte)(0)), ((object)(255)), (MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST), ((Variable)(Par_Vo185.Var_Vo185.Create())), ((byte)(0)), true, 0, "Text_Valueforobject2B", ((string)(null)));
                 }
                 
                 public static Par_Vo185 Create(Parameter parameter) {
@@ -183,7 +183,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // The default 0 is the lowest raw value. The text key is the same one used by
                     // Par_Vo187 and Par_Vo188, so the alternatives for this slot share a label.
-                    Initialize(236u, ((PDBEnums.AddressAttribute)(0)), 1u, 63ul, ((byte)(0)), ((object)(0)), ((PDBEnums.ParameterType)(4)), ((Variable)(Par_Vo186.Var_Vo186.Create())), ((byte)(0)), true, 0, "Text_Valueforobject2", ((string)(null)));
+                    Initialize(236u, ((PDBEnums.AddressAttribute)(0)), 1u, 63ul, ((byte)(0)), ((object)(0)), (MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST), ((Variable)(Par_Vo186.Var_Vo186.Create())), ((byte)(0)), true, 0, "Text_Valueforobject2", ((string)(null)));
                 }
                 
                 public static Par_Vo186 Create(Parameter parameter) {
@@ -230,7 +230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // The default 1 selects Text_Comfort in Var_Vo187's option list. The option
                     // values 0 to 4 stay below the upper value 7 passed here.
-                    Initialize(236u, ((PDBEnums.AddressAttribute)(0)), 1u, 7ul, ((byte)(0)), ((object)(1)), ((PDBEnums.ParameterType)(1)), ((Variable)(Par_Vo187.Var_Vo187.Create())), ((byte)(0)), true, 0, "Text_Valueforobject2", ((string)(null)));
+                    Initialize(236u, ((PDBEnums.AddressAttribute)(0)), 1u, 7ul, ((byte)(0)), ((object)(1)), (MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM), ((Variable)(Par_Vo187.Var_Vo187.Create())), ((byte)(0)), true, 0, "Text_Valueforobject2", ((string)(null)));
                 }
                 
                 public static Par_Vo187 Create(Parameter parameter) {
@@ -282,7 +282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // The default 21 lies inside Var_Vo188's float range of 16 to 31. It is passed
                     // boxed as an int, the same way the other settings pass their defaults.
-                    Initialize(236u, ((PDBEnums.AddressAttribute)(0)), 2u, 65535ul, ((byte)(0)), ((object)(21)), ((PDBEnums.ParameterType)(6)), ((Variable)(Par_Vo188.Var_Vo188.Create())), ((byte)(0)), true, 0, "Text_Valueforobject2", ((string)(null)));
+                    Initialize(236u, ((PDBEnums.AddressAttribute)(0)), 2u, 65535ul, ((byte)(0)), ((object)(21)), (MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT), ((Variable)(Par_Vo188.Var_Vo188.Create())), ((byte)(0)), true, 0, "Text_Valueforobject2", ((string)(null)));
                 }
                 
                 public static Par_Vo188 Create(Parameter parameter) {
@@ -324,7 +324,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // Upper value 1, default 0, and type 1, the same type as the option setting
                     // Par_Vo187. Its variable comes from Var_Vo189.Create.
-                    Initialize(239u, ((PDBEnums.AddressAttribute)(0)), 1u, 1ul, ((byte)(0)), ((object)(0)), ((PDBEnums.ParameterType)(1)), ((Variable)(Par_Vo189.Var_Vo189.Create())), ((byte)(0)), true, 0, "Text_Valueforobject3", ((string)(null)));
+                    Initialize(239u, ((PDBEnums.AddressAttribute)(0)), 1u, 1ul, ((byte)(0)), ((object)(0)), (MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM), ((Variable)(Par_Vo189.Var_Vo189.Create())), ((byte)(0)), true, 0, "Text_Valueforobject3", ((string)(null)));
                 }
                 
                 public static Par_Vo189 Create(Parameter parameter) {

@@ -109,7 +109,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Var_Vo373, and Var_Vo373.Create() builds a fresh variable for this instance.
                     // The text key ends in "4B", so it differs from the "Text_Valueforobject4" key
                     // used by the 293 group.
-                    Initialize(295, (AddressAttribute)0, 1, 255, (Byte)0, 255, (ParameterType)4, Var_Vo373.Create(), (Byte)0, true, 0, "Text_Valueforobject4B", (String)null);
+                    Initialize(295, (AddressAttribute)0, 1, 255, (Byte)0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo373.Create(), (Byte)0, true, 0, "Text_Valueforobject4B", (String)null);
                 }
 
                 #region Create
@@ -203,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The fourth argument, 63, equals the upper bound of Var_Vo374. The sixth
                     // argument is 0, the lower end of that range.
-                    Initialize(293, (AddressAttribute)0, 1, 63, (Byte)0, 0, (ParameterType)4, Var_Vo374.Create(), (Byte)0, true, 0, "Text_Valueforobject4", (String)null);
+                    Initialize(293, (AddressAttribute)0, 1, 63, (Byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo374.Create(), (Byte)0, true, 0, "Text_Valueforobject4", (String)null);
                 }
 
                 #region Create
@@ -298,7 +298,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Var_Vo375. The sixth argument, 1, equals the value of "Text_Comfort". It
                     // passes (ParameterType)1, as the enumerated parameters of the 296 group do,
                     // while the unsigned ones pass 4 and the float one passes 6.
-                    Initialize(293, (AddressAttribute)0, 1, 7, (Byte)0, 1, (ParameterType)1, Var_Vo375.Create(), (Byte)0, true, 0, "Text_Valueforobject4", (String)null);
+                    Initialize(293, (AddressAttribute)0, 1, 7, (Byte)0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo375.Create(), (Byte)0, true, 0, "Text_Valueforobject4", (String)null);
                 }
 
                 #region Create
@@ -392,7 +392,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The only parameter here that passes 2 as the third argument and 65535 as the
                     // fourth, paired with a VariableFloat and (ParameterType)6. The sixth argument
                     // is 21.
-                    Initialize(293, (AddressAttribute)0, 2, 65535, (Byte)0, 21, (ParameterType)6, Var_Vo376.Create(), (Byte)0, true, 0, "Text_Valueforobject4", (String)null);
+                    Initialize(293, (AddressAttribute)0, 2, 65535, (Byte)0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo376.Create(), (Byte)0, true, 0, "Text_Valueforobject4", (String)null);
                 }
 
                 #region Create
@@ -478,7 +478,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The fourth argument, 1, covers both option values 0 and 1 of Var_Vo377. The
                     // sixth argument, 0, equals the value of "Text_off_0".
-                    Initialize(296, (AddressAttribute)0, 1, 1, (Byte)0, 0, (ParameterType)1, Var_Vo377.Create(), (Byte)0, true, 0, "Text_Valueforobject5", (String)null);
+                    Initialize(296, (AddressAttribute)0, 1, 1, (Byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo377.Create(), (Byte)0, true, 0, "Text_Valueforobject5", (String)null);
                 }
 
                 #region Create
@@ -569,7 +569,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The arguments are identical to Par_Vo377's. The two differ only in their
                     // variable type and in the selector value their Exists needs.
-                    Initialize(296, (AddressAttribute)0, 1, 1, (Byte)0, 0, (ParameterType)1, Var_Vo378.Create(), (Byte)0, true, 0, "Text_Valueforobject5", (String)null);
+                    Initialize(296, (AddressAttribute)0, 1, 1, (Byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo378.Create(), (Byte)0, true, 0, "Text_Valueforobject5", (String)null);
                 }
 
                 #region Create
@@ -657,7 +657,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The fourth argument, 3, is the largest value that fits in two bits. The
                     // sixth argument is 2. It shares (ParameterType)1 with the other enumerated
                     // parameters.
-                    Initialize(296, (AddressAttribute)0, 1, 3, (Byte)0, 2, (ParameterType)1, Var_Vo379.Create(), (Byte)0, true, 0, "Text_Valueforobject5", (String)null);
+                    Initialize(296, (AddressAttribute)0, 1, 3, (Byte)0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo379.Create(), (Byte)0, true, 0, "Text_Valueforobject5", (String)null);
                 }
 
                 #region Create

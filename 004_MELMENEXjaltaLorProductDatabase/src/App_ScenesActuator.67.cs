@@ -112,7 +112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The first argument 314 is also passed by Par_Vo448, Par_Vo451, Par_Vo452 and
                     // Par_Vo453. The fourth argument 255 equals the upper bound in Var_Vo447. A
                     // fresh Var_Vo447 is created for each instance.
-                    this.Initialize(314, (AddressAttribute)( 0 ), 1, 255, (Byte)0, 0, (ParameterType)4, Var_Vo447.Create(), 0, true, 0, "Text_Valueforobject11", null);
+                    this.Initialize(314, (AddressAttribute)( 0 ), 1, 255, (Byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo447.Create(), 0, true, 0, "Text_Valueforobject11", null);
                 }
                 
                 /// <summary>
@@ -207,7 +207,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 314 first and 0 as the sixth argument. Par_Vo449 and Par_Vo450 pass
                     // 315 and 316 first and 118 and 255 sixth, so the three settings differ in
                     // those two places and in the key suffix.
-                    this.Initialize(314, (AddressAttribute)( 0 ), 1, 255, (Byte)0, 0, (ParameterType)4, Var_Vo448.Create(), 0, true, 0, "Text_Valueforobject11R", null);
+                    this.Initialize(314, (AddressAttribute)( 0 ), 1, 255, (Byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo448.Create(), 0, true, 0, "Text_Valueforobject11R", null);
                 }
                 
                 /// <summary>
@@ -295,7 +295,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes 315 first, one above Par_Vo448's 314 and one below Par_Vo450's 316,
                     // and 118 as the sixth argument, which lies inside Var_Vo449's 0 to 255 range.
-                    this.Initialize(315, (AddressAttribute)( 0 ), 1, 255, (Byte)0, 118, (ParameterType)4, Var_Vo449.Create(), 0, true, 0, "Text_Valueforobject11G", null);
+                    this.Initialize(315, (AddressAttribute)( 0 ), 1, 255, (Byte)0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo449.Create(), 0, true, 0, "Text_Valueforobject11G", null);
                 }
                 
                 /// <summary>
@@ -380,7 +380,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The parent is stored before Initialize, in the same order as elsewhere.
                     this.ParentParameter = parameter;
                     // Passes 316 first and 255 sixth; 255 equals Var_Vo450's upper bound.
-                    this.Initialize(316, (AddressAttribute)( 0 ), 1, 255, (Byte)0, 255, (ParameterType)4, Var_Vo450.Create(), 0, true, 0, "Text_Valueforobject11B", null);
+                    this.Initialize(316, (AddressAttribute)( 0 ), 1, 255, (Byte)0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo450.Create(), 0, true, 0, "Text_Valueforobject11B", null);
                 }
                 
                 /// <summary>
@@ -466,7 +466,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes 314 first, like Par_Vo447, and 63 as the fourth argument, which
                     // matches Var_Vo451's upper bound.
-                    this.Initialize(314, (AddressAttribute)( 0 ), 1, 63, (Byte)0, 0, (ParameterType)4, Var_Vo451.Create(), 0, true, 0, "Text_Valueforobject11", null);
+                    this.Initialize(314, (AddressAttribute)( 0 ), 1, 63, (Byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo451.Create(), 0, true, 0, "Text_Valueforobject11", null);
                 }
                 
                 /// <summary>
@@ -556,7 +556,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes 314 first and 1 as the sixth argument; 1 is the value of the option
                     // marked Default in Var_Vo452.
-                    this.Initialize(314, (AddressAttribute)( 0 ), 1, 7, (Byte)0, 1, (ParameterType)1, Var_Vo452.Create(), 0, true, 0, "Text_Valueforobject11", null);
+                    this.Initialize(314, (AddressAttribute)( 0 ), 1, 7, (Byte)0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo452.Create(), 0, true, 0, "Text_Valueforobject11", null);
                 }
                 
                 /// <summary>
@@ -647,7 +647,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Differs from the other settings in passing 2 third, 65535 fourth and
                     // ParameterType 6. The sixth argument, 21, lies within Var_Vo453's bounds of
                     // 16 to 31.
-                    this.Initialize(314, (AddressAttribute)( 0 ), 2, 65535, (Byte)0, 21, (ParameterType)6, Var_Vo453.Create(), 0, true, 0, "Text_Valueforobject11", null);
+                    this.Initialize(314, (AddressAttribute)( 0 ), 2, 65535, (Byte)0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo453.Create(), 0, true, 0, "Text_Valueforobject11", null);
                 }
                 
                 /// <summary>

@@ -66,7 +66,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// is created for every parameter instance, so two instances never share one
                 /// variable.
                 /// </summary>
-                private Par_Vo507(Parameter parameter){ ParentParameter = parameter; Initialize(335, (AddressAttribute) 0, 1, 7, 0, 1, (ParameterType) 1, Var_Vo507.Create(), 0, true, 0, "Text_Valueforobject1", null); }
+                private Par_Vo507(Parameter parameter){ ParentParameter = parameter; Initialize(335, (AddressAttribute) 0, 1, 7, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo507.Create(), 0, true, 0, "Text_Valueforobject1", null); }
                 /// <summary>
                 /// Declared static and new, so it hides the base Create rather than overriding it.
                 /// A call written against Parameter reaches the base method, not this one, and the
@@ -107,7 +107,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// Par_Vo507. It passes ParameterType 6 and a float variable instead of
                 /// ParameterType 1 and an enum variable.
                 /// </summary>
-                private Par_Vo508(Parameter parameter){ ParentParameter = parameter; Initialize(335, (AddressAttribute) 0, 2, 65535, 0, 21, (ParameterType) 6, Var_Vo508.Create(), 0, true, 0, "Text_Valueforobject1", null); }
+                private Par_Vo508(Parameter parameter){ ParentParameter = parameter; Initialize(335, (AddressAttribute) 0, 2, 65535, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo508.Create(), 0, true, 0, "Text_Valueforobject1", null); }
                 /// <summary>
                 /// Same factory pattern as Par_Vo507.Create: it hides the base Create and requires
                 /// the parent parameter, which is stored before initialization.
@@ -146,7 +146,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// text key Text_Text where the others pass a number, ParameterType 11 and the
                 /// first argument 333. It keeps the label key Text_Valueforobject1.
                 /// </summary>
-                private Par_Vo509(Parameter parameter){ ParentParameter = parameter; Initialize(333, (AddressAttribute) 0, 15, 65535, 0, "Text_Text", (ParameterType) 11, null, 0, true, 0, "Text_Valueforobject1", null); }
+                private Par_Vo509(Parameter parameter){ ParentParameter = parameter; Initialize(333, (AddressAttribute) 0, 15, 65535, 0, "Text_Text", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_Valueforobject1", null); }
                 /// <summary>
                 /// Same factory pattern as the other parameters here; the parent passed in is
                 /// stored before Initialize runs.
@@ -171,7 +171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// Text_Valueforobject2. Par_Vo510 and Par_Vo511 pass the same numbers and
                 /// ParameterType and differ only in the variable they create.
                 /// </summary>
-                private Par_Vo510(Parameter parameter){ ParentParameter = parameter; Initialize(338, (AddressAttribute) 0, 1, 1, 0, 0, (ParameterType) 1, Var_Vo510.Create(), 0, true, 0, "Text_Valueforobject2", null); }
+                private Par_Vo510(Parameter parameter){ ParentParameter = parameter; Initialize(338, (AddressAttribute) 0, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo510.Create(), 0, true, 0, "Text_Valueforobject2", null); }
                 /// <summary>
                 /// Same factory pattern as the object-1 parameters; the parent is stored before
                 /// Initialize runs.
@@ -210,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// Passes the same Initialize arguments as Par_Vo510 except for the variable, so
                 /// the two parameters differ only in the meaning of the stored 0 and 1.
                 /// </summary>
-                private Par_Vo511(Parameter parameter){ ParentParameter = parameter; Initialize(338, (AddressAttribute) 0, 1, 1, 0, 0, (ParameterType) 1, Var_Vo511.Create(), 0, true, 0, "Text_Valueforobject2", null); }
+                private Par_Vo511(Parameter parameter){ ParentParameter = parameter; Initialize(338, (AddressAttribute) 0, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo511.Create(), 0, true, 0, "Text_Valueforobject2", null); }
                 /// <summary>
                 /// Same factory pattern; the parent parameter is required and is stored before
                 /// initialization.
@@ -248,7 +248,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// and 2 in the places where Par_Vo510 passes 1 and 0, and creates a three-option
                 /// variable.
                 /// </summary>
-                private Par_Vo512(Parameter parameter){ ParentParameter = parameter; Initialize(338, (AddressAttribute) 0, 1, 3, 0, 2, (ParameterType) 1, Var_Vo512.Create(), 0, true, 0, "Text_Valueforobject2", null); }
+                private Par_Vo512(Parameter parameter){ ParentParameter = parameter; Initialize(338, (AddressAttribute) 0, 1, 3, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo512.Create(), 0, true, 0, "Text_Valueforobject2", null); }
                 /// <summary>
                 /// Same factory pattern; the caller must supply the parent parameter.
                 /// </summary>
@@ -284,7 +284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// Passes 255 in the place where its siblings pass 1 or 3, and uses ParameterType
                 /// 4. Its variable comes from Var_Vo513.Create, called once per parameter instance.
                 /// </summary>
-                private Par_Vo513(Parameter parameter){ ParentParameter = parameter; Initialize(338, (AddressAttribute) 0, 1, 255, 0, 0, (ParameterType) 4, Var_Vo513.Create(), 0, true, 0, "Text_Valueforobject2", null); }
+                private Par_Vo513(Parameter parameter){ ParentParameter = parameter; Initialize(338, (AddressAttribute) 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo513.Create(), 0, true, 0, "Text_Valueforobject2", null); }
                 /// <summary>
                 /// Same factory pattern as the rest of the group; the parent is stored before
                 /// Initialize runs.

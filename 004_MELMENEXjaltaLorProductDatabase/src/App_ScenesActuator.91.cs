@@ -95,7 +95,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares 377 and the text key Text_Valueforobject15 with Par_Vo663, and
                     // parameter 30 lets only one of the two be visible at a time. The variable is
                     // created here, so each parameter instance gets its own Var_Vo662.
-                    Initialize(377, (AddressAttribute)0, 1, 7, 0x00, 1, (ParameterType)1, (Variable)Var_Vo662.Create(), 0x00, true, 0, "Text_Valueforobject15", null);
+                    Initialize(377, (AddressAttribute)0, 1, 7, 0x00, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Vo662.Create(), 0x00, true, 0, "Text_Valueforobject15", null);
                 }
 
                 /// <summary>
@@ -174,7 +174,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same 377 and text key as Par_Vo662 but with a float variable. The other
                     // arguments differ: 2, 65535, 21 and parameter type 6 here, against 1, 7, 1
                     // and type 1 there.
-                    Initialize(377, (AddressAttribute)0, 2, 65535, 0x00, 21, (ParameterType)6, (Variable)Var_Vo663.Create(), 0x00, true, 0, "Text_Valueforobject15", null);
+                    Initialize(377, (AddressAttribute)0, 2, 65535, 0x00, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_Vo663.Create(), 0x00, true, 0, "Text_Valueforobject15", null);
                 }
 
                 public static Par_Vo663 Create(Parameter parameter)

@@ -272,7 +272,7 @@ public partial class App_ScenesActuator: GenericApplication
 				// Unlike the other children, this one passes (AddressAttribute)1, a first argument
 				// of 0, ParameterType 5 and "Text_Text" where the others pass a number. Its
 				// variable is null, so no allowed-value element is attached.
-				base.Initialize(0, (AddressAttribute)1, 60, 0, 0, "Text_Text", (ParameterType)5, null, 0, true, 0, "Text_Nameofscene", null);
+				base.Initialize(0, (AddressAttribute)1, 60, 0, 0, "Text_Text", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_Nameofscene", null);
 			}
 			
 			/// <summary>
@@ -324,7 +324,7 @@ public partial class App_ScenesActuator: GenericApplication
 				this.ParentParameter = parameter;
 				// Address 380 holds the scene number. The 63 here matches the upper bound given to
 				// Var_Sn4, so changing the range means changing both places.
-				base.Initialize(380, (AddressAttribute)0, 1, 63, 0, 4, (ParameterType)4, Var_Sn4.Create(), 0, true, 0, "Text_Scenenumber", null);
+				base.Initialize(380, (AddressAttribute)0, 1, 63, 0, 4, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Sn4.Create(), 0, true, 0, "Text_Scenenumber", null);
 			}
 			
 			/// <summary>
@@ -400,7 +400,7 @@ public partial class App_ScenesActuator: GenericApplication
 				// and the value 4 in Scs4 (binary 100, shift 2) have no bit in common, so both can
 				// be stored side by side. A new value for either must not overlap the other's
 				// bits.
-				base.Initialize(381, (AddressAttribute)0, 1, 3, 0, 2, (ParameterType)1, Var_Scsw4.Create(), 0, true, 0, "Text_Scenecanbestartedwitha", null);
+				base.Initialize(381, (AddressAttribute)0, 1, 3, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Scsw4.Create(), 0, true, 0, "Text_Scenecanbestartedwitha", null);
 			}
 			
 			/// <summary>
@@ -476,7 +476,7 @@ public partial class App_ScenesActuator: GenericApplication
 				this.ParentParameter = parameter;
 				// Uses bit 2 of address 381, just above the two bits of Scsw4: the value 4 equals
 				// 1 << 2, matching the shift of 2.
-				base.Initialize(381, (AddressAttribute)0, 1, 4, 2, 1, (ParameterType)1, Var_Scs4.Create(), 0, true, 0, "Text_Scenecanbesaved", null);
+				base.Initialize(381, (AddressAttribute)0, 1, 4, 2, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Scs4.Create(), 0, true, 0, "Text_Scenecanbesaved", null);
 			}
 			
 			/// <summary>
@@ -552,7 +552,7 @@ public partial class App_ScenesActuator: GenericApplication
 				// shift 0, Osc61 value 2 with shift 1, and so on up to Osc64 with 16 and shift 4.
 				// Each value equals 1 shifted by its own shift, so every object keeps its own
 				// flag.
-				base.Initialize(382, (AddressAttribute)0, 1, 1, 0, 1, (ParameterType)1, Var_Osc60.Create(), 0, true, 0, "Text_Object1shouldbechanged", null);
+				base.Initialize(382, (AddressAttribute)0, 1, 1, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Osc60.Create(), 0, true, 0, "Text_Object1shouldbechanged", null);
 			}
 			
 			/// <summary>
@@ -628,7 +628,7 @@ public partial class App_ScenesActuator: GenericApplication
 			{
 				this.ParentParameter = parameter;
 				// Bit 1 of address 382: value 2 is 1 << 1, directly above Osc60's bit 0.
-				base.Initialize(382, (AddressAttribute)0, 1, 2, 1, 1, (ParameterType)1, Var_Osc61.Create(), 0, true, 0, "Text_Object2shouldbechanged", null);
+				base.Initialize(382, (AddressAttribute)0, 1, 2, 1, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Osc61.Create(), 0, true, 0, "Text_Object2shouldbechanged", null);
 			}
 			
 			/// <summary>
@@ -702,7 +702,7 @@ public partial class App_ScenesActuator: GenericApplication
 			{
 				this.ParentParameter = parameter;
 				// Bit 2 of address 382: value 4 with shift 2.
-				base.Initialize(382, (AddressAttribute)0, 1, 4, 2, 1, (ParameterType)1, Var_Osc62.Create(), 0, true, 0, "Text_Object3shouldbechanged", null);
+				base.Initialize(382, (AddressAttribute)0, 1, 4, 2, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Osc62.Create(), 0, true, 0, "Text_Object3shouldbechanged", null);
 			}
 			
 			/// <summary>
@@ -775,7 +775,7 @@ public partial class App_ScenesActuator: GenericApplication
 			{
 				this.ParentParameter = parameter;
 				// Bit 3 of address 382: value 8 with shift 3.
-				base.Initialize(382, (AddressAttribute)0, 1, 8, 3, 1, (ParameterType)1, Var_Osc63.Create(), 0, true, 0, "Text_Object4shouldbechanged", null);
+				base.Initialize(382, (AddressAttribute)0, 1, 8, 3, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Osc63.Create(), 0, true, 0, "Text_Object4shouldbechanged", null);
 			}
 			
 			/// <summary>
@@ -848,7 +848,7 @@ public partial class App_ScenesActuator: GenericApplication
 				this.ParentParameter = parameter;
 				// Bit 4 of address 382: value 16 with shift 4, the fifth single-bit flag at that
 				// address.
-				base.Initialize(382, (AddressAttribute)0, 1, 16, 4, 1, (ParameterType)1, Var_Osc64.Create(), 0, true, 0, "Text_Object5shouldbechanged", null);
+				base.Initialize(382, (AddressAttribute)0, 1, 16, 4, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Osc64.Create(), 0, true, 0, "Text_Object5shouldbechanged", null);
 			}
 			
 			/// <summary>

@@ -75,7 +75,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes this setting's fixed descriptor: numeric arguments as given,
 					// (ParameterType)6, a value object from Var_Vo697.Create() that spans 16 to
 					// 31, and "Text_Valueforobject3" as its text key.
-					Initialize(392, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 21, (MELMENEX.jaltaLor.PDBEnums.ParameterType)6, Var_Vo697.Create(), 0, true, 0, "Text_Valueforobject3", null);
+					Initialize(392, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo697.Create(), 0, true, 0, "Text_Valueforobject3", null);
 				}
 
 				/// <summary>
@@ -151,7 +151,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses (ParameterType)1 with a two-choice value object; its first Initialize
 					// argument, 395, is shared with Par_Vo699 to Par_Vo703, which stay apart
 					// because their Exists gates need different values of Parameters[19].
-					Initialize(395, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 1, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, Var_Vo698.Create(), 0, true, 0, "Text_Valueforobject4", null);
+					Initialize(395, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo698.Create(), 0, true, 0, "Text_Valueforobject4", null);
 				}
 
 				/// <summary>
@@ -220,7 +220,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same numbers, type and text key as Par_Vo698; Var_Vo699 supplies the blind
 					// choices in place of off and on.
-					Initialize(395, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 1, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, Var_Vo699.Create(), 0, true, 0, "Text_Valueforobject4", null);
+					Initialize(395, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo699.Create(), 0, true, 0, "Text_Valueforobject4", null);
 				}
 
 				public static Par_Vo699 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -281,7 +281,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Matches Par_Vo698's descriptor except for the fourth and sixth arguments, 3
 					// and 2; the choices of Var_Vo700 run from 0 to 2.
-					Initialize(395, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 3, 0, 2, (MELMENEX.jaltaLor.PDBEnums.ParameterType)1, Var_Vo700.Create(), 0, true, 0, "Text_Valueforobject4", null);
+					Initialize(395, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 3, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo700.Create(), 0, true, 0, "Text_Valueforobject4", null);
 				}
 
 				public static Par_Vo700 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -340,7 +340,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// (ParameterType)4 with the unsigned Var_Vo701; the numeric arguments are the
 					// same as for Par_Vo702 and Par_Vo703.
-					Initialize(395, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, Var_Vo701.Create(), 0, true, 0, "Text_Valueforobject4", null);
+					Initialize(395, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo701.Create(), 0, true, 0, "Text_Valueforobject4", null);
 				}
 
 				public static Par_Vo701 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -394,7 +394,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same descriptor as Par_Vo701; only the value object, with a wider range,
 					// differs.
-					Initialize(395, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, Var_Vo702.Create(), 0, true, 0, "Text_Valueforobject4", null);
+					Initialize(395, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo702.Create(), 0, true, 0, "Text_Valueforobject4", null);
 				}
 
 				public static Par_Vo702 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -448,7 +448,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Same numbers as Par_Vo702, but the text key is "Text_Valueforobject4R".
-					Initialize(395, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, Var_Vo703.Create(), 0, true, 0, "Text_Valueforobject4R", null);
+					Initialize(395, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo703.Create(), 0, true, 0, "Text_Valueforobject4R", null);
 				}
 
 				public static Par_Vo703 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -503,7 +503,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Initialize receives 396 and a sixth argument of 118, with (ParameterType)4
 					// and the value object returned by Var_Vo704.Create().
-					Initialize(396, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 118, (MELMENEX.jaltaLor.PDBEnums.ParameterType)4, Var_Vo704.Create(), 0, true, 0, "Text_Valueforobject4G", null);
+					Initialize(396, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, 255, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo704.Create(), 0, true, 0, "Text_Valueforobject4G", null);
 				}
 
 				/// <summary>

@@ -1135,7 +1135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The boolean argument is false for this parameter and for the others before
                 // Par_ControlName except Par_Position. It is true for Par_Position and for every
                 // parameter from Par_ControlName on.
-                base.Initialize((uint)6, 0, (uint)1, (ulong)255, (byte)0, (object)4, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (Variable)Var_NumberDatapoint.Create(), (byte)0, false, 0, "Text_NumberofDatapoints", null);
+                base.Initialize((uint)6, 0, (uint)1, (ulong)255, (byte)0, (object)4, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_NumberDatapoint.Create(), (byte)0, false, 0, "Text_NumberofDatapoints", null);
             }
             public static Par_NumberDatapoint Create(Application application)
             {
@@ -1163,7 +1163,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_SizeOfConfigBlock(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)7, 0, (uint)2, (ulong)65535, (byte)0, (object)244, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (Variable)Var_SizeOfConfigBlock.Create(), (byte)0, false, 0, "Text_SizeofConfigBlock", null);
+                base.Initialize((uint)7, 0, (uint)2, (ulong)65535, (byte)0, (object)244, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_SizeOfConfigBlock.Create(), (byte)0, false, 0, "Text_SizeofConfigBlock", null);
             }
             public static Par_SizeOfConfigBlock Create(Application application)
             {
@@ -1191,7 +1191,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ApplicationId(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)21, 0, (uint)2, (ulong)65535, (byte)0, (object)49712, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (Variable)Var_ApplicationId.Create(), (byte)0, false, 0, "Text_ApplicationId", null);
+                base.Initialize((uint)21, 0, (uint)2, (ulong)65535, (byte)0, (object)49712, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_ApplicationId.Create(), (byte)0, false, 0, "Text_ApplicationId", null);
             }
             public static Par_ApplicationId Create(Application application)
             {
@@ -1215,7 +1215,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ApplicationVersion(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)23, 0, (uint)2, (ulong)65535, (byte)0, (object)64, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (Variable)Var_ApplicationVersion.Create(), (byte)0, false, 0, "Text_Applicationversion", null);
+                base.Initialize((uint)23, 0, (uint)2, (ulong)65535, (byte)0, (object)64, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_ApplicationVersion.Create(), (byte)0, false, 0, "Text_Applicationversion", null);
             }
             public static Par_ApplicationVersion Create(Application application)
             {
@@ -1240,7 +1240,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_DeviceConfigSize(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)49, 0, (uint)2, (ulong)65535, (byte)0, (object)6, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (Variable)Var_DeviceConfigSize.Create(), (byte)0, false, 0, "Text_SizeofDeviceConfig", null);
+                base.Initialize((uint)49, 0, (uint)2, (ulong)65535, (byte)0, (object)6, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_DeviceConfigSize.Create(), (byte)0, false, 0, "Text_SizeofDeviceConfig", null);
             }
             public static Par_DeviceConfigSize Create(Application application)
             {
@@ -1265,7 +1265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlId(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)51, 0, (uint)2, (ulong)65535, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (Variable)Var_ControlId.Create(), (byte)0, false, 0, "Text_IdofControl", null);
+                base.Initialize((uint)51, 0, (uint)2, (ulong)65535, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_ControlId.Create(), (byte)0, false, 0, "Text_IdofControl", null);
                 // Assigned after Initialize, as in Par_ParentId, Par_Position, Par_DatapointConfig
                 // and Par_ControlName, each with its own extension value.
                 base.ParameterTypeExtension = (ParameterTypeExtension)6;
@@ -1292,7 +1292,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ParentId(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)53, 0, (uint)2, (ulong)65535, (byte)0, (object)1000, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (Variable)Var_ParentId.Create(), (byte)0, false, 0, "Text_IdofParent", null);
+                base.Initialize((uint)53, 0, (uint)2, (ulong)65535, (byte)0, (object)1000, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_ParentId.Create(), (byte)0, false, 0, "Text_IdofParent", null);
                 base.ParameterTypeExtension = (ParameterTypeExtension)4;
             }
             public static Par_ParentId Create(Application application)
@@ -1318,7 +1318,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Position(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)55, 0, (uint)1, (ulong)255, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (Variable)Var_Position.Create(), (byte)0, true, 0, "Text_Position", null);
+                base.Initialize((uint)55, 0, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Position.Create(), (byte)0, true, 0, "Text_Position", null);
                 base.ParameterTypeExtension = (ParameterTypeExtension)5;
             }
             public static Par_Position Create(Application application)
@@ -1347,7 +1347,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlType(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)56, 0, (uint)1, (ulong)255, (byte)0, (object)6, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (Variable)Ext_PT_ControlType.Create(), (byte)0, false, 0, "Text_TypeofControl", null);
+                base.Initialize((uint)56, 0, (uint)1, (ulong)255, (byte)0, (object)6, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Ext_PT_ControlType.Create(), (byte)0, false, 0, "Text_TypeofControl", null);
             }
             public static Par_ControlType Create(Application application)
             {
@@ -1433,7 +1433,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ColorScheme(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)25, 0, (uint)1, (ulong)255, (byte)0, (object)1, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (Variable)Var_Fce.Create(), (byte)0, true, 0, "Text_Functionofcontrolelement", null);
+                base.Initialize((uint)25, 0, (uint)1, (ulong)255, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Fce.Create(), (byte)0, true, 0, "Text_Functionofcontrolelement", null);
             }
             public static Par_ColorScheme Create(Application application)
             {
@@ -1468,7 +1468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlSize(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)36, 0, (uint)1, (ulong)3, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (Variable)Var_Cs.Create(), (byte)0, true, 0, "Text_Controlsize", null);
+                base.Initialize((uint)36, 0, (uint)1, (ulong)3, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Cs.Create(), (byte)0, true, 0, "Text_Controlsize", null);
             }
             public static Par_ControlSize Create(Application application)
             {
@@ -1500,7 +1500,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Fourth argument 12 is binary 1100, bits 2 and 3, and fifth argument 2 is the
                 // lower of those bits, the same pairing as the other parameters that share first
                 // argument 36.
-                base.Initialize((uint)36, 0, (uint)1, (ulong)12, (byte)2, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (Variable)Var_KS.Create(), (byte)0, true, 0, "Text_KindofSwitch", null);
+                base.Initialize((uint)36, 0, (uint)1, (ulong)12, (byte)2, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_KS.Create(), (byte)0, true, 0, "Text_KindofSwitch", null);
             }
             public static Par_KS Create(Application application)
             {
@@ -1528,7 +1528,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Loa(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)37, 0, (uint)1, (ulong)255, (byte)0, (object)3, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (Variable)Var_Loa.Create(), (byte)0, true, 0, "Text_Longoperationafter…", null);
+                base.Initialize((uint)37, 0, (uint)1, (ulong)255, (byte)0, (object)3, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Loa.Create(), (byte)0, true, 0, "Text_Longoperationafter…", null);
             }
             public static Par_Loa Create(Application application)
             {
@@ -1643,7 +1643,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Application = application;
                 // First argument 39. Par_OtV1 uses 40, the value-1 sent-value parameters use 41
                 // and the value-2 ones use 45.
-                base.Initialize((uint)39, 0, (uint)1, (ulong)255, (byte)0, (object)1, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (Variable)Var_OtV.Create(), (byte)0, true, 0, "Text_ObjecttypeValue1", null);
+                base.Initialize((uint)39, 0, (uint)1, (ulong)255, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_OtV.Create(), (byte)0, true, 0, "Text_ObjecttypeValue1", null);
             }
             public static Par_OtV Create(Application application)
             {
@@ -1702,7 +1702,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)41, 0, (uint)4, (ulong)3, (byte)0, (object)2, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (Variable)Var_sv.Create(), (byte)0, true, 0, "Text_sentvalue1", null);
+                base.Initialize((uint)41, 0, (uint)4, (ulong)3, (byte)0, (object)2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_sv.Create(), (byte)0, true, 0, "Text_sentvalue1", null);
             }
             public static Par_sv Create(Application application)
             {
@@ -1745,7 +1745,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv1(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)41, 0, (uint)4, (ulong)3, (byte)0, (object)2, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (Variable)Var_sv1.Create(), (byte)0, true, 0, "Text_sentvalue1", null);
+                base.Initialize((uint)41, 0, (uint)4, (ulong)3, (byte)0, (object)2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_sv1.Create(), (byte)0, true, 0, "Text_sentvalue1", null);
             }
             public static Par_sv1 Create(Application application)
             {
@@ -1786,7 +1786,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv2(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)41, 0, (uint)4, (ulong)255, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (Variable)Var_sv2.Create(), (byte)0, true, 0, "Text_sentvalue10100Prozent", null);
+                base.Initialize((uint)41, 0, (uint)4, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_sv2.Create(), (byte)0, true, 0, "Text_sentvalue10100Prozent", null);
             }
             public static Par_sv2 Create(Application application)
             {
@@ -1823,7 +1823,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv3(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)41, 0, (uint)4, (ulong)255, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (Variable)Var_sv3.Create(), (byte)0, true, 0, "Text_sentvalue10255", null);
+                base.Initialize((uint)41, 0, (uint)4, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_sv3.Create(), (byte)0, true, 0, "Text_sentvalue10255", null);
             }
             public static Par_sv3 Create(Application application)
             {
@@ -1857,7 +1857,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv4(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)41, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 3, (Variable)Var_sv4.Create(), (byte)0, true, 0, "Text_sentvalue1_128127", null);
+                base.Initialize((uint)41, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_sv4.Create(), (byte)0, true, 0, "Text_sentvalue1_128127", null);
             }
             public static Par_sv4 Create(Application application)
             {
@@ -1893,7 +1893,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv5(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)41, 0, (uint)1, (ulong)63, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (Variable)Var_sv5.Create(), (byte)0, true, 0, "Text_sentvalue1Scenenumber", null);
+                base.Initialize((uint)41, 0, (uint)1, (ulong)63, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_sv5.Create(), (byte)0, true, 0, "Text_sentvalue1Scenenumber", null);
             }
             public static Par_sv5 Create(Application application)
             {
@@ -1930,7 +1930,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Scs(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)41, 0, (uint)1, (ulong)128, (byte)7, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (Variable)Var_Scs.Create(), (byte)0, true, 0, "Text_Scenecallorstore", null);
+                base.Initialize((uint)41, 0, (uint)1, (ulong)128, (byte)7, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Scs.Create(), (byte)0, true, 0, "Text_Scenecallorstore", null);
             }
             public static Par_Scs Create(Application application)
             {
@@ -1967,7 +1967,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv6(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)41, 0, (uint)4, (ulong)255, (byte)0, (object)1, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (Variable)Var_sv6.Create(), (byte)0, true, 0, "Text_sentvalue1RTCoperatingmode", null);
+                base.Initialize((uint)41, 0, (uint)4, (ulong)255, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_sv6.Create(), (byte)0, true, 0, "Text_sentvalue1RTCoperatingmode", null);
             }
             public static Par_sv6 Create(Application application)
             {
@@ -2007,7 +2007,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv7(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)41, 0, (uint)4, (ulong)4294967295, (byte)0, (object)21, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 6, (Variable)Var_sv7.Create(), (byte)0, true, 0, "Text_sentvalue1Temperature", null);
+                base.Initialize((uint)41, 0, (uint)4, (ulong)4294967295, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_sv7.Create(), (byte)0, true, 0, "Text_sentvalue1Temperature", null);
             }
             public static Par_sv7 Create(Application application)
             {
@@ -2043,7 +2043,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv8(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)41, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 3, (Variable)Var_sv8.Create(), (byte)0, true, 0, "Text_sentvalue1_3276832767", null);
+                base.Initialize((uint)41, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_sv8.Create(), (byte)0, true, 0, "Text_sentvalue1_3276832767", null);
             }
             public static Par_sv8 Create(Application application)
             {
@@ -2079,7 +2079,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv9(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)41, 0, (uint)4, (ulong)65535, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (Variable)Var_sv9.Create(), (byte)0, true, 0, "Text_sentvalue1065535", null);
+                base.Initialize((uint)41, 0, (uint)4, (ulong)65535, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_sv9.Create(), (byte)0, true, 0, "Text_sentvalue1065535", null);
             }
             public static Par_sv9 Create(Application application)
             {
@@ -2112,7 +2112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv10(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)41, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 6, (Variable)Var_sv10.Create(), (byte)0, true, 0, "Text_sentvalue1_6710886467076096", null);
+                base.Initialize((uint)41, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_sv10.Create(), (byte)0, true, 0, "Text_sentvalue1_6710886467076096", null);
             }
             public static Par_sv10 Create(Application application)
             {
@@ -2148,7 +2148,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv11(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)41, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 3, (Variable)Var_sv11.Create(), (byte)0, true, 0, "Text_sentvalue1_21474836482147483647", null);
+                base.Initialize((uint)41, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_sv11.Create(), (byte)0, true, 0, "Text_sentvalue1_21474836482147483647", null);
             }
             public static Par_sv11 Create(Application application)
             {
@@ -2184,7 +2184,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv12(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)41, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (Variable)Var_sv12.Create(), (byte)0, true, 0, "Text_sentvalue104294967295", null);
+                base.Initialize((uint)41, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_sv12.Create(), (byte)0, true, 0, "Text_sentvalue104294967295", null);
             }
             public static Par_sv12 Create(Application application)
             {
@@ -2255,7 +2255,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 base.Application = application;
                 // First argument 40, between Par_OtV's 39 and the value-1 sent values' 41.
-                base.Initialize((uint)40, 0, (uint)1, (ulong)255, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (Variable)Var_OtV1.Create(), (byte)0, true, 0, "Text_ObjecttypeValue2", null);
+                base.Initialize((uint)40, 0, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_OtV1.Create(), (byte)0, true, 0, "Text_ObjecttypeValue2", null);
             }
             public static Par_OtV1 Create(Application application)
             {
@@ -2310,7 +2310,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv14(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)45, 0, (uint)4, (ulong)3, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (Variable)Var_sv14.Create(), (byte)0, true, 0, "Text_sentvalue2", null);
+                base.Initialize((uint)45, 0, (uint)4, (ulong)3, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_sv14.Create(), (byte)0, true, 0, "Text_sentvalue2", null);
             }
             public static Par_sv14 Create(Application application)
             {
@@ -2348,7 +2348,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv15(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)45, 0, (uint)4, (ulong)3, (byte)0, (object)2, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (Variable)Var_sv15.Create(), (byte)0, true, 0, "Text_sentvalue2", null);
+                base.Initialize((uint)45, 0, (uint)4, (ulong)3, (byte)0, (object)2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_sv15.Create(), (byte)0, true, 0, "Text_sentvalue2", null);
             }
             public static Par_sv15 Create(Application application)
             {
@@ -2386,7 +2386,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv16(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)45, 0, (uint)4, (ulong)255, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (Variable)Var_sv16.Create(), (byte)0, true, 0, "Text_sentvalue20100Prozent", null);
+                base.Initialize((uint)45, 0, (uint)4, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_sv16.Create(), (byte)0, true, 0, "Text_sentvalue20100Prozent", null);
             }
             public static Par_sv16 Create(Application application)
             {
@@ -2422,7 +2422,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv17(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)45, 0, (uint)4, (ulong)255, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (Variable)Var_sv17.Create(), (byte)0, true, 0, "Text_sentvalue20255", null);
+                base.Initialize((uint)45, 0, (uint)4, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_sv17.Create(), (byte)0, true, 0, "Text_sentvalue20255", null);
             }
             public static Par_sv17 Create(Application application)
             {
@@ -2455,7 +2455,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv18(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)45, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 3, (Variable)Var_sv18.Create(), (byte)0, true, 0, "Text_sentvalue2_128127", null);
+                base.Initialize((uint)45, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_sv18.Create(), (byte)0, true, 0, "Text_sentvalue2_128127", null);
             }
             public static Par_sv18 Create(Application application)
             {
@@ -2489,7 +2489,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv19(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)45, 0, (uint)1, (ulong)63, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (Variable)Var_sv19.Create(), (byte)0, true, 0, "Text_sentvalue2Scenenumber", null);
+                base.Initialize((uint)45, 0, (uint)1, (ulong)63, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_sv19.Create(), (byte)0, true, 0, "Text_sentvalue2Scenenumber", null);
             }
             public static Par_sv19 Create(Application application)
             {
@@ -2524,7 +2524,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Scs1(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)45, 0, (uint)1, (ulong)128, (byte)7, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (Variable)Var_Scs1.Create(), (byte)0, true, 0, "Text_Scenecallorstore", null);
+                base.Initialize((uint)45, 0, (uint)1, (ulong)128, (byte)7, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Scs1.Create(), (byte)0, true, 0, "Text_Scenecallorstore", null);
             }
             public static Par_Scs1 Create(Application application)
             {
@@ -2560,7 +2560,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv20(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)45, 0, (uint)4, (ulong)255, (byte)0, (object)1, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (Variable)Var_sv20.Create(), (byte)0, true, 0, "Text_sentvalue2RTCoperatingmode", null);
+                base.Initialize((uint)45, 0, (uint)4, (ulong)255, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_sv20.Create(), (byte)0, true, 0, "Text_sentvalue2RTCoperatingmode", null);
             }
             public static Par_sv20 Create(Application application)
             {
@@ -2599,7 +2599,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv21(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)45, 0, (uint)4, (ulong)4294967295, (byte)0, (object)21, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 6, (Variable)Var_sv21.Create(), (byte)0, true, 0, "Text_sentvalue2Temperature", null);
+                base.Initialize((uint)45, 0, (uint)4, (ulong)4294967295, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_sv21.Create(), (byte)0, true, 0, "Text_sentvalue2Temperature", null);
             }
             public static Par_sv21 Create(Application application)
             {
@@ -2632,7 +2632,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv22(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)45, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 3, (Variable)Var_sv22.Create(), (byte)0, true, 0, "Text_sentvalue2_3276832767", null);
+                base.Initialize((uint)45, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_sv22.Create(), (byte)0, true, 0, "Text_sentvalue2_3276832767", null);
             }
             public static Par_sv22 Create(Application application)
             {
@@ -2665,7 +2665,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv23(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)45, 0, (uint)4, (ulong)65535, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (Variable)Var_sv23.Create(), (byte)0, true, 0, "Text_sentvalue2065535", null);
+                base.Initialize((uint)45, 0, (uint)4, (ulong)65535, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_sv23.Create(), (byte)0, true, 0, "Text_sentvalue2065535", null);
             }
             public static Par_sv23 Create(Application application)
             {
@@ -2698,7 +2698,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv24(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)45, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 6, (Variable)Var_sv24.Create(), (byte)0, true, 0, "Text_sentvalue2_6710886467076096", null);
+                base.Initialize((uint)45, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_sv24.Create(), (byte)0, true, 0, "Text_sentvalue2_6710886467076096", null);
             }
             public static Par_sv24 Create(Application application)
             {
@@ -2731,7 +2731,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv25(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)45, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 3, (Variable)Var_sv25.Create(), (byte)0, true, 0, "Text_sentvalue2_21474836482147483647", null);
+                base.Initialize((uint)45, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_sv25.Create(), (byte)0, true, 0, "Text_sentvalue2_21474836482147483647", null);
             }
             public static Par_sv25 Create(Application application)
             {
@@ -2764,7 +2764,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv26(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)45, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 4, (Variable)Var_sv26.Create(), (byte)0, true, 0, "Text_sentvalue204294967295", null);
+                base.Initialize((uint)45, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_sv26.Create(), (byte)0, true, 0, "Text_sentvalue204294967295", null);
             }
             public static Par_sv26 Create(Application application)
             {
@@ -2830,7 +2830,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Application = application;
                 // Bit run 64/6, a single bit at position 6, among the parameters that share first
                 // argument 36.
-                base.Initialize((uint)36, 0, (uint)1, (ulong)64, (byte)6, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (Variable)Var_Sccso.Create(), (byte)0, true, 0, "Text_StatusofcontrolIconTextiscontrolledbyseparateobject", null);
+                base.Initialize((uint)36, 0, (uint)1, (ulong)64, (byte)6, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Sccso.Create(), (byte)0, true, 0, "Text_StatusofcontrolIconTextiscontrolledbyseparateobject", null);
             }
             public static Par_Sccso Create(Application application)
             {
@@ -2862,7 +2862,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Application = application;
                 // Bit run 32/5, a single bit at position 5, among the parameters that share first
                 // argument 36.
-                base.Initialize((uint)36, 0, (uint)1, (ulong)32, (byte)5, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (Variable)Var_TI.Create(), (byte)0, true, 0, "Text_TypeofIcon", null);
+                base.Initialize((uint)36, 0, (uint)1, (ulong)32, (byte)5, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_TI.Create(), (byte)0, true, 0, "Text_TypeofIcon", null);
             }
             public static Par_TI Create(Application application)
             {
@@ -2891,7 +2891,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Is(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)32, 0, (uint)2, (ulong)65535, (byte)0, (object)1, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 2, (Variable)Var_Is.Create(), (byte)0, true, 0, "Text_Iconforswitch", null);
+                base.Initialize((uint)32, 0, (uint)2, (ulong)65535, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Is.Create(), (byte)0, true, 0, "Text_Iconforswitch", null);
             }
             public static Par_Is Create(Application application)
             {
@@ -3004,7 +3004,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Is1(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)32, 0, (uint)2, (ulong)65535, (byte)0, (object)1, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 2, (Variable)Var_Is1.Create(), (byte)0, true, 0, "Text_Iconforswitch", null);
+                base.Initialize((uint)32, 0, (uint)2, (ulong)65535, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Is1.Create(), (byte)0, true, 0, "Text_Iconforswitch", null);
             }
             public static Par_Is1 Create(Application application)
             {
@@ -3116,7 +3116,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_I(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)32, 0, (uint)2, (ulong)65535, (byte)0, (object)1, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 2, (Variable)Var_I.Create(), (byte)0, true, 0, "Text_IconforOn", null);
+                base.Initialize((uint)32, 0, (uint)2, (ulong)65535, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_I.Create(), (byte)0, true, 0, "Text_IconforOn", null);
             }
             public static Par_I Create(Application application)
             {
@@ -3227,7 +3227,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_IO(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)34, 0, (uint)2, (ulong)65535, (byte)0, (object)2, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 2, (Variable)Var_IO.Create(), (byte)0, true, 0, "Text_IconforOff", null);
+                base.Initialize((uint)34, 0, (uint)2, (ulong)65535, (byte)0, (object)2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_IO.Create(), (byte)0, true, 0, "Text_IconforOff", null);
             }
             public static Par_IO Create(Application application)
             {
@@ -3467,7 +3467,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_I1(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)32, 0, (uint)2, (ulong)65535, (byte)0, (object)1, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 2, (Variable)Var_I1.Create(), (byte)0, true, 0, "Text_IconforOn", null);
+                base.Initialize((uint)32, 0, (uint)2, (ulong)65535, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_I1.Create(), (byte)0, true, 0, "Text_IconforOn", null);
             }
             public static Par_I1 Create(Application application)
             {
@@ -3575,7 +3575,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_IO1(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)34, 0, (uint)2, (ulong)65535, (byte)0, (object)2, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 2, (Variable)Var_IO1.Create(), (byte)0, true, 0, "Text_IconforOff", null);
+                base.Initialize((uint)34, 0, (uint)2, (ulong)65535, (byte)0, (object)2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_IO1.Create(), (byte)0, true, 0, "Text_IconforOff", null);
             }
             public static Par_IO1 Create(Application application)
             {
@@ -3739,7 +3739,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_I2(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)32, 0, (uint)2, (ulong)65535, (byte)0, (object)1, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 2, (Variable)Var_I2.Create(), (byte)0, true, 0, "Text_IconforOn", null);
+                base.Initialize((uint)32, 0, (uint)2, (ulong)65535, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_I2.Create(), (byte)0, true, 0, "Text_IconforOn", null);
             }
             public static Par_I2 Create(Application application)
             {
@@ -3849,7 +3849,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_IO2(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)34, 0, (uint)2, (ulong)65535, (byte)0, (object)2, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 2, (Variable)Var_IO2.Create(), (byte)0, true, 0, "Text_IconforOff", null);
+                base.Initialize((uint)34, 0, (uint)2, (ulong)65535, (byte)0, (object)2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_IO2.Create(), (byte)0, true, 0, "Text_IconforOff", null);
             }
             public static Par_IO2 Create(Application application)
             {
@@ -4018,7 +4018,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_EcoDb(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)36, 0, (uint)1, (ulong)16, (byte)4, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType) 1, (Variable)Var_EcoDb.Create(), (byte)0, true, 0, "Text_EnablecommunicationobjectDisable1bit", null);
+                base.Initialize((uint)36, 0, (uint)1, (ulong)16, (byte)4, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_EcoDb.Create(), (byte)0, true, 0, "Text_EnablecommunicationobjectDisable1bit", null);
             }
             public static Par_EcoDb Create(Application application)
             {

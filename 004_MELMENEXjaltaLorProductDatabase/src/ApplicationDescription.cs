@@ -65,7 +65,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// sibling entries. Their Exists conditions need different selector values, so
 				// these entries never appear together. The type code is cast from 1 and pairs with
 				// an enumeration variable.
-				base.Initialize(449, 0, 1, 1, 0, 0, (ParameterType)1, Var_Vo876.Create(), 0, true, 0, "Text_Valueforobject5", null); }
+				base.Initialize(449, 0, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo876.Create(), 0, true, 0, "Text_Valueforobject5", null); }
 			
 			/// <summary>
 			/// Factory for this entry; the caller supplies the parent parameter that the
@@ -139,7 +139,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Differs from Par_Vo876 only in the fourth argument (3), the sixth argument (2)
 				// and the variable type. The first argument 449 and the label are shared, which is
 				// why its Exists condition must exclude the other selector values.
-				base.Initialize(449, 0, 1, 3, 0, 2, (ParameterType)1, Var_Vo877.Create(), 0, true, 0, "Text_Valueforobject5", null); }
+				base.Initialize(449, 0, 1, 3, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo877.Create(), 0, true, 0, "Text_Valueforobject5", null); }
 			
 			public static Par_Vo877 Create(Parameter parameter)
 			{ return new Par_Vo877(parameter); }
@@ -203,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{ base.ParentParameter = parameter;
 				// The type code is cast from 4 and paired with an unsigned variable rather than an
 				// enumeration; the fourth argument is 255 here instead of 1 or 3.
-				base.Initialize(449, 0, 1, 255, 0, 0, (ParameterType)4, Var_Vo878.Create(), 0, true, 0, "Text_Valueforobject5", null); }
+				base.Initialize(449, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo878.Create(), 0, true, 0, "Text_Valueforobject5", null); }
 			
 			public static Par_Vo878 Create(Parameter parameter)
 			{ return new Par_Vo878(parameter); }
@@ -260,7 +260,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{ base.ParentParameter = parameter;
 				// Same arguments as Par_Vo878 apart from the variable it creates; which of the two
 				// is shown depends only on the selector value.
-				base.Initialize(449, 0, 1, 255, 0, 0, (ParameterType)4, Var_Vo879.Create(), 0, true, 0, "Text_Valueforobject5", null); }
+				base.Initialize(449, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo879.Create(), 0, true, 0, "Text_Valueforobject5", null); }
 			
 			public static Par_Vo879 Create(Parameter parameter)
 			{ return new Par_Vo879(parameter); }
@@ -314,7 +314,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{ base.ParentParameter = parameter;
 				// First of three entries shown together for selector value 5. It keeps the first
 				// argument 449 but has its own label key ending in R.
-				base.Initialize(449, 0, 1, 255, 0, 0, (ParameterType)4, Var_Vo880.Create(), 0, true, 0, "Text_Valueforobject5R", null); }
+				base.Initialize(449, 0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo880.Create(), 0, true, 0, "Text_Valueforobject5R", null); }
 			
 			public static Par_Vo880 Create(Parameter parameter)
 			{ return new Par_Vo880(parameter); }
@@ -370,7 +370,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Uses first argument 450 and sixth argument 118, so it differs from Par_Vo880
 				// (449, 0) and Par_Vo882 (451, 255) in both. Each entry in the selector value 5
 				// group therefore has its own first argument.
-				base.Initialize(450, 0, 1, 255, 0, 118, (ParameterType)4, Var_Vo881.Create(), 0, true, 0, "Text_Valueforobject5G", null); }
+				base.Initialize(450, 0, 1, 255, 0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo881.Create(), 0, true, 0, "Text_Valueforobject5G", null); }
 			
 			public static Par_Vo881 Create(Parameter parameter)
 			{ return new Par_Vo881(parameter); }
@@ -423,7 +423,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{ base.ParentParameter = parameter;
 				// Third entry of the selector value 5 group, with first argument 451 and sixth
 				// argument 255; the label key ends in B.
-				base.Initialize(451, 0, 1, 255, 0, 255, (ParameterType)4, Var_Vo882.Create(), 0, true, 0, "Text_Valueforobject5B", null); }
+				base.Initialize(451, 0, 1, 255, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo882.Create(), 0, true, 0, "Text_Valueforobject5B", null); }
 			
 			public static Par_Vo882 Create(Parameter parameter)
 			{ return new Par_Vo882(parameter); }
@@ -477,7 +477,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{ base.ParentParameter = parameter;
 				// Shares the first argument 449, the label and type code 4 with the earlier
 				// entries, but passes 63 as the fourth argument.
-				base.Initialize(449, 0, 1, 63, 0, 0, (ParameterType)4, Var_Vo883.Create(), 0, true, 0, "Text_Valueforobject5", null); }
+				base.Initialize(449, 0, 1, 63, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo883.Create(), 0, true, 0, "Text_Valueforobject5", null); }
 			
 			/// <summary>
 			/// Factory; the caller supplies the parent that the private constructor records.

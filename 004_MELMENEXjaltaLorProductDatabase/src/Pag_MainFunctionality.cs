@@ -174,7 +174,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (System.UInt64)/* size */1,
                         (System.Byte)/* bitPosition */0,
                         (System.Object)/* defaultValue */0,
-                        (MELMENEX.jaltaLor.PDBEnums.ParameterType)/* parameterType */1,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         App_RTC_unified_02.Pag_MainFunctionality.Par_Dummy_DeviceHasUi.Var_Dummy_DeviceHasUi.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
@@ -248,7 +248,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (System.UInt64)/* size */1,
                         (System.Byte)/* bitPosition */0,
                         (System.Object)/* defaultValue */0,
-                        (MELMENEX.jaltaLor.PDBEnums.ParameterType)/* parameterType */1,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         App_RTC_unified_02.Pag_MainFunctionality.Par_Dummy_ApplicationTransportsUiSettings.Var_Dummy_ApplicationTransportsUiSettings.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
@@ -316,7 +316,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (System.UInt64)/* size */1,
                         (System.Byte)/* bitPosition */0,
                         (System.Object)/* defaultValue */0,
-                        (MELMENEX.jaltaLor.PDBEnums.ParameterType)/* parameterType */1,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         App_RTC_unified_02.Pag_MainFunctionality.Par_Dummy_SetpointReached_Enable.Var_Dummy_SetpointReached_Enable.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (System.UInt64)/* size */1,
                         (System.Byte)/* bitPosition */0,
                         (System.Object)/* defaultValue */0,
-                        (MELMENEX.jaltaLor.PDBEnums.ParameterType)/* parameterType */1,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         App_RTC_unified_02.Pag_MainFunctionality.Par_Dummy_DP_Illumination_Enable.Var_Dummy_DP_Illumination_Enable.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
@@ -448,7 +448,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (System.UInt64)/* size */1,
                         (System.Byte)/* bitPosition */0,
                         (System.Object)/* defaultValue */0,
-                        (MELMENEX.jaltaLor.PDBEnums.ParameterType)/* parameterType */1,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         App_RTC_unified_02.Pag_MainFunctionality.Par_Dummy_DP_HeatCoolReq_Enable.Var_Dummy_DP_HeatCoolReq_Enable.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
@@ -515,7 +515,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (System.UInt64)/* size */1,
                         (System.Byte)/* bitPosition */0,
                         (System.Object)/* defaultValue */0,
-                        (MELMENEX.jaltaLor.PDBEnums.ParameterType)/* parameterType */1,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         App_RTC_unified_02.Pag_MainFunctionality.Par_Dummy_DP_Local_Temperature.Var_Dummy_DP_Local_Temperature.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
@@ -582,7 +582,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (System.UInt64)/* size */1,
                         (System.Byte)/* bitPosition */0,
                         (System.Object)/* defaultValue */0,
-                        (MELMENEX.jaltaLor.PDBEnums.ParameterType)/* parameterType */1,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         App_RTC_unified_02.Pag_MainFunctionality.Par_Dummy_DeviceControlEnable.Var_Dummy_DeviceControlEnable.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
@@ -657,7 +657,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (System.UInt64)/* size */3,
                         (System.Byte)/* bitPosition */0,
                         (System.Object)/* defaultValue */0,
-                        (MELMENEX.jaltaLor.PDBEnums.ParameterType)/* parameterType */1,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         App_RTC_unified_02.Pag_MainFunctionality.Par_CFNS_SingleMainSubstationMode_withUI.Var_CFNS_SingleMainSubstationMode_withUI.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */true,
@@ -754,7 +754,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (System.UInt64)/* size */3,
                         (System.Byte)/* bitPosition */0,
                         (System.Object)/* defaultValue */1,
-                        (MELMENEX.jaltaLor.PDBEnums.ParameterType)/* parameterType */1,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         App_RTC_unified_02.Pag_MainFunctionality.Par_CFNS_SingleMainSubstationMode_withoutUI.Var_CFNS_SingleMainSubstationMode_withoutUI.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */true,
@@ -846,7 +846,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (System.UInt64)/* size */255,
                         (System.Byte)/* bitPosition */0,
                         (System.Object)/* defaultValue */2,
-                        (MELMENEX.jaltaLor.PDBEnums.ParameterType)/* parameterType */1,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         App_RTC_unified_02.Pag_MainFunctionality.Par_ColorScheme.Var_ColorScheme.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
@@ -914,7 +914,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (System.UInt64)/* size */65535,
                         (System.Byte)/* bitPosition */0,
                         (System.Object)/* defaultValue */60,
-                        (MELMENEX.jaltaLor.PDBEnums.ParameterType)/* parameterType */4,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                         (MELMENEX.jaltaLor.ProductData.Variable)/* variable */App_RTC_unified_02.Pag_MainFunctionality.Par_GrundtaktZeitbasis.Var_GrundtaktZeitbasis.Create(),
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
@@ -980,7 +980,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (System.UInt64)/* size */8,
                         (System.Byte)/* bitPosition */3,
                         (System.Object)/* defaultValue */1,
-                        (MELMENEX.jaltaLor.PDBEnums.ParameterType)/* parameterType */1,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         App_RTC_unified_02.Pag_MainFunctionality.Par_CF2_OverwriteOnSiteSettingsByDownload.Var_CF2_OverwriteOnSiteSettingsByDownload.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */false,
@@ -1019,7 +1019,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         (System.UInt64)/* size */15,
                         (System.Byte)/* bitPosition */0,
                         (System.Object)/* defaultValue */0,
-                        (MELMENEX.jaltaLor.PDBEnums.ParameterType)/* parameterType */1,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                         App_RTC_unified_02.Pag_MainFunctionality.Par_Dummy_ControllerType.Var_Dummy_ControllerType.Create(),/*Variable*/
                         (System.Byte)/* parameterEventPriority */0,
                         (bool)/* rowPicture */true,

@@ -62,7 +62,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     (System.UInt64)/* size */65535,
                     (System.Byte)/* bitPosition */0,
                     (System.Object)/* defaultValue */109,
-                    (MELMENEX.jaltaLor.PDBEnums.ParameterType)/* parameterType */4,
+                    MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                     (MELMENEX.jaltaLor.ProductData.Variable)/* variable */App_RTC_unified_02.Par_LengthParameterSet.Var_LengthParameterSet.Create(),
                     (System.Byte)/* parameterEventPriority */0,
                     (bool)/* rowPicture */false,

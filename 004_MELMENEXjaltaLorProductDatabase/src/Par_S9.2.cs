@@ -64,7 +64,7 @@ public partial class Par_S9 : Parameter
 			ParentParameter = parameter;
 			// Shares the first argument 0x299 and the label key with Par_Vo1593; the two are told
 			// apart only by which selector value makes each one exist.
-			base.Initialize (0x299, (AddressAttribute)(0), 1, 7, 0x0, 0x1, (ParameterType)(1), (Variable)(Par_Vo1592.Var_Vo1592.Create ()), 0x0, true, 0x0, "Text_Valueforobject9", null) ;
+			base.Initialize (0x299, (AddressAttribute)(0), 1, 7, 0x0, 0x1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)(Par_Vo1592.Var_Vo1592.Create ()), 0x0, true, 0x0, "Text_Valueforobject9", null) ;
 		}
 
 		/// <summary>
@@ -148,7 +148,7 @@ public partial class Par_S9 : Parameter
 			// Uses the same first argument 0x299 and label as Par_Vo1592 but passes different size
 			// and type values, so the two entries describe different encodings for that shared
 			// argument.
-			base.Initialize (0x299, (AddressAttribute)(0), 2, 0xFFFF, 0x0, 0x15, (ParameterType)(6), (Variable)(Par_Vo1593.Var_Vo1593.Create ()), 0x0, true, 0x0, "Text_Valueforobject9", null) ;
+			base.Initialize (0x299, (AddressAttribute)(0), 2, 0xFFFF, 0x0, 0x15, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)(Par_Vo1593.Var_Vo1593.Create ()), 0x0, true, 0x0, "Text_Valueforobject9", null) ;
 		}
 
 		public static Par_Vo1593 Create (Parameter parameter)
@@ -211,7 +211,7 @@ public partial class Par_S9 : Parameter
 			ParentParameter = parameter;
 			// The fixed size and type values passed here are also used by Par_Vo1595, since both
 			// carry two-option enums.
-			base.Initialize (0x29C, (AddressAttribute)(0), 1, 1, 0x0, 0x0, (ParameterType)(1), (Variable)(Par_Vo1594.Var_Vo1594.Create ()), 0x0, true, 0x0, "Text_Valueforobject10", null) ;
+			base.Initialize (0x29C, (AddressAttribute)(0), 1, 1, 0x0, 0x0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)(Par_Vo1594.Var_Vo1594.Create ()), 0x0, true, 0x0, "Text_Valueforobject10", null) ;
 		}
 
 		public static Par_Vo1594 Create (Parameter parameter)
@@ -274,7 +274,7 @@ public partial class Par_S9 : Parameter
 		private Par_Vo1595 (Parameter parameter)
 		{
 			ParentParameter = parameter;
-			base.Initialize (0x29C, (AddressAttribute)(0), 1, 1, 0x0, 0x0, (ParameterType)(1), (Variable)(Par_Vo1595.Var_Vo1595.Create ()), 0x0, true, 0x0, "Text_Valueforobject10", null) ;
+			base.Initialize (0x29C, (AddressAttribute)(0), 1, 1, 0x0, 0x0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)(Par_Vo1595.Var_Vo1595.Create ()), 0x0, true, 0x0, "Text_Valueforobject10", null) ;
 		}
 
 		public static Par_Vo1595 Create (Parameter parameter)
@@ -333,7 +333,7 @@ public partial class Par_S9 : Parameter
 			ParentParameter = parameter;
 			// Passes 3 and 0x2 where the two-option siblings pass 1 and 0x0, matching its larger
 			// option table.
-			base.Initialize (0x29C, (AddressAttribute)(0), 1, 3, 0x0, 0x2, (ParameterType)(1), (Variable)(Par_Vo1596.Var_Vo1596.Create ()), 0x0, true, 0x0, "Text_Valueforobject10", null) ;
+			base.Initialize (0x29C, (AddressAttribute)(0), 1, 3, 0x0, 0x2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)(Par_Vo1596.Var_Vo1596.Create ()), 0x0, true, 0x0, "Text_Valueforobject10", null) ;
 		}
 
 		public static Par_Vo1596 Create (Parameter parameter)
@@ -394,7 +394,7 @@ public partial class Par_S9 : Parameter
 			ParentParameter = parameter;
 			// Passes type 4 and size 255, the same layout values used by Par_Vo1598 and
 			// Par_Vo1599.
-			base.Initialize (0x29C, (AddressAttribute)(0), 1, 255, 0x0, 0x0, (ParameterType)(4), (Variable)(Par_Vo1597.Var_Vo1597.Create ()), 0x0, true, 0x0, "Text_Valueforobject10", null) ;
+			base.Initialize (0x29C, (AddressAttribute)(0), 1, 255, 0x0, 0x0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)(Par_Vo1597.Var_Vo1597.Create ()), 0x0, true, 0x0, "Text_Valueforobject10", null) ;
 		}
 
 		public static Par_Vo1597 Create (Parameter parameter)
@@ -449,7 +449,7 @@ public partial class Par_S9 : Parameter
 		private Par_Vo1598 (Parameter parameter)
 		{
 			ParentParameter = parameter;
-			base.Initialize (0x29C, (AddressAttribute)(0), 1, 255, 0x0, 0x0, (ParameterType)(4), (Variable)(Par_Vo1598.Var_Vo1598.Create ()), 0x0, true, 0x0, "Text_Valueforobject10", null) ;
+			base.Initialize (0x29C, (AddressAttribute)(0), 1, 255, 0x0, 0x0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)(Par_Vo1598.Var_Vo1598.Create ()), 0x0, true, 0x0, "Text_Valueforobject10", null) ;
 		}
 
 		public static Par_Vo1598 Create (Parameter parameter)
@@ -504,7 +504,7 @@ public partial class Par_S9 : Parameter
 		private Par_Vo1599 (Parameter parameter)
 		{
 			ParentParameter = parameter;
-			base.Initialize (0x29C, (AddressAttribute)(0), 1, 255, 0x0, 0x0, (ParameterType)(4), (Variable)(Par_Vo1599.Var_Vo1599.Create ()), 0x0, true, 0x0, "Text_Valueforobject10R", null) ;
+			base.Initialize (0x29C, (AddressAttribute)(0), 1, 255, 0x0, 0x0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)(Par_Vo1599.Var_Vo1599.Create ()), 0x0, true, 0x0, "Text_Valueforobject10R", null) ;
 		}
 
 		/// <summary>

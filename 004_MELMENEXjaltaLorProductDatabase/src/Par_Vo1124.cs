@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // is the 0–255 span Var_Vo1124 allows. The sixth argument, 118, lies inside
                     // that span. Type 4 appears in these files only alongside VariableUnSigned
                     // stores.
-                    this.Initialize(522, (AddressAttribute)0, 1, 255, (Byte)0, 118, (ParameterType)4, Var_Vo1124.Create(), 0, true, 0, "Text_Valueforobject12G", null);
+                    this.Initialize(522, (AddressAttribute)0, 1, 255, (Byte)0, 118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1124.Create(), 0, true, 0, "Text_Valueforobject12G", null);
                 }
 
                 /// <summary>

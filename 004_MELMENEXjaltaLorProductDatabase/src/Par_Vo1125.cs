@@ -32,7 +32,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Size and bound match the 522 setting (1 and 255); only the position and the
                     // sixth argument differ. The sixth argument is 255 here against 118 there, and
                     // both lie inside the range Var_Vo1125 allows.
-                    this.Initialize(523, (AddressAttribute)0, 1, 255, (Byte)0, 255, (ParameterType)4, Var_Vo1125.Create(), 0, true, 0, "Text_Valueforobject12B", null);
+                    this.Initialize(523, (AddressAttribute)0, 1, 255, (Byte)0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1125.Create(), 0, true, 0, "Text_Valueforobject12B", null);
                 }
 
                 /// <summary>

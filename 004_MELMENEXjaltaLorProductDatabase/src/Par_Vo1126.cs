@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // 63 fits in six bits and equals the upper bound of Var_Vo1126; the sixth
                     // argument, 0, is the lower end of that range.
-                    this.Initialize(521, (AddressAttribute)0, 1, 63, (Byte)0, 0, (ParameterType)4, Var_Vo1126.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    this.Initialize(521, (AddressAttribute)0, 1, 63, (Byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Vo1126.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
 
                 /// <summary>

@@ -32,7 +32,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Type 1 pairs with an enum store, here as in the 524 setting. The value 7 is
                     // binary 111, enough to cover the highest option value 4. The sixth argument,
                     // 1, equals the value of Text_Comfort.
-                    this.Initialize(521, (AddressAttribute)0, 1, 7, (Byte)0, 1, (ParameterType)1, Var_Vo1127.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    this.Initialize(521, (AddressAttribute)0, 1, 7, (Byte)0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1127.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
 
                 /// <summary>

@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The bound 1 matches the two option values 0 and 1, and the sixth argument,
                     // 0, equals the value of Text_off_0.
-                    this.Initialize(524, (AddressAttribute)0, 1, 1, (Byte)0, 0, (ParameterType)1, Var_Vo1129.Create(), 0, true, 0, "Text_Valueforobject13", null);
+                    this.Initialize(524, (AddressAttribute)0, 1, 1, (Byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1129.Create(), 0, true, 0, "Text_Valueforobject13", null);
                 }
 
                 /// <summary>

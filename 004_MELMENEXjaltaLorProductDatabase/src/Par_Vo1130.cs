@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Sharing position 524, size 1, bound 1 and type 1 with Par_Vo1129 means both
                     // describe the same single storage slot.
-                    this.Initialize(524, (AddressAttribute)0, 1, 1, (Byte)0, 0, (ParameterType)1, Var_Vo1130.Create(), 0, true, 0, "Text_Valueforobject13", null);
+                    this.Initialize(524, (AddressAttribute)0, 1, 1, (Byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Vo1130.Create(), 0, true, 0, "Text_Valueforobject13", null);
                 }
 
                 /// <summary>

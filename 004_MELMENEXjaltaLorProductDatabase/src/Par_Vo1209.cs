@@ -24,7 +24,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // also use address 551, but each needs a different value of parameter 20. As a
                     // result, only one of the settings stored at 551 in these files is shown at a
                     // time.
-                    Initialize((LDSDriverAddr)551 , (AddressAttribute)0 , (BitOffset  )1 ,(BitMask)3 , (BitShift )0 , 2 ,(ParameterType)1 , Var_Vo1209.Create() , 0 , true , 0,"Text_Valueforobject5" ,null);
+                    Initialize((LDSDriverAddr)551 , (AddressAttribute)0 , (BitOffset  )1 ,(BitMask)3 , (BitShift )0 , 2 ,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM , Var_Vo1209.Create() , 0 , true , 0,"Text_Valueforobject5" ,null);
                 }
                 
                 /// <summary>

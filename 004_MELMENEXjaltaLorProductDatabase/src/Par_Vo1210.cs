@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Var_Vo1210 narrows accepted values to 0 to 100. Address 551 can be shared
                     // with Vo1209, Vo1211, Vo1212 and Vo1215 because each of those needs a
                     // different value of parameter 20.
-                    Initialize((LDSDriverAddr)551 , (AddressAttribute)0 , (BitOffset  )1 ,(BitMask)255 , (BitShift )0 , 0 ,(ParameterType)4 , Var_Vo1210.Create() , 0 , true , 0,"Text_Valueforobject5" ,null);
+                    Initialize((LDSDriverAddr)551 , (AddressAttribute)0 , (BitOffset  )1 ,(BitMask)255 , (BitShift )0 , 0 ,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST , Var_Vo1210.Create() , 0 , true , 0,"Text_Valueforobject5" ,null);
                 }
                 
                 /// <summary>

@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 255 range of Var_Vo1211. Several sibling settings also sit at 551, but each
                     // needs a different value of parameter 20, so no two of them are shown
                     // together.
-                    Initialize((LDSDriverAddr)551 , (AddressAttribute)0 , (BitOffset  )1 ,(BitMask)255 , (BitShift )0 , 0 ,(ParameterType)4 , Var_Vo1211.Create() , 0 , true , 0,"Text_Valueforobject5" ,null);
+                    Initialize((LDSDriverAddr)551 , (AddressAttribute)0 , (BitOffset  )1 ,(BitMask)255 , (BitShift )0 , 0 ,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST , Var_Vo1211.Create() , 0 , true , 0,"Text_Valueforobject5" ,null);
                 }
                 
                 /// <summary>

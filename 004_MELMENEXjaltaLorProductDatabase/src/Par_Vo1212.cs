@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Mask 255 at shift 0 uses the whole byte at 551, with the range set by
                     // Var_Vo1212. Because Vo1213 and Vo1214 occupy 552 and 553, the group of three
                     // fills consecutive addresses 551 to 553.
-                    Initialize((LDSDriverAddr)551 , (AddressAttribute)0 , (BitOffset  )1 ,(BitMask)255 , (BitShift )0 , 0 ,(ParameterType)4 , Var_Vo1212.Create() , 0 , true , 0,"Text_Valueforobject5R" ,null);
+                    Initialize((LDSDriverAddr)551 , (AddressAttribute)0 , (BitOffset  )1 ,(BitMask)255 , (BitShift )0 , 0 ,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST , Var_Vo1212.Create() , 0 , true , 0,"Text_Valueforobject5R" ,null);
                 }
                 
                 /// <summary>

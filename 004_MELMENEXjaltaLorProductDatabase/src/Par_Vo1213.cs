@@ -20,7 +20,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Address 552 sits between Vo1212 at 551 and Vo1214 at 553. Mask 255 at shift
                     // 0 takes the whole byte, and Var_Vo1213 supplies the range.
-                    Initialize((LDSDriverAddr)552 , (AddressAttribute)0 , (BitOffset  )1 ,(BitMask)255 , (BitShift )0 , 118 ,(ParameterType)4 , Var_Vo1213.Create() , 0 , true , 0,"Text_Valueforobject5G" ,null);
+                    Initialize((LDSDriverAddr)552 , (AddressAttribute)0 , (BitOffset  )1 ,(BitMask)255 , (BitShift )0 , 118 ,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST , Var_Vo1213.Create() , 0 , true , 0,"Text_Valueforobject5G" ,null);
                 }
                 
                 /// <summary>

@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Address 553 follows Vo1213 at 552. Mask 255 at shift 0 covers the whole
                     // byte, and the range comes from Var_Vo1214.
-                    Initialize((LDSDriverAddr)553 , (AddressAttribute)0 , (BitOffset  )1 ,(BitMask)255 , (BitShift )0 , 255 ,(ParameterType)4 , Var_Vo1214.Create() , 0 , true , 0,"Text_Valueforobject5B" ,null);
+                    Initialize((LDSDriverAddr)553 , (AddressAttribute)0 , (BitOffset  )1 ,(BitMask)255 , (BitShift )0 , 255 ,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST , Var_Vo1214.Create() , 0 , true , 0,"Text_Valueforobject5B" ,null);
                 }
                 
                 /// <summary>

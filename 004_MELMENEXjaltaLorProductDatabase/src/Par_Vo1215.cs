@@ -24,7 +24,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Mask 63 with shift 0 keeps the six lowest bits, so only values 0 to 63 fit.
                     // Address 551 is shared with Vo1209 to Vo1212, but each needs a different
                     // value of parameter 20, so only one of them is shown at a time.
-                    Initialize((LDSDriverAddr)551 , (AddressAttribute)0 , (BitOffset  )1 ,(BitMask)63 , (BitShift )0 , 0 ,(ParameterType)4 , Var_Vo1215.Create() , 0 , true , 0,"Text_Valueforobject5" ,null);
+                    Initialize((LDSDriverAddr)551 , (AddressAttribute)0 , (BitOffset  )1 ,(BitMask)63 , (BitShift )0 , 0 ,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST , Var_Vo1215.Create() , 0 , true , 0,"Text_Valueforobject5" ,null);
                 }
                 
                 /// <summary>

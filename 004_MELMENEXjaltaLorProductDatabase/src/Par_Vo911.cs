@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 255 where the one-bit siblings pass 1, and the parameter type is
                     // given as (ParameterType)4 rather than a named member. Par_Vo912 uses the
                     // same arguments.
-                    this.Initialize(458, AddressAttribute.None, 1, 255, 0, 0, (ParameterType)4, Par_Vo911.Var_Vo911.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    this.Initialize(458, AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo911.Var_Vo911.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
                 
                 /// <summary>

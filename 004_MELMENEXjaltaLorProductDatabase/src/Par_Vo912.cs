@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The arguments match Par_Vo911, including (ParameterType)4, and
                     // Var_Vo912.Create supplies the variable.
-                    this.Initialize(458, AddressAttribute.None, 1, 255, 0, 0, (ParameterType)4, Par_Vo912.Var_Vo912.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    this.Initialize(458, AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo912.Var_Vo912.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
                 
                 /// <summary>

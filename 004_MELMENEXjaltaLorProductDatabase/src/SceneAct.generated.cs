@@ -108,7 +108,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // value given to Var_Vo1312. ParameterType 4 goes with an unsigned variable, as in
           // Par_Vo1313 and Par_Vo1314. The variable is created inline, so every parameter instance
           // owns its own.
-          base.Initialize(579, ((MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0), 1, 255, ((byte)0), 118, ((MELMENEX.jaltaLor.PDBEnums.ParameterType)4), Par_Vo1312.Var_Vo1312.Create(), ((byte)0), true, 0, "Text_Valueforobject14G", null);
+          base.Initialize(579, ((MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0), 1, 255, ((byte)0), 118, (MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST), Par_Vo1312.Var_Vo1312.Create(), ((byte)0), true, 0, "Text_Valueforobject14G", null);
         }
 
         /// <summary>
@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Differs from Par_Vo1312 in three places: the first argument (580 rather than 579), the
           // sixth argument (255 rather than 118) and the text key. The type, the fourth argument
           // and the variable kind are the same.
-          base.Initialize(580, ((MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0), 1, 255, ((byte)0), 255, ((MELMENEX.jaltaLor.PDBEnums.ParameterType)4), Par_Vo1313.Var_Vo1313.Create(), ((byte)0), true, 0, "Text_Valueforobject14B", null);
+          base.Initialize(580, ((MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0), 1, 255, ((byte)0), 255, (MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST), Par_Vo1313.Var_Vo1313.Create(), ((byte)0), true, 0, "Text_Valueforobject14B", null);
         }
 
         /// <summary>
@@ -276,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Passes 578 first, like Par_Vo1315 and Par_Vo1316. The fourth argument, 63, equals the
           // upper value given to Var_Vo1314. The sixth argument is 0, and type 4 pairs with an
           // unsigned variable.
-          base.Initialize(578, ((MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0), 1, 63, ((byte)0), 0, ((MELMENEX.jaltaLor.PDBEnums.ParameterType)4), Par_Vo1314.Var_Vo1314.Create(), ((byte)0), true, 0, "Text_Valueforobject14", null);
+          base.Initialize(578, ((MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0), 1, 63, ((byte)0), 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST), Par_Vo1314.Var_Vo1314.Create(), ((byte)0), true, 0, "Text_Valueforobject14", null);
         }
 
         /// <summary>
@@ -364,7 +364,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Passes 578 again, so it is told apart from Par_Vo1314 and Par_Vo1316 only by its
           // selector value of 7. Type 1 appears with an enum variable here and in Par_Vo1317. The
           // sixth argument, 1, is the value Var_Vo1315 maps to Text_Comfort.
-          base.Initialize(578, ((MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0), 1, 7, ((byte)0), 1, ((MELMENEX.jaltaLor.PDBEnums.ParameterType)1), Par_Vo1315.Var_Vo1315.Create(), ((byte)0), true, 0, "Text_Valueforobject14", null);
+          base.Initialize(578, ((MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0), 1, 7, ((byte)0), 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM), Par_Vo1315.Var_Vo1315.Create(), ((byte)0), true, 0, "Text_Valueforobject14", null);
         }
 
         /// <summary>
@@ -454,7 +454,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           base.ParentParameter = parameter;
           // Also passes 578. Unlike its byte-sized siblings, the third argument is 2 and the
           // fourth is 65535. Type 6 pairs with the float variable, and the sixth argument is 21.
-          base.Initialize(578, ((MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0), 2, 65535, ((byte)0), 21, ((MELMENEX.jaltaLor.PDBEnums.ParameterType)6), Par_Vo1316.Var_Vo1316.Create(), ((byte)0), true, 0, "Text_Valueforobject14", null);
+          base.Initialize(578, ((MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0), 2, 65535, ((byte)0), 21, (MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT), Par_Vo1316.Var_Vo1316.Create(), ((byte)0), true, 0, "Text_Valueforobject14", null);
         }
 
         /// <summary>
@@ -535,7 +535,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           base.ParentParameter = parameter;
           // Passes 581 first, the same as Par_Vo1318. The fourth argument, 1, equals the highest
           // option value in Var_Vo1317. Type 1 goes with an enum variable.
-          base.Initialize(581, ((MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0), 1, 1, ((byte)0), 0, ((MELMENEX.jaltaLor.PDBEnums.ParameterType)1), Par_Vo1317.Var_Vo1317.Create(), ((byte)0), true, 0, "Text_Valueforobject15", null);
+          base.Initialize(581, ((MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0), 1, 1, ((byte)0), 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM), Par_Vo1317.Var_Vo1317.Create(), ((byte)0), true, 0, "Text_Valueforobject15", null);
         }
 
         /// <summary>
@@ -624,7 +624,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           base.ParentParameter = parameter;
           // Every argument matches Par_Vo1317, including 581 and the text key. The only difference
           // is that its variable comes from Par_Vo1318.Var_Vo1318.Create.
-          base.Initialize(581, ((MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0), 1, 1, ((byte)0), 0, ((MELMENEX.jaltaLor.PDBEnums.ParameterType)1), Par_Vo1318.Var_Vo1318.Create(), ((byte)0), true, 0, "Text_Valueforobject15", null);
+          base.Initialize(581, ((MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0), 1, 1, ((byte)0), 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM), Par_Vo1318.Var_Vo1318.Create(), ((byte)0), true, 0, "Text_Valueforobject15", null);
         }
 
         /// <summary>

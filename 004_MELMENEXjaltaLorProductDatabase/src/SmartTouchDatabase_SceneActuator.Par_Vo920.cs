@@ -21,7 +21,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 				// The fourth argument, 1, equals the value of the Text_downclose option in
 				// Var_Vo920. Par_Vo921 passes the same settings apart from the fourth and sixth
 				// arguments.
-				Initialize (461, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0,1u,1L,(byte) 0,0,(MELMENEX.jaltaLor.PDBEnums.ParameterType) 1,Var_Vo920.Create(),(byte) 0,true,0,"Text_Valueforobject9",null);
+				Initialize (461, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0,1u,1L,(byte) 0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Var_Vo920.Create(),(byte) 0,true,0,"Text_Valueforobject9",null);
 			} // Par_Vo920
 
 

@@ -19,7 +19,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 				ParentParameter = parameter;
 				// Differs from the Par_Vo920 call only in the fourth argument (3 instead of 1),
 				// the sixth (2 instead of 0), and the variable passed.
-				Initialize (461, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0,1u,3L,(byte) 0,2,(MELMENEX.jaltaLor.PDBEnums.ParameterType) 1,Var_Vo921.Create(),(byte) 0,true,0,"Text_Valueforobject9",null);
+				Initialize (461, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0,1u,3L,(byte) 0,2,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,Var_Vo921.Create(),(byte) 0,true,0,"Text_Valueforobject9",null);
 			} // Par_Vo921
 
 

@@ -22,7 +22,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 				ParentParameter = parameter;
 				// ParameterType is cast from 4 here and in the other unsigned-range parameters,
 				// whereas the enum-backed Par_Vo920 and Par_Vo921 pass 1.
-				Initialize (461, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0,1u,255L,(byte) 0,0,(MELMENEX.jaltaLor.PDBEnums.ParameterType) 4,Var_Vo922.Create(),(byte) 0,true,0,"Text_Valueforobject9",null);
+				Initialize (461, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0,1u,255L,(byte) 0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,Var_Vo922.Create(),(byte) 0,true,0,"Text_Valueforobject9",null);
 			} // Par_Vo922
 
 

@@ -19,7 +19,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 				ParentParameter = parameter;
 				// Identical to the Par_Vo922 call except for the variable passed, so the two share
 				// every positional setting, including the text key Text_Valueforobject9.
-				Initialize (461, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0,1u,255L,(byte) 0,0,(MELMENEX.jaltaLor.PDBEnums.ParameterType) 4,Var_Vo923.Create(),(byte) 0,true,0,"Text_Valueforobject9",null);
+				Initialize (461, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0,1u,255L,(byte) 0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,Var_Vo923.Create(),(byte) 0,true,0,"Text_Valueforobject9",null);
 			} // Par_Vo923
 
 

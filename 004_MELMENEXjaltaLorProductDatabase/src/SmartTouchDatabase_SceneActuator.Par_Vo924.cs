@@ -21,7 +21,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 				// The first argument, 461, and the sixth, 0, are where this call differs from
 				// Par_Vo925 (462, 118) and Par_Vo926 (463, 255); the text keys also differ in
 				// their last letter.
-				Initialize (461, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0,1u,255L,(byte) 0,0,(MELMENEX.jaltaLor.PDBEnums.ParameterType) 4,Var_Vo924.Create(),(byte) 0,true,0,"Text_Valueforobject9R",null);
+				Initialize (461, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0,1u,255L,(byte) 0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,Var_Vo924.Create(),(byte) 0,true,0,"Text_Valueforobject9R",null);
 			} // Par_Vo924
 
 

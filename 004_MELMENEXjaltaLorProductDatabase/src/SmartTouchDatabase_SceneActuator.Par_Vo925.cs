@@ -20,7 +20,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 				ParentParameter = parameter;
 				// The first argument, 462, and the sixth, 118, distinguish this call; the
 				// remaining positional settings match Par_Vo924.
-				Initialize (462, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0,1u,255L,(byte) 0,118,(MELMENEX.jaltaLor.PDBEnums.ParameterType) 4,Var_Vo925.Create(),(byte) 0,true,0,"Text_Valueforobject9G",null);
+				Initialize (462, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0,1u,255L,(byte) 0,118,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,Var_Vo925.Create(),(byte) 0,true,0,"Text_Valueforobject9G",null);
 			} // Par_Vo925
 
 

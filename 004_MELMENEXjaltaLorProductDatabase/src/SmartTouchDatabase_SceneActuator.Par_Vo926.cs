@@ -19,7 +19,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 				ParentParameter = parameter;
 				// The first argument, 463, and the sixth, 255, differ from Par_Vo924 (461, 0) and
 				// Par_Vo925 (462, 118); the rest of the call is the same.
-				Initialize (463, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0,1u,255L,(byte) 0,255,(MELMENEX.jaltaLor.PDBEnums.ParameterType) 4,Var_Vo926.Create(),(byte) 0,true,0,"Text_Valueforobject9B",null);
+				Initialize (463, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0,1u,255L,(byte) 0,255,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,Var_Vo926.Create(),(byte) 0,true,0,"Text_Valueforobject9B",null);
 			} // Par_Vo926
 
 

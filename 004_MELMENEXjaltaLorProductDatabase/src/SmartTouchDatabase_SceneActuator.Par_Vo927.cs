@@ -16,7 +16,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 				ParentParameter = parameter;
 				// Matches the Par_Vo922 and Par_Vo923 calls except for the fourth argument, 63,
 				// and the variable passed.
-				Initialize (461, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0,1u,63L,(byte) 0,0,(MELMENEX.jaltaLor.PDBEnums.ParameterType) 4,Var_Vo927.Create(),(byte) 0,true,0,"Text_Valueforobject9",null);
+				Initialize (461, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0,1u,63L,(byte) 0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,Var_Vo927.Create(),(byte) 0,true,0,"Text_Valueforobject9",null);
 			} // Par_Vo927
 
 
