@@ -241,7 +241,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(System.UInt64)255,
 					(System.Byte)((byte)0),
 					(System.Object)null,
-					(PDBEnums.ParameterType)0,
+					MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE,
 					(Variable)null,
 					(System.Byte)((byte)0),
 					true,

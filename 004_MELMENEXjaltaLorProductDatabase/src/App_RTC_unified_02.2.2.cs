@@ -19,7 +19,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes no Variable and a null object argument, so the page carries no value
                     // of its own.
-                    this.Initialize(0, (AddressAttribute)1, 1, (ulong)255, (byte)0, (object)null, (ParameterType)0, (Variable)null, (byte)0, true, 0, "Text_Fancoilsettingscooling", "hlpTxt$App_RTC_unified_02$Pag_FanCoilKuehlen");
+                    this.Initialize(0, (AddressAttribute)1, 1, (ulong)255, (byte)0, (object)null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, (Variable)null, (byte)0, true, 0, "Text_Fancoilsettingscooling", "hlpTxt$App_RTC_unified_02$Pag_FanCoilKuehlen");
                 }
 
                 public static Pag_FanCoilKuehlen Create(Parameter parameter)

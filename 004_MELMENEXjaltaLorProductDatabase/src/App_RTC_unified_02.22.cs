@@ -520,7 +520,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Pag_FanCoilHeizen(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
                 {
                     base.ParentParameter = parameter;
-                    this.Initialize((uint)0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)1, (uint)1, (ulong)255, (byte)0, (Object)null, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 0, "Text_Fancoilsettingsheating", "hlpTxt$App_RTC_unified_02$Pag_FanCoilHeizen");
+                    this.Initialize((uint)0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)1, (uint)1, (ulong)255, (byte)0, (Object)null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 0, "Text_Fancoilsettingsheating", "hlpTxt$App_RTC_unified_02$Pag_FanCoilHeizen");
                 }
 
                 /// <summary>

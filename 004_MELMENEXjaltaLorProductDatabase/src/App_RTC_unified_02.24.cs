@@ -632,7 +632,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Passes null for both the object argument and the variable, with ParameterType 0,
 				// where the entries above all pass a value and a variable.
-				Initialize((uint)0, (AddressAttribute)1, (uint)1, (ulong)255, (byte)0, (object)null, (ParameterType)0, (Variable)null, (byte)0, true, 0, "Text_Summercompensation", "hlpTxt$App_RTC_unified_02$Pag_SummerWinterCompensation");
+				Initialize((uint)0, (AddressAttribute)1, (uint)1, (ulong)255, (byte)0, (object)null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, (Variable)null, (byte)0, true, 0, "Text_Summercompensation", "hlpTxt$App_RTC_unified_02$Pag_SummerWinterCompensation");
 			}
 			#endregion
 		}

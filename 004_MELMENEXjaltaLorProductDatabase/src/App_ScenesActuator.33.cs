@@ -470,7 +470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             65535ul,
             0,
             "Text_Text",
-            (ParameterType)11,
+            MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING,
             (Variable)null,
             0,
             true,

@@ -444,7 +444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Passes a null variable and parameter type 0, so this parameter holds no value of
                 // its own. The null after 0x00 sits where the child parameters pass a number, 1 or
                 // 21.
-                Initialize(0, (AddressAttribute)1, 1, 255, 0x00, null, (ParameterType)0, (Variable)null, 0x00, true, 0, "Text_Scene5_0", null);
+                Initialize(0, (AddressAttribute)1, 1, 255, 0x00, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, (Variable)null, 0x00, true, 0, "Text_Scene5_0", null);
             }
 
             /// <summary>

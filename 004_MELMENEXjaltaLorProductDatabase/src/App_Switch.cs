@@ -1384,7 +1384,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_DatapointConfig(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)9, 0, (uint)12, (ulong)0, (byte)0, (object)"Text_000101010202020303030004", (MELMENEX.jaltaLor.PDBEnums.ParameterType) 5, (Variable)null, (byte)0, false, 0, "Text_DatapointConfig", null);
+                base.Initialize((uint)9, 0, (uint)12, (ulong)0, (byte)0, (object)"Text_000101010202020303030004", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, (Variable)null, (byte)0, false, 0, "Text_DatapointConfig", null);
                 base.ParameterTypeExtension = (ParameterTypeExtension)7;
             }
             /// <summary>
@@ -1415,7 +1415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlName(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)26, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Switch", (MELMENEX.jaltaLor.PDBEnums.ParameterType) 11, (Variable)null, (byte)0, true, 0, "Text_Nameofcontrolelement", null);
+                base.Initialize((uint)26, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Switch", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, (Variable)null, (byte)0, true, 0, "Text_Nameofcontrolelement", null);
                 base.ParameterTypeExtension = (ParameterTypeExtension)1;
             }
             public static Par_ControlName Create(Application application)
@@ -1588,7 +1588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Application = application;
                 // It and Par_SpV1pV are the only parameters here that pass 0 as the first argument
                 // and a cast AddressAttribute 1 as the second.
-                base.Initialize((uint)0, (AddressAttribute)1, (uint)25, (ulong)0, (byte)0, (object)"Text_", (MELMENEX.jaltaLor.PDBEnums.ParameterType) 5, (Variable)null, (byte)0, true, 0, "Text_PressValue1ReleaseValue2", null);
+                base.Initialize((uint)0, (AddressAttribute)1, (uint)25, (ulong)0, (byte)0, (object)"Text_", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, (Variable)null, (byte)0, true, 0, "Text_PressValue1ReleaseValue2", null);
             }
             public static Par_PV1V Create(Application application)
             {
@@ -1615,7 +1615,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_SpV1pV(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)0, (AddressAttribute)1, (uint)25, (ulong)0, (byte)0, (object)"Text_", (MELMENEX.jaltaLor.PDBEnums.ParameterType) 5, (Variable)null, (byte)0, true, 0, "Text_ShortpressValue1LongpressValue2", null);
+                base.Initialize((uint)0, (AddressAttribute)1, (uint)25, (ulong)0, (byte)0, (object)"Text_", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, (Variable)null, (byte)0, true, 0, "Text_ShortpressValue1LongpressValue2", null);
             }
             public static Par_SpV1pV Create(Application application)
             {
@@ -2228,7 +2228,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv13(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)41, 0, (uint)14, (ulong)4294967295, (byte)0, (object)"Text_Text_0", (MELMENEX.jaltaLor.PDBEnums.ParameterType) 11, (Variable)null, (byte)0, true, 0, "Text_sentvalue1max14characters", null);
+                base.Initialize((uint)41, 0, (uint)14, (ulong)4294967295, (byte)0, (object)"Text_Text_0", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, (Variable)null, (byte)0, true, 0, "Text_sentvalue1max14characters", null);
             }
             public static Par_sv13 Create(Application application)
             {
@@ -2801,7 +2801,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv27(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)45, 0, (uint)14, (ulong)4294967295, (byte)0, (object)"Text_Text_0", (MELMENEX.jaltaLor.PDBEnums.ParameterType) 11, (Variable)null, (byte)0, true, 0, "Text_sentvalue2max14characters", null);
+                base.Initialize((uint)45, 0, (uint)14, (ulong)4294967295, (byte)0, (object)"Text_Text_0", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, (Variable)null, (byte)0, true, 0, "Text_sentvalue2max14characters", null);
             }
             public static Par_sv27 Create(Application application)
             {
@@ -3343,7 +3343,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Ts(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)28, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Text_0", (MELMENEX.jaltaLor.PDBEnums.ParameterType) 11, (Variable)null, (byte)0, true, 0, "Text_Textforswitch", null);
+                base.Initialize((uint)28, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Text_0", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, (Variable)null, (byte)0, true, 0, "Text_Textforswitch", null);
             }
             public static Par_Ts Create(Application application)
             {
@@ -3373,7 +3373,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Ts1(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)28, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Text_0", (MELMENEX.jaltaLor.PDBEnums.ParameterType) 11, (Variable)null, (byte)0, true, 0, "Text_Textforswitch", null);
+                base.Initialize((uint)28, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Text_0", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, (Variable)null, (byte)0, true, 0, "Text_Textforswitch", null);
             }
             public static Par_Ts1 Create(Application application)
             {
@@ -3403,7 +3403,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_T(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)28, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Text_0", (MELMENEX.jaltaLor.PDBEnums.ParameterType) 11, (Variable)null, (byte)0, true, 0, "Text_TextforOn", null);
+                base.Initialize((uint)28, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Text_0", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, (Variable)null, (byte)0, true, 0, "Text_TextforOn", null);
             }
             public static Par_T Create(Application application)
             {
@@ -3438,7 +3438,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_TO(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)30, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Text_0", (MELMENEX.jaltaLor.PDBEnums.ParameterType) 11, (Variable)null, (byte)0, true, 0, "Text_TextforOff", null);
+                base.Initialize((uint)30, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Text_0", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, (Variable)null, (byte)0, true, 0, "Text_TextforOff", null);
             }
             public static Par_TO Create(Application application)
             {
@@ -3684,7 +3684,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_T1(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)28, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Text_0", (MELMENEX.jaltaLor.PDBEnums.ParameterType) 11, (Variable)null, (byte)0, true, 0, "Text_TextforOn", null);
+                base.Initialize((uint)28, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Text_0", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, (Variable)null, (byte)0, true, 0, "Text_TextforOn", null);
             }
             public static Par_T1 Create(Application application)
             {
@@ -3712,7 +3712,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_TO1(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)30, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Text_0", (MELMENEX.jaltaLor.PDBEnums.ParameterType) 11, (Variable)null, (byte)0, true, 0, "Text_TextforOff", null);
+                base.Initialize((uint)30, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Text_0", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, (Variable)null, (byte)0, true, 0, "Text_TextforOff", null);
             }
             public static Par_TO1 Create(Application application)
             {
@@ -3958,7 +3958,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_T2(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)28, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Text_0", (MELMENEX.jaltaLor.PDBEnums.ParameterType) 11, (Variable)null, (byte)0, true, 0, "Text_TextforOn", null);
+                base.Initialize((uint)28, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Text_0", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, (Variable)null, (byte)0, true, 0, "Text_TextforOn", null);
             }
             public static Par_T2 Create(Application application)
             {
@@ -3989,7 +3989,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_TO2(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)30, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Text_0", (MELMENEX.jaltaLor.PDBEnums.ParameterType) 11, (Variable)null, (byte)0, true, 0, "Text_TextforOff", null);
+                base.Initialize((uint)30, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Text_0", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, (Variable)null, (byte)0, true, 0, "Text_TextforOff", null);
             }
             public static Par_TO2 Create(Application application)
             {

@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     (System.UInt64)/* size */255,
                     (System.Byte)/* bitPosition */0,
                     (System.Object)/* defaultValue */null,
-                    (MELMENEX.jaltaLor.PDBEnums.ParameterType)/* parameterType */0,
+                    MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE,
                     (MELMENEX.jaltaLor.ProductData.Variable)/* variable */null,
                     (System.Byte)/* parameterEventPriority */0,
                     (bool)/* rowPicture */true,
