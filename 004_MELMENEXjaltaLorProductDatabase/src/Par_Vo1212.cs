@@ -6,6 +6,10 @@
  */
 using System;
 using MELMENEX.jaltaLor.PDBEnums;
+using LDSDriverAddr = System.UInt32;
+using BitOffset = System.UInt32;
+using BitMask = System.UInt64;
+using BitShift = System.Byte;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
