@@ -402,8 +402,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Options are filled before Initialize is called, so the variable is
                             // set up with both entries present.
                             Options options = new Options();
-                            options["Text_no_0"] = (object)(long)0;
-                            options["Text_yes_0"] = (object)(long)1;
+                            options["Text_no_0"] = (long)0;
+                            options["Text_yes_0"] = (long)1;
                             this.Initialize(options);
                         }
 

@@ -116,8 +116,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// </summary>
                 private Par_Vo950(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
                 {
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).ParentParameter = parameter;
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)467, (AddressAttribute)0, (uint)1, (ulong)7, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Vo950.Create(), (byte)0, true, (int)0, "Text_Valueforobject11", (string)null);
+                    this.ParentParameter = parameter;
+                    this.Initialize((uint)467, (AddressAttribute)0, (uint)1, (ulong)7, (byte)0, (object)1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)Var_Vo950.Create(), (byte)0, true, (int)0, "Text_Valueforobject11", (string)null);
                 }
 
                 /// <summary>
@@ -213,8 +213,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// </summary>
                 private Par_Vo951(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
                 {
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).ParentParameter = parameter;
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)467, (AddressAttribute)0, (uint)2, (ulong)65535, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_Vo951.Create(), (byte)0, true, (int)0, "Text_Valueforobject11", (string)null);
+                    this.ParentParameter = parameter;
+                    this.Initialize((uint)467, (AddressAttribute)0, (uint)2, (ulong)65535, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_Vo951.Create(), (byte)0, true, (int)0, "Text_Valueforobject11", (string)null);
                 }
 
                 /// <summary>
@@ -296,8 +296,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// </summary>
                 private Par_Vo952(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
                 {
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).ParentParameter = parameter;
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)470, (AddressAttribute)0, (ushort)1, 1, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)App_ScenesActuator.Par_S5.Par_Vo952.Var_Vo952.Create(), (byte)0, true, 0, "Text_Valueforobject12", (string)null);
+                    this.ParentParameter = parameter;
+                    this.Initialize((uint)470, (AddressAttribute)0, (ushort)1, 1, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)App_ScenesActuator.Par_S5.Par_Vo952.Var_Vo952.Create(), (byte)0, true, 0, "Text_Valueforobject12", (string)null);
                 }
 
                 /// <summary>
@@ -384,8 +384,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// </summary>
                 private Par_Vo953(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
                 {
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).ParentParameter = parameter;
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)470, (AddressAttribute)0, (ushort)1, 1, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)App_ScenesActuator.Par_S5.Par_Vo953.Var_Vo953.Create(), (byte)0, true, 0, "Text_Valueforobject12", (string)null);
+                    this.ParentParameter = parameter;
+                    this.Initialize((uint)470, (AddressAttribute)0, (ushort)1, 1, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)App_ScenesActuator.Par_S5.Par_Vo953.Var_Vo953.Create(), (byte)0, true, 0, "Text_Valueforobject12", (string)null);
                 }
 
                 /// <summary>
@@ -467,8 +467,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// </summary>
                 private Par_Vo954(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
                 {
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).ParentParameter = parameter;
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)470, (AddressAttribute)0, (ushort)1, 3, (byte)0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)App_ScenesActuator.Par_S5.Par_Vo954.Var_Vo954.Create(), (byte)0, true, 0, "Text_Valueforobject12", (string)null);
+                    this.ParentParameter = parameter;
+                    this.Initialize((uint)470, (AddressAttribute)0, (ushort)1, 3, (byte)0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (Variable)App_ScenesActuator.Par_S5.Par_Vo954.Var_Vo954.Create(), (byte)0, true, 0, "Text_Valueforobject12", (string)null);
                 }
 
                 /// <summary>
@@ -551,8 +551,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// </summary>
                 private Par_Vo955(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
                 {
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).ParentParameter = parameter;
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)470, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo955.Create(), (byte)0, true, (int)0, "Text_Valueforobject12", (string)null);
+                    this.ParentParameter = parameter;
+                    this.Initialize((uint)470, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo955.Create(), (byte)0, true, (int)0, "Text_Valueforobject12", (string)null);
                 }
 
                 /// <summary>
@@ -628,8 +628,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// </summary>
                 private Par_Vo956(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
                 {
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).ParentParameter = parameter;
-                    ((MELMENEX.jaltaLor.ProductData.Element)this).Initialize((uint)470, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo956.Create(), (byte)0, true, (int)0, "Text_Valueforobject12", (string)null);
+                    this.ParentParameter = parameter;
+                    this.Initialize((uint)470, (AddressAttribute)0, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Vo956.Create(), (byte)0, true, (int)0, "Text_Valueforobject12", (string)null);
                 }
 
                 /// <summary>

@@ -181,9 +181,7 @@ public partial class App_ScenesActuator
         ParentParameter = parameter;
         // One byte at address 206 with default 0 and show 0. The label token is the same one used
         // by Par_Vo97, Par_Vo98 and Par_Vo99.
-        Initialize(206, 1, 255, 0, ParameterType.V_CONST, 
-          Var_Vo93.Create(), 0, 
-          "Text_Valueforobject9");
+        Initialize(206, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo93.Create(), 0, true, 0, "Text_Valueforobject9");
       }
       
       /// <summary>
@@ -272,9 +270,7 @@ public partial class App_ScenesActuator
         // Par_Vo93, Par_Vo97, Par_Vo98 and Par_Vo99 also use address 206, but each needs a
         // different value of parameter 24, so only one of them exists at a time. The default here
         // is 0.
-        Initialize(206, 1, 255, 0, ParameterType.V_CONST, 
-          Var_Vo94.Create(), 0, 
-          "Text_Valueforobject9R");
+        Initialize(206, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Vo94.Create(), 0, true, 0, "Text_Valueforobject9R");
       }
       
       /// <summary>
@@ -359,9 +355,7 @@ public partial class App_ScenesActuator
         // Address 207 falls inside the two bytes 206 to 207 used by Par_Vo99. That parameter
         // requires type 8, so the two never exist together. The default here is 118, within the
         // variable's 0 to 255 range.
-        Initialize(207, 1, 255, 118, ParameterType.V_CONST, 
-          Var_Vo95.Create(), 0, 
-          "Text_Valueforobject9G");
+        Initialize(207, AddressAttribute.None, 1, 255, 0, 118, ParameterType.V_CONST, Var_Vo95.Create(), 0, true, 0, "Text_Valueforobject9G");
       }
       
       /// <summary>
@@ -445,9 +439,7 @@ public partial class App_ScenesActuator
         ParentParameter = parameter;
         // The default of 255 is the top of the byte range, unlike the defaults 0 and 118 of its
         // two neighbours in the group.
-        Initialize(208, 1, 255, 255, ParameterType.V_CONST, 
-          Var_Vo96.Create(), 0, 
-          "Text_Valueforobject9B");
+        Initialize(208, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_Vo96.Create(), 0, true, 0, "Text_Valueforobject9B");
       }
       
       /// <summary>
@@ -537,9 +529,7 @@ public partial class App_ScenesActuator
         ParentParameter = parameter;
         // Same address and label token as Par_Vo93, but with maxValue 63 and default 0, consistent
         // with the variable's range.
-        Initialize(206, 1, 63, 0, ParameterType.V_CONST, 
-          Var_Vo97.Create(), 0, 
-          "Text_Valueforobject9");
+        Initialize(206, AddressAttribute.None, 1, 63, 0, 0, ParameterType.V_CONST, Var_Vo97.Create(), 0, true, 0, "Text_Valueforobject9");
       }
       
       /// <summary>
@@ -638,9 +628,7 @@ public partial class App_ScenesActuator
         ParentParameter = parameter;
         // Uses ParameterType.Mode, not Integer. The default of 1 is the value mapped to
         // Text_Comfort in Var_Vo98.
-        Initialize(206, 1, 7, 1, ParameterType.ENUM, 
-          Var_Vo98.Create(), 0, 
-          "Text_Valueforobject9");
+        Initialize(206, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Vo98.Create(), 0, true, 0, "Text_Valueforobject9");
       }
       
       /// <summary>
@@ -731,9 +719,7 @@ public partial class App_ScenesActuator
         // Two bytes starting at address 206 as ParameterType.Real16Bit. The maxValue 65535 is the
         // largest unsigned 16-bit number, while the variable itself limits values to the float
         // range 16 to 31, with default 21.
-        Initialize(206, 2, 65535, 21, ParameterType.V_FLOAT, 
-          Var_Vo99.Create(), 0, 
-          "Text_Valueforobject9");
+        Initialize(206, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo99.Create(), 0, true, 0, "Text_Valueforobject9");
       }
       
       /// <summary>

@@ -64,7 +64,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // each needs a different value of Parameters[23]. The fourth argument, 1, is
                     // at least every option value of Var_Vo410 (0 and 1), and the sixth, 0,
                     // matches the first option.
-                    Initialize ((System.UInt32)305, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, (System.UInt64)1, (System.Byte)0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)MELMENEX.jaltaLor.ProductData.Parameter.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo410.Create(), (System.Byte)0, true, 0, "Text_Valueforobject8", (System.String)null);
+                    Initialize ((System.UInt32)305, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, (System.UInt64)1, (System.Byte)0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo410.Create(), (System.Byte)0, true, 0, "Text_Valueforobject8", (System.String)null);
                 }
                 
                 /// <summary>
@@ -165,7 +165,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same arguments as Par_Vo410 apart from the variable. The fourth argument, 1,
                     // again covers option values 0 and 1, and the sixth, 0, matches Text_upopen.
-                    Initialize ((System.UInt32)305, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, (System.UInt64)1, (System.Byte)0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)MELMENEX.jaltaLor.ProductData.Parameter.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo411.Create(), (System.Byte)0, true, 0, "Text_Valueforobject8", (System.String)null);
+                    Initialize ((System.UInt32)305, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, (System.UInt64)1, (System.Byte)0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo411.Create(), (System.Byte)0, true, 0, "Text_Valueforobject8", (System.String)null);
                 }
                 
                 /// <summary>
@@ -250,7 +250,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // that covers option values 0 to 2. Of the parameters at 305 it is the only
                     // one whose sixth argument is nonzero: 2, the value of
                     // Text_Disableforcedoperation.
-                    Initialize ((System.UInt32)305, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, (System.UInt64)3, (System.Byte)0, 2, (MELMENEX.jaltaLor.PDBEnums.ParameterType)MELMENEX.jaltaLor.ProductData.Parameter.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo412.Create(), (System.Byte)0, true, 0, "Text_Valueforobject8", (System.String)null);
+                    Initialize ((System.UInt32)305, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, (System.UInt64)3, (System.Byte)0, 2, (MELMENEX.jaltaLor.PDBEnums.ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo412.Create(), (System.Byte)0, true, 0, "Text_Valueforobject8", (System.String)null);
                 }
                 
                 /// <summary>
@@ -333,7 +333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The fourth argument, 255, is wider than the 0 to 100 range of Var_Vo413, so
                     // any value in that range fits. The sixth argument, 0, is the lower bound of
                     // that range.
-                    Initialize ((System.UInt32)305, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, (System.UInt64)255, (System.Byte)0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)MELMENEX.jaltaLor.ProductData.Parameter.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo413.Create(), (System.Byte)0, true, 0, "Text_Valueforobject8", (System.String)null);
+                    Initialize ((System.UInt32)305, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, (System.UInt64)255, (System.Byte)0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo413.Create(), (System.Byte)0, true, 0, "Text_Valueforobject8", (System.String)null);
                 }
                 
                 /// <summary>
@@ -410,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses the same arguments as Par_Vo413 apart from the variable. Here the
                     // fourth argument, 255, equals the upper bound of Var_Vo414, so the whole
                     // range is usable.
-                    Initialize ((System.UInt32)305, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, (System.UInt64)255, (System.Byte)0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)MELMENEX.jaltaLor.ProductData.Parameter.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo414.Create(), (System.Byte)0, true, 0, "Text_Valueforobject8", (System.String)null);
+                    Initialize ((System.UInt32)305, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, (System.UInt64)255, (System.Byte)0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo414.Create(), (System.Byte)0, true, 0, "Text_Valueforobject8", (System.String)null);
                 }
                 
                 /// <summary>
@@ -483,7 +483,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same location and arguments as Par_Vo414 except for its text key, which ends
                     // in R. Its sixth argument, 0, lies at the bottom of the variable's range.
-                    Initialize ((System.UInt32)305, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, (System.UInt64)255, (System.Byte)0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)MELMENEX.jaltaLor.ProductData.Parameter.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo415.Create(), (System.Byte)0, true, 0, "Text_Valueforobject8R", (System.String)null);
+                    Initialize ((System.UInt32)305, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, (System.UInt64)255, (System.Byte)0, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo415.Create(), (System.Byte)0, true, 0, "Text_Valueforobject8R", (System.String)null);
                 }
                 
                 /// <summary>
@@ -556,7 +556,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Location 306 instead of 305, and a text key ending in G. The sixth argument,
                     // 118, falls inside the 0 to 255 range of Var_Vo416.
-                    Initialize ((System.UInt32)306, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, (System.UInt64)255, (System.Byte)0, 118, (MELMENEX.jaltaLor.PDBEnums.ParameterType)MELMENEX.jaltaLor.ProductData.Parameter.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo416.Create(), (System.Byte)0, true, 0, "Text_Valueforobject8G", (System.String)null);
+                    Initialize ((System.UInt32)306, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, (System.UInt64)255, (System.Byte)0, 118, (MELMENEX.jaltaLor.PDBEnums.ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo416.Create(), (System.Byte)0, true, 0, "Text_Valueforobject8G", (System.String)null);
                 }
                 
                 /// <summary>
@@ -629,7 +629,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Location 307, one past Par_Vo416. The text key ends in B, and the sixth
                     // argument, 255, equals the fourth argument, 255.
-                    Initialize ((System.UInt32)307, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, (System.UInt64)255, (System.Byte)0, 255, (MELMENEX.jaltaLor.PDBEnums.ParameterType)MELMENEX.jaltaLor.ProductData.Parameter.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo417.Create(), (System.Byte)0, true, 0, "Text_Valueforobject8B", (System.String)null);
+                    Initialize ((System.UInt32)307, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1, (System.UInt64)255, (System.Byte)0, 255, (MELMENEX.jaltaLor.PDBEnums.ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo417.Create(), (System.Byte)0, true, 0, "Text_Valueforobject8B", (System.String)null);
                 }
                 
                 /// <summary>

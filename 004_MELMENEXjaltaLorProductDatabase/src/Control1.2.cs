@@ -44,7 +44,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // Each function's index is its position in this array: App_Inaktiv
                                 // is 0, App_Blind is 7 and App_AudioControl is 13. Adding or
                                 // moving an entry shifts every later index.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),

@@ -45,7 +45,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // Each function's index is its position in the array, with
                                 // App_Inaktiv at 0, App_Scene at 9 and App_AudioControl at 13.
                                 // Inserting an entry moves all the entries after it.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),

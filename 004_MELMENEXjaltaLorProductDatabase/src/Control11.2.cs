@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // The order fixes each function's index: App_Switch is 1,
                                 // App_Display is 10 and App_PageLink is 12. Changing the order
                                 // shifts those indices.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),

@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // Array order sets each function's index: App_Inaktiv is 0,
                                 // App_RockerSwitch is 2 and App_AudioControl is 13. A new entry
                                 // placed mid-list moves every later index up by one.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),

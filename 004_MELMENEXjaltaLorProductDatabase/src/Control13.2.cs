@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // The index of a function is its place here, from App_Inaktiv at 0
                                 // through App_DimmerSlider at 4 to App_AudioControl at 13.
                                 // Reordering the list renumbers the functions.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),

@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // A function's index equals its position, so App_RGBW_Control is
                                 // 5, App_ValueSlider is 6 and App_AudioControl is 13. Moving an
                                 // entry changes the indices of the others.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),

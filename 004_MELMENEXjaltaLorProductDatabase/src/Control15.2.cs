@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // Each position is the function's index: App_FanSwitch is 8,
                                 // App_RtcControlFrame is 11 and App_AudioControl is 13. Inserting
                                 // an entry shifts all those that follow.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),

@@ -44,7 +44,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // Position gives the index, so App_Inaktiv is 0, App_Switch is 1
                                 // and App_AudioControl is 13. Adding or moving an entry shifts
                                 // every later index.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),

@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // Each function's index equals its position: App_Inaktiv is 0,
                                 // App_Scene is 9 and App_AudioControl is 13. Inserting an entry
                                 // mid-list shifts the later indices.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),

@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // Array order sets the indices: App_DimmerSlider is 4, App_Display
                                 // is 10 and App_AudioControl is 13. Moving an entry renumbers the
                                 // others.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),

@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // A function's index is its position, so App_RGBW_Control is 5,
                                 // App_PageLink is 12 and App_AudioControl is 13. Adding an entry
                                 // shifts the later indices.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),

@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // Each position is an index: App_Inaktiv is 0, App_ValueSlider is
                                 // 6 and App_AudioControl is 13. Reordering the list shifts the
                                 // indices.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),

@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // A function's index is its place in the array: App_Blind is 7,
                                 // App_FanSwitch is 8 and App_AudioControl is 13. Inserting an
                                 // entry moves the later indices.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),

@@ -44,7 +44,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // Array position gives each function's index: App_Scene is 9,
                                 // App_RtcControlFrame is 11 and App_AudioControl is 13. Moving an
                                 // entry changes the later indices.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),

@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Frame n sits at index n minus 1, so Control10 is at index 9 and
                             // Control16 at index 15. Reordering these entries changes which frame
                             // each index reaches.
-                            @this.channels = new Channel[16]{
+                            channels = new Channel[16]{
                                 Control1.Create(this),
                                 Control2.Create(this),
                                 Control3.Create(this),

@@ -53,11 +53,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Pr_BAUB_SmartTouch obj = new Pr_BAUB_SmartTouch();
 
             obj.Address = address;
-            // The visibility write that follows casts to Element first, so the assignment goes to
-            // the Visible member declared on Element even if a type between Element and this
-            // product declares its own member of that name.
             obj.AreaType = areaType;
-            ((Element)obj).Visible = visible;
+            obj.Visible = visible;
             return obj;
         }
         //------------------------- Channels ------------------------------

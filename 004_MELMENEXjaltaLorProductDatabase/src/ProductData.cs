@@ -92,7 +92,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00006,
-                    AddressAttribute. AAT_NONE, 0x00001, 0x00000000000000FF, 0, 0,
+                    AddressAttribute.None, 0x00001, 0x00000000000000FF, 0, 0,
                     ParameterType.V_CONST, Var_NumberDatapoint.Create (),
                     0x00, false, 0, "Text_NumberofDatapoints");
       }
