@@ -464,7 +464,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo1540(Parameter parameter) 
                 {
                     ParentParameter = parameter;
-                    Initialize(0x028D, T.AddressAttribute.None, 1, 1, 0, 0, T.ParameterType.V_CONST, Var_Vo1540.Create(),  0, true, 0, "Text_Valueforobject5", null);
+                    Initialize(0x028D, T.AddressAttribute.None, 1, 1, 0, 0, T.ParameterType.ENUM, Var_Vo1540.Create(),  0, true, 0, "Text_Valueforobject5", null);
                 }
                 /// <summary>
                 /// Factory used in place of the private constructor; the supplied parent is stored
