@@ -59,7 +59,5 @@ namespace MELMENEX.jaltaLor.PDBEnums
 
 	public enum MediaType { TP, Twisted_Pair = TP, PL_132, RF, IP, Dali, Usb, Ir, Undefined, All }
 
-	public enum ParameterOption {
-		DontShowAsGAContactListMenuInApplicationMenu
-	}
+	public enum ParameterOption { }
 }

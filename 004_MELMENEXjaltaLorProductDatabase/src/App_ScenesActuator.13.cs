@@ -121,17 +121,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Configures the setting as text with default Text_Text. Unlike the value
 					// settings below it passes no variable object, so no range or option list is
 					// attached here, and it passes 15 where the others pass 1 for numIndirects.
-					Initialize
-					(
-						instruction:0xB4,
-						description:((AddressAttribute)0x0000),
-						numIndirects:15,
-						max:65535,
-						defaultValue:"Text_Text",
-						parameterType:PE.Text,
-						option:MELMENEX.jaltaLor.PDBEnums.ParameterOption.DontShowAsGAContactListMenuInApplicationMenu,
-						help:"Text_Valueforobject1"
-					);
+					Initialize(0xB4, ((AddressAttribute)0x0000), 15, 65535, 0, "Text_Text", PE.STRING, null, 0, true, 0, "Text_Valueforobject1");
 				}
     
 				/// <summary>
@@ -183,18 +173,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Configures an on/off value with max 1 and default 0; the variable below maps
 					// 0 to the Text_off_0 option.
-					Initialize
-					(
-						instruction:0xB9,
-						description:((AddressAttribute)0x0000),
-						numIndirects:1,
-						max:1,
-						defaultValue:0,
-						parameterType:PE.Value,
-						variable:Par_Vo12.Var_Vo12.Create(),
-						option:MELMENEX.jaltaLor.PDBEnums.ParameterOption.DontShowAsGAContactListMenuInApplicationMenu,
-						help:"Text_Valueforobject2"
-					);
+					Initialize(0xB9, ((AddressAttribute)0x0000), 1, 1, 0, 0, PE.ENUM, Par_Vo12.Var_Vo12.Create(), 0, true, 0, "Text_Valueforobject2");
 				}
     
 				static public Par_Vo12 Create(Parameter parameter)
@@ -286,18 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Same limits as Par_Vo12: max 1, default 0, so a fresh setting starts on the
 					// first option below.
-					Initialize
-					(
-						instruction:0xB9,
-						description:((AddressAttribute)0x0000),
-						numIndirects:1,
-						max:1,
-						defaultValue:0,
-						parameterType:PE.Value,
-						variable:Par_Vo13.Var_Vo13.Create(),
-						option:MELMENEX.jaltaLor.PDBEnums.ParameterOption.DontShowAsGAContactListMenuInApplicationMenu,
-						help:"Text_Valueforobject2"
-					);
+					Initialize(0xB9, ((AddressAttribute)0x0000), 1, 1, 0, 0, PE.ENUM, Par_Vo13.Var_Vo13.Create(), 0, true, 0, "Text_Valueforobject2");
 				}
     
 				static public Par_Vo13 Create(Parameter parameter)
@@ -374,18 +342,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Three-option value setting whose default 2 is the third option,
 					// Text_Disableforcedoperation. Max is given as 3, while the variable lists the
 					// values 0 to 2.
-					Initialize
-					(
-						instruction:0xB9,
-						description:((AddressAttribute)0x0000),
-						numIndirects:1,
-						max:3,
-						defaultValue:2,
-						parameterType:PE.Value,
-						variable:Par_Vo14.Var_Vo14.Create(),
-						option:MELMENEX.jaltaLor.PDBEnums.ParameterOption.DontShowAsGAContactListMenuInApplicationMenu,
-						help:"Text_Valueforobject2"
-					);
+					Initialize(0xB9, ((AddressAttribute)0x0000), 1, 3, 0, 2, PE.ENUM, Par_Vo14.Var_Vo14.Create(), 0, true, 0, "Text_Valueforobject2");
 				}
     
 				static public Par_Vo14 Create(Parameter parameter)
@@ -460,18 +417,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Unsigned value with parameter max 255 and default 0; the attached variable
 					// limits entry to 0 through 100.
-					Initialize
-					(
-						instruction:0xB9,
-						description:((AddressAttribute)0x0000),
-						numIndirects:1,
-						max:255,
-						defaultValue:0,
-						parameterType:PE.ValueUnsigned,
-						variable:Par_Vo15.Var_Vo15.Create(),
-						option:MELMENEX.jaltaLor.PDBEnums.ParameterOption.DontShowAsGAContactListMenuInApplicationMenu,
-						help:"Text_Valueforobject2"
-					);
+					Initialize(0xB9, ((AddressAttribute)0x0000), 1, 255, 0, 0, PE.V_CONST, Par_Vo15.Var_Vo15.Create(), 0, true, 0, "Text_Valueforobject2");
 				}
     
 				static public Par_Vo15 Create(Parameter parameter)
@@ -546,18 +492,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Same unsigned setup as Par_Vo15, but the variable allows 0 to 255, equal to
 					// the parameter max.
-					Initialize
-					(
-						instruction:0xB9,
-						description:((AddressAttribute)0x0000),
-						numIndirects:1,
-						max:255,
-						defaultValue:0,
-						parameterType:PE.ValueUnsigned,
-						variable:Par_Vo16.Var_Vo16.Create(),
-						option:MELMENEX.jaltaLor.PDBEnums.ParameterOption.DontShowAsGAContactListMenuInApplicationMenu,
-						help:"Text_Valueforobject2"
-					);
+					Initialize(0xB9, ((AddressAttribute)0x0000), 1, 255, 0, 0, PE.V_CONST, Par_Vo16.Var_Vo16.Create(), 0, true, 0, "Text_Valueforobject2");
 				}
     
 				static public Par_Vo16 Create(Parameter parameter)
@@ -631,18 +566,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Same configuration as Par_Vo16 apart from its help key,
 					// Text_Valueforobject2R.
-					Initialize
-					(
-						instruction:0xB9,
-						description:((AddressAttribute)0x0000),
-						numIndirects:1,
-						max:255,
-						defaultValue:0,
-						parameterType:PE.ValueUnsigned,
-						variable:Par_Vo17.Var_Vo17.Create(),
-						option:MELMENEX.jaltaLor.PDBEnums.ParameterOption.DontShowAsGAContactListMenuInApplicationMenu,
-						help:"Text_Valueforobject2R"
-					);
+					Initialize(0xB9, ((AddressAttribute)0x0000), 1, 255, 0, 0, PE.V_CONST, Par_Vo17.Var_Vo17.Create(), 0, true, 0, "Text_Valueforobject2R");
 				}
     
 				static public Par_Vo17 Create(Parameter parameter)

@@ -317,6 +317,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // variables take a pair of value bounds.
                         base.Initialize(16, 31);
                     }
+
+                    public static Var_Vo497 Create()
+                    {
+                        return new Var_Vo497();
+                    }
                 }
                 #endregion
             }
