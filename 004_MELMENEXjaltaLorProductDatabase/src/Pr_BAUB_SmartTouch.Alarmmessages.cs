@@ -39,7 +39,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     get
                     {
-                        byte[] retByte = ByteConverter.BinHexFromText("00 00");
+                        byte[] retByte = ByteConverter.BinHexFromText("0000");
                         base.ApplyDeviceConfigurationParameters(ref retByte);
                         return retByte;
                     }

@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 get
                 {
-                    byte[] retByte = ByteConverter.BinHexFromText("00 00");
+                    byte[] retByte = ByteConverter.BinHexFromText("0000");
                     base.ApplyDeviceConfigurationParameters(ref retByte);
                     return retByte;
                 }
@@ -212,7 +212,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The same two-byte start and parameter application as the other channels. The
                     // bytes returned depend entirely on what the base method writes for this
                     // channel's current parameters.
-                    byte[] retByte = ByteConverter.BinHexFromText("00 00");
+                    byte[] retByte = ByteConverter.BinHexFromText("0000");
                     base.ApplyDeviceConfigurationParameters(ref retByte);
                     return retByte;
                 }
@@ -266,7 +266,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     // Every read returns a newly built result, so changing a system-settings
                     // parameter is reflected the next time the configuration is read.
-                    byte[] retByte = ByteConverter.BinHexFromText("00 00");
+                    byte[] retByte = ByteConverter.BinHexFromText("0000");
                     base.ApplyDeviceConfigurationParameters(ref retByte);
                     return retByte;
                 }
@@ -322,7 +322,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     // Builds this channel's own two-byte configuration. The child message channels
                     // build theirs separately.
-                    byte[] retByte = ByteConverter.BinHexFromText("00 00");
+                    byte[] retByte = ByteConverter.BinHexFromText("0000");
                     base.ApplyDeviceConfigurationParameters(ref retByte);
                     return retByte;
                 }
@@ -483,7 +483,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // Uses the same two-byte start as its parent. The message's selected
                         // application parameters are applied by the base method.
-                        byte[] retByte = ByteConverter.BinHexFromText("00 00");
+                        byte[] retByte = ByteConverter.BinHexFromText("0000");
                         base.ApplyDeviceConfigurationParameters(ref retByte);
                         return retByte;
                     }
@@ -552,7 +552,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     get
                     {
-                        byte[] retByte = ByteConverter.BinHexFromText("00 00");
+                        byte[] retByte = ByteConverter.BinHexFromText("0000");
                         base.ApplyDeviceConfigurationParameters(ref retByte);
                         return retByte;
                     }
@@ -618,7 +618,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     get
                     {
-                        byte[] retByte = ByteConverter.BinHexFromText("00 00");
+                        byte[] retByte = ByteConverter.BinHexFromText("0000");
                         base.ApplyDeviceConfigurationParameters(ref retByte);
                         return retByte;
                     }
@@ -683,7 +683,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     get
                     {
-                        byte[] retByte = ByteConverter.BinHexFromText("00 00");
+                        byte[] retByte = ByteConverter.BinHexFromText("0000");
                         base.ApplyDeviceConfigurationParameters(ref retByte);
                         return retByte;
                     }
@@ -747,7 +747,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     get
                     {
-                        byte[] retByte = ByteConverter.BinHexFromText("00 00");
+                        byte[] retByte = ByteConverter.BinHexFromText("0000");
                         base.ApplyDeviceConfigurationParameters(ref retByte);
                         return retByte;
                     }
@@ -812,7 +812,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     get
                     {
-                        byte[] retByte = ByteConverter.BinHexFromText("00 00");
+                        byte[] retByte = ByteConverter.BinHexFromText("0000");
                         base.ApplyDeviceConfigurationParameters(ref retByte);
                         return retByte;
                     }
@@ -877,7 +877,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     get
                     {
-                        byte[] retByte = ByteConverter.BinHexFromText("00 00");
+                        byte[] retByte = ByteConverter.BinHexFromText("0000");
                         base.ApplyDeviceConfigurationParameters(ref retByte);
                         return retByte;
                     }
@@ -942,7 +942,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     get
                     {
-                        byte[] retByte = ByteConverter.BinHexFromText("00 00");
+                        byte[] retByte = ByteConverter.BinHexFromText("0000");
                         base.ApplyDeviceConfigurationParameters(ref retByte);
                         return retByte;
                     }
@@ -1006,7 +1006,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     get
                     {
-                        byte[] retByte = ByteConverter.BinHexFromText("00 00");
+                        byte[] retByte = ByteConverter.BinHexFromText("0000");
                         base.ApplyDeviceConfigurationParameters(ref retByte);
                         return retByte;
                     }
@@ -1072,7 +1072,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     get
                     {
-                        byte[] retByte = ByteConverter.BinHexFromText("00 00");
+                        byte[] retByte = ByteConverter.BinHexFromText("0000");
                         base.ApplyDeviceConfigurationParameters(ref retByte);
                         return retByte;
                     }
