@@ -8,8 +8,8 @@ namespace MELMENEX.jaltaLor.PDBEnums
 		LinkingOfChannels, LIGHT, Homepage, FloorOrRoom, Control, Audio, AppTypeSwitchActuator, AppTypeDimmingActuator,
 		AppTypeSCBlindsActuator, AppTypeBlindsActuator, AppTypeJalousieActuator, SmartShading, OnOffShading, SHUTTER,
 		EnOceanGeneric, DALIGroup, AddressingControllerTemperature, AV,
-		None,
-		Other
+		Widgets, Service, PushButton, AC, Standard,
+		None
 	}
 
 	public enum ParameterType
@@ -27,9 +27,9 @@ namespace MELMENEX.jaltaLor.PDBEnums
 	{
 		ParameterDeviceConfigOffline, SmartBeginning, ValueBeginning, RGValueBeginning, ControlType, InOut, ChannelID,
 		Heat_Cool, Name, V_ST_CONTROLNAME, V_ST_ROOM_NO, V_ST_FLOOR_NO, ChannelLabe, Page, MoodCombination, Destinations,
+		PinCode, NetworkFunction, Modem, Server, None,
 		Position,
-		DatapointConfig,
-		Other
+		DatapointConfig
 	}
 
 	/// <summary>Datapoint kind of a communication object or group address; stored as ushort.</summary>
@@ -51,10 +51,20 @@ namespace MELMENEX.jaltaLor.PDBEnums
 
 	public enum AreaType { Undefined = 0, Both, Upper, Lower, Standard, Bau, App }
 
-	public enum AddressAttribute { None }
+	public enum AddressAttribute
+	{
+		None,
+		NoAddress
+	}
 
-	public enum ProductClass {
-		Complex
+	public enum ProductClass
+	{
+		Sensor,
+		Actuator,
+		RoomController,
+		PresenceDetector,
+		MultiFunction,
+		Software
 	}
 
 	public enum MediaType { TP, Twisted_Pair = TP, PL_132, RF, IP, Dali, Usb, Ir, Undefined, All }

@@ -24,7 +24,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private App_DES(Channel channel)
         {
 			this.Channel = channel;
-			Initialize(1,AppType.Other,0x0B000,40,"Text_emptyText", null);
+			Initialize(1,AppType.Standard,0x0B000,40,"Text_emptyText", null);
         }
 
         /// <summary>
@@ -599,7 +599,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The extension names a 1 to 9999 range, while Var_ControlId accepts the full 0 to
                 // 0xFFFF. Any narrower limit comes only from this extension setting. The sixth
                 // argument, 4200, lies inside both ranges.
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_ControlId Create(Application application)
@@ -631,7 +631,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Var_ParentId.Create(),0,false,0,"Text_IdofParent",null);
                 // Unlike the control id, the named range starts at 0. The sixth argument, 1000,
                 // lies inside both this range and Var_ParentId's 0 to 0xFFFF.
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_ParentId Create(Application application)
@@ -661,7 +661,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(46,AddressAttribute.None,1,0xFF,0,0,ParameterType.V_CONST,
 					Var_Position.Create(),0,false,0,"Text_Position",null);
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_Position Create(Application application)
@@ -737,7 +737,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // a Text_ prefix. Changing one without the other makes them disagree.
                 Initialize(9,AddressAttribute.None,24,0,0,"Text_000101010002020303030004040500050600060700070808",ParameterType.STRING,
 					null,0,false,0,"Text_DatapointConfig",null);
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public override byte[] BinaryValue

@@ -599,7 +599,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Assigned after Initialize, so if Initialize also sets this property, the value
                 // set here is the one that remains. Every parameter in this class that sets the
                 // extension does so in this order.
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
             
             public static Par_ControlId Create(Application application)
@@ -634,7 +634,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 
                 Initialize(53, AddressAttribute.None, 0x0002, 0xFFFF, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(),0, false, 0, "Text_IdofParent", null);
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
             
             public static Par_ParentId Create(Application application)
@@ -671,7 +671,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 Initialize(55, AddressAttribute.None, 0x0001, 0x00FF, 0x00, 0, ParameterType.V_CONST, Var_Position.Create(),0, true, 0, "Text_Position", null);
                 // Set after Initialize, in the same order as Par_ControlId's extension.
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
             
             public static Par_Position Create(Application application)
@@ -759,7 +759,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Passes null where the other parameters pass a variable. Its sixth argument is
                 // the same digit text that BinaryValue uses, with a Text_ prefix added.
                 Initialize(9, AddressAttribute.None, 18, 0x0000, 0, "Text_000101010202020303030404040505050006", ParameterType.STRING, null,0, false, 0, "Text_DatapointConfig", null);
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
             
             /// <summary>
@@ -796,7 +796,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // pass. The sixth argument is the same text key that App_Dimmer's constructor
                 // passes.
                 Initialize(32, AddressAttribute.None, 60, 0xFFFF, 0, "Text_Dimmer", ParameterType.STRING, null,0, true, 0, "Text_Nameofcontrolelement", null);
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
             
             public static Par_ControlName Create(Application application)

@@ -2173,7 +2173,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Assigned after Initialize, so this value replaces anything Initialize may have set for
         // the extension. Each extended parameter here uses its own value: Para_6 here, Para_4 for
         // Par_ParentId, Para_5 for Par_Position.
-        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Other;
+        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
       }
 
       /// <summary>
@@ -2225,7 +2225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , null );
         // Same after-Initialize order as Par_ControlId; moving this line above Initialize would
         // let Initialize run after it.
-        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Other;
+        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
       }
 
       /// <summary>
@@ -2279,7 +2279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 0
           , "Text_Position"
           , null );
-        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Other;
+        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
       }
 
       /// <summary>
@@ -2380,7 +2380,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , null );
         
         // Extension Para_7, set after Initialize like the other extended parameters.
-        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Other;
+        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
       }
     
       /// <summary>
@@ -2434,7 +2434,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , null );
 
         // Para_1 extension, assigned after Initialize as for the other extended parameters.
-        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Other;
+        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
       }
 
       /// <summary>

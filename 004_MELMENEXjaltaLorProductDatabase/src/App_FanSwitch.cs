@@ -656,7 +656,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Initialize(89, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl");
                 // Sets the extension to Option_NotVisibleInTopologyEditor, the only setting in
                 // this application that uses it.
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public  static Par_ControlId Create(Application application)
@@ -687,7 +687,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Initialize(91, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
                 // Sets the extension to Option_DirectModeVisible, where Par_ControlId uses
                 // Option_NotVisibleInTopologyEditor.
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public  static Par_ParentId Create(Application application)
@@ -717,7 +717,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(93, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Position.Create(), 0, true, 0, "Text_Position");
                 // Sets the extension to Option_TextlinkedtoParentId.
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public  static Par_Position Create(Application application)
@@ -789,7 +789,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(9, AddressAttribute.None, 30, 0, 0, "Text_00010101020202030303040404050505060606070707080808090909000A", ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig");
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             /// <summary>
@@ -822,7 +822,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(44, AddressAttribute.None, 60, 0xFFFF, 0, "Text_FanSwitch_0", ParameterType.STRING, null, 0, true, 0, "Text_Nameofcontrolelement");
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public  static Par_ControlName Create(Application application)

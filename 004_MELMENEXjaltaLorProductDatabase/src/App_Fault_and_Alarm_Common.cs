@@ -22,7 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private App_Fault_and_Alarm_Common(Channel channel)
       {
          this.Channel = channel;
-         this.Initialize(1, AppType.Other, 45056, 30,  "Text_emptyText", null);
+         this.Initialize(1, AppType.Standard, 45056, 30,  "Text_emptyText", null);
       }
       /// <summary>
       /// Returns a new instance with no extra setup; its object and parameter lists are filled
@@ -461,7 +461,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The text argument carries the same hex digits that BinaryValue converts, with a
             // Text_ prefix added.
             this.Initialize(9, AddressAttribute.None, 9, 0, 0, "Text_000001010002020303", ParameterType.STRING, null,  0, false, 0, "Text_DatapointConfig",  null);
-            this.ParameterTypeExtension = ParameterTypeExtension.Other;
+            this.ParameterTypeExtension = ParameterTypeExtension.None;
          }
          /// <summary>
          /// Builds its bytes from a fixed hex literal on every read and never consults the

@@ -268,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Initialize(20, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 0, ParameterType.V_CONST, Var_ControlId.Create(), (byte) 0x00, false, 0, "Text_IdofControl");
         // Beyond its plain unsigned type, this parameter is tagged with the PTE_AppId extension,
         // which sets it apart from the other unsigned identifier, the parent.
-        ParameterTypeExtension = ParameterTypeExtension.Other;
+        ParameterTypeExtension = ParameterTypeExtension.None;
       }
 
       public static Par_ControlId Create(Application application)

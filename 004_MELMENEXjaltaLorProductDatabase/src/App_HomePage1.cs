@@ -255,7 +255,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Initialize(20, AddressAttribute.None, 2, 0xFFFF, (byte) 0x00,(object) 1000, ParameterType.V_CONST, Var_ControlId.Create(), (byte) 0x00, false, 0, "Text_IdofControl");
         // The PTE_AppId tag sets this parameter apart from the parent identifier, which has the
         // same unsigned type.
-        ParameterTypeExtension = ParameterTypeExtension.Other;
+        ParameterTypeExtension = ParameterTypeExtension.None;
       }
 
       public static Par_ControlId Create(Application application)

@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// The help key "hlpTxt$App_Logik" is the stem that every nested page and parameter
 			// extends with "$" and its own class name. Keep that pattern when adding or renaming a
 			// class.
-			Initialize(1, AppType.Other, 0xd005, 14, "Text_Logicgate", "hlpTxt$App_Logik");
+			Initialize(1, AppType.Standard, 0xd005, 14, "Text_Logicgate", "hlpTxt$App_Logik");
 		}
 		/// <summary>
 		/// Returns a new instance on every call. Two calls with the same channel give two
@@ -605,7 +605,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Initialize(0, AddressAttribute.None, 30, 255, 0, "Text_Channel", ParameterType.STRING, null, 0, true, 18, "Text_Channelname", "hlpTxt$App_Logik$Par_ChannelName");
 					// The extension is set after Initialize, which is given only
 					// ParameterType.String.
-					ParameterTypeExtension = ParameterTypeExtension.Other;
+					ParameterTypeExtension = ParameterTypeExtension.None;
 				}
 				public static Par_ChannelName Create(Parameter parameter)
 				{

@@ -28,13 +28,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private App_Multiplier(Channel channel)
         {
           // Channel is assigned before Initialize, so it is already set when that call runs. The
-          // call passes version 1, AppType.Other, binaries index 0xB000 and a default config
+          // call passes version 1, AppType.Standard, binaries index 0xB000 and a default config
           // size of 60, which is the same 60 that Par_ChannelName declares as its Size. It also
           // passes the key Text_Multiplier as display text, with null as the final argument.
           Channel = channel;
           // Default initialization
           Initialize(1, // Version 
-                          AppType.Other, // Type
+                          AppType.Standard, // Type
                           0xB000 , // DefaultBinariesIndex
                           60, // DefaultConfigSize
                           "Text_Multiplier", // Text
@@ -1665,7 +1665,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The OHT extension is assigned after Initialize. Par_ParentId, Par_Position,
 				// Par_DatapointConfig and Par_ChannelName follow the same order with Net, Loc,
 				// HTMLText and Custom1.
-				ParameterTypeExtension = ParameterTypeExtension.Other;
+				ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_ControlId Create(Application application)
@@ -1712,7 +1712,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0,                          		// Reserved
                                 "Text_IdofParent",					// Text
                                 null);
-				ParameterTypeExtension = ParameterTypeExtension.Other;
+				ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_ParentId Create(Application application)
@@ -1760,7 +1760,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0,                          		// Reserved
                                 "Text_Position",					// Text
                                 null);
-				ParameterTypeExtension = ParameterTypeExtension.Other;
+				ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_Position Create(Application application)
@@ -1877,7 +1877,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 0,                          // Reserved
                                 "Text_DatapointConfig",
                                 null);
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             /// <summary>
@@ -1930,7 +1930,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 null);
                 // Custom1 is assigned after Initialize, in the same order as the other extended
                 // parameters here.
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_ChannelName Create(Application application)

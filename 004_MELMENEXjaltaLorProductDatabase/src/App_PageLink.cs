@@ -26,7 +26,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private App_PageLink(Channel channel)
         {
             this.Channel = channel;
-            this.Initialize(1, AppType.Other, 0xb000, 22, "Text_PageLink", null);
+            this.Initialize(1, AppType.Standard, 0xb000, 22, "Text_PageLink", null);
 
         }
         /// <summary>
@@ -331,7 +331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(24,AddressAttribute.None,2,65535,0,0, ParameterType.V_CONST, Var_ControlId.Create(),0,false, 0, "Text_IdofControl", null);
 				// Tagged Range, whereas Par_ParentId below uses Limit with otherwise similar
 				// arguments.
-				this.ParameterTypeExtension = ParameterTypeExtension.Other;
+				this.ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 			public static Par_ControlId Create(Application application)
 			{
@@ -358,7 +358,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(26,AddressAttribute.None,2,65535,0,1000, ParameterType.V_CONST, Var_ParentId.Create(),0,false, 0, "Text_IdofParent", null);
 				// The Limit extension goes with 1000 among the Initialize arguments, the same
 				// figure that Par_LinkedPage and its variable's lower bound use.
-				this.ParameterTypeExtension = ParameterTypeExtension.Other;
+				this.ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 			public static Par_ParentId Create(Application application)
 			{
@@ -385,7 +385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(28,AddressAttribute.None,1,255,0,0, ParameterType.V_CONST, Var_Position.Create(),0,true, 0, "Text_Position", null);
 				// Tagged Options even though the type is UnsignedInteger, so the chosen value is
 				// still a plain number bounded by Var_Position.
-				this.ParameterTypeExtension = ParameterTypeExtension.Other;
+				this.ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 			public static Par_Position Create(Application application)
 			{
@@ -477,7 +477,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// A null-terminated byte array with the text default Text_PageLink_0 and the Text
 				// extension; it supplies no variable object, so no numeric range is attached.
 				this.Initialize(17,AddressAttribute.None,60,65535,0,"Text_PageLink_0", ParameterType.STRING, null,0,true, 0, "Text_Nameofcontrolelement", null);
-				this.ParameterTypeExtension = ParameterTypeExtension.Other;
+				this.ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 			public static Par_ControlName Create(Application application)
 			{
@@ -557,7 +557,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(20,AddressAttribute.None,2,65535,0,1000, ParameterType.V_CONST, Var_Lp.Create(),0,true, 0, "Text_Linkedtopage", null);
 				// Tagged Reference, unlike Par_ParentId, which passes similar numbers but uses
 				// Limit.
-				this.ParameterTypeExtension = ParameterTypeExtension.Other;
+				this.ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 			public static Par_LinkedPage Create(Application application)
 			{

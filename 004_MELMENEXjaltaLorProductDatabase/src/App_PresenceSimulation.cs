@@ -87,10 +87,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     private App_PresenceSimulation(Channel channel)
     {
       Channel = channel;
-      // Registers the instance with the base class under AppType.Other. The numeric
+      // Registers the instance with the base class under AppType.Standard. The numeric
       // arguments and the text token are fixed constants and do not depend on the channel passed
       // in.
-      Initialize(1, AppType.Other, 0xB000, 0x0050, "Text_emptyText");
+      Initialize(1, AppType.Standard, 0xB000, 0x0050, "Text_emptyText");
     }
 
     /// <summary>
@@ -2499,7 +2499,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         // The extension tag is assigned after Initialize returns, so the tag is in place once
         // construction finishes.
-        ParameterTypeExtension = ParameterTypeExtension.Other;
+        ParameterTypeExtension = ParameterTypeExtension.None;
   
       }
 
@@ -2553,7 +2553,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           );
 
         // As with Par_ControlId, the tag is set only after Initialize has run.
-        ParameterTypeExtension = ParameterTypeExtension.Other;
+        ParameterTypeExtension = ParameterTypeExtension.None;
   
       }
 

@@ -834,7 +834,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 base.Initialize(66, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent", null);
-                this.ParameterTypeExtension = ParameterTypeExtension.Other;
+                this.ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_ParentId Create(Application application)
@@ -969,7 +969,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 base.Initialize(56, AddressAttribute.None, 60, 65535, 0, "Text_RGBWControl_0", ParameterType.STRING, null, 0, true, 0, "Text_Nameofcontrolelement", null);
-                this.ParameterTypeExtension = ParameterTypeExtension.Other;
+                this.ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_ControlName Create(Application application)

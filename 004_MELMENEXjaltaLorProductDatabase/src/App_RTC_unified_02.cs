@@ -22,7 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase{
 			this.Channel = channel;
 			// The constants are passed to the base Initialize as they stand; the text and help
 			// keys are resource identifiers, not display strings.
-			Initialize(1,AppType.Other,45110,110,"Text_Active","hlpTxt$App_RTC_unified_02");
+			Initialize(1,AppType.Standard,45110,110,"Text_Active","hlpTxt$App_RTC_unified_02");
 		}
 		/// <summary>
 		/// The only way to obtain an instance; it adds nothing beyond calling the private

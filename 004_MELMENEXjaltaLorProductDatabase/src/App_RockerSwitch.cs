@@ -1342,7 +1342,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// Assigned after Initialize, so whatever extension Initialize leaves behind is
 				// replaced by NotFirstControlId.
-				this.ParameterTypeExtension = ParameterTypeExtension.Other;
+				this.ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 			#endregion // Constructor
 
@@ -1400,7 +1400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// Like in Par_ControlId, the extension is set only after Initialize has run, which
 				// keeps it from being reset by the base setup.
-				this.ParameterTypeExtension = ParameterTypeExtension.Other;
+				this.ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 			#endregion // Constructor
 
@@ -1459,7 +1459,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// Set after Initialize, in the same order the other extension-bearing parameters
 				// use.
-				this.ParameterTypeExtension = ParameterTypeExtension.Other;
+				this.ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 			#endregion // Constructor
 

@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             // instantiate App ...
             // AppVersion, ApplicationType(T_Version.dbo.Product), ApplierId, AppNameKey (T_Version.dbo.Product)
-            Initialize(1u, AppType.Other, 45056, 125, "Text_Stateconverter", null);
+            Initialize(1u, AppType.Standard, 45056, 125, "Text_Stateconverter", null);
         }
 
         /// <summary>
@@ -2225,7 +2225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The extension is assigned after Initialize returns rather than passed to it;
                 // Par_ParentId, Par_Position, Par_DatapointConfig and Par_ChannelName follow the
                 // same order.
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_ControlId Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -2282,7 +2282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 );
                 // Ta_ForeignKey pairs this field with the Ta_PrimaryKey on Par_ControlId; both are
                 // two-byte fields next to each other at 127 and 129.
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_ParentId Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -2338,7 +2338,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     "Text_Position"
                 );
                 // Set after Initialize like the key extensions on Par_ControlId and Par_ParentId.
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_Position Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -2459,7 +2459,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 );
                 // FixValue marks the block as fixed; the BinaryValue override below supplies its
                 // bytes.
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             /// <summary>
@@ -2512,7 +2512,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 );
                 // Label marks this string as the channel's display name; it is set after
                 // Initialize like the other extensions.
-                ParameterTypeExtension = ParameterTypeExtension.Other;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_ChannelName Create(MELMENEX.jaltaLor.ProductData.Application application)

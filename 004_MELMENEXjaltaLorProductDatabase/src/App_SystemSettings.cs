@@ -1306,7 +1306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    // and the bytes read back will differ.
 			    base.Initialize ((uint)9, PDBEnums.AddressAttribute.None, 45, 0, 0, "Text_00010101020202000303000404050005000606070007000808000909000A0A000B0B000C0C000D0D000E0E0F00", PDBEnums.ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig");
 		        // Marks the block with the ArraySubElements extension.
-		        this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+		        this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.None;
 				}
 			
 			#endregion
@@ -4288,7 +4288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    // range comes from Var_PINCodess.
 			    base.Initialize ((uint)85, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.V_CONST, Var_PINCodess.Create(), 0, true, 0, "Text_Codeforsystemsettings00009999");
 			   // Tagged with the same type extension as every other code field in this container.
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.PinCode;
 			}
 			
 			#endregion
@@ -4363,7 +4363,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)85, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.V_CONST, Var_PINCodess1.Create(), 0, true, 0, "Text_Codeforsystemsettings0000099999");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.PinCode;
 			}
 			
 			#endregion
@@ -4437,7 +4437,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)85, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.V_CONST, Var_PINCodess2.Create(), 0, true, 0, "Text_Codeforsystemsettings000000999999");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.PinCode;
 			}
 			
 			#endregion
@@ -4511,7 +4511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)89, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 1111, PDBEnums.ParameterType.V_CONST, Var_PINCodeL.Create(), 0, true, 0, "Text_PIN_CodeLevel1");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.PinCode;
 			}
 			
 			#endregion
@@ -4585,7 +4585,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)89, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 11111, PDBEnums.ParameterType.V_CONST, Var_PINCodeL1.Create(), 0, true, 0, "Text_PIN_CodeLevel1");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.PinCode;
 			}
 			
 			#endregion
@@ -4657,7 +4657,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)89, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 111111, PDBEnums.ParameterType.V_CONST, Var_PINCodeL2.Create(), 0, true, 0, "Text_PIN_CodeLevel1");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.PinCode;
 			}
 			
 			#endregion
@@ -4730,7 +4730,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)93, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 2222, PDBEnums.ParameterType.V_CONST, Var_PINCodeL3.Create(), 0, true, 0, "Text_PIN_CodeLevel2");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.PinCode;
 			}
 			
 			#endregion
@@ -4802,7 +4802,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)93, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 22222, PDBEnums.ParameterType.V_CONST, Var_PINCodeL4.Create(), 0, true, 0, "Text_PIN_CodeLevel2");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.PinCode;
 			}
 			
 			#endregion
@@ -4874,7 +4874,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)93, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 222222, PDBEnums.ParameterType.V_CONST, Var_PINCodeL5.Create(), 0, true, 0, "Text_PIN_CodeLevel2");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.PinCode;
 			}
 			
 			#endregion
@@ -4946,7 +4946,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)97, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 3333, PDBEnums.ParameterType.V_CONST, Var_PINCodeL6.Create(), 0, true, 0, "Text_PIN_CodeLevel3");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.PinCode;
 			}
 			
 			#endregion
@@ -5018,7 +5018,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)97, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 33333, PDBEnums.ParameterType.V_CONST, Var_PINCodeL7.Create(), 0, true, 0, "Text_PIN_CodeLevel3");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.PinCode;
 			}
 			
 			#endregion
@@ -5090,7 +5090,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)97, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 333333, PDBEnums.ParameterType.V_CONST, Var_PINCodeL8.Create(), 0, true, 0, "Text_PIN_CodeLevel3");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.PinCode;
 			}
 			
 			#endregion
@@ -5162,7 +5162,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)101, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 4444, PDBEnums.ParameterType.V_CONST, Var_PINCodeL9.Create(), 0, true, 0, "Text_PIN_CodeLevel4");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.PinCode;
 			}
 			
 			#endregion
@@ -5234,7 +5234,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)101, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 44444, PDBEnums.ParameterType.V_CONST, Var_PINCodeL10.Create(), 0, true, 0, "Text_PIN_CodeLevel4");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.PinCode;
 			}
 			
 			#endregion
@@ -5306,7 +5306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)101, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 444444, PDBEnums.ParameterType.V_CONST, Var_PINCodeL11.Create(), 0, true, 0, "Text_PIN_CodeLevel4");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.PinCode;
 			}
 			
 			#endregion
@@ -5379,7 +5379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)105, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 5555, PDBEnums.ParameterType.V_CONST, Var_PINCodeL12.Create(), 0, true, 0, "Text_PIN_CodeLevel5");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.PinCode;
 			}
 			
 			#endregion
@@ -5451,7 +5451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)105, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 55555, PDBEnums.ParameterType.V_CONST, Var_PINCodeL13.Create(), 0, true, 0, "Text_PIN_CodeLevel5");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.PinCode;
 			}
 			
 			#endregion
@@ -5524,7 +5524,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			    base.ParentParameter=parameter;
 			    base.Initialize ((uint)105, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 555555, PDBEnums.ParameterType.V_CONST, Var_PINCodeL14.Create(), 0, true, 0, "Text_PIN_CodeLevel5");
-			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.Other;
+			   this.ParameterTypeExtension=PDBEnums.ParameterTypeExtension.PinCode;
 			}
 			
 			#endregion

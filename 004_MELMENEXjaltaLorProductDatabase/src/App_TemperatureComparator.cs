@@ -788,7 +788,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 null);
                 // PTE_Binary marks the parameter whose bytes come from the BinaryValue override
                 // below.
-                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.Other;
+                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.None;
             }
             /// <summary>
             /// The getter ignores ParameterValue and always converts the same literal hex string
@@ -1628,7 +1628,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Passes the fixed settings for the application: 1, AT_Other, 0xB000, 30 and the
             // Text_Temperaturecomparator label.
             this.Initialize(1,
-                            MELMENEX.jaltaLor.PDBEnums.AppType.Other,
+                            MELMENEX.jaltaLor.PDBEnums.AppType.Standard,
                             0xB000,
                             30,
                             "Text_Temperaturecomparator",

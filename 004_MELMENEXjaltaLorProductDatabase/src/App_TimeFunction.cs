@@ -56,7 +56,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private App_TimeFunction(Channel channel)
 		{
 			this.Channel = channel;
-			Initialize(1, AppType.Other, 0xB000, 35, "Text_Timefunction", null);
+			Initialize(1, AppType.Standard, 0xB000, 35, "Text_Timefunction", null);
 		}
 
 		/// <summary>
@@ -410,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 				Initialize (37, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl", null);
-				ParameterTypeExtension = ParameterTypeExtension.Other;
+				ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 
 			public static Par_ControlId Create(Application application)
@@ -442,7 +442,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 				Initialize (39, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent", null);
-				ParameterTypeExtension = ParameterTypeExtension.Other;
+				ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 
 			public static Par_ParentId Create(Application application)
@@ -475,7 +475,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 				Initialize (41, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Position.Create(), 0, false, 0, "Text_Position", null);
-				ParameterTypeExtension = ParameterTypeExtension.Other;
+				ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 
 			public static Par_Position Create(Application application)
@@ -551,7 +551,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 				Initialize (9, AddressAttribute.None, 15, 0, 0, "Text_000001010202020303030404040505", ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig", null);
-				ParameterTypeExtension = ParameterTypeExtension.Other;
+				ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 			
 			/// <summary>

@@ -44,7 +44,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// The extension is set after Initialize returns, the same order followed by
 				// Par_DatapointConfig, Par_Position, Par_ParentId and Par_ControlId.
-				ParameterTypeExtension = ParameterTypeExtension.Other;
+				ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 
 			/// <summary>
@@ -357,7 +357,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// The Address extension marks this text as binary content. BinaryValue below
 				// supplies the bytes.
-				ParameterTypeExtension = ParameterTypeExtension.Other;
+				ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 			/// <summary>
 			/// Returns bytes parsed from a constant hex string on every read and never looks at the
@@ -747,7 +747,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					"Text_Position",
 					null
 				);
-				ParameterTypeExtension = ParameterTypeExtension.Other;
+				ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 
 			public static Par_Position Create(Application application)

@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Passes the application's fixed identity to the base class: AppType FRP and the text
             // key Text_Roomsettings. The other arguments are literals whose roles are defined by
             // GenericApplication.
-            this.Initialize((uint) 1, (PDBEnums.AppType) PDBEnums.AppType.Other, (ushort) 45056, (ushort) 0, "Text_Roomsettings", (string) null);
+            this.Initialize((uint) 1, (PDBEnums.AppType) PDBEnums.AppType.Standard, (ushort) 45056, (ushort) 0, "Text_Roomsettings", (string) null);
         }
 
         #region Method App_Room Create( MELMENEX.jaltaLor.ProductData.Channel as  channel)
@@ -300,7 +300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Initialize((uint) 20, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 0, (PDBEnums.ParameterType) PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable) Var_ControlId.Create(), (byte) 0, false, 0, "Text_IdofControl", (string) null);
                 // ReadOnly is set after Initialize returns. This is the only parameter in the
                 // application that carries that extension.
-                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Other;
+                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
             }
 
 
@@ -333,7 +333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Initialize((uint) 22, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 1000, (PDBEnums.ParameterType) PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable) Var_ParentId.Create(), (byte) 0, true, 0, "Text_Floor", (string) null);
                 // The Enum extension is paired here with the unsigned Var_ParentId, so this class
                 // defines no option list of its own.
-                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Other;
+                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
             }
 
 
@@ -363,7 +363,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 this.Initialize((uint) 24, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 1, (ulong) 255, (byte) 0, 0, (PDBEnums.ParameterType) PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable) Var_Position.Create(), (byte) 0, false, 0, "Text_Position", (string) null);
                 // Set after Initialize, like the other extensions in this class.
-                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Other;
+                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
             }
 
             public static App_Room.Par_Position Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -442,7 +442,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // number, passes a null variable so no nested variable class exists, and passes 60
                 // where the others pass 1 or 2. MultiLineText is set after this call.
                 this.Initialize((uint) 13, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 60, (ulong) 65535, (byte) 0, "Text_Room", (PDBEnums.ParameterType) PDBEnums.ParameterType.STRING, (MELMENEX.jaltaLor.ProductData.Variable) null, (byte) 0, true, 0, "Text_NameofRoom", (string) null);
-                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Other;
+                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
             }
 
 

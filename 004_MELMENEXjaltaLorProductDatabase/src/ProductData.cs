@@ -335,7 +335,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         // Set after Initialize, so this is the extension the parameter ends up with. It marks the
         // number as read-only rather than freely editable.
-        ParameterTypeExtension = ParameterTypeExtension.Other;
+        ParameterTypeExtension = ParameterTypeExtension.None;
       }
 
       #endregion
@@ -384,7 +384,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     0x00, false, 0, "Text_IdofParent");
 
         // Uses the PT_NUMBER_ENABLE extension instead of the read-only one given to Par_ControlId.
-        ParameterTypeExtension = ParameterTypeExtension.Other;
+        ParameterTypeExtension = ParameterTypeExtension.None;
       }
 
       #endregion
@@ -545,7 +545,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     0x00, true, 0, "Text_NameofPage");
 
         // Limits the page name to restricted ASCII text rather than any string.
-        ParameterTypeExtension = ParameterTypeExtension.Other;
+        ParameterTypeExtension = ParameterTypeExtension.None;
       }
 
       #endregion

@@ -20,7 +20,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Initialize(null,1,null,0,0,0,"Text_SmartTouch", null);
 			PeiType0 = 10;
 			PeiType1 = 10;
-			ProductClass = ProductClass.Complex;
+			ProductClass = ProductClass.MultiFunction;
         }
 
         /// <summary>

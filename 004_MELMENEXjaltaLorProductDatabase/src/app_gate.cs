@@ -303,7 +303,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Two bytes at 26–27. The Unsigned16BitValue extension is set after Initialize, on
 				// top of the plain UnsignedValue type.
 				Initialize(26u, AddressAttribute.None, 2u, 65535uL, 0, 0, ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl");
-				base.ParameterTypeExtension = ParameterTypeExtension.Other;
+				base.ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 
 			public static Par_ControlId Create(Application application)
@@ -332,7 +332,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Two bytes at 28–29, tagged with the Enum2Bytes extension after Initialize.
 				Initialize(28u, AddressAttribute.None, 2u, 65535uL, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
-				base.ParameterTypeExtension = ParameterTypeExtension.Other;
+				base.ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 
 			public static Par_ParentId Create(Application application)
@@ -362,7 +362,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				base.Application = application;
 				Initialize(30u, AddressAttribute.None, 1u, 255uL, 0, 0, ParameterType.V_CONST, Var_Position.Create(), 0, false, 0, "Text_Position");
-				base.ParameterTypeExtension = ParameterTypeExtension.Other;
+				base.ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 
 			public static Par_Position Create(Application application)
@@ -445,7 +445,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Unlike the other parameters, this one lives in the extended address area at
 				// offset 0 as a 60-byte text field and carries the ExtendedParameters extension.
 				Initialize(0u, AddressAttribute.None, 60u, 0uL, 0, "Text_Gate1", ParameterType.STRING, null, 0, true, 0, "Text_Channelname");
-				base.ParameterTypeExtension = ParameterTypeExtension.Other;
+				base.ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 
 			public static Par_ChannelName Create(Application application)
@@ -740,7 +740,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private App_Gate(Channel channel)
 		{
 			base.Channel = channel;
-			Initialize(1u, AppType.Other, 45056, 24, "Text_Gate", null);
+			Initialize(1u, AppType.Standard, 45056, 24, "Text_Gate", null);
 		}
 
 		/// <summary>
