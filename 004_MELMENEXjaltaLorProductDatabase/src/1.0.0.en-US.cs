@@ -465,7 +465,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The only setting in this file that passes 2 as the third argument and 65535
                     // as the fourth, together with PT_Float. The sixth argument, 21, falls inside
                     // the 16..31 limits of Var_Vo652.
-                    this.Initialize(374, AddressAttribute.None, 2, 65535, 0x00, 21, ParameterType.V_FLOAT, Var_Vo652.Create(), 0x00, true, 0, "Text_Valueforobject14", null);
+                    this.Initialize(374, AddressAttribute.None, 2, 65535, 0x00, 21, ParameterType.DPT, Var_Vo652.Create(), 0x00, true, 0, "Text_Valueforobject14", null);
                 }
                 public static Par_Vo652 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {

@@ -270,7 +270,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // The fourth argument, 65535, spans the full two bytes. The sixth argument,
                     // 21, lies inside the variable's 16 to 31 range.
-                    Initialize(554, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo1228.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    Initialize(554, 0, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo1228.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static new Par_Vo1228 Create(Parameter parameter) {

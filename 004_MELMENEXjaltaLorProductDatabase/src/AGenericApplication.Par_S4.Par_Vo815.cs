@@ -361,7 +361,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The only setting here with 2 as the third argument, FloatValue as the type
 					// and 65535 as the fourth argument. Its sixth argument, 21, lies within the 16
 					// to 31 range its variable sets.
-					Initialize(0x1a9, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Par_Vo818.Var_Vo818.Create(), 0, true, 0, "Text_Valueforobject14");
+					Initialize(0x1a9, 0, 2, 65535, 0, 21, ParameterType.DPT, Par_Vo818.Var_Vo818.Create(), 0, true, 0, "Text_Valueforobject14");
 					
 				}
 

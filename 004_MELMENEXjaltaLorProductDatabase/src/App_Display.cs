@@ -5724,7 +5724,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , 15
-          , PDBEnums.ParameterType.V_FLOAT
+          , PDBEnums.ParameterType.DPT
           , Var_Mov5_Min.Create()
           , 0
           , true
@@ -5790,7 +5790,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , 25
-          , PDBEnums.ParameterType.V_FLOAT
+          , PDBEnums.ParameterType.DPT
           , Var_Mov5_Max.Create()
           , 0
           , true
@@ -5856,7 +5856,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , 15
-          , PDBEnums.ParameterType.V_FLOAT
+          , PDBEnums.ParameterType.DPT
           , Var_Mdv5_Min.Create()
           , 0
           , true
@@ -5922,7 +5922,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , 4294967295
           , 0
           , 25
-          , PDBEnums.ParameterType.V_FLOAT
+          , PDBEnums.ParameterType.DPT
           , Var_Mdv5_Max.Create()
           , 0
           , true

@@ -3058,7 +3058,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 21 //decimalValueDefault 
-					, ParameterType.V_FLOAT//ParameterType
+					, ParameterType.DPT//ParameterType
 					, Par_sv7.Var_sv7.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3295,7 +3295,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 30 //decimalValueDefault 
-					, ParameterType.V_FLOAT//ParameterType
+					, ParameterType.DPT//ParameterType
 					, Par_sv10.Var_sv10.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4170,7 +4170,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 18 //decimalValueDefault 
-					, ParameterType.V_FLOAT//ParameterType
+					, ParameterType.DPT//ParameterType
 					, Par_sv21.Var_sv21.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4404,7 +4404,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 25 //decimalValueDefault 
-					, ParameterType.V_FLOAT//ParameterType
+					, ParameterType.DPT//ParameterType
 					, Par_sv24.Var_sv24.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement

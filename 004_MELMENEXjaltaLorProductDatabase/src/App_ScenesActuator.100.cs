@@ -185,7 +185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Size 2 with mask 0xFFFF and the InParsFloat type, unlike the one-byte siblings. The
           // sixth argument, 21, lies inside the 16 to 31 range of Var_Vo730.
-          Initialize(401, 0x0000000, 2, 0xFFFF, 0x00, 21, PDBEnums.ParameterType.V_FLOAT, Var_Vo730.Create(), 0, true, 0, "Text_Valueforobject6", null);
+          Initialize(401, 0x0000000, 2, 0xFFFF, 0x00, 21, PDBEnums.ParameterType.DPT, Var_Vo730.Create(), 0, true, 0, "Text_Valueforobject6", null);
         }
   
         public static Par_Vo730 Create(Parameter parameter) { return new Par_Vo730(parameter); }

@@ -480,7 +480,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The type is FLOAT and the third argument is 2, where every other setting
 					// here passes 1. The fourth argument is 65535, and the sixth, 21, lies inside
 					// Var_Vo741's range of 16 to 31.
-					Initialize(404, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo741.Create(), 0, true, 0, "Text_Valueforobject7", null);
+					Initialize(404, 0, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo741.Create(), 0, true, 0, "Text_Valueforobject7", null);
 				}
 				#endregion
 				public static Par_Vo741 Create(Parameter parameter)

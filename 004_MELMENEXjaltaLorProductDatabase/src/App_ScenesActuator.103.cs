@@ -254,7 +254,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			        ParentParameter = parameter;
 			        // Unlike its 407 siblings, this call passes 2 and 65535, uses
 			        // ParameterType.Float and supplies a Var_Vo752.
-			        base.Initialize(407, AddressAttribute.None, 2, 65535, 0x0, 21, ParameterType.V_FLOAT, Var_Vo752.Create(), 0, true, 0, "Text_Valueforobject8", null);
+			        base.Initialize(407, AddressAttribute.None, 2, 65535, 0x0, 21, ParameterType.DPT, Var_Vo752.Create(), 0, true, 0, "Text_Valueforobject8", null);
 			    }
 			    
 			    public static Par_Vo752 Create(Parameter parameter)

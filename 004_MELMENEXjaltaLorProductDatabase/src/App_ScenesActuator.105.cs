@@ -339,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The third argument is 2 here, where every other setting in this file passes
 					// 1, and the fourth argument widens to 0xFFFF. The sixth argument 21 lies
 					// inside the 16..31 range set by Var_Vo774.
-					Initialize(413, (AddressAttribute)0, 2, 0xFFFF, 0, 21, ParameterType.V_FLOAT, Var_Vo774.Create(), 0, true, 0, "Text_Valueforobject10", null);
+					Initialize(413, (AddressAttribute)0, 2, 0xFFFF, 0, 21, ParameterType.DPT, Var_Vo774.Create(), 0, true, 0, "Text_Valueforobject10", null);
 				}
 				public static Par_Vo774 Create(Parameter parameter)
 				{

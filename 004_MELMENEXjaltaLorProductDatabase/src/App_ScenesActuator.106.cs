@@ -767,7 +767,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The third argument is 2, where every other parameter here passes 1. The
                     // fourth is 65535 and the type code is 0x6. The sixth argument, 21, lies
                     // inside the variable's 16 to 31 range.
-                    this.Initialize(((uint)(416)),((((AddressAttribute)0x0))),((uint)(2)),((ulong)(65535)),((byte)(0x0)),((object)(21)),(((MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT))),((MELMENEX.jaltaLor.ProductData.Variable)(Var_Vo785.Create())),((byte)(0)),((bool)(true)),((int)(0)),((string)("Text_Valueforobject11")),((string)(null)));
+                    this.Initialize(((uint)(416)),((((AddressAttribute)0x0))),((uint)(2)),((ulong)(65535)),((byte)(0x0)),((object)(21)),(((MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT))),((MELMENEX.jaltaLor.ProductData.Variable)(Var_Vo785.Create())),((byte)(0)),((bool)(true)),((int)(0)),((string)("Text_Valueforobject11")),((string)(null)));
                 }
 
                 #endregion Constructor

@@ -510,7 +510,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
 	            // The third argument is 2 where every sibling passes 1, and the fourth is 65535
 	            // where the siblings pass 255 or less. The sixth argument, 21, falls inside
 	            // Var_Vo807's float range of 16 to 31.
-	            Initialize((UInt32)422, 0, (UInt32)2, (UInt64)65535, 0, 21, ParameterType.V_FLOAT, Var_Vo807.Create(), 0, true, 0, "Text_Valueforobject13", null);
+	            Initialize((UInt32)422, 0, (UInt32)2, (UInt64)65535, 0, 21, ParameterType.DPT, Var_Vo807.Create(), 0, true, 0, "Text_Valueforobject13", null);
 	        }
 
 	        public static Par_Vo807 Create(Parameter parameter)

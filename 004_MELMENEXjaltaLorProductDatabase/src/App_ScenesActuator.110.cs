@@ -520,7 +520,7 @@ public partial class Par_S4: Parameter
 		{
 			ParentParameter = parameter;
 				// The sixth argument 21 lies inside the 16 to 31 range set by Var_Vo829.
-				Initialize(428, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Par_Vo829.Var_Vo829.Create(), 0, true, 0, "Text_Valueforobject15", null);
+				Initialize(428, 0, 2, 65535, 0, 21, ParameterType.DPT, Par_Vo829.Var_Vo829.Create(), 0, true, 0, "Text_Valueforobject15", null);
 		}
 
 

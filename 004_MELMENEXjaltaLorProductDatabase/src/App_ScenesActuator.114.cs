@@ -140,7 +140,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Param_Float with the (object)21 argument, which lies inside Var_Vo840's 16
 					// to 31 bounds. Its third argument is 2 where the single-choice settings pass
 					// 1, and its fourth is 65535u, the sixteen-bit all-ones value.
-					base.Initialize(437, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535u, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_Vo840.Create(), (byte)0, true, 0, "Text_Valueforobject1", null);
+					base.Initialize(437, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535u, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, (Variable)Var_Vo840.Create(), (byte)0, true, 0, "Text_Valueforobject1", null);
 				}
 				public static Par_Vo840 Create(Parameter parameter)
 				{

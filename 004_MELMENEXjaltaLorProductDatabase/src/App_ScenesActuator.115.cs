@@ -376,7 +376,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes 2 and 65535 where the one-byte entries pass 1 and 255, and uses
 					// ParameterType 6. 65535 is the largest value two bytes hold, and the sixth
 					// argument, 21, lies inside the 16 to 31 float range.
-					Initialize(440, (AddressAttribute)0, 2, 65535, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo852.Create(), 0, true, 0, "Text_Valueforobject2");
+					Initialize(440, (AddressAttribute)0, 2, 65535, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Vo852.Create(), 0, true, 0, "Text_Valueforobject2");
 				}
 
 				public static Par_Vo852 Create(Parameter parameter)

@@ -171,7 +171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The default of 21 lies inside the float range 16..31 set by Var_Vo863.
 					// AllowedValue 65535 is the largest unsigned number that fits the two-byte
 					// SizeLimit.
-					Initialize(443, (AddressAttribute)0, 2, 65535, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Par_Vo863.Var_Vo863.Create(), 0, true, 0, "Text_Valueforobject3", null);
+					Initialize(443, (AddressAttribute)0, 2, 65535, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Par_Vo863.Var_Vo863.Create(), 0, true, 0, "Text_Valueforobject3", null);
 				}
 				public static Par_Vo863 Create(Parameter parameter)
 				{

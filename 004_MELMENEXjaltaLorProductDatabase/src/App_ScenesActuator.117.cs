@@ -540,7 +540,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0xFFFF,
                         0,
                         21,
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,
                         Var_Vo874.Create(),
                         0,
                         true, 0,

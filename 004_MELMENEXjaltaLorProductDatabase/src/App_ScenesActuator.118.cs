@@ -161,7 +161,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // unsigned two-byte number, as the fourth, where the one-byte Value entries
                     // use 1. The sixth argument, 21, lies inside the 16 to 31 bounds set by
                     // Var_Vo885.
-                    Initialize(449, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo885.Create(), 0, true, 0, "Text_Valueforobject5", null);
+                    Initialize(449, 0, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo885.Create(), 0, true, 0, "Text_Valueforobject5", null);
                 }
 
                 /// <summary>

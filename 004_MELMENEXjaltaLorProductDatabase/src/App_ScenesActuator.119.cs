@@ -660,7 +660,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The third argument is 2 here where the 8-bit settings pass 1, and the fourth
 					// is 65535, which is 2^16 − 1, in line with the 16-bit width. It is typed
 					// ParameterType.Float and shares address 452 with its sibling variants.
-					Initialize(452,0x0,2,65535,0x0,21,ParameterType.V_FLOAT,Var_Vo896.Create(),0,true,0,"Text_Valueforobject6");
+					Initialize(452,0x0,2,65535,0x0,21,ParameterType.DPT,Var_Vo896.Create(),0,true,0,"Text_Valueforobject6");
 					
 				}
 

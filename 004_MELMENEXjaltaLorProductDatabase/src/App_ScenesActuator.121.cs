@@ -312,7 +312,7 @@ public partial class App_ScenesActuator : MELMENEX.jaltaLor.ProductData.GenericA
         // Type code 6 goes with the float variable. The fourth argument, 65535, is the largest
         // two-byte unsigned value and matches the size of 2. The default of 21 lies inside the
         // 16..31 range.
-        this.Initialize(458U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 2U, 65535UL, (byte) 0, (object) 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (MELMENEX.jaltaLor.ProductData.Variable) App_ScenesActuator.Par_S5.Par_Vo918.Var_Vo918.Create(), (byte) 0, true, 0, "Text_Valueforobject8", (string) null);
+        this.Initialize(458U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 2U, 65535UL, (byte) 0, (object) 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, (MELMENEX.jaltaLor.ProductData.Variable) App_ScenesActuator.Par_S5.Par_Vo918.Var_Vo918.Create(), (byte) 0, true, 0, "Text_Valueforobject8", (string) null);
       }
 
       public static App_ScenesActuator.Par_S5.Par_Vo918 Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)

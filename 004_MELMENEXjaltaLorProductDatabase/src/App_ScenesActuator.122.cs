@@ -150,7 +150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Unlike its siblings, this passes 2 as the third value, 65535 as the fourth
                     // and ParameterType.Float. The sixth value, 21, lies inside the 16 to 31 range
                     // set by Var_Vo929.
-                    ParentParameter = parameter;                    Initialize((UInt32)461, (AddressAttribute)0, (UInt32)2, (UInt64)65535, (Byte)0, (Object)21, ParameterType.V_FLOAT, Var_Vo929.Create(), (Byte)0, true, (Int32)0, "Text_Valueforobject9", (String)null);                }
+                    ParentParameter = parameter;                    Initialize((UInt32)461, (AddressAttribute)0, (UInt32)2, (UInt64)65535, (Byte)0, (Object)21, ParameterType.DPT, Var_Vo929.Create(), (Byte)0, true, (Int32)0, "Text_Valueforobject9", (String)null);                }
                 public static Par_Vo929 Create(Parameter parameter) {
                     return new Par_Vo929(parameter);
                 }

@@ -531,7 +531,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0xFFFF, //Max value
                         0x00, //Description Value
                         0x15, //DefaultValue
-                        ParameterType.V_FLOAT,
+                        ParameterType.DPT,
                         Par_S5.Par_Vo940.Var_Vo940.Create(),
                         0x00, true,
                         0x00, "Text_Valueforobject10", null);

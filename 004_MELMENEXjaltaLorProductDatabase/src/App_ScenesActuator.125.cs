@@ -214,7 +214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo951(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize((uint)467, (AddressAttribute)0, (uint)2, (ulong)65535, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_Vo951.Create(), (byte)0, true, (int)0, "Text_Valueforobject11", (string)null);
+                    this.Initialize((uint)467, (AddressAttribute)0, (uint)2, (ulong)65535, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, (Variable)Var_Vo951.Create(), (byte)0, true, (int)0, "Text_Valueforobject11", (string)null);
                 }
 
                 /// <summary>

@@ -352,7 +352,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The size is 2 with a mask of 0xFFFF, so the FLOAT2 value takes 16 bits. The
 					// default of 0x15, or 21, lies inside the 16..31 range set on the variable.
-					Initialize((uint)470, (AddressAttribute)(0), (uint)(2), (ulong)(0xFFFF), (byte)(0), (object)(0x15), ParameterType.V_FLOAT, (Variable)Par_Vo962.Var_Vo962.Create(), (byte)(0), true, 0, "Text_Valueforobject12", null);
+					Initialize((uint)470, (AddressAttribute)(0), (uint)(2), (ulong)(0xFFFF), (byte)(0), (object)(0x15), ParameterType.DPT, (Variable)Par_Vo962.Var_Vo962.Create(), (byte)(0), true, 0, "Text_Valueforobject12", null);
 				}
 				public static new Par_Vo962 Create(Parameter parameter)
 				{

@@ -172,7 +172,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Unlike its siblings it passes 2 and 65535 where they pass 1 and a value no
 				// higher than 255, and it uses ParameterType.Compose rather than String or FmTime.
 				// The value 21 lies inside the 16 to 31 bounds that Var_Vo973 sets.
-				Initialize((Int32)473,AddressAttribute.None,(UInt32)2,(UInt64)65535,(Byte)0x00,(object)21,ParameterType.V_FLOAT,Var_Vo973.Create(),(byte)0,true, 0,"Text_Valueforobject13",null);
+				Initialize((Int32)473,AddressAttribute.None,(UInt32)2,(UInt64)65535,(Byte)0x00,(object)21,ParameterType.DPT,Var_Vo973.Create(),(byte)0,true, 0,"Text_Valueforobject13",null);
 			}
 
 			public static Par_Vo973 Create( Parameter parameter)

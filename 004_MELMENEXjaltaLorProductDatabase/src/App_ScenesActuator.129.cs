@@ -429,7 +429,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // The only setting here that passes (byte)2 and 65535UL, the largest 16-bit
                     // value, together with Parameter16BitFloat; the sixth argument 21 lies inside
                     // the 16 to 31 range of Var_Vo984.
-                    base.Initialize(476, 0, (byte)2, 65535UL, (byte)0, 21, ParameterType.V_FLOAT, Var_Vo984.Create(), (byte)0, true, 0, "Text_Valueforobject14", null);
+                    base.Initialize(476, 0, (byte)2, 65535UL, (byte)0, 21, ParameterType.DPT, Var_Vo984.Create(), (byte)0, true, 0, "Text_Valueforobject14", null);
                 }
 
                 public static Par_Vo984 Create(Parameter parameter) {

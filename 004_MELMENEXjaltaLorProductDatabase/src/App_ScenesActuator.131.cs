@@ -961,7 +961,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passed as ParameterType.Commercial with the float descriptor, and with 2 and
 					// 65535 where Par_Vo994 passes 1 and 7. The text key is shared with Par_Vo994,
 					// so the same key is used whichever of the two variants parameter 30 selects.
-					Initialize(479, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo995.Create(), 0, true, 0, "Text_Valueforobject15");
+					Initialize(479, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo995.Create(), 0, true, 0, "Text_Valueforobject15");
 				}
 				
 				/// <summary>

@@ -73,7 +73,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Uses the same "Text_Valueforobject1" label as Par_Vo1007, but a different
 					// first argument, 488 rather than 486.
-					Initialize(488, (AddressAttribute) 0, 2, (ulong) 65535, (byte) 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo1006.Create(), (byte) 0, true, 0, "Text_Valueforobject1");
+					Initialize(488, (AddressAttribute) 0, 2, (ulong) 65535, (byte) 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Vo1006.Create(), (byte) 0, true, 0, "Text_Valueforobject1");
 				}
 
 				/// <summary>

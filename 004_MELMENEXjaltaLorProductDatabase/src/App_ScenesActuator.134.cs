@@ -244,7 +244,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The only setting here that passes 2u, 65535ul and ParameterType cast 6, all paired
           // with a float variable; the others pass 1u. The sixth argument, 21, lies inside the
           // 16–31 bounds of Var_Vo1018.
-          Initialize(491u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 2u, 65535ul, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo1018.Create(), 0, true, 0, "Text_Valueforobject2", null);
+          Initialize(491u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0, 2u, 65535ul, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Vo1018.Create(), 0, true, 0, "Text_Valueforobject2", null);
         }
 
         public static Par_Vo1018 Create(Parameter parameter)

@@ -142,7 +142,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // default 21.
           base.Initialize((UInt16)494u, (AddressAttribute)0u, (UInt32)2u,
                           (UInt64)65535u, (byte)0u,
-                          (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT,
+                          (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,
                           (Variable)Var_Vo1029.Create(),
                           (byte)0u, true, 0,
                           "Text_Valueforobject3",

@@ -779,7 +779,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0xffff,                                                                                             // Mask
                         0,                                                                                                  // Shift
                         21,                                                                                                 // DefaultValue
-                        ParameterType.V_FLOAT,                                                              // ParameterType
+                        ParameterType.DPT,                                                              // ParameterType
                         Var_Vo1040.Create(),                                                                                // VariableType
                         0,                                                                                                  // SuperordinateId
                         true,                                                                                               // SuffixAddress

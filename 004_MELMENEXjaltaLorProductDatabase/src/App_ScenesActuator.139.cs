@@ -182,7 +182,7 @@ public class Par_Vo1051 : Parameter
     // Same parent handling as Par_Vo1050: the parent is set before Initialize.
     ParentParameter = parameter;
     //Offset: ForEachGroup, Shift: 0, Multiplier: 1, Divider: 1
-    Initialize(500, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, App_ScenesActuator.Par_S6.Par_Vo1051.Var_Vo1051.Create(), 0, true, 0, "Text_Valueforobject5", null);
+    Initialize(500, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, App_ScenesActuator.Par_S6.Par_Vo1051.Var_Vo1051.Create(), 0, true, 0, "Text_Valueforobject5", null);
   }
 
   public static App_ScenesActuator.Par_S6.Par_Vo1051 Create (Parameter parameter)

@@ -555,7 +555,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                  (ulong)65535,  // upper
                  (byte)0,  // group_address
                  (object)21,  // default
-                 ParameterType.V_FLOAT,
+                 ParameterType.DPT,
                  Var_Vo22.Create(),
                  (byte)0,  // visibility
                  true,  // visibleDescription

@@ -288,7 +288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter     = parameter;
 					// The sixth argument, 21, lies inside the 16.0 to 31.0 range set by
 					// Var_Vo1062.
-					Initialize (503, AddressAttribute.None, 0x02, 0xFFFF, 0, 21, ParameterType.V_FLOAT, Var_Vo1062.Create (), 0, true, 0, "Text_Valueforobject6", null);
+					Initialize (503, AddressAttribute.None, 0x02, 0xFFFF, 0, 21, ParameterType.DPT, Var_Vo1062.Create (), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static Par_Vo1062 Create (Parameter parameter) {

@@ -234,7 +234,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(ulong) 65535,
 						(byte) 0,
 						(object) 21,
-						ParameterType.V_FLOAT,
+						ParameterType.DPT,
 						Var_Vo1073.Create(),
 						(byte) 0,
 						(bool) true,

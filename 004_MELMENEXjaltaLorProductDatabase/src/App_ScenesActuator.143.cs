@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					
 					Initialize(
-						509, AddressAttribute.None, 2, 65535, 0, (int) 21, ParameterType.V_FLOAT, Var_Vo1084.Create(),
+						509, AddressAttribute.None, 2, 65535, 0, (int) 21, ParameterType.DPT, Var_Vo1084.Create(),
 						0, true, 0, 
 						"Text_Valueforobject8",
 						null);

@@ -142,7 +142,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter=parameter;
 					// Unlike the enum parameters here, it passes 0x02 as the third argument and
 					// 65535 as the fourth, together with ParameterType.Temperature.
-					base.Initialize(0x0200, AddressAttribute.None, 0x02, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo1095.Create(), 0x00, true, 0, "Text_Valueforobject9", null);
+					base.Initialize(0x0200, AddressAttribute.None, 0x02, 65535, 0, 21, ParameterType.DPT, Var_Vo1095.Create(), 0x00, true, 0, "Text_Valueforobject9", null);
 				}
 
 				public static Par_Vo1095 Create(Parameter parameter)

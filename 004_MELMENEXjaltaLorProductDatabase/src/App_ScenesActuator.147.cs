@@ -216,7 +216,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // This differs from Par_Vo1116 in the third value (0x0002 against 0x0001), the fourth
           // (0xFFFF against 0x07), the sixth (0x15 against 0x01) and the type code (0x06 against
           // 0x01). The leading 0x0206 and the label are the same.
-          Initialize((ushort)0x0206, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, (ushort)0x0002, 0xFFFF, (byte)0x00, 0x15, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S6.Par_Vo1117.Var_Vo1117.Create(), (byte)0x00, true, 0, "Text_Valueforobject11" ,null);
+          Initialize((ushort)0x0206, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, (ushort)0x0002, 0xFFFF, (byte)0x00, 0x15, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S6.Par_Vo1117.Var_Vo1117.Create(), (byte)0x00, true, 0, "Text_Valueforobject11" ,null);
         }
 
         /// <summary>

@@ -164,7 +164,7 @@ public partial class App_ScenesActuator : GenericApplication
                   // in the third argument (2 instead of 1), the fourth (65535), the sixth (21),
                   // and the type p_tSignedFloat2Byte paired with a float variable.
                   Initialize
-                  (  524, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo1139.Create(), 0, true, 0, "Text_Valueforobject13", null
+                  (  524, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo1139.Create(), 0, true, 0, "Text_Valueforobject13", null
                   );
                }
 

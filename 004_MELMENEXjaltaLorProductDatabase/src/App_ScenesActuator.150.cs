@@ -387,7 +387,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						65535,
 						0x00,
 						21,
-						ParameterType.V_FLOAT,
+						ParameterType.DPT,
 						Var_Vo1150.Create(),
 						0x00,
 						true,

@@ -444,7 +444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         65535, 
                         0, 
                         21, 
-                        ParameterType.V_FLOAT, 
+                        ParameterType.DPT, 
                         Var_Vo1161.Create(), 
                         0, 
                         true, 

@@ -95,7 +95,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Text_Valueforobject1 is shared with Par_Vo1173, the string alternative
                     // chosen by a different Parameters[16] value. The variable comes from a new
                     // Var_Vo1172.Create() call.
-                    base.Initialize(539, AddressAttribute.None, 2, 65535, (Byte)0, 21, ParameterType.V_FLOAT, Var_Vo1172.Create(), (Byte)0x00, true, 0, "Text_Valueforobject1", null);
+                    base.Initialize(539, AddressAttribute.None, 2, 65535, (Byte)0, 21, ParameterType.DPT, Var_Vo1172.Create(), (Byte)0x00, true, 0, "Text_Valueforobject1", null);
                 }
 
                 /// <summary>

@@ -200,7 +200,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         65535L,
                         (byte)0,
                         0x15,
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,
                         App_ScenesActuator.Par_S7.Par_Vo1195.Var_Vo1195.Create(),
                         (byte)0,
                         true,

@@ -179,7 +179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // the fourth 65535ul instead of 7ul, the sixth 21 instead of 1, and the type
                     // is ParameterType.RefId. The first argument and the text key are the same as
                     // Par_Vo1216's.
-                    this.Initialize(551, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535ul, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1217.Var_Vo1217.Create(), 0, true, 0, "Text_Valueforobject5", null);
+                    this.Initialize(551, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535ul, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S7.Par_Vo1217.Var_Vo1217.Create(), 0, true, 0, "Text_Valueforobject5", null);
                 }
                 
                 /// <summary>

@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // ParameterType.Float and 2 in the position where the enum entries use 1. The
                     // two entries stay apart because each requires a different value of
                     // Parameters[22].
-                    this.Initialize(557, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo1239.Create(), 0, true, 0, "Text_Valueforobject7", null);
+                    this.Initialize(557, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo1239.Create(), 0, true, 0, "Text_Valueforobject7", null);
                 }
 
                 /// <summary>

@@ -71,7 +71,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 188 as the first argument, 2 and 65535 as the third and fourth, and
                     // 21 as the sixth. 21 lies inside the 16 to 31 limits set in Var_Vo33. All the
                     // settings in this file pass AddressAttribute.None as the second argument.
-                    Initialize(188, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo33.Create(), 0, true, 0, "Text_Valueforobject3", null);
+                    Initialize(188, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo33.Create(), 0, true, 0, "Text_Valueforobject3", null);
                 }
                 /// <summary>
                 /// Single entry point for building this setting; it hands the parent straight to

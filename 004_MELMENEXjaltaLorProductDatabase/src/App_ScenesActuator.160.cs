@@ -375,7 +375,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Differs from its siblings in the third and fourth arguments: 2 and 65535,
                     // where the siblings use 1 and 255 or smaller. It also passes ParameterType 6
                     // and pairs with a float variable instead of an unsigned or enumerated one.
-                    Initialize(560, (AddressAttribute)(0), (2), (65535), (byte)(0), (object)(21), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo1250.Create(), (byte)(0), true, 0, "Text_Valueforobject8", null);
+                    Initialize(560, (AddressAttribute)(0), (2), (65535), (byte)(0), (object)(21), MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Vo1250.Create(), (byte)(0), true, 0, "Text_Valueforobject8", null);
                 }
 
                 public static Par_Vo1250 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

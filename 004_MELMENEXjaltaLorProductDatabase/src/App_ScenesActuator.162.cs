@@ -539,7 +539,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         65535uL,
                         (byte)0,
                         (object)21,
-                        MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT,
+                        MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,
                         Par_Vo1272.Var_Vo1272.Create(),
                         (byte)0,
                         true,

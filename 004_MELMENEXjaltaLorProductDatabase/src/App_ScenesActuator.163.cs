@@ -140,7 +140,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Declared as ParameterType.ValueU16 but paired with a float variable; this is
 					// the only parameter here combining those two.
-					Initialize(569, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo1283.Create(), 0, true, 0, "Text_Valueforobject11", null);
+					Initialize(569, 0, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo1283.Create(), 0, true, 0, "Text_Valueforobject11", null);
 				}
 				public static Par_Vo1283 Create(Parameter parameter)
 				{

@@ -602,7 +602,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             65535,
             ApplicationValues.coPadding_Byte_0x00,
             21,
-            ParameterType.V_FLOAT,
+            ParameterType.DPT,
             Par_Vo1294.Var_Vo1294.Create(),
             0,
             true,

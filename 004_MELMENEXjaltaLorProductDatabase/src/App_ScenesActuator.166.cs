@@ -134,7 +134,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Differs from Par_Vo1304 in the third argument (2 instead of 1), the fourth
 					// and sixth arguments, and the ParameterType MultiplierforParameterValue. The
 					// label key is the same, so both alternatives show under one label.
-					Initialize( 575, 0 , 2, 65535, 0, (int)21, ParameterType.V_FLOAT, Var_Vo1305.Create() ,0 ,true, 0, "Text_Valueforobject13", null);
+					Initialize( 575, 0 , 2, 65535, 0, (int)21, ParameterType.DPT, Var_Vo1305.Create() ,0 ,true, 0, "Text_Valueforobject13", null);
 				}
 
 				public static Par_Vo1305 Create( Parameter parameter )

@@ -367,7 +367,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Uses the same reference id and text as the operating-mode value but is typed
 					// timer_byte_float_param, with a required address in the range 2..65535.
 					// DefaultValue 21 lies inside the 16..31 bounds set by Var_Vo1327.
-					this.Initialize(581, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo1327.Create(), 0, true, 0x000, "Text_Valueforobject15", null);
+					this.Initialize(581, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo1327.Create(), 0, true, 0x000, "Text_Valueforobject15", null);
 				}
 				public static Par_Vo1327 Create(Parameter parameter) { return new Par_Vo1327(parameter); }
 

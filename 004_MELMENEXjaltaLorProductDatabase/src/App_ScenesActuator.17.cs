@@ -374,7 +374,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Declared T_FLOAT with 2 in third place, where the one-byte settings pass 1,
 					// and 65535 in fourth place. Var_Vo44 keeps the entered number itself to 16
 					// through 31.
-					Initialize(191U, AddressAttribute.None, 2U, 65535U, 0, 21, ParameterType.V_FLOAT, Var_Vo44.Create(), 0, true, 0, "Text_Valueforobject4", null);
+					Initialize(191U, AddressAttribute.None, 2U, 65535U, 0, 21, ParameterType.DPT, Var_Vo44.Create(), 0, true, 0, "Text_Valueforobject4", null);
 				}
 
 				public static Par_Vo44 Create(Parameter parameter)

@@ -104,7 +104,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
           // (1 << 16) - 1 evaluates to 65535, sixteen bits all set. A fresh Var_Vo1338 is created
           // here for every parameter instance.
-          Initialize(590, AddressAttribute.None, 2, (1 << 16) - 1, 0, 21, ParameterType.V_FLOAT, Var_Vo1338.Create(), 0, true, 0, "Text_Valueforobject1");
+          Initialize(590, AddressAttribute.None, 2, (1 << 16) - 1, 0, 21, ParameterType.DPT, Var_Vo1338.Create(), 0, true, 0, "Text_Valueforobject1");
         }
 
         /// <summary>

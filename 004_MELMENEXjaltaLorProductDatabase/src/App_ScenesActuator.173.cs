@@ -414,7 +414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The only parameter here with third argument 2 and fourth argument 0xFFFF,
 					// paired with ParameterType.Float; the other parameters pass 1 with a fourth
 					// argument of 0xFF or less.
-					this.Initialize(599, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 0x0000FFFF, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo1372.Create(), 0, true, 0, "Text_Valueforobject4", null);
+					this.Initialize(599, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 0x0000FFFF, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Vo1372.Create(), 0, true, 0, "Text_Valueforobject4", null);
 				}
 
 				public static Par_Vo1372 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -132,7 +132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Float-typed counterpart of Par_Vo1382. It shares the 602 first argument and
                     // the "Text_Valueforobject5" key but passes different range arguments, 2u and
                     // 65535u.
-                    Initialize(602, 0, 2u, 65535u, 0, 21, PDBEnums.ParameterType.V_FLOAT, Var_Vo1383.Create(), 0, true, 0, "Text_Valueforobject5", null);
+                    Initialize(602, 0, 2u, 65535u, 0, 21, PDBEnums.ParameterType.DPT, Var_Vo1383.Create(), 0, true, 0, "Text_Valueforobject5", null);
                 }
 
                 public static Par_Vo1383 Create(PDB.Parameter parameter)

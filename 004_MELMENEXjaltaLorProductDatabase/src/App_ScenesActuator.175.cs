@@ -462,7 +462,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Unlike the one-byte entries, the third and fourth arguments are 2 and 65535,
 					// and the type is 6, paired with VariableFloat. The sixth argument, 21, lies
 					// inside the variable's 16 to 31 range.
-					Initialize(605,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0,2,65535,0,21,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, 
+					Initialize(605,(MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0,2,65535,0,21,MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, 
 						Var_Vo1394.Create(),0,true,0,"Text_Valueforobject6",null);
 				}
 				

@@ -270,7 +270,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						65535,
 						0,
 						21,
-						ParameterType.V_FLOAT,
+						ParameterType.DPT,
 						Var_Vo1405.Create(),
 						0,
 						true, 

@@ -259,7 +259,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Passes 2 where the one-byte siblings pass 1, which fits the two bytes a
                     // FLOAT16 value occupies. The text key is shared with Par_Vo1414 and
                     // Par_Vo1415.
-                    Initialize(611U, 0, 2, 65535UL, 0, 21, ParameterType.V_FLOAT, Var_Vo1416.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    Initialize(611U, 0, 2, 65535UL, 0, 21, ParameterType.DPT, Var_Vo1416.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
                 public static new Par_Vo1416 Create(Parameter parameter) { return new Par_Vo1416(parameter); }
                 public override bool Exists {

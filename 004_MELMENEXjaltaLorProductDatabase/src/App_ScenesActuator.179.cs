@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares 614 and "Text_Valueforobject9" with Par_Vo1426 but is typed
 					// ParameterType.Float. The descriptor pairs with Var_Vo1427, whose bounds are
 					// 16 and 31.
-					Initialize(614, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo1427.Create(), 0, true, 0, "Text_Valueforobject9");
+					Initialize(614, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo1427.Create(), 0, true, 0, "Text_Valueforobject9");
 				} 
 			#endregion 
 				

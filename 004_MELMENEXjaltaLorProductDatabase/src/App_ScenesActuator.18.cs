@@ -485,7 +485,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Direction is InputOutput_Send, the third argument is 2 and the fourth is
 					// 65535, unlike the 1 and 255 used by the byte-range siblings.
 					// Var_Vo55.Create() supplies its variable, just as the other Create calls do.
-					Initialize(194, 0, 2, 65535, 0, 21, PDBEnums.ParameterType.V_FLOAT, Var_Vo55.Create(), 0, true, 0, "Text_Valueforobject5");
+					Initialize(194, 0, 2, 65535, 0, 21, PDBEnums.ParameterType.DPT, Var_Vo55.Create(), 0, true, 0, "Text_Valueforobject5");
 				}
 
                 public static Par_Vo55 Create(Parameter parameter)

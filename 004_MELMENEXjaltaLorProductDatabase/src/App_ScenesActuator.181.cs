@@ -160,7 +160,7 @@ private Par_Vo1449(Parameter parameter)
 ParentParameter = parameter;
 // Declared with ParameterType.Int but bound to the float variable Var_Vo1449. The values it
 // accepts come from that variable's range.
-base.Initialize(620, AddressAttribute.None, 2, 65535, 0x00, 21, ParameterType.V_FLOAT, Var_Vo1449.Create(), 0x00, true, 0, "Text_Valueforobject11", null);
+base.Initialize(620, AddressAttribute.None, 2, 65535, 0x00, 21, ParameterType.DPT, Var_Vo1449.Create(), 0x00, true, 0, "Text_Valueforobject11", null);
 }
 
 public static Par_Vo1449 Create(Parameter parameter)

@@ -261,7 +261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The only two-byte entry in this group: size 2 and 0xffff go with
                     // ParameterType.Float2. The sixth argument, 0x15 (21 decimal), is given as a
                     // raw number, while Var_Vo1460 gives its bounds as floats.
-                    base.Initialize(0x26f, AddressAttribute.None, 2, 0xffffUL, 0, 0x15, ParameterType.V_FLOAT, Var_Vo1460.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    base.Initialize(0x26f, AddressAttribute.None, 2, 0xffffUL, 0, 0x15, ParameterType.DPT, Var_Vo1460.Create(), 0, true, 0, "Text_Valueforobject12", null);
                     return;
                 }
 

@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // value, matching the 16-bit UnsignedInt type. The sixth argument 21 lies within
                 // Var_Vo1471's bounds of 16 to 31. The address 0x000272 is shared with Par_Vo1470.
                 this.Initialize
-                  (0x000272, AddressAttribute.None, 0x02, 0x00FFFFL, 0x00, 21, ParameterType.V_FLOAT,
+                  (0x000272, AddressAttribute.None, 0x02, 0x00FFFFL, 0x00, 21, ParameterType.DPT,
                     Var_Vo1471.Create(), 0x00, true, 0, "Text_Valueforobject13", null);
             }
 

@@ -460,7 +460,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // The only call in the group that passes 2 and 65535 in the third and fourth positions,
           // together with ParameterType.Float.
-          Initialize((UInt32)629, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo1482.Create(), 0, true, 0, "Text_Valueforobject14", null);
+          Initialize((UInt32)629, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo1482.Create(), 0, true, 0, "Text_Valueforobject14", null);
         }
         #endregion
 

@@ -258,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         0xFFFF,                         // mask according to bitlength
                         0,                              // value for initialize of data
                         21,                             // value for multiple use
-                        ParameterType.V_FLOAT,
+                        ParameterType.DPT,
                         Var_Vo1493.Create(),            // user defined value class
                         0,                              // flags of writing to data base
                         true,

@@ -64,7 +64,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The variable instance passed here comes from Var_Vo1504.Create, so every
 					// Par_Vo1504 gets its own fresh variable object.
-					Initialize((uint)641, (AddressAttribute)0, (uint)2, (ulong)65535, (byte)0, (object)21, ParameterType.V_FLOAT, (Variable)Var_Vo1504.Create(), (byte)0, true, 0, "Text_Valueforobject1", null);
+					Initialize((uint)641, (AddressAttribute)0, (uint)2, (ulong)65535, (byte)0, (object)21, ParameterType.DPT, (Variable)Var_Vo1504.Create(), (byte)0, true, 0, "Text_Valueforobject1", null);
 				}
 
 				/// <summary>

@@ -194,7 +194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Float_sr parameter that passes 2U where the others pass 1U. It passes 65535UL, the
           // largest 16-bit unsigned value, where the others pass their variable's maximum. The 21
           // falls inside the variable's 16..31 range.
-          Initialize(644U, AddressAttribute.None, 2U, 65535UL, 0, 21, ParameterType.V_FLOAT, Var_Vo1516.Create(), 0, true, 0, "Text_Valueforobject2", null);
+          Initialize(644U, AddressAttribute.None, 2U, 65535UL, 0, 21, ParameterType.DPT, Var_Vo1516.Create(), 0, true, 0, "Text_Valueforobject2", null);
 
           return;
         }

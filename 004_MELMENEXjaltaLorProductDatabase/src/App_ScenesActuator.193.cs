@@ -343,7 +343,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The only F2 setting in this set. It passes 2 in the third position where
                     // every other parameter passes 1, and 0xFFFF in the fourth.
-                    Initialize(0x028A, T.AddressAttribute.None, 2, 0xFFFF, 0, 21, T.ParameterType.V_FLOAT, Var_Vo1538.Create(),  0, true, 0, "Text_Valueforobject4", null);
+                    Initialize(0x028A, T.AddressAttribute.None, 2, 0xFFFF, 0, 21, T.ParameterType.DPT, Var_Vo1538.Create(),  0, true, 0, "Text_Valueforobject4", null);
                 }
                 public static Par_Vo1538 Create(Parameter parameter)
                 {

@@ -155,7 +155,7 @@ public partial class App_ScenesActuator : GenericApplication
                 // type becomes DPT9_005 and the value type VariableFloat. Because entry 20 cannot
                 // equal 7 and 8 at once, only one of the two settings is ever visible.
                 Initialize(653, PDBEnums.AddressAttribute.None, 2, 65535, 0, 21,
-                           PDBEnums.ParameterType.V_FLOAT, Par_Vo1549.Var_Vo1549.Create(), 0, true, 0,
+                           PDBEnums.ParameterType.DPT, Par_Vo1549.Var_Vo1549.Create(), 0, true, 0,
                            "Text_Valueforobject5", null);
             }
 

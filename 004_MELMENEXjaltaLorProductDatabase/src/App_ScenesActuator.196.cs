@@ -257,7 +257,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         65535u,   //Bit mask 
                         0,   //Shift parameter 
                         21,   //default value 
-                        ParameterType.V_FLOAT,   //Parameter type 
+                        ParameterType.DPT,   //Parameter type 
                         Var_Vo1571.Create(),    //Variable access 
                         0,     //Read access level 
                         true,   //Memory necessary 

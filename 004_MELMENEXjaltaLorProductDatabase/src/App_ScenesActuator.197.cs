@@ -261,7 +261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Unlike its byte-sized siblings, this passes 2 and 65535, with
                     // ParameterType.IEEE754 to go with the float variable. Its default of 21 lies
                     // inside the 16 to 31 range set by Var_Vo1582.
-                    base.Initialize((uint)662, default(MELMENEX.jaltaLor.PDBEnums.AddressAttribute), (uint)2, (ulong)65535, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo1582.Create(), (byte)0, true, 0, "Text_Valueforobject8", null);
+                    base.Initialize((uint)662, default(MELMENEX.jaltaLor.PDBEnums.AddressAttribute), (uint)2, (ulong)65535, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Vo1582.Create(), (byte)0, true, 0, "Text_Valueforobject8", null);
                 }
                 public static Par_Vo1582 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     return new Par_Vo1582(parameter);

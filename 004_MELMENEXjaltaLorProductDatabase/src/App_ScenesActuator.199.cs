@@ -326,7 +326,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Uses 2 and 65535 where the byte entries use 1 and 255, type 6, and sixth argument
                // 21. The text key is the same one used by Par_Vo1602 and Par_Vo1603.
                Initialize( 668, (PDBEnums.AddressAttribute)0, (UInt32)2, (UInt64)65535,(byte)0,21
-      , MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT,Par_Vo1604.Var_Vo1604.Create()
+      , MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,Par_Vo1604.Var_Vo1604.Create()
       , (byte)0 ,true,0,"Text_Valueforobject10", (string)null);
             }
             public static Par_Vo1604 Create( Parameter parameter)

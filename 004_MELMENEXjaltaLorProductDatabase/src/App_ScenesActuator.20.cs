@@ -234,7 +234,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           ParentParameter = parameter;
           // The third argument is 2 with 65535 as the fourth, where the byte-sized siblings pass 1
           // and a value up to 255. 65535 is the largest value that fits in two bytes.
-          Initialize(197, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo66.Create(), 0, true, 0, "Text_Valueforobject6");
+          Initialize(197, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo66.Create(), 0, true, 0, "Text_Valueforobject6");
         }
 
         public static Par_Vo66 Create(Parameter parameter) {

@@ -171,7 +171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes 2 and 65535 where the one-byte entries pass 1 and a small mask. 65535
 					// is sixteen set bits. 0x15 is 21, which lies inside the 16 to 31 float range.
 					// (ParameterType)6 is the code used with VariableFloat here.
-					this.Initialize(0x29F, (AddressAttribute)0, 2 , 65535 , 0 , 0x15 , MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT ,Var_Vo1615.Create(), 0 , true , 0 ,"Text_Valueforobject11", null);
+					this.Initialize(0x29F, (AddressAttribute)0, 2 , 65535 , 0 , 0x15 , MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT ,Var_Vo1615.Create(), 0 , true , 0 ,"Text_Valueforobject11", null);
 				}
 				public static Par_Vo1615 Create(Parameter parameter)
 				{

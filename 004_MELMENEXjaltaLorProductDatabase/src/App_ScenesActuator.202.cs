@@ -247,7 +247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// The only call here passing 2u, 65535uL and (ParameterType)6, paired with the
 					// float variable. The sixth argument 21 lies inside its 16..31 range.
-					this.Initialize(674u, (AddressAttribute)0, 2u, 65535uL, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo1626.Create(), 0, true, 0, "Text_Valueforobject12", null);
+					this.Initialize(674u, (AddressAttribute)0, 2u, 65535uL, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Vo1626.Create(), 0, true, 0, "Text_Valueforobject12", null);
 				}
 				public static Par_Vo1626 Create(Parameter parameter)
 				{

@@ -225,7 +225,7 @@ if(Application.Parameters[11].Exists && System.Convert.ToInt64(Application.Param
 			/// Its third argument is 2 where every sibling passes 1, and it uses the Float type.
 			/// Its sixth argument, 21, lies inside the 16 to 31 range of Var_Vo1648.
 			/// </summary>
-			public class Par_Vo1648:MELMENEX.jaltaLor.ProductData.Parameter{private Par_Vo1648(MELMENEX.jaltaLor.ProductData.Parameter parameter){ParentParameter=parameter;	Initialize(680,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,2,65535,0x00,21,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT,Var_Vo1648.Create(),0x00,true,0,"Text_Valueforobject14",null);}public static Par_Vo1648 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter){return new Par_Vo1648(parameter);}
+			public class Par_Vo1648:MELMENEX.jaltaLor.ProductData.Parameter{private Par_Vo1648(MELMENEX.jaltaLor.ProductData.Parameter parameter){ParentParameter=parameter;	Initialize(680,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,2,65535,0x00,21,MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,Var_Vo1648.Create(),0x00,true,0,"Text_Valueforobject14",null);}public static Par_Vo1648 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter){return new Par_Vo1648(parameter);}
 
 				/// <summary>
 				/// Completes the three-way choice among the 680 parameters.

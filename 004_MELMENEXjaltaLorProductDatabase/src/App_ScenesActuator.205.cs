@@ -360,7 +360,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter=parameter;
 					// Shares 683u with Par_Vo1658 but passes 2u and 65535uL, the value 21 where
 					// Par_Vo1658 passes 1, and type Ptr16.
-					this.Initialize(683u,0,2u,65535uL,0,21,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT,App_ScenesActuator.Par_S9.Par_Vo1659.Var_Vo1659.Create(),0,true,0,"Text_Valueforobject15",null);
+					this.Initialize(683u,0,2u,65535uL,0,21,MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,App_ScenesActuator.Par_S9.Par_Vo1659.Var_Vo1659.Create(),0,true,0,"Text_Valueforobject15",null);
 				}
 				public static App_ScenesActuator.Par_S9.Par_Vo1659 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{

@@ -551,7 +551,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The only variant with 2 and 0xffff in the third and fourth positions, where
 					// the others use 1 and at most 0xff. Its sixth argument, 0x15 (21), lies
 					// within the variable's 16 to 31 range.
-					Initialize(200, 0, 2, 0xffff, 0, 0x15, ParameterType.V_FLOAT, Var_Vo77.Create(), 0, true, 0, "Text_Valueforobject7", null);
+					Initialize(200, 0, 2, 0xffff, 0, 0x15, ParameterType.DPT, Var_Vo77.Create(), 0, true, 0, "Text_Valueforobject7", null);
 				}
 
 				/// <summary>

@@ -283,7 +283,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                    // Par_Vo88 differs from its siblings in the Float parameter type, a third
                    // argument of 2 instead of 1, and a fourth argument of 65535. The sixth
                    // argument, 21, lies inside Var_Vo88's 16 to 31 range.
-                   Initialize(203, AddressAttribute.None, 2,  65535, 0, 21, ParameterType.V_FLOAT, Var_Vo88.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                   Initialize(203, AddressAttribute.None, 2,  65535, 0, 21, ParameterType.DPT, Var_Vo88.Create(), 0, true, 0, "Text_Valueforobject8", null);
             }
             public static Par_Vo88 Create(Parameter parameter)
             {

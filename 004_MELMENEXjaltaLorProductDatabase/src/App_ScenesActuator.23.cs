@@ -719,7 +719,7 @@ public partial class App_ScenesActuator
         // Two bytes starting at address 206 as ParameterType.Real16Bit. The maxValue 65535 is the
         // largest unsigned 16-bit number, while the variable itself limits values to the float
         // range 16 to 31, with default 21.
-        Initialize(206, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo99.Create(), 0, true, 0, "Text_Valueforobject9");
+        Initialize(206, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo99.Create(), 0, true, 0, "Text_Valueforobject9");
       }
       
       /// <summary>

@@ -291,7 +291,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // argument where every other parameter here passes 1. 65535 is the largest
                     // 16-bit unsigned value, in step with the FieldLength=16 noted on Var_Vo110.
                     // The (object)21 argument lies inside the 16 to 31 range.
-                    Initialize(209, (AddressAttribute)0, 2, 65535U, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_Vo110.Create(), (byte)0, true, 0, "Text_Valueforobject10", (string)null);
+                    Initialize(209, (AddressAttribute)0, 2, 65535U, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, (Variable)Var_Vo110.Create(), (byte)0, true, 0, "Text_Valueforobject10", (string)null);
                 }
                 // \arg \c RangeMin=16, \c RangeMax=31, \c Unit=°C, \c Factor=10, \c FieldId=16, \c FieldLength=16
                 // \arg \c FirstFieldId_0=110, \c LastFieldId_0=111, \c Accumulation_0=0

@@ -461,7 +461,7 @@ public partial class Par_Vo121: Parameter
 		// The third argument is 2, where every sibling passes 1. The fourth argument 65535 is the
 		// largest 16-bit unsigned value, in line with the 16-bit floating point type. The sixth
 		// argument 21 lies inside Var_Vo121's 16..31.
-		Initialize(212, (AddressAttribute)0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo121.Create(), 0, true, 0, "Text_Valueforobject11", null);
+		Initialize(212, (AddressAttribute)0, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo121.Create(), 0, true, 0, "Text_Valueforobject11", null);
   }
 
   /// <summary>

@@ -185,7 +185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The only parameter here whose third argument is 2 and whose fourth is 65535, paired
           // with a float variable rather than an unsigned or enumerated one. Its sixth argument is
           // 21.
-          base.Initialize(221, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo154.Create(), 0, true, 0, "Text_Valueforobject14", null);
+          base.Initialize(221, 0, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo154.Create(), 0, true, 0, "Text_Valueforobject14", null);
         }
         public static Par_Vo154 Create(Parameter parameter)
         {

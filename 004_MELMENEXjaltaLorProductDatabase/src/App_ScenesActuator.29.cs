@@ -663,7 +663,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Code 8 setting. It is the only one with a size argument of 2 and a fourth
 				// argument of 65535, it uses ParameterType 6, and it pairs with a float variable.
 				// Its default of 21 lies inside the variable's 16 to 31 range.
-				Initialize((uint)224, (AddressAttribute)0, 2, 65535, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_Vo165.Create(), (byte)0, true, (int)0, @"Text_Valueforobject15",
+				Initialize((uint)224, (AddressAttribute)0, 2, 65535, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, (Variable)Var_Vo165.Create(), (byte)0, true, (int)0, @"Text_Valueforobject15",
 					null);
 			}
 

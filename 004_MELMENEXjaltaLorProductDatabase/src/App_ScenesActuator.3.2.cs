@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Uses the same text identifier as Par_Vo1526, but is typed as Temperature and
                     // given this file's float variable.
-                    base.Initialize(0x287, AddressAttribute.None, 2, 0xffff, 0, 0x15, ParameterType.V_FLOAT, Var_Vo1527.Create(), 0, true, 0, "Text_Valueforobject3", null);
+                    base.Initialize(0x287, AddressAttribute.None, 2, 0xffff, 0, 0x15, ParameterType.DPT, Var_Vo1527.Create(), 0, true, 0, "Text_Valueforobject3", null);
                 }
 
                 public static Par_Vo1527 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -278,7 +278,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             65535ul,
             0,
             21,
-            MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT,
+            MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,
             (Variable)Var_Vo176.Create(),
             0,
             true,

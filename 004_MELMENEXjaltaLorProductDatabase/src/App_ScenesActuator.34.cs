@@ -282,7 +282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // The default 21 lies inside Var_Vo188's float range of 16 to 31. It is passed
                     // boxed as an int, the same way the other settings pass their defaults.
-                    Initialize(236u, ((PDBEnums.AddressAttribute)(0)), 2u, 65535ul, ((byte)(0)), ((object)(21)), (MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT), ((Variable)(Par_Vo188.Var_Vo188.Create())), ((byte)(0)), true, 0, "Text_Valueforobject2", ((string)(null)));
+                    Initialize(236u, ((PDBEnums.AddressAttribute)(0)), 2u, 65535ul, ((byte)(0)), ((object)(21)), (MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT), ((Variable)(Par_Vo188.Var_Vo188.Create())), ((byte)(0)), true, 0, "Text_Valueforobject2", ((string)(null)));
                 }
                 
                 public static Par_Vo188 Create(Parameter parameter) {

@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// fourth, wider than the one-unit, mask-7 enumerated sibling that shares first
 					// argument 239. The sixth argument, 21, lies inside the 16..31 range set by
 					// Var_Vo199.
-					Initialize(239u, AddressAttribute.None, 2u, 65535uL, 0, 21, ParameterType.V_FLOAT, Var_Vo199.Create(), 0, true, 0, "Text_Valueforobject3");
+					Initialize(239u, AddressAttribute.None, 2u, 65535uL, 0, 21, ParameterType.DPT, Var_Vo199.Create(), 0, true, 0, "Text_Valueforobject3");
 				}
 
 				public static Par_Vo199 Create(Parameter parameter)

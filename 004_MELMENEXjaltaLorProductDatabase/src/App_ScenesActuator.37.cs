@@ -378,7 +378,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Size 2 with a 0xFFFF limit, typed as floating point; it is the only
 						// entry here with a size above 1. It needs parameter 19 equal to 8, so it
 						// is never shown together with the entries at 243 and 244, which need 5.
-						Initialize(242, AddressAttribute.None, 2, 0xFFFF, 0, 0x15, ParameterType.V_FLOAT, Var_Vo210.Create(), 0, true, 0, "Text_Valueforobject4");
+						Initialize(242, AddressAttribute.None, 2, 0xFFFF, 0, 0x15, ParameterType.DPT, Var_Vo210.Create(), 0, true, 0, "Text_Valueforobject4");
 					}
 
 					public static Par_Vo210 Create(Parameter parameter) { return new Par_Vo210(parameter); }

@@ -292,7 +292,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Unlike the one-byte settings, this one passes 2 with the mask 0xFFFF, which
                     // matches the 16 bits of the Float16b type; the 21 passed here lies inside the
                     // 16.0 to 31.0 range of Var_Vo221.
-                    Initialize(245, AddressAttribute.None, 2, 0xFFFF, 0, 21, ParameterType.V_FLOAT, Var_Vo221.Create(), 0, true, 0, "Text_Valueforobject5", null);
+                    Initialize(245, AddressAttribute.None, 2, 0xFFFF, 0, 21, ParameterType.DPT, Var_Vo221.Create(), 0, true, 0, "Text_Valueforobject5", null);
                 }
 
                 public static Par_Vo221 Create(Parameter parameter)

@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Vo243(Parameter parameter) {
 					// This entry shares the first argument 251U with Par_Vo242. Its type is Float,
 					// and its default of 21 lies inside the 16.0 to 31.0 bounds set by Var_Vo243.
-					this.ParentParameter = parameter;this.Initialize(251U, 0, 2U, 65535U, 0, (object)(21), ParameterType.V_FLOAT, Var_Vo243.Create(), 0, true, 0, "Text_Valueforobject7",  null);
+					this.ParentParameter = parameter;this.Initialize(251U, 0, 2U, 65535U, 0, (object)(21), ParameterType.DPT, Var_Vo243.Create(), 0, true, 0, "Text_Valueforobject7",  null);
 				}
 				/// <summary>
 				/// Factory Method

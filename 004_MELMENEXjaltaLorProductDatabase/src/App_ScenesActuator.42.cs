@@ -196,7 +196,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// pass 1 and a small value, along with the parameterR kind and a float value
 					// type. The remaining arguments match its sibling settings, apart from the 21
 					// passed in the same place where the enum settings pass their option numbers.
-					Initialize(0x101, AddressAttribute.None, 2, 0xffff, 0x00, 21, ParameterType.V_FLOAT, Var_Vo265.Create(), 0, true, 0, "Text_Valueforobject9", null);
+					Initialize(0x101, AddressAttribute.None, 2, 0xffff, 0x00, 21, ParameterType.DPT, Var_Vo265.Create(), 0, true, 0, "Text_Valueforobject9", null);
 				}
 				public static Par_Vo265 Create(Parameter parameter)
 				{

@@ -428,7 +428,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses Float16 storage with a default of 21, inside the 16 to 31 range of
 					// Var_Vo276. It is the only setting here that passes 2 as the third argument
 					// and 65535 as the fourth.
-					Initialize(0x0104u, 0, 2, 65535, 0x0,(object)(21),ParameterType.V_FLOAT,  Var_Vo276.Create(), 0x00, true, 0, "Text_Valueforobject10", null);
+					Initialize(0x0104u, 0, 2, 65535, 0x0,(object)(21),ParameterType.DPT,  Var_Vo276.Create(), 0x00, true, 0, "Text_Valueforobject10", null);
 				}
 				
 				public static Par_Vo276 Create(Parameter parameter){

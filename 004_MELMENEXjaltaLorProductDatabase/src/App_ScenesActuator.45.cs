@@ -168,7 +168,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // VAL2S with maxValue 65535 gives a 16-bit stored field. Default 21 lies
                     // inside the 16 to 31 range set by Var_Vo287, because 16 <= 21 <= 31.
-                    Initialize(263, PDBEnums.AddressAttribute.None, 2, 65535uL, 0, 21, PDBEnums.ParameterType.V_FLOAT, ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo287.Var_Vo287.Create(), 0, true, 0, "Text_Valueforobject11", null);
+                    Initialize(263, PDBEnums.AddressAttribute.None, 2, 65535uL, 0, 21, PDBEnums.ParameterType.DPT, ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo287.Var_Vo287.Create(), 0, true, 0, "Text_Valueforobject11", null);
                 }
 
                 /// <summary>

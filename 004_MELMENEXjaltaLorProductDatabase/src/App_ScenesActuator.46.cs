@@ -319,7 +319,7 @@ DisplayOffset= 1;
                     // Uses ParameterType.UnSignedFloatingPoint, with 2 as the third argument,
                     // 65535 as the fourth and 21 as the sixth. These differ from the one-byte
                     // variants.
-                    Initialize(266, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo298.Create(), 0, true, 0, "Text_Valueforobject12");
+                    Initialize(266, 0, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo298.Create(), 0, true, 0, "Text_Valueforobject12");
                 }
                 public static Par_Vo298 Create(Parameter parameter) {
                     return new Par_Vo298(parameter);

@@ -296,7 +296,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Declared as ParameterType.Float and paired with Var_Vo309, a VariableFloat. Its other
           // arguments besides the shared leading pair differ from Par_Vo308's.
           Initialize(
-            269, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo309.Create(), 0, true, 0,"Text_Valueforobject13",
+            269, 0, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo309.Create(), 0, true, 0,"Text_Valueforobject13",
             null
           );
           }

@@ -434,7 +434,7 @@ base.ParentParameter = parameter;
 // which is the largest two-byte unsigned value. The sixth argument, 21, falls within Var_Vo320's
 // bounds of 16 to 31.
 base.Initialize(
-272, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo320.Create(), 0, true, 0, "Text_Valueforobject14", null );
+272, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo320.Create(), 0, true, 0, "Text_Valueforobject14", null );
 }
 
 public static Par_Vo320 Create( Parameter parameter ) {

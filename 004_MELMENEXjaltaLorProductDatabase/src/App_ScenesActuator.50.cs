@@ -222,7 +222,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Shares the first argument 0x113 and the text with Par_Vo330, but passes
           // ParameterType.Float and the floating variable. The sixth argument, 21, equals the 21.0
           // default in the variable's header and lies inside the 16 to 31 range set below.
-          Initialize(0x113, 0, 2, 65535, 0x0, 21, ParameterType.V_FLOAT, Var_Vo331.Create(), 0, true, 0, "Text_Valueforobject15", null);
+          Initialize(0x113, 0, 2, 65535, 0x0, 21, ParameterType.DPT, Var_Vo331.Create(), 0, true, 0, "Text_Valueforobject15", null);
         }
         //********************************************************************
         // Create function of class 'Par_Vo331'

@@ -445,7 +445,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Keeps the shared first number 284 and the shared text key. The sixth number
                     // here is 21.
-                    this.Initialize(284, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo342.Create(), 0, true, 0, "Text_Valueforobject1", null);
+                    this.Initialize(284, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Vo342.Create(), 0, true, 0, "Text_Valueforobject1", null);
                 }
 
                 /// <summary>

@@ -248,7 +248,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The third argument is 2u where every other parameter here uses 1u, and the
 					// fourth argument is 65535ul, the largest 16-bit unsigned number. The sixth
 					// argument is 21.
-					this.Initialize(287u, AddressAttribute.None, 2u, 65535ul, (byte)(0u), 21, ParameterType.V_FLOAT, Var_Vo354.Create(), (byte)(0u), true, 0, "Text_Valueforobject2" );
+					this.Initialize(287u, AddressAttribute.None, 2u, 65535ul, (byte)(0u), 21, ParameterType.DPT, Var_Vo354.Create(), (byte)(0u), true, 0, "Text_Valueforobject2" );
 				}
 	    
 				public static Par_Vo354 Create(Parameter parameter) {return new Par_Vo354(parameter);}

@@ -72,7 +72,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // fields. The fourth argument 65535 is the largest value two unsigned bytes
                     // can hold. The VariableFloat from Var_Vo365.Create is handed over here, and
                     // the label key differs from the object-4 fields, which start at 293.
-                    Initialize(290, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo365.Create(), 0, true, 0, "Text_Valueforobject3", null);
+                    Initialize(290, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo365.Create(), 0, true, 0, "Text_Valueforobject3", null);
                 }
                 /// <summary>
                 /// The only way to build this parameter, since the constructor is private. Every

@@ -392,7 +392,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The only parameter here that passes 2 as the third argument and 65535 as the
                     // fourth, paired with a VariableFloat and (ParameterType)6. The sixth argument
                     // is 21.
-                    Initialize(293, (AddressAttribute)0, 2, 65535, (Byte)0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo376.Create(), (Byte)0, true, 0, "Text_Valueforobject4", (String)null);
+                    Initialize(293, (AddressAttribute)0, 2, 65535, (Byte)0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Vo376.Create(), (Byte)0, true, 0, "Text_Valueforobject4", (String)null);
                 }
 
                 #region Create

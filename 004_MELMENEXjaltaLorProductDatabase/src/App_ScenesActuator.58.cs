@@ -578,7 +578,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // The only parameter here with size 2, 0xFFFF and type Weight. It shares address
                // 0x128 and its label with Par_Vo380. It has no Exists override, so its visibility
                // is not gated on Parameters[20] the way the others are.
-               Initialize(0x128, AddressAttribute.None, 2, 0xFFFF, 0,21, ParameterType.V_FLOAT, Var_Vo387.Create(), 0, true, 0, "Text_Valueforobject5", null);
+               Initialize(0x128, AddressAttribute.None, 2, 0xFFFF, 0,21, ParameterType.DPT, Var_Vo387.Create(), 0, true, 0, "Text_Valueforobject5", null);
                
             }
             /// <summary>

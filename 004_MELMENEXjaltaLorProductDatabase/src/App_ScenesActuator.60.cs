@@ -368,7 +368,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Declared as ParameterType.Float, with its value range set by Var_Vo398
 					// rather than taken from the integer bounds passed here.
-					Initialize(299, 0 , 2, 65535, 0, 21, ParameterType.V_FLOAT
+					Initialize(299, 0 , 2, 65535, 0, 21, ParameterType.DPT
                         , Var_Vo398.Create(), 0, true, 0, "Text_Valueforobject6", null); // [S-2]
 				}
 				public static Par_Vo398 Create(Parameter parameter)

@@ -530,7 +530,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 0x2 and 0xffff where the other entries pass 0x1 with 0xff or less,
                     // and uses ParameterType.Default_0x2004. The value width is therefore twice
                     // that of the other entries.
-                    this.Initialize(0x12eu, (AddressAttribute)0x0, 0x2u, 0xfffful, 0x0, 0x15, ParameterType.V_FLOAT, Var_Vo409.Create(), 0x0, true, 0, "Text_Valueforobject7", null);
+                    this.Initialize(0x12eu, (AddressAttribute)0x0, 0x2u, 0xfffful, 0x0, 0x15, ParameterType.DPT, Var_Vo409.Create(), 0x0, true, 0, "Text_Valueforobject7", null);
                 }
 
                 public static Par_Vo409 Create(Parameter parameter)

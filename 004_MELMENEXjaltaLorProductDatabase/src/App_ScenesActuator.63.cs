@@ -276,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     ParentParameter = parameter;
                     // Declared as ParameterType.Float16 with a fresh Var_Vo420. The first argument
                     // (305) and the text key match Par_Vo418 and Par_Vo419.
-                    Initialize(305, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo420.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    Initialize(305, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo420.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
                 
                 /// <summary>

@@ -452,7 +452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Unlike the other entries, passes 2 and 65535 where they pass 1 and a single-byte
 				// bound, and declares ParameterType.String. The sixth argument, 21, lies inside
 				// the 16 to 31 range of Var_Vo431.
-				Initialize(308,AddressAttribute.None,2,65535,0x00,21,ParameterType.V_FLOAT,Var_Vo431.Create(),0,true,0,"Text_Valueforobject9");
+				Initialize(308,AddressAttribute.None,2,65535,0x00,21,ParameterType.DPT,Var_Vo431.Create(),0,true,0,"Text_Valueforobject9");
 			}
 			
 			public static Par_Vo431 Create(Parameter parameter)

@@ -220,7 +220,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The 2u here is 1u in every other parameter in this file, and the type is
                     // Float.
-                    Initialize(0x137u, AddressAttribute.None, 2u, 0xffffUL, 0, 21, ParameterType.V_FLOAT, Var_Vo442.Create(), 0, true, 0, "Text_Valueforobject10", null);
+                    Initialize(0x137u, AddressAttribute.None, 2u, 0xffffUL, 0, 21, ParameterType.DPT, Var_Vo442.Create(), 0, true, 0, "Text_Valueforobject10", null);
                 }
 
                 public static Par_Vo442 Create(Parameter parameter)

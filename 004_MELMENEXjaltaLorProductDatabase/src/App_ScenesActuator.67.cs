@@ -647,7 +647,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Differs from the other settings in passing 2 third, 65535 fourth and
                     // ParameterType 6. The sixth argument, 21, lies within Var_Vo453's bounds of
                     // 16 to 31.
-                    this.Initialize(314, (AddressAttribute)( 0 ), 2, 65535, (Byte)0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo453.Create(), 0, true, 0, "Text_Valueforobject11", null);
+                    this.Initialize(314, (AddressAttribute)( 0 ), 2, 65535, (Byte)0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Vo453.Create(), 0, true, 0, "Text_Valueforobject11", null);
                 }
                 
                 /// <summary>

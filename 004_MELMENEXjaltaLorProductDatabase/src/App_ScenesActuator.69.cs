@@ -245,7 +245,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The size argument is 2 here, against 1 for every other parameter in this
                     // document, the fourth argument is 65535, and the object value is 21.
-                    this.Initialize((UInt32)317, AddressAttribute.None, (UInt32)2, (UInt64)65535, (Byte)0, (object)21, ParameterType.V_FLOAT, (Variable)Var_Vo464.Create(), (Byte)0, true, 0, "Text_Valueforobject12");
+                    this.Initialize((UInt32)317, AddressAttribute.None, (UInt32)2, (UInt64)65535, (Byte)0, (object)21, ParameterType.DPT, (Variable)Var_Vo464.Create(), (Byte)0, true, 0, "Text_Valueforobject12");
                 }
                 public static Par_Vo464 Create(Parameter parameter)
                 {

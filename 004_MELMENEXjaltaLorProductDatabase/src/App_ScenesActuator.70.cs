@@ -318,7 +318,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Passes 2 where the one-byte parameters pass 1, and 65535 where they pass 255, together
           // with ParameterType.Real and a sixth argument of 21.
-          base.Initialize(320, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo475.Create(), 0, true, 0, @"Text_Valueforobject13", null);
+          base.Initialize(320, 0, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo475.Create(), 0, true, 0, @"Text_Valueforobject13", null);
         }
         public static new Par_Vo475 Create(Parameter parameter)
         {

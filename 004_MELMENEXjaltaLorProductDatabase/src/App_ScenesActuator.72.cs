@@ -296,7 +296,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Float-typed, with a raw upper value of 65535, the largest 16-bit value. The
                     // third argument is 2 here, where every other setting passes 1, and the sixth
                     // argument is 21.
-                    base.Initialize(326u, AddressAttribute.None, 2u, 65535UL, 0, 21, ParameterType.V_FLOAT, Var_Vo497.Create(), 0, true, 0, "Text_Valueforobject15", null);
+                    base.Initialize(326u, AddressAttribute.None, 2u, 65535UL, 0, 21, ParameterType.DPT, Var_Vo497.Create(), 0, true, 0, "Text_Valueforobject15", null);
                 }
                 public static Par_Vo497 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo497(parameter); }
                 /// <summary>

@@ -107,7 +107,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// Par_Vo507. It passes ParameterType 6 and a float variable instead of
                 /// ParameterType 1 and an enum variable.
                 /// </summary>
-                private Par_Vo508(Parameter parameter){ ParentParameter = parameter; Initialize(335, (AddressAttribute) 0, 2, 65535, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo508.Create(), 0, true, 0, "Text_Valueforobject1", null); }
+                private Par_Vo508(Parameter parameter){ ParentParameter = parameter; Initialize(335, (AddressAttribute) 0, 2, 65535, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Vo508.Create(), 0, true, 0, "Text_Valueforobject1", null); }
                 /// <summary>
                 /// Same factory pattern as Par_Vo507.Create: it hides the base Create and requires
                 /// the parent parameter, which is stored before initialization.

@@ -856,7 +856,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // fourth argument is 65535, the largest 16-bit unsigned number. The sixth argument
                 // 21 lies inside Var_Vo520's 16 to 31 range. ParameterType.VariableFloat matches
                 // the VariableFloat base of Var_Vo520.
-                base.Initialize(338, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo520.Create(), 0, true, 0, "Text_Valueforobject2");
+                base.Initialize(338, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo520.Create(), 0, true, 0, "Text_Valueforobject2");
               }
               #endregion // private Par_Vo520(Parameter parameter)
             #endregion // Constructors

@@ -210,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   ParentParameter = parameter;
                   // It passes ParameterType.Float, with 2 in third position and 65535 in fourth,
                   // where Par_Vo529 and Par_Vo530 pass 1. It also passes 21 in sixth position.
-                  Initialize(341,AddressAttribute.None,2,65535,0,21,ParameterType.V_FLOAT,Par_Vo531.Var_Vo531.Create(),0,true,0,"Text_Valueforobject3");
+                  Initialize(341,AddressAttribute.None,2,65535,0,21,ParameterType.DPT,Par_Vo531.Var_Vo531.Create(),0,true,0,"Text_Valueforobject3");
               }
               public static Par_Vo531 Create( Parameter parameter)
               {

@@ -562,7 +562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Vo542(Parameter parameter)
                 {
                     // *Address=344.0-344.4, *Default=__; *Variable.Type=VariableF100; *Variable.Minimum=16.0, *Variable.Maximum=31.0, *Variable.Default=21.0; *Hex=False, *HexMaximum=0x0, *HexDefault=0x0 
-                    ParentParameter = parameter; Initialize(344, 0, 2, 65535, 0, 21 , ParameterType.V_FLOAT, Var_Vo542.Create(), 0, true, 0, "Text_Valueforobject4"); 
+                    ParentParameter = parameter; Initialize(344, 0, 2, 65535, 0, 21 , ParameterType.DPT, Var_Vo542.Create(), 0, true, 0, "Text_Valueforobject4"); 
                 }
  
                 /// <summary>

@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// Uses ParameterType.Float with size 2, unlike the one-byte enumerations
 					// around it. Its value limits come from Var_Vo575.
-					Initialize(353, AddressAttribute.None, 2, 0xFFFF, 0, 0x15, ParameterType.V_FLOAT, Var_Vo575.Create(), 0, true, 0, "Text_Valueforobject7", null);
+					Initialize(353, AddressAttribute.None, 2, 0xFFFF, 0, 0x15, ParameterType.DPT, Var_Vo575.Create(), 0, true, 0, "Text_Valueforobject7", null);
 				}
 
 				public static Par_Vo575 Create(Parameter parameter)

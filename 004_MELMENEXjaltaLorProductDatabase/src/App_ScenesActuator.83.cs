@@ -581,7 +581,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Differs from the other parameters in its third and fourth arguments, 2 and 65535
                // instead of 1 and a byte-sized limit, and in ParameterType.Float. 65535 is the
                // largest unsigned 16-bit value.
-               Initialize(356, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Par_Vo586.Var_Vo586.Create(), 0, true, 0, "Text_Valueforobject8", null);
+               Initialize(356, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Par_Vo586.Var_Vo586.Create(), 0, true, 0, "Text_Valueforobject8", null);
             }
             public override bool Exists
             {

@@ -193,7 +193,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares 359 and the text key with Par_Vo596, but passes 2 and 65535 where
                     // Par_Vo596 passes 1 and 7. The sixth argument, 21, lies inside the float
                     // range of 16 to 31.
-                    Initialize(359, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo597.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                    Initialize(359, 0, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo597.Create(), 0, true, 0, "Text_Valueforobject9", null);
                 }
 
                 public static Par_Vo597 Create( Parameter parameter)

@@ -444,7 +444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					(UInt64)65535, // Maximum
 						(Byte)0, // Minimum
 						(Object)21, // DefaultValue
-					ParameterType.V_FLOAT, // ParameterType
+					ParameterType.DPT, // ParameterType
 					Var_Vo608.Create(), // Variable
 					(Byte)0, // Shift
 					true, //Persist

@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // This call passes 2 where Par_Vo618 passes 1, together with
                // ParameterType.FloatValue_16Bit and a float value object, while keeping the same
                // first argument 365 and label. Only one of the two can exist at a time.
-               Initialize(365, AddressAttribute.None, 2, 65535, 0x0, 21, ParameterType.V_FLOAT, Var_Vo619.Create(), 0, true, 0, "Text_Valueforobject11", null);            
+               Initialize(365, AddressAttribute.None, 2, 65535, 0x0, 21, ParameterType.DPT, Var_Vo619.Create(), 0, true, 0, "Text_Valueforobject11", null);            
             }
 
             public static Par_Vo619 Create(Parameter parameter)

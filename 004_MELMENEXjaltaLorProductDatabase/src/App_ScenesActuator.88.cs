@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                ParentParameter = parameter;
                // The only entry here with width 2 and maximum 65535. The sixth argument 0x15 is
                // 21, which lies within the 16.0 to 31.0 range of Var_Vo630.
-               Initialize(368, AddressAttribute.None, 2, 65535, 0x00, 0x00000015, ParameterType.V_FLOAT, Var_Vo630.Create(), 0x00, true, 0x0000, "Text_Valueforobject12", null);
+               Initialize(368, AddressAttribute.None, 2, 65535, 0x00, 0x00000015, ParameterType.DPT, Var_Vo630.Create(), 0x00, true, 0x0000, "Text_Valueforobject12", null);
             }
 
             /// <summary>

@@ -196,7 +196,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 2, 65535 and ParameterType.Word, where Par_Vo640 passes 1, 7 and
                     // ParameterType.Normal. 65535 is the largest value that 16 unsigned bits can
                     // hold. The sixth argument is 21.
-                    Initialize(371, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo641.Create(), 0, true, 0, "Text_Valueforobject13", null);
+                    Initialize(371, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo641.Create(), 0, true, 0, "Text_Valueforobject13", null);
                 }
 
                 public static Par_Vo641 Create(Parameter parameter)

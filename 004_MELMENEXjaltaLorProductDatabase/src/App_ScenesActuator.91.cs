@@ -174,7 +174,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same 377 and text key as Par_Vo662 but with a float variable. The other
                     // arguments differ: 2, 65535, 21 and parameter type 6 here, against 1, 7, 1
                     // and type 1 there.
-                    Initialize(377, (AddressAttribute)0, 2, 65535, 0x00, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_Vo663.Create(), 0x00, true, 0, "Text_Valueforobject15", null);
+                    Initialize(377, (AddressAttribute)0, 2, 65535, 0x00, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, (Variable)Var_Vo663.Create(), 0x00, true, 0, "Text_Valueforobject15", null);
                 }
 
                 public static Par_Vo663 Create(Parameter parameter)

@@ -559,7 +559,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Differs from the numeric siblings in passing 2 as the third argument, 65535
 					// as the fourth and 21 as the sixth, together with ParameterType.Constant. Its
 					// value variable comes from Var_Vo674.Create().
-					Initialize(386, 0, 2, 65535, (byte)0, 21, ParameterType.V_FLOAT, Var_Vo674.Create(), 0, true, 0, "Text_Valueforobject1", null);
+					Initialize(386, 0, 2, 65535, (byte)0, 21, ParameterType.DPT, Var_Vo674.Create(), 0, true, 0, "Text_Valueforobject1", null);
 				}
 
 				public static Par_Vo674 Create(Parameter parameter)

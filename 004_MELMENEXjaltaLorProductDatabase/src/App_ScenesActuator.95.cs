@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The only Float parameter and the only one passing 2u third; it passes
 					// 65535ul where the 1u parameters pass 255ul or less, and the 21 in sixth
 					// position falls inside Var_Vo686's 16..31 range.
-					this.Initialize(389u, AddressAttribute.None, 2u, 65535ul, 0, 21, ParameterType.V_FLOAT, Var_Vo686.Create(), 0, true,/*cpt:0*/ 0, "Text_Valueforobject2", null);
+					this.Initialize(389u, AddressAttribute.None, 2u, 65535ul, 0, 21, ParameterType.DPT, Var_Vo686.Create(), 0, true,/*cpt:0*/ 0, "Text_Valueforobject2", null);
 				}
 
 				public static Par_Vo686 Create(Parameter parameter) { return new Par_Vo686(parameter); }

@@ -75,7 +75,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes this setting's fixed descriptor: numeric arguments as given,
 					// (ParameterType)6, a value object from Var_Vo697.Create() that spans 16 to
 					// 31, and "Text_Valueforobject3" as its text key.
-					Initialize(392, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo697.Create(), 0, true, 0, "Text_Valueforobject3", null);
+					Initialize(392, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 2, 65535, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Vo697.Create(), 0, true, 0, "Text_Valueforobject3", null);
 				}
 
 				/// <summary>

@@ -288,7 +288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses a size of 2 with 65535, the largest unsigned value that fits in two
 					// bytes, as its upper limit. The sixth argument, 21, lies inside the 16 to 31
 					// range of Var_Vo708.
-					Initialize(395, AddressAttribute.None,2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo708.Create(), 0,true,0,"Text_Valueforobject4",null);
+					Initialize(395, AddressAttribute.None,2, 65535, 0, 21, ParameterType.DPT, Var_Vo708.Create(), 0,true,0,"Text_Valueforobject4",null);
 				}
                 public static Par_Vo708 Create(Parameter parameter)
                 {

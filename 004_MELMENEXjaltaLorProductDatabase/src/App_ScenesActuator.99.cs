@@ -529,7 +529,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// Creates a new instance of the Parameter Parameter_Vo719
 				/// </summary>
 				/// <param name="parameter"></param>
-				private Par_Vo719(Parameter parameter) { ParentParameter = parameter; Initialize(398, AddressAttribute.None, 2, 65535, 0, 0x15, ParameterType.V_FLOAT, Var_Vo719.Create(), 0, true, 0, "Text_Valueforobject5", null); }
+				private Par_Vo719(Parameter parameter) { ParentParameter = parameter; Initialize(398, AddressAttribute.None, 2, 65535, 0, 0x15, ParameterType.DPT, Var_Vo719.Create(), 0, true, 0, "Text_Valueforobject5", null); }
 
 				/// <summary>
 				/// Par_Vo719's constructor passes 2, 65535, ParameterType.TwoOctetCountValue and

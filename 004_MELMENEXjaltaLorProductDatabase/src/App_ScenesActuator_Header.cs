@@ -552,7 +552,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// ParameterType.Float matches the VariableFloat value type, and the default of
 					// 21 lies between 16 and 31. The third and fourth arguments are 2 and 65535,
 					// where the other settings pass 1 together with 255 or less.
-					Initialize(218, (AddressAttribute) 0, 2, 65535, (byte) 0,  (object) (21), ParameterType.V_FLOAT, Par_S.Par_Vo143.Var_Vo143.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
+					Initialize(218, (AddressAttribute) 0, 2, 65535, (byte) 0,  (object) (21), ParameterType.DPT, Par_S.Par_Vo143.Var_Vo143.Create(), (byte) 0, true, 0, "Text_Valueforobject13", null);
 				}
 				/// <summary>Function for creating an instance of Par::Par_S::Par_Vo143</summary>
 				public static Par_S.Par_Vo143 Create(Parameter parameter)

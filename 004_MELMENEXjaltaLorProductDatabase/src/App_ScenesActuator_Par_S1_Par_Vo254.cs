@@ -25,7 +25,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	                this.ParentParameter = parameter;
 	                // Unlike the one-byte siblings, the third argument is 2U and the fourth is
 	                // 65535UL; the sixth, 21, lies within the variable's bounds of 16 to 31.
-	                this.Initialize(254U, AddressAttribute.None, 2U, 65535UL, 0x0, 21, ParameterType.V_FLOAT, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo254.Var_Vo254.Create(), 0x0, true, 0, "Text_Valueforobject8", null);
+	                this.Initialize(254U, AddressAttribute.None, 2U, 65535UL, 0x0, 21, ParameterType.DPT, MELMENEX.jaltaLor.ProductDatabase.App_ScenesActuator.Par_S1.Par_Vo254.Var_Vo254.Create(), 0x0, true, 0, "Text_Valueforobject8", null);
 	            }
 	
 	            ///<summary>

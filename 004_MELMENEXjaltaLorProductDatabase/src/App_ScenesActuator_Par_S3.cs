@@ -525,7 +525,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                // Declares ParameterType.FLOAT with 2 as the third argument, where every other
                // parameter here passes 1, and 65535 as the fourth. The sixth argument, 21, lies
                // inside the 16..31 bounds of Var_Vo564.
-               Initialize ( 350, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo564.Create(), 0, true, 0, "Text_Valueforobject6", null );
+               Initialize ( 350, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo564.Create(), 0, true, 0, "Text_Valueforobject6", null );
             }
 
             /// <summary>

@@ -179,7 +179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Float2Bytes, with 65535, the largest two-byte unsigned value, as the fourth
                     // argument. The sixth argument 21 lies inside the 16 to 31 range of
                     // Var_Vo1261.
-                    this.Initialize(563u, AddressAttribute.None, 2u, 65535u, 0, 21, ParameterType.V_FLOAT, Par_Vo1261.Var_Vo1261.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                    this.Initialize(563u, AddressAttribute.None, 2u, 65535u, 0, 21, ParameterType.DPT, Par_Vo1261.Var_Vo1261.Create(), 0, true, 0, "Text_Valueforobject9", null);
                 }
 
                 public static Par_Vo1261 Create(Parameter parameter)

@@ -368,7 +368,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// It is the only setting here with ParameterType.Corrected, 2 in the third
 					// position and 65535 in the fourth. The sixth argument is 21, which lies
 					// inside the 16 to 31 range of Var_Vo232.
-					Initialize(248, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo232.Create(), 0, true, 0, "Text_Valueforobject6", null);
+					Initialize(248, 0, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo232.Create(), 0, true, 0, "Text_Valueforobject6", null);
 				}
 				public static Par_Vo232 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo232(parameter); }
 				public override bool Exists

@@ -203,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses the same first argument 347 and text key as Par_Vo552, but passes 2,
 					// 65535 and 21 in place of 1, 7 and 1, and passes ParameterType.Type6.
-					Initialize(347, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT,
+					Initialize(347, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT,
 					           Par_Vo553.Var_Vo553.Create(), 0,
 					           true, 0, "Text_Valueforobject5" );
 				}

@@ -2007,7 +2007,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv7(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)41, 0, (uint)4, (ulong)4294967295, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_sv7.Create(), (byte)0, true, 0, "Text_sentvalue1Temperature", null);
+                base.Initialize((uint)41, 0, (uint)4, (ulong)4294967295, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, (Variable)Var_sv7.Create(), (byte)0, true, 0, "Text_sentvalue1Temperature", null);
             }
             public static Par_sv7 Create(Application application)
             {
@@ -2112,7 +2112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv10(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)41, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_sv10.Create(), (byte)0, true, 0, "Text_sentvalue1_6710886467076096", null);
+                base.Initialize((uint)41, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, (Variable)Var_sv10.Create(), (byte)0, true, 0, "Text_sentvalue1_6710886467076096", null);
             }
             public static Par_sv10 Create(Application application)
             {
@@ -2599,7 +2599,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv21(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)45, 0, (uint)4, (ulong)4294967295, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_sv21.Create(), (byte)0, true, 0, "Text_sentvalue2Temperature", null);
+                base.Initialize((uint)45, 0, (uint)4, (ulong)4294967295, (byte)0, (object)21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, (Variable)Var_sv21.Create(), (byte)0, true, 0, "Text_sentvalue2Temperature", null);
             }
             public static Par_sv21 Create(Application application)
             {
@@ -2698,7 +2698,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_sv24(Application application)
             {
                 base.Application = application;
-                base.Initialize((uint)45, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)Var_sv24.Create(), (byte)0, true, 0, "Text_sentvalue2_6710886467076096", null);
+                base.Initialize((uint)45, 0, (uint)4, (ulong)4294967295, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, (Variable)Var_sv24.Create(), (byte)0, true, 0, "Text_sentvalue2_6710886467076096", null);
             }
             public static Par_sv24 Create(Application application)
             {

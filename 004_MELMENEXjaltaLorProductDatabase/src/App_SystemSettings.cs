@@ -2197,7 +2197,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_L(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)62, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.V_FLOAT, Var_L.Create(), 0, true, 0, "Text_Latdddd_North_South");
+			    base.Initialize ((uint)62, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.DPT, Var_L.Create(), 0, true, 0, "Text_Latdddd_North_South");
 			}
 			
 			#endregion
@@ -2250,7 +2250,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_L1(Parameter parameter)
 			{
 			    base.ParentParameter=parameter;
-			    base.Initialize ((uint)66, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.V_FLOAT, Var_L1.Create(), 0, true, 0, "Text_Longddddd_East_West");
+			    base.Initialize ((uint)66, PDBEnums.AddressAttribute.None, 4, 4294967295, 0, 0, PDBEnums.ParameterType.DPT, Var_L1.Create(), 0, true, 0, "Text_Longddddd_East_West");
 			}
 			
 			#endregion

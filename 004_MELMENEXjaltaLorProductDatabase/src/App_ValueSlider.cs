@@ -1562,7 +1562,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Vc5(Application application)
         {
             this.Application = application;
-            this.Initialize(31, AddressAttribute.None, 4, 4294967295, 0, 0.5, ParameterType.V_FLOAT, Var_Vc5.Create(), 0, true, 0, "Text_Valuechange");
+            this.Initialize(31, AddressAttribute.None, 4, 4294967295, 0, 0.5, ParameterType.DPT, Var_Vc5.Create(), 0, true, 0, "Text_Valuechange");
         }
         public static Par_Vc5 Create(Application application)
         {
@@ -2434,7 +2434,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mov5_Min(Application application)
         {
             this.Application = application;
-            this.Initialize(35, AddressAttribute.None, 4, 4294967295, 0, 15, ParameterType.V_FLOAT, Var_Mov5_Min.Create(), 0, true, 0, "Text_Minimumobjectvalue");
+            this.Initialize(35, AddressAttribute.None, 4, 4294967295, 0, 15, ParameterType.DPT, Var_Mov5_Min.Create(), 0, true, 0, "Text_Minimumobjectvalue");
         }
         public static Par_Mov5_Min Create(Application application)
         {
@@ -2471,7 +2471,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mov5_Max(Application application)
         {
             this.Application = application;
-            this.Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 25, ParameterType.V_FLOAT, Var_Mov5_Max.Create(), 0, true, 0, "Text_Maximumobjectvalue");
+            this.Initialize(39, AddressAttribute.None, 4, 4294967295, 0, 25, ParameterType.DPT, Var_Mov5_Max.Create(), 0, true, 0, "Text_Maximumobjectvalue");
         }
         public static Par_Mov5_Max Create(Application application)
         {
@@ -2508,7 +2508,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mdv5_Min(Application application)
         {
             this.Application = application;
-            this.Initialize(43, AddressAttribute.None, 4, 4294967295, 0, 15, ParameterType.V_FLOAT, Var_Mdv5_Min.Create(), 0, true, 0, "Text_Minimumdisplayedvalue");
+            this.Initialize(43, AddressAttribute.None, 4, 4294967295, 0, 15, ParameterType.DPT, Var_Mdv5_Min.Create(), 0, true, 0, "Text_Minimumdisplayedvalue");
         }
         public static Par_Mdv5_Min Create(Application application)
         {
@@ -2545,7 +2545,7 @@ public class App_ValueSlider : GenericApplication
         private Par_Mdv5_Max(Application application)
         {
             this.Application = application;
-            this.Initialize(47, AddressAttribute.None, 4, 4294967295, 0, 25, ParameterType.V_FLOAT, Var_Mdv5_Max.Create(), 0, true, 0, "Text_Maximumdisplayedvalue");
+            this.Initialize(47, AddressAttribute.None, 4, 4294967295, 0, 25, ParameterType.DPT, Var_Mdv5_Max.Create(), 0, true, 0, "Text_Maximumdisplayedvalue");
         }
         public static Par_Mdv5_Max Create(Application application)
         {

@@ -318,7 +318,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 65535, is the largest 16-bit unsigned number. The sixth argument 21 lies
                     // inside the 16 to 31 bounds given to Var_Vo132. The first argument 215 is
                     // shared with Par_Vo130 and Par_Vo131.
-                    Initialize(215, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo132.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    Initialize(215, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo132.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
 
                 public new static Par_Vo132 Create(Parameter parameter)

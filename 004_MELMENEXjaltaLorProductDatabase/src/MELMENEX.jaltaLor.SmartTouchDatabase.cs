@@ -204,7 +204,7 @@ public class Par_Vo1361 : Parameter
         // Typed as Float, with a Var_Vo1361 that holds the 16 to 31 range. It shares 596 and
         // Text_Valueforobject3 with Par_Vo1360, but the two never exist together: Exists here
         // needs entry 18 to equal 8, while Par_Vo1360 needs 7.
-        base.Initialize((ushort)596, AddressAttribute.None, (uint)2, (ushort)65535, (byte)0, (object)21, ParameterType.V_FLOAT, Var_Vo1361.Create(), (byte)0, true, (int)0, "Text_Valueforobject3");
+        base.Initialize((ushort)596, AddressAttribute.None, (uint)2, (ushort)65535, (byte)0, (object)21, ParameterType.DPT, Var_Vo1361.Create(), (byte)0, true, (int)0, "Text_Valueforobject3");
     }
     
     /// <summary>

@@ -540,7 +540,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // float_16bit takes 2 bytes, and 65535 = 2^16 − 1 is the largest raw 16-bit
                     // value, while Var_Vo763 separately limits entry to 16 through 31. The sixth
                     // argument 21 lies within that range. Var_Vo763.Create supplies the variable.
-                    Initialize((UInt16)410, (AddressAttribute)0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo763.Create(), 0, true, 0, "Text_Valueforobject9", null);
+                    Initialize((UInt16)410, (AddressAttribute)0, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo763.Create(), 0, true, 0, "Text_Valueforobject9", null);
                 }
 
                 /// <summary>

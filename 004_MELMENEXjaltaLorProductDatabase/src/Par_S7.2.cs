@@ -346,7 +346,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// bit values of 255 or less elsewhere; it shares address 542 with Par_Vo1182
 					// and Par_Vo1183. The default 21 lies within the 16 to 31 limits of
 					// Var_Vo1184.
-					Initialize(542, (AddressAttribute)0, 2, 65535L, 0, 21, ParameterType.V_FLOAT, Var_Vo1184.Create(), 0, true, 0, "Text_Valueforobject2", null);
+					Initialize(542, (AddressAttribute)0, 2, 65535L, 0, 21, ParameterType.DPT, Var_Vo1184.Create(), 0, true, 0, "Text_Valueforobject2", null);
 				}
 
 				public static Par_Vo1184 Create(Parameter parameter)

@@ -455,7 +455,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Unlike the one-unit parameters, the third argument is 2 and the mask 0xffff
                     // covers 16 bits; the value 21 passed as object falls inside the 16 to 31
                     // float range of Var_Vo1438.
-                    Initialize(617, AddressAttribute.None, 2, 0xffff, 0, (object)21, ParameterType.V_FLOAT, Var_Vo1438.Create(), 0, true, 0,
+                    Initialize(617, AddressAttribute.None, 2, 0xffff, 0, (object)21, ParameterType.DPT, Var_Vo1438.Create(), 0, true, 0,
                         "Text_Valueforobject10", null);
                 }
 

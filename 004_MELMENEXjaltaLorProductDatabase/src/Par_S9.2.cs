@@ -148,7 +148,7 @@ public partial class Par_S9 : Parameter
 			// Uses the same first argument 0x299 and label as Par_Vo1592 but passes different size
 			// and type values, so the two entries describe different encodings for that shared
 			// argument.
-			base.Initialize (0x299, (AddressAttribute)(0), 2, 0xFFFF, 0x0, 0x15, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, (Variable)(Par_Vo1593.Var_Vo1593.Create ()), 0x0, true, 0x0, "Text_Valueforobject9", null) ;
+			base.Initialize (0x299, (AddressAttribute)(0), 2, 0xFFFF, 0x0, 0x15, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, (Variable)(Par_Vo1593.Var_Vo1593.Create ()), 0x0, true, 0x0, "Text_Valueforobject9", null) ;
 		}
 
 		public static Par_Vo1593 Create (Parameter parameter)

@@ -407,7 +407,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Unlike its siblings, it passes 2 as the third argument, 0xffffL as the
                     // fourth and 0x15 as the sixth, with ParameterType.Float and a VariableFloat
                     // domain. The text key is shared with Par_Vo1558 and Par_Vo1559.
-                    base.Initialize(0x290, 0, 2, 0xffffL, 0, 0x15, ParameterType.V_FLOAT, Par_Vo1560.Var_Vo1560.Create(), 0, true, 0, "Text_Valueforobject6", null);
+                    base.Initialize(0x290, 0, 2, 0xffffL, 0, 0x15, ParameterType.DPT, Par_Vo1560.Var_Vo1560.Create(), 0, true, 0, "Text_Valueforobject6", null);
                 }
 
                 public static App_ScenesActuator.Par_S9.Par_Vo1560 Create(Parameter parameter)

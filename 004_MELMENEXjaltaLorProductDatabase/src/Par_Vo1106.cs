@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // This is the only parameter here that passes ParameterType.Float and the pair 2U and
           // 0xffff, a 16-bit pattern. The byte and enum settings pass 1U and masks of 0xFF or
           // less. The sixth argument, 21, lies inside the 16 to 31 range of Var_Vo1106.
-          Initialize(515U, AddressAttribute.None, 2U, 0xffff, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Par_Vo1106.Var_Vo1106.Create(), 0, true, 0, "Text_Valueforobject10", null);
+          Initialize(515U, AddressAttribute.None, 2U, 0xffff, 0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Par_Vo1106.Var_Vo1106.Create(), 0, true, 0, "Text_Valueforobject10", null);
         }
 
         public static Par_Vo1106 Create(Parameter parameter)

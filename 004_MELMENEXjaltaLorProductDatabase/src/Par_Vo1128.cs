@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The size 2 pairs with 65535, the largest two-byte value, and type 6 pairs
                     // with the VariableFloat store. The sixth argument, 21, lies inside the 16–31
                     // range that store accepts.
-                    this.Initialize(521, (AddressAttribute)0, 2, 65535, (Byte)0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT, Var_Vo1128.Create(), 0, true, 0, "Text_Valueforobject12", null);
+                    this.Initialize(521, (AddressAttribute)0, 2, 65535, (Byte)0, 21, MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Vo1128.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
 
                 /// <summary>

@@ -460,7 +460,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         65535, // Size
                         0, // Text_Minimum
                         21, // Text_DefaultValue
-                        ParameterType.V_FLOAT, // Text_Parameter_Type
+                        ParameterType.DPT, // Text_Parameter_Type
                         Var_Vo1350.Create(), // Id
                         0, // Text_BlockSize
                         true, // Text_Visible

@@ -232,7 +232,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /// Unlike its siblings, this descriptor uses a third argument of 2 and a fourth of
                 /// 65535, together with ParameterType.Float and a float variable.
                 /// </summary>
-                private Par_Vo486(Parameter parameter) : base() { ParentParameter = parameter; Initialize(323, AddressAttribute.None, 2, 65535, 0x00, 21, ParameterType.V_FLOAT, Var_Vo486.Create(), (byte)0, true, 0, "Text_Valueforobject14", null); }
+                private Par_Vo486(Parameter parameter) : base() { ParentParameter = parameter; Initialize(323, AddressAttribute.None, 2, 65535, 0x00, 21, ParameterType.DPT, Var_Vo486.Create(), (byte)0, true, 0, "Text_Valueforobject14", null); }
                 public static Par_Vo486 Create(Parameter parameter) { return new Par_Vo486(parameter); }
 
                 /// <summary>

@@ -195,7 +195,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// This is the only entry here that passes 2 for the third argument, and it
 					// pairs 65535 with the Float type and a VariableFloat value object.
-					Initialize(419, 0, 2, 65535, 0, 21, ParameterType.V_FLOAT, Var_Vo796.Create(), 0, true, 0, "Text_Valueforobject12");
+					Initialize(419, 0, 2, 65535, 0, 21, ParameterType.DPT, Var_Vo796.Create(), 0, true, 0, "Text_Valueforobject12");
 				}
 				
 				public static Par_Vo796 Create(Parameter parameter)

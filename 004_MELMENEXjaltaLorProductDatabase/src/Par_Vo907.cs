@@ -35,7 +35,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses ParameterRefPtr, where Par_Vo906 uses ParameterRefRef, and passes 2 and
                     // 65535 where Par_Vo906 passes 1 and 7. The 455 and Text_Valueforobject7 pair
                     // is shared with Par_Vo906.
-                    this.Initialize(455, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_FLOAT, Par_Vo907.Var_Vo907.Create(), 0, true, 0, "Text_Valueforobject7", null);
+                    this.Initialize(455, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Par_Vo907.Var_Vo907.Create(), 0, true, 0, "Text_Valueforobject7", null);
                 }
                 
                 /// <summary>

@@ -454,7 +454,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           base.ParentParameter = parameter;
           // Also passes 578. Unlike its byte-sized siblings, the third argument is 2 and the
           // fourth is 65535. Type 6 pairs with the float variable, and the sixth argument is 21.
-          base.Initialize(578, ((MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0), 2, 65535, ((byte)0), 21, (MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT), Par_Vo1316.Var_Vo1316.Create(), ((byte)0), true, 0, "Text_Valueforobject14", null);
+          base.Initialize(578, ((MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0), 2, 65535, ((byte)0), 21, (MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT), Par_Vo1316.Var_Vo1316.Create(), ((byte)0), true, 0, "Text_Valueforobject14", null);
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 
 					//Parameter basic properties
-					Initialize(_As677, AddressAttribute.None, 2, 0xffff, 0x00, 21, ParameterType.V_FLOAT, Var_Vo1637.Create(), _Pr0, true, 0, "Text_Valueforobject13");
+					Initialize(_As677, AddressAttribute.None, 2, 0xffff, 0x00, 21, ParameterType.DPT, Var_Vo1637.Create(), _Pr0, true, 0, "Text_Valueforobject13");
 				}
 
 				public static Par_Vo1637 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_Vo1637(parameter); }
