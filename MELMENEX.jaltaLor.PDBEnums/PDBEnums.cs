@@ -25,9 +25,9 @@ namespace MELMENEX.jaltaLor.PDBEnums
 
 	public enum ParameterTypeExtension
 	{
-		ParameterDeviceConfigOffline, SmartBeginning, ValueBeginning, RGValueBeginning, ControlType, InOut, ChannelID,
+		None, ParameterDeviceConfigOffline, SmartBeginning, ValueBeginning, RGValueBeginning, ControlType, InOut, ChannelID,
 		Heat_Cool, Name, V_ST_CONTROLNAME, V_ST_ROOM_NO, V_ST_FLOOR_NO, ChannelLabe, Page, MoodCombination, Destinations,
-		PinCode, NetworkFunction, Modem, Server, None,
+		PinCode, NetworkFunction, Modem, Server,
 		Position,
 		DatapointConfig
 	}

@@ -497,6 +497,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 {
                     case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_SIGNED:
                     case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_UNSIGNED:
+                    case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST:
                         // Decodes the packed raw value with GetLongValue. For an unsigned
                         // parameter whose Variable is a VariableUnSigned it then adds
                         // DisplayOffset; e.g. raw 4 with offset 1 reads as 5.
@@ -733,6 +734,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
             switch (parameter.ParameterType)
             {
                 case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_SIGNED:
+                case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST when PDParameter.Variable is MELMENEX.jaltaLor.ProductData.VariableSigned:
                 {
                     MELMENEX.jaltaLor.ProductData.VariableSigned variable = (MELMENEX.jaltaLor.ProductData.VariableSigned)PDParameter.Variable;
                     // Signed values are compared exactly as given, with no decoding and no offset.
@@ -746,6 +748,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 }
                 break;
                 case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_UNSIGNED:
+                case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST:
                 {
                     MELMENEX.jaltaLor.ProductData.VariableUnSigned variable = (MELMENEX.jaltaLor.ProductData.VariableUnSigned)PDParameter.Variable;
                     // Checks the displayed value, so both limits are shifted by DisplayOffset;

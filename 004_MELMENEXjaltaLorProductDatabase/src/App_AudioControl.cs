@@ -724,7 +724,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 public class Obj_V1 : CommunicationObject {
                     	private Obj_V1(Application application) {
                         	this.Application = application;
-                    	base.Initialize(11, true, true, true, false, true, false, true, ((byte)(3)), ((ObjectType)(2)), 11, "Text_Volume");
+                    	base.Initialize(11, true, true, true, false, true, false, true, ((byte)(3)), (ObjectType.Control4), 11, "Text_Volume");
 }
 
                           // public static factory methode to create the Obj_V1
@@ -749,7 +749,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 public class Obj_V2 : CommunicationObject {
                     	private Obj_V2(Application application) {
                         	this.Application = application;
-                    	base.Initialize(11, true, true, true, false, true, false, true, ((byte)(3)), ((ObjectType)(3)), 11, "Text_Volume");
+                    	base.Initialize(11, true, true, true, false, true, false, true, ((byte)(3)), (ObjectType.U8), 11, "Text_Volume");
 }
 
                           // public static factory methode to create the Obj_V2

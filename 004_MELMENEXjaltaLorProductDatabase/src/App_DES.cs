@@ -133,9 +133,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_RV(Application application)
             {
                 Application = application;
-                // Declared with ObjectType.Unknown. Its companion Obj_Idrv, just below, uses
+                // Declared with ObjectType.OriginalData. Its companion Obj_Idrv, just below, uses
                 // ObjectType.Bit and false in the third flag, where this object has true.
-                Initialize(0,true,true,true,false,true,false,true,3,ObjectType.Unknown,
+                Initialize(0,true,true,true,false,true,false,true,3,ObjectType.OriginalData,
 					0,"Text_RingtoneVolume",null);
             }
 
@@ -214,9 +214,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_SV(Application application)
             {
                 Application = application;
-                // Same argument pattern as Obj_RV, including ObjectType.Unknown; only the index and
+                // Same argument pattern as Obj_RV, including ObjectType.OriginalData; only the index and
                 // text key differ.
-                Initialize(2,true,true,true,false,true,false,true,3,ObjectType.Unknown,
+                Initialize(2,true,true,true,false,true,false,true,3,ObjectType.OriginalData,
 					2,"Text_SpeechVolume",null);
             }
 

@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_V(Application application)
 			{
 				Application = application;
-				Initialize(1, true, true, true, false, true, false, true, 0x03, ObjectType.Unknown, 1, "Text_Value");
+				Initialize(1, true, true, true, false, true, false, true, 0x03, ObjectType.OriginalData, 1, "Text_Value");
 			}
 			
 			public static Obj_V Create(Application application)
@@ -206,7 +206,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_SV(Application application)
 			{
 				Application = application;
-				Initialize(3, true, true, false, false, true, false, true, 0x03, ObjectType.Unknown, 3, "Text_StatusValue");
+				Initialize(3, true, true, false, false, true, false, true, 0x03, ObjectType.OriginalData, 3, "Text_StatusValue");
 			}
 			
 			public static Obj_SV Create(Application application)

@@ -1224,7 +1224,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , false
           , true
           , 3
-          , PDBEnums.ObjectType.Unknown
+          , PDBEnums.ObjectType.OriginalData
           , 0
           , "Text_Valueinput"
           , null

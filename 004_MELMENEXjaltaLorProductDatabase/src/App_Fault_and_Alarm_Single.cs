@@ -343,7 +343,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Assigned after Initialize, so this value replaces whatever Initialize left in
 				// ParameterTypeExtension; the same order holds in Par_ParentId, Par_Position,
 				// Par_DatapointConfig and Par_ControlName.
-				this.ParameterTypeExtension = (ParameterTypeExtension)6;
+				this.ParameterTypeExtension = ParameterTypeExtension.ChannelID;
 			}
 
 			public static Par_ControlId Create(Application application)
@@ -371,7 +371,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 				this.Initialize(33, (AddressAttribute)0, 2, 65535, (byte)0, 1000, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ParentId.Create(), (byte)0, false, 0, "Text_IdofParent");
-				this.ParameterTypeExtension = (ParameterTypeExtension)4;
+				this.ParameterTypeExtension = ParameterTypeExtension.Page;
 			}
 
 			public static Par_ParentId Create(Application application)
@@ -399,7 +399,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 				this.Initialize(35, (AddressAttribute)0, 1, 255, (byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Position.Create(), (byte)0, false, 0, "Text_Position");
-				this.ParameterTypeExtension = (ParameterTypeExtension)5;
+				this.ParameterTypeExtension = ParameterTypeExtension.Position;
 			}
 
 			public static Par_Position Create(Application application)
@@ -469,7 +469,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// passed as the third argument; the same digits appear again in BinaryValue, so
 				// the two must change together.
 				this.Initialize(9, (AddressAttribute)0, 9, 0, (byte)0, "Text_000101010200020303", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, (byte)0, false, 0, "Text_DatapointConfig");
-				this.ParameterTypeExtension = (ParameterTypeExtension)7;
+				this.ParameterTypeExtension = ParameterTypeExtension.DatapointConfig;
 			}
 
 			public override byte[] BinaryValue
@@ -495,7 +495,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 				this.Initialize(0, (AddressAttribute)1, 60, 0, (byte)0, "Text_Message1", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, (byte)0, true, 0, "Text_Nameofmessage");
-				this.ParameterTypeExtension = (ParameterTypeExtension)1;
+				this.ParameterTypeExtension = ParameterTypeExtension.Name;
 			}
 
 			public static Par_ControlName Create(Application application)

@@ -128,7 +128,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Passes 0 both first and as the eleventh argument, matching slot 0. Its seven
 				// boolean arguments differ from the pattern that all ten input objects share.
-				Initialize(0, true, false, true, false, false, true, true, 3, ObjectType.Unknown, 0, "Text_Output", null);
+				Initialize(0, true, false, true, false, false, true, true, 3, ObjectType.OriginalData, 0, "Text_Output", null);
 			}
 			public static Obj_Ausgang Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -145,10 +145,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					// Convert.ToInt64 turns a null ParameterValue into 0, which falls through to
 					// Unknown; a non-numeric string would throw. A value of 1 gives
-					// ObjectType.Unknown, or base.Type if that constant were equal to
-					// ObjectType.Unknown. Example: stored value 0 gives Unknown.
-					if (Application.Parameters[(int)ParameterIndex.Pag_Ausgang].Parameters[(int)Pag_Ausgang.ParameterIndex.Par_ObjekttypAusgang].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Ausgang].Parameters[(int)Pag_Ausgang.ParameterIndex.Par_ObjekttypAusgang].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
-					else return ObjectType.Unknown;
+					// ObjectType.OriginalData, or base.Type if that constant were equal to
+					// ObjectType.OriginalData. Example: stored value 0 gives Unknown.
+					if (Application.Parameters[(int)ParameterIndex.Pag_Ausgang].Parameters[(int)Pag_Ausgang.ParameterIndex.Par_ObjekttypAusgang].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Ausgang].Parameters[(int)Pag_Ausgang.ParameterIndex.Par_ObjekttypAusgang].ParameterValue) == 1) return ObjectType.OriginalData != ObjectType.OriginalData ? ObjectType.OriginalData : base.Type;
+					else return ObjectType.OriginalData;
 				}
 			}
 		}
@@ -164,7 +164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Passes the input number twice, as the first and the eleventh argument; every
 				// input object repeats this N and N pattern.
-				Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Unknown, 1, "Text_Input1", null);
+				Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.OriginalData, 1, "Text_Input1", null);
 			}
 			public static Obj_Eingang1 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -179,8 +179,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang1].Parameters[(int)Pag_Eingang1.ParameterIndex.Par_ObjekttypEingang1].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang1].Parameters[(int)Pag_Eingang1.ParameterIndex.Par_ObjekttypEingang1].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
-					else return ObjectType.Unknown;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang1].Parameters[(int)Pag_Eingang1.ParameterIndex.Par_ObjekttypEingang1].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang1].Parameters[(int)Pag_Eingang1.ParameterIndex.Par_ObjekttypEingang1].ParameterValue) == 1) return ObjectType.OriginalData != ObjectType.OriginalData ? ObjectType.OriginalData : base.Type;
+					else return ObjectType.OriginalData;
 				}
 			}
 		}
@@ -192,7 +192,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Eingang2(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Unknown, 2, "Text_Input2", null);
+				Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.OriginalData, 2, "Text_Input2", null);
 			}
 			public static Obj_Eingang2 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -223,8 +223,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang2].Parameters[(int)Pag_Eingang2.ParameterIndex.Par_ObjekttypEingang2].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang2].Parameters[(int)Pag_Eingang2.ParameterIndex.Par_ObjekttypEingang2].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
-					else return ObjectType.Unknown;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang2].Parameters[(int)Pag_Eingang2.ParameterIndex.Par_ObjekttypEingang2].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang2].Parameters[(int)Pag_Eingang2.ParameterIndex.Par_ObjekttypEingang2].ParameterValue) == 1) return ObjectType.OriginalData != ObjectType.OriginalData ? ObjectType.OriginalData : base.Type;
+					else return ObjectType.OriginalData;
 				}
 			}
 		}
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Eingang3(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(3, true, true, false, false, true, false, true, 3, ObjectType.Unknown, 3, "Text_Input3", null);
+				Initialize(3, true, true, false, false, true, false, true, 3, ObjectType.OriginalData, 3, "Text_Input3", null);
 			}
 			public static Obj_Eingang3 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -264,8 +264,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang3].Parameters[(int)Pag_Eingang3.ParameterIndex.Par_ObjekttypEingang3].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang3].Parameters[(int)Pag_Eingang3.ParameterIndex.Par_ObjekttypEingang3].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
-					else return ObjectType.Unknown;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang3].Parameters[(int)Pag_Eingang3.ParameterIndex.Par_ObjekttypEingang3].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang3].Parameters[(int)Pag_Eingang3.ParameterIndex.Par_ObjekttypEingang3].ParameterValue) == 1) return ObjectType.OriginalData != ObjectType.OriginalData ? ObjectType.OriginalData : base.Type;
+					else return ObjectType.OriginalData;
 				}
 			}
 		}
@@ -277,7 +277,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Eingang4(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(4, true, true, false, false, true, false, true, 3, ObjectType.Unknown, 4, "Text_Input4", null);
+				Initialize(4, true, true, false, false, true, false, true, 3, ObjectType.OriginalData, 4, "Text_Input4", null);
 			}
 			public static Obj_Eingang4 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -305,8 +305,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang4].Parameters[(int)Pag_Eingang4.ParameterIndex.Par_ObjekttypEingang4].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang4].Parameters[(int)Pag_Eingang4.ParameterIndex.Par_ObjekttypEingang4].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
-					else return ObjectType.Unknown;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang4].Parameters[(int)Pag_Eingang4.ParameterIndex.Par_ObjekttypEingang4].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang4].Parameters[(int)Pag_Eingang4.ParameterIndex.Par_ObjekttypEingang4].ParameterValue) == 1) return ObjectType.OriginalData != ObjectType.OriginalData ? ObjectType.OriginalData : base.Type;
+					else return ObjectType.OriginalData;
 				}
 			}
 		}
@@ -318,7 +318,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Eingang5(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(5, true, true, false, false, true, false, true, 3, ObjectType.Unknown, 5, "Text_Input5", null);
+				Initialize(5, true, true, false, false, true, false, true, 3, ObjectType.OriginalData, 5, "Text_Input5", null);
 			}
 			public static Obj_Eingang5 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -345,8 +345,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang5].Parameters[(int)Pag_Eingang5.ParameterIndex.Par_ObjekttypEingang5].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang5].Parameters[(int)Pag_Eingang5.ParameterIndex.Par_ObjekttypEingang5].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
-					else return ObjectType.Unknown;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang5].Parameters[(int)Pag_Eingang5.ParameterIndex.Par_ObjekttypEingang5].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang5].Parameters[(int)Pag_Eingang5.ParameterIndex.Par_ObjekttypEingang5].ParameterValue) == 1) return ObjectType.OriginalData != ObjectType.OriginalData ? ObjectType.OriginalData : base.Type;
+					else return ObjectType.OriginalData;
 				}
 			}
 		}
@@ -358,7 +358,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Eingang6(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(6, true, true, false, false, true, false, true, 3, ObjectType.Unknown, 6, "Text_Input6", null);
+				Initialize(6, true, true, false, false, true, false, true, 3, ObjectType.OriginalData, 6, "Text_Input6", null);
 			}
 			public static Obj_Eingang6 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -385,8 +385,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang6].Parameters[(int)Pag_Eingang6.ParameterIndex.Par_ObjekttypEingang6].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang6].Parameters[(int)Pag_Eingang6.ParameterIndex.Par_ObjekttypEingang6].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
-					else return ObjectType.Unknown;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang6].Parameters[(int)Pag_Eingang6.ParameterIndex.Par_ObjekttypEingang6].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang6].Parameters[(int)Pag_Eingang6.ParameterIndex.Par_ObjekttypEingang6].ParameterValue) == 1) return ObjectType.OriginalData != ObjectType.OriginalData ? ObjectType.OriginalData : base.Type;
+					else return ObjectType.OriginalData;
 				}
 			}
 		}
@@ -398,7 +398,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Eingang7(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(7, true, true, false, false, true, false, true, 3, ObjectType.Unknown, 7, "Text_Input7", null);
+				Initialize(7, true, true, false, false, true, false, true, 3, ObjectType.OriginalData, 7, "Text_Input7", null);
 			}
 			public static Obj_Eingang7 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -425,8 +425,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang7].Parameters[(int)Pag_Eingang7.ParameterIndex.Par_ObjekttypEingang7].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang7].Parameters[(int)Pag_Eingang7.ParameterIndex.Par_ObjekttypEingang7].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
-					else return ObjectType.Unknown;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang7].Parameters[(int)Pag_Eingang7.ParameterIndex.Par_ObjekttypEingang7].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang7].Parameters[(int)Pag_Eingang7.ParameterIndex.Par_ObjekttypEingang7].ParameterValue) == 1) return ObjectType.OriginalData != ObjectType.OriginalData ? ObjectType.OriginalData : base.Type;
+					else return ObjectType.OriginalData;
 				}
 			}
 		}
@@ -438,7 +438,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Eingang8(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(8, true, true, false, false, true, false, true, 3, ObjectType.Unknown, 8, "Text_Input8", null);
+				Initialize(8, true, true, false, false, true, false, true, 3, ObjectType.OriginalData, 8, "Text_Input8", null);
 			}
 			public static Obj_Eingang8 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -465,8 +465,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang8].Parameters[(int)Pag_Eingang8.ParameterIndex.Par_ObjekttypEingang8].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang8].Parameters[(int)Pag_Eingang8.ParameterIndex.Par_ObjekttypEingang8].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
-					else return ObjectType.Unknown;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang8].Parameters[(int)Pag_Eingang8.ParameterIndex.Par_ObjekttypEingang8].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang8].Parameters[(int)Pag_Eingang8.ParameterIndex.Par_ObjekttypEingang8].ParameterValue) == 1) return ObjectType.OriginalData != ObjectType.OriginalData ? ObjectType.OriginalData : base.Type;
+					else return ObjectType.OriginalData;
 				}
 			}
 		}
@@ -478,7 +478,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Eingang9(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(9, true, true, false, false, true, false, true, 3, ObjectType.Unknown, 9, "Text_Input9", null);
+				Initialize(9, true, true, false, false, true, false, true, 3, ObjectType.OriginalData, 9, "Text_Input9", null);
 			}
 			public static Obj_Eingang9 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -504,8 +504,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang9].Parameters[(int)Pag_Eingang9.ParameterIndex.Par_ObjekttypEingang9].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang9].Parameters[(int)Pag_Eingang9.ParameterIndex.Par_ObjekttypEingang9].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
-					else return ObjectType.Unknown;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang9].Parameters[(int)Pag_Eingang9.ParameterIndex.Par_ObjekttypEingang9].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang9].Parameters[(int)Pag_Eingang9.ParameterIndex.Par_ObjekttypEingang9].ParameterValue) == 1) return ObjectType.OriginalData != ObjectType.OriginalData ? ObjectType.OriginalData : base.Type;
+					else return ObjectType.OriginalData;
 				}
 			}
 		}
@@ -517,7 +517,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Eingang10(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(10, true, true, false, false, true, false, true, 3, ObjectType.Unknown, 10, "Text_Input10", null);
+				Initialize(10, true, true, false, false, true, false, true, 3, ObjectType.OriginalData, 10, "Text_Input10", null);
 			}
 			public static Obj_Eingang10 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -544,8 +544,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang10].Parameters[(int)Pag_Eingang10.ParameterIndex.Par_ObjekttypEingang10].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang10].Parameters[(int)Pag_Eingang10.ParameterIndex.Par_ObjekttypEingang10].ParameterValue) == 1) return ObjectType.Unknown != ObjectType.Unknown ? ObjectType.Unknown : base.Type;
-					else return ObjectType.Unknown;
+					if (Application.Parameters[(int)ParameterIndex.Pag_Eingang10].Parameters[(int)Pag_Eingang10.ParameterIndex.Par_ObjekttypEingang10].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_Eingang10].Parameters[(int)Pag_Eingang10.ParameterIndex.Par_ObjekttypEingang10].ParameterValue) == 1) return ObjectType.OriginalData != ObjectType.OriginalData ? ObjectType.OriginalData : base.Type;
+					else return ObjectType.OriginalData;
 				}
 			}
 		}

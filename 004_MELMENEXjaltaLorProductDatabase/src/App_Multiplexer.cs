@@ -174,7 +174,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Application = application; 
                 // The object type cast 0 here is repeated by Obj_I3 and Obj_O, the other two
                 // variants for Par_Otio value 0.
-                this.Initialize(1, true, true, false, false, true, false, true, (byte)(3), (MELMENEX.jaltaLor.PDBEnums.ObjectType)(0), 1, "Text_Input1", null); 
+                this.Initialize(1, true, true, false, false, true, false, true, (byte)(3), MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 1, "Text_Input1", null); 
                 
             } 
 
@@ -256,7 +256,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_I3(MELMENEX.jaltaLor.ProductData.Application application) 
             { 
                 base.Application = application; 
-                this.Initialize(2, true, true, false, false, true, false, true, (byte)(3), (MELMENEX.jaltaLor.PDBEnums.ObjectType)(0), 2, "Text_Input2", null); 
+                this.Initialize(2, true, true, false, false, true, false, true, (byte)(3), MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 2, "Text_Input2", null); 
                 
             } 
 
@@ -333,7 +333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O(MELMENEX.jaltaLor.ProductData.Application application) 
             { 
                 base.Application = application; 
-                this.Initialize(3, true, false, true, false, false, false, true, (byte)(3), (MELMENEX.jaltaLor.PDBEnums.ObjectType)(0), 3, "Text_Output", null); 
+                this.Initialize(3, true, false, true, false, false, false, true, (byte)(3), MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 3, "Text_Output", null); 
                 
             } 
 
@@ -595,7 +595,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Set after Initialize. ControlId (6), ParentId (4), Position (5), DatapointConfig
                 // (7) and ChannelName (1) each get a different extension value; the other
                 // parameters never assign it here.
-                base.ParameterTypeExtension = (MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension)(6); 
+                base.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.ChannelID; 
             } 
 
             public static App_Multiplexer.Par_ControlId Create(MELMENEX.jaltaLor.ProductData.Application application) 
@@ -629,7 +629,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             { 
                 base.Application = application; 
                 base.Initialize((uint)(30), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(2), 65535, (byte)(0), (object)(1000), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ParentId.Create(), (byte)(0), false, 0, "Text_IdofParent", null); 
-                base.ParameterTypeExtension = (MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension)(4); 
+                base.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.Page; 
             } 
 
             public static App_Multiplexer.Par_ParentId Create(MELMENEX.jaltaLor.ProductData.Application application) 
@@ -663,7 +663,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             { 
                 base.Application = application; 
                 base.Initialize((uint)(32), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(1), 255, (byte)(0), (object)(0), MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Position.Create(), (byte)(0), false, 0, "Text_Position", null); 
-                base.ParameterTypeExtension = (MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension)(5); 
+                base.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.Position; 
             } 
 
             public static App_Multiplexer.Par_Position Create(MELMENEX.jaltaLor.ProductData.Application application) 
@@ -747,7 +747,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             { 
                 base.Application = application; 
                 base.Initialize((uint)(9), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(0), (uint)(12), 0, (byte)(0), (object)("Text_000001010002020003030400"), MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, (byte)(0), false, 0, "Text_DatapointConfig", null); 
-                base.ParameterTypeExtension = (MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension)(7); 
+                base.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.DatapointConfig; 
             }
 
             /// <summary>
@@ -781,7 +781,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             { 
                 base.Application = application; 
                 base.Initialize((uint)(0), (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)(1), (uint)(60), 0, (byte)(0), (object)("Text_Multiplexer1"), MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, (byte)(0), true, 0, "Text_Channelname", null); 
-                base.ParameterTypeExtension = (MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension)(1); 
+                base.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.Name; 
             } 
 
             public static App_Multiplexer.Par_ChannelName Create(MELMENEX.jaltaLor.ProductData.Application application) 

@@ -92,7 +92,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The first and eleventh arguments are the same number, 22. Each object class here
                 // passes its own pair in sequence from 22 up to 34, except the two condensate
                 // alarm objects, which both pass 30.
-                Initialize(22, true, false, true, false, false, false, true, 3, (PDBEnums.ObjectType)0, 22, "Text_Fanstage1");
+                Initialize(22, true, false, true, false, false, false, true, 3, PDBEnums.ObjectType.Bit, 22, "Text_Fanstage1");
             }
 
             /// <summary>
@@ -166,7 +166,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Same argument pattern as stage 1; only the number pair 23/23 and the text name
                 // differ.
-                Initialize(23, true, false, true, false, false, false, true, 3, (PDBEnums.ObjectType)0, 23, "Text_Fanstage2");
+                Initialize(23, true, false, true, false, false, false, true, 3, PDBEnums.ObjectType.Bit, 23, "Text_Fanstage2");
             }
 
             public static App_RTC_unified_02.Obj_LuefterStufe2 Create(ProductData.Application application)
@@ -226,7 +226,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Number pair 24/24, one above stage 2.
-                Initialize(24, true, false, true, false, false, false, true, 3, (PDBEnums.ObjectType)0, 24, "Text_Fanstage3");
+                Initialize(24, true, false, true, false, false, false, true, 3, PDBEnums.ObjectType.Bit, 24, "Text_Fanstage3");
             }
 
             public static App_RTC_unified_02.Obj_LuefterStufe3 Create(ProductData.Application application)
@@ -288,7 +288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Number pair 25/25, continuing the stage sequence.
-                Initialize(25, true, false, true, false, false, false, true, 3, (PDBEnums.ObjectType)0, 25, "Text_Fanstage4");
+                Initialize(25, true, false, true, false, false, false, true, 3, PDBEnums.ObjectType.Bit, 25, "Text_Fanstage4");
             }
 
             public static App_RTC_unified_02.Obj_LuefterStufe4 Create(ProductData.Application application)
@@ -358,7 +358,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Number pair 26/26, the last of the fan stages.
-                Initialize(26, true, false, true, false, false, false, true, 3, (PDBEnums.ObjectType)0, 26, "Text_Fanstage5");
+                Initialize(26, true, false, true, false, false, false, true, 3, PDBEnums.ObjectType.Bit, 26, "Text_Fanstage5");
             }
 
             public static App_RTC_unified_02.Obj_LuefterStufe5 Create(ProductData.Application application)
@@ -474,7 +474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_ResetVorort(ProductData.Application application)
             {
                 Application = application;
-                Initialize(28, true, true, false, false, true, false, true, 3, (PDBEnums.ObjectType)0, 28, "Text_Resettingmanualsetpoints");
+                Initialize(28, true, true, false, false, true, false, true, 3, PDBEnums.ObjectType.Bit, 28, "Text_Resettingmanualsetpoints");
             }
 
             public static App_RTC_unified_02.Obj_ResetVorort Create(ProductData.Application application)
@@ -519,7 +519,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_TaupunktAlarm(ProductData.Application application)
             {
                 Application = application;
-                Initialize(29, true, true, true, false, true, false, true, 3, (PDBEnums.ObjectType)0, 29, "Text_Dewpointalarm");
+                Initialize(29, true, true, true, false, true, false, true, 3, PDBEnums.ObjectType.Bit, 29, "Text_Dewpointalarm");
             }
 
             public static App_RTC_unified_02.Obj_TaupunktAlarm Create(ProductData.Application application)
@@ -565,7 +565,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_KondenswasserAlarm(ProductData.Application application)
             {
                 Application = application;
-                Initialize(30, true, true, true, false, true, false, true, 3, (PDBEnums.ObjectType)0, 30, "Text_Condensatewateralarm");
+                Initialize(30, true, true, true, false, true, false, true, 3, PDBEnums.ObjectType.Bit, 30, "Text_Condensatewateralarm");
             }
 
             public static App_RTC_unified_02.Obj_KondenswasserAlarm Create(ProductData.Application application)
@@ -609,7 +609,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same arguments as Obj_KondenswasserAlarm except the text name.
-                Initialize(30, true, true, true, false, true, false, true, 3, (PDBEnums.ObjectType)0, 30, "Text_Condensatewateralarmmasterslave");
+                Initialize(30, true, true, true, false, true, false, true, 3, PDBEnums.ObjectType.Bit, 30, "Text_Condensatewateralarmmasterslave");
             }
 
             public static App_RTC_unified_02.Obj_KondenswasserAlarm_MasterSlave Create(ProductData.Application application)
@@ -699,7 +699,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_Sommerkompensation(ProductData.Application application)
             {
                 Application = application;
-                Initialize(32, true, false, true, false, false, false, true, 3, (PDBEnums.ObjectType)0, 32, "Text_Summercompensationactive");
+                Initialize(32, true, false, true, false, false, false, true, 3, PDBEnums.ObjectType.Bit, 32, "Text_Summercompensationactive");
             }
 
             public static App_RTC_unified_02.Obj_Sommerkompensation Create(ProductData.Application application)
@@ -745,7 +745,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_SollwertErreicht(ProductData.Application application)
             {
                 Application = application;
-                Initialize(33, true, false, true, false, false, false, true, 3, (PDBEnums.ObjectType)0, 33, "Text_Setpointreached");
+                Initialize(33, true, false, true, false, false, false, true, 3, PDBEnums.ObjectType.Bit, 33, "Text_Setpointreached");
             }
 
             public static App_RTC_unified_02.Obj_SollwertErreicht Create(ProductData.Application application)
@@ -795,7 +795,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Takes the last number pair in the sequence, 34/34, with the same flags as the
                 // base setpoint and type value 0.
-                Initialize(34, true, true, true, false, true, false, true, 3, (PDBEnums.ObjectType)0, 34, "Text_Unitsswitchover");
+                Initialize(34, true, true, true, false, true, false, true, 3, PDBEnums.ObjectType.Bit, 34, "Text_Unitsswitchover");
             }
 
             /// <summary>

@@ -704,7 +704,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Initialize takes no extension argument, so the extension is set as a separate step after
         // it. Par_ParentId, Par_Position, Par_DatapointConfig and Par_ControlName do the same with
         // values 4, 5, 7 and 1.
-        base.ParameterTypeExtension = (ParameterTypeExtension)6;
+        base.ParameterTypeExtension = ParameterTypeExtension.ChannelID;
       }
 
       public static Par_ControlId Create(Application application)
@@ -738,7 +738,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
         Initialize(88, (AddressAttribute)0, 2, 65535, 0, 1000, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent");
-        base.ParameterTypeExtension = (ParameterTypeExtension)4;
+        base.ParameterTypeExtension = ParameterTypeExtension.Page;
       }
 
       public static Par_ParentId Create(Application application)
@@ -774,7 +774,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // The parent passes 255 as its fourth argument, while the variable in Var_Position narrows
         // the range to 0 to 15.
         Initialize(90, (AddressAttribute)0, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Position.Create(), 0, true, 0, "Text_Position");
-        base.ParameterTypeExtension = (ParameterTypeExtension)5;
+        base.ParameterTypeExtension = ParameterTypeExtension.Position;
       }
 
       public static Par_Position Create(Application application)
@@ -865,7 +865,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// matches the third argument of 33. If the block is edited, this string, that
 				// length and the string in BinaryValue must all change together.
 				Initialize(9, (AddressAttribute)0, 33, 0, 0, "Text_000101010202020303030404040505050606060707070808080909090A0A0A000B", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig");
-        base.ParameterTypeExtension = (ParameterTypeExtension)7;
+        base.ParameterTypeExtension = ParameterTypeExtension.DatapointConfig;
       }
 
 			public static Par_DatapointConfig Create(Application application)
@@ -903,7 +903,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // The third argument, 60, is shared by every text parameter in this file, including the
         // scene names Par_Ns1 to Par_Ns10.
         Initialize(47, (AddressAttribute)0, 60, 65535, 0, "Text_Scene", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_Nameofcontrolelement");
-        base.ParameterTypeExtension = (ParameterTypeExtension)1;
+        base.ParameterTypeExtension = ParameterTypeExtension.Name;
       }
 
       public static Par_ControlName Create(Application application)

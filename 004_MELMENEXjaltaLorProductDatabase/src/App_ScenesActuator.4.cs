@@ -246,7 +246,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The ObjectType argument is the literal 0 with no cast, which C# converts
 				// implicitly to any enum; in this group and the parameter-21 group, value 0 of the
 				// group parameter pairs with it.
-				base.Initialize(8, true, false, true, false, false, false, true, 3, 0, 8, "Text_Object5send", null);
+				base.Initialize(8, true, false, true, false, false, false, true, 3, ObjectType.Bit, 8, "Text_Object5send", null);
 			}
 
 			/// <summary>
@@ -345,7 +345,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 
 		/// <summary>
-		/// Send-text variant of parameter 20 for the value 3, passing (ObjectType)3.
+		/// Send-text variant of parameter 20 for the value 3, passing ObjectType.U8.
 		/// </summary>
 		public class Obj_O80 : CommunicationObject
 		{
@@ -354,7 +354,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// The value 3 pairs with type 3 here, and the same pairing is used in the
 				// parameter-19 and parameter-21 groups.
-				base.Initialize(8, true, false, true, false, false, false, true, 3, (ObjectType)3, 8, "Text_Object5send", null);
+				base.Initialize(8, true, false, true, false, false, false, true, 3, ObjectType.U8, 8, "Text_Object5send", null);
 			}
 
 			public static Obj_O80 Create(Application application)
@@ -563,7 +563,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// As in Obj_O74, the literal 0 is passed straight into the enum parameter without
 				// a cast.
-				base.Initialize(9, true, true, true, false, true, false, true, 3, 0, 9, "Text_Object5receive", null);
+				base.Initialize(9, true, true, true, false, true, false, true, 3, ObjectType.Bit, 9, "Text_Object5receive", null);
 			}
 
 			public static Obj_O75 Create(Application application)
@@ -656,7 +656,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 
 		/// <summary>
-		/// Receive-text variant of parameter 20 for the value 3, passing (ObjectType)3.
+		/// Receive-text variant of parameter 20 for the value 3, passing ObjectType.U8.
 		/// </summary>
 		public class Obj_O81 : CommunicationObject
 		{
@@ -665,7 +665,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// The argument list matches Obj_O80 except for the numbers 9, the two differing
 				// flags and the text key.
-				base.Initialize(9, true, true, true, false, true, false, true, 3, (ObjectType)3, 9, "Text_Object5receive", null);
+				base.Initialize(9, true, true, true, false, true, false, true, 3, ObjectType.U8, 9, "Text_Object5receive", null);
 			}
 
 			public static Obj_O81 Create(Application application)
@@ -869,7 +869,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// As in the parameter-20 group, value 0 pairs with the uncast literal 0 for the
 				// enum argument.
-				base.Initialize(10, true, false, true, false, false, false, true, 3, 0, 10, "Text_Object6send", null);
+				base.Initialize(10, true, false, true, false, false, false, true, 3, ObjectType.Bit, 10, "Text_Object6send", null);
 			}
 
 			public static Obj_O92 Create(Application application)
@@ -961,7 +961,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 
 		/// <summary>
-		/// Parameter-21 variant for the value 3, passing (ObjectType)3.
+		/// Parameter-21 variant for the value 3, passing ObjectType.U8.
 		/// </summary>
 		public class Obj_O98 : CommunicationObject
 		{
@@ -969,7 +969,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 				// Same value-to-type pairing (3 to 3) as in the other groups.
-				base.Initialize(10, true, false, true, false, false, false, true, 3, (ObjectType)3, 10, "Text_Object6send", null);
+				base.Initialize(10, true, false, true, false, false, false, true, 3, ObjectType.U8, 10, "Text_Object6send", null);
 			}
 
 			public static Obj_O98 Create(Application application)

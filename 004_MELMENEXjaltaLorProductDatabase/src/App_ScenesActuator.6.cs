@@ -226,7 +226,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O144(Application application)
             {
                 this.Application = application;
-                this.Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 14, "Text_Object8send", null);
+                this.Initialize(14, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 14, "Text_Object8send", null);
             }
 
             public static Obj_O144 Create(Application application)
@@ -507,7 +507,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O145(Application application)
             {
                 this.Application = application;
-                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 15, "Text_Object8receive", null);
+                this.Initialize(15, true, true, true, false, true, false, true, 3, ObjectType.OriginalData, 15, "Text_Object8receive", null);
             }
 
             public static Obj_O145 Create(Application application)
@@ -774,7 +774,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O162(Application application)
             {
                 this.Application = application;
-                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 16, "Text_Object9send", null);
+                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 16, "Text_Object9send", null);
             }
 
             public static Obj_O162 Create(Application application)

@@ -46,7 +46,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         }
 
         /// <summary>
-        /// Obj_O161 is the receive object with number 0x11 and ObjectType.Unknown. Its constructor is
+        /// Obj_O161 is the receive object with number 0x11 and ObjectType.OriginalData. Its constructor is
         /// private, so code outside the class must build it through Create.
         /// </summary>
         public class Obj_O161 : CommunicationObject
@@ -64,7 +64,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // here use the flags true, true, true, false, true, false, true, which differ from
                 // the send classes only in the second and fifth positions. The label key and
                 // ObjectType are fixed per class, and the last argument is always null.
-                base.Initialize(0x11, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 0x11, "Text_Object9receive", null);
+                base.Initialize(0x11, true, true, true, false, true, false, true, 3, ObjectType.OriginalData, 0x11, "Text_Object9receive", null);
             }
 
             /// <summary>
@@ -101,7 +101,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Mirrors Obj_O161's call with IT3E in place of IT2E. The shared number 0x11 is
                 // safe only because the Exists conditions of these classes exclude each other.
-                base.Initialize(0x11, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 0x11, "Text_Object9receive", null);
+                base.Initialize(0x11, true, true, true, false, true, false, true, 3, ObjectType.OriginalData, 0x11, "Text_Object9receive", null);
             }
 
             public static App_ScenesActuator.Obj_O163 Create(Application application)
@@ -126,7 +126,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         /// <summary>
         /// Obj_O164 opens the group driven by selector 0x19 and threshold 10. It is the send object
-        /// with number 0x12 and ObjectType.Unknown.
+        /// with number 0x12 and ObjectType.OriginalData.
         /// </summary>
         public class Obj_O164 : CommunicationObject
         {
@@ -136,7 +136,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Send flags: true, false, true, false, false, false, true. The number 0x12 (18)
                 // appears first and tenth, and the label key differs from its receive partner's
                 // only in the send/receive suffix.
-                base.Initialize(0x12, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 0x12, "Text_Object10send", null);
+                base.Initialize(0x12, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 0x12, "Text_Object10send", null);
             }
 
             public static App_ScenesActuator.Obj_O164 Create(Application application)
@@ -170,7 +170,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Uses the receive flag pattern. Its number 0x13 sits one above the send object's
                 // 0x12, the same offset every send/receive pair here keeps.
-                base.Initialize(0x13, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 0x13, "Text_Object10receive", null);
+                base.Initialize(0x13, true, true, true, false, true, false, true, 3, ObjectType.OriginalData, 0x13, "Text_Object10receive", null);
             }
 
             public static App_ScenesActuator.Obj_O165 Create(Application application)
@@ -204,7 +204,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Differs from Obj_O164 only in ObjectType, so every selector-0x19 send class
                 // writes number 0x12 with a different data type.
-                base.Initialize(0x12, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 0x12, "Text_Object10send", null);
+                base.Initialize(0x12, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 0x12, "Text_Object10send", null);
             }
 
             public static App_ScenesActuator.Obj_O166 Create(Application application)
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O167(Application application)
             {
                 this.Application = application;
-                base.Initialize(0x13, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 0x13, "Text_Object10receive", null);
+                base.Initialize(0x13, true, true, true, false, true, false, true, 3, ObjectType.OriginalData, 0x13, "Text_Object10receive", null);
             }
 
             public static App_ScenesActuator.Obj_O167 Create(Application application)
@@ -265,7 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O168(Application application)
             {
                 this.Application = application;
-                base.Initialize(0x12, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 0x12, "Text_Object10send", null);
+                base.Initialize(0x12, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 0x12, "Text_Object10send", null);
             }
 
             public static App_ScenesActuator.Obj_O168 Create(Application application)
@@ -297,7 +297,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O169(Application application)
             {
                 this.Application = application;
-                base.Initialize(0x13, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 0x13, "Text_Object10receive", null);
+                base.Initialize(0x13, true, true, true, false, true, false, true, 3, ObjectType.OriginalData, 0x13, "Text_Object10receive", null);
             }
 
             public static App_ScenesActuator.Obj_O169 Create(Application application)
@@ -328,7 +328,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O170(Application application)
             {
                 this.Application = application;
-                base.Initialize(0x12, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 0x12, "Text_Object10send", null);
+                base.Initialize(0x12, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 0x12, "Text_Object10send", null);
             }
 
             public static App_ScenesActuator.Obj_O170 Create(Application application)
@@ -359,7 +359,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O171(Application application)
             {
                 this.Application = application;
-                base.Initialize(0x13, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 0x13, "Text_Object10receive", null);
+                base.Initialize(0x13, true, true, true, false, true, false, true, 3, ObjectType.OriginalData, 0x13, "Text_Object10receive", null);
             }
 
             public static App_ScenesActuator.Obj_O171 Create(Application application)
@@ -389,7 +389,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O172(Application application)
             {
                 this.Application = application;
-                base.Initialize(0x12, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 0x12, "Text_Object10send", null);
+                base.Initialize(0x12, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 0x12, "Text_Object10send", null);
             }
 
             public static App_ScenesActuator.Obj_O172 Create(Application application)
@@ -419,7 +419,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O173(Application application)
             {
                 this.Application = application;
-                base.Initialize(0x13, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 0x13, "Text_Object10receive", null);
+                base.Initialize(0x13, true, true, true, false, true, false, true, 3, ObjectType.OriginalData, 0x13, "Text_Object10receive", null);
             }
 
             public static App_ScenesActuator.Obj_O173 Create(Application application)
@@ -450,7 +450,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O174(Application application)
             {
                 this.Application = application;
-                base.Initialize(0x12, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 0x12, "Text_Object10send", null);
+                base.Initialize(0x12, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 0x12, "Text_Object10send", null);
             }
 
             public static App_ScenesActuator.Obj_O174 Create(Application application)
@@ -481,7 +481,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O175(Application application)
             {
                 this.Application = application;
-                base.Initialize(0x13, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 0x13, "Text_Object10receive", null);
+                base.Initialize(0x13, true, true, true, false, true, false, true, 3, ObjectType.OriginalData, 0x13, "Text_Object10receive", null);
             }
 
             public static App_ScenesActuator.Obj_O175 Create(Application application)
@@ -511,7 +511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O176(Application application)
             {
                 this.Application = application;
-                base.Initialize(0x12, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 0x12, "Text_Object10send", null);
+                base.Initialize(0x12, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 0x12, "Text_Object10send", null);
             }
 
             public static App_ScenesActuator.Obj_O176 Create(Application application)
@@ -541,7 +541,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O177(Application application)
             {
                 this.Application = application;
-                base.Initialize(0x13, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 0x13, "Text_Object10receive", null);
+                base.Initialize(0x13, true, true, true, false, true, false, true, 3, ObjectType.OriginalData, 0x13, "Text_Object10receive", null);
             }
 
             public static App_ScenesActuator.Obj_O177 Create(Application application)
@@ -571,7 +571,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O178(Application application)
             {
                 this.Application = application;
-                base.Initialize(0x12, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 0x12, "Text_Object10send", null);
+                base.Initialize(0x12, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 0x12, "Text_Object10send", null);
             }
 
             public static App_ScenesActuator.Obj_O178 Create(Application application)
@@ -602,7 +602,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O179(Application application)
             {
                 this.Application = application;
-                base.Initialize(0x13, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 0x13, "Text_Object10receive", null);
+                base.Initialize(0x13, true, true, true, false, true, false, true, 3, ObjectType.OriginalData, 0x13, "Text_Object10receive", null);
             }
 
             public static App_ScenesActuator.Obj_O179 Create(Application application)
@@ -633,7 +633,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O180(Application application)
             {
                 this.Application = application;
-                base.Initialize(0x12, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 0x12, "Text_Object10send", null);
+                base.Initialize(0x12, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 0x12, "Text_Object10send", null);
             }
 
             public static App_ScenesActuator.Obj_O180 Create(Application application)
@@ -664,7 +664,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O181(Application application)
             {
                 this.Application = application;
-                base.Initialize(0x13, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 0x13, "Text_Object10receive", null);
+                base.Initialize(0x13, true, true, true, false, true, false, true, 3, ObjectType.OriginalData, 0x13, "Text_Object10receive", null);
             }
 
             public static App_ScenesActuator.Obj_O181 Create(Application application)
@@ -697,7 +697,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // 20 is written in decimal and equals 0x14, so the send and receive numbers stay
                 // adjacent, as the 0x12/0x13 pair does in the previous group.
-                base.Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 20, "Text_Object11send", null);
+                base.Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 20, "Text_Object11send", null);
             }
 
             public static App_ScenesActuator.Obj_O182 Create(Application application)
@@ -730,7 +730,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 // Receive flag pattern with number 0x15 (21), one above the send object's 20.
-                base.Initialize(0x15, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 0x15, "Text_Object11receive", null);
+                base.Initialize(0x15, true, true, true, false, true, false, true, 3, ObjectType.OriginalData, 0x15, "Text_Object11receive", null);
             }
 
             public static App_ScenesActuator.Obj_O183 Create(Application application)
@@ -760,7 +760,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O184(Application application)
             {
                 this.Application = application;
-                base.Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 20, "Text_Object11send", null);
+                base.Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 20, "Text_Object11send", null);
             }
 
             public static App_ScenesActuator.Obj_O184 Create(Application application)
@@ -792,7 +792,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 // Same arguments as Obj_O183 except the ObjectType, IT2AA.
-                base.Initialize(0x15, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 0x15, "Text_Object11receive", null);
+                base.Initialize(0x15, true, true, true, false, true, false, true, 3, ObjectType.OriginalData, 0x15, "Text_Object11receive", null);
             }
 
             public static App_ScenesActuator.Obj_O185 Create(Application application)
@@ -809,7 +809,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O186(Application application)
             {
                 this.Application = application;
-                base.Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 20, "Text_Object11send", null);
+                base.Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 20, "Text_Object11send", null);
             }
 
             public static App_ScenesActuator.Obj_O186 Create(Application application)
@@ -839,7 +839,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O188(Application application)
             {
                 this.Application = application;
-                base.Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 20, "Text_Object11send", null);
+                base.Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 20, "Text_Object11send", null);
             }
 
             public static App_ScenesActuator.Obj_O188 Create(Application application)
@@ -870,7 +870,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O190(Application application)
             {
                 this.Application = application;
-                base.Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 20, "Text_Object11send", null);
+                base.Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 20, "Text_Object11send", null);
             }
 
             public static App_ScenesActuator.Obj_O190 Create(Application application)
@@ -900,7 +900,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O192(Application application)
             {
                 this.Application = application;
-                base.Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 20, "Text_Object11send", null);
+                base.Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 20, "Text_Object11send", null);
             }
 
             public static App_ScenesActuator.Obj_O192 Create(Application application)
@@ -930,7 +930,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O194(Application application)
             {
                 this.Application = application;
-                base.Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 20, "Text_Object11send", null);
+                base.Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 20, "Text_Object11send", null);
             }
 
             public static App_ScenesActuator.Obj_O194 Create(Application application)
@@ -960,7 +960,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O196(Application application)
             {
                 this.Application = application;
-                base.Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 20, "Text_Object11send", null);
+                base.Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 20, "Text_Object11send", null);
             }
 
             public static App_ScenesActuator.Obj_O196 Create(Application application)
@@ -991,7 +991,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O198(Application application)
             {
                 this.Application = application;
-                base.Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 20, "Text_Object11send", null);
+                base.Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 20, "Text_Object11send", null);
             }
 
             public static App_ScenesActuator.Obj_O198 Create(Application application)

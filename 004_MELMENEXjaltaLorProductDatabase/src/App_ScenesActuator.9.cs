@@ -250,7 +250,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // true, false, true. It differs from the send pattern only in the second and fifth
                 // flag. Type code 0 goes with mode 0, and the slot 14 classes for mode 0 use the
                 // same code.
-                base.Initialize((UInt16)25, true, true, true, false, true, false, true, (Byte)3, (ObjectType)0, 25, "Text_Object13receive", null);
+                base.Initialize((UInt16)25, true, true, true, false, true, false, true, (Byte)3, ObjectType.Bit, 25, "Text_Object13receive", null);
             }
 
             /// <summary>
@@ -417,7 +417,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                 // Slot 13 receive, number 25, byte 3, type code 3 for mode 3. Only the type code
                 // differs from the neighbouring receive classes.
-                base.Initialize((UInt16)25, true, true, true, false, true, false, true, (Byte)3, (ObjectType)3, 25, "Text_Object13receive", null);
+                base.Initialize((UInt16)25, true, true, true, false, true, false, true, (Byte)3, ObjectType.U8, 25, "Text_Object13receive", null);
             }
 
             /// <summary>
@@ -744,7 +744,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // This is the send pattern for slot 14, which has the same flags as slot 13 send
                 // but uses the number 26 in both positions. Type code 0 goes with mode 0, matching
                 // Obj_O219 and Obj_O237.
-                base.Initialize((UInt16)26, true, false, true, false, false, false, true, (Byte)3, (ObjectType)0, 26, "Text_Object14send", null);
+                base.Initialize((UInt16)26, true, false, true, false, false, false, true, (Byte)3, ObjectType.Bit, 26, "Text_Object14send", null);
             }
 
             /// <summary>
@@ -899,7 +899,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
 
                 // Slot 14 send, number 26, byte 3, type code 3 for mode 3.
-                base.Initialize((UInt16)26, true, false, true, false, false, false, true, (Byte)3, (ObjectType)3, 26, "Text_Object14send", null);
+                base.Initialize((UInt16)26, true, false, true, false, false, false, true, (Byte)3, ObjectType.U8, 26, "Text_Object14send", null);
             }
 
             /// <summary>
@@ -1210,7 +1210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                 // This is the receive pattern for slot 14: the same flags as slot 13 receive, with
                 // number 27 both first and eleventh. Type code 0 goes with mode 0.
-                base.Initialize((UInt16)27, true, true, true, false, true, false, true, (Byte)3, (ObjectType)0, 27, "Text_Object14receive", null);
+                base.Initialize((UInt16)27, true, true, true, false, true, false, true, (Byte)3, ObjectType.Bit, 27, "Text_Object14receive", null);
             }
 
             /// <summary>
@@ -1365,7 +1365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
 
                 // Slot 14 receive, number 27, type code 3 for mode 3.
-                base.Initialize((UInt16)27, true, true, true, false, true, false, true, (Byte)3, (ObjectType)3, 27, "Text_Object14receive", null);
+                base.Initialize((UInt16)27, true, true, true, false, true, false, true, (Byte)3, ObjectType.U8, 27, "Text_Object14receive", null);
             }
 
             /// <summary>
@@ -1672,7 +1672,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // byte 3, the send flag run and type code 0. This class carries no Exists override
                 // of its own in this code, so it has no mode-based rule like its slot 13 and 14
                 // siblings.
-                base.Initialize((UInt16)28, true, false, true, false, false, false, true, (Byte)3, (ObjectType)0, 28, "Text_Object15send", null);
+                base.Initialize((UInt16)28, true, false, true, false, false, false, true, (Byte)3, ObjectType.Bit, 28, "Text_Object15send", null);
             }
 
             /// <summary>

@@ -166,7 +166,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // The ObjectType is 3 here, and the remaining arguments are the common send set.
-                Initialize(28, true, false, true, false, false, false, true, 3, (ObjectType)3, 28, "Text_Object15send", null);
+                Initialize(28, true, false, true, false, false, false, true, 3, ObjectType.U8, 28, "Text_Object15send", null);
             }
 
             public static Obj_O260 Create(Application application)
@@ -415,7 +415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Text_Object15receive as the text key. They differ from the send classes in the
                 // third and sixth boolean arguments, which are true here. The ObjectType is 0 in
                 // this class.
-                Initialize(29, true, true, true, false, true, false, true, 3, (ObjectType)0, 29, "Text_Object15receive", null);
+                Initialize(29, true, true, true, false, true, false, true, 3, ObjectType.Bit, 29, "Text_Object15receive", null);
             }
 
             public static Obj_O255 Create(Application application)
@@ -539,7 +539,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // The ObjectType is 3, the same as Obj_O260.
-                Initialize(29, true, true, true, false, true, false, true, 3, (ObjectType)3, 29, "Text_Object15receive", null);
+                Initialize(29, true, true, true, false, true, false, true, 3, ObjectType.U8, 29, "Text_Object15receive", null);
             }
 
             public static Obj_O261 Create(Application application)
@@ -855,7 +855,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The dim classes use ObjectType 2 and the next odd-even slot after their activate
                 // partner, 32 plus 2k. This one takes 32, directly after Obj_As's 31.
-                Initialize(32, true, true, false, false, true, false, true, 3, (ObjectType)2, 32, "Text_Dimscene1", null);
+                Initialize(32, true, true, false, false, true, false, true, 3, ObjectType.Control4, 32, "Text_Dimscene1", null);
             }
 
             public static Obj_Ds Create(Application application)
@@ -930,7 +930,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // It takes slot 34, which is Obj_As1's 33 plus one.
-                Initialize(34, true, true, false, false, true, false, true, 3, (ObjectType)2, 34, "Text_Dimscene2", null);
+                Initialize(34, true, true, false, false, true, false, true, 3, ObjectType.Control4, 34, "Text_Dimscene2", null);
             }
 
             public static Obj_Ds1 Create(Application application)
@@ -1005,7 +1005,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // It takes slot 36 and uses the text key Text_Dimscene3.
-                Initialize(36, true, true, false, false, true, false, true, 3, (ObjectType)2, 36, "Text_Dimscene3", null);
+                Initialize(36, true, true, false, false, true, false, true, 3, ObjectType.Control4, 36, "Text_Dimscene3", null);
             }
 
             public static Obj_Ds2 Create(Application application)
@@ -1079,7 +1079,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // It takes slot 38, with ObjectType 2 as in every dim class.
-                Initialize(38, true, true, false, false, true, false, true, 3, (ObjectType)2, 38, "Text_Dimscene4", null);
+                Initialize(38, true, true, false, false, true, false, true, 3, ObjectType.Control4, 38, "Text_Dimscene4", null);
             }
 
             public static Obj_Ds3 Create(Application application)
@@ -1151,7 +1151,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // It takes slot 40, completing the fifth activate/dim pair.
-                Initialize(40, true, true, false, false, true, false, true, 3, (ObjectType)2, 40, "Text_Dimscene5", null);
+                Initialize(40, true, true, false, false, true, false, true, 3, ObjectType.Control4, 40, "Text_Dimscene5", null);
             }
 
             public static Obj_Ds4 Create(Application application)
@@ -1225,7 +1225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // It takes slot 42.
-                Initialize(42, true, true, false, false, true, false, true, 3, (ObjectType)2, 42, "Text_Dimscene6", null);
+                Initialize(42, true, true, false, false, true, false, true, 3, ObjectType.Control4, 42, "Text_Dimscene6", null);
             }
 
             public static Obj_Ds5 Create(Application application)
@@ -1298,7 +1298,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // It takes slot 44. The numeric values of the slot and the ObjectType are
                 // unrelated here, even though the activate classes use 44 as their ObjectType.
-                Initialize(44, true, true, false, false, true, false, true, 3, (ObjectType)2, 44, "Text_Dimscene7", null);
+                Initialize(44, true, true, false, false, true, false, true, 3, ObjectType.Control4, 44, "Text_Dimscene7", null);
             }
 
             public static Obj_Ds6 Create(Application application)
@@ -1377,7 +1377,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // It takes slot 46, the highest number used in this set, with ObjectType 2 and the
                 // text key Text_Dimscene8, and it pairs with Obj_As7's slot 45.
-                Initialize(46, true, true, false, false, true, false, true, 3, (ObjectType)2, 46, "Text_Dimscene8", null);
+                Initialize(46, true, true, false, false, true, false, true, 3, ObjectType.Control4, 46, "Text_Dimscene8", null);
             }
         }
     } // End of GenericApplication class

@@ -210,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // all fourteen value-1 objects and by Obj_V28. Their Exists tests let at most one
                 // of these fifteen apply at a time, because each wants a different Par_OtV value
                 // or, for Obj_V28, Par_KS at 0.
-                base.Initialize((int)0, (Boolean)true, (Boolean)true, (Boolean)true, (Boolean)false, (Boolean)true, (Boolean)false, (Boolean)true, (byte)3, (ObjectType)0, 0, "Text_Value1send", null);
+                base.Initialize((int)0, (Boolean)true, (Boolean)true, (Boolean)true, (Boolean)false, (Boolean)true, (Boolean)false, (Boolean)true, (byte)3, ObjectType.Bit, 0, "Text_Value1send", null);
             }
             public static Obj_V Create(Application application)
             {
@@ -242,7 +242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_V1(Application application)
             {
                 base.Application = application;
-                base.Initialize((int)0, (Boolean)true, (Boolean)true, (Boolean)true, (Boolean)false, (Boolean)true, (Boolean)false, (Boolean)true, (byte)3, (ObjectType)1, 0, "Text_Value1send", null);
+                base.Initialize((int)0, (Boolean)true, (Boolean)true, (Boolean)true, (Boolean)false, (Boolean)true, (Boolean)false, (Boolean)true, (byte)3, ObjectType.Bits2, 0, "Text_Value1send", null);
             }
             public static Obj_V1 Create(Application application)
             {
@@ -272,7 +272,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_V2(Application application)
             {
                 base.Application = application;
-                base.Initialize((int)0, (Boolean)true, (Boolean)true, (Boolean)true, (Boolean)false, (Boolean)true, (Boolean)false, (Boolean)true, (byte)3, (ObjectType)3, 0, "Text_Value1send", null);
+                base.Initialize((int)0, (Boolean)true, (Boolean)true, (Boolean)true, (Boolean)false, (Boolean)true, (Boolean)false, (Boolean)true, (byte)3, ObjectType.U8, 0, "Text_Value1send", null);
             }
             public static Obj_V2 Create(Application application)
             {
@@ -628,7 +628,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Application = application;
                 // The second and fifth boolean flags are false for every value-2 object and true
                 // for every value-1 object. The other flags are the same on both sides.
-                base.Initialize((int)2, (Boolean)true, (Boolean)false, (Boolean)true, (Boolean)false, (Boolean)false, (Boolean)false, (Boolean)true, (byte)3, (ObjectType)0, 2, "Text_Value2send", null);
+                base.Initialize((int)2, (Boolean)true, (Boolean)false, (Boolean)true, (Boolean)false, (Boolean)false, (Boolean)false, (Boolean)true, (byte)3, ObjectType.Bit, 2, "Text_Value2send", null);
             }
             public static Obj_V14 Create(Application application)
             {
@@ -688,7 +688,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_V16(Application application)
             {
                 base.Application = application;
-                base.Initialize((int)2, (Boolean)true, (Boolean)false, (Boolean)true, (Boolean)false, (Boolean)false, (Boolean)false, (Boolean)true, (byte)3, (ObjectType)3, 2, "Text_Value2send", null);
+                base.Initialize((int)2, (Boolean)true, (Boolean)false, (Boolean)true, (Boolean)false, (Boolean)false, (Boolean)false, (Boolean)true, (byte)3, ObjectType.U8, 2, "Text_Value2send", null);
             }
             public static Obj_V16 Create(Application application)
             {
@@ -1038,7 +1038,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Application = application;
                 // Built with the same arguments as Obj_V except the text key, so under the default
                 // settings the control still has an object with Obj_V's flags and type.
-                base.Initialize((int)0, (Boolean)true, (Boolean)true, (Boolean)true, (Boolean)false, (Boolean)true, (Boolean)false, (Boolean)true, (byte)3, (ObjectType)0, 0, "Text_Valuesend", null);
+                base.Initialize((int)0, (Boolean)true, (Boolean)true, (Boolean)true, (Boolean)false, (Boolean)true, (Boolean)false, (Boolean)true, (byte)3, ObjectType.Bit, 0, "Text_Valuesend", null);
             }
             public static Obj_V28 Create(Application application)
             {
@@ -1069,7 +1069,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Application = application;
                 // The third boolean is false here and true for the value objects; every other flag
                 // matches theirs. It uses ObjectType 0 and the text key Text_Statusvaluereceive_0.
-                base.Initialize((int)1, (Boolean)true, (Boolean)true, (Boolean)false, (Boolean)false, (Boolean)true, (Boolean)false, (Boolean)true, (byte)3, (ObjectType)0, 1, "Text_Statusvaluereceive_0", null);
+                base.Initialize((int)1, (Boolean)true, (Boolean)true, (Boolean)false, (Boolean)false, (Boolean)true, (Boolean)false, (Boolean)true, (byte)3, ObjectType.Bit, 1, "Text_Statusvaluereceive_0", null);
             }
             public static Obj_Sv Create(Application application)
             {
@@ -1268,7 +1268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Initialize((uint)51, 0, (uint)2, (ulong)65535, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_ControlId.Create(), (byte)0, false, 0, "Text_IdofControl", null);
                 // Assigned after Initialize, as in Par_ParentId, Par_Position, Par_DatapointConfig
                 // and Par_ControlName, each with its own extension value.
-                base.ParameterTypeExtension = (ParameterTypeExtension)6;
+                base.ParameterTypeExtension = ParameterTypeExtension.ChannelID;
             }
             public static Par_ControlId Create(Application application)
             {
@@ -1293,7 +1293,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 base.Application = application;
                 base.Initialize((uint)53, 0, (uint)2, (ulong)65535, (byte)0, (object)1000, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_ParentId.Create(), (byte)0, false, 0, "Text_IdofParent", null);
-                base.ParameterTypeExtension = (ParameterTypeExtension)4;
+                base.ParameterTypeExtension = ParameterTypeExtension.Page;
             }
             public static Par_ParentId Create(Application application)
             {
@@ -1319,7 +1319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 base.Application = application;
                 base.Initialize((uint)55, 0, (uint)1, (ulong)255, (byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (Variable)Var_Position.Create(), (byte)0, true, 0, "Text_Position", null);
-                base.ParameterTypeExtension = (ParameterTypeExtension)5;
+                base.ParameterTypeExtension = ParameterTypeExtension.Position;
             }
             public static Par_Position Create(Application application)
             {
@@ -1385,7 +1385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 base.Application = application;
                 base.Initialize((uint)9, 0, (uint)12, (ulong)0, (byte)0, (object)"Text_000101010202020303030004", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, (Variable)null, (byte)0, false, 0, "Text_DatapointConfig", null);
-                base.ParameterTypeExtension = (ParameterTypeExtension)7;
+                base.ParameterTypeExtension = ParameterTypeExtension.DatapointConfig;
             }
             /// <summary>
             /// Does not read the stored ParameterValue. It converts the same fixed digit string
@@ -1416,7 +1416,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 base.Application = application;
                 base.Initialize((uint)26, 0, (uint)60, (ulong)65535, (byte)0, (object)"Text_Switch", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, (Variable)null, (byte)0, true, 0, "Text_Nameofcontrolelement", null);
-                base.ParameterTypeExtension = (ParameterTypeExtension)1;
+                base.ParameterTypeExtension = ParameterTypeExtension.Name;
             }
             public static Par_ControlName Create(Application application)
             {

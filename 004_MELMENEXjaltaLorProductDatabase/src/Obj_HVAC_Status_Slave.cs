@@ -32,7 +32,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     (bool)false/* useextendedref */,
                     (bool)true/* active */,
                     (System.Byte)3/* verridemask */,
-                    (MELMENEX.jaltaLor.PDBEnums.ObjectType)3/* objectType */,
+                    MELMENEX.jaltaLor.PDBEnums.ObjectType.U8/* objectType */,
                     (int)45/* visualPos */,
                     (string)"Text_ControllerstatusHVACslave"/* textID:Text_ControllerstatusHVACslave*/,
                     (string)null/* helptextID */

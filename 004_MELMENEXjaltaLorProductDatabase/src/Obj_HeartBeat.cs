@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     (bool)false/* useextendedref */,
                     (bool)true/* active */,
                     (System.Byte)3/* verridemask */,
-                    (MELMENEX.jaltaLor.PDBEnums.ObjectType)0/* objectType */,
+                    MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit/* objectType */,
                     (int)46/* visualPos */,
                     (string)"Text_Commissioned"/* textID:Text_Commissioned*/,
                     (string)null/* helptextID */

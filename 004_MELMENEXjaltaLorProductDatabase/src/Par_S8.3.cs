@@ -138,7 +138,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The first argument, 614, is the same one passed by Par_Vo1420, Par_Vo1421,
 					// Par_Vo1422 and Par_Vo1425. The object argument 2 equals the highest option
 					// value of Var_Vo1419.
-					Initialize(614U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1U, (System.UInt64)3, (System.Byte)0, (object)2, (MELMENEX.jaltaLor.PDBEnums.ParameterType)((int)1), (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo1419.Create(), (System.Byte)0, true, 0, "Text_Valueforobject9", (string)null);
+					Initialize(614U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1U, (System.UInt64)3, (System.Byte)0, (object)2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo1419.Create(), (System.Byte)0, true, 0, "Text_Valueforobject9", (string)null);
 				}
 				/// <summary>
 				/// The constructor is private, so this is the only way other code obtains an
@@ -231,7 +231,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Apart from the variable, the arguments match Par_Vo1421 and Par_Vo1425
 					// except for the fourth, where Par_Vo1425 passes 63. It shares the text key
 					// Text_Valueforobject9 with Par_Vo1419, Par_Vo1421 and Par_Vo1425.
-					Initialize(614U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1U, (System.UInt64)255, (System.Byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)((int)4), (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo1420.Create(), (System.Byte)0, true, 0, "Text_Valueforobject9", (string)null);
+					Initialize(614U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1U, (System.UInt64)255, (System.Byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo1420.Create(), (System.Byte)0, true, 0, "Text_Valueforobject9", (string)null);
 				}
 				public static new Par_Vo1420 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -307,7 +307,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This call is identical to the one in Par_Vo1420 except for the variable it
 					// creates. The only other difference between the two classes is the Exists
 					// value each needs.
-					Initialize(614U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1U, (System.UInt64)255, (System.Byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)((int)4), (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo1421.Create(), (System.Byte)0, true, 0, "Text_Valueforobject9", (string)null);
+					Initialize(614U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1U, (System.UInt64)255, (System.Byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo1421.Create(), (System.Byte)0, true, 0, "Text_Valueforobject9", (string)null);
 				}
 				public static new Par_Vo1421 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -381,7 +381,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes 614 and the object value 0. Its siblings Par_Vo1423 and Par_Vo1424
 					// pass 615 and 616, so each of the three has its own first argument.
-					Initialize(614U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1U, (System.UInt64)255, (System.Byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)((int)4), (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo1422.Create(), (System.Byte)0, true, 0, "Text_Valueforobject9R", (string)null);
+					Initialize(614U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1U, (System.UInt64)255, (System.Byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo1422.Create(), (System.Byte)0, true, 0, "Text_Valueforobject9R", (string)null);
 				}
 				public static new Par_Vo1422 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -454,7 +454,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Differs from Par_Vo1422 in its first argument, 615, its object value, 118,
 					// and its text key.
-					Initialize(615U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1U, (System.UInt64)255, (System.Byte)0, (object)118, (MELMENEX.jaltaLor.PDBEnums.ParameterType)((int)4), (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo1423.Create(), (System.Byte)0, true, 0, "Text_Valueforobject9G", (string)null);
+					Initialize(615U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1U, (System.UInt64)255, (System.Byte)0, (object)118, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo1423.Create(), (System.Byte)0, true, 0, "Text_Valueforobject9G", (string)null);
 				}
 				public static new Par_Vo1423 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -526,7 +526,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Passes 616 as its first argument and 255 as its object value, the latter
 					// equal to the upper bound of Var_Vo1424.
-					Initialize(616U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1U, (System.UInt64)255, (System.Byte)0, (object)255, (MELMENEX.jaltaLor.PDBEnums.ParameterType)((int)4), (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo1424.Create(), (System.Byte)0, true, 0, "Text_Valueforobject9B", (string)null);
+					Initialize(616U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1U, (System.UInt64)255, (System.Byte)0, (object)255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo1424.Create(), (System.Byte)0, true, 0, "Text_Valueforobject9B", (string)null);
 				}
 				public static new Par_Vo1424 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
@@ -598,7 +598,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The fourth argument is 63, where Par_Vo1420 to Par_Vo1424 pass 255 and
 					// Par_Vo1419 passes 3. The remaining arguments, apart from the variable, match
 					// Par_Vo1420.
-					Initialize(614U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1U, (System.UInt64)63, (System.Byte)0, (object)0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)((int)4), (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo1425.Create(), (System.Byte)0, true, 0, "Text_Valueforobject9", (string)null);
+					Initialize(614U, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, 1U, (System.UInt64)63, (System.Byte)0, (object)0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, (MELMENEX.jaltaLor.ProductData.Variable)Var_Vo1425.Create(), (System.Byte)0, true, 0, "Text_Valueforobject9", (string)null);
 				}
 				/// <summary>
 				/// Returns a new instance linked to the given parent.

@@ -15,7 +15,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Ci(Application application)
 			{
 				base.Application = application;
-				Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Unknown, 0, "Text_Controlinput");
+				Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.OriginalData, 0, "Text_Controlinput");
 			}
 
 			public static Obj_Ci Create(Application application)

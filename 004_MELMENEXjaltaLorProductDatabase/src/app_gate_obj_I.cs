@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_I(Application application)
 			{
 				base.Application = application;
-				Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Unknown, 1, "Text_Input");
+				Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.OriginalData, 1, "Text_Input");
 			}
 
 			public static Obj_I Create(Application application)

@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_I7(Application application)
 			{
 				base.Application = application;
-				Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Unknown, 1, "Text_Input");
+				Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.OriginalData, 1, "Text_Input");
 			}
 
 			public static Obj_I7 Create(Application application)

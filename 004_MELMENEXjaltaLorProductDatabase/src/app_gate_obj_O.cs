@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Number 2 marks it as an output. Compared with Obj_I, only that number and Read:
 				// true differ.
-				Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 2, "Text_Output");
+				Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.OriginalData, 2, "Text_Output");
 			}
 
 			public static Obj_O Create(Application application)

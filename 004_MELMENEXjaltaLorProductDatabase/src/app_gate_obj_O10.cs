@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O10(Application application)
 			{
 				base.Application = application;
-				Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 2, "Text_Output");
+				Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.OriginalData, 2, "Text_Output");
 			}
 
 			public static Obj_O10 Create(Application application)

@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Number 2 and the read flag are what separate it from Obj_I7. Both objects share
 				// the same object type.
-				Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 2, "Text_Output");
+				Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.OriginalData, 2, "Text_Output");
 			}
 
 			public static Obj_O7 Create(Application application)
