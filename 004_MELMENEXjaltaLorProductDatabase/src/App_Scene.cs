@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       Channel = channel;
       // These arguments are fixed identification values passed to the base class as they stand.
       // Change them only together with whatever reads them.
-      Initialize(1, (AppType)6, 0xB000, 84, "Text_Scene");
+      Initialize(1, AppType.Control, 0xB000, 84, "Text_Scene");
     }
 
     /// <summary>

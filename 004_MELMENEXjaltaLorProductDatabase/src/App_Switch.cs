@@ -32,7 +32,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Hands this application's fixed identifiers to the base. The last text key,
             // Text_Switch, is also the default value of Par_ControlName, so the control starts out
             // named after its kind.
-            base.Initialize((uint)1, (MELMENEX.jaltaLor.PDBEnums.AppType) 6, (ushort) 45056, (UInt16) 49, "Text_Switch", null);
+            base.Initialize((uint)1, MELMENEX.jaltaLor.PDBEnums.AppType.Control, (ushort) 45056, (UInt16) 49, "Text_Switch", null);
         }
         /// <summary>
         /// Factory used instead of the constructor. Every nested object and parameter class follows
