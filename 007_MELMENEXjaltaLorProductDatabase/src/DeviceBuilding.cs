@@ -54,6 +54,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.starterProducts["SoloWaechter"] = SoloWaechter_V1_0.Create();
                 this.starterProducts["TasterBA"] = TasterBA_V1_0.Create();
                 this.starterProducts["BauBJalAktor"] = JalAktor_V1_0.Create();
+                this.starterProducts["SmartTouch"] = SmartTouch_V1_0.Create();
 
                 return this.starterProducts;
             }

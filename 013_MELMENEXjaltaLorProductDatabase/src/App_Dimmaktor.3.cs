@@ -117,7 +117,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							255,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							100,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_1_Wert_Prozent_gesBereich.Create(), //VariableInterface
 							0,						//DefaultDimension
 							false,					//Oberflaeche
@@ -198,7 +198,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							255,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							100,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_1_Wert_Prozent.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche
@@ -273,7 +273,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							255,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							255,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_1_Wert_0_255_gesBereich.Create(), //VariableInterface
 							0,						//DefaultDimension
 							false,					//Oberflaeche
@@ -344,7 +344,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							255,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							255,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_1_Wert_0_255.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche
@@ -411,7 +411,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							65535,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							1,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_2_Zeit.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche
@@ -482,7 +482,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							255,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							100,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_2_Wert_Prozent.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche
@@ -552,7 +552,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							255,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							255,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_2_Wert_0_255.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche
@@ -617,7 +617,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							65535,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							1,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_3_Zeit.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche
@@ -683,7 +683,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							255,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							100,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_3_Wert_Prozent.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche
@@ -751,7 +751,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							255,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							255,					//Default
-							ParameterType.Integer, //ParameterType
+							ParameterType.V_CONST, //ParameterType
 							Var_DS_OFF_3_Wert_0_255.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche
@@ -811,17 +811,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter									= parameter;
 
-					// Var_DS_OFF_3_Zeit here resolves to the class nested inside
-					// Par_DS_OFF_4_Zeit, which C# name lookup finds first, not the one nested in
-					// Par_DS_OFF_3_Zeit.
 					Initialize(137,						//Id
 							AddressAttribute.None,		//AddressAttribute
 							2,						//ParameterShift
 							65535,					//ParamterAddressEnd
 							0,						//IntraObjectAddress
 							1,					//Default
-							ParameterType.Integer, //ParameterType
-							Var_DS_OFF_3_Zeit.Create(), //VariableInterface
+							ParameterType.V_CONST, //ParameterType
+							Var_DS_OFF_4_Zeit.Create(), //VariableInterface
 							0,						//DefaultDimension
 							true,					//Oberflaeche
 							133,						//ControlId
@@ -856,18 +853,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					}
 				}
 
-				public partial class Var_DS_OFF_3_Zeit : VariableUnSigned
+				public partial class Var_DS_OFF_4_Zeit : VariableUnSigned
 				{
 					/// <summary>
 					/// A private constructor with the same 0–6000 bounds and Factor 10 as the other
 					/// time variables; the class is declared partial.
 					/// </summary>
-					private Var_DS_OFF_3_Zeit()
+					private Var_DS_OFF_4_Zeit()
 					{
 						Initialize(0, 6000);
 						Factor = 10;
 					}
-				} // end of class Var_DS_OFF_3_Zeit
+				} // end of class Var_DS_OFF_4_Zeit
 			} // end of class Par_DS_OFF_4_Zeit
 
 		} // end of class Pag_Dimmingspeed_SwitchOff

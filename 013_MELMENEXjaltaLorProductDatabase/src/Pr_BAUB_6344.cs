@@ -9,12 +9,8 @@
  * ApplyDeviceConfigurationParameters before returning whatever that call leaves in the variable.
  */
 using System;
-using MELMENEX.jaltaLor.ToolAccess;
-using MELMENEX.jaltaLor.ToolConversion;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.Generic;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.GlobalData;
 using MELMENEX.jaltaLor.PluginInterface;
 
 namespace MELMENEX.jaltaLor.ProductDatabase {
@@ -231,12 +227,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
 #region Eigenschaften
       /// <summary>
-      /// Offers only GUI_Geraeteeinstellungen, so this entry has no inactive choice.
+      /// Offers only the device settings (App_Geraeteeinstellungen_6351), so this entry has no inactive choice.
       /// </summary>
       public override Application[] Applications {
         get {
           if (applications == null) {
-            applications = new Application[] { GUI_Geraeteeinstellungen.Create(this) };
+            applications = new Application[] { App_Geraeteeinstellungen_6351.Create(this) };
           }
           return applications;
         }
@@ -551,7 +547,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             applications =
               new Application[] {
               App_Inaktiv.Create(this),
-              GUI_RtrEinstellungen_6344.Create(this)
+              GUI_RtrEinstellungen.Create(this)
                                 };
           }
           return applications;

@@ -49,7 +49,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   {
                      Pr_BAUB_Inaktiv.Create(),
                      Pr_BAUB_6120_101.Create(),           // Busankoppler 
-                     Pr_BAUB_6920.Create(),
+                     Pr_BAUB_6x20.Create(),
                      Pr_BAUB_6920_40_Solo.Create()
                   };
 
@@ -57,8 +57,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // inserts to Einsatz.
                this.subSystems = new SubSystem[]
                   {
-                     new SubSystem(190, bediensystem, null, "Text_Bedienelement",null, AreaType.Bedien),
-                     new SubSystem(62,  einsatz,      null, "Text_UP_Einsatz",null, AreaType.Einsatz)
+                     new SubSystem(190, bediensystem, null, "Text_Bedienelement",null, AreaType.Standard),
+                     new SubSystem(62,  einsatz,      null, "Text_UP_Einsatz",null, AreaType.Bau)
                   };
             }
             return this.subSystems;
