@@ -28,13 +28,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private App_Multiplier(Channel channel)
         {
           // Channel is assigned before Initialize, so it is already set when that call runs. The
-          // call passes version 1, AppType.Multiplier, binaries index 0xB000 and a default config
+          // call passes version 1, AppType.Standard, binaries index 0xB000 and a default config
           // size of 60, which is the same 60 that Par_ChannelName declares as its Size. It also
           // passes the key Text_Multiplier as display text, with null as the final argument.
           Channel = channel;
           // Default initialization
           Initialize(1, // Version 
-                          AppType.Multiplier, // Type
+                          AppType.Standard, // Type
                           0xB000 , // DefaultBinariesIndex
                           60, // DefaultConfigSize
                           "Text_Multiplier", // Text
@@ -148,7 +148,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Generic1Bit, // Object Type
+                                ObjectType.Bit, // Object Type
                                 0, // Disable Object
                                 "Text_Input", // Text
                                 null); // no number
@@ -212,7 +212,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Generic8Bit, // Object Type
+                                ObjectType.U8, // Object Type
                                 0, // Disable Object
                                 "Text_Input", // Text
                                 null); // no number
@@ -254,7 +254,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_O(Application application)
             {
                 Application = application;
-                // ObjectType.Switch makes this the 1-bit member of the output-1 pair. Obj_O1
+                // ObjectType.Bit makes this the 1-bit member of the output-1 pair. Obj_O1
                 // repeats every argument except that it uses Percentage.
                 Initialize(1, // CommunicationObject Index
                                 true, // Reading
@@ -265,7 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 1, // Disable Object
                                 "Text_Output1", // Text
                                 null); // no number
@@ -318,7 +318,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 1, // Disable Object
                                 "Text_Output1", // Text
                                 null); // no number
@@ -370,7 +370,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 2, // Disable Object
                                 "Text_Output2", // Text
                                 null); // no number
@@ -426,7 +426,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 2, // Disable Object
                                 "Text_Output2", // Text
                                 null); // no number
@@ -481,7 +481,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 3, // Disable Object
                                 "Text_Output3", // Text
                                 null); // no number
@@ -535,7 +535,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 3, // Disable Object
                                 "Text_Output3", // Text
                                 null); // no number
@@ -589,7 +589,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 4, // Disable Object
                                 "Text_Output4", // Text
                                 null); // no number
@@ -642,7 +642,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 4, // Disable Object
                                 "Text_Output4", // Text
                                 null); // no number
@@ -696,7 +696,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 5, // Disable Object
                                 "Text_Output5", // Text
                                 null); // no number
@@ -748,7 +748,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 5, // Disable Object
                                 "Text_Output5", // Text
                                 null); // no number
@@ -801,7 +801,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 6, // Disable Object
                                 "Text_Output6", // Text
                                 null); // no number
@@ -853,7 +853,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 6, // Disable Object
                                 "Text_Output6", // Text
                                 null); // no number
@@ -906,7 +906,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 7, // Disable Object
                                 "Text_Output7", // Text
                                 null); // no number
@@ -958,7 +958,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 7, // Disable Object
                                 "Text_Output7", // Text
                                 null); // no number
@@ -1011,7 +1011,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 8, // Disable Object
                                 "Text_Output8", // Text
                                 null); // no number
@@ -1064,7 +1064,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 8, // Disable Object
                                 "Text_Output8", // Text
                                 null); // no number
@@ -1117,7 +1117,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 9, // Disable Object
                                 "Text_Output9", // Text
                                 null); // no number
@@ -1169,7 +1169,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 9, // Disable Object
                                 "Text_Output9", // Text
                                 null); // no number
@@ -1222,7 +1222,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Switch, // Object Type
+                                ObjectType.Bit, // Object Type
                                 10, // Disable Object
                                 "Text_Output10", // Text
                                 null); // no number
@@ -1275,7 +1275,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false, // EnabledOnInit
                                 true, // ActiveOnInit
                                 3 , // Priority: 
-                                ObjectType.Percentage, // Object Type
+                                ObjectType.Scaling, // Object Type
                                 10, // Disable Object
                                 "Text_Output10", // Text
                                 null); // no number
@@ -1405,12 +1405,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Size 1 with mask 0xFF and shift 0 means the value is the byte itself.
                 // ParameterType.ext and the Var_NumberDatapoint limits govern what may be entered.
                 Initialize(0x06,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                 0xFF,                       // Mask
                                 0,                          // Shift
                                 11,                 // DefaultValue
-                                ParameterType.ext,          // ParameterType
+                                ParameterType.V_CONST,          // ParameterType
                                 Var_NumberDatapoint.Create(),
                                 0,                          // AccessType
                                 false,                      // OnlyCopyForUnused
@@ -1457,12 +1457,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x07,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 2,	                        // Size
                                 0xFFFF,                     // Mask
                                 0,                          // Shift
                                 26,                          // DefaultValue
-                                ParameterType.ext,          // ParameterType
+                                ParameterType.V_CONST,          // ParameterType
                                 Var_SizeOfConfigBlock.Create(),
                                 0,                          // AccessType
                                 false,                      // OnlyCopyForUnused
@@ -1509,12 +1509,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // No Exists override, so this parameter and the other header parameters keep the
                 // inherited presence whatever the output settings are.
                 Initialize(0x2A,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 2,	                        // Size
                                 0xFFFF,                     // Mask
                                 0,                          // Shift
                                 49688,                       // DefaultValue
-                                ParameterType.ext,          // ParameterType
+                                ParameterType.V_CONST,          // ParameterType
                                 Var_ApplicationId.Create(),
                                 0,                          // AccessType
                                 false,                      // OnlyCopyForUnused
@@ -1556,12 +1556,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2C,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 2,	                        // Size
                                 0xFFFF,                     // Mask
                                 0,                          // Shift
                                 64,                       // DefaultValue
-                                ParameterType.ext,          // ParameterType
+                                ParameterType.V_CONST,          // ParameterType
                                 Var_ApplicationVersion.Create(),
                                 0,                          // AccessType
                                 false,                      // OnlyCopyForUnused
@@ -1603,12 +1603,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x3C,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 2,	                        // Size
                                 0xFFFF,                     // Mask
                                 0,                          // Shift
                                 6,                          // DefaultValue
-                                ParameterType.ext,          // ParameterType
+                                ParameterType.V_CONST,          // ParameterType
                                 Var_DeviceConfigSize.Create(),
                                 0,                          // AccessType
                                 false,                      // OnlyCopyForUnused
@@ -1650,12 +1650,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x3E,                            		// Address
-                           AddressAttribute.OfProject,      		// Attribute
+                           AddressAttribute.None,      		// Attribute
                                 2,	                        		// Size
                                 0xFFFF,                     		// Mask
                                 0,                          		// Shift
                                 0,                          		// DefaultValue
-                                ParameterType.ext,          		// ParameterType
+                                ParameterType.V_CONST,          		// ParameterType
                                 Var_ControlId.Create(),
                                 0,                          		// AccessType
                                 false,                      		// OnlyCopyForUnused
@@ -1665,7 +1665,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The OHT extension is assigned after Initialize. Par_ParentId, Par_Position,
 				// Par_DatapointConfig and Par_ChannelName follow the same order with Net, Loc,
 				// HTMLText and Custom1.
-				ParameterTypeExtension = ParameterTypeExtension.OHT;
+				ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_ControlId Create(Application application)
@@ -1700,19 +1700,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x40,                            		// Address
-                           AddressAttribute.OfProject,      		// Attribute
+                           AddressAttribute.None,      		// Attribute
                                 2,	                        		// Size
                                 0xFFFF,                     		// Mask
                                 0,                          		// Shift
                                 1000,                          		// DefaultValue
-                                ParameterType.ext,          		// ParameterType
+                                ParameterType.V_CONST,          		// ParameterType
                                 Var_ParentId.Create(),
                                 0,                          		// AccessType
                                 false,                      		// OnlyCopyForUnused
                                 0,                          		// Reserved
                                 "Text_IdofParent",					// Text
                                 null);
-				ParameterTypeExtension = ParameterTypeExtension.Net;
+				ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_ParentId Create(Application application)
@@ -1748,19 +1748,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x42,                            		// Address
-                           AddressAttribute.OfProject,      		// Attribute
+                           AddressAttribute.None,      		// Attribute
                                 1,	                        		// Size
                                 0xFF,                     			// Mask
                                 0,                          		// Shift
                                 0,                          		// DefaultValue
-                                ParameterType.ext,          		// ParameterType
+                                ParameterType.V_CONST,          		// ParameterType
                                 Var_Position.Create(),
                                 0,                          		// AccessType
                                 false,                      		// OnlyCopyForUnused
                                 0,                          		// Reserved
                                 "Text_Position",					// Text
                                 null);
-				ParameterTypeExtension = ParameterTypeExtension.Loc;
+				ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_Position Create(Application application)
@@ -1801,12 +1801,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x43,                            		// Address
-                           AddressAttribute.OfProject,      		// Attribute
+                           AddressAttribute.None,      		// Attribute
                                 1,	                        		// Size
                                 0xFF,                     			// Mask
                                 0,                          		// Shift
                                 0,                          		// DefaultValue
-                                ParameterType.unknown,          	// ParameterType
+                                ParameterType.ENUM,          	// ParameterType
                                 Ext_PT_ControlType.Create(),
                                 0,                          		// AccessType
                                 false,                      		// OnlyCopyForUnused
@@ -1865,19 +1865,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // ParameterType.binary. What the database actually reads comes from the
                 // BinaryValue override below.
                 Initialize(0x09,                            // Address
-                           AddressAttribute.OfProject,     // Attribute
+                           AddressAttribute.None,     // Attribute
                                 33,	                        // Size
                                 0,                          // Mask
                                 0,                          // Shift
                                 "Text_000001010200020300030400040500050600060700070800080900090A000A0B00",            // DefaultValue
-                                ParameterType.binary,        // ParameterType
+                                ParameterType.STRING,        // ParameterType
                                 null,
                                 0,                          // AccessType
                                 false,                      // OnlyCopyForUnused
                                 0,                          // Reserved
                                 "Text_DatapointConfig",
                                 null);
-                ParameterTypeExtension = ParameterTypeExtension.HTMLText;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             /// <summary>
@@ -1906,7 +1906,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Par_ChannelName
 
         /// <summary>
-        /// Channel name stored under AddressAttribute.AtUnusedPar at address 0. Its Size of 60
+        /// Channel name stored under AddressAttribute.None at address 0. Its Size of 60
         /// matches the default config size of 60 that the application passes to Initialize.
         /// OnlyCopyForUnused is true, and the default is the text key Text_Multiplier1.
         /// </summary>
@@ -1916,12 +1916,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x00,                            // Address
-                           AddressAttribute.AtUnusedPar,    // Attribute
+                           AddressAttribute.None,    // Attribute
                                 60,	                        // Size
                                 0,                          // Mask
                                 0,                          // Shift
                                 "Text_Multiplier1",             // DefaultValue
-                                ParameterType.binary,       // ParameterType
+                                ParameterType.STRING,       // ParameterType
                                 null,
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -1930,7 +1930,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 null);
                 // Custom1 is assigned after Initialize, in the same order as the other extended
                 // parameters here.
-                ParameterTypeExtension = ParameterTypeExtension.Custom1;
+                ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_ChannelName Create(Application application)
@@ -1956,12 +1956,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // With mask 1 the field holds only 0 or 1, matching the two options of Var_Sc. The
                 // default 0 makes a new block start with the 1-bit input and Par_Sc1.
                 Initialize(0x2E,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                 1,                          // Mask
                                 0,                          // Shift
                                 0,                             // DefaultValue
-                                ParameterType.unknown,       // ParameterType
+                                ParameterType.ENUM,       // ParameterType
                                 Var_Sc.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2014,12 +2014,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x31,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                 0xFF,                       // Mask
                                 0,                          // Shift
                                 1,                             // DefaultValue
-                                ParameterType.unknown,          // ParameterType
+                                ParameterType.ENUM,          // ParameterType
                                 Var_Sc1.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2085,12 +2085,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x31,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                 0xFF,                       // Mask
                                 0,                          // Shift
                                 0,                             // DefaultValue
-                                ParameterType.ext,          // ParameterType
+                                ParameterType.V_CONST,          // ParameterType
                                 Var_Sc2.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2150,12 +2150,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x30,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                 0xFF,                       // Mask
                                 0,                          // Shift
                                 0,                             // DefaultValue
-                                ParameterType.unknown,          // ParameterType
+                                ParameterType.ENUM,          // ParameterType
                                 Var_Td.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2214,12 +2214,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Parameters[(int)ParameterIndex.Par_Uo].Shift. Changing it moves all ten
                 // thresholds with it, for example 2 << 5 = 64 instead of 32.
                 Initialize(0x2F,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                 0xF0,                       // Mask
                                 4,                          // Shift
                                 4,                             // DefaultValue
-                                ParameterType.ext,       // ParameterType
+                                ParameterType.V_CONST,       // ParameterType
                                 Var_Uo.Create(),
                                  0,                          // AccessType
                                  true,                       // OnlyCopyForUnused
@@ -2267,12 +2267,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2E,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    2,                       // Mask
                                    1,                          // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2322,12 +2322,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x32,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2393,12 +2393,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x32,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo1.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2457,12 +2457,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2E,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    4,                       // Mask
                                    2,                          // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto1.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2530,12 +2530,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x33,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo2.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2598,12 +2598,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x33,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo3.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2660,12 +2660,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2E,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    8,                       // Mask
                                    3,                          // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto2.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2727,12 +2727,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x34,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo4.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2794,12 +2794,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x34,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo5.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2856,12 +2856,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2E,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0x10,                       // Mask
                                    4,                          // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto3.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2922,12 +2922,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x35,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo6.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -2988,12 +2988,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x35,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo7.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3049,12 +3049,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2E,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0x20,                       // Mask
                                    5,                          // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto4.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3116,12 +3116,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x36,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo8.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3181,12 +3181,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x36,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo9.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3242,12 +3242,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2E,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0x40,                       // Mask
                                    6,                          // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto5.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3307,12 +3307,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x37,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo10.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3374,12 +3374,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x37,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo11.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3437,12 +3437,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2E,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0x80,                       // Mask
                                    7,                          // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto6.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3503,12 +3503,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x38,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo12.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3570,12 +3570,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x38,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo13.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3632,12 +3632,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2F,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                         // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto7.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3699,12 +3699,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x39,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo14.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3764,12 +3764,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x39,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo15.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3825,12 +3825,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2F,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    2,                       // Mask
                                    1,                          // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto8.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3891,12 +3891,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x3A,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo16.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -3956,12 +3956,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x3A,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo17.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -4018,12 +4018,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x2F,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    4,                       // Mask
                                    2,                          // Shift
                                    0,                         // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Oto9.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -4086,12 +4086,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x3B,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    1,                       // Mask
                                    0,                          // Shift
                                    0,                             // DefaultValue
-                                   ParameterType.unknown,       // ParameterType
+                                   ParameterType.ENUM,       // ParameterType
                                    Var_Vo18.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused
@@ -4151,12 +4151,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(0x3B,                            // Address
-                           AddressAttribute.OfProject,      // Attribute
+                           AddressAttribute.None,      // Attribute
                                 1,	                        // Size
                                    0xFF,                       // Mask
                                    0,                          // Shift
                                    0,                          // DefaultValue
-                                   ParameterType.ext,       // ParameterType
+                                   ParameterType.V_CONST,       // ParameterType
                                    Var_Vo19.Create(),
                                 0,                          // AccessType
                                 true,                       // OnlyCopyForUnused

@@ -83,7 +83,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Channel = channel;
             // The label key passed here, Text_RGBWControl, is also the start of the text
             // Par_ControlName passes to its own Initialize, Text_RGBWControl_0.
-            base.Initialize(1, AppType.FlexibleApplication_RGBW, 45056, 62, "Text_RGBWControl", null);
+            base.Initialize(1, AppType.Control, 45056, 62, "Text_RGBWControl", null);
         }
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The objects pass first and eleventh numbers counting from 0 here up to 13 for Obj_D.
             // Obj_S and Obj_S1 both pass 2, but their Exists conditions never hold at the same
             // time.
-            base.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Bit, 0, "Text_SwitchRGB", null);
+            base.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Bit, 0, "Text_SwitchRGB", null);
         }
 
         public static Obj_SR Create(Application application)
@@ -234,7 +234,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_SW(Application application):base()
         {
             this.Application = application;
-            base.Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Bit, 1, "Text_SwitchWhite", null);
+            base.Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.Bit, 1, "Text_SwitchWhite", null);
         }
 
         public static Obj_SW Create(Application application)
@@ -264,7 +264,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_S(Application application):base()
         {
             this.Application = application;
-            base.Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Bit, 2, "Text_Switch", null);
+            base.Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.Bit, 2, "Text_Switch", null);
         }
 
         public static Obj_S Create(Application application)
@@ -296,7 +296,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             // Same numbers as Obj_S. Obj_S needs lamp type 0 and this needs 1 or 2, so at most one
             // of the two is visible at a time.
-            base.Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Bit, 2, "Text_Switch", null);
+            base.Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.Bit, 2, "Text_Switch", null);
         }
 
         public static Obj_S1 Create(Application application)
@@ -330,7 +330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_S2(Application application):base()
         {
             this.Application = application;
-            base.Initialize(3, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Bit, 3, "Text_Switch", null);
+            base.Initialize(3, true, true, true, false, true, false, true, 3, ObjectType.Bit, 3, "Text_Switch", null);
         }
 
         public static Obj_S2 Create(Application application)
@@ -361,7 +361,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             // Typed Datapoint_1Byte like the green and blue objects. Obj_VR1 is the only one typed
             // Datapoint_3Byte.
-            base.Initialize(4, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Byte, 4, "Text_ValueRed", null);
+            base.Initialize(4, true, true, true, false, true, false, true, 3, ObjectType.U8, 4, "Text_ValueRed", null);
         }
 
         public static Obj_VR Create(Application application)
@@ -390,7 +390,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_VG(Application application):base()
         {
             this.Application = application;
-            base.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Byte, 5, "Text_ValueGreen", null);
+            base.Initialize(5, true, true, true, false, true, false, true, 3, ObjectType.U8, 5, "Text_ValueGreen", null);
         }
 
         public static Obj_VG Create(Application application)
@@ -417,7 +417,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_VB(Application application):base()
         {
             this.Application = application;
-            base.Initialize(6, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Byte, 6, "Text_ValueBlue", null);
+            base.Initialize(6, true, true, true, false, true, false, true, 3, ObjectType.U8, 6, "Text_ValueBlue", null);
         }
 
         public static Obj_VB Create(Application application)
@@ -445,7 +445,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_VR1(Application application):base()
         {
             this.Application = application;
-            base.Initialize(7, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_3Byte, 7, "Text_ValueRGB3byte", null);
+            base.Initialize(7, true, true, true, false, true, false, true, 3, ObjectType.U24, 7, "Text_ValueRGB3byte", null);
         }
 
         public static Obj_VR1 Create(Application application)
@@ -473,7 +473,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_VW(Application application):base()
         {
             this.Application = application;
-            base.Initialize(8, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Byte, 8, "Text_ValueWhite", null);
+            base.Initialize(8, true, true, true, false, true, false, true, 3, ObjectType.U8, 8, "Text_ValueWhite", null);
         }
 
         public static Obj_VW Create(Application application)
@@ -501,7 +501,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_VCW(Application application):base()
         {
             this.Application = application;
-            base.Initialize(9, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Byte, 9, "Text_ValueColdWhite", null);
+            base.Initialize(9, true, true, true, false, true, false, true, 3, ObjectType.U8, 9, "Text_ValueColdWhite", null);
         }
 
         public static Obj_VCW Create(Application application)
@@ -534,7 +534,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_VWW(Application application):base()
         {
             this.Application = application;
-            base.Initialize(10, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Byte, 10, "Text_ValueWarmWhite", null);
+            base.Initialize(10, true, true, true, false, true, false, true, 3, ObjectType.U8, 10, "Text_ValueWarmWhite", null);
         }
 
         public static Obj_VWW Create(Application application)
@@ -565,7 +565,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_VB1(Application application):base()
         {
             this.Application = application;
-            base.Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Byte, 11, "Text_ValueBrightness", null);
+            base.Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.U8, 11, "Text_ValueBrightness", null);
         }
 
         public static Obj_VB1 Create(Application application)
@@ -598,7 +598,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Obj_VT(Application application):base()
         {
             this.Application = application;
-            base.Initialize(12, true, true, true, false, true, false, true, 3, ObjectType.Datapoint_1Byte, 12, "Text_ValueTemperature", null);
+            base.Initialize(12, true, true, true, false, true, false, true, 3, ObjectType.U8, 12, "Text_ValueTemperature", null);
         }
 
         public static Obj_VT Create(Application application)
@@ -631,7 +631,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Application = application;
             // Its third boolean argument is false, where every other object in this element passes
             // true.
-            base.Initialize(13, true, true, false, false, true, false, true, 3, ObjectType.Datapoint_2Bit, 13, "Text_Disable", null);
+            base.Initialize(13, true, true, false, false, true, false, true, 3, ObjectType.Bits2, 13, "Text_Disable", null);
         }
 
         public static Obj_D Create(Application application)
@@ -663,7 +663,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_NumberDatapoint(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(6, AddressAttribute.None, 1, 255, 0, 14, ParameterType.Unsigned, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints", null);
+                base.Initialize(6, AddressAttribute.None, 1, 255, 0, 14, ParameterType.V_CONST, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints", null);
             }
 
             public static Par_NumberDatapoint Create(Application application)
@@ -695,7 +695,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_SizeOfConfigBlock(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(7, AddressAttribute.None, 2, 65535, 0, 79, ParameterType.Unsigned, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock", null);
+                base.Initialize(7, AddressAttribute.None, 2, 65535, 0, 79, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock", null);
             }
 
             public static Par_SizeOfConfigBlock Create(Application application)
@@ -723,7 +723,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ApplicationId(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(51, AddressAttribute.None, 2, 65535, 0, 49716, ParameterType.Unsigned, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId", null);
+                base.Initialize(51, AddressAttribute.None, 2, 65535, 0, 49716, ParameterType.V_CONST, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId", null);
             }
 
             public static Par_ApplicationId Create(Application application)
@@ -747,7 +747,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ApplicationVersion(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(53, AddressAttribute.None, 2, 65535, 0, 64, ParameterType.Unsigned, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion", null);
+                base.Initialize(53, AddressAttribute.None, 2, 65535, 0, 64, ParameterType.V_CONST, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion", null);
             }
 
             public static Par_ApplicationVersion Create(Application application)
@@ -775,7 +775,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_DeviceConfigSize(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(62, AddressAttribute.None, 2, 65535, 0, 6, ParameterType.Unsigned, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig", null);
+                base.Initialize(62, AddressAttribute.None, 2, 65535, 0, 6, ParameterType.V_CONST, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig", null);
             }
 
             public static Par_DeviceConfigSize Create(Application application)
@@ -802,10 +802,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlId(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(64, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.Unsigned, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl", null);
+                base.Initialize(64, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl", null);
                 // Because the tag is assigned after Initialize, this value is the one left in
                 // place whatever Initialize itself assigns.
-                this.ParameterTypeExtension = ParameterTypeExtension.ID_Control;
+                this.ParameterTypeExtension = ParameterTypeExtension.ChannelID;
             }
 
             public static Par_ControlId Create(Application application)
@@ -833,8 +833,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ParentId(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(66, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.Unsigned, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent", null);
-                this.ParameterTypeExtension = ParameterTypeExtension.ID_Type;
+                base.Initialize(66, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent", null);
+                this.ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_ParentId Create(Application application)
@@ -865,7 +865,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The boolean argument is true here, as it is for every setting from
                 // Par_ControlName onward except Par_ControlSizeRow. It is false for the
                 // identifier, size and type settings above.
-                base.Initialize(68, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_Position.Create(), 0, true, 0, "Text_Position", null);
+                base.Initialize(68, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Position.Create(), 0, true, 0, "Text_Position", null);
                 this.ParameterTypeExtension = ParameterTypeExtension.Position;
             }
 
@@ -894,7 +894,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlType(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(69, AddressAttribute.None, 1, 255, 0, 6, ParameterType.Enum, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl", null);
+                base.Initialize(69, AddressAttribute.None, 1, 255, 0, 6, ParameterType.ENUM, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl", null);
             }
 
             public static Par_ControlType Create(Application application)
@@ -938,8 +938,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The text passed here is the same hex text the BinaryValue getter converts,
                 // behind a Text_ prefix. A change to one must be repeated in the other to keep
                 // them in step.
-                base.Initialize(9, AddressAttribute.None, 42, 0, 0, "Text_000101010202020303030404040505050606060707070808080909090A0A0A0B0B0B0C0C0C0D0D0D000E", ParameterType.Binary, null, 0, false, 0, "Text_DatapointConfig", null);
-            this.ParameterTypeExtension = ParameterTypeExtension.Datapoint_Config;
+                base.Initialize(9, AddressAttribute.None, 42, 0, 0, "Text_000101010202020303030404040505050606060707070808080909090A0A0A0B0B0B0C0C0C0D0D0D000E", ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig", null);
+            this.ParameterTypeExtension = ParameterTypeExtension.DatapointConfig;
             }
 				/// <summary>
 				/// Overrides BinaryValue so the getter never consults any stored value. It always
@@ -968,8 +968,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlName(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(56, AddressAttribute.None, 60, 65535, 0, "Text_RGBWControl_0", ParameterType.String, null, 0, true, 0, "Text_Nameofcontrolelement", null);
-                this.ParameterTypeExtension = ParameterTypeExtension.LocalText;
+                base.Initialize(56, AddressAttribute.None, 60, 65535, 0, "Text_RGBWControl_0", ParameterType.STRING, null, 0, true, 0, "Text_Nameofcontrolelement", null);
+                this.ParameterTypeExtension = ParameterTypeExtension.None;
             }
 
             public static Par_ControlName Create(Application application)
@@ -986,7 +986,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ColorScheme(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(55, AddressAttribute.None, 1, 255, 0, 1, ParameterType.Enum, Var_Fce.Create(), 0, true, 0, "Text_Functionofcontrolelement", null);
+                base.Initialize(55, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Fce.Create(), 0, true, 0, "Text_Functionofcontrolelement", null);
             }
 
             public static Par_ColorScheme Create(Application application)
@@ -1023,7 +1023,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_SvC(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(58, AddressAttribute.None, 1, 4, 2, 1, ParameterType.Enum, Var_SvC.Create(), 0, true, 0, "Text_ShowvalueinControl", null);
+                base.Initialize(58, AddressAttribute.None, 1, 4, 2, 1, ParameterType.ENUM, Var_SvC.Create(), 0, true, 0, "Text_ShowvalueinControl", null);
             }
 
             public static Par_SvC Create(Application application)
@@ -1058,7 +1058,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Par_SoRv0 and Par_SoRv01. Their fifth arguments 0, 3, 4, 5, 6 and 7 differ,
                 // except within the Spv trio and the SoRv pair, whose members are never visible
                 // together. Option values 0 to 3 all lie within the 7 passed here.
-                base.Initialize(59, AddressAttribute.None, 1, 7, 0, 0, ParameterType.Enum, Var_TCWl.Create(), 0, true, 0, "Text_TypeofColorWhitelamp", null);
+                base.Initialize(59, AddressAttribute.None, 1, 7, 0, 0, ParameterType.ENUM, Var_TCWl.Create(), 0, true, 0, "Text_TypeofColorWhitelamp", null);
             }
 
             public static Par_TCWl Create(Application application)
@@ -1092,7 +1092,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Like the single-option siblings that share 59, its fourth argument equals 1
                 // shifted left by its fifth: 8 = 1 << 3.
-                base.Initialize(59, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Enum, Var_CWv.Create(), 0, true, 0, "Text_ControllingWhitevia", null);
+                base.Initialize(59, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_CWv.Create(), 0, true, 0, "Text_ControllingWhitevia", null);
             }
 
             public static Par_CWv Create(Application application)
@@ -1143,7 +1143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Fourth argument 16 equals 1 << 4, its fifth argument. Par_SOv1 below uses 32 and
                 // 5, so the two do not share a pair.
-                base.Initialize(59, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Enum, Var_SOv.Create(), 0, true, 0, "Text_SwitchingOnOffvia", null);
+                base.Initialize(59, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_SOv.Create(), 0, true, 0, "Text_SwitchingOnOffvia", null);
             }
 
             public static Par_SOv Create(Application application)
@@ -1183,7 +1183,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             }
 }
         /// <summary>
-        /// Unsigned setting passing AddressAttribute.Height, the only one here that does not pass
+        /// Unsigned setting passing AddressAttribute.None, the only one here that does not pass
         /// AddressAttribute.None, and 0 as its first number.
         /// </summary>
         public class Par_ControlSizeRow : Parameter
@@ -1191,7 +1191,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_ControlSizeRow(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(0, AddressAttribute.Height, 1, 0, 0, 1, ParameterType.Unsigned, Var_ControlSizeRow.Create(), 0, false, 0, "Text_ControlSizeRow", null);
+                base.Initialize(0, AddressAttribute.None, 1, 0, 0, 1, ParameterType.V_CONST, Var_ControlSizeRow.Create(), 0, false, 0, "Text_ControlSizeRow", null);
             }
 
             public static Par_ControlSizeRow Create(Application application)
@@ -1237,7 +1237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 // Fourth argument 32 equals 1 << 5, its fifth argument.
-                base.Initialize(59, AddressAttribute.None, 1, 32, 5, 0, ParameterType.Enum, Var_SOv1.Create(), 0, true, 0, "Text_SwitchingOnOffvia", null);
+                base.Initialize(59, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_SOv1.Create(), 0, true, 0, "Text_SwitchingOnOffvia", null);
             }
 
             public static Par_SOv1 Create(Application application)
@@ -1284,7 +1284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Bc(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(60, AddressAttribute.None, 1, 255, 0, 1, ParameterType.Unsigned, Var_Bc.Create(), 0, true, 0, "Text_BrightnesschangeProzent", null);
+                base.Initialize(60, AddressAttribute.None, 1, 255, 0, 1, ParameterType.V_CONST, Var_Bc.Create(), 0, true, 0, "Text_BrightnesschangeProzent", null);
             }
 
             public static Par_Bc Create(Application application)
@@ -1312,7 +1312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Tre(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(61, AddressAttribute.None, 1, 255, 0, 1, ParameterType.Enum, Var_Tre.Create(), 0, true, 0, "Text_Telegramisrepeatedeverys", null);
+                base.Initialize(61, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Tre.Create(), 0, true, 0, "Text_Telegramisrepeatedeverys", null);
             }
 
             public static Par_Tre Create(Application application)
@@ -1346,7 +1346,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Spv(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(59, AddressAttribute.None, 1, 64, 6, 0, ParameterType.Enum, Var_Spv.Create(), 0, true, 0, "Text_Switchedon_presetvalue", null);
+                base.Initialize(59, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_Spv.Create(), 0, true, 0, "Text_Switchedon_presetvalue", null);
             }
 
             public static Par_Spv Create(Application application)
@@ -1391,7 +1391,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Spv1(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(59, AddressAttribute.None, 1, 64, 6, 1, ParameterType.Enum, Var_Spv1.Create(), 0, true, 0, "Text_Switchedon_presetvalue", null);
+                base.Initialize(59, AddressAttribute.None, 1, 64, 6, 1, ParameterType.ENUM, Var_Spv1.Create(), 0, true, 0, "Text_Switchedon_presetvalue", null);
             }
 
             public static Par_Spv1 Create(Application application)
@@ -1435,7 +1435,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Spv2(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(59, AddressAttribute.None, 1, 64, 6, 0, ParameterType.Enum, Var_Spv2.Create(), 0, true, 0, "Text_Switchedon_presetvalue", null);
+                base.Initialize(59, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_Spv2.Create(), 0, true, 0, "Text_Switchedon_presetvalue", null);
             }
 
             public static Par_Spv2 Create(Application application)
@@ -1479,7 +1479,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_SoRv0(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(59, AddressAttribute.None, 1, 128, 7, 0, ParameterType.Enum, Var_SoRv0.Create(), 0, true, 0, "Text_Switchedoff_RGBvalue000", null);
+                base.Initialize(59, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_SoRv0.Create(), 0, true, 0, "Text_Switchedoff_RGBvalue000", null);
             }
 
             public static Par_SoRv0 Create(Application application)
@@ -1523,7 +1523,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_SoRv01(Application application):base()
             {
                 this.Application = application;
-                base.Initialize(59, AddressAttribute.None, 1, 128, 7, 0, ParameterType.Enum, Var_SoRv01.Create(), 0, true, 0, "Text_Switchedoff_RGBvalue000", null);
+                base.Initialize(59, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_SoRv01.Create(), 0, true, 0, "Text_Switchedoff_RGBvalue000", null);
             }
 
             public static Par_SoRv01 Create(Application application)
@@ -1569,7 +1569,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Shares 58 with Par_SvC. Here the fourth argument 16 equals 1 << 4, its fifth
                 // argument, while Par_SvC passes 4 and 2.
-                base.Initialize(58, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Enum, Var_EcoDb.Create(), 0, true, 0, "Text_EnablecommunicationobjectDisable1bit", null);
+                base.Initialize(58, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_EcoDb.Create(), 0, true, 0, "Text_EnablecommunicationobjectDisable1bit", null);
             }
 
             public static Par_EcoDb Create(Application application)

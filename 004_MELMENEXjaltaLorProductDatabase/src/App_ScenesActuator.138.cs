@@ -54,35 +54,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					}
 				}
 				
-				/// <summary>
-				/// Gives the two choices of this variant as text keys mapped to stored values 0 and
-				/// 1.
-				/// </summary>
-				public class Var_Vo1042 : MELMENEX.jaltaLor.ProductData.VariableEnum
-				{
-					private Var_Vo1042()
-					{
-						MELMENEX.jaltaLor.ProductData.Options options = new MELMENEX.jaltaLor.ProductData.Options();
-						// The value stored for the first choice is 0, so a stored 1 selects the
-						// second key.
-						options["Text_upopen"] = 0;
-						options["Text_downclose"] = 1;
-						
-						// Hands the finished key-to-value map to the base class, and only then is
-						// the variable usable; options added after this line would not be passed
-						// in this call.
-						Initialize(options);
-					}
-					
-					/// <summary>
-					/// The constructor is private, so this factory is the only way to obtain the
-					/// option set.
-					/// </summary>
-					public static Var_Vo1042 Create()
-					{
-						return new Var_Vo1042();
-					}
-				}
 			}
 			/// <summary>
 			/// The variant shown when parameter 20 holds 2: an enum with three choices.
@@ -100,7 +71,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// text key Text_Valueforobject5. It shares the arguments 500u, 1u and 0 with
 					// most of its siblings, while the fourth and sixth arguments, 3ul and 2, are
 					// specific to this variant.
-					Initialize(500u, AddressAttribute.None, 1u, 3ul, 0, 2, ParameterType.Enum, Par_Vo1043.Var_Vo1043.Create(), 0, true, 0, "Text_Valueforobject5", null);
+					Initialize(500u, AddressAttribute.None, 1u, 3ul, 0, 2, ParameterType.ENUM, Par_Vo1043.Var_Vo1043.Create(), 0, true, 0, "Text_Valueforobject5", null);
 				}
 				
 				/// <summary>
@@ -177,7 +148,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Declared as UnSigned with 255ul as its fourth argument, while the paired
 					// Var_Vo1044 is initialised with 0ul and 100ul, so the two values differ for
 					// this variant.
-					Initialize(500u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.UnSigned, Par_Vo1044.Var_Vo1044.Create(), 0, true, 0, "Text_Valueforobject5", null);
+					Initialize(500u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Par_Vo1044.Var_Vo1044.Create(), 0, true, 0, "Text_Valueforobject5", null);
 				}
 				
 				public static Par_Vo1044 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -243,7 +214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The arguments match Par_Vo1044 except for the variable type created, so the
 					// two differ only through Var_Vo1044 and Var_Vo1045.
-					Initialize(500u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.UnSigned, Par_Vo1045.Var_Vo1045.Create(), 0, true, 0, "Text_Valueforobject5", null);
+					Initialize(500u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Par_Vo1045.Var_Vo1045.Create(), 0, true, 0, "Text_Valueforobject5", null);
 				}
 				
 				public static Par_Vo1045 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -305,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses 500u like most siblings, while Par_Vo1047 and Par_Vo1048 use 501u and
 					// 502u, so the three values-5 variants each get a different first argument.
-					Initialize(500u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.UnSigned, Par_Vo1046.Var_Vo1046.Create(), 0, true, 0, "Text_Valueforobject5R", null);
+					Initialize(500u, AddressAttribute.None, 1u, 255ul, 0, 0, ParameterType.V_CONST, Par_Vo1046.Var_Vo1046.Create(), 0, true, 0, "Text_Valueforobject5R", null);
 				}
 				
 				public static Par_Vo1046 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -368,7 +339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Differs from Par_Vo1046 in its first argument, 501u, and its sixth argument,
 					// 118.
-					Initialize(501u, AddressAttribute.None, 1u, 255ul, 0, 118, ParameterType.UnSigned, Par_Vo1047.Var_Vo1047.Create(), 0, true, 0, "Text_Valueforobject5G", null);
+					Initialize(501u, AddressAttribute.None, 1u, 255ul, 0, 118, ParameterType.V_CONST, Par_Vo1047.Var_Vo1047.Create(), 0, true, 0, "Text_Valueforobject5G", null);
 				}
 				
 				public static Par_Vo1047 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -429,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses 502u as its first argument and 255 as its sixth argument, setting it
 					// apart from Par_Vo1046 and Par_Vo1047.
-					Initialize(502u, AddressAttribute.None, 1u, 255ul, 0, 255, ParameterType.UnSigned, Par_Vo1048.Var_Vo1048.Create(), 0, true, 0, "Text_Valueforobject5B", null);
+					Initialize(502u, AddressAttribute.None, 1u, 255ul, 0, 255, ParameterType.V_CONST, Par_Vo1048.Var_Vo1048.Create(), 0, true, 0, "Text_Valueforobject5B", null);
 				}
 				
 				public static Par_Vo1048 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -489,7 +460,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Declared as UnSigned with 63ul as its fourth argument, the only variant here
 					// to use that value, and it reuses the Text_Valueforobject5 key.
-					Initialize(500u, AddressAttribute.None, 1u, 63ul, 0, 0, ParameterType.UnSigned, Par_Vo1049.Var_Vo1049.Create(), 0, true, 0, "Text_Valueforobject5", null);
+					Initialize(500u, AddressAttribute.None, 1u, 63ul, 0, 0, ParameterType.V_CONST, Par_Vo1049.Var_Vo1049.Create(), 0, true, 0, "Text_Valueforobject5", null);
 				}
 				
 				public static Par_Vo1049 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

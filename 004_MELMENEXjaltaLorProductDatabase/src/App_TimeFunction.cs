@@ -14,7 +14,6 @@ using System.IO;
 using System.ComponentModel;
 using System.Drawing.Design;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.ProductData.ComponentApi;
 using MELMENEX.jaltaLor.PDBEnums;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
@@ -57,7 +56,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private App_TimeFunction(Channel channel)
 		{
 			this.Channel = channel;
-			Initialize(1, AppType.CHANNEL_APPLICATION, 0xB000, 35, "Text_Timefunction", null);
+			Initialize(1, AppType.Standard, 0xB000, 35, "Text_Timefunction", null);
 		}
 
 		/// <summary>
@@ -136,7 +135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_I(Application application)
 			{
 				this.Application = application;
-				Initialize(0, true, true, false, false, true, false, true, 0x03, ObjectType.OT_1_BIT, 0, "Text_Input", null);
+				Initialize(0, true, true, false, false, true, false, true, 0x03, ObjectType.Bit, 0, "Text_Input", null);
 			}
 			public static Obj_I Create(Application application)
 			{
@@ -149,7 +148,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_O(Application application)
 			{
 				this.Application = application;
-				Initialize(1, true, true, true, false, true, false, true, 0x03, ObjectType.OT_1_BIT, 1, "Text_Output", null);
+				Initialize(1, true, true, true, false, true, false, true, 0x03, ObjectType.Bit, 1, "Text_Output", null);
 			}
 			public static Obj_O Create(Application application)
 			{
@@ -166,7 +165,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Sclt(Application application)
 			{
 				this.Application = application;
-				Initialize(2, true, true, true, false, true, false, true, 0x03, ObjectType.OT_2_BYTES_FLOAT_NO_SIGN, 2, "Text_Stairecaselighttimes", null);
+				Initialize(2, true, true, true, false, true, false, true, 0x03, ObjectType.F16, 2, "Text_Stairecaselighttimes", null);
 			}
 			public static Obj_Sclt Create(Application application)
 			{
@@ -199,7 +198,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Sdt(Application application)
 			{
 				this.Application = application;
-				Initialize(3, true, true, true, false, true, false, true, 0x03, ObjectType.OT_2_BYTES_FLOAT_NO_SIGN, 3, "Text_Switchondelaytimes", null);
+				Initialize(3, true, true, true, false, true, false, true, 0x03, ObjectType.F16, 3, "Text_Switchondelaytimes", null);
 			}
 			public static Obj_Sdt Create(Application application)
 			{
@@ -228,7 +227,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Sodt(Application application)
 			{
 				this.Application = application;
-				Initialize(4, true, true, true, false, true, false, true, 0x03, ObjectType.OT_2_BYTES_FLOAT_NO_SIGN, 4, "Text_Switchoffdelaytimes", null);
+				Initialize(4, true, true, true, false, true, false, true, 0x03, ObjectType.F16, 4, "Text_Switchoffdelaytimes", null);
 			}
 			public static Obj_Sodt Create(Application application)
 			{
@@ -261,7 +260,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_NumberDatapoint(Application application)
 			{
 				this.Application = application;
-				Initialize (6, AddressAttribute.NONE, 1, 255, 0, 5, ParameterType.PT_ABSOLUTE, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints", null);
+				Initialize (6, AddressAttribute.None, 1, 255, 0, 5, ParameterType.V_CONST, Var_NumberDatapoint.Create(), 0, false, 0, "Text_NumberofDatapoints", null);
 			}
 
 			public static Par_NumberDatapoint Create(Application application)
@@ -294,7 +293,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_SizeOfConfigBlock(Application application)
 			{
 				this.Application = application;
-				Initialize (7, AddressAttribute.NONE, 2, 65535, 0, 19, ParameterType.PT_ABSOLUTE, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock", null);
+				Initialize (7, AddressAttribute.None, 2, 65535, 0, 19, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_SizeofConfigBlock", null);
 			}
 
 			public static Par_SizeOfConfigBlock Create(Application application)
@@ -322,7 +321,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ApplicationId(Application application)
 			{
 				this.Application = application;
-				Initialize (24, AddressAttribute.NONE, 2, 65535, 0, 49685, ParameterType.PT_ABSOLUTE, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId", null);
+				Initialize (24, AddressAttribute.None, 2, 65535, 0, 49685, ParameterType.V_CONST, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationId", null);
 			}
 
 			public static Par_ApplicationId Create(Application application)
@@ -350,7 +349,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ApplicationVersion(Application application)
 			{
 				this.Application = application;
-				Initialize (26, AddressAttribute.NONE, 2, 65535, 0, 64, ParameterType.PT_ABSOLUTE, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion", null);
+				Initialize (26, AddressAttribute.None, 2, 65535, 0, 64, ParameterType.V_CONST, Var_ApplicationVersion.Create(), 0, false, 0, "Text_Applicationversion", null);
 			}
 
 			public static Par_ApplicationVersion Create(Application application)
@@ -378,7 +377,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_DeviceConfigSize(Application application)
 			{
 				this.Application = application;
-				Initialize (35, AddressAttribute.NONE, 2, 65535, 0, 6, ParameterType.PT_ABSOLUTE, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig", null);
+				Initialize (35, AddressAttribute.None, 2, 65535, 0, 6, ParameterType.V_CONST, Var_DeviceConfigSize.Create(), 0, false, 0, "Text_SizeofDeviceConfig", null);
 			}
 
 			public static Par_DeviceConfigSize Create(Application application)
@@ -410,8 +409,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ControlId(Application application)
 			{
 				this.Application = application;
-				Initialize (37, AddressAttribute.NONE, 2, 65535, 0, 0, ParameterType.PT_ABSOLUTE, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl", null);
-				ParameterTypeExtension = ParameterTypeExtension.PTE_INTERNAL;
+				Initialize (37, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_ControlId.Create(), 0, false, 0, "Text_IdofControl", null);
+				ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 
 			public static Par_ControlId Create(Application application)
@@ -442,8 +441,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ParentId(Application application)
 			{
 				this.Application = application;
-				Initialize (39, AddressAttribute.NONE, 2, 65535, 0, 1000, ParameterType.PT_ABSOLUTE, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent", null);
-				ParameterTypeExtension = ParameterTypeExtension.PTE_HIDDEN;
+				Initialize (39, AddressAttribute.None, 2, 65535, 0, 1000, ParameterType.V_CONST, Var_ParentId.Create(), 0, false, 0, "Text_IdofParent", null);
+				ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 
 			public static Par_ParentId Create(Application application)
@@ -475,8 +474,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Position(Application application)
 			{
 				this.Application = application;
-				Initialize (41, AddressAttribute.NONE, 1, 255, 0, 0, ParameterType.PT_ABSOLUTE, Var_Position.Create(), 0, false, 0, "Text_Position", null);
-				ParameterTypeExtension = ParameterTypeExtension.PTE_LINESELECTION;
+				Initialize (41, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_Position.Create(), 0, false, 0, "Text_Position", null);
+				ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 
 			public static Par_Position Create(Application application)
@@ -508,7 +507,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ControlType(Application application)
 			{
 				this.Application = application;
-				Initialize (42, AddressAttribute.NONE, 1, 255, 0, 0, ParameterType.PT_EXTENSION, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl", null);
+				Initialize (42, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Ext_PT_ControlType.Create(), 0, false, 0, "Text_TypeofControl", null);
 			}
 
 			public static Par_ControlType Create(Application application)
@@ -551,8 +550,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_DatapointConfig(Application application)
 			{
 				this.Application = application;
-				Initialize (9, AddressAttribute.NONE, 15, 0, 0, "Text_000001010202020303030404040505", ParameterType.PT_TEXT, null, 0, false, 0, "Text_DatapointConfig", null);
-				ParameterTypeExtension = ParameterTypeExtension.PTE_DATAPOINTID;
+				Initialize (9, AddressAttribute.None, 15, 0, 0, "Text_000001010202020303030404040505", ParameterType.STRING, null, 0, false, 0, "Text_DatapointConfig", null);
+				ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 			
 			/// <summary>
@@ -579,7 +578,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		}
 		/// <summary>
-		/// The only parameter here using AddressAttribute.MEMORY, and it passes the largest length
+		/// The only parameter here using AddressAttribute.None, and it passes the largest length
 		/// argument (60). It is tagged PTE_NAME after Initialize and passes Text_Timefunction1 as
 		/// its text.
 		/// </summary>
@@ -588,8 +587,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_ChannelName(Application application)
 			{
 				this.Application = application;
-				Initialize (0, AddressAttribute.MEMORY, 60, 0, 0, "Text_Timefunction1", ParameterType.PT_TEXT, null, 0, true, 0, "Text_Channelname", null);
-				ParameterTypeExtension = ParameterTypeExtension.PTE_NAME;
+				Initialize (0, AddressAttribute.None, 60, 0, 0, "Text_Timefunction1", ParameterType.STRING, null, 0, true, 0, "Text_Channelname", null);
+				ParameterTypeExtension = ParameterTypeExtension.Name;
 			}
 
 			public static Par_ChannelName Create(Application application)
@@ -612,7 +611,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Par_Ttf, Par_Usdt, Par_Usodt and Par_R all pass 28 as the first argument and
 				// differ in the pairs that follow: 1/0, 4/2, 8/3 and 16/4. In each pair, the first
 				// number is 2 raised to the second.
-				Initialize (28, AddressAttribute.NONE, 1, 1, 0, 0, ParameterType.PT_EXTENSION, Var_Ttf.Create(), 0, true, 0, "Text_Typeoftimefunction", null);
+				Initialize (28, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Ttf.Create(), 0, true, 0, "Text_Typeoftimefunction", null);
 			}
 
 			public static Par_Ttf Create(Application application)
@@ -652,7 +651,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// The first arguments of Par_Sclt, Par_Sdt and Par_Sodt (29, 31, 33) follow the
 				// shared 28 and step by the 2 that each passes as its third argument.
-				Initialize (29, AddressAttribute.NONE, 2, 65535, 0, 300, ParameterType.PT_DURATION, null, 0, true, 0, "Text_Staircaselighttimehhmmss", null);
+				Initialize (29, AddressAttribute.None, 2, 65535, 0, 300, ParameterType.V_CONST, null, 0, true, 0, "Text_Staircaselighttimehhmmss", null);
 			}
 
 			public static Par_Sclt Create(Application application)
@@ -682,7 +681,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Usdt(Application application)
 			{
 				this.Application = application;
-				Initialize (28, AddressAttribute.NONE, 1, 4, 2, 0, ParameterType.PT_EXTENSION, Var_Usdt.Create(), 0, true, 0, "Text_Useswitchondelaytime", null);
+				Initialize (28, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_Usdt.Create(), 0, true, 0, "Text_Useswitchondelaytime", null);
 			}
 
 			public static Par_Usdt Create(Application application)
@@ -716,7 +715,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Sdt(Application application)
 			{
 				this.Application = application;
-				Initialize (31, AddressAttribute.NONE, 2, 65535, 0, 300, ParameterType.PT_DURATION, null, 0, true, 0, "Text_Switchondelaytimehhmmss", null);
+				Initialize (31, AddressAttribute.None, 2, 65535, 0, 300, ParameterType.V_CONST, null, 0, true, 0, "Text_Switchondelaytimehhmmss", null);
 			}
 
 			public static Par_Sdt Create(Application application)
@@ -750,7 +749,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Usodt(Application application)
 			{
 				this.Application = application;
-				Initialize (28, AddressAttribute.NONE, 1, 8, 3, 0, ParameterType.PT_EXTENSION, Var_Usodt.Create(), 0, true, 0, "Text_Useswitchoffdelaytime", null);
+				Initialize (28, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_Usodt.Create(), 0, true, 0, "Text_Useswitchoffdelaytime", null);
 			}
 
 			public static Par_Usodt Create(Application application)
@@ -799,7 +798,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Sodt(Application application)
 			{
 				this.Application = application;
-				Initialize (33, AddressAttribute.NONE, 2, 65535, 0, 300, ParameterType.PT_DURATION, null, 0, true, 0, "Text_Switchoffdelaytimehhmmss", null);
+				Initialize (33, AddressAttribute.None, 2, 65535, 0, 300, ParameterType.V_CONST, null, 0, true, 0, "Text_Switchoffdelaytimehhmmss", null);
 			}
 
 			public static Par_Sodt Create(Application application)
@@ -833,7 +832,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_R(Application application)
 			{
 				this.Application = application;
-				Initialize (28, AddressAttribute.NONE, 1, 16, 4, 0, ParameterType.PT_EXTENSION, Var_R.Create(), 0, true, 0, "Text_Retriggerable", null);
+				Initialize (28, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_R.Create(), 0, true, 0, "Text_Retriggerable", null);
 			}
 
 			public static Par_R Create(Application application)

@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // Each position is the function's index: App_FanSwitch is 8,
                                 // App_RtcControlFrame is 11 and App_AudioControl is 13. Inserting
                                 // an entry shifts all those that follow.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),
@@ -69,7 +69,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     /// a subclass gives false. This frame is the last one here with that check.
                     /// </summary>
                     override public Boolean Exists
-                    {get{if (Product.Channels[9].Channels[27].Application.GetType().Equals(typeof(global::MELMENEX.jaltaLor.ProductDatabase.Pr_BAUB_SmartTouch.App_Page))) {return true;} return false;}}
+                    {get{if (Product.Channels[9].Channels[27].Application.GetType().Equals(typeof(global::MELMENEX.jaltaLor.ProductDatabase.App_Page))) {return true;} return false;}}
                 }
             }
         }

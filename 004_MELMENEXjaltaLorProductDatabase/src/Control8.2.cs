@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // A function's index is its place in the array: App_Blind is 7,
                                 // App_FanSwitch is 8 and App_AudioControl is 13. Inserting an
                                 // entry moves the later indices.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),
@@ -69,7 +69,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     /// to 15 all test this same channel.
                     /// </summary>
                     override public Boolean Exists
-                    {get{if (Product.Channels[9].Channels[27].Application.GetType().Equals(typeof(global::MELMENEX.jaltaLor.ProductDatabase.Pr_BAUB_SmartTouch.App_Page))) {return true;} return false;}}
+                    {get{if (Product.Channels[9].Channels[27].Application.GetType().Equals(typeof(global::MELMENEX.jaltaLor.ProductDatabase.App_Page))) {return true;} return false;}}
                 }
             }
         }

@@ -266,7 +266,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address
 						0u,
 						// AddressAttribute
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.AddressObjectAssignment,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						// AddressAttributeSize
 						60u,
 						// AddressAttributeMask
@@ -276,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Default
 						(object)"Text_Text",
 						// InterfaceType
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Text,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING,
 						// Variable
 						null,
 						// InitValueType
@@ -352,7 +352,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address
 						482u,
 						// AddressAttribute
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ObjectValueInterpretation,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						// AddressAttributeSize
 						1u,
 						// AddressAttributeMask
@@ -362,7 +362,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Default
 						(object)6,
 						// InterfaceType
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Numeric,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
 						// Variable
 						Par_Sn6.Var_Sn6.Create(),
 						// InitValueType
@@ -451,7 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address
 						483u,
 						// AddressAttribute
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ObjectValueInterpretation,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						// AddressAttributeSize
 						1u,
 						// AddressAttributeMask
@@ -461,7 +461,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Default
 						2,
 						// InterfaceType
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						// Variable
 						Par_Scsw6.Var_Scsw6.Create(),
 						// InitValueType
@@ -553,7 +553,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address
 						483u,
 						// AddressAttribute
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ObjectValueInterpretation,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						// AddressAttributeSize
 						1u,
 						// AddressAttributeMask
@@ -563,7 +563,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Default
 						1,
 						// InterfaceType
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						// Variable
 						Par_Scs6.Var_Scs6.Create(),
 						// InitValueType
@@ -651,7 +651,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address
 						484u,
 						// AddressAttribute
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ObjectValueInterpretation,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						// AddressAttributeSize
 						1u,
 						// AddressAttributeMask
@@ -661,7 +661,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Default
 						1,
 						// InterfaceType
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						// Variable
 						Par_Osc90.Var_Osc90.Create(),
 						// InitValueType
@@ -753,7 +753,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address
 						484u,
 						// AddressAttribute
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ObjectValueInterpretation,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						// AddressAttributeSize
 						1u,
 						// AddressAttributeMask
@@ -763,7 +763,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Default
 						1,
 						// InterfaceType
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						// Variable
 						Par_Osc91.Var_Osc91.Create(),
 						// InitValueType
@@ -849,7 +849,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address
 						484u,
 						// AddressAttribute
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ObjectValueInterpretation,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						// AddressAttributeSize
 						1u,
 						// AddressAttributeMask
@@ -859,7 +859,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Default
 						1,
 						// InterfaceType
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						// Variable
 						Par_Osc92.Var_Osc92.Create(),
 						// InitValueType
@@ -944,7 +944,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address
 						484u,
 						// AddressAttribute
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ObjectValueInterpretation,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						// AddressAttributeSize
 						1u,
 						// AddressAttributeMask
@@ -954,7 +954,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Default
 						1,
 						// InterfaceType
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						// Variable
 						Par_Osc93.Var_Osc93.Create(),
 						// InitValueType
@@ -1043,7 +1043,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Address
 						484u,
 						// AddressAttribute
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ObjectValueInterpretation,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						// AddressAttributeSize
 						1u,
 						// AddressAttributeMask
@@ -1053,7 +1053,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Default
 						1,
 						// InterfaceType
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						// Variable
 						Par_Osc94.Var_Osc94.Create(),
 						// InitValueType

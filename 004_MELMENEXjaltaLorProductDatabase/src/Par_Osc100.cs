@@ -19,12 +19,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     Initialize
                       (485,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        4,
                        2,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc100.Create(),
                        0,
                        true,

@@ -29,12 +29,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // and share 484 with this entry.
                     Initialize
                       (484,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        32,
                        5,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc95.Create(),
                        0,
                        true,

@@ -29,12 +29,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 485, and is followed by Osc100 (4 with 2).
                     Initialize
                       (485,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        2,
                        1,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc99.Create(),
                        0,
                        true,
