@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     private App_Bewegungsmelder(Channel channel)
     {
       Channel = channel;
-      Initialize(1, AppType.Composite, 0xb021, (ushort)CalcParamBlockSize(), "Text_Bewegungsmelder",
+      Initialize(1, AppType.Standard, 0xb021, (ushort)CalcParamBlockSize(), "Text_Bewegungsmelder",
         "hlpTxt$App_Bewegungsmelder");
     }
     /// <summary>
@@ -87,7 +87,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_Enable(Application application)
       {
         Application = application;
-        Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Binary1Bit, 0, "Text_Freigabe", null);
+        Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Freigabe", null);
       }
 
       public static Obj_Enable Create(Application application)
@@ -128,7 +128,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_OutputControlTime(Application application)
       {
         Application = application;
-        Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Value2Bytes, 1, "Text_Nachlaufzeit", null);
+        Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.U16, 1, "Text_Nachlaufzeit", null);
       }
 
       public static Obj_OutputControlTime Create(Application application)
@@ -163,7 +163,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_MovementTrigger(Application application)
       {
         Application = application;
-        Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Binary1Bit, 2, "Text_Nebenstelleneingang", null);
+        Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Bit, 2, "Text_Nebenstelleneingang", null);
       }
 
       public static Obj_MovementTrigger Create(Application application)
@@ -198,7 +198,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_InputOnOff(Application application)
       {
         Application = application;
-        Initialize(3, true, true, false, false, true, false, true, 3, ObjectType.Binary1Bit, 3, "Text_EingangAktorstatus", null);
+        Initialize(3, true, true, false, false, true, false, true, 3, ObjectType.Bit, 3, "Text_EingangAktorstatus", null);
       }
 
       public static Obj_InputOnOff Create(Application application)
@@ -234,7 +234,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_EnableBrightnessIndependency(Application application)
       {
         Application = application;
-        Initialize(4, true, true, false, false, true, false, true, 3, ObjectType.Binary1Bit, 4, "Text_HelligkeitsunabhaengigeErfassung", null);
+        Initialize(4, true, true, false, false, true, false, true, 3, ObjectType.Bit, 4, "Text_HelligkeitsunabhaengigeErfassung", null);
       }
 
       public static Obj_EnableBrightnessIndependency Create(Application application)
@@ -269,7 +269,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_BrightnessExternal(Application application)
       {
         Application = application;
-        Initialize(5, true, true, false, false, true, false, true, 3, ObjectType.Value2BytesFloat, 5, "Text_externeHelligkeit", null);
+        Initialize(5, true, true, false, false, true, false, true, 3, ObjectType.F16, 5, "Text_externeHelligkeit", null);
       }
 
       public static Obj_BrightnessExternal Create(Application application)
@@ -308,7 +308,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_BrightnessThreshholdExtern(Application application)
       {
         Application = application;
-        Initialize(6, true, true, false, false, true, false, true, 3, ObjectType.Value2BytesFloat, 6, "Text_Helligkeitsschwelleextern", null);
+        Initialize(6, true, true, false, false, true, false, true, 3, ObjectType.F16, 6, "Text_Helligkeitsschwelleextern", null);
       }
 
       public static Obj_BrightnessThreshholdExtern Create(Application application)
@@ -343,7 +343,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_BrightnessThreshholdIntern(Application application)
       {
         Application = application;
-        Initialize(7, true, true, false, false, true, false, true, 3, ObjectType.Value2BytesFloat, 7, "Text_Helligkeitsschwelleintern", null);
+        Initialize(7, true, true, false, false, true, false, true, 3, ObjectType.F16, 7, "Text_Helligkeitsschwelleintern", null);
       }
 
       public static Obj_BrightnessThreshholdIntern Create(Application application)
@@ -379,7 +379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_LEDOutput(Application application)
       {
         Application = application;
-        Initialize(8, true, false, true, false, false, false, true, 3, ObjectType.Binary1Bit, 8, "Text_LEDAusgang", null);
+        Initialize(8, true, false, true, false, false, false, true, 3, ObjectType.Bit, 8, "Text_LEDAusgang", null);
       }
 
       public static Obj_LEDOutput Create(Application application)
@@ -415,7 +415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_SwitchOnOff(Application application)
       {
         Application = application;
-        Initialize(9, true, false, true, false, false, false, true, 3, ObjectType.Binary1Bit, 9, "Text_BewegungSchalten", null);
+        Initialize(9, true, false, true, false, false, false, true, 3, ObjectType.Bit, 9, "Text_BewegungSchalten", null);
       }
 
       public static Obj_SwitchOnOff Create(Application application)
@@ -450,10 +450,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           if (Application.Parameters[0].Parameters[3].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[3].ParameterValue) == 1)
           {
-            var temp = ObjectType.Value1BytesPercent;
+            var temp = ObjectType.Scaling;
             // The comparison with ObjectType.Count falls back to base.Type only if the chosen
             // constant equals Count. The same applies to the unsigned branch below.
-            if (temp != ObjectType.Count)
+            if (temp != ObjectType.U8)
             {
               return temp;
             }
@@ -461,8 +461,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           }
           if (Application.Parameters[0].Parameters[3].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[3].ParameterValue) == 2)
           {
-            var temp = ObjectType.Value1BytesUnsigned;
-            if (temp != ObjectType.Count)
+            var temp = ObjectType.U8;
+            if (temp != ObjectType.U8)
             {
               return temp;
             }
@@ -470,7 +470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           }
           // Reached for output type 0 and also when slot 3 is hidden, so 1 bit is the type
           // whenever no byte variant is chosen.
-          return ObjectType.Binary1Bit;
+          return ObjectType.Bit;
         }
       }
       #endregion
@@ -487,7 +487,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_TimedStartStop(Application application)
       {
         Application = application;
-        Initialize(10, true, false, true, false, true, false, true, 3, ObjectType.Binary1Bit, 10, "Text_BewegungStarten", null);
+        Initialize(10, true, false, true, false, true, false, true, 3, ObjectType.Bit, 10, "Text_BewegungStarten", null);
       }
 
       public static Obj_TimedStartStop Create(Application application)
@@ -522,7 +522,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_ToggelDeviceContext(Application application)
       {
         Application = application;
-        Initialize(11, true, true, false, false, true, false, true, 3, ObjectType.Binary1Bit, 11, "Text_UmschaltungdesexternenTastereingangs", null);
+        Initialize(11, true, true, false, false, true, false, true, 3, ObjectType.Bit, 11, "Text_UmschaltungdesexternenTastereingangs", null);
       }
 
       public static Obj_ToggelDeviceContext Create(Application application)
@@ -572,7 +572,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Obj_ExternalSwitch(Application application)
       {
         Application = application;
-        Initialize(12, true, true, false, false, true, false, true, 3, ObjectType.Binary1Bit, 12, "Text_externerTastereingang", null);
+        Initialize(12, true, true, false, false, true, false, true, 3, ObjectType.Bit, 12, "Text_externerTastereingang", null);
       }
 
       public static Obj_ExternalSwitch Create(Application application)
@@ -647,7 +647,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Pages pass AddressAttribute.Virtual, a 0x0 first argument, a null sixth argument and no
         // variable. Leaf parameters pass AddressAttribute.NA and a variable, so a page has no
         // option list of its own, and its content is the child array.
-        Initialize(0x0, AddressAttribute.Virtual, 0x00000001, 0x000000FF, 0, null, ParameterType.UInt, null, 0x00, true, 0, "Text_AllgemeineParameter", "hlpTxt$App_Bewegungsmelder$Pag_Common");
+        Initialize(0x0, AddressAttribute.NoAddress, 0x00000001, 0x000000FF, 0, null, ParameterType.V_PAGE, null, 0x00, true, 0, "Text_AllgemeineParameter", "hlpTxt$App_Bewegungsmelder$Pag_Common");
       }
       public static Pag_Common Create(Application application)
       {
@@ -702,7 +702,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Mask 0x07 covers bits 0 to 2, room for values 0 to 7, which holds the option values 1
           // to 4 below. The fifth argument 0 equals the lowest set bit of that mask, a pairing
           // every leaf in this class keeps.
-          Initialize(0x00000011, AddressAttribute.NA, 0x00000001, 0x00000007, 0, 0, ParameterType.Options, Var_OperationMode_SOO.Create(), 0x00, true, 0, "Text_Betriebsart", "hlpTxt$App_Bewegungsmelder$Par_OperationMode");
+          Initialize(0x00000011, AddressAttribute.None, 0x00000001, 0x00000007, 0, 0, ParameterType.ENUM, Var_OperationMode_SOO.Create(), 0x00, true, 0, "Text_Betriebsart", "hlpTxt$App_Bewegungsmelder$Par_OperationMode");
     }
         public static Par_OperationMode_SOO Create(Parameter parameter)
         {
@@ -761,7 +761,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_OperationMode_TSS(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000011, AddressAttribute.NA, 0x00000001, 0x00000007, 0, 0, ParameterType.Options, Var_OperationMode_TSS.Create(), 0x00, true, 0, "Text_Betriebsart", "hlpTxt$App_Bewegungsmelder$Par_OperationMode");
+          Initialize(0x00000011, AddressAttribute.None, 0x00000001, 0x00000007, 0, 0, ParameterType.ENUM, Var_OperationMode_TSS.Create(), 0x00, true, 0, "Text_Betriebsart", "hlpTxt$App_Bewegungsmelder$Par_OperationMode");
         }
         public static Par_OperationMode_TSS Create(Parameter parameter)
         {
@@ -817,7 +817,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // values 0 and 1. It shares first argument 0x11 with the mode (0x07), Par_OutputType
           // (0x60) and Par_EnableLEDObj (0x08); the four masks don't overlap and together leave
           // only 0x80 of that byte unclaimed.
-          Initialize(0x00000011, AddressAttribute.NA, 0x00000001, 0x00000010, 4, 0, ParameterType.Options, Var_OutputSelect.Create(), 0x00, true, 0, "Text_ArtdesAusgangs", "hlpTxt$App_Bewegungsmelder$Par_OutputSelect");
+          Initialize(0x00000011, AddressAttribute.None, 0x00000001, 0x00000010, 4, 0, ParameterType.ENUM, Var_OutputSelect.Create(), 0x00, true, 0, "Text_ArtdesAusgangs", "hlpTxt$App_Bewegungsmelder$Par_OutputSelect");
         }
         public static Par_OutputSelect Create(Parameter parameter)
         {
@@ -855,7 +855,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Mask 0x60 spans bits 5 and 6, starting at the fifth argument 5. Two bits fit the
           // option values 0 to 2, and value 3 is left unused by the list.
-          Initialize(0x00000011, AddressAttribute.NA, 0x00000001, 0x00000060, 5, 0, ParameterType.Options, Var_OutputType.Create(), 0x00, true, 0, "Text_Ausgangsobjekt", "hlpTxt$App_Bewegungsmelder$Par_OutputType");
+          Initialize(0x00000011, AddressAttribute.None, 0x00000001, 0x00000060, 5, 0, ParameterType.ENUM, Var_OutputType.Create(), 0x00, true, 0, "Text_Ausgangsobjekt", "hlpTxt$App_Bewegungsmelder$Par_OutputType");
         }
         public static Par_OutputType Create(Parameter parameter)
         {
@@ -911,7 +911,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Shares first argument 0x14 with Par_SendValueOff (0x40) and the three
           // Pag_ExternalSwitch parameters (0x01, 0x02, 0x04). Mask 0x80 is bit 7, matching 7, and
           // none of these masks overlap.
-          Initialize(0x00000014, AddressAttribute.NA, 0x00000001, 0x00000080, 7, 1, ParameterType.Options, Var_SendValueOn.Create(), 0x00, true, 0, "Text_WertfuerEinschaltensenden", "hlpTxt$App_Bewegungsmelder$Par_SendValueOn");
+          Initialize(0x00000014, AddressAttribute.None, 0x00000001, 0x00000080, 7, 1, ParameterType.ENUM, Var_SendValueOn.Create(), 0x00, true, 0, "Text_WertfuerEinschaltensenden", "hlpTxt$App_Bewegungsmelder$Par_SendValueOn");
         }
         public static Par_SendValueOn Create(Parameter parameter)
         {
@@ -963,7 +963,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_ValueOn_1Bit(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000012, AddressAttribute.NA, 0x00000001, 0x000000FF, 0, 1, ParameterType.Options, Var_ValueOn_1Bit.Create(), 0x00, true, 0, "Text_ZustandfuerEinschalten", "hlpTxt$App_Bewegungsmelder$Par_ValueOn_1Bit");
+          Initialize(0x00000012, AddressAttribute.None, 0x00000001, 0x000000FF, 0, 1, ParameterType.ENUM, Var_ValueOn_1Bit.Create(), 0x00, true, 0, "Text_ZustandfuerEinschalten", "hlpTxt$App_Bewegungsmelder$Par_ValueOn_1Bit");
         }
         public static Par_ValueOn_1Bit Create(Parameter parameter)
         {
@@ -1019,7 +1019,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_ValueOn_1ByteProzent(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000012, AddressAttribute.NA, 0x00000001, 0x000000FF, 0, 100, ParameterType.Nr_Options, Var_ValueOn_1ByteProzent.Create(), 0x00, true, 0, "Text_WertfuerEinschaltenProzent", "hlpTxt$App_Bewegungsmelder$Par_ValueOn_1ByteProzent");
+          Initialize(0x00000012, AddressAttribute.None, 0x00000001, 0x000000FF, 0, 100, ParameterType.V_CONST, Var_ValueOn_1ByteProzent.Create(), 0x00, true, 0, "Text_WertfuerEinschaltenProzent", "hlpTxt$App_Bewegungsmelder$Par_ValueOn_1ByteProzent");
         }
         public static Par_ValueOn_1ByteProzent Create(Parameter parameter)
         {
@@ -1075,7 +1075,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_ValueOn_1Byte0_255(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000012, AddressAttribute.NA, 0x00000001, 0x000000FF, 0, 255, ParameterType.Nr_Options, Var_ValueOn_1Byte0_255.Create(), 0x00, true, 0, "Text_WertfuerEinschalten", "hlpTxt$App_Bewegungsmelder$Par_ValueOn_1Byte0_255");
+          Initialize(0x00000012, AddressAttribute.None, 0x00000001, 0x000000FF, 0, 255, ParameterType.V_CONST, Var_ValueOn_1Byte0_255.Create(), 0x00, true, 0, "Text_WertfuerEinschalten", "hlpTxt$App_Bewegungsmelder$Par_ValueOn_1Byte0_255");
         }
         public static Par_ValueOn_1Byte0_255 Create(Parameter parameter)
         {
@@ -1126,7 +1126,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_SendValueOff(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000014, AddressAttribute.NA, 0x00000001, 0x00000040, 6, 1, ParameterType.Options, Var_SendValueOff.Create(), 0x00, true, 0, "Text_WertfuerAusschaltensenden", "hlpTxt$App_Bewegungsmelder$Par_SendValueOff");
+          Initialize(0x00000014, AddressAttribute.None, 0x00000001, 0x00000040, 6, 1, ParameterType.ENUM, Var_SendValueOff.Create(), 0x00, true, 0, "Text_WertfuerAusschaltensenden", "hlpTxt$App_Bewegungsmelder$Par_SendValueOff");
         }
         public static Par_SendValueOff Create(Parameter parameter)
         {
@@ -1178,7 +1178,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_ValueOFF_1Bit(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000013, AddressAttribute.NA, 0x00000001, 0x000000FF, 0, 0, ParameterType.Options, Var_ValueOFF_1Bit.Create(), 0x00, true, 0, "Text_ZustandfuerAusschalten", "hlpTxt$App_Bewegungsmelder$Par_ValueOFF_1Bit");
+          Initialize(0x00000013, AddressAttribute.None, 0x00000001, 0x000000FF, 0, 0, ParameterType.ENUM, Var_ValueOFF_1Bit.Create(), 0x00, true, 0, "Text_ZustandfuerAusschalten", "hlpTxt$App_Bewegungsmelder$Par_ValueOFF_1Bit");
         }
         public static Par_ValueOFF_1Bit Create(Parameter parameter)
         {
@@ -1229,7 +1229,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_ValueOFF_1ByteProzent(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000013, AddressAttribute.NA, 0x00000001, 0x000000FF, 0, 0, ParameterType.Nr_Options, Var_ValueOFF_1ByteProzent.Create(), 0x00, true, 0, "Text_WertfuerAusschaltenProzent", "hlpTxt$App_Bewegungsmelder$Par_ValueOFF_1ByteProzent");
+          Initialize(0x00000013, AddressAttribute.None, 0x00000001, 0x000000FF, 0, 0, ParameterType.V_CONST, Var_ValueOFF_1ByteProzent.Create(), 0x00, true, 0, "Text_WertfuerAusschaltenProzent", "hlpTxt$App_Bewegungsmelder$Par_ValueOFF_1ByteProzent");
         }
         public static Par_ValueOFF_1ByteProzent Create(Parameter parameter)
         {
@@ -1282,7 +1282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_ValueOFF_1Byte0_255(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000013, AddressAttribute.NA, 0x00000001, 0x000000FF, 0, 0, ParameterType.Nr_Options, Var_ValueOFF_1Byte0_255.Create(), 0x00, true, 0, "Text_WertfuerAusschalten", "hlpTxt$App_Bewegungsmelder$Par_ValueOFF_1Byte0_255");
+          Initialize(0x00000013, AddressAttribute.None, 0x00000001, 0x000000FF, 0, 0, ParameterType.V_CONST, Var_ValueOFF_1Byte0_255.Create(), 0x00, true, 0, "Text_WertfuerAusschalten", "hlpTxt$App_Bewegungsmelder$Par_ValueOFF_1Byte0_255");
         }
         public static Par_ValueOFF_1Byte0_255 Create(Parameter parameter)
         {
@@ -1336,7 +1336,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // sixth argument 2 lies in that range. Together with Par_MotionDetectorType, it is one
           // of only two leaves that pass false where all others pass true, and both pass a null
           // help key.
-          Initialize(0x00000008, AddressAttribute.NA, 0x00000001, 0x0000000f, 0, 2, ParameterType.Nr_Options, Var_NumberOfSensors.Create(), 0x00, false, 0, "Text_AnzahlderSensoren", null);
+          Initialize(0x00000008, AddressAttribute.None, 0x00000001, 0x0000000f, 0, 2, ParameterType.V_CONST, Var_NumberOfSensors.Create(), 0x00, false, 0, "Text_AnzahlderSensoren", null);
         }
         public static Par_NumberOfSensors Create(Parameter parameter)
         {
@@ -1369,7 +1369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_SensorSelect0(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000009, AddressAttribute.NA, 0x00000001, 0x00000001, 0, 1, ParameterType.Options, Var_SensorSelect0.Create(), 0x00, true, 0, "Text_Sensorlinks", "hlpTxt$App_Bewegungsmelder$Par_SensorSelect0");
+          Initialize(0x00000009, AddressAttribute.None, 0x00000001, 0x00000001, 0, 1, ParameterType.ENUM, Var_SensorSelect0.Create(), 0x00, true, 0, "Text_Sensorlinks", "hlpTxt$App_Bewegungsmelder$Par_SensorSelect0");
         }
         public static Par_SensorSelect0 Create(Parameter parameter)
         {
@@ -1422,7 +1422,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_SensorSelect1(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000009, AddressAttribute.NA, 0x00000001, 0x00000002, 1, 1, ParameterType.Options, Var_SensorSelect1.Create(), 0x00, true, 0, "Text_Sensorrechts", "hlpTxt$App_Bewegungsmelder$Par_SensorSelect1");
+          Initialize(0x00000009, AddressAttribute.None, 0x00000001, 0x00000002, 1, 1, ParameterType.ENUM, Var_SensorSelect1.Create(), 0x00, true, 0, "Text_Sensorrechts", "hlpTxt$App_Bewegungsmelder$Par_SensorSelect1");
         }
         public static Par_SensorSelect1 Create(Parameter parameter)
         {
@@ -1475,7 +1475,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_OverwriteSettingsAfterDownload(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000005, AddressAttribute.NA, 0x00000001, 0x00000001, 0, 1, ParameterType.Options, Var_OverwriteSettingsAfterDownload.Create(), 0x00, true, 0, "Text_EinstellungenbeiDownloadueberschreiben", "hlpTxt$App_Bewegungsmelder$Par_OverwriteSettingsAfterDownload");
+          Initialize(0x00000005, AddressAttribute.None, 0x00000001, 0x00000001, 0, 1, ParameterType.ENUM, Var_OverwriteSettingsAfterDownload.Create(), 0x00, true, 0, "Text_EinstellungenbeiDownloadueberschreiben", "hlpTxt$App_Bewegungsmelder$Par_OverwriteSettingsAfterDownload");
         }
         public static Par_OverwriteSettingsAfterDownload Create(Parameter parameter)
         {
@@ -1512,7 +1512,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_MotionDetectorType(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000015, AddressAttribute.NA, 0x00000001, 0x00000038, 3, 0, ParameterType.Options, Var_MotionDetectorType.Create(), 0x00, false, 0, "Text_Waechter_Typ", null);
+          Initialize(0x00000015, AddressAttribute.None, 0x00000001, 0x00000038, 3, 0, ParameterType.ENUM, Var_MotionDetectorType.Create(), 0x00, false, 0, "Text_Waechter_Typ", null);
         }
         public static Par_MotionDetectorType Create(Parameter parameter)
         {
@@ -1575,7 +1575,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Pag_Advanced(Application application)
       {
         Application = application;
-        Initialize(0x0, AddressAttribute.Virtual, 0x00000001, 0x000000FF, 0, null, ParameterType.UInt, null, 0x00, true, 0, "Text_ErweiterteParameter", "hlpTxt$App_Bewegungsmelder$Pag_Advanced");
+        Initialize(0x0, AddressAttribute.NoAddress, 0x00000001, 0x000000FF, 0, null, ParameterType.V_PAGE, null, 0x00, true, 0, "Text_ErweiterteParameter", "hlpTxt$App_Bewegungsmelder$Pag_Advanced");
       }
       public static Pag_Advanced Create(Application application)
       {
@@ -1619,7 +1619,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Mask 0x02 is bit 1 of 0x05, matching the fifth argument 1.
-          Initialize(0x00000005, AddressAttribute.NA, 0x00000001, 0x00000002, 1, 0, ParameterType.Options, Var_EnableEnableObj.Create(), 0x00, true, 0, "Text_AktivierungFreigabeobjekt", "hlpTxt$App_Bewegungsmelder$Par_EnableEnableObj");
+          Initialize(0x00000005, AddressAttribute.None, 0x00000001, 0x00000002, 1, 0, ParameterType.ENUM, Var_EnableEnableObj.Create(), 0x00, true, 0, "Text_AktivierungFreigabeobjekt", "hlpTxt$App_Bewegungsmelder$Par_EnableEnableObj");
         }
         public static Par_EnableEnableObj Create(Parameter parameter)
         {
@@ -1654,7 +1654,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_EnableLogic(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000005, AddressAttribute.NA, 0x00000001, 0x00000004, 2, 0, ParameterType.Options, Var_EnableLogic.Create(), 0x00, true, 0, "Text_LogikderFreigabe", "hlpTxt$App_Bewegungsmelder$Par_EnableLogic");
+          Initialize(0x00000005, AddressAttribute.None, 0x00000001, 0x00000004, 2, 0, ParameterType.ENUM, Var_EnableLogic.Create(), 0x00, true, 0, "Text_LogikderFreigabe", "hlpTxt$App_Bewegungsmelder$Par_EnableLogic");
         }
         public static Par_EnableLogic Create(Parameter parameter)
         {
@@ -1707,7 +1707,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Var_Enable here resolves to the class nested in Par_EnableDefault, not the same-named
           // class in Par_EnableConfig, because C# looks in the enclosing type first. So this
           // parameter gets the two-option list.
-          Initialize(0x00000005, AddressAttribute.NA, 0x00000001, 0x00000008, 3, 0, ParameterType.Options, Var_Enable.Create(), 0x00, true, 0, "Text_FreigabenachBusspannungswiederkehr", "hlpTxt$App_Bewegungsmelder$Par_EnableDefault");
+          Initialize(0x00000005, AddressAttribute.None, 0x00000001, 0x00000008, 3, 0, ParameterType.ENUM, Var_Enable.Create(), 0x00, true, 0, "Text_FreigabenachBusspannungswiederkehr", "hlpTxt$App_Bewegungsmelder$Par_EnableDefault");
                     }
         public static Par_EnableDefault Create(Parameter parameter)
         {
@@ -1760,7 +1760,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Var_Enable here is this class's own three-option list, values 0 to 2. It fits the
           // two-bit mask 0x30 starting at bit 4, and the sixth argument 1 names its middle option.
-          Initialize(0x00000005, AddressAttribute.NA, 0x00000001, 0x00000030, 4, 1, ParameterType.Options, Var_Enable.Create(), 0x00, true, 0, "Text_VerhaltendesAusgangsbeiEntzugderFreigabe", "hlpTxt$App_Bewegungsmelder$Par_EnableConfig");
+          Initialize(0x00000005, AddressAttribute.None, 0x00000001, 0x00000030, 4, 1, ParameterType.ENUM, Var_Enable.Create(), 0x00, true, 0, "Text_VerhaltendesAusgangsbeiEntzugderFreigabe", "hlpTxt$App_Bewegungsmelder$Par_EnableConfig");
         }
         public static Par_EnableConfig Create(Parameter parameter)
         {
@@ -1817,7 +1817,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_EnableOutputControlTimeObj(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000005, AddressAttribute.NA, 0x00000001, 0x00000080, 7, 0, ParameterType.Options, Var_EnableOutputControlTimeObj.Create(), 0x00, true, 0, "Text_AktivierungObjektfuerNachlaufzeit", "hlpTxt$App_Bewegungsmelder$Par_EnableOutputControlTimeObj");
+          Initialize(0x00000005, AddressAttribute.None, 0x00000001, 0x00000080, 7, 0, ParameterType.ENUM, Var_EnableOutputControlTimeObj.Create(), 0x00, true, 0, "Text_AktivierungObjektfuerNachlaufzeit", "hlpTxt$App_Bewegungsmelder$Par_EnableOutputControlTimeObj");
         }
         public static Par_EnableOutputControlTimeObj Create(Parameter parameter)
         {
@@ -1869,7 +1869,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_OutputControlTimeElapse(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000006, AddressAttribute.NA, 0x00000002, 0x0000ffff, 0, 300, ParameterType.Nr_Options, Var_OutputControlTimeElapse.Create(), 0x00, true, 0, "Text_Nachlaufzeits", "hlpTxt$App_Bewegungsmelder$Par_OutputControlTimeElapse");
+          Initialize(0x00000006, AddressAttribute.None, 0x00000002, 0x0000ffff, 0, 300, ParameterType.V_TIME, Var_OutputControlTimeElapse.Create(), 0x00, true, 0, "Text_Nachlaufzeits", "hlpTxt$App_Bewegungsmelder$Par_OutputControlTimeElapse");
         }
         public static Par_OutputControlTimeElapse Create(Parameter parameter)
         {
@@ -1921,7 +1921,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_OutputControlTimeRepeat(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000006, AddressAttribute.NA, 0x00000002, 0x0000ffff, 0, 10, ParameterType.Nr_Options, Var_OutputControlTimeRepeat.Create(), 0x00, true, 0, "Text_zyklischeWiederholzeits", "hlpTxt$App_Bewegungsmelder$Par_OutputControlTimeRepeat");
+          Initialize(0x00000006, AddressAttribute.None, 0x00000002, 0x0000ffff, 0, 10, ParameterType.V_CONST, Var_OutputControlTimeRepeat.Create(), 0x00, true, 0, "Text_zyklischeWiederholzeits", "hlpTxt$App_Bewegungsmelder$Par_OutputControlTimeRepeat");
         }
         public static Par_OutputControlTimeRepeat Create(Parameter parameter)
         {
@@ -1969,7 +1969,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_EnableMovementTriggerObj(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000008, AddressAttribute.NA, 0x00000001, 0x00000020, 5, 0, ParameterType.Options, Var_EnableMovementTriggerObj.Create(), 0x00, true, 0, "Text_Nebenstelleneingang", "hlpTxt$App_Bewegungsmelder$Par_EnableMovementTriggerObj");
+          Initialize(0x00000008, AddressAttribute.None, 0x00000001, 0x00000020, 5, 0, ParameterType.ENUM, Var_EnableMovementTriggerObj.Create(), 0x00, true, 0, "Text_Nebenstelleneingang", "hlpTxt$App_Bewegungsmelder$Par_EnableMovementTriggerObj");
         }
         public static Par_EnableMovementTriggerObj Create(Parameter parameter)
         {
@@ -2005,7 +2005,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_MovementTriggerEvaluation(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000008, AddressAttribute.NA, 0x00000001, 0x00000040, 6, 1, ParameterType.Options, Var_MovementTriggerEvaluation.Create(), 0x00, true, 0, "Text_NebenstelleneingangberuecksichtigtHelligkeit", "hlpTxt$App_Bewegungsmelder$Par_MovementTriggerEvaluation");
+          Initialize(0x00000008, AddressAttribute.None, 0x00000001, 0x00000040, 6, 1, ParameterType.ENUM, Var_MovementTriggerEvaluation.Create(), 0x00, true, 0, "Text_NebenstelleneingangberuecksichtigtHelligkeit", "hlpTxt$App_Bewegungsmelder$Par_MovementTriggerEvaluation");
         }
         public static Par_MovementTriggerEvaluation Create(Parameter parameter)
         {
@@ -2078,7 +2078,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Pag_StateDisplay(Application application)
       {
         Application = application;
-        Initialize(0x0, AddressAttribute.Virtual, 0x00000001, 0x000000FF, 0, null, ParameterType.UInt, null, 0x00, true, 0, "Text_ParameterStatusanzeige", "hlpTxt$App_Bewegungsmelder$Pag_StateDisplay");
+        Initialize(0x0, AddressAttribute.NoAddress, 0x00000001, 0x000000FF, 0, null, ParameterType.V_PAGE, null, 0x00, true, 0, "Text_ParameterStatusanzeige", "hlpTxt$App_Bewegungsmelder$Pag_StateDisplay");
       }
       public static Pag_StateDisplay Create(Application application)
       {
@@ -2111,7 +2111,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_EnableInfoOnOffObj(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000008, AddressAttribute.NA, 0x00000001, 0x00000080, 7, 0, ParameterType.Options, Var_EnableInfoOnOffObj.Create(), 0x00, true, 0, "Text_AktivierungEingangfuerAktorstatus", "hlpTxt$App_Bewegungsmelder$Par_EnableInfoOnOffObj");
+          Initialize(0x00000008, AddressAttribute.None, 0x00000001, 0x00000080, 7, 0, ParameterType.ENUM, Var_EnableInfoOnOffObj.Create(), 0x00, true, 0, "Text_AktivierungEingangfuerAktorstatus", "hlpTxt$App_Bewegungsmelder$Par_EnableInfoOnOffObj");
         }
         public static Par_EnableInfoOnOffObj Create(Parameter parameter)
         {
@@ -2147,7 +2147,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_MovementSensorPauseTime(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x0000000a, AddressAttribute.NA, 0x00000002, 0x0000ffff, 0, 1250, ParameterType.Nr_Options, Var_MovementSensorPauseTime.Create(), 0x00, true, 0, "Text_Totzeitms", "hlpTxt$App_Bewegungsmelder$Par_MovementSensorPauseTime");
+          Initialize(0x0000000a, AddressAttribute.None, 0x00000002, 0x0000ffff, 0, 1250, ParameterType.V_CONST, Var_MovementSensorPauseTime.Create(), 0x00, true, 0, "Text_Totzeitms", "hlpTxt$App_Bewegungsmelder$Par_MovementSensorPauseTime");
         }
         public static Par_MovementSensorPauseTime Create(Parameter parameter)
         {
@@ -2180,7 +2180,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_EnableLEDObj(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000011, AddressAttribute.NA, 0x00000001, 0x00000008, 3, 0, ParameterType.Options, Var_EnableLEDObj.Create(), 0x00, true, 0, "Text_StatusLED", "hlpTxt$App_Bewegungsmelder$Par_EnableLEDObj");
+          Initialize(0x00000011, AddressAttribute.None, 0x00000001, 0x00000008, 3, 0, ParameterType.ENUM, Var_EnableLEDObj.Create(), 0x00, true, 0, "Text_StatusLED", "hlpTxt$App_Bewegungsmelder$Par_EnableLEDObj");
         }
         public static Par_EnableLEDObj Create(Parameter parameter)
         {
@@ -2249,7 +2249,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Pag_Brightness(Application application)
       {
         Application = application;
-        Initialize(0x0, AddressAttribute.Virtual, 0x00000001, 0x000000FF, 0, null, ParameterType.UInt, null, 0x00, true, 0, "Text_ParameterHelligkeit", "hlpTxt$App_Bewegungsmelder$Pag_Brightness");
+        Initialize(0x0, AddressAttribute.NoAddress, 0x00000001, 0x000000FF, 0, null, ParameterType.V_PAGE, null, 0x00, true, 0, "Text_ParameterHelligkeit", "hlpTxt$App_Bewegungsmelder$Pag_Brightness");
       }
       public static Pag_Brightness Create(Application application)
       {
@@ -2291,7 +2291,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_EnableEnableBrightnessIndependencyObj(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x0000000c, AddressAttribute.NA, 0x00000001, 0x00000001, 0, 0, ParameterType.Options, Var_EnableEnableBrightnessIndependencyObj.Create(), 0x00, true, 0, "Text_ObjektfuerhelligkeitsunabhaengigeErfassung", "hlpTxt$App_Bewegungsmelder$Par_EnableEnableBrightnessIndependencyObj");
+          Initialize(0x0000000c, AddressAttribute.None, 0x00000001, 0x00000001, 0, 0, ParameterType.ENUM, Var_EnableEnableBrightnessIndependencyObj.Create(), 0x00, true, 0, "Text_ObjektfuerhelligkeitsunabhaengigeErfassung", "hlpTxt$App_Bewegungsmelder$Par_EnableEnableBrightnessIndependencyObj");
         }
         public static Par_EnableEnableBrightnessIndependencyObj Create(Parameter parameter)
         {
@@ -2344,7 +2344,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_EnableBrightnessIndependencyLogic(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x0000000c, AddressAttribute.NA, 0x00000001, 0x00000002, 1, 0, ParameterType.Options, Var_EnableBrightnessIndependencyLogic.Create(), 0x00, true, 0, "Text_LogikfuerhelligkeitsunabhaengigeErfassung", "hlpTxt$App_Bewegungsmelder$Par_EnableBrightnessIndependencyLogic");
+          Initialize(0x0000000c, AddressAttribute.None, 0x00000001, 0x00000002, 1, 0, ParameterType.ENUM, Var_EnableBrightnessIndependencyLogic.Create(), 0x00, true, 0, "Text_LogikfuerhelligkeitsunabhaengigeErfassung", "hlpTxt$App_Bewegungsmelder$Par_EnableBrightnessIndependencyLogic");
         }
         public static Par_EnableBrightnessIndependencyLogic Create(Parameter parameter)
         {
@@ -2395,7 +2395,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_EnableBrightnessIndependencyDefault(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x0000000c, AddressAttribute.NA, 0x00000001, 0x00000004, 2, 1, ParameterType.Options, Var_EnableBrightnessIndependencyDefault.Create(), 0x00, true, 0, "Text_HelligkeitsunabhaengigeErfassungnachBusspannungswiederkehr", "hlpTxt$App_Bewegungsmelder$Par_EnableBrightnessIndependencyDefault");
+          Initialize(0x0000000c, AddressAttribute.None, 0x00000001, 0x00000004, 2, 1, ParameterType.ENUM, Var_EnableBrightnessIndependencyDefault.Create(), 0x00, true, 0, "Text_HelligkeitsunabhaengigeErfassungnachBusspannungswiederkehr", "hlpTxt$App_Bewegungsmelder$Par_EnableBrightnessIndependencyDefault");
         }
         public static Par_EnableBrightnessIndependencyDefault Create(Parameter parameter)
         {
@@ -2446,7 +2446,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_BrightnessConfig(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x0000000c, AddressAttribute.NA, 0x00000001, 0x00000030, 4, 1, ParameterType.Options, Var_BrightnessConfig.Create(), 0x00, true, 0, "Text_AktivierungVerknuepfungintoextHelligkeitsauswertung", "hlpTxt$App_Bewegungsmelder$Par_BrightnessConfig");
+          Initialize(0x0000000c, AddressAttribute.None, 0x00000001, 0x00000030, 4, 1, ParameterType.ENUM, Var_BrightnessConfig.Create(), 0x00, true, 0, "Text_AktivierungVerknuepfungintoextHelligkeitsauswertung", "hlpTxt$App_Bewegungsmelder$Par_BrightnessConfig");
         }
         public static Par_BrightnessConfig Create(Parameter parameter)
         {
@@ -2488,7 +2488,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_EnableBrightnessThresholdExternObj(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x0000000c, AddressAttribute.NA, 0x00000001, 0x00000040, 6, 0, ParameterType.Options, Var_EnableBrightnessThresholdExternObj.Create(), 0x00, true, 0, "Text_ObjektfuerexterneHelligkeitsschwelle", "hlpTxt$App_Bewegungsmelder$Par_EnableBrightnessThresholdExternObj");
+          Initialize(0x0000000c, AddressAttribute.None, 0x00000001, 0x00000040, 6, 0, ParameterType.ENUM, Var_EnableBrightnessThresholdExternObj.Create(), 0x00, true, 0, "Text_ObjektfuerexterneHelligkeitsschwelle", "hlpTxt$App_Bewegungsmelder$Par_EnableBrightnessThresholdExternObj");
         }
         public static Par_EnableBrightnessThresholdExternObj Create(Parameter parameter)
         {
@@ -2540,7 +2540,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_EnableBrightnessThresholdInternObj(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x0000000c, AddressAttribute.NA, 0x00000001, 0x00000080, 7, 0, ParameterType.Options, Var_EnableBrightnessThresholdInternObj.Create(), 0x00, true, 0, "Text_ObjektfuerinterneHelligkeitsschwelle", "hlpTxt$App_Bewegungsmelder$Par_EnableBrightnessThresholdInternObj");
+          Initialize(0x0000000c, AddressAttribute.None, 0x00000001, 0x00000080, 7, 0, ParameterType.ENUM, Var_EnableBrightnessThresholdInternObj.Create(), 0x00, true, 0, "Text_ObjektfuerinterneHelligkeitsschwelle", "hlpTxt$App_Bewegungsmelder$Par_EnableBrightnessThresholdInternObj");
         }
         public static Par_EnableBrightnessThresholdInternObj Create(Parameter parameter)
         {
@@ -2593,7 +2593,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_BrightnessThresholdExtern(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(13, AddressAttribute.NA, 0x00000002, 0x0000ffff, 0, 500, ParameterType.Float, Var_BrightnessThresholdExtern.Create(), 0x00, true, 0, "Text_SchwelleexterneHelligkeitLux", "hlpTxt$App_Bewegungsmelder$Par_BrightnessThresholdExtern");
+          Initialize(13, AddressAttribute.None, 0x00000002, 0x0000ffff, 0, 500, ParameterType.DPT, Var_BrightnessThresholdExtern.Create(), 0x00, true, 0, "Text_SchwelleexterneHelligkeitLux", "hlpTxt$App_Bewegungsmelder$Par_BrightnessThresholdExtern");
         }
         public static Par_BrightnessThresholdExtern Create(Parameter parameter)
         {
@@ -2647,7 +2647,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_BrightnessThresholdIntern(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(15, AddressAttribute.NA, 0x00000002, 0x0000ffff, 0, 500, ParameterType.Float, Var_BrightnessThresholdIntern.Create(), 0x00, true, 0, "Text_SchwelleinterneHelligkeitLux", "hlpTxt$App_Bewegungsmelder$Par_BrightnessThresholdIntern");
+          Initialize(15, AddressAttribute.None, 0x00000002, 0x0000ffff, 0, 500, ParameterType.DPT, Var_BrightnessThresholdIntern.Create(), 0x00, true, 0, "Text_SchwelleinterneHelligkeitLux", "hlpTxt$App_Bewegungsmelder$Par_BrightnessThresholdIntern");
         }
         public static Par_BrightnessThresholdIntern Create(Parameter parameter)
         {
@@ -2718,7 +2718,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Pag_ExternalSwitch(Application application)
       {
         Application = application;
-        Initialize(0x0, AddressAttribute.Virtual, 0x00000001, 0x000000FF, 0, null, ParameterType.UInt, null, 0x00, true, 0, "Text_ParameterExternerTaster", "hlpTxt$App_Bewegungsmelder$Pag_ExternalSwitch");
+        Initialize(0x0, AddressAttribute.NoAddress, 0x00000001, 0x000000FF, 0, null, ParameterType.V_PAGE, null, 0x00, true, 0, "Text_ParameterExternerTaster", "hlpTxt$App_Bewegungsmelder$Pag_ExternalSwitch");
       }
       public static Pag_ExternalSwitch Create(Application application)
       {
@@ -2754,7 +2754,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_EnableToggleDeviceContextObj(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000014, AddressAttribute.NA, 0x00000001, 0x00000001, 0, 0, ParameterType.Options, Var_EnableToggleDeviceContextLogicObj.Create(), 0x00, true, 0, "Text_ObjektfuerUmschaltungaufdenextTastereingang", "hlpTxt$App_Bewegungsmelder$Par_EnableToggleDeviceContextObj");
+          Initialize(0x00000014, AddressAttribute.None, 0x00000001, 0x00000001, 0, 0, ParameterType.ENUM, Var_EnableToggleDeviceContextLogicObj.Create(), 0x00, true, 0, "Text_ObjektfuerUmschaltungaufdenextTastereingang", "hlpTxt$App_Bewegungsmelder$Par_EnableToggleDeviceContextObj");
         }
         public static Par_EnableToggleDeviceContextObj Create(Parameter parameter)
         {
@@ -2816,7 +2816,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_ToggleDeviceContextLogic(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000014, AddressAttribute.NA, 0x00000001, 0x00000002, 1, 0, ParameterType.Options, Var_ToggleDeviceContextLogic.Create(), 0x00, true, 0, "Text_LogikfuerUmschaltungdesextTastereinganges", "hlpTxt$App_Bewegungsmelder$Par_ToggleDeviceContextLogic");
+          Initialize(0x00000014, AddressAttribute.None, 0x00000001, 0x00000002, 1, 0, ParameterType.ENUM, Var_ToggleDeviceContextLogic.Create(), 0x00, true, 0, "Text_LogikfuerUmschaltungdesextTastereinganges", "hlpTxt$App_Bewegungsmelder$Par_ToggleDeviceContextLogic");
         }
         public static Par_ToggleDeviceContextLogic Create(Parameter parameter)
         {
@@ -2866,7 +2866,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_ExternalSwitchLogic(Parameter parameter)
         {
           ParentParameter = parameter;
-          Initialize(0x00000014, AddressAttribute.NA, 0x00000001, 0x00000004, 2, 0, ParameterType.Options, Var_ExternalSwitchLogic.Create(), 0x00, true, 0, "Text_LogikfuerextTastereingang", "hlpTxt$App_Bewegungsmelder$Par_ExternalSwitchLogic");
+          Initialize(0x00000014, AddressAttribute.None, 0x00000001, 0x00000004, 2, 0, ParameterType.ENUM, Var_ExternalSwitchLogic.Create(), 0x00, true, 0, "Text_LogikfuerextTastereingang", "hlpTxt$App_Bewegungsmelder$Par_ExternalSwitchLogic");
         }
         public static Par_ExternalSwitchLogic Create(Parameter parameter)
         {
@@ -2935,7 +2935,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Pag_DeviceControlElements(Application application)
       {
         Application = application;
-        Initialize(0x0, AddressAttribute.Virtual, 0x00000001, 0x000000FF, 0, null, ParameterType.UInt, null, 0x00, true, 0, "Text_ParameterGeraetebedienelemente", null);
+        Initialize(0x0, AddressAttribute.NoAddress, 0x00000001, 0x000000FF, 0, null, ParameterType.V_PAGE, null, 0x00, true, 0, "Text_ParameterGeraetebedienelemente", null);
       }
       public static Pag_DeviceControlElements Create(Application application)
       {
@@ -2985,7 +2985,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Bit 0 of 0x15. It has no Exists override, so it is visible exactly when its page is.
-          Initialize(0x00000015, AddressAttribute.NA, 0x00000001, 0x00000001, 0, 0, ParameterType.Options, Var_EnableBrightnessThresholdPoti.Create(), 0x00, true, 0, "Text_PotifuerEinschaltschwelleHelligkeitaktivieren", null);
+          Initialize(0x00000015, AddressAttribute.None, 0x00000001, 0x00000001, 0, 0, ParameterType.ENUM, Var_EnableBrightnessThresholdPoti.Create(), 0x00, true, 0, "Text_PotifuerEinschaltschwelleHelligkeitaktivieren", null);
         }
         public static Par_EnableBrightnessThresholdPoti Create(Parameter parameter)
         {
@@ -3018,7 +3018,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Bit 1 of 0x15, using mask 0x02 with fifth argument 1.
-          Initialize(0x00000015, AddressAttribute.NA, 0x00000001, 0x00000002, 1, 0, ParameterType.Options, Var_EnableOutputControlTimePoti.Create(), 0x00, true, 0, "Text_PotifuerEinstellungderNachlaufzeitaktivieren", null);
+          Initialize(0x00000015, AddressAttribute.None, 0x00000001, 0x00000002, 1, 0, ParameterType.ENUM, Var_EnableOutputControlTimePoti.Create(), 0x00, true, 0, "Text_PotifuerEinstellungderNachlaufzeitaktivieren", null);
         }
         public static Par_EnableOutputControlTimePoti Create(Parameter parameter)
         {
@@ -3051,7 +3051,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // Bit 2 of 0x15, using mask 0x04 with fifth argument 2.
-          Initialize(0x00000015, AddressAttribute.NA, 0x00000001, 0x00000004, 2, 0, ParameterType.Options, Var_EnableModeSlideSwitchObj.Create(), 0x00, true, 0, "Text_SchiebeschalterfuerModusumschaltungautoanausaktivieren", null);
+          Initialize(0x00000015, AddressAttribute.None, 0x00000001, 0x00000004, 2, 0, ParameterType.ENUM, Var_EnableModeSlideSwitchObj.Create(), 0x00, true, 0, "Text_SchiebeschalterfuerModusumschaltungautoanausaktivieren", null);
         }
         public static Par_EnableModeSlideSwitchObj Create(Parameter parameter)
         {

@@ -93,7 +93,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes fixed numbers, the combobox type, a new Var_EnableMovementTriggerObj
                     // with the choices 0 and 1, and a text key in the same Text_ style as the
                     // option keys.
-                    Initialize(10, AddressAttribute.Length, 1, 32, 5, 0, ParameterType.Combobox, Var_EnableMovementTriggerObj.Create() , 0, true, 0, "Text_EingangSlave");
+                    Initialize(10, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_EnableMovementTriggerObj.Create() , 0, true, 0, "Text_EingangSlave");
 
                 }
 
@@ -183,7 +183,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares the first argument, 19, with Par_OutputType2. Their Exists rules test
                     // Parameters[3].Parameters[0] for != 3 here and == 3 there, so at most one of
                     // the two exists at a time.
-                    Initialize(19, AddressAttribute.Length, 1, 224, 5, 0, ParameterType.Combobox, Var_OutputType1.Create() , 0, true, 0, "Text_AusgangistvomTyp");
+                    Initialize(19, AddressAttribute.None, 1, 224, 5, 0, ParameterType.ENUM, Var_OutputType1.Create() , 0, true, 0, "Text_AusgangistvomTyp");
 
                 }
 
@@ -271,7 +271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Passes the same fixed numbers and text key as Par_OutputType1; it differs
                     // only in its variable, which offers a single choice.
-                    Initialize(19, AddressAttribute.Length, 1, 224, 5, 0, ParameterType.Combobox, Var_OutputType2.Create() , 0, true, 0, "Text_AusgangistvomTyp");
+                    Initialize(19, AddressAttribute.None, 1, 224, 5, 0, ParameterType.ENUM, Var_OutputType2.Create() , 0, true, 0, "Text_AusgangistvomTyp");
 
                 }
 
@@ -370,7 +370,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Shares the first argument, 22, with Par_ValueSwitchOnCyclic, but passes 192
                     // and 6 where that one passes 32 and 5.
-                    Initialize(22, AddressAttribute.Length, 1, 192, 6, 0, ParameterType.Combobox, Var_OutputSendConfig.Create() , 0, true, 0, "Text_Ausgangsobjektsendetbeim");
+                    Initialize(22, AddressAttribute.None, 1, 192, 6, 0, ParameterType.ENUM, Var_OutputSendConfig.Create() , 0, true, 0, "Text_Ausgangsobjektsendetbeim");
 
                 }
 
@@ -451,7 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // All five value-on variants pass 20 as the first argument and are chosen
                     // between only by their Exists rules. This one uses the combobox type with the
                     // Var_ValueOn_1Bit choices.
-                    Initialize(20, AddressAttribute.Length, 1, 255, 0, 1, ParameterType.Combobox, Var_ValueOn_1Bit.Create() , 0, true, 0, "Text_WertfuerEinschalten");
+                    Initialize(20, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_ValueOn_1Bit.Create() , 0, true, 0, "Text_WertfuerEinschalten");
 
                 }
 
@@ -538,7 +538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Uses the unsigned type instead of a combobox, so the entry is bounded by the
                     // range set in Var_ValueOn_1ByteProzent.
-                    Initialize(20, AddressAttribute.Length, 1, 255, 0, 100, ParameterType.Unsigned, Var_ValueOn_1ByteProzent.Create() , 0, true, 0, "Text_WertfuerEinschaltenProzent");
+                    Initialize(20, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_ValueOn_1ByteProzent.Create() , 0, true, 0, "Text_WertfuerEinschaltenProzent");
 
                 }
 
@@ -613,7 +613,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Unsigned type. Passes 255 where the percent variant passes 100, matching the
                     // top of each variable's range.
-                    Initialize(20, AddressAttribute.Length, 1, 255, 0, 255, ParameterType.Unsigned, Var_ValueOn_1Byte0_255.Create() , 0, true, 0, "Text_WertfuerEinschalten");
+                    Initialize(20, AddressAttribute.None, 1, 255, 0, 255, ParameterType.V_CONST, Var_ValueOn_1Byte0_255.Create() , 0, true, 0, "Text_WertfuerEinschalten");
 
                 }
 
@@ -684,7 +684,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Passes 127 where the other value-on variants pass 255, and 0 where the
                     // percent and 0–255 variants pass 100 and 255.
-                    Initialize(20, AddressAttribute.Length, 1, 127, 0, 0, ParameterType.Unsigned, Var_ValueOn_1Byte1_64.Create() , 0, true, 0, "Text_WertfuerEinschalten");
+                    Initialize(20, AddressAttribute.None, 1, 127, 0, 0, ParameterType.V_CONST, Var_ValueOn_1Byte1_64.Create() , 0, true, 0, "Text_WertfuerEinschalten");
 
                 }
 
@@ -755,7 +755,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // Back to the combobox type, with the five choices from Var_ValueOn_HVACMode.
-                    Initialize(20, AddressAttribute.Length, 1, 255, 0, 1, ParameterType.Combobox, Var_ValueOn_HVACMode.Create() , 0, true, 0, "Text_WertfuerEinschalten");
+                    Initialize(20, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_ValueOn_HVACMode.Create() , 0, true, 0, "Text_WertfuerEinschalten");
 
                 }
 
@@ -833,7 +833,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Shares the first argument, 22, with Par_OutputSendConfig, and the numbers 32
                     // and 5 with Par_EnableMovementTriggerObj.
-                    Initialize(22, AddressAttribute.Length, 1, 32, 5, 0, ParameterType.Combobox, Var_ValueSwitchOnCyclic.Create() , 0, true, 0, "Text_WertfuerEinschaltenzyklischsenden");
+                    Initialize(22, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_ValueSwitchOnCyclic.Create() , 0, true, 0, "Text_WertfuerEinschaltenzyklischsenden");
 
                 }
 
@@ -911,7 +911,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // All value-off variants pass 21 where the value-on variants pass 20. This one
                     // passes 0 where Par_ValueOn_1Bit passes 1.
-                    Initialize(21, AddressAttribute.Length, 1, 255, 0, 0, ParameterType.Combobox, Var_ValueOFF_1Bit.Create() , 0, true, 0, "Text_WertfuerAusschalten");
+                    Initialize(21, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_ValueOFF_1Bit.Create() , 0, true, 0, "Text_WertfuerAusschalten");
 
                 }
 
@@ -990,7 +990,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Passes 0 where the value-on percent variant passes 100; its text key also
                     // differs from that one's.
-                    Initialize(21, AddressAttribute.Length, 1, 255, 0, 0, ParameterType.Unsigned, Var_ValueOFF_1ByteProzent.Create() , 0, true, 0, "Text_WertfuerAusschaltenProzent_0");
+                    Initialize(21, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_ValueOFF_1ByteProzent.Create() , 0, true, 0, "Text_WertfuerAusschaltenProzent_0");
 
                 }
 
@@ -1062,7 +1062,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Passes 0 where Par_ValueOn_1Byte0_255 passes 255; the other arguments match
                     // apart from the first.
-                    Initialize(21, AddressAttribute.Length, 1, 255, 0, 0, ParameterType.Unsigned, Var_ValueOFF_1Byte0_255.Create() , 0, true, 0, "Text_WertfuerAusschalten");
+                    Initialize(21, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_ValueOFF_1Byte0_255.Create() , 0, true, 0, "Text_WertfuerAusschalten");
 
                 }
 
@@ -1135,7 +1135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Same 127 and unsigned type as Par_ValueOn_1Byte1_64, but with 21 as the
                     // first argument like the other value-off variants.
-                    Initialize(21, AddressAttribute.Length, 1, 127, 0, 0, ParameterType.Unsigned, Var_ValueOFF_1Byte1_64.Create() , 0, true, 0, "Text_WertfuerAusschalten");
+                    Initialize(21, AddressAttribute.None, 1, 127, 0, 0, ParameterType.V_CONST, Var_ValueOFF_1Byte1_64.Create() , 0, true, 0, "Text_WertfuerAusschalten");
 
                 }
 }

@@ -103,7 +103,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // ParentParameter is assigned before Initialize runs, so the parent link is
                     // already set during initialization. The variable object comes from
                     // Var_ValueOFF_HVACMode.Create, so this setting gets its own option table.
-                    Initialize(21, PDBEnums.AddressAttribute.Normal, 1, 255, 0, 3, PDBEnums.ParameterType.Enumeration, Var_ValueOFF_HVACMode.Create(), 0, true, 0, "Text_WertfuerAusschalten");
+                    Initialize(21, PDBEnums.AddressAttribute.None, 1, 255, 0, 3, PDBEnums.ParameterType.ENUM, Var_ValueOFF_HVACMode.Create(), 0, true, 0, "Text_WertfuerAusschalten");
                 }
                 
                 /// <summary>
@@ -187,7 +187,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Unlike most one-byte settings here, this call passes 16 and 4 after the 1
                     // rather than 255 and 0. Par_TwoLevelSwitchOffEnable passes the same 1, 16, 4
                     // triple.
-                    Initialize(22, PDBEnums.AddressAttribute.Normal, 1, 16, 4, 0, PDBEnums.ParameterType.Enumeration, Var_ValueSwitchOffCyclic.Create(), 0, true, 0, "Text_WertfuerAusschaltenzyklischsenden");
+                    Initialize(22, PDBEnums.AddressAttribute.None, 1, 16, 4, 0, PDBEnums.ParameterType.ENUM, Var_ValueSwitchOffCyclic.Create(), 0, true, 0, "Text_WertfuerAusschaltenzyklischsenden");
                 }
                 
                 /// <summary>
@@ -267,7 +267,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 2 and 65535 where one-byte settings pass 1 and a smaller limit; every
                     // Time setting in this file uses this pair. The same text key also labels
                     // Par_OutputControlTimeRepeat.
-                    Initialize(23, PDBEnums.AddressAttribute.Normal, 2, 65535, 0, 30, PDBEnums.ParameterType.Time, Var_PeriodicalSendTimeMaster.Create(), 0, true, 0, "Text_ZyklischeWiederholzeithhmmss");
+                    Initialize(23, PDBEnums.AddressAttribute.None, 2, 65535, 0, 30, PDBEnums.ParameterType.V_TIME, Var_PeriodicalSendTimeMaster.Create(), 0, true, 0, "Text_ZyklischeWiederholzeithhmmss");
                 }
                 
                 /// <summary>
@@ -359,7 +359,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Differs from Par_OutputControlTimeRepeat in the 300 here versus 30 there,
                     // and in its text key.
-                    Initialize(8, PDBEnums.AddressAttribute.Normal, 2, 65535, 0, 300, PDBEnums.ParameterType.Time, Var_OutputControlTime1Elapse1.Create(), 0, true, 0, "Text_Nachlaufzeithhmmss");
+                    Initialize(8, PDBEnums.AddressAttribute.None, 2, 65535, 0, 300, PDBEnums.ParameterType.V_TIME, Var_OutputControlTime1Elapse1.Create(), 0, true, 0, "Text_Nachlaufzeithhmmss");
                 }
                 
                 /// <summary>
@@ -445,7 +445,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses the same text key and the same 30 as Par_PeriodicalSendTimeMaster, and
                     // the same first argument, 8, as Par_OutputControlTime1Elapse1.
-                    Initialize(8, PDBEnums.AddressAttribute.Normal, 2, 65535, 0, 30, PDBEnums.ParameterType.Time, Var_OutputControlTimeRepeat.Create(), 0, true, 0, "Text_ZyklischeWiederholzeithhmmss");
+                    Initialize(8, PDBEnums.AddressAttribute.None, 2, 65535, 0, 30, PDBEnums.ParameterType.V_CONST, Var_OutputControlTimeRepeat.Create(), 0, true, 0, "Text_ZyklischeWiederholzeithhmmss");
                 }
                 
                 /// <summary>
@@ -510,7 +510,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Declared as UnsignedValueWithReference, while its variable is a
                     // VariableFloat initialized with 1 and 1000. The 400 in this call lies inside
                     // that 1 to 1000 span.
-                    Initialize(17, PDBEnums.AddressAttribute.Normal, 2, 65535, 0, 400, PDBEnums.ParameterType.UnsignedValueWithReference, Var_BrightnessThresholdIntern.Create(), 0, true, 0, "Text_HelligkeitsschwelleinternLux");
+                    Initialize(17, PDBEnums.AddressAttribute.None, 2, 65535, 0, 400, PDBEnums.ParameterType.DPT, Var_BrightnessThresholdIntern.Create(), 0, true, 0, "Text_HelligkeitsschwelleinternLux");
                 }
                 
                 /// <summary>
@@ -588,7 +588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses GroupMemory, as Pag_ErwParameterEinstellungen does, where the other
                     // settings in this class use Normal.
-                    Initialize(7, PDBEnums.AddressAttribute.GroupMemory, 1, 1, 0, 0x0, PDBEnums.ParameterType.Enumeration, Var_ErweiterteParameter_Einstellungen.Create(), 0, true, 0, "Text_ErweiterteParametereinblenden");
+                    Initialize(7, PDBEnums.AddressAttribute.None, 1, 1, 0, 0x0, PDBEnums.ParameterType.ENUM, Var_ErweiterteParameter_Einstellungen.Create(), 0, true, 0, "Text_ErweiterteParametereinblenden");
                 }
                 
                 /// <summary>
@@ -722,7 +722,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Initialized as a ParameterBlock, with null in the two places where settings pass
                 // a value and a variable object.
-                Initialize(0, PDBEnums.AddressAttribute.GroupMemory, 1, 255, 0, null, PDBEnums.ParameterType.ParameterBlock, null, 0, true, 0, "Text_ErweiterteParameter_Einstellungen");
+                Initialize(0, PDBEnums.AddressAttribute.None, 1, 255, 0, null, PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_ErweiterteParameter_Einstellungen");
             }
             
             /// <summary>
@@ -818,7 +818,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // ParentParameter is the page passed to Create, so this setting's parent is
                     // Pag_ErwParameterEinstellungen.
-                    Initialize(19, PDBEnums.AddressAttribute.Normal, 1, 7, 0, 0, PDBEnums.ParameterType.Enumeration, Var_OperationMode.Create(), 0, true, 0, "Text_Betriebsart");
+                    Initialize(19, PDBEnums.AddressAttribute.None, 1, 7, 0, 0, PDBEnums.ParameterType.ENUM, Var_OperationMode.Create(), 0, true, 0, "Text_Betriebsart");
                 }
                 
                 /// <summary>
@@ -893,7 +893,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Passes the same 1, 16, 4 triple as Par_ValueSwitchOffCyclic.
-                    Initialize(10, PDBEnums.AddressAttribute.Normal, 1, 16, 4, 0, PDBEnums.ParameterType.Enumeration, Var_TwoLevelSwitchOffEnable.Create(), 0, true, 0, "Text_ZweistufigesAusschaltennutzen");
+                    Initialize(10, PDBEnums.AddressAttribute.None, 1, 16, 4, 0, PDBEnums.ParameterType.ENUM, Var_TwoLevelSwitchOffEnable.Create(), 0, true, 0, "Text_ZweistufigesAusschaltennutzen");
                 }
                 
                 /// <summary>
@@ -974,7 +974,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Declared with a 1 and a 255 while its variable accepts 0 to 100. The 20
                     // passed here lies within both ranges.
-                    Initialize(33, PDBEnums.AddressAttribute.Normal, 1, 255, 0, 20, PDBEnums.ParameterType.ValueWithReference, Var_ValueOFF_1ByteProzent_2.Create(), 0, true, 0, "Text_WertfuerreduzierteHelligkeitProzent");
+                    Initialize(33, PDBEnums.AddressAttribute.None, 1, 255, 0, 20, PDBEnums.ParameterType.V_CONST, Var_ValueOFF_1ByteProzent_2.Create(), 0, true, 0, "Text_WertfuerreduzierteHelligkeitProzent");
                 }
                 
                 /// <summary>

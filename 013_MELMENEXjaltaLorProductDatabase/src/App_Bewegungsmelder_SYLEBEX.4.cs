@@ -45,7 +45,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Occupies all of byte 0x21, with mask 0xff and shift 0. The default 0x33 (51)
                     // lies inside the 0..255 range set by Var_ValueOFF_1Byte0_255_2. The two-byte
                     // field at 0x1f ends at 0x20, which is why this field starts at 0x21.
-                    base.Initialize(0x21, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0xffL, 0, 0x33, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnsignedInteger, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_ValueOFF_1Byte0_255_2.Var_ValueOFF_1Byte0_255_2.Create(), 0, true, 0, "Text_WertfuerreduzierteHelligkeit", null);
+                    base.Initialize(0x21, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0xffL, 0, 0x33, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_ValueOFF_1Byte0_255_2.Var_ValueOFF_1Byte0_255_2.Create(), 0, true, 0, "Text_WertfuerreduzierteHelligkeit", null);
                 }
 
                 /// <summary>
@@ -103,7 +103,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Size 2 with mask 0xffff covers bytes 0x1f and 0x20, so widening it would run
                     // into byte 0x21, which Par_ValueOFF_1Byte0_255_2 uses. The default of 300
                     // lies inside the 10..65535 range of Var_OutputControlTime1Elapse2.
-                    base.Initialize(0x1f, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 0xffffL, 0, 300, MELMENEX.jaltaLor.PDBEnums.ParameterType.Time, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_OutputControlTime1Elapse2.Var_OutputControlTime1Elapse2.Create(), 0, true, 0, "Text_NachlaufzeitReduzierteHelligkeithhmmss", null);
+                    base.Initialize(0x1f, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 0xffffL, 0, 300, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_TIME, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_OutputControlTime1Elapse2.Var_OutputControlTime1Elapse2.Create(), 0, true, 0, "Text_NachlaufzeitReduzierteHelligkeithhmmss", null);
                 }
 
                 public static App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_OutputControlTime1Elapse2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) =>
@@ -157,7 +157,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Par_AktivierungObjTestmodus (0x40), Par_BetriebsmodusBewegungsmelder (0x0C),
                     // Par_EinstellungNachlaufzeit (0x02) and Par_EinstellungHelligkeitsschwelle
                     // (0x01).
-                    base.Initialize(0x19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x80L, 7, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_SwitchOffEnforcementEnable.Var_SwitchOffEnforcementEnable.Create(), 0, true, 0, "Text_Zwangsabschaltungnutzen", null);
+                    base.Initialize(0x19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x80L, 7, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_SwitchOffEnforcementEnable.Var_SwitchOffEnforcementEnable.Create(), 0, true, 0, "Text_Zwangsabschaltungnutzen", null);
                 }
 
                 public static App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_SwitchOffEnforcementEnable Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) =>
@@ -213,7 +213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Mask 2 with shift 1 stores choice 1 as 0x02 in byte 0x19 and leaves the
                     // other bits of that byte alone. The default is 0.
-                    base.Initialize(0x19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 2L, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_EinstellungNachlaufzeit.Var_EinstellungNachlaufzeit.Create(), 0, false, 0, "Text_EinstellungNachlaufzeitueber", null);
+                    base.Initialize(0x19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 2L, 1, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_EinstellungNachlaufzeit.Var_EinstellungNachlaufzeit.Create(), 0, false, 0, "Text_EinstellungNachlaufzeitueber", null);
                 }
 
                 public static App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_EinstellungNachlaufzeit Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) =>
@@ -265,7 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Mask 0x80 with shift 7 stores choice 1 as 0x80 in byte 7. The default is 0
                     // ("Text_nein").
-                    base.Initialize(7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x80L, 7, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_AktivierungObjNachlaufzeit1.Var_AktivierungObjNachlaufzeit1.Create(), 0, true, 0, "Text_ObjektfuerNachlaufzeitnutzen", null);
+                    base.Initialize(7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x80L, 7, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_AktivierungObjNachlaufzeit1.Var_AktivierungObjNachlaufzeit1.Create(), 0, true, 0, "Text_ObjektfuerNachlaufzeitnutzen", null);
                 }
 
                 public static App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_AktivierungObjNachlaufzeit1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) =>
@@ -319,7 +319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Mask 0x40 with shift 6 stores choice 1 as 0x40. If both flags in byte 7 are
                     // set, the byte holds 0xC0.
-                    base.Initialize(7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x40L, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_AktivierungObjNachlaufzeit2.Var_AktivierungObjNachlaufzeit2.Create(), 0, true, 0, "Text_ObjektfuerNachlaufzeitRedHelligkeitnutzen", null);
+                    base.Initialize(7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x40L, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_AktivierungObjNachlaufzeit2.Var_AktivierungObjNachlaufzeit2.Create(), 0, true, 0, "Text_ObjektfuerNachlaufzeitRedHelligkeitnutzen", null);
                 }
 
                 public static App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_AktivierungObjNachlaufzeit2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) =>
@@ -374,7 +374,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Mask 1 with shift 0 puts the choice directly in the lowest bit of byte 0x19.
                     // The default is 0 ("Text_ETS").
-                    base.Initialize(0x19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1L, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_EinstellungHelligkeitsschwelle.Var_EinstellungHelligkeitsschwelle.Create(), 0, false, 0, "Text_EinstellungHelligkeitsschwelleueber", null);
+                    base.Initialize(0x19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1L, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_EinstellungHelligkeitsschwelle.Var_EinstellungHelligkeitsschwelle.Create(), 0, false, 0, "Text_EinstellungHelligkeitsschwelleueber", null);
                 }
 
                 public static App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_EinstellungHelligkeitsschwelle Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) =>
@@ -425,7 +425,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The default of 30 lies inside the 1..600 range of
                     // Var_OutputControlTimeElapse. The 0xffff mask is wider than that range, so
                     // the range, not the mask, limits what can be entered.
-                    base.Initialize(0x1a, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 0xffffL, 0, 30, MELMENEX.jaltaLor.PDBEnums.ParameterType.Time, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_SurveillanceTimeWindow.Var_OutputControlTimeElapse.Create(), 0, true, 0, "Text_Ueberwachungszeitfenstermmss", null);
+                    base.Initialize(0x1a, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 0xffffL, 0, 30, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_TIME, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_SurveillanceTimeWindow.Var_OutputControlTimeElapse.Create(), 0, true, 0, "Text_Ueberwachungszeitfenstermmss", null);
                 }
 
                 public static App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_SurveillanceTimeWindow Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) =>
@@ -477,7 +477,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Mask 15 with shift 0 leaves room for values 0 through 15, and the options
                     // use 1 through 10. The default 4 matches the "Text_40Prozent_0" option.
-                    base.Initialize(30, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 15L, 0, 4, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_MinActivitySurveillance.Var_EnableLogic.Create(), 0, true, 0, "Text_MindestaktivtaetimUeberwachungszeitfenster", null);
+                    base.Initialize(30, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 15L, 0, 4, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_MinActivitySurveillance.Var_EnableLogic.Create(), 0, true, 0, "Text_MindestaktivtaetimUeberwachungszeitfenster", null);
                 }
 
                 public static App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_MinActivitySurveillance Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) =>
@@ -538,7 +538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Mask 12 (0x0C) with shift 2 stores the choices 0 through 2. For example, the
                     // default 1 ("Text_Normal_0") becomes 1 << 2 = 0x04, and 2 ("Text_Standard")
                     // becomes 0x08. The two bits could hold 3, but no option uses it.
-                    base.Initialize(0x19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 12L, 2, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_BetriebsmodusBewegungsmelder.Var_BetriebsmodusBewegungsmelder.Create(), 0, false, 0, "Text_BetriebsmodusdesBewegungsmelders", null);
+                    base.Initialize(0x19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 12L, 2, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_BetriebsmodusBewegungsmelder.Var_BetriebsmodusBewegungsmelder.Create(), 0, false, 0, "Text_BetriebsmodusdesBewegungsmelders", null);
                 }
 
                 public static App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_BetriebsmodusBewegungsmelder Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) =>
@@ -589,7 +589,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Mask 0x40 with shift 6 stores choice 1 as 0x40, next to
                     // Par_SwitchOffEnforcementEnable in bit 7 of the same byte.
-                    base.Initialize(0x19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x40L, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_AktivierungObjTestmodus.Var_AktivierungObjTestmodus.Create(), 0, true, 0, "Text_ObjektfuerTestmodusnutzen", null);
+                    base.Initialize(0x19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x40L, 6, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_AktivierungObjTestmodus.Var_AktivierungObjTestmodus.Create(), 0, true, 0, "Text_ObjektfuerTestmodusnutzen", null);
                 }
 
                 public static App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_AktivierungObjTestmodus Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) =>
@@ -657,7 +657,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     base.ParentParameter = parameter;
                     // Mask 0x80 with shift 7 stores choice 1 as 0x80. The default is 0.
-                    base.Initialize(10, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x80L, 7, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_EnableInfoOnOffObj.Var_EnableInfoOnOffObj.Create(), 0, true, 0, "Text_ObjektAktorstatusnutzen", null);
+                    base.Initialize(10, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 0x80L, 7, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_EnableInfoOnOffObj.Var_EnableInfoOnOffObj.Create(), 0, true, 0, "Text_ObjektAktorstatusnutzen", null);
                 }
 
                 public static App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_EnableInfoOnOffObj Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) =>
@@ -708,7 +708,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     base.ParentParameter = parameter;
                     // Mask 8 with shift 3 stores choice 1 as 0x08 in byte 0x13. The default is 0.
-                    base.Initialize(0x13, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 8L, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_EnableLEDObj.Var_EnableLEDObj.Create(), 0, true, 0, "Text_ObjektStatusManuellanausnutzen", null);
+                    base.Initialize(0x13, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 8L, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_EnableLEDObj.Var_EnableLEDObj.Create(), 0, true, 0, "Text_ObjektStatusManuellanausnutzen", null);
                 }
 
                 public static App_Bewegungsmelder_SYLEBEX.Pag_ErwParameterEinstellungen.Par_EnableLEDObj Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) =>

@@ -149,16 +149,16 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Dimming_1Byte_1_64. Each branch checks Exists again, so a missing setting
                     // falls through all four branches.
                     if ((base.Application.Parameters[2].Parameters[2].Exists) && (Convert.ToInt64(base.Application.Parameters[2].Parameters[2].ParameterValue, CultureInfo.CurrentCulture) == 1))
-                        return ObjectType.Switch_1Bit;
+                        return ObjectType.Bit;
                     else if ((base.Application.Parameters[2].Parameters[2].Exists) && (Convert.ToInt64(base.Application.Parameters[2].Parameters[2].ParameterValue, CultureInfo.CurrentCulture) == 2))
-                        return ObjectType.SwitchUpDown_1Bit;
+                        return ObjectType.Bit;
                     else if ((base.Application.Parameters[2].Parameters[2].Exists) && (Convert.ToInt64(base.Application.Parameters[2].Parameters[2].ParameterValue, CultureInfo.CurrentCulture) == 3))
-                        return ObjectType.Enum_HVACMode;
+                        return ObjectType.HVAC_ModeSet;
                     else if ((base.Application.Parameters[2].Parameters[2].Exists) && (Convert.ToInt64(base.Application.Parameters[2].Parameters[2].ParameterValue, CultureInfo.CurrentCulture) == 4))
-                        return ObjectType.Dimming_1Byte_1_64;
+                        return ObjectType.U8;
                     // This is reached for any other value, such as 0 or 5, and whenever
                     // Par_OutputType1 does not exist.
-                    return ObjectType.Undefined;
+                    return ObjectType.Unknown;
                 }
             }
 		}

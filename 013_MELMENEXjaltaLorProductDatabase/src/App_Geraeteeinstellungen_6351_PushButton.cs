@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The 35 here equals 33 plus 2, the first and third arguments of the last entry,
             // Par_BedienelementVersion. The help key is the prefix that each parameter's own help
             // key extends with "$" and the parameter class name, e.g. "$Par_Displaykontrast".
-            base.Initialize(1, AppType.Sensor, 45056, 35, "Text_Geraeteeinstellungen", "hlpTxt$App_Geraeteeinstellungen_6351");
+            base.Initialize(1, AppType.Standard, 45056, 35, "Text_Geraeteeinstellungen", "hlpTxt$App_Geraeteeinstellungen_6351");
         }
         #endregion
 
@@ -108,7 +108,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The arguments match those of Obj_TagNachtbetrieb except the first and eleventh
                 // (0 here, 1 there) and the text key; both values equal this object's position in
                 // the CommunicationObjects array.
-                base.Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Switch, 0, "Text_Displayhinterleuchtung", null);
+                base.Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Displayhinterleuchtung", null);
             }
             #endregion
 
@@ -181,7 +181,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                 // First and eleventh argument 1 match this object's position in the
                 // CommunicationObjects array, after Obj_Displayhinterleuchtung at 0.
-                base.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Switch, 1, "Text_Tag_Nachtbetrieb", null);
+                base.Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Bit, 1, "Text_Tag_Nachtbetrieb", null);
             }
             #endregion
 
@@ -340,7 +340,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// CommunicationObjects, so adding an object means revisiting it. The first
 				// argument, 5, starts a chain: each later entry's first argument is the previous
 				// one plus that entry's third argument, here 5 + 1 = 6.
-				base.Initialize(5, AddressAttribute.None, 1, 255, 0, 2, ParameterType.UnsignedValue, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte", null);
+				base.Initialize(5, AddressAttribute.None, 1, 255, 0, 2, ParameterType.V_CONST, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte", null);
 			}
 			#endregion
 
@@ -402,7 +402,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// − 14: 14 is ConfigBlockOffset and 35 is the last entry's 33 plus 2. Adding or
 				// widening entries after ConfigBlockOffset breaks that equality unless 21 and 35
 				// change with them.
-				base.Initialize(6, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.UnsignedValue, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
+				base.Initialize(6, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
 			}
 			#endregion
 
@@ -462,7 +462,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// First argument 8 = 6 + 2 from the previous entry; third argument 3 advances the
 				// chain to 11. The fourth argument, 16777215, equals the upper bound of
 				// Var_DataPoint_Displayhinterleuchtung.
-				base.Initialize(8, AddressAttribute.None, 3, 16777215, 0, 1, ParameterType.UnsignedValue, Var_DataPoint_Displayhinterleuchtung.Create(), 0, false, 0, "Text_", null);
+				base.Initialize(8, AddressAttribute.None, 3, 16777215, 0, 1, ParameterType.V_CONST, Var_DataPoint_Displayhinterleuchtung.Create(), 0, false, 0, "Text_", null);
 			}
 			#endregion
 
@@ -521,7 +521,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// First argument 11 = 8 + 3, and third argument 3 moves the chain to 14. The bound
 				// 16777215 matches the variable's range; only the sixth argument and the first
 				// differ from Par_DataPoint_Displayhinterleuchtung.
-				base.Initialize(11, AddressAttribute.None, 3, 16777215, 0, 65538, ParameterType.UnsignedValue, Var_DataPoint_TagNachtbetrieb.Create(), 0, false, 0, "Text_", null);
+				base.Initialize(11, AddressAttribute.None, 3, 16777215, 0, 65538, ParameterType.V_CONST, Var_DataPoint_TagNachtbetrieb.Create(), 0, false, 0, "Text_", null);
 			}
 			#endregion
 
@@ -580,7 +580,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The first argument, 14, equals ConfigBlockOffset, and 14 + 2 gives 16, shared by
 				// the next two entries. The fourth argument, 65535, matches the variable's upper
 				// bound.
-				base.Initialize(14, AddressAttribute.None, 2, 65535, 0, 49203, ParameterType.UnsignedValue, Var_ApplicationID.Create(), 0, false, 0, "Text_", null);
+				base.Initialize(14, AddressAttribute.None, 2, 65535, 0, 49203, ParameterType.V_CONST, Var_ApplicationID.Create(), 0, false, 0, "Text_", null);
 			}
 			#endregion
 
@@ -641,7 +641,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Par_Displaykontrast uses 7 with fifth argument 0, and 7 is 1 + 2 + 4. The two
 				// values have no bits in common, and new entries at 16 should keep that. The sixth
 				// argument, 1, is the "Text_aktiviert" option below.
-				base.Initialize(16, AddressAttribute.None, 1, 128, 7, 1, ParameterType.Options, Var_BeiDownloadUeberschreiben.Create(), 0, true, 0, "Text_EinstellungenbeiDownloadueberschreiben", "hlpTxt$App_Geraeteeinstellungen_6351$Par_BeiDownloadUeberschreiben");
+				base.Initialize(16, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Var_BeiDownloadUeberschreiben.Create(), 0, true, 0, "Text_EinstellungenbeiDownloadueberschreiben", "hlpTxt$App_Geraeteeinstellungen_6351$Par_BeiDownloadUeberschreiben");
 			}
 			#endregion
 
@@ -714,7 +714,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Shares first argument 16 with Par_BeiDownloadUeberschreiben. The fourth
 				// argument, 7, with fifth argument 0 leaves room for values 0 to 7, and the
 				// options below use 0 to 2. The sixth argument, 1, is "Text_mittel".
-				base.Initialize(16, AddressAttribute.None, 1, 7, 0, 1, ParameterType.Options, Var_Displaykontrast.Create(), 0, true, 0, "Text_Displaykontrast", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Displaykontrast");
+				base.Initialize(16, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Displaykontrast.Create(), 0, true, 0, "Text_Displaykontrast", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Displaykontrast");
 			}
 			#endregion
 
@@ -788,7 +788,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// First argument 17 = 16 + 1, and its third argument 1 moves the chain to 18. The
 				// fourth argument, 255, with fifth argument 0 spans values 0 to 255, far more than
 				// the eight options below. The sixth argument, 1, is "Text_5s".
-				base.Initialize(17, AddressAttribute.None, 1, 255, 0, 1, ParameterType.Options, Var_Ruecksprungzeit.Create(), 0, true, 0, "Text_Ruecksprungzeit", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Ruecksprungzeit");
+				base.Initialize(17, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Ruecksprungzeit.Create(), 0, true, 0, "Text_Ruecksprungzeit", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Ruecksprungzeit");
 			}
 			#endregion
 
@@ -869,7 +869,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// options 0 to 4 fit under 7. The sixth argument, 2, is "Text_nurbeiBedienungEin".
 				// This parameter sits at index 8, and its values 3 and 4 make
 				// Obj_Displayhinterleuchtung and Par_HinterleuchtungNachReset exist.
-				base.Initialize(18, AddressAttribute.None, 1, 7, 0, 2, ParameterType.Options, Var_Displayhinterleuchtung.Create(), 0, true, 0, "Text_Displayhinterleuchtung", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Displayhinterleuchtung");
+				base.Initialize(18, AddressAttribute.None, 1, 7, 0, 2, ParameterType.ENUM, Var_Displayhinterleuchtung.Create(), 0, true, 0, "Text_Displayhinterleuchtung", "hlpTxt$App_Geraeteeinstellungen_6351$Par_Displayhinterleuchtung");
 			}
 			#endregion
 
@@ -947,7 +947,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Shares first argument 18. The fourth argument, 8, is 1 shifted left by the fifth
 				// argument, 3, so its single bit does not overlap the 7 of
 				// Par_Displayhinterleuchtung. The sixth argument, 0, is "Text_Aus".
-				base.Initialize(18, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Options, Var_HinterleuchtungNachReset.Create(), 0, true, 0, "Text_ZustandderDisplayhinterleuchtungnachReset", "hlpTxt$App_Geraeteeinstellungen_6351$Par_HinterleuchtungNachReset");
+				base.Initialize(18, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_HinterleuchtungNachReset.Create(), 0, true, 0, "Text_ZustandderDisplayhinterleuchtungnachReset", "hlpTxt$App_Geraeteeinstellungen_6351$Par_HinterleuchtungNachReset");
 			}
 			#endregion
 
@@ -1053,7 +1053,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// fifth argument, 4, one bit above Par_HinterleuchtungNachReset's 8. The sixth
 				// argument, 0, is "Text_deaktiviert". As index 10, its value 1 makes
 				// Obj_TagNachtbetrieb and Par_TagNachtNachBSW exist.
-				base.Initialize(18, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Options, Var_TagNachtBetrieb.Create(), 0, false, 0, "Text_Tag_Nachtbetrieb", null);
+				base.Initialize(18, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_TagNachtBetrieb.Create(), 0, false, 0, "Text_Tag_Nachtbetrieb", null);
 			}
 			#endregion
 
@@ -1125,7 +1125,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Last of the four entries at 18. The fourth argument, 32, is 1 shifted left by
 				// the fifth argument, 5, so the masks 7, 8, 16 and 32 stay disjoint. The sixth
 				// argument, 0, is "Text_Tag".
-				base.Initialize(18, AddressAttribute.None, 1, 32, 5, 0, ParameterType.Options, Var_TagNachtNachBSW.Create(), 0, false, 0, "Text_BetriebnachBusspannungswiderkehr", null);
+				base.Initialize(18, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_TagNachtNachBSW.Create(), 0, false, 0, "Text_BetriebnachBusspannungswiderkehr", null);
 			}
 			#endregion
 
@@ -1227,7 +1227,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// here, then 2/1, 4/2 and 8/3, each fourth argument being 1 shifted left by the
 				// fifth. The masks are disjoint and each holds options 0 and 1. The sixth
 				// argument, 0, is "Text_links_rechts_".
-				base.Initialize(25, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Options, Var_WippePlusMinus.Create(), 0, false, 0, "Text_Wippe__", null);
+				base.Initialize(25, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_WippePlusMinus.Create(), 0, false, 0, "Text_Wippe__", null);
 			}
 			#endregion
 
@@ -1299,7 +1299,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Second entry at 25: fourth argument 2 = 1 shifted left by 1, its fifth argument.
 				// The sixth argument, 0, is "Text_linksEscrechtsOK".
-				base.Initialize(25, AddressAttribute.None, 1, 2, 1, 0, ParameterType.Options, Var_WippeOKEsc.Create(), 0, false, 0, "Text_WippeOKEsc", null);
+				base.Initialize(25, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_WippeOKEsc.Create(), 0, false, 0, "Text_WippeOKEsc", null);
 			}
 			#endregion
 
@@ -1370,7 +1370,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Third entry at 25: fourth argument 4 = 1 shifted left by 2, its fifth argument.
 				// The sixth argument, 0, is "Text_linksBetriebsartrechtsFanCoil".
-				base.Initialize(25, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Options, Var_WippeBetriebsartFanCoil.Create(), 0, false, 0, "Text_WippeBetriebsartFanCoil", null);
+				base.Initialize(25, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_WippeBetriebsartFanCoil.Create(), 0, false, 0, "Text_WippeBetriebsartFanCoil", null);
 			}
 			#endregion
 
@@ -1442,7 +1442,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Last entry at 25: fourth argument 8 = 1 shifted left by 3, its fifth argument.
 				// Together the four masks 1, 2, 4 and 8 cover values up to 15 without overlap. The
 				// sixth argument, 0, is "Text_links_rechts_".
-				base.Initialize(25, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Options, Var_WippeTextScrollen.Create(), 0, false, 0, "Text_Wippetextscrollen", null);
+				base.Initialize(25, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_WippeTextScrollen.Create(), 0, false, 0, "Text_Wippetextscrollen", null);
 			}
 			#endregion
 
@@ -1514,7 +1514,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// chain from 25 by adding each third argument, 1. The fourth argument, 7, leaves
 				// room for values 0 to 7 and the options use 0 to 3. The sixth argument differs
 				// per entry: 1, "Text_Sollwerte__", here; 2 and 3 in the next two.
-				base.Initialize(26, AddressAttribute.None, 1, 7, 0, 1, ParameterType.Options, Var_TasterfunktionWippe1.Create(), 0, false, 0, "Text_TastenfunktioneninLevel0Wippe1", null);
+				base.Initialize(26, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_TasterfunktionWippe1.Create(), 0, false, 0, "Text_TastenfunktioneninLevel0Wippe1", null);
 			}
 			#endregion
 
@@ -1588,7 +1588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// First argument 27 = 26 + 1. The sixth argument, 2, is
 				// "Text_OKEscBetriebsartFanCoil" in the shared option list.
-				base.Initialize(27, AddressAttribute.None, 1, 7, 0, 2, ParameterType.Options, Var_TasterfunktionWippe2.Create(), 0, false, 0, "Text_TastenfunktioneninLevel0Wippe2", null);
+				base.Initialize(27, AddressAttribute.None, 1, 7, 0, 2, ParameterType.ENUM, Var_TasterfunktionWippe2.Create(), 0, false, 0, "Text_TastenfunktioneninLevel0Wippe2", null);
 			}
 			#endregion
 
@@ -1660,7 +1660,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// First argument 28 = 27 + 1, and 28 + 1 gives the 29 of the next entry. The sixth
 				// argument, 3, is "Text_Textescrollen".
-				base.Initialize(28, AddressAttribute.None, 1, 7, 0, 3, ParameterType.Options, Var_TasterfunktionWippe3.Create(), 0, false, 0, "Text_TastenfunktioneninLevel0Wippe3", null);
+				base.Initialize(28, AddressAttribute.None, 1, 7, 0, 3, ParameterType.ENUM, Var_TasterfunktionWippe3.Create(), 0, false, 0, "Text_TastenfunktioneninLevel0Wippe3", null);
 			}
 			#endregion
 
@@ -1733,7 +1733,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// First argument 29 = 28 + 1, and its third argument, 4, moves the chain to 33.
 				// The fourth argument, 4294967295, equals the variable's upper bound. As an
 				// unsuffixed literal too large for int, C# types it as uint.
-				base.Initialize(29, AddressAttribute.None, 4, 4294967295, 0, 1665269760, ParameterType.UnsignedValue, Var_BedienelementDeviceType.Create(), 0, false, 0, "Text_BedienelementDeviceType", null);
+				base.Initialize(29, AddressAttribute.None, 4, 4294967295, 0, 1665269760, ParameterType.V_CONST, Var_BedienelementDeviceType.Create(), 0, false, 0, "Text_BedienelementDeviceType", null);
 			}
 			#endregion
 
@@ -1794,7 +1794,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// the application's Initialize call. 35 minus ConfigBlockOffset 14 gives 21, the
 				// value in Par_SizeOfConfigBlock. Appending entries after this one moves that end
 				// point.
-				base.Initialize(33, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.UnsignedValue, Var_BedienelementVersion.Create(), 0, false, 0, "Text_BedienelementVersion", null);
+				base.Initialize(33, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_BedienelementVersion.Create(), 0, false, 0, "Text_BedienelementVersion", null);
 			}
 			#endregion
 

@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The fourth argument, 38, equals ConfigBlockOffset 17 plus the default 21 of
             // Par_SizeOfConfigBlock. It is also where Par_BedienelementVersion ends: 36 plus its
             // 2.
-            Initialize(1, AppType.Internal, 45056, 38, @"Text_Geraeteeinstellungen", @"hlpTxt$App_Geraeteeinstellungen_6351");
+            Initialize(1, AppType.Standard, 45056, 38, @"Text_Geraeteeinstellungen", @"hlpTxt$App_Geraeteeinstellungen_6351");
         }
 
         public static App_Geraeteeinstellungen_6351_Rotary Create(Channel channel) {
@@ -106,7 +106,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_Displayhinterleuchtung(Application application)
             {
                 Application = application;
-                Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Binary_1Bit_1, 0, @"Text_Displayhinterleuchtung", null);
+                Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Bit, 0, @"Text_Displayhinterleuchtung", null);
             }
 
             public static Obj_Displayhinterleuchtung Create(Application application) {
@@ -133,7 +133,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_TagNachtbetrieb(Application application)
             {
                 Application = application;
-                Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Binary_1Bit_1, 1, @"Text_Tag_Nachtbetrieb", null);
+                Initialize(1, true, true, false, false, true, false, true, 3, ObjectType.Bit, 1, @"Text_Tag_Nachtbetrieb", null);
             }
 
             public static Obj_TagNachtbetrieb Create(Application application) {
@@ -157,7 +157,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_Naeherung(Application application)
             {
                 Application = application;
-                Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Binary_1Bit_1, 2, @"Text_Naeherung", null);
+                Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Bit, 2, @"Text_Naeherung", null);
             }
 
             public static Obj_Naeherung Create(Application application) {
@@ -184,7 +184,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The default of 3 matches the three communication objects and the three
                 // data-point parameters at 8, 11 and 14.
-                Initialize(5, AddressAttribute.Unsigned, 1, 255, 0, 3, ParameterType.UnsignedValue, Var_DataPointEntries.Create(), 0, false, 0, @"Text_AnzahlderObjekte", null);
+                Initialize(5, AddressAttribute.None, 1, 255, 0, 3, ParameterType.V_CONST, Var_DataPointEntries.Create(), 0, false, 0, @"Text_AnzahlderObjekte", null);
             }
 
             public static Par_DataPointEntries Create(Application application) {
@@ -206,7 +206,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Two bytes at 6 and 7. The default of 21 is 38 minus 17, the span from
                 // ConfigBlockOffset to the end of the last parameter.
-                Initialize(6, AddressAttribute.Unsigned, 2, 65535, 0, 21, ParameterType.UnsignedValue, Var_SizeOfConfigBlock.Create(), 0, false, 0, @"Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
+                Initialize(6, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 0, @"Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
             }
 
             public static Par_SizeOfConfigBlock Create(Application application) {
@@ -228,7 +228,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // A three-byte value; 16777215 is the largest unsigned 24-bit number. The three
                 // data-point parameters sit at 8, 11 and 14, each three after the last.
-                Initialize(8, AddressAttribute.Unsigned, 3, 16777215, 0, 1, ParameterType.UnsignedValue, Var_DataPoint_Displayhinterleuchtung.Create(), 0, false, 0, @"Text_", null);
+                Initialize(8, AddressAttribute.None, 3, 16777215, 0, 1, ParameterType.V_CONST, Var_DataPoint_Displayhinterleuchtung.Create(), 0, false, 0, @"Text_", null);
             }
 
             public static Par_DataPoint_Displayhinterleuchtung Create(Application application) {
@@ -249,7 +249,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // The second data-point entry, placed directly after the first: 8 plus 3 gives 11.
-                Initialize(11, AddressAttribute.Unsigned, 3, 16777215, 0, 65538, ParameterType.UnsignedValue, Var_DataPoint_TagNachtbetrieb.Create(), 0, false, 0, @"Text_", null);
+                Initialize(11, AddressAttribute.None, 3, 16777215, 0, 65538, ParameterType.V_CONST, Var_DataPoint_TagNachtbetrieb.Create(), 0, false, 0, @"Text_", null);
             }
 
             public static Par_DataPoint_TagNachtbetrieb Create(Application application) {
@@ -271,7 +271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The third data-point entry at 11 plus 3. It ends at 17, which is where
                 // Par_ApplicationID and ConfigBlockOffset begin.
-                Initialize(14, AddressAttribute.Unsigned, 3, 16777215, 0, 131075, ParameterType.UnsignedValue, Var_DataPoint_Naeherung.Create(), 0, false, 0, @"Text_", null);
+                Initialize(14, AddressAttribute.None, 3, 16777215, 0, 131075, ParameterType.V_CONST, Var_DataPoint_Naeherung.Create(), 0, false, 0, @"Text_", null);
             }
 
             public static Par_DataPoint_Naeherung Create(Application application) {
@@ -292,7 +292,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Two bytes at 17 and 18, so the next parameters start at 19.
-                Initialize(17, AddressAttribute.Unsigned, 2, 65535, 0, 49207, ParameterType.UnsignedValue, Var_ApplicationID.Create(), 0, false, 0, @"Text_", null);
+                Initialize(17, AddressAttribute.None, 2, 65535, 0, 49207, ParameterType.V_CONST, Var_ApplicationID.Create(), 0, false, 0, @"Text_", null);
             }
 
             public static Par_ApplicationID Create(Application application) {
@@ -316,7 +316,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // shifted left by the fifth argument, 7. Par_Displaykontrast has 7 and 0, the low
                 // three bits, so the two values use different bits. The default of 1 selects
                 // Text_aktiviert.
-                Initialize(19, AddressAttribute.Unsigned, 1, 128, 7, 1, ParameterType.Enum_A, Var_BeiDownloadUeberschreiben.Create(), 0, true, 0, @"Text_EinstellungenbeiDownloadueberschreiben", @"hlpTxt$App_Geraeteeinstellungen_6351$Par_BeiDownloadUeberschreiben");
+                Initialize(19, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Var_BeiDownloadUeberschreiben.Create(), 0, true, 0, @"Text_EinstellungenbeiDownloadueberschreiben", @"hlpTxt$App_Geraeteeinstellungen_6351$Par_BeiDownloadUeberschreiben");
             }
 
             public static Par_BeiDownloadUeberschreiben Create(Application application) {
@@ -343,7 +343,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // The default of 1 selects Text_mittel.
-                Initialize(19, AddressAttribute.Unsigned, 1, 7, 0, 1, ParameterType.Enum_A, Var_Displaykontrast.Create(), 0, true, 0, @"Text_Displaykontrast", @"hlpTxt$App_Geraeteeinstellungen_6351$Par_Displaykontrast");
+                Initialize(19, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_Displaykontrast.Create(), 0, true, 0, @"Text_Displaykontrast", @"hlpTxt$App_Geraeteeinstellungen_6351$Par_Displaykontrast");
             }
 
             public static Par_Displaykontrast Create(Application application) {
@@ -372,7 +372,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Takes the whole byte at 20. The default of 1 selects Text_5s, and option 0 means
                 // no automatic return.
-                Initialize(20, AddressAttribute.Unsigned, 1, 255, 0, 1, ParameterType.Enum_A, Var_Ruecksprungzeit.Create(), 0, true, 0, @"Text_Ruecksprungzeit", @"hlpTxt$App_Geraeteeinstellungen_6351$Par_Ruecksprungzeit");
+                Initialize(20, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Ruecksprungzeit.Create(), 0, true, 0, @"Text_Ruecksprungzeit", @"hlpTxt$App_Geraeteeinstellungen_6351$Par_Ruecksprungzeit");
             }
 
             public static Par_Ruecksprungzeit Create(Application application) {
@@ -408,7 +408,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // three bits. The others use 8, 16 and 32, which are single bits shifted by 3, 4
                 // and 5. The default of 2, Text_nurbeiBedienungEin, leaves object 0 and
                 // Par_HinterleuchtungNachReset hidden.
-                Initialize(21, AddressAttribute.Unsigned, 1, 7, 0, 2, ParameterType.Enum_A, Var_Displayhinterleuchtung.Create(), 0, true, 0, @"Text_Displayhinterleuchtung", @"hlpTxt$App_Geraeteeinstellungen_6351$Par_Displayhinterleuchtung");
+                Initialize(21, AddressAttribute.None, 1, 7, 0, 2, ParameterType.ENUM, Var_Displayhinterleuchtung.Create(), 0, true, 0, @"Text_Displayhinterleuchtung", @"hlpTxt$App_Geraeteeinstellungen_6351$Par_Displayhinterleuchtung");
             }
 
             public static Par_Displayhinterleuchtung Create(Application application) {
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // A single bit at 21, since 8 is 1 shifted left by 3, lying above
                 // Par_Displayhinterleuchtung's low bits. The default of 0 is Text_Aus.
-                Initialize(21, AddressAttribute.Unsigned, 1, 8, 3, 0, ParameterType.Enum_A, Var_HinterleuchtungNachReset.Create(), 0, true, 0, @"Text_ZustandderDisplayhinterleuchtungnachReset", @"hlpTxt$App_Geraeteeinstellungen_6351$Par_HinterleuchtungNachReset");
+                Initialize(21, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_HinterleuchtungNachReset.Create(), 0, true, 0, @"Text_ZustandderDisplayhinterleuchtungnachReset", @"hlpTxt$App_Geraeteeinstellungen_6351$Par_HinterleuchtungNachReset");
             }
 
             public static Par_HinterleuchtungNachReset Create(Application application) {
@@ -479,7 +479,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The bit shifted by 4 at 21. The default of 0, Text_deaktiviert, hides object 1
                 // and Par_TagNachtNachBSW until this is set to 1.
-                Initialize(21, AddressAttribute.Unsigned, 1, 16, 4, 0, ParameterType.Enum_A, Var_TagNachtBetrieb.Create(), 0, false, 0, @"Text_Tag_Nachtbetrieb", null);
+                Initialize(21, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_TagNachtBetrieb.Create(), 0, false, 0, @"Text_Tag_Nachtbetrieb", null);
             }
 
             public static Par_TagNachtBetrieb Create(Application application) {
@@ -507,7 +507,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The bit shifted by 5 at 21, since 32 is 1 shifted left by 5. The default of 0 is
                 // Text_Tag.
-                Initialize(21, AddressAttribute.Unsigned, 1, 32, 5, 0, ParameterType.Enum_A, Var_TagNachtNachBSW.Create(), 0, false, 0, @"Text_BetriebnachBusspannungswiderkehr", null);
+                Initialize(21, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_TagNachtNachBSW.Create(), 0, false, 0, @"Text_BetriebnachBusspannungswiderkehr", null);
             }
 
             public static Par_TagNachtNachBSW Create(Application application) {
@@ -546,7 +546,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Position 28 follows the run that ends at 21. The default of 1, Text_immerEin,
                 // hides both the proximity object and the colour parameter.
-                Initialize(28, AddressAttribute.Unsigned, 1, 7, 0, 1, ParameterType.Enum_A, Var_IlluminationRotaryKnob.Create(), 0, true, 0, @"Text_LEDDrehtaster", null);
+                Initialize(28, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Var_IlluminationRotaryKnob.Create(), 0, true, 0, @"Text_LEDDrehtaster", null);
             }
 
             public static Par_IlluminationRotaryKnob Create(Application application) {
@@ -575,7 +575,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The default of 0 is Text_Aus. The options store 0, 7 and 14 directly rather than
                 // 0, 1 and 2, and all three fit within the fourth argument, 15.
-                Initialize(29, AddressAttribute.Unsigned, 1, 15, 0, 0, ParameterType.Enum_A, Var_ColourProximityRotaryKnob.Create(), 0, true, 0, @"Text_FarbederOrientierungsbeleuchtung", null);
+                Initialize(29, AddressAttribute.None, 1, 15, 0, 0, ParameterType.ENUM, Var_ColourProximityRotaryKnob.Create(), 0, true, 0, @"Text_FarbederOrientierungsbeleuchtung", null);
             }
 
             public static Par_ColourProximityRotaryKnob Create(Application application) {
@@ -614,7 +614,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Four bytes at 32 to 35; 4294967295 is the largest unsigned 32-bit value.
-                Initialize(32, AddressAttribute.Unsigned, 4, 4294967295, 0, 1665269760, ParameterType.UnsignedValue, Var_BedienelementDeviceType.Create(), 0, false, 0, @"Text_BedienelementDeviceType", null);
+                Initialize(32, AddressAttribute.None, 4, 4294967295, 0, 1665269760, ParameterType.V_CONST, Var_BedienelementDeviceType.Create(), 0, false, 0, @"Text_BedienelementDeviceType", null);
             }
 
             public static Par_BedienelementDeviceType Create(Application application) {
@@ -636,7 +636,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The last entry, at 36 and 37. Its end at 38 is the figure behind
                 // Par_SizeOfConfigBlock's default and the application's Initialize.
-                Initialize(36, AddressAttribute.Unsigned, 2, 65535, 0, 0, ParameterType.UnsignedValue, Var_BedienelementVersion.Create(), 0, false, 0, @"Text_BedienelementVersion", null);
+                Initialize(36, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_BedienelementVersion.Create(), 0, false, 0, @"Text_BedienelementVersion", null);
             }
 
             public static Par_BedienelementVersion Create(Application application) {

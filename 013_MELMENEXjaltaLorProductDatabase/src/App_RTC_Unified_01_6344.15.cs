@@ -160,7 +160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // owns a fresh one. Par_ZyklSendenStellgroesseKuehlen passes the same
                         // leading arguments (193, 0, 2, 65535, 0, 15) and differs only in its
                         // variable and text key.
-                        base.Initialize(193, 0, 2, 65535, 0, 15, ParameterType.InputPar, Var_PWMZyklusKuehlen.Create(), 0, true, 0, "Text_PWM_ZyklusKuehlenmin", null);
+                        base.Initialize(193, 0, 2, 65535, 0, 15, ParameterType.V_CONST, Var_PWMZyklusKuehlen.Create(), 0, true, 0, "Text_PWM_ZyklusKuehlenmin", null);
                     }
 
                     /// <summary>
@@ -239,7 +239,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         : base()
                     {
                         base.ParentParameter = parameter;
-                        base.Initialize(193, 0, 2, 65535, 0, 15, ParameterType.InputPar, Var_ZyklSendenStellgroesseKuehlen.Create(), 0, true, 0, "Text_zyklischesSendenderStellgroeßemin", null);
+                        base.Initialize(193, 0, 2, 65535, 0, 15, ParameterType.V_CONST, Var_ZyklSendenStellgroesseKuehlen.Create(), 0, true, 0, "Text_zyklischesSendenderStellgroeßemin", null);
                     }
 
                     public static Par_ZyklSendenStellgroesseKuehlen Create(Parameter parameter)
@@ -319,7 +319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // against 196), the sixth (255 against 0) and the text key. Both pass 1
                         // and 255 as their third and fourth arguments, where the PWM-cycle and
                         // cyclic-send entries pass 2 and 65535.
-                        base.Initialize(195, 0, 1, 255, 0, 255, ParameterType.InputPar, Var_MaxStellgroesseKuehlen.Create(), 0, true, 0, "Text_maxStellgroeße0255", null);
+                        base.Initialize(195, 0, 1, 255, 0, 255, ParameterType.V_CONST, Var_MaxStellgroesseKuehlen.Create(), 0, true, 0, "Text_maxStellgroeße0255", null);
                     }
 
                     public static Par_MaxStellgroesseKuehlen Create(Parameter parameter)
@@ -395,7 +395,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         : base()
                     {
                         base.ParentParameter = parameter;
-                        base.Initialize(196, 0, 1, 255, 0, 0, ParameterType.InputPar, Var_MinStellgroesseKuehlen.Create(), 0, true, 0, "Text_GrundlastminStellgroeße0255", null);
+                        base.Initialize(196, 0, 1, 255, 0, 0, ParameterType.V_CONST, Var_MinStellgroesseKuehlen.Create(), 0, true, 0, "Text_GrundlastminStellgroeße0255", null);
                     }
 
                     public static Par_MinStellgroesseKuehlen Create(Parameter parameter)
@@ -476,7 +476,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Application = application;
                 // Initialized with AddressAttribute.NoAddress, ParameterType.None and a null
                 // variable, unlike its children, which each receive a variable object.
-                base.Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.None, null, 0, true, 0, "Text_RegelungZusatzstufeKuehlen", null);
+                base.Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_RegelungZusatzstufeKuehlen", null);
             }
 
             public static Pag_AddCoolingController Create(Application application)
@@ -560,7 +560,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // A FlagsPar entry backed by a VariableEnum. It passes 1 and 7 as its third
                     // and fourth arguments, where the unsigned entries use 1 and 255 or 2 and
                     // 65535.
-                    base.Initialize(241, 0, 1, 7, 0, 0, ParameterType.FlagsPar, Var_ReglertypAddKuehlen.Create(), 0, true, 0, "Text_ArtderStellgroeße", null);
+                    base.Initialize(241, 0, 1, 7, 0, 0, ParameterType.ENUM, Var_ReglertypAddKuehlen.Create(), 0, true, 0, "Text_ArtderStellgroeße", null);
                 }
 
                 public static Par_ReglertypAddKuehlen Create(Parameter parameter)
@@ -634,7 +634,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // Has no address, like its page, but unlike the page it is a FlagsPar entry
                     // with its own variable object.
-                    base.Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, 0, ParameterType.FlagsPar, Var_Dummy_AddCoolingSystem_PI.Create(), 0, true, 0, "Text_ArtderKuehlung", null);
+                    base.Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, 0, ParameterType.ENUM, Var_Dummy_AddCoolingSystem_PI.Create(), 0, true, 0, "Text_ArtderKuehlung", null);
                 }
 
                 public static Par_Dummy_AddCoolingSystem_PI Create(Parameter parameter)

@@ -188,7 +188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Sets the page up as AddressAttribute.Group with ParameterType.Text and no value
                 // variable; the last argument is its text key.
-                Initialize(0, AddressAttribute.Group, 1, 0xFF, 0, null, ParameterType.Text, null, 0, true, 0, "Text_RegelungZusatzstufeHeizen");
+                Initialize(0, AddressAttribute.None, 1, 0xFF, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_RegelungZusatzstufeHeizen");
             }
 
             /// <summary>
@@ -283,7 +283,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes a fresh Var_ReglertypAddHeizen, so each instance of this parameter
                     // gets its own option list. The first argument is 234 with
                     // AddressAttribute.Physical, while the dummy lists use 0 with Group.
-                    Initialize(234, AddressAttribute.Physical, 1, 7, 0, 0, ParameterType.List, Var_ReglertypAddHeizen.Create(), 0, true, 0, "Text_ArtderStellgroeße");
+                    Initialize(234, AddressAttribute.None, 1, 7, 0, 0, ParameterType.ENUM, Var_ReglertypAddHeizen.Create(), 0, true, 0, "Text_ArtderStellgroeße");
                 }
 
                 public static Par_ReglertypAddHeizen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -357,7 +357,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Shares its text key with Par_Dummy_AddHeatingSystem_Fancoil, so both lists
                     // show the same caption.
-                    Initialize(0, AddressAttribute.Group, 1, 0xFF, 0, 1, ParameterType.List, Var_Dummy_AddHeatingSystem_PI.Create(), 0, true, 0, "Text_ArtderZusatz_Heizung");
+                    Initialize(0, AddressAttribute.None, 1, 0xFF, 0, 1, ParameterType.ENUM, Var_Dummy_AddHeatingSystem_PI.Create(), 0, true, 0, "Text_ArtderZusatz_Heizung");
                 }
 
                 public static Par_Dummy_AddHeatingSystem_PI Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -436,7 +436,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Built the same way as the PI list except for the sixth argument (0 here, 1
                     // there) and the value variable.
-                    Initialize(0, AddressAttribute.Group, 1, 0xFF, 0, 0, ParameterType.List, Var_Dummy_AddHeatingSystem_Fancoil.Create(), 0, true, 0, "Text_ArtderZusatz_Heizung");
+                    Initialize(0, AddressAttribute.None, 1, 0xFF, 0, 0, ParameterType.ENUM, Var_Dummy_AddHeatingSystem_Fancoil.Create(), 0, true, 0, "Text_ArtderZusatz_Heizung");
                 }
 
                 public static Par_Dummy_AddHeatingSystem_Fancoil Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -528,7 +528,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Par_P_Controller_Surface_AddHeater, which passes 40 as the sixth argument
                     // where this one passes 15. Their Exists conditions need [53].[1] to be 1 and
                     // 0 respectively, so only one of the two is shown at a time.
-                    Initialize(235, AddressAttribute.Physical, 1, 0xFF, 0, 15, ParameterType.Unsigned, Var_P_Controller_Convector_AddHeater.Create(), 0, false, 0, "Text_P_AnteilHeizenx01C");
+                    Initialize(235, AddressAttribute.None, 1, 0xFF, 0, 15, ParameterType.V_CONST, Var_P_Controller_Convector_AddHeater.Create(), 0, false, 0, "Text_P_AnteilHeizenx01C");
                 }
 
                 public static Par_P_Controller_Convector_AddHeater Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -597,7 +597,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Uses 236 with Physical, the same as Par_I_Controller_Surface_AddHeater,
                     // which passes 200 as the sixth argument where this one passes 100.
-                    Initialize(236, AddressAttribute.Physical, 1, 0xFF, 0, 100, ParameterType.Unsigned, Var_I_Controller_Convector_AddHeater.Create(), 0, false, 0, "Text_I_AnteilHeizenmin");
+                    Initialize(236, AddressAttribute.None, 1, 0xFF, 0, 100, ParameterType.V_CONST, Var_I_Controller_Convector_AddHeater.Create(), 0, false, 0, "Text_I_AnteilHeizenmin");
                 }
 
                 public static Par_I_Controller_Convector_AddHeater Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -666,7 +666,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The only differences from the convector P constructor are the sixth argument
                     // (40 here, 15 there) and the value type.
-                    Initialize(235, AddressAttribute.Physical, 1, 0xFF, 0, 40, ParameterType.Unsigned, Var_P_Controller_Surface_AddHeater.Create(), 0, false, 0, "Text_P_AnteilHeizenx01C");
+                    Initialize(235, AddressAttribute.None, 1, 0xFF, 0, 40, ParameterType.V_CONST, Var_P_Controller_Surface_AddHeater.Create(), 0, false, 0, "Text_P_AnteilHeizenx01C");
                 }
 
                 public static Par_P_Controller_Surface_AddHeater Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -716,7 +716,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_I_Controller_Surface_AddHeater(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(236, AddressAttribute.Physical, 1, 0xFF, 0, 200, ParameterType.Unsigned, Var_I_Controller_Surface_AddHeater.Create(), 0, false, 0, "Text_I_AnteilHeizenmin");
+                    Initialize(236, AddressAttribute.None, 1, 0xFF, 0, 200, ParameterType.V_CONST, Var_I_Controller_Surface_AddHeater.Create(), 0, false, 0, "Text_I_AnteilHeizenmin");
                 }
 
                 /// <summary>

@@ -18,27 +18,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	{
 		public partial class Pag_AddHeatingController : Parameter
 		{
-			/// <summary>
-			/// Enum values give each entry's position within this page's parameter list; the nested
-			/// page takes position 13, so it is addressed like any other entry.
-			/// </summary>
-			public enum ParameterIndex : int
-			{
-				Par_ReglertypAddHeizen					    = 0,
-				Par_Dummy_AddHeatingSystem_PI			    = 1,
-				Par_Dummy_AddHeatingSystem_Fancoil		    = 2,
-				Par_P_Controller_Convector_AddHeater	    = 3,
-				Par_I_Controller_Convector_AddHeater	    = 4,
-				Par_P_Controller_Surface_AddHeater		    = 5,
-				Par_I_Controller_Surface_AddHeater		    = 6,
-				Par_P_Controller_Fancoil_AddHeater		    = 7,
-				Par_I_Controller_Fancoil_AddHeater		    = 8,
-				Par_ReglerHeizenPAnteil2				    = 9,
-				Par_ReglerHeizenIAnteil2				    = 10,
-				Par_TemperaturDifferenzHeizstufe2		    = 11,
-				Par_Dummy_Extd_Settings_Add_Heating		    = 12,
-				Pag_Extd_Additional_Heater				    = 13,
-			}
 		
 			public partial class Pag_Extd_Additional_Heater : Parameter
 			{
@@ -78,7 +57,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The value range comes from the nested
 						// Var_CF3_StellgroesseDifferenzHeizen2, created new for each instance;
 						// ParameterType.Enumeration matches its option list.
-						Initialize (233, AddressAttribute.BelowModuleParameter, 1, 3, 0x00, 2, ParameterType.Enumeration, Var_CF3_StellgroesseDifferenzHeizen2.Create (), 0, true, 0, "Text_StellgroeßendifferenzfuerSendenderStellgroeßeHeizen");
+						Initialize (233, AddressAttribute.None, 1, 3, 0x00, 2, ParameterType.ENUM, Var_CF3_StellgroesseDifferenzHeizen2.Create (), 0, true, 0, "Text_StellgroeßendifferenzfuerSendenderStellgroeßeHeizen");
 					}
 					/// <summary>
 					/// The constructor is private, so this factory is the only way to build the
@@ -203,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// The allowed range is not given here; it comes from the variable built by
 						// Var_ReglerHeizenHysterese2.Create.
-						Initialize (235, AddressAttribute.BelowModuleParameter, 1, 255, 0x00, 5, ParameterType.Variable, Var_ReglerHeizenHysterese2.Create (), 0, true, 0, "Text_Hysteresex01C");
+						Initialize (235, AddressAttribute.None, 1, 255, 0x00, 5, ParameterType.V_CONST, Var_ReglerHeizenHysterese2.Create (), 0, true, 0, "Text_Hysteresex01C");
 					}
 					public static Par_ReglerHeizenHysterese2 Create (Parameter parameter)
 					{
@@ -216,7 +195,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						{
 							// Accepted values run from 3 to 255; 0 to 2 lie outside the declared
 							// range.
-							Initialize (v_Min: 3, v_Max: 255);
+							Initialize ( 3,  255);
 						}
 						public static Var_ReglerHeizenHysterese2 Create ()
 						{
@@ -297,7 +276,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Par_PWMZyklusHeizen2Fussboden and Par_ZyklSendenStellgroesseHeizen2.
 						// Their Exists conditions exclude each other, so at most one of the three
 						// is shown for any combination of values.
-						Initialize (237, AddressAttribute.BelowModuleParameter, 2, 65535, 0x00, 15, ParameterType.Variable, Var_PWMZyklusHeizen2.Create (), 0, true, 0, "Text_PWM_ZyklusHeizenmin");
+						Initialize (237, AddressAttribute.None, 2, 65535, 0x00, 15, ParameterType.V_CONST, Var_PWMZyklusHeizen2.Create (), 0, true, 0, "Text_PWM_ZyklusHeizenmin");
 					}
 					public static Par_PWMZyklusHeizen2 Create (Parameter parameter)
 					{
@@ -309,7 +288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						private Var_PWMZyklusHeizen2 ()
 						{
 							// Cycle value is limited to 1 through 60; zero is outside the range.
-							Initialize (v_Min: 1, v_Max: 60);
+							Initialize ( 1,  60);
 						}
 						public static Var_PWMZyklusHeizen2 Create ()
 						{
@@ -389,7 +368,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_PWMZyklusHeizen2Fussboden (Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize (237, AddressAttribute.BelowModuleParameter, 2, 65535, 0x00, 30, ParameterType.Variable, Var_PWMZyklusHeizen2Fussboden.Create (), 0, true, 0, "Text_PWM_ZyklusHeizenmin");
+						Initialize (237, AddressAttribute.None, 2, 65535, 0x00, 30, ParameterType.V_CONST, Var_PWMZyklusHeizen2Fussboden.Create (), 0, true, 0, "Text_PWM_ZyklusHeizenmin");
 					}
 					public static Par_PWMZyklusHeizen2Fussboden Create (Parameter parameter)
 					{
@@ -400,7 +379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						private Var_PWMZyklusHeizen2Fussboden ()
 						{
-							Initialize (v_Min: 1, v_Max: 60);
+							Initialize ( 1,  60);
 						}
 						public static Var_PWMZyklusHeizen2Fussboden Create ()
 						{
@@ -473,7 +452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_ZyklSendenStellgroesseHeizen2 (Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize (237, AddressAttribute.BelowModuleParameter, 2, 65535, 0x00, 15, ParameterType.Variable, Var_ZyklSendenStellgroesseHeizen2.Create (), 0, true, 0, "Text_zyklischesSendenderStellgroeßemin");
+						Initialize (237, AddressAttribute.None, 2, 65535, 0x00, 15, ParameterType.V_CONST, Var_ZyklSendenStellgroesseHeizen2.Create (), 0, true, 0, "Text_zyklischesSendenderStellgroeßemin");
 					}
 					public static Par_ZyklSendenStellgroesseHeizen2 Create (Parameter parameter)
 					{
@@ -485,7 +464,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						private Var_ZyklSendenStellgroesseHeizen2 ()
 						{
 							// Interval range is 1 to 60, the same as both PWM cycles.
-							Initialize (v_Min: 1, v_Max: 60);
+							Initialize ( 1,  60);
 						}
 						public static Var_ZyklSendenStellgroesseHeizen2 Create ()
 						{
@@ -563,7 +542,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MaxStellgroesseHeizen2 (Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize (239, AddressAttribute.BelowModuleParameter, 1, 255, 0x00, 255, ParameterType.Variable, Var_MaxStellgroesseHeizen2.Create (), 0, true, 0, "Text_maxStellgroeße0255");
+						Initialize (239, AddressAttribute.None, 1, 255, 0x00, 255, ParameterType.V_CONST, Var_MaxStellgroesseHeizen2.Create (), 0, true, 0, "Text_maxStellgroeße0255");
 					}
 					public static Par_MaxStellgroesseHeizen2 Create (Parameter parameter)
 					{
@@ -574,7 +553,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						private Var_MaxStellgroesseHeizen2 ()
 						{
-							Initialize (v_Min: 0, v_Max: 255);
+							Initialize ( 0,  255);
 						}
 						public static Var_MaxStellgroesseHeizen2 Create ()
 						{
@@ -651,7 +630,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MinStellgroesseHeizen2 (Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize (240, AddressAttribute.BelowModuleParameter, 1, 255, 0x00, 0, ParameterType.Variable, Var_MinStellgroesseHeizen2.Create (), 0, true, 0, "Text_GrundlastminStellgroeße0255");
+						Initialize (240, AddressAttribute.None, 1, 255, 0x00, 0, ParameterType.V_CONST, Var_MinStellgroesseHeizen2.Create (), 0, true, 0, "Text_GrundlastminStellgroeße0255");
 					}
 					public static Par_MinStellgroesseHeizen2 Create (Parameter parameter)
 					{
@@ -663,7 +642,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						private Var_MinStellgroesseHeizen2 ()
 						{
 							// Same 0 to 255 range as the maximum.
-							Initialize (v_Min: 0, v_Max: 255);
+							Initialize ( 0,  255);
 						}
 						public static Var_MinStellgroesseHeizen2 Create ()
 						{
@@ -745,7 +724,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Passes ParameterType.NoInfo with a null variable and
 				// AddressAttribute.InternalParameter, unlike the settings on the extended page,
 				// which each carry a variable and use BelowModuleParameter.
-				Initialize (0, AddressAttribute.InternalParameter, 1, 255, 0x00, null, ParameterType.NoInfo, null, 0, true, 0, "Text_RegelungKuehlen");
+				Initialize (0, AddressAttribute.None, 1, 255, 0x00, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_RegelungKuehlen");
 			}
 		}
 	}

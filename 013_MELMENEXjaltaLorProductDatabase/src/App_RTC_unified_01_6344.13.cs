@@ -106,7 +106,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// entries below, which use 191 and 192. Its choices come from
 					// Var_ReglertypKuehlen, and the label is the text key given as the string
 					// argument.
-					Initialize(157, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ReadWrite, 1, 7, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParCfg, Var_ReglertypKuehlen.Create(), 0, true, 0, "Text_ArtderStellgroeße", null);
+					Initialize(157, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 7, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_ReglertypKuehlen.Create(), 0, true, 0, "Text_ArtderStellgroeße", null);
 				}
 				
 				public static Par_ReglertypKuehlen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -171,7 +171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses ReadOnly access and 0 as the first argument, in contrast to the
 					// ReadWrite value entries. Its label key is the same one the fancoil preset
 					// uses, and its sixth argument is 0.
-					Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ReadOnly, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParCfg, Var_Dummy_CoolingSystem_PI.Create(), 0, true, 0, "Text_ArtderKuehlung", null);
+					Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Dummy_CoolingSystem_PI.Create(), 0, true, 0, "Text_ArtderKuehlung", null);
 				}
 				
 				public static Par_Dummy_CoolingSystem_PI Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -239,7 +239,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Identical to the non-fancoil preset's Initialize call except for the sixth
 					// argument, which is 1 here instead of 0.
-					Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ReadOnly, 1, 255, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParCfg, Var_Dummy_CoolingSystem_Fancoil.Create(), 0, true, 0, "Text_ArtderKuehlung", null);
+					Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Dummy_CoolingSystem_Fancoil.Create(), 0, true, 0, "Text_ArtderKuehlung", null);
 				}
 				
 				public static Par_Dummy_CoolingSystem_Fancoil Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -303,7 +303,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Par_ReglerKuehlenPAnteil. Its sixth argument, 50, lies within the 10 to 100
 					// bounds set by its variable, and it passes false for the boolean argument
 					// where the enumerated entries pass true.
-					Initialize(191, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ReadWrite, 1, 255, 0, 50, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParValue, Var_P_Controller_Surface_Cooler.Create(), 0, false, 0, "Text_P_AnteilKuehlenx01C", null);
+					Initialize(191, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 50, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_P_Controller_Surface_Cooler.Create(), 0, false, 0, "Text_P_AnteilKuehlenx01C", null);
 				}
 				
 				public static Par_P_Controller_Surface_Cooler Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -360,7 +360,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_I_Controller_Surface_Cooler(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(192, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ReadWrite, 1, 255, 0, 240, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParValue, Var_I_Controller_Surface_Cooler.Create(), 0, false, 0, "Text_I_AnteilKuehlenmin", null);
+					Initialize(192, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 240, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_I_Controller_Surface_Cooler.Create(), 0, false, 0, "Text_I_AnteilKuehlenmin", null);
 				}
 				
 				public static Par_I_Controller_Surface_Cooler Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -416,7 +416,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares 191 and the 10 to 100 variable bounds with the surface P entry but
 					// passes 40 as the sixth argument. Its label key is the string argument as
 					// given.
-					Initialize(191, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ReadWrite, 1, 255, 0, 40, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParValue, Var_P_Controller_Fancoil_Cooler.Create(), 0, false, 0, "Text_P_AnteilHeizenx01C", null);
+					Initialize(191, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 40, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_P_Controller_Fancoil_Cooler.Create(), 0, false, 0, "Text_P_AnteilHeizenx01C", null);
 				}
 				
 				public static Par_P_Controller_Fancoil_Cooler Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -474,7 +474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_I_Controller_Fancoil_Cooler(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(192, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ReadWrite, 1, 255, 0, 90, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParValue, Var_I_Controller_Fancoil_Cooler.Create(), 0, false, 0, "Text_I_AnteilKuehlenmin", null);
+					Initialize(192, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 90, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_I_Controller_Fancoil_Cooler.Create(), 0, false, 0, "Text_I_AnteilKuehlenmin", null);
 				}
 				
 				public static Par_I_Controller_Fancoil_Cooler Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -524,7 +524,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Also uses 191 as the first argument, with 20 as the sixth argument, and
 					// passes true for the boolean argument where the other P entries pass false.
-					Initialize(191, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ReadWrite, 1, 255, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.ParValue, Var_ReglerKuehlenPAnteil.Create(), 0, true, 0, "Text_P_Anteilx01C", null);
+					Initialize(191, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ReglerKuehlenPAnteil.Create(), 0, true, 0, "Text_P_Anteilx01C", null);
 				}
 				
 				public static Par_ReglerKuehlenPAnteil Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

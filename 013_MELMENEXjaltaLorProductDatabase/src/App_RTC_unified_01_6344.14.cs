@@ -102,7 +102,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ReglerKuehlenIAnteil(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(192, AddressAttribute.None, 1, 255, 0, 100, ParameterType.VariablePar, Var_ReglerKuehlenIAnteil.Create(), 0, true, 0, "Text_I_Anteilmin");				
+					Initialize(192, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_ReglerKuehlenIAnteil.Create(), 0, true, 0, "Text_I_Anteilmin");				
 				}
 		
 				/// <summary>
@@ -178,7 +178,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Dummy_Extd_Settings_Main_Cooling(Parameter parameter)
 				{
 					ParentParameter = parameter;					
-					Initialize(0,AddressAttribute.Infix,1,1,0,0,ParameterType.ReadOnlyPar,Var_Dummy_Extd_Settings_Main_Cooling.Create(),0,true,0, "Text_ErweiterteEinstellungen");				
+					Initialize(0,AddressAttribute.None,1,1,0,0,ParameterType.ENUM,Var_Dummy_Extd_Settings_Main_Cooling.Create(),0,true,0, "Text_ErweiterteEinstellungen");				
 				}
 		
 				public static Par_Dummy_Extd_Settings_Main_Cooling Create(Parameter parameter)
@@ -242,7 +242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Pag_Extd_Main_Cooler(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(0,AddressAttribute.Infix,1,255,0, null,ParameterType.NoPar,null,0,true, 0, "Text_GrundstufeKuehlen");				
+					Initialize(0,AddressAttribute.None,1,255,0, null,ParameterType.V_PAGE,null,0,true, 0, "Text_GrundstufeKuehlen");				
 				}
 		
 				public static Pag_Extd_Main_Cooler Create(Parameter parameter)
@@ -317,7 +317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Registered as a ReadOnlyPar with a yes/no enum value object and the
 						// display text for the cooling status object.
-						Initialize( 229, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ReadOnlyPar, Var_CF5_StatusObjektKuehlen.Create(),0, true, 0, "Text_StatusobjektKuehlen");				
+						Initialize( 229, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_CF5_StatusObjektKuehlen.Create(),0, true, 0, "Text_StatusobjektKuehlen");				
 					}
 		
 					public static Par_CF5_StatusObjektKuehlen Create(Parameter parameter)
@@ -384,7 +384,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Registered as a ReadOnlyPar whose enum value object chooses between
 						// normal and inverted action of the control value.
-						Initialize(158, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ReadOnlyPar, Var_StellAus_WirksinnKuehlen.Create(),0, true, 0, "Text_WirksinnderStellgroeße");
+						Initialize(158, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_StellAus_WirksinnKuehlen.Create(),0, true, 0, "Text_WirksinnderStellgroeße");
 					}
 
 					public static Par_StellAus_WirksinnKuehlen Create(Parameter parameter)
@@ -451,7 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Registered as a ReadOnlyPar with a four-option enum value object for the
 						// control-value change that triggers sending.
-						Initialize(159,AddressAttribute.None,1,12,2,2,ParameterType.ReadOnlyPar,Var_CF3_StellgroesseDifferenzKuehlen.Create(),0,true, 0, "Text_StellgroeßendifferenzfuerSendenderStellgroeßeKuehlen");
+						Initialize(159,AddressAttribute.None,1,12,2,2,ParameterType.ENUM,Var_CF3_StellgroesseDifferenzKuehlen.Create(),0,true, 0, "Text_StellgroeßendifferenzfuerSendenderStellgroeßeKuehlen");
 					}
 		
 					public static Par_CF3_StellgroesseDifferenzKuehlen Create(Parameter parameter)
@@ -529,7 +529,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_ReglerKuehlenHysterese(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize( 191, AddressAttribute.None, 1, 255, 0, 5, ParameterType.VariablePar, Var_ReglerKuehlenHysterese.Create(),0, true, 0, "Text_Hysteresex01C");				
+						Initialize( 191, AddressAttribute.None, 1, 255, 0, 5, ParameterType.V_CONST, Var_ReglerKuehlenHysterese.Create(),0, true, 0, "Text_Hysteresex01C");				
 					}
 		
 					/// <summary>

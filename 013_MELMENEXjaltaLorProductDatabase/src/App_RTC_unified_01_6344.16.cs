@@ -102,7 +102,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// 0, AddressAttribute.App and ParameterType.Var, the same pattern as
 					// Par_Dummy_Extd_Settings_Add_Cooling. A new value object is created for each
 					// instance, so no two parameters share one.
-					this.Initialize(0U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.App, 1U, 255UL, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Var, Var_Dummy_AddCoolingSystem_Fancoil.Create(), 0, true, 0, "Text_ArtderKuehlung", null);
+					this.Initialize(0U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 255UL, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Dummy_AddCoolingSystem_Fancoil.Create(), 0, true, 0, "Text_ArtderKuehlung", null);
 				}
 
 				/// <summary>
@@ -177,7 +177,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// and Par_ReglerKuehlenPAnteil2. The three differ in the value after 0 (50, 40
 					// and 20) and in their Exists tests. This one and the fan-coil variant pass
 					// false as the tenth argument, while Par_ReglerKuehlenPAnteil2 passes true.
-					this.Initialize(242U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Dyn, 1U, 255UL, 0, 50, MELMENEX.jaltaLor.PDBEnums.ParameterType.Dyn, Var_P_Controller_Surface_AddCooler.Create(), 0, false, 0, "Text_P_AnteilKuehlenx01C", null);
+					this.Initialize(242U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 255UL, 0, 50, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_P_Controller_Surface_AddCooler.Create(), 0, false, 0, "Text_P_AnteilKuehlenx01C", null);
 				}
 
 				/// <summary>
@@ -242,7 +242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_I_Controller_Surface_AddCooler(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(243U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Dyn, 1U, 255UL, 0, 240, MELMENEX.jaltaLor.PDBEnums.ParameterType.Dyn, Var_I_Controller_Surface_AddCooler.Create(), 0, false, 0, "Text_I_AnteilKuehlenmin", null);
+					this.Initialize(243U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 255UL, 0, 240, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_I_Controller_Surface_AddCooler.Create(), 0, false, 0, "Text_I_AnteilKuehlenmin", null);
 				}
 
 				/// <summary>
@@ -306,7 +306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Shares 242 with the other P-share entries and passes 40 after the 0. The
 					// text key here differs from the surface P key.
-					this.Initialize(242U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Dyn, 1U, 255UL, 0, 40, MELMENEX.jaltaLor.PDBEnums.ParameterType.Dyn, Var_P_Controller_Fancoil_AddCooler.Create(), 0, false, 0, "Text_P_AnteilHeizenx01C", null);
+					this.Initialize(242U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 255UL, 0, 40, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_P_Controller_Fancoil_AddCooler.Create(), 0, false, 0, "Text_P_AnteilHeizenx01C", null);
 				}
 
 				/// <summary>
@@ -370,7 +370,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_I_Controller_Fancoil_AddCooler(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(243U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Dyn, 1U, 255UL, 0, 90, MELMENEX.jaltaLor.PDBEnums.ParameterType.Dyn, Var_I_Controller_Fancoil_AddCooler.Create(), 0, false, 0, "Text_I_AnteilKuehlenmin", null);
+					this.Initialize(243U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 255UL, 0, 90, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_I_Controller_Fancoil_AddCooler.Create(), 0, false, 0, "Text_I_AnteilKuehlenmin", null);
 				}
 
 				/// <summary>
@@ -432,7 +432,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Shares 242 with the two P-share entries above but passes 20 after the 0 and
 					// true as the tenth argument.
-					this.Initialize(242U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Dyn, 1U, 255UL, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.Dyn, Var_ReglerKuehlenPAnteil2.Create(), 0, true, 0, "Text_P_Anteilx01C", null);
+					this.Initialize(242U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 255UL, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ReglerKuehlenPAnteil2.Create(), 0, true, 0, "Text_P_Anteilx01C", null);
 				}
 
 				/// <summary>
@@ -505,7 +505,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Shares 243 with the other I-share entries, passes 100 after the 0, and
 					// passes true as the tenth argument.
-					this.Initialize(243U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Dyn, 1U, 255UL, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.Dyn, Var_ReglerKuehlenIAnteil2.Create(), 0, true, 0, "Text_I_Anteilmin", null);
+					this.Initialize(243U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 255UL, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ReglerKuehlenIAnteil2.Create(), 0, true, 0, "Text_I_Anteilmin", null);
 				}
 
 				/// <summary>
@@ -573,7 +573,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Its first argument, 197, is not shared with any other parameter here; it
 					// passes 20 after the 0 and true as the tenth argument.
-					this.Initialize(197U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Dyn, 1U, 255UL, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.Dyn, Var_TemperaturDifferenzKuehlstufe2.Create(), 0, true, 0, "Text_TemperaturdifferenzzurGrundstufex01C", null);
+					this.Initialize(197U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 255UL, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_TemperaturDifferenzKuehlstufe2.Create(), 0, true, 0, "Text_TemperaturdifferenzzurGrundstufex01C", null);
 				}
 
 				/// <summary>
@@ -640,7 +640,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Uses the App and Var pattern of the dummy entries, but passes 1UL where the
 					// others pass 255UL and 0 where they pass a nonzero value after the 0.
-					this.Initialize(0U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.App, 1U, 1UL, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Var, Var_Dummy_Extd_Settings_Add_Cooling.Create(), 0, true, 0, "Text_ErweiterteEinstellungen", null);
+					this.Initialize(0U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 1UL, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Dummy_Extd_Settings_Add_Cooling.Create(), 0, true, 0, "Text_ErweiterteEinstellungen", null);
 				}
 			}
 

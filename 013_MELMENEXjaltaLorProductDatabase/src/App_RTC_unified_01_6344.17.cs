@@ -125,7 +125,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The container is declared as a Selection type with no value object (null)
 					// and the text key "Text_ZusatzstufeKuehlen". Unlike its children, it uses
 					// AddressAttribute.OffsetRelevant.
-					Initialize(0x00000000, AddressAttribute.OffsetRelevant,  1,  0x000000FF, 0x00, null, ParameterType.Selection, null, 0x00, true, 0, "Text_ZusatzstufeKuehlen", null);
+					Initialize(0x00000000, AddressAttribute.None,  1,  0x000000FF, 0x00, null, ParameterType.V_PAGE, null, 0x00, true, 0, "Text_ZusatzstufeKuehlen", null);
                 }
 
 				#endregion
@@ -242,7 +242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The default passed here is 0, so a new setting starts on "Text_normal".
 						// The value object from Var_StellAus_WirksinnKuehlen2.Create supplies the
 						// allowed options.
-						Initialize(0x0000009E, AddressAttribute.OffsetNotRelevant,  1,  0x00000008, 0x03, 0, ParameterType.Integer, Var_StellAus_WirksinnKuehlen2.Create(), 0x00, true, 0, "Text_WirksinnderStellgroeße", null);
+						Initialize(0x0000009E, AddressAttribute.None,  1,  0x00000008, 0x03, 0, ParameterType.ENUM, Var_StellAus_WirksinnKuehlen2.Create(), 0x00, true, 0, "Text_WirksinnderStellgroeße", null);
                     }
 
                     public static Par_StellAus_WirksinnKuehlen2 Create(Parameter parameter)
@@ -315,7 +315,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						// The default is 2, which selects "Text_2Prozent" in the option list
 						// above, not 2 as a count.
-						Initialize(0x000000E9, AddressAttribute.OffsetNotRelevant,  1,  0x0000000C, 0x02, 2, ParameterType.Integer, Var_CF3_StellgroesseDifferenzKuehlen2.Create(), 0x00, true, 0, "Text_StellgroeßendifferenzfuerSendenderStellgroeßeKuehlen", null);
+						Initialize(0x000000E9, AddressAttribute.None,  1,  0x0000000C, 0x02, 2, ParameterType.ENUM, Var_CF3_StellgroesseDifferenzKuehlen2.Create(), 0x00, true, 0, "Text_StellgroeßendifferenzfuerSendenderStellgroeßeKuehlen", null);
                     }
 
                     public static Par_CF3_StellgroesseDifferenzKuehlen2 Create(Parameter parameter)
@@ -380,7 +380,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						// One byte with mask 0xFF and default 5, using the value object created
 						// just above.
-						Initialize(0x000000F2, AddressAttribute.OffsetNotRelevant,  1,  0x000000FF, 0x00, 5, ParameterType.Unsigned, Var_ReglerKuehlenHysterese2.Create(), 0x00, true, 0, "Text_Hysteresex01C", null);
+						Initialize(0x000000F2, AddressAttribute.None,  1,  0x000000FF, 0x00, 5, ParameterType.V_CONST, Var_ReglerKuehlenHysterese2.Create(), 0x00, true, 0, "Text_Hysteresex01C", null);
                     }
 
                     public static Par_ReglerKuehlenHysterese2 Create(Parameter parameter)
@@ -446,7 +446,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						// Uses size 2 and mask 0xFFFF, unlike the one-byte settings around it,
 						// with default 15.
-						Initialize(0x000000F4, AddressAttribute.OffsetNotRelevant,  2,  0x0000FFFF, 0x00, 15, ParameterType.Unsigned, Var_PWMZyklusKuehlen2.Create(), 0x00, true, 0, "Text_PWM_ZyklusKuehlenmin", null);
+						Initialize(0x000000F4, AddressAttribute.None,  2,  0x0000FFFF, 0x00, 15, ParameterType.V_CONST, Var_PWMZyklusKuehlen2.Create(), 0x00, true, 0, "Text_PWM_ZyklusKuehlenmin", null);
                     }
 
                     public static Par_PWMZyklusKuehlen2 Create(Parameter parameter)
@@ -510,7 +510,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						// Two bytes with mask 0xFFFF and default 15, matching the PWM cycle's size
 						// and mask.
-						Initialize(0x000000F4, AddressAttribute.OffsetNotRelevant,  2,  0x0000FFFF, 0x00, 15, ParameterType.Unsigned, Var_ZyklSendenStellgroesseKuehlen2.Create(), 0x00, true, 0, "Text_zyklischesSendenderStellgroeßemin", null);
+						Initialize(0x000000F4, AddressAttribute.None,  2,  0x0000FFFF, 0x00, 15, ParameterType.V_CONST, Var_ZyklSendenStellgroesseKuehlen2.Create(), 0x00, true, 0, "Text_zyklischesSendenderStellgroeßemin", null);
                     }
 
                     public static Par_ZyklSendenStellgroesseKuehlen2 Create(Parameter parameter)
@@ -575,7 +575,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						// One byte with default 255, the top of the pair passed to the value
 						// object, so a new setting starts at full output.
-						Initialize(0x000000F6, AddressAttribute.OffsetNotRelevant,  1,  0x000000FF, 0x00, 255, ParameterType.Unsigned, Var_MaxStellgroesseKuehlen2.Create(), 0x00, true, 0, "Text_maxStellgroeße0255", null);
+						Initialize(0x000000F6, AddressAttribute.None,  1,  0x000000FF, 0x00, 255, ParameterType.V_CONST, Var_MaxStellgroesseKuehlen2.Create(), 0x00, true, 0, "Text_maxStellgroeße0255", null);
                     }
 
                     public static Par_MaxStellgroesseKuehlen2 Create(Parameter parameter)
@@ -639,7 +639,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						// One byte with default 0, the bottom of the pair passed to the value
 						// object. The class declares no Exists override in this file.
-						Initialize(0x000000F7, AddressAttribute.OffsetNotRelevant,  1,  0x000000FF, 0x00, 0, ParameterType.Unsigned, Var_MinStellgroesseKuehlen2.Create(), 0x00, true, 0, "Text_GrundlastminStellgroeße0255", null);
+						Initialize(0x000000F7, AddressAttribute.None,  1,  0x000000FF, 0x00, 0, ParameterType.V_CONST, Var_MinStellgroesseKuehlen2.Create(), 0x00, true, 0, "Text_GrundlastminStellgroeße0255", null);
                     }
 
                     /// <summary>

@@ -75,7 +75,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The page is initialized with AddressAttribute.Relative and ParameterType.None
 				// with no value object, while every child shown below uses
 				// AddressAttribute.Absolute with a typed value object.
-				Initialize( 0x0000, AddressAttribute.Relative, 0x0001, 255,0x00,null,ParameterType.None,null,0x00,true,0,"Text_Sollwerteinstellungen",null);
+				Initialize( 0x0000, AddressAttribute.None, 0x0001, 255,0x00,null,ParameterType.V_PAGE,null,0x00,true,0,"Text_Sollwerteinstellungen",null);
 			}
 			public static Pag_SetpointValues Create(Application application)
 			{
@@ -180,7 +180,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Absolute placement at 0x0098 with an enum value built from
                     // Var_SingleSetpointInComfort; 0x0098 is not used by any other setpoint in
                     // this document.
-                    Initialize(0x0098, AddressAttribute.Absolute, 0x0001, 128,0x07,1,ParameterType.Enum,Var_SingleSetpointInComfort.Create(),0x00,true,0,"Text_SollwertHeizenKomfortSollwertKuehlenKomfort",null);
+                    Initialize(0x0098, AddressAttribute.None, 0x0001, 128,0x07,1,ParameterType.ENUM,Var_SingleSetpointInComfort.Create(),0x00,true,0,"Text_SollwertHeizenKomfortSollwertKuehlenKomfort",null);
 				}
 				public static Par_SingleSetpointInComfort Create(Parameter parameter)
 				{
@@ -239,7 +239,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_TotzoneSingleSetpointInComfort(Parameter parameter)
 				{
 					ParentParameter = parameter;				
-					Initialize(0x00CA, AddressAttribute.Absolute, 0x0001, 255,0x00,10,ParameterType.Signed,Var_TotzoneSingleSetpointInComfort.Create(),0x00,true,0,"Text_HysteresefuerUmschaltungHeizenKuehlenx01C",null);
+					Initialize(0x00CA, AddressAttribute.None, 0x0001, 255,0x00,10,ParameterType.V_CONST,Var_TotzoneSingleSetpointInComfort.Create(),0x00,true,0,"Text_HysteresefuerUmschaltungHeizenKuehlenx01C",null);
 				}
 				public static Par_TotzoneSingleSetpointInComfort Create(Parameter parameter)
 				{
@@ -304,7 +304,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Placed at 0x00AD; the single-setpoint comfort value at 0x00CB is a separate
 					// parameter, so both can hold different values even though only one is shown
 					// at a time.
-					Initialize(0x00AD, AddressAttribute.Absolute, 0x0001, 255,0x00,21,ParameterType.Signed,Var_SetpointHeatingComfort.Create(),0x00,true,0,"Text_SolltemperaturKomfortHeizenC",null);
+					Initialize(0x00AD, AddressAttribute.None, 0x0001, 255,0x00,21,ParameterType.V_CONST,Var_SetpointHeatingComfort.Create(),0x00,true,0,"Text_SolltemperaturKomfortHeizenC",null);
 				}
 				public static Par_SetpointHeatingComfort Create(Parameter parameter)
 				{
@@ -369,7 +369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;				
 					// Placed at 0x00CB, right after the tolerance at 0x00CA.
-					Initialize(0x00CB, AddressAttribute.Absolute, 0x0001, 255,0x00,21,ParameterType.Signed,Var_SetpointComfortSingleSetpointMode.Create(),0x00,true,0,"Text_SolltemperaturKomfortHeizenundKuehlenC",null);
+					Initialize(0x00CB, AddressAttribute.None, 0x0001, 255,0x00,21,ParameterType.V_CONST,Var_SetpointComfortSingleSetpointMode.Create(),0x00,true,0,"Text_SolltemperaturKomfortHeizenundKuehlenC",null);
 				}
 				public static Par_SetpointComfortSingleSetpointMode Create(Parameter parameter)
 				{
@@ -431,7 +431,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;				
 					// Placed at 0x00AF, next to the heating comfort value at 0x00AD and the
 					// cooling comfort value at 0x00AE.
-					Initialize(0x00AF, AddressAttribute.Absolute, 0x0001, 255,0x00,2,ParameterType.Signed,Var_SetpointHeatingStandby.Create(),0x00,true,0,"Text_AbsenkungStandbyHeizenC",null);
+					Initialize(0x00AF, AddressAttribute.None, 0x0001, 255,0x00,2,ParameterType.V_CONST,Var_SetpointHeatingStandby.Create(),0x00,true,0,"Text_AbsenkungStandbyHeizenC",null);
 				}
 				public static Par_SetpointHeatingStandby Create(Parameter parameter)
 				{
@@ -489,7 +489,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;				
 					// Placed at 0x00B0, directly after the standby reduction at 0x00AF.
-					Initialize(0x00B0, AddressAttribute.Absolute, 0x0001, 255,0x00,4,ParameterType.Signed,Var_SetpointHeatingEco.Create(),0x00,true,0,"Text_AbsenkungEcoHeizenC",null);
+					Initialize(0x00B0, AddressAttribute.None, 0x0001, 255,0x00,4,ParameterType.V_CONST,Var_SetpointHeatingEco.Create(),0x00,true,0,"Text_AbsenkungEcoHeizenC",null);
 				}
 				public static Par_SetpointHeatingEco Create(Parameter parameter)
 				{
@@ -545,7 +545,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;				
 					// Placed at 0x00B1, following the eco reduction.
-					Initialize(0x00B1, AddressAttribute.Absolute, 0x0001, 255,0x00,7,ParameterType.Signed,Var_SetpointHeatingBuildingProtection.Create(),0x00,true,0,"Text_SolltemperaturFrostschutzC",null);
+					Initialize(0x00B1, AddressAttribute.None, 0x0001, 255,0x00,7,ParameterType.V_CONST,Var_SetpointHeatingBuildingProtection.Create(),0x00,true,0,"Text_SolltemperaturFrostschutzC",null);
 				}
 				public static Par_SetpointHeatingBuildingProtection Create(Parameter parameter)
 				{
@@ -589,7 +589,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Placed at 0x00AE with a signed value from Var_BasisSolltemperatur2Kuehlen.
 					// This is the same kind of comfort setpoint as the heating value at 0x00AD,
 					// but for cooling.
-					Initialize(0x00AE, AddressAttribute.Absolute, 0x0001, 255,0x00,25,ParameterType.Signed,Var_BasisSolltemperatur2Kuehlen.Create(),0x00,true,0,"Text_SolltemperaturKomfortKuehlenC",null);
+					Initialize(0x00AE, AddressAttribute.None, 0x0001, 255,0x00,25,ParameterType.V_CONST,Var_BasisSolltemperatur2Kuehlen.Create(),0x00,true,0,"Text_SolltemperaturKomfortKuehlenC",null);
 				}
 				public static Par_BasisSolltemperatur2Kuehlen Create(Parameter parameter)
 				{

@@ -198,7 +198,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Unlike the child parameters, the page passes AddressAttribute.Virtual,
                 // ParameterType.None and a null variable. It carries no value of its own and only
                 // groups the children under the heading key Text_Sollwertverstellung.
-                this.Initialize(0x0000, AddressAttribute.Virtual, 0x0001, 0x0000000FF, 0, null, ParameterType.None, null, 0, true, 0, "Text_Sollwertverstellung", null);
+                this.Initialize(0x0000, AddressAttribute.NoAddress, 0x0001, 0x0000000FF, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Sollwertverstellung", null);
             }
 
             #region Factory method
@@ -331,7 +331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 0x70 shifted right by 4 is 7, which leaves room for the option values 0 to 3
                     // of Var_StepWidth_ManAdjustment. The 2 that follows is the value of the 0.5
                     // °C option.
-                    this.Initialize(0x0097, AddressAttribute.None, 0x0001, 0x0000000070, 4, 2, ParameterType.Enum, Var_StepWidth_ManAdjustment.Create(), 0, false, 0, "Text_SchrittweitedermanuellenSollwertverstellung", null); //defaultparameter = 0,5Grad
+                    this.Initialize(0x0097, AddressAttribute.None, 0x0001, 0x0000000070, 4, 2, ParameterType.ENUM, Var_StepWidth_ManAdjustment.Create(), 0, false, 0, "Text_SchrittweitedermanuellenSollwertverstellung", null); //defaultparameter = 0,5Grad
                 }
 
                 #endregion
@@ -419,7 +419,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares 0xA2 with Par_MaxDecreaseHeating. Here the values 0x0F and 0 are
                     // used, and there 0xF0 and 4, so the two use the low and high halves of the
                     // same byte without overlapping. The 3 is the default value.
-                    this.Initialize(0x000000A2, AddressAttribute.None, 0x0001, 0x000000000F, 0, 3, ParameterType.UnSigned, Var_MaxIncreaseHeating.Create(), 0, true, 0, "Text_maxmanuelleAnhebungbeimHeizbetrieb0_9C", null);
+                    this.Initialize(0x000000A2, AddressAttribute.None, 0x0001, 0x000000000F, 0, 3, ParameterType.V_CONST, Var_MaxIncreaseHeating.Create(), 0, true, 0, "Text_maxmanuelleAnhebungbeimHeizbetrieb0_9C", null);
                 }
 
                 #endregion
@@ -537,7 +537,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The values 0xF0 and 4 place this limit in the high half of the byte 0xA2,
                     // next to the increase limit in the low half. Both use a default of 3.
-                    this.Initialize(0x000000A2, AddressAttribute.None, 0x0001, 0x00000000F0, 4, 3, ParameterType.UnSigned, Var_MaxDecreaseHeating.Create(), 0, true, 0, "Text_maxmanuelleAbsenkungbeimHeizbetrieb0_9C", null);
+                    this.Initialize(0x000000A2, AddressAttribute.None, 0x0001, 0x00000000F0, 4, 3, ParameterType.V_CONST, Var_MaxDecreaseHeating.Create(), 0, true, 0, "Text_maxmanuelleAbsenkungbeimHeizbetrieb0_9C", null);
                 }
 
                 #endregion
@@ -653,7 +653,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Uses 0xA1 with 0x0F and 0, the low half, while Par_MaxDecreaseCooling takes
                     // 0xF0 and 4 in the same byte. The default is 3, as for the heating limits.
-                    this.Initialize(0x000000A1, AddressAttribute.None, 0x0001, 0x000000000F, 0, 3, ParameterType.UnSigned, Var_MaxIncreaseCooling.Create(), 0, true, 0, "Text_maxmanuelleAnhebungbeimKuehlbetrieb0_9C", null);
+                    this.Initialize(0x000000A1, AddressAttribute.None, 0x0001, 0x000000000F, 0, 3, ParameterType.V_CONST, Var_MaxIncreaseCooling.Create(), 0, true, 0, "Text_maxmanuelleAnhebungbeimKuehlbetrieb0_9C", null);
                 }
 
                 #endregion
@@ -769,7 +769,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The values 0xF0 and 4 take the high half of 0xA1, so an increase limit of 9
                     // and a decrease limit of 9 can be held at the same time.
-                    this.Initialize(0x000000A1, AddressAttribute.None, 0x0001, 0x00000000F0, 4, 3, ParameterType.UnSigned, Var_MaxDecreaseCooling.Create(), 0, true, 0, "Text_maxmanuelleAbsenkungbeimKuehlbetrieb0_9C", null);
+                    this.Initialize(0x000000A1, AddressAttribute.None, 0x0001, 0x00000000F0, 4, 3, ParameterType.V_CONST, Var_MaxDecreaseCooling.Create(), 0, true, 0, "Text_maxmanuelleAbsenkungbeimKuehlbetrieb0_9C", null);
                 }
 
                 #endregion
@@ -883,7 +883,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // 0x98 with 0x01 and 0 is a single bit at the bottom of the byte, enough for
                     // the two values 0 and 1. The default is 1, so the option starts as Ja.
-                    this.Initialize(0x00000098, AddressAttribute.None, 0x0001, 0x0000000001, 0, 1, ParameterType.Enum, Var_SollConf_ResetManuelleVerstellung.Create(), 0, true, 0, "Text_ZuruecksetzendermanuellenVerstellungbeiEmpfangeinesBasissollwertes", null);
+                    this.Initialize(0x00000098, AddressAttribute.None, 0x0001, 0x0000000001, 0, 1, ParameterType.ENUM, Var_SollConf_ResetManuelleVerstellung.Create(), 0, true, 0, "Text_ZuruecksetzendermanuellenVerstellungbeiEmpfangeinesBasissollwertes", null);
                 }
 
                 #endregion
@@ -995,7 +995,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // 0xE5 with 0x01 and 0 is the lowest bit of a separate byte, so it does not
                     // share storage with the limits at 0xA1 and 0xA2. The default is 1.
-                    this.Initialize(0x000000E5, AddressAttribute.None, 0x0001, 0x0000000001, 0, 1, ParameterType.Enum, Var_CF5_ResetManuelleVerstellungWechselBA.Create(), 0, true, 0, "Text_ZuruecksetzendermanuellenVerstellungbeiWechseldesBetriebsmodus", null);
+                    this.Initialize(0x000000E5, AddressAttribute.None, 0x0001, 0x0000000001, 0, 1, ParameterType.ENUM, Var_CF5_ResetManuelleVerstellungWechselBA.Create(), 0, true, 0, "Text_ZuruecksetzendermanuellenVerstellungbeiWechseldesBetriebsmodus", null);
                 }
 
                 #endregion
@@ -1106,7 +1106,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // 0xA0 with 0x20 and 5 is a single bit, because 0x20 is 1 shifted left by 5.
                     // It holds a 0 or 1 value at that position. The default is 1.
-                    this.Initialize(0x000000A0, AddressAttribute.None, 0x0001, 0x0000000020, 5, 1, ParameterType.Enum, Var_GMA_ResetManuelleVerstellungWechselHC.Create(), 0, false, 0, "Text_ZuruecksetzendermanuellenVerstellungbeiWechselderBetriebsart", null);
+                    this.Initialize(0x000000A0, AddressAttribute.None, 0x0001, 0x0000000020, 5, 1, ParameterType.ENUM, Var_GMA_ResetManuelleVerstellungWechselHC.Create(), 0, false, 0, "Text_ZuruecksetzendermanuellenVerstellungbeiWechselderBetriebsart", null);
                 }
 
                 #endregion

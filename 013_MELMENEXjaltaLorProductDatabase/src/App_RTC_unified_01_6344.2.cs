@@ -14,14 +14,8 @@ using System;
 using System.Windows.Forms;
 
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.Exceptions;
-using MELMENEX.jaltaLor.LibrarySpecificProperties;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.CommunicationInterface;
-using MELMENEX.jaltaLor.Diagnostics;
 
-using ResApp = MELMENEX.jaltaLor.ResourceManager.English.PublicResources;
-using ResAppUnitConverter = MELMENEX.jaltaLor.ResourceManager.English;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
@@ -65,7 +59,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The first and eleventh arguments are both 1 here, the same as in
 				// Obj_ZusatzstufeHeizen_Scaling_SingleOutput. The two classes differ in the text
 				// key passed and in their Exists conditions.
-				Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.DPT_Value_1_UCount, 1, "Text_ZusatzstufeHeizen", null);
+				Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.U8, 1, "Text_ZusatzstufeHeizen", null);
 			}
 			/// <summary>
 			/// Create is the only way to obtain an instance and binds it to the given application.
@@ -100,7 +94,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// The object slot is the same as in Obj_ZusatzstufeHeizen_Scaling, but a different
 				// text key is passed.
-				Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.DPT_Value_1_UCount, 1, "Text_ZusatzstufeHeizenKuehlen", null);
+				Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.U8, 1, "Text_ZusatzstufeHeizenKuehlen", null);
 			}
 			public static Obj_ZusatzstufeHeizen_Scaling_SingleOutput Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -131,7 +125,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The first argument, 2, is shared with Obj_StellgroesseKuehlen_Scaling. This
 				// class passes ObjectType.DPT_Switch, while the scaling variant passes
 				// DPT_Value_1_UCount.
-				Initialize(2, true, false, true, false, false, false, true, 3, ObjectType.DPT_Switch, 2, "Text_StellgroeßeKuehlen", null);
+				Initialize(2, true, false, true, false, false, false, true, 3, ObjectType.Bit, 2, "Text_StellgroeßeKuehlen", null);
 			}
 			public static Obj_StellgroesseKuehlen_Switch Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -162,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// The slot and text key are the same as Obj_StellgroesseKuehlen_Switch; only the
 				// object type differs.
-				Initialize(2, true, false, true, false, false, false, true, 3, ObjectType.DPT_Value_1_UCount, 2, "Text_StellgroeßeKuehlen", null);
+				Initialize(2, true, false, true, false, false, false, true, 3, ObjectType.U8, 2, "Text_StellgroeßeKuehlen", null);
 			}
 			public static Obj_StellgroesseKuehlen_Scaling Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -192,7 +186,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// The first argument is 3, shared with Obj_ZusatzstufeKuehlen_Scaling. Its object
 				// type is DPT_Switch.
-				Initialize(3, true, false, true, false, false, false, true, 3, ObjectType.DPT_Switch, 3, "Text_ZusatzstufeKuehlen", null);
+				Initialize(3, true, false, true, false, false, false, true, 3, ObjectType.Bit, 3, "Text_ZusatzstufeKuehlen", null);
 			}
 			public static Obj_ZusatzstufeKuehlen_Switch Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -220,7 +214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_ZusatzstufeKuehlen_Scaling(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(3, true, false, true, false, false, false, true, 3, ObjectType.DPT_Value_1_UCount, 3, "Text_ZusatzstufeKuehlen", null);
+				Initialize(3, true, false, true, false, false, false, true, 3, ObjectType.U8, 3, "Text_ZusatzstufeKuehlen", null);
 			}
 			public static Obj_ZusatzstufeKuehlen_Scaling Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -248,7 +242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Its Initialize boolean flags differ from the stage objects above in the second
 				// and fifth positions, which are true here.
-				Initialize(4, true, true, true, false, true, false, true, 3, ObjectType.DPT_Switch, 4, "Text_RegelungEinAus", null);
+				Initialize(4, true, true, true, false, true, false, true, 3, ObjectType.Bit, 4, "Text_RegelungEinAus", null);
 			}
 			public static Obj_RegelungSchalten_Single Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -277,7 +271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// The arguments match Obj_RegelungSchalten_Single except for the sixth boolean,
 				// which is true here, and the text key.
-				Initialize(4, true, true, true, false, true, true, true, 3, ObjectType.DPT_Switch, 4, "Text_RegelungEinAusMaster", null);
+				Initialize(4, true, true, true, false, true, true, true, 3, ObjectType.Bit, 4, "Text_RegelungEinAusMaster", null);
 			}
 			public static Obj_RegelungSchalten_Master Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -303,7 +297,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_RegelungSchalten_Slave(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(4, true, true, true, false, true, false, true, 3, ObjectType.DPT_Switch, 4, "Text_RegelungEinAusSlave", null);
+				Initialize(4, true, true, true, false, true, false, true, 3, ObjectType.Bit, 4, "Text_RegelungEinAusSlave", null);
 			}
 			public static Obj_RegelungSchalten_Slave Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -332,7 +326,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// The first argument is 5, shared with Obj_AktuelleIstTemperatur_gewichtet, and
 				// the object type is DPT_Value_Temp.
-				Initialize(5, true, false, true, false, false, false, true, 3, ObjectType.DPT_Value_Temp, 5, "Text_Ist_Temperatur", null);
+				Initialize(5, true, false, true, false, false, false, true, 3, ObjectType.F16, 5, "Text_Ist_Temperatur", null);
 			}
 			public static Obj_AktuelleIstTemperatur Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -360,7 +354,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// It has the same slot, object type and boolean flags as
 				// Obj_AktuelleIstTemperatur; only the text key differs.
-				Initialize(5, true, false, true, false, false, false, true, 3, ObjectType.DPT_Value_Temp, 5, "Text_Ist_Temperaturgewichtet", null);
+				Initialize(5, true, false, true, false, false, false, true, 3, ObjectType.F16, 5, "Text_Ist_Temperaturgewichtet", null);
 			}
 			public static Obj_AktuelleIstTemperatur_gewichtet Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -388,7 +382,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// This uses slot 6 with DPT_Value_Temp. Its flags match the other objects that
 				// pass true in the second and fifth positions.
-				Initialize(6, true, true, true, false, true, false, true, 3, ObjectType.DPT_Value_Temp, 6, "Text_ExterneIst_Temperatur", null);
+				Initialize(6, true, true, true, false, true, false, true, 3, ObjectType.F16, 6, "Text_ExterneIst_Temperatur", null);
 			}
 			public static Obj_ExterneIstTemperatur_1 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -416,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Slot 7 is used by this class only.
-				Initialize(7, true, true, true, false, true, false, true, 3, ObjectType.DPT_Value_Temp, 7, "Text_ExterneIst_Temperatur2", null);
+				Initialize(7, true, true, true, false, true, false, true, 3, ObjectType.F16, 7, "Text_ExterneIst_Temperatur2", null);
 			}
 			public static Obj_ExterneIstTemperatur_2 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -445,7 +439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Slot 8 uses DPT_Switch. It has the same flag pattern as the stage objects, and a
 				// different text key.
-				Initialize(8, true, false, true, false, false, false, true, 3, ObjectType.DPT_Switch, 8, "Text_StoerungIst_Temperatur", null);
+				Initialize(8, true, false, true, false, false, false, true, 3, ObjectType.Bit, 8, "Text_StoerungIst_Temperatur", null);
 			}
 			public static Obj_StoerungIstTemperatur_Single Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -478,7 +472,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// These arguments differ from Obj_StoerungIstTemperatur_Single only in the sixth
 				// boolean, which is true here, and in the text key. The same split separates the
 				// single and master RegelungSchalten classes.
-				Initialize(8, true, false, true, false, false, true, true, 3, ObjectType.DPT_Switch, 8, "Text_StoerungIst_TemperaturMaster", null);
+				Initialize(8, true, false, true, false, false, true, true, 3, ObjectType.Bit, 8, "Text_StoerungIst_TemperaturMaster", null);
 			}
 			public static Obj_StoerungIstTemperatur_Master Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{

@@ -80,12 +80,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// default of 0 equals the "Text_nein" option, so a fresh configuration starts
 					// on that choice.
 					base.Initialize(	160, //byte		offset
-										MELMENEX.jaltaLor.PDBEnums.AddressAttribute.GA64_5, //PDBEnums.AddressAttribute	addressAttribute
+										MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //PDBEnums.AddressAttribute	addressAttribute
 										1, //int		length
 										192, //long		id
 										6, //byte		bitSize
 										0, //decimal	defaultValue
-										MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableParameter, //ParameterType parameterType
+										MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, //ParameterType parameterType
 										App_RTC_unified_01_6344.Pag_ManualSetpointAdjRange.Par_CF5_ResetManuelleVerstellungExtraObjekt.Var_CF5_ResetManuelleVerstellungExtraObjekt.Create(), //variable
 										0, //decimal	mask
 										true, //bool		hasOnlineDefaultValue
@@ -144,12 +144,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Offset 153, id 4, bitSize 2 and default 0. The two option values, 0 and 1,
 					// both fit in two bits, and the default selects "Text_nein".
 					base.Initialize(	153, //byte		offset
-										MELMENEX.jaltaLor.PDBEnums.AddressAttribute.GA64_5, //PDBEnums.AddressAttribute	addressAttribute
+										MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //PDBEnums.AddressAttribute	addressAttribute
 										1, //int		length
 										4, //long		id
 										2, //byte		bitSize
 										0, //decimal	defaultValue
-										MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableParameter, //ParameterType parameterType
+										MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, //ParameterType parameterType
 										App_RTC_unified_01_6344.Pag_ManualSetpointAdjRange.Par_ManVerst_Persistent_Speichern.Var_ManVerst_Persistent_Speichern.Create(), //variable
 										0, //decimal	mask
 										true, //bool		hasOnlineDefaultValue
@@ -222,12 +222,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Pag_Extd_Temperature_Acquisition(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
 				base.Initialize(	0, //byte		offset
-									MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Page, //PDBEnums.AddressAttribute	addressAttribute
+									MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //PDBEnums.AddressAttribute	addressAttribute
 									1, //int		length
 									255, //long		id
 									0, //byte		bitSize
 									null, //decimal	defaultValue
-									MELMENEX.jaltaLor.PDBEnums.ParameterType.Page, //ParameterType parameterType
+									MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, //ParameterType parameterType
 									null, //variable
 									0, //decimal	mask
 									true, //bool		hasOnlineDefaultValue
@@ -313,12 +313,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// 0 and bitSize 0. It has id 1 and hasOnlineDefaultValue false, unlike most
 					// parameters here.
 					base.Initialize(	0, //byte		offset
-										MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Page, //PDBEnums.AddressAttribute	addressAttribute
+										MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //PDBEnums.AddressAttribute	addressAttribute
 										1, //int		length
 										1, //long		id
 										0, //byte		bitSize
 										0, //decimal	defaultValue
-										MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableParameter, //ParameterType parameterType
+										MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, //ParameterType parameterType
 										App_RTC_unified_01_6344.Pag_Extd_Temperature_Acquisition.Par_Dummy_Objekt_LokaleTemperaturmessung.Var_Dummy_Objekt_LokaleTemperaturmessung.Create(), //variable
 										0, //decimal	mask
 										false, //bool		hasOnlineDefaultValue
@@ -355,12 +355,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// "Text_EingaengederTemperaturerfassung". Which of them is visible depends on
 					// [50][8], [50][9] and [60][0].
 					base.Initialize(	0, //byte		offset
-										MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Page, //PDBEnums.AddressAttribute	addressAttribute
+										MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //PDBEnums.AddressAttribute	addressAttribute
 										1, //int		length
 										3, //long		id
 										0, //byte		bitSize
 										0, //decimal	defaultValue
-										MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableParameter, //ParameterType parameterType
+										MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, //ParameterType parameterType
 										App_RTC_unified_01_6344.Pag_Extd_Temperature_Acquisition.Par_Dummy_Vorauswahl_Temperfassung.Var_Dummy_Vorauswahl_Temperfassung.Create(), //variable
 										0, //decimal	mask
 										true, //bool		hasOnlineDefaultValue
@@ -420,12 +420,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Same id and title key as Par_Dummy_Vorauswahl_Temperfassung, with default 0
 					// and hasOnlineDefaultValue false.
 					base.Initialize(	0, //byte		offset
-										MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Page, //PDBEnums.AddressAttribute	addressAttribute
+										MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //PDBEnums.AddressAttribute	addressAttribute
 										1, //int		length
 										3, //long		id
 										0, //byte		bitSize
 										0, //decimal	defaultValue
-										MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableParameter, //ParameterType parameterType
+										MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, //ParameterType parameterType
 										App_RTC_unified_01_6344.Pag_Extd_Temperature_Acquisition.Par_Dummy_Vorauswahl_Temperfassung_Temperatursender.Var_Dummy_Vorauswahl_Temperfassung_Temperatursender.Create(), //variable
 										0, //decimal	mask
 										false, //bool		hasOnlineDefaultValue
@@ -478,12 +478,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// The default of 1 selects "Text_externeMessung", whereas the sibling variants
 					// default to 0.
 					base.Initialize(	0, //byte		offset
-										MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Page, //PDBEnums.AddressAttribute	addressAttribute
+										MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //PDBEnums.AddressAttribute	addressAttribute
 										1, //int		length
 										3, //long		id
 										0, //byte		bitSize
 										1, //decimal	defaultValue
-										MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableParameter, //ParameterType parameterType
+										MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, //ParameterType parameterType
 										App_RTC_unified_01_6344.Pag_Extd_Temperature_Acquisition.Par_Dummy_Vorauswahl_Temperfassung_Slave.Var_Dummy_Vorauswahl_Temperfassung_Slave.Create(), //variable
 										0, //decimal	mask
 										true, //bool		hasOnlineDefaultValue
@@ -535,12 +535,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Shares id 3 and the title key with the other three variants, and has
 					// hasOnlineDefaultValue true.
 					base.Initialize(	0, //byte		offset
-										MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Page, //PDBEnums.AddressAttribute	addressAttribute
+										MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //PDBEnums.AddressAttribute	addressAttribute
 										1, //int		length
 										3, //long		id
 										0, //byte		bitSize
 										0, //decimal	defaultValue
-										MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableParameter, //ParameterType parameterType
+										MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, //ParameterType parameterType
 										App_RTC_unified_01_6344.Pag_Extd_Temperature_Acquisition.Par_Dummy_Vorauswahl_Temperfassung_NurExtern.Var_Dummy_Vorauswahl_Temperfassung_NurExtern.Create(), //variable
 										0, //decimal	mask
 										true, //bool		hasOnlineDefaultValue
@@ -595,12 +595,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// The value sits at offset 229 under GA64_5 with id 56, length 1 and bitSize
 					// 3. hasOnlineDefaultValue is false.
 					base.Initialize(	229, //byte		offset
-										MELMENEX.jaltaLor.PDBEnums.AddressAttribute.GA64_5, //PDBEnums.AddressAttribute	addressAttribute
+										MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, //PDBEnums.AddressAttribute	addressAttribute
 										1, //int		length
 										56, //long		id
 										3, //byte		bitSize
 										0, //decimal	defaultValue
-										MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableParameter, //ParameterType parameterType
+										MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, //ParameterType parameterType
 										App_RTC_unified_01_6344.Pag_Extd_Temperature_Acquisition.Par_CF5_Temperaturerfassung_intern.Var_CF5_Temperaturerfassung_intern.Create(), //variable
 										0, //decimal	mask
 										false, //bool		hasOnlineDefaultValue

@@ -110,7 +110,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The first argument is 0xa3 with AddressAttribute.None, unlike the
                         // Virtual entries on the heating page, which pass 0. The enum variable is
                         // created fresh here, so each parameter owns its own.
-                        base.Initialize(0xa3, AddressAttribute.None, 1, 1L, 0, 0, ParameterType.Enum, App_RTC_unified_01_6344.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil1_StufenStatus.Var_CFFanCoil1_StufenStatus.Create(), 0, true, 0, "Text_AuswertungStufenstatus", null);
+                        base.Initialize(0xa3, AddressAttribute.None, 1, 1L, 0, 0, ParameterType.ENUM, App_RTC_unified_01_6344.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil1_StufenStatus.Var_CFFanCoil1_StufenStatus.Create(), 0, true, 0, "Text_AuswertungStufenstatus", null);
                     }
 
                     /// <summary>
@@ -214,7 +214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The page is built with AddressAttribute.Virtual, ParameterType.None and a
                     // null variable. Its children, by contrast, each get an address, a type and
                     // their own variable.
-                    base.Initialize(0, AddressAttribute.Virtual, 1, 0xffL, 0, null, ParameterType.None, null, 0, true, 0, "Text_FancoilEinstellungenHeizen", null);
+                    base.Initialize(0, AddressAttribute.NoAddress, 1, 0xffL, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_FancoilEinstellungenHeizen", null);
                 }
 
                 /// <summary>
@@ -279,7 +279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The sixth argument is 50 here and rises by 50 per stage, up to 250 for
                         // stage 5. The first argument is 0xce, and the later stages use 0xcf,
                         // 0xd0, 0xd1 and 210, one apart (206 to 210).
-                        base.Initialize(0xce, AddressAttribute.None, 1, 0xffL, 0, 50, ParameterType.UnSigned, App_RTC_unified_01_6344.Pag_Fancoil.Pag_FanCoilHeizen.Par_StellgroesseLuefterstufe1Heizen.Var_StellgroesseLuefterstufe1Heizen.Create(), 0, true, 0, "Text_Luefterstufe1bisStellgroeße0_255Heizen", null);
+                        base.Initialize(0xce, AddressAttribute.None, 1, 0xffL, 0, 50, ParameterType.V_CONST, App_RTC_unified_01_6344.Pag_Fancoil.Pag_FanCoilHeizen.Par_StellgroesseLuefterstufe1Heizen.Var_StellgroesseLuefterstufe1Heizen.Create(), 0, true, 0, "Text_Luefterstufe1bisStellgroeße0_255Heizen", null);
                     }
 
                     /// <summary>
@@ -349,7 +349,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
                         // Stage 2 passes 0xcf and 100 as its first and sixth arguments and is
                         // otherwise set up like stage 1.
-                        base.Initialize(0xcf, AddressAttribute.None, 1, 0xffL, 0, 100, ParameterType.UnSigned, App_RTC_unified_01_6344.Pag_Fancoil.Pag_FanCoilHeizen.Par_StellgroesseLuefterstufe2Heizen.Var_StellgroesseLuefterstufe2Heizen.Create(), 0, true, 0, "Text_Luefterstufe2bisStellgroeße0_255Heizen", null);
+                        base.Initialize(0xcf, AddressAttribute.None, 1, 0xffL, 0, 100, ParameterType.V_CONST, App_RTC_unified_01_6344.Pag_Fancoil.Pag_FanCoilHeizen.Par_StellgroesseLuefterstufe2Heizen.Var_StellgroesseLuefterstufe2Heizen.Create(), 0, true, 0, "Text_Luefterstufe2bisStellgroeße0_255Heizen", null);
                     }
 
                     public static App_RTC_unified_01_6344.Pag_Fancoil.Pag_FanCoilHeizen.Par_StellgroesseLuefterstufe2Heizen Create(Parameter parameter)
@@ -404,7 +404,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         base.ParentParameter = parameter;
                         // Stage 3 passes 0xd0 and 150 and is otherwise set up like stage 1.
-                        base.Initialize(0xd0, AddressAttribute.None, 1, 0xffL, 0, 150, ParameterType.UnSigned, App_RTC_unified_01_6344.Pag_Fancoil.Pag_FanCoilHeizen.Par_StellgroesseLuefterstufe3Heizen.Var_StellgroesseLuefterstufe3Heizen.Create(), 0, true, 0, "Text_Luefterstufe3bisStellgroeße0_255Heizen", null);
+                        base.Initialize(0xd0, AddressAttribute.None, 1, 0xffL, 0, 150, ParameterType.V_CONST, App_RTC_unified_01_6344.Pag_Fancoil.Pag_FanCoilHeizen.Par_StellgroesseLuefterstufe3Heizen.Var_StellgroesseLuefterstufe3Heizen.Create(), 0, true, 0, "Text_Luefterstufe3bisStellgroeße0_255Heizen", null);
                     }
 
                     public static App_RTC_unified_01_6344.Pag_Fancoil.Pag_FanCoilHeizen.Par_StellgroesseLuefterstufe3Heizen Create(Parameter parameter)
@@ -459,7 +459,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         base.ParentParameter = parameter;
                         // Stage 4 passes 0xd1 and 200 and is otherwise set up like stage 1.
-                        base.Initialize(0xd1, AddressAttribute.None, 1, 0xffL, 0, 200, ParameterType.UnSigned, App_RTC_unified_01_6344.Pag_Fancoil.Pag_FanCoilHeizen.Par_StellgroesseLuefterstufe4Heizen.Var_StellgroesseLuefterstufe4Heizen.Create(), 0, true, 0, "Text_Luefterstufe4bisStellgroeße0_255Heizen", null);
+                        base.Initialize(0xd1, AddressAttribute.None, 1, 0xffL, 0, 200, ParameterType.V_CONST, App_RTC_unified_01_6344.Pag_Fancoil.Pag_FanCoilHeizen.Par_StellgroesseLuefterstufe4Heizen.Var_StellgroesseLuefterstufe4Heizen.Create(), 0, true, 0, "Text_Luefterstufe4bisStellgroeße0_255Heizen", null);
                     }
 
                     public static App_RTC_unified_01_6344.Pag_Fancoil.Pag_FanCoilHeizen.Par_StellgroesseLuefterstufe4Heizen Create(Parameter parameter)
@@ -516,7 +516,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
                         // The first argument, 210, is written in decimal and follows 0xd1 (209)
                         // used by stage 4. The sixth argument, 250, continues the steps of 50.
-                        base.Initialize(210, AddressAttribute.None, 1, 0xffL, 0, 250, ParameterType.UnSigned, App_RTC_unified_01_6344.Pag_Fancoil.Pag_FanCoilHeizen.Par_StellgroesseLuefterstufe5Heizen.Var_StellgroesseLuefterstufe5Heizen.Create(), 0, true, 0, "Text_Luefterstufe5bisStellgroeße0_255Heizen", null);
+                        base.Initialize(210, AddressAttribute.None, 1, 0xffL, 0, 250, ParameterType.V_CONST, App_RTC_unified_01_6344.Pag_Fancoil.Pag_FanCoilHeizen.Par_StellgroesseLuefterstufe5Heizen.Var_StellgroesseLuefterstufe5Heizen.Create(), 0, true, 0, "Text_Luefterstufe5bisStellgroeße0_255Heizen", null);
                     }
 
                     public static App_RTC_unified_01_6344.Pag_Fancoil.Pag_FanCoilHeizen.Par_StellgroesseLuefterstufe5Heizen Create(Parameter parameter)
@@ -574,7 +574,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // first argument, but typed as an enum and given its own
                         // Var_CFFCHeizen_StufenBegrenzung instance. Its text key is
                         // Text_LuefterstufenbegrenzungHeizenbeiEcobetrieb.
-                        base.Initialize(0, AddressAttribute.Virtual, 1, 0xffL, 0, 0, ParameterType.Enum, App_RTC_unified_01_6344.Pag_Fancoil.Pag_FanCoilHeizen.Par_CFFCHeizen_StufenBegrenzung.Var_CFFCHeizen_StufenBegrenzung.Create(), 0, true, 0, "Text_LuefterstufenbegrenzungHeizenbeiEcobetrieb", null);
+                        base.Initialize(0, AddressAttribute.NoAddress, 1, 0xffL, 0, 0, ParameterType.ENUM, App_RTC_unified_01_6344.Pag_Fancoil.Pag_FanCoilHeizen.Par_CFFCHeizen_StufenBegrenzung.Var_CFFCHeizen_StufenBegrenzung.Create(), 0, true, 0, "Text_LuefterstufenbegrenzungHeizenbeiEcobetrieb", null);
                     }
 
                     /// <summary>

@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The variable created here limits the value to 0..5, which fits the
 						// non-negative ParameterType.UnsignedByte. The string argument is the text
 						// key for this parameter's label.
-						this.Initialize(218u, AddressAttribute.Memory, 1u, 7uL, 0, 5, ParameterType.UnsignedByte, Var_CFFCKuehlen_MaxStufe_Aktiviert.Create(), 0, true, 0, "Text_maxLuefterstufeKuehlenbeiEcobetrieb", null);
+						this.Initialize(218u, AddressAttribute.None, 1u, 7uL, 0, 5, ParameterType.V_CONST, Var_CFFCKuehlen_MaxStufe_Aktiviert.Create(), 0, true, 0, "Text_maxLuefterstufeKuehlenbeiEcobetrieb", null);
 					}
 
                     /// <summary>
@@ -320,7 +320,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // page holds no value of its own and only groups its children. It also uses
                 // AddressAttribute.Configuration, whereas its children use
                 // AddressAttribute.Memory.
-                this.Initialize(0u, AddressAttribute.Configuration, 1u, 255uL, 0, null, ParameterType.Generic, null, 0, true, 0, "Text_Sommerkompensation", null);
+                this.Initialize(0u, AddressAttribute.None, 1u, 255uL, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Sommerkompensation", null);
             }
 
             /// <summary>
@@ -405,7 +405,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // ParameterType.Enumeration pairs with the VariableEnum created here, whose
                     // options are Text_nein = 0 and Text_ja = 1.
-                    this.Initialize(153u, AddressAttribute.Memory, 1u, 2uL, 1, 0, ParameterType.Enumeration, Var_CF2_SommerKompensation.Create(), 0, true, 0, "Text_Sommerkompensation", null);
+                    this.Initialize(153u, AddressAttribute.None, 1u, 2uL, 1, 0, ParameterType.ENUM, Var_CF2_SommerKompensation.Create(), 0, true, 0, "Text_Sommerkompensation", null);
                 }
 
                 /// <summary>
@@ -486,7 +486,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // ParameterType.SignedByte matches the -127..127 range of the variable created
                     // here, so negative temperatures can be stored.
-                    this.Initialize(223u, AddressAttribute.Memory, 1u, 255uL, 0, 21, ParameterType.SignedByte, Var_EinstiegSommerKompensation.Create(), 0, true, 0, "Text_untereEinstiegstemperaturfuerSommerkompensationC", null);
+                    this.Initialize(223u, AddressAttribute.None, 1u, 255uL, 0, 21, ParameterType.V_CONST, Var_EinstiegSommerKompensation.Create(), 0, true, 0, "Text_untereEinstiegstemperaturfuerSommerkompensationC", null);
                 }
 
                 /// <summary>
@@ -565,7 +565,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // This has the same signed-byte layout as the entry temperature, with its own
                     // text key.
-                    this.Initialize(225u, AddressAttribute.Memory, 1u, 255uL, 0, 0, ParameterType.SignedByte, Var_OffsetEinstiegSommerKompensation.Create(), 0, true, 0, "Text_OffsetderSolltemperaturbeimEinstiegindieSommerkompensationx01C", null);
+                    this.Initialize(225u, AddressAttribute.None, 1u, 255uL, 0, 0, ParameterType.V_CONST, Var_OffsetEinstiegSommerKompensation.Create(), 0, true, 0, "Text_OffsetderSolltemperaturbeimEinstiegindieSommerkompensationx01C", null);
                 }
 
                 /// <summary>
@@ -641,7 +641,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Same signed-byte layout as the entry parameters, with its own text key.
-                    this.Initialize(224u, AddressAttribute.Memory, 1u, 255uL, 0, 32, ParameterType.SignedByte, Var_AusstiegSommerKompensation.Create(), 0, true, 0, "Text_obereAusstiegstemperaturfuerSommerkompensationC", null);
+                    this.Initialize(224u, AddressAttribute.None, 1u, 255uL, 0, 32, ParameterType.V_CONST, Var_AusstiegSommerKompensation.Create(), 0, true, 0, "Text_obereAusstiegstemperaturfuerSommerkompensationC", null);
                 }
 
                 /// <summary>
@@ -717,7 +717,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Same signed-byte layout as the other offset parameter, with its own text
                     // key.
-                    this.Initialize(226u, AddressAttribute.Memory, 1u, 255uL, 0, 60, ParameterType.SignedByte, Var_OffsetAusstiegSommerKompensation.Create(), 0, true, 0, "Text_OffsetderSolltemperaturbeimAusstiegausderSommerkompensationx01C", null);
+                    this.Initialize(226u, AddressAttribute.None, 1u, 255uL, 0, 60, ParameterType.V_CONST, Var_OffsetAusstiegSommerKompensation.Create(), 0, true, 0, "Text_OffsetderSolltemperaturbeimAusstiegausderSommerkompensationx01C", null);
                 }
 
                 /// <summary>

@@ -50,7 +50,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_StoerungIstTemperatur_Slave(Application application)
 			{
 				Application = application;
-				Initialize(8, true, true, true, false, true, false, true, 3, ObjectType._1BitValue, 8, "Text_StoerungIst_TemperaturSlave");
+				Initialize(8, true, true, true, false, true, false, true, 3, ObjectType.Bit, 8, "Text_StoerungIst_TemperaturSlave");
 			}
 			/// <summary>
 			/// Factory used in place of the private constructor; it returns a new instance bound to
@@ -85,7 +85,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// The second and fifth flags are false here, while the Stoerung slave object above
 				// passes true for both. The data type is Value_Temp rather than a 1-bit value.
-				Initialize(9, true, false, true, false, false, false, true, 3, ObjectType.Value_Temp, 9, "Text_LokaleIst_Temperatur");
+				Initialize(9, true, false, true, false, false, false, true, 3, ObjectType.F16, 9, "Text_LokaleIst_Temperatur");
 			}
 			public static App_RTC_unified_01_6344.Obj_InternalTemperature Create(Application application)
 			{
@@ -116,7 +116,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Same flag set and data type as the internal temperature object, under object
 				// number 10.
-				Initialize(10, true, false, true, false, false, false, true, 3, ObjectType.Value_Temp, 10, "Text_AktuellerSollwert");
+				Initialize(10, true, false, true, false, false, false, true, 3, ObjectType.F16, 10, "Text_AktuellerSollwert");
 			}
 			public static App_RTC_unified_01_6344.Obj_AktuellerSollwert Create(Application application)
 			{
@@ -149,7 +149,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Number 11 is shared with Obj_Betriebsart_Master and Obj_Betriebsart_Slave. Which
 				// one appears is decided by their Exists conditions, not by separate numbers.
-				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType._1ByteUnsigned, 11, "Text_Betriebsmodus");
+				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.U8, 11, "Text_Betriebsmodus");
 			}
 			public static App_RTC_unified_01_6344.Obj_Betriebsart_Single Create(Application application)
 			{
@@ -178,7 +178,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Identical to the Single variant except for the text key. Only the mode value 1
 				// in Exists tells them apart.
-				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType._1ByteUnsigned, 11, "Text_BetriebsmodusMaster");
+				Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.U8, 11, "Text_BetriebsmodusMaster");
 			}
 			public static App_RTC_unified_01_6344.Obj_Betriebsart_Master Create(Application application)
 			{
@@ -207,7 +207,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Compared with the Master variant, the second and fifth flags are false; all
 				// other settings match.
-				Initialize(11, true, false, true, false, false, false, true, 3, ObjectType._1ByteUnsigned, 11, "Text_BetriebsmodusSlave");
+				Initialize(11, true, false, true, false, false, false, true, 3, ObjectType.U8, 11, "Text_BetriebsmodusSlave");
 			}
 			public static App_RTC_unified_01_6344.Obj_Betriebsart_Slave Create(Application application)
 			{
@@ -238,7 +238,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Number 12 is shared with Obj_BetriebsartUeberlagert_MasterSlave; the two differ
 				// only in text key and condition.
-				Initialize(12, true, true, true, false, true, false, true, 3, ObjectType._1ByteUnsigned, 12, "Text_Betriebsmodusueberlagert");
+				Initialize(12, true, true, true, false, true, false, true, 3, ObjectType.U8, 12, "Text_Betriebsmodusueberlagert");
 			}
 			public static App_RTC_unified_01_6344.Obj_BetriebsartUeberlagert_Single Create(Application application)
 			{
@@ -267,7 +267,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// One class serves both Master and Slave mode, unlike number 11, which splits into
 				// separate Master and Slave classes.
-				Initialize(12, true, true, true, false, true, false, true, 3, ObjectType._1ByteUnsigned, 12, "Text_BetriebsmodusueberlagertMasterSlave");
+				Initialize(12, true, true, true, false, true, false, true, 3, ObjectType.U8, 12, "Text_BetriebsmodusueberlagertMasterSlave");
 			}
 			public static App_RTC_unified_01_6344.Obj_BetriebsartUeberlagert_MasterSlave Create(Application application)
 			{
@@ -298,7 +298,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Number 13 is shared with Obj_Fensterkontakt_MasterSlave.
-				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType._1BitValue, 13, "Text_Fensterkontakt");
+				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.Bit, 13, "Text_Fensterkontakt");
 			}
 			public static App_RTC_unified_01_6344.Obj_Fensterkontakt Create(Application application)
 			{
@@ -332,7 +332,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Fensterkontakt_MasterSlave(Application application)
 			{
 				Application = application;
-				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType._1BitValue, 13, "Text_FensterkontaktMasterSlave");
+				Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.Bit, 13, "Text_FensterkontaktMasterSlave");
 			}
 			public static App_RTC_unified_01_6344.Obj_Fensterkontakt_MasterSlave Create(Application application)
 			{
@@ -368,7 +368,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Number 14 is shared with Obj_Praesenzmelder_MasterSlave.
-				Initialize(14, true, true, true, false, true, false, true, 3, ObjectType._1BitValue, 14, "Text_Praesenzmelder");
+				Initialize(14, true, true, true, false, true, false, true, 3, ObjectType.Bit, 14, "Text_Praesenzmelder");
 			}
 			public static App_RTC_unified_01_6344.Obj_Praesenzmelder Create(Application application)
 			{
@@ -400,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Praesenzmelder_MasterSlave(Application application)
 			{
 				Application = application;
-				Initialize(14, true, true, true, false, true, false, true, 3, ObjectType._1BitValue, 14, "Text_PraesenzmelderMasterSlave");
+				Initialize(14, true, true, true, false, true, false, true, 3, ObjectType.Bit, 14, "Text_PraesenzmelderMasterSlave");
 			}
 			public static App_RTC_unified_01_6344.Obj_Praesenzmelder_MasterSlave Create(Application application)
 			{
@@ -434,7 +434,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// The second and fifth flags are false, as on the other objects here that use that
 				// pattern.
-				Initialize(15, true, false, true, false, false, false, true, 3, ObjectType._1BitValue, 15, "Text_StatusHeizen");
+				Initialize(15, true, false, true, false, false, false, true, 3, ObjectType.Bit, 15, "Text_StatusHeizen");
 			}
 			public static App_RTC_unified_01_6344.Obj_StatusHeizen Create(Application application)
 			{
@@ -471,7 +471,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Number 16, with the same flags and data type as the object with number 15.
-				Initialize(16, true, false, true, false, false, false, true, 3, ObjectType._1BitValue, 16, "Text_StatusKuehlen");
+				Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.Bit, 16, "Text_StatusKuehlen");
 			}
 			public static App_RTC_unified_01_6344.Obj_StatusKuehlen Create(Application application)
 			{
@@ -506,7 +506,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Unlike the status objects, this one passes true for the second and fifth flags.
-				Initialize(17, true, true, true, false, true, false, true, 3, ObjectType._1BitValue, 17, "Text_Grundlast");
+				Initialize(17, true, true, true, false, true, false, true, 3, ObjectType.Bit, 17, "Text_Grundlast");
 			}
 			public static App_RTC_unified_01_6344.Obj_Grundlast_aktiv Create(Application application)
 			{
@@ -536,7 +536,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Number 18 is shared by three classes. This one clears the second and fifth
 				// flags, while the other two set them; the text key is the same for all three.
-				Initialize(18, true, false, true, false, false, false, true, 3, ObjectType._1BitValue, 18, "Text_UmschaltungHeizenKuehlen");
+				Initialize(18, true, false, true, false, false, false, true, 3, ObjectType.Bit, 18, "Text_UmschaltungHeizenKuehlen");
 			}
 			public static App_RTC_unified_01_6344.Obj_UmschaltungHeizenKuehlen_Automatisch Create(Application application)
 			{
@@ -578,7 +578,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_UmschaltungHeizenKuehlen_NurObjekt(Application application)
 			{
 				Application = application;
-				Initialize(18, true, true, true, false, true, false, true, 3, ObjectType._1BitValue, 18, "Text_UmschaltungHeizenKuehlen");
+				Initialize(18, true, true, true, false, true, false, true, 3, ObjectType.Bit, 18, "Text_UmschaltungHeizenKuehlen");
 			}
 			public static App_RTC_unified_01_6344.Obj_UmschaltungHeizenKuehlen_NurObjekt Create(Application application)
 			{
@@ -615,7 +615,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_UmschaltungHeizenKuehlen_ObjUndLokal(Application application)
 			{
 				Application = application;
-				Initialize(18, true, true, true, false, true, false, true, 3, ObjectType._1BitValue, 18, "Text_UmschaltungHeizenKuehlen");
+				Initialize(18, true, true, true, false, true, false, true, 3, ObjectType.Bit, 18, "Text_UmschaltungHeizenKuehlen");
 			}
 			public static App_RTC_unified_01_6344.Obj_UmschaltungHeizenKuehlen_ObjUndLokal Create(Application application)
 			{
@@ -654,7 +654,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Number 19 is shared with Obj_FanCoilManuell_Master.
-				Initialize(19, true, false, true, false, false, false, true, 3, ObjectType._1BitValue, 19, "Text_Fancoilmanuell");
+				Initialize(19, true, false, true, false, false, false, true, 3, ObjectType.Bit, 19, "Text_Fancoilmanuell");
 			}
 			public static App_RTC_unified_01_6344.Obj_FanCoilManuell_Single Create(Application application)
 			{
@@ -693,7 +693,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Same settings as the Single variant except that the sixth flag is true and the
 				// text key differs.
-				Initialize(19, true, false, true, false, false, true, true, 3, ObjectType._1BitValue, 19, "Text_FancoilmanuellMaster");
+				Initialize(19, true, false, true, false, false, true, true, 3, ObjectType.Bit, 19, "Text_FancoilmanuellMaster");
 			}
 			public static App_RTC_unified_01_6344.Obj_FanCoilManuell_Master Create(Application application)
 			{

@@ -78,7 +78,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Passes the number 31 twice, seven boolean flags, the byte 3, the data-point type
                 // and the text key. The classes in this file differ only in these arguments; the
                 // shape of the call is the same everywhere.
-                Initialize(31, true, true, true, false, true, false, true, (byte)3, ObjectType.DPT9_1, 31, "Text_AußentemperaturfuerSommerkompensation");
+                Initialize(31, true, true, true, false, true, false, true, (byte)3, ObjectType.F16, 31, "Text_AußentemperaturfuerSommerkompensation");
             }
             #endregion
             #region Creator
@@ -138,7 +138,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Differs from object 31 in the second and fifth flags, which are false here, and
                 // in using DPT1 instead of DPT9_1.
-                Initialize(32, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT1, 32, "Text_Sommerkompensationaktiv");
+                Initialize(32, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 32, "Text_Sommerkompensationaktiv");
             }
             #endregion
             #region Creator
@@ -196,7 +196,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Uses the same flag pattern as object 32; only the number and the text key
                 // differ.
-                Initialize(33, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT1, 33, "Text_Sollwerterreicht");
+                Initialize(33, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 33, "Text_Sollwerterreicht");
             }
             #endregion
             #region Creator
@@ -251,7 +251,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The flag pattern and number are the same as in the _Master and _Slave variants;
                 // only the text key distinguishes the registration.
-                Initialize(34, true, true, true, false, true, false, true, (byte)3, ObjectType.DPT1, 34, "Text_Einheitenumschaltung");
+                Initialize(34, true, true, true, false, true, false, true, (byte)3, ObjectType.Bit, 34, "Text_Einheitenumschaltung");
             }
             #endregion
             #region Creator
@@ -311,7 +311,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same arguments as Obj_Fahrenheit_Single apart from the text key.
-                Initialize(34, true, true, true, false, true, false, true, (byte)3, ObjectType.DPT1, 34, "Text_EinheitenumschaltungMaster");
+                Initialize(34, true, true, true, false, true, false, true, (byte)3, ObjectType.Bit, 34, "Text_EinheitenumschaltungMaster");
             }
             #endregion
             #region Creator
@@ -371,7 +371,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same arguments as the other two variants apart from the text key.
-                Initialize(34, true, true, true, false, true, false, true, (byte)3, ObjectType.DPT1, 34, "Text_EinheitenumschaltungSlave");
+                Initialize(34, true, true, true, false, true, false, true, (byte)3, ObjectType.Bit, 34, "Text_EinheitenumschaltungSlave");
             }
             #endregion
             #region Creator
@@ -420,7 +420,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same flag pattern as the object 34 variants.
-                Initialize(35, true, true, true, false, true, false, true, (byte)3, ObjectType.DPT1, 35, "Text_Displayhinterleuchtung");
+                Initialize(35, true, true, true, false, true, false, true, (byte)3, ObjectType.Bit, 35, "Text_Displayhinterleuchtung");
             }
             #endregion
             #region Creator
@@ -470,7 +470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Compared with the slave of object 36, the second and third flags are swapped and
                 // the fifth flag is true. Master objects 38, 40, 41 and 42 follow the same pattern
                 // against their slaves.
-                Initialize(36, true, true, false, false, true, false, true, (byte)3, ObjectType.DPT1, 36, "Text_EinAusAnforderungMaster");
+                Initialize(36, true, true, false, false, true, false, true, (byte)3, ObjectType.Bit, 36, "Text_EinAusAnforderungMaster");
             }
             #endregion
             #region Creator
@@ -515,7 +515,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Second flag false and third flag true, the reverse of the master's; the other
                 // arguments match apart from the text key.
-                Initialize(36, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT1, 36, "Text_EinAusAnforderungSlave");
+                Initialize(36, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 36, "Text_EinAusAnforderungSlave");
             }
             #endregion
             #region Creator
@@ -563,7 +563,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // This master takes the flag pattern used by the slaves of objects 36 and 38 and
                 // also sets the sixth flag. Its slave takes the pattern of objects 34 and 35, the
                 // reverse of the request-style pairs.
-                Initialize(37, true, false, true, false, false, true, true, (byte)3, ObjectType.DPT9_1, 37, "Text_SollwertanzeigeMaster");
+                Initialize(37, true, false, true, false, false, true, true, (byte)3, ObjectType.F16, 37, "Text_SollwertanzeigeMaster");
             }
             #endregion
             #region Creator
@@ -608,7 +608,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Flag pattern equals that of objects 34 and 35; the sixth flag is false here but
                 // true in the master.
-                Initialize(37, true, true, true, false, true, false, true, (byte)3, ObjectType.DPT9_1, 37, "Text_SollwertanzeigeSlave");
+                Initialize(37, true, true, true, false, true, false, true, (byte)3, ObjectType.F16, 37, "Text_SollwertanzeigeSlave");
             }
             #endregion
             #region Creator
@@ -653,7 +653,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Flag pattern identical to the object 36 master.
-                Initialize(38, true, true, false, false, true, false, true, (byte)3, ObjectType.DPT6, 38, "Text_SollwertanfordernMaster");
+                Initialize(38, true, true, false, false, true, false, true, (byte)3, ObjectType.U8, 38, "Text_SollwertanfordernMaster");
             }
             #endregion
             #region Creator
@@ -697,7 +697,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same flag pattern as the object 36 slave.
-                Initialize(38, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT6, 38, "Text_SollwertanfordernSlave");
+                Initialize(38, true, false, true, false, false, false, true, (byte)3, ObjectType.U8, 38, "Text_SollwertanfordernSlave");
             }
             #endregion
             #region Creator
@@ -745,7 +745,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Same flag pattern as the object 37 master, including the sixth flag set, and
                 // unlike the object 38 master.
-                Initialize(39, true, false, true, false, false, true, true, (byte)3, ObjectType.DPT6, 39, "Text_SollwertbestaetigenMaster");
+                Initialize(39, true, false, true, false, false, true, true, (byte)3, ObjectType.U8, 39, "Text_SollwertbestaetigenMaster");
             }
             #endregion
             #region Creator
@@ -788,7 +788,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same flag pattern as the object 37 slave.
-                Initialize(39, true, true, true, false, true, false, true, (byte)3, ObjectType.DPT6, 39, "Text_SollwertbestaetigenSlave");
+                Initialize(39, true, true, true, false, true, false, true, (byte)3, ObjectType.U8, 39, "Text_SollwertbestaetigenSlave");
             }
             #endregion
             #region Creator
@@ -831,7 +831,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same flag pattern as the masters of objects 36 and 38.
-                Initialize(40, true, true, false, false, true, false, true, (byte)3, ObjectType.DPT1, 40, "Text_HeizenKuehlenAnforderungMaster");
+                Initialize(40, true, true, false, false, true, false, true, (byte)3, ObjectType.Bit, 40, "Text_HeizenKuehlenAnforderungMaster");
             }
             #endregion
             #region Creator
@@ -881,7 +881,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same flag pattern as the other request-style slaves.
-                Initialize(40, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT1, 40, "Text_HeizenKuehlenAnforderungSlave");
+                Initialize(40, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 40, "Text_HeizenKuehlenAnforderungSlave");
             }
             #endregion
             #region Creator
@@ -931,7 +931,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same flag pattern as the other request-style masters.
-                Initialize(41, true, true, false, false, true, false, true, (byte)3, ObjectType.DPT1, 41, "Text_LuefterstufemananfordernMaster");
+                Initialize(41, true, true, false, false, true, false, true, (byte)3, ObjectType.Bit, 41, "Text_LuefterstufemananfordernMaster");
             }
             #endregion
             #region Creator
@@ -984,7 +984,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same flag pattern as the other request-style slaves.
-                Initialize(41, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT1, 41, "Text_LuefterstufemananfordernSlave");
+                Initialize(41, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 41, "Text_LuefterstufemananfordernSlave");
             }
             #endregion
             #region Creator
@@ -1031,7 +1031,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same flag pattern as the other request-style masters.
-                Initialize(42, true, true, false, false, true, false, true, (byte)3, ObjectType.DPT6, 42, "Text_LuefterstufeanfordernMaster");
+                Initialize(42, true, true, false, false, true, false, true, (byte)3, ObjectType.U8, 42, "Text_LuefterstufeanfordernMaster");
             }
             #endregion
             #region Creator
@@ -1082,7 +1082,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Same flag pattern as the other request-style slaves; only the number, the DPT6
                 // type and the text key set it apart.
-                Initialize(42, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT6, 42, "Text_LuefterstufeanfordernSlave");
+                Initialize(42, true, false, true, false, false, false, true, (byte)3, ObjectType.U8, 42, "Text_LuefterstufeanfordernSlave");
             }
             #endregion
             #region Creator

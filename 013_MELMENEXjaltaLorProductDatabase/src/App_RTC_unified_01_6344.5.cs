@@ -55,10 +55,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_FanLevelResponse_Master(Application application)
 			{
 				base.Application = application;
-				// The number 43 is passed both as 43u and 43L. The Slave object below reuses 43
+				// The number 43 is passed both as position and display order. The Slave object below reuses 43
 				// but differs in the second, fifth and sixth boolean arguments, and the two have
 				// different Exists conditions.
-				base.Initialize(43u, true, false, true, false, false, true, true, 3, ObjectType.OT_ONOFF, 43L, "Text_LuefterstufebestaetigenMaster", null);
+				base.Initialize(43, true, false, true, false, false, true, true, 3, ObjectType.Bit, 43, "Text_LuefterstufebestaetigenMaster", null);
 			}
 
 			/// <summary>
@@ -101,7 +101,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Same number 43 and same text-style argument as the Master object. Only the
 				// boolean flags and the Exists rule set the two apart in this code.
-				base.Initialize(43u, true, true, true, false, true, false, true, 3, ObjectType.OT_ONOFF, 43L, "Text_LuefterstufebestaetigenSlave", null);
+				base.Initialize(43, true, true, true, false, true, false, true, 3, ObjectType.Bit, 43, "Text_LuefterstufebestaetigenSlave", null);
 			}
 
 			public static Obj_FanLevelResponse_Slave Create(Application application)
@@ -136,7 +136,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				base.Application = application;
 				// Uses OT_ENUM and number 44, unlike the ON/OFF status objects that share 45.
-				base.Initialize(44u, true, false, true, false, false, false, true, 3, ObjectType.OT_ENUM, 44L, "Text_Regler_StatusRHCC", null);
+				base.Initialize(44, true, false, true, false, false, false, true, 3, ObjectType.U8, 44, "Text_Regler_StatusRHCC", null);
 			}
 
 			public static Obj_RHCC_Status Create(Application application)
@@ -173,7 +173,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Obj_HVAC_Status_Single, Obj_HVAC_Status_Master and Obj_HVAC_Status_Slave all
 				// pass number 45 and OT_ONOFF. Their Exists rules pick on the values 0, 1 and 2
 				// respectively.
-				base.Initialize(45u, true, false, true, false, false, false, true, 3, ObjectType.OT_ONOFF, 45L, "Text_Regler_StatusHVAC", null);
+				base.Initialize(45, true, false, true, false, false, false, true, 3, ObjectType.Bit, 45, "Text_Regler_StatusHVAC", null);
 			}
 
 			public static Obj_HVAC_Status_Single Create(Application application)
@@ -206,7 +206,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Boolean flags match Obj_FanLevelResponse_Master, not the Single status object:
 				// the sixth argument is true here.
-				base.Initialize(45u, true, false, true, false, false, true, true, 3, ObjectType.OT_ONOFF, 45L, "Text_Regler_StatusHVACMaster", null);
+				base.Initialize(45, true, false, true, false, false, true, true, 3, ObjectType.Bit, 45, "Text_Regler_StatusHVACMaster", null);
 			}
 
 			public static Obj_HVAC_Status_Master Create(Application application)
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Boolean flags match Obj_FanLevelResponse_Slave, so both slave objects are set up
 				// the same way apart from number and text.
-				base.Initialize(45u, true, true, true, false, true, false, true, 3, ObjectType.OT_ONOFF, 45L, "Text_Regler_StatusHVACSlave", null);
+				base.Initialize(45, true, true, true, false, true, false, true, 3, ObjectType.Bit, 45, "Text_Regler_StatusHVACSlave", null);
 			}
 
 			public static Obj_HVAC_Status_Slave Create(Application application)
@@ -268,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_HeartBeat(Application application)
 			{
 				base.Application = application;
-				base.Initialize(46u, true, false, true, false, false, false, true, 3, ObjectType.OT_GENERIC_01, 46L, "Text_InBetrieb", null);
+				base.Initialize(46, true, false, true, false, false, false, true, 3, ObjectType.Generic, 46, "Text_InBetrieb", null);
 			}
 
 			public static Obj_HeartBeat Create(Application application)
@@ -285,7 +285,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The upper bound 255 repeats the range set in Var_DataPointEntries. The first
 				// argument 5 plus the third argument 1 gives 6, the first argument of the next
 				// parameter. Keep both relations when editing.
-				base.Initialize(5u, AddressAttribute.Absolut, 1u, 255ul, 0, 47, ParameterType.PT_UNSIGEND_VALUE, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte", null);
+				base.Initialize(5u, AddressAttribute.None, 1u, 255ul, 0, 47, ParameterType.V_CONST, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte", null);
 			}
 
 			public static Par_DataPointEntries Create(Application application)
@@ -316,7 +316,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Same progression as above: 6 + 2 = 8, the first argument of the first data-point
 				// entry. The bound 65535 is 2^16−1 and is repeated in Var_SizeOfConfigBlock.
-				base.Initialize(6u, AddressAttribute.Absolut, 2u, 65535ul, 0, 104, ParameterType.PT_UNSIGEND_VALUE, Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
+				base.Initialize(6u, AddressAttribute.None, 2u, 65535ul, 0, 104, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
 			}
 
 			public static Par_SizeOfConfigBlock Create(Application application)
@@ -351,7 +351,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// 8 follows from the size-of-config-block entry, 6 + 2. The next data point
 				// continues at 11.
-				base.Initialize(8u, AddressAttribute.Absolut, 3u, 16777215ul, 0, 257, ParameterType.PT_UNSIGEND_VALUE, Var_DataPoint_RIO_ACTUATING_VALUE_HEATING.Create(), 0, false, 2, "Text_", null);
+				base.Initialize(8u, AddressAttribute.None, 3u, 16777215ul, 0, 257, ParameterType.V_CONST, Var_DataPoint_RIO_ACTUATING_VALUE_HEATING.Create(), 0, false, 2, "Text_", null);
 			}
 
 			public static Par_DataPoint_RIO_ACTUATING_VALUE_HEATING Create(Application application)
@@ -381,7 +381,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				base.Application = application;
 				// 11 = 8 + 3, continuing the first-argument progression of the data points.
-				base.Initialize(11u, AddressAttribute.Absolut, 3u, 16777215ul, 0, 66050, ParameterType.PT_UNSIGEND_VALUE, Var_DataPoint_RIO_AV_HEATING_ADD_ON.Create(), 0, false, 2, "Text_", null);
+				base.Initialize(11u, AddressAttribute.None, 3u, 16777215ul, 0, 66050, ParameterType.V_CONST, Var_DataPoint_RIO_AV_HEATING_ADD_ON.Create(), 0, false, 2, "Text_", null);
 			}
 
 			public static Par_DataPoint_RIO_AV_HEATING_ADD_ON Create(Application application)
@@ -410,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// 14 = 11 + 3. Inserting an entry between two others would require shifting every
 				// later first argument by 3 to keep the spacing.
-				base.Initialize(14u, AddressAttribute.Absolut, 3u, 16777215ul, 0, 131843, ParameterType.PT_UNSIGEND_VALUE, Var_DataPoint_RIO_ACTUATING_VALUE_COOLING.Create(), 0, false, 2, "Text_", null);
+				base.Initialize(14u, AddressAttribute.None, 3u, 16777215ul, 0, 131843, ParameterType.V_CONST, Var_DataPoint_RIO_ACTUATING_VALUE_COOLING.Create(), 0, false, 2, "Text_", null);
 			}
 
 			public static Par_DataPoint_RIO_ACTUATING_VALUE_COOLING Create(Application application)
@@ -438,7 +438,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				base.Application = application;
 				// 17 = 14 + 3, in step with the series.
-				base.Initialize(17u, AddressAttribute.Absolut, 3u, 16777215ul, 0, 197636, ParameterType.PT_UNSIGEND_VALUE, Var_DataPoint_RIO_AV_COOLING_ADD_ON.Create(), 0, false, 2, "Text_", null);
+				base.Initialize(17u, AddressAttribute.None, 3u, 16777215ul, 0, 197636, ParameterType.V_CONST, Var_DataPoint_RIO_AV_COOLING_ADD_ON.Create(), 0, false, 2, "Text_", null);
 			}
 
 			public static Par_DataPoint_RIO_AV_COOLING_ADD_ON Create(Application application)
@@ -467,7 +467,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// 20 = 17 + 3. Same bound, label and second-to-last argument as the other data
 				// points.
-				base.Initialize(20u, AddressAttribute.Absolut, 3u, 16777215ul, 0, 263429, ParameterType.PT_UNSIGEND_VALUE, Var_DataPoint_RIO_ON_OFF.Create(), 0, false, 2, "Text_", null);
+				base.Initialize(20u, AddressAttribute.None, 3u, 16777215ul, 0, 263429, ParameterType.V_CONST, Var_DataPoint_RIO_ON_OFF.Create(), 0, false, 2, "Text_", null);
 			}
 
 			public static Par_DataPoint_RIO_ON_OFF Create(Application application)
@@ -495,7 +495,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				base.Application = application;
 				// 23 = 20 + 3, continuing the series.
-				base.Initialize(23u, AddressAttribute.Absolut, 3u, 16777215ul, 0, 329222, ParameterType.PT_UNSIGEND_VALUE, Var_DataPoint_RIO_ACTUAL_TEMP.Create(), 0, false, 2, "Text_", null);
+				base.Initialize(23u, AddressAttribute.None, 3u, 16777215ul, 0, 329222, ParameterType.V_CONST, Var_DataPoint_RIO_ACTUAL_TEMP.Create(), 0, false, 2, "Text_", null);
 			}
 
 			public static Par_DataPoint_RIO_ACTUAL_TEMP Create(Application application)
@@ -524,7 +524,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// 26 = 23 + 3. The sixth argument differs for every data point and is passed
 				// through unchanged.
-				base.Initialize(26u, AddressAttribute.Absolut, 3u, 16777215ul, 0, 395015, ParameterType.PT_UNSIGEND_VALUE, Var_DataPoint_RIO_EXTERNAL_TEMP_1.Create(), 0, false, 2, "Text_", null);
+				base.Initialize(26u, AddressAttribute.None, 3u, 16777215ul, 0, 395015, ParameterType.V_CONST, Var_DataPoint_RIO_EXTERNAL_TEMP_1.Create(), 0, false, 2, "Text_", null);
 			}
 
 			public static Par_DataPoint_RIO_EXTERNAL_TEMP_1 Create(Application application)
@@ -552,7 +552,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				base.Application = application;
 				// 29 = 26 + 3, continuing the series.
-				base.Initialize(29u, AddressAttribute.Absolut, 3u, 16777215ul, 0, 460808, ParameterType.PT_UNSIGEND_VALUE, Var_DataPoint_RIO_EXTERNAL_TEMP_2.Create(), 0, false, 2, "Text_", null);
+				base.Initialize(29u, AddressAttribute.None, 3u, 16777215ul, 0, 460808, ParameterType.V_CONST, Var_DataPoint_RIO_EXTERNAL_TEMP_2.Create(), 0, false, 2, "Text_", null);
 			}
 
 			public static Par_DataPoint_RIO_EXTERNAL_TEMP_2 Create(Application application)
@@ -580,7 +580,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				base.Application = application;
 				// 32 = 29 + 3, continuing the series.
-				base.Initialize(32u, AddressAttribute.Absolut, 3u, 16777215ul, 0, 526601, ParameterType.PT_UNSIGEND_VALUE, Var_DataPoint_RIO_MALFUNCTION_EXTERNAL_ACTTEMP.Create(), 0, false, 2, "Text_", null);
+				base.Initialize(32u, AddressAttribute.None, 3u, 16777215ul, 0, 526601, ParameterType.V_CONST, Var_DataPoint_RIO_MALFUNCTION_EXTERNAL_ACTTEMP.Create(), 0, false, 2, "Text_", null);
 			}
 
 			public static Par_DataPoint_RIO_MALFUNCTION_EXTERNAL_ACTTEMP Create(Application application)
@@ -608,7 +608,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				base.Application = application;
 				// 35 = 32 + 3, continuing the series.
-				base.Initialize(35u, AddressAttribute.Absolut, 3u, 16777215ul, 0, 592394, ParameterType.PT_UNSIGEND_VALUE, Var_DataPoint_RIO_LOCAL_TEMPERATURE.Create(), 0, false, 2, "Text_", null);
+				base.Initialize(35u, AddressAttribute.None, 3u, 16777215ul, 0, 592394, ParameterType.V_CONST, Var_DataPoint_RIO_LOCAL_TEMPERATURE.Create(), 0, false, 2, "Text_", null);
 			}
 
 			public static Par_DataPoint_RIO_LOCAL_TEMPERATURE Create(Application application)
@@ -637,7 +637,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Last entry of the series: 38 = 35 + 3. An entry added after it would continue at
 				// 41 under the same progression.
-				base.Initialize(38u, AddressAttribute.Absolut, 3u, 16777215ul, 0, 658187, ParameterType.PT_UNSIGEND_VALUE, Var_DataPoint_RIO_CURRENT_SETPOINT.Create(), 0, false, 2, "Text_", null);
+				base.Initialize(38u, AddressAttribute.None, 3u, 16777215ul, 0, 658187, ParameterType.V_CONST, Var_DataPoint_RIO_CURRENT_SETPOINT.Create(), 0, false, 2, "Text_", null);
 			}
 
 			public static Par_DataPoint_RIO_CURRENT_SETPOINT Create(Application application)

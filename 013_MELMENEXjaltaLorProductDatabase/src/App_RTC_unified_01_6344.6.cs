@@ -32,7 +32,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // the nested variable sets for itself in every entry here, and
                 // Var_DataPoint_RIO_OPMODE_NORMAL.Create() builds a fresh variable owned by this
                 // parameter alone.
-                Initialize(41, AddressAttribute.None, 3, 16777215, 0, 723980, ParameterType.DataPoint, Var_DataPoint_RIO_OPMODE_NORMAL.Create(), 0, false, 2, "Text_", null);
+                Initialize(41, AddressAttribute.None, 3, 16777215, 0, 723980, ParameterType.V_CONST, Var_DataPoint_RIO_OPMODE_NORMAL.Create(), 0, false, 2, "Text_", null);
             }
             /// <summary>
             /// Every call returns a new, separate object with no caching, so two calls with the
@@ -75,7 +75,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application   = application;
                 // Sixth argument 789773 is 723980 + 65793; that same difference separates most
                 // neighbouring entries in this set.
-                Initialize(44, AddressAttribute.None, 3, 16777215, 0, 789773, ParameterType.DataPoint, Var_DataPoint_RIO_OPMODE_OVERRIDE.Create(), 0, false, 2, "Text_", null);
+                Initialize(44, AddressAttribute.None, 3, 16777215, 0, 789773, ParameterType.V_CONST, Var_DataPoint_RIO_OPMODE_OVERRIDE.Create(), 0, false, 2, "Text_", null);
             }
             public static Par_DataPoint_RIO_OPMODE_OVERRIDE Create(Application application)
             {
@@ -106,7 +106,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application   = application;
                 // Sixth argument 855566 = 789773 + 65793.
-                Initialize(47, AddressAttribute.None, 3, 16777215, 0, 855566, ParameterType.DataPoint, Var_DataPoint_RIO_WINDOWCONTACT.Create(), 0, false, 2, "Text_", null);
+                Initialize(47, AddressAttribute.None, 3, 16777215, 0, 855566, ParameterType.V_CONST, Var_DataPoint_RIO_WINDOWCONTACT.Create(), 0, false, 2, "Text_", null);
             }
             public static Par_DataPoint_RIO_WINDOWCONTACT Create(Application application)
             {
@@ -134,7 +134,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application   = application;
                 // Sixth argument 921359 = 855566 + 65793.
-                Initialize(50, AddressAttribute.None, 3, 16777215, 0, 921359, ParameterType.DataPoint, Var_DataPoint_RIO_PRESENCEDETECTOR.Create(), 0, false, 2, "Text_", null);
+                Initialize(50, AddressAttribute.None, 3, 16777215, 0, 921359, ParameterType.V_CONST, Var_DataPoint_RIO_PRESENCEDETECTOR.Create(), 0, false, 2, "Text_", null);
             }
             public static Par_DataPoint_RIO_PRESENCEDETECTOR Create(Application application)
             {
@@ -162,7 +162,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application   = application;
                 // Sixth argument 987152 = 921359 + 65793.
-                Initialize(53, AddressAttribute.None, 3, 16777215, 0, 987152, ParameterType.DataPoint, Var_DataPoint_RIO_HEATING_STATE.Create(), 0, false, 2, "Text_", null);
+                Initialize(53, AddressAttribute.None, 3, 16777215, 0, 987152, ParameterType.V_CONST, Var_DataPoint_RIO_HEATING_STATE.Create(), 0, false, 2, "Text_", null);
             }
             public static Par_DataPoint_RIO_HEATING_STATE Create(Application application)
             {
@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application   = application;
                 // Sixth argument 1052945 = 987152 + 65793.
-                Initialize(56, AddressAttribute.None, 3, 16777215, 0, 1052945, ParameterType.DataPoint, Var_DataPoint_RIO_COOLING_STATE.Create(), 0, false, 2, "Text_", null);
+                Initialize(56, AddressAttribute.None, 3, 16777215, 0, 1052945, ParameterType.V_CONST, Var_DataPoint_RIO_COOLING_STATE.Create(), 0, false, 2, "Text_", null);
             }
             public static Par_DataPoint_RIO_COOLING_STATE Create(Application application)
             {
@@ -218,7 +218,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application   = application;
                 // Sixth argument 1118738 = 1052945 + 65793.
-                Initialize(59, AddressAttribute.None, 3, 16777215, 0, 1118738, ParameterType.DataPoint, Var_DataPoint_RIO_MINIMAL_VALUE_ACTIVE.Create(), 0, false, 2, "Text_", null);
+                Initialize(59, AddressAttribute.None, 3, 16777215, 0, 1118738, ParameterType.V_CONST, Var_DataPoint_RIO_MINIMAL_VALUE_ACTIVE.Create(), 0, false, 2, "Text_", null);
             }
             public static Par_DataPoint_RIO_MINIMAL_VALUE_ACTIVE Create(Application application)
             {
@@ -246,7 +246,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application   = application;
                 // Sixth argument 1184531 = 1118738 + 65793.
-                Initialize(62, AddressAttribute.None, 3, 16777215, 0, 1184531, ParameterType.DataPoint, Var_DataPoint_RIO_SWITCH_HEATING_COOLING.Create(), 0, false, 2, "Text_", null);
+                Initialize(62, AddressAttribute.None, 3, 16777215, 0, 1184531, ParameterType.V_CONST, Var_DataPoint_RIO_SWITCH_HEATING_COOLING.Create(), 0, false, 2, "Text_", null);
             }
             public static Par_DataPoint_RIO_SWITCH_HEATING_COOLING Create(Application application)
             {
@@ -275,7 +275,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application   = application;
                 // Sixth argument 1250324 = 1184531 + 65793.
-                Initialize(65, AddressAttribute.None, 3, 16777215, 0, 1250324, ParameterType.DataPoint, Var_DataPoint_RIO_FAN_LEVEL_MAN.Create(), 0, false, 2, "Text_", null);
+                Initialize(65, AddressAttribute.None, 3, 16777215, 0, 1250324, ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL_MAN.Create(), 0, false, 2, "Text_", null);
             }
             public static Par_DataPoint_RIO_FAN_LEVEL_MAN Create(Application application)
             {
@@ -303,7 +303,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application   = application;
                 // Sixth argument 1316117 = 1250324 + 65793.
-                Initialize(68, AddressAttribute.None, 3, 16777215, 0, 1316117, ParameterType.DataPoint, Var_DataPoint_RIO_FAN_LEVEL.Create(), 0, false, 2, "Text_", null);
+                Initialize(68, AddressAttribute.None, 3, 16777215, 0, 1316117, ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL.Create(), 0, false, 2, "Text_", null);
             }
             public static Par_DataPoint_RIO_FAN_LEVEL Create(Application application)
             {
@@ -331,7 +331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application   = application;
                 // Sixth argument 1381910 = 1316117 + 65793.
-                Initialize(71, AddressAttribute.None, 3, 16777215, 0, 1381910, ParameterType.DataPoint, Var_DataPoint_RIO_FAN_LEVEL_STATE.Create(), 0, false, 2, "Text_", null);
+                Initialize(71, AddressAttribute.None, 3, 16777215, 0, 1381910, ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL_STATE.Create(), 0, false, 2, "Text_", null);
             }
             public static Par_DataPoint_RIO_FAN_LEVEL_STATE Create(Application application)
             {
@@ -360,7 +360,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application   = application;
                 // Sixth argument 1447703 = 1381910 + 65793.
-                Initialize(74, AddressAttribute.None, 3, 16777215, 0, 1447703, ParameterType.DataPoint, Var_DataPoint_RIO_FAN_LEVEL_1.Create(), 0, false, 2, "Text_", null);
+                Initialize(74, AddressAttribute.None, 3, 16777215, 0, 1447703, ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL_1.Create(), 0, false, 2, "Text_", null);
             }
             public static Par_DataPoint_RIO_FAN_LEVEL_1 Create(Application application)
             {
@@ -388,7 +388,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application   = application;
                 // Sixth argument 1513496 = 1447703 + 65793.
-                Initialize(77, AddressAttribute.None, 3, 16777215, 0, 1513496, ParameterType.DataPoint, Var_DataPoint_RIO_FAN_LEVEL_2.Create(), 0, false, 2, "Text_", null);
+                Initialize(77, AddressAttribute.None, 3, 16777215, 0, 1513496, ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL_2.Create(), 0, false, 2, "Text_", null);
             }
             public static Par_DataPoint_RIO_FAN_LEVEL_2 Create(Application application)
             {
@@ -416,7 +416,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application   = application;
                 // Sixth argument 1579289 = 1513496 + 65793.
-                Initialize(80, AddressAttribute.None, 3, 16777215, 0, 1579289, ParameterType.DataPoint, Var_DataPoint_RIO_FAN_LEVEL_3.Create(), 0, false, 2, "Text_", null);
+                Initialize(80, AddressAttribute.None, 3, 16777215, 0, 1579289, ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL_3.Create(), 0, false, 2, "Text_", null);
             }
             public static Par_DataPoint_RIO_FAN_LEVEL_3 Create(Application application)
             {
@@ -444,7 +444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application   = application;
                 // Sixth argument 1645082 = 1579289 + 65793.
-                Initialize(83, AddressAttribute.None, 3, 16777215, 0, 1645082, ParameterType.DataPoint, Var_DataPoint_RIO_FAN_LEVEL_4.Create(), 0, false, 2, "Text_", null);
+                Initialize(83, AddressAttribute.None, 3, 16777215, 0, 1645082, ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL_4.Create(), 0, false, 2, "Text_", null);
             }
             public static Par_DataPoint_RIO_FAN_LEVEL_4 Create(Application application)
             {
@@ -472,7 +472,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application   = application;
                 // Sixth argument 1710875 = 1645082 + 65793.
-                Initialize(86, AddressAttribute.None, 3, 16777215, 0, 1710875, ParameterType.DataPoint, Var_DataPoint_RIO_FAN_LEVEL_5.Create(), 0, false, 2, "Text_", null);
+                Initialize(86, AddressAttribute.None, 3, 16777215, 0, 1710875, ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL_5.Create(), 0, false, 2, "Text_", null);
             }
             public static Par_DataPoint_RIO_FAN_LEVEL_5 Create(Application application)
             {
@@ -501,7 +501,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application   = application;
                 // Sixth argument 1776668 = 1710875 + 65793; the variable it receives is the same
                 // unsigned 0 to 16777215 type as every other entry.
-                Initialize(89, AddressAttribute.None, 3, 16777215, 0, 1776668, ParameterType.DataPoint, Var_DataPoint_RIO_BASE_SETPOINT.Create(), 0, false, 2, "Text_", null);
+                Initialize(89, AddressAttribute.None, 3, 16777215, 0, 1776668, ParameterType.V_CONST, Var_DataPoint_RIO_BASE_SETPOINT.Create(), 0, false, 2, "Text_", null);
             }
             public static Par_DataPoint_RIO_BASE_SETPOINT Create(Application application)
             {
@@ -530,7 +530,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application   = application;
                 // Sixth argument 1835037 is 58369 above the previous entry's 1776668, not 65793;
                 // the first argument still keeps its step of 3.
-                Initialize(92, AddressAttribute.None, 3, 16777215, 0, 1835037, ParameterType.DataPoint, Var_DataPoint_RIO_RESET_MANUAL_CONTROLS.Create(), 0, false, 2, "Text_", null);
+                Initialize(92, AddressAttribute.None, 3, 16777215, 0, 1835037, ParameterType.V_CONST, Var_DataPoint_RIO_RESET_MANUAL_CONTROLS.Create(), 0, false, 2, "Text_", null);
             }
             public static Par_DataPoint_RIO_RESET_MANUAL_CONTROLS Create(Application application)
             {
@@ -559,7 +559,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application   = application;
                 // Sixth argument 1908254 is 73217 above the previous entry's 1835037; after this
                 // the step goes back to 65793.
-                Initialize(95, AddressAttribute.None, 3, 16777215, 0, 1908254, ParameterType.DataPoint, Var_DataPoint_RIO_DEWPOINT_ALERT.Create(), 0, false, 2, "Text_", null);
+                Initialize(95, AddressAttribute.None, 3, 16777215, 0, 1908254, ParameterType.V_CONST, Var_DataPoint_RIO_DEWPOINT_ALERT.Create(), 0, false, 2, "Text_", null);
             }
             public static Par_DataPoint_RIO_DEWPOINT_ALERT Create(Application application)
             {
@@ -590,7 +590,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Sixth argument 1974047 = 1908254 + 65793;
                 // Var_DataPoint_RIO_CONDENSATE_ALERT.Create() supplies this entry's own variable,
                 // in the same way as every other entry.
-                Initialize(98, AddressAttribute.None, 3, 16777215, 0, 1974047, ParameterType.DataPoint, Var_DataPoint_RIO_CONDENSATE_ALERT.Create(), 0, false, 2, "Text_", null);
+                Initialize(98, AddressAttribute.None, 3, 16777215, 0, 1974047, ParameterType.V_CONST, Var_DataPoint_RIO_CONDENSATE_ALERT.Create(), 0, false, 2, "Text_", null);
             }
             /// <summary>
             /// Returns a new, separate parameter for the given application on every call, like

@@ -56,7 +56,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// 0, 2039840, read-only, a new variable, 0, false, 2, "Text_", null. The upper
 				// bound repeats the variable's own maximum, so changing one without the other
 				// leaves the parameter and its value disagreeing on the range.
-				Initialize(101, AddressAttribute.Dynamic, 3, 16777215, 0, 2039840, ParameterType.ReadOnly, Var_DataPoint_RIO_OUTDOOR_TEMPERATURE.Create(), 0, false, 2, "Text_", null);
+				Initialize(101, AddressAttribute.None, 3, 16777215, 0, 2039840, ParameterType.V_CONST, Var_DataPoint_RIO_OUTDOOR_TEMPERATURE.Create(), 0, false, 2, "Text_", null);
 			}
 			/// <summary>
 			/// Each call builds a new parameter with its own new variable, so two calls never share
@@ -97,7 +97,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// The same template as the outdoor temperature point; only 104 and 2105633 differ.
-				Initialize(104, AddressAttribute.Dynamic, 3, 16777215, 0, 2105633, ParameterType.ReadOnly, Var_DataPoint_RIO_SUMMER_COMPENSATION_ACTIVE.Create(), 0, false, 2, "Text_", null);
+				Initialize(104, AddressAttribute.None, 3, 16777215, 0, 2105633, ParameterType.V_CONST, Var_DataPoint_RIO_SUMMER_COMPENSATION_ACTIVE.Create(), 0, false, 2, "Text_", null);
 			}
 			public static new Par_DataPoint_RIO_SUMMER_COMPENSATION_ACTIVE Create(Application application)
 			{
@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Entry 2 of the run: 107 = 101 + 2 × 3, and 2171426 = 2039840 + 2 × 65793.
-				Initialize(107, AddressAttribute.Dynamic, 3, 16777215, 0, 2171426, ParameterType.ReadOnly, Var_DataPoint_RIO_SETPOINTTEMP_REACHED.Create(), 0, false, 2, "Text_", null);
+				Initialize(107, AddressAttribute.None, 3, 16777215, 0, 2171426, ParameterType.V_CONST, Var_DataPoint_RIO_SETPOINTTEMP_REACHED.Create(), 0, false, 2, "Text_", null);
 			}
 			public static new Par_DataPoint_RIO_SETPOINTTEMP_REACHED Create(Application application)
 			{
@@ -150,7 +150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Entry 3: 110 and 2237219. The flag, width and range are unchanged from the
 				// template.
-				Initialize(110, AddressAttribute.Dynamic, 3, 16777215, 0, 2237219, ParameterType.ReadOnly, Var_DataPoint_RIO_FAHRENHEIT.Create(), 0, false, 2, "Text_", null);
+				Initialize(110, AddressAttribute.None, 3, 16777215, 0, 2237219, ParameterType.V_CONST, Var_DataPoint_RIO_FAHRENHEIT.Create(), 0, false, 2, "Text_", null);
 			}
 			public static new Par_DataPoint_RIO_FAHRENHEIT Create(Application application)
 			{
@@ -176,7 +176,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Entry 4: 113 and 2303012.
-				Initialize(113, AddressAttribute.Dynamic, 3, 16777215, 0, 2303012, ParameterType.ReadOnly, Var_DataPoint_RIO_ILLUMINATION.Create(), 0, false, 2, "Text_", null);
+				Initialize(113, AddressAttribute.None, 3, 16777215, 0, 2303012, ParameterType.V_CONST, Var_DataPoint_RIO_ILLUMINATION.Create(), 0, false, 2, "Text_", null);
 			}
 			public static new Par_DataPoint_RIO_ILLUMINATION Create(Application application)
 			{
@@ -203,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Entry 5: 116 and 2368805. Like every data point here, it is declared
 				// ParameterType.ReadOnly.
-				Initialize(116, AddressAttribute.Dynamic, 3, 16777215, 0, 2368805, ParameterType.ReadOnly, Var_DataPoint_RIO_ON_OFF_REQ.Create(), 0, false, 2, "Text_", null);
+				Initialize(116, AddressAttribute.None, 3, 16777215, 0, 2368805, ParameterType.V_CONST, Var_DataPoint_RIO_ON_OFF_REQ.Create(), 0, false, 2, "Text_", null);
 			}
 			public static new Par_DataPoint_RIO_ON_OFF_REQ Create(Application application)
 			{
@@ -229,7 +229,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Entry 6: 119 and 2434598.
-				Initialize(119, AddressAttribute.Dynamic, 3, 16777215, 0, 2434598, ParameterType.ReadOnly, Var_DataPoint_RIO_CURRENT_SETPOINT_SUB.Create(), 0, false, 2, "Text_", null);
+				Initialize(119, AddressAttribute.None, 3, 16777215, 0, 2434598, ParameterType.V_CONST, Var_DataPoint_RIO_CURRENT_SETPOINT_SUB.Create(), 0, false, 2, "Text_", null);
 			}
 			public static new Par_DataPoint_RIO_CURRENT_SETPOINT_SUB Create(Application application)
 			{
@@ -255,7 +255,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Entry 7: 122 and 2500391.
-				Initialize(122, AddressAttribute.Dynamic, 3, 16777215, 0, 2500391, ParameterType.ReadOnly, Var_DataPoint_RIO_CURRENT_SETPOINT_STEP_REQ.Create(), 0, false, 2, "Text_", null);
+				Initialize(122, AddressAttribute.None, 3, 16777215, 0, 2500391, ParameterType.V_CONST, Var_DataPoint_RIO_CURRENT_SETPOINT_STEP_REQ.Create(), 0, false, 2, "Text_", null);
 			}
 			public static new Par_DataPoint_RIO_CURRENT_SETPOINT_STEP_REQ Create(Application application)
 			{
@@ -281,7 +281,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Entry 8: 125 and 2566184.
-				Initialize(125, AddressAttribute.Dynamic, 3, 16777215, 0, 2566184, ParameterType.ReadOnly, Var_DataPoint_RIO_CURRENT_SETPOINT_STEP_RES.Create(), 0, false, 2, "Text_", null);
+				Initialize(125, AddressAttribute.None, 3, 16777215, 0, 2566184, ParameterType.V_CONST, Var_DataPoint_RIO_CURRENT_SETPOINT_STEP_RES.Create(), 0, false, 2, "Text_", null);
 			}
 			public static new Par_DataPoint_RIO_CURRENT_SETPOINT_STEP_RES Create(Application application)
 			{
@@ -307,7 +307,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Entry 9: 128 and 2631977.
-				Initialize(128, AddressAttribute.Dynamic, 3, 16777215, 0, 2631977, ParameterType.ReadOnly, Var_DataPoint_RIO_SWITCH_HEATING_COOLING_REQ.Create(), 0, false, 2, "Text_", null);
+				Initialize(128, AddressAttribute.None, 3, 16777215, 0, 2631977, ParameterType.V_CONST, Var_DataPoint_RIO_SWITCH_HEATING_COOLING_REQ.Create(), 0, false, 2, "Text_", null);
 			}
 			public static new Par_DataPoint_RIO_SWITCH_HEATING_COOLING_REQ Create(Application application)
 			{
@@ -333,7 +333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Entry 10: 131 and 2697770.
-				Initialize(131, AddressAttribute.Dynamic, 3, 16777215, 0, 2697770, ParameterType.ReadOnly, Var_DataPoint_RIO_FAN_LEVEL_MAN_REQ.Create(), 0, false, 2, "Text_", null);
+				Initialize(131, AddressAttribute.None, 3, 16777215, 0, 2697770, ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL_MAN_REQ.Create(), 0, false, 2, "Text_", null);
 			}
 			public static new Par_DataPoint_RIO_FAN_LEVEL_MAN_REQ Create(Application application)
 			{
@@ -360,7 +360,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Entry 11: 134 = 101 + 11 × 3, and 2763563 = 2039840 + 11 × 65793 (that is,
 				// 2039840 + 723723).
-				Initialize(134, AddressAttribute.Dynamic, 3, 16777215, 0, 2763563, ParameterType.ReadOnly, Var_DataPoint_RIO_FAN_LEVEL_REQ.Create(), 0, false, 2, "Text_", null);
+				Initialize(134, AddressAttribute.None, 3, 16777215, 0, 2763563, ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL_REQ.Create(), 0, false, 2, "Text_", null);
 			}
 			public static new Par_DataPoint_RIO_FAN_LEVEL_REQ Create(Application application)
 			{
@@ -386,7 +386,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Entry 12: 137 and 2829356.
-				Initialize(137, AddressAttribute.Dynamic, 3, 16777215, 0, 2829356, ParameterType.ReadOnly, Var_DataPoint_RIO_FAN_LEVEL_RES.Create(), 0, false, 2, "Text_", null);
+				Initialize(137, AddressAttribute.None, 3, 16777215, 0, 2829356, ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL_RES.Create(), 0, false, 2, "Text_", null);
 			}
 			public static new Par_DataPoint_RIO_FAN_LEVEL_RES Create(Application application)
 			{
@@ -412,7 +412,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Entry 13: 140 and 2895149.
-				Initialize(140, AddressAttribute.Dynamic, 3, 16777215, 0, 2895149, ParameterType.ReadOnly, Var_DataPoint_RIO_RHCC_STATUS.Create(), 0, false, 2, "Text_", null);
+				Initialize(140, AddressAttribute.None, 3, 16777215, 0, 2895149, ParameterType.V_CONST, Var_DataPoint_RIO_RHCC_STATUS.Create(), 0, false, 2, "Text_", null);
 			}
 			public static new Par_DataPoint_RIO_RHCC_STATUS Create(Application application)
 			{
@@ -438,7 +438,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Entry 14: 143 and 2960942.
-				Initialize(143, AddressAttribute.Dynamic, 3, 16777215, 0, 2960942, ParameterType.ReadOnly, Var_DataPoint_RIO_HVAC_STATUS.Create(), 0, false, 2, "Text_", null);
+				Initialize(143, AddressAttribute.None, 3, 16777215, 0, 2960942, ParameterType.V_CONST, Var_DataPoint_RIO_HVAC_STATUS.Create(), 0, false, 2, "Text_", null);
 			}
 			public static new Par_DataPoint_RIO_HVAC_STATUS Create(Application application)
 			{
@@ -469,7 +469,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Entry 15: 146 = 101 + 15 × 3, and 3026735 = 2039840 + 15 × 65793 (that is,
 				// 2039840 + 986895).
-				Initialize(146, AddressAttribute.Dynamic, 3, 16777215, 0, 3026735, ParameterType.ReadOnly, Var_DataPoint_RIO_HEART_BEAT.Create(), 0, false, 2, "Text_", null);
+				Initialize(146, AddressAttribute.None, 3, 16777215, 0, 3026735, ParameterType.V_CONST, Var_DataPoint_RIO_HEART_BEAT.Create(), 0, false, 2, "Text_", null);
 			}
 			public static new Par_DataPoint_RIO_HEART_BEAT Create(Application application)
 			{
@@ -504,7 +504,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// This is the only parameter here whose text key carries a suffix. Every data
 				// point passes the bare "Text_".
-				Initialize(149, AddressAttribute.Dynamic, 2, 65535, 0, 49206, ParameterType.ReadOnly, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationID", null);
+				Initialize(149, AddressAttribute.None, 2, 65535, 0, 49206, ParameterType.V_CONST, Var_ApplicationId.Create(), 0, false, 0, "Text_ApplicationID", null);
 			}
 			public static new Par_ApplicationId Create(Application application)
 			{
@@ -538,7 +538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// With no variable, this entry holds no value of its own. It passes 0 first, width
 				// 1 with an upper bound of 255 (the largest one-byte value), and true where every
 				// parameter above passes false.
-				Initialize(0, AddressAttribute.Const, 1, 255, 0, null, ParameterType.PAG, null, 0, true, 0, "Text_Allgemein", null);
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Allgemein", null);
 			}
 			/// <summary>
 			/// Follows the same factory pattern as the parameters, hiding the base Create so that

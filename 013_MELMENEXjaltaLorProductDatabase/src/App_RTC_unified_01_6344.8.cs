@@ -104,7 +104,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares the first argument 151 and the text key Text_Reglerfunktion with
                     // Par_CF1_HcModeConfig_HeatingAndCooling. The two calls differ only in their
                     // sixth argument: 1 here and 2 there.
-                    Initialize((byte)151, AddressAttribute.None, 1, 3, 0, 1, ParameterType.Type_01_EnumByte,
+                    Initialize((byte)151, AddressAttribute.None, 1, 3, 0, 1, ParameterType.ENUM,
                         Var_CF1_HcModeConfig_Cooling.Create(), 0, false, 0, "Text_Reglerfunktion", null);
                 }
                 
@@ -186,7 +186,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_CF1_HcModeConfig_HeatingAndCooling(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(151, AddressAttribute.None, 1, 3, 0, 2, ParameterType.Type_01_EnumByte,
+                    Initialize(151, AddressAttribute.None, 1, 3, 0, 2, ParameterType.ENUM,
                         Var_CF1_HcModeConfig_HeatingAndCooling.Create(), 0, false, 0, "Text_Reglerfunktion", null);
                 }
                 
@@ -259,7 +259,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares its first argument 158 with Par_AVO_CoolingAddOn. The two differ in
                     // the next pair of values, 16 and 4 here against 64 and 6 there, and in their
                     // text keys.
-                    Initialize(158, AddressAttribute.None, 1, 16, 4, 1, ParameterType.Type_01_EnumByte,
+                    Initialize(158, AddressAttribute.None, 1, 16, 4, 1, ParameterType.ENUM,
                         Var_AVO_HeatingAddOn.Create(), 0, false, 0, "Text_ZusatzstufeHeizen", null);
                 }
                 
@@ -331,7 +331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_AVO_CoolingAddOn(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(158, AddressAttribute.None, 1, 64, 6, 1, ParameterType.Type_01_EnumByte,
+                    Initialize(158, AddressAttribute.None, 1, 64, 6, 1, ParameterType.ENUM,
                         Var_AVO_CoolingAddOn.Create(), 0, false, 0, "Text_ZusatzstufeKuehlen", null);
                 }
                 
@@ -399,7 +399,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes true as the tenth argument, where the heating/cooling and add-on
                     // entries above pass false.
-                    Initialize(154, AddressAttribute.None, 1, 7, 0, 0, ParameterType.Type_01_EnumByte,
+                    Initialize(154, AddressAttribute.None, 1, 7, 0, 0, ParameterType.ENUM,
                         Var_CF2_BetriebsmodusNachReset.Create(), 0, true, 0, "Text_BetriebsmodusnachReset", null);
                 }
                 
@@ -467,7 +467,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Unlike the enum entries, it is declared as ParameterType.Type_04_UnSignedInt
                     // and pairs with a VariableUnSigned instead of an option list.
-                    Initialize(189, AddressAttribute.None, 2, 65535, 0, 30, ParameterType.Type_04_UnSignedInt,
+                    Initialize(189, AddressAttribute.None, 2, 65535, 0, 30, ParameterType.V_CONST,
                         Var_HeartBeatTime.Create(), 0, true, 0, "Text_ZyklischInBetriebsendenmin", null);
                 }
                 
@@ -503,7 +503,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Marked AddressAttribute.Virtual with first argument 0, like the
                     // Pag_HmiFunctionality page.
-                    Initialize(0, AddressAttribute.Virtual, 1, 1, 0, 0, ParameterType.Type_01_EnumByte,
+                    Initialize(0, AddressAttribute.NoAddress, 1, 1, 0, 0, ParameterType.ENUM,
                         Var_ExtendedDatapointsAndFunctions.Create(), 0, true, 0, 
                         "Text_ZusaetzlicheFunktionenObjekte", null);
                 }
@@ -543,7 +543,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The values 1 and 255 here match the bounds given to
                     // Var_ValueReadDelayAfterInit.
-                    Initialize(200, AddressAttribute.None, 1, 255, 0, 5, ParameterType.Type_04_UnSignedInt,
+                    Initialize(200, AddressAttribute.None, 1, 255, 0, 5, ParameterType.V_CONST,
                         Var_ValueReadDelayAfterInit.Create(), 0, true, 0, 
                         "Text_VerzoegerungszeitfuerLesetelegrammenachResets", null);
                 }
@@ -632,7 +632,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Pag_HmiFunctionality(Application application)
             {
                 Application = application;
-                Initialize(0, AddressAttribute.Virtual, 1, 255, 0, null, ParameterType.Type_Separator,
+                Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE,
                     null, 0, true, 0, "Text_Bedienfunktionen", null);
             }
             
@@ -716,7 +716,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses exactly the same Initialize arguments and text key as
                     // Par_HMI_SetpointAdj_Slave; the two differ only in the variable instance each
                     // creates.
-                    Initialize((byte)0x9B, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Type_01_EnumByte,
+                    Initialize((byte)0x9B, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM,
                         Var_HMI_SetpointAdj.Create(), 0, false, 0, "Text_Sollwertverstellung", null);
                 }
                 
@@ -780,7 +780,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The parent link is stored before Initialize runs, as in the other child
                     // entries.
                     ParentParameter = parameter;
-                    Initialize((byte)0x9B, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Type_01_EnumByte,
+                    Initialize((byte)0x9B, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM,
                         Var_HMI_SetpointAdj_Slave.Create(), 0, false, 0, "Text_Sollwertverstellung", null);
                 }
                 

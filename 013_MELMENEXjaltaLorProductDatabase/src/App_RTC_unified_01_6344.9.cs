@@ -58,7 +58,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The page has no variable of its own (null), address 0 and
 				// ParameterType.p_child_always; it groups the children returned by Parameters
 				// under one text key.
-				this.Initialize(0, AddressAttribute.Addr_16Bit, 1, 255, 0, null, ParameterType.p_child_always, null,0, true, 0, "Text_RegelungHeizen", null);
+				this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null,0, true, 0, "Text_RegelungHeizen", null);
 			}
 
 			public static Pag_HeatingController Create(Application application) 
@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Stored at address 156 in an 8-bit field and bound to Var_ReglertypHeizen,
 					// whose selectable values run from 1 to 5.
-					this.Initialize(156, AddressAttribute.Addr_8Bit, 1, 7, 0, 0, ParameterType.p_protected_by_upload, Var_ReglertypHeizen.Create(),0, true, 0, "Text_ArtderStellgroeße", null);
+					this.Initialize(156, AddressAttribute.None, 1, 7, 0, 0, ParameterType.ENUM, Var_ReglertypHeizen.Create(),0, true, 0, "Text_ArtderStellgroeße", null);
 				}
 		 
 				public static Par_ReglertypHeizen Create(Parameter parameter) 
@@ -213,7 +213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Address 0 with a 16-bit attribute, like the page; the 1 passed here is the
 					// number of the second option in Var_Dummy_HeatingSystem_PI.
-					this.Initialize(0, AddressAttribute.Addr_16Bit, 1, 255, 0, 1, ParameterType.p_protected_by_upload, Var_Dummy_HeatingSystem_PI.Create(),0, true, 0, "Text_ArtderHeizung", null);
+					this.Initialize(0, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Dummy_HeatingSystem_PI.Create(),0, true, 0, "Text_ArtderHeizung", null);
 				}
 		 
 				public static Par_Dummy_HeatingSystem_PI Create(Parameter parameter) 
@@ -282,7 +282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Same address 0 and 16-bit attribute as the PI preset; the Exists conditions
 					// decide which of the two is present.
-					this.Initialize(0, AddressAttribute.Addr_16Bit, 1, 255, 0, 0, ParameterType.p_protected_by_upload, Var_Dummy_HeatingSystem_Fancoil.Create(),0, true, 0, "Text_ArtderHeizung", null);
+					this.Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_Dummy_HeatingSystem_Fancoil.Create(),0, true, 0, "Text_ArtderHeizung", null);
 				}
 		 
 				public static Par_Dummy_HeatingSystem_Fancoil Create(Parameter parameter) 
@@ -347,7 +347,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Address 181, 8-bit, ParameterType.p_visu_always, and false in the tenth
 					// argument where the selector and preset entries pass true; the surface and
 					// fancoil P entries use the same 181, with 40 in place of 15.
-					this.Initialize(181, AddressAttribute.Addr_8Bit, 1, 255, 0, 15, ParameterType.p_visu_always, Var_P_Controller_Convector_Heater.Create(),0, false, 0, "Text_P_AnteilHeizenx01C", null);
+					this.Initialize(181, AddressAttribute.None, 1, 255, 0, 15, ParameterType.V_CONST, Var_P_Controller_Convector_Heater.Create(),0, false, 0, "Text_P_AnteilHeizenx01C", null);
 				}
 		 
 				public static Par_P_Controller_Convector_Heater Create(Parameter parameter) 
@@ -408,7 +408,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_I_Controller_Convector_Heater(Parameter parameter) 
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(182, AddressAttribute.Addr_8Bit, 1, 255, 0, 100, ParameterType.p_visu_always, Var_I_Controller_Convector_Heater.Create(),0, false, 0, "Text_I_AnteilHeizenmin", null);
+					this.Initialize(182, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_I_Controller_Convector_Heater.Create(),0, false, 0, "Text_I_AnteilHeizenmin", null);
 				}
 		 
 				public static Par_I_Controller_Convector_Heater Create(Parameter parameter) 
@@ -470,7 +470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Identical to the convector P entry except for 40 instead of 15 and its
 					// Exists condition; both values fit the 10 to 100 range.
-					this.Initialize(181, AddressAttribute.Addr_8Bit, 1, 255, 0, 40, ParameterType.p_visu_always, Var_P_Controller_Surface_Heater.Create(),0, false, 0, "Text_P_AnteilHeizenx01C", null);
+					this.Initialize(181, AddressAttribute.None, 1, 255, 0, 40, ParameterType.V_CONST, Var_P_Controller_Surface_Heater.Create(),0, false, 0, "Text_P_AnteilHeizenx01C", null);
 				}
 		 
 				public static Par_P_Controller_Surface_Heater Create(Parameter parameter) 
@@ -534,7 +534,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_I_Controller_Surface_Heater(Parameter parameter) 
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(182, AddressAttribute.Addr_8Bit, 1, 255, 0, 200, ParameterType.p_visu_always, Var_I_Controller_Surface_Heater.Create(),0, false, 0, "Text_I_AnteilHeizenmin", null);
+					this.Initialize(182, AddressAttribute.None, 1, 255, 0, 200, ParameterType.V_CONST, Var_I_Controller_Surface_Heater.Create(),0, false, 0, "Text_I_AnteilHeizenmin", null);
 				}
 		 
 				public static Par_I_Controller_Surface_Heater Create(Parameter parameter) 
@@ -593,7 +593,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Same address 181, value 40, 8-bit field and p_visu_always type as the
 					// surface P entry; its variable is Var_P_Controller_Fancoil_Heater.
-					this.Initialize(181, AddressAttribute.Addr_8Bit, 1, 255, 0, 40, ParameterType.p_visu_always, Var_P_Controller_Fancoil_Heater.Create(),0, false, 0, "Text_P_AnteilHeizenx01C", null);
+					this.Initialize(181, AddressAttribute.None, 1, 255, 0, 40, ParameterType.V_CONST, Var_P_Controller_Fancoil_Heater.Create(),0, false, 0, "Text_P_AnteilHeizenx01C", null);
 				}
 			}
 		};

@@ -25,7 +25,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// the fixed application values are applied.
 			Channel = channel;
 			// Passes this application's fixed identity values and its text key, used as it stands.
-			Initialize(1, st.AppType.A_Product, 0xB000, 253, "Text_Raumtemperaturregler");
+			Initialize(1, st.AppType.Standard, 0xB000, 253, "Text_Raumtemperaturregler");
 		}
 
 		/// <summary>
@@ -180,7 +180,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Same leading value 0 and text key as the Scaling variant; the two differ only in
 				// object type (O_Switch here, O_Numeric_8_0 there).
-				Initialize(0, true, false, true, false, false, false, true, 3, st.ObjectType.O_Switch, 0, "Text_StellgroeßeHeizen");
+				Initialize(0, true, false, true, false, false, false, true, 3, st.ObjectType.Bit, 0, "Text_StellgroeßeHeizen");
 			}
 
 			/// <summary>
@@ -247,7 +247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Same leading value, flags and object type as Obj_StellgroesseHeizen_Switch; only
 				// the text key differs.
-				Initialize(0, true, false, true, false, false, false, true, 3, st.ObjectType.O_Switch, 0, "Text_StellgroeßeHeizenKuehlen");
+				Initialize(0, true, false, true, false, false, false, true, 3, st.ObjectType.Bit, 0, "Text_StellgroeßeHeizenKuehlen");
 			}
 
 			public static Obj_StellgroesseHeizen_Switch_SingleOutput Create(Application application)
@@ -307,7 +307,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{ 
 				Application = application;
 				// Differs from Obj_StellgroesseHeizen_Switch only in object type O_Numeric_8_0.
-				Initialize(0, true, false, true, false, false, false, true, 3, st.ObjectType.O_Numeric_8_0, 0, "Text_StellgroeßeHeizen");
+				Initialize(0, true, false, true, false, false, false, true, 3, st.ObjectType.U8, 0, "Text_StellgroeßeHeizen");
 			}
 
 			public static Obj_StellgroesseHeizen_Scaling Create(Application application)
@@ -363,7 +363,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{ 
 				Application = application;
 				// Same as Obj_StellgroesseHeizen_Scaling except for the Kuehlen text key.
-				Initialize(0, true, false, true, false, false, false, true, 3, st.ObjectType.O_Numeric_8_0, 0, "Text_StellgroeßeHeizenKuehlen");
+				Initialize(0, true, false, true, false, false, false, true, 3, st.ObjectType.U8, 0, "Text_StellgroeßeHeizenKuehlen");
 			}
 
 			public static Obj_StellgroesseHeizen_Scaling_SingleOutput Create(Application application)
@@ -421,7 +421,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Leading value 1 sets this group apart from the actuating objects that use 0, and
 				// the value is shared with Obj_ZusatzstufeHeizen_Switch_SingleOutput.
-				Initialize(1, true, false, true, false, false, false, true, 3, st.ObjectType.O_Switch, 1, "Text_ZusatzstufeHeizen");
+				Initialize(1, true, false, true, false, false, false, true, 3, st.ObjectType.Bit, 1, "Text_ZusatzstufeHeizen");
 			}
 
 			public static Obj_ZusatzstufeHeizen_Switch Create(Application application)
@@ -477,7 +477,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Same leading value, flags and O_Switch type as Obj_ZusatzstufeHeizen_Switch;
 				// only the Kuehlen text key differs.
-				Initialize(1, true, false, true, false, false, false, true, 3, st.ObjectType.O_Switch, 1, "Text_ZusatzstufeHeizenKuehlen");
+				Initialize(1, true, false, true, false, false, false, true, 3, st.ObjectType.Bit, 1, "Text_ZusatzstufeHeizenKuehlen");
 			}
 
 			/// <summary>

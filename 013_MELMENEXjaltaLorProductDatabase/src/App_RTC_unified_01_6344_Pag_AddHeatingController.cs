@@ -81,8 +81,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // Both bounds are inclusive limits passed to the VariableUnSigned base.
                         Initialize(
-                            leastAllowed:   0,
-                            mostAllowed:    255
+                            0,
+                            255
                         );
                     }
 
@@ -112,19 +112,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // the default within the range. The attribute mask combines value, read and
                     // write flags with developersView, and setsLimit is 255.
                     Initialize(
-                        parameterID:        235,
-                        attribute:          AddressAttribute.valueParameter | AddressAttribute.valueSpecified | AddressAttribute.writeAllowed | AddressAttribute.readAllowed | AddressAttribute.developersView,
-                        setCount:           1,
-                        setsLimit:          255,
-                        telegramTypes:      0,
-                        defaultValue:       40,
-                        eType:              ParameterType.valEnis,
-                        vType:              Var_P_Controller_Fancoil_AddHeater.Create(),
-                        param_bits_shifted: 0,
-                        calculated:         false,
-                        num:                0,
-                        textID:             "Text_P_AnteilHeizenx01C",
-                        image:              null
+                        235,
+                        AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None,
+                        1,
+                        255,
+                        0,
+                        40,
+                        ParameterType.V_CONST,
+                        Var_P_Controller_Fancoil_AddHeater.Create(),
+                        0,
+                        false,
+                        0,
+                        "Text_P_AnteilHeizenx01C",
+                        null
                     );
                 
                 }
@@ -187,8 +187,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // Inclusive bounds; a value of 5 or 101 falls outside this range.
                         Initialize(
-                            leastAllowed:   10,
-                            mostAllowed:    100
+                            10,
+                            100
                         );
                     }
 
@@ -212,19 +212,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Var_I_Controller_Fancoil_AddHeater. The other settings match the fancoil
                     // proportional entry except for the ID and text.
                     Initialize(
-                        parameterID:        236,
-                        attribute:          AddressAttribute.valueParameter | AddressAttribute.valueSpecified | AddressAttribute.writeAllowed | AddressAttribute.readAllowed | AddressAttribute.developersView,
-                        setCount:           1,
-                        setsLimit:          255,
-                        telegramTypes:      0,
-                        defaultValue:       90,
-                        eType:              ParameterType.valEnis,
-                        vType:              Var_I_Controller_Fancoil_AddHeater.Create(),
-                        param_bits_shifted: 0,
-                        calculated:         false,
-                        num:                0,
-                        textID:             "Text_I_AnteilHeizenmin",
-                        image:              null
+                        236,
+                        AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None,
+                        1,
+                        255,
+                        0,
+                        90,
+                        ParameterType.V_CONST,
+                        Var_I_Controller_Fancoil_AddHeater.Create(),
+                        0,
+                        false,
+                        0,
+                        "Text_I_AnteilHeizenmin",
+                        null
                     );
                 
                 }
@@ -276,8 +276,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Var_I_Controller_Fancoil_AddHeater()
                     {
                         Initialize(
-                            leastAllowed:   0,
-                            mostAllowed:    255
+                            0,
+                            255
                         );
                     }
 
@@ -302,19 +302,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // differs from the fancoil entry under the same ID in default and calculated
                     // flag only, apart from its text.
                     Initialize(
-                        parameterID:        235,
-                        attribute:          AddressAttribute.valueParameter | AddressAttribute.valueSpecified | AddressAttribute.writeAllowed | AddressAttribute.readAllowed | AddressAttribute.developersView,
-                        setCount:           1,
-                        setsLimit:          255,
-                        telegramTypes:      0,
-                        defaultValue:       15,
-                        eType:              ParameterType.valEnis,
-                        vType:              Var_ReglerHeizenPAnteil2.Create(),
-                        param_bits_shifted: 0,
-                        calculated:         true,
-                        num:                0,
-                        textID:             "Text_P_Anteilx01C",
-                        image:              null
+                        235,
+                        AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None,
+                        1,
+                        255,
+                        0,
+                        15,
+                        ParameterType.V_CONST,
+                        Var_ReglerHeizenPAnteil2.Create(),
+                        0,
+                        true,
+                        0,
+                        "Text_P_Anteilx01C",
+                        null
                     );
                 
                 }
@@ -387,8 +387,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Var_ReglerHeizenPAnteil2()
                     {
                         Initialize(
-                            leastAllowed:   10,
-                            mostAllowed:    100
+                            10,
+                            100
                         );
                     }
 
@@ -413,19 +413,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Default 100 is inside 0 to 255. The calculated flag is set, unlike the
                     // fancoil integral entry that shares ID 236.
                     Initialize(
-                        parameterID:        236,
-                        attribute:          AddressAttribute.valueParameter | AddressAttribute.valueSpecified | AddressAttribute.writeAllowed | AddressAttribute.readAllowed | AddressAttribute.developersView,
-                        setCount:           1,
-                        setsLimit:          255,
-                        telegramTypes:      0,
-                        defaultValue:       100,
-                        eType:              ParameterType.valEnis,
-                        vType:              Var_ReglerHeizenIAnteil2.Create(),
-                        param_bits_shifted: 0,
-                        calculated:         true,
-                        num:                0,
-                        textID:             "Text_I_Anteilmin",
-                        image:              null
+                        236,
+                        AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None,
+                        1,
+                        255,
+                        0,
+                        100,
+                        ParameterType.V_CONST,
+                        Var_ReglerHeizenIAnteil2.Create(),
+                        0,
+                        true,
+                        0,
+                        "Text_I_Anteilmin",
+                        null
                     );
                 
                 }
@@ -492,8 +492,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Var_ReglerHeizenIAnteil2()
                     {
                         Initialize(
-                            leastAllowed:   0,
-                            mostAllowed:    255
+                            0,
+                            255
                         );
                     }
 
@@ -519,19 +519,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Var_TemperaturDifferenzHeizstufe2. The remaining settings match the Regler
                     // gain entries.
                     Initialize(
-                        parameterID:        187,
-                        attribute:          AddressAttribute.valueParameter | AddressAttribute.valueSpecified | AddressAttribute.writeAllowed | AddressAttribute.readAllowed | AddressAttribute.developersView,
-                        setCount:           1,
-                        setsLimit:          255,
-                        telegramTypes:      0,
-                        defaultValue:       20,
-                        eType:              ParameterType.valEnis,
-                        vType:              Var_TemperaturDifferenzHeizstufe2.Create(),
-                        param_bits_shifted: 0,
-                        calculated:         true,
-                        num:                0,
-                        textID:             "Text_TemperaturdifferenzzurGrundstufex01C",
-                        image:              null
+                        187,
+                        AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None,
+                        1,
+                        255,
+                        0,
+                        20,
+                        ParameterType.V_CONST,
+                        Var_TemperaturDifferenzHeizstufe2.Create(),
+                        0,
+                        true,
+                        0,
+                        "Text_TemperaturdifferenzzurGrundstufex01C",
+                        null
                     );
                 
                 }
@@ -581,8 +581,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Var_TemperaturDifferenzHeizstufe2()
                     {
                         Initialize(
-                            leastAllowed:   0,
-                            mostAllowed:    255
+                            0,
+                            255
                         );
                     }
 
@@ -605,19 +605,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The default 0 is the value mapped to the first option of
                     // Var_Dummy_Extd_Settings_Add_Heating.
                     Initialize(
-                        parameterID:        0,
-                        attribute:          AddressAttribute.reserved,
-                        setCount:           1,
-                        setsLimit:          1,
-                        telegramTypes:      0,
-                        defaultValue:       0,
-                        eType:              ParameterType.valData,
-                        vType:              Var_Dummy_Extd_Settings_Add_Heating.Create(),
-                        param_bits_shifted: 0,
-                        calculated:         true,
-                        num:                0,
-                        textID:             "Text_ErweiterteEinstellungen",
-                        image:              null
+                        0,
+                        AddressAttribute.None,
+                        1,
+                        1,
+                        0,
+                        0,
+                        ParameterType.V_CONST,
+                        Var_Dummy_Extd_Settings_Add_Heating.Create(),
+                        0,
+                        true,
+                        0,
+                        "Text_ErweiterteEinstellungen",
+                        null
                     );
                 
                 }
@@ -697,19 +697,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // vType is null, so this entry has no value range object of its own, unlike
                     // every other entry in this class.
                     Initialize(
-                        parameterID:        0,
-                        attribute:          AddressAttribute.reserved,
-                        setCount:           1,
-                        setsLimit:          255,
-                        telegramTypes:      0,
-                        defaultValue:       null,
-                        eType:              ParameterType.valDate,
-                        vType:              null,
-                        param_bits_shifted: 0,
-                        calculated:         true,
-                        num:                0,
-                        textID:             "Text_ZusatzstufeHeizen",
-                        image:              null
+                        0,
+                        AddressAttribute.None,
+                        1,
+                        255,
+                        0,
+                        null,
+                        ParameterType.V_CONST,
+                        null,
+                        0,
+                        true,
+                        0,
+                        "Text_ZusatzstufeHeizen",
+                        null
                     );
                 
                 }
@@ -803,19 +803,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // telegramTypes 2 are the only values here that differ from the page's
                         // value entries above.
                         Initialize(
-                            parameterID:        158,
-                            attribute:          AddressAttribute.valueParameter | AddressAttribute.valueSpecified | AddressAttribute.writeAllowed | AddressAttribute.readAllowed | AddressAttribute.developersView,
-                            setCount:           1,
-                            setsLimit:          4,
-                            telegramTypes:      2,
-                            defaultValue:       0,
-                            eType:              ParameterType.valData,
-                            vType:              Var_StellAus_WirksinnHeizen2.Create(),
-                            param_bits_shifted: 0,
-                            calculated:         true,
-                            num:                0,
-                            textID:             "Text_WirksinnderStellgroeße",
-                            image:              null
+                            158,
+                            AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None,
+                            1,
+                            4,
+                            2,
+                            0,
+                            ParameterType.V_CONST,
+                            Var_StellAus_WirksinnHeizen2.Create(),
+                            0,
+                            true,
+                            0,
+                            "Text_WirksinnderStellgroeße",
+                            null
                         );
                     
                     }

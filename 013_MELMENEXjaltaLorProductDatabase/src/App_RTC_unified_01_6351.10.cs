@@ -24,7 +24,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The Automatisch variant passes false in the second and fifth boolean positions,
                 // where the other two variants pass true. Everything else in the call matches
                 // them.
-                this.Initialize(18, true, false, true, false, false, false, true, 3, ObjectType.OneBitObjTypeResolved, 18, "Text_UmschaltungHeizenKuehlen");
+                this.Initialize(18, true, false, true, false, false, false, true, 3, ObjectType.Bit, 18, "Text_UmschaltungHeizenKuehlen");
             }
             public static Obj_UmschaltungHeizenKuehlen_Automatisch Create(Application application)
             {
@@ -72,7 +72,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Same arguments as the ObjUndLokal variant, including the text key, so the two
                 // differ only in their Exists condition.
-                this.Initialize(18, true, true, true, false, true, false, true, 3, ObjectType.OneBitObjTypeResolved, 18, "Text_UmschaltungHeizenKuehlen");
+                this.Initialize(18, true, true, true, false, true, false, true, 3, ObjectType.Bit, 18, "Text_UmschaltungHeizenKuehlen");
             }
             public static Obj_UmschaltungHeizenKuehlen_NurObjekt Create(Application application)
             {
@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 // Identical Initialize call to the NurObjekt variant.
-                this.Initialize(18, true, true, true, false, true, false, true, 3, ObjectType.OneBitObjTypeResolved, 18, "Text_UmschaltungHeizenKuehlen");
+                this.Initialize(18, true, true, true, false, true, false, true, 3, ObjectType.Bit, 18, "Text_UmschaltungHeizenKuehlen");
             }
             public static Obj_UmschaltungHeizenKuehlen_ObjUndLokal Create(Application application)
             {

@@ -18,7 +18,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Obj_FanCoilManuell_Single(Application application)
             {
                 this.Application = application;
-                this.Initialize(19, true, false, true, false, false, false, true, 3, ObjectType.OneBitObjTypeResolved, 19, "Text_Fancoilmanuell");
+                this.Initialize(19, true, false, true, false, false, false, true, 3, ObjectType.Bit, 19, "Text_Fancoilmanuell");
             }
             public static Obj_FanCoilManuell_Single Create(Application application)
             {
@@ -58,7 +58,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Apart from the text key, this call differs from the Single variant only in the
                 // sixth boolean argument.
-                this.Initialize(19, true, false, true, false, false, true, true, 3, ObjectType.OneBitObjTypeResolved, 19, "Text_FancoilmanuellMaster");
+                this.Initialize(19, true, false, true, false, false, true, true, 3, ObjectType.Bit, 19, "Text_FancoilmanuellMaster");
             }
             public static Obj_FanCoilManuell_Master Create(Application application)
             {

@@ -37,7 +37,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Obj_StoerungIstTemperatur_Slave(Application application)
             {
                 this.Application = application;
-                this.Initialize(8, true, true, true, false, true, false, true, 3, ObjectType.OneBitObjTypeResolved, 8, "Text_StoerungIst_TemperaturSlave");
+                this.Initialize(8, true, true, true, false, true, false, true, 3, ObjectType.Bit, 8, "Text_StoerungIst_TemperaturSlave");
             }
             public static Obj_StoerungIstTemperatur_Slave Create(Application application)
             {

@@ -70,7 +70,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The first and tenth arguments are the same number, here 19. The objects in this
                 // file use 19 up to 30 in order, and only the two Kondenswasser objects share one
                 // (30).
-                Initialize(19, true, true, true, false, true, false, true, 3, ObjectType.DPT_Switch, 19, "Text_FancoilmanuellSlave");
+                Initialize(19, true, true, true, false, true, false, true, 3, ObjectType.Bit, 19, "Text_FancoilmanuellSlave");
             }
 
             /// <summary>
@@ -121,7 +121,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Like the Obj_LuefterStufe objects, it passes false as the second and sixth
                 // boolean arguments, where the status, setpoint and alarm objects pass true. Its
                 // ObjectType is DPT_Scaling, shared only with Obj_StatusFanCoilStufe.
-                Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.DPT_Scaling, 20,
+                Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.Scaling, 20,
                     "Text_FancoilStufe");
             }
 
@@ -185,7 +185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Same flags as the slave object, differing only in its numbers, data type and
                 // text key.
-                Initialize(21, true, true, true, false, true, false, true, 3, ObjectType.DPT_Scaling, 21,
+                Initialize(21, true, true, true, false, true, false, true, 3, ObjectType.Scaling, 21,
                     "Text_StatusFancoilStufe");
             }
 
@@ -244,7 +244,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_LuefterStufe1(Application application)
             {
                 Application = application;
-                Initialize(22, true, false, true, false, false, false, true, 3, ObjectType.DPT_Switch, 22,
+                Initialize(22, true, false, true, false, false, false, true, 3, ObjectType.Bit, 22,
                     "Text_Luefterstufe1");
             }
 
@@ -304,7 +304,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_LuefterStufe2(Application application)
             {
                 Application = application;
-                Initialize(23, true, false, true, false, false, false, true, 3, ObjectType.DPT_Switch, 23,
+                Initialize(23, true, false, true, false, false, false, true, 3, ObjectType.Bit, 23,
                     "Text_Luefterstufe2");
             }
 
@@ -362,7 +362,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_LuefterStufe3(Application application)
             {
                 Application = application;
-                Initialize(24, true, false, true, false, false, false, true, 3, ObjectType.DPT_Switch, 24,
+                Initialize(24, true, false, true, false, false, false, true, 3, ObjectType.Bit, 24,
                     "Text_Luefterstufe3");
             }
 
@@ -419,7 +419,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_LuefterStufe4(Application application)
             {
                 Application = application;
-                Initialize(25, true, false, true, false, false, false, true, 3, ObjectType.DPT_Switch, 25,
+                Initialize(25, true, false, true, false, false, false, true, 3, ObjectType.Bit, 25,
                     "Text_Luefterstufe4");
             }
 
@@ -484,7 +484,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_LuefterStufe5(Application application)
             {
                 Application = application;
-                Initialize(26, true, false, true, false, false, false, true, 3, ObjectType.DPT_Switch, 26,
+                Initialize(26, true, false, true, false, false, false, true, 3, ObjectType.Bit, 26,
                     "Text_Luefterstufe5");
             }
 
@@ -548,7 +548,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The only object here with ObjectType.DPT_SHUTTER_POS; every other object uses
                 // DPT_Switch or DPT_Scaling.
-                Initialize(27, true, true, true, false, true, false, true, 3, ObjectType.DPT_SHUTTER_POS, 27,
+                Initialize(27, true, true, true, false, true, false, true, 3, ObjectType.Scaling, 27,
                     "Text_Basissollwert");
             }
 
@@ -591,7 +591,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Its third boolean argument is false, where the neighbouring status and alarm
                 // objects pass true; the other flags match theirs.
-                Initialize(28, true, true, false, false, true, false, true, 3, ObjectType.DPT_Switch, 28,
+                Initialize(28, true, true, false, false, true, false, true, 3, ObjectType.Bit, 28,
                     "Text_ManuelleSollwertezuruecksetzen");
             }
 
@@ -633,7 +633,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_TaupunktAlarm(Application application)
             {
                 Application = application;
-                Initialize(29, true, true, true, false, true, false, true, 3, ObjectType.DPT_Switch, 29,
+                Initialize(29, true, true, true, false, true, false, true, 3, ObjectType.Bit, 29,
                     "Text_Taupunktalarm");
             }
 
@@ -674,7 +674,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_KondenswasserAlarm(Application application)
             {
                 Application = application;
-                Initialize(30, true, true, true, false, true, false, true, 3, ObjectType.DPT_Switch, 30,
+                Initialize(30, true, true, true, false, true, false, true, 3, ObjectType.Bit, 30,
                     "Text_Kondenswasseralarm");
             }
 
@@ -716,7 +716,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Every Initialize argument, including 30 in both number positions, equals
                 // Obj_KondenswasserAlarm's; only the text key differs.
-                Initialize(30, true, true, true, false, true, false, true, 3, ObjectType.DPT_Switch, 30,
+                Initialize(30, true, true, true, false, true, false, true, 3, ObjectType.Bit, 30,
                     "Text_KondenswasseralarmMasterSlave");
             }
 

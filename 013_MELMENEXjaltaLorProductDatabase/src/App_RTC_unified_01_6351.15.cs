@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // per entry, so OPMODE_OVERRIDE uses 44. Var_DataPoint_RIO_OPMODE_NORMAL.Create() is
         // evaluated as an argument, before Initialize is entered, so each new parameter gets its
         // own new variable object.
-        Initialize(41, 0x0, 0x3, 0xffffff, 0x0, 723980, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_OPMODE_NORMAL.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(41, 0x0, 0x3, 0xffffff, 0x0, 723980, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_OPMODE_NORMAL.Create(), 0x0, false, 2, "Text_", null);
       }
     
       /// <summary>
@@ -102,7 +102,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // 44 is 41 + 3, the step used for the first argument throughout the file, and the sixth
         // argument is 789773. Every other argument is identical to OPMODE_NORMAL, including the
         // DataPoint parameter type and the trailing false, 2, "Text_" and null.
-        Initialize(44, 0x0, 0x3, 0xffffff, 0x0, 789773, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_OPMODE_OVERRIDE.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(44, 0x0, 0x3, 0xffffff, 0x0, 789773, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_OPMODE_OVERRIDE.Create(), 0x0, false, 2, "Text_", null);
       }
     
       /// <summary>
@@ -155,7 +155,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // The first argument is 47 (44 + 3) and the sixth is 855566. The variable argument is the
         // WINDOWCONTACT variable, created fresh on each construction.
-        Initialize(47, 0x0, 0x3, 0xffffff, 0x0, 855566, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_WINDOWCONTACT.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(47, 0x0, 0x3, 0xffffff, 0x0, 855566, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_WINDOWCONTACT.Create(), 0x0, false, 2, "Text_", null);
       }
     
       /// <summary>
@@ -205,7 +205,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // The first argument is 50, the fourth step of 3 from 41 (41 + 3 × 3), and the sixth is
         // 921359. All the remaining arguments match the entries above.
-        Initialize(50, 0x0, 0x3, 0xffffff, 0x0, 921359, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_PRESENCEDETECTOR.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(50, 0x0, 0x3, 0xffffff, 0x0, 921359, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_PRESENCEDETECTOR.Create(), 0x0, false, 2, "Text_", null);
       }
     
       public static App_RTC_unified_01_6351.Par_DataPoint_RIO_PRESENCEDETECTOR Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -253,7 +253,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // The first argument is 53 and the sixth is 987152. The heating-state variable is created
         // during argument evaluation, before Initialize runs.
-        Initialize(53, 0x0, 0x3, 0xffffff, 0x0, 987152, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_HEATING_STATE.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(53, 0x0, 0x3, 0xffffff, 0x0, 987152, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_HEATING_STATE.Create(), 0x0, false, 2, "Text_", null);
       }
     
       /// <summary>
@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // The first argument is 56 and the sixth is 1052945. This is the only place in the file
         // that links the cooling-state variable to its parameter.
-        Initialize(56, 0x0, 0x3, 0xffffff, 0x0, 1052945, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_COOLING_STATE.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(56, 0x0, 0x3, 0xffffff, 0x0, 1052945, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_COOLING_STATE.Create(), 0x0, false, 2, "Text_", null);
       }
     
       public static App_RTC_unified_01_6351.Par_DataPoint_RIO_COOLING_STATE Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -347,7 +347,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // The first argument is 59 (41 + 3 × 6) and the sixth is 1118738. Every other argument
         // matches the entries above.
-        Initialize(59, 0x0, 0x3, 0xffffff, 0x0, 1118738, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_MINIMAL_VALUE_ACTIVE.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(59, 0x0, 0x3, 0xffffff, 0x0, 1118738, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_MINIMAL_VALUE_ACTIVE.Create(), 0x0, false, 2, "Text_", null);
       }
     
       public static App_RTC_unified_01_6351.Par_DataPoint_RIO_MINIMAL_VALUE_ACTIVE Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -392,7 +392,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // The first argument is 62 and the sixth is 1184531. The switch variable comes from its
         // own Create, so it is a new object each time.
-        Initialize(62, 0x0, 0x3, 0xffffff, 0x0, 1184531, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_SWITCH_HEATING_COOLING.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(62, 0x0, 0x3, 0xffffff, 0x0, 1184531, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_SWITCH_HEATING_COOLING.Create(), 0x0, false, 2, "Text_", null);
       }
     
       /// <summary>
@@ -439,7 +439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // The first argument is 65 and the sixth is 1250324. The manual fan-level entry keeps the
         // same DataPoint type and shared arguments as the others.
-        Initialize(65, 0x0, 0x3, 0xffffff, 0x0, 1250324, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_FAN_LEVEL_MAN.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(65, 0x0, 0x3, 0xffffff, 0x0, 1250324, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL_MAN.Create(), 0x0, false, 2, "Text_", null);
       }
     
       public static App_RTC_unified_01_6351.Par_DataPoint_RIO_FAN_LEVEL_MAN Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -483,7 +483,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // The first argument is 68 (65 + 3) and the sixth is 1316117. Its variable type differs
         // from FAN_LEVEL_MAN's, so each fan parameter keeps a variable of its own class.
-        Initialize(68, 0x0, 0x3, 0xffffff, 0x0, 1316117, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_FAN_LEVEL.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(68, 0x0, 0x3, 0xffffff, 0x0, 1316117, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL.Create(), 0x0, false, 2, "Text_", null);
       }
     
       public static App_RTC_unified_01_6351.Par_DataPoint_RIO_FAN_LEVEL Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -527,7 +527,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // The first argument is 71 and the sixth is 1381910. The fan-level-state variable is built
         // before Initialize is entered.
-        Initialize(71, 0x0, 0x3, 0xffffff, 0x0, 1381910, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_FAN_LEVEL_STATE.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(71, 0x0, 0x3, 0xffffff, 0x0, 1381910, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL_STATE.Create(), 0x0, false, 2, "Text_", null);
       }
     
       public static App_RTC_unified_01_6351.Par_DataPoint_RIO_FAN_LEVEL_STATE Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -571,7 +571,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // The five numbered fan levels take first arguments 74, 77, 80, 83 and 86, each 3 above
         // the one before. This entry uses 74 with a sixth argument of 1447703.
-        Initialize(74, 0x0, 0x3, 0xffffff, 0x0, 1447703, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_FAN_LEVEL_1.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(74, 0x0, 0x3, 0xffffff, 0x0, 1447703, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL_1.Create(), 0x0, false, 2, "Text_", null);
       }
     
       public static App_RTC_unified_01_6351.Par_DataPoint_RIO_FAN_LEVEL_1 Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -616,7 +616,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.Application = application;
         // Level 2 uses 77 (74 + 3) with a sixth argument of 1513496.
-        Initialize(77, 0x0, 0x3, 0xffffff, 0x0, 1513496, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_FAN_LEVEL_2.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(77, 0x0, 0x3, 0xffffff, 0x0, 1513496, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL_2.Create(), 0x0, false, 2, "Text_", null);
       }
     
       public static App_RTC_unified_01_6351.Par_DataPoint_RIO_FAN_LEVEL_2 Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -660,7 +660,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // Level 3 uses 80 with a sixth argument of 1579289. The remaining arguments match the
         // other levels.
-        Initialize(80, 0x0, 0x3, 0xffffff, 0x0, 1579289, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_FAN_LEVEL_3.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(80, 0x0, 0x3, 0xffffff, 0x0, 1579289, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL_3.Create(), 0x0, false, 2, "Text_", null);
       }
     
       public static App_RTC_unified_01_6351.Par_DataPoint_RIO_FAN_LEVEL_3 Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -703,7 +703,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         this.Application = application;
         // Level 4 uses 83 with a sixth argument of 1645082.
-        Initialize(83, 0x0, 0x3, 0xffffff, 0x0, 1645082, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_FAN_LEVEL_4.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(83, 0x0, 0x3, 0xffffff, 0x0, 1645082, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL_4.Create(), 0x0, false, 2, "Text_", null);
       }
     
       public static App_RTC_unified_01_6351.Par_DataPoint_RIO_FAN_LEVEL_4 Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -747,7 +747,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // Level 5 uses 86, which closes the fan-level run at 74 + 3 × 4. Its sixth argument is
         // 1710875.
-        Initialize(86, 0x0, 0x3, 0xffffff, 0x0, 1710875, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_FAN_LEVEL_5.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(86, 0x0, 0x3, 0xffffff, 0x0, 1710875, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_FAN_LEVEL_5.Create(), 0x0, false, 2, "Text_", null);
       }
     
       /// <summary>
@@ -795,7 +795,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // The first argument is 89 and the sixth is 1776668. The setpoint entry uses the same
         // unsigned variable setup as the state and switch entries, since no entry in this file
         // uses another variable kind.
-        Initialize(89, 0x0, 0x3, 0xffffff, 0x0, 1776668, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_BASE_SETPOINT.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(89, 0x0, 0x3, 0xffffff, 0x0, 1776668, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_BASE_SETPOINT.Create(), 0x0, false, 2, "Text_", null);
       }
     
       public static App_RTC_unified_01_6351.Par_DataPoint_RIO_BASE_SETPOINT Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -841,7 +841,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // The first argument is 92 (89 + 3) and the sixth is 1835037. The reset variable is
         // created fresh as an argument.
-        Initialize(92, 0x0, 0x3, 0xffffff, 0x0, 1835037, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_RESET_MANUAL_CONTROLS.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(92, 0x0, 0x3, 0xffffff, 0x0, 1835037, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_RESET_MANUAL_CONTROLS.Create(), 0x0, false, 2, "Text_", null);
       }
     
       public static App_RTC_unified_01_6351.Par_DataPoint_RIO_RESET_MANUAL_CONTROLS Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -886,7 +886,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // The first argument is 95 and the sixth is 1908254. All other arguments match the rest of
         // the file.
-        Initialize(95, 0x0, 0x3, 0xffffff, 0x0, 1908254, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_DEWPOINT_ALERT.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(95, 0x0, 0x3, 0xffffff, 0x0, 1908254, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_DEWPOINT_ALERT.Create(), 0x0, false, 2, "Text_", null);
       }
     
       public static App_RTC_unified_01_6351.Par_DataPoint_RIO_DEWPOINT_ALERT Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -939,7 +939,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // 98 ends the run of first arguments that began at 41: twenty entries give 41 + 3 × 19 =
         // 98. The sixth argument is 1974047, and Var_DataPoint_RIO_CONDENSATE_ALERT.Create() is
         // evaluated before Initialize is entered, as in the other entries.
-        Initialize(98, 0x0, 0x3, 0xffffff, 0x0, 1974047, MELMENEX.jaltaLor.PDBEnums.ParameterType.DataPoint, Var_DataPoint_RIO_CONDENSATE_ALERT.Create(), 0x0, false, 2, "Text_", null);
+        Initialize(98, 0x0, 0x3, 0xffffff, 0x0, 1974047, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_DataPoint_RIO_CONDENSATE_ALERT.Create(), 0x0, false, 2, "Text_", null);
       }
     
       /// <summary>

@@ -1,5 +1,5 @@
 /*
- * Declares the application class, whose GetGenericInterface override returns null for every
+ * Declares the application class, whose GetGenericInterface returns null for every
  * version string it is asked for.
  */
 namespace MELMENEX.jaltaLor.ProductDatabase
@@ -10,7 +10,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	public partial class App_RTC_unified_01_6351 : GenericApplication
 	{
 		#region Code > GenericApplication_Start
-		public override object GetGenericInterface(string version)
+		public object GetGenericInterface(string version)
 		{
 			return null ;
 		}

@@ -42,7 +42,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// HeatCool, 64 and 6 and 128 and 7 for the fan coil functions, and 16 and 4
 					// for the temperature unit. In each pair the fourth is 2 raised to the fifth,
 					// and each function's pair is shared only with its _Slave twin.
-					this.Initialize(155,AddressAttribute.NONE,1,2,1,1,ParameterType.MASTER_SOURCE,Var_HMI_OnOff.Create(),0,false,0,"Text_Ein_Ausschaltfunktion",null);
+					this.Initialize(155,AddressAttribute.None,1,2,1,1,ParameterType.ENUM,Var_HMI_OnOff.Create(),0,false,0,"Text_Ein_Ausschaltfunktion",null);
 				}
 
 				/// <summary>
@@ -112,7 +112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_HMI_OnOff_Slave(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(155,AddressAttribute.NONE,1,2,1,1,ParameterType.MASTER_SOURCE,Var_HMI_OnOff_Slave.Create(),0,false,0,"Text_Ein_Ausschaltfunktion",null);
+					this.Initialize(155,AddressAttribute.None,1,2,1,1,ParameterType.ENUM,Var_HMI_OnOff_Slave.Create(),0,false,0,"Text_Ein_Ausschaltfunktion",null);
 				}
 
 				public override bool Exists
@@ -168,7 +168,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Same layout as on/off, except that the fourth and fifth arguments are 4 and
 					// 2.
-					this.Initialize(155,AddressAttribute.NONE,1,4,2,1,ParameterType.MASTER_SOURCE,Var_HMI_Eco.Create(),0,false,0,"Text_UmschaltungKomfortEco",null);
+					this.Initialize(155,AddressAttribute.None,1,4,2,1,ParameterType.ENUM,Var_HMI_Eco.Create(),0,false,0,"Text_UmschaltungKomfortEco",null);
 				}
 
 				public override bool Exists
@@ -221,7 +221,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_HMI_Eco_Slave(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(155,AddressAttribute.NONE,1,4,2,1,ParameterType.MASTER_SOURCE,Var_HMI_Eco_Slave.Create(),0,false,0,"Text_UmschaltungKomfortEco",null);
+					this.Initialize(155,AddressAttribute.None,1,4,2,1,ParameterType.ENUM,Var_HMI_Eco_Slave.Create(),0,false,0,"Text_UmschaltungKomfortEco",null);
 				}
 
 				public override bool Exists
@@ -272,7 +272,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_HMI_HeatCool(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(155,AddressAttribute.NONE,1,8,3,1,ParameterType.MASTER_SOURCE,Var_HMI_HeatCool.Create(),0,false,0,"Text_UmschaltungHeizenKuehlen",null);
+					this.Initialize(155,AddressAttribute.None,1,8,3,1,ParameterType.ENUM,Var_HMI_HeatCool.Create(),0,false,0,"Text_UmschaltungHeizenKuehlen",null);
 				}
 
 				public override bool Exists
@@ -336,7 +336,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Passes true as the eighth argument where the master passes false. The fan
 					// coil slaves do the same, while the on/off and comfort/eco slaves pass false.
-					this.Initialize(155,AddressAttribute.NONE,1,8,3,1,ParameterType.MASTER_SOURCE,Var_HMI_HeatCool_Slave.Create(),0,true,0,"Text_UmschaltungHeizenKuehlen",null);
+					this.Initialize(155,AddressAttribute.None,1,8,3,1,ParameterType.ENUM,Var_HMI_HeatCool_Slave.Create(),0,true,0,"Text_UmschaltungHeizenKuehlen",null);
 				}
 
 				public override bool Exists
@@ -390,7 +390,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Fourth and fifth arguments 64 and 6. The eighth is false, as on the other
 					// master functions.
-					this.Initialize(155,AddressAttribute.NONE,1,64,6,1,ParameterType.MASTER_SOURCE,Var_HMI_FancoilHeating.Create(),0,false,0,"Text_FancoilsteuerungbeiHeizbetrieb",null);
+					this.Initialize(155,AddressAttribute.None,1,64,6,1,ParameterType.ENUM,Var_HMI_FancoilHeating.Create(),0,false,0,"Text_FancoilsteuerungbeiHeizbetrieb",null);
 				}
 
 				public override bool Exists
@@ -449,7 +449,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Same layout pair as the master, 64 and 6, but with true as the eighth
 					// argument.
-					this.Initialize(155,AddressAttribute.NONE,1,64,6,1,ParameterType.MASTER_SOURCE,Var_HMI_FancoilHeating_Slave.Create(),0,true,0,"Text_FancoilsteuerungbeiHeizbetrieb",null);
+					this.Initialize(155,AddressAttribute.None,1,64,6,1,ParameterType.ENUM,Var_HMI_FancoilHeating_Slave.Create(),0,true,0,"Text_FancoilsteuerungbeiHeizbetrieb",null);
 				}
 
 				public override bool Exists
@@ -502,7 +502,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// Fourth and fifth arguments 128 and 7, the highest pair on this page.
-					this.Initialize(155,AddressAttribute.NONE,1,128,7,1,ParameterType.MASTER_SOURCE,Var_HMI_FancoilCooling.Create(),0,false,0,"Text_FancoilsteuerungbeiKuehlbetrieb",null);
+					this.Initialize(155,AddressAttribute.None,1,128,7,1,ParameterType.ENUM,Var_HMI_FancoilCooling.Create(),0,false,0,"Text_FancoilsteuerungbeiKuehlbetrieb",null);
 				}
 
 				public override bool Exists
@@ -558,7 +558,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_HMI_FancoilCooling_Slave(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(155,AddressAttribute.NONE,1,128,7,1,ParameterType.MASTER_SOURCE,Var_HMI_FancoilCooling_Slave.Create(),0,true,0,"Text_FancoilsteuerungbeiKuehlbetrieb",null);
+					this.Initialize(155,AddressAttribute.None,1,128,7,1,ParameterType.ENUM,Var_HMI_FancoilCooling_Slave.Create(),0,true,0,"Text_FancoilsteuerungbeiKuehlbetrieb",null);
 				}
 
 				public override bool Exists
@@ -611,7 +611,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Differs from the other functions: the sixth argument is 0 instead of 1, the
 					// eighth is true, and its pair is 16 and 4.
-					this.Initialize(155,AddressAttribute.NONE,1,16,4,0,ParameterType.MASTER_SOURCE,Var_HMI_Fahrenheit.Create(),0,true,0,"Text_Temperatureinheit",null);
+					this.Initialize(155,AddressAttribute.None,1,16,4,0,ParameterType.ENUM,Var_HMI_Fahrenheit.Create(),0,true,0,"Text_Temperatureinheit",null);
 				}
 
 				public override bool Exists
@@ -689,7 +689,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Passes EEPROM, SLAVE_TARGET and no variable, where the function parameters pass
 				// NONE, MASTER_SOURCE and a choice set. The value 255 stands where the functions
 				// put their power-of-two value, and null replaces their sixth argument.
-				this.Initialize(0,AddressAttribute.EEPROM,1,255,0,null,ParameterType.SLAVE_TARGET,null,0,true,0,"Text_RegelungHeizen",null);
+				this.Initialize(0,AddressAttribute.None,1,255,0,null,ParameterType.V_PAGE,null,0,true,0,"Text_RegelungHeizen",null);
 			}
 
 			/// <summary>

@@ -88,7 +88,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ReglertypHeizen( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 156u, AddressAttribute.OM, 1u, 7u, (byte)0, 0, ParameterType.Enum, Var_ReglertypHeizen.Create(), (byte)0, true, 0, "Text_ArtderStellgroeße", null );
+					Initialize( 156u, AddressAttribute.None, 1u, 7u, (byte)0, 0, ParameterType.ENUM, Var_ReglertypHeizen.Create(), (byte)0, true, 0, "Text_ArtderStellgroeße", null );
 				}
 
 				/// <summary>
@@ -155,7 +155,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This selector shares the text key Text_ArtderHeizung with the fan-coil
 					// selector. Their Exists tests keep them apart: this one needs value 2 or 3 at
 					// index 0 under Parameters[52], the other needs 4.
-					Initialize( 0u, AddressAttribute.None, 1u, 255u, (byte)0, 1, ParameterType.Enum, Var_Dummy_HeatingSystem_PI.Create(), (byte)0, true, 0, "Text_ArtderHeizung", null );
+					Initialize( 0u, AddressAttribute.None, 1u, 255u, (byte)0, 1, ParameterType.ENUM, Var_Dummy_HeatingSystem_PI.Create(), (byte)0, true, 0, "Text_ArtderHeizung", null );
 				}
 
 				public static Par_Dummy_HeatingSystem_PI Create( Parameter parameter )
@@ -216,7 +216,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Apart from the sixth argument (0 here, 1 in the PI selector) and the option
 					// class, this Initialize call matches the PI selector's.
-					Initialize( 0u, AddressAttribute.None, 1u, 255u, (byte)0, 0, ParameterType.Enum, Var_Dummy_HeatingSystem_Fancoil.Create(), (byte)0, true, 0, "Text_ArtderHeizung", null );
+					Initialize( 0u, AddressAttribute.None, 1u, 255u, (byte)0, 0, ParameterType.ENUM, Var_Dummy_HeatingSystem_Fancoil.Create(), (byte)0, true, 0, "Text_ArtderHeizung", null );
 				}
 
 				public static Par_Dummy_HeatingSystem_Fancoil Create( Parameter parameter )
@@ -274,7 +274,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// and fan-coil P settings. Its sixth argument is 15, where those two pass 40.
 					// The value 15 lies inside the 10 to 100 bounds given by
 					// Var_P_Controller_Convector_Heater.
-					Initialize( 181u, AddressAttribute.OM, 1u, 255u, (byte)0, 15, ParameterType.Numeric, Var_P_Controller_Convector_Heater.Create(), (byte)0, false, 0, "Text_P_AnteilHeizenx01C", null );
+					Initialize( 181u, AddressAttribute.None, 1u, 255u, (byte)0, 15, ParameterType.V_CONST, Var_P_Controller_Convector_Heater.Create(), (byte)0, false, 0, "Text_P_AnteilHeizenx01C", null );
 				}
 
 				public static Par_P_Controller_Convector_Heater Create( Parameter parameter )
@@ -330,7 +330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_I_Controller_Convector_Heater( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 182u, AddressAttribute.OM, 1u, 255u, (byte)0, 100, ParameterType.Numeric, Var_I_Controller_Convector_Heater.Create(), (byte)0, false, 0, "Text_I_AnteilHeizenmin", null );
+					Initialize( 182u, AddressAttribute.None, 1u, 255u, (byte)0, 100, ParameterType.V_CONST, Var_I_Controller_Convector_Heater.Create(), (byte)0, false, 0, "Text_I_AnteilHeizenmin", null );
 				}
 
 				public static Par_I_Controller_Convector_Heater Create( Parameter parameter )
@@ -380,7 +380,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// This call is identical to the convector P call apart from the sixth argument
 					// (40 instead of 15) and the bounds class it uses.
-					Initialize( 181u, AddressAttribute.OM, 1u, 255u, (byte)0, 40, ParameterType.Numeric, Var_P_Controller_Surface_Heater.Create(), (byte)0, false, 0, "Text_P_AnteilHeizenx01C", null );
+					Initialize( 181u, AddressAttribute.None, 1u, 255u, (byte)0, 40, ParameterType.V_CONST, Var_P_Controller_Surface_Heater.Create(), (byte)0, false, 0, "Text_P_AnteilHeizenx01C", null );
 				}
 
 				public static Par_P_Controller_Surface_Heater Create( Parameter parameter )
@@ -431,7 +431,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The sixth argument is 200 here, and the 0 to 255 bounds from
 					// Var_I_Controller_Surface_Heater admit it.
-					Initialize( 182u, AddressAttribute.OM, 1u, 255u, (byte)0, 200, ParameterType.Numeric, Var_I_Controller_Surface_Heater.Create(), (byte)0, false, 0, "Text_I_AnteilHeizenmin", null );
+					Initialize( 182u, AddressAttribute.None, 1u, 255u, (byte)0, 200, ParameterType.V_CONST, Var_I_Controller_Surface_Heater.Create(), (byte)0, false, 0, "Text_I_AnteilHeizenmin", null );
 				}
 
 				public static Par_I_Controller_Surface_Heater Create( Parameter parameter )
@@ -481,7 +481,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// This setting also passes 181u with AddressAttribute.OM and 40 as its sixth
 					// argument. Its bounds come from Var_P_Controller_Fancoil_Heater.
-					Initialize( 181u, AddressAttribute.OM, 1u, 255u, (byte)0, 40, ParameterType.Numeric, Var_P_Controller_Fancoil_Heater.Create(), (byte)0, false, 0, "Text_P_AnteilHeizenx01C", null );
+					Initialize( 181u, AddressAttribute.None, 1u, 255u, (byte)0, 40, ParameterType.V_CONST, Var_P_Controller_Fancoil_Heater.Create(), (byte)0, false, 0, "Text_P_AnteilHeizenx01C", null );
 				}
 
 				/// <summary>

@@ -16,7 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Obj_InternalTemperature(Application application)
             {
                 this.Application = application;
-                this.Initialize(9, true, false, true, false, false, false, true, 3, ObjectType.TwoByteFloatObjTypeResolved,9, "Text_LokaleIst_Temperatur");
+                this.Initialize(9, true, false, true, false, false, false, true, 3, ObjectType.F16,9, "Text_LokaleIst_Temperatur");
             }
             public static Obj_InternalTemperature Create(Application application)
             {

@@ -37,7 +37,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The leading 0 and ADDRATTR_MANDATORY pair is the same one
                     // Par_Dummy_Extd_Settings_Main_Heating passes. "Text_GrundstufeHeizen" is the
                     // label key for this page.
-                    Initialize(0, AddressAttribute.ADDRATTR_MANDATORY, 1, 255, 0, null, ParameterType.PARAMETER_PAGINATION, null, 0, true, 0, "Text_GrundstufeHeizen", null);
+                    Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_GrundstufeHeizen", null);
                 }
 
                 /// <summary>
@@ -146,7 +146,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Var_CF5_StatusObjektHeizen table and the label key
                         // "Text_StatusobjektHeizen". The sixth argument, 0, is one of the table's
                         // values: the one labelled "Text_nein".
-                        Initialize(229, AddressAttribute.ADDRATTR_DYNAMIC, 1, 64, 6, 0, ParameterType.PARAMETER_ENUM, Var_CF5_StatusObjektHeizen.Create(), 0, true, 0, "Text_StatusobjektHeizen", null);
+                        Initialize(229, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_CF5_StatusObjektHeizen.Create(), 0, true, 0, "Text_StatusobjektHeizen", null);
                     }
 
                     /// <summary>
@@ -250,7 +250,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // argument. It passes 1, 1 where that entry passes 1, 64, and 0 where that
                         // entry passes 6. The sixth argument, 0, again equals the first option's
                         // value.
-                        Initialize(158, AddressAttribute.ADDRATTR_DYNAMIC, 1, 1, 0, 0, ParameterType.PARAMETER_ENUM, Var_StellAus_WirksinnHeizen.Create(), 0, true, 0, "Text_WirksinnderStellgroeße", null);
+                        Initialize(158, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_StellAus_WirksinnHeizen.Create(), 0, true, 0, "Text_WirksinnderStellgroeße", null);
                     }
 
                     /// <summary>
@@ -344,7 +344,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 182, as Par_ReglerHeizenIAnteil does, but with 90 where that entry
                     // passes 100. It also passes false where the other entries in this code pass
                     // true. The label key is "Text_I_AnteilHeizenmin".
-                    Initialize(182, AddressAttribute.ADDRATTR_DYNAMIC, 1, 255, 0, 90, ParameterType.PARAMETER_UNSIGNED, Var_I_Controller_Fancoil_Heater.Create(), 0, false, 0, "Text_I_AnteilHeizenmin", null);
+                    Initialize(182, AddressAttribute.None, 1, 255, 0, 90, ParameterType.V_CONST, Var_I_Controller_Fancoil_Heater.Create(), 0, false, 0, "Text_I_AnteilHeizenmin", null);
                 }
 
                 /// <summary>
@@ -501,7 +501,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes 181, one below the 182 passed by the two I-named entries. Its sixth
                     // argument, 15, lies between the 10 and 100 given to Var_ReglerHeizenPAnteil.
-                    Initialize(181, AddressAttribute.ADDRATTR_DYNAMIC, 1, 255, 0, 15, ParameterType.PARAMETER_UNSIGNED, Var_ReglerHeizenPAnteil.Create(), 0, true, 0, "Text_P_Anteilx01C", null);
+                    Initialize(181, AddressAttribute.None, 1, 255, 0, 15, ParameterType.V_CONST, Var_ReglerHeizenPAnteil.Create(), 0, true, 0, "Text_P_Anteilx01C", null);
                 }
 
                 /// <summary>
@@ -606,7 +606,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 182 and, as its sixth argument, 100, which lies inside the 0 and 255
                     // of Var_ReglerHeizenIAnteil. Par_I_Controller_Fancoil_Heater passes the same
                     // 182 with 90.
-                    Initialize(182, AddressAttribute.ADDRATTR_DYNAMIC, 1, 255, 0, 100, ParameterType.PARAMETER_UNSIGNED, Var_ReglerHeizenIAnteil.Create(), 0, true, 0, "Text_I_Anteilmin", null);
+                    Initialize(182, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_ReglerHeizenIAnteil.Create(), 0, true, 0, "Text_I_Anteilmin", null);
                 }
 
                 /// <summary>
@@ -699,7 +699,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes the same leading 0 and ADDRATTR_MANDATORY as the page, but with the
                     // enum type and a value object. Its sixth argument, 0, matches "Text_nein".
-                    Initialize(0, AddressAttribute.ADDRATTR_MANDATORY, 1, 255, 0, 0, ParameterType.PARAMETER_ENUM, Var_Dummy_Extd_Settings_Main_Heating.Create(), 0, true, 0, "Text_ErweiterteEinstellungen", null);
+                    Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_Dummy_Extd_Settings_Main_Heating.Create(), 0, true, 0, "Text_ErweiterteEinstellungen", null);
                 }
 
                 /// <summary>

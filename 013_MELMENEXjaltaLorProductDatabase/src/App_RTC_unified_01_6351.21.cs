@@ -9,7 +9,6 @@
  * appear together.
  */
 using System;
-using MELMENEX.plugin;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
 using Variable = MELMENEX.jaltaLor.ProductData.Variable;
@@ -35,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						ParentParameter = parameter;
 						// The value object comes from the nested Var_ReglerHeizenHysterese.Create,
 						// so every setting instance owns its own variable instance.
-						Initialize(181, AddressAttribute.IS_ORIGINAL, 0x1, 0xff, 0, 5, ParameterType.CONFIGURATION, Pag_HeatingController.Pag_Extd_Main_Heater.Par_ReglerHeizenHysterese.Var_ReglerHeizenHysterese.Create(), 0, true, 0, "Text_Hysteresex01C", null);
+						Initialize(181, AddressAttribute.None, 0x1, 0xff, 0, 5, ParameterType.V_CONST, Pag_HeatingController.Pag_Extd_Main_Heater.Par_ReglerHeizenHysterese.Var_ReglerHeizenHysterese.Create(), 0, true, 0, "Text_Hysteresex01C", null);
 					}
 		
 					/// <summary>
@@ -116,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						// The only setting here initialised as ParameterType.CD_PARAMETER; every
 						// other one uses CONFIGURATION.
 						ParentParameter = parameter;
-						Initialize(159, AddressAttribute.IS_ORIGINAL, 0x1, 0x3, 0, 2, ParameterType.CD_PARAMETER, Pag_HeatingController.Pag_Extd_Main_Heater.Par_CF3_StellgroesseDifferenzHeizen.Var_CF3_StellgroesseDifferenzHeizen.Create(), 0, true, 0, "Text_StellgroeßendifferenzfuerSendenderStellgroeßeHeizen", null);
+						Initialize(159, AddressAttribute.None, 0x1, 0x3, 0, 2, ParameterType.ENUM, Pag_HeatingController.Pag_Extd_Main_Heater.Par_CF3_StellgroesseDifferenzHeizen.Var_CF3_StellgroesseDifferenzHeizen.Create(), 0, true, 0, "Text_StellgroeßendifferenzfuerSendenderStellgroeßeHeizen", null);
 					}
 		
 					/// <summary>
@@ -197,7 +196,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						// Has the same first argument, 183, as the floor PWM and cyclic-send
 						// settings. Their Exists conditions never hold at the same time, so at
 						// most one of the three is visible.
-						Initialize(183, AddressAttribute.IS_ORIGINAL, 0x2, 0xffff, 0, 15, ParameterType.CONFIGURATION, Pag_HeatingController.Pag_Extd_Main_Heater.Par_PWMZyklusHeizen.Var_PWMZyklusHeizen.Create(), 0, true, 0, "Text_PWM_ZyklusHeizenmin", null);
+						Initialize(183, AddressAttribute.None, 0x2, 0xffff, 0, 15, ParameterType.V_CONST, Pag_HeatingController.Pag_Extd_Main_Heater.Par_PWMZyklusHeizen.Var_PWMZyklusHeizen.Create(), 0, true, 0, "Text_PWM_ZyklusHeizenmin", null);
 					}
 		
 					/// <summary>
@@ -269,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						ParentParameter = parameter;
 						// Same arguments as the plain PWM cycle, including the text key, except
 						// the sixth argument, which is 30 instead of 15.
-						Initialize(183, AddressAttribute.IS_ORIGINAL, 0x2, 0xffff, 0, 30, ParameterType.CONFIGURATION, Pag_HeatingController.Pag_Extd_Main_Heater.Par_PWMZyklusHeizenFussboden.Var_PWMZyklusHeizenFussboden.Create(), 0, true, 0, "Text_PWM_ZyklusHeizenmin", null);
+						Initialize(183, AddressAttribute.None, 0x2, 0xffff, 0, 30, ParameterType.V_CONST, Pag_HeatingController.Pag_Extd_Main_Heater.Par_PWMZyklusHeizenFussboden.Var_PWMZyklusHeizenFussboden.Create(), 0, true, 0, "Text_PWM_ZyklusHeizenmin", null);
 					}
 		
 					/// <summary>
@@ -341,7 +340,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						ParentParameter = parameter;
 						// Same arguments as the plain PWM cycle except the text key. It never
 						// coexists with either PWM variant, because its Exists rejects 52/0 = 3.
-						Initialize(183, AddressAttribute.IS_ORIGINAL, 0x2, 0xffff, 0, 15, ParameterType.CONFIGURATION, Pag_HeatingController.Pag_Extd_Main_Heater.Par_ZyklSendenStellgroesseHeizen.Var_ZyklSendenStellgroesseHeizen.Create(), 0, true, 0, "Text_zyklischesSendenderStellgroeßemin", null);
+						Initialize(183, AddressAttribute.None, 0x2, 0xffff, 0, 15, ParameterType.V_CONST, Pag_HeatingController.Pag_Extd_Main_Heater.Par_ZyklSendenStellgroesseHeizen.Var_ZyklSendenStellgroesseHeizen.Create(), 0, true, 0, "Text_zyklischesSendenderStellgroeßemin", null);
 					}
 		
 					/// <summary>
@@ -408,7 +407,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					private Par_MaxStellgroesseHeizen(Parameter parameter) {
 						ParentParameter = parameter;
 						// The sixth argument is 255, while the minimum setting passes 0 there.
-						Initialize(185, AddressAttribute.IS_ORIGINAL, 0x1, 0xff, 0, 255, ParameterType.CONFIGURATION, Pag_HeatingController.Pag_Extd_Main_Heater.Par_MaxStellgroesseHeizen.Var_MaxStellgroesseHeizen.Create(), 0, true, 0, "Text_maxStellgroeße0255", null);
+						Initialize(185, AddressAttribute.None, 0x1, 0xff, 0, 255, ParameterType.V_CONST, Pag_HeatingController.Pag_Extd_Main_Heater.Par_MaxStellgroesseHeizen.Var_MaxStellgroesseHeizen.Create(), 0, true, 0, "Text_maxStellgroeße0255", null);
 					}
 		
 					/// <summary>
@@ -477,7 +476,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						ParentParameter = parameter;
 						// Matches the maximum setting's arguments except the first, 186, the
 						// sixth, 0, and the text key.
-						Initialize(186, AddressAttribute.IS_ORIGINAL, 0x1, 0xff, 0, 0, ParameterType.CONFIGURATION, Pag_HeatingController.Pag_Extd_Main_Heater.Par_MinStellgroesseHeizen.Var_MinStellgroesseHeizen.Create(), 0, true, 0, "Text_GrundlastminStellgroeße0255", null);
+						Initialize(186, AddressAttribute.None, 0x1, 0xff, 0, 0, ParameterType.V_CONST, Pag_HeatingController.Pag_Extd_Main_Heater.Par_MinStellgroesseHeizen.Var_MinStellgroesseHeizen.Create(), 0, true, 0, "Text_GrundlastminStellgroeße0255", null);
 					}
 		
 					/// <summary>

@@ -106,7 +106,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// by Par_ReglerHeizenIAnteil2, and the two are told apart only by their Exists
 					// rules. This parameter passes false in the position where every other
 					// parameter here passes true.
-					this.Initialize(236, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Normal, 1, 255, 0, 90, MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableUnSigned, App_RTC_unified_01_6351.Pag_AddHeatingController.Par_I_Controller_Fancoil_AddHeater.Var_I_Controller_Fancoil_AddHeater.Create(), 0, false, 0, "Text_I_AnteilHeizenmin", null);
+					this.Initialize(236, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 90, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_RTC_unified_01_6351.Pag_AddHeatingController.Par_I_Controller_Fancoil_AddHeater.Var_I_Controller_Fancoil_AddHeater.Create(), 0, false, 0, "Text_I_AnteilHeizenmin", null);
 				}
 				/// <summary>
 				/// Creates and returns the <b>Par_I_Controller_Fancoil_AddHeater</b> parameter.
@@ -188,7 +188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ReglerHeizenPAnteil2(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(235, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Normal, 1, 255, 0, 15, MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableUnSigned, App_RTC_unified_01_6351.Pag_AddHeatingController.Par_ReglerHeizenPAnteil2.Var_ReglerHeizenPAnteil2.Create(), 0, true, 0, "Text_P_Anteilx01C", null);
+					this.Initialize(235, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 15, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_RTC_unified_01_6351.Pag_AddHeatingController.Par_ReglerHeizenPAnteil2.Var_ReglerHeizenPAnteil2.Create(), 0, true, 0, "Text_P_Anteilx01C", null);
 				}
 				/// <summary>
 				/// Creates and returns the <b>Par_ReglerHeizenPAnteil2</b> parameter.
@@ -277,7 +277,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Shares 236 with Par_I_Controller_Fancoil_AddHeater but uses the text key
 					// Text_I_Anteilmin and passes true where that one passes false.
-					this.Initialize(236, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Normal, 1, 255, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableUnSigned, App_RTC_unified_01_6351.Pag_AddHeatingController.Par_ReglerHeizenIAnteil2.Var_ReglerHeizenIAnteil2.Create(), 0, true, 0, "Text_I_Anteilmin", null);
+					this.Initialize(236, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_RTC_unified_01_6351.Pag_AddHeatingController.Par_ReglerHeizenIAnteil2.Var_ReglerHeizenIAnteil2.Create(), 0, true, 0, "Text_I_Anteilmin", null);
 				}
 				/// <summary>
 				/// Creates and returns the <b>Par_ReglerHeizenIAnteil2</b> parameter.
@@ -362,7 +362,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Passes 187 and the text key Text_TemperaturdifferenzzurGrundstufex01C, with
 					// an unsigned variable set up as (0, 255).
-					this.Initialize(187, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Normal, 1, 255, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableUnSigned, App_RTC_unified_01_6351.Pag_AddHeatingController.Par_TemperaturDifferenzHeizstufe2.Var_TemperaturDifferenzHeizstufe2.Create(), 0, true, 0, "Text_TemperaturdifferenzzurGrundstufex01C", null);
+					this.Initialize(187, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, 20, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, App_RTC_unified_01_6351.Pag_AddHeatingController.Par_TemperaturDifferenzHeizstufe2.Var_TemperaturDifferenzHeizstufe2.Create(), 0, true, 0, "Text_TemperaturdifferenzzurGrundstufex01C", null);
 				}
 				/// <summary>
 				/// Creates and returns the <b>Par_TemperaturDifferenzHeizstufe2</b> parameter.
@@ -438,7 +438,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes 0 with AddressAttribute.Constant and an enum variable, unlike the
 					// Normal-attribute settings above. The text key is
 					// Text_ErweiterteEinstellungen.
-					this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Constant, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableEnum, App_RTC_unified_01_6351.Pag_AddHeatingController.Par_Dummy_Extd_Settings_Add_Heating.Var_Dummy_Extd_Settings_Add_Heating.Create(), 0, true, 0, "Text_ErweiterteEinstellungen", null);
+					this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_RTC_unified_01_6351.Pag_AddHeatingController.Par_Dummy_Extd_Settings_Add_Heating.Var_Dummy_Extd_Settings_Add_Heating.Create(), 0, true, 0, "Text_ErweiterteEinstellungen", null);
 				}
 				/// <summary>
 				/// Creates and returns the <b>Par_Dummy_Extd_Settings_Add_Heating</b> parameter.
@@ -522,7 +522,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Uses AddressAttribute.Constant, ParameterType.None and a null variable, so
 					// the page holds no value of its own and serves as the parent of the entries
 					// in Parameters. Its text key is Text_ZusatzstufeHeizen.
-					this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Constant, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.None, null, 0, true, 0, "Text_ZusatzstufeHeizen", null);
+					this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_ZusatzstufeHeizen", null);
 				}
 				/// <summary>
 				/// Creates and returns the <b>Pag_Extd_Additional_Heater</b> parameter.
@@ -613,7 +613,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 						// Passes 158 and an enum variable with codes for Text_normal and
 						// Text_invers. The text key is Text_WirksinnderStellgroeße.
-						this.Initialize(158, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Normal, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableEnum, App_RTC_unified_01_6351.Pag_AddHeatingController.Pag_Extd_Additional_Heater.Par_StellAus_WirksinnHeizen2.Var_StellAus_WirksinnHeizen2.Create(), 0, true, 0, "Text_WirksinnderStellgroeße", null);
+						this.Initialize(158, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 4, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_RTC_unified_01_6351.Pag_AddHeatingController.Pag_Extd_Additional_Heater.Par_StellAus_WirksinnHeizen2.Var_StellAus_WirksinnHeizen2.Create(), 0, true, 0, "Text_WirksinnderStellgroeße", null);
 					}
 					/// <summary>
 					/// Creates and returns the <b>Par_StellAus_WirksinnHeizen2</b> parameter.
@@ -707,7 +707,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 						// Passes 233 with an enum variable and the text key
 						// Text_StellgroeßendifferenzfuerSendenderStellgroeßeHeizen.
-						this.Initialize(233, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Normal, 1, 3, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableEnum, App_RTC_unified_01_6351.Pag_AddHeatingController.Pag_Extd_Additional_Heater.Par_CF3_StellgroesseDifferenzHeizen2.Var_CF3_StellgroesseDifferenzHeizen2.Create(), 0, true, 0, "Text_StellgroeßendifferenzfuerSendenderStellgroeßeHeizen", null);
+						this.Initialize(233, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, 0, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_RTC_unified_01_6351.Pag_AddHeatingController.Pag_Extd_Additional_Heater.Par_CF3_StellgroesseDifferenzHeizen2.Var_CF3_StellgroesseDifferenzHeizen2.Create(), 0, true, 0, "Text_StellgroeßendifferenzfuerSendenderStellgroeßeHeizen", null);
 					}
 					/// <summary>
 					/// Creates and returns the <b>Par_CF3_StellgroesseDifferenzHeizen2</b> parameter.

@@ -150,7 +150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Placed at 0xEB, away from the settings at 0xED, 0xEF and 0xF0 further
 						// down.
-						this.Initialize(0xEB , MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NA , 1 , 0xFF , 0 , 5 , MELMENEX.jaltaLor.PDBEnums.ParameterType.IETS3 , Var_ReglerHeizenHysterese2.Create() , 0 , true , 0 , "Text_Hysteresex01C" , null);
+						this.Initialize(0xEB , MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None , 1 , 0xFF , 0 , 5 , MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST , Var_ReglerHeizenHysterese2.Create() , 0 , true , 0 , "Text_Hysteresex01C" , null);
 					 }
 					 public class Var_ReglerHeizenHysterese2 : VariableUnSigned
 					 {
@@ -215,7 +215,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// The sixth argument, 15, lies inside the 1 to 60 range its variable sets.
 						// The floor variant uses the same address and text key but passes 30.
-						this.Initialize(0xED , MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NA , 2 , 0xFFFF , 0 , 15 , MELMENEX.jaltaLor.PDBEnums.ParameterType.IETS3 , Var_PWMZyklusHeizen2.Create() , 0 , true , 0 , "Text_PWM_ZyklusHeizenmin" , null);
+						this.Initialize(0xED , MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None , 2 , 0xFFFF , 0 , 15 , MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST , Var_PWMZyklusHeizen2.Create() , 0 , true , 0 , "Text_PWM_ZyklusHeizenmin" , null);
 					 }
 					 public class Var_PWMZyklusHeizen2 : VariableUnSigned
 					 {
@@ -274,7 +274,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Same address, widths and text key as Par_PWMZyklusHeizen2, but 30
 						// instead of 15 in the sixth position, still within the 1 to 60 range.
-						this.Initialize(0xED , MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NA , 2 , 0xFFFF , 0 , 30 , MELMENEX.jaltaLor.PDBEnums.ParameterType.IETS3 , Var_PWMZyklusHeizen2Fussboden.Create() , 0 , true , 0 , "Text_PWM_ZyklusHeizenmin" , null);
+						this.Initialize(0xED , MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None , 2 , 0xFFFF , 0 , 30 , MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST , Var_PWMZyklusHeizen2Fussboden.Create() , 0 , true , 0 , "Text_PWM_ZyklusHeizenmin" , null);
 					 }
 					 public class Var_PWMZyklusHeizen2Fussboden : VariableUnSigned
 					 {
@@ -331,7 +331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Third setting placed at 0xED, with 15 in the sixth position and the same
 						// 1 to 60 range as the two cycle settings.
-						this.Initialize(0xED , MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NA , 2 , 0xFFFF , 0 , 15 , MELMENEX.jaltaLor.PDBEnums.ParameterType.IETS3 , Var_ZyklSendenStellgroesseHeizen2.Create() , 0 , true , 0 , "Text_zyklischesSendenderStellgroeßemin" , null);
+						this.Initialize(0xED , MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None , 2 , 0xFFFF , 0 , 15 , MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST , Var_ZyklSendenStellgroesseHeizen2.Create() , 0 , true , 0 , "Text_zyklischesSendenderStellgroeßemin" , null);
 					 }
 					 public class Var_ZyklSendenStellgroesseHeizen2 : VariableUnSigned
 					 {
@@ -390,7 +390,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Placed at 0xEF, between the shared 0xED slot and the min setting at
 						// 0xF0. Its sixth argument, 255, is the top of the 0 to 255 range.
-						this.Initialize(0xEF , MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NA , 1 , 0xFF , 0 , 255 , MELMENEX.jaltaLor.PDBEnums.ParameterType.IETS3 , Var_MaxStellgroesseHeizen2.Create() , 0 , true , 0 , "Text_maxStellgroeße0255" , null);
+						this.Initialize(0xEF , MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None , 1 , 0xFF , 0 , 255 , MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST , Var_MaxStellgroesseHeizen2.Create() , 0 , true , 0 , "Text_maxStellgroeße0255" , null);
 					 }
 					 public class Var_MaxStellgroesseHeizen2 : VariableUnSigned
 					 {
@@ -449,7 +449,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Placed at 0xF0 with 0 in the sixth position, the bottom of its range.
 						// The max setting passes 255 there, so the two start at opposite ends of 0
 						// to 255.
-						this.Initialize(0xF0 , MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NA , 1 , 0xFF , 0 , 0 , MELMENEX.jaltaLor.PDBEnums.ParameterType.IETS3 , Var_MinStellgroesseHeizen2.Create() , 0 , true , 0 , "Text_GrundlastminStellgroeße0255" , null);
+						this.Initialize(0xF0 , MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None , 1 , 0xFF , 0 , 0 , MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST , Var_MinStellgroesseHeizen2.Create() , 0 , true , 0 , "Text_GrundlastminStellgroeße0255" , null);
 					 }
 					 public class Var_MinStellgroesseHeizen2 : VariableUnSigned
 					 {
@@ -513,7 +513,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Uses AddressAttribute.Virtual at address 0, with null in the sixth position,
 				// ParameterType.NA and null where the settings pass their variable. Unlike them,
 				// it gets no value range and supplies only its text key.
-				this.Initialize(0 , MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Virtual , 1 , 0xFF , 0 , null , MELMENEX.jaltaLor.PDBEnums.ParameterType.NA , null , 0 , true , 0 , "Text_RegelungKuehlen" , null);
+				this.Initialize(0 , MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress , 1 , 0xFF , 0 , null , MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE , null , 0 , true , 0 , "Text_RegelungKuehlen" , null);
 			 }
 			 #region implemented abstract members of Parameter
 			 /// <summary>

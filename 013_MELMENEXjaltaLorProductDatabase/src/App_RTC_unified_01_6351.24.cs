@@ -104,7 +104,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The numbers, the type, the fresh value variable and the label key are passed in one
           // Initialize call. Every parameter constructor in this page follows the same argument
           // order.
-          this.Initialize(192, AddressAttribute.None, 1, 255, 0, 100, ParameterType.UnSigned, Var_ReglerKuehlenIAnteil.Create(), 0, true, 0, "Text_I_Anteilmin", null);
+          this.Initialize(192, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_ReglerKuehlenIAnteil.Create(), 0, true, 0, "Text_I_Anteilmin", null);
 
         }
 
@@ -178,7 +178,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Passes AddressAttribute.ShowAsComment where the controller settings pass
           // AddressAttribute.None, and passes the extended-settings label key.
-          this.Initialize(0, AddressAttribute.ShowAsComment, 1, 1, 0, 0, ParameterType.Enum, Var_Dummy_Extd_Settings_Main_Cooling.Create(), 0, true, 0, "Text_ErweiterteEinstellungen", null);
+          this.Initialize(0, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Dummy_Extd_Settings_Main_Cooling.Create(), 0, true, 0, "Text_ErweiterteEinstellungen", null);
 
         }
 
@@ -251,7 +251,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Uses ParameterType.Simple with a null variable, so the page itself has no options or
           // range to check, unlike the enum and unsigned settings.
-          this.Initialize(0, AddressAttribute.ShowAsComment, 1, 255, 0, null, ParameterType.Simple, null, 0, true, 0, "Text_GrundstufeKuehlen", null);
+          this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_GrundstufeKuehlen", null);
 
         }
 
@@ -333,7 +333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             // Enum setting with the status-object label. Its yes/no variable is created fresh for
             // this instance.
-            this.Initialize(229, AddressAttribute.None, 1, 128, 7, 0, ParameterType.Enum, Var_CF5_StatusObjektKuehlen.Create(), 0, true, 0, "Text_StatusobjektKuehlen", null);
+            this.Initialize(229, AddressAttribute.None, 1, 128, 7, 0, ParameterType.ENUM, Var_CF5_StatusObjektKuehlen.Create(), 0, true, 0, "Text_StatusobjektKuehlen", null);
 
           }
 
@@ -407,7 +407,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             // Enum setting for the control direction, labeled with the direction key, with a new
             // two-option variable.
-            this.Initialize(158, AddressAttribute.None, 1, 2, 1, 0, ParameterType.Enum, Var_StellAus_WirksinnKuehlen.Create(), 0, true, 0, "Text_WirksinnderStellgroeße", null);
+            this.Initialize(158, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_StellAus_WirksinnKuehlen.Create(), 0, true, 0, "Text_WirksinnderStellgroeße", null);
 
           }
 
@@ -478,7 +478,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.ParentParameter = parameter;
             // Enum setting for the value difference that triggers sending, with a four-option
             // variable.
-            this.Initialize(159, AddressAttribute.None, 1, 12, 2, 2, ParameterType.Enum, Var_CF3_StellgroesseDifferenzKuehlen.Create(), 0, true, 0, "Text_StellgroeßendifferenzfuerSendenderStellgroeßeKuehlen", null);
+            this.Initialize(159, AddressAttribute.None, 1, 12, 2, 2, ParameterType.ENUM, Var_CF3_StellgroesseDifferenzKuehlen.Create(), 0, true, 0, "Text_StellgroeßendifferenzfuerSendenderStellgroeßeKuehlen", null);
 
           }
 
@@ -561,7 +561,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // init parameter
             this.ParentParameter = parameter;
-            this.Initialize(191, AddressAttribute.None, 1, 255, 0, 5, ParameterType.UnSigned, Var_ReglerKuehlenHysterese.Create(), 0, true, 0, "Text_Hysteresex01C", null);
+            this.Initialize(191, AddressAttribute.None, 1, 255, 0, 5, ParameterType.V_CONST, Var_ReglerKuehlenHysterese.Create(), 0, true, 0, "Text_Hysteresex01C", null);
 
           }
 

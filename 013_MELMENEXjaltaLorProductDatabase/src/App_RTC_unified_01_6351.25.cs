@@ -132,7 +132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// A page passes ParameterType.Dynamic and a null variable, while each setting
 				// below passes ParameterType.Object and its own Var instance.
-				Initialize( 0, AddressAttribute.None, 1, 255, 0, null, ParameterType.Dynamic, null, 0, true, 0, "Text_EinstellungenGrundlast", null);
+				Initialize( 0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_EinstellungenGrundlast", null);
 			}
 
 			/// <summary>
@@ -221,7 +221,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The parent is stored here, although this setting's Exists does not consult
 					// it.
 					this.ParentParameter = parameter;
-					Initialize( 153, AddressAttribute.SingleInfo, 1, 128, 7, 1, ParameterType.Object, Par_CF2_BaseLoadActivation.Var_CF2_BaseLoadActivation.Create(), 0, true, 0, "Text_GrundlastminStellgroeße0", null);
+					Initialize( 153, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Par_CF2_BaseLoadActivation.Var_CF2_BaseLoadActivation.Create(), 0, true, 0, "Text_GrundlastminStellgroeße0", null);
 				}
 
 				public static Par_CF2_BaseLoadActivation Create( Parameter parameter )
@@ -319,7 +319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Pag_Combined_Operation_Heating_Cooling( Application application ) : base()
 			{
 				this.Application = application;
-				Initialize( 0, AddressAttribute.None, 1, 255, 0, null, ParameterType.Dynamic, null, 0, true, 0, "Text_KombinierterHeiz_undKuehlbetrieb", null);
+				Initialize( 0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_KombinierterHeiz_undKuehlbetrieb", null);
 			}
 
 			/// <summary>
@@ -373,7 +373,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_CF1_UmschaltungHeizenKuehlen( Parameter parameter ) : base()
 				{
 					this.ParentParameter = parameter;
-					Initialize( 153, AddressAttribute.SingleInfo, 1, 96, 5, 0, ParameterType.Object, Par_CF1_UmschaltungHeizenKuehlen.Var_CF1_UmschaltungHeizenKuehlen.Create(), 0, true, 0, "Text_UmschaltungHeizenKuehlen", null);
+					Initialize( 153, AddressAttribute.None, 1, 96, 5, 0, ParameterType.ENUM, Par_CF1_UmschaltungHeizenKuehlen.Var_CF1_UmschaltungHeizenKuehlen.Create(), 0, true, 0, "Text_UmschaltungHeizenKuehlen", null);
 				}
 
 				public static Par_CF1_UmschaltungHeizenKuehlen Create( Parameter parameter )
@@ -434,7 +434,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_BetriebsartNachReset( Parameter parameter ) : base()
 				{
 					this.ParentParameter = parameter;
-					Initialize( 153, AddressAttribute.SingleInfo, 1, 1, 0, 1, ParameterType.Object, Par_BetriebsartNachReset.Var_BetriebsartNachReset.Create(), 0, true, 0, "Text_BetriebsartnachReset", null);
+					Initialize( 153, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Par_BetriebsartNachReset.Var_BetriebsartNachReset.Create(), 0, true, 0, "Text_BetriebsartnachReset", null);
 				}
 
 				public static Par_BetriebsartNachReset Create( Parameter parameter )
@@ -494,7 +494,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_CF1_AusgabeStellgroesse( Parameter parameter ) : base()
 				{
 					this.ParentParameter = parameter;
-					Initialize( 151, AddressAttribute.SingleInfo, 1, 8, 3, 1, ParameterType.Object, Par_CF1_AusgabeStellgroesse.Var_CF1_AusgabeStellgroesse.Create(), 0, true, 0, "Text_AusgabeStellgroeßeHeizenundKuehlen", null);
+					Initialize( 151, AddressAttribute.None, 1, 8, 3, 1, ParameterType.ENUM, Par_CF1_AusgabeStellgroesse.Var_CF1_AusgabeStellgroesse.Create(), 0, true, 0, "Text_AusgabeStellgroeßeHeizenundKuehlen", null);
 				}
 
 				public static Par_CF1_AusgabeStellgroesse Create( Parameter parameter )
@@ -554,7 +554,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_CF1_AusgabeStellgroesseZusatzstufe( Parameter parameter ) : base()
 				{
 					this.ParentParameter = parameter;
-					Initialize( 151, AddressAttribute.SingleInfo, 1, 128, 7, 1, ParameterType.Object, Par_CF1_AusgabeStellgroesseZusatzstufe.Var_CF1_AusgabeStellgroesseZusatzstufe.Create(), 0, true, 0, "Text_AusgabeStellgroeßeZusatzstufeHeizenundKuehlen", null);
+					Initialize( 151, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Par_CF1_AusgabeStellgroesseZusatzstufe.Var_CF1_AusgabeStellgroesseZusatzstufe.Create(), 0, true, 0, "Text_AusgabeStellgroeßeZusatzstufeHeizenundKuehlen", null);
 				}
 
 				public static Par_CF1_AusgabeStellgroesseZusatzstufe Create( Parameter parameter )

@@ -116,7 +116,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The page uses ParameterType.NotUsed, a null variable and
                 // AddressAttribute.NotAllowed, so it holds no value of its own. It only groups its
                 // children under the Text_Sollwerteinstellungen caption.
-                this.Initialize(0, AddressAttribute.NotAllowed, 1, 255, 0, null, ParameterType.NotUsed, null, 0, true, 0, "Text_Sollwerteinstellungen", null);
+                this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Sollwerteinstellungen", null);
             }
 
             #endregion
@@ -222,7 +222,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Unlike the numeric setpoints, this parameter is built as ParameterType.Const
                     // with an enum variable, and passes 128 and 7 where its siblings pass 255 and
                     // 0. The 1 in the call equals the value of the Text_ja option.
-                    this.Initialize(152, AddressAttribute.Private, 1, 128, 7, 1, ParameterType.Const, Var_SingleSetpointInComfort.Create(), 0, true, 0, "Text_SollwertHeizenKomfortSollwertKuehlenKomfort", null);
+                    this.Initialize(152, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Var_SingleSetpointInComfort.Create(), 0, true, 0, "Text_SollwertHeizenKomfortSollwertKuehlenKomfort", null);
                 }
 
                 #endregion
@@ -335,7 +335,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Built as ParameterType.Variable with a signed variable. The 10 in the call
                     // lies inside the 5 to 100 pair that the variable is initialized with.
-                    this.Initialize(202, AddressAttribute.Private, 1, 255, 0, 10, ParameterType.Variable, Var_TotzoneSingleSetpointInComfort.Create(), 0, true, 0, "Text_HysteresefuerUmschaltungHeizenKuehlenx01C", null);
+                    this.Initialize(202, AddressAttribute.None, 1, 255, 0, 10, ParameterType.V_CONST, Var_TotzoneSingleSetpointInComfort.Create(), 0, true, 0, "Text_HysteresefuerUmschaltungHeizenKuehlenx01C", null);
                 }
 
                 #endregion
@@ -438,7 +438,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The 21 in the call lies inside the 10 to 40 pair given to its signed
                     // variable. It uses the same values as the single-setpoint comfort parameter,
                     // but a different first argument and text key.
-                    this.Initialize(173, AddressAttribute.Private, 1, 255, 0, 21, ParameterType.Variable, Var_SetpointHeatingComfort.Create(), 0, true, 0, "Text_SolltemperaturKomfortHeizenC", null);
+                    this.Initialize(173, AddressAttribute.None, 1, 255, 0, 21, ParameterType.V_CONST, Var_SetpointHeatingComfort.Create(), 0, true, 0, "Text_SolltemperaturKomfortHeizenC", null);
                 }
 
                 #endregion
@@ -537,7 +537,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Its 21 and the 10 to 40 pair are the same as the heating comfort setpoint.
                     // Its text key names heating and cooling together, so one value stands for
                     // both.
-                    this.Initialize(203, AddressAttribute.Private, 1, 255, 0, 21, ParameterType.Variable, Var_SetpointComfortSingleSetpointMode.Create(), 0, true, 0, "Text_SolltemperaturKomfortHeizenundKuehlenC", null);
+                    this.Initialize(203, AddressAttribute.None, 1, 255, 0, 21, ParameterType.V_CONST, Var_SetpointComfortSingleSetpointMode.Create(), 0, true, 0, "Text_SolltemperaturKomfortHeizenundKuehlenC", null);
                 }
 
                 #endregion
@@ -639,7 +639,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The 2 in the call lies inside the 0 to 15 pair of its signed variable. The
                     // text key describes a standby reduction for heating.
-                    this.Initialize(175, AddressAttribute.Private, 1, 255, 0, 2, ParameterType.Variable, Var_SetpointHeatingStandby.Create(), 0, true, 0, "Text_AbsenkungStandbyHeizenC", null);
+                    this.Initialize(175, AddressAttribute.None, 1, 255, 0, 2, ParameterType.V_CONST, Var_SetpointHeatingStandby.Create(), 0, true, 0, "Text_AbsenkungStandbyHeizenC", null);
                 }
 
                 #endregion
@@ -737,7 +737,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The 4 in the call lies inside the 0 to 15 pair of its variable. The value is
                     // larger than the standby parameter's 2 but uses the same pair.
-                    this.Initialize(176, AddressAttribute.Private, 1, 255, 0, 4, ParameterType.Variable, Var_SetpointHeatingEco.Create(), 0, true, 0, "Text_AbsenkungEcoHeizenC", null);
+                    this.Initialize(176, AddressAttribute.None, 1, 255, 0, 4, ParameterType.V_CONST, Var_SetpointHeatingEco.Create(), 0, true, 0, "Text_AbsenkungEcoHeizenC", null);
                 }
 
                 #endregion
@@ -832,7 +832,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The 7 in the call lies inside the 5 to 15 pair of its variable. The text key
                     // names frost protection, although the class name says building protection.
-                    this.Initialize(177, AddressAttribute.Private, 1, 255, 0, 7, ParameterType.Variable, Var_SetpointHeatingBuildingProtection.Create(), 0, true, 0, "Text_SolltemperaturFrostschutzC", null);
+                    this.Initialize(177, AddressAttribute.None, 1, 255, 0, 7, ParameterType.V_CONST, Var_SetpointHeatingBuildingProtection.Create(), 0, true, 0, "Text_SolltemperaturFrostschutzC", null);
                 }
 
                 #endregion
@@ -929,7 +929,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The call passes 25 and the cooling comfort text key. The class is partial,
                     // and Var_BasisSolltemperatur2Kuehlen.Create supplies its variable.
-                    this.Initialize(174, AddressAttribute.Private, 1, 255, 0, 25, ParameterType.Variable, Var_BasisSolltemperatur2Kuehlen.Create(), 0, true, 0, "Text_SolltemperaturKomfortKuehlenC", null);
+                    this.Initialize(174, AddressAttribute.None, 1, 255, 0, 25, ParameterType.V_CONST, Var_BasisSolltemperatur2Kuehlen.Create(), 0, true, 0, "Text_SolltemperaturKomfortKuehlenC", null);
                 }
 
                 #endregion

@@ -89,12 +89,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// siblings. The variable argument is a fresh object made by Create.
 					base.Initialize(
 						0xB2,
-						AddressAttribute.NORMALWRITABLE,
+						AddressAttribute.None,
 						(byte)1,
 						(UInt64)0xFF,
 						0x0,
 						0x2,
-						ParameterType.PARALLELRETAIN,
+						ParameterType.V_CONST,
 						Var_SolltemperaturStandbyKuehlenIndividuell.Create(),
 						0,
 						true,
@@ -160,12 +160,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// sixth value 0x4 and the text key.
 					base.Initialize(
 						0xB3,
-						AddressAttribute.NORMALWRITABLE,
+						AddressAttribute.None,
 						(byte)1,
 						(UInt64)0xFF,
 						0x0,
 						0x4,
-						ParameterType.PARALLELRETAIN,
+						ParameterType.V_CONST,
 						Var_SolltemperaturEcoKuehlenIndividuell.Create(),
 						0,
 						true,
@@ -221,12 +221,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Same layout again, with 0xB4 as the first value and 0x23 as the sixth.
 					base.Initialize(
 						0xB4,
-						AddressAttribute.NORMALWRITABLE,
+						AddressAttribute.None,
 						(byte)1,
 						(UInt64)0xFF,
 						0x0,
 						0x23,
-						ParameterType.PARALLELRETAIN,
+						ParameterType.V_CONST,
 						Var_SolltemperaturHitzeschutz.Create(),
 						0,
 						true,
@@ -286,12 +286,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					base.Initialize(
 						0xA0,
-						AddressAttribute.NORMALWRITABLE,
+						AddressAttribute.None,
 						(byte)1,
 						(UInt64)0x3,
 						0x0,
 						0x0,
-						ParameterType.CONSTRUCTION,
+						ParameterType.ENUM,
 						Var_CF4_DisplaySollwertVerstellung.Create(),
 						0,
 						true,
@@ -356,12 +356,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Identical to the record above except for the text key.
 					base.Initialize(
 						0xA0,
-						AddressAttribute.NORMALWRITABLE,
+						AddressAttribute.None,
 						(byte)1,
 						(UInt64)0x3,
 						0x0,
 						0x0,
-						ParameterType.CONSTRUCTION,
+						ParameterType.ENUM,
 						Var_CF4_DisplaySollwertVerstellungNebenstelle.Create(),
 						0,
 						true,
@@ -419,12 +419,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// here instead of true.
 					base.Initialize(
 						0xA0,
-						AddressAttribute.NORMALWRITABLE,
+						AddressAttribute.None,
 						(byte)1,
 						(UInt64)0x3,
 						0x0,
 						0x0,
-						ParameterType.CONSTRUCTION,
+						ParameterType.ENUM,
 						Var_CF4_DisplaySollwertVerstellungEinzelgeraetOhneDisplay.Create(),
 						0,
 						false,
@@ -482,12 +482,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// 0x4 and 0x1.
 					base.Initialize(
 						0x9F,
-						AddressAttribute.NORMALWRITABLE,
+						AddressAttribute.None,
 						(byte)1,
 						(UInt64)0x10,
 						0x4,
 						0x1,
-						ParameterType.CONSTRUCTION,
+						ParameterType.ENUM,
 						Var_CF3_AktuellenSollwertSenden.Create(),
 						0,
 						true,
@@ -545,12 +545,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// fourth, and the PARALLELRETAINOVERWRITE type.
 					base.Initialize(
 						0xA9,
-						AddressAttribute.NORMALWRITABLE,
+						AddressAttribute.None,
 						(byte)2,
 						(UInt64)0xFFFF,
 						0x0,
 						0xF,
-						ParameterType.PARALLELRETAINOVERWRITE,
+						ParameterType.V_CONST,
 						Var_ZyklSendenAktuelleSollTemperatur.Create(),
 						0,
 						true,
@@ -610,12 +610,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// differs only in the tenth argument and the variable.
 					base.Initialize(
 						0x98,
-						AddressAttribute.NORMALWRITABLE,
+						AddressAttribute.None,
 						(byte)1,
 						(UInt64)0x6,
 						0x1,
 						0x1,
-						ParameterType.CONSTRUCTION,
+						ParameterType.ENUM,
 						Var_SollConf_Basissollwert.Create(),
 						0,
 						true,
@@ -688,12 +688,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					base.Initialize(
 						0x98,
-						AddressAttribute.NORMALWRITABLE,
+						AddressAttribute.None,
 						(byte)1,
 						(UInt64)0x6,
 						0x1,
 						0x1,
-						ParameterType.CONSTRUCTION,
+						ParameterType.ENUM,
 						Var_SollConf_Basissollwert_SingleSetpoint.Create(),
 						0,
 						false,

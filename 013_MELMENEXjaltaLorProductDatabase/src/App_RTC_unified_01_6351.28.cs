@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Registers the page as ParameterType.Page with a null variable and a null
 				// default, so it groups the settings below without carrying a value of its own.
-				Initialize(0, AddressAttribute.TransferProtocol, 1, 255, 0, defaultValue: null, parameterType: ParameterType.Page, variable: null, initFlags: 0, dynamicFlag: true, flags: 0, textID: "Text_Sollwertverstellung");
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Sollwertverstellung");
 				}
 			
 			public static Pag_ManualSetpointAdjRange Create(Application application) 
@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes dynamicFlag false and has no Exists override of its own, so it takes
 					// the inherited visibility instead of a rule like its siblings'. defaultValue
 					// 2 selects the option mapped to 2, which is Text_05C.
-					Initialize(151, AddressAttribute.Port, 1, 112, 4, defaultValue: 2, parameterType: ParameterType.Enumeration, variable: Var_StepWidth_ManAdjustment.Create(), initFlags: 0, dynamicFlag: false, flags: 0, textID: "Text_SchrittweitedermanuellenSollwertverstellung");
+					Initialize(151, AddressAttribute.None, 1, 112, 4, 2, ParameterType.ENUM, Var_StepWidth_ManAdjustment.Create(), 0, false, 0, "Text_SchrittweitedermanuellenSollwertverstellung");
 					}
 	
 				public static Par_StepWidth_ManAdjustment Create(Parameter parameter)
@@ -193,7 +193,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Heating raise and heating lowering both pass 162 as the first argument. They
 					// differ in the next two arguments: 15 and 0 here, 240 and 4 in the lowering.
 					// defaultValue 3 lies inside the 0 and 9 given to the variable.
-					Initialize(162, AddressAttribute.Port, 1, 15, 0, defaultValue: 3, parameterType: ParameterType.Unsigned, variable: Var_MaxIncreaseHeating.Create(), initFlags: 0, dynamicFlag: true, flags: 0, textID: "Text_maxmanuelleAnhebungbeimHeizbetrieb0_9C");
+					Initialize(162, AddressAttribute.None, 1, 15, 0, 3, ParameterType.V_CONST, Var_MaxIncreaseHeating.Create(), 0, true, 0, "Text_maxmanuelleAnhebungbeimHeizbetrieb0_9C");
 					}
 	
 				public static Par_MaxIncreaseHeating Create(Parameter parameter)
@@ -237,7 +237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 					// Shares 162 with the heating raise and differs only in the two arguments that
 					// follow. Its default of 3 matches the raise.
-					Initialize(162, AddressAttribute.Port, 1, 240, 4, defaultValue: 3, parameterType: ParameterType.Unsigned, variable: Var_MaxDecreaseHeating.Create(), initFlags: 0, dynamicFlag: true, flags: 0, textID: "Text_maxmanuelleAbsenkungbeimHeizbetrieb0_9C");
+					Initialize(162, AddressAttribute.None, 1, 240, 4, 3, ParameterType.V_CONST, Var_MaxDecreaseHeating.Create(), 0, true, 0, "Text_maxmanuelleAbsenkungbeimHeizbetrieb0_9C");
 					}
 	
 				public static Par_MaxDecreaseHeating Create(Parameter parameter)
@@ -279,7 +279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 					// The cooling pair uses 161 where the heating pair uses 162. It keeps the same
 					// split of 15, 0 for the raise and 240, 4 for the lowering.
-					Initialize(161, AddressAttribute.Port, 1, 15, 0, defaultValue: 3, parameterType: ParameterType.Unsigned, variable: Var_MaxIncreaseCooling.Create(), initFlags: 0, dynamicFlag: true, flags: 0, textID: "Text_maxmanuelleAnhebungbeimKuehlbetrieb0_9C");
+					Initialize(161, AddressAttribute.None, 1, 15, 0, 3, ParameterType.V_CONST, Var_MaxIncreaseCooling.Create(), 0, true, 0, "Text_maxmanuelleAnhebungbeimKuehlbetrieb0_9C");
 					}
 	
 				public static Par_MaxIncreaseCooling Create(Parameter parameter)
@@ -319,7 +319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
                     ParentParameter = parameter;
 					// Mirrors the heating lowering's arguments except for 161 in place of 162.
-					Initialize(161, AddressAttribute.Port, 1, 240, 4, defaultValue: 3, parameterType: ParameterType.Unsigned, variable: Var_MaxDecreaseCooling.Create(), initFlags: 0, dynamicFlag: true, flags: 0, textID: "Text_maxmanuelleAbsenkungbeimKuehlbetrieb0_9C");
+					Initialize(161, AddressAttribute.None, 1, 240, 4, 3, ParameterType.V_CONST, Var_MaxDecreaseCooling.Create(), 0, true, 0, "Text_maxmanuelleAbsenkungbeimKuehlbetrieb0_9C");
 					}
 	
 				public static Par_MaxDecreaseCooling Create(Parameter parameter)
@@ -359,7 +359,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 					// Reset option for when a base setpoint is received. defaultValue 1 selects
 					// Text_ja in the variable below.
-					Initialize(152, AddressAttribute.Port, 1, 1, 0, defaultValue: 1, parameterType: ParameterType.Enumeration, variable: Var_SollConf_ResetManuelleVerstellung.Create(), initFlags: 0, dynamicFlag: true, flags: 0, textID: "Text_ZuruecksetzendermanuellenVerstellungbeiEmpfangeinesBasissollwertes");
+					Initialize(152, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_SollConf_ResetManuelleVerstellung.Create(), 0, true, 0, "Text_ZuruecksetzendermanuellenVerstellungbeiEmpfangeinesBasissollwertes");
 					}
 	
 				public static Par_SollConf_ResetManuelleVerstellung Create(Parameter parameter)
@@ -403,7 +403,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 					// Same shape and default as the previous reset option, but with 229 as the
 					// first argument.
-					Initialize(229, AddressAttribute.Port, 1, 1, 0, defaultValue: 1, parameterType: ParameterType.Enumeration, variable: Var_CF5_ResetManuelleVerstellungWechselBA.Create(), initFlags: 0, dynamicFlag: true, flags: 0, textID: "Text_ZuruecksetzendermanuellenVerstellungbeiWechseldesBetriebsmodus");
+					Initialize(229, AddressAttribute.None, 1, 1, 0, 1, ParameterType.ENUM, Var_CF5_ResetManuelleVerstellungWechselBA.Create(), 0, true, 0, "Text_ZuruecksetzendermanuellenVerstellungbeiWechseldesBetriebsmodus");
 					}
 	
 				public static Par_CF5_ResetManuelleVerstellungWechselBA Create(Parameter parameter)
@@ -447,7 +447,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Like the step width, this passes dynamicFlag false and has no Exists
 					// override here. It passes 160 with 32 and 5 as the following arguments, and
 					// defaults to 1.
-					Initialize(160, AddressAttribute.Port, 1, 32, 5, defaultValue: 1, parameterType: ParameterType.Enumeration, variable: Var_GMA_ResetManuelleVerstellungWechselHC.Create(), initFlags: 0, dynamicFlag: false, flags: 0, textID: "Text_ZuruecksetzendermanuellenVerstellungbeiWechselderBetriebsart");
+					Initialize(160, AddressAttribute.None, 1, 32, 5, 1, ParameterType.ENUM, Var_GMA_ResetManuelleVerstellungWechselHC.Create(), 0, false, 0, "Text_ZuruecksetzendermanuellenVerstellungbeiWechselderBetriebsart");
 					}
 	
 				/// <summary>

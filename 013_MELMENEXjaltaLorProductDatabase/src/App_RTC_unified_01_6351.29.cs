@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Pag_Extd_Alarms(Application application)
             {
 				Application = application;
-				Initialize(0, AddressAttribute.NoneAddress, 1, 255, 0, null,  ParameterType.NoneParameter, null, 0, true, 0, "Text_Alarmfunktionen");
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null,  ParameterType.V_PAGE, null, 0, true, 0, "Text_Alarmfunktionen");
 			}
 
             /// <summary>
@@ -87,7 +87,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Shares 152 as first argument with the dew point alarm; the next numbers
 					// differ: 64 and 6 here, 16 and 4 there. 64 is 2^6 and 16 is 2^4. The sixth
 					// argument, 0, equals the option value of Text_nein.
-					Initialize(152, AddressAttribute.Address, 1, 64, 6, 0, ParameterType.EnumerationParameter, Var_SollConf_KondenswasserAlarm.Create(), 0, true, 0, "Text_Kondenswasseralarm");
+					Initialize(152, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_SollConf_KondenswasserAlarm.Create(), 0, true, 0, "Text_Kondenswasseralarm");
 				}
                 /// <summary>
                 /// Called by the alarm page's Parameters getter, which passes the page as parent.
@@ -150,7 +150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Same first argument, 152, as the condensate alarm, with 16 and 4 in place of
 					// 64 and 6.
-					Initialize(152, AddressAttribute.Address, 1, 16, 4, 0, ParameterType.EnumerationParameter, Var_SollConf_TaupunktAlarm.Create(), 0, true, 0, "Text_Taupunktalarm");
+					Initialize(152, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_SollConf_TaupunktAlarm.Create(), 0, true, 0, "Text_Taupunktalarm");
 				}
                 public static Par_SollConf_TaupunktAlarm Create(Parameter parameter)
                 {
@@ -208,7 +208,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses type ValuationCoefficient with first argument 248. The sixth argument,
 					// 5, lies inside the variable's range of 0 to 15.
-					Initialize(248, AddressAttribute.Address, 1, 255, 0, 5, ParameterType.ValuationCoefficient, Var_SollConf_FrostAlarm.Create(), 0, true, 0, "Text_TemperaturFrostalarmHVAC_uRHCC_StatusC");
+					Initialize(248, AddressAttribute.None, 1, 255, 0, 5, ParameterType.V_CONST, Var_SollConf_FrostAlarm.Create(), 0, true, 0, "Text_TemperaturFrostalarmHVAC_uRHCC_StatusC");
 				}
                 public static Par_SollConf_FrostAlarm Create(Parameter parameter)
                 {
@@ -247,7 +247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// First argument 249 follows the frost alarm's 248. The sixth argument, 40,
 					// lies inside the range of 25 to 70.
-					Initialize(249, AddressAttribute.Address, 1, 255, 0, 40, ParameterType.ValuationCoefficient, Var_SollConf_HeatAlarm.Create(), 0, true, 0, "Text_TemperaturHitzealarmRHCC_StatusC");
+					Initialize(249, AddressAttribute.None, 1, 255, 0, 40, ParameterType.V_CONST, Var_SollConf_HeatAlarm.Create(), 0, true, 0, "Text_TemperaturHitzealarmRHCC_StatusC");
 				}
                 public static Par_SollConf_HeatAlarm Create(Parameter parameter)
                 {
@@ -323,7 +323,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses type Integer with first argument 188. The sixth argument, 5, lies
 					// inside the range of 1 to 100 set below.
-					Initialize(188, AddressAttribute.Address, 1, 255, 0, 5, ParameterType.Integer, Var_COV_Temperaturauswertung.Create(), 0, true, 0, "Text_WertdifferenzfuerdasSendenderIst_Temperaturx01C");
+					Initialize(188, AddressAttribute.None, 1, 255, 0, 5, ParameterType.V_CONST, Var_COV_Temperaturauswertung.Create(), 0, true, 0, "Text_WertdifferenzfuerdasSendenderIst_Temperaturx01C");
 				}
                 public static Par_COV_Temperaturauswertung Create(Parameter parameter)
                 {
@@ -372,7 +372,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The sixth argument, 0, is the midpoint of the signed range -127 to 127 given
 					// below.
-					Initialize(198, AddressAttribute.Address, 1, 255, 0, 0, ParameterType.ValuationCoefficient, Var_AbgleichInternTemperatur.Create(), 0, true, 0, "Text_AbgleichwertfuerinterneTemperaturmessungx01C");
+					Initialize(198, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_AbgleichInternTemperatur.Create(), 0, true, 0, "Text_AbgleichwertfuerinterneTemperaturmessungx01C");
 				}
                 public static Par_AbgleichInternTemperatur Create(Parameter parameter)
                 {
@@ -426,7 +426,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The only setting here whose third and fourth arguments are 2 and 65535,
 					// where the others use 1 and 255. 65535 is 2^16 − 1 and 255 is 2^8 − 1. The
 					// variable's range of 0 to 120 fits in either.
-					Initialize(167, AddressAttribute.Address, 2, 65535, 0, 50, ParameterType.Integer, Var_IstTemperaturTimeout.Create(), 0, true, 0, "Text_UeberwachungszeitTemperaturerfassung0keineUeberwachungmin");
+					Initialize(167, AddressAttribute.None, 2, 65535, 0, 50, ParameterType.V_CONST, Var_IstTemperaturTimeout.Create(), 0, true, 0, "Text_UeberwachungszeitTemperaturerfassung0keineUeberwachungmin");
 				}
                 public static Par_IstTemperaturTimeout Create(Parameter parameter)
                 {
@@ -471,7 +471,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses the same 1, 64, 6 pattern as the condensate alarm but with first
 					// argument 159. The sixth argument, 1, equals the value of Text_Heizen.
-					Initialize(159, AddressAttribute.Address, 1, 64, 6, 1, ParameterType.EnumerationParameter, Var_CF3_BetriebsartStoerung.Create(), 0, true, 0, "Text_BetriebsartbeiStoerung");
+					Initialize(159, AddressAttribute.None, 1, 64, 6, 1, ParameterType.ENUM, Var_CF3_BetriebsartStoerung.Create(), 0, true, 0, "Text_BetriebsartbeiStoerung");
 				}
                 public static Par_CF3_BetriebsartStoerung Create(Parameter parameter)
                 {
@@ -529,7 +529,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Uses type Integer with first argument 164. The sixth argument, 25, lies
 					// within 0 to 255.
-					Initialize(164, AddressAttribute.Address, 1, 255, 0, 25, ParameterType.Integer, Var_StellgroesseStoerung.Create(), 0, true, 0, "Text_StellgroeßebeiStoerung0_255");
+					Initialize(164, AddressAttribute.None, 1, 255, 0, 25, ParameterType.V_CONST, Var_StellgroesseStoerung.Create(), 0, true, 0, "Text_StellgroeßebeiStoerung0_255");
 				}
                 public static Par_StellgroesseStoerung Create(Parameter parameter)
                 {
@@ -576,7 +576,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The tenth argument is false here, while every other setting in this file
 					// passes true. There is no Exists override, so no condition in this file
 					// controls whether it shows.
-					Initialize(201, AddressAttribute.Address, 1, 255, 0, 0, ParameterType.ValuationCoefficient, Var_AbgleichAussentemperatur.Create(), 0, false, 0, "Text_AbgleichwertfuerAußentemperaturmessungx01C");
+					Initialize(201, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_AbgleichAussentemperatur.Create(), 0, false, 0, "Text_AbgleichwertfuerAußentemperaturmessungx01C");
 				}
                 public static Par_AbgleichAussentemperatur Create(Parameter parameter)
                 {

@@ -17,7 +17,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Obj_AktuellerSollwert(Application application)
             {
                 this.Application = application;
-                this.Initialize(10, true, false, true, false, false, false, true, 3, ObjectType.TwoByteFloatObjTypeResolved,10, "Text_AktuellerSollwert");
+                this.Initialize(10, true, false, true, false, false, false, true, 3, ObjectType.F16,10, "Text_AktuellerSollwert");
             }
             public static Obj_AktuellerSollwert Create(Application application)
             {

@@ -113,7 +113,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The first argument here is 217, while the cooling stage values use 211 to 215. The
             // setting is built with ParameterRefRef and ga_dontcare_Id, like the cooling stage
             // values.
-            Initialize(217, PDBEnums.AddressAttribute.ga_dontcare_Id, 1, 7, 0, 5, PDBEnums.ParameterType.ParameterRefRef,  Var_CFFCHeizen_MaxStufe_Aktiviert.Create(), 0, true, 0, "Text_maxLuefterstufeHeizenbeiEcobetrieb",  null);
+            Initialize(217, PDBEnums.AddressAttribute.None, 1, 7, 0, 5, PDBEnums.ParameterType.V_CONST,  Var_CFFCHeizen_MaxStufe_Aktiviert.Create(), 0, true, 0, "Text_maxLuefterstufeHeizenbeiEcobetrieb",  null);
           }
 
           /// <summary>
@@ -183,7 +183,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter = parameter;
           // The page is given ga_readwrite_Id, unlike the ga_dontcare_Id of its stage children.
-          Initialize(0, PDBEnums.AddressAttribute.ga_readwrite_Id, 1, 255, 0, null, PDBEnums.ParameterType.Default,  null, 0, true, 0, "Text_FancoilEinstellungenKuehlen",  null);
+          Initialize(0, PDBEnums.AddressAttribute.None, 1, 255, 0, null, PDBEnums.ParameterType.V_PAGE,  null, 0, true, 0, "Text_FancoilEinstellungenKuehlen",  null);
         }
 
         public static Pag_FanCoilKuehlen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             ParentParameter = parameter;
             // The stage values use first arguments 211 to 215. Their sixth argument rises by 50
             // from stage to stage: 50, 100, 150, 200, 250.
-            Initialize(211, PDBEnums.AddressAttribute.ga_dontcare_Id, 1, 255, 0, 50, PDBEnums.ParameterType.ParameterRefRef,  Var_StellgroesseLuefterstufe1Kuehlen.Create(), 0, true, 0, "Text_Luefterstufe1bisStellgroeße0_255Kuehlen",  null);
+            Initialize(211, PDBEnums.AddressAttribute.None, 1, 255, 0, 50, PDBEnums.ParameterType.V_CONST,  Var_StellgroesseLuefterstufe1Kuehlen.Create(), 0, true, 0, "Text_Luefterstufe1bisStellgroeße0_255Kuehlen",  null);
           }
 
           public static Par_StellgroesseLuefterstufe1Kuehlen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -315,7 +315,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             ParentParameter = parameter;
             // Its sixth argument is 100, one step of 50 above stage 1.
-            Initialize(212, PDBEnums.AddressAttribute.ga_dontcare_Id, 1, 255, 0, 100, PDBEnums.ParameterType.ParameterRefRef,  Var_StellgroesseLuefterstufe2Kuehlen.Create(), 0, true, 0, "Text_Luefterstufe2bisStellgroeße0_255Kuehlen",  null);
+            Initialize(212, PDBEnums.AddressAttribute.None, 1, 255, 0, 100, PDBEnums.ParameterType.V_CONST,  Var_StellgroesseLuefterstufe2Kuehlen.Create(), 0, true, 0, "Text_Luefterstufe2bisStellgroeße0_255Kuehlen",  null);
           }
 
           public static Par_StellgroesseLuefterstufe2Kuehlen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -367,7 +367,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             ParentParameter = parameter;
             // Its sixth argument is 150.
-            Initialize(213, PDBEnums.AddressAttribute.ga_dontcare_Id, 1, 255, 0, 150, PDBEnums.ParameterType.ParameterRefRef,  Var_StellgroesseLuefterstufe3Kuehlen.Create(), 0, true, 0, "Text_Luefterstufe3bisStellgroeße0_255Kuehlen",  null);
+            Initialize(213, PDBEnums.AddressAttribute.None, 1, 255, 0, 150, PDBEnums.ParameterType.V_CONST,  Var_StellgroesseLuefterstufe3Kuehlen.Create(), 0, true, 0, "Text_Luefterstufe3bisStellgroeße0_255Kuehlen",  null);
           }
 
           public static Par_StellgroesseLuefterstufe3Kuehlen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -418,7 +418,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             ParentParameter = parameter;
             // Its sixth argument is 200.
-            Initialize(214, PDBEnums.AddressAttribute.ga_dontcare_Id, 1, 255, 0, 200, PDBEnums.ParameterType.ParameterRefRef,  Var_StellgroesseLuefterstufe4Kuehlen.Create(), 0, true, 0, "Text_Luefterstufe4bisStellgroeße0_255Kuehlen",  null);
+            Initialize(214, PDBEnums.AddressAttribute.None, 1, 255, 0, 200, PDBEnums.ParameterType.V_CONST,  Var_StellgroesseLuefterstufe4Kuehlen.Create(), 0, true, 0, "Text_Luefterstufe4bisStellgroeße0_255Kuehlen",  null);
           }
 
           public static Par_StellgroesseLuefterstufe4Kuehlen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -470,7 +470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             ParentParameter = parameter;
             // Its sixth argument is 250, the highest of the five steps of 50.
-            Initialize(215, PDBEnums.AddressAttribute.ga_dontcare_Id, 1, 255, 0, 250, PDBEnums.ParameterType.ParameterRefRef,  Var_StellgroesseLuefterstufe5Kuehlen.Create(), 0, true, 0, "Text_Luefterstufe5bisStellgroeße0_255Kuehlen",  null);
+            Initialize(215, PDBEnums.AddressAttribute.None, 1, 255, 0, 250, PDBEnums.ParameterType.V_CONST,  Var_StellgroesseLuefterstufe5Kuehlen.Create(), 0, true, 0, "Text_Luefterstufe5bisStellgroeße0_255Kuehlen",  null);
           }
 
           public static Par_StellgroesseLuefterstufe5Kuehlen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -525,7 +525,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             ParentParameter = parameter;
             // Unlike the stage values, this parameter uses ParameterType.ParameterRef with
             // ga_readwrite_Id, and its sixth argument is 0.
-            Initialize(0, PDBEnums.AddressAttribute.ga_readwrite_Id, 1, 255, 0, 0, PDBEnums.ParameterType.ParameterRef,  Var_CFFCKuehlen_StufenBegrenzung.Create(), 0, true, 0, "Text_LuefterstufenbegrenzungKuehlenbeiEcobetrieb",  null);
+            Initialize(0, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.ENUM,  Var_CFFCKuehlen_StufenBegrenzung.Create(), 0, true, 0, "Text_LuefterstufenbegrenzungKuehlenbeiEcobetrieb",  null);
           }
 
           /// <summary>

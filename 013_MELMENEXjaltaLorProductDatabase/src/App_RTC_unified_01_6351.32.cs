@@ -331,7 +331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes CF2_Enumerated1 as the type and the yes/no variable below. Its label
                     // key is the same one the page uses.
-                    Initialize(153u, (PDBEnums.AddressAttribute)0, 1u, 2u, 1, 0, PDBEnums.ParameterType.CF2_Enumerated1, Var_CF2_SommerKompensation.Create(), 0, true, 0, "Text_Sommerkompensation", null); 
+                    Initialize(153u, (PDBEnums.AddressAttribute)0, 1u, 2u, 1, 0, PDBEnums.ParameterType.ENUM, Var_CF2_SommerKompensation.Create(), 0, true, 0, "Text_Sommerkompensation", null); 
                 }
 
                 public static Par_CF2_SommerKompensation Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -400,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes CF2_Float16 as the type and 21 alongside the signed variable below.
                     // That variable's range of -127 to 127 contains 21.
-                    Initialize(223u, (PDBEnums.AddressAttribute)0, 1u, 255u, 0, 21, PDBEnums.ParameterType.CF2_Float16, Var_EinstiegSommerKompensation.Create(), 0, true, 0, "Text_untereEinstiegstemperaturfuerSommerkompensationC", null);
+                    Initialize(223u, (PDBEnums.AddressAttribute)0, 1u, 255u, 0, 21, PDBEnums.ParameterType.V_CONST, Var_EinstiegSommerKompensation.Create(), 0, true, 0, "Text_untereEinstiegstemperaturfuerSommerkompensationC", null);
                 }
 
                 public static Par_EinstiegSommerKompensation Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -467,7 +467,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes 0 where the entry temperature passes 21, still inside the -127 to 127
                     // range of its variable.
-                    Initialize(225u, (PDBEnums.AddressAttribute)0, 1u, 255u, 0, 0, PDBEnums.ParameterType.CF2_Float16, Var_OffsetEinstiegSommerKompensation.Create(), 0, true, 0, "Text_OffsetderSolltemperaturbeimEinstiegindieSommerkompensationx01C", null);
+                    Initialize(225u, (PDBEnums.AddressAttribute)0, 1u, 255u, 0, 0, PDBEnums.ParameterType.V_CONST, Var_OffsetEinstiegSommerKompensation.Create(), 0, true, 0, "Text_OffsetderSolltemperaturbeimEinstiegindieSommerkompensationx01C", null);
                 }
 
                 public static Par_OffsetEinstiegSommerKompensation Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -528,7 +528,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Its range of -127 to 127 contains 32. Nothing here checks that this value
                     // stays above the entry temperature.
-                    Initialize(224u, (PDBEnums.AddressAttribute)0, 1u, 255u, 0, 32, PDBEnums.ParameterType.CF2_Float16, Var_AusstiegSommerKompensation.Create(), 0, true, 0, "Text_obereAusstiegstemperaturfuerSommerkompensationC", null);
+                    Initialize(224u, (PDBEnums.AddressAttribute)0, 1u, 255u, 0, 32, PDBEnums.ParameterType.V_CONST, Var_AusstiegSommerKompensation.Create(), 0, true, 0, "Text_obereAusstiegstemperaturfuerSommerkompensationC", null);
                 }
 
                 public static Par_AusstiegSommerKompensation Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -587,7 +587,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_OffsetAusstiegSommerKompensation(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    Initialize(226u, (PDBEnums.AddressAttribute)0, 1u, 255u, 0, 60, PDBEnums.ParameterType.CF2_Float16, Var_OffsetAusstiegSommerKompensation.Create(), 0, true, 0, "Text_OffsetderSolltemperaturbeimAusstiegausderSommerkompensationx01C", null);
+                    Initialize(226u, (PDBEnums.AddressAttribute)0, 1u, 255u, 0, 60, PDBEnums.ParameterType.V_CONST, Var_OffsetAusstiegSommerKompensation.Create(), 0, true, 0, "Text_OffsetderSolltemperaturbeimAusstiegausderSommerkompensationx01C", null);
                 }
 
                 public static Par_OffsetAusstiegSommerKompensation Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

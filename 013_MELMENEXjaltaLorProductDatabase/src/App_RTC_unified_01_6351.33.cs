@@ -13,7 +13,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
   /// Declares no constructor, factory or overrides, so building instances and any use of the enum
   /// are left to GenericApplication and its callers.
   /// </summary>
-  public class App_RTC_unified_01_6351 : GenericApplication
+  public partial class App_RTC_unified_01_6351 : GenericApplication
   {
     /// <summary>
     /// Values run from 0 to 63 in declared order: Par_DataPointEntries is 0, Par_SizeOfConfigBlock

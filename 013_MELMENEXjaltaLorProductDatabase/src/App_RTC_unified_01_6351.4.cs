@@ -26,7 +26,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Obj_Betriebsart_Single(Application application)
             {
                 this.Application = application;
-                this.Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.OneByteObjTypeResolved, 11, "Text_Betriebsmodus");
+                this.Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.U8, 11, "Text_Betriebsmodus");
             }
             public static Obj_Betriebsart_Single Create(Application application)
             {
@@ -57,7 +57,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Obj_Betriebsart_Master(Application application)
             {
                 this.Application = application;
-                this.Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.OneByteObjTypeResolved, 11, "Text_BetriebsmodusMaster");
+                this.Initialize(11, true, true, true, false, true, false, true, 3, ObjectType.U8, 11, "Text_BetriebsmodusMaster");
             }
             public static Obj_Betriebsart_Master Create(Application application)
             {
@@ -89,7 +89,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Unlike the Single and Master variants, this call passes false in the second and
                 // fifth boolean positions. The other arguments, apart from the text key, match.
-                this.Initialize(11, true, false, true, false, false, false, true, 3, ObjectType.OneByteObjTypeResolved, 11, "Text_BetriebsmodusSlave");
+                this.Initialize(11, true, false, true, false, false, false, true, 3, ObjectType.U8, 11, "Text_BetriebsmodusSlave");
             }
             public static Obj_Betriebsart_Slave Create(Application application)
             {
@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Obj_BetriebsartUeberlagert_Single(Application application)
             {
                 this.Application = application;
-                this.Initialize(12, true, true, true, false, true, false, true, 3, ObjectType.OneByteObjTypeResolved, 12, "Text_Betriebsmodusueberlagert");
+                this.Initialize(12, true, true, true, false, true, false, true, 3, ObjectType.U8, 12, "Text_Betriebsmodusueberlagert");
             }
             public static Obj_BetriebsartUeberlagert_Single Create(Application application)
             {
@@ -153,7 +153,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Obj_BetriebsartUeberlagert_MasterSlave(Application application)
             {
                 this.Application = application;
-                this.Initialize(12, true, true, true, false, true, false, true, 3, ObjectType.OneByteObjTypeResolved, 12, "Text_BetriebsmodusueberlagertMasterSlave");
+                this.Initialize(12, true, true, true, false, true, false, true, 3, ObjectType.U8, 12, "Text_BetriebsmodusueberlagertMasterSlave");
             }
             public static Obj_BetriebsartUeberlagert_MasterSlave Create(Application application)
             {

@@ -18,7 +18,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Obj_Fensterkontakt(Application application)
             {
                 this.Application = application;
-                this.Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.OneBitObjTypeResolved, 13, "Text_Fensterkontakt");
+                this.Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.Bit, 13, "Text_Fensterkontakt");
             }
             public static Obj_Fensterkontakt Create(Application application)
             {
@@ -54,7 +54,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Obj_Fensterkontakt_MasterSlave(Application application)
             {
                 this.Application = application;
-                this.Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.OneBitObjTypeResolved, 13, "Text_FensterkontaktMasterSlave");
+                this.Initialize(13, true, true, true, false, true, false, true, 3, ObjectType.Bit, 13, "Text_FensterkontaktMasterSlave");
             }
             public static Obj_Fensterkontakt_MasterSlave Create(Application application)
             {

@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The private constructor sets Application before Initialize, and Create wraps it.
                 // The same pair appears in every class in this file.
                 this.Application = application;
-                this.Initialize(14, true, true, true, false, true, false, true, 3, ObjectType.OneBitObjTypeResolved, 14, "Text_Praesenzmelder");
+                this.Initialize(14, true, true, true, false, true, false, true, 3, ObjectType.Bit, 14, "Text_Praesenzmelder");
             }
             public static Obj_Praesenzmelder Create(Application application)
             {
@@ -56,7 +56,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Obj_Praesenzmelder_MasterSlave(Application application)
             {
                 this.Application = application;
-                this.Initialize(14, true, true, true, false, true, false, true, 3, ObjectType.OneBitObjTypeResolved, 14, "Text_PraesenzmelderMasterSlave");
+                this.Initialize(14, true, true, true, false, true, false, true, 3, ObjectType.Bit, 14, "Text_PraesenzmelderMasterSlave");
             }
             public static Obj_Praesenzmelder_MasterSlave Create(Application application)
             {

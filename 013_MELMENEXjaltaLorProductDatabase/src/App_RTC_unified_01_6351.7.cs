@@ -17,7 +17,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Obj_StatusHeizen(Application application)
             {
                 this.Application = application;
-                this.Initialize(15, true, false, true, false, false, false, true, 3, ObjectType.OneBitObjTypeResolved, 15, "Text_StatusHeizen");
+                this.Initialize(15, true, false, true, false, false, false, true, 3, ObjectType.Bit, 15, "Text_StatusHeizen");
             }
             public static Obj_StatusHeizen Create(Application application)
             {

@@ -19,7 +19,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Uses the same flag pattern as Obj_StatusHeizen, differing only in the numbers 16
                 // and the text key.
-                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.OneBitObjTypeResolved, 16, "Text_StatusKuehlen");
+                this.Initialize(16, true, false, true, false, false, false, true, 3, ObjectType.Bit, 16, "Text_StatusKuehlen");
             }
             public static Obj_StatusKuehlen Create(Application application)
             {

@@ -16,7 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Obj_Grundlast_aktiv(Application application)
             {
                 this.Application = application;
-                this.Initialize(17, true, true, true, false, true, false, true, 3, ObjectType.OneBitObjTypeResolved, 17, "Text_Grundlast");
+                this.Initialize(17, true, true, true, false, true, false, true, 3, ObjectType.Bit, 17, "Text_Grundlast");
             }
             public static Obj_Grundlast_aktiv Create(Application application)
             {

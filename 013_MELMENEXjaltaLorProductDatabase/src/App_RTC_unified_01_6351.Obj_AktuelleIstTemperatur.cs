@@ -14,7 +14,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_AktuelleIstTemperatur(Application application)
 			{
 				Application = application;
-				Initialize(5, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT_Value_Temp, 5, "Text_Ist_Temperatur", null);
+				Initialize(5, true, false, true, false, false, false, true, (byte)3, ObjectType.F16, 5, "Text_Ist_Temperatur", null);
 			}
 			public static App_RTC_unified_01_6351.Obj_AktuelleIstTemperatur Create(Application application)
 			{

@@ -13,7 +13,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_AktuelleIstTemperatur_gewichtet(Application application)
 			{
 				Application = application;
-				Initialize(5, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT_Value_Temp, 5, "Text_Ist_Temperaturgewichtet", null);
+				Initialize(5, true, false, true, false, false, false, true, (byte)3, ObjectType.F16, 5, "Text_Ist_Temperaturgewichtet", null);
 			}
 			public static App_RTC_unified_01_6351.Obj_AktuelleIstTemperatur_gewichtet Create(Application application)
 			{

@@ -14,7 +14,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_ExterneIstTemperatur_1(Application application)
 			{
 				Application = application;
-				Initialize(6, true, true, true, false, true, false, true, (byte)3, ObjectType.DPT_Value_Temp, 6, "Text_ExterneIst_Temperatur", null);
+				Initialize(6, true, true, true, false, true, false, true, (byte)3, ObjectType.F16, 6, "Text_ExterneIst_Temperatur", null);
 			}
 			public static App_RTC_unified_01_6351.Obj_ExterneIstTemperatur_1 Create(Application application)
 			{

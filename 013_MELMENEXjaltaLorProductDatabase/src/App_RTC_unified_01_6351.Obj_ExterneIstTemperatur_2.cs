@@ -13,7 +13,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_ExterneIstTemperatur_2(Application application)
 			{
 				Application = application;
-				Initialize(7, true, true, true, false, true, false, true, (byte)3, ObjectType.DPT_Value_Temp, 7, "Text_ExterneIst_Temperatur2", null);
+				Initialize(7, true, true, true, false, true, false, true, (byte)3, ObjectType.F16, 7, "Text_ExterneIst_Temperatur2", null);
 			}
 			public static App_RTC_unified_01_6351.Obj_ExterneIstTemperatur_2 Create(Application application)
 			{

@@ -14,7 +14,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_RegelungSchalten_Master(Application application)
 			{
 				Application = application;
-				Initialize(4, true, true, true, false, true, true, true, (byte)3, ObjectType.Switch, 4, "Text_RegelungEinAusMaster", null);
+				Initialize(4, true, true, true, false, true, true, true, (byte)3, ObjectType.Bit, 4, "Text_RegelungEinAusMaster", null);
 			}
 			public static App_RTC_unified_01_6351.Obj_RegelungSchalten_Master Create(Application application)
 			{

@@ -13,7 +13,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_RegelungSchalten_Single(Application application)
 			{
 				Application = application;
-				Initialize(4, true, true, true, false, true, false, true, (byte)3, ObjectType.Switch, 4, "Text_RegelungEinAus", null);
+				Initialize(4, true, true, true, false, true, false, true, (byte)3, ObjectType.Bit, 4, "Text_RegelungEinAus", null);
 			}
 			public static App_RTC_unified_01_6351.Obj_RegelungSchalten_Single Create(Application application)
 			{

@@ -14,7 +14,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_StellgroesseKuehlen_Scaling(Application application)
 			{
 				Application = application;
-				Initialize(2, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT, 2, "Text_StellgroeßeKuehlen", null);
+				Initialize(2, true, false, true, false, false, false, true, (byte)3, ObjectType.Unknown, 2, "Text_StellgroeßeKuehlen", null);
 			}
 			public static App_RTC_unified_01_6351.Obj_StellgroesseKuehlen_Scaling Create(Application application)
 			{

@@ -17,7 +17,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Obj_StellgroesseKuehlen_Scaling uses the same number 2 and text key with
 				// ObjectType.DPT. Their Exists rules differ only in the allowed values of group 54
 				// parameter 0 (0 or 3 here, 1, 2 or 4 there), so the two never both exist.
-				Initialize(2, true, false, true, false, false, false, true, (byte)3, ObjectType.Switch, 2, "Text_StellgroeßeKuehlen", null);
+				Initialize(2, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 2, "Text_StellgroeßeKuehlen", null);
 			}
 			public static App_RTC_unified_01_6351.Obj_StellgroesseKuehlen_Switch Create(Application application)
 			{

@@ -14,7 +14,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_StoerungIstTemperatur_Master(Application application)
 			{
 				Application = application;
-				Initialize(8, true, false, true, false, false, true, true, (byte)3, ObjectType.Switch, 8, "Text_StoerungIst_TemperaturMaster", null);
+				Initialize(8, true, false, true, false, false, true, true, (byte)3, ObjectType.Bit, 8, "Text_StoerungIst_TemperaturMaster", null);
 			}
 			public static App_RTC_unified_01_6351.Obj_StoerungIstTemperatur_Master Create(Application application)
 			{

@@ -13,7 +13,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_StoerungIstTemperatur_Single(Application application)
 			{
 				Application = application;
-				Initialize(8, true, false, true, false, false, false, true, (byte)3, ObjectType.Switch, 8, "Text_StoerungIst_Temperatur", null);
+				Initialize(8, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 8, "Text_StoerungIst_Temperatur", null);
 			}
 			public static App_RTC_unified_01_6351.Obj_StoerungIstTemperatur_Single Create(Application application)
 			{

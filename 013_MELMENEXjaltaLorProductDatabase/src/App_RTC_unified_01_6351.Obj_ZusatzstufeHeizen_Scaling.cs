@@ -18,7 +18,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_ZusatzstufeHeizen_Scaling(Application application)
 			{
 				Application = application;
-				Initialize(1, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT, 1, "Text_ZusatzstufeHeizen", null);
+				Initialize(1, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 1, "Text_ZusatzstufeHeizen", null);
 			}
 			public static App_RTC_unified_01_6351.Obj_ZusatzstufeHeizen_Scaling Create(Application application)
 			{

@@ -16,7 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				// Exists reads its parameters through this stored application.
 				Application = application;
-				Initialize(1, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT, 1, "Text_ZusatzstufeHeizenKuehlen", null);
+				Initialize(1, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 1, "Text_ZusatzstufeHeizenKuehlen", null);
 			}
 			public static App_RTC_unified_01_6351.Obj_ZusatzstufeHeizen_Scaling_SingleOutput Create(Application application)
 			{

@@ -16,7 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				// Exists reads every parameter through this stored application.
 				Application = application;
-				Initialize(3, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT, 3, "Text_ZusatzstufeKuehlen", null);
+				Initialize(3, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 3, "Text_ZusatzstufeKuehlen", null);
 			}
 			public static App_RTC_unified_01_6351.Obj_ZusatzstufeKuehlen_Scaling Create(Application application)
 			{

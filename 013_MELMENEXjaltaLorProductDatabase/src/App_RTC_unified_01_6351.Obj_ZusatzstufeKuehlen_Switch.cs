@@ -17,7 +17,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_ZusatzstufeKuehlen_Switch(Application application)
 			{
 				Application = application;
-				Initialize(3, true, false, true, false, false, false, true, (byte)3, ObjectType.Switch, 3, "Text_ZusatzstufeKuehlen", null);
+				Initialize(3, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 3, "Text_ZusatzstufeKuehlen", null);
 			}
 			public static App_RTC_unified_01_6351.Obj_ZusatzstufeKuehlen_Switch Create(Application application)
 			{

@@ -132,13 +132,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // A fresh Options object per variable, so the option sets of different parameters
             // never share entries.
             global::MELMENEX.jaltaLor.ProductData.Options options = new global::MELMENEX.jaltaLor.ProductData.Options();
-            // Values are boxed as long through the L suffix, the same width that the Exists
+            // Values are given as long through the L suffix, the same width that the Exists
             // getters compare against after Convert.ToInt64.
-            options["Text_2_Punkt1BitAusEin"] = (object) 1L;
-            options["Text_2_Punkt1Byte0100Prozent"] = (object) 2L;
-            options["Text_PIstetig0_100Prozent"] = (object) 3L;
-            options["Text_PIPWMEinAus"] = (object) 4L;
-            options["Text_Fancoil"] = (object) 5L;
+            options["Text_2_Punkt1BitAusEin"] = 1L;
+            options["Text_2_Punkt1Byte0100Prozent"] = 2L;
+            options["Text_PIstetig0_100Prozent"] = 3L;
+            options["Text_PIPWMEinAus"] = 4L;
+            options["Text_Fancoil"] = 5L;
             // Called once, after every option is added, so the variable is complete before
             // Par_ReglertypKuehlen passes it to its own Initialize.
             this.Initialize(options);
@@ -208,8 +208,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             global::MELMENEX.jaltaLor.ProductData.Options options = new global::MELMENEX.jaltaLor.ProductData.Options();
             // Only 0 and 2 are offered, so the value 1 is never a valid choice for this variable.
-            options["Text_FlaechezBKuehldecke5C240min"] = (object) 0L;
-            options["Text_FreieKonfiguration"] = (object) 2L;
+            options["Text_FlaechezBKuehldecke5C240min"] = 0L;
+            options["Text_FreieKonfiguration"] = 2L;
             // Initialized after both options are added; the order of the two assignments does not
             // affect the values they carry.
             this.Initialize(options);
@@ -280,8 +280,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             global::MELMENEX.jaltaLor.ProductData.Options options = new global::MELMENEX.jaltaLor.ProductData.Options();
             // 2 uses the same key, Text_FreieKonfiguration, as in the PI preset's options. The
             // second entry is 3, where the PI set has 0.
-            options["Text_FreieKonfiguration"] = (object) 2L;
-            options["Text_Fancoil4C90min"] = (object) 3L;
+            options["Text_FreieKonfiguration"] = 2L;
+            options["Text_Fancoil4C90min"] = 3L;
             this.Initialize(options);
           }
 

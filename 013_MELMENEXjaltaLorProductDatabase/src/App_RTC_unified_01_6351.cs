@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private App_RTC_unified_01_6351(MELMENEX.jaltaLor.ProductData.Channel channel)
 		{
 			Channel = channel;
-			Initialize(1, PDBEnums.AppType.SingleApplication, 0xB000, 0x00FD, "Text_Aktiv", null);
+			Initialize(1, PDBEnums.AppType.Standard, 0xB000, 0x00FD, "Text_Aktiv", null);
 
 		}
 
@@ -261,7 +261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The four heating actuating-value variants use the same leading values; only the
 				// object type and text key differ, and their Exists conditions never hold
 				// together.
-				Initialize(0, true, false, true, false, false, false, true, 0x03, ObjectType.Binary, 0, "Text_StellgroeßeHeizen", null);
+				Initialize(0, true, false, true, false, false, false, true, 0x03, ObjectType.Bit, 0, "Text_StellgroeßeHeizen", null);
 			}
 
 			public static App_RTC_unified_01_6351.Obj_StellgroesseHeizen_Switch Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -312,7 +312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Differs from Obj_StellgroesseHeizen_Switch only in its text key, the one naming
 				// both heating and cooling.
-				Initialize(0, true, false, true, false, false, false, true, 0x03, ObjectType.Binary, 0, "Text_StellgroeßeHeizenKuehlen", null);
+				Initialize(0, true, false, true, false, false, false, true, 0x03, ObjectType.Bit, 0, "Text_StellgroeßeHeizenKuehlen", null);
 			}
 
 			public static App_RTC_unified_01_6351.Obj_StellgroesseHeizen_Switch_SingleOutput Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -354,7 +354,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Same arguments as Obj_StellgroesseHeizen_Switch except ObjectType.Unsigned.
-				Initialize(0, true, false, true, false, false, false, true, 0x03, ObjectType.Unsigned, 0, "Text_StellgroeßeHeizen", null);
+				Initialize(0, true, false, true, false, false, false, true, 0x03, ObjectType.U8, 0, "Text_StellgroeßeHeizen", null);
 			}
 
 			public static App_RTC_unified_01_6351.Obj_StellgroesseHeizen_Scaling Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -396,7 +396,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Same arguments as Obj_StellgroesseHeizen_Switch_SingleOutput except
 				// ObjectType.Unsigned.
-				Initialize(0, true, false, true, false, false, false, true, 0x03, ObjectType.Unsigned, 0, "Text_StellgroeßeHeizenKuehlen", null);
+				Initialize(0, true, false, true, false, false, false, true, 0x03, ObjectType.U8, 0, "Text_StellgroeßeHeizenKuehlen", null);
 			}
 
 			public static App_RTC_unified_01_6351.Obj_StellgroesseHeizen_Scaling_SingleOutput Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -437,7 +437,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Passes 1 where the heating actuating-value objects pass 0, in both the first and
 				// the eleventh argument.
-				Initialize(1, true, false, true, false, false, false, true, 0x03, ObjectType.Binary, 1, "Text_ZusatzstufeHeizen", null);
+				Initialize(1, true, false, true, false, false, false, true, 0x03, ObjectType.Bit, 1, "Text_ZusatzstufeHeizen", null);
 			}
 
 			public static App_RTC_unified_01_6351.Obj_ZusatzstufeHeizen_Switch Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -478,7 +478,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_ZusatzstufeHeizen_Switch_SingleOutput(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				Initialize(1, true, false, true, false, false, false, true, 0x03, ObjectType.Binary, 1, "Text_ZusatzstufeHeizenKuehlen", null);
+				Initialize(1, true, false, true, false, false, false, true, 0x03, ObjectType.Bit, 1, "Text_ZusatzstufeHeizenKuehlen", null);
 			}
 
 			/// <summary>

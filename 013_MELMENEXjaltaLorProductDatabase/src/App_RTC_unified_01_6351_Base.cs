@@ -59,7 +59,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Compared with the Slave version, the second, fifth and sixth flags are reversed;
 				// the rest of the arguments are the same.
-				Initialize(43, true, false, true, false, false, true, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.FourFanLevel, 43, "Text_LuefterstufebestaetigenMaster", null); 
+				Initialize(43, true, false, true, false, false, true, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.FanStageControl, 43, "Text_LuefterstufebestaetigenMaster", null); 
 			}
 			/// <summary>
 			/// Returns a new instance on every call; nothing is cached here.
@@ -103,7 +103,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Same number, type and final arguments as the Master version, with the second,
 				// fifth and sixth flags reversed.
-				Initialize(43, true, true, true, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.FourFanLevel, 43, "Text_LuefterstufebestaetigenSlave", null); 
+				Initialize(43, true, true, true, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.FanStageControl, 43, "Text_LuefterstufebestaetigenSlave", null); 
 			}
 			public static Obj_FanLevelResponse_Slave Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -134,7 +134,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Its flag pattern matches Obj_HeartBeat's and Obj_HVAC_Status_Single's; only the
 				// number, type and text key differ.
-				Initialize(44, true, false, true, false, false, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.LabelText, 44, "Text_Regler_StatusRHCC", null);
+				Initialize(44, true, false, true, false, false, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Char14, 44, "Text_Regler_StatusRHCC", null);
 			}
 			public static Obj_RHCC_Status Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -167,7 +167,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_HVAC_Status_Single(MELMENEX.jaltaLor.ProductData.Application application):base()
 			{
 				Application = application;
-				Initialize(45, true, false, true, false, false, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.FourFanLevel, 45, "Text_Regler_StatusHVAC", null);
+				Initialize(45, true, false, true, false, false, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.FanStageControl, 45, "Text_Regler_StatusHVAC", null);
 			}
 			public static Obj_HVAC_Status_Single Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -198,7 +198,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Differs from the Single variant only in the sixth flag and the text key.
-				Initialize(45, true, false, true, false, false, true, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.FourFanLevel, 45, "Text_Regler_StatusHVACMaster", null);
+				Initialize(45, true, false, true, false, false, true, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.FanStageControl, 45, "Text_Regler_StatusHVACMaster", null);
 			}
 			public static Obj_HVAC_Status_Master Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -227,7 +227,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_HVAC_Status_Slave(MELMENEX.jaltaLor.ProductData.Application application):base()
 			{
 				Application = application;
-				Initialize(45, true, true, true, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.FourFanLevel, 45, "Text_Regler_StatusHVACSlave", null);
+				Initialize(45, true, true, true, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.FanStageControl, 45, "Text_Regler_StatusHVACSlave", null);
 			}
 			public static Obj_HVAC_Status_Slave Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -257,7 +257,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Number 46 with the OnOff object type; the flags follow the same pattern as
 				// Obj_RHCC_Status.
-				Initialize(46, true, false, true, false, false, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.OnOff, 46, "Text_InBetrieb", null); 
+				Initialize(46, true, false, true, false, false, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 46, "Text_InBetrieb", null); 
 			}
 			public static Obj_HeartBeat Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -275,7 +275,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Size 1u with maximum 255U, which is 2^8 − 1, the largest one-byte unsigned
 				// value. The next parameter starts at 6, which is 5 + 1.
-				Initialize(5u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255U, 0, 47, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPointEntries.Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte", null);
+				Initialize(5u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255U, 0, 47, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPointEntries.Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte", null);
 			}
 			public static Par_DataPointEntries Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -316,7 +316,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Size 2u with maximum 65535U, which is 2^16 − 1. It starts at 6 and spans two
 				// units, so the data points begin at 8.
-				Initialize(6u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535U, 0, 104, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_SizeOfConfigBlock.Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
+				Initialize(6u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535U, 0, 104, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_SizeOfConfigBlock.Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
 			}
 			public static Par_SizeOfConfigBlock Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -348,7 +348,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Size 3u with maximum 16777215U, which is 2^24 − 1. It starts at 8, and the next
 				// data point starts at 8 + 3 = 11.
-				Initialize(8u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 257, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_ACTUATING_VALUE_HEATING.Var_DataPoint_RIO_ACTUATING_VALUE_HEATING.Create(), 0, false, 2, "Text_", null);
+				Initialize(8u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 257, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_ACTUATING_VALUE_HEATING.Var_DataPoint_RIO_ACTUATING_VALUE_HEATING.Create(), 0, false, 2, "Text_", null);
 			}
 			public static Par_DataPoint_RIO_ACTUATING_VALUE_HEATING Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -381,7 +381,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Starts at 11, the previous start 8 plus its size 3; the next data point starts
 				// at 14.
-				Initialize(11u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 66050, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_AV_HEATING_ADD_ON.Var_DataPoint_RIO_AV_HEATING_ADD_ON.Create(), 0, false, 2, "Text_", null);
+				Initialize(11u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 66050, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_AV_HEATING_ADD_ON.Var_DataPoint_RIO_AV_HEATING_ADD_ON.Create(), 0, false, 2, "Text_", null);
 			}
 			public static Par_DataPoint_RIO_AV_HEATING_ADD_ON Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -408,7 +408,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Starts at 14; same three-byte size and range as the heating entries, and the
 				// next data point starts at 17.
-				Initialize(14u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 131843, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_ACTUATING_VALUE_COOLING.Var_DataPoint_RIO_ACTUATING_VALUE_COOLING.Create(), 0, false, 2, "Text_", null);
+				Initialize(14u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 131843, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_ACTUATING_VALUE_COOLING.Var_DataPoint_RIO_ACTUATING_VALUE_COOLING.Create(), 0, false, 2, "Text_", null);
 			}
 			public static Par_DataPoint_RIO_ACTUATING_VALUE_COOLING Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -434,7 +434,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Starts at 17 = 14 + 3; the following entry begins at 20.
-				Initialize(17u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 197636, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_AV_COOLING_ADD_ON.Var_DataPoint_RIO_AV_COOLING_ADD_ON.Create(), 0, false, 2, "Text_", null);
+				Initialize(17u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 197636, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_AV_COOLING_ADD_ON.Var_DataPoint_RIO_AV_COOLING_ADD_ON.Create(), 0, false, 2, "Text_", null);
 			}
 			public static Par_DataPoint_RIO_AV_COOLING_ADD_ON Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -460,7 +460,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Starts at 20; the next data point begins at 23.
-				Initialize(20u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 263429, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_ON_OFF.Var_DataPoint_RIO_ON_OFF.Create(), 0, false, 2, "Text_", null);
+				Initialize(20u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 263429, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_ON_OFF.Var_DataPoint_RIO_ON_OFF.Create(), 0, false, 2, "Text_", null);
 			}
 			public static Par_DataPoint_RIO_ON_OFF Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -486,7 +486,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Starts at 23; the next data point begins at 26.
-				Initialize(23u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 329222, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_ACTUAL_TEMP.Var_DataPoint_RIO_ACTUAL_TEMP.Create(), 0, false, 2, "Text_", null);
+				Initialize(23u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 329222, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_ACTUAL_TEMP.Var_DataPoint_RIO_ACTUAL_TEMP.Create(), 0, false, 2, "Text_", null);
 			}
 			public static Par_DataPoint_RIO_ACTUAL_TEMP Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -512,7 +512,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Starts at 26; the next data point begins at 29.
-				Initialize(26u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 395015, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_EXTERNAL_TEMP_1.Var_DataPoint_RIO_EXTERNAL_TEMP_1.Create(), 0, false, 2, "Text_", null);
+				Initialize(26u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 395015, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_EXTERNAL_TEMP_1.Var_DataPoint_RIO_EXTERNAL_TEMP_1.Create(), 0, false, 2, "Text_", null);
 			}
 			public static Par_DataPoint_RIO_EXTERNAL_TEMP_1 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -538,7 +538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Starts at 29; the next data point begins at 32.
-				Initialize(29u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 460808, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_EXTERNAL_TEMP_2.Var_DataPoint_RIO_EXTERNAL_TEMP_2.Create(), 0, false, 2, "Text_", null);
+				Initialize(29u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 460808, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_EXTERNAL_TEMP_2.Var_DataPoint_RIO_EXTERNAL_TEMP_2.Create(), 0, false, 2, "Text_", null);
 			}
 			public static Par_DataPoint_RIO_EXTERNAL_TEMP_2 Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -564,7 +564,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Starts at 32; the next data point begins at 35.
-				Initialize(32u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 526601, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_MALFUNCTION_EXTERNAL_ACTTEMP.Var_DataPoint_RIO_MALFUNCTION_EXTERNAL_ACTTEMP.Create(), 0, false, 2, "Text_", null);
+				Initialize(32u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 526601, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_MALFUNCTION_EXTERNAL_ACTTEMP.Var_DataPoint_RIO_MALFUNCTION_EXTERNAL_ACTTEMP.Create(), 0, false, 2, "Text_", null);
 			}
 			public static Par_DataPoint_RIO_MALFUNCTION_EXTERNAL_ACTTEMP Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -590,7 +590,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Starts at 35; the next data point begins at 38.
-				Initialize(35u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 592394, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_LOCAL_TEMPERATURE.Var_DataPoint_RIO_LOCAL_TEMPERATURE.Create(), 0, false, 2, "Text_", null);
+				Initialize(35u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 592394, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_LOCAL_TEMPERATURE.Var_DataPoint_RIO_LOCAL_TEMPERATURE.Create(), 0, false, 2, "Text_", null);
 			}
 			public static Par_DataPoint_RIO_LOCAL_TEMPERATURE Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -618,7 +618,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Last of the eleven three-byte entries, starting at 38; the run from 8 spans 11 ×
 				// 3 = 33 units and ends before 41. Inserting an entry means shifting every later
 				// start by its size.
-				Initialize(38u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 658187, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_CURRENT_SETPOINT.Var_DataPoint_RIO_CURRENT_SETPOINT.Create(), 0, false, 2, "Text_", null);
+				Initialize(38u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 3u, 16777215U, 0, 658187, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, global::MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Par_DataPoint_RIO_CURRENT_SETPOINT.Var_DataPoint_RIO_CURRENT_SETPOINT.Create(), 0, false, 2, "Text_", null);
 			}
 			public static Par_DataPoint_RIO_CURRENT_SETPOINT Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{

@@ -63,7 +63,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Same arguments as Par_CF1_HcModeConfig_HeatingAndCooling except the sixth,
 					// which is 1 here and 2 there. The tenth argument is false here, while the
 					// reset-mode, cyclic-time and read-delay parameters pass true.
-					this.Initialize(151u, AddressAttribute.HID_APP, 1u, 3uL, 0, 1, ParameterType.Enum, Var_CF1_HcModeConfig_Cooling.Create(), 0, false, 0, "Text_Reglerfunktion", null ) ;
+					this.Initialize(151u, AddressAttribute.None, 1u, 3uL, 0, 1, ParameterType.ENUM, Var_CF1_HcModeConfig_Cooling.Create(), 0, false, 0, "Text_Reglerfunktion", null ) ;
 				}
 
 				public static Par_CF1_HcModeConfig_Cooling Create( Parameter parameter)
@@ -153,7 +153,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					
 					// Differs from the cooling variant's call only in the sixth argument, 2
 					// instead of 1.
-					this.Initialize(151u, AddressAttribute.HID_APP, 1u, 3uL, 0, 2, ParameterType.Enum, Var_CF1_HcModeConfig_HeatingAndCooling.Create(), 0, false, 0, "Text_Reglerfunktion", null ) ;
+					this.Initialize(151u, AddressAttribute.None, 1u, 3uL, 0, 2, ParameterType.ENUM, Var_CF1_HcModeConfig_HeatingAndCooling.Create(), 0, false, 0, "Text_Reglerfunktion", null ) ;
 				}
 
 				public static Par_CF1_HcModeConfig_HeatingAndCooling Create( Parameter parameter)
@@ -232,7 +232,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					
 					// Shares 158u with Par_AVO_CoolingAddOn, but passes 16uL and 4 where that one
 					// passes 64uL and 6 (16 is 2 to the 4th power and 64 is 2 to the 6th).
-					this.Initialize(158u, AddressAttribute.HID_APP, 1u, 16uL, 4, 1, ParameterType.Enum, Var_AVO_HeatingAddOn.Create(), 0, false, 0, "Text_ZusatzstufeHeizen", null ) ;
+					this.Initialize(158u, AddressAttribute.None, 1u, 16uL, 4, 1, ParameterType.ENUM, Var_AVO_HeatingAddOn.Create(), 0, false, 0, "Text_ZusatzstufeHeizen", null ) ;
 				}
 
 				public static Par_AVO_HeatingAddOn Create( Parameter parameter)
@@ -317,7 +317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					
 					// Same 158u as the heating add-on, but with 64uL and 6 instead of 16uL and 4.
 					// The label text is the only other difference in the call.
-					this.Initialize(158u, AddressAttribute.HID_APP, 1u, 64uL, 6, 1, ParameterType.Enum, Var_AVO_CoolingAddOn.Create(), 0, false, 0, "Text_ZusatzstufeKuehlen", null ) ;
+					this.Initialize(158u, AddressAttribute.None, 1u, 64uL, 6, 1, ParameterType.ENUM, Var_AVO_CoolingAddOn.Create(), 0, false, 0, "Text_ZusatzstufeKuehlen", null ) ;
 				}
 
 				public static Par_AVO_CoolingAddOn Create( Parameter parameter)
@@ -400,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					
 					// Passes 154u and 7uL, where the controller-function parameters pass 151u and
 					// 3uL. The sixth argument is 0 and the tenth is true.
-					this.Initialize(154u, AddressAttribute.HID_APP, 1u, 7uL, 0, 0, ParameterType.Enum, Var_CF2_BetriebsmodusNachReset.Create(), 0, true, 0, "Text_BetriebsmodusnachReset", null ) ;
+					this.Initialize(154u, AddressAttribute.None, 1u, 7uL, 0, 0, ParameterType.ENUM, Var_CF2_BetriebsmodusNachReset.Create(), 0, true, 0, "Text_BetriebsmodusnachReset", null ) ;
 				}
 
 				public static Par_CF2_BetriebsmodusNachReset Create( Parameter parameter)
@@ -476,7 +476,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Unlike the enum parameters, it passes 2u, 65535uL and
 					// ParameterType.HEX_UINT16. Its sixth argument, 30, lies inside the 5 to 3000
 					// given to its variable.
-					this.Initialize(189u, AddressAttribute.HID_APP, 2u, 65535uL, 0, 30, ParameterType.HEX_UINT16, Var_HeartBeatTime.Create(), 0, true, 0, "Text_ZyklischInBetriebsendenmin", null ) ;
+					this.Initialize(189u, AddressAttribute.None, 2u, 65535uL, 0, 30, ParameterType.V_CONST, Var_HeartBeatTime.Create(), 0, true, 0, "Text_ZyklischInBetriebsendenmin", null ) ;
 				}
 
 				public static Par_HeartBeatTime Create( Parameter parameter)
@@ -522,7 +522,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes 0u and AddressAttribute.PB_ONLY, as the operating-functions page
 					// does, where the other settings on this page pass a nonzero number and
 					// HID_APP.
-					this.Initialize(0u, AddressAttribute.PB_ONLY, 1u, 1uL, 0, 0, ParameterType.Enum, Var_ExtendedDatapointsAndFunctions.Create(), 0, true, 0, "Text_ZusaetzlicheFunktionenObjekte", null ) ;
+					this.Initialize(0u, AddressAttribute.None, 1u, 1uL, 0, 0, ParameterType.ENUM, Var_ExtendedDatapointsAndFunctions.Create(), 0, true, 0, "Text_ZusaetzlicheFunktionenObjekte", null ) ;
 				}
 
 				public static Par_ExtendedDatapointsAndFunctions Create( Parameter parameter)
@@ -577,7 +577,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes 1u and 255uL with HEX_UINT16, where the cyclic time passes 2u and
 					// 65535uL. The sixth argument, 5, lies within the 1 to 255 given to its
 					// variable.
-					this.Initialize(200u, AddressAttribute.HID_APP, 1u, 255uL, 0, 5, ParameterType.HEX_UINT16, Var_ValueReadDelayAfterInit.Create(), 0, true, 0, "Text_VerzoegerungszeitfuerLesetelegrammenachResets", null ) ;
+					this.Initialize(200u, AddressAttribute.None, 1u, 255uL, 0, 5, ParameterType.V_CONST, Var_ValueReadDelayAfterInit.Create(), 0, true, 0, "Text_VerzoegerungszeitfuerLesetelegrammenachResets", null ) ;
 				}
 
 				public static Par_ValueReadDelayAfterInit Create( Parameter parameter)
@@ -767,7 +767,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				
 				// Passes ParameterType.None and a null variable, unlike its children, with the
 				// same 0u and PB_ONLY as the extended-functions switch.
-				this.Initialize(0u, AddressAttribute.PB_ONLY, 1u, 255uL, 0, null, ParameterType.None, null, 0, true, 0, "Text_Bedienfunktionen", null ) ;
+				this.Initialize(0u, AddressAttribute.None, 1u, 255uL, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Bedienfunktionen", null ) ;
 			}
 
 			/// <summary>
@@ -863,7 +863,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					
 					// The same call as in Par_HMI_SetpointAdj_Slave. Only the Exists rules tell
 					// the two apart.
-					this.Initialize(155u, AddressAttribute.HID_APP, 1u, 1uL, 0, 1, ParameterType.Enum, Var_HMI_SetpointAdj.Create(), 0, false, 0, "Text_Sollwertverstellung", null ) ;
+					this.Initialize(155u, AddressAttribute.None, 1u, 1uL, 0, 1, ParameterType.ENUM, Var_HMI_SetpointAdj.Create(), 0, false, 0, "Text_Sollwertverstellung", null ) ;
 				}
 
 				public static Par_HMI_SetpointAdj Create( Parameter parameter)
@@ -939,7 +939,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter ;
 					
 					// Passes the same 155u, option values and label as Par_HMI_SetpointAdj.
-					this.Initialize(155u, AddressAttribute.HID_APP, 1u, 1uL, 0, 1, ParameterType.Enum, Var_HMI_SetpointAdj_Slave.Create(), 0, false, 0, "Text_Sollwertverstellung", null ) ;
+					this.Initialize(155u, AddressAttribute.None, 1u, 1uL, 0, 1, ParameterType.ENUM, Var_HMI_SetpointAdj_Slave.Create(), 0, false, 0, "Text_Sollwertverstellung", null ) ;
 				}
 
 				public static Par_HMI_SetpointAdj_Slave Create( Parameter parameter)

@@ -81,7 +81,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// numeric settings below, which use CommunicationObject and
 					// UnSignedValueField. Its option list comes from
 					// Var_Dummy_AddCoolingSystem_Fancoil.
-					this.Initialize(0, AddressAttribute.Internal, 1, 255, 0, 1, ParameterType.ListField, Var_Dummy_AddCoolingSystem_Fancoil.Create(), 0, true, 0, "Text_ArtderKuehlung");
+					this.Initialize(0, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Dummy_AddCoolingSystem_Fancoil.Create(), 0, true, 0, "Text_ArtderKuehlung");
 				}
 				/// <summary>
 				/// Returns a new instance on every call, so each parent gets its own object.
@@ -135,7 +135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Its first Initialize argument, 242, is also passed by the fancoil and second
 					// P settings, which show under other conditions. Any change to one should be
 					// checked against the other two.
-					this.Initialize(242, AddressAttribute.CommunicationObject, 1, 255, 0, 50, ParameterType.UnSignedValueField, Var_P_Controller_Surface_AddCooler.Create(), 0, false, 0, "Text_P_AnteilKuehlenx01C");
+					this.Initialize(242, AddressAttribute.None, 1, 255, 0, 50, ParameterType.V_CONST, Var_P_Controller_Surface_AddCooler.Create(), 0, false, 0, "Text_P_AnteilKuehlenx01C");
 				}
 				public static Par_P_Controller_Surface_AddCooler Create(Parameter parameter) {
 					return new Par_P_Controller_Surface_AddCooler(parameter);
@@ -173,7 +173,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			public partial class Par_I_Controller_Surface_AddCooler : Parameter {
 				private Par_I_Controller_Surface_AddCooler(Parameter parameter) {
 					this.ParentParameter = parameter;
-					this.Initialize(243, AddressAttribute.CommunicationObject, 1, 255, 0, 240, ParameterType.UnSignedValueField, Var_I_Controller_Surface_AddCooler.Create(), 0, false, 0, "Text_I_AnteilKuehlenmin");
+					this.Initialize(243, AddressAttribute.None, 1, 255, 0, 240, ParameterType.V_CONST, Var_I_Controller_Surface_AddCooler.Create(), 0, false, 0, "Text_I_AnteilKuehlenmin");
 				}
 				public static Par_I_Controller_Surface_AddCooler Create(Parameter parameter) {
 					return new Par_I_Controller_Surface_AddCooler(parameter);
@@ -210,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter = parameter;
 					// Shares first argument 242 with the surface and second P settings but passes
 					// 40 as its fifth argument.
-					this.Initialize(242, AddressAttribute.CommunicationObject, 1, 255, 0, 40, ParameterType.UnSignedValueField, Var_P_Controller_Fancoil_AddCooler.Create(), 0, false, 0, "Text_P_AnteilHeizenx01C");
+					this.Initialize(242, AddressAttribute.None, 1, 255, 0, 40, ParameterType.V_CONST, Var_P_Controller_Fancoil_AddCooler.Create(), 0, false, 0, "Text_P_AnteilHeizenx01C");
 				}
 				public static Par_P_Controller_Fancoil_AddCooler Create(Parameter parameter) {
 					return new Par_P_Controller_Fancoil_AddCooler(parameter);
@@ -251,7 +251,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			public partial class Par_I_Controller_Fancoil_AddCooler : Parameter {
 				private Par_I_Controller_Fancoil_AddCooler(Parameter parameter) {
 					this.ParentParameter = parameter;
-					this.Initialize(243, AddressAttribute.CommunicationObject, 1, 255, 0, 90, ParameterType.UnSignedValueField, Var_I_Controller_Fancoil_AddCooler.Create(), 0, false, 0, "Text_I_AnteilKuehlenmin");
+					this.Initialize(243, AddressAttribute.None, 1, 255, 0, 90, ParameterType.V_CONST, Var_I_Controller_Fancoil_AddCooler.Create(), 0, false, 0, "Text_I_AnteilKuehlenmin");
 				}
 				public static Par_I_Controller_Fancoil_AddCooler Create(Parameter parameter) {
 					return new Par_I_Controller_Fancoil_AddCooler(parameter);
@@ -287,7 +287,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				/// </summary>
 				private Par_ReglerKuehlenPAnteil2(Parameter parameter) {
 					this.ParentParameter = parameter;
-					this.Initialize(242, AddressAttribute.CommunicationObject, 1, 255, 0, 20, ParameterType.UnSignedValueField, Var_ReglerKuehlenPAnteil2.Create(), 0, true, 0, "Text_P_Anteilx01C");
+					this.Initialize(242, AddressAttribute.None, 1, 255, 0, 20, ParameterType.V_CONST, Var_ReglerKuehlenPAnteil2.Create(), 0, true, 0, "Text_P_Anteilx01C");
 				}
 				public static Par_ReglerKuehlenPAnteil2 Create(Parameter parameter) {
 					return new Par_ReglerKuehlenPAnteil2(parameter);
@@ -333,7 +333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			public partial class Par_ReglerKuehlenIAnteil2 : Parameter {
 				private Par_ReglerKuehlenIAnteil2(Parameter parameter) {
 					this.ParentParameter = parameter;
-					this.Initialize(243, AddressAttribute.CommunicationObject, 1, 255, 0, 100, ParameterType.UnSignedValueField, Var_ReglerKuehlenIAnteil2.Create(), 0, true, 0, "Text_I_Anteilmin");
+					this.Initialize(243, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_ReglerKuehlenIAnteil2.Create(), 0, true, 0, "Text_I_Anteilmin");
 				}
 				public static Par_ReglerKuehlenIAnteil2 Create(Parameter parameter) {
 					return new Par_ReglerKuehlenIAnteil2(parameter);
@@ -374,7 +374,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				private Par_TemperaturDifferenzKuehlstufe2(Parameter parameter) {
 					this.ParentParameter = parameter;
 					// Uses first argument 197, which no other setting here uses.
-					this.Initialize(197, AddressAttribute.CommunicationObject, 1, 255, 0, 20, ParameterType.UnSignedValueField, Var_TemperaturDifferenzKuehlstufe2.Create(), 0, true, 0, "Text_TemperaturdifferenzzurGrundstufex01C");
+					this.Initialize(197, AddressAttribute.None, 1, 255, 0, 20, ParameterType.V_CONST, Var_TemperaturDifferenzKuehlstufe2.Create(), 0, true, 0, "Text_TemperaturdifferenzzurGrundstufex01C");
 				}
 				public static Par_TemperaturDifferenzKuehlstufe2 Create(Parameter parameter) {
 					return new Par_TemperaturDifferenzKuehlstufe2(parameter);
@@ -419,7 +419,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Internal ListField like the fancoil dummy, but its fourth argument is 1
 					// where every other setting here passes 255. Its option list comes from
 					// Var_Dummy_Extd_Settings_Add_Cooling.
-					this.Initialize(0, AddressAttribute.Internal, 1, 1, 0, 0, ParameterType.ListField, Var_Dummy_Extd_Settings_Add_Cooling.Create(), 0, true, 0, "Text_ErweiterteEinstellungen");
+					this.Initialize(0, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Dummy_Extd_Settings_Add_Cooling.Create(), 0, true, 0, "Text_ErweiterteEinstellungen");
 				}
 				}
 		}

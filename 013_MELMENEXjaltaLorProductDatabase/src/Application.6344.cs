@@ -92,27 +92,6 @@ public override bool Exists {
 		return false;
 	} // End get
 } // End Exists
-//----------------------------------------------------------------------
-///<summary>Var_MinStellgroesseKuehlen2</summary>
-public class Var_MinStellgroesseKuehlen2 : VariableUnSigned 
-{
-//----------------------------------------------------------------------
-//Constructor
-private Var_MinStellgroesseKuehlen2() 
-{
-	// The variable is bounded to 0 through 255, the full range of one unsigned byte.
-	Initialize(0,255);
-} //End Constructor
-//----------------------------------------------------------------------
-//Creator
-///<summary>Create Instance</summary>
-public static Var_MinStellgroesseKuehlen2 Create()
-{
-	// The constructor is private, so this factory is the only way to get the variable. Each call
-	// returns a new instance, never a shared one.
-	return new Var_MinStellgroesseKuehlen2();
-} //End Create
-} // End Variable
 } // End Parameter
 } // End Parameter
 } // End Parameter
@@ -128,7 +107,7 @@ private Pag_BaseLoadSettings(Application application) {
 	Application = application;
 	// The page is a TypeDisplay entry with a null variable, so it stores no value of its own. It
 	// only groups its child under the given text key.
-	Initialize(0, AddressAttribute.AdressLongNotAdjustable, 1, 255, 0, null, ParameterType.TypeDisplay, null, 0, true, 0, "Text_EinstellungenGrundlast");
+	Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_EinstellungenGrundlast");
 } //End Constructor
 //-----------------------
 //Creator
@@ -195,7 +174,7 @@ private Par_CF2_BaseLoadActivation(Parameter parameter) {
 	// A new option variable is created for this parameter and handed to Initialize together with
 	// the text key. Apart from the first argument (153 here, 151 there) and the text key, the
 	// numeric arguments are the same as those of Par_CF1_AusgabeStellgroesseZusatzstufe.
-	Initialize(153, 0, 1, 128, 7, 1, ParameterType.User, Var_CF2_BaseLoadActivation.Create(), 0, true, 0, "Text_GrundlastminStellgroeße0");
+	Initialize(153, 0, 1, 128, 7, 1, ParameterType.ENUM, Var_CF2_BaseLoadActivation.Create(), 0, true, 0, "Text_GrundlastminStellgroeße0");
 } //End Constructor
 //-----------------------
 //Creator
@@ -257,7 +236,7 @@ private Pag_Combined_Operation_Heating_Cooling(Application application) {
 	// its parameter list.
 	Application = application;
 	// A display-only page with no variable of its own, labelled by the given text key.
-	Initialize(0, AddressAttribute.AdressLongNotAdjustable, 1, 255, 0, null, ParameterType.TypeDisplay, null, 0, true, 0, "Text_KombinierterHeiz_undKuehlbetrieb");
+	Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_KombinierterHeiz_undKuehlbetrieb");
 } //End Constructor
 //-----------------------
 //Creator
@@ -305,7 +284,7 @@ public class Par_CF1_UmschaltungHeizenKuehlen : Parameter
 private Par_CF1_UmschaltungHeizenKuehlen(Parameter parameter) {
 	ParentParameter = parameter;
 	// The option variable created here holds one of the three switching choices listed below.
-	Initialize(153, 0, 1, 96, 5, 0, ParameterType.User, Var_CF1_UmschaltungHeizenKuehlen.Create(), 0, true, 0, "Text_UmschaltungHeizenKuehlen");
+	Initialize(153, 0, 1, 96, 5, 0, ParameterType.ENUM, Var_CF1_UmschaltungHeizenKuehlen.Create(), 0, true, 0, "Text_UmschaltungHeizenKuehlen");
 } //End Constructor
 //-----------------------
 //Creator
@@ -358,7 +337,7 @@ public class Par_BetriebsartNachReset : Parameter
 private Par_BetriebsartNachReset(Parameter parameter) {
 	ParentParameter = parameter;
 	// Initialized like its siblings, with its own option variable and text key.
-	Initialize(153, 0, 1, 1, 0, 1, ParameterType.User, Var_BetriebsartNachReset.Create(), 0, true, 0, "Text_BetriebsartnachReset");
+	Initialize(153, 0, 1, 1, 0, 1, ParameterType.ENUM, Var_BetriebsartNachReset.Create(), 0, true, 0, "Text_BetriebsartnachReset");
 } //End Constructor
 //-----------------------
 //Creator
@@ -410,7 +389,7 @@ public class Par_CF1_AusgabeStellgroesse : Parameter
 private Par_CF1_AusgabeStellgroesse(Parameter parameter) {
 	ParentParameter = parameter;
 	// Like the other children, it takes a new variable instance and the owning page as parent.
-	Initialize(151, 0, 1, 8, 3, 1, ParameterType.User, Var_CF1_AusgabeStellgroesse.Create(), 0, true, 0, "Text_AusgabeStellgroeßeHeizenundKuehlen");
+	Initialize(151, 0, 1, 8, 3, 1, ParameterType.ENUM, Var_CF1_AusgabeStellgroesse.Create(), 0, true, 0, "Text_AusgabeStellgroeßeHeizenundKuehlen");
 } //End Constructor
 //-----------------------
 //Creator
@@ -461,7 +440,7 @@ public partial class Par_CF1_AusgabeStellgroesseZusatzstufe : Parameter
 private Par_CF1_AusgabeStellgroesseZusatzstufe(Parameter parameter) {
 	ParentParameter = parameter;
 	// This child gets its own option variable created at construction, like its siblings.
-	Initialize(151, 0, 1, 128, 7, 1, ParameterType.User, Var_CF1_AusgabeStellgroesseZusatzstufe.Create(), 0, true, 0, "Text_AusgabeStellgroeßeZusatzstufeHeizenundKuehlen");
+	Initialize(151, 0, 1, 128, 7, 1, ParameterType.ENUM, Var_CF1_AusgabeStellgroesseZusatzstufe.Create(), 0, true, 0, "Text_AusgabeStellgroeßeZusatzstufeHeizenundKuehlen");
 } //End Constructor
 //-----------------------
 //Creator

@@ -177,7 +177,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // the other two objects. The argument before the text key counts 0, 1, 2 in the same way.
         // This object differs from Obj_Schalten only in its fourth flag being false and in those
         // two numbers.
-        base.Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.OneBit, 0, "Text_Freigabe", null);
+        base.Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Freigabe", null);
       }
       #endregion Constructor
 
@@ -230,7 +230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         // Position 1 in CommunicationObjects. Its fourth flag is true where Obj_Freigabe passes
         // false; its other flags match Obj_Freigabe's and it also uses ObjectType.OneBit.
-        base.Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.OneBit, 1, "Text_Schalten", null);
+        base.Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.Bit, 1, "Text_Schalten", null);
       }
       #endregion Constructor
 
@@ -262,7 +262,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         // Position 2, and the only object passing ObjectType.OneByte. Its boolean flags match
         // Obj_Schalten's exactly.
-        base.Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.OneByte, 2, "Text_Dimmen1Byte_0", null);
+        base.Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.U8, 2, "Text_Dimmen1Byte_0", null);
       }
       #endregion Constructor
 
@@ -297,7 +297,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-        base.Initialize(0, AddressAttribute.Block, 1, 255, 0, null, ParameterType.None, null, 0, true, 100, "Text_allgemeineParameter_0", null);
+        base.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 100, "Text_allgemeineParameter_0", null);
       }
       #endregion Constructor
 
@@ -382,7 +382,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(20, AddressAttribute.None, 2, 65535, 0, 5075, ParameterType.ComboBox, Var_SwitchIcon.Create(), 0, true, 7, "Text_SymbolSchalten", "hlpTxt$GUI_Dimmen$Par_SwitchIcon");
+          base.Initialize(20, AddressAttribute.None, 2, 65535, 0, 5075, ParameterType.ENUM, Var_SwitchIcon.Create(), 0, true, 7, "Text_SymbolSchalten", "hlpTxt$GUI_Dimmen$Par_SwitchIcon");
         }
         #endregion Constructor
 
@@ -487,7 +487,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(22, AddressAttribute.None, 2, 65535, 0, 5020, ParameterType.ComboBox, Var_DimmIcon.Create(), 0, true, 8, "Text_SymbolDimmen", "hlpTxt$GUI_Dimmen$Par_DimmIcon");
+          base.Initialize(22, AddressAttribute.None, 2, 65535, 0, 5020, ParameterType.ENUM, Var_DimmIcon.Create(), 0, true, 8, "Text_SymbolDimmen", "hlpTxt$GUI_Dimmen$Par_DimmIcon");
         }
         #endregion Constructor
 
@@ -584,7 +584,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(26, AddressAttribute.None, 80, 0, 0, "Text_Dimmer", ParameterType.String, null, 0, true, 10, "Text_TextfuerTitel", "hlpTxt$GUI_Dimmen$Par_TitelText");
+          base.Initialize(26, AddressAttribute.None, 80, 0, 0, "Text_Dimmer", ParameterType.V_PAGE, null, 0, true, 10, "Text_TextfuerTitel", "hlpTxt$GUI_Dimmen$Par_TitelText");
         }
         #endregion Constructor
 
@@ -614,7 +614,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(28, AddressAttribute.None, 80, 0, 0, "Text_Einschalten", ParameterType.String, null, 0, false, 11, "Text_TextfuerBedienungEIN", "hlpTxt$GUI_Dimmen$Par_SwitchOnText");
+          base.Initialize(28, AddressAttribute.None, 80, 0, 0, "Text_Einschalten", ParameterType.V_PAGE, null, 0, false, 11, "Text_TextfuerBedienungEIN", "hlpTxt$GUI_Dimmen$Par_SwitchOnText");
         }
         #endregion Constructor
 
@@ -643,7 +643,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(30, AddressAttribute.None, 80, 0, 0, "Text_Ausschalten", ParameterType.String, null, 0, false, 12, "Text_TextfuerBedienungAUS", "hlpTxt$GUI_Dimmen$Par_SwitchOffText");
+          base.Initialize(30, AddressAttribute.None, 80, 0, 0, "Text_Ausschalten", ParameterType.V_PAGE, null, 0, false, 12, "Text_TextfuerBedienungAUS", "hlpTxt$GUI_Dimmen$Par_SwitchOffText");
         }
         #endregion Constructor
 
@@ -673,7 +673,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(32, AddressAttribute.None, 80, 0, 0, "Text_Dimmen", ParameterType.String, null, 0, false, 13, "Text_TextfuerBedienungDimmen", "hlpTxt$GUI_Dimmen$Par_DimmText");
+          base.Initialize(32, AddressAttribute.None, 80, 0, 0, "Text_Dimmen", ParameterType.V_PAGE, null, 0, false, 13, "Text_TextfuerBedienungDimmen", "hlpTxt$GUI_Dimmen$Par_DimmText");
         }
         #endregion Constructor
 
@@ -704,7 +704,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(19, AddressAttribute.None, 1, 255, 0, 1, ParameterType.RadioButton, Var_ColorSheme.Create(), 0, false, 6, "Text_FarbederFunktionsbeleuchtung", null);
+          base.Initialize(19, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_ColorSheme.Create(), 0, false, 6, "Text_FarbederFunktionsbeleuchtung", null);
         }
         #endregion Constructor
 
@@ -771,7 +771,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(35, AddressAttribute.None, 1, 224, 5, 3, ParameterType.RadioButton, Var_DrehwinkelHelligkeit.Create(), 0, true, 19, "Text_Drehwinkelfuer100ProzentHelligkeit", "hlpTxt$GUI_Dimmen$Par_DrehwinkelHelligkeit");
+          base.Initialize(35, AddressAttribute.None, 1, 224, 5, 3, ParameterType.ENUM, Var_DrehwinkelHelligkeit.Create(), 0, true, 19, "Text_Drehwinkelfuer100ProzentHelligkeit", "hlpTxt$GUI_Dimmen$Par_DrehwinkelHelligkeit");
         }
         #endregion Constructor
 
@@ -839,7 +839,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(36, AddressAttribute.None, 1, 255, 0, 16, ParameterType.Elementary, Var_AnzahlInkremente.Create(), 0, false, 20, "Text_AnzahlderInkremente360", "hlpTxt$GUI_Dimmen$Par_AnzahlInkremente");
+          base.Initialize(36, AddressAttribute.None, 1, 255, 0, 16, ParameterType.V_CONST, Var_AnzahlInkremente.Create(), 0, false, 20, "Text_AnzahlderInkremente360", "hlpTxt$GUI_Dimmen$Par_AnzahlInkremente");
         }
         #endregion Constructor
 
@@ -896,7 +896,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-        base.Initialize(0, AddressAttribute.Block, 1, 255, 0, null, ParameterType.None, null, 0, true, 200, "Text_ErweiterteParameter", null);
+        base.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 200, "Text_ErweiterteParameter", null);
       }
       #endregion Constructor
 
@@ -967,7 +967,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(34, AddressAttribute.None, 1, 1, 0, 0, ParameterType.RadioButton, Var_FreigabeAktiv.Create(), 0, true, 18, "Text_Freigabeobjekt", "hlpTxt$GUI_Dimmen$Par_FreigabeAktiv");
+          base.Initialize(34, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_FreigabeAktiv.Create(), 0, true, 18, "Text_Freigabeobjekt", "hlpTxt$GUI_Dimmen$Par_FreigabeAktiv");
         }
         #endregion Constructor
 
@@ -1028,7 +1028,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(34, AddressAttribute.None, 1, 2, 1, 0, ParameterType.RadioButton, Var_FreigabeInvers.Create(), 0, true, 17, "Text_ObjektwertFreigabe", "hlpTxt$GUI_Dimmen$Par_FreigabeInvers");
+          base.Initialize(34, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_FreigabeInvers.Create(), 0, true, 17, "Text_ObjektwertFreigabe", "hlpTxt$GUI_Dimmen$Par_FreigabeInvers");
         }
         #endregion Constructor
 
@@ -1105,7 +1105,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(34, AddressAttribute.None, 1, 4, 2, 0, ParameterType.RadioButton, Var_FreigabeInit.Create(), 0, true, 16, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_Dimmen$Par_FreigabeInit");
+          base.Initialize(34, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_FreigabeInit.Create(), 0, true, 16, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_Dimmen$Par_FreigabeInit");
         }
         #endregion Constructor
 
@@ -1181,7 +1181,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-        base.Initialize(0, AddressAttribute.Block, 1, 255, 0, null, ParameterType.None, null, 0, true, 300, "Text_ParameterStatusanzeige", null);
+        base.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 300, "Text_ParameterStatusanzeige", null);
       }
       #endregion Constructor
 
@@ -1247,7 +1247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(34, AddressAttribute.None, 1, 16, 4, 0, ParameterType.RadioButton, Var_StatusContexIcon.Create(), 0, true, 14, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Dimmen$Par_StatusContexIcon");
+          base.Initialize(34, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_StatusContexIcon.Create(), 0, true, 14, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Dimmen$Par_StatusContexIcon");
         }
         #endregion Constructor
 
@@ -1306,7 +1306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(24, AddressAttribute.None, 2, 65535, 0, 15005, ParameterType.ComboBox, Var_ContextIconGroup.Create(), 0, true, 9, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Dimmen$Par_ContexIcon");
+          base.Initialize(24, AddressAttribute.None, 2, 65535, 0, 15005, ParameterType.ENUM, Var_ContextIconGroup.Create(), 0, true, 9, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Dimmen$Par_ContexIcon");
         }
         #endregion Constructor
 
@@ -1390,7 +1390,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(34, AddressAttribute.None, 1, 8, 3, 0, ParameterType.RadioButton, Var_StatusProzentWert.Create(), 0, true, 15, "Text_StatusanzeigeinProzent", "hlpTxt$GUI_Dimmen$Par_StatusProzentWert");
+          base.Initialize(34, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_StatusProzentWert.Create(), 0, true, 15, "Text_StatusanzeigeinProzent", "hlpTxt$GUI_Dimmen$Par_StatusProzentWert");
         }
         #endregion Constructor
 
@@ -1452,7 +1452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-        base.Initialize(5, AddressAttribute.None, 1, 255, 0, (Int32) 3, ParameterType.Elementary, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte", null);
+        base.Initialize(5, AddressAttribute.None, 1, 255, 0, (Int32) 3, ParameterType.V_CONST, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte", null);
       }
       #endregion Constructor
 
@@ -1507,7 +1507,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-        base.Initialize(6, AddressAttribute.None, 2, 65535, 0, (Int32) 20, ParameterType.Elementary, Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
+        base.Initialize(6, AddressAttribute.None, 2, 65535, 0, (Int32) 20, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
       }
       #endregion Constructor
 
@@ -1563,7 +1563,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-        base.Initialize(8, AddressAttribute.None, 3, 16777215, 0, (Int32) 1, ParameterType.Elementary, Var_DataPoint_Freigabe.Create(), 0, false, 2, "Text_", "hlpTxt$GUI_Dimmen$Par_DataPoint_Freigabe");
+        base.Initialize(8, AddressAttribute.None, 3, 16777215, 0, (Int32) 1, ParameterType.V_CONST, Var_DataPoint_Freigabe.Create(), 0, false, 2, "Text_", "hlpTxt$GUI_Dimmen$Par_DataPoint_Freigabe");
       }
       #endregion Constructor
 
@@ -1618,7 +1618,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-        base.Initialize(11, AddressAttribute.None, 3, 16777215, 0, 66050, ParameterType.Elementary, Var_DataPoint_Schalten.Create(), 0, false, 3, "Text_", null);
+        base.Initialize(11, AddressAttribute.None, 3, 16777215, 0, 66050, ParameterType.V_CONST, Var_DataPoint_Schalten.Create(), 0, false, 3, "Text_", null);
       }
       #endregion Constructor
 
@@ -1673,7 +1673,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-        base.Initialize(14, AddressAttribute.None, 3, 16777215, 0, (Int32) 131843, ParameterType.Elementary, Var_DataPoint_Wert.Create(), 0, false, 4, "Text_", "hlpTxt$GUI_Dimmen$Par_DataPoint_Wert");
+        base.Initialize(14, AddressAttribute.None, 3, 16777215, 0, (Int32) 131843, ParameterType.V_CONST, Var_DataPoint_Wert.Create(), 0, false, 4, "Text_", "hlpTxt$GUI_Dimmen$Par_DataPoint_Wert");
       }
       #endregion Constructor
 
@@ -1729,7 +1729,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-        base.Initialize(17, AddressAttribute.None, 2, 65535, 0, (Int32) 49159, ParameterType.Elementary, Var_ApplicationID.Create(), 0, false, 5, "Text_", null);
+        base.Initialize(17, AddressAttribute.None, 2, 65535, 0, (Int32) 49159, ParameterType.V_CONST, Var_ApplicationID.Create(), 0, false, 5, "Text_", null);
       }
       #endregion Constructor
 

@@ -29,7 +29,7 @@ using System;
         private GUI_DimmenRelativ(Channel channel)
         {
             Channel = channel;
-            Initialize(1, AppType.ETS_Application, 45056, 39, "Text_Dimmenrelativ", "hlpTxt$GUI_DimmenRelativ");
+            Initialize(1, AppType.Standard, 45056, 39, "Text_Dimmenrelativ", "hlpTxt$GUI_DimmenRelativ");
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ using System;
                 Application = application;
                 // Index 0, a one-bit object. Its flag pattern is identical to Obj_Wert's and
                 // differs from Obj_Schalten's only in the third boolean.
-                Initialize(0, true, true, false, false, true, false, true, 0x03, ObjectType.B_1_Bit, 0, "Text_Freigabe");
+                Initialize(0, true, true, false, false, true, false, true, 0x03, ObjectType.Bit, 0, "Text_Freigabe");
             }
 
             public static Obj_Freigabe Create(Application application)
@@ -142,7 +142,7 @@ using System;
                 Application = application;
                 // Index 1, one bit. It has no Exists override, so its visibility follows the base
                 // class rather than any parameter defined here.
-                Initialize(1, true, true, true, false, true, false, true, 0x03, ObjectType.B_1_Bit, 1, "Text_Schalten");
+                Initialize(1, true, true, true, false, true, false, true, 0x03, ObjectType.Bit, 1, "Text_Schalten");
             }
 
             public static Obj_Schalten Create(Application application)
@@ -161,7 +161,7 @@ using System;
                 Application = application;
                 // Index 2. This is the only object using ObjectType.B_3_Byte_A. Like Obj_Schalten,
                 // it has no Exists override.
-                Initialize(2, true, false, true, false, false, false, true, 0x03, ObjectType.B_3_Byte_A, 2, "Text_relativesDimmen");
+                Initialize(2, true, false, true, false, false, false, true, 0x03, ObjectType.U24, 2, "Text_relativesDimmen");
             }
 
             public static Obj_Dimmen Create(Application application)
@@ -180,7 +180,7 @@ using System;
                 Application = application;
                 // Index 3, a one-byte object. It carries the status value that the status page
                 // switches on and off.
-                Initialize(3, true, true, false, false, true, false, true, 0x03, ObjectType.A_1_Byte, 3, "Text_StatusDimmen");
+                Initialize(3, true, true, false, false, true, false, true, 0x03, ObjectType.U8, 3, "Text_StatusDimmen");
             }
 
             public static Obj_Wert Create(Application application)
@@ -255,7 +255,7 @@ using System;
                 // 11+3=14, 14+3=17, 17+3=20, 20+2=22. Changing the width of one parameter
                 // therefore shifts every later one. The fourth argument, 255, equals the upper
                 // bound of the variable.
-                Initialize(5, AddressAttribute.configOnly, 1, 255, 0, 4, ParameterType.UnsignedValue, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte");
+                Initialize(5, AddressAttribute.None, 1, 255, 0, 4, ParameterType.V_CONST, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte");
             }
 
             public static Par_DataPointEntries Create(Application application)
@@ -290,7 +290,7 @@ using System;
                 Application = application;
                 // Two units wide at 6, which is the value ConfigBlockSizeOffset returns. Its range
                 // ends at 65535, matching the variable below.
-                Initialize(6, AddressAttribute.configOnly, 2, 65535, 0, 19, ParameterType.UnsignedValue, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_AnzahlderDatendieandasDisplaygesendetwerden");
+                Initialize(6, AddressAttribute.None, 2, 65535, 0, 19, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_AnzahlderDatendieandasDisplaygesendetwerden");
             }
 
             public static Par_SizeOfConfigBlock Create(Application application)
@@ -324,7 +324,7 @@ using System;
                 // The first of four three-unit data-point parameters, placed at 8, 11, 14 and 17,
                 // each three after the last. Only this one and Par_DataPoint_Wert pass a help key
                 // as a second string.
-                Initialize(8, AddressAttribute.configOnly, 3, 16777215, 0, 1, ParameterType.UnsignedValue, Var_DataPoint_Freigabe.Create(), 0, false, 0, "Text_", "hlpTxt$GUI_DimmenRelativ$Par_DataPoint_Freigabe");
+                Initialize(8, AddressAttribute.None, 3, 16777215, 0, 1, ParameterType.V_CONST, Var_DataPoint_Freigabe.Create(), 0, false, 0, "Text_", "hlpTxt$GUI_DimmenRelativ$Par_DataPoint_Freigabe");
             }
 
             public static Par_DataPoint_Freigabe Create(Application application)
@@ -355,7 +355,7 @@ using System;
                 Application = application;
                 // Same shape as Par_DataPoint_Freigabe, placed three after it at 11. It passes no
                 // help key.
-                Initialize(11, AddressAttribute.configOnly, 3, 16777215, 0, 66050, ParameterType.UnsignedValue, Var_DataPoint_Schalten.Create(), 0, false, 0, "Text_");
+                Initialize(11, AddressAttribute.None, 3, 16777215, 0, 66050, ParameterType.V_CONST, Var_DataPoint_Schalten.Create(), 0, false, 0, "Text_");
             }
 
             public static Par_DataPoint_Schalten Create(Application application)
@@ -384,7 +384,7 @@ using System;
                 Application = application;
                 // The third data-point parameter, placed at 14 with the same width and range as
                 // the other three.
-                Initialize(14, AddressAttribute.configOnly, 3, 16777215, 0, 131840, ParameterType.UnsignedValue, Var_DataPoint_Dimmen.Create(), 0, false, 0, "Text_");
+                Initialize(14, AddressAttribute.None, 3, 16777215, 0, 131840, ParameterType.V_CONST, Var_DataPoint_Dimmen.Create(), 0, false, 0, "Text_");
             }
 
             public static Par_DataPoint_Dimmen Create(Application application)
@@ -416,7 +416,7 @@ using System;
                 Application = application;
                 // The last data-point parameter, at 17. It spans 17 to 19, so Par_ApplicationID
                 // can start at 20 without overlap.
-                Initialize(17, AddressAttribute.configOnly, 3, 16777215, 0, 196612, ParameterType.UnsignedValue, Var_DataPoint_Wert.Create(), 0, false, 0, "Text_", "hlpTxt$GUI_DimmenRelativ$Par_DataPoint_Wert");
+                Initialize(17, AddressAttribute.None, 3, 16777215, 0, 196612, ParameterType.V_CONST, Var_DataPoint_Wert.Create(), 0, false, 0, "Text_", "hlpTxt$GUI_DimmenRelativ$Par_DataPoint_Wert");
             }
 
             public static Par_DataPoint_Wert Create(Application application)
@@ -445,7 +445,7 @@ using System;
                 Application = application;
                 // Two units wide at 20, which is the value ConfigBlockOffset returns.
                 // Par_ColorScheme follows at 22.
-                Initialize(20, AddressAttribute.configOnly, 2, 65535, 0, 49155, ParameterType.UnsignedValue, Var_ApplicationID.Create(), 0, false, 0, "Text_");
+                Initialize(20, AddressAttribute.None, 2, 65535, 0, 49155, ParameterType.V_CONST, Var_ApplicationID.Create(), 0, false, 0, "Text_");
             }
 
             public static Par_ApplicationID Create(Application application)
@@ -477,7 +477,7 @@ using System;
             private Pag_Allgemein(Application application)
             {
                 Application = application;
-                Initialize(0, AddressAttribute.parameterizable, 1, 255, 0, null, ParameterType.None, null, 0, true, 0, "Text_allgemeineParameter_0");
+                Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_allgemeineParameter_0");
             }
 
             public static Pag_Allgemein Create(Application application)
@@ -538,7 +538,7 @@ using System;
                     ParentParameter = parameter;
                     // Two units wide at 23, between Par_ColorScheme (22) and Par_DimmIcon (25).
                     // Its value comes from the list in Var_SwitchIcon.
-                    Initialize(23, AddressAttribute.configOnly, 2, 65535, 0, 5075, ParameterType.LinkEts, Var_SwitchIcon.Create(), 0, true, 0, "Text_SymbolSchalten", "hlpTxt$GUI_DimmenRelativ$Par_SwitchIcon");
+                    Initialize(23, AddressAttribute.None, 2, 65535, 0, 5075, ParameterType.ENUM, Var_SwitchIcon.Create(), 0, true, 0, "Text_SymbolSchalten", "hlpTxt$GUI_DimmenRelativ$Par_SwitchIcon");
                 }
 
                 public static Par_SwitchIcon Create(Parameter parameter)
@@ -586,7 +586,7 @@ using System;
                     ParentParameter = parameter;
                     // Two units wide at 25, followed by Par_ContexIconGroup at 27. The sixth
                     // argument, 5020, matches the value keyed "__default" in Var_DimmIcon.
-                    Initialize(25, AddressAttribute.configOnly, 2, 65535, 0, 5020, ParameterType.LinkEts, Var_DimmIcon.Create(), 0, true, 0, "Text_SymbolDimmen", "hlpTxt$GUI_DimmenRelativ$Par_DimmIcon");
+                    Initialize(25, AddressAttribute.None, 2, 65535, 0, 5020, ParameterType.ENUM, Var_DimmIcon.Create(), 0, true, 0, "Text_SymbolDimmen", "hlpTxt$GUI_DimmenRelativ$Par_DimmIcon");
                 }
 
                 public static Par_DimmIcon Create(Parameter parameter)
@@ -637,7 +637,7 @@ using System;
                     // A text parameter with no variable. The sixth argument is a label key
                     // ("Text_Dimmer") rather than a number. The four text parameters sit at 29,
                     // 31, 33 and 35, two apart, ending just before the shared flag position 37.
-                    Initialize(29, AddressAttribute.configOnly, 80, 0, 0, "Text_Dimmer", ParameterType.TextValue, null, 0, true, 0, "Text_TextfuerTitel", "hlpTxt$GUI_DimmenRelativ$Par_TitelText");
+                    Initialize(29, AddressAttribute.None, 80, 0, 0, "Text_Dimmer", ParameterType.V_PAGE, null, 0, true, 0, "Text_TextfuerTitel", "hlpTxt$GUI_DimmenRelativ$Par_TitelText");
                 }
 
                 public static Par_TitelText Create(Parameter parameter)
@@ -656,7 +656,7 @@ using System;
                     ParentParameter = parameter;
                     // The first of three operating-line texts. Its default key is
                     // "Text_Einschalten", at 31.
-                    Initialize(31, AddressAttribute.configOnly, 80, 0, 0, "Text_Einschalten", ParameterType.TextValue, null, 0, false, 0, "Text_TextfuerBedienungEIN", "hlpTxt$GUI_DimmenRelativ$Par_SwitchOnText");
+                    Initialize(31, AddressAttribute.None, 80, 0, 0, "Text_Einschalten", ParameterType.V_PAGE, null, 0, false, 0, "Text_TextfuerBedienungEIN", "hlpTxt$GUI_DimmenRelativ$Par_SwitchOnText");
                 }
 
                 public static Par_SwitchOnText Create(Parameter parameter)
@@ -674,7 +674,7 @@ using System;
                 {
                     ParentParameter = parameter;
                     // The second operating-line text, at 33, with default key "Text_Ausschalten".
-                    Initialize(33, AddressAttribute.configOnly, 80, 0, 0, "Text_Ausschalten", ParameterType.TextValue, null, 0, false, 0, "Text_TextfuerBedienungAUS", "hlpTxt$GUI_DimmenRelativ$Par_SwitchOffText");
+                    Initialize(33, AddressAttribute.None, 80, 0, 0, "Text_Ausschalten", ParameterType.V_PAGE, null, 0, false, 0, "Text_TextfuerBedienungAUS", "hlpTxt$GUI_DimmenRelativ$Par_SwitchOffText");
                 }
 
                 public static Par_SwitchOffText Create(Parameter parameter)
@@ -692,7 +692,7 @@ using System;
                 {
                     ParentParameter = parameter;
                     // The third operating-line text, at 35, with default key "Text_Dimmen".
-                    Initialize(35, AddressAttribute.configOnly, 80, 0, 0, "Text_Dimmen", ParameterType.TextValue, null, 0, false, 0, "Text_TextfuerBedienungDimmen", "hlpTxt$GUI_DimmenRelativ$Par_DimmText");
+                    Initialize(35, AddressAttribute.None, 80, 0, 0, "Text_Dimmen", ParameterType.V_PAGE, null, 0, false, 0, "Text_TextfuerBedienungDimmen", "hlpTxt$GUI_DimmenRelativ$Par_DimmText");
                 }
 
                 public static Par_DimmText Create(Parameter parameter)
@@ -711,7 +711,7 @@ using System;
                     ParentParameter = parameter;
                     // One unit at 22, filling the gap between Par_ApplicationID (20 to 21) and
                     // Par_SwitchIcon (23). Its value is limited to the list in Var_ColorSheme.
-                    Initialize(22, AddressAttribute.configOnly, 1, 255, 0, 1, ParameterType.Undefined, Var_ColorSheme.Create(), 0, false, 0, "Text_FarbederFunktionsbeleuchtung");
+                    Initialize(22, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_ColorSheme.Create(), 0, false, 0, "Text_FarbederFunktionsbeleuchtung");
                 }
 
                 public static Par_ColorScheme Create(Parameter parameter)
@@ -749,7 +749,7 @@ using System;
                 {
                     ParentParameter = parameter;
                     // One unit at 38, the only parameter placed after the shared flag position 37.
-                    Initialize(38, AddressAttribute.configOnly, 1, 255, 0, 2, ParameterType.Undefined, Var_DrehwinkelHelligkeit.Create(), 0, true, 0, "Text_Drehwinkelfuer100ProzentHelligkeit", "hlpTxt$GUI_DimmenRelativ$Par_DrehwinkelHelligkeit");
+                    Initialize(38, AddressAttribute.None, 1, 255, 0, 2, ParameterType.ENUM, Var_DrehwinkelHelligkeit.Create(), 0, true, 0, "Text_Drehwinkelfuer100ProzentHelligkeit", "hlpTxt$GUI_DimmenRelativ$Par_DrehwinkelHelligkeit");
                 }
 
                 public static Par_DrehwinkelHelligkeit Create(Parameter parameter)
@@ -787,7 +787,7 @@ using System;
             private Pag_Erweitert(Application application)
             {
                 Application = application;
-                Initialize(0, AddressAttribute.parameterizable, 1, 255, 0, null, ParameterType.None, null, 0, true, 0, "Text_ErweiterteParameter");
+                Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_ErweiterteParameter");
             }
 
             public static Pag_Erweitert Create(Application application)
@@ -830,7 +830,7 @@ using System;
                     // 16/4 and 32/5. In each pair the first number is two raised to the second, so
                     // each flag uses its own bit and no two overlap. This flag has no Exists
                     // override, and three other members test its value.
-                    Initialize(37, AddressAttribute.configOnly, 1, 1, 0, 0, ParameterType.Undefined, Var_FreigabeAktiv.Create(), 0, true, 0, "Text_Freigabeobjekt", "hlpTxt$GUI_DimmenRelativ$Par_FreigabeAktiv");
+                    Initialize(37, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_FreigabeAktiv.Create(), 0, true, 0, "Text_Freigabeobjekt", "hlpTxt$GUI_DimmenRelativ$Par_FreigabeAktiv");
                 }
 
                 public static Par_FreigabeAktiv Create(Parameter parameter)
@@ -868,7 +868,7 @@ using System;
                 {
                     ParentParameter = parameter;
                     // Uses the pair 2/1, the second bit of the shared position 37.
-                    Initialize(37, AddressAttribute.configOnly, 1, 2, 1, 0, ParameterType.Undefined, Var_FreigabeInvers.Create(), 0, true, 0, "Text_ObjektwertFreigabe", "hlpTxt$GUI_DimmenRelativ$Par_FreigabeInvers");
+                    Initialize(37, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_FreigabeInvers.Create(), 0, true, 0, "Text_ObjektwertFreigabe", "hlpTxt$GUI_DimmenRelativ$Par_FreigabeInvers");
                 }
 
                 /// <summary>
@@ -920,7 +920,7 @@ using System;
                 {
                     ParentParameter = parameter;
                     // Uses the pair 4/2, the third bit of the shared position 37.
-                    Initialize(37, AddressAttribute.configOnly, 1, 4, 2, 0, ParameterType.Undefined, Var_FreigabeInit.Create(), 0, true, 0, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_DimmenRelativ$Par_FreigabeInit");
+                    Initialize(37, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, Var_FreigabeInit.Create(), 0, true, 0, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_DimmenRelativ$Par_FreigabeInit");
                 }
 
                 public override bool Exists
@@ -983,7 +983,7 @@ using System;
                 Application = application;
                 // A container page like the other two. It passes 300 where the other pages pass 0,
                 // in the argument just before the label.
-                Initialize(0, AddressAttribute.parameterizable, 1, 255, 0, null, ParameterType.None, null, 0, true, 300, "Text_ParameterStatusanzeige");
+                Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 300, "Text_ParameterStatusanzeige");
             }
 
             public static Pag_StatusAnzeige Create(Application application)
@@ -1025,7 +1025,7 @@ using System;
                     // Uses the pair 32/5, the highest of the six flag bits at 37. It has no Exists
                     // override and is the root of the status page's visibility: Obj_Wert,
                     // Par_StatusContexIcon and Par_StatusProzentWert all require it to hold 1.
-                    Initialize(37, AddressAttribute.configOnly, 1, 32, 5, 0, ParameterType.Undefined, Var_StatusWertObjekt.Create(), 0, true, 0, "Text_Wertobjekt", "hlpTxt$GUI_DimmenRelativ$Par_StatusWertObjekt");
+                    Initialize(37, AddressAttribute.None, 1, 32, 5, 0, ParameterType.ENUM, Var_StatusWertObjekt.Create(), 0, true, 0, "Text_Wertobjekt", "hlpTxt$GUI_DimmenRelativ$Par_StatusWertObjekt");
                 }
 
                 public static Par_StatusWertObjekt Create(Parameter parameter)
@@ -1059,7 +1059,7 @@ using System;
                     ParentParameter = parameter;
                     // Uses the pair 16/4 at position 37. It is shown only when the status value
                     // object is on, and it in turn controls Par_ContexIconGroup.
-                    Initialize(37, AddressAttribute.configOnly, 1, 16, 4, 0, ParameterType.Undefined, Var_StatusContexIcon.Create(), 0, true, 0, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_DimmenRelativ$Par_StatusContexIcon");
+                    Initialize(37, AddressAttribute.None, 1, 16, 4, 0, ParameterType.ENUM, Var_StatusContexIcon.Create(), 0, true, 0, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_DimmenRelativ$Par_StatusContexIcon");
                 }
 
                 public override bool Exists
@@ -1113,7 +1113,7 @@ using System;
                     // Two units wide at 27, just before the text parameters at 29. The sixth
                     // argument, 15005, matches the value keyed "__default" in
                     // Var_ContextIconGroup.
-                    Initialize(27, AddressAttribute.configOnly, 2, 65535, 0, 15005, ParameterType.LinkEts, Var_ContextIconGroup.Create(), 0, true, 0, "Text_SymbolfuerStatusanzeige");
+                    Initialize(27, AddressAttribute.None, 2, 65535, 0, 15005, ParameterType.ENUM, Var_ContextIconGroup.Create(), 0, true, 0, "Text_SymbolfuerStatusanzeige");
                 }
 
                 public override bool Exists
@@ -1174,7 +1174,7 @@ using System;
                 {
                     ParentParameter = parameter;
                     // Uses the pair 8/3, the fourth bit of the shared position 37.
-                    Initialize(37, AddressAttribute.configOnly, 1, 8, 3, 0, ParameterType.Undefined, Var_StatusProzentWert.Create(), 0, true, 0, "Text_StatusanzeigeinProzent", "hlpTxt$GUI_DimmenRelativ$Par_StatusProzentWert");
+                    Initialize(37, AddressAttribute.None, 1, 8, 3, 0, ParameterType.ENUM, Var_StatusProzentWert.Create(), 0, true, 0, "Text_StatusanzeigeinProzent", "hlpTxt$GUI_DimmenRelativ$Par_StatusProzentWert");
                 }
 
                 public override bool Exists

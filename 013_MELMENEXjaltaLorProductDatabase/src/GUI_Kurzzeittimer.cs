@@ -29,7 +29,7 @@ public class GUI_Kurzzeittimer: GenericApplication
     // 0x11, the caption key and the help key.
     Channel = channel;
     Initialize( 1,
-      AppType.ApplicationStaticInOut ,
+      AppType.Standard ,
       0xB000,
       0x11,
       "Text_Aktiv",
@@ -185,7 +185,7 @@ public class GUI_Kurzzeittimer: GenericApplication
         false,
         true,
         3,
-        ObjectType.Information,
+        ObjectType.Unknown,
         0,
         "Text_Timerstatus",
         null);
@@ -217,12 +217,12 @@ public class GUI_Kurzzeittimer: GenericApplication
       // and null for help, whereas the per-instance timer settings pass true and a help key.
       Initialize (
         5,
-        AddressAttribute.NotValid,
+        AddressAttribute.None,
         1,
         255,
         0,
         1,
-        ParameterType.GlobalParNumeric,
+        ParameterType.V_CONST,
         Var_DataPointEntries.Create(),
         0,
         false,
@@ -279,12 +279,12 @@ public class GUI_Kurzzeittimer: GenericApplication
       Application = application;
       Initialize (
         6,
-        AddressAttribute.NotValid,
+        AddressAttribute.None,
         2,
         65535,
         0,
         6,
-        ParameterType.GlobalParNumeric,
+        ParameterType.V_CONST,
         Var_SizeOfConfigBlock.Create(),
         0,
         false,
@@ -342,12 +342,12 @@ public class GUI_Kurzzeittimer: GenericApplication
       Application = application;
       Initialize (
         8,
-        AddressAttribute.NotValid,
+        AddressAttribute.None,
         3,
         16777215,
         0,
         256,
-        ParameterType.GlobalParNumeric,
+        ParameterType.V_CONST,
         Var_DataPoint_Status.Create(),
         0,
         false,
@@ -405,12 +405,12 @@ public class GUI_Kurzzeittimer: GenericApplication
       Application = application;
       Initialize (
         11,
-        AddressAttribute.NotValid,
+        AddressAttribute.None,
         2,
         65535,
         0,
         49169,
-        ParameterType.GlobalParNumeric,
+        ParameterType.V_CONST,
         Var_ApplicationID.Create(),
         0,
         false,
@@ -470,12 +470,12 @@ public class GUI_Kurzzeittimer: GenericApplication
       // application help key plus its class name.
       Initialize (
         13,
-        AddressAttribute.NotValid,
+        AddressAttribute.None,
         1,
         2,
         1,
         1,
-        ParameterType.PerInstanceParEnum,
+        ParameterType.ENUM,
         Var_Config_Wert_bei_Timerstart.Create(),
         0,
         true,
@@ -536,12 +536,12 @@ public class GUI_Kurzzeittimer: GenericApplication
       Application = application;
       Initialize (
         13,
-        AddressAttribute.NotValid,
+        AddressAttribute.None,
         1,
         4,
         2,
         0,
-        ParameterType.PerInstanceParEnum,
+        ParameterType.ENUM,
         Var_Config_Wert_bei_Timerablauf.Create(),
         0,
         true,
@@ -602,12 +602,12 @@ public class GUI_Kurzzeittimer: GenericApplication
       Application = application;
       Initialize (
         13,
-        AddressAttribute.NotValid,
+        AddressAttribute.None,
         1,
         1,
         0,
         1,
-        ParameterType.PerInstanceParEnum,
+        ParameterType.ENUM,
         Var_Config_Soundausgabe.Create(),
         0,
         true,
@@ -671,12 +671,12 @@ public class GUI_Kurzzeittimer: GenericApplication
       // those two arguments.
       Initialize (
         14,
-        AddressAttribute.NotValid,
+        AddressAttribute.None,
         1,
         255,
         0,
         1,
-        ParameterType.GlobalParNumeric,
+        ParameterType.V_CONST,
         Var_Sound.Create(),
         0,
         true,
@@ -751,12 +751,12 @@ public class GUI_Kurzzeittimer: GenericApplication
       // the tenth argument is false, and there is no help key.
       Initialize (
         14,
-        AddressAttribute.NotValid,
+        AddressAttribute.None,
         1,
         255,
         0,
         1,
-        ParameterType.GlobalParNumeric,
+        ParameterType.V_CONST,
         Var_SoundDeaktiviert.Create(),
         0,
         false,
@@ -831,12 +831,12 @@ public class GUI_Kurzzeittimer: GenericApplication
       // caption key with Par_Sound_DauerDeaktiviert, but passes true and its own help key.
       Initialize (
         15,
-        AddressAttribute.NotValid,
+        AddressAttribute.None,
         2,
         255,
         8,
         2000,
-        ParameterType.PerInstanceParTimer,
+        ParameterType.V_DYN_FREETIMER,
         Var_Sound_Dauer.Create(),
         0,
         true,
@@ -915,12 +915,12 @@ public class GUI_Kurzzeittimer: GenericApplication
       // position and a null help key.
       Initialize (
         15,
-        AddressAttribute.NotValid,
+        AddressAttribute.None,
         2,
         255,
         8,
         2000,
-        ParameterType.PerInstanceParTimer,
+        ParameterType.V_DYN_FREETIMER,
         Var_Sound_DauerDeaktiviert.Create(),
         0,
         false,

@@ -110,7 +110,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // order: a position (5 here), an address attribute, a width, a maximum, a byte,
                 // the default, the kind, the Var_ object, another byte, a flag, an index, a text
                 // key and an optional help key. Width 1 with maximum 255 is the one-byte pattern.
-                base.Initialize(5U,PDBEnums.AddressAttribute.TotalSize,	1,	255U,	(byte)0,(object)0, PDBEnums.ParameterType.VariableExt, Var_DataPointEntries.Create(), (byte)0, false, 0, "Text_",null);
+                base.Initialize(5U,PDBEnums.AddressAttribute.None,	1,	255U,	(byte)0,(object)0, PDBEnums.ParameterType.V_CONST, Var_DataPointEntries.Create(), (byte)0, false, 0, "Text_",null);
             }
             /// <summary>
             /// The new keyword hides the inherited static Create, so callers must name
@@ -150,7 +150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Width 2 with maximum 65535 is the two-byte pattern, and Var_SizeOfConfigBlock
                 // uses the same bound. The default of 11 is the size worked out at
                 // ConfigBlockOffset.
-                base.Initialize(6U,PDBEnums.AddressAttribute.TotalSize,	2,	65535U,	(byte)0,(object)11, PDBEnums.ParameterType.VariableExt, Var_SizeOfConfigBlock.Create(), (byte)0, false, 1, "Text_",null);
+                base.Initialize(6U,PDBEnums.AddressAttribute.None,	2,	65535U,	(byte)0,(object)11, PDBEnums.ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), (byte)0, false, 1, "Text_",null);
             }
             public static new Par_SizeOfConfigBlock Create(Application application)
             {
@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Application = application;
                 // The default 0xC019 lies inside the range that Var_ApplicationID sets, which
                 // admits every 16-bit value.
-                base.Initialize(8U,PDBEnums.AddressAttribute.TotalSize,	2,	65535U,	(byte)0,(object)0xC019, PDBEnums.ParameterType.VariableExt, Var_ApplicationID.Create(), (byte)0, false, 2, "Text_",null);
+                base.Initialize(8U,PDBEnums.AddressAttribute.None,	2,	65535U,	(byte)0,(object)0xC019, PDBEnums.ParameterType.V_CONST, Var_ApplicationID.Create(), (byte)0, false, 2, "Text_",null);
             }
             public static new Par_ApplicationID Create(Application application)
             {
@@ -216,7 +216,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // default of 2 selects Text_ListemitfokusiertemElement. From here on, the text key
                 // names the setting instead of the bare "Text_" used by the earlier entries. Those
                 // earlier entries pass false for the flag and null as the help key.
-                base.Initialize(10U,PDBEnums.AddressAttribute.TotalSize,	1,	3U,	(byte)0,(object)2, PDBEnums.ParameterType.VariableEnum, Var_ListType.Create(), (byte)0, false, 3, "Text_ListenType",null);
+                base.Initialize(10U,PDBEnums.AddressAttribute.None,	1,	3U,	(byte)0,(object)2, PDBEnums.ParameterType.ENUM, Var_ListType.Create(), (byte)0, false, 3, "Text_ListenType",null);
             }
             public static new Par_ListType Create(Application application)
             {
@@ -262,7 +262,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The Var range starts at 1, not 0, so the default of 1 is the smallest allowed
                 // count and zero entries fall outside the range. The value 15 is both the
                 // Initialize maximum and the Var upper bound.
-                base.Initialize(11U,PDBEnums.AddressAttribute.TotalSize,	1,	15U,	(byte)0,(object)1, PDBEnums.ParameterType.VariableExt, Var_NumberOfelements.Create(), (byte)0, true, 4, "Text_AnzahlderListeneintraege","hlpTxt$GUI_Liste$Par_NumberOfElements");
+                base.Initialize(11U,PDBEnums.AddressAttribute.None,	1,	15U,	(byte)0,(object)1, PDBEnums.ParameterType.V_CONST, Var_NumberOfelements.Create(), (byte)0, true, 4, "Text_AnzahlderListeneintraege","hlpTxt$GUI_Liste$Par_NumberOfElements");
             }
             public static new Par_NumberOfElements Create(Application application)
             {
@@ -294,7 +294,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Application = application;
                 // The default 0xBD3 appears among the option values of Var_ListIcon. Width 2 holds
                 // values up to the largest listed value, 0x1F52.
-                base.Initialize(12U,PDBEnums.AddressAttribute.TotalSize,	2,	65535U,	(byte)0,(object)0xBD3, PDBEnums.ParameterType.VariableFloat, Var_ListIcon.Create(), (byte)0, true, 5, "Text_SymbolfuerListeimKreismenue","hlpTxt$GUI_Liste$Par_ListIcon");
+                base.Initialize(12U,PDBEnums.AddressAttribute.None,	2,	65535U,	(byte)0,(object)0xBD3, PDBEnums.ParameterType.ENUM, Var_ListIcon.Create(), (byte)0, true, 5, "Text_SymbolfuerListeimKreismenue","hlpTxt$GUI_Liste$Par_ListIcon");
             }
             public static new Par_ListIcon Create(Application application)
             {
@@ -426,7 +426,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Unlike the other entries, this one is a string of width 80 with maximum 0 and
                 // null in place of a Var_ object. Its default is the text key "Text_Liste" rather
                 // than a number.
-                base.Initialize(15U,PDBEnums.AddressAttribute.TotalSize,	80,	0U,	(byte)0,(object)"Text_Liste", PDBEnums.ParameterType.VariableString, null, (byte)0, true, 8, "Text_Text","hlpTxt$GUI_Liste$Par_OffsetListtext");
+                base.Initialize(15U,PDBEnums.AddressAttribute.None,	80,	0U,	(byte)0,(object)"Text_Liste", PDBEnums.ParameterType.V_PAGE, null, (byte)0, true, 8, "Text_Text","hlpTxt$GUI_Liste$Par_OffsetListtext");
             }
             public static new Par_OffsetListtext Create(Application application)
             {
@@ -445,7 +445,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Position 14 and index 7 are also used by Par_PinSchutzLevel. This entry passes 2
                 // as the byte after the maximum where that one passes 0, and its default of 0
                 // selects Text_weißneutral.
-                base.Initialize(14U,PDBEnums.AddressAttribute.TotalSize,	1,	28U,	(byte)2,(object)0, PDBEnums.ParameterType.VariableEnum, Var_ColourMode.Create(), (byte)0, true, 7, "Text_FarbeFunktionsbeleuchtungDrehbedienelement","hlpTxt$GUI_Liste$Par_ColourMode");
+                base.Initialize(14U,PDBEnums.AddressAttribute.None,	1,	28U,	(byte)2,(object)0, PDBEnums.ParameterType.ENUM, Var_ColourMode.Create(), (byte)0, true, 7, "Text_FarbeFunktionsbeleuchtungDrehbedienelement","hlpTxt$GUI_Liste$Par_ColourMode");
             }
             public static new Par_ColourMode Create(Application application)
             {
@@ -491,7 +491,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Application = application;
                 // The maximum of 1 matches the two options of Var_PinSchutzLevel, and the default
                 // of 0 selects Text_deaktiviert, so the lock starts off.
-                base.Initialize(14U,PDBEnums.AddressAttribute.TotalSize,	1,	1U,	(byte)0,(object)0, PDBEnums.ParameterType.VariableEnum, Var_PinSchutzLevel.Create(), (byte)0, true, 7, "Text_Bediensperre","hlpTxt$GUI_Liste$Par_PinSchutzLevel");
+                base.Initialize(14U,PDBEnums.AddressAttribute.None,	1,	1U,	(byte)0,(object)0, PDBEnums.ParameterType.ENUM, Var_PinSchutzLevel.Create(), (byte)0, true, 7, "Text_Bediensperre","hlpTxt$GUI_Liste$Par_PinSchutzLevel");
             }
             public static new Par_PinSchutzLevel Create(Application application)
             {
@@ -531,7 +531,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Width 2 and maximum 65535 cover the 16-bit option values of
                 // Var_LanguageCountryID. The help key ends in Par_Language rather than in the
                 // class name.
-                base.Initialize(17U,PDBEnums.AddressAttribute.TotalSize,	2,	65535U,	(byte)0,(object)3, PDBEnums.ParameterType.VariableEnum, Var_LanguageCountryID.Create(), (byte)0, true, 6, "Text_Listensprache","hlpTxt$GUI_Liste$Par_Language");
+                base.Initialize(17U,PDBEnums.AddressAttribute.None,	2,	65535U,	(byte)0,(object)3, PDBEnums.ParameterType.ENUM, Var_LanguageCountryID.Create(), (byte)0, true, 6, "Text_Listensprache","hlpTxt$GUI_Liste$Par_Language");
             }
             public static new Par_LanguageCountryID Create(Application application)
             {

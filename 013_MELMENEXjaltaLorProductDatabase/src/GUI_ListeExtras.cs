@@ -113,7 +113,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           (uint) 255,
           0,
           0,
-          ParameterType.UnSignedNumber,
+          ParameterType.V_CONST,
           Var_DataPointEntries.Create(),
           0,
           false, 0, "Text_", null);
@@ -155,7 +155,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           (uint) 65535,
           0,
           11,
-          ParameterType.UnSignedNumber,
+          ParameterType.V_CONST,
           Var_SizeOfConfigBlock.Create(),
           0,
           false, 1, "Text_", null);
@@ -195,7 +195,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           (uint) 65535,
           0,
           0xC019,
-          ParameterType.UnSignedNumber,
+          ParameterType.V_CONST,
           Var_ApplicationID.Create(),
           0,
           false, 2, "Text_", null);
@@ -233,7 +233,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           (uint) 3,
           0,
           2,
-          ParameterType.Enum,
+          ParameterType.ENUM,
           Var_ListType.Create(),
           0,
           false, 3, "Text_ListenType", null);
@@ -280,7 +280,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           (uint) 15,
           0,
           2,
-          ParameterType.UnSignedNumber,
+          ParameterType.V_CONST,
           Var_NumberOfelements.Create(),
           0,
           false, 4, "Text_AnzahlderListeneintraege", null);
@@ -322,7 +322,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           (uint) 65535,
           0,
           3007,
-          ParameterType.Icon,
+          ParameterType.ENUM,
           Var_ListIcon.Create(),
           0,
           false, 5, "Text_SymbolfuerListeimMenueExtras", null);
@@ -396,7 +396,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           (uint) 0,
           0,
           "Text_Extras",
-          ParameterType.Text,
+          ParameterType.STRING,
           (Variable) null,
           0,
           true, 8, "Text_Text", "hlpTxt$GUI_ListeExtras$Par_OffsetListtext");
@@ -424,7 +424,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           (uint) 28,
           2,
           0,
-          ParameterType.Enum,
+          ParameterType.ENUM,
           Var_ColourMode.Create(),
           0,
           false, 7, "Text_FarbeFunktionsbeleuchtungDrehbedienelement", "hlpTxt$GUI_ListeExtras$Par_ColourMode");
@@ -473,7 +473,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           (uint) 1,
           0,
           0,
-          ParameterType.Enum,
+          ParameterType.ENUM,
           Var_PinSchutzLevel.Create(),
           0,
           true, 7, "Text_Bediensperre", "hlpTxt$GUI_ListeExtras$Par_PinSchutzLevel");
@@ -519,7 +519,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           (uint) 65535,
           0,
           3,
-          ParameterType.Enum,
+          ParameterType.ENUM,
           Var_LanguageCountryID.Create(),
           0,
           true, 6, "Text_Listensprache", "hlpTxt$GUI_ListeExtras$Par_Language");

@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       // unless they are edited as well.
       this.Initialize(
         1,                  // Application ID
-        AppType.Typ_8Bit,
+        AppType.Standard,
         45056,              // Module-Type
         41,                 // Version
         "Text_MediensteuerungCD_Player",      // VisibleName
@@ -168,7 +168,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false,               // Init Value
           true,              // Internal Settings
           0x03,               // InternalSettings
-          ObjectType.chType1,    // Type
+          ObjectType.Unknown,    // Type
           0,                  // ComObjectTableSlot
           "Text_Freigabe", // VisibleName
           null                // HelpTopic
@@ -257,7 +257,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false,               // Init Value
           true,              // Internal Settings
           0x03,               // InternalSettings
-          ObjectType.chType1,    // Type
+          ObjectType.Unknown,    // Type
           1,                  // ComObjectTableSlot
           "Text_CDEinAus", // VisibleName
           null                // HelpTopic
@@ -312,7 +312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false,               // Init Value
           true,              // Internal Settings
           0x03,               // InternalSettings
-          ObjectType.chType5,    // Type
+          ObjectType.Unknown,    // Type
           2,                  // ComObjectTableSlot
           "Text_CDAuswahl", // VisibleName
           null                // HelpTopic
@@ -365,7 +365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false,               // Init Value
           true,              // Internal Settings
           0x03,               // InternalSettings
-          ObjectType.chType1,    // Type
+          ObjectType.Unknown,    // Type
           3,                  // ComObjectTableSlot
           "Text_CDPlay", // VisibleName
           null                // HelpTopic
@@ -418,7 +418,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false,               // Init Value
           true,              // Internal Settings
           0x03,               // InternalSettings
-          ObjectType.chType1,    // Type
+          ObjectType.Unknown,    // Type
           4,                  // ComObjectTableSlot
           "Text_CDStop", // VisibleName
           null                // HelpTopic
@@ -470,7 +470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false,               // Init Value
           true,              // Internal Settings
           0x03,               // InternalSettings
-          ObjectType.chType1,    // Type
+          ObjectType.Unknown,    // Type
           5,                  // ComObjectTableSlot
           "Text_CDPause", // VisibleName
           null                // HelpTopic
@@ -522,7 +522,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false,               // Init Value
           true,              // Internal Settings
           0x03,               // InternalSettings
-          ObjectType.chType1,    // Type
+          ObjectType.Unknown,    // Type
           6,                  // ComObjectTableSlot
           "Text_CDTitelzurueck", // VisibleName
           null                // HelpTopic
@@ -574,7 +574,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false,               // Init Value
           true,              // Internal Settings
           0x03,               // InternalSettings
-          ObjectType.chType1,    // Type
+          ObjectType.Unknown,    // Type
           7,                  // ComObjectTableSlot
           "Text_CDTitelvor", // VisibleName
           null                // HelpTopic
@@ -628,7 +628,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false,               // Init Value
           true,              // Internal Settings
           0x03,               // InternalSettings
-          ObjectType.chType3,    // Type
+          ObjectType.Unknown,    // Type
           8,                  // ComObjectTableSlot
           "Text_CDLautstaerke", // VisibleName
           null                // HelpTopic
@@ -798,12 +798,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // have one.
           this.Initialize(
             5,
-        	AddressAttribute.ContentRelevant,
+        	AddressAttribute.None,
             1,
             255,
             0,
             9, 
-            ParameterType.UnSigned,
+            ParameterType.V_CONST,
             Par_DataPointEntries.Var_DataPointEntries.Create(),
             0,
             false,                  // Bool: Allow in Task-Properties
@@ -881,12 +881,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // ConfigBlockSizeOffset returns.
           this.Initialize(
             6,
-        	AddressAttribute.ContentRelevant,
+        	AddressAttribute.None,
             2,
             65535,
             0,
             6, 
-            ParameterType.UnSigned,
+            ParameterType.V_CONST,
             Par_SizeOfConfigBlock.Var_SizeOfConfigBlock.Create(),
             0,
             false,                  // Bool: Allow in Task-Properties
@@ -964,12 +964,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // communication objects 0 to 8.
           this.Initialize(
             8,
-        	AddressAttribute.ContentRelevant,
+        	AddressAttribute.None,
             3,
             16777215,
             0,
             1, 
-            ParameterType.UnSigned,
+            ParameterType.V_CONST,
             Par_DataPoint_Freigabe.Var_DataPoint_Freigabe.Create(),
             0,
             false,                  // Bool: Allow in Task-Properties
@@ -1047,12 +1047,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // objects.
           this.Initialize(
             11,
-        	AddressAttribute.ContentRelevant,
+        	AddressAttribute.None,
             3,
             16777215,
             0,
             66050, 
-            ParameterType.UnSigned,
+            ParameterType.V_CONST,
             Par_DataPoint_EinAus.Var_DataPoint_EinAus.Create(),
             0,
             false,                  // Bool: Allow in Task-Properties
@@ -1128,12 +1128,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // data-point entry at the same position as the chType5 object Obj_CD.
           this.Initialize(
             14,
-        	AddressAttribute.ContentRelevant,
+        	AddressAttribute.None,
             3,
             16777215,
             0,
             131843, 
-            ParameterType.UnSigned,
+            ParameterType.V_CONST,
             Par_DataPoint_CD.Var_DataPoint_CD.Create(),
             0,
             false,                  // Bool: Allow in Task-Properties
@@ -1209,12 +1209,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // position with Obj_Play.
           this.Initialize(
             17,
-        	AddressAttribute.ContentRelevant,
+        	AddressAttribute.None,
             3,
             16777215,
             0,
             197632, 
-            ParameterType.UnSigned,
+            ParameterType.V_CONST,
             Par_DataPoint_Play.Var_DataPoint_Play.Create(),
             0,
             false,                  // Bool: Allow in Task-Properties
@@ -1291,12 +1291,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // by name must allow for both spellings.
           this.Initialize(
             20,
-        	AddressAttribute.ContentRelevant,
+        	AddressAttribute.None,
             3,
             16777215,
             0,
             263424, 
-            ParameterType.UnSigned,
+            ParameterType.V_CONST,
             Par_DataPoint_Stopp.Var_DataPoint_Stopp.Create(),
             0,
             false,                  // Bool: Allow in Task-Properties
@@ -1372,12 +1372,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // position with Obj_Pause.
           this.Initialize(
             23,
-        	AddressAttribute.ContentRelevant,
+        	AddressAttribute.None,
             3,
             16777215,
             0,
             329216, 
-            ParameterType.UnSigned,
+            ParameterType.V_CONST,
             Par_DataPoint_Pause.Var_DataPoint_Pause.Create(),
             0,
             false,                  // Bool: Allow in Task-Properties
@@ -1453,12 +1453,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // position with Obj_SkipBack.
           this.Initialize(
             26,
-        	AddressAttribute.ContentRelevant,
+        	AddressAttribute.None,
             3,
             16777215,
             0,
             395008, 
-            ParameterType.UnSigned,
+            ParameterType.V_CONST,
             Par_DataPoint_SkipBack.Var_DataPoint_SkipBack.Create(),
             0,
             false,                  // Bool: Allow in Task-Properties
@@ -1534,12 +1534,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // position with Obj_SkipForward.
           this.Initialize(
             29,
-        	AddressAttribute.ContentRelevant,
+        	AddressAttribute.None,
             3,
             16777215,
             0,
             460800, 
-            ParameterType.UnSigned,
+            ParameterType.V_CONST,
             Par_DataPoint_SkipForward.Var_DataPoint_SkipForward.Create(),
             0,
             false,                  // Bool: Allow in Task-Properties
@@ -1616,12 +1616,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Par_ApplicationID begins.
           this.Initialize(
             32,
-        	AddressAttribute.ContentRelevant,
+        	AddressAttribute.None,
             3,
             16777215,
             0,
             526592, 
-            ParameterType.UnSigned,
+            ParameterType.V_CONST,
             Par_DataPoint_Volume.Var_DataPoint_Volume.Create(),
             0,
             false,                  // Bool: Allow in Task-Properties
@@ -1698,12 +1698,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // two top-level parameters, it has no help topic.
           this.Initialize(
             35,
-        	AddressAttribute.ContentRelevant,
+        	AddressAttribute.None,
             2,
             65535,
             0,
             49164, 
-            ParameterType.UnSigned,
+            ParameterType.V_CONST,
             Par_ApplicationID.Var_ApplicationID.Create(),
             0,
             false,                  // Bool: Allow in Task-Properties
@@ -1788,7 +1788,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           255,
           0,
           null,
-          ParameterType.Alphanumerical,
+          ParameterType.V_PAGE,
           null,
           0,
           true, // Bool: Allow in Task-Properties
@@ -1887,12 +1887,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // depend on any other setting.
           this.Initialize(
             38, // Par Nr.
-            AddressAttribute.ContentRelevant, // Address Attribute
+            AddressAttribute.None, // Address Attribute
             80, // Size
             0, // Max Size
             0, // Offset
             "Text_CD_Player", // Default Value
-            ParameterType.Text, // Parameter Macro Type
+            ParameterType.STRING, // Parameter Macro Type
             null, // Variable
             0, // Color
             true, // Bool: Allow in Task-Properties
@@ -1943,12 +1943,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // array.
           this.Initialize(
             37, // Par Nr.
-            AddressAttribute.ContentRelevant, // Address Attribute
+            AddressAttribute.None, // Address Attribute
             1, // Size
             255, // Max Size
             0, // Offset
             0, // Default Value
-            ParameterType.Enum, // Parameter Macro Type
+            ParameterType.ENUM, // Parameter Macro Type
             Par_ColorScheme.Var_ColorScheme.Create(), // Variable
             0, // Color
             true, // Bool: Allow in Task-Properties
@@ -2041,12 +2041,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // | 2 | 4 | 112.
           this.Initialize(
             40, // Par Nr.
-            AddressAttribute.ContentRelevant, // Address Attribute
+            AddressAttribute.None, // Address Attribute
             1, // Size
             112, // Max Size
             4, // Offset
             6, // Default Value
-            ParameterType.UnSigned, // Parameter Macro Type
+            ParameterType.V_CONST, // Parameter Macro Type
             Par_AnzahlCD.Var_AnzahlCD.Create(), // Variable
             0, // Color
             true, // Bool: Allow in Task-Properties
@@ -2133,7 +2133,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           255,
           0,
           null,
-          ParameterType.Alphanumerical,
+          ParameterType.V_PAGE,
           null,
           0,
           true, // Bool: Allow in Task-Properties
@@ -2233,12 +2233,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // their array order.
           this.Initialize(
             40, // Par Nr.
-            AddressAttribute.ContentRelevant, // Address Attribute
+            AddressAttribute.None, // Address Attribute
             1, // Size
             1, // Max Size
             0, // Offset
             0, // Default Value
-            ParameterType.Enum, // Parameter Macro Type
+            ParameterType.ENUM, // Parameter Macro Type
             Par_FreigabeAktiv.Var_FreigabeAktiv.Create(), // Variable
             0, // Color
             true, // Bool: Allow in Task-Properties
@@ -2325,12 +2325,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // shares Par Nr. 40 with its siblings and with Par_AnzahlCD.
           this.Initialize(
             40, // Par Nr.
-            AddressAttribute.ContentRelevant, // Address Attribute
+            AddressAttribute.None, // Address Attribute
             1, // Size
             2, // Max Size
             1, // Offset
             0, // Default Value
-            ParameterType.Enum, // Parameter Macro Type
+            ParameterType.ENUM, // Parameter Macro Type
             Par_FreigabeInvers.Var_FreigabeInvers.Create(), // Variable
             0, // Color
             true, // Bool: Allow in Task-Properties
@@ -2447,12 +2447,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // default 1 is the value given to 'Text_freigegeben' below.
           this.Initialize(
             40, // Par Nr.
-            AddressAttribute.ContentRelevant, // Address Attribute
+            AddressAttribute.None, // Address Attribute
             1, // Size
             4, // Max Size
             2, // Offset
             1, // Default Value
-            ParameterType.Enum, // Parameter Macro Type
+            ParameterType.ENUM, // Parameter Macro Type
             Par_FreigabeInit.Var_FreigabeInit.Create(), // Variable
             0, // Color
             true, // Bool: Allow in Task-Properties

@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The 38 here is one past the highest first argument used below (37, one byte wide).
             // Taken from ConfigBlockOffset 20, it leaves the 18 positions that
             // Par_SizeOfConfigBlock uses as its default.
-            Initialize(1, AppType.AT_GUI_SETTINGS, 0xB000, 38, "Text_MediensteuerungRadio", "hlpTxt$GUI_MediensteuerungRadio");
+            Initialize(1, AppType.Standard, 0xB000, 38, "Text_MediensteuerungRadio", "hlpTxt$GUI_MediensteuerungRadio");
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Slot 0, switch type. Its flag list differs from Obj_EinAus and Obj_Sender only
                 // in the fourth argument, false here and true there.
-                Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.OT_SWITCH, 0, "Text_Freigabe");
+                Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Freigabe");
             }//Constructor
 
             public static Obj_Freigabe Create(Application application) 
@@ -168,7 +168,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Slot 1, switch type, with the same flag list as Obj_Sender.
-                Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.OT_SWITCH, 1, "Text_RadioEinAus");
+                Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.Bit, 1, "Text_RadioEinAus");
             }//Constructor
 
             public static Obj_EinAus Create(Application application) 
@@ -189,7 +189,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Slot 2. It uses OT_UNSIGNED rather than a switch, and its flags match
                 // Obj_EinAus.
-                Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.OT_UNSIGNED, 2, "Text_SenderAuswahl");
+                Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.U8, 2, "Text_SenderAuswahl");
             }//Constructor
 
             public static Obj_Sender Create(Application application) 
@@ -210,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Slot 3, OT_BYTE. Its flag list differs from the other three objects in the third
                 // and sixth arguments, both false here.
-                Initialize(3, true, false, true, false, false, false, true, 3, ObjectType.OT_BYTE, 3, "Text_RadioLautstaerke");
+                Initialize(3, true, false, true, false, false, false, true, 3, ObjectType.U8, 3, "Text_RadioLautstaerke");
             }//Constructor
 
             public static Obj_Volume Create(Application application) 
@@ -263,7 +263,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // the previous third: 5+1=6, 6+2=8, 8+3=11, 11+3=14, 14+3=17, 17+3=20, 20+2=22.
                 // Widening one entry moves every later position, ConfigBlockOffset and the block
                 // length included.
-                Initialize(5, AddressAttribute.AA_NOT_DEFINED, 1, 255, 0, 4, ParameterType.PT_DEC, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte");
+                Initialize(5, AddressAttribute.None, 1, 255, 0, 4, ParameterType.V_CONST, Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte");
             }//Constructor
 
             public static Par_DataPointEntries Create(Application application) 
@@ -302,7 +302,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The default of 18 is the application's 38 minus ConfigBlockOffset 20. Adding or
                 // widening a field between positions 20 and 37 therefore changes this number as
                 // well.
-                Initialize(6, AddressAttribute.AA_NOT_DEFINED, 2, 0xFFFF, 0, 18, ParameterType.PT_DEC, Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden");
+                Initialize(6, AddressAttribute.None, 2, 0xFFFF, 0, 18, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden");
             }//Constructor
 
             public static Par_SizeOfConfigBlock Create(Application application) 
@@ -340,7 +340,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Three bytes at 8 (mask 0xFFFFFF) with default 0. Unlike the other three
                 // data-point entries, it passes no help-text key.
-                Initialize(8, AddressAttribute.AA_NOT_DEFINED, 3, 0xFFFFFF, 0, 1, ParameterType.PT_DEC, Var_DataPoint_Freigabe.Create(), 0, false, 2, "Text_");
+                Initialize(8, AddressAttribute.None, 3, 0xFFFFFF, 0, 1, ParameterType.V_CONST, Var_DataPoint_Freigabe.Create(), 0, false, 2, "Text_");
             }//Constructor
 
             public static Par_DataPoint_Freigabe Create(Application application) 
@@ -375,7 +375,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Sits at 11 = 8 + 3, with the same width and mask as the enable entry but a fixed
                 // non-zero default.
-                Initialize(11, AddressAttribute.AA_NOT_DEFINED, 3, 0xFFFFFF, 0, 66050, ParameterType.PT_DEC, Var_DataPoint_EinAus.Create(), 0, false, 3, "Text_", "hlpTxt$GUI_MediensteuerungRadio$Par_DataPoint_EinAus");
+                Initialize(11, AddressAttribute.None, 3, 0xFFFFFF, 0, 66050, ParameterType.V_CONST, Var_DataPoint_EinAus.Create(), 0, false, 3, "Text_", "hlpTxt$GUI_MediensteuerungRadio$Par_DataPoint_EinAus");
             }//Constructor
 
             public static Par_DataPoint_EinAus Create(Application application) 
@@ -408,7 +408,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Sits at 14 = 11 + 3 and keeps the data-point pattern: three bytes, mask 0xFFFFFF
                 // and its own fixed default.
-                Initialize(14, AddressAttribute.AA_NOT_DEFINED, 3, 0xFFFFFF, 0, 131843, ParameterType.PT_DEC, Var_DataPoint_Sender.Create(), 0, false, 4, "Text_", "hlpTxt$GUI_MediensteuerungRadio$Par_DataPoint_Sender");
+                Initialize(14, AddressAttribute.None, 3, 0xFFFFFF, 0, 131843, ParameterType.V_CONST, Var_DataPoint_Sender.Create(), 0, false, 4, "Text_", "hlpTxt$GUI_MediensteuerungRadio$Par_DataPoint_Sender");
             }//Constructor
 
             public static Par_DataPoint_Sender Create(Application application) 
@@ -441,7 +441,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Sits at 17 = 14 + 3. It is the last three-byte entry, so the application ID
                 // follows at 20.
-                Initialize(17, AddressAttribute.AA_NOT_DEFINED, 3, 0xFFFFFF, 0, 197632, ParameterType.PT_DEC, Var_DataPoint_Volume.Create(), 0, false, 5, "Text_", "hlpTxt$GUI_MediensteuerungRadio$Par_DataPoint_Volume");
+                Initialize(17, AddressAttribute.None, 3, 0xFFFFFF, 0, 197632, ParameterType.V_CONST, Var_DataPoint_Volume.Create(), 0, false, 5, "Text_", "hlpTxt$GUI_MediensteuerungRadio$Par_DataPoint_Volume");
             }//Constructor
 
             public static Par_DataPoint_Volume Create(Application application) 
@@ -474,7 +474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Two bytes at 20 (mask 0xFFFF) with a fixed default. Position 20 is what
                 // ConfigBlockOffset returns.
-                Initialize(20, AddressAttribute.AA_NOT_DEFINED, 2, 0xFFFF, 0, 49163, ParameterType.PT_DEC, Var_ApplicationID.Create(), 0, false, 6, "Text_");
+                Initialize(20, AddressAttribute.None, 2, 0xFFFF, 0, 49163, ParameterType.V_CONST, Var_ApplicationID.Create(), 0, false, 6, "Text_");
             }//Constructor
 
             public static Par_ApplicationID Create(Application application) 
@@ -513,7 +513,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Passes null as default and variable, PT_NOT_DEFINED as type and AA_PAGE, unlike
                 // the value parameters. Its number 100 takes the place where value parameters pass
                 // their small ordering numbers.
-                Initialize(0, AddressAttribute.AA_PAGE, 1, 255, 0, null, ParameterType.PT_NOT_DEFINED, null, 0, true, 100, "Text_allgemeineParameter_0");
+                Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 100, "Text_allgemeineParameter_0");
             }//Constructor
 
             public static Pag_Allgemein Create(Application application) 
@@ -584,7 +584,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Text parameter: width 80, null variable and a text key as default. Its first
                     // argument 23 lies inside the block from 20 to 37.
-                    Initialize(23, AddressAttribute.AA_NOT_DEFINED, 80, 0, 0, "Text_Radio", ParameterType.PT_TEXT, null, 0, true, 8, "Text_TextfuerTitel", "hlpTxt$GUI_MediensteuerungRadio$Par_TitelText");
+                    Initialize(23, AddressAttribute.None, 80, 0, 0, "Text_Radio", ParameterType.V_PAGE, null, 0, true, 8, "Text_TextfuerTitel", "hlpTxt$GUI_MediensteuerungRadio$Par_TitelText");
                 }//Constructor
 
                 public static Par_TitelText Create(Parameter parameter) 
@@ -602,7 +602,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // One byte at 22 (mask 255) with default 0, which is the first option of
                     // Var_ColorScheme.
-                    Initialize(22, AddressAttribute.AA_NOT_DEFINED, 1, 255, 0, 0, ParameterType.PT_ENUM, Var_ColorScheme.Create(), 0, true, 7, "Text_FarbederFunktionsbeleuchtung", "hlpTxt$GUI_MediensteuerungRadio$Par_ColorScheme");
+                    Initialize(22, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_ColorScheme.Create(), 0, true, 7, "Text_FarbederFunktionsbeleuchtung", "hlpTxt$GUI_MediensteuerungRadio$Par_ColorScheme");
                 }//Constructor
 
                 public static Par_ColorScheme Create(Parameter parameter) 
@@ -646,7 +646,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 1, 2 and 4 with 0, 1 and 2, each mask's bit position. Here 0x70 pairs with
                     // 4, so the station count uses bits 4 to 6 and those settings use bits 0 to 2
                     // of the same byte.
-                    Initialize(37, AddressAttribute.AA_NOT_DEFINED, 1, 0x70, 4, 6, ParameterType.PT_DEC, Var_AnzahlSender.Create(), 0, true, 7, "Text_AnzahlderSender", "hlpTxt$GUI_MediensteuerungRadio$Par_AnzahlSender");
+                    Initialize(37, AddressAttribute.None, 1, 0x70, 4, 6, ParameterType.V_CONST, Var_AnzahlSender.Create(), 0, true, 7, "Text_AnzahlderSender", "hlpTxt$GUI_MediensteuerungRadio$Par_AnzahlSender");
                 }//Constructor
 
                 public static Par_AnzahlSender Create(Parameter parameter) 
@@ -685,7 +685,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Text parameter at 25 with default key "Text_Sender1"; the other five station
                     // texts step by 2 up to 35.
-                    Initialize(25, AddressAttribute.AA_NOT_DEFINED, 80, 0, 0, "Text_Sender1", ParameterType.PT_TEXT, null, 0, true, 9, "Text_TextfuerSender1", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram1");
+                    Initialize(25, AddressAttribute.None, 80, 0, 0, "Text_Sender1", ParameterType.V_PAGE, null, 0, true, 9, "Text_TextfuerSender1", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram1");
                 }//Constructor
 
                 public static Par_TextProgram1 Create(Parameter parameter) 
@@ -719,7 +719,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_TextProgram2(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(27, AddressAttribute.AA_NOT_DEFINED, 80, 0, 0, "Text_Sender2", ParameterType.PT_TEXT, null, 0, true, 10, "Text_TextfuerSender2", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram2");
+                    Initialize(27, AddressAttribute.None, 80, 0, 0, "Text_Sender2", ParameterType.V_PAGE, null, 0, true, 10, "Text_TextfuerSender2", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram2");
                 }//Constructor
 
                 public static Par_TextProgram2 Create(Parameter parameter) 
@@ -751,7 +751,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_TextProgram3(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(29, AddressAttribute.AA_NOT_DEFINED, 80, 0, 0, "Text_Sender3", ParameterType.PT_TEXT, null, 0, true, 11, "Text_TextfuerSender3", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram3");
+                    Initialize(29, AddressAttribute.None, 80, 0, 0, "Text_Sender3", ParameterType.V_PAGE, null, 0, true, 11, "Text_TextfuerSender3", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram3");
                 }//Constructor
 
                 public static Par_TextProgram3 Create(Parameter parameter) 
@@ -783,7 +783,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_TextProgram4(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(31, AddressAttribute.AA_NOT_DEFINED, 80, 0, 0, "Text_Sender4", ParameterType.PT_TEXT, null, 0, true, 12, "Text_TextfuerSender4", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram4");
+                    Initialize(31, AddressAttribute.None, 80, 0, 0, "Text_Sender4", ParameterType.V_PAGE, null, 0, true, 12, "Text_TextfuerSender4", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram4");
                 }//Constructor
 
                 public static Par_TextProgram4 Create(Parameter parameter) 
@@ -816,7 +816,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_TextProgram5(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(33, AddressAttribute.AA_NOT_DEFINED, 80, 0, 0, "Text_Sender5", ParameterType.PT_TEXT, null, 0, true, 13, "Text_TextfuerSender5", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram5");
+                    Initialize(33, AddressAttribute.None, 80, 0, 0, "Text_Sender5", ParameterType.V_PAGE, null, 0, true, 13, "Text_TextfuerSender5", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram5");
                 }//Constructor
 
                 public static Par_TextProgram5 Create(Parameter parameter)
@@ -848,7 +848,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_TextProgram6(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(35, AddressAttribute.AA_NOT_DEFINED, 80, 0, 0, "Text_Sender6", ParameterType.PT_TEXT, null, 0, true, 14, "Text_TextfuerSender6", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram6");
+                    Initialize(35, AddressAttribute.None, 80, 0, 0, "Text_Sender6", ParameterType.V_PAGE, null, 0, true, 14, "Text_TextfuerSender6", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram6");
                 }//Constructor
 
                 public static Par_TextProgram6 Create(Parameter parameter) 
@@ -881,7 +881,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Pag_Erweitert(Application application)
             {
                 Application = application;
-                Initialize(0, AddressAttribute.AA_PAGE, 1, 255, 0, null, ParameterType.PT_NOT_DEFINED, null, 0, true, 200, "Text_ErweiterteParameter");
+                Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 200, "Text_ErweiterteParameter");
             }//Constructor
 
             public static Pag_Erweitert Create(Application application) 
@@ -935,7 +935,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Bit 0 of position 37 (mask 1, shift 0) with default 0, "Text_deaktiviert".
                     // By default the enable object and both settings below are therefore hidden.
-                    Initialize(37, AddressAttribute.AA_NOT_DEFINED, 1, 1, 0, 0, ParameterType.PT_ENUM, Var_FreigabeAktiv.Create(), 0, true, 17, "Text_Freigabeobjekt", "hlpTxt$GUI_MediensteuerungRadio$Par_FreigabeAktiv");
+                    Initialize(37, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_FreigabeAktiv.Create(), 0, true, 17, "Text_Freigabeobjekt", "hlpTxt$GUI_MediensteuerungRadio$Par_FreigabeAktiv");
                 }//Constructor
 
                 public static Par_FreigabeAktiv Create(Parameter parameter) 
@@ -972,7 +972,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Bit 1 of position 37 (mask 2, shift 1) with default 0, "Text_normal" in
                     // Var_FreigabeInvers.
-                    Initialize(37, AddressAttribute.AA_NOT_DEFINED, 1, 2, 1, 0, ParameterType.PT_ENUM, Var_FreigabeInvers.Create(), 0, true, 16, "Text_ObjektwertFreigabe", "hlpTxt$GUI_MediensteuerungRadio$Par_FreigabeInvers");
+                    Initialize(37, AddressAttribute.None, 1, 2, 1, 0, ParameterType.ENUM, Var_FreigabeInvers.Create(), 0, true, 16, "Text_ObjektwertFreigabe", "hlpTxt$GUI_MediensteuerungRadio$Par_FreigabeInvers");
                 }//Constructor
 
                 public static Par_FreigabeInvers Create(Parameter parameter) 
@@ -1023,7 +1023,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Bit 2 of position 37 (mask 4, shift 2) with default 1, which
                     // Var_FreigabeInit maps to "Text_freigegeben".
-                    Initialize(37, AddressAttribute.AA_NOT_DEFINED, 1, 4, 2, 1, ParameterType.PT_ENUM, Var_FreigabeInit.Create(), 0, true, 15, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_MediensteuerungRadio$Par_FreigabeInit");
+                    Initialize(37, AddressAttribute.None, 1, 4, 2, 1, ParameterType.ENUM, Var_FreigabeInit.Create(), 0, true, 15, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_MediensteuerungRadio$Par_FreigabeInit");
                 }//Constructor
 
                 public static Par_FreigabeInit Create(Parameter parameter) 

@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Fixed identity of the function, passed through unchanged. The help key
             // hlpTxt$GUI_MediensteuerungVideo is the prefix that each parameter's help key below
             // extends with "$" and its own class name.
-            Initialize(1, AppType.Fix, 45056, 38, "Text_MediensteuerungVideo_Player", "hlpTxt$GUI_MediensteuerungVideo");
+            Initialize(1, AppType.Standard, 45056, 38, "Text_MediensteuerungVideo_Player", "hlpTxt$GUI_MediensteuerungVideo");
         }
 
         
@@ -108,7 +108,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // command objects' (true, false, true, false, false, false, true). As in every
                 // object here, the first and eleventh arguments are equal and the last argument is
                 // null.
-                Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.DPT_BOOL, 0, "Text_Freigabe", null);
+                Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Freigabe", null);
             }
 
             /// <summary>
@@ -157,7 +157,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The only object with the second, third and fifth flags all true: it shares the
                 // second and fifth with Obj_Freigabe and the third with the command objects.
-                Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.DPT_BOOL, 1, "Text_VideoEinAus", null);
+                Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.Bit, 1, "Text_VideoEinAus", null);
             }
 
             /// <summary>
@@ -185,7 +185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Same flags, the value 3 and DPT_BOOL as the other four commands; index 2 appears
                 // both first and eleventh.
-                Initialize(2, true, false, true, false, false, false, true, 3, ObjectType.DPT_BOOL, 2, "Text_VideoPlay", null);
+                Initialize(2, true, false, true, false, false, false, true, 3, ObjectType.Bit, 2, "Text_VideoPlay", null);
             }
 
             /// <summary>
@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Only the index pair 3 and the text key differ from Obj_Play.
-                Initialize(3, true, false, true, false, false, false, true, 3, ObjectType.DPT_BOOL, 3, "Text_VideoStop", null);
+                Initialize(3, true, false, true, false, false, false, true, 3, ObjectType.Bit, 3, "Text_VideoStop", null);
             }
 
             /// <summary>
@@ -237,7 +237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Index pair 4; flags, the value 3 and type are as for the other commands.
-                Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.DPT_BOOL, 4, "Text_VideoPause", null);
+                Initialize(4, true, false, true, false, false, false, true, 3, ObjectType.Bit, 4, "Text_VideoPause", null);
             }
 
             /// <summary>
@@ -263,7 +263,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Index pair 5; the remaining arguments repeat the command pattern.
-                Initialize(5, true, false, true, false, false, false, true, 3, ObjectType.DPT_BOOL, 5, "Text_Videozurueckspulen", null);
+                Initialize(5, true, false, true, false, false, false, true, 3, ObjectType.Bit, 5, "Text_Videozurueckspulen", null);
             }
 
             /// <summary>
@@ -289,7 +289,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Index pair 6; the remaining arguments repeat the command pattern.
-                Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.DPT_BOOL, 6, "Text_Videovorspulen", null);
+                Initialize(6, true, false, true, false, false, false, true, 3, ObjectType.Bit, 6, "Text_Videovorspulen", null);
             }
 
             /// <summary>
@@ -316,7 +316,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The only object typed DPT_SCALING instead of DPT_BOOL; its flags and the value 3
                 // still follow the command pattern.
-                Initialize(7, true, false, true, false, false, false, true, 3, ObjectType.DPT_SCALING, 7, "Text_VideoLautstaerke", null);
+                Initialize(7, true, false, true, false, false, false, true, 3, ObjectType.Scaling, 7, "Text_VideoLautstaerke", null);
             }
 
             /// <summary>
@@ -394,7 +394,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // objects defined in this class. Across the top-level parameters, each first
                 // argument is the previous first argument plus the previous third argument: 5+1=6,
                 // 6+2=8, 8+3=11, and so on up to 29+3=32.
-                Initialize(5, AddressAttribute.Config, 1, 255, 0, (object)8, ParameterType.VariableParameter, Var_DataPointEntries.Create(), 0, false, 0, "Text_", null);
+                Initialize(5, AddressAttribute.None, 1, 255, 0, (object)8, ParameterType.V_CONST, Var_DataPointEntries.Create(), 0, false, 0, "Text_", null);
             }
 
             /// <summary>
@@ -448,7 +448,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Upper bound 65535 (2^16 − 1) with third argument 2 and default 6. Its first
                 // argument 6 is the value ConfigBlockSizeOffset returns.
-                Initialize(6, AddressAttribute.Config, 2, 65535, 0, (object)6, ParameterType.VariableParameter, Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_", null);
+                Initialize(6, AddressAttribute.None, 2, 65535, 0, (object)6, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_", null);
             }
 
             /// <summary>
@@ -503,7 +503,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // bytes hold). The first arguments of the eight data points are 8, 11, 14, 17, 20,
                 // 23, 26 and 29, each 3 above the last. The boxed default is a fixed value of its
                 // own, and the help key ends in this class name.
-                Initialize(8, AddressAttribute.Config, 3, 16777215, 0, (object)1, ParameterType.VariableParameter, Var_DataPoint_Freigabe.Create(), 0, false, 2, "Text_", "hlpTxt$GUI_MediensteuerungVideo$Par_DataPoint_Freigabe");
+                Initialize(8, AddressAttribute.None, 3, 16777215, 0, (object)1, ParameterType.V_CONST, Var_DataPoint_Freigabe.Create(), 0, false, 2, "Text_", "hlpTxt$GUI_MediensteuerungVideo$Par_DataPoint_Freigabe");
             }
 
             /// <summary>
@@ -556,7 +556,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // First argument 11 = 8 + 3 and eleventh argument 3; the other numeric arguments
                 // match Par_DataPoint_Freigabe except for the fixed default.
-                Initialize(11, AddressAttribute.Config, 3, 16777215, 0, (object)66050, ParameterType.VariableParameter, Var_DataPoint_EinAus.Create(), 0, false, 3, "Text_", "hlpTxt$GUI_MediensteuerungVideo$Par_DataPoint_EinAus");
+                Initialize(11, AddressAttribute.None, 3, 16777215, 0, (object)66050, ParameterType.V_CONST, Var_DataPoint_EinAus.Create(), 0, false, 3, "Text_", "hlpTxt$GUI_MediensteuerungVideo$Par_DataPoint_EinAus");
             }
 
             /// <summary>
@@ -606,7 +606,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // First argument 14 = 11 + 3 and eleventh argument 4.
-                Initialize(14, AddressAttribute.Config, 3, 16777215, 0, (object)131840, ParameterType.VariableParameter, Var_DataPoint_Play.Create(), 0, false, 4, "Text_", "hlpTxt$GUI_MediensteuerungVideo$Par_DataPoint_Play");
+                Initialize(14, AddressAttribute.None, 3, 16777215, 0, (object)131840, ParameterType.V_CONST, Var_DataPoint_Play.Create(), 0, false, 4, "Text_", "hlpTxt$GUI_MediensteuerungVideo$Par_DataPoint_Play");
             }
 
             /// <summary>
@@ -657,7 +657,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // First argument 17 = 14 + 3 and eleventh argument 5; shape otherwise as for the
                 // other data points.
-                Initialize(17, AddressAttribute.Config, 3, 16777215, 0, (object)197632, ParameterType.VariableParameter, Var_DataPoint_Stop.Create(), 0, false, 5, "Text_", "hlpTxt$GUI_MediensteuerungVideo$Par_DataPoint_Stop");
+                Initialize(17, AddressAttribute.None, 3, 16777215, 0, (object)197632, ParameterType.V_CONST, Var_DataPoint_Stop.Create(), 0, false, 5, "Text_", "hlpTxt$GUI_MediensteuerungVideo$Par_DataPoint_Stop");
             }
 
             /// <summary>
@@ -707,7 +707,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // First argument 20 = 17 + 3 and eleventh argument 6.
-                Initialize(20, AddressAttribute.Config, 3, 16777215, 0, (object)263424, ParameterType.VariableParameter, Var_DataPoint_Pause.Create(), 0, false, 6, "Text_", "hlpTxt$GUI_MediensteuerungVideo$Par_DataPoint_Pause");
+                Initialize(20, AddressAttribute.None, 3, 16777215, 0, (object)263424, ParameterType.V_CONST, Var_DataPoint_Pause.Create(), 0, false, 6, "Text_", "hlpTxt$GUI_MediensteuerungVideo$Par_DataPoint_Pause");
             }
 
             /// <summary>
@@ -757,7 +757,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // First argument 23 = 20 + 3 and eleventh argument 7.
-                Initialize(23, AddressAttribute.Config, 3, 16777215, 0, (object)329216, ParameterType.VariableParameter, Var_DataPoint_FastBackward.Create(), 0, false, 7, "Text_", "hlpTxt$GUI_MediensteuerungVideo$Par_DataPoint_FastBackward");
+                Initialize(23, AddressAttribute.None, 3, 16777215, 0, (object)329216, ParameterType.V_CONST, Var_DataPoint_FastBackward.Create(), 0, false, 7, "Text_", "hlpTxt$GUI_MediensteuerungVideo$Par_DataPoint_FastBackward");
             }
 
             /// <summary>
@@ -807,7 +807,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // First argument 26 = 23 + 3 and eleventh argument 8.
-                Initialize(26, AddressAttribute.Config, 3, 16777215, 0, (object)395008, ParameterType.VariableParameter, Var_DataPoint_FastForward.Create(), 0, false, 8, "Text_", "hlpTxt$GUI_MediensteuerungVideo$Par_DataPoint_FastForward");
+                Initialize(26, AddressAttribute.None, 3, 16777215, 0, (object)395008, ParameterType.V_CONST, Var_DataPoint_FastForward.Create(), 0, false, 8, "Text_", "hlpTxt$GUI_MediensteuerungVideo$Par_DataPoint_FastForward");
             }
 
             /// <summary>
@@ -859,7 +859,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Eleventh argument 9, the last of the data points; the default is again a fixed
                 // value of its own.
-                Initialize(29, AddressAttribute.Config, 3, 16777215, 0, (object)460800, ParameterType.VariableParameter, Var_DataPoint_Volume.Create(), 0, false, 9, "Text_", "hlpTxt$GUI_MediensteuerungVideo$Par_DataPoint_Volume");
+                Initialize(29, AddressAttribute.None, 3, 16777215, 0, (object)460800, ParameterType.V_CONST, Var_DataPoint_Volume.Create(), 0, false, 9, "Text_", "hlpTxt$GUI_MediensteuerungVideo$Par_DataPoint_Volume");
             }
 
             /// <summary>
@@ -911,7 +911,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // First argument 32 is the value ConfigBlockOffset returns. It has a two-position
                 // width with an upper bound of 65535 and a fixed boxed default, and, like the
                 // first two parameters, its help key is null.
-                Initialize(32, AddressAttribute.Config, 2, 65535, 0, (object)49165, ParameterType.VariableParameter, Var_ApplicationID.Create(), 0, false, 10, "Text_", null);
+                Initialize(32, AddressAttribute.None, 2, 65535, 0, (object)49165, ParameterType.V_CONST, Var_ApplicationID.Create(), 0, false, 10, "Text_", null);
             }
 
             /// <summary>
@@ -965,7 +965,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // A page rather than a value: ParameterBlock type, Dynamic address attribute, a
                 // null default and a null variable. The eleventh argument 100 sets it apart from
                 // the value parameters numbered 0 to 10.
-                Initialize(0, AddressAttribute.Dynamic, 1, 255, 0, null, ParameterType.ParameterBlock, null, 0, true, 100, "Text_allgemeineParameter_0", null);
+                Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 100, "Text_allgemeineParameter_0", null);
             }
 
             /// <summary>
@@ -1027,7 +1027,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Par_ColorScheme's 34 although it comes first in the array, so array order
                     // follows the enum, not the first argument; its eleventh argument 12 is
                     // likewise above ColorScheme's 11.
-                    Initialize(35, AddressAttribute.Config, 80, 0, 0, (object)"Text_Video_Player", ParameterType.Text, null, 0, true, 12, "Text_TextfuerTitel", "hlpTxt$GUI_MediensteuerungVideo$Par_TitelText");
+                    Initialize(35, AddressAttribute.None, 80, 0, 0, (object)"Text_Video_Player", ParameterType.V_PAGE, null, 0, true, 12, "Text_TextfuerTitel", "hlpTxt$GUI_MediensteuerungVideo$Par_TitelText");
                 }
 
                 /// <summary>
@@ -1055,7 +1055,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // A Spin parameter backed by Var_ColorScheme, with third argument 1 and upper
                     // bound 255. The default 0 selects Text_weißneutral, the first of the five
                     // options.
-                    Initialize(34, AddressAttribute.Config, 1, 255, 0, (object)0, ParameterType.Spin, Var_ColorScheme.Create(), 0, true, 11, "Text_FarbederFunktionsbeleuchtung", "hlpTxt$GUI_MediensteuerungVideo$Par_ColorScheme");
+                    Initialize(34, AddressAttribute.None, 1, 255, 0, (object)0, ParameterType.ENUM, Var_ColorScheme.Create(), 0, true, 11, "Text_FarbederFunktionsbeleuchtung", "hlpTxt$GUI_MediensteuerungVideo$Par_ColorScheme");
                 }
 
                 /// <summary>
@@ -1123,7 +1123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Page numbered 200 by its eleventh argument; otherwise it is built exactly like
                 // Pag_Allgemein.
-                Initialize(0, AddressAttribute.Dynamic, 1, 255, 0, null, ParameterType.ParameterBlock, null, 0, true, 200, "Text_ErweiterteParameter", null);
+                Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 200, "Text_ErweiterteParameter", null);
             }
 
             /// <summary>
@@ -1184,7 +1184,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 0), (2, 1) and (4, 2), where each fourth argument equals 1 shifted left by
                     // the fifth. No two of them share a fourth argument. The default 0 leaves the
                     // enable object hidden.
-                    Initialize(37, AddressAttribute.Config, 1, 1, 0, (object)0, ParameterType.Spin, Var_FreigabeAktiv.Create(), 0, true, 15, "Text_Freigabeobjekt", "hlpTxt$GUI_MediensteuerungVideo$Par_FreigabeAktiv");
+                    Initialize(37, AddressAttribute.None, 1, 1, 0, (object)0, ParameterType.ENUM, Var_FreigabeAktiv.Create(), 0, true, 15, "Text_Freigabeobjekt", "hlpTxt$GUI_MediensteuerungVideo$Par_FreigabeAktiv");
                 }
 
                 /// <summary>
@@ -1239,7 +1239,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Same first argument 37 as Par_FreigabeAktiv, with the pair (2, 1); the
                     // default 0 selects Text_normal.
-                    Initialize(37, AddressAttribute.Config, 1, 2, 1, (object)0, ParameterType.Spin, Var_FreigabeInvers.Create(), 0, true, 14, "Text_ObjektwertFreigabe", "hlpTxt$GUI_MediensteuerungVideo$Par_FreigabeInvers");
+                    Initialize(37, AddressAttribute.None, 1, 2, 1, (object)0, ParameterType.ENUM, Var_FreigabeInvers.Create(), 0, true, 14, "Text_ObjektwertFreigabe", "hlpTxt$GUI_MediensteuerungVideo$Par_FreigabeInvers");
                 }
 
                 /// <summary>
@@ -1313,7 +1313,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Pair (4, 2) at first argument 37; the default 1 selects Text_freigegeben
                     // from Var_FreigabeInit.
-                    Initialize(37, AddressAttribute.Config, 1, 4, 2, (object)1, ParameterType.Spin, Var_FreigabeInit.Create(), 0, true, 13, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_MediensteuerungVideo$Par_FreigabeInit");
+                    Initialize(37, AddressAttribute.None, 1, 4, 2, (object)1, ParameterType.ENUM, Var_FreigabeInit.Create(), 0, true, 13, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_MediensteuerungVideo$Par_FreigabeInit");
                 }
 
                 /// <summary>

@@ -98,12 +98,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // 8+2=10 and 10+1=11, so changing one width shifts every later address.
             Initialize(
 				                5,
-				                AddressAttribute.Property,
+				                AddressAttribute.None,
 				                1u,
 				                255,
 				                0,
 				                0,
-								ParameterType.unsigned16,
+								ParameterType.V_CONST,
 				                Var_DataPointEntries.Create(),
 				                0,
 				                false,
@@ -142,12 +142,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // field, and the preset of 4 in the sixth argument lies inside that range.
             Initialize(
 				                6,
-				                AddressAttribute.Property,
+				                AddressAttribute.None,
 				                2u,
 				                65535,
 				                0,
 				                4,
-								ParameterType.unsigned16,
+								ParameterType.V_CONST,
 				                Var_SizeOfConfigBlock.Create(),
 				                0,
 				                false,
@@ -186,12 +186,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // preset of 49187 stays within that limit.
             Initialize(
 				                8,
-				                AddressAttribute.Property,
+				                AddressAttribute.None,
 				                2u,
 				                65535,
 				                0,
 				                49187,
-								ParameterType.unsigned16,
+								ParameterType.V_CONST,
 				                Var_ApplicationID.Create(),
 				                0,
 				                false,
@@ -239,12 +239,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // carries its own text key.
             Initialize(
 				                10,
-				                AddressAttribute.Property,
+				                AddressAttribute.None,
 				                1u,
 				                255,
 				                0,
 				                2,
-								ParameterType.enumerator,
+								ParameterType.ENUM,
 				                Var_ColorSheme.Create(),
 				                0,
 				                false,
@@ -288,12 +288,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The preset of 0 selects Text_normaleListe.
             Initialize(
 				                11,
-				                AddressAttribute.Property,
+				                AddressAttribute.None,
 				                1u,
 				                1,
 				                0,
 				                0,
-								ParameterType.enumerator,
+								ParameterType.ENUM,
 				                Var_ConfigListe.Create(),
 				                0,
 				                false,
@@ -338,12 +338,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // "hlpTxt$GUI_RtrBedienung" with "$Par_HinweisText".
             Initialize(
 				                0,
-				                AddressAttribute.Local,
+				                AddressAttribute.None,
 				                1u,
 				                255,
 				                0,
 				                0,
-								ParameterType.enumerator,
+								ParameterType.ENUM,
 				                Var_HinweisText.Create(),
 				                0,
 				                true,

@@ -112,7 +112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Id 31 is passed both as the first and as the eleventh argument, matching the
                 // summary's Id. The 3 matches the summary's Priority, the data type is the 8-bit
                 // unsigned byte value, and Text_Taupunktalarm is the display text key.
-                Initialize(31, true, true, false, false, true, false, true, 3, ObjectType.DPT_Byte_Value_8Bit_Unsigned_Value, 31, "Text_Taupunktalarm", null);
+                Initialize(31, true, true, false, false, true, false, true, 3, ObjectType.U8, 31, "Text_Taupunktalarm", null);
             }
             /// <summary>
             /// Factory for the dew-point alarm object. Callers cannot use new directly, because the
@@ -178,7 +178,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The call follows the same argument pattern as the dew-point alarm: id 32 twice,
                 // priority 3, 8-bit unsigned byte type and the Text_Kondenswasseralarm key. Only
                 // the id and the text differ.
-                Initialize(32, true, true, false, false, true, false, true, 3, ObjectType.DPT_Byte_Value_8Bit_Unsigned_Value, 32, "Text_Kondenswasseralarm", null);
+                Initialize(32, true, true, false, false, true, false, true, 3, ObjectType.U8, 32, "Text_Kondenswasseralarm", null);
             }
             public static Obj_KondenswasserAlarm Create(Application application)
             {
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Uses id 9 for both id arguments and the temperature data point type
                 // DPT_Value_Temp rather than a byte type. The flags and priority pattern is the
                 // same as the alarm objects.
-                Initialize(9, true, true, false, false, true, false, true, 3, ObjectType.DPT_Value_Temp, 9, "Text_Außentemperatur", null);
+                Initialize(9, true, true, false, false, true, false, true, 3, ObjectType.F16, 9, "Text_Außentemperatur", null);
             }
             public static Obj_AussenTemperatur Create(Application application)
             {
@@ -297,7 +297,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // false and true here, the reverse of the 0x4B objects above.
                 // Obj_Sommerkompensation shows the same pattern and carries the same FlagsMask
                 // 0x29 in its summary.
-                Initialize(30, true, false, true, false, false, false, true, 3, ObjectType.DPT_Scaling, 30, "Text_Beschattung", null);
+                Initialize(30, true, false, true, false, false, false, true, 3, ObjectType.Scaling, 30, "Text_Beschattung", null);
             }
             public static Obj_Beschattung Create(Application application)
             {
@@ -353,7 +353,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Id 34 with the 8-bit unsigned byte type. The boolean arguments follow the same
                 // pattern as Obj_Beschattung, whose summary lists the same FlagsMask 0x29.
-                Initialize(34, true, false, true, false, false, false, true, 3, ObjectType.DPT_Byte_Value_8Bit_Unsigned_Value, 34, "Text_Sommerkompensation", null);
+                Initialize(34, true, false, true, false, false, false, true, 3, ObjectType.U8, 34, "Text_Sommerkompensation", null);
             }
             public static Obj_Sommerkompensation Create(Application application)
             {
@@ -410,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Id 33 with the byte type. This is the only object here whose first boolean
                 // argument is false, and its summary lists FlagsMask 0x4A instead of 0x4B.
-                Initialize(33, false, true, false, false, true, false, true, 3, ObjectType.DPT_Byte_Value_8Bit_Unsigned_Value, 33, "Text_Einheitenumschaltung", null);
+                Initialize(33, false, true, false, false, true, false, true, 3, ObjectType.U8, 33, "Text_Einheitenumschaltung", null);
             }
             public static Obj_EinheitenUmschaltung Create(Application application)
             {
@@ -470,7 +470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // All five fan-stage objects pass the same flags, priority 3 and byte type. Only
                 // the id (35 to 39) and the text key change from stage to stage.
-                Initialize(35, true, true, true, false, true, false, true, 3, ObjectType.DPT_Byte_Value_8Bit_Unsigned_Value, 35, "Text_Luefterstufe1", null);
+                Initialize(35, true, true, true, false, true, false, true, 3, ObjectType.U8, 35, "Text_Luefterstufe1", null);
             }
             public static Obj_LuefterStufe1 Create(Application application)
             {
@@ -550,7 +550,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Id 36 and the Text_Luefterstufe2 key. Everything else matches the other stages.
-                Initialize(36, true, true, true, false, true, false, true, 3, ObjectType.DPT_Byte_Value_8Bit_Unsigned_Value, 36, "Text_Luefterstufe2", null);
+                Initialize(36, true, true, true, false, true, false, true, 3, ObjectType.U8, 36, "Text_Luefterstufe2", null);
             }
             public static Obj_LuefterStufe2 Create(Application application)
             {
@@ -623,7 +623,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Id 37 and the Text_Luefterstufe3 key.
-                Initialize(37, true, true, true, false, true, false, true, 3, ObjectType.DPT_Byte_Value_8Bit_Unsigned_Value, 37, "Text_Luefterstufe3", null);
+                Initialize(37, true, true, true, false, true, false, true, 3, ObjectType.U8, 37, "Text_Luefterstufe3", null);
             }
             public static Obj_LuefterStufe3 Create(Application application)
             {
@@ -697,7 +697,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Id 38 and the Text_Luefterstufe4 key. The other arguments match stages 1 to 5.
-                Initialize(38, true, true, true, false, true, false, true, 3, ObjectType.DPT_Byte_Value_8Bit_Unsigned_Value, 38, "Text_Luefterstufe4", null);
+                Initialize(38, true, true, true, false, true, false, true, 3, ObjectType.U8, 38, "Text_Luefterstufe4", null);
             }
             public static Obj_LuefterStufe4 Create(Application application)
             {
@@ -769,7 +769,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Id 39 and the Text_Luefterstufe5 key, the last of the five stage objects.
-                Initialize(39, true, true, true, false, true, false, true, 3, ObjectType.DPT_Byte_Value_8Bit_Unsigned_Value, 39, "Text_Luefterstufe5", null);
+                Initialize(39, true, true, true, false, true, false, true, 3, ObjectType.U8, 39, "Text_Luefterstufe5", null);
             }
             public static Obj_LuefterStufe5 Create(Application application)
             {
@@ -840,7 +840,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Id 40 with the temperature data point type DPT_Value_Temp, like
                 // Obj_AussenTemperatur. The boolean pattern matches the fan-stage objects.
-                Initialize(40, true, true, true, false, true, false, true, 3, ObjectType.DPT_Value_Temp, 40, "Text_aktuellerSollwertHeizen", null);
+                Initialize(40, true, true, true, false, true, false, true, 3, ObjectType.F16, 40, "Text_aktuellerSollwertHeizen", null);
             }
             public static Obj_AktuellerSollwertHeizen Create(Application application)
             {
@@ -898,7 +898,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Id 41, the temperature type and the Text_aktuellerSollwertKuehlen key. Only the
                 // id and text differ from the heating setpoint object.
-                Initialize(41, true, true, true, false, true, false, true, 3, ObjectType.DPT_Value_Temp, 41, "Text_aktuellerSollwertKuehlen", null);
+                Initialize(41, true, true, true, false, true, false, true, 3, ObjectType.F16, 41, "Text_aktuellerSollwertKuehlen", null);
             }
             public static Obj_AktuellerSollwertKuehlen Create(Application application)
             {
@@ -955,7 +955,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The arguments line up with the summary: id 5, address 1, mask 255 (0xFF) and
                 // default 42. The nested Var_DataPointEntries, created inline, fixes the allowed
                 // range. The default 42 lies inside that 0 to 255 range.
-                Initialize(5, AddressAttribute.HighByte, 1, 255, 0, 42, ParameterType.ParameterRefType_UnSigned, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen_Solo03.Par_DataPointEntries.Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte", null);
+                Initialize(5, AddressAttribute.None, 1, 255, 0, 42, ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen_Solo03.Par_DataPointEntries.Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte", null);
             }
             /// <summary>
             /// Factory that builds the parameter for the given application.
@@ -1008,7 +1008,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Id 6 at address 2, with mask 65535 (0xFFFF) and default 83. The 16-bit mask
                 // allows values up to 65535, and 83 is inside that range.
-                Initialize(6, AddressAttribute.HighByte, 2, 65535, 0, 83, ParameterType.ParameterRefType_UnSigned, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen_Solo03.Par_SizeOfConfigBlock.Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
+                Initialize(6, AddressAttribute.None, 2, 65535, 0, 83, ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen_Solo03.Par_SizeOfConfigBlock.Var_SizeOfConfigBlock.Create(), 0, false, 0, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
             }
             /// <summary>
             /// Factory for the config block size parameter.
@@ -1058,7 +1058,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Id 8 at address 3 with a 24-bit mask, 16777215 (0xFFFFFF). It passes the bare
                 // Text_ key, as do all the DataPoint parameters below. The default 257 must stay
                 // within the variable's 0 to 16777215 range.
-                Initialize(8, AddressAttribute.HighByte, 3, 16777215, 0, 257, ParameterType.ParameterRefType_UnSigned, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen_Solo03.Par_DataPoint_RegelungSchalten.Var_DataPoint_RegelungSchalten.Create(), 0, false, 0, "Text_", null);
+                Initialize(8, AddressAttribute.None, 3, 16777215, 0, 257, ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen_Solo03.Par_DataPoint_RegelungSchalten.Var_DataPoint_RegelungSchalten.Create(), 0, false, 0, "Text_", null);
             }
             /// <summary>
             /// Factory for this data point parameter.
@@ -1106,7 +1106,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Id 11 at address 3, with the same 24-bit mask and range as the other DataPoint
                 // parameters. Only the id and the default 66050 differ.
-                Initialize(11, AddressAttribute.HighByte, 3, 16777215, 0, 66050, ParameterType.ParameterRefType_UnSigned, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen_Solo03.Par_DataPoint_FrostHitzeSchutz.Var_DataPoint_FrostHitzeSchutz.Create(), 0, false, 0, "Text_", null);
+                Initialize(11, AddressAttribute.None, 3, 16777215, 0, 66050, ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen_Solo03.Par_DataPoint_FrostHitzeSchutz.Var_DataPoint_FrostHitzeSchutz.Create(), 0, false, 0, "Text_", null);
             }
             /// <summary>
             /// Factory for this data point parameter.
@@ -1150,7 +1150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Id 14 at address 3, 24-bit mask, default 131843, and the same bare Text_ key.
-                Initialize(14, AddressAttribute.HighByte, 3, 16777215, 0, 131843, ParameterType.ParameterRefType_UnSigned, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen_Solo03.Par_DataPoint_NachtBetrieb.Var_DataPoint_NachtBetrieb.Create(), 0, false, 0, "Text_", null);
+                Initialize(14, AddressAttribute.None, 3, 16777215, 0, 131843, ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen_Solo03.Par_DataPoint_NachtBetrieb.Var_DataPoint_NachtBetrieb.Create(), 0, false, 0, "Text_", null);
             }
             /// <summary>
             /// Factory for this data point parameter.
@@ -1195,7 +1195,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Id 17 at address 3, 24-bit mask and default 197636. Any value set later must fit
                 // the 0 to 16777215 variable range.
-                Initialize(17, AddressAttribute.HighByte, 3, 16777215, 0, 197636, ParameterType.ParameterRefType_UnSigned, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen_Solo03.Par_DataPoint_KomfortStandby.Var_DataPoint_KomfortStandby.Create(), 0, false, 0, "Text_", null);
+                Initialize(17, AddressAttribute.None, 3, 16777215, 0, 197636, ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen_Solo03.Par_DataPoint_KomfortStandby.Var_DataPoint_KomfortStandby.Create(), 0, false, 0, "Text_", null);
             }
             /// <summary>
             /// Factory for this data point parameter.
@@ -1240,7 +1240,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Id 20 at address 3, 24-bit mask and default 263429. The remaining arguments
                 // match the other DataPoint parameters.
-                Initialize(20, AddressAttribute.HighByte, 3, 16777215, 0, 263429, ParameterType.ParameterRefType_UnSigned, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen_Solo03.Par_DataPoint_Betriebsart.Var_DataPoint_Betriebsart.Create(), 0, false, 0, "Text_", null);
+                Initialize(20, AddressAttribute.None, 3, 16777215, 0, 263429, ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen_Solo03.Par_DataPoint_Betriebsart.Var_DataPoint_Betriebsart.Create(), 0, false, 0, "Text_", null);
             }
             /// <summary>
             /// Factory for this data point parameter.
@@ -1285,7 +1285,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Id 23 at address 3, 24-bit mask and default 329222. The structure is otherwise
                 // identical to the other DataPoint parameters.
-                Initialize(23, AddressAttribute.HighByte, 3, 16777215, 0, 329222, ParameterType.ParameterRefType_UnSigned, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen_Solo03.Par_DataPoint_BetriebsartUeberlagert.Var_DataPoint_BetriebsartUeberlagert.Create(), 0, false, 0, "Text_", null);
+                Initialize(23, AddressAttribute.None, 3, 16777215, 0, 329222, ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen_Solo03.Par_DataPoint_BetriebsartUeberlagert.Var_DataPoint_BetriebsartUeberlagert.Create(), 0, false, 0, "Text_", null);
             }
             /// <summary>
             /// Factory for this data point parameter.
@@ -1331,7 +1331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Id 26 at address 3, 24-bit mask and default 393223. Its variable comes from
                 // Var_DataPointExterneIstTemperatur.Create, as with every other parameter here.
-                Initialize(26, AddressAttribute.HighByte, 3, 16777215, 0, 393223, ParameterType.ParameterRefType_UnSigned, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen_Solo03.Par_DataPoint_ExterneIstTemperatur.Var_DataPoint_ExterneIstTemperatur.Create(), 0, false, 0, "Text_", null);
+                Initialize(26, AddressAttribute.None, 3, 16777215, 0, 393223, ParameterType.V_CONST, MELMENEX.jaltaLor.ProductDatabase.GUI_RtrEinstellungen_Solo03.Par_DataPoint_ExterneIstTemperatur.Var_DataPoint_ExterneIstTemperatur.Create(), 0, false, 0, "Text_", null);
             }
             /// <summary>
             /// Factory for this data point parameter.

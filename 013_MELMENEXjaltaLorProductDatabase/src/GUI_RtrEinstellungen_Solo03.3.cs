@@ -124,8 +124,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x1d, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x070808, ParameterType.Text,
+                Initialize(0x1d, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x070808, ParameterType.V_CONST,
                     Var_DataPoint_StoerungExterneIstTemperatur.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -182,8 +182,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x20, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x080900, ParameterType.Text,
+                Initialize(0x20, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x080900, ParameterType.V_CONST,
                     Var_DataPoint_AktuellerSollwert.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -234,8 +234,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x23, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x09000A, ParameterType.Text,
+                Initialize(0x23, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x09000A, ParameterType.V_CONST,
                     Var_DataPoint_AussenTemperatur.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -280,8 +280,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x26, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x0A0B0B, ParameterType.Text,
+                Initialize(0x26, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x0A0B0B, ParameterType.V_CONST,
                     Var_DataPoint_SollwertHeizenKomfort.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -328,8 +328,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x29, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x0B0C0C, ParameterType.Text,
+                Initialize(0x29, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x0B0C0C, ParameterType.V_CONST,
                     Var_DataPoint_SollwertKuehlenKomfort.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -372,8 +372,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x2C, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x0C0D0D, ParameterType.Text,
+                Initialize(0x2C, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x0C0D0D, ParameterType.V_CONST,
                     Var_DataPoint_SollwertHeizenStandby.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -416,8 +416,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x2F, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x0D0E0E, ParameterType.Text,
+                Initialize(0x2F, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x0D0E0E, ParameterType.V_CONST,
                     Var_DataPoint_SollwertHeizenNacht.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -459,8 +459,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x32, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x0E0F0F, ParameterType.Text,
+                Initialize(0x32, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x0E0F0F, ParameterType.V_CONST,
                     Var_DataPoint_SollwertHeizenFrost.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -503,8 +503,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x35, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x0F1010, ParameterType.Text,
+                Initialize(0x35, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x0F1010, ParameterType.V_CONST,
                     Var_DataPoint_SollwertKuehlenStandby.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -546,8 +546,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x38, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x101111, ParameterType.Text,
+                Initialize(0x38, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x101111, ParameterType.V_CONST,
                     Var_DataPoint_SollwertKuehlenNacht.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -589,8 +589,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x3B, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x111212, ParameterType.Text,
+                Initialize(0x3B, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x111212, ParameterType.V_CONST,
                     Var_DataPoint_SollwertKuehlenHitzeschutz.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -633,8 +633,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x3E, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x121300, ParameterType.Text,
+                Initialize(0x3E, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x121300, ParameterType.V_CONST,
                     Var_DataPoint_SollwertSlave.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -677,8 +677,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x41, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x130014, ParameterType.Text,
+                Initialize(0x41, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x130014, ParameterType.V_CONST,
                     Var_DataPoint_ResetVorort.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -720,8 +720,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x44, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x141515, ParameterType.Text,
+                Initialize(0x44, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x141515, ParameterType.V_CONST,
                     Var_DataPoint_StellgroesseHeizenKuehlen.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -763,8 +763,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x47, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x151616, ParameterType.Text,
+                Initialize(0x47, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x151616, ParameterType.V_CONST,
                     Var_DataPoint_StellgroesseKuehlen.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -806,8 +806,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x4A, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x161700, ParameterType.Text,
+                Initialize(0x4A, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x161700, ParameterType.V_CONST,
                     Var_DataPoint_ZusatzstufeHeizenKuehlen.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -849,8 +849,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x4D, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x171800, ParameterType.Text,
+                Initialize(0x4D, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x171800, ParameterType.V_CONST,
                     Var_DataPoint_ZusatzstufeKuehlen.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -894,8 +894,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x50, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x181919, ParameterType.Text,
+                Initialize(0x50, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x181919, ParameterType.V_CONST,
                     Var_DataPoint_UmschaltungHeizenKuehlenSendend.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -971,8 +971,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x50, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x181919, ParameterType.Text,
+                Initialize(0x50, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x181919, ParameterType.V_CONST,
                     Var_DataPoint_UmschaltungHeizenKuehlenEmpfangend.Create(), 0x00,
                     false, 0, "Text_", null);
             }
@@ -1043,9 +1043,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Initialize-Methode setzt alle abstrakten Eigenschaften
-                Initialize(0x53, AddressAttribute.BusAddressValue, 0x03,
-                    0xFFFFFF, 0x00, 0x191A1A, ParameterType.Text,
-                    Var_DataPoint_StatusHeizen.Create(), 0x00,
+                Initialize(0x53, AddressAttribute.None, 0x03,
+                    0xFFFFFF, 0x00, 0x191A1A, ParameterType.V_CONST,
+                    GUI_RtrEinstellungen.Par_DataPoint_StatusHeizen.Var_DataPoint_StatusHeizen.Create(), 0x00,
                     false, 0, "Text_", null);
             }
         }

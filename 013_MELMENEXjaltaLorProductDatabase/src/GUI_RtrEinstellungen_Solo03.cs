@@ -11,11 +11,9 @@
  * objects at once.
  */
 using System;
-using System.Windows.Forms;
 using System.Resources;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.PDB.PluginInterface;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
@@ -42,7 +40,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     if ((Application.Parameters[53].Parameters[1].Parameters[0].Exists) && ((Convert.ToInt64(Application.Parameters[53].Parameters[1].Parameters[0].ParameterValue) == 1)))
                     {
-                        return ObjectType.Bool;
+                        return ObjectType.Bit;
                     }
                     else
                     {
@@ -119,15 +117,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     if ((Application.Parameters[53].Parameters[2].Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[53].Parameters[2].Parameters[1].ParameterValue) == 1))
                     {
-                        return ObjectType.Bool;
+                        return ObjectType.Bit;
                     }
                     else if ((Application.Parameters[53].Parameters[2].Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[53].Parameters[2].Parameters[1].ParameterValue) == 2))
                     {
-                        return ObjectType.Bool;
+                        return ObjectType.Bit;
                     }
                     else if ((Application.Parameters[53].Parameters[2].Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[53].Parameters[2].Parameters[1].ParameterValue) == 4))
                     {
-                        return ObjectType.Bool;
+                        return ObjectType.Bit;
                     }
                     else
                     {
@@ -261,7 +259,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     if ((Application.Parameters[53].Parameters[3].Parameters[0].Exists) && (Convert.ToInt64(Application.Parameters[53].Parameters[3].Parameters[0].ParameterValue) == 1))
                     {
-                        return ObjectType.Bool;
+                        return ObjectType.Bit;
                     }
                     else
                     {
@@ -383,7 +381,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 this.Initialize(28, true, true, true, false,
                                   true, false, true,
-                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.TwoOneAdjust, 28, "Text_FanCoilStufe_0", null);
+                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bits2, 28, "Text_FanCoilStufe_0", null);
 
             }
 
@@ -446,7 +444,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 this.Initialize(29, true, true, false, false,
                                   true, false, true,
-                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.TwoOneAdjust, 29, "Text_StatusFanCoilStufe_0", null);
+                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bits2, 29, "Text_StatusFanCoilStufe_0", null);
 
             }
 
@@ -500,7 +498,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 this.Initialize(14, true, true, true, false,
                                   true, false, true,
-                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Temperatur, 14, "Text_BasissollwertHeizenFrostschutz", null);
+                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.F16, 14, "Text_BasissollwertHeizenFrostschutz", null);
 
             }
 
@@ -559,7 +557,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 this.Initialize(10, true, true, true, false,
                                   true, false, true,
-                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Temperatur, 10, "Text_BasissollwertHeizenKomfort", null);
+                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.F16, 10, "Text_BasissollwertHeizenKomfort", null);
 
             }
 
@@ -623,7 +621,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 this.Initialize(10, true, true, true, false,
                                   true, false, true,
-                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Temperatur, 10, "Text_BasissollwertMitteTotzone", null);
+                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.F16, 10, "Text_BasissollwertMitteTotzone", null);
 
             }
 
@@ -674,7 +672,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 this.Initialize(12, true, true, true, false,
                                   true, false, true,
-                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Temperatur, 12, "Text_BasissollwertHeizenStandby", null);
+                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.F16, 12, "Text_BasissollwertHeizenStandby", null);
 
             }
 
@@ -728,7 +726,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 this.Initialize(13, true, true, true, false,
                                   true, false, true,
-                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Temperatur, 13, "Text_BasissollwertHeizenNachtbetrieb", null);
+                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.F16, 13, "Text_BasissollwertHeizenNachtbetrieb", null);
 
             }
 
@@ -782,7 +780,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 this.Initialize(17, true, true, true, false,
                                   true, false, true,
-                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Temperatur, 17, "Text_BasissollwertKuehlenHitzeschutz", null);
+                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.F16, 17, "Text_BasissollwertKuehlenHitzeschutz", null);
 
             }
 
@@ -836,7 +834,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 this.Initialize(11, true, true, true, false,
                                   true, false, true,
-                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Temperatur, 11, "Text_BasissollwertKuehlenKomfort", null);
+                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.F16, 11, "Text_BasissollwertKuehlenKomfort", null);
 
             }
 
@@ -896,7 +894,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 this.Initialize(15, true, true, true, false,
                                   true, false, true,
-                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Temperatur, 15, "Text_BasissollwertKuehlenStandby", null);
+                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.F16, 15, "Text_BasissollwertKuehlenStandby", null);
 
             }
 
@@ -949,7 +947,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 this.Initialize(16, true, true, true, false,
                                   true, false, true,
-                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Temperatur, 16, "Text_BasissollwertKuehlenNachtbetrieb", null);
+                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.F16, 16, "Text_BasissollwertKuehlenNachtbetrieb", null);
 
             }
 
@@ -1003,7 +1001,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 this.Initialize(18, true, false, true, false,
                                   false, false, true,
-                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Temperatur, 18, "Text_BasissollwertfuerGruppen_Masterbetrieb", null);
+                                  (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.F16, 18, "Text_BasissollwertfuerGruppen_Masterbetrieb", null);
 
             }
 

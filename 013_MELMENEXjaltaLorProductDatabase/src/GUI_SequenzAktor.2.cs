@@ -31,7 +31,7 @@ private Par_WertSequenz1_1ByteProzent(Parameter parameter)
 		// numbers, 1 for on/off and 65535 for two-byte formats. The first argument, 31, is shared
 		// with the 0..255 and scene-number parameters, but their Exists checks need different
 		// selector values, so at most one of them exists at a time.
-		Initialize(31, AddressAttribute.None,1, 255, 0, 0, ParameterType.Enum, Var_WertSequenz1_1ByteProzent.Create(), 0, true, 31, "Text_Wertder1Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz1_1ByteProzent"  );
+		Initialize(31, AddressAttribute.None,1, 255, 0, 0, ParameterType.ENUM, Var_WertSequenz1_1ByteProzent.Create(), 0, true, 31, "Text_Wertder1Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz1_1ByteProzent"  );
 }
 		/// <summary>
 		/// The constructor is private, so this is the only way to build the parameter; the argument
@@ -104,7 +104,7 @@ public class Par_WertSequenz1_1Byte0_255 : Parameter
 private Par_WertSequenz1_1Byte0_255(Parameter parameter)
 {
 		ParentParameter = parameter;
-		Initialize(31, AddressAttribute.None,1, 255, 0, 0, ParameterType.Unsigned, Var_WertSequenz1_1Byte0_255.Create(), 0, true, 32, "Text_Wertder1Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz1_1Byte0_255"  );
+		Initialize(31, AddressAttribute.None,1, 255, 0, 0, ParameterType.V_CONST, Var_WertSequenz1_1Byte0_255.Create(), 0, true, 32, "Text_Wertder1Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz1_1Byte0_255"  );
 }
 		public static Par_WertSequenz1_1Byte0_255 Create(Parameter parameter)
 		{
@@ -152,7 +152,7 @@ private Par_WertSequenz1_LichtszenenNummer(Parameter parameter)
 {
 		ParentParameter = parameter;
 		// The limit 63 is the highest stored option value, the one behind the label Text_64.
-		Initialize(31, AddressAttribute.None,1, 63, 0, 0, ParameterType.Enum, Var_WertSequenz1_LichtszenenNummer.Create(), 0, true, 33, "Text_Wertder1Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz1_LichtszenenNummer"  );
+		Initialize(31, AddressAttribute.None,1, 63, 0, 0, ParameterType.ENUM, Var_WertSequenz1_LichtszenenNummer.Create(), 0, true, 33, "Text_Wertder1Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz1_LichtszenenNummer"  );
 }
 		public static Par_WertSequenz1_LichtszenenNummer Create(Parameter parameter)
 		{
@@ -270,7 +270,7 @@ private Par_WertSequenz1_2ByteFloat(Parameter parameter)
 		ParentParameter = parameter;
 		// The first argument, 30, is shared with the two-byte unsigned parameter. Their Exists
 		// checks need selector values 4 and 5, so only one of them exists at a time.
-		Initialize(30, AddressAttribute.None,2, 65535, 0, 0.0, ParameterType.Float, Var_WertSequenz1_2ByteFloat.Create(), 0, true, 34, "Text_Wertder1Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz1_2ByteFloat"  );
+		Initialize(30, AddressAttribute.None,2, 65535, 0, 0.0, ParameterType.DPT, Var_WertSequenz1_2ByteFloat.Create(), 0, true, 34, "Text_Wertder1Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz1_2ByteFloat"  );
 }
 		public static Par_WertSequenz1_2ByteFloat Create(Parameter parameter)
 		{
@@ -314,7 +314,7 @@ public class Par_WertSequenz1_2ByteUnsigned : Parameter
 private Par_WertSequenz1_2ByteUnsigned(Parameter parameter)
 {
 		ParentParameter = parameter;
-		Initialize(30, AddressAttribute.None,2, 65535, 0, 0, ParameterType.Unsigned, Var_WertSequenz1_2ByteUnsigned.Create(), 0, true, 35, "Text_Wertder1Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz1_2ByteUnsigned"  );
+		Initialize(30, AddressAttribute.None,2, 65535, 0, 0, ParameterType.V_CONST, Var_WertSequenz1_2ByteUnsigned.Create(), 0, true, 35, "Text_Wertder1Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz1_2ByteUnsigned"  );
 }
 		public static Par_WertSequenz1_2ByteUnsigned Create(Parameter parameter)
 		{
@@ -360,7 +360,7 @@ public class Par_DauerSequenz1 : Parameter
         ParentParameter = parameter;
 		// The sixth argument is 10 here, where the value parameters pass 0. 10 lies inside the
 		// variable's 1..43200 range, whereas 0 would fall below it.
-		Initialize(32, AddressAttribute.None,2, 65535, 0, 10, ParameterType.Unsigned, Var_DauerSequenz1.Create(), 0, true, 36, "Text_Dauerder1Sequenzs", "hlpTxt$GUI_SequenzAktor$Par_DauerSequenz1" );
+		Initialize(32, AddressAttribute.None,2, 65535, 0, 10, ParameterType.V_CONST, Var_DauerSequenz1.Create(), 0, true, 36, "Text_Dauerder1Sequenzs", "hlpTxt$GUI_SequenzAktor$Par_DauerSequenz1" );
     }
 	public static Par_DauerSequenz1 Create(Parameter parameter)
 	{
@@ -418,7 +418,7 @@ Application = application;
 
  		// Initialized with AddressAttribute.Virtual, ParameterType.None and a null variable, in
  		// contrast to its children, which each pass a concrete type and variable.
- 		Initialize(0, AddressAttribute.Virtual,1, 255, 0, null, ParameterType.None, null, 0, true, 200, "Text_ParameterSequenzfolge2", null );
+ 		Initialize(0, AddressAttribute.NoAddress,1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 200, "Text_ParameterSequenzfolge2", null );
 }
         public static Pag_Wertepaar2 Create(Application application)
         {
@@ -480,7 +480,7 @@ private Par_WertSequenz2_1Bit(Parameter parameter)
 		ParentParameter = parameter;
 		// The second pair's one-byte formats share the first argument 35, while its float uses 34.
 		// Their exclusive selector values keep only one of them active.
-		Initialize(35, AddressAttribute.None,1, 1, 0, 0, ParameterType.Enum, Var_WertSequenz2_1Bit.Create(), 0, true, 40, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz2_1Bit"  );
+		Initialize(35, AddressAttribute.None,1, 1, 0, 0, ParameterType.ENUM, Var_WertSequenz2_1Bit.Create(), 0, true, 40, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz2_1Bit"  );
 }
 		public static Par_WertSequenz2_1Bit Create(Parameter parameter)
 		{
@@ -532,7 +532,7 @@ public class Par_WertSequenz2_1ByteProzent : Parameter
 private Par_WertSequenz2_1ByteProzent(Parameter parameter)
 {
 		ParentParameter = parameter;
-        Initialize(35, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_WertSequenz2_1ByteProzent.Create(), 0, true, 41, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz2_1ByteProzent"  );
+        Initialize(35, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_WertSequenz2_1ByteProzent.Create(), 0, true, 41, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz2_1ByteProzent"  );
 }
 		public static Par_WertSequenz2_1ByteProzent Create(Parameter parameter)
 		{
@@ -595,7 +595,7 @@ public class Par_WertSequenz2_1Byte0_255 : Parameter
 private Par_WertSequenz2_1Byte0_255(Parameter parameter)
 {
 		ParentParameter = parameter;
-        Initialize(35, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_WertSequenz2_1Byte0_255.Create(), 0, true, 42, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz2_1Byte0_255"  );
+        Initialize(35, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WertSequenz2_1Byte0_255.Create(), 0, true, 42, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz2_1Byte0_255"  );
 }
 		public static Par_WertSequenz2_1Byte0_255 Create(Parameter parameter)
 		{
@@ -641,7 +641,7 @@ public class Par_WertSequenz2_LichtszenenNummer : Parameter
 private Par_WertSequenz2_LichtszenenNummer(Parameter parameter)
 {
 		ParentParameter = parameter;
-        Initialize(35, AddressAttribute.None, 1, 63, 0, 0, ParameterType.Enum, Var_WertSequenz2_LichtszenenNummer.Create(), 0, true, 43, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz2_LichtszenenNummer"  );
+        Initialize(35, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_WertSequenz2_LichtszenenNummer.Create(), 0, true, 43, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz2_LichtszenenNummer"  );
 }
 		public static Par_WertSequenz2_LichtszenenNummer Create(Parameter parameter)
 		{
@@ -757,7 +757,7 @@ private Par_WertSequenz2_2ByteFloat(Parameter parameter)
 		ParentParameter = parameter;
         // The second pair's float value for selector value 4. Its first argument is 34, while the
         // first pair's float uses 30.
-        Initialize(34, AddressAttribute.None, 2, 65535, 0, 0.0, ParameterType.Float, Var_WertSequenz2_2ByteFloat.Create(), 0, true, 44, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz2_2ByteFloat"  );
+        Initialize(34, AddressAttribute.None, 2, 65535, 0, 0.0, ParameterType.DPT, Var_WertSequenz2_2ByteFloat.Create(), 0, true, 44, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz2_2ByteFloat"  );
 }
 		public static Par_WertSequenz2_2ByteFloat Create(Parameter parameter)
 		{

@@ -85,7 +85,7 @@ public partial class GUI_SequenzAktor : GenericApplication
 		  		this.ParentParameter = parameter;
 		  		// The third argument is 2 here, as for the other two-byte fields and the
 		  		// durations, while the one-byte fields pass 1.
-		  		this.Initialize(34, AddressAttribute.NotSingleBit, 2, 65535, 0, 0, ParameterType.Parameter, Var_WertSequenz2_2ByteUnsigned.Create(), 0, true, 45, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz2_2ByteUnsigned");
+		  		this.Initialize(34, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_WertSequenz2_2ByteUnsigned.Create(), 0, true, 45, "Text_Wertder2Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz2_2ByteUnsigned");
 		  	} // End of constructor Par_WertSequenz2_2ByteUnsigned
 		  	
 		  	public static Par_WertSequenz2_2ByteUnsigned Create(Parameter parameter)
@@ -145,7 +145,7 @@ public partial class GUI_SequenzAktor : GenericApplication
 		  		this.ParentParameter = parameter;
 		  		// Passes 10 in the sixth position where the value fields pass 0. That number lies
 		  		// inside the variable's 1 to 43200 range.
-		  		this.Initialize(36, AddressAttribute.NotSingleBit, 2, 65535, 0, 10, ParameterType.Parameter, Var_DauerSequenz2.Create(), 0, true, 46, "Text_Dauerder2Sequenzs", "hlpTxt$GUI_SequenzAktor$Par_DauerSequenz2");
+		  		this.Initialize(36, AddressAttribute.None, 2, 65535, 0, 10, ParameterType.V_CONST, Var_DauerSequenz2.Create(), 0, true, 46, "Text_Dauerder2Sequenzs", "hlpTxt$GUI_SequenzAktor$Par_DauerSequenz2");
 		  	} // End of constructor Par_DauerSequenz2
 		  	
 		  	public static Par_DauerSequenz2 Create(Parameter parameter)
@@ -202,7 +202,7 @@ public partial class GUI_SequenzAktor : GenericApplication
 		  	private Pag_Wertepaar3(Application application) 
 	  		{ 
 	  			this.Application = application;
-	  			this.Initialize(0, AddressAttribute.SingleBit, 1, 255, 0, null, ParameterType.Page, null, 0, true, 300, "Text_ParameterSequenzfolge3", null);
+	  			this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 300, "Text_ParameterSequenzfolge3", null);
 	  		} // End of constructor Pag_Wertepaar3
 	  		
 		  	/// <summary>
@@ -303,7 +303,7 @@ public partial class GUI_SequenzAktor : GenericApplication
 		  		// Shares the leading argument 39 with the percent, 0–255 and light-scene fields of
 		  		// this step. Each of the four requires a different format value, so at most one of
 		  		// them exists at a time. The maximum of 1 equals the highest option value.
-		  		this.Initialize(39, AddressAttribute.NotSingleBit, 1, 1, 0, 0, ParameterType.List, Var_WertSequenz3_1Bit.Create(), 0, true, 50, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz3_1Bit");
+		  		this.Initialize(39, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_WertSequenz3_1Bit.Create(), 0, true, 50, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz3_1Bit");
 		  	} // End of constructor Par_WertSequenz3_1Bit
 		  	
 		  	public static Par_WertSequenz3_1Bit Create(Parameter parameter)
@@ -369,7 +369,7 @@ public partial class GUI_SequenzAktor : GenericApplication
 		  	{ 
 		  		this.ParentParameter = parameter;
 		  		// The maximum of 255 equals the 100% option's stored value.
-		  		this.Initialize(39, AddressAttribute.NotSingleBit, 1, 255, 0, 0, ParameterType.List, Var_WertSequenz3_1ByteProzent.Create(), 0, true, 51, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz3_1ByteProzent");
+		  		this.Initialize(39, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_WertSequenz3_1ByteProzent.Create(), 0, true, 51, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz3_1ByteProzent");
 		  	} // End of constructor Par_WertSequenz3_1ByteProzent
 		  	
 		  	public static Par_WertSequenz3_1ByteProzent Create(Parameter parameter)
@@ -419,7 +419,7 @@ public partial class GUI_SequenzAktor : GenericApplication
 		  	private Par_WertSequenz3_1Byte0_255(Parameter parameter) 
 		  	{ 
 		  		this.ParentParameter = parameter;
-		  		this.Initialize(39, AddressAttribute.NotSingleBit, 1, 255, 0, 0, ParameterType.Parameter, Var_WertSequenz3_1Byte0_255.Create(), 0, true, 52, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz3_1Byte0_255");
+		  		this.Initialize(39, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WertSequenz3_1Byte0_255.Create(), 0, true, 52, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz3_1Byte0_255");
 		  	} // End of constructor Par_WertSequenz3_1Byte0_255
 		  	
 		  	public static Par_WertSequenz3_1Byte0_255 Create(Parameter parameter)
@@ -535,7 +535,7 @@ public partial class GUI_SequenzAktor : GenericApplication
 		  	{ 
 		  		this.ParentParameter = parameter;
 		  		// The maximum of 63 equals the highest stored option value, Text_64.
-		  		this.Initialize(39, AddressAttribute.NotSingleBit, 1, 63, 0, 0, ParameterType.List, Var_WertSequenz3_LichtszenenNummer.Create(), 0, true, 53, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz3_LichtszenenNummer");
+		  		this.Initialize(39, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_WertSequenz3_LichtszenenNummer.Create(), 0, true, 53, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz3_LichtszenenNummer");
 		  	} // End of constructor Par_WertSequenz3_LichtszenenNummer
 		  	
 		  	public static Par_WertSequenz3_LichtszenenNummer Create(Parameter parameter)
@@ -589,7 +589,7 @@ public partial class GUI_SequenzAktor : GenericApplication
 		  		// formats 4 and 5, so they never exist together. This field passes 0d and
 		  		// ParameterType.FloatValue where the integer fields pass 0 and
 		  		// ParameterType.Parameter.
-		  		this.Initialize(38, AddressAttribute.NotSingleBit, 2, 65535, 0, 0d, ParameterType.FloatValue, Var_WertSequenz3_2ByteFloat.Create(), 0, true, 54, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz3_2ByteFloat");
+		  		this.Initialize(38, AddressAttribute.None, 2, 65535, 0, 0d, ParameterType.DPT, Var_WertSequenz3_2ByteFloat.Create(), 0, true, 54, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz3_2ByteFloat");
 		  	} // End of constructor Par_WertSequenz3_2ByteFloat
 		  	
 		  	public static Par_WertSequenz3_2ByteFloat Create(Parameter parameter)
@@ -639,7 +639,7 @@ public partial class GUI_SequenzAktor : GenericApplication
 		  	{ 
 		  		this.ParentParameter = parameter;
 		  		// Uses the same leading argument 38 as the float field of this step.
-		  		this.Initialize(38, AddressAttribute.NotSingleBit, 2, 65535, 0, 0, ParameterType.Parameter, Var_WertSequenz3_2ByteUnsigned.Create(), 0, true, 55, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz3_2ByteUnsigned");
+		  		this.Initialize(38, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_WertSequenz3_2ByteUnsigned.Create(), 0, true, 55, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz3_2ByteUnsigned");
 		  	} // End of constructor Par_WertSequenz3_2ByteUnsigned
 		  	
 		  	public static Par_WertSequenz3_2ByteUnsigned Create(Parameter parameter)
@@ -690,7 +690,7 @@ public partial class GUI_SequenzAktor : GenericApplication
 		  		this.ParentParameter = parameter;
 		  		// The leading argument 40 follows the 38 and 39 used by this step's value fields.
 		  		// The sixth argument of 10 matches step two's duration.
-		  		this.Initialize(40, AddressAttribute.NotSingleBit, 2, 65535, 0, 10, ParameterType.Parameter, Var_DauerSequenz3.Create(), 0, true, 56, "Text_Dauerder3Sequenzs", "hlpTxt$GUI_SequenzAktor$Par_DauerSequenz3");
+		  		this.Initialize(40, AddressAttribute.None, 2, 65535, 0, 10, ParameterType.V_CONST, Var_DauerSequenz3.Create(), 0, true, 56, "Text_Dauerder3Sequenzs", "hlpTxt$GUI_SequenzAktor$Par_DauerSequenz3");
 		  	} // End of constructor Par_DauerSequenz3
 		  	
 		  	public static Par_DauerSequenz3 Create(Parameter parameter)
@@ -740,7 +740,7 @@ public partial class GUI_SequenzAktor : GenericApplication
 		  	private Pag_Wertepaar4(Application application) 
 	  		{ 
 	  			this.Application = application;
-	  			this.Initialize(0, AddressAttribute.SingleBit, 1, 255, 0, null, ParameterType.Page, null, 0, true, 400, "Text_ParameterSequenzfolge4", null);
+	  			this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 400, "Text_ParameterSequenzfolge4", null);
 	  		} // End of constructor Pag_Wertepaar4
 	  		
 		  	public static Pag_Wertepaar4 Create(Application application)
@@ -829,7 +829,7 @@ public partial class GUI_SequenzAktor : GenericApplication
 		  		this.ParentParameter = parameter;
 		  		// The leading argument here is 43, against 39 for the matching step-three field.
 		  		// The maximum of 1 equals the highest option value.
-		  		this.Initialize(43, AddressAttribute.NotSingleBit, 1, 1, 0, 0, ParameterType.List, Var_WertSequenz4_1Bit.Create(), 0, true, 60, "Text_Wertder4Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz4_1Bit");
+		  		this.Initialize(43, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_WertSequenz4_1Bit.Create(), 0, true, 60, "Text_Wertder4Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz4_1Bit");
 		  	} // End of constructor Par_WertSequenz4_1Bit
 		  	
 		  	public static Par_WertSequenz4_1Bit Create(Parameter parameter)

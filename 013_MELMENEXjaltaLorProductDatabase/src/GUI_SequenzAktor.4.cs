@@ -21,21 +21,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		public partial class Pag_Wertepaar4 : Parameter
 		{
 			#region GUI-Seite: Wertepaare4 (f)
-			/// enthält alle untergeordneten Parameter der zu erstellenden Pagination
-			public enum ParameterIndex
-			{
-				/// <summary>
-				/// The members take the implicit values 0 to 6, which match the "Index" numbers in
-				/// the region titles, so Par_DauerSequenz4 is 6.
-				/// </summary>
-				Par_WertSequenz4_1Bit,
-				Par_WertSequenz4_1ByteProzent,
-				Par_WertSequenz4_1Byte0_255,
-				Par_WertSequenz4_LichtszenenNummer,
-				Par_WertSequenz4_2ByteFloat,
-				Par_WertSequenz4_2ByteUnsigned,
-				Par_DauerSequenz4
-			}
 			
 			#region GUI-Parameter: Wert (Pagination: Wertepaare4 / Index: 1)
 			
@@ -53,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// sixth-last number, 61 here, rises by one per parameter (61 to 66) and keeps
 					// them distinct. All of them share the display text key
 					// "Text_Wertder4Sequenz".
-					Initialize(43, AddressAttribute.None, 1, 255, 0, 0, ParameterType.MultiEnum, Var_WertSequenz4_1ByteProzent.Create(), 
+					Initialize(43, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_WertSequenz4_1ByteProzent.Create(), 
 						0, true, 61, "Text_Wertder4Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz4_1ByteProzent");
 				}
 		
@@ -145,7 +130,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Unlike the percent parameter, it uses ParameterType.UnSigned with a
 					// VariableUnSigned. The numeric arguments match the percent parameter except
 					// for the distinct 62.
-					Initialize(43, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_WertSequenz4_1Byte0_255.Create(), 
+					Initialize(43, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WertSequenz4_1Byte0_255.Create(), 
 						0, true, 62, "Text_Wertder4Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz4_1Byte0_255");
 				}
 		
@@ -206,7 +191,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// The fourth argument is 63 rather than 255, which matches the highest stored
 					// scene value below.
-					Initialize(43, AddressAttribute.None, 1, 63, 0, 0, ParameterType.MultiEnum, Var_WertSequenz4_LichtszenenNummer.Create(), 
+					Initialize(43, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_WertSequenz4_LichtszenenNummer.Create(), 
 						0, true, 63, "Text_Wertder4Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz4_LichtszenenNummer");
 				}
 		
@@ -337,7 +322,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// This parameter differs from the one-byte parameters in three arguments: the
 					// first is 42 instead of 43, the third and fourth are 2 and 65535, and the
 					// default is given as 0.0 to match ParameterType.Float.
-					Initialize(42, AddressAttribute.None, 2, 65535, 0, 0.0, ParameterType.Float, Var_WertSequenz4_2ByteFloat.Create(), 
+					Initialize(42, AddressAttribute.None, 2, 65535, 0, 0.0, ParameterType.DPT, Var_WertSequenz4_2ByteFloat.Create(), 
 						0, true, 64, "Text_Wertder4Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz4_2ByteFloat");
 				}
 		
@@ -399,7 +384,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// It shares 42, 2 and 65535 with the float parameter but uses
 					// ParameterType.UnSigned.
-					Initialize(42, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.UnSigned, Var_WertSequenz4_2ByteUnsigned.Create(), 
+					Initialize(42, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_WertSequenz4_2ByteUnsigned.Create(), 
 						0, true, 65, "Text_Wertder4Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz4_2ByteUnsigned");
 				}
 		
@@ -461,7 +446,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The first argument 44 differs from the value parameters' 43. The default of
 					// 10 lies inside the allowed range of 1 to 43200, whereas the value parameters
 					// default to 0.
-					Initialize(44, AddressAttribute.None, 2, 65535, 0, 10, ParameterType.UnSigned, Var_DauerSequenz4.Create(), 
+					Initialize(44, AddressAttribute.None, 2, 65535, 0, 10, ParameterType.V_CONST, Var_DauerSequenz4.Create(), 
 						0, true, 66, "Text_Dauerder4Sequenzs", "hlpTxt$GUI_SequenzAktor$Par_DauerSequenz4");
 				}
 		
@@ -526,7 +511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// The page has AddressAttribute.Flag1 where the child parameters use None. Its
 				// display text key is "Text_ParameterSequenzfolge5", and it has no help key.
-				Initialize(0, AddressAttribute.Flag1, 1, 255, 0, null, ParameterType.Nothing, null, 0, true, 500, 
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 500, 
 					"Text_ParameterSequenzfolge5", null);
 			}
 	
@@ -599,7 +584,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The third and fourth arguments are both 1, because only 0 or 1 can be
 					// stored. All step-five value parameters share the first argument 47, and the
 					// distinct numbers 70 to 73 play the role that 61 to 66 play for step four.
-					Initialize(47, AddressAttribute.None, 1, 1, 0, 0, ParameterType.MultiEnum, Var_WertSequenz5_1Bit.Create(), 
+					Initialize(47, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_WertSequenz5_1Bit.Create(), 
 						0, true, 70, "Text_Wertder5Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz5_1Bit");
 				}
 		
@@ -663,7 +648,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Apart from 47 and 71, the arguments match the step-four percent parameter.
-					Initialize(47, AddressAttribute.None, 1, 255, 0, 0, ParameterType.MultiEnum, Var_WertSequenz5_1ByteProzent.Create(), 
+					Initialize(47, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_WertSequenz5_1ByteProzent.Create(), 
 						0, true, 71, "Text_Wertder5Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz5_1ByteProzent");
 				}
 		
@@ -737,7 +722,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// It uses ParameterType.UnSigned with the distinct number 72.
-					Initialize(47, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UnSigned, Var_WertSequenz5_1Byte0_255.Create(), 
+					Initialize(47, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WertSequenz5_1Byte0_255.Create(), 
 						0, true, 72, "Text_Wertder5Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz5_1Byte0_255");
 				}
 		
@@ -797,7 +782,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// The fourth argument is 63, which again bounds the stored scene value.
-					Initialize(47, AddressAttribute.None, 1, 63, 0, 0, ParameterType.MultiEnum, Var_WertSequenz5_LichtszenenNummer.Create(), 
+					Initialize(47, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_WertSequenz5_LichtszenenNummer.Create(), 
 						0, true, 73, "Text_Wertder5Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz5_LichtszenenNummer");
 				}
 		

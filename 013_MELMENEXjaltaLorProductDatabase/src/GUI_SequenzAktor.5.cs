@@ -10,8 +10,6 @@
 using System;
 using MELMENEX.jaltaLor.PDBEnums;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.Utils;
-using MELMENEX.jaltaLor.Utils.Strings;
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
   /// <summary>
@@ -56,7 +54,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The two-byte unsigned variant of step 5 has the same first Initialize argument (46) as
           // the float variant. Their selector tests need different values (5 versus 4), so at most
           // one of the two is ever visible.
-          Initialize(46,AddressAttribute.Cyclic,2,65535,0,0,ParameterType.UnsignedInt,Var_WertSequenz5_2ByteUnsigned.Create(),
+          Initialize(46,AddressAttribute.None,2,65535,0,0,ParameterType.V_CONST,Var_WertSequenz5_2ByteUnsigned.Create(),
             0,true,75,"Text_Wertder5Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz5_2ByteUnsigned");
         }
 
@@ -136,7 +134,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter=parameter;
           // Same first argument (46) as the unsigned variant, but with ParameterType.Float and a
           // double default 0d instead of an integer default.
-          Initialize(46,AddressAttribute.Cyclic,2,65535,0,0d,ParameterType.Float,Var_WertSequenz5_2ByteFloat.Create(),
+          Initialize(46,AddressAttribute.None,2,65535,0,0d,ParameterType.DPT,Var_WertSequenz5_2ByteFloat.Create(),
             0,true,74,"Text_Wertder5Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz5_2ByteFloat");
         }
 
@@ -212,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_DauerSequenz5(Parameter parameter)
         {
           ParentParameter=parameter;
-          Initialize(48,AddressAttribute.Cyclic,2,65535,0,10,ParameterType.UnsignedInt,Var_DauerSequenz5.Create(),
+          Initialize(48,AddressAttribute.None,2,65535,0,10,ParameterType.V_CONST,Var_DauerSequenz5.Create(),
             0,true,76,"Text_Dauerder5Sequenzs","hlpTxt$GUI_SequenzAktor$Par_DauerSequenz5");
         }
 
@@ -299,8 +297,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application=application;
         // ParameterType.Page with no variable object marks this as a container: it holds children
         // rather than a value of its own.
-        Initialize(0,AddressAttribute.FirstParameterByte,1,255,0,null,
-          ParameterType.Page,null,0,true,600,"Text_ParameterSequenzfolge6",null);
+        Initialize(0,AddressAttribute.None,1,255,0,null,
+          ParameterType.V_PAGE,null,0,true,600,"Text_ParameterSequenzfolge6",null);
       }
 
       /// <summary>
@@ -381,7 +379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         ParentParameter=parameter;
         // The one-byte value variants of step 6 all pass the same first argument (51). The fourth
         // argument here (1) equals the largest option value defined below.
-        Initialize(51,AddressAttribute.Cyclic,1,1,0,0,ParameterType.Enumeration,Var_WertSequenz6_1Bit.Create(),
+        Initialize(51,AddressAttribute.None,1,1,0,0,ParameterType.ENUM,Var_WertSequenz6_1Bit.Create(),
           0,true,80,"Text_Wertder6Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz6_1Bit");
       }
 
@@ -458,7 +456,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         ParentParameter=parameter;
         // Declared as an Enumeration over 0 to 255, so the user picks one of eleven fixed steps
         // rather than typing a number.
-        Initialize(51,AddressAttribute.Cyclic,1,255,0,0,ParameterType.Enumeration,Var_WertSequenz6_1ByteProzent.Create(),
+        Initialize(51,AddressAttribute.None,1,255,0,0,ParameterType.ENUM,Var_WertSequenz6_1ByteProzent.Create(),
           0,true,81,"Text_Wertder6Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz6_1ByteProzent");
       }
 
@@ -544,7 +542,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         ParentParameter=parameter;
         // The same first argument (51) as the other one-byte variants, but typed UnsignedInt, so
         // any number in the range below is accepted rather than a choice from a list.
-        Initialize(51,AddressAttribute.Cyclic,1,255,0,0,ParameterType.UnsignedInt,Var_WertSequenz6_1Byte0_255.Create(),
+        Initialize(51,AddressAttribute.None,1,255,0,0,ParameterType.V_CONST,Var_WertSequenz6_1Byte0_255.Create(),
           0,true,82,"Text_Wertder6Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz6_1Byte0_255");
       }
 
@@ -615,7 +613,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         ParentParameter=parameter;
         // The fourth argument, 63, equals the largest stored option value in the table below
         // (0x3f).
-        Initialize(51,AddressAttribute.Cyclic,1,63,0,0,ParameterType.Enumeration,Var_WertSequenz6_LichtszenenNummer.Create(),
+        Initialize(51,AddressAttribute.None,1,63,0,0,ParameterType.ENUM,Var_WertSequenz6_LichtszenenNummer.Create(),
           0,true,83,"Text_Wertder6Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz6_LichtszenenNummer");
       }
 
@@ -750,7 +748,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter=parameter;
           // Two-byte variants of step 6 pass 50 as the first argument, one less than the one-byte
           // variants (51). The selector keeps the two groups apart.
-          Initialize(50,AddressAttribute.Cyclic,2,65535,0,0d,ParameterType.Float,Var_WertSequenz6_2ByteFloat.Create(),
+          Initialize(50,AddressAttribute.None,2,65535,0,0d,ParameterType.DPT,Var_WertSequenz6_2ByteFloat.Create(),
             0,true,84,"Text_Wertder6Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz6_2ByteFloat");
         }
 
@@ -822,7 +820,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter=parameter;
           // Shares the first argument (50) with the step-6 float variant. Only the selector value
           // distinguishes the two.
-          Initialize(50,AddressAttribute.Cyclic,2,65535,0,0,ParameterType.UnsignedInt,Var_WertSequenz6_2ByteUnsigned.Create(),
+          Initialize(50,AddressAttribute.None,2,65535,0,0,ParameterType.V_CONST,Var_WertSequenz6_2ByteUnsigned.Create(),
             0,true,85,"Text_Wertder6Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz6_2ByteUnsigned");
         }
 
@@ -893,7 +891,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           ParentParameter=parameter;
           // Default 10, as for step 5, but with its own first argument (52).
-          Initialize(52,AddressAttribute.Cyclic,2,65535,0,10,ParameterType.UnsignedInt,Var_DauerSequenz6.Create(),
+          Initialize(52,AddressAttribute.None,2,65535,0,10,ParameterType.V_CONST,Var_DauerSequenz6.Create(),
             0,true,86,"Text_Dauerder6Sequenzs","hlpTxt$GUI_SequenzAktor$Par_DauerSequenz6");
         }
 
@@ -976,8 +974,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Pag_Wertepaar7(Application application)
       {
         Application=application;
-        Initialize(0,AddressAttribute.FirstParameterByte,1,255,0,null,
-          ParameterType.Page,null,0,true,700,"Text_ParameterSequenzfolge7",null);
+        Initialize(0,AddressAttribute.None,1,255,0,null,
+          ParameterType.V_PAGE,null,0,true,700,"Text_ParameterSequenzfolge7",null);
       }
 
       /// <summary>
@@ -1051,7 +1049,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         ParentParameter=parameter;
         // The first argument here is 55; the third and fourth arguments (1 and 1) match the
         // one-bit variant of step 6.
-        Initialize(55,AddressAttribute.Cyclic,1,1,0,0,ParameterType.Enumeration,Var_WertSequenz7_1Bit.Create(),
+        Initialize(55,AddressAttribute.None,1,1,0,0,ParameterType.ENUM,Var_WertSequenz7_1Bit.Create(),
           0,true,90,"Text_Wertder7Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz7_1Bit");
       }
 

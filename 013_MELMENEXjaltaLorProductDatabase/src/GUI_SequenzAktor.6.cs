@@ -214,7 +214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz8_2ByteFloat(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (58, AddressAttribute.KO, 2, 65535, (byte)0, (double)0, ParameterType.Dynamic, Var_WertSequenz8_2ByteFloat.Create(), (byte)0, true, 104, @"Text_Wertder8Sequenz", null);
+					Initialize (58, AddressAttribute.None, 2, 65535, (byte)0, (double)0, ParameterType.DPT, Var_WertSequenz8_2ByteFloat.Create(), (byte)0, true, 104, @"Text_Wertder8Sequenz", null);
 				}
 				#endregion
 
@@ -324,7 +324,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz8_2ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (58, AddressAttribute.KO, 2, 65535, (byte)0, 0, ParameterType.Unsigned, Var_WertSequenz8_2ByteUnsigned.Create(), (byte)0, true, 105, @"Text_Wertder8Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz8_2ByteUnsigned");
+					Initialize (58, AddressAttribute.None, 2, 65535, (byte)0, 0, ParameterType.V_CONST, Var_WertSequenz8_2ByteUnsigned.Create(), (byte)0, true, 105, @"Text_Wertder8Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz8_2ByteUnsigned");
 				}
 				#endregion
 
@@ -421,7 +421,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_DauerSequenz8(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (60, AddressAttribute.KO, 2, 65535, (byte)0, 10, ParameterType.Unsigned, Var_DauerSequenz8.Create(), (byte)0, true, 106, @"Text_Dauerder8Sequenzs", @"hlpTxt$GUI_SequenzAktor$Par_DauerSequenz8");
+					Initialize (60, AddressAttribute.None, 2, 65535, (byte)0, 10, ParameterType.V_CONST, Var_DauerSequenz8.Create(), (byte)0, true, 106, @"Text_Dauerder8Sequenzs", @"hlpTxt$GUI_SequenzAktor$Par_DauerSequenz8");
 				}
 				#endregion
 
@@ -555,7 +555,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Wertepaar9(Application application)
 			{
 				Application = application;
-				Initialize (0, AddressAttribute.ParameterGroup, 1, 255, (byte)0, null, ParameterType.Undefined, null, (byte)0, true, 900, @"Text_ParameterSequenzfolge9", null);
+				Initialize (0, AddressAttribute.None, 1, 255, (byte)0, null, ParameterType.V_PAGE, null, (byte)0, true, 900, @"Text_ParameterSequenzfolge9", null);
 			}
 
 			#endregion
@@ -676,7 +676,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz9_1Bit(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (63, AddressAttribute.KO, 1, 1, (byte)0, 0, ParameterType.Enum, Var_WertSequenz9_1Bit.Create(), (byte)0, true, 110, @"Text_Wertder9Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz9_1Bit");
+					Initialize (63, AddressAttribute.None, 1, 1, (byte)0, 0, ParameterType.ENUM, Var_WertSequenz9_1Bit.Create(), (byte)0, true, 110, @"Text_Wertder9Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz9_1Bit");
 				}
 				#endregion
 
@@ -771,7 +771,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz9_1ByteProzent(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (63, AddressAttribute.KO, 1, 255, (byte)0, 0, ParameterType.Enum, Var_WertSequenz9_1ByteProzent.Create(), (byte)0, true, 111, @"Text_Wertder9Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz9_1ByteProzent");
+					Initialize (63, AddressAttribute.None, 1, 255, (byte)0, 0, ParameterType.ENUM, Var_WertSequenz9_1ByteProzent.Create(), (byte)0, true, 111, @"Text_Wertder9Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz9_1ByteProzent");
 				}
 				#endregion
 
@@ -884,7 +884,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz9_1Byte0_255(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (63, AddressAttribute.KO, 1, 255, (byte)0, 0, ParameterType.Unsigned, Var_WertSequenz9_1Byte0_255.Create(), (byte)0, true, 112, @"Text_Wertder9Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz9_1Byte0_255");
+					Initialize (63, AddressAttribute.None, 1, 255, (byte)0, 0, ParameterType.V_CONST, Var_WertSequenz9_1Byte0_255.Create(), (byte)0, true, 112, @"Text_Wertder9Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz9_1Byte0_255");
 				}
 				#endregion
 
@@ -976,7 +976,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz9_LichtszenenNummer(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (63, AddressAttribute.KO, 1, 63, (byte)0, 0, ParameterType.Enum, Var_WertSequenz9_LichtszenenNummer.Create(), (byte)0, true, 113, @"Text_Wertder9Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz9_LichtszenenNummer");
+					Initialize (63, AddressAttribute.None, 1, 63, (byte)0, 0, ParameterType.ENUM, Var_WertSequenz9_LichtszenenNummer.Create(), (byte)0, true, 113, @"Text_Wertder9Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz9_LichtszenenNummer");
 				}
 				#endregion
 
@@ -1137,7 +1137,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz9_2ByteFloat(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (62, AddressAttribute.KO, 2, 65535, (byte)0, (double)0, ParameterType.Dynamic, Var_WertSequenz9_2ByteFloat.Create(), (byte)0, true, 114, @"Text_Wertder9Sequenz", null);
+					Initialize (62, AddressAttribute.None, 2, 65535, (byte)0, (double)0, ParameterType.DPT, Var_WertSequenz9_2ByteFloat.Create(), (byte)0, true, 114, @"Text_Wertder9Sequenz", null);
 				}
 				#endregion
 
@@ -1232,7 +1232,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz9_2ByteUnsigned(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (62, AddressAttribute.KO, 2, 65535, (byte)0, 0, ParameterType.Unsigned, Var_WertSequenz9_2ByteUnsigned.Create(), (byte)0, true, 115, @"Text_Wertder9Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz9_2ByteUnsigned");
+					Initialize (62, AddressAttribute.None, 2, 65535, (byte)0, 0, ParameterType.V_CONST, Var_WertSequenz9_2ByteUnsigned.Create(), (byte)0, true, 115, @"Text_Wertder9Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz9_2ByteUnsigned");
 				}
 				#endregion
 
@@ -1324,7 +1324,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_DauerSequenz9(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize (64, AddressAttribute.KO, 2, 65535, (byte)0, 10, ParameterType.Unsigned, Var_DauerSequenz9.Create(), (byte)0, true, 116, @"Text_Dauerder9Sequenzs", @"hlpTxt$GUI_SequenzAktor$Par_DauerSequenz9");
+					Initialize (64, AddressAttribute.None, 2, 65535, (byte)0, 10, ParameterType.V_CONST, Var_DauerSequenz9.Create(), (byte)0, true, 116, @"Text_Dauerder9Sequenzs", @"hlpTxt$GUI_SequenzAktor$Par_DauerSequenz9");
 				}
 				#endregion
 

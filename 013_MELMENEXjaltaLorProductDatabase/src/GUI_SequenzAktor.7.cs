@@ -10,7 +10,6 @@
  */
 using System;
 
-using MELMENEX.PluginInterface;
 using MELMENEX.jaltaLor;
 using MELMENEX.jaltaLor.PDBEnums;
 using MELMENEX.jaltaLor.ProductData;
@@ -48,7 +47,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Wertepaar10(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				this.Application = application;
-				this.Initialize(0,AddressAttribute.NonObjectRelated,1,255,0,null,ParameterType.Label,null,0,true,1000,"Text_ParameterSequenzfolge10",null);
+				this.Initialize(0,AddressAttribute.None,1,255,0,null,ParameterType.V_PAGE,null,0,true,1000,"Text_ParameterSequenzfolge10",null);
 			}
 			
 			/// <summary>
@@ -116,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// All six step 10 value parameters share the text key Text_Wertder10Sequenz,
 					// so the same caption appears whichever encoding the selector picks; only the
 					// type, variable and help key differ.
-					this.Initialize(67,AddressAttribute.ObjectRelated,1,1,0,0,ParameterType.Enum,Var_WertSequenz10_1Bit.Create(),0,true,120,"Text_Wertder10Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz10_1Bit");
+					this.Initialize(67,AddressAttribute.None,1,1,0,0,ParameterType.ENUM,Var_WertSequenz10_1Bit.Create(),0,true,120,"Text_Wertder10Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz10_1Bit");
 				}
 				
 				public static Par_WertSequenz10_1Bit Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -170,7 +169,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz10_1ByteProzent(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(67,AddressAttribute.ObjectRelated,1,255,0,0,ParameterType.Enum,Var_WertSequenz10_1ByteProzent.Create(),0,true,121,"Text_Wertder10Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz10_1ByteProzent");
+					this.Initialize(67,AddressAttribute.None,1,255,0,0,ParameterType.ENUM,Var_WertSequenz10_1ByteProzent.Create(),0,true,121,"Text_Wertder10Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz10_1ByteProzent");
 				}
 				
 				public static Par_WertSequenz10_1ByteProzent Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -229,7 +228,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Uses the Unsigned type with a range variable, where the percentage parameter
 					// uses Enum with a fixed option list.
-					this.Initialize(67,AddressAttribute.ObjectRelated,1,255,0,0,ParameterType.Unsigned,Var_WertSequenz10_1Byte0_255.Create(),0,true,122,"Text_Wertder10Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz10_1Byte0_255");
+					this.Initialize(67,AddressAttribute.None,1,255,0,0,ParameterType.V_CONST,Var_WertSequenz10_1Byte0_255.Create(),0,true,122,"Text_Wertder10Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz10_1Byte0_255");
 				}
 				
 				public static Par_WertSequenz10_1Byte0_255 Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -271,7 +270,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz10_LichtszenenNummer(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(67,AddressAttribute.ObjectRelated,1,63,0,0,ParameterType.Enum,Var_WertSequenz10_LichtszenenNummer.Create(),0,true,123,"Text_Wertder10Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz10_LichtszenenNummer");
+					this.Initialize(67,AddressAttribute.None,1,63,0,0,ParameterType.ENUM,Var_WertSequenz10_LichtszenenNummer.Create(),0,true,123,"Text_Wertder10Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz10_LichtszenenNummer");
 				}
 				
 				public static Par_WertSequenz10_LichtszenenNummer Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -383,7 +382,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz10_2ByteFloat(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(66,AddressAttribute.ObjectRelated,2,0xFFFF,0,0.0,ParameterType.Float,Var_WertSequenz10_2ByteFloat.Create(),0,true,124,"Text_Wertder10Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz10_2ByteFloat");
+					this.Initialize(66,AddressAttribute.None,2,0xFFFF,0,0.0,ParameterType.DPT,Var_WertSequenz10_2ByteFloat.Create(),0,true,124,"Text_Wertder10Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz10_2ByteFloat");
 				}
 				
 				public static Par_WertSequenz10_2ByteFloat Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -426,7 +425,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz10_2ByteUnsigned(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(66,AddressAttribute.ObjectRelated,2,0xFFFF,0,0,ParameterType.Unsigned,Var_WertSequenz10_2ByteUnsigned.Create(),0,true,125,"Text_Wertder10Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz10_2ByteUnsigned");
+					this.Initialize(66,AddressAttribute.None,2,0xFFFF,0,0,ParameterType.V_CONST,Var_WertSequenz10_2ByteUnsigned.Create(),0,true,125,"Text_Wertder10Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz10_2ByteUnsigned");
 				}
 				
 				public static Par_WertSequenz10_2ByteUnsigned Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -471,7 +470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Passes 68 and its own text key Text_Dauerder10Sequenzs, and 10 in the slot
 					// where the value parameters pass 0.
-					this.Initialize(68,AddressAttribute.ObjectRelated,2,0xFFFF,0,10,ParameterType.Unsigned,Var_DauerSequenz10.Create(),0,true,126,"Text_Dauerder10Sequenzs","hlpTxt$GUI_SequenzAktor$Par_DauerSequenz10");
+					this.Initialize(68,AddressAttribute.None,2,0xFFFF,0,10,ParameterType.V_CONST,Var_DauerSequenz10.Create(),0,true,126,"Text_Dauerder10Sequenzs","hlpTxt$GUI_SequenzAktor$Par_DauerSequenz10");
 				}
 				
 				public static Par_DauerSequenz10 Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -518,7 +517,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Wertepaar11(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				this.Application = application;
-				this.Initialize(0,AddressAttribute.NonObjectRelated,1,255,0,null,ParameterType.Label,null,0,true,1100,"Text_ParameterSequenzfolge11",null);
+				this.Initialize(0,AddressAttribute.None,1,255,0,null,ParameterType.V_PAGE,null,0,true,1100,"Text_ParameterSequenzfolge11",null);
 			}
 			
 			public static Pag_Wertepaar11 Create (MELMENEX.jaltaLor.ProductData.Application application)
@@ -575,7 +574,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// Step 11 value parameters pass 71 where the step 10 ones pass 67, and numbers
 					// from 130 where step 10 uses numbers from 120.
-					this.Initialize(71,AddressAttribute.ObjectRelated,1,1,0,0,ParameterType.Enum,Var_WertSequenz1_1Bit.Create(),0,true,130,"Text_Wertder11Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz11_1Bit");
+					this.Initialize(71,AddressAttribute.None,1,1,0,0,ParameterType.ENUM,Var_WertSequenz1_1Bit.Create(),0,true,130,"Text_Wertder11Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz11_1Bit");
 				}
 				
 				public static Par_WertSequenz11_1Bit Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -621,7 +620,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz11_1ByteProzent(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(71,AddressAttribute.ObjectRelated,1,255,0,0,ParameterType.Enum,Var_WertSequenz1_1ByteProzent.Create(),0,true,131,"Text_Wertder11Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz11_1ByteProzent");
+					this.Initialize(71,AddressAttribute.None,1,255,0,0,ParameterType.ENUM,Var_WertSequenz1_1ByteProzent.Create(),0,true,131,"Text_Wertder11Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz11_1ByteProzent");
 				}
 				
 				public static Par_WertSequenz11_1ByteProzent Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -676,7 +675,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz11_1Byte0_255(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(71,AddressAttribute.ObjectRelated,1,255,0,0,ParameterType.Unsigned,Var_WertSequenz1_1Byte0_255.Create(),0,true,132,"Text_Wertder11Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz11_1Byte0_255");
+					this.Initialize(71,AddressAttribute.None,1,255,0,0,ParameterType.V_CONST,Var_WertSequenz1_1Byte0_255.Create(),0,true,132,"Text_Wertder11Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz11_1Byte0_255");
 				}
 				
 				public static Par_WertSequenz11_1Byte0_255 Create (MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -720,7 +719,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz11_LichtszenenNummer(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(71,AddressAttribute.ObjectRelated,1,63,0,0,ParameterType.Enum,Var_WertSequenz1_LichtszenenNummer.Create(),0,true,133,"Text_Wertder11Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz11_LichtszenenNummer");
+					this.Initialize(71,AddressAttribute.None,1,63,0,0,ParameterType.ENUM,Var_WertSequenz1_LichtszenenNummer.Create(),0,true,133,"Text_Wertder11Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz11_LichtszenenNummer");
 				}
 			}
 		}

@@ -203,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // unsigned variant. The two therefore describe alternatives for one setting,
                     // and their Exists checks (selector 4 versus 5) keep them from being visible
                     // together. The default is written as 0.0 to match the float type.
-                    Initialize(70, AddressAttribute.Segment, 2, 65535, 0, 0.0, ParameterType.ByteFloat, Var_WertSequenz1_2ByteFloat.Create(), 0, true, 134, @"Text_Wertder11Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz11_2ByteFloat");
+                    Initialize(70, AddressAttribute.None, 2, 65535, 0, 0.0, ParameterType.DPT, Var_WertSequenz1_2ByteFloat.Create(), 0, true, 134, @"Text_Wertder11Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz11_2ByteFloat");
                 }
                 public new static Par_WertSequenz11_2ByteFloat Create(Parameter parameter)
                 {
@@ -271,7 +271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The default of 0 lies at the bottom of the range that
                     // Var_WertSequenz1_2ByteUnsigned accepts.
-                    Initialize(70, AddressAttribute.Segment, 2, 65535, 0, 0, ParameterType.Unsigned, Var_WertSequenz1_2ByteUnsigned.Create(), 0, true, 135, @"Text_Wertder11Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz11_2ByteUnsigned");
+                    Initialize(70, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_WertSequenz1_2ByteUnsigned.Create(), 0, true, 135, @"Text_Wertder11Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz11_2ByteUnsigned");
                 }
                 public new static Par_WertSequenz11_2ByteUnsigned Create(Parameter parameter)
                 {
@@ -340,7 +340,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The default of 10 falls inside the 1 to 43200 range of Var_DauerSequenz1, so
                     // a newly created duration is already valid.
-                    Initialize(72, AddressAttribute.Segment, 2, 65535, 0, 10, ParameterType.Unsigned, Var_DauerSequenz1.Create(), 0, true, 136, @"Text_Dauerder11Sequenzs", @"hlpTxt$GUI_SequenzAktor$Par_DauerSequenz11");
+                    Initialize(72, AddressAttribute.None, 2, 65535, 0, 10, ParameterType.V_CONST, Var_DauerSequenz1.Create(), 0, true, 136, @"Text_Dauerder11Sequenzs", @"hlpTxt$GUI_SequenzAktor$Par_DauerSequenz11");
                 }
                 public new static Par_DauerSequenz11 Create(Parameter parameter)
                 {
@@ -414,7 +414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Initialized as ReadOnly with no variable and a null help key, so the page itself
                 // holds no editable value and only serves as a labelled container for its
                 // children.
-                Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.ReadOnly, null, 0, true, 1200, @"Text_ParameterSequenzfolge12", null);
+                Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 1200, @"Text_ParameterSequenzfolge12", null);
             }
 
             /// <summary>
@@ -499,7 +499,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // byte and scene variants of step twelve. They are alternatives for one
                     // setting, and their Exists checks require distinct selector values, so only
                     // one is visible at a time.
-                    Initialize(75, AddressAttribute.Segment, 1, 1, 0, 0, ParameterType.OneBit, Var_WertSequenz12_1Bit.Create(), 0, true, 140, @"Text_Wertder12Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz12_1Bit");
+                    Initialize(75, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_WertSequenz12_1Bit.Create(), 0, true, 140, @"Text_Wertder12Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz12_1Bit");
                 }
                 public new static Par_WertSequenz12_1Bit Create(Parameter parameter)
                 {
@@ -569,7 +569,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_WertSequenz12_1ByteProzent(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(75, AddressAttribute.Segment, 1, 255, 0, 0, ParameterType.OneBit, Var_WertSequenz12_1ByteProzent.Create(), 0, true, 141, @"Text_Wertder12Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz12_1ByteProzent");
+                    Initialize(75, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_WertSequenz12_1ByteProzent.Create(), 0, true, 141, @"Text_Wertder12Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz12_1ByteProzent");
                 }
                 public new static Par_WertSequenz12_1ByteProzent Create(Parameter parameter)
                 {
@@ -653,7 +653,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Unlike the switch and percentage variants, this one is typed Unsigned and
                     // uses a bounded number input instead of an option list.
-                    Initialize(75, AddressAttribute.Segment, 1, 255, 0, 0, ParameterType.Unsigned, Var_WertSequenz12_1Byte0_255.Create(), 0, true, 142, @"Text_Wertder12Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz12_1Byte0_255");
+                    Initialize(75, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WertSequenz12_1Byte0_255.Create(), 0, true, 142, @"Text_Wertder12Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz12_1Byte0_255");
                 }
                 public new static Par_WertSequenz12_1Byte0_255 Create(Parameter parameter)
                 {
@@ -717,7 +717,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // The 63 passed here matches the highest stored value in the scene option list
                     // below.
-                    Initialize(75, AddressAttribute.Segment, 1, 63, 0, 0, ParameterType.OneBit, Var_WertSequenz12_LichtszenenNummer.Create(), 0, true, 143, @"Text_Wertder12Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz12_LichtszenenNummer");
+                    Initialize(75, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, Var_WertSequenz12_LichtszenenNummer.Create(), 0, true, 143, @"Text_Wertder12Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz12_LichtszenenNummer");
                 }
                 public new static Par_WertSequenz12_LichtszenenNummer Create(Parameter parameter)
                 {
@@ -855,7 +855,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares its first Initialize argument (74) and text key with the step-twelve
                     // unsigned variant. Their Exists checks (selector 4 versus 5) keep them from
                     // being visible together.
-                    Initialize(74, AddressAttribute.Segment, 2, 65535, 0, 0.0, ParameterType.ByteFloat, Var_WertSequenz12_2ByteFloat.Create(), 0, true, 144, @"Text_Wertder12Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz12_2ByteFloat");
+                    Initialize(74, AddressAttribute.None, 2, 65535, 0, 0.0, ParameterType.DPT, Var_WertSequenz12_2ByteFloat.Create(), 0, true, 144, @"Text_Wertder12Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz12_2ByteFloat");
                 }
                 public new static Par_WertSequenz12_2ByteFloat Create(Parameter parameter)
                 {
@@ -920,7 +920,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_WertSequenz12_2ByteUnsigned(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(74, AddressAttribute.Segment, 2, 65535, 0, 0, ParameterType.Unsigned, Var_WertSequenz12_2ByteUnsigned.Create(), 0, true, 145, @"Text_Wertder12Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz12_2ByteUnsigned");
+                    Initialize(74, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_WertSequenz12_2ByteUnsigned.Create(), 0, true, 145, @"Text_Wertder12Sequenz", @"hlpTxt$GUI_SequenzAktor$Par_WertSequenz12_2ByteUnsigned");
                 }
                 public new static Par_WertSequenz12_2ByteUnsigned Create(Parameter parameter)
                 {
@@ -986,7 +986,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_DauerSequenz12(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(76, AddressAttribute.Segment, 2, 65535, 0, 10, ParameterType.Unsigned, Var_DauerSequenz12.Create(), 0, true, 146, @"Text_Dauerder12Sequenzs", @"hlpTxt$GUI_SequenzAktor$Par_DauerSequenz12");
+                    Initialize(76, AddressAttribute.None, 2, 65535, 0, 10, ParameterType.V_CONST, Var_DauerSequenz12.Create(), 0, true, 146, @"Text_Dauerder12Sequenzs", @"hlpTxt$GUI_SequenzAktor$Par_DauerSequenz12");
                 }
                 /// <summary>
                 /// Hides the base Create so the page can build this duration with itself as parent.

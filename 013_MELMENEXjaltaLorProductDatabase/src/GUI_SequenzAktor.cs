@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
   private GUI_SequenzAktor(Channel channel)
   {
    base.Channel = channel;
-   Initialize(1, AppType.Binary, 0xB000, 78, "Text_Aktiv", "hlpTxt$GUI_SequenzAktor");
+   Initialize(1, AppType.Standard, 0xB000, 78, "Text_Aktiv", "hlpTxt$GUI_SequenzAktor");
   }
 
   public static GUI_SequenzAktor Create(Channel channel)
@@ -118,7 +118,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
    private Obj_Freigabe(Application application)
    {
     base.Application = application;
-    Initialize(0, true, false, true, false, false, false, true, 3, ObjectType.B1b, 0, "Text_Freigabe", null);
+    Initialize(0, true, false, true, false, false, false, true, 3, ObjectType.Bit, 0, "Text_Freigabe", null);
    }
 
    public static Obj_Freigabe Create(Application application)
@@ -136,7 +136,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
    private Obj_Wert(Application application)
    {
     base.Application = application;
-    Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.B1b, 1, "Text_Sequenzwert", null);
+    Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.Bit, 1, "Text_Sequenzwert", null);
    }
 
    public static Obj_Wert Create(Application application)
@@ -160,35 +160,35 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       Convert.ToInt64(Application.Parameters[7].
        Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].ParameterValue) == 1)
      {
-      return ObjectType.U8b;
+      return ObjectType.U8;
      }
      else if (Application.Parameters[7].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].Exists &&
       Convert.ToInt64(Application.Parameters[7].
        Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].ParameterValue) == 2)
      {
-      return ObjectType.V8b;
+      return ObjectType.U8;
      }
      else if (Application.Parameters[7].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].Exists &&
       Convert.ToInt64(Application.Parameters[7].
        Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].ParameterValue) == 3)
      {
-      return ObjectType.F16b;
+      return ObjectType.F16;
      }
      else if (Application.Parameters[7].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].Exists &&
       Convert.ToInt64(Application.Parameters[7].
        Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].ParameterValue) == 4)
      {
-      return ObjectType.V16b;
+      return ObjectType.S16;
      }
      else if (Application.Parameters[7].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].Exists &&
       Convert.ToInt64(Application.Parameters[7].
        Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].ParameterValue) == 5)
      {
-      return ObjectType.U16b;
+      return ObjectType.U16;
      }
      // Reached when the parameter does not exist or holds any value other than 1 to 5, for example
      // 0 or 11.
-     return ObjectType.B1b;
+     return ObjectType.Bit;
     }
    }
   }
@@ -198,7 +198,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
    private Obj_Sequenz_StartStopp(Application application)
    {
     base.Application = application;
-    Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.B1b, 2, "Text_SequenzStart_Stopp", null);
+    Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Bit, 2, "Text_SequenzStart_Stopp", null);
    }
 
    public static Obj_Sequenz_StartStopp Create(Application application)
@@ -212,7 +212,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
    private Obj_Sequenz_Status(Application application)
    {
     base.Application = application;
-    Initialize(3, true, false, true, false, false, false, true, 3, ObjectType.B1b, 3, "Text_SequenzStatus", null);
+    Initialize(3, true, false, true, false, false, false, true, 3, ObjectType.Bit, 3, "Text_SequenzStatus", null);
    }
 
    public static Obj_Sequenz_Status Create(Application application)
@@ -232,11 +232,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     base.Application = application;
     base.Initialize(
      (UInt32)5,
-     AddressAttribute.relativ,
+     AddressAttribute.None,
      (UInt32)1, (UInt64)0xFF,
      (byte)0,
      4,
-     ParameterType.CommunicationObject,
+     ParameterType.V_CONST,
       Var_DataPointEntries.Create(),
       (byte)0,
       false,
@@ -279,11 +279,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     base.Application = application;
     base.Initialize(
      (UInt32)6,
-     AddressAttribute.relativ,
+     AddressAttribute.None,
      (UInt32)2, (UInt64)0xFFFF,
      (byte)0,
      59,
-     ParameterType.CommunicationObject,
+     ParameterType.V_CONST,
       Var_SizeOfConfigBlock.Create(),
       (byte)0,
       false,
@@ -326,11 +326,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     base.Application = application;
     base.Initialize(
      (UInt32)8,
-     AddressAttribute.relativ,
+     AddressAttribute.None,
      (UInt32)3, (UInt64)0xFFFFFF,
      (byte)0,
      0x0100,
-     ParameterType.CommunicationObject,
+     ParameterType.V_CONST,
       Var_DataPoint_Freigabe.Create(),
       (byte)0,
       false,
@@ -373,11 +373,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     base.Application = application;
     base.Initialize(
      (UInt32)11,
-     AddressAttribute.relativ,
+     AddressAttribute.None,
      (UInt32)3, (UInt64)0xFFFFFF,
      (byte)0,
      0x010200,
-     ParameterType.CommunicationObject,
+     ParameterType.V_CONST,
       Var_DataPoint_Wert.Create(),
       (byte)0,
       false,
@@ -418,11 +418,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     base.Application = application;
     base.Initialize(
      (UInt32)14,
-     AddressAttribute.relativ,
+     AddressAttribute.None,
      (UInt32)3, (UInt64)0xFFFFFF,
      (byte)0,
      0x020303,
-     ParameterType.CommunicationObject,
+     ParameterType.V_CONST,
       Var_DataPoint_Sequenz_Start_Stopp.Create(),
       (byte)0,
       false,
@@ -464,11 +464,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     base.Application = application;
     base.Initialize(
      (UInt32)17,
-     AddressAttribute.relativ,
+     AddressAttribute.None,
      (UInt32)3, (UInt64)0xFFFFFF,
      (byte)0,
      0x030400,
-     ParameterType.CommunicationObject,
+     ParameterType.V_CONST,
       Var_DataPoint_Sequenz_Status.Create(),
       (byte)0,
       false,
@@ -510,11 +510,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     base.Application = application;
     base.Initialize(
      (UInt32)20,
-     AddressAttribute.relativ,
+     AddressAttribute.None,
      (UInt32)2, (UInt64)0xFFFF,
      (byte)0,
      0xC018,
-     ParameterType.CommunicationObject,
+     ParameterType.V_CONST,
       Var_ApplicationID.Create(),
       (byte)0,
       false,
@@ -556,11 +556,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     base.Application = application;
     base.Initialize(
      (UInt32)0,
-     AddressAttribute.flag,
+     AddressAttribute.None,
      (UInt32)1, (UInt64)0xFF,
      (byte)0,
      null,
-     ParameterType.NoType,
+     ParameterType.V_PAGE,
      null,
      (byte)0,
      true,
@@ -623,11 +623,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
      base.ParentParameter = parameter;
      base.Initialize(
       (UInt32)22,
-      AddressAttribute.relativ,
+      AddressAttribute.None,
       (UInt32)80, (UInt64)0,
       (byte)0,
       "Text_Sequenz",
-      ParameterType.String,
+      ParameterType.V_PAGE,
       null,
       (byte)0,
       true,
@@ -653,11 +653,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
      base.ParentParameter = parameter;
      base.Initialize(
       (UInt32)24,
-      AddressAttribute.relativ,
+      AddressAttribute.None,
       (UInt32)1, (UInt64)0xFF,
       (byte)0,
       5,
-      ParameterType.CommunicationObject,
+      ParameterType.V_CONST,
       Var_FastDelay.Create(),
       (byte)0,
       true,
@@ -700,11 +700,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
      base.ParentParameter = parameter;
      base.Initialize(
       (UInt32)25,
-      AddressAttribute.relativ,
+      AddressAttribute.None,
       (UInt32)1, (UInt64)0x10,
       (byte)4,
       0,
-      ParameterType.ParameterType,
+      ParameterType.ENUM,
       Var_FormatSequenzdauer.Create(),
       (byte)0,
       false,
@@ -750,11 +750,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
      base.ParentParameter = parameter;
      base.Initialize(
       (UInt32)25,
-      AddressAttribute.relativ,
+      AddressAttribute.None,
       (UInt32)1, (UInt64)0x0F,
       (byte)0,
       0,
-      ParameterType.ParameterType,
+      ParameterType.ENUM,
       Var_ConfigFormatWert.Create(),
       (byte)0,
       true,
@@ -806,11 +806,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
      base.ParentParameter = parameter;
      base.Initialize(
       (UInt32)26,
-      AddressAttribute.relativ,
+      AddressAttribute.None,
       (UInt32)1, (UInt64)0x20,
       (byte)5,
       0,
-      ParameterType.ParameterType,
+      ParameterType.ENUM,
       Var_LogikStatusMeldung.Create(),
       (byte)0,
       true,
@@ -857,11 +857,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     base.Application = application;
     base.Initialize(
      (UInt32)0,
-     AddressAttribute.flag,
+     AddressAttribute.None,
      (UInt32)1, (UInt64)0xFF,
      (byte)0,
      null,
-     ParameterType.NoType,
+     ParameterType.V_PAGE,
      null,
      (byte)0,
      true,
@@ -910,11 +910,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
      base.ParentParameter = parameter;
      base.Initialize(
       (UInt32)26,
-      AddressAttribute.relativ,
+      AddressAttribute.None,
       (UInt32)1, (UInt64)0x01,
       (byte)0,
       1,
-      ParameterType.ParameterType,
+      ParameterType.ENUM,
       Var_Freigabe_nach_Reset.Create(),
       (byte)0,
       true,
@@ -961,11 +961,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
      base.ParentParameter = parameter;
      base.Initialize(
       (UInt32)26,
-      AddressAttribute.relativ,
+      AddressAttribute.None,
       (UInt32)1, (UInt64)0x02,
       (byte)1,
       0,
-      ParameterType.ParameterType,
+      ParameterType.ENUM,
       Var_Freigabe_nach_Reset_senden.Create(),
       (byte)0,
       true,

@@ -10,9 +10,7 @@
  */
 using System;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.GModelSupport;
 using MELMENEX.jaltaLor.PDBEnums;
-using extensions=MELMENEX.jaltaLor.ProductData.Extensions;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
@@ -47,12 +45,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// own shift/size pair. Here adShift equals 1 << adSize (8 = 1 << 3), and the
 					// same relation holds for the other three.
 					Initialize(26U,	//adObjectNr
-						AddressAttribute.KO,	//adAdresses
+						AddressAttribute.None,	//adAdresses
 						1,	//adSelect
 						8,	//adShift
 						3,	//adSize
 						0,	//adOrigValue
-						ParameterType.Enum,	//adParameterType
+						ParameterType.ENUM,	//adParameterType
 						Var_Sequenz_Start_Stopp_Logik.Create(),	//adVariable
 						(byte)0,	//pDefaultValue
 						true,	//pSaveAction
@@ -107,12 +105,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Of the parameters in this file, this is the only one that passes false for
 					// pSaveAction.
 					Initialize(26U,	//adObjectNr
-						AddressAttribute.KO,	//adAdresses
+						AddressAttribute.None,	//adAdresses
 						1,	//adSelect
 						16,	//adShift
 						4,	//adSize
 						0,	//adOrigValue
-						ParameterType.Enum,	//adParameterType
+						ParameterType.ENUM,	//adParameterType
 						Var_Sequenz_nach_Reset.Create(),	//adVariable
 						(byte)0,	//pDefaultValue
 						false,	//pSaveAction
@@ -165,12 +163,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					Initialize(26U,	//adObjectNr
-						AddressAttribute.KO,	//adAdresses
+						AddressAttribute.None,	//adAdresses
 						1,	//adSelect
 						64,	//adShift
 						6,	//adSize
 						0,	//adOrigValue
-						ParameterType.Enum,	//adParameterType
+						ParameterType.ENUM,	//adParameterType
 						Var_Sequenzschleife.Create(),	//adVariable
 						(byte)0,	//pDefaultValue
 						true,	//pSaveAction
@@ -224,12 +222,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The only parameter on this page that passes 1 as adOrigValue; its siblings
 					// pass 0.
 					Initialize(26U,	//adObjectNr
-						AddressAttribute.KO,	//adAdresses
+						AddressAttribute.None,	//adAdresses
 						1,	//adSelect
 						128,	//adShift
 						7,	//adSize
 						1,	//adOrigValue
-						ParameterType.Enum,	//adParameterType
+						ParameterType.ENUM,	//adParameterType
 						Var_Sequenz_ueberschreiben.Create(),	//adVariable
 						(byte)0,	//pDefaultValue
 						true,	//pSaveAction
@@ -305,12 +303,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// A page is initialized with type NotSavedValue and no variable, so it only groups
 				// its children. pindex 80 and the display key are the only page-specific values.
 				Initialize(0U,	//adObjectNr
-					AddressAttribute.GO,	//adAdresses
+					AddressAttribute.None,	//adAdresses
 					1,	//adSelect
 					0xFF,	//adShift
 					0,	//adSize
 					null,	//adOrigValue
-					ParameterType.NotSavedValue,	//adParameterType
+					ParameterType.V_CONST,	//adParameterType
 					null,	//adVariable
 					(byte)0,	//pDefaultValue
 					true,	//pSaveAction
@@ -374,12 +372,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// adOrigValue 1 fits the variable's lower bound of 1. pindex 23 comes right
 					// after the six value variants, which use 17 to 22.
 					Initialize(29U,	//adObjectNr
-						AddressAttribute.KO,	//adAdresses
+						AddressAttribute.None,	//adAdresses
 						1,	//adSelect
 						0xFF,	//adShift
 						0,	//adSize
 						1,	//adOrigValue
-						ParameterType.Unsigned,	//adParameterType
+						ParameterType.V_CONST,	//adParameterType
 						Var_Anzahl_Sequenzschritte.Create(),	//adVariable
 						(byte)0,	//pDefaultValue
 						true,	//pSaveAction
@@ -428,12 +426,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// them can exist at a time, because each Exists demands a different value of
 					// the same parameter.
 					Initialize(28U,	//adObjectNr
-						AddressAttribute.KO,	//adAdresses
+						AddressAttribute.None,	//adAdresses
 						1,	//adSelect
 						0xFF,	//adShift
 						0,	//adSize
 						0,	//adOrigValue
-						ParameterType.Enum,	//adParameterType
+						ParameterType.ENUM,	//adParameterType
 						Var_WertEndeSequenz_1Bit.Create(),	//adVariable
 						(byte)0,	//pDefaultValue
 						true,	//pSaveAction
@@ -515,12 +513,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					Initialize(28U,	//adObjectNr
-						AddressAttribute.KO,	//adAdresses
+						AddressAttribute.None,	//adAdresses
 						1,	//adSelect
 						0xFF,	//adShift
 						0,	//adSize
 						0,	//adOrigValue
-						ParameterType.Enum,	//adParameterType
+						ParameterType.ENUM,	//adParameterType
 						Var_WertEndeSequenz_1ByteProzent.Create(),	//adVariable
 						(byte)0,	//pDefaultValue
 						true,	//pSaveAction
@@ -611,12 +609,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					Initialize(28U,	//adObjectNr
-						AddressAttribute.KO,	//adAdresses
+						AddressAttribute.None,	//adAdresses
 						1,	//adSelect
 						0xFF,	//adShift
 						0,	//adSize
 						0,	//adOrigValue
-						ParameterType.Unsigned,	//adParameterType
+						ParameterType.V_CONST,	//adParameterType
 						Var_WertEndeSequenz_1Byte0_255.Create(),	//adVariable
 						(byte)0,	//pDefaultValue
 						true,	//pSaveAction
@@ -690,12 +688,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					Initialize(28U,	//adObjectNr
-						AddressAttribute.KO,	//adAdresses
+						AddressAttribute.None,	//adAdresses
 						1,	//adSelect
 						0x3F,	//adShift
 						0,	//adSize
 						0,	//adOrigValue
-						ParameterType.Enum,	//adParameterType
+						ParameterType.ENUM,	//adParameterType
 						Var_WertEndeSequenz_LichtszenenNummer.Create(),	//adVariable
 						(byte)0,	//pDefaultValue
 						true,	//pSaveAction
@@ -839,12 +837,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// passes the int 0, so the stored original value differs in type between the
 					// two.
 					Initialize(27U,	//adObjectNr
-						AddressAttribute.KO,	//adAdresses
+						AddressAttribute.None,	//adAdresses
 						2,	//adSelect
 						0xFFFF,	//adShift
 						0,	//adSize
 						0.0,	//adOrigValue
-						ParameterType.Float,	//adParameterType
+						ParameterType.DPT,	//adParameterType
 						Var_WertEndeSequenz_2ByteFloat.Create(),	//adVariable
 						(byte)0,	//pDefaultValue
 						true,	//pSaveAction
@@ -919,12 +917,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					Initialize(27U,	//adObjectNr
-						AddressAttribute.KO,	//adAdresses
+						AddressAttribute.None,	//adAdresses
 						2,	//adSelect
 						0xFFFF,	//adShift
 						0,	//adSize
 						0,	//adOrigValue
-						ParameterType.Unsigned,	//adParameterType
+						ParameterType.V_CONST,	//adParameterType
 						Var_WertEndeSequenz_2ByteUnsigned.Create(),	//adVariable
 						(byte)0,	//pDefaultValue
 						true,	//pSaveAction
@@ -1011,12 +1009,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				Initialize(0U,	//adObjectNr
-					AddressAttribute.GO,	//adAdresses
+					AddressAttribute.None,	//adAdresses
 					1,	//adSelect
 					0xFF,	//adShift
 					0,	//adSize
 					null,	//adOrigValue
-					ParameterType.NotSavedValue,	//adParameterType
+					ParameterType.V_CONST,	//adParameterType
 					null,	//adVariable
 					(byte)0,	//pDefaultValue
 					true,	//pSaveAction
@@ -1102,12 +1100,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					Initialize(31U,	//adObjectNr
-						AddressAttribute.KO,	//adAdresses
+						AddressAttribute.None,	//adAdresses
 						1,	//adSelect
 						0x01,	//adShift
 						0,	//adSize
 						0,	//adOrigValue
-						ParameterType.Enum,	//adParameterType
+						ParameterType.ENUM,	//adParameterType
 						Var_WertSequenz1_1Bit.Create(),	//adVariable
 						(byte)0,	//pDefaultValue
 						true,	//pSaveAction

@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private GUI_StatusanzeigeRtr(Channel channel)
 		{
 			this.Channel = channel;
-			this.Initialize(1, AppType.None, 0xB000,   60,"Text_Aktiv","hlpTxt$GUI_SymbolStatuszeile");
+			this.Initialize(1, AppType.Standard, 0xB000,   60,"Text_Aktiv","hlpTxt$GUI_SymbolStatuszeile");
 		}
 		
 		/// <summary>
@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0,
 					true,true,false,false,true,false,true,
-					0x03,ObjectType.Temperature,
+					0x03,ObjectType.F16,
 					0,"Text_Temperatur"
 				);
 			}
@@ -169,7 +169,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					1,
 					true,true,false,false,true,false,true,
-					0x03,ObjectType.Enumeration,
+					0x03,ObjectType.Unknown,
 					1,"Text_Regler_StatusHVAC"
 				);
 			}
@@ -210,7 +210,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					2,
 					true,true,false,false,true,false,true,
-					0x03,ObjectType.Temperature,
+					0x03,ObjectType.F16,
 					2,"Text_Regler_StatusRHCC"
 				);
 			}
@@ -250,7 +250,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					3,
 					true,true,false,false,true,false,true,
-					0x03,ObjectType.Switch,
+					0x03,ObjectType.Bit,
 					3,"Text_UmschaltungHeizenKuehlen"
 				);
 			}
@@ -289,7 +289,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					4,
 					true,true,false,false,true,false,true,
-					0x03,ObjectType.Switch,
+					0x03,ObjectType.Bit,
 					4,"Text_StoerungIst_Temperatur"
 				);
 			}
@@ -328,7 +328,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					5,
 					true,true,false,false,true,false,true,
-					0x03,ObjectType.Enumeration,
+					0x03,ObjectType.Unknown,
 					5,"Text_Betriebsmodus"
 				);
 			}
@@ -366,7 +366,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					6,
 					true,true,false,false,true,false,true,
-					0x03,ObjectType.Enumeration,
+					0x03,ObjectType.Unknown,
 					6,"Text_Betriebsmodusueberlagert"
 				);
 			}
@@ -405,7 +405,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					7,
 					true,true,false,false,true,false,true,
-					0x03,ObjectType.Switch,
+					0x03,ObjectType.Bit,
 					7,"Text_Kondenswasseralarm"
 				);
 			}
@@ -443,7 +443,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					8,
 					true,true,false,false,true,false,true,
-					0x03,ObjectType.Switch,
+					0x03,ObjectType.Bit,
 					8,"Text_Taupunktalarm"
 				);
 			}
@@ -481,7 +481,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					9,
 					true,true,false,false,true,false,true,
-					0x03,ObjectType.Switch,
+					0x03,ObjectType.Bit,
 					9,"Text_Fensterkontakt"
 				);
 			}
@@ -518,7 +518,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					10,
 					true,true,false,false,true,false,true,
-					0x03,ObjectType.Switch,
+					0x03,ObjectType.Bit,
 					10,"Text_RegelungEinAus"
 				);
 			}
@@ -557,7 +557,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					11,
 					true,true,false,false,true,false,true,
-					0x03,ObjectType.Switch,
+					0x03,ObjectType.Bit,
 					11,"Text_Praesenzmelder"
 				);
 			}
@@ -595,7 +595,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					12,
 					true,true,false,false,true,false,true,
-					0x03,ObjectType.Switch,
+					0x03,ObjectType.Bit,
 					12,"Text_Fancoilmanuell"
 				);
 			}
@@ -635,7 +635,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					13,
 					true,true,false,false,true,false,true,
-					0x03,ObjectType.Enumeration,
+					0x03,ObjectType.Unknown,
 					13,"Text_Luefterstufebestaetigen"
 				);
 			}
@@ -673,7 +673,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					14,
 					true,true,false,false,true,false,true,
-					0x03,ObjectType.Switch,
+					0x03,ObjectType.Bit,
 					14,"Text_Einheitenumschaltung"
 				);
 			}
@@ -803,9 +803,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// fits in one byte.
 				this.Initialize(
 					5,
-					AddressAttribute.NoSave,
+					AddressAttribute.None,
 					0x01,(ulong)0xFF,0x00,
-					15, ParameterType.UnsignedValue,
+					15, ParameterType.V_CONST,
 					Var_DataPointEntries.Create(),
 					0x00,false,0,"Text_AnzahlderObjekte"
 				);
@@ -844,9 +844,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// entry starts at byte 8. The range tops out at 0xFFFF, which is 65535.
 				this.Initialize(
 					6,
-					AddressAttribute.NoSave,
+					AddressAttribute.None,
 					0x02,(ulong)0xFFFF,0x00,
-					7, ParameterType.UnsignedValue,
+					7, ParameterType.V_CONST,
 					Var_SizeOfConfigBlock.Create(),
 					0x00,false,1,"Text_AnzahlderDatendieandasDisplaygesendetwerden"
 				);
@@ -885,9 +885,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// the largest three-byte value.
 				this.Initialize(
 					8,
-					AddressAttribute.NoSave,
+					AddressAttribute.None,
 					0x03,(ulong)0xFFFFFF,0x00,
-					1, ParameterType.UnsignedValue,
+					1, ParameterType.V_CONST,
 					Var_DataPoint_Temperature.Create(),
 					0x00,false,1,"Text_"
 				);
@@ -927,9 +927,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// 65537.
 				this.Initialize(
 					11,
-					AddressAttribute.NoSave,
+					AddressAttribute.None,
 					0x03,(ulong)0xFFFFFF,0x00,
-					65538, ParameterType.UnsignedValue,
+					65538, ParameterType.V_CONST,
 					Var_DataPoint_HVACStatus.Create(),
 					0x00,false,2,"Text_"
 				);
@@ -965,9 +965,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Offset 14 covers bytes 14 to 16. The fourth argument is 65538 + 65537 = 131075.
 				this.Initialize(
 					14,
-					AddressAttribute.NoSave,
+					AddressAttribute.None,
 					0x03,(ulong)0xFFFFFF,0x00,
-					131075, ParameterType.UnsignedValue,
+					131075, ParameterType.V_CONST,
 					Var_DataPoint_RHCCStatus.Create(),
 					0x00,false,3,"Text_"
 				);
@@ -1005,9 +1005,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// before it.
 				this.Initialize(
 					17,
-					AddressAttribute.NoSave,
+					AddressAttribute.None,
 					0x03,(ulong)0xFFFFFF,0x00,
-					196612, ParameterType.UnsignedValue,
+					196612, ParameterType.V_CONST,
 					Var_DataPoint_HeatCool.Create(),
 					0x00,false,4,"Text_"
 				);
@@ -1043,9 +1043,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Offset 20 covers bytes 20 to 22. The fourth argument is 196612 + 65537 = 262149.
 				this.Initialize(
 					20,
-					AddressAttribute.NoSave,
+					AddressAttribute.None,
 					0x03,(ulong)0xFFFFFF,0x00,
-					262149, ParameterType.UnsignedValue,
+					262149, ParameterType.V_CONST,
 					Var_DataPoint_Malfunction.Create(),
 					0x00,false,5,"Text_"
 				);
@@ -1081,9 +1081,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Offset 23 covers bytes 23 to 25. The fourth argument is 262149 + 65537 = 327686.
 				this.Initialize(
 					23,
-					AddressAttribute.NoSave,
+					AddressAttribute.None,
 					0x03,(ulong)0xFFFFFF,0x00,
-					327686, ParameterType.UnsignedValue,
+					327686, ParameterType.V_CONST,
 					Var_DataPoint_OperationModeNormal.Create(),
 					0x00,false,6,"Text_"
 				);
@@ -1119,9 +1119,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Offset 26 covers bytes 26 to 28. The fourth argument is 327686 + 65537 = 393223.
 				this.Initialize(
 					26,
-					AddressAttribute.NoSave,
+					AddressAttribute.None,
 					0x03,(ulong)0xFFFFFF,0x00,
-					393223, ParameterType.UnsignedValue,
+					393223, ParameterType.V_CONST,
 					Var_DataPoint_OperationModeOverride.Create(),
 					0x00,false,7,"Text_"
 				);
@@ -1157,9 +1157,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Offset 29 covers bytes 29 to 31. The fourth argument is 393223 + 65537 = 458760.
 				this.Initialize(
 					29,
-					AddressAttribute.NoSave,
+					AddressAttribute.None,
 					0x03,(ulong)0xFFFFFF,0x00,
-					458760, ParameterType.UnsignedValue,
+					458760, ParameterType.V_CONST,
 					Var_DataPoint_CondensateAlert.Create(),
 					0x00,false,8,"Text_"
 				);
@@ -1195,9 +1195,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Offset 32 covers bytes 32 to 34. The fourth argument is 458760 + 65537 = 524297.
 				this.Initialize(
 					32,
-					AddressAttribute.NoSave,
+					AddressAttribute.None,
 					0x03,(ulong)0xFFFFFF,0x00,
-					524297, ParameterType.UnsignedValue,
+					524297, ParameterType.V_CONST,
 					Var_DataPoint_DewAlert.Create(),
 					0x00,false,9,"Text_"
 				);
@@ -1233,9 +1233,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Offset 35 covers bytes 35 to 37. The fourth argument is 524297 + 65537 = 589834.
 				this.Initialize(
 					35,
-					AddressAttribute.NoSave,
+					AddressAttribute.None,
 					0x03,(ulong)0xFFFFFF,0x00,
-					589834, ParameterType.UnsignedValue,
+					589834, ParameterType.V_CONST,
 					Var_DataPoint_WindowContact.Create(),
 					0x00,false,10,"Text_"
 				);
@@ -1271,9 +1271,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Offset 38 covers bytes 38 to 40. The fourth argument is 589834 + 65537 = 655371.
 				this.Initialize(
 					38,
-					AddressAttribute.NoSave,
+					AddressAttribute.None,
 					0x03,(ulong)0xFFFFFF,0x00,
-					655371, ParameterType.UnsignedValue,
+					655371, ParameterType.V_CONST,
 					Var_DataPoint_OnOff.Create(),
 					0x00,false,11,"Text_"
 				);
@@ -1309,9 +1309,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Offset 41 covers bytes 41 to 43. The fourth argument is 655371 + 65537 = 720908.
 				this.Initialize(
 					41,
-					AddressAttribute.NoSave,
+					AddressAttribute.None,
 					0x03,(ulong)0xFFFFFF,0x00,
-					720908, ParameterType.UnsignedValue,
+					720908, ParameterType.V_CONST,
 					Var_DataPoint_Presence.Create(),
 					0x00,false,12,"Text_"
 				);
@@ -1347,9 +1347,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Offset 44 covers bytes 44 to 46. The fourth argument is 720908 + 65537 = 786445.
 				this.Initialize(
 					44,
-					AddressAttribute.NoSave,
+					AddressAttribute.None,
 					0x03,(ulong)0xFFFFFF,0x00,
-					786445, ParameterType.UnsignedValue,
+					786445, ParameterType.V_CONST,
 					Var_DataPoint_FanManual.Create(),
 					0x00,false,13,"Text_"
 				);
@@ -1385,9 +1385,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Offset 47 covers bytes 47 to 49. The fourth argument is 786445 + 65537 = 851982.
 				this.Initialize(
 					47,
-					AddressAttribute.NoSave,
+					AddressAttribute.None,
 					0x03,(ulong)0xFFFFFF,0x00,
-					851982, ParameterType.UnsignedValue,
+					851982, ParameterType.V_CONST,
 					Var_DataPoint_FanLevel.Create(),
 					0x00,false,14,"Text_"
 				);
@@ -1424,9 +1424,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// argument is 1 + 14 × 65537 = 917519, and the next-to-last number reaches 15.
 				this.Initialize(
 					50,
-					AddressAttribute.NoSave,
+					AddressAttribute.None,
 					0x03,(ulong)0xFFFFFF,0x00,
-					917519, ParameterType.UnsignedValue,
+					917519, ParameterType.V_CONST,
 					Var_DataPoint_Fahrenheit.Create(),
 					0x00,false,15,"Text_"
 				);
@@ -1463,9 +1463,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// point entry. It is also the value ConfigBlockOffset returns.
 				this.Initialize(
 					53,
-					AddressAttribute.NoSave,
+					AddressAttribute.None,
 					0x02,(ulong)0xFFFF,0x00,
-					49182, ParameterType.UnsignedValue,
+					49182, ParameterType.V_CONST,
 					Var_ApplicationID.Create(),
 					0x00,false,3,"Text_"
 				);
@@ -1503,8 +1503,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// temperature objects and the unit option exist.
 				this.Initialize(
 					57,
-					AddressAttribute.NoSave,
-					0x01,0x01,0, 1, ParameterType.Enum,Var_Config_TemperatureDisplayActive.Create(),
+					AddressAttribute.None,
+					0x01,0x01,0, 1, ParameterType.ENUM,Var_Config_TemperatureDisplayActive.Create(),
 					0x00,true,1,"Text_AnzeigeTemperatur"
 				);
 			}
@@ -1546,8 +1546,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// listed below as Text_FahrenheitF.
 				this.Initialize(
 					57,
-					AddressAttribute.NoSave,
-					0x01,0x06, 1, 1, ParameterType.Enum,Var_Config_TemperatureUnit.Create(),
+					AddressAttribute.None,
+					0x01,0x06, 1, 1, ParameterType.ENUM,Var_Config_TemperatureUnit.Create(),
 					0x00,true,2,"Text_Temperatureinheit"
 				);
 			}
@@ -1604,8 +1604,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// heat/cool status objects.
 				this.Initialize(
 					57,
-					AddressAttribute.NoSave,
-					0x01,0x10, 4, 0, ParameterType.Enum,Var_Config_HeatCoolByColour.Create(),
+					AddressAttribute.None,
+					0x01,0x10, 4, 0, ParameterType.ENUM,Var_Config_HeatCoolByColour.Create(),
 					0x00,true,3,"Text_BetriebsartStatusHeizenKuehlen"
 				);
 			}
@@ -1646,8 +1646,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// 0x10 and 0x60 do not overlap within byte 57.
 				this.Initialize(
 					57,
-					AddressAttribute.NoSave,
-					0x01,0x60, 5, 1, ParameterType.Enum,Var_Config_DpHeatCoolStatus.Create(),
+					AddressAttribute.None,
+					0x01,0x60, 5, 1, ParameterType.ENUM,Var_Config_DpHeatCoolStatus.Create(),
 					0x00,true,3,"Text_ObjektfuerStatusHeizenKuehlen"
 				);
 			}
@@ -1703,8 +1703,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// of 0, so the fan objects are absent until it is set to 1.
 				this.Initialize(
 					58,
-					AddressAttribute.NoSave,
-					0x01,0x01,0, 0, ParameterType.Enum,Var_Config_DisplayFanStatus.Create(),
+					AddressAttribute.None,
+					0x01,0x01,0, 0, ParameterType.ENUM,Var_Config_DisplayFanStatus.Create(),
 					0x00,true,3,"Text_Luefterstufenanzeige"
 				);
 			}
@@ -1744,8 +1744,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// of 0. It is the last byte that any parameter here addresses.
 				this.Initialize(
 					59,
-					AddressAttribute.NoSave,
-					0x01,0x01,0, 0, ParameterType.Enum,Var_Config_DisplayOpMode.Create(),
+					AddressAttribute.None,
+					0x01,0x01,0, 0, ParameterType.ENUM,Var_Config_DisplayOpMode.Create(),
 					0x00,true,3,"Text_Betriebsmodusanzeigen"
 				);
 			}

@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The channel is stored first, before Initialize is called with this application's fixed
           // identifiers and its name and help key strings.
           Channel = channel; 
-          Initialize(1, AppType.IDP, 45056, 35, "Text_Text_Wertanzeige", "hlpTxt$GUI_TextWertanzeige"); 
+          Initialize(1, AppType.Standard, 45056, 35, "Text_Text_Wertanzeige", "hlpTxt$GUI_TextWertanzeige"); 
 		} /* GUI_TextWertanzeige */
 
 
@@ -205,7 +205,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Obj_Wert1Bit(Application application): base() { 
 				Application = application;
-				Initialize(0,true,true,false,false,true,false,true,3,ObjectType.SwitchOnDele,0,"Text_TextWert",null);
+				Initialize(0,true,true,false,false,true,false,true,3,ObjectType.Bit,0,"Text_TextWert",null);
 		  } /* Obj_Wert1Bit */
 			
 			/// <summary>
@@ -247,7 +247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // TradeValueWord passed here is also what Type returns when none of its tests
                 // match.
-                Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.TradeValueWord, 0, "Text_TextWert", null);
+                Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.U16, 0, "Text_TextWert", null);
             } /* Obj_WertGroesser1Bit */
 
             public static Obj_WertGroesser1Bit Create(Application application)
@@ -295,80 +295,80 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].ParameterValue) == 1))
                     {
                         //1ByteSigned
-                        return (ObjectType.Data);
+                        return (ObjectType.Unknown);
                     }
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].ParameterValue) == 1))
                     {
                         //1ByteSigned
-                        return (ObjectType.Data);
+                        return (ObjectType.Unknown);
                     }
                     // Value 2 is stored for Text_2ByteFloat in both lists and maps to Value.
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].ParameterValue) == 2))
                     {
                         //2ByteFloat
-                        return (ObjectType.Value);
+                        return (ObjectType.U8);
                     }
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].ParameterValue) == 2))
                     {
                         //2ByteFloat
-                        return (ObjectType.Value);
+                        return (ObjectType.U8);
                     }
                     // Value 3 is the Text_2ByteUnsigned option in both lists, because the lists
                     // store 4 for the signed form. It maps to Counter.
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].ParameterValue) == 3))
                     {
                         //2ByteUnsigned
-                        return (ObjectType.Counter);
+                        return (ObjectType.U16);
                     }
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].ParameterValue) == 3))
                     {
                         //2ByteUnsigned
-                        return (ObjectType.Counter);
+                        return (ObjectType.U16);
                     }
                     // Value 4 is stored for Text_2ByteSigned in both lists.
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].ParameterValue) == 4))
                     {
                         //2ByteSigned
-                        return (ObjectType.DimmingРositionShutterStage);
+                        return (ObjectType.Scaling);
                     }
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].ParameterValue) == 4))
                     {
                         //2ByteSigned
-                        return (ObjectType.DimmingРositionShutterStage);
+                        return (ObjectType.Scaling);
                     }
                     // Value 5 is stored for Text_4ByteFloat and maps to Temperature.
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].ParameterValue) == 5))
                     {
                         //4ByteFloat
-                        return (ObjectType.Temperature);
+                        return (ObjectType.F16);
                     }
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].ParameterValue) == 5))
                     {
                         //4ByteFloat
-                        return (ObjectType.Temperature);
+                        return (ObjectType.F16);
                     }
                     // Value 6 maps to Time whichever of the two type parameters holds it.
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].ParameterValue) == 6))
                     {
                         //14Byte String
-                        return (ObjectType.Time);
+                        return (ObjectType.TimeSetting);
                     }
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].ParameterValue) == 6))
                     {
                         //14Byte String
-                        return (ObjectType.Time);
+                        return (ObjectType.TimeSetting);
                     }
                     // Value 7 is tested on the value-mode type parameter only.
                     // Par_OffsetEinheitText also keys on 7 and hides the unit text for it.
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].ParameterValue) == 7))
                     {
                         //14Byte UTF-8
-                        return (ObjectType.ElectricalEnergy);
+                        return (ObjectType.S32);
                     }
                     // Falls through to this value in two cases: when neither type parameter
                     // exists, and for any stored value with no test above. Examples of such values
                     // are 0 (Text_1Byte0255), 9 (Text_1Byte0100Prozent) and 10 (Text_14ByteText).
-                    return ObjectType.TradeValueWord;
+                    return ObjectType.U16;
                 } 
             }
         }
@@ -387,7 +387,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application; 
 				// Initialize receives the variable built by Var_DataPointEntries.Create, so each
 				// parameter owns its own new variable instance.
-				Initialize(5,AddressAttribute.Flash,1,255,0,1,ParameterType.ValueUnSigned,Var_DataPointEntries.Create(),0,false,0,"Text_AnzahlderObjekte",null);
+				Initialize(5,AddressAttribute.None,1,255,0,1,ParameterType.V_CONST,Var_DataPointEntries.Create(),0,false,0,"Text_AnzahlderObjekte",null);
 			} /* Par_DataPointEntries */
 
 
@@ -427,7 +427,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_SizeOfConfigBlock(Application application) : base() { 
 				Application = application; 
-				Initialize(6,AddressAttribute.Flash,2,65535,0,24,ParameterType.ValueUnSigned,Var_SizeOfConfigBlock.Create(),0,false,1,"Text_AnzahlderDatendieandasDisplaygesendetwerden",null);
+				Initialize(6,AddressAttribute.None,2,65535,0,24,ParameterType.V_CONST,Var_SizeOfConfigBlock.Create(),0,false,1,"Text_AnzahlderDatendieandasDisplaygesendetwerden",null);
 			} /* Par_SizeOfConfigBlock */
 
 
@@ -468,7 +468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_DataPoint_Text_Wert(Application application) : base() { 
 				Application = application; 
-				Initialize(8,AddressAttribute.Flash,3,16777215,0,1,ParameterType.ValueUnSigned,Var_DataPoint_Text_Wert.Create(),0,false,2,"Text_",null);
+				Initialize(8,AddressAttribute.None,3,16777215,0,1,ParameterType.V_CONST,Var_DataPoint_Text_Wert.Create(),0,false,2,"Text_",null);
 			} /* Par_DataPoint_Text_Wert */
 
 
@@ -507,7 +507,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_ApplicationID(Application application) : base() { 
 				Application = application; 
-				Initialize(11,AddressAttribute.Flash,2,65535,0,49186,ParameterType.ValueUnSigned,Var_ApplicationID.Create(),0,false,3,"Text_",null);
+				Initialize(11,AddressAttribute.None,2,65535,0,49186,ParameterType.V_CONST,Var_ApplicationID.Create(),0,false,3,"Text_",null);
 			} /* Par_ApplicationID */
 
 
@@ -546,7 +546,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_OffsetTitelText(Application application) : base() { 
 				Application = application; 
-				Initialize(13,AddressAttribute.Flash,80,0,0,"Text_Titel",ParameterType.Text,null,0,true,4,"Text_TextfuerTitel","hlpTxt$GUI_TextWertanzeige$Par_OffsetTitelText");
+				Initialize(13,AddressAttribute.None,80,0,0,"Text_Titel",ParameterType.V_PAGE,null,0,true,4,"Text_TextfuerTitel","hlpTxt$GUI_TextWertanzeige$Par_OffsetTitelText");
 			} /* Par_OffsetTitelText */
 
 
@@ -566,7 +566,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_Config1_Betriebsart(Application application) : base() { 
 				Application = application; 
-				Initialize(26,AddressAttribute.Flash,1,3,0,0,ParameterType.ValueEnum,Var_Config1_Betriebsart.Create(),0,true,12,"Text_Betriebsart","hlpTxt$GUI_TextWertanzeige$Par_Config1_Betriebsart");
+				Initialize(26,AddressAttribute.None,1,3,0,0,ParameterType.ENUM,Var_Config1_Betriebsart.Create(),0,true,12,"Text_Betriebsart","hlpTxt$GUI_TextWertanzeige$Par_Config1_Betriebsart");
 			} /* Par_Config1_Betriebsart */
 
 
@@ -610,7 +610,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			#region Singleton Shit
 			Par_OffsetEinheitText(Application application) : base() { 
 				Application = application; 
-				Initialize(17,AddressAttribute.Flash,80,0,0,"Text_Einheit",ParameterType.Text,null,0,true,6,"Text_TextfuerdieEinheit","hlpTxt$GUI_TextWertanzeige$Par_OffsetEinheitText");
+				Initialize(17,AddressAttribute.None,80,0,0,"Text_Einheit",ParameterType.V_PAGE,null,0,true,6,"Text_TextfuerdieEinheit","hlpTxt$GUI_TextWertanzeige$Par_OffsetEinheitText");
 			} /* Par_OffsetEinheitText */
 
 			
@@ -652,7 +652,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_ConfigDPTTyp1Bit(Application application) : base() { 
 				Application = application; 
-				Initialize(25,AddressAttribute.Flash,1,15,0,0,ParameterType.ValueEnum,Var_ConfigDPTTyp1Bit.Create(),0,false,10,"Text_KonfigurationdesWert_Datenpunktes",null);
+				Initialize(25,AddressAttribute.None,1,15,0,0,ParameterType.ENUM,Var_ConfigDPTTyp1Bit.Create(),0,false,10,"Text_KonfigurationdesWert_Datenpunktes",null);
 			} /* Par_ConfigDPTTyp1Bit */
 
 
@@ -714,7 +714,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			#region Singleton Shit
 			Par_ConfigDPTTypGroesser1Bit(Application application) : base() { 
 				Application = application; 
-				Initialize(25,AddressAttribute.Flash,1,15,0,1,ParameterType.ValueEnum,Var_ConfigDPTTypGroesser1Bit.Create(),0,true,10,"Text_KonfigurationdesWert_Datenpunktes","hlpTxt$GUI_TextWertanzeige$Par_ConfigDPTTypGroesser1Bit");
+				Initialize(25,AddressAttribute.None,1,15,0,1,ParameterType.ENUM,Var_ConfigDPTTypGroesser1Bit.Create(),0,true,10,"Text_KonfigurationdesWert_Datenpunktes","hlpTxt$GUI_TextWertanzeige$Par_ConfigDPTTypGroesser1Bit");
 			} /* Par_ConfigDPTTypGroesser1Bit */
 
 			
@@ -785,7 +785,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			#region Singleton Shit
 			Par_ConfigDPTTypText(Application application) : base() { 
 				Application = application; 
-				Initialize(25,AddressAttribute.Flash,1,15,0,1,ParameterType.ValueEnum,Var_ConfigDPTTypText.Create(),0,true,10,"Text_KonfigurationdesWert_Datenpunktes",null);
+				Initialize(25,AddressAttribute.None,1,15,0,1,ParameterType.ENUM,Var_ConfigDPTTypText.Create(),0,true,10,"Text_KonfigurationdesWert_Datenpunktes",null);
 			} /* Par_ConfigDPTTypText */
 
 			
@@ -852,7 +852,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			#region Singleton Shit
 			Par_Config1_Anzahl_Kommastellen(Application application) : base() { 
 				Application = application; 
-				Initialize(26,AddressAttribute.Flash,1,12,2,0,ParameterType.ValueEnum,Var_Config1_Anzahl_Kommastellen.Create(),0,true,11,"Text_AnzahlNachkommastellen","hlpTxt$GUI_TextWertanzeige$Par_Config1_Anzahl_Kommastellen");
+				Initialize(26,AddressAttribute.None,1,12,2,0,ParameterType.ENUM,Var_Config1_Anzahl_Kommastellen.Create(),0,true,11,"Text_AnzahlNachkommastellen","hlpTxt$GUI_TextWertanzeige$Par_Config1_Anzahl_Kommastellen");
 			} /* Par_Config1_Anzahl_Kommastellen */
 
 			
@@ -922,7 +922,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_OffsetText1_Groesser1Bit(Application application) : base() { 
 				Application = application; 
-				Initialize(19,AddressAttribute.Flash,80,0,0,"Text_WertzwischenMinimumundSchwelle1",ParameterType.Text,null,0,true,7,"Text_TextfuerMinimumbisSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_OffsetText1_Groesser1Bit");
+				Initialize(19,AddressAttribute.None,80,0,0,"Text_WertzwischenMinimumundSchwelle1",ParameterType.V_PAGE,null,0,true,7,"Text_TextfuerMinimumbisSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_OffsetText1_Groesser1Bit");
 			} /* Par_OffsetText1_Groesser1Bit */
 
 			
@@ -964,7 +964,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_Wert_Schwelle1_1Bit(Application application) : base() { 
 				Application = application; 
-				Initialize(30,AddressAttribute.Flash,1,1,0,1,ParameterType.ValueEnum,Var_Wert_Schwelle1_1Bit.Create(),0,false,13,"Text_WertSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle1_1ByteProzent");
+				Initialize(30,AddressAttribute.None,1,1,0,1,ParameterType.ENUM,Var_Wert_Schwelle1_1Bit.Create(),0,false,13,"Text_WertSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle1_1ByteProzent");
 			} /* Par_Wert_Schwelle1_1Bit */
 
 			
@@ -1028,7 +1028,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_Wert_Schwelle1_1ByteProzent(Application application) : base() { 
 				Application = application; 
-				Initialize(30,AddressAttribute.Flash,1,255,0,0,ParameterType.ValueUnSigned,Var_Wert_Schwelle1_1ByteProzent.Create(),0,true,13,"Text_WertSchwelle1Prozent","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle1_1ByteProzent");
+				Initialize(30,AddressAttribute.None,1,255,0,0,ParameterType.V_CONST,Var_Wert_Schwelle1_1ByteProzent.Create(),0,true,13,"Text_WertSchwelle1Prozent","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle1_1ByteProzent");
 			} /* Par_Wert_Schwelle1_1ByteProzent */
 
 			
@@ -1083,7 +1083,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application; 
 				// Same leading arguments as the percent form, but it is bound to a plain 0..255
 				// variable with no Factor.
-				Initialize(30,AddressAttribute.Flash,1,255,0,0,ParameterType.ValueUnSigned,Var_Wert_Schwelle1_1Byte0_255.Create(),0,true,13,"Text_WertSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle1_1Byte0_255");
+				Initialize(30,AddressAttribute.None,1,255,0,0,ParameterType.V_CONST,Var_Wert_Schwelle1_1Byte0_255.Create(),0,true,13,"Text_WertSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle1_1Byte0_255");
 			} /* Par_Wert_Schwelle1_1Byte0_255 */
 
 			
@@ -1138,7 +1138,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application; 
 				// Uses ParameterType.ValueSigned together with a VariableSigned, unlike its
 				// unsigned one-byte siblings.
-				Initialize(30,AddressAttribute.Flash,1,255,0,0,ParameterType.ValueSigned,Var_Wert_Schwelle1_1ByteSigned.Create(),0,true,13,"Text_WertSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle1_1ByteSigned");
+				Initialize(30,AddressAttribute.None,1,255,0,0,ParameterType.V_CONST,Var_Wert_Schwelle1_1ByteSigned.Create(),0,true,13,"Text_WertSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle1_1ByteSigned");
 			} /* Par_Wert_Schwelle1_1ByteSigned */
 
 			
@@ -1192,7 +1192,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application; 
 				// The first argument 29 and the 2 and 65535 after Flash are shared by all two-byte
 				// forms of threshold 1.
-				Initialize(29,AddressAttribute.Flash,2,65535,0,0,ParameterType.ValueFloat,Var_Wert_Schwelle1_2ByteFloat.Create(),0,true,13,"Text_WertSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle1_2ByteFloat");
+				Initialize(29,AddressAttribute.None,2,65535,0,0,ParameterType.DPT,Var_Wert_Schwelle1_2ByteFloat.Create(),0,true,13,"Text_WertSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle1_2ByteFloat");
 			} /* Par_Wert_Schwelle1_2ByteFloat */
 
 			
@@ -1247,7 +1247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Par_Wert_Schwelle1_2ByteSigned(Application application) : base() { 
 				Application = application; 
 				// Signed two-byte form, paired with a VariableSigned.
-				Initialize(29,AddressAttribute.Flash,2,65535,0,0,ParameterType.ValueSigned,Var_Wert_Schwelle1_2ByteSigned.Create(),0,true,13,"Text_WertSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle1_2ByteSigned");
+				Initialize(29,AddressAttribute.None,2,65535,0,0,ParameterType.V_CONST,Var_Wert_Schwelle1_2ByteSigned.Create(),0,true,13,"Text_WertSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle1_2ByteSigned");
 			} /* Par_Wert_Schwelle1_2ByteSigned */
 
 			
@@ -1300,7 +1300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Par_Wert_Schwelle1_2ByteUnsigned(Application application) : base() { 
 				Application = application; 
 				// Unsigned two-byte form.
-				Initialize(29,AddressAttribute.Flash,2,65535,0,0,ParameterType.ValueUnSigned,Var_Wert_Schwelle1_2ByteUnsigned.Create(),0,true,13,"Text_WertSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle1_2ByteUnsigned");
+				Initialize(29,AddressAttribute.None,2,65535,0,0,ParameterType.V_CONST,Var_Wert_Schwelle1_2ByteUnsigned.Create(),0,true,13,"Text_WertSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle1_2ByteUnsigned");
 			} /* Par_Wert_Schwelle1_2ByteUnsigned */
 
 			
@@ -1355,7 +1355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application; 
 				// The first argument is 27, and the bound 4294967295 is 2^32 − 1, the largest
 				// four-byte unsigned value.
-				Initialize(27,AddressAttribute.Flash,4,4294967295,0,0,ParameterType.ValueFloat,Var_Wert_Schwelle1_4ByteFload.Create(),0,true,13,"Text_WertSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle1_4ByteFload");
+				Initialize(27,AddressAttribute.None,4,4294967295,0,0,ParameterType.DPT,Var_Wert_Schwelle1_4ByteFload.Create(),0,true,13,"Text_WertSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle1_4ByteFload");
 			} /* Par_Wert_Schwelle1_4ByteFload */
 
 			
@@ -1411,7 +1411,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_OffsetText2_Groesser1Bit(Application application) : base() { 
 				Application = application; 
-				Initialize(21,AddressAttribute.Flash,80,0,0,"Text_WertzwischenSchwelle1undSchwelle2",ParameterType.Text,null,0,true,8,"Text_TextSchwelle1bisSchwelle2","hlpTxt$GUI_TextWertanzeige$Par_OffsetText2_Groesser1Bit");
+				Initialize(21,AddressAttribute.None,80,0,0,"Text_WertzwischenSchwelle1undSchwelle2",ParameterType.V_PAGE,null,0,true,8,"Text_TextSchwelle1bisSchwelle2","hlpTxt$GUI_TextWertanzeige$Par_OffsetText2_Groesser1Bit");
 			} /* Par_OffsetText2_Groesser1Bit */
 
 
@@ -1449,7 +1449,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			#region Singleton Shit
 			Par_Wert_Schwelle2_1Bit(Application application) : base() { 
 				Application = application; 
-				Initialize(34,AddressAttribute.Flash,1,1,0,0,ParameterType.ValueEnum,Var_Wert_Schwelle2_1Bit.Create(),0,false,14,"Text_WertSchwelle2","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle2_1ByteProzent");
+				Initialize(34,AddressAttribute.None,1,1,0,0,ParameterType.ENUM,Var_Wert_Schwelle2_1Bit.Create(),0,false,14,"Text_WertSchwelle2","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle2_1ByteProzent");
 			} /* Par_Wert_Schwelle2_1Bit */
 
 
@@ -1509,7 +1509,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_Wert_Schwelle2_1ByteProzent(Application application) : base() { 
 				Application = application; 
-				Initialize(34,AddressAttribute.Flash,1,255,0,0,ParameterType.ValueUnSigned,Var_Wert_Schwelle2_1ByteProzent.Create(),0,true,14,"Text_WertSchwelle2Prozent","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle2_1ByteProzent");
+				Initialize(34,AddressAttribute.None,1,255,0,0,ParameterType.V_CONST,Var_Wert_Schwelle2_1ByteProzent.Create(),0,true,14,"Text_WertSchwelle2Prozent","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle2_1ByteProzent");
 			} /* Par_Wert_Schwelle2_1ByteProzent */
 
 			
@@ -1562,7 +1562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Par_Wert_Schwelle2_1Byte0_255(Application application) : base() { 
 				Application = application; 
 				// Plain one-byte form of threshold 2.
-				Initialize(34,AddressAttribute.Flash,1,255,0,0,ParameterType.ValueUnSigned,Var_Wert_Schwelle2_1Byte0_255.Create(),0,true,14,"Text_WertSchwelle2","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle2_1Byte0_255");
+				Initialize(34,AddressAttribute.None,1,255,0,0,ParameterType.V_CONST,Var_Wert_Schwelle2_1Byte0_255.Create(),0,true,14,"Text_WertSchwelle2","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle2_1Byte0_255");
 			} /* Par_Wert_Schwelle2_1Byte0_255 */
 
 			
@@ -1617,7 +1617,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Par_Wert_Schwelle2_1ByteSigned(Application application) : base() { 
 				Application = application; 
 				// Signed one-byte form of threshold 2.
-				Initialize(34,AddressAttribute.Flash,1,255,0,0,ParameterType.ValueSigned,Var_Wert_Schwelle2_1ByteSigned.Create(),0,true,14,"Text_WertSchwelle2","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle2_1ByteSigned");
+				Initialize(34,AddressAttribute.None,1,255,0,0,ParameterType.V_CONST,Var_Wert_Schwelle2_1ByteSigned.Create(),0,true,14,"Text_WertSchwelle2","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle2_1ByteSigned");
 			} /* Par_Wert_Schwelle2_1ByteSigned */
 
 			
@@ -1669,7 +1669,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Par_Wert_Schwelle2_2ByteFloat(Application application) : base() { 
 				Application = application; 
 				// The first argument 33 is the threshold-1 value 29 plus 4.
-				Initialize(33,AddressAttribute.Flash,2,65535,0,0,ParameterType.ValueFloat,Var_Wert_Schwelle2_2ByteFloat.Create(),0,true,14,"Text_WertSchwelle2","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle2_2ByteFloat");
+				Initialize(33,AddressAttribute.None,2,65535,0,0,ParameterType.DPT,Var_Wert_Schwelle2_2ByteFloat.Create(),0,true,14,"Text_WertSchwelle2","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle2_2ByteFloat");
 			} /* Par_Wert_Schwelle2_2ByteFloat */
 
 			
@@ -1724,7 +1724,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Par_Wert_Schwelle2_2ByteSigned(Application application) : base() { 
 				Application = application; 
 				// Signed two-byte form of threshold 2.
-				Initialize(33,AddressAttribute.Flash,2,65535,0,0,ParameterType.ValueSigned,Var_Wert_Schwelle2_2ByteSigned.Create(),0,true,14,"Text_WertSchwelle2","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle2_2ByteSigned");
+				Initialize(33,AddressAttribute.None,2,65535,0,0,ParameterType.V_CONST,Var_Wert_Schwelle2_2ByteSigned.Create(),0,true,14,"Text_WertSchwelle2","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle2_2ByteSigned");
 			} /* Par_Wert_Schwelle2_2ByteSigned */
 
 			
@@ -1776,7 +1776,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Par_Wert_Schwelle2_2ByteUnsigned(Application application) : base() { 
 				Application = application; 
 				// Unsigned two-byte form of threshold 2.
-				Initialize(33,AddressAttribute.Flash,2,65535,0,0,ParameterType.ValueUnSigned,Var_Wert_Schwelle2_2ByteUnsigned.Create(),0,true,14,"Text_WertSchwelle2","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle2_2ByteUnsigned");
+				Initialize(33,AddressAttribute.None,2,65535,0,0,ParameterType.V_CONST,Var_Wert_Schwelle2_2ByteUnsigned.Create(),0,true,14,"Text_WertSchwelle2","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle2_2ByteUnsigned");
 			} /* Par_Wert_Schwelle2_2ByteUnsigned */
 
 			
@@ -1830,7 +1830,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application; 
 				// Four-byte form of threshold 2. Its first argument 31 is 27 plus 4, with the same
 				// 2^32 − 1 bound as threshold 1.
-				Initialize(31,AddressAttribute.Flash,4,4294967295,0,0,ParameterType.ValueFloat,Var_Wert_Schwelle2_4ByteFload.Create(),0,true,14,"Text_WertSchwelle2","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle2_4ByteFload");
+				Initialize(31,AddressAttribute.None,4,4294967295,0,0,ParameterType.DPT,Var_Wert_Schwelle2_4ByteFload.Create(),0,true,14,"Text_WertSchwelle2","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle2_4ByteFload");
 			} /* Par_Wert_Schwelle2_4ByteFload */
 
 			
@@ -1885,7 +1885,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_OffsetText3_Groesser1Bit(Application application) : base() { 
 				Application = application; 
-				Initialize(23,AddressAttribute.Flash,80,0,0,"Text_WertzwischenSchwelle2undMaximum",ParameterType.Text,null,0,true,9,"Text_TextfuerSchwelle2bisMaximum","hlpTxt$GUI_TextWertanzeige$Par_OffsetText3_Groesser1Bit");
+				Initialize(23,AddressAttribute.None,80,0,0,"Text_WertzwischenSchwelle2undMaximum",ParameterType.V_PAGE,null,0,true,9,"Text_TextfuerSchwelle2bisMaximum","hlpTxt$GUI_TextWertanzeige$Par_OffsetText3_Groesser1Bit");
 			} /* Par_OffsetText3_Groesser1Bit */
 
 
@@ -1926,7 +1926,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_OffsetText1_1Bit(Application application) : base() { 
 				Application = application; 
-				Initialize(19,AddressAttribute.Flash,80,0,0,"Text_Text",ParameterType.Text,null,0,true,7,"Text_TextfuerEIN","hlpTxt$GUI_TextWertanzeige$Par_OffsetText1_1Bit");
+				Initialize(19,AddressAttribute.None,80,0,0,"Text_Text",ParameterType.V_PAGE,null,0,true,7,"Text_TextfuerEIN","hlpTxt$GUI_TextWertanzeige$Par_OffsetText1_1Bit");
 			} /* Par_OffsetText1_1Bit */
 
 			
@@ -1965,7 +1965,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_OffsetText2_1Bit(Application application) : base() { 
 				Application = application; 
-				Initialize(21,AddressAttribute.Flash,80,0,0,"Text_Text",ParameterType.Text,null,0,true,8,"Text_TextfuerAUS","hlpTxt$GUI_TextWertanzeige$Par_OffsetText2_1Bit");
+				Initialize(21,AddressAttribute.None,80,0,0,"Text_Text",ParameterType.V_PAGE,null,0,true,8,"Text_TextfuerAUS","hlpTxt$GUI_TextWertanzeige$Par_OffsetText2_1Bit");
 			} /* Par_OffsetText2_1Bit */
 
 			
@@ -2003,7 +2003,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_OffsetDefaultText(Application application) : base() { 
 				Application = application; 
-				Initialize(15,AddressAttribute.Flash,80,0,0,"Text_Text",ParameterType.Text,null,0,true,5,"Text_StandardtextnachBusspannungswiederkehr","hlpTxt$GUI_TextWertanzeige$Par_OffsetDefaultText");
+				Initialize(15,AddressAttribute.None,80,0,0,"Text_Text",ParameterType.V_PAGE,null,0,true,5,"Text_StandardtextnachBusspannungswiederkehr","hlpTxt$GUI_TextWertanzeige$Par_OffsetDefaultText");
 			} /* Par_OffsetDefaultText */
 
 

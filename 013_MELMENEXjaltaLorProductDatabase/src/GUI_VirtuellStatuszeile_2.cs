@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			this.Channel = channel;
 			this.Initialize(
 				1, /*objectVersion*/
-				AppType.Functional,
+				AppType.Standard,
 				0,
 				(ushort)this.CalcParamBlockSize(), /*AdressBlockTotalSize. Redundanter Inhalt. Nur fuer DataHandling notwendig. Wird waehrend des Zusammenbaus in der ProductDB dynamisch errechnet*/
 				"Text_Aktiv",
@@ -95,7 +95,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 								255, /*MaxAbs */
 								(byte)0, /*ObjectBitPosOffset */
 								1, /*DefaultValue*/
-   								ParameterType.CLASS_UNSIGNED, 
+   								ParameterType.V_CONST, 
 								Par_StatussymbolEintraege.Var_StatussymbolEintraege.Create(), 
 								(byte)0,
     							true, /*RelevantForPrgRelease*/
@@ -150,7 +150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 								255, /*MaxAbs */
 								(byte)0, /*ObjectBitPosOffset */
 								0, /*DefaultValue*/
-   								ParameterType.CLASS_ENUM, 
+   								ParameterType.ENUM, 
 								Par_StatusanzeigeRtr.Var_StatusanzeigeRtr.Create(), 
 								(byte)0,
     							true, /*RelevantForPrgRelease*/
@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 								255, /*MaxAbs */
 								(byte)0, /*ObjectBitPosOffset */
 								1, /*DefaultValue*/
-   								ParameterType.CLASS_UNSIGNED, 
+   								ParameterType.V_CONST, 
 								Par_MeldungenEintraege.Var_MeldungenEintraege.Create(), 
 								(byte)0,
     							true, /*RelevantForPrgRelease*/

@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Channel = channel;
             this.Initialize(
             /* versionNumber */ (uint)1,
-            /* type          */ AppType.Application,
+            /* type          */ AppType.Standard,
             /* appNumber     */ (ushort)45056,
             /* appVersion    */ (ushort)47,
             /* textIdentity  */ "Text_Wertsendereinstellbar", // 'Wertsender einstellbar' -> 'Adjustable Value Transmitter'
@@ -195,7 +195,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /* forceExt,         */ false,
                 /* ignoreExt,        */ true,
                 /* flags,            */ 0x03,
-                /* type,             */ ObjectType.KNXBOOL,
+                /* type,             */ ObjectType.Bit,
                 /* size,             */ (int)0,
                 /* textIdentity,     */ "Text_Freigabe", // 'Freigabe' -> 'Activate'
                 /* areIdentity       */ null
@@ -261,7 +261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 /* forceExt,         */ false,
                 /* ignoreExt,        */ true,
                 /* flags,            */ 0x03,
-                /* type,             */ ObjectType.KNXCHARACTER,
+                /* type,             */ ObjectType.Char14,
                 /* size,             */ (int)1,
                 /* textIdentity,     */ "Text_Wert", // 'Wert' -> 'Value'
                 /* areIdentity       */ null
@@ -296,8 +296,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         /* value equals '1 Byte (0-255)' (56876/AW11) */
                         Convert.ToInt64(this.Application.Parameters[5].Parameters[5].ParameterValue) == (int)0)
                     {
-                        ObjectType newType = ObjectType.KNXSCALING;
-                        if (newType != ObjectType.Undefined)
+                        ObjectType newType = ObjectType.Scaling;
+                        if (newType != ObjectType.Unknown)
                             return newType;
                         else
                             return base.Type;
@@ -310,8 +310,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         /* value equals '2 Byte FLoat' (56876/AW12) */
                         Convert.ToInt64(this.Application.Parameters[5].Parameters[5].ParameterValue) == (int)1)
                     {
-                        ObjectType newType = ObjectType.KNX2BYTEFLOAT;
-                        if (newType != ObjectType.Undefined)
+                        ObjectType newType = ObjectType.F16;
+                        if (newType != ObjectType.Unknown)
                             return newType;
                         else
                             return base.Type;
@@ -323,8 +323,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         /* value equals '2 Byte SIGNED' (56876/AW13) */
                         Convert.ToInt64(this.Application.Parameters[5].Parameters[5].ParameterValue) == (int)2)
                     {
-                        ObjectType newType = ObjectType.KNX2BYTEENCODED;
-                        if (newType != ObjectType.Undefined)
+                        ObjectType newType = ObjectType.U16;
+                        if (newType != ObjectType.Unknown)
                             return newType;
                         else
                             return base.Type;
@@ -336,8 +336,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         /* value equals '2 Byte UNSIGNED' (56876/AW14) */
                         Convert.ToInt64(this.Application.Parameters[5].Parameters[5].ParameterValue) == (int)3)
                     {
-                        ObjectType newType = ObjectType.KNX2BYTEUNSIGNED;
-                        if (newType != ObjectType.Undefined)
+                        ObjectType newType = ObjectType.U16;
+                        if (newType != ObjectType.Unknown)
                             return newType;
                         else
                             return base.Type;
@@ -349,8 +349,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         /* value equals '4 Byte FLOAT' (56876/AW15) */
                         Convert.ToInt64(this.Application.Parameters[5].Parameters[5].ParameterValue) == (int)4)
                     {
-                        ObjectType newType = ObjectType.KNX4BYTEFLOAT;
-                        if (newType != ObjectType.Undefined)
+                        ObjectType newType = ObjectType.F32;
+                        if (newType != ObjectType.Unknown)
                             return newType;
                         else
                             return base.Type;
@@ -362,8 +362,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         /* value equals '4 Byte SIGNED' (56876/AW16) */
                         Convert.ToInt64(this.Application.Parameters[5].Parameters[5].ParameterValue) == (int)5)
                     {
-                        ObjectType newType = ObjectType.KNX4BYTESIGNED;
-                        if (newType != ObjectType.Undefined)
+                        ObjectType newType = ObjectType.S32;
+                        if (newType != ObjectType.Unknown)
                             return newType;
                         else
                             return base.Type;
@@ -374,8 +374,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         /* value equals '4 Byte UNSIGNED' (56876/AW17) */
                         Convert.ToInt64(this.Application.Parameters[5].Parameters[5].ParameterValue) == (int)6)
                     {
-                        ObjectType newType = ObjectType.KNX4BYTEUNSIGNED;
-                        if (newType != ObjectType.Undefined)
+                        ObjectType newType = ObjectType.U32;
+                        if (newType != ObjectType.Unknown)
                             return newType;
                         else
                             return base.Type;
@@ -385,7 +385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // result then equals the KNXCHARACTER type passed to Initialize. For example,
                     // a stored 9, which the parameter's maximum of 15 allows, matches no branch
                     // and yields KNXCHARACTER.
-                    return ObjectType.KNXCHARACTER;
+                    return ObjectType.Char14;
                 }
             }
         }
@@ -408,12 +408,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Initialize(
 
                 /* number,           */ (UInt32)5,
-                /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                /* addressAttribute  */ AddressAttribute.NoAddress,
                 /* length:           */ 1,
                 /*      maximum      */ (ulong)255,
                 /* fillByte          */ 0x00,
                 /* defaultValue,     */ (object)((int)2),
-                /* type,             */ ParameterType.InputParameter,
+                /* type,             */ ParameterType.V_CONST,
                 /* variable,         */ (Variable)Var_DataPointEntries.Create(),
                 /* parentFlags,      */ (byte)0x00,
                 /* visibility        */ false,
@@ -464,12 +464,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Initialize(
 
                 /* number,           */ (UInt32)6,
-                /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                /* addressAttribute  */ AddressAttribute.NoAddress,
                 /* length:           */ 2,
                 /*      maximum      */ (ulong)65535,
                 /* fillByte          */ 0x00,
                 /* defaultValue,     */ (object)((int)0x21),
-                /* type,             */ ParameterType.InputParameter,
+                /* type,             */ ParameterType.V_CONST,
                 /* variable,         */ (Variable)Var_SizeOfConfigBlock.Create(),
                 /* parentFlags,      */ (byte)0x00,
                 /* visibility        */ false,
@@ -515,12 +515,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Initialize(
 
                 /* number,           */ (UInt32)8,
-                /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                /* addressAttribute  */ AddressAttribute.NoAddress,
                 /* length:           */ 3,
                 /*      maximum      */ (ulong)0xFFFFFF,
                 /* fillByte          */ 0x00,
                 /* defaultValue,     */ (object)((int)0x01),
-                /* type,             */ ParameterType.InputParameter,
+                /* type,             */ ParameterType.V_CONST,
                 /* variable,         */ (Variable)Var_DataPoint_Freigabe.Create(),
                 /* parentFlags,      */ (byte)0x00,
                 /* visibility        */ false,
@@ -565,12 +565,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Initialize(
 
                 /* number,           */ (UInt32)11,
-                /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                /* addressAttribute  */ AddressAttribute.NoAddress,
                 /* length:           */ 3,
                 /*      maximum      */ (ulong)0xFFFFFF,
                 /* fillByte          */ 0x00,
                 /* defaultValue,     */ (object)((int)0x010202),
-                /* type,             */ ParameterType.InputParameter,
+                /* type,             */ ParameterType.V_CONST,
                 /* variable,         */ (Variable)Var_DataPoint_Wert.Create(),
                 /* parentFlags,      */ (byte)0x00,
                 /* visibility        */ false,
@@ -614,12 +614,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Initialize(
 
                 /* number,           */ (UInt32)14,
-                /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                /* addressAttribute  */ AddressAttribute.NoAddress,
                 /* length:           */ 2,
                 /*      maximum      */ (ulong)65535,
                 /* fillByte          */ 0x00,
                 /* defaultValue,     */ (object)((int)0xC009),
-                /* type,             */ ParameterType.InputParameter,
+                /* type,             */ ParameterType.V_CONST,
                 /* variable,         */ (Variable)Var_ApplicationID.Create(),
                 /* parentFlags,      */ (byte)0x00,
                 /* visibility        */ false,
@@ -665,12 +665,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Initialize(
 
                 /* number,           */ (UInt32)0,
-                /* addressAttribute  */ AddressAttribute.MemoryMapped,
+                /* addressAttribute  */ AddressAttribute.None,
                 /* length:           */ 1,
                 /*      maximum      */ (ulong)255,
                 /* fillByte          */ 0x00,
                 /* defaultValue,     */ null,
-                /* type,             */ ParameterType.KnxPage,
+                /* type,             */ ParameterType.V_PAGE,
                 /* variable,         */ null,
                 /* parentFlags,      */ (byte)0x00,
                 /* visibility        */ true,
@@ -749,12 +749,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)17,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 2,
                     /*      maximum      */ (ulong)65535,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)0x13CC),
-                    /* type,             */ ParameterType.Test_Radio,
+                    /* type,             */ ParameterType.ENUM,
                     /* variable,         */ (Variable)Var_FunctionIconGroup.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -875,12 +875,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)19,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 80,
                     /*      maximum      */ (ulong)0,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)"Text_Wertsender", // 'Wertsender'
-                    /* type,             */ ParameterType.Test_String,
+                    /* type,             */ ParameterType.STRING,
                     /* variable,         */ (Variable)null,
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -908,12 +908,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)21,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 80,
                     /*      maximum      */ (ulong)0x0,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)"Text_Funktion", // 'Funktion'
-                    /* type,             */ ParameterType.Test_String,
+                    /* type,             */ ParameterType.STRING,
                     /* variable,         */ (Variable)null,
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -941,12 +941,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)23,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 80,
                     /*      maximum      */ (ulong)0x0,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)"Text_Funktion", // 'Funktion'
-                    /* type,             */ ParameterType.Test_String,
+                    /* type,             */ ParameterType.STRING,
                     /* variable,         */ (Variable)null,
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -975,12 +975,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)16,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 1,
                     /*      maximum      */ (ulong)255,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)0,
-                    /* type,             */ ParameterType.ComObjectParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_ColorScheme.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -1034,12 +1034,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)25,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 1,
                     /*      maximum      */ (ulong)15,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)0,
-                    /* type,             */ ParameterType.ComObjectParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_Objekttyp.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -1102,12 +1102,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Initialize(
 
                 /* number,           */ (UInt32)0,
-                /* addressAttribute  */ AddressAttribute.MemoryMapped,
+                /* addressAttribute  */ AddressAttribute.None,
                 /* length:           */ 1,
                 /*      maximum      */ (ulong)255,
                 /* fillByte          */ 0x00,
                 /* defaultValue,     */ null,
-                /* type,             */ ParameterType.KnxPage,
+                /* type,             */ ParameterType.V_PAGE,
                 /* variable,         */ null,
                 /* parentFlags,      */ (byte)0x00,
                 /* visibility        */ true,
@@ -1269,12 +1269,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)26,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 1,
                     /*      maximum      */ (ulong)1,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)0,
-                    /* type,             */ ParameterType.ComObjectParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_Freigabefunktion.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -1329,12 +1329,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)26,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 1,
                     /*      maximum      */ (ulong)2,
                     /* fillByte          */ 0x01,
                     /* defaultValue,     */ (object)0,
-                    /* type,             */ ParameterType.ComObjectParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_Logik_Freigabefunktion.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -1403,12 +1403,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)26,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 1,
                     /*      maximum      */ (ulong)4,
                     /* fillByte          */ 0x02,
                     /* defaultValue,     */ (object)0,
-                    /* type,             */ ParameterType.ComObjectParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_Freigabe_nach_Reset.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -1478,12 +1478,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)46,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 1,
                     /*      maximum      */ (ulong)255,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)25),
-                    /* type,             */ ParameterType.InputParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_StepWidth_1Byte0_255.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -1549,12 +1549,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)45,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 2,
                     /*      maximum      */ (ulong)0xFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((double)67076.09),
-                    /* type,             */ ParameterType.HiddenParameter,
+                    /* type,             */ ParameterType.V_PAGE,
                     /* variable,         */ (Variable)Var_StepWidth_2ByteFloat.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -1619,12 +1619,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)45,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 2,
                     /*      maximum      */ (ulong)0xFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)3277),
-                    /* type,             */ ParameterType.SignedParameterType,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_StepWidth_2ByteSigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -1686,12 +1686,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)45,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 2,
                     /*      maximum      */ (ulong)0xFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)6554),
-                    /* type,             */ ParameterType.InputParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_StepWidth_2ByteUnsigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -1753,12 +1753,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)43,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 4,
                     /*      maximum      */ (ulong)0xFFFFFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((double)400000),
-                    /* type,             */ ParameterType.HiddenParameter,
+                    /* type,             */ ParameterType.V_PAGE,
                     /* variable,         */ (Variable)Var_StepWidth_4ByteFloat.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -1820,12 +1820,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)43,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 4,
                     /*      maximum      */ (ulong)0xFFFFFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)214748364),
-                    /* type,             */ ParameterType.SignedParameterType,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_StepWidth_4ByteSigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -1887,12 +1887,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)43,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 4,
                     /*      maximum      */ (ulong)0xFFFFFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)429496729),
-                    /* type,             */ ParameterType.InputParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_StepWidth_4ByteUnsigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -1955,12 +1955,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)30,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 1,
                     /*      maximum      */ (ulong)255,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)0),
-                    /* type,             */ ParameterType.InputParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MinimumValue_1Byte0_255.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -2020,12 +2020,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)29,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 2,
                     /*      maximum      */ (ulong)0xFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((double)0),
-                    /* type,             */ ParameterType.HiddenParameter,
+                    /* type,             */ ParameterType.V_PAGE,
                     /* variable,         */ (Variable)Var_MinimumValue_2ByteFloat.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -2086,12 +2086,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)29,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 2,
                     /*      maximum      */ (ulong)0xFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)0),
-                    /* type,             */ ParameterType.SignedParameterType,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MinimumValue_2ByteSigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -2149,12 +2149,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)29,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 2,
                     /*      maximum      */ (ulong)0xFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)0),
-                    /* type,             */ ParameterType.InputParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MinimumValue_2ByteUnsigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -2212,12 +2212,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)27,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 4,
                     /*      maximum      */ (ulong)0xFFFFFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((double)0),
-                    /* type,             */ ParameterType.HiddenParameter,
+                    /* type,             */ ParameterType.V_PAGE,
                     /* variable,         */ (Variable)Var_MinimumValue_4ByteFloat.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -2274,12 +2274,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)27,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 4,
                     /*      maximum      */ (ulong)0xFFFFFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)0),
-                    /* type,             */ ParameterType.SignedParameterType,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MinimumValue_4ByteSigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -2335,12 +2335,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)27,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 4,
                     /*      maximum      */ (ulong)0xFFFFFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)0),
-                    /* type,             */ ParameterType.InputParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MinimumValue_4ByteUnsigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -2400,12 +2400,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)38,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 1,
                     /*      maximum      */ (ulong)255,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)0),
-                    /* type,             */ ParameterType.InputParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MinimumVisibleValue_1Byte0_255.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -2463,12 +2463,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)37,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 2,
                     /*      maximum      */ (ulong)0xFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((double)0),
-                    /* type,             */ ParameterType.HiddenParameter,
+                    /* type,             */ ParameterType.V_PAGE,
                     /* variable,         */ (Variable)Var_MinimumVisibleValue_2ByteFloat.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -2524,12 +2524,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)37,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 2,
                     /*      maximum      */ (ulong)0xFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)0),
-                    /* type,             */ ParameterType.SignedParameterType,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MinimumVisibleValue_2ByteSigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -2585,12 +2585,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)37,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 2,
                     /*      maximum      */ (ulong)0xFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)0),
-                    /* type,             */ ParameterType.InputParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MinimumVisibleValue_2ByteUnsigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -2647,12 +2647,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)35,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 4,
                     /*      maximum      */ (ulong)0xFFFFFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((double)0),
-                    /* type,             */ ParameterType.HiddenParameter,
+                    /* type,             */ ParameterType.V_PAGE,
                     /* variable,         */ (Variable)Var_MinimumVisibleValue_4ByteFloat.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -2708,12 +2708,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)35,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 4,
                     /*      maximum      */ (ulong)0xFFFFFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)0),
-                    /* type,             */ ParameterType.SignedParameterType,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MinimumVisibleValue_4ByteSigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -2769,12 +2769,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)35,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 4,
                     /*      maximum      */ (ulong)0xFFFFFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)0),
-                    /* type,             */ ParameterType.InputParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MinimumVisibleValue_4ByteUnsigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -2833,12 +2833,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)34,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 1,
                     /*      maximum      */ (ulong)255,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)255),
-                    /* type,             */ ParameterType.InputParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MaximumValue_1Byte0_255.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -2895,12 +2895,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)33,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 2,
                     /*      maximum      */ (ulong)0xFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((double)1),
-                    /* type,             */ ParameterType.HiddenParameter,
+                    /* type,             */ ParameterType.V_PAGE,
                     /* variable,         */ (Variable)Var_MaximumValue_2ByteFloat.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -2956,12 +2956,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)33,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 2,
                     /*      maximum      */ (ulong)0xFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)1),
-                    /* type,             */ ParameterType.SignedParameterType,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MaximumValue_2ByteSigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -3017,12 +3017,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)33,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 2,
                     /*      maximum      */ (ulong)0xFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)0xFFFF),
-                    /* type,             */ ParameterType.InputParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MaximumValue_2ByteUnsigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -3078,12 +3078,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)31,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 4,
                     /*      maximum      */ (ulong)0xFFFFFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((double)1),
-                    /* type,             */ ParameterType.HiddenParameter,
+                    /* type,             */ ParameterType.V_PAGE,
                     /* variable,         */ (Variable)Var_MaximumValue_4ByteFloat.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -3138,12 +3138,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)31,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 4,
                     /*      maximum      */ (ulong)0xFFFFFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)1),
-                    /* type,             */ ParameterType.SignedParameterType,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MaximumValue_4ByteSigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -3201,12 +3201,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)31,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 4,
                     /*      maximum      */ (ulong)0xFFFFFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((uint)0xFFFFFFFF),
-                    /* type,             */ ParameterType.InputParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MaximumValue_4ByteUnsigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -3263,12 +3263,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)42,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 1,
                     /*      maximum      */ (ulong)255,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)255),
-                    /* type,             */ ParameterType.InputParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MaximumVisibleValue_1Byte0_255.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -3325,12 +3325,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)41,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 2,
                     /*      maximum      */ (ulong)0xFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((double)1),
-                    /* type,             */ ParameterType.HiddenParameter,
+                    /* type,             */ ParameterType.V_PAGE,
                     /* variable,         */ (Variable)Var_MaximumVisibleValue_2ByteFloat.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -3386,12 +3386,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)41,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 2,
                     /*      maximum      */ (ulong)0xFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)1),
-                    /* type,             */ ParameterType.SignedParameterType,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MaximumVisibleValue_2ByteSigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -3448,12 +3448,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)41,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 2,
                     /*      maximum      */ (ulong)0xFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)0xFFFF),
-                    /* type,             */ ParameterType.InputParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MaximumVisibleValue_2ByteUnsigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -3510,12 +3510,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)39,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 4,
                     /*      maximum      */ (ulong)0xFFFFFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((double)1),
-                    /* type,             */ ParameterType.HiddenParameter,
+                    /* type,             */ ParameterType.V_PAGE,
                     /* variable,         */ (Variable)Var_MaximumVisibleValue_4ByteFloat.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -3571,12 +3571,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)39,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 4,
                     /*      maximum      */ (ulong)0xFFFFFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)1),
-                    /* type,             */ ParameterType.SignedParameterType,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MaximumVisibleValue_4ByteSigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -3634,12 +3634,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)39,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 4,
                     /*      maximum      */ (ulong)0xFFFFFFFF,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((uint)0xFFFFFFFF),
-                    /* type,             */ ParameterType.InputParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_MaximumVisibleValue_4ByteUnsigned.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -3699,12 +3699,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Initialize(
 
                 /* number,           */ (UInt32)0,
-                /* addressAttribute  */ AddressAttribute.MemoryMapped,
+                /* addressAttribute  */ AddressAttribute.None,
                 /* length:           */ 1,
                 /*      maximum      */ (ulong)255,
                 /* fillByte          */ 0x00,
                 /* defaultValue,     */ null,
-                /* type,             */ ParameterType.KnxPage,
+                /* type,             */ ParameterType.V_PAGE,
                 /* variable,         */ null,
                 /* parentFlags,      */ (byte)0x00,
                 /* visibility        */ true,
@@ -3764,12 +3764,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)26,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 1,
                     /*      maximum      */ (ulong)8,
                     /* fillByte          */ 0x03,
                     /* defaultValue,     */ (object)0,
-                    /* type,             */ ParameterType.ComObjectParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_Statusanzeige_aktiv.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,
@@ -3818,12 +3818,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.Initialize(
 
                     /* number,           */ (UInt32)26,
-                    /* addressAttribute  */ AddressAttribute.NonMemoryMapped,
+                    /* addressAttribute  */ AddressAttribute.NoAddress,
                     /* length:           */ 1,
                     /*      maximum      */ (ulong)48,
                     /* fillByte          */ 0x04,
                     /* defaultValue,     */ (object)2,
-                    /* type,             */ ParameterType.ComObjectParameter,
+                    /* type,             */ ParameterType.V_CONST,
                     /* variable,         */ (Variable)Var_Nachkommastellen.Create(),
                     /* [bitMask]         */ (byte)0x00,
                     /* visibility        */ true,

@@ -68,7 +68,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	        // to interpret.
 	        Initialize(
 		        1,      // ApplicationVersion
-		        AppType.AppType_Config,
+		        AppType.Standard,
                 0xb000,  // ApplicationProgramID
 		        0x33,   // ApplicationProgramIDMask
 		        "Text_WertsendereinstellbarStatus",      // ApplicationName
@@ -133,7 +133,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					false,     // Update
 					true,      // ReadAfterUpdate
 					3,      // Group
-					ObjectType.Bit1_0_1,      // Type
+					ObjectType.Bit,      // Type
 					0,      // TypeExtension
                     "Text_Freigabe",      // Name
 					null      // HelpFile
@@ -198,7 +198,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					false,     // Update
 					true,      // ReadAfterUpdate
 					3,      // Group
-					ObjectType.Bit8,      // Type
+					ObjectType.U8,      // Type
 					1,      // TypeExtension
 					"Text_Wert",      // Name
 					null      // HelpFile
@@ -229,42 +229,42 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // either array changes which parameter this reads.
                     if (Application.Parameters[(Int32)ParameterIndex.Pag_Allgemein].Parameters[(Int32)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                         Convert.ToInt64((Application.Parameters[(Int32)ParameterIndex.Pag_Allgemein].Parameters[(Int32)Pag_Allgemein.ParameterIndex.Par_Objekttyp]).ParameterValue) == 0)
-                        return ObjectType.Bit8_0_0;
+                        return ObjectType.U8;
 
                     // Value 1 selects the 2-byte float type. The same value makes the 2ByteFloat
                     // step, limit and display-range variants on the Erweitert page exist, so the
                     // object width and the parameters shown stay in step.
                     if (Application.Parameters[(Int32)ParameterIndex.Pag_Allgemein].Parameters[(Int32)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                         Convert.ToInt64((Application.Parameters[(Int32)ParameterIndex.Pag_Allgemein].Parameters[(Int32)Pag_Allgemein.ParameterIndex.Par_Objekttyp]).ParameterValue) == 1)
-                        return ObjectType.Bit16_0_2_Float;
+                        return ObjectType.F16;
 
                     if (Application.Parameters[(Int32)ParameterIndex.Pag_Allgemein].Parameters[(Int32)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                         Convert.ToInt64((Application.Parameters[(Int32)ParameterIndex.Pag_Allgemein].Parameters[(Int32)Pag_Allgemein.ParameterIndex.Par_Objekttyp]).ParameterValue) == 2)
-                        return ObjectType.Bit16_2;
+                        return ObjectType.S16;
 
                     if (Application.Parameters[(Int32)ParameterIndex.Pag_Allgemein].Parameters[(Int32)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                         Convert.ToInt64((Application.Parameters[(Int32)ParameterIndex.Pag_Allgemein].Parameters[(Int32)Pag_Allgemein.ParameterIndex.Par_Objekttyp]).ParameterValue) == 3)
-                        return ObjectType.Bit16_0_0;
+                        return ObjectType.U16;
 
                     // Example: with Par_Objekttyp stored as 4, the tests against 0, 1, 2 and 3
                     // fail, and this fifth test returns Bit32_0_2_Float.
                     if (Application.Parameters[(Int32)ParameterIndex.Pag_Allgemein].Parameters[(Int32)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                         Convert.ToInt64((Application.Parameters[(Int32)ParameterIndex.Pag_Allgemein].Parameters[(Int32)Pag_Allgemein.ParameterIndex.Par_Objekttyp]).ParameterValue) == 4)
-                        return ObjectType.Bit32_0_2_Float;
+                        return ObjectType.F32;
 
                     if (Application.Parameters[(Int32)ParameterIndex.Pag_Allgemein].Parameters[(Int32)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                         Convert.ToInt64((Application.Parameters[(Int32)ParameterIndex.Pag_Allgemein].Parameters[(Int32)Pag_Allgemein.ParameterIndex.Par_Objekttyp]).ParameterValue) == 5)
-                        return ObjectType.Bit32_0_1;
+                        return ObjectType.S32;
 
                     // Value 6 is the last one mapped. The 4ByteUnsigned variants on the Erweitert
                     // page test for the same 6.
                     if (Application.Parameters[(Int32)ParameterIndex.Pag_Allgemein].Parameters[(Int32)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists &&
                         Convert.ToInt64((Application.Parameters[(Int32)ParameterIndex.Pag_Allgemein].Parameters[(Int32)Pag_Allgemein.ParameterIndex.Par_Objekttyp]).ParameterValue) == 6)
-                        return ObjectType.Bit32_0_0;
+                        return ObjectType.U32;
 
                     // Fallback when Par_Objekttyp is absent or holds any value other than 0 to 6.
                     // It matches the Bit8 passed to Initialize, not the Bit8_0_0 returned for 0.
-                    return ObjectType.Bit8;
+                    return ObjectType.U8;
                 }
             }
         }
@@ -286,12 +286,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	            // the counter slot equals the number of entries that CommunicationObjects returns.
 	            Initialize(
 		            5,      // ApplicationParameterIndex
-                    AddressAttribute.ApplicationParameter,    // PAddressAttribute
+                    AddressAttribute.None,    // PAddressAttribute
                     1,      // PSize
                     255,    // PMaximumValue
                     0,      // DefaultValue
                     2,      // MassTransitCounter
-                    ParameterType.UnsignedValue,      // Type
+                    ParameterType.V_CONST,      // Type
                     Var_DataPointEntries.Create(),      // Var
                     0,      // MajorDataPointTypeNumber
                     false,      // ConfigParaExtAddrMode
@@ -351,12 +351,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	            // counter slot. No help key is attached.
 	            Initialize(
 		            6,      // ApplicationParameterIndex
-                    AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                    AddressAttribute.None,      // PAddressAttribute
                     2,      // PSize
                     65535,      // PMaximumValue
                     0,      // DefaultValue
                     37,      // MassTransitCounter
-                    ParameterType.UnsignedValue,      // Type
+                    ParameterType.V_CONST,      // Type
                     Var_SizeOfConfigBlock.Create(),      // Var
                     0,      // MajorDataPointTypeNumber
                     false,      // ConfigParaExtAddrMode
@@ -414,12 +414,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	            // the help key differ.
 	            Initialize(
 		            8,      // ApplicationParameterIndex
-                    AddressAttribute.ApplicationParameter,    // PAddressAttribute
+                    AddressAttribute.None,    // PAddressAttribute
                     3,      // PSize
                     16777215,   // PMaximumValue
                     0,      // DefaultValue
                     1,      // MassTransitCounter
-                    ParameterType.UnsignedValue,      // Type
+                    ParameterType.V_CONST,      // Type
                     Var_DataPoint_Freigabe.Create(),      // Var
                     0,      // MajorDataPointTypeNumber
                     false,      // ConfigParaExtAddrMode
@@ -472,12 +472,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	            // variable. No help key is attached here, unlike Par_DataPoint_Freigabe.
 	            Initialize(
 		            11,      // ApplicationParameterIndex
-                    AddressAttribute.ApplicationParameter,    // PAddressAttribute
+                    AddressAttribute.None,    // PAddressAttribute
                     3,      // PSize
                     16777215,      // PMaximumValue
                     0,      // DefaultValue
                     66050,    // MassTransitCounter
-                    ParameterType.UnsignedValue,      // Type
+                    ParameterType.V_CONST,      // Type
                     Var_DataPoint_Wert.Create(),      // Var
                     0,      // MajorDataPointTypeNumber
                     false,      // ConfigParaExtAddrMode
@@ -530,12 +530,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	            // repeats below.
 	            Initialize(
 		            14,      // ApplicationParameterIndex
-                    AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                    AddressAttribute.None,      // PAddressAttribute
                     2,      // PSize
                     65535,      // PMaximumValue
                     0,      // DefaultValue
                     49167,   // MassTransitCounter
-                    ParameterType.UnsignedValue,      // Type
+                    ParameterType.V_CONST,      // Type
                     Var_ApplicationID.Create(),      // Var
                     0,      // MajorDataPointTypeNumber
                     false,      // ConfigParaExtAddrMode
@@ -608,12 +608,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	            // numbers and differ only in their name key.
 	            Initialize(
 		            0,      // ApplicationParameterIndex
-                    AddressAttribute.Page,      // PAddressAttribute
+                    AddressAttribute.None,      // PAddressAttribute
                     1,      // PSize
                     255,      // PMaximumValue
                     0,      // DefaultValue
                     null,      // MassTransitCounter
-                    ParameterType.None,      // Type
+                    ParameterType.V_PAGE,      // Type
                     null,      // Var
                     0,      // MajorDataPointTypeNumber
                     true,      // ConfigParaExtAddrMode
@@ -675,12 +675,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // Var_FunctionIconGroup below.
 		            Initialize(
 			            17,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         2,      // PSize
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         5068,      // MassTransitCounter
-                        ParameterType.IconSelection,      // Type
+                        ParameterType.ENUM,      // Type
                         Var_FunctionIconGroup.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -803,12 +803,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// this file, depending on the parameter type.
 					Initialize(
 						19,      // ApplicationParameterIndex
-						AddressAttribute.ApplicationParameter,      // PAddressAttribute
+						AddressAttribute.None,      // PAddressAttribute
 						80,      // PSize
 						0,      // PMaximumValue
 						0,      // DefaultValue
 						"Text_Wertsender",      // MassTransitCounter
-						ParameterType.String,      // Type
+						ParameterType.STRING,      // Type
 						null,      // Var
 						0,      // MajorDataPointTypeNumber
 						true,      // ConfigParaExtAddrMode
@@ -844,12 +844,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// apart.
 					Initialize(
 						21,      // ApplicationParameterIndex
-						AddressAttribute.ApplicationParameter,      // PAddressAttribute
+						AddressAttribute.None,      // PAddressAttribute
 						80,      // PSize
 						0,      // PMaximumValue
 						0,      // DefaultValue
 						"Text_Funktion",      // MassTransitCounter
-						ParameterType.String,      // Type
+						ParameterType.STRING,      // Type
 						null,      // Var
 						0,      // MajorDataPointTypeNumber
 						true,      // ConfigParaExtAddrMode
@@ -881,12 +881,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Text_TextfuerSlider.
 					Initialize(
 						23,      // ApplicationParameterIndex
-						AddressAttribute.ApplicationParameter,      // PAddressAttribute
+						AddressAttribute.None,      // PAddressAttribute
 						80,      // PSize
 						0,      // PMaximumValue
 						0,      // DefaultValue
 						"Text_Funktion",      // MassTransitCounter
-						ParameterType.String,      // Type
+						ParameterType.STRING,      // Type
 						null,      // Var
 						0,      // MajorDataPointTypeNumber
 						true,      // ConfigParaExtAddrMode
@@ -917,12 +917,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Counter slot 0 equals the value of the first option, Text_weißneutral.
                     Initialize(
                         16,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         1,      // PSize
                         255,      // PMaximumValue
                         0,      // DefaultValue
                         0,      // MassTransitCounter
-                        ParameterType.Selection,      // Type
+                        ParameterType.ENUM,      // Type
                         Var_ColorScheme.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -984,12 +984,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Bit8 fallback.
                     Initialize(
                         25,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         1,      // PSize
                         15,      // PMaximumValue
                         0,      // DefaultValue
                         0,      // MassTransitCounter
-                        ParameterType.Selection,      // Type
+                        ParameterType.ENUM,      // Type
                         Var_Objekttyp.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -1134,12 +1134,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	            // Same container settings as the other two pages; only the name key differs.
 	            Initialize(
 		            0,      // ApplicationParameterIndex
-                    AddressAttribute.Page,      // PAddressAttribute
+                    AddressAttribute.None,      // PAddressAttribute
                     1,      // PSize
                     255,      // PMaximumValue
                     0,      // DefaultValue
                     null,      // MassTransitCounter
-                    ParameterType.None,      // Type
+                    ParameterType.V_PAGE,      // Type
                     null,      // Var
                     0,      // MajorDataPointTypeNumber
                     true,      // ConfigParaExtAddrMode
@@ -1235,12 +1235,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // PMaximumValue and DefaultValue numbers.
 		            Initialize(
 			            26,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         1,      // PSize
                         1,      // PMaximumValue
                         0,      // DefaultValue
                         0,      // MassTransitCounter
-                        ParameterType.Selection,      // Type
+                        ParameterType.ENUM,      // Type
                         Var_Freigabefunktion.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -1297,12 +1297,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// numbers 0 and 1.
 					Initialize(
 						26,      // ApplicationParameterIndex
-						AddressAttribute.ApplicationParameter,      // PAddressAttribute
+						AddressAttribute.None,      // PAddressAttribute
 						1,      // PSize
 						2,      // PMaximumValue
 						1,      // DefaultValue
 						0,      // MassTransitCounter
-						ParameterType.Selection,      // Type
+						ParameterType.ENUM,      // Type
 						Var_Logik_Freigabefunktion.Create(),      // Var
 						0,      // MajorDataPointTypeNumber
 						true,      // ConfigParaExtAddrMode
@@ -1377,12 +1377,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // lists 0 and 1.
 		            Initialize(
 			            26,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         1,      // PSize
                         4,      // PMaximumValue
                         2,      // DefaultValue
                         0,      // MassTransitCounter
-                        ParameterType.Selection,      // Type
+                        ParameterType.ENUM,      // Type
                         Var_Freigabe_nach_Reset.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -1454,12 +1454,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // variant starts at, and the 2-byte variant occupies 45 to 46.
 		            Initialize(
 			            46,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         1,      // PSize
                         255,      // PMaximumValue
                         0,      // DefaultValue
                         25,     // MassTransitCounter
-                        ParameterType.UnsignedValue,      // Type
+                        ParameterType.V_CONST,      // Type
                         Var_StepWidth_1Byte0_255.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -1530,12 +1530,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // Var_StepWidth_2ByteFloat instead.
 		            Initialize(
 			            45,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         2,      // PSize
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         67076.09,   // MassTransitCounter
-                        ParameterType.FloatValue,     // Type
+                        ParameterType.DPT,     // Type
                         Var_StepWidth_2ByteFloat.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -1606,12 +1606,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // variants; the Type and the Var differ.
 		            Initialize(
 			            45,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         2,      // PSize
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         3277,      // MassTransitCounter
-                        ParameterType.SignedValue,      // Type
+                        ParameterType.V_CONST,      // Type
                         Var_StepWidth_2ByteSigned.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -1679,12 +1679,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // type, counter and Var differ.
                     Initialize(
                         45,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         2,      // PSize
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         6554,      // MassTransitCounter
-                        ParameterType.UnsignedValue,     // Type
+                        ParameterType.V_CONST,     // Type
                         Var_StepWidth_2ByteUnsigned.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -1749,12 +1749,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // exceeds int, so C# types it as uint.
 		            Initialize(
 			            43,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         4,      // PSize
                         4294967295, // PMaximumValue
                         0,      // DefaultValue
                         400000.0,   // MassTransitCounter
-                        ParameterType.FloatValue,   // Type
+                        ParameterType.DPT,   // Type
                         Var_StepWidth_4ByteFloat.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -1821,12 +1821,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // one of them exists for any Par_Objekttyp value.
 		            Initialize(
 			            43,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         4,      // PSize
                         4294967295, // PMaximumValue
                         0,      // DefaultValue
                         214748364,  // MassTransitCounter
-                        ParameterType.SignedValue,   // Type
+                        ParameterType.V_CONST,   // Type
                         Var_StepWidth_4ByteSigned.Create(),     // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -1892,12 +1892,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // Raw limit and counter both fit four unsigned bytes.
 		            Initialize(
 			            43,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         4,      // PSize
                         4294967295, // PMaximumValue
                         0,      // DefaultValue
                         429496729,  // MassTransitCounter
-                        ParameterType.UnsignedValue,   // Type
+                        ParameterType.V_CONST,   // Type
                         Var_StepWidth_4ByteUnsigned.Create(),   // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -1964,12 +1964,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // 29 puts every minimum variant's last byte at position 30.
 		            Initialize(
 			            30,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         1,      // PSize
                         255,    // PMaximumValue
                         0,      // DefaultValue
                         0,      // MassTransitCounter
-                        ParameterType.UnsignedValue,      // Type
+                        ParameterType.V_CONST,      // Type
                         Var_MinimumValue_1Byte0_255.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -2036,12 +2036,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // the variable.
 		            Initialize(
 			            29,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         2,      // PSize
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         0.0,    // MassTransitCounter
-                        ParameterType.FloatValue,     // Type
+                        ParameterType.DPT,     // Type
                         Var_MinimumValue_2ByteFloat.Create(),   // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -2108,12 +2108,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // Same index and size as the float and unsigned 2-byte minimum variants.
 		            Initialize(
 			            29,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         2,      // PSize
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         0,      // MassTransitCounter
-                        ParameterType.SignedValue,    // Type
+                        ParameterType.V_CONST,    // Type
                         Var_MinimumValue_2ByteSigned.Create(),  // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -2180,12 +2180,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // unsigned.
                     Initialize(
                         29,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         2,      // PSize
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         0,      // MassTransitCounter
-                        ParameterType.UnsignedValue,    // Type
+                        ParameterType.V_CONST,    // Type
                         Var_MinimumValue_2ByteUnsigned.Create(),  // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -2249,12 +2249,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // Starts the four positions 27 to 30 shared with the shorter minimum variants.
 		            Initialize(
 			            27,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         4,      // PSize
                         4294967295, // PMaximumValue
                         0,      // DefaultValue
                         0.0,    // MassTransitCounter
-                        ParameterType.FloatValue,  // Type
+                        ParameterType.DPT,  // Type
                         Var_MinimumValue_4ByteFloat.Create(),   // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -2320,12 +2320,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // comes from the variable.
 		            Initialize(
 			            27,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         4,      // PSize
                         4294967295, // PMaximumValue
                         0,      // DefaultValue
                         0,      // MassTransitCounter
-                        ParameterType.SignedValue,    // Type
+                        ParameterType.V_CONST,    // Type
                         Var_MinimumValue_4ByteSigned.Create(),  // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -2391,12 +2391,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same four-byte slot as the float and signed 4-byte minimum variants.
                     Initialize(
                         27,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         4,      // PSize
                         4294967295, // PMaximumValue
                         0,      // DefaultValue
                         0,      // MassTransitCounter
-                        ParameterType.UnsignedValue,    // Type
+                        ParameterType.V_CONST,    // Type
                         Var_MinimumValue_4ByteUnsigned.Create(),  // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -2462,12 +2462,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // Index 38 matches the pattern of the minimum group shifted by 8 (30 + 8).
 		            Initialize(
 			            38,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         1,      // PSize
                         255,    // PMaximumValue
                         0,      // DefaultValue
                         0,      // MassTransitCounter
-                        ParameterType.UnsignedValue,      // Type
+                        ParameterType.V_CONST,      // Type
                         Var_MinimumVisibleValue_1Byte0_255.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -2531,12 +2531,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // Index 37 is the 2-byte minimum's 29 shifted by 8.
 		            Initialize(
 			            37,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         2,      // PSize
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         0.0,    // MassTransitCounter
-                        ParameterType.FloatValue,     // Type
+                        ParameterType.DPT,     // Type
                         Var_MinimumVisibleValue_2ByteFloat.Create(),   // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -2600,12 +2600,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // Shares index 37 with the float and unsigned 2-byte visible-minimum variants.
 		            Initialize(
 			            37,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         2,      // PSize
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         0,      // MassTransitCounter
-                        ParameterType.SignedValue,    // Type
+                        ParameterType.V_CONST,    // Type
                         Var_MinimumVisibleValue_2ByteSigned.Create(),  // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -2669,12 +2669,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Raw maximum and variable range are both 65535.
                     Initialize(
                         37,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         2,      // PSize
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         0,      // MassTransitCounter
-                        ParameterType.UnsignedValue,    // Type
+                        ParameterType.V_CONST,    // Type
                         Var_MinimumVisibleValue_2ByteUnsigned.Create(),  // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -2739,12 +2739,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // visible-minimum variants.
 		            Initialize(
 			            35,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         4,      // PSize
                         4294967295, // PMaximumValue
                         0,      // DefaultValue
                         0.0,    // MassTransitCounter
-                        ParameterType.FloatValue,   // Type
+                        ParameterType.DPT,   // Type
                         Var_MinimumVisibleValue_4ByteFloat.Create(),   // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -2808,12 +2808,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // Same slot and raw maximum as the other 4-byte visible-minimum variants.
 		            Initialize(
 			            35,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         4,      // PSize
                         4294967295, // PMaximumValue
                         0,      // DefaultValue
                         0,      // MassTransitCounter
-                        ParameterType.SignedValue,   // Type
+                        ParameterType.V_CONST,   // Type
                         Var_MinimumVisibleValue_4ByteSigned.Create(),  // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -2877,12 +2877,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Four bytes starting at 35 end at 38, where the 1-byte variant sits.
                     Initialize(
                         35,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         4,      // PSize
                         4294967295, // PMaximumValue
                         0,      // DefaultValue
                         0,      // MassTransitCounter
-                        ParameterType.UnsignedValue,   // Type
+                        ParameterType.V_CONST,   // Type
                         Var_MinimumVisibleValue_4ByteUnsigned.Create(),  // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -2947,12 +2947,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // whereas every minimum variant passes 0 there.
 		            Initialize(
 			            34,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         1,      // PSize
                         255,    // PMaximumValue
                         0,      // DefaultValue
                         255,    // MassTransitCounter
-                        ParameterType.UnsignedValue,      // Type
+                        ParameterType.V_CONST,      // Type
                         Var_MaximumValue_1Byte0_255.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -3017,12 +3017,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // maximum ends at 34, like the 1-byte variant.
 		            Initialize(
 			            33,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         2,      // PSize
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         1.0,    // MassTransitCounter
-                        ParameterType.FloatValue,     // Type
+                        ParameterType.DPT,     // Type
                         Var_MaximumValue_2ByteFloat.Create(),   // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -3088,12 +3088,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // pass their range top.
 		            Initialize(
 			            33,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         2,      // PSize
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         1,      // MassTransitCounter
-                        ParameterType.SignedValue,     // Type
+                        ParameterType.V_CONST,     // Type
                         Var_MaximumValue_2ByteSigned.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -3157,12 +3157,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // Same index, size and raw maximum as the other 2-byte maximum variants.
 		            Initialize(
 			            33,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         2,      // PSize
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         65535,  // MassTransitCounter
-                        ParameterType.UnsignedValue,     // Type
+                        ParameterType.V_CONST,     // Type
                         Var_MaximumValue_2ByteUnsigned.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -3226,12 +3226,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // Index 31 starts the four positions 31 to 34 shared by all maximum variants.
 		            Initialize(
 			            31,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         4,      // PSize
                         4294967295, // PMaximumValue
                         0,      // DefaultValue
                         1.0,    // MassTransitCounter
-                        ParameterType.FloatValue,   // Type
+                        ParameterType.DPT,   // Type
                         Var_MaximumValue_4ByteFloat.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -3295,12 +3295,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // Same four-byte slot as the float and unsigned 4-byte maximum variants.
 		            Initialize(
 			            31,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         4,      // PSize
                         4294967295, // PMaximumValue
                         0,      // DefaultValue
                         1,      // MassTransitCounter
-                        ParameterType.SignedValue,    // Type
+                        ParameterType.V_CONST,    // Type
                         Var_MaximumValue_4ByteSigned.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -3364,12 +3364,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // Both the raw maximum and the counter slot use the uint literal 4294967295.
 		            Initialize(
 			            31,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         4,      // PSize
                         4294967295, // PMaximumValue
                         0,      // DefaultValue
                         4294967295, // MassTransitCounter
-                        ParameterType.UnsignedValue,    // Type
+                        ParameterType.V_CONST,    // Type
                         Var_MaximumValue_4ByteUnsigned.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -3434,12 +3434,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // the maximum group.
 		            Initialize(
 			            42,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         1,      // PSize
                         255,    // PMaximumValue
                         0,      // DefaultValue
                         255,    // MassTransitCounter
-                        ParameterType.UnsignedValue,      // Type
+                        ParameterType.V_CONST,      // Type
                         Var_MaximumVisibleValue_1Byte0_255.Create(),  // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -3504,12 +3504,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // variants.
 		            Initialize(
 			            41,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         2,      // PSize
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         1.0,    // MassTransitCounter
-                        ParameterType.FloatValue,     // Type
+                        ParameterType.DPT,     // Type
                         Var_MaximumVisibleValue_2ByteFloat.Create(),   // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -3575,12 +3575,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // every signed variant.
 		            Initialize(
 			            41,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         2,      // PSize
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         1,      // MassTransitCounter
-                        ParameterType.SignedValue,     // Type
+                        ParameterType.V_CONST,     // Type
                         Var_MaximumVisibleValue_2ByteSigned.Create(),    // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -3645,12 +3645,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // bound.
 		            Initialize(
 			            41,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         2,      // PSize
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         65535,  // MassTransitCounter
-                        ParameterType.UnsignedValue,     // Type
+                        ParameterType.V_CONST,     // Type
                         Var_MaximumVisibleValue_2ByteUnsigned.Create(),  // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -3715,12 +3715,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // maximum sits.
 		            Initialize(
 			            39,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         4,      // PSize
                         4294967295, // PMaximumValue
                         0,      // DefaultValue
                         1.0,    // MassTransitCounter
-                        ParameterType.FloatValue,   // Type
+                        ParameterType.DPT,   // Type
                         Var_MaximumVisibleValue_4ByteFloat.Create(),  // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -3784,12 +3784,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // Same slot as the float and unsigned 4-byte visible-maximum variants.
 		            Initialize(
 			            39,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         4,      // PSize
                         4294967295, // PMaximumValue
                         0,      // DefaultValue
                         1,      // MassTransitCounter
-                        ParameterType.SignedValue,   // Type
+                        ParameterType.V_CONST,   // Type
                         Var_MaximumVisibleValue_4ByteSigned.Create(),  // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -3854,12 +3854,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // the step-width slot.
 		            Initialize(
 			            39,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         4,      // PSize
                         4294967295, // PMaximumValue
                         0,      // DefaultValue
                         4294967295, // MassTransitCounter
-                        ParameterType.UnsignedValue,   // Type
+                        ParameterType.V_CONST,   // Type
                         Var_MaximumVisibleValue_4ByteUnsigned.Create(),  // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -3944,12 +3944,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	            // Same container settings as the other pages; only the name key differs.
 	            Initialize(
 		            0,      // ApplicationParameterIndex
-                    AddressAttribute.Page,      // PAddressAttribute
+                    AddressAttribute.None,      // PAddressAttribute
                     1,      // PSize
                     255,    // PMaximumValue
                     0,      // DefaultValue
                     null,      // MassTransitCounter
-                    ParameterType.None,      // Type
+                    ParameterType.V_PAGE,      // Type
                     null,      // Var
                     0,      // MajorDataPointTypeNumber
                     true,      // ConfigParaExtAddrMode
@@ -4005,12 +4005,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // variable lists only the numbers 0 and 1.
 		            Initialize(
 			            26,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         1,      // PSize
                         8,      // PMaximumValue
                         3,      // DefaultValue
                         0,      // MassTransitCounter
-                        ParameterType.Selection,      // Type
+                        ParameterType.ENUM,      // Type
                         Var_SymbolStatusanzeige_aktiv.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -4064,12 +4064,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Par_FunctionIconGroup but with its own list of numbers.
                     Initialize(
                         49,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         2,      // PSize
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         15005,      // MassTransitCounter
-                        ParameterType.IconSelection,      // Type
+                        ParameterType.ENUM,      // Type
                         Var_ContextIconGroup.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -4147,12 +4147,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // and 1.
 		            Initialize(
 			            26,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         1,      // PSize
                         64,     // PMaximumValue
                         6,      // DefaultValue
                         0,      // MassTransitCounter
-                        ParameterType.Selection,      // Type
+                        ParameterType.ENUM,      // Type
                         Var_Statusanzeige_als_Wert_aktiv.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -4206,12 +4206,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // numbered 0 to 3.
 		            Initialize(
 			            26,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         1,      // PSize
                         48,     // PMaximumValue
 			            4,      // DefaultValue
                         2,      // MassTransitCounter
-                        ParameterType.Selection,      // Type
+                        ParameterType.ENUM,      // Type
                         Var_Nachkommastellen.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -4297,12 +4297,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // and 1.
                     Initialize(
                         26,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         1,      // PSize
                         128,     // PMaximumValue
                         7,      // DefaultValue
                         0,      // MassTransitCounter
-                        ParameterType.Selection,      // Type
+                        ParameterType.ENUM,      // Type
                         Var_Einheitenanzeige_aktiv.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -4373,12 +4373,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Par_Einheitenanzeige_aktiv.
                     Initialize(
                         47,      // ApplicationParameterIndex
-                        AddressAttribute.ApplicationParameter,      // PAddressAttribute
+                        AddressAttribute.None,      // PAddressAttribute
                         80,      // PSize
                         0,      // PMaximumValue
                         0,      // DefaultValue
                         "Text_Einheit",      // MassTransitCounter
-                        ParameterType.String,      // Type
+                        ParameterType.STRING,      // Type
                         null,      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode

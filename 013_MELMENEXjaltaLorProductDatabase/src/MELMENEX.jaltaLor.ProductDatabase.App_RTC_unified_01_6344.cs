@@ -60,18 +60,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // which gives the page a different address type from the plain
                 // ConfigurationParameter its children use.
                 this.Initialize(
-                        address:                        0,  
-                        addressType:                    MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ConfigurationParameter + 1,
-                        cardinality:                    1,
-                        maxValue:                       (System.UInt64)255 ,
-                        offsetBits:                     0,
-                        defaultValue:                   null,
-                        parameterType:                  default(MELMENEX.jaltaLor.PDBEnums.ParameterType),
-                        variable:                       null,
-                        bEditable:                      true,
-                        bitStuffing:                    0,
-                        name:                           "Text_Alarmfunktionen",
-                        configurationRelevanceExpression: null       
+                        0,  
+                        MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None + 1,
+                        1,
+                        (System.UInt64)255 ,
+                        0,
+                        null,
+                        default(MELMENEX.jaltaLor.PDBEnums.ParameterType),
+                        null,
+                        0,
+                        true, 0,
+                        "Text_Alarmfunktionen",
+                        null       
                 ); 
             }
                                 
@@ -168,18 +168,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // apart only by offsetBits 6 against 4. The default 0 is the value of the
                     // first option, nein, in the Selection variable below.
                     this.Initialize(
-                            address:                        152,  
-                            addressType:                    MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ConfigurationParameter,
-                            cardinality:                    1,
-                            maxValue:                       (System.UInt64)64 ,
-                            offsetBits:                     6,
-                            defaultValue:                   0,
-                            parameterType:                  MELMENEX.jaltaLor.PDBEnums.ParameterType.Selection,
-                            variable:                       App_RTC_unified_01_6344.Pag_Extd_Alarms.Par_SollConf_KondenswasserAlarm.Var_SollConf_KondenswasserAlarm.Create() ,
-                            bEditable:                      true,
-                            bitStuffing:                    0,
-                            name:                           "Text_Kondenswasseralarm",
-                            configurationRelevanceExpression: null       
+                            152,  
+                            MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
+                            1,
+                            (System.UInt64)64 ,
+                            6,
+                            0,
+                            MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
+                            App_RTC_unified_01_6344.Pag_Extd_Alarms.Par_SollConf_KondenswasserAlarm.Var_SollConf_KondenswasserAlarm.Create() ,
+                            0,
+                            true, 0,
+                            "Text_Kondenswasseralarm",
+                            null       
                     ); 
                 }
             
@@ -292,18 +292,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // distinct when editing either one, since they share one address. The default
                     // 0 is nein.
                     this.Initialize(
-                            address:                        152,  
-                            addressType:                    MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ConfigurationParameter,
-                            cardinality:                    1,
-                            maxValue:                       (System.UInt64)16 ,
-                            offsetBits:                     4,
-                            defaultValue:                   0,
-                            parameterType:                  MELMENEX.jaltaLor.PDBEnums.ParameterType.Selection,
-                            variable:                       App_RTC_unified_01_6344.Pag_Extd_Alarms.Par_SollConf_TaupunktAlarm.Var_SollConf_TaupunktAlarm.Create() ,
-                            bEditable:                      true,
-                            bitStuffing:                    0,
-                            name:                           "Text_Taupunktalarm",
-                            configurationRelevanceExpression: null       
+                            152,  
+                            MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
+                            1,
+                            (System.UInt64)16 ,
+                            4,
+                            0,
+                            MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
+                            App_RTC_unified_01_6344.Pag_Extd_Alarms.Par_SollConf_TaupunktAlarm.Var_SollConf_TaupunktAlarm.Create() ,
+                            0,
+                            true, 0,
+                            "Text_Taupunktalarm",
+                            null       
                     ); 
                 }
             
@@ -409,18 +409,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // the variable's range of 0 to 15. This parameter does not take part in the
                     // 50/13 test that gates the two alarms above.
                     this.Initialize(
-                            address:                        248,  
-                            addressType:                    MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ConfigurationParameter,
-                            cardinality:                    1,
-                            maxValue:                       (System.UInt64)255 ,
-                            offsetBits:                     0,
-                            defaultValue:                   5,
-                            parameterType:                  MELMENEX.jaltaLor.PDBEnums.ParameterType.EditBox,
-                            variable:                       App_RTC_unified_01_6344.Pag_Extd_Alarms.Par_SollConf_FrostAlarm.Var_SollConf_FrostAlarm.Create() ,
-                            bEditable:                      true,
-                            bitStuffing:                    0,
-                            name:                           "Text_TemperaturFrostalarmHVAC_uRHCC_StatusC",
-                            configurationRelevanceExpression: null       
+                            248,  
+                            MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
+                            1,
+                            (System.UInt64)255 ,
+                            0,
+                            5,
+                            MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
+                            App_RTC_unified_01_6344.Pag_Extd_Alarms.Par_SollConf_FrostAlarm.Var_SollConf_FrostAlarm.Create() ,
+                            0,
+                            true, 0,
+                            "Text_TemperaturFrostalarmHVAC_uRHCC_StatusC",
+                            null       
                     ); 
                 }
             
@@ -485,18 +485,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // default 40 lies in the variable's range of 25 to 70, and the editor is a
                     // text box.
                     this.Initialize(
-                            address:                        249,  
-                            addressType:                    MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ConfigurationParameter,
-                            cardinality:                    1,
-                            maxValue:                       (System.UInt64)255 ,
-                            offsetBits:                     0,
-                            defaultValue:                   40,
-                            parameterType:                  MELMENEX.jaltaLor.PDBEnums.ParameterType.EditBox,
-                            variable:                       App_RTC_unified_01_6344.Pag_Extd_Alarms.Par_SollConf_HeatAlarm.Var_SollConf_HeatAlarm.Create() ,
-                            bEditable:                      true,
-                            bitStuffing:                    0,
-                            name:                           "Text_TemperaturHitzealarmRHCC_StatusC",
-                            configurationRelevanceExpression: null       
+                            249,  
+                            MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
+                            1,
+                            (System.UInt64)255 ,
+                            0,
+                            40,
+                            MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
+                            App_RTC_unified_01_6344.Pag_Extd_Alarms.Par_SollConf_HeatAlarm.Var_SollConf_HeatAlarm.Create() ,
+                            0,
+                            true, 0,
+                            "Text_TemperaturHitzealarmRHCC_StatusC",
+                            null       
                     ); 
                 }
             
@@ -699,18 +699,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // range of 1 to 100, and the variable's minimum of 1 keeps 0 outside that
                     // range.
                     this.Initialize(
-                            address:                        188,  
-                            addressType:                    MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ConfigurationParameter,
-                            cardinality:                    1,
-                            maxValue:                       (System.UInt64)255 ,
-                            offsetBits:                     0,
-                            defaultValue:                   5,
-                            parameterType:                  MELMENEX.jaltaLor.PDBEnums.ParameterType.Slider,
-                            variable:                       App_RTC_unified_01_6344.Pag_Extd_Temperature_Acquisition.Par_COV_Temperaturauswertung.Var_COV_Temperaturauswertung.Create() ,
-                            bEditable:                      true,
-                            bitStuffing:                    0,
-                            name:                           "Text_WertdifferenzfuerdasSendenderIst_Temperaturx01C",
-                            configurationRelevanceExpression: null       
+                            188,  
+                            MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
+                            1,
+                            (System.UInt64)255 ,
+                            0,
+                            5,
+                            MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
+                            App_RTC_unified_01_6344.Pag_Extd_Temperature_Acquisition.Par_COV_Temperaturauswertung.Var_COV_Temperaturauswertung.Create() ,
+                            0,
+                            true, 0,
+                            "Text_WertdifferenzfuerdasSendenderIst_Temperaturx01C",
+                            null       
                     ); 
                 }
             
@@ -807,18 +807,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Address 198, edited in a text box. The default 0 is the midpoint of the
                     // variable's signed range of -127 to 127.
                     this.Initialize(
-                            address:                        198,  
-                            addressType:                    MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ConfigurationParameter,
-                            cardinality:                    1,
-                            maxValue:                       (System.UInt64)255 ,
-                            offsetBits:                     0,
-                            defaultValue:                   0,
-                            parameterType:                  MELMENEX.jaltaLor.PDBEnums.ParameterType.EditBox,
-                            variable:                       App_RTC_unified_01_6344.Pag_Extd_Temperature_Acquisition.Par_AbgleichInternTemperatur.Var_AbgleichInternTemperatur.Create() ,
-                            bEditable:                      true,
-                            bitStuffing:                    0,
-                            name:                           "Text_AbgleichwertfuerinterneTemperaturmessungx01C",
-                            configurationRelevanceExpression: null       
+                            198,  
+                            MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
+                            1,
+                            (System.UInt64)255 ,
+                            0,
+                            0,
+                            MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
+                            App_RTC_unified_01_6344.Pag_Extd_Temperature_Acquisition.Par_AbgleichInternTemperatur.Var_AbgleichInternTemperatur.Create() ,
+                            0,
+                            true, 0,
+                            "Text_AbgleichwertfuerinterneTemperaturmessungx01C",
+                            null       
                     ); 
                 }
             
@@ -914,18 +914,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // in this file. The variable still limits the value to 0 to 120, the default
                     // is 50, and the editor is a slider.
                     this.Initialize(
-                            address:                        167,  
-                            addressType:                    MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ConfigurationParameter,
-                            cardinality:                    2,
-                            maxValue:                       (System.UInt64)65535 ,
-                            offsetBits:                     0,
-                            defaultValue:                   50,
-                            parameterType:                  MELMENEX.jaltaLor.PDBEnums.ParameterType.Slider,
-                            variable:                       App_RTC_unified_01_6344.Pag_Extd_Temperature_Acquisition.Par_IstTemperaturTimeout.Var_IstTemperaturTimeout.Create() ,
-                            bEditable:                      true,
-                            bitStuffing:                    0,
-                            name:                           "Text_UeberwachungszeitTemperaturerfassung0keineUeberwachungmin",
-                            configurationRelevanceExpression: null       
+                            167,  
+                            MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
+                            2,
+                            (System.UInt64)65535 ,
+                            0,
+                            50,
+                            MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
+                            App_RTC_unified_01_6344.Pag_Extd_Temperature_Acquisition.Par_IstTemperaturTimeout.Var_IstTemperaturTimeout.Create() ,
+                            0,
+                            true, 0,
+                            "Text_UeberwachungszeitTemperaturerfassung0keineUeberwachungmin",
+                            null       
                     ); 
                 }
             
@@ -1015,18 +1015,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // condensation alarm, chosen from a Selection. The default 1 is one of the two
                     // option values below.
                     this.Initialize(
-                            address:                        159,  
-                            addressType:                    MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ConfigurationParameter,
-                            cardinality:                    1,
-                            maxValue:                       (System.UInt64)64 ,
-                            offsetBits:                     6,
-                            defaultValue:                   1,
-                            parameterType:                  MELMENEX.jaltaLor.PDBEnums.ParameterType.Selection,
-                            variable:                       App_RTC_unified_01_6344.Pag_Extd_Temperature_Acquisition.Par_CF3_BetriebsartStoerung.Var_CF3_BetriebsartStoerung.Create() ,
-                            bEditable:                      true,
-                            bitStuffing:                    0,
-                            name:                           "Text_BetriebsartbeiStoerung",
-                            configurationRelevanceExpression: null       
+                            159,  
+                            MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
+                            1,
+                            (System.UInt64)64 ,
+                            6,
+                            1,
+                            MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
+                            App_RTC_unified_01_6344.Pag_Extd_Temperature_Acquisition.Par_CF3_BetriebsartStoerung.Var_CF3_BetriebsartStoerung.Create() ,
+                            0,
+                            true, 0,
+                            "Text_BetriebsartbeiStoerung",
+                            null       
                     ); 
                 }
             
@@ -1130,18 +1130,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Address 164, edited with a slider, default 25. The variable's range of 0 to
                     // 255 matches the parameter's maxValue of 255 exactly.
                     this.Initialize(
-                            address:                        164,  
-                            addressType:                    MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ConfigurationParameter,
-                            cardinality:                    1,
-                            maxValue:                       (System.UInt64)255 ,
-                            offsetBits:                     0,
-                            defaultValue:                   25,
-                            parameterType:                  MELMENEX.jaltaLor.PDBEnums.ParameterType.Slider,
-                            variable:                       App_RTC_unified_01_6344.Pag_Extd_Temperature_Acquisition.Par_StellgroesseStoerung.Var_StellgroesseStoerung.Create() ,
-                            bEditable:                      true,
-                            bitStuffing:                    0,
-                            name:                           "Text_StellgroeßebeiStoerung0_255",
-                            configurationRelevanceExpression: null       
+                            164,  
+                            MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
+                            1,
+                            (System.UInt64)255 ,
+                            0,
+                            25,
+                            MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
+                            App_RTC_unified_01_6344.Pag_Extd_Temperature_Acquisition.Par_StellgroesseStoerung.Var_StellgroesseStoerung.Create() ,
+                            0,
+                            true, 0,
+                            "Text_StellgroeßebeiStoerung0_255",
+                            null       
                     ); 
                 }
             
@@ -1232,18 +1232,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // only parameter in this file set up as not editable. It is still bound to a
                     // signed variable with its own range.
                     this.Initialize(
-                            address:                        201,  
-                            addressType:                    MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ConfigurationParameter,
-                            cardinality:                    1,
-                            maxValue:                       (System.UInt64)255 ,
-                            offsetBits:                     0,
-                            defaultValue:                   0,
-                            parameterType:                  MELMENEX.jaltaLor.PDBEnums.ParameterType.EditBox,
-                            variable:                       App_RTC_unified_01_6344.Pag_Extd_Temperature_Acquisition.Par_AbgleichAussentemperatur.Var_AbgleichAussentemperatur.Create() ,
-                            bEditable:                      false,
-                            bitStuffing:                    0,
-                            name:                           "Text_AbgleichwertfuerAußentemperaturmessungx01C",
-                            configurationRelevanceExpression: null       
+                            201,  
+                            MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
+                            1,
+                            (System.UInt64)255 ,
+                            0,
+                            0,
+                            MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
+                            App_RTC_unified_01_6344.Pag_Extd_Temperature_Acquisition.Par_AbgleichAussentemperatur.Var_AbgleichAussentemperatur.Create() ,
+                            0,
+                            false, 0,
+                            "Text_AbgleichwertfuerAußentemperaturmessungx01C",
+                            null       
                     ); 
                 }
             

@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Initialize. This page passes 0, AddressAttribute.Extended, 1, 255, 0 and a null
 				// variable, the same values as Pag_Fancoil_Stages, and differs from it only in its
 				// text key.
-				base.Initialize( 0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Extended, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.CommonSetting, null, 0, true, 0, "Text_FancoilEinstellungen", null );
+				base.Initialize( 0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_FancoilEinstellungen", null );
 			}
 
 			#endregion
@@ -137,7 +137,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Pag_Fancoil_Stages is set up with the same arguments as Pag_Fancoil except
 					// for its text key.
-					base.Initialize( 0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Extended, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.CommonSetting, null, 0, true, 0, "Text_Luefterstufen", null );
+					base.Initialize( 0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_Luefterstufen", null );
 				}
 
 				#endregion
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Par_CFFanCoil2_StufenAusgabeVisible passes 216, 1, 16 and 4 as well, and
 						// its fifth numeric argument is 0 instead of 1. The variable passed has
 						// options 0 and 1.
-						base.Initialize( 216, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1, 16, 4, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.SetFlag, MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil2_StufenAusgabeWithoutUi.Var_CFFanCoil2_StufenAusgabeWithoutUi.Create(), 0, true, 0, "Text_Stufenausgabe", null );
+						base.Initialize( 216, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 16, 4, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil2_StufenAusgabeWithoutUi.Var_CFFanCoil2_StufenAusgabeWithoutUi.Create(), 0, true, 0, "Text_Stufenausgabe", null );
 					}
 
 					#endregion
@@ -352,7 +352,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// and 2: 28 is binary 11100, three set bits starting at bit 2. The other
 						// two leaves use 64 with 6 and 128 with 7, and none of these set bits
 						// overlap.
-						base.Initialize( 163, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1, 28, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.SetFlag, MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil1_AnzahlLuefterstufen.Var_CFFanCoil1_AnzahlLuefterstufen.Create(), 0, true, 0, "Text_AnzahlderLuefterstufen", null );
+						base.Initialize( 163, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 28, 2, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil1_AnzahlLuefterstufen.Var_CFFanCoil1_AnzahlLuefterstufen.Create(), 0, true, 0, "Text_AnzahlderLuefterstufen", null );
 					}
 
 					#endregion
@@ -469,7 +469,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Shares first argument 216 with the two Text_Stufenausgabe leaves, with
 						// 1, 3 and 0 following. 3 covers bits 0 and 1, which do not overlap the 16
 						// used by those leaves.
-						base.Initialize( 216, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1, 3, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.SetFlag, MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil2_FormatStufenAusgabe.Var_CFFanCoil2_FormatStufenAusgabe.Create(), 0, true, 0, "Text_FormatderStufenausgabe", null );
+						base.Initialize( 216, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil2_FormatStufenAusgabe.Var_CFFanCoil2_FormatStufenAusgabe.Create(), 0, true, 0, "Text_FormatderStufenausgabe", null );
 					}
 
 					#endregion
@@ -589,7 +589,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Apart from the variable and the fifth numeric argument, 0 here against 1
 						// for Par_CFFanCoil2_StufenAusgabeWithoutUi, the Initialize arguments are
 						// the same as that leaf's.
-						base.Initialize( 216, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.SetFlag, MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil2_StufenAusgabeVisible.Var_CFFanCoil2_StufenAusgabeVisible.Create(), 0, true, 0, "Text_Stufenausgabe", null );
+						base.Initialize( 216, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 16, 4, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil2_StufenAusgabeVisible.Var_CFFanCoil2_StufenAusgabeVisible.Create(), 0, true, 0, "Text_Stufenausgabe", null );
 					}
 
 					#endregion
@@ -697,7 +697,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						base.ParentParameter = parameter;
 						// Under the shared first argument 163, this leaf passes 1, 64 and 6, where
 						// 64 equals 1 << 6, and 1 as the next value.
-						base.Initialize( 163, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1, 64, 6, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.SetFlag, MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil_LowestManualLevel.Var_CFFanCoil_LowestManualLevel.Create(), 0, true, 0, "Text_NiedrigstemanuelleinstellbareLuefterstufe", null );
+						base.Initialize( 163, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 64, 6, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil_LowestManualLevel.Var_CFFanCoil_LowestManualLevel.Create(), 0, true, 0, "Text_NiedrigstemanuelleinstellbareLuefterstufe", null );
 					}
 
 					#endregion
@@ -803,7 +803,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Shares 163 with the stage-count and lowest-level leaves, using 128 and
 						// 7, where 128 equals 1 << 7. It is the only leaf here that passes false
 						// at the position where the others pass true.
-						base.Initialize( 163, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1, 128, 7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.SetFlag, MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil1_AutoAusSendenInvisible.Var_CFFanCoil1_AutoAusSendenInvisible.Create(), 0, false, 0, "Text_ObjektFanCoilmanuellbeiStartdesmanBetriebssenden", null );
+						base.Initialize( 163, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 128, 7, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, MELMENEX.jaltaLor.ProductDatabase.App_RTC_unified_01_6351.Pag_Fancoil.Pag_Fancoil_Stages.Par_CFFanCoil1_AutoAusSendenInvisible.Var_CFFanCoil1_AutoAusSendenInvisible.Create(), 0, false, 0, "Text_ObjektFanCoilmanuellbeiStartdesmanBetriebssenden", null );
 					}
 
 					#endregion

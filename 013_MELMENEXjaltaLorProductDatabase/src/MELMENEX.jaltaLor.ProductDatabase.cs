@@ -11,7 +11,6 @@ using System;
 
 using System.IO;
 
-using MELMENEX.PluginInterface;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
 
@@ -151,7 +150,7 @@ public partial class App_Bewegungsmelder_SYLEBEX : MELMENEX.jaltaLor.ProductData
 				// already set during initialization; every constructor below keeps this same
 				// order.
 				ParentParameter = parameter;
-				Initialize(7, AddressAttribute.NOT_ADDRESS_FIELD, 1, (UInt64) 4, 2, (object) 0, ParameterType.UNSIGNED_NUMERIC,Var_EnableLogic.Create(), 0, true, 0, "Text_Freigabemit", null);
+				Initialize(7, AddressAttribute.None, 1, (UInt64) 4, 2, (object) 0, ParameterType.ENUM,Var_EnableLogic.Create(), 0, true, 0, "Text_Freigabemit", null);
 			}
 		}
 #endregion
@@ -202,7 +201,7 @@ public partial class App_Bewegungsmelder_SYLEBEX : MELMENEX.jaltaLor.ProductData
 			{
 				ParentParameter = parameter;
 				// The boxed 1 passed here matches Text_freigegeben in Var_Enable.
-				Initialize(7, AddressAttribute.NOT_ADDRESS_FIELD, 1, (UInt64) 8, 3, (object) 1, ParameterType.UNSIGNED_NUMERIC,Var_Enable.Create(), 0, true, 0, "Text_MelderistnachBusspannungswiederkehr", null);
+				Initialize(7, AddressAttribute.None, 1, (UInt64) 8, 3, (object) 1, ParameterType.ENUM,Var_Enable.Create(), 0, true, 0, "Text_MelderistnachBusspannungswiederkehr", null);
 			}
 		}
 #endregion
@@ -262,7 +261,7 @@ public partial class App_Bewegungsmelder_SYLEBEX : MELMENEX.jaltaLor.ProductData
 			{
 				ParentParameter = parameter;
 				// The boxed 1 matches Text_aktuellenZustand in Var_EnableConfig1.
-				Initialize(25, AddressAttribute.NOT_ADDRESS_FIELD, 1, (UInt64) 48, 4, (object) 1, ParameterType.UNSIGNED_NUMERIC,Var_EnableConfig1.Create(), 0, true, 0, "Text_AusgangsendetbeiFreigabe", null);
+				Initialize(25, AddressAttribute.None, 1, (UInt64) 48, 4, (object) 1, ParameterType.ENUM,Var_EnableConfig1.Create(), 0, true, 0, "Text_AusgangsendetbeiFreigabe", null);
 			}
 		}
 #endregion
@@ -317,7 +316,7 @@ public partial class App_Bewegungsmelder_SYLEBEX : MELMENEX.jaltaLor.ProductData
 				// Passes the same leading arguments (25, 48, 4) and the same text key as
 				// Par_EnableConfig1. It differs in the boxed 0, which matches Text_keinTelegramm,
 				// and in its option list.
-				Initialize(25, AddressAttribute.NOT_ADDRESS_FIELD, 1, (UInt64) 48, 4, (object) 0, ParameterType.UNSIGNED_NUMERIC,Var_EnableConfig2.Create(), 0, true, 0, "Text_AusgangsendetbeiFreigabe", null);
+				Initialize(25, AddressAttribute.None, 1, (UInt64) 48, 4, (object) 0, ParameterType.ENUM,Var_EnableConfig2.Create(), 0, true, 0, "Text_AusgangsendetbeiFreigabe", null);
 			}
 		}
 #endregion
@@ -376,7 +375,7 @@ public partial class App_Bewegungsmelder_SYLEBEX : MELMENEX.jaltaLor.ProductData
 				ParentParameter = parameter;
 				// Apart from the option list, the arguments are identical to those of
 				// Par_DisableConfig2; the boxed 0 matches Text_keinTelegramm in both lists.
-				Initialize(7, AddressAttribute.NOT_ADDRESS_FIELD, 1, (UInt64) 48, 4, (object) 0, ParameterType.UNSIGNED_NUMERIC,Var_DisableConfig1.Create(), 0, true, 0, "Text_AusgangsendetbeimSperren", null);
+				Initialize(7, AddressAttribute.None, 1, (UInt64) 48, 4, (object) 0, ParameterType.ENUM,Var_DisableConfig1.Create(), 0, true, 0, "Text_AusgangsendetbeimSperren", null);
 			}
 		}
 #endregion
@@ -432,7 +431,7 @@ public partial class App_Bewegungsmelder_SYLEBEX : MELMENEX.jaltaLor.ProductData
 			private Par_DisableConfig2(MELMENEX.jaltaLor.ProductData.Parameter parameter) : base()
 			{
 				ParentParameter = parameter;
-				Initialize(7, AddressAttribute.NOT_ADDRESS_FIELD, 1, (UInt64) 48, 4, (object) 0, ParameterType.UNSIGNED_NUMERIC,Var_DisableConfig2.Create(), 0, true, 0, "Text_AusgangsendetbeimSperren", null);
+				Initialize(7, AddressAttribute.None, 1, (UInt64) 48, 4, (object) 0, ParameterType.ENUM,Var_DisableConfig2.Create(), 0, true, 0, "Text_AusgangsendetbeimSperren", null);
 			}
 		}
 #endregion

@@ -13,7 +13,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             base.PeiType0 = 10;
             base.PeiType1 = 10;
-            base.ProductClass = MELMENEX.jaltaLor.PDBEnums.ProductClass.MultiControlV1_2;
+            base.ProductClass = MELMENEX.jaltaLor.PDBEnums.ProductClass.MultiFunction;
         }
 
         public static new MultiControl_V1_2 Create()

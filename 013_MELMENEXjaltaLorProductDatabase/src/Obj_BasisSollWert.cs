@@ -18,7 +18,7 @@
 				private Obj_BasisSollWert(Application application)
 				{
 					Application = application;
-					Initialize(27, true, true, true, false, true, false, true, 3, ObjectType.t9, 27,"Text_Basissollwert", null);
+					Initialize(27, true, true, true, false, true, false, true, 3, ObjectType.F16, 27,"Text_Basissollwert", null);
 				}
 				
 				//public

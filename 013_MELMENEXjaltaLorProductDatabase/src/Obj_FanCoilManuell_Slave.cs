@@ -19,7 +19,7 @@
 					// Exists reads all settings through this Application, so it must be the
 					// application whose parameters the object follows.
 					Application = application;
-					Initialize(19, true, true, true, false, true, false, true, 3, ObjectType.t7, 19,"Text_FancoilmanuellSlave", null);
+					Initialize(19, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 19,"Text_FancoilmanuellSlave", null);
 				}
 				
 				//public

@@ -18,7 +18,7 @@
 				private Obj_FanCoilStufe(Application application)
 				{
 					Application = application;
-					Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.t5, 20, "Text_FancoilStufe", null);
+					Initialize(20, true, false, true, false, false, false, true, 3, ObjectType.Bit, 20, "Text_FancoilStufe", null);
 				}
 				
 				//public

@@ -17,7 +17,7 @@
 				private Obj_KondenswasserAlarm(Application application)
 				{
 					Application = application;
-					Initialize(30, true, true, true, false, true, false, true, 3, ObjectType.t7, 30, "Text_Kondenswasseralarm", null);
+					Initialize(30, true, true, true, false, true, false, true, 3, ObjectType.Bit, 30, "Text_Kondenswasseralarm", null);
 				}
 				
 				//public

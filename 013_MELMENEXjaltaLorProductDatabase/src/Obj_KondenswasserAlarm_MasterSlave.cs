@@ -16,7 +16,7 @@
 				private Obj_KondenswasserAlarm_MasterSlave(Application application)
 				{
 					Application = application;
-					Initialize(30, true, true, true, false, true, false, true, 3, ObjectType.t7, 30, "Text_KondenswasseralarmMasterSlave", null);
+					Initialize(30, true, true, true, false, true, false, true, 3, ObjectType.Bit, 30, "Text_KondenswasseralarmMasterSlave", null);
 				}
 				
 				//public

@@ -17,7 +17,7 @@
 				private Obj_LuefterStufe1(Application application)
 				{
 					Application = application;
-					Initialize(22, true, false, true, false, false, false, true, 3, ObjectType.t7, 22, "Text_Luefterstufe1", null);
+					Initialize(22, true, false, true, false, false, false, true, 3, ObjectType.Bit, 22, "Text_Luefterstufe1", null);
 				}
 				
 				//public

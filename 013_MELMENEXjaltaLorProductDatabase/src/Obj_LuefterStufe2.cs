@@ -20,7 +20,7 @@
 					Application = application;
 					// Only Create calls this constructor; Application is set before Initialize,
 					// and Exists later reads its parameters.
-					Initialize(23, true, false, true, false, false, false, true, 3, ObjectType.t7, 23, "Text_Luefterstufe2", null);
+					Initialize(23, true, false, true, false, false, false, true, 3, ObjectType.Bit, 23, "Text_Luefterstufe2", null);
 				}
 				
 				//public

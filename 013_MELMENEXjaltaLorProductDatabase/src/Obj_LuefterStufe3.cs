@@ -20,7 +20,7 @@
 				{
 					// Exists depends on this Application for every setting it reads.
 					Application = application;
-					Initialize(24, true, false, true, false, false, false, true, 3, ObjectType.t7, 24, "Text_Luefterstufe3", null);
+					Initialize(24, true, false, true, false, false, false, true, 3, ObjectType.Bit, 24, "Text_Luefterstufe3", null);
 				}
 				
 				//public

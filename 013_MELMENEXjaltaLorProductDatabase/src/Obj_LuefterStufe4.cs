@@ -18,7 +18,7 @@
 				private Obj_LuefterStufe4(Application application)
 				{
 					Application = application;
-					Initialize(25, true, false, true, false, false, false, true, 3, ObjectType.t7, 25, "Text_Luefterstufe4", null);
+					Initialize(25, true, false, true, false, false, false, true, 3, ObjectType.Bit, 25, "Text_Luefterstufe4", null);
 				}
 				
 				//public

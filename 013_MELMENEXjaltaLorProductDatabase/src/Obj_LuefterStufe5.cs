@@ -18,7 +18,7 @@
 				private Obj_LuefterStufe5(Application application)
 				{
 					Application = application;
-					Initialize(26, true, false, true, false, false, false, true, 3, ObjectType.t7, 26, "Text_Luefterstufe5", null);
+					Initialize(26, true, false, true, false, false, false, true, 3, ObjectType.Bit, 26, "Text_Luefterstufe5", null);
 				}
 				
 				//public

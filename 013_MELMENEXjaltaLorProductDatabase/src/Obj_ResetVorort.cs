@@ -19,7 +19,7 @@
 					Application = application;
 					// Apart from the numbers and the text key, these arguments differ from those
 					// of Obj_TaupunktAlarm only in the fourth argument, which is false here.
-					Initialize(28, true, true, false, false, true, false, true, 3, ObjectType.t7, 28, "Text_ManuelleSollwertezuruecksetzen", null);
+					Initialize(28, true, true, false, false, true, false, true, 3, ObjectType.F16, 28, "Text_ManuelleSollwertezuruecksetzen", null);
 				}
 				
 				//public

@@ -18,7 +18,7 @@
 				private Obj_StatusFanCoilStufe(Application application)
 				{
 					Application = application;
-					Initialize(21, true, true, true, false, true, false, true, 3, ObjectType.t5, 21, "Text_StatusFancoilStufe", null);
+					Initialize(21, true, true, true, false, true, false, true, 3, ObjectType.Bit, 21, "Text_StatusFancoilStufe", null);
 				}
 				
 				//public

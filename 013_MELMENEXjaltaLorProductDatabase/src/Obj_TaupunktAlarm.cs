@@ -18,7 +18,7 @@
 				{
 					// Exists reads its settings through this Application.
 					Application = application;
-					Initialize(29, true, true, true, false, true, false, true, 3, ObjectType.t7, 29,"Text_Taupunktalarm", null);
+					Initialize(29, true, true, true, false, true, false, true, 3, ObjectType.Bit, 29,"Text_Taupunktalarm", null);
 				}
 				
 				//public

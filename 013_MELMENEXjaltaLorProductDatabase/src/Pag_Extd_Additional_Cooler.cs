@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentParameter = parameter;
                     // The page is a view-only grouping with the FitAll type and no variable. Only
                     // its children carry editable values.
-                    base.Initialize(0x0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.View, 0x1, 0xff, (Byte)0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.FitAll, null, Byte.MinValue, true, 0, "Text_ZusatzstufeKuehlen", null);
+                    base.Initialize(0x0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x1, 0xff, (Byte)0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, Byte.MinValue, true, 0, "Text_ZusatzstufeKuehlen", null);
                 }
                 public static Pag_Extd_Additional_Cooler Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
@@ -95,7 +95,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
                         // The drop-down is backed by Var_StellAus_WirksinnKuehlen2. The 0 passed
                         // after (Byte)3 equals the value of its "Text_normal" option.
-                        base.Initialize(0x9e, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ReadWrite, 0x1, 8, (Byte)3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.DropDown, Var_StellAus_WirksinnKuehlen2.Create(), Byte.MinValue, true, 0, "Text_WirksinnderStellgroeße", null);
+                        base.Initialize(0x9e, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x1, 8, (Byte)3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_StellAus_WirksinnKuehlen2.Create(), Byte.MinValue, true, 0, "Text_WirksinnderStellgroeße", null);
                     }
 
                     public static Par_StellAus_WirksinnKuehlen2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -158,7 +158,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
                         // The value 2 passed after (Byte)2 equals the stored value of the
                         // "Text_2Prozent" option, not its position in the list.
-                        base.Initialize(0xe9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ReadWrite, 0x1, 12, (Byte)2, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.DropDown, Var_CF3_StellgroesseDifferenzKuehlen2.Create(), Byte.MinValue, true, 0, "Text_StellgroeßendifferenzfuerSendenderStellgroeßeKuehlen", null);
+                        base.Initialize(0xe9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x1, 12, (Byte)2, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_CF3_StellgroesseDifferenzKuehlen2.Create(), Byte.MinValue, true, 0, "Text_StellgroeßendifferenzfuerSendenderStellgroeßeKuehlen", null);
                     }
 
                     public static Par_CF3_StellgroesseDifferenzKuehlen2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -228,7 +228,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
                         // This is a free-entry value checked by Var_ReglerKuehlenHysterese2. The 5
                         // passed after (Byte)0 lies inside that variable's 3 to 255 range.
-                        base.Initialize(0xf2, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ReadWrite, 0x1, 255, (Byte)0, 5, MELMENEX.jaltaLor.PDBEnums.ParameterType.FreeValue, Var_ReglerKuehlenHysterese2.Create(), Byte.MinValue, true, 0, "Text_Hysteresex01C", null);
+                        base.Initialize(0xf2, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x1, 255, (Byte)0, 5, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ReglerKuehlenHysterese2.Create(), Byte.MinValue, true, 0, "Text_Hysteresex01C", null);
                     }
 
                     public static Par_ReglerKuehlenHysterese2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -291,7 +291,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // two-byte unsigned value. The one-byte entries pair 0x1 with 255 in the
                         // same way. The variable still narrows input to 1 through 60, and the 15
                         // passed lies inside it.
-                        base.Initialize(0xf4, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ReadWrite, 0x2, 65535, (Byte)0, 15, MELMENEX.jaltaLor.PDBEnums.ParameterType.FreeValue, Var_PWMZyklusKuehlen2.Create(), Byte.MinValue, true, 0, "Text_PWM_ZyklusKuehlenmin", null);
+                        base.Initialize(0xf4, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x2, 65535, (Byte)0, 15, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_PWMZyklusKuehlen2.Create(), Byte.MinValue, true, 0, "Text_PWM_ZyklusKuehlenmin", null);
                     }
 
                     public static Par_PWMZyklusKuehlen2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -352,7 +352,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The arguments match Par_PWMZyklusKuehlen2 exactly except for the
                         // variable and the text key. Which of the two the user sees is decided
                         // only by their Exists getters.
-                        base.Initialize(0xf4, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ReadWrite, 0x2, 65535, (Byte)0, 15, MELMENEX.jaltaLor.PDBEnums.ParameterType.FreeValue, Var_ZyklSendenStellgroesseKuehlen2.Create(), Byte.MinValue, true, 0, "Text_zyklischesSendenderStellgroeßemin", null);
+                        base.Initialize(0xf4, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x2, 65535, (Byte)0, 15, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_ZyklSendenStellgroesseKuehlen2.Create(), Byte.MinValue, true, 0, "Text_zyklischesSendenderStellgroeßemin", null);
                     }
 
                     public static Par_ZyklSendenStellgroesseKuehlen2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -414,7 +414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
                         // The 255 passed after (Byte)0 is the top of the 0 to 255 range set by
                         // Var_MaxStellgroesseKuehlen2.
-                        base.Initialize(0xf7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ReadWrite, 0x1, 255, (Byte)0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.FreeValue, Var_MaxStellgroesseKuehlen2.Create(), Byte.MinValue, true, 0, "Text_maxStellgroeße0255", null);
+                        base.Initialize(0xf7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x1, 255, (Byte)0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_MaxStellgroesseKuehlen2.Create(), Byte.MinValue, true, 0, "Text_maxStellgroeße0255", null);
                     }
 
                     public static Par_MaxStellgroesseKuehlen2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -475,7 +475,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // This passes the same leading arguments as the maximum setting, but 0
                         // instead of 255 after (Byte)0. That 0 is the lower end of the 0 to 255
                         // range its variable is named after.
-                        base.Initialize(0xf7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.ReadWrite, 0x1, 255, (Byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.FreeValue, Var_MinStellgroesseKuehlen2.Create(), Byte.MinValue, true, 0, "Text_GrundlastminStellgroeße0255", null);
+                        base.Initialize(0xf7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x1, 255, (Byte)0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_MinStellgroesseKuehlen2.Create(), Byte.MinValue, true, 0, "Text_GrundlastminStellgroeße0255", null);
                     }
 
                     /// <summary>

@@ -51,7 +51,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Par_CF5_Temperaturerfassung_gewichtet differs, passing 0 with true instead
                     // of false. Which of these classes is shown is decided only by their Exists
                     // overrides.
-                    Initialize(229, AddressAttribute.Local, 1, 56, 3, 1, ParameterType.EnumerationUnSigned,
+                    Initialize(229, AddressAttribute.None, 1, 56, 3, 1, ParameterType.ENUM,
                         Var_CF5_Temperaturerfassung_extern.Create(), 0, false, 0, "Text_EingaengederTemperaturerfassung", null);
                 }
 
@@ -127,7 +127,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The variable comes from this class's own nested
                     // Var_CF5_Temperaturerfassung_extern. It shares that name with the class
                     // nested in Par_CF5_Temperaturerfassung_extern but is a separate type.
-                    Initialize(229, AddressAttribute.Local, 1, 56, 3, 1, ParameterType.EnumerationUnSigned,
+                    Initialize(229, AddressAttribute.None, 1, 56, 3, 1, ParameterType.ENUM,
                         Var_CF5_Temperaturerfassung_extern.Create(), 0, false, 0, "Text_EingaengederTemperaturerfassung", null);
                 }
 
@@ -188,7 +188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Differs from the other 229 variants by passing 0 as the sixth argument and
                     // true instead of false. It also uses the weighted option set and its own text
                     // key.
-                    Initialize(229, AddressAttribute.Local, 1, 56, 3, 0, ParameterType.EnumerationUnSigned,
+                    Initialize(229, AddressAttribute.None, 1, 56, 3, 0, ParameterType.ENUM,
                         Var_CF5_Temperaturerfassung_gewichtet.Create(), 0, true, 0, "Text_EingaengedergewichtetenTemperaturerfassung", null);
                 }
 
@@ -250,7 +250,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes 1 and false where Par_CF5_Temperaturerfassung_gewichtet passes 0 and
                     // true, while keeping the same number, variable type and text key.
-                    Initialize(229, AddressAttribute.Local, 1, 56, 3, 1, ParameterType.EnumerationUnSigned,
+                    Initialize(229, AddressAttribute.None, 1, 56, 3, 1, ParameterType.ENUM,
                         Var_CF5_Temperaturerfassung_gewichtet.Create(), 0, false, 0, "Text_EingaengedergewichtetenTemperaturerfassung", null);
                 }
 
@@ -311,7 +311,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Shares number 230 with Par_CFWeight_InternalRoomTempInvisible. Here the
                     // sixth argument is 100 and the flag is true, where the invisible variant
                     // passes 30 and false.
-                    Initialize(230, AddressAttribute.Local, 1, 255, 0, 100, ParameterType.UnsignedOrPercentage,
+                    Initialize(230, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST,
                         Var_CFWeight_InternalRoomTemp.Create(), 0, true, 0, "Text_GewichtungderinternenMessung0100Prozent", null);
                 }
 
@@ -379,7 +379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Uses the same text key and bounds as Par_CFWeight_InternalRoomTemp, but
                     // passes 30 as the sixth argument and false as the flag.
-                    Initialize(230, AddressAttribute.Local, 1, 255, 0, 30, ParameterType.UnsignedOrPercentage,
+                    Initialize(230, AddressAttribute.None, 1, 255, 0, 30, ParameterType.V_CONST,
                         Var_CFWeight_InternalRoomTempInvisible.Create(), 0, false, 0, "Text_GewichtungderinternenMessung0100Prozent", null);
                 }
 
@@ -436,7 +436,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes 0 as the sixth argument, where the _without_internal variant passes
                     // 50; the rest of the call matches it.
-                    Initialize(231, AddressAttribute.Local, 1, 255, 0, 0, ParameterType.UnsignedOrPercentage,
+                    Initialize(231, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST,
                         Var_CFWeight_ExternalRoomTemp_1.Create(), 0, true, 0, "Text_GewichtungderexternenMessung0100Prozent", null);
                 }
 
@@ -493,7 +493,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The 50 in the sixth position is the only difference from
                     // Par_CFWeight_ExternalRoomTemp_1's call, which passes 0 there.
-                    Initialize(231, AddressAttribute.Local, 1, 255, 0, 50, ParameterType.UnsignedOrPercentage,
+                    Initialize(231, AddressAttribute.None, 1, 255, 0, 50, ParameterType.V_CONST,
                         Var_CFWeight_ExternalRoomTemp_1_without_internal.Create(), 0, true, 0, "Text_GewichtungderexternenMessung0100Prozent", null);
                 }
 
@@ -550,7 +550,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes 30 and false, the same pair as Par_CFWeight_InternalRoomTempInvisible
                     // uses for number 230.
-                    Initialize(231, AddressAttribute.Local, 1, 255, 0, 30, ParameterType.UnsignedOrPercentage,
+                    Initialize(231, AddressAttribute.None, 1, 255, 0, 30, ParameterType.V_CONST,
                         Var_CFWeight_ExternalRoomTempInvisible.Create(), 0, false, 0, "Text_GewichtungderexternenMessung0100Prozent", null);
                 }
 
@@ -601,7 +601,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes 0 as the sixth argument, where
                     // Par_CFWeight_ExternalRoomTemp_2_without_internal passes 50.
-                    Initialize(232, AddressAttribute.Local, 1, 255, 0, 0, ParameterType.UnsignedOrPercentage,
+                    Initialize(232, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST,
                         Var_CFWeight_ExternalRoomTemp_2.Create(), 0, true, 0, "Text_GewichtungderexternenMessung20100Prozent", null);
                 }
 
@@ -654,7 +654,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Apart from the number and the text key, the arguments match those of
                     // Par_CFWeight_ExternalRoomTemp_1_without_internal, including the 50.
-                    Initialize(232, AddressAttribute.Local, 1, 255, 0, 50, ParameterType.UnsignedOrPercentage,
+                    Initialize(232, AddressAttribute.None, 1, 255, 0, 50, ParameterType.V_CONST,
                         Var_CFWeight_ExternalRoomTemp_2_without_internal.Create(), 0, true, 0, "Text_GewichtungderexternenMessung20100Prozent", null);
                 }
 
@@ -707,7 +707,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Unlike the weight settings, it passes 2 and 65535 where they pass 1 and 255,
                     // and 15 as the sixth argument.
-                    Initialize(171, AddressAttribute.Local, 2, 65535, 0, 15, ParameterType.UnsignedOrPercentage,
+                    Initialize(171, AddressAttribute.None, 2, 65535, 0, 15, ParameterType.V_CONST,
                         Var_ZyklusIstTemperatur.Create(), 0, true, 0, "Text_zyklischesSendenderaktuellenIst_Temperaturmin", null);
                 }
 

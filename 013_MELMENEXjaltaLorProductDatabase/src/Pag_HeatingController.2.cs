@@ -107,7 +107,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // A page carries no value of its own: it is VisualOnly, typed as String, has no
                 // variable object, and its text key is its only content.
-                this.Initialize(0, AddressAttribute.VisualOnly, 1, 255, 0, null, ParameterType.String, null, 0, true, 0, "Text_RegelungZusatzstufeHeizen", null);
+                this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_RegelungZusatzstufeHeizen", null);
             }
 
             public static Pag_AddHeatingController Create(Application application)
@@ -191,7 +191,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_ReglertypAddHeizen(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    this.Initialize(234, AddressAttribute.CommunicationOnly, 1, 7, 0, 0, ParameterType.Enumeration, Var_ReglertypAddHeizen.Create(), 0, true, 0, "Text_ArtderStellgroeße", null);
+                    this.Initialize(234, AddressAttribute.None, 1, 7, 0, 0, ParameterType.ENUM, Var_ReglertypAddHeizen.Create(), 0, true, 0, "Text_ArtderStellgroeße", null);
                 }
 
                 public static Par_ReglertypAddHeizen Create(Parameter parameter)
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Dummy_AddHeatingSystem_PI(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    this.Initialize(0, AddressAttribute.VisualOnly, 1, 255, 0, 1, ParameterType.Enumeration, Var_Dummy_AddHeatingSystem_PI.Create(), 0, true, 0, "Text_ArtderZusatz_Heizung", null);
+                    this.Initialize(0, AddressAttribute.None, 1, 255, 0, 1, ParameterType.ENUM, Var_Dummy_AddHeatingSystem_PI.Create(), 0, true, 0, "Text_ArtderZusatz_Heizung", null);
                 }
 
                 public static Par_Dummy_AddHeatingSystem_PI Create(Parameter parameter)
@@ -309,7 +309,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Dummy_AddHeatingSystem_Fancoil(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    this.Initialize(0, AddressAttribute.VisualOnly, 1, 255, 0, 0, ParameterType.Enumeration, Var_Dummy_AddHeatingSystem_Fancoil.Create(), 0, true, 0, "Text_ArtderZusatz_Heizung", null);
+                    this.Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_Dummy_AddHeatingSystem_Fancoil.Create(), 0, true, 0, "Text_ArtderZusatz_Heizung", null);
                 }
 
                 public static Par_Dummy_AddHeatingSystem_Fancoil Create(Parameter parameter)
@@ -371,7 +371,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_P_Controller_Convector_AddHeater(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    this.Initialize(235, AddressAttribute.CommunicationOnly, 1, 255, 0, 15, ParameterType.U8Bit, Var_P_Controller_Convector_AddHeater.Create(), 0, false, 0, "Text_P_AnteilHeizenx01C", null);
+                    this.Initialize(235, AddressAttribute.None, 1, 255, 0, 15, ParameterType.V_CONST, Var_P_Controller_Convector_AddHeater.Create(), 0, false, 0, "Text_P_AnteilHeizenx01C", null);
                 }
 
                 public static Par_P_Controller_Convector_AddHeater Create(Parameter parameter)
@@ -425,7 +425,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_I_Controller_Convector_AddHeater(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    this.Initialize(236, AddressAttribute.CommunicationOnly, 1, 255, 0, 100, ParameterType.U8Bit, Var_I_Controller_Convector_AddHeater.Create(), 0, false, 0, "Text_I_AnteilHeizenmin", null);
+                    this.Initialize(236, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_I_Controller_Convector_AddHeater.Create(), 0, false, 0, "Text_I_AnteilHeizenmin", null);
                 }
 
                 public static Par_I_Controller_Convector_AddHeater Create(Parameter parameter)
@@ -477,7 +477,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_P_Controller_Surface_AddHeater(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    this.Initialize(235, AddressAttribute.CommunicationOnly, 1, 255, 0, 40, ParameterType.U8Bit, Var_P_Controller_Surface_AddHeater.Create(), 0, false, 0, "Text_P_AnteilHeizenx01C", null);
+                    this.Initialize(235, AddressAttribute.None, 1, 255, 0, 40, ParameterType.V_CONST, Var_P_Controller_Surface_AddHeater.Create(), 0, false, 0, "Text_P_AnteilHeizenx01C", null);
                 }
 
                 public static Par_P_Controller_Surface_AddHeater Create(Parameter parameter)
@@ -530,7 +530,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_I_Controller_Surface_AddHeater(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    this.Initialize(236, AddressAttribute.CommunicationOnly, 1, 255, 0, 200, ParameterType.U8Bit, Var_I_Controller_Surface_AddHeater.Create(), 0, false, 0, "Text_I_AnteilHeizenmin", null);
+                    this.Initialize(236, AddressAttribute.None, 1, 255, 0, 200, ParameterType.V_CONST, Var_I_Controller_Surface_AddHeater.Create(), 0, false, 0, "Text_I_AnteilHeizenmin", null);
                 }
 
                 public static Par_I_Controller_Surface_AddHeater Create(Parameter parameter)
@@ -582,7 +582,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_P_Controller_Fancoil_AddHeater(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    this.Initialize(235, AddressAttribute.CommunicationOnly, 1, 255, 0, 40, ParameterType.U8Bit, Var_P_Controller_Fancoil_AddHeater.Create(), 0, false, 0, "Text_P_AnteilHeizenx01C", null);
+                    this.Initialize(235, AddressAttribute.None, 1, 255, 0, 40, ParameterType.V_CONST, Var_P_Controller_Fancoil_AddHeater.Create(), 0, false, 0, "Text_P_AnteilHeizenx01C", null);
                 }
 
                 public static Par_P_Controller_Fancoil_AddHeater Create(Parameter parameter)

@@ -91,7 +91,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The first argument, 182, is also passed by Par_ReglerHeizenIAnteil. The two
                     // differ in the sixth argument (90 here, 100 there) and the tenth (false here,
                     // true there), so an edit to one may need a matching edit to the other.
-                    Initialize(182, AddressAttribute.None, 1, 255, 0, 90, ParameterType.numeric, Var_I_Controller_Fancoil_Heater.Create(), 0, false, 0, "Text_I_AnteilHeizenmin");
+                    Initialize(182, AddressAttribute.None, 1, 255, 0, 90, ParameterType.V_CONST, Var_I_Controller_Fancoil_Heater.Create(), 0, false, 0, "Text_I_AnteilHeizenmin");
                 }
                 public static Par_I_Controller_Fancoil_Heater Create(Parameter parameter)
                 {
@@ -142,7 +142,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Par_ReglerHeizenPAnteil(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(181, AddressAttribute.None, 1, 255, 0, 15, ParameterType.numeric, Var_ReglerHeizenPAnteil.Create(), 0, true, 0, "Text_P_Anteilx01C");
+                    Initialize(181, AddressAttribute.None, 1, 255, 0, 15, ParameterType.V_CONST, Var_ReglerHeizenPAnteil.Create(), 0, true, 0, "Text_P_Anteilx01C");
                 }
                 public static Par_ReglerHeizenPAnteil Create(Parameter parameter)
                 {
@@ -193,7 +193,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Shares the first argument 182 with the fan-coil integral gain and passes 100
                     // as the sixth argument.
-                    Initialize(182, AddressAttribute.None, 1, 255, 0, 100, ParameterType.numeric, Var_ReglerHeizenIAnteil.Create(), 0, true, 0, "Text_I_Anteilmin");
+                    Initialize(182, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST, Var_ReglerHeizenIAnteil.Create(), 0, true, 0, "Text_I_Anteilmin");
                 }
                 public static Par_ReglerHeizenIAnteil Create(Parameter parameter)
                 {
@@ -245,7 +245,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // ParameterType.dropdown goes with the VariableEnum created here, whose
                     // Options map supplies the choices.
-                    Initialize(0, AddressAttribute.Unused, 1, 255, 0, 0, ParameterType.dropdown, Var_Dummy_Extd_Settings_Main_Heating.Create(), 0, true, 0, "Text_ErweiterteEinstellungen");
+                    Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_Dummy_Extd_Settings_Main_Heating.Create(), 0, true, 0, "Text_ErweiterteEinstellungen");
                 }
                 public static Par_Dummy_Extd_Settings_Main_Heating Create(Parameter parameter)
                 {
@@ -299,7 +299,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // ParameterType.Page, with null in the sixth and eighth positions where the
                     // other entries pass a number and a variable, makes this entry a container
                     // rather than a setting.
-                    Initialize(0, AddressAttribute.Unused, 1, 255, 0, null, ParameterType.Page, null, 0, true, 0, "Text_GrundstufeHeizen");
+                    Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_GrundstufeHeizen");
                 }
                 public static Pag_Extd_Main_Heater Create(Parameter parameter)
                 {
@@ -364,7 +364,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Passes 64 and 6 in the fourth and fifth positions, where the gain
                         // entries pass 255 and 0.
-                        Initialize(229, AddressAttribute.None, 1, 64, 6, 0, ParameterType.dropdown, Var_CF5_StatusObjektHeizen.Create(), 0, true, 0, "Text_StatusobjektHeizen");
+                        Initialize(229, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, Var_CF5_StatusObjektHeizen.Create(), 0, true, 0, "Text_StatusobjektHeizen");
                     }
                     public static Par_CF5_StatusObjektHeizen Create(Parameter parameter)
                     {
@@ -421,7 +421,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Par_StellAus_WirksinnHeizen(Parameter parameter)
                     {
                         ParentParameter = parameter;
-                        Initialize(158, AddressAttribute.None, 1, 1, 0, 0, ParameterType.dropdown, Var_StellAus_WirksinnHeizen.Create(), 0, true, 0, "Text_WirksinnderStellgroeße");
+                        Initialize(158, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_StellAus_WirksinnHeizen.Create(), 0, true, 0, "Text_WirksinnderStellgroeße");
                     }
                     public static Par_StellAus_WirksinnHeizen Create(Parameter parameter)
                     {

@@ -81,12 +81,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // them.
                     Initialize(
                         0,
-                        AddressAttribute.Invisible,
+                        AddressAttribute.None,
                         1,
                         1,
                         0x0000,
                         1,
-                        ParameterType.Normal,
+                        ParameterType.ENUM,
                         Var_Dummy_DeviceHasUi.Create(),
                         0,
                         false,
@@ -145,12 +145,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // variable class.
                     Initialize(
                         0,
-                        AddressAttribute.Invisible,
+                        AddressAttribute.None,
                         1,
                         1,
                         0x0000,
                         1,
-                        ParameterType.Normal,
+                        ParameterType.ENUM,
                         Var_Dummy_ApplicationTransportsUiSettings.Create(),
                         0,
                         false,
@@ -199,12 +199,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // argument, which is 0 here instead of 1.
                     Initialize(
                         0,
-                        AddressAttribute.Invisible,
+                        AddressAttribute.None,
                         1,
                         1,
                         0x0000,
                         0,
-                        ParameterType.Normal,
+                        ParameterType.ENUM,
                         Var_Dummy_SetpointReached_Enable.Create(),
                         0,
                         false,
@@ -252,12 +252,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // setpoint-reached entry.
                     Initialize(
                         0,
-                        AddressAttribute.Invisible,
+                        AddressAttribute.None,
                         1,
                         1,
                         0x0000,
                         0,
-                        ParameterType.Normal,
+                        ParameterType.ENUM,
                         Var_Dummy_DP_Illumination_Enable.Create(),
                         0,
                         false,
@@ -302,12 +302,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // entries on the page.
                     Initialize(
                         0,
-                        AddressAttribute.Invisible,
+                        AddressAttribute.None,
                         1,
                         1,
                         0x0000,
                         1,
-                        ParameterType.Normal,
+                        ParameterType.ENUM,
                         Var_Dummy_DP_HeatCoolReq_Enable.Create(),
                         0,
                         false,
@@ -351,12 +351,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Invisible address-0 entry; the sixth argument is 0.
                     Initialize(
                         0,
-                        AddressAttribute.Invisible,
+                        AddressAttribute.None,
                         1,
                         1,
                         0x0000,
                         0,
-                        ParameterType.Normal,
+                        ParameterType.ENUM,
                         Var_Dummy_DP_Local_Temperature.Create(),
                         0,
                         false,
@@ -400,12 +400,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // is 1.
                     Initialize(
                         0,
-                        AddressAttribute.Invisible,
+                        AddressAttribute.None,
                         1,
                         1,
                         0x0000,
                         1,
-                        ParameterType.Normal,
+                        ParameterType.ENUM,
                         Var_Dummy_DeviceControlEnable.Create(),
                         0,
                         false,
@@ -451,12 +451,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // same parameter, so at most one of them is present at a time.
                     Initialize(
                         228,
-                        AddressAttribute.External,
+                        AddressAttribute.None,
                         1,
                         3,
                         0x0000,
                         0,
-                        ParameterType.Normal,
+                        ParameterType.ENUM,
                         Var_CFNS_SingleMainSubstationMode_withUI.Create(),
                         0,
                         true,
@@ -530,12 +530,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // and its variable, which labels value 2 differently.
                     Initialize(
                         228,
-                        AddressAttribute.External,
+                        AddressAttribute.None,
                         1,
                         3,
                         0x0000,
                         1,
-                        ParameterType.Normal,
+                        ParameterType.ENUM,
                         Var_CFNS_SingleMainSubstationMode_withoutUI.Create(),
                         0,
                         true,
@@ -601,12 +601,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // or 15.
                     Initialize(
                         252,
-                        AddressAttribute.External,
+                        AddressAttribute.None,
                         1,
                         255,
                         0x0000,
                         2,
-                        ParameterType.Normal,
+                        ParameterType.ENUM,
                         Var_ColorScheme.Create(),
                         0,
                         false,
@@ -658,12 +658,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // equals the upper bound of that variable.
                     Initialize(
                         165,
-                        AddressAttribute.External,
+                        AddressAttribute.None,
                         2,
                         65535,
                         0x0000,
                         60,
-                        ParameterType.Numeric,
+                        ParameterType.V_CONST,
                         Var_GrundtaktZeitbasis.Create(),
                         0,
                         false,
@@ -709,12 +709,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // passes 0x0003, and its fourth argument is 8.
                     Initialize(
                         153,
-                        AddressAttribute.External,
+                        AddressAttribute.None,
                         1,
                         8,
                         0x0003,
                         1,
-                        ParameterType.Normal,
+                        ParameterType.ENUM,
                         Var_CF2_OverwriteOnSiteSettingsByDownload.Create(),
                         0,
                         false,
@@ -762,12 +762,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // true as its tenth argument and also overrides Exists.
                     Initialize(
                         0,
-                        AddressAttribute.Invisible,
+                        AddressAttribute.None,
                         1,
                         15,
                         0x0000,
                         0,
-                        ParameterType.Normal,
+                        ParameterType.ENUM,
                         Var_Dummy_ControllerType.Create(),
                         0,
                         true,
@@ -851,12 +851,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // that entry passes true.
                     Initialize(
                         151,
-                        AddressAttribute.External,
+                        AddressAttribute.None,
                         1,
                         3,
                         0x0000,
                         0,
-                        ParameterType.Normal,
+                        ParameterType.ENUM,
                         Var_CF1_HcModeConfig_Heating.Create(),
                         0,
                         false,

@@ -18,22 +18,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     {
         public partial class Pag_Wertepaar7 : Parameter
         {
-            /// <summary>
-            /// Each value entry's ordinal equals the selector value its Exists property tests:
-            /// Par_WertSequenz7_2ByteFloat is 4 and is shown only when Parameters[7].Parameters[3]
-            /// holds 4. The duration entry takes the next ordinal, 6. If an entry is moved or added
-            /// on one side only, the ordinal and the tested selector value no longer agree.
-            /// </summary>
-            public enum ParameterIndex
-            {
-                Par_WertSequenz7_1Bit = 0,
-                Par_WertSequenz7_1ByteProzent = 1,
-                Par_WertSequenz7_1Byte0_255 = 2,
-                Par_WertSequenz7_LichtszenenNummer = 3,
-                Par_WertSequenz7_2ByteFloat = 4,
-                Par_WertSequenz7_2ByteUnsigned = 5,
-                Par_DauerSequenz7 = 6
-            }
 
             public partial class Par_WertSequenz7_1Bit : Parameter
             {
@@ -107,12 +91,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         55,
-                        AddressAttribute.AbsoluteAddress,
+                        AddressAttribute.None,
                         (UInt32)1,
                         255,
                         (Byte)0,
                         (Int32)0,
-                        ParameterType.Unsigned,
+                        ParameterType.ENUM,
                         Par_WertSequenz7_1ByteProzent.Var_WertSequenz7_1ByteProzent.Create(),
                         (Byte)0,
                         true,
@@ -199,12 +183,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         55,
-                        AddressAttribute.AbsoluteAddress,
+                        AddressAttribute.None,
                         (UInt32)1,
                         255,
                         (Byte)0,
                         (Int32)0,
-                        ParameterType.Signed,
+                        ParameterType.V_CONST,
                         Par_WertSequenz7_1Byte0_255.Var_WertSequenz7_1Byte0_255.Create(),
                         (Byte)0,
                         true,
@@ -274,12 +258,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         55,
-                        AddressAttribute.AbsoluteAddress,
+                        AddressAttribute.None,
                         (UInt32)1,
                         63,
                         (Byte)0,
                         (Int32)0,
-                        ParameterType.Unsigned,
+                        ParameterType.ENUM,
                         Par_WertSequenz7_LichtszenenNummer.Var_WertSequenz7_LichtszenenNummer.Create(),
                         (Byte)0,
                         true,
@@ -413,12 +397,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         54,
-                        AddressAttribute.AbsoluteAddress,
+                        AddressAttribute.None,
                         (UInt32)2,
                         65535,
                         (Byte)0,
                         0.0,
-                        ParameterType.Float,
+                        ParameterType.DPT,
                         Par_WertSequenz7_2ByteFloat.Var_WertSequenz7_2ByteFloat.Create(),
                         (Byte)0,
                         true,
@@ -482,12 +466,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         54,
-                        AddressAttribute.AbsoluteAddress,
+                        AddressAttribute.None,
                         (UInt32)2,
                         65535,
                         (Byte)0,
                         (Int32)0,
-                        ParameterType.Signed,
+                        ParameterType.V_CONST,
                         Par_WertSequenz7_2ByteUnsigned.Var_WertSequenz7_2ByteUnsigned.Create(),
                         (Byte)0,
                         true,
@@ -555,12 +539,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         56,
-                        AddressAttribute.AbsoluteAddress,
+                        AddressAttribute.None,
                         (UInt32)2,
                         65535,
                         (Byte)0,
                         (Int32)10,
-                        ParameterType.Signed,
+                        ParameterType.V_CONST,
                         Par_DauerSequenz7.Var_DauerSequenz7.Create(),
                         (Byte)0,
                         true,

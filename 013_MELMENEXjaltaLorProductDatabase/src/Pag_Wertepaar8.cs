@@ -29,12 +29,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Initialize
                 (
                     0,
-                    AddressAttribute.ApplicationInstance,
+                    AddressAttribute.None,
                     (UInt32)1,
                     255,
                     (Byte)0,
                     null,
-                    ParameterType.AMP,
+                    ParameterType.V_PAGE,
                     null,
                     (Byte)0,
                     true,
@@ -93,12 +93,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         59,
-                        AddressAttribute.AbsoluteAddress,
+                        AddressAttribute.None,
                         (UInt32)1,
                         1,
                         (Byte)0,
                         0,
-                        ParameterType.Unsigned,
+                        ParameterType.ENUM,
                         Par_WertSequenz8_1Bit.Var_WertSequenz8_1Bit.Create(),
                         (Byte)0,
                         true,
@@ -169,12 +169,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         59,
-                        AddressAttribute.AbsoluteAddress,
+                        AddressAttribute.None,
                         (UInt32)1,
                         255,
                         (Byte)0,
                         (Int32)0,
-                        ParameterType.Unsigned,
+                        ParameterType.ENUM,
                         Par_WertSequenz8_1ByteProzent.Var_WertSequenz8_1ByteProzent.Create(),
                         (Byte)0,
                         true,
@@ -254,12 +254,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         59,
-                        AddressAttribute.AbsoluteAddress,
+                        AddressAttribute.None,
                         (UInt32)1,
                         255,
                         (Byte)0,
                         0,
-                        ParameterType.Signed,
+                        ParameterType.V_CONST,
                         Par_WertSequenz8_1Byte0_255.Var_WertSequenz8_1Byte0_255.Create(),
                         (Byte)0,
                         true,
@@ -321,12 +321,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     Initialize
                     (
                         59,
-                        AddressAttribute.AbsoluteAddress,
+                        AddressAttribute.None,
                         (UInt32)1,
                         63,
                         (Byte)0,
                         0,
-                        ParameterType.Unsigned,
+                        ParameterType.ENUM,
                         Par_WertSequenz8_LichtszenenNummer.Var_WertSequenz8_LichtszenenNummer.Create(),
                         (Byte)0,
                         true,

@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_CF5_Temperaturerfassung_extern_einzeln(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(229, AddressAttribute.byaddress, 1, 56, 3, 1, ParameterType.listProductVariant,
+					base.Initialize(229, AddressAttribute.None, 1, 56, 3, 1, ParameterType.ENUM,
 								Var_CF5_Temperaturerfassung_extern.Create(),
 								0, false, 0, "Text_EingaengederTemperaturerfassung", null);
 				}

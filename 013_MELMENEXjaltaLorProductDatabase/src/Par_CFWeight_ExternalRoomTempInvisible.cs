@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_CFWeight_ExternalRoomTempInvisible(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(231, AddressAttribute.byaddress, 1, 255, 0, 30, ParameterType.integer,
+					base.Initialize(231, AddressAttribute.None, 1, 255, 0, 30, ParameterType.V_CONST,
 								Var_CFWeight_ExternalRoomTempInvisible.Create(),
 								0, false, 0, "Text_GewichtungderexternenMessung0100Prozent", null);
 				}

@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_CFWeight_ExternalRoomTemp_1(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(231, AddressAttribute.byaddress, 1, 255, 0, 0, ParameterType.integer,
+					base.Initialize(231, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST,
 								Var_CFWeight_ExternalRoomTemp_1.Create(),
 								0, true, 0, "Text_GewichtungderexternenMessung0100Prozent", null);
 				}

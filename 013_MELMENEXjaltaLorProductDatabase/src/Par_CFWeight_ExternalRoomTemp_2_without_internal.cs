@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_CFWeight_ExternalRoomTemp_2_without_internal(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(232, AddressAttribute.byaddress, 1, 255, 0, 50, ParameterType.integer,
+					base.Initialize(232, AddressAttribute.None, 1, 255, 0, 50, ParameterType.V_CONST,
 								Var_CFWeight_ExternalRoomTemp_2_without_internal.Create(),
 								0, true, 0, "Text_GewichtungderexternenMessung20100Prozent", null);
 				}

@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_CFWeight_InternalRoomTemp(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(230, AddressAttribute.byaddress, 1, 255, 0, 100, ParameterType.integer,
+					base.Initialize(230, AddressAttribute.None, 1, 255, 0, 100, ParameterType.V_CONST,
 								Var_CFWeight_InternalRoomTemp.Create(),
 								0, true, 0, "Text_GewichtungderinternenMessung0100Prozent", null);
 				}

@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_CFWeight_InternalRoomTempInvisible(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(230, AddressAttribute.byaddress, 1, 255, 0, 30, ParameterType.integer,
+					base.Initialize(230, AddressAttribute.None, 1, 255, 0, 30, ParameterType.V_CONST,
 								Var_CFWeight_InternalRoomTempInvisible.Create(),
 								0, false, 0, "Text_GewichtungderinternenMessung0100Prozent", null);
 				}

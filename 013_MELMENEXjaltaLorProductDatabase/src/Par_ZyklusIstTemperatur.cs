@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ZyklusIstTemperatur(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(171, AddressAttribute.byaddress, 2, 65535, 0, 15, ParameterType.integer,
+					base.Initialize(171, AddressAttribute.None, 2, 65535, 0, 15, ParameterType.V_CONST,
 								Var_ZyklusIstTemperatur.Create(),
 								0, true, 0, "Text_zyklischesSendenderaktuellenIst_Temperaturmin", null);
 				}

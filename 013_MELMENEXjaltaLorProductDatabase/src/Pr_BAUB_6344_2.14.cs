@@ -5,7 +5,6 @@
  */
 using System;
 using System.IO;
-using MELMENEX.jaltaLor.PluginBase;
 using MELMENEX.jaltaLor.ProductData;
 
 namespace MELMENEX.jaltaLor.ProductDatabase

@@ -11,7 +11,6 @@
  */
 using System;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.JaltaLorPlugins;
 
 namespace MELMENEX.jaltaLor.ProductDatabase {
 	#region [class Pr_BAUB_6344_2]

@@ -13,7 +13,6 @@ using System;
 using System.Resources;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.PluginInterface.Consts;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
@@ -240,7 +239,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Check if Channel exists by application in parent channel and exist-parameter
                             if (this.ParentChannel.Application.GetType().Equals(typeof(GUI_Liste)) &&
-                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].ParameterValue) >= (15 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].Shift))
+                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].ParameterValue) >= (15 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].Shift))
                             {
                                 // Shown: the parent is a GUI_Liste whose count reaches this
                                 // fifteenth entry.
@@ -430,7 +429,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                 /// <summary>
                 /// Unlike its entries, this list ignores ParentChannel. It fetches the product's
-                /// Ansicht channel by casting Channel_StrukturS2.ChannelIndex.Ansicht to UInt32,
+                /// Ansicht channel by casting Pr_BAUB_6344_2.ChannelIndex.Channel_Kreismenue to UInt32,
                 /// and it requires that channel's application to be exactly GUI_ListeKreismenue.
                 /// </summary>
                 public override bool Exists
@@ -442,8 +441,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     get
                     {
                         // Check if Channel exists by application in product-parent channel and exist-parameter
-                        if (this.Product.Channels[(UInt32)Channel_StrukturS2.ChannelIndex.Ansicht].Application.GetType().Equals(typeof(GUI_ListeKreismenue)) &&
-                            Convert.ToInt64(this.Product.Channels[(UInt32)Channel_StrukturS2.ChannelIndex.Ansicht].Application.Parameters[(UInt16)GUI_ListeKreismenue.ParameterIndex.Anzeigen_Element].ParameterValue) >= (4 << this.Product.Channels[(UInt32)Channel_StrukturS2.ChannelIndex.Ansicht].Application.Parameters[(UInt16)GUI_ListeKreismenue.ParameterIndex.Anzeigen_Element].Shift))
+                        if (this.Product.Channels[(UInt32)Pr_BAUB_6344_2.ChannelIndex.Channel_Kreismenue].Application.GetType().Equals(typeof(GUI_ListeKreismenue)) &&
+                            Convert.ToInt64(this.Product.Channels[(UInt32)Pr_BAUB_6344_2.ChannelIndex.Channel_Kreismenue].Application.Parameters[(UInt16)GUI_ListeKreismenue.ParameterIndex.Par_NumberOfElements].ParameterValue) >= (4 << this.Product.Channels[(UInt32)Pr_BAUB_6344_2.ChannelIndex.Channel_Kreismenue].Application.Parameters[(UInt16)GUI_ListeKreismenue.ParameterIndex.Par_NumberOfElements].Shift))
                         {
                             // Shown: the Ansicht channel is a GUI_ListeKreismenue whose count
                             // reaches a fourth circular menu entry.
@@ -764,7 +763,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Check if Channel exists by application in parent channel and exist-parameter
                             if (this.ParentChannel.Application.GetType().Equals(typeof(GUI_ListeDirekt)) &&
-                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_ListeDirekt.ParameterIndex.Anzeigen_Element].ParameterValue) >= (1 << this.ParentChannel.Application.Parameters[(UInt16)GUI_ListeDirekt.ParameterIndex.Anzeigen_Element].Shift))
+                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_ListeDirekt.ParameterIndex.Par_NumberOfElements].ParameterValue) >= (1 << this.ParentChannel.Application.Parameters[(UInt16)GUI_ListeDirekt.ParameterIndex.Par_NumberOfElements].Shift))
                             {
                                 // Shown: list 4 is in GUI_ListeDirekt mode with a count of at
                                 // least one.
@@ -974,7 +973,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Check if Channel exists by application in parent channel and exist-parameter
                             if (this.ParentChannel.Application.GetType().Equals(typeof(GUI_Liste)) &&
-                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].ParameterValue) >= (1 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].Shift))
+                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].ParameterValue) >= (1 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].Shift))
                             {
                                 // Shown: list 4 is a GUI_Liste with a count of at least one.
                                 return true;
@@ -1172,7 +1171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Check if Channel exists by application in parent channel and exist-parameter
                             if (this.ParentChannel.Application.GetType().Equals(typeof(GUI_Liste)) &&
-                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].ParameterValue) >= (2 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].Shift))
+                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].ParameterValue) >= (2 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].Shift))
                             {
                                 // Shown: the count covers at least two entries.
                                 return true;
@@ -1366,7 +1365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Check if Channel exists by application in parent channel and exist-parameter
                             if (this.ParentChannel.Application.GetType().Equals(typeof(GUI_Liste)) &&
-                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].ParameterValue) >= (3 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].Shift))
+                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].ParameterValue) >= (3 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].Shift))
                             {
                                 // Shown: the count covers at least three entries.
                                 return true;
@@ -1559,7 +1558,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Check if Channel exists by application in parent channel and exist-parameter
                             if (this.ParentChannel.Application.GetType().Equals(typeof(GUI_Liste)) &&
-                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].ParameterValue) >= (4 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].Shift))
+                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].ParameterValue) >= (4 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].Shift))
                             {
                                 // Shown: the count covers at least four entries.
                                 return true;
@@ -1750,7 +1749,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Check if Channel exists by application in parent channel and exist-parameter
                             if (this.ParentChannel.Application.GetType().Equals(typeof(GUI_Liste)) &&
-                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].ParameterValue) >= (5 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].Shift))
+                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].ParameterValue) >= (5 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].Shift))
                             {
                                 // Shown: the count covers at least five entries.
                                 return true;
@@ -1941,7 +1940,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Check if Channel exists by application in parent channel and exist-parameter
                             if (this.ParentChannel.Application.GetType().Equals(typeof(GUI_Liste)) &&
-                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].ParameterValue) >= (6 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].Shift))
+                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].ParameterValue) >= (6 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].Shift))
                             {
                                 // Shown: the count covers at least six entries.
                                 return true;
@@ -2132,7 +2131,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Check if Channel exists by application in parent channel and exist-parameter
                             if (this.ParentChannel.Application.GetType().Equals(typeof(GUI_Liste)) &&
-                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].ParameterValue) >= (7 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].Shift))
+                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].ParameterValue) >= (7 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].Shift))
                             {
                                 // Shown: the count covers at least seven entries.
                                 return true;
@@ -2324,7 +2323,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Check if Channel exists by application in parent channel and exist-parameter
                             if (this.ParentChannel.Application.GetType().Equals(typeof(GUI_Liste)) &&
-                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].ParameterValue) >= (8 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].Shift))
+                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].ParameterValue) >= (8 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].Shift))
                             {
                                 // Shown: the count covers at least eight entries.
                                 return true;
@@ -2515,7 +2514,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Check if Channel exists by application in parent channel and exist-parameter
                             if (this.ParentChannel.Application.GetType().Equals(typeof(GUI_Liste)) &&
-                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].ParameterValue) >= (9 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].Shift))
+                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].ParameterValue) >= (9 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].Shift))
                             {
                                 // Shown: the count covers at least nine entries.
                                 return true;
@@ -2706,7 +2705,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Check if Channel exists by application in parent channel and exist-parameter
                             if (this.ParentChannel.Application.GetType().Equals(typeof(GUI_Liste)) &&
-                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].ParameterValue) >= (10 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].Shift))
+                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].ParameterValue) >= (10 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].Shift))
                             {
                                 // Shown: the count covers at least ten entries.
                                 return true;
@@ -2897,7 +2896,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Check if Channel exists by application in parent channel and exist-parameter
                             if (this.ParentChannel.Application.GetType().Equals(typeof(GUI_Liste)) &&
-                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].ParameterValue) >= (11 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Anzeigen_Element].Shift))
+                                Convert.ToInt64(this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].ParameterValue) >= (11 << this.ParentChannel.Application.Parameters[(UInt16)GUI_Liste.ParameterIndex.Par_NumberOfElements].Shift))
                             {
                                 // Shown: the count covers at least eleven entries.
                                 return true;

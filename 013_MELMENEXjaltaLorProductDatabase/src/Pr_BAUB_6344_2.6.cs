@@ -14,7 +14,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	using System;
 
 	using MELMENEX.jaltaLor.ProductData;
-	using MELMENEX.jaltaLor.ProductData.Enums;
 
     public partial class Pr_BAUB_6344_2 : Product
     {

@@ -3,7 +3,6 @@
  * through Channel_Element706.Create. The constructor links the parent and initializes the entry
  * with id 0xb001 and a fourth argument of 7.
  */
-using MELMENEX.jaltaLor.PluginBase;
 using MELMENEX.jaltaLor.ProductData;
 
 namespace MELMENEX.jaltaLor.ProductDatabase

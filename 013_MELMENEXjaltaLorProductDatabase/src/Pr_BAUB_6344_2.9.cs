@@ -2,7 +2,6 @@
  * Names the sixteen child positions of Channel_Liste6, with the direct entry first and entries 601
  * to 615 after it.
  */
-using MELMENEX.jaltaLor.PluginBase;
 using MELMENEX.jaltaLor.ProductData;
 
 namespace MELMENEX.jaltaLor.ProductDatabase

@@ -250,7 +250,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Only one application is offered, so this channel has no inactive
                             // choice.
                             applications = new Application[] { 
-						        GUI_Geraeteeinstellungen.Create(this)
+						        App_Geraeteeinstellungen_6351.Create(this)
                             };
                         }
                         return applications;

@@ -188,7 +188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // it against exactly these three numbers, so a value outside the set shows no
                 // button channel at all. Text_IR_Bereich is the parameter's text key; the
                 // remaining arguments are passed as given.
-                base.Initialize( (uint) 0, AddressAttribute.Config, (uint) 1, 255, 0, (object) 0, ParameterType.Enum, Var_IR_Bereich.Create(), 0, true, 0, "Text_IR_Bereich", null );
+                base.Initialize( (uint) 0, AddressAttribute.None, (uint) 1, 255, 0, (object) 0, ParameterType.ENUM, Var_IR_Bereich.Create(), 0, true, 0, "Text_IR_Bereich", null );
             }
 
             /// <summary>

@@ -175,12 +175,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // the white button channels present and the blue ones absent.
                 Initialize(
                   0 , // ID
-                  MELMENEX.jaltaLor.PDBEnums.AddressAttribute.InHexFile, 
+                  MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
                   1 , // Size
                   255, // Address
                   0x0, //value count
                   0, //default value
-                  ParameterType.Numeric, //DataType
+                  ParameterType.V_CONST, //DataType
                   Var_IR_Bereich.Create(), // variable type == evList
 		              0, // AddressOffset
                   true, // Visible

@@ -3,7 +3,6 @@
  * empty array that is cached after the first read, so code that loops over channels finds none.
  */
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.ProductDatabase.Res;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {

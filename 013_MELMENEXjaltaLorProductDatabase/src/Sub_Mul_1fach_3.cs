@@ -103,12 +103,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // SubSystem array
                     subSystems = new SubSystem[]
                         {
-                            new SubSystem(152, abschlussleiste_oben,     dummy1, "Text_Abschlussleisteoben", null, AreaType.None),
-                            new SubSystem(190, bedien,                   null,   "Text_Bedienelement", null, AreaType.None),
-                            new SubSystem(200, abschlussleiste_unten,    null,   "Text_Abschlussleisteunten", null, AreaType.None),
-                            new SubSystem(8,   abschlussleiste_oben_up,  null,   "Text_Abschlussleisteoben", null, AreaType.OneToThree),
-                            new SubSystem(94,  abdeckung_mw,             null,   "Text_UP_Einsatz", null, AreaType.OneToThree),
-                            new SubSystem(248, abschlussleiste_unten_up, null,   "Text_Abschlussleisteunten", null, AreaType.OneToThree),
+                            new SubSystem(152, abschlussleiste_oben,     dummy1, "Text_Abschlussleisteoben", null, AreaType.Undefined),
+                            new SubSystem(190, bedien,                   null,   "Text_Bedienelement", null, AreaType.Undefined),
+                            new SubSystem(200, abschlussleiste_unten,    null,   "Text_Abschlussleisteunten", null, AreaType.Undefined),
+                            new SubSystem(8,   abschlussleiste_oben_up,  null,   "Text_Abschlussleisteoben", null, AreaType.Standard),
+                            new SubSystem(94,  abdeckung_mw,             null,   "Text_UP_Einsatz", null, AreaType.Standard),
+                            new SubSystem(248, abschlussleiste_unten_up, null,   "Text_Abschlussleisteunten", null, AreaType.Standard),
                         };
                 }
 			

@@ -141,14 +141,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // SubSystem array
                     subSystems = new SubSystem[]
                         {
-                            new SubSystem(152, abschlussleiste_oben,     dummy1, "Text_Abschlussleisteoben", null, AreaType.None),
-                            new SubSystem(188, bedien_oben,              dummy2, "Text_Bedienelementoben", null, AreaType.None),
-                            new SubSystem(190, bedien_unten,             dummy3, "Text_Bedienelementunten", null, AreaType.None),
-                            new SubSystem(200, abschlussleiste_unten,    null,   "Text_Abschlussleisteunten", null, AreaType.None),
-                            new SubSystem(8,   abschlussleiste_oben_up,  null,   "Text_Abschlussleisteoben", null, AreaType.OneToThree),
-                            new SubSystem(92,  abdeckung_mw_oben,        null,   "Text_UP_Einsatzoben", null, AreaType.OneToThree),
-                            new SubSystem(94,  abdeckung_mw_unten,       null,   "Text_UP_Einsatzunten", null, AreaType.OneToThree),
-                            new SubSystem(248, abschlussleiste_unten_up, null,   "Text_Abschlussleisteunten", null, AreaType.OneToThree),
+                            new SubSystem(152, abschlussleiste_oben,     dummy1, "Text_Abschlussleisteoben", null, AreaType.Undefined),
+                            new SubSystem(188, bedien_oben,              dummy2, "Text_Bedienelementoben", null, AreaType.Undefined),
+                            new SubSystem(190, bedien_unten,             dummy3, "Text_Bedienelementunten", null, AreaType.Undefined),
+                            new SubSystem(200, abschlussleiste_unten,    null,   "Text_Abschlussleisteunten", null, AreaType.Undefined),
+                            new SubSystem(8,   abschlussleiste_oben_up,  null,   "Text_Abschlussleisteoben", null, AreaType.Standard),
+                            new SubSystem(92,  abdeckung_mw_oben,        null,   "Text_UP_Einsatzoben", null, AreaType.Standard),
+                            new SubSystem(94,  abdeckung_mw_unten,       null,   "Text_UP_Einsatzunten", null, AreaType.Standard),
+                            new SubSystem(248, abschlussleiste_unten_up, null,   "Text_Abschlussleisteunten", null, AreaType.Standard),
                         };
                 }
 			

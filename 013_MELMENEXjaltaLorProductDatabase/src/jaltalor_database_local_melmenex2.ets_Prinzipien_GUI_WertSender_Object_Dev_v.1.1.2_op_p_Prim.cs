@@ -40,7 +40,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                 // The binary type is fixed here. This class has no Type override, so nothing in it
                 // ties the object's type to Par_Objekttyp.
-                Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Binary, 0, "Text_Freigabe", null);
+                Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Freigabe", null);
 
             }
 
@@ -118,7 +118,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                 // ObjectType.Byte given here is also the type the Type getter returns when
                 // Par_Objekttyp is absent or holds a code outside 0–6.
-                Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.Byte, 1, "Text_Wert", null);
+                Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.U8, 1, "Text_Wert", null);
 
             }
 
@@ -157,7 +157,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         // Code 0 is also the only code for which the five ..._1Byte0_255
                         // parameters exist.
-                        return (ObjectType.OneByteUnsigned);
+                        return (ObjectType.U8);
 
                     }
 
@@ -167,7 +167,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                         // Code 1 is one of the two codes, together with 4, under which
                         // Par_Nachkommastellen can exist.
-                        return (ObjectType.TwoBytesFloat);
+                        return (ObjectType.F16);
 
                     }
 
@@ -175,7 +175,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     {
 
-                        return (ObjectType.TwoBytesSigned);
+                        return (ObjectType.S16);
 
                     }
 
@@ -183,7 +183,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     {
 
-                        return (ObjectType.TwoBytesUnsigned);
+                        return (ObjectType.U16);
 
                     }
 
@@ -192,7 +192,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
 
                         // Code 4 is the second float code that Par_Nachkommastellen accepts.
-                        return (ObjectType.FourBytesFloat);
+                        return (ObjectType.F32);
 
                     }
 
@@ -200,7 +200,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     {
 
-                        return (ObjectType.FourBytesSigned);
+                        return (ObjectType.S32);
 
                     }
 
@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Code 6 is the highest code with its own branch. Any larger code leaves
                         // every width-specific parameter on Pag_Erweitert absent and ends at the
                         // fallback.
-                        return (ObjectType.FourBytesUnsigned);
+                        return (ObjectType.U32);
 
                     }
 
@@ -222,7 +222,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Reached when Par_Objekttyp does not exist or its value is outside 0–6. A
                         // null ParameterValue converts to 0 and takes the first branch instead, so
                         // it never gets here.
-                        return (ObjectType.Byte);
+                        return (ObjectType.U8);
 
                     }
 
@@ -284,7 +284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The 47 is the end of the last slot: the 4-byte step width starts at 43 and takes 4
             // bytes, and 43 + 4 = 47. Subtracting ConfigBlockOffset gives 47 − 14 = 33, the value
             // in Par_SizeOfConfigBlock.
-            Initialize(1, AppType.DeviceBus, 0xB000, 47, "Text_Wertsendereinstellbar", "hlpTxt$GUI_WertSender");
+            Initialize(1, AppType.Standard, 0xB000, 47, "Text_Wertsendereinstellbar", "hlpTxt$GUI_WertSender");
 
         }
 
@@ -470,7 +470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                 // The sixth argument 2 equals the number of entries in CommunicationObjects.
                 // Adding an object there does not change this literal.
-                Initialize(5, AddressAttribute.None, 1, 0x000000FF, 0x00, 2, ParameterType.Unsigned, Var_DataPointEntries.Create(), 0,
+                Initialize(5, AddressAttribute.None, 1, 0x000000FF, 0x00, 2, ParameterType.V_CONST, Var_DataPointEntries.Create(), 0,
 
                            false, 0, "Text_AnzahlderObjekte", null);
 
@@ -537,7 +537,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // 33 is 47 − 14, the distance from ConfigBlockOffset to the 47 passed to the
                 // application's Initialize. If either end moves, this literal stays 33 unless it
                 // is changed with them.
-                Initialize(6, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 33, ParameterType.Unsigned, Var_SizeOfConfigBlock.Create(), 0,
+                Initialize(6, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 33, ParameterType.V_CONST, Var_SizeOfConfigBlock.Create(), 0,
 
                            false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
 
@@ -602,7 +602,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                 // The mask 0x00FFFFFF covers the same 24 bits as the variable range and the
                 // three-byte width. It passes a help key, whereas Par_DataPoint_Wert passes null.
-                Initialize(8, AddressAttribute.None, 3, 0x00FFFFFF, 0x00, 1, ParameterType.Unsigned, Var_DataPoint_Freigabe.Create(), 0,
+                Initialize(8, AddressAttribute.None, 3, 0x00FFFFFF, 0x00, 1, ParameterType.V_CONST, Var_DataPoint_Freigabe.Create(), 0,
 
                            false, 2, "Text_", "hlpTxt$GUI_WertSender$Par_DataPoint_Freigabe");
 
@@ -666,7 +666,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // 66050 lies inside the 0–16,777,215 range of Var_DataPoint_Wert.
-                Initialize(11, AddressAttribute.None, 3, 0x00FFFFFF, 0x00, 66050, ParameterType.Unsigned, Var_DataPoint_Wert.Create(), 0,
+                Initialize(11, AddressAttribute.None, 3, 0x00FFFFFF, 0x00, 66050, ParameterType.V_CONST, Var_DataPoint_Wert.Create(), 0,
 
                            false, 3, "Text_", null);
 
@@ -729,7 +729,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // 49161 lies within the 0–65535 range set by Var_ApplicationID.
-                Initialize(14, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 49161, ParameterType.Unsigned, Var_ApplicationID.Create(), 0,
+                Initialize(14, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 49161, ParameterType.V_CONST, Var_ApplicationID.Create(), 0,
 
                            false, 4, "Text_", null);
 
@@ -947,7 +947,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The sixth argument 5068 is one of the numbers registered in
                     // Var_FunctionIconGroup.
-                    Initialize(17, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 5068, ParameterType.Icon, Var_FunctionIconGroup.Create(), 
+                    Initialize(17, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 5068, ParameterType.ENUM, Var_FunctionIconGroup.Create(), 
                                0, false, 6, "Text_SymbolWert", "hlpTxt$GUI_WertSender$Par_FunctionIcon");
 
                 }
@@ -985,7 +985,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes a text key as its sixth argument and null instead of a variable, so
                     // no numeric range applies. The boolean argument is true here and false for
                     // the two other texts.
-                    Initialize(19, AddressAttribute.None, 80, 0x00000000, 0x00, "Text_Wertsender", ParameterType.String, null,
+                    Initialize(19, AddressAttribute.None, 80, 0x00000000, 0x00, "Text_Wertsender", ParameterType.V_PAGE, null,
 
                                0, true, 7, "Text_TextfuerTitel", "hlpTxt$GUI_WertSender$Par_OffsetTitelText");
 
@@ -1021,7 +1021,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     ParentParameter = parameter;
 
-                    Initialize(21, AddressAttribute.None, 80, 0x00000000, 0x00, "Text_Funktion", ParameterType.String, null,
+                    Initialize(21, AddressAttribute.None, 80, 0x00000000, 0x00, "Text_Funktion", ParameterType.V_PAGE, null,
 
                                0, false, 8, "Text_TextfuerFunktion", "hlpTxt$GUI_WertSender$Par_OffsetFunctionText");
 
@@ -1056,7 +1056,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     ParentParameter = parameter;
 
-                    Initialize(23, AddressAttribute.None, 80, 0x00000000, 0x00, "Text_Funktion", ParameterType.String, null,
+                    Initialize(23, AddressAttribute.None, 80, 0x00000000, 0x00, "Text_Funktion", ParameterType.V_PAGE, null,
 
                                0, false, 9, "Text_TextfuerSlider", "hlpTxt$GUI_WertSender$Par_OffsetFunctionTextSlider");
 
@@ -1133,7 +1133,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // The sixth argument 0 equals the value of Text_weißneutral, the first option.
-                    Initialize(16, AddressAttribute.None, 1, 0x000000FF, 0x00, 0, ParameterType.Enumerate, Var_ColorScheme.Create(), 
+                    Initialize(16, AddressAttribute.None, 1, 0x000000FF, 0x00, 0, ParameterType.ENUM, Var_ColorScheme.Create(), 
                                0, true, 5, "Text_FarbederFunktionsbeleuchtung", "hlpTxt$GUI_WertSender$Par_ColorScheme");
 
                 }
@@ -1218,7 +1218,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // highest assigned option, 7. The sixth argument 0 is the code that
                     // Obj_Wert.Type turns into OneByteUnsigned and that enables the ..._1Byte0_255
                     // parameters.
-                    Initialize(25, AddressAttribute.None, 1, 0x0000000F, 0x00, 0, ParameterType.Enumerate, Var_Objekttyp.Create(), 
+                    Initialize(25, AddressAttribute.None, 1, 0x0000000F, 0x00, 0, ParameterType.ENUM, Var_Objekttyp.Create(), 
                                0, true, 50, "Text_Objekttyp", "hlpTxt$GUI_WertSender$Par_Objekttyp");
 
                 }
@@ -1251,7 +1251,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                 // First argument 0, a null value and a null variable are common to all three
                 // pages. They differ in the eleventh argument (100, 200, 300) and the text key.
-                Initialize(0, AddressAttribute.Page, 1, 0x000000FF, 0x00, null, ParameterType.None, null, 
+                Initialize(0, AddressAttribute.None, 1, 0x000000FF, 0x00, null, ParameterType.V_PAGE, null, 
                            0, true, 100, "Text_allgemeineParameter_0", null);
 
             }
@@ -1468,7 +1468,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 0x02, 0x04, 0x08 and 0x30; they do not overlap, and the argument after each
                     // mask is the index of its lowest set bit (0, 1, 2, 3, 4). Mask 0x01 holds the
                     // two option values 0 and 1.
-                    Initialize(26, AddressAttribute.None, 1, 0x00000001, 0x00, 0, ParameterType.Enumerate, Var_Freigabefunktion.Create(),
+                    Initialize(26, AddressAttribute.None, 1, 0x00000001, 0x00, 0, ParameterType.ENUM, Var_Freigabefunktion.Create(),
                                0, true, 54, "Text_Freigabeobjekt", "hlpTxt$GUI_WertSender$Par_Freigabefunktion");
 
                 }
@@ -1537,7 +1537,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Second bit of position 26: mask 0x00000002 with 0x01 after it. The sixth
                     // argument 0 equals Text_normal's value.
-                    Initialize(26, AddressAttribute.None, 1, 0x00000002, 0x01, 0, ParameterType.Enumerate, Var_Logik_Freigabefunktion.Create(),
+                    Initialize(26, AddressAttribute.None, 1, 0x00000002, 0x01, 0, ParameterType.ENUM, Var_Logik_Freigabefunktion.Create(),
                                0, true, 53, "Text_ObjektwertFreigabe", "hlpTxt$GUI_WertSender$Par_Logik_Freigabefunktion");
 
                 }
@@ -1640,7 +1640,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Mask 0x00000004 with 0x02 after it. The sixth argument 0 equals
                     // Text_gesperrt's value.
-                    Initialize(26, AddressAttribute.None, 1, 0x00000004, 0x02, 0, ParameterType.Enumerate, Var_Freigabe_nach_Reset.Create(),
+                    Initialize(26, AddressAttribute.None, 1, 0x00000004, 0x02, 0, ParameterType.ENUM, Var_Freigabe_nach_Reset.Create(),
                                0, true, 52, "Text_VerhaltenFreigabenachSpannungswiederkehr", "hlpTxt$GUI_WertSender$Par_Freigabe_nach_Reset");
 
                 }
@@ -1737,7 +1737,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The sixth arguments of the step widths are about one tenth of their
                     // variable's upper bound; here it is 25 against 255, with 25.5 rounded down.
-                    Initialize(46, AddressAttribute.None, 1, 0x000000FF, 0x00, 25, ParameterType.Unsigned, Var_StepWidth_1Byte0_255.Create(),
+                    Initialize(46, AddressAttribute.None, 1, 0x000000FF, 0x00, 25, ParameterType.V_CONST, Var_StepWidth_1Byte0_255.Create(),
 
                                0, true, 43, "Text_Schrittweite", "hlpTxt$GUI_WertSender$Par_StepWidth_1Byte0_255");
 
@@ -1836,7 +1836,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // 67076.09 is roughly 670760.9375 / 10, following the one-tenth pattern. It is
                     // a double literal, while the variable bounds are float literals.
-                    Initialize(45, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 67076.09, ParameterType.Float, Var_StepWidth_2ByteFloat.Create(),
+                    Initialize(45, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 67076.09, ParameterType.DPT, Var_StepWidth_2ByteFloat.Create(),
 
                                0, true, 44, "Text_Schrittweite", "hlpTxt$GUI_WertSender$Par_StepWidth_2ByteFloat");
 
@@ -1933,7 +1933,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 0x00000CCD is 3277, which is 32767 / 10 rounded up.
-                    Initialize(45, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0x00000CCD, ParameterType.Signed, Var_StepWidth_2ByteSigned.Create(),
+                    Initialize(45, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0x00000CCD, ParameterType.V_CONST, Var_StepWidth_2ByteSigned.Create(),
 
                                0, true, 45, "Text_Schrittweite", "hlpTxt$GUI_WertSender$Par_StepWidth_2ByteSigned");
 
@@ -2028,7 +2028,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 6554 is 65535 / 10 = 6553.5 rounded up.
-                    Initialize(45, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 6554, ParameterType.Unsigned, Var_StepWidth_2ByteUnsigned.Create(),
+                    Initialize(45, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 6554, ParameterType.V_CONST, Var_StepWidth_2ByteUnsigned.Create(),
 
                                0, true, 46, "Text_Schrittweite", "hlpTxt$GUI_WertSender$Par_StepWidth_2ByteUnsigned");
 
@@ -2127,7 +2127,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // 400000d is exactly 4,000,000 / 10. The mask 0xFFFFFFFF covers all four
                     // bytes.
-                    Initialize(43, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 400000d, ParameterType.Float, Var_StepWidth_4ByteFloat.Create(),
+                    Initialize(43, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 400000d, ParameterType.DPT, Var_StepWidth_4ByteFloat.Create(),
 
                                0, true, 47, "Text_Schrittweite", "hlpTxt$GUI_WertSender$Par_StepWidth_4ByteFloat");
 
@@ -2223,7 +2223,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 214748364 is int.MaxValue / 10 with the remainder 7 dropped.
-                    Initialize(43, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 214748364, ParameterType.Signed, Var_StepWidth_4ByteSigned.Create(),
+                    Initialize(43, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 214748364, ParameterType.V_CONST, Var_StepWidth_4ByteSigned.Create(),
 
                                0, true, 48, "Text_Schrittweite", "hlpTxt$GUI_WertSender$Par_StepWidth_4ByteSigned");
 
@@ -2319,7 +2319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 429496729 is 4294967295 / 10 with the remainder 5 dropped.
-                    Initialize(43, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 429496729, ParameterType.Unsigned, Var_StepWidth_4ByteUnsigned.Create(),
+                    Initialize(43, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 429496729, ParameterType.V_CONST, Var_StepWidth_4ByteUnsigned.Create(),
 
                                0, true, 49, "Text_Schrittweite", "hlpTxt$GUI_WertSender$Par_StepWidth_4ByteUnsigned");
 
@@ -2418,7 +2418,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // uses 0xFF, the top, so the two literals span the whole byte. This class sets
                     // no relation between the minimum and maximum parameters; each gets only its
                     // own variable bounds.
-                    Initialize(30, AddressAttribute.None, 1, 0x000000FF, 0x00, 0, ParameterType.Unsigned, Var_MinimumValue_1Byte0_255.Create(),
+                    Initialize(30, AddressAttribute.None, 1, 0x000000FF, 0x00, 0, ParameterType.V_CONST, Var_MinimumValue_1Byte0_255.Create(),
 
                                0, true, 11, "Text_gesendeterMinimalwert", "hlpTxt$GUI_WertSender$Par_MinimumValue_1Byte0_255");
 
@@ -2517,7 +2517,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 0d is a double literal inside the float range above.
-                    Initialize(29, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0d, ParameterType.Float, Var_MinimumValue_2ByteFloat.Create(),
+                    Initialize(29, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0d, ParameterType.DPT, Var_MinimumValue_2ByteFloat.Create(),
 
                                0, true, 12, "Text_gesendeterMinimalwert", "hlpTxt$GUI_WertSender$Par_MinimumValue_2ByteFloat");
 
@@ -2614,7 +2614,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The sixth argument 0 sits in the middle of the range here, whereas for the
                     // unsigned minimums 0 is the bottom.
-                    Initialize(29, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0, ParameterType.Signed, Var_MinimumValue_2ByteSigned.Create(),
+                    Initialize(29, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0, ParameterType.V_CONST, Var_MinimumValue_2ByteSigned.Create(),
 
                                0, true, 13, "Text_gesendeterMinimalwert", "hlpTxt$GUI_WertSender$Par_MinimumValue_2ByteSigned");
 
@@ -2710,7 +2710,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The sixth argument 0 is the bottom of the range.
                     // Par_MaximumValue_2ByteUnsigned uses 0x0000FFFF, the top.
-                    Initialize(29, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0, ParameterType.Unsigned, Var_MinimumValue_2ByteUnsigned.Create(),
+                    Initialize(29, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0, ParameterType.V_CONST, Var_MinimumValue_2ByteUnsigned.Create(),
 
                                0, true, 14, "Text_gesendeterMinimalwert", "hlpTxt$GUI_WertSender$Par_MinimumValue_2ByteUnsigned");
 
@@ -2806,7 +2806,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 0d is within range, and the mask 0xFFFFFFFF spans all four bytes.
-                    Initialize(27, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 0d, ParameterType.Float, Var_MinimumValue_4ByteFloat.Create(),
+                    Initialize(27, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 0d, ParameterType.DPT, Var_MinimumValue_4ByteFloat.Create(),
 
                                0, true, 15, "Text_gesendeterMinimalwert", "hlpTxt$GUI_WertSender$Par_MinimumValue_4ByteFloat");
 
@@ -2901,7 +2901,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 0 lies mid-range for the signed 32-bit variable.
-                    Initialize(27, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 0, ParameterType.Signed, Var_MinimumValue_4ByteSigned.Create(),
+                    Initialize(27, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 0, ParameterType.V_CONST, Var_MinimumValue_4ByteSigned.Create(),
 
                                0, true, 16, "Text_gesendeterMinimalwert", "hlpTxt$GUI_WertSender$Par_MinimumValue_4ByteSigned");
 
@@ -2996,7 +2996,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 0 is the bottom. Par_MaximumValue_4ByteUnsigned uses 0xFFFFFFFF, the top.
-                    Initialize(27, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 0, ParameterType.Unsigned, Var_MinimumValue_4ByteUnsigned.Create(),
+                    Initialize(27, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 0, ParameterType.V_CONST, Var_MinimumValue_4ByteUnsigned.Create(),
 
                                0, true, 17, "Text_gesendeterMinimalwert", "hlpTxt$GUI_WertSender$Par_MinimumValue_4ByteUnsigned");
 
@@ -3094,7 +3094,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The sixth argument 0 matches the sent 1-byte minimum. The matching displayed
                     // maximum uses 0xFF.
-                    Initialize(38, AddressAttribute.None, 1, 0x000000FF, 0x00, 0, ParameterType.Unsigned, Var_MinimumVisibleValue_1Byte0_255.Create(),
+                    Initialize(38, AddressAttribute.None, 1, 0x000000FF, 0x00, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_1Byte0_255.Create(),
 
                                0, true, 27, "Text_anzeigbarerMinimalwert", "hlpTxt$GUI_WertSender$Par_MinimumVisibleValue_1Byte0_255");
 
@@ -3190,7 +3190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 0d, matching the sent 2-byte float minimum's literal.
-                    Initialize(37, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0d, ParameterType.Float, Var_MinimumVisibleValue_2ByteFloat.Create(),
+                    Initialize(37, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0d, ParameterType.DPT, Var_MinimumVisibleValue_2ByteFloat.Create(),
 
                                0, true, 28, "Text_anzeigbarerMinimalwert", "hlpTxt$GUI_WertSender$Par_MinimumVisibleValue_2ByteFloat");
 
@@ -3285,7 +3285,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 0 in the middle of the signed range.
-                    Initialize(37, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0, ParameterType.Signed, Var_MinimumVisibleValue_2ByteSigned.Create(),
+                    Initialize(37, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_2ByteSigned.Create(),
 
                                0, true, 29, "Text_anzeigbarerMinimalwert", "hlpTxt$GUI_WertSender$Par_MinimumVisibleValue_2ByteSigned");
 
@@ -3380,7 +3380,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 0 is the bottom. The displayed 2-byte unsigned maximum uses 0x0000FFFF.
-                    Initialize(37, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0, ParameterType.Unsigned, Var_MinimumVisibleValue_2ByteUnsigned.Create(),
+                    Initialize(37, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_2ByteUnsigned.Create(),
 
                                0, true, 30, "Text_anzeigbarerMinimalwert", "hlpTxt$GUI_WertSender$Par_MinimumVisibleValue_2ByteUnsigned");
 
@@ -3475,7 +3475,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 0d within range. The mask 0xFFFFFFFF covers the four bytes 35–38.
-                    Initialize(35, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 0d, ParameterType.Float, Var_MinimumVisibleValue_4ByteFloat.Create(),
+                    Initialize(35, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 0d, ParameterType.DPT, Var_MinimumVisibleValue_4ByteFloat.Create(),
 
                                0, true, 31, "Text_anzeigbarerMinimalwert", "hlpTxt$GUI_WertSender$Par_MinimumVisibleValue_4ByteFloat");
 
@@ -3570,7 +3570,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 0 lies mid-range.
-                    Initialize(35, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 0, ParameterType.Signed, Var_MinimumVisibleValue_4ByteSigned.Create(),
+                    Initialize(35, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_4ByteSigned.Create(),
 
                                0, true, 32, "Text_anzeigbarerMinimalwert", "hlpTxt$GUI_WertSender$Par_MinimumVisibleValue_4ByteSigned");
 
@@ -3665,7 +3665,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 0 is the bottom. The displayed maximum for the same code uses 0xFFFFFFFF.
-                    Initialize(35, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 0, ParameterType.Unsigned, Var_MinimumVisibleValue_4ByteUnsigned.Create(),
+                    Initialize(35, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 0, ParameterType.V_CONST, Var_MinimumVisibleValue_4ByteUnsigned.Create(),
 
                                0, true, 33, "Text_anzeigbarerMinimalwert", "hlpTxt$GUI_WertSender$Par_MinimumVisibleValue_4ByteUnsigned");
 
@@ -3761,7 +3761,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // 0xFF is 255, the top of the range. With the sent minimum's 0, the two
                     // literals cover the whole byte.
-                    Initialize(34, AddressAttribute.None, 1, 0x000000FF, 0x00, 0xFF, ParameterType.Unsigned, Var_MaximumValue_1Byte0_255.Create(),
+                    Initialize(34, AddressAttribute.None, 1, 0x000000FF, 0x00, 0xFF, ParameterType.V_CONST, Var_MaximumValue_1Byte0_255.Create(),
 
                                0, true, 19, "Text_gesendeterMaximalwert", "hlpTxt$GUI_WertSender$Par_MaximumValue_1Byte0_255");
 
@@ -3856,7 +3856,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // 1d is a double literal. With the sent 2-byte float minimum's 0d, the two
                     // literals span 0 to 1.
-                    Initialize(33, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 1d, ParameterType.Float, Var_MaximumValue_2ByteFloat.Create(),
+                    Initialize(33, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 1d, ParameterType.DPT, Var_MaximumValue_2ByteFloat.Create(),
 
                                0, true, 20, "Text_gesendeterMaximalwert", "hlpTxt$GUI_WertSender$Par_MaximumValue_2ByteFloat");
 
@@ -3951,7 +3951,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 0x00000001 is 1. With the signed minimum's 0, the two literals span 0 to 1.
-                    Initialize(33, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0x00000001, ParameterType.Signed, Var_MaximumValue_2ByteSigned.Create(),
+                    Initialize(33, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0x00000001, ParameterType.V_CONST, Var_MaximumValue_2ByteSigned.Create(),
 
                                0, true, 21, "Text_gesendeterMaximalwert", "hlpTxt$GUI_WertSender$Par_MaximumValue_2ByteSigned");
 
@@ -4045,7 +4045,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 0x0000FFFF is 65535, the top of the unsigned 16-bit range.
-                    Initialize(33, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0x0000FFFF, ParameterType.Unsigned, Var_MaximumValue_2ByteUnsigned.Create(),
+                    Initialize(33, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0x0000FFFF, ParameterType.V_CONST, Var_MaximumValue_2ByteUnsigned.Create(),
 
                                0, true, 22, "Text_gesendeterMaximalwert", "hlpTxt$GUI_WertSender$Par_MaximumValue_2ByteUnsigned");
 
@@ -4142,7 +4142,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 1d, mirroring the 2-byte float maximum's literal.
-                    Initialize(31, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 1d, ParameterType.Float, Var_MaximumValue_4ByteFloat.Create(),
+                    Initialize(31, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 1d, ParameterType.DPT, Var_MaximumValue_4ByteFloat.Create(),
 
                                0, true, 23, "Text_gesendeterMaximalwert", "hlpTxt$GUI_WertSender$Par_MaximumValue_4ByteFloat");
 
@@ -4236,7 +4236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 1, the same literal as the 2-byte signed maximum.
-                    Initialize(31, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 1, ParameterType.Signed, Var_MaximumValue_4ByteSigned.Create(),
+                    Initialize(31, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 1, ParameterType.V_CONST, Var_MaximumValue_4ByteSigned.Create(),
 
                                0, true, 24, "Text_gesendeterMaximalwert", "hlpTxt$GUI_WertSender$Par_MaximumValue_4ByteSigned");
 
@@ -4331,7 +4331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 0xFFFFFFFF is 4,294,967,295, the top of the range.
-                    Initialize(31, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 0xFFFFFFFF, ParameterType.Unsigned, Var_MaximumValue_4ByteUnsigned.Create(),
+                    Initialize(31, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 0xFFFFFFFF, ParameterType.V_CONST, Var_MaximumValue_4ByteUnsigned.Create(),
 
                                0, true, 25, "Text_gesendeterMaximalwert", "hlpTxt$GUI_WertSender$Par_MaximumValue_4ByteUnsigned");
 
@@ -4427,7 +4427,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 0xFF, the same literal as the sent 1-byte maximum.
-                    Initialize(42, AddressAttribute.None, 1, 0x000000FF, 0x00, 0xFF, ParameterType.Unsigned, Var_MaximumVisibleValue_1Byte0_255.Create(),
+                    Initialize(42, AddressAttribute.None, 1, 0x000000FF, 0x00, 0xFF, ParameterType.V_CONST, Var_MaximumVisibleValue_1Byte0_255.Create(),
 
                                0, true, 35, "Text_anzeigbarerMaximalwert", "hlpTxt$GUI_WertSender$Par_MaximumVisibleValue_1Byte0_255");
 
@@ -4521,7 +4521,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 1d, as for the sent 2-byte float maximum.
-                    Initialize(41, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 1d, ParameterType.Float, Var_MaximumVisibleValue_2ByteFloat.Create(),
+                    Initialize(41, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 1d, ParameterType.DPT, Var_MaximumVisibleValue_2ByteFloat.Create(),
 
                                0, true, 36, "Text_anzeigbarerMaximalwert", "hlpTxt$GUI_WertSender$Par_MaximumVisibleValue_2ByteFloat");
 
@@ -4615,7 +4615,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 1, matching the sent signed maximum.
-                    Initialize(41, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0x00000001, ParameterType.Signed, Var_MaximumVisibleValue_2ByteSigned.Create(),
+                    Initialize(41, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0x00000001, ParameterType.V_CONST, Var_MaximumVisibleValue_2ByteSigned.Create(),
 
                                0, true, 37, "Text_anzeigbarerMaximalwert", "hlpTxt$GUI_WertSender$Par_MaximumVisibleValue_2ByteSigned");
 
@@ -4709,7 +4709,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 65535, the top of the range.
-                    Initialize(41, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0x0000FFFF, ParameterType.Unsigned, Var_MaximumVisibleValue_2ByteUnsigned.Create(),
+                    Initialize(41, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 0x0000FFFF, ParameterType.V_CONST, Var_MaximumVisibleValue_2ByteUnsigned.Create(),
 
                                0, true, 38, "Text_anzeigbarerMaximalwert", "hlpTxt$GUI_WertSender$Par_MaximumVisibleValue_2ByteUnsigned");
 
@@ -4804,7 +4804,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 1d.
-                    Initialize(39, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 1d, ParameterType.Float, Var_MaximumVisibleValue_4ByteFloat.Create(),
+                    Initialize(39, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 1d, ParameterType.DPT, Var_MaximumVisibleValue_4ByteFloat.Create(),
 
                                0, true, 39, "Text_anzeigbarerMaximalwert", "hlpTxt$GUI_WertSender$Par_MaximumVisibleValue_4ByteFloat");
 
@@ -4898,7 +4898,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 0x00000001, which is 1.
-                    Initialize(39, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 0x00000001, ParameterType.Signed, Var_MaximumVisibleValue_4ByteSigned.Create(),
+                    Initialize(39, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 0x00000001, ParameterType.V_CONST, Var_MaximumVisibleValue_4ByteSigned.Create(),
 
                                0, true, 40, "Text_anzeigbarerMaximalwert", "hlpTxt$GUI_WertSender$Par_MaximumVisibleValue_4ByteSigned");
 
@@ -4993,7 +4993,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // 0xFFFFFFFF, the top of the unsigned 32-bit range.
-                    Initialize(39, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 0xFFFFFFFF, ParameterType.Unsigned, Var_MaximumVisibleValue_4ByteUnsigned.Create(),
+                    Initialize(39, AddressAttribute.None, 4, 0xFFFFFFFF, 0x00, 0xFFFFFFFF, ParameterType.V_CONST, Var_MaximumVisibleValue_4ByteUnsigned.Create(),
 
                                0, true, 41, "Text_anzeigbarerMaximalwert", "hlpTxt$GUI_WertSender$Par_MaximumVisibleValue_4ByteUnsigned");
 
@@ -5059,7 +5059,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                 // Shares the page pattern: AddressAttribute.Page, ParameterType.None, a null
                 // variable, and 200 as eleventh argument.
-                Initialize(0, AddressAttribute.Page, 1, 0x000000FF, 0x00, null, ParameterType.None, null, 
+                Initialize(0, AddressAttribute.None, 1, 0x000000FF, 0x00, null, ParameterType.V_PAGE, null, 
                            0, true, 200, "Text_ErweiterteParameter", null);
 
             }
@@ -5262,7 +5262,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The fourth bit of position 26, mask 0x00000008 with 0x03 after it. It sits
                     // on this page but shares position 26 with the three enable settings on
                     // Pag_Erweitert, and the masks do not overlap.
-                    Initialize(26, AddressAttribute.None, 1, 0x00000008, 0x03, 0, ParameterType.Enumerate, Var_Statusanzeige_aktiv.Create(),
+                    Initialize(26, AddressAttribute.None, 1, 0x00000008, 0x03, 0, ParameterType.ENUM, Var_Statusanzeige_aktiv.Create(),
 
                                0, true, 51, "Text_Statusanzeige", "hlpTxt$GUI_WertSender$Par_Statusanzeige_aktiv");
 
@@ -5338,7 +5338,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The mask 0x00000030 is two bits, room for exactly the four values 0–3, and
                     // 0x04 is the index of its lowest set bit. The sixth argument 2 equals
                     // Text_2's value.
-                    Initialize(26, AddressAttribute.None, 1, 0x00000030, 0x04, 2, ParameterType.Enumerate, Var_Nachkommastellen.Create(),
+                    Initialize(26, AddressAttribute.None, 1, 0x00000030, 0x04, 2, ParameterType.ENUM, Var_Nachkommastellen.Create(),
 
                                0, true, 55, "Text_NachkommastellenderStatusanzeigebeiFloat", "hlpTxt$GUI_WertSender$Par_Nachkommastellen");
 
@@ -5406,7 +5406,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
 
                 // Page pattern again, with 300 as eleventh argument.
-                Initialize(0, AddressAttribute.Page, 1, 0x000000FF, 0x00, null, ParameterType.None, null, 
+                Initialize(0, AddressAttribute.None, 1, 0x000000FF, 0x00, null, ParameterType.V_PAGE, null, 
                            0, true, 300, "Text_ParameterStatusanzeige", null);
 
             }
