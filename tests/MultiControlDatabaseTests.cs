@@ -1,0 +1,59 @@
+using System;
+using System.IO;
+using System.Linq;
+using MELMENEX.jaltaLor.ProductData;
+using ProductDBHelper = MELMENEX.jaltaLor.PT2Logic.ProductDBHelper;
+using Xunit;
+
+/// <summary>
+/// The MultiControl ("syleBex") device of the product database, as the host gets it through 001:
+/// its carriers, the 013 modules they hold, and a rule of one of their applications.
+/// </summary>
+public class MultiControlDatabaseTests
+{
+	static Product[] Carriers()
+	{
+		string path = null;
+		Version version = null;
+		Assert.True(ProductDBHelper.GetProductDatabase(1, ref path, ref version));
+		PDBStringResources.AssemblyName = path;
+		PDBStringResources.RootName = Path.GetFileNameWithoutExtension(path);
+		IInitialTypes types = ProductDBHelper.GetInitialTypes(path);
+		types.InitializeProductDB("syleBex");
+		return types.InitDeviceConfiguration().Products;
+	}
+
+	static Product Module(string carrier, string module)
+	{
+		return Carriers().Single(p => p.GetType().Name == carrier)
+			.SubSystems.SelectMany(s => s.Products).First(p => p.GetType().Name == module);
+	}
+
+	[Fact]
+	public void MultiControlCarrierOffersModulesWithChannelsAndApplications()
+	{
+		Product[] carriers = Carriers();
+		Assert.Equal(new[] { "Sub_Mul_Inaktiv", "Sub_Mul_1fach", "Sub_Mul_2fach", "Sub_Mul_3fach" },
+			carriers.Select(p => p.GetType().Name));
+
+		Product pushButton = Module("Sub_Mul_2fach", "Pr_BAUB_6344");
+		Assert.NotEmpty(pushButton.Channels);
+		Assert.All(pushButton.Channels, c => Assert.NotEmpty(c.Applications));
+		Assert.Contains(pushButton.Channels.SelectMany(c => c.Applications), a => a.Parameters.Length > 0);
+	}
+
+	[Fact]
+	public void EnableSettingsExistOnlyWhileEnableObjectIsActivated()
+	{
+		Application dimmer = Module("Sub_Mul_2fach", "Pr_BAUB_6344").Channels
+			.SelectMany(c => c.Applications).First(a => a.GetType().Name == "GUI_DimmenPrimaer");
+		Parameter[] all = dimmer.Parameters.SelectMany(p => new[] { p }.Concat(p.Parameters ?? new Parameter[0])).ToArray();
+		Parameter enable = all.Single(p => p.GetType().Name == "Par_FreigabeAktiv");
+		Parameter inverted = all.Single(p => p.GetType().Name == "Par_FreigabeInvers");
+
+		enable.ParameterValue = 0L;
+		Assert.False(inverted.Exists);
+		enable.ParameterValue = 1L;
+		Assert.True(inverted.Exists);
+	}
+}
