@@ -451,7 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           if (Application.Parameters[0].Parameters[3].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[3].ParameterValue) == 1)
           {
             var temp = ObjectType.Scaling;
-            // The comparison with ObjectType.Count falls back to base.Type only if the chosen
+            // The comparison with ObjectType.U8 falls back to base.Type only if the chosen
             // constant equals Count. The same applies to the unsigned branch below.
             if (temp != ObjectType.U8)
             {
@@ -644,8 +644,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Pag_Common(Application application)
       {
         Application = application;
-        // Pages pass AddressAttribute.Virtual, a 0x0 first argument, a null sixth argument and no
-        // variable. Leaf parameters pass AddressAttribute.NA and a variable, so a page has no
+        // Pages pass AddressAttribute.NoAddress, a 0x0 first argument, a null sixth argument and no
+        // variable. Leaf parameters pass AddressAttribute.None and a variable, so a page has no
         // option list of its own, and its content is the child array.
         Initialize(0x0, AddressAttribute.NoAddress, 0x00000001, 0x000000FF, 0, null, ParameterType.V_PAGE, null, 0x00, true, 0, "Text_AllgemeineParameter", "hlpTxt$App_Bewegungsmelder$Pag_Common");
       }
@@ -2584,7 +2584,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       }
 
       /// <summary>
-      /// The first argument is written in decimal, 13. This is a ParameterType.Float with a 0xffff
+      /// The first argument is written in decimal, 13. This is a ParameterType.DPT with a 0xffff
       /// mask, shown under the same config test as the extern object switch.
       /// </summary>
       public class Par_BrightnessThresholdExtern : Parameter

@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter = parameter;
 					// Matches Par_MovementSensorPauseTime_2 except for the sixth argument, 1250
 					// here against 10000 there. 65535 is the largest 16-bit value, in line with
-					// ParameterType.Word.
+					// ParameterType.V_TIME.
 					base.Initialize(
 						12,
 						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
@@ -298,7 +298,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 		
 			/// <summary>
 			/// A page rather than a single value. It takes the Application directly instead of a
-			/// parent parameter, passes AddressAttribute.Group and ParameterType.None, and has no
+			/// parent parameter, passes AddressAttribute.None and ParameterType.V_PAGE, and has no
 			/// value object, so its content lies in the children returned by Parameters.
 			/// </summary>
 			private Pag_Brightness(MELMENEX.jaltaLor.ProductData.Application application) {

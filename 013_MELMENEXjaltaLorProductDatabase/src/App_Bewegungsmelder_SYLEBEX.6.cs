@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Par_ToggleDeviceContextLogic /********/= 4
             }
             /// <summary>
-            /// A page carries no value of its own: its type is ParameterType.NULL, its Variable is
+            /// A page carries no value of its own: its type is ParameterType.V_PAGE, its Variable is
             /// null and its default is null, so it only groups the children returned by Parameters.
             /// </summary>
             private Pag_ExternalSwitch(Application application)
@@ -265,7 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             /*MaxValue*/255,
                             /*StartBit*/0,
                             /*DefaultValue*/null,
-                            /*ParameterType*/ParameterType.V_CONST,
+                            /*ParameterType*/ParameterType.V_PAGE,
                             /*Variable*/null,
                             /*FirmwareVersion*/0,
                             /*Visible*/true,
@@ -772,7 +772,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Par_EnableSensor2 /**/= 2
             }
             /// <summary>
-            /// Another value-less grouping page: its type is ParameterType.NULL and its Variable is
+            /// Another value-less grouping page: its type is ParameterType.V_PAGE and its Variable is
             /// null, and it is shown or hidden only by the Visible override below.
             /// </summary>
             private Pag_SensorSelect(Application application)
@@ -785,7 +785,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             /*MaxValue*/255,
                             /*StartBit*/0,
                             /*DefaultValue*/null,
-                            /*ParameterType*/ParameterType.V_CONST,
+                            /*ParameterType*/ParameterType.V_PAGE,
                             /*Variable*/null,
                             /*FirmwareVersion*/0,
                             /*Visible*/true,
@@ -854,7 +854,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                              /*MaxValue.........*/15,
                              /*StartBit.........*/0,
                              /*DefaultValue.....*/2,
-                             /*ParameterType....*/ParameterType.STRING,
+                             /*ParameterType....*/ParameterType.V_CONST,
                              /*Variable.........*/Var_AnzahlSensoren.Create(),
                              /*FirmwareVersion..*/0,
                              /*Visible..........*/true,
@@ -1029,7 +1029,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             /*MaxValue*/255,
                             /*StartBit*/0,
                             /*DefaultValue*/null,
-                            /*ParameterType*/ParameterType.V_CONST,
+                            /*ParameterType*/ParameterType.V_PAGE,
                             /*Variable*/null,
                             /*FirmwareVersion*/0,
                             /*Visible*/true,
@@ -1142,7 +1142,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             public partial class Par_DelaySurveillance : Parameter
             {
                 /// <summary>
-                /// A two-byte value at storage reference 28 with ParameterType.TimerBase1Sec and
+                /// A two-byte value at storage reference 28 with ParameterType.V_CONST and
                 /// default 30. MaxValue 65535 spans the full two bytes, and the display text key is
                 /// the only hint at how the value is shown.
                 /// </summary>
@@ -1156,7 +1156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                              /*MaxValue.........*/65535,
                              /*StartBit.........*/0,
                              /*DefaultValue.....*/30,
-                             /*ParameterType....*/ParameterType.V_CONST,
+                             /*ParameterType....*/ParameterType.V_TIME,
                              /*Variable.........*/Var_OutputControlTimeElapse.Create(),
                              /*FirmwareVersion..*/0,
                              /*Visible..........*/true,

@@ -474,7 +474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 base.Application = application;
-                // Initialized with AddressAttribute.NoAddress, ParameterType.None and a null
+                // Initialized with AddressAttribute.NoAddress, ParameterType.V_PAGE and a null
                 // variable, unlike its children, which each receive a variable object.
                 base.Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_RegelungZusatzstufeKuehlen", null);
             }

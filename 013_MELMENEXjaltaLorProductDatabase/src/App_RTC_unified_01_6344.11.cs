@@ -186,7 +186,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Pag_AddHeatingController(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 Application = application;
-                // Sets the page up as AddressAttribute.Group with ParameterType.Text and no value
+                // Sets the page up as AddressAttribute.None with ParameterType.V_PAGE and no value
                 // variable; the last argument is its text key.
                 Initialize(0, AddressAttribute.None, 1, 0xFF, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_RegelungZusatzstufeHeizen");
             }
@@ -282,7 +282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes a fresh Var_ReglertypAddHeizen, so each instance of this parameter
                     // gets its own option list. The first argument is 234 with
-                    // AddressAttribute.Physical, while the dummy lists use 0 with Group.
+                    // AddressAttribute.None, while the dummy lists use 0 with Group.
                     Initialize(234, AddressAttribute.None, 1, 7, 0, 0, ParameterType.ENUM, Var_ReglertypAddHeizen.Create(), 0, true, 0, "Text_ArtderStellgroeße");
                 }
 
@@ -524,7 +524,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_P_Controller_Convector_AddHeater(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // Uses 235 with AddressAttribute.Physical, the same as
+                    // Uses 235 with AddressAttribute.None, the same as
                     // Par_P_Controller_Surface_AddHeater, which passes 40 as the sixth argument
                     // where this one passes 15. Their Exists conditions need [53].[1] to be 1 and
                     // 0 respectively, so only one of the two is shown at a time.

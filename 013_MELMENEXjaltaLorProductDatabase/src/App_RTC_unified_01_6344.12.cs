@@ -56,7 +56,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// The value range comes from the nested
 						// Var_CF3_StellgroesseDifferenzHeizen2, created new for each instance;
-						// ParameterType.Enumeration matches its option list.
+						// ParameterType.ENUM matches its option list.
 						Initialize (233, AddressAttribute.None, 1, 3, 0x00, 2, ParameterType.ENUM, Var_CF3_StellgroesseDifferenzHeizen2.Create (), 0, true, 0, "Text_StellgroeßendifferenzfuerSendenderStellgroeßeHeizen");
 					}
 					/// <summary>
@@ -721,8 +721,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_CoolingController (Application application)
 			{
 				Application = application;
-				// Passes ParameterType.NoInfo with a null variable and
-				// AddressAttribute.InternalParameter, unlike the settings on the extended page,
+				// Passes ParameterType.V_PAGE with a null variable and
+				// AddressAttribute.None, unlike the settings on the extended page,
 				// which each carry a variable and use BelowModuleParameter.
 				Initialize (0, AddressAttribute.None, 1, 255, 0x00, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_RegelungKuehlen");
 			}

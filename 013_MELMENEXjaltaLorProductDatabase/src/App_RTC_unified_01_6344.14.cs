@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 
 				/// <summary>
-				/// Registered as ParameterType.NoPar with a null value object, so the sub-page
+				/// Registered as ParameterType.V_PAGE with a null value object, so the sub-page
 				/// carries no value of its own and only groups its children.
 				/// </summary>
 				private Pag_Extd_Main_Cooler(Parameter parameter)

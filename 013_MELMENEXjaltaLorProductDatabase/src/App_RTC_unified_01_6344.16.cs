@@ -99,7 +99,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// Unlike the controller parameters below, this one passes a first argument of
-					// 0, AddressAttribute.App and ParameterType.Var, the same pattern as
+					// 0, AddressAttribute.None and ParameterType.ENUM, the same pattern as
 					// Par_Dummy_Extd_Settings_Add_Cooling. A new value object is created for each
 					// instance, so no two parameters share one.
 					this.Initialize(0U, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 255UL, 0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Dummy_AddCoolingSystem_Fancoil.Create(), 0, true, 0, "Text_ArtderKuehlung", null);

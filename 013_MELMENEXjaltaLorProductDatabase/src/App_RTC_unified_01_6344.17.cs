@@ -124,7 +124,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					// The container is declared as a Selection type with no value object (null)
 					// and the text key "Text_ZusatzstufeKuehlen". Unlike its children, it uses
-					// AddressAttribute.OffsetRelevant.
+					// AddressAttribute.None.
 					Initialize(0x00000000, AddressAttribute.None,  1,  0x000000FF, 0x00, null, ParameterType.V_PAGE, null, 0x00, true, 0, "Text_ZusatzstufeKuehlen", null);
                 }
 

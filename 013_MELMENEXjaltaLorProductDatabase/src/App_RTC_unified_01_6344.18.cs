@@ -72,9 +72,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_SetpointValues(Application application)
 			{					
 				Application = application;				
-				// The page is initialized with AddressAttribute.Relative and ParameterType.None
+				// The page is initialized with AddressAttribute.None and ParameterType.V_PAGE
 				// with no value object, while every child shown below uses
-				// AddressAttribute.Absolute with a typed value object.
+				// AddressAttribute.None with a typed value object.
 				Initialize( 0x0000, AddressAttribute.None, 0x0001, 255,0x00,null,ParameterType.V_PAGE,null,0x00,true,0,"Text_Sollwerteinstellungen",null);
 			}
 			public static Pag_SetpointValues Create(Application application)

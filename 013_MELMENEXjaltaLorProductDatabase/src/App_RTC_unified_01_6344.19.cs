@@ -195,8 +195,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Application is assigned before Initialize, so it is already set when Initialize
                 // runs.
                 this.Application = application;
-                // Unlike the child parameters, the page passes AddressAttribute.Virtual,
-                // ParameterType.None and a null variable. It carries no value of its own and only
+                // Unlike the child parameters, the page passes AddressAttribute.NoAddress,
+                // ParameterType.V_PAGE and a null variable. It carries no value of its own and only
                 // groups the children under the heading key Text_Sollwertverstellung.
                 this.Initialize(0x0000, AddressAttribute.NoAddress, 0x0001, 0x0000000FF, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Sollwertverstellung", null);
             }

@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// The first argument, 2, is shared with Obj_StellgroesseKuehlen_Scaling. This
-				// class passes ObjectType.DPT_Switch, while the scaling variant passes
+				// class passes ObjectType.Bit, while the scaling variant passes
 				// DPT_Value_1_UCount.
 				Initialize(2, true, false, true, false, false, false, true, 3, ObjectType.Bit, 2, "Text_StellgroeßeKuehlen", null);
 			}

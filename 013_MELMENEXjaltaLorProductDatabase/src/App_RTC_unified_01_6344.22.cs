@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Pag_FanCoilHeizen(Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    // The page is built with AddressAttribute.Virtual, ParameterType.None and a
+                    // The page is built with AddressAttribute.NoAddress, ParameterType.V_PAGE and a
                     // null variable. Its children, by contrast, each get an address, a type and
                     // their own variable.
                     base.Initialize(0, AddressAttribute.NoAddress, 1, 0xffL, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_FancoilEinstellungenHeizen", null);
@@ -570,7 +570,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Par_CFFCHeizen_StufenBegrenzung(Parameter parameter)
                     {
                         base.ParentParameter = parameter;
-                        // Built like the page itself, with AddressAttribute.Virtual and 0 as the
+                        // Built like the page itself, with AddressAttribute.NoAddress and 0 as the
                         // first argument, but typed as an enum and given its own
                         // Var_CFFCHeizen_StufenBegrenzung instance. Its text key is
                         // Text_LuefterstufenbegrenzungHeizenbeiEcobetrieb.

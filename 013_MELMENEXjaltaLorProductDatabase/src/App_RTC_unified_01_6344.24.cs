@@ -188,7 +188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// during initialization.
 						this.ParentParameter = parameter;
 						// The variable created here limits the value to 0..5, which fits the
-						// non-negative ParameterType.UnsignedByte. The string argument is the text
+						// non-negative ParameterType.V_CONST. The string argument is the text
 						// key for this parameter's label.
 						this.Initialize(218u, AddressAttribute.None, 1u, 7uL, 0, 5, ParameterType.V_CONST, Var_CFFCKuehlen_MaxStufe_Aktiviert.Create(), 0, true, 0, "Text_maxLuefterstufeKuehlenbeiEcobetrieb", null);
 					}
@@ -316,10 +316,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The application is stored before Initialize runs, and Exists later reads
                 // this.Application to resolve every lookup path.
                 this.Application = application;
-                // The variable argument is null and the type is ParameterType.Generic, because the
+                // The variable argument is null and the type is ParameterType.V_PAGE, because the
                 // page holds no value of its own and only groups its children. It also uses
-                // AddressAttribute.Configuration, whereas its children use
-                // AddressAttribute.Memory.
+                // AddressAttribute.None, whereas its children use
+                // AddressAttribute.None.
                 this.Initialize(0u, AddressAttribute.None, 1u, 255uL, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Sommerkompensation", null);
             }
 
@@ -403,7 +403,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_CF2_SommerKompensation(Parameter parameter) : base()
                 {
                     this.ParentParameter = parameter;
-                    // ParameterType.Enumeration pairs with the VariableEnum created here, whose
+                    // ParameterType.ENUM pairs with the VariableEnum created here, whose
                     // options are Text_nein = 0 and Text_ja = 1.
                     this.Initialize(153u, AddressAttribute.None, 1u, 2uL, 1, 0, ParameterType.ENUM, Var_CF2_SommerKompensation.Create(), 0, true, 0, "Text_Sommerkompensation", null);
                 }
@@ -484,7 +484,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_EinstiegSommerKompensation(Parameter parameter) : base()
                 {
                     this.ParentParameter = parameter;
-                    // ParameterType.SignedByte matches the -127..127 range of the variable created
+                    // ParameterType.V_CONST matches the -127..127 range of the variable created
                     // here, so negative temperatures can be stored.
                     this.Initialize(223u, AddressAttribute.None, 1u, 255uL, 0, 21, ParameterType.V_CONST, Var_EinstiegSommerKompensation.Create(), 0, true, 0, "Text_untereEinstiegstemperaturfuerSommerkompensationC", null);
                 }

@@ -61,7 +61,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object external temperature
         #region Inner class for external temperature
         /// <summary>
-        /// Communication object number 31 with ObjectType.DPT9_1. Its Exists rule is word for word
+        /// Communication object number 31 with ObjectType.F16. Its Exists rule is word for word
         /// the one in Obj_Sommerkompensation, so the two are shown and hidden together only while
         /// both rules stay identical.
         /// </summary>
@@ -127,7 +127,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Summer compensation
         #region Inner class for summer compensation
         /// <summary>
-        /// Communication object number 32 with ObjectType.DPT1. Its visibility rule matches
+        /// Communication object number 32 with ObjectType.Bit. Its visibility rule matches
         /// Obj_AussenTemperatur, so it appears under the same settings as object 31.
         /// </summary>
         public class Obj_Sommerkompensation : CommunicationObject
@@ -185,7 +185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Set Point Reached
         #region Inner class for Set Point Reached
         /// <summary>
-        /// Communication object number 33 with ObjectType.DPT1. It uses the same mode gate as
+        /// Communication object number 33 with ObjectType.Bit. It uses the same mode gate as
         /// objects 31 and 32 but a different second condition.
         /// </summary>
         public class Obj_SollwertErreicht : CommunicationObject
@@ -239,7 +239,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Switch Display Unit Fahrenheit
         #region Inner class for switch displayed unit to Fahrenheit for single operation
         /// <summary>
-        /// First of three classes that register number 34 with ObjectType.DPT1. Their Exists rules
+        /// First of three classes that register number 34 with ObjectType.Bit. Their Exists rules
         /// pick among them by mode value: 0 in [50][8] or [50][9] here, 1 for _Master, and 2 in
         /// [50][8] for _Slave.
         /// </summary>
@@ -410,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Switch Display illumination for Fahrenheit
         #region Inner class for switch displayed illumination to Fahrenheit
         /// <summary>
-        /// Communication object number 35 with ObjectType.DPT1. It has no master or slave
+        /// Communication object number 35 with ObjectType.Bit. It has no master or slave
         /// counterpart in this file.
         /// </summary>
         public class Obj_Illumination : CommunicationObject
@@ -458,7 +458,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object On Off Request for Master
         #region Inner class for On Off Request for Master
         /// <summary>
-        /// Master side of object 36 with ObjectType.DPT1. Obj_OnOff_Request_Slave registers the
+        /// Master side of object 36 with ObjectType.Bit. Obj_OnOff_Request_Slave registers the
         /// same number.
         /// </summary>
         public class Obj_OnOff_Request_Master : CommunicationObject
@@ -551,7 +551,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Setpoint Substation Display for Master
         #region Inner class for Setpoint Substation Display for Master
         /// <summary>
-        /// Master side of object 37 with ObjectType.DPT9_1, shown under the same mode rule as the
+        /// Master side of object 37 with ObjectType.F16, shown under the same mode rule as the
         /// object 36 master.
         /// </summary>
         public class Obj_SetpointSubstationDisplay_Master : CommunicationObject
@@ -643,7 +643,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Setpointrequest for Master
         #region Inner class for Setpointrequest for Master
         /// <summary>
-        /// Master side of object 38 with ObjectType.DPT6; the slave registers the same number and
+        /// Master side of object 38 with ObjectType.U8; the slave registers the same number and
         /// type.
         /// </summary>
         public class Obj_SetpointStepRequest_Master : CommunicationObject
@@ -734,7 +734,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Setpointresponse for Master
         #region Inner class for Setpointresponse for Master
         /// <summary>
-        /// Master side of object 39 with ObjectType.DPT6. It pairs with
+        /// Master side of object 39 with ObjectType.U8. It pairs with
         /// Obj_SetpointStepResponse_Slave on the same number.
         /// </summary>
         public class Obj_SetpointStepResponse_Master : CommunicationObject
@@ -821,7 +821,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Heat Cool request for Master
         #region Inner class for Heat Cool request for Master
         /// <summary>
-        /// Master side of object 40 with ObjectType.DPT1. Its rule adds a value test on
+        /// Master side of object 40 with ObjectType.Bit. Its rule adds a value test on
         /// Parameters[50].Parameters[13] to the mode gate.
         /// </summary>
         public class Obj_Heat_Cool_Request_Master : CommunicationObject
@@ -921,7 +921,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Fan Level Request for Master
         #region Inner class for Fan Manual Request for Master
         /// <summary>
-        /// Master side of object 41 with ObjectType.DPT1. Its visibility rule is identical to that
+        /// Master side of object 41 with ObjectType.Bit. Its visibility rule is identical to that
         /// of Obj_Fan_Level_Request_Master.
         /// </summary>
         public class Obj_Fan_Manual_Request_Master : CommunicationObject
@@ -1021,7 +1021,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Fan level request for Master
         #region Inner class for Fan level request for Master
         /// <summary>
-        /// Master side of object 42 with ObjectType.DPT6. The slave part below registers the same
+        /// Master side of object 42 with ObjectType.U8. The slave part below registers the same
         /// number and type.
         /// </summary>
         public class Obj_Fan_Level_Request_Master : CommunicationObject

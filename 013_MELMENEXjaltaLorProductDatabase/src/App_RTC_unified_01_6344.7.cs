@@ -202,7 +202,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Entry 5: 116 and 2368805. Like every data point here, it is declared
-				// ParameterType.ReadOnly.
+				// ParameterType.V_CONST.
 				Initialize(116, AddressAttribute.None, 3, 16777215, 0, 2368805, ParameterType.V_CONST, Var_DataPoint_RIO_ON_OFF_REQ.Create(), 0, false, 2, "Text_", null);
 			}
 			public static new Par_DataPoint_RIO_ON_OFF_REQ Create(Application application)
@@ -529,7 +529,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		public partial class Pag_MainFunctionality : Parameter
 		{
 			/// <summary>
-			/// Represents a page entry, not a value. It passes ParameterType.PAG and a constant
+			/// Represents a page entry, not a value. It passes ParameterType.V_PAGE and a constant
 			/// address, and it uses null for both the sixth argument and the variable object.
 			/// </summary>
 			Pag_MainFunctionality(Application application) : base()

@@ -465,7 +465,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_HeartBeatTime(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // Unlike the enum entries, it is declared as ParameterType.Type_04_UnSignedInt
+                    // Unlike the enum entries, it is declared as ParameterType.V_CONST
                     // and pairs with a VariableUnSigned instead of an option list.
                     Initialize(189, AddressAttribute.None, 2, 65535, 0, 30, ParameterType.V_CONST,
                         Var_HeartBeatTime.Create(), 0, true, 0, "Text_ZyklischInBetriebsendenmin", null);
@@ -501,7 +501,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_ExtendedDatapointsAndFunctions(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // Marked AddressAttribute.Virtual with first argument 0, like the
+                    // Marked AddressAttribute.NoAddress with first argument 0, like the
                     // Pag_HmiFunctionality page.
                     Initialize(0, AddressAttribute.NoAddress, 1, 1, 0, 0, ParameterType.ENUM,
                         Var_ExtendedDatapointsAndFunctions.Create(), 0, true, 0, 

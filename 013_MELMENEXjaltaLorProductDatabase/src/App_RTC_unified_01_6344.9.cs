@@ -56,7 +56,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 				// The page has no variable of its own (null), address 0 and
-				// ParameterType.p_child_always; it groups the children returned by Parameters
+				// ParameterType.V_PAGE; it groups the children returned by Parameters
 				// under one text key.
 				this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null,0, true, 0, "Text_RegelungHeizen", null);
 			}
@@ -344,7 +344,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_P_Controller_Convector_Heater(Parameter parameter) 
 				{
 					this.ParentParameter = parameter;
-					// Address 181, 8-bit, ParameterType.p_visu_always, and false in the tenth
+					// Address 181, 8-bit, ParameterType.V_CONST, and false in the tenth
 					// argument where the selector and preset entries pass true; the surface and
 					// fancoil P entries use the same 181, with 40 in place of 15.
 					this.Initialize(181, AddressAttribute.None, 1, 255, 0, 15, ParameterType.V_CONST, Var_P_Controller_Convector_Heater.Create(),0, false, 0, "Text_P_AnteilHeizenx01C", null);

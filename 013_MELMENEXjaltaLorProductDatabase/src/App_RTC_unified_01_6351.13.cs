@@ -546,7 +546,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_BasisSollWert(Application application)
             {
                 Application = application;
-                // The only object here with ObjectType.DPT_SHUTTER_POS; every other object uses
+                // The only object here with ObjectType.Scaling; every other object uses
                 // DPT_Switch or DPT_Scaling.
                 Initialize(27, true, true, true, false, true, false, true, 3, ObjectType.Scaling, 27,
                     "Text_Basissollwert");

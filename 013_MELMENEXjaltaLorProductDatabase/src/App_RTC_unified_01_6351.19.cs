@@ -270,7 +270,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_P_Controller_Convector_Heater( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					// This numeric setting passes 181u and AddressAttribute.OM, like the surface
+					// This numeric setting passes 181u and AddressAttribute.None, like the surface
 					// and fan-coil P settings. Its sixth argument is 15, where those two pass 40.
 					// The value 15 lies inside the 10 to 100 bounds given by
 					// Var_P_Controller_Convector_Heater.
@@ -479,7 +479,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_P_Controller_Fancoil_Heater( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					// This setting also passes 181u with AddressAttribute.OM and 40 as its sixth
+					// This setting also passes 181u with AddressAttribute.None and 40 as its sixth
 					// argument. Its bounds come from Var_P_Controller_Fancoil_Heater.
 					Initialize( 181u, AddressAttribute.None, 1u, 255u, (byte)0, 40, ParameterType.V_CONST, Var_P_Controller_Fancoil_Heater.Create(), (byte)0, false, 0, "Text_P_AnteilHeizenx01C", null );
 				}

@@ -112,7 +112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				/// </summary>
 				public class Par_CF3_StellgroesseDifferenzHeizen : Parameter {
 					private Par_CF3_StellgroesseDifferenzHeizen(Parameter parameter) {
-						// The only setting here initialised as ParameterType.CD_PARAMETER; every
+						// The only setting here initialised as ParameterType.ENUM; every
 						// other one uses CONFIGURATION.
 						ParentParameter = parameter;
 						Initialize(159, AddressAttribute.None, 0x1, 0x3, 0, 2, ParameterType.ENUM, Pag_HeatingController.Pag_Extd_Main_Heater.Par_CF3_StellgroesseDifferenzHeizen.Var_CF3_StellgroesseDifferenzHeizen.Create(), 0, true, 0, "Text_StellgroeßendifferenzfuerSendenderStellgroeßeHeizen", null);

@@ -435,7 +435,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Dummy_Extd_Settings_Add_Heating(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					// Passes 0 with AddressAttribute.Constant and an enum variable, unlike the
+					// Passes 0 with AddressAttribute.None and an enum variable, unlike the
 					// Normal-attribute settings above. The text key is
 					// Text_ErweiterteEinstellungen.
 					this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 1, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_RTC_unified_01_6351.Pag_AddHeatingController.Par_Dummy_Extd_Settings_Add_Heating.Var_Dummy_Extd_Settings_Add_Heating.Create(), 0, true, 0, "Text_ErweiterteEinstellungen", null);
@@ -519,7 +519,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Pag_Extd_Additional_Heater(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					// Uses AddressAttribute.Constant, ParameterType.None and a null variable, so
+					// Uses AddressAttribute.None, ParameterType.V_PAGE and a null variable, so
 					// the page holds no value of its own and serves as the parent of the entries
 					// in Parameters. Its text key is Text_ZusatzstufeHeizen.
 					this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_ZusatzstufeHeizen", null);

@@ -510,8 +510,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			 private Pag_CoolingController( Application application )
 			 {
 				Application = application;
-				// Uses AddressAttribute.Virtual at address 0, with null in the sixth position,
-				// ParameterType.NA and null where the settings pass their variable. Unlike them,
+				// Uses AddressAttribute.NoAddress at address 0, with null in the sixth position,
+				// ParameterType.V_PAGE and null where the settings pass their variable. Unlike them,
 				// it gets no value range and supplies only its text key.
 				this.Initialize(0 , MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress , 1 , 0xFF , 0 , null , MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE , null , 0 , true , 0 , "Text_RegelungKuehlen" , null);
 			 }

@@ -176,7 +176,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           // init parameter
           this.ParentParameter = parameter;
-          // Passes AddressAttribute.ShowAsComment where the controller settings pass
+          // Passes AddressAttribute.None where the controller settings pass
           // AddressAttribute.None, and passes the extended-settings label key.
           this.Initialize(0, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Var_Dummy_Extd_Settings_Main_Cooling.Create(), 0, true, 0, "Text_ErweiterteEinstellungen", null);
 
@@ -249,7 +249,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           // init parameter
           this.ParentParameter = parameter;
-          // Uses ParameterType.Simple with a null variable, so the page itself has no options or
+          // Uses ParameterType.V_PAGE with a null variable, so the page itself has no options or
           // range to check, unlike the enum and unsigned settings.
           this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_GrundstufeKuehlen", null);
 

@@ -130,8 +130,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Pag_BaseLoadSettings( Application application ) : base()
 			{
 				this.Application = application;
-				// A page passes ParameterType.Dynamic and a null variable, while each setting
-				// below passes ParameterType.Object and its own Var instance.
+				// A page passes ParameterType.V_PAGE and a null variable, while each setting
+				// below passes ParameterType.ENUM and its own Var instance.
 				Initialize( 0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_EinstellungenGrundlast", null);
 			}
 

@@ -113,8 +113,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The application is set before Initialize runs, and the Exists and Parameters
                 // getters rely on it to reach the other pages.
                 this.Application = application;
-                // The page uses ParameterType.NotUsed, a null variable and
-                // AddressAttribute.NotAllowed, so it holds no value of its own. It only groups its
+                // The page uses ParameterType.V_PAGE, a null variable and
+                // AddressAttribute.None, so it holds no value of its own. It only groups its
                 // children under the Text_Sollwerteinstellungen caption.
                 this.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Sollwerteinstellungen", null);
             }
@@ -219,7 +219,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The page passed into Create becomes the parent, which links this parameter
                     // into the page's tree.
                     this.ParentParameter = parameter;
-                    // Unlike the numeric setpoints, this parameter is built as ParameterType.Const
+                    // Unlike the numeric setpoints, this parameter is built as ParameterType.ENUM
                     // with an enum variable, and passes 128 and 7 where its siblings pass 255 and
                     // 0. The 1 in the call equals the value of the Text_ja option.
                     this.Initialize(152, AddressAttribute.None, 1, 128, 7, 1, ParameterType.ENUM, Var_SingleSetpointInComfort.Create(), 0, true, 0, "Text_SollwertHeizenKomfortSollwertKuehlenKomfort", null);
@@ -333,7 +333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Links this parameter to the setpoint page so it sits in that page's child
                     // list.
                     this.ParentParameter = parameter;
-                    // Built as ParameterType.Variable with a signed variable. The 10 in the call
+                    // Built as ParameterType.V_CONST with a signed variable. The 10 in the call
                     // lies inside the 5 to 100 pair that the variable is initialized with.
                     this.Initialize(202, AddressAttribute.None, 1, 255, 0, 10, ParameterType.V_CONST, Var_TotzoneSingleSetpointInComfort.Create(), 0, true, 0, "Text_HysteresefuerUmschaltungHeizenKuehlenx01C", null);
                 }

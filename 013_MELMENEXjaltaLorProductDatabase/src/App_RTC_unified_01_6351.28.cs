@@ -113,7 +113,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Pag_ManualSetpointAdjRange(Application application) 
 				{
 				Application = application;
-				// Registers the page as ParameterType.Page with a null variable and a null
+				// Registers the page as ParameterType.V_PAGE with a null variable and a null
 				// default, so it groups the settings below without carrying a value of its own.
 				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Sollwertverstellung");
 				}

@@ -523,7 +523,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_CFFCKuehlen_StufenBegrenzung(MELMENEX.jaltaLor.ProductData.Parameter parameter)
           {
             ParentParameter = parameter;
-            // Unlike the stage values, this parameter uses ParameterType.ParameterRef with
+            // Unlike the stage values, this parameter uses ParameterType.ENUM with
             // ga_readwrite_Id, and its sixth argument is 0.
             Initialize(0, PDBEnums.AddressAttribute.None, 1, 255, 0, 0, PDBEnums.ParameterType.ENUM,  Var_CFFCKuehlen_StufenBegrenzung.Create(), 0, true, 0, "Text_LuefterstufenbegrenzungKuehlenbeiEcobetrieb",  null);
           }

@@ -1,5 +1,5 @@
 /*
- * Obj_AktuelleIstTemperatur registers object number 5 with ObjectType.DPT_Value_Temp under
+ * Obj_AktuelleIstTemperatur registers object number 5 with ObjectType.F16 under
  * Text_Ist_Temperatur. It is built only through Create and exists based on a single test on group
  * 60.
  */

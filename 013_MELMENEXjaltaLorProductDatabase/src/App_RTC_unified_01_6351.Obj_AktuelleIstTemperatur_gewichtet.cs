@@ -1,5 +1,5 @@
 /*
- * Obj_AktuelleIstTemperatur_gewichtet uses the same number 5 and ObjectType.DPT_Value_Temp as
+ * Obj_AktuelleIstTemperatur_gewichtet uses the same number 5 and ObjectType.F16 as
  * Obj_AktuelleIstTemperatur, with the text key Text_Ist_Temperaturgewichtet.
  */
 using MELMENEX.jaltaLor.ProductData;

@@ -1,5 +1,5 @@
 /*
- * Obj_ExterneIstTemperatur_1 registers object number 6 as ObjectType.DPT_Value_Temp with the same
+ * Obj_ExterneIstTemperatur_1 registers object number 6 as ObjectType.F16 with the same
  * Initialize flags as Obj_RegelungSchalten_Single. It exists when any one of five group 60
  * conditions holds.
  */

@@ -1,5 +1,5 @@
 /*
- * Obj_RegelungSchalten_Master shares number 4 and ObjectType.Switch with
+ * Obj_RegelungSchalten_Master shares number 4 and ObjectType.Bit with
  * Obj_RegelungSchalten_Single and Obj_RegelungSchalten_Slave. Only its text key and its seventh
  * Initialize argument, true here, differ.
  */

@@ -1,5 +1,5 @@
 /*
- * Obj_RegelungSchalten_Single registers object number 4 as ObjectType.Switch under
+ * Obj_RegelungSchalten_Single registers object number 4 as ObjectType.Bit under
  * Text_RegelungEinAus and exists only when both nested tests pass.
  */
 using MELMENEX.jaltaLor.ProductData;

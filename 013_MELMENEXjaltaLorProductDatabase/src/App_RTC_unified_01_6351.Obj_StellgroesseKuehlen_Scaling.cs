@@ -1,5 +1,5 @@
 /*
- * Obj_StellgroesseKuehlen_Scaling builds object number 2 as ObjectType.DPT through Create and a
+ * Obj_StellgroesseKuehlen_Scaling builds object number 2 as ObjectType.Unknown through Create and a
  * private constructor. It decides its presence with three nested parameter tests that must all
  * pass before true is returned.
  */

@@ -1,5 +1,5 @@
 /*
- * Obj_StellgroesseKuehlen_Switch registers object number 2 as ObjectType.Switch under
+ * Obj_StellgroesseKuehlen_Switch registers object number 2 as ObjectType.Bit under
  * Text_StellgroeßeKuehlen and is built only through Create. Exists chains three nested ifs; the
  * final false catches a failure at any level.
  */

@@ -1,5 +1,5 @@
 /*
- * Obj_StoerungIstTemperatur_Single registers object number 8 as ObjectType.Switch and uses exactly
+ * Obj_StoerungIstTemperatur_Single registers object number 8 as ObjectType.Bit and uses exactly
  * the two nested tests of Obj_RegelungSchalten_Single, so both objects appear or vanish together.
  */
 using MELMENEX.jaltaLor.ProductData;

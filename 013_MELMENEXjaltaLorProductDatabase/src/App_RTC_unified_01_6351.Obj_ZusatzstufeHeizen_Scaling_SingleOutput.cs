@@ -1,6 +1,6 @@
 /*
  * Obj_ZusatzstufeHeizen_Scaling_SingleOutput is created through Create and a private constructor.
- * It shares Initialize number 1 and ObjectType.DPT with Obj_ZusatzstufeHeizen_Scaling, but uses
+ * It shares Initialize number 1 and ObjectType.Bit with Obj_ZusatzstufeHeizen_Scaling, but uses
  * the text key Text_ZusatzstufeHeizenKuehlen. Its Exists is a three-step nested test that returns
  * false as soon as one step fails.
  */

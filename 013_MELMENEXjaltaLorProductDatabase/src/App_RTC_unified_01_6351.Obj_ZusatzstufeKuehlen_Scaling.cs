@@ -1,6 +1,6 @@
 /*
  * Obj_ZusatzstufeKuehlen_Scaling registers the same number 3 and text key as
- * Obj_ZusatzstufeKuehlen_Switch, but as ObjectType.DPT. The two share their first two Exists tests
+ * Obj_ZusatzstufeKuehlen_Switch, but as ObjectType.Bit. The two share their first two Exists tests
  * and split on group 55 parameter 0: 1, 2 or 4 here against 0 or 3 there, so no setting makes both
  * exist.
  */

@@ -1,5 +1,5 @@
 /*
- * Obj_ZusatzstufeKuehlen_Switch gives object number 3 ObjectType.Switch and the text key
+ * Obj_ZusatzstufeKuehlen_Switch gives object number 3 ObjectType.Bit and the text key
  * Text_ZusatzstufeKuehlen, and is created only via Create. Exists returns true only when all three
  * nested tests pass.
  */

@@ -353,7 +353,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_StellgroesseHeizen_Scaling(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				Application = application;
-				// Same arguments as Obj_StellgroesseHeizen_Switch except ObjectType.Unsigned.
+				// Same arguments as Obj_StellgroesseHeizen_Switch except ObjectType.U8.
 				Initialize(0, true, false, true, false, false, false, true, 0x03, ObjectType.U8, 0, "Text_StellgroeßeHeizen", null);
 			}
 
@@ -395,7 +395,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Same arguments as Obj_StellgroesseHeizen_Switch_SingleOutput except
-				// ObjectType.Unsigned.
+				// ObjectType.U8.
 				Initialize(0, true, false, true, false, false, false, true, 0x03, ObjectType.U8, 0, "Text_StellgroeßeHeizenKuehlen", null);
 			}
 

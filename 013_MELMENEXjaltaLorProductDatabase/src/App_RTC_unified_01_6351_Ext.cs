@@ -474,7 +474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter ;
 					
 					// Unlike the enum parameters, it passes 2u, 65535uL and
-					// ParameterType.HEX_UINT16. Its sixth argument, 30, lies inside the 5 to 3000
+					// ParameterType.V_CONST. Its sixth argument, 30, lies inside the 5 to 3000
 					// given to its variable.
 					this.Initialize(189u, AddressAttribute.None, 2u, 65535uL, 0, 30, ParameterType.V_CONST, Var_HeartBeatTime.Create(), 0, true, 0, "Text_ZyklischInBetriebsendenmin", null ) ;
 				}
@@ -519,7 +519,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter ;
 					
-					// Passes 0u and AddressAttribute.PB_ONLY, as the operating-functions page
+					// Passes 0u and AddressAttribute.None, as the operating-functions page
 					// does, where the other settings on this page pass a nonzero number and
 					// HID_APP.
 					this.Initialize(0u, AddressAttribute.None, 1u, 1uL, 0, 0, ParameterType.ENUM, Var_ExtendedDatapointsAndFunctions.Create(), 0, true, 0, "Text_ZusaetzlicheFunktionenObjekte", null ) ;
@@ -765,7 +765,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application ;
 				
-				// Passes ParameterType.None and a null variable, unlike its children, with the
+				// Passes ParameterType.V_PAGE and a null variable, unlike its children, with the
 				// same 0u and PB_ONLY as the extended-functions switch.
 				this.Initialize(0u, AddressAttribute.None, 1u, 255uL, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_Bedienfunktionen", null ) ;
 			}

@@ -77,7 +77,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				/// </summary>
 				private Par_Dummy_AddCoolingSystem_Fancoil(Parameter parameter) {
 					this.ParentParameter = parameter;
-					// Uses AddressAttribute.Internal and ParameterType.ListField, unlike the
+					// Uses AddressAttribute.None and ParameterType.ENUM, unlike the
 					// numeric settings below, which use CommunicationObject and
 					// UnSignedValueField. Its option list comes from
 					// Var_Dummy_AddCoolingSystem_Fancoil.

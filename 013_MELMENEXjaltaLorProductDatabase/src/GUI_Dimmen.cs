@@ -229,7 +229,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         // Position 1 in CommunicationObjects. Its fourth flag is true where Obj_Freigabe passes
-        // false; its other flags match Obj_Freigabe's and it also uses ObjectType.OneBit.
+        // false; its other flags match Obj_Freigabe's and it also uses ObjectType.Bit.
         base.Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.Bit, 1, "Text_Schalten", null);
       }
       #endregion Constructor
@@ -260,7 +260,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
 
-        // Position 2, and the only object passing ObjectType.OneByte. Its boolean flags match
+        // Position 2, and the only object passing ObjectType.U8. Its boolean flags match
         // Obj_Schalten's exactly.
         base.Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.U8, 2, "Text_Dimmen1Byte_0", null);
       }
@@ -289,8 +289,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       /// </summary>
       private Pag_Allgemein(Application application)
       {
-        // Like the other two pages, it passes offset 0, AddressAttribute.Block and
-        // ParameterType.None, with no variable. Its headline value 100 (200 and 300 on the other
+        // Like the other two pages, it passes offset 0, AddressAttribute.None and
+        // ParameterType.V_PAGE, with no variable. Its headline value 100 (200 and 300 on the other
         // pages) lies outside the 0 to 20 range used by the fields. Each value in that range is
         // used exactly once in this file. Sorting the fields by it lists them in ascending offset
         // order.
@@ -835,7 +835,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_AnzahlInkremente(Parameter parameter)
         {
           // Default 16 lies inside Var_AnzahlInkremente's range of 1 to 255. This field pairs
-          // ParameterType.Elementary with an unsigned range instead of an option list.
+          // ParameterType.V_CONST with an unsigned range instead of an option list.
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)

@@ -159,7 +159,7 @@ using System;
             private Obj_Dimmen(Application application)
             {
                 Application = application;
-                // Index 2. This is the only object using ObjectType.B_3_Byte_A. Like Obj_Schalten,
+                // Index 2. This is the only object using ObjectType.U24. Like Obj_Schalten,
                 // it has no Exists override.
                 Initialize(2, true, false, true, false, false, false, true, 0x03, ObjectType.U24, 2, "Text_relativesDimmen");
             }
@@ -468,7 +468,7 @@ using System;
         } 
 
         /// <summary>
-        /// A page, not a stored value. It passes position 0, no default, ParameterType.None and no
+        /// A page, not a stored value. It passes position 0, no default, ParameterType.V_PAGE and no
         /// variable, and it serves only as the parent of the eight general settings. Its children
         /// set this page as ParentParameter instead of setting Application.
         /// </summary>

@@ -36,7 +36,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       // becomes this application's parent and is not reassigned anywhere in this class.
       this.Channel = channel;
 
-      // Fixes the application's identity: application ID 1, AppType.Typ_8Bit, module type 45056,
+      // Fixes the application's identity: application ID 1, AppType.Standard, module type 45056,
       // version 41, a visible-name key and a help key. The help topics of the data-point
       // parameters and page parameters below all start with this help key followed by '$' and the
       // parameter name. They are separate literals, so a change here leaves them on the old prefix

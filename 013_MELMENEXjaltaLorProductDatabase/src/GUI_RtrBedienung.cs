@@ -333,7 +333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    private Par_HinweisText(Application application)
 			    {
             Application = application;
-            // This is the only parameter with AddressAttribute.Local, address 0, the true flag and
+            // This is the only parameter with AddressAttribute.None, address 0, the true flag and
             // a help text key. Its help key extends the application's own
             // "hlpTxt$GUI_RtrBedienung" with "$Par_HinweisText".
             Initialize(

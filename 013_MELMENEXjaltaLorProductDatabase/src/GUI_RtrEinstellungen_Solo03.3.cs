@@ -113,7 +113,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             /// <summary>
             /// Private, so Create below is the only way to obtain this parameter. The constructor
             /// ties the parameter to its application, then fixes all of its settings in one
-            /// Initialize call, with 0x1D as the first value and ParameterType.Text as the display
+            /// Initialize call, with 0x1D as the first value and ParameterType.V_CONST as the display
             /// type.
             /// </summary>
             private Par_DataPoint_StoerungExterneIstTemperatur(Application application)
@@ -669,7 +669,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         public class Par_DataPoint_ResetVorort : Parameter
         {
             /// <summary>
-            /// First value 0x41 (65) = 0x3E + 3. ParameterType.Text is used here as for every data
+            /// First value 0x41 (65) = 0x3E + 3. ParameterType.V_CONST is used here as for every data
             /// point in the file.
             /// </summary>
             private Par_DataPoint_ResetVorort(Application application)

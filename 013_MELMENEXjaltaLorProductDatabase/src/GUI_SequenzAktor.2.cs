@@ -416,7 +416,7 @@ private Pag_Wertepaar2(Application application)
 {
 Application = application;
 
- 		// Initialized with AddressAttribute.Virtual, ParameterType.None and a null variable, in
+ 		// Initialized with AddressAttribute.NoAddress, ParameterType.V_PAGE and a null variable, in
  		// contrast to its children, which each pass a concrete type and variable.
  		Initialize(0, AddressAttribute.NoAddress,1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 200, "Text_ParameterSequenzfolge2", null );
 }

@@ -197,7 +197,7 @@ public partial class GUI_SequenzAktor : GenericApplication
 		}
 		  	/// <summary>
 		  	/// Keeps the application whose settings the Exists checks read. The page passes
-		  	/// ParameterType.Page and null for the variable, because it holds no value of its own.
+		  	/// ParameterType.V_PAGE and null for the variable, because it holds no value of its own.
 		  	/// </summary>
 		  	private Pag_Wertepaar3(Application application) 
 	  		{ 
@@ -587,8 +587,8 @@ public partial class GUI_SequenzAktor : GenericApplication
 		  		this.ParentParameter = parameter;
 		  		// Shares the leading argument 38 with the two-byte unsigned field. The two require
 		  		// formats 4 and 5, so they never exist together. This field passes 0d and
-		  		// ParameterType.FloatValue where the integer fields pass 0 and
-		  		// ParameterType.Parameter.
+		  		// ParameterType.DPT where the integer fields pass 0 and
+		  		// ParameterType.V_CONST.
 		  		this.Initialize(38, AddressAttribute.None, 2, 65535, 0, 0d, ParameterType.DPT, Var_WertSequenz3_2ByteFloat.Create(), 0, true, 54, "Text_Wertder3Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz3_2ByteFloat");
 		  	} // End of constructor Par_WertSequenz3_2ByteFloat
 		  	

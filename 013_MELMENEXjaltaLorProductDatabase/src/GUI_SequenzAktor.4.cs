@@ -127,7 +127,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz4_1Byte0_255 (Parameter parameter)
 				{
 					ParentParameter = parameter;
-					// Unlike the percent parameter, it uses ParameterType.UnSigned with a
+					// Unlike the percent parameter, it uses ParameterType.V_CONST with a
 					// VariableUnSigned. The numeric arguments match the percent parameter except
 					// for the distinct 62.
 					Initialize(43, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WertSequenz4_1Byte0_255.Create(), 
@@ -321,7 +321,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// This parameter differs from the one-byte parameters in three arguments: the
 					// first is 42 instead of 43, the third and fourth are 2 and 65535, and the
-					// default is given as 0.0 to match ParameterType.Float.
+					// default is given as 0.0 to match ParameterType.DPT.
 					Initialize(42, AddressAttribute.None, 2, 65535, 0, 0.0, ParameterType.DPT, Var_WertSequenz4_2ByteFloat.Create(), 
 						0, true, 64, "Text_Wertder4Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz4_2ByteFloat");
 				}
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// It shares 42, 2 and 65535 with the float parameter but uses
-					// ParameterType.UnSigned.
+					// ParameterType.V_CONST.
 					Initialize(42, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, Var_WertSequenz4_2ByteUnsigned.Create(), 
 						0, true, 65, "Text_Wertder4Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz4_2ByteUnsigned");
 				}
@@ -503,13 +503,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			#region GUI-Seite: Wertepaare5 (f)
 			/// <summary>
 			/// The page for step five takes the application directly rather than a parent
-			/// parameter. It is built with ParameterType.Nothing and a null variable, so it carries
+			/// parameter. It is built with ParameterType.V_PAGE and a null variable, so it carries
 			/// no value of its own and only groups its children.
 			/// </summary>
 			private Pag_Wertepaar5 (Application application)
 			{
 				Application = application;
-				// The page has AddressAttribute.Flag1 where the child parameters use None. Its
+				// The page has AddressAttribute.None where the child parameters use None. Its
 				// display text key is "Text_ParameterSequenzfolge5", and it has no help key.
 				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 500, 
 					"Text_ParameterSequenzfolge5", null);
@@ -721,7 +721,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_WertSequenz5_1Byte0_255 (Parameter parameter)
 				{
 					ParentParameter = parameter;
-					// It uses ParameterType.UnSigned with the distinct number 72.
+					// It uses ParameterType.V_CONST with the distinct number 72.
 					Initialize(47, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, Var_WertSequenz5_1Byte0_255.Create(), 
 						0, true, 72, "Text_Wertder5Sequenz", "hlpTxt$GUI_SequenzAktor$Par_WertSequenz5_1Byte0_255");
 				}

@@ -132,7 +132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_WertSequenz5_2ByteFloat(Parameter parameter)
         {
           ParentParameter=parameter;
-          // Same first argument (46) as the unsigned variant, but with ParameterType.Float and a
+          // Same first argument (46) as the unsigned variant, but with ParameterType.DPT and a
           // double default 0d instead of an integer default.
           Initialize(46,AddressAttribute.None,2,65535,0,0d,ParameterType.DPT,Var_WertSequenz5_2ByteFloat.Create(),
             0,true,74,"Text_Wertder5Sequenz","hlpTxt$GUI_SequenzAktor$Par_WertSequenz5_2ByteFloat");
@@ -295,7 +295,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       private Pag_Wertepaar6(Application application)
       {
         Application=application;
-        // ParameterType.Page with no variable object marks this as a container: it holds children
+        // ParameterType.V_PAGE with no variable object marks this as a container: it holds children
         // rather than a value of its own.
         Initialize(0,AddressAttribute.None,1,255,0,null,
           ParameterType.V_PAGE,null,0,true,600,"Text_ParameterSequenzfolge6",null);

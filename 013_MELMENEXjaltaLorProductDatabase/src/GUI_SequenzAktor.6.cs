@@ -206,7 +206,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				#region Constructor
 				/// <summary>
 				/// The parent page is stored before Initialize runs. Unlike its unsigned sibling,
-				/// this setting passes a double zero, ParameterType.Dynamic and a null help key. It
+				/// this setting passes a double zero, ParameterType.DPT and a null help key. It
 				/// shares the first Initialize argument, 58, with Par_WertSequenz8_2ByteUnsigned;
 				/// their Exists conditions need different format codes, so at most one of the two
 				/// exists at a time.
@@ -318,7 +318,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				#region Constructor
 				/// <summary>
-				/// Uses ParameterType.Unsigned with an integer zero. The fourth argument, 65535,
+				/// Uses ParameterType.V_CONST with an integer zero. The fourth argument, 65535,
 				/// matches the top of the variable's range.
 				/// </summary>
 				private Par_WertSequenz8_2ByteUnsigned(Parameter parameter)
@@ -765,7 +765,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				#region Constructor
 				/// <summary>
-				/// Uses ParameterType.Enum, so only the eleven listed percent steps can be chosen,
+				/// Uses ParameterType.ENUM, so only the eleven listed percent steps can be chosen,
 				/// not any byte value.
 				/// </summary>
 				private Par_WertSequenz9_1ByteProzent(Parameter parameter)
@@ -878,7 +878,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				#region Constructor
 				/// <summary>
 				/// Same byte size and first argument as the percent setting, but it uses
-				/// ParameterType.Unsigned with a range variable, so any value from 0 to 255 can be
+				/// ParameterType.V_CONST with a range variable, so any value from 0 to 255 can be
 				/// entered instead of fixed steps.
 				/// </summary>
 				private Par_WertSequenz9_1Byte0_255(Parameter parameter)
@@ -1132,7 +1132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// <summary>
 				/// Shares the first argument, 62, with Par_WertSequenz9_2ByteUnsigned, which
 				/// differs from the 63 used by the one-byte settings. Like step 8's float setting,
-				/// it passes a double zero, ParameterType.Dynamic and no help key.
+				/// it passes a double zero, ParameterType.DPT and no help key.
 				/// </summary>
 				private Par_WertSequenz9_2ByteFloat(Parameter parameter)
 				{

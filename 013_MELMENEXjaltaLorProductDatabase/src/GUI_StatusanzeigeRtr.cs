@@ -160,7 +160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		{
 			/// <summary>
 			/// Number 1 matches this object's position in CommunicationObjects.
-			/// ObjectType.Enumeration is shared with the operation mode objects and the fan level
+			/// ObjectType.Unknown is shared with the operation mode objects and the fan level
 			/// object.
 			/// </summary>
 			private Obj_HVACStatus(Application application)
@@ -242,7 +242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		{
 			/// <summary>
 			/// Number 3 matches this object's position in CommunicationObjects, and it is created
-			/// as ObjectType.Switch.
+			/// as ObjectType.Bit.
 			/// </summary>
 			private Obj_HeatCool(Application application)
 			{
@@ -549,7 +549,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		{
 			/// <summary>
 			/// Number 11 matches this object's position in CommunicationObjects. It is created as
-			/// ObjectType.Switch.
+			/// ObjectType.Bit.
 			/// </summary>
 			private Obj_Presence(Application application)
 			{
@@ -627,7 +627,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		{
 			/// <summary>
 			/// Number 13 matches this object's position in CommunicationObjects, and it is created
-			/// as ObjectType.Enumeration.
+			/// as ObjectType.Unknown.
 			/// </summary>
 			private Obj_FanLevel(Application application)
 			{

@@ -540,7 +540,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		{
 			#region Singleton Shit
 			/// <summary>
-			/// Title text. As a ParameterType.Text entry it gets null instead of a variable, so
+			/// Title text. As a ParameterType.V_PAGE entry it gets null instead of a variable, so
 			/// there is no numeric range to check. It has no Exists override and is therefore not
 			/// tied to the mode.
 			/// </summary>
@@ -1136,7 +1136,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			#region Singleton Shit
 			Par_Wert_Schwelle1_1ByteSigned(Application application) : base() { 
 				Application = application; 
-				// Uses ParameterType.ValueSigned together with a VariableSigned, unlike its
+				// Uses ParameterType.V_CONST together with a VariableSigned, unlike its
 				// unsigned one-byte siblings.
 				Initialize(30,AddressAttribute.None,1,255,0,0,ParameterType.V_CONST,Var_Wert_Schwelle1_1ByteSigned.Create(),0,true,13,"Text_WertSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_Wert_Schwelle1_1ByteSigned");
 			} /* Par_Wert_Schwelle1_1ByteSigned */

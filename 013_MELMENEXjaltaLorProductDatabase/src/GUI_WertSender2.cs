@@ -574,7 +574,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         }
 
         /// <summary>
-        /// Page grouping the general settings. It has no value of its own (AddressAttribute.Page,
+        /// Page grouping the general settings. It has no value of its own (AddressAttribute.None,
         /// type None, no Var, null counter) and only hands out its six children through Parameters.
         /// </summary>
         public class Pag_Allgemein : Parameter

@@ -25,7 +25,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				base.Application = application;
 				// Several parameters in this tree pass the same first argument, 163 or 216, to
-				// Initialize. This page passes 0, AddressAttribute.Extended, 1, 255, 0 and a null
+				// Initialize. This page passes 0, AddressAttribute.None, 1, 255, 0 and a null
 				// variable, the same values as Pag_Fancoil_Stages, and differs from it only in its
 				// text key.
 				base.Initialize( 0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0, true, 0, "Text_FancoilEinstellungen", null );
@@ -232,7 +232,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_CFFanCoil2_StufenAusgabeWithoutUi( MELMENEX.jaltaLor.ProductData.Parameter parameter )
 					{
 						base.ParentParameter = parameter;
-						// After AddressAttribute.Default come 1, 16, 4 and 1; 16 equals 1 << 4.
+						// After AddressAttribute.None come 1, 16, 4 and 1; 16 equals 1 << 4.
 						// Par_CFFanCoil2_StufenAusgabeVisible passes 216, 1, 16 and 4 as well, and
 						// its fifth numeric argument is 0 instead of 1. The variable passed has
 						// options 0 and 1.

@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // All other parameters should be set to 'Application = null'.
                 this.Application = application;
 
-                // ParameterType.Page is passed with null where the child settings pass their
+                // ParameterType.V_PAGE is passed with null where the child settings pass their
                 // VariableEnum, so the page carries no choice list of its own.
                 Initialize(0,
                     AddressAttribute.None,

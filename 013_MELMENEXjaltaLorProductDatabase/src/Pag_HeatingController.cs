@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             }
             /// <summary>
             /// Yes/no switch for the extended heating settings. It passes 0 as the first argument
-            /// and AddressAttribute.Unused, unlike the gain entries above, and its Exists uses only
+            /// and AddressAttribute.None, unlike the gain entries above, and its Exists uses only
             /// the base gate.
             /// </summary>
             public class Par_Dummy_Extd_Settings_Main_Heating : Parameter
@@ -243,7 +243,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Par_Dummy_Extd_Settings_Main_Heating(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // ParameterType.dropdown goes with the VariableEnum created here, whose
+                    // ParameterType.ENUM goes with the VariableEnum created here, whose
                     // Options map supplies the choices.
                     Initialize(0, AddressAttribute.None, 1, 255, 0, 0, ParameterType.ENUM, Var_Dummy_Extd_Settings_Main_Heating.Create(), 0, true, 0, "Text_ErweiterteEinstellungen");
                 }
@@ -296,7 +296,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Pag_Extd_Main_Heater(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // ParameterType.Page, with null in the sixth and eighth positions where the
+                    // ParameterType.V_PAGE, with null in the sixth and eighth positions where the
                     // other entries pass a number and a variable, makes this entry a container
                     // rather than a setting.
                     Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 0, "Text_GrundstufeHeizen");

@@ -77,7 +77,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // The first argument matches the address in the summary. Eight entries on this
-                    // page use address 0 with AddressAttribute.Invisible, and this is the first of
+                    // page use address 0 with AddressAttribute.None, and this is the first of
                     // them.
                     Initialize(
                         0,
@@ -653,7 +653,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_GrundtaktZeitbasis(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // Unlike the enum entries, this one is ParameterType.Numeric, takes 2 as its
+                    // Unlike the enum entries, this one is ParameterType.V_CONST, takes 2 as its
                     // third argument and uses an unsigned variable. Its fourth argument, 65535,
                     // equals the upper bound of that variable.
                     Initialize(

@@ -392,7 +392,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // Unlike the other entries, it passes its sixth argument as the double 0.0,
-                    // alongside ParameterType.Float. It shares 54 and (UInt32)2 with the 2-byte
+                    // alongside ParameterType.DPT. It shares 54 and (UInt32)2 with the 2-byte
                     // unsigned entry.
                     Initialize
                     (

@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // the page is shown.
                 Application = application;
 
-                // As a page it uses AddressAttribute.ApplicationInstance and ParameterType.AMP,
+                // As a page it uses AddressAttribute.None and ParameterType.V_PAGE,
                 // with no variable and no help key. It carries its own caption key,
                 // Text_ParameterSequenzfolge8, and the number 800.
                 Initialize

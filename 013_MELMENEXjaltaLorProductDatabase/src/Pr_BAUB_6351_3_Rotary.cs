@@ -169,7 +169,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Product = product;
                 // One numeric parameter of size 1 with ID 0, address 255,
-                // AddressAttribute.InHexFile, offset 0, visible, and area index 0, which sets it
+                // AddressAttribute.None, offset 0, visible, and area index 0, which sets it
                 // apart from the channels whose area indexes run from 1 to 34. Its default value 0
                 // is the Text_Weiß entry of Var_IR_Bereich. A new product therefore starts with
                 // the white button channels present and the blue ones absent.

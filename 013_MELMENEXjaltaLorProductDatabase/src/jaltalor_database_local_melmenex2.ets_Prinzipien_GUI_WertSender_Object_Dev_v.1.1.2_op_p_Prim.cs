@@ -116,7 +116,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                 Application = application;
 
-                // ObjectType.Byte given here is also the type the Type getter returns when
+                // ObjectType.U8 given here is also the type the Type getter returns when
                 // Par_Objekttyp is absent or holds a code outside 0–6.
                 Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.U8, 1, "Text_Wert", null);
 
@@ -749,7 +749,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         /// <summary>
         /// Page holding the icon, three texts, the colour scheme and the type code. Like the other
-        /// pages it passes AddressAttribute.Page, ParameterType.None and a null variable, so the
+        /// pages it passes AddressAttribute.None, ParameterType.V_PAGE and a null variable, so the
         /// page holds no value of its own.
         /// </summary>
         public class Pag_Allgemein : Parameter
@@ -5057,7 +5057,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                 Application = application;
 
-                // Shares the page pattern: AddressAttribute.Page, ParameterType.None, a null
+                // Shares the page pattern: AddressAttribute.None, ParameterType.V_PAGE, a null
                 // variable, and 200 as eleventh argument.
                 Initialize(0, AddressAttribute.None, 1, 0x000000FF, 0x00, null, ParameterType.V_PAGE, null, 
                            0, true, 200, "Text_ErweiterteParameter", null);
