@@ -69,7 +69,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                              /*MaxValue.........*/64,
                              /*StartBit.........*/6,
                              /*DefaultValue.....*/0,
-                             /*ParameterType....*/ParameterType.Enumeration,
+                             /*ParameterType....*/ParameterType.ENUM,
                              /*Variable.........*/Var_EnableBrightnessThresholdExternObj.Create(),
                              /*FirmwareVersion..*/0,
                              /*Visible..........*/true,
@@ -169,7 +169,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                              /*MaxValue.........*/65535,
                              /*StartBit.........*/0,
                              /*DefaultValue.....*/400,
-                             /*ParameterType....*/ParameterType.Float16,
+                             /*ParameterType....*/ParameterType.DPT,
                              /*Variable.........*/Var_BrightnessThresholdExtern.Create(),
                              /*FirmwareVersion..*/0,
                              /*Visible..........*/true,
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Par_ToggleDeviceContextLogic /********/= 4
             }
             /// <summary>
-            /// A page carries no value of its own: its type is ParameterType.NULL, its Variable is
+            /// A page carries no value of its own: its type is ParameterType.V_PAGE, its Variable is
             /// null and its default is null, so it only groups the children returned by Parameters.
             /// </summary>
             private Pag_ExternalSwitch(Application application)
@@ -260,12 +260,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                             /*ParChk*/0,
-                            /*AddressAttribute*/AddressAttribute.Absolute,
+                            /*AddressAttribute*/AddressAttribute.None,
                             /*Length*/1,
                             /*MaxValue*/255,
                             /*StartBit*/0,
                             /*DefaultValue*/null,
-                            /*ParameterType*/ParameterType.NULL,
+                            /*ParameterType*/ParameterType.V_PAGE,
                             /*Variable*/null,
                             /*FirmwareVersion*/0,
                             /*Visible*/true,
@@ -352,7 +352,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                              /*MaxValue.........*/8,
                              /*StartBit.........*/3,
                              /*DefaultValue.....*/0,
-                             /*ParameterType....*/ParameterType.Enumeration,
+                             /*ParameterType....*/ParameterType.ENUM,
                              /*Variable.........*/Var_EnableExternalSwitchObject_1.Create(),
                              /*FirmwareVersion..*/0,
                              /*Visible..........*/true,
@@ -435,7 +435,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                              /*MaxValue.........*/8,
                              /*StartBit.........*/3,
                              /*DefaultValue.....*/1,
-                             /*ParameterType....*/ParameterType.Enumeration,
+                             /*ParameterType....*/ParameterType.ENUM,
                              /*Variable.........*/Var_EnableExternalSwitchObject_2.Create(),
                              /*FirmwareVersion..*/0,
                              /*Visible..........*/false,
@@ -538,7 +538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                              /*MaxValue.........*/4,
                              /*StartBit.........*/2,
                              /*DefaultValue.....*/0,
-                             /*ParameterType....*/ParameterType.Enumeration,
+                             /*ParameterType....*/ParameterType.ENUM,
                              /*Variable.........*/Var_ExternalSwitchLogic.Create(),
                              /*FirmwareVersion..*/0,
                              /*Visible..........*/true,
@@ -618,7 +618,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                              /*MaxValue.........*/1,
                              /*StartBit.........*/0,
                              /*DefaultValue.....*/0,
-                             /*ParameterType....*/ParameterType.Enumeration,
+                             /*ParameterType....*/ParameterType.ENUM,
                              /*Variable.........*/Var_EnableToggleDeviceContextLogicObj.Create(),
                              /*FirmwareVersion..*/0,
                              /*Visible..........*/true,
@@ -696,7 +696,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                              /*MaxValue.........*/2,
                              /*StartBit.........*/1,
                              /*DefaultValue.....*/0,
-                             /*ParameterType....*/ParameterType.Enumeration,
+                             /*ParameterType....*/ParameterType.ENUM,
                              /*Variable.........*/Var_ToggleDeviceContextLogic.Create(),
                              /*FirmwareVersion..*/0,
                              /*Visible..........*/true,
@@ -772,7 +772,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Par_EnableSensor2 /**/= 2
             }
             /// <summary>
-            /// Another value-less grouping page: its type is ParameterType.NULL and its Variable is
+            /// Another value-less grouping page: its type is ParameterType.V_PAGE and its Variable is
             /// null, and it is shown or hidden only by the Visible override below.
             /// </summary>
             private Pag_SensorSelect(Application application)
@@ -780,12 +780,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                             /*ParChk*/0,
-                            /*AddressAttribute*/AddressAttribute.Absolute,
+                            /*AddressAttribute*/AddressAttribute.None,
                             /*Length*/1,
                             /*MaxValue*/255,
                             /*StartBit*/0,
                             /*DefaultValue*/null,
-                            /*ParameterType*/ParameterType.NULL,
+                            /*ParameterType*/ParameterType.V_PAGE,
                             /*Variable*/null,
                             /*FirmwareVersion*/0,
                             /*Visible*/true,
@@ -854,7 +854,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                              /*MaxValue.........*/15,
                              /*StartBit.........*/0,
                              /*DefaultValue.....*/2,
-                             /*ParameterType....*/ParameterType.UnsignedChar,
+                             /*ParameterType....*/ParameterType.V_CONST,
                              /*Variable.........*/Var_AnzahlSensoren.Create(),
                              /*FirmwareVersion..*/0,
                              /*Visible..........*/true,
@@ -923,7 +923,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                              /*MaxValue.........*/1,
                              /*StartBit.........*/0,
                              /*DefaultValue.....*/1,
-                             /*ParameterType....*/ParameterType.Enumeration,
+                             /*ParameterType....*/ParameterType.ENUM,
                              /*Variable.........*/Var_EnableSensor1.Create(),
                              /*FirmwareVersion..*/0,
                              /*Visible..........*/true,
@@ -975,7 +975,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                              /*MaxValue.........*/2,
                              /*StartBit.........*/1,
                              /*DefaultValue.....*/1,
-                             /*ParameterType....*/ParameterType.Enumeration,
+                             /*ParameterType....*/ParameterType.ENUM,
                              /*Variable.........*/Var_EnableSensor2.Create(),
                              /*FirmwareVersion..*/0,
                              /*Visible..........*/true,
@@ -1024,12 +1024,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 Initialize(
                             /*ParChk*/0,
-                            /*AddressAttribute*/AddressAttribute.Absolute,
+                            /*AddressAttribute*/AddressAttribute.None,
                             /*Length*/1,
                             /*MaxValue*/255,
                             /*StartBit*/0,
                             /*DefaultValue*/null,
-                            /*ParameterType*/ParameterType.NULL,
+                            /*ParameterType*/ParameterType.V_PAGE,
                             /*Variable*/null,
                             /*FirmwareVersion*/0,
                             /*Visible*/true,
@@ -1103,7 +1103,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                              /*MaxValue.........*/2,
                              /*StartBit.........*/1,
                              /*DefaultValue.....*/0,
-                             /*ParameterType....*/ParameterType.Enumeration,
+                             /*ParameterType....*/ParameterType.ENUM,
                              /*Variable.........*/Var_EnableEnableObj.Create(),
                              /*FirmwareVersion..*/0,
                              /*Visible..........*/true,
@@ -1142,7 +1142,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             public partial class Par_DelaySurveillance : Parameter
             {
                 /// <summary>
-                /// A two-byte value at storage reference 28 with ParameterType.TimerBase1Sec and
+                /// A two-byte value at storage reference 28 with ParameterType.V_CONST and
                 /// default 30. MaxValue 65535 spans the full two bytes, and the display text key is
                 /// the only hint at how the value is shown.
                 /// </summary>
@@ -1156,7 +1156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                              /*MaxValue.........*/65535,
                              /*StartBit.........*/0,
                              /*DefaultValue.....*/30,
-                             /*ParameterType....*/ParameterType.TimerBase1Sec,
+                             /*ParameterType....*/ParameterType.V_TIME,
                              /*Variable.........*/Var_OutputControlTimeElapse.Create(),
                              /*FirmwareVersion..*/0,
                              /*Visible..........*/true,

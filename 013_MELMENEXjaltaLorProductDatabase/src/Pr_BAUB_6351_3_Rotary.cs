@@ -169,18 +169,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Product = product;
                 // One numeric parameter of size 1 with ID 0, address 255,
-                // AddressAttribute.InHexFile, offset 0, visible, and area index 0, which sets it
+                // AddressAttribute.None, offset 0, visible, and area index 0, which sets it
                 // apart from the channels whose area indexes run from 1 to 34. Its default value 0
                 // is the Text_Weiß entry of Var_IR_Bereich. A new product therefore starts with
                 // the white button channels present and the blue ones absent.
                 Initialize(
                   0 , // ID
-                  MELMENEX.jaltaLor.PDBEnums.AddressAttribute.InHexFile, 
+                  MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
                   1 , // Size
                   255, // Address
                   0x0, //value count
                   0, //default value
-                  ParameterType.Numeric, //DataType
+                  ParameterType.V_CONST, //DataType
                   Var_IR_Bereich.Create(), // variable type == evList
 		              0, // AddressOffset
                   true, // Visible
