@@ -8,7 +8,8 @@ namespace MELMENEX.jaltaLor.PDBEnums
 		LinkingOfChannels, LIGHT, Homepage, FloorOrRoom, Control, Audio, AppTypeSwitchActuator, AppTypeDimmingActuator,
 		AppTypeSCBlindsActuator, AppTypeBlindsActuator, AppTypeJalousieActuator, SmartShading, OnOffShading, SHUTTER,
 		EnOceanGeneric, DALIGroup, AddressingControllerTemperature, AV,
-		Widgets, Service, PushButton, AC, Standard
+		Widgets, Service, PushButton, AC, Standard,
+		None
 	}
 
 	public enum ParameterType
@@ -24,9 +25,11 @@ namespace MELMENEX.jaltaLor.PDBEnums
 
 	public enum ParameterTypeExtension
 	{
-		ParameterDeviceConfigOffline, SmartBeginning, ValueBeginning, RGValueBeginning, ControlType, InOut, ChannelID,
+		None, ParameterDeviceConfigOffline, SmartBeginning, ValueBeginning, RGValueBeginning, ControlType, InOut, ChannelID,
 		Heat_Cool, Name, V_ST_CONTROLNAME, V_ST_ROOM_NO, V_ST_FLOOR_NO, ChannelLabe, Page, MoodCombination, Destinations,
-		PinCode, NetworkFunction, Modem, Server, None
+		PinCode, NetworkFunction, Modem, Server,
+		Position,
+		DatapointConfig
 	}
 
 	/// <summary>Datapoint kind of a communication object or group address; stored as ushort.</summary>

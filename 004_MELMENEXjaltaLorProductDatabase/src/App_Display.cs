@@ -158,12 +158,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       // Registers this element as application number 1 of the Display type, with a fixed
       // identifier, version and name text; openKnxVersion is passed as null.
       this.Initialize(
-        applicationNumber : 1
-        , applicationType : PDBEnums.AppType.Display
-        , applicationId : 0xB000
-        , applicationVersion : 0x51
-        , applicationName : "Text_Display"
-        , openKnxVersion : null );
+        1
+        , PDBEnums.AppType.Display
+        , 0xB000
+        , 0x51
+        , "Text_Display"
+        , null );
     }
 
     /// <summary>
@@ -364,19 +364,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // starting value and description text. Every object in this class passes the same flag
         // set, so objects differ only in number, type, starting value and text.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Bit1
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.Bit
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -426,19 +426,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Same number, flags and text as Obj_Vi, with a different object type. Which of the two is
         // present is therefore settled entirely by their Exists getters.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt5
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U8
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -503,19 +503,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Initialize arguments match Obj_Vi1's exactly; the two classes differ only in their
         // Exists rule.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt5
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U8
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -568,19 +568,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Same number 0 as Obj_Vi, and the Par_Ot values these two accept differ, so the status
         // display exposes one of them, never both.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.UnsignedValue1Byte
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.Unsigned8
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -637,19 +637,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Initialize arguments equal Obj_Vi3's. Obj_Vi3, Obj_Vi4 and Obj_Vi5 define the same
         // input, each under its own Exists rule for one display-type group.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.UnsignedValue1Byte
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.Unsigned8
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -702,19 +702,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Shares object number 0 with Obj_Vi1, which covers option 0 for the same display types.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.UnsignedValue1Byte
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.Unsigned8
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -777,19 +777,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Unlike the option 0 and option 1 inputs, which are split across several classes, one
         // class covers all display types 1 to 4 for this option.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.UnsignedValue4Byte
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U32
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -852,19 +852,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Same number, flags and text as the other value inputs; the object type is what this
         // class changes.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Float2Byte
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.F16
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -925,19 +925,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Only the object type separates this definition from Obj_Vi7's.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.SignedValue1Byte
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U8
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -998,19 +998,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Its object type matches Obj_T's, but the two never coexist: Obj_T needs Par_TDe 6, this
         // object Par_TDe 1 to 4.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt202
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U32
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -1070,19 +1070,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Only the object type differs from the neighbouring value inputs.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt213
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U64
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -1142,19 +1142,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Definition otherwise identical to Obj_Vi10's.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt16
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.Char14
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -1215,19 +1215,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Same number 0 and flags as the other value inputs.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.varianttype
-          , initValue : 0
-          , descriptionTextId : "Text_Valueinput"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.OriginalData
+          , 0
+          , "Text_Valueinput"
+          , null
           );
       }
 
@@ -1269,19 +1269,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // The description text differs from the value inputs; the flags stay the same.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt9
-          , initValue : 0
-          , descriptionTextId : "Text_Windspeed"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.F16
+          , 0
+          , "Text_Windspeed"
+          , null
           );
       }
 
@@ -1320,19 +1320,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Like every number-0 object, this one is readable, writable and read on init, and passes
         // 0 as its starting value.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt202
-          , initValue : 0
-          , descriptionTextId : "Text_Temperature"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U32
+          , 0
+          , "Text_Temperature"
+          , null
           );
       }
 
@@ -1372,19 +1372,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Shares its object type with Obj_D; the two differ in number, 0 here and 4 there, and in
         // their Exists rules.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt220
-          , initValue : 0
-          , descriptionTextId : "Text_Rain"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U32
+          , 0
+          , "Text_Rain"
+          , null
           );
       }
 
@@ -1422,19 +1422,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Shares its object type with Obj_B; which one exists depends only on Par_TDe.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt6
-          , initValue : 0
-          , descriptionTextId : "Text_Twilight"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U8
+          , 0
+          , "Text_Twilight"
+          , null
           );
       }
 
@@ -1471,19 +1471,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Same definition as Obj_T1 apart from the description text.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt6
-          , initValue : 0
-          , descriptionTextId : "Text_Brightness"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U8
+          , 0
+          , "Text_Brightness"
+          , null
           );
       }
 
@@ -1520,19 +1520,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Starts at 0 and is read on init, like the other number-0 objects.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt9_008
-          , initValue : 0
-          , descriptionTextId : "Text_CO2"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.F16
+          , 0
+          , "Text_CO2"
+          , null
           );
       }
 
@@ -1569,19 +1569,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Only the object type and text distinguish it from Obj_C.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt9_007
-          , initValue : 0
-          , descriptionTextId : "Text_Humidity"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.F16
+          , 0
+          , "Text_Humidity"
+          , null
           );
       }
 
@@ -1618,19 +1618,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Last of the number-0 objects in the array.
         Initialize
-          ( communicationObjectNumber : 0
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt7
-          , initValue : 0
-          , descriptionTextId : "Text_Air_pressure"
-          , programTextId : null
+          ( 0
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U16
+          , 0
+          , "Text_Air_pressure"
+          , null
           );
       }
 
@@ -1670,19 +1670,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Numbers 1 to 3 are fixed per object, unlike the value inputs that share 0. These objects
         // can therefore be present alongside whichever number-0 object is active.
         Initialize
-          ( communicationObjectNumber : 1
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Bit1
-          , initValue : 1
-          , descriptionTextId : "Text_SwitchAlarm"
-          , programTextId : null
+          ( 1
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.Bit
+          , 1
+          , "Text_SwitchAlarm"
+          , null
           );
       }
 
@@ -1721,19 +1721,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         // Differs from Obj_SA only in number, starting value and text.
         Initialize
-          ( communicationObjectNumber : 2
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Bit1
-          , initValue : 2
-          , descriptionTextId : "Text_SwitchWarning"
-          , programTextId : null
+          ( 2
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.Bit
+          , 2
+          , "Text_SwitchWarning"
+          , null
           );
       }
 
@@ -1771,19 +1771,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Number 3 sits between the other fixed numbers used in this class: 1 and 2 for its
         // siblings, 4 for Obj_D.
         Initialize
-          ( communicationObjectNumber : 3
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.Bit1
-          , initValue : 3
-          , descriptionTextId : "Text_SwitchInformation"
-          , programTextId : null
+          ( 3
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.Bit
+          , 3
+          , "Text_SwitchInformation"
+          , null
           );
       }
 
@@ -1822,19 +1822,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Number 4 keeps it apart from the value objects at 0 and the Par_Gwci objects at 1 to 3,
         // so it can be present alongside any of them.
         Initialize
-          ( communicationObjectNumber : 4
-          , read : true
-          , write : true
-          , transmit : false
-          , update : false
-          , readOnInit : true
-          , transmit_Parameter_Inverted : false
-          , lowPriority : true
-          , objectSize : 3
-          , objectType : PDBEnums.ObjectType.dpt220
-          , initValue : 4
-          , descriptionTextId : "Text_Disable"
-          , programTextId : null
+          ( 4
+          , true
+          , true
+          , false
+          , false
+          , true
+          , false
+          , true
+          , 3
+          , PDBEnums.ObjectType.U32
+          , 4
+          , "Text_Disable"
+          , null
           );
       }
 
@@ -1905,12 +1905,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // holds what before editing one.
         Initialize
           ( 6
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
           , 5
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_NumberDatapoint.Create()
           , 0
           , false
@@ -1957,12 +1957,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 7
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 2
           , 65535
           , 0
           , 785
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_SizeOfConfigBlock.Create()
           , 0
           , false
@@ -2010,12 +2010,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 24
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 2
           , 65535
           , 0
           , 49721
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_ApplicationId.Create()
           , 0
           , false
@@ -2060,12 +2060,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 26
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 2
           , 65535
           , 0
           , 64
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_ApplicationVersion.Create()
           , 0
           , false
@@ -2109,12 +2109,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 81
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 2
           , 65535
           , 0
           , 6
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_DeviceConfigSize.Create()
           , 0
           , false
@@ -2158,12 +2158,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 83
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 2
           , 65535
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_ControlId.Create()
           , 0
           , false
@@ -2173,7 +2173,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Assigned after Initialize, so this value replaces anything Initialize may have set for
         // the extension. Each extended parameter here uses its own value: Para_6 here, Para_4 for
         // Par_ParentId, Para_5 for Par_Position.
-        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Para_6;
+        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
       }
 
       /// <summary>
@@ -2211,12 +2211,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 85
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 2
           , 65535
           , 0
           , 1000
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_ParentId.Create()
           , 0
           , false
@@ -2225,7 +2225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , null );
         // Same after-Initialize order as Par_ControlId; moving this line above Initialize would
         // let Initialize run after it.
-        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Para_4;
+        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
       }
 
       /// <summary>
@@ -2267,19 +2267,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // user-facing settings further down; what that flag does is defined in the base class.
         Initialize
           ( 87
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Position.Create()
           , 0
           , true
           , 0
           , "Text_Position"
           , null );
-        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Para_5;
+        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
       }
 
       /// <summary>
@@ -2330,12 +2330,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Ext_PT_ControlType.
         Initialize
           ( 88
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
           , 6
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Ext_PT_ControlType.Create()
           , 0
           , false
@@ -2366,12 +2366,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // list for this parameter.
         Initialize
           ( 9
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 15
           , 0
           , 0
           , "Text_000001010002020003030004040005"
-          , PDBEnums.ParameterType.IntegerValue120Bit
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , false
@@ -2380,7 +2380,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , null );
         
         // Extension Para_7, set after Initialize like the other extended parameters.
-        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Para_7;
+        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
       }
     
       /// <summary>
@@ -2420,12 +2420,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // down.
         Initialize
           ( 29
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
           , "Text_Display"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -2434,7 +2434,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , null );
 
         // Para_1 extension, assigned after Initialize as for the other extended parameters.
-        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Para_1;
+        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
       }
 
       /// <summary>
@@ -2483,12 +2483,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // No Exists override here, so no display type hides it through this class.
         Initialize
           ( 28
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_Fce.Create()
           , 0
           , true
@@ -2557,12 +2557,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // differ in the fourth and fifth slots.
         Initialize
           ( 32
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
           , 1
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_TDe.Create()
           , 0
           , true
@@ -2613,12 +2613,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // slots.
         Initialize
           ( 31
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 3
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_Cs.Create()
           , 0
           , true
@@ -2724,12 +2724,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // tenth argument is false here, as for the identity settings at the top of the array.
         Initialize
           ( 0
-          , PDBEnums.AddressAttribute.AddressOnTable
+          , PDBEnums.AddressAttribute.None
           , 1
           , 0
           , 0
           , 1
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_ControlSizeRow.Create()
           , 0
           , false
@@ -2801,12 +2801,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // here, are what differ among the three.
         Initialize
           ( 32
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 16
           , 4
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_Gwci.Create()
           , 0
           , true
@@ -2874,12 +2874,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // share the first argument.
         Initialize
           ( 32
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 32
           , 5
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_SvC.Create()
           , 0
           , true
@@ -2954,12 +2954,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // variable, and their Exists rules never let two of them show at once.
         Initialize
           ( 33
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_Ot.Create()
           , 0
           , true
@@ -3034,12 +3034,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 33
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_Ot1.Create()
           , 0
           , true
@@ -3109,12 +3109,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 33
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_Ot2.Create()
           , 0
           , true
@@ -3204,12 +3204,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // object is passed, so no range applies.
         Initialize
           ( 35
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
           , "Text_Prozent"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -3277,12 +3277,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // the same display type; the fourth and fifth arguments, 48 and 4, differ from theirs.
         Initialize
           ( 33
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 48
           , 4
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Dp.Create()
           , 0
           , true
@@ -3330,12 +3330,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // distinct from Par_Dp's.
         Initialize
           ( 33
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 64
           , 6
           , 1
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_Ts.Create()
           , 0
           , true
@@ -3405,12 +3405,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Initialize arguments are identical to Par_U's; only the Exists rule differs.
         Initialize
           ( 35
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
           , "Text_Prozent"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -3471,12 +3471,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Matches Par_Dp's arguments; Par_Dp and Par_Dp1 never show together.
         Initialize
           ( 33
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 48
           , 4
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Dp1.Create()
           , 0
           , true
@@ -3522,12 +3522,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // Same arguments as Par_Ts.
         Initialize
           ( 33
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 64
           , 6
           , 1
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_Ts1.Create()
           , 0
           , true
@@ -3608,12 +3608,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // them shows at a time.
         Initialize
           ( 34
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
           , 1
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_U2.Create()
           , 0
           , true
@@ -3672,12 +3672,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 34
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_U3.Create()
           , 0
           , true
@@ -3727,12 +3727,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // First argument 53 is shared with Par_Tv under the same never-together rule.
         Initialize
           ( 53
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
           , "Text_Itsraining"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -3783,12 +3783,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // First argument 55, two above Par_Tr's, the same relation Par_Tv1 has to Par_Tv.
         Initialize
           ( 55
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
           , "Text_Itsdry"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -3848,12 +3848,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 34
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_U4.Create()
           , 0
           , true
@@ -3916,12 +3916,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 34
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
           , 1
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_U5.Create()
           , 0
           , true
@@ -3979,12 +3979,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 34
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_U6.Create()
           , 0
           , true
@@ -4042,12 +4042,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 34
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_U7.Create()
           , 0
           , true
@@ -4105,12 +4105,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 34
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 15
           , 0
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_U8.Create()
           , 0
           , true
@@ -4204,12 +4204,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // option tests never overlap, so only one of them shows at a time.
         Initialize
           ( 37
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , 0
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov_Min.Create()
           , 0
           , true
@@ -4294,12 +4294,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // First argument 41 is shared by every object-value maximum, four above the minimums' 37.
         Initialize
           ( 41
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 255
           , 0
           , 100
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov_Max.Create()
           , 0
           , true
@@ -4383,12 +4383,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // First argument 45 is shared by all displayed-value minimums.
         Initialize
           ( 45
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 255
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv_Min.Create()
           , 0
           , true
@@ -4472,12 +4472,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // 49 pattern that every range group repeats.
         Initialize
           ( 49
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 255
           , 0
           , 100
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv_Max.Create()
           , 0
           , true
@@ -4568,12 +4568,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 37
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 255
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov1_Min.Create()
           , 0
           , true
@@ -4660,12 +4660,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 41
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 255
           , 0
           , 255
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov1_Max.Create()
           , 0
           , true
@@ -4752,12 +4752,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 45
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 255
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv1_Min.Create()
           , 0
           , true
@@ -4844,12 +4844,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 49
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 255
           , 0
           , 255
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv1_Max.Create()
           , 0
           , true
@@ -4915,12 +4915,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 37
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , -128
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov2_Min.Create()
           , 0
           , true
@@ -4982,12 +4982,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 41
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , 127
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov2_Max.Create()
           , 0
           , true
@@ -5048,12 +5048,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 45
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , -128
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv2_Min.Create()
           , 0
           , true
@@ -5114,12 +5114,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 49
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , 127
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv2_Max.Create()
           , 0
           , true
@@ -5182,12 +5182,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 37
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 65535
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov3_Min.Create()
           , 0
           , true
@@ -5248,12 +5248,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 41
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 65535
           , 0
           , 65535
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov3_Max.Create()
           , 0
           , true
@@ -5314,12 +5314,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 45
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 65535
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv3_Min.Create()
           , 0
           , true
@@ -5380,12 +5380,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 49
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 65535
           , 0
           , 65535
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv3_Max.Create()
           , 0
           , true
@@ -5447,12 +5447,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 37
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , -32768
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov4_Min.Create()
           , 0
           , true
@@ -5513,12 +5513,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 41
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , 32767
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov4_Max.Create()
           , 0
           , true
@@ -5579,12 +5579,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 45
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , -32768
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv4_Min.Create()
           , 0
           , true
@@ -5645,12 +5645,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 49
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , 32767
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv4_Max.Create()
           , 0
           , true
@@ -5719,12 +5719,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // option-5 range parameters use it.
         Initialize
           ( 37
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , 15
-          , PDBEnums.ParameterType.FloatValue
+          , PDBEnums.ParameterType.DPT
           , Var_Mov5_Min.Create()
           , 0
           , true
@@ -5785,12 +5785,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 41
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , 25
-          , PDBEnums.ParameterType.FloatValue
+          , PDBEnums.ParameterType.DPT
           , Var_Mov5_Max.Create()
           , 0
           , true
@@ -5851,12 +5851,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 45
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , 15
-          , PDBEnums.ParameterType.FloatValue
+          , PDBEnums.ParameterType.DPT
           , Var_Mdv5_Min.Create()
           , 0
           , true
@@ -5917,12 +5917,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 49
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , 25
-          , PDBEnums.ParameterType.FloatValue
+          , PDBEnums.ParameterType.DPT
           , Var_Mdv5_Max.Create()
           , 0
           , true
@@ -5986,12 +5986,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 37
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov6_Min.Create()
           , 0
           , true
@@ -6053,12 +6053,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // uint.MaxValue is the same number written out as 4294967295 elsewhere in this class.
         Initialize
           ( 41
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , uint.MaxValue
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov6_Max.Create()
           , 0
           , true
@@ -6119,12 +6119,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 45
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv6_Min.Create()
           , 0
           , true
@@ -6185,12 +6185,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 49
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , uint.MaxValue
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv6_Max.Create()
           , 0
           , true
@@ -6252,12 +6252,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 37
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , -2147483648
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov7_Min.Create()
           , 0
           , true
@@ -6318,12 +6318,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 41
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , 2147483647
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mov7_Max.Create()
           , 0
           , true
@@ -6384,12 +6384,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 45
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , -2147483648
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv7_Min.Create()
           , 0
           , true
@@ -6452,12 +6452,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 49
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 4
           , 4294967295
           , 0
           , 2147483647
-          , PDBEnums.ParameterType.ReferenceValue32BitSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_Mdv7_Max.Create()
           , 0
           , true
@@ -6512,12 +6512,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // First argument 53, with a string 60 wide, as for the rain texts.
         Initialize
           ( 53
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
           , "Text_0"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -6571,12 +6571,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 55
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
           , "Text_1"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -6652,12 +6652,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // and pass 0 to 7 in their sixth slot.
         Initialize
           ( 57
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
           , 0
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_TV.Create()
           , 0
           , true
@@ -6719,12 +6719,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // First arguments of the eight texts run 65, 67 and so on up to 79, in steps of 2.
         Initialize
           ( 65
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
           , "Text_0"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -6796,12 +6796,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // First argument 58, one above Par_TV's.
         Initialize
           ( 58
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
           , 1
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_TV1.Create()
           , 0
           , true
@@ -6861,12 +6861,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // First argument 67, two above Par_T's.
         Initialize
           ( 67
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
           , "Text_0"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -6936,12 +6936,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 59
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
           , 2
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_TV2.Create()
           , 0
           , true
@@ -7000,12 +7000,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 69
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
           , "Text_0"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -7075,12 +7075,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 60
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
           , 3
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_TV3.Create()
           , 0
           , true
@@ -7139,12 +7139,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 71
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
           , "Text_0"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -7214,12 +7214,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 61
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
           , 4
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_TV4.Create()
           , 0
           , true
@@ -7278,12 +7278,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 73
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
           , "Text_0"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -7353,12 +7353,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 62
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
           , 5
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_TV5.Create()
           , 0
           , true
@@ -7417,12 +7417,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 75
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
           , "Text_0"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -7492,12 +7492,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 63
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
           , 6
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_TV6.Create()
           , 0
           , true
@@ -7556,12 +7556,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 77
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
           , "Text_0"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -7631,12 +7631,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 64
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 255
           , 0
           , 7
-          , PDBEnums.ParameterType.IntegerValue32BitUnSigned
+          , PDBEnums.ParameterType.V_CONST
           , Var_TV7.Create()
           , 0
           , true
@@ -7695,12 +7695,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
         Initialize
           ( 79
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 60
           , 65535
           , 0
           , "Text_0"
-          , PDBEnums.ParameterType.String
+          , PDBEnums.ParameterType.STRING
           , null
           , 0
           , true
@@ -7752,12 +7752,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         // slots, the same pair Par_Gwci uses with first argument 32.
         Initialize
           ( 31
-          , PDBEnums.AddressAttribute.FixAddressOnly
+          , PDBEnums.AddressAttribute.None
           , 1
           , 16
           , 4
           , 0
-          , PDBEnums.ParameterType.ExternalTableValue8BitUnSigned
+          , PDBEnums.ParameterType.ENUM
           , Var_EcoDb.Create()
           , 0
           , true

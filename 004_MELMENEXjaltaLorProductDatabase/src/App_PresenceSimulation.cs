@@ -87,10 +87,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     private App_PresenceSimulation(Channel channel)
     {
       Channel = channel;
-      // Registers the instance with the base class under AppType.PresenceSimulation. The numeric
+      // Registers the instance with the base class under AppType.Standard. The numeric
       // arguments and the text token are fixed constants and do not depend on the channel passed
       // in.
-      Initialize(1, AppType.PresenceSimulation, 0xB000, 0x0050, "Text_emptyText");
+      Initialize(1, AppType.Standard, 0xB000, 0x0050, "Text_emptyText");
     }
 
     /// <summary>
@@ -257,7 +257,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Switching, // type
+          ObjectType.Bit, // type
           0, // datapointtype
           "Text_Activation" // null
           );
@@ -315,7 +315,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           1, // datapointtype
           "Text_Objekt1" // null
           );
@@ -369,7 +369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           1, // datapointtype
           "Text_Objekt1" // null
           );
@@ -408,7 +408,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
 
-        // Number 2 and datapoint type 2 are shared with Obj_O3. Only ObjectType.Boolean sets this
+        // Number 2 and datapoint type 2 are shared with Obj_O3. Only ObjectType.Bit sets this
         // object apart from its partner.
         Initialize(
           2, // number
@@ -420,7 +420,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           2, // datapointtype
           "Text_Objekt2" // null
           );
@@ -469,7 +469,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           2, // datapointtype
           "Text_Objekt2" // null
           );
@@ -518,7 +518,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           3, // datapointtype
           "Text_Objekt3" // null
           );
@@ -566,7 +566,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           3, // datapointtype
           "Text_Objekt3" // null
           );
@@ -614,7 +614,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           4, // datapointtype
           "Text_Objekt4" // null
           );
@@ -662,7 +662,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           4, // datapointtype
           "Text_Objekt4" // null
           );
@@ -710,7 +710,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           5, // datapointtype
           "Text_Objekt5" // null
           );
@@ -758,7 +758,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           5, // datapointtype
           "Text_Objekt5" // null
           );
@@ -806,7 +806,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           6, // datapointtype
           "Text_Objekt6" // null
           );
@@ -854,7 +854,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           6, // datapointtype
           "Text_Objekt6" // null
           );
@@ -901,7 +901,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           7, // datapointtype
           "Text_Objekt7" // null
           );
@@ -950,7 +950,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           7, // datapointtype
           "Text_Objekt7" // null
           );
@@ -997,7 +997,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           8, // datapointtype
           "Text_Objekt8" // null
           );
@@ -1045,7 +1045,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           8, // datapointtype
           "Text_Objekt8" // null
           );
@@ -1093,7 +1093,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           9, // datapointtype
           "Text_Objekt9" // null
           );
@@ -1141,7 +1141,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           9, // datapointtype
           "Text_Objekt9" // null
           );
@@ -1188,7 +1188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           10, // datapointtype
           "Text_Objekt10" // null
           );
@@ -1235,7 +1235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           10, // datapointtype
           "Text_Objekt10" // null
           );
@@ -1282,7 +1282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           11, // datapointtype
           "Text_Objekt11" // null
           );
@@ -1331,7 +1331,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           11, // datapointtype
           "Text_Objekt11" // null
           );
@@ -1378,7 +1378,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           12, // datapointtype
           "Text_Objekt12" // null
           );
@@ -1426,7 +1426,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           12, // datapointtype
           "Text_Objekt12" // null
           );
@@ -1474,7 +1474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           13, // datapointtype
           "Text_Objekt13" // null
           );
@@ -1510,7 +1510,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         Application = application;
 
-        // Shares number 13 with Obj_O24. Only ObjectType.Integer8bit differs.
+        // Shares number 13 with Obj_O24. Only ObjectType.U8 differs.
         Initialize(
           13, // number
           true, // transmitEnabled
@@ -1521,7 +1521,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           13, // datapointtype
           "Text_Objekt13" // null
           );
@@ -1568,7 +1568,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           14, // datapointtype
           "Text_Objekt14" // null
           );
@@ -1616,7 +1616,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           14, // datapointtype
           "Text_Objekt14" // null
           );
@@ -1663,7 +1663,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           15, // datapointtype
           "Text_Objekt15" // null
           );
@@ -1711,7 +1711,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           15, // datapointtype
           "Text_Objekt15" // null
           );
@@ -1758,7 +1758,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           16, // datapointtype
           "Text_Objekt16" // null
           );
@@ -1805,7 +1805,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           16, // datapointtype
           "Text_Objekt16" // null
           );
@@ -1852,7 +1852,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           17, // datapointtype
           "Text_Objekt17" // null
           );
@@ -1899,7 +1899,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           17, // datapointtype
           "Text_Objekt17" // null
           );
@@ -1946,7 +1946,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           18, // datapointtype
           "Text_Objekt18" // null
           );
@@ -1994,7 +1994,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           18, // datapointtype
           "Text_Objekt18" // null
           );
@@ -2041,7 +2041,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           19, // datapointtype
           "Text_Objekt19" // null
           );
@@ -2088,7 +2088,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           19, // datapointtype
           "Text_Objekt19" // null
           );
@@ -2137,7 +2137,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Boolean, // type
+          ObjectType.Bit, // type
           20, // datapointtype
           "Text_Objekt20" // null
           );
@@ -2186,7 +2186,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           false, // readOnBusRecoveryEnabled
           true, // updateEnabled
           3, // priority
-          ObjectType.Integer8bit, // type
+          ObjectType.U8, // type
           20, // datapointtype
           "Text_Objekt20" // null
           );
@@ -2226,12 +2226,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           6, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           0xFF, // blockMask
           0, // bitOffset
           21, // defaultValue
-          ParameterType.Integer, // parameterType
+          ParameterType.V_CONST, // parameterType
           Var_NumberDatapoint.Create(), // variable
           0x00, // desZero
           false, // disable
@@ -2279,12 +2279,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           7, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           2, // blockLenght
           0xFFFF, // blockMask
           0, // bitOffset
           76, // defaultValue
-          ParameterType.Integer, // parameterType
+          ParameterType.V_CONST, // parameterType
           Var_SizeOfConfigBlock.Create(), // variable
           0x00, // desZero
           false, // disable
@@ -2331,12 +2331,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           72, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           2, // blockLenght
           0xFFFF, // blockMask
           0, // bitOffset
           49684, // defaultValue
-          ParameterType.Integer, // parameterType
+          ParameterType.V_CONST, // parameterType
           Var_ApplicationId.Create(), // variable
           0x00, // desZero
           false, // disable
@@ -2382,12 +2382,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           74, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           2, // blockLenght
           0xFFFF, // blockMask
           0, // bitOffset
           64, // defaultValue
-          ParameterType.Integer, // parameterType
+          ParameterType.V_CONST, // parameterType
           Var_ApplicationVersion.Create(), // variable
           0x00, // desZero
           false, // disable
@@ -2433,12 +2433,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           80, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           2, // blockLenght
           0xFFFF, // blockMask
           0, // bitOffset
           6, // defaultValue
-          ParameterType.Integer, // parameterType
+          ParameterType.V_CONST, // parameterType
           Var_DeviceConfigSize.Create(), // variable
           0x00, // desZero
           false, // disable
@@ -2484,12 +2484,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           82, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           2, // blockLenght
           0xFFFF, // blockMask
           0, // bitOffset
           5010, // defaultValue
-          ParameterType.Integer, // parameterType
+          ParameterType.V_CONST, // parameterType
           Var_ControlId.Create(), // variable
           0x00, // desZero
           false, // disable
@@ -2499,7 +2499,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         // The extension tag is assigned after Initialize returns, so the tag is in place once
         // construction finishes.
-        ParameterTypeExtension = ParameterTypeExtension.PT_AppSpecific;
+        ParameterTypeExtension = ParameterTypeExtension.None;
   
       }
 
@@ -2539,12 +2539,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           84, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           2, // blockLenght
           0xFFFF, // blockMask
           0, // bitOffset
           1000, // defaultValue
-          ParameterType.Integer, // parameterType
+          ParameterType.V_CONST, // parameterType
           Var_ParentId.Create(), // variable
           0x00, // desZero
           false, // disable
@@ -2553,7 +2553,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           );
 
         // As with Par_ControlId, the tag is set only after Initialize has run.
-        ParameterTypeExtension = ParameterTypeExtension.PT_ReferenceID;
+        ParameterTypeExtension = ParameterTypeExtension.None;
   
       }
 
@@ -2594,12 +2594,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           86, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           0xFF, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Integer, // parameterType
+          ParameterType.V_CONST, // parameterType
           Var_Position.Create(), // variable
           0x00, // desZero
           false, // disable
@@ -2608,7 +2608,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           );
 
         // Marks this setting with the PT_Position extension after the base initialisation.
-        ParameterTypeExtension = ParameterTypeExtension.PT_Position;
+        ParameterTypeExtension = ParameterTypeExtension.Position;
   
       }
 
@@ -2649,12 +2649,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           87, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           0xFF, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Ext_PT_ControlType.Create(), // variable
           0x00, // desZero
           false, // disable
@@ -2708,12 +2708,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           9, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           63, // blockLenght
           0, // blockMask
           0, // bitOffset
           "Text_000101010202020303030404040505050606060707070808080909090A0A0A0B0B0B0C0C0C0D0D0D0E0E0E0F0F0F1010101111111212121313131414141515", // defaultValue
-          ParameterType.BinaryValue, // parameterType
+          ParameterType.STRING, // parameterType
           null, // Variable
           0x00, // desZero
           false, // disable
@@ -2722,7 +2722,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           );
 
         // Sets the PT_DatapointConfig extension once Initialize has stored the binary default.
-        ParameterTypeExtension = ParameterTypeExtension.PT_DatapointConfig;
+        ParameterTypeExtension = ParameterTypeExtension.DatapointConfig;
  
       }
 
@@ -2761,12 +2761,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           76, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ups.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -2814,12 +2814,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           76, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           2, // blockMask
           1, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_FP.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -2880,12 +2880,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           76, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           28, // blockMask
           2, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_PINcodel.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -2952,12 +2952,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           76, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           32, // blockMask
           5, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ee.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3018,12 +3018,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           78, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           60, // blockLenght
           0xFFFF, // blockMask
           0, // bitOffset
           "Text_Presence", // defaultValue
-          ParameterType.Text, // parameterType
+          ParameterType.STRING, // parameterType
           null, // Variable
           0x00, // desZero
           true, // disable
@@ -3064,12 +3064,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           77, // offset
-          AddressAttribute.AddressNotApplicable, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           255, // blockMask
           0, // bitOffset
           2, // defaultValue
-          ParameterType.Integer, // parameterType
+          ParameterType.V_CONST, // parameterType
           Var_Wtta.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3120,7 +3120,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     /// <summary>
     /// First of twenty type selectors, at ParameterIndex position 16. Value 0 makes Obj_O present
     /// and value 1 makes Obj_O1 present. It defaults to 0, the Boolean side. Unlike the other
-    /// settings, the selectors use AddressAttribute.Address, each with offset 0 and mask 1.
+    /// settings, the selectors use AddressAttribute.None, each with offset 0 and mask 1.
     /// </summary>
     public class Par_Ot : Parameter
     {
@@ -3130,12 +3130,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3197,12 +3197,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot1.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3262,12 +3262,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot2.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3327,12 +3327,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot3.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3392,12 +3392,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot4.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3457,12 +3457,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot5.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3522,12 +3522,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot6.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3587,12 +3587,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot7.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3652,12 +3652,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot8.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3717,12 +3717,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot9.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3782,12 +3782,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot10.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3847,12 +3847,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot11.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3912,12 +3912,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot12.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -3977,12 +3977,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot13.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -4042,12 +4042,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot14.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -4107,12 +4107,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot15.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -4172,12 +4172,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot16.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -4237,12 +4237,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot17.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -4302,12 +4302,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot18.Create(), // variable
           0x00, // desZero
           true, // disable
@@ -4368,12 +4368,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         Initialize(
           0, // offset
-          AddressAttribute.Address, // addressAttribute
+          AddressAttribute.None, // addressAttribute
           1, // blockLenght
           1, // blockMask
           0, // bitOffset
           0, // defaultValue
-          ParameterType.Enum, // parameterType
+          ParameterType.ENUM, // parameterType
           Var_Ot19.Create(), // variable
           0x00, // desZero
           true, // disable

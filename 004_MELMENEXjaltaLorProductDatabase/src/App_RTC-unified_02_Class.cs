@@ -131,12 +131,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           0,
-          AddressAttribute.Dummy,
+          AddressAttribute.None,
           1,
           1,
           0,
           1,
-          ParameterType.Enum,
+          ParameterType.ENUM,
           Var_Dummy_Objekt_LokaleTemperaturmessung.Create(),
           0,
           false,
@@ -203,12 +203,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           0,
-          AddressAttribute.Dummy,
+          AddressAttribute.None,
           1,
           3,
           0,
           0,
-          ParameterType.Enum,
+          ParameterType.ENUM,
           Var_Dummy_Vorauswahl_Temperfassung.Create(),
           0,
           true,
@@ -294,12 +294,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           0,
-          AddressAttribute.Dummy,
+          AddressAttribute.None,
           1,
           3,
           0,
           0,
-          ParameterType.Enum,
+          ParameterType.ENUM,
           Var_Dummy_Vorauswahl_Temperfassung_Temperatursender.Create(),
           0,
           false,
@@ -379,12 +379,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           0,
-          AddressAttribute.Dummy,
+          AddressAttribute.None,
           1,
           3,
           0,
           1,
-          ParameterType.Enum,
+          ParameterType.ENUM,
           Var_Dummy_Vorauswahl_Temperfassung_Slave.Create(),
           0,
           true,
@@ -465,12 +465,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           0,
-          AddressAttribute.Dummy,
+          AddressAttribute.None,
           1,
           3,
           0,
           0,
-          ParameterType.Enum,
+          ParameterType.ENUM,
           Var_Dummy_Vorauswahl_Temperfassung_NurExtern.Create(),
           0,
           true,
@@ -558,12 +558,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           86,
-          AddressAttribute.Ga,
+          AddressAttribute.None,
           1,
           56,
           3,
           0,
-          ParameterType.Enum,
+          ParameterType.ENUM,
           Var_CF5_Temperaturerfassung_intern.Create(),
           0,
           false,
@@ -641,12 +641,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           86,
-          AddressAttribute.Ga,
+          AddressAttribute.None,
           1,
           56,
           3,
           1,
-          ParameterType.Enum,
+          ParameterType.ENUM,
           Var_CF5_Temperaturerfassung_extern.Create(),
           0,
           false,
@@ -733,12 +733,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           86,
-          AddressAttribute.Ga,
+          AddressAttribute.None,
           1,
           56,
           3,
           1,
-          ParameterType.Enum,
+          ParameterType.ENUM,
           Var_CF5_Temperaturerfassung_extern.Create(),
           0,
           false,
@@ -822,12 +822,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           86,
-          AddressAttribute.Ga,
+          AddressAttribute.None,
           1,
           56,
           3,
           0,
-          ParameterType.Enum,
+          ParameterType.ENUM,
           Var_CF5_Temperaturerfassung_gewichtet.Create(),
           0,
           true,
@@ -881,12 +881,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           Initialize(
           86,
-          AddressAttribute.Ga,
+          AddressAttribute.None,
           1,
           56,
           3,
           1,
-          ParameterType.Enum,
+          ParameterType.ENUM,
           Var_CF5_Temperaturerfassung_gewichtet.Create(),
           0,
           false,

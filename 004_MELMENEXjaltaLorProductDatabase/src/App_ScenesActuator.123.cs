@@ -109,11 +109,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // limits and default, the UnSigned type, the variable, and the label key. The
                     // maximum 0xFF matches the upper bound given to Var_Vo935, so both limits
                     // agree at 255.
-                    Initialize(0x1d0, AddressAttribute.Static, 1,
+                    Initialize(0x1d0, AddressAttribute.None, 1,
                         0xFF, //Max value
                         0x00, //Description Value
                         0x00, //DefaultValue
-                        ParameterType.UnSigned,
+                        ParameterType.V_CONST,
                         Par_S5.Par_Vo935.Var_Vo935.Create(),
                         0x00, true,
                         0x00, "Text_Valueforobject10R", null);
@@ -194,11 +194,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The default 0x76 (118 decimal) lies inside the 0 to 255 range. It is the
                     // only non-zero, non-maximum default among the three bytes.
-                    Initialize(0x1d1, AddressAttribute.Static, 1,
+                    Initialize(0x1d1, AddressAttribute.None, 1,
                         0xFF, //Max value
                         0x00, //Description Value
                         0x76, //DefaultValue
-                        ParameterType.UnSigned,
+                        ParameterType.V_CONST,
                         Par_S5.Par_Vo936.Var_Vo936.Create(),
                         0x00, true,
                         0x00, "Text_Valueforobject10G", null);
@@ -276,11 +276,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The default 0xFF (255) equals the maximum, so a new value starts at the top
                     // of the range.
-                    Initialize(0x1d2, AddressAttribute.Static, 1,
+                    Initialize(0x1d2, AddressAttribute.None, 1,
                         0xFF, //Max value
                         0x00, //Description Value
                         0xFF, //DefaultValue
-                        ParameterType.UnSigned,
+                        ParameterType.V_CONST,
                         Par_S5.Par_Vo937.Var_Vo937.Create(),
                         0x00, true,
                         0x00, "Text_Valueforobject10B", null);
@@ -356,11 +356,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The maximum 0x3F (63) matches the upper bound of Var_Vo938. The default of 0
                     // is the lowest stored value.
-                    Initialize(0x1d0, AddressAttribute.Static, 1,
+                    Initialize(0x1d0, AddressAttribute.None, 1,
                         0x3F, //Max value
                         0x00, //Description Value
                         0x00, //DefaultValue
-                        ParameterType.UnSigned,
+                        ParameterType.V_CONST,
                         Par_S5.Par_Vo938.Var_Vo938.Create(),
                         0x00, true,
                         0x00, "Text_Valueforobject10", null);
@@ -440,11 +440,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The default 0x01 is the stored number that Var_Vo939 maps to the key
                     // "Text_Comfort", so a new value starts on that option.
-                    Initialize(0x1d0, AddressAttribute.Static, 1,
+                    Initialize(0x1d0, AddressAttribute.None, 1,
                         0x07, //Max value
                         0x00, //Description Value
                         0x01, //DefaultValue
-                        ParameterType.Enum,
+                        ParameterType.ENUM,
                         Par_S5.Par_Vo939.Var_Vo939.Create(),
                         0x00, true,
                         0x00, "Text_Valueforobject10", null);
@@ -527,11 +527,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Width 2 with maximum 0xFFFF (65535), the largest two-byte value. The default
                     // 0x15 is 21 decimal. Because of the width it overlaps the byte of Par_Vo936,
                     // which is kept apart by the selector values 8 and 5.
-                    Initialize(0x1d0, AddressAttribute.Static, 2,
+                    Initialize(0x1d0, AddressAttribute.None, 2,
                         0xFFFF, //Max value
                         0x00, //Description Value
                         0x15, //DefaultValue
-                        ParameterType.Float,
+                        ParameterType.DPT,
                         Par_S5.Par_Vo940.Var_Vo940.Create(),
                         0x00, true,
                         0x00, "Text_Valueforobject10", null);
@@ -605,11 +605,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
 
                     // The maximum 0x01 with default 0x00 allows only the stored values 0 and 1.
-                    Initialize(0x1d3, AddressAttribute.Static, 1,
+                    Initialize(0x1d3, AddressAttribute.None, 1,
                         0x01, //Max value
                         0x00, //Description Value
                         0x00, //DefaultValue
-                        ParameterType.Enum,
+                        ParameterType.ENUM,
                         Par_S5.Par_Vo941.Var_Vo941.Create(),
                         0x00, true,
                         0x00, "Text_Valueforobject11", null);

@@ -107,12 +107,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Exists, so no two of them are ever present together.
 					this.Initialize(
 						530,
-						AddressAttribute.@internal,
+						AddressAttribute.None,
 						1,
 						3,
 						0,
 						2,
-						ParameterType.ParameterTypeByte,
+						ParameterType.ENUM,
 						Par_Vo1153.Var_Vo1153.Create(),
 						0,
 						true,
@@ -193,12 +193,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// together, because each needs a different entry-30 value.
 					this.Initialize(
 						530,
-						AddressAttribute.@internal,
+						AddressAttribute.None,
 						1,
 						255,
 						0,
 						0,
-						ParameterType.ParameterTypeUnsigned,
+						ParameterType.V_CONST,
 						Par_Vo1154.Var_Vo1154.Create(),
 						0,
 						true,
@@ -271,12 +271,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// apart only by the entry-30 value tested in Exists.
 					this.Initialize(
 						530,
-						AddressAttribute.@internal,
+						AddressAttribute.None,
 						1,
 						255,
 						0,
 						0,
-						ParameterType.ParameterTypeUnsigned,
+						ParameterType.V_CONST,
 						Par_Vo1155.Var_Vo1155.Create(),
 						0,
 						true,
@@ -343,12 +343,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// from them in its label, which ends in R.
 					this.Initialize(
 						530,
-						AddressAttribute.@internal,
+						AddressAttribute.None,
 						1,
 						255,
 						0,
 						0,
-						ParameterType.ParameterTypeUnsigned,
+						ParameterType.V_CONST,
 						Par_Vo1156.Var_Vo1156.Create(),
 						0,
 						true,
@@ -414,12 +414,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// argument, 118 instead of 0.
 					this.Initialize(
 						531,
-						AddressAttribute.@internal,
+						AddressAttribute.None,
 						1,
 						255,
 						0,
 						118,
-						ParameterType.ParameterTypeUnsigned,
+						ParameterType.V_CONST,
 						Par_Vo1157.Var_Vo1157.Create(),
 						0,
 						true,
@@ -486,12 +486,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// 532 across the three partners.
 					this.Initialize(
 						532,
-						AddressAttribute.@internal,
+						AddressAttribute.None,
 						1,
 						255,
 						0,
 						255,
-						ParameterType.ParameterTypeUnsigned,
+						ParameterType.V_CONST,
 						Par_Vo1158.Var_Vo1158.Create(),
 						0,
 						true,
@@ -557,12 +557,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// in the fourth position where the other unsigned settings have 255.
 					this.Initialize(
 						530,
-						AddressAttribute.@internal,
+						AddressAttribute.None,
 						1,
 						63,
 						0,
 						0,
-						ParameterType.ParameterTypeUnsigned,
+						ParameterType.V_CONST,
 						Par_Vo1159.Var_Vo1159.Create(),
 						0,
 						true,

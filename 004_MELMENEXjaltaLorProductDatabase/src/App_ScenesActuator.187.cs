@@ -11,10 +11,6 @@
 using System;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.ProductDatabase.Common.Functions.GenericMath;
-using MELMENEX.jaltaLor.ProductDatabase.Common.Functions.Logarithmic;
-using MELMENEX.jaltaLor.ProductDatabase.Common.Functions.MinMax;
-using MELMENEX.jaltaLor.Simulation;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
@@ -111,12 +107,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // label key.
                 Initialize(
                     637,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     32,
                     5,
                     (Object)1,
-                    ParameterType.UserSelectable,
+                    ParameterType.ENUM,
                     Var_Osc140.Create(),
                     0,
                     true,
@@ -204,12 +200,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // key. Keeping the mask equal to 1 << position keeps the write inside bit 6.
                 Initialize(
                     637,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     64,
                     6,
                     (Object)1,
-                    ParameterType.UserSelectable,
+                    ParameterType.ENUM,
                     Var_Osc141.Create(),
                     0,
                     true,
@@ -290,12 +286,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // single bit.
                 Initialize(
                     637,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     128,
                     7,
                     (Object)1,
-                    ParameterType.UserSelectable,
+                    ParameterType.ENUM,
                     Var_Osc142.Create(),
                     0,
                     true,
@@ -373,12 +369,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // position agree.
                 Initialize(
                     638,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     1,
                     0,
                     (Object)1,
-                    ParameterType.UserSelectable,
+                    ParameterType.ENUM,
                     Var_Osc143.Create(),
                     0,
                     true,
@@ -456,12 +452,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Mask 2 with position 1, since 1 << 1 is 2, so only bit 1 of address 638 is used.
                 Initialize(
                     638,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     2,
                     1,
                     (Object)1,
-                    ParameterType.UserSelectable,
+                    ParameterType.ENUM,
                     Var_Osc144.Create(),
                     0,
                     true,
@@ -537,12 +533,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Mask 4 equals 1 << 2. The boxed 1 matches Text_Yes.
                 Initialize(
                     638,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     4,
                     2,
                     (Object)1,
-                    ParameterType.UserSelectable,
+                    ParameterType.ENUM,
                     Var_Osc145.Create(),
                     0,
                     true,
@@ -616,12 +612,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Mask 8 with position 3, since 1 << 3 is 8.
                 Initialize(
                     638,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     8,
                     3,
                     (Object)1,
-                    ParameterType.UserSelectable,
+                    ParameterType.ENUM,
                     Var_Osc146.Create(),
                     0,
                     true,
@@ -695,12 +691,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Mask 16 equals 1 << 4, so only bit 4 is used.
                 Initialize(
                     638,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     16,
                     4,
                     (Object)1,
-                    ParameterType.UserSelectable,
+                    ParameterType.ENUM,
                     Var_Osc147.Create(),
                     0,
                     true,
@@ -775,12 +771,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // two settings use different memory.
                 Initialize(
                     638,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     32,
                     5,
                     (Object)1,
-                    ParameterType.UserSelectable,
+                    ParameterType.ENUM,
                     Var_Osc148.Create(),
                     0,
                     true,
@@ -854,12 +850,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Mask 64 with position 6, since 1 << 6 is 64.
                 Initialize(
                     638,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     64,
                     6,
                     (Object)1,
-                    ParameterType.UserSelectable,
+                    ParameterType.ENUM,
                     Var_Osc149.Create(),
                     0,
                     true,
@@ -939,12 +935,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // passes a boxed 1 instead.
                 Initialize(
                     641,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     1,
                     0,
                     (Object)0,
-                    ParameterType.UserSelectable,
+                    ParameterType.ENUM,
                     Var_Vo1494.Create(),
                     0,
                     true,
@@ -1073,12 +1069,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // settings read and write the same bit.
                 Initialize(
                     641,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     1,
                     0,
                     (Object)0,
-                    ParameterType.UserSelectable,
+                    ParameterType.ENUM,
                     Var_Vo1495.Create(),
                     0,
                     true,
@@ -1202,12 +1198,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // bit 0.
                 Initialize(
                     641,
-                    AddressAttribute.C_CommObject,
+                    AddressAttribute.None,
                     1,
                     3,
                     0,
                     (Object)2,
-                    ParameterType.UserSelectable,
+                    ParameterType.ENUM,
                     Var_Vo1496.Create(),
                     0,
                     true,

@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 3,
-                                MELMENEX.jaltaLor.PDBEnums.ObjectType.OT_2B_Alarm,
+                                MELMENEX.jaltaLor.PDBEnums.ObjectType.U16,
                                 0,
                                 "Text_Input1",
                                 null);
@@ -81,7 +81,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 3,
-                                MELMENEX.jaltaLor.PDBEnums.ObjectType.OT_2B_Alarm,
+                                MELMENEX.jaltaLor.PDBEnums.ObjectType.U16,
                                 1,
                                 "Text_Input2",
                                 null);
@@ -144,7 +144,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 3,
-                                MELMENEX.jaltaLor.PDBEnums.ObjectType.OT_1_BitSwitch,
+                                MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit,
                                 2,
                                 "Text_Output",
                                 null);
@@ -203,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 3,
-                                MELMENEX.jaltaLor.PDBEnums.ObjectType.OT_1_Byte,
+                                MELMENEX.jaltaLor.PDBEnums.ObjectType.U8,
                                 2,
                                 "Text_Output",
                                 null);
@@ -251,12 +251,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(6,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 255,
                                 0,
                                 3,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_UnsignedValue,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                 Var_NumberDatapoint.Create(),
                                 0,
                                 false,
@@ -311,12 +311,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(7,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 2,
                                 65535,
                                 0,
                                 20,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_UnsignedValue,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                 Var_SizeOfConfigBlock.Create(),
                                 0,
                                 false,
@@ -369,12 +369,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(18,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 2,
                                 65535,
                                 0,
                                 49689,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_UnsignedValue,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                 Var_ApplicationId.Create(),
                                 0,
                                 false,
@@ -423,12 +423,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(20,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 2,
                                 65535,
                                 0,
                                 64,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_UnsignedValue,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                 Var_ApplicationVersion.Create(),
                                 0,
                                 false,
@@ -477,12 +477,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(30,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 2,
                                 65535,
                                 0,
                                 6,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_UnsignedValue,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                 Var_DeviceConfigSize.Create(),
                                 0,
                                 false,
@@ -531,12 +531,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(32,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 2,
                                 65535,
                                 0,
                                 0,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_UnsignedValue,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                 Var_ControlId.Create(),
                                 0,
                                 false,
@@ -546,7 +546,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The type extension is assigned after Initialize returns. Par_ParentId and
                 // Par_Position follow the same pattern with PTE_ParentId and PTE_Position, so each
                 // of the three carries its own tag.
-                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.PTE_Id;
+                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.ChannelID;
             }
             /// <summary>
             /// Creates the "Par_ControlId" parameter.
@@ -590,12 +590,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(34,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 2,
                                 65535,
                                 0,
                                 1000,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_UnsignedValue,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                 Var_ParentId.Create(),
                                 0,
                                 false,
@@ -604,7 +604,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 null);
                 // Tagged with PTE_ParentId after Initialize, the same way Par_ControlId is tagged
                 // with PTE_Id.
-                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.PTE_ParentId;
+                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.Page;
             }
             /// <summary>
             /// Creates the "Par_ParentId" parameter.
@@ -647,12 +647,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(36,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 255,
                                 0,
                                 0,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_UnsignedValue,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                 Var_Position.Create(),
                                 0,
                                 false,
@@ -661,7 +661,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 null);
                 // Tagged with PTE_Position after Initialize, following the pattern of the two ID
                 // parameters above.
-                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.PTE_Position;
+                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.Position;
             }
             /// <summary>
             /// Creates the "Par_Position" parameter.
@@ -707,12 +707,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(37,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 255,
                                 0,
                                 0,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Enumeration,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                                 Ext_PT_ControlType.Create(),
                                 0,
                                 false,
@@ -774,12 +774,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(9,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 9,
                                 0,
                                 0,
                                 "Text_000001010002020303",
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Text,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING,
                                 null,
                                 0,
                                 false,
@@ -788,7 +788,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 null);
                 // PTE_Binary marks the parameter whose bytes come from the BinaryValue override
                 // below.
-                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.PTE_Binary;
+                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.None;
             }
             /// <summary>
             /// The getter ignores ParameterValue and always converts the same literal hex string
@@ -827,12 +827,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(0,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Visible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 60,
                                 0,
                                 0,
                                 "Text_Comparator1",
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Text,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING,
                                 null,
                                 0,
                                 true,
@@ -841,7 +841,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 null);
                 // Tagged with PTE_SimpleName after Initialize, in the same way as the tagged
                 // header parameters.
-                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.PTE_SimpleName;
+                this.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.Name;
             }
             /// <summary>
             /// Creates the "Par_ChannelName" parameter.
@@ -868,12 +868,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(22,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 1,
                                 0,
                                 0,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Enumeration,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                                 Var_Tc.Create(),
                                 0,
                                 true,
@@ -930,12 +930,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(23,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 2,
                                 65535,
                                 0,
                                 21,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Float,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,
                                 Var_I.Create(),
                                 0,
                                 true,
@@ -1005,12 +1005,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(25,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 2,
                                 65535,
                                 0,
                                 1.50,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Float,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT,
                                 Var_H.Create(),
                                 0,
                                 true,
@@ -1078,12 +1078,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // between Obj_O and Obj_O1 and between the Par_VsiI/Par_VsiI1 pair and the
                 // Par_VsiI2/Par_VsiI3 pair.
                 this.Initialize(22,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 2,
                                 1,
                                 0,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Enumeration,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                                 Var_Oto.Create(),
                                 0,
                                 true,
@@ -1137,12 +1137,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 this.Initialize(22,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 12,
                                 2,
                                 0,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Enumeration,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                                 Var_Tws.Create(),
                                 0,
                                 true,
@@ -1196,12 +1196,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // (Text_ON_telegram_0). Par_VsiI2 uses the same number and label, but their Exists
                 // getters are exclusive.
                 this.Initialize(27,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 255,
                                 0,
                                 1,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Enumeration,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                                 Var_VsiI.Create(),
                                 0,
                                 true,
@@ -1272,12 +1272,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // (Text_OFF_telegram_0). This pairs it with Par_VsiI3, which uses the same number
                 // and label for the byte output.
                 this.Initialize(28,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 255,
                                 0,
                                 0,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Enumeration,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                                 Var_VsiI1.Create(),
                                 0,
                                 true,
@@ -1347,12 +1347,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Unsigned one-byte value with an initial value of 0. It stands in for Par_VsiI's
                 // OFF/ON choice when the output is a byte, and reuses 27 and the same label.
                 this.Initialize(27,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 255,
                                 0,
                                 0,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_UnsignedValue,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                 Var_VsiI2.Create(),
                                 0,
                                 true,
@@ -1418,12 +1418,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Unsigned one-byte value with an initial value of 255. It stands in for Par_VsiI1
                 // when the output is a byte, and reuses 28 and the same label.
                 this.Initialize(28,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 255,
                                 0,
                                 255,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_UnsignedValue,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                 Var_VsiI3.Create(),
                                 0,
                                 true,
@@ -1488,12 +1488,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Enumeration with an initial value of 0 (Text_No). From index 20 it decides
                 // whether Par_Ct exists, and it has no Exists override of its own.
                 this.Initialize(22,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 16,
                                 4,
                                 0,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Enumeration,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                                 Var_Soc.Create(),
                                 0,
                                 true,
@@ -1544,12 +1544,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Time parameter of type PT_Time_mmss with an initial value of 300 and no variable
                 // object. It passes 29 as its first argument.
                 this.Initialize(29,
-                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Invisible,
+                                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                                 1,
                                 65535,
                                 0,
                                 300,
-                                MELMENEX.jaltaLor.PDBEnums.ParameterType.PT_Time_mmss,
+                                MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
                                 null,
                                 0,
                                 true,
@@ -1628,7 +1628,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Passes the fixed settings for the application: 1, AT_Other, 0xB000, 30 and the
             // Text_Temperaturecomparator label.
             this.Initialize(1,
-                            MELMENEX.jaltaLor.PDBEnums.AppType.AT_Other,
+                            MELMENEX.jaltaLor.PDBEnums.AppType.Standard,
                             0xB000,
                             30,
                             "Text_Temperaturecomparator",

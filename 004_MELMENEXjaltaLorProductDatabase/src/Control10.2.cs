@@ -45,7 +45,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // Each function's index is its position in the array, with
                                 // App_Inaktiv at 0, App_Scene at 9 and App_AudioControl at 13.
                                 // Inserting an entry moves all the entries after it.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),
@@ -72,7 +72,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     /// channel at index 9, then its child at index 27.
                     /// </summary>
                     override public Boolean Exists
-                    {get{if (Product.Channels[9].Channels[27].Application.GetType().Equals(typeof(global::MELMENEX.jaltaLor.ProductDatabase.Pr_BAUB_SmartTouch.App_Page))) {return true;} return false;}}
+                    {get{if (Product.Channels[9].Channels[27].Application.GetType().Equals(typeof(global::MELMENEX.jaltaLor.ProductDatabase.App_Page))) {return true;} return false;}}
                 }
             }
         }

@@ -28,12 +28,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // argument is 485.
                     Initialize
                       (485,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        32,
                        5,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc103.Create(),
                        0,
                        true,

@@ -27,12 +27,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // all under 484.
                     Initialize
                       (484,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        64,
                        6,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc96.Create(),
                        0,
                        true,

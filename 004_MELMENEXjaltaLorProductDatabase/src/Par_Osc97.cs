@@ -28,12 +28,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // starts again at 1 with 0 under 485.
                     Initialize
                       (484,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        128,
                        7,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc97.Create(),
                        0,
                        true,

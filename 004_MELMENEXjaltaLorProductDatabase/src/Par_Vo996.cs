@@ -31,12 +31,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // parameter 16 to be 0 and Par_Vo997 requires 1, so the two are never shown
                     // together.
                     Initialize(488,
-                               AddressAttribute.First,
+                               AddressAttribute.None,
                                1,
                                1,
                                0,
                                0,
-                               ParameterType.Complex,
+                               ParameterType.ENUM,
                                Var_Vo996.Create(),
                                0,
                                true,

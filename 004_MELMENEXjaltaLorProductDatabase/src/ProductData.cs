@@ -28,7 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
       // Passes fixed values 0xB000 and 0x0000 here. The two placeholder applications below pass a
       // computed block size in that position instead.
-      Initialize (0x01, AppType.AHPT_SmartTouch, 0xB000, 0x0000, "Text_Pagesettings");
+      Initialize (0x01, AppType.Homepage, 0xB000, 0x0000, "Text_Pagesettings");
     }
 
     #endregion
@@ -92,8 +92,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00006,
-                    AddressAttribute. AAT_NONE, 0x00001, 0x00000000000000FF, 0, 0,
-                    ParameterType.PT_NUMBER, Var_NumberDatapoint.Create (),
+                    AddressAttribute.None, 0x00001, 0x00000000000000FF, 0, 0,
+                    ParameterType.V_CONST, Var_NumberDatapoint.Create (),
                     0x00, false, 0, "Text_NumberofDatapoints");
       }
 
@@ -143,8 +143,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00007,
-                    AddressAttribute.AAT_NONE, 0x00002, 0x000000000000FFFF, 0, 77,
-                    ParameterType.PT_NUMBER, Var_SizeOfConfigBlock.Create (),
+                    AddressAttribute.None, 0x00002, 0x000000000000FFFF, 0, 77,
+                    ParameterType.V_CONST, Var_SizeOfConfigBlock.Create (),
                     0x00, false, 0, "Text_SizeofConfigBlock");
       }
 
@@ -190,8 +190,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00009,
-                    AddressAttribute.AAT_NONE, 0x00002, 0x000000000000FFFF, 0, 0xC202, 
-                    ParameterType.PT_NUMBER, Var_ApplicationId.Create (),
+                    AddressAttribute.None, 0x00002, 0x000000000000FFFF, 0, 0xC202, 
+                    ParameterType.V_CONST, Var_ApplicationId.Create (),
                     0x00, false, 0, "Text_ApplicationId");
       }
 
@@ -237,8 +237,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x0000B,
-                    AddressAttribute.AAT_NONE, 0x00002, 0x000000000000FFFF, 0, 0x40, 
-                    ParameterType.PT_NUMBER, Var_ApplicationVersion.Create (),
+                    AddressAttribute.None, 0x00002, 0x000000000000FFFF, 0, 0x40, 
+                    ParameterType.V_CONST, Var_ApplicationVersion.Create (),
                     0x00, false, 0, "Text_Applicationversion");
       }
 
@@ -283,8 +283,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00012,
-                    AddressAttribute.AAT_NONE, 0x00002, 0x000000000000FFFF, 0, 0x06, 
-                    ParameterType.PT_NUMBER, Var_DeviceConfigSize.Create (),
+                    AddressAttribute.None, 0x00002, 0x000000000000FFFF, 0, 0x06, 
+                    ParameterType.V_CONST, Var_DeviceConfigSize.Create (),
                     0x00, false, 0, "Text_SizeofDeviceConfig");
       }
 
@@ -329,13 +329,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00014,
-                    AddressAttribute.AAT_NONE, 0x00002, 0x000000000000FFFF, 0, 0x00, 
-                    ParameterType.PT_NUMBER, Var_ControlId.Create (),
+                    AddressAttribute.None, 0x00002, 0x000000000000FFFF, 0, 0x00, 
+                    ParameterType.V_CONST, Var_ControlId.Create (),
                     0x00, false, 0, "Text_IdofControl");
 
         // Set after Initialize, so this is the extension the parameter ends up with. It marks the
         // number as read-only rather than freely editable.
-        ParameterTypeExtension = ParameterTypeExtension.PT_NUMBER_READ_ONLY;
+        ParameterTypeExtension = ParameterTypeExtension.None;
       }
 
       #endregion
@@ -379,12 +379,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00016,
-                    AddressAttribute.AAT_NONE, 0x00002, 0x000000000000FFFF, 0, 1000, 
-                    ParameterType.PT_NUMBER, Var_ParentId.Create (),
+                    AddressAttribute.None, 0x00002, 0x000000000000FFFF, 0, 1000, 
+                    ParameterType.V_CONST, Var_ParentId.Create (),
                     0x00, false, 0, "Text_IdofParent");
 
         // Uses the PT_NUMBER_ENABLE extension instead of the read-only one given to Par_ControlId.
-        ParameterTypeExtension = ParameterTypeExtension.PT_NUMBER_ENABLE;
+        ParameterTypeExtension = ParameterTypeExtension.None;
       }
 
       #endregion
@@ -429,13 +429,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00018,
-                    AddressAttribute.AAT_NONE, 0x00001, 0x00000000000000FF, 0, 0x00, 
-                    ParameterType.PT_NUMBER, Var_Position.Create(),
+                    AddressAttribute.None, 0x00001, 0x00000000000000FF, 0, 0x00, 
+                    ParameterType.V_CONST, Var_Position.Create(),
                     0x00, false, 0, "Text_Position");
 
         // The position extension is applied after Initialize, the same as the other extensions in
         // this class.
-        ParameterTypeExtension = ParameterTypeExtension.PT_NUMBER_POSITION;
+        ParameterTypeExtension = ParameterTypeExtension.Position;
       }
 
       #endregion
@@ -479,8 +479,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00019,
-                    AddressAttribute.AAT_NONE, 0x00001, 0x00000000000000FF, 0, 0x01, 
-                    ParameterType.PT_ENUMERATION, Ext_PT_ControlType.Create (),
+                    AddressAttribute.None, 0x00001, 0x00000000000000FF, 0, 0x01, 
+                    ParameterType.ENUM, Ext_PT_ControlType.Create (),
                     0x00, false, 0, "Text_TypeofControl");
       }
 
@@ -540,12 +540,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x0000D,
-                    AddressAttribute.AAT_NONE, 0x0003C, 0x000000000000FFFF, 0, "Text_Page", 
-                    ParameterType.PT_STRING, null,
+                    AddressAttribute.None, 0x0003C, 0x000000000000FFFF, 0, "Text_Page", 
+                    ParameterType.STRING, null,
                     0x00, true, 0, "Text_NameofPage");
 
         // Limits the page name to restricted ASCII text rather than any string.
-        ParameterTypeExtension = ParameterTypeExtension.PT_TEXT_RESTRICTED_ASCII;
+        ParameterTypeExtension = ParameterTypeExtension.None;
       }
 
       #endregion
@@ -573,8 +573,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00011,
-                    PDBEnums.AddressAttribute.AAT_NONE, 0x00001, 0x0000000000000002, 1, 0x00, 
-                    ParameterType.PT_ENUMERATION, Var_PP.Create (),
+                    PDBEnums.AddressAttribute.None, 0x00001, 0x0000000000000002, 1, 0x00, 
+                    ParameterType.ENUM, Var_PP.Create (),
                     0x00, true, 0, "Text_PagePIN_protected");
       }
 
@@ -629,8 +629,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Application = application;
 
         Initialize (0x00011,
-                    PDBEnums.AddressAttribute.AAT_NONE, 0x00001, 0x000000000000001C, 2, 0x00, 
-                    ParameterType.PT_ENUMERATION, Var_PINcodel.Create (),
+                    PDBEnums.AddressAttribute.None, 0x00001, 0x000000000000001C, 2, 0x00, 
+                    ParameterType.ENUM, Var_PINcodel.Create (),
                     0x00, true, 0, "Text_PIN_codelevel");
       }
 
@@ -727,92 +727,4 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     #endregion
   }
 
-  /// <summary>
-  /// Placeholder application with no parameters of its own. It differs from App_Inaktiv only in its
-  /// 0x0000 argument and its display text.
-  /// </summary>
-  public class App_DummyAktiv : Application
-  {
-    #region Constructor
-
-    private App_DummyAktiv (Channel channel)
-    {
-      Channel = channel;
-
-      // If index have value 0 this application is Dummy/Aktiv
-      Initialize (0x01, AppType.AT_NONE, 0x0000, (ushort) CalcParamBlockSize (), "Text_emptyText");
-
-      // Marks the channel as inactive. It is set after Initialize, so that call cannot leave it
-      // false.
-      IsInactiv = true;
-    }
-
-    #endregion
-
-    #region Factory
-
-    public static App_DummyAktiv Create (Channel channel)
-    {
-      App_DummyAktiv that = new App_DummyAktiv (channel);
-
-      return that;
-    }
-
-    #endregion
-
-    #region Overrides
-
-    /// <summary>
-    /// Left empty, so a channel using this placeholder adds nothing to the compiled image.
-    /// </summary>
-    public override void CompileImage (CreateImageContext ctxt, int channelNumber, ChangeHint changeHint)
-    {
-    }
-
-    #endregion
-  }
-
-  /// <summary>
-  /// Inactive placeholder. It passes 0xFFFF where App_DummyAktiv passes 0x0000, and like it, it
-  /// casts CalcParamBlockSize to ushort, which keeps only the low 16 bits of the result.
-  /// </summary>
-  public class App_Inaktiv : Application
-  {
-    #region Constructor
-
-    private App_Inaktiv (Channel channel)
-    {
-      Channel = channel;
-
-      Initialize (0x01, AppType.AT_NONE, 0xFFFF, (ushort) CalcParamBlockSize (), "Text_inactiv");
-
-      // Marked inactive after Initialize, the same as App_DummyAktiv.
-      IsInactiv = true;
-    }
-
-    #endregion
-
-    #region Factory
-
-    public static App_Inaktiv Create (Channel channel)
-    {
-      App_Inaktiv that = new App_Inaktiv (channel);
-
-      return that;
-    }
-
-    #endregion
-
-    #region Overrides
-
-    /// <summary>
-    /// Writes nothing for this channel, whatever the context, channel number or change hint passed
-    /// in.
-    /// </summary>
-    public override void CompileImage (CreateImageContext ctxt, int channelNumber, ChangeHint changeHint)
-    {
-    }
-
-    #endregion
-  }
 }

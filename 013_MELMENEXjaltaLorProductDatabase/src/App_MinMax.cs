@@ -716,7 +716,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Initialize(0, (AddressAttribute)1, 30, 255, 0, "Text_Kanal", ParameterType.V_PAGE, null, 0, true, 20, "Text_Kanalname", "hlpTxt$App_MinMax$Par_ChannelName");
                 // The type extension is assigned as a separate step after Initialize, and only on
                 // this parameter.
-                ParameterTypeExtension = (ParameterTypeExtension)1;
+                ParameterTypeExtension = ParameterTypeExtension.Name;
             }
 
             public static Par_ChannelName Create(MELMENEX.jaltaLor.ProductData.Application application)

@@ -61,7 +61,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object external temperature
         #region Inner class for external temperature
         /// <summary>
-        /// Communication object number 31 with ObjectType.DPT9_1. Its Exists rule is word for word
+        /// Communication object number 31 with ObjectType.F16. Its Exists rule is word for word
         /// the one in Obj_Sommerkompensation, so the two are shown and hidden together only while
         /// both rules stay identical.
         /// </summary>
@@ -78,7 +78,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Passes the number 31 twice, seven boolean flags, the byte 3, the data-point type
                 // and the text key. The classes in this file differ only in these arguments; the
                 // shape of the call is the same everywhere.
-                Initialize(31, true, true, true, false, true, false, true, (byte)3, ObjectType.DPT9_1, 31, "Text_AußentemperaturfuerSommerkompensation");
+                Initialize(31, true, true, true, false, true, false, true, (byte)3, ObjectType.F16, 31, "Text_AußentemperaturfuerSommerkompensation");
             }
             #endregion
             #region Creator
@@ -127,7 +127,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Summer compensation
         #region Inner class for summer compensation
         /// <summary>
-        /// Communication object number 32 with ObjectType.DPT1. Its visibility rule matches
+        /// Communication object number 32 with ObjectType.Bit. Its visibility rule matches
         /// Obj_AussenTemperatur, so it appears under the same settings as object 31.
         /// </summary>
         public class Obj_Sommerkompensation : CommunicationObject
@@ -138,7 +138,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Differs from object 31 in the second and fifth flags, which are false here, and
                 // in using DPT1 instead of DPT9_1.
-                Initialize(32, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT1, 32, "Text_Sommerkompensationaktiv");
+                Initialize(32, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 32, "Text_Sommerkompensationaktiv");
             }
             #endregion
             #region Creator
@@ -185,7 +185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Set Point Reached
         #region Inner class for Set Point Reached
         /// <summary>
-        /// Communication object number 33 with ObjectType.DPT1. It uses the same mode gate as
+        /// Communication object number 33 with ObjectType.Bit. It uses the same mode gate as
         /// objects 31 and 32 but a different second condition.
         /// </summary>
         public class Obj_SollwertErreicht : CommunicationObject
@@ -196,7 +196,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Uses the same flag pattern as object 32; only the number and the text key
                 // differ.
-                Initialize(33, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT1, 33, "Text_Sollwerterreicht");
+                Initialize(33, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 33, "Text_Sollwerterreicht");
             }
             #endregion
             #region Creator
@@ -239,7 +239,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Switch Display Unit Fahrenheit
         #region Inner class for switch displayed unit to Fahrenheit for single operation
         /// <summary>
-        /// First of three classes that register number 34 with ObjectType.DPT1. Their Exists rules
+        /// First of three classes that register number 34 with ObjectType.Bit. Their Exists rules
         /// pick among them by mode value: 0 in [50][8] or [50][9] here, 1 for _Master, and 2 in
         /// [50][8] for _Slave.
         /// </summary>
@@ -251,7 +251,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // The flag pattern and number are the same as in the _Master and _Slave variants;
                 // only the text key distinguishes the registration.
-                Initialize(34, true, true, true, false, true, false, true, (byte)3, ObjectType.DPT1, 34, "Text_Einheitenumschaltung");
+                Initialize(34, true, true, true, false, true, false, true, (byte)3, ObjectType.Bit, 34, "Text_Einheitenumschaltung");
             }
             #endregion
             #region Creator
@@ -311,7 +311,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same arguments as Obj_Fahrenheit_Single apart from the text key.
-                Initialize(34, true, true, true, false, true, false, true, (byte)3, ObjectType.DPT1, 34, "Text_EinheitenumschaltungMaster");
+                Initialize(34, true, true, true, false, true, false, true, (byte)3, ObjectType.Bit, 34, "Text_EinheitenumschaltungMaster");
             }
             #endregion
             #region Creator
@@ -371,7 +371,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same arguments as the other two variants apart from the text key.
-                Initialize(34, true, true, true, false, true, false, true, (byte)3, ObjectType.DPT1, 34, "Text_EinheitenumschaltungSlave");
+                Initialize(34, true, true, true, false, true, false, true, (byte)3, ObjectType.Bit, 34, "Text_EinheitenumschaltungSlave");
             }
             #endregion
             #region Creator
@@ -410,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Switch Display illumination for Fahrenheit
         #region Inner class for switch displayed illumination to Fahrenheit
         /// <summary>
-        /// Communication object number 35 with ObjectType.DPT1. It has no master or slave
+        /// Communication object number 35 with ObjectType.Bit. It has no master or slave
         /// counterpart in this file.
         /// </summary>
         public class Obj_Illumination : CommunicationObject
@@ -420,7 +420,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same flag pattern as the object 34 variants.
-                Initialize(35, true, true, true, false, true, false, true, (byte)3, ObjectType.DPT1, 35, "Text_Displayhinterleuchtung");
+                Initialize(35, true, true, true, false, true, false, true, (byte)3, ObjectType.Bit, 35, "Text_Displayhinterleuchtung");
             }
             #endregion
             #region Creator
@@ -458,7 +458,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object On Off Request for Master
         #region Inner class for On Off Request for Master
         /// <summary>
-        /// Master side of object 36 with ObjectType.DPT1. Obj_OnOff_Request_Slave registers the
+        /// Master side of object 36 with ObjectType.Bit. Obj_OnOff_Request_Slave registers the
         /// same number.
         /// </summary>
         public class Obj_OnOff_Request_Master : CommunicationObject
@@ -470,7 +470,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Compared with the slave of object 36, the second and third flags are swapped and
                 // the fifth flag is true. Master objects 38, 40, 41 and 42 follow the same pattern
                 // against their slaves.
-                Initialize(36, true, true, false, false, true, false, true, (byte)3, ObjectType.DPT1, 36, "Text_EinAusAnforderungMaster");
+                Initialize(36, true, true, false, false, true, false, true, (byte)3, ObjectType.Bit, 36, "Text_EinAusAnforderungMaster");
             }
             #endregion
             #region Creator
@@ -515,7 +515,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Second flag false and third flag true, the reverse of the master's; the other
                 // arguments match apart from the text key.
-                Initialize(36, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT1, 36, "Text_EinAusAnforderungSlave");
+                Initialize(36, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 36, "Text_EinAusAnforderungSlave");
             }
             #endregion
             #region Creator
@@ -551,7 +551,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Setpoint Substation Display for Master
         #region Inner class for Setpoint Substation Display for Master
         /// <summary>
-        /// Master side of object 37 with ObjectType.DPT9_1, shown under the same mode rule as the
+        /// Master side of object 37 with ObjectType.F16, shown under the same mode rule as the
         /// object 36 master.
         /// </summary>
         public class Obj_SetpointSubstationDisplay_Master : CommunicationObject
@@ -563,7 +563,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // This master takes the flag pattern used by the slaves of objects 36 and 38 and
                 // also sets the sixth flag. Its slave takes the pattern of objects 34 and 35, the
                 // reverse of the request-style pairs.
-                Initialize(37, true, false, true, false, false, true, true, (byte)3, ObjectType.DPT9_1, 37, "Text_SollwertanzeigeMaster");
+                Initialize(37, true, false, true, false, false, true, true, (byte)3, ObjectType.F16, 37, "Text_SollwertanzeigeMaster");
             }
             #endregion
             #region Creator
@@ -608,7 +608,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Flag pattern equals that of objects 34 and 35; the sixth flag is false here but
                 // true in the master.
-                Initialize(37, true, true, true, false, true, false, true, (byte)3, ObjectType.DPT9_1, 37, "Text_SollwertanzeigeSlave");
+                Initialize(37, true, true, true, false, true, false, true, (byte)3, ObjectType.F16, 37, "Text_SollwertanzeigeSlave");
             }
             #endregion
             #region Creator
@@ -643,7 +643,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Setpointrequest for Master
         #region Inner class for Setpointrequest for Master
         /// <summary>
-        /// Master side of object 38 with ObjectType.DPT6; the slave registers the same number and
+        /// Master side of object 38 with ObjectType.U8; the slave registers the same number and
         /// type.
         /// </summary>
         public class Obj_SetpointStepRequest_Master : CommunicationObject
@@ -653,7 +653,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Flag pattern identical to the object 36 master.
-                Initialize(38, true, true, false, false, true, false, true, (byte)3, ObjectType.DPT6, 38, "Text_SollwertanfordernMaster");
+                Initialize(38, true, true, false, false, true, false, true, (byte)3, ObjectType.U8, 38, "Text_SollwertanfordernMaster");
             }
             #endregion
             #region Creator
@@ -697,7 +697,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same flag pattern as the object 36 slave.
-                Initialize(38, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT6, 38, "Text_SollwertanfordernSlave");
+                Initialize(38, true, false, true, false, false, false, true, (byte)3, ObjectType.U8, 38, "Text_SollwertanfordernSlave");
             }
             #endregion
             #region Creator
@@ -734,7 +734,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Setpointresponse for Master
         #region Inner class for Setpointresponse for Master
         /// <summary>
-        /// Master side of object 39 with ObjectType.DPT6. It pairs with
+        /// Master side of object 39 with ObjectType.U8. It pairs with
         /// Obj_SetpointStepResponse_Slave on the same number.
         /// </summary>
         public class Obj_SetpointStepResponse_Master : CommunicationObject
@@ -745,7 +745,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Same flag pattern as the object 37 master, including the sixth flag set, and
                 // unlike the object 38 master.
-                Initialize(39, true, false, true, false, false, true, true, (byte)3, ObjectType.DPT6, 39, "Text_SollwertbestaetigenMaster");
+                Initialize(39, true, false, true, false, false, true, true, (byte)3, ObjectType.U8, 39, "Text_SollwertbestaetigenMaster");
             }
             #endregion
             #region Creator
@@ -788,7 +788,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same flag pattern as the object 37 slave.
-                Initialize(39, true, true, true, false, true, false, true, (byte)3, ObjectType.DPT6, 39, "Text_SollwertbestaetigenSlave");
+                Initialize(39, true, true, true, false, true, false, true, (byte)3, ObjectType.U8, 39, "Text_SollwertbestaetigenSlave");
             }
             #endregion
             #region Creator
@@ -821,7 +821,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Heat Cool request for Master
         #region Inner class for Heat Cool request for Master
         /// <summary>
-        /// Master side of object 40 with ObjectType.DPT1. Its rule adds a value test on
+        /// Master side of object 40 with ObjectType.Bit. Its rule adds a value test on
         /// Parameters[50].Parameters[13] to the mode gate.
         /// </summary>
         public class Obj_Heat_Cool_Request_Master : CommunicationObject
@@ -831,7 +831,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same flag pattern as the masters of objects 36 and 38.
-                Initialize(40, true, true, false, false, true, false, true, (byte)3, ObjectType.DPT1, 40, "Text_HeizenKuehlenAnforderungMaster");
+                Initialize(40, true, true, false, false, true, false, true, (byte)3, ObjectType.Bit, 40, "Text_HeizenKuehlenAnforderungMaster");
             }
             #endregion
             #region Creator
@@ -881,7 +881,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same flag pattern as the other request-style slaves.
-                Initialize(40, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT1, 40, "Text_HeizenKuehlenAnforderungSlave");
+                Initialize(40, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 40, "Text_HeizenKuehlenAnforderungSlave");
             }
             #endregion
             #region Creator
@@ -921,7 +921,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Fan Level Request for Master
         #region Inner class for Fan Manual Request for Master
         /// <summary>
-        /// Master side of object 41 with ObjectType.DPT1. Its visibility rule is identical to that
+        /// Master side of object 41 with ObjectType.Bit. Its visibility rule is identical to that
         /// of Obj_Fan_Level_Request_Master.
         /// </summary>
         public class Obj_Fan_Manual_Request_Master : CommunicationObject
@@ -931,7 +931,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same flag pattern as the other request-style masters.
-                Initialize(41, true, true, false, false, true, false, true, (byte)3, ObjectType.DPT1, 41, "Text_LuefterstufemananfordernMaster");
+                Initialize(41, true, true, false, false, true, false, true, (byte)3, ObjectType.Bit, 41, "Text_LuefterstufemananfordernMaster");
             }
             #endregion
             #region Creator
@@ -984,7 +984,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same flag pattern as the other request-style slaves.
-                Initialize(41, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT1, 41, "Text_LuefterstufemananfordernSlave");
+                Initialize(41, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 41, "Text_LuefterstufemananfordernSlave");
             }
             #endregion
             #region Creator
@@ -1021,7 +1021,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         #region Communication object Fan level request for Master
         #region Inner class for Fan level request for Master
         /// <summary>
-        /// Master side of object 42 with ObjectType.DPT6. The slave part below registers the same
+        /// Master side of object 42 with ObjectType.U8. The slave part below registers the same
         /// number and type.
         /// </summary>
         public class Obj_Fan_Level_Request_Master : CommunicationObject
@@ -1031,7 +1031,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 // Same flag pattern as the other request-style masters.
-                Initialize(42, true, true, false, false, true, false, true, (byte)3, ObjectType.DPT6, 42, "Text_LuefterstufeanfordernMaster");
+                Initialize(42, true, true, false, false, true, false, true, (byte)3, ObjectType.U8, 42, "Text_LuefterstufeanfordernMaster");
             }
             #endregion
             #region Creator
@@ -1082,7 +1082,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 Application = application;
                 // Same flag pattern as the other request-style slaves; only the number, the DPT6
                 // type and the text key set it apart.
-                Initialize(42, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT6, 42, "Text_LuefterstufeanfordernSlave");
+                Initialize(42, true, false, true, false, false, false, true, (byte)3, ObjectType.U8, 42, "Text_LuefterstufeanfordernSlave");
             }
             #endregion
             #region Creator

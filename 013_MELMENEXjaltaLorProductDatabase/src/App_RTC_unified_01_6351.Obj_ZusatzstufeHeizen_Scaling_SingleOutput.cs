@@ -1,6 +1,6 @@
 /*
  * Obj_ZusatzstufeHeizen_Scaling_SingleOutput is created through Create and a private constructor.
- * It shares Initialize number 1 and ObjectType.DPT with Obj_ZusatzstufeHeizen_Scaling, but uses
+ * It shares Initialize number 1 and ObjectType.Bit with Obj_ZusatzstufeHeizen_Scaling, but uses
  * the text key Text_ZusatzstufeHeizenKuehlen. Its Exists is a three-step nested test that returns
  * false as soon as one step fails.
  */
@@ -16,7 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				// Exists reads its parameters through this stored application.
 				Application = application;
-				Initialize(1, true, false, true, false, false, false, true, (byte)3, ObjectType.DPT, 1, "Text_ZusatzstufeHeizenKuehlen", null);
+				Initialize(1, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 1, "Text_ZusatzstufeHeizenKuehlen", null);
 			}
 			public static App_RTC_unified_01_6351.Obj_ZusatzstufeHeizen_Scaling_SingleOutput Create(Application application)
 			{
