@@ -9,6 +9,7 @@ using Xunit;
 /// The MultiControl ("syleBex") device of the product database, as the host gets it through 001:
 /// its carriers, the 013 modules they hold, and a rule of one of their applications.
 /// </summary>
+[Collection("ProductDatabase")] // the symbol table the database fills on load is shared
 public class MultiControlDatabaseTests
 {
 	static Product[] Carriers()

@@ -9,6 +9,7 @@ using Xunit;
 /// The product database (Products/MELMENEX.jaltaLor.ProductDatabase.dll) as the host uses it: found by its
 /// code through 001's ProductDBHelper, created through PluginLoader, asked through IInitialTypes.
 /// </summary>
+[Collection("ProductDatabase")]
 public class ProductDatabaseTests
 {
 	static IInitialTypes Load()
