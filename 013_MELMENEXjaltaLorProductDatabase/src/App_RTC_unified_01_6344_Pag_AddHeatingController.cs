@@ -109,11 +109,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     
                     // Default 40 lies inside the 10 to 100 range set by
                     // Var_P_Controller_Fancoil_AddHeater, so a change to either value must keep
-                    // the default within the range. The attribute mask combines value, read and
-                    // write flags with developersView, and setsLimit is 255.
+                    // the default within the range. The attribute is AddressAttribute.None and
+                    // the mask is 255.
                     Initialize(
                         235,
-                        AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None,
+                        AddressAttribute.None,
                         1,
                         255,
                         0,
@@ -213,7 +213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // proportional entry except for the ID and text.
                     Initialize(
                         236,
-                        AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None,
+                        AddressAttribute.None,
                         1,
                         255,
                         0,
@@ -303,7 +303,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // flag only, apart from its text.
                     Initialize(
                         235,
-                        AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None,
+                        AddressAttribute.None,
                         1,
                         255,
                         0,
@@ -414,7 +414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // fancoil integral entry that shares ID 236.
                     Initialize(
                         236,
-                        AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None,
+                        AddressAttribute.None,
                         1,
                         255,
                         0,
@@ -520,7 +520,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // gain entries.
                     Initialize(
                         187,
-                        AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None,
+                        AddressAttribute.None,
                         1,
                         255,
                         0,
@@ -804,7 +804,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // value entries above.
                         Initialize(
                             158,
-                            AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None | AddressAttribute.None,
+                            AddressAttribute.None,
                             1,
                             4,
                             2,

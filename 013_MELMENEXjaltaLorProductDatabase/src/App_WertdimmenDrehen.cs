@@ -164,7 +164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// (1 << 8) - 1 evaluates to 255, all eight bits of a byte. Only this parameter
 				// combines AddressAttribute.None with Param.
 				Initialize(0,
-							  AddressAttribute.None | AddressAttribute.None,
+							  AddressAttribute.None,
 							  1,
 							  (ulong)(1 << 8) - 1,
 							  0,
