@@ -336,7 +336,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ChannelName(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-						base.Initialize((uint)0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)1, (uint)30, (uint)255, (byte)0, "Text_Kanal", ParameterType.V_PAGE, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 20, "Text_Kanalname", "hlpTxt$App_Verzoegerung$Par_ChannelName");
+						base.Initialize((uint)0, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)1, (uint)30, (uint)255, (byte)0, "Text_Kanal", ParameterType.STRING, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, true, 20, "Text_Kanalname", "hlpTxt$App_Verzoegerung$Par_ChannelName");
 					// Assigned after Initialize, so it is applied on top of whatever state
 					// Initialize set up.
 					base.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.None;

@@ -816,7 +816,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Passes ParameterType.Enum together with the text key Text_Kanal and a null
                     // variable. The editable-text behaviour is added on the next line.
-                    Initialize(0, AddressAttribute.None, 30, ((long)(255)), 0, "Text_Kanal", ParameterType.V_PAGE, null, 0, true, 18, "Text_Kanalname", "hlpTxt$App_Logik$Par_ChannelName");
+                    Initialize(0, AddressAttribute.None, 30, ((long)(255)), 0, "Text_Kanal", ParameterType.STRING, null, 0, true, 18, "Text_Kanalname", "hlpTxt$App_Logik$Par_ChannelName");
                     // Assigned after Initialize, so this is the last value the constructor leaves
                     // in ParameterTypeExtension.
                     ParameterTypeExtension = ParameterTypeExtension.None;

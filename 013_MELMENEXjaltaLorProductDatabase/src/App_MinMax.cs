@@ -713,7 +713,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // It differs from the other four in several arguments: (AddressAttribute)1 instead
                 // of 0, parameter type 5, a text key in the sixth argument where the others pass a
                 // number, and 20 where the others pass 0 to 3.
-                Initialize(0, (AddressAttribute)1, 30, 255, 0, "Text_Kanal", ParameterType.V_PAGE, null, 0, true, 20, "Text_Kanalname", "hlpTxt$App_MinMax$Par_ChannelName");
+                Initialize(0, (AddressAttribute)1, 30, 255, 0, "Text_Kanal", ParameterType.STRING, null, 0, true, 20, "Text_Kanalname", "hlpTxt$App_MinMax$Par_ChannelName");
                 // The type extension is assigned as a separate step after Initialize, and only on
                 // this parameter.
                 ParameterTypeExtension = (ParameterTypeExtension)1;

@@ -1328,7 +1328,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						255,
 						0,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						Var_Wert11_LSZN.Create(),
 						0,
 						true,

@@ -121,7 +121,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// The default is boxed as a double, which matches the float variable. The Exists
 			// checks keep this entry and the unsigned 2-byte one for pair 11 from both being
 			// visible at once, since they call Initialize with the same first argument.
-			base.Initialize(0x32U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x2U, 0xffffUL, 0, (object)0.0d, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, Var_Wert11_2ByteFloat.Create(), 0, true, 11, "Text_Wert11", "hlpTxt$App_Sequenz$Par_Wert11_2ByteFloat");
+			base.Initialize(0x32U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x2U, 0xffffUL, 0, (object)0.0d, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert11_2ByteFloat.Create(), 0, true, 11, "Text_Wert11", "hlpTxt$App_Sequenz$Par_Wert11_2ByteFloat");
 		}
 
 		public static Par_Wert11_2ByteFloat Create(global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -179,7 +179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			this.ParentParameter = parameter;
 			// The boxed int default of 0 lies at the lower end of the 0 to 0xffff range that its
 			// variable sets.
-			base.Initialize(0x32U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x2U, 0xffffUL, 0, (object)0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, Var_Wert11_2ByteUnsigned.Create(), 0, true, 11, "Text_Wert11", "hlpTxt$App_Sequenz$Par_Wert11_2ByteUnsigned");
+			base.Initialize(0x32U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x2U, 0xffffUL, 0, (object)0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert11_2ByteUnsigned.Create(), 0, true, 11, "Text_Wert11", "hlpTxt$App_Sequenz$Par_Wert11_2ByteUnsigned");
 		}
 
 		public static Par_Wert11_2ByteUnsigned Create(global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -228,7 +228,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			this.ParentParameter = parameter;
 			// Its default of 1 sits at the minimum of its variable's range, so a fresh entry
 			// starts with a valid value.
-			base.Initialize(0x34U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x2U, 0xffffUL, 0, (object)1, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, Var_Dauer11.Create(), 0, true, 32, "Text_Einschaltdauer11s", "hlpTxt$App_Sequenz$Par_Dauer11");
+			base.Initialize(0x34U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x2U, 0xffffUL, 0, (object)1, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Dauer11.Create(), 0, true, 32, "Text_Einschaltdauer11s", "hlpTxt$App_Sequenz$Par_Dauer11");
 		}
 
 		public static Par_Dauer11 Create(global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -358,7 +358,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			this.ParentParameter = parameter;
 			// The parameter's upper limit of 0x1 equals the highest option value that its variable
 			// defines.
-			base.Initialize(0x37U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x1U, 0x1UL, 0, (object)0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, Var_Wert12_1Bit.Create(), 0, true, 11, "Text_Wert12", "hlpTxt$App_Sequenz$Par_Wert12_1Bit");
+			base.Initialize(0x37U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x1U, 0x1UL, 0, (object)0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert12_1Bit.Create(), 0, true, 11, "Text_Wert12", "hlpTxt$App_Sequenz$Par_Wert12_1Bit");
 		}
 
 		public static Par_Wert12_1Bit Create(global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -410,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private Par_Wert12_1ByteProzent(global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
 		{
 			this.ParentParameter = parameter;
-			base.Initialize(0x37U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x1U, 0xffUL, 0, (object)0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, Var_Wert12_1ByteProzent.Create(), 0, true, 11, "Text_Wert12Prozent", "hlpTxt$App_Sequenz$Par_Wert12_1ByteProzent");
+			base.Initialize(0x37U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x1U, 0xffUL, 0, (object)0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert12_1ByteProzent.Create(), 0, true, 11, "Text_Wert12Prozent", "hlpTxt$App_Sequenz$Par_Wert12_1ByteProzent");
 		}
 
 		public static Par_Wert12_1ByteProzent Create(global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -459,7 +459,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private Par_Wert12_1Byte0_255(global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
 		{
 			this.ParentParameter = parameter;
-			base.Initialize(0x37U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x1U, 0xffUL, 0, (object)0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, Var_Wert12_1Byte0_255.Create(), 0, true, 11, "Text_Wert12", "hlpTxt$App_Sequenz$Par_Wert12_1Byte0_255");
+			base.Initialize(0x37U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x1U, 0xffUL, 0, (object)0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert12_1Byte0_255.Create(), 0, true, 11, "Text_Wert12", "hlpTxt$App_Sequenz$Par_Wert12_1Byte0_255");
 		}
 
 		public static Par_Wert12_1Byte0_255 Create(global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -504,7 +504,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			this.ParentParameter = parameter;
 			// This is the only pair 12 entry whose label text differs in form from the plain value
 			// labels. Its stored value comes from the enum list below.
-			base.Initialize(0x37U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x1U, 0xffUL, 0, (object)0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, Var_Wert12_LSZN.Create(), 0, true, 11, "Text_Lichtszenennummer12", "hlpTxt$App_Sequenz$Par_Wert12_LSZN");
+			base.Initialize(0x37U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x1U, 0xffUL, 0, (object)0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_Wert12_LSZN.Create(), 0, true, 11, "Text_Lichtszenennummer12", "hlpTxt$App_Sequenz$Par_Wert12_LSZN");
 		}
 
 		public static Par_Wert12_LSZN Create(global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -620,7 +620,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// Its first Initialize argument differs from that of the one-byte pair 12 entries, but
 			// it is the same as the unsigned two-byte entry's. Their selector values differ, so
 			// only one of the two is visible at a time.
-			base.Initialize(0x36U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x2U, 0xffffUL, 0, (object)0.0d, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, Var_Wert12_2ByteFloat.Create(), 0, true, 11, "Text_Wert12", "hlpTxt$App_Sequenz$Par_Wert12_2ByteFloat");
+			base.Initialize(0x36U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x2U, 0xffffUL, 0, (object)0.0d, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, Var_Wert12_2ByteFloat.Create(), 0, true, 11, "Text_Wert12", "hlpTxt$App_Sequenz$Par_Wert12_2ByteFloat");
 		}
 
 		public static Par_Wert12_2ByteFloat Create(global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -663,7 +663,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private Par_Wert12_2ByteUnsigned(global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
 		{
 			this.ParentParameter = parameter;
-			base.Initialize(0x36U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x2U, 0xffffUL, 0, (object)0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, Var_Wert12_2ByteUnsigned.Create(), 0, true, 11, "Text_Wert12", "hlpTxt$App_Sequenz$Par_Wert12_2ByteUnsigned");
+			base.Initialize(0x36U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x2U, 0xffffUL, 0, (object)0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert12_2ByteUnsigned.Create(), 0, true, 11, "Text_Wert12", "hlpTxt$App_Sequenz$Par_Wert12_2ByteUnsigned");
 		}
 
 		public static Par_Wert12_2ByteUnsigned Create(global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -705,7 +705,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private Par_Dauer12(global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
 		{
 			this.ParentParameter = parameter;
-			base.Initialize(0x38U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x2U, 0xffffUL, 0, (object)1, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, Var_Dauer12.Create(), 0, true, 34, "Text_Einschaltdauer12s", "hlpTxt$App_Sequenz$Par_Dauer12");
+			base.Initialize(0x38U, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 0x2U, 0xffffUL, 0, (object)1, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Dauer12.Create(), 0, true, 34, "Text_Einschaltdauer12s", "hlpTxt$App_Sequenz$Par_Dauer12");
 		}
 
 		public static Par_Dauer12 Create(global::MELMENEX.jaltaLor.ProductData.Parameter parameter)

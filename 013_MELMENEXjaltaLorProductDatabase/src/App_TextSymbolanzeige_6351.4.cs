@@ -171,7 +171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					 // Position 0 and no variable mean that only the children carry stored data;
 					 // the page just groups them and controls their visibility.
-					 base.Initialize((UInt32)0,(AddressAttribute) (1)/*addattr*/,/*1*/(UInt32)(1)/*NoOfElements*/, (UInt64)255,(Byte)0, null, ParameterType.V_PAGE, /*nvv*/null /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_Anzeigeskalierung",  null) /*strValTabKey*/;
+					 base.Initialize((UInt32)0,(AddressAttribute) (1)/*addattr*/,/*1*/(UInt32)(1)/*NoOfElements*/, (UInt64)255,(Byte)0, null, ParameterType.DPT, /*nvv*/null /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_Anzeigeskalierung",  null) /*strValTabKey*/;
 				}
 			 public static App_TextSymbolanzeige_6351.Pag_Kanal7.Pag_Anzeigeskalierung Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 					return new App_TextSymbolanzeige_6351.Pag_Kanal7.Pag_Anzeigeskalierung(parameter);
@@ -320,7 +320,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	  	 Pag_Kanal8(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				base.Application = application;
-				 base.Initialize((UInt32)0,(AddressAttribute) (1)/*addattr*/,/*1*/(UInt32)(1)/*NoOfElements*/, (UInt64)255,(Byte)0, null, ParameterType.V_PAGE, /*nvv*/null /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_Kanal8",  null) /*strValTabKey*/;
+				 base.Initialize((UInt32)0,(AddressAttribute) (1)/*addattr*/,/*1*/(UInt32)(1)/*NoOfElements*/, (UInt64)255,(Byte)0, null, ParameterType.ENUM, /*nvv*/null /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_Kanal8",  null) /*strValTabKey*/;
 			}
 		public static App_TextSymbolanzeige_6351.Pag_Kanal8 Create(MELMENEX.jaltaLor.ProductData.Application application) {
 			return new App_TextSymbolanzeige_6351.Pag_Kanal8(application);

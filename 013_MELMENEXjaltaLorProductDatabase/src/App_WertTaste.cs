@@ -172,7 +172,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 
 		/// <summary>
-		/// Page node that only groups the selector. It passes ParameterTypeUndefined and a null
+		/// Page node that only groups the selector. It passes V_PAGE and a null
 		/// variable to Initialize, so it carries no value of its own.
 		/// </summary>
 		public class Pag_Allgemein : Parameter
@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Pag_Allgemein(Application application)
 			{
 				base.Application = application;
-				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.ParameterTypeUndefined, null, 0, true, 10, "Text_AllgemeineParameter", null);
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 10, "Text_AllgemeineParameter", null);
 			}
 
 			public static Pag_Allgemein Create(Application application)
@@ -288,7 +288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Pag_Erweitert(Application application)
 			{
 				base.Application = application;
-				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.ParameterTypeUndefined, null, 0, true, 11, "Text_ErweiterteParameter", null);
+				Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.V_PAGE, null, 0, true, 11, "Text_ErweiterteParameter", null);
 			}
 
 			public static Pag_Erweitert Create(Application application)
@@ -804,7 +804,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			/// <summary>
 			/// Float value for selector 3. It is stored in 2 bytes, as the third argument 2 shows,
-			/// and uses ParameterTypeFloat.
+			/// and uses DPT.
 			/// </summary>
 			public class Par_Wert1_2ByteFloat : Parameter
 			{
@@ -815,7 +815,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// The sixth argument is written as the double literal 0d, where the integer
 					// pairs pass int literals at this position.
-					Initialize(7, AddressAttribute.None, 2, 65535, 0, 0d, ParameterType.ParameterTypeFloat, Var_Wert1_2ByteFloat.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_2ByteFloat");
+					Initialize(7, AddressAttribute.None, 2, 65535, 0, 0d, ParameterType.DPT, Var_Wert1_2ByteFloat.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_2ByteFloat");
 				}
 
 				public static Par_Wert1_2ByteFloat Create(Parameter parameter)
@@ -867,7 +867,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// The double literal 1d against 0d in Par_Wert1_2ByteFloat follows the
 					// Wert1/Wert2 pattern of the integer pairs.
-					Initialize(11, AddressAttribute.None, 2, 65535, 0, 1d, ParameterType.ParameterTypeFloat, Var_Wert2_2ByteFloat.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_2ByteFloat");
+					Initialize(11, AddressAttribute.None, 2, 65535, 0, 1d, ParameterType.DPT, Var_Wert2_2ByteFloat.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_2ByteFloat");
 				}
 
 				public static Par_Wert2_2ByteFloat Create(Parameter parameter)
@@ -1127,7 +1127,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Par_Wert1_4ByteFloat(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					Initialize(5, AddressAttribute.None, 4, 4294967295, 0, 0d, ParameterType.ParameterTypeFloat, Var_Wert1_4ByteFloat.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_4ByteFloat");
+					Initialize(5, AddressAttribute.None, 4, 4294967295, 0, 0d, ParameterType.DPT, Var_Wert1_4ByteFloat.Create(), 0, true, 3, "Text_Wert1_0", "hlpTxt$App_WertTaste$Par_Wert1_4ByteFloat");
 				}
 
 				public static Par_Wert1_4ByteFloat Create(Parameter parameter)
@@ -1179,7 +1179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// First argument 9, shared by all 4-byte Wert2 parameters, and the double
 					// literal 1d as in the 2-byte float pair.
-					Initialize(9, AddressAttribute.None, 4, 4294967295, 0, 1d, ParameterType.ParameterTypeFloat, Var_Wert2_4ByteFloat.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_4ByteFloat");
+					Initialize(9, AddressAttribute.None, 4, 4294967295, 0, 1d, ParameterType.DPT, Var_Wert2_4ByteFloat.Create(), 0, true, 4, "Text_Wert2_0", "hlpTxt$App_WertTaste$Par_Wert2_4ByteFloat");
 				}
 
 				public static Par_Wert2_4ByteFloat Create(Parameter parameter)

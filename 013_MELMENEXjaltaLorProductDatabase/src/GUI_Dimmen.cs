@@ -584,7 +584,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(26, AddressAttribute.None, 80, 0, 0, "Text_Dimmer", ParameterType.V_PAGE, null, 0, true, 10, "Text_TextfuerTitel", "hlpTxt$GUI_Dimmen$Par_TitelText");
+          base.Initialize(26, AddressAttribute.None, 80, 0, 0, "Text_Dimmer", ParameterType.STRING, null, 0, true, 10, "Text_TextfuerTitel", "hlpTxt$GUI_Dimmen$Par_TitelText");
         }
         #endregion Constructor
 
@@ -614,7 +614,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(28, AddressAttribute.None, 80, 0, 0, "Text_Einschalten", ParameterType.V_PAGE, null, 0, false, 11, "Text_TextfuerBedienungEIN", "hlpTxt$GUI_Dimmen$Par_SwitchOnText");
+          base.Initialize(28, AddressAttribute.None, 80, 0, 0, "Text_Einschalten", ParameterType.STRING, null, 0, false, 11, "Text_TextfuerBedienungEIN", "hlpTxt$GUI_Dimmen$Par_SwitchOnText");
         }
         #endregion Constructor
 
@@ -643,7 +643,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(30, AddressAttribute.None, 80, 0, 0, "Text_Ausschalten", ParameterType.V_PAGE, null, 0, false, 12, "Text_TextfuerBedienungAUS", "hlpTxt$GUI_Dimmen$Par_SwitchOffText");
+          base.Initialize(30, AddressAttribute.None, 80, 0, 0, "Text_Ausschalten", ParameterType.STRING, null, 0, false, 12, "Text_TextfuerBedienungAUS", "hlpTxt$GUI_Dimmen$Par_SwitchOffText");
         }
         #endregion Constructor
 
@@ -673,7 +673,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(32, AddressAttribute.None, 80, 0, 0, "Text_Dimmen", ParameterType.V_PAGE, null, 0, false, 13, "Text_TextfuerBedienungDimmen", "hlpTxt$GUI_Dimmen$Par_DimmText");
+          base.Initialize(32, AddressAttribute.None, 80, 0, 0, "Text_Dimmen", ParameterType.STRING, null, 0, false, 13, "Text_TextfuerBedienungDimmen", "hlpTxt$GUI_Dimmen$Par_DimmText");
         }
         #endregion Constructor
 

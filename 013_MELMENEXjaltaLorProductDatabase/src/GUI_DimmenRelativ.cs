@@ -637,7 +637,7 @@ using System;
                     // A text parameter with no variable. The sixth argument is a label key
                     // ("Text_Dimmer") rather than a number. The four text parameters sit at 29,
                     // 31, 33 and 35, two apart, ending just before the shared flag position 37.
-                    Initialize(29, AddressAttribute.None, 80, 0, 0, "Text_Dimmer", ParameterType.V_PAGE, null, 0, true, 0, "Text_TextfuerTitel", "hlpTxt$GUI_DimmenRelativ$Par_TitelText");
+                    Initialize(29, AddressAttribute.None, 80, 0, 0, "Text_Dimmer", ParameterType.STRING, null, 0, true, 0, "Text_TextfuerTitel", "hlpTxt$GUI_DimmenRelativ$Par_TitelText");
                 }
 
                 public static Par_TitelText Create(Parameter parameter)
@@ -656,7 +656,7 @@ using System;
                     ParentParameter = parameter;
                     // The first of three operating-line texts. Its default key is
                     // "Text_Einschalten", at 31.
-                    Initialize(31, AddressAttribute.None, 80, 0, 0, "Text_Einschalten", ParameterType.V_PAGE, null, 0, false, 0, "Text_TextfuerBedienungEIN", "hlpTxt$GUI_DimmenRelativ$Par_SwitchOnText");
+                    Initialize(31, AddressAttribute.None, 80, 0, 0, "Text_Einschalten", ParameterType.STRING, null, 0, false, 0, "Text_TextfuerBedienungEIN", "hlpTxt$GUI_DimmenRelativ$Par_SwitchOnText");
                 }
 
                 public static Par_SwitchOnText Create(Parameter parameter)
@@ -674,7 +674,7 @@ using System;
                 {
                     ParentParameter = parameter;
                     // The second operating-line text, at 33, with default key "Text_Ausschalten".
-                    Initialize(33, AddressAttribute.None, 80, 0, 0, "Text_Ausschalten", ParameterType.V_PAGE, null, 0, false, 0, "Text_TextfuerBedienungAUS", "hlpTxt$GUI_DimmenRelativ$Par_SwitchOffText");
+                    Initialize(33, AddressAttribute.None, 80, 0, 0, "Text_Ausschalten", ParameterType.STRING, null, 0, false, 0, "Text_TextfuerBedienungAUS", "hlpTxt$GUI_DimmenRelativ$Par_SwitchOffText");
                 }
 
                 public static Par_SwitchOffText Create(Parameter parameter)
@@ -692,7 +692,7 @@ using System;
                 {
                     ParentParameter = parameter;
                     // The third operating-line text, at 35, with default key "Text_Dimmen".
-                    Initialize(35, AddressAttribute.None, 80, 0, 0, "Text_Dimmen", ParameterType.V_PAGE, null, 0, false, 0, "Text_TextfuerBedienungDimmen", "hlpTxt$GUI_DimmenRelativ$Par_DimmText");
+                    Initialize(35, AddressAttribute.None, 80, 0, 0, "Text_Dimmen", ParameterType.STRING, null, 0, false, 0, "Text_TextfuerBedienungDimmen", "hlpTxt$GUI_DimmenRelativ$Par_DimmText");
                 }
 
                 public static Par_DimmText Create(Parameter parameter)

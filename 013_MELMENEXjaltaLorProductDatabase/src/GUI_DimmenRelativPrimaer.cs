@@ -605,7 +605,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_TitelText(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(29, AddressAttribute.None, 80, 0, 0,(object)"Text_Dimmer", ParameterType.V_PAGE, null,0,true,0,"Text_TextfuerTitel","hlpTxt$GUI_DimmenRelativ$Par_TitelText");
+					Initialize(29, AddressAttribute.None, 80, 0, 0,(object)"Text_Dimmer", ParameterType.STRING, null,0,true,0,"Text_TextfuerTitel","hlpTxt$GUI_DimmenRelativ$Par_TitelText");
 				}
 
 				public static Par_TitelText Create(Parameter parameter)
@@ -622,7 +622,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_SwitchOnText(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(31, AddressAttribute.None, 80, 0, 0,(object)"Text_Einschalten", ParameterType.V_PAGE, null,0,false,0,"Text_TextfuerBedienungEIN","hlpTxt$GUI_DimmenRelativ$Par_SwitchOnText");
+					Initialize(31, AddressAttribute.None, 80, 0, 0,(object)"Text_Einschalten", ParameterType.STRING, null,0,false,0,"Text_TextfuerBedienungEIN","hlpTxt$GUI_DimmenRelativ$Par_SwitchOnText");
 				}
 
 				public static Par_SwitchOnText Create(Parameter parameter)
@@ -639,7 +639,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_SwitchOffText(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(33, AddressAttribute.None, 80, 0, 0,(object)"Text_Ausschalten", ParameterType.V_PAGE, null,0,false,0,"Text_TextfuerBedienungAUS","hlpTxt$GUI_DimmenRelativ$Par_SwitchOffText");
+					Initialize(33, AddressAttribute.None, 80, 0, 0,(object)"Text_Ausschalten", ParameterType.STRING, null,0,false,0,"Text_TextfuerBedienungAUS","hlpTxt$GUI_DimmenRelativ$Par_SwitchOffText");
 				}
 
 				public static Par_SwitchOffText Create(Parameter parameter)
@@ -657,7 +657,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_DimmText(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(35, AddressAttribute.None, 80, 0, 0,(object)"Text_Dimmen", ParameterType.V_PAGE, null,0,false,0,"Text_TextfuerBedienungDimmen","hlpTxt$GUI_DimmenRelativ$Par_DimmText");
+					Initialize(35, AddressAttribute.None, 80, 0, 0,(object)"Text_Dimmen", ParameterType.STRING, null,0,false,0,"Text_TextfuerBedienungDimmen","hlpTxt$GUI_DimmenRelativ$Par_DimmText");
 				}
 
 				public static Par_DimmText Create(Parameter parameter)

@@ -407,7 +407,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     0,
                     0,
                     "Text_Liste",
-                    ParameterType.V_PAGE,
+                    ParameterType.STRING,
                     null,
                     0,
                     true,

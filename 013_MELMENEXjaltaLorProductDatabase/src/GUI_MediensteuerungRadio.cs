@@ -584,7 +584,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Text parameter: width 80, null variable and a text key as default. Its first
                     // argument 23 lies inside the block from 20 to 37.
-                    Initialize(23, AddressAttribute.None, 80, 0, 0, "Text_Radio", ParameterType.V_PAGE, null, 0, true, 8, "Text_TextfuerTitel", "hlpTxt$GUI_MediensteuerungRadio$Par_TitelText");
+                    Initialize(23, AddressAttribute.None, 80, 0, 0, "Text_Radio", ParameterType.STRING, null, 0, true, 8, "Text_TextfuerTitel", "hlpTxt$GUI_MediensteuerungRadio$Par_TitelText");
                 }//Constructor
 
                 public static Par_TitelText Create(Parameter parameter) 
@@ -685,7 +685,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Text parameter at 25 with default key "Text_Sender1"; the other five station
                     // texts step by 2 up to 35.
-                    Initialize(25, AddressAttribute.None, 80, 0, 0, "Text_Sender1", ParameterType.V_PAGE, null, 0, true, 9, "Text_TextfuerSender1", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram1");
+                    Initialize(25, AddressAttribute.None, 80, 0, 0, "Text_Sender1", ParameterType.STRING, null, 0, true, 9, "Text_TextfuerSender1", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram1");
                 }//Constructor
 
                 public static Par_TextProgram1 Create(Parameter parameter) 
@@ -719,7 +719,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_TextProgram2(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(27, AddressAttribute.None, 80, 0, 0, "Text_Sender2", ParameterType.V_PAGE, null, 0, true, 10, "Text_TextfuerSender2", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram2");
+                    Initialize(27, AddressAttribute.None, 80, 0, 0, "Text_Sender2", ParameterType.STRING, null, 0, true, 10, "Text_TextfuerSender2", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram2");
                 }//Constructor
 
                 public static Par_TextProgram2 Create(Parameter parameter) 
@@ -751,7 +751,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_TextProgram3(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(29, AddressAttribute.None, 80, 0, 0, "Text_Sender3", ParameterType.V_PAGE, null, 0, true, 11, "Text_TextfuerSender3", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram3");
+                    Initialize(29, AddressAttribute.None, 80, 0, 0, "Text_Sender3", ParameterType.STRING, null, 0, true, 11, "Text_TextfuerSender3", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram3");
                 }//Constructor
 
                 public static Par_TextProgram3 Create(Parameter parameter) 
@@ -783,7 +783,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_TextProgram4(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(31, AddressAttribute.None, 80, 0, 0, "Text_Sender4", ParameterType.V_PAGE, null, 0, true, 12, "Text_TextfuerSender4", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram4");
+                    Initialize(31, AddressAttribute.None, 80, 0, 0, "Text_Sender4", ParameterType.STRING, null, 0, true, 12, "Text_TextfuerSender4", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram4");
                 }//Constructor
 
                 public static Par_TextProgram4 Create(Parameter parameter) 
@@ -816,7 +816,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_TextProgram5(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(33, AddressAttribute.None, 80, 0, 0, "Text_Sender5", ParameterType.V_PAGE, null, 0, true, 13, "Text_TextfuerSender5", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram5");
+                    Initialize(33, AddressAttribute.None, 80, 0, 0, "Text_Sender5", ParameterType.STRING, null, 0, true, 13, "Text_TextfuerSender5", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram5");
                 }//Constructor
 
                 public static Par_TextProgram5 Create(Parameter parameter)
@@ -848,7 +848,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_TextProgram6(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(35, AddressAttribute.None, 80, 0, 0, "Text_Sender6", ParameterType.V_PAGE, null, 0, true, 14, "Text_TextfuerSender6", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram6");
+                    Initialize(35, AddressAttribute.None, 80, 0, 0, "Text_Sender6", ParameterType.STRING, null, 0, true, 14, "Text_TextfuerSender6", "hlpTxt$GUI_MediensteuerungRadio$Par_TextProgram6");
                 }//Constructor
 
                 public static Par_TextProgram6 Create(Parameter parameter) 

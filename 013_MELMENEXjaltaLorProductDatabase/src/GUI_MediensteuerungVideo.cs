@@ -1027,7 +1027,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Par_ColorScheme's 34 although it comes first in the array, so array order
                     // follows the enum, not the first argument; its eleventh argument 12 is
                     // likewise above ColorScheme's 11.
-                    Initialize(35, AddressAttribute.None, 80, 0, 0, (object)"Text_Video_Player", ParameterType.V_PAGE, null, 0, true, 12, "Text_TextfuerTitel", "hlpTxt$GUI_MediensteuerungVideo$Par_TitelText");
+                    Initialize(35, AddressAttribute.None, 80, 0, 0, (object)"Text_Video_Player", ParameterType.STRING, null, 0, true, 12, "Text_TextfuerTitel", "hlpTxt$GUI_MediensteuerungVideo$Par_TitelText");
                 }
 
                 /// <summary>

@@ -627,7 +627,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       (UInt32)80, (UInt64)0,
       (byte)0,
       "Text_Sequenz",
-      ParameterType.V_PAGE,
+      ParameterType.STRING,
       null,
       (byte)0,
       true,

@@ -501,7 +501,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						(System.UInt64)			0, // mask address mask
 						(System.Byte)			0, // bus address space
 						(System.Object)			"Text_Szene3", // parameter value
-						ParameterType.V_PAGE, // parameter type
+						ParameterType.STRING, // parameter type
 						(Variable)				null, // variable
 						(System.Byte)			0, // parameter shift
 						(System.Boolean)		true, // handle update

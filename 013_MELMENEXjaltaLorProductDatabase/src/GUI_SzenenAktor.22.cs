@@ -54,7 +54,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter=parameter;
 					// Unlike the enum settings, this one passes type 11 with a null Variable and
 					// the string key as its default.
-					Initialize(79, (AddressAttribute)0, 80, 0, (byte)0, (object)"Text_Szene4", ParameterType.V_PAGE, (Variable)null, (byte)0, true, 24, "Text_Szenenname4", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle4");
+					Initialize(79, (AddressAttribute)0, 80, 0, (byte)0, (object)"Text_Szene4", ParameterType.STRING, (Variable)null, (byte)0, true, 24, "Text_Szenenname4", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle4");
 				}
 				public static Par_OffsetSceneTitle4 Create(Parameter parameter)
 				{

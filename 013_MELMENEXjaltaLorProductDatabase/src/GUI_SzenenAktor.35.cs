@@ -62,7 +62,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Passes type Numerisch, a new variable, and the layout numbers 252u and 2u that the
           // other group D two-byte entries also use; the matching group E entries pass 254u
           // instead.
-          this.Initialize (252u, 0, 2u, 65535ul, (byte)0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorD_2ByteUnsigned.Var_Wert_Szene6_AktorD_2ByteUnsigned.Create (), (byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_2ByteUnsigned");
+          this.Initialize (252u, 0, 2u, 65535ul, (byte)0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorD_2ByteUnsigned.Var_Wert_Szene6_AktorD_2ByteUnsigned.Create (), (byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_2ByteUnsigned");
         }
         /// <summary>
         /// Factory that hands the parent parameter through to the private constructor; every Create
@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Uses the same layout numbers as the two-byte entry above, with only the type, variable
           // and number 1106 differing; since selector codes 4 and 5 exclude each other, the two
           // entries never show together.
-          this.Initialize (252u, 0, 2u, 65535ul, (byte)0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorD_TempRel.Var_Wert_Szene6_AktorD_TempRel.Create (), (byte)0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_TempRel");
+          this.Initialize (252u, 0, 2u, 65535ul, (byte)0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorD_TempRel.Var_Wert_Szene6_AktorD_TempRel.Create (), (byte)0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_TempRel");
         }
         public static global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorD_TempRel Create (global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {
@@ -162,7 +162,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
           // The sixth argument is 20 here, whereas the other value entries pass 0, or 1 for the
           // switching entry; 20 lies inside the variable's range of -33.5 to 93.5.
-          this.Initialize (252u, 0, 2u, 65535ul, (byte)0, 20, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorD_TempAbs.Var_Wert_Szene6_AktorD_TempAbs.Create (), (byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_TempAbs");
+          this.Initialize (252u, 0, 2u, 65535ul, (byte)0, 20, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorD_TempAbs.Var_Wert_Szene6_AktorD_TempAbs.Create (), (byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorD_TempAbs");
         }
         public static global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorD_TempAbs Create (global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {
@@ -208,7 +208,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
           // Unlike the value entries, this passes 245u, 16ul and (byte)4; 16 equals 1 << 4, and
           // group F below follows the same pairing with 32 and 5.
-          this.Initialize (245u, 0, 1u, 16ul, (byte)4, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_AktorE_Szene6.Var_AktorE_Szene6.Create (), (byte)0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene6");
+          this.Initialize (245u, 0, 1u, 16ul, (byte)4, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_AktorE_Szene6.Var_AktorE_Szene6.Create (), (byte)0, true, 1020, "Text_AktorgruppeE", "hlpTxt$GUI_SzenenAktor$Par_AktorE_Szene6");
         }
         public static global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_AktorE_Szene6 Create (global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {
@@ -260,7 +260,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
           // Passes 255u, 1u and 1ul like the blind entry below, but passes 1 as the sixth argument
           // where the blind entry passes 0.
-          this.Initialize (255u, 0, 1u, 1ul, (byte)0, 1, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_Schalten.Var_Wert_Szene6_AktorE_Schalten.Create (), (byte)0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_Schalten");
+          this.Initialize (255u, 0, 1u, 1ul, (byte)0, 1, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_Schalten.Var_Wert_Szene6_AktorE_Schalten.Create (), (byte)0, true, 1101, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_Schalten");
         }
         public static global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_Schalten Create (global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {
@@ -312,7 +312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
           // Same layout numbers as the switching entry; only the variable, the number 1102 and a
           // sixth argument of 0 differ.
-          this.Initialize (255u, 0, 1u, 1ul, (byte)0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_Jalousie.Var_Wert_Szene6_AktorE_Jalousie.Create (), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_Jalousie");
+          this.Initialize (255u, 0, 1u, 1ul, (byte)0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_Jalousie.Var_Wert_Szene6_AktorE_Jalousie.Create (), (byte)0, true, 1102, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_Jalousie");
         }
         public static global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_Jalousie Create (global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {
@@ -363,7 +363,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
 
           // The parameter side passes 255ul, while its variable limits entry to 0 to 100.
-          this.Initialize (255u, 0, 1u, 255ul, (byte)0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_1ByteProzent.Var_Wert_Szene6_AktorE_1ByteProzent.Create (), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_1ByteProzent");
+          this.Initialize (255u, 0, 1u, 255ul, (byte)0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_1ByteProzent.Var_Wert_Szene6_AktorE_1ByteProzent.Create (), (byte)0, true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_1ByteProzent");
         }
         public static global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_1ByteProzent Create (global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {
@@ -411,7 +411,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
           // Same layout numbers as the percentage entry, but the variable spans the full 0 to 255
           // and no factor is set.
-          this.Initialize (255u, 0, 1u, 255ul, (byte)0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_1Byte0_255.Var_Wert_Szene6_AktorE_1Byte0_255.Create (), (byte)0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_1Byte0_255");
+          this.Initialize (255u, 0, 1u, 255ul, (byte)0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_1Byte0_255.Var_Wert_Szene6_AktorE_1Byte0_255.Create (), (byte)0, true, 1104, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_1Byte0_255");
         }
         public static global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_1Byte0_255 Create (global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {
@@ -457,7 +457,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
           // Passes 254u where the group D counterpart passes 252u, but reuses the number 1105 and
           // the Text_Wert key.
-          this.Initialize (254u, 0, 2u, 65535ul, (byte)0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_2ByteUnsigned.Var_Wert_Szene6_AktorE_2ByteUnsigned.Create (), (byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_2ByteUnsigned");
+          this.Initialize (254u, 0, 2u, 65535ul, (byte)0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_2ByteUnsigned.Var_Wert_Szene6_AktorE_2ByteUnsigned.Create (), (byte)0, true, 1105, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_2ByteUnsigned");
         }
         public static global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_2ByteUnsigned Create (global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {
@@ -502,7 +502,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
           // Shares 254u, 2u and 65535ul with the group E two-byte entry; its type is Gleitkomma
           // and its number is 1106, the same as group D's relative entry.
-          this.Initialize (254u, 0, 2u, 65535ul, (byte)0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_TempRel.Var_Wert_Szene6_AktorE_TempRel.Create (), (byte)0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_TempRel");
+          this.Initialize (254u, 0, 2u, 65535ul, (byte)0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_TempRel.Var_Wert_Szene6_AktorE_TempRel.Create (), (byte)0, true, 1106, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_TempRel");
         }
         public static global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_TempRel Create (global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {
@@ -548,7 +548,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
           // Like group D's absolute entry, this passes 20 as the sixth argument, a value inside
           // the -33.5 to 93.5 range.
-          this.Initialize (254u, 0, 2u, 65535ul, (byte)0, 20, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_TempAbs.Var_Wert_Szene6_AktorE_TempAbs.Create (), (byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_TempAbs");
+          this.Initialize (254u, 0, 2u, 65535ul, (byte)0, 20, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_TempAbs.Var_Wert_Szene6_AktorE_TempAbs.Create (), (byte)0, true, 1107, "Text_Wert", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene6_AktorE_TempAbs");
         }
         public static global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_Wert_Szene6_AktorE_TempAbs Create (global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {
@@ -593,7 +593,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
           // Reuses number 1020 from group E but passes 32ul and (byte)5, continuing the pattern
           // where 16 pairs with 4; 32 equals 1 << 5.
-          this.Initialize (245u, 0, 1u, 32ul, (byte)5, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_AktorF_Szene6.Var_AktorF_Szene6.Create (), (byte)0, true, 1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene6");
+          this.Initialize (245u, 0, 1u, 32ul, (byte)5, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_AktorF_Szene6.Var_AktorF_Szene6.Create (), (byte)0, true, 1020, "Text_AktorgruppeF", "hlpTxt$GUI_SzenenAktor$Par_AktorF_Szene6");
         }
         public static global::MELMENEX.jaltaLor.ProductDatabase.GUI_SzenenAktor.Pag_Szene6.Par_AktorF_Szene6 Create (global::MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {

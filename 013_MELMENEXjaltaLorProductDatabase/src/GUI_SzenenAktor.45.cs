@@ -155,7 +155,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // parameter's class name, and every entry in this page repeats that pattern
                     // with its own name. Renaming a class without editing this string leaves the
                     // key carrying the old name.
-                    Initialize((uint)87, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)80, (uint)0, (byte)0, (object)"Text_Szene8", ParameterType.V_PAGE, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, (bool)true, (int)24, "Text_Szenenname8", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle8");
+                    Initialize((uint)87, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0, (uint)80, (uint)0, (byte)0, (object)"Text_Szene8", ParameterType.STRING, (MELMENEX.jaltaLor.ProductData.Variable)null, (byte)0, (bool)true, (int)24, "Text_Szenenname8", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle8");
                 }
                 /// <summary>
                 /// The static factory the page's array uses; it forwards the page it receives to

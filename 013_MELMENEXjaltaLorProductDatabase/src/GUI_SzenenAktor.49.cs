@@ -493,7 +493,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Display-only title entry at address 89 with size 80, mask 0, shift 0 and no
 					// variable. Its default slot holds the text key Text_Szene9 instead of a
 					// number.
-					Initialize(89, AddressAttribute.None, 80u, 0uL, 0, "Text_Szene9", ParameterType.V_PAGE, null, 0, visible: true, 24, "Text_Szenenname9", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle9");
+					Initialize(89, AddressAttribute.None, 80u, 0uL, 0, "Text_Szene9", ParameterType.STRING, null, 0, visible: true, 24, "Text_Szenenname9", "hlpTxt$GUI_SzenenAktor$Par_OffsetSceneTitle9");
 				}
 				public static GUI_SzenenAktor.Pag_Szene9.Par_OffsetSceneTitle9 Create(Parameter parameter)
 				{

@@ -546,7 +546,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_OffsetTitelText(Application application) : base() { 
 				Application = application; 
-				Initialize(13,AddressAttribute.None,80,0,0,"Text_Titel",ParameterType.V_PAGE,null,0,true,4,"Text_TextfuerTitel","hlpTxt$GUI_TextWertanzeige$Par_OffsetTitelText");
+				Initialize(13,AddressAttribute.None,80,0,0,"Text_Titel",ParameterType.STRING,null,0,true,4,"Text_TextfuerTitel","hlpTxt$GUI_TextWertanzeige$Par_OffsetTitelText");
 			} /* Par_OffsetTitelText */
 
 
@@ -610,7 +610,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			#region Singleton Shit
 			Par_OffsetEinheitText(Application application) : base() { 
 				Application = application; 
-				Initialize(17,AddressAttribute.None,80,0,0,"Text_Einheit",ParameterType.V_PAGE,null,0,true,6,"Text_TextfuerdieEinheit","hlpTxt$GUI_TextWertanzeige$Par_OffsetEinheitText");
+				Initialize(17,AddressAttribute.None,80,0,0,"Text_Einheit",ParameterType.STRING,null,0,true,6,"Text_TextfuerdieEinheit","hlpTxt$GUI_TextWertanzeige$Par_OffsetEinheitText");
 			} /* Par_OffsetEinheitText */
 
 			
@@ -922,7 +922,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_OffsetText1_Groesser1Bit(Application application) : base() { 
 				Application = application; 
-				Initialize(19,AddressAttribute.None,80,0,0,"Text_WertzwischenMinimumundSchwelle1",ParameterType.V_PAGE,null,0,true,7,"Text_TextfuerMinimumbisSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_OffsetText1_Groesser1Bit");
+				Initialize(19,AddressAttribute.None,80,0,0,"Text_WertzwischenMinimumundSchwelle1",ParameterType.STRING,null,0,true,7,"Text_TextfuerMinimumbisSchwelle1","hlpTxt$GUI_TextWertanzeige$Par_OffsetText1_Groesser1Bit");
 			} /* Par_OffsetText1_Groesser1Bit */
 
 			
@@ -1411,7 +1411,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_OffsetText2_Groesser1Bit(Application application) : base() { 
 				Application = application; 
-				Initialize(21,AddressAttribute.None,80,0,0,"Text_WertzwischenSchwelle1undSchwelle2",ParameterType.V_PAGE,null,0,true,8,"Text_TextSchwelle1bisSchwelle2","hlpTxt$GUI_TextWertanzeige$Par_OffsetText2_Groesser1Bit");
+				Initialize(21,AddressAttribute.None,80,0,0,"Text_WertzwischenSchwelle1undSchwelle2",ParameterType.STRING,null,0,true,8,"Text_TextSchwelle1bisSchwelle2","hlpTxt$GUI_TextWertanzeige$Par_OffsetText2_Groesser1Bit");
 			} /* Par_OffsetText2_Groesser1Bit */
 
 
@@ -1885,7 +1885,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_OffsetText3_Groesser1Bit(Application application) : base() { 
 				Application = application; 
-				Initialize(23,AddressAttribute.None,80,0,0,"Text_WertzwischenSchwelle2undMaximum",ParameterType.V_PAGE,null,0,true,9,"Text_TextfuerSchwelle2bisMaximum","hlpTxt$GUI_TextWertanzeige$Par_OffsetText3_Groesser1Bit");
+				Initialize(23,AddressAttribute.None,80,0,0,"Text_WertzwischenSchwelle2undMaximum",ParameterType.STRING,null,0,true,9,"Text_TextfuerSchwelle2bisMaximum","hlpTxt$GUI_TextWertanzeige$Par_OffsetText3_Groesser1Bit");
 			} /* Par_OffsetText3_Groesser1Bit */
 
 
@@ -1926,7 +1926,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_OffsetText1_1Bit(Application application) : base() { 
 				Application = application; 
-				Initialize(19,AddressAttribute.None,80,0,0,"Text_Text",ParameterType.V_PAGE,null,0,true,7,"Text_TextfuerEIN","hlpTxt$GUI_TextWertanzeige$Par_OffsetText1_1Bit");
+				Initialize(19,AddressAttribute.None,80,0,0,"Text_Text",ParameterType.STRING,null,0,true,7,"Text_TextfuerEIN","hlpTxt$GUI_TextWertanzeige$Par_OffsetText1_1Bit");
 			} /* Par_OffsetText1_1Bit */
 
 			
@@ -1965,7 +1965,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_OffsetText2_1Bit(Application application) : base() { 
 				Application = application; 
-				Initialize(21,AddressAttribute.None,80,0,0,"Text_Text",ParameterType.V_PAGE,null,0,true,8,"Text_TextfuerAUS","hlpTxt$GUI_TextWertanzeige$Par_OffsetText2_1Bit");
+				Initialize(21,AddressAttribute.None,80,0,0,"Text_Text",ParameterType.STRING,null,0,true,8,"Text_TextfuerAUS","hlpTxt$GUI_TextWertanzeige$Par_OffsetText2_1Bit");
 			} /* Par_OffsetText2_1Bit */
 
 			
@@ -2003,7 +2003,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			Par_OffsetDefaultText(Application application) : base() { 
 				Application = application; 
-				Initialize(15,AddressAttribute.None,80,0,0,"Text_Text",ParameterType.V_PAGE,null,0,true,5,"Text_StandardtextnachBusspannungswiederkehr","hlpTxt$GUI_TextWertanzeige$Par_OffsetDefaultText");
+				Initialize(15,AddressAttribute.None,80,0,0,"Text_Text",ParameterType.STRING,null,0,true,5,"Text_StandardtextnachBusspannungswiederkehr","hlpTxt$GUI_TextWertanzeige$Par_OffsetDefaultText");
 			} /* Par_OffsetDefaultText */
 
 

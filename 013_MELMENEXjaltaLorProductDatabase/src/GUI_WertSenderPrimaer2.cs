@@ -609,7 +609,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Default is a text key rather than a number, and ParameterType.None with a
 					// null variable means no numeric range is applied.
 					Initialize(19, AddressAttribute.None, 80, 0, 0x00, "Text_Wertsender"
-						, ParameterType.V_PAGE, null, 0x00, true, 7
+						, ParameterType.STRING, null, 0x00, true, 7
 						, "Text_TextfuerTitel", "hlpTxt$GUI_WertSender2$Par_OffsetTitelText");
 				}
 				
@@ -629,7 +629,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					Initialize(21, AddressAttribute.None, 80, 0, 0x00, "Text_Funktion"
-						, ParameterType.V_PAGE, null, 0x00, false, 8
+						, ParameterType.STRING, null, 0x00, false, 8
 						, "Text_TextfuerFunktion", "hlpTxt$GUI_WertSender2$Par_OffsetFunctionText");
 				}
 				
@@ -648,7 +648,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					Initialize(23, AddressAttribute.None, 80, 0, 0x00, "Text_Funktion"
-						, ParameterType.V_PAGE, null, 0x00, false, 9
+						, ParameterType.STRING, null, 0x00, false, 9
 						, "Text_TextfuerSlider", "hlpTxt$GUI_WertSender2$Par_OffsetFunctionTextSlider");
 				}
 				
@@ -2934,7 +2934,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					Initialize(47, AddressAttribute.None, 80, 0, 0x00, "Text_Einheit"
-						, ParameterType.V_PAGE, null, 0x00, true, 0
+						, ParameterType.STRING, null, 0x00, true, 0
 						, "Text_Einheitenanzeige", "hlpTxt$GUI_WertSender2$Par_OffsetUnitState");
 				}
 				

@@ -513,7 +513,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_TitelText( Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize((UInt32) 23, (AddressAttribute) 0, (UInt32) 80, (UInt64) 0, (Byte)  0x00, (object) "Text_Wertsender", ParameterType.V_PAGE, (Variable) null, (Byte) 0, true, 7, "Text_TextfuerTitel", "hlpTxt$GUI_WertSzene$Par_TitelText");
+					this.Initialize((UInt32) 23, (AddressAttribute) 0, (UInt32) 80, (UInt64) 0, (Byte)  0x00, (object) "Text_Wertsender", ParameterType.STRING, (Variable) null, (Byte) 0, true, 7, "Text_TextfuerTitel", "hlpTxt$GUI_WertSzene$Par_TitelText");
 
 				}
 				public static Par_TitelText Create( Parameter parameter)
@@ -531,7 +531,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FunktionText( Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize((UInt32) 25, (AddressAttribute) 0, (UInt32) 80, (UInt64) 0, (Byte)  0x00, (object) "Text_Funktion", ParameterType.V_PAGE, (Variable) null, (Byte) 0, true, 8, "Text_TextfuerFunktion", "hlpTxt$GUI_WertSzene$Par_FunktionText");
+					this.Initialize((UInt32) 25, (AddressAttribute) 0, (UInt32) 80, (UInt64) 0, (Byte)  0x00, (object) "Text_Funktion", ParameterType.STRING, (Variable) null, (Byte) 0, true, 8, "Text_TextfuerFunktion", "hlpTxt$GUI_WertSzene$Par_FunktionText");
 
 				}
 				public static Par_FunktionText Create( Parameter parameter)

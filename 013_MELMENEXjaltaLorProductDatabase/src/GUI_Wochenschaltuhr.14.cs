@@ -92,7 +92,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The first argument, 119, differs from the 120, 123 and 124 used elsewhere; 64 with 6
             // fits a single bit, since 1 << 6 = 64, and the sixth argument 0 equals the value of
             // Text_deaktiviert.
-            Initialize(119, AddressAttribute.None, 1, 64, 6, 0, ParameterType.V_PAGE, variable, 0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Sunday_active");
+            Initialize(119, AddressAttribute.None, 1, 64, 6, 0, ParameterType.ENUM, variable, 0, true, 18, "Text_Sonntag", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Sunday_active");
           }
           
           public static Par_WP3_Block1_Sunday_active Create(Parameter parameter)
@@ -132,7 +132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The first argument 120 is shared with the astro and lock settings, whose fourth
             // arguments are 3, 4 and 48, binary 000011, 000100 and 110000; these have no bit in
             // common, and 3 also equals the largest option value here.
-            Initialize(120, AddressAttribute.None, 1, 3, 0, 0, ParameterType.V_PAGE, variable, 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Schaltblockstatus");
+            Initialize(120, AddressAttribute.None, 1, 3, 0, 0, ParameterType.ENUM, variable, 0, true, 27, "Text_Zeitblock", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Schaltblockstatus");
           }
           
           public static Par_WP3_Block1_Schaltblockstatus Create(Parameter parameter)
@@ -193,7 +193,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // The first argument 124 is shared with the other one-byte kinds; because their Exists
             // conditions exclude each other, at most one of them is present for a given selector
             // value.
-            Initialize(124, AddressAttribute.None, 1, 1, 0, 0, ParameterType.V_PAGE, variable, 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Schalten");
+            Initialize(124, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, variable, 0, true, 28, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Schalten");
           }
           
           public static Par_WP3_Block1_Schalten Create(Parameter parameter)
@@ -247,7 +247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Var_WP3_Block1_Jalousie variable = Var_WP3_Block1_Jalousie.Create();
             // Identical to Schalten's call except for 29 in the eleventh position and the help
             // key.
-            Initialize(124, AddressAttribute.None, 1, 1, 0, 0, ParameterType.V_PAGE, variable, 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Jalousie");
+            Initialize(124, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, variable, 0, true, 29, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Jalousie");
           }
           
           public static Par_WP3_Block1_Jalousie Create(Parameter parameter)
@@ -361,7 +361,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             ParentParameter = parameter;
             Var_WP3_Block1_LSZ variable = Var_WP3_Block1_LSZ.Create();
             // 63 is binary 111111, wide enough to hold every stored value from 0 to 63.
-            Initialize(124, AddressAttribute.None, 1, 63, 0, 0, ParameterType.V_PAGE, variable, 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_LSZ");
+            Initialize(124, AddressAttribute.None, 1, 63, 0, 0, ParameterType.ENUM, variable, 0, true, 30, "Text_Lichtszenennummer", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_LSZ");
           }
           
           public static Par_WP3_Block1_LSZ Create(Parameter parameter)
@@ -415,7 +415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Var_WP3_Block1_1ByteProzent variable = Var_WP3_Block1_1ByteProzent.Create();
             // Uses ParameterType.UnSigned and the same 255 as 1Byte0_255, so both cover one full
             // byte; they differ only in the variable's range and factor.
-            Initialize(124, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_PAGE, variable, 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_1ByteProzent");
+            Initialize(124, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, variable, 0, true, 31, "Text_WertProzent", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_1ByteProzent");
           }
           
           public static Par_WP3_Block1_1ByteProzent Create(Parameter parameter)
@@ -463,7 +463,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Var_WP3_Block1_1Byte0_255 variable = Var_WP3_Block1_1Byte0_255.Create();
             // Same call as 1ByteProzent except for 32 in the eleventh position and the label key
             // Text_Wert.
-            Initialize(124, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_PAGE, variable, 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_1Byte0_255");
+            Initialize(124, AddressAttribute.None, 1, 255, 0, 0, ParameterType.V_CONST, variable, 0, true, 32, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_1Byte0_255");
           }
           
           public static Par_WP3_Block1_1Byte0_255 Create(Parameter parameter)
@@ -513,7 +513,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Moves to first argument 123, with 2 in the third position and 65535 in the fourth,
             // as AbsTemp and 2ByteUnsigned do; RelTemp and AbsTemp also share 33 in the eleventh
             // position.
-            Initialize(123, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_PAGE, variable, 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_RelTemp");
+            Initialize(123, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.DPT, variable, 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_RelTemp");
           }
           
           public static Par_WP3_Block1_RelTemp Create(Parameter parameter)
@@ -562,7 +562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // This is the only setting here whose sixth argument is not 0; the value 20 lies
             // inside the 0 to 45 range. Every other argument matches RelTemp's call except the
             // help key.
-            Initialize(123, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.V_PAGE, variable, 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_AbsTemp");
+            Initialize(123, AddressAttribute.None, 2, 65535, 0, 20, ParameterType.DPT, variable, 0, true, 33, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_AbsTemp");
           }
           
           public static Par_WP3_Block1_AbsTemp Create(Parameter parameter)
@@ -612,7 +612,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Var_WP3_Block1_2ByteUnsigned variable = Var_WP3_Block1_2ByteUnsigned.Create();
             // Shares 123 with the two temperature kinds but declares ParameterType.UnSigned
             // instead of ParameterType.Float.
-            Initialize(123, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_PAGE, variable, 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_2ByteUnsigned");
+            Initialize(123, AddressAttribute.None, 2, 65535, 0, 0, ParameterType.V_CONST, variable, 0, true, 34, "Text_Wert", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_2ByteUnsigned");
           }
           
           public static Par_WP3_Block1_2ByteUnsigned Create(Parameter parameter)
@@ -649,7 +649,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Var_WP3_Block1_Astrofunktion variable = Var_WP3_Block1_Astrofunktion.Create();
             // 4 with 2 fits a single bit, since 1 << 2 = 4, placed between the status value 3 and
             // the lock value 48 that also use first argument 120.
-            Initialize(120, AddressAttribute.None, 1, 4, 2, 0, ParameterType.V_PAGE, variable, 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Astrofunktion");
+            Initialize(120, AddressAttribute.None, 1, 4, 2, 0, ParameterType.ENUM, variable, 0, true, 26, "Text_Astrofunktion", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Astrofunktion");
           }
           
           public static Par_WP3_Block1_Astrofunktion Create(Parameter parameter)
@@ -707,7 +707,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Var_WP3_Block1_Sperrstatus variable = Var_WP3_Block1_Sperrstatus.Create();
             // 48 is binary 110000 and the fifth argument is 4; 48 >> 4 = 3, enough room for the
             // largest option value 2.
-            Initialize(120, AddressAttribute.None, 1, 48, 4, 0, ParameterType.V_PAGE, variable, 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Sperrstatus");
+            Initialize(120, AddressAttribute.None, 1, 48, 4, 0, ParameterType.ENUM, variable, 0, true, 25, "Text_Sperrstatus", "hlpTxt$GUI_Wochenschaltuhr$Par_WP3_Block1_Sperrstatus");
           }
           
           public static Par_WP3_Block1_Sperrstatus Create(Parameter parameter)

@@ -819,7 +819,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						/*           ulong  maximum*/ 255,
 						/*         byte     Priority = */ 0,
 						/* Operator[]       Operator = */ null,
-						/* ParameterType.V_PAGE   = */ ParameterType.V_PAGE,
+						/* ParameterType.V_PAGE   = */ ParameterType.V_CONST,
 						/*         Variable variable =*/ null,
 						/*         byte     codepage = */ 0,
 						/*         bool    restore = */ true,

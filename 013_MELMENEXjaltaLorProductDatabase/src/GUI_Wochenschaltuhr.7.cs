@@ -549,7 +549,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Address 27 with a size of 80, the text default "Text_Funktion2" and
                     // ParameterType.Other with no value object, so the text is not checked against
                     // a range.
-                    Initialize(27, AddressAttribute.None, 80, 0, 0, "Text_Funktion2", ParameterType.V_PAGE, null, 0, true, 9, "Text_TextfuerFunktion2", "hlpTxt$GUI_Wochenschaltuhr$Par_OffsetFunctionText2");
+                    Initialize(27, AddressAttribute.None, 80, 0, 0, "Text_Funktion2", ParameterType.STRING, null, 0, true, 9, "Text_TextfuerFunktion2", "hlpTxt$GUI_Wochenschaltuhr$Par_OffsetFunctionText2");
                 }
                 public static Par_OffsetFunctionText2 Create(Parameter parameter)
                 {

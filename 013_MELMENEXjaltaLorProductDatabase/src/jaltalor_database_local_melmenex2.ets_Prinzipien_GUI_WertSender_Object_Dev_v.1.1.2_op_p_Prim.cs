@@ -985,7 +985,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes a text key as its sixth argument and null instead of a variable, so
                     // no numeric range applies. The boolean argument is true here and false for
                     // the two other texts.
-                    Initialize(19, AddressAttribute.None, 80, 0x00000000, 0x00, "Text_Wertsender", ParameterType.V_PAGE, null,
+                    Initialize(19, AddressAttribute.None, 80, 0x00000000, 0x00, "Text_Wertsender", ParameterType.STRING, null,
 
                                0, true, 7, "Text_TextfuerTitel", "hlpTxt$GUI_WertSender$Par_OffsetTitelText");
 
@@ -1021,7 +1021,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     ParentParameter = parameter;
 
-                    Initialize(21, AddressAttribute.None, 80, 0x00000000, 0x00, "Text_Funktion", ParameterType.V_PAGE, null,
+                    Initialize(21, AddressAttribute.None, 80, 0x00000000, 0x00, "Text_Funktion", ParameterType.STRING, null,
 
                                0, false, 8, "Text_TextfuerFunktion", "hlpTxt$GUI_WertSender$Par_OffsetFunctionText");
 
@@ -1056,7 +1056,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     ParentParameter = parameter;
 
-                    Initialize(23, AddressAttribute.None, 80, 0x00000000, 0x00, "Text_Funktion", ParameterType.V_PAGE, null,
+                    Initialize(23, AddressAttribute.None, 80, 0x00000000, 0x00, "Text_Funktion", ParameterType.STRING, null,
 
                                0, false, 9, "Text_TextfuerSlider", "hlpTxt$GUI_WertSender$Par_OffsetFunctionTextSlider");
 
