@@ -57,4 +57,27 @@ public class MultiControlDatabaseTests
 		enable.ParameterValue = 1L;
 		Assert.True(inverted.Exists);
 	}
+
+	static System.Collections.Generic.IEnumerable<Parameter> Tree(Parameter p)
+	{
+		return new[] { p }.Concat((p.Parameters ?? new Parameter[0]).SelectMany(Tree));
+	}
+
+	static System.Collections.Generic.IEnumerable<Channel> Tree(Channel c)
+	{
+		return new[] { c }.Concat((c.Channels ?? new Channel[0]).SelectMany(Tree));
+	}
+
+	[Fact]
+	public void EveryParameterOfEveryModuleHasAValue()
+	{
+		// The views read each setting's value and visibility; a type the product data cannot give a
+		// default (a page type with a text default, an unknown type) throws here.
+		Parameter[] all = Carriers().SelectMany(c => c.SubSystems ?? new SubSystem[0]).SelectMany(s => s.Products)
+			.SelectMany(p => p.Channels).SelectMany(Tree).SelectMany(c => c.Applications)
+			.SelectMany(a => a.Parameters).SelectMany(Tree).ToArray();
+
+		Assert.NotEmpty(all);
+		Assert.All(all, p => { bool shown = p.Exists; object value = p.ParameterValue; });
+	}
 }
