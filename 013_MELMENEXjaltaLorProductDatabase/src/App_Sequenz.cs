@@ -426,13 +426,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// save the parent parameter reference
 					this.ParentParameter = parameter;
 					// initialize extended properties
-<<<<<<< HEAD
-					base.Initialize(0x0000, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0001, 0x001e, 0x00ff, 0x00, "Text_Kanal", ParameterType.V_PAGE, null, 0x00, true, 0x0012, "Text_Kanalname", "hlpTxt$App_Sequenz$Par_ChannelName");
-					base.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.Name;
-=======
 					base.Initialize(0x0000, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute) 0x0001, 0x001e, 0x00ff, 0x00, "Text_Kanal", ParameterType.STRING, null, 0x00, true, 0x0012, "Text_Kanalname", "hlpTxt$App_Sequenz$Par_ChannelName");
-					base.ParameterTypeExtension = (MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension) 0x0001;
->>>>>>> h-mc
+					base.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.Name;
 				} // constructor
 
 				/// <summary>
