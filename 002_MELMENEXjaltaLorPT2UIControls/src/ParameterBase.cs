@@ -43,6 +43,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
             switch (parameter.ParameterType)
             {
+                case ParameterType.ENUM:
                 case ParameterType.V_ENUM:
                     editorCell = new EnumCell(parameter, editor);
                     break;
@@ -150,6 +151,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             // Returns null for a type without a case, and for an Enum whose option list is null.
             switch (parameter.ParameterType)
             {
+                case ParameterType.ENUM:
                 case ParameterType.V_ENUM:
                     string[] options = ((Item)parameter).GetOptionList();
                     if (options != null)
