@@ -56,12 +56,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // to 255, and the text key and help text key that label and explain the setting.
             this.Initialize(
               97,
-              MELMENEX.jaltaLor.PDBEnums.AddressAttribute.GroupObject,
+              MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
               1,
               255,
               0x00,
               0,
-              MELMENEX.jaltaLor.PDBEnums.ParameterType.As,
+              MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
               Var_MinStellgroesseHeizen2.Create(),
               0x00,
               true,
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // Passes null instead of a value type and uses AddressAttribute.None. Each child setting,
         // by contrast, supplies its own value type.
-        this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Ps, null, 0x00, true, 0, "Text_Controlcooling", "hlpTxt$App_RTC_unified_02$Pag_CoolingController");
+        this.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x00, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE, null, 0x00, true, 0, "Text_Controlcooling", "hlpTxt$App_RTC_unified_02$Pag_CoolingController");
       }
 
       /// <summary>
@@ -337,12 +337,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // An enumerated setting. Its option list, built below, defines the values it can hold.
           this.Initialize(
                 14,
-                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.GroupObject,
+                MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
                 1,
                 7,
                 0x00,
                 0,
-                MELMENEX.jaltaLor.PDBEnums.ParameterType.Pe,
+                MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                 Var_ReglertypKuehlen.Create(),
                 0x00,
                 true,
@@ -452,7 +452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 255,
                 0x00,
                 0,
-                MELMENEX.jaltaLor.PDBEnums.ParameterType.Pe,
+                MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                 Var_Dummy_CoolingSystem_PI.Create(),
                 0x00,
                 true,
@@ -563,7 +563,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 255,
                 0x00,
                 1,
-                MELMENEX.jaltaLor.PDBEnums.ParameterType.Pe,
+                MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
                 Var_Dummy_CoolingSystem_Fancoil.Create(),
                 0x00,
                 true,
@@ -664,12 +664,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // controller settings, but true in the settings above.
           this.Initialize(
               48,
-              MELMENEX.jaltaLor.PDBEnums.AddressAttribute.GroupObject,
+              MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
               1,
               255,
               0x00,
               50,
-              MELMENEX.jaltaLor.PDBEnums.ParameterType.As,
+              MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
               Var_P_Controller_Surface_Cooler.Create(),
               0x00,
               false,
@@ -765,12 +765,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The sixth argument, 240, lies inside the 0 to 255 range of the value type.
           this.Initialize(
               49,
-              MELMENEX.jaltaLor.PDBEnums.AddressAttribute.GroupObject,
+              MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
               1,
               255,
               0x00,
               240,
-              MELMENEX.jaltaLor.PDBEnums.ParameterType.As,
+              MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
               Var_I_Controller_Surface_Cooler.Create(),
               0x00,
               false,
@@ -865,12 +865,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // where that setting passes 50 and supplies its own value type, text key and help key.
           this.Initialize(
               48,
-              MELMENEX.jaltaLor.PDBEnums.AddressAttribute.GroupObject,
+              MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
               1,
               255,
               0x00,
               40,
-              MELMENEX.jaltaLor.PDBEnums.ParameterType.As,
+              MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST,
               Var_P_Controller_Fancoil_Cooler.Create(),
               0x00,
               false,

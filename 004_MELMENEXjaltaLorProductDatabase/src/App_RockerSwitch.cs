@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		/// <summary>
 		/// Private, so instances come only from Create. Channel is assigned before Initialize, so
 		/// it is already set while the base class records the application number 1,
-		/// AppType.RockerSwitch, version, configuration mask and text key.
+		/// AppType.Control, version, configuration mask and text key.
 		/// </summary>
 		private App_RockerSwitch(Channel channel)
 		{
@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// signature. The trailing null is passed as is and is not replaced here.
 			this.Initialize(
 				1, //Application Number
-				AppType.RockerSwitch
+				AppType.Control
 				, 45056 //Version
 				, 43 //ConfigMask0
 				, @"Text_RockerSwitch"
@@ -181,7 +181,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		#region CommunicationObject classes
 		/// <summary>
-		/// Value object for Par_Ot option 0 (Text_switch_0), typed ObjectType.binary. Its sent
+		/// Value object for Par_Ot option 0 (Text_switch_0), typed ObjectType.Bit. Its sent
 		/// values come from Par_sv and Par_sv14, which exist under the same condition.
 		/// </summary>
 		public class Obj_V : CommunicationObject
@@ -199,7 +199,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.binary //ObjectType
+					, ObjectType.Bit //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -250,7 +250,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}// Class Obj_V
 		/// <summary>
 		/// Value object for Par_Ot option 1 (Text_forcedoperation), typed
-		/// ObjectType.forced_control. Par_sv1 and Par_sv15 hold its two sent values.
+		/// ObjectType.Bits2. Par_sv1 and Par_sv15 hold its two sent values.
 		/// </summary>
 		public class Obj_V1 : CommunicationObject
 		{
@@ -261,7 +261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.forced_control //ObjectType
+					, ObjectType.Bits2 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}// Class Obj_V1
 		/// <summary>
 		/// Value object for Par_Ot option 2 (Text_1bytevalue0Prozent100Prozent), typed
-		/// ObjectType.scaling. Par_sv2 and Par_sv16 supply its sent values, and both of their
+		/// ObjectType.Scaling. Par_sv2 and Par_sv16 supply its sent values, and both of their
 		/// variables limit entry to 0..100.
 		/// </summary>
 		public class Obj_V2 : CommunicationObject
@@ -313,7 +313,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.scaling //ObjectType
+					, ObjectType.Scaling //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -352,7 +352,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		}// Class Obj_V2
 		/// <summary>
-		/// Value object for Par_Ot option 3 (Text_1bytevalue0255), typed ObjectType.uCount. Par_sv3
+		/// Value object for Par_Ot option 3 (Text_1bytevalue0255), typed ObjectType.Unsigned8. Par_sv3
 		/// and Par_sv17 give its two values over 0..255.
 		/// </summary>
 		public class Obj_V3 : CommunicationObject
@@ -364,7 +364,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.uCount //ObjectType
+					, ObjectType.Unsigned8 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -403,7 +403,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		}// Class Obj_V3
 		/// <summary>
-		/// Value object for Par_Ot option 4 (Text_1bytevalue_128_127), typed ObjectType.ValueS8.
+		/// Value object for Par_Ot option 4 (Text_1bytevalue_128_127), typed ObjectType.U8.
 		/// Par_sv4 and Par_sv18 are its sent values, each limited to -128..127.
 		/// </summary>
 		public class Obj_V4 : CommunicationObject
@@ -415,7 +415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.ValueS8 //ObjectType
+					, ObjectType.U8 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -454,7 +454,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		}// Class Obj_V4
 		/// <summary>
-		/// Value object for Par_Ot option 5 (Text_Scenenumber), typed ObjectType.scene_number. Its
+		/// Value object for Par_Ot option 5 (Text_Scenenumber), typed ObjectType.Scene. Its
 		/// sent values are the one-byte Par_sv5 and Par_sv19.
 		/// </summary>
 		public class Obj_V5 : CommunicationObject
@@ -466,7 +466,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.scene_number //ObjectType
+					, ObjectType.Scene //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -505,7 +505,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		}// Class Obj_V5
 		/// <summary>
-		/// Value object for Par_Ot option 6 (Text_RTCoperatingmode), typed ObjectType.hvac_mode.
+		/// Value object for Par_Ot option 6 (Text_RTCoperatingmode), typed ObjectType.HVAC_ModeSet.
 		/// Par_sv6 and Par_sv20 pick its values from the same five-entry list.
 		/// </summary>
 		public class Obj_V6 : CommunicationObject
@@ -517,7 +517,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.hvac_mode //ObjectType
+					, ObjectType.HVAC_ModeSet //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -555,7 +555,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		}// Class Obj_V6
 		/// <summary>
-		/// Value object for Par_Ot option 7 (Text_Temperature), typed ObjectType.float_value.
+		/// Value object for Par_Ot option 7 (Text_Temperature), typed ObjectType.F16.
 		/// Par_sv7 and Par_sv21 hold its values within 16..31.
 		/// </summary>
 		public class Obj_V7 : CommunicationObject
@@ -567,7 +567,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.float_value //ObjectType
+					, ObjectType.F16 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -607,7 +607,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}// Class Obj_V7
 		/// <summary>
 		/// Value object for Par_Ot option 8 (Text_2bytevalue_32768_32767), typed
-		/// ObjectType.ValueS16. Par_sv8 and Par_sv22 carry its signed values.
+		/// ObjectType.S16. Par_sv8 and Par_sv22 carry its signed values.
 		/// </summary>
 		public class Obj_V8 : CommunicationObject
 		{
@@ -618,7 +618,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.ValueS16 //ObjectType
+					, ObjectType.S16 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -657,7 +657,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		}// Class Obj_V8
 		/// <summary>
-		/// Value object for Par_Ot option 9 (Text_2bytevalue065535), typed ObjectType.ValueU16.
+		/// Value object for Par_Ot option 9 (Text_2bytevalue065535), typed ObjectType.U16.
 		/// Par_sv9 and Par_sv23 accept 0..65535.
 		/// </summary>
 		public class Obj_V9 : CommunicationObject
@@ -669,7 +669,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.ValueU16 //ObjectType
+					, ObjectType.U16 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -709,7 +709,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}// Class Obj_V9
 		/// <summary>
 		/// Value object for Par_Ot option 10 (Text_2bytefloatingpoint). It shares
-		/// ObjectType.float_value with Obj_V7 but pairs with Par_sv10 and Par_sv24, whose float
+		/// ObjectType.F16 with Obj_V7 but pairs with Par_sv10 and Par_sv24, whose float
 		/// ranges are far wider.
 		/// </summary>
 		public class Obj_V10 : CommunicationObject
@@ -721,7 +721,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.float_value //ObjectType
+					, ObjectType.F16 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -761,7 +761,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}// Class Obj_V10
 		/// <summary>
 		/// Value object for Par_Ot option 11 (Text_4bytevalue_2147483648_2147483647), typed
-		/// ObjectType.ValueS32. Par_sv11 and Par_sv25 span the full signed 32-bit range.
+		/// ObjectType.S32. Par_sv11 and Par_sv25 span the full signed 32-bit range.
 		/// </summary>
 		public class Obj_V11 : CommunicationObject
 		{
@@ -772,7 +772,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.ValueS32 //ObjectType
+					, ObjectType.S32 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -811,7 +811,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}// Class Obj_V11
 		/// <summary>
 		/// Value object for Par_Ot option 12 (Text_4bytevalue04294967295), typed
-		/// ObjectType.ValueU32. Par_sv12 and Par_sv26 accept 0..4294967295.
+		/// ObjectType.U32. Par_sv12 and Par_sv26 accept 0..4294967295.
 		/// </summary>
 		public class Obj_V12 : CommunicationObject
 		{
@@ -822,7 +822,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.ValueU32 //ObjectType
+					, ObjectType.U32 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -862,7 +862,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}// Class Obj_V12
 		/// <summary>
 		/// Value object for the last Par_Ot option, 13 (Text_14bytetext), typed
-		/// ObjectType.VarString14. Its sent values are the 14-byte fixed strings Par_sv13 and
+		/// ObjectType.Char14. Its sent values are the 14-byte fixed strings Par_sv13 and
 		/// Par_sv27.
 		/// </summary>
 		public class Obj_V13 : CommunicationObject
@@ -874,7 +874,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					0 //Index
 					, true, true, true, false, true, false, true, 3 // Mask
-					, ObjectType.VarString14 //ObjectType
+					, ObjectType.Char14 //ObjectType
 					, 0//DefaultPriority
 					, "Text_Valuesend"
 					, (string)null //short description
@@ -913,7 +913,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		}// Class Obj_V13
 		/// <summary>
-		/// Status object at object index 1 with DefaultPriority 1, typed ObjectType.binary. It does
+		/// Status object at object index 1 with DefaultPriority 1, typed ObjectType.Bit. It does
 		/// not depend on Par_Ot, only on Par_Sccso, so it can appear alongside any value object.
 		/// </summary>
 		public class Obj_Sv : CommunicationObject
@@ -929,7 +929,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					1 //Index
 					, true, true, false, false, true, false, true, 3 // Mask
-					, ObjectType.binary //ObjectType
+					, ObjectType.Bit //ObjectType
 					, 1//DefaultPriority
 					, "Text_Statusvaluereceive"
 					, (string)null //short description
@@ -970,7 +970,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}// Class Obj_Sv
 		/// <summary>
 		/// Disable object at object index 2 with DefaultPriority 2, typed
-		/// ObjectType.switching_mode. It depends only on Par_EcoDb and is independent of the value
+		/// ObjectType.Bit. It depends only on Par_EcoDb and is independent of the value
 		/// type.
 		/// </summary>
 		public class Obj_D : CommunicationObject
@@ -983,7 +983,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Initialize(
 					2 //Index
 					, true, true, false, false, true, false, true, 3 // Mask
-					, ObjectType.switching_mode //ObjectType
+					, ObjectType.Bit //ObjectType
 					, 2//DefaultPriority
 					, "Text_Disable"
 					, (string)null //short description
@@ -1041,12 +1041,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// layout.
 				this.Initialize(
 					6 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 3 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_NumberDatapoint.Var_NumberDatapoint.Create()//Variable
 					, 0//Alignment
 					, false//PrecedingBinaryDataStructureElement
@@ -1100,12 +1100,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					7 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 2//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 241 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_SizeOfConfigBlock.Var_SizeOfConfigBlock.Create()//Variable
 					, 0//Alignment
 					, false//PrecedingBinaryDataStructureElement
@@ -1158,12 +1158,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					18 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 2//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 49713 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_ApplicationId.Var_ApplicationId.Create()//Variable
 					, 0//Alignment
 					, false//PrecedingBinaryDataStructureElement
@@ -1217,12 +1217,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					20 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 2//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 64 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_ApplicationVersion.Var_ApplicationVersion.Create()//Variable
 					, 0//Alignment
 					, false//PrecedingBinaryDataStructureElement
@@ -1272,12 +1272,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					43 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 2//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 6 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_DeviceConfigSize.Var_DeviceConfigSize.Create()//Variable
 					, 0//Alignment
 					, false//PrecedingBinaryDataStructureElement
@@ -1327,12 +1327,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					45 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 2//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_ControlId.Var_ControlId.Create()//Variable
 					, 0//Alignment
 					, false//PrecedingBinaryDataStructureElement
@@ -1342,7 +1342,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// Assigned after Initialize, so whatever extension Initialize leaves behind is
 				// replaced by NotFirstControlId.
-				this.ParameterTypeExtension = ParameterTypeExtension.NotFirstControlId;
+				this.ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 			#endregion // Constructor
 
@@ -1385,12 +1385,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					47 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 2//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 1000 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_ParentId.Var_ParentId.Create()//Variable
 					, 0//Alignment
 					, false//PrecedingBinaryDataStructureElement
@@ -1400,7 +1400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// Like in Par_ControlId, the extension is set only after Initialize has run, which
 				// keeps it from being reset by the base setup.
-				this.ParameterTypeExtension = ParameterTypeExtension.FirstControlId;
+				this.ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 			#endregion // Constructor
 
@@ -1444,12 +1444,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					49 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_Position.Var_Position.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -1459,7 +1459,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// Set after Initialize, in the same order the other extension-bearing parameters
 				// use.
-				this.ParameterTypeExtension = ParameterTypeExtension.SaveActualState;
+				this.ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 			#endregion // Constructor
 
@@ -1506,12 +1506,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					50 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 6 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_ControlType.Ext_PT_ControlType.Create()//Variable
 					, 0//Alignment
 					, false//PrecedingBinaryDataStructureElement
@@ -1575,12 +1575,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					9 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 9//bytesRequired
 					, (ulong)0 //decimalValueMax
 					, 0//shiftRight
 					, "Text_000101010202020003" //decimalValueDefault 
-					, ParameterType.BinaryValue//ParameterType
+					, ParameterType.STRING//ParameterType
 					, null//Variable
 					, 0//Alignment
 					, false//PrecedingBinaryDataStructureElement
@@ -1590,7 +1590,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// Set after Initialize, so the DatapointConfigs extension replaces any value the
 				// base setup assigned.
-				this.ParameterTypeExtension = ParameterTypeExtension.DatapointConfigs;
+				this.ParameterTypeExtension = ParameterTypeExtension.DatapointConfig;
 			}
 			#endregion // Constructor
 
@@ -1629,12 +1629,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					23 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 60//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, "Text_RockerSwitch_0" //decimalValueDefault 
-					, ParameterType.FixString//ParameterType
+					, ParameterType.STRING//ParameterType
 					, null//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -1644,7 +1644,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// Applied after Initialize, in the same order used for the other extensions in
 				// this class.
-				this.ParameterTypeExtension = ParameterTypeExtension.ControlName;
+				this.ParameterTypeExtension = ParameterTypeExtension.Name;
 			}
 			#endregion // Constructor
 
@@ -1668,12 +1668,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					22 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_ColorScheme.Var_Fce.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -1737,12 +1737,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					33 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)3 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_ControlSize.Var_Cs.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -1800,12 +1800,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					33 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)32 //decimalValueMax
 					, 5//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_TI.Var_TI.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -1863,12 +1863,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					29 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 2//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.IconEnum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_ILV.Var_ILV.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2015,12 +2015,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					31 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 2//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 2 //decimalValueDefault 
-					, ParameterType.IconEnum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_IRV.Var_IRV.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2166,12 +2166,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					25 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 60//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, "Text_Text_0" //decimalValueDefault 
-					, ParameterType.FixString//ParameterType
+					, ParameterType.STRING//ParameterType
 					, null//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2233,12 +2233,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					27 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 60//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, "Text_Text_0" //decimalValueDefault 
-					, ParameterType.FixString//ParameterType
+					, ParameterType.STRING//ParameterType
 					, null//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2297,12 +2297,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					33 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)64 //decimalValueMax
 					, 6//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_Sccso.Var_Sccso.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2348,7 +2348,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		}// Class Par_Sccso
 		/// <summary>
-		/// The only parameter here with AddressAttribute.Property, at memAddress 0 with 25 bytes of
+		/// The only parameter here with AddressAttribute.None, at memAddress 0 with 25 bytes of
 		/// binary data and no variable. It has no Exists override and no other Exists check reads
 		/// it.
 		/// </summary>
@@ -2360,12 +2360,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					0 //memAddress
-					, AddressAttribute.Property //Attribute
+					, AddressAttribute.None //Attribute
 					, 25//bytesRequired
 					, (ulong)0 //decimalValueMax
 					, 0//shiftRight
 					, "Text_" //decimalValueDefault 
-					, ParameterType.BinaryValue//ParameterType
+					, ParameterType.STRING//ParameterType
 					, null//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2397,12 +2397,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					34 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_Ot.Var_Ot.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2475,12 +2475,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)1 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_sv.Var_sv.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2559,12 +2559,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)3 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_sv1.Var_sv1.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2644,12 +2644,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 100 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv2.Var_sv2.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2725,12 +2725,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 255 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv3.Var_sv3.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2804,12 +2804,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.SignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv4.Var_sv4.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2884,12 +2884,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)63 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv5.Var_sv5.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2966,12 +2966,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_sv6.Var_sv6.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3053,12 +3053,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 21 //decimalValueDefault 
-					, ParameterType.Float//ParameterType
+					, ParameterType.DPT//ParameterType
 					, Par_sv7.Var_sv7.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3132,12 +3132,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.SignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv8.Var_sv8.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3211,12 +3211,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv9.Var_sv9.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3290,12 +3290,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 30 //decimalValueDefault 
-					, ParameterType.Float//ParameterType
+					, ParameterType.DPT//ParameterType
 					, Par_sv10.Var_sv10.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3372,12 +3372,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.SignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv11.Var_sv11.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3452,12 +3452,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv12.Var_sv12.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3531,12 +3531,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					35 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 14//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, "Text_Text_0" //decimalValueDefault 
-					, ParameterType.FixString//ParameterType
+					, ParameterType.STRING//ParameterType
 					, null//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3596,12 +3596,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)1 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_sv14.Var_sv14.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3679,12 +3679,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)3 //decimalValueMax
 					, 0//shiftRight
 					, 2 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_sv15.Var_sv15.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3762,12 +3762,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv16.Var_sv16.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3841,12 +3841,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv17.Var_sv17.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3919,12 +3919,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.SignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv18.Var_sv18.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -3998,12 +3998,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)63 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv19.Var_sv19.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4080,12 +4080,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)255 //decimalValueMax
 					, 0//shiftRight
 					, 3 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_sv20.Var_sv20.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4165,12 +4165,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 18 //decimalValueDefault 
-					, ParameterType.Float//ParameterType
+					, ParameterType.DPT//ParameterType
 					, Par_sv21.Var_sv21.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4243,12 +4243,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.SignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv22.Var_sv22.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4321,12 +4321,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv23.Var_sv23.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4399,12 +4399,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 25 //decimalValueDefault 
-					, ParameterType.Float//ParameterType
+					, ParameterType.DPT//ParameterType
 					, Par_sv24.Var_sv24.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4477,12 +4477,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.SignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv25.Var_sv25.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4555,12 +4555,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 4//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.UnsignedValue//ParameterType
+					, ParameterType.V_CONST//ParameterType
 					, Par_sv26.Var_sv26.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4634,12 +4634,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					39 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 14//bytesRequired
 					, (ulong)(uint)4294967295 //decimalValueMax
 					, 0//shiftRight
 					, "Text_Text_0" //decimalValueDefault 
-					, ParameterType.FixString//ParameterType
+					, ParameterType.STRING//ParameterType
 					, null//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -4699,12 +4699,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				this.Initialize(
 					33 //memAddress
-					, AddressAttribute.AbsoluteUser //Attribute
+					, AddressAttribute.None //Attribute
 					, 1//bytesRequired
 					, (ulong)16 //decimalValueMax
 					, 4//shiftRight
 					, 0 //decimalValueDefault 
-					, ParameterType.Enum//ParameterType
+					, ParameterType.ENUM//ParameterType
 					, Par_EcoDb.Var_EcoDb.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement

@@ -50,11 +50,11 @@ public class App_RtcControlFrame: GenericApplication
 		// The applicationVersion given here is a separate value from the default of
 		// Par_ApplicationVersion. That default is written into the configuration block at offset
 		// 74 and is not passed to Initialize.
-		Initialize(applicationNumber: 1,
-			appType: AppType.ET_RESERVED,
-			manufacturerId: 0xB000,
-			applicationVersion: 85,
-			usedInstanceCode: "Text_RTCControlframe");
+		Initialize(1,
+			AppType.SmartTouchControlTRGC,
+			0xB000,
+			85,
+			"Text_RTCControlframe");
 	}
 
 	/// <summary>
@@ -133,18 +133,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_CO(Application application)
 		{
 			Application = application;
-			Initialize(number: 0,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.SwitchOnOff,
-				idForTranslation: 0,
-				usedInstanceCode: "Text_ControlOnOffslave");
+			Initialize(0,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				0,
+				"Text_ControlOnOffslave");
 		}
 
 		public static Obj_CO Create(Application application)
@@ -162,18 +162,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_At(Application application)
 		{
 			Application = application;
-			Initialize(number: 1,
-				enabledRead: true,
-				enabledWrite: false,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: false,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Value2byteSigned,
-				idForTranslation: 1,
-				usedInstanceCode: "Text_Actualtemperature");
+			Initialize(1,
+				true,
+				false,
+				true,
+				false,
+				false,
+				false,
+				true,
+				(byte)3,
+				ObjectType.S16,
+				1,
+				"Text_Actualtemperature");
 		}
 
 		public static Obj_At Create(Application application)
@@ -210,18 +210,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Eat(Application application)
 		{
 			Application = application;
-			Initialize(number: 2,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Value2byteSigned,
-				idForTranslation: 2,
-				usedInstanceCode: "Text_Externalactualtemperature");
+			Initialize(2,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.S16,
+				2,
+				"Text_Externalactualtemperature");
 		}
 
 		public static Obj_Eat Create(Application application)
@@ -253,18 +253,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Fat(Application application)
 		{
 			Application = application;
-			Initialize(number: 3,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: false,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.SwitchOnOff,
-				idForTranslation: 3,
-				usedInstanceCode: "Text_Faultactualtemperatureslave");
+			Initialize(3,
+				true,
+				true,
+				false,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				3,
+				"Text_Faultactualtemperatureslave");
 		}
 
 		public static Obj_Fat Create(Application application)
@@ -282,18 +282,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Om(Application application)
 		{
 			Application = application;
-			Initialize(number: 4,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Value1byteEnumerated,
-				idForTranslation: 4,
-				usedInstanceCode: "Text_Operationmodeslave");
+			Initialize(4,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.U8,
+				4,
+				"Text_Operationmodeslave");
 		}
 
 		public static Obj_Om Create(Application application)
@@ -311,18 +311,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Som(Application application)
 		{
 			Application = application;
-			Initialize(number: 5,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Value1byteEnumerated,
-				idForTranslation: 5,
-				usedInstanceCode: "Text_Superimposedoperationmodemasterslave");
+			Initialize(5,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.U8,
+				5,
+				"Text_Superimposedoperationmodemasterslave");
 		}
 
 		public static Obj_Som Create(Application application)
@@ -340,18 +340,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Wc(Application application)
 		{
 			Application = application;
-			Initialize(number: 6,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.WindowDoor,
-				idForTranslation: 6,
-				usedInstanceCode: "Text_Windowcontactmasterslave");
+			Initialize(6,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				6,
+				"Text_Windowcontactmasterslave");
 		}
 
 		public static Obj_Wc Create(Application application)
@@ -384,18 +384,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Pd(Application application)
 		{
 			Application = application;
-			Initialize(number: 7,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Occupancy,
-				idForTranslation: 7,
-				usedInstanceCode: "Text_Presencedetectormasterslave");
+			Initialize(7,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				7,
+				"Text_Presencedetectormasterslave");
 		}
 
 		public static Obj_Pd Create(Application application)
@@ -426,18 +426,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Fcm(Application application)
 		{
 			Application = application;
-			Initialize(number: 8,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.FanStage,
-				idForTranslation: 8,
-				usedInstanceCode: "Text_Fancoilmanualslave");
+			Initialize(8,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.U8,
+				8,
+				"Text_Fancoilmanualslave");
 		}
 
 		public static Obj_Fcm Create(Application application)
@@ -473,18 +473,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Cwa(Application application)
 		{
 			Application = application;
-			Initialize(number: 9,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Alarm,
-				idForTranslation: 9,
-				usedInstanceCode: "Text_Condensatewateralarmmasterslave");
+			Initialize(9,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				9,
+				"Text_Condensatewateralarmmasterslave");
 		}
 
 		public static Obj_Cwa Create(Application application)
@@ -501,18 +501,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Us(Application application)
 		{
 			Application = application;
-			Initialize(number: 10,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.SwitchOnOff,
-				idForTranslation: 10,
-				usedInstanceCode: "Text_Unitsswitchoverslave");
+			Initialize(10,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				10,
+				"Text_Unitsswitchoverslave");
 		}
 
 		public static Obj_Us Create(Application application)
@@ -543,18 +543,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_or(Application application)
 		{
 			Application = application;
-			Initialize(number: 11,
-				enabledRead: true,
-				enabledWrite: false,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: false,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.SwitchOnOff,
-				idForTranslation: 11,
-				usedInstanceCode: "Text_Onoffrequestslave");
+			Initialize(11,
+				true,
+				false,
+				true,
+				false,
+				false,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				11,
+				"Text_Onoffrequestslave");
 		}
 
 		public static Obj_or Create(Application application)
@@ -571,18 +571,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Sd(Application application)
 		{
 			Application = application;
-			Initialize(number: 12,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Value2byteSigned,
-				idForTranslation: 12,
-				usedInstanceCode: "Text_Setpointdisplayslave");
+			Initialize(12,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.S16,
+				12,
+				"Text_Setpointdisplayslave");
 		}
 
 		public static Obj_Sd Create(Application application)
@@ -599,18 +599,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Rs(Application application)
 		{
 			Application = application;
-			Initialize(number: 13,
-				enabledRead: true,
-				enabledWrite: false,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: false,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Scaling,
-				idForTranslation: 13,
-				usedInstanceCode: "Text_Requestsetpointslave");
+			Initialize(13,
+				true,
+				false,
+				true,
+				false,
+				false,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Scaling,
+				13,
+				"Text_Requestsetpointslave");
 		}
 
 		public static Obj_Rs Create(Application application)
@@ -628,18 +628,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Cs(Application application)
 		{
 			Application = application;
-			Initialize(number: 14,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Scaling,
-				idForTranslation: 14,
-				usedInstanceCode: "Text_Confirmsetpointslave");
+			Initialize(14,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Scaling,
+				14,
+				"Text_Confirmsetpointslave");
 		}
 
 		public static Obj_Cs Create(Application application)
@@ -656,18 +656,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Hcr(Application application)
 		{
 			Application = application;
-			Initialize(number: 15,
-				enabledRead: true,
-				enabledWrite: false,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: false,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.HeatCool,
-				idForTranslation: 15,
-				usedInstanceCode: "Text_Heatingcoolingrequestslave");
+			Initialize(15,
+				true,
+				false,
+				true,
+				false,
+				false,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				15,
+				"Text_Heatingcoolingrequestslave");
 		}
 
 		public static Obj_Hcr Create(Application application)
@@ -697,18 +697,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Rfslm(Application application)
 		{
 			Application = application;
-			Initialize(number: 16,
-				enabledRead: true,
-				enabledWrite: false,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: false,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.SwitchOnOff,
-				idForTranslation: 16,
-				usedInstanceCode: "Text_Requestfanspeedlevelmanualslave");
+			Initialize(16,
+				true,
+				false,
+				true,
+				false,
+				false,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				16,
+				"Text_Requestfanspeedlevelmanualslave");
 		}
 
 		public static Obj_Rfslm Create(Application application)
@@ -740,18 +740,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Rfsl(Application application)
 		{
 			Application = application;
-			Initialize(number: 17,
-				enabledRead: true,
-				enabledWrite: false,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: false,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Scaling,
-				idForTranslation: 17,
-				usedInstanceCode: "Text_Requestfanspeedlevelslave");
+			Initialize(17,
+				true,
+				false,
+				true,
+				false,
+				false,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Scaling,
+				17,
+				"Text_Requestfanspeedlevelslave");
 		}
 
 		public static Obj_Rfsl Create(Application application)
@@ -783,18 +783,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_Cfsl(Application application)
 		{
 			Application = application;
-			Initialize(number: 18,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Scaling,
-				idForTranslation: 18,
-				usedInstanceCode: "Text_Confirmfanspeedlevelslave");
+			Initialize(18,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Scaling,
+				18,
+				"Text_Confirmfanspeedlevelslave");
 		}
 
 		public static Obj_Cfsl Create(Application application)
@@ -826,18 +826,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_CsH(Application application)
 		{
 			Application = application;
-			Initialize(number: 19,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: true,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.HvacMode,
-				idForTranslation: 19,
-				usedInstanceCode: "Text_ControllerstatusHVACslave");
+			Initialize(19,
+				true,
+				true,
+				true,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.HVAC_ModeSet,
+				19,
+				"Text_ControllerstatusHVACslave");
 		}
 
 		public static Obj_CsH Create(Application application)
@@ -855,18 +855,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Obj_D(Application application)
 		{
 			Application = application;
-			Initialize(number: 20,
-				enabledRead: true,
-				enabledWrite: true,
-				respondToRead: false,
-				enabledTransmit: false,
-				respondToWrite: true,
-				enabledStateLog: false,
-				dynamic: true,
-				priority: Priority.Low,
-				objectType: ObjectType.Active,
-				idForTranslation: 20,
-				usedInstanceCode: "Text_Disable");
+			Initialize(20,
+				true,
+				true,
+				false,
+				false,
+				true,
+				false,
+				true,
+				(byte)3,
+				ObjectType.Bit,
+				20,
+				"Text_Disable");
 		}
 
 		public static Obj_D Create(Application application)
@@ -902,18 +902,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_NumberDatapoint(Application application)
 		{
 			Application = application;
-			Initialize(offset: 6,
-				addressAttribute: AddressAttribute.Address,
-				byteLength: 1,
-				maxValue: 255,
-				defaultValue: 21,
-				idForTranslation: 0,
-				parameterType: ParameterType.RadioButtonGroup,
-				variable: Var_NumberDatapoint.Create(),
-				mask: 0x00,
-				group: false,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_NumberofDatapoints");
+			Initialize(6,
+				AddressAttribute.None,
+				1,
+				255,
+				0,
+				21,
+				ParameterType.V_CONST,
+				Var_NumberDatapoint.Create(),
+				0x00,
+				false,
+				0,
+				"Text_NumberofDatapoints");
 		}
 
 		public static Par_NumberDatapoint Create(Application application)
@@ -927,8 +927,8 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			private Var_NumberDatapoint()
 			{
-				Initialize(minValue: 0,
-					maxValue: 255);
+				Initialize(0,
+					255);
 			}
 
 			public static Var_NumberDatapoint Create()
@@ -950,18 +950,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_SizeOfConfigBlock(Application application)
 		{
 			Application = application;
-			Initialize(offset: 7,
-				addressAttribute: AddressAttribute.Address,
-				byteLength: 2,
-				maxValue: 0xffff,
-				defaultValue: 81,
-				idForTranslation: 0,
-				parameterType: ParameterType.RadioButtonGroup,
-				variable: Var_SizeOfConfigBlock.Create(),
-				mask: 0x00,
-				group: false,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_SizeofConfigBlock");
+			Initialize(7,
+				AddressAttribute.None,
+				2,
+				0xffff,
+				0,
+				81,
+				ParameterType.V_CONST,
+				Var_SizeOfConfigBlock.Create(),
+				0x00,
+				false,
+				0,
+				"Text_SizeofConfigBlock");
 		}
 
 		public static Par_SizeOfConfigBlock Create(Application application)
@@ -972,8 +972,8 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			private Var_SizeOfConfigBlock()
 			{
-				Initialize(minValue: 0,
-					maxValue: 0xffff);
+				Initialize(0,
+					0xffff);
 			}
 
 			public static Var_SizeOfConfigBlock Create()
@@ -995,18 +995,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_ApplicationId(Application application)
 		{
 			Application = application;
-			Initialize(offset: 72,
-				addressAttribute: AddressAttribute.Address,
-				byteLength: 2,
-				maxValue: 0xffff,
-				defaultValue: 49723,
-				idForTranslation: 0,
-				parameterType: ParameterType.RadioButtonGroup,
-				variable: Var_ApplicationId.Create(),
-				mask: 0x00,
-				group: false,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_ApplicationId");
+			Initialize(72,
+				AddressAttribute.None,
+				2,
+				0xffff,
+				0,
+				49723,
+				ParameterType.V_CONST,
+				Var_ApplicationId.Create(),
+				0x00,
+				false,
+				0,
+				"Text_ApplicationId");
 		}
 
 		public static Par_ApplicationId Create(Application application)
@@ -1017,8 +1017,8 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			private Var_ApplicationId()
 			{
-				Initialize(minValue: 0,
-					maxValue: 0xffff);
+				Initialize(0,
+					0xffff);
 			}
 
 			public static Var_ApplicationId Create()
@@ -1039,18 +1039,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_ApplicationVersion(Application application)
 		{
 			Application = application;
-			Initialize(offset: 74,
-				addressAttribute: AddressAttribute.Address,
-				byteLength: 2,
-				maxValue: 0xffff,
-				defaultValue: 64,
-				idForTranslation: 0,
-				parameterType: ParameterType.RadioButtonGroup,
-				variable: Var_ApplicationVersion.Create(),
-				mask: 0x00,
-				group: false,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_Applicationversion");
+			Initialize(74,
+				AddressAttribute.None,
+				2,
+				0xffff,
+				0,
+				64,
+				ParameterType.V_CONST,
+				Var_ApplicationVersion.Create(),
+				0x00,
+				false,
+				0,
+				"Text_Applicationversion");
 		}
 
 		public static Par_ApplicationVersion Create(Application application)
@@ -1061,8 +1061,8 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			private Var_ApplicationVersion()
 			{
-				Initialize(minValue: 0,
-					maxValue: 0xffff);
+				Initialize(0,
+					0xffff);
 			}
 
 			public static Var_ApplicationVersion Create()
@@ -1084,18 +1084,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_DeviceConfigSize(Application application)
 		{
 			Application = application;
-			Initialize(offset: 85,
-				addressAttribute: AddressAttribute.Address,
-				byteLength: 2,
-				maxValue: 0xffff,
-				defaultValue: 6,
-				idForTranslation: 0,
-				parameterType: ParameterType.RadioButtonGroup,
-				variable: Var_DeviceConfigSize.Create(),
-				mask: 0x00,
-				group: false,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_SizeofDeviceConfig");
+			Initialize(85,
+				AddressAttribute.None,
+				2,
+				0xffff,
+				0,
+				6,
+				ParameterType.V_CONST,
+				Var_DeviceConfigSize.Create(),
+				0x00,
+				false,
+				0,
+				"Text_SizeofDeviceConfig");
 		}
 
 		public static Par_DeviceConfigSize Create(Application application)
@@ -1106,8 +1106,8 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			private Var_DeviceConfigSize()
 			{
-				Initialize(minValue: 0,
-					maxValue: 0xffff);
+				Initialize(0,
+					0xffff);
 			}
 
 			public static Var_DeviceConfigSize Create()
@@ -1128,22 +1128,22 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_ControlId(Application application)
 		{
 			Application = application;
-			Initialize(offset: 87,
-				addressAttribute: AddressAttribute.Address,
-				byteLength: 2,
-				maxValue: 0xffff,
-				defaultValue: 0,
-				idForTranslation: 0,
-				parameterType: ParameterType.RadioButtonGroup,
-				variable: Var_ControlId.Create(),
-				mask: 0x00,
-				group: false,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_IdofControl");
+			Initialize(87,
+				AddressAttribute.None,
+				2,
+				0xffff,
+				0,
+				0,
+				ParameterType.V_CONST,
+				Var_ControlId.Create(),
+				0x00,
+				false,
+				0,
+				"Text_IdofControl");
 			// The extension tag is set after Initialize, on top of the plain parameter type.
 			// Par_ParentId, Par_Position, Par_DatapointConfig and Par_ControlName set their own
 			// tags the same way.
-			ParameterTypeExtension = ParameterTypeExtension.PT_EXT_ControlId;
+			ParameterTypeExtension = ParameterTypeExtension.ChannelID;
 		}
 
 		public static Par_ControlId Create(Application application)
@@ -1154,8 +1154,8 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			private Var_ControlId()
 			{
-				Initialize(minValue: 0,
-					maxValue: 0xffff);
+				Initialize(0,
+					0xffff);
 			}
 
 			public static Var_ControlId Create()
@@ -1176,19 +1176,19 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_ParentId(Application application)
 		{
 			Application = application;
-			Initialize(offset: 89,
-				addressAttribute: AddressAttribute.Address,
-				byteLength: 2,
-				maxValue: 0xffff,
-				defaultValue: 1000,
-				idForTranslation: 0,
-				parameterType: ParameterType.RadioButtonGroup,
-				variable: Var_ParentId.Create(),
-				mask: 0x00,
-				group: false,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_IdofParent");
-			ParameterTypeExtension = ParameterTypeExtension.PT_EXT_ParentId;
+			Initialize(89,
+				AddressAttribute.None,
+				2,
+				0xffff,
+				0,
+				1000,
+				ParameterType.V_CONST,
+				Var_ParentId.Create(),
+				0x00,
+				false,
+				0,
+				"Text_IdofParent");
+			ParameterTypeExtension = ParameterTypeExtension.Page;
 		}
 
 		public static Par_ParentId Create(Application application)
@@ -1199,8 +1199,8 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			private Var_ParentId()
 			{
-				Initialize(minValue: 0,
-					maxValue: 0xffff);
+				Initialize(0,
+					0xffff);
 			}
 
 			public static Var_ParentId Create()
@@ -1222,19 +1222,19 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_Position(Application application)
 		{
 			Application = application;
-			Initialize(offset: 91,
-				addressAttribute: AddressAttribute.Address,
-				byteLength: 1,
-				maxValue: 255,
-				defaultValue: 0,
-				idForTranslation: 0,
-				parameterType: ParameterType.RadioButtonGroup,
-				variable: Var_Position.Create(),
-				mask: 0x00,
-				group: true,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_Position");
-			ParameterTypeExtension = ParameterTypeExtension.PT_EXT_GroupPosition;
+			Initialize(91,
+				AddressAttribute.None,
+				1,
+				255,
+				0,
+				0,
+				ParameterType.V_CONST,
+				Var_Position.Create(),
+				0x00,
+				true,
+				0,
+				"Text_Position");
+			ParameterTypeExtension = ParameterTypeExtension.Position;
 		}
 
 		public static Par_Position Create(Application application)
@@ -1249,8 +1249,8 @@ public class App_RtcControlFrame: GenericApplication
 		{
 			private Var_Position()
 			{
-				Initialize(minValue: 0,
-					maxValue: 15);
+				Initialize(0,
+					15);
 			}
 
 			public static Var_Position Create()
@@ -1272,18 +1272,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_ControlType(Application application)
 		{
 			Application = application;
-			Initialize(offset: 92,
-				addressAttribute: AddressAttribute.Address,
-				byteLength: 1,
-				maxValue: 255,
-				defaultValue: 6,
-				idForTranslation: 0,
-				parameterType: ParameterType.DropDownList,
-				variable: Ext_PT_ControlType.Create(),
-				mask: 0x00,
-				group: false,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_TypeofControl");
+			Initialize(92,
+				AddressAttribute.None,
+				1,
+				255,
+				0,
+				6,
+				ParameterType.ENUM,
+				Ext_PT_ControlType.Create(),
+				0x00,
+				false,
+				0,
+				"Text_TypeofControl");
 		}
 
 		public static Par_ControlType Create(Application application)
@@ -1330,21 +1330,21 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_DatapointConfig(Application application)
 		{
 			Application = application;
-			Initialize(offset: 9,
-				addressAttribute: AddressAttribute.Address,
-				byteLength: 63,
-				maxValue: 0,
-				defaultValue: "Text_000101010200020303030004040505050606060707070808080909090A0A0A0B0B0B0C0C0C0D0D0D0E0E0E0F0F0F1010101111111212121313131414140015",
-				idForTranslation: 0,
-				parameterType: ParameterType.Text,
-				variable: null,
-				mask: 0x00,
-				group: false,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_DatapointConfig");
+			Initialize(9,
+				AddressAttribute.None,
+				63,
+				0,
+				0,
+				"Text_000101010200020303030004040505050606060707070808080909090A0A0A0B0B0B0C0C0C0D0D0D0E0E0E0F0F0F1010101111111212121313131414140015",
+				ParameterType.STRING,
+				null,
+				0x00,
+				false,
+				0,
+				"Text_DatapointConfig");
 			// The dynamic datapoint tag is set after Initialize, like the other extension tags in
 			// this file.
-			ParameterTypeExtension = ParameterTypeExtension.PT_EXT_DynamicDatapointConfig;
+			ParameterTypeExtension = ParameterTypeExtension.DatapointConfig;
 		}
 
 		/// <summary>
@@ -1387,25 +1387,25 @@ public class App_RtcControlFrame: GenericApplication
 		}
 
 		/// <summary>
-		/// As a LabelSection with offset 0, AddressAttribute.Default, no default and no variable,
+		/// As a LabelSection with offset 0, AddressAttribute.None, no default and no variable,
 		/// this parameter heads a section without holding a value of its own. Its children carry
 		/// their own offsets.
 		/// </summary>
 		private Par_G(Application application)
 		{
 			Application = application;
-			Initialize(offset: 0,
-				addressAttribute: AddressAttribute.Default,
-				byteLength: 1,
-				maxValue: 255,
-				defaultValue: null,
-				idForTranslation: 0,
-				parameterType: ParameterType.LabelSection,
-				variable: null,
-				mask: 0x00,
-				group: true,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_General");
+			Initialize(0,
+				AddressAttribute.None,
+				1,
+				255,
+				0,
+				null,
+				ParameterType.V_PAGE,
+				null,
+				0x00,
+				true,
+				0,
+				"Text_General");
 		}
 
 		public static Par_G Create(Application application)
@@ -1439,19 +1439,19 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_ControlName(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 77,
-					addressAttribute: AddressAttribute.Address,
-					byteLength: 60,
-					maxValue: 0xffff,
-					defaultValue: "Text_RTCControlframe_0",
-					idForTranslation: 0,
-					parameterType: ParameterType.String,
-					variable: null,
-					mask: 0x00,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Nameofcontrolelement");
-				ParameterTypeExtension = ParameterTypeExtension.PT_EXT_Name;
+				Initialize(77,
+					AddressAttribute.None,
+					60,
+					0xffff,
+					0,
+					"Text_RTCControlframe_0",
+					ParameterType.STRING,
+					null,
+					0x00,
+					true,
+					0,
+					"Text_Nameofcontrolelement");
+				ParameterTypeExtension = ParameterTypeExtension.Name;
 			}
 
 			public static Par_ControlName Create(Parameter parameter)
@@ -1472,18 +1472,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_ColorScheme(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 76,
-					addressAttribute: AddressAttribute.Address,
-					byteLength: 1,
-					maxValue: 255,
-					defaultValue: 3,
-					idForTranslation: 0,
-					parameterType: ParameterType.DropDownList,
-					variable: Var_Fce.Create(),
-					mask: 0x00,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Functionofcontrolelement");
+				Initialize(76,
+					AddressAttribute.None,
+					1,
+					255,
+					0,
+					3,
+					ParameterType.ENUM,
+					Var_Fce.Create(),
+					0x00,
+					true,
+					0,
+					"Text_Functionofcontrolelement");
 			}
 
 			public static Par_ColorScheme Create(Parameter parameter)
@@ -1530,18 +1530,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Afo(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 80,
-					addressAttribute: AddressAttribute.Address,
-					byteLength: 1,
-					maxValue: 64,
-					defaultValue: 0,
-					idForTranslation: 0,
-					parameterType: ParameterType.DropDownList,
-					variable: Var_Afo.Create(),
-					mask: 0x06,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Additionalfunctionsobjects");
+				Initialize(80,
+					AddressAttribute.None,
+					1,
+					64,
+					0,
+					0,
+					ParameterType.ENUM,
+					Var_Afo.Create(),
+					0x06,
+					true,
+					0,
+					"Text_Additionalfunctionsobjects");
 			}
 
 			public static Par_Afo Create(Parameter parameter)
@@ -1581,18 +1581,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Dtrtar(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 81,
-					addressAttribute: AddressAttribute.Address,
-					byteLength: 1,
-					maxValue: 255,
-					defaultValue: 5,
-					idForTranslation: 0,
-					parameterType: ParameterType.RadioButtonGroup,
-					variable: Var_Dtrtar.Create(),
-					mask: 0x00,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Delaytimeforreadingtelegramsafterresets");
+				Initialize(81,
+					AddressAttribute.None,
+					1,
+					255,
+					0,
+					5,
+					ParameterType.V_CONST,
+					Var_Dtrtar.Create(),
+					0x00,
+					true,
+					0,
+					"Text_Delaytimeforreadingtelegramsafterresets");
 			}
 
 			public static Par_Dtrtar Create(Parameter parameter)
@@ -1621,8 +1621,8 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				private Var_Dtrtar()
 				{
-					Initialize(minValue: 1,
-						maxValue: 255);
+					Initialize(1,
+						255);
 				}
 
 				public static Var_Dtrtar Create()
@@ -1653,18 +1653,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_Tr(Application application)
 		{
 			Application = application;
-			Initialize(offset: 0,
-				addressAttribute: AddressAttribute.Default,
-				byteLength: 1,
-				maxValue: 255,
-				defaultValue: null,
-				idForTranslation: 0,
-				parameterType: ParameterType.LabelSection,
-				variable: null,
-				mask: 0x00,
-				group: true,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_Temperaturereading");
+			Initialize(0,
+				AddressAttribute.None,
+				1,
+				255,
+				0,
+				null,
+				ParameterType.V_PAGE,
+				null,
+				0x00,
+				true,
+				0,
+				"Text_Temperaturereading");
 		}
 
 		public static Par_Tr Create(Application application)
@@ -1699,18 +1699,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Itr(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 80,
-					addressAttribute: AddressAttribute.Address,
-					byteLength: 1,
-					maxValue: 128,
-					defaultValue: 1,
-					idForTranslation: 0,
-					parameterType: ParameterType.DropDownList,
-					variable: Var_Itr.Create(),
-					mask: 0x07,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Inputsoftemperaturereading");
+				Initialize(80,
+					AddressAttribute.None,
+					1,
+					128,
+					0,
+					1,
+					ParameterType.ENUM,
+					Var_Itr.Create(),
+					0x07,
+					true,
+					0,
+					"Text_Inputsoftemperaturereading");
 			}
 
 			public static Par_Itr Create(Parameter parameter)
@@ -1749,18 +1749,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Cscat(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 82,
-					addressAttribute: AddressAttribute.Address,
-					byteLength: 1,
-					maxValue: 255,
-					defaultValue: 15,
-					idForTranslation: 0,
-					parameterType: ParameterType.RadioButtonGroup,
-					variable: Var_Cscat.Create(),
-					mask: 0x00,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Cyclicalsendingofthecurrentactualtemperaturemin");
+				Initialize(82,
+					AddressAttribute.None,
+					1,
+					255,
+					0,
+					15,
+					ParameterType.V_CONST,
+					Var_Cscat.Create(),
+					0x00,
+					true,
+					0,
+					"Text_Cyclicalsendingofthecurrentactualtemperaturemin");
 			}
 
 			public static Par_Cscat Create(Parameter parameter)
@@ -1787,8 +1787,8 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				private Var_Cscat()
 				{
-					Initialize(minValue: 5,
-						maxValue: 240);
+					Initialize(5,
+						240);
 				}
 
 				public static Var_Cscat Create()
@@ -1809,18 +1809,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Dvsat(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 83,
-					addressAttribute: AddressAttribute.Address,
-					byteLength: 1,
-					maxValue: 255,
-					defaultValue: 5,
-					idForTranslation: 0,
-					parameterType: ParameterType.RadioButtonGroup,
-					variable: Var_Dvsat.Create(),
-					mask: 0x00,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Differenceofvalueforsendingtheactualtemperaturex01C");
+				Initialize(83,
+					AddressAttribute.None,
+					1,
+					255,
+					0,
+					5,
+					ParameterType.V_CONST,
+					Var_Dvsat.Create(),
+					0x00,
+					true,
+					0,
+					"Text_Differenceofvalueforsendingtheactualtemperaturex01C");
 			}
 
 			public static Par_Dvsat Create(Parameter parameter)
@@ -1847,8 +1847,8 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				private Var_Dvsat()
 				{
-					Initialize(minValue: 1,
-						maxValue: 100);
+					Initialize(1,
+						100);
 				}
 
 				public static Var_Dvsat Create()
@@ -1871,18 +1871,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Avitm(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 84,
-					addressAttribute: AddressAttribute.Address,
-					byteLength: 1,
-					maxValue: 255,
-					defaultValue: 0,
-					idForTranslation: 0,
-					parameterType: ParameterType.SignedNumber,
-					variable: Var_Avitm.Create(),
-					mask: 0x00,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Adjustmentvalueforinternaltemperaturemeasurementx01C");
+				Initialize(84,
+					AddressAttribute.None,
+					1,
+					255,
+					0,
+					0,
+					ParameterType.V_CONST,
+					Var_Avitm.Create(),
+					0x00,
+					true,
+					0,
+					"Text_Adjustmentvalueforinternaltemperaturemeasurementx01C");
 			}
 
 			public static Par_Avitm Create(Parameter parameter)
@@ -1906,8 +1906,8 @@ public class App_RtcControlFrame: GenericApplication
 			{
 				private Var_Avitm()
 				{
-					Initialize(minValue: -127,
-						maxValue: 127);
+					Initialize(-127,
+						127);
 				}
 
 				public static Var_Avitm Create()
@@ -1943,18 +1943,18 @@ public class App_RtcControlFrame: GenericApplication
 		private Par_Of(Application application)
 		{
 			Application = application;
-			Initialize(offset: 0,
-				addressAttribute: AddressAttribute.Default,
-				byteLength: 1,
-				maxValue: 255,
-				defaultValue: null,
-				idForTranslation: 0,
-				parameterType: ParameterType.LabelSection,
-				variable: null,
-				mask: 0x00,
-				group: true,
-				groupIdForTranslation: 0,
-				usedInstanceCode: "Text_Operatingfunctions");
+			Initialize(0,
+				AddressAttribute.None,
+				1,
+				255,
+				0,
+				null,
+				ParameterType.V_PAGE,
+				null,
+				0x00,
+				true,
+				0,
+				"Text_Operatingfunctions");
 		}
 
 		public static Par_Of Create(Application application)
@@ -1994,18 +1994,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Sat(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 79,
-					addressAttribute: AddressAttribute.Address,
-					byteLength: 1,
-					maxValue: 32,
-					defaultValue: 0,
-					idForTranslation: 0,
-					parameterType: ParameterType.DropDownList,
-					variable: Var_Sat.Create(),
-					mask: 0x05,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Showactualtemperature");
+				Initialize(79,
+					AddressAttribute.None,
+					1,
+					32,
+					0,
+					0,
+					ParameterType.ENUM,
+					Var_Sat.Create(),
+					0x05,
+					true,
+					0,
+					"Text_Showactualtemperature");
 			}
 
 			public static Par_Sat Create(Parameter parameter)
@@ -2041,18 +2041,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Tu(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 80,
-					addressAttribute: AddressAttribute.Address,
-					byteLength: 1,
-					maxValue: 2,
-					defaultValue: 0,
-					idForTranslation: 0,
-					parameterType: ParameterType.DropDownList,
-					variable: Var_Tu.Create(),
-					mask: 0x01,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Temperatureunit");
+				Initialize(80,
+					AddressAttribute.None,
+					1,
+					2,
+					0,
+					0,
+					ParameterType.ENUM,
+					Var_Tu.Create(),
+					0x01,
+					true,
+					0,
+					"Text_Temperatureunit");
 			}
 
 			public static Par_Tu Create(Parameter parameter)
@@ -2088,18 +2088,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Sr(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 80,
-					addressAttribute: AddressAttribute.Address,
-					byteLength: 1,
-					maxValue: 1,
-					defaultValue: 0,
-					idForTranslation: 0,
-					parameterType: ParameterType.DropDownList,
-					variable: Var_Sr.Create(),
-					mask: 0x00,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Setpointisrelative");
+				Initialize(80,
+					AddressAttribute.None,
+					1,
+					1,
+					0,
+					0,
+					ParameterType.ENUM,
+					Var_Sr.Create(),
+					0x00,
+					true,
+					0,
+					"Text_Setpointisrelative");
 			}
 
 			public static Par_Sr Create(Parameter parameter)
@@ -2135,18 +2135,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Shc(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 79,
-					addressAttribute: AddressAttribute.Address,
-					byteLength: 1,
-					maxValue: 8,
-					defaultValue: 1,
-					idForTranslation: 0,
-					parameterType: ParameterType.DropDownList,
-					variable: Var_Shc.Create(),
-					mask: 0x03,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Switchoverheatingcooling");
+				Initialize(79,
+					AddressAttribute.None,
+					1,
+					8,
+					0,
+					1,
+					ParameterType.ENUM,
+					Var_Shc.Create(),
+					0x03,
+					true,
+					0,
+					"Text_Switchoverheatingcooling");
 			}
 
 			public static Par_Shc Create(Parameter parameter)
@@ -2179,18 +2179,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Fccdhm(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 79,
-					addressAttribute: AddressAttribute.Address,
-					byteLength: 1,
-					maxValue: 64,
-					defaultValue: 1,
-					idForTranslation: 0,
-					parameterType: ParameterType.DropDownList,
-					variable: Var_Fccdhm.Create(),
-					mask: 0x06,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Fancoilcontrolduringheatingmode");
+				Initialize(79,
+					AddressAttribute.None,
+					1,
+					64,
+					0,
+					1,
+					ParameterType.ENUM,
+					Var_Fccdhm.Create(),
+					0x06,
+					true,
+					0,
+					"Text_Fancoilcontrolduringheatingmode");
 			}
 
 			public static Par_Fccdhm Create(Parameter parameter)
@@ -2224,18 +2224,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Fccdcm(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 79,
-					addressAttribute: AddressAttribute.Address,
-					byteLength: 1,
-					maxValue: 128,
-					defaultValue: 1,
-					idForTranslation: 0,
-					parameterType: ParameterType.DropDownList,
-					variable: Var_Fccdcm.Create(),
-					mask: 0x07,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Fancoilcontrolduringcoolingmode");
+				Initialize(79,
+					AddressAttribute.None,
+					1,
+					128,
+					0,
+					1,
+					ParameterType.ENUM,
+					Var_Fccdcm.Create(),
+					0x07,
+					true,
+					0,
+					"Text_Fancoilcontrolduringcoolingmode");
 			}
 
 			public static Par_Fccdcm Create(Parameter parameter)
@@ -2271,18 +2271,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_Stuvo(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 80,
-					addressAttribute: AddressAttribute.Address,
-					byteLength: 1,
-					maxValue: 4,
-					defaultValue: 1,
-					idForTranslation: 0,
-					parameterType: ParameterType.DropDownList,
-					variable: Var_Stuvo.Create(),
-					mask: 0x02,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_Settingtemperatureunitviaobject");
+				Initialize(80,
+					AddressAttribute.None,
+					1,
+					4,
+					0,
+					1,
+					ParameterType.ENUM,
+					Var_Stuvo.Create(),
+					0x02,
+					true,
+					0,
+					"Text_Settingtemperatureunitviaobject");
 			}
 
 			public static Par_Stuvo Create(Parameter parameter)
@@ -2318,18 +2318,18 @@ public class App_RtcControlFrame: GenericApplication
 			private Par_EcoDb(Parameter parameter)
 			{
 				ParentParameter = parameter;
-				Initialize(offset: 80,
-					addressAttribute: AddressAttribute.Address,
-					byteLength: 1,
-					maxValue: 16,
-					defaultValue: 0,
-					idForTranslation: 0,
-					parameterType: ParameterType.DropDownList,
-					variable: Var_EcoDb.Create(),
-					mask: 0x04,
-					group: true,
-					groupIdForTranslation: 0,
-					usedInstanceCode: "Text_EnablecommunicationobjectDisable1bit");
+				Initialize(80,
+					AddressAttribute.None,
+					1,
+					16,
+					0,
+					0,
+					ParameterType.ENUM,
+					Var_EcoDb.Create(),
+					0x04,
+					true,
+					0,
+					"Text_EnablecommunicationobjectDisable1bit");
 			}
 
 			public static Par_EcoDb Create(Parameter parameter)

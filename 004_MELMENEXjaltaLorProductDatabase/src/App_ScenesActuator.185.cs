@@ -25,24 +25,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// </summary>
         public partial class Par_S9 : Parameter
         {
-            /// <summary></summary>
-            public override ProductData.Parameter[] Parameters
-            {
-                // The array is allocated once, on the first read, and the same instance is
-                // returned afterwards. This getter puts nothing in its single slot, so that slot
-                // reads as null until something stores into it.
-                get
-                {
-                    if (m_parameters == null)
-                    {
-                        // The array is typed Par_S9[] but exposed as ProductData.Parameter[]
-                        // through array covariance. Storing any Parameter that is not a Par_S9
-                        // into it therefore throws ArrayTypeMismatchException at run time.
-                        m_parameters = new Par_S9[1];
-                    }
-                    return m_parameters;
-                }
-            }
 
             private Par_S9(ProductData.Application application)
             {
@@ -57,12 +39,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // user value.
                 Initialize(
                     0,                              // index of parameters array of application
-                    AddressAttribute.Section2,      // every parameter has to be fully addressed
+                    AddressAttribute.None,      // every parameter has to be fully addressed
                     1,                              // parameters located in 1. section of address
                     0xFF,                           // mask according to bitlength
                     0,                              // value for initialize of data
                     null,                           // value for multiple use
-                    ParameterType.NotApplicable,
+                    ParameterType.V_PAGE,
                     null,                           // user defined value class
                     0,                              // flags of writing to data base
                     true,
@@ -161,12 +143,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // conditions.
                     Initialize(
                         632,                            // address offset of parameter
-                        AddressAttribute.Section3,      // every parameter has to be fully addressed
+                        AddressAttribute.None,      // every parameter has to be fully addressed
                         1,                              // parameters located in 1. section of address
                         0x07,                           // mask according to bitlength
                         0,                              // value for initialize of data
                         1,                              // value for multiple use
-                        ParameterType.Enum,
+                        ParameterType.ENUM,
                         Var_Vo1492.Create(),            // user defined value class
                         0,                              // flags of writing to data base
                         true,
@@ -271,12 +253,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // DPT09 and the value class is the float range below.
                     Initialize(
                         632,                            // address offset of parameter
-                        AddressAttribute.Section3,      // every parameter has to be fully addressed
+                        AddressAttribute.None,      // every parameter has to be fully addressed
                         2,                              // parameters located in 2. section of address
                         0xFFFF,                         // mask according to bitlength
                         0,                              // value for initialize of data
                         21,                             // value for multiple use
-                        ParameterType.DPT09,
+                        ParameterType.DPT,
                         Var_Vo1493.Create(),            // user defined value class
                         0,                              // flags of writing to data base
                         true,

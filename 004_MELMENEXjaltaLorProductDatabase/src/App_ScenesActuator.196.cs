@@ -95,12 +95,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // default of 1 is the Text_Comfort entry.
                     Initialize(
                         659u,   //Communication address 
-                        AddressAttribute.empty,   //Communication address attribute 
+                        AddressAttribute.None,   //Communication address attribute 
                         1u,   //Length of the internal coding [bytes] 
                         7u,   //Bit mask 
                         0,   //Shift parameter 
                         1,   //default value 
-                        ParameterType.BitType, //Parameter type 
+                        ParameterType.ENUM, //Parameter type 
                         Var_Vo1570.Create(),    //Variable access 
                         0,     //Read access level 
                         true,   //Memory necessary 
@@ -252,12 +252,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // label.
                     Initialize(
                         659u,   //Communication address 
-                        AddressAttribute.empty,   //Communication address attribute 
+                        AddressAttribute.None,   //Communication address attribute 
                         2u,   //Length of the internal coding [bytes] 
                         65535u,   //Bit mask 
                         0,   //Shift parameter 
                         21,   //default value 
-                        ParameterType.ValueType,   //Parameter type 
+                        ParameterType.DPT,   //Parameter type 
                         Var_Vo1571.Create(),    //Variable access 
                         0,     //Read access level 
                         true,   //Memory necessary 
@@ -383,12 +383,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // default of 0 is the Text_off_0 option.
                     Initialize(
                         662u,   //Communication address 
-                        AddressAttribute.empty,   //Communication address attribute 
+                        AddressAttribute.None,   //Communication address attribute 
                         1u,   //Length of the internal coding [bytes] 
                         1u,   //Bit mask 
                         0,   //Shift parameter 
                         0,   //default value 
-                        ParameterType.BitType, //Parameter type 
+                        ParameterType.ENUM, //Parameter type 
                         Var_Vo1572.Create(),    //Variable access 
                         0,     //Read access level 
                         true,   //Memory necessary 
@@ -514,12 +514,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // default of 0 maps to Text_upopen.
                     Initialize(
                         662u,   //Communication address 
-                        AddressAttribute.empty,   //Communication address attribute 
+                        AddressAttribute.None,   //Communication address attribute 
                         1u,   //Length of the internal coding [bytes] 
                         1u,   //Bit mask 
                         0,   //Shift parameter 
                         0,   //default value 
-                        ParameterType.BitType, //Parameter type 
+                        ParameterType.ENUM, //Parameter type 
                         Var_Vo1573.Create(),    //Variable access 
                         0,     //Read access level 
                         true,   //Memory necessary 
@@ -643,12 +643,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // starts disabled.
                     Initialize(
                         662u,   //Communication address 
-                        AddressAttribute.empty,   //Communication address attribute 
+                        AddressAttribute.None,   //Communication address attribute 
                         1u,   //Length of the internal coding [bytes] 
                         3u,   //Bit mask 
                         0,   //Shift parameter 
                         2,   //default value 
-                        ParameterType.BitType, //Parameter type 
+                        ParameterType.ENUM, //Parameter type 
                         Var_Vo1574.Create(),    //Variable access 
                         0,     //Read access level 
                         true,   //Memory necessary 
@@ -774,12 +774,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // narrows entry to 0 to 100. The default of 0 sits at the lower bound.
                     Initialize(
                         662u,   //Communication address 
-                        AddressAttribute.empty,   //Communication address attribute 
+                        AddressAttribute.None,   //Communication address attribute 
                         1u,   //Length of the internal coding [bytes] 
                         255u,   //Bit mask 
                         0,   //Shift parameter 
                         0,   //default value 
-                        ParameterType.EightBitType, //Parameter type 
+                        ParameterType.V_CONST, //Parameter type 
                         Var_Vo1575.Create(),    //Variable access 
                         0,     //Read access level 
                         true,   //Memory necessary 
@@ -900,12 +900,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // bounds and Exists differ.
                     Initialize(
                         662u,   //Communication address 
-                        AddressAttribute.empty,   //Communication address attribute 
+                        AddressAttribute.None,   //Communication address attribute 
                         1u,   //Length of the internal coding [bytes] 
                         255u,   //Bit mask 
                         0,   //Shift parameter 
                         0,   //default value
-                        ParameterType.EightBitType, //Parameter type 
+                        ParameterType.V_CONST, //Parameter type 
                         Var_Vo1576.Create(),    //Variable access 
                         0,     //Read access level 
                         true,   //Memory necessary 
@@ -1023,12 +1023,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // override.
                     Initialize(
                         662u,   //Communication address 
-                        AddressAttribute.empty,   //Communication address attribute 
+                        AddressAttribute.None,   //Communication address attribute 
                         1u,   //Length of the internal coding [bytes] 
                         255u,   //Bit mask 
                         0,   //Shift parameter 
                         0,   //default value 
-                        ParameterType.EightBitType, //Parameter type 
+                        ParameterType.V_CONST, //Parameter type 
                         Var_Vo1577.Create(),    //Variable access 
                         0,     //Read access level 
                         true,   //Memory necessary 

@@ -20,7 +20,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		{
 
 			/// <summary>
-			/// Only this parameter gives its offset with AddressAttribute.BitOffset, at position 0
+			/// Only this parameter gives its offset with AddressAttribute.None, at position 0
 			/// with size 60. Its default is the resource key Text_Actuator1 rather than literal
 			/// text.
 			/// </summary>
@@ -29,12 +29,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					0u,
-					AddressAttribute.BitOffset,
+					AddressAttribute.None,
 					60u,
 					0UL,
 					0,
 					"Text_Actuator1",
-					ParameterType.TEXT,
+					ParameterType.STRING,
 					null,
 					0,
 					true,
@@ -44,7 +44,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// The extension is set after Initialize returns, the same order followed by
 				// Par_DatapointConfig, Par_Position, Par_ParentId and Par_ControlId.
-				ParameterTypeExtension = ParameterTypeExtension.Text;
+				ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 
 			/// <summary>
@@ -72,12 +72,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// at the lowest allowed value.
 				Initialize(
 					167u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					15UL,
 					0,
 					1,
-					ParameterType.UNSIGNED_VALUE,
+					ParameterType.V_CONST,
 					App_ScenesActuator.Par_Np.Var_Np.Create(),
 					0,
 					true,
@@ -101,8 +101,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Fifteen is also the largest value four bits can hold, so range and mask
 					// agree.
 					Initialize(
-						valueMin: 1UL, 
-						valueMax: 15UL
+						1UL, 
+						15UL
 					);
 				}
 
@@ -126,12 +126,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					166u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					252UL,
 					2,
 					1,
-					ParameterType.UNSIGNED_VALUE,
+					ParameterType.V_CONST,
 					App_ScenesActuator.Par_Ns.Var_Ns.Create(),
 					0,
 					true,
@@ -155,8 +155,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Six bits could hold up to 63, so the limit of 10 comes from this variable,
 					// not from the mask.
 					Initialize(
-						valueMin: 1UL, 
-						valueMax: 10UL
+						1UL, 
+						10UL
 					);
 				}
 
@@ -179,7 +179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					166u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					1UL,
 					0,
@@ -230,7 +230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					166u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					2UL,
 					1,
@@ -283,7 +283,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					167u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					112UL,
 					4,
@@ -342,12 +342,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					9u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					153u,
 					0UL,
 					0,
 					"Text_000100010202020302030404040504050606060706070808080908090A0A0A0B0A0B0C0C0C0D0C0D0E0E0E0F0E0F1010101110111212121312131414141514151616161716171818181918191A1A1A1B1A1B1C1C1C1D1C1D1E1E1E1F1F1F0020200021210222220223230424240425250626260627270828280829290A2A2A0A2B2B0C2C2C0C2D2D0E2E2E0E2F2F1030301031311232321233",
-					ParameterType.TEXT,
+					ParameterType.STRING,
 					null,
 					0,
 					false,
@@ -357,7 +357,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// The Address extension marks this text as binary content. BinaryValue below
 				// supplies the bytes.
-				ParameterTypeExtension = ParameterTypeExtension.Address;
+				ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 			/// <summary>
 			/// Returns bytes parsed from a constant hex string on every read and never looks at the
@@ -391,7 +391,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					170u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					15UL,
 					0,
@@ -442,7 +442,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					169u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					240UL,
 					4,
@@ -516,7 +516,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					169u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					15UL,
 					0,
@@ -587,7 +587,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					168u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					240UL,
 					4,
@@ -659,7 +659,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					168u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					15UL,
 					0,
@@ -734,12 +734,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					692u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					255UL,
 					0,
 					0,
-					ParameterType.UNSIGNED_VALUE,
+					ParameterType.V_CONST,
 					App_ScenesActuator.Par_Position.Var_Position.Create(),
 					0,
 					false,
@@ -747,7 +747,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					"Text_Position",
 					null
 				);
-				ParameterTypeExtension = ParameterTypeExtension.Index;
+				ParameterTypeExtension = ParameterTypeExtension.None;
 			}
 
 			public static Par_Position Create(Application application)
@@ -761,8 +761,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_Position() 
 				{
 					Initialize(
-						valueMin: 0UL, 
-						valueMax: 15UL
+						0UL, 
+						15UL
 					);
 				}
 
@@ -784,7 +784,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					693u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					255UL,
 					0,
@@ -844,12 +844,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					690u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					2u,
 					65535UL,
 					0,
 					1000,
-					ParameterType.UNSIGNED_VALUE,
+					ParameterType.V_CONST,
 					App_ScenesActuator.Par_ParentId.Var_ParentId.Create(),
 					0,
 					false,
@@ -857,7 +857,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					"Text_IdofParent",
 					null
 				);
-				ParameterTypeExtension = ParameterTypeExtension.ParentId;
+				ParameterTypeExtension = ParameterTypeExtension.Page;
 			}
 
 			public static Par_ParentId Create(Application application)
@@ -871,8 +871,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_ParentId() 
 				{
 					Initialize(
-						valueMin: 0UL, 
-						valueMax: 65535UL
+						0UL, 
+						65535UL
 					);
 				}
 
@@ -894,12 +894,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					688u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					2u,
 					65535UL,
 					0,
 					0,
-					ParameterType.UNSIGNED_VALUE,
+					ParameterType.V_CONST,
 					App_ScenesActuator.Par_ControlId.Var_ControlId.Create(),
 					0,
 					false,
@@ -907,7 +907,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					"Text_IdofControl",
 					null
 				);
-				ParameterTypeExtension = ParameterTypeExtension.Id;
+				ParameterTypeExtension = ParameterTypeExtension.ChannelID;
 			}
 
 			public static Par_ControlId Create(Application application)
@@ -921,8 +921,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_ControlId() 
 				{
 					Initialize(
-						valueMin: 0UL, 
-						valueMax: 65535UL
+						0UL, 
+						65535UL
 					);
 				}
 
@@ -945,12 +945,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					686u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					2u,
 					65535UL,
 					0,
 					6,
-					ParameterType.UNSIGNED_VALUE,
+					ParameterType.V_CONST,
 					App_ScenesActuator.Par_DeviceConfigSize.Var_DeviceConfigSize.Create(),
 					0,
 					false,
@@ -972,8 +972,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_DeviceConfigSize() 
 				{
 					Initialize(
-						valueMin: 0UL, 
-						valueMax: 65535UL
+						0UL, 
+						65535UL
 					);
 				}
 
@@ -996,12 +996,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					162u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					2u,
 					65535UL,
 					0,
 					49683,
-					ParameterType.UNSIGNED_VALUE,
+					ParameterType.V_CONST,
 					App_ScenesActuator.Par_ApplicationId.Var_ApplicationId.Create(),
 					0,
 					false,
@@ -1023,8 +1023,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_ApplicationId() 
 				{
 					Initialize(
-						valueMin: 0UL, 
-						valueMax: 65535UL
+						0UL, 
+						65535UL
 					);
 				}
 
@@ -1047,12 +1047,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					164u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					2u,
 					65535UL,
 					0,
 					64,
-					ParameterType.UNSIGNED_VALUE,
+					ParameterType.V_CONST,
 					App_ScenesActuator.Par_ApplicationVersion.Var_ApplicationVersion.Create(),
 					0,
 					false,
@@ -1074,8 +1074,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_ApplicationVersion() 
 				{
 					Initialize(
-						valueMin: 0UL, 
-						valueMax: 65535UL
+						0UL, 
+						65535UL
 					);
 				}
 
@@ -1098,12 +1098,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					7u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					2u,
 					65535UL,
 					0,
 					682,
-					ParameterType.UNSIGNED_VALUE,
+					ParameterType.V_CONST,
 					App_ScenesActuator.Par_SizeOfConfigBlock.Var_SizeOfConfigBlock.Create(),
 					0,
 					false,
@@ -1125,8 +1125,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_SizeOfConfigBlock() 
 				{
 					Initialize(
-						valueMin: 0UL, 
-						valueMax: 65535UL
+						0UL, 
+						65535UL
 					);
 				}
 
@@ -1148,12 +1148,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				Initialize(
 					6u,
-					AddressAttribute.ByteOffset,
+					AddressAttribute.None,
 					1u,
 					255UL,
 					0,
 					51,
-					ParameterType.UNSIGNED_VALUE,
+					ParameterType.V_CONST,
 					App_ScenesActuator.Par_NumberDatapoint.Var_NumberDatapoint.Create(),
 					0,
 					false,
@@ -1175,8 +1175,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_NumberDatapoint() 
 				{
 					Initialize(
-						valueMin: 0UL, 
-						valueMax: 255UL
+						0UL, 
+						255UL
 					);
 				}
 
@@ -1201,19 +1201,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// value, here and in the other objects. The activate and dim objects alternate
 				// through numbers 47 to 50.
 				Initialize(
-					number: 49,
-					writeable: true,
-					readable: true,
-					transmitEnabled: false,
-					updateEnabled: false,
-					transmitActive: true,
-					updateActive: false,
-					writeEnabled: true,
-					bitLength: 3,
-					objectType: ObjectType.DPT_SceneControl,
-					objectTextResourceIdForMultipleEntries: 49,
-					nameResource: "Text_Activatescene10",
-					imageResource: null
+					49,
+					true,
+					true,
+					false,
+					false,
+					true,
+					false,
+					true,
+					3,
+					ObjectType.SceneControl,
+					49,
+					"Text_Activatescene10",
+					null
 				);
 			}
 			public static Obj_As9 Create(Application application)
@@ -1247,19 +1247,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				Initialize(
-					number: 47,
-					writeable: true,
-					readable: true,
-					transmitEnabled: false,
-					updateEnabled: false,
-					transmitActive: true,
-					updateActive: false,
-					writeEnabled: true,
-					bitLength: 3,
-					objectType: ObjectType.DPT_SceneControl,
-					objectTextResourceIdForMultipleEntries: 47,
-					nameResource: "Text_Activatescene9",
-					imageResource: null
+					47,
+					true,
+					true,
+					false,
+					false,
+					true,
+					false,
+					true,
+					3,
+					ObjectType.SceneControl,
+					47,
+					"Text_Activatescene9",
+					null
 				);
 			}
 			public static Obj_As8 Create(Application application)
@@ -1283,7 +1283,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 
 		/// <summary>
-		/// Object 50, declared with ObjectType.Switch and 3 bits. It appears together with Obj_As9.
+		/// Object 50, declared with ObjectType.Bit and 3 bits. It appears together with Obj_As9.
 		/// </summary>
 		public class Obj_Ds9: CommunicationObject
 		{
@@ -1292,19 +1292,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				Initialize(
-					number: 50,
-					writeable: true,
-					readable: true,
-					transmitEnabled: false,
-					updateEnabled: false,
-					transmitActive: true,
-					updateActive: false,
-					writeEnabled: true,
-					bitLength: 3,
-					objectType: ObjectType.Switch,
-					objectTextResourceIdForMultipleEntries: 50,
-					nameResource: "Text_Dimscene10",
-					imageResource: null
+					50,
+					true,
+					true,
+					false,
+					false,
+					true,
+					false,
+					true,
+					3,
+					ObjectType.Bit,
+					50,
+					"Text_Dimscene10",
+					null
 				);
 			}
 			public static Obj_Ds9 Create(Application application)
@@ -1328,7 +1328,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 
 		/// <summary>
-		/// Object 48, declared with ObjectType.Switch and 3 bits, paired with Obj_As8.
+		/// Object 48, declared with ObjectType.Bit and 3 bits, paired with Obj_As8.
 		/// </summary>
 		public class Obj_Ds8: CommunicationObject
 		{
@@ -1337,19 +1337,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				Initialize(
-					number: 48,
-					writeable: true,
-					readable: true,
-					transmitEnabled: false,
-					updateEnabled: false,
-					transmitActive: true,
-					updateActive: false,
-					writeEnabled: true,
-					bitLength: 3,
-					objectType: ObjectType.Switch,
-					objectTextResourceIdForMultipleEntries: 48,
-					nameResource: "Text_Dimscene9",
-					imageResource: null
+					48,
+					true,
+					true,
+					false,
+					false,
+					true,
+					false,
+					true,
+					3,
+					ObjectType.Bit,
+					48,
+					"Text_Dimscene9",
+					null
 				);
 			}
 			public static Obj_Ds8 Create(Application application)

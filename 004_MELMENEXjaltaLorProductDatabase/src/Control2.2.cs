@@ -44,7 +44,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // Position gives the index, so App_Inaktiv is 0, App_Switch is 1
                                 // and App_AudioControl is 13. Adding or moving an entry shifts
                                 // every later index.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),
@@ -70,7 +70,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     /// Frames 1 to 15 all test this same channel.
                     /// </summary>
                     override public Boolean Exists
-                    {get{if (Product.Channels[9].Channels[27].Application.GetType().Equals(typeof(global::MELMENEX.jaltaLor.ProductDatabase.Pr_BAUB_SmartTouch.App_Page))) {return true;} return false;}}
+                    {get{if (Product.Channels[9].Channels[27].Application.GetType().Equals(typeof(global::MELMENEX.jaltaLor.ProductDatabase.App_Page))) {return true;} return false;}}
                 }
             }
         }

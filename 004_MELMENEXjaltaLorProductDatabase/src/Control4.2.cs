@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 // Each function's index equals its position: App_Inaktiv is 0,
                                 // App_Scene is 9 and App_AudioControl is 13. Inserting an entry
                                 // mid-list shifts the later indices.
-                                @this.applications = new Application[14]{
+                                applications = new Application[14]{
                                 App_Inaktiv.Create(this),
                                 App_Switch.Create(this),
                                 App_RockerSwitch.Create(this),
@@ -69,7 +69,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     /// give false. Frames 1 to 15 share this check.
                     /// </summary>
                     override public Boolean Exists
-                    {get{if (Product.Channels[9].Channels[27].Application.GetType().Equals(typeof(global::MELMENEX.jaltaLor.ProductDatabase.Pr_BAUB_SmartTouch.App_Page))) {return true;} return false;}}
+                    {get{if (Product.Channels[9].Channels[27].Application.GetType().Equals(typeof(global::MELMENEX.jaltaLor.ProductDatabase.App_Page))) {return true;} return false;}}
                 }
             }
         }

@@ -28,12 +28,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 4), all under 485.
                     Initialize
                       (485,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        8,
                        3,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc101.Create(),
                        0,
                        true,

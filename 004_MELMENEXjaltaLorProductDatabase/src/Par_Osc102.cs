@@ -28,12 +28,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Osc104.
                     Initialize
                       (485,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        16,
                        4,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc102.Create(),
                        0,
                        true,

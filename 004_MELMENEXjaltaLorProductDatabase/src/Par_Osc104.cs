@@ -27,12 +27,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 64 equals 1 << 6, the last pair used under 485 by these siblings.
                     Initialize
                       (485,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        64,
                        6,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc104.Create(),
                        0,
                        true,

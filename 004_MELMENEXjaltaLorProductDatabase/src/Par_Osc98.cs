@@ -28,12 +28,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Osc97's 128 with 7 under 484.
                     Initialize
                       (485,
-                       AddressAttribute.First,
+                       AddressAttribute.None,
                        1,
                        1,
                        0,
                        1,
-                       ParameterType.Complex,
+                       ParameterType.ENUM,
                        Var_Osc98.Create(),
                        0,
                        true,

@@ -37,7 +37,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Par_Vo907. The two differ in the other numeric arguments, the parameter type
                     // and the variable kind, and their Exists rules need different values of
                     // parameter 22, so only one of them appears at a time.
-                    this.Initialize(455, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ParameterRefRef, Par_Vo906.Var_Vo906.Create(), 0, true, 0, "Text_Valueforobject7", null);
+                    this.Initialize(455, AddressAttribute.None, 1, 7, 0, 1, ParameterType.ENUM, Par_Vo906.Var_Vo906.Create(), 0, true, 0, "Text_Valueforobject7", null);
                 }
                 
                 /// <summary>
@@ -65,16 +65,16 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         if (((((base.Application.Parameters[11].Exists && (((long)(System.Convert.ToInt64(base.Application.Parameters[11].ParameterValue))) >= (7 << base.Application.Parameters[11].Shift))) 
                                     && (base.Application.Parameters[12].Exists && (((long)(System.Convert.ToInt64(base.Application.Parameters[12].ParameterValue))) >= (6 << base.Application.Parameters[12].Shift)))) 
                                     && (base.Application.Parameters[22].Exists && (((long)(System.Convert.ToInt64(base.Application.Parameters[22].ParameterValue))) == 7)))) 
-                                    && ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[31].Parameters[10]).Exists && (System.Convert.ToInt64(base.Application.Parameters[31].Parameters[10].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[32].Parameters[10]).Exists && (System.Convert.ToInt64(base.Application.Parameters[32].Parameters[10].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[33].Parameters[10]).Exists && (System.Convert.ToInt64(base.Application.Parameters[33].Parameters[10].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[34].Parameters[10]).Exists && (System.Convert.ToInt64(base.Application.Parameters[34].Parameters[10].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[35].Parameters[10]).Exists && (System.Convert.ToInt64(base.Application.Parameters[35].Parameters[10].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[36].Parameters[10]).Exists && (System.Convert.ToInt64(base.Application.Parameters[36].Parameters[10].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[37].Parameters[10]).Exists && (System.Convert.ToInt64(base.Application.Parameters[37].Parameters[10].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[38].Parameters[10]).Exists && (System.Convert.ToInt64(base.Application.Parameters[38].Parameters[10].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[39].Parameters[10]).Exists && (System.Convert.ToInt64(base.Application.Parameters[39].Parameters[10].ParameterValue) == 1L)||
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[40].Parameters[10]).Exists) && (System.Convert.ToInt64(base.Application.Parameters[40].Parameters[10].ParameterValue) == 1L))))))))))) 
+                                    && (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[31].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[31].Parameters[10].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[32].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[32].Parameters[10].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[33].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[33].Parameters[10].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[34].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[34].Parameters[10].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[35].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[35].Parameters[10].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[36].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[36].Parameters[10].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[37].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[37].Parameters[10].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[38].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[38].Parameters[10].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[39].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[39].Parameters[10].ParameterValue) == 1L)||
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[40].Parameters[10])).Exists) && (System.Convert.ToInt64(base.Application.Parameters[40].Parameters[10].ParameterValue) == 1L))))))))))) 
                         {
                             return true;
                         }

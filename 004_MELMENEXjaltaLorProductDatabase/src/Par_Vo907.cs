@@ -35,7 +35,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses ParameterRefPtr, where Par_Vo906 uses ParameterRefRef, and passes 2 and
                     // 65535 where Par_Vo906 passes 1 and 7. The 455 and Text_Valueforobject7 pair
                     // is shared with Par_Vo906.
-                    this.Initialize(455, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.ParameterRefPtr, Par_Vo907.Var_Vo907.Create(), 0, true, 0, "Text_Valueforobject7", null);
+                    this.Initialize(455, AddressAttribute.None, 2, 65535, 0, 21, ParameterType.DPT, Par_Vo907.Var_Vo907.Create(), 0, true, 0, "Text_Valueforobject7", null);
                 }
                 
                 /// <summary>
@@ -62,16 +62,16 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         if (((((base.Application.Parameters[11].Exists && (((long)(System.Convert.ToInt64(base.Application.Parameters[11].ParameterValue))) >= (7 << base.Application.Parameters[11].Shift))) 
                                     && (base.Application.Parameters[12].Exists && (((long)(System.Convert.ToInt64(base.Application.Parameters[12].ParameterValue))) >= (6 << base.Application.Parameters[12].Shift)))) 
                                     && (base.Application.Parameters[22].Exists && (((long)(System.Convert.ToInt64(base.Application.Parameters[22].ParameterValue))) == 8)))) 
-                                    && ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[31].Parameters[10]).Exists && (System.Convert.ToInt64(base.Application.Parameters[31].Parameters[10].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[32].Parameters[10]).Exists && (System.Convert.ToInt64(base.Application.Parameters[32].Parameters[10].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[33].Parameters[10]).Exists && (System.Convert.ToInt64(base.Application.Parameters[33].Parameters[10].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[34].Parameters[10]).Exists && (System.Convert.ToInt64(base.Application.Parameters[34].Parameters[10].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[35].Parameters[10]).Exists && (System.Convert.ToInt64(base.Application.Parameters[35].Parameters[10].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[36].Parameters[10]).Exists && (System.Convert.ToInt64(base.Application.Parameters[36].Parameters[10].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[37].Parameters[10]).Exists && (System.Convert.ToInt64(base.Application.Parameters[37].Parameters[10].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[38].Parameters[10]).Exists && (System.Convert.ToInt64(base.Application.Parameters[38].Parameters[10].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[39].Parameters[10]).Exists && (System.Convert.ToInt64(base.Application.Parameters[39].Parameters[10].ParameterValue) == 1L)||
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[40].Parameters[10]).Exists) && (System.Convert.ToInt64(base.Application.Parameters[40].Parameters[10].ParameterValue) == 1L))))))))))) 
+                                    && (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[31].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[31].Parameters[10].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[32].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[32].Parameters[10].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[33].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[33].Parameters[10].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[34].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[34].Parameters[10].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[35].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[35].Parameters[10].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[36].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[36].Parameters[10].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[37].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[37].Parameters[10].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[38].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[38].Parameters[10].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[39].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[39].Parameters[10].ParameterValue) == 1L)||
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[40].Parameters[10])).Exists) && (System.Convert.ToInt64(base.Application.Parameters[40].Parameters[10].ParameterValue) == 1L))))))))))) 
                         {
                             return true;
                         }

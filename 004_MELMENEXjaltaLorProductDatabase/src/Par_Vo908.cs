@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses the same 458 and text key as Par_Vo909 to Par_Vo912. The numeric
                     // arguments 1, 1, 0, 0 match Par_Vo909 exactly, so the two differ only in
                     // their variable and their Exists rule.
-                    this.Initialize(458, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ParameterRefRef, Par_Vo908.Var_Vo908.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    this.Initialize(458, AddressAttribute.None, 1, 1, 0, 0, ParameterType.ENUM, Par_Vo908.Var_Vo908.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
                 
                 /// <summary>
@@ -61,16 +61,16 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         if (((((base.Application.Parameters[11].Exists && (((long)(System.Convert.ToInt64(base.Application.Parameters[11].ParameterValue))) >= (8 << base.Application.Parameters[11].Shift))) 
                                     && (base.Application.Parameters[12].Exists && (((long)(System.Convert.ToInt64(base.Application.Parameters[12].ParameterValue))) >= (6 << base.Application.Parameters[12].Shift)))) 
                                     && (base.Application.Parameters[23].Exists && (((long)(System.Convert.ToInt64(base.Application.Parameters[23].ParameterValue))) == 0)))) 
-                                    && ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[31].Parameters[11]).Exists && (System.Convert.ToInt64(base.Application.Parameters[31].Parameters[11].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[32].Parameters[11]).Exists && (System.Convert.ToInt64(base.Application.Parameters[32].Parameters[11].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[33].Parameters[11]).Exists && (System.Convert.ToInt64(base.Application.Parameters[33].Parameters[11].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[34].Parameters[11]).Exists && (System.Convert.ToInt64(base.Application.Parameters[34].Parameters[11].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[35].Parameters[11]).Exists && (System.Convert.ToInt64(base.Application.Parameters[35].Parameters[11].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[36].Parameters[11]).Exists && (System.Convert.ToInt64(base.Application.Parameters[36].Parameters[11].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[37].Parameters[11]).Exists && (System.Convert.ToInt64(base.Application.Parameters[37].Parameters[11].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[38].Parameters[11]).Exists && (System.Convert.ToInt64(base.Application.Parameters[38].Parameters[11].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[39].Parameters[11]).Exists && (System.Convert.ToInt64(base.Application.Parameters[39].Parameters[11].ParameterValue) == 1L)||
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[40].Parameters[11]).Exists) && (System.Convert.ToInt64(base.Application.Parameters[40].Parameters[11].ParameterValue) == 1L))))))))))) 
+                                    && (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[31].Parameters[11])).Exists && (System.Convert.ToInt64(base.Application.Parameters[31].Parameters[11].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[32].Parameters[11])).Exists && (System.Convert.ToInt64(base.Application.Parameters[32].Parameters[11].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[33].Parameters[11])).Exists && (System.Convert.ToInt64(base.Application.Parameters[33].Parameters[11].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[34].Parameters[11])).Exists && (System.Convert.ToInt64(base.Application.Parameters[34].Parameters[11].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[35].Parameters[11])).Exists && (System.Convert.ToInt64(base.Application.Parameters[35].Parameters[11].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[36].Parameters[11])).Exists && (System.Convert.ToInt64(base.Application.Parameters[36].Parameters[11].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[37].Parameters[11])).Exists && (System.Convert.ToInt64(base.Application.Parameters[37].Parameters[11].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[38].Parameters[11])).Exists && (System.Convert.ToInt64(base.Application.Parameters[38].Parameters[11].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[39].Parameters[11])).Exists && (System.Convert.ToInt64(base.Application.Parameters[39].Parameters[11].ParameterValue) == 1L)||
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[40].Parameters[11])).Exists) && (System.Convert.ToInt64(base.Application.Parameters[40].Parameters[11].ParameterValue) == 1L))))))))))) 
                         {
                             return true;
                         }

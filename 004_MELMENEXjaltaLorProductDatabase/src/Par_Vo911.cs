@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes 255 where the one-bit siblings pass 1, and the parameter type is
                     // given as (ParameterType)4 rather than a named member. Par_Vo912 uses the
                     // same arguments.
-                    this.Initialize(458, AddressAttribute.None, 1, 255, 0, 0, (ParameterType)4, Par_Vo911.Var_Vo911.Create(), 0, true, 0, "Text_Valueforobject8", null);
+                    this.Initialize(458, AddressAttribute.None, 1, 255, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Par_Vo911.Var_Vo911.Create(), 0, true, 0, "Text_Valueforobject8", null);
                 }
                 
                 /// <summary>
@@ -60,16 +60,16 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         if (((((base.Application.Parameters[11].Exists && (((long)(System.Convert.ToInt64(base.Application.Parameters[11].ParameterValue))) >= (8 << base.Application.Parameters[11].Shift))) 
                                     && (base.Application.Parameters[12].Exists && (((long)(System.Convert.ToInt64(base.Application.Parameters[12].ParameterValue))) >= (6 << base.Application.Parameters[12].Shift)))) 
                                     && (base.Application.Parameters[23].Exists && (((long)(System.Convert.ToInt64(base.Application.Parameters[23].ParameterValue))) == 3)))) 
-                                    && ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[31].Parameters[11]).Exists && (System.Convert.ToInt64(base.Application.Parameters[31].Parameters[11].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[32].Parameters[11]).Exists && (System.Convert.ToInt64(base.Application.Parameters[32].Parameters[11].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[33].Parameters[11]).Exists && (System.Convert.ToInt64(base.Application.Parameters[33].Parameters[11].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[34].Parameters[11]).Exists && (System.Convert.ToInt64(base.Application.Parameters[34].Parameters[11].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[35].Parameters[11]).Exists && (System.Convert.ToInt64(base.Application.Parameters[35].Parameters[11].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[36].Parameters[11]).Exists && (System.Convert.ToInt64(base.Application.Parameters[36].Parameters[11].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[37].Parameters[11]).Exists && (System.Convert.ToInt64(base.Application.Parameters[37].Parameters[11].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[38].Parameters[11]).Exists && (System.Convert.ToInt64(base.Application.Parameters[38].Parameters[11].ParameterValue) == 1L)|| 
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[39].Parameters[11]).Exists && (System.Convert.ToInt64(base.Application.Parameters[39].Parameters[11].ParameterValue) == 1L)||
-                                       ((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[40].Parameters[11]).Exists) && (System.Convert.ToInt64(base.Application.Parameters[40].Parameters[11].ParameterValue) == 1L))))))))))) 
+                                    && (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[31].Parameters[11])).Exists && (System.Convert.ToInt64(base.Application.Parameters[31].Parameters[11].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[32].Parameters[11])).Exists && (System.Convert.ToInt64(base.Application.Parameters[32].Parameters[11].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[33].Parameters[11])).Exists && (System.Convert.ToInt64(base.Application.Parameters[33].Parameters[11].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[34].Parameters[11])).Exists && (System.Convert.ToInt64(base.Application.Parameters[34].Parameters[11].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[35].Parameters[11])).Exists && (System.Convert.ToInt64(base.Application.Parameters[35].Parameters[11].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[36].Parameters[11])).Exists && (System.Convert.ToInt64(base.Application.Parameters[36].Parameters[11].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[37].Parameters[11])).Exists && (System.Convert.ToInt64(base.Application.Parameters[37].Parameters[11].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[38].Parameters[11])).Exists && (System.Convert.ToInt64(base.Application.Parameters[38].Parameters[11].ParameterValue) == 1L)|| 
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[39].Parameters[11])).Exists && (System.Convert.ToInt64(base.Application.Parameters[39].Parameters[11].ParameterValue) == 1L)||
+                                       (((MELMENEX.jaltaLor.ProductData.Element)(base.Application.Parameters[40].Parameters[11])).Exists) && (System.Convert.ToInt64(base.Application.Parameters[40].Parameters[11].ParameterValue) == 1L))))))))))) 
                         {
                             return true;
                         }

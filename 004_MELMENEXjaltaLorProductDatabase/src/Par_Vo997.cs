@@ -30,12 +30,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // here and 0 there. Changing one without the other can show both entries or
                     // neither.
                     Initialize(488,
-                               AddressAttribute.First,
+                               AddressAttribute.None,
                                1,
                                1,
                                0,
                                0,
-                               ParameterType.Complex,
+                               ParameterType.ENUM,
                                Var_Vo997.Create(),
                                0,
                                true,

@@ -172,7 +172,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Parameter Address
                         443,
                         // Address Attribute
-                        AddressAttribute.NoneRead, 
+                        AddressAttribute.None, 
                         // Size [Bit]
                         1,
                         // Maximum Value
@@ -182,7 +182,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Start
                         0,
                         // Type
-                        ParameterType.Parameter,
+                        ParameterType.ENUM,
                         // Variable
                         Var_Vo854.Create(),
                         // Shift [Bit]
@@ -307,7 +307,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Parameter Address
                         443,
                         // Address Attribute
-                        AddressAttribute.NoneRead, 
+                        AddressAttribute.None, 
                         // Size [Bit]
                         1,
                         // Maximum Value
@@ -317,7 +317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Start
                         2,
                         // Type
-                        ParameterType.Parameter,
+                        ParameterType.ENUM,
                         // Variable
                         Var_Vo855.Create(),
                         // Shift [Bit]
@@ -431,7 +431,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Parameter Address
                         443,
                         // Address Attribute
-                        AddressAttribute.NoneRead, 
+                        AddressAttribute.None, 
                         // Size [Bit]
                         1,
                         // Maximum Value
@@ -441,7 +441,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Start
                         0,
                         // Type
-                        ParameterType.AbsoluteDimming,
+                        ParameterType.V_CONST,
                         // Variable
                         Var_Vo856.Create(),
                         // Shift [Bit]
@@ -549,7 +549,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Parameter Address
                         443,
                         // Address Attribute
-                        AddressAttribute.NoneRead, 
+                        AddressAttribute.None, 
                         // Size [Bit]
                         1,
                         // Maximum Value
@@ -559,7 +559,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Start
                         0,
                         // Type
-                        ParameterType.AbsoluteDimming,
+                        ParameterType.V_CONST,
                         // Variable
                         Var_Vo857.Create(),
                         // Shift [Bit]
@@ -670,7 +670,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Parameter Address
                         443,
                         // Address Attribute
-                        AddressAttribute.NoneRead, 
+                        AddressAttribute.None, 
                         // Size [Bit]
                         1,
                         // Maximum Value
@@ -680,7 +680,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Start
                         0,
                         // Type
-                        ParameterType.AbsoluteDimming,
+                        ParameterType.V_CONST,
                         // Variable
                         Var_Vo858.Create(),
                         // Shift [Bit]
@@ -789,7 +789,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Parameter Address
                         444,
                         // Address Attribute
-                        AddressAttribute.NoneRead, 
+                        AddressAttribute.None, 
                         // Size [Bit]
                         1,
                         // Maximum Value
@@ -799,7 +799,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Start
                         118,
                         // Type
-                        ParameterType.AbsoluteDimming,
+                        ParameterType.V_CONST,
                         // Variable
                         Var_Vo859.Create(),
                         // Shift [Bit]
@@ -911,7 +911,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Parameter Address
                         445,
                         // Address Attribute
-                        AddressAttribute.NoneRead, 
+                        AddressAttribute.None, 
                         // Size [Bit]
                         1,
                         // Maximum Value
@@ -921,7 +921,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Start
                         255,
                         // Type
-                        ParameterType.AbsoluteDimming,
+                        ParameterType.V_CONST,
                         // Variable
                         Var_Vo860.Create(),
                         // Shift [Bit]

@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					this.ParentParameter = parameter;
 					// Matches Par_MovementSensorPauseTime_2 except for the sixth argument, 1250
 					// here against 10000 there. 65535 is the largest 16-bit value, in line with
-					// ParameterType.Word.
+					// ParameterType.V_TIME.
 					base.Initialize(
 						12,
 						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
@@ -39,7 +39,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						65535,
 						0,
 						1250,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Word,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_TIME,
 						Var_MovementSensorPauseTime_1.Create(),
 						0,
 						true,
@@ -107,7 +107,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						65535,
 						0,
 						10000,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Word,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.V_TIME,
 						Var_MovementSensorPauseTime_2.Create(),
 						0,
 						true,
@@ -165,7 +165,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						16,
 						4,
 						1,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Bit,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						Var_Par_EnableDeadTimeForSlaveInput.Create(),
 						0,
 						true,
@@ -228,7 +228,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						1,
 						0,
 						1,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Bit,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						Var_OverwriteSettingsAfterDownload.Create(),
 						0,
 						true,
@@ -298,19 +298,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 		
 			/// <summary>
 			/// A page rather than a single value. It takes the Application directly instead of a
-			/// parent parameter, passes AddressAttribute.Group and ParameterType.None, and has no
+			/// parent parameter, passes AddressAttribute.None and ParameterType.V_PAGE, and has no
 			/// value object, so its content lies in the children returned by Parameters.
 			/// </summary>
 			private Pag_Brightness(MELMENEX.jaltaLor.ProductData.Application application) {
 				this.Application = application;
 				base.Initialize(
 					0,
-					MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Group, 
+					MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 
 					1,
 					255,
 					0,
 					null,
-					MELMENEX.jaltaLor.PDBEnums.ParameterType.None,
+					MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE,
 					null,
 					0,
 					true,
@@ -379,7 +379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						1,
 						0,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Bit,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						Var_EnableEnableBrightnessIndependencyObj.Create(),
 						0,
 						true,
@@ -441,7 +441,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						2,
 						1,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Bit,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						Var_EnableBrightnessIndependencyLogic.Create(),
 						0,
 						true,
@@ -502,7 +502,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						4,
 						2,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Bit,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						Var_EnableBrightnessIndependencyDefault.Create(),
 						0,
 						true,
@@ -555,7 +555,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						64,
 						6,
 						1,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Bit,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						Var_NebenstelleBeruecksichtigtHelligkeit.Create(),
 						0,
 						true,
@@ -624,7 +624,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						48,
 						4,
 						1,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Bit,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						Var_BrightnessConfig1.Create(),
 						0,
 						true,
@@ -688,7 +688,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						48,
 						4,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Bit,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						Var_BrightnessConfig2.Create(),
 						0,
 						true,
@@ -750,7 +750,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						8,
 						3,
 						1,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Bit,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						Var_DisableBlendProtection.Create(),
 						0,
 						true,
@@ -810,7 +810,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						128,
 						7,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Bit,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM,
 						Var_EnableBrightnessThresholdInternObj.Create(),
 						0,
 						true,

@@ -148,7 +148,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           // Its sixth argument is a text key instead of a number, and a ParameterTypeExtension is
           // set right after Initialize.
           base.Initialize( 0u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)( 1 ), 30u, 255ul, (byte)( 0 ), "Text_Kanal", (MELMENEX.jaltaLor.PDBEnums.ParameterType)( 5 ), null, (byte)( 0 ), true, 18, "Text_Kanalname", "hlpTxt$App_Blinken$Par_ChannelName" );
-          base.ParameterTypeExtension = (MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension)( 1 );
+          base.ParameterTypeExtension = MELMENEX.jaltaLor.PDBEnums.ParameterTypeExtension.Name;
         }
         public static MELMENEX.jaltaLor.ProductDatabase.App_Blinken.Pag_Allgemein.Par_ChannelName Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {

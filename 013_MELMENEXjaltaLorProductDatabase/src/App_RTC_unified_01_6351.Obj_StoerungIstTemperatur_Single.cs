@@ -1,5 +1,5 @@
 /*
- * Obj_StoerungIstTemperatur_Single registers object number 8 as ObjectType.Switch and uses exactly
+ * Obj_StoerungIstTemperatur_Single registers object number 8 as ObjectType.Bit and uses exactly
  * the two nested tests of Obj_RegelungSchalten_Single, so both objects appear or vanish together.
  */
 using MELMENEX.jaltaLor.ProductData;
@@ -13,7 +13,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_StoerungIstTemperatur_Single(Application application)
 			{
 				Application = application;
-				Initialize(8, true, false, true, false, false, false, true, (byte)3, ObjectType.Switch, 8, "Text_StoerungIst_Temperatur", null);
+				Initialize(8, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 8, "Text_StoerungIst_Temperatur", null);
 			}
 			public static App_RTC_unified_01_6351.Obj_StoerungIstTemperatur_Single Create(Application application)
 			{

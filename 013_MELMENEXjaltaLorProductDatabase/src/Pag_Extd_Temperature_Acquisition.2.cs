@@ -28,15 +28,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // All other parameters should be set to 'Application = null'.
                 this.Application = application;
 
-                // ParameterType.Page is passed with null where the child settings pass their
+                // ParameterType.V_PAGE is passed with null where the child settings pass their
                 // VariableEnum, so the page carries no choice list of its own.
                 Initialize(0,
-                    AddressAttribute._13_Bit,
+                    AddressAttribute.None,
                     1,
                     0x00000000000000ffL,
                     0,
                     null,
-                    ParameterType.Page,
+                    ParameterType.V_PAGE,
                     null,
                     (byte)0,
                     true,
@@ -150,12 +150,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // argument is false here, as for the Temperatursender and intern entries,
                     // while most siblings pass true.
                     this.Initialize(0x00000000,
-                        AddressAttribute._13_Bit,
+                        AddressAttribute.None,
                         1,
                         0x0000000000000001L,
                         0,
                         0,
-                        ParameterType.EEprom,
+                        ParameterType.ENUM,
                         Var_Dummy_Objekt_LokaleTemperaturmessung.Create(),
                         (byte)0,
                         false,
@@ -219,12 +219,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Mask 0x03 at shift 0 gives two bits, values 0 to 3; the choices use 0, 1 and
                     // 2.
                     this.Initialize(0x00000000,
-                        AddressAttribute._13_Bit,
+                        AddressAttribute.None,
                         1,
                         0x0000000000000003L,
                         0,
                         0,
-                        ParameterType.EEprom,
+                        ParameterType.ENUM,
                         Var_Dummy_Vorauswahl_Temperfassung.Create(),
                         (byte)0,
                         true,
@@ -327,12 +327,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Par_Dummy_Vorauswahl_Temperfassung; only the tenth argument, false, and the
                     // choice list differ.
                     this.Initialize(0x00000000,
-                        AddressAttribute._13_Bit,
+                        AddressAttribute.None,
                         1,
                         0x0000000000000003L,
                         0,
                         0,
-                        ParameterType.EEprom,
+                        ParameterType.ENUM,
                         Var_Dummy_Vorauswahl_Temperfassung_Temperatursender.Create(),
                         (byte)0,
                         false,
@@ -421,12 +421,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same address and 0x03 field as the other Vorauswahl entries; the sixth
                     // argument is 1 where they pass 0.
                     this.Initialize(0x00000000,
-                        AddressAttribute._13_Bit,
+                        AddressAttribute.None,
                         1,
                         0x0000000000000003L,
                         0,
                         1,
-                        ParameterType.EEprom,
+                        ParameterType.ENUM,
                         Var_Dummy_Vorauswahl_Temperfassung_Slave.Create(),
                         (byte)0,
                         true,
@@ -511,12 +511,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Same layout as Par_Dummy_Vorauswahl_Temperfassung, with address 0, mask 0x03
                     // and the same text key; only the choice list and visibility differ.
                     this.Initialize(0x00000000,
-                        AddressAttribute._13_Bit,
+                        AddressAttribute.None,
                         1,
                         0x0000000000000003L,
                         0,
                         0,
-                        ParameterType.EEprom,
+                        ParameterType.ENUM,
                         Var_Dummy_Vorauswahl_Temperfassung_NurExtern.Create(),
                         (byte)0,
                         true,
@@ -607,12 +607,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Address 0xe5 with mask 0x38 covers bits 3 to 5 from shift 3, so the field
                     // holds 0 to 7, and the largest option, 7, fills it.
                     this.Initialize(0x000000e5,
-                        AddressAttribute._16_Bit,
+                        AddressAttribute.None,
                         1,
                         0x0000000000000038L,
                         3,
                         0,
-                        ParameterType.EEprom,
+                        ParameterType.ENUM,
                         Var_CF5_Temperaturerfassung_intern.Create(),
                         (byte)0,
                         false,
