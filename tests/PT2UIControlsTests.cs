@@ -9,26 +9,40 @@ using Xunit;
 
 public class PT2UIControlsTests
 {
-	/// <summary>A project of the product database's "SoloTasterStandard" type with its device's first product attached.</summary>
-	static Device NewDevice(out Project project)
+	// A project of the product database's "syleBex" type, its device given a one-gang base with a plain end
+	// strip and the general functions' channel a staircase light, as the user picks them from the option lists.
+	static Project NewProject()
 	{
-		project = Project.Create(new OuterDevice { Code = 1, ProductType = "SoloTasterStandard", CultureName = "en" }, new EtsHostDouble());
+		MELMENEX.jaltaLor.PT2Logic.Undo.UndoManager.Reset();
+		Project project = Project.Create(new OuterDevice { Code = 1, ProductType = "syleBex", CultureName = "en", DeviceName = "Test",
+			AddressLevel = Address.Level.Three, MaxObjectTableSize = 4096 }, new EtsHostDouble());
 		MELMENEX.jaltaLor.PT2Logic.Undo.UndoManager.Project = project; // as the main form does
-		Device device = project.ProjectedDevices[0];
-		device.AttachOption(1);
-		return device;
+		Project.LoadCompleted = true;
+		Select(project.ProjectedDevices[0], "Text_Grundtraeger1fach");
+		Select(project.ProjectedDevices[0].AttachedDevice.SubSystems[0], "Text_AbschlussleisteohneFunktion");
+		Select(project.ProjectedDevices[1].Channels[0], "Text_Treppenhauslicht");
+		return project;
 	}
 
-	static IEnumerable<Channel> Channels(Device device)
+	static void Select(Item item, string option)
 	{
-		return device.Channels.Concat(device.Devices.SelectMany(Channels));
+		Assert.True(item.AttachOption((ushort)System.Array.IndexOf(item.GetOptionList(), option)));
+	}
+
+	static IEnumerable<Channel> Channels(Device d)
+	{
+		IEnumerable<Channel> result = d.Channels;
+		if (d.IsProductSelection) result = result.Concat(Channels(d.AttachedDevice));
+		foreach (SubSystem s in d.SubSystems) result = result.Concat(Channels(s.AttachedDevice));
+		foreach (Device child in d.Devices) result = result.Concat(Channels(child));
+		return result;
 	}
 
 	[Fact]
 	public void ParameterTreeListsParametersAndEnumCellEditChangesValue()
 	{
-		Project project;
-		Channel channel = Channels(NewDevice(out project).AttachedDevice).First();
+		Project project = NewProject();
+		Channel channel = project.ProjectedDevices[1].Channels[0];
 		Parameter[] parameters = channel.Application.Parameters;
 		using (Form form = new Form { Width = 500, Height = 400 })
 		{
@@ -43,7 +57,6 @@ public class PT2UIControlsTests
 			foreach (Parameter p in parameters.Where(p => p.Exists && p.Visible && p.Parent == channel.Application))
 				Assert.Contains(rows, ti => ti.Item == p);
 
-			System.Console.WriteLine("DBG " + string.Join(";", Enumerable.Range(0, tree.RowsCount).Select(r => tree.GetTreeItem(r) == null ? "hdr" : tree.GetTreeItem(r).Item.GetType().Name + "/" + tree.GetTreeItem(r).State + "/" + (tree.GetTreeItem(r).Item.GetOptionList() ?? new string[0]).Length)) + " app " + channel.Application.Name + " appopts " + string.Join("|", channel.GetOptionList() ?? new string[0]) + " devparams " + string.Join(",", project.ProjectedDevices[0].GetParameters().Select(p => p.GetType().Name + "/" + p.Exists + p.Visible)));
 			// The editor row of an enum parameter: choosing another option in its list sets the parameter.
 			int row = Enumerable.Range(0, tree.RowsCount).First(r => tree.GetTreeItem(r) != null && tree.GetTreeItem(r).State == TreeItemState.EditorRow
 				&& tree.GetTreeItem(r).Item is EnumParameter && tree.GetTreeItem(r).Item.GetOptionList().Length > 1);
@@ -70,8 +83,8 @@ public class PT2UIControlsTests
 	[Fact]
 	public void FunctionTreeShowsTheDevicesChannels()
 	{
-		Project project;
-		Device device = NewDevice(out project);
+		Project project = NewProject();
+		Device device = project.ProjectedDevices[0];
 		using (Form form = new Form { Width = 500, Height = 400 })
 		{
 			FunctionTree tree = new FunctionTree { Dock = DockStyle.Fill };
@@ -83,7 +96,9 @@ public class PT2UIControlsTests
 
 			var items = Enumerable.Range(0, tree.RowsCount).Select(r => tree.GetTreeItem(r).Item).ToList();
 			Assert.Contains(device, items);
-			foreach (Channel channel in Channels(device.AttachedDevice).Where(c => c.Visible))
+			Channel[] channels = Channels(device).Where(c => c.Visible).ToArray();
+			Assert.NotEmpty(channels);
+			foreach (Channel channel in channels)
 				Assert.Contains(channel, items);
 		}
 	}
