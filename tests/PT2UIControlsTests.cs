@@ -85,6 +85,7 @@ public class PT2UIControlsTests
 	{
 		Project project = NewProject();
 		Device device = project.ProjectedDevices[0];
+		Select(device.AttachedDevice.SubSystems[0], "Text_AbschlussleisteIRundNaeherungsfunktion"); // an end strip with channels
 		using (Form form = new Form { Width = 500, Height = 400 })
 		{
 			FunctionTree tree = new FunctionTree { Dock = DockStyle.Fill };
@@ -96,7 +97,7 @@ public class PT2UIControlsTests
 
 			var items = Enumerable.Range(0, tree.RowsCount).Select(r => tree.GetTreeItem(r).Item).ToList();
 			Assert.Contains(device, items);
-			Channel[] channels = Channels(device).Where(c => c.Visible).ToArray();
+			Channel[] channels = Channels(device).Where(c => c.Exists && c.Visible).ToArray();
 			Assert.NotEmpty(channels);
 			foreach (Channel channel in channels)
 				Assert.Contains(channel, items);
