@@ -1,11 +1,109 @@
 // Jobs of PT2UIControls (002) through its own controls, under Xvfb.
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using MELMENEX.jaltaLor.PT2Logic;
 using MELMENEX.jaltaLor.PT2UIControls;
+using SourceLibrary.Windows.Forms;
 using Xunit;
 
 public class PT2UIControlsTests
 {
+	// A project of the product database's "syleBex" type, its device given a one-gang base with a plain end
+	// strip and the general functions' channel a staircase light, as the user picks them from the option lists.
+	static Project NewProject()
+	{
+		MELMENEX.jaltaLor.PT2Logic.Undo.UndoManager.Reset();
+		Project project = Project.Create(new OuterDevice { Code = 1, ProductType = "syleBex", CultureName = "en", DeviceName = "Test",
+			AddressLevel = Address.Level.Three, MaxObjectTableSize = 4096 }, new EtsHostDouble());
+		MELMENEX.jaltaLor.PT2Logic.Undo.UndoManager.Project = project; // as the main form does
+		Project.LoadCompleted = true;
+		Select(project.ProjectedDevices[0], "Text_Grundtraeger1fach");
+		Select(project.ProjectedDevices[0].AttachedDevice.SubSystems[0], "Text_AbschlussleisteohneFunktion");
+		Select(project.ProjectedDevices[1].Channels[0], "Text_Treppenhauslicht");
+		return project;
+	}
+
+	static void Select(Item item, string option)
+	{
+		Assert.True(item.AttachOption((ushort)System.Array.IndexOf(item.GetOptionList(), option)));
+	}
+
+	static IEnumerable<Channel> Channels(Device d)
+	{
+		IEnumerable<Channel> result = d.Channels;
+		if (d.IsProductSelection) result = result.Concat(Channels(d.AttachedDevice));
+		foreach (SubSystem s in d.SubSystems) result = result.Concat(Channels(s.AttachedDevice));
+		foreach (Device child in d.Devices) result = result.Concat(Channels(child));
+		return result;
+	}
+
+	[Fact]
+	public void ParameterTreeListsParametersAndEnumCellEditChangesValue()
+	{
+		Project project = NewProject();
+		Channel channel = project.ProjectedDevices[1].Channels[0];
+		Parameter[] parameters = channel.Application.Parameters;
+		using (Form form = new Form { Width = 500, Height = 400 })
+		{
+			ParameterTree tree = new ParameterTree { Dock = DockStyle.Fill };
+			form.Controls.Add(tree);
+			form.Show();
+			tree.Project = project;
+			tree.FunctionViewName = channel.Name;
+			tree.Parameters = parameters;
+
+			var rows = Enumerable.Range(0, tree.RowsCount).Select(tree.GetTreeItem).Where(ti => ti != null).ToList();
+			foreach (Parameter p in parameters.Where(p => p.Exists && p.Visible && p.Parent == channel.Application))
+				Assert.Contains(rows, ti => ti.Item == p);
+
+			// The editor row of an enum parameter: choosing another option in its list sets the parameter.
+			int row = Enumerable.Range(0, tree.RowsCount).First(r => tree.GetTreeItem(r) != null && tree.GetTreeItem(r).State == TreeItemState.EditorRow
+				&& tree.GetTreeItem(r).Item is EnumParameter && tree.GetTreeItem(r).Item.GetOptionList().Length > 1);
+			TreeItem editorRow = tree.GetTreeItem(row);
+			Item parameter = editorRow.Item;
+			ushort wanted = (ushort)((parameter.OptionIndex + 1) % parameter.GetOptionList().Length);
+			Timer user = new Timer { Interval = 200 };
+			user.Tick += delegate
+			{
+				DropDownCustom list = System.Windows.Forms.Application.OpenForms.OfType<DropDownCustom>().FirstOrDefault();
+				if (list == null) return;
+				user.Stop();
+				((ListBox)list.InnerControl).SelectedIndex = wanted;
+				list.Close();
+			};
+			user.Start();
+			tree.SetFocusCell(new SourceGrid2.Position(row, editorRow.EditorColumn));
+			user.Dispose();
+
+			Assert.Equal(wanted, parameter.OptionIndex);
+		}
+	}
+
+	[Fact]
+	public void FunctionTreeShowsTheDevicesChannels()
+	{
+		Project project = NewProject();
+		Device device = project.ProjectedDevices[0];
+		Select(device.AttachedDevice.SubSystems[0], "Text_AbschlussleisteIRundNaeherungsfunktion"); // an end strip with channels
+		using (Form form = new Form { Width = 500, Height = 400 })
+		{
+			FunctionTree tree = new FunctionTree { Dock = DockStyle.Fill };
+			form.Controls.Add(tree);
+			form.Show();
+			tree.Project = project;
+			tree.Devices = project.ProjectedDevices;
+			tree.ExpandAll();
+
+			var items = Enumerable.Range(0, tree.RowsCount).Select(r => tree.GetTreeItem(r).Item).ToList();
+			Assert.Contains(device, items);
+			Channel[] channels = Channels(device).Where(c => c.Exists && c.Visible).ToArray();
+			Assert.NotEmpty(channels);
+			foreach (Channel channel in channels)
+				Assert.Contains(channel, items);
+		}
+	}
+
 	[Fact]
 	public void FavouriteCanBeAddedAndDeleted()
 	{
