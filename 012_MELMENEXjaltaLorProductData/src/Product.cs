@@ -1130,7 +1130,7 @@ namespace MELMENEX.jaltaLor.ProductData
           break;
         default:
           // Any type not listed above cannot be given a default.
-          throw new InvalidOperationException(string.Format("{6794D717-F371-4e14-8515-8640A49DBD40}Setting the default value is not supported for parameter type {0}",ParameterType));
+          throw new InvalidOperationException(string.Format("{{6794D717-F371-4e14-8515-8640A49DBD40}}Setting the default value is not supported for parameter type {0}",ParameterType));
       }
     }
 

@@ -426,7 +426,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Unlike the other entries, this one is a string of width 80 with maximum 0 and
                 // null in place of a Var_ object. Its default is the text key "Text_Liste" rather
                 // than a number.
-                base.Initialize(15U,PDBEnums.AddressAttribute.None,	80,	0U,	(byte)0,(object)"Text_Liste", PDBEnums.ParameterType.V_PAGE, null, (byte)0, true, 8, "Text_Text","hlpTxt$GUI_Liste$Par_OffsetListtext");
+                base.Initialize(15U,PDBEnums.AddressAttribute.None,	80,	0U,	(byte)0,(object)"Text_Liste", PDBEnums.ParameterType.STRING, null, (byte)0, true, 8, "Text_Text","hlpTxt$GUI_Liste$Par_OffsetListtext");
             }
             public static new Par_OffsetListtext Create(Application application)
             {

@@ -203,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						"Text_Kanalname",
 						"hlpTxt$App_Blinken$Par_ChannelName");
 					// Marks this string as the channel name rather than an ordinary text field.
-					base.ParameterTypeExtension = ParameterTypeExtension.None;
+					base.ParameterTypeExtension = ParameterTypeExtension.Name;
 				}
 				public static Par_ChannelName Create(Parameter parameter)
 				{
