@@ -64,4 +64,27 @@ public class ProductDatabaseTests
 		objectType.ParameterValue = 1L;
 		Assert.True(percentValue.Exists);
 	}
+	[Fact]
+	public void EveryGeneralFunctionAttachesWithSizedObjectsAndReadableSettings()
+	{
+		IInitialTypes types = Load();
+		types.InitializeProductDB("SoloRTR");
+		Channel channel = types.GetGeneralFunction().Channels.First();
+		foreach (Application application in channel.Applications)
+		{
+			channel.Application = application;
+			foreach (CommunicationObject communicationObject in application.CommunicationObjects)
+				Assert.True(communicationObject.Size >= 0, application.GetType().Name);
+			ReadAll(application.Parameters);
+		}
+	}
+
+	static void ReadAll(Parameter[] parameters)
+	{
+		foreach (Parameter parameter in parameters ?? new Parameter[0])
+		{
+			object value = parameter.ParameterValue;
+			ReadAll(parameter.Parameters);
+		}
+	}
 }

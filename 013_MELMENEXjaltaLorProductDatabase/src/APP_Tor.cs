@@ -102,7 +102,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		{
 			Obj_Eingang( Application application ) {
 				Application = application;
-				Initialize( 0, true, false, false, false, true, false, true, 3, ObjectType.Unknown, 0,"Text_Eingang", null);
+				Initialize( 0, true, false, false, false, true, false, true, 3, ObjectType.OriginalData, 0,"Text_Eingang", null);
 			}
 
 			public static Obj_Eingang Create( Application application ) {
@@ -282,7 +282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		{
 			Obj_Ausgang( Application application ) {
 				Application = application;
-				Initialize( 1, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 1,"Text_Ausgang", null);
+				Initialize( 1, true, false, true, false, false, false, true, 3, ObjectType.OriginalData, 1,"Text_Ausgang", null);
 			}
 
 			public static Obj_Ausgang Create( Application application ) {

@@ -93,9 +93,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             base()
             {
                 Application = application;
-                // Starts with (ObjectType)3, the same value the Type getter falls back to, and
+                // Starts with ObjectType.Percent8, the same value the Type getter falls back to, and
                 // with object number 0.
-                Initialize(0, true, false, true, false, false, false, true, 3, (ObjectType)3, 0, "Text_Ausgang", null);
+                Initialize(0, true, false, true, false, false, false, true, 3, ObjectType.Percent8, 0, "Text_Ausgang", null);
             }
 
             public static Obj_Ausgang Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -107,11 +107,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             #region Methods
 
             /// <summary>
-            /// Maps the stored value of Parameters[1] to an ObjectType: 1 gives 4, 2 gives 9, 3
-            /// gives 8, 4 gives 7, 5 gives 14, 6 gives 13 and 7 gives 12. Every other case falls
-            /// through to (ObjectType)3, including value 0, any value above 7, and a parameter
+            /// Maps the stored value of Parameters[1] to an ObjectType: 1 gives Unsigned8, 2 gives F16, 3
+            /// gives S16, 4 gives U16, 5 gives F32, 6 gives S32 and 7 gives U32. Every other case falls
+            /// through to ObjectType.Percent8, including value 0, any value above 7, and a parameter
             /// whose Exists is false. Example: the option stored as 5 converts to 5, the fifth test
-            /// matches, and the getter returns (ObjectType)14.
+            /// matches, and the getter returns ObjectType.F32.
             /// </summary>
             public override ObjectType Type
             {
@@ -122,21 +122,21 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // ParameterValue converts to 0 and ends at the default, while a value that
                     // cannot be converted throws.
                     if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1))
-                        return (ObjectType)4;
+                        return ObjectType.Unsigned8;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 2))
-                        return (ObjectType)9;
+                        return ObjectType.F16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 3))
-                        return (ObjectType)8;
+                        return ObjectType.S16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 4))
-                        return (ObjectType)7;
+                        return ObjectType.U16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 5))
-                        return (ObjectType)14;
+                        return ObjectType.F32;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 6))
-                        return (ObjectType)13;
+                        return ObjectType.S32;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 7))
-                        return (ObjectType)12;
+                        return ObjectType.U32;
                     else
-                        return (ObjectType)3;
+                        return ObjectType.Percent8;
                 }
             }
 
@@ -160,7 +160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Input flag pattern: the fourth argument is false and the sixth is true, the
                 // reverse of the output. The object number 1 equals both its array position and
                 // the number in its text key.
-                Initialize(1, true, false, false, false, true, false, true, 3, (ObjectType)3, 1, "Text_Eingang1", null);
+                Initialize(1, true, false, false, false, true, false, true, 3, ObjectType.Percent8, 1, "Text_Eingang1", null);
             }
 
             public static Obj_Eingang_1 Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -181,21 +181,21 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 get
                 {
                     if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1))
-                        return (ObjectType)4;
+                        return ObjectType.Unsigned8;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 2))
-                        return (ObjectType)9;
+                        return ObjectType.F16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 3))
-                        return (ObjectType)8;
+                        return ObjectType.S16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 4))
-                        return (ObjectType)7;
+                        return ObjectType.U16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 5))
-                        return (ObjectType)14;
+                        return ObjectType.F32;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 6))
-                        return (ObjectType)13;
+                        return ObjectType.S32;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 7))
-                        return (ObjectType)12;
+                        return ObjectType.U32;
                     else
-                        return (ObjectType)3;
+                        return ObjectType.Percent8;
                 }
             }
 
@@ -215,7 +215,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             base()
             {
                 Application = application;
-                Initialize(2, true, false, false, false, true, false, true, 3, (ObjectType)3, 2, "Text_Eingang2", null);
+                Initialize(2, true, false, false, false, true, false, true, 3, ObjectType.Percent8, 2, "Text_Eingang2", null);
             }
 
             public static Obj_Eingang_2 Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -249,21 +249,21 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 get
                 {
                     if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1))
-                        return (ObjectType)4;
+                        return ObjectType.Unsigned8;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 2))
-                        return (ObjectType)9;
+                        return ObjectType.F16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 3))
-                        return (ObjectType)8;
+                        return ObjectType.S16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 4))
-                        return (ObjectType)7;
+                        return ObjectType.U16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 5))
-                        return (ObjectType)14;
+                        return ObjectType.F32;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 6))
-                        return (ObjectType)13;
+                        return ObjectType.S32;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 7))
-                        return (ObjectType)12;
+                        return ObjectType.U32;
                     else
-                        return (ObjectType)3;
+                        return ObjectType.Percent8;
                 }
             }
 
@@ -283,7 +283,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             base()
             {
                 Application = application;
-                Initialize(3, true, false, false, false, true, false, true, 3, (ObjectType)3, 3, "Text_Eingang3", null);
+                Initialize(3, true, false, false, false, true, false, true, 3, ObjectType.Percent8, 3, "Text_Eingang3", null);
             }
 
             public static Obj_Eingang_3 Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -312,21 +312,21 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 get
                 {
                     if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1))
-                        return (ObjectType)4;
+                        return ObjectType.Unsigned8;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 2))
-                        return (ObjectType)9;
+                        return ObjectType.F16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 3))
-                        return (ObjectType)8;
+                        return ObjectType.S16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 4))
-                        return (ObjectType)7;
+                        return ObjectType.U16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 5))
-                        return (ObjectType)14;
+                        return ObjectType.F32;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 6))
-                        return (ObjectType)13;
+                        return ObjectType.S32;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 7))
-                        return (ObjectType)12;
+                        return ObjectType.U32;
                     else
-                        return (ObjectType)3;
+                        return ObjectType.Percent8;
                 }
             }
 
@@ -346,7 +346,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             base()
             {
                 Application = application;
-                Initialize(4, true, false, false, false, true, false, true, 3, (ObjectType)3, 4, "Text_Eingang4", null);
+                Initialize(4, true, false, false, false, true, false, true, 3, ObjectType.Percent8, 4, "Text_Eingang4", null);
             }
 
             public static Obj_Eingang_4 Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -374,21 +374,21 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 get
                 {
                     if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1))
-                        return (ObjectType)4;
+                        return ObjectType.Unsigned8;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 2))
-                        return (ObjectType)9;
+                        return ObjectType.F16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 3))
-                        return (ObjectType)8;
+                        return ObjectType.S16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 4))
-                        return (ObjectType)7;
+                        return ObjectType.U16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 5))
-                        return (ObjectType)14;
+                        return ObjectType.F32;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 6))
-                        return (ObjectType)13;
+                        return ObjectType.S32;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 7))
-                        return (ObjectType)12;
+                        return ObjectType.U32;
                     else
-                        return (ObjectType)3;
+                        return ObjectType.Percent8;
                 }
             }
 
@@ -408,7 +408,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             base()
             {
                 Application = application;
-                Initialize(5, true, false, false, false, true, false, true, 3, (ObjectType)3, 5, "Text_Eingang5", null);
+                Initialize(5, true, false, false, false, true, false, true, 3, ObjectType.Percent8, 5, "Text_Eingang5", null);
             }
 
             public static Obj_Eingang_5 Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -437,21 +437,21 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 get
                 {
                     if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1))
-                        return (ObjectType)4;
+                        return ObjectType.Unsigned8;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 2))
-                        return (ObjectType)9;
+                        return ObjectType.F16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 3))
-                        return (ObjectType)8;
+                        return ObjectType.S16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 4))
-                        return (ObjectType)7;
+                        return ObjectType.U16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 5))
-                        return (ObjectType)14;
+                        return ObjectType.F32;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 6))
-                        return (ObjectType)13;
+                        return ObjectType.S32;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 7))
-                        return (ObjectType)12;
+                        return ObjectType.U32;
                     else
-                        return (ObjectType)3;
+                        return ObjectType.Percent8;
                 }
             }
 
@@ -471,7 +471,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             base()
             {
                 Application = application;
-                Initialize(6, true, false, false, false, true, false, true, 3, (ObjectType)3, 6, "Text_Eingang6", null);
+                Initialize(6, true, false, false, false, true, false, true, 3, ObjectType.Percent8, 6, "Text_Eingang6", null);
             }
 
             public static Obj_Eingang_6 Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -500,21 +500,21 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 get
                 {
                     if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1))
-                        return (ObjectType)4;
+                        return ObjectType.Unsigned8;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 2))
-                        return (ObjectType)9;
+                        return ObjectType.F16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 3))
-                        return (ObjectType)8;
+                        return ObjectType.S16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 4))
-                        return (ObjectType)7;
+                        return ObjectType.U16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 5))
-                        return (ObjectType)14;
+                        return ObjectType.F32;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 6))
-                        return (ObjectType)13;
+                        return ObjectType.S32;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 7))
-                        return (ObjectType)12;
+                        return ObjectType.U32;
                     else
-                        return (ObjectType)3;
+                        return ObjectType.Percent8;
                 }
             }
 
@@ -534,7 +534,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             base()
             {
                 Application = application;
-                Initialize(7, true, false, false, false, true, false, true, 3, (ObjectType)3, 7, "Text_Eingang7", null);
+                Initialize(7, true, false, false, false, true, false, true, 3, ObjectType.Percent8, 7, "Text_Eingang7", null);
             }
 
             public static Obj_Eingang_7 Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -561,21 +561,21 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 get
                 {
                     if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1))
-                        return (ObjectType)4;
+                        return ObjectType.Unsigned8;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 2))
-                        return (ObjectType)9;
+                        return ObjectType.F16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 3))
-                        return (ObjectType)8;
+                        return ObjectType.S16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 4))
-                        return (ObjectType)7;
+                        return ObjectType.U16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 5))
-                        return (ObjectType)14;
+                        return ObjectType.F32;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 6))
-                        return (ObjectType)13;
+                        return ObjectType.S32;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 7))
-                        return (ObjectType)12;
+                        return ObjectType.U32;
                     else
-                        return (ObjectType)3;
+                        return ObjectType.Percent8;
                 }
             }
 
@@ -595,7 +595,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             base()
             {
                 Application = application;
-                Initialize(8, true, false, false, false, true, false, true, 3, (ObjectType)3, 8, "Text_Eingang8", null);
+                Initialize(8, true, false, false, false, true, false, true, 3, ObjectType.Percent8, 8, "Text_Eingang8", null);
             }
 
             public static Obj_Eingang_8 Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -624,21 +624,21 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 get
                 {
                     if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1))
-                        return (ObjectType)4;
+                        return ObjectType.Unsigned8;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 2))
-                        return (ObjectType)9;
+                        return ObjectType.F16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 3))
-                        return (ObjectType)8;
+                        return ObjectType.S16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 4))
-                        return (ObjectType)7;
+                        return ObjectType.U16;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 5))
-                        return (ObjectType)14;
+                        return ObjectType.F32;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 6))
-                        return (ObjectType)13;
+                        return ObjectType.S32;
                     else  if ((Application.Parameters[1].Exists) && (Convert.ToInt64(Application.Parameters[1].ParameterValue) == 7))
-                        return (ObjectType)12;
+                        return ObjectType.U32;
                     else
-                        return (ObjectType)3;
+                        return ObjectType.Percent8;
                 }
             }
 
@@ -763,8 +763,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     Options options = new Options();
                     // Value 0 has no branch in the Type getters, so it leaves every object at the
-                    // default (ObjectType)3. Values 1 to 7 each select their own type. For
-                    // example, Text_2ByteSigned stores 3, which maps to (ObjectType)8.
+                    // default ObjectType.Percent8. Values 1 to 7 each select their own type. For
+                    // example, Text_2ByteSigned stores 3, which maps to ObjectType.S16.
                     options["Text_1Byte0100Prozent"] = 0;
                     options["Text_1Byte0255"] = 1;
                     options["Text_2ByteFloat"] = 2;

@@ -129,7 +129,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		#region Objects
 
 		/// <summary>
-		/// Communication object for the sequence value. Initialize receives (ObjectType)0, but the
+		/// Communication object for the sequence value. Initialize receives ObjectType.Bit, but the
 		/// Type override below works out the type again on every read from the object-type setting.
 		/// A change to that setting therefore changes this object's type immediately, with no other
 		/// step needed.
@@ -146,7 +146,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// save the application reference
 				this.Application = application;
 				// initialize extended properties
-				base.Initialize(0,true,true,true,false,true,false,true,(byte)0x03,(MELMENEX.jaltaLor.PDBEnums.ObjectType)0,0,"Text_WertSequenz",null);
+				base.Initialize(0,true,true,true,false,true,false,true,(byte)0x03,MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit,0,"Text_WertSequenz",null);
 			}
 
 			/// <summary>
@@ -171,11 +171,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					// Value 1 is the second Var_Objekttyp option, Text_1Byte0100Prozent. Example:
 					// the user picks that option, ParameterValue holds 1, Convert.ToInt64 yields
-					// 1, this test passes and the getter returns (ObjectType)3.
+					// 1, this test passes and the getter returns ObjectType.Percent8.
 					if(Application.Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_ChannelName].Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_ChannelName].Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)
 					{
-						ObjectType rtValue= (ObjectType) 3;
-						if (rtValue!=(ObjectType)26) 
+						ObjectType rtValue= ObjectType.Percent8;
+						if (rtValue!=ObjectType.Unknown) 
 						{ 
 							return rtValue;
 						} 
@@ -184,9 +184,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					else if(Application.Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_ChannelName].Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_ChannelName].Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 2)
 					{
 						// Reached when the value is 2, the Text_1Byte0255 option, and returns
-						// (ObjectType)4.
-						ObjectType rtValue= (ObjectType) 4;
-						if (rtValue!=(ObjectType)26) 
+						// ObjectType.Unsigned8.
+						ObjectType rtValue= ObjectType.Unsigned8;
+						if (rtValue!=ObjectType.Unknown) 
 						{ 
 							return rtValue;
 						} 
@@ -195,9 +195,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					else if(Application.Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_ChannelName].Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_ChannelName].Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 3)
 					{
 						// Reached when the value is 3, the Text_Lichtszenennummer option, and
-						// returns (ObjectType)18.
-						ObjectType rtValue= (ObjectType) 18;
-						if (rtValue!=(ObjectType)26) 
+						// returns ObjectType.Scene.
+						ObjectType rtValue= ObjectType.Scene;
+						if (rtValue!=ObjectType.Unknown) 
 						{ 
 							return rtValue;
 						} 
@@ -206,9 +206,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					else if(Application.Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_ChannelName].Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_ChannelName].Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)
 					{
 						// Reached when the value is 4, the Text_2ByteFloat option, and returns
-						// (ObjectType)9.
-						ObjectType rtValue= (ObjectType) 9;
-						if (rtValue!=(ObjectType)26) 
+						// ObjectType.F16.
+						ObjectType rtValue= ObjectType.F16;
+						if (rtValue!=ObjectType.Unknown) 
 						{ 
 							return rtValue;
 						} 
@@ -217,9 +217,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					else if(Application.Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_ChannelName].Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_ChannelName].Parameters[(int)App_Sequenz.Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 5)
 					{
 						// Reached when the value is 5, the Text_2ByteUnsigned option, and returns
-						// (ObjectType)7.
-						ObjectType rtValue= (ObjectType) 7;
-						if (rtValue!=(ObjectType)26) 
+						// ObjectType.U16.
+						ObjectType rtValue= ObjectType.U16;
+						if (rtValue!=ObjectType.Unknown) 
 						{ 
 							return rtValue;
 						} 
@@ -229,8 +229,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						// Reached for value 0 (Text_1BitSchalten), for any value outside 1 to 5,
 						// and whenever Par_Objekttyp does not exist. All of these return
-						// (ObjectType)0, the same type that was passed to Initialize.
-						return (ObjectType) 0;
+						// ObjectType.Bit, the same type that was passed to Initialize.
+						return ObjectType.Bit;
 					}
 
 				}// get
@@ -254,7 +254,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// save the application reference
 				this.Application = application;
 				// initialize extended properties
-				base.Initialize(1,true,false,false,false,true,false,true,(byte)0x03,(MELMENEX.jaltaLor.PDBEnums.ObjectType)0,1,"Text_SequenzStart",null);
+				base.Initialize(1,true,false,false,false,true,false,true,(byte)0x03,MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit,1,"Text_SequenzStart",null);
 			}
 
 			/// <summary>
@@ -282,7 +282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// save the application reference
 				this.Application = application;
 				// initialize extended properties
-				base.Initialize(2,true,false,true,false,false,false,true,(byte)0x03,(MELMENEX.jaltaLor.PDBEnums.ObjectType)0,2,"Text_SequenzStatus",null);
+				base.Initialize(2,true,false,true,false,false,false,true,(byte)0x03,MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit,2,"Text_SequenzStatus",null);
 			}
 
 			/// <summary>
@@ -328,7 +328,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// save the application reference
 				this.Application = application;
 				// initialize extended properties
-				base.Initialize(3,true,false,false,false,true,false,true,(byte)0x03,(MELMENEX.jaltaLor.PDBEnums.ObjectType)0,3,"Text_Freigabe",null);
+				base.Initialize(3,true,false,false,false,true,false,true,(byte)0x03,MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit,3,"Text_Freigabe",null);
 			}
 
 			/// <summary>
