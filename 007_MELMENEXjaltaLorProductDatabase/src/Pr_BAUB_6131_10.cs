@@ -76,7 +76,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The hex string is parsed into a new array on every get, so callers may
                     // modify the returned bytes without affecting later reads; the parameters are
                     // applied afresh each time.
-                    byte[] configData = ByteConverter.BinHexFromText(" 00 16 3A 98 3A 98 00 64 3A 98 08 08 08 08 08 08 08 08 "); // Default application: Inaktiv
+                    byte[] configData = ByteConverter.BinHexFromText("00163A983A9800643A980808080808080808"); // Default application: Inaktiv
                     // Parameters adjust the bytes in place, so this must run after parsing and
                     // before returning; skipping it would yield the unadjusted default for the
                     // inactive application.
@@ -121,7 +121,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 get
                 {
-                    byte[] configData = ByteConverter.BinHexFromText(" 00 16 3A 98 3A 98 00 64 3A 98 08 08 08 08 08 08 08 08 "); // Default application: Inaktiv
+                    byte[] configData = ByteConverter.BinHexFromText("00163A983A9800643A980808080808080808"); // Default application: Inaktiv
                     ApplyDeviceConfigurationParameters(ref configData);
                     return configData;
                 }
