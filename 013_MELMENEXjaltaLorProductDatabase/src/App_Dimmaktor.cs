@@ -104,7 +104,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The seven booleans are positional; the command objects use one pattern, the
 				// feedback objects another, and ROIE speed objects differ from ROID ones only in
 				// the third and fourth, so keep positions aligned with Initialize when editing.
-				base.Initialize(0, true, false, false, false, true, false, true, (byte)3, (MELMENEX.jaltaLor.PDBEnums.ObjectType) ObjectType.None, 0, "Text_Schalten", null);
+				base.Initialize(0, true, false, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 0, "Text_Schalten", null);
 			}
 
 			public static Obj_Schalten Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -160,7 +160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// The type is parsed from a literal at construction and cast to ObjectType; it
 				// stays fixed because Type is not overridden here.
-				base.Initialize(1, true, false, false, false, true, false, true, (byte)3, (MELMENEX.jaltaLor.PDBEnums.ObjectType) int.Parse("2"), 1, "Text_relativesDimmen", null);
+				base.Initialize(1, true, false, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Control4, 1, "Text_relativesDimmen", null);
 			}
 
 			public static Obj_Relatives_Dimmen Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -181,7 +181,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Wertdimmen(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				base.Application = application;
-				base.Initialize(2, true, false, false, false, true, false, true, (byte)3, (MELMENEX.jaltaLor.PDBEnums.ObjectType) int.Parse("3"), 2, "Text_Wert", null);
+				base.Initialize(2, true, false, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Percent8, 2, "Text_Wert", null);
 			}
 
 			public static Obj_Wertdimmen Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -198,8 +198,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			get {
 				if(this.Application.Parameters[0].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[0].Parameters[0].ParameterValue) == 1)
-					return object.Equals((MELMENEX.jaltaLor.PDBEnums.ObjectType) int.Parse("4"), (MELMENEX.jaltaLor.PDBEnums.ObjectType) int.Parse("26"))?base.Type:(MELMENEX.jaltaLor.PDBEnums.ObjectType) int.Parse("4");
-				else return (MELMENEX.jaltaLor.PDBEnums.ObjectType) int.Parse("3");
+					return object.Equals(MELMENEX.jaltaLor.PDBEnums.ObjectType.Unsigned8, MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown)?base.Type:MELMENEX.jaltaLor.PDBEnums.ObjectType.Unsigned8;
+				else return MELMENEX.jaltaLor.PDBEnums.ObjectType.Percent8;
 				}
 			}
 			/// <summary>
@@ -243,7 +243,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Takes number 3 and a fixed type; whether it is present at all is decided by the
 				// Exists override below.
-				base.Initialize(3, true, false, false, false, true, false, true, (byte)3, (MELMENEX.jaltaLor.PDBEnums.ObjectType) ObjectType.None, 3, "Text_Freigabe", null);
+				base.Initialize(3, true, false, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 3, "Text_Freigabe", null);
 			}
 
 			public static Obj_Sperren Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -278,7 +278,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Uses the feedback flag pattern (third and sixth flags set, fifth cleared) shared
 				// with Obj_Dimm_Rueckmeldung and Obj_Fehler_Meldung.
-				base.Initialize(4, true, false, true, false, false, true, true, (byte)3, (MELMENEX.jaltaLor.PDBEnums.ObjectType) ObjectType.None, 4, "Text_RueckmeldungSchalten", null);
+				base.Initialize(4, true, false, true, false, false, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 4, "Text_RueckmeldungSchalten", null);
 			}
 
 			public static Obj_Schalt_Rueckmeldung Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -314,7 +314,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Starts with type 3 like Obj_Wertdimmen; the Type override below changes it
 				// together with that object.
-				base.Initialize(5, true, false, true, false, false, true, true, (byte)3, (MELMENEX.jaltaLor.PDBEnums.ObjectType) int.Parse("3"), 5, "Text_RueckmeldungWert", null);
+				base.Initialize(5, true, false, true, false, false, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Percent8, 5, "Text_RueckmeldungWert", null);
 			}
 
 			public static Obj_Dimm_Rueckmeldung Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -342,8 +342,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 			get {
 				if(this.Application.Parameters[0].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[0].Parameters[0].ParameterValue) == 1)
-					return object.Equals((MELMENEX.jaltaLor.PDBEnums.ObjectType) int.Parse("4"), (MELMENEX.jaltaLor.PDBEnums.ObjectType) int.Parse("26"))?base.Type:(MELMENEX.jaltaLor.PDBEnums.ObjectType) int.Parse("4");
-				else return (MELMENEX.jaltaLor.PDBEnums.ObjectType) int.Parse("3");
+					return object.Equals(MELMENEX.jaltaLor.PDBEnums.ObjectType.Unsigned8, MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown)?base.Type:MELMENEX.jaltaLor.PDBEnums.ObjectType.Unsigned8;
+				else return MELMENEX.jaltaLor.PDBEnums.ObjectType.Percent8;
 				}
 			}
 			#endregion	    
@@ -360,7 +360,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				base.Application = application;
 				// Its type is fixed at 4 here and does not follow Par_Objekttyp_Dimming_Value.
-				base.Initialize(6, true, false, true, false, false, true, true, (byte)3, (MELMENEX.jaltaLor.PDBEnums.ObjectType) int.Parse("4"), 6, "Text_Fehler", null);
+				base.Initialize(6, true, false, true, false, false, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Unsigned8, 6, "Text_Fehler", null);
 			}
 
 			public static Obj_Fehler_Meldung Create(MELMENEX.jaltaLor.ProductData.Application application)

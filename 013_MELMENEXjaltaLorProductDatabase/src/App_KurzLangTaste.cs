@@ -89,11 +89,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_Wert_KurzBed(MELMENEX.jaltaLor.ProductData.Application application)
             {
                 Application=application;
-                // default(ObjectType) is passed here, so the type stored at construction is the
+                // ObjectType.Bit is passed here, so the type stored at construction is the
                 // enum's zero value; the Type override below is what reports the chosen format.
                 // This call differs from the long-press object only in the first argument (0
                 // against 1), the eleventh argument and the text key.
-                Initialize(0, true, true, true, false, true, false, true, 3, default(MELMENEX.jaltaLor.PDBEnums.ObjectType), 0, "Text_WertSchaltenbeikurzerBedienung", null);
+                Initialize(0, true, true, true, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 0, "Text_WertSchaltenbeikurzerBedienung", null);
              
             }
 
@@ -118,56 +118,56 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // numbers, at most one branch returns.
                     if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 1)
                     {
-                        var ot = 3;
+                        var ot = (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Percent8;
                         // Trace for selector 1: ot is 3, and 3 != 26 is true, so (int)3 is cast
                         // back to ObjectType and returned. base.Type would be taken only if ot
                         // were 26, which none of the literals assigned in this getter are.
-                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType) ( ot != 26 ? (int) ot : (int) base.Type);
+                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType) ( ot != (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown ? (int) ot : (int) base.Type);
                     }
                     if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 2)
                     {
-                        var ot = 4;
-                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType)(ot != 26 ? (int) ot : (int) base.Type);
+                        var ot = (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Unsigned8;
+                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType)(ot != (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown ? (int) ot : (int) base.Type);
                     }
                     if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 3)
                     {
                         // Selector 3 gives 9 and selector 4 gives 8, so the returned numbers do
                         // not rise with the selector; keep this table identical to the one in
                         // Obj_Wert_LangBed.Type when editing either.
-                        var ot = 9;
-                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType)(ot != 26 ? (int) ot : (int) base.Type);
+                        var ot = (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.F16;
+                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType)(ot != (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown ? (int) ot : (int) base.Type);
                     }
                     if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 4)
                     {
-                        var ot = 8;
-                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType)(ot != 26 ? (int) ot : (int) base.Type);
+                        var ot = (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.S16;
+                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType)(ot != (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown ? (int) ot : (int) base.Type);
                     }
                     if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 5)
                     {
-                        var ot = 7;
-                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType)(ot != 26 ? (int) ot : (int) base.Type);
+                        var ot = (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.U16;
+                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType)(ot != (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown ? (int) ot : (int) base.Type);
                     }
                     if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 6)
                     {
                         // Selectors 6, 7 and 8 map to 14, 13 and 12, again in falling order,
                         // mirroring the 9, 8, 7 run for selectors 3, 4 and 5.
-                        var ot = 14;
-                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType) ( ot != 26 ? (int) ot : (int) base.Type);
+                        var ot = (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.F32;
+                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType) ( ot != (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown ? (int) ot : (int) base.Type);
                     }
                     if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 7)
                     {
-                        var ot = 13;
-                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType) ( ot != 26 ? (int) ot : (int) base.Type);
+                        var ot = (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.S32;
+                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType) ( ot != (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown ? (int) ot : (int) base.Type);
                     }
                     if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 8)
                     {
-                        var ot = 12;
-                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType) ( ot != 26 ? (int) ot : (int) base.Type);
+                        var ot = (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.U32;
+                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType) ( ot != (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown ? (int) ot : (int) base.Type);
                     }
                     // Reached when the selector is hidden, holds 0, or holds a value outside 1 to
                     // 8. Selector 0, the first option registered in Var_Objekttyp, always ends
-                    // here and yields default(ObjectType), the same value passed to Initialize.
-                    return default(MELMENEX.jaltaLor.PDBEnums.ObjectType);
+                    // here and yields ObjectType.Bit, the same value passed to Initialize.
+                    return MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit;
                 }
             }
         }
@@ -183,7 +183,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // First argument 1 is this object's position in CommunicationObjects; the eleventh
                 // argument is 1 here against 0 in the short-press object, and the text key names
                 // the long press.
-                Initialize(1, true, true, true, false, true, false, true, 3, default(MELMENEX.jaltaLor.PDBEnums.ObjectType), 1, "Text_WertSchaltenbeilangerBedienung", null);
+                Initialize(1, true, true, true, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 1, "Text_WertSchaltenbeilangerBedienung", null);
              
             }
 
@@ -203,47 +203,47 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 1)
                     {
-                        var ot = 3;
-                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType) ( ot != 26 ? (int) ot : (int) base.Type);
+                        var ot = (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Percent8;
+                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType) ( ot != (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown ? (int) ot : (int) base.Type);
                     }
                     if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 2)
                     {
-                        var ot = 4;
-                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType)(ot != 26 ? (int) ot : (int) base.Type);
+                        var ot = (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Unsigned8;
+                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType)(ot != (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown ? (int) ot : (int) base.Type);
                     }
                     if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 3)
                     {
-                        var ot = 9;
-                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType)(ot != 26 ? (int) ot : (int) base.Type);
+                        var ot = (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.F16;
+                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType)(ot != (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown ? (int) ot : (int) base.Type);
                     }
                     if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 4)
                     {
-                        var ot = 8;
-                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType)(ot != 26 ? (int) ot : (int) base.Type);
+                        var ot = (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.S16;
+                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType)(ot != (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown ? (int) ot : (int) base.Type);
                     }
                     if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 5)
                     {
-                        var ot = 7;
-                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType)(ot != 26 ? (int) ot : (int) base.Type);
+                        var ot = (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.U16;
+                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType)(ot != (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown ? (int) ot : (int) base.Type);
                     }
                     if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 6)
                     {
-                        var ot = 14;
-                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType)(ot != 26 ? (int) ot : (int) base.Type);
+                        var ot = (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.F32;
+                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType)(ot != (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown ? (int) ot : (int) base.Type);
                     }
                     if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 7)
                     {
-                        var ot = 13;
-                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType) ( ot != 26 ? (int) ot : (int) base.Type);
+                        var ot = (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.S32;
+                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType) ( ot != (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown ? (int) ot : (int) base.Type);
                     }
                     if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 8)
                     {
-                        var ot = 12;
-                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType) ( ot != 26 ? (int) ot : (int) base.Type);
+                        var ot = (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.U32;
+                        return (MELMENEX.jaltaLor.PDBEnums.ObjectType) ( ot != (int) MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown ? (int) ot : (int) base.Type);
                     }
                     // Fallback for selector 0, a hidden selector, or any value outside 1 to 8; it
-                    // returns default(ObjectType), just as the short-press object does.
-                    return default(MELMENEX.jaltaLor.PDBEnums.ObjectType);
+                    // returns ObjectType.Bit, just as the short-press object does.
+                    return MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit;
                 }
             }
         }

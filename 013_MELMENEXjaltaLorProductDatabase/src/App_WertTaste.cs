@@ -89,13 +89,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			#region Construction
 
 			/// <summary>
-			/// Passes ObjectTypeUndefined to Initialize. Callers still see the type through the
+			/// Passes ObjectType.Bit to Initialize. Callers still see the type through the
 			/// Type override below, which is derived from the selector each time it is read.
 			/// </summary>
 			Obj_Wert(Application application)
 			{
 				base.Application = application;
-				Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 0, "Text_Schalten", null);
+				Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Schalten", null);
 			}
 
 			public static Obj_Wert Create(Application application)
@@ -154,8 +154,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					}
 					// Reached for any number outside 1 to 8, including 0, and whenever the
 					// selector does not exist. With the selector at 0, where the 1-bit pair
-					// exists, the object therefore reports ObjectTypeUndefined.
-					return ObjectType.Unknown;
+					// exists, the object therefore reports Bit.
+					return ObjectType.Bit;
 				}
 			}
 			#endregion

@@ -123,10 +123,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Passes 0 first, the same number as its slot in CommunicationObjects, and
-				// ObjectType.Unknown. Callers that read the overridden Type property get the
-				// computed value instead; they see Undefined only when Par_Objekttyp0 matches none
+				// ObjectType.Bit. Callers that read the overridden Type property get the
+				// computed value instead; they see Bit only when Par_Objekttyp0 matches none
 				// of the tested values.
-				Initialize(0, true, true, true, false, true, false, true, (Byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown, 0, "Text_SchaltensteigendeFlanke", null);
+				Initialize(0, true, true, true, false, true, false, true, (Byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 0, "Text_SchaltensteigendeFlanke", null);
 			}
 
 			/// <summary>
@@ -199,9 +199,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					}
 					// Reached when Par_Objekttyp0 does not exist or holds a value outside 1..8,
 					// including 0 and a null converted to 0. Example: a setting of 0 returns
-					// Undefined here, while the same 0 makes the 1 Bit rising-edge value
+					// Bit here, while the same 0 makes the 1 Bit rising-edge value
 					// parameters visible on Pag_Erweitert.
-					return MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown;
+					return MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit;
 				}
 			}
 		}
@@ -223,7 +223,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The first and eleventh arguments are 1 where the rising-edge object passes 0.
 				// The first matches slot 1 in CommunicationObjects; the text key names the falling
 				// edge.
-				Initialize(1, true, true, true, false, true, false, true, (Byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown, 1, "Text_SchaltenfallendeFlanke", null);
+				Initialize(1, true, true, true, false, true, false, true, (Byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 1, "Text_SchaltenfallendeFlanke", null);
 			}
 
 			/// <summary>
@@ -290,8 +290,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						return MELMENEX.jaltaLor.PDBEnums.ObjectType.U32;
 					}
 					// A missing Par_Objekttyp1, or a value of 0 or above 8, leaves the
-					// falling-edge object Undefined.
-					return MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown;
+					// falling-edge object Bit.
+					return MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit;
 				}
 			}
 		}

@@ -81,7 +81,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		public class Obj_Wert : CommunicationObject {
 			private Obj_Wert(Application application) {
 				Application = application;
-				Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 1, "Text_WertDrehen", null);
+				Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Scaling, 1, "Text_WertDrehen", null);
 			}
 			/// <summary>
 			/// The `new` modifier hides the base class's static Create. The private constructor
@@ -98,13 +98,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
          public override ObjectType Type {
             get {
 					// Example: object type set to 1 returns Byte. Value 0, or an object-type
-					// parameter that does not exist, falls through to Custom, the type passed to
+					// parameter that does not exist, falls through to Scaling (1 byte percent), the type passed to
 					// Initialize. Convert.ToInt64 compares ParameterValue whatever IConvertible
 					// numeric type it holds.
 					if (Application.Parameters[(int)ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_Objekttyp].ParameterValue) == 1) {
 						return ObjectType.U8;
 					}
-					return ObjectType.Unknown;
+					return ObjectType.Scaling;
             }
 			}
 		}

@@ -78,7 +78,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Obj_Schalten1(Application application)
 			{
 				Application = application;
-				base.Initialize(0, true, false, true, false, true, false, true, 3, ObjectType.Unknown, 0, "Text_SchaltenStufe1", null);
+				base.Initialize(0, true, false, true, false, true, false, true, 3, ObjectType.Bit, 0, "Text_SchaltenStufe1", null);
 			}
 
 			static public Obj_Schalten1 Create(Application application)
@@ -92,7 +92,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Obj_Schalten2(Application application)
 			{
 				Application = application;
-				base.Initialize(1, true, false, true, false, true, false, true, 3, ObjectType.Unknown, 1, "Text_SchaltenStufe2", null);
+				base.Initialize(1, true, false, true, false, true, false, true, 3, ObjectType.Bit, 1, "Text_SchaltenStufe2", null);
 			}
 
 			static public Obj_Schalten2 Create(Application application)
@@ -124,7 +124,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Obj_Schalten3(Application application)
 			{
 				Application = application;
-				base.Initialize(2, true, false, true, false, true, false, true, 3, ObjectType.Unknown, 2, "Text_SchaltenStufe3", null);
+				base.Initialize(2, true, false, true, false, true, false, true, 3, ObjectType.Bit, 2, "Text_SchaltenStufe3", null);
 			}
 
 			static public Obj_Schalten3 Create(Application application)
@@ -153,7 +153,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Obj_Schalten4(Application application)
 			{
 				Application = application;
-				base.Initialize(3, true, false, true, false, true, false, true, 3, ObjectType.Unknown, 3, "Text_SchaltenStufe4", null);
+				base.Initialize(3, true, false, true, false, true, false, true, 3, ObjectType.Bit, 3, "Text_SchaltenStufe4", null);
 			}
 
 			static public Obj_Schalten4 Create(Application application)
@@ -181,7 +181,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Obj_Schalten5(Application application)
 			{
 				Application = application;
-				base.Initialize(4, true, false, true, false, true, false, true, 3, ObjectType.Unknown, 4, "Text_SchaltenStufe5", null);
+				base.Initialize(4, true, false, true, false, true, false, true, 3, ObjectType.Bit, 4, "Text_SchaltenStufe5", null);
 			}
 
 			static public Obj_Schalten5 Create(Application application)
@@ -596,7 +596,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			private Obj_Wert1Bit(Application application)
 			{
 				Application = application;
-				base.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 0, "Text_Schalten", null);
+				base.Initialize(0, true, true, true, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Schalten", null);
 			}
 
 			static public Obj_Wert1Bit Create(Application application)
