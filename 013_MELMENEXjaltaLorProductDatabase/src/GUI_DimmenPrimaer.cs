@@ -170,7 +170,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 // that Obj_Schalten passes 1 and 1 and Obj_Wert passes 2 and 2.
                                 // The first argument matches the object's position in
                                 // CommunicationObjects.
-                                Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Unknown, 0, "Text_Freigabe", null);
+                                Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Freigabe", null);
                         }
                         public static Obj_Freigabe Create(Application application)
                         {
@@ -210,7 +210,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                         private Obj_Schalten(Application application)
                         {
                                 Application = application;
-                                Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.Unknown, 1, "Text_Schalten", null);
+                                Initialize(1, true, true, true, false, true, false, true, 3, ObjectType.Bit, 1, "Text_Schalten", null);
                         }
                         public static Obj_Schalten Create(Application application)
                         {
@@ -222,7 +222,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                 /// <summary>
                 /// Like Obj_Schalten, it carries no visibility rule of its own. It is the only
                 /// object here given a specific ObjectType; the other two pass
-                /// ObjectType.Unknown.
+                /// ObjectType.Bit.
                 /// </summary>
                 public class Obj_Wert : CommunicationObject
                 {

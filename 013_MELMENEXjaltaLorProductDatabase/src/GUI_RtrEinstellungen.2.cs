@@ -71,7 +71,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // Each branch tests Exists first, so ParameterValue is read only when the
                     // parameter is present. For example, a value of 3, an absent parameter or any
-                    // other number falls through every branch to Undefined.
+                    // other number falls through every branch to Scaling (1 byte percent).
                     if (Application.Parameters[(int)45].Parameters[(int)2].Parameters[(int)1].Exists && Convert.ToInt64(Application.Parameters[(int)45].Parameters[(int)2].Parameters[(int)1].ParameterValue) == 1)
 
 
@@ -113,7 +113,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     }
 
                     // Reached when the parameter is absent or holds a value other than 1, 2 or 4.
-                    return PDBEnums.ObjectType.Unknown;
+                    return PDBEnums.ObjectType.Scaling;
                 }
             }
         }
@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Unknown,
+                                PDBEnums.ObjectType.Bit,
                                 26,
                                 "Text_StatusKuehlen",
                                 (string)null);
@@ -198,7 +198,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Unknown,
+                                PDBEnums.ObjectType.Bit,
                                 23,
                                 "Text_ZusatzstufeKuehlen",
                                 (string)null);
@@ -257,7 +257,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
 
                     // Only the value 1 gives Switch. Any other value, or an absent parameter,
-                    // takes the else branch and gives Undefined.
+                    // takes the else branch and gives Scaling (1 byte percent).
                     if (Application.Parameters[(int)45].Parameters[(int)3].Parameters[(int)0].Exists && Convert.ToInt64(Application.Parameters[(int)45].Parameters[(int)3].Parameters[(int)0].ParameterValue) == 1)
 
                     {
@@ -271,7 +271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 
 
-                        return PDBEnums.ObjectType.Unknown;
+                        return PDBEnums.ObjectType.Scaling;
                 }
             }
         }
@@ -298,7 +298,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Unknown,
+                                PDBEnums.ObjectType.Bit,
                                 24,
                                 "Text_UmschaltungHeizen1Kuehlen0",
                                 (string)null);
@@ -355,7 +355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Unknown,
+                                PDBEnums.ObjectType.Bit,
                                 24,
                                 "Text_UmschaltungHeizen1Kuehlen0",
                                 (string)null);
@@ -413,7 +413,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Unknown,
+                                PDBEnums.ObjectType.Bit,
                                 27,
                                 "Text_FanCoilmanuellautomatik",
                                 (string)null);
@@ -472,7 +472,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Unknown,
+                                PDBEnums.ObjectType.Bits2,
                                 28,
                                 "Text_FanCoilStufe_0",
                                 (string)null);
@@ -536,7 +536,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Unknown,
+                                PDBEnums.ObjectType.Bits2,
                                 29,
                                 "Text_StatusFanCoilStufe_0",
                                 (string)null);
@@ -1188,7 +1188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Unknown,
+                                PDBEnums.ObjectType.Bit,
                                 19,
                                 "Text_Vorortbedienungzuruecksetzen",
                                 (string)null);
@@ -1246,7 +1246,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Unknown,
+                                PDBEnums.ObjectType.U8,
                                 31,
                                 "Text_Taupunktalarm",
                                 (string)null);
@@ -1300,7 +1300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Unknown,
+                                PDBEnums.ObjectType.U8,
                                 32,
                                 "Text_Kondenswasseralarm",
                                 (string)null);
@@ -1466,7 +1466,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 true,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Unknown,
+                                PDBEnums.ObjectType.U8,
                                 34,
                                 "Text_Sommerkompensation",
                                 (string)null);
@@ -1519,7 +1519,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 false,
                                 true,
                                 (byte)3,
-                                PDBEnums.ObjectType.Unknown,
+                                PDBEnums.ObjectType.U8,
                                 33,
                                 "Text_Einheitenumschaltung",
                                 (string)null);

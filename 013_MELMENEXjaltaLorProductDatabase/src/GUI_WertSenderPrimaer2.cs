@@ -159,11 +159,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Freigabe(Application application)
 			{
 				Application = application;
-				// Passes ObjectType.Unknown with no Type override, so this object's type is
+				// Passes ObjectType.Bit with no Type override, so this object's type is
 				// fixed, unlike Obj_Wert.
 				Initialize(0, true, true, false, false
 					, true, false, true
-					, 0x03, ObjectType.Unknown, 0
+					, 0x03, ObjectType.Bit, 0
 					, "Text_Freigabe", null);
 			}
 			
