@@ -80,7 +80,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// The object type 16 and the key Text_Fahren passed here are the same values that
 				// the Type and NameResourceID getters fall back to.
-				Initialize(0, true, true, true, false, true, false, true, (byte)(3), (ObjectType)(16), 1, "Text_Fahren", null);
+				Initialize(0, true, true, true, false, true, false, true, (byte)(3), ObjectType.Bit, 1, "Text_Fahren", null);
 			}
 			public static Obj_Fahren Create(Application application)
 			{
@@ -90,14 +90,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					// Recomputed on every read. The type is (ObjectType)(3) when the switch exists
+					// Recomputed on every read. The type is ObjectType.Percent8 when the switch exists
 					// and is 0 (Jalousie) and the Jalousie object type at [6] is 1; otherwise it
-					// is 16. The && chain short-circuits, so [6] is only read after the switch is
+					// is Bit. The && chain short-circuits, so [6] is only read after the switch is
 					// known to exist and be 0, which is exactly when Par_ObjekttypJalousie.Exists
-					// holds. The constant 3 never equals 26, so base.Type is never returned. With
-					// the switch at 1, the result is 16 whatever Par_ObjekttypRolllade holds.
-					if(Application.Parameters[1].Parameters[0].Exists == true && Convert.ToInt64(Application.Parameters[1].Parameters[0].ParameterValue) == 0L && Convert.ToInt64(Application.Parameters[0].Parameters[6].ParameterValue) == 1L) { ObjectType objectType = (ObjectType)(3); return objectType != (ObjectType)(26) ? objectType : base.Type; }
-					return (ObjectType)(16);
+					// holds. Percent8 never equals Unknown, so base.Type is never returned. With
+					// the switch at 1, the result is Bit whatever Par_ObjekttypRolllade holds.
+					if(Application.Parameters[1].Parameters[0].Exists == true && Convert.ToInt64(Application.Parameters[1].Parameters[0].ParameterValue) == 0L && Convert.ToInt64(Application.Parameters[0].Parameters[6].ParameterValue) == 1L) { ObjectType objectType = ObjectType.Percent8; return objectType != ObjectType.Unknown ? objectType : base.Type; }
+					return ObjectType.Bit;
 				}
 			}
 			protected override string NameResourceID
@@ -125,7 +125,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				this.Application = application;
 				// The type 17 and the key Text_Verstellen are the fallbacks of the getters below.
-				Initialize(1, true, true, true, false, true, false, true, (byte)(3), (ObjectType)(17), 0, "Text_Verstellen", null);
+				Initialize(1, true, true, true, false, true, false, true, (byte)(3), ObjectType.Bit, 0, "Text_Verstellen", null);
 			}
 			public static Obj_VerstellenJalousie Create(Application application)
 			{
@@ -147,9 +147,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				get
 				{
 					// The condition is the same as in Obj_Fahren.Type, so both objects change to
-					// (ObjectType)(3) together; otherwise the type is 17.
-					if(Application.Parameters[1].Parameters[0].Exists == true && Convert.ToInt64(Application.Parameters[1].Parameters[0].ParameterValue) == 0L && Convert.ToInt64(Application.Parameters[0].Parameters[6].ParameterValue) == 1L) { ObjectType objectType = (ObjectType)(3); return objectType != (ObjectType)(26) ? objectType : base.Type; }
-					return (ObjectType)(17);
+					// ObjectType.Percent8 together; otherwise the type is Bit.
+					if(Application.Parameters[1].Parameters[0].Exists == true && Convert.ToInt64(Application.Parameters[1].Parameters[0].ParameterValue) == 0L && Convert.ToInt64(Application.Parameters[0].Parameters[6].ParameterValue) == 1L) { ObjectType objectType = ObjectType.Percent8; return objectType != ObjectType.Unknown ? objectType : base.Type; }
+					return ObjectType.Bit;
 				}
 			}
 			protected override string NameResourceID

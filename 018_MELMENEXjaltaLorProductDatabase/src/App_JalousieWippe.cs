@@ -553,8 +553,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				return new Obj_Fahren(application);
 			}
 			/// <summary>
-			/// In 1-byte mode the fixed code 0x03 is used; it falls back to the base type only if
-			/// the code were 0x1a. In every other case the object stays a Key object.
+			/// In 1-byte mode the fixed type Percent8 is used; it falls back to the base type only if
+			/// that type were Unknown. In every other case the object stays a Key object.
 			/// </summary>
 			public override ObjectType Type 
 			{
@@ -562,8 +562,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					if (this.Application.Parameters[(int)App_JalousieWippe.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_JalousieWippe.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 1L)
 					{
-						ObjectType erg = (ObjectType)0x03;
-						return erg != (ObjectType)0x1a ? erg : base.Type;
+						ObjectType erg = ObjectType.Percent8;
+						return erg != ObjectType.Unknown ? erg : base.Type;
 					}
 					return ObjectType.Bit;
 				}
@@ -605,8 +605,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// one-byte type.
 					if (this.Application.Parameters[(int)App_JalousieWippe.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_JalousieWippe.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Objekttyp].ParameterValue) == 1L)
 					{
-						ObjectType erg = (ObjectType)0x03;
-						return erg != (ObjectType)0x1a ? erg : base.Type;
+						ObjectType erg = ObjectType.Percent8;
+						return erg != ObjectType.Unknown ? erg : base.Type;
 					}
 					return ObjectType.U8;
 				}
