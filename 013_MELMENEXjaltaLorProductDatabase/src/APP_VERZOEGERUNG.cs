@@ -90,13 +90,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		public class Obj_Eingang : MELMENEX.jaltaLor.ProductData.CommunicationObject
 		{
 			/// <summary>
-			/// The (ObjectType)0 handed to Initialize is not what callers of Type see, because the
+			/// The ObjectType.Bit handed to Initialize is not what callers of Type see, because the
 			/// override below replaces the getter.
 			/// </summary>
 			private Obj_Eingang(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				base.Application = application;
-					base.Initialize(0, true, false, false, false, true, false, true, (byte)3, (MELMENEX.jaltaLor.PDBEnums.ObjectType)0, 0, "Text_Eingang", (string)null);
+					base.Initialize(0, true, false, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 0, "Text_Eingang", (string)null);
 			}			
 				public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Obj_Eingang Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Ausgang(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				base.Application = application;
-					base.Initialize(1, true, false, true, false, false, false, true, (byte)3, (MELMENEX.jaltaLor.PDBEnums.ObjectType)0, 1, "Text_Ausgang", (string)null);
+					base.Initialize(1, true, false, true, false, false, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 1, "Text_Ausgang", (string)null);
 			}
 				
 			public static MELMENEX.jaltaLor.ProductDatabase.App_Verzoegerung.Obj_Ausgang Create(MELMENEX.jaltaLor.ProductData.Application application)

@@ -118,7 +118,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_SwitchOnOff(Application application) : base()
 			{
 				Application = application;
-				Initialize(9, true, false, true, false, false, false, true, 3, (MELMENEX.jaltaLor.PDBEnums.ObjectType)0, 9, "Text_BewegungMaster", null);
+				Initialize(9, true, false, true, false, false, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 9, "Text_BewegungMaster", null);
 			}
 
 			public static Obj_SwitchOnOff Create(Application application)
@@ -168,7 +168,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_TimedStartStop(Application application) : base()
 			{
 				Application = application;
-				Initialize(10, true, false, true, false, true, false, true, (byte)3, (ObjectType)0, 10, "Text_BewegungSlave", null);
+				Initialize(10, true, false, true, false, true, false, true, (byte)3, ObjectType.Bit, 10, "Text_BewegungSlave", null);
 			}
 
 			public static Obj_TimedStartStop Create(Application application)
@@ -191,7 +191,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 Application = application;
-                Initialize(14, true, false, true, false, true, false, true, (byte)3, (ObjectType)0, 14, "Text_Ueberwachung", null);
+                Initialize(14, true, false, true, false, true, false, true, (byte)3, ObjectType.Bit, 14, "Text_Ueberwachung", null);
             }
 
             public static Obj_Surveillance Create(Application application)
@@ -213,7 +213,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 Application = application;
-                Initialize(0, true, true, false, false, true, false, true, (byte)3, (ObjectType)0, 0, "Text_FreigabeBewegung", null);
+                Initialize(0, true, true, false, false, true, false, true, (byte)3, ObjectType.Bit, 0, "Text_FreigabeBewegung", null);
             }
 
             public static Obj_Enable Create(Application application)
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 Application = application;
-                Initialize(2, true, true, false, false, true, false, true, (byte)3, (ObjectType)0, 2, "Text_Slave", null);
+                Initialize(2, true, true, false, false, true, false, true, (byte)3, ObjectType.Bit, 2, "Text_Slave", null);
             }
 
             public static Obj_MovementTrigger Create(Application application)
@@ -259,7 +259,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 Application = application;
-                Initialize(3, true, true, false, false, true, false, true, (byte)3, (ObjectType)0, 3, "Text_Aktorstatus", null);
+                Initialize(3, true, true, false, false, true, false, true, (byte)3, ObjectType.Bit, 3, "Text_Aktorstatus", null);
             }
 
             public static Obj_InputOnOff Create(Application application)
@@ -332,7 +332,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 Application = application;
-                Initialize(7, true, true, false, false, true, false, true, (byte)3, (ObjectType)9, 7, "Text_Helligkeitsschwelleintern", null);
+                Initialize(7, true, true, false, false, true, false, true, (byte)3, ObjectType.F16, 7, "Text_Helligkeitsschwelleintern", null);
             }
 
             public static Obj_BrightnessThreshholdIntern Create(Application application)
@@ -369,7 +369,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 Application = application;
-                Initialize(4, true, true, false, false, true, false, true, (byte)3, (ObjectType)0, 4, "Text_HelligkeitsunabhaengigeErfassung", null);
+                Initialize(4, true, true, false, false, true, false, true, (byte)3, ObjectType.Bit, 4, "Text_HelligkeitsunabhaengigeErfassung", null);
             }
 
             public static Obj_EnableBrightnessIndependency Create(Application application)
@@ -391,7 +391,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 Application = application;
-                Initialize(5, true, true, false, false, true, false, true, (byte)3, (ObjectType)9, 5, "Text_ExterneHelligkeit_0", null);
+                Initialize(5, true, true, false, false, true, false, true, (byte)3, ObjectType.F16, 5, "Text_ExterneHelligkeit_0", null);
             }
 
             public static Obj_BrightnessExternal Create(Application application)
@@ -421,7 +421,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 Application = application;
-                Initialize(6, true, true, false, false, true, false, true, (byte)3, (ObjectType)9, 6, "Text_Helligkeitsschwelleextern", null);
+                Initialize(6, true, true, false, false, true, false, true, (byte)3, ObjectType.F16, 6, "Text_Helligkeitsschwelleextern", null);
             }
 
             public static Obj_BrightnessThreshholdExtern Create(Application application)
@@ -453,7 +453,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 Application = application;
-                Initialize(12, true, true, false, false, true, false, true, (byte)3, (ObjectType)0, 12, "Text_ExternerTaster", null);
+                Initialize(12, true, true, false, false, true, false, true, (byte)3, ObjectType.Bit, 12, "Text_ExternerTaster", null);
             }
 
             public static Obj_ExternalSwitch Create(Application application)
@@ -475,7 +475,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 Application = application;
-                Initialize(11, true, true, false, false, true, false, true, (byte)3, (ObjectType)0, 11, "Text_UmschaltungmanuellerBetrieb", null);
+                Initialize(11, true, true, false, false, true, false, true, (byte)3, ObjectType.Bit, 11, "Text_UmschaltungmanuellerBetrieb", null);
             }
 
             public static Obj_ToggelDeviceContext Create(Application application)
@@ -521,7 +521,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 Application = application;
-                Initialize(8, true, false, true, false, false, false, true, (byte)3, (ObjectType)0, 8, "Text_StatusManuellanaus", null);
+                Initialize(8, true, false, true, false, false, false, true, (byte)3, ObjectType.Bit, 8, "Text_StatusManuellanaus", null);
             }
 
             public static Obj_LEDOutput Create(Application application)
@@ -543,7 +543,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 : base()
             {
                 Application = application;
-                Initialize(13, true, true, false, false, true, false, true, (byte)3, (ObjectType)0, 13, "Text_Testmodusaktivieren", null);
+                Initialize(13, true, true, false, false, true, false, true, (byte)3, ObjectType.Bit, 13, "Text_Testmodusaktivieren", null);
             }
 
             public static Obj_TestModeEnableObject Create(Application application)

@@ -79,7 +79,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           base.Application = application;
           // Compared with Obj_Ausgang, this object passes false as the third flag and true as the
           // fifth, and its first argument, 0, equals its slot in the CommunicationObjects array.
-          base.Initialize(0, true, false, false, false, true, false, true, (byte)( 3 ), (MELMENEX.jaltaLor.PDBEnums.ObjectType)( 0 ), 0, "Text_Eingang", null );
+          base.Initialize(0, true, false, false, false, true, false, true, (byte)( 3 ), MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 0, "Text_Eingang", null );
         }
         public static MELMENEX.jaltaLor.ProductDatabase.App_Blinken.Obj_Eingang Create(MELMENEX.jaltaLor.ProductData.Application application)
         {
@@ -94,7 +94,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           // The number 1 appears both as the first argument and as the object's array slot. Apart
           // from the text key and the second-to-last number, only the third and fifth flags differ
           // from Obj_Eingang.
-          base.Initialize(1, true, false, true, false, false, false, true, (byte)( 3 ), (MELMENEX.jaltaLor.PDBEnums.ObjectType)( 0 ), 1, "Text_Ausgang", null );
+          base.Initialize(1, true, false, true, false, false, false, true, (byte)( 3 ), MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit, 1, "Text_Ausgang", null );
         }
         public static MELMENEX.jaltaLor.ProductDatabase.App_Blinken.Obj_Ausgang Create(MELMENEX.jaltaLor.ProductData.Application application)
         {

@@ -110,7 +110,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					false, 
 					true, 
 					3, 
-					(ObjectType)4,
+					ObjectType.Unsigned8,
 					0,
 					"Text_Testaufruf", null );
 			}
@@ -139,7 +139,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					false, 
 					true, 
 					3, 
-					(ObjectType)0,
+					ObjectType.Bit,
 					1,
 					"Text_ZyklischesSendenEinAus", null );
 			}
@@ -168,7 +168,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					false, 
 					true, 
 					3, 
-					(ObjectType)4,
+					ObjectType.Unsigned8,
 					2,
 					"Text_Version", null );
 			}

@@ -75,7 +75,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_Lichtszenennummer(Application application)
             {
                 base.Application = application;
-                base.Initialize(0, true, false, true, false, false, false, true, 3, (ObjectType) 0x12, 0, "Text_Lichtszenennummer", null);
+                base.Initialize(0, true, false, true, false, false, false, true, 3, ObjectType.Scene, 0, "Text_Lichtszenennummer", null);
             }
 
             public static App_LszNebenstelleTaste.Obj_Lichtszenennummer Create(Application application)

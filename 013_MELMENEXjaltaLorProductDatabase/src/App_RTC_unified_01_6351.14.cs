@@ -82,9 +82,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Initialize runs and before any Exists call can happen.
 				Application = application;
 				// Object number 31 goes in as both the first and the eleventh argument. The flags
-				// and (ObjectType)9 are identical to those of Obj_SetpointSubstationDisplay_Slave
+				// and ObjectType.F16 are identical to those of Obj_SetpointSubstationDisplay_Slave
 				// apart from number and text key.
-				Initialize(31, true, true, true, false, true, false, true, 3, (ObjectType)9, 31, "Text_AußentemperaturfuerSommerkompensation", null);
+				Initialize(31, true, true, true, false, true, false, true, 3, ObjectType.F16, 31, "Text_AußentemperaturfuerSommerkompensation", null);
 			}
 
 			/// <summary>
@@ -153,7 +153,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Number 32 appears twice. This flag set (true, false, true, false, false, false,
 				// true) matches the one used by the slave request objects such as
 				// Obj_OnOff_Request_Slave.
-				Initialize(32, true, false, true, false, false, false, true, 3, (ObjectType)0, 32, "Text_Sommerkompensationaktiv", null);
+				Initialize(32, true, false, true, false, false, false, true, 3, ObjectType.Bit, 32, "Text_Sommerkompensationaktiv", null);
 			}
 
 			/// <summary>
@@ -214,9 +214,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				// Stored first because Exists dereferences Application on every read.
 				Application = application;
-				// Number 33 in both number positions, with the same flag set and (ObjectType)0 as
+				// Number 33 in both number positions, with the same flag set and ObjectType.Bit as
 				// Obj_Sommerkompensation.
-				Initialize(33, true, false, true, false, false, false, true, 3, (ObjectType)0, 33, "Text_Sollwerterreicht", null);
+				Initialize(33, true, false, true, false, false, false, true, 3, ObjectType.Bit, 33, "Text_Sollwerterreicht", null);
 			}
 
 			/// <summary>
@@ -279,10 +279,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Fahrenheit_Single(Application application)
 			{
 				Application = application;
-				// Number 34, the flags and (ObjectType)0 are the same in all three Fahrenheit
+				// Number 34, the flags and ObjectType.Bit are the same in all three Fahrenheit
 				// variants. Only the text key differs, so which variant applies is decided by
 				// Exists alone.
-				Initialize(34, true, true, true, false, true, false, true, 3, (ObjectType)0, 34, "Text_Einheitenumschaltung", null);
+				Initialize(34, true, true, true, false, true, false, true, 3, ObjectType.Bit, 34, "Text_Einheitenumschaltung", null);
 			}
 
 			/// <summary>
@@ -347,7 +347,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Same number and flags as Obj_Fahrenheit_Single, with a different text key.
-				Initialize(34, true, true, true, false, true, false, true, 3, (ObjectType)0, 34, "Text_EinheitenumschaltungMaster", null);
+				Initialize(34, true, true, true, false, true, false, true, 3, ObjectType.Bit, 34, "Text_EinheitenumschaltungMaster", null);
 			}
 
 			/// <summary>
@@ -411,7 +411,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Same number 34 and flags as the other two Fahrenheit variants.
-				Initialize(34, true, true, true, false, true, false, true, 3, (ObjectType)0, 34, "Text_EinheitenumschaltungSlave", null);
+				Initialize(34, true, true, true, false, true, false, true, 3, ObjectType.Bit, 34, "Text_EinheitenumschaltungSlave", null);
 			}
 
 			/// <summary>
@@ -474,7 +474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Number 35 twice, with the same flags as the Fahrenheit objects.
-				Initialize(35, true, true, true, false, true, false, true, 3, (ObjectType)0, 35, "Text_Displayhinterleuchtung", null);
+				Initialize(35, true, true, true, false, true, false, true, 3, ObjectType.Bit, 35, "Text_Displayhinterleuchtung", null);
 			}
 
 			/// <summary>
@@ -537,7 +537,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Shares number 36 with Obj_OnOff_Request_Slave. The two differ only at the
 				// second, third and fifth booleans, with everything else equal.
-				Initialize(36, true, true, false, false, true, false, true, 3, (ObjectType)0, 36, "Text_EinAusAnforderungMaster", null);
+				Initialize(36, true, true, false, false, true, false, true, 3, ObjectType.Bit, 36, "Text_EinAusAnforderungMaster", null);
 			}
 
 			/// <summary>
@@ -584,7 +584,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Same number 36 as the master variant, with the slave flag set.
-				Initialize(36, true, false, true, false, false, false, true, 3, (ObjectType)0, 36, "Text_EinAusAnforderungSlave", null);
+				Initialize(36, true, false, true, false, false, false, true, 3, ObjectType.Bit, 36, "Text_EinAusAnforderungSlave", null);
 			}
 
 			/// <summary>
@@ -634,7 +634,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Uses the slave-style flag set but with the sixth boolean true. Its slave partner
 				// carries the set the master request objects use, plus a true third boolean, so
 				// the usual pattern is reversed for this pair.
-				Initialize(37, true, false, true, false, false, true, true, 3, (ObjectType)9, 37, "Text_SollwertanzeigeMaster", null);
+				Initialize(37, true, false, true, false, false, true, true, 3, ObjectType.F16, 37, "Text_SollwertanzeigeMaster", null);
 			}
 
 			/// <summary>
@@ -681,7 +681,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Same number 37 as the master variant, with the reversed flag set described
 				// there.
-				Initialize(37, true, true, true, false, true, false, true, 3, (ObjectType)9, 37, "Text_SollwertanzeigeSlave", null);
+				Initialize(37, true, true, true, false, true, false, true, 3, ObjectType.F16, 37, "Text_SollwertanzeigeSlave", null);
 			}
 
 			/// <summary>
@@ -723,8 +723,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_SetpointStepRequest_Master(Application application)
 			{
 				Application = application;
-				// Number 38 with (ObjectType)3. The Slave variant uses the same type and number.
-				Initialize(38, true, true, false, false, true, false, true, 3, (ObjectType)3, 38, "Text_SollwertanfordernMaster", null);
+				// Number 38 with ObjectType.Percent8. The Slave variant uses the same type and number.
+				Initialize(38, true, true, false, false, true, false, true, 3, ObjectType.Percent8, 38, "Text_SollwertanfordernMaster", null);
 			}
 
 			/// <summary>
@@ -770,7 +770,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Same number 38 and type, with the slave flag set.
-				Initialize(38, true, false, true, false, false, false, true, 3, (ObjectType)3, 38, "Text_SollwertanfordernSlave", null);
+				Initialize(38, true, false, true, false, false, false, true, 3, ObjectType.Percent8, 38, "Text_SollwertanfordernSlave", null);
 			}
 
 			/// <summary>
@@ -819,7 +819,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Number 39 with the same flag pattern as Obj_SetpointSubstationDisplay_Master
 				// (sixth boolean true).
-				Initialize(39, true, false, true, false, false, true, true, 3, (ObjectType)3, 39, "Text_SollwertbestaetigenMaster", null);
+				Initialize(39, true, false, true, false, false, true, true, 3, ObjectType.Percent8, 39, "Text_SollwertbestaetigenMaster", null);
 			}
 
 			/// <summary>
@@ -866,7 +866,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Same number 39 and type as the master variant, with the flags swapped as in the
 				// display pair.
-				Initialize(39, true, true, true, false, true, false, true, 3, (ObjectType)3, 39, "Text_SollwertbestaetigenSlave", null);
+				Initialize(39, true, true, true, false, true, false, true, 3, ObjectType.Percent8, 39, "Text_SollwertbestaetigenSlave", null);
 			}
 
 			/// <summary>
@@ -910,8 +910,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Heat_Cool_Request_Master(Application application)
 			{
 				Application = application;
-				// Number 40 with (ObjectType)0 and the master request flag set.
-				Initialize(40, true, true, false, false, true, false, true, 3, (ObjectType)0, 40, "Text_HeizenKuehlenAnforderungMaster", null);
+				// Number 40 with ObjectType.Bit and the master request flag set.
+				Initialize(40, true, true, false, false, true, false, true, 3, ObjectType.Bit, 40, "Text_HeizenKuehlenAnforderungMaster", null);
 			}
 
 			/// <summary>
@@ -965,7 +965,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Same number 40 as the master variant, with the slave flag set.
-				Initialize(40, true, false, true, false, false, false, true, 3, (ObjectType)0, 40, "Text_HeizenKuehlenAnforderungSlave", null);
+				Initialize(40, true, false, true, false, false, false, true, 3, ObjectType.Bit, 40, "Text_HeizenKuehlenAnforderungSlave", null);
 			}
 
 			/// <summary>
@@ -1021,7 +1021,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Number 41 with the master request flag set.
-				Initialize(41, true, true, false, false, true, false, true, 3, (ObjectType)0, 41, "Text_LuefterstufemananfordernMaster", null);
+				Initialize(41, true, true, false, false, true, false, true, 3, ObjectType.Bit, 41, "Text_LuefterstufemananfordernMaster", null);
 			}
 
 			/// <summary>
@@ -1082,7 +1082,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Same number 41 as the master variant, with the slave flag set.
-				Initialize(41, true, false, true, false, false, false, true, 3, (ObjectType)0, 41, "Text_LuefterstufemananfordernSlave", null);
+				Initialize(41, true, false, true, false, false, false, true, 3, ObjectType.Bit, 41, "Text_LuefterstufemananfordernSlave", null);
 			}
 
 			/// <summary>
@@ -1132,8 +1132,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Fan_Level_Request_Master(Application application)
 			{
 				Application = application;
-				// Number 42 with (ObjectType)3 and the master request flag set.
-				Initialize(42, true, true, false, false, true, false, true, 3, (ObjectType)3, 42, "Text_LuefterstufeanfordernMaster", null);
+				// Number 42 with ObjectType.Percent8 and the master request flag set.
+				Initialize(42, true, true, false, false, true, false, true, 3, ObjectType.Percent8, 42, "Text_LuefterstufeanfordernMaster", null);
 			}
 
 			/// <summary>
@@ -1194,7 +1194,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Same number 42 and type as the master variant, with the slave flag set. The
 				// application is stored first so Application.Parameters can be read later.
-				Initialize(42, true, false, true, false, false, false, true, 3, (ObjectType)3, 42, "Text_LuefterstufeanfordernSlave", null);
+				Initialize(42, true, false, true, false, false, false, true, 3, ObjectType.Percent8, 42, "Text_LuefterstufeanfordernSlave", null);
 			}
 
 			/// <summary>

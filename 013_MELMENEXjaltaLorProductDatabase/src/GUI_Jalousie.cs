@@ -99,7 +99,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// The first argument 0 and the twelfth argument 0 both equal this object's
 				// position in CommunicationObjects.
-				this.Initialize(0,true,true,false,false,true,false,true,(byte)3,(MELMENEX.jaltaLor.PDBEnums.ObjectType)0,0,"Text_Freigabe",null);
+				this.Initialize(0,true,true,false,false,true,false,true,(byte)3,MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit,0,"Text_Freigabe",null);
 			}
 			public static Obj_Freigabe Create(Application application)
 			{
@@ -140,7 +140,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// The first and twelfth arguments, both 1, again equal the position in
 				// CommunicationObjects.
-				this.Initialize(1,true,false,true,false,false,false,true,(byte)3,(MELMENEX.jaltaLor.PDBEnums.ObjectType)16,1,"Text_Jalousiefahren",null);
+				this.Initialize(1,true,false,true,false,false,false,true,(byte)3,MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit,1,"Text_Jalousiefahren",null);
 			}
 			public static Obj_JalousieFahren Create(Application application)
 			{
@@ -158,7 +158,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// The position pair here is 2, and the text key names a combined step and stop
 				// function.
-				this.Initialize(2,true,false,true,false,false,false,true,(byte)3,(MELMENEX.jaltaLor.PDBEnums.ObjectType)17,2,"Text_JalousieVerstellenStopp",null);
+				this.Initialize(2,true,false,true,false,false,false,true,(byte)3,MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit,2,"Text_JalousieVerstellenStopp",null);
 			}
 			public static Obj_JalousieVerstellen Create(Application application)
 			{
@@ -177,7 +177,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// The ObjectType passed here, 3, is the same value the Type getter falls back to
 				// when the format setting is absent or not 1.
-				this.Initialize(3,true,true,false,false,true,false,true,(byte)3,(MELMENEX.jaltaLor.PDBEnums.ObjectType)3,3,"Text_StatusJalousie",null);
+				this.Initialize(3,true,true,false,false,true,false,true,(byte)3,MELMENEX.jaltaLor.PDBEnums.ObjectType.Percent8,3,"Text_StatusJalousie",null);
 			}
 			public static Obj_StatusJalousie Create(Application application)
 			{
@@ -211,13 +211,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				get
 				{
 					// Worked case: with Statusrueckmeldungen at 1 and Par_StatusFormat at 1
-					// (Text_1Bit), the getter returns (ObjectType)0. With Par_StatusFormat at 0
+					// (Text_1Bit), the getter returns ObjectType.Bit. With Par_StatusFormat at 0
 					// (Text_1Byte), or when it does not exist because Statusrueckmeldungen is 0,
-					// the getter returns (ObjectType)3.
+					// the getter returns ObjectType.Percent8.
 					if (((Element)this.Application.Parameters[(int)GUI_Jalousie.ParameterIndex.Pag_StatusAnzeige].Parameters[(int)Pag_StatusAnzeige.ParameterIndex.Par_StatusFormat]).Exists && Convert.ToInt64(this.Application.Parameters[(int)GUI_Jalousie.ParameterIndex.Pag_StatusAnzeige].Parameters[(int)Pag_StatusAnzeige.ParameterIndex.Par_StatusFormat].ParameterValue) == 1)
 					{
-						MELMENEX.jaltaLor.PDBEnums.ObjectType functionalValue = (MELMENEX.jaltaLor.PDBEnums.ObjectType)0;
-						if (functionalValue != (MELMENEX.jaltaLor.PDBEnums.ObjectType)26)
+						MELMENEX.jaltaLor.PDBEnums.ObjectType functionalValue = MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit;
+						if (functionalValue != MELMENEX.jaltaLor.PDBEnums.ObjectType.Unknown)
 						{
 							return functionalValue;
 						}
@@ -230,7 +230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						// This is the same value given to Initialize, so the 1-byte choice and the
 						// hidden case report the type the object was created with.
-						return (MELMENEX.jaltaLor.PDBEnums.ObjectType)3;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Percent8;
 					}
 				}
 			}
@@ -978,7 +978,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				}
 				/// <summary>
 				/// Value 1 (Text_1Bit) is the value Obj_StatusJalousie.Type checks to return
-				/// (ObjectType)0. Any other value leaves the type at 3.
+				/// ObjectType.Bit. Any other value leaves the type at 3.
 				/// </summary>
 				public class Var_StatusFormat : VariableEnum
 				{

@@ -116,7 +116,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Freigabe(Application application)
 			{
 				base.Application = application;
-				base.Initialize(0, true, true, false, false, true, false, true, 3, (ObjectType)0, 0, "Text_Freigabe", null);
+				base.Initialize(0, true, true, false, false, true, false, true, 3, ObjectType.Bit, 0, "Text_Freigabe", null);
 			}
 
 			public static Obj_Freigabe Create(Application application)
@@ -151,7 +151,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_JalousieFahren(Application application)
 			{
 				base.Application = application;
-				base.Initialize(1, true, false, true, false, false, false, true, 3, (ObjectType)16, 1, "Text_Jalousiefahren", null);
+				base.Initialize(1, true, false, true, false, false, false, true, 3, ObjectType.Bit, 1, "Text_Jalousiefahren", null);
 			}
 
 			public static Obj_JalousieFahren Create(Application application)
@@ -171,7 +171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_JalousieVerstellen(Application application)
 			{
 				base.Application = application;
-				base.Initialize(2, true, false, true, false, false, false, true, 3, (ObjectType)17, 2, "Text_JalousieVerstellenStopp", null);
+				base.Initialize(2, true, false, true, false, false, false, true, 3, ObjectType.Bit, 2, "Text_JalousieVerstellenStopp", null);
 			}
 
 			public static Obj_JalousieVerstellen Create(Application application)
@@ -190,7 +190,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_StatusJalousie(Application application)
 			{
 				base.Application = application;
-				base.Initialize(3, true, true, false, false, true, false, true, 3, (ObjectType)3, 3, "Text_StatusJalousie", null);
+				base.Initialize(3, true, true, false, false, true, false, true, 3, ObjectType.Percent8, 3, "Text_StatusJalousie", null);
 			}
 
 			public static Obj_StatusJalousie Create(Application application)
@@ -216,20 +216,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				get
 				{
 					// When Par_StatusFormat exists and is 1 (Text_1Bit), the getter returns
-					// (ObjectType)0. In every other case it returns (ObjectType)3, the same type
+					// ObjectType.Bit. In every other case it returns ObjectType.Percent8, the same type
 					// the constructor passes. That includes format 0 (Text_1Byte) and feedback
 					// switched off, which hides Par_StatusFormat. Example: feedback 1 with format
 					// 1 gives 0, and feedback 1 with format 0 gives 3.
 					if (Application.Parameters[(int)GUI_Jalousie2.ParameterIndex.Pag_StatusAnzeige].Parameters[(int)GUI_Jalousie2.Pag_StatusAnzeige.ParameterIndex.Par_StatusFormat].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_Jalousie2.ParameterIndex.Pag_StatusAnzeige].Parameters[(int)GUI_Jalousie2.Pag_StatusAnzeige.ParameterIndex.Par_StatusFormat].ParameterValue) == 1)
 					{
-						ObjectType _val = (ObjectType)0;
-						if (_val != (ObjectType)26)
+						ObjectType _val = ObjectType.Bit;
+						if (_val != ObjectType.Unknown)
 						    return _val;
 						else
 						    return base.Type;
 					}
 					else
-						return (ObjectType)3;
+						return ObjectType.Percent8;
 				}
 			}
 		}
@@ -1121,7 +1121,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					get
 					{
 						// Shown only once feedback is switched on. When it is hidden,
-						// Obj_StatusJalousie.Type falls back to (ObjectType)3.
+						// Obj_StatusJalousie.Type falls back to ObjectType.Percent8.
 						if (Application.Parameters[(int)GUI_Jalousie2.ParameterIndex.Pag_StatusAnzeige].Parameters[(int)GUI_Jalousie2.Pag_StatusAnzeige.ParameterIndex.Par_StatusRueckmeldungen].Exists && System.Convert.ToInt64(Application.Parameters[(int)GUI_Jalousie2.ParameterIndex.Pag_StatusAnzeige].Parameters[(int)GUI_Jalousie2.Pag_StatusAnzeige.ParameterIndex.Par_StatusRueckmeldungen].ParameterValue) == 1)
 							return true;
 						else

@@ -173,21 +173,21 @@ public class GUI_Wecker : GenericApplication
 		public override ObjectType Type			{ get
 		{
 			if(Application.Parameters[7].Exists && System.Convert.ToInt64(Application.Parameters[7].ParameterValue) == 1)	// 1 bit Fahren
-				return (ObjectType) 16;
+				return ObjectType.Bit;
 			else if(Application.Parameters[7].Exists && System.Convert.ToInt64(Application.Parameters[7].ParameterValue) == 2)	// 1 Byte 0-100 Prozent
-				return (ObjectType) 3;
+				return ObjectType.Percent8;
 			else if(Application.Parameters[7].Exists && System.Convert.ToInt64(Application.Parameters[7].ParameterValue) == 3)	// Szenenaufruf
-				return (ObjectType) 18;
+				return ObjectType.Scene;
 			else if(Application.Parameters[7].Exists && System.Convert.ToInt64(Application.Parameters[7].ParameterValue) == 4)	// 1 Byte 0-255 Wert
-				return (ObjectType) 4;
+				return ObjectType.Unsigned8;
 			else if(Application.Parameters[7].Exists && System.Convert.ToInt64(Application.Parameters[7].ParameterValue) == 5)	// 2 ByteUnsigned
-				return (ObjectType) 7;
+				return ObjectType.U16;
 			else if(Application.Parameters[7].Exists && System.Convert.ToInt64(Application.Parameters[7].ParameterValue) == 6)	// Temperatur relative
-				return (ObjectType) 9;
+				return ObjectType.F16;
 			else if(Application.Parameters[7].Exists && System.Convert.ToInt64(Application.Parameters[7].ParameterValue) == 7)	// Temperatur absolut
-				return (ObjectType) 9;
+				return ObjectType.F16;
 			else
-				return (ObjectType) 0;
+				return ObjectType.Bit;
 		}}
 	}
 	
@@ -211,21 +211,21 @@ public class GUI_Wecker : GenericApplication
 		public override ObjectType Type			{ get
 		{
 			if(Application.Parameters[7].Exists && System.Convert.ToInt64(Application.Parameters[7].ParameterValue) == 1)	// 1 bit Fahren
-				return (ObjectType) 16;
+				return ObjectType.Bit;
 			else if(Application.Parameters[7].Exists && System.Convert.ToInt64(Application.Parameters[7].ParameterValue) == 2)	// 1 Byte 0-100 Prozent
-				return (ObjectType) 3;
+				return ObjectType.Percent8;
 			else if(Application.Parameters[7].Exists && System.Convert.ToInt64(Application.Parameters[7].ParameterValue) == 3)	// Szenenaufruf
-				return (ObjectType) 18;
+				return ObjectType.Scene;
 			else if(Application.Parameters[7].Exists && System.Convert.ToInt64(Application.Parameters[7].ParameterValue) == 4)	// 1 Byte 0-255 Wert
-				return (ObjectType) 4;
+				return ObjectType.Unsigned8;
 			else if(Application.Parameters[7].Exists && System.Convert.ToInt64(Application.Parameters[7].ParameterValue) == 5)	// 2 ByteUnsigned
-				return (ObjectType) 7;
+				return ObjectType.U16;
 			else if(Application.Parameters[7].Exists && System.Convert.ToInt64(Application.Parameters[7].ParameterValue) == 6)	// Temperatur relative
-				return (ObjectType) 9;
+				return ObjectType.F16;
 			else if(Application.Parameters[7].Exists && System.Convert.ToInt64(Application.Parameters[7].ParameterValue) == 7)	// Temperatur absolut
-				return (ObjectType) 9;
+				return ObjectType.F16;
 			else
-				return (ObjectType) 0;
+				return ObjectType.Bit;
 		}}
 	}
 	#endregion

@@ -217,9 +217,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // exist, every test fails and the getter falls through to none.
                if ((this.Application.Parameters[9].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[9].Parameters[1].ParameterValue) == 1)))
                {
-                  // Selection 1 maps to the enum member numbered 16. These are raw casts, so they
-                  // only make sense while the ObjectType numbering stays the same.
-                  ObjectType result = ((ObjectType)(16));
+                  // Selection 1 (1 bit move) maps to Bit.
+                  ObjectType result = (ObjectType.Bit);
                   // If a cast lands on ObjectType.Unknown, the base type is returned instead, so
                   // undefined is never handed out from a matched branch.
                   if ((result != ObjectType.Unknown))
@@ -232,7 +231,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // and the first match returns.
                if ((this.Application.Parameters[9].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[9].Parameters[1].ParameterValue) == 2)))
                {
-                  ObjectType result = ((ObjectType)(18));
+                  ObjectType result = (ObjectType.Scene);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -243,7 +242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // numbers no longer differ by a fixed amount.
                if ((this.Application.Parameters[9].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[9].Parameters[1].ParameterValue) == 3)))
                {
-                  ObjectType result = ((ObjectType)(3));
+                  ObjectType result = (ObjectType.Percent8);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -253,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // Selection 4 maps to member 4.
                if ((this.Application.Parameters[9].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[9].Parameters[1].ParameterValue) == 4)))
                {
-                  ObjectType result = ((ObjectType)(4));
+                  ObjectType result = (ObjectType.Unsigned8);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -263,7 +262,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[9].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[9].Parameters[1].ParameterValue) == 5)))
                {
                   // Selection 5 maps to member 9.
-                  ObjectType result = ((ObjectType)(9));
+                  ObjectType result = (ObjectType.F16);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -274,7 +273,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // type and cannot be told apart from Type alone.
                if ((this.Application.Parameters[9].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[9].Parameters[1].ParameterValue) == 6)))
                {
-                  ObjectType result = ((ObjectType)(9));
+                  ObjectType result = (ObjectType.F16);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -284,7 +283,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[9].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[9].Parameters[1].ParameterValue) == 7)))
                {
                   // Selection 7 maps to member 7, the highest selection handled.
-                  ObjectType result = ((ObjectType)(7));
+                  ObjectType result = (ObjectType.U16);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -364,7 +363,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // needs the same change in the other three.
                if ((this.Application.Parameters[10].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[10].Parameters[1].ParameterValue) == 1)))
                {
-                  ObjectType result = ((ObjectType)(16));
+                  ObjectType result = (ObjectType.Bit);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -373,7 +372,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                if ((this.Application.Parameters[10].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[10].Parameters[1].ParameterValue) == 2)))
                {
-                  ObjectType result = ((ObjectType)(18));
+                  ObjectType result = (ObjectType.Scene);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -382,7 +381,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                if ((this.Application.Parameters[10].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[10].Parameters[1].ParameterValue) == 3)))
                {
-                  ObjectType result = ((ObjectType)(3));
+                  ObjectType result = (ObjectType.Percent8);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -391,7 +390,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                if ((this.Application.Parameters[10].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[10].Parameters[1].ParameterValue) == 4)))
                {
-                  ObjectType result = ((ObjectType)(4));
+                  ObjectType result = (ObjectType.Unsigned8);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -401,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                if ((this.Application.Parameters[10].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[10].Parameters[1].ParameterValue) == 5)))
                {
                   // Selection 5 maps to member 9; the next branch gives 9 for selection 6 as well.
-                  ObjectType result = ((ObjectType)(9));
+                  ObjectType result = (ObjectType.F16);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -410,7 +409,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                if ((this.Application.Parameters[10].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[10].Parameters[1].ParameterValue) == 6)))
                {
-                  ObjectType result = ((ObjectType)(9));
+                  ObjectType result = (ObjectType.F16);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -419,7 +418,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                if ((this.Application.Parameters[10].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[10].Parameters[1].ParameterValue) == 7)))
                {
-                  ObjectType result = ((ObjectType)(7));
+                  ObjectType result = (ObjectType.U16);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -497,7 +496,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // mapping as the other Wert objects.
                if ((this.Application.Parameters[11].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[11].Parameters[1].ParameterValue) == 1)))
                {
-                  ObjectType result = ((ObjectType)(16));
+                  ObjectType result = (ObjectType.Bit);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -506,7 +505,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                if ((this.Application.Parameters[11].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[11].Parameters[1].ParameterValue) == 2)))
                {
-                  ObjectType result = ((ObjectType)(18));
+                  ObjectType result = (ObjectType.Scene);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -515,7 +514,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                if ((this.Application.Parameters[11].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[11].Parameters[1].ParameterValue) == 3)))
                {
-                  ObjectType result = ((ObjectType)(3));
+                  ObjectType result = (ObjectType.Percent8);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -524,7 +523,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                if ((this.Application.Parameters[11].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[11].Parameters[1].ParameterValue) == 4)))
                {
-                  ObjectType result = ((ObjectType)(4));
+                  ObjectType result = (ObjectType.Unsigned8);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -533,7 +532,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                if ((this.Application.Parameters[11].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[11].Parameters[1].ParameterValue) == 5)))
                {
-                  ObjectType result = ((ObjectType)(9));
+                  ObjectType result = (ObjectType.F16);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -542,7 +541,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                if ((this.Application.Parameters[11].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[11].Parameters[1].ParameterValue) == 6)))
                {
-                  ObjectType result = ((ObjectType)(9));
+                  ObjectType result = (ObjectType.F16);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -551,7 +550,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                if ((this.Application.Parameters[11].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[11].Parameters[1].ParameterValue) == 7)))
                {
-                  ObjectType result = ((ObjectType)(7));
+                  ObjectType result = (ObjectType.U16);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -627,7 +626,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                // array, so appending entries after it does not disturb this lookup.
                if ((this.Application.Parameters[12].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[12].Parameters[1].ParameterValue) == 1)))
                {
-                  ObjectType result = ((ObjectType)(16));
+                  ObjectType result = (ObjectType.Bit);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -636,7 +635,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                if ((this.Application.Parameters[12].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[12].Parameters[1].ParameterValue) == 2)))
                {
-                  ObjectType result = ((ObjectType)(18));
+                  ObjectType result = (ObjectType.Scene);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -645,7 +644,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                if ((this.Application.Parameters[12].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[12].Parameters[1].ParameterValue) == 3)))
                {
-                  ObjectType result = ((ObjectType)(3));
+                  ObjectType result = (ObjectType.Percent8);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -654,7 +653,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                if ((this.Application.Parameters[12].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[12].Parameters[1].ParameterValue) == 4)))
                {
-                  ObjectType result = ((ObjectType)(4));
+                  ObjectType result = (ObjectType.Unsigned8);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -663,7 +662,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                if ((this.Application.Parameters[12].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[12].Parameters[1].ParameterValue) == 5)))
                {
-                  ObjectType result = ((ObjectType)(9));
+                  ObjectType result = (ObjectType.F16);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -672,7 +671,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                if ((this.Application.Parameters[12].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[12].Parameters[1].ParameterValue) == 6)))
                {
-                  ObjectType result = ((ObjectType)(9));
+                  ObjectType result = (ObjectType.F16);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
@@ -681,7 +680,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                }
                if ((this.Application.Parameters[12].Parameters[1].Exists && (Convert.ToInt64(this.Application.Parameters[12].Parameters[1].ParameterValue) == 7)))
                {
-                  ObjectType result = ((ObjectType)(7));
+                  ObjectType result = (ObjectType.U16);
                   if ((result != ObjectType.Unknown))
                   {
                      return result;
