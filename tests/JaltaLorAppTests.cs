@@ -21,8 +21,11 @@ public class NeedsProductDatabaseFact : FactAttribute
 public class JaltaLorAppTests
 {
 	// The host pushes the settings, opens the form; the user stand-in closes it after 3 s and answers "save" with Yes.
+	// Copy on the fly off (the user's setting): the form asks on closing and then writes the associations.
 	static Session Run()
 	{
+		using (var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\BelveRix Elektro\Power-Tool"))
+			key.SetValue("CopyOnTheFly", 0);
 		var session = new Session(new HostFile(Path.Combine(Utility.CurrentDirectory, "example-host.txt")));
 		session.ShowAndWait(3);
 		return session;
