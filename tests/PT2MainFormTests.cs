@@ -11,7 +11,7 @@ using WinForms = System.Windows.Forms;
 public class PT2MainFormTests
 {
 	const int DatabaseCode = 1;
-	const string ProductType = "SoloTasterStandard";
+	const string ProductType = "SoloWaechter";
 
 	[Fact]
 	public void FormLoadsAndShowsTheDeviceTree()
@@ -24,7 +24,7 @@ public class PT2MainFormTests
 		});
 	}
 
-	[Fact(Skip = "Waits for the product database: attaching a product or application throws in 012/PDB (ObjectType.Unknown in CommunicationObject.GetSize, unparsable defaults)")]
+	[Fact]
 	public void SelectingAChannelFillsTheParameterView()
 	{
 		WithForm((form, host) =>
@@ -35,7 +35,7 @@ public class PT2MainFormTests
 		});
 	}
 
-	[Fact(Skip = "Waits for the product database: attaching a product or application throws in 012/PDB (ObjectType.Unknown in CommunicationObject.GetSize, unparsable defaults)")]
+	[Fact]
 	public void UndoRestoresAChangedParameter()
 	{
 		WithForm((form, host) =>
@@ -51,7 +51,7 @@ public class PT2MainFormTests
 		});
 	}
 
-	[Fact(Skip = "Waits for the product database: attaching a product or application throws in 012/PDB (ObjectType.Unknown in CommunicationObject.GetSize, unparsable defaults)")]
+	[Fact]
 	public void ClosingAfterAChangeHandsTheProjectToTheHost()
 	{
 		WithForm((form, host) =>

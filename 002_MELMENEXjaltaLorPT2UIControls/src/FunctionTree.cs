@@ -228,9 +228,8 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 							project.OnSelectionChanged(device.AttachedDevice, e);
 						}
 						break;
-					case ChangeEventSpecifier.AreaTypeChanged:
 					case ChangeEventSpecifier.SubSystemCopied:
-				    	// For enabled or visibility changes, the subsystem row's option is
+				    	// For a copied subsystem (its Parent), the subsystem row's option is
 				    	// refreshed, and the row is collapsed and re-expanded when it has
 				    	// children, so its child rows reflect the change.
 				    	SubSystem subSystem = eventArgs.ChangeEventDescription.Parent as SubSystem;
