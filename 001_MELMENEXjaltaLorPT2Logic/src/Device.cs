@@ -558,15 +558,15 @@ namespace MELMENEX.jaltaLor.PT2Logic {
                     AttachedDevice = new Device(this, product);
                 } else {
                     Project.BlockChangeOfProjectDataChanged = false;
-                    AttachedDevice = new Device(this, product);
-                    // Without sub-areas, the area type is set after attaching. A Both product with
-                    // a list takes its first list entry's type; any other product uses its own
-                    // type.
+                    // Without sub-areas, a Both product with a list takes its first list entry's
+                    // type; any other product uses its own type. It is set before attaching, as
+                    // the tree shows the new device's children of the project's area type.
                     if (product.AreaType == AreaType.Both && product.ProductList.Length > 0) {
                         Project.AreaType = product.ProductList[0].AreaType;
                     } else {
                         Project.AreaType = product.AreaType;
                     }
+                    AttachedDevice = new Device(this, product);
                 }
                 return true;
             } finally {

@@ -162,7 +162,6 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 							ExpandNode(ref rowNumber, treeItem);
 						}
 						break;
-					case ChangeEventSpecifier.AttachedDeviceInSubSystem :
 					case ChangeEventSpecifier.AttachedDevice :
 						rowNumber = GetRow(device);
 						// If the device has no row, it is handled only when it carries a device
@@ -228,8 +227,10 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 							project.OnSelectionChanged(device.AttachedDevice, e);
 						}
 						break;
+					case ChangeEventSpecifier.AttachedDeviceInSubSystem :
 					case ChangeEventSpecifier.SubSystemCopied:
-				    	// For a copied subsystem (its Parent), the subsystem row's option is
+				    	// For a copied subsystem or one given another device (its Parent; the
+				    	// event comes from its parent device, which has no row), the subsystem row's option is
 				    	// refreshed, and the row is collapsed and re-expanded when it has
 				    	// children, so its child rows reflect the change.
 				    	SubSystem subSystem = eventArgs.ChangeEventDescription.Parent as SubSystem;

@@ -434,6 +434,12 @@ namespace MELMENEX.jaltaLor.ProductData
 				ApplyString(seg, addr, param, Convert.ToString(value), topLevel);
 				return;
 			}
+			// A standard block holds numbers only: a text (the channel name, 30 bytes at offset 0
+			// over the header) stays in the tool.
+			if (param.ParameterType == ParameterType.STRING && !IsSmartTouch)
+			{
+				return;
+			}
 			if (param.Address + param.Size > size)
 			{
 				throw new InvalidOperationException("Parameter accesses area outside of parameter block.");
