@@ -143,7 +143,7 @@ public class PT2LogicTests
 	[Fact]
 	public void BuildsTheDeviceImage()
 	{
-		Project p = NewProject(new EtsHostDouble());
+		Project p = NewProjectWithApplication(new EtsHostDouble());
 		byte[] image = p.GetImage();
 		Assert.NotEmpty(image);
 		Assert.True(p.ObjectTableSize > 0);

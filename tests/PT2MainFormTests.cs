@@ -1,9 +1,12 @@
 using System;
+using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using MELMENEX.jaltaLor.PT2Logic;
 using MELMENEX.jaltaLor.PT2MainForm;
+using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 using WinForms = System.Windows.Forms;
 
@@ -63,6 +66,28 @@ public class PT2MainFormTests
 			form.Close();
 			Pump();
 			Assert.NotNull(host.SavedBlob);
+		});
+	}
+
+	[Fact]
+	public void ViewsSharingAPaneSwitchByTheirTabs()
+	{
+		WithForm((form, host) =>
+		{
+			// The standard layout puts the matrix view on the parameter view; a click on a tab brings its view up.
+			DockPane pane = Field<ParameterView>(form, "parameterView").Pane;
+			DockPaneStripBase strip = pane.Controls.OfType<DockPaneStripBase>().Single();
+			Assert.True(strip.Height > 0);
+			foreach (IDockContent content in pane.DisplayingContents.Cast<IDockContent>().Reverse().ToArray())
+			{
+				Assert.Contains(Enumerable.Range(0, strip.Width), x =>
+				{
+					WinForms.Cursor.Position = strip.PointToScreen(new Point(x, strip.Height / 2));
+					typeof(WinForms.Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+						.Invoke(strip, new object[] { new WinForms.MouseEventArgs(WinForms.MouseButtons.Left, 1, x, strip.Height / 2, 0) });
+					return pane.ActiveContent == content;
+				});
+			}
 		});
 	}
 

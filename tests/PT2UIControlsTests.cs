@@ -13,15 +13,43 @@ public class PT2UIControlsTests
 	// strip and the general functions' channel a staircase light, as the user picks them from the option lists.
 	static Project NewProject()
 	{
-		MELMENEX.jaltaLor.PT2Logic.Undo.UndoManager.Reset();
-		Project project = Project.Create(new OuterDevice { Code = 1, ProductType = "syleBex", CultureName = "en", DeviceName = "Test",
-			AddressLevel = Address.Level.Three, MaxObjectTableSize = 4096 }, new EtsHostDouble());
-		MELMENEX.jaltaLor.PT2Logic.Undo.UndoManager.Project = project; // as the main form does
-		Project.LoadCompleted = true;
+		Project project = NewProject("syleBex");
 		Select(project.ProjectedDevices[0], "Text_Grundtraeger1fach");
 		Select(project.ProjectedDevices[0].AttachedDevice.SubSystems[0], "Text_AbschlussleisteohneFunktion");
 		Select(project.ProjectedDevices[1].Channels[0], "Text_Treppenhauslicht");
 		return project;
+	}
+
+	static Project NewProject(string productType)
+	{
+		MELMENEX.jaltaLor.PT2Logic.Undo.UndoManager.Reset();
+		Project project = Project.Create(new OuterDevice { Code = 1, ProductType = productType, CultureName = "en", DeviceName = "Test",
+			AddressLevel = Address.Level.Three, MaxObjectTableSize = 4096 }, new EtsHostDouble());
+		MELMENEX.jaltaLor.PT2Logic.Undo.UndoManager.Project = project; // as the main form does
+		Project.LoadCompleted = true;
+		return project;
+	}
+
+	// Shows the project's devices in a function tree, lets the user choose an option of an item in it,
+	// and checks that the tree then lists the existing, visible channels below the device.
+	static void ChoosingInTheTreeShowsTheChannels(Project project, Item item, string option, System.Func<Device> device)
+	{
+		using (Form form = new Form { Width = 500, Height = 400 })
+		{
+			FunctionTree tree = new FunctionTree { Dock = DockStyle.Fill };
+			form.Controls.Add(tree);
+			form.Show();
+			tree.Project = project;
+			tree.Devices = project.ProjectedDevices;
+
+			Select(item, option);
+
+			var items = Enumerable.Range(0, tree.RowsCount).Select(r => tree.GetTreeItem(r).Item).ToList();
+			Channel[] channels = Channels(device()).Where(c => c.Exists && c.Visible).ToArray();
+			Assert.NotEmpty(channels);
+			foreach (Channel channel in channels)
+				Assert.Contains(channel, items);
+		}
 	}
 
 	static void Select(Item item, string option)
@@ -102,6 +130,22 @@ public class PT2UIControlsTests
 			foreach (Channel channel in channels)
 				Assert.Contains(channel, items);
 		}
+	}
+
+	[Fact]
+	public void FunctionTreeShowsTheChannelsOfAMultiControlElementChosenInIt()
+	{
+		Project project = NewProject();
+		SubSystem element = project.ProjectedDevices[0].AttachedDevice.SubSystems[1];
+		ChoosingInTheTreeShowsTheChannels(project, element, "Text_Drehbedienelement1fach", () => element.AttachedDevice); // 2 channels
+	}
+
+	[Fact]
+	public void FunctionTreeShowsTheChannelsOfABusCouplerChosenInIt()
+	{
+		Project project = NewProject("TasterBA");
+		Device device = project.ProjectedDevices[0];
+		ChoosingInTheTreeShowsTheChannels(project, device, "Text_Taster_Busankoppler1fach", () => device);
 	}
 
 	[Fact]
