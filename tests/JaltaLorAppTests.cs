@@ -24,8 +24,7 @@ public class JaltaLorAppTests
 	// Copy on the fly off (the user's setting): the form asks on closing and then writes the associations.
 	static Session Run()
 	{
-		using (var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\BelveRix Elektro\Power-Tool"))
-			key.SetValue("CopyOnTheFly", 0);
+		using var copyOnTheFly = new UserSetting("CopyOnTheFly", 0);
 		var session = new Session(new HostFile(Path.Combine(Utility.CurrentDirectory, "example-host.txt")));
 		session.ShowAndWait(3);
 		return session;

@@ -80,8 +80,7 @@ public class PT2MainFormTests
 				Directory.CreateDirectory(Utility.CommonProjectPath(JaltaLorSubDirectories.SavedProjects, null));
 				File.Delete(Path.Combine(dir, "PowerTool2.config"));
 				// The program's own default: changes go to the host while the form runs.
-				using (var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\BelveRix Elektro\Power-Tool"))
-					key.SetValue("CopyOnTheFly", 1);
+				using var copyOnTheFly = new UserSetting("CopyOnTheFly", 1);
 
 				var host = new EtsHostDouble();
 				var device = new OuterDevice();
