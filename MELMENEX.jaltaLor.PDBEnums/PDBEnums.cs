@@ -1,15 +1,21 @@
 // The enumerations shared by the product data (012), the logic (001) and the product databases.
-// Written from their callers: the members 012 and 001 use, numbered in order.
+// Written from their callers: the members 012 and 001 use, numbered in order; AppType starts with Standard, the
+// product databases' (AppType)0 and default(AppType).
 namespace MELMENEX.jaltaLor.PDBEnums
 {
 	public enum AppType
 	{
-		Display, Timesswitches, SmartTouchControlTRGC, SmartTouchControlAHCL, Room, Page, LinkingOfGroupscenes,
-		LinkingOfChannels, LIGHT, Homepage, FloorOrRoom, Control, Audio, AppTypeSwitchActuator, AppTypeDimmingActuator,
-		AppTypeSCBlindsActuator, AppTypeBlindsActuator, AppTypeJalousieActuator, SmartShading, OnOffShading, SHUTTER,
+		Standard, Display, Timesswitches, SmartTouchControlTRGC, SmartTouchControlAHCL, Audio, FloorOrRoom, SmartTouchModule,
+		LinkingOfGroupscenes, LinkingOfChannels, LIGHT, SmartShading, OnOffShading, SHUTTER,
 		EnOceanGeneric, DALIGroup, AddressingControllerTemperature, AV,
-		Widgets, Service, PushButton, AC, Standard,
-		None
+		Widgets, Service, PushButton, AC,
+		None,
+		// 001 names a panel's kinds twice: a control on a page (Display, Control), a page (Timesswitches, Page,
+		// Homepage: its parent is the homepage or a room) and a room (Audio, Room: its parent is the homepage or a
+		// floor). 012 names the kinds that take the SmartTouch compile path.
+		Control = Display, Page = Timesswitches, Homepage = Timesswitches, Room = Audio,
+		AppTypeSwitchActuator = Display, AppTypeDimmingActuator = Timesswitches, AppTypeSCBlindsActuator = Audio,
+		AppTypeBlindsActuator = FloorOrRoom, AppTypeJalousieActuator = SmartTouchModule
 	}
 
 	public enum ParameterType

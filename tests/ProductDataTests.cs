@@ -28,7 +28,7 @@ public class ProductDataTests
 		public TestApplication()
 		{
 			Channel = new TestChannel();
-			Initialize(1, AppType.Display, 0xB000, 8, "Text_App");
+			Initialize(1, AppType.Standard, 0xB000, 8, "Text_App");
 			parameters = new Parameter[] { new TestParameter(this) };
 		}
 	}

@@ -26,7 +26,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						   
                            	// The text key passed here appears again, with the suffix _0, as the
                            	// text that Par_ControlName hands to its own Initialize.
-                           	base.Initialize(1, AppType.Audio, 45056, 122, "Text_Audiocontrol");
+                           	base.Initialize(1, AppType.Control, 45056, 122, "Text_Audiocontrol");
 
 }
 

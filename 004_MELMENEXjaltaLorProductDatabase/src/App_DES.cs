@@ -24,7 +24,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private App_DES(Channel channel)
         {
 			this.Channel = channel;
-			Initialize(1,AppType.Standard,0x0B000,40,"Text_emptyText", null);
+			Initialize(1,AppType.SmartTouchModule,0x0B000,40,"Text_emptyText", null);
         }
 
         /// <summary>

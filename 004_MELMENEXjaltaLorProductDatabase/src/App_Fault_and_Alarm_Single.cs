@@ -19,7 +19,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private App_Fault_and_Alarm_Single(Channel channel)
 		{
 			this.Channel = channel;
-			this.Initialize(1, AppType.Standard, 45056, 29, "Text_Faultandalarmmessages");
+			this.Initialize(1, AppType.SmartTouchModule, 45056, 29, "Text_Faultandalarmmessages");
 		}
 
 		/// <summary>

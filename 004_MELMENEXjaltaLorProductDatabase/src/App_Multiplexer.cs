@@ -48,7 +48,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private App_Multiplexer(MELMENEX.jaltaLor.ProductData.Channel channel) 
         { 
             base.Channel = channel; 
-            base.Initialize(1, MELMENEX.jaltaLor.PDBEnums.AppType.Standard, (ushort)(45056), (ushort)(26), "Text_Multiplexer", null); 
+            base.Initialize(1, MELMENEX.jaltaLor.PDBEnums.AppType.SmartTouchModule, (ushort)(45056), (ushort)(26), "Text_Multiplexer", null); 
         } 
 
         /// <summary>

@@ -28,13 +28,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private App_Multiplier(Channel channel)
         {
           // Channel is assigned before Initialize, so it is already set when that call runs. The
-          // call passes version 1, AppType.Standard, binaries index 0xB000 and a default config
+          // call passes version 1, AppType.SmartTouchModule, binaries index 0xB000 and a default config
           // size of 60, which is the same 60 that Par_ChannelName declares as its Size. It also
           // passes the key Text_Multiplier as display text, with null as the final argument.
           Channel = channel;
           // Default initialization
           Initialize(1, // Version 
-                          AppType.Standard, // Type
+                          AppType.SmartTouchModule, // Type
                           0xB000 , // DefaultBinariesIndex
                           60, // DefaultConfigSize
                           "Text_Multiplier", // Text

@@ -26,7 +26,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private App_PageLink(Channel channel)
         {
             this.Channel = channel;
-            this.Initialize(1, AppType.Standard, 0xb000, 22, "Text_PageLink", null);
+            this.Initialize(1, AppType.Control, 0xb000, 22, "Text_PageLink", null);
 
         }
         /// <summary>

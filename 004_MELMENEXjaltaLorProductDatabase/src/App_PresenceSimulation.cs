@@ -87,10 +87,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     private App_PresenceSimulation(Channel channel)
     {
       Channel = channel;
-      // Registers the instance with the base class under AppType.Standard. The numeric
+      // Registers the instance with the base class under AppType.SmartTouchModule. The numeric
       // arguments and the text token are fixed constants and do not depend on the channel passed
       // in.
-      Initialize(1, AppType.Standard, 0xB000, 0x0050, "Text_emptyText");
+      Initialize(1, AppType.SmartTouchModule, 0xB000, 0x0050, "Text_emptyText");
     }
 
     /// <summary>

@@ -51,7 +51,7 @@ public class App_RtcControlFrame: GenericApplication
 		// Par_ApplicationVersion. That default is written into the configuration block at offset
 		// 74 and is not passed to Initialize.
 		Initialize(1,
-			AppType.SmartTouchControlTRGC,
+			AppType.Control,
 			0xB000,
 			85,
 			"Text_RTCControlframe");

@@ -24,7 +24,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Channel = channel;
 			// The numeric arguments and the "Text_ScenesActuator_0" text key are passed through
 			// unchanged. Other code may match on them, so they should stay as they are.
-			Initialize(1, global::MELMENEX.jaltaLor.PDBEnums.AppType.Standard, 45056, 686, "Text_ScenesActuator_0", null);
+			Initialize(1, global::MELMENEX.jaltaLor.PDBEnums.AppType.SmartTouchModule, 45056, 686, "Text_ScenesActuator_0", null);
 		}
 		
 		/// <summary>

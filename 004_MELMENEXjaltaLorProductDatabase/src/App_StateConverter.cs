@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
             // instantiate App ...
             // AppVersion, ApplicationType(T_Version.dbo.Product), ApplierId, AppNameKey (T_Version.dbo.Product)
-            Initialize(1u, AppType.Standard, 45056, 125, "Text_Stateconverter", null);
+            Initialize(1u, AppType.SmartTouchModule, 45056, 125, "Text_Stateconverter", null);
         }
 
         /// <summary>

@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		   // The casts turn the literal 1 and 7 into the uint and AppType values that Initialize
 		   // expects. All five arguments are fixed for this application type and do not depend on
 		   // the channel.
-		   base.Initialize((uint)1, AppType.Standard, 45056, 109, "Text_emptyText");
+		   base.Initialize((uint)1, AppType.SmartTouchModule, 45056, 109, "Text_emptyText");
 		}
 		
 		#endregion

@@ -1628,7 +1628,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Passes the fixed settings for the application: 1, AT_Other, 0xB000, 30 and the
             // Text_Temperaturecomparator label.
             this.Initialize(1,
-                            MELMENEX.jaltaLor.PDBEnums.AppType.Standard,
+                            MELMENEX.jaltaLor.PDBEnums.AppType.SmartTouchModule,
                             0xB000,
                             30,
                             "Text_Temperaturecomparator",

@@ -56,7 +56,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private App_TimeFunction(Channel channel)
 		{
 			this.Channel = channel;
-			Initialize(1, AppType.Standard, 0xB000, 35, "Text_Timefunction", null);
+			Initialize(1, AppType.SmartTouchModule, 0xB000, 35, "Text_Timefunction", null);
 		}
 
 		/// <summary>

@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Passes the application's fixed identity to the base class: AppType FRP and the text
             // key Text_Roomsettings. The other arguments are literals whose roles are defined by
             // GenericApplication.
-            this.Initialize((uint) 1, (PDBEnums.AppType) PDBEnums.AppType.Standard, (ushort) 45056, (ushort) 0, "Text_Roomsettings", (string) null);
+            this.Initialize((uint) 1, (PDBEnums.AppType) PDBEnums.AppType.Room, (ushort) 45056, (ushort) 0, "Text_Roomsettings", (string) null);
         }
 
         #region Method App_Room Create( MELMENEX.jaltaLor.ProductData.Channel as  channel)

@@ -740,7 +740,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private App_Gate(Channel channel)
 		{
 			base.Channel = channel;
-			Initialize(1u, AppType.Standard, 45056, 24, "Text_Gate", null);
+			Initialize(1u, AppType.SmartTouchModule, 45056, 24, "Text_Gate", null);
 		}
 
 		/// <summary>
