@@ -796,7 +796,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // pass. The sixth argument is the same text key that App_Dimmer's constructor
                 // passes.
                 Initialize(32, AddressAttribute.None, 60, 0xFFFF, 0, "Text_Dimmer", ParameterType.STRING, null,0, true, 0, "Text_Nameofcontrolelement", null);
-                ParameterTypeExtension = ParameterTypeExtension.None;
+                ParameterTypeExtension = ParameterTypeExtension.Name;
             }
             
             public static Par_ControlName Create(Application application)

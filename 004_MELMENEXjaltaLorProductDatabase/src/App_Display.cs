@@ -2434,7 +2434,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           , null );
 
         // Para_1 extension, assigned after Initialize as for the other extended parameters.
-        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
+        this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Name;
       }
 
       /// <summary>

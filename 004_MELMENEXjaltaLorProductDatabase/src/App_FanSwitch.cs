@@ -822,7 +822,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(44, AddressAttribute.None, 60, 0xFFFF, 0, "Text_FanSwitch_0", ParameterType.STRING, null, 0, true, 0, "Text_Nameofcontrolelement");
-                ParameterTypeExtension = ParameterTypeExtension.None;
+                ParameterTypeExtension = ParameterTypeExtension.Name;
             }
 
             public  static Par_ControlName Create(Application application)

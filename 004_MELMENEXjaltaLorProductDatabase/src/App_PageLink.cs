@@ -477,7 +477,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// A null-terminated byte array with the text default Text_PageLink_0 and the Text
 				// extension; it supplies no variable object, so no numeric range is attached.
 				this.Initialize(17,AddressAttribute.None,60,65535,0,"Text_PageLink_0", ParameterType.STRING, null,0,true, 0, "Text_Nameofcontrolelement", null);
-				this.ParameterTypeExtension = ParameterTypeExtension.None;
+				this.ParameterTypeExtension = ParameterTypeExtension.Name;
 			}
 			public static Par_ControlName Create(Application application)
 			{

@@ -969,7 +969,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 base.Initialize(56, AddressAttribute.None, 60, 65535, 0, "Text_RGBWControl_0", ParameterType.STRING, null, 0, true, 0, "Text_Nameofcontrolelement", null);
-                this.ParameterTypeExtension = ParameterTypeExtension.None;
+                this.ParameterTypeExtension = ParameterTypeExtension.Name;
             }
 
             public static Par_ControlName Create(Application application)

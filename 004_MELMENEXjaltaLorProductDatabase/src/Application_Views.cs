@@ -44,7 +44,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				);
 				// The extension is set after Initialize returns, the same order followed by
 				// Par_DatapointConfig, Par_Position, Par_ParentId and Par_ControlId.
-				ParameterTypeExtension = ParameterTypeExtension.None;
+				ParameterTypeExtension = ParameterTypeExtension.Name;
 			}
 
 			/// <summary>

@@ -442,7 +442,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // number, passes a null variable so no nested variable class exists, and passes 60
                 // where the others pass 1 or 2. MultiLineText is set after this call.
                 this.Initialize((uint) 13, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 60, (ulong) 65535, (byte) 0, "Text_Room", (PDBEnums.ParameterType) PDBEnums.ParameterType.STRING, (MELMENEX.jaltaLor.ProductData.Variable) null, (byte) 0, true, 0, "Text_NameofRoom", (string) null);
-                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
+                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Name;
             }
 
 

@@ -15,7 +15,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 base.Initialize(13, 0, 60, (ulong)(65535UL), 0, (object)"Text_Page", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_NameofPage", null);
-                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
+                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Name;
             }
 
             public static Par_ControlName Create(MELMENEX.jaltaLor.ProductData.Application application)
