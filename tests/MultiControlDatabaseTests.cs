@@ -80,4 +80,11 @@ public class MultiControlDatabaseTests
 		Assert.NotEmpty(all);
 		Assert.All(all, p => { bool shown = p.Exists; object value = p.ParameterValue; });
 	}
+
+	[Fact]
+	public void MultiControlApplicationsKeepTheStandardCompilePath()
+	{
+		Assert.DoesNotContain(Carriers().SelectMany(c => c.SubSystems ?? new SubSystem[0]).SelectMany(s => s.Products)
+			.SelectMany(p => p.Channels).SelectMany(Tree).SelectMany(c => c.Applications), a => a.IsSmartTouchApplication);
+	}
 }

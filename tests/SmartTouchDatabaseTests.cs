@@ -3,6 +3,7 @@
 using System.IO;
 using System.Linq;
 using MELMENEX.jaltaLor.PT2Logic;
+using MELMENEX.jaltaLor.PT2Logic.SmartTouch;
 using MELMENEX.jaltaLor.PT2Logic.Undo;
 using Xunit;
 
@@ -15,7 +16,29 @@ public class SmartTouchDatabaseTests
 		Project p = Project.Create(new OuterDevice { Code = 1, ProductType = "SmartTouch", CultureName = "en", DeviceName = "Panel",
 			AddressLevel = Address.Level.Three, MaxObjectTableSize = 4096 }, new EtsHostDouble());
 		UndoManager.Project = p;
+		Project.LoadCompleted = true;
 		return p;
+	}
+
+	static Channel Child(System.Collections.IEnumerable channels, string name)
+	{
+		return channels.Cast<Channel>().First(c => c.PDChannel.GetType().Name == name);
+	}
+
+	static void Attach(Channel channel, string application)
+	{
+		channel.AttachApplication(channel.Applications.First(a => a.GetType().Name == application));
+	}
+
+	static int PreviewEntries(Project p)
+	{
+		string index = null, data = null;
+		p.SmartTouchPreviewImage(ref index, ref data);
+		int entries = (int)new FileInfo(index).Length / 6;
+		Assert.True(new FileInfo(data).Length > 0);
+		File.Delete(index);
+		File.Delete(data);
+		return entries;
 	}
 
 	[Fact]
@@ -38,5 +61,35 @@ public class SmartTouchDatabaseTests
 		Assert.True(File.Exists(data));
 		File.Delete(index);
 		File.Delete(data);
+	}
+
+	[Fact]
+	public void TheNavigationHoldsTheHomepageAndAnAddedPageWithItsControl()
+	{
+		Project p = OpenSmartTouch();
+		Channel pages = Child(p.GetChannelList()[0].Device.Channels, "Pages");
+		Channel page = Child(pages.Channels, "ChannelPage1");
+		Attach(page, "App_Page");
+		Channel control = page.Channels.Cast<Channel>().First();
+		Attach(control, "App_Switch");
+
+		// what selecting a channel shows: the floor, room and page structure, and the controls of a page
+		FrpStructure structure = new FrpStructure();
+		structure.LoadStructure(pages.Device);
+		Assert.Equal(2, structure.Rooms[1000].Count);
+		Assert.Equal(49712, new PageControls(control).ControlInstances.Single().ApplicationId);
+	}
+
+	[Fact]
+	public void ThePreviewHasAnEntryPerPanelApplication()
+	{
+		Project p = OpenSmartTouch();
+		Channel page = Child(Child(p.GetChannelList()[0].Device.Channels, "Pages").Channels, "ChannelPage2");
+		int entries = PreviewEntries(p);
+		Assert.True(entries > 0);
+		Attach(page, "App_Page");
+		Assert.Equal(entries + 1, PreviewEntries(p));
+		page.AttachApplication(page.Applications[0]);
+		Assert.Equal(entries, PreviewEntries(p));
 	}
 }
