@@ -2,7 +2,7 @@
  * Declares App_Page's Par_ControlName parameter, built through Create as a PT_Char_String under
  * label key Text_NameofPage with the string Text_Page as the object argument. It passes null
  * instead of a variable object, so no value range or option list is attached, and it marks itself
- * PTE_Stretch after Initialize.
+ * the page's Name (PTE_Stretch) after Initialize.
  */
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
