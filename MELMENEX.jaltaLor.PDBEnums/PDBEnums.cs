@@ -1,26 +1,35 @@
 // The enumerations shared by the product data (012), the logic (001) and the product databases.
-// Written from their callers: the members 012 and 001 use, numbered in order.
+// Written from their callers: the members 012 and 001 use, numbered in order; AppType starts with Standard, the
+// product databases' (AppType)0 and default(AppType).
 namespace MELMENEX.jaltaLor.PDBEnums
 {
 	public enum AppType
 	{
-		Display, Timesswitches, SmartTouchControlTRGC, SmartTouchControlAHCL, Room, Page, LinkingOfGroupscenes,
-		LinkingOfChannels, LIGHT, Homepage, FloorOrRoom, Control, Audio, AppTypeSwitchActuator, AppTypeDimmingActuator,
-		AppTypeSCBlindsActuator, AppTypeBlindsActuator, AppTypeJalousieActuator, SmartShading, OnOffShading, SHUTTER,
+		Standard, Display, Timesswitches, SmartTouchControlTRGC, SmartTouchControlAHCL, Audio, FloorOrRoom, SmartTouchModule,
+		LinkingOfGroupscenes, LinkingOfChannels, LIGHT, SmartShading, OnOffShading, SHUTTER,
 		EnOceanGeneric, DALIGroup, AddressingControllerTemperature, AV,
-		Widgets, Service, PushButton, AC, Standard,
-		None
+		Widgets, Service, PushButton, AC,
+		None,
+		// 001 names a panel's kinds twice: a control on a page (Display, Control), a page (Timesswitches, Page,
+		// Homepage: its parent is the homepage or a room) and a room (Audio, Room: its parent is the homepage or a
+		// floor). 012 names the kinds that take the SmartTouch compile path.
+		Control = Display, Page = Timesswitches, Homepage = Timesswitches, Room = Audio,
+		AppTypeSwitchActuator = Display, AppTypeDimmingActuator = Timesswitches, AppTypeSCBlindsActuator = Audio,
+		AppTypeBlindsActuator = FloorOrRoom, AppTypeJalousieActuator = SmartTouchModule
 	}
 
 	public enum ParameterType
 	{
-		V_CONST, V_FACTOR, Y_FACTOR, V_ENUM, V_SIGNED, V_UNSIGNED, V_FLOAT, V_STRING, V_STRING_HASH, V_SYMBOL, V_TIME,
+		V_CONST, V_FACTOR, Y_FACTOR, V_ENUM, V_SIGNED, V_UNSIGNED, V_FLOAT, V_STRING_HASH, V_SYMBOL, V_TIME,
 		V_SHORTTIME, V_SSTDTIME, V_SLONGTIME, V_SVERYLONGTIME, V_DYN_FREETIMER, V_PAGE, V_MATRIX, V_COL, V_FOLDER,
-		ENUM, ENUM_X, ENUM_Y, ENUM_Z, ENUM_BAU, DPT, STRING, STRING_REF, PTR, PtrString, T_String, U_String, Knx,
+		ENUM, ENUM_X, ENUM_Y, ENUM_Z, ENUM_BAU, DPT, STRING, STRING_REF, PTR, PtrString, U_String, Knx,
 		HoursMinutesSeconds, HoursMinutesSecondsMilliseconds, MinutesSecondsMilliseconds, MinutesSecondsMillisecondsLarge,
 		ParameterTypeUInt, ParameterTypeInt, ParameterTypeLogic, ParameterTypeFloat, ParameterTypeTime,
 		ParameterTypeColorTemperature, ParameterTypeColorPoint, ParameterTypeAddress, ParameterTypeAddressAssignment,
-		ParameterTypeUndefined, ParameterTypeOther
+		ParameterTypeUndefined, ParameterTypeOther,
+		// 001 makes and edits a text parameter under the name V_STRING and counts its characters under T_String;
+		// 012 sets its default under STRING.
+		V_STRING = STRING, T_String = STRING
 	}
 
 	public enum ParameterTypeExtension

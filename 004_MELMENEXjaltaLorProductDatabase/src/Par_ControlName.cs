@@ -2,7 +2,7 @@
  * Declares App_Page's Par_ControlName parameter, built through Create as a PT_Char_String under
  * label key Text_NameofPage with the string Text_Page as the object argument. It passes null
  * instead of a variable object, so no value range or option list is attached, and it marks itself
- * PTE_Stretch after Initialize.
+ * the page's Name (PTE_Stretch) after Initialize.
  */
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
@@ -15,7 +15,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 this.Application = application;
                 base.Initialize(13, 0, 60, (ulong)(65535UL), 0, (object)"Text_Page", MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING, null, 0, true, 0, "Text_NameofPage", null);
-                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.None;
+                this.ParameterTypeExtension = PDBEnums.ParameterTypeExtension.Name;
             }
 
             public static Par_ControlName Create(MELMENEX.jaltaLor.ProductData.Application application)
