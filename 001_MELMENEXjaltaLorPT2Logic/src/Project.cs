@@ -1592,9 +1592,11 @@ namespace MELMENEX.jaltaLor.PT2Logic
 
 				switch(this.OuterDevice.MediaType)
 				{
+					case MediaType.TP:
 					case MediaType.Undefined:
 					case MediaType.Ir:
 						return Math.Max( (uint) (Math.Round((image.Length* 6 / 256f +19)) / 60d), 1U);
+					case MediaType.PL_132:
 					case MediaType.Usb:
 						return Math.Max( (uint) Math.Round((image.Length * 21 / 256f + 48) / 60), 1U);
 					default:

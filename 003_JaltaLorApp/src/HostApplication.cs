@@ -1641,6 +1641,7 @@ namespace JaltaLorApp {
 					oDevice.PDBBaggagePath = this.sourcePDBPath;
 
                     this.project = MELMENEX.jaltaLor.PT2Logic.Project.Create(oDevice, isEts ? (MELMENEX.jaltaLor.PT2Logic.IETS)new GeneralLogicETSHostApplication(this) : (MELMENEX.jaltaLor.PT2Logic.IETS)new GeneralLogicPPHostApplication(this));
+					MELMENEX.jaltaLor.PT2Logic.Project.LoadCompleted = true;
 					// Without stored project data, the project is marked changed so that its data
 					// gets saved.
 					if (this.projectData == null)

@@ -148,7 +148,7 @@ namespace MELMENEX.jaltaLor.ProductData
       return true;
 		}
 
-		public MediaType MediaType { get; set; }
+		public MediaType MediaType { get; set; } = MediaType.All;
 
     /// <summary>
     /// Declared with new, so it hides the inherited member; a call made through an Element-typed
