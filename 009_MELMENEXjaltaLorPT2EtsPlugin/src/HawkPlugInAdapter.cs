@@ -226,6 +226,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                 try
                 {
                     _clProject = etsPersistence.LoadDeviceData();
+                    UndoManager.Project = _clProject;
                     // be sure that the required language from ETS is recognized even for UpdateMessage and so on
                     Thread.CurrentThread.CurrentUICulture = new CultureInfo(_clProject.CultureName);
 

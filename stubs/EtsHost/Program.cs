@@ -1,7 +1,8 @@
 // Stand-in for the commissioning host (ETS) that loads the ETS plugin (009). It reads a device from a small
 // text file (example-device.txt), creates the plugin's adapters as the host does (UI: SetObjects/ShowModal;
 // data: OnAddDevice/TransferParameters; download: MultiPassCreateImage) and prints what they wrote back.
-//   mono EtsHost.exe <device file> [--close-after SECONDS] job...   jobs: add edit copy transfer image
+//   mono EtsHost.exe <device file> [--close-after SECONDS] [--target <device file>] job...   jobs: add edit copy transfer image
+//   (copy and transfer write to a device built from --target, by default from the same device file)
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -36,19 +37,23 @@ namespace EtsHost
 		{
 			if (args.Length < 2)
 			{
-				Console.WriteLine("usage: EtsHost.exe <device file> [--close-after SECONDS] add|edit|copy|transfer|image ...");
+				Console.WriteLine("usage: EtsHost.exe <device file> [--close-after SECONDS] [--target <device file>] add|edit|copy|transfer|image ...");
 				return 2;
 			}
 			var file = new DeviceFile(args[0]);
 			HostDevice device = file.NewDevice();
+			DeviceFile targetFile = file;
 			int closeAfter = 0;
 			for (int i = 1; i < args.Length; i++)
 			{
-				if (args[i] != "--close-after") Console.WriteLine("== " + args[i]);
+				if (!args[i].StartsWith("--")) Console.WriteLine("== " + args[i]);
 				switch (args[i])
 				{
 					case "--close-after":
 						closeAfter = int.Parse(args[++i]);
+						break;
+					case "--target":
+						targetFile = new DeviceFile(args[++i]);
 						break;
 					case "add":
 						device = AddFromTemplate(file);
@@ -60,10 +65,10 @@ namespace EtsHost
 						Print(device);
 						break;
 					case "copy":
-						Print(CopyOf(file, device));
+						Print(CopyOf(targetFile, device));
 						break;
 					case "transfer":
-						HostDevice target = file.NewDevice();
+						HostDevice target = targetFile.NewDevice();
 						Transfer(device, target);
 						Print(target);
 						break;
@@ -74,7 +79,7 @@ namespace EtsHost
 						Console.WriteLine("result 0x{0:X} at {1}%", result, percent);
 						foreach (var s in segments)
 							Console.WriteLine("segment resource {0} at 0x{1:X4}: {2} bytes {3}", s.Item1, s.Item2, s.Item3.Length,
-								BitConverter.ToString(s.Item3.Take(16).ToArray()));
+								BitConverter.ToString(s.Item3));
 						break;
 					default:
 						Console.WriteLine("unknown job " + args[i]);

@@ -1,7 +1,8 @@
 // Stand-in for the commissioning host that creates 003's HostApplication (ETS, or the room-planning host).
 // It reads its project from a small text file (example-host.txt), answers HostApplication's request events
 // from it, pushes the settings, opens the main form with ShowDialog, waits for the form thread and prints
-// what came back (saved blob, associations, names, image).
+// what came back (saved blob, associations, names, image). The saved blob is written to <input file>.blob,
+// which the input's "blob = <file>" hands back on the next start.
 //   mono JaltaLorHost.exe <input file> [--close-after SECONDS]
 using System;
 using System.Collections.Generic;
@@ -32,8 +33,11 @@ namespace JaltaLorHost
 		public List<Tuple<Group, short, bool, bool>> Associations = new List<Tuple<Group, short, bool, bool>>();
 		public List<Tuple<string, string>> Rooms = new List<Tuple<string, string>>();
 
+		public string Path;
+
 		public HostFile(string path)
 		{
+			Path = path;
 			foreach (string raw in File.ReadAllLines(path))
 			{
 				string line = raw.Trim();
@@ -145,13 +149,18 @@ namespace JaltaLorHost
 			Host.PPFunctions += (parent, guid) => { };
 
 			// Writes: recorded and printed.
-			Host.SaveBlobData += blob => { SavedBlob = (byte[])blob; Write("SaveBlobData " + SavedBlob.Length + " bytes"); };
+			Host.SaveBlobData += blob =>
+			{
+				SavedBlob = (byte[])blob;
+				System.IO.File.WriteAllBytes(file.Path + ".blob", SavedBlob);
+				Write("SaveBlobData " + SavedBlob.Length + " bytes to " + file.Path + ".blob");
+			};
 			Host.AddAssociation += (size, address, send, gs) => Write(string.Format("AddAssociation {0} size={1} send={2} groupSpeaker={3}", Address(address), size, send, gs));
 			Host.DeleteAssociation += (size, address) => Write(string.Format("DeleteAssociation {0} size={1}", Address(address), size));
 			Host.SendFlagChanged += (size, address, send) => Write(string.Format("SendFlagChanged {0} send={1}", Address(address), send));
 			Host.GroupSpeakerChanged += (size, address, gs) => Write(string.Format("GroupSpeakerChanged {0} groupSpeaker={1}", Address(address), gs));
 			Host.SetDeviceName += name => Write("SetDeviceName " + name);
-			Host.SetDevicePhysicalAddress += (address, save) => { Write("SetDevicePhysicalAddress " + Address(address) + " save=" + save); return true; };
+			Host.SetDevicePhysicalAddress += (address, save) => { Write(string.Format("SetDevicePhysicalAddress {0}.{1}.{2} save={3}", address >> 12, (address >> 8) & 0xF, address & 0xFF, save)); return true; };
 			Host.SetInstallationPlace += place => Write("SetInstallationPlace " + place);
 			Host.ChangeAddressName += (level, main, middle, address, name) => Write(string.Format("ChangeAddressName {0}/{1}/{2} {3}", main, middle, address, name));
 			Host.ChangeActionName += (address, name) => Write(string.Format("ChangeActionName {0} {1}", Address(address), name));
@@ -178,8 +187,11 @@ namespace JaltaLorHost
 			if (ets)
 				etsHost.MediumType(short.Parse(file.Value("medium", "0")));
 			else
+			{
 				foreach (var room in file.Rooms)
 					ppHost.PPRoom(AppPPItemParent.PPRoot, null, room.Item2, room.Item1);
+				ppHost.InstallationPlace(file.Value("place", ""));
+			}
 		}
 
 		string Address(int address)
@@ -236,7 +248,9 @@ namespace JaltaLorHost
 					if (formThread != null && !formThread.IsAlive)
 						return;
 					Form form = HostApplication.mainForm;
-					Form question = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != form && f.Modal && f.IsHandleCreated);
+					Form question;
+					try { question = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != form && f.Modal && f.IsHandleCreated); }
+					catch (InvalidOperationException) { continue; } // the form thread changed the list meanwhile: look again
 					if (question != null)
 					{
 						question.BeginInvoke(new Action(() => question.DialogResult = DialogResult.Yes));
