@@ -54,4 +54,19 @@ public class EtsPluginTests
 		Assert.Equal(20, percent);
 		Assert.NotEmpty(segments);
 	}
+
+	// Without objects the load leaves undo recording on; the image adapter hands its project to the undo manager.
+	[Fact]
+	public void ImageAdapterAloneReturnsTheImageForADeviceWithoutObjects()
+	{
+		string path = Path.GetTempFileName();
+		File.WriteAllLines(path, File.ReadAllLines(Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location), "example-device.txt"))
+			.Where(line => !line.StartsWith("object") && !line.StartsWith("parameter ControlParameter")));
+		var file = new DeviceFile(path);
+		MELMENEX.jaltaLor.PT2Logic.Undo.UndoManager.Project = null; // as in a host process where nothing else ran
+		short percent;
+		long result;
+		Assert.NotEmpty(Program.Image(file.NewDevice(), file.FirmwareVersion, out percent, out result));
+		Assert.Equal(0x42B01, result);
+	}
 }

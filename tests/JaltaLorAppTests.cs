@@ -22,11 +22,18 @@ public class JaltaLorAppTests
 {
 	// The host pushes the settings, opens the form; the user stand-in closes it after 3 s and answers "save" with Yes.
 	// Copy on the fly off (the user's setting): the form asks on closing and then writes the associations.
-	static Session Run()
+	static Session Run(params string[] extraLines)
 	{
 		using (var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\BelveRix Elektro\Power-Tool"))
 			key.SetValue("CopyOnTheFly", 0);
-		var session = new Session(new HostFile(Path.Combine(Utility.CurrentDirectory, "example-host.txt")));
+		string input = Path.Combine(Utility.CurrentDirectory, "example-host.txt");
+		if (extraLines.Length > 0)
+		{
+			string changed = Path.GetTempFileName();
+			File.WriteAllLines(changed, File.ReadAllLines(input).Concat(extraLines));
+			input = changed;
+		}
+		var session = new Session(new HostFile(input));
 		session.ShowAndWait(3);
 		return session;
 	}
@@ -55,5 +62,26 @@ public class JaltaLorAppTests
 	{
 		Session session = Run();
 		Assert.NotEmpty((byte[])session.Host.JaltaLorImage);
+	}
+
+	// The room-planning host asks for ProductsType and puts the device on powerline; the products fit every medium.
+	[NeedsProductDatabaseFact]
+	public void RoomPlanningHostOpensTheFormAndCompletesTheLoad()
+	{
+		Project.LoadCompleted = false;
+		Session session = Run("host = POWERPROJECT");
+		Assert.NotNull(session.Host.project.ProjectedDevices[0].AttachedDevice);
+		Assert.True(Project.LoadCompleted); // else choosing an application waits for it forever
+		Assert.NotEmpty((byte[])session.Host.JaltaLorImage);
+	}
+
+	[NeedsProductDatabaseFact]
+	public void ASavedBlobFedBackRestoresTheProject()
+	{
+		Session saved = Run("host = POWERPROJECT");
+		UserStandIn.ClosedTitle = null;
+		Session restored = Run("host = POWERPROJECT", "blob = " + saved.File.Path + ".blob");
+		Assert.Equal(saved.Host.project.ID, restored.Host.project.ID);
+		Assert.NotNull(UserStandIn.ClosedTitle); // the form opened over the restored project
 	}
 }

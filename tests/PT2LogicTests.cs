@@ -168,4 +168,23 @@ public class PT2LogicTests
 		// The host checks the sizes of the opened project's addresses: a 1-bit address has size 1.
 		Assert.Equal(1, Assert.Single(host.CheckedAddresses).SizeInBits);
 	}
+
+	[Fact]
+	public void ProductsFitAPowerlineDevice()
+	{
+		UndoManager.Reset();
+		OuterDevice device = NewDevice();
+		device.MediaType = MediaType.PL_132;
+		Project p = Project.Create(device, new EtsHostDouble());
+		Assert.Contains("Text_Grundtraeger1fach", p.ProjectedDevices[0].GetOptionList());
+	}
+
+	[Fact]
+	public void AnUnknownDatabaseCodeIsReportedAsAMissingDatabase()
+	{
+		OuterDevice device = NewDevice();
+		device.Code = 2;
+		var e = Assert.Throws<FileNotFoundException>(() => Project.Create(device, new EtsHostDouble()));
+		Assert.Equal("{44E494BE-CD8C-4eab-8A33-AC4235F59D07}", e.Message);
+	}
 }
