@@ -92,6 +92,7 @@ public class PT2MainFormTests
 				device.CultureName = "en";
 				device.MaxObjectTableSize = 255;
 				device.DeviceName = "Device";
+				MELMENEX.jaltaLor.PT2Logic.Undo.UndoManager.Reset(); // a fresh history, as in the host's own process
 				Project project = Project.Create(device, host);
 				var form = new MainForm();
 				form.Project = project;
