@@ -313,7 +313,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
             // very long time types share SimpleTimeParameter, and both string types share
             // StringParameter. Except in the default branch, the caller must assign PDParameter
             // afterwards, as FillCollection and the static Deserialize do.
-            switch (pdParameter.ParameterType)
+            switch (KindOf(pdParameter))
             {
                 case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_SVERYLONGTIME: 
                 case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_SLONGTIME: 
@@ -493,16 +493,15 @@ namespace MELMENEX.jaltaLor.PT2Logic
             {
                 // Only the two integer types are handled. Other types throw
                 // InvalidOperationException unless a subclass overrides Value.
-                switch (parameter.ParameterType)
+                switch (ParameterType)
                 {
                     case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_SIGNED:
                     case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_UNSIGNED:
-                    case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST:
                         // Decodes the packed raw value with GetLongValue. For an unsigned
                         // parameter whose Variable is a VariableUnSigned it then adds
                         // DisplayOffset; e.g. raw 4 with offset 1 reads as 5.
                         return GetLongValue(parameter) +
-                               ((parameter.ParameterType == MELMENEX.jaltaLor.PDBEnums.ParameterType.V_UNSIGNED &&
+                               ((ParameterType == MELMENEX.jaltaLor.PDBEnums.ParameterType.V_UNSIGNED &&
                                   parameter.Variable is MELMENEX.jaltaLor.ProductData.VariableUnSigned) ? ((MELMENEX.jaltaLor.ProductData.VariableUnSigned)parameter.Variable).DisplayOffset : 0);
                     default:
                         throw new InvalidOperationException("{8AECA8C1-E3D5-409c-B28C-1FD96928FB11}Parameter is not of type V_SIGNED or V_UNSIGNED.");
@@ -528,7 +527,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 
                         // Subtracts the same DisplayOffset the getter adds, so the round trip is
                         // exact: display value 5 with offset 1 is stored as 4 and reads back as 5.
-                        MELMENEX.jaltaLor.ProductData.Parameter.SetLongValue(PDParameter, value - ((parameter.ParameterType == MELMENEX.jaltaLor.PDBEnums.ParameterType.V_UNSIGNED &&
+                        MELMENEX.jaltaLor.ProductData.Parameter.SetLongValue(PDParameter, value - ((ParameterType == MELMENEX.jaltaLor.PDBEnums.ParameterType.V_UNSIGNED &&
                                   parameter.Variable is MELMENEX.jaltaLor.ProductData.VariableUnSigned) ? ((MELMENEX.jaltaLor.ProductData.VariableUnSigned)parameter.Variable).DisplayOffset : 0));
 
                         Device.DeviceChanged(new ChangeEventDescription(this, ChangeEventSpecifier.ParameterValueChanged));
@@ -557,7 +556,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
         {
             get
             {
-                if (parameter.ParameterType == MELMENEX.jaltaLor.PDBEnums.ParameterType.V_STRING || parameter.ParameterType == MELMENEX.jaltaLor.PDBEnums.ParameterType.V_STRING_HASH)
+                if (ParameterType == MELMENEX.jaltaLor.PDBEnums.ParameterType.V_STRING || ParameterType == MELMENEX.jaltaLor.PDBEnums.ParameterType.V_STRING_HASH)
                 {
                     // Returns the stored object cast to string; both V_STRING and V_STRING_HASH
                     // are accepted.
@@ -570,7 +569,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
             }
             set
             {
-                if (parameter.ParameterType == MELMENEX.jaltaLor.PDBEnums.ParameterType.V_STRING || parameter.ParameterType == MELMENEX.jaltaLor.PDBEnums.ParameterType.V_STRING_HASH)
+                if (ParameterType == MELMENEX.jaltaLor.PDBEnums.ParameterType.V_STRING || ParameterType == MELMENEX.jaltaLor.PDBEnums.ParameterType.V_STRING_HASH)
                 {
                     string newParameterValue = value;
 
@@ -726,15 +725,14 @@ namespace MELMENEX.jaltaLor.PT2Logic
         public virtual bool CheckValue(object parameterValue, bool exceptionOnError)
         {
             // A non-string type without a Variable has no limits and always passes.
-            if (parameter.ParameterType != MELMENEX.jaltaLor.PDBEnums.ParameterType.V_STRING && 
-                parameter.ParameterType != MELMENEX.jaltaLor.PDBEnums.ParameterType.V_STRING_HASH && 
+            if (ParameterType != MELMENEX.jaltaLor.PDBEnums.ParameterType.V_STRING && 
+                ParameterType != MELMENEX.jaltaLor.PDBEnums.ParameterType.V_STRING_HASH && 
                 PDParameter.Variable == null) return true;
 
             string guid;
-            switch (parameter.ParameterType)
+            switch (ParameterType)
             {
                 case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_SIGNED:
-                case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST when PDParameter.Variable is MELMENEX.jaltaLor.ProductData.VariableSigned:
                 {
                     MELMENEX.jaltaLor.ProductData.VariableSigned variable = (MELMENEX.jaltaLor.ProductData.VariableSigned)PDParameter.Variable;
                     // Signed values are compared exactly as given, with no decoding and no offset.
@@ -748,7 +746,6 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 }
                 break;
                 case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_UNSIGNED:
-                case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST:
                 {
                     MELMENEX.jaltaLor.ProductData.VariableUnSigned variable = (MELMENEX.jaltaLor.ProductData.VariableUnSigned)PDParameter.Variable;
                     // Checks the displayed value, so both limits are shifted by DisplayOffset;
@@ -845,7 +842,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
         {
             get
             {
-                if (parameter.ParameterType == MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT)
+                if (ParameterType == MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT)
                 {
                     // The stored object is converted through double, so any boxed numeric type is
                     // accepted.
@@ -858,7 +855,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
             }
             set
             {
-                if (parameter.ParameterType == MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT)
+                if (ParameterType == MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT)
                 {
                     // The range check throws first. Undo, the write and the ProjectChanged event
                     // happen only when the float differs from the stored one.
@@ -1014,7 +1011,27 @@ namespace MELMENEX.jaltaLor.PT2Logic
         /// </summary>
         public MELMENEX.jaltaLor.PDBEnums.ParameterType ParameterType
         {
-            get { return this.parameter.ParameterType; }
+            get { return KindOf(this.parameter); }
+        }
+        #endregion
+
+        #region private static MELMENEX.jaltaLor.PDBEnums.ParameterType KindOf(MELMENEX.jaltaLor.ProductData.Parameter pdParameter)
+        /// <summary>
+        /// Product data names its value parameters V_CONST, DPT and STRING; this logic names them by
+        /// their Variable class: V_SIGNED, V_UNSIGNED, V_FLOAT and V_STRING. A page of parameters is its
+        /// V_FOLDER. Other types keep their name.
+        /// </summary>
+        private static MELMENEX.jaltaLor.PDBEnums.ParameterType KindOf(MELMENEX.jaltaLor.ProductData.Parameter pdParameter)
+        {
+            switch (pdParameter.ParameterType)
+            {
+                case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST when pdParameter.Variable is MELMENEX.jaltaLor.ProductData.VariableSigned: return MELMENEX.jaltaLor.PDBEnums.ParameterType.V_SIGNED;
+                case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST when pdParameter.Variable is MELMENEX.jaltaLor.ProductData.VariableUnSigned: return MELMENEX.jaltaLor.PDBEnums.ParameterType.V_UNSIGNED;
+                case MELMENEX.jaltaLor.PDBEnums.ParameterType.DPT when pdParameter.Variable is MELMENEX.jaltaLor.ProductData.VariableFloat: return MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FLOAT;
+                case MELMENEX.jaltaLor.PDBEnums.ParameterType.STRING: return MELMENEX.jaltaLor.PDBEnums.ParameterType.V_STRING;
+                case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_PAGE: return MELMENEX.jaltaLor.PDBEnums.ParameterType.V_FOLDER;
+                default: return pdParameter.ParameterType;
+            }
         }
         #endregion
 
@@ -1174,7 +1191,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 // The stored object goes through Convert.ToInt64 before decoding, so a stored
                 // value that is not numeric throws here.
                 return GetLongValue(
-                    parameter.ParameterType,
+                    KindOf(parameter),
                     Convert.ToInt64(parameter.ParameterValue),
                     parameter.Size,
                     parameter.Mask,

@@ -35,7 +35,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
         #region Public implemenation
 
         /// <summary>
-        /// On SmartTouch devices Size is returned as the count. Otherwise T_String takes 2 off Size
+        /// On SmartTouch devices Size is returned as the count. Otherwise V_STRING and T_String take 2 off Size
         /// and U_String takes 4, and the rest is halved; e.g. Size 34 gives 16 for T_String and 15
         /// for U_String. The subtraction is unsigned, so a Size below 2 or 4 wraps around instead
         /// of going negative. Any other parameter type throws.
@@ -46,6 +46,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
             {
                 switch ( (ParameterType)ParameterType )
                 {
+                    case ( ParameterType.V_STRING ):
                     case ( ParameterType.T_String ):
                         return ( OuterDevice.SmartTouch ? Size : ( Size - 2u ) / 2u );
                     case ( ParameterType.U_String ):
