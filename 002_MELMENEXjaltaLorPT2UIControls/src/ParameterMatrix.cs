@@ -93,7 +93,6 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     Rows.Insert(row);
                     this[row, 0] = new Cell(parameter.Name);
                     if (editor != null) this[row, 1] = editor;
-                    else this[row, 0].ColumnSpan = 2;
                     if (parameter.Equals(NumericEditCell) && editor is NumericCell) ((NumericCell)editor).StartEdit(new Position(row, 1));
                     row++;
                 }
