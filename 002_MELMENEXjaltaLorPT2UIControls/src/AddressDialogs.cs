@@ -109,6 +109,8 @@ namespace MELMENEX.jaltaLor.PT2UIControls
     public class ObjectSettings : OkCancelForm
     {
         private static CommunicationObject communicationObject;
+        private readonly CheckedListBox flags;
+        private readonly NumericUpDown priority = new NumericUpDown { Dock = DockStyle.Fill, Maximum = 3 };
 
         /// <summary>The object the next dialog shows.</summary>
         public static CommunicationObject CommunicationObject
@@ -116,10 +118,40 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             set { communicationObject = value; }
         }
 
-        public ObjectSettings() : base(new PropertyGrid { SelectedObject = communicationObject, ToolbarVisible = false })
+        public ObjectSettings() : this(new CheckedListBox { CheckOnClick = true }) { }
+
+        private ObjectSettings(CheckedListBox flags) : base(flags)
         {
-            Size = new System.Drawing.Size(360, 420);
-            if (communicationObject != null) Text = communicationObject.Name;
+            this.flags = flags;
+            Size = new System.Drawing.Size(300, 240);
+            Panel row = new Panel { Dock = DockStyle.Bottom, Height = 24 };
+            row.Controls.Add(priority);
+            row.Controls.Add(new Label { Text = ObjectFlagType.Priority.ToString(), Dock = DockStyle.Left });
+            Controls.Add(row);
+            Controls.SetChildIndex(row, 1);
+        }
+
+        /// <summary>The caller hands the object on after creating the dialog, so its flags (named by ObjectFlagType, as its properties are) are read when it opens.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            Text = communicationObject.Name;
+            for (ObjectFlagType flag = ObjectFlagType.CommunicationEnable; flag < ObjectFlagType.Priority; flag++)
+                flags.Items.Add(flag, (bool)typeof(CommunicationObject).GetProperty(flag.ToString()).GetValue(communicationObject, null));
+            priority.Value = communicationObject.Priority;
+        }
+
+        /// <summary>OK writes the settings that changed.</summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+            if (DialogResult != DialogResult.OK) return;
+            for (int i = 0; i < flags.Items.Count; i++)
+            {
+                System.Reflection.PropertyInfo property = typeof(CommunicationObject).GetProperty(flags.Items[i].ToString());
+                if ((bool)property.GetValue(communicationObject, null) != flags.GetItemChecked(i)) property.SetValue(communicationObject, flags.GetItemChecked(i), null);
+            }
+            if (communicationObject.Priority != (byte)priority.Value) communicationObject.Priority = (byte)priority.Value;
         }
     }
 }
