@@ -26,7 +26,8 @@ namespace MELMENEX.jaltaLor.PT2Logic
         SearchAddressModeCanceled,
         PreDeleteAddress,
         ObjectSettingsChanged,
-        FloorRoomPageStructureChanged
+        FloorRoomPageStructureChanged,
+        ParameterAssistant
     }
 
 }

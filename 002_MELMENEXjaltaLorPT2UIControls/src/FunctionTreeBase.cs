@@ -463,7 +463,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
                     break;
 
-                case ChangeEventSpecifier.ObjectSettingsChanged:
+                case ChangeEventSpecifier.ParameterAssistant:
 
                     // Parent names the node whose children the assistant changed; it is made
                     // expandable if needed and then collapsed and rebuilt.
