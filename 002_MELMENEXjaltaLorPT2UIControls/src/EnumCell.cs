@@ -141,7 +141,8 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 			{
 				return;
 			}
-			TreeItem ti = ((TreeGrid)grid).GetTreeItem(this.Row);
+			// A grid that is no tree grid (the parameter matrix) has no tree items and no checks here.
+			TreeItem ti = (grid as TreeGrid)?.GetTreeItem(this.Row);
 			if( ti == null )
 			{
 				return;
