@@ -140,6 +140,28 @@ public class PT2LogicTests
 		Assert.Equal(1, saved.SizeInBits);
 	}
 
+	// The product data names value parameters V_CONST, DPT and STRING: they are edited as numbers (in range),
+	// floats and text, and what is set is what 012 writes to the image.
+	[Fact]
+	public void EditsNumberFloatAndTextParameters()
+	{
+		Project p = NewProject(new EtsHostDouble());
+		Channel channel = p.ProjectedDevices[1].Channels[0];
+		Select(channel, "Text_SchwellwertHysterese");
+		Parameter[] all = WithChildren(channel.Application.Parameters).ToArray();
+		UnSignedParameter percent = all.OfType<UnSignedParameter>().First(x => x.Name == "Text_obereSchwelleProzent");
+		percent.Value = 42;
+		Assert.Equal(42L, Convert.ToInt64(percent.PDParameter.ImageValue));
+		Assert.Throws<InvalidOperationException>(() => percent.Value = 101);
+		StringParameter name = all.OfType<StringParameter>().First(x => x.Name == "Text_Kanalname");
+		name.StringValue = "Hall";
+		Assert.Equal("Hall", name.PDParameter.ImageValue);
+		Select(all.First(x => x.Name == "Text_ObjekttypEingang"), "Text_2ByteFloat");
+		FloatParameter upper = all.OfType<FloatParameter>().First(x => x.Exists && x.Name == "Text_obereSchwelle");
+		upper.FloatValue = 21.5f;
+		Assert.Equal(21.5f, Convert.ToSingle(upper.PDParameter.ImageValue));
+	}
+
 	[Fact]
 	public void BuildsTheDeviceImage()
 	{

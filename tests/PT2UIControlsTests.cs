@@ -136,4 +136,70 @@ public class PT2UIControlsTests
 			Assert.Empty(project.InternalFavourites);
 		}
 	}
+
+	// A number parameter of the product data gets a numeric cell whose editor refuses a number out of range.
+	[Fact]
+	public void NumberParameterCellRefusesANumberOutOfRange()
+	{
+		Project project = NewProject();
+		Select(project.ProjectedDevices[1].Channels[0], "Text_SchwellwertHysterese");
+		Channel channel = project.ProjectedDevices[1].Channels[0];
+		using (Form form = new Form { Width = 500, Height = 400 })
+		{
+			ParameterTree tree = new ParameterTree { Dock = DockStyle.Fill };
+			form.Controls.Add(tree);
+			form.Show();
+			tree.Project = project;
+			tree.FunctionViewName = channel.Name;
+			tree.Parameters = channel.Application.Parameters;
+
+			TreeItem row = Enumerable.Range(0, tree.RowsCount).Select(tree.GetTreeItem)
+				.First(ti => ti != null && ti.State == TreeItemState.EditorRow && ti.Item.Name == "Text_obereSchwelleProzent");
+			NumericCell cell = Assert.IsType<NumericCell>(tree[Enumerable.Range(0, tree.RowsCount).First(r => tree.GetTreeItem(r) == row), row.EditorColumn]);
+			NumericUpDown box = (NumericUpDown)((NumericEditor)cell.DataModel).CreateEditorControl();
+			Assert.Throws<System.ArgumentOutOfRangeException>(() => box.Value = 101);
+		}
+	}
+
+	// The matrix sizes the name column also when no row has an editor (pages only).
+	[Fact]
+	public void ParameterMatrixShowsTheNamesOfRowsWithoutEditor()
+	{
+		Project project = NewProject();
+		Select(project.ProjectedDevices[1].Channels[0], "Text_SchwellwertHysterese");
+		Channel channel = project.ProjectedDevices[1].Channels[0];
+		using (Form form = new Form { Width = 500, Height = 400 })
+		{
+			ParameterMatrix matrix = new ParameterMatrix { Dock = DockStyle.Fill, AutoSizeMinWidth = 2 }; // as ParameterMatrixView sets it
+			form.Controls.Add(matrix);
+			form.Show();
+			matrix.FunctionViewName = channel.Name;
+			matrix.Parameters = channel.Application.Parameters;
+			using (System.Drawing.Graphics g = matrix.CreateGraphics())
+				Assert.True(matrix.Columns[0].Width >= g.MeasureString("Text_AllgemeineParameter", matrix.Font).Width);
+		}
+	}
+
+	// Double-clicking an object opens ObjectSettings, handed the object after it is created: it shows the object's
+	// flags and OK keeps a change.
+	[Fact]
+	public void ObjectSettingsShowsTheObjectsFlagsAndKeepsAChange()
+	{
+		Project project = NewProject();
+		CommunicationObject co = project.ProjectedDevices[1].Channels[0].Application.CommunicationObjects.First(o => o.Exists);
+		bool read = co.ReadEnable;
+		using (ObjectSettings dialog = new ObjectSettings())
+		{
+			ObjectSettings.CommunicationObject = co;
+			dialog.Show();
+			CheckedListBox flags = dialog.Controls.OfType<CheckedListBox>().Single();
+			Assert.Equal(6, flags.Items.Count);
+			Assert.Equal(co.CommunicationEnable, flags.GetItemChecked(0));
+			Assert.Equal(read, flags.GetItemChecked(1));
+			flags.SetItemChecked(1, !read);
+			dialog.DialogResult = DialogResult.OK;
+			dialog.Close();
+		}
+		Assert.Equal(!read, co.ReadEnable);
+	}
 }
