@@ -20,16 +20,13 @@ namespace MELMENEX.jaltaLor.PDBEnums
 
 	public enum ParameterType
 	{
-		V_CONST, V_FACTOR, Y_FACTOR, V_ENUM, V_SIGNED, V_UNSIGNED, V_FLOAT, V_STRING_HASH, V_SYMBOL, V_TIME,
+		V_CONST, V_FACTOR, Y_FACTOR, V_ENUM, V_SIGNED, V_UNSIGNED, V_FLOAT, V_STRING, V_STRING_HASH, V_SYMBOL, V_TIME,
 		V_SHORTTIME, V_SSTDTIME, V_SLONGTIME, V_SVERYLONGTIME, V_DYN_FREETIMER, V_PAGE, V_MATRIX, V_COL, V_FOLDER,
-		ENUM, ENUM_X, ENUM_Y, ENUM_Z, ENUM_BAU, DPT, STRING, STRING_REF, PTR, PtrString, U_String, Knx,
+		ENUM, ENUM_X, ENUM_Y, ENUM_Z, ENUM_BAU, DPT, STRING, STRING_REF, PTR, PtrString, T_String, U_String, Knx,
 		HoursMinutesSeconds, HoursMinutesSecondsMilliseconds, MinutesSecondsMilliseconds, MinutesSecondsMillisecondsLarge,
 		ParameterTypeUInt, ParameterTypeInt, ParameterTypeLogic, ParameterTypeFloat, ParameterTypeTime,
 		ParameterTypeColorTemperature, ParameterTypeColorPoint, ParameterTypeAddress, ParameterTypeAddressAssignment,
-		ParameterTypeUndefined, ParameterTypeOther,
-		// 001 makes and edits a text parameter under the name V_STRING and counts its characters under T_String;
-		// 012 sets its default under STRING.
-		V_STRING = STRING, T_String = STRING
+		ParameterTypeUndefined, ParameterTypeOther
 	}
 
 	public enum ParameterTypeExtension

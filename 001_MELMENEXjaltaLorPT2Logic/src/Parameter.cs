@@ -636,18 +636,18 @@ namespace MELMENEX.jaltaLor.PT2Logic
         {
             // A non-string type without a product-data Variable has no range. Nothing is
             // corrected, and the caller gets false.
-            if (parameter.ParameterType != MELMENEX.jaltaLor.PDBEnums.ParameterType.V_STRING && 
-                parameter.ParameterType != MELMENEX.jaltaLor.PDBEnums.ParameterType.V_STRING_HASH && 
+            if (ParameterType != MELMENEX.jaltaLor.PDBEnums.ParameterType.V_STRING && 
+                ParameterType != MELMENEX.jaltaLor.PDBEnums.ParameterType.V_STRING_HASH && 
                 PDParameter.Variable == null) return false;
 
-            switch (parameter.ParameterType)
+            switch (ParameterType)
             {
                 case MELMENEX.jaltaLor.PDBEnums.ParameterType.V_SIGNED:
                 {
                     // The saved raw value is decoded with size, mask and shift before comparing.
                     // When it is out of range, the limit itself is written back with SetLongValue
                     // and true is returned.
-                    long newParameterValue = GetLongValue(parameter.ParameterType, Convert.ToInt64(parameterValue), 
+                    long newParameterValue = GetLongValue(ParameterType, Convert.ToInt64(parameterValue), 
                                              parameter.Size, parameter.Mask, parameter.Shift);
                     MELMENEX.jaltaLor.ProductData.VariableSigned variable = (MELMENEX.jaltaLor.ProductData.VariableSigned)PDParameter.Variable;
 
@@ -670,7 +670,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
           
                     // The decoded value is cast to UInt64, so a negative decoding wraps to a very
                     // large number and ends up clamped to Max.
-                    UInt64 newParameterValue = (UInt64)GetLongValue(parameter.ParameterType, Convert.ToInt64(parameterValue),
+                    UInt64 newParameterValue = (UInt64)GetLongValue(ParameterType, Convert.ToInt64(parameterValue),
                                                parameter.Size, parameter.Mask, parameter.Shift);
 
 
