@@ -23,13 +23,28 @@ public class ProductDataTests
 		}
 	}
 
+	class TestFloatVariable : VariableFloat
+	{
+		public TestFloatVariable() { Initialize(-100f, 100f); }
+	}
+
+	// A DPT parameter of a float variable whose default is written as a whole number, as the databases do.
+	class TestFloatParameter : Parameter
+	{
+		public TestFloatParameter(Application application)
+		{
+			Application = application;
+			Initialize(5, AddressAttribute.None, 2, 0xFFFF, 0, 21, ParameterType.DPT, new TestFloatVariable(), 0, true, 0, "Text_Threshold");
+		}
+	}
+
 	class TestApplication : Application
 	{
-		public TestApplication()
+		public TestApplication(bool floatParameter = false)
 		{
 			Channel = new TestChannel();
 			Initialize(1, AppType.Standard, 0xB000, 8, "Text_App");
-			parameters = new Parameter[] { new TestParameter(this) };
+			parameters = new Parameter[] { floatParameter ? new TestFloatParameter(this) : new TestParameter(this) };
 		}
 	}
 
@@ -94,6 +109,13 @@ public class ProductDataTests
 		Assert.Equal(new byte[] { 0x0C, 0x1A }, CreateImageContext.ConvertFloatTo2Bytes(21.0f));
 		Assert.Equal(new byte[] { 0x8A, 0x24 }, CreateImageContext.ConvertFloatTo2Bytes(-30.0f));
 		Assert.Equal(new byte[] { 0x00, 0x00 }, CreateImageContext.ConvertFloatTo2Bytes(0f));
+
+		CreateImageContext.Segment code;
+		CreateImageContext ctxt = NewContext(out code);
+		ctxt.AllocCommObjTabEntries(1);
+		code.AllocData(4);
+		new TestApplication(true).CompileImage(ctxt, 3, new ChangeHint());
+		Assert.Equal(new byte[] { 0x0C, 0x1A }, new[] { code.Data[9], code.Data[10] });
 	}
 
 	[Fact]

@@ -454,7 +454,7 @@ namespace MELMENEX.jaltaLor.ProductData
 				return;
 			}
 			if (value is float || value is double || value is decimal
-				|| param.ParameterType == ParameterType.V_FLOAT || param.ParameterType == ParameterType.ParameterTypeFloat)
+				|| param.ParameterType == ParameterType.V_FLOAT || param.ParameterType == ParameterType.ParameterTypeFloat || param.Variable is VariableFloat)
 			{
 				float f = Convert.ToSingle(value);
 				if (param.Size == 2)
