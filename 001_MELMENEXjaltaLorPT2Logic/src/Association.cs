@@ -136,7 +136,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
     public override ContextMenu GetContextMenu()
     {
       // For RF media the array has three slots, which hold Disconnect, ChangeAddress and SetSend.
-      // For other media it has four, but the GroupSpeaker slot is filled only for Dali.
+      // For other media it has four, the last one GroupSpeaker.
       MenuItemCommand[] menuItems;
       if (Project.OuterDevice.MediaType == MediaType.RF)
       {
@@ -159,7 +159,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
       menuItems[(int)MenuItemIndex.SetSend].Command = Command.SetSend;
 
       menuItems[(int)MenuItemIndex.SetSend].Item = this;
-      if (Project.OuterDevice.MediaType == MediaType.Dali)
+      if (Project.OuterDevice.MediaType != MediaType.RF)
       {
         menuItems[(int)MenuItemIndex.GroupSpeaker] = new MenuItemCommand(StringResources.LoadString("{AAC46E12-4640-4324-983F-D17AD33EEE1B}"), SetGroupSpeakerMenuHandler);
         menuItems[(int)MenuItemIndex.GroupSpeaker].Command = Command.GroupSpeaker;

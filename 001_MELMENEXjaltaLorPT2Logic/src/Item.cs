@@ -885,8 +885,9 @@ namespace MELMENEX.jaltaLor.PT2Logic
 		/// Accepts an Address, or a DataObject holding an Address or an Address array; every
 		/// address in an array must pass on its own. On twisted pair with extended main groups,
 		/// main groups above 15 are rejected. Two None types are rejected, and two different known
-		/// types pass only when their sizes match. A single-group object with an association, or an
-		/// address already linked here, is also rejected.
+		/// types pass only when their sizes match; an address without a type of its own passes. A
+		/// single-group object with an association, or an address already linked here, is also
+		/// rejected.
 		/// </summary>
 		public override bool CanDrop( object obj, DropAction dropAction )
 		{
@@ -940,6 +941,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 			if( type
 				!=
 				ObjectType.None &&
+				!IsUntyped( type ) &&
 				Type
 				!=
 				ObjectType.None &&
@@ -980,6 +982,15 @@ namespace MELMENEX.jaltaLor.PT2Logic
 		}
 
 		/// <summary>
+		/// Types that carry no size: a host group of unknown length (Unknown), a new internal
+		/// address (Generic) and a new group (ZUG).
+		/// </summary>
+		static bool IsUntyped( ObjectType type )
+		{
+			return type == ObjectType.Unknown || type == ObjectType.Generic || type == ObjectType.ZUG;
+		}
+
+		/// <summary>
 		/// Drops are validated again through CanDrop. An address array is dropped one address at a
 		/// time and always returns null, so only a single-address drop returns its Association.
 		/// </summary>
@@ -1009,6 +1020,13 @@ namespace MELMENEX.jaltaLor.PT2Logic
 			else
 			{
 				address = obj as Address;
+			}
+
+			// An address without a type of its own takes this object's type, so its size is known
+			// from now on.
+			if( IsUntyped( address.ObjectType ) )
+			{
+				address.ObjectType = Type;
 			}
 
 			// The caller's BlockStartTime is saved and restored in the finally block, so nested

@@ -2,7 +2,8 @@
  * Dialogs around group addresses and communication objects:
  * ChooseAddress lists the addresses of a group-address tree with check boxes; the checked ones that
  * the communication object can be associated with are returned as addresses to connect.
- * AddChangeGroupAddressDlg edits the name of an address; OK writes it.
+ * AddChangeGroupAddressDlg edits the number and name of an address; OK writes them, a number the
+ * address's IsValid refuses keeps the dialog open.
  * ObjectSettings shows the communication object's settings for editing; OK keeps the changes.
  */
 using System;
@@ -83,6 +84,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
     public class AddChangeGroupAddressDlg : OkCancelForm
     {
         private readonly AddressBase address;
+        private readonly TextBox number = new TextBox { Dock = DockStyle.Top };
         private readonly TextBox name;
 
         public AddChangeGroupAddressDlg(AddressBase address, DlgAction action, bool isInternal) : this(new TextBox(), address, action, isInternal) { }
@@ -93,16 +95,43 @@ namespace MELMENEX.jaltaLor.PT2UIControls
         {
             this.address = address;
             this.name = name;
+            name.Dock = DockStyle.Top;
+            Controls.Add(number);
+            number.Text = address.Number.ToString();
+            // Only groups made in this session take a new number (ETSAddress.SetNumber).
+            number.ReadOnly = address is ETSAddress && !address.IsNew;
             name.Text = address.Name;
-            Text = address.FormattedNumber;
-            ClientSize = new System.Drawing.Size(300, 50);
+            Text = FullNumber(address);
+            ClientSize = new System.Drawing.Size(300, 74);
             FormBorderStyle = FormBorderStyle.FixedDialog;
         }
 
+        /// <summary>The group's number on every level down to it (1/1/2), as the user knows it.</summary>
+        private static string FullNumber(AddressBase address)
+        {
+            ETSAddress group = address as ETSAddress;
+            if (group == null) return address.FormattedNumber;
+            string text = group.Number.ToString();
+            for (ETSAddress parent = group.Parent as ETSAddress; parent != null && !parent.IsRoot; parent = parent.Parent as ETSAddress)
+                text = parent.Number + "/" + text;
+            return text;
+        }
+
+        /// <summary>OK keeps the dialog open while the number is not one the address can take.</summary>
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             base.OnFormClosing(e);
-            if (DialogResult == DialogResult.OK && name.Text != address.Name) address.SetName(name.Text);
+            if (DialogResult != DialogResult.OK) return;
+            ushort value;
+            if (!ushort.TryParse(number.Text.Trim(), out value) || !address.IsValid(value))
+            {
+                e.Cancel = true;
+                number.Focus();
+                number.SelectAll();
+                return;
+            }
+            if (value != address.Number) address.Number = value;
+            if (name.Text != address.Name) address.SetName(name.Text);
         }
     }
 

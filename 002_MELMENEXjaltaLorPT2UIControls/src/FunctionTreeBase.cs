@@ -463,6 +463,11 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
                     break;
 
+                case ChangeEventSpecifier.AssociationAdded:
+                    // Parent is the communication object; its rows are rebuilt as for its settings.
+                    if (GetRow(eventArgs.ChangeEventDescription.Parent) < 0) return;
+                    goto case ChangeEventSpecifier.ObjectSettingsChanged;
+
                 case ChangeEventSpecifier.ObjectSettingsChanged:
 
                     // Parent names the node whose children the assistant changed; it is made

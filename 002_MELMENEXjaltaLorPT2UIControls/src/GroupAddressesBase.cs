@@ -41,6 +41,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                 if (project != null)
                 {
                     project.OnFavouritAdded -= project_AddressesChanged;
+                    project.OnGroupAddressAdded -= project_AddressesChanged;
                     project.OnFavouritDeleted -= project_OnFavouritDeleted;
                     project.OnGroupAddressChanged -= project_AddressesChanged;
                     project.OnGroupAddressDeleted -= project_AddressesChanged;
@@ -50,6 +51,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                 if (project != null)
                 {
                     project.OnFavouritAdded += project_AddressesChanged;
+                    project.OnGroupAddressAdded += project_AddressesChanged;
                     project.OnFavouritDeleted += project_OnFavouritDeleted;
                     project.OnGroupAddressChanged += project_AddressesChanged;
                     project.OnGroupAddressDeleted += project_AddressesChanged;
@@ -87,7 +89,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
         protected TreeNode CreateNode(Item item)
         {
-            TreeNode node = new TreeNode(item.Name, item.ImageIndex, item.ImageIndex);
+            TreeNode node = new TreeNode(item.ToString(), item.ImageIndex, item.ImageIndex);
             node.Tag = item;
             return node;
         }
@@ -149,13 +151,21 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             {
                 case Command.PreAddAddress:
                 case Command.PreChangeAddress:
+                    DlgAction action = commandEventArgs.Command == Command.PreAddAddress ? DlgAction.AddNew : DlgAction.Change;
                     Form dlg = item is ETSAddress
-                        ? new AddChangeGroupAddressDlg((ETSAddress)item, DlgAction.Change, false)
-                        : new AddChangeGroupAddressDlg((AddressBase)item, DlgAction.Change, ((AddressBase)item).IsInternal);
+                        ? new AddChangeGroupAddressDlg((ETSAddress)item, action, false)
+                        : new AddChangeGroupAddressDlg((AddressBase)item, action, ((AddressBase)item).IsInternal);
                     if (dlg.ShowDialog(this) != DialogResult.OK)
                     {
                         commandEventArgs.Cancel = true;
                         return;
+                    }
+                    // The address only hands a candidate to PreAddAddress; it is attached here.
+                    if (action == DlgAction.AddNew)
+                    {
+                        if (item is ETSAddress) ((ETSAddress)item.Parent).AddNewAddress((ETSAddress)item);
+                        else ((Address)item).AddNewAddress((Address)item);
+                        Project.GroupAddressAdded(item);
                     }
                     break;
                 case Command.PreDeleteAddress:
@@ -284,9 +294,13 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                 TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
         }
 
+        /// <summary>Reloads the tree and shows the address again, if it is still there.</summary>
         private void project_AddressesChanged(object sender, GroupAddressEventArgs args)
         {
-            if (Nodes.Count > 0) Initialize();
+            if (Nodes.Count == 0) return;
+            Initialize();
+            TreeNode node = WindowView == WindowView.FavouritesGAView ? null : FindTreeNode(args.Address, -1);
+            if (node != null) { SelNode = node; node.EnsureVisible(); }
         }
 
         /// <summary>Takes a deleted favourite out of the project's favourite list (once), then reloads.</summary>
@@ -306,6 +320,8 @@ namespace MELMENEX.jaltaLor.PT2UIControls
     /// <summary>The project's external (ETS) group addresses: main, middle and sub groups.</summary>
     public class ExternalAddresses : GroupAddressesBase
     {
+        public ExternalAddresses() { DrawNode += DrawNodeEx; }
+
         public override void Initialize()
         {
             base.Initialize();
@@ -344,6 +360,8 @@ namespace MELMENEX.jaltaLor.PT2UIControls
     /// <summary>The project's internal group addresses.</summary>
     public class InternalAddresses : GroupAddressesBase
     {
+        public InternalAddresses() { DrawNode += DrawNodeEx; }
+
         public override void Initialize()
         {
             base.Initialize();

@@ -1,6 +1,6 @@
 /*
  * Base for the dockable views. It gives them empty activate and deactivate hooks, a Ctrl+Z undo
- * handler and a search-mode background colour.
+ * handler, a search-mode background colour and the view the user last worked in (IsActivated).
  */
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
@@ -15,6 +15,23 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 	/// </summary>
     public class ViewBase : DockContent
     {
+        private static ViewBase lastEntered;
+
+        /// <summary>
+        /// The view the user last worked in. DockPanelSuite tracks focus only on Windows, so its
+        /// IsActivated stays false under Mono.
+        /// </summary>
+        public new bool IsActivated
+        {
+            get { return lastEntered == this; }
+        }
+
+        protected override void OnEnter(System.EventArgs e)
+        {
+            base.OnEnter(e);
+            lastEntered = this;
+        }
+
         public virtual void ActivateView()
         {
         }
