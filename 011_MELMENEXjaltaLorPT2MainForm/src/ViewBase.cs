@@ -15,7 +15,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 	/// </summary>
     public class ViewBase : DockContent
     {
-        private static ViewBase lastEntered;
+        private static ViewBase lastWorkedIn;
 
         /// <summary>
         /// The view the user last worked in. DockPanelSuite tracks focus only on Windows, so its
@@ -23,13 +23,21 @@ namespace MELMENEX.jaltaLor.PT2MainForm
         /// </summary>
         public new bool IsActivated
         {
-            get { return lastEntered == this; }
+            get { return lastWorkedIn == this; }
         }
 
-        protected override void OnEnter(System.EventArgs e)
+        protected override void OnControlAdded(ControlEventArgs e)
         {
-            base.OnEnter(e);
-            lastEntered = this;
+            base.OnControlAdded(e);
+            Watch(e.Control);
+        }
+
+        /// <summary>Focus or a click anywhere inside the view makes it the view the user works in.</summary>
+        private void Watch(Control control)
+        {
+            control.GotFocus += delegate { lastWorkedIn = this; };
+            control.MouseDown += delegate { lastWorkedIn = this; };
+            foreach (Control child in control.Controls) Watch(child);
         }
 
         public virtual void ActivateView()
