@@ -140,6 +140,22 @@ public class PT2LogicTests
 		Assert.Equal(1, saved.SizeInBits);
 	}
 
+	// A host group of unknown length (ETS length -1) is connected like any other and takes the object's size.
+	[Fact]
+	public void ConnectsAGroupOfUnknownLengthAndOffersTheAssociationsMenu()
+	{
+		EtsHostDouble host = new EtsHostDouble();
+		Project p = NewProjectWithApplication(host);
+		ETSAddress middle = (ETSAddress)NewGroupAddress(p).Parent;
+		ETSAddress group = new ETSAddress(ETSGroupLevel.Sub, middle, Guid.Empty, "Unknown", 9, ObjectSize.None);
+		middle.SubAddresses = new[] { group };
+		Association association = FirstObject(p).Drop(new Address(group), DropAction.Associate, true);
+		Assert.NotNull(association);
+		Assert.Equal(4, association.GetContextMenu().MenuItems.Count);
+		p.SaveAssociations();
+		Assert.Contains(host.SavedAssociations.SelectMany(i => i.addresses.Values), a => a.Number == Address.GetNumber(group) && a.SizeInBits == 1);
+	}
+
 	[Fact]
 	public void BuildsTheDeviceImage()
 	{

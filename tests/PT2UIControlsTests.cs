@@ -104,6 +104,52 @@ public class PT2UIControlsTests
 		}
 	}
 
+	// The internal tree's menu adds an address with the number and name given in the dialog; a number out of range is refused.
+	[Fact]
+	public void InternalAddressIsAddedWithNumberAndNameAndABadNumberIsRefused()
+	{
+		MELMENEX.jaltaLor.PT2Logic.StringResources.AssemblyName = System.IO.Path.Combine(Utility.CurrentDirectory, "PT2Logic.dll");
+		MELMENEX.jaltaLor.PT2Logic.StringResources.RootName = "PT2Logic";
+		Project project = new Project();
+		MELMENEX.jaltaLor.PT2Logic.Undo.UndoManager.Project = project;
+		using (Form form = new Form())
+		{
+			InternalAddresses tree = new InternalAddresses { Dock = DockStyle.Fill };
+			form.Controls.Add(tree);
+			tree.Project = project;
+			tree.Initialize();
+			form.Show();
+			bool refused = false;
+			int step = 0;
+			Timer user = new Timer { Interval = 200 };
+			user.Tick += delegate
+			{
+				Form dialog = System.Windows.Forms.Application.OpenForms.OfType<AddChangeGroupAddressDlg>().FirstOrDefault();
+				if (dialog == null) return;
+				TextBox[] boxes = dialog.Controls.OfType<TextBox>().ToArray(); // name, number
+				if (step++ == 0)
+					boxes[1].Text = "20000";
+				else
+				{
+					refused = dialog.Visible;
+					user.Stop();
+					boxes[1].Text = "7";
+					boxes[0].Text = "Seven";
+				}
+				dialog.DialogResult = DialogResult.OK;
+			};
+			user.Start();
+			tree.SelNode = tree.Nodes[0];
+			tree.SimulateContextMenuItemClick(Command.AddNewAddress);
+			user.Dispose();
+
+			Assert.True(refused);
+			Address added = project.InternalAddresses[7];
+			Assert.Equal("Seven", added.Name);
+			Assert.Contains(tree.Nodes[0].Nodes.Cast<TreeNode>(), n => n.Tag == added);
+		}
+	}
+
 	[Fact]
 	public void FavouriteCanBeAddedAndDeleted()
 	{
