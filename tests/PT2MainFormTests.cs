@@ -66,6 +66,21 @@ public class PT2MainFormTests
 		});
 	}
 
+	[Fact]
+	public void TheAddressViewTheUserClickedIsTheOneTheEditMenuWorksOn()
+	{
+		WithForm((form, host) =>
+		{
+			var tree = Field<InternalGroupAddresses>(form, "internalGroupAddresses").InternalAddresses;
+			tree.SelNode = tree.Nodes[0];
+			typeof(WinForms.Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+				.Invoke(tree, new object[] { new WinForms.MouseEventArgs(WinForms.MouseButtons.Left, 1, 5, 5, 0) });
+			form.GetType().GetMethod("MenuItemEdit_DropDownOpening", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+			Assert.True(Field<WinForms.ToolStripMenuItem>(form, "MenuItemEditAddInternalGroupAddress").Enabled);
+			Assert.False(Field<WinForms.ToolStripMenuItem>(form, "MenuItemEditAddExternalGroupAddress").Enabled);
+		});
+	}
+
 	/// <summary>Opens the form the way the ETS plugin does, runs the job on the form's thread, then closes it.</summary>
 	static void WithForm(Action<MainForm, EtsHostDouble> job)
 	{
