@@ -463,6 +463,11 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
                     break;
 
+                case ChangeEventSpecifier.AssociationAdded:
+                    // Parent is the communication object; its rows are rebuilt as for the assistant's changes.
+                    if (GetRow(eventArgs.ChangeEventDescription.Parent) < 0) return;
+                    goto case ChangeEventSpecifier.ParameterAssistant;
+
                 case ChangeEventSpecifier.ParameterAssistant:
 
                     // Parent names the node whose children the assistant changed; it is made

@@ -1,6 +1,6 @@
 /*
  * Base for the dockable views. It gives them empty activate and deactivate hooks, a Ctrl+Z undo
- * handler and a search-mode background colour.
+ * handler, a search-mode background colour and the view the user last worked in (IsActivated).
  */
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
@@ -15,6 +15,31 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 	/// </summary>
     public class ViewBase : DockContent
     {
+        private static ViewBase lastWorkedIn;
+
+        /// <summary>
+        /// The view the user last worked in. DockPanelSuite tracks focus only on Windows, so its
+        /// IsActivated stays false under Mono.
+        /// </summary>
+        public new bool IsActivated
+        {
+            get { return lastWorkedIn == this; }
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            Watch(e.Control);
+        }
+
+        /// <summary>Focus or a click anywhere inside the view makes it the view the user works in.</summary>
+        private void Watch(Control control)
+        {
+            control.GotFocus += delegate { lastWorkedIn = this; };
+            control.MouseDown += delegate { lastWorkedIn = this; };
+            foreach (Control child in control.Controls) Watch(child);
+        }
+
         public virtual void ActivateView()
         {
         }
