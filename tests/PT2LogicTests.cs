@@ -162,6 +162,8 @@ public class PT2LogicTests
 		Assert.Equal(21.5f, Convert.ToSingle(upper.PDParameter.ImageValue));
 	}
 
+	// Also with the light-scene actuator as general function, and for a room-temperature controller device: each
+	// application's block holds its header (channel number, object-table word at 3).
 	[Fact]
 	public void BuildsTheDeviceImage()
 	{
@@ -169,6 +171,11 @@ public class PT2LogicTests
 		byte[] image = p.GetImage();
 		Assert.NotEmpty(image);
 		Assert.True(p.ObjectTableSize > 0);
+		Select(p.ProjectedDevices[1].Channels[0], "Text_Lichtszenenaktor");
+		Assert.NotEmpty(p.CreateImage(true));
+		OuterDevice rtr = NewDevice();
+		rtr.ProductType = "ObjektRTR";
+		Assert.NotEmpty(Project.Create(rtr, new EtsHostDouble()).CreateImage(true));
 	}
 
 	[Fact]

@@ -2,7 +2,8 @@
 // application's own constructor and Create (Pr_GeneralFunktions lists it), and the constructors and
 // value ranges that the partial parameter classes of 008/016 name but do not declare. The scene
 // pages are not listed as the application's parameters: the pages their rules read first
-// (Pag_Allgemein, Pag_Aktorobjekte) stand nowhere.
+// (Pag_Allgemein, Pag_Aktorobjekte) stand nowhere. The device configuration starts behind the last
+// parameter place they name (150, 2 bytes), as in the sibling applications.
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
 	using MELMENEX.jaltaLor.ProductData;
@@ -13,7 +14,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private App_Lichtszenenaktor(Channel channel)
 		{
 			this.Channel = channel;
-			this.Initialize(1, AppType.Standard, 0, 0, "Text_Lichtszenenaktor", "hlpTxt$App_Lichtszenenaktor");
+			this.Initialize(1, AppType.Standard, 0, 152, "Text_Lichtszenenaktor", "hlpTxt$App_Lichtszenenaktor");
 		}
 
 		public static App_Lichtszenenaktor Create(Channel channel)
