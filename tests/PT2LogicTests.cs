@@ -176,6 +176,12 @@ public class PT2LogicTests
 		OuterDevice rtr = NewDevice();
 		rtr.ProductType = "ObjektRTR";
 		Assert.NotEmpty(Project.Create(rtr, new EtsHostDouble()).CreateImage(true));
+		// A SmartTouch panel's general function is a standard block, built after the panel's SmartTouch ones.
+		OuterDevice panel = NewDevice();
+		panel.ProductType = "SmartTouch";
+		Project touch = Project.Create(panel, new EtsHostDouble());
+		Select(AllChannels(touch).First(c => (c.GetOptionList() ?? new string[0]).Contains("Text_Logik_Gatter")), "Text_Logik_Gatter");
+		Assert.NotEmpty(touch.CreateImage(true));
 	}
 
 	[Fact]

@@ -324,8 +324,12 @@ namespace MELMENEX.jaltaLor.ProductData
 			return ParamSegment.AllocData(size);
 		}
 
+		/// <summary>
+		/// Starts a standard block: IsSmartTouch, set by a SmartTouch application compiled before, is cleared.
+		/// </summary>
 		public void ApplyChannelNumber(uint addr, int channelNumber)
 		{
+			IsSmartTouch = false;
 			ParamSegment.Write(addr, (byte)channelNumber, 0xff);
 		}
 
