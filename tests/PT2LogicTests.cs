@@ -178,6 +178,8 @@ public class PT2LogicTests
 		Assert.Contains(host.SavedAssociations.SelectMany(i => i.addresses.Values), a => a.Number == Address.GetNumber(group) && a.SizeInBits == 1);
 	}
 
+	// Also with the light-scene actuator as general function, and for a room-temperature controller device: each
+	// application's block holds its header (channel number, object-table word at 3).
 	[Fact]
 	public void BuildsTheDeviceImage()
 	{
@@ -185,6 +187,17 @@ public class PT2LogicTests
 		byte[] image = p.GetImage();
 		Assert.NotEmpty(image);
 		Assert.True(p.ObjectTableSize > 0);
+		Select(p.ProjectedDevices[1].Channels[0], "Text_Lichtszenenaktor");
+		Assert.NotEmpty(p.CreateImage(true));
+		OuterDevice rtr = NewDevice();
+		rtr.ProductType = "ObjektRTR";
+		Assert.NotEmpty(Project.Create(rtr, new EtsHostDouble()).CreateImage(true));
+		// A SmartTouch panel's general function is a standard block, built after the panel's SmartTouch ones.
+		OuterDevice panel = NewDevice();
+		panel.ProductType = "SmartTouch";
+		Project touch = Project.Create(panel, new EtsHostDouble());
+		Select(AllChannels(touch).First(c => (c.GetOptionList() ?? new string[0]).Contains("Text_Logik_Gatter")), "Text_Logik_Gatter");
+		Assert.NotEmpty(touch.CreateImage(true));
 	}
 
 	[Fact]
