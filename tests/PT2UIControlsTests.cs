@@ -205,6 +205,48 @@ public class PT2UIControlsTests
 		}
 	}
 
+	// A time parameter (a free timer in seconds) is edited in its cell: the time typed replaces the one shown, and
+	// Enter writes it to the parameter's image value; a time out of range is refused by the cell.
+	[Fact]
+	public void TimeParameterCellTakesATypedTimeAndRefusesOneOutOfRange()
+	{
+		Project project = NewProject();
+		Select(project.ProjectedDevices[1].Channels[0], "Text_Blinken");
+		Channel channel = project.ProjectedDevices[1].Channels[0];
+		using (Form form = new Form { Width = 500, Height = 400 })
+		{
+			ParameterTree tree = new ParameterTree { Dock = DockStyle.Fill };
+			form.Controls.Add(tree);
+			form.Show();
+			tree.Project = project;
+			tree.FunctionViewName = channel.Name;
+			tree.Parameters = channel.Application.Parameters;
+
+			FreeTimerParameter parameter = (FreeTimerParameter)Enumerable.Range(0, tree.RowsCount).Select(tree.GetTreeItem)
+				.First(ti => ti != null && ti.State == TreeItemState.EditorRow && ti.Item.Name == "Text_Einschaltdauers_LEDein").Item;
+			System.Reflection.MethodInfo keyPress = typeof(MaskedTextBox).GetMethod("OnKeyPress",
+				System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+			System.Func<string, bool> type = time =>
+			{
+				// A change rebuilds the rows, so the cell is looked up afresh for every edit.
+				int row = Enumerable.Range(0, tree.RowsCount).First(r => tree.GetTreeItem(r) != null
+					&& tree.GetTreeItem(r).State == TreeItemState.EditorRow && tree.GetTreeItem(r).Item == parameter);
+				SourceGrid2.Position position = new SourceGrid2.Position(row, tree.GetTreeItem(row).EditorColumn);
+				TimerCell cell = Assert.IsType<TimerCell>(tree[row, position.Column]);
+				tree.SetFocusCell(position);
+				MaskedTextBox box = ((MaskedEditor)cell.DataModel).GetEditorTextBox(tree.PanelAtPosition(position));
+				foreach (char c in time)
+					keyPress.Invoke(box, new object[] { new KeyPressEventArgs(c) });
+				return cell.EndEdit(false);
+			};
+
+			Assert.True(type("02500"));
+			Assert.Equal(2500UL, parameter.GetTimeValue()); // decodes PDParameter.ImageValue
+			Assert.False(type("00050")); // below the 100 ms minimum
+			Assert.Equal(2500UL, parameter.GetTimeValue());
+		}
+	}
+
 	// The matrix sizes the name column also when no row has an editor (pages only).
 	[Fact]
 	public void ParameterMatrixShowsTheNamesOfRowsWithoutEditor()

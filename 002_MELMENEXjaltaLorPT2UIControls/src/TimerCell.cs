@@ -131,8 +131,10 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 					throw new InvalidOperationException("{EE907F76-8BDC-4308-8B1E-24119A59D34F}Unexpected parameter type.");
 			}
 			
-			// The text is set after the mask so that it is shown through the mask.
+			// The text is set after the mask so that it is shown through the mask. It is selected, so
+			// that typing replaces the full mask; an insert into a full mask is refused.
 			maskedTextBox.Text = param.StringValue;
+			maskedTextBox.SelectAll();
 		}
 
 		/// <summary>
