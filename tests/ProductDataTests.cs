@@ -38,13 +38,25 @@ public class ProductDataTests
 		}
 	}
 
+	// A free timer of range 2, factor 125 (its mask 255 holds the factor, the range stands at shift 8).
+	class TestTimer : FreeTimer
+	{
+		public TestTimer(Application application)
+		{
+			Application = application;
+			Initialize(5, AddressAttribute.None, 2, 255, 8, 0, ParameterType.V_DYN_FREETIMER, null, 0, true, 0, "Text_Time");
+		}
+
+		protected override void InitValue() { ParameterValue = 0x027D; }
+	}
+
 	class TestApplication : Application
 	{
-		public TestApplication(bool floatParameter = false)
+		public TestApplication(bool floatParameter = false, bool timer = false)
 		{
 			Channel = new TestChannel();
 			Initialize(1, AppType.Standard, 0xB000, 8, "Text_App");
-			parameters = new Parameter[] { floatParameter ? new TestFloatParameter(this) : new TestParameter(this) };
+			parameters = new Parameter[] { timer ? new TestTimer(this) : floatParameter ? new TestFloatParameter(this) : new TestParameter(this) };
 		}
 	}
 
@@ -116,6 +128,17 @@ public class ProductDataTests
 		code.AllocData(4);
 		new TestApplication(true).CompileImage(ctxt, 3, new ChangeHint());
 		Assert.Equal(new byte[] { 0x0C, 0x1A }, new[] { code.Data[9], code.Data[10] });
+	}
+
+	[Fact]
+	public void AFreeTimerGoesIntoTheBlockWithItsRange()
+	{
+		CreateImageContext.Segment code;
+		CreateImageContext ctxt = NewContext(out code);
+		ctxt.AllocCommObjTabEntries(1);
+		code.AllocData(4);
+		new TestApplication(timer: true).CompileImage(ctxt, 3, new ChangeHint());
+		Assert.Equal(new byte[] { 0x02, 0x7D }, new[] { code.Data[9], code.Data[10] });
 	}
 
 	[Fact]

@@ -479,7 +479,8 @@ namespace MELMENEX.jaltaLor.ProductData
 			}
 			long v = Convert.ToInt64(value);
 			ulong mask = param.Mask;
-			if (mask == 0)
+			// A free timer's mask limits its factor only; the range stands above it (FreeTimer.InitValue).
+			if (mask == 0 || param is FreeTimer)
 			{
 				mask = ulong.MaxValue;
 			}
