@@ -66,6 +66,18 @@ public class PT2UIControlsTests
 		return result;
 	}
 
+	// The parameter view's tree on a shown form, listing the channel's application parameters.
+	static ParameterTree ShowParameterTree(Form form, Project project, Channel channel)
+	{
+		ParameterTree tree = new ParameterTree { Dock = DockStyle.Fill };
+		form.Controls.Add(tree);
+		form.Show();
+		tree.Project = project;
+		tree.FunctionViewName = channel.Name;
+		tree.Parameters = channel.Application.Parameters;
+		return tree;
+	}
+
 	[Fact]
 	public void ParameterTreeListsParametersAndEnumCellEditChangesValue()
 	{
@@ -74,12 +86,7 @@ public class PT2UIControlsTests
 		Parameter[] parameters = channel.Application.Parameters;
 		using (Form form = new Form { Width = 500, Height = 400 })
 		{
-			ParameterTree tree = new ParameterTree { Dock = DockStyle.Fill };
-			form.Controls.Add(tree);
-			form.Show();
-			tree.Project = project;
-			tree.FunctionViewName = channel.Name;
-			tree.Parameters = parameters;
+			ParameterTree tree = ShowParameterTree(form, project, channel);
 
 			var rows = Enumerable.Range(0, tree.RowsCount).Select(tree.GetTreeItem).Where(ti => ti != null).ToList();
 			foreach (Parameter p in parameters.Where(p => p.Exists && p.Visible && p.Parent == channel.Application))
@@ -236,12 +243,7 @@ public class PT2UIControlsTests
 		Channel channel = project.ProjectedDevices[1].Channels[0];
 		using (Form form = new Form { Width = 500, Height = 400 })
 		{
-			ParameterTree tree = new ParameterTree { Dock = DockStyle.Fill };
-			form.Controls.Add(tree);
-			form.Show();
-			tree.Project = project;
-			tree.FunctionViewName = channel.Name;
-			tree.Parameters = channel.Application.Parameters;
+			ParameterTree tree = ShowParameterTree(form, project, channel);
 
 			TreeItem row = Enumerable.Range(0, tree.RowsCount).Select(tree.GetTreeItem)
 				.First(ti => ti != null && ti.State == TreeItemState.EditorRow && ti.Item.Name == "Text_obereSchwelleProzent");
@@ -261,12 +263,7 @@ public class PT2UIControlsTests
 		Channel channel = project.ProjectedDevices[1].Channels[0];
 		using (Form form = new Form { Width = 500, Height = 400 })
 		{
-			ParameterTree tree = new ParameterTree { Dock = DockStyle.Fill };
-			form.Controls.Add(tree);
-			form.Show();
-			tree.Project = project;
-			tree.FunctionViewName = channel.Name;
-			tree.Parameters = channel.Application.Parameters;
+			ParameterTree tree = ShowParameterTree(form, project, channel);
 
 			FreeTimerParameter parameter = (FreeTimerParameter)Enumerable.Range(0, tree.RowsCount).Select(tree.GetTreeItem)
 				.First(ti => ti != null && ti.State == TreeItemState.EditorRow && ti.Item.Name == "Text_Einschaltdauers_LEDein").Item;
