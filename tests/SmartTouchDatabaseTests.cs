@@ -92,4 +92,22 @@ public class SmartTouchDatabaseTests
 		page.AttachApplication(page.Applications[0]);
 		Assert.Equal(entries, PreviewEntries(p));
 	}
+	[Fact]
+	public void IconChoicesOfTheDimmerAndFanSwitchControlsKeepTheirValues()
+	{
+		Project p = OpenSmartTouch();
+		Channel page = Child(Child(p.GetChannelList()[0].Device.Channels, "Pages").Channels, "ChannelPage2");
+		int entries = PreviewEntries(p);
+		Attach(page, "App_Page");
+		Channel[] controls = page.Channels.Cast<Channel>().ToArray();
+		Attach(controls[0], "App_Dimmer");
+		Attach(controls[1], "App_FanSwitch");
+		Assert.Equal(entries + 3, PreviewEntries(p));
+
+		// the icon for "dim up" is stored as its option's value (39, the second option) and shown as that option
+		SymbolParameter dimUp = (SymbolParameter)controls[0].Application.Parameters.Cast<Parameter>().Single(x => x.PDParameter.GetType().Name == "Par_Id");
+		Assert.Equal(1, dimUp.Value);
+		dimUp.Value = 2;
+		Assert.Equal(40L, dimUp.PDParameter.ImageValue);
+	}
 }

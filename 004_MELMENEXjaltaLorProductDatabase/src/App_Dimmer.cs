@@ -944,7 +944,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(36, AddressAttribute.None, 0x0002, 0xFFFF, 0, 1, ParameterType.ENUM, Var_I.Create(),0, true, 0, "Text_IconforOn", null);
+                Initialize(36, AddressAttribute.None, 0x0002, 0xFFFF, 0, 1, ParameterType.V_SYMBOL, Var_I.Create(),0, true, 0, "Text_IconforOn", null);
             }
             
             public static Par_I Create(Application application)
@@ -1068,7 +1068,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(38, AddressAttribute.None, 0x0002, 0xFFFF, 0, 2, ParameterType.ENUM, Var_IO.Create(),0, true, 0, "Text_IconforOff", null);
+                Initialize(38, AddressAttribute.None, 0x0002, 0xFFFF, 0, 2, ParameterType.V_SYMBOL, Var_IO.Create(),0, true, 0, "Text_IconforOff", null);
             }
             
             public static Par_IO Create(Application application)
@@ -1233,7 +1233,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 
                 // The sixth argument, 39, is one of Var_Id's option values. Par_Idd passes 40, the
                 // next value in the same table.
-                Initialize(40, AddressAttribute.None, 0x0002, 0xFFFF, 0, 39, ParameterType.ENUM, Var_Id.Create(),0, true, 0, "Text_Iconfordimup", null);
+                Initialize(40, AddressAttribute.None, 0x0002, 0xFFFF, 0, 39, ParameterType.V_SYMBOL, Var_Id.Create(),0, true, 0, "Text_Iconfordimup", null);
             }
             
             public static Par_Id Create(Application application)
@@ -1279,7 +1279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 
-                Initialize(42, AddressAttribute.None, 0x0002, 0xFFFF, 0, 40, ParameterType.ENUM, Var_Idd.Create(),0, true, 0, "Text_Iconfordimdown", null);
+                Initialize(42, AddressAttribute.None, 0x0002, 0xFFFF, 0, 40, ParameterType.V_SYMBOL, Var_Idd.Create(),0, true, 0, "Text_Iconfordimdown", null);
             }
             
             public static Par_Idd Create(Application application)

@@ -687,7 +687,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Two-byte icon selection at 33 with a default of 1. The two icon fields lie side
 				// by side at 33 and 35.
-				Initialize(33, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x01, ParameterType.ENUM, Var_I.Create(), 0x00, true, 0, "Text_IconforOn");
+				Initialize(33, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x01, ParameterType.V_SYMBOL, Var_I.Create(), 0x00, true, 0, "Text_IconforOn");
 			}
 			
 			public static Par_I Create(Application application)
@@ -801,7 +801,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Second icon field at 35 with a default of 2. It has the same Par_Ti condition as
 				// Par_I, so the two always appear or disappear together.
-				Initialize(35, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x02, ParameterType.ENUM, Var_IO.Create(), 0x00, true, 0, "Text_IconforOff");
+				Initialize(35, AddressAttribute.None, 2, 0xFFFF, 0x00, 0x02, ParameterType.V_SYMBOL, Var_IO.Create(), 0x00, true, 0, "Text_IconforOff");
 			}
 			
 			public static Par_IO Create(Application application)

@@ -976,7 +976,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_I(Application application)
             {
                 Application = application;
-                Initialize(49, AddressAttribute.None, 2, 65535, 0, 45, ParameterType.ENUM, Var_I.Create(), 0, true, 0, "Text_IconforOn");
+                Initialize(49, AddressAttribute.None, 2, 65535, 0, 45, ParameterType.V_SYMBOL, Var_I.Create(), 0, true, 0, "Text_IconforOn");
             }
 
             public  static Par_I Create(Application application)
@@ -1098,7 +1098,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_IO(Application application)
             {
                 Application = application;
-                Initialize(51, AddressAttribute.None, 2, 65535, 0, 46, ParameterType.ENUM, Var_IO.Create(), 0, true, 0, "Text_IconforOff");
+                Initialize(51, AddressAttribute.None, 2, 65535, 0, 46, ParameterType.V_SYMBOL, Var_IO.Create(), 0, true, 0, "Text_IconforOff");
             }
 
             public  static Par_IO Create(Application application)
@@ -1249,7 +1249,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Is(Application application)
             {
                 Application = application;
-                Initialize(53, AddressAttribute.None, 2, 65535, 0, 39, ParameterType.ENUM, Var_Is.Create(), 0, true, 0, "Text_Iconforstepup");
+                Initialize(53, AddressAttribute.None, 2, 65535, 0, 39, ParameterType.V_SYMBOL, Var_Is.Create(), 0, true, 0, "Text_Iconforstepup");
             }
 
             public  static Par_Is Create(Application application)
@@ -1293,7 +1293,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_Isd(Application application)
             {
                 Application = application;
-                Initialize(55, AddressAttribute.None, 2, 65535, 0, 40, ParameterType.ENUM, Var_Isd.Create(), 0, true, 0, "Text_Iconforstepdown");
+                Initialize(55, AddressAttribute.None, 2, 65535, 0, 40, ParameterType.V_SYMBOL, Var_Isd.Create(), 0, true, 0, "Text_Iconforstepdown");
             }
 
             public  static Par_Isd Create(Application application)

@@ -1868,7 +1868,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 1 //decimalValueDefault 
-					, ParameterType.ENUM//ParameterType
+					, ParameterType.V_SYMBOL//ParameterType
 					, Par_ILV.Var_ILV.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement
@@ -2020,7 +2020,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					, (ulong)65535 //decimalValueMax
 					, 0//shiftRight
 					, 2 //decimalValueDefault 
-					, ParameterType.ENUM//ParameterType
+					, ParameterType.V_SYMBOL//ParameterType
 					, Par_IRV.Var_IRV.Create()//Variable
 					, 0//Alignment
 					, true//PrecedingBinaryDataStructureElement

@@ -459,7 +459,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // A PictureValue parameter backed by Ext_PT_FRPIconLists. Whether the parameter
                 // applies at all is decided by the Exists override below.
-                this.Initialize((uint) 15, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 0, (PDBEnums.ParameterType) PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable) Ext_PT_FRPIconLists.Create(), (byte) 0, true, 0, "Text_Roomicon", (string) null);
+                this.Initialize((uint) 15, (PDBEnums.AddressAttribute) PDBEnums.AddressAttribute.None, 2, (ulong) 65535, (byte) 0, 0, (PDBEnums.ParameterType) PDBEnums.ParameterType.V_SYMBOL, (MELMENEX.jaltaLor.ProductData.Variable) Ext_PT_FRPIconLists.Create(), (byte) 0, true, 0, "Text_Roomicon", (string) null);
             }
 
             #region Method App_Room.Par_Ri Create( MELMENEX.jaltaLor.ProductData.Application as  application)

@@ -1119,6 +1119,7 @@ namespace MELMENEX.jaltaLor.ProductData
         case ParameterType.ENUM:
         case ParameterType.ENUM_BAU:
         case ParameterType.DPT:
+        case ParameterType.V_SYMBOL:
           parameterValue = defaultValue;
           break;
         case ParameterType.STRING:

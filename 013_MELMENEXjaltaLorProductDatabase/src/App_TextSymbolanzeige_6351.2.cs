@@ -164,7 +164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_SymbolAuswahl(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(127, AddressAttribute.None, 2, 65535, 0, 20009, ParameterType.ENUM, Var_SymbolAuswahl.Create(), 0, true, 0, @"Text_Symbolauswahl", null);
+					base.Initialize(127, AddressAttribute.None, 2, 65535, 0, 20009, ParameterType.V_SYMBOL, Var_SymbolAuswahl.Create(), 0, true, 0, @"Text_Symbolauswahl", null);
 				}
 				public static Par_SymbolAuswahl Create(Parameter parameter)
 				{

@@ -538,7 +538,7 @@ using System;
                     ParentParameter = parameter;
                     // Two units wide at 23, between Par_ColorScheme (22) and Par_DimmIcon (25).
                     // Its value comes from the list in Var_SwitchIcon.
-                    Initialize(23, AddressAttribute.None, 2, 65535, 0, 5075, ParameterType.ENUM, Var_SwitchIcon.Create(), 0, true, 0, "Text_SymbolSchalten", "hlpTxt$GUI_DimmenRelativ$Par_SwitchIcon");
+                    Initialize(23, AddressAttribute.None, 2, 65535, 0, 5075, ParameterType.V_SYMBOL, Var_SwitchIcon.Create(), 0, true, 0, "Text_SymbolSchalten", "hlpTxt$GUI_DimmenRelativ$Par_SwitchIcon");
                 }
 
                 public static Par_SwitchIcon Create(Parameter parameter)
@@ -586,7 +586,7 @@ using System;
                     ParentParameter = parameter;
                     // Two units wide at 25, followed by Par_ContexIconGroup at 27. The sixth
                     // argument, 5020, matches the value keyed "__default" in Var_DimmIcon.
-                    Initialize(25, AddressAttribute.None, 2, 65535, 0, 5020, ParameterType.ENUM, Var_DimmIcon.Create(), 0, true, 0, "Text_SymbolDimmen", "hlpTxt$GUI_DimmenRelativ$Par_DimmIcon");
+                    Initialize(25, AddressAttribute.None, 2, 65535, 0, 5020, ParameterType.V_SYMBOL, Var_DimmIcon.Create(), 0, true, 0, "Text_SymbolDimmen", "hlpTxt$GUI_DimmenRelativ$Par_DimmIcon");
                 }
 
                 public static Par_DimmIcon Create(Parameter parameter)
@@ -1113,7 +1113,7 @@ using System;
                     // Two units wide at 27, just before the text parameters at 29. The sixth
                     // argument, 15005, matches the value keyed "__default" in
                     // Var_ContextIconGroup.
-                    Initialize(27, AddressAttribute.None, 2, 65535, 0, 15005, ParameterType.ENUM, Var_ContextIconGroup.Create(), 0, true, 0, "Text_SymbolfuerStatusanzeige");
+                    Initialize(27, AddressAttribute.None, 2, 65535, 0, 15005, ParameterType.V_SYMBOL, Var_ContextIconGroup.Create(), 0, true, 0, "Text_SymbolfuerStatusanzeige");
                 }
 
                 public override bool Exists

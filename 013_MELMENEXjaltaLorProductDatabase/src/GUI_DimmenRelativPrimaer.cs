@@ -506,7 +506,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_SwitchIcon(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(23, AddressAttribute.None, 2, 65535, 0,(object)5075, ParameterType.ENUM, Var_SwitchIcon.Create(),0,false,0,"Text_SymbolSchalten","hlpTxt$GUI_DimmenRelativ$Par_SwitchIcon");
+					Initialize(23, AddressAttribute.None, 2, 65535, 0,(object)5075, ParameterType.V_SYMBOL, Var_SwitchIcon.Create(),0,false,0,"Text_SymbolSchalten","hlpTxt$GUI_DimmenRelativ$Par_SwitchIcon");
 				}
 
 				public static Par_SwitchIcon Create(Parameter parameter)
@@ -556,7 +556,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_DimmIcon(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(25, AddressAttribute.None, 2, 65535, 0,(object)5020, ParameterType.ENUM, Var_DimmIcon.Create(),0,false,0,"Text_SymbolDimmen","hlpTxt$GUI_DimmenRelativ$Par_DimmIcon");
+					Initialize(25, AddressAttribute.None, 2, 65535, 0,(object)5020, ParameterType.V_SYMBOL, Var_DimmIcon.Create(),0,false,0,"Text_SymbolDimmen","hlpTxt$GUI_DimmenRelativ$Par_DimmIcon");
 				}
 
 				public static Par_DimmIcon Create(Parameter parameter)
@@ -1063,7 +1063,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ContexIconGroup(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(27, AddressAttribute.None, 2, 65535, 0,(object)15005, ParameterType.ENUM, Var_ContextIconGroup.Create(),0,true,0,"Text_SymbolfuerStatusanzeige",null);
+					Initialize(27, AddressAttribute.None, 2, 65535, 0,(object)15005, ParameterType.V_SYMBOL, Var_ContextIconGroup.Create(),0,true,0,"Text_SymbolfuerStatusanzeige",null);
 				}
 
 				public static Par_ContexIconGroup Create(Parameter parameter)

@@ -770,7 +770,7 @@ Pag_StatusAnzeige.Create(this)
 				ParentParameter = parameter;
 				 // Occupies 32 and 33 by width; the default 5033 is one of the numbers offered in
 				 // the option list.
-				 Initialize(32, AddressAttribute.None, 2, 65535, 0, 5033, ParameterType.ENUM, Var_FunctionIconGroup.Create(), 0, true, 13, "Text_SymbolSchalten", "hlpTxt$GUI_WertStatus$Par_FunctionIconGroup");
+				 Initialize(32, AddressAttribute.None, 2, 65535, 0, 5033, ParameterType.V_SYMBOL, Var_FunctionIconGroup.Create(), 0, true, 13, "Text_SymbolSchalten", "hlpTxt$GUI_WertStatus$Par_FunctionIconGroup");
 			}
 
 			public static Par_FunctionIconGroup Create(Parameter parameter)
@@ -2675,7 +2675,7 @@ option["Text_aktiviert"] = 1;
 				ParentParameter = parameter;
 				 // Covers 34 and 35, between the function icon at 32 and byte 36. The default
 				 // 15005 is one of the listed options.
-				 Initialize(34, AddressAttribute.None, 2, 65535, 0, 15005, ParameterType.ENUM, Var_ContextIconGroup_1Bit.Create(), 0, true, 14, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_WertStatus$Par_ContextIconGroup");
+				 Initialize(34, AddressAttribute.None, 2, 65535, 0, 15005, ParameterType.V_SYMBOL, Var_ContextIconGroup_1Bit.Create(), 0, true, 14, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_WertStatus$Par_ContextIconGroup");
 			}
 
 			public static Par_ContextIconGroup_1Bit Create(Parameter parameter)
@@ -2750,7 +2750,7 @@ option[""] = 15012;
 				ParentParameter = parameter;
 				 // The same position, width and default as the 1-bit variant; only the option list
 				 // differs.
-				 Initialize(34, AddressAttribute.None, 2, 65535, 0, 15005, ParameterType.ENUM, Var_ContextIconGroup_1Byte.Create(), 0, true, 14, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_WertStatus$Par_ContextIconGroup");
+				 Initialize(34, AddressAttribute.None, 2, 65535, 0, 15005, ParameterType.V_SYMBOL, Var_ContextIconGroup_1Byte.Create(), 0, true, 14, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_WertStatus$Par_ContextIconGroup");
 			}
 
 			public static Par_ContextIconGroup_1Byte Create(Parameter parameter)

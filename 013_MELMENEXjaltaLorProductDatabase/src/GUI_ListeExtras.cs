@@ -322,7 +322,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           (uint) 65535,
           0,
           3007,
-          ParameterType.ENUM,
+          ParameterType.V_SYMBOL,
           Var_ListIcon.Create(),
           0,
           false, 5, "Text_SymbolfuerListeimMenueExtras", null);

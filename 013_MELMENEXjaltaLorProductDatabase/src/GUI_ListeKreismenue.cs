@@ -277,7 +277,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 				// Two bytes at 0xc, default 3027 (0xbd3). That default is one of the icon values
 				// listed below.
-				Initialize((UInt32)0xc, AddressAttribute.None, 2, 65535, 0, 3027, ParameterType.ENUM, Var_ListIcon.Create(), 0, false, 5, "Text_SymbolfuerListeKreismenueeinstellungen", null);
+				Initialize((UInt32)0xc, AddressAttribute.None, 2, 65535, 0, 3027, ParameterType.V_SYMBOL, Var_ListIcon.Create(), 0, false, 5, "Text_SymbolfuerListeKreismenueeinstellungen", null);
 			}
 
 			public static Par_ListIcon Create(Application application)

@@ -254,7 +254,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         this.Application = application;
         // Default 3027 is one of the values listed in Var_ListIcon, so the initial selection is a
         // listed option.
-        this.Initialize(12U, AddressAttribute.None, 2U, (ulong) ushort.MaxValue, (byte) 0, (object) 3027, ParameterType.ENUM, (Variable) GUI_ListeSystem.Par_ListIcon.Var_ListIcon.Create(), (byte) 0, false, 5, "Text_SymbolfuerListeSystem", (string) null);
+        this.Initialize(12U, AddressAttribute.None, 2U, (ulong) ushort.MaxValue, (byte) 0, (object) 3027, ParameterType.V_SYMBOL, (Variable) GUI_ListeSystem.Par_ListIcon.Var_ListIcon.Create(), (byte) 0, false, 5, "Text_SymbolfuerListeSystem", (string) null);
       }
 
       public static GUI_ListeSystem.Par_ListIcon Create(Application application)

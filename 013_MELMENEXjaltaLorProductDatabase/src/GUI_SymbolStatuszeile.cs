@@ -234,7 +234,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_SymbolIcon(ProductData.Application application)
             {
                 Application = application;
-                Initialize(14, AddressAttribute.None, 2, 65535, 0, 1017, ParameterType.ENUM, Var_SymbolIcon.Create(), 0, true, 6, "Text_Statussymbol", "hlpTxt$GUI_SymbolStatuszeile$Par_SymbolIcon");
+                Initialize(14, AddressAttribute.None, 2, 65535, 0, 1017, ParameterType.V_SYMBOL, Var_SymbolIcon.Create(), 0, true, 6, "Text_Statussymbol", "hlpTxt$GUI_SymbolStatuszeile$Par_SymbolIcon");
             }
 
             public static Par_SymbolIcon Create(ProductData.Application application)

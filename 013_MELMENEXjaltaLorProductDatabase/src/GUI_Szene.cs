@@ -596,7 +596,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Starts at 17 = 16 + 1 and passes 5051 as sixth value, which is the number
                     // stored for Symbol_Rollomotor below. Removing that entry would leave this
                     // value without a matching choice.
-                    base.Initialize(17, AddressAttribute.None, 2, 65535, 0, 5051, ParameterType.ENUM, Var_FunctionIconGroup.Create(), 0, true, 6, "Text_SymbolSzene", "hlpTxt$GUI_Szene$Par_FunctionIcon");
+                    base.Initialize(17, AddressAttribute.None, 2, 65535, 0, 5051, ParameterType.V_SYMBOL, Var_FunctionIconGroup.Create(), 0, true, 6, "Text_SymbolSzene", "hlpTxt$GUI_Szene$Par_FunctionIcon");
                 }
                 public static new Par_FunctionIconGroup Create(Parameter parameter)
                 {

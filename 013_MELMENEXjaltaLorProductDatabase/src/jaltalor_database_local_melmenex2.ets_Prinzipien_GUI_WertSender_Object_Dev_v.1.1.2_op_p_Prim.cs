@@ -947,7 +947,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The sixth argument 5068 is one of the numbers registered in
                     // Var_FunctionIconGroup.
-                    Initialize(17, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 5068, ParameterType.ENUM, Var_FunctionIconGroup.Create(), 
+                    Initialize(17, AddressAttribute.None, 2, 0x0000FFFF, 0x00, 5068, ParameterType.V_SYMBOL, Var_FunctionIconGroup.Create(), 
                                0, false, 6, "Text_SymbolWert", "hlpTxt$GUI_WertSender$Par_FunctionIcon");
 
                 }
