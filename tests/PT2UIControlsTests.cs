@@ -194,6 +194,15 @@ public class PT2UIControlsTests
 	}
 
 	[Fact]
+	public void FunctionTreeShowsTheChannelsOfTheDisplayModuleChosenInIt()
+	{
+		Project project = NewProject("syleBex");
+		Select(project.ProjectedDevices[0], "Text_Grundtraeger2fach");
+		SubSystem element = project.ProjectedDevices[0].AttachedDevice.SubSystems.Cast<SubSystem>().First(s => s.GetOptionList().Contains("Text_35TFT_Display"));
+		ChoosingInTheTreeShowsTheChannels(project, element, "Text_35TFT_Display", () => element.AttachedDevice); // loads its preview plugin
+	}
+
+	[Fact]
 	public void FunctionTreeShowsTheChannelsOfABusCouplerChosenInIt()
 	{
 		Project project = NewProject("TasterBA");
