@@ -92,6 +92,7 @@ public class SmartTouchDatabaseTests
 		page.AttachApplication(page.Applications[0]);
 		Assert.Equal(entries, PreviewEntries(p));
 	}
+
 	[Fact]
 	public void IconChoicesOfTheDimmerAndFanSwitchControlsKeepTheirValues()
 	{
@@ -105,7 +106,7 @@ public class SmartTouchDatabaseTests
 		Assert.Equal(entries + 3, PreviewEntries(p));
 
 		// the icon for "dim up" is stored as its option's value (39, the second option) and shown as that option
-		SymbolParameter dimUp = (SymbolParameter)controls[0].Application.Parameters.Cast<Parameter>().Single(x => x.PDParameter.GetType().Name == "Par_Id");
+		SymbolParameter dimUp = (SymbolParameter)controls[0].Application.Parameters.Single(x => x.PDParameter.GetType().Name == "Par_Id");
 		Assert.Equal(1, dimUp.Value);
 		dimUp.Value = 2;
 		Assert.Equal(40L, dimUp.PDParameter.ImageValue);
