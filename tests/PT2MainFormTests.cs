@@ -106,6 +106,35 @@ public class PT2MainFormTests
 		});
 	}
 
+	// Edit › Search is offered where a search command is: on a sub group of the external view.
+	[Fact]
+	public void EditSearchIsOfferedOnASubGroup()
+	{
+		WithForm((form, host) =>
+		{
+			SelectSubGroup(form);
+			form.GetType().GetMethod("MenuItemEdit_DropDownOpening", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+			Assert.True(Field<WinForms.ToolStripMenuItem>(form, "MenuItemEditSearch").Enabled);
+		});
+	}
+
+	/// <summary>A new sub group 1/1/x in the external view, selected there by a click.</summary>
+	static ETSAddress SelectSubGroup(MainForm form)
+	{
+		ETSAddress root = new ETSAddress { Project = form.Project };
+		ETSAddress main = root.CreateNewChildAddress(1, "Main", true);
+		root.AddNewAddress(main);
+		ETSAddress middle = main.CreateNewChildAddress(1, "Middle", true);
+		main.AddNewAddress(middle);
+		ETSAddress group = middle.AddNewSubAddress("Group", MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit);
+		var tree = Field<ExternalGroupAddresses>(form, "externalGroupAddresses").ExternalAddresses;
+		tree.Initialize();
+		tree.SelNode = tree.FindTreeNode(tree.Nodes[0], group);
+		typeof(WinForms.Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+			.Invoke(tree, new object[] { new WinForms.MouseEventArgs(WinForms.MouseButtons.Middle, 1, 0, 0, 0) });
+		return group;
+	}
+
 	/// <summary>Opens the form the way the ETS plugin does, runs the job on the form's thread, then closes it.</summary>
 	static void WithForm(Action<MainForm, EtsHostDouble> job)
 	{

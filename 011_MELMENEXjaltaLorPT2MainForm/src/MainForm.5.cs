@@ -131,13 +131,13 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 									}
 									break;
 
-								case ETSGroupLevel.None:
+								case ETSGroupLevel.Middle:
 									// Add main group address
 									//
 									MenuItemEditAddExternalGroupAddress.Text = StringResources.LoadString("{B52637DB-F5A6-439c-B9F9-62C0E2C6AA97}");
 									break;
 
-								case ETSGroupLevel.Middle:
+								case ETSGroupLevel.Sub:
 									// Add middle group address
 									//
 									MenuItemEditAddExternalGroupAddress.Text = StringResources.LoadString("{810A05EC-4CE0-4eb5-A4AC-54EC874561B5}");
@@ -152,7 +152,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 					}
 
 					if(externalGroupAddresses.SelectedAddress is ETSAddress &&
-						((ETSAddress)externalGroupAddresses.SelectedAddress).GroupLevel == ETSGroupLevel.Middle && 
+						((ETSAddress)externalGroupAddresses.SelectedAddress).GroupLevel == ETSGroupLevel.Sub && 
 						!((AddressBase)externalGroupAddresses.SelectedAddress).IsRoot)
 					{
 						MenuItemEditSearch.Enabled = true;
