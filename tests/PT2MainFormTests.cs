@@ -118,6 +118,23 @@ public class PT2MainFormTests
 		});
 	}
 
+	// Edit › Search on a sub group searches it; pressed again, it ends the search.
+	[Fact]
+	public void EditSearchPressedAgainEndsTheSearch()
+	{
+		WithForm((form, host) =>
+		{
+			SelectSubGroup(form);
+			var search = Field<WinForms.ToolStripMenuItem>(form, "MenuItemEditSearch");
+			var devices = Field<DevicesView>(form, "deviceView");
+			search.PerformClick();
+			Assert.NotNull(devices.SearchedAddress);
+			search.PerformClick();
+			Assert.False(search.Checked);
+			Assert.Null(devices.SearchedAddress);
+		});
+	}
+
 	/// <summary>A new sub group 1/1/x in the external view, selected there by a click.</summary>
 	static ETSAddress SelectSubGroup(MainForm form)
 	{

@@ -134,6 +134,8 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                 {
                     MenuItemCommand command = menuItem as MenuItemCommand;
                     if (command != null) command.OnUICommand += UICommandHandler;
+                    // The search item's check shows the search mode, as in the favourites' menu.
+                    if (command != null && command.Command == Command.SearchAddress) command.Checked = IsSearchMode;
                 }
             return menu;
         }
@@ -220,6 +222,9 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                 MenuItemCommand itemCommand = menuItem as MenuItemCommand;
                 if (itemCommand != null && itemCommand.Command == command && itemCommand.Enabled)
                 {
+                    // The main form sets the search mode it asks for before it runs the command; the
+                    // click toggles the check into the mode handed on, so it starts from the other one.
+                    if (command == Command.SearchAddress) itemCommand.Checked = !IsSearchMode;
                     itemCommand.PerformClick();
                     return;
                 }
