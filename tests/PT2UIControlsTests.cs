@@ -185,6 +185,50 @@ public class PT2UIControlsTests
 		}
 	}
 
+	// An association's change item opens the address dialog with its sub group's own number, as the group's change
+	// item in the tree does; OK without edits leaves the address as it was.
+	[Fact]
+	public void AssociationsChangeItemShowsTheSubGroupsNumber()
+	{
+		Project project = NewProject();
+		ETSAddress root = new ETSAddress { Project = project };
+		ETSAddress main = root.CreateNewChildAddress(1, "Main", true);
+		root.AddNewAddress(main);
+		ETSAddress middle = main.CreateNewChildAddress(1, "Middle", true);
+		main.AddNewAddress(middle);
+		ETSAddress group = middle.AddNewSubAddress("Group", MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit);
+		CommunicationObject co = project.ProjectedDevices[1].Channels[0].Application.CommunicationObjects.First(o => o.Exists);
+		Association association = co.Drop(new Address(group), DropAction.Associate, true);
+		using (Form form = new Form { Width = 500, Height = 400 })
+		{
+			GeneralFunctionTree tree = new GeneralFunctionTree { Dock = DockStyle.Fill }; // the functions view's, where the channel is
+			form.Controls.Add(tree);
+			form.Show();
+			tree.Project = project;
+			tree.Devices = project.ProjectedDevices;
+			tree.ExpandAll();
+			int row = Enumerable.Range(0, tree.RowsCount).First(r => tree.GetTreeItem(r).Item is Association);
+			MenuItemCommand change = ((SourceGrid2.Cells.Real.Cell)tree[row, tree.GetTreeItem(row).NameColumn]).ContextMenuItems
+				.OfType<MenuItemCommand>().First(m => m.Command == Command.ChangeAddress);
+			string shown = null;
+			Timer user = new Timer { Interval = 200 };
+			user.Tick += delegate
+			{
+				Form dialog = System.Windows.Forms.Application.OpenForms.OfType<AddChangeGroupAddressDlg>().FirstOrDefault();
+				if (dialog == null) return;
+				user.Stop();
+				shown = dialog.Controls.OfType<TextBox>().ToArray()[1].Text; // name, number
+				dialog.DialogResult = DialogResult.OK;
+			};
+			user.Start();
+			change.PerformClick();
+			user.Dispose();
+
+			Assert.Equal(group.Number.ToString(), shown);
+			Assert.Equal(Address.GetNumber(group), association.Address.Number);
+		}
+	}
+
 	[Fact]
 	public void FunctionTreeShowsTheChannelsOfAMultiControlElementChosenInIt()
 	{
