@@ -532,8 +532,8 @@ namespace MELMENEX.jaltaLor.PT2Logic
 		#region methods
 		public void SaveProjectData()
 		{
-			HostApplication.SaveBlob(SerializedProject(StreamingContextStates.Persistence));
 			HostApplication.SaveOuterDeviceSettings(true);
+			HostApplication.SaveBlob(SerializedProject(StreamingContextStates.Persistence));
 		}
 		
 		public void SaveCommunicationObjects()
