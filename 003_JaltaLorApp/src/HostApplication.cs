@@ -1688,8 +1688,10 @@ namespace JaltaLorApp {
 		/// <summary>
 		/// Compares the tool's associations with the host's and sends the differences in order:
 		/// deletions, then additions, then group-speaker changes. Group-speaker changes are sent
-		/// only for PowerProject, or for ETS on PL. Returns false without an AddAssociation
-		/// subscriber. An error in any host call is logged and rethrown, which stops the rest.
+		/// only for PowerProject, or for ETS on PL. What was sent is kept as the host's, so a later
+		/// call (copy on the fly) sends only the edits made since. Returns false without an
+		/// AddAssociation subscriber. An error in any host call is logged and rethrown, which stops
+		/// the rest.
 		/// </summary>
 		public bool SaveAssociations(MELMENEX.jaltaLor.PT2Logic.AssociationItem[] associations)
 		{
@@ -1708,6 +1710,7 @@ namespace JaltaLorApp {
 					{
 						if (this.DeleteAssociation != null)
 							this.DeleteAssociation((short)hstAss.objectTypeOrSize, hstAss.number);
+						this.AllHostAssociations.Remove(hstAss);
 						strBld.AppendLine(String.Format("  Association (Adress={0}; ObjectSize={1}) was deleted.", hstAss.number.ToString(), hstAss.objectTypeOrSize.ToString()));
 					}
 					catch (Exception exc)
@@ -1728,6 +1731,7 @@ namespace JaltaLorApp {
 					{
 						if (this.AddAssociation != null)
 							this.AddAssociation((short)hstAss.objectTypeOrSize, hstAss.number, hstAss.send, hstAss.groupSpeaker);
+						this.AllHostAssociations.Add(hstAss);
 						strBld.AppendLine(String.Format("  Association (Adress={0}; ObjectSize={1}; send={2}; groupSpeaker={3}) was created.", hstAss.number.ToString(), hstAss.objectTypeOrSize.ToString(), hstAss.send.ToString(), hstAss.groupSpeaker.ToString()));
 					}
 					catch (Exception exc)
@@ -1749,6 +1753,9 @@ namespace JaltaLorApp {
 					{
 						if (this.GroupSpeakerChanged != null)
 							this.GroupSpeakerChanged((short)hstAss.objectTypeOrSize, hstAss.number, hstAss.groupSpeaker);
+						HostApplication.HostAssociation held;
+						if (this.GetAssociation((short)hstAss.objectTypeOrSize, hstAss.number, out held))
+							held.groupSpeaker = hstAss.groupSpeaker;
 						strBld.AppendLine(String.Format("  Association (Adress={0}; ObjectSize={1}; groupSpeaker={2}) was changed.", hstAss.number.ToString(), hstAss.objectTypeOrSize.ToString(), hstAss.groupSpeaker.ToString()));
 					}
 					catch (Exception exc)
