@@ -1,7 +1,10 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using JaltaLorApp;
 using JaltaLorHost;
+using MELMENEX.jaltaLor.PDBEnums;
 using MELMENEX.jaltaLor.PT2Logic;
 using Xunit;
 
@@ -24,7 +27,14 @@ public class JaltaLorAppTests
 	// Copy on the fly off (the user's setting): the form asks on closing and then writes the associations.
 	static Session Run(params string[] extraLines)
 	{
-		using var copyOnTheFly = new UserSetting("CopyOnTheFly", 0);
+		return Run(null, extraLines);
+	}
+
+	// With an edit: copy on the fly on (the program's default). Once the form copies on the fly the user makes the edit
+	// on the form's thread; the form is closed when copy on the fly has saved it.
+	static Session Run(Action<Project> edit, params string[] extraLines)
+	{
+		using var copyOnTheFly = new UserSetting("CopyOnTheFly", edit == null ? 0 : 1);
 		string input = Path.Combine(Utility.CurrentDirectory, "example-host.txt");
 		if (extraLines.Length > 0)
 		{
@@ -33,7 +43,24 @@ public class JaltaLorAppTests
 			input = changed;
 		}
 		var session = new Session(new HostFile(input));
-		session.ShowAndWait(3);
+		Exception error = null;
+		if (edit != null)
+			new Thread(() =>
+			{
+				MELMENEX.jaltaLor.PT2MainForm.MainForm form;
+				while ((form = JaltaLorApp.HostApplication.mainForm) == null || form.Project != session.Host.project || !Project.IsCopyOnTheFly)
+					Thread.Sleep(50);
+				form.Invoke(new Action(() =>
+				{
+					try { edit(session.Host.project); }
+					catch (Exception e) { error = e; }
+				}));
+				while (session.Host.project.ProjectDataChanged)
+					Thread.Sleep(50);
+				form.BeginInvoke(new Action(form.Close));
+			}) { IsBackground = true }.Start();
+		session.ShowAndWait(edit == null ? 3 : 0);
+		Assert.Null(error);
 		return session;
 	}
 
@@ -82,5 +109,43 @@ public class JaltaLorAppTests
 		Session restored = Run("host = POWERPROJECT", "blob = " + saved.File.Path + ".blob");
 		Assert.Equal(saved.Host.project.ID, restored.Host.project.ID);
 		Assert.NotNull(UserStandIn.ClosedTitle); // the form opened over the restored project
+	}
+
+	// Copy on the fly: the edits reach the host one at a time while the form is open.
+	[NeedsProductDatabaseFact]
+	public void WithCopyOnTheFlyEditsReachTheHostWhileTheFormIsOpen()
+	{
+		Session session = Run(p =>
+		{
+			Channel channel = p.ProjectedDevices[1].Channels[0];
+			Assert.True(channel.AttachOption((ushort)Array.IndexOf(channel.GetOptionList(), "Text_Treppenhauslicht")));
+			ETSAddress middle = p.ETSAddresses[0].SubAddresses[0];
+			ETSAddress renamed = middle.SubAddresses[1];
+			renamed.SetName("Renamed");
+			p.GroupAddressChanged(renamed, renamed.Number);
+			ETSAddress group = middle.AddNewSubAddress("New group", ObjectType.Bit);
+			p.GroupAddressAdded(group);
+			Association association = channel.Application.CommunicationObjects.First(o => o.Exists).Drop(new Address(group), DropAction.Associate, true);
+			p.Associations.Remove(association);
+		});
+		Assert.Contains("ChangeAddressName 1/1/2 Renamed", session.Written);
+		Assert.Contains("AddSubGroup 1/1/3 New group", session.Written);
+		Assert.Contains(session.Written, line => line.StartsWith("AddAssociation 1/1/3"));
+		Assert.Contains(session.Written, line => line.StartsWith("DeleteAssociation 1/1/3"));
+	}
+
+	// Copy on the fly saves through the project, so the close finds nothing left to save: a physical address changed in
+	// the device settings has reached the room-planning host with save=True, and the installation place with it.
+	[NeedsProductDatabaseFact]
+	public void WithCopyOnTheFlyAChangedPhysicalAddressHasReachedTheHostAtTheClose()
+	{
+		Session session = Run(p =>
+		{
+			p.OuterDevice.InstallationPlace = "Place 2";
+			p.OuterDevice.PhysicalAddress = 0x1114;
+			p.ProjectDataChanged = true; // as the device settings' OK does
+		}, "host = POWERPROJECT");
+		Assert.Contains("SetInstallationPlace Place 2", session.Written);
+		Assert.Contains("SetDevicePhysicalAddress 1.1.20 save=True", session.Written);
 	}
 }
