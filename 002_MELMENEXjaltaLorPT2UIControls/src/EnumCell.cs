@@ -141,8 +141,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 			{
 				return;
 			}
-			// A grid that is no tree grid (the parameter matrix) has no tree items and no checks here.
-			TreeItem ti = (grid as TreeGrid)?.GetTreeItem(this.Row);
+			TreeItem ti = ((TreeGrid)grid).GetTreeItem(this.Row);
 			if( ti == null )
 			{
 				return;

@@ -1,6 +1,8 @@
 /*
  * Shows parameters as a matrix: a header line naming where they come from, then one row per
- * visible parameter with its name and its editor cell (the same cells as the parameter tree).
+ * visible parameter with its name and its editor cell (the same cells as the parameter tree). It is
+ * a tree grid without indent, so those cells find their row's item as in the tree: each name cell
+ * in column 0 holds the row's TreeItem.
  * Assigning Parameters rebuilds the grid; once attached to a Project, the grid also rebuilds when
  * the project reports a ParameterValueChanged device change.
  */
@@ -11,14 +13,13 @@ using SourceGrid2.Cells.Real;
 
 namespace MELMENEX.jaltaLor.PT2UIControls
 {
-    public class ParameterMatrix : Grid
+    public class ParameterMatrix : TreeGrid
     {
-        private Project project;
         private Parameter[] parameters;
         private bool attached;
         private readonly SourceGrid2.VisualModels.Common editorModel = new SourceGrid2.VisualModels.Common(false);
 
-        public ParameterMatrix()
+        public ParameterMatrix() : base(0, 0, 0, 0)
         {
             Selection.SelectionMode = GridSelectionMode.Row;
             Selection.EnableMultiSelection = false;
@@ -26,7 +27,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             Columns[0].AutoSizeMode = SourceGrid2.AutoSizeMode.EnableAutoSize;
         }
 
-        public Project Project
+        public override Project Project
         {
             get { return project; }
             set
@@ -91,13 +92,18 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     if (!parameter.Exists || !parameter.Visible) continue;
                     Cell editor = ParameterBase.CreateEditorCell(parameter, editorModel, ParameterBase.GetEditor(parameter));
                     Rows.Insert(row);
-                    this[row, 0] = new Cell(parameter.Name);
+                    this[row, 0] = new Cell(parameter.Name) { Tag = new TreeItem(this, parameter.Parent, parameter, 0) };
                     if (editor != null) this[row, 1] = editor;
                     if (parameter.Equals(NumericEditCell) && editor is NumericCell) ((NumericCell)editor).StartEdit(new Position(row, 1));
                     row++;
                 }
                 NumericEditCell = null;
                 AutoSizeAll();
+                // A tree grid measures the header spanning both columns too and then leaves a column
+                // that would not fit as it is: the name column is sized to the names below the
+                // header, and the editor column takes the rest of the width.
+                AutoSizeColumnRange(0, AutoSizeMinWidth, 1, RowsCount - 1);
+                StretchColumnsToFitWidth();
             }
             finally { Redraw = redraw; }
         }
