@@ -362,6 +362,42 @@ public class PT2UIControlsTests
 		}
 	}
 
+	// In the matrix view an icon choice (a SmartTouch dimmer control's "dim up" icon) reaches the parameter's image value.
+	[Fact]
+	public void ParameterMatrixViewTakesAnIconChoice()
+	{
+		Project project = NewProject("SmartTouch");
+		Channel pages = project.GetChannelList()[0].Device.Channels.Cast<Channel>().First(c => c.PDChannel.GetType().Name == "Pages");
+		Channel page = pages.Channels.Cast<Channel>().First(c => c.PDChannel.GetType().Name == "ChannelPage2");
+		Select(page, "Text_Pagesettings");
+		Channel control = page.Channels.Cast<Channel>().First();
+		Select(control, "Text_Dimmer");
+		SymbolParameter dimUp = (SymbolParameter)control.Application.Parameters.Single(p => p.PDParameter.GetType().Name == "Par_Id");
+		using (var view = new MELMENEX.jaltaLor.PT2MainForm.ParameterMatrixView(project))
+		{
+			view.Show();
+			ParameterMatrix matrix = view.parameterMatrix;
+			matrix.FunctionViewName = control.Name; // as the main form's InitParameterControl
+			matrix.Parameters = control.Application.Parameters;
+
+			int row = Enumerable.Range(0, matrix.RowsCount).First(r => matrix[r, 1] != null && matrix[r, 1].Tag == dimUp);
+			Timer user = new Timer { Interval = 200 };
+			user.Tick += delegate
+			{
+				DropDownCustom list = System.Windows.Forms.Application.OpenForms.OfType<DropDownCustom>().FirstOrDefault();
+				if (list == null) return;
+				user.Stop();
+				((ListBox)list.InnerControl).SelectedIndex = 2;
+				list.Close();
+			};
+			user.Start();
+			matrix.SetFocusCell(new SourceGrid2.Position(row, 1));
+			user.Dispose();
+
+			Assert.Equal(40L, dimUp.PDParameter.ImageValue); // the third option's value
+		}
+	}
+
 	// Double-clicking an object opens ObjectSettings, handed the object after it is created: it shows the object's
 	// flags and OK keeps a change.
 	[Fact]
