@@ -2,9 +2,11 @@
  * The adapters through which the logic (001) reaches HostApplication: 001 calls its host as IETS
  * (with IHostApplication), and these forward each call to HostApplication's host members, which
  * raise the host's events. While the project copies on the fly, the logic reports its edits one at a
- * time; they reach the host through the project's own saves: a new or renamed group through
- * SaveNewAddresses (SaveETSAddresses), an association through SaveAssociations. HostApplication has
- * no member for a deleted or moved group, a send flag or the list of objects: those calls stay empty.
+ * time; each reaches the host alone: a new group through SaveETSAddresses, a renamed one through
+ * ChangeETSAddressName (a group new in this session is listed for it here, the logic lists the
+ * others), an association through SaveAssociations, a send flag through ChangeSendFlag.
+ * HostApplication has no member for a deleted or moved group or the list of objects: those calls
+ * stay empty.
  * SaveBlob receives the serialized project and hands the host the stored-blob layout
  * ReadDataFromBlob reads back: [u8 0][u32 image length][image][u32 length][project].
  */
@@ -84,12 +86,17 @@ namespace JaltaLorApp
 			return host.GetChangedAddressName(groupLevel, main, middle);
 		}
 
-		public void Add(ETSAddress address) { host.project.SaveNewAddresses(); }
-		public void Change(ETSAddress address, ushort oldNumber) { host.project.SaveNewAddresses(); }
+		public void Add(ETSAddress address) { SaveETSAddresses(new ETSAddress[] { address }); }
+		public void Change(ETSAddress address, ushort oldNumber)
+		{
+			if (address.IsNew)
+				host.project.HostExternalAddresses.Add(new HostAddressInfo(address));
+			host.ChangeETSAddressName();
+		}
 		public void Delete(ETSAddress address) { }
 		public void Move(ETSAddress address, ushort oldAddress, ETSAddress newParent) { }
 		public void Add(Association association) { host.project.SaveAssociations(); }
-		public void ChangeSendFlag(Association association) { }
+		public void ChangeSendFlag(Association association) { host.ChangeSendFlag(association); }
 		// The logic reports a group speaker also while it loads or without copy on the fly.
 		public void ChangeGroupSpeaker(Association association) { if (Project.IsCopyOnTheFly) host.project.SaveAssociations(); }
 		public void Delete(Association association) { host.project.SaveAssociations(); }

@@ -1403,10 +1403,10 @@ namespace JaltaLorApp {
 		/// Sends the current name of every address the project lists as host-external. The level
 		/// decides the parts: a main group sends only main, a middle group sends main and middle,
 		/// and a sub group sends all three. Under Two a sub number of 517 is split into middle 2
-		/// and sub 5. Without a subscriber to ChangeAddressName, nothing is sent and the call is
-		/// logged.
+		/// and sub 5. The list is emptied then, so each name is sent once. Without a subscriber to
+		/// ChangeAddressName, nothing is sent and the call is logged.
 		/// </summary>
-		protected void ChangeETSAddressName()
+		protected internal void ChangeETSAddressName()
 		{
 			if (this.ChangeAddressName == null)
 			{
@@ -1446,6 +1446,7 @@ namespace JaltaLorApp {
 				this.ChangeAddressName((short)grp.Level, hostMain, hostMiddle, hostSub, grp.Name);
                 Logging.WriteLine(String.Format("{0}The name (new: {1}) of \"{2} Address\" ({3}\\{4}\\{5}) was changed.", "{E4CEC5BC-83FB-4583-8F5E-1ECDE9F7E0D0}" ,grp.Name, grp.Level.ToString(), hostMain, hostMiddle, hostSub));
 			}
+			this.JaltaLorProject.HostExternalAddresses.Clear();
 		}
 
 		/// <summary>
@@ -1767,6 +1768,21 @@ namespace JaltaLorApp {
 				Logging.WriteLine(strBld.ToString());
 			}
 			return true;
+		}
+
+		/// <summary>
+		/// Sends the send flag of one association the ETS host holds when it differs from the
+		/// host's (copy on the fly), and keeps it as the host's.
+		/// </summary>
+		public void ChangeSendFlag(MELMENEX.jaltaLor.PT2Logic.Association association)
+		{
+			short objectSize = (short)MELMENEX.jaltaLor.PT2Logic.CommunicationObject.GetSize(association.CommunicationObject.Type);
+			HostApplication.HostAssociation held;
+			if (this.hostApp != HostProgramm.ETS3 || association.Address.IsInternal || !this.GetAssociation(objectSize, association.Address.Number, out held) || held.send == association.Send)
+				return;
+			if (this.SendFlagChanged != null)
+				this.SendFlagChanged(objectSize, held.number, association.Send);
+			held.send = association.Send;
 		}
 
 		/// <summary>
