@@ -111,7 +111,8 @@ public class JaltaLorAppTests
 		Assert.NotNull(UserStandIn.ClosedTitle); // the form opened over the restored project
 	}
 
-	// Copy on the fly: the edits reach the host one at a time while the form is open.
+	// Copy on the fly: the edits reach the host one at a time while the form is open, each once; the rename of a group
+	// made in this session is a rename, and an object's first association gets its send flag.
 	[NeedsProductDatabaseFact]
 	public void WithCopyOnTheFlyEditsReachTheHostWhileTheFormIsOpen()
 	{
@@ -125,13 +126,21 @@ public class JaltaLorAppTests
 			p.GroupAddressChanged(renamed, renamed.Number);
 			ETSAddress group = middle.AddNewSubAddress("New group", ObjectType.Bit);
 			p.GroupAddressAdded(group);
+			p.GroupAddressAdded(middle.AddNewSubAddress("Second group", ObjectType.Bit));
+			group.SetName("New name");
+			p.GroupAddressChanged(group, group.Number);
 			Association association = channel.Application.CommunicationObjects.First(o => o.Exists).Drop(new Address(group), DropAction.Associate, true);
 			p.Associations.Remove(association);
 		});
-		Assert.Contains("ChangeAddressName 1/1/2 Renamed", session.Written);
-		Assert.Contains("AddSubGroup 1/1/3 New group", session.Written);
-		Assert.Contains(session.Written, line => line.StartsWith("AddAssociation 1/1/3"));
-		Assert.Contains(session.Written, line => line.StartsWith("DeleteAssociation 1/1/3"));
+		Assert.Single(session.Written, line => line == "ChangeAddressName 1/1/2 Renamed");
+		Assert.Single(session.Written, line => line == "AddSubGroup 1/1/3 New group");
+		Assert.Single(session.Written, line => line == "AddSubGroup 1/1/4 Second group");
+		Assert.Single(session.Written, line => line == "ChangeAddressName 1/1/3 New name");
+		Assert.Equal(4, session.Written.Count(line => line.StartsWith("AddSubGroup") || line.StartsWith("ChangeAddressName")));
+		Assert.Single(session.Written, line => line.StartsWith("AddAssociation 1/1/3"));
+		int added = session.Written.FindIndex(line => line.StartsWith("AddAssociation 1/1/3"));
+		Assert.True(session.Written.IndexOf("SendFlagChanged 1/1/3 send=True") > added);
+		Assert.Single(session.Written, line => line.StartsWith("DeleteAssociation 1/1/3"));
 	}
 
 	// Copy on the fly saves through the project, so the close finds nothing left to save: a physical address changed in
