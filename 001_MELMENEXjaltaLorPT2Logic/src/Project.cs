@@ -2159,7 +2159,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 
             if (IsCopyOnTheFly && etsAddress != null && oldValue > -1)
             {
-                HostApplication.Change(etsAddress, (ushort)oldValue);
+                HostApplication.Change(etsAddress, address is Address ? Address.GetSubGroup((ushort)oldValue) : (ushort)oldValue);
             }
             else
             {

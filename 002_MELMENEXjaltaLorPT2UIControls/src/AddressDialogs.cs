@@ -84,8 +84,6 @@ namespace MELMENEX.jaltaLor.PT2UIControls
     public class AddChangeGroupAddressDlg : OkCancelForm
     {
         private readonly AddressBase address;
-        /// <summary>An external address (an association's) shows and takes its sub group's number, as its group in the tree does.</summary>
-        private readonly Address external;
         private readonly TextBox number = new TextBox { Dock = DockStyle.Top };
         private readonly TextBox name;
 
@@ -95,12 +93,14 @@ namespace MELMENEX.jaltaLor.PT2UIControls
 
         private AddChangeGroupAddressDlg(TextBox name, AddressBase address, DlgAction action, bool isInternal) : base(name)
         {
+            // An external address (an association's) is a copy of its sub group: the dialog changes the group, as its change item in the tree does.
+            Address external = address as Address;
+            if (external != null && !external.IsInternal) address = ETSAddress.GetSubAddress(external.Project.ETSAddresses, external.Number, external.MainGroup);
             this.address = address;
             this.name = name;
-            external = address.IsInternal ? null : address as Address;
             name.Dock = DockStyle.Top;
             Controls.Add(number);
-            number.Text = Shown.ToString();
+            number.Text = address.Number.ToString();
             // Only groups made in this session take a new number (ETSAddress.SetNumber).
             number.ReadOnly = address is ETSAddress && !address.IsNew;
             name.Text = address.Name;
@@ -120,29 +120,20 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             return text;
         }
 
-        private ushort Shown
-        {
-            get { return external != null ? external.SubGroup : address.Number; }
-        }
-
         /// <summary>OK keeps the dialog open while the number is not one the address can take.</summary>
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             base.OnFormClosing(e);
             if (DialogResult != DialogResult.OK) return;
             ushort value;
-            if (!ushort.TryParse(number.Text.Trim(), out value) || value != Shown && !address.IsValid(value))
+            if (!ushort.TryParse(number.Text.Trim(), out value) || !address.IsValid(value))
             {
                 e.Cancel = true;
                 number.Focus();
                 number.SelectAll();
                 return;
             }
-            if (value != Shown)
-            {
-                if (external != null) external.SubGroup = value;
-                else address.Number = value;
-            }
+            if (value != address.Number) address.Number = value;
             if (name.Text != address.Name) address.SetName(name.Text);
         }
     }
