@@ -25,7 +25,8 @@ public class EtsHostDouble : IETS
 	}
 	public ETSAddress[] GetETSAddresses(ETSGroupLevel groupLevel, ushort main, ushort middle) { return new ETSAddress[0]; }
 	public void Add(ETSAddress address) { }
-	public void Change(ETSAddress address, ushort oldNumber) { }
+	public List<string> Changed = new List<string>(); // name, old number: the group's own number for a rename
+	public void Change(ETSAddress address, ushort oldNumber) { Changed.Add(address.Name + " " + oldNumber); }
 	public void Delete(ETSAddress address) { }
 	public void Move(ETSAddress address, ushort oldAddress, ETSAddress newParent) { }
 	public string GetChangedAddressName(ETSGroupLevel groupLevel, ushort main, ushort middle) { return null; }

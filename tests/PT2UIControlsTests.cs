@@ -186,9 +186,10 @@ public class PT2UIControlsTests
 	}
 
 	// An association's change item opens the address dialog with its sub group's own number, as the group's change
-	// item in the tree does; OK without edits leaves the address as it was.
+	// item in the tree does; a name typed there renames the group: in the tree, in the association and (copy on the fly)
+	// in the host, which is told the group's own number as the old one.
 	[Fact]
-	public void AssociationsChangeItemShowsTheSubGroupsNumber()
+	public void AssociationsChangeItemShowsTheSubGroupsNumberAndRenamesTheGroup()
 	{
 		Project project = NewProject();
 		ETSAddress root = new ETSAddress { Project = project };
@@ -199,14 +200,20 @@ public class PT2UIControlsTests
 		ETSAddress group = middle.AddNewSubAddress("Group", MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit);
 		CommunicationObject co = project.ProjectedDevices[1].Channels[0].Application.CommunicationObjects.First(o => o.Exists);
 		Association association = co.Drop(new Address(group), DropAction.Associate, true);
+		bool copyOnTheFly = Project.IsCopyOnTheFly;
+		Project.IsCopyOnTheFly = true;
 		using (Form form = new Form { Width = 500, Height = 400 })
+		try
 		{
 			GeneralFunctionTree tree = new GeneralFunctionTree { Dock = DockStyle.Fill }; // the functions view's, where the channel is
+			ExternalAddresses addresses = new ExternalAddresses { Dock = DockStyle.Right, Project = project };
 			form.Controls.Add(tree);
+			form.Controls.Add(addresses);
 			form.Show();
 			tree.Project = project;
 			tree.Devices = project.ProjectedDevices;
 			tree.ExpandAll();
+			addresses.Initialize();
 			int row = Enumerable.Range(0, tree.RowsCount).First(r => tree.GetTreeItem(r).Item is Association);
 			MenuItemCommand change = ((SourceGrid2.Cells.Real.Cell)tree[row, tree.GetTreeItem(row).NameColumn]).ContextMenuItems
 				.OfType<MenuItemCommand>().First(m => m.Command == Command.ChangeAddress);
@@ -218,6 +225,7 @@ public class PT2UIControlsTests
 				if (dialog == null) return;
 				user.Stop();
 				shown = dialog.Controls.OfType<TextBox>().ToArray()[1].Text; // name, number
+				dialog.Controls.OfType<TextBox>().First().Text = "Renamed";
 				dialog.DialogResult = DialogResult.OK;
 			};
 			user.Start();
@@ -226,6 +234,13 @@ public class PT2UIControlsTests
 
 			Assert.Equal(group.Number.ToString(), shown);
 			Assert.Equal(Address.GetNumber(group), association.Address.Number);
+			Assert.Equal("Renamed [" + group.Number + "]", addresses.FindTreeNode(addresses.Nodes[0], group).Text);
+			Assert.Equal("Renamed", association.Address.Name);
+			Assert.Equal(new[] { "Renamed " + group.Number }, ((EtsHostDouble)Project.HostApplication).Changed);
+		}
+		finally
+		{
+			Project.IsCopyOnTheFly = copyOnTheFly;
 		}
 	}
 
