@@ -464,7 +464,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 parameters.DeleteAll();
             }
 
-            if (IsMacroApplication)
+            if (IsMacroApplication && internalCommunicationObjects != null)
             {
                 ProductData.MacroApplication macroApplcation = PDApplication as ProductData.MacroApplication;
                 project.RemoveAssociations(internalCommunicationObjects.ToArray(), true);
