@@ -601,7 +601,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                     PrsDynamicOptions.KnownParameters(Application.Parameters, new ParameterTypeExtension[] { ParameterTypeExtension.Heat_Cool, ParameterTypeExtension.ControlType }, parameters);
                     if (parameters[ParameterTypeExtension.Heat_Cool] != null && parameters[ParameterTypeExtension.ControlType] != null)
                     {
-                        AddStElement element = new AddStElement(Application.PDApplication, parameters[ParameterTypeExtension.Heat_Cool], parameters[ParameterTypeExtension.ControlType]);
+                        using (AddStElement element = new AddStElement(Application.PDApplication, parameters[ParameterTypeExtension.Heat_Cool], parameters[ParameterTypeExtension.ControlType]))
                         // The dialog is shown only when it has options; on OK the chosen value
                         // replaces the one copied from the template and the control name is set
                         // only when the user entered one.
@@ -626,7 +626,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                     PrsDynamicOptions.KnownParameters(Application.Parameters, new ParameterTypeExtension[] { ParameterTypeExtension.InOut, ParameterTypeExtension.ControlType }, parameters);
                     if (parameters[ParameterTypeExtension.InOut] != null && parameters[ParameterTypeExtension.ControlType] != null)
                     {
-                        AddStElement element = new AddStElement(Application.PDApplication, parameters[ParameterTypeExtension.InOut], parameters[ParameterTypeExtension.ControlType]);
+                        using (AddStElement element = new AddStElement(Application.PDApplication, parameters[ParameterTypeExtension.InOut], parameters[ParameterTypeExtension.ControlType]))
                         if (element.OptionNotEmpty)
                         {
                             if (element.ShowDialog() == DialogResult.OK)
@@ -821,7 +821,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                         parameters.ContainsKey(ParameterTypeExtension.InOut) &&
                         parameters.ContainsKey(ParameterTypeExtension.ControlType))
                     {
-                        AddStElement element = new AddStElement(application, parameters[ParameterTypeExtension.InOut], parameters[ParameterTypeExtension.ControlType]);
+                        using (AddStElement element = new AddStElement(application, parameters[ParameterTypeExtension.InOut], parameters[ParameterTypeExtension.ControlType]))
                         if (element.OptionNotEmpty)
                         {
                             if (element.ShowDialog() == DialogResult.OK)
@@ -844,7 +844,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                     parameters[ParameterTypeExtension.ChannelID].Value = Number;
                     if (!_isCopying && parameters.ContainsKey(ParameterTypeExtension.InOut) && parameters.ContainsKey(ParameterTypeExtension.ControlType))
                     {
-                        AddStElement element = new AddStElement(application, parameters[ParameterTypeExtension.InOut], parameters[ParameterTypeExtension.ControlType]);
+                        using (AddStElement element = new AddStElement(application, parameters[ParameterTypeExtension.InOut], parameters[ParameterTypeExtension.ControlType]))
                         if (element.OptionNotEmpty)
                         {
                             if (element.ShowDialog() == DialogResult.OK)
@@ -874,7 +874,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                         // exist and no copy is running.
                         if (parameters.ContainsKey(ParameterTypeExtension.Heat_Cool) && !_isCopying && parameters.ContainsKey(ParameterTypeExtension.Heat_Cool) && parameters.ContainsKey(ParameterTypeExtension.ControlType))
                         {
-                            AddStElement element = new AddStElement(application, parameters[ParameterTypeExtension.Heat_Cool], parameters[ParameterTypeExtension.ControlType]);
+                            using (AddStElement element = new AddStElement(application, parameters[ParameterTypeExtension.Heat_Cool], parameters[ParameterTypeExtension.ControlType]))
                             if (element.OptionNotEmpty)
                             {
                                 if (element.ShowDialog() == DialogResult.OK)
@@ -1596,13 +1596,15 @@ namespace MELMENEX.jaltaLor.PT2Logic
             // returns before anything is logged or changed.
             if (itemCommand.Command == Command.CopyParameterSettingsAndAssociations)
             {
-                AddressCopyProperties addressCopyProperties = new AddressCopyProperties();
-                addressCopyProperties.StartPosition = FormStartPosition.CenterParent;
-                if (addressCopyProperties.ShowDialog() == DialogResult.Cancel)
+                using (AddressCopyProperties addressCopyProperties = new AddressCopyProperties())
                 {
-                    return;
+                    addressCopyProperties.StartPosition = FormStartPosition.CenterParent;
+                    if (addressCopyProperties.ShowDialog() == DialogResult.Cancel)
+                    {
+                        return;
+                    }
+                    createNewAddresses = addressCopyProperties.NewAddresses;
                 }
-                createNewAddresses = addressCopyProperties.NewAddresses;
             }
 
             Logging.WriteLineStartTime(
