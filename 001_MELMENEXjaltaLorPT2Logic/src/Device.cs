@@ -57,10 +57,11 @@ namespace MELMENEX.jaltaLor.PT2Logic {
         /// </summary>
         private uint displayOrder;
         /// <summary>
-        /// Static, so one bitmap is shared by every Device instance and is loaded on the first
-        /// Image request.
+        /// Static, so one bitmap per kind of device is shared by every Device instance of that
+        /// kind and is loaded on the first Image request.
         /// </summary>
         private static Image image;
+        private static Image productSelectionImage;
         /// <summary>
         /// Read by PostDeserialize; while it is true, deserialized devices skip plugin loading.
         /// </summary>
@@ -1133,10 +1134,14 @@ namespace MELMENEX.jaltaLor.PT2Logic {
 
         public override Image Image {
             get {
+                if (IsProductSelection) {
+                    if (productSelectionImage == null) {
+                        productSelectionImage = LoadBitmap("MountingFrame.bmp");
+                    }
+                    return productSelectionImage;
+                }
                 if (image == null) {
-                    // Whichever device requests the image first decides which bitmap is cached in
-                    // the shared static field.
-                    image = IsProductSelection ? LoadBitmap("MountingFrame.bmp") : LoadBitmap("Device.bmp");
+                    image = LoadBitmap("Device.bmp");
                 }
                 return image;
             }
