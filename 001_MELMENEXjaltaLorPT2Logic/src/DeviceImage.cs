@@ -106,8 +106,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 ctxt.CommObjTable[index].Flags = 0;
                 ctxt.CommObjTable[index].ObjRef = null;
 
-                // Every loop below runs over this list. The address pass dereferences each
-                // channel's Application without a null check, unlike CreateImageSegments.
+                // Every loop below runs over this list.
                 this.channels = this.project.GetChannelList();
 
                 // First pass of analysis in order to get the Addresses used by the application.
@@ -116,6 +115,9 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 // run through all channels (i.e. topology.Lines)
                 foreach (Channel ch in channels)
                 {
+                    if (ch.Application == null)
+                        continue;
+
                     // then run through all communication objects of the application
                     foreach (CommunicationObject obj in ch.Application.CommunicationObjects)
                     {
@@ -2217,6 +2219,9 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 // run through all channels (i.e. topology.Lines)
                 foreach (Channel ch in channels)
                 {
+                    if (ch.Application == null)
+                        continue;
+
                     // For each active application, the names of its channel and application types
                     // are collected as "Channel.Application"; the list is only filled here.
                     string channelAppName = string.Format("{0}.{1}",
@@ -2480,6 +2485,9 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 // run through all channels (i.e. topology.Lines)
                 foreach (Channel ch in channels)
                 {
+                    if (ch.Application == null)
+                        continue;
+
                     string channelAppName = string.Format("{0}.{1}",
                                                           ch.PDChannel.GetType().Name,
                                                           ch.Application.PDApplication.GetType().Name);
