@@ -751,6 +751,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 				return;
 
 			project.ExternalAddresses.ChangeCentralFlag(_number, central);
+			_central = central;
 		}
 
 		/// <summary>
@@ -848,7 +849,9 @@ namespace MELMENEX.jaltaLor.PT2Logic
 					return (ushort)((((ETSAddress)subAddress.Parent.Parent).Number << 11) + (newNumber << 8) + subAddress.Number);
 
 				case ETSGroupLevel.Sub:
-					return (ushort)((((ETSAddress)subAddress.Parent.Parent).Number << 11) + (((ETSAddress)subAddress.Parent).Number << 8) + newNumber);
+					return	Project.AddressLevel == Address.Level.Two ?
+							(ushort)((((ETSAddress)subAddress.Parent).Number << 11) + newNumber) :
+							(ushort)((((ETSAddress)subAddress.Parent.Parent).Number << 11) + (((ETSAddress)subAddress.Parent).Number << 8) + newNumber);
 
 				default:
 					throw new InvalidOperationException("{06474AE1-602F-4e33-8F0F-4320C91782B3}Unexpected ETSGroupLevel.");
