@@ -110,7 +110,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 
             // Valid indices are below the option count: with three options, 0 to 2 pass and 3
             // fails.
-            if (paramValue < options.Count)
+            if (paramValue >= 0 && paramValue < options.Count)
             {
                 return true;
             }
