@@ -32,7 +32,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
             get
             {
                 VariableFloat variable = (VariableFloat)PDParameter.Variable;
-                return string.Format(StringResources.LoadString("{40205DE4-3347-4c49-B9BF-94E19E77C561}"), variable.Min, variable.Max);
+                return string.Format(StringResources.LoadString("{40205DE4-3347-4c49-B9BF-94E19E77C561}"), Min, Max);
             }
         }
     }
