@@ -91,11 +91,11 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 {   // value has not changed, exit function
                     return;
                 }
-                lastSaved = value;
                 // Parsing happens here, so a FormatException or IndexOutOfRangeException from
                 // ConvertToUlong, or the range exception from SetValue, reaches the caller. The
                 // change event is raised only after a successful write.
                 SetValue(this.ConvertToUlong(value));
+                lastSaved = value;
                 Device.ProjectChanged(new ChangeEventDescription(this, ChangeEventSpecifier.ParameterValueChanged));
             }
         }
@@ -150,7 +150,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                         // separator. AllowDecimalPoint on its own rejects signs, spaces and group
                         // separators. The cast truncates, so "1.2345" gives 1234 ms.
                         value2 = Regex.Replace(value2, "[.,]", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
-                        double seconds = double.Parse(value2, NumberStyles.AllowDecimalPoint);
+                        decimal seconds = decimal.Parse(value2, NumberStyles.AllowDecimalPoint);
                         ulong timeStamp = (ulong)(seconds * 1000);
 
                         return timeStamp;
