@@ -404,6 +404,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 			SerializationInfo info, 
 			StreamingContext context )
 		{
+			Version = info.GetUInt16( "Version" );
 			ID = (Guid)info.GetValue( "ID", typeof( Guid ) );
 			communicationEnableDeserialized = (bool)info.GetValue( "communicationEnable", typeof( bool ) );
 			readEnableDeserialized = (bool)info.GetValue( "readEnable", typeof( bool ) );
