@@ -42,7 +42,13 @@ namespace MELMENEX.jaltaLor.PT2Logic
 		public static string ProjectName
 		{
 			get { return projectName; }
-			set { projectName = value; }
+			set
+			{
+				projectName = value;
+				logFileName = null;
+				fileInfo = null;
+				position = 0;
+			}
 		} 
 
 		static long FileSize
@@ -178,7 +184,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 			}
 			catch( NullReferenceException ex )
 			{
-				Console.WriteLine( ex.InnerException.Message );
+				Console.WriteLine( ex.InnerException != null ? ex.InnerException.Message : ex.Message );
 				throw;
 			}
 			catch (Exception ex)
