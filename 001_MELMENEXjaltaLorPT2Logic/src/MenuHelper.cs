@@ -128,7 +128,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 			{
 				int x = menuRect.Left + IMAGE_WIDTH + 2+4;
 				int y = menuRect.Top + menuRect.Height/2;
-				_Graphics.DrawLine(new Pen(SystemColors.ControlDark), x, y, x + menuRect.Width - 2, y);
+				_Graphics.DrawLine(SystemPens.ControlDark, x, y, x + menuRect.Width - 2, y);
 				return;
 			}
 			else
@@ -162,6 +162,10 @@ namespace MELMENEX.jaltaLor.PT2Logic
 						menuRect.Top + (menuRect.Height - font.Height) / 2,
 						format);
 				}
+				brush.Dispose();
+				format.Dispose();
+				if (defaultItem)
+					font.Dispose();
 				// NOTE: The arrow is drawn automatically
 			}
 
@@ -175,7 +179,8 @@ namespace MELMENEX.jaltaLor.PT2Logic
 					if (menuImage.Width == IMAGE_WIDTH && menuImage.Height == IMAGE_HEIGHT)
 						ControlPaint.DrawImageDisabled(_Graphics, menuImage, cX, cY, SystemColors.Menu);
 					else
-						ControlPaint.DrawImageDisabled(_Graphics, menuImage.GetThumbnailImage(IMAGE_WIDTH, IMAGE_HEIGHT, null, IntPtr.Zero), cX, cY, SystemColors.Menu);
+						using (Image thumbnail = menuImage.GetThumbnailImage(IMAGE_WIDTH, IMAGE_HEIGHT, null, IntPtr.Zero))
+							ControlPaint.DrawImageDisabled(_Graphics, thumbnail, cX, cY, SystemColors.Menu);
 				}
 
 			if (_MenuItem.Checked)
