@@ -51,7 +51,8 @@ namespace MELMENEX.jaltaLor.PT2Logic
 		{
 			get
 			{
-				return Options[(int)Value].Key;
+				MELMENEX.jaltaLor.ProductData.Options options = Options;
+				return options[GetOptionIndexFromValue( options, Convert.ToInt64( Value ) )].Key;
 			}
 		}
 		public override string[] GetOptionList() 
