@@ -593,7 +593,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                             // a limit of 4 and "abcdé" (6 bytes) gives "abcd". The loop never goes
                             // below one character, so a single character that still exceeds the
                             // limit is kept.
-                            for (int i = value.Length; i > 1; i--)
+                            for (int i = value.Length; i > 0; i--)
                             {
                                 newParameterValue = value.Substring(0, i);
                                 byteCount = System.Text.Encoding.UTF8.GetByteCount(newParameterValue);
