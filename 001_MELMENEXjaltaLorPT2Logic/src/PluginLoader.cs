@@ -72,6 +72,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 							if (plugins == null)
 								plugins = new List<object>();
 							plugins.Add(plugin);
+							break;
 						}
 					}
 				}
