@@ -50,7 +50,19 @@ namespace MELMENEX.jaltaLor.PT2Logic
 				
 			if (type == null)
 			{
-				System.Reflection.Assembly a = Assembly.Load(assemblyName);
+				System.Reflection.Assembly a = null;
+				try
+				{
+					a = Assembly.Load(assemblyName);
+				}
+				catch (System.IO.FileNotFoundException)
+				{
+					a = null;
+				}
+				catch (System.IO.FileLoadException)
+				{
+					a = null;
+				}
 				if (a == null )   // See if it's a full name
 				{
 					a = Assembly.LoadWithPartialName(assemblyName);
