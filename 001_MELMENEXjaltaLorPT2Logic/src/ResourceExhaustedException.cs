@@ -11,7 +11,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
   /// </summary>
   public class ResourceExhaustedException : ApplicationException
   {
-    public ResourceExhaustedException()
+    public ResourceExhaustedException() : base("")
     {
     }
     public override string Message
