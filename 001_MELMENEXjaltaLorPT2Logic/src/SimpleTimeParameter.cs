@@ -412,19 +412,29 @@ namespace MELMENEX.jaltaLor.PT2Logic
       #region Private methods
 
       /// <summary>
-      /// Builds a DateTime that many ticks after its minimum, so only the time-of-day fields are
-      /// printed; 65535 seconds formats as "18:12:15" under HH:mm:ss.
+      /// Builds a DateTime that many ticks after its minimum; 65535 seconds formats as "18:12:15"
+      /// under HH:mm:ss. From a full day on, HH shows the total hours, so 86400 seconds is "24:00:00".
       /// </summary>
       private static string FormatFromMilliseconds(uint value, string format)
       {
-         DateTime time = new DateTime(TimeSpan.FromMilliseconds(value).Ticks);
-         return time.ToString(format);
+         return FormatTimeSpan(TimeSpan.FromMilliseconds(value), format);
       }
 
       private static string FormatFromSeconds(uint value, string format)
       {
-         DateTime time = new DateTime(TimeSpan.FromSeconds(value).Ticks);
-         return time.ToString(format);
+         return FormatTimeSpan(TimeSpan.FromSeconds(value), format);
+      }
+
+      private static string FormatTimeSpan(TimeSpan span, string format)
+      {
+         DateTime time = new DateTime(span.Ticks);
+         string text = time.ToString(format);
+         if (span.Days > 0 && format.StartsWith("HH", StringComparison.Ordinal))
+         {
+            // Show total hours so a full day is not printed as 00.
+            text = ((uint)span.TotalHours).ToString("00") + text.Substring(2);
+         }
+         return text;
       }
 
       /// <summary>
