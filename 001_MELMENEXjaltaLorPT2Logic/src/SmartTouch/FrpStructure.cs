@@ -209,15 +209,16 @@ namespace MELMENEX.jaltaLor.PT2Logic.SmartTouch
         {
           DeactivatedRoom(floorOrRoomChannel);
         }
-        // Leaves the structure empty for the next load.
-        Clear();
       }
-      catch (Exception)
+      catch (Exception ex)
       {
+        Logging.WriteLine(ex);
       }
       finally
       {
-        // Cleared on every exit, including after an exception that the catch discards.
+        // Leaves the structure empty for the next load.
+        Clear();
+        // Cleared on every exit, including after an exception that the catch reports.
         IsChannelResetting = false;
       }
     }
