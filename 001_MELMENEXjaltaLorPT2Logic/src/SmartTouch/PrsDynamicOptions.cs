@@ -174,7 +174,7 @@ namespace MELMENEX.jaltaLor.PT2Logic.SmartTouch
                     // footprint stays inside the 4×4 grid is offered.
                     for (int i = 0; i < 16; i++)
                     {
-                        if (CanPlaceHere((uint)i, Math.Max(controlSize.RowSize, controlSize.DefaultRow), controlSize.DefaultColumn + (uint)controlSize.ColumnSize, null))
+                        if (controlSize != null && CanPlaceHere((uint)i, Math.Max(controlSize.RowSize, controlSize.DefaultRow), controlSize.DefaultColumn + (uint)controlSize.ColumnSize, null))
                         {
                             options[i.ToString(CultureInfo.InvariantCulture)] = i;
                         }
