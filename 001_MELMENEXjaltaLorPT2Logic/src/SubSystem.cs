@@ -101,7 +101,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 
             // The index is taken against PDSubSystem.Products, the same unfiltered list that
             // Dezerialize indexes, not the filtered Products.
-            info.AddValue( "serializedProductOptionIndex", Utility.GetOptionIndex<Product>( attachedDevice.Product, PDSubSystem.Products ) );
+            info.AddValue( "serializedProductOptionIndex", attachedDevice != null ? Utility.GetOptionIndex<Product>( attachedDevice.Product, PDSubSystem.Products ) : (ushort)0 );
 
             if ( context.State == StreamingContextStates.Clone )
             {
@@ -237,18 +237,18 @@ namespace MELMENEX.jaltaLor.PT2Logic
         }
 
         /// <summary>
-        /// True when this subsystem's current product is among subSystem's unfiltered options and
+        /// True when this subsystem's current product is among subSystem's filtered options and
         /// subSystem would accept it at that index.
         /// </summary>
         private bool CanAttachOption( SubSystem subSystem )
         {
-            if ( !Utility.IsOptionInList<Product>( AttachedDevice.Product, subSystem.PDSubSystem.Products ) )
+            if ( !Utility.IsOptionInList<Product>( AttachedDevice.Product, subSystem.Products ) )
             {
                 return false;
             }
 
             ushort optionIndex = Utility.GetOptionIndex<Product>( AttachedDevice.Product,
-                subSystem.PDSubSystem.Products );
+                subSystem.Products );
             if ( !subSystem.CanAttachOption( optionIndex ) )
             {
                 return false;
@@ -280,10 +280,12 @@ namespace MELMENEX.jaltaLor.PT2Logic
             dlg.StartPosition = FormStartPosition.CenterParent;
             if ( dlg.ShowDialog() == DialogResult.Cancel )
             {
+                dlg.Dispose();
                 return;
             }
 
             newAddresses = dlg.NewAddresses;
+            dlg.Dispose();
             
             try
             {
@@ -410,7 +412,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
         {
             get
             {
-                return Utility.GetOptionIndex<Product>( attachedDevice.Product, Products );
+                return Utility.GetOptionIndex<Product>( AttachedDevice.Product, Products );
             }
         }
 
