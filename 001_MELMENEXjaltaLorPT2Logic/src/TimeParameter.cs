@@ -222,8 +222,8 @@ namespace MELMENEX.jaltaLor.PT2Logic
             // Empty parts count as zero, so "12:" parses as twelve hours and zero minutes.
             if (items[0].Length != 0)
             {
-                // Convert.ToByte throws for non-numeric text or values above 255. No hour or
-                // minute limit is checked here; CheckValue checks the packed value instead.
+                // Convert.ToByte throws for non-numeric text or values above 255. No hour
+                // limit is checked here; CheckValue checks the packed value instead.
                 hour = Convert.ToByte(items[0]);
             }
             if (items[1].Length != 0)
@@ -232,6 +232,10 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 // A single minute digit is read as tens, so "12:5" means 12:50 and packs to (12 <<
                 // 8) | 50 = 3122.
                 if (items[1].Length == 1) min *= 10;
+                if (min > 59)
+                {
+                    throw new FormatException(string.Format("{0}{1}", "{93A950C6-5B58-4048-A992-FDDEA577D8B6}", FormatString));
+                }
             }
             UInt16 ret = (UInt16)((hour << 8) | min);
             return ret;
