@@ -62,7 +62,7 @@ namespace MELMENEX.jaltaLor.PT2Logic.Undo
                 formatter.Serialize(memoryStream, project);
 
                 memoryStream.Seek(0, SeekOrigin.Begin);
-                buffer = memoryStream.GetBuffer();
+                buffer = memoryStream.ToArray();
             }
 
             ObjectState.Value = buffer;
