@@ -143,6 +143,7 @@ using System.Runtime.CompilerServices;
         [MethodImpl(MethodImplOptions.Synchronized)]
         public bool Undo()
         {
+            bool disabled = false;
             try
             {
                 Command command = LastCommand;
@@ -152,6 +153,7 @@ using System.Runtime.CompilerServices;
                     // earlier; from 0 it wraps to 9.
                     --Current;
                     UndoEnabled = false;
+                    disabled = true;
                     Trace.WriteLine(string.Format("2#UndoManager.Undo called for Command: {0}", command.GetType().Name));
                     command.Undo();
                     // Marking the command Done stops the same command from being undone twice when
@@ -163,7 +165,10 @@ using System.Runtime.CompilerServices;
             }
             finally
             {
-                UndoEnabled = true;
+                if (disabled)
+                {
+                    UndoEnabled = true;
+                }
             }
 
             return true;
