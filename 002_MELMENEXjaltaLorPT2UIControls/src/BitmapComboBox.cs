@@ -326,6 +326,8 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     list.SelectedIndexChanged += new EventHandler(ListBox_SelectedChange);
                     listBox.Click += new EventHandler(ListBox_Click);
                     listBox.KeyDown += new KeyEventHandler(listBox_KeyDown);
+                    listBox.KeyUp += new KeyEventHandler(listBox_KeyUp);
+                    keyDown = false;
 
                     // The handlers are detached, the field cleared and DropDownClosed raised only
                     // after this call returns. The using blocks then dispose the list and the
@@ -337,6 +339,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                         listBox.Click -= new EventHandler(ListBox_Click);
                         list.SelectedIndexChanged -= new EventHandler(ListBox_SelectedChange);
                         listBox.KeyDown -= new KeyEventHandler(listBox_KeyDown);
+                        listBox.KeyUp -= new KeyEventHandler(listBox_KeyUp);
                         this.listBox = null;
 
                         list.DrawItem -= new DrawItemEventHandler(lb_DrawItem);
@@ -406,6 +409,12 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             {
                 keyDown = true;
             }
+        }
+
+        private void listBox_KeyUp(object sender, KeyEventArgs e)
+        {
+            // A key that moved no selection leaves no change to skip.
+            keyDown = false;
         }
 
         private void ListBox_Click(object sender, EventArgs e)
