@@ -338,8 +338,11 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             lb.SelectedIndexChanged += ListBox_SelectedChange;
             lb.Click += ListBox_Click;
             lb.KeyDown += lb_KeyDown;
+            lb.KeyUp += lb_KeyUp;
+            keyDown = false;
             // drop down
             dropDown.ShowDropDown();
+            lb.KeyUp -= lb_KeyUp;
             lb.KeyDown -= lb_KeyDown;
             lb.Click -= ListBox_Click;
             lb.SelectedIndexChanged -= ListBox_SelectedChange;
@@ -396,6 +399,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
           return;
 
         ComboBoxPreSelectionIndexChangedEventArgs ev = new ComboBoxPreSelectionIndexChangedEventArgs();
+        ToSelectIndex = (sender as ListBox).SelectedIndex;
         OnPreSelectionIndexChanged(ev);
         if (ev.Cancel)
           return;
@@ -414,6 +418,12 @@ namespace MELMENEX.jaltaLor.PT2UIControls
       }
 
       keyDown = true;
+    }
+
+    void lb_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
+    {
+      // A key that moved no selection leaves no change to skip.
+      keyDown = false;
     }
 
     #endregion
