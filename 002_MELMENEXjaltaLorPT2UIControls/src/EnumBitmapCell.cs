@@ -84,10 +84,10 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     		{
                     			if (((GridVirtual)treeGrid).Rows[Row].Grid!=null) 
                     			{
-                    				((GridVirtual)treeGrid).Rows[Row].Grid.BackColor =Color.FromArgb(0x2E4661);
+                    				((GridVirtual)treeGrid).Rows[Row].Grid.BackColor =Color.FromArgb(0x2E, 0x46, 0x61);
                     			}
-                    			VisualModel.BackColor = Color.FromArgb(0x2E4661);
-                    			((Common)VisualModel).FocusBackColor = Color.FromArgb(0x2E4661);
+                    			VisualModel.BackColor = Color.FromArgb(0x2E, 0x46, 0x61);
+                    			((Common)VisualModel).FocusBackColor = Color.FromArgb(0x2E, 0x46, 0x61);
                     		}
                     	}
 						myEditor.DetachEditorControl(panel);
