@@ -276,6 +276,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     {
                         commandEventArgs.Cancel = true;
                     }
+                    dlg.Dispose();
                     break;
 
                 case Command.PreDeleteAddress:
@@ -421,7 +422,9 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                         // given the number the address had before editing.
                         oldNumber = ga.Number;
                         Form dlg = new AddChangeGroupAddressDlg(ga, DlgAction.Change, ga.IsInternal);
-                        if (dlg.ShowDialog() != DialogResult.OK)
+                        DialogResult result = dlg.ShowDialog();
+                        dlg.Dispose();
+                        if (result != DialogResult.OK)
                         {
                             return;
                         }
