@@ -43,6 +43,8 @@ namespace MELMENEX.jaltaLor.PT2UIControls.SmartTouch
 		/// </summary>
 		public void Clear()
 		{
+			for (int i = this.Controls.Count - 1; i >= 0; i--)
+				this.Controls[i].Dispose();
 			this.Controls.Clear();
 
 			if (_pageControls != null)
@@ -71,6 +73,8 @@ namespace MELMENEX.jaltaLor.PT2UIControls.SmartTouch
 				_pageControls = new MELMENEX.jaltaLor.PT2Logic.SmartTouch.PageControls();
 			
 			_pageControls.Clear();
+			for (int i = this.Controls.Count - 1; i >= 0; i--)
+				this.Controls[i].Dispose();
 			this.Controls.Clear();
 
 			// Repaints the now empty panel before the new controls are built.
