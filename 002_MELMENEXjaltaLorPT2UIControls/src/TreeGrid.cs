@@ -302,7 +302,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                 Columns[i].AutoSizeMode = SourceGrid2.AutoSizeMode.None;
             }
             Columns[maxIndent + 1].Width = (int)nameColumnWidth;
-            for (int i = maxIndent + 1 ; i <= 2 * maxIndent + 1 ; i++)
+            for (int i = maxIndent + 2 ; i <= 2 * maxIndent + 1 ; i++)
             {
                 Columns[i].Width = indentColumnWidth;
                 Columns[i].AutoSizeMode = SourceGrid2.AutoSizeMode.None;
