@@ -2,7 +2,7 @@
  * Defines the Osc104 entry of scene group S6, a No/Yes choice labelled by
  * Text_Object15shouldbechanged. The private constructor, reached only through Create, sets the
  * parent and fixed settings, including the Var_Osc104 options. Exists shows the entry when
- * parameter 12 reaches its threshold and parameter 11 equals one exact value.
+ * parameter 12 reaches its threshold and parameter 11 reaches its threshold.
  */
 using System;
 using MELMENEX.jaltaLor.ProductData;
@@ -54,10 +54,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     get
                     {
-                        // Unlike its siblings, parameter 11 is tested with == rather than >=. At
-                        // Shift 0, only the value 15 shows this entry; 14 hides it, and so would
-                        // 16. Parameter 12 still uses >= 7 << its Shift.
-                        if (Application.Parameters[12].Exists == true && Convert.ToInt64(Application.Parameters[12].ParameterValue) >= 7 << Application.Parameters[12].Shift && Application.Parameters[11].Exists == true && Convert.ToInt64(Application.Parameters[11].ParameterValue) == 15 << Application.Parameters[11].Shift)
+                        // Like its siblings, parameter 11 is tested with >=. At Shift 0, the
+                        // value 15 or more shows this entry; 14 hides it. Parameter 12 uses
+                        // >= 7 << its Shift.
+                        if (Application.Parameters[12].Exists == true && Convert.ToInt64(Application.Parameters[12].ParameterValue) >= 7 << Application.Parameters[12].Shift && Application.Parameters[11].Exists == true && Convert.ToInt64(Application.Parameters[11].ParameterValue) >= 15 << Application.Parameters[11].Shift)
                         {
                             return true;
                         }
