@@ -498,7 +498,10 @@ namespace MELMENEX.jaltaLor.UIJaltaLor
 			foreach(ToolStripMenuItem menuItem in items)
 			{
 				menu.DropDownItems.Add(menuItem);
-				PluginMenuItems.Add(deviceID, menuItem);	
+				if (!PluginMenuItems.ContainsKey(deviceID))
+				{
+					PluginMenuItems.Add(deviceID, menuItem);
+				}
 				GeneralLogic.Logging.WriteLine(string.Format("{0}Plugin menu item {1} added to main menu item {2}.", "{3305BBB1-3FD1-41c5-8242-C8957350E469}", menuItem.Name, menu.Name));
 			}
 		}
@@ -1549,6 +1552,7 @@ namespace MELMENEX.jaltaLor.UIJaltaLor
 				{
 					GeneralLogic.Logging.WriteLine(ex);
 					GeneralLogic.Project.HostApplication.ShowError(this, ex);
+					e.Cancel = true;
 				}
 				break;
 			}
@@ -1930,6 +1934,7 @@ namespace MELMENEX.jaltaLor.UIJaltaLor
 				{
 					this.timerAutoSave.Interval = (int)programSetting.AutoSaveInterval * 60 * 1000;
 					this.timerAutoSave.Start();
+					this.timerAutoSave.Tick -= new EventHandler(this.OnAutoSave);
 					this.timerAutoSave.Tick += new EventHandler(this.OnAutoSave);
                 }
 				else 
@@ -2088,8 +2093,10 @@ namespace MELMENEX.jaltaLor.UIJaltaLor
 
 					LoadViews();				
 				}
-				catch(Exception)
+				catch(Exception ex)
 				{
+					GeneralLogic.Logging.WriteLine(ex);
+					GeneralLogic.Project.HostApplication.ShowError(this, ex);
 				}
 			}
 			else
@@ -2145,14 +2152,16 @@ namespace MELMENEX.jaltaLor.UIJaltaLor
 					{
 						GeneralLogic.Logging.WriteLineStartTimeAndBlock(string.Format("{0}Saving image on media to file {1}.", "{1E142D19-6FD3-4312-9751-E52B09D8B5B0}", saveFileDialog.FileName));
 						GeneralLogic.Project.SaveImageToMedia(saveFileDialog.FileName, Project.GetImage());
+						GeneralLogic.Logging.WriteLine("{334905CA-E110-4304-9411-5D73BD1D6D8B}Image saved on media.");
 					}
 					catch (Exception ex)
 					{
 						GeneralLogic.Logging.WriteLine(string.Format("{0} SaveImageToMedia:{1}", "{199B07BC-21B6-4748-9106-B831CFEA4F9A}", ex.Message));
+						GeneralLogic.Project.HostApplication.ShowError(this, ex);
+						return;
 					}
 					finally
 					{
-						GeneralLogic.Logging.WriteLine("{334905CA-E110-4304-9411-5D73BD1D6D8B}Image saved on media.");
 						GeneralLogic.Logging.BlockStartTime = tmpBlockStartTime;
 					}
 					
@@ -2743,6 +2752,7 @@ namespace MELMENEX.jaltaLor.UIJaltaLor
 			catch(Exception ex)
 			{
 				GeneralLogic.Logging.WriteLine(ex);
+				GeneralLogic.Project.HostApplication.ShowError(this, ex);
 			}
 			finally
 			{
@@ -2783,7 +2793,7 @@ namespace MELMENEX.jaltaLor.UIJaltaLor
 					ReplacePoorChars(HostProjectName), OrderNumber, HostDeviceAddress);
 				GeneralLogic.Logging.WriteLineStartTimeAndBlock(string.Format("{0}Auto saving project to file {1}.", "{751E381E-168F-4135-881C-DFEA662972E7}", templateFile));
                 Project.Save(templateFile);
-				Project.ProjectDataChangedForAutoSave = true;
+				Project.ProjectDataChangedForAutoSave = false;
 			}
 			finally
 			{
@@ -3283,6 +3293,7 @@ namespace MELMENEX.jaltaLor.UIJaltaLor
             if(DismountVolume(hVolume))
             {
                 CloseVolume(hVolume);
+                this.hVolume = IntPtr.Zero;
             }
 
             return false;
@@ -3298,6 +3309,7 @@ namespace MELMENEX.jaltaLor.UIJaltaLor
                 int lastError = GetLastError();
                 CloseHandle(hVolume);
                 hVolume = IntPtr.Zero;
+                this.hVolume = IntPtr.Zero;
             }
 
             return result;
@@ -3693,6 +3705,7 @@ namespace MELMENEX.jaltaLor.UIJaltaLor
                     // berechnet wie viele ZeilenAbstaende das Bild hat.
                     int h = PrintFont.Height;
 					int tmpImgHeight = img.Height + (int)(h / 2f);
+					img.Dispose();
                     int imgLineSpace = tmpImgHeight / h;
 
                     while( imgLineSpace > 0 )
