@@ -86,7 +86,10 @@ namespace MELMENEX.jaltaLor.SmartTouchPreview
             {
                 IPreview previewBLL = new Preview();
 
-                previewBLL.ShowPanelPreview(byaryLeft, byaryRight);
+                using (previewBLL as IDisposable)
+                {
+                    previewBLL.ShowPanelPreview(byaryLeft, byaryRight);
+                }
             }
             catch (Exception)
             {
