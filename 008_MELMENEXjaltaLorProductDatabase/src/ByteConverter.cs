@@ -25,7 +25,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             for (uint i = 0; i < BytesCount; i++)
             {
                 // Each pair of hex digits becomes one byte, read left to right as base 16.
-                newArray[i] = Convert.ToByte(hexText.Substring((int)(2 * i), 2), 16);
+                newArray[i] = Convert.ToByte(hexText.Substring((int)(2 * i), Math.Min(2, hexText.Length - (int)(2 * i))), 16);
             }
 
             return newArray;
