@@ -192,7 +192,15 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
             int hr;
             IntPtr pUnk;
             // Yritetään QueryInterfacen avulla avata laitteen ext-rajapinta
-            hr = Marshal.QueryInterface(Marshal.GetIUnknownForObject(device), ref iid, out pUnk);
+            IntPtr pDeviceUnk = Marshal.GetIUnknownForObject(device);
+            try
+            {
+                hr = Marshal.QueryInterface(pDeviceUnk, ref iid, out pUnk);
+            }
+            finally
+            {
+                Marshal.Release(pDeviceUnk);
+            }
             // An hr of 0 (S_OK) is treated as success; any other HRESULT returns null without
             // throwing.
             if (hr == 0)
@@ -206,6 +214,10 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                 catch (Exception ex)
                 {
                     Logging.WriteLine("Exception in get IDeviceExtData by QueryInterface\n" + ex);
+                }
+                finally
+                {
+                    Marshal.Release(pUnk);
                 }
             }
             // Null is also returned when converting the pointer to the interface throws.
@@ -252,7 +264,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
             finally
             {
                 Address.Ets4MainExtend = false;
-                UndoManager.Instance.UndoEnabled = false;
+                UndoManager.Instance.UndoEnabled = true;
                 
                 // ets is still null if the constructor threw.
                 if (ets != null)
