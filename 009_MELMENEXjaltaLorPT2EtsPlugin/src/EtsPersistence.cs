@@ -1462,8 +1462,13 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                             }
                         }
                     } // of try
-                    catch (Exception)
+                    catch (Exception exp)
                     {
+                        Logging.WriteLine(exp);
+                        if (null == _clAddAssocError)
+                        {
+                            _clAddAssocError = exp;
+                        }
                     }
                 }
             }
@@ -2643,7 +2648,8 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                         int etsObjectSizeIndex = Convert.ToInt32(controlParameter.Value);
                         // The other device's size index is written only when it differs from this
                         // device's.
-                        int originalSizeIndex = Convert.ToInt32(GetControlParameterByIndex(objectIndex).Value);
+                        IDeviceParameter originalControlParameter = GetControlParameterByIndex(objectIndex);
+                        int originalSizeIndex = (null != originalControlParameter) ? Convert.ToInt32(originalControlParameter.Value) : etsObjectSizeIndex;
                         if (originalSizeIndex != etsObjectSizeIndex)
                         {
                             controlParameter.Value = originalSizeIndex;
@@ -2901,7 +2907,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                 if (null == _clMapIdToEibDataType)
                 {
                     _clMapIdToEibDataType = new Hashtable();
-                    for (int i = 1; i < _clEibDataTypes.Count; i++)
+                    for (int i = 1; i <= _clEibDataTypes.Count; i++)
                     {
                         EibDataType clEibDataType = _clEibDataTypes[i];
                         _clMapIdToEibDataType[clEibDataType.ID] = clEibDataType;
@@ -2924,7 +2930,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                 {
                     clMapIdToEibDataSubtype = new Hashtable();
                     EibDataSubtypes subtypes = clEibDataType.EibDataSubtypes;
-                    for (int i = 1; i < subtypes.Count; i++)
+                    for (int i = 1; i <= subtypes.Count; i++)
                     {
                         EibDataSubtype clEibDataSubtype = subtypes[i];
                         clMapIdToEibDataSubtype[clEibDataSubtype.ID] = clEibDataSubtype;
@@ -3120,7 +3126,9 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
                     {
                         Marshal.ReleaseComObject(clBulkOperationUIHint);
                     }
+                    clBulkOperationUIHint = null;
                 }
+                GC.SuppressFinalize(this);
             }
         }
         #endregion //End of other methods
