@@ -182,9 +182,11 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
             }
             catch (Exception ex)
             {
-                // Exceptions are not passed on to the host; errorCode keeps the last value
-                // assigned before the exception.
+                // Exceptions are not passed on to the host; they are reported as E_FAIL with
+                // 100 percent.
                 Logging.WriteLine("Exception in HawkPlugInAdapter.CreateImage\n" + ex);
+                pnPercent = 100; // 100%: done; -> process shut down
+                errorCode = E_FAIL;
                 if (savedCursor != null) Cursor.Current = savedCursor;
             }
             finally
