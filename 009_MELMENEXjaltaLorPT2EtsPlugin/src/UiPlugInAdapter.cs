@@ -116,6 +116,8 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
 
         public void ShowModal(IntPtr hWndOwner)
         {
+            AppDomain.CurrentDomain.AssemblyResolve -= new ResolveEventHandler(OnResolveEventHandler);
+            AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(OnResolveEventHandler);
             if (Logging.ProjectName.Equals(string.Empty)) Logging.ProjectName = "PowerTool";
             CultureInfo savedUICulture = Thread.CurrentThread.CurrentUICulture;
             // Created before the null check, so it exists when the catch and finally blocks call
@@ -218,15 +220,16 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
             {
                 Address.Ets4MainExtend = false; // the default
                 // The device is marked for programming only when the session reports changed data;
-                // a failure of the native call is ignored.
+                // a failure of the native call is logged.
                 if (etsPersistence.ProjectDataChanged)
                 {
                     try
                     {
                         SetProgrammingFlags(_clEtsDevice);
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        Logging.WriteLine("Exception in UiPlugInAdapter.SetProgrammingFlags\n" + ex);
                     }
                 }
                 etsPersistence.Finish();
