@@ -104,6 +104,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm {
 				project = value;
 
 			    groupAddresses.WindowView = WindowView.ExternalGAView;
+				groupAddresses.OnUICommand -= groupAddresses_OnUICommand;
 				groupAddresses.OnUICommand += groupAddresses_OnUICommand;
 				groupAddresses.Project = project;
 				// Every assignment reinitializes the tree for the new project.

@@ -53,6 +53,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 
                 // View mode and project are set before Initialize, which runs on every assignment.
                 this.groupAddresses.WindowView = WindowView.FavouritesGAView;
+                this.groupAddresses.OnUICommand -= this.favourites_OnUICommand;
                 this.groupAddresses.OnUICommand += this.favourites_OnUICommand;
                 this.groupAddresses.Project = this.project;
                 this.groupAddresses.Initialize();

@@ -55,6 +55,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 				}
 				this.project = value;
 				this.groupAddresses.WindowView = WindowView.InternalGAView;
+				this.groupAddresses.OnUICommand -= new MELMENEX.jaltaLor.PT2Logic.UICommand(groupAddresses_OnUICommand);
 				this.groupAddresses.OnUICommand += new MELMENEX.jaltaLor.PT2Logic.UICommand(groupAddresses_OnUICommand);
 				this.groupAddresses.Project = project;
 				this.groupAddresses.Initialize();
