@@ -279,6 +279,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                         // to the code that raised the command.
                         commandEventArgs.Cancel=true;
                     }
+                    chooseAddress.Dispose();
                     break;
 
                 // handle context menu command to connect an external address
@@ -303,6 +304,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                         commandEventArgs.Cancel = true;
                         MELMENEX.jaltaLor.PT2Logic.Logging.WriteLine("{18DC015F-AEDA-4e77-A6E7-0FB772BE878B}Connect external addresses canceld.");
                     }
+                    chooseAddress.Dispose();
                     break;
             }
         }
