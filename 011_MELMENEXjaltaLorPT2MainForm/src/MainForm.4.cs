@@ -38,6 +38,8 @@ namespace MELMENEX.jaltaLor.PT2MainForm
       // The text file sits next to the executing assembly and is recreated on every print job.
       string printFile = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), @"print.txt");
 
+      try
+      {
       if (File.Exists(printFile))
         File.Delete(printFile);
 
@@ -81,6 +83,13 @@ namespace MELMENEX.jaltaLor.PT2MainForm
         Device[] devices = Project.ProjectedDevices;
         // Appends the projected device lines after the header lines counted above.
         WriteDevicesToPrintFile(0, devices, printStreamWriter);
+      }
+      }
+      catch (Exception exception)
+      {
+        MELMENEX.jaltaLor.PT2Logic.Logging.WriteLine(exception);
+        MessageBox.Show(exception.Message);
+        return;
       }
 
       try
@@ -559,17 +568,20 @@ namespace MELMENEX.jaltaLor.PT2MainForm
             MELMENEX.jaltaLor.PT2Logic.Logging.WriteLineStartTimeAndBlock(
               string.Format("{0}Saving image on media to file {1}.", @"{1E142D19-6FD3-4312-9751-E52B09D8B5B0}",
               dialog.FileName));
-            // A failure here is only logged; the eject step below still runs.
+            // A failure here is logged and shown, and the eject step below is skipped.
             MELMENEX.jaltaLor.PT2Logic.Project.SaveImageToMedia(dialog.FileName, this.Project.GetImage());
+            MELMENEX.jaltaLor.PT2Logic.Logging.WriteLine(@"{334905CA-E110-4304-9411-5D73BD1D6D8B}Image saved on media.");
           }
           catch (System.Exception exception)
           {
             MELMENEX.jaltaLor.PT2Logic.Logging.WriteLine(
               string.Format(@"{0} SaveImageToMedia:{1}", @"{199B07BC-21B6-4748-9106-B831CFEA4F9A}", exception.Message));
+            MessageBox.Show(exception.Message, StringResources.LoadString("{55E95F3E-BC8D-4ebd-BF5A-0902D8D2F575}"),
+              MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return;
           }
           finally
           {
-            MELMENEX.jaltaLor.PT2Logic.Logging.WriteLine(@"{334905CA-E110-4304-9411-5D73BD1D6D8B}Image saved on media.");
             MELMENEX.jaltaLor.PT2Logic.Logging.BlockStartTime = saveBlockStartTime;
           }
 
