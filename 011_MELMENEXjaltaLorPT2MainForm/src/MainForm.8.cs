@@ -705,7 +705,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
             // MenuItemWindowsStandardView
             // 
             this.MenuItemWindowsStandardView.Name = "MenuItemWindowsStandardView";
-            this.MenuItemWindowsStandardView.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.S | System.Windows.Forms.Keys.Control)));
+            this.MenuItemWindowsStandardView.ShortcutKeys = System.Windows.Forms.Keys.None;
             this.MenuItemWindowsStandardView.Size = new System.Drawing.Size(238, 24);
             this.MenuItemWindowsStandardView.Text = "Standardansicht";
             this.MenuItemWindowsStandardView.Click += new System.EventHandler(this.OnStandardView);
