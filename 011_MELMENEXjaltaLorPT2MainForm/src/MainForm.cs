@@ -70,13 +70,14 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 				return;
 			}
 			Logging.WriteLine("{EBC8B42F-6E08-4e1d-9446-145ABACCD750}" + "Stopping copy on the fly.");
-			// _mustStop is a ManualResetEvent, so once set it stays signalled until something
-			// resets it, and every later WaitOne returns true at once.
+			// _mustStop is a ManualResetEvent: it stays signalled until the Reset after Join, so a
+			// later start gets a worker that waits again.
 			_mustStop.Set();
 
 			// If the worker is inside SaveProjectData or SaveCommunicationObjects, Join waits for
 			// that save to finish, so a stop never cuts a save in half.
 			_doCopyOnTheFly.Join();
+			_mustStop.Reset();
 			_doCopyOnTheFly = null;
 			Project.IsCopyOnTheFly = false;
 			Logging.WriteLine("{C1845D06-53E3-4725-9480-279118D625B2}" + "Copy on the fly stopped.");
@@ -213,6 +214,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 		private Dictionary<Guid, DockContent> pluginDialogs;
 		private Dictionary<Guid, ToolStripMenuItem> pluginMenuItems;
 		private Dictionary<Guid, Object> pluginPreviews;
+		private Dictionary<Guid, List<ToolStripItem>> pluginStatusLabels = new Dictionary<Guid, List<ToolStripItem>>();
 
 		/// <summary>
 		/// Keyed by IPlugin.Id; adding a plugin whose Id is already present throws
@@ -552,6 +554,13 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 			RemoveKeys(PluginDialogs, toRemoveKeys);
 			toRemoveKeys.Clear();
 
+			foreach (List<ToolStripItem> labels in pluginStatusLabels.Values) {
+				foreach (ToolStripItem label in labels) {
+					statusStrip.Items.Remove(label);
+				}
+			}
+			pluginStatusLabels.Clear();
+
 			Logging.WriteLine("{D94786E3-F7B3-4873-A5BB-8712CB7C047F}" + "All plugins removed from main window.");
 		}
 		void project_PluginUnloaded(object sender, EventArgs e)
@@ -605,6 +614,14 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 				RemoveKeys(PluginDialogs, toRemoveKeys);
 				toRemoveKeys.Clear();
 
+				List<ToolStripItem> statusLabels;
+				if (pluginStatusLabels.TryGetValue(((Item)device).ID, out statusLabels)) {
+					foreach (ToolStripItem label in statusLabels) {
+						statusStrip.Items.Remove(label);
+					}
+					pluginStatusLabels.Remove(((Item)device).ID);
+				}
+
 				Logging.WriteLine("{00730DFC-F786-46c5-9BB9-5FE545B7DD66}" + "Handling of PluginUnloaded-Event ended.");
 
 			} catch (Exception ex) {
@@ -653,7 +670,16 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 							IPluginStatusbar plugInStatusbar = toolPlugin as IPluginStatusbar;
 
 							//always add to dictionary
+							List<ToolStripItem> labels;
+							if (!pluginStatusLabels.TryGetValue(deviceID, out labels)) {
+								labels = new List<ToolStripItem>();
+								pluginStatusLabels.Add(deviceID, labels);
+							}
+							int firstLabel = statusStrip.Items.Count;
 							statusStrip.Items.AddRange(plugInStatusbar.StatusBarLabels);
+							for (int i = firstLabel; i < statusStrip.Items.Count; i++) {
+								labels.Add(statusStrip.Items[i]);
+							}
 						}
 
 						// look for the PluginToolInterface
