@@ -37,7 +37,10 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 			set
 			{
 				this.project = value;
-				parameterTree.Project = project;
+				if (parameterTree != null)
+				{
+					parameterTree.Project = project;
+				}
 			}
 		}
 		/// <summary>
