@@ -101,6 +101,8 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                 {
                     chbCopyOnTheFLy.Checked = true;
                 }
+
+                key.Close();
             }
 
             // The enable state is set directly because CheckedChanged only fires on a real change.
@@ -133,6 +135,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
                 key.SetValue("RefreshDownload", chbxRefreshDownload.Checked ? 1 : 0);
                 key.SetValue("RefreshDownloadInterval", (int)refreshDownloadInterval.Value);
                 key.SetValue("CopyOnTheFly", chbCopyOnTheFLy.Checked ? 1 : 0);
+                key.Close();
             }
 
             // The OK button has no DialogResult of its own, so this assignment is what closes the
