@@ -163,9 +163,9 @@ namespace MELMENEX.jaltaLor.ProductData
         /// </summary>
         public virtual void CompileSmartTouchImage(CreateImageContext ctxt, int channelNumber, ChangeHint changeHint)
         {
-            // String bookkeeping from an earlier compile is discarded first.
+            // String bookkeeping from an earlier compile is discarded first and rebuilt from the parameters.
             this.PtrStringSizes.Clear(); ;
-            this.PtrStringLength = 0;
+            this.CalcParamBlockSize();
             ctxt.IsSmartTouch = IsSmartTouchApplication;
             uint size = this.DeviceConfigOffset;
             uint addrOfParamters = ctxt.AllocParameters(size);
