@@ -100,13 +100,16 @@ namespace MELMENEX.jaltaLor.ProductData
 			Stream s = assembly.GetManifestResourceStream("MELMENEX.jaltaLor.ProductDatabase.CodeDb.xml");
 			if (s != null)
 			{
-				doc.Load(s);
+				using (s)
+				{
+					doc.Load(s);
+				}
 			}
 			else
 			{
 				// Used when the assembly has no embedded table: the file is looked for in the
 				// directory taken from the assembly's CodeBase.
-				string codeDbPath = Path.Combine(Path.GetDirectoryName(assembly.CodeBase), "CodeDb.xml");
+				string codeDbPath = Path.Combine(Path.GetDirectoryName(new Uri(assembly.CodeBase).LocalPath), "CodeDb.xml");
 				doc.Load(codeDbPath);
 			}
 
