@@ -162,8 +162,8 @@ namespace MELMENEX.jaltaLor.ProductData
 				// Rounds the candidate down to a representable time and fills factor and range.
 				CalculateTime(ref timeValue,
 					options, minFactor, maxFactor, out factor, out range);
-				deltaTimeValue = timeValue - oldTimeValue;
-				// When rounding lands back on the old time, the unrounded value is restored so the
+				deltaTimeValue = timeValue > oldTimeValue ? timeValue - oldTimeValue : 0;
+				// When rounding lands at or below the old time, the unrounded value is restored so the
 				// next pass climbs from there. Example: options 1 and 10, bounds 1 to 255, Step 1,
 				// start 300. Values 301 to 309 all round to 300, and 310 gives factor 31, range 1
 				// and delta 10.
