@@ -117,9 +117,10 @@ namespace MELMENEX.jaltaLor.ProductData
     public override bool Equals(Object obj)
     {
       Type objType;
+      if (obj == null) return false;
       if (obj is Type) objType = (obj as Type);
       else objType = obj.GetType();
-      if (objType.Equals(GetType()) && AdditionalProductFlag == ((Product)obj).AdditionalProductFlag) return true;
+      if (objType.Equals(GetType()) && (obj is Type || AdditionalProductFlag == ((Product)obj).AdditionalProductFlag)) return true;
       else return false;
     }
 
@@ -248,7 +249,7 @@ namespace MELMENEX.jaltaLor.ProductData
       Product[] products = ((Product)Parent.Parent).UsedProducts;
       foreach (Product item in products)
       {
-        if (item.GetType().Equals(product)) return true;
+        if (item != null && item.GetType().Equals(product)) return true;
       }
       return false;
     }
@@ -436,7 +437,7 @@ namespace MELMENEX.jaltaLor.ProductData
     {
       ushort index = SubSystemIndex(partnerInArea.Address);
       Product product = UsedProducts[index];
-      bool isInactiv = IsInactiv(product,SubSystems[index].Products);
+      bool isInactiv = product == null || IsInactiv(product,SubSystems[index].Products);
       // && binds tighter than ||, so this reads (inactive and option) or (not inactive and equal).
       if (isInactiv && CheckOption(SubSystems[index],partnerInArea.Partner) || !isInactiv && product.Equals(partnerInArea.Partner))
           return true;
