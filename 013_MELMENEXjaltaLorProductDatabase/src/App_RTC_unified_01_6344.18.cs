@@ -312,29 +312,29 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				}
 				
 				/// <summary>
-				/// Because &amp;&amp; binds tighter than ||, the condition reads as (mode group
-				/// &amp;&amp; role 0 or 1) || (role 4 or 5 &amp;&amp; [58].Parameters[0] == 0), and
-				/// the second branch does not test the mode group.
+				/// The condition reads as mode group &amp;&amp; ((role 0 or 1) || (role 4 or 5
+				/// &amp;&amp; [58].Parameters[0] == 0)), so both branches require the mode
+				/// group.
 				/// </summary>
 				public override bool Exists
 				{
 					get{
 						// Example: role 0 with [50].Parameters[8] = 1 gives true through the first
 						// branch. Role 4 with [58].Parameters[0] = 0 gives true through the second
-						// branch, even if neither [50].Parameters[8] nor [50].Parameters[9]
-						// exists. Role 4 with [58].Parameters[0] hidden gives false.
+						// branch only when [50].Parameters[8] or [50].Parameters[9] also matches
+						// a mode. Role 4 with [58].Parameters[0] hidden gives false.
 						if(	((Application.Parameters[50].Parameters[8].Exists && Convert.ToInt64(Application.Parameters[50].Parameters[8].ParameterValue) == 0  // Heizen und Kühlen
 							|| Application.Parameters[50].Parameters[8].Exists && Convert.ToInt64(Application.Parameters[50].Parameters[8].ParameterValue) == 1) 	// Nur Heizen
 							|| (Application.Parameters[50].Parameters[9].Exists && Convert.ToInt64(Application.Parameters[50].Parameters[9].ParameterValue) == 0 		// Nur Kühlen
 							|| Application.Parameters[50].Parameters[9].Exists && Convert.ToInt64(Application.Parameters[50].Parameters[9].ParameterValue) == 1))	 // Heizen und Kühlen (getrennte Zusatzstufe)
 							
-							&& (Application.Parameters[50].Parameters[13].Exists && Convert.ToInt64(Application.Parameters[50].Parameters[13].ParameterValue) == 0
+							&& ((Application.Parameters[50].Parameters[13].Exists && Convert.ToInt64(Application.Parameters[50].Parameters[13].ParameterValue) == 0
 							|| Application.Parameters[50].Parameters[13].Exists && Convert.ToInt64(Application.Parameters[50].Parameters[13].ParameterValue) == 1)
 							
 							|| (Application.Parameters[50].Parameters[13].Exists && Convert.ToInt64(Application.Parameters[50].Parameters[13].ParameterValue) == 4 	// Master-In
 							|| Application.Parameters[50].Parameters[13].Exists && Convert.ToInt64(Application.Parameters[50].Parameters[13].ParameterValue) == 5)	 	// Slave-Out
 							
-							&& (Application.Parameters[58].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[58].Parameters[0].ParameterValue) == 0)	// Heizen/Kühlen Umschaltung NICHT MÖGLICH
+							&& (Application.Parameters[58].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[58].Parameters[0].ParameterValue) == 0))	// Heizen/Kühlen Umschaltung NICHT MÖGLICH
 						)	
 						{
 							return true;
