@@ -29,7 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 // Each pair is read in base 16, and a character that is not a hex digit makes
                 // Convert.ToByte throw.
-                buffer[i] = Convert.ToByte(hexText.Substring((int)(2 * i), 2), 0x10);
+                buffer[i] = Convert.ToByte(hexText.Substring((int)(2 * i), Math.Min(2, hexText.Length - (int)(2 * i))), 0x10);
             }
             return buffer;
         }
