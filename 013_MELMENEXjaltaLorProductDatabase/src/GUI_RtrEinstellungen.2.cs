@@ -1370,8 +1370,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             }
 
             /// <summary>
-            /// Parameter 47/0 is also read by Sommerkompensation's Visible getter, but only this
-            /// getter's result depends on it.
+            /// Parameter 47/0 is also read by Sommerkompensation's Visible getter, which follows
+            /// the same value.
             /// </summary>
             override public bool Exists
             {
@@ -1481,20 +1481,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             }
 
             /// <summary>
-            /// Returns true on every path. Changing parameter 47/0 does not change this object's
-            /// visibility.
+            /// Returns true only when parameter 47/0 equals 1, the same value that makes the
+            /// outdoor temperature object exist.
             /// </summary>
             override public bool Visible
             {
                 get
                 {
-                    // When 47/0 exists, its value is converted but not kept or compared, so the
-                    // value has no effect on the result.
-                    if (Application.Parameters[(int)47].Parameters[(int)0].Exists)
-                        Convert.ToInt64(Application.Parameters[(int)47].Parameters[(int)0].ParameterValue);
+                    // Shown only for 47/0 = 1.
+                    if (Application.Parameters[(int)47].Parameters[(int)0].Exists && Convert.ToInt64(Application.Parameters[(int)47].Parameters[(int)0].ParameterValue) == 1)
+                        return true;
 
-                    // Reached on every path, whether or not parameter 47/0 is present.
-                    return true;
+                    // Reached when 47/0 is absent or holds a value other than 1.
+                    return false;
                 }
             }
         }
