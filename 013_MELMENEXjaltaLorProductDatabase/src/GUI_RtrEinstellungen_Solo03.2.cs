@@ -378,7 +378,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             return true;
                         }
                     }
-                    return true; // in case an parameters conditions don't fit
+                    return false; // in case an parameters conditions don't fit
                 }
             }
         }
