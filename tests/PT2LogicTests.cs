@@ -162,6 +162,23 @@ public class PT2LogicTests
 		Assert.Equal(21.5f, Convert.ToSingle(upper.PDParameter.ImageValue));
 	}
 
+	// A time out of range typed into a free timer is refused again when it is typed a second time, and the
+	// time stored before stays.
+	[Fact]
+	public void AFreeTimerRefusesATimeOutOfRangeEachTimeItIsTyped()
+	{
+		Project p = NewProject(new EtsHostDouble());
+		Channel channel = p.ProjectedDevices[1].Channels[0];
+		Select(channel, "Text_Blinken");
+		FreeTimerParameter time = WithChildren(channel.Application.Parameters).OfType<FreeTimerParameter>()
+			.First(x => x.Name == "Text_Einschaltdauers_LEDein");
+		time.StringValue = "2.3";
+		Assert.Equal(2300UL, time.GetTimeValue());
+		Assert.Throws<InvalidOperationException>(() => time.StringValue = "0.05");
+		Assert.Throws<InvalidOperationException>(() => time.StringValue = "0.05");
+		Assert.Equal(2300UL, time.GetTimeValue());
+	}
+
 	// A host group of unknown length (ETS length -1) is connected like any other and takes the object's size.
 	[Fact]
 	public void ConnectsAGroupOfUnknownLengthAndOffersTheAssociationsMenu()
