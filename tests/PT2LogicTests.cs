@@ -217,6 +217,27 @@ public class PT2LogicTests
 		Assert.NotEmpty(touch.CreateImage(true));
 	}
 
+	// A device with the short association table (the host's ATFMT 0) whose object is connected to 256 group
+	// addresses: the image job reports the device memory overflow in its own words.
+	[Fact]
+	public void ReportsADeviceMemoryOverflowInItsOwnWords()
+	{
+		Project p = NewProjectWithApplication(new EtsHostDouble());
+		p.OuterDevice.BigAssociationTableFormat = false;
+		List<ETSAddress> groups = new List<ETSAddress> { NewGroupAddress(p) };
+		ETSAddress middle = (ETSAddress)groups[0].Parent, main = (ETSAddress)middle.Parent;
+		while (groups.Count < 255) // a middle group under main group 0 holds sub groups 1 to 255
+			groups.Add(middle.AddNewSubAddress("Group", ObjectType.Bit));
+		middle = main.CreateNewChildAddress(0, "Middle", true);
+		main.AddNewAddress(middle);
+		groups.Add(middle.AddNewSubAddress("Group", ObjectType.Bit));
+		MELMENEX.jaltaLor.PT2Logic.CommunicationObject co = FirstObject(p);
+		foreach (ETSAddress group in groups)
+			Assert.NotNull(co.Drop(new Address(group), DropAction.Associate, true));
+		ResourceExhaustedException e = Assert.Throws<ResourceExhaustedException>(() => p.GetImage());
+		Assert.Equal("Ger\u00e4tespeicher-\u00dcberlauf", e.Message);
+	}
+
 	[Fact]
 	public void SavesAndOpensAProjectFile()
 	{
