@@ -44,6 +44,22 @@ public class EtsPluginTests
 	}
 
 	[Fact]
+	public void DataAdapterTransfersObjectsFromADeviceWithoutTheirControlParameter()
+	{
+		var file = Example();
+		HostDevice source = file.NewDevice();
+		source.WriteExtData("PT2EtsPlugin", new byte[] { 1, 2, 3 });
+		source.Parameters.Remove(source.Parameter("ControlParameter Obj#1"));
+		source.Objects[0].ReadEnabled = true;
+		HostDevice target = file.NewDevice();
+
+		Program.Transfer(source, target);
+
+		Assert.Equal(1, target.Parameter("ControlParameter Obj#1").Value);
+		Assert.True(target.Objects[0].ReadEnabled);
+	}
+
+	[Fact]
 	public void ImageAdapterReturnsTheImageForADevice()
 	{
 		var file = Example();
