@@ -50,6 +50,22 @@ public class ProductDataTests
 		protected override void InitValue() { ParameterValue = 0x027D; }
 	}
 
+	class TestTimeVariable : VariableFreeTimer
+	{
+		public TestTimeVariable() { Initialize(0, 10000, 1, "{0}"); }
+	}
+
+	// A free timer stepped by 1 between 0 and 10000, as the parameter view's arrows step it.
+	class TestSteppedTimer : FreeTimer
+	{
+		public TestSteppedTimer()
+		{
+			Initialize(5, AddressAttribute.None, 2, 255, 8, 0, ParameterType.V_DYN_FREETIMER, new TestTimeVariable(), 0, true, 0, "Text_Time");
+		}
+
+		protected override void InitValue() { }
+	}
+
 	class TestApplication : Application
 	{
 		public TestApplication(bool floatParameter = false, bool timer = false)
@@ -139,6 +155,15 @@ public class ProductDataTests
 		code.AllocData(4);
 		new TestApplication(timer: true).CompileImage(ctxt, 3, new ChangeHint());
 		Assert.Equal(new byte[] { 0x02, 0x7D }, new[] { code.Data[9], code.Data[10] });
+	}
+
+	// With ranges 1 and 10 and factors 1 to 255, 255 × 1 is the top of range 0: the next step up is 26 × 10.
+	[Fact]
+	public void TheNextStepOfAFreeTimerIsAboveTheCurrentTime()
+	{
+		ulong time = 255, delta, factor, range;
+		new TestSteppedTimer().NextStep(ref time, out delta, new Options { { "Text_10ms", 1 }, { "Text_100ms", 10 } }, 1, 255, out factor, out range);
+		Assert.Equal(new ulong[] { 260, 5, 26, 1 }, new[] { time, delta, factor, range });
 	}
 
 	[Fact]
