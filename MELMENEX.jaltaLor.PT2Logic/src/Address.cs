@@ -27,7 +27,6 @@ namespace MELMENEX.jaltaLor.PT2Logic {
       Two,
       Three
     }
-    // @@Issue 1324215
     private enum MenuItemIndex {
       AddNewAddress,
       ChangeAddress,
@@ -291,7 +290,6 @@ namespace MELMENEX.jaltaLor.PT2Logic {
         } else {
           this.Project.ExternalAddresses.ChangeNumber(GetSubGroup(this._number), GetSubGroup(value));
         }
-        // @@Issue 1324479
         if (this.IsFavourite) {
           // Favourites are keyed by the sub group only, so they are removed and re-added under the
           // new sub group.
@@ -301,7 +299,6 @@ namespace MELMENEX.jaltaLor.PT2Logic {
         this._number = value;
       }
     }
-    //@@Issue-1303161
     public override string Name {
       get {
         // A null name falls back to DefaultName, so the name is never shown empty merely because
@@ -418,7 +415,6 @@ namespace MELMENEX.jaltaLor.PT2Logic {
           return StringResources.LoadString("{9EF748A5-E525-4c43-BD40-93E8C6FFE267}");
         }
       } else {
-        // @@Issue 1389779
         if (this.HasDefaultName) {
           if (this.IsInternal) {
             // Internal addresses show the full number. External ones show only the sub group:

@@ -1293,7 +1293,7 @@ namespace MELMENEX.jaltaLor.PT2UIControls
         /// Set only while HandleClick runs, and checked by HandleClick and OnCellGotFocus to stop
         /// nested toggles.
         /// </summary>
-        private bool _onNodeClick = false; // Issue #20232
+        private bool _onNodeClick = false;
 
         /// <summary>
         /// Focus on an expandable row's node cell acts as a toggle and bypasses the base focus
@@ -1324,7 +1324,6 @@ namespace MELMENEX.jaltaLor.PT2UIControls
             {
                 base.OnCellGotFocus(e);
             }
-            // Issue #20232
             if (ctrlKeyDown && this.Selection.EnableMultiSelection)
             {
                 // This only applies in multi-selection mode; a ParameterTree ignores Ctrl-clicks
