@@ -118,7 +118,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
         /// Locale identifier handed to GetLocaleInfo to read the system's default ANSI code page,
         /// compared in the constructor with the host language's code page.
         /// </summary>
-        private readonly uint LOCALE_SYSTE_DEFAULT = 0x0800;
+        private readonly uint LOCALE_SYSTEM_DEFAULT = 0x0800;
         /// <summary>
         /// Two or three levels of group address hierarchy; replaced in DeviceDataExt. Until then it
         /// is 3, so any address saved before LoadDeviceData takes the three-level paths.
@@ -211,7 +211,7 @@ namespace MELMENEX.jaltaLor.PT2EtsPlugin
             // the number passed to Encoding.GetEncoding.
             int etsCodePage = Convert.ToInt32(sb.ToString());
 
-            GetLocaleInfo(this.LOCALE_SYSTE_DEFAULT, LCTYPE.LOCALE_IDEFAULTANSICODEPAGE, sb, sb.Capacity);
+            GetLocaleInfo(this.LOCALE_SYSTEM_DEFAULT, LCTYPE.LOCALE_IDEFAULTANSICODEPAGE, sb, sb.Capacity);
             int sysCodePage = Convert.ToInt32(sb.ToString());
 
             Logging.WriteLine(String.Format("ETS ANSI code page/System ANSI code page: {0}/{1}", etsCodePage, sysCodePage));

@@ -609,7 +609,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                         {
                             if (element.ShowDialog() == DialogResult.OK)
                             {
-                                parameters[ParameterTypeExtension.Heat_Cool].Value = element.SelectrdValue;
+                                parameters[ParameterTypeExtension.Heat_Cool].Value = element.SelectedValue;
                                 if (!string.IsNullOrEmpty(element.ControlName))
                                 {
                                     parameters[ParameterTypeExtension.ControlType].StringValue = element.ControlName;
@@ -631,7 +631,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                         {
                             if (element.ShowDialog() == DialogResult.OK)
                             {
-                                parameters[ParameterTypeExtension.InOut].Value = element.SelectrdValue;
+                                parameters[ParameterTypeExtension.InOut].Value = element.SelectedValue;
                             }
                         }
                     }
@@ -826,7 +826,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                         {
                             if (element.ShowDialog() == DialogResult.OK)
                             {
-                                parameters[ParameterTypeExtension.InOut].Value = element.SelectrdValue;
+                                parameters[ParameterTypeExtension.InOut].Value = element.SelectedValue;
                                 if (!string.IsNullOrEmpty(element.ControlName))
                                 {
                                     parameters[ParameterTypeExtension.ControlType].StringValue = element.ControlName;
@@ -849,7 +849,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                         {
                             if (element.ShowDialog() == DialogResult.OK)
                             {
-                                parameters[ParameterTypeExtension.InOut].Value = element.SelectrdValue;
+                                parameters[ParameterTypeExtension.InOut].Value = element.SelectedValue;
                                 if (!string.IsNullOrEmpty(element.ControlName))
                                 {
                                     parameters[ParameterTypeExtension.ControlType].StringValue = element.ControlName;
@@ -879,7 +879,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
                             {
                                 if (element.ShowDialog() == DialogResult.OK)
                                 {
-                                    parameters[ParameterTypeExtension.Heat_Cool].Value = element.SelectrdValue;
+                                    parameters[ParameterTypeExtension.Heat_Cool].Value = element.SelectedValue;
                                     if (!string.IsNullOrEmpty(element.ControlName))
                                     {
                                         parameters[ParameterTypeExtension.ControlType].StringValue = element.ControlName;

@@ -864,7 +864,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
 
                     // Auto test files are created with the chosen file name without its extension,
                     // before the project itself is saved.
-                    CreateAlltAutoTestFiles(Path.GetFileNameWithoutExtension(dlg.FileName));
+                    CreateAllAutoTestFiles(Path.GetFileNameWithoutExtension(dlg.FileName));
                 }
                 else
                     return;

@@ -597,7 +597,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
       /// turn and yields its own test file; when none exist, one file is written for the current
       /// Project.
       /// </summary>
-      private void CreateAlltAutoTestFiles(string fileName)
+      private void CreateAllAutoTestFiles(string fileName)
       {
          // for development only: directory that contains all the
          // product - xml-files when the templates(tpl) need to be migratet.

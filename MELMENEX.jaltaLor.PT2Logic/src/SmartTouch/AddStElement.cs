@@ -2,7 +2,7 @@
  * Shows a dialog where the user names a touch panel element and chooses its parent from a list.
  * The constructor loads the localized texts and sets the title, the label and the default value by
  * application type. It then fills the combo box from dynamic options. Choosing an entry copies
- * that option's Value into _selectedValue. After OK, the caller reads SelectrdValue and
+ * that option's Value into _selectedValue. After OK, the caller reads SelectedValue and
  * ControlName.
  */
 using System;
@@ -80,7 +80,7 @@ namespace MELMENEX.jaltaLor.PT2Logic.SmartTouch
         /// <summary>
         /// Holds the value of the chosen option, or the type default when the list is empty.
         /// </summary>
-        public int SelectrdValue
+        public int SelectedValue
         {
             get { return _selectedValue; }
         }
