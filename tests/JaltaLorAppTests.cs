@@ -157,4 +157,16 @@ public class JaltaLorAppTests
 		Assert.Contains("SetInstallationPlace Place 2", session.Written);
 		Assert.Contains("SetDevicePhysicalAddress 1.1.20 save=True", session.Written);
 	}
+
+	// Actions the room-planning host hands over with SetActionData have no room or function: a room node asking for
+	// its actions gets none of them.
+	[Fact]
+	public void ARoomNodeGetsNoActionWithoutARoom()
+	{
+		var host = new JaltaLorApp.HostApplication();
+		((IPowerProjectInterface)host).PPRoomView(0);
+		((IPowerProjectInterface)host).SetActionData(new System.Collections.ArrayList { Guid.NewGuid() }, new System.Collections.ArrayList(),
+			new System.Collections.ArrayList { (ushort)1 }, new System.Collections.ArrayList(), new System.Collections.ArrayList());
+		Assert.Empty(host.GetAddresses(AddressParent.Room, Guid.NewGuid(), Guid.Empty));
+	}
 }

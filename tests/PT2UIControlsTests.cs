@@ -139,6 +139,27 @@ public class PT2UIControlsTests
 		}
 	}
 
+	// A second function tree over the same project, showing none of its devices, lets the user change the application
+	// of a channel it does not show.
+	[Fact]
+	public void ATreeLeavesAloneTheChannelsItDoesNotShow()
+	{
+		Project project = NewProject();
+		Device device = project.ProjectedDevices[0];
+		Select(device.AttachedDevice.SubSystems[0], "Text_AbschlussleisteIRundNaeherungsfunktion");
+		Channel channel = Channels(device).First(c => c.Exists && c.GetOptionList().Length > 1);
+		using (Form form = new Form { Width = 500, Height = 400 })
+		{
+			FunctionTree tree = new FunctionTree { Dock = DockStyle.Fill };
+			form.Controls.Add(tree);
+			form.Show();
+			tree.Project = project;
+			tree.Devices = new Device[0];
+
+			Assert.True(channel.AttachOption((ushort)((channel.OptionIndex + 1) % channel.GetOptionList().Length)));
+		}
+	}
+
 	// The internal tree's menu adds an address with the number and name given in the dialog; a number out of range is refused.
 	[Fact]
 	public void InternalAddressIsAddedWithNumberAndNameAndABadNumberIsRefused()

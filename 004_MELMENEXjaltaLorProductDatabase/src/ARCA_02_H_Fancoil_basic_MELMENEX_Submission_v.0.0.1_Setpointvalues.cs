@@ -276,13 +276,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					get
 					{
-						// Because && binds tighter than ||, this reads as (the [7]/[8] gate AND
-						// [12] is 2 or 3) OR ([12] is 4 or 5 AND [9][0] is 0). The second case
-						// does not look at [7] or [8] at all. With [7] and [8] both hidden, [12]=4
-						// and [9][0]=0 still return true, while [12]=2 in the same state returns
-						// false. Adding parentheses here changes which configurations show the
-						// entry.
-						if(((Application.Parameters[1].Parameters[7].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[7].ParameterValue) == 0x0) || (Application.Parameters[1].Parameters[7].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[7].ParameterValue) == 0x1) || (Application.Parameters[1].Parameters[8].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[8].ParameterValue) == 0x0) || (Application.Parameters[1].Parameters[8].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[8].ParameterValue) == 0x1)) && ((Application.Parameters[1].Parameters[12].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[12].ParameterValue) == 0x2) || (Application.Parameters[1].Parameters[12].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[12].ParameterValue) == 0x3)) || ((Application.Parameters[1].Parameters[12].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[12].ParameterValue) == 0x4) || (Application.Parameters[1].Parameters[12].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[12].ParameterValue) == 0x5)) && (Application.Parameters[9].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[9].Parameters[0].ParameterValue) == 0x0))
+						// The [7]/[8] gate covers both cases: [12] is 2 or 3, or [12] is 4 or 5
+						// with [9][0] at 0.
+						if(((Application.Parameters[1].Parameters[7].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[7].ParameterValue) == 0x0) || (Application.Parameters[1].Parameters[7].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[7].ParameterValue) == 0x1) || (Application.Parameters[1].Parameters[8].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[8].ParameterValue) == 0x0) || (Application.Parameters[1].Parameters[8].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[8].ParameterValue) == 0x1)) && (((Application.Parameters[1].Parameters[12].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[12].ParameterValue) == 0x2) || (Application.Parameters[1].Parameters[12].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[12].ParameterValue) == 0x3)) || ((Application.Parameters[1].Parameters[12].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[12].ParameterValue) == 0x4) || (Application.Parameters[1].Parameters[12].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[12].ParameterValue) == 0x5)) && (Application.Parameters[9].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[9].Parameters[0].ParameterValue) == 0x0)))
 						{
 							return true;
 						}

@@ -212,8 +212,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // The fourth argument is 3 instead of 1 because the options use values 0 to 2.
                     // Two bits, binary 11, are enough to hold 2, while 1 alone would not be. The
-                    // sixth argument 2 matches the option that disables forced operation. The type
-                    // argument stays B1 as in the two-option parameters.
+                    // sixth argument 2 matches the option that disables forced operation.
                     this.Initialize(317, AddressAttribute.None, 1, 3uL, ((byte)(0)), 2, ParameterType.ENUM, Var_Vo456.Create(), 0, true, 0, "Text_Valueforobject12", null);
                 }
                 

@@ -2304,7 +2304,8 @@ namespace JaltaLorApp {
 		/// Filters the action list for one tree node. In the two room-and-function views an action
 		/// must match both room and function. The room comes from parent when addressParent is Room
 		/// and from parentParent otherwise, and the function the other way round. In the other
-		/// views it must match only the parent's room or function.
+		/// views it must match only the parent's room or function. An action without the room or
+		/// function asked for (SetActionData leaves both unset) matches none.
 		/// </summary>
 		[ComVisible(false)]
 		public MELMENEX.jaltaLor.PT2Logic.PPAddress[] GetAddresses(MELMENEX.jaltaLor.PT2Logic.AddressParent addressParent, System.Guid parent, System.Guid parentParent) 
@@ -2317,17 +2318,17 @@ namespace JaltaLorApp {
 			{
 				if (groupByFunction)
 				{
-					if (addr.Room.ID.Equals(roomGuid) && addr.Function.ID.Equals(functionGuid))
+					if (addr.Room != null && addr.Room.ID.Equals(roomGuid) && addr.Function != null && addr.Function.ID.Equals(functionGuid))
 						this.ppAddresses.Add(addr);
 				}
                 else if (!groupByFunction && addressParent == MELMENEX.jaltaLor.PT2Logic.AddressParent.Room)
 				{
-					if (addr.Room.ID.Equals(roomGuid))
+					if (addr.Room != null && addr.Room.ID.Equals(roomGuid))
 						this.ppAddresses.Add(addr);
 				}
 				else if (!groupByFunction && addressParent == MELMENEX.jaltaLor.PT2Logic.AddressParent.Function)
 				{
-					if (addr.Function.ID.Equals(functionGuid))
+					if (addr.Function != null && addr.Function.ID.Equals(functionGuid))
 						this.ppAddresses.Add(addr);
 				}
 			}

@@ -392,8 +392,10 @@ namespace MELMENEX.jaltaLor.PT2UIControls
                     }
 
                     // The channel row is looked up again after the rebuild, and its editor cell is
-                    // set to show the current application name.
+                    // set to show the current application name; a channel this tree does not show
+                    // is left alone.
                     row = GetRow(channel);
+                    if (row < 0) return;
                     treeItem = GetTreeItem(row);
                     this[row, treeItem.EditorColumn].Value =
                         channel.Application.Name;
