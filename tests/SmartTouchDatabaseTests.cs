@@ -112,25 +112,14 @@ public class SmartTouchDatabaseTests
 		Assert.Equal(40L, dimUp.PDParameter.ImageValue);
 	}
 
-	static System.Collections.Generic.IEnumerable<Channel> Channels(Device d)
-	{
-		var result = d.Channels.SelectMany(c => new[] { c }.Concat(c.Channels));
-		if (d.IsProductSelection) result = result.Concat(Channels(d.AttachedDevice));
-		return result.Concat(d.Devices.SelectMany(Channels));
-	}
-
-	static MELMENEX.jaltaLor.ProductData.Application Attached(Project p, string channel, string application)
-	{
-		Channel found = p.ProjectedDevices.SelectMany(Channels).First(c => c.PDChannel.GetType().Name == channel);
-		Attach(found, application);
-		return found.Application.PDApplication;
-	}
-
 	// A value of scene 10 is shown when any scene's setting 6 is on, the first scene's as well as the others'.
 	[Fact]
 	public void ASceneValueIsShownForEachSceneWhoseSettingIsOn()
 	{
-		var scenes = Attached(OpenSmartTouch(), "Scenesactuator1", "App_ScenesActuator");
+		Project p = OpenSmartTouch();
+		Channel actuator = Child(Child(p.GetChannelList()[0].Device.Channels, "Scenesactuators").Channels, "Scenesactuator1");
+		Attach(actuator, "App_ScenesActuator");
+		var scenes = actuator.Application.PDApplication;
 		var value = scenes.Parameters[40].Parameters.First(x => x.GetType().Name == "Par_Vo1518");
 		scenes.Parameters[11].ParameterValue = 3L << scenes.Parameters[11].Shift;
 		scenes.Parameters[12].ParameterValue = 10L << scenes.Parameters[12].Shift;
