@@ -58,6 +58,17 @@ public class MultiControlDatabaseTests
 		Assert.True(inverted.Exists);
 	}
 
+	// The absolute dimmer's value object is one byte, and its icon settings write the code of their icon.
+	[Fact]
+	public void TheAbsoluteDimmerHasAByteValueObjectAndWritesItsIconCodes()
+	{
+		Application dimmer = Module("Sub_Mul_2fach", "Pr_BAUB_6344").Channels
+			.SelectMany(c => c.Applications).First(a => a.GetType().Name == "GUI_DimmenPrimaer");
+		Assert.Equal(MELMENEX.jaltaLor.PDBEnums.ObjectSize.U8, dimmer.CommunicationObjects.Single(o => o.GetType().Name == "Obj_Wert").Size);
+		Parameter switchIcon = dimmer.Parameters.SelectMany(Tree).Single(p => p.GetType().Name == "Par_SwitchIcon");
+		Assert.Equal(5075L, Convert.ToInt64(switchIcon.ImageValue));
+	}
+
 	static System.Collections.Generic.IEnumerable<Parameter> Tree(Parameter p)
 	{
 		return new[] { p }.Concat((p.Parameters ?? new Parameter[0]).SelectMany(Tree));

@@ -69,6 +69,41 @@ public class PT2MainFormTests
 		});
 	}
 
+	// Cancel at the save prompt keeps the form open, and the plugins that closing exited run again.
+	[Fact]
+	public void CancellingTheSavePromptStartsThePluginsAgain()
+	{
+		WithForm((form, host) =>
+		{
+			var plugin = new RunningPlugin();
+			var plugins = (System.Collections.Generic.Dictionary<Guid, MELMENEX.jaltaLor.PluginInterface.IPlugin>)form.GetType()
+				.GetProperty("Plugins", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+			plugins.Add(plugin.Id, plugin);
+			int index;
+			Parameter parameter = OptionParameter(ChannelOfFirstProduct(form.Project), out index);
+			parameter.AttachOption((ushort)(parameter.OptionIndex == 0 ? 1 : 0));
+			var answer = new WinForms.Timer { Interval = 100 };
+			answer.Tick += (sender, e) =>
+			{
+				foreach (WinForms.Form prompt in WinForms.Application.OpenForms.Cast<WinForms.Form>().Where(f => f != form && f.Modal).ToArray())
+					prompt.DialogResult = WinForms.DialogResult.Cancel;
+			};
+			answer.Start();
+			form.Close();
+			answer.Stop();
+			Assert.False(form.IsDisposed);
+			Assert.True(plugin.Running);
+		}, 0);
+	}
+
+	class RunningPlugin : MELMENEX.jaltaLor.PluginInterface.IPlugin
+	{
+		public Guid Id { get; } = Guid.NewGuid();
+		public bool Running;
+		public void Start() { Running = true; }
+		public void Exit() { Running = false; }
+	}
+
 	[Fact]
 	public void ViewsSharingAPaneSwitchByTheirTabs()
 	{
@@ -153,7 +188,7 @@ public class PT2MainFormTests
 	}
 
 	/// <summary>Opens the form the way the ETS plugin does, runs the job on the form's thread, then closes it.</summary>
-	static void WithForm(Action<MainForm, EtsHostDouble> job)
+	static void WithForm(Action<MainForm, EtsHostDouble> job, int copyOnTheFly = 1)
 	{
 		Exception error = null;
 		var thread = new Thread(() =>
@@ -165,8 +200,8 @@ public class PT2MainFormTests
 				Directory.CreateDirectory(Path.Combine(dir, "Plugin", "ToolPlugins"));
 				Directory.CreateDirectory(Utility.CommonProjectPath(JaltaLorSubDirectories.SavedProjects, null));
 				File.Delete(Path.Combine(dir, "PowerTool2.config"));
-				// The program's own default: changes go to the host while the form runs.
-				using var copyOnTheFly = new UserSetting("CopyOnTheFly", 1);
+				// The program's own default, 1: changes go to the host while the form runs; 0: closing asks first.
+				using var copyOnTheFlySetting = new UserSetting("CopyOnTheFly", copyOnTheFly);
 
 				var host = new EtsHostDouble();
 				var device = new OuterDevice();

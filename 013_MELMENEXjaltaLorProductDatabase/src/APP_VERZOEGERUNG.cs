@@ -365,9 +365,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				/// <summary>
 				/// Option list for the object size. The labels are grouped onto shared values: the
-				/// three 1-bit labels store 0, the two 1-byte labels 1, the three 2-byte labels 2
-				/// and the three 4-byte labels 3. The stored value therefore tells the size group,
-				/// but not which label within the group was chosen.
+				/// three 1-bit labels write 0 to the device, the two 1-byte labels 1, the three 2-byte
+				/// labels 2 and the three 4-byte labels 3. The setting itself holds the label's
+				/// position, 0 to 10, which the Type and Exists rules read.
 				/// </summary>
 				public class Var_Objektgroesse : MELMENEX.jaltaLor.ProductData.VariableEnum
 				{

@@ -408,8 +408,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 public class Var_OutputSendConfig : VariableEnum
                 {
                     /// <summary>
-                    /// The values run 3, 2, 1 in insertion order, and 0 is not among them; each key
-                    /// is tied to its number, not to its position.
+                    /// The values run 3, 2, 1 in insertion order and are what the device receives;
+                    /// the setting holds the option's position, 0 to 2, which the value rules read.
                     /// </summary>
                     private Var_OutputSendConfig()
                     {

@@ -98,8 +98,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 get
                 {
                     // The switching object is present unless the mode parameter is missing or
-                    // holds 0, which is the "Text_abwechselndeinaus" option; a missing parameter
-                    // also hides it.
+                    // holds 0, the position of the "Text_deaktiviert" option.
                     if (Application.Parameters[(int)ParameterIndex.Par_ArbeitsweiseSchalt].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ArbeitsweiseSchalt].ParameterValue) != 0) return true;
                     return false;
                 }

@@ -276,12 +276,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Var_Objekttyp()
           {
             Options options = new Options();
-            // The values set here drive Obj_Wert.Type and the Exists checks of the on/off value
-            // parameters.
+            // The values set here are written to the device; Obj_Wert.Type and the Exists checks
+            // of the on/off value parameters read the option's position.
             options["Text_1Bit"] = 0;
             options["Text_1Byte0100Prozent"] = 1;
-            // This option is mapped to 1, the same value as the percent option, so choosing it
-            // stores the percent selection.
+            // This option is mapped to 1, the same value as the percent option, so the device
+            // receives the same bit for both.
             options["Text_1Byte0255"] = 1;
             this.Initialize(options);
           }

@@ -269,8 +269,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				}
 				
 				/// <summary>
-				/// Holds stored values 2 and 3 only. Value 2 shares its key with the non-fancoil
-				/// preset's option of the same number.
+				/// Writes 2 or 3 to the device; the setting holds the position, so 1 is the fancoil
+				/// preset. Value 2 shares its key with the non-fancoil preset's option of the same
+				/// number.
 				/// </summary>
 				public class Var_Dummy_CoolingSystem_Fancoil : MELMENEX.jaltaLor.ProductData.VariableEnum
 				{

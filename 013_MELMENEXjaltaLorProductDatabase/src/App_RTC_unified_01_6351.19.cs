@@ -118,8 +118,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				}
 
 				/// <summary>
-				/// The selector maps text keys to the numbers stored as its value. The numbers run
-				/// from 1 to 5, so no option produces 0.
+				/// The selector maps text keys to the numbers written to the device, 1 to 5; the
+				/// setting holds the option's position, 0 to 4.
 				/// </summary>
 				public class Var_ReglertypHeizen : VariableEnum
 				{
@@ -127,7 +127,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						Options options = new Options();
 						// The key on the left is a text identifier, and the number on the right is
-						// the value the setting carries when that option is chosen.
+						// what the device receives when that option is chosen.
 						options[ "Text_2_Punkt1BitAusEin" ] = 1;
 						options[ "Text_2_Punkt1Byte0100Prozent" ] = 2;
 						options[ "Text_PIstetig0_100Prozent" ] = 3;

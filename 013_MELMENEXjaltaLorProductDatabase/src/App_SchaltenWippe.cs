@@ -106,7 +106,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     false,
                     true,
                     (byte)3, // dpt
-                    ObjectType.Byte,
+                    ObjectType.Bit,
                     0u,
                     "Text_Schalten", // nameKey
                     null

@@ -206,13 +206,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				/// <summary>
 				/// Symbol selection. Unlike the text settings, it is gated on the third child of
-				/// parameter 38 rather than the first, and it pairs a SIGNED_RANGE type with an
+				/// parameter 38 rather than the first, and it pairs a V_SYMBOL type with an
 				/// enum variable.
 				/// </summary>
 				private Par_SymbolAuswahl(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(367, 0, 2, 65535, 0, 20009, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, App_TextSymbolanzeige_6351.Pag_Kanal16.Par_SymbolAuswahl.Var_SymbolAuswahl.Create(), 0, true, 0, "Text_Symbolauswahl", null);
+					Initialize(367, 0, 2, 65535, 0, 20009, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_SYMBOL, App_TextSymbolanzeige_6351.Pag_Kanal16.Par_SymbolAuswahl.Var_SymbolAuswahl.Create(), 0, true, 0, "Text_Symbolauswahl", null);
 				}
 
 				public static App_TextSymbolanzeige_6351.Pag_Kanal16.Par_SymbolAuswahl Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -661,9 +661,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_SymbolAuswahl(MELMENEX.jaltaLor.ProductData.Parameter parameter)
         {
           this.ParentParameter = parameter;
-          // Two bytes at 391 with mask ushort.MaxValue, stored as Unsigned2. The default 20009 is
+          // Two bytes at 391 with mask ushort.MaxValue, stored as V_SYMBOL. The default 20009 is
           // the code paired with the "s" entry in the options below.
-          this.Initialize(391, (PDBEnums.AddressAttribute)0, 2, (ulong)ushort.MaxValue, 0, (object)20009, PDBEnums.ParameterType.ENUM, (MELMENEX.jaltaLor.ProductData.Variable)Par_SymbolAuswahl.Var_SymbolAuswahl.Create(), (byte)0, true, 0, "Text_Symbolauswahl", (string)null);
+          this.Initialize(391, (PDBEnums.AddressAttribute)0, 2, (ulong)ushort.MaxValue, 0, (object)20009, PDBEnums.ParameterType.V_SYMBOL, (MELMENEX.jaltaLor.ProductData.Variable)Par_SymbolAuswahl.Var_SymbolAuswahl.Create(), (byte)0, true, 0, "Text_Symbolauswahl", (string)null);
         }
 
         /// <summary>

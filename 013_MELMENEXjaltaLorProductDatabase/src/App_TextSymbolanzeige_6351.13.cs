@@ -1420,10 +1420,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                 {
                     ParentParameter = parameter;
-                    // ParameterType.LimitedRange is used together with an option-list variable.
+                    // ParameterType.V_SYMBOL is used together with an option-list variable.
                     // The value argument 20009 lies within the values 20000 to 20023 that the list
                     // assigns.
-                    Initialize(415, AddressAttribute.None, 2, 65535, 0, 20009, ParameterType.ENUM, Var_SymbolAuswahl.Create(), 0, true, 0, "Text_Symbolauswahl");
+                    Initialize(415, AddressAttribute.None, 2, 65535, 0, 20009, ParameterType.V_SYMBOL, Var_SymbolAuswahl.Create(), 0, true, 0, "Text_Symbolauswahl");
                 }
 
                 /// <summary>

@@ -44,9 +44,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					private Var_Objekttyp()
 					{
-						// Each label is mapped to a fixed stored number rather than to its list
-						// position, and the numbers are not in list order: Text_2ByteUnsigned
-						// stores 4 although it is listed after the entry storing 10.
+						// Each label is mapped to a fixed number written to the device, and the
+						// numbers are not in list order: Text_2ByteUnsigned writes 4 although it is
+						// listed after the entry writing 10. The setting holds the position.
 						Options op = new Options();
 						op[@"Text_statischerText"] = 0;
 						op[@"Text_1Bit"] = 1;

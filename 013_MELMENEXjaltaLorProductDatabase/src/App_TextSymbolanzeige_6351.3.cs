@@ -850,7 +850,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         65535L,
                         0,
                         20009,
-                        ParameterType.ENUM,
+                        ParameterType.V_SYMBOL,
                         Var_SymbolAuswahl.Create(),
                         Byte.MinValue,
                         true,

@@ -490,7 +490,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					 // Two elements at 175, with 65535 covering 16 bits. The default 20009 lies
 					 // inside the 20000 to 20023 range offered by Var_SymbolAuswahl.
-					 base.Initialize((UInt32)175,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(2)/*NoOfElements*/, (UInt64)65535,(Byte)0, (Int32)20009, ParameterType.ENUM, /*nvv*/Var_SymbolAuswahl.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_Symbolauswahl",  null) /*strValTabKey*/;
+					 base.Initialize((UInt32)175,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(2)/*NoOfElements*/, (UInt64)65535,(Byte)0, (Int32)20009, ParameterType.V_SYMBOL, /*nvv*/Var_SymbolAuswahl.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_Symbolauswahl",  null) /*strValTabKey*/;
 				}
 			 public static App_TextSymbolanzeige_6351.Pag_Kanal8.Par_SymbolAuswahl Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 					return new App_TextSymbolanzeige_6351.Pag_Kanal8.Par_SymbolAuswahl(parameter);

@@ -85,7 +85,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						,65535 //maxVal 
 						,(byte)0 //bitOffset
 						,(object)20009 //defaultValue
-						,MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM //parameterType
+						,MELMENEX.jaltaLor.PDBEnums.ParameterType.V_SYMBOL //parameterType
 						,Var_SymbolAuswahl.Create() //variable
 						,(byte)0 //decimalPlace
 						,true //mapValue

@@ -247,9 +247,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                 private Par_SymbolAuswahl(Parameter parameter) {
                     this.ParentParameter = parameter;
-                    // Initialized as ParameterType.Words with (long)20009, which is one of the
+                    // Initialized as ParameterType.V_SYMBOL with (long)20009, which is one of the
                     // values Var_SymbolAuswahl registers.
-                    this.Initialize(295, AddressAttribute.None, (uint)2, (uint)65535, (byte)0, (long)20009, ParameterType.ENUM, Var_SymbolAuswahl.Create(), (byte)0, true, 0, "Text_Symbolauswahl", null);
+                    this.Initialize(295, AddressAttribute.None, (uint)2, (uint)65535, (byte)0, (long)20009, ParameterType.V_SYMBOL, Var_SymbolAuswahl.Create(), (byte)0, true, 0, "Text_Symbolauswahl", null);
                 }
 
                 public static Par_SymbolAuswahl Create(Parameter parameter) {

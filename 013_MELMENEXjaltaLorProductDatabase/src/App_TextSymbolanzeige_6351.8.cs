@@ -530,7 +530,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                   65535 /*Bit mask*/,
                   (byte)0 /*Shift*/,
                   20009 /*Default value*/,
-                  ParameterType.ENUM /*Data type*/,
+                  ParameterType.V_SYMBOL /*Data type*/,
                   Var_SymbolAuswahl.Create() /*Parameter variable*/,
                   (byte)0 /*Parameter index offset*/,
                   true /*Can be enabled/disabled?*/,

@@ -463,7 +463,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_Wert_Ausschaltvorwarnung(Parameter parameter) : base()
 				{
 					ParentParameter	= parameter;
-					Initialize(9, AddressAttribute.IGroup, 1, 255, 0, 10, ParameterType.TimePeriodMin, Var_Wert_Ausschaltvorwarnung.Create(), 0, true, 2, "Text_WertfuerAusschaltvorwarnungProzent", "hlpTxt$App_Treppenhauslicht$Par_Wert_Ausschaltvorwarnung");
+					Initialize(9, AddressAttribute.IGroup, 1, 255, 0, 10, ParameterType.V_CONST, Var_Wert_Ausschaltvorwarnung.Create(), 0, true, 2, "Text_WertfuerAusschaltvorwarnungProzent", "hlpTxt$App_Treppenhauslicht$Par_Wert_Ausschaltvorwarnung");
 				}
 				public static Par_Wert_Ausschaltvorwarnung Create(Parameter parameter)
 				{

@@ -516,7 +516,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // The sixth argument, 5068, is one of the numbers assigned in the options
                         // list below.
-                        Initialize(141,AddressAttribute.None,2,65535,0,5068,ParameterType.ENUM,Var_FunctionIcon.Create(),0,true, 183, "Text_SymbolWert", null);
+                        Initialize(141,AddressAttribute.None,2,65535,0,5068,ParameterType.V_SYMBOL,Var_FunctionIcon.Create(),0,true, 183, "Text_SymbolWert", null);
                     }
 
                     public static Par_FunctionIcon Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -719,10 +719,10 @@ options["Text_blauJalousie"] = 4;
                     }
 
                     /// <summary>
-                    /// The stored numbers do not follow the order of the listing: 2ByteUnsigned is
-                    /// 3 and comes after 2ByteSigned at 4, and the same swap appears for 6 and 7.
-                    /// Code that reads this value must go by the number, not by the order of the
-                    /// options.
+                    /// The numbers written to the device do not follow the order of the listing:
+                    /// 2ByteUnsigned is 3 and comes after 2ByteSigned at 4, and the same swap
+                    /// appears for 6 and 7. The setting holds the option's position, which the step
+                    /// width rules read.
                     /// </summary>
                     public class Var_Objekttyp : MELMENEX.jaltaLor.ProductData.VariableEnum
                     {

@@ -571,7 +571,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             65535,                              // Parameter maximum
                             0,                                // Parameter shift
                             5068,                                // Parameter default value
-                            ParameterType.ENUM,                  // Parameter type
+                            ParameterType.V_SYMBOL,                  // Parameter type
                             Var_FunctionIcon.Create(),                            // Parameter variable
                             0,                                // Parameter flags
                             true,                             // Parameter is used

@@ -110,7 +110,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The sixth argument 5068 is the code listed for Anwender_1 in
                         // Var_FunctionIcon. The fourth argument 65535 equals ushort.MaxValue.
-                        this.Initialize(48, AddressAttribute.None, 2, 65535, 0, 5068, ParameterType.ENUM, Var_FunctionIcon.Create(), 0, true, 18, "Text_SymbolWert", null);
+                        this.Initialize(48, AddressAttribute.None, 2, 65535, 0, 5068, ParameterType.V_SYMBOL, Var_FunctionIcon.Create(), 0, true, 18, "Text_SymbolWert", null);
                     }
                     public static Pag_Eintrag1.Pag_Allgemein.Par_FunctionIcon Create(Parameter parameter)
                     {

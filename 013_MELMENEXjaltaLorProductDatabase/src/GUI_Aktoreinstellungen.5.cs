@@ -171,7 +171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             0xFFFF,
                             0x00,
                             5068,
-                            ParameterType.ENUM,
+                            ParameterType.V_SYMBOL,
                             Var_FunctionIcon.Create(),
                             0x00,
                             true,

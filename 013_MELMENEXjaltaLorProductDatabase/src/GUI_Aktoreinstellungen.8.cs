@@ -406,7 +406,7 @@ public class Par_FunctionIcon : Parameter
          65535ul,
          0,
          5068,
-         ParameterType.ENUM,
+         ParameterType.V_SYMBOL,
          Var_FunctionIcon.Create(),
          0,
          true,

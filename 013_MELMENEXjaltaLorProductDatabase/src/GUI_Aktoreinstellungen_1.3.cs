@@ -767,10 +767,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Par_FunctionIcon(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {
                         ParentParameter = parameter;
-                        // Declared as ParameterType.Value but given an enum variable of icon
+                        // Declared as ParameterType.V_SYMBOL and given an enum variable of icon
                         // choices. Its sixth argument, 5068, is the value listed for the Haus
                         // option in Var_FunctionIcon.
-                        Initialize(172, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 5068, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Par_FunctionIcon.Var_FunctionIcon.Create(), 0, true, 238, "Text_SymbolWert", null);
+                        Initialize(172, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 5068, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_SYMBOL, Par_FunctionIcon.Var_FunctionIcon.Create(), 0, true, 238, "Text_SymbolWert", null);
                     } // Par_FunctionIcon
 
                     /// <summary>

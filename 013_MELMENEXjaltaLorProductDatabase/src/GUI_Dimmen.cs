@@ -382,7 +382,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(20, AddressAttribute.None, 2, 65535, 0, 5075, ParameterType.ENUM, Var_SwitchIcon.Create(), 0, true, 7, "Text_SymbolSchalten", "hlpTxt$GUI_Dimmen$Par_SwitchIcon");
+          base.Initialize(20, AddressAttribute.None, 2, 65535, 0, 5075, ParameterType.V_SYMBOL, Var_SwitchIcon.Create(), 0, true, 7, "Text_SymbolSchalten", "hlpTxt$GUI_Dimmen$Par_SwitchIcon");
         }
         #endregion Constructor
 
@@ -487,7 +487,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(22, AddressAttribute.None, 2, 65535, 0, 5020, ParameterType.ENUM, Var_DimmIcon.Create(), 0, true, 8, "Text_SymbolDimmen", "hlpTxt$GUI_Dimmen$Par_DimmIcon");
+          base.Initialize(22, AddressAttribute.None, 2, 65535, 0, 5020, ParameterType.V_SYMBOL, Var_DimmIcon.Create(), 0, true, 8, "Text_SymbolDimmen", "hlpTxt$GUI_Dimmen$Par_DimmIcon");
         }
         #endregion Constructor
 
@@ -1306,7 +1306,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
 
           //      Initialize(offset, addressAttribute, blockIndex, blockSize, bitOffset, initialValue, parameterType, variable, safeState, hasNames, headLineIndex, titleIndex, helpContextID)
-          base.Initialize(24, AddressAttribute.None, 2, 65535, 0, 15005, ParameterType.ENUM, Var_ContextIconGroup.Create(), 0, true, 9, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Dimmen$Par_ContexIcon");
+          base.Initialize(24, AddressAttribute.None, 2, 65535, 0, 15005, ParameterType.V_SYMBOL, Var_ContextIconGroup.Create(), 0, true, 9, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Dimmen$Par_ContexIcon");
         }
         #endregion Constructor
 

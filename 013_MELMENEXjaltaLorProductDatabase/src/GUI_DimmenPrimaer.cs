@@ -229,7 +229,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                         private Obj_Wert(Application application)
                         {
                                 Application = application;
-                                Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.Control4, 2, "Text_Dimmen1Byte_0", null);
+                                Initialize(2, true, true, true, false, true, false, true, 3, ObjectType.U8, 2, "Text_Dimmen1Byte_0", null);
                         }
                         public static Obj_Wert Create(Application application)
                         {
@@ -527,7 +527,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 private Par_SwitchIcon(Parameter parameter)
                                 {
                                         ParentParameter = parameter;
-                                        Initialize(20, AddressAttribute.None, (UInt32) 2, (UInt64) 65535, 0, 5075, ParameterType.ENUM, Par_SwitchIcon.Var_SwitchIcon.Create(), 0, false, 7, "Text_SymbolSchalten", "hlpTxt$GUI_Dimmen$Par_SwitchIcon");
+                                        Initialize(20, AddressAttribute.None, (UInt32) 2, (UInt64) 65535, 0, 5075, ParameterType.V_SYMBOL, Par_SwitchIcon.Var_SwitchIcon.Create(), 0, false, 7, "Text_SymbolSchalten", "hlpTxt$GUI_Dimmen$Par_SwitchIcon");
                                 }
                                 public static Par_SwitchIcon Create(Parameter parameter)
                                 {
@@ -579,7 +579,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 private Par_DimmIcon(Parameter parameter)
                                 {
                                         ParentParameter = parameter;
-                                        Initialize(22, AddressAttribute.None, (UInt32) 2, (UInt64) 65535, 0, 5020, ParameterType.ENUM, Par_DimmIcon.Var_DimmIcon.Create(), 0, false, 8, "Text_SymbolDimmen", "hlpTxt$GUI_Dimmen$Par_DimmIcon");
+                                        Initialize(22, AddressAttribute.None, (UInt32) 2, (UInt64) 65535, 0, 5020, ParameterType.V_SYMBOL, Par_DimmIcon.Var_DimmIcon.Create(), 0, false, 8, "Text_SymbolDimmen", "hlpTxt$GUI_Dimmen$Par_DimmIcon");
                                 }
                                 public static Par_DimmIcon Create(Parameter parameter)
                                 {
@@ -1107,7 +1107,7 @@ using MELMENEX.jaltaLor.PDBEnums;
                                 private Par_ContexIconGroup(Parameter parameter)
                                 {
                                         ParentParameter = parameter;
-                                        Initialize(24, AddressAttribute.None, (UInt32) 2, (UInt64) 65535, 0, 15005, ParameterType.ENUM, Par_ContexIconGroup.Var_ContextIconGroup.Create(), 0, !false, 9, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Dimmen$Par_ContexIcon");
+                                        Initialize(24, AddressAttribute.None, (UInt32) 2, (UInt64) 65535, 0, 15005, ParameterType.V_SYMBOL, Par_ContexIconGroup.Var_ContextIconGroup.Create(), 0, !false, 9, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Dimmen$Par_ContexIcon");
                                 }
                                 public static Par_ContexIconGroup Create(Parameter parameter)
                                 {

@@ -563,9 +563,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FunctionIconGroup( Parameter parameter )
 				{
 					this.ParentParameter = parameter;
-					// ParameterType.DEFAULT_VALUE with default 5004, which must stay one of the
+					// ParameterType.V_SYMBOL with default 5004, which must stay one of the
 					// option values listed below.
-					Initialize( 38, AddressAttribute.None, 2, 65535, 0, 5004, ParameterType.ENUM, Var_FunctionIconGroup.Create(), 0, false, 0, "Text_SymbolJalousie", "hlpTxt$GUI_Jalousie2$Par_FunctionIconGroup");
+					Initialize( 38, AddressAttribute.None, 2, 65535, 0, 5004, ParameterType.V_SYMBOL, Var_FunctionIconGroup.Create(), 0, false, 0, "Text_SymbolJalousie", "hlpTxt$GUI_Jalousie2$Par_FunctionIconGroup");
 				}
 				public static Par_FunctionIconGroup Create( Parameter parameter )
 				{
@@ -1207,7 +1207,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 					// The default 15002 is present in both icon lists, so switching format keeps a
 					// valid default.
-					Initialize( 40, AddressAttribute.None, 2, 65535, 0, 15002, ParameterType.ENUM, Var_ContextIconGroup_1Bit.Create(), 0, true, 0, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Jalousie2$Par_ContextIconGroup_1Bit");
+					Initialize( 40, AddressAttribute.None, 2, 65535, 0, 15002, ParameterType.V_SYMBOL, Var_ContextIconGroup_1Bit.Create(), 0, true, 0, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Jalousie2$Par_ContextIconGroup_1Bit");
 				}
 				public static Par_ContextIconGroup_1Bit Create( Parameter parameter )
 				{
@@ -1268,7 +1268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_ContextIconGroup_1Byte( Parameter parameter )
 				{
 					this.ParentParameter = parameter;
-					Initialize( 40, AddressAttribute.None, 2, 65535, 0, 15002, ParameterType.ENUM, Var_ContextIconGroup_1Byte.Create(), 0, true, 0, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Jalousie2$Par_ContextIconGroup_1Byte");
+					Initialize( 40, AddressAttribute.None, 2, 65535, 0, 15002, ParameterType.V_SYMBOL, Var_ContextIconGroup_1Byte.Create(), 0, true, 0, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_Jalousie2$Par_ContextIconGroup_1Byte");
 				}
 				public static Par_ContextIconGroup_1Byte Create( Parameter parameter )
 				{

@@ -294,7 +294,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Application = application;
                 // The default 0xBD3 appears among the option values of Var_ListIcon. Width 2 holds
                 // values up to the largest listed value, 0x1F52.
-                base.Initialize(12U,PDBEnums.AddressAttribute.None,	2,	65535U,	(byte)0,(object)0xBD3, PDBEnums.ParameterType.ENUM, Var_ListIcon.Create(), (byte)0, true, 5, "Text_SymbolfuerListeimKreismenue","hlpTxt$GUI_Liste$Par_ListIcon");
+                base.Initialize(12U,PDBEnums.AddressAttribute.None,	2,	65535U,	(byte)0,(object)0xBD3, PDBEnums.ParameterType.V_SYMBOL, Var_ListIcon.Create(), (byte)0, true, 5, "Text_SymbolfuerListeimKreismenue","hlpTxt$GUI_Liste$Par_ListIcon");
             }
             public static new Par_ListIcon Create(Application application)
             {

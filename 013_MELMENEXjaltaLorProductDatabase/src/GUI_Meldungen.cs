@@ -482,7 +482,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ,65535
                         ,0
                         ,14003
-                        ,ParameterType.ENUM
+                        ,ParameterType.V_SYMBOL
                         ,Par_MeldungsIcon.Var_MeldungsIcon.Create()
                         ,0
                         ,true

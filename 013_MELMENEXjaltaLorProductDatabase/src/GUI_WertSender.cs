@@ -754,7 +754,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     /*      maximum      */ (ulong)65535,
                     /* fillByte          */ 0x00,
                     /* defaultValue,     */ (object)((int)0x13CC),
-                    /* type,             */ ParameterType.ENUM,
+                    /* type,             */ ParameterType.V_SYMBOL,
                     /* variable,         */ (Variable)Var_FunctionIconGroup.Create(),
                     /* parentFlags,      */ (byte)0x00,
                     /* visibility        */ true,

@@ -680,7 +680,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         5068,      // MassTransitCounter
-                        ParameterType.ENUM,      // Type
+                        ParameterType.V_SYMBOL,      // Type
                         Var_FunctionIconGroup.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode
@@ -4069,7 +4069,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         65535,      // PMaximumValue
                         0,      // DefaultValue
                         15005,      // MassTransitCounter
-                        ParameterType.ENUM,      // Type
+                        ParameterType.V_SYMBOL,      // Type
                         Var_ContextIconGroup.Create(),      // Var
                         0,      // MajorDataPointTypeNumber
                         true,      // ConfigParaExtAddrMode

@@ -510,7 +510,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Default 0x13CC is one of the option values listed in Var_FunctionIconGroup,
 					// so the initial choice is a valid entry.
 					Initialize(17, AddressAttribute.None, 2, 65535, 0x00, 0x13CC
-						, ParameterType.ENUM, Var_FunctionIconGroup.Create(), 0x00, false, 6
+						, ParameterType.V_SYMBOL, Var_FunctionIconGroup.Create(), 0x00, false, 6
 						, "Text_SymbolWert", "hlpTxt$GUI_WertSender2$Par_FunctionIcon");
 				}
 				
@@ -2733,7 +2733,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Default 0x3A9D is one of the values listed in Var_ContextIconGroup.
 					Initialize(49, AddressAttribute.None, 2, 65535, 0x00, 0x3A9D
-						, ParameterType.ENUM, Var_ContextIconGroup.Create(), 0x00, true, 0
+						, ParameterType.V_SYMBOL, Var_ContextIconGroup.Create(), 0x00, true, 0
 						, "Text_SymbolfuerStatusanzeige", "hlpTxt$GUI_WertSender2$Par_ContextIconGroup");
 				}
 				

@@ -421,7 +421,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FunctionIconGroup( Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize((UInt32) 17, (AddressAttribute) 0, (UInt32) 2, (UInt64) 65535, (Byte)  0x00, (object) 5068, ParameterType.ENUM, (Variable) Var_FunctionIconGroup.Create(), (Byte) 0, true, 6, "Text_SymbolWert", "hlpTxt$GUI_WertSzene$Par_FunctionIcon");
+					this.Initialize((UInt32) 17, (AddressAttribute) 0, (UInt32) 2, (UInt64) 65535, (Byte)  0x00, (object) 5068, ParameterType.V_SYMBOL, (Variable) Var_FunctionIconGroup.Create(), (Byte) 0, true, 6, "Text_SymbolWert", "hlpTxt$GUI_WertSzene$Par_FunctionIcon");
 				}
 				public static Par_FunctionIconGroup Create( Parameter parameter)
 				{

@@ -1164,7 +1164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			            65535,								// max. possible bytes
 			            0,									// default byte address
 			            20009,								// default value
-			            ParameterType.ENUM,				// parameter type
+			            ParameterType.V_SYMBOL,				// parameter type
 			            Var_SymbolAuswahl.Create(),			// reference to variable
 			            0,									// visibility: permanently visible
 			            true,								// don't remove from addr.-table on 'Inv.' command

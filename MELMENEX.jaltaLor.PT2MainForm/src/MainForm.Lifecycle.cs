@@ -426,7 +426,7 @@ namespace MELMENEX.jaltaLor.PT2MainForm
         /// <summary>
         /// Shutdown order: the SmartTouch preview closes, a pending edit ends, copy-on-the-fly
         /// stops, plugins and preview dialogs exit and bitmap files are deleted, all before the
-        /// save decision.
+        /// save decision; Cancel at the save prompt starts the plugins again.
         /// </summary>
         private void OnClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
@@ -497,10 +497,15 @@ namespace MELMENEX.jaltaLor.PT2MainForm
             }
             switch (dlgResult)
             {
-                // Cancel keeps the form open by setting e.Cancel.
+                // Cancel keeps the form open by setting e.Cancel and starts the plugins exited
+                // above again; copy-on-the-fly needs no restart, as it skips this prompt.
                 case DialogResult.Cancel:
                     Logging.WriteLine("{FC22B543-37E6-491a-B596-41A33403E75F}Closing the project canceled.");
                     e.Cancel = true;
+                    foreach (IPlugin plugin in Plugins.Values)
+                    {
+                        plugin.Start();
+                    }
                     break;
                 // No clears ProjectDataChanged and closes without saving; the layout file is
                 // neither written nor deleted on this path.
