@@ -83,6 +83,18 @@ public class JaltaLorAppTests
 		Assert.Contains(session.Written, line => line.StartsWith("DeleteAssociation 1/1/1") || line.StartsWith("AddAssociation"));
 	}
 
+	// The ETS host names the database's folder "Products" and a root folder: the project is built all the same.
+	[NeedsProductDatabaseFact]
+	public void ADatabaseFolderInCapitalsStillGivesTheProject()
+	{
+		string input = Path.GetTempFileName();
+		File.WriteAllLines(input, File.ReadAllLines(Path.Combine(Utility.CurrentDirectory, "example-host.txt"))
+			.Concat(new[] { "parameter RootFolder = Products/x" }));
+		var session = new Session(new HostFile(input));
+		session.Host.SourcePDBPath(@"C:\Data\Products\x\");
+		Assert.NotNull(session.Host.JaltaLorProject);
+	}
+
 	[NeedsProductDatabaseFact]
 	public void JaltaLorImageReturnsTheImage()
 	{

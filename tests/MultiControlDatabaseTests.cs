@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using MELMENEX.jaltaLor.ProductData;
+using MELMENEX.jaltaLor.PDBEnums;
 using ProductDBHelper = MELMENEX.jaltaLor.PT2Logic.ProductDBHelper;
 using Xunit;
 
@@ -67,6 +68,55 @@ public class MultiControlDatabaseTests
 		Assert.Equal(MELMENEX.jaltaLor.PDBEnums.ObjectSize.U8, dimmer.CommunicationObjects.Single(o => o.GetType().Name == "Obj_Wert").Size);
 		Parameter switchIcon = dimmer.Parameters.SelectMany(Tree).Single(p => p.GetType().Name == "Par_SwitchIcon");
 		Assert.Equal(5075L, Convert.ToInt64(switchIcon.ImageValue));
+	}
+
+	// The first application of that name in any module of any carrier.
+	static Application FirstApplication(string name)
+	{
+		return Carriers().SelectMany(c => c.SubSystems ?? new SubSystem[0]).SelectMany(s => s.Products)
+			.SelectMany(p => p.Channels).SelectMany(Tree).SelectMany(c => c.Applications).First(a => a.GetType().Name == name);
+	}
+
+	// The value objects take the type of the format chosen for them; a choice holds its option's position. Every
+	// object has a size (attaching the application reads them all).
+	[Fact]
+	public void ValueObjectsTakeTheTypeOfTheChosenFormat()
+	{
+		Application sequence = FirstApplication("GUI_SequenzAktor2");
+		Assert.Equal(ObjectSize.Bit1, sequence.CommunicationObjects[0].Size);
+		Parameter format = sequence.Parameters[7].Parameters[3];
+		format.ParameterValue = 1L; // 1 byte 0 to 100 %
+		Assert.Equal(ObjectType.U8, sequence.CommunicationObjects[1].Type);
+		format.ParameterValue = 4L; // 2-byte float
+		Assert.Equal(ObjectType.F16, sequence.CommunicationObjects[1].Type);
+
+		Application valueDimmer = FirstApplication("App_WertdimmenWippe");
+		valueDimmer.Parameters[0].ParameterValue = 1L; // 1 byte 0 to 255
+		Assert.Equal(ObjectType.U8, valueDimmer.CommunicationObjects[0].Type);
+	}
+
+	// An application that the modules of this starter do not offer, created on a channel of theirs.
+	static Application Create(string name, Channel channel)
+	{
+		return (Application)channel.GetType().Assembly.GetType("MELMENEX.jaltaLor.ProductDatabase." + name)
+			.GetMethod("Create").Invoke(null, new object[] { channel });
+	}
+
+	// The settings that belong to a format are shown when it is chosen: the sequence's end value of that type (in the
+	// database's other sequence actuator), the text display's decimal places for a float value with unit.
+	[Fact]
+	public void SettingsOfTheChosenFormatAreShown()
+	{
+		Channel channel = FirstApplication("GUI_SequenzAktor2").Channel;
+		Application sequence = Create("GUI_SequenzAktor", channel);
+		sequence.Parameters[7].Parameters[3].ParameterValue = 4L; // 2-byte float
+		Assert.Equal(ObjectType.F16, sequence.CommunicationObjects[1].Type);
+		Assert.True(sequence.Parameters[9].Parameters.Single(p => p.GetType().Name == "Par_WertEndeSequenz_2ByteFloat").Exists);
+
+		Application display = Create("GUI_TextWertanzeige", channel);
+		display.Parameters[5].ParameterValue = 1L; // value with unit
+		display.Parameters[9].ParameterValue = 3L; // 2-byte float
+		Assert.True(display.Parameters[10].Exists);
 	}
 
 	static System.Collections.Generic.IEnumerable<Parameter> Tree(Parameter p)

@@ -268,6 +268,27 @@ public class PT2LogicTests
 		Assert.Contains("Text_Grundtraeger1fach", p.ProjectedDevices[0].GetOptionList());
 	}
 
+	// A project of a product type that has no code mapping maps no other code's project (a transferred one is refused).
+	[Fact]
+	public void AProductTypeWithoutCodeMappingMapsNoCode()
+	{
+		OuterDevice device = NewDevice();
+		device.ProductType = "SoloRTR";
+		Assert.False(Project.Create(device, new EtsHostDouble()).CanBeMapped(1, 2));
+	}
+
+	// Copying the firmware to a medium stops, and says so, at a file that is newer there, in a sub folder too.
+	[Fact]
+	public void CopyingWithVersionsCheckStopsAtANewerFileInASubFolder()
+	{
+		string root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+		Directory.CreateDirectory(Path.Combine(root, "source", "sub"));
+		Directory.CreateDirectory(Path.Combine(root, "medium", "sub"));
+		File.Copy(typeof(Project).Assembly.Location, Path.Combine(root, "source", "sub", "x.dll")); // 1.0
+		File.Copy(typeof(Assert).Assembly.Location, Path.Combine(root, "medium", "sub", "x.dll")); // 2.x
+		Assert.False(Utility.CopyDirectoryWithVersionsCheck(Path.Combine(root, "source"), Path.Combine(root, "medium"), true));
+	}
+
 	[Fact]
 	public void AnUnknownDatabaseCodeIsReportedAsAMissingDatabase()
 	{

@@ -154,8 +154,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     {
      // Reaches Par_ConfigFormatWert through index 7 of the application's Parameters and then the
      // ParameterIndex position on that page. Each branch checks Exists again before converting
-     // ParameterValue with Convert.ToInt64. For example, a stored 4 fails the tests for 1, 2 and 3
-     // and returns V16b.
+     // ParameterValue, the position of the chosen option, with Convert.ToInt64. For example, a
+     // stored 4 (2-byte float) fails the tests for 1, 2 and 3 and returns F16.
      if (Application.Parameters[7].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].Exists &&
       Convert.ToInt64(Application.Parameters[7].
        Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].ParameterValue) == 1)
@@ -172,13 +172,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       Convert.ToInt64(Application.Parameters[7].
        Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].ParameterValue) == 3)
      {
-      return ObjectType.F16;
+      return ObjectType.U8;
      }
      else if (Application.Parameters[7].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].Exists &&
       Convert.ToInt64(Application.Parameters[7].
        Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].ParameterValue) == 4)
      {
-      return ObjectType.S16;
+      return ObjectType.F16;
      }
      else if (Application.Parameters[7].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].Exists &&
       Convert.ToInt64(Application.Parameters[7].
@@ -186,8 +186,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
      {
       return ObjectType.U16;
      }
-     // Reached when the parameter does not exist or holds any value other than 1 to 5, for example
-     // 0 or 11.
+     // Reached when the parameter does not exist or holds position 0, the 1-bit option.
      return ObjectType.Bit;
     }
    }
@@ -769,8 +768,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
      return new Par_ConfigFormatWert(parameter);
     }
     /// <summary>
-    /// The options are not in numeric order and skip some numbers. Only the stored number counts,
-    /// and the default 0 selects the Text_1Byte0255 entry.
+    /// The options are not in numeric order and skip some numbers. The parameter holds the option's
+    /// position, so the default 0 selects the Text_1BitSchalten entry, and the device gets its number.
     /// </summary>
     public class Var_ConfigFormatWert : VariableEnum
     {

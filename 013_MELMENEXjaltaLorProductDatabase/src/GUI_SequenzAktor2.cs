@@ -136,7 +136,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         /// <summary>
         /// Enable object. It passes 0 as both its first and eleventh Initialize argument and does
-        /// not override Type, so it keeps the Undefined type given to Initialize.
+        /// not override Type, so it keeps the 1-bit type given to Initialize.
         /// </summary>
         public class Obj_Freigabe : CommunicationObject
         {
@@ -148,7 +148,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The flag sequence true, false, true, false, false, false, true is also used by
                 // Obj_Wert and Obj_Sequenz_Status. Only Obj_Sequenz_StartStopp passes a different
                 // sequence.
-                this.Initialize(0, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 0, "Text_Freigabe", null) ;
+                this.Initialize(0, true, false, true, false, false, false, true, 3, ObjectType.Bit, 0, "Text_Freigabe", null) ;
             }
 
             /// <summary>
@@ -197,13 +197,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     // Parameters[7] is Pag_Allgemein, and its Parameters[3] is
                     // Par_ConfigFormatWert (see ParameterIndex.Par_ConfigFormatWert). Exists is
-                    // tested first and && short-circuits, so ParameterValue is never converted
-                    // while the parameter does not exist. The same test is repeated in each
-                    // branch, and the first branch whose stored value matches wins.
+                    // tested first and && short-circuits, so ParameterValue, the position of the
+                    // chosen option, is never converted while the parameter does not exist. The
+                    // same test is repeated in each branch, and the first branch that matches wins.
                     if ( ( this.Application.Parameters[7].Parameters[3].Exists == true ) && ( System.Convert.ToInt64 ( this.Application.Parameters[7].Parameters[3].ParameterValue ) == 1 ) )
                     {
-                        // Stored value 1 yields EIS1.
-                        ObjectType objectType = ObjectType.Bit ;
+                        // Position 1, the percent option, is one byte.
+                        ObjectType objectType = ObjectType.U8 ;
                         if ( objectType != ObjectType.None )
                         {
                             return objectType;
@@ -212,9 +212,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     }
                     else if ( ( this.Application.Parameters[7].Parameters[3].Exists == true ) && ( System.Convert.ToInt64 ( this.Application.Parameters[7].Parameters[3].ParameterValue ) == 2 ) )
                     {
-                        // Stored value 2 yields EIS2. For example, value 2 fails the first
-                        // comparison (2 is not 1) and lands here.
-                        ObjectType objectType2 = ObjectType.Control4 ;
+                        // Position 2, the 0 to 255 option, is one byte.
+                        ObjectType objectType2 = ObjectType.U8 ;
                         if ( objectType2 != ObjectType.None )
                         {
                             return objectType2;
@@ -223,9 +222,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     }
                     else if ( ( this.Application.Parameters[7].Parameters[3].Exists == true ) && ( System.Convert.ToInt64 ( this.Application.Parameters[7].Parameters[3].ParameterValue ) == 3 ) )
                     {
-                        // Stored value 3 yields EIS9, not EIS3; the mapping from stored value to
-                        // type is not numeric.
-                        ObjectType objectType2 = ObjectType.F32 ;
+                        // Position 3, the scene number, is one byte.
+                        ObjectType objectType2 = ObjectType.U8 ;
                         if ( objectType2 != ObjectType.None )
                         {
                             return objectType2;
@@ -234,7 +232,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     }
                     else if ( ( this.Application.Parameters[7].Parameters[3].Exists == true ) && ( System.Convert.ToInt64 ( this.Application.Parameters[7].Parameters[3].ParameterValue ) == 4 ) )
                     {
-                        // Stored value 4 yields EIS5.
+                        // Position 4 is the 2-byte float.
                         ObjectType objectType3 = ObjectType.F16 ;
                         if ( objectType3 != ObjectType.None )
                         {
@@ -244,17 +242,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     }
                     else if ( ( this.Application.Parameters[7].Parameters[3].Exists == true ) && ( System.Convert.ToInt64 ( this.Application.Parameters[7].Parameters[3].ParameterValue ) == 5 ) )
                     {
-                        // Stored value 5 yields EIS14.
-                        ObjectType objectType4 = ObjectType.U8 ;
+                        // Position 5 is the 2-byte unsigned value.
+                        ObjectType objectType4 = ObjectType.U16 ;
                         if ( objectType4 != ObjectType.None )
                         {
                             return objectType4;
                         }
                         return base.Type;
                     }
-                    // Reached when the format parameter does not exist or its stored value is
-                    // anything other than 1 to 5.
-                    return ObjectType.Unknown ;
+                    // Reached when the format parameter does not exist or holds position 0, the
+                    // 1-bit option.
+                    return ObjectType.Bit ;
                 }
             }
 
@@ -273,7 +271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 this.Application = application;
                 // Its flag sequence differs from the other three objects: the third argument is
                 // true, the fourth false and the sixth true.
-                this.Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Unknown, 2, "Text_SequenzStart_Stopp", null) ;
+                this.Initialize(2, true, true, false, false, true, false, true, 3, ObjectType.Bit, 2, "Text_SequenzStart_Stopp", null) ;
             }
 
             public static new Obj_Sequenz_StartStopp Create( Application application )
@@ -286,7 +284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
         /// <summary>
         /// Status object, number 3. It uses the same flag sequence as the enable and value objects
-        /// and keeps the Undefined type.
+        /// and keeps the 1-bit type.
         /// </summary>
         public class Obj_Sequenz_Status : CommunicationObject
         {
@@ -295,7 +293,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             Obj_Sequenz_Status( Application application )
             {
                 this.Application = application;
-                this.Initialize(3, true, false, true, false, false, false, true, 3, ObjectType.Unknown, 3, "Text_SequenzStatus", null) ;
+                this.Initialize(3, true, false, true, false, false, false, true, 3, ObjectType.Bit, 3, "Text_SequenzStatus", null) ;
             }
 
             public static new Obj_Sequenz_Status Create( Application application )
@@ -799,7 +797,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Enum parameter at 25 with fourth argument 15 and fifth argument 0. Its
-                    // stored value is what Obj_Wert.Type compares against 1 to 5.
+                    // stored option position is what Obj_Wert.Type compares against 1 to 5.
                     this.Initialize(25, AddressAttribute.None, 1, 15, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ENUM, Var_ConfigFormatWert.Create(), 0, true, 9, "Text_Objekttyp", "hlpTxt$GUI_SequenzAktor2$Par_ConfigFormatWert") ;
                 }
 
@@ -818,10 +816,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     Var_ConfigFormatWert()
                     {
-                        // The stored numbers are not consecutive and do not follow the listing
-                        // order: 8, 9, 0, 11, 2, 3. Code that interprets the value must use these
-                        // numbers, not a list position. All of them are at most 15, the fourth
-                        // Initialize argument.
+                        // The numbers written to the device are not consecutive and do not follow
+                        // the listing order: 8, 9, 0, 11, 2, 3. The parameter itself holds the
+                        // list position, which the rules of this application compare. All of the
+                        // numbers are at most 15, the fourth Initialize argument.
                         Options options = new Options() ;
                         options["Text_1BitSchalten"] = 8;
                         options["Text_1Byte0100Prozent"] = 9;

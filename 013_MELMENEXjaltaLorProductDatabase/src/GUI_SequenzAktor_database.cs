@@ -4,9 +4,9 @@
  * value variable, default and text keys through one Initialize call in a private constructor, and
  * is reached only through a static Create. Visibility comes from Exists overrides: they look up
  * another parameter through Application.Parameters, indexed by ParameterIndex enums cast to int,
- * so each enum must list entries in the same order as its page's array. The reset-behaviour value
- * picks which single value type is shown, and the step count decides whether the first-step page
- * appears.
+ * so each enum must list entries in the same order as its page's array. The value format on the
+ * general page (Par_ConfigFormatWert) picks which single value type is shown, and the step count
+ * decides whether the first-step page appears.
  */
 using System;
 using MELMENEX.jaltaLor.ProductData;
@@ -91,9 +91,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 
 			/// <summary>
-			/// Its stored value is what the Exists checks on the value parameters below read.
-			/// Changing its options or its position in the page's array changes which value
-			/// parameters appear.
+			/// What the sequence does after a bus voltage return: stays stopped or starts.
 			/// </summary>
 			public class Par_Sequenz_nach_Reset:Parameter
 			{
@@ -127,8 +125,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				#region Variables
 				/// <summary>
-				/// Only 0 and 1 are defined here. The Exists checks below compare this parameter's
-				/// value with 0 through 5, each check accepting exactly one of those numbers.
+				/// Only 0 and 1 are defined here.
 				/// </summary>
 				public class Var_Sequenz_nach_Reset:VariableEnum
 				{
@@ -136,8 +133,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Var_Sequenz_nach_Reset():base()
 					{
 						Options pOptions = new Options();
-						// Option 0 is the value tested by the 1-bit Exists checks, including the
-						// one on the first-step page. Option 1 is tested by the percent variant.
 						pOptions["Text_gestoppt"] = 0L;
 						pOptions["Text_automatischstarten"] = 1L;
 						Initialize(pOptions);
@@ -267,19 +262,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			} // Par_Sequenz_ueberschreiben
 
 			/// <summary>
-			/// The Exists checks elsewhere cast these names to int to index
-			/// Pag_Erweitert.Parameters. The page's array must therefore list its children in
-			/// exactly this order. For example, Par_Sequenz_nach_Reset is entry 3 and must sit at
-			/// array position 3.
+			/// Names the positions of Pag_Erweitert.Parameters. The page's array must therefore
+			/// list its children in exactly this order. For example, Par_Sequenz_nach_Reset is
+			/// entry 3 and must sit at array position 3.
 			/// </summary>
 			public enum ParameterIndex {
 				Par_Freigabe_nach_Reset,
 				Par_Freigabe_nach_Reset_senden,
 				Par_Sequenz_Start_Stopp_Logik,
-				/// <summary>
-				/// Index 3, used by every Exists check in this file that depends on the reset
-				/// behaviour.
-				/// </summary>
 				Par_Sequenz_nach_Reset,
 				Par_Sequenzschleife,
 				Par_Sequenz_ueberschreiben,
@@ -412,7 +402,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 
 			/// <summary>
-			/// End value when the reset-behaviour value is 0. It shares object 28 with the percent,
+			/// End value when the value format is 0. It shares object 28 with the percent,
 			/// 0–255 and scene-number variants.
 			/// </summary>
 			public class Par_WertEndeSequenz_1Bit:Parameter
@@ -449,7 +439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				#region Exists and DynString  
 				
 				/// <summary>
-				/// True only when Par_Sequenz_nach_Reset exists and its value converts to 0. The
+				/// True only when Par_ConfigFormatWert exists and its value converts to 0. The
 				/// &amp;&amp; short-circuits, so the value is not read when that parameter does not
 				/// exist.
 				/// </summary>
@@ -461,8 +451,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// null reference. A null value therefore selects this variant.
 						if 
 						(
-							(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Sequenz_nach_Reset].Exists
-							&& Convert.ToInt64(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Sequenz_nach_Reset].ParameterValue) == 0)
+							(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].Exists
+							&& Convert.ToInt64(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].ParameterValue) == 0)
 						)
 						{
 							return true;
@@ -502,7 +492,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 
 			/// <summary>
-			/// Percent end value, shown when the reset-behaviour value is 1. It is stored as an
+			/// Percent end value, shown when the value format is 1. It is stored as an
 			/// enum of fixed byte values.
 			/// </summary>
 			public class Par_WertEndeSequenz_1ByteProzent:Parameter
@@ -545,8 +535,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						if 
 						(
-							(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Sequenz_nach_Reset].Exists
-							&& Convert.ToInt64(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Sequenz_nach_Reset].ParameterValue) == 1)
+							(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].Exists
+							&& Convert.ToInt64(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].ParameterValue) == 1)
 						)
 						{
 							return true;
@@ -598,7 +588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 
 			/// <summary>
-			/// Free byte end value, unsigned rather than enum, shown when the reset-behaviour value
+			/// Free byte end value, unsigned rather than enum, shown when the value format
 			/// is 2.
 			/// </summary>
 			public class Par_WertEndeSequenz_1Byte0_255:Parameter
@@ -632,7 +622,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				#region Exists and DynString  
 				
 				/// <summary>
-				/// Matches value 2 of Par_Sequenz_nach_Reset. Otherwise the check is the same as
+				/// Matches value 2 of Par_ConfigFormatWert. Otherwise the check is the same as
 				/// the other variants.
 				/// </summary>
 				public override bool Exists
@@ -641,8 +631,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						if 
 						(
-							(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Sequenz_nach_Reset].Exists
-							&& Convert.ToInt64(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Sequenz_nach_Reset].ParameterValue) == 2)
+							(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].Exists
+							&& Convert.ToInt64(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].ParameterValue) == 2)
 						)
 						{
 							return true;
@@ -677,7 +667,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 
 			/// <summary>
-			/// Scene-number end value, shown when the reset-behaviour value is 3. Unlike its
+			/// Scene-number end value, shown when the value format is 3. Unlike its
 			/// siblings on object 28, it passes 0x3F as adShift instead of 0xFF.
 			/// </summary>
 			public class Par_WertEndeSequenz_LichtszenenNummer:Parameter
@@ -711,7 +701,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				#region Exists and DynString  
 				
 				/// <summary>
-				/// Matches value 3 of the same reset-behaviour parameter.
+				/// Matches value 3 of the same value format parameter.
 				/// </summary>
 				public override bool Exists
 				{
@@ -719,8 +709,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						if 
 						(
-							(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Sequenz_nach_Reset].Exists
-							&& Convert.ToInt64(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Sequenz_nach_Reset].ParameterValue) == 3)
+							(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].Exists
+							&& Convert.ToInt64(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].ParameterValue) == 3)
 						)
 						{
 							return true;
@@ -822,7 +812,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 
 			/// <summary>
-			/// Two-byte float end value, shown when the reset-behaviour value is 4. Both two-byte
+			/// Two-byte float end value, shown when the value format is 4. Both two-byte
 			/// variants use object 27 with select 2 and adShift 0xFFFF, instead of the object 28
 			/// used by the 1-byte variants.
 			/// </summary>
@@ -860,7 +850,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				#region Exists and DynString  
 				
 				/// <summary>
-				/// Matches value 4 of Par_Sequenz_nach_Reset.
+				/// Matches value 4 of Par_ConfigFormatWert.
 				/// </summary>
 				public override bool Exists
 				{
@@ -868,8 +858,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						if 
 						(
-							(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Sequenz_nach_Reset].Exists
-							&& Convert.ToInt64(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Sequenz_nach_Reset].ParameterValue) == 4)
+							(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].Exists
+							&& Convert.ToInt64(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].ParameterValue) == 4)
 						)
 						{
 							return true;
@@ -906,7 +896,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 
 			/// <summary>
-			/// Two-byte unsigned end value, shown when the reset-behaviour value is 5. It shares
+			/// Two-byte unsigned end value, shown when the value format is 5. It shares
 			/// object 27 with the float variant, and at most one of the two exists at a time.
 			/// </summary>
 			public class Par_WertEndeSequenz_2ByteUnsigned:Parameter
@@ -948,8 +938,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						if 
 						(
-							(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Sequenz_nach_Reset].Exists
-							&& Convert.ToInt64(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Sequenz_nach_Reset].ParameterValue) == 5)
+							(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].Exists
+							&& Convert.ToInt64(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].ParameterValue) == 5)
 						)
 						{
 							return true;
@@ -1124,7 +1114,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				
 				/// <summary>
 				/// The same condition as the 1-bit end value: it exists only when the
-				/// reset-behaviour value converts to 0, so both 1-bit parameters appear or
+				/// value format converts to 0, so both 1-bit parameters appear or
 				/// disappear together. The page's own Exists still applies on top of this.
 				/// </summary>
 				public override bool Exists
@@ -1133,8 +1123,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						if 
 						(
-							(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Sequenz_nach_Reset].Exists
-							&& Convert.ToInt64(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Sequenz_nach_Reset].ParameterValue) == 0)
+							(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].Exists
+							&& Convert.ToInt64(Application.Parameters[(int)GUI_SequenzAktor.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_ConfigFormatWert].ParameterValue) == 0)
 						)
 						{
 							return true;

@@ -557,8 +557,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					: base()
 				{
 					this.ParentParameter	= parameter;
-					// This is the only group A entry with type SIGNED and fourth argument 255. Its
-					// ID 1103 continues the 1101 and 1102 of the switching and blind entries.
+					// This is the only group A entry with fourth argument 255. Its ID 1103
+					// continues the 1101 and 1102 of the switching and blind entries.
 					Initialize(155, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, Convert.ToUInt64(255), Convert.ToByte(0), 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.V_CONST, Var_Wert_Szene2_AktorA_1ByteProzent.Create(), Convert.ToByte(0), true, 1103, "Text_WertProzent", "hlpTxt$GUI_SzenenAktor$Par_Wert_Szene2_AktorA_1ByteProzent");
 				}
 				public override bool Exists

@@ -864,8 +864,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			#region Variable
 
             /// <summary>
-            /// Requires mode 1 first. The inner test then adds a condition on the stored type
-            /// value, and result stays false unless both levels pass.
+            /// Requires mode 1 first. The inner test then adds a condition on that mode's type
+            /// choice, and result stays false unless both levels pass.
             /// </summary>
             public override bool Exists
             {
@@ -875,8 +875,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     if ((Application.Parameters[(int)ParameterIndex.Par_Config1_Betriebsart].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_Config1_Betriebsart].ParameterValue) == 1))
                     {
                         // && binds tighter than ||, so this reads as (exists && value is 3) ||
-                        // (exists && value is 6). Either half alone is enough.
-                        if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].Exists )&& (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].ParameterValue) == 3) || (Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].ParameterValue) == 6))
+                        // (exists && value is 6): the 2-byte and the 4-byte float, by position.
+                        // Either half alone is enough.
+                        if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].Exists )&& (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].ParameterValue) == 3) || (Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].ParameterValue) == 6))
                         {
 
                             result = true;                            

@@ -29,9 +29,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Parameters getter builds it.
 				Product = product;
 				// Declares a one-byte Enum value at offset 0 whose options come from
-				// Var_IR_Bereich. The DefaultValue 255 is not one of the option values 0, 1 and 2.
-				// A parameter value of 255 matches none of the Exists comparisons, so every Weiss
-				// and Blau channel would then report false.
+				// Var_IR_Bereich. The 255 labelled DefaultValue is the mask; the default is the 0
+				// after the shift, the first option (Weiss).
 				Initialize(0u,          //Wert Offset     -> muss für jaltaLor=0 sein!!!
 				AddressAttribute.None,                           //Wert AddressAttribute
 				1u,                      //Wert Size

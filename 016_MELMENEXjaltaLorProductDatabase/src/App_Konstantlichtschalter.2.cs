@@ -589,13 +589,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // This four-byte form starts at 36 so that it covers bytes 36 to 39, the same
-                    // block the shorter forms use from its end. Its mask, however, covers only the
-                    // lower 24 bits.
+                    // block the shorter forms use from its end.
                     Initialize(
                         36,                                     // Offset
                         AddressAttribute.None,                  // AddressAttribute
                         4,                                      // ByteLength
-                        16777215,                               // Mask
+                        4294967295,                             // Mask
                         0,                                      // DefaultMaskShift
                         1.0,     // DefaultValue
                         ParameterType.DPT,                    // ParameterType

@@ -323,7 +323,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					ParentParameter = parameter;
 					// Four-byte variants use 20 and size 4; the default 1.00 matches the switch-on
 					// default of the other formats.
-					Initialize(20, AddressAttribute.None, 4, 16777215, 0, 1.00, ParameterType.DPT, Var_Output2SwitchOnValueFloat4.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
+					Initialize(20, AddressAttribute.None, 4, 4294967295, 0, 1.00, ParameterType.DPT, Var_Output2SwitchOnValueFloat4.Create(), 0, true, 0, "Text_EinschaltwertAusgang2", null);
 				}
 				public static new Par_Output2SwitchOnValueFloat4 Create(Parameter parameter)
 				{

@@ -216,7 +216,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Output1SwitchOnValueFloat4(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    base.Initialize(12, AddressAttribute.None, (uint) 4, (ulong) 0xffffffL, (byte) 0, 1.0, ParameterType.DPT, Var_Output1SwitchOnValueFloat4.Create(), (byte) 0, true, 0, "Text_EinschaltwertAusgang1", null);
+                    base.Initialize(12, AddressAttribute.None, (uint) 4, (ulong) 0xffffffffL, (byte) 0, 1.0, ParameterType.DPT, Var_Output1SwitchOnValueFloat4.Create(), (byte) 0, true, 0, "Text_EinschaltwertAusgang1", null);
                 }
 
                 public static Par_Output1SwitchOnValueFloat4 Create(Parameter parameter)

@@ -137,12 +137,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 get 
                 { 
-                    // Option value 1 of Par_Objekttyp selects the 2-byte float type. Any other
-                    // value, or a Par_Objekttyp that does not exist, falls back to the 1-byte
-                    // unsigned type. The check against NotDefined returns the base type only if
-                    // Obj2ByteFloat compares equal to NotDefined.
+                    // Option value 1 of Par_Objekttyp (0 to 255) selects the 1-byte unsigned type,
+                    // as does the percent option or a Par_Objekttyp that does not exist: both
+                    // options are one byte. The check against Unknown returns the base type only
+                    // if U8 compares equal to Unknown.
                     return Application.Parameters[(int)ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_Objekttyp].ParameterValue) == 1 ? 
-                        (ObjectType.F16 == ObjectType.Unknown ? base.Type : ObjectType.F16) : 
+                        (ObjectType.U8 == ObjectType.Unknown ? base.Type : ObjectType.U8) : 
                         ObjectType.U8; 
                 }
             }

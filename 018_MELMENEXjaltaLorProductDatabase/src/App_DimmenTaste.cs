@@ -69,8 +69,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 get
                 {
                     // The switching object exists only while the switching mode parameter exists
-                    // and holds 1, 2 or 3; with value 0 (alternating on/off) or a hidden parameter
-                    // it is absent.
+                    // and holds option position 1, 2 or 3 (off, on, alternating); with position 0
+                    // (deactivated) or a hidden parameter it is absent.
                     if( ((Application.Parameters[(int)ParameterIndex.Par_ArbeitsweiseSchalt].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ArbeitsweiseSchalt].ParameterValue) == 3))
                     ||(Application.Parameters[(int)ParameterIndex.Par_ArbeitsweiseSchalt].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ArbeitsweiseSchalt].ParameterValue) == 2)
                     ||(Application.Parameters[(int)ParameterIndex.Par_ArbeitsweiseSchalt].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ArbeitsweiseSchalt].ParameterValue) == 1))
@@ -206,8 +206,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     : base()
                 {
                     Options options = new Options();
-                    // The option values are what Obj_Wert1Bit.Exists compares against, so
-                    // renumbering them changes when the switching object appears.
+                    // Obj_Wert1Bit.Exists compares the option positions, so reordering them
+                    // changes when the switching object appears.
                     options["Text_deaktiviert"] = 3;
                     options["Text_aus_0"] = 2;
                     options["Text_ein_0"] = 1;

@@ -1570,15 +1570,16 @@ namespace JaltaLorApp {
 						obj = this.GetHostParameter("RootFolder");
 						if (this.sourcePDBPath != null)
 						{
-							if (obj != null)
+							if (obj != null && this.sourcePDBPath.ToLower().LastIndexOf("\\products\\") >= 0)
 							{
 								string strRootFolder = obj.ToString();
 								if (strRootFolder.IndexOf("/") > 0)
 									strRootFolder = strRootFolder.Substring(0, strRootFolder.IndexOf("/"));
-								// Cuts the path at its last "\products\" and appends the root
-								// folder up to its first '/'. Example: "C:\Data\products\x\" with
-								// root folder "Products/abc" becomes "C:\Data\Products\".
-								this.sourcePDBPath = String.Format("{0}\\{1}\\", this.sourcePDBPath.Substring(0, this.sourcePDBPath.LastIndexOf("\\products\\")), strRootFolder);
+								// Cuts the path at its last "\products\" in any case and appends
+								// the root folder up to its first '/'. Example:
+								// "C:\Data\Products\x\" with root folder "Products/abc" becomes
+								// "C:\Data\Products\". A path without it is left to the check below.
+								this.sourcePDBPath = String.Format("{0}\\{1}\\", this.sourcePDBPath.Substring(0, this.sourcePDBPath.ToLower().LastIndexOf("\\products\\")), strRootFolder);
 							}
 							// The path is kept only if the directory exists and it ends with
 							// "\products\", compared without regard to case. Otherwise the path is

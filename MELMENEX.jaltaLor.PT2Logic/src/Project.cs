@@ -1858,7 +1858,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
 		public bool CanBeMapped(int oldCode, int newCode)
 		{
 			List<int> codes = CodeMapping(ProductType);
-			return (codes.Contains(oldCode) && codes.Contains(newCode)
+			return (codes != null && codes.Contains(oldCode) && codes.Contains(newCode)
 				&& codes.IndexOf(oldCode) < codes.IndexOf(newCode));
 		}
 

@@ -251,9 +251,11 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 // Determine pure name of sub directory:
                 DirectoryInfo subDirInfo = new DirectoryInfo( subDirectory );
 
-                // The result of the recursive call is ignored, so a Break inside a sub directory
-                // ends only that branch and this level still returns true.
-                CopyDirectoryWithVersionsCheck( subDirectory, Path.Combine( destination, subDirInfo.Name ), silent );
+                // A Break inside a sub directory stops the whole copy, as it does here.
+                if ( !CopyDirectoryWithVersionsCheck( subDirectory, Path.Combine( destination, subDirInfo.Name ), silent ) )
+                {
+                    return false;
+                }
             }
 
             return true;
