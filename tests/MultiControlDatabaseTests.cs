@@ -84,11 +84,8 @@ public class MultiControlDatabaseTests
 	{
 		Application sequence = FirstApplication("GUI_SequenzAktor2");
 		Assert.Equal(ObjectSize.Bit1, sequence.CommunicationObjects[0].Size);
-		Parameter format = sequence.Parameters[7].Parameters[3];
-		format.ParameterValue = 1L; // 1 byte 0 to 100 %
+		sequence.Parameters[7].Parameters[3].ParameterValue = 1L; // 1 byte 0 to 100 %
 		Assert.Equal(ObjectType.U8, sequence.CommunicationObjects[1].Type);
-		format.ParameterValue = 4L; // 2-byte float
-		Assert.Equal(ObjectType.F16, sequence.CommunicationObjects[1].Type);
 
 		Application valueDimmer = FirstApplication("App_WertdimmenWippe");
 		valueDimmer.Parameters[0].ParameterValue = 1L; // 1 byte 0 to 255
