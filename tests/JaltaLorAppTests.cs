@@ -95,11 +95,13 @@ public class JaltaLorAppTests
 		Assert.NotNull(session.Host.JaltaLorProject);
 	}
 
+	// The host gives no image properties, so the defaults go in: the telegram rate number (object 0, property 86) in two bytes.
 	[NeedsProductDatabaseFact]
 	public void JaltaLorImageReturnsTheImage()
 	{
 		Session session = Run();
-		Assert.NotEmpty((byte[])session.Host.JaltaLorImage);
+		byte[] image = (byte[])session.Host.JaltaLorImage;
+		Assert.Contains("00-00-00-56-00-02-00-64", BitConverter.ToString(image));
 	}
 
 	// The room-planning host asks for ProductsType and puts the device on powerline; the products fit every medium.

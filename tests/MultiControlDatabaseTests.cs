@@ -90,6 +90,11 @@ public class MultiControlDatabaseTests
 		Application valueDimmer = FirstApplication("App_WertdimmenWippe");
 		valueDimmer.Parameters[0].ParameterValue = 1L; // 1 byte 0 to 255
 		Assert.Equal(ObjectType.U8, valueDimmer.CommunicationObjects[0].Type);
+
+		Application display = Create("GUI_TextWertanzeige", sequence.Channel);
+		display.Parameters[5].ParameterValue = 2L; // thresholds
+		display.Parameters[8].ParameterValue = 1L; // 1 byte 0 to 255
+		Assert.Equal(ObjectSize.U8, display.CommunicationObjects[1].Size);
 	}
 
 	// An application that the modules of this starter do not offer, created on a channel of theirs.

@@ -287,6 +287,20 @@ public class PT2LogicTests
 		File.Copy(typeof(Project).Assembly.Location, Path.Combine(root, "source", "sub", "x.dll")); // 1.0
 		File.Copy(typeof(Assert).Assembly.Location, Path.Combine(root, "medium", "sub", "x.dll")); // 2.x
 		Assert.False(Utility.CopyDirectoryWithVersionsCheck(Path.Combine(root, "source"), Path.Combine(root, "medium"), true));
+		// A file version with text after the numbers (this assembly's: "3.1.0.0 built by: tests") is compared by its numbers.
+		Assert.True(Utility.CheckVersion(GetType().Assembly.Location, typeof(Project).Assembly.Location));
+	}
+
+	// A folder copy that stops at a file already there says so.
+	[Fact]
+	public void AFolderCopyThatStopsPartWaySaysSo()
+	{
+		string root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+		Directory.CreateDirectory(Path.Combine(root, "a"));
+		Directory.CreateDirectory(Path.Combine(root, "b"));
+		File.WriteAllText(Path.Combine(root, "a", "f.txt"), "new");
+		File.WriteAllText(Path.Combine(root, "b", "f.txt"), "old");
+		Assert.ThrowsAny<IOException>(() => Utility.CopyDirectory(Path.Combine(root, "a"), Path.Combine(root, "b"), false, false));
 	}
 
 	[Fact]

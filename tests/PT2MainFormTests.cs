@@ -27,6 +27,19 @@ public class PT2MainFormTests
 		});
 	}
 
+	// A plugin file whose version carries text (this assembly's), installed already by an earlier start: the form loads.
+	[Fact]
+	public void FormLoadsOverAnInstalledPluginFileWithTextInItsVersion()
+	{
+		string plugins = Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "Plugin", "ToolPlugins");
+		string installed = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), JaltaLorSubDirectories.ToolName);
+		Directory.CreateDirectory(plugins);
+		Directory.CreateDirectory(installed);
+		File.Copy(GetType().Assembly.Location, Path.Combine(plugins, "Versioned.dll"), true);
+		File.Copy(GetType().Assembly.Location, Path.Combine(installed, "Versioned.dll"), true);
+		WithForm((form, host) => Assert.True(form.Visible));
+	}
+
 	[Fact]
 	public void SelectingAChannelFillsTheParameterView()
 	{

@@ -116,8 +116,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                }
             }
             /// <summary>
-            /// Controller types: each option maps a text key to the number that is stored, here 1
-            /// to 5, so a stored 0 matches none of these options.
+            /// Controller types: each option maps a text key to the number written to the device,
+            /// here 1 to 5; the parameter holds the option's position, 0 to 4.
             /// </summary>
             public class Var_ReglertypAddKuehlen : VariableEnum {
 
@@ -183,8 +183,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                private Var_Dummy_AddCoolingSystem_PI() {
                   Options options = new Options();
-                  // The stored values are 0 and 2, not 0 and 1: the number after each key is what
-                  // gets stored, not the option's position in the list.
+                  // The device gets 0 or 2; the parameter holds the option's position, 0 or 1,
+                  // which is what the entries below compare.
                   options["Text_Areaegcoolingceiling5C240min"] = 0;
                   options["Text_Freeconfiguration"] = 2;
                   base.Initialize(options);
@@ -238,8 +238,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 
                private Var_Dummy_AddCoolingSystem_Fancoil() {
                   Options options = new Options();
-                  // Stored values are 2 and 3. Value 2 carries the same key as the free
-                  // configuration option of the PI list, so both lists store 2 for that choice.
+                  // The device gets 2 or 3; the parameter holds the position, 0 or 1. Value 2
+                  // carries the same key as the free configuration option of the PI list.
                   options["Text_Freeconfiguration"] = 2;
                   options["Text_Fancoil4C90min"] = 3;
                   base.Initialize(options);

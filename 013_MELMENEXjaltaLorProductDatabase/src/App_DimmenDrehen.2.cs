@@ -132,8 +132,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 get
                 {
-                    // Shown only while the object-type parameter exists and holds 0; by the option
-                    // table of Var_Dimmart, 0 is labelled "Text_1Byte", not "Text_4Bit".
+                    // Shown only while the object-type parameter exists and holds 0, the position
+                    // of "Text_4Bit" in Var_Dimmart (whose value is 1).
                     if (Application.Parameters[(int)ParameterIndex.Par_Dimmart].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_Dimmart].ParameterValue) == 0) return true;
                     return false;
                 }
@@ -165,8 +165,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 get
                 {
-                    // Shown only while the object-type parameter exists and holds 1, which
-                    // Var_Dimmart labels "Text_4Bit". Exactly one of the two dimming objects
+                    // Shown only while the object-type parameter exists and holds 1, the position
+                    // of "Text_1Byte" in Var_Dimmart. Exactly one of the two dimming objects
                     // exists for any stored value of 0 or 1.
                     if (Application.Parameters[(int)ParameterIndex.Par_Dimmart].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_Dimmart].ParameterValue) == 1) return true;
                     return false;

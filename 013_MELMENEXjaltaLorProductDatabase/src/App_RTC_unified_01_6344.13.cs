@@ -133,8 +133,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				}
 				
 				/// <summary>
-				/// Maps display-text keys to stored numbers 1 to 5. A stored value outside that
-				/// set, such as 0, matches none of these keys.
+				/// Maps display-text keys to the numbers 1 to 5 written to the device; the parameter
+				/// holds the option's position, 0 to 4.
 				/// </summary>
 				public class Var_ReglertypKuehlen : MELMENEX.jaltaLor.ProductData.VariableEnum
 				{

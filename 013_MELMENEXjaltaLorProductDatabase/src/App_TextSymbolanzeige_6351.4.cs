@@ -67,7 +67,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 								 // The default 1 selects "Text_aktiviert" in Var_TextBeiDPUpdate.
 								 // The 128 next to the 7 equals 1 << 7, so the value spans a
 								 // single bit.
-								 base.Initialize((UInt32)145,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(1)/*NoOfElements*/, (UInt64)128,(Byte)7, (Int32)1, ParameterType.ENUM, /*nvv*/Var_TextBeiDPUpdate.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)203 /*value mulitplikator*/,/*name*/ "Text_TexterscheintbeiUpdatedesDatenpunktes",  null) /*strValTabKey*/;
+								 base.Initialize((UInt32)145,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(1)/*NoOfElements*/, (UInt64)128,(Byte)7, (Int32)1, ParameterType.ENUM, /*nvv*/Var_TextBeiDPUpdate.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)203 /*display order*/,/*name*/ "Text_TexterscheintbeiUpdatedesDatenpunktes",  null) /*strValTabKey*/;
 							}
 						 public static App_TextSymbolanzeige_6351.Pag_Kanal7.Pag_Textdarstellung.Par_TextBeiDPUpdate Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 								return new App_TextSymbolanzeige_6351.Pag_Kanal7.Pag_Textdarstellung.Par_TextBeiDPUpdate(parameter);
@@ -115,7 +115,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					 // The default 0 selects "Text_deaktiviert", so Pag_Anzeigeskalierung, which
 					 // needs this value to be 1, starts hidden. The 8 next to the 3 equals 1 << 3,
 					 // a single bit.
-					 base.Initialize((UInt32)146,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(1)/*NoOfElements*/, (UInt64)8,(Byte)3, (Int32)0, ParameterType.ENUM, /*nvv*/Var_Anzeigeskalierung.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_Anzeigeskalierung",  null) /*strValTabKey*/;
+					 base.Initialize((UInt32)146,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(1)/*NoOfElements*/, (UInt64)8,(Byte)3, (Int32)0, ParameterType.ENUM, /*nvv*/Var_Anzeigeskalierung.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*display order*/,/*name*/ "Text_Anzeigeskalierung",  null) /*strValTabKey*/;
 				}
 			 public static App_TextSymbolanzeige_6351.Pag_Kanal7.Par_Anzeigeskalierung Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 					return new App_TextSymbolanzeige_6351.Pag_Kanal7.Par_Anzeigeskalierung(parameter);
@@ -171,7 +171,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					 // Position 0 and no variable mean that only the children carry stored data;
 					 // the page just groups them and controls their visibility.
-					 base.Initialize((UInt32)0,(AddressAttribute) (1)/*addattr*/,/*1*/(UInt32)(1)/*NoOfElements*/, (UInt64)255,(Byte)0, null, ParameterType.DPT, /*nvv*/null /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_Anzeigeskalierung",  null) /*strValTabKey*/;
+					 base.Initialize((UInt32)0,(AddressAttribute) (1)/*addattr*/,/*1*/(UInt32)(1)/*NoOfElements*/, (UInt64)255,(Byte)0, null, ParameterType.DPT, /*nvv*/null /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*display order*/,/*name*/ "Text_Anzeigeskalierung",  null) /*strValTabKey*/;
 				}
 			 public static App_TextSymbolanzeige_6351.Pag_Kanal7.Pag_Anzeigeskalierung Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 					return new App_TextSymbolanzeige_6351.Pag_Kanal7.Pag_Anzeigeskalierung(parameter);
@@ -215,7 +215,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 											 // start at 157, 161 and 165, so each float occupies
 											 // its own 4 positions without overlap. 4294967295
 											 // sets all 32 bits. The default is 0.
-											 base.Initialize((UInt32)153,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(4)/*NoOfElements*/, (UInt64)4294967295,(Byte)0, (Double)0, ParameterType.DPT, /*nvv*/Var_MinwertDatenpunkt.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_MinimalwertDatenpunkt",  null) /*strValTabKey*/;
+											 base.Initialize((UInt32)153,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(4)/*NoOfElements*/, (UInt64)4294967295,(Byte)0, (Double)0, ParameterType.DPT, /*nvv*/Var_MinwertDatenpunkt.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*display order*/,/*name*/ "Text_MinimalwertDatenpunkt",  null) /*strValTabKey*/;
 										}
 									 public static App_TextSymbolanzeige_6351.Pag_Kanal7.Pag_Anzeigeskalierung.Par_MinwertDatenpunkt Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 											return new App_TextSymbolanzeige_6351.Pag_Kanal7.Pag_Anzeigeskalierung.Par_MinwertDatenpunkt(parameter);
@@ -242,7 +242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 											base.ParentParameter = parameter;
 											 // Same layout as the minimum at the next 4 positions
 											 // (157 to 160), with a default of 10000.
-											 base.Initialize((UInt32)157,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(4)/*NoOfElements*/, (UInt64)4294967295,(Byte)0, (Double)10000, ParameterType.DPT, /*nvv*/Var_MaxwertDatenpunkt.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_MaximalwertDatenpunkt",  null) /*strValTabKey*/;
+											 base.Initialize((UInt32)157,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(4)/*NoOfElements*/, (UInt64)4294967295,(Byte)0, (Double)10000, ParameterType.DPT, /*nvv*/Var_MaxwertDatenpunkt.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*display order*/,/*name*/ "Text_MaximalwertDatenpunkt",  null) /*strValTabKey*/;
 										}
 									 public static App_TextSymbolanzeige_6351.Pag_Kanal7.Pag_Anzeigeskalierung.Par_MaxwertDatenpunkt Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 											return new App_TextSymbolanzeige_6351.Pag_Kanal7.Pag_Anzeigeskalierung.Par_MaxwertDatenpunkt(parameter);
@@ -265,7 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 											base.ParentParameter = parameter;
 											 // Display-side minimum at positions 161 to 164, with
 											 // a default of 0, mirroring the data-point minimum.
-											 base.Initialize((UInt32)161,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(4)/*NoOfElements*/, (UInt64)4294967295,(Byte)0, (Double)0, ParameterType.DPT, /*nvv*/Var_MinwertAnzeige.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_MinimalwertAnzeige",  null) /*strValTabKey*/;
+											 base.Initialize((UInt32)161,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(4)/*NoOfElements*/, (UInt64)4294967295,(Byte)0, (Double)0, ParameterType.DPT, /*nvv*/Var_MinwertAnzeige.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*display order*/,/*name*/ "Text_MinimalwertAnzeige",  null) /*strValTabKey*/;
 										}
 									 public static App_TextSymbolanzeige_6351.Pag_Kanal7.Pag_Anzeigeskalierung.Par_MinwertAnzeige Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 											return new App_TextSymbolanzeige_6351.Pag_Kanal7.Pag_Anzeigeskalierung.Par_MinwertAnzeige(parameter);
@@ -289,7 +289,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 											 // Display-side maximum at positions 165 to 168, with
 											 // a default of 10000. It is the last of the four
 											 // contiguous floats.
-											 base.Initialize((UInt32)165,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(4)/*NoOfElements*/, (UInt64)4294967295,(Byte)0, (Double)10000, ParameterType.DPT, /*nvv*/Var_MaxwertAnzeige.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_MaximalwertAnzeige",  null) /*strValTabKey*/;
+											 base.Initialize((UInt32)165,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(4)/*NoOfElements*/, (UInt64)4294967295,(Byte)0, (Double)10000, ParameterType.DPT, /*nvv*/Var_MaxwertAnzeige.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*display order*/,/*name*/ "Text_MaximalwertAnzeige",  null) /*strValTabKey*/;
 										}
 									 public static App_TextSymbolanzeige_6351.Pag_Kanal7.Pag_Anzeigeskalierung.Par_MaxwertAnzeige Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 											return new App_TextSymbolanzeige_6351.Pag_Kanal7.Pag_Anzeigeskalierung.Par_MaxwertAnzeige(parameter);
@@ -320,7 +320,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	  	 Pag_Kanal8(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				base.Application = application;
-				 base.Initialize((UInt32)0,(AddressAttribute) (1)/*addattr*/,/*1*/(UInt32)(1)/*NoOfElements*/, (UInt64)255,(Byte)0, null, ParameterType.ENUM, /*nvv*/null /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_Kanal8",  null) /*strValTabKey*/;
+				 base.Initialize((UInt32)0,(AddressAttribute) (1)/*addattr*/,/*1*/(UInt32)(1)/*NoOfElements*/, (UInt64)255,(Byte)0, null, ParameterType.ENUM, /*nvv*/null /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*display order*/,/*name*/ "Text_Kanal8",  null) /*strValTabKey*/;
 			}
 		public static App_TextSymbolanzeige_6351.Pag_Kanal8 Create(MELMENEX.jaltaLor.ProductData.Application application) {
 			return new App_TextSymbolanzeige_6351.Pag_Kanal8(application);
@@ -374,7 +374,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					 // Stored at 169 with 63 next to shift 0, i.e. the low six bits. The default 1
 					 // selects "Text_1Bit".
-					 base.Initialize((UInt32)169,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(1)/*NoOfElements*/, (UInt64)63,(Byte)0, (Int32)1, ParameterType.ENUM, /*nvv*/Var_Objekttyp.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_Objekttyp",  null) /*strValTabKey*/;
+					 base.Initialize((UInt32)169,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(1)/*NoOfElements*/, (UInt64)63,(Byte)0, (Int32)1, ParameterType.ENUM, /*nvv*/Var_Objekttyp.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*display order*/,/*name*/ "Text_Objekttyp",  null) /*strValTabKey*/;
 				}
 			 public static App_TextSymbolanzeige_6351.Pag_Kanal8.Par_Objekttyp Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 					return new App_TextSymbolanzeige_6351.Pag_Kanal8.Par_Objekttyp(parameter);
@@ -412,7 +412,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					 // Shares position 170 with Par_Beschreibung. 3 with shift 0 covers the two
 					 // low bits, enough for the 0 to 3 range of Var_Anzahl_Kommastellen.
-					 base.Initialize((UInt32)170,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(1)/*NoOfElements*/, (UInt64)3,(Byte)0, (Int32)0, ParameterType.V_CONST, /*nvv*/Var_Anzahl_Kommastellen.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_AnzahlNachkommastellen",  null) /*strValTabKey*/;
+					 base.Initialize((UInt32)170,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(1)/*NoOfElements*/, (UInt64)3,(Byte)0, (Int32)0, ParameterType.V_CONST, /*nvv*/Var_Anzahl_Kommastellen.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*display order*/,/*name*/ "Text_AnzahlNachkommastellen",  null) /*strValTabKey*/;
 				}
 			 public static App_TextSymbolanzeige_6351.Pag_Kanal8.Par_Anzahl_Kommastellen Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 					return new App_TextSymbolanzeige_6351.Pag_Kanal8.Par_Anzahl_Kommastellen(parameter);
@@ -451,7 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					 // Also at 170, but with 4 and shift 2 (4 == 1 << 2), so it uses bit 2 and
 					 // does not overlap the decimal-places bits 0 and 1. The default 1 is
 					 // "Text_Symbol".
-					 base.Initialize((UInt32)170,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(1)/*NoOfElements*/, (UInt64)4,(Byte)2, (Int32)1, ParameterType.ENUM, /*nvv*/Var_Beschreibung.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_Beschreibungdurch",  null) /*strValTabKey*/;
+					 base.Initialize((UInt32)170,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(1)/*NoOfElements*/, (UInt64)4,(Byte)2, (Int32)1, ParameterType.ENUM, /*nvv*/Var_Beschreibung.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*display order*/,/*name*/ "Text_Beschreibungdurch",  null) /*strValTabKey*/;
 				}
 			 public static App_TextSymbolanzeige_6351.Pag_Kanal8.Par_Beschreibung Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 					return new App_TextSymbolanzeige_6351.Pag_Kanal8.Par_Beschreibung(parameter);
@@ -490,7 +490,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					 // Two elements at 175, with 65535 covering 16 bits. The default 20009 lies
 					 // inside the 20000 to 20023 range offered by Var_SymbolAuswahl.
-					 base.Initialize((UInt32)175,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(2)/*NoOfElements*/, (UInt64)65535,(Byte)0, (Int32)20009, ParameterType.V_SYMBOL, /*nvv*/Var_SymbolAuswahl.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_Symbolauswahl",  null) /*strValTabKey*/;
+					 base.Initialize((UInt32)175,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(2)/*NoOfElements*/, (UInt64)65535,(Byte)0, (Int32)20009, ParameterType.V_SYMBOL, /*nvv*/Var_SymbolAuswahl.Create() /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*display order*/,/*name*/ "Text_Symbolauswahl",  null) /*strValTabKey*/;
 				}
 			 public static App_TextSymbolanzeige_6351.Pag_Kanal8.Par_SymbolAuswahl Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 					return new App_TextSymbolanzeige_6351.Pag_Kanal8.Par_SymbolAuswahl(parameter);
@@ -556,7 +556,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					 // Eighty text elements starting at 171. Par_OffsetText1Bei1Bit uses the same
 					 // start, and their Exists conditions exclude each other, so at most one of
 					 // the two is ever visible for that storage.
-					 base.Initialize((UInt32)171,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(80), (UInt64)0,(Byte)0, "Text_Text", ParameterType.STRING, /*nvv*/null /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_Textzeile",  null) /*strValTabKey*/;
+					 base.Initialize((UInt32)171,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(80), (UInt64)0,(Byte)0, "Text_Text", ParameterType.STRING, /*nvv*/null /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*display order*/,/*name*/ "Text_Textzeile",  null) /*strValTabKey*/;
 				}
 			 public static App_TextSymbolanzeige_6351.Pag_Kanal8.Par_OffsetText1BeiStatisch Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 					return new App_TextSymbolanzeige_6351.Pag_Kanal8.Par_OffsetText1BeiStatisch(parameter);
@@ -581,7 +581,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					 // Same 80-element text storage at 171 as the static text, with the default
 					 // "Text_ausgeschaltet" and the label for object value 0.
-					 base.Initialize((UInt32)171,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(80), (UInt64)0,(Byte)0, "Text_ausgeschaltet", ParameterType.STRING, /*nvv*/null /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*value mulitplikator*/,/*name*/ "Text_TextbeiObjektwert0",  null) /*strValTabKey*/;
+					 base.Initialize((UInt32)171,(AddressAttribute) (0)/*addattr*/,/*1*/(UInt32)(80), (UInt64)0,(Byte)0, "Text_ausgeschaltet", ParameterType.STRING, /*nvv*/null /*parvar*/, (Byte)(0) /*size*/, true, (Int32)0 /*display order*/,/*name*/ "Text_TextbeiObjektwert0",  null) /*strValTabKey*/;
 				}
 			 public static App_TextSymbolanzeige_6351.Pag_Kanal8.Par_OffsetText1Bei1Bit Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 					return new App_TextSymbolanzeige_6351.Pag_Kanal8.Par_OffsetText1Bei1Bit(parameter);

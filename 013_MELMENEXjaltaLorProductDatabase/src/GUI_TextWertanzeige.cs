@@ -280,95 +280,94 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             }
 
             /// <summary>
-            /// Maps the stored type value to an ObjectType. For each value from 1 upward it tests
-            /// the threshold-mode type parameter and then the value-mode one. The first exists only
+            /// Maps the chosen format (option position) to an ObjectType. For each position from 1
+            /// it tests the threshold-mode type parameter and then the value-mode one. The first exists only
             /// in mode 2 and the second only in mode 1, so at most one test of each pair can match,
             /// and swapping a pair changes nothing. Example: mode 1 with Par_ConfigDPTTypText
-            /// holding 2. Par_ConfigDPTTypGroesser1Bit does not exist, so its tests fail, and the
-            /// Par_ConfigDPTTypText test for 2 returns Value.
+            /// at 3. Par_ConfigDPTTypGroesser1Bit does not exist, so its tests fail, and the
+            /// Par_ConfigDPTTypText test for 3 returns F16.
             /// </summary>
             public override ObjectType Type {
 
                 get {
-                    // Value 1 is stored for the Text_1ByteSigned option in both type lists and
-                    // maps to Data.
+                    // Position 1 is Text_1Byte0255 in both type lists. Position 2,
+                    // Text_1ByteSigned, has no signed 1-byte type to map to; U8 has its size.
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].ParameterValue) == 1))
                     {
-                        //1ByteSigned
-                        return (ObjectType.Unknown);
+                        //1Byte0255
+                        return (ObjectType.U8);
                     }
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].ParameterValue) == 1))
                     {
-                        //1ByteSigned
-                        return (ObjectType.Unknown);
+                        //1Byte0255
+                        return (ObjectType.U8);
                     }
-                    // Value 2 is stored for Text_2ByteFloat in both lists and maps to Value.
+                    // Position 2 is Text_1ByteSigned in both lists.
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].ParameterValue) == 2))
                     {
-                        //2ByteFloat
+                        //1ByteSigned
                         return (ObjectType.U8);
                     }
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].ParameterValue) == 2))
                     {
-                        //2ByteFloat
+                        //1ByteSigned
                         return (ObjectType.U8);
                     }
-                    // Value 3 is the Text_2ByteUnsigned option in both lists, because the lists
-                    // store 4 for the signed form. It maps to Counter.
+                    // Position 3 is Text_2ByteFloat in both lists; the list stores 2 for it, but a
+                    // choice holds the option's position.
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].ParameterValue) == 3))
                     {
-                        //2ByteUnsigned
-                        return (ObjectType.U16);
+                        //2ByteFloat
+                        return (ObjectType.F16);
                     }
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].ParameterValue) == 3))
                     {
-                        //2ByteUnsigned
-                        return (ObjectType.U16);
+                        //2ByteFloat
+                        return (ObjectType.F16);
                     }
-                    // Value 4 is stored for Text_2ByteSigned in both lists.
+                    // Position 4 is Text_2ByteSigned in both lists.
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].ParameterValue) == 4))
                     {
                         //2ByteSigned
-                        return (ObjectType.Scaling);
+                        return (ObjectType.S16);
                     }
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].ParameterValue) == 4))
                     {
                         //2ByteSigned
-                        return (ObjectType.Scaling);
+                        return (ObjectType.S16);
                     }
-                    // Value 5 is stored for Text_4ByteFloat and maps to Temperature.
+                    // Position 5 is Text_2ByteUnsigned in both lists.
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].ParameterValue) == 5))
                     {
-                        //4ByteFloat
-                        return (ObjectType.F16);
+                        //2ByteUnsigned
+                        return (ObjectType.U16);
                     }
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].ParameterValue) == 5))
                     {
-                        //4ByteFloat
-                        return (ObjectType.F16);
+                        //2ByteUnsigned
+                        return (ObjectType.U16);
                     }
-                    // Value 6 maps to Time whichever of the two type parameters holds it.
+                    // Position 6 is Text_4ByteFloat in both lists.
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypGroesser1Bit].ParameterValue) == 6))
                     {
-                        //14Byte String
-                        return (ObjectType.TimeSetting);
+                        //4ByteFloat
+                        return (ObjectType.F32);
                     }
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].ParameterValue) == 6))
                     {
-                        //14Byte String
-                        return (ObjectType.TimeSetting);
+                        //4ByteFloat
+                        return (ObjectType.F32);
                     }
-                    // Value 7 is tested on the value-mode type parameter only.
+                    // Position 7, Text_14ByteText, is in the value-mode type list only.
                     // Par_OffsetEinheitText also keys on 7 and hides the unit text for it.
                     if ((Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].Exists) && (Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Par_ConfigDPTTypText].ParameterValue) == 7))
                     {
-                        //14Byte UTF-8
-                        return (ObjectType.S32);
+                        //14Byte Text
+                        return (ObjectType.Char14);
                     }
                     // Falls through to this value in two cases: when neither type parameter
-                    // exists, and for any stored value with no test above. Examples of such values
-                    // are 0 (Text_1Byte0255), 9 (Text_1Byte0100Prozent) and 10 (Text_14ByteText).
-                    return ObjectType.U16;
+                    // exists, and for position 0, Text_1Byte0100Prozent (one byte, 0 to 100 %).
+                    return ObjectType.Scaling;
                 } 
             }
         }
@@ -725,10 +724,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			#region Variable
 			/// <summary>
-			/// The stored values do not follow label order. Percent is 9, 0..255 is 0, 1-byte
-			/// signed is 1, 2-byte float is 2, 2-byte signed is 4, 2-byte unsigned is 3 and 4-byte
-			/// float is 5. Every comparison elsewhere uses these stored numbers, not the position
-			/// in the list.
+			/// The option values do not follow label order (percent 9, 0..255 0, 1-byte signed 1,
+			/// 2-byte float 2, 2-byte signed 4, 2-byte unsigned 3, 4-byte float 5). A choice holds
+			/// the option's position (percent 0 to 4-byte float 6), and every comparison elsewhere
+			/// uses that position.
 			/// </summary>
 			public class Var_ConfigDPTTypGroesser1Bit : VariableEnum
 			{
@@ -796,8 +795,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			#region Variable
 			/// <summary>
-			/// Same seven pairs as Var_ConfigDPTTypGroesser1Bit plus Text_14ByteText stored as 10.
-			/// The shared values let Type map both parameters with the same numbers.
+			/// Same seven pairs as Var_ConfigDPTTypGroesser1Bit plus Text_14ByteText (value 10,
+			/// position 7). The shared positions let Type map both parameters with the same numbers.
 			/// </summary>
 			public class Var_ConfigDPTTypText : VariableEnum
 			{

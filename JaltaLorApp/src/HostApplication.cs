@@ -3400,7 +3400,7 @@ namespace JaltaLorApp {
 						this.AddImageProperty(pair.ObjectIndex, pair.PropertyID,new byte[] {(byte)0x42, (byte)0x68});
 						break;
 					case PropertyIndex.TelegramRateLimitationNumber:
-						this.AddImageProperty(pair.ObjectIndex, pair.PropertyID, (byte)0x64); //100
+						this.AddImageProperty(pair.ObjectIndex, pair.PropertyID, new byte[] {0x00, 0x64}); //100
 						break;
 					case PropertyIndex.ApplicationVersion_0:
 						this.AddImageProperty(pair.ObjectIndex, pair.PropertyID, new byte[] {0x00, 0x07, 0x63, 0x01, 0x10});

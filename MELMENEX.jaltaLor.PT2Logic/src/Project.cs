@@ -1213,8 +1213,8 @@ namespace MELMENEX.jaltaLor.PT2Logic
 						FileVersionInfo pdbInfo = FileVersionInfo.GetVersionInfo(path);
 						FileVersionInfo targetInfo = FileVersionInfo.GetVersionInfo(targetPath);
 
-						Version pdbVersion = new Version(pdbInfo.FileVersion == null ? "1.0.0.0" : pdbInfo.FileVersion);
-						Version targetVersion = new Version(targetInfo.FileVersion == null ? "1.0.0.0" : targetInfo.FileVersion);
+						Version pdbVersion = pdbInfo.FileVersion == null ? new Version("1.0.0.0") : new Version(pdbInfo.FileMajorPart, pdbInfo.FileMinorPart, pdbInfo.FileBuildPart, pdbInfo.FilePrivatePart);
+						Version targetVersion = targetInfo.FileVersion == null ? new Version("1.0.0.0") : new Version(targetInfo.FileMajorPart, targetInfo.FileMinorPart, targetInfo.FileBuildPart, targetInfo.FilePrivatePart);
 
 					if (targetVersion > pdbVersion)
 					{

@@ -6,7 +6,8 @@
  * the definitions that match a parent type and object kind. GetUpdateDefinitions filters the
  * lazily built UpdateDefinitions list, and UpdateIndex then shifts the index for each added or
  * removed position. ExistsIncompatibleUpdate reads the same resource by itself and keeps the
- * loaded document in shared static state, where the lazy loader later reuses it.
+ * loaded document in shared static state, where the lazy loader reuses it until the next
+ * Initialize.
  */
 using System;
 using System.Collections.Generic;
@@ -102,8 +103,8 @@ namespace MELMENEX.jaltaLor.PT2Logic
       /// </summary>
       private static XmlDocument UpdateDefinitionsDocument
       {
-         // Once a document is loaded it is kept, and Initialize does not clear it, so later
-         // definition builds reuse the first document loaded.
+         // Once a document is loaded it is kept until Initialize clears it, so the definitions
+         // are read from the database that Initialize names.
          get;
          set;
       }
@@ -172,12 +173,13 @@ namespace MELMENEX.jaltaLor.PT2Logic
          Logging = logging;
 
          // Clearing and nulling the cache makes the UpdateDefinitions getter reread the
-         // definitions for the new ProductType and OldPDBVersion.
+         // definitions for the new ProductType and OldPDBVersion, from the new database.
          if (updateDefinitions != null)
          {
             updateDefinitions.Clear();
             updateDefinitions = null;
          }
+         UpdateDefinitionsDocument = null;
 
          Updated = false;
       }

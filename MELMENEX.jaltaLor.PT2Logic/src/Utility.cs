@@ -126,8 +126,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
         /// Copies the files of source and, when withSubDirectories is set, recurses with the same
         /// flags, so deleteExistingDestinationFirst applies again at every level. A wait cursor is
         /// shown meanwhile and the previous cursor is restored in finally. Any exception ends the
-        /// copy at that point and is only written to the trace, so the caller gets no signal of
-        /// failure.
+        /// copy at that point, is written to the trace and passed on to the caller.
         /// </summary>
         public static void CopyDirectory( string source, string destination, bool withSubDirectories, bool deleteExistingDestinationFirst )
         {
@@ -137,7 +136,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
             {
                 if ( !Directory.Exists( source ) )
                 {
-                    // Thrown inside the try, so this too ends up only in the trace below.
+                    // Thrown inside the try, so this too is traced and passed on below.
                     throw new DirectoryNotFoundException( string.Format( "{0}Directory {1} does not exist.", "{44EE8953-F564-4cf6-ADED-A6F8A7A199D4}", source ) );
                 }
 
@@ -194,6 +193,7 @@ namespace MELMENEX.jaltaLor.PT2Logic
             catch ( Exception ex )
             {
                 System.Diagnostics.Trace.WriteLine( @"E#" + ex.Message );
+                throw;
             }
             finally
             {
@@ -311,10 +311,9 @@ namespace MELMENEX.jaltaLor.PT2Logic
                 return true;
             }
 
-            // new Version throws on a FileVersion string it cannot parse, such as one with extra
-            // text or more than four parts.
-            Version sourceVersion = new Version( fileVersionInfoOfSource.FileVersion );
-            Version destinationVersion = new Version( fileVersionInfoOfDestination.FileVersion );
+            // The numeric parts, not the FileVersion string, which may carry extra text.
+            Version sourceVersion = new Version( fileVersionInfoOfSource.FileMajorPart, fileVersionInfoOfSource.FileMinorPart, fileVersionInfoOfSource.FileBuildPart, fileVersionInfoOfSource.FilePrivatePart );
+            Version destinationVersion = new Version( fileVersionInfoOfDestination.FileMajorPart, fileVersionInfoOfDestination.FileMinorPart, fileVersionInfoOfDestination.FileBuildPart, fileVersionInfoOfDestination.FilePrivatePart );
 
             if ( sourceVersion.Major < destinationVersion.Major )
             {

@@ -319,11 +319,10 @@ namespace MELMENEX.jaltaLor.PT2MainForm
             {}
             FileVersionInfo fromFileVersion = FileVersionInfo.GetVersionInfo(fromFile);
             FileVersionInfo toFileVersion = FileVersionInfo.GetVersionInfo(toFile);
-            // A file without a version resource counts as 1.0.0.0. FileVersion must be a dotted
-            // numeric string that Version can parse, otherwise the constructor throws out of this
-            // method.
-            Version fromVersion = new Version(fromFileVersion.FileVersion == null ? "1.0.0.0" : fromFileVersion.FileVersion);
-            Version toVersion = new Version(toFileVersion.FileVersion == null ? "1.0.0.0" : toFileVersion.FileVersion);
+            // A file without a version resource counts as 1.0.0.0; otherwise the numeric parts
+            // count, not the FileVersion string, which may carry extra text.
+            Version fromVersion = fromFileVersion.FileVersion == null ? new Version("1.0.0.0") : new Version(fromFileVersion.FileMajorPart, fromFileVersion.FileMinorPart, fromFileVersion.FileBuildPart, fromFileVersion.FilePrivatePart);
+            Version toVersion = toFileVersion.FileVersion == null ? new Version("1.0.0.0") : new Version(toFileVersion.FileMajorPart, toFileVersion.FileMinorPart, toFileVersion.FileBuildPart, toFileVersion.FilePrivatePart);
             if (toVersion < fromVersion || (toVersion == fromVersion && File.GetLastWriteTime(fromFile) > File.GetLastWriteTime(toFile)))
             {
                try
