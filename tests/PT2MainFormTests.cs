@@ -37,7 +37,15 @@ public class PT2MainFormTests
 		Directory.CreateDirectory(installed);
 		File.Copy(GetType().Assembly.Location, Path.Combine(plugins, "Versioned.dll"), true);
 		File.Copy(GetType().Assembly.Location, Path.Combine(installed, "Versioned.dll"), true);
-		WithForm((form, host) => Assert.True(form.Visible));
+		try
+		{
+			WithForm((form, host) => Assert.True(form.Visible));
+		}
+		finally
+		{
+			File.Delete(Path.Combine(plugins, "Versioned.dll"));
+			File.Delete(Path.Combine(installed, "Versioned.dll"));
+		}
 	}
 
 	[Fact]
